@@ -1,0 +1,28 @@
+using System.Drawing.Printing;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Http.Server;
+using GeneXus.Application;
+using GeneXus.Print;
+using GeneXus.Metadata;
+using GeneXus.Utils;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Windows;
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Window host for pcc06b; it only forwards the handle and model context to the base class.
+   /// </summary>
+   public class pcc06b_wrapper : GXJWin
+   {
+      public pcc06b_wrapper( int hnd ,
+                             com.genexus.ModelContext jContext )
+         : base(hnd, jContext)
+      {
+      }
+
+   }
+
+}

@@ -1,0 +1,22 @@
+using GeneXus.Programs;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Procedure;
+using GeneXus.Encryption;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Windows;
+using com.genexus;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Window host entry for pce01fd that only passes the handle and context to GXJWin.
+   /// </summary>
+   public class pce01fd_wrapper : GXJWin
+   {	
+      public pce01fd_wrapper( int hnd ,
+                              ModelContext jContext ) :base(hnd,jContext)
+      {
+      }
+   }
+}

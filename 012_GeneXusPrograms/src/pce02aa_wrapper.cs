@@ -1,0 +1,27 @@
+using System.Data.SqlTypes;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Web;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Search;
+using GeneXus.Http;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Reorg;
+using GeneXus.Data;
+using GeneXus.Windows;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Empty subclass of GXJWin that adds nothing; every behaviour comes from the base constructor.
+   /// </summary>
+   public class pce02aa_wrapper : GXJWin
+   {
+      public pce02aa_wrapper( int hnd ,
+                              com.genexus.ModelContext jContext ) : base( hnd, jContext )
+      {
+      }
+
+   }
+
+}

@@ -1,0 +1,19 @@
+using GeneXus.Mime;
+using com.genexus;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Windows;
+using System.Data.SqlTypes;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Windows host entry point for the pce02b9b procedure.
+	/// </summary>
+	public class pce02b9b_wrapper : GXJWin
+	{
+		public pce02b9b_wrapper( int hnd ,  com.genexus.ModelContext jContext ):base(hnd, jContext)
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using GeneXus.Programs;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Reorg;
+using GeneXus.Metadata;
+using GeneXus.Application;
+using GeneXus.Windows;
+using com.genexus;
+[assembly:PrecompiledAssembly("GeneXus.Programs.pce11g_wrapper", null )]
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Window host for the procedure; it only forwards the handle and model context to GXJWin.
+	/// </summary>
+	public class pce11g_wrapper : GXJWin
+	{
+		public pce11g_wrapper( int hnd ,  ModelContext jContext  )
+		 : base( hnd , jContext )		{
+		}
+	}
+}

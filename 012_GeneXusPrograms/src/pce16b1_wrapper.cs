@@ -1,0 +1,26 @@
+using System.Xml.Serialization;
+using com.genexus;
+using com.genexus.reflection;
+using com.genexus.util;
+using com.genexus.data;
+using com.genexus.menu;
+using com.genexus.ui;
+using com.genexus.xml;
+using GxWrappers = com.genexus.wrapper;
+using System.Data.SqlClient;
+using com.genexus.data.@sqlobject;
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Window class for pce16b1. It adds nothing of its own and passes the handle and model context
+   /// straight to GXJWin.
+   /// </summary>
+   public class pce16b1_wrapper : GeneXus.Windows.GXJWin
+   {
+      public pce16b1_wrapper( int hnd ,
+                              com.genexus.ModelContext jContext ) : base(  hnd, jContext)
+      {
+      }
+
+   }
+}

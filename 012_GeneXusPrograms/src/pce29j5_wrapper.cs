@@ -1,0 +1,23 @@
+using System.Xml.Serialization;
+using GeneXus.Data;
+using GeneXus.Data.Types;
+using GeneXus.Application;
+using GeneXus.Services;
+using GeneXus.Storage;
+using GeneXus.Windows;
+using com.genexus.reports;
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Only forwards the window handle and model context to the base class and adds no state of its
+   /// own.
+   /// </summary>
+   public class pce29j5_wrapper : GXJWin
+   {
+
+      public pce29j5_wrapper( int hnd ,
+                              com.genexus.ModelContext jContext )  : base( hnd, jContext)
+      {
+      }
+   }
+}

@@ -1,0 +1,28 @@
+namespace GeneXus.Programs {
+	using GeneXus.Procedure;
+   	using GeneXus.Application;
+   	using GeneXus.Servlet;
+	using GeneXus.Data;
+   	using GeneXus.Utils;
+	using GeneXus.Http;
+	using GeneXus.Data.NTier;
+	using GeneXus;
+	using GeneXus.WebControls;
+	using GeneXus.Encryption;
+	using GeneXus.Http.Client;
+	using GxFullTextSearch;
+	using System.Xml.Serialization;
+using GeneXus.Windows;
+/// <summary>
+/// Thin window wrapper that only forwards the handle and model context to its base.
+/// </summary>
+public class pce94a_wrapper : GXJWin
+{
+	public pce94a_wrapper( int hnd
+		                 , com.genexus.ModelContext jContext
+		                  ) : base( hnd , jContext )
+	{
+	}
+
+}
+}

@@ -1,0 +1,14 @@
+using com.genexus;
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// Only passes the window handle and model context to the base class and adds no behaviour of
+	/// its own.
+	/// </summary>
+	public class rce02f_wrapper: GeneXus.Windows.GXJWin
+	{
+		public rce02f_wrapper( int hnd ,com.genexus.ModelContext jContext) : base(hnd, jContext)
+		{
+		}
+	}
+}

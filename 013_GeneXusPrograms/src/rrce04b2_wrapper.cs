@@ -1,0 +1,21 @@
+using GeneXus.Data;
+using GeneXus.Data.Cursors;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Reports;
+using GeneXus.Windows;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// This is an empty shell whose constructor passes the handle and model context to GXJWin.
+	/// </summary>
+	public class rrce04b2_wrapper : GXJWin
+	{
+		public rrce04b2_wrapper( int hnd ,
+						  com.genexus.ModelContext jContext ) : base(hnd, jContext)
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace GeneXus.Programs {
+ /// <summary>
+ /// Window wrapper with no behaviour; it only forwards the handle and model context.
+ /// </summary>
+ public class evlavo00h_wrapper : GeneXus.Windows.GXJWin {
+ public evlavo00h_wrapper(int hnd,com.genexus.ModelContext jContext):base(hnd,jContext){
+     }
+    }
+}

@@ -1,0 +1,15 @@
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Data.NTier;
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Window wrapper for evlavo08dc; it only forwards the handle and context to the base class.
+   /// </summary>
+   public class evlavo08dc_wrapper : GeneXus.Windows.GXJWin
+   {
+      public evlavo08dc_wrapper( int hnd,  com.genexus.ModelContext jContext) : base(hnd, jContext)
+      {
+      }
+   }
+}

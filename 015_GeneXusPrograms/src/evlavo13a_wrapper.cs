@@ -1,0 +1,27 @@
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Db;
+using GeneXus.Procedure;
+using GeneXus.Printer;
+using GeneXus.Secure;
+using GeneXus.Utils;
+using GeneXus.Web.Security;
+using GeneXus.Windows;
+using GeneXus.Data.NTier;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Window wrapper that only passes the handle and model context to GXJWin.
+   /// </summary>
+   public class evlavo13a_wrapper : GXJWin
+   {
+      public evlavo13a_wrapper( int hnd ,
+                             com.genexus.ModelContext jContext )
+            : base( hnd, jContext)
+      {
+      }
+
+   }
+}

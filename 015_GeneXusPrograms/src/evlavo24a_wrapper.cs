@@ -1,0 +1,16 @@
+using GeneXus.Application;
+using GeneXus.Http.Server;
+
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Host window wrapper that only forwards the handle and model context to the base window
+	/// class.
+	/// </summary>
+	public class evlavo24a_wrapper : GeneXus.Windows.GXJWin
+	{
+		public evlavo24a_wrapper (int hnd, com.genexus.ModelContext jContext) : base(hnd, jContext)
+		{
+		}
+	}
+
+}

@@ -1,0 +1,26 @@
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Mail;
+using GeneXus.Procedure;
+using GeneXus.Http;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.XML;
+using GeneXus.Windows;
+using com.genexus;
+using System.Xml.Serialization;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Empty wrapper that only passes the handle and model context to GXJWin.
+   /// </summary>
+   public class evlavo43a_wrapper : GXJWin
+   {
+      public evlavo43a_wrapper( int hnd ,
+                             ModelContext jContext ) : base(hnd, jContext)
+      {
+      }
+
+   }
+}

@@ -1,0 +1,21 @@
+using GeneXus.Application;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Windows;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// Entry point used when the procedure is called through a Java model context; it only passes
+   /// the handle and context to the base class.
+   /// </summary>
+   public class evlavo54c_wrapper : GXJWin
+   {
+      public evlavo54c_wrapper( int hnd ,
+                             com.genexus.ModelContext jContext)
+	  : base(hnd, jContext)
+	  {
+	  }
+
+   }
+
+}

@@ -1,0 +1,789 @@
+using System;
+using GeneXus.Utils;
+using GeneXus.Metadata;
+using com.genexus;
+using com.genexus.ui;
+namespace GeneXus.Programs {
+   public partial class ttcm12a : com.genexus.ui.GXTransaction
+   {
+      /// <summary>
+      /// Runs before a branch row is deleted. It first refreshes the derived address, city label,
+      /// code and password fields. It then checks each dependent table for rows that still refer to
+      /// this branch. Any such row leaves AnyError at 1, and the deletion must not go ahead.
+      /// </summary>
+      protected void OnDeleteControls3P9( )
+      {
+         // This runs first so that an error it raises skips both the field refresh and all of the
+         // reference checks below.
+         standaloneModal( ) ;
+         // The derived fields are recomputed only when no error has been raised so far. If an
+         // error was raised, they keep the values they already had.
+         if ( AnyError == 0 )
+         {
+            // The description and program name are set here, inside the error check, so they are
+            // only filled when the record is still valid at this point.
+            AV47Pgmdesc = "Cadastro Filial 01";
+            AV45Pgmname = "TTCM12A";
+            edtavPgmname.setValue( AV45Pgmname );
+            // A non-empty street number is appended after a " N° " marker, and both parts are
+            // trimmed. For example, street "Rua das Flores  " with number "120" gives "Rua das
+            // Flores N° 120".
+            if ( StringUtil.StrCmp(A1865CMFilEndNr, "") != 0 )
+            {
+               A1867CMFilEndCo = StringUtil.Trim( A1826CMFilEnd) + " N° " + StringUtil.Trim( A1865CMFilEndNr);
+            }
+            else
+            {
+               if ( StringUtil.StrCmp(A1865CMFilEndNr, "") == 0 )
+               {
+                  // With no number, the street is copied exactly as stored and is not trimmed. Any
+                  // trailing spaces in the street therefore stay in the full address.
+                  A1867CMFilEndCo = A1826CMFilEnd;
+               }
+               else
+               {
+                  A1867CMFilEndCo = "";
+               }
+            }
+            // The city is trimmed but the state is not, so any padding on the state stays in the
+            // label. For example, city "Campinas " with state "SP" gives "Campinas-SP".
+            A1868CMFilCidCo = StringUtil.Trim( A1828CMFilCid) + "-" + A1830CMFilUF;
+            GXt_char1 = A8772CMFilSenDr;
+            // The routine reads its inputs from this array and writes its results back into the
+            // same two slots: slot 0 holds the code and slot 1 holds the password. The order of
+            // the slots must match what the routine expects.
+            args = new Object[] {A1850CMFilCodMS, GXt_char1} ;
+            // The routine is found by name at run time, in the "fldcmpro" assembly under the class
+            // "GeneXus.Programs.evlavo50d". Renaming or moving that class breaks this call at run
+            // time, not at build time.
+            ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo50d", new Object[] {context, remoteHandle, context }, "execute", args);
+            // Results are copied back only when the array still has exactly two entries. Otherwise
+            // the code and the password both keep the values they had before the call.
+            if ( ( args != null ) && ( args.Length == 2 ) )
+            {
+               // The unboxing cast needs slot 0 to hold a boxed int. Any other type in that slot
+               // throws InvalidCastException here.
+               A1850CMFilCodMS = (int)(args[0]) ;
+               GXt_char1 = (String)(args[1]) ;
+            }
+            // The code field on screen is refreshed even when the call returned nothing, so it
+            // always shows the current value.
+            edtCMFilCodMS.setValue( A1850CMFilCodMS );
+            // The password is assigned only after the code. On screen, both fields end up showing
+            // the values that were just returned, or the unchanged values from before the call.
+            A8772CMFilSenDr = GXt_char1;
+            edtCMFilSenDr.setValue( A8772CMFilSenDr );
+         }
+         // The reference checks are skipped entirely when an earlier error exists. In that case no
+         // table is queried and AnyError stays nonzero, so the deletion is still blocked.
+         if ( AnyError == 0 )
+         {
+            // Cursors 10 through 94 each look up one dependent table. Each one uses the same three
+            // key values: the company code, the null flag for the branch code, and the branch
+            // code. To add a new dependent table, give it a new cursor number and repeat the same
+            // four steps: execute, test the status, report the error, close.
+            pr_default.execute(10, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            // Status 101 means the cursor found no row. Any other status counts as a reference and
+            // blocks the deletion.
+            if ( (pr_default.getStatus(10) != 101) )
+            {
+               // The GXM_del message is filled with the display name of the referencing table.
+               // This lets the user see which kind of record still points at the branch.
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Controle Mensagens WhatsApp"}));
+               // The flag is set but the checks carry on, so every blocking table is reported
+               // together instead of stopping at the first one. The messages appear in
+               // cursor-number order.
+               AnyError = 1;
+               // Focus stays on the form so that the user can read the errors and leave the record
+               // in place.
+               keepFocus();
+            }
+            // Each cursor is closed right after its status is read, whether or not a row was
+            // found. This way only one check cursor is open at any time.
+            pr_default.close(10);
+            // This and every block below follow the pattern of cursor 10. Only the cursor number
+            // and the table name in the message change.
+            pr_default.execute(11, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(11) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"SPED - Histórico Qtde Estoque (Bloco H)"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(11);
+            pr_default.execute(12, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(12) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Fases"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(12);
+            pr_default.execute(13, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(13) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Tabela de Pedidos da Irroba"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(13);
+            pr_default.execute(14, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(14) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Histórico Movimentações Fases Óticas"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(14);
+            pr_default.execute(15, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(15) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Tabela de Produto x Fornecedor"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(15);
+            pr_default.execute(16, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(16) != 101) )
+            {
+               // Several temporary and work tables appear in this list as well. A branch with
+               // leftover rows in any of them cannot be deleted until those rows are gone.
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Tabela Temporária"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(16);
+            pr_default.execute(17, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(17) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Distribuição / Manifesto DFe"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(17);
+            pr_default.execute(18, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(18) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Regime Caixa Anual"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(18);
+            pr_default.execute(19, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(19) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Vencimentos do Cliente"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(19);
+            pr_default.execute(20, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(20) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Itens Pedido"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(20);
+            pr_default.execute(21, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(21) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"SPED - Contas Contábeis"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(21);
+            pr_default.execute(22, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(22) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Descrição do Tipo do Status do Orçamento"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(22);
+            pr_default.execute(23, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(23) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Controle de Gráficos - Configurações"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(23);
+            pr_default.execute(24, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(24) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Agenda de Compromissos"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(24);
+            pr_default.execute(25, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(25) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Controle Requisições - Ótica"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(25);
+            pr_default.execute(26, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(26) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"SPED - Importação do MFD 1"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(26);
+            pr_default.execute(27, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(27) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Lote de RPS"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(27);
+            pr_default.execute(28, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(28) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"RPS Gerados"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(28);
+            pr_default.execute(29, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(29) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Divergências Estoque x CECdx"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(29);
+            pr_default.execute(30, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(30) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Configuração Tabelas de Preço"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(30);
+            pr_default.execute(31, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(31) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Retorno do Inventário Via Leitor"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(31);
+            pr_default.execute(32, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(32) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Controla Mensalidades da BELNOVO"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(32);
+            pr_default.execute(33, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(33) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Total Clientes BELNOVO Anual"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(33);
+            pr_default.execute(34, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(34) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Tabela Temporaria 01"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(34);
+            pr_default.execute(35, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(35) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Histórico Resumo  Grupo/SubGrupo/Despesa"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(35);
+            pr_default.execute(36, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(36) != 101) )
+            {
+               // This name is passed to the message exactly as it is stored, with no translation.
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"SDMV1"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(36);
+            pr_default.execute(37, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(37) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Recebedores de Comissão"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(37);
+            pr_default.execute(38, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(38) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Representadas"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(38);
+            pr_default.execute(39, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(39) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Representantes"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(39);
+            pr_default.execute(40, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(40) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Parâmetros do Hotel"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(40);
+            pr_default.execute(41, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(41) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cadastro de Quartos"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(41);
+            pr_default.execute(42, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(42) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Temporária"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(42);
+            pr_default.execute(43, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(43) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Saldo do Fluxo Caixa Anual"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(43);
+            pr_default.execute(44, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(44) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Fluxo de Caixa 01"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(44);
+            pr_default.execute(45, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(45) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Resultado por Fornecedor Anual"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(45);
+            pr_default.execute(46, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(46) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Movimento Despesa 01"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(46);
+            pr_default.execute(47, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(47) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Resultado Anual"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(47);
+            pr_default.execute(48, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(48) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Caixa"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(48);
+            pr_default.execute(49, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(49) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Temporária - Soma COO"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(49);
+            pr_default.execute(50, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(50) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cadastro Registro Fiscal 60R"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(50);
+            pr_default.execute(51, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(51) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cadastro Registro Fiscal 60D"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(51);
+            pr_default.execute(52, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(52) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cadastro Registro Fiscal 60I"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(52);
+            pr_default.execute(53, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(53) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cadastro Registro Fiscal 60A"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(53);
+            pr_default.execute(54, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(54) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cadastro Registro Fiscal 60M"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(54);
+            pr_default.execute(55, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(55) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cabeçalho Venda Farmácia Popular"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(55);
+            pr_default.execute(56, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(56) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Parâmetros da Farmácia Popular"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(56);
+            pr_default.execute(57, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(57) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Controle Contra Vale"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(57);
+            pr_default.execute(58, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(58) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Controle Cartão Magnético"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(58);
+            pr_default.execute(59, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(59) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"TCR24A"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(59);
+            pr_default.execute(60, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(60) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Histórico Cancelamento Venda e Itens"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(60);
+            pr_default.execute(61, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(61) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cabeçalho da Nota Fiscal"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(61);
+            pr_default.execute(62, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(62) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Orçamento 01"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(62);
+            pr_default.execute(63, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(63) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Condições de Pagamento"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(63);
+            pr_default.execute(64, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(64) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Troca Mercadoria 1"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(64);
+            pr_default.execute(65, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(65) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cartao de Crédito"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(65);
+            pr_default.execute(66, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(66) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Tabela Encomendas \\ Entregas 1"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(66);
+            pr_default.execute(67, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(67) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Pedidos Temporários 02"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(67);
+            pr_default.execute(68, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(68) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cheques Avulsos"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(68);
+            pr_default.execute(69, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(69) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Observações Gerais do Cliente"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(69);
+            pr_default.execute(70, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(70) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Resumo das Baixas Parcelas"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(70);
+            pr_default.execute(71, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(71) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Sequencia Diaria das Vendas"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(71);
+            pr_default.execute(72, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(72) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cadastro Cartões de Crédito"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(72);
+            pr_default.execute(73, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(73) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Tabela de Preço do Fornecedor"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(73);
+            pr_default.execute(74, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(74) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Sequencia das Compras"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(74);
+            pr_default.execute(75, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(75) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Parâmentros da NFe"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(75);
+            pr_default.execute(76, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(76) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Histórico de Envio de Arquivo"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(76);
+            pr_default.execute(77, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(77) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Impressora Fiscal 01"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(77);
+            pr_default.execute(78, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(78) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cadastro Telefone 01"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(78);
+            pr_default.execute(79, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(79) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Curva ABC Cabeçalho"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(79);
+            pr_default.execute(80, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(80) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Centro de Custo"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(80);
+            pr_default.execute(81, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(81) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Transferência Entre Filiais"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(81);
+            pr_default.execute(82, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(82) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Auditoria"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(82);
+            pr_default.execute(83, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(83) != 101) )
+            {
+               // Users and employees linked to the branch block the deletion just as transactional
+               // records do.
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Usuarios"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(83);
+            pr_default.execute(84, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(84) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Funcionarios"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(84);
+            pr_default.execute(85, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(85) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"CRM Clientes x Produtos"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(85);
+            pr_default.execute(86, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(86) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Custo Estoque Mensal - Welbeto"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(86);
+            pr_default.execute(87, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(87) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cadastro Cotações"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(87);
+            pr_default.execute(88, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(88) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Desconto Compra Venda 01"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(88);
+            pr_default.execute(89, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(89) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Vendas Produtos Anual"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(89);
+            pr_default.execute(90, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(90) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Produtos x Filial - Somente Consulta"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(90);
+            pr_default.execute(91, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(91) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Produtos da Filial"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(91);
+            pr_default.execute(92, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(92) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Cardex 01"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(92);
+            pr_default.execute(93, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(93) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Tipo de Movimentação Bancária"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            pr_default.close(93);
+            pr_default.execute(94, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
+            if ( (pr_default.getStatus(94) != 101) )
+            {
+               pushError( context.GetMessage( "GXM_del", new   Object[]  {"Bancos"}));
+               AnyError = 1;
+               keepFocus();
+            }
+            // Once this last close has run, AnyError is still 0 only if all eighty-five cursors
+            // returned status 101. That is the only case in which the deletion can go ahead.
+            pr_default.close(94);
+         }
+      }
+
+   }
+}

@@ -1,0 +1,27 @@
+using System.Web.UI;
+using System.Web;
+using System.Drawing.Printing;
+using GeneXus.Application;
+using GeneXus;
+using GeneXus.Procedure;
+using GeneXus.Windows;
+using com.genexus.reports;
+using GeneXus.Data.ADO;
+using GeneXus.Utils;
+using System.Xml.Serialization;
+using System.Web.UI;
+using System.Data.SqlTypes;
+using System.Data.SqlClient;
+using GeneXus.Data.NTier;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Wrapper that lets the procedure be hosted through GXJWin; it only forwards the handle and
+	/// model context to the base.
+	/// </summary>
+	public class pcp05c_wrapper : GXJWin
+	{
+		public pcp05c_wrapper(int hnd, com.genexus.ModelContext jContext)
+		: base(hnd, jContext)		{
+		}
+	}
+}

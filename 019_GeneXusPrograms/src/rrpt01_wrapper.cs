@@ -1,0 +1,51 @@
+using db;
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Controls;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Http;
+using GeneXus.Http.Server;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
+using GeneXus.Resources;
+using GeneXus.Security;
+using GeneXus.Services;
+using GeneXus.Storage;
+using GeneXus.Utils;
+using GeneXus.Web;
+using GeneXus.Windows;
+using java.awt;
+using java.lang;
+using javax.swing;
+using javax.swing.table;
+using System.Data.SqlTypes;
+using System.Net.Security;
+using System.Runtime.CompilerServices;
+using System.Security.Principal;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Xml.Serialization;
+
+namespace GeneXus.Programs
+{
+    /// <summary>
+    /// Window host class that only forwards the handle and model context to GXJWin. It adds no
+    /// behaviour of its own.
+    /// </summary>
+    public class rrpt01_wrapper : GXJWin
+    {
+        /// <summary>
+        /// Both arguments go unchanged to the base constructor.
+        /// </summary>
+        public rrpt01_wrapper(int hnd, com.genexus.ModelContext jContext)
+            : base(hnd, jContext)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Utils ;
+using GeneXus.Windows;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Exposes the procedure to the host window framework through the handle and model context
+	/// given to the base class.
+	/// </summary>
+	public class pcr09b7_wrapper : GXJWin
+	{
+		public pcr09b7_wrapper( int hnd, com.genexus.ModelContext jContext ) : base(hnd, jContext)
+		{
+		}
+	}
+
+}

@@ -1,0 +1,16 @@
+using GeneXus.Storage;
+using GeneXus.Windows;
+using com.genexus;
+using com.genexus.reports;
+
+namespace GeneXus.Programs {
+   public class pcr25c_wrapper : GXJWin
+   {
+      /// <summary>
+      /// Passes the handle and shared context straight to the base window, nothing else.
+      /// </summary>
+      public pcr25c_wrapper( int hnd, ModelContext jContext) : base(hnd, jContext)
+      {
+      }
+   }
+}

@@ -1,0 +1,17 @@
+namespace GeneXus.Programs {
+   using GeneXus.Procedure;
+   using GeneXus.Utils;
+   using GeneXus.Windows;
+   using com.genexus;
+   using System.Security;
+
+   /// <summary>
+   /// Windows host class for pcr98c; adds nothing to its base.
+   /// </summary>
+   public class pcr98c_wrapper : GXJWin
+   {
+		public pcr98c_wrapper( int hnd , com.genexus.ModelContext jContext ) : base(hnd, jContext)
+		{
+		}
+   }
+}

@@ -1,0 +1,14 @@
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Window host for a related procedure; it only forwards the handle and model context to the
+   /// base class.
+   /// </summary>
+   public class pcr08gof1_wrapper : GeneXus.Windows.GXJWin
+   {
+      public pcr08gof1_wrapper( int hnd , com.genexus.ModelContext jContext ) : base(hnd, jContext)
+      {
+      }
+
+   }
+
+}

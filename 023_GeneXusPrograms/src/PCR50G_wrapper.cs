@@ -1,0 +1,32 @@
+#pragma warning disable 162
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Mail;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
+using GeneXus.SOAP;
+using GeneXus.SOAP.Attributes;
+using GeneXus.Utils;
+using GeneXus.Web;
+using GeneXus.WebControls;
+using GeneXus.Windows;
+using GeneXus.Encryption;
+using GeneXus.Web.Security;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Adds no members; all window behaviour comes from GXJWin, so this class only exposes the base
+	/// constructor under this name.
+	/// </summary>
+	public class pcr50g_wrapper : GXJWin
+	{
+		/// <summary>
+		/// Passes the handle and shared context straight to the base unchanged.
+		/// </summary>
+		public pcr50g_wrapper( int hnd ,com.genexus.ModelContext jContext ) : base(hnd, jContext )
+		{
+		}
+
+	}
+}

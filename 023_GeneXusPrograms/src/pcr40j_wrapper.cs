@@ -1,0 +1,14 @@
+using GeneXus.Application;
+using GeneXus.Windows;
+
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Thin wrapper that only forwards the window handle and model context to GXJWin.
+	/// </summary>
+	public class pcr40j_wrapper : GXJWin
+	{
+		public  pcr40j_wrapper( int hnd ,com.genexus.ModelContext jContext ):base(hnd, jContext)
+{
+}
+	}
+}

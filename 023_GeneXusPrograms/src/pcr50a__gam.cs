@@ -1,0 +1,11 @@
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus;
+using GeneXus.Utils;
+using GeneXus.Data.NTier.ODBC;
+/// <summary>
+/// Holds nothing; the GAM data store has no cursors.
+/// </summary>
+public class pcr50a__gam
+{
+}

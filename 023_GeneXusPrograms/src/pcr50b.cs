@@ -1,0 +1,771 @@
+using System;
+namespace GeneXus.Programs {
+	public partial class pcr50b : GeneXus.Windows.GXWinProcedure {
+		/// <summary>
+		/// Every field below is an instance field with no access modifier, so it is private to
+		/// pcr50b yet shared by all of its partial files. One instance keeps one call's working
+		/// state, so two calls running at the same time on the same instance would overwrite each
+		/// other's values. The aP fields are numbered 0 to 57 without gaps, 58 slots in all.
+		/// </summary>
+		short aP0_CMEmpCod ;
+		short aP1_CMFilCod ;
+		DateTime aP2_CRMovDta ;
+		int aP3_CRMovSeq ;
+		/// <summary>
+		/// Every CEProCod field and buffer in this class is long, while every CMEmpCod and CMFilCod
+		/// one is short; keep same-named fields at the same width, since a short tops out at
+		/// 32,767.
+		/// </summary>
+		long aP4_CEProCod ;
+		string aP5_CRMov4Pro_Des ;
+		int aP6_CRMov4Ite ;
+		/// <summary>
+		/// Prices, percentages and quantities are decimal, so base-ten amounts such as 0.1 are held
+		/// exactly and sums of them pick up no binary rounding.
+		/// </summary>
+		decimal aP7_CEProPre1Tab ;
+		decimal aP8_CRMov4VlrAtoVda ;
+		decimal aP9_CRMov4PerDes ;
+		decimal aP10_CRMov4PerAcr ;
+		decimal aP11_CRMov4Qtd ;
+		short aP12_CXCxaCheOut ;
+		string aP13_UsuNom ;
+		long aP14_CRMov2NroNf ;
+		string aP15_CRMov2SerNf ;
+		DateTime aP16_CRMov2DtaNf ;
+		long aP17_CRCliCod ;
+		decimal aP18_CEPro1Cus ;
+		short aP19_Nop ;
+		string aP20_CRMov4ProPro ;
+		decimal aP21_CRMov4PrcCom ;
+		decimal aP22_CRMov4VlrCom ;
+		decimal aP23_CRMov2PerDesc ;
+		short aP24_CRMov2Sit ;
+		short aP25_NroMic ;
+		DateTime aP26_CROrcDtaHor ;
+		short aP27_CRMov4FilSai ;
+		string aP28_CRMov2Ent ;
+		string aP29_CRMov4Lot ;
+		string aP30_CRMov4TipPre ;
+		string aP31_CMFilCEPPe ;
+		string aP32_CMFiaInfNro ;
+		decimal aP33_CRMov4ProCom ;
+		string aP34_CRMov4Ent ;
+		string aP35_CEProPCN ;
+		short aP36_CRMov4IDEPCN ;
+		short aP37_CMEmpDec ;
+		string aP38_BxaProCon ;
+		decimal aP39_CRMov4PreTabAtoVda ;
+		short aP40_CMFilCod_SAI_FIXA ;
+		string aP41_CRMov4ArrTru ;
+		short aP42_CRMov4Gar ;
+		string aP43_CRMov2EntFut ;
+		string aP44_CMFilSNGPC ;
+		string aP45_CRMov4Dev ;
+		string aP46_Orcamento ;
+		string aP47_CRMov4Ven ;
+		string aP48_CRMov4Ven2 ;
+		decimal aP49_CRMov4PerImp ;
+		decimal aP50_CRMov4PeIE ;
+		string aP51_BxaApoConf ;
+		short aP52_CRMov4DepCod ;
+		long aP53_CRMov4Regis ;
+		string aP54_CRMov4ProDesCom ;
+		string aP55_PriVez ;
+		string aP56_LancouCRMov4 ;
+		string[] aP57_PRM_Vetor ;
+
+		GeneXus.Data.GxErrorHandler ErrorHandler;
+
+		/// <summary>
+		/// The provider and both data stores have no initializer, so they are null until assigned,
+		/// and any step that uses them before then throws NullReferenceException.
+		/// </summary>
+		GeneXus.Data.NTier.IDataStoreProvider pr_default;
+		GeneXus.Data.IGxDataStore dsFendaRa ;
+		GeneXus.Data.IGxDataStore dsDefault ;
+		/// <summary>
+		/// Each P00RLn group of arrays belongs to one cursor, and the name after the group number
+		/// repeats the column that array receives. Like every array here, they start null and must
+		/// be allocated before a row is read into them.
+		/// </summary>
+		short[] P00RL2_A26CMFilCod ;
+		short[] P00RL2_A25CMEmpCod ;
+		string[] P00RL2_A8758CMFilSignA ;
+		string[] P00RL2_A2016CMFilCom_V ;
+		short[] P00RL2_A1883CMFilModTe ;
+		/// <summary>
+		/// args has no element type, so any value placed in it is boxed and can be read back only
+		/// by casting to the exact type stored; a boxed short read back as int throws
+		/// InvalidCastException.
+		/// </summary>
+		object[] args ;
+		int[] P00RL3_A2803CRMovSeq ;
+		DateTime[] P00RL3_A2802CRMovDta ;
+		short[] P00RL3_A26CMFilCod ;
+		short[] P00RL3_A25CMEmpCod ;
+		string[] P00RL3_A2840CRMov2Ven2 ;
+		string[] P00RL3_A2794CRMov2ComV ;
+		int[] P00RL3_A2796CRMov2TMVC ;
+		long[] P00RL4_A424CEProCod ;
+		string[] P00RL4_A795CEPrLLot ;
+		short[] P00RL4_A678CEProFilCo ;
+		short[] P00RL4_A25CMEmpCod ;
+		DateTime[] P00RL4_A793CEPrLVct ;
+		DateTime[] P00RL4_A9243CEPrLFab ;
+		long[] P00RL5_A3559CEProTmpCo ;
+		string[] P00RL5_A3560CEProTmpDe ;
+		decimal[] P00RL5_A3561CEProTmpPr ;
+		decimal[] P00RL5_A3562CEProTmp1C ;
+		string[] P00RL5_A546CEProReaPr ;
+		string[] P00RL5_A825CEProLPD ;
+		string[] P00RL5_A517CEProDesCo ;
+		string[] P00RL5_A514CEProDes ;
+		DateTime[] P00RL5_A525CEProDtaUl ;
+		string[] P00RL5_A833CEProEstZe ;
+		long[] P00RL5_A819CEProCPC ;
+		/// <summary>
+		/// A GeneXus n flag set to true marks the column beside it (P00RL5_A819CEProCPC here) as
+		/// null, and the A value then holds only the type default, 0 for this long, so test the
+		/// flag before trusting a zero.
+		/// </summary>
+		bool[] P00RL5_n819CEProCPC ;
+		decimal[] P00RL5_A554CEProPre1T ;
+		decimal[] P00RL5_A559CEProVlrPa ;
+		string[] P00RL5_A589CEProUltUs ;
+		string[] P00RL5_A518CEProFlg ;
+		string[] P00RL5_A586CEProPAg ;
+		decimal[] P00RL5_A536CEProMrgLu ;
+		string[] P00RL5_A813CEProProPe ;
+		bool[] P00RL5_n813CEProProPe ;
+		short[] P00RL5_A814CEProBasDi ;
+		long[] P00RL5_A424CEProCod ;
+		short[] P00RL5_A25CMEmpCod ;
+		/// <summary>
+		/// Movement item numbers are int, up to 2,147,483,647, while the CROrc2Ite fields are
+		/// short, up to 32,767; an item number of 40,000 fits here but not in a CROrc2Ite field.
+		/// </summary>
+		int[] P00RL7_A2950CRMov4Ite ;
+		long[] P00RL7_A424CEProCod ;
+		int[] P00RL7_A2803CRMovSeq ;
+		DateTime[] P00RL7_A2802CRMovDta ;
+		short[] P00RL7_A26CMFilCod ;
+		short[] P00RL7_A25CMEmpCod ;
+		decimal[] P00RL7_A2900CRMov4VlrU ;
+		decimal[] P00RL7_A2906CRMov4VlrA ;
+		decimal[] P00RL7_A2901CRMov4Qtd ;
+		decimal[] P00RL7_A2921CRMov4QtdE ;
+		string[] P00RL7_A2899CRMov4Pro_ ;
+		decimal[] P00RL7_A2903CRMov4CusP ;
+		DateTime[] P00RL7_A2905CRMov4DtaT ;
+		decimal[] P00RL7_A2908CRMov4PerD ;
+		decimal[] P00RL7_A2951CRMov4PerA ;
+		short[] P00RL7_A2911CRMov4FilS ;
+		decimal[] P00RL7_A2910CRMov4PreT ;
+		long[] P00RL7_A2912CRMov4TmpC ;
+		string[] P00RL7_A2913CRMov4TmpD ;
+		decimal[] P00RL7_A2914CRMov4TmpP ;
+		decimal[] P00RL7_A2916CRMov4Tmp1 ;
+		string[] P00RL7_A2917CRMov4TmpR ;
+		short[] P00RL7_A2918CRMov4CheO ;
+		string[] P00RL7_A2919CRMov4ProP ;
+		decimal[] P00RL7_A2920CRMov4PreV ;
+		decimal[] P00RL7_A2922CRMov4PrcC ;
+		string[] P00RL7_A3073CRMov4Ent ;
+		decimal[] P00RL7_A5299CRMov4FasC ;
+		DateTime[] P00RL7_A3072CRMov4DtaE ;
+		string[] P00RL7_A3075CRMov4Lot ;
+		DateTime[] P00RL7_A7461CRMov4LotV ;
+		DateTime[] P00RL7_A9245CRMov4FabL ;
+		string[] P00RL7_A2933CRMov4TipP ;
+		string[] P00RL7_A2935CRMov4OrgC ;
+		decimal[] P00RL7_A2953CRMOV4VlrC ;
+		bool[] P00RL7_n2953CRMOV4VlrC ;
+		decimal[] P00RL7_A2934CRMov4ProC ;
+		short[] P00RL7_A3084CRMov4IDEP ;
+		short[] P00RL7_A2949CRMov4Dec ;
+		string[] P00RL7_A3088CRMov4ArrT ;
+		short[] P00RL7_A5861CRMov4Gar ;
+		string[] P00RL7_A6886CRMov4Dev ;
+		string[] P00RL7_A3074CRMov4Ven ;
+		bool[] P00RL7_n3074CRMov4Ven ;
+		string[] P00RL7_A8026CRMov4Ven2 ;
+		bool[] P00RL7_n8026CRMov4Ven2 ;
+		decimal[] P00RL7_A6747CRMov4PerI ;
+		decimal[] P00RL7_A8152CRMov4PeIE ;
+		short[] P00RL7_A8626CRMov4DepC ;
+		long[] P00RL7_A9752CRMov4Regi ;
+		long[] P00RL11_A424CEProCod ;
+		string[] P00RL11_A795CEPrLLot ;
+		short[] P00RL11_A678CEProFilCo ;
+		short[] P00RL11_A25CMEmpCod ;
+		/// <summary>
+		/// The lot quantity comes back twice, as int A792CEPrLQtd and as decimal A9694CEPrLQtdDe;
+		/// only the decimal one can hold a fraction, so 2.75 fits there while the int holds whole
+		/// numbers only.
+		/// </summary>
+		int[] P00RL11_A792CEPrLQtd ;
+		decimal[] P00RL11_A9694CEPrLQtdDe ;
+		string[] P00RL11_A5803CEPrLObs ;
+		long[] P00RL12_A424CEProCod ;
+		string[] P00RL12_A795CEPrLLot ;
+		short[] P00RL12_A678CEProFilCo ;
+		short[] P00RL12_A25CMEmpCod ;
+		decimal[] P00RL12_A9694CEPrLQtdDe ;
+		int[] P00RL12_A792CEPrLQtd ;
+		long[] P00RL14_A424CEProCod ;
+		string[] P00RL14_A795CEPrLLot ;
+		short[] P00RL14_A678CEProFilCo ;
+		short[] P00RL14_A25CMEmpCod ;
+		decimal[] P00RL14_A9694CEPrLQtdDe ;
+		int[] P00RL14_A792CEPrLQtd ;
+		long[] P00RL16_A424CEProCod ;
+		short[] P00RL16_A25CMEmpCod ;
+		string[] P00RL16_A602CEProCon ;
+		string[] P00RL17_A795CEPrLLot ;
+		short[] P00RL17_A678CEProFilCo ;
+		long[] P00RL17_A424CEProCod ;
+		short[] P00RL17_A25CMEmpCod ;
+		int[] P00RL17_A792CEPrLQtd ;
+		decimal[] P00RL17_A9694CEPrLQtdDe ;
+		string[] P00RL17_A5803CEPrLObs ;
+		string[] P00RL18_A795CEPrLLot ;
+		short[] P00RL18_A678CEProFilCo ;
+		long[] P00RL18_A424CEProCod ;
+		short[] P00RL18_A25CMEmpCod ;
+		decimal[] P00RL18_A9694CEPrLQtdDe ;
+		int[] P00RL18_A792CEPrLQtd ;
+		long[] P00RL20_A424CEProCod ;
+		string[] P00RL20_A795CEPrLLot ;
+		short[] P00RL20_A678CEProFilCo ;
+		short[] P00RL20_A25CMEmpCod ;
+		decimal[] P00RL20_A9694CEPrLQtdDe ;
+		int[] P00RL20_A792CEPrLQtd ;
+		string[] P00RL22_A7323CROrc2DesC ;
+		short[] P00RL22_A3827CROrc2Ite ;
+		DateTime[] P00RL22_A3566CROrcDtaHo ;
+		short[] P00RL22_A26CMFilCod ;
+		short[] P00RL22_A25CMEmpCod ;
+		string[] P00RL22_A3837CROrc2Ven ;
+		long[] P00RL22_A3828CROrc2ProC ;
+		long[] P00RL23_A2965CRMov7Item ;
+		long[] P00RL23_A424CEProCod ;
+		int[] P00RL23_A2803CRMovSeq ;
+		DateTime[] P00RL23_A2802CRMovDta ;
+		short[] P00RL23_A26CMFilCod ;
+		short[] P00RL23_A25CMEmpCod ;
+		string[] P00RL23_A2973CRMov7Obs1 ;
+		long[] P00RL25_A2965CRMov7Item ;
+		long[] P00RL25_A424CEProCod ;
+		int[] P00RL25_A2803CRMovSeq ;
+		DateTime[] P00RL25_A2802CRMovDta ;
+		short[] P00RL25_A26CMFilCod ;
+		short[] P00RL25_A25CMEmpCod ;
+		string[] P00RL25_A2961CRMov7NroS ;
+		long[] P00RL27_A864CEKT1CodOr ;
+		short[] P00RL27_A25CMEmpCod ;
+		long[] P00RL28_A424CEProCod ;
+		short[] P00RL28_A25CMEmpCod ;
+		string[] P00RL28_A833CEProEstZe ;
+		int[] P00RL30_A2803CRMovSeq ;
+		DateTime[] P00RL30_A2802CRMovDta ;
+		short[] P00RL30_A26CMFilCod ;
+		short[] P00RL30_A25CMEmpCod ;
+		string[] P00RL30_A2899CRMov4Pro_ ;
+		short[] P00RL30_A2911CRMov4FilS ;
+		long[] P00RL30_A424CEProCod ;
+		int[] P00RL30_A2950CRMov4Ite ;
+		int[] P00RL31_A2803CRMovSeq ;
+		DateTime[] P00RL31_A2802CRMovDta ;
+		short[] P00RL31_A26CMFilCod ;
+		short[] P00RL31_A25CMEmpCod ;
+		string[] P00RL31_A2899CRMov4Pro_ ;
+		long[] P00RL31_A424CEProCod ;
+		int[] P00RL31_A2950CRMov4Ite ;
+		string[] P00RL33_A434CECdx2TipM ;
+		long[] P00RL33_A447CECdx2SeqM ;
+		DateTime[] P00RL33_A446CECdx2DtaM ;
+		short[] P00RL33_A26CMFilCod ;
+		short[] P00RL33_A25CMEmpCod ;
+		DateTime[] P00RL33_A8767CECdx2LotV ;
+		DateTime[] P00RL33_A465CECdxDta ;
+		int[] P00RL33_A466CECdx2Seq ;
+		decimal[] P00RL34_A6080CROrc5CusU ;
+		decimal[] P00RL34_A6081CROrc5VdaU ;
+		short[] P00RL34_A3827CROrc2Ite ;
+		long[] P00RL34_A424CEProCod ;
+		long[] P00RL34_A6085CROrc5ProK ;
+		short[] P00RL34_A7009CROrc5Tip ;
+		long[] P00RL34_A3828CROrc2ProC ;
+		DateTime[] P00RL34_A3566CROrcDtaHo ;
+		short[] P00RL34_A26CMFilCod ;
+		short[] P00RL34_A25CMEmpCod ;
+		decimal[] P00RL34_A6078CROrc5Qtd ;
+		decimal[] P00RL34_A3814CROrc2Pre1 ;
+		string[] P00RL34_A6084CROrc5KitD ;
+		bool[] P00RL34_n6084CROrc5KitD ;
+		decimal[] P00RL34_A3812CROrc2Pro1 ;
+		decimal[] P00RL34_A3810CROrc2Qtd ;
+		long[] P00RL35_A424CEProCod ;
+		short[] P00RL35_A25CMEmpCod ;
+		string[] P00RL35_A833CEProEstZe ;
+		long[] P00RL36_A424CEProCod ;
+		short[] P00RL36_A678CEProFilCo ;
+		short[] P00RL36_A25CMEmpCod ;
+		decimal[] P00RL36_A730CEProFQtdA ;
+		decimal[] P00RL36_A777CEProFQtdV ;
+		long[] P00RL38_A424CEProCod ;
+		short[] P00RL38_A678CEProFilCo ;
+		short[] P00RL38_A25CMEmpCod ;
+		string[] P00RL38_A833CEProEstZe ;
+		decimal[] P00RL38_A730CEProFQtdA ;
+		decimal[] P00RL38_A777CEProFQtdV ;
+		DateTime[] P00RL38_A771CEProFDtaT ;
+		int[] P00RL40_A2950CRMov4Ite ;
+		long[] P00RL40_A3163CRMov9CodP ;
+		long[] P00RL40_A424CEProCod ;
+		int[] P00RL40_A2803CRMovSeq ;
+		DateTime[] P00RL40_A2802CRMovDta ;
+		short[] P00RL40_A26CMFilCod ;
+		short[] P00RL40_A25CMEmpCod ;
+		string[] P00RL40_A3162CRMov9Tip ;
+		long[] P00RL46_A424CEProCod ;
+		decimal[] P00RL46_A856CEKT2Qtd ;
+		string[] P00RL46_A852CEKT1Eli ;
+		long[] P00RL46_A864CEKT1CodOr ;
+		short[] P00RL46_A25CMEmpCod ;
+		long[] P00RL46_A865CEKT2CodPr ;
+		string[] P00RL46_A859CEKT2Des ;
+		bool[] P00RL46_n859CEKT2Des ;
+		decimal[] P00RL46_A857CEKT2PreCu ;
+		bool[] P00RL46_n857CEKT2PreCu ;
+		decimal[] P00RL46_A858CEKT2PreVd ;
+		bool[] P00RL46_n858CEKT2PreVd ;
+		long[] P00RL47_A424CEProCod ;
+		short[] P00RL47_A25CMEmpCod ;
+		string[] P00RL47_A833CEProEstZe ;
+		string[] P00RL47_A586CEProPAg ;
+		short[] P00RL48_A678CEProFilCo ;
+		long[] P00RL48_A424CEProCod ;
+		short[] P00RL48_A25CMEmpCod ;
+		decimal[] P00RL48_A730CEProFQtdA ;
+		decimal[] P00RL48_A777CEProFQtdV ;
+		short[] P00RL50_A678CEProFilCo ;
+		long[] P00RL50_A424CEProCod ;
+		short[] P00RL50_A25CMEmpCod ;
+		decimal[] P00RL50_A730CEProFQtdA ;
+		decimal[] P00RL50_A777CEProFQtdV ;
+		DateTime[] P00RL50_A771CEProFDtaT ;
+		string[] P00RL50_A787CEProFFlg ;
+		long[] P00RL52_A3163CRMov9CodP ;
+		int[] P00RL52_A2950CRMov4Ite ;
+		long[] P00RL52_A424CEProCod ;
+		int[] P00RL52_A2803CRMovSeq ;
+		DateTime[] P00RL52_A2802CRMovDta ;
+		short[] P00RL52_A26CMFilCod ;
+		short[] P00RL52_A25CMEmpCod ;
+		decimal[] P00RL52_A3158CRMov9Qtd ;
+		long[] P00RL54_A424CEProCod ;
+		short[] P00RL54_A25CMEmpCod ;
+		string[] P00RL54_A833CEProEstZe ;
+		long[] P00RL54_A819CEProCPC ;
+		bool[] P00RL54_n819CEProCPC ;
+		short[] P00RL55_A678CEProFilCo ;
+		long[] P00RL55_A424CEProCod ;
+		short[] P00RL55_A25CMEmpCod ;
+		decimal[] P00RL55_A730CEProFQtdA ;
+		decimal[] P00RL55_A777CEProFQtdV ;
+		DateTime[] P00RL55_A771CEProFDtaT ;
+		short[] P00RL58_A678CEProFilCo ;
+		long[] P00RL58_A424CEProCod ;
+		short[] P00RL58_A25CMEmpCod ;
+		string[] P00RL58_A833CEProEstZe ;
+		decimal[] P00RL58_A730CEProFQtdA ;
+		decimal[] P00RL58_A777CEProFQtdV ;
+		DateTime[] P00RL58_A771CEProFDtaT ;
+		string[] P00RL58_A787CEProFFlg ;
+		long[] P00RL60_A424CEProCod ;
+		short[] P00RL60_A25CMEmpCod ;
+		string[] P00RL60_A833CEProEstZe ;
+		long[] P00RL60_A819CEProCPC ;
+		bool[] P00RL60_n819CEProCPC ;
+		short[] P00RL61_A678CEProFilCo ;
+		long[] P00RL61_A424CEProCod ;
+		short[] P00RL61_A25CMEmpCod ;
+		decimal[] P00RL61_A730CEProFQtdA ;
+		decimal[] P00RL61_A777CEProFQtdV ;
+		DateTime[] P00RL61_A771CEProFDtaT ;
+		short[] P00RL64_A678CEProFilCo ;
+		long[] P00RL64_A424CEProCod ;
+		short[] P00RL64_A25CMEmpCod ;
+		string[] P00RL64_A833CEProEstZe ;
+		decimal[] P00RL64_A730CEProFQtdA ;
+		decimal[] P00RL64_A777CEProFQtdV ;
+		DateTime[] P00RL64_A771CEProFDtaT ;
+		string[] P00RL64_A787CEProFFlg ;
+		long[] P00RL70_A424CEProCod ;
+		decimal[] P00RL70_A856CEKT2Qtd ;
+		long[] P00RL70_A864CEKT1CodOr ;
+		short[] P00RL70_A25CMEmpCod ;
+		long[] P00RL70_A865CEKT2CodPr ;
+		string[] P00RL70_A859CEKT2Des ;
+		bool[] P00RL70_n859CEKT2Des ;
+		decimal[] P00RL70_A857CEKT2PreCu ;
+		bool[] P00RL70_n857CEKT2PreCu ;
+		decimal[] P00RL70_A858CEKT2PreVd ;
+		bool[] P00RL70_n858CEKT2PreVd ;
+		long[] P00RL71_A424CEProCod ;
+		short[] P00RL71_A25CMEmpCod ;
+		string[] P00RL71_A833CEProEstZe ;
+		short[] P00RL72_A678CEProFilCo ;
+		long[] P00RL72_A424CEProCod ;
+		short[] P00RL72_A25CMEmpCod ;
+		decimal[] P00RL72_A730CEProFQtdA ;
+		decimal[] P00RL72_A777CEProFQtdV ;
+		DateTime[] P00RL72_A771CEProFDtaT ;
+		short[] P00RL76_A678CEProFilCo ;
+		long[] P00RL76_A424CEProCod ;
+		short[] P00RL76_A25CMEmpCod ;
+		decimal[] P00RL76_A730CEProFQtdA ;
+		long[] P00RL78_A3163CRMov9CodP ;
+		int[] P00RL78_A2950CRMov4Ite ;
+		long[] P00RL78_A424CEProCod ;
+		int[] P00RL78_A2803CRMovSeq ;
+		DateTime[] P00RL78_A2802CRMovDta ;
+		short[] P00RL78_A26CMFilCod ;
+		short[] P00RL78_A25CMEmpCod ;
+		string[] P00RL78_A3162CRMov9Tip ;
+		long[] P00RL80_A5352CRCxPProCo ;
+		long[] P00RL80_A511CRCliCod ;
+		short[] P00RL80_A25CMEmpCod ;
+		short[] P00RL80_A4242CRCXPQtdDi ;
+		long[] P00RL81_A5352CRCxPProCo ;
+		long[] P00RL81_A511CRCliCod ;
+		short[] P00RL81_A25CMEmpCod ;
+		short[] P00RL81_A4244CRCxPFilCo ;
+		long[] P00RL85_A424CEProCod ;
+		short[] P00RL85_A25CMEmpCod ;
+		string[] P00RL85_A833CEProEstZe ;
+		short[] P00RL86_A678CEProFilCo ;
+		long[] P00RL86_A424CEProCod ;
+		short[] P00RL86_A25CMEmpCod ;
+		decimal[] P00RL86_A730CEProFQtdA ;
+		decimal[] P00RL86_A777CEProFQtdV ;
+		DateTime[] P00RL86_A771CEProFDtaT ;
+		short[] P00RL89_A678CEProFilCo ;
+		long[] P00RL89_A424CEProCod ;
+		short[] P00RL89_A25CMEmpCod ;
+		string[] P00RL89_A833CEProEstZe ;
+		decimal[] P00RL89_A730CEProFQtdA ;
+		decimal[] P00RL89_A777CEProFQtdV ;
+		DateTime[] P00RL89_A771CEProFDtaT ;
+		/// <summary>
+		/// AV fields sit beside aP fields of the same name, for example AV35Nop and aP19_Nop. For
+		/// value types the two are separate copies, so a change to one is not seen in the other
+		/// until it is copied across.
+		/// </summary>
+		short AV35Nop ;
+		short AV50NroMic ;
+		short AV53CRMov4FilSai ;
+		short AV66CRMov4IDEPCN ;
+		short AV68CMEmpDec ;
+		short AV74CMFilCod_SAI_FIXA ;
+		short AV77CRMov4Gar ;
+		short AV104CRMov4DepCod ;
+		short AV95Conta_KIT ;
+		int AV20CRMovSeq ;
+		int AV23CRMov4Ite ;
+		int A2803CRMovSeq ;
+		int A2796CRMov2TMVC ;
+		int AV151CRTMVCod ;
+		int GX_INS166 ;
+		int A2950CRMov4Ite ;
+		int GX_INS168 ;
+		int A466CECdx2Seq ;
+		int GX_INS24 ;
+		int GX_INS172 ;
+		int GX_INS314 ;
+		int GX_I ;
+		decimal AV24CEProPre1Tab ;
+		decimal AV58CRMov4VlrAtoVda ;
+		decimal AV41CRMov4PerDes ;
+		decimal AV63CRMov4PerAcr ;
+		decimal AV25CRMov4Qtd ;
+		short AV22CXCxaCheOut ;
+		string AV30UsuNom ;
+		long AV37CRMov2NroNf ;
+		long AV31CRCliCod ;
+		long AV162CRMov4Regis ;
+		DateTime AV52CROrcDtaHor ;
+		decimal AV33CEPro1Cus ;
+		short A26CMFilCod ;
+		short AV18CMFilCod ;
+		decimal AV40CRMov4PrcCom ;
+		decimal AV51CRMov4VlrCom ;
+		decimal AV49CRMov2PerDesc ;
+		short AV21CRMov2Sit ;
+		decimal AV62CRMov4ProCom ;
+		decimal AV73CRMov4PreTabAtoVda ;
+		decimal AV101CRMov4PerImp ;
+		decimal AV102CRMov4PeIE ;
+		long AV15CEProCod ;
+		short A25CMEmpCod ;
+		short AV17CMEmpCod ;
+		short A1883CMFilModTe ;
+		short AV150CMFilModTelIni ;
+		short AV109CROrc2Ite ;
+		short AV170GXLvl129 ;
+		short A678CEProFilCo ;
+		short AV171GXLvl143 ;
+		short A814CEProBasDi ;
+		long AV57CEProCPC ;
+		long A3559CEProTmpCo ;
+		long A819CEProCPC ;
+		short W25CMEmpCod ;
+		long A424CEProCod ;
+		long W424CEProCod ;
+		decimal A3561CEProTmpPr ;
+		decimal A3562CEProTmp1C ;
+		decimal A554CEProPre1T ;
+		decimal A559CEProVlrPa ;
+		decimal A536CEProMrgLu ;
+		decimal A601CEProCusUt ;
+		string AV158CMFilCom_VdaPrz ;
+		int AV141CEPrLQtd ;
+		int A792CEPrLQtd ;
+		short A2911CRMov4FilS ;
+		long A2912CRMov4TmpC ;
+		short A2918CRMov4CheO ;
+		short A3084CRMov4IDEP ;
+		short A2949CRMov4Dec ;
+		short A5861CRMov4Gar ;
+		long A9752CRMov4Regi ;
+		long A3828CROrc2ProC ;
+		short A8626CRMov4DepC ;
+		decimal GXt_decimal1 ;
+		decimal A2900CRMov4VlrU ;
+		decimal A2906CRMov4VlrA ;
+		decimal A2901CRMov4Qtd ;
+		decimal A2921CRMov4QtdE ;
+		decimal A2903CRMov4CusP ;
+		decimal A2908CRMov4PerD ;
+		decimal A2951CRMov4PerA ;
+		decimal A2910CRMov4PreT ;
+		decimal A2914CRMov4TmpP ;
+		decimal A2916CRMov4Tmp1 ;
+		decimal A2920CRMov4PreV ;
+		decimal A2922CRMov4PrcC ;
+		decimal A5299CRMov4FasC ;
+		decimal A2953CRMOV4VlrC ;
+		decimal A2934CRMov4ProC ;
+		decimal A6747CRMov4PerI ;
+		decimal A8152CRMov4PeIE ;
+		decimal AV157CEPrLQtdDec ;
+		decimal A9694CEPrLQtdDe ;
+		decimal A6080CROrc5CusU ;
+		decimal A6081CROrc5VdaU ;
+		decimal A6078CROrc5Qtd ;
+		decimal A3814CROrc2Pre1 ;
+		decimal A3812CROrc2Pro1 ;
+		decimal A3810CROrc2Qtd ;
+		decimal A3813CROrc2TotC ;
+		decimal AV43CEPA2Qtd ;
+		decimal AV44CEPA2PreVda ;
+		decimal AV45CEPA2PreCus ;
+		decimal AV145CEProFQtdAtu ;
+		decimal AV146CEProFQtdV1 ;
+		decimal A730CEProFQtdA ;
+		decimal A777CEProFQtdV ;
+		decimal A3156CRMov9Cus ;
+		decimal A3157CRMov9Vda ;
+		decimal A3158CRMov9Qtd ;
+		decimal A856CEKT2Qtd ;
+		decimal A857CEKT2PreCu ;
+		decimal A858CEKT2PreVd ;
+		long A2965CRMov7Item ;
+		long A864CEKT1CodOr ;
+		long AV46CEPA2CodPro ;
+		long A447CECdx2SeqM ;
+		long AV93CEKT1CodOrg_2KIT ;
+		long A6085CROrc5ProK ;
+		long A3163CRMov9CodP ;
+		long A865CEKT2CodPr ;
+		/// <summary>
+		/// AV96CEProCod_KIT is declared without a size; it is null until allocated, and any index
+		/// outside the length it is then given throws IndexOutOfRangeException.
+		/// </summary>
+		long[] AV96CEProCod_KIT ;
+		long A5352CRCxPProCo ;
+		long A511CRCliCod ;
+		short GXt_int2 ;
+		short AV48CEProBasDiaQtd ;
+		short A3827CROrc2Ite ;
+		short W26CMFilCod ;
+		short AV185GXLvl680 ;
+		short AV186GXLvl702 ;
+		short AV159Aux_CMFilCod ;
+		short A7009CROrc5Tip ;
+		short AV196GXLvl853 ;
+		short AV198GXLvl904 ;
+		short AV201GXLvl970 ;
+		short AV203GXLvl1030 ;
+		short AV205GXLvl1086 ;
+		short AV209GXLvl1208 ;
+		short AV214GXLvl1333 ;
+		short AV219GXLvl1406 ;
+		short A4242CRCXPQtdDi ;
+		short AV105Tentativas ;
+		decimal AV94CRMov4Qtd_2KIT ;
+		short AV70CRCXPQtdDia ;
+		decimal AV28CRMov4QtdAux ;
+		short AV221GXLvl1478 ;
+		short A4244CRCxPFilCo ;
+		short AV225GXLvl1547 ;
+		/// <summary>
+		/// String fields start as null, not as an empty string, so calling a method such as Trim on
+		/// one before it is assigned throws NullReferenceException.
+		/// </summary>
+		string AV163CRMov4ProDesCom ;
+		/// <summary>
+		/// AV161PRM_Vetor and aP57_PRM_Vetor are arrays. If one is assigned from the other, both
+		/// names refer to the same elements, and an element written through either is seen through
+		/// both.
+		/// </summary>
+		string[] AV161PRM_Vetor ;
+		string AV60CRMov4Pro_Des ;
+		string A517CEProDesCo ;
+		string A9777CRMov4ProD ;
+		string AV38CRMov2SerNf ;
+		string AV54CRMov2Ent ;
+		string AV75CEPrLObs ;
+		string A5803CEPrLObs ;
+		string A7323CROrc2DesC ;
+		string A2973CRMov7Obs1 ;
+		string AV47CECdx2Obs ;
+		string A6792CRMov9Obs ;
+		string AV148CMPrFCmp36 ;
+		string A5863CMPrFCmp36 ;
+		string AV32TipMov ;
+		string AV39CRMov4ProPro ;
+		string AV55CRMov4Lot ;
+		string AV56CRMov4TipPre ;
+		string AV59CMFilCEPPe ;
+		string AV61CMFiaInfNro ;
+		string AV64CRMov4Ent ;
+		string AV65CEProPCN ;
+		string AV72BxaProCon ;
+		string AV76CRMov4ArrTru ;
+		string AV78CRMov2EntFut ;
+		string AV80CMFilSNGPC ;
+		string AV92CRMov4Dev ;
+		string AV98Orcamento ;
+		string AV99CRMov4Ven ;
+		string AV100CRMov4Ven2 ;
+		string AV103BxaApoConf ;
+		string AV160PriVez ;
+		string AV164LancouCRMov4 ;
+		string A8758CMFilSignA ;
+		string A2016CMFilCom_V ;
+		string AV156UsaQtdDecLot ;
+		string AV155DesabilitarMsg ;
+		string AV110CompXLarXEsp ;
+		string AV106Bxa_CROrc5 ;
+		string A602CEProCon ;
+		string AV142CEProCon ;
+		long AV27CEProCodAux ;
+		string A2840CRMov2Ven2 ;
+		string A2794CRMov2ComV ;
+		string AV152CRMov2ComVda ;
+		string AV154NaoTrataEntrega ;
+		string A795CEPrLLot ;
+		string A3560CEProTmpDe ;
+		string A546CEProReaPr ;
+		string A825CEProLPD ;
+		string A514CEProDes ;
+		string A833CEProEstZe ;
+		string A589CEProUltUs ;
+		string A518CEProFlg ;
+		string A586CEProPAg ;
+		string A813CEProProPe ;
+		string AV121CEProEstZer ;
+		string AV42CEProPAg ;
+		string AV26CEProDes ;
+		string A2899CRMov4Pro_ ;
+		string A2913CRMov4TmpD ;
+		string A2917CRMov4TmpR ;
+		string A2919CRMov4ProP ;
+		string A3073CRMov4Ent ;
+		string A3075CRMov4Lot ;
+		string A2933CRMov4TipP ;
+		string A2935CRMov4OrgC ;
+		string A3088CRMov4ArrT ;
+		string A6886CRMov4Dev ;
+		string A3074CRMov4Ven ;
+		string A8026CRMov4Ven2 ;
+		string Gx_emsg ;
+		string AV91CEProReaPro ;
+		string AV34CEProFlg ;
+		string scmdbuf ;
+		string Gx_msg ;
+		string AV175Pgmname ;
+		string A3837CROrc2Ven ;
+		string A2961CRMov7NroS ;
+		string AV153Ok ;
+		string A434CECdx2TipM ;
+		string A6084CROrc5KitD ;
+		string A3162CRMov9Tip ;
+		string A3155CRMov9ProD ;
+		string A3161CRMov9MovE ;
+		string A852CEKT1Eli ;
+		string A859CEKT2Des ;
+		string AV165CEKT1Eli ;
+		string AV147CEProPAg_Aux ;
+		string A787CEProFFlg ;
+		string AV29OK1 ;
+		bool returnInSub ;
+		/// <summary>
+		/// These scalar n flags pair with the A field of the same number, for example
+		/// n2953CRMOV4VlrC with A2953CRMOV4VlrC. That field is a decimal, a value type that cannot
+		/// itself hold null, so the flag is the only record that the column was empty.
+		/// </summary>
+		bool n2953CRMOV4VlrC ;
+		bool n3074CRMov4Ven ;
+		bool n8026CRMov4Ven2 ;
+		bool n819CEProCPC ;
+		bool n813CEProProPe ;
+		bool n6084CROrc5KitD ;
+		bool n859CEKT2Des ;
+		bool n857CEKT2PreCu ;
+		bool n858CEKT2PreVd ;
+		/// <summary>
+		/// DateTime fields start at DateTime.MinValue rather than null, because DateTime is a value
+		/// type; a check for an unset date has to compare against that value.
+		/// </summary>
+		DateTime AV143CEProDtaUltVda ;
+		DateTime A525CEProDtaUl ;
+		DateTime AV19CRMovDta ;
+		DateTime AV36CRMov2DtaNf ;
+		DateTime A2905CRMov4DtaT ;
+		DateTime A3072CRMov4DtaE ;
+		DateTime A2802CRMovDta ;
+		DateTime A793CEPrLVct ;
+		DateTime A9243CEPrLFab ;
+		DateTime AV97CEPrLVct ;
+		DateTime AV119CEPrLFab ;
+		DateTime Gx_date ;
+		DateTime A7461CRMov4LotV ;
+		DateTime A9245CRMov4FabL ;
+		DateTime A446CECdx2DtaM ;
+		DateTime A8767CECdx2LotV ;
+		DateTime A465CECdxDta ;
+		DateTime AV144CEProFDtaTrs ;
+		DateTime A3566CROrcDtaHo ;
+		DateTime AV69CRCxPDtaVct ;
+		DateTime A4243CRCxPDtaUl ;
+		DateTime A4241CRCxPDtaVc ;
+		DateTime A771CEProFDtaT ;
+		string[] AV107Vetor ;
+		string AV79Debug ;
+	}
+
+}

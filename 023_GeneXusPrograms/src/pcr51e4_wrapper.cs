@@ -1,0 +1,14 @@
+namespace GeneXus.Programs {
+	using GeneXus.Application;
+	/// <summary>
+	/// Window entry point that only forwards the handle and model context to the base class.
+	/// </summary>
+	public class pcr51e4_wrapper: GeneXus.Windows.GXJWin
+	{	
+		public pcr51e4_wrapper( int hnd,
+                                com.genexus.ModelContext jContext )
+			:base( hnd, jContext )
+		{
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Http;
+using GeneXus.Data;
+using GeneXus.Windows;
+namespace GeneXus.Programs {
+/// <summary>
+/// Window-host wrapper that only forwards the handle and model context to the base class.
+/// </summary>
+public class pcr51g5_wrapper : GXJWin
+{
+	public pcr51g5_wrapper( int hnd ,  com.genexus.ModelContext jContext) : base( hnd, jContext)
+	{
+	}
+}
+}

@@ -1,0 +1,24 @@
+using GeneXus.XML;
+using GeneXus.Reports;
+using GeneXus.Data;
+using GeneXus.Db;
+using GeneXus.Procedure;
+using com.genexus.reports;
+using GeneXus.Utils;
+using com.genexus.webpanels;
+namespace GeneXus.Programs
+{
+	#pragma warning disable 8632
+	#pragma warning disable CS0109
+	/// <summary>
+	/// Window-host shell that only forwards the handle and model context to the base class.
+	/// </summary>
+	public class pcr18o_wrapper : GeneXus.Windows.GXJWin
+	{
+		public pcr18o_wrapper( int hnd ,com.genexus.ModelContext jContext ) : base( hnd, jContext)
+		{
+		}
+
+		#pragma warning restore 8632
+	}
+}

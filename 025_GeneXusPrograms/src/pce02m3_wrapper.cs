@@ -1,0 +1,25 @@
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Mail;
+using GeneXus.Reorg;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.Metadata;
+using GeneXus.Utils;
+using GeneXus.Web.Security;
+using GeneXus.Web;
+using GeneXus.Windows;
+using GeneXus.Data.NTier;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Only a constructor forwarding the handle and model context to GXJWin is declared here.
+	/// </summary>
+	public class pce02m3_wrapper : GXJWin
+	{
+		public pce02m3_wrapper( int hnd_ ,  com.genexus.ModelContext jContext ):base( hnd_, jContext)
+		{
+		}
+	}
+}

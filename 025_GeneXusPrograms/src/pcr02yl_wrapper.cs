@@ -1,0 +1,22 @@
+using System.Web;
+using GeneXus.XML;
+using GeneXus.Services;
+using System.Xml.Serialization;
+using System.Web.Services.Protocols;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Data.NTier;
+using GeneXus.Windows;
+
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Thin window wrapper that only forwards the handle and model context to its base.
+	/// </summary>
+	public class pcr02yl_wrapper : GXJWin
+	{
+		public pcr02yl_wrapper( int hnd,
+				 com.genexus.ModelContext jContext ):base( hnd, jContext )
+		{
+		}
+	}
+}

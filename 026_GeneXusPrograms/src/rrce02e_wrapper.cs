@@ -1,0 +1,31 @@
+using GeneXus;
+using GeneXus.Application;
+using GeneXus.Cache;
+using GeneXus.Data;
+using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Management;
+using GeneXus.Metadata;
+using GeneXus.Procedure;
+using GeneXus.Reorg;
+using GeneXus.Utils;
+using GeneXus.Web;
+using GeneXus.Web.Security;
+using GeneXus.Windows;
+using System.Runtime.CompilerServices;
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// Entry point that hosts the report inside the window runtime; it only forwards the handle and
+	/// model context to the base class.
+	/// </summary>
+	public class rrce02e_wrapper : GXJWin
+	{
+		public rrce02e_wrapper( int hnd ,
+								com.genexus.ModelContext jContext ) : base(hnd, jContext)
+		{
+		}
+	}
+
+}

@@ -1,0 +1,542 @@
+using System;
+using com.genexus;
+using com.genexus.ui;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs {
+   public partial class ttcr13a : GXTransaction
+   {
+      protected void variablesToSubfile32( )
+      {
+         subttcr13a__sf1.setCRTrc2Item( A3736CRTrc2Item);
+         subttcr13a__sf1.setCRTrc2CodC( A8440CRTrc2CodC);
+         subttcr13a__sf1.setCEProCod( A424CEProCod);
+         subttcr13a__sf1.setCRTrc2ProD( A3720CRTrc2ProD);
+         subttcr13a__sf1.setCRTrc2EntS( A3719CRTrc2EntS);
+         subttcr13a__sf1.setCRTrc2PreT( A3721CRTrc2PreT);
+         subttcr13a__sf1.setCRTrc2QtdO( A3722CRTrc2QtdO);
+         subttcr13a__sf1.setCRTrc2Qtd( A3723CRTrc2Qtd);
+         subttcr13a__sf1.setCRTrc2Ent( A9169CRTrc2Ent);
+         subttcr13a__sf1.setCRTrc2Lot( A3731CRTrc2Lot);
+         subttcr13a__sf1.setCRTrc2VlrT( A3726CRTrc2VlrT);
+         subttcr13a__sf1.setCRTrc2FilS( A3730CRTrc2FilS);
+         subttcr13a__sf1.setCRTrc2Cor( A3733CRTrc2Cor);
+         subttcr13a__sf1.setCRTrc2Nro( A3734CRTrc2Nro);
+         subttcr13a__sf1.setCRTrc2IDEP( A3735CRTrc2IDEP);
+         subttcr13a__sf1.setCRTrc2OrgP( A3725CRTrc2OrgP);
+         subttcr13a__sf1.setVCRTrc2IDEPCN( AV88CRTrc2IDEPCN);
+         subttcr13a__sf1.setVCEPCNNro( AV74CEPCNNro);
+         subttcr13a__sf1.setVCEPCNCor( AV73CEPCNCor);
+         subttcr13a__sf1.setVCEProCod( AV89CEProCod);
+         subttcr13a__sf1.setVCEProCodBar( AV75CEProCodBar);
+         subttcr13a__sf1.setVCEProCodB( AV12CEProCodB);
+         subttcr13a__sf1.setCRTrc2CheO( A3729CRTrc2CheO);
+         subttcr13a__sf1.setVCRMov2VdaC( AV35CRMov2VdaC);
+         subttcr13a__sf1.setCRTrc2QtdS( A7966CRTrc2QtdS);
+         subttcr13a__sf1.setCRTrc2VlrO( A3727CRTrc2VlrO);
+         subttcr13a__sf1.setCRTrc2DesP( A7965CRTrc2DesP);
+         subttcr13a__sf1.setCRTrc2CusP( A3724CRTrc2CusP);
+         subttcr13a__sf1.setCRTrc2ProV( A3728CRTrc2ProV);
+         subttcr13a__sf1.setCRTrc2PrcD( A3732CRTrc2PrcD);
+         subttcr13a__sf1.setCRTrc2TrcC( A6692CRTrc2TrcC);
+         subttcr13a__sf1.setCRTrc2TrcV( A6693CRTrc2TrcV);
+         subttcr13a__sf1.setCRTrc2ComV( A6694CRTrc2ComV);
+         subttcr13a__sf1.setCRTrc2ComP( A6695CRTrc2ComP);
+         subttcr13a__sf1.setCRTrc2ComO( A6696CRTrc2ComO);
+         subttcr13a__sf1.setCRTrc2ProP( A6697CRTrc2ProP);
+         subttcr13a__sf1.setOCRTrc2ComV( O6694CRTrc2ComV);
+         subttcr13a__sf1.setOCRTrc2VlrO( O3727CRTrc2VlrO);
+         subttcr13a__sf1.setOCRTrc2VlrT( O3726CRTrc2VlrT);
+         subttcr13a__sf1.setOCEProCod( O424CEProCod);
+         subttcr13a__sf1.setOOCRTrc2ComV( X6694CRTrc2ComV);
+         subttcr13a__sf1.setOOCRTrc2VlrO( X3727CRTrc2VlrO);
+         subttcr13a__sf1.setOOCRTrc2VlrT( X3726CRTrc2VlrT);
+         subttcr13a__sf1.setOOCEProCod( X424CEProCod);
+         subttcr13a__sf1.setZCRTrc2CheO( Z3729CRTrc2CheO);
+         subttcr13a__sf1.setZCRTrc2EntS( Z3719CRTrc2EntS);
+         subttcr13a__sf1.setZCRTrc2FilS( Z3730CRTrc2FilS);
+         subttcr13a__sf1.setZCRTrc2Qtd( Z3723CRTrc2Qtd);
+         subttcr13a__sf1.setZCRTrc2CodC( Z8440CRTrc2CodC);
+         subttcr13a__sf1.setZCRTrc2ProD( Z3720CRTrc2ProD);
+         subttcr13a__sf1.setZCRTrc2PreT( Z3721CRTrc2PreT);
+         subttcr13a__sf1.setZCRTrc2QtdO( Z3722CRTrc2QtdO);
+         subttcr13a__sf1.setZCRTrc2CusP( Z3724CRTrc2CusP);
+         subttcr13a__sf1.setZCRTrc2OrgP( Z3725CRTrc2OrgP);
+         subttcr13a__sf1.setZCRTrc2ProV( Z3728CRTrc2ProV);
+         subttcr13a__sf1.setZCRTrc2Lot( Z3731CRTrc2Lot);
+         subttcr13a__sf1.setZCRTrc2PrcD( Z3732CRTrc2PrcD);
+         subttcr13a__sf1.setZCRTrc2Cor( Z3733CRTrc2Cor);
+         subttcr13a__sf1.setZCRTrc2Nro( Z3734CRTrc2Nro);
+         subttcr13a__sf1.setZCRTrc2IDEP( Z3735CRTrc2IDEP);
+         subttcr13a__sf1.setZCRTrc2TrcC( Z6692CRTrc2TrcC);
+         subttcr13a__sf1.setZCRTrc2TrcV( Z6693CRTrc2TrcV);
+         subttcr13a__sf1.setZCRTrc2ComV( Z6694CRTrc2ComV);
+         subttcr13a__sf1.setZCRTrc2ComP( Z6695CRTrc2ComP);
+         subttcr13a__sf1.setZCRTrc2ComO( Z6696CRTrc2ComO);
+         subttcr13a__sf1.setZCRTrc2ProP( Z6697CRTrc2ProP);
+         subttcr13a__sf1.setZCRTrc2Ent( Z9169CRTrc2Ent);
+         subttcr13a__sf1.setZCEProCod( Z424CEProCod);
+      }
+
+      protected void subfileToVariables32( )
+      {
+         A3736CRTrc2Item = subttcr13a__sf1.getCRTrc2Item();
+         A8440CRTrc2CodC = subttcr13a__sf1.getCRTrc2CodC();
+         A424CEProCod = subttcr13a__sf1.getCEProCod();
+         if (A424CEProCod != 0 )
+         {
+            n424CEProCod = false;
+         }
+         A3720CRTrc2ProD = subttcr13a__sf1.getCRTrc2ProD();
+         A3719CRTrc2EntS = subttcr13a__sf1.getCRTrc2EntS();
+         A3721CRTrc2PreT = subttcr13a__sf1.getCRTrc2PreT();
+         A3722CRTrc2QtdO = subttcr13a__sf1.getCRTrc2QtdO();
+         A3723CRTrc2Qtd = subttcr13a__sf1.getCRTrc2Qtd();
+         A9169CRTrc2Ent = subttcr13a__sf1.getCRTrc2Ent();
+         A3731CRTrc2Lot = subttcr13a__sf1.getCRTrc2Lot();
+         A3726CRTrc2VlrT = subttcr13a__sf1.getCRTrc2VlrT();
+         A3730CRTrc2FilS = subttcr13a__sf1.getCRTrc2FilS();
+         A3733CRTrc2Cor = subttcr13a__sf1.getCRTrc2Cor();
+         A3734CRTrc2Nro = subttcr13a__sf1.getCRTrc2Nro();
+         A3735CRTrc2IDEP = subttcr13a__sf1.getCRTrc2IDEP();
+         A3725CRTrc2OrgP = subttcr13a__sf1.getCRTrc2OrgP();
+         AV88CRTrc2IDEPCN = subttcr13a__sf1.getVCRTrc2IDEPCN();
+         AV74CEPCNNro = subttcr13a__sf1.getVCEPCNNro();
+         AV73CEPCNCor = subttcr13a__sf1.getVCEPCNCor();
+         AV89CEProCod = subttcr13a__sf1.getVCEProCod();
+         AV75CEProCodBar = subttcr13a__sf1.getVCEProCodBar();
+         AV12CEProCodB = subttcr13a__sf1.getVCEProCodB();
+         A3729CRTrc2CheO = subttcr13a__sf1.getCRTrc2CheO();
+         AV35CRMov2VdaC = subttcr13a__sf1.getVCRMov2VdaC();
+         A7966CRTrc2QtdS = subttcr13a__sf1.getCRTrc2QtdS();
+         A3727CRTrc2VlrO = subttcr13a__sf1.getCRTrc2VlrO();
+         A7965CRTrc2DesP = subttcr13a__sf1.getCRTrc2DesP();
+         A3724CRTrc2CusP = subttcr13a__sf1.getCRTrc2CusP();
+         A3728CRTrc2ProV = subttcr13a__sf1.getCRTrc2ProV();
+         A3732CRTrc2PrcD = subttcr13a__sf1.getCRTrc2PrcD();
+         A6692CRTrc2TrcC = subttcr13a__sf1.getCRTrc2TrcC();
+         A6693CRTrc2TrcV = subttcr13a__sf1.getCRTrc2TrcV();
+         A6694CRTrc2ComV = subttcr13a__sf1.getCRTrc2ComV();
+         A6695CRTrc2ComP = subttcr13a__sf1.getCRTrc2ComP();
+         A6696CRTrc2ComO = subttcr13a__sf1.getCRTrc2ComO();
+         A6697CRTrc2ProP = subttcr13a__sf1.getCRTrc2ProP();
+         O6694CRTrc2ComV = subttcr13a__sf1.getOCRTrc2ComV();
+         O3727CRTrc2VlrO = subttcr13a__sf1.getOCRTrc2VlrO();
+         O3726CRTrc2VlrT = subttcr13a__sf1.getOCRTrc2VlrT();
+         O424CEProCod = subttcr13a__sf1.getOCEProCod();
+         X6694CRTrc2ComV = subttcr13a__sf1.getOOCRTrc2ComV();
+         X3727CRTrc2VlrO = subttcr13a__sf1.getOOCRTrc2VlrO();
+         X3726CRTrc2VlrT = subttcr13a__sf1.getOOCRTrc2VlrT();
+         X424CEProCod = subttcr13a__sf1.getOOCEProCod();
+         Z3729CRTrc2CheO = subttcr13a__sf1.getZCRTrc2CheO();
+         Z3719CRTrc2EntS = subttcr13a__sf1.getZCRTrc2EntS();
+         Z3730CRTrc2FilS = subttcr13a__sf1.getZCRTrc2FilS();
+         Z3723CRTrc2Qtd = subttcr13a__sf1.getZCRTrc2Qtd();
+         Z8440CRTrc2CodC = subttcr13a__sf1.getZCRTrc2CodC();
+         Z3720CRTrc2ProD = subttcr13a__sf1.getZCRTrc2ProD();
+         Z3721CRTrc2PreT = subttcr13a__sf1.getZCRTrc2PreT();
+         Z3722CRTrc2QtdO = subttcr13a__sf1.getZCRTrc2QtdO();
+         Z3724CRTrc2CusP = subttcr13a__sf1.getZCRTrc2CusP();
+         Z3725CRTrc2OrgP = subttcr13a__sf1.getZCRTrc2OrgP();
+         Z3728CRTrc2ProV = subttcr13a__sf1.getZCRTrc2ProV();
+         Z3731CRTrc2Lot = subttcr13a__sf1.getZCRTrc2Lot();
+         Z3732CRTrc2PrcD = subttcr13a__sf1.getZCRTrc2PrcD();
+         Z3733CRTrc2Cor = subttcr13a__sf1.getZCRTrc2Cor();
+         Z3734CRTrc2Nro = subttcr13a__sf1.getZCRTrc2Nro();
+         Z3735CRTrc2IDEP = subttcr13a__sf1.getZCRTrc2IDEP();
+         Z6692CRTrc2TrcC = subttcr13a__sf1.getZCRTrc2TrcC();
+         Z6693CRTrc2TrcV = subttcr13a__sf1.getZCRTrc2TrcV();
+         Z6694CRTrc2ComV = subttcr13a__sf1.getZCRTrc2ComV();
+         Z6695CRTrc2ComP = subttcr13a__sf1.getZCRTrc2ComP();
+         Z6696CRTrc2ComO = subttcr13a__sf1.getZCRTrc2ComO();
+         Z6697CRTrc2ProP = subttcr13a__sf1.getZCRTrc2ProP();
+         Z9169CRTrc2Ent = subttcr13a__sf1.getZCRTrc2Ent();
+         Z424CEProCod = subttcr13a__sf1.getZCEProCod();
+      }
+
+      public override void VariablesToControls( )
+      {
+         if ( cleanedUp )
+         {
+            return  ;
+         }
+         edtavCmempnomfa.setValue( AV8CMEmpNomFa );
+         edtavUsunom.setValue( AV7UsuNom );
+         edtavToday.setValue( Gx_date );
+         edtavV1.setValue( (long)(AV27V1) );
+         edtavEc.setValue( (long)(AV9Ec) );
+         edtavFilcod.setValue( (long)(AV10FilCod) );
+         edtavPgmname.setValue( AV168Pgmname );
+         edtCRTrc1Dta.setValue( A3513CRTrc1Dta );
+         edtCRTrc1Hor.setValue( A3514CRTrc1Hor );
+         edtCRTrc1Obs.setValue( A3697CRTrc1Obs );
+         edtCRTrc1VlrF.setValue( A3699CRTrc1VlrF );
+         edtCRTrc1VlrO.setValue( A3700CRTrc1VlrO );
+         edtCRTrc1MovD.setValue( A3702CRTrc1MovD );
+         edtCRTrc1MovS.setValue( (long)(A3703CRTrc1MovS) );
+         edtavCrclides.setValue( AV22CRCliDes );
+         cmbavLctpro.setValue( AV23LctPro );
+         cmbCRTrc1EftL.setValue( A3701CRTrc1EftL );
+         edtCRTrc1PerA.setValue( A3707CRTrc1PerA );
+         edtCRTrc1PerD.setValue( A3708CRTrc1PerD );
+         edtCRTrc1CliC.setValue( A3704CRTrc1CliC );
+         edtCRTrc1CliD.setValue( A3705CRTrc1CliD );
+         edtCRTrc1CheO.setValue( A3710CRTrc1CheO );
+         edtCRTrc1ComV.setValue( A6691CRTrc1ComV );
+         edtCRTrc1Ven.setValue( A3711CRTrc1Ven );
+         edtavCxcxacheou.setValue( (long)(AV31CXCxaCheOu) );
+         cmbavPretab.setValue( (long)(AV51PreTab) );
+         edtCRTrc1CdxC.setValue( A6368CRTrc1CdxC );
+         edtCRTrc1CdxD.setValue( A6369CRTrc1CdxD );
+         edtCRTrc1ProK.setValue( A6775CRTrc1ProK );
+         cmbCRTrc1VdaV.setValue( A3713CRTrc1VdaV );
+         edtavCeprofqtdatu.setValue( AV82CEProFQtdAtu );
+         edtCRTrc1CliA.setValue( A8441CRTrc1CliA );
+         chkavPrevisprz.setValue( AV94PreVisPrz );
+         edtavCrtrc1clicod.setValue( AV125CRTrc1CliCod );
+         edtavMode.setValue( Gx_mode );
+      }
+
+      public override void ControlsToVariables( )
+      {
+         if ( cleanedUp )
+         {
+            return  ;
+         }
+         AV8CMEmpNomFa = edtavCmempnomfa.getValue();
+         edtavCmempnomfa.setValue( AV8CMEmpNomFa );
+         AV7UsuNom = edtavUsunom.getValue();
+         edtavUsunom.setValue( AV7UsuNom );
+         Gx_date = edtavToday.getValue();
+         edtavToday.setValue( Gx_date );
+         AV27V1 = (short)(edtavV1.getValue());
+         edtavV1.setValue( (long)(AV27V1) );
+         AV9Ec = (int)(edtavEc.getValue());
+         edtavEc.setValue( (long)(AV9Ec) );
+         AV10FilCod = (int)(edtavFilcod.getValue());
+         edtavFilcod.setValue( (long)(AV10FilCod) );
+         AV168Pgmname = edtavPgmname.getValue();
+         edtavPgmname.setValue( AV168Pgmname );
+         A3513CRTrc1Dta = edtCRTrc1Dta.getValue();
+         edtCRTrc1Dta.setValue( A3513CRTrc1Dta );
+         A3514CRTrc1Hor = edtCRTrc1Hor.getValue();
+         edtCRTrc1Hor.setValue( A3514CRTrc1Hor );
+         A3697CRTrc1Obs = edtCRTrc1Obs.getValue();
+         edtCRTrc1Obs.setValue( A3697CRTrc1Obs );
+         A3699CRTrc1VlrF = edtCRTrc1VlrF.getValue();
+         edtCRTrc1VlrF.setValue( A3699CRTrc1VlrF );
+         A3700CRTrc1VlrO = edtCRTrc1VlrO.getValue();
+         edtCRTrc1VlrO.setValue( A3700CRTrc1VlrO );
+         A3702CRTrc1MovD = edtCRTrc1MovD.getValue();
+         edtCRTrc1MovD.setValue( A3702CRTrc1MovD );
+         A3703CRTrc1MovS = edtCRTrc1MovS.getValue();
+         edtCRTrc1MovS.setValue( (long)(A3703CRTrc1MovS) );
+         AV22CRCliDes = edtavCrclides.getValue();
+         edtavCrclides.setValue( AV22CRCliDes );
+         AV23LctPro = cmbavLctpro.getValue();
+         cmbavLctpro.setValue( AV23LctPro );
+         A3701CRTrc1EftL = cmbCRTrc1EftL.getValue();
+         cmbCRTrc1EftL.setValue( A3701CRTrc1EftL );
+         A3707CRTrc1PerA = edtCRTrc1PerA.getValue();
+         edtCRTrc1PerA.setValue( A3707CRTrc1PerA );
+         A3708CRTrc1PerD = edtCRTrc1PerD.getValue();
+         edtCRTrc1PerD.setValue( A3708CRTrc1PerD );
+         A3704CRTrc1CliC = edtCRTrc1CliC.getValue();
+         edtCRTrc1CliC.setValue( A3704CRTrc1CliC );
+         A3705CRTrc1CliD = edtCRTrc1CliD.getValue();
+         edtCRTrc1CliD.setValue( A3705CRTrc1CliD );
+         A3710CRTrc1CheO = edtCRTrc1CheO.getValue();
+         edtCRTrc1CheO.setValue( (long)(A3710CRTrc1CheO) );
+         A6691CRTrc1ComV = edtCRTrc1ComV.getValue();
+         edtCRTrc1ComV.setValue( A6691CRTrc1ComV );
+         A3711CRTrc1Ven = edtCRTrc1Ven.getValue();
+         edtCRTrc1Ven.setValue( A3711CRTrc1Ven );
+         AV31CXCxaCheOu = edtavCxcxacheou.getValue();
+         edtavCxcxacheou.setValue( (long)(AV31CXCxaCheOu) );
+         AV51PreTab = cmbavPretab.getValue();
+         cmbavPretab.setValue( (long)(AV51PreTab) );
+         A6368CRTrc1CdxC = edtCRTrc1CdxC.getValue();
+         edtCRTrc1CdxC.setValue( A6368CRTrc1CdxC );
+         A6369CRTrc1CdxD = edtCRTrc1CdxD.getValue();
+         edtCRTrc1CdxD.setValue( A6369CRTrc1CdxD );
+         n6369CRTrc1CdxD = false;
+         A6775CRTrc1ProK = edtCRTrc1ProK.getValue();
+         edtCRTrc1ProK.setValue( A6775CRTrc1ProK );
+         A3713CRTrc1VdaV = cmbCRTrc1VdaV.getValue();
+         cmbCRTrc1VdaV.setValue( A3713CRTrc1VdaV );
+         AV82CEProFQtdAtu = edtavCeprofqtdatu.getValue();
+         edtavCeprofqtdatu.setValue( AV82CEProFQtdAtu );
+         A8441CRTrc1CliA = edtCRTrc1CliA.getValue();
+         edtCRTrc1CliA.setValue( A8441CRTrc1CliA );
+         AV94PreVisPrz = chkavPrevisprz.getValue();
+         chkavPrevisprz.setValue( AV94PreVisPrz );
+         AV125CRTrc1CliCod = edtavCrtrc1clicod.getValue();
+         edtavCrtrc1clicod.setValue( AV125CRTrc1CliCod );
+         Gx_mode = edtavMode.getValue();
+         edtavMode.setValue( Gx_mode );
+      }
+
+      protected void eventNoLevelContext( )
+      {
+         ControlsToVariables();
+      }
+
+      public override void eventLevelContext( )
+      {
+         ControlsToVariables();
+         if ( subSf1.inValidElement() )
+         {
+            subttcr13a__sf1 = (subttcr13a__sf1)(subSf1.getCurrentElement());
+         }
+         else
+         {
+            subttcr13a__sf1 = new subttcr13a__sf1();
+         }
+         subfileToVariables32();
+      }
+
+      protected void eventLevelResetContext( )
+      {
+         variablesToSubfile32();
+         subSf1.refreshLineValue(subttcr13a__sf1);
+      }
+
+      protected void reloadGridRow( )
+      {
+         if ( subSf1.inValidElement() )
+         {
+            subttcr13a__sf1 = (subttcr13a__sf1)(subSf1.getCurrentElement());
+         }
+         else
+         {
+            subttcr13a__sf1 = new subttcr13a__sf1();
+         }
+         subfileToVariables32();
+      }
+
+      protected void Valid_Crtrc1dta( )
+      {
+      }
+
+      protected void Valid_Crtrc1hor( )
+      {
+         if ( ( A3513CRTrc1Dta != K3513CRTrc1Dta ) || ( StringUtil.StrCmp(A3514CRTrc1Hor, K3514CRTrc1Hor) != 0 ) || ( geteqAfterKey == 1 ) )
+         {
+            if ( AnyError == 0 )
+            {
+               K3513CRTrc1Dta = A3513CRTrc1Dta;
+               K3514CRTrc1Hor = A3514CRTrc1Hor;
+               getEqualNoModal( ) ;
+               VariablesToControls( );
+            }
+            if ( AnyError == 0 )
+            {
+               geteqAfterKey = 0;
+            }
+            else
+            {
+               geteqAfterKey = 1;
+            }
+            O3709CRTrc1Item = A3709CRTrc1Item;
+            O6691CRTrc1ComV = A6691CRTrc1ComV;
+            O3700CRTrc1VlrO = A3700CRTrc1VlrO;
+            O3699CRTrc1VlrF = A3699CRTrc1VlrF;
+         }
+         IsConfirmed = 0;
+         set_caption();
+      }
+
+      protected void Valid_Crtrc1movd( )
+      {
+      }
+
+      protected void Valid_Crtrc1movs( )
+      {
+         if ( A6775CRTrc1ProK != 0 )
+         {
+            AV23LctPro = "N";
+            cmbavLctpro.setValue( AV23LctPro );
+         }
+         else
+         {
+            if ( ( A3703CRTrc1MovS == 0 ) && ( StringUtil.StrCmp(AV124Operacao, "Y") == 0 ) )
+            {
+               AV23LctPro = "N";
+               cmbavLctpro.setValue( AV23LctPro );
+            }
+         }
+         cmbavLctpro.setValue( AV23LctPro );
+      }
+
+      protected void Validv_Crclides( )
+      {
+      }
+
+      protected void Valid_Crtrc1eftl( )
+      {
+      }
+
+      protected void Valid_Crtrc1ven( )
+      {
+         /* Using cursor T00772 */
+         pr_default.execute(0, new Object[] {A25CMEmpCod, A3711CRTrc1Ven});
+         if ( (pr_default.getStatus(0) != 101) )
+         {
+            A3714CRTrc1PerC = T00772_A3714CRTrc1PerC[0];
+            n3714CRTrc1PerC = T00772_n3714CRTrc1PerC[0];
+         }
+         else
+         {
+            A3714CRTrc1PerC = 0;
+            n3714CRTrc1PerC = false;
+         }
+         pr_default.close(0);
+         pr_default.close(0);
+      }
+
+      protected void Valid_Crtrc1clic( )
+      {
+         if ( ( A3704CRTrc1CliC != 0 ) && ( A6368CRTrc1CdxC == 0 ) && ( StringUtil.StrCmp(AV70Cliente_Cdx, "S") == 0 ) )
+         {
+            A6368CRTrc1CdxC = A3704CRTrc1CliC;
+            edtCRTrc1CdxC.setValue( A6368CRTrc1CdxC );
+         }
+         else
+         {
+            if ( StringUtil.StrCmp(AV70Cliente_Cdx, "S") != 0 )
+            {
+               A6368CRTrc1CdxC = 0;
+               edtCRTrc1CdxC.setValue( A6368CRTrc1CdxC );
+            }
+         }
+         edtCRTrc1CdxC.setValue( A6368CRTrc1CdxC );
+      }
+
+      protected void Valid_Crtrc1clid( )
+      {
+         if ( StringUtil.Len( StringUtil.Trim( A3705CRTrc1CliD)) == 0 )
+         {
+            if ( A3704CRTrc1CliC != 0 )
+            {
+               GXutil.msg( me(), "* E R R O * Cliente Inválido !!!");
+               {
+                  AnyError = 1;
+                  {
+                     {
+                        setNextFocus((com.genexus.ui.IFocusableControl) edtCRTrc1CliD);setFocusNext();
+                     }
+                     return  ;
+                  }
+               }
+            }
+         }
+      }
+
+      protected void Valid_Crtrc1cdxc( )
+      {
+         /* Using cursor T00773 */
+         pr_default.execute(1, new Object[] {A25CMEmpCod, A6368CRTrc1CdxC});
+         if ( (pr_default.getStatus(1) != 101) )
+         {
+            A6369CRTrc1CdxD = T00773_A6369CRTrc1CdxD[0];
+            n6369CRTrc1CdxD = T00773_n6369CRTrc1CdxD[0];
+         }
+         else
+         {
+            A6369CRTrc1CdxD = "";
+            edtCRTrc1CdxD.setValue( A6369CRTrc1CdxD );
+            n6369CRTrc1CdxD = false;
+         }
+         pr_default.close(1);
+         edtCRTrc1CdxD.setValue( A6369CRTrc1CdxD );
+         if ( ( A6368CRTrc1CdxC != 0 ) && ( StringUtil.StrCmp(A6369CRTrc1CdxD, "") == 0 ) )
+         {
+            GXutil.msg( me(), "* E R R O * Cliente para CDX Inválido !!");
+            {
+               AnyError = 1;
+               {
+                  setNextFocus((com.genexus.ui.IFocusableControl) edtCRTrc1CdxC);setFocusNext();
+               }
+            }
+         }
+         if ( ( A6368CRTrc1CdxC == 0 ) && ( StringUtil.StrCmp(AV70Cliente_Cdx, "S") == 0 ) )
+         {
+            GXutil.msg( me(), "* E R R O * Cliente para CDX Inválido !! É Obrigatório Informar Cliente !!!");
+            {
+               AnyError = 1;
+               {
+                  setNextFocus((com.genexus.ui.IFocusableControl) edtCRTrc1CdxC);setFocusNext();
+               }
+            }
+         }
+         pr_default.close(1);
+      }
+
+      protected void Valid_Crtrc1cdxd( )
+      {
+      }
+
+      protected void Valid_Crtrc1obs( )
+      {
+         A3710CRTrc1CheO = AV31CXCxaCheOu;
+         edtCRTrc1CheO.setValue( A3710CRTrc1CheO );
+         edtCRTrc1CheO.setValue( A3710CRTrc1CheO );
+         if ( ( StringUtil.Len( StringUtil.Trim( AV22CRCliDes)) == 0 ) && ( A3703CRTrc1MovS != 0 ) )
+         {
+            GXutil.msg( me(), "* E R R O * Venda não Cadastrada , Verifique !!! ");
+            {
+               AnyError = 1;
+               {
+                  setNextFocus((com.genexus.ui.IFocusableControl) edtCRTrc1Obs);setFocusNext();
+               }
+               return  ;
+            }
+         }
+      }
+
+      protected void Valid_Crtrc1prok( )
+      {
+      }
+
+      protected void Valid_Crtrc1vdav( )
+      {
+      }
+
+      protected void Valid_Crtrc1vlro( )
+      {
+      }
+
+      protected void Valid_Crtrc1vlrf( )
+      {
+      }
+
+      protected void Validv_Usunom( )
+      {
+      }
+
+      protected void Validv_Gx_date( )
+      {
+         reloadGridRow();
+      }
+
+      protected void Valid_Crtrc2item( )
+      {
+         if ( ( A3736CRTrc2Item != K3736CRTrc2Item ) || ( geteqAfterKey204 == 1 ) )
+         {
+            if ( AnyError == 0 )
+            {
+               geteqAfterKey204 = 0;
+            }
+            else
+            {
+               geteqAfterKey204 = 1;
+            }
+         }
+      }
+
+      protected void Valid_Ceprocod( )
+      {
+      }
+
+   }
+}

@@ -1,0 +1,638 @@
+using GeneXus.Utils;
+using GeneXus.Reports;
+using GeneXus.Http;
+using GeneXus.Forms;
+using GeneXus.Data;
+using GeneXus.Resources;
+using com.genexus.ui;
+using com.genexus.uifactory;
+namespace GeneXus.Programs {
+   public partial class ClientSearchPanel : GXWorkpanel
+   {
+      public override void setFocusFirst( )
+      {
+         // The search field takes focus first when the panel opens.
+         setFocus(edtavPesquisa, true);
+      }
+
+      public override void reloadDynamicLists( int id )
+      {
+      }
+
+      protected void variablesToSubfile25( )
+      {
+         // This must stay the exact mirror of subfileToVariables25. A column added to one and not
+         // the other is silently lost on the round trip between grid and variables.
+         CurrentRow.setCRCliDes( ClientDescription );
+         CurrentRow.setVSelecionar( AV28Selecionar );
+         CurrentRow.setCRCliFilCo( ClientBranchCode );
+         CurrentRow.setCRCliFan( ClientFantasyName );
+         CurrentRow.setCRCliTel1( ClientPhone1 );
+         CurrentRow.setCRCliTel2( ClientPhone2 );
+         CurrentRow.setCRCliRazSo( ClientCompanyName );
+         CurrentRow.setCRCliCod( ClientCode );
+         CurrentRow.setCRTipDes( ClientTypeDescription );
+         CurrentRow.setCRTipCod( ClientTypeCode );
+         CurrentRow.setCRCliCon1( ClientContact1 );
+         CurrentRow.setCRCliCon2( ClientContact2 );
+         CurrentRow.setCMEmpCod( CompanyCode );
+         CurrentRow.setCRCliCon( ClientContact );
+         CurrentRow.setCRCliTel3( ClientPhone3 );
+         CurrentRow.setCRCliTel4( ClientPhone4 );
+         CurrentRow.setCRCliSenDr( ClientDropdownKey );
+         CurrentRow.setCRCliRelWa( ClientReportName );
+         CurrentRow.setCRCliEndCo( A3229CRCliEndCo );
+         CurrentRow.setCMCEPDesCo( CepDescriptionFull );
+         CurrentRow.setCRCliVen( ClientSalesperson );
+         CurrentRow.setCRCLICPC( A3367CRCLICPC );
+      }
+
+      protected void subfileToVariables25( )
+      {
+         // Reverse of variablesToSubfile25. It fills the panel variables from whichever row
+         // CurrentRow points at.
+         ClientDescription = CurrentRow.getCRCliDes();
+         AV28Selecionar = CurrentRow.getVSelecionar();
+         ClientBranchCode = CurrentRow.getCRCliFilCo();
+         ClientFantasyName = CurrentRow.getCRCliFan();
+         ClientPhone1 = CurrentRow.getCRCliTel1();
+         ClientPhone2 = CurrentRow.getCRCliTel2();
+         ClientCompanyName = CurrentRow.getCRCliRazSo();
+         ClientCode = CurrentRow.getCRCliCod();
+         ClientTypeDescription = CurrentRow.getCRTipDes();
+         ClientTypeCode = CurrentRow.getCRTipCod();
+         ClientContact1 = CurrentRow.getCRCliCon1();
+         ClientContact2 = CurrentRow.getCRCliCon2();
+         CompanyCode = CurrentRow.getCMEmpCod();
+         ClientContact = CurrentRow.getCRCliCon();
+         ClientPhone3 = CurrentRow.getCRCliTel3();
+         ClientPhone4 = CurrentRow.getCRCliTel4();
+         ClientDropdownKey = CurrentRow.getCRCliSenDr();
+         ClientReportName = CurrentRow.getCRCliRelWa();
+         A3229CRCliEndCo = CurrentRow.getCRCliEndCo();
+         CepDescriptionFull = CurrentRow.getCMCEPDesCo();
+         ClientSalesperson = CurrentRow.getCRCliVen();
+         A3367CRCLICPC = CurrentRow.getCRCLICPC();
+      }
+
+      public override void VariablesToControls( )
+      {
+         // After cleanup the controls are no longer used, so both transfer directions stop here.
+         if ( cleanedUp )
+         {
+            return  ;
+         }
+         chkavCfgautprg.setValue( AutoProgramConfig );
+         edtavCmempnomfa.setValue( CompanyFantasyName );
+         edtavUsunom.setValue( UserName );
+         edtavPgmname.setValue( AV90Pgmname );
+         edtavToday.setValue( Gx_date);
+         ModeOptionEdit.setValue( ModeOption);
+         edtavEc.setValue( EcCode);
+         edtavFilcod.setValue( BranchCode);
+         edtavPesquisa.setValue( AV29Pesquisa );
+         edtavTotcli.setValue( TotalClients);
+         edtavTotclipgt.setValue( TotalClientsPaid);
+         chkavMostodcli.setValue( ShowAllClients );
+         chkavMostrar_apenas_0.setValue( AV42Mostrar_Apenas_0 );
+         chkavBusca_avancado.setValue( AV45Busca_Avancado );
+         cmbavCrtipcod.setValue( SelectedClientType);
+         edtavCrclisendrop.setValue( AV62CRCliSenDrop );
+      }
+
+      public override void ControlsToVariables( )
+      {
+         if ( cleanedUp )
+         {
+            return  ;
+         }
+         // Each value is read and then written straight back to its control. The numeric casts can
+         // narrow what the control returned, and the write-back makes the control show the same
+         // value the variable now holds.
+         AutoProgramConfig = chkavCfgautprg.getValue();
+         chkavCfgautprg.setValue( AutoProgramConfig );
+         CompanyFantasyName = edtavCmempnomfa.getValue();
+         edtavCmempnomfa.setValue( CompanyFantasyName );
+         UserName = edtavUsunom.getValue();
+         edtavUsunom.setValue( UserName );
+         AV90Pgmname = edtavPgmname.getValue();
+         edtavPgmname.setValue( AV90Pgmname );
+         Gx_date = edtavToday.getValue();
+         edtavToday.setValue( Gx_date);
+         ModeOption = (short)(ModeOptionEdit.getValue());
+         ModeOptionEdit.setValue(ModeOption);
+         EcCode = (short)(edtavEc.getValue());
+         edtavEc.setValue(EcCode);
+         BranchCode = (short)(edtavFilcod.getValue());
+         edtavFilcod.setValue(BranchCode);
+         AV29Pesquisa = edtavPesquisa.getValue();
+         edtavPesquisa.setValue( AV29Pesquisa );
+         TotalClients = (int)(edtavTotcli.getValue());
+         edtavTotcli.setValue(TotalClients);
+         TotalClientsPaid = (int)(edtavTotclipgt.getValue());
+         edtavTotclipgt.setValue(TotalClientsPaid);
+         ShowAllClients = chkavMostodcli.getValue();
+         chkavMostodcli.setValue( ShowAllClients );
+         AV42Mostrar_Apenas_0 = chkavMostrar_apenas_0.getValue();
+         chkavMostrar_apenas_0.setValue( AV42Mostrar_Apenas_0 );
+         AV45Busca_Avancado = chkavBusca_avancado.getValue();
+         chkavBusca_avancado.setValue( AV45Busca_Avancado );
+         SelectedClientType = (short)(cmbavCrtipcod.getValue());
+         // The combo takes a long, so the short variable is widened again before it is written
+         // back.
+         cmbavCrtipcod.setValue( (long)(SelectedClientType));
+         AV62CRCliSenDrop = edtavCrclisendrop.getValue();
+         edtavCrclisendrop.setValue( AV62CRCliSenDrop );
+      }
+
+      protected void eventNoLevelContext( )
+      {
+         this.ControlsToVariables();
+      }
+
+      public override void eventLevelContext( )
+      {
+         // Controls are read before the row is loaded. Header fields and row fields are then both
+         // current when the event runs.
+         this.ControlsToVariables();
+         // When no grid line is valid, a new empty row is used instead. subfileToVariables25 then
+         // never reads a null row, and the row variables get that empty row's values.
+         if ( subSf1.inValidElement() )
+         {
+            this.CurrentRow = (ClientRowSubfile)subSf1.getCurrentElement();
+         }
+         else
+         {
+            this.CurrentRow = new ClientRowSubfile();
+         }
+         subfileToVariables25( ) ;
+      }
+
+      protected void eventLevelResetContext( )
+      {
+         // The variables are copied into CurrentRow before the grid line is refreshed. Reversing
+         // the order would redraw the line with the values it had before the event.
+         this.variablesToSubfile25();
+         subSf1.refreshLineValue(this.CurrentRow);
+      }
+
+      protected void reloadGridRow( )
+      {
+         // Same row loading as eventLevelContext, but the header controls are not read first.
+         if ( subSf1.inValidElement() )
+         {
+            this.CurrentRow = (ClientRowSubfile)subSf1.getCurrentElement();
+         }
+         else
+         {
+            this.CurrentRow = new ClientRowSubfile();
+         }
+         subfileToVariables25( ) ;
+      }
+
+      public override void actionEventDispatch( object eventSource )
+      {
+         // The first matching source wins. A source listed twice only ever reaches its earlier
+         // branch.
+         if ( bttBtn_refres.isEventSource(eventSource) )
+         {
+            GXRefresh( ) ;
+         }
+         else if ( bttBtn_cance1.isEventSource(eventSource) )
+         {
+            // Cancel and bttButtonelement3 close the panel only when canCleanup allows it.
+            // Otherwise the click has no effect.
+            if ( canCleanup() )
+            {
+               cleanup();
+            }
+         }
+         else if ( bttButtonelement3.isEventSource(eventSource) )
+         {
+            if ( canCleanup() )
+            {
+               cleanup();
+            }
+         }
+         else if ( bttBtn_help1.isEventSource(eventSource) )
+         {
+            E39VAW2 ();
+         }
+         else if ( bttBtn_enter1.isEventSource(eventSource) )
+         {
+         }
+         else if ( bttButtonelement1.isEventSource(eventSource) )
+         {
+            E39VAW2 ();
+         }
+         else if ( bttButtonelement2.isEventSource(eventSource) )
+         {
+         }
+         else if ( FunctionKey4Button.isEventSource(eventSource) )
+         {
+            E15VAW2 ();
+         }
+         else if ( FunctionKey5Button.isEventSource(eventSource) )
+         {
+            E16VAW2 ();
+         }
+         else if ( FunctionKey6Button.isEventSource(eventSource) )
+         {
+            E20VAW2 ();
+         }
+         else if ( FunctionKey7Button.isEventSource(eventSource) )
+         {
+            E17VAW2 ();
+         }
+         else if ( FunctionKey8Button.isEventSource(eventSource) )
+         {
+            E18VAW2 ();
+         }
+         else if ( FunctionKey9Button.isEventSource(eventSource) )
+         {
+            E22VAW2 ();
+         }
+         else if ( bttButtonelement4.isEventSource(eventSource) )
+         {
+            E27VAW2 ();
+         }
+         else if ( bttButtonelement5.isEventSource(eventSource) )
+         {
+            E28VAW2 ();
+         }
+         else if ( FunctionKey10Button.isEventSource(eventSource) )
+         {
+            E29VAW2 ();
+         }
+         else if ( bttButtonelement6.isEventSource(eventSource) )
+         {
+            E19VAW2 ();
+         }
+         else if ( FunctionKey11Button.isEventSource(eventSource) )
+         {
+            E31VAW2 ();
+         }
+         else if ( bttButtonelement7.isEventSource(eventSource) )
+         {
+            E32VAW2 ();
+         }
+         else if ( bttButtonelement8.isEventSource(eventSource) )
+         {
+            E33VAW2 ();
+         }
+         else if ( FunctionKey12Button.isEventSource(eventSource) )
+         {
+            E25VAW2 ();
+         }
+         else if ( FunctionKey13Button.isEventSource(eventSource) )
+         {
+            E34VAW2 ();
+         }
+         else if ( bttButtonelement9.isEventSource(eventSource) )
+         {
+            E35VAW2 ();
+         }
+         else if ( FunctionKey15Button.isEventSource(eventSource) )
+         {
+            E24VAW2 ();
+         }
+         else if ( FunctionKey16Button.isEventSource(eventSource) )
+         {
+            E36VAW2 ();
+         }
+         else if ( FunctionKey17Button.isEventSource(eventSource) )
+         {
+            E37VAW2 ();
+         }
+         else if ( subSf1.isEventSource(eventSource) )
+         {
+         }
+      }
+
+      public override void setCurrentGXCursor( object eventSource )
+      {
+         // Records the cursor of the control that raised the event. A source matching none of
+         // these leaves the cursor unchanged.
+         if ( chkavCfgautprg.isEventSource(eventSource) )
+         {
+            setGXCursor( chkavCfgautprg.getGXCursor() );
+         }
+         else if ( edtavCmempnomfa.isEventSource(eventSource) )
+         {
+            setGXCursor( edtavCmempnomfa.getGXCursor() );
+         }
+         else if ( edtavUsunom.isEventSource(eventSource) )
+         {
+            setGXCursor( edtavUsunom.getGXCursor() );
+         }
+         else if ( edtavPgmname.isEventSource(eventSource) )
+         {
+            setGXCursor( edtavPgmname.getGXCursor() );
+         }
+         else if ( edtavToday.isEventSource(eventSource) )
+         {
+            setGXCursor( edtavToday.getGXCursor() );
+         }
+         else if ( ModeOptionEdit.isEventSource(eventSource) )
+         {
+            setGXCursor( ModeOptionEdit.getGXCursor() );
+         }
+         else if ( edtavEc.isEventSource(eventSource) )
+         {
+            setGXCursor( edtavEc.getGXCursor() );
+         }
+         else if ( edtavFilcod.isEventSource(eventSource) )
+         {
+            setGXCursor( edtavFilcod.getGXCursor() );
+         }
+         else if ( edtavPesquisa.isEventSource(eventSource) )
+         {
+            setGXCursor( edtavPesquisa.getGXCursor() );
+         }
+         else if ( edtavTotcli.isEventSource(eventSource) )
+         {
+            setGXCursor( edtavTotcli.getGXCursor() );
+         }
+         else if ( edtavTotclipgt.isEventSource(eventSource) )
+         {
+            setGXCursor( edtavTotclipgt.getGXCursor() );
+         }
+         else if ( chkavMostodcli.isEventSource(eventSource) )
+         {
+            setGXCursor( chkavMostodcli.getGXCursor() );
+         }
+         else if ( chkavMostrar_apenas_0.isEventSource(eventSource) )
+         {
+            setGXCursor( chkavMostrar_apenas_0.getGXCursor() );
+         }
+         else if ( chkavBusca_avancado.isEventSource(eventSource) )
+         {
+            setGXCursor( chkavBusca_avancado.getGXCursor() );
+         }
+         else if ( cmbavCrtipcod.isEventSource(eventSource) )
+         {
+            setGXCursor( cmbavCrtipcod.getGXCursor() );
+         }
+         else if ( edtavCrclisendrop.isEventSource(eventSource) )
+         {
+            setGXCursor( edtavCrclisendrop.getGXCursor() );
+         }
+      }
+
+      public override void gotFocusEventDispatch( object eventSource )
+      {
+      }
+
+      public override void focusEventDispatch( object eventSource )
+      {
+      }
+
+      public override void updateAttributes( object eventSource )
+      {
+         // Only the variable bound to the control that raised the event is updated, and nothing is
+         // written back to it. This differs from ControlsToVariables, which reads and rewrites
+         // every control.
+         if ( chkavCfgautprg.isEventSource(eventSource) )
+         {
+            AutoProgramConfig = chkavCfgautprg.getValue();
+         }
+         else if ( edtavCmempnomfa.isEventSource(eventSource) )
+         {
+            CompanyFantasyName = edtavCmempnomfa.getValue();
+         }
+         else if ( edtavUsunom.isEventSource(eventSource) )
+         {
+            UserName = edtavUsunom.getValue();
+         }
+         else if ( edtavPgmname.isEventSource(eventSource) )
+         {
+            AV90Pgmname = edtavPgmname.getValue();
+         }
+         else if ( edtavToday.isEventSource(eventSource) )
+         {
+            Gx_date = edtavToday.getValue();
+         }
+         else if ( ModeOptionEdit.isEventSource(eventSource) )
+         {
+            ModeOption = (short)(ModeOptionEdit.getValue());
+         }
+         else if ( edtavEc.isEventSource(eventSource) )
+         {
+            EcCode = (short)(edtavEc.getValue());
+         }
+         else if ( edtavFilcod.isEventSource(eventSource) )
+         {
+            BranchCode = (short)(edtavFilcod.getValue());
+         }
+         else if ( edtavPesquisa.isEventSource(eventSource) )
+         {
+            AV29Pesquisa = edtavPesquisa.getValue();
+         }
+         else if ( edtavTotcli.isEventSource(eventSource) )
+         {
+            TotalClients = (int)(edtavTotcli.getValue());
+         }
+         else if ( edtavTotclipgt.isEventSource(eventSource) )
+         {
+            TotalClientsPaid = (int)(edtavTotclipgt.getValue());
+         }
+         else if ( chkavMostodcli.isEventSource(eventSource) )
+         {
+            ShowAllClients = chkavMostodcli.getValue();
+         }
+         else if ( chkavMostrar_apenas_0.isEventSource(eventSource) )
+         {
+            AV42Mostrar_Apenas_0 = chkavMostrar_apenas_0.getValue();
+         }
+         else if ( chkavBusca_avancado.isEventSource(eventSource) )
+         {
+            AV45Busca_Avancado = chkavBusca_avancado.getValue();
+         }
+         else if ( cmbavCrtipcod.isEventSource(eventSource) )
+         {
+            SelectedClientType = (short)(cmbavCrtipcod.getValue());
+         }
+         else if ( edtavCrclisendrop.isEventSource(eventSource) )
+         {
+            AV62CRCliSenDrop = edtavCrclisendrop.getValue();
+         }
+      }
+
+      public override void itemEventDispatch( object eventSource )
+      {
+         if ( subSf1.isEventSource(eventSource) )
+         {
+            // E14VAW2 may move CurrentRow to another grid line, so the row in use before the event
+            // is saved here and put back afterwards. Later handlers then still see the line that
+            // raised the event.
+            ClientRowSubfile i = this.CurrentRow;
+            E14VAW2 ();
+            this.CurrentRow = i;
+         }
+         else if ( subSf1.getColumn(1).isEventSource(eventSource) )
+         {
+            E23VAW2 ();
+         }
+         else if ( chkavMostodcli.isEventSource(eventSource) )
+         {
+            E26VAW2 ();
+         }
+         else if ( chkavMostrar_apenas_0.isEventSource(eventSource) )
+         {
+            E30VAW2 ();
+         }
+      }
+
+      public override void mouseEventDispatch( object eventSource ,
+                                               int modifier )
+      {
+      }
+
+      public override bool keyEventDispatch( object eventSource ,
+                                             int keyCode )
+      {
+         // Function keys and buttons share handlers. F2 and FunctionKey4Button both run E15VAW2,
+         // F3 and FunctionKey5Button run E16VAW2, F4 and FunctionKey7Button run E17VAW2, F6 and
+         // FunctionKey8Button run E18VAW2, F7 and bttButtonelement6 run E19VAW2, F9 and
+         // FunctionKey6Button run E20VAW2, F11 and FunctionKey9Button run E22VAW2, F12 and
+         // FunctionKey15Button run E24VAW2, and F13 and the two help buttons run E39VAW2. A change
+         // to one of a pair should be made to the other.
+         if ( keyCode == UIFactory.getKeyCodes().getF2( ) )
+         {
+            E15VAW2 ();
+            return true ;
+         }
+         else if ( keyCode == UIFactory.getKeyCodes().getF3( ) )
+         {
+            E16VAW2 ();
+            return true ;
+         }
+         else if ( keyCode == UIFactory.getKeyCodes().getF4( ) )
+         {
+            E17VAW2 ();
+            return true ;
+         }
+         else if ( keyCode == UIFactory.getKeyCodes().getF6( ) )
+         {
+            E18VAW2 ();
+            return true ;
+         }
+         else if ( keyCode == UIFactory.getKeyCodes().getF7( ) )
+         {
+            E19VAW2 ();
+            return true ;
+         }
+         else if ( keyCode == UIFactory.getKeyCodes().getF9( ) )
+         {
+            E20VAW2 ();
+            return true ;
+         }
+         else if ( keyCode == UIFactory.getKeyCodes().getF10( ) )
+         {
+            // F10 and F1 have no matching button in actionEventDispatch.
+            E21VAW2 ();
+            return true ;
+         }
+         else if ( keyCode == UIFactory.getKeyCodes().getF11( ) )
+         {
+            E22VAW2 ();
+            return true ;
+         }
+         else if ( keyCode == UIFactory.getKeyCodes().getF12( ) )
+         {
+            E24VAW2 ();
+            return true ;
+         }
+         else if ( keyCode == UIFactory.getKeyCodes().getF1( ) )
+         {
+            E38VAW2 ();
+            return true ;
+         }
+         else if ( keyCode == UIFactory.getKeyCodes().getF13( ) )
+         {
+            E39VAW2 ();
+            return true ;
+         }
+         else if ( triggerEventEnter(eventSource, keyCode))
+         {
+            return true ;
+         }
+         return false ;
+      }
+
+      public override bool contextItemDispatch( object eventSource ,
+                                                string action )
+      {
+         return false  ;
+      }
+
+      public override bool menuActionPerformed( string action )
+      {
+         return false  ;
+      }
+
+      public override com.genexus.uifactory.IGXButton getCancelButton( )
+      {
+         // This is the same button whose click goes through canCleanup and cleanup in
+         // actionEventDispatch.
+         return bttBtn_cance1 ;
+      }
+
+      public void refreshArray( string array )
+      {
+         // Names are matched exactly and with case. A name that matches no branch does nothing.
+         if ( StringUtil.StrCmp(array, "Vparametros") == 0 )
+         {
+         }
+         else if ( StringUtil.StrCmp(array, "V_conteudo") == 0 )
+         {
+         }
+         else if ( StringUtil.StrCmp(array, "Mensagens") == 0 )
+         {
+         }
+         else if ( StringUtil.StrCmp(array, "Programa_autoridade") == 0 )
+         {
+         }
+         else if ( StringUtil.StrCmp(array, "V_eventos") == 0 )
+         {
+         }
+         else if ( StringUtil.StrCmp(array, "V_fendara") == 0 )
+         {
+         }
+         else if ( StringUtil.StrCmp(array, "V_belnovoxml") == 0 )
+         {
+         }
+      }
+
+      public void refreshSDT( string name )
+      {
+      }
+
+      public override void cleanup( )
+      {
+         // The flag is set at most once, so it marks that exit has run even when cleanup is called
+         // again.
+         if ( ! exitExecuted )
+         {
+            exitExecuted = true;
+         }
+         // Threads are stopped before cursors and the application context are released, so nothing
+         // running in the background uses them after they are gone.
+         stopThreads();
+         CloseOpenCursors();
+         com.genexus.Application.cleanup(base.context, this, remoteHandle );
+         base.cleanup();
+         // Only the panel running as main closes the context's connections. A panel opened by
+         // another one leaves them open.
+         if ( IsMain)
+         {
+            context.CloseConnections();
+         }
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+   }
+
+}

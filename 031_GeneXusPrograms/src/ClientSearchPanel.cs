@@ -1,0 +1,813 @@
+using System;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Reports;
+using GeneXus.Metadata;
+using GeneXus.Windows;
+using GeneXus.Procedure;
+using com.genexus;
+using com.genexus.ui;
+using com.genexus.uifactory;
+
+namespace GeneXus.Programs {
+   public partial class ClientSearchPanel : GXWorkpanel
+   {
+      protected short EcCode ;
+      protected short BranchCode ;
+      protected short ClientTypeParam ;
+      protected short SelectedClientType ;
+      protected short ClientContact ;
+      protected short CompanyCode ;
+      protected short ClientTypeCode ;
+      protected short ClientBranchCode ;
+      protected short PrevEcCode ;
+      protected short PrevBranchCode ;
+      protected short PrevClientTypeCode ;
+      protected short ClientBranch ;
+      protected short ModeOption ;
+      protected short AV38Relatorio ;
+      protected short TempShort2 ;
+      protected short TempShort3 ;
+      protected short AV57Evento_Retorno ;
+      protected int CepCode ;
+      protected int TotalClients ;
+      protected int TotalClientsPaid ;
+      protected int LoopIndex ;
+      protected long ClientCodeParam ;
+      protected long ClientCode ;
+      protected long AV60ALTURA ;
+      protected long AV61LARGURA ;
+      protected long SF1_nFirstRecordOnPage ;
+      protected long SF1_nCurrentRecord ;
+      protected long A6920CMEMPReorg ;
+      protected long AV47CMEMPReorg ;
+      protected long ClientCodeAux ;
+      protected string ClientDescriptionParam ;
+      protected string AV41Retornar ;
+      protected string UserName ;
+      protected string CommandBuffer ;
+      protected string ClientDescriptionFrom ;
+      protected string ShowAllClients ;
+      protected string ClientDescriptionTo ;
+      protected string ClientActivity ;
+      protected string A3367CRCLICPC ;
+      protected string ClientSalesperson ;
+      protected string ClientReportName ;
+      protected string ClientPhone4 ;
+      protected string ClientPhone3 ;
+      protected string ClientContact2 ;
+      protected string ClientContact1 ;
+      protected string ClientTypeDescription ;
+      protected string ClientPhone2 ;
+      protected string ClientPhone1 ;
+      protected string ClientFantasyName ;
+      protected string ClientDescription ;
+      protected string ClientAddressNumber ;
+      protected string StateCode ;
+      protected string CepDescription ;
+      protected string ClientDropdownKey ;
+      protected string GXt_char1 ;
+      protected string CepDescriptionFull ;
+      protected string PrevShowAllClients ;
+      protected string Gx_msg ;
+      protected string AV90Pgmname ;
+      protected string ProgramDescription ;
+      protected string UsesDatabase ;
+      protected string OkFlag ;
+      protected string AV42Mostrar_Apenas_0 ;
+      protected string AV45Busca_Avancado ;
+      protected string AV50Senha_Tcha ;
+      protected string[] AV75V_belnovoXML ;
+      protected string AV74Instancia ;
+      protected string AV73DB_Name ;
+      protected string AutoProgramConfig ;
+      protected string AV28Selecionar ;
+      protected string AV46Fazer_Load ;
+      protected string ClientDescriptionAux ;
+      protected string AV29Pesquisa ;
+      protected string AV62CRCliSenDrop ;
+      protected string ClientDescriptionAux2 ;
+      protected string[] AV39V_Conteudo ;
+      protected string CompanyUserName ;
+      protected string[] AV35VParametros ;
+      protected string CompanyUserNameAux ;
+      protected string SecurityProgramName ;
+      protected string AV87Acesso_OK ;
+      protected string AV68CRCLOUSU ;
+      protected string[] AV58Programa_Autoridade ;
+      protected string[] AV59V_Eventos ;
+      protected string AV70Senha_BELNOVO ;
+      protected string[] AV56Mensagens ;
+      protected string CompanyUserNameAux2 ;
+      protected string[] AV71V_FendaRa ;
+      protected DateTime ClientDate ;
+      protected DateTime A3317CRCliDtaIn ;
+      protected DateTime Gx_date ;
+      protected bool CepCodeIsNull ;
+      protected bool gxIsRefreshing ;
+      protected bool returnInSub ;
+      protected bool subSf1_mustRepaint ;
+      protected string CompanyFantasyName ;
+      protected string ClientCompanyName ;
+      protected string A3182CRCliEnd ;
+      protected string A3229CRCliEndCo ;
+      protected string AV94Logotipo_GXI ;
+      protected string ClientObservation4 ;
+      protected string AV37Logotipo ;
+      protected IGxDataStore dsFendaRa ;
+      protected IGxDataStore dsDefault ;
+      protected IGxContext context ;
+      protected bool IsMain ;
+      protected short ParamEcCode ;
+      protected short ParamBranchCode ;
+      protected string ParamCompanyName ;
+      protected long ParamClientCode ;
+      protected string ParamClientDescription ;
+      protected short ParamClientTypeCode ;
+      protected string aP6_Retornar ;
+      protected string ParamUserName ;
+      protected ClientRowSubfile CurrentRow ;
+      protected IDataStoreProvider pr_default ;
+      protected int[] MainCepCodes ;
+      protected bool[] MainCepCodeNulls ;
+      protected string[] MainClientActivities ;
+      protected DateTime[] MainClientStartDates ;
+      protected string[] W00AW2_A3367CRCLICPC ;
+      protected string[] MainClientSellers ;
+      protected string[] MainClientReportNames ;
+      protected string[] MainClientPhones4 ;
+      protected string[] MainClientPhones3 ;
+      protected short[] MainClientContactCodes ;
+      protected short[] MainCompanyCodes ;
+      protected string[] MainClientContacts2 ;
+      protected string[] MainClientContacts1 ;
+      protected short[] MainClientTypeCodes ;
+      protected string[] MainClientTypeDescriptions ;
+      protected string[] MainClientCompanyNames ;
+      protected string[] MainClientPhones2 ;
+      protected string[] MainClientPhones1 ;
+      protected string[] MainClientTradeNames ;
+      protected short[] MainClientBranchCodes ;
+      protected string[] MainClientDescriptions ;
+      protected long[] MainClientCodes ;
+      protected string[] MainClientAddressNumbers ;
+      protected string[] W00AW2_A3182CRCliEnd ;
+      protected string[] MainStateCodes ;
+      protected string[] MainCepDescriptions ;
+      protected Object[] args ;
+      protected short[] CompanyListCodes ;
+      protected long[] W00AW3_A6920CMEMPReorg ;
+      protected short[] TypeListCompanyCodes ;
+      protected string[] TypeListDescriptions ;
+      protected short[] TypeListCodes ;
+      protected long[] ClientListCodes ;
+      protected short[] ClientListCompanyCodes ;
+      protected string[] ClientListDescriptions ;
+      protected GXPanel GXPanel1 ;
+      protected GUIObjectString edtavCmempnomfa ;
+      protected GUIObjectString edtavPesquisa ;
+      protected GUIObjectShort cmbavCrtipcod ;
+      protected GUIObjectString chkavMostodcli ;
+      protected GUIObjectString chkavBusca_avancado ;
+      protected GXSubfile subSf1 ;
+      protected GUIObjectString edtavCrclisendrop ;
+      protected GUIObjectInt edtavTotcli ;
+      protected GUIObjectInt edtavTotclipgt ;
+      protected GUIObjectString chkavCfgautprg ;
+      protected GUIObjectString chkavMostrar_apenas_0 ;
+      protected GUIObjectShort edtavEc ;
+      protected GUIObjectShort edtavFilcod ;
+      protected GUIObjectString edtavUsunom ;
+      protected GUIObjectShort ModeOptionEdit ;
+      protected GUIObjectString edtavPgmname ;
+      protected GUIObjectDatetime edtavToday ;
+      protected IGXButton bttBtn_enter1 ;
+      protected IGXButton bttBtn_refres ;
+      protected IGXButton bttBtn_help1 ;
+      protected IGXButton bttBtn_cance1 ;
+      protected IGXButton FunctionKey9Button ;
+      protected IGXButton bttButtonelement7 ;
+      protected IGXButton bttButtonelement9 ;
+      protected IGXButton FunctionKey12Button ;
+      protected IGXButton FunctionKey13Button ;
+      protected IGXButton FunctionKey17Button ;
+      protected IGXButton FunctionKey4Button ;
+      protected IGXButton FunctionKey5Button ;
+      protected IGXButton FunctionKey7Button ;
+      protected IGXButton FunctionKey8Button ;
+      protected IGXButton bttButtonelement6 ;
+      protected IGXButton FunctionKey6Button ;
+      protected IGXButton FunctionKey16Button ;
+      protected IGXButton bttButtonelement4 ;
+      protected IGXButton bttButtonelement5 ;
+      protected IGXButton FunctionKey10Button ;
+      protected IGXButton FunctionKey11Button ;
+      protected IGXButton bttButtonelement8 ;
+      protected IGXButton FunctionKey15Button ;
+      protected IGXButton bttButtonelement3 ;
+      protected IGXButton bttButtonelement2 ;
+      protected IGXButton bttButtonelement1 ;
+      protected IGXImage imgavLogotipo ;
+      protected ILabel lblLabelelement6 ;
+      protected ILabel ClientCaptionB1 ;
+      protected ILabel lblLabelelement7 ;
+      protected ILabel ClientCaption2 ;
+      protected ILabel ClientCaption1 ;
+      protected ILabel ClientCaption02 ;
+      protected ILabel lblLabelelement3 ;
+      protected ILabel lblLabelelement4 ;
+      protected ILabel lblLabelelement1 ;
+      protected ILabel lblLabelelement5 ;
+      protected ILabel lblLabelelement2 ;
+      protected IGXRectangle rctRectelement2 ;
+      protected IGXRectangle rctRectelement1 ;
+      public ClientSearchPanel( int hnd ,
+                      ModelContext jContext )
+         : base( hnd ,  jContext )
+      {
+         // Entry point for a standalone run. It builds its own context and loads the data stores,
+         // and only this constructor sets IsMain and the theme. The other constructors reuse the
+         // caller's context.
+         context = (IGxContext)new GxContext();
+         GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
+         dsFendaRa = context.GetDataStore("FendaRa");
+         dsDefault = context.GetDataStore("Default");
+         this.IsMain = true ;
+         context.SetDefaultTheme("GeneXusXEv2") ;
+      }
+
+      public ClientSearchPanel( IGxContext context )
+         : base(-1 ,  (ModelContext)null )
+      {
+         this.context = context;
+         IsMain = false;
+         dsFendaRa = context.GetDataStore("FendaRa");
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public ClientSearchPanel( IGxContext context ,
+                      int hnd ,
+                      ModelContext jContext )
+         : base( hnd ,  jContext )
+      {
+         this.context = context;
+         IsMain = false;
+         dsFendaRa = context.GetDataStore("FendaRa");
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public override String getObjectName( )
+      {
+         return "WCR02EK";
+      }
+
+      public override String getFrmTitle( )
+      {
+         return "Clientes - BELNOVO - Por Tipo " ;
+      }
+
+      public override GXMenuBar getMenuBar( )
+      {
+         return null ;
+      }
+
+      public override int getFrmTop( )
+      {
+         return 0 ;
+      }
+
+      public override int getFrmLeft( )
+      {
+         return 0 ;
+      }
+
+      public override int getFrmWidth( )
+      {
+         return 1003 ;
+      }
+
+      public override int getFrmHeight( )
+      {
+         return 619 ;
+      }
+
+      public override string getHelpId( )
+      {
+         return "HLP_WCR02EK.htm";
+      }
+
+      public override int getFrmBackground( )
+      {
+         return UIFactory.getColor( 11 ) ;
+      }
+
+      public override int getFrmForeground( )
+      {
+         return UIFactory.getColor( 8 ) ;
+      }
+
+      public override bool isMainProgram( )
+      {
+         return IsMain ;
+      }
+
+      public override bool isModal( )
+      {
+         return true ;
+      }
+
+      protected bool hasDBAccess( )
+      {
+         return true ;
+      }
+
+      public override int getRefreshTimeout( )
+      {
+         return 0 ;
+      }
+
+      public override bool getRefreshTimeoutAlways( )
+      {
+         return true ;
+      }
+
+      public override bool getPaintAfterStart( )
+      {
+         return true ;
+      }
+
+      public override int getBorderStyle( )
+      {
+         return 2;
+      }
+
+      public override bool getMaxButton( )
+      {
+         return true ;
+      }
+
+      public override bool getMinButton( )
+      {
+         return true ;
+      }
+
+      public override bool getCtrlBox( )
+      {
+         return true ;
+      }
+
+      public override bool getShowInTaskbar( )
+      {
+         return true ;
+      }
+
+      public override String getFormIcon( )
+      {
+         return "";
+      }
+
+      public override bool getAutocenter( )
+      {
+         return false ;
+      }
+
+      public override bool hasStatusBar( )
+      {
+         return true ;
+      }
+
+      /// <summary>
+      /// All eight parameters are ref. They are copied into fields, the modal panel runs, and the
+      /// fields are copied back, so the caller sees whatever the panel changed, such as the chosen
+      /// client code and description.
+      /// </summary>
+      public void execute( ref short aP0_Ec ,
+                           ref short aP1_FilCod ,
+                           ref string aP2_CMEmpNomFa ,
+                           ref long aP3_CRCliCod ,
+                           ref string aP4_CRCliDes ,
+                           ref short aP5_CRTipCodPRM ,
+                           ref string aP6_Retornar ,
+                           ref string aP7_UsuNom )
+      {
+         this.EcCode = aP0_Ec;
+         this.BranchCode = aP1_FilCod;
+         this.CompanyFantasyName = aP2_CMEmpNomFa;
+         this.ClientCodeParam = aP3_CRCliCod;
+         this.ClientDescriptionParam = aP4_CRCliDes;
+         this.ClientTypeParam = aP5_CRTipCodPRM;
+         this.AV41Retornar = aP6_Retornar;
+         this.UserName = aP7_UsuNom;
+         executePrivate();
+         aP0_Ec=this.EcCode;
+         aP1_FilCod=this.BranchCode;
+         aP2_CMEmpNomFa=this.CompanyFantasyName;
+         aP3_CRCliCod=this.ClientCodeParam;
+         aP4_CRCliDes=this.ClientDescriptionParam;
+         aP5_CRTipCodPRM=this.ClientTypeParam;
+         aP6_Retornar=this.AV41Retornar;
+         aP7_UsuNom=this.UserName;
+      }
+
+      void executePrivate( )
+      {
+         start();
+         return  ;
+      }
+
+      public override void standAlone( )
+      {
+      }
+
+      public void runLoad_load25( )
+      {
+         // Once the panel has exited, no cursor is opened.
+         if ( exitExecuted )
+         {
+            return  ;
+         }
+         // Start the load with a fresh row so values from an earlier load are not carried into the
+         // grid.
+         this.CurrentRow = new ClientRowSubfile();
+         // Cursor 0 takes the grid filters: company, name lower bound, client type, branch, the
+         // show-all flag and the name upper bound. Changing the order breaks the bound parameters.
+         pr_default.execute(0, new Object[] {EcCode, ClientDescriptionFrom, SelectedClientType, BranchCode, ShowAllClients, ClientDescriptionTo});
+         // Reading stops at end of data (status 101) or when the grid holds 100000 rows, whichever
+         // comes first.
+         while ( (pr_default.getStatus(0) != 101) && ( ((GXSubfileBase)(subSf1)).getSize() < 100000 ) )
+         {
+            // Each readNext refills these buffer arrays, so the current row is always at index 0.
+            CepCode = MainCepCodes[0];
+            CepCodeIsNull = MainCepCodeNulls[0];
+            ClientActivity = MainClientActivities[0];
+            A3317CRCliDtaIn = MainClientStartDates[0];
+            A3367CRCLICPC = W00AW2_A3367CRCLICPC[0];
+            ClientSalesperson = MainClientSellers[0];
+            ClientReportName = MainClientReportNames[0];
+            ClientPhone4 = MainClientPhones4[0];
+            ClientPhone3 = MainClientPhones3[0];
+            ClientContact = MainClientContactCodes[0];
+            CompanyCode = MainCompanyCodes[0];
+            ClientContact2 = MainClientContacts2[0];
+            ClientContact1 = MainClientContacts1[0];
+            ClientTypeCode = MainClientTypeCodes[0];
+            ClientTypeDescription = MainClientTypeDescriptions[0];
+            ClientCompanyName = MainClientCompanyNames[0];
+            ClientPhone2 = MainClientPhones2[0];
+            ClientPhone1 = MainClientPhones1[0];
+            ClientFantasyName = MainClientTradeNames[0];
+            ClientBranchCode = MainClientBranchCodes[0];
+            ClientDescription = MainClientDescriptions[0];
+            ClientCode = MainClientCodes[0];
+            ClientAddressNumber = MainClientAddressNumbers[0];
+            A3182CRCliEnd = W00AW2_A3182CRCliEnd[0];
+            StateCode = MainStateCodes[0];
+            CepDescription = MainCepDescriptions[0];
+            StateCode = MainStateCodes[0];
+            CepDescription = MainCepDescriptions[0];
+            ClientTypeDescription = MainClientTypeDescriptions[0];
+            // The third slot is in and out. Its result is written back to A3229CRCliEndCo only
+            // through the temporary, after the call.
+            GXt_char1 = A3229CRCliEndCo;
+            args = new Object[] {A3182CRCliEnd,ClientAddressNumber,GXt_char1} ;
+            ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr18n", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            // If the called program does not hand back exactly three slots, the address fields
+            // keep their values from the cursor.
+            if ( args != null && args.Length == 3 )
+            {
+               A3182CRCliEnd = (string)args[0] ;
+               ClientAddressNumber = (string)args[1] ;
+               GXt_char1 = (string)args[2] ;
+            }
+            A3229CRCliEndCo = GXt_char1;
+            GXt_char1 = ClientDropdownKey;
+            // ClientCode is passed as an int and read back as an int, then widened to long.
+            args = new Object[] {(int)ClientCode,GXt_char1} ;
+            ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo50d", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            if ( args != null && args.Length == 2 )
+            {
+               // Unboxing needs the exact type. If the callee leaves anything but a boxed int in
+               // slot 0, this throws InvalidCastException.
+               ClientCode = (int)(long)((int)args[0]) ;
+               GXt_char1 = (string)args[1] ;
+            }
+            ClientDropdownKey = GXt_char1;
+            // Trim removes surrounding blanks before the state is appended. For example, "
+            // Campinas " and "SP" give "Campinas-SP".
+            CepDescriptionFull = StringUtil.Trim( CepDescription) + "-" + StateCode;
+            E11VAW2 ();
+            pr_default.readNext(0);
+         }
+         // The limit message appears only when the cap was hit and rows remain unread. Exactly
+         // 100000 rows with the cursor at its end shows nothing.
+         if ( ((GXSubfileBase)(subSf1)).getSize() >= 100000 && (pr_default.getStatus(0) != 101) )
+         {
+            GXutil.msg( me(), localUtil.getMessages().getMessage("mlmax", new   object[]  {100000}));
+         }
+         // The cursor is closed on both exits, at end of data or at the cap.
+         pr_default.close(0);
+      }
+
+      public override void GXRefresh( )
+      {
+         ControlsToVariables();
+         GXRefreshCommand();
+      }
+
+      protected void GXRefreshCommand( )
+      {
+         // The flag stops a refresh that is triggered from inside another refresh from running
+         // again.
+         if ( !gxIsRefreshing )
+         {
+            gxIsRefreshing = true;
+            ControlsToVariables();
+            standAlone();
+            VariablesToControls();
+            subSf1.refresh();
+            gxIsRefreshing = false;
+         }
+      }
+
+      public override void refreshEvent( )
+      {
+      }
+
+      public bool isLoadAtStartup_flow25( )
+      {
+         return false ;
+      }
+
+      public void autoRefresh_flow25( GXSubfile subfile ,
+                                      bool loadedFirstTime )
+      {
+         // The grid reloads when any filter differs from its value at the last load.
+         // isLoadAtStartup_flow25 always returns false, so the first call with loadedFirstTime
+         // false also reloads.
+         if ( ( EcCode != PrevEcCode || BranchCode != PrevBranchCode || StringUtil.StrCmp(ShowAllClients, PrevShowAllClients) != 0 || SelectedClientType != PrevClientTypeCode ) || ( (!loadedFirstTime) && !( isLoadAtStartup_flow25() ) ) )
+         {
+            subfile.refresh();
+            resetSubfileConditions_flow25();
+         }
+      }
+
+      public bool getSearch_flow25( )
+      {
+         return false ;
+      }
+
+      public void resetSubfileConditions_flow25( )
+      {
+         // These snapshots let autoRefresh_flow25 skip a reload when no filter has changed.
+         PrevEcCode = EcCode;
+         PrevBranchCode = BranchCode;
+         PrevShowAllClients = ShowAllClients;
+         PrevClientTypeCode = SelectedClientType;
+      }
+
+      public void resetSearchConditions_flow25( bool defaults )
+      {
+      }
+
+      public GXSubfileElement getNewSubfileElement_flow25( )
+      {
+         return (GXSubfileElement) (new ClientRowSubfile());
+      }
+
+      public bool getSearch_flow25( GXSubfileElement subfileElement )
+      {
+         return true ;
+      }
+
+      public void setConditionalColor_flow25( GUIObject comp ,
+                                              GXSubfileElement element )
+      {
+      }
+
+      public bool getNoaccept_flow25( int col ,
+                                      GXSubfileElement element ,
+                                      bool enabled )
+      {
+         // A cell accepts input only while its column is enabled.
+         return !enabled ;
+      }
+
+      public void refresh_flow25( )
+      {
+         GXRefreshCommand25( )  ;
+      }
+
+      protected void GXRefreshCommand25( )
+      {
+         ControlsToVariables();
+         E12VAW2 ();
+      }
+
+      public override void GXStart( )
+      {
+         InitializeScreen ();
+         // returnInSub is set when the access check in InitializeScreen refuses the user. The
+         // panel is then closed without loading data.
+         if ( returnInSub )
+         {
+            if ( canCleanup() )
+            {
+               returnInSub = true;
+               cleanup();
+            }
+            return ;
+         }
+      }
+
+      protected void InitializeScreen( )
+      {
+         /* Start Routine */
+         eventNoLevelContext();
+         // The current height and width go to evlavo68a together with "C". Its results in slots 1 and
+         // 2 replace them.
+         AV60ALTURA = (long)(getHeight());
+         AV61LARGURA = (long)(getWidth());
+         args = new Object[] {"C",AV60ALTURA,AV61LARGURA} ;
+         ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo68a", new Object[] {context,remoteHandle,base.context}, "execute", args);
+         if ( args != null && args.Length == 3 )
+         {
+            // The slots must come back as boxed long. Any other boxed type makes the unboxing
+            // throw.
+            AV60ALTURA = (long)(long)((long)args[1]) ;
+            AV61LARGURA = (long)(long)((long)args[2]) ;
+         }
+         // Only a positive first value moves the window. The two values are applied as top and
+         // left. Zero or a negative value keeps the default position.
+         if ( AV60ALTURA > 0 )
+         {
+            setTop((int)(AV60ALTURA));
+            setLeft((int)(AV61LARGURA));
+         }
+         // Branch 1 starts with all clients shown. Any other branch forces "N" and locks the
+         // checkbox.
+         if ( BranchCode == 1 )
+         {
+            ShowAllClients = "S";
+            ((GUIObject)chkavMostodcli).setValue(ShowAllClients);
+         }
+         else
+         {
+            ShowAllClients = "N";
+            ((GUIObject)chkavMostodcli).setValue(ShowAllClients);
+            ((GUIObject)chkavMostodcli).setEnabled(0);
+         }
+         // evlavo48c may overwrite the company, the branch and ClientBranch. The fourth slot is not
+         // read back.
+         args = new Object[] {EcCode,BranchCode,ClientBranch,""} ;
+         ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo48c", new Object[] {context,remoteHandle,base.context}, "execute", args);
+         if ( args != null && args.Length == 4 )
+         {
+            // Each slot must hold a boxed short, or the cast throws InvalidCastException.
+            EcCode = (short)(long)((short)args[0]) ;
+            BranchCode = (short)(long)((short)args[1]) ;
+            ClientBranch = (short)(long)((short)args[2]) ;
+         }
+         ((GUIObject)edtavEc).setValue(EcCode);
+         ((GUIObject)edtavFilcod).setValue(BranchCode);
+         // The button behind FunctionKey16Button stays visible only when ClientBranch is 3.
+         if ( ClientBranch != 3 )
+         {
+            FunctionKey16Button.setGXVisible(0);
+         }
+         // evlavo57a takes fourteen slots in a fixed order. Slots 6 to 9 go in empty and are ignored
+         // on return. OkFlag in slot 11 decides whether the panel may open.
+         args = new Object[] {EcCode,BranchCode,CompanyFantasyName,Gx_msg,AV90Pgmname,ProgramDescription,"","","","",UsesDatabase,OkFlag,ModeOption,UserName} ;
+         ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context,remoteHandle,base.context}, "execute", args);
+         if ( args != null && args.Length == 14 )
+         {
+            EcCode = (short)(long)((short)args[0]) ;
+            BranchCode = (short)(long)((short)args[1]) ;
+            CompanyFantasyName = (string)args[2] ;
+            Gx_msg = (string)args[3] ;
+            AV90Pgmname = (string)args[4] ;
+            ProgramDescription = (string)args[5] ;
+            UsesDatabase = (string)args[10] ;
+            OkFlag = (string)args[11] ;
+            ModeOption = (short)(long)((short)args[12]) ;
+            UserName = (string)args[13] ;
+         }
+         ((GUIObject)edtavEc).setValue(EcCode);
+         ((GUIObject)edtavFilcod).setValue(BranchCode);
+         ((GUIObject)edtavCmempnomfa).setValue(CompanyFantasyName);
+         ((GUIObject)edtavPgmname).setValue(AV90Pgmname);
+         ((GUIObject)ModeOptionEdit).setValue(ModeOption);
+         ((GUIObject)edtavUsunom).setValue(UserName);
+         // An OkFlag of "N" closes the panel before any settings or client types are loaded.
+         if ( StringUtil.StrCmp(OkFlag, "N") == 0 )
+         {
+            if ( canCleanup() )
+            {
+               returnInSub = true;
+               cleanup();
+            }
+            return ;
+         }
+         else
+         {
+            // When UsesDatabase is "S", grid column 1 is disabled, shrunk to zero width and
+            // hidden.
+            if ( StringUtil.StrCmp(UsesDatabase, "S") == 0 )
+            {
+               ((GXSubfileBase)(subSf1)).getColumn(1).setEnabled(0);
+               ((GXSubfileBase)(subSf1)).getColumn(1).setWidth(0);
+               ((GXSubfileBase)(subSf1)).getColumn(1).setGXVisible(0);
+            }
+            // At this point Gx_msg holds the logo path from evlavo57a. It is cleared after use so the
+            // path is not later taken as a message.
+            imgavLogotipo.setBitmap(Gx_msg);
+            AV94Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+            Gx_msg = "";
+            AV42Mostrar_Apenas_0 = "N";
+            ((GUIObject)chkavMostrar_apenas_0).setValue(AV42Mostrar_Apenas_0);
+            AV45Busca_Avancado = "N";
+            ((GUIObject)chkavBusca_avancado).setValue(AV45Busca_Avancado);
+            // Only the first row of cursor 1 is read, because of the break. With no row,
+            // AV47CMEMPReorg keeps its previous value.
+            pr_default.execute(1, new Object[] {EcCode});
+            while ( (pr_default.getStatus(1) != 101) )
+            {
+               CompanyCode = CompanyListCodes[0];
+               A6920CMEMPReorg = W00AW3_A6920CMEMPReorg[0];
+               AV47CMEMPReorg = A6920CMEMPReorg;
+               break;
+            }
+            pr_default.close(1);
+            AV50Senha_Tcha = "N";
+            // Every client type of the company is added to the combo, in the order cursor 2
+            // returns them.
+            pr_default.execute(2, new Object[] {EcCode});
+            while ( (pr_default.getStatus(2) != 101) )
+            {
+               CompanyCode = TypeListCompanyCodes[0];
+               ClientTypeDescription = TypeListDescriptions[0];
+               ClientTypeCode = TypeListCodes[0];
+               ((GXComboBox)((GUIObject)cmbavCrtipcod).getGXComponent()).addItem(ClientTypeCode, ClientTypeDescription, 0);
+               pr_default.readNext(2);
+            }
+            pr_default.close(2);
+            // A non-zero type from the caller is selected, show-all is turned off, and the grid is
+            // refreshed at once. The combo is locked in both branches, so the type cannot be
+            // changed here.
+            if ( ClientTypeParam != 0 )
+            {
+               SelectedClientType = ClientTypeParam;
+               ((GUIObject)cmbavCrtipcod).setValue(SelectedClientType);
+               ShowAllClients = "N";
+               ((GUIObject)chkavMostodcli).setValue(ShowAllClients);
+               GXRefresh();
+            }
+            else
+            {
+               SelectedClientType = BranchCode;
+               ((GUIObject)cmbavCrtipcod).setValue(SelectedClientType);
+            }
+            ((GUIObject)cmbavCrtipcod).setEnabled(0);
+            // The array returned in slot 1 is indexed at 0 and 1 below. It must come back with at
+            // least two entries.
+            args = new Object[] {"C",AV75V_belnovoXML} ;
+            ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo00c", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            if ( args != null && args.Length == 2 )
+            {
+               AV75V_belnovoXML = (string[])args[1] ;
+            }
+            AV74Instancia = (string)(AV75V_belnovoXML[0]);
+            AV73DB_Name = (string)(AV75V_belnovoXML[1]);
+            AutoProgramConfig = "N";
+            ((GUIObject)chkavCfgautprg).setValue(AutoProgramConfig);
+            // Only the user name "SUPERVISOR" can change the auto program configuration checkbox.
+            // For everyone else it stays disabled at "N".
+            if ( StringUtil.StrCmp(UserName, "SUPERVISOR") == 0 )
+            {
+               ((GUIObject)chkavCfgautprg).setEnabled(1);
+            }
+            else
+            {
+               ((GUIObject)chkavCfgautprg).setEnabled(0);
+            }
+         }
+      }
+
+      public void loadToBuffer25( )
+      {
+         // The row being read is saved and restored. Building a buffered row here then does not
+         // replace the CurrentRow used by the load loop.
+         ClientRowSubfile previousRow = this.CurrentRow;
+         this.CurrentRow = new ClientRowSubfile();
+         variablesToSubfile25( ) ;
+         ((GXSubfileBase)(subSf1)).addElement(this.CurrentRow);
+         this.CurrentRow = previousRow;
+      }
+
+   }
+
+}

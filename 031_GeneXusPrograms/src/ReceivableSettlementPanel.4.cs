@@ -1,0 +1,372 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Http.Server;
+using GeneXus.Procedure;
+using GeneXus.Search;
+using GeneXus.Utils;
+using GeneXus.WebControls;
+using GeneXus.Http;
+using GeneXus.Http.Client;
+using GeneXus.XML;
+using GeneXus.Security;
+using GeneXus.Services;
+using GeneXus.Resources;
+using GeneXus.Data.NTier;
+using com.genexus.ui;
+using com.genexus.ui.controls;
+namespace GeneXus.Programs
+{
+	public partial class ReceivableSettlementPanel : GXWorkpanel
+	{
+		public override void initialize( )
+		{
+			CurrentRow = new SettlementSubfileRow();
+			CommandBuffer = "" ;
+			Movement2InvoiceNo = "" ;
+			ShowAllFilters = "" ;
+			Movement2Extra = "" ;
+			// DateTime.MinValue stands for "no date" throughout this panel.
+			MovementDate = DateTime.MinValue;
+			AV22Flag1 = "" ;
+			A2847CRMov3Flag = "" ;
+			// These one-slot arrays are row buffers for the data store and must exist before the
+			// provider is built below. The provider keeps the references it was given, so
+			// assigning a new array to any of these fields afterwards would leave it reading stale
+			// buffers.
+			BankCodes = new short[1] ;
+			Movement2ClientCodes = new long[1] ;
+			// Each Nulls array pairs with the value array before it and marks whether that column
+			// came back null. Keep the pairs together.
+			Movement2ClientCodeNulls = new bool[] {false} ;
+			Movement2NumberN = new long[1] ;
+			InvoiceFileList = new string[] {""} ;
+			Movement2NumberC = new long[1] ;
+			ClientCreditValueList = new decimal[1] ;
+			ClientCreditValueNulls = new bool[] {false} ;
+			W00A62_A2847CRMov3Flag = new string[] {""} ;
+			Movement3ClientCodes = new long[1] ;
+			Movement3IssueDates = new DateTime[] {DateTime.MinValue} ;
+			Movement3ContractValues = new decimal[1] ;
+			W00A62_A2862CRMov3Idx = new string[] {""} ;
+			Movement3PaymentFunctions = new string[] {""} ;
+			Movement3NextCodes = new short[1] ;
+			Movement2Note2Values = new string[] {""} ;
+			Movement2Note1Values = new string[] {""} ;
+			Movement2RemarkValues = new string[] {""} ;
+			Movement3OpenValues = new decimal[1] ;
+			Movement3OriginalValues = new decimal[1] ;
+			W00A62_A2803CRMovSeq = new int[1] ;
+			MovementDateList = new DateTime[] {DateTime.MinValue} ;
+			Movement3Parcels = new short[1] ;
+			Movement3DueDates = new DateTime[] {DateTime.MinValue} ;
+			Movement3BankCodes = new long[1] ;
+			Movement3BaseNumbers = new long[1] ;
+			Movement3SlipAmounts = new short[1] ;
+			Movement3SlipAmountNulls = new bool[] {false} ;
+			Movement3BankCodeValues = new short[1] ;
+			BranchCodes = new short[1] ;
+			CompanyCodes = new short[1] ;
+			Movement2CommissionValues = new string[] {""} ;
+			W00A62_A2748CRMov2Flag = new string[] {""} ;
+			Movement2SaleCodes = new string[] {""} ;
+			Movement3IssueDate = DateTime.MinValue;
+			A2862CRMov3Idx = "" ;
+			Movement3PaymentFunction = "" ;
+			Movement2Note2 = "" ;
+			Movement2Note1 = "" ;
+			Movement2Remarks = "" ;
+			Movement3DueDate = DateTime.MinValue;
+			Movement2CommissionValue = "" ;
+			A2748CRMov2Flag = "" ;
+			Movement2SaleCode = "" ;
+			Movement3SlipDate = "" ;
+			Gx_msg = "" ;
+			AV192Pgmname = "" ;
+			ProgramDescription = "" ;
+			IsOk = "" ;
+			AV113Logotipo = "" ;
+			AV196Logotipo_GXI = "" ;
+			UsesSettlementPassword = "" ;
+			AV128Tratar_Vencimento = "" ;
+			StartDate = DateTime.MinValue;
+			EndDate = DateTime.MinValue;
+			BranchRowCodes = new short[1] ;
+			CompanyRowCodes = new short[1] ;
+			CompanyInterestRates = new short[1] ;
+			CompanyBankOfficeFlags = new string[] {""} ;
+			BranchUsesPhones = new string[] {""} ;
+			BranchCreditTypes = new short[1] ;
+			BranchPrintPreferences = new string[] {""} ;
+			BranchClients = new short[1] ;
+			BranchUsesCredits = new string[] {""} ;
+			CompanyBankOfficeFlag = "" ;
+			BranchUsesPhone = "" ;
+			BranchPrintPreference = "" ;
+			BranchUsesCredit = "" ;
+			CompanyBankOfficeChoice = "" ;
+			BranchUsesTelephoneTransfer = "" ;
+			AV100Cmfilimpprxcab = "" ;
+			AV144CMFilOutPut = "" ;
+			BranchUsesPartialCreditSettlement = "" ;
+			PaymentDate = DateTime.MinValue;
+			Gx_date = DateTime.MinValue;
+			Movement5SettlementBank = "" ;
+			// The loop counts from 1 and writes at index minus one, so all 100 slots start as
+			// empty strings rather than null.
+			AV151Vetor = new string[100] ;
+			LoopIndex = 1 ;
+			while ( LoopIndex <= 100 )
+			{
+				AV151Vetor[LoopIndex-1] = "" ;
+				LoopIndex = (int)(LoopIndex+1) ;
+			}
+			ChangedSaleNote = "" ;
+			AutoProgramConfig = "" ;
+			Selected = "" ;
+			AV121CRMov3DtaVcto_1 = DateTime.MinValue;
+			AV123Mensagem1 = "" ;
+			AV126Mensagens = new string[20] ;
+			LoopIndex = 1 ;
+			while ( LoopIndex <= 20 )
+			{
+				AV126Mensagens[LoopIndex-1] = "" ;
+				LoopIndex = (int)(LoopIndex+1) ;
+			}
+			AV122Continuar = "" ;
+			Movement3Remarks = "" ;
+			AutoSettlement = "" ;
+			PreviousMovementDate = DateTime.MinValue;
+			AV164Sel_ORG = "" ;
+			AV87Erro = "" ;
+			SecurityProgramName = "" ;
+			AV55AcesOk = "" ;
+			Movement2Note = "" ;
+			GXt_char3 = "" ;
+			GXt_char2 = "" ;
+			FirstOpenDate = DateTime.MinValue;
+			LastPurchaseDate = DateTime.MinValue;
+			AV53CRMov3Idx = "" ;
+			AV180Chamar_PCR09CA = "" ;
+			Movement6Remarks = "" ;
+			SettlementOk = "" ;
+			AV65ImpRec = "" ;
+			ChargeName = "" ;
+			Movement5ClientCode = "" ;
+			Movement6CreditDueDate = DateTime.MinValue;
+			AV72CRChaOrg = "" ;
+			PhonePrint = "" ;
+			ClientSpcCheck = "" ;
+			AV127CRChaIdx = "" ;
+			AV131Parcelou_Cheques = "" ;
+			AV135Parcelou_Cartoes = "" ;
+			AV153Usar_Credito = "" ;
+			UserSettlementName = "" ;
+			AV155CRMov6TSTPOCF1 = DateTime.MinValue;
+			UserNameAux = "" ;
+			UserFunction = "" ;
+			PaymentDate1 = DateTime.MinValue;
+			Movement5 = "" ;
+			Movement3AuxBase = "" ;
+			AuxDate = DateTime.MinValue;
+			MovementDateValue = DateTime.MinValue;
+			ChargeClientTaxId = "" ;
+			NullDate = DateTime.MinValue;
+			Timestamp = DateTime.MinValue;
+			OpenByService = "" ;
+			AuxDate1 = DateTime.MinValue;
+			AuxDate2 = DateTime.MinValue;
+			// This array has 99 slots, not 100, and the loop bound must match its length or the
+			// last write goes out of range.
+			AV143V_Conteudo = new string[99] ;
+			LoopIndex = 1 ;
+			while ( LoopIndex <= 99 )
+			{
+				AV143V_Conteudo[LoopIndex-1] = "" ;
+				LoopIndex = (int)(LoopIndex+1) ;
+			}
+			AV124Mensagem2 = "" ;
+			AV125Mensagem3 = "" ;
+			AV162Mensagem4 = "" ;
+			AV163Mensagem5 = "" ;
+			DueDateType = DateTime.MinValue;
+			AV133Programa_Autoridade = new string[100] ;
+			LoopIndex = 1 ;
+			while ( LoopIndex <= 100 )
+			{
+				AV133Programa_Autoridade[LoopIndex-1] = "" ;
+				LoopIndex = (int)(LoopIndex+1) ;
+			}
+			AV134V_Eventos = new string[100] ;
+			LoopIndex = 1 ;
+			while ( LoopIndex <= 100 )
+			{
+				AV134V_Eventos[LoopIndex-1] = "" ;
+				LoopIndex = (int)(LoopIndex+1) ;
+			}
+			// Both buffer sets are handed in by position: the first feeds the installments query,
+			// the second the branch settings query. Their order is what binds each array to a
+			// column, so adding, removing or reordering entries shifts every later column.
+			pr_default = new DataStoreProvider(context, new wcr02d2__default(),
+				new Object[][] {
+					new Object[] {
+					BankCodes, Movement2ClientCodes, Movement2ClientCodeNulls, Movement2NumberN, InvoiceFileList, Movement2NumberC, ClientCreditValueList, ClientCreditValueNulls, W00A62_A2847CRMov3Flag, Movement3ClientCodes,
+					Movement3IssueDates, Movement3ContractValues, W00A62_A2862CRMov3Idx, Movement3PaymentFunctions, Movement3NextCodes, Movement2Note2Values, Movement2Note1Values, Movement2RemarkValues, Movement3OpenValues, Movement3OriginalValues,
+					W00A62_A2803CRMovSeq, MovementDateList, Movement3Parcels, Movement3DueDates, Movement3BankCodes, Movement3BaseNumbers, Movement3SlipAmounts, Movement3SlipAmountNulls, Movement3BankCodeValues, BranchCodes,
+					CompanyCodes, Movement2CommissionValues, W00A62_A2748CRMov2Flag, Movement2SaleCodes
+					}
+					, new Object[] {
+					BranchRowCodes, CompanyRowCodes, CompanyInterestRates, CompanyBankOfficeFlags, BranchUsesPhones, BranchCreditTypes, BranchPrintPreferences, BranchClients, BranchUsesCredits
+					}
+				}
+			);
+			reloadDynamicLists(0);
+			// The title and today's date are fixed here and copied into their controls, so the
+			// screen shows them before any data is loaded.
+			ProgramDescription = "Parcelas Abertas Cliente 2 #" ;
+			Gx_date = DateTimeUtil.Today( context) ;
+			edtavToday.setValue( Gx_date );
+			AV192Pgmname = "WCR02D2" ;
+			edtavPgmname.setValue( AV192Pgmname );
+			ProgramDescription = "Parcelas Abertas Cliente 2 #" ;
+			Gx_date = DateTimeUtil.Today( context) ;
+			edtavToday.setValue( Gx_date );
+			AV192Pgmname = "WCR02D2" ;
+			edtavPgmname.setValue( AV192Pgmname );
+			// The error code is cleared so later checks do not see a failure left over from setup.
+			context.Gx_err = 0;
+			// Totals, interest, discount and the header fields are computed or looked up, never
+			// typed. Disabling them keeps user edits from overwriting derived values.
+			edtavCmempnomfa.setEnabled( 0 );
+			edtavUsunom.setEnabled( 0 );
+			edtavPgmname.setEnabled( 0 );
+			Value1Field.setEnabled( 0 );
+			edtavEc.setEnabled( 0 );
+			edtavFilcod.setEnabled( 0 );
+			edtavTotal.setEnabled( 0 );
+			edtavTotger.setEnabled( 0 );
+			edtavCmempcarjr.setEnabled( 0 );
+			SettlementInstallmentField.setEnabled( 0 );
+			SettlementInterestField.setEnabled( 0 );
+			SettlementTotalField.setEnabled( 0 );
+			edtavTotdsc.setEnabled( 0 );
+			SettlementDiscountField.setEnabled( 0 );
+			edtavCxcxacheout.setEnabled( 0 );
+		}
+
+		/// <summary>
+		/// This adapter lets the grid framework drive loading of the installment grid. Every call
+		/// is forwarded to the panel's load29 methods.
+		/// </summary>
+		public class WCR02D2_load29 : com.genexus.ui.GXLoadProducerAll
+		{
+			private ReceivableSettlementPanel _sf;
+
+			public WCR02D2_load29( ReceivableSettlementPanel uType )
+			{
+				_sf = uType;
+			}
+
+			public override void loadToBuffer( )
+			{
+				_sf.loadToBuffer29( );
+			}
+
+			public override void runLoad( )
+			{
+				// The load is skipped once the panel's window has been disposed, so a load that
+				// arrives after closing does not touch destroyed controls.
+				if ( ! com.genexus.uifactory.UIFactory.isDisposed( _sf.getIPanel( ) ) )
+				{
+					_sf.runLoad_load29( );
+				}
+			}
+
+			/// <summary>
+			/// Closing cursors is forwarded even when the panel is disposed, so query resources are
+			/// still released.
+			/// </summary>
+			public override void closeCursors( )
+			{
+				_sf.closeCursors29( );
+			}
+
+		}
+
+		/// <summary>
+		/// This adapter supplies the grid's flow callbacks: startup loading, search conditions, new
+		/// rows, colouring and editability. Each callback is forwarded to the matching flow29
+		/// method on the panel.
+		/// </summary>
+		public class WCR02D2_flow29 : com.genexus.ui.GXSubfileFlow
+		{
+			private ReceivableSettlementPanel _sf;
+
+			public WCR02D2_flow29( ReceivableSettlementPanel uType )
+			{
+				_sf = uType;
+			}
+
+			public bool isLoadAtStartup( )
+			{
+				return _sf.isLoadAtStartup_flow29( );
+			}
+
+			public void autoRefresh( com.genexus.ui.GXSubfile subfile ,
+											 bool loadedFirstTime )
+			{
+				_sf.autoRefresh_flow29( subfile, loadedFirstTime );
+			}
+
+			public bool getSearch( )
+			{
+				return _sf.getSearch_flow29( );
+			}
+
+			public void resetSubfileConditions( )
+			{
+				_sf.resetSubfileConditions_flow29( );
+			}
+
+			public void resetSearchConditions( bool defaults )
+			{
+				_sf.resetSearchConditions_flow29( defaults );
+			}
+
+			public com.genexus.ui.GXSubfileElement getNewSubfileElement( )
+			{
+				return _sf.getNewSubfileElement_flow29( );
+			}
+
+			public void refreshScreen( )
+			{
+				// The screen is refreshed by copying the panel's variables into its controls.
+				_sf.VariablesToControls( );
+			}
+
+			public bool getSearch( com.genexus.ui.GXSubfileElement subfileElement )
+			{
+				return _sf.getSearch_flow29( subfileElement );
+			}
+
+			public void setConditionalColor( com.genexus.ui.GUIObject comp ,
+													  com.genexus.ui.GXSubfileElement element )
+			{
+				_sf.setConditionalColor_flow29( comp, element );
+			}
+
+			public bool getNoaccept( int col ,
+											 com.genexus.ui.GXSubfileElement element ,
+											 bool enabled )
+			{
+				return _sf.getNoaccept_flow29( col, element, enabled );
+			}
+
+			public void refresh( )
+			{
+				_sf.refresh_flow29( );
+			}
+
+		}
+
+	}
+}

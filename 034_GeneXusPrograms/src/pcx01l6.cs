@@ -1,0 +1,489 @@
+using System;
+using System.Data;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Metadata;
+using GeneXus.Objects;
+using GeneXus.Procedure;
+using GeneXus.Resources;
+using GeneXus.Utils;
+using GeneXus.Windows;
+namespace GeneXus.Programs{ 
+	/// <summary>
+	/// Sets the collected flag to "N" for one cheque or transfer in every ledger table, then
+	/// commits once.
+	/// </summary>
+	public class pcx01l6 : GXWinProcedure {
+		/// <summary>
+		/// Standalone entry: builds its own context, so it owns and later closes the connections.
+		/// </summary>
+		public pcx01l6( int hnd ,com.genexus.ModelContext jContext ) : base(hnd, jContext)
+		{
+			this.IsMain = true;
+			context = new GxContext(  );
+			DataStoreUtil.LoadDataStores( context);
+			context.SetDefaultTheme("GeneXusXEv2");
+			dsFendaRa = context.GetDataStore("FendaRa");
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public pcx01l6( )
+		{
+			context = new GxContext(  );
+			DataStoreUtil.LoadDataStores( context);
+			dsFendaRa = context.GetDataStore("FendaRa");
+			dsDefault = context.GetDataStore("Default");
+			this.IsMain = true;
+			context.SetDefaultTheme("GeneXusXEv2");
+		}
+
+		/// <summary>
+		/// Nested entry: reuses the caller's context, so the updates join the caller's transaction
+		/// and the caller's connections stay open.
+		/// </summary>
+		public pcx01l6( IGxContext context ) : base(-1, null)
+		{
+			this.context = context;
+			this.IsMain = false;
+			dsFendaRa = context.GetDataStore("FendaRa");
+			dsDefault = context.GetDataStore("Default");
+		}
+
+		public pcx01l6( IGxContext context ,
+							int hnd, com.genexus.ModelContext jContext) : base(hnd, jContext)
+		{
+			this.context = context;
+			this.IsMain = false;
+			dsFendaRa = context.GetDataStore("FendaRa");
+			dsDefault = context.GetDataStore("Default");
+
+		}
+
+		public void release( )
+		{
+		}
+
+		/// <summary>
+		/// The key arguments are copied in, the updates run, and the fields are copied back into
+		/// the refs.
+		/// </summary>
+		public void execute( ref short aP0_CMEmpCod ,
+							 ref short aP1_CMFilCod ,
+							 ref short aP2_CXCxaCheOut ,
+							 ref DateTime aP3_CXCxaDCx ,
+							 ref string aP4_CMFilLctCxaUnc )
+		{
+			this.A25CMEmpCod = aP0_CMEmpCod;
+			this.A26CMFilCod = aP1_CMFilCod;
+			this.AV11CXCxaCheOut = aP2_CXCxaCheOut;
+			this.AV8CXCxaDCx = aP3_CXCxaDCx;
+			this.AV14CMFilLctCxaUnc = aP4_CMFilLctCxaUnc;
+			initialize();
+			executePrivate();
+			aP0_CMEmpCod=this.A25CMEmpCod;
+			aP1_CMFilCod=this.A26CMFilCod;
+			aP2_CXCxaCheOut=this.AV11CXCxaCheOut;
+			aP3_CXCxaDCx=this.AV8CXCxaDCx;
+			aP4_CMFilLctCxaUnc=this.AV14CMFilLctCxaUnc;
+		}
+
+		public string executeUdp( ref short aP0_CMEmpCod ,
+								  ref short aP1_CMFilCod ,
+								  ref short aP2_CXCxaCheOut ,
+								  ref DateTime aP3_CXCxaDCx )
+		{
+			this.A25CMEmpCod = aP0_CMEmpCod;
+			this.A26CMFilCod = aP1_CMFilCod;
+			this.AV11CXCxaCheOut = aP2_CXCxaCheOut;
+			this.AV8CXCxaDCx = aP3_CXCxaDCx;
+			this.AV14CMFilLctCxaUnc = aP4_CMFilLctCxaUnc;
+			initialize();
+			executePrivate();
+			aP0_CMEmpCod=this.A25CMEmpCod;
+			aP1_CMFilCod=this.A26CMFilCod;
+			aP2_CXCxaCheOut=this.AV11CXCxaCheOut;
+			aP3_CXCxaDCx=this.AV8CXCxaDCx;
+			aP4_CMFilLctCxaUnc=this.AV14CMFilLctCxaUnc;
+			return AV14CMFilLctCxaUnc ;
+		}
+
+		public void executeSubmit( ref short aP0_CMEmpCod ,
+								   ref short aP1_CMFilCod ,
+								   ref short aP2_CXCxaCheOut ,
+								   ref DateTime aP3_CXCxaDCx ,
+								   ref string aP4_CMFilLctCxaUnc )
+		{
+			// A separate instance runs the work, so this instance's fields are not changed by the
+			// background run.
+			pcx01l6 objpcx01l6;
+			objpcx01l6 = new pcx01l6();
+			objpcx01l6.A25CMEmpCod = aP0_CMEmpCod;
+			objpcx01l6.A26CMFilCod = aP1_CMFilCod;
+			objpcx01l6.AV11CXCxaCheOut = aP2_CXCxaCheOut;
+			objpcx01l6.AV8CXCxaDCx = aP3_CXCxaDCx;
+			objpcx01l6.AV14CMFilLctCxaUnc = aP4_CMFilLctCxaUnc;
+			// The new instance takes its setup from this context before it is queued.
+			objpcx01l6.context.SetSubmitInitialConfig(context);
+			objpcx01l6.initialize();
+			// Runs on a thread pool thread with the caller's culture. The copy-back below does not
+			// wait for it to finish.
+			System.Threading.ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )), objpcx01l6);
+			aP0_CMEmpCod=this.A25CMEmpCod;
+			aP1_CMFilCod=this.A26CMFilCod;
+			aP2_CXCxaCheOut=this.AV11CXCxaCheOut;
+			aP3_CXCxaDCx=this.AV8CXCxaDCx;
+			aP4_CMFilLctCxaUnc=this.AV14CMFilLctCxaUnc;
+		}
+
+		void executePrivateCatch(Object stateInfo)
+		{
+			try
+			{
+				((pcx01l6)stateInfo).executePrivate();
+			}
+			catch ( Exception e)
+			{
+				// The failure is written to the event log before it is rethrown, because nothing
+				// on the queued thread reports it otherwise.
+				GXUtil.SaveToEventLog("SIL3000", e);
+				throw e;
+			}
+		}
+
+		void executePrivate( )
+		{
+			// Database errors from every cursor below go to S111 rather than stopping the run.
+			ErrorHandler.SetRoutine( S111 );
+			// Every statement writes this value, so changing it here changes all thirteen tables.
+			AV15CXCxaCCx = "N";
+			/* Using cursor P001L2 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "CRChA";
+			pr_default.execute(0, new Object[] {AV15CXCxaCCx, A25CMEmpCod, A26CMFilCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(0);
+			// Marks the table changed so cached queries against it are not reused.
+			dsDefault.SmartCacheProvider.SetUpdated("CRChA") ;
+			dsDefault.SmartCacheProvider.SetUpdated("CRChA") ;
+			/* Using cursor P001L3 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "CRMov2";
+			pr_default.execute(1, new Object[] {AV15CXCxaCCx, A25CMEmpCod, A26CMFilCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(1);
+			dsDefault.SmartCacheProvider.SetUpdated("CRMov2") ;
+			dsDefault.SmartCacheProvider.SetUpdated("CRMov2") ;
+			/* Using cursor P001L4 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "CRMov3";
+			pr_default.execute(2, new Object[] {AV15CXCxaCCx, A25CMEmpCod, A26CMFilCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(2);
+			dsDefault.SmartCacheProvider.SetUpdated("CRMov3") ;
+			dsDefault.SmartCacheProvider.SetUpdated("CRMov3") ;
+			/* Using cursor P001L5 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "CRMov5";
+			pr_default.execute(3, new Object[] {AV15CXCxaCCx, A25CMEmpCod, A26CMFilCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(3);
+			dsDefault.SmartCacheProvider.SetUpdated("CRMov5") ;
+			dsDefault.SmartCacheProvider.SetUpdated("CRMov5") ;
+			/* Using cursor P001L6 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "CRMov6";
+			pr_default.execute(4, new Object[] {AV15CXCxaCCx, A25CMEmpCod, A26CMFilCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(4);
+			dsDefault.SmartCacheProvider.SetUpdated("CRMov6") ;
+			dsDefault.SmartCacheProvider.SetUpdated("CRMov6") ;
+			/* Using cursor P001L7 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "CRTipV";
+			// This table has no branch column, so the branch code is left out and the argument
+			// list is one item shorter. This index must stay in the four-parameter case of
+			// setParameters.
+			pr_default.execute(5, new Object[] {AV15CXCxaCCx, A25CMEmpCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(5);
+			dsDefault.SmartCacheProvider.SetUpdated("CRTipV") ;
+			dsDefault.SmartCacheProvider.SetUpdated("CRTipV") ;
+			/* Using cursor P001L8 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "CRTrc1";
+			pr_default.execute(6, new Object[] {AV15CXCxaCCx, A25CMEmpCod, A26CMFilCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(6);
+			dsDefault.SmartCacheProvider.SetUpdated("CRTrc1") ;
+			dsDefault.SmartCacheProvider.SetUpdated("CRTrc1") ;
+			/* Using cursor P001L9 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "CxCxa1";
+			pr_default.execute(7, new Object[] {AV15CXCxaCCx, A25CMEmpCod, A26CMFilCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(7);
+			dsDefault.SmartCacheProvider.SetUpdated("CxCxa1") ;
+			dsDefault.SmartCacheProvider.SetUpdated("CxCxa1") ;
+			/* Using cursor P001L10 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "CxCxa";
+			pr_default.execute(8, new Object[] {AV15CXCxaCCx, A25CMEmpCod, A26CMFilCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(8);
+			dsDefault.SmartCacheProvider.SetUpdated("CxCxa") ;
+			dsDefault.SmartCacheProvider.SetUpdated("CxCxa") ;
+			/* Using cursor P001L11 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "DSMov2";
+			pr_default.execute(9, new Object[] {AV15CXCxaCCx, A25CMEmpCod, A26CMFilCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(9);
+			dsDefault.SmartCacheProvider.SetUpdated("DSMov2") ;
+			dsDefault.SmartCacheProvider.SetUpdated("DSMov2") ;
+			/* Using cursor P001L12 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "CRCre2";
+			// Company-level table with no branch column, like index 5. It uses the four-parameter
+			// case.
+			pr_default.execute(10, new Object[] {AV15CXCxaCCx, A25CMEmpCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(10);
+			dsDefault.SmartCacheProvider.SetUpdated("CRCre2") ;
+			dsDefault.SmartCacheProvider.SetUpdated("CRCre2") ;
+			/* Using cursor P001L13 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "CFMov";
+			// Company-level table with no branch column, like index 5. It uses the four-parameter
+			// case.
+			pr_default.execute(11, new Object[] {AV15CXCxaCCx, A25CMEmpCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(11);
+			dsDefault.SmartCacheProvider.SetUpdated("CFMov") ;
+			dsDefault.SmartCacheProvider.SetUpdated("CFMov") ;
+			/* Using cursor P001L14 */
+			context.Gx_ope = "Update";
+			context.Gx_etb = "CPMov3";
+			pr_default.execute(12, new Object[] {AV15CXCxaCCx, A25CMEmpCod, A26CMFilCod, AV11CXCxaCheOut, AV14CMFilLctCxaUnc});
+			pr_default.close(12);
+			dsDefault.SmartCacheProvider.SetUpdated("CPMov3") ;
+			dsDefault.SmartCacheProvider.SetUpdated("CPMov3") ;
+			// A single commit covers all thirteen updates. If any statement fails, S111 only logs
+			// it, so the others are still committed.
+			context.CommitDataStores( "PCX01L6");
+			/* End optimized UPDATE. */
+			cleanup();
+		}
+
+	/// <summary>
+	/// Builds the message as the error code in a width of 3 followed by the database text. For
+	/// example, error 1 gives "  1" plus the text. It is then passed to evlavo70b and evlavo70a for
+	/// handling.
+	/// </summary>
+	protected void S111( )
+	{
+		/* Error Routine */
+		Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0)+context.Gx_dbt;
+		GXt_int1 = context.Gx_eop;
+		args = new Object[] {GXt_int1};
+		ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+		// Reads the result back only when the call returned an array of the expected shape.
+		// Otherwise the value sent is kept.
+		if ( ( args != null ) && ( args.Length == 1 ) )
+		{
+			GXt_int1 = (short)(args[0]);
+		}
+		context.Gx_eop = GXt_int1;
+		args = new Object[] {Gx_msg, AV38Pgmname, "", "", "", "SUPERVISOR"};
+		ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+		if ( ( args != null ) && ( args.Length == 6 ) )
+		{
+			Gx_msg = (String)(args[0]);
+			AV38Pgmname = (String)(args[1]);
+		}
+		// The message is cleared so the next error starts from empty.
+		Gx_msg = "";
+	}
+
+	public override int getOutputType( )
+	{
+		return GxReportUtils.OUTPUT_RVIEWER_DLL;
+	}
+
+		public override void cleanup( )
+		{
+			CloseOpenCursors();
+			// Connections are closed only by the instance that created the context. A nested call
+			// must leave them open for its caller.
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+			exitApplication();
+		}
+
+		protected void CloseOpenCursors()
+		{
+		}
+
+		public override void initialize( )
+		{
+			AV15CXCxaCCx = "";
+			Gx_msg = "";
+			AV38Pgmname = "";
+			ErrorHandler = new GxErrorHandler( null, context.ErrorHandlerInfo);
+			// One empty buffer per cursor, thirteen in all, matching the order in getCursors. The
+			// cursors are updates and return no rows.
+			pr_default = new DataStoreProvider(context, new pcx01l6__default(),
+				new Object[][] {
+					new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+				}
+			);
+			pr_default.setErrorHandler(ErrorHandler);
+			AV38Pgmname = "PCX01L6";
+			/* GeneXus formulas. */
+			AV38Pgmname = "PCX01L6";
+			// Starts from no error, so a stale code is not reported.
+			context.Gx_err = (short)(0);
+		}
+
+		private DateTime AV8CXCxaDCx ;
+		private String AV15CXCxaCCx ;
+		private String Gx_msg ;
+		private String AV38Pgmname ;
+		private short A25CMEmpCod ;
+		private short A26CMFilCod ;
+		private short AV11CXCxaCheOut ;
+		private short GXt_int1 ;
+		private String AV14CMFilLctCxaUnc ;
+		private GxErrorHandler ErrorHandler ;
+		private IDataStoreProvider pr_default ;
+		private IGxDataStore dsFendaRa;
+		private IGxDataStore dsDefault;
+		private Object[] args ;
+		private short aP0_CMEmpCod ;
+		private short aP1_CMFilCod ;
+		private short aP2_CXCxaCheOut ;
+		private DateTime aP3_CXCxaDCx ;
+		private String aP4_CMFilLctCxaUnc ;
+	}
+
+	public class pcx01l6__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			// The position in this array is the index passed to pr_default.execute, so the order
+			// must match executePrivate and setParameters.
+			return new Cursor[] {
+			 new UpdateCursor(def[0])
+			,new UpdateCursor(def[1])
+			,new UpdateCursor(def[2])
+			,new UpdateCursor(def[3])
+			,new UpdateCursor(def[4])
+			,new UpdateCursor(def[5])
+			,new UpdateCursor(def[6])
+			,new UpdateCursor(def[7])
+			,new UpdateCursor(def[8])
+			,new UpdateCursor(def[9])
+			,new UpdateCursor(def[10])
+			,new UpdateCursor(def[11])
+			,new UpdateCursor(def[12])
+			};
+		}
+
+		/// <summary>
+		/// Static, so it is built once and shared by all instances.
+		/// </summary>
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				// Parameter layout for tables keyed by company and branch: flag, company, branch,
+				// cheque number and bank code. The bank code is a CHAR(20).
+				Object[] prmBranch ;
+				prmBranch = new Object[] {
+				new Object[] {"@CXCxaCCx",SqlDbType.Char,1,0} ,
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CXCxaCheOut",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilLctCxaUnc",SqlDbType.Char,20,0}
+				} ;
+				// Same layout without the branch code, for company-level tables.
+				Object[] prmCompany ;
+				prmCompany = new Object[] {
+				new Object[] {"@CXCxaCCx",SqlDbType.Char,1,0} ,
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CXCxaCheOut",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilLctCxaUnc",SqlDbType.Char,20,0}
+				} ;
+				// Each statement filters on the full identity of the cheque, so it changes only
+				// that cheque's rows. If no row matches, nothing changes and no error is raised.
+				def= new CursorDef[] {
+				  new UpdateCursorDef("P001L2", "UPDATE [CRChA] SET [ChAArrecad]=@CXCxaCCx  WHERE [ChADTMF] = @CMEmpCod and [ChAGrpMFm] = @CMFilCod and [ChANumChk] = @CXCxaCheOut and [ChACrtBcoMFm] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
+				 ,new UpdateCursorDef("P001L3", "UPDATE [CRMov2] SET [Mov2Arrecad]=@CXCxaCCx  WHERE [Mov2EmpCod] = @CMEmpCod and [Mov2FilCod] = @CMFilCod and [Mov2ChqTrs] = @CXCxaCheOut and [Mov2CrtBanCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
+				 ,new UpdateCursorDef("P001L4", "UPDATE [CRMov3] SET [Mov3Arrecad]=@CXCxaCCx  WHERE [Mov3EmpCod] = @CMEmpCod and [Mov3FilCod] = @CMFilCod and [Mov3ChqTrs] = @CXCxaCheOut and [Mov3CrtBanCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
+				 ,new UpdateCursorDef("P001L5", "UPDATE [CRMov5] SET [Mov5Arrecad]=@CXCxaCCx  WHERE [Mov5EmpCod] = @CMEmpCod and [Mov5FilCod] = @CMFilCod and [Mov5ChqTrs] = @CXCxaCheOut and [Mov5CrtBanCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
+				 ,new UpdateCursorDef("P001L6", "UPDATE [CRMov6] SET [Mov6Arrecad]=@CXCxaCCx  WHERE [Mov6EmpCod] = @CMEmpCod and [Mov6FilCod] = @CMFilCod and [Mov6ChqTrs] = @CXCxaCheOut and [Mov6CrtBanCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
+				 ,new UpdateCursorDef("P001L7", "UPDATE [CRTipV] SET [TipVArrecad]=@CXCxaCCx  WHERE [TipVEmpCod] = @CMEmpCod and [TipVChqTrs] = @CXCxaCheOut and [TipVBcoCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmCompany)
+				 ,new UpdateCursorDef("P001L8", "UPDATE [CRTrc1] SET [Trc1Arrecad]=@CXCxaCCx  WHERE [Trc1EmpCod] = @CMEmpCod and [Trc1FilCod] = @CMFilCod and [Trc1ChqTrs] = @CXCxaCheOut and [Trc1CrtBcoCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
+				 ,new UpdateCursorDef("P001L9", "UPDATE [CxCxa1] SET [CxCxaArrecad]=@CXCxaCCx  WHERE [CxCxaEmpCod] = @CMEmpCod and [CxCxaFilCod] = @CMFilCod and [CxCxaChqTrs] = @CXCxaCheOut and [CxCxaCrtBcoCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
+				 ,new UpdateCursorDef("P001L10", "UPDATE [CxCxa] SET [CxCxaArrecad]=@CXCxaCCx  WHERE [CxCxaEmpCod] = @CMEmpCod and [CxCxaFilCod] = @CMFilCod and [CxCxaChqTrs] = @CXCxaCheOut and [CxCxaCrtBcoCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
+				 ,new UpdateCursorDef("P001L11", "UPDATE [DSMov2] SET [Mov2Arrecad]=@CXCxaCCx  WHERE [Mov2EmpCod] = @CMEmpCod and [Mov2FilCod] = @CMFilCod and [Mov2ChqTrs] = @CXCxaCheOut and [Mov2CrtBanCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
+				 ,new UpdateCursorDef("P001L12", "UPDATE [CRCre2] SET [Cre2Arrecad]=@CXCxaCCx  WHERE [Cre2DTMF] = @CMEmpCod and [Cre2NumCre] = @CXCxaCheOut and [Cre2CrtLctMFm] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmCompany)
+				 ,new UpdateCursorDef("P001L13", "UPDATE [CFMov] SET [CFMovArrecad]=@CXCxaCCx  WHERE [CFMovDTMF] = @CMEmpCod and [CFMovChqDCr] = @CXCxaCheOut and [CFMovDCrBco] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmCompany)
+				 ,new UpdateCursorDef("P001L14", "UPDATE [CPMov3] SET [Mov3Arrecad]=@CXCxaCCx  WHERE [Mov3DTMF] = @CMEmpCod and [Mov3GrpMFm] = @CMFilCod and [Mov3ChqTrs] = @CXCxaCheOut and [Mov3CrtBcoMFm] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+								IFieldGetter rslt ,
+								Object[] buf )
+		{
+		}
+
+		/// <summary>
+		/// Parameter positions must follow the @ names in each statement. Cursors 5, 10 and 11 take
+		/// four values, and all other cursors take five.
+		/// </summary>
+		public void setParameters( int cursor ,
+								   IFieldSetter stmt ,
+								   Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 5 :
+				case 10 :
+				case 11 :
+					stmt.SetParameter(1, (String)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (String)parms[3]);
+					return;
+				default :
+					stmt.SetParameter(1, (String)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (String)parms[4]);
+					return;
+			}
+		}
+
+	}
+}

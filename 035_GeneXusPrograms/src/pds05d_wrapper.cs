@@ -1,0 +1,16 @@
+namespace GeneXus.Programs {
+   using GeneXus.Data;
+   using GeneXus.Mail;
+   using GeneXus.Application;
+   using GeneXus.Resources;
+   /// <summary>
+   /// Only passes the handle and model context to GXJWin. It adds no behaviour.
+   /// </summary>
+   public class pds05d_wrapper : GeneXus.Windows.GXJWin
+{
+   public pds05d_wrapper( int hnd , com.genexus.ModelContext jContext ) : base( hnd, jContext)
+   {
+   }
+
+}
+}

@@ -1,0 +1,29 @@
+using GeneXus.Programs;
+using com.genexus;
+using com.genexus.db;
+using com.genexus.db.driver;
+using GeneXus.Utils;
+using GeneXus.Resources;
+using GeneXus.Procedure;
+using GeneXus.XML;
+using GeneXus.Encryption;
+using GeneXus.Http.Client;
+using System.Xml.Serialization;
+using System.Data.SqlClient;
+using GeneXus.Application;
+using GeneXus.Windows;
+using GeneXus.Windows.Wrapper;
+namespace GeneXus.Programs
+{
+    /// <summary>
+    /// Empty wrapper: it only forwards the handle and model context to the GXJWin base class.
+    /// </summary>
+    public class pct01h2_wrapper : GXJWin
+	{
+        public pct01h2_wrapper( int hnd ,
+                                com.genexus.ModelContext jContext) : base( hnd , jContext)
+        {
+        }
+
+	}
+}

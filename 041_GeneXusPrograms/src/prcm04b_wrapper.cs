@@ -1,0 +1,26 @@
+using com.genexus;
+using com.genexus.internet;
+using com.genexus.reports;
+using com.genexus.xml;
+using com.genexus.db;
+using com.genexus.util;
+using System.Drawing.Printing;
+using GeneXus.Programs;
+
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Adds no members; every window behaviour comes from GXJWin, so changes belong in the base.
+   /// </summary>
+   public class prcm04b_wrapper : GeneXus.Windows.GXJWin
+   {
+   
+   /// <summary>
+   /// Passes the handle and context to the base constructor unchanged.
+   /// </summary>
+   public prcm04b_wrapper( int hnd,
+                        com.genexus.ModelContext jContext )                        : base (  hnd, jContext) 
+   {
+   }
+   }
+}
