@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using com.genexus;
 using com.genexus.ui;
-using java.awt;
 using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programsprincipal {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Programsprincipal.Common;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using MessageBox = System.Windows.Forms.MessageBox;

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.H2O;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GXutil = com.genexus.GXutil;

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Data.ADO;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Windows;

@@ -1,4 +1,3 @@
-using GeneXus.H2O;
 namespace GeneXus.Programsprincipal
 {
    /// <summary>

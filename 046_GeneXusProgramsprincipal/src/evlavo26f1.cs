@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Drawing;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 using GeneXus.Windows;
 namespace GeneXus.Programsprincipal
 {

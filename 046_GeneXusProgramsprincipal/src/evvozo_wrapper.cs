@@ -1,9 +1,7 @@
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.Application;
-using GeneXus.Resources;
 using System.Xml.Serialization;
 using GeneXus.Programsprincipal;
 namespace GeneXus.Programsprincipal {

@@ -1,9 +1,7 @@
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using System;
 using System.Collections;
 using System.Xml.Serialization;

@@ -1,4 +1,5 @@
 using GeneXus.Programsprincipal;
+using GeneXus.Programs;
 using GeneXus.Procedure;
 using System;
 using System.Resources ;
@@ -10,10 +11,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.xml;
-using com.genexus.db;
-using com.genexus.distributed;
-using com.genexus.webpanels;
 using com.genexus.uifactory;
 using com.genexus.ui;
 namespace GeneXus.Programsprincipal
@@ -303,7 +300,7 @@ namespace GeneXus.Programsprincipal
             // The message lines are ref arguments, so wcm08h1b can change them; they are copied
             // back to the controls afterwards so that the values returned through execute() match
             // what is shown.
-            new wcm08h1b(context, remoteHandle, base.context ).execute(  ref  AV15Mensagem1,  ref  AV17Mensagem2,  ref  AV18Mensagem3,  ref  AV19Mensagem4,  ref  AV20Mensagem5) ;
+            new wcm08h1b(context, remoteHandle, base.context ).execute(  ref  AV15Mensagem1,  ref  AV17Mensagem2,  ref  AV18Mensagem3,  ref  AV19Mensagem4,  ref  AV20Mensagem5,  ref  AV21Cor) ;
             ((GUIObject) edtavMensagem1).setValue( AV15Mensagem1);
             ((GUIObject) edtavMensagem2).setValue( AV17Mensagem2);
             ((GUIObject) edtavMensagem3).setValue( AV18Mensagem3);
@@ -343,7 +340,7 @@ namespace GeneXus.Programsprincipal
          {
             AV17Mensagem2 = "ESTORNO NÃO REALIZADO !!!";
             ((GUIObject) edtavMensagem2).setValue( AV17Mensagem2);
-            new wcm08h1b(context, remoteHandle, base.context ).execute(  ref  AV15Mensagem1,  ref  AV17Mensagem2,  ref  AV18Mensagem3,  ref  AV19Mensagem4,  ref  AV20Mensagem5) ;
+            new wcm08h1b(context, remoteHandle, base.context ).execute(  ref  AV15Mensagem1,  ref  AV17Mensagem2,  ref  AV18Mensagem3,  ref  AV19Mensagem4,  ref  AV20Mensagem5,  ref  AV21Cor) ;
             ((GUIObject) edtavMensagem1).setValue( AV15Mensagem1);
             ((GUIObject) edtavMensagem2).setValue( AV17Mensagem2);
             ((GUIObject) edtavMensagem3).setValue( AV18Mensagem3);
@@ -361,7 +358,7 @@ namespace GeneXus.Programsprincipal
             ((GUIObject) edtavMensagem1).setValue( AV15Mensagem1);
             AV17Mensagem2 = "OPERAÇÃO A SEGUIR !!!";
             ((GUIObject) edtavMensagem2).setValue( AV17Mensagem2);
-            new wcm08h1b(context, remoteHandle, base.context ).execute(  ref  AV15Mensagem1,  ref  AV17Mensagem2,  ref  AV18Mensagem3,  ref  AV19Mensagem4,  ref  AV20Mensagem5) ;
+            new wcm08h1b(context, remoteHandle, base.context ).execute(  ref  AV15Mensagem1,  ref  AV17Mensagem2,  ref  AV18Mensagem3,  ref  AV19Mensagem4,  ref  AV20Mensagem5,  ref  AV21Cor) ;
             ((GUIObject) edtavMensagem1).setValue( AV15Mensagem1);
             ((GUIObject) edtavMensagem2).setValue( AV17Mensagem2);
             ((GUIObject) edtavMensagem3).setValue( AV18Mensagem3);
@@ -431,7 +428,7 @@ namespace GeneXus.Programsprincipal
             ((GUIObject) edtavMensagem1).setValue( AV15Mensagem1);
             AV17Mensagem2 = "NÃO CONFIRMADA !!!";
             ((GUIObject) edtavMensagem2).setValue( AV17Mensagem2);
-            new wcm08h1b(context, remoteHandle, base.context ).execute(  ref  AV15Mensagem1,  ref  AV17Mensagem2,  ref  AV18Mensagem3,  ref  AV19Mensagem4,  ref  AV20Mensagem5) ;
+            new wcm08h1b(context, remoteHandle, base.context ).execute(  ref  AV15Mensagem1,  ref  AV17Mensagem2,  ref  AV18Mensagem3,  ref  AV19Mensagem4,  ref  AV20Mensagem5,  ref  AV21Cor) ;
             ((GUIObject) edtavMensagem1).setValue( AV15Mensagem1);
             ((GUIObject) edtavMensagem2).setValue( AV17Mensagem2);
             ((GUIObject) edtavMensagem3).setValue( AV18Mensagem3);

@@ -6,17 +6,13 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.Programsprincipal.Common;
 using GeneXus.Programsprincipal;
 namespace GeneXus.Programsprincipal {
 	/// <summary>

@@ -1,0 +1,135 @@
+// Stand-in for the GeneXus runtime's SQL Server dialect: turns the T-SQL the cursors hold into MariaDB SQL at run
+// time. Parameters (@name, :name, ?) become positional ? markers; Ordinals says which bound value goes in each.
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace GeneXus.Data.NTier
+{
+	public partial class TranslatedSql
+	{
+		public string Sql;
+		public List<int> Ordinals = new List<int>();
+	}
+
+	public static partial class SqlTranslator
+	{
+		const char Mark = '\u0001';
+		static readonly RegexOptions I = RegexOptions.IgnoreCase;
+
+		/// <summary>names: the cursor's parameter names in their ordinal order (null: number by position).</summary>
+		public static TranslatedSql Translate(string sql, IList<string> names)
+		{
+			var literals = new List<string>();
+			string s = Mask(sql, literals);
+			s = Regex.Replace(s, @"\bWITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|READCOMMITTED|PAGLOCK|TABLOCK)(\s*,\s*\w+)*\s*\)", "", I);
+			s = Regex.Replace(s, @"\[([^\]\u0001]+)\]", "`$1`");
+			s = ReplaceConvert(s, literals);
+			s = Regex.Replace(s, @"\bgetdate\s*\(\s*\)", "NOW()", I);
+			s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", I);
+			s = Regex.Replace(s, @"\bLEN\s*\(", "CHAR_LENGTH(", I);
+			s = Regex.Replace(s, @"\bCHARINDEX\s*\(", "LOCATE(", I);
+			s = Regex.Replace(s, @"@@IDENTITY|\bSCOPE_IDENTITY\s*\(\s*\)", "LAST_INSERT_ID()", I);
+			s = Regex.Replace(s, @"\bOFFSET\s+(\S+?)\s+ROWS?\s+FETCH\s+(?:NEXT|FIRST)\s+(\S+?)\s+ROWS?\s+ONLY", "LIMIT $2 OFFSET $1", I);
+			s = MoveTop(s);
+			var result = new TranslatedSql();
+			int position = 0;
+			s = Regex.Replace(s, @"(?<![\w@])[@:]([A-Za-z_][\w]*)|\?", m =>
+			{
+				position++;
+				int ordinal = position;
+				if (m.Value != "?" && names != null)
+				{
+					for (int k = 0; k < names.Count; k++)
+						if (string.Equals(names[k].TrimStart('@', ':'), m.Groups[1].Value, StringComparison.OrdinalIgnoreCase)) { ordinal = k + 1; break; }
+				}
+				result.Ordinals.Add(ordinal);
+				return "?";
+			});
+			result.Sql = Unmask(s, literals);
+			return result;
+		}
+
+		static string Mask(string sql, List<string> literals)
+		{
+			var sb = new StringBuilder();
+			for (int i = 0; i < sql.Length; i++)
+			{
+				if (sql[i] != '\'') { sb.Append(sql[i]); continue; }
+				int j = i + 1;
+				while (j < sql.Length && !(sql[j] == '\'' && (j + 1 >= sql.Length || sql[j + 1] != '\''))) j += sql[j] == '\'' ? 2 : 1;
+				literals.Add(sql.Substring(i, Math.Min(j + 1, sql.Length) - i));
+				sb.Append(Mark).Append(literals.Count - 1).Append(Mark);
+				i = j;
+			}
+			return sb.ToString();
+		}
+
+		static string Unmask(string s, List<string> literals)
+			=> Regex.Replace(s, Mark + @"(\d+)" + Mark, m => literals[int.Parse(m.Groups[1].Value)].Replace("\\", "\\\\"));
+
+		/// <summary>convert(type, expr[, style]) becomes CAST(expr AS type); a yyyymmdd text with style 112 becomes a date.</summary>
+		static string ReplaceConvert(string s, List<string> literals)
+		{
+			var m = Regex.Match(s, @"\bconvert\s*\(", I);
+			while (m.Success)
+			{
+				int start = m.Index, open = m.Index + m.Length - 1;
+				var args = SplitArgs(s, open, out int close);
+				if (args == null || args.Count < 2) { break; }
+				string type = args[0].Trim().ToUpperInvariant();
+				string expr = args[1].Trim();
+				string repl;
+				if (type.StartsWith("DATE") || type.StartsWith("SMALLDATE"))
+					repl = args.Count > 2 && args[2].Trim() == "112" ? "CAST(STR_TO_DATE(" + expr + ", '%Y%m%d') AS DATETIME)" : "CAST(" + expr + " AS DATETIME)";
+				else if (type.StartsWith("INT") || type.StartsWith("SMALLINT") || type.StartsWith("BIGINT") || type.StartsWith("TINYINT") || type.StartsWith("BIT"))
+					repl = "CAST(" + expr + " AS SIGNED)";
+				else if (type.StartsWith("DECIMAL") || type.StartsWith("NUMERIC") || type.StartsWith("MONEY") || type.StartsWith("FLOAT"))
+					repl = "CAST(" + expr + " AS " + (type.StartsWith("DECIMAL") || type.StartsWith("NUMERIC") ? type.Replace("NUMERIC", "DECIMAL") : "DECIMAL(30,10)") + ")";
+				else
+					repl = "CAST(" + expr + " AS CHAR)";
+				s = s.Substring(0, start) + repl + s.Substring(close + 1);
+				m = Regex.Match(s, @"\bconvert\s*\(", I);
+			}
+			return s;
+		}
+
+		static List<string> SplitArgs(string s, int open, out int close)
+		{
+			var args = new List<string>();
+			int depth = 0, from = open + 1;
+			for (int i = open; i < s.Length; i++)
+			{
+				if (s[i] == '(') depth++;
+				else if (s[i] == ')') { depth--; if (depth == 0) { args.Add(s.Substring(from, i - from)); close = i; return args; } }
+				else if (s[i] == ',' && depth == 1) { args.Add(s.Substring(from, i - from)); from = i + 1; }
+			}
+			close = -1;
+			return null;
+		}
+
+		/// <summary>SELECT [DISTINCT] TOP n ... becomes SELECT ... LIMIT n at the end of the same (sub)query.</summary>
+		static string MoveTop(string s)
+		{
+			var re = new Regex(@"\bSELECT(\s+DISTINCT)?\s+TOP\s*(\(\s*[^)]*\)|[@:]?\w+|\?)\s*", I);
+			var m = re.Match(s);
+			while (m.Success)
+			{
+				string n = m.Groups[2].Value.Trim();
+				if (n.StartsWith("(")) n = n.Substring(1, n.Length - 2).Trim();
+				int depth = 0, end = s.Length;
+				for (int i = m.Index + m.Length; i < s.Length; i++)
+				{
+					if (s[i] == '(') depth++;
+					else if (s[i] == ')') { if (depth == 0) { end = i; break; } depth--; }
+				}
+				string head = "SELECT" + m.Groups[1].Value + " ";
+				string body = s.Substring(m.Index + m.Length, end - (m.Index + m.Length)).TrimEnd();
+				s = s.Substring(0, m.Index) + head + body + " LIMIT " + n + s.Substring(end);
+				m = re.Match(s);
+			}
+			return s;
+		}
+	}
+}
