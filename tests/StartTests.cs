@@ -22,6 +22,50 @@ namespace Belnovo.Tests
 			return context;
 		}
 
+		static string[] Vector(string selector)
+		{
+			var v = new string[100];
+			for (int i = 0; i < 100; i++) v[i] = "";
+			v[49] = selector;
+			return v;
+		}
+
+		/// <summary>J7: the update folder saved by the settings panel (selector 34) is what the next start reads (XX).</summary>
+		[Fact]
+		public void SavedUpdateFolderIsReadBackOnTheNextStart()
+		{
+			var context = Connected(out _);
+			short company = 1, branch = 1;
+			string program = "EVLAVO26F1";
+			var save = Vector("34");
+			save[33] = "\\\\127.0.0.1\\BELNOVO\\";
+			new evlavo07e(context, -1, null).execute(ref company, ref branch, ref program, ref save);
+			context.CommitDataStores();
+
+			var next = Connected(out _);
+			var read = Vector("XX");
+			new evlavo07e(next, -1, null).execute(ref company, ref branch, ref program, ref read);
+			Assert.Equal("\\\\127.0.0.1\\BELNOVO\\", read[33].Trim());
+		}
+
+		[Fact]
+		public void WrongPasswordComesBackAsTheServersErrorAndMessage()
+		{
+			string settingsFile = File.ReadAllText("BELNOVO.XML");
+			try
+			{
+				File.WriteAllText("BELNOVO.XML", settingsFile.Replace("<DBPwd>belnovo</DBPwd>", "<DBPwd>errada</DBPwd>"));
+				Connected(out var settings);
+				Assert.Equal("1045", settings[49].Trim());
+				Assert.Contains("Access denied", settings[46] + settings[47] + settings[48]);
+			}
+			finally
+			{
+				File.WriteAllText("BELNOVO.XML", settingsFile);
+				Connected(out _);
+			}
+		}
+
 		[Fact]
 		public void StartConnectsAndRecordsTheProgramStampInCmEmp()
 		{

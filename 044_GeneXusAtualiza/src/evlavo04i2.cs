@@ -4,6 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
+using GeneXus.Programsprincipal;
 namespace GeneXus.Atualiza {
    /// <summary>
    /// Wrapper that only forwards its constructor arguments to GXJWin.

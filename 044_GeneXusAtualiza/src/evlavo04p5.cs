@@ -1,12 +1,11 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
+using GeneXus.Programsprincipal;
 namespace GeneXus.Atualiza
 {
    public class evlavo04p5 : GXWinProcedure

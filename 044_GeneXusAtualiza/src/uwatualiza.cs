@@ -1,5 +1,4 @@
 using System;
-using java.util;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Metadata;

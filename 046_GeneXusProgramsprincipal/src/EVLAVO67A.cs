@@ -438,10 +438,9 @@ namespace GeneXus.Programsprincipal {
 																{
 																	AV37File = AV47GXV3.Item(AV48GXV4);
 																	Gx_msg = AV37File.GetName();
-																	// Every .EXE in the folder is deleted except the
-																	// eight names listed, compared after trimming and
-																	// upper-casing.
-																	if ( ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "APCA00.EXE") != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "APTEMPTCHA.EXE") != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "APTEMPW.EXE") != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "REOR.EXE") != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "RUNX86.EXE") != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "UWCM05J.EXE") != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "UWBELNOVOBAN.EXE") != 0 ) && ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "UWBELNOVOBANCO.EXE") != 0 ) )
+																	// Only the eight names listed are deleted, compared
+																	// after trimming and upper-casing; other .EXE files stay.
+																	if ( ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "APCA00.EXE") == 0 ) || ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "APTEMPTCHA.EXE") == 0 ) || ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "APTEMPW.EXE") == 0 ) || ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "REOR.EXE") == 0 ) || ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "RUNX86.EXE") == 0 ) || ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "UWCM05J.EXE") == 0 ) || ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "UWBELNOVOBAN.EXE") == 0 ) || ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Trim( Gx_msg)), "UWBELNOVOBANCO.EXE") == 0 ) )
 																	{
 																		AV37File.Delete();
 																	}

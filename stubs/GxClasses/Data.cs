@@ -315,7 +315,14 @@ namespace GeneXus.Data.NTier
 			var ds = context.GetDataStore(def.DataStoreName);
 			try
 			{
-				var conn = ds.Connection.Open();
+				MySqlConnection conn;
+				try { conn = ds.Connection.Open(); }
+				catch (Exception e)
+				{
+					// A data store that can't connect stops the program with the server's message.
+					com.genexus.GXutil.msg(null, e.Message);
+					throw new GxADODataException(def.Name + ": " + e.Message, e);
+				}
 				using (var cmd = new MySqlCommand(translated.Sql, conn, ds.Connection.Transaction))
 				{
 					foreach (int ordinal in translated.Ordinals)

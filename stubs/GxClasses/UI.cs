@@ -122,7 +122,7 @@ namespace com.genexus.ui
 		public string Picture { get; }
 		public int Type { get; }
 
-		public GXEdit(int length, string picture, Font font, int x, int y, int w, int h, GXPanel panel, bool multiline, int readOnlyMode, int type, bool password, bool border)
+		public GXEdit(int length, string picture, Font font, int x, int y, int w, int h, GXPanel panel, bool password, int readOnlyMode, int type, bool multiline, bool border)
 			: base(new TextBox { Font = font, Multiline = multiline, MaxLength = Math.Max(length, 1) * 2 + 8, UseSystemPasswordChar = password }, panel, x, y, w, h)
 		{
 			Length = length; Picture = picture ?? ""; Type = type;
@@ -170,7 +170,7 @@ namespace com.genexus.ui
 				case GUIObjectString s: s.setValue(Convert.ToString(v)); break;
 				case GUIObjectLong l: l.setValue(Convert.ToInt64(v)); break;
 				case GUIObjectShort sh: sh.setValue(Convert.ToInt16(v)); break;
-				case GUIObjectDatetime d: d.setValue((DateTime)v); break;
+				case GeneXus.Windows.GUIObjectDatetime d: d.setValue((DateTime)v); break;
 				default: Text = Convert.ToString(v); break;
 			}
 		}
@@ -205,14 +205,6 @@ namespace com.genexus.ui
 		public short getValue() => (short)GeneXus.Utils.NumberUtil.Val(Text, ".");
 	}
 
-	public partial class GUIObjectDatetime : GUIObject
-	{
-		public GUIObjectDatetime(GXComponent c, GXPanel panel, int x, int y, int w, int h, int bg, int fg, Font font, bool enabled, string varName)
-			: base(c, panel, x, y, w, h, bg, fg, font, enabled, varName) { }
-		static readonly GeneXus.Application.LocalUtil util = new GeneXus.Application.LocalUtil();
-		public void setValue(DateTime v) => Text = util.TToC(v, 8, 5, 0, 3, "/", ":", " ");
-		public DateTime getValue() => util.CToT(Text, 3);
-	}
 
 
 	public partial class GXLabel : GXComponent, ILabel
@@ -295,7 +287,8 @@ namespace com.genexus.ui
 		protected bool IsMain;
 		protected bool returnInSub;
 		protected FocusManager focusManager = new FocusManager();
-		internal readonly ToolTip ToolTips = new ToolTip();
+		ToolTip toolTips;
+		internal ToolTip ToolTips => toolTips ?? (toolTips = new ToolTip());
 		Form form;
 		bool shown, closing;
 		object gxCursor;
@@ -395,6 +388,7 @@ namespace com.genexus.ui
 			var _ = Form;
 			screen();
 			initialize();
+			VariablesToControls();
 			var bar = getMenuBar();
 			if (bar != null) { form.MainMenuStrip = bar.Strip; form.Controls.Add(bar.Strip); }
 			if (Colors.IsSet(getFrmBackground())) form.BackColor = Colors.Of(getFrmBackground());
@@ -454,5 +448,22 @@ namespace GeneXus.Utils
 			using (var d = new OpenFileDialog { Title = title, InitialDirectory = LocalPath.Map(folder), Filter = extension + "|*." + extension })
 				if (d.ShowDialog() == DialogResult.OK) file = d.FileName;
 		}
+	}
+}
+
+namespace GeneXus.Windows
+{
+	public partial class GUIObjectDatetime : com.genexus.ui.GUIObject
+	{
+		public GUIObjectDatetime(com.genexus.ui.GXComponent c, com.genexus.ui.GXPanel panel, int x, int y, int w, int h, int bg, int fg, Font font, bool enabled, string varName)
+			: base(c, panel, x, y, w, h, bg, fg, font, enabled, varName) { }
+		static readonly GeneXus.Application.LocalUtil util = new GeneXus.Application.LocalUtil();
+		/// <summary>A picture of 8 characters or less (99/99/99) shows the date alone.</summary>
+		public void setValue(DateTime v)
+		{
+			bool dateOnly = component is com.genexus.ui.GXEdit e && e.Picture.Length > 0 && e.Picture.Length <= 8;
+			Text = dateOnly ? util.DToC(v, 3, "/").Substring(0, 8) : util.TToC(v, 8, 5, 0, 3, "/", ":", " ");
+		}
+		public DateTime getValue() => util.CToT(Text, 3);
 	}
 }

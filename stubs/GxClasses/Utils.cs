@@ -145,19 +145,21 @@ namespace GeneXus.Utils
 		public static void SaveToEventLog(string source, string message) => Console.Error.WriteLine(source + ": " + message);
 
 		/// <summary>Starts a command line. A program of the project (.exe in the program folder) runs under Mono where Windows can't run it.</summary>
-		public static int Shell(string command, int mode) => Shell(command, mode, false);
+		/// <summary>Mode 1 waits until the command ends and answers its exit code.</summary>
+		public static int Shell(string command, int mode) => Shell(command, mode, mode == 1);
 
 		public static int Shell(string command, int mode, bool wait)
 		{
 			var (file, args) = SplitCommand(command);
 			string mapped = LocalPath.Map(file);
-			if (!File.Exists(mapped) && File.Exists(Path.Combine(Config.ProgramFolder, Path.GetFileName(mapped))))
-				mapped = Path.Combine(Config.ProgramFolder, Path.GetFileName(mapped));
+			foreach (var name in new[] { Path.GetFileName(mapped), Path.GetFileName(mapped) + ".exe" })
+				if (!File.Exists(mapped) && File.Exists(Path.Combine(Config.ProgramFolder, name)))
+					mapped = Path.Combine(Config.ProgramFolder, name);
 			var psi = new ProcessStartInfo { UseShellExecute = false };
 			if (Environment.OSVersion.Platform == PlatformID.Unix && mapped.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) && File.Exists(mapped))
 			{
 				psi.FileName = "mono";
-				psi.Arguments = "\"" + Path.GetFullPath(mapped) + "\" " + args;
+				psi.Arguments = "\"" + Path.GetFullPath(mapped) + "\" " + UnixQuoted(args);
 			}
 			else
 			{
@@ -175,6 +177,14 @@ namespace GeneXus.Utils
 				SaveToEventLog("Shell", e);
 				return 1;
 			}
+		}
+
+		/// <summary>Windows arguments (blanks split, quotes group, backslashes literal) quoted for Mono's own splitting.</summary>
+		static string UnixQuoted(string args)
+		{
+			var tokens = System.Text.RegularExpressions.Regex.Matches(args ?? "", "\"([^\"]*)\"|(\\S+)");
+			return string.Join(" ", tokens.Cast<System.Text.RegularExpressions.Match>()
+				.Select(m => "\"" + (m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value).Replace("\\", "\\\\") + "\""));
 		}
 
 		static (string, string) SplitCommand(string command)
@@ -203,7 +213,8 @@ namespace GeneXus.Utils
 		public bool Exists() => File.Exists(Local);
 		public string GetName() => Path.GetFileName(Local.TrimEnd('/'));
 		public string GetAbsoluteName() => Path.GetFullPath(Local);
-		public string GetPath() => (Path.GetDirectoryName(source.Replace('/', '\\').Replace('\\', Path.DirectorySeparatorChar)) ?? "").Replace(Path.DirectorySeparatorChar, '\\');
+		/// <summary>The absolute folder of the file.</summary>
+		public string GetPath() => Path.GetDirectoryName(Path.GetFullPath(Local)) ?? "";
 		public DateTime GetLastModified() => Exists() ? TrimMs(File.GetLastWriteTime(Local)) : DateTime.MinValue;
 		public long GetLength() => Exists() ? new FileInfo(Local).Length : 0;
 		static DateTime TrimMs(DateTime d) => new DateTime(d.Ticks / TimeSpan.TicksPerSecond * TimeSpan.TicksPerSecond);

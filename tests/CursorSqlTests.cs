@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using MySqlConnector;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>Every cursor of the parts in the build, translated as the data layer runs it, must prepare on MariaDB.</summary>
+	public class CursorSqlTests
+	{
+		static IEnumerable<Type> Helpers()
+		{
+			foreach (var file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+			{
+				Assembly asm;
+				try { asm = Assembly.LoadFrom(file); } catch (BadImageFormatException) { continue; }
+				if (!asm.GetReferencedAssemblies().Any(a => a.Name == "GxClasses")) continue;
+				Type[] types;
+				try { types = asm.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+				foreach (var t in types)
+					if (typeof(IDataStoreHelper).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null) yield return t;
+			}
+		}
+
+		/// <summary>The SQL of a dynamic cursor, built by its conditional_ method from empty constraint values.</summary>
+		static string Dynamic(IDataStoreHelper helper, CursorDef def, out List<string> bound)
+		{
+			bound = null;
+			var m = helper.GetType().GetMethod("conditional_" + def.Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+			if (m == null) return null;
+			var args = m.GetParameters().Select(p => p.ParameterType == typeof(IGxContext) ? new GxContext() : p.ParameterType == typeof(string) ? "" : p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+			var stmt = (object[])m.Invoke(helper, args);
+			if (stmt.Length > 1 && stmt[1] is short[] flags && flags.Length == def.ParameterNames.Count)
+				bound = def.ParameterNames.Where((n, k) => flags[k] == 0).ToList();
+			return (string)stmt[0];
+		}
+
+		[Fact]
+		public void EveryCursorOfTheBuiltPartsPreparesOnMariaDB()
+		{
+			var failures = new List<string>();
+			int count = 0;
+			using (var c = new MySqlConnection(Db.ConnectionString))
+			{
+				c.Open();
+				foreach (var type in Helpers())
+				{
+					var helper = (IDataStoreHelper)Activator.CreateInstance(type);
+					foreach (var cursor in helper.getCursors())
+					{
+						var def = cursor.Def;
+						string sql = def.Sql;
+						List<string> names = def.ParameterNames;
+						if (sql == "scmdbuf") { sql = Dynamic(helper, def, out names); if (sql == null) { failures.Add(type.Name + "." + def.Name + ": no conditional method"); continue; } }
+						var translated = SqlTranslator.Translate(sql, names);
+						count++;
+						try
+						{
+							using (var cmd = new MySqlCommand("PREPARE s FROM '" + translated.Sql.Replace("\\", "\\\\").Replace("'", "''") + "'", c)) cmd.ExecuteNonQuery();
+						}
+						catch (MySqlException e) { failures.Add(type.Name + "." + def.Name + ": " + e.Message); }
+					}
+				}
+			}
+			Assert.True(count > 0);
+			Assert.True(failures.Count == 0, count + " cursors, " + failures.Count + " failed:\n" + string.Join("\n", failures));
+		}
+	}
+}
