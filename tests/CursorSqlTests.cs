@@ -5,8 +5,9 @@ using System.Linq;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
+
 using MySqlConnector;
+using CursorDef = GeneXus.CursorDef;
 using Xunit;
 
 namespace Belnovo.Tests

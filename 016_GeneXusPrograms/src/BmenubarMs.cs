@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Forms;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;

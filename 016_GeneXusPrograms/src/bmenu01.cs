@@ -1,16 +1,10 @@
 namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Windows;
-	using GeneXus.NN;
-	using GeneXus.Win;
 	using com.genexus;
 	using GeneXus.Application;
 	using GeneXus.Utils;
-	using GeneXus.Messages;
-	using GeneXus.WebControls;
-	using com.genexus.webpanels;
 	using GeneXus.Procedure;
-	using GeneXus.Resources;
 
 	/// <summary>
 	/// Builds the whole main menu bar in initMenuBar and handles no menu action itself. The

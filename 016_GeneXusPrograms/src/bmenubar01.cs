@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Forms;
 using com.genexus.uifactory;
 using System.Drawing.Printing;
-using GeneXus.Resources;
 
 namespace GeneXus.Programs
 {

@@ -1,18 +1,11 @@
 using GeneXus.Data;
 using GeneXus.Application;
 using System.Windows.Forms;
-using Wwpbaseobjects;
 using GeneXus.Programs;
-using GeneXus.Controls;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Forms;
 using GeneXus.Procedure;
-using com.genexus.distributed;
 using GeneXus.Windows;
-using GeneXus.Http;
 using GeneXus.XML;
-using com.genexus.webpanels;
 namespace GeneXus.Programs
 {
 	/// <summary>

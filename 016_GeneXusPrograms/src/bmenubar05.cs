@@ -5,20 +5,10 @@ namespace GeneXus.Programs {
    using com.genexus.uifactory;
    using GeneXus.Application;
    using GeneXus.Data;
-   using com.genexus.db.distributed;
    using GeneXus.Configuration;
-   using GeneXus.DataAccess;
-   using GeneXus.DynDoc;
-   using GeneXus.Http;
-   using GeneXus.Mail;
    using GeneXus.Printer;
-   using GeneXus.Report;
-   using GeneXus.Reports;
-   using GeneXus.Security;
-   using GeneXus.Storage;
    using GeneXus.Utils;
    using GeneXus.Windows;
-   using GeneXus.Management;
 
    public class bmenubar05 : GXWinMenuBar
     {

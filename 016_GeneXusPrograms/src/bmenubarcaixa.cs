@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using java.sql;
-using com.genexus.window;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -3,8 +3,6 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Windows;
    using GeneXus.Metadata;
-   using GeneXus.Db;
-   using GeneXus.Resources;
    using com.genexus.uifactory;
    using com.genexus.ui;
 

@@ -6,6 +6,7 @@ using System;
 using GeneXus.Printer;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Metadata;

@@ -1,18 +1,12 @@
 using System.Windows.Forms;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Http;
 using GeneXus.Data.NTier;
-using java.sql;
 using GeneXus.Programs;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.webpanel;
 namespace GeneXus.Programs
 {
 	/// <summary>

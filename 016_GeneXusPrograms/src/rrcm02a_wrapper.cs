@@ -1,10 +1,6 @@
 using System; using System.Collections; using System.Drawing; using System.Windows.Forms; using System.Data;
-using com.genexus.reorg;
 using GeneXus.Programs;
-using com.genexus; using com.genexus.db; using com.genexus.ui;
-using com.genexus.webpanels;
-using com.genexus.reports;
-using GeneXus.Db;
+using com.genexus; using com.genexus.ui;
 namespace GeneXus.Programs
 {
    /// <summary>

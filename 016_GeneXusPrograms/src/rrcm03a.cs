@@ -8,8 +8,6 @@
  using GeneXus.Metadata;
  using GeneXus.Procedure;
  using GeneXus.Utils;
- using GeneXus.Reports;
- using GeneXus.Office;
  using com.genexus;
 namespace GeneXus.Programs {
  /// <summary>

@@ -3,7 +3,7 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Utils;
@@ -428,10 +428,10 @@ namespace GeneXus.Programs {
       /// </summary>
       bool doAsk()
       {
-         GUIObjectDatetime AV21DtaIni_Control;
-         AV21DtaIni_Control = new GUIObjectDatetime( new GXEdit(8,"99/99/9999",com.genexus.GXTypeConstants.DATE)) ;
-         GUIObjectDatetime AV22DtaFin_Control;
-         AV22DtaFin_Control = new GUIObjectDatetime( new GXEdit(8,"99/99/9999",com.genexus.GXTypeConstants.DATE)) ;
+         GeneXus.Windows.GUIObjectDatetime AV21DtaIni_Control;
+         AV21DtaIni_Control = new GeneXus.Windows.GUIObjectDatetime( new GXEdit(8,"99/99/9999",com.genexus.GXTypeConstants.DATE)) ;
+         GeneXus.Windows.GUIObjectDatetime AV22DtaFin_Control;
+         AV22DtaFin_Control = new GeneXus.Windows.GUIObjectDatetime( new GXEdit(8,"99/99/9999",com.genexus.GXTypeConstants.DATE)) ;
          AV21DtaIni_Control.setValue( AV21DtaIni) ;
          AV22DtaFin_Control.setValue( AV22DtaFin) ;
          GXAsk askObj = new GXAsk("Possíveis Erros", true, new GXAskObject[] 

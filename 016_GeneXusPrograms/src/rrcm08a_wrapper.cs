@@ -1,10 +1,7 @@
 using GeneXus.Application;
 using com.genexus;
-using com.genexus.db;
 using java;
-using java.sql;
 using System.Drawing.Printing;
-using com.genexus.reports;
 
 namespace GeneXus.Programs {
 	/// <summary>

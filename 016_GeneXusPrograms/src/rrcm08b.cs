@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.XtendedReport;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Inventory report procedure. It reads products for one company, gets each product's balance

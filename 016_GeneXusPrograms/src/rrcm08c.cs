@@ -1,17 +1,13 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System;
 using System.Drawing;
 using System.Web;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using System.Threading;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using jasper = GeneXus.Reports.Jasper;
 using System.Xml.Serialization;
 using GeneXus.Metadata;

@@ -3,7 +3,6 @@ using System.Threading;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Metadata;
@@ -12,6 +11,7 @@ using GeneXus.Windows;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Printer;
 namespace GeneXus.Programs {
    /// <summary>
@@ -721,6 +721,46 @@ namespace GeneXus.Programs {
               new CursorDef("P02EZ2", "SELECT [CMFilCod], [CMEmpCod], [CMFilCgc], [CMFilUF], [CMFilCid], [CMFilBai], [CMFilEndNr], [CMFilEnd], [CMFilTel1], [CMFilEMa] FROM [CMFiliais] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV10FilCod ORDER BY [CMEmpCod], [CMFilCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02EZ2,1, GxCacheFrequency.OFF ,false,true )
              ,new CursorDef("P02EZ3", "SELECT T1.[CRTipCod], T1.[CRCliEtqCep] AS CMCEPCod, T1.[CRCliCod], T1.[CMEmpCod], T1.[CRCliEtqNo], T2.[CRTipDes], T1.[CRCliMTel4] AS CRCliTel4, T1.[CRCliMTel3] AS CRCliTel3, T1.[CRCliMTel1] AS CRCliTel1, T1.[CRCliCPF], T1.[CRCliRG], T3.[CMCEPDes], T1.[CRCliMBai] AS CRCliBai, T1.[CRCliMNr] AS CRCliNroCa, T1.[CRCliMEnd] AS CRCliEnd, T1.[CRCliDes] FROM (([FDCRCliFull] T1 WITH (NOLOCK) LEFT JOIN [FDCRTip] T2 WITH (NOLOCK) ON T2.[CRTipCod] = T1.[CRTipCod]) LEFT JOIN [CMCEP] T3 WITH (NOLOCK) ON T3.[CMCEPCod] = T1.[CRCliEtqCep]) WHERE T1.[CMEmpCod] = @AV9Ec and T1.[CRCliCod] = @AV15CRCliCod ORDER BY T1.[CMEmpCod], T1.[CRCliCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02EZ3,1, GxCacheFrequency.OFF ,false,true )
           };
+       }
+    }
+
+    public void getResults( int cursor ,
+                            IFieldGetter rslt ,
+                            Object[] buf )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                ((short[]) buf[0])[0] = rslt.getShort(1) ;
+                ((short[]) buf[1])[0] = rslt.getShort(2) ;
+                ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+                ((string[]) buf[3])[0] = rslt.getVarchar(4) ;
+                ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
+                ((string[]) buf[5])[0] = rslt.getVarchar(6) ;
+                ((string[]) buf[6])[0] = rslt.getVarchar(7) ;
+                ((string[]) buf[7])[0] = rslt.getVarchar(8) ;
+                ((string[]) buf[8])[0] = rslt.getVarchar(9) ;
+                ((string[]) buf[9])[0] = rslt.getVarchar(10) ;
+                return;
+             case 1 :
+                ((short[]) buf[0])[0] = rslt.getShort(1) ;
+                ((int[]) buf[1])[0] = rslt.getInt(2) ;
+                ((bool[]) buf[2])[0] = rslt.wasNull(2) ;
+                ((long[]) buf[3])[0] = rslt.getLong(3) ;
+                ((short[]) buf[4])[0] = rslt.getShort(4) ;
+                ((string[]) buf[5])[0] = rslt.getVarchar(5) ;
+                ((string[]) buf[6])[0] = rslt.getVarchar(6) ;
+                ((string[]) buf[7])[0] = rslt.getVarchar(7) ;
+                ((string[]) buf[8])[0] = rslt.getVarchar(8) ;
+                ((string[]) buf[9])[0] = rslt.getVarchar(9) ;
+                ((string[]) buf[10])[0] = rslt.getVarchar(10) ;
+                ((string[]) buf[11])[0] = rslt.getVarchar(11) ;
+                ((string[]) buf[12])[0] = rslt.getVarchar(12) ;
+                ((string[]) buf[13])[0] = rslt.getVarchar(13) ;
+                ((string[]) buf[14])[0] = rslt.getVarchar(14) ;
+                ((string[]) buf[15])[0] = rslt.getVarchar(15) ;
+                ((string[]) buf[16])[0] = rslt.getVarchar(16) ;
+                return;
        }
     }
 

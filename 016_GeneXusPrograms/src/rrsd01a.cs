@@ -1,24 +1,14 @@
-using GeneXus.Mime;
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Grids;
-using GeneXus.Http;
-using GeneXus.Reorg;
-using GeneXus.Network;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.XML;
 using System.Data.SqlTypes;
-using GeneXus.Base;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
 using GeneXus.Metadata;
-using GeneXus.Security;
-using GeneXus.Services;
 namespace GeneXus.Programs {
 	public class rrsd01a : GeneXus.Windows.GXWinProcedure {
 		short AV11Ec ;
@@ -817,6 +807,62 @@ namespace GeneXus.Programs {
 				,new CursorDef("P02913", "SELECT [SDUsiCod], [CMEmpCod], [CRClaCod], [CRClaDatSi], [CRClaNumCl], [CRCLARG], [CRCLARGOri], [CRCLACPF], [CRClaDatFi], [CRClaEst], [CRClADtaFi], [CRCLARem], [CRClaSer], [CRClaCTPS], [CRClaNac], [CRCLACidFa], [CRCLANomFa], [SDUsiNomEm], [CRCLACar], [CRCLAENDC], [CRClaCid], [CRClaEndCl], [CRClaNat], [CRClaEstCi], [CRClaDtaNa], [CRClaMae], [CRClaPai], [CRClaNom] FROM [CRCLAIMA] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV11Ec) AND ([CRClaCod] = @AV13CRClaCod) ORDER BY [CMEmpCod], [CRClaCod]  OPTION (FAST 50)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,GxCacheFrequency.OFF,false , false )
 				,new CursorDef("P02914", "SELECT [CMEmpCod], [CRCliCod], [CRDepTip], [CRDepDtaNs], [CRDepNom] FROM [CRDEPEND] WITH (NOLOCK) WHERE ([CMEmpCod] = @CMEmpCod) AND ([CRClaCod] = @CRClaCod) ORDER BY [CMEmpCod], [CRClaCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,GxCacheFrequency.OFF,false , false )
 			};
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1) ;
+					((string[]) buf[1])[0] = rslt.getVarchar(2) ;
+					((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+					((string[]) buf[3])[0] = rslt.getVarchar(4) ;
+					((short[]) buf[4])[0] = rslt.getShort(5) ;
+					((short[]) buf[5])[0] = rslt.getShort(6) ;
+					((string[]) buf[6])[0] = rslt.getVarchar(7) ;
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1) ;
+					((bool[]) buf[1])[0] = rslt.wasNull(1) ;
+					((short[]) buf[2])[0] = rslt.getShort(2) ;
+					((long[]) buf[3])[0] = rslt.getLong(3) ;
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(4) ;
+					((int[]) buf[5])[0] = rslt.getInt(5) ;
+					((string[]) buf[6])[0] = rslt.getVarchar(6) ;
+					((string[]) buf[7])[0] = rslt.getVarchar(7) ;
+					((string[]) buf[8])[0] = rslt.getVarchar(8) ;
+					((DateTime[]) buf[9])[0] = rslt.getGXDate(9) ;
+					((string[]) buf[10])[0] = rslt.getVarchar(10) ;
+					((DateTime[]) buf[11])[0] = rslt.getGXDate(11) ;
+					((string[]) buf[12])[0] = rslt.getVarchar(12) ;
+					((string[]) buf[13])[0] = rslt.getVarchar(13) ;
+					((string[]) buf[14])[0] = rslt.getVarchar(14) ;
+					((string[]) buf[15])[0] = rslt.getVarchar(15) ;
+					((string[]) buf[16])[0] = rslt.getVarchar(16) ;
+					((string[]) buf[17])[0] = rslt.getVarchar(17) ;
+					((string[]) buf[18])[0] = rslt.getVarchar(18) ;
+					((string[]) buf[19])[0] = rslt.getVarchar(19) ;
+					((string[]) buf[20])[0] = rslt.getVarchar(20) ;
+					((string[]) buf[21])[0] = rslt.getVarchar(21) ;
+					((string[]) buf[22])[0] = rslt.getVarchar(22) ;
+					((string[]) buf[23])[0] = rslt.getVarchar(23) ;
+					((string[]) buf[24])[0] = rslt.getVarchar(24) ;
+					((DateTime[]) buf[25])[0] = rslt.getGXDate(25) ;
+					((string[]) buf[26])[0] = rslt.getVarchar(26) ;
+					((string[]) buf[27])[0] = rslt.getVarchar(27) ;
+					((string[]) buf[28])[0] = rslt.getVarchar(28) ;
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1) ;
+					((long[]) buf[1])[0] = rslt.getLong(2) ;
+					((string[]) buf[2])[0] = rslt.getVarchar(3) ;
+					((DateTime[]) buf[3])[0] = rslt.getGXDate(4) ;
+					((string[]) buf[4])[0] = rslt.getVarchar(5) ;
+					return;
+			}
 		}
 	}
 

@@ -1,11 +1,8 @@
 using System;
 using System.Data;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Security;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data-store helper for the stock planning screen: holds the SQL for three cursors and maps

@@ -8,7 +8,6 @@ using System.Linq;
 using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using MySqlConnector;
 
 namespace GeneXus.Data
@@ -371,9 +370,12 @@ namespace GeneXus.Data.NTier
 		{
 			if (!(value is string text)) return value;
 			int index = boundNames != null && ordinal <= boundNames.Count ? def.ParameterNames.IndexOf(boundNames[ordinal - 1]) : ordinal - 1;
-			if (index < 0 || index >= def.Parameters.Length || !(def.Parameters[index] is object[] p) || p.Length < 3) return value;
-			string type = Convert.ToString(p[1]);
-			int length = Convert.ToInt32(p[2]);
+			if (index < 0 || index >= def.Parameters.Length) return value;
+			var p = def.Parameters[index] as object[];
+			var d = def.Parameters[index] as ParDef;
+			if (d == null && (p == null || p.Length < 3)) return value;
+			string type = d != null ? d.Type.ToString() : Convert.ToString(p[1]);
+			int length = d != null ? d.Size : Convert.ToInt32(p[2]);
 			bool character = type == "Char" || type == "VarChar" || type == "NChar" || type == "NVarChar";
 			return character && length > 0 && text.Length > length ? text.Substring(0, length) : value;
 		}
@@ -457,8 +459,15 @@ namespace GeneXus.Data.NTier
 	}
 }
 
-namespace GeneXus.Data.NTier.ADO
+/// <summary>
+/// The cursor classes stand in namespace GeneXus, which encloses every namespace of the project, so the generated
+/// code finds them by their short names whichever of GeneXus.Data.NTier and GeneXus.Data.NTier.ADO it imports; the
+/// same names under GeneXus.Data.NTier.ADO serve its fully qualified uses.
+/// </summary>
+namespace GeneXus
 {
+	using GeneXus.Data.NTier;
+
 	public partial class CursorDef
 	{
 		public string Name { get; }
@@ -478,7 +487,7 @@ namespace GeneXus.Data.NTier.ADO
 			Name = name;
 			Sql = sql;
 			Parameters = parms ?? new object[0];
-			ParameterNames = Parameters.Select(p => p is object[] a && a.Length > 0 ? Convert.ToString(a[0]) : "").ToList();
+			ParameterNames = Parameters.Select(p => p is object[] a && a.Length > 0 ? Convert.ToString(a[0]) : p is ParDef d ? d.Name : "").ToList();
 		}
 
 		public CursorDef(string name, string sql, object[] parms) : this(name, sql, 0, parms) { }
@@ -492,5 +501,28 @@ namespace GeneXus.Data.NTier.ADO
 	public partial class UpdateCursor : Cursor
 	{
 		public UpdateCursor(CursorDef def) : base(def) { }
+	}
+}
+
+namespace GeneXus.Data.NTier.ADO
+{
+	public partial class CursorDef : GeneXus.CursorDef
+	{
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, object[] parms, int blockSize, int timeout, bool cached, bool prefetch)
+			: base(name, sql, hold, errMask, hasNested, parent, parms, blockSize, timeout, cached, prefetch) { }
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, object[] parms, int blockSize, int timeout, bool cached)
+			: base(name, sql, hold, errMask, hasNested, parent, parms, blockSize, timeout, cached) { }
+		public CursorDef(string name, string sql, int errMask, object[] parms) : base(name, sql, errMask, parms) { }
+		public CursorDef(string name, string sql, object[] parms) : base(name, sql, parms) { }
+	}
+
+	public partial class ForEachCursor : GeneXus.ForEachCursor
+	{
+		public ForEachCursor(GeneXus.CursorDef def) : base(def) { }
+	}
+
+	public partial class UpdateCursor : GeneXus.UpdateCursor
+	{
+		public UpdateCursor(GeneXus.CursorDef def) : base(def) { }
 	}
 }

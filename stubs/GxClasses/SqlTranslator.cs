@@ -25,7 +25,10 @@ namespace GeneXus.Data.NTier
 			string s = Mask(sql, literals);
 			s = Regex.Replace(s, @"\bWITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|READCOMMITTED|PAGLOCK|TABLOCK)(\s*,\s*\w+)*\s*\)", "", I);
 			s = Regex.Replace(s, @"\[([^\]\u0001]+)\]", "`$1`");
+			// A table named with its owner (schema.table) is a table of the connection's database.
+			s = Regex.Replace(s, @"\b(FROM|JOIN|UPDATE|INTO)(\s*\(*\s*)`?\w+`?\.(`?\w+`?)(?!\s*\.)", "$1$2$3", I);
 			s = ReplaceConvert(s, literals);
+			s = Regex.Replace(s, @"\bOPTION\s*\(\s*(FAST|MAXDOP|RECOMPILE|FORCE|LOOP|HASH|MERGE|OPTIMIZE)[^)]*\)", "", I);
 			s = Regex.Replace(s, @"\bgetdate\s*\(\s*\)", "NOW()", I);
 			s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", I);
 			s = Regex.Replace(s, @"\bLEN\s*\(", "CHAR_LENGTH(", I);
