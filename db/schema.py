@@ -1,202 +1,183 @@
 #!/usr/bin/env python3
-"""Derive db/schema.sql (MariaDB) from the cursors of all parts.
+"""Derive db/schema.sql (MariaDB) from the cursors of all parts: python3 db/schema.py [--worktree]
 
-Usage: python3 db/schema.py            (run from anywhere; writes db/schema.sql)
-
-Reads every NNN_*/**/*.cs: `new CursorDef(name, sql, ..., prmX, ...)`, the parameter arrays
-(`{"@P",SqlDbType.T,len,dec}`), SQL built at run time by `conditional_<name>` methods or
-`cmdBuffer<name>` strings, and the `getResults` reads (`case N` = N-th cursor of the def array).
-Types: parameters of INSERT/UPDATE SET > parameters compared in WHERE > getResults reads >
-INSERT literals; within the winning kind the widest length wins.  Keys: the columns an
-UPDATE/DELETE/UPDLOCK select locates a row by (`[A] = @A AND [B] = @B`), else the same pattern
-in plain single-table selects; the widest, most frequent set wins.
+Reads every NNN_*/**.cs as the first (root) commit has it (--worktree: as on disk): `new CursorDef(name,
+sql, .., prm)`, the parameter arrays (`{"@P",SqlDbType.T,len,dec}`, `ParDef(..)`), SQL built at run time
+(`conditional_<name>`, `cmdBuffer<name>`) and getResults (case N = N-th cursor, read i = i-th SELECT item).
+Types: parameters of INSERT/UPDATE SET > parameters compared in WHERE/ON > getResults reads > INSERT
+literals, the widest of the winning kind; else the type the column name has in other tables, else that of
+a column it is joined to, else the C# type of the `A<n><name>` fields, else VARCHAR(255).
+Keys: the columns an UPDATE/DELETE/locking select finds a row by (`[A] = @A AND [B] = @B`), else a plain
+select doing so, else the columns a JOIN .. ON matches; the widest, most frequent set.
 """
-import os, re, sys, glob
+import os, re, sys, glob, subprocess
 from collections import Counter, defaultdict
 
 ROOT = os.path.dirname(os.path.dirname(os.path.abspath(__file__)))
-KW = set("""select from where and or not in is null like between order by group having as on inner
-left right outer full cross join union all distinct top asc desc case when then else end exists set
-values insert into update delete count sum min max avg coalesce cast convert isnull int integer
-datetime date decimal numeric char varchar nvarchar nchar bit smallint bigint tinyint float real
-money text signed unsigned limit offset fetch next rows row only first option fast nolock updlock
-readpast rowlock holdlock with year month day hour minute second dd mm yy yyyy true false current
-of escape interval collate binary""".split())
-CODE_RE = re.compile(r'//[^\n]*|/\*.*?\*/|@"(?:""|[^"])*"|"(?:\\.|[^"\\\n])*"|\'(?:\\.|[^\'\\\n])\'', re.S)
-STR_RE = re.compile(r'@"((?:""|[^"])*)"|"((?:\\.|[^"\\\n])*)"')
-SQL_TOK = re.compile(r"\s+|('(?:[^']|'')*')|([@:]\w+|\?)|([A-Za-z_#$][\w$#]*(?:\.[\w$#]+)?)|(\d+(?:\.\d+)?)|(<>|<=|>=|!=|\S)")
-PARAM_RE = re.compile(r'(?:\{|ParDef\()\s*"([@:]?\w+)"\s*,\s*([\w.]*?)(\w+)\s*(?:,\s*(\d+)\s*)?(?:,\s*(\d+)\s*)?[,})]')
+KW = set("""select from where and or not in is null like between order by group having as on inner left
+right outer full cross join union all distinct top asc desc case when then else end exists set values insert
+into update delete count sum min max avg coalesce cast convert isnull int integer datetime date decimal
+numeric char varchar nvarchar nchar bit smallint bigint tinyint float real money text signed unsigned limit
+offset fetch next rows row only first option fast nolock updlock readpast rowlock holdlock with year month
+day hour minute second dd mm yy yyyy true false current of escape interval collate binary for nowait wait
+skip locked share mode lock""".split())
+LIT = r'(?:@"(?:""|[^"])*"|"(?:\\.|[^"\\\n])*")'
+CODE_RE = re.compile(r'//[^\n]*|/\*.*?\*/|' + LIT + r'|\'(?:\\.|[^\'\\\n])\'', re.S)
+SQL_TOK = re.compile(r"\s+|('(?:[^']|'')*')|([@:]\w+|\?)|((?:\d+[A-Za-z_#$]|[A-Za-z_#$])[\w$#]*(?:\.\.?[\w$#]+)*)"
+                     r"|(\d+(?:\.\d+)?)|(<>|<=|>=|!=|\S)")
+PARAM_RE = re.compile(r'(?:\{|\b\w*Param\w*\(|ParDef\()\s*"([@:]?\w+)"\s*,\s*([\w.]*?)(\w+)\s*(?:,\s*(\d+)\s*)?(?:,\s*(\d+)\s*)?[,})]')
 READ_RE = re.compile(r'\.(get\w+)\(\s*(\d+)(?:\s*,\s*(\d+))?')
-INTS = ['TINYINT', 'SMALLINT', 'INT', 'BIGINT']
-DIGITS = {'TINYINT': 3, 'SMALLINT': 5, 'INT': 10, 'BIGINT': 19}
+ATTR_RE = re.compile(r'\b(short|int|long|decimal|DateTime|[Ss]tring|bool|byte)\s+A\d+([A-Za-z_]\w*)\s*[;=,]')
+NAME = re.compile(r'\d*[A-Za-z_$#][\w$#]*')
+HINTS, OPS = ('nolock', 'updlock', 'readpast', 'rowlock', 'holdlock', 'index', 'fastfirstrow'), {'=', '<>', '<', '>', '<=', '>=', '!=', 'like'}
+INTS, DIGITS = ['TINYINT', 'SMALLINT', 'INT', 'BIGINT'], {'TINYINT': 3, 'SMALLINT': 5, 'INT': 10, 'BIGINT': 19}
+S, N, D, DT, TXT = 'str', 'num', ('date', 'DATE'), ('date', 'DATETIME'), ('str', ('t', 0))
+NUMS = dict(smallint='SMALLINT', int16='SMALLINT', int='INT', int32='INT', bigint='BIGINT', int64='BIGINT', long='BIGINT',
+            tinyint='TINYINT', byte='TINYINT', sbyte='TINYINT', bit='BIT', boolean='BIT')
+PTYPES = dict({k: (N, v) for k, v in NUMS.items()}, text=TXT, ntext=TXT, longvarchar=TXT, uniqueidentifier=(S, ('c', 36)), date=D,
+              datetime2=DT, smalldatetime=DT, ndatetime=DT, gxdatetime=DT, image=('blob', 0), varbinary=('blob', 0),
+              binary=('blob', 0), blob=('blob', 0), float=('dbl', 0), real=('dbl', 0), double=('dbl', 0), single=('dbl', 0))
+CHARS = dict(char='c', nchar='c', ansistringfixedlength='c', stringfixedlength='c', varchar='v', nvarchar='v', string='v', ansistring='v')
+READS = dict(getshort=(N, 'SMALLINT'), getint=(N, 'INT'), getlong=(N, 'BIGINT'), getbyte=(N, 'TINYINT'), getbool=(N, 'BIT'),
+             getdecimal=(N, (18, 4)), getgxdate=D, getdate=D, getxdate=D, getgxdatetime=DT, getdatetime=DT,
+             getgxdatetimenull=DT, gettime=DT, getlongvarchar=TXT, getmultimediafile=TXT, getblobfile=('blob', 0),
+             getdouble=('dbl', 0), getfloat=('dbl', 0))
+CSHARP = dict(short='SMALLINT', int='INT', long='BIGINT', decimal='DECIMAL(18,4)', datetime='DATETIME', string='VARCHAR(255)',
+              bool='TINYINT(1)', byte='TINYINT')
 
-# ---------------------------------------------------------------- types
-NUMS = {'smallint': 'SMALLINT', 'int16': 'SMALLINT', 'int': 'INT', 'int32': 'INT', 'bigint': 'BIGINT',
-        'int64': 'BIGINT', 'long': 'BIGINT', 'tinyint': 'TINYINT', 'byte': 'TINYINT', 'sbyte': 'TINYINT'}
-
-def ptype(enum, t, ln, dec):
-    """Parameter type (SqlDbType/GXType/DbType) -> (family, detail)."""
+# ---------------------------------------------------------------- types: (family, detail)
+def ptype(name, enum, t, ln, dec):
+    """The type a parameter array declares."""
     t, ln, dec = t.lower(), int(ln or 0), int(dec or 0)
-    if t in NUMS: return ('num', NUMS[t])
-    if t in ('decimal', 'numeric', 'money', 'number'): return ('num', (max(ln, 1), dec))
-    if t in ('char', 'nchar'): return ('str', ('c', ln))
-    if t in ('varchar', 'nvarchar', 'string'): return ('str', ('v', ln))
-    if t in ('text', 'ntext', 'longvarchar'): return ('str', ('t', 0))
-    if t == 'datetime' and 'SqlDbType' in enum and not dec: return ('date', 'DATE')
-    if t in ('datetime', 'datetime2', 'smalldatetime', 'ndatetime', 'gxdatetime'): return ('date', 'DATETIME')
-    if t == 'date': return ('date', 'DATE')
-    if t in ('bit', 'boolean'): return ('num', 'BIT')
-    if t in ('image', 'varbinary', 'binary', 'blob'): return ('blob', 0)
-    if t in ('float', 'real', 'double', 'single'): return ('dbl', 0)
-    if t == 'uniqueidentifier': return ('str', ('c', 36))
-    return None
+    if t in ('decimal', 'numeric', 'money', 'number'): return (N, (max(ln, 1), dec))
+    if t == 'datetime': return D if 'SqlDbType' in enum and not dec else DT      # SqlDbType.DateTime,8,0 is a date
+    return (S, (CHARS[t], ln)) if t in CHARS else PTYPES.get(t)
 
 def rtype(fn, ln):
-    """getResults read -> (family, detail)."""
     fn = fn.lower()
-    m = {'getshort': ('num', 'SMALLINT'), 'getint': ('num', 'INT'), 'getlong': ('num', 'BIGINT'),
-         'getbyte': ('num', 'TINYINT'), 'getbool': ('num', 'BIT'), 'getdecimal': ('num', (18, 4)),
-         'getgxdate': ('date', 'DATE'), 'getdate': ('date', 'DATE'), 'getxdate': ('date', 'DATE'),
-         'getgxdatetime': ('date', 'DATETIME'), 'getdatetime': ('date', 'DATETIME'),
-         'getgxdatetimenull': ('date', 'DATETIME'), 'gettime': ('date', 'DATETIME'),
-         'getlongvarchar': ('str', ('t', 0)), 'getblobfile': ('blob', 0), 'getmultimediafile': ('str', ('t', 0)),
-         'getdouble': ('dbl', 0), 'getfloat': ('dbl', 0)}
-    if fn == 'getstring': return ('str', ('c', int(ln or 0)))
-    if fn == 'getvarchar': return ('str', ('v', int(ln)) if ln else ('t', 0))
-    return m.get(fn)
+    return (S, ('c' if fn == 'getstring' else 'v', int(ln or 0))) if fn in ('getstring', 'getvarchar') else READS.get(fn)
 
 def resolve(ev):
-    """ev: list of (prio, (family, detail)) -> SQL type."""
+    """ev: [(priority, (family, detail))] -> SQL type."""
     top = max(p for p, _ in ev)
-    fam = Counter(t[0] for p, t in ev if p == top).most_common()
-    fam = sorted(fam, key=lambda x: (-x[1], ['str', 'num', 'date', 'dbl', 'blob'].index(x[0])))[0][0]
-    if fam == 'date':
-        return 'DATETIME' if any(t == ('date', 'DATETIME') for _, t in ev) else 'DATE'
+    fams = Counter(t[0] for p, t in ev if p == top)
+    fam = max(fams, key=lambda f: (fams[f], -[S, N, 'date', 'dbl', 'blob'].index(f)))
+    if fam == 'date':   # a date compared with a date-time variable stays a date
+        return 'DATETIME' if any(t == DT for p, t in ev if p != 2 or p == top) else 'DATE'
     if fam in ('blob', 'dbl'): return {'blob': 'LONGBLOB', 'dbl': 'DOUBLE'}[fam]
-    if fam == 'str':
-        ds = [t[1] for _, t in ev if t[0] == 'str']
-        if any(k == 't' for k, _ in ds): return 'LONGTEXT'
+    if fam == S:
+        ds = [t[1] for _, t in ev if t[0] == S]
         n = max(n for _, n in ds)
-        if n == 0 or n > 16000: return 'LONGTEXT'
-        return ('CHAR(%d)' if n <= 255 and all(k == 'c' for k, _ in ds if _) else 'VARCHAR(%d)') % n
-    ds = [t[1] for p, t in ev if p == top and t[0] == 'num']
-    decs = [d for d in ds if isinstance(d, tuple)]
-    ints = [d for d in ds if isinstance(d, str)]
-    if not decs:
-        if ints == ['BIT'] * len(ints): return 'TINYINT(1)'
-        return max((i for i in ints if i != 'BIT'), key=INTS.index)
+        if any(k == 't' for k, _ in ds) or n == 0 or n > 16000: return 'LONGTEXT'
+        return ('CHAR(%d)' if n <= 255 and all(k == 'c' for k, m in ds if m) else 'VARCHAR(%d)') % n
+    ds = [t[1] for p, t in ev if p == top and t[0] == N]
+    decs, ints = [d for d in ds if isinstance(d, tuple)], [d for d in ds if d in DIGITS]
+    if not decs: return max(ints, key=INTS.index) if ints else 'TINYINT(1)'
     sc = min(30, max(d[1] for d in decs))
-    whole = max([d[0] - d[1] for d in decs] + [DIGITS[i] for i in ints if i != 'BIT'])
-    return 'DECIMAL(%d,%d)' % (min(65, max(whole + sc, 1)), sc)
+    return 'DECIMAL(%d,%d)' % (min(65, max(max([d[0] - d[1] for d in decs] + [DIGITS[i] for i in ints]) + sc, 1)), sc)
 
 # ---------------------------------------------------------------- C# scanning
 def unstr(lit):
-    m = STR_RE.fullmatch(lit)
-    if m.group(1) is not None: return m.group(1).replace('""', '"')
-    return re.sub(r'\\(.)', lambda x: {'n': '\n', 't': '\t', 'r': '\r'}.get(x.group(1), x.group(1)), m.group(2))
+    if lit[0] == '@': return lit[2:-1].replace('""', '"')
+    return re.sub(r'\\(.)', lambda x: {'n': '\n', 't': '\t', 'r': '\r'}.get(x.group(1), x.group(1)), lit[1:-1])
 
 def args_of(text, i):
-    """Split the argument list starting after '(' at text[i-1]; returns (args, end)."""
+    """Split the argument list that starts after the '(' before text[i]."""
     depth, start, out = 0, i, []
     while i < len(text):
-        c = text[i]
-        if c == '"' or c == '@' and text[i + 1:i + 2] == '"':
-            m = STR_RE.match(text, i); i = m.end(); continue
-        if c in '({[': depth += 1
-        elif c in ')}]':
-            if depth == 0: out.append(text[start:i].strip()); return out, i + 1
+        m = re.compile(LIT).match(text, i) if text[i] in '"@' else None
+        if m: i = m.end(); continue
+        if text[i] in '({[': depth += 1
+        elif text[i] in ')}]':
+            if depth == 0: return out + [text[start:i].strip()]
             depth -= 1
-        elif c == ',' and depth == 0: out.append(text[start:i].strip()); start = i + 1
+        elif text[i] == ',' and depth == 0: out.append(text[start:i].strip()); start = i + 1
         i += 1
-    return out, i
-
-def literal_concat(expr):
-    """'"a" + "b"' -> 'ab', or None when the expression is not only literals."""
-    if not re.fullmatch(r'\s*(?:(?:@"(?:""|[^"])*"|"(?:\\.|[^"\\\n])*")\s*\+?\s*)+', expr): return None
-    return ''.join(unstr(m.group(0)) for m in STR_RE.finditer(expr))
+    return out
 
 def run_builder(body, target):
-    """Rough interpreter of the string statements of a conditional_* method (all branches taken)."""
-    vs, lit = defaultdict(str), r'"(?:\\.|[^"\\\n])*"'
-    for m in re.finditer(r'(?<![=!<>\w])(\w+)\s*(\+?=)(?!=)\s*((?:%s|[^;"])*);|AddWhere\s*\(\s*(\w+)\s*,((?:%s|[^;"])*)\)\s*;|(\w+)\.Append\(((?:%s|[^;"])*)\)\s*;' % (lit, lit, lit), body):
+    """Rough interpreter of the statements that build a SQL string at run time (all branches taken)."""
+    vs = defaultdict(str)
+    for m in re.finditer(r'(?<![=!<>\w])(\w+)\s*(\+?=)(?!=)\s*((?:%s|[^;"])*);|AddWhere\s*\(\s*(\w+)\s*,((?:%s|[^;"])*)\)\s*;'
+                         r'|(\w+)\.Append\(((?:%s|[^;"])*)\)\s*;' % (LIT, LIT, LIT), body):
         var = m.group(1) or m.group(4) or m.group(6)
         if not re.fullmatch(r's[A-Z]\w*|scmdbuf|cmdBuffer\w*|' + target, var): continue
-        if m.group(1):
-            add, val = value(m.group(3), vs, var)
-            add |= m.group(2) == '+='
-        else:
-            add, val = True, value(m.group(5) or m.group(7), vs, var)[1]
-            if m.group(4): val = (' and ' if vs[var] else ' WHERE ') + val
-        if add and re.match(r'\s*ORDER BY', val, re.I) and re.search(r'ORDER BY', vs[var], re.I): continue
-        vs[var] = vs[var] + val if add else val
+        parts = re.findall(LIT + r'|\w+(?:\s*\([^()]*\))?', m.group(3) or m.group(5) or m.group(7))
+        add = m.group(2) != '=' or bool(parts) and parts[0] == var
+        val = ''.join(unstr(p) if p[0] == '"' or p[:2] == '@"' else vs.get(p, '') for p in parts[1 if parts and parts[0] == var else 0:])
+        if m.group(4): val = (' and ' if vs[var] else ' WHERE ') + val
+        if not (add and re.match(r'\s*ORDER BY', val, re.I) and re.search(r'ORDER BY', vs[var], re.I)):
+            vs[var] = vs[var] + val if add else val
     return vs.get(target) or vs.get('scmdbuf')
 
-def value(expr, vs, var):
-    """(self_append, value) of a '+'-joined string expression."""
-    out, parts = '', re.findall(r'@"(?:""|[^"])*"|"(?:\\.|[^"\\\n])*"|\w+(?:\s*\([^()]*\))?', expr)
-    add = bool(parts) and parts[0] == var
-    for p in parts[1 if add else 0:]:
-        if p[0] == '"' or p[:2] == '@"': out += unstr(p)
-        elif p in vs: out += vs[p]
-    return add, out
-
-def scan_segment(seg, cursors):
-    prms, reads = {}, defaultdict(dict)
-    for m in re.finditer(r'(\w+)\s*=\s*new\s+Object\s*\[\s*\]\s*\{', seg):
-        body, _ = args_of(seg, m.end())
-        prms[m.group(1)] = [ptype_entry(x) for x in PARAM_RE.findall(','.join(body))]
-    allp = {}
-    for lst in prms.values():
-        for n, t in lst: allp.setdefault(n.lower(), t)
-    g = re.search(r'void\s+getResults\w*\s*\(', seg)
+def reads_of(seg):
+    reads, g = defaultdict(dict), re.search(r'void\s+getResults\w*\s*\(', seg)
     if g:
         end = re.search(r'void\s+setParameters\s*\(|\bgetDynamicStatement\b', seg[g.end():])
-        body = seg[g.end(): g.end() + end.start() if end else len(seg)]
-        for c in re.finditer(r'case\s+(\d+)\s*:(.*?)(?=case\s+\d+\s*:|$)', body, re.S):
-            for r in READ_RE.finditer(c.group(2)):
-                reads[int(c.group(1))][int(r.group(2))] = rtype(r.group(1), r.group(3))
-    for idx, m in enumerate(re.finditer(r'new\s+CursorDef\s*\(', seg)):
-        a, _ = args_of(seg, m.end())
+        for c in re.finditer(r'case\s+(\d+)\s*:(.*?)(?=case\s+\d+\s*:|$)', seg[g.end(): g.end() + end.start() if end else len(seg)], re.S):
+            for r in READ_RE.finditer(c.group(2)): reads[int(c.group(1))][int(r.group(2))] = rtype(r.group(1), r.group(3))
+    return reads
+
+# new CursorDef(...) in any namespace, and cursors made straight from their name and SQL: new UpdateCursor("P1", "...")
+CURSOR_RE = r'new\s+(?:[\w.]*\.)?CursorDef\s*\(|new\s+(?:[\w.]*\.)?(?:UpdateCursor|ForEachCursor)\s*\((?=\s*")'
+
+def scan_segment(seg, reads, cursors):
+    prms, allp = {}, {}
+    for m in re.finditer(r'(\w+)\s*(\[\s*\d+\s*\])?\s*=\s*new\s+[Oo]bject\s*\[\s*\]\s*\{', seg):   # X = {..} or X[i] = {..}
+        got = [(x[0], ptype(*x)) for x in PARAM_RE.findall('{' + ','.join(args_of(seg, m.end())) + '}')]
+        prms[m.group(1)] = prms.get(m.group(1), []) + got if m.group(2) else got
+        for n, t in got: allp.setdefault(n.lstrip('@:').lower(), t)
+    for idx, m in enumerate(re.finditer(CURSOR_RE, seg)):
+        a = args_of(seg, m.end())
         if len(a) < 2: continue
-        name = literal_concat(a[0]) or a[0]
-        sql = literal_concat(a[1])
+        lits = [re.findall(LIT, x) if re.fullmatch(r'\s*(?:%s\s*\+?\s*)+' % LIT, x) else None for x in a[:2]]
+        name, sql = ''.join(map(unstr, lits[0])) if lits[0] else a[0], ''.join(map(unstr, lits[1])) if lits[1] else None
         if sql is None or sql.strip() in ('scmdbuf', ''):
-            cm = re.search(r'conditional_%s\s*\(' % re.escape(name), seg)
-            target = a[1].strip('"') if re.fullmatch(r'"?\w+"?', a[1]) else 'scmdbuf'
+            cm = re.search(r'\[\]\s*conditional_%s\s*\(' % re.escape(name), seg) or re.search(r'conditional_%s\s*\(' % re.escape(name), seg)
             if cm:
                 nxt = re.search(r'\bconditional_\w+\s*\(|getCursors', seg[cm.end():])
                 sql = run_builder(seg[cm.end(): cm.end() + nxt.start() if nxt else len(seg)], 'scmdbuf')
-            elif target != 'scmdbuf':
-                sql = run_builder(seg, target)
+            elif re.fullmatch(r'\w+', a[1]): sql = run_builder(seg, a[1])
             if not sql: continue
-        plist = None
-        for x in a[2:]:
-            if x in prms: plist = prms[x]
-            elif x.startswith('new'): plist = [ptype_entry(y) for y in PARAM_RE.findall(x)] or plist
-        cursors.append((name, sql, plist or [], allp, reads.get(idx, {})))
+        plist = next((prms[x] for x in a[2:] if x in prms), None)
+        plist = plist or next(([(y[0], ptype(*y)) for y in PARAM_RE.findall(x)] for x in a[2:] if x.startswith('new')), [])
+        cursors.append((name, sql, plist, allp, reads.get(idx, {})))
 
-def ptype_entry(x):
-    return (x[0], ptype(*x[1:]))
+def sources(worktree):
+    if not worktree:
+        try:
+            git = lambda *a, **k: subprocess.run(('git', '-C', ROOT) + a, stdout=subprocess.PIPE, check=True, **k).stdout
+            rev = git('rev-list', '--max-parents=0', 'HEAD').split()[0].decode()
+            names = [n for n in git('ls-tree', '-r', '--name-only', rev).decode().splitlines() if re.match(r'\d{3}_[^/]+/.*\.cs$', n)]
+            blobs, pos = git('cat-file', '--batch', input=''.join('%s:%s\n' % (rev, n) for n in names).encode()), 0
+            for n in names:
+                head = blobs[pos:blobs.index(b'\n', pos)].split(); pos += len(b' '.join(head)) + 1
+                yield n, blobs[pos:pos + int(head[2])].decode('utf-8', 'replace'); pos += int(head[2]) + 1
+            return
+        except (OSError, subprocess.CalledProcessError): print('no git history: reading the files on disk', file=sys.stderr)
+    for fn in sorted(glob.glob(os.path.join(ROOT, '[0-9][0-9][0-9]_*', '**', '*.cs'), recursive=True)):
+        with open(fn, encoding='utf-8', errors='replace') as fh: yield os.path.relpath(fn, ROOT), fh.read()
 
 # ---------------------------------------------------------------- SQL analysis
 def tokens(sql):
-    out = []
-    for m in SQL_TOK.finditer(re.sub(r'[\[\]`]', '', sql)):
-        s, p, i, n, o = m.groups()
-        if s: out.append(('s', s))
-        elif p: out.append(('p', p))
-        elif i: out.append(('i', i))
-        elif n: out.append(('n', n))
-        elif o: out.append(('o', o))
-    res, k, upd = [], 0, False
-    while k < len(out):    # drop table hints and OPTION (...)
-        v = [t[1].lower() for t in out[k:k + 4]]
-        if v[:2] == ['option', '('] or v[:2] == ['with', '('] and len(v) > 2 and v[2] in ('nolock', 'updlock', 'readpast', 'rowlock', 'holdlock'):
-            upd |= v[2] == 'updlock'
-            while out[k][1] != ')': k += 1
-            k += 1; continue
-        res.append(out[k]); k += 1
-    return res, upd
+    """('s'tring|'p'arameter|'i'dentifier|'n'umber|'o'ther, text); hints and OPTION (...) dropped."""
+    out, q, res, k, lock = [], 0, [], 0, False
+    for m in SQL_TOK.finditer(re.sub(r'[\[\]`"]', '', sql)):
+        if m.lastindex:
+            v = m.group(m.lastindex)
+            if v == '?': q += 1; v = '?%d' % q
+            out.append(('spino'[m.lastindex - 1], v))
+    while k < len(out):
+        v = [t[1].lower() for t in out[k:k + 3]]
+        if v[:2] == ['option', '('] or v[:2] == ['(', 'nolock'] or v[:2] == ['with', '('] and v[2:] and v[2] in HINTS:
+            lock, d = lock or 'updlock' in v, 0
+            while k < len(out) and not (out[k][1] == ')' and d == 1): d += {'(': 1, ')': -1}.get(out[k][1], 0); k += 1
+        else: res.append(out[k])
+        k += 1
+    while ('o', ';') in res:     # 'SAVEPOINT x;INSERT ...;RELEASE x;'
+        k = res.index(('o', ';'))
+        res = res[:k] if k and res[0][1].lower() in ('select', 'insert', 'update', 'delete') else res[k + 1:]
+    return res, lock
 
 def nest(toks):
     stack = [[]]
@@ -207,209 +188,235 @@ def nest(toks):
     while len(stack) > 1: g = stack.pop(); stack[-1].append(g)
     return stack[0]
 
-def is_select(g): return bool(g) and isinstance(g[0], tuple) and g[0][1].lower() == 'select'
+def scope(group, parent):
+    """One statement level: flat tokens (subqueries as ('sub', scope)), its tables and aliases."""
+    sc = dict(alias={}, tables=[], bare=[], joins=[], derived=0, parent=parent, skip=set(), flat=[])
+    def flat(g):
+        for it in g:
+            if isinstance(it, tuple): sc['flat'].append(it)
+            elif it and isinstance(it[0], tuple) and it[0][1].lower() == 'select': sc['flat'].append(('sub', scope(it, sc)))
+            else: sc['flat'].append(('o', '(')); flat(it); sc['flat'].append(('o', ')'))
+    flat(group)
+    f, state, end = sc['flat'], None, -1
+    for i, (k, v) in enumerate(f):
+        lv = v.lower() if k == 'i' else None
+        if lv in ('from', 'join', 'into') or lv in ('update', 'delete') and i == 0 or (v == ',' and state == 'from' and i == end):
+            state, j, tab = 'from' if lv == 'from' or v == ',' else lv, i + 1, None
+            while j < len(f) and f[j] == ('o', '('): j += 1
+            if j < len(f) and lv != 'into' and f[j][0] == 'i' and f[j + 1:j + 2] == [('o', '(')]:   # table-valued function
+                d, j = 1, j + 2; sc['derived'] += 1
+                while j < len(f) and d: d += {'(': 1, ')': -1}.get(f[j][1], 0) if f[j][0] == 'o' else 0; j += 1
+                j -= 1
+            elif j < len(f) and f[j][0] == 'i' and f[j][1].lower() not in KW and not (v == ',' and '.' in f[j][1]):
+                tab = f[j][1].split('.')[-1].lower(); sc['tables'].append(tab); sc['bare'].append(tab); sc['alias'][tab] = tab; sc['skip'].add(j)
+            elif j < len(f) and f[j][0] == 'sub' and f[j][1]['flat'][1:2] == [('o', '*')] and len(set(f[j][1]['tables'])) == 1:
+                tab = f[j][1]['tables'][0]    # (SELECT * FROM X ...) T1: T1 is X
+            elif j < len(f) and f[j][0] == 'sub': sc['derived'] += 1
+            else: continue
+            j, al = j + (2 if j + 1 < len(f) and f[j + 1][1].lower() == 'as' else 1), tab
+            if j < len(f) and f[j][0] == 'i' and f[j][1].lower() not in KW and '.' not in f[j][1]:
+                al = f[j][1].lower(); sc['alias'][al] = tab; sc['skip'].add(j); j += 1
+                if tab in sc['bare']: sc['bare'].remove(tab)
+            end = j
+            if lv == 'join' and j < len(f) and f[j][1].lower() == 'on' and al: sc['joins'].append((al, j))
+        elif lv in ('where', 'on', 'group', 'order', 'set', 'values', 'having', 'union'): state = lv
+        elif lv == 'as' and i + 1 < len(f): sc['skip'].add(i + 1)
+    return sc
 
-class Sql:
-    """Collects column references (table, column, evidence) of one statement."""
-    def __init__(self, db, cur):
-        self.db, self.cur = db, cur
-    def flat(self, group, parent):
-        out = []
-        for it in group:
-            if isinstance(it, list):
-                if is_select(it): out.append(('sub', self.scope(it, parent)))
-                else: out += [('o', '(')] + self.flat(it, parent) + [('o', ')')]
-            else: out.append(it)
-        return out
-    def scope(self, group, parent):
-        sc = {'alias': {}, 'tables': [], 'derived': 0, 'parent': parent, 'skip': set(), 'cols': set()}
-        f = self.flat(group, sc)
-        sc['flat'] = f
-        state = None
-        for i, (k, v) in enumerate(f):
-            lv = v.lower() if k == 'i' else None
-            if lv in ('from', 'join', 'into') or lv == 'update' and i == 0 or (lv == 'delete' and not (i + 1 < len(f) and f[i + 1][1].lower() == 'from')) \
-                    or (k == 'o' and v == ',' and state == 'from'):
-                state = 'from' if lv in ('from', 'into', 'update', 'delete') or k == 'o' else 'join'
-                j = i + 1
-                while j < len(f) and f[j] == ('o', '('): j += 1
-                if j >= len(f): continue
-                if f[j][0] == 'i' and f[j][1].lower() not in KW and '.' not in f[j][1]:
-                    tab = f[j][1].lower(); sc['tables'].append(tab); sc['alias'][tab] = tab; sc['skip'].add(j)
-                elif f[j][0] == 'sub': sc['derived'] += 1; tab = None
-                else: continue
-                j += 1
-                if j < len(f) and f[j][1].lower() == 'as': j += 1
-                if j < len(f) and f[j][0] == 'i' and f[j][1].lower() not in KW and '.' not in f[j][1]:
-                    sc['alias'][f[j][1].lower()] = tab; sc['skip'].add(j)
-            elif lv in ('where', 'on', 'group', 'order', 'set', 'values', 'having', 'union'):
-                state = lv
-            elif lv == 'as' and i + 1 < len(f): sc['skip'].add(i + 1); sc['cols'].add(f[i + 1][1].lower())
-        return sc
-    def col(self, sc, i):
-        """Table of the column token sc['flat'][i], or None."""
-        k, v = sc['flat'][i]
-        if k != 'i' or i in sc['skip'] or v.lower() in KW: return None
-        if i + 1 < len(sc['flat']) and sc['flat'][i + 1] == ('o', '('): return None
-        if '.' in v:
-            a, c = v.lower().split('.', 1); s = sc
-            while s is not None:
-                if a in s['alias']: return (s['alias'][a], v.split('.', 1)[1]) if s['alias'][a] else None
-                s = s['parent']
-            return None
-        if v.lower() in sc['cols'] or sc['derived'] or len(set(sc['tables'])) != 1: return None
-        return (sc['tables'][0], v)
-    def walk(self, sc, fn):
-        fn(sc)
-        for k, v in sc['flat']:
-            if k == 'sub': self.walk(v, fn)
+def col(sc, i):
+    """(table, column) that token i of the scope names, or None."""
+    f, (k, v) = sc['flat'], sc['flat'][i]
+    if k != 'i' or i in sc['skip'] or v.lower() in KW or f[i + 1:i + 2] == [('o', '(')] or i and f[i - 1][1] in ('OF', 'of'): return None
+    if '.' in v:
+        a, c = v.split('.', 1)
+        while sc is not None:
+            if a.lower() in sc['alias']: return (sc['alias'][a.lower()], c) if sc['alias'][a.lower()] else None
+            sc = sc['parent']
+        return None
+    if not sc['derived'] and len(set(sc['tables'])) == 1: return (sc['tables'][0], v)
+    named = sorted((t for t in set(sc['tables']) if v.lower().startswith(t)), key=len)   # CPMov3_Empresa is CPMov3's
+    if named: return (named[-1], v)
+    return (sc['bare'][0], v) if len(sc['bare']) == 1 else None   # 'FROM A, B T1': bare names are A's
 
-OPS = {'=', '<>', '<', '>', '<=', '>=', '!=', 'like'}
+def walk(sc):
+    yield sc
+    for k, v in sc['flat']:
+        if k == 'sub': yield from walk(v)
 
 def analyse(db, cur):
     name, sql, plist, allp, reads = cur
-    toks, upd = tokens(sql)
+    toks, lock = tokens(sql)
     if not toks: return
-    pos = iter(plist)
-    def ptyp(p):   # type of parameter token p
-        if p == '?': return next(pos, (None, None))[1]
-        return dict((n.lower(), t) for n, t in plist).get(p.lower()) or allp.get(p.lower())
-    S = Sql(db, cur)
-    top = S.scope(nest(toks), None)
-    verb = toks[0][1].lower()
-    def each(sc):
+    pmap = dict([(n.lstrip('@:').lower(), t) for n, t in plist] + [('?%d' % i, t) for i, (n, t) in enumerate(plist, 1)])
+    ptyp = lambda p: pmap.get(p.lstrip('@:').lower()) or allp.get(p.lstrip('@:').lower())
+    top, verb = scope(nest(toks), None), toks[0][1].lower()
+    for sc in walk(top):
         f = sc['flat']
-        for i, (k, v) in enumerate(f):
-            t = S.col(sc, i)
+        for i in range(len(f)):
+            t = col(sc, i)
             if not t: continue
             db.add(t[0], t[1], None, None)
             for j, o in ((i + 2, i + 1), (i - 2, i - 1)):
-                if 0 <= j < len(f) and f[j][0] == 'p' and f[o][1].lower() in OPS:
-                    db.add(t[0], t[1], 2, ptyp(f[j][1]))
-    S.walk(top, each)
+                if 0 <= j < len(f) and f[o][1].lower() in OPS:
+                    if f[j][0] == 'p': db.add(t[0], t[1], 2, ptyp(f[j][1]))
+                    elif j > i and col(sc, j): db.eq.append((t, col(sc, j)))
+        for al, i in sc['joins']:    # JOIN X T2 ON T2.a = T1.a AND T2.b = 1: X's key (the generator joins N-1)
+            k, ok, j = [], True, i + 1
+            while j < len(f) and ok and not (f[j][0] == 'i' and f[j][1].lower() in ('where', 'inner', 'left', 'right', 'join', 'order', 'group', 'cross', 'full')):
+                if f[j] in (('i', 'and'), ('i', 'AND'), ('o', '('), ('o', ')')): j += 1; continue
+                mine = [y[1].split('.', 1)[1] for y in f[j:j + 3:2] if y[0] == 'i' and y[1].lower().startswith(al + '.')]
+                ok, k, j = f[j + 1:j + 2] == [('o', '=')] and j + 2 < len(f) and len(mine) == 1, k + mine, j + 3
+            if ok and k and sc['alias'].get(al): db.keys[sc['alias'][al]][(1, tuple(dict.fromkeys(k)))] += 1
     f = top['flat']
     low = [v.lower() if k == 'i' else v for k, v in f]
-    if verb == 'select':       # select list -> getResults
-        i, depth, items, cur_it = 1, 0, [], []
-        while i < len(f) and low[i] in ('distinct', 'top', 'all') or (i > 1 and low[i - 1] == 'top'): i += 1
-        while i < len(f) and not (depth == 0 and low[i] == 'from'):
-            depth += {'(': 1, ')': -1}.get(f[i][1], 0) if f[i][0] == 'o' else 0
-            if depth == 0 and f[i] == ('o', ','): items.append(cur_it); cur_it = []
-            else: cur_it.append(i)
-            i += 1
-        items.append(cur_it)
-        for n, it in enumerate(items, 1):
-            if (len(it) == 1 or len(it) == 3 and low[it[1]] == 'as') and n in reads and reads[n]:
-                t = S.col(top, it[0])
-                if t: db.add(t[0], t[1], 1, reads[n])
-    key = where_key(f, low) if verb in ('update', 'delete') or (verb == 'select' and len(top['tables']) == 1 and not top['derived']) else None
-    if key and top['tables']:
-        db.keys[top['tables'][0]][(3 if verb != 'select' or upd else 1, tuple(key))] += 1
-    if verb == 'insert' and top['tables']:
-        g = nest(toks)
-        cols = next((x for x in g if isinstance(x, list)), [])
-        vi = next((i for i, x in enumerate(g) if isinstance(x, tuple) and x[1].lower() == 'values'), None)
-        vals = g[vi + 1] if vi is not None and vi + 1 < len(g) and isinstance(g[vi + 1], list) else []
-        cols = [c[1] for c in cols if c[0] == 'i']
-        items, it = [], []
-        for x in vals:
-            if x == ('o', ','): items.append(it); it = []
-            else: it.append(x)
-        items.append(it)
-        for c, v in zip(cols, items):
-            db.add(top['tables'][0], c, *lit_type(v, ptyp))
+    if verb == 'select':       # SELECT list item n <- getResults read n
+        i = 1
+        while i < len(f) and low[i] in ('distinct', 'top', 'all') or low[i - 1] == 'top': i += 1
+        for n, it in enumerate(items(f, i, ('from',)), 1):
+            if (len(it) == 1 or len(it) == 3 and low[it[1]] == 'as') and reads.get(n) and col(top, it[0]):
+                db.add(*col(top, it[0]), 1, reads[n])
+    for t in top['tables']: db.cols[t]
+    if not top['tables']: return
+    tab, single = top['tables'][0], verb == 'select' and len(top['tables']) == 1 and not top['derived']
+    key = where_key(f, low) if verb in ('update', 'delete') or single and not ('top' in low[1:3] or 'limit' in low) else None
+    if key: db.keys[tab][(3 if verb != 'select' or lock or 'for' in low else 2, tuple(dict.fromkeys(key)))] += 1
+    if single and 'where' in low:    # WHERE a = ? ORDER BY a, b: a is no key
+        end = next((i for i in range(len(f)) if low[i] in ('order', 'group')), len(f))
+        eq = {f[i][1].split('.')[-1].lower() for i in range(low.index('where'), end - 2) if f[i + 1] == ('o', '=') and f[i + 2][0] in 'psn'}
+        stop = next((i for i in range(end, len(f)) if low[i] in ('for', 'limit')), len(f))
+        if {x[1].split('.')[-1].lower() for x in f[end:stop] if x[0] == 'i' and x[1].lower() not in KW} - eq: db.nonkey[tab].append(eq)
+    if verb == 'insert' and ('o', '(') in f and 'values' in low:
+        p, v = f.index(('o', '(')), low.index('values') + 2
+        for c, it in zip([x[1] for x in f[p + 1:f.index(('o', ')'), p)] if x[0] == 'i'], items(f, v, ())):
+            v, s = [f[k] for k in it], repr([f[k] for k in it]).lower()
+            if len(v) == 1 and v[0][0] == 'p': db.add(tab, c, 3, ptyp(v[0][1]))
+            elif len(v) == 1 and v[0][0] == 's': db.add(tab, c, 0, (S, ('c', max(1, len(v[0][1]) - 2))))
+            elif 'datetime' in s or "'1753" in s: db.add(tab, c, 0, D)
+            elif v and v[0][0] == 'n' or 'int' in s: db.add(tab, c, 0, (N, (18, 4)))
     if verb == 'update':
-        for i in range(len(f) - 2):
-            if f[i + 1] == ('o', '=') and f[i][0] == 'i' and (i == 0 or low[i - 1] in ('set', ',')):
-                rhs = f[i + 2: i + 5]
-                if rhs[0][0] == 'p' and (len(rhs) < 2 or rhs[1][1] in (',', ) or low[i + 3] in ('where',)):
-                    db.add(top['tables'][0], f[i][1], 3, ptyp(rhs[0][1]))
-                elif rhs[0][0] == 'p' or len(rhs) == 3 and rhs[2][0] == 'p' and rhs[1][1] in '+-':
-                    db.add(top['tables'][0], f[i][1], 2, ptyp(rhs[-1][1] if rhs[0][0] != 'p' else rhs[0][1]))
+        for i in range(1, len(f) - 2):
+            if f[i + 1] == ('o', '=') and f[i][0] == 'i' and low[i - 1] in ('set', ','):
+                rhs = [x for x in f[i + 2:] if x[1] not in '()'][:3]
+                if rhs[0][0] == 'p': db.add(tab, f[i][1], 3 if len(rhs) < 2 or str(rhs[1][1]).lower() in (',', 'where') else 2, ptyp(rhs[0][1]))
+                elif len(rhs) == 3 and rhs[2][0] == 'p' and rhs[1][1] in '+-*': db.add(tab, f[i][1], 2, ptyp(rhs[2][1]))
 
-def lit_type(v, ptyp):
-    if len(v) == 1 and v[0][0] == 'p': return 3, ptyp(v[0][1])
-    if len(v) == 1 and v[0][0] == 's': return 0, ('str', ('c', max(1, len(v[0][1]) - 2)))
-    s = repr(v).lower()
-    if 'datetime' in s or "'1753" in s: return 0, ('date', 'DATE')
-    if v and v[0][0] in ('n',) or 'int' in s: return 0, ('num', (18, 4))
-    return None, None
+def items(f, i, stop):
+    """Token indexes of the comma-separated items from f[i] to a depth-0 `stop` word or an unmatched ')'."""
+    depth, out = 0, [[]]
+    while i < len(f) and not (depth == 0 and f[i][0] == 'i' and f[i][1].lower() in stop):
+        depth += {'(': 1, ')': -1}.get(f[i][1], 0) if f[i][0] == 'o' else 0
+        if depth < 0: break
+        if depth == 0 and f[i] == ('o', ','): out.append([])
+        else: out[-1].append(i)
+        i += 1
+    return out
 
 def where_key(f, low):
+    """WHERE [A] = @A AND [B] = @B (parameters named like their columns) -> [A, B]; None if the WHERE
+    is anything else or the ORDER BY has more columns (then rows repeat)."""
     if 'where' not in low: return None
-    w = [x for x in f[low.index('where') + 1:] if x[1] not in '()']
-    key = []
+    end = next((i for i in range(low.index('where'), len(f)) if low[i] in ('order', 'group', 'for', 'limit', 'union')), len(f))
+    w, key = [x for x in f[low.index('where') + 1:end] if x[1] not in '()'], []
     for i in range(0, len(w), 4):
         c = w[i:i + 4]
-        if len(c) < 3 or c[0][0] != 'i' or c[1][1] != '=' or c[2][0] != 'p' or (len(c) == 4 and c[3][1].lower() != 'and'): return None
-        if c[0][1].split('.')[-1].lower() != c[2][1][1:].lower(): return None
+        if len(c) < 3 or c[0][0] != 'i' or c[1][1] != '=' or c[2][0] != 'p' or c[3:] and c[3][1].lower() != 'and' \
+                or c[0][1].split('.')[-1].lower() != c[2][1][1:].lower(): return None
         key.append(c[0][1].split('.')[-1])
-    return key
+    order = set() if 'for' in low[end:] else {x[1].split('.')[-1].lower() for x in f[end:] if x[0] == 'i' and x[1].lower() not in KW}
+    return key if order <= {k.lower() for k in key} else None
 
-# ---------------------------------------------------------------- database model
+# ---------------------------------------------------------------- model and output
 class Db:
     def __init__(self):
-        self.cols = defaultdict(dict)      # table -> lower col -> [Counter(spellings), evidence]
-        self.keys = defaultdict(Counter)   # table -> (level, key) -> count
+        self.cols = defaultdict(dict)      # table -> lower column -> [Counter(spellings), evidence]
+        self.keys = defaultdict(Counter)   # table -> (level, key columns) -> count
+        self.eq, self.attrs, self.nonkey = [], defaultdict(Counter), defaultdict(list)
     def add(self, tab, col, prio, typ):
-        if not re.fullmatch(r'[A-Za-z_$#][\w$#]*', col) or not re.fullmatch(r'[A-Za-z_$#][\w$#]*', tab): return
+        if not NAME.fullmatch(col) or not NAME.fullmatch(tab): return
         e = self.cols[tab].setdefault(col.lower(), [Counter(), []])
         e[0][col] += 1
         if typ is not None and prio is not None: e[1].append((prio, typ))
+    def types(self):
+        every = [(t, c, e) for t in self.cols for c, e in self.cols[t].items()]
+        ty, pool = {(t, c): resolve(e[1]) for t, c, e in every if e[1]}, defaultdict(list)
+        for t, c, e in every: pool[c] += e[1]
+        ty.update({(t, c): resolve(pool[c]) for t, c, e in every if (t, c) not in ty and pool[c]})
+        for _ in range(3):
+            for a, b in self.eq:
+                a, b = (a[0], a[1].lower()), (b[0], b[1].lower())
+                if a in ty and b not in ty: ty[b] = ty[a]
+                if b in ty and a not in ty: ty[a] = ty[b]
+        for t, c, e in every:
+            if (t, c) not in ty: ty[(t, c)] = CSHARP[self.attrs[c].most_common(1)[0][0]] if self.attrs[c] else 'VARCHAR(255)'
+        return ty
+    def key(self, tab, cols):
+        votes, keys = Counter(), self.keys[tab]
+        for (lv, k), n in keys.items(): votes[frozenset(c.lower() for c in k)] += n
+        cand = [(lv, k) for lv, k in keys if all(c.lower() in cols for c in k)      # outvoted by 'WHERE k ORDER BY k, x'?
+                and sum(frozenset(c.lower() for c in k) <= e for e in self.nonkey[tab]) <= votes[frozenset(c.lower() for c in k)]]
+        best = max((lv for lv, _ in cand), default=0)
+        cand = [(k, keys[(lv, k)], set(c.lower() for c in k)) for lv, k in cand if lv == best]
+        cand = [(k, n) for k, n, s in cand if not any(s < o for _, _, o in cand)]    # widest ...
+        return [c.lower() for c in max(cand, key=lambda x: (x[1], len(x[0]), x[0]))[0]] if cand else []   # ... most frequent
 
 def col_bytes(t):
-    m = re.match(r'(CHAR|VARCHAR)\((\d+)\)', t)
+    m = re.match(r'(VAR)?CHAR\((\d+)\)', t)
     return int(m.group(2)) * 4 + 2 if m else 0
 
+def inline_bytes(t):
+    """Worst-case bytes InnoDB (ROW_FORMAT=DYNAMIC) keeps in the row for a column of type t."""
+    if col_bytes(t): return col_bytes(t) - 1 if col_bytes(t) <= 256 else 22
+    m = re.match(r'DECIMAL\((\d+),(\d+)\)', t)
+    if m: return sum(n // 9 * 4 + [0, 1, 1, 2, 2, 3, 3, 4, 4, 4][n % 9] for n in (int(m.group(1)) - int(m.group(2)), int(m.group(2))))
+    return {'SMALLINT': 2, 'INT': 4, 'BIGINT': 8, 'DATE': 3, 'DATETIME': 5, 'DOUBLE': 8}.get(t, 22 if 'TEXT' in t or 'BLOB' in t else 1)
+
 def emit(db):
-    out = ['-- Generated by db/schema.py from the cursors of all parts; do not edit by hand.',
-           'SET NAMES utf8mb4;', 'SET SESSION innodb_strict_mode = 0;', '']
+    out, ty = ['-- Generated by db/schema.py from the cursors of all parts; do not edit by hand.', 'SET NAMES utf8mb4;', ''], db.types()
     for tab in sorted(db.cols):
         cols = db.cols[tab]
-        types = {c: resolve(e[1]) if e[1] else 'VARCHAR(255)' for c, e in cols.items()}
-        cand = [(lv, k) for (lv, k), n in db.keys[tab].items() if all(c.lower() in cols for c in k)]
-        best = max((lv for lv, _ in cand), default=0)
-        cand = [(k, db.keys[tab][(lv, k)]) for lv, k in cand if lv == best]
-        sets = [set(c.lower() for c in k) for k, _ in cand]
-        cand = [(k, n) for (k, n), s in zip(cand, sets) if not any(s < o for o in sets)]
-        key = [c.lower() for c in max(cand, key=lambda x: (x[1], len(x[0]), x[0]))[0]] if cand else []
+        types, key = {c: ty[(tab, c)] for c in cols}, db.key(tab, cols)
         for c in key:
-            if types[c] == 'LONGTEXT': types[c] = 'VARCHAR(255)'
+            if types[c] in ('LONGTEXT', 'LONGBLOB'): types[c] = 'VARCHAR(255)'
         if sum(col_bytes(types[c]) for c in key) > 3072: key = []
-        while sum(col_bytes(t) for t in types.values()) > 65000:   # server row limit
-            c = max((c for c in types if c not in key), key=lambda c: col_bytes(types[c]))
+        # Row limits: 65535 bytes for the server, about 8126 in the row for InnoDB: widest strings -> TEXT
+        while sum(col_bytes(t) for t in types.values()) > 65000 or sum(map(inline_bytes, types.values())) + len(types) // 8 > 7900:
+            c = max((c for c in types if c not in key), key=lambda c: (inline_bytes(types[c]) if col_bytes(types[c]) else 0, c))
+            if not col_bytes(types[c]): break
             types[c] = 'TEXT' if col_bytes(types[c]) < 60000 else 'LONGTEXT'
-        lines = []
+        lines = [] if cols else ['  `placeholder` TINYINT NULL  -- no cursor names a column of this table']
         for c in sorted(cols, key=lambda c: (c not in key, key.index(c) if c in key else 0, c)):
             t = types[c]
-            spell = cols[c][0].most_common(1)[0][0]
-            if c in key: d = 'NOT NULL'
+            if c in key and t.startswith('DATE'): d = "NOT NULL DEFAULT '1753-01-01'"   # the code's empty date
             elif t.startswith(('DATE', 'LONGBLOB')): d = 'NULL DEFAULT NULL'
-            elif t.startswith(('CHAR', 'VARCHAR', 'TEXT', 'LONGTEXT')): d = "NOT NULL DEFAULT ''"
-            else: d = 'NOT NULL DEFAULT 0'
-            lines.append('  `%s` %s %s' % (spell, t, d))
+            else: d = "NOT NULL DEFAULT ''" if 'CHAR' in t or 'TEXT' in t else 'NOT NULL DEFAULT 0'
+            lines.append('  `%s` %s %s' % (cols[c][0].most_common(1)[0][0], t, d))
         if key: lines.append('  PRIMARY KEY (%s)' % ', '.join('`%s`' % cols[c][0].most_common(1)[0][0] for c in key))
         out.append('CREATE TABLE IF NOT EXISTS `%s` (\n%s\n) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 ROW_FORMAT=DYNAMIC;\n' % (tab, ',\n'.join(lines)))
     return '\n'.join(out)
 
-def main():
-    cursors = []
-    files = sorted(glob.glob(os.path.join(ROOT, '[0-9][0-9][0-9]_*', '**', '*.cs'), recursive=True))
-    for fn in files:
-        with open(fn, encoding='utf-8', errors='replace') as fh: text = fh.read()
-        if 'CursorDef' not in text: continue
+def collect(worktree=False):
+    """-> (Db with the C# field types, [(name, sql, params, all params of the class, reads)])"""
+    segs, db, reads, cursors = [], Db(), {}, []
+    for fn, text in sources(worktree):
+        for m in ATTR_RE.finditer(text): db.attrs[m.group(2).lower()][m.group(1).lower()] += 1
+        if 'CursorDef' not in text and 'getResults' not in text and 'Cursor("' not in text: continue
         text = CODE_RE.sub(lambda m: m.group(0) if m.group(0)[0] in '"@\'' else ' ', text)
-        starts = [m.start() for m in re.finditer(r'\bclass\s+\w+', text)] + [len(text)]
-        for a, b in zip(starts, starts[1:]):
-            if 'new CursorDef' in text[a:b] or re.search(r'new\s+CursorDef', text[a:b]): scan_segment(text[a:b], cursors)
-    db = Db()
+        starts = list(re.finditer(r'\bclass\s+(\w+)', text))
+        segs += [(os.path.dirname(fn), a.group(1), text[a.start(): b.start() if b else len(text)]) for a, b in zip(starts, starts[1:] + [None])]
+    for d, cls, seg in segs:     # a partial class may keep getResults in another piece
+        if re.search(r'void\s+getResults', seg): reads.setdefault((d, cls), reads_of(seg))
+    for d, cls, seg in segs:
+        if re.search(CURSOR_RE, seg):
+            scan_segment(seg, reads_of(seg) if re.search(r'void\s+getResults', seg) else reads.get((d, cls), {}), cursors)
+    return db, cursors
+
+def main():
+    db, cursors = collect('--worktree' in sys.argv)
     for c in cursors:
         try: analyse(db, c)
-        except (IndexError, StopIteration, AttributeError, TypeError) as e:
-            print('skipped %s: %r' % (c[0], e), file=sys.stderr)
+        except (IndexError, StopIteration, TypeError, AttributeError) as e: print('skipped %s: %r' % (c[0], e), file=sys.stderr)
     with open(os.path.join(ROOT, 'db', 'schema.sql'), 'w', encoding='utf-8') as fh: fh.write(emit(db))
     print('%d cursors, %d tables' % (len(cursors), len(db.cols)), file=sys.stderr)
-    return cursors
 
 if __name__ == '__main__':
     main()

@@ -63,9 +63,11 @@ namespace Belnovo.Tests
 						count++;
 						try
 						{
-							using (var cmd = new MySqlCommand("PREPARE s FROM '" + translated.Sql.Replace("\\", "\\\\").Replace("'", "''") + "'", c)) cmd.ExecuteNonQuery();
+							foreach (var statement in System.Text.RegularExpressions.Regex.Split(translated.Sql, ";(?=(?:[^']*'[^']*')*[^']*$)"))
+								if (statement.Trim().Length > 0)
+									using (var cmd = new MySqlCommand("PREPARE s FROM '" + statement.Replace("\\", "\\\\").Replace("'", "''") + "'", c)) cmd.ExecuteNonQuery();
 						}
-						catch (MySqlException e) { failures.Add(type.Name + "." + def.Name + ": " + e.Message); }
+						catch (MySqlException e) { failures.Add(type.Name + "." + def.Name + ": " + e.Message + "\n    " + translated.Sql); }
 					}
 				}
 			}

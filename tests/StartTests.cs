@@ -7,6 +7,19 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
+	/// <summary>Connects a context as the program's start does: evlavo00c reads BELNOVO.XML and sets the connection.</summary>
+	static class StartTestsConnection
+	{
+		public static void Connect(IGxContext context)
+		{
+			var settings = new string[50];
+			for (int i = 0; i < 50; i++) settings[i] = "";
+			settings[49] = "N";
+			string operation = "L";
+			new evlavo00c(context, -1, null).execute(ref operation, ref settings);
+		}
+	}
+
 	/// <summary>J1, the program's start: connection through BELNOVO.XML, then the version stamps of CmEmp.</summary>
 	public class StartTests
 	{

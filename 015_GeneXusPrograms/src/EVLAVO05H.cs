@@ -8,7 +8,6 @@ namespace GeneXus.Programs {
    using GeneXus.Data;
    using GeneXus.Metadata;
    using GeneXus.Procedure;
-   using GeneXus.Search;
    using GeneXus.Utils;
    using GeneXus.Windows;
 	/// <summary>

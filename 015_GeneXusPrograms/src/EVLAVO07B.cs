@@ -1,6 +1,4 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using System;
 using GeneXus.Application;

@@ -1,9 +1,7 @@
 using System;
 using System.Drawing.Printing;
-using GeneXus.DataAccess;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
-using GeneXus.Reports;
 using GeneXus.Application;
 using GeneXus.Windows;
 using GeneXus.Procedure;

@@ -3,18 +3,13 @@ using System.Data;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Http.Client;
 
 using System.Threading;
 using System.Security.Cryptography;

@@ -1,13 +1,11 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs

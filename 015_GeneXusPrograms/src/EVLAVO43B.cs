@@ -440,7 +440,7 @@ namespace GeneXus.Programs {
       public GeneXus.Data.NTier.ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new GeneXus.Data.NTier.ADO.Cursor[] {
+         return new GeneXus.Data.NTier.Cursor[] {
           new ForEachCursor(def[0])
          ,new UpdateCursor(def[1])
          ,new UpdateCursor(def[2])

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using GeneXus.Programs.Common;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Builds the fixed-width entry file for one branch and date range. It writes one line per

@@ -5,8 +5,6 @@ using GeneXus.Metadata ;
 using GeneXus.Procedure ;
 using GeneXus.Windows ;
 using GeneXus.Data.NTier ;
-using DocumentReplace = com.genexus.reports.ExcelDocumentI;
-using PreviewInterface = GeneXus.Printer.GxRPreview;
 using ReportInterface = GeneXus.Procedure.GxReportUtils;
 using System.Data.SqlClient ;
 

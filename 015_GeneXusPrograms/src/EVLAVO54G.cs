@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Printing;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
 using GeneXus.Application;
 using GeneXus.Windows;
 using GeneXus.Procedure;

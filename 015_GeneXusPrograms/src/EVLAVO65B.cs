@@ -10,15 +10,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
-	using Infragistics.Win;
-	using Infragistics.Win.UltraWinToolbars;
-	using Infragistics.WebUI.UltraWebNavigator;
-	using Infragistics.Win.UltraWinGrid;
-	using Infragistics.Win.UltraWinTabControl;
-	using Infragistics.Shared;
-	using Infragistics.Win.SupportDialogs;
 	using System.Windows.Forms;
-	using Infragistics.WebUI.UltraWebNavigator;
 	using GeneXus.Windows;
 	public class evlavo65b : GXWinProcedure
 	{
@@ -241,7 +233,7 @@ namespace GeneXus.Programs {
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 			  new UpdateCursor(def[0])};
 		}
 

@@ -346,7 +346,7 @@ namespace GeneXus.Programs {
 
    public class evlavo66__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static CursorDef[] def;
       /// <summary>
       /// Cursor 0 is the branch update; its position must match pr_default.execute(0).
       /// </summary>

@@ -1,8 +1,6 @@
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Configuration;
 using GeneXus.Data;

@@ -6,8 +6,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Graphics;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Printer;

@@ -203,14 +203,14 @@ namespace GeneXus.Programs {
 			args = new Object[] {(short)GXt_int1} ;
 			// The error routines are loaded by name at run time, so only the argument count guards
 			// reading back the values they change.
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
 				GXt_int1 = (short)(args[0]) ;
 			}
 			context.Gx_eop = GXt_int1;
 			args = new Object[] {Gx_msg, AV16Pgmname, "", "", "", "SUPERVISOR"} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (string)(args[0]) ;

@@ -3,11 +3,8 @@ using com.genexus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs

@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Configuration;
-using GeneXus.Windows.WBProvider;
 using GeneXus.Application;
-using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Data.NTier;

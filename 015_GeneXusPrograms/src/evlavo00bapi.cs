@@ -1,11 +1,8 @@
-using GeneXus.Db;
 using System;
 using System.Drawing.Printing;
 using System.IO.Compression;
 using System.Xml.Serialization;
 using GeneXus.Programs;
-using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.workwithplus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

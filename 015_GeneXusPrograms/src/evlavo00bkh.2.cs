@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Programs;
-using java.sql;
 namespace GeneXus.Programs
 {
 	public partial class evlavo00bkh : GeneXus.Windows.GXWinProcedure

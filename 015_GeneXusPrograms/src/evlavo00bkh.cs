@@ -1,6 +1,5 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Diagnostics;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

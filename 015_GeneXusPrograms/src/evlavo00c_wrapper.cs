@@ -1,9 +1,7 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs {

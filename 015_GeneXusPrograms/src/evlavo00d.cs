@@ -1,32 +1,16 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.Types;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.Internal;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Searching;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
-using GeneXus.Http.Client;
-using GeneXus.Site;
 using GeneXus.Printer;
 using GeneXus.XML;
-using com.genexus.reports;
 using System.Data.SqlTypes;
-using GeneXus.Deploy.AzureEnvironment;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Reads Server, DBName, DBUser, DBPwd and DBModel from an XML parameter file, rewrites the

@@ -2,15 +2,12 @@ using System;
 using System.Threading;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -4,15 +4,10 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Configuration;
-using GeneXus.Management;
-using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
 
 namespace GeneXus.Programs {
 	/// <summary>

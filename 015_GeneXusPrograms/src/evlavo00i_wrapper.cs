@@ -4,7 +4,6 @@ using System.Web.Services.Protocols;
 using GeneXus.Application;
 using com.genexus;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.Printer;

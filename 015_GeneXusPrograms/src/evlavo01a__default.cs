@@ -2,7 +2,6 @@ using GeneXus;
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Data;

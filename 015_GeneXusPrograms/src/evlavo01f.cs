@@ -163,7 +163,7 @@ public class evlavo01f_wrapper : GeneXus.Windows.GXJWin
          // Order and boxed types must match what the loaded routine's execute expects: Int16,
          // String, decimal, Int16.
          this.args = new Object[] {(Int16)AV2CMEmpCod ,(String)AV3CMUsuNom ,(decimal)AV4CMUsuPerCom ,(Int16)AV5CMUsuTipCom} ;
-         GeneXus.Metadata.ClassLoader.Execute( "apcm01f","GeneXus.Programs.apcm01f", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         GeneXus.Metadata.ClassLoader.Execute( "fldcmpro","GeneXus.Programs.apcm01f", new Object[] {context, remoteHandle, jContext}, "execute", args);
          // Results are copied back only when the array still holds exactly four entries; otherwise
          // the input values are kept.
          if ( args != null && args.Length == 4 )

@@ -7,17 +7,11 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Threading;
-using GeneXus.WebControls;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Http;
-using GeneXus.Windows.GXJava;
-using GeneXus.Mime;
 namespace GeneXus.Programs {
 	public class evlavo02a_wrapper : GXJWin
 	{
@@ -264,7 +258,7 @@ namespace GeneXus.Programs {
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 			 new ForEachCursor(def[0])
 			};
 		}

@@ -4,17 +4,11 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Http;
-using GeneXus.Windows.GXJava;
-using GeneXus.Mime;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Thin wrapper that only forwards the handle and model context to GXJWin; it declares no

@@ -1,12 +1,8 @@
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Controls.Tab;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Resorces;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>

@@ -3,7 +3,6 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Data.NTier.ADO;

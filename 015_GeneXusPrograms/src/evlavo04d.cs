@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Database;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -3,12 +3,10 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using System.Threading;
 using GeneXus.Programs;
@@ -638,105 +636,5 @@ namespace GeneXus.Programs
 		private IGxDataStore dsDefault ;
 	}
 
-	public class evlavo04f__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-				 new ForEachCursor(def[0])
-				,new ForEachCursor(def[1])
-				,new UpdateCursor(def[2])
-			};
-		}
-
-		private static CursorDef[] def;
-		private void cursorDefinitions( )
-		{
-			if ( def == null )
-			{
-				 def = new CursorDef[] {
-				new CursorDef("P00A42", "SELECT CMFilCod, CMEmpCod, CMEmpVerSi, CMFilCgc FROM CMFil WHERE CMEmpCod = ? and CMFilCod = ? ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0,false )
-				,new CursorDef("P00A43", "SELECT CRClODta, CRCliCod, CMFilCod, CMEmpCod, CRCloDtaLc FROM CRCLO WHERE CMEmpCod = ? and CMFilCod = ? ORDER BY CMEmpCod, CMFilCod, CRCliCod, CRClODta ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0,true )
-				,new CursorDef("P00A44", "INSERT INTO CRCLO(CMEmpCod, CMFilCod, CRCliCod, CRClODta, CRClODtaSo, CRClODes, CRCloDes1, CRClODes2, CRClODesRe, CRClOMosDe, CRClOQtdDi, CRClOSts, CRClODtaPr, CRCLOUSU, CRClOTip, CRClOTec, CRClOPri, CRClOLnk01, CRCloLnk02, CRCloIdx, CRCloDtaCl, CRCloAviTe, CRCloUsuRe, CRClODes3, CRClODes4, CRCloDes5, CRCloDes6, CRCloDes7, CRCloDes8, CRCloPgm, CRCloEnd, CRCloTel, CRCloDtaLc) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
-				};
-			}
-		}
-
-		public void getResults( int cursor ,
-								IFieldGetter rslt ,
-								Object[] buf )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-					((short[]) buf[0])[0] = rslt.getShort(1);
-					((short[]) buf[1])[0] = rslt.getShort(2);
-					((short[]) buf[2])[0] = rslt.getShort(3);
-					((String[]) buf[3])[0] = rslt.getVarchar(4);
-					return;
-					case 1 :
-					((DateTime[]) buf[0])[0] = rslt.getDateTime(1);
-					((long[]) buf[1])[0] = rslt.getLong(2);
-					((short[]) buf[2])[0] = rslt.getShort(3);
-					((short[]) buf[3])[0] = rslt.getShort(4);
-					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
-					return;
-			}
-		}
-
-		public void setParameters( int cursor ,
-								   IFieldSetter stmt ,
-								   Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					return;
-					case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					return;
-					case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (DateTime)parms[4]);
-					stmt.SetParameter(6, (String)parms[5]);
-					stmt.SetParameter(7, (String)parms[6]);
-					stmt.SetParameter(8, (String)parms[7]);
-					stmt.SetParameter(9, (String)parms[8]);
-					stmt.SetParameter(10, (String)parms[9]);
-					stmt.SetParameter(11, (short)parms[10]);
-					stmt.SetParameter(12, (String)parms[11]);
-					stmt.SetParameter(13, (DateTime)parms[12]);
-					stmt.SetParameter(14, (String)parms[13]);
-					stmt.SetParameter(15, (String)parms[14]);
-					stmt.SetParameter(16, (String)parms[15]);
-					stmt.SetParameter(17, (String)parms[16]);
-					stmt.SetParameter(18, (String)parms[17]);
-					stmt.SetParameter(19, (String)parms[18]);
-					stmt.SetParameter(20, (String)parms[19]);
-					stmt.SetParameter(21, (DateTime)parms[20]);
-					stmt.SetParameter(22, (String)parms[21]);
-					stmt.SetParameter(23, (String)parms[22]);
-					stmt.SetParameter(24, (String)parms[23]);
-					stmt.SetParameter(25, (String)parms[24]);
-					stmt.SetParameter(26, (String)parms[25]);
-					stmt.SetParameter(27, (String)parms[26]);
-					stmt.SetParameter(28, (String)parms[27]);
-					stmt.SetParameter(29, (String)parms[28]);
-					stmt.SetParameter(30, (String)parms[29]);
-					stmt.SetParameter(31, (String)parms[30]);
-					stmt.SetParameter(32, (String)parms[31]);
-					stmt.SetParameter(33, (DateTime)parms[32]);
-					return;
-			}
-		}
-
-	}
 
 }

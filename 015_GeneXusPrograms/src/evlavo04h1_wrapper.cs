@@ -1,7 +1,6 @@
 namespace GeneXus.Programs
 {
 	using GeneXus.Data;
-	using GeneXus.Data.GxTypes;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Application;

@@ -1,4 +1,3 @@
-using GeneXus.Data.ADO;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Utils;

@@ -1,5 +1,4 @@
 using GeneXus.Utils;
-using GeneXus.Reorg;
 namespace GeneXus.Programs
 {
 	/// <summary>

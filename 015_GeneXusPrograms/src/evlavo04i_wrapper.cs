@@ -5,11 +5,9 @@ using GeneXus.Windows;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Http;
 using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 

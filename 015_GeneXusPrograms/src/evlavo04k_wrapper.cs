@@ -1,7 +1,6 @@
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Application;
 

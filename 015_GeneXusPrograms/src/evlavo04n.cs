@@ -3,17 +3,13 @@ using System.Threading;
 using System.Data;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Artech.Security;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GeneXus.Web.Security;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 namespace GeneXus.Programs {
 	public class evlavo04f__default : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
 	{

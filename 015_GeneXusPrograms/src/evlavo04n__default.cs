@@ -1,15 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Secure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using System.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {

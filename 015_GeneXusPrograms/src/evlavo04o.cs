@@ -9,9 +9,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Checks whether branch FilCod of company Ec issues SAT or NF-e documents. If it does and no

@@ -1,5 +1,4 @@
 using System;
-using com.genexus.distributed;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

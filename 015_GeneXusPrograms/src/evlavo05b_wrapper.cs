@@ -1,25 +1,10 @@
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Data;
-using GeneXus.Data.GxConnections;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Deploy.AzureCloud.Utils;
-using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Html;
-using GeneXus.Http.GXService;
-using GeneXus.Messaging;
-using GeneXus.Messaging.Common;
 using GeneXus.Metadata;
-using GeneXus.Email;
-using GeneXus.Encryption;
 using GeneXus.Printer;
-using GeneXus.Secure;
-using GeneXus.Mail;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

@@ -5,7 +5,6 @@ using System.Web.SessionState;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Data.ADO;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

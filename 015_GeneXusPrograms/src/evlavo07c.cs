@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlTypes;
-using com.genexus.reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -7,11 +7,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GxClasses.Web;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Procedure that keeps one parameter record per company, branch and program in the "CMPrF"

@@ -1,17 +1,13 @@
 using System;
 using System.Data;
-using GeneXus.DataAccess;
 using GeneXus.Programs;
-using GeneXus.Data.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using System.Xml.Serialization;
 using com.genexus;
 namespace GeneXus.Programs

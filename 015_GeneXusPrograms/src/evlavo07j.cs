@@ -1,10 +1,8 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

@@ -1,10 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Networking;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Printer;
-using GeneXus.Http;
 using GeneXus.Windows;
 using GeneXus;
 using System;
@@ -15,12 +13,7 @@ using System.Xml.Serialization;
 using System.Web.SessionState;
 using System.Web;
 using System.Web.Security;
-using GeneXus.Search;
 using com.genexus;
-using com.genexus.ml;
-using GeneXus.Report;
-using java.sql;
-using com.genexus.reports;
 using java.util;
 using System.Data.Common;
 namespace GeneXus.Programs {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

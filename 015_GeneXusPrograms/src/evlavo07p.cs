@@ -3,11 +3,11 @@ namespace GeneXus.Programs
 	using System;
 	using System.Data;
 	using GeneXus.Data;
-	using GeneXus.Data.GxTypes;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Application;
 	using GeneXus.Procedure;
+	using GeneXus.Windows;
 	using GeneXus.Utils;
 	using System.Threading;
 	/// <summary>

@@ -8,13 +8,10 @@ namespace GeneXus.Programs {
 namespace GeneXus.Programs
 {
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using GeneXus.Application;
 	using GeneXus.Metadata;
-	using GeneXus.Cryptography;
 	using System;
 	using System.Data;
-	using GeneXus.Data.ADO;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Data.NTier;

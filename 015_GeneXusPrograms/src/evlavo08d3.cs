@@ -6,10 +6,7 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using System.Threading;
 using System.Runtime.CompilerServices;
-using GeneXus.WebControls;
-using GeneXus.Http;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

@@ -4,10 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using System.Runtime.CompilerServices;
-using GeneXus.WebControls;
-using GeneXus.Http;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

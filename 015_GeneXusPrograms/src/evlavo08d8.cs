@@ -9,7 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Reports;
 namespace GeneXus.Programs
 {
 	/// <summary>

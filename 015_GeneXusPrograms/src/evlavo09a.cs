@@ -2,17 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Management;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Reports;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    public class evlavo09a : GXWinProcedure
@@ -524,7 +518,7 @@ namespace GeneXus.Programs {
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new Cursor[] {
+         return new GeneXus.Data.NTier.Cursor[] {
           new ForEachCursor(def[0])
          ,new UpdateCursor(def[1])
          ,new ForEachCursor(def[2])

@@ -9,8 +9,6 @@ namespace GeneXus.Programs {
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using com.genexus;
-   using com.genexus.distributed;
-   using com.genexus.util;
 
    public class evlavo09g_wrapper : Windows.GXJWin
    {

@@ -9,7 +9,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Reports;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
@@ -329,7 +328,7 @@ namespace GeneXus.Programs
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new Cursor[] {new ForEachCursor(def[0]) };
+         return new GeneXus.Data.NTier.Cursor[] {new ForEachCursor(def[0]) };
       }
 
       private void cursorDefinitions( )

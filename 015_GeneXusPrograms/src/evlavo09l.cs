@@ -9,9 +9,6 @@ using System.IO;
 using System.Runtime;
 
 using GeneXus.Metadata;
-using GeneXus.Reorg;
-using GeneXus.Search;
-		using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -542,7 +539,7 @@ namespace GeneXus.Programs {
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new Cursor[] 
+			return new GeneXus.Data.NTier.Cursor[] 
 			{
 			 new ForEachCursor(def[0])
 			};

@@ -7,7 +7,6 @@
                   お*/
 using System;
 using System.Threading;
-using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Data;
@@ -15,8 +14,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Application.NTier;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Windows;

@@ -5,7 +5,6 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.DataAccess;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;

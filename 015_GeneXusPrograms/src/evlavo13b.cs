@@ -1,16 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.DataAccess;
 using GeneXus.Programs;
-using GeneXus.Mail;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Data.NTier;
-using GeneXus.Http.Server;
 using GeneXus.Windows;
 using System.Threading;
 using com.genexus;
-using Excel;
 namespace GeneXus.Programs {
    public class evlavo13b : GXWinProcedure {
       public evlavo13b( int hnd ,

@@ -2,7 +2,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using System;
 using System.Data;

@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using PlugInKernel;
 namespace GeneXus.Programs{
 	public class evlavo14a__default : DataStoreHelperBase, IDataStoreHelper
 	{

@@ -1,16 +1,12 @@
 using System;
-using GeneXus.Cache;
 
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Storage.ADO;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

@@ -1,7 +1,6 @@
 using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using PlugInKernel;
 namespace GeneXus.Programs{
 	public class evlavo14h_wrapper : GeneXus.Windows.GXJWin
 	{

@@ -3,12 +3,10 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Programs;
 using GeneXus.Metadata;
 using GeneXus.Application;
 using GeneXus.Windows;
-using GeneXus.Reorg;
 using com.genexus;
 namespace GeneXus.Programs {
    public class evlavo15b : GXWinProcedure {

@@ -1,6 +1,5 @@
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Database;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -1,12 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Windows;
-using com.genexus.reports;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Xml.Serialization;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using com.genexus;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -3,7 +3,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Xml;
 using System;
 using System.Threading;
 using System.Data;

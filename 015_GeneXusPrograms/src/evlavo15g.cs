@@ -369,6 +369,8 @@ namespace GeneXus.Programs
 		private long A3559CEProTmpCo ;
 		private long A513CEProCodBa ;
 		private long[] P00BS2_A424CEProCod ;
+		private long[] P00BS2_A3559CEProTmpCo ;
+		private long[] P00BS2_A513CEProCodBa ;
 		private short A25CMEmpCod ;
 		private short GXt_int1 ;
 		private short[] P00BS2_A25CMEmpCod ;
@@ -428,7 +430,7 @@ namespace GeneXus.Programs
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 				new ForEachCursor(def[0]) ,
 				new ForEachCursor(def[1]) ,
 				new UpdateCursor(def[2]) ,

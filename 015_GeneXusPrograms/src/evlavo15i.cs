@@ -7,9 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 
 namespace GeneXus.Programs {
    public class evlavo15i : GeneXus.Windows.GXWinProcedure

@@ -1,6 +1,5 @@
 namespace GeneXus.Programs
 {
-	using GeneXus.Reports;
 	using System;
 	using System.Threading;
 	using GeneXus.Application;

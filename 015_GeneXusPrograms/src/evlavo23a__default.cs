@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         Cursor[] intCursors = new Cursor[3];
+         GeneXus.Data.NTier.Cursor[] intCursors = new GeneXus.Data.NTier.Cursor[3];
          intCursors[ 0 ] = new ForEachCursor(def[0]) ;
          intCursors[ 1 ] = new ForEachCursor(def[1]) ;
          intCursors[ 2 ] = new ForEachCursor(def[2]) ;

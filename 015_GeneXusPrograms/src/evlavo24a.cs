@@ -1,4 +1,3 @@
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System;
@@ -6,17 +5,12 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Http.Server;
-using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Data;
 using GeneXus.Windows;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using System.Security;
 namespace GeneXus.Programs
 {

@@ -169,7 +169,7 @@ namespace GeneXus.Programs {
             AV8Destino = StringUtil.Trim( AV8Destino);
             // The copy result is judged only by the check below, not by anything this call
             // returns.
-            GeneXus.Windows.GxCommonDialogs.GxCopyFile(AV10Origem,AV8Destino) ;
+            GeneXus.Utils.GxCommonDialogs.GxCopyFile(AV10Origem,AV8Destino) ;
             // The destination must exist after the copy; it was deleted above, so an existing file
             // here came from this copy.
             AV11Ret = (short)(GeneXus.Utils.FileUtil.FileExists( AV8Destino));

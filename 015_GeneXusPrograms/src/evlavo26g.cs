@@ -1,14 +1,10 @@
 using GeneXus;
 using System;
 using GeneXus.Application;
-using GeneXus.Controls.Tab;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Resorces;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>

@@ -1,16 +1,7 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Xml;
-using GeneXus.Db;
-using GeneXus.Search;
 using System;
 namespace GeneXus.Programs {
    public partial class evlavo26j : GXWinProcedure
@@ -35,7 +26,7 @@ namespace GeneXus.Programs {
          GXt_char19 = "";
          // Parameter group 9 supplies the working folder and an "S"/"N" flag. When the flag is not
          // "S", nothing is listed or copied.
-         new evlavo67a(context ).execute( ref  GXt_int1, out  AV47Diretorio, out  AV14OK, out  GXt_char3, out  GXt_char13, out  GXt_char14, out  GXt_char15, out  GXt_char16, out  GXt_char17, out  GXt_char18, out  GXt_char19) ;
+         new evlavo67a(context ).execute( ref  GXt_int1, ref  AV47Diretorio, ref  AV14OK, ref  GXt_char3, ref  GXt_char13, ref  GXt_char14, ref  GXt_char15, ref  GXt_char16, ref  GXt_char17, ref  GXt_char18, ref  GXt_char19) ;
          if ( StringUtil.StrCmp(AV14OK, "S") == 0 )
          {
             AV38Data = Gx_date;
@@ -47,13 +38,13 @@ namespace GeneXus.Programs {
             // evlavo60b zero-pads a number to the given width. For example, year 2024 with width 4
             // gives "2024", and month 3 with width 2 gives "03". The ref arguments are copied back
             // because the call may change them.
-            new evlavo60b(context ).execute( ref  GXt_int4, ref  GXt_int2, out  GXt_char19) ;
+            new evlavo60b(context ).execute( ref  GXt_int4, ref  GXt_int2, ref  GXt_char19) ;
             AV32Ano = (short)(GXt_int4);
             AV33Ano_Char = GXt_char19;
             GXt_char19 = AV35Mes_Char;
             GXt_int4 = (short)(AV34Mes);
             GXt_int2 = 2;
-            new evlavo60b(context ).execute( ref  GXt_int4, ref  GXt_int2, out  GXt_char19) ;
+            new evlavo60b(context ).execute( ref  GXt_int4, ref  GXt_int2, ref  GXt_char19) ;
             AV34Mes = (short)(GXt_int4);
             AV35Mes_Char = GXt_char19;
             AV48Destino_Servidor = StringUtil.Trim( AV17Diretorio_Servidor) + "NFE\\" + AV33Ano_Char + "\\" + AV35Mes_Char + "\\";
@@ -68,7 +59,7 @@ namespace GeneXus.Programs {
                // another.
                AV66Continuar_Processando = "X";
                GXt_char19 = "*.XML";
-               new evlavo26a(context ).execute( out  AV24VArquivos, out  AV25VStsArq, ref  AV26Path_Ext, ref  GXt_char19, out  AV27QtdArq, out  AV66Continuar_Processando, ref  AV124Pgmname) ;
+               new evlavo26a(context ).execute( ref  AV24VArquivos, ref  AV25VStsArq, ref  AV26Path_Ext, ref  GXt_char19, ref  AV27QtdArq, ref  AV66Continuar_Processando, ref  AV124Pgmname) ;
             }
             AV14OK = "N";
             AV28Cnt = 1;
@@ -104,7 +95,7 @@ namespace GeneXus.Programs {
                         AV79Qtd_Mostrar_Msg = (long)(AV79Qtd_Mostrar_Msg+1);
                         GXt_char19 = "";
                         GXt_char18 = "N";
-                        new evlavo26h(context ).execute(  AV31Arquivo,  AV29Destino,  GXt_char19,  GXt_char18,  AV79Qtd_Mostrar_Msg,  AV124Pgmname, out  AV30Copiou) ;
+                        new evlavo26h(context ).execute( ref  AV31Arquivo, ref  AV29Destino, ref  GXt_char19, ref  GXt_char18, ref  AV79Qtd_Mostrar_Msg, ref  AV124Pgmname, ref  AV30Copiou) ;
                         if ( StringUtil.StrCmp(AV30Copiou, "S") == 0 )
                         {
                         }
@@ -197,19 +188,19 @@ namespace GeneXus.Programs {
                GXt_char19 = AV71Dia_Char;
                GXt_int4 = AV60Dia;
                GXt_int2 = 2;
-               new evlavo60b(context ).execute( ref  GXt_int4, ref  GXt_int2, out  GXt_char19) ;
+               new evlavo60b(context ).execute( ref  GXt_int4, ref  GXt_int2, ref  GXt_char19) ;
                AV60Dia = (short)(GXt_int4);
                AV71Dia_Char = GXt_char19;
                GXt_char19 = AV35Mes_Char;
                GXt_int4 = AV34Mes;
                GXt_int2 = 2;
-               new evlavo60b(context ).execute( ref  GXt_int4, ref  GXt_int2, out  GXt_char19) ;
+               new evlavo60b(context ).execute( ref  GXt_int4, ref  GXt_int2, ref  GXt_char19) ;
                AV34Mes = (short)(GXt_int4);
                AV35Mes_Char = GXt_char19;
                GXt_char19 = AV33Ano_Char;
                GXt_int4 = AV32Ano;
                GXt_int2 = 4;
-               new evlavo60b(context ).execute( ref  GXt_int4, ref  GXt_int2, out  GXt_char19) ;
+               new evlavo60b(context ).execute( ref  GXt_int4, ref  GXt_int2, ref  GXt_char19) ;
                AV32Ano = (short)(GXt_int4);
                AV33Ano_Char = GXt_char19;
                AV57Char = AV71Dia_Char + "/" + AV35Mes_Char + "/" + AV33Ano_Char;
@@ -265,7 +256,7 @@ namespace GeneXus.Programs {
                {
                   AV50CMXMLCNPJEmi = AV54XMLReader.Value;
                   // evlavo46d turns the issuer CNPJ into the number used for the branch lookup.
-                  new evlavo46d(context ).execute(  AV50CMXMLCNPJEmi, out  AV65CNPJ_Emitente) ;
+                  new evlavo46d(context ).execute( ref  AV50CMXMLCNPJEmi, ref  AV65CNPJ_Emitente) ;
                }
             }
             if ( StringUtil.StrCmp(AV54XMLReader.Name, "vCFe") == 0 )

@@ -6,13 +6,9 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Http;
-using GeneXus.Search;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using Excel;
-using GeneXus.Docs.ExcelGenerator;
 namespace GeneXus.Programs {
 	public partial class evlavo26j : GeneXus.Windows.GXWinProcedure {
 		public override int getOutputType( )

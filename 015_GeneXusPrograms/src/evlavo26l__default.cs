@@ -7,9 +7,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data helper for the fiscal XML purge: one locked read of CMXML rows for a year and month,

@@ -1,25 +1,16 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
-using Genexus.MessageHandlers.Resource;
 using System;
 using System.Data;
 using System.Threading;
 using System.Windows.Forms;
-using java.sql;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.util;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 	/// <summary>
@@ -31,7 +22,7 @@ namespace GeneXus.Programs {
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			Cursor[] cursors = new Cursor[4];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[4];
 			cursors[0] = new ForEachCursor(def[0]);
 			cursors[1] = new ForEachCursor(def[1]);
 			cursors[2] = new ForEachCursor(def[2]);

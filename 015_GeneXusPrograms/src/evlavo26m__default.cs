@@ -1,6 +1,5 @@
 using GeneXus;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System;

@@ -8,7 +8,6 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -1,16 +1,11 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mime;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>

@@ -5,14 +5,8 @@ using com.genexus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.DataAccess;
-using GeneXus.Reorg;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    public class evlavo30b : GXWinProcedure

@@ -1,23 +1,17 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Procedure;
 using System.Xml.Serialization;
-using GeneXus.WebControls;
-using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Http.Client;
 using System.Threading;
 using System.Web.Services.Protocols;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Programs;
-using GeneXus.Programs.Genexus;
 using System.Windows.Forms;
 using com.genexus;
 

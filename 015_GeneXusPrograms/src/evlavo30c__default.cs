@@ -5,7 +5,6 @@ using System.Data.Common;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Servlet;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public class evlavo30c__default : DataStoreHelperBase, IDataStoreHelper

@@ -1,4 +1,3 @@
-using com.genexus.reports;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// This is only a window wrapper. It passes the handle and context on to the base class.

@@ -6,10 +6,7 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using System.Threading;
 using System.Runtime.CompilerServices;
-using GeneXus.WebControls;
-using GeneXus.Http;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
@@ -236,7 +233,7 @@ namespace GeneXus.Programs {
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new Cursor[] {
+         return new GeneXus.Data.NTier.Cursor[] {
           new ForEachCursor(def[0])
          };
       }

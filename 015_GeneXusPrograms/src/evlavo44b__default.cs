@@ -2,14 +2,10 @@ using System;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Data;
-using GeneXus.Data.GxEncryption;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using java = com.genexus;
-using xpvw;
 
 #pragma warning disable 162
 namespace GeneXus.Programs

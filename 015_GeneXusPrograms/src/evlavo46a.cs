@@ -1,4 +1,3 @@
-using Excel=GeneXus.Programs.genexussveexcelexport;
 using System;
 using GeneXus.Application;
 using GeneXus.Data;

@@ -3,7 +3,6 @@ namespace GeneXus.Programs
 	using System;
 	using System.Data;
 	using GeneXus.Data;
-	using GeneXus.Data.GxTypes;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Application;

@@ -3,17 +3,11 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
-using GeneXus.Data.GenericSql;
-using GeneXus.Data.GenericSql.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.Model;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.GenericSql;
 namespace GeneXus.Programs {
    public class evlavo47a : GXWinProcedure {
       public evlavo47a( int hnd ,

@@ -5,8 +5,6 @@ using GeneXus.Windows;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Http;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;

@@ -2,17 +2,12 @@ using System;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Procedure;
 using GeneXus.Data;
-using GeneXus.Data.GxEncryption;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 using java = com.genexus;
-using xpvw;
-using cWinVCLAdap;
 
 #pragma warning disable 162
 #pragma warning disable 414

@@ -1,14 +1,9 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Procedure;
 using GeneXus.Data;
-using GeneXus.Data.GxEncryption;
 using GeneXus.Windows;
 using java = com.genexus;
-using xpvw;
-using cWinVCLAdap;
 
 #pragma warning disable 162
 namespace GeneXus.Programs

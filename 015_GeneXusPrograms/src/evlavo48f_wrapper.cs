@@ -5,9 +5,7 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Window host wrapper. It only forwards the handle and context to GXJWin.

@@ -7,17 +7,11 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Threading;
-using GeneXus.WebControls;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Http;
-using GeneXus.Windows.GXJava;
-using GeneXus.Mime;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Thin wrapper that only forwards the handle and model context to GXJWin.
@@ -293,7 +287,7 @@ namespace GeneXus.Programs {
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 			 new ForEachCursor(def[0])
 			};
 		}

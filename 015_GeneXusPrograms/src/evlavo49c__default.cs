@@ -6,10 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using System.Runtime.CompilerServices;
-using GeneXus.WebControls;
-using GeneXus.Http;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
@@ -26,7 +23,7 @@ namespace GeneXus.Programs {
          // The array order defines the cursor numbers used by callers. Indexes 0 to 4 are reads
          // and 5 is the insert, so reordering them would send parameters and results to the wrong
          // statement.
-         return new Cursor[] {
+         return new GeneXus.Data.NTier.Cursor[] {
           new ForEachCursor(def[0])
          ,new ForEachCursor(def[1])
          ,new ForEachCursor(def[2])

@@ -1,4 +1,3 @@
-using Excel=GeneXus.Programs.genexussveexcelexport;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;

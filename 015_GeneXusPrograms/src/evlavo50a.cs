@@ -1,7 +1,5 @@
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -5,11 +5,9 @@ using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using GeneXus.Metadata;
 using com.genexus;
 using com.genexus.ui;
-using PlugInKernel;
 using GeneXus.Windows;
 namespace GeneXus.Programs{
 	public class evlavo50c : GXWinProcedure

@@ -5,7 +5,6 @@ using System.Resources;
 using System.Windows.Forms;
 using GeneXus.XML;
 using GeneXus.Printer;
-using Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -1,9 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using GeneXus.Data;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using GeneXus.Cache;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;

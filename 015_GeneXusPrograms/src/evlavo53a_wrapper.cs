@@ -1,17 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.Reports;
 using GeneXus.Programs;
 using System.Web.Services.Protocols;
 using System.Web.UI;

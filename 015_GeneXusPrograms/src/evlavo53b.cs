@@ -1,18 +1,12 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Db;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Windows;
 using System;
 using System.Threading;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 using com.genexus;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

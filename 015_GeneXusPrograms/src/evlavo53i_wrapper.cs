@@ -1,12 +1,9 @@
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Builders;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -2,13 +2,10 @@ using System;
 using System.Threading;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -2,17 +2,13 @@ using System;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using System.Threading;
 using System.Data.SqlTypes;
 namespace GeneXus.Programs {

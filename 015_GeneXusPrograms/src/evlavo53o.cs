@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
@@ -392,7 +391,7 @@ namespace GeneXus.Programs {
 						{
 							AV17OK = "N";
 							args = new object[] {(short)(98), "NÃO INFORMADO A ENTRADA DO FUNCIONÁRIO", "NO TURNO DA MANHÃ !!! (ENTRADA 01)", Gx_msg, AV26Mensagem, "(Linha 33)", "", AV46Pgmname};
-							ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
+							ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
 							if ( args != null && args.Length == 8 ) {Gx_msg = (string)args[3] ; AV26Mensagem = (string)args[4] ; AV46Pgmname = (string)args[7] ;};
 						}
 					}
@@ -406,7 +405,7 @@ namespace GeneXus.Programs {
 						{
 							AV17OK = "N";
 							args = new object[] {(short)(98), "NÃO INFORMADO A ENTRADA DO FUNCIONÁRIO", "NO TURNO DA TARDE !!! (ENTRADA 02)", Gx_msg, AV26Mensagem, "(Linha 37)", "", AV46Pgmname};
-							ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
+							ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
 							if ( args != null && args.Length == 8 ) {Gx_msg = (string)args[3] ; AV26Mensagem = (string)args[4] ; AV46Pgmname = (string)args[7] ;};
 						}
 					}
@@ -420,7 +419,7 @@ namespace GeneXus.Programs {
 						{
 							AV17OK = "N";
 							args = new object[] {(short)(98), "NÃO INFORMADO A ENTRADA DO FUNCIONÁRIO", "NO TURNO DA NOITE !!! (ENTRADA 03)", Gx_msg, AV26Mensagem, "(Linha 41)", "", AV46Pgmname};
-							ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
+							ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
 							if ( args != null && args.Length == 8 ) {Gx_msg = (string)args[3] ; AV26Mensagem = (string)args[4] ; AV46Pgmname = (string)args[7] ;};
 						}
 					}
@@ -434,7 +433,7 @@ namespace GeneXus.Programs {
 						{
 							AV17OK = "N";
 							args = new object[] {(short)(98), "NÃO INFORMADO A ENTRADA DO FUNCIONÁRIO", "NO 4° Período !!! (ENTRADA 04)", Gx_msg, AV26Mensagem, "(Linha 45)", "", AV46Pgmname};
-							ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
+							ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
 							if ( args != null && args.Length == 8 ) {Gx_msg = (string)args[3] ; AV26Mensagem = (string)args[4] ; AV46Pgmname = (string)args[7] ;};
 						}
 					}
@@ -600,7 +599,7 @@ namespace GeneXus.Programs {
 						{
 							AV17OK = "N";
 							args = new object[] {(short)(98), "NÃO INFORMADO A ENTRADA DO FUNCIONÁRIO", "NO TURNO DA MANHÃ !!! (ENTRADA 01)", Gx_msg, AV26Mensagem, "(Linha 68)", "", AV46Pgmname};
-							ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
+							ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
 							if ( args != null && args.Length == 8 ) {Gx_msg = (string)args[3] ; AV26Mensagem = (string)args[4] ; AV46Pgmname = (string)args[7] ;};
 						}
 					}
@@ -614,7 +613,7 @@ namespace GeneXus.Programs {
 						{
 							AV17OK = "N";
 							args = new object[] {(short)(98), "NÃO INFORMADO A ENTRADA DO FUNCIONÁRIO", "NO TURNO DA TARDE !!! (ENTRADA 02)", Gx_msg, AV26Mensagem, "(Linha 72)", "", AV46Pgmname};
-							ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
+							ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
 							if ( args != null && args.Length == 8 ) {Gx_msg = (string)args[3] ; AV26Mensagem = (string)args[4] ; AV46Pgmname = (string)args[7] ;};
 						}
 					}
@@ -628,7 +627,7 @@ namespace GeneXus.Programs {
 						{
 							AV17OK = "N";
 							args = new object[] {(short)(98), "NÃO INFORMADO A ENTRADA DO FUNCIONÁRIO", "NO TURNO DA NOITE !!! (ENTRADA 03)", Gx_msg, AV26Mensagem, "(Linha 76)", "", AV46Pgmname};
-							ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
+							ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
 							if ( args != null && args.Length == 8 ) {Gx_msg = (string)args[3] ; AV26Mensagem = (string)args[4] ; AV46Pgmname = (string)args[7] ;};
 						}
 					}
@@ -642,7 +641,7 @@ namespace GeneXus.Programs {
 						{
 							AV17OK = "N";
 							args = new object[] {(short)(98), "NÃO INFORMADO A ENTRADA DO FUNCIONÁRIO", "NO 4° Período !!! (ENTRADA 04)", Gx_msg, AV26Mensagem, "(Linha 80)", "", AV46Pgmname};
-							ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
+							ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
 							if ( args != null && args.Length == 8 ) {Gx_msg = (string)args[3] ; AV26Mensagem = (string)args[4] ; AV46Pgmname = (string)args[7] ;};
 						}
 					}
@@ -665,13 +664,13 @@ namespace GeneXus.Programs {
 					{
 						Gx_msg = StringUtil.Trim( AV27CFFunDes) + " NA DATA: " + StringUtil.Trim( context.localUtil.DToC( AV11CMUsHDta, 4, "/"));
 						args = new object[] {"NÃO INFORMADO A ENTRADA DO FUNCIONÁRIO: ", Gx_msg, "EM NENHUM TURNO NEM FILIAL NO SISTEMA !!!", "", "", AV46Pgmname};
-						ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1g", new Object[] {context,remoteHandle,jContext}, "execute", args);
+						ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1g", new Object[] {context,remoteHandle,jContext}, "execute", args);
 						if ( args != null && args.Length == 6 ) {Gx_msg = (string)args[1] ; AV46Pgmname = (string)args[5] ;};
 					}
 					else
 					{
 						args = new object[] {"NÃO INFORMADO A ENTRADA DO FUNCIONÁRIO", "EM NENHUM TURNO NO SISTEMA", Gx_msg, "", "", AV46Pgmname};
-						ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1g", new Object[] {context,remoteHandle,jContext}, "execute", args);
+						ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1g", new Object[] {context,remoteHandle,jContext}, "execute", args);
 						if ( args != null && args.Length == 6 ) {Gx_msg = (string)args[2] ; AV46Pgmname = (string)args[5] ;};
 					}
 					// Once this is "N", the override prompt below is offered.
@@ -747,35 +746,35 @@ namespace GeneXus.Programs {
 					AV18Mensagens[18] = "";
 					AV18Mensagens[19] = "N";
 					args = new object[] {AV18Mensagens};
-					ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h2", new Object[] {context,remoteHandle,jContext}, "execute", args);
+					ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h2", new Object[] {context,remoteHandle,jContext}, "execute", args);
 					if ( args != null && args.Length == 1 ) {AV18Mensagens = (string[])args[0] ;};
 					// Only an answer of "S" (after trimming) goes on to ask for a password. Any
 					// other value shows message 2 and leaves access denied.
 					if ( StringUtil.StrCmp(StringUtil.Trim( AV18Mensagens[19]), "S") == 0 )
 					{
 						args = new object[] {AV8CMEmpCod, "", AV10CMUsuFun};
-						ClassLoader.Execute("bramevel","GeneXus.Programs.wcm0a", new Object[] {context,remoteHandle,jContext}, "execute", args);
+						ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0a", new Object[] {context,remoteHandle,jContext}, "execute", args);
 						if ( args != null && args.Length == 3 ) {AV8CMEmpCod = (short)args[0] ; AV10CMUsuFun = (string)args[2] ;};
 						// Only a function of "S" or "G" returned by wcm0a grants access. Any other
 						// value shows message 6 and leaves the result unchanged.
 						if ( ( StringUtil.StrCmp(AV10CMUsuFun, "S") == 0 ) || ( StringUtil.StrCmp(AV10CMUsuFun, "G") == 0 ) )
 						{
 							args = new object[] {(short)(10), "", "", "", "", "", "", AV46Pgmname};
-							ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
+							ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
 							if ( args != null && args.Length == 8 ) {AV46Pgmname = (string)args[7] ;};
 							AV17OK = "S";
 						}
 						else
 						{
 							args = new object[] {(short)(6), "", "", "", "", "", "", AV46Pgmname};
-							ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
+							ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
 							if ( args != null && args.Length == 8 ) {AV46Pgmname = (string)args[7] ;};
 						}
 					}
 					else
 					{
 						args = new object[] {(short)(2), "", "", "", "", "", "", AV46Pgmname};
-						ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
+						ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,jContext}, "execute", args);
 						if ( args != null && args.Length == 8 ) {AV46Pgmname = (string)args[7] ;};
 					}
 				}

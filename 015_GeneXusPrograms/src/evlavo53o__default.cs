@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -18,7 +17,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Static, so it is built once and shared by every instance of this helper.
 		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static CursorDef[] def;
 		public ICursor[] getCursors( )
 		{
 			// Builds def the first time; later calls reuse the existing array.

@@ -1,13 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Http;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -1,19 +1,12 @@
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Configuration;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Visualizations;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Providers;
-using Model;
 using GeneXus.Office;
 using com.genexus;
-using com.genexus.gam;
 
 namespace GeneXus.Programs {
 	/// <summary>

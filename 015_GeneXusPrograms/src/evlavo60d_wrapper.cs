@@ -6,8 +6,6 @@ namespace GeneXus.Programs {
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using com.genexus;
-   using com.genexus.distributed;
-   using com.genexus.util;
 
    public class evlavo60d_wrapper : Windows.GXJWin
    {

@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Http.Server;
 
 namespace GeneXus.Programs {
 	/// <summary>

@@ -8,12 +8,10 @@ using System.Threading;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Storage;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs

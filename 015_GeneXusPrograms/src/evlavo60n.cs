@@ -3,8 +3,6 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Controls;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;

@@ -1,5 +1,4 @@
 using System;
-using com.genexus.reports;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public class evlavo60p_wrapper : GeneXus.Windows.GXJWin {

@@ -2,17 +2,11 @@ using System;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
-using GeneXus.Data.GenericSql;
-using GeneXus.Data.GenericSql.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.Model;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.GenericSql;
 namespace GeneXus.Programs {
    public class evlavo60q : GXWinProcedure
    {

@@ -1,5 +1,4 @@
 using GeneXus.XML;
-using GeneXus.Menu;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>

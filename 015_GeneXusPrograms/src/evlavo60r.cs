@@ -16,14 +16,14 @@ namespace GeneXus.Programs {
       {
          IsMain = true;
          context = new GeneXus.Application.GxContext(  );
-         GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( Context);
+         GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
          context.SetDefaultTheme("GeneXusXEv2") ;
       }
 
       public evlavo60r( )
       {
          context = new GeneXus.Application.GxContext(  );
-         GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( Context);
+         GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
          IsMain = true ;
          context.SetDefaultTheme("GeneXusXEv2") ;
       }

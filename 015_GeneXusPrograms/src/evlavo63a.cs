@@ -7,10 +7,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-    using GeneXus.Reports;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    using SD = System.Drawing;

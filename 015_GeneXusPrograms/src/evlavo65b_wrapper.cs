@@ -1,10 +1,8 @@
 namespace GeneXus.Programs {
 	using GeneXus.Application;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using GeneXus.Procedure;
 	using GeneXus.XML;
-	using GeneXus.Db;
 	/// <summary>
 	/// This class only forwards the handle and model context to its base constructor.
 	/// </summary>

@@ -7,15 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
-	using Infragistics.Win;
-	using Infragistics.Win.UltraWinToolbars;
-	using Infragistics.WebUI.UltraWebNavigator;
-	using Infragistics.Win.UltraWinGrid;
-	using Infragistics.Win.UltraWinTabControl;
-	using Infragistics.Shared;
-	using Infragistics.Win.SupportDialogs;
 	using System.Windows.Forms;
-	using Infragistics.WebUI.UltraWebNavigator;
 	using GeneXus.Windows;
 	/// <summary>
 	/// A window entry point for the same program group, holding only a constructor that passes the

@@ -8,8 +8,6 @@ namespace GeneXus.Programs {
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using com.genexus;
-   using com.genexus.distributed;
-   using com.genexus.util;
 
    public class evlavo66a_wrapper : Windows.GXJWin
    {

@@ -1,7 +1,6 @@
 											using com.genexus;
 											using GeneXus.Application;
 											using GeneXus.Programs;
-											using GeneXus.Db;
 											using GeneXus.Utils;
 											namespace GeneXus.Programs {
 											/// <summary>

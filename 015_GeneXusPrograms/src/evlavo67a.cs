@@ -766,7 +766,7 @@ for( i = 0; i < ipa.Length; i++ ) AV15Cha02 = AV15Cha02 + ipa[i].ToString();
 
       public override void initialize( )
       {
-         ErrorHandler = new GxErrorHandler(null, (GxErrorHandlerInfo)context.ErrorHandlerInfo);
+         ErrorHandler = new GxErrorHandler(null, context.ErrorHandlerInfo);
          AV24Arquivo = "";
          AV50File = new GxFile("");
          Gx_msg = "";

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Attributes;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor definitions for the company table: 0 reads all companies, 1 stamps one company's

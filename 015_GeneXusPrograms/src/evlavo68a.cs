@@ -6,21 +6,14 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Resources;
 using GeneXus.Configuration;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Visualizations;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Providers;
-using Model;
 using GeneXus.Office;
 using com.genexus;
-using com.genexus.gam;
 
 namespace GeneXus.Programs {
 	public class evlavo68a : GXWinProcedure

@@ -333,7 +333,7 @@ namespace GeneXus.Programs
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 			};
 		}
 

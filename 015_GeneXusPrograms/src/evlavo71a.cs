@@ -3,13 +3,9 @@
 	using System.Web.Security;
 	using GeneXus.Application;
 	using GeneXus.Data;
-	using GeneXus.Http;
-	using GeneXus.Cryptography;
-	using GeneXus.Web.Security;
 	using GeneXus.Data.NTier;
 	using GeneXus.Procedure;
 	using GeneXus.Windows;
-	using GeneXus.Winreports;
 	using GeneXus.Utils;
 	using com.genexus;
 	using System.Web;

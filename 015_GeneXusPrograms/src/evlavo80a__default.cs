@@ -5,10 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus;
 namespace GeneXus.Programs {
 	/// <summary>

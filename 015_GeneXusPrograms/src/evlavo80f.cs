@@ -4,10 +4,8 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using com.genexus;
 namespace GeneXus.Programs

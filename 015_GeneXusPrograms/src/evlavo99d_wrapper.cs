@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

@@ -4,7 +4,6 @@ using System.Data;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Metadata;

@@ -5,9 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    public class evlavo46f_wrapper : GXJWin

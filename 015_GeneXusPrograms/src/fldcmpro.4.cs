@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[1];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[1];
 			cursors[0] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[0]);
 			return cursors;
 		}
@@ -63,12 +63,8 @@ namespace GeneXus.Programs {
 }
 namespace GeneXus.Programs {
 	using GeneXus.Application;
-	using GeneXus.Data.PointOfService;
 	using GeneXus.Utils;
-	using GeneXus.Web;
-	using GeneXus.Reorg;
 	using GeneXus.Procedure;
-	using GeneXus.Search;
 	using System;
 	using System.Data;
 	using System.Drawing.Imaging;
@@ -91,12 +87,8 @@ namespace GeneXus.Programs {
 	using GeneXus.Application;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
-	using GeneXus.Data.PointOfService;
 	using GeneXus.Utils;
-	using GeneXus.Web;
-	using GeneXus.Reorg;
 	using GeneXus.Procedure;
-	using GeneXus.Search;
 	using System;
 	using System.Data;
 	using System.Drawing.Imaging;
@@ -388,7 +380,7 @@ namespace GeneXus.Programs {
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[1];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[1];
 			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 			return cursors;
 		}
@@ -433,12 +425,8 @@ namespace GeneXus.Programs {
 }
 namespace GeneXus.Programs {
 	using GeneXus.Application;
-	using GeneXus.Data.PointOfService;
 	using GeneXus.Utils;
-	using GeneXus.Web;
-	using GeneXus.Reorg;
 	using GeneXus.Procedure;
-	using GeneXus.Search;
 	using System;
 	using System.Data;
 	using System.Drawing.Imaging;

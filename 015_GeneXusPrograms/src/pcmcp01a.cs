@@ -1,10 +1,6 @@
-using GeneXus.Mail;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Configuration;
-using GeneXus.Reorg;
-using GeneXus.Http;
-using GeneXus.Management;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.Application;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using GeneXus.Data.NTier;
-using GeneXus.Classes;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;

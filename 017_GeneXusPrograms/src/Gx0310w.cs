@@ -9,8 +9,6 @@ using System.Drawing.Printing;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.util;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
    public class gx0310w : GXWorkpanel
    {

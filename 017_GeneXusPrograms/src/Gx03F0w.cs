@@ -2,14 +2,11 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Drawing;
 using GeneXus.Windows;
 using System.Xml.Serialization;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Web;
 using GeneXus.Utils;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using System.Data;
 using GeneXus.Data;
 using System.Data.Common;

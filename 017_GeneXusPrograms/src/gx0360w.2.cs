@@ -3,12 +3,9 @@ using System.Drawing.Printing;
 using System.Data;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Reorg;
-using GeneXus.Http;
 using System.Security.Cryptography;
 namespace GeneXus.Programs
 {

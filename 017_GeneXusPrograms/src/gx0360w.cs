@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Resources;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -148,7 +148,7 @@ namespace GeneXus.Programs {
             new Object[] {"@lV11cCMNOpCHor",SqlDbType.Char,8,0}
             } ;
             def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("W017B2", "scmdbuf", false, GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW017B2, 11,0,true,false )
+                new GeneXus.Data.NTier.ADO.CursorDef("W017B2", "scmdbuf", false, GeneXus.Data.NTier.GxErrorMask.GX_NOMASK | GeneXus.Data.NTier.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW017B2, 11,0,true,false )
              };
          }
       }

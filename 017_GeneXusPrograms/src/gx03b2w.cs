@@ -7,25 +7,14 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Patterns;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using Model;
 namespace GeneXus.Programs {
 	public class gx03b2w__default : DataStoreHelperBase, IDataStoreHelper
 	{

@@ -2,15 +2,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Search;
-using GeneXus.Resources;
 using System;
-using GeneXus.WebControls;
-using GeneXus.Reorg;
 using System.Data;
 using GeneXus.XML;
-using GeneXus.Management;
-using GeneXus.XMLSerialize;
 namespace GeneXus.Programs {
    /// <summary>
    /// Builds and binds the single lookup cursor. The SQL text, the skip flags and the bound values

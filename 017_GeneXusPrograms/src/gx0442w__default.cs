@@ -2,15 +2,12 @@ using System;
 using System.Data;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data-store helper for the selection list's single cursor; it builds the filtered query and

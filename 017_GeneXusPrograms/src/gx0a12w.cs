@@ -1,17 +1,13 @@
 using System;
-using com.genexus.db;
-using com.genexus.configuration;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.ProgramEvents;
 using GeneXus.Procedure;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Windows;
-using com.genexus.controls.datacontrols;
 namespace GeneXus.Programs
 {
 	public class gx0a12w : com.genexus.ui.GXWorkpanel

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Data;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Utils;
 using com.genexus.ui;

@@ -2,25 +2,17 @@ using System;
 using System.Windows.Forms;
 using GeneXus.Data;
 using GeneXus.Application;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Security;
-using GeneXus.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.Web;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
 
 namespace GeneXus.Programs {
    public class gx0cf4w : com.genexus.ui.GXWorkpanel

@@ -107,7 +107,7 @@ namespace GeneXus.Programs
 				new Object[] {"@AV5cCMAgPIte",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@lV6cCMAgPCodCha",SqlDbType.Char,20,0}
 				} ;
-				GeneXus.Data.GxErrorMask errorMask = GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK;
+				int errorMask = GeneXus.Data.NTier.GxErrorMask.GX_NOMASK | GeneXus.Data.NTier.GxErrorMask.GX_MASKLOOPLOCK;
 				def = new CursorDef[] {
 					new CursorDef("W01BY2", "scmdbuf", false, errorMask, false, this, prmcursorW01BY2, 11,0,true,false )
 				};

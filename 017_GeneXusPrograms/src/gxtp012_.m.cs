@@ -7,7 +7,6 @@
 namespace GeneXus.Programs {
    using System;
    using System.Data;
-   using GeneXus.Reorg;
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.Data;
@@ -210,7 +209,6 @@ namespace GeneXus.Programs {
 namespace GeneXus.Programs {
    using System;
    using System.Data;
-   using GeneXus.Reorg;
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.Data;

@@ -1,15 +1,12 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using com.genexus ;
 using com.genexus.ui ;
 namespace GeneXus.Programs

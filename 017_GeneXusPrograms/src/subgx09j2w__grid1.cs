@@ -1,10 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Search;
-using GxClasses.Web;
 using com.genexus.ui;
 
 namespace GeneXus.Programs {

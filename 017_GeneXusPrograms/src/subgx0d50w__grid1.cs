@@ -1,25 +1,17 @@
 using System;
 using System.Windows.Forms;
-using com.genexus.distributed;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.db;
-using com.genexus.reports;
-using com.genexus.events;
 using Microsoft.Win32;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Metadata;
-using GeneXus.Http;
 using GeneXus.Windows;
 using GeneXus.Printer;
-using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
    /// <summary>

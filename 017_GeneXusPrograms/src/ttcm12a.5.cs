@@ -1,7 +1,6 @@
 using System;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Data.ADO;
 

@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Programs;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reports;
 using GeneXus.Metadata;
 using GeneXus.Application;
 namespace GeneXus.Programs

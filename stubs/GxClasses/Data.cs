@@ -141,7 +141,7 @@ namespace GeneXus.Data
 				connection.Open();
 			}
 			if (transaction == null)
-				transaction = connection.BeginTransaction();
+				transaction = connection.BeginTransaction(IsolationLevel.ReadCommitted);
 			return connection;
 		}
 

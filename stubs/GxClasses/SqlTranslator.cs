@@ -23,12 +23,18 @@ namespace GeneXus.Data.NTier
 		{
 			var literals = new List<string>();
 			string s = Mask(sql, literals);
-			s = Regex.Replace(s, @"\bWITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|READCOMMITTED|PAGLOCK|TABLOCK)(\s*,\s*\w+)*\s*\)", "", I);
+			s = Regex.Replace(s, @"^\s*SET\s+NOCOUNT\s+ON\s*;", "", I);
+			// A read under UPDLOCK locks the rows it reads until the transaction ends.
+			if (Regex.IsMatch(s, @"^\s*SELECT\b.*\bWITH\s*\([^)]*\bUPDLOCK\b", I | RegexOptions.Singleline) && !Regex.IsMatch(s, @"\bFOR\s+UPDATE\b", I))
+				s = s.TrimEnd() + " FOR UPDATE";
+			s = Regex.Replace(s, @"\bWITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|READCOMMITTED|READUNCOMMITTED|REPEATABLEREAD|SERIALIZABLE|PAGLOCK|TABLOCKX?|XLOCK|NOWAIT|INDEX|FORCESEEK|FASTFIRSTROW)\b(?:[^()]|\([^()]*\))*\)", "", I);
+			s = Regex.Replace(s, @"\bFOR\s+UPDATE\s+OF\s+[\[\]`\w.]+(\s*,\s*[\[\]`\w.]+)*", "FOR UPDATE", I);
 			s = Regex.Replace(s, @"\[([^\]\u0001]+)\]", "`$1`");
 			// A table named with its owner (schema.table) is a table of the connection's database.
 			s = Regex.Replace(s, @"\b(FROM|JOIN|UPDATE|INTO)(\s*\(*\s*)`?\w+`?\.(`?\w+`?)(?!\s*\.)", "$1$2$3", I);
 			s = ReplaceConvert(s, literals);
-			s = Regex.Replace(s, @"\bOPTION\s*\(\s*(FAST|MAXDOP|RECOMPILE|FORCE|LOOP|HASH|MERGE|OPTIMIZE)[^)]*\)", "", I);
+			s = ReplaceDatePart(s);
+			s = Regex.Replace(s, @"\bOPTION\s*\(\s*(FAST|MAXDOP|RECOMPILE|FORCE|LOOP|HASH|MERGE|OPTIMIZE)(?:[^()]|\([^()]*\))*\)", "", I);
 			s = Regex.Replace(s, @"\bgetdate\s*\(\s*\)", "NOW()", I);
 			s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", I);
 			s = Regex.Replace(s, @"\bLEN\s*\(", "CHAR_LENGTH(", I);
@@ -98,6 +104,27 @@ namespace GeneXus.Data.NTier
 			return s;
 		}
 
+		/// <summary>DATEPART(unit, expr) becomes the MariaDB function of that unit.</summary>
+		static string ReplaceDatePart(string s)
+		{
+			var units = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+			{
+				["yy"] = "YEAR", ["yyyy"] = "YEAR", ["year"] = "YEAR", ["mm"] = "MONTH", ["m"] = "MONTH", ["month"] = "MONTH",
+				["dd"] = "DAY", ["d"] = "DAY", ["day"] = "DAY", ["hh"] = "HOUR", ["hour"] = "HOUR", ["mi"] = "MINUTE", ["n"] = "MINUTE",
+				["minute"] = "MINUTE", ["ss"] = "SECOND", ["s"] = "SECOND", ["second"] = "SECOND", ["dw"] = "DAYOFWEEK",
+				["weekday"] = "DAYOFWEEK", ["dy"] = "DAYOFYEAR", ["dayofyear"] = "DAYOFYEAR",
+			};
+			var m = Regex.Match(s, @"\bDATEPART\s*\(", I);
+			while (m.Success)
+			{
+				var args = SplitArgs(s, m.Index + m.Length - 1, out int close);
+				if (args == null || args.Count != 2 || !units.TryGetValue(args[0].Trim(), out var fn)) break;
+				s = s.Substring(0, m.Index) + fn + "(" + args[1].Trim() + ")" + s.Substring(close + 1);
+				m = Regex.Match(s, @"\bDATEPART\s*\(", I);
+			}
+			return s;
+		}
+
 		static List<string> SplitArgs(string s, int open, out int close)
 		{
 			var args = new List<string>();
@@ -129,7 +156,10 @@ namespace GeneXus.Data.NTier
 				}
 				string head = "SELECT" + m.Groups[1].Value + " ";
 				string body = s.Substring(m.Index + m.Length, end - (m.Index + m.Length)).TrimEnd();
-				s = s.Substring(0, m.Index) + head + body + " LIMIT " + n + s.Substring(end);
+				var lockClause = Regex.Match(body, @"\s+FOR\s+UPDATE\b.*$", I | RegexOptions.Singleline);
+				string tail = lockClause.Success ? lockClause.Value : "";
+				body = body.Substring(0, body.Length - tail.Length);
+				s = s.Substring(0, m.Index) + head + body + " LIMIT " + n + tail + s.Substring(end);
 				m = re.Match(s);
 			}
 			return s;

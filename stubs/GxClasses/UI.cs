@@ -243,7 +243,7 @@ namespace com.genexus.ui
 	public partial class GXImage : GXComponent, IGXImage
 	{
 		public GXImage(GXPanel panel, string path, int x, int y, int w, int h)
-			: base(new PictureBox { SizeMode = PictureBoxSizeMode.Zoom }, panel, x, y, w, h) { setBitmap(path); }
+			: base(new PictureBox { SizeMode = PictureBoxSizeMode.Zoom }, panel, x, y, w, h) { setBitmap(path); Control.SendToBack(); }
 		public void setBitmap(string path)
 		{
 			var file = GeneXus.Utils.LocalPath.Map(path);
