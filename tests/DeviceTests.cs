@@ -11,14 +11,59 @@ namespace Belnovo.Tests
 	/// <summary>J21, devices: an external object of the program drives the device library through part 009.</summary>
 	public class DeviceTests
 	{
-		[Fact]
-		public void StateRegistrationIsCheckedByTheDeviceLibraryWithItsDigitsOnly()
+		static string FreshLog()
 		{
 			string log = Path.GetFullPath("devices-test.log");
 			File.Delete(log);
 			Environment.SetEnvironmentVariable("BELNOVO_DEVICE_LOG", log);
+			return log;
+		}
+
+		static IGxContext Context()
+		{
 			IGxContext context = new GxContext();
 			DataStoreUtil.LoadDataStores(context);
+			return context;
+		}
+
+		static com.genexus.ModelContext Model() => new com.genexus.ModelContext(java.lang.Class.FromType(typeof(DeviceTests)));
+
+		[Fact]
+		public void FiscalPrinterReadingXChecksThePendingReductionFirst()
+		{
+			string log = FreshLog();
+			short operation = 8, model = 1;
+			int result = 0;
+			var values = Enumerable.Repeat("", 15).ToArray();
+			new pbematt1(Context(), -1, Model()).execute(ref operation, ref values, ref model, ref result);
+			Assert.Equal(1, result);
+			Assert.Equal(new[] { "Bematech_FI_VerificaZPendente(\" \")", "Bematech_FI_LeituraX()" }, File.ReadLines(log).Reverse().Take(2).Reverse());
+		}
+
+		[Fact]
+		public void ScaleWeighingReadsStatusWeightAndDecimalsAndRejectsAnEmptyPan()
+		{
+			string log = FreshLog();
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = messages.Add;
+			try
+			{
+				short operation = 3;
+				decimal quantity = 5;
+				int scale = 2;
+				new pfilizola2(Context(), -1, Model()).execute(ref operation, ref quantity, ref scale);
+				Assert.Equal(0, quantity);
+				Assert.Equal(new[] { "ObtemInformacao(2, 0)", "ObtemInformacao(2, 1)", "ObtemInformacao(2, 8)" }, File.ReadLines(log).Reverse().Take(3).Reverse());
+				Assert.Contains(messages, m => m.Contains("de leitura da balança"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
+
+		[Fact]
+		public void StateRegistrationIsCheckedByTheDeviceLibraryWithItsDigitsOnly()
+		{
+			string log = FreshLog();
+			IGxContext context = Context();
 			string registration = "110.042.490.114", state = "SP", valid = "";
 			new evlavo46i(context).execute(ref registration, ref state, ref valid);
 			Assert.Equal("S", valid);

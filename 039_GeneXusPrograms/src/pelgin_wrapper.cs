@@ -1,4 +1,3 @@
-using GeneXus.Encryption;
 using GeneXus.Procedure;
 using com.genexus;
 namespace GeneXus.Programs {
