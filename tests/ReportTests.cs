@@ -39,5 +39,36 @@ namespace Belnovo.Tests
 			Assert.Contains("1.200,00", texts);
 			Assert.True(File.Exists(Path.Combine(printed.OutputFolder, "rrcr02a1_1.png")));
 		}
+
+
+		[Fact]
+		public void PriceListPrintsTheProductsOfTheGroupWithTheirPrices()
+		{
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 13");
+			Db.Run("DELETE FROM CESgr WHERE CMEmpCod = 13");
+			Db.Run("DELETE FROM CEGrp WHERE CMEmpCod = 13");
+			Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (13, 7, 'FERRAGENS TESTE')");
+			Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (13, 7, 3, 'PARAFUSOS TESTE')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEGrpCod, CESgrCod, CEProDes, CEProPre1T, CEProDec, CEProFlg, CEProReaPr) VALUES (13, 4711, 7, 3, 'PARAFUSO SEXTAVADO 8MM', 12.99, 2, 'A', 'N')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEGrpCod, CESgrCod, CEProDes, CEProPre1T, CEProDec, CEProFlg, CEProReaPr) VALUES (13, 4712, 7, 3, 'ARRUELA LISA 8MM', 0.35, 2, 'A', 'N')");
+
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			var matrix = Enumerable.Range(0, 10).Select(i => Enumerable.Repeat("", 15).ToArray()).ToArray();
+			matrix[9][13] = "0";
+			matrix[9][14] = "0";
+			var args = new object[] { (short)13, (short)1, matrix, "PRN", "TESTE13" };
+			ClassLoader.Execute("fldcerel", "GeneXus.Programs.rrce01h3", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(ReportTests))) }, "execute", args);
+
+			var printed = GxReportPrinter.Last;
+			Assert.Equal("rrce01h3", printed.ReportName);
+			var texts = printed.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("PARAFUSO SEXTAVADO 8MM", texts);
+			Assert.Contains("12.99", texts);
+			Assert.Contains("ARRUELA LISA 8MM", texts);
+			Assert.Contains("0.35", texts);
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 13");
+		}
 	}
 }

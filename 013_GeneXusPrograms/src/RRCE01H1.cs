@@ -5,7 +5,6 @@ using System.Threading;
 using com.genexus;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Reorg;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;

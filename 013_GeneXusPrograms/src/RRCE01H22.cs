@@ -5,8 +5,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Reports;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;

@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Properties;
 using System.Security;
 using GeneXus.Metadata;
 using System.Drawing.Printing;

@@ -5,18 +5,15 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Threading;
 using GeneXus.Programs;
-using GeneXus.WA;
 namespace GeneXus.Programs {
    /// <summary>
    /// Prints one gondola shelf label. It sends a fixed printer setup sequence, reads the product's

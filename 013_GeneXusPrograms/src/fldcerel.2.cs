@@ -3,14 +3,8 @@ namespace GeneXus.Programs {
    using GeneXus;
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Encryption;
-   using GeneXus.Http;
-   using GeneXus.Http.Server;
-   using GeneXus.Http.Client;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.XMLSerialize;
-   using GeneXus.Db;
    using GeneXus.Printer;
    using GeneXus.Procedure;
    using GeneXus.Metadata;

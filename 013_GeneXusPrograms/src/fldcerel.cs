@@ -2,7 +2,6 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Procedure;
    using GeneXus.Printer;
    using GeneXus.Data;

@@ -4,13 +4,11 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using model;
 using GeneXus;
 using GeneXus.Programs;
 

@@ -2,7 +2,6 @@ using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Reports;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using System;

@@ -1,18 +1,13 @@
 using System;
 
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Office;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.XML;
 using com.genexus;

@@ -2,7 +2,6 @@ namespace GeneXus.Programs
 {
 	using GeneXus.Application;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using GeneXus.Procedure;
 	using com.genexus;
 	using com.genexus.ui;

@@ -5,9 +5,7 @@ using com.genexus.ui;
 using System;
 using System.Threading;
 namespace GeneXus.Programs {
-   using IGxDataStore = GeneXus.Data.NTier.IGxDataStore;
-   using GxDataRecord = GeneXus.Data.NTier.GxDataRecord;
-   using GxDataRow = GeneXus.Data.NTier.GxDataRow;
+   using IGxDataStore = GeneXus.Data.IGxDataStore;
    public class rce02f : GeneXus.Windows.GXWinProcedure {
       /// <summary>
       /// This is a standalone run. It creates its own context, loads the data stores and sets the

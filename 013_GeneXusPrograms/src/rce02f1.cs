@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
@@ -11,13 +10,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using System.Threading;
 using GeneXus.Metadata;
-using GeneXus.Data.NTier.JDBC;
-using GeneXus.Data.NTier.ODBC;
-using GeneXus.Wrapper;
-using GeneXus.Core;
 
 
 namespace GeneXus.Programs{

@@ -622,6 +622,7 @@ namespace GeneXus.Programs {
        };
     }
 
+    private static CursorDef[] def;
     private void cursorDefinitions( )
     {
       Object[] prmP02OZ2;

@@ -11,9 +11,6 @@ using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Encryption;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

@@ -4,13 +4,10 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Metadata;
 using GeneXus.Printer;
-using GeneXus.Http;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
 /// <summary>
 /// SQL cursor definitions for the report. Cursor indexes 0, 1 and 2 must match the

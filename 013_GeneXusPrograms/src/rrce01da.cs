@@ -1,9 +1,6 @@
 using System;
 using GeneXus.Application;
-using GeneXus.ReportSystem;
-using GeneXus.DataHandler;
 using GeneXus.Printer;
-using GeneXus.Mail;
 using GeneXus.Windows;
 using GeneXus.Utils;
 using GeneXus.Data;

@@ -2,16 +2,10 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Mail;
-using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
-using GeneXus.Reports;
 using GeneXus.Windows;
-using GeneXus.XMLSerialize;
-using GeneXus.Search;
 using GeneXus.Printer;
 namespace GeneXus.Programs {
 	public class rrce01f : GXWinProcedure {

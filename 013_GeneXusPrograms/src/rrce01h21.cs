@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Metadata;

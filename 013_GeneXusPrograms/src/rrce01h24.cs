@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using System;
 using System.Threading;

@@ -7,7 +7,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Metadata;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Printer;
 using GeneXus.Procedure;

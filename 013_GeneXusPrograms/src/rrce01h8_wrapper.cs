@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Resources;
 using com.genexus;
-using com.genexus.windows;
 namespace GeneXus.Programs
 {
    public class rrce01h8_wrapper : GeneXus.Windows.GXJWin

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public class rrce01ha_wrapper : GXJWin
 	{

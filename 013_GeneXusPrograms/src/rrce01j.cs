@@ -5,7 +5,6 @@ using System.Data;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;

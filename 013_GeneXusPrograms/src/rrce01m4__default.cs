@@ -6,7 +6,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using System.Data;
 namespace GeneXus.Programs {
-   [System.Security.Permissions.SecuritySafeCritical]
+   [System.Security.SecuritySafeCritical]
    public class rrce01m4__default : DataStoreHelperBase, IDataStoreHelper
    {
       private static CursorDef[] def;

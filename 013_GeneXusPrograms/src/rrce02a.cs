@@ -8,7 +8,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Printer ;

@@ -8,7 +8,6 @@ using GeneXus.Metadata;
 using GeneXus.Printer;
 using System.Threading;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -17,7 +16,7 @@ namespace GeneXus.Programs {
    /// Report procedure that prints a stock-count sheet: a page header, one column-title row, then
    /// one row per movement record with a blank underline for the counted quantity.
    /// </summary>
-   [System.Security.Permissions.SecuritySafeCritical]
+   [System.Security.SecuritySafeCritical]
    public class rrce02a2 : GXWinProcedure
    {
       public rrce02a2( int hnd ,

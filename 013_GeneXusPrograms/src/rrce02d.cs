@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Printer;

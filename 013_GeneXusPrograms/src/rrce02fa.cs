@@ -6,11 +6,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.IO;
 using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Data;

@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Office;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Security;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

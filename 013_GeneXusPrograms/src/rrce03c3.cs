@@ -13,11 +13,11 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
+   using Cursor = GeneXus.Data.NTier.Cursor;
 	public class rrce03c3 : GXWinProcedure {
 		public rrce03c3( int hnd ,com.genexus.ModelContext jContext ) : base( hnd, jContext )
 		{

@@ -1,11 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Xml;
 using GeneXus.Windows;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {

@@ -5,18 +5,16 @@ using System.Windows.Forms;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs {
+   using Cursor = GeneXus.Data.NTier.Cursor;
    public class rrce03c7 : GXWinProcedure
    {
       public rrce03c7( int hnd ,

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Windows;
 using com.genexus;

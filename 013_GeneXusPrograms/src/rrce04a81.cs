@@ -1,17 +1,13 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
+using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Printer;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
-using GeneXus.Http.Client;
 using GeneXus.Windows;
 using com.genexus;
 namespace GeneXus.Programs {

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

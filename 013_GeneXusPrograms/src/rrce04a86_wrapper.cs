@@ -1,7 +1,6 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 namespace GeneXus.Programs {
    /// <summary>

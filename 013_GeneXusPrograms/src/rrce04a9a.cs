@@ -3,12 +3,9 @@ using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Forms;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
@@ -1036,63 +1033,5 @@ namespace GeneXus.Programs {
       private string[] P02FS3_A734CEProOObs ;
       private short[] P02FS3_A729CEProOLin ;
    }
-
-   public class rrce04a9a__default : DataStoreHelperBase, IDataStoreHelper
-   {
-      public ICursor[] getCursors( )
-      {
-         cursorDefinitions();
-         return new Cursor[] {
-          new ForEachCursor(def[0])
-         ,new ForEachCursor(def[1])
-       };
-    }
-
-    private static CursorDef[] def;
-    private void cursorDefinitions( )
-    {
-       // The cursor definitions are static and are built once for all instances.
-       if ( def == null )
-       {
-          // The branch query casts both sides to decimal(12,0) so that the key columns of the two
-          // tables compare by value. The LEFT JOIN keeps the branch row even when the joined table
-          // has no match.
-          def= new CursorDef[] {
-              new CursorDef("P02FS2", "SELECT T1.[CMFilCod], T1.[CMEmpCod], T1.[CMFilCgc], COALESCE( T2.[CMFilRazSo], '') AS CMFilRazSo, COALESCE( T2.[CMFilUF], '') AS CMFilUF, COALESCE( T2.[CMFilCid], '') AS CMFilCid, COALESCE( T2.[CMFilBai], '') AS CMFilBai, COALESCE( T2.[CMFilEnd], '') AS CMFilEnd FROM ([CADMOVFIL] T1 LEFT JOIN [:NOMEXPSRV].XCTflds_PRD.dbo.CADMOVFIL T2 ON CAST(T2.[CMEmpCod] AS decimal(12,0)) = CAST(T1.[CMEmpCod] AS decimal(12,0)) AND CAST(T2.[CMFilCod] AS decimal(12,0)) = CAST(T1.[CMFilCod] AS decimal(12,0))) WHERE T1.[CMEmpCod] = ? and T1.[CMFilCod] = ? ORDER BY T1.[CMEmpCod], T1.[CMFilCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDECSEP, false, this,0, true, false )
-             ,new CursorDef("P02FS3", "SELECT [CEProOCod], [CMEmpCod], [CEProOObs], [CEProOLin] FROM [CADEROORD] WHERE [CMEmpCod] = ? and [CEProOCod] = ? ORDER BY [CMEmpCod], [CEProOCod], [CEProOLin] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKDECSEP, false, this,0, true, false )
-          };
-       }
-    }
-
-    public void getResults( int cursor ,
-                            IFieldGetter rslt ,
-                            Object[] buf )
-    {
-       switch ( cursor )
-       {
-             // The column order and buffer positions must match the SELECT list of P02FS2. The
-             // CNPJ is read as a 14-character fixed string and the UF as 2 characters.
-             case 0 :
-                ((short[]) buf[0])[0] = rslt.getShort(1);
-                ((short[]) buf[1])[0] = rslt.getShort(2);
-                ((string[]) buf[2])[0] = rslt.getString(3, 14);
-                ((string[]) buf[3])[0] = rslt.getVarchar(4);
-                ((string[]) buf[4])[0] = rslt.getString(5, 2);
-                ((string[]) buf[5])[0] = rslt.getVarchar(6);
-                ((string[]) buf[6])[0] = rslt.getVarchar(7);
-                ((string[]) buf[7])[0] = rslt.getVarchar(8);
-                return;
-             // The buffer positions must match the SELECT list of P02FS3: code, company, notes,
-             // line number.
-             case 1 :
-                ((long[]) buf[0])[0] = rslt.getLong(1);
-                ((short[]) buf[1])[0] = rslt.getShort(2);
-                ((string[]) buf[2])[0] = rslt.getVarchar(3);
-                ((short[]) buf[3])[0] = rslt.getShort(4);
-                return;
-       }
-    }
-
- }
 
 }

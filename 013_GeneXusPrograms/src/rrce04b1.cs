@@ -1,15 +1,11 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Data.Cursors;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Windows;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Report procedure that lays out one page of sixteen labels from five parallel string arrays,

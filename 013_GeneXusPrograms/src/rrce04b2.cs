@@ -6,7 +6,6 @@ namespace GeneXus.Programs {
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using GeneXus.Windows;
-   using GeneXus.Encryption;
    /// <summary>
    /// Procedure that prints one A4 sheet of sixteen shelf labels. Each input array is read at
    /// indexes 0 to 15, so every array must hold at least sixteen elements. A null array or a

@@ -1,11 +1,8 @@
 using GeneXus.Data;
-using GeneXus.Data.Cursors;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Reports;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -1,10 +1,7 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Images;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Printer;

@@ -1,12 +1,10 @@
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
+using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Graphics;
-using GeneXus.Reports;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using com.genexus.reports;
 using GeneXus.Procedure;
 using System.Threading;
 using GeneXus.Data.NTier;

@@ -1,16 +1,11 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Services;
-using GeneXus.Reports;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Metadata;
-using GeneXus.Messaging;
 using GeneXus.Data.ADO;
 using System;
 using System.Threading;

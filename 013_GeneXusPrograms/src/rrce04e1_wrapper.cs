@@ -1,4 +1,3 @@
-using java.sql;
 using com.genexus;
 namespace GeneXus.Programs
 {

@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
-using GeneXus.Data.Adapters;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Printer;
-using com.genexus.reports;
 namespace GeneXus.Programs
 {
 	public class rrce04e2_wrapper : GeneXus.Windows.GXJWin

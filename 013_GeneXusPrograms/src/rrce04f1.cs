@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Mail;
 
 namespace GeneXus.Programs {
 	public class rrce04f1 : GXWinProcedure

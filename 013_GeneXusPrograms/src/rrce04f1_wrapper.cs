@@ -1,11 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

@@ -1,11 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
-using GeneXus.Data.Adapters;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Printer;
-using com.genexus.reports;
 namespace GeneXus.Programs
 {
 	/// <summary>

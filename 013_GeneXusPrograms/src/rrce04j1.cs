@@ -3,19 +3,12 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Encryption;
-using GeneXus.Http;
-using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
-using GxClasses.Web;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    /// <summary>

@@ -1,13 +1,11 @@
 using System;
 using System.Data;
-using GeneXus.DataAccess;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using com.genexus;
-using com.genexus.reports;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier;
 using System.Threading;

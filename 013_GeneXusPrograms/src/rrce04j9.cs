@@ -1,11 +1,9 @@
 using System;
-using GeneXus.DataAccess;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.reports;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier;
 using System.Threading;

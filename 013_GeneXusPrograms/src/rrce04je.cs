@@ -3,17 +3,14 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Threading;
 using GeneXus.Programs;
-using GeneXus.WA;
 namespace GeneXus.Programs {
    /// <summary>
    /// Wrapper procedure with no printing logic of its own. It loads arrce04je by name at run time,
@@ -182,7 +179,7 @@ namespace GeneXus.Programs {
          args = new Object[] {(short)AV2EC,(long)AV3CEProCod,(string)AV4CEProDes,(short)AV5Relatorio,(string)AV6CEProPVU1,(string)AV7CMFilIntEtq};
          // Creates arrce04je by its type name and calls its execute method. The data-store context
          // is passed on, so the printer run shares this context.
-         GeneXus.Metadata.ClassLoader.Execute("arrce04je", "GeneXus.Programs.arrce04je", new Object[] {(Object)(context),(Object)(remoteHandle),(Object)(jContext)}, "execute", args);
+         GeneXus.Metadata.ClassLoader.Execute("fldcerel", "GeneXus.Programs.arrce04je", new Object[] {(Object)(context),(Object)(remoteHandle),(Object)(jContext)}, "execute", args);
 
          // Copies values back only when the call returned all six slots. Otherwise the fields keep
          // the values they were sent with.

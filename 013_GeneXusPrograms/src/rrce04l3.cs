@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Http.Server;
 using GeneXus.Printer;
 using GeneXus.Application;
 using GeneXus.Utils;

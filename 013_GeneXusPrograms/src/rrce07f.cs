@@ -2,7 +2,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Printer;
 using System;
 using System.Threading;

@@ -4,10 +4,7 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Metadata;
    using GeneXus.Procedure;
-   using GeneXus.Reports;
-   using GeneXus.Storage;
    using GeneXus.Utils;
-   using GeneXus.Web;
    using GeneXus.Windows;
    using GeneXus.Data.NTier;
    using GeneXus.Data;

@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Caching;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Procedure;

@@ -1,4 +1,3 @@
-using GeneXus.Db;
 namespace GeneXus.Programs
 {
 	/// <summary>

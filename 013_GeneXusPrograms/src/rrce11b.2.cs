@@ -1,13 +1,8 @@
 using System;
 using System.Drawing.Printing;
-using GeneXus.DataAccess;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Mail;
-using GeneXus.Messaging;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Windows;

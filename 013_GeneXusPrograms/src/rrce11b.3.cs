@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Config;
 using GeneXus.Configuration;
 using System.Xml.Serialization;
-using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Windows;

@@ -5,10 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Transactions;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    public partial class rrce11b : GXWinProcedure

@@ -4,9 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
-using GeneXus.Xml;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Text-mode report procedure. It reads sales rows through pr_default and draws them on a fixed

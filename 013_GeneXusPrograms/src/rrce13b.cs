@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Data.ADO;
 using GeneXus.Windows;

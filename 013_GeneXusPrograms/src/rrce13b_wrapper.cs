@@ -1,6 +1,5 @@
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Data.ADO;
 using GeneXus.Windows;

@@ -2,11 +2,9 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
 using System.Resources;
 using GeneXus.Metadata;
 using GeneXus.Printer;
-using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Windows;
 

@@ -2,6 +2,7 @@
 // time. Parameters (@name, :name, ?) become positional ? markers; Ordinals says which bound value goes in each.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 
@@ -34,11 +35,13 @@ namespace GeneXus.Data.NTier
 			s = Regex.Replace(s, @"\b(FROM|JOIN|UPDATE|INTO)(\s*\(*\s*)`?\w+`?\.(`?\w+`?)(?!\s*\.)", "$1$2$3", I);
 			s = ReplaceConvert(s, literals);
 			s = ReplaceDatePart(s);
+			s = ReplaceDateFromParts(s);
 			s = Regex.Replace(s, @"\bOPTION\s*\(\s*(FAST|MAXDOP|RECOMPILE|FORCE|LOOP|HASH|MERGE|OPTIMIZE)(?:[^()]|\([^()]*\))*\)", "", I);
 			s = Regex.Replace(s, @"\bgetdate\s*\(\s*\)", "NOW()", I);
 			s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", I);
 			s = Regex.Replace(s, @"\bLEN\s*\(", "CHAR_LENGTH(", I);
 			s = Regex.Replace(s, @"\bCHARINDEX\s*\(", "LOCATE(", I);
+			s = Regex.Replace(s, @"\bREPLICATE\s*\(", "REPEAT(", I);
 			s = Regex.Replace(s, @"@@IDENTITY|\bSCOPE_IDENTITY\s*\(\s*\)", "LAST_INSERT_ID()", I);
 			s = Regex.Replace(s, @"\bOFFSET\s+(\S+?)\s+ROWS?\s+FETCH\s+(?:NEXT|FIRST)\s+(\S+?)\s+ROWS?\s+ONLY", "LIMIT $2 OFFSET $1", I);
 			s = MoveTop(s);
@@ -100,6 +103,20 @@ namespace GeneXus.Data.NTier
 					repl = "CAST(" + expr + " AS CHAR)";
 				s = s.Substring(0, start) + repl + s.Substring(close + 1);
 				m = Regex.Match(s, @"\bconvert\s*\(", I);
+			}
+			return s;
+		}
+
+		/// <summary>DATEFROMPARTS(y, m, d) becomes the date of those parts.</summary>
+		static string ReplaceDateFromParts(string s)
+		{
+			var m = Regex.Match(s, @"\bDATEFROMPARTS\s*\(", I);
+			while (m.Success)
+			{
+				var args = SplitArgs(s, m.Index + m.Length - 1, out int close);
+				if (args == null || args.Count != 3) break;
+				s = s.Substring(0, m.Index) + "STR_TO_DATE(CONCAT_WS('-', " + string.Join(", ", args.Select(a => a.Trim())) + "), '%Y-%c-%e')" + s.Substring(close + 1);
+				m = Regex.Match(s, @"\bDATEFROMPARTS\s*\(", I);
 			}
 			return s;
 		}
