@@ -1,18 +1,13 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.distributed;
-using com.genexus.webpanels;
 using System.Runtime.CompilerServices;
 using com.genexus.ui;
-using com.genexus.ui.controls;
 using com.genexus.uifactory;
 
 namespace GeneXus.Programs {

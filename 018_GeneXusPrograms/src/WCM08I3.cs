@@ -1,16 +1,10 @@
 using System;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Images;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.XML;
 using GeneXus.Procedure;
@@ -20,7 +14,6 @@ using System.Web.Services;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
    /// <summary>
    /// Modal sales-entry panel for one product line. It shows description, quantity, discount

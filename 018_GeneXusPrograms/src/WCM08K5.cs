@@ -5,22 +5,14 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
-using GxEncryption;
 using GeneXus.Programs;
 using com.genexus;
-using com.genexus.cm;
-using com.genexus.ws;
-using com.genexus.util;
 using System.Data.SqlTypes;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
-using com.genexus.reports;
-using com.genexus.db;
 namespace GeneXus.Programs {
    public class wcm08k5 : GXWorkpanel
    {
@@ -207,6 +199,10 @@ namespace GeneXus.Programs {
       }
 
       public override void standAlone( )
+      {
+      }
+
+      public override void GXStart( )
       {
          /* Execute user event: E11VYC2 */
          E11VYC2 ();

@@ -1,5 +1,4 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
@@ -11,9 +10,6 @@ using GeneXus.Data.NTier.ADO;
 
 using System.Windows.Forms;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -1,17 +1,11 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
-using GeneXus.WebControls;
-using GeneXus.WebComponents;
-using GeneXus.Management;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using com.genexus;

@@ -1,17 +1,8 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
-using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Search;
-using GeneXus.Storage;
-using GeneXus.Web.Security;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

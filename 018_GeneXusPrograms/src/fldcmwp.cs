@@ -3,20 +3,16 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using com.genexus.reports;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using System.Data;
-using GeneXus.WebControls;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using GeneXus.Encryption;
 using com.genexus;
 namespace GeneXus.Programs {
 	public class wcm08kd__default : DataStoreHelperBase, IDataStoreHelper

@@ -3,13 +3,11 @@ using System.Data;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Types;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

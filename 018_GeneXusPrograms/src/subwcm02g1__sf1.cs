@@ -5,9 +5,7 @@ using java.lang;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Search;
 using System.Web.Services;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// One row of the report grid: salesperson name, filial, customer count and five money totals.

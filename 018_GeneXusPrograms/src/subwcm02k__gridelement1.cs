@@ -1,25 +1,16 @@
-using IGxSilentTrn = GeneXus.Programs.IGxSilentTrn;
 using System;
 using GeneXus.Data;
 using GeneXus.Application;
-using GeneXus.Http;
-using GeneXus.Search;
-using GeneXus.Http.Client;
-using GeneXus.Encryption;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 using System.Security;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using GeneXus.XML;
-using GeneXus.Management;
 using GeneXus.Procedure;
 using System.Xml.Serialization;
-using GeneXus.Handlers;
 using GeneXus.Programs;
 using System.Web;
-using GeneXus.Webpanels;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

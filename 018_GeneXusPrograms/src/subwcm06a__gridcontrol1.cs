@@ -1,12 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using System;
 using System.Web.UI;
 using System.Windows.Forms;

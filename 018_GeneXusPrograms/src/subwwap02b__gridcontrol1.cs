@@ -1,10 +1,8 @@
 using System;
-using com.genexus.reports;
 using GeneXus.Data;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Resources;
 using System.Web.Services;
 #if NET7_0_OR_GREATER
 using Microsoft.Maui.Controls;

@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Cryptography;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class uwcm00a : com.genexus.ui.GXWorkpanel

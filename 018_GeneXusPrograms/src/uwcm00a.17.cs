@@ -1,12 +1,9 @@
 using GeneXus.Metadata;
-using GeneXus.Cache;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Search;
 using System;
 using GeneXus.Programs;
 using com.genexus;

@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Http.Client;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using com.genexus.ui;
 namespace GeneXus.Programs

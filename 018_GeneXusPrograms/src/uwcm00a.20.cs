@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 	public partial class uwcm00a : com.genexus.ui.GXWorkpanel

@@ -2,8 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Http;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class uwcm00a : com.genexus.ui.GXWorkpanel

@@ -1,10 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Images;
-using GeneXus.Intelligence;
-using GeneXus.Resources;
-using GeneXus.Teams;
-using GeneXus.Themes;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

@@ -7,46 +7,7 @@ namespace GeneXus.Programs
 
 	public partial class uwcm00a : GXWorkpanel
 	{
-		protected short AV7Ec ;
-		protected short AV8FilCod ;
-		protected short AV20NroCxa ;
-		protected short AV73CMPm1NroMic ;
-		protected string AV6UsuNom ;
-		protected string AV66CfgAutPrg ;
 
-		protected DateTime AV80CMFilDtaHorUltBck ;
-		protected DateTime AV79DtaValUso ;
-		protected string AV5CMEmpNomFa ;
-		protected string AV182CMNHDNro;
-		protected GUIObjectString edtavCmempnomfa;
-		protected GUIObjectString edtavCmnhdnro;
-		protected GeneXus.Windows.GUIObjectDatetime edtavCmfildtahorultbck;
-		protected GUIObjectString chkavCfgautprg;
-		protected GeneXus.Windows.GUIObjectDatetime edtavDtavaluso;
-		protected GUIObjectShort edtavEc;
-		protected GUIObjectShort edtavCmpm1nromic;
-		protected GUIObjectShort edtavNrocxa;
-		protected GUIObjectString edtavUsunom;
-		protected GUIObjectShort edtavFilcod;
-		protected IGXButton bttBt_vda;
-		protected IGXButton bttBt_est;
-		protected IGXButton bttBt_cpa;
-		protected IGXButton bttBt_dsp;
-		protected IGXButton bttBt_aux;
-		protected IGXButton bttBt_cre;
-		protected IGXButton bttBt_fun;
-		protected IGXButton bttBt_cco;
-		protected IGXButton bttBt_cfi;
-		protected IGXButton bttBt_ase;
-		protected IGXButton bttBt_ate;
-		protected IGXButton bttBt_pto;
-		protected IGXButton bttBt_ase1;
-		protected IGXButton bttBt_cli;
-		protected IGXButton bttBt_dup;
-		protected IGXButton bttBtsair;
-		protected IGXButton bttBtkhoff;
-		protected IGXButton bttBtkhon;
-		protected IGXImage imgImageelement1;
 
 		/// <summary>
 		/// Copies every bound control into its variable and writes the same value straight back, so

@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
    using System;
    using GeneXus.Data;
-   using GeneXus.Http;
    using GeneXus.Procedure;
    using GeneXus.Utils;
 

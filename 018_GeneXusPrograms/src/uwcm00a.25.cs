@@ -1,12 +1,8 @@
-using com.genexus.diagnostics;
 using GeneXus.Application;
-using GeneXus.Base;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.XML;
 using System;
 namespace GeneXus.Programs {

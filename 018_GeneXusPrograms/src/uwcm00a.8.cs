@@ -205,7 +205,7 @@ namespace GeneXus.Programs
          // SUPERVISOR, compared case-sensitively, opens pcfgimp, and any other answer just shows
          // the message.
          args = new Object[] {"N", AV94UsrNomAux, Gx_msg} ;
-         GeneXus.Metadata.ClassLoader.Execute("bramevel","GeneXus.Programs.wcm0b", new Object[] {context, remoteHandle, base.context}, "execute", args);
+         GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0b", new Object[] {context, remoteHandle, base.context}, "execute", args);
          if ( ( args != null ) && ( args.Length == 3 ) )
          {
             AV94UsrNomAux = (string)(args[1]) ;
@@ -247,7 +247,7 @@ namespace GeneXus.Programs
             return  ;
          }
          args = new Object[] {"N", AV94UsrNomAux, Gx_msg} ;
-         GeneXus.Metadata.ClassLoader.Execute("bramevel","GeneXus.Programs.wcm0b", new Object[] {context, remoteHandle, base.context}, "execute", args);
+         GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0b", new Object[] {context, remoteHandle, base.context}, "execute", args);
          if ( ( args != null ) && ( args.Length == 3 ) )
          {
             AV94UsrNomAux = (string)(args[1]) ;
@@ -301,7 +301,7 @@ namespace GeneXus.Programs
             return  ;
          }
          args = new Object[] {"N", AV94UsrNomAux, Gx_msg} ;
-         GeneXus.Metadata.ClassLoader.Execute("bramevel","GeneXus.Programs.wcm0b", new Object[] {context, remoteHandle, base.context}, "execute", args);
+         GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0b", new Object[] {context, remoteHandle, base.context}, "execute", args);
          if ( ( args != null ) && ( args.Length == 3 ) )
          {
             AV94UsrNomAux = (string)(args[1]) ;
@@ -362,7 +362,7 @@ namespace GeneXus.Programs
             return  ;
          }
          args = new Object[] {"N", AV94UsrNomAux, Gx_msg} ;
-         GeneXus.Metadata.ClassLoader.Execute("bramevel","GeneXus.Programs.wcm0b", new Object[] {context, remoteHandle, base.context}, "execute", args);
+         GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0b", new Object[] {context, remoteHandle, base.context}, "execute", args);
          if ( ( args != null ) && ( args.Length == 3 ) )
          {
             AV94UsrNomAux = (string)(args[1]) ;
@@ -396,7 +396,7 @@ namespace GeneXus.Programs
                if ( AV95CeProCod == 0 )
                {
                   args = new Object[] {(short)(98), "", "Não Informado o N° da Impressora Fiscal !!!", "", "", "", "", AV223Pgmname} ;
-                  GeneXus.Metadata.ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+                  GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
                   if ( ( args != null ) && ( args.Length == 8 ) )
                   {
                      AV223Pgmname = (string)(args[7]) ;
@@ -408,7 +408,7 @@ namespace GeneXus.Programs
                if ( AV95CeProCod > 999 )
                {
                   args = new Object[] {(short)(99), "", "Somente Permitido Impressora Entre 1 e 999 !!!", "Favor Informar Novamente, ou = 0 Para Sair !!!", "", "", "", AV223Pgmname} ;
-                  GeneXus.Metadata.ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+                  GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
                   if ( ( args != null ) && ( args.Length == 8 ) )
                   {
                      AV223Pgmname = (string)(args[7]) ;
@@ -502,7 +502,7 @@ namespace GeneXus.Programs
          // the session operator, not the name just typed for authorization.
          AV114UsuNomAux = AV6UsuNom ;
          args = new Object[] {AV7Ec, AV162CMUsuNom, AV124CMUsuFun} ;
-         GeneXus.Metadata.ClassLoader.Execute("bramevel","GeneXus.Programs.wcm0a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+         GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0a", new Object[] {context, remoteHandle, base.context}, "execute", args);
          if ( ( args != null ) && ( args.Length == 3 ) )
          {
             AV7Ec = (short)(args[0]) ;
@@ -515,7 +515,7 @@ namespace GeneXus.Programs
          if ( ( StringUtil.StrCmp(AV162CMUsuNom, "SUPERVISOR") == 0 ) || ( StringUtil.StrCmp(AV124CMUsuFun, "S") == 0 ) || ( StringUtil.StrCmp(AV124CMUsuFun, "G") == 0 ) )
          {
             args = new Object[] {AV7Ec, AV8FilCod, AV5CMEmpNomFa, AV9V1, AV114UsuNomAux} ;
-            GeneXus.Metadata.ClassLoader.Execute("bramevel","GeneXus.Programs.wcm05b1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm05b1", new Object[] {context, remoteHandle, base.context}, "execute", args);
             if ( ( args != null ) && ( args.Length == 5 ) )
             {
                AV7Ec = (short)(args[0]) ;
@@ -531,7 +531,7 @@ namespace GeneXus.Programs
          else
          {
             args = new Object[] {"APENSA SUPERVISOR\\GERENTE TEM ACESSO A ESSE PROGRAMA !!!", "", ""} ;
-            GeneXus.Metadata.ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1a", new Object[] {context, remoteHandle, base.context}, "execute", args);
          }
          eventLevelResetContext();
       }

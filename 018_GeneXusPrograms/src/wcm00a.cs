@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Windows;
 using com.genexus;
 
@@ -224,7 +223,7 @@ namespace GeneXus.Programs
 			args = new Object[] {(short)AV2Ec,(short)AV3FilCod,(string)AV4CMEmpNomFa,(short)AV5NroCxa,(string)AV6SaiSis,(DateTime)AV7DtaValUso,(DateTime)AV8CMFilDtaHorUltBck,(string)AV9Instancia,(string)AV10DB_Name,(short)AV11V1,(string)AV12UsuNom} ;
 			// The routine receives this context, remote handle and model context, so it shares
 			// this instance's connections.
-			ClassLoader.Execute("uwcm00a","GeneXus.Programs.uwcm00a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmwp","GeneXus.Programs.uwcm00a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 			// Results are read back only when the array still holds all eleven slots; otherwise
 			// every field keeps the value it had before the call.
 			if ( ( args != null ) && ( args.Length == 11 ) )

@@ -7,11 +7,6 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.WebControls;
-using GeneXus.WebService;
 namespace GeneXus.Programs {
    public partial class wcm00a2 : com.genexus.ui.GXWorkpanel
    {

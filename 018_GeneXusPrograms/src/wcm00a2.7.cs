@@ -1,15 +1,10 @@
 using GeneXus.XML;
-using GeneXus.Resources;
 using com.genexus;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.SQLite;
-using GeneXus.Data.Oracle;
 using GeneXus.Data.NTier;
-using GeneXus.Data.ADO;
-using GxClasses.Web;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Windows;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
-using com.genexus.reports;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Utils;

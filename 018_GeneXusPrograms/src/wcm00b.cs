@@ -3,32 +3,11 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Encryption;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Model;
-using GeneXus.Http.Server;
-using GeneXus.Http.Server.Agility;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
-using GeneXus.Images;
-using GeneXus.Management;
-using GeneXus.Resources;
-using GeneXus.Caching;
 using GeneXus.Procedure;
-using GeneXus.Report;
 using GeneXus.Programs;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Cache;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Store;
 using GeneXus.Configuration;
-using GeneXus.Data.ADO;
-using GeneXus.Search;
 using GeneXus.XML;
-using GeneXus.XML.WSDL;
 using GeneXus.Windows;
    using GeneXus.Programs;
 namespace GeneXus.Programs {
@@ -130,7 +109,7 @@ namespace GeneXus.Programs {
       void executePrivate( )
       {
          this.args = new Object[] {(string)AV2OK } ;
-         GeneXus.Metadata.ClassLoader.Execute("uwcm00b","GeneXus.Programs.uwcm00b", new Object[] {context,(System.Int32)(remoteHandle),jContext}, "execute", args);
+         GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.uwcm00b", new Object[] {context,(System.Int32)(remoteHandle),jContext}, "execute", args);
          // A one-element result means the called program returned OK, and it overwrites AV2OK.
          if ( args.Length == 1 )
          {

@@ -4,12 +4,9 @@ using System.Drawing.Printing;
 using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
-using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GxClasses.Web;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -1,9 +1,9 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Programs;
@@ -1699,6 +1699,19 @@ namespace GeneXus.Programs
             def = new CursorDef[] {
                 new CursorDef("W01DW2", "SELECT [FilCod] AS CMFilCod, [EmpCod] AS CMEmpCod, [FilLctCx] AS CMFilLctCx FROM [GEN_FILIAL] WITH (UPDLOCK) WHERE [EmpCod] = @AV25Ec and [FilCod] = @AV28FilCod ORDER BY [EmpCod], [FilCod] ",true, GxErrorMask.GX_NOMASK, false, this,prmW01DW2,1, GxCacheFrequency.OFF ,true,false )
             };
+         }
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                     stmt.SetParameter(1, (short)parms[0]);
+                     stmt.SetParameter(2, (short)parms[1]);
+                     return;
          }
       }
 

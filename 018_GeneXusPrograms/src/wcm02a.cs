@@ -1,7 +1,5 @@
 using System;
-using java.sql;
 using com.genexus;
-using com.genexus.util;
 namespace GeneXus.Programs {
 	public class wcm02a : com.genexus.ui.GXWorkpanel
 	{

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Programs;
 using GeneXus.Metadata;
 using GeneXus.Data;
@@ -1478,6 +1477,25 @@ namespace GeneXus.Programs
               ,new CursorDef("W005P3", "SELECT [CMTFFFil], [CMFilCod], [CMEmpCod], [CMTFFSts] FROM [CMTFILFI] WITH (NOLOCK) WHERE ([CMEmpCod] = :AV15Ec) AND ([CMFilCod] = :AV20FilCod) AND ([CMTFFFil] = :AV24AuxCMFilCod) ORDER BY [CMEmpCod], [CMFilCod], [CMTFFFil] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, null, false, false ,1,0, true )
               ,new CursorDef("W005P4", "SELECT [CEProCod], [CEProFilCo], [CMEmpCod], [CEProFQtdA] FROM [CMDMPRO] WITH (NOLOCK) WHERE ([CMEmpCod] = :AV15Ec) AND ([CEProCod] = :AV23CEProCod) AND ([CEProFilCo] = :AV24AuxCMFilCod) ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, null, false, false ,1,0, false )
            };
+        }
+     }
+
+     public void setParameters( int cursor ,
+                                IFieldSetter stmt ,
+                                Object[] parms )
+     {
+        switch ( cursor )
+        {
+              case 1 :
+                    stmt.SetParameter(1, (short)parms[0]);
+                    stmt.SetParameter(2, (short)parms[1]);
+                    stmt.SetParameter(3, (short)parms[2]);
+                    return;
+              case 2 :
+                    stmt.SetParameter(1, (short)parms[0]);
+                    stmt.SetParameter(2, (long)parms[1]);
+                    stmt.SetParameter(3, (short)parms[2]);
+                    return;
         }
      }
 

@@ -4,14 +4,10 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using GeneXus.WebControls;
-using GeneXus.Http.Client;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {

@@ -401,7 +401,7 @@ namespace GeneXus.Programs
 			// method even when the button is hidden.
 			if ( bttBtf2.getGXVisible() == 1 )
 			{
-				( new wcm08m(context, remoteHandle, base.context).execute( ref  AV15Ec, ref  AV20FilCod, ref  AV19CMEmpNomFa, ref  AV16UsuNom) ) ;
+				new wcm08m(context, remoteHandle, base.context).execute( ref  AV15Ec, ref  AV20FilCod, ref  AV19CMEmpNomFa, ref  AV16UsuNom) ;
 				edtavEc.setValue( AV15Ec );
 				edtavFilcod.setValue( AV20FilCod );
 				edtavCmempnomfa.setValue( AV19CMEmpNomFa );

@@ -1,21 +1,12 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using System.Xml.Serialization;
-using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.XML;
-using GeneXus.Management;
-using GxEncryptionKey = GeneXus.Utils.GxEncryptionKey;
 namespace GeneXus.Programs {
 	[Serializable]
 	public class wcm02k__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

@@ -3,12 +3,9 @@ using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Forms;
 using GeneXus.Programs;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

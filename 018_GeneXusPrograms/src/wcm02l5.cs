@@ -4,7 +4,6 @@ using System;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.db;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.Metadata;

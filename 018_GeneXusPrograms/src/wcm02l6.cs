@@ -1,15 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Transactions;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Reports;
-using GeneXus.WebControls;
-using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
 	/// <summary>

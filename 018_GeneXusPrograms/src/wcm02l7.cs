@@ -6,6 +6,7 @@ using GeneXus.Metadata;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
+using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>
    /// Modal work panel that collects the parameters for the inventory text file and hands them to
@@ -473,7 +474,7 @@ namespace GeneXus.Programs {
          eventLevelContext();
          AV28ArquivoXML = "";
          // The dialog filter allows only XLS* files and starts in the root of drive C.
-         GeneXus.Windows.GxCommonDialogs.GxSelFile( out AV28ArquivoXML, "C:\\", "XLS*", "Selecionar a Planilha do Inventário", "Selecionar", 0) ;
+         GxCommonDialogs.GxSelFile( out AV28ArquivoXML, "C:\\", "XLS*", "Selecionar a Planilha do Inventário", "Selecionar", 0) ;
          // An empty name means the dialog was cancelled, and then nothing else happens.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV28ArquivoXML)) )
          {

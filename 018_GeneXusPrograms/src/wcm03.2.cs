@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
 using System.Web;
 using System.Web.SessionState;
 using com.genexus.ui;

@@ -102,7 +102,7 @@ namespace GeneXus.Programs
          args = new Object[] {} ;
          // The routine is found by name at run time, so renaming or removing uwcm05b fails only
          // when this line runs.
-         ClassLoader.Execute("uwcm05b","GeneXus.Programs.uwcm05b", new Object[] {context,remoteHandle,jContext}, "execute", args);
+         ClassLoader.Execute("fldcmwp","GeneXus.Programs.uwcm05b", new Object[] {context,remoteHandle,jContext}, "execute", args);
          cleanup();
       }
 

@@ -3,16 +3,8 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
-using GeneXus.Mime;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 using GeneXus.XML;
 namespace GeneXus.Programs

@@ -6,7 +6,6 @@ namespace GeneXus.Programs {
    using GeneXus.Metadata;
    using System.Data.SqlClient;
    using GeneXus.Data;
-   using GeneXus.Data.Ado;
    public partial class wcm05d : com.genexus.ui.GXWorkpanel
    {
       protected void S172( )

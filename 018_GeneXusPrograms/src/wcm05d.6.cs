@@ -1,65 +1,14 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Mail;
 
 namespace GeneXus.Programs
 {
-	public class wcm05d : com.genexus.ui.GXWorkpanel
+	public partial class wcm05d : com.genexus.ui.GXWorkpanel
 	{
-		protected short AV15Ec ;
-		protected short AV19FilCod ;
-		protected short GXt_int30 ;
-		protected short GXt_int37 ;
-		protected long AV113Erro_Backup ;
-		protected long[] AV131V_Nro14 ;
-		protected long AV106Idx ;
-		protected string AV49Executar_Indices ;
-		protected string AV54Automatico ;
-		protected string AV136Pgmname ;
-		protected string AV91Erro_Alguma_Copia ;
-		protected string AV89UsaDB ;
-		protected string AV44OK ;
-		protected string AV43CMEmpSisIde ;
-		protected string Gx_msg ;
-		protected string AV73DropBox_Servidor ;
-		protected string AV79Mostrar_Path ;
-		protected string AV111DropBox_GDrive ;
-		protected string AV128SepararPorFilial ;
-		protected string AV133AcheiCNPJ ;
-		protected string AV64DropBox_Arquivos ;
-		protected string AV51Compactador ;
-		protected string AV74Diretorio ;
-		protected string[] AV110Erros_Copia ;
-		protected string AV21Destino ;
-		protected string AV22Origem ;
-		protected string AV24Mensagem ;
-		protected string AV69DropBox_Destino ;
-		protected string AV102Mostrar_Mensagem ;
-		protected string AV90Backup_OK ;
-		protected string GXt_char36 ;
-		protected string GXt_char35 ;
-		protected string GXt_char34 ;
-		protected string GXt_char33 ;
-		protected string GXt_char32 ;
-		protected string GXt_char31 ;
-		protected string GXt_char42 ;
-		protected string GXt_char41 ;
-		protected string GXt_char40 ;
-		protected string GXt_char39 ;
-		protected string GXt_char38 ;
-		protected string GXt_char43 ;
-		protected DateTime AV47Dta_CRMov4 ;
-		protected bool returnInSub ;
-		protected GeneXus.Application.IGxContext context ;
-		protected Object[] args ;
-		protected com.genexus.ui.GUIObjectShort edtavEc ;
-		protected com.genexus.ui.GUIObjectShort edtavFilcod ;
-		protected com.genexus.ui.GUIObjectString edtavPgmname ;
 		protected void S122( )
 		{
 			// The purge cutoff date is formatted before the Automatico check so the same text is

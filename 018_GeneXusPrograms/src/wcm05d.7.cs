@@ -1,7 +1,6 @@
 using System;
 using com.genexus;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus;
 namespace GeneXus.Programs {
    public partial class wcm05d : com.genexus.ui.GXWorkpanel {

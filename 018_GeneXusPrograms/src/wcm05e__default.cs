@@ -2,21 +2,12 @@ using System;
 using System.Data;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using GxClasses.Web;
 
 namespace GeneXus.Programs {
 	/// <summary>

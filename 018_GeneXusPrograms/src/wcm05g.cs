@@ -1,11 +1,9 @@
 using System;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
-using GeneXus.Programs.Common;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;

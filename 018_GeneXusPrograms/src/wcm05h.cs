@@ -1,3 +1,4 @@
+using java.util;
 using System;
 
 using GeneXus.Application;
@@ -5,9 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Resources;
-using java.sql;
-using java.util;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using com.genexus;

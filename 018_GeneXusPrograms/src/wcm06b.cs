@@ -478,103 +478,103 @@ namespace GeneXus.Programs {
 
 			// The company name edit takes up to 40 characters with mask "@!". It is disabled in
 			// initialize, so it only displays.
-			edtavCmempnomfa = new GUIObjectString(new GXEdit(40, "@!", UIFactory.getFont("Arial", 3, 16), 155, 16, 360, 27, GXPanel1, false, 2,com.genexus.GXTypeConstants.VARCHAR, false, true), (GXComponent)GXPanel1, 155, 16, 360, 27, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Arial", 3, 16),false,"AV16CMEmpNomFa");
+			edtavCmempnomfa = new GUIObjectString(new GXEdit(40, "@!", UIFactory.getFont("Arial", 3, 16), 155, 16, 360, 27, GXPanel1, false, 2,com.genexus.GXTypeConstants.VARCHAR, false, true), GXPanel1, 155, 16, 360, 27, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Arial", 3, 16),false,"AV16CMEmpNomFa");
 			((GXEdit)((GUIObject)edtavCmempnomfa).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("center"));
 			((GUIObject)edtavCmempnomfa).addFocusListener(this);
 			((GUIObject)edtavCmempnomfa).getGXComponent().setHelpId("HLP_WCM06B.htm");
 
-			edtCMVenDta = new GUIObjectDatetime(new GXEdit(8, "99/99/9999", UIFactory.getFont("Courier New", 0, 16), 260, 146, 140, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.DATE, false, true), (GXComponent)GXPanel1, 260, 146, 140, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16), false, "A1803CMVenDta");
+			edtCMVenDta = new GeneXus.Windows.GUIObjectDatetime(new GXEdit(8, "99/99/9999", UIFactory.getFont("Courier New", 0, 16), 260, 146, 140, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.DATE, false, true), GXPanel1, 260, 146, 140, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16), false, "A1803CMVenDta");
 			((GXEdit)((GUIObject)edtCMVenDta).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("left"));
 			((GUIObject)edtCMVenDta).addFocusListener(this);
 			((GUIObject)edtCMVenDta).getGXComponent().setHelpId("HLP_WCM06B.htm");
 
-			edtCMVenObs = new GUIObjectString(new GXEdit(30, "@!", UIFactory.getFont("Courier New", 0, 16), 260, 188, 400, 30, GXPanel1, false, 2,com.genexus.GXTypeConstants.CHAR, false, true), (GXComponent)GXPanel1, 260, 188, 400, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1804CMVenObs");
+			edtCMVenObs = new GUIObjectString(new GXEdit(30, "@!", UIFactory.getFont("Courier New", 0, 16), 260, 188, 400, 30, GXPanel1, false, 2,com.genexus.GXTypeConstants.CHAR, false, true), GXPanel1, 260, 188, 400, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1804CMVenObs");
 			((GXEdit)((GUIObject)edtCMVenObs).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("left"));
 			((GUIObject)edtCMVenObs).addFocusListener(this);
 			((GUIObject)edtCMVenObs).getGXComponent().setHelpId("HLP_WCM06B.htm");
 			// Amount and balance use a 12-digit mask with two decimals, for example 1234567.8
 			// shows as "  1,234,567.80".
-			edtCMVenVlr = new GUIObjectDecimal2(new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont("Courier New", 0, 16), 260, 231, 192, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, true, true), (GXComponent)GXPanel1, 260, 231, 192, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16), false, "A1805CMVenVlr");
+			edtCMVenVlr = new GUIObjectDecimal2(new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont("Courier New", 0, 16), 260, 231, 192, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, true, true), GXPanel1, 260, 231, 192, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16), false, "A1805CMVenVlr");
 			((GXEdit)((GUIObject)edtCMVenVlr).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("right"));
 			((GUIObject)edtCMVenVlr).addFocusListener(this);
 			((GUIObject)edtCMVenVlr).getGXComponent().setHelpId("HLP_WCM06B.htm");
-			edtCMVenSal = new GUIObjectDecimal2(new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont("Courier New", 0, 16), 260, 274, 192, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, true, true), (GXComponent)GXPanel1, 260, 274, 192, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16), false, "A1806CMVenSal");
+			edtCMVenSal = new GUIObjectDecimal2(new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont("Courier New", 0, 16), 260, 274, 192, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, true, true), GXPanel1, 260, 274, 192, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16), false, "A1806CMVenSal");
 			((GXEdit)((GUIObject)edtCMVenSal).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("right"));
 			((GUIObject)edtCMVenSal).addFocusListener(this);
 			((GUIObject)edtCMVenSal).getGXComponent().setHelpId("HLP_WCM06B.htm");
 
-			edtCMVenTip = new GUIObjectString(new GXEdit(2, "@!", UIFactory.getFont("Courier New", 0, 16), 260, 317, 36, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false, true), (GXComponent)GXPanel1, 260, 317, 36, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1807CMVenTip");
+			edtCMVenTip = new GUIObjectString(new GXEdit(2, "@!", UIFactory.getFont("Courier New", 0, 16), 260, 317, 36, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false, true), GXPanel1, 260, 317, 36, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1807CMVenTip");
 			((GXEdit)((GUIObject)edtCMVenTip).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("left"));
 			((GUIObject)edtCMVenTip).addFocusListener(this);
 			((GUIObject)edtCMVenTip).getGXComponent().setHelpId("HLP_WCM06B.htm");
 
-			edtCMVenNroBc = new GUIObjectShort(new GXEdit(4, "ZZZ9", UIFactory.getFont("Courier New", 0, 16), 260, 359, 62, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), (GXComponent)GXPanel1, 260, 359, 62, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1809CMVenNroBc");
+			edtCMVenNroBc = new GUIObjectShort(new GXEdit(4, "ZZZ9", UIFactory.getFont("Courier New", 0, 16), 260, 359, 62, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 260, 359, 62, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1809CMVenNroBc");
 			((GXEdit)((GUIObject)edtCMVenNroBc).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("right"));
 			((GUIObject)edtCMVenNroBc).addFocusListener(this);
 			((GUIObject)edtCMVenNroBc).getGXComponent().setHelpId("HLP_WCM06B.htm");
 			// The cheque number field holds up to 10 digits in its mask, inside a long.
-			edtCMVenNroCh = new GUIObjectLong(new GXEdit(15, "ZZZZZZZZZ9", UIFactory.getFont("Courier New", 0, 16), 335, 359, 205, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), (GXComponent)GXPanel1, 335, 359, 205, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1808CMVenNroCh");
+			edtCMVenNroCh = new GUIObjectLong(new GXEdit(15, "ZZZZZZZZZ9", UIFactory.getFont("Courier New", 0, 16), 335, 359, 205, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 335, 359, 205, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1808CMVenNroCh");
 			((GXEdit)((GUIObject)edtCMVenNroCh).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("right"));
 			((GUIObject)edtCMVenNroCh).addFocusListener(this);
 			((GUIObject)edtCMVenNroCh).getGXComponent().setHelpId("HLP_WCM06B.htm");
 
-			edtCMVenBcoDe = new GUIObjectString(new GXEdit(30, "@!", UIFactory.getFont("Courier New", 0, 16), 547, 359, 400, 30, GXPanel1, false, 2,com.genexus.GXTypeConstants.CHAR, false, true), (GXComponent)GXPanel1, 547, 359, 400, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1810CMVenBcoDe");
+			edtCMVenBcoDe = new GUIObjectString(new GXEdit(30, "@!", UIFactory.getFont("Courier New", 0, 16), 547, 359, 400, 30, GXPanel1, false, 2,com.genexus.GXTypeConstants.CHAR, false, true), GXPanel1, 547, 359, 400, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1810CMVenBcoDe");
 			((GXEdit)((GUIObject)edtCMVenBcoDe).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("left"));
 			((GUIObject)edtCMVenBcoDe).addFocusListener(this);
 			((GUIObject)edtCMVenBcoDe).getGXComponent().setHelpId("HLP_WCM06B.htm");
 
 			// Supplier code mask "ZZZZZZ,ZZZ,ZZZ-Z9" groups digits and puts a dash before the last
 			// two. For example 12345678901 shows as "123,456,789-01", padded on the left.
-			edtCMVenCodFo = new GUIObjectLong(new GXEdit(14, "ZZZZZZ,ZZZ,ZZZ-Z9", UIFactory.getFont("Courier New", 0, 16), 260, 402, 231, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), (GXComponent)GXPanel1, 260, 402, 231, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1813CMVenCodFo");
+			edtCMVenCodFo = new GUIObjectLong(new GXEdit(14, "ZZZZZZ,ZZZ,ZZZ-Z9", UIFactory.getFont("Courier New", 0, 16), 260, 402, 231, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 260, 402, 231, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1813CMVenCodFo");
 			((GXEdit)((GUIObject)edtCMVenCodFo).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("right"));
 			((GUIObject)edtCMVenCodFo).addFocusListener(this);
 			((GUIObject)edtCMVenCodFo).getGXComponent().setHelpId("HLP_WCM06B.htm");
-			edtCMVenNomFo = new GUIObjectString(new GXEdit(35, "@!", UIFactory.getFont("Courier New", 0, 16), 493, 402, 465, 30, GXPanel1, false, 2,com.genexus.GXTypeConstants.CHAR, false, true), (GXComponent)GXPanel1, 493, 402, 465, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1812CMVenNomFo");
+			edtCMVenNomFo = new GUIObjectString(new GXEdit(35, "@!", UIFactory.getFont("Courier New", 0, 16), 493, 402, 465, 30, GXPanel1, false, 2,com.genexus.GXTypeConstants.CHAR, false, true), GXPanel1, 493, 402, 465, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1812CMVenNomFo");
 			((GXEdit)((GUIObject)edtCMVenNomFo).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("left"));
 			((GUIObject)edtCMVenNomFo).addFocusListener(this);
 			((GUIObject)edtCMVenNomFo).getGXComponent().setHelpId("HLP_WCM06B.htm");
-			edtCMVenDtaLc = new GUIObjectDatetime(new GXEdit(8, "99/99/9999", UIFactory.getFont("Courier New", 0, 16), 260, 445, 140, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.DATE, false, true), (GXComponent)GXPanel1, 260, 445, 140, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16), false, "A1814CMVenDtaLc");
+			edtCMVenDtaLc = new GeneXus.Windows.GUIObjectDatetime(new GXEdit(8, "99/99/9999", UIFactory.getFont("Courier New", 0, 16), 260, 445, 140, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.DATE, false, true), GXPanel1, 260, 445, 140, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16), false, "A1814CMVenDtaLc");
 			((GXEdit)((GUIObject)edtCMVenDtaLc).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("left"));
 			((GUIObject)edtCMVenDtaLc).addFocusListener(this);
 			((GUIObject)edtCMVenDtaLc).getGXComponent().setHelpId("HLP_WCM06B.htm");
 
-			edtCMVenSeqLc = new GUIObjectInt(new GXEdit(6, "ZZZZ9", UIFactory.getFont("Courier New", 0, 16), 536, 445, 88, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), (GXComponent)GXPanel1, 536, 445, 88, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1815CMVenSeqLc");
+			edtCMVenSeqLc = new GUIObjectInt(new GXEdit(6, "ZZZZ9", UIFactory.getFont("Courier New", 0, 16), 536, 445, 88, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 536, 445, 88, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1815CMVenSeqLc");
 			((GXEdit)((GUIObject)edtCMVenSeqLc).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("right"));
 			((GUIObject)edtCMVenSeqLc).addFocusListener(this);
 			((GUIObject)edtCMVenSeqLc).getGXComponent().setHelpId("HLP_WCM06B.htm");
 
-			edtCMVenNroPa = new GUIObjectShort(new GXEdit(2, "Z9", UIFactory.getFont("Courier New", 0, 16), 787, 445, 36, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), (GXComponent)GXPanel1, 787, 445, 36, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1816CMVenNroPa");
+			edtCMVenNroPa = new GUIObjectShort(new GXEdit(2, "Z9", UIFactory.getFont("Courier New", 0, 16), 787, 445, 36, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 787, 445, 36, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1816CMVenNroPa");
 			((GXEdit)((GUIObject)edtCMVenNroPa).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("right"));
 			((GUIObject)edtCMVenNroPa).addFocusListener(this);
 			((GUIObject)edtCMVenNroPa).getGXComponent().setHelpId("HLP_WCM06B.htm");
-			edtCMVenTelCl = new GUIObjectString(new GXEdit(15, "@!", UIFactory.getFont("Courier New", 0, 16), 257, 488, 205, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false, true), (GXComponent)GXPanel1, 257, 488, 205, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1817CMVenTelCl");
+			edtCMVenTelCl = new GUIObjectString(new GXEdit(15, "@!", UIFactory.getFont("Courier New", 0, 16), 257, 488, 205, 30, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false, true), GXPanel1, 257, 488, 205, 30, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 16),false,"A1817CMVenTelCl");
 			((GXEdit)((GUIObject)edtCMVenTelCl).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("left"));
 			((GUIObject)edtCMVenTelCl).addFocusListener(this);
 			((GUIObject)edtCMVenTelCl).getGXComponent().setHelpId("HLP_WCM06B.htm");
 
-			edtavEc = new GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont("Arial", 1, 9), 60, 592, 27, 17, GXPanel1, false, 0,com.genexus.GXTypeConstants.NUMERIC, false, true), (GXComponent)GXPanel1, 60, 592, 27, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(0,0,192), UIFactory.getFont("Arial", 1, 9),false,"AV17Ec");
+			edtavEc = new GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont("Arial", 1, 9), 60, 592, 27, 17, GXPanel1, false, 0,com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 60, 592, 27, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(0,0,192), UIFactory.getFont("Arial", 1, 9),false,"AV17Ec");
 			((GXEdit)((GUIObject)edtavEc).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("left"));
 			((GUIObject)edtavEc).addFocusListener(this);
 			((GUIObject)edtavEc).getGXComponent().setHelpId("HLP_WCM06B.htm");
-			edtavFilcod = new GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont("Arial", 1, 9), 138, 592, 39, 16, GXPanel1, false, 0,com.genexus.GXTypeConstants.NUMERIC, false, true), (GXComponent)GXPanel1, 138, 592, 39, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(0,64,0), UIFactory.getFont("Arial", 1, 9),true,"AV18FilCod");
+			edtavFilcod = new GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont("Arial", 1, 9), 138, 592, 39, 16, GXPanel1, false, 0,com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 138, 592, 39, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(0,64,0), UIFactory.getFont("Arial", 1, 9),true,"AV18FilCod");
 			((GXEdit)((GUIObject)edtavFilcod).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("left"));
 			((GUIObject)edtavFilcod).addFocusListener(this);
 			((GUIObject)edtavFilcod).getGXComponent().setHelpId("HLP_WCM06B.htm");
-			edtavUsunom = new GUIObjectString(new GXEdit(10, "@!", UIFactory.getFont("Courier New", 0, 9), 258, 592, 76, 17, GXPanel1, false, 0,com.genexus.GXTypeConstants.CHAR, false, true), (GXComponent)GXPanel1, 258, 592, 76, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9),true,"AV15UsuNom");
+			edtavUsunom = new GUIObjectString(new GXEdit(10, "@!", UIFactory.getFont("Courier New", 0, 9), 258, 592, 76, 17, GXPanel1, false, 0,com.genexus.GXTypeConstants.CHAR, false, true), GXPanel1, 258, 592, 76, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9),true,"AV15UsuNom");
 			((GXEdit)((GUIObject)edtavUsunom).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("left"));
 			((GUIObject)edtavUsunom).addFocusListener(this);
 			((GUIObject)edtavUsunom).getGXComponent().setHelpId("HLP_WCM06B.htm");
-			edtavV1 = new GUIObjectShort(new GXEdit(2, "Z9", UIFactory.getFont("Courier New", 0, 9), 350, 592, 20, 17, GXPanel1, false, 0,com.genexus.GXTypeConstants.NUMERIC, false, true), (GXComponent)GXPanel1, 350, 592, 20, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9),true,"AV19V1");
+			edtavV1 = new GUIObjectShort(new GXEdit(2, "Z9", UIFactory.getFont("Courier New", 0, 9), 350, 592, 20, 17, GXPanel1, false, 0,com.genexus.GXTypeConstants.NUMERIC, false, true), GXPanel1, 350, 592, 20, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9),true,"AV19V1");
 			((GXEdit)((GUIObject)edtavV1).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("right"));
 			((GUIObject)edtavV1).addFocusListener(this);
 			((GUIObject)edtavV1).getGXComponent().setHelpId("HLP_WCM06B.htm");
-			edtavPgmname = new GUIObjectString(new GXEdit(129, "", UIFactory.getFont("Arial", 0, 9), 910, 592, 87, 16, GXPanel1, false, 0,com.genexus.GXTypeConstants.CHAR, true, true), (GXComponent)GXPanel1, 910, 592, 87, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 9),false,"AV29Pgmname");
+			edtavPgmname = new GUIObjectString(new GXEdit(129, "", UIFactory.getFont("Arial", 0, 9), 910, 592, 87, 16, GXPanel1, false, 0,com.genexus.GXTypeConstants.CHAR, true, true), GXPanel1, 910, 592, 87, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 9),false,"AV29Pgmname");
 			((GXEdit)((GUIObject)edtavPgmname).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("left"));
 			((GUIObject)edtavPgmname).addFocusListener(this);
 			((GUIObject)edtavPgmname).getGXComponent().setHelpId("HLP_WCM06B.htm");
 			// The footer date uses a two-digit year mask, "99/99/99". The record dates use
 			// four-digit years.
-			edtavToday = new GUIObjectDatetime(new GXEdit(8, "99/99/99", UIFactory.getFont("Arial", 0, 8), 494, 593, 48, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.DATE, true, true), (GXComponent)GXPanel1, 494, 593, 48, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 8), false, "Gx_date");
+			edtavToday = new GeneXus.Windows.GUIObjectDatetime(new GXEdit(8, "99/99/99", UIFactory.getFont("Arial", 0, 8), 494, 593, 48, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.DATE, true, true), GXPanel1, 494, 593, 48, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 8), false, "Gx_date");
 			((GXEdit)((GUIObject)edtavToday).getGXComponent()).setAlignment(com.genexus.uifactory.UIFactory.getAlignment("left"));
 			((GUIObject)edtavToday).addFocusListener(this);
 			((GUIObject)edtavToday).getGXComponent().setHelpId("HLP_WCM06B.htm");

@@ -5,14 +5,9 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
-using GeneXus.Mail.Atom;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 using GeneXus.XML;
 namespace GeneXus.Programs

@@ -1447,6 +1447,12 @@ namespace GeneXus.Programs {
        }
     }
 
+    public void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object[] parms )
+    {
+    }
+
     public void getResults( int cursor ,
                             IFieldGetter rslt ,
                             Object[] buf )

@@ -4,16 +4,12 @@ namespace GeneXus.Programs {
 	using com.genexus;
 	using com.genexus.ui;
 	using GeneXus.Data.NTier;
-	using GeneXus.Graphics;
 	using GeneXus.Application;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier.ADO;
-	using GeneXus.Reorg;
 	using GeneXus.Metadata;
 	using GeneXus.Utils;
-	using GeneXus.Security;
 	using GeneXus.Utils;
-	using GeneXus.Web;
 	using com.genexus.uifactory;
 	using GeneXus.Configuration;
 

@@ -7,13 +7,9 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Application;
 using GeneXus.Programs;
-using com.genexus.reports;
-using com.genexus.xml;
 using com.genexus.ui;
-using com.genexus.webpanels;
 using com.genexus.uifactory;
 using com.genexus;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
    /// <summary>
    /// Modal success panel shown after a batch run; the user and program fields are display-only,

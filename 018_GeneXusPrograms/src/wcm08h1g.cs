@@ -1,20 +1,13 @@
 using System ;
 using GeneXus;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Application;
-using GeneXus.Http.Client;
-using GeneXus.WebServices;
-using GeneXus.Transactions;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.distributed;
 using com.genexus.ui;
-using com.genexus.webpanels;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
 {

@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Metadata;
-using MetaDataUtils = GeneXus.Metadata.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs

@@ -6,7 +6,6 @@ namespace GeneXus.Programs {
 	using System;
 	using System.Drawing.Printing;
 	using GeneXus.Printer;
-	using com.genexus.reports;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
 	using GeneXus.Metadata;

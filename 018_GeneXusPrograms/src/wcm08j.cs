@@ -716,48 +716,4 @@ namespace GeneXus.Programs
 		protected IGXRectangle rctRectelement1;
 	}
 
-	public class wcm08j__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-				 new ForEachCursor(def[0])
-				,new ForEachCursor(def[1])
-			};
-		}
-
-		private static CursorDef[] def;
-		private void cursorDefinitions( )
-		{
-			if ( def == null )
-			 def = new CursorDef[] {
-					 new CursorDef(@"W00702", "SELECT [CMUsuNom], [CMEmpCod], [CMUsuNComp], [CMFilCod] FROM [TTCM39] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV21Ec and [CMUsuNom] = @AV18UsuNom) ORDER BY [CMEmpCod], [CMUsuNom]  OPTION (OPTIMIZE FOR (1 ROW))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0,false )
-					,new CursorDef(@"W00703", "SELECT [CMFilCod], [CMEmpCod], [CMFilCli] FROM [TTCM03B] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV21Ec and [CMFilCod] = @AV30CMFilCodAux) ORDER BY [CMEmpCod], [CMFilCod]  OPTION (OPTIMIZE FOR (1 ROW))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0,false )
-			 };
-		}
-
-		public void getResults( int cursor ,
-                              IFieldGetter rslt ,
-                              Object[] buf )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-						((string[]) buf[0])[0] = rslt.getString(1, 20) ;
-						((short[]) buf[1])[0] = rslt.getShort(2) ;
-						((string[]) buf[2])[0] = rslt.getString(3, 30) ;
-						((short[]) buf[3])[0] = rslt.getShort(4) ;
-						((bool[]) buf[4])[0] = rslt.wasNull(4);
-						break;
-					case 1 :
-						((short[]) buf[0])[0] = rslt.getShort(1) ;
-						((short[]) buf[1])[0] = rslt.getShort(2) ;
-						((short[]) buf[2])[0] = rslt.getShort(3) ;
-						break;
-			}
-		}
-
-	}
-
 }

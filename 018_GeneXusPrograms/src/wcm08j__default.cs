@@ -1,13 +1,9 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.WebControls;
 using System;
 using System.Data;
 using System.Xml.Serialization;
@@ -27,7 +23,7 @@ namespace GeneXus.Programs {
       {
          // Must run before indexing def, or def[0] throws on the first call in the process.
          cursorDefinitions();
-         GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[2];
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[2];
          cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
          cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
          return cursors;

@@ -1,17 +1,13 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Programs;
-using GeneXus.Http.Server;
 using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.db;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using com.genexus.util;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

@@ -3,7 +3,6 @@ namespace GeneXus.Programs
 	using System;
 	using GeneXus.Application;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using GeneXus.Procedure;
 	using System.Xml.Serialization;
 	using com.genexus.uifactory;

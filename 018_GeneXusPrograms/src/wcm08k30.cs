@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;

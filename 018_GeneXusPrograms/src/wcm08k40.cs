@@ -1,21 +1,12 @@
 #pragma warning disable 162
 using System;
 using GeneXus.Application;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.Properties;
-using GeneXus.Data.Wrapper.Transactions;
 using System.Security.Principal;
 using GeneXus.Configuration;
-using com.genexus.reports;
 using GeneXus.Data;
 using System.Web.UI;
-using GeneXus.Diagnostics;
-using GeneXus.Encryption;
-using log4net.Repository;
-using GeneXus.Utils.Icons;
-using GeneXus.Locations;
 namespace GeneXus.Programs {
    public class wcm08k40 : com.genexus.ui.GXWorkpanel
    {

@@ -10,7 +10,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Windows;
 using GeneXus.Data.NTier;
-using com.genexus.distributed;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
@@ -1545,52 +1544,6 @@ namespace GeneXus.Programs
 		long aP8_Cnt ;
 		String aP9_UsuNom ;
 		Object[] args ;
-	}
-
-	public class wcm08k8__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-			new ForEachCursor(def[0])
-			};
-		}
-
-		private static CursorDef[] def;
-		private void cursorDefinitions( )
-		{
-			if ( def == null )
-			 {
-				 Object[] prmW00Z72;
-				 prmW00Z72 = new Object[] {
-				 new Object[] {"@AV7Ec",SqlDbType.SmallInt,4,0} ,
-				 new Object[] {"@AV8FilCod",SqlDbType.SmallInt,4,0} ,
-				 new Object[] {"@AV16CRCliCod",SqlDbType.Decimal,14,0}
-				 } ;
-				 // NOLOCK reads rows that have not been committed, so the visit count can include
-				 // rows that are being written at that moment.
-				 def= new CursorDef[] {
-					 new CursorDef("W00Z72", "SELECT [CRCliCod], [CMFilCod], [CMEmpCod], [CRClODta] FROM [YPO_CRMCLIVISIT] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CMFilCod] = @AV8FilCod and [CRCliCod] = @AV16CRCliCod ORDER BY [CMEmpCod], [CMFilCod], [CRCliCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00Z72,100, GxCacheFrequency.OFF ,true,false )
-				 };
-			 }
-		}
-
-		public void getResults( int cursor ,
-								 IFieldGetter rslt ,
-								 Object[] buf )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-						((long[]) buf[0])[0] = rslt.getLong(1) ;
-						((short[]) buf[1])[0] = rslt.getShort(2) ;
-						((short[]) buf[2])[0] = rslt.getShort(3) ;
-						((DateTime[]) buf[3])[0] = rslt.getDateTime(4) ;
-						break;
-			}
-		}
-
 	}
 
 }

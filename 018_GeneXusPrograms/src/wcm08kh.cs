@@ -1,10 +1,7 @@
 using System;
-using com.genexus.ClipMap;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.search;
 using GeneXus.Application;
 using GeneXus.Windows;
 using com.genexus.ui;

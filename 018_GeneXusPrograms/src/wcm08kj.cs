@@ -236,7 +236,7 @@ namespace GeneXus.Programs {
 			// The helper receives "C" plus the current height and width and may overwrite them;
 			// its results are read back only when it returns exactly three elements, otherwise the
 			// window's own size stays in AV8ALTURA and AV9LARGURA.
-			ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo68a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo68a", new Object[] {context, remoteHandle, base.context}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 3 ) )
 			{
 				// Each element is cast straight to long, so the helper must put long values back

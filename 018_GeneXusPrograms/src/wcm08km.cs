@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -242,7 +241,7 @@ namespace GeneXus.Programs {
 			// The position helper is loaded by name at run time and receives "C" with the current
 			// height and width. It may write a stored top and left back into slots 1 and 2 of the
 			// same array, so those slots are read again only when the array still has three items.
-			GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo68a", new Object[] {context,remoteHandle,base.context}, "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo68a", new Object[] {context,remoteHandle,base.context}, "execute", args);
 			if (args != null &&  args.Length == 3 ){
 				// The slots are unboxed as long, so the helper must put back long values. Any
 				// other boxed type would throw here.

@@ -2,19 +2,14 @@ using System;
 using System.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Utils;
-using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Http.Server;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using java.sql;
-using GeneXus.Db;
 namespace GeneXus.Programs {
    public class wcm08kt : GXWorkpanel
    {

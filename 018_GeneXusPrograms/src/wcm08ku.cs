@@ -228,7 +228,7 @@ namespace GeneXus.Programs
 			// The first argument "C" goes first, followed by the current height and width; on
 			// return slots 1 and 2 hold the saved position and are read back below.
 			args = new Object[] {(string)"C",AV8ALTURA,AV9LARGURA} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo68a", new Object[] {(IGxContext)context,(int)remoteHandle,base.context}, "execute", args) ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo68a", new Object[] {(IGxContext)context,(int)remoteHandle,base.context}, "execute", args) ;
 			// The array is only read back when it still has three slots, so a call that replaces
 			// or shortens it leaves the current size values in place.
 			if ( args != null && args.Length == 3 )

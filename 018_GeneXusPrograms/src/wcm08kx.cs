@@ -1,3 +1,4 @@
+using GeneXus.Printer;
 using System;
 using System.Data.SqlClient;
 using System.Resources;
@@ -5,32 +6,16 @@ using System.Web.Services.Protocols;
 using System.Web.Security;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.WebControls;
-using GeneXus.Mail;
-using GeneXus.Printer;
-using GeneXus.Encryption;
 using System.Security.Principal;
 using System.Web;
 using System.Web.SessionState;
-using Model;
-using wwpbaseobjects;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {

@@ -6,8 +6,6 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Xml.Serialization;
-using GeneXus.Resources;
-using GeneXus.Encryption;
 using System.Web.Services;
 using com.genexus.ui;
 using com.genexus.uifactory;

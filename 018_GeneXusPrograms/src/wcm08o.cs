@@ -1,16 +1,11 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Webpanels;
-using GeneXus.Http;
 using GeneXus.Programs;
-using GeneXus.Programs.Common;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using com.genexus;

@@ -1,17 +1,12 @@
 using System;
-using GeneXus.Mime;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using GeneXus.Windows;
-using GeneXus.Db;
 using System.Data.SqlTypes;
 using System.Data.Common;
 using com.genexus;
-using com.genexus.db.load;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
-using com.genexus.reports;
 using GeneXus.Data;
 namespace GeneXus.Programs {
    /// <summary>

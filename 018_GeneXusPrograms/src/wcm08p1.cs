@@ -1,16 +1,11 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
-using GeneXus.WebControls;
-using GeneXus.Web.Security;
-using GeneXus.Win;
+using com.genexus;
 using com.genexus.uifactory;
 using com.genexus.ui;
 

@@ -3,31 +3,11 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Encryption;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Model;
-using GeneXus.Http.Server;
-using GeneXus.Http.Server.Agility;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
-using GeneXus.Management;
-using GeneXus.Resources;
-using GeneXus.Caching;
 using GeneXus.Procedure;
-using GeneXus.Report;
 using GeneXus.Programs;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Cache;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Store;
 using GeneXus.Configuration;
-using GeneXus.Data.ADO;
-using GeneXus.Search;
 using GeneXus.XML;
-using GeneXus.XML.WSDL;
    using GeneXus.Programs;
    using GeneXus.Programs;
 namespace GeneXus.Programs {
@@ -40,7 +20,7 @@ namespace GeneXus.Programs {
       public GeneXus.Data.NTier.ICursor[] getCursors( )
       {
          GetCursorDefinitions();
-         Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[]{
+         Cursor[] cursors = new GeneXus.Data.NTier.Cursor[]{
           new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
          ,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
          };

@@ -1,10 +1,6 @@
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
-using GeneXus.Http;
-using GeneXus.Db;
 using System;
 using GeneXus.XML;
 using System.Xml.Serialization;

@@ -1,14 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.RDBMS;
-using GeneXus.Data.Security;
-using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using System;
 using System.Web;
 using System.Web.SessionState;
@@ -17,16 +11,11 @@ using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using GeneXus.Programs;
-using GeneXus.WebControls;
-using GeneXus.Web;
 using GeneXus.Application;
-using com.genexus.reports;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.Oltp;
 using System.Drawing.Printing;
 using System.Security.Cryptography;
-using Model;
 namespace GeneXus.Programs
 {
 	public class wcm08r2 : GXWorkpanel

@@ -1,12 +1,10 @@
+using java.util;
 using System;
 using Microsoft.Win32;
 using System.Xml.Serialization;
 
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorganization;
-using GeneXus.Services;
 
 using GeneXus.Utils;
 using GeneXus.Data;
@@ -14,15 +12,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 
-using java.sql;
-using java.util;
 using GeneXus.Procedure;
-using com.genexus.reports;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
-using GeneXus.Programs.Common;
 namespace GeneXus.Programs{
    public class wcm08s1 : com.genexus.ui.GXWorkpanel
    {

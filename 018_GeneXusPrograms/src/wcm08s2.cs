@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Metadata;
 using System.Runtime.Remoting;
-using GeneXus.WebControls;
-using com.genexus.distributed;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Data.NTier;

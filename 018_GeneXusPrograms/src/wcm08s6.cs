@@ -260,7 +260,7 @@ namespace GeneXus.Programs {
 			AV27ALTURA = this.getHeight();
 			AV28LARGURA = this.getWidth();
 			args = new Object[] {(String)"C",(long)AV27ALTURA,(long)AV28LARGURA} ;
-			GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo68a", new Object[] {context ,remoteHandle, base.context }, "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo68a", new Object[] {context ,remoteHandle, base.context }, "execute", args);
 			if ( ( args != null ) && ( args.Length == 3 ) )
 			{
 				AV27ALTURA = (long)(args[1]) ;

@@ -10,9 +10,6 @@ using GeneXus.Programs;
 using GeneXus.Windows;
 using com.genexus;
 using GeneXus.Configuration;
-using GeneXus.Http;
-using GeneXus.Http.Server;
-using log4net;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

@@ -5,7 +5,6 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using com.genexus;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
@@ -179,6 +178,10 @@ namespace GeneXus.Programs
 		}
 
 		public override void standAlone( )
+		{
+		}
+
+		public override void GXStart( )
 		{
 		}
 

@@ -1,18 +1,10 @@
 using System;
-using GeneXus.Drawing;
-using com.genexus.chitai.windows.ui;
-using com.genexus.distributed;
 using com.genexus;
-using com.genexus.webpanels;
 using System.Web.SessionState;
 using System.Windows.Forms;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Data;
-using GeneXus.Data.ADO;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
-using GeneXus.Http;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class wwap02a : com.genexus.ui.GXWorkpanel

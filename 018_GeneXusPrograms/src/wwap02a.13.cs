@@ -1,8 +1,6 @@
 using System;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.win;
-using com.genexus.reorg;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

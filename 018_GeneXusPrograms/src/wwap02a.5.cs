@@ -1,10 +1,7 @@
+using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
-using GeneXus.Services;
 using System;
 using System.Web.UI;
 using System.Xml.Serialization;
@@ -14,20 +11,14 @@ using System.Web.UI.WebControls;
 using System.Web;
 using System.Web.Hosting;
 using System.Security.Cryptography.X509Certificates;
-using GeneXus.W3C;
-using GeneXus.Encryption;
-using GeneXus.Printer;
 using GeneXus.XML;
 using System.Security;
 using System.Web.Services.Protocols;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reports;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Data;
-using GeneXus.WebControls;
-using GeneXus.Http;
     #pragma warning disable 162
     #pragma warning disable 219
     #pragma warning disable 8981

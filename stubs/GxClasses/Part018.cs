@@ -150,7 +150,7 @@ namespace com.genexus.ui
 			host.Set = v => box.Checked = string.Equals(v.TrimEnd(), on.TrimEnd(), StringComparison.Ordinal) && (on.Trim().Length > 0 || v.Trim().Length == 0 && off.Trim().Length > 0);
 			host.FontChanged += (s, e) => box.Font = host.Font;
 			host.ForeColorChanged += (s, e) => box.ForeColor = host.ForeColor;
-			box.CheckedChanged += (s, e) => Events.Item(this);
+			box.Click += (s, e) => Events.Item(this);
 			box.Tag = this;
 		}
 		public bool isChecked() => box.Checked;
@@ -236,16 +236,17 @@ namespace com.genexus.ui
 	{
 		readonly ListBox box = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
 		readonly List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
+		bool setting;
 		public GXListBox(GXPanel panel) : base(new ValueHost(), panel, 0, 0, 120, 80)
 		{
 			NeedsBounds = true;
 			var host = (ValueHost)Control;
 			host.Controls.Add(box);
 			host.Get = () => box.SelectedIndex >= 0 ? items[box.SelectedIndex].Key : "";
-			host.Set = v => box.SelectedIndex = items.FindIndex(p => p.Key == (v ?? "").TrimEnd());
+			host.Set = v => { setting = true; try { box.SelectedIndex = items.FindIndex(p => p.Key == (v ?? "").TrimEnd()); } finally { setting = false; } };
 			host.FontChanged += (s, e) => box.Font = host.Font;
 			host.ForeColorChanged += (s, e) => box.ForeColor = host.ForeColor;
-			box.SelectedIndexChanged += (s, e) => Events.Item(this);
+			box.SelectedIndexChanged += (s, e) => { if (!setting) Events.Item(this); };
 			box.Tag = this;
 		}
 		public void addItem(object value, string description)
@@ -284,7 +285,7 @@ namespace com.genexus.ui
 		{
 			string key = Convert.ToString(value is java.lang.Number n ? (object)n.Value : value, CultureInfo.InvariantCulture)?.TrimEnd() ?? "";
 			var rb = new RadioButton { Text = caption ?? "", AutoSize = true, Font = Control.Font, ForeColor = Control.ForeColor, Checked = key == pending, Tag = this };
-			rb.CheckedChanged += (s, e) => { if (rb.Checked) Events.Item(this); };
+			rb.Click += (s, e) => Events.Item(this);
 			buttons.Add(new KeyValuePair<string, RadioButton>(key, rb));
 			flow.Controls.Add(rb);
 		}
@@ -299,10 +300,11 @@ namespace com.genexus.ui
 			: base(new TabControl(), panel, x, y, w, h)
 		{
 			Owner = owner;
-			Tabs.SelectedIndexChanged += (s, e) => Events.Item(this);
+			Tabs.SelectedIndexChanged += (s, e) => { if (!setting) Events.Item(this); };
 		}
 		public int getActivePage() => Tabs.SelectedIndex + 1;
-		public void setActivePage(int page) { if (page >= 1 && page <= Tabs.TabCount) Tabs.SelectedIndex = page - 1; }
+		bool setting;
+		public void setActivePage(int page) { if (page < 1 || page > Tabs.TabCount) return; setting = true; try { Tabs.SelectedIndex = page - 1; } finally { setting = false; } }
 	}
 
 	public partial class GXTabPage
@@ -374,7 +376,7 @@ namespace com.genexus.ui
 			var owner = OwnerOf(c);
 			if (owner == null || owner.SuspendEvents > 0) return;
 			try { a(owner); }
-			catch (Exception e) { com.genexus.GXutil.msg(owner, e.Message); }
+			catch (Exception e) { GeneXus.Utils.GXUtil.SaveToEventLog(owner.getObjectName(), e); com.genexus.GXutil.msg(owner, e.Message); }
 		}
 		/// <summary>A check box, combo, list, radio or tab changed: the variable is read, then the panel's item event runs.</summary>
 		internal static void Item(GXComponent c) => Run(c, o => { o.updateAttributes(c); o.itemEventDispatch(c); });
@@ -581,7 +583,7 @@ namespace com.genexus.ui
 			v.RowHeadersVisible = false;
 			v.MultiSelect = false;
 			v.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-			v.EditMode = DataGridViewEditMode.EditOnEnter;
+			v.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
 			v.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			v.ColumnHeadersHeight = Math.Max(18, titleHeight);
 			v.RowTemplate.Height = Math.Max(16, rowHeight);
@@ -593,6 +595,7 @@ namespace com.genexus.ui
 			v.CellBeginEdit += (s, e) => { if (!CanEdit(e.RowIndex, e.ColumnIndex)) e.Cancel = true; };
 			v.DataError += (s, e) => { e.ThrowException = false; };
 			v.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DoubleClicked(); };
+			v.CellClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && v.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn && CanEdit(e.RowIndex, e.ColumnIndex)) v.BeginEdit(false); };
 			v.ColumnHeaderMouseClick += (s, e) => { if (sortOnClick) SortBy(e.ColumnIndex, sortColumn == e.ColumnIndex && !sortDescending); };
 			v.Enter += (s, e) => flow?.autoRefresh((GXSubfile)this, loadedOnce);
 			v.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; } };
@@ -773,6 +776,8 @@ namespace com.genexus.ui
 			if (filling || loading || rowIndex < 0 || rowIndex >= rows.Count || c < 0 || c >= Columns.Length) return;
 			var comp = Columns[c].Obj.getGXComponent();
 			var cell = View.Rows[rowIndex].Cells[c];
+			rows[rowIndex].setColumn(comp, c);
+			string before = comp.getStringValue();
 			if (comp is GXCheckBox box) box.setChecked(cell.Value is bool b && b);
 			else if (comp is GXComboBox combo)
 			{
@@ -780,6 +785,7 @@ namespace com.genexus.ui
 				comp.setValue(k >= 0 ? combo.Items[k].Key : "");
 			}
 			else comp.setValue(Convert.ToString(cell.Value) ?? "");
+			if (comp.getStringValue() == before) return;
 			rows[rowIndex].setField(c, comp);
 			var owner = Panel?.Owner;
 			if (owner == null) return;
@@ -1335,21 +1341,22 @@ namespace GeneXus.Utils
 	}
 }
 
-namespace GeneXus.Data.NTier.ADO
+namespace GeneXus
 {
+	using GeneXus.Data.NTier;
+
 	public partial class CursorDef
 	{
-		/// <summary>A cursor whose parameters are bound by position.</summary>
-		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, int blockSize, bool cached)
-			: this(name, sql, errMask, null) { }
 		/// <summary>A cursor whose parameters are bound by position (no parameter list given).</summary>
 		public CursorDef(string name, string sql, bool hold, int errMask, IDataStoreHelper parent, bool hasNested, bool cached, int blockSize, int timeout, bool prefetch)
-			: this(name, sql, errMask, null) { }
+			: this(name, sql, hold, errMask, hasNested, parent, null, blockSize, timeout, cached, prefetch) { }
 	}
 }
 
-namespace GeneXus.Data.NTier.ADO
+namespace GeneXus
 {
+	using GeneXus.Data.NTier;
+
 	public partial class CursorDef
 	{
 		/// <summary>A cursor whose SQL comes in a command buffer (its texts joined).</summary>
@@ -1418,6 +1425,7 @@ namespace com.genexus.ui
 
 		internal static bool Install()
 		{
+			if (!GeneXus.Windows.GXWindowHost.Interactive) return false;
 			System.Windows.Forms.Application.Idle += (s, e) =>
 			{
 				foreach (Form f in System.Windows.Forms.Application.OpenForms.Cast<Form>().ToList()) Hook(f);
@@ -1447,5 +1455,15 @@ namespace com.genexus.ui
 			}
 			foreach (Control child in c.Controls) Hook(child);
 		}
+	}
+}
+
+namespace GeneXus.Data.NTier.ADO
+{
+	public partial class CursorDef
+	{
+		/// <summary>A cursor whose SQL comes in a command buffer (its texts joined).</summary>
+		public CursorDef(string name, object[] sqlBuffer, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, object[] parms, int blockSize, int timeout, bool cached, bool prefetch)
+			: base(name, sqlBuffer, hold, errMask, hasNested, parent, parms, blockSize, timeout, cached, prefetch) { }
 	}
 }

@@ -21,17 +21,16 @@ namespace com.genexus.uifactory
 	{
 		/// <summary>An RGB colour as an ARGB number.</summary>
 		public static int getColor(int r, int g, int b) => Color.FromArgb(255, r, g, b).ToArgb();
-		/// <summary>A Windows system colour by its index (5 window, 8 window text, 15 button face...).</summary>
+		/// <summary>A Windows system colour by its index (GetSysColor order: 5 window, 8 window text, 15 button face...).</summary>
 		public static int getColor(int index)
 		{
-			switch (index)
-			{
-				case 5: return SystemColors.Window.ToArgb();
-				case 8: return SystemColors.WindowText.ToArgb();
-				case 15: return SystemColors.Control.ToArgb();
-				case 18: return SystemColors.ControlText.ToArgb();
-				default: return Color.FromKnownColor(KnownColor.Black).ToArgb();
-			}
+			var system = new[] { SystemColors.ScrollBar, SystemColors.Desktop, SystemColors.ActiveCaption, SystemColors.InactiveCaption,
+				SystemColors.Menu, SystemColors.Window, SystemColors.WindowFrame, SystemColors.MenuText, SystemColors.WindowText,
+				SystemColors.ActiveCaptionText, SystemColors.ActiveBorder, SystemColors.InactiveBorder, SystemColors.AppWorkspace,
+				SystemColors.Highlight, SystemColors.HighlightText, SystemColors.Control, SystemColors.ControlDark, SystemColors.GrayText,
+				SystemColors.ControlText, SystemColors.InactiveCaptionText, SystemColors.ControlLightLight, SystemColors.ControlDarkDark,
+				SystemColors.ControlLight, SystemColors.InfoText, SystemColors.Info };
+			return (index >= 0 && index < system.Length ? system[index] : SystemColors.Control).ToArgb();
 		}
 		public static Font getFont(string name, int style, int size) => new Font(name, size, (FontStyle)(style & 3), GraphicsUnit.Point);
 
@@ -146,6 +145,7 @@ namespace com.genexus.ui
 			component.setIForeground(fg);
 			if (font != null) component.setFont(font);
 			if (!enabled && component is GXEdit e) e.Box.ReadOnly = true;
+			component.PlaceAt(x, y, w, h);
 			if (panel != null) panel.Owner.Register(component);
 		}
 		public GXComponent getGXComponent() => component;
@@ -153,7 +153,8 @@ namespace com.genexus.ui
 		public void addItemListener(object listener) { }
 		public void addActionListener(object listener) { }
 		public bool isEventSource(object source) => component.isEventSource(source) || ReferenceEquals(source, this);
-		public object getGXCursor() => this;
+		/// <summary>The variable the control shows, by the name the panel compares it with.</summary>
+		public object getGXCursor() => VarName;
 		public void setEnabled(int on) => component.setEnabled(on);
 		public void setEnabled(bool on) => component.setEnabled(on);
 		public void setVisible(int on) => component.setVisible(on);
