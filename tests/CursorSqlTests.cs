@@ -50,6 +50,17 @@ namespace Belnovo.Tests
 			["rrce01h8e__default.P02B13"] = "one closing parenthesis too many",
 			["rrce11a__default.P02484"] = "a select alias (CETM1ProDe) used in WHERE and an unresolved parameter @GXG-P1",
 			["rrce11a__default.P02485"] = "a select alias (CETM1ProDe) used in WHERE and an unresolved parameter @GXG-P1",
+			["rrcr03a9__default.P02CF4"] = "two parentheses never closed",
+			["rrcr01b3__default.P025D3"] = "a parenthesis never closed",
+			["rrcr01l__default.P025V3"] = "a parenthesis never closed",
+			["rrcr16b__default.P028A6"] = "two parentheses never closed",
+			["rrcr16b__default.P028A11"] = "two parentheses never closed",
+			["rrcr12o1__default.P02BH4"] = "a parenthesis never closed",
+			["rrcr12o1__default.P02BH3"] = "a derived table with no alias",
+			["rrcr12o1__default.P02BH6"] = "SQL Server's nested join form (JOIN ... JOIN ... ON ... ON), which MariaDB lacks",
+			["rrcr12b__default.P027N6"] = "a condition follows another with no AND/OR between them",
+			["rrcr01b6__default.P02BL3"] = "an unqualified column that two joined tables hold in the derived schema",
+			["pcr08j2__default.P008J2"] = "an unqualified column that two joined tables hold in the derived schema",
 		};
 
 		[Fact]

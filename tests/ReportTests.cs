@@ -70,5 +70,31 @@ namespace Belnovo.Tests
 			Assert.Contains("0.35", texts);
 			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 13");
 		}
+
+		[Fact]
+		public void AgreementsDueReportListsOnlyTheInstalmentsDueInThePeriodWithTheirTotal()
+		{
+			Db.Run("DELETE FROM CRTipV WHERE CMEmpCod = 26");
+			Db.Run("DELETE FROM CRTip WHERE CMEmpCod = 26");
+			Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (26, 7, 'Convenio Prefeitura Teste'), (26, 8, 'Convenio Sindicato Teste')");
+			Db.Run("INSERT INTO CRTipV (CMEmpCod, CRTipCod, CRTipVDta, CRTipVCodC, CRTipVPar, CRTipVFil, CRTipVDtaV, CRTipVVlr, CRTipVFlg) VALUES " +
+				"(26, 7, '2026-11-30', 0, 1, 1, '2026-12-10', 1234.56, 'F'), (26, 8, '2026-11-25', 0, 1, 1, '2026-12-15', 789.10, 'F'), " +
+				"(26, 8, '2026-10-25', 0, 1, 1, '2026-11-15', 555.55, 'F')");
+
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			var args = new object[] { (short)26, "C", new DateTime(2026, 12, 31), new DateTime(2026, 12, 1), "", 2023.66m, (short)0, "TESTE26" };
+			ClassLoader.Execute("fldcrrel", "GeneXus.Programs.rrcr10d", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(ReportTests))) }, "execute", args);
+
+			var printed = GxReportPrinter.Last;
+			Assert.Equal("rrcr10d", printed.ReportName);
+			var texts = printed.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("CONVENIO PREFEITURA TESTE", texts);
+			Assert.Contains("1.234,56", texts);
+			Assert.Contains("789,10", texts);
+			Assert.Contains("2.023,66", texts);
+			Assert.DoesNotContain("555,55", texts);
+		}
 	}
 }

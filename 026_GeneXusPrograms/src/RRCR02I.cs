@@ -1,12 +1,9 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using System;
 using System.Drawing.Printing;
 using System.Threading;
-using GeneXus.XtendedReportObject;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -17,10 +14,6 @@ using GeneXus.Data.NTier.ADO;
 using com.genexus ;
 using com.genexus.ui ;
 using GeneXus.Windows;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using com.genexus.themedata;
-using genexushttpobjects;
 
 namespace GeneXus.Programs {
 	/// <summary>

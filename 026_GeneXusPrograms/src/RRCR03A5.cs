@@ -11,9 +11,7 @@ using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.WebControls;
 using GeneXus.Windows;
-using GeneXus.Storage;
 namespace GeneXus.Programs
 {
 	public class rrcr03a5 : GXWinProcedure

@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus;
 using com.genexus.ui;
 using System.Xml.Serialization;

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

@@ -8,7 +8,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

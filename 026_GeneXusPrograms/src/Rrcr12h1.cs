@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using System.Threading;

@@ -7,7 +7,6 @@ namespace GeneXus.Programs
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using GeneXus.Application;
 	using GeneXus.Windows;
 	using GeneXus.Printer;

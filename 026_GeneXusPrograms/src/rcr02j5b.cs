@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Mail;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;

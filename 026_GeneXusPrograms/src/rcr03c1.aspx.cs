@@ -6,29 +6,14 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
-using Springless.Reports;
-using BarcodeLib.Symbologies;
-using BarcodeLib;
 using System.Drawing.Imaging;
 using System.Data.SqlClient;
 using System.Threading;
-using ICSharpCode.SharpZipLib.Zip;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System.Xml.Xsl;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using net.sf.saxon.s9api;
-using javax.xml.transform;
-using java.io;
-using net.sf.saxon;
-using net.sf.saxon.@event;
 using GeneXus.Configuration;
-using GeneXus.Printer.GxGraphic;
 using GeneXus.Printer;
-using GeneXus.Deploy.AzureCloudStorage;
-using GeneXus.Deploy.AmazonS3;
-using GeneXus.Reports;
 using GeneXus.Data;
 namespace GeneXus.Programs {
 	/// <summary>
@@ -397,7 +382,7 @@ namespace GeneXus.Programs {
 
 	public class rcr03c1__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static CursorDef[] def;
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();

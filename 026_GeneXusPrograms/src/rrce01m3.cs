@@ -3,13 +3,10 @@ using System;
 using System.Data;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Caching;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	/// <summary>

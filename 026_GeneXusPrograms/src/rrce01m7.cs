@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -10,9 +9,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Office;
 using GeneXus.Procedure;
-using GeneXus.XChange;
-using GeneXus.Reports;
-using GeneXus.Forms;
 using GeneXus.Windows;
 using com.genexus;
 namespace GeneXus.Programs {

@@ -1,10 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -1,11 +1,9 @@
 using System;
 using System.Data;
-using GeneXus.Caching;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -1,17 +1,10 @@
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    /// <summary>

@@ -5,7 +5,6 @@ namespace GeneXus.Programs {
 	using System.Web.Services.Protocols;
 	using GeneXus.Procedure;
 	using GeneXus.XML;
-	using GeneXus.Search;
 	using System.Drawing.Printing;
 	using System.Drawing.Imaging;
 	using GeneXus.Printer;

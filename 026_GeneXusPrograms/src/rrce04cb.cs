@@ -6,7 +6,6 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.Http.Server;
    using GeneXus.Procedure;
    using GeneXus.Programs;
    using GeneXus.Utils;

@@ -1,11 +1,9 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -3,12 +3,10 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Search;
 using com.genexus;
 
 namespace GeneXus.Programs {

@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	public partial class rrce04cb3 : GXWinProcedure {

@@ -2,16 +2,8 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.configuration;
-using com.genexus.internet;
-using com.genexus.reports;
-using com.genexus.db;
 using com.genexus.ui;
-using com.genexus.util;
-using com.genexus.webpanels;
-using Model;
 namespace GeneXus.Programs {
-	using com.genexus.reports;
 	/// <summary>
 	/// rrce04cb2
 	/// </summary>

@@ -1,9 +1,7 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System;
 using System.Drawing.Drawing2D;
 using GeneXus.Data;
-using GeneXus.Reports;
 using GeneXus.Windows;
 using GeneXus.Procedure;
 using com.genexus;

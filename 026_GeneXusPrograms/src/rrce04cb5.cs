@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;

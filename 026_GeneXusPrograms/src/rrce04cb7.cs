@@ -5,8 +5,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using com.genexus;
-using com.genexus.reports;
-using java.io;
 using System.Windows.Forms;
 namespace GeneXus.Programs
 {

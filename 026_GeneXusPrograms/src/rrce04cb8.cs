@@ -1,7 +1,5 @@
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reorg;
 using System;
 using System.Threading;
 using GeneXus.Data;

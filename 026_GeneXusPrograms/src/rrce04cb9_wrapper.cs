@@ -1,18 +1,12 @@
 using System.Xml.Serialization;
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Configuration;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
-using GeneXus.Mail;
-using GeneXus.Nfe;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using com.genexus.distributed.wsbinding;
 
 
 

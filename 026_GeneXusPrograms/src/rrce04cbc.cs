@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
    /// <summary>
    /// Windows host wrapper for this procedure; it only passes the handle and the model context to

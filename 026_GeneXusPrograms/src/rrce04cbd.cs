@@ -6,7 +6,6 @@ using GeneXus.Printer;
 using GeneXus.Utils;
 using System.Threading;
 using System.Xml.Serialization;
-using GeneXus.Http.Server;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Windows;

@@ -2,7 +2,6 @@ using System.Drawing.Printing;
 using GeneXus.Printer;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
    /// <summary>
    /// Windows host wrapper that holds no logic of its own.

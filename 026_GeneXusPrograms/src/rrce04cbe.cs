@@ -8,8 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Mail;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;

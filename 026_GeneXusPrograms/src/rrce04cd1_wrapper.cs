@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

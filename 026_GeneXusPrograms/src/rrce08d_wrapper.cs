@@ -1,11 +1,8 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs

@@ -1,15 +1,14 @@
 using System;
-using GeneXus.WebControls;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using System.Threading;
 using GeneXus.Windows;
 using GeneXus.Printer;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
 using com.genexus;
 namespace GeneXus.Programs {
 	public class rrcr01b2 : GXWinProcedure {

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using com.genexus.reports;
 namespace GeneXus.Programs {
 	public class rrcr01e : GXWinProcedure {
 		public rrcr01e( int hnd ,  com.genexus.ModelContext jContext ) : base( hnd , jContext )

@@ -5,7 +5,6 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Utils;

@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Storage;
 using GeneXus.Metadata;
 
 namespace GeneXus.Programs {

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Printer;

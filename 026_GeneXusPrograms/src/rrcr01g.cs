@@ -3,7 +3,6 @@ using System.Data.SqlTypes;
 using System.Threading;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Printer;

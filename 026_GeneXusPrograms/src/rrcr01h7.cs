@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using GeneXus.IO;
 using GeneXus.Printer;
 using GeneXus.Application;
 using GeneXus.Utils;

@@ -2,14 +2,12 @@ using System;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Metadata;
 using GeneXus.Data;
-using GeneXus.Reorg;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	public class rrcr01h8 : GXWinProcedure
@@ -229,7 +227,7 @@ namespace GeneXus.Programs {
 			// The report class is loaded by name at run time, so renaming arrcr01h8 or its execute
 			// signature fails only here, not at compile time. The thirteen values go in the same
 			// order as execute's parameters.
-			ClassLoader.Execute("arrcr01h8","GeneXus.Programs.arrcr01h8", new Object[] {context,(int)remoteHandle,jContext}, "execute", args);
+			ClassLoader.Execute("fldcrrel","GeneXus.Programs.arrcr01h8", new Object[] {context,(int)remoteHandle,jContext}, "execute", args);
 			// Values are read back only when all thirteen came back, so a missing or short array
 			// leaves the fields as passed in. The casts assume each slot keeps the type it was
 			// sent with.

@@ -1,14 +1,12 @@
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Metadata;
 using GeneXus.Data;
-using GeneXus.Reorg;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -1,19 +1,14 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Forms;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Database;
 using GeneXus.XML;
 using GeneXus.Data;
-using GeneXus.Reorg;
-using java.sql;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using com.genexus;
-using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    public class rrcr01i : GeneXus.Windows.GXWinProcedure

@@ -3,12 +3,10 @@ using System.Data;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.Data;
@@ -650,9 +649,10 @@ namespace GeneXus.Programs {
       }
    }
 
+   private static CursorDef[] def;
    protected void cursorDefinitions( )
    {
-      if ( IsForEachCursor( ))
+      if ( def == null )
       {
          Object[] prmP02B32;
          prmP02B32 = new Object[] {

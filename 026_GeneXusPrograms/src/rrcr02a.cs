@@ -8,24 +8,12 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Printer;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.Web.SessionHandling;
 using GeneXus.Configuration;
-using GeneXus.Management;
-using GeneXus.Security;
 using System.Web.Services;
-using GeneXus.Http;
-using GeneXus.XMLSerializable;
-using GeneXus.Encryption;
-using GeneXus.Programs.rcgeral;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GeneXus.Programs.rcgeral.rccr;
-using GeneXus.Programs.rccr;
 namespace GeneXus.Programs {
 	public class rrcr02a : GXWinProcedure
 	{

@@ -7,13 +7,11 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Printer;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GeneXus.Programs.comdlg;
 
 
 namespace GeneXus.Programs {

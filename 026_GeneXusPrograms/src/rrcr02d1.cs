@@ -1,25 +1,17 @@
 using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
-using Excel = Microsoft.Office.Interop.Excel;
-using GeneXus.XMLSerialize;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Printer;
-using GeneXus.Themes;
 using GeneXus.Windows;
-using GeneXus.Resources;
 using System.Threading;
 using System.Web.Services.Protocols;
-using GeneXus.Http.Server;
-using GeneXus.Http;
-using GeneXus.Http.Client;
 
 namespace GeneXus.Programs {
 	/// <summary>

@@ -1,13 +1,10 @@
 using System;
 
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.XMLSerialize;
-using GeneXus.Encryption;
-using GeneXus.GAM;
 
 
 namespace GeneXus.Programs {
@@ -42,13 +39,13 @@ namespace GeneXus.Programs {
 			// short for company and branch, long for customer.
 			Object[] prmP02612;
 			prmP02612 = new Object[] {
-			new Object[] {"CMEmpCod",GeneXus.Data.GXType.Int16,4,0} ,
-			new Object[] {"CRCliCod",GeneXus.Data.GXType.Int64,10,0}
+			new Object[] {"CMEmpCod",GXType.Int16,4,0} ,
+			new Object[] {"CRCliCod",GXType.Int64,10,0}
 			} ;
 			Object[] prmP02613;
 			prmP02613 = new Object[] {
-			new Object[] {"CMEmpCod",GeneXus.Data.GXType.Int16,4,0} ,
-			new Object[] {"CMFiACod",GeneXus.Data.GXType.Int16,4,0}
+			new Object[] {"CMEmpCod",GXType.Int16,4,0} ,
+			new Object[] {"CMFiACod",GXType.Int16,4,0}
 			} ;
 		}
 	}

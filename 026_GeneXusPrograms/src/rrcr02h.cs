@@ -7,8 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Office;
-using GeneXus.Reports;
-using GeneXus.Reports.PDF;
 using GeneXus.Printer;
 using GeneXus.Windows;
 using com.genexus.ui;

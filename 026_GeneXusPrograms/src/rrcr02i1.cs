@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Threading;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Windows;
 using GeneXus.Printer;
 using GeneXus.Metadata;

@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using System.Data.SqlClient;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using System.Xml.Serialization;
 using System.Threading;

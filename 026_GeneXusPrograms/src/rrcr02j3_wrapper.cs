@@ -2,22 +2,13 @@ using System.Web;
 using System.Windows;
 using System.Windows.Forms;
 using com.genexus;
-using GeneXus.Common;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Application;
-using GeneXus.Reorg;
-using com.genexus.distributed;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Report;
 using GeneXus.Printer;
-using GeneXus.Http.Client;
 using java.util;
-using GeneXus.Mail;
-using GeneXus.Resources;
 using GeneXus.XML;
-using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
 /// <summary>

@@ -3,7 +3,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Printer;
 using System.Threading;
 using System;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Mime;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Metadata;

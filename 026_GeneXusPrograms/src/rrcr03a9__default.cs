@@ -1,4 +1,3 @@
-using GeneXus;
 using System;
 using System.Data;
 using GeneXus.Data;

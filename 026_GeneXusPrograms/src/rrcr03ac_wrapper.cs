@@ -3,23 +3,14 @@ namespace GeneXus.Programs {
    using System.Drawing.Printing;
    using System.DirectoryServices;
    using System.Security.Cryptography;
-   using GeneXus.Cryptography;
-   using GeneXus.Http;
    using GeneXus.Utils;
    using GeneXus.Windows;
-   using GeneXus.Http.Client;
-   using GeneXus.Resorces;
-   using GeneXus.Search;
-   using GeneXus.Reports;
    using GeneXus.XML;
    using GeneXus.Data;
-   using GeneXus.Drawing;
    using GeneXus.Procedure;
    using GeneXus.Metadata;
    using GeneXus.Application;
    using GeneXus.Printer;
-   using GeneXus.WebControls;
-   using GeneXus.Encryption;
    using System.Reflection.Emit;
 
    /// <summary>

@@ -3,23 +3,17 @@ using System.Threading;
 using System.Drawing.Imaging;
 using GeneXus.Application;
 using GeneXus.Configuration;
-using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Resources;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Windows;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using com.genexus.ui;
 using java.util;
-using java.sql;
 namespace GeneXus.Programs {
    /// <summary>
    /// rrcr03ag

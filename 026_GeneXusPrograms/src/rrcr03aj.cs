@@ -1,17 +1,13 @@
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System;
@@ -19,7 +15,6 @@ using System.Drawing.Printing;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Xml.Serialization;
-using java.sql;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// This class prints the payment summary for CRMov6. It reads one cursor with filters for

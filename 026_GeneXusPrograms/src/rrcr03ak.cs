@@ -1,8 +1,5 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.Cursors;
-using GeneXus.Data.ExceptionHandling;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

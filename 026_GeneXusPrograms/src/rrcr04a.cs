@@ -1,28 +1,18 @@
 using System;
-using GeneXus.Artech.Remoting.Objects;
-using GeneXus.Mime;
 using GeneXus.Application;
 using System.Drawing.Printing;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Artech;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using System.Security.Cryptography;
-using GeneXus.Http.Client;
-using GeneXus.WebControls;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using System.Threading;
-using java.sql;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reports;
 namespace GeneXus.Programs
 {
 	public class rrcr04a : GXWinProcedure

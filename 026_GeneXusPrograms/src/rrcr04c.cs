@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Reports;
 using GeneXus.Application;
 using GeneXus.Utils;
 using System.Drawing.Printing;

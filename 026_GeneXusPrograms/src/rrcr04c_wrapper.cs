@@ -7,7 +7,6 @@ using System.Web.SessionState;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Data.SqlTypes;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {

@@ -6,12 +6,9 @@ namespace GeneXus.Programs {
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Application;
-	using GeneXus.Objects;
 	using System.Data.SqlTypes;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
-	using GeneXus.Reports;
 	using GeneXus.Printer;
 	using GeneXus.Metadata;
 	using GeneXus.Windows;

@@ -1,4 +1,3 @@
-using com.genexus.distributed;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -2,7 +2,6 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using com.genexus;
-using com.genexus.win;
 
 namespace GeneXus.Programs {
 	/// <summary>

@@ -4,8 +4,6 @@ using GeneXus.XML;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Data.NTier;
 using GeneXus.Data;

@@ -11,9 +11,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {
@@ -579,75 +577,6 @@ namespace GeneXus.Programs
 		decimal[] P027710_A3574CRRCxAVlrT ;
 		short[] P027710_A3581CRRCxAQtdM ;
 		decimal[] P027710_A3573CRRCxAQtdP ;
-	}
-
-	public class rrcr06c__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-			 new ForEachCursor(def[0])
-			,new ForEachCursor(def[1])
-			};
-		}
-
-		public bool getMultiple( )
-		{
-			return true;
-		}
-
-		private static CursorDef[] def;
-		void cursorDefinitions( )
-		{
-			// The cursor definitions are static and built once, then shared by every instance.
-			if ( def == null )
-			{
-				Object[] prmP02772;
-				prmP02772 = new Object[] {
-				new ParDef("@AV15Ec",GXType.Int16,5,0)
-				};
-				Object[] prmP027710;
-				prmP027710 = new Object[] {
-				new ParDef("@AV15Ec",GXType.Int16,5,0) ,
-				new ParDef("@AV24FilIni",GXType.Int16,5,0) ,
-				new ParDef("@AV26AnoIni",GXType.Int16,5,0) ,
-				new ParDef("@AV27AnoFin",GXType.Int16,5,0) ,
-				new ParDef("@AV25FilFin",GXType.Int16,5,0)
-				};
-				// Cursor 0 reads the company's system id for the header. Cursor 1 reads one row
-				// per branch and year within the inclusive branch and year ranges. The ordering by
-				// branch, then year, sets the print order.
-				def = new CursorDef[] {
-				 new CursorDef("P02772", "SELECT CMEmpCod, CMEmpSisId FROM CMEMPRESA WHERE CMEmpCod = @AV15Ec ORDER BY CMEmpCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP02772,1,0,true,false)
-				,new CursorDef("P027710", "SELECT CMFilCod, CRRCxAno, CMEmpCod, CRRCxAVlrT, CRRCxAQtdM, CRRCxAQtdP FROM CRRCXA WHERE CMEmpCod = @AV15Ec and CMFilCod >= @AV24FilIni and CMFilCod <= @AV25FilFin and CRRCxAno >= @AV26AnoIni and CRRCxAno <= @AV27AnoFin ORDER BY CMEmpCod, CMFilCod, CRRCxAno ",true, GxErrorMask.GX_NOMASK, false, this,prmP027710,0,0,true,false)
-				};
-			}
-		}
-
-		public void getResults( int cursor ,
-                              IFieldGetter rslt ,
-                              Object[] buf )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getString(2, 1);
-					return;
-				// The column positions here follow the SELECT list of P027710. Changing either
-				// side means changing both.
-				case 1 :
-					((short[]) buf[0])[0] = rslt.getShort(1);
-					((short[]) buf[1])[0] = rslt.getShort(2);
-					((short[]) buf[2])[0] = rslt.getShort(3);
-					((decimal[]) buf[3])[0] = rslt.getDecimal(4);
-					((short[]) buf[4])[0] = rslt.getShort(5);
-					((decimal[]) buf[5])[0] = rslt.getDecimal(6);
-					return;
-			}
-		}
-
 	}
 
 }

@@ -1,5 +1,4 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using System;
 using GeneXus.Data;
@@ -8,10 +7,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using System.Data;
 using GeneXus.Printer;
 namespace GeneXus.Programs

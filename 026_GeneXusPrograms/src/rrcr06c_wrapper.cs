@@ -1,10 +1,8 @@
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Resorces;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Drawing.Printing;

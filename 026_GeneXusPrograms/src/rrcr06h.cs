@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Threading;
 using GeneXus.Printer;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;

@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

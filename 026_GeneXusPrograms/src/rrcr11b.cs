@@ -1,6 +1,5 @@
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.XtendedReports;
 using GeneXus.Utils;
 using System;
 using System.Drawing.Printing;
@@ -10,7 +9,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
-using GeneXus.Storage;
 using GeneXus.Windows;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -943,7 +943,9 @@ namespace GeneXus.Programs {
        };
     }
 
-    public override void cursorDefinitions( )
+    private CursorDef[] def;
+    private bool IsCursorsDefined;
+    public void cursorDefinitions( )
     {
        // The cursor definitions are built once per helper instance.
        if ( IsCursorsDefined )
@@ -990,6 +992,8 @@ namespace GeneXus.Programs {
           ,new CursorDef("P02AT8", "SELECT [CMEmpCod], [CRCliCod], [CRCliEndE], [CRCliCepE], [CRCliLogE], [CrCliNroE], [CRCliCPE], [CRCliBaiE], [CRCliUFE], [CRCliCidE] FROM [CRE_CLI] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRCliCod ORDER BY [CMEmpCod], [CRCliCod]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP02AT8,1,GxCacheFrequency.OFF,true,false )
        };
     }
+
+    public void getResults( int cursor , IFieldGetter rslt , Object[] buf ) => getCursor(cursor, rslt, buf);
 
     public bool getCursor( int cursor ,
                            IFieldGetter rslt ,

@@ -8,13 +8,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Http;
-using GeneXus.Storage;
 namespace GeneXus.Programs
 {
    public class rrcr12c : GXWinProcedure

@@ -3,7 +3,6 @@ using Microsoft.Win32;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Printer;

@@ -6,13 +6,10 @@ using System.Web;
 using System.Threading;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
-using GeneXus.Http.Client;
 using GeneXus.Programs;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

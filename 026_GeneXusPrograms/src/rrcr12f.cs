@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Programs;
-using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.XML;

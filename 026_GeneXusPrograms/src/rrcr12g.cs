@@ -952,6 +952,8 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Definitions are built once per helper. Later calls return at once.
 		/// </summary>
+		private CursorDef[] def;
+		private bool cursorDefinitionsSet;
 		protected void cursorDefinitions( )
 		{
 			if ( cursorDefinitionsSet )

@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Metadata;

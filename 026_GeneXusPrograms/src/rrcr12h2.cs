@@ -9,8 +9,6 @@ using GeneXus.Data;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using System.Web;
 using System.Data.SqlClient;
 using GeneXus.Data.ADO;

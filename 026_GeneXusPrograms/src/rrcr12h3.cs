@@ -1,4 +1,3 @@
-using gxdomainseparador;
 using System;
 using System.Drawing.Printing;
 using System.Threading;
@@ -16,7 +15,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reports;
 namespace GeneXus.Programs {
    /// <summary>
    /// Graphic sales-quote report. It prints the branch header with the logo, the customer and

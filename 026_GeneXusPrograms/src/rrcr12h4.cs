@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
 using System.Threading;

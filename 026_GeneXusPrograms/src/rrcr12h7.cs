@@ -909,10 +909,11 @@ namespace GeneXus.Programs {
        };
     }
 
+    private CursorDef[] def;
     private void cursorDefinitions( )
     {
        // The definitions are built once per helper and reused on later calls.
-       if ( def[0] == null )
+       if ( def == null )
        {
           Object[] prmP02F42;
           prmP02F42 = new Object[] {

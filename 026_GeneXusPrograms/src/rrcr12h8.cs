@@ -1,13 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using System.Threading;
 using GeneXus.XML;
-using GeneXus.Search;	
 using System.Xml.Serialization;
 using GeneXus.Printer;
 using GeneXus.Data;

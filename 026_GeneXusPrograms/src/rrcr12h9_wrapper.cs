@@ -1,7 +1,4 @@
 using com.genexus;
-using com.genexus.webpanels;
-using java.sql;
-using com.genexus.db;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -6,7 +6,6 @@ using System.Drawing;
 using GeneXus.XML;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Windows;
 using System.Threading;
 using GeneXus.Data.NTier;

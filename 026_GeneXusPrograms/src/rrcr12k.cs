@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
-using GeneXus.Reorg;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.Printer;

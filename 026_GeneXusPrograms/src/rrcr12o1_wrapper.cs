@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using GeneXus.Windows;
 using GeneXus.Utils;
-using GxClasses.Windows;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Adds no behaviour of its own; everything comes from GXJWin.

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Application;
 using GeneXus.Data;

@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Printer;
@@ -1025,10 +1024,13 @@ namespace GeneXus.Programs {
        };
      }
 
+     private CursorDef[] def;
+     private bool hasNewCursorDefinitions;
      private void cursorDefinitions( )
      {
         // Definitions are built once per helper and then reused.
         if ( hasNewCursorDefinitions ) return ;
+        hasNewCursorDefinitions = true;
         Object[] prmP02AA2;
         prmP02AA2 = new Object[] {
         new ParDef("CMEmpCod",GXType.Int16,2,0) ,

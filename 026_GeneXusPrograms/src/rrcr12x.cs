@@ -7,10 +7,7 @@ using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using GeneXus.DataAccess;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
    public class rrcr12x : GXWinProcedure
    {
@@ -537,8 +534,10 @@ namespace GeneXus.Programs {
 
    public class rrcr12x__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private CursorDef[] cursorDefinitions;
       public ICursor[] getCursors( )
       {
+         createCursorDef();
          return new Cursor [] {
           new ForEachCursor(cursorDefinitions[0])
          };
@@ -549,7 +548,7 @@ namespace GeneXus.Programs {
         return true;
       }
 
-      protected override void createCursorDef( )
+      protected void createCursorDef( )
       {
           // The WHERE clause covers the full key, so at most one row is expected; ORDER BY keeps
           // the result stable if duplicates exist.

@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
@@ -9,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Printer;
 using GeneXus.Windows;
-using GeneXus.Http;
 using GeneXus.XML;
 
 namespace GeneXus.Programs

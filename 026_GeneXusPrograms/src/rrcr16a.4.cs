@@ -1,5 +1,4 @@
 using System;
-using com.genexus.reports;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Metadata;

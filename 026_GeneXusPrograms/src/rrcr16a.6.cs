@@ -1,15 +1,11 @@
 using System;
 using System.Windows.Forms;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Data.ADO;
 using GeneXus.Windows;
-using Excel4DotNet;
 
 namespace GeneXus.Programs {
 public partial class rrcr16a : GXWinProcedure

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	public partial class rrcr19f : GXWinProcedure

@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Utils;
 using System.Drawing.Printing;
-using Font=GeneXus.Printer.GxFont;
 namespace GeneXus.Programs
 {
 public partial class rrcr19f : GXWinProcedure

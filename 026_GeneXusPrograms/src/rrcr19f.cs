@@ -7,9 +7,6 @@ using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using IGxWriter = com.genexus.reports.IGxWriter;
-using GxWriter = com.genexus.reports.GxWriter;
-using GxMetadataProvider = com.genexus.metadata.GxMetadataProvider;
 using ModelContext = com.genexus.ModelContext;
 namespace GeneXus.Programs
 {

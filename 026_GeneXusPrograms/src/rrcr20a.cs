@@ -6,12 +6,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Mail;
 using GeneXus.Printer;
 using GeneXus.Windows;
 using System;
 using System.Threading;
-using com.genexus.reports;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public class rrcr20a : GXWinProcedure

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.IO;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;

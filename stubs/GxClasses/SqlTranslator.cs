@@ -36,7 +36,9 @@ namespace GeneXus.Data.NTier
 			s = ReplaceConvert(s, literals);
 			s = ReplaceDatePart(s);
 			s = ReplaceDateFromParts(s);
-			s = Regex.Replace(s, @"\bOPTION\s*\(\s*(FAST|MAXDOP|RECOMPILE|FORCE|LOOP|HASH|MERGE|OPTIMIZE)(?:[^()]|\([^()]*\))*\)", "", I);
+			s = Regex.Replace(s, @"\bOPTION\s*\(\s*(FAST|MAXDOP|RECOMPILE|FORCE|LOOP|HASH|MERGE|OPTIMIZE|QUERYTRACEON|KEEP|ROBUST|USE)(?:[^()]|\([^()]*\))*\)", "", I);
+			s = Regex.Replace(s, @"\bAS\s+NUMERIC\s*\(", "AS DECIMAL(", I);
+			s = ReplaceStr(s);
 			s = Regex.Replace(s, @"\bgetdate\s*\(\s*\)", "NOW()", I);
 			s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", I);
 			s = Regex.Replace(s, @"\bLEN\s*\(", "CHAR_LENGTH(", I);
@@ -92,6 +94,12 @@ namespace GeneXus.Data.NTier
 				if (args == null || args.Count < 2) { break; }
 				string type = args[0].Trim().ToUpperInvariant();
 				string expr = args[1].Trim();
+				if (!Regex.IsMatch(type, @"^[A-Z]") && Regex.IsMatch(expr, @"^[A-Za-z]+(\s*\(.*\))?$"))
+				{
+					// convert(expr, type), the MySQL order
+					type = expr.ToUpperInvariant();
+					expr = args[0].Trim();
+				}
 				string repl;
 				if (type.StartsWith("DATE") || type.StartsWith("SMALLDATE"))
 					repl = args.Count > 2 && args[2].Trim() == "112" ? "CAST(STR_TO_DATE(" + expr + ", '%Y%m%d') AS DATETIME)" : "CAST(" + expr + " AS DATETIME)";
@@ -103,6 +111,21 @@ namespace GeneXus.Data.NTier
 					repl = "CAST(" + expr + " AS CHAR)";
 				s = s.Substring(0, start) + repl + s.Substring(close + 1);
 				m = Regex.Match(s, @"\bconvert\s*\(", I);
+			}
+			return s;
+		}
+
+		/// <summary>STR(number, length, decimals) becomes the number as text right-aligned in that length.</summary>
+		static string ReplaceStr(string s)
+		{
+			var m = Regex.Match(s, @"\bSTR\s*\(", I);
+			while (m.Success)
+			{
+				var args = SplitArgs(s, m.Index + m.Length - 1, out int close);
+				if (args == null || args.Count < 1) break;
+				string n = args[0].Trim(), len = args.Count > 1 ? args[1].Trim() : "10", dec = args.Count > 2 ? args[2].Trim() : "0";
+				s = s.Substring(0, m.Index) + "LPAD(CAST(ROUND(" + n + ", " + dec + ") AS CHAR), " + len + ", ' ')" + s.Substring(close + 1);
+				m = Regex.Match(s, @"\bSTR\s*\(", I);
 			}
 			return s;
 		}
