@@ -9,7 +9,8 @@ packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //'
 runner=$(ls -d "$packages"xunit.runner.console/2.9.3/tools/net4*/xunit.console.exe | tail -1)
 cd bin
 status=0
-MONO_IOMAP=all GX_NO_WINDOWS=1 mono "$runner" tests.dll -parallel none -noshadow -xml ../TestResults.xml || status=$?
+# Panels build Windows Forms controls, which need a display even when no window is shown.
+MONO_IOMAP=all GX_NO_WINDOWS=1 xvfb-run -a mono "$runner" tests.dll -parallel none -noshadow -xml ../TestResults.xml || status=$?
 python3 - ../TestResults.xml <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse(sys.argv[1]).getroot().find('assembly')
