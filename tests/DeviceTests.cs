@@ -60,6 +60,28 @@ namespace Belnovo.Tests
 		}
 
 		[Fact]
+		public void CashDrawerOpensWithItsPortAndConfiguresItsSpeeds()
+		{
+			string log = FreshLog();
+			short speed1 = 9600, speed2 = 4800, port = 2, command = 1;
+			new pcr04a2(Context(), -1, Model()).execute(ref speed1, ref speed2, ref port, ref command);
+			Assert.Equal(new[] { "DriverGaveta(2, 1)", "GavetaConfigura(9600, 4800)" }, File.ReadLines(log));
+		}
+
+		[Fact]
+		public void TurnstileDisconnectShowsBothMessagesThenClosesThePort()
+		{
+			string log = FreshLog();
+			short operation = 2;
+			var parameters = Enumerable.Repeat("x", 20).ToArray();
+			var devices = new[] { "", "", "", "", "1", "3", "14", "50" };
+			new pcl01c(Context(), -1, Model()).execute(ref operation, ref parameters, ref devices);
+			Assert.Equal("0", parameters[0]);
+			Assert.Equal(new[] { "EnviarMensagemPadraoOnLine(1, 0, \"DESCONECTANDO   CATRACA ...\")",
+				"EnviarMensagemPadraoOnLine(1, 0, \"CATRACA         DESCONECTADA\")", "FecharPortaComunicacao()" }, File.ReadLines(log));
+		}
+
+		[Fact]
 		public void StateRegistrationIsCheckedByTheDeviceLibraryWithItsDigitsOnly()
 		{
 			string log = FreshLog();

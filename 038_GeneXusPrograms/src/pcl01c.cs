@@ -1,5 +1,4 @@
 using System;
-	using com.genexus.win;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
