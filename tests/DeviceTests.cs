@@ -60,6 +60,17 @@ namespace Belnovo.Tests
 		}
 
 		[Fact]
+		public void ToledoScaleWeighingReadsTheWeightFileTheDriverWrites()
+		{
+			string log = FreshLog();
+			short operation = 3, port = 2, speed = 5, bits = 8, parity = 0;
+			decimal quantity = 5;
+			new ptoledo(Context(), -1, Model()).execute(ref operation, ref port, ref quantity, ref speed, ref bits, ref parity);
+			Assert.Equal(0, quantity);
+			Assert.Equal("PegaPeso(0, \"00000\", \"C:\\\\\")", File.ReadLines(log).Last());
+		}
+
+		[Fact]
 		public void CashDrawerOpensWithItsPortAndConfiguresItsSpeeds()
 		{
 			string log = FreshLog();

@@ -38,6 +38,7 @@ namespace GeneXus.Data.NTier
 			s = ReplaceDateFromParts(s);
 			s = Regex.Replace(s, @"\bOPTION\s*\(\s*(FAST|MAXDOP|RECOMPILE|FORCE|LOOP|HASH|MERGE|OPTIMIZE|QUERYTRACEON|KEEP|ROBUST|USE)(?:[^()]|\([^()]*\))*\)", "", I);
 			s = Regex.Replace(s, @"\bAS\s+NUMERIC\s*\(", "AS DECIMAL(", I);
+			s = Regex.Replace(s, @"\bOPTIMIZED\s+FOR\s+\d+\s+ROWS?\b", "", I);
 			s = ReplaceStr(s);
 			s = Regex.Replace(s, @"\bgetdate\s*\(\s*\)", "NOW()", I);
 			s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", I);

@@ -1,5 +1,6 @@
 /* Stand-in for the device drivers behind part 009: P05.DLL (scale); every call answers 1, the driver's success code. */
 #include "devices.h"
+#include <sys/stat.h>
 
 #define OK 1
 
@@ -19,10 +20,25 @@ EXPORT int PegaPeso(int Zero, S Peso, S Path)
     strcpy(name, dir);
     strcat(name, "PESO.TXT");
     FILE *f = fopen(name, "w");
-    free(name);
-    if (!f)
+    if (!f) {
+        free(name);
         return 0;
+    }
     fputs("00000\n", f);
     fclose(f);
+    /* Under MONO_IOMAP the caller reads "C:\PESO.TXT" as C:/PESO.TXT: write that one too. */
+    if (strchr(name, '\\')) {
+        for (char *c = name; *c; c++)
+            if (*c == '\\') *c = '/';
+        char *slash = strrchr(name, '/');
+        *slash = 0;
+        mkdir(name, 0755);
+        *slash = '/';
+        if ((f = fopen(name, "w"))) {
+            fputs("00000\n", f);
+            fclose(f);
+        }
+    }
+    free(name);
     return OK;
 }
