@@ -71,6 +71,24 @@ namespace Belnovo.Tests
 		}
 
 		[Fact]
+		public void PedreiraScaleIsConfiguredFromTheStationRowAndReadsAnEmptyPan()
+		{
+			string log = FreshLog();
+			Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi = 941");
+			Db.Run("INSERT INTO CMPm1 (CMPm1NroMi, CMPM1ModBa, CMPM1PorCO, CMPM1VlcPo, CMPM1BalPa, CMPM1BalBi) VALUES (941, 7, 1, 2, 0, 1)");
+			try
+			{
+				IGxContext context = Context();
+				StartTestsConnection.Connect(context);
+				short station = 941;
+				decimal weight = 5;
+				new ppedreira(context, -1, Model()).execute(ref station, ref weight);
+				Assert.Equal(new[] { "ConfiguraRs(\"COM1:9600,N,8,1\")", "LePeso(\"" + new string(' ', 50) + "\")" }, File.ReadLines(log));
+			}
+			finally { Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi = 941"); }
+		}
+
+		[Fact]
 		public void CashDrawerOpensWithItsPortAndConfiguresItsSpeeds()
 		{
 			string log = FreshLog();

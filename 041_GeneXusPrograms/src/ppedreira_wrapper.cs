@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using com.genexus;
 using com.genexus.ui;
-using GeneXus.Forms;
 namespace GeneXus.Programs {
    /// <summary>
    /// Thin wrapper that only passes the handle and context on to the base window class.
