@@ -34,6 +34,7 @@ namespace GeneXus.Data.NTier
 			// A table named with its owner (schema.table) is a table of the connection's database.
 			s = Regex.Replace(s, @"\b(FROM|JOIN|UPDATE|INTO)(\s*\(*\s*)`?\w+`?\.(`?\w+`?)(?!\s*\.)", "$1$2$3", I);
 			s = ReplaceConvert(s, literals);
+			s = ReplaceTextConcatenation(s);
 			s = ReplaceDatePart(s);
 			s = ReplaceDateFromParts(s);
 			s = Regex.Replace(s, @"\bOPTION\s*\(\s*(FAST|MAXDOP|RECOMPILE|FORCE|LOOP|HASH|MERGE|OPTIMIZE|QUERYTRACEON|KEEP|ROBUST|USE)(?:[^()]|\([^()]*\))*\)", "", I);
@@ -115,6 +116,16 @@ namespace GeneXus.Data.NTier
 			}
 			return s;
 		}
+
+		const string Operand = @"(?:\u0001\d+\u0001|\w+\s*\((?:[^()]|\((?:[^()]|\([^()]*\))*\))*\)|`\w+`(?:\.`\w+`)?|\w+\.`\w+`|[@:]?\w+|\?)";
+
+		/// <summary>A + chain with a text literal among its operands joins text: CONCAT(a, b, ...).</summary>
+		static string ReplaceTextConcatenation(string s)
+			=> Regex.Replace(s, Operand + @"(?:\s*\+\s*" + Operand + ")+", m =>
+			{
+				var parts = Regex.Matches(m.Value, Operand).Cast<Match>().Select(x => x.Value).ToList();
+				return parts.Any(x => x[0] == Mark) ? "CONCAT(" + string.Join(", ", parts) + ")" : m.Value;
+			});
 
 		/// <summary>STR(number, length, decimals) becomes the number as text right-aligned in that length.</summary>
 		static string ReplaceStr(string s)
