@@ -1,16 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using System.Threading;
-using GeneXus.Encryption;
-using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
