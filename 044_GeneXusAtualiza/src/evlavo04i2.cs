@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Programsprincipal;
+using SdtTXT = GeneXus.Programs.SdtTXT;
 namespace GeneXus.Atualiza {
    /// <summary>
    /// Wrapper that only forwards its constructor arguments to GXJWin.
