@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -8,7 +9,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>J6, the automatic update: the text-file procedure it writes its scripts and reads its lists with.</summary>
+	/// <summary>J6, the automatic update: the download, unpacking and copy of a version, and the text-file procedure it writes its scripts with.</summary>
 	public class UpdateTests
 	{
 		static object[] Run(IGxContext context, string operation, string file, short handle, int length, string text)
@@ -16,6 +17,36 @@ namespace Belnovo.Tests
 			var args = new object[] { operation, file, handle, length, text };
 			ClassLoader.Execute("watualiza", "GeneXus.Atualiza.evlavo04i2", new object[] { context, -1, null }, "execute", args);
 			return args;
+		}
+
+		/// <summary>The update's FTP script reaches a local FTP server (bin/ftp.exe.config points the code's host at 127.0.0.1:2121),
+		/// its batch file unpacks the archive, and the unpacked file replaces the older one in the install folder.</summary>
+		[Fact]
+		public void UpdateDownloadsTheVersionUnpacksItAndCopiesItIntoTheInstallFolder()
+		{
+			string served = Path.Combine(Path.GetTempPath(), "belnovo-ftp");
+			Directory.CreateDirectory(Path.Combine(served, "www", "downloads"));
+			File.Copy(Path.Combine("..", "tests", "data", "VersaoMariaDB.rar"), Path.Combine(served, "www", "downloads", "VersaoMariaDB.rar"), true);
+			string install = "C:\\BELNOVO\\", version = install + "VERSAO\\", model = "MARIADB";
+			Directory.CreateDirectory(LocalPath.Map(version));
+			File.WriteAllText(LocalPath.Map(install) + "VERSAO.TXT", "VERSAO ANTIGA");
+			var server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p 2121 -u updateuser -P \"<FTP_PASSWORD>\" -d \"" + served + "\"") { UseShellExecute = false });
+			try
+			{
+				for (int i = 0; i < 50 && !Listening(2121); i++) System.Threading.Thread.Sleep(100);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				ClassLoader.Execute("watualiza", "GeneXus.Atualiza.evlavo04p5", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", new object[] { install, version, model });
+			}
+			finally { server.Kill(); }
+			Assert.Equal("VERSAO 2026.12.13\r\n", File.ReadAllText(LocalPath.Map(install + "VERSAO.TXT")));
+			Assert.False(File.Exists(LocalPath.Map(version + "BAIXAR-VERSAO.FTP")));
+		}
+
+		static bool Listening(int port)
+		{
+			try { using (new System.Net.Sockets.TcpClient("127.0.0.1", port)) return true; }
+			catch (System.Net.Sockets.SocketException) { return false; }
 		}
 
 		[Fact]

@@ -144,13 +144,15 @@ namespace GeneXus.Utils
 		public static void SaveToEventLog(string source, Exception e) => Console.Error.WriteLine(source + ": " + e);
 		public static void SaveToEventLog(string source, string message) => Console.Error.WriteLine(source + ": " + message);
 
-		/// <summary>Starts a command line. A program of the project (.exe in the program folder) runs under Mono where Windows can't run it.</summary>
-		/// <summary>Mode 1 waits until the command ends and answers its exit code.</summary>
+		/// <summary>Starts a command line. A program of the project (.exe in the program folder) runs under Mono where Windows can't run it;
+		/// a batch file (.BAT, .CMD) runs through the command interpreter, CMD.exe. Mode 1 waits until the command ends and answers its exit code.</summary>
 		public static int Shell(string command, int mode) => Shell(command, mode, mode == 1);
 
 		public static int Shell(string command, int mode, bool wait)
 		{
 			var (file, args) = SplitCommand(command);
+			if (file.EndsWith(".bat", StringComparison.OrdinalIgnoreCase) || file.EndsWith(".cmd", StringComparison.OrdinalIgnoreCase))
+				(file, args) = ("CMD.exe", ("/c \"" + file + "\" " + args).Trim());
 			string mapped = LocalPath.Map(file);
 			foreach (var name in new[] { Path.GetFileName(mapped), Path.GetFileName(mapped) + ".exe" })
 				if (!File.Exists(mapped) && File.Exists(Path.Combine(Config.ProgramFolder, name)))
