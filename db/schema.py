@@ -101,14 +101,14 @@ def run_builder(body, target):
     for m in re.finditer(r'(?<![=!<>\w])(\w+)\s*(\+?=)(?!=)\s*((?:%s|[^;"])*);|AddWhere\s*\(\s*(\w+)\s*,((?:%s|[^;"])*)\)\s*;'
                          r'|(\w+)\.Append\(((?:%s|[^;"])*)\)\s*;' % (LIT, LIT, LIT), body):
         var = m.group(1) or m.group(4) or m.group(6)
-        if not re.fullmatch(r's[A-Z]\w*|scmdbuf|cmdBuffer\w*|' + target, var): continue
+        if not re.fullmatch(r's[A-Z]\w*|scmdbuf|SelectString|cmdBuffer\w*|' + target, var): continue
         parts = re.findall(LIT + r'|\w+(?:\s*\([^()]*\))?', m.group(3) or m.group(5) or m.group(7))
         add = m.group(2) != '=' or bool(parts) and parts[0] == var
         val = ''.join(unstr(p) if p[0] == '"' or p[:2] == '@"' else vs.get(p, '') for p in parts[1 if parts and parts[0] == var else 0:])
         if m.group(4): val = (' and ' if vs[var] else ' WHERE ') + val
         if not (add and re.match(r'\s*ORDER BY', val, re.I) and re.search(r'ORDER BY', vs[var], re.I)):
             vs[var] = vs[var] + val if add else val
-    return vs.get(target) or vs.get('scmdbuf')
+    return vs.get(target) or vs.get('scmdbuf') or vs.get('SelectString')
 
 def reads_of(seg):
     reads, g = defaultdict(dict), re.search(r'void\s+getResults\w*\s*\(', seg)

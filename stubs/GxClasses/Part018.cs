@@ -640,7 +640,7 @@ namespace com.genexus.ui
 
 		// --- the program's calls -------------------------------------------------------------------------------
 
-		/// <summary>Loads the grid again: the rows go, and the producer reads them anew.</summary>
+		/// <summary>Loads the grid again: the rows go, the producer reads them anew, and the panel shows what its load set (totals...).</summary>
 		public void refresh()
 		{
 			if (loading) return;
@@ -659,6 +659,7 @@ namespace com.genexus.ui
 			}
 			if (sortColumn >= 0) Sort();
 			Fill(Math.Min(currentIndex, rows.Count - 1));
+			flow?.refreshScreen();
 		}
 
 		/// <summary>Adds the row the panel's variables hold now (the producer's loadToBuffer builds it).</summary>

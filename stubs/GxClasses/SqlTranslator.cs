@@ -29,7 +29,9 @@ namespace GeneXus.Data.NTier
 			if (Regex.IsMatch(s, @"^\s*SELECT\b.*\bWITH\s*\([^)]*\bUPDLOCK\b", I | RegexOptions.Singleline) && !Regex.IsMatch(s, @"\bFOR\s+UPDATE\b", I))
 				s = s.TrimEnd() + " FOR UPDATE";
 			s = Regex.Replace(s, @"\bWITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|READCOMMITTED|READUNCOMMITTED|REPEATABLEREAD|SERIALIZABLE|PAGLOCK|TABLOCKX?|XLOCK|NOWAIT|INDEX|FORCESEEK|FASTFIRSTROW)\b(?:[^()]|\([^()]*\))*\)", "", I);
-			s = Regex.Replace(s, @"\bFOR\s+UPDATE\s+OF\s+[\[\]`\w.]+(\s*,\s*[\[\]`\w.]+)*", "FOR UPDATE", I);
+			// Names in double quotes (quoted identifiers, as some cursors write every table and column) are names too.
+			s = Regex.Replace(s, "\"(\\w+)\"", "`$1`");
+			s = Regex.Replace(s, @"\bFOR\s+UPDATE(\s+NOWAIT)?\s+OF\s+[\[\]`\w.]+(\s*,\s*[\[\]`\w.]+)*", "FOR UPDATE$1", I);
 			s = Regex.Replace(s, @"\[([^\]\u0001]+)\]", "`$1`");
 			// A table named with its owner (schema.table) is a table of the connection's database.
 			s = Regex.Replace(s, @"\b(FROM|JOIN|UPDATE|INTO)(\s*\(*\s*)`?\w+`?\.(`?\w+`?)(?!\s*\.)", "$1$2$3", I);

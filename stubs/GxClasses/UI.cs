@@ -459,11 +459,12 @@ namespace GeneXus.Windows
 		public GUIObjectDatetime(com.genexus.ui.GXComponent c, com.genexus.ui.GXPanel panel, int x, int y, int w, int h, int bg, int fg, Font font, bool enabled, string varName)
 			: base(c, panel, x, y, w, h, bg, fg, font, enabled, varName) { }
 		static readonly GeneXus.Application.LocalUtil util = new GeneXus.Application.LocalUtil();
-		/// <summary>A picture of 8 characters or less (99/99/99) shows the date alone.</summary>
+		/// <summary>A picture without a time (99/99/99, 99/99/9999) shows the date alone, with as many year digits.</summary>
 		public void setValue(DateTime v)
 		{
-			bool dateOnly = component is com.genexus.ui.GXEdit e && e.Picture.Length > 0 && e.Picture.Length <= 8;
-			Text = dateOnly ? util.DToC(v, 3, "/").Substring(0, 8) : util.TToC(v, 8, 5, 0, 3, "/", ":", " ");
+			string picture = component is com.genexus.ui.GXEdit e ? e.Picture : "";
+			bool dateOnly = picture.Length > 0 && picture.Length <= 10 && picture.IndexOf(':') < 0;
+			Text = dateOnly ? util.DToC(v, picture.Length == 10 ? 2 : 3, "/") : util.TToC(v, 8, 5, 0, 3, "/", ":", " ");
 		}
 		public DateTime getValue() => util.CToT(Text, 3);
 	}
