@@ -166,10 +166,8 @@ namespace GeneXus.Programs {
          else
          {
             // Given a stored month, only that single month is posted per run. It is skipped when
-            // its month number equals today's, because that month is still open. Only the month
-            // number is compared, not the year, so a stored month twelve months back is also
-            // skipped.
-            if ( DateTimeUtil.Month( AV22Aux_CMEmpUltEnvFat) != DateTimeUtil.Month( Gx_date) )
+            // it is today's month (same year and month), because that month is still open.
+            if ( ( DateTimeUtil.Year( AV22Aux_CMEmpUltEnvFat) != DateTimeUtil.Year( Gx_date) ) || ( DateTimeUtil.Month( AV22Aux_CMEmpUltEnvFat) != DateTimeUtil.Month( Gx_date) ) )
             {
                // Rebuilds the first of the stored month, so the stored day never narrows the
                // range.
