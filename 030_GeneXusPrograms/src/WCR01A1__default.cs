@@ -4,10 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Objects;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
 	/// <summary>

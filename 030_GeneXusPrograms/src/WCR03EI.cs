@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;

@@ -3,7 +3,6 @@ using System;
 namespace GeneXus.Programs {
    using GeneXus;
    using GeneXus.Utils;
-   using GeneXusCs;
    using GeneXus.Windows;
    using GeneXus.Application;
 	using com.genexus.ui;

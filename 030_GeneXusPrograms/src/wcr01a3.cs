@@ -315,19 +315,19 @@ namespace GeneXus.Programs {
          // after 9. Callers act on the value, not the position, so existing numbers must be kept
          // stable.
          lstavOpc = new GUIObjectShort ((GXComponent) new GXListBox(GXPanel1),GXPanel1, 57, 66, 534, 275, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New",0,11), true, "AV5Opc");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)10), "Retornar para a Tela de Venda de Produto");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)1), "Consultar o Caixa");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)2), "Consutar as Vendas");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)3), "Abrir a Gaveta");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)4), "Troca de Mercadorias ( Somente para Venda a Vista )");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)5), "Lançar Despesas");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)6), "Estornar ou Consultar Parcelas Recebidas");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)7), "Total do Caixa");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)8), "Entrada e Saida do Caixa ( Sangria )");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)9), "Parcelas Abertas por Cliente");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)11), "Observações");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)12), "Ver Todos os Produtos da Venda");
-         ((GXComboBox) (GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)13), "Lançar Troco Final");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)10), "Retornar para a Tela de Venda de Produto");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)1), "Consultar o Caixa");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)2), "Consutar as Vendas");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)3), "Abrir a Gaveta");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)4), "Troca de Mercadorias ( Somente para Venda a Vista )");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)5), "Lançar Despesas");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)6), "Estornar ou Consultar Parcelas Recebidas");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)7), "Total do Caixa");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)8), "Entrada e Saida do Caixa ( Sangria )");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)9), "Parcelas Abertas por Cliente");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)11), "Observações");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)12), "Ver Todos os Produtos da Venda");
+         ((GXListBox)lstavOpc.getGXComponent()).addItem(new java.lang.Short((short)13), "Lançar Troco Final");
          lstavOpc.addFocusListener(this);
          lstavOpc.addItemListener(this);
          lstavOpc.getGXComponent().setHelpId("HLP_WCR01A3.htm");

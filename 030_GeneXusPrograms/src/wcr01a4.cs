@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Attributes;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

@@ -1,8 +1,6 @@
 using System;
-using GeneXus.XR;
 using System.Windows.Forms;
 using GeneXus.Application;
-using com.genexus.xml;
 using System.Data.SqlTypes;
 using GeneXus.Procedure;
 using GeneXus.Utils;
@@ -13,12 +11,7 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
-using GeneXus.Http.Client;
 using GeneXus.Programs;
-using GeneXus.Http;
-using GeneXus.Storage;
-using GeneXusSD;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
 	public class wcr03eg : com.genexus.ui.GXWorkpanel

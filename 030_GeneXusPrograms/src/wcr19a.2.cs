@@ -2,18 +2,11 @@ using System;
 using System.Runtime;
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.search;
 using com.genexus.ui;
-using com.genexus.db;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Search;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.WebControls;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

@@ -1,12 +1,7 @@
 using System;
-using com.genexus.search;
 using GeneXus.Data;
-using GeneXus.Reorg;
-using GeneXus.Encryption;
-using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using System.Web.UI;
 using com.genexus;

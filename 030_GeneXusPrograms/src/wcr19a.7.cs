@@ -1,12 +1,8 @@
 using GeneXus.Metadata ;
-using GeneXus.Cryptography ;
 using System ;
 using GeneXus.Procedure ;
 using GeneXus.Utils ;
-using GeneXus.Resources ;
 using GeneXus.Application ;
-using GeneXus.Web;
-using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;

@@ -1,0 +1,24 @@
+// Stand-in for the GeneXus runtime, part 030 (fldcrwp): the buttons of the receivables work panels built from a caption, an image or a font, and a description.
+using System.Drawing;
+
+namespace com.genexus.uifactory
+{
+	public static partial class UIFactory
+	{
+		/// <summary>A button showing the image file; without the image it shows its caption (or else its description). The description is its tooltip.</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string caption, int x, int y, int w, int h, string a, string image, string b, string description)
+		{
+			var button = getGXButton(panel, image, x, y, w, h, caption, description, 0, a);
+			button.setTooltip(description ?? "");
+			return button;
+		}
+
+		/// <summary>A button with its caption in the font given; the description is its tooltip.</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string caption, int x, int y, int w, int h, string a, Font font, string b, string description)
+		{
+			var button = getGXButton(panel, caption, x, y, w, h, font);
+			button.setTooltip(description ?? "");
+			return button;
+		}
+	}
+}
