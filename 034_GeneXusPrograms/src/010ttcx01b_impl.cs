@@ -3292,117 +3292,117 @@ namespace GeneXus.Programs {
          {
           Object[] prmT008P2;
           prmT008P2 = new Object[] {
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0}
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0} ,
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0}
           } ;
           Object[] prmT008P3;
           prmT008P3 = new Object[] {
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0}
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0} ,
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0}
           } ;
           Object[] prmT008P20;
           prmT008P20 = new Object[] {
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0}
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0}
           } ;
           Object[] prmT008P21;
           prmT008P21 = new Object[] {
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0}
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0} ,
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0}
           } ;
           Object[] prmT008P22;
           prmT008P22 = new Object[] {
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0}
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0} ,
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0}
           } ;
           Object[] prmT008P23;
           prmT008P23 = new Object[] {
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0}
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0} ,
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0}
           } ;
           Object[] prmT008P24;
           prmT008P24 = new Object[] {
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0}
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0} ,
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0}
           } ;
           Object[] prmT008P25;
           prmT008P25 = new Object[] {
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0} ,
-          new Object[] {"@CxCxaObs1",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs2",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs3",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs4",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs5",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs6",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs7",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs8",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs9",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0}
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0} ,
+          new Object[] {"@CxCxaObs1",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs2",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs3",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs4",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs5",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs6",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs7",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs8",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs9",GXType.VarChar,60,0} ,
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0}
           } ;
           Object[] prmT008P26;
           prmT008P26 = new Object[] {
-          new Object[] {"@CxCxaObs1",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs2",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs3",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs4",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs5",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs6",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs7",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs8",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CxCxaObs9",GeneXus.Data.DbType.VarChar,60,0} ,
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0}
+          new Object[] {"@CxCxaObs1",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs2",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs3",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs4",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs5",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs6",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs7",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs8",GXType.VarChar,60,0} ,
+          new Object[] {"@CxCxaObs9",GXType.VarChar,60,0} ,
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0} ,
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0}
           } ;
           Object[] prmT008P27;
           prmT008P27 = new Object[] {
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0}
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0} ,
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0}
           } ;
           Object[] prmT008P28;
           prmT008P28 = new Object[] {
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0}
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0} ,
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0}
           } ;
           Object[] prmT008P29;
           prmT008P29 = new Object[] {
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0}
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0} ,
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0}
           } ;
           Object[] prmT008P30;
           prmT008P30 = new Object[] {
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0}
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0} ,
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0}
           } ;
           Object[] prmT008P31;
           prmT008P31 = new Object[] {
-          new Object[] {"@CMEmpCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CMFilCod",GeneXus.Data.DbType.Int16,4,0} ,
-          new Object[] {"@CxCxaDta",GeneXus.Data.DbType.Date,8,0} ,
-          new Object[] {"@CxCxaCheOu",GeneXus.Data.DbType.Int16,3,0}
+          new Object[] {"@CMEmpCod",GXType.Int16,4,0} ,
+          new Object[] {"@CMFilCod",GXType.Int16,4,0} ,
+          new Object[] {"@CxCxaDta",GXType.Date,8,0} ,
+          new Object[] {"@CxCxaCheOu",GXType.Int16,3,0}
           } ;
           // Index 0 reads with UPDLOCK for the concurrency check. The other reads use NOLOCK.
           // Indexes 5 and 6 express "next" and "previous" in the composite key order as OR chains

@@ -6,10 +6,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	/// <summary>

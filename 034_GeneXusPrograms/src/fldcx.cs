@@ -3,14 +3,11 @@ namespace GeneXus.Programs {
    using System.Data;
    using System.Drawing.Printing;
    using System.Xml.Serialization;
-   using jru = Artech.Packages.Report;
    using System.Windows.Forms;
    using GeneXus.Data.NTier;
-   using GeneXus.Report;
    using GeneXus.Data;
    using GeneXus.Procedure;
    using GeneXus.Windows;
-   using Artech.Security;
    using com.genexus;
    /// <summary>
    /// Supplies the update statements for the register reopening step. Each statement targets one

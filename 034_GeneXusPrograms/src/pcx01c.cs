@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -711,6 +710,7 @@ public class pcx01c : GXWinProcedure
 
 public class pcx01c__default : DataStoreHelperBase, IDataStoreHelper
 {
+	private static CursorDef[] def ;
 	public ICursor[] getCursors( )
 	{
 		cursorDefinitions();

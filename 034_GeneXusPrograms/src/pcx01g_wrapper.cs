@@ -1,11 +1,7 @@
 using GeneXus.Configuration;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Services;
-using GeneXus.Mock;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -4,7 +4,6 @@ namespace GeneXus.Programs {
    using System.Security.Cryptography;
    using GeneXus.Application;
    using com.genexus;
-   using com.genexus.data;
    using GeneXus.Windows;
    /// <summary>
    /// Adds no members; all window behavior comes from GXJWin, so changes belong there or in

@@ -1,4 +1,3 @@
-using com.genexus.db;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 

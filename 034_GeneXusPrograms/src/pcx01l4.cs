@@ -916,42 +916,42 @@ namespace GeneXus.Programs
        switch ( cursor )
        {
              case 0 :
-                stmt.SetParameter(0, (short)parms[0]);
-                stmt.SetParameter(1, (short)parms[1]);
-                stmt.SetParameterDatetime(2, (DateTime)parms[2]);
-                stmt.SetParameter(3, (short)parms[3]);
-                stmt.SetParameter(4, (string)parms[4]);
+                stmt.SetParameter(1, (short)parms[0]);
+                stmt.SetParameter(2, (short)parms[1]);
+                stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+                stmt.SetParameter(4, (short)parms[3]);
+                stmt.SetParameter(5, (string)parms[4]);
                 return;
              case 1 :
-                stmt.SetParameter(0, (string)parms[0]);
-                stmt.SetParameterDatetime(1, (DateTime)parms[1]);
-                stmt.SetParameter(2, (decimal)parms[2]);
-                stmt.SetParameter(3, (decimal)parms[3]);
-                stmt.SetParameter(4, (decimal)parms[4]);
-                stmt.SetParameter(5, (short)parms[5]);
-                stmt.SetParameter(6, (short)parms[6]);
-                stmt.SetParameterDatetime(7, (DateTime)parms[7]);
-                stmt.SetParameter(8, (short)parms[8]);
+                stmt.SetParameter(1, (string)parms[0]);
+                stmt.SetParameterDatetime(2, (DateTime)parms[1]);
+                stmt.SetParameter(3, (decimal)parms[2]);
+                stmt.SetParameter(4, (decimal)parms[3]);
+                stmt.SetParameter(5, (decimal)parms[4]);
+                stmt.SetParameter(6, (short)parms[5]);
+                stmt.SetParameter(7, (short)parms[6]);
+                stmt.SetParameterDatetime(8, (DateTime)parms[7]);
+                stmt.SetParameter(9, (short)parms[8]);
                 return;
              case 2 :
-                stmt.SetParameter(0, (short)parms[0]);
-                stmt.SetParameter(1, (short)parms[1]);
-                stmt.SetParameterDatetime(2, (DateTime)parms[2]);
-                stmt.SetParameter(3, (short)parms[3]);
+                stmt.SetParameter(1, (short)parms[0]);
+                stmt.SetParameter(2, (short)parms[1]);
+                stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+                stmt.SetParameter(4, (short)parms[3]);
                 return;
              case 3 :
-                stmt.SetParameter(0, (short)parms[0]);
-                stmt.SetParameter(1, (short)parms[1]);
-                stmt.SetParameterDatetime(2, (DateTime)parms[2]);
-                stmt.SetParameter(3, (short)parms[3]);
-                stmt.SetParameter(4, (string)parms[4]);
-                stmt.SetParameter(5, (string)parms[5]);
+                stmt.SetParameter(1, (short)parms[0]);
+                stmt.SetParameter(2, (short)parms[1]);
+                stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+                stmt.SetParameter(4, (short)parms[3]);
+                stmt.SetParameter(5, (string)parms[4]);
+                stmt.SetParameter(6, (string)parms[5]);
                 // The creation date is bound with the null-aware setter, unlike the other dates.
-                stmt.SetParameterDatetimeNull(6, (DateTime)parms[6]);
-                stmt.SetParameter(7, (string)parms[7]);
-                stmt.SetParameter(8, (string)parms[8]);
-                stmt.SetParameterDatetime(9, (DateTime)parms[9]);
-                stmt.SetParameter(10, (string)parms[10]);
+                stmt.SetParameterDatetimeNull(7, (DateTime)parms[6]);
+                stmt.SetParameter(8, (string)parms[7]);
+                stmt.SetParameter(9, (string)parms[8]);
+                stmt.SetParameterDatetime(10, (DateTime)parms[9]);
+                stmt.SetParameter(11, (string)parms[10]);
                 return;
        }
     }

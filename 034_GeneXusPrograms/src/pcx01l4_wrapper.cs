@@ -1,9 +1,7 @@
 using com.genexus;
 using GeneXus;
 using GeneXus.Windows;
-using GxClassR;
 using GeneXus.Programs;
-using Excel;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Window wrapper for pcx01l4; all behaviour comes from GXJWin.

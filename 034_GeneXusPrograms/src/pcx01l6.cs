@@ -4,9 +4,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Objects;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs{ 
@@ -379,111 +377,5 @@ namespace GeneXus.Programs{
 		private short aP2_CXCxaCheOut ;
 		private DateTime aP3_CXCxaDCx ;
 		private String aP4_CMFilLctCxaUnc ;
-	}
-
-	public class pcx01l6__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			// The position in this array is the index passed to pr_default.execute, so the order
-			// must match executePrivate and setParameters.
-			return new Cursor[] {
-			 new UpdateCursor(def[0])
-			,new UpdateCursor(def[1])
-			,new UpdateCursor(def[2])
-			,new UpdateCursor(def[3])
-			,new UpdateCursor(def[4])
-			,new UpdateCursor(def[5])
-			,new UpdateCursor(def[6])
-			,new UpdateCursor(def[7])
-			,new UpdateCursor(def[8])
-			,new UpdateCursor(def[9])
-			,new UpdateCursor(def[10])
-			,new UpdateCursor(def[11])
-			,new UpdateCursor(def[12])
-			};
-		}
-
-		/// <summary>
-		/// Static, so it is built once and shared by all instances.
-		/// </summary>
-		private static CursorDef[] def;
-		private void cursorDefinitions( )
-		{
-			if ( def == null )
-			{
-				// Parameter layout for tables keyed by company and branch: flag, company, branch,
-				// cheque number and bank code. The bank code is a CHAR(20).
-				Object[] prmBranch ;
-				prmBranch = new Object[] {
-				new Object[] {"@CXCxaCCx",SqlDbType.Char,1,0} ,
-				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CXCxaCheOut",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMFilLctCxaUnc",SqlDbType.Char,20,0}
-				} ;
-				// Same layout without the branch code, for company-level tables.
-				Object[] prmCompany ;
-				prmCompany = new Object[] {
-				new Object[] {"@CXCxaCCx",SqlDbType.Char,1,0} ,
-				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CXCxaCheOut",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMFilLctCxaUnc",SqlDbType.Char,20,0}
-				} ;
-				// Each statement filters on the full identity of the cheque, so it changes only
-				// that cheque's rows. If no row matches, nothing changes and no error is raised.
-				def= new CursorDef[] {
-				  new UpdateCursorDef("P001L2", "UPDATE [CRChA] SET [ChAArrecad]=@CXCxaCCx  WHERE [ChADTMF] = @CMEmpCod and [ChAGrpMFm] = @CMFilCod and [ChANumChk] = @CXCxaCheOut and [ChACrtBcoMFm] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
-				 ,new UpdateCursorDef("P001L3", "UPDATE [CRMov2] SET [Mov2Arrecad]=@CXCxaCCx  WHERE [Mov2EmpCod] = @CMEmpCod and [Mov2FilCod] = @CMFilCod and [Mov2ChqTrs] = @CXCxaCheOut and [Mov2CrtBanCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
-				 ,new UpdateCursorDef("P001L4", "UPDATE [CRMov3] SET [Mov3Arrecad]=@CXCxaCCx  WHERE [Mov3EmpCod] = @CMEmpCod and [Mov3FilCod] = @CMFilCod and [Mov3ChqTrs] = @CXCxaCheOut and [Mov3CrtBanCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
-				 ,new UpdateCursorDef("P001L5", "UPDATE [CRMov5] SET [Mov5Arrecad]=@CXCxaCCx  WHERE [Mov5EmpCod] = @CMEmpCod and [Mov5FilCod] = @CMFilCod and [Mov5ChqTrs] = @CXCxaCheOut and [Mov5CrtBanCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
-				 ,new UpdateCursorDef("P001L6", "UPDATE [CRMov6] SET [Mov6Arrecad]=@CXCxaCCx  WHERE [Mov6EmpCod] = @CMEmpCod and [Mov6FilCod] = @CMFilCod and [Mov6ChqTrs] = @CXCxaCheOut and [Mov6CrtBanCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
-				 ,new UpdateCursorDef("P001L7", "UPDATE [CRTipV] SET [TipVArrecad]=@CXCxaCCx  WHERE [TipVEmpCod] = @CMEmpCod and [TipVChqTrs] = @CXCxaCheOut and [TipVBcoCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmCompany)
-				 ,new UpdateCursorDef("P001L8", "UPDATE [CRTrc1] SET [Trc1Arrecad]=@CXCxaCCx  WHERE [Trc1EmpCod] = @CMEmpCod and [Trc1FilCod] = @CMFilCod and [Trc1ChqTrs] = @CXCxaCheOut and [Trc1CrtBcoCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
-				 ,new UpdateCursorDef("P001L9", "UPDATE [CxCxa1] SET [CxCxaArrecad]=@CXCxaCCx  WHERE [CxCxaEmpCod] = @CMEmpCod and [CxCxaFilCod] = @CMFilCod and [CxCxaChqTrs] = @CXCxaCheOut and [CxCxaCrtBcoCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
-				 ,new UpdateCursorDef("P001L10", "UPDATE [CxCxa] SET [CxCxaArrecad]=@CXCxaCCx  WHERE [CxCxaEmpCod] = @CMEmpCod and [CxCxaFilCod] = @CMFilCod and [CxCxaChqTrs] = @CXCxaCheOut and [CxCxaCrtBcoCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
-				 ,new UpdateCursorDef("P001L11", "UPDATE [DSMov2] SET [Mov2Arrecad]=@CXCxaCCx  WHERE [Mov2EmpCod] = @CMEmpCod and [Mov2FilCod] = @CMFilCod and [Mov2ChqTrs] = @CXCxaCheOut and [Mov2CrtBanCod] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
-				 ,new UpdateCursorDef("P001L12", "UPDATE [CRCre2] SET [Cre2Arrecad]=@CXCxaCCx  WHERE [Cre2DTMF] = @CMEmpCod and [Cre2NumCre] = @CXCxaCheOut and [Cre2CrtLctMFm] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmCompany)
-				 ,new UpdateCursorDef("P001L13", "UPDATE [CFMov] SET [CFMovArrecad]=@CXCxaCCx  WHERE [CFMovDTMF] = @CMEmpCod and [CFMovChqDCr] = @CXCxaCheOut and [CFMovDCrBco] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmCompany)
-				 ,new UpdateCursorDef("P001L14", "UPDATE [CPMov3] SET [Mov3Arrecad]=@CXCxaCCx  WHERE [Mov3DTMF] = @CMEmpCod and [Mov3GrpMFm] = @CMFilCod and [Mov3ChqTrs] = @CXCxaCheOut and [Mov3CrtBcoMFm] = @CMFilLctCxaUnc", GxErrorMask.GX_NOMASK,prmBranch)
-				};
-			}
-		}
-
-		public void getResults( int cursor ,
-								IFieldGetter rslt ,
-								Object[] buf )
-		{
-		}
-
-		/// <summary>
-		/// Parameter positions must follow the @ names in each statement. Cursors 5, 10 and 11 take
-		/// four values, and all other cursors take five.
-		/// </summary>
-		public void setParameters( int cursor ,
-								   IFieldSetter stmt ,
-								   Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 5 :
-				case 10 :
-				case 11 :
-					stmt.SetParameter(1, (String)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (String)parms[3]);
-					return;
-				default :
-					stmt.SetParameter(1, (String)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (String)parms[4]);
-					return;
-			}
-		}
-
 	}
 }

@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Data;
 using System.Threading;
-using GeneXus.Mail;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -1,6 +1,3 @@
-using GeneXus.PGProperties;
-using GeneXus.ExcelProperties;
-using GeneXus.ProcPart;
 namespace GeneXus.Programs {
 /// <summary>
 /// Window wrapper adding no behaviour; all logic lives in GXJWin.

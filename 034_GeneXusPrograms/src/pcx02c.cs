@@ -1,6 +1,4 @@
 using System ;
-using Microsoft.VisualBasic;
-using Excel = Microsoft.Office.Interop.Excel;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -28,7 +26,7 @@ namespace GeneXus.Programs
          cursorDefinitions( );
          // Cursor 1 is the only one that reads rows. The other three write, so only cursor 1 has a
          // case in getResults.
-         Cursor[] cursors = new Cursor[4] ;
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[4] ;
          cursors[0] = new UpdateCursor(def[0])
          ;
          cursors[1] = new ForEachCursor(def[1])

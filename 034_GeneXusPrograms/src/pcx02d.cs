@@ -4,103 +4,13 @@ using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Expressions;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {
-	/// <summary>
-	/// This helper defines a locking read of POCF2 rows with status 'C' and an update keyed on
-	/// company, user and timestamp.
-	/// </summary>
-	public class pcx02d1__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-					new ForEachCursor(def[0])
-				 ,new UpdateCursor(def[1])
-			};
-		}
-
-		private static CursorDef[] def;
-		private void cursorDefinitions( )
-		{
-			// The statement definitions are built once and shared through a static field by every
-			// instance of this helper.
-			if ( def == null )
-			{
-				 Object[] prmP01HK2;
-				 prmP01HK2 = new Object[] {
-				};
-				Object[] prmP01HK3;
-				prmP01HK3 = new Object[] {
-				new Object[] {"@POCF2DCx",SqlDbType.DateTime,10,8} ,
-				new Object[] {"@POEmpCod",SqlDbType.SmallInt,3,0} ,
-				new Object[] {"@POCF2Usu",SqlDbType.Char,10,0} ,
-				new Object[] {"@POCF2Tst",SqlDbType.DateTime,10,8}
-				};
-				def= new CursorDef[] {
-					new CursorDef("P01HK2", "SELECT [POCF2Sts], [POCF2DCx], [POCF2Tst], [POEmpCod], [POCF2Usu] FROM [POCF2] WITH (UPDLOCK) WHERE [POCF2Sts] = 'C' ORDER BY [POCF2Sts], [POCF2Tst] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01HK2,1,0,true,false )
-					,new CursorDef("P01HK3", "UPDATE [POCF2] SET [POCF2DCx]=@POCF2DCx  WHERE [POEmpCod] = @POEmpCod AND [POCF2Usu] = @POCF2Usu AND [POCF2Tst] = @POCF2Tst", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01HK3)
-				};
-			}
-		}
-
-		public void getResults( int cursor ,
-                              IFieldGetter rslt ,
-                              Object[] buf )
-		{
-			switch ( cursor )
-			{
-				// The column order here must match the SELECT list of P01HK2, and each wasNull
-				// entry belongs to the column read just before it.
-				case 0 :
-					((String[]) buf[0])[0] = rslt.getString(1, 1);
-					((bool[]) buf[1])[0] = rslt.wasNull(1);
-					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(2);
-					((bool[]) buf[3])[0] = rslt.wasNull(2);
-					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(3);
-					((short[]) buf[5])[0] = rslt.getShort(4);
-					((String[]) buf[6])[0] = rslt.getString(5, 10);
-					break;
-			}
-		}
-
-		public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 1 :
-					// parms[0] is the null flag for the closing date. When it is true, the date in
-					// parms[1] is ignored.
-					if ( (bool)parms[0] )
-					{
-						stmt.setNull( 1 , System.Data.SqlDbType.DateTime );
-					}
-					else
-					{
-						stmt.SetParameterDatetime(1, (DateTime)parms[1]);
-					}
-					stmt.SetParameter(2, (short)parms[2]);
-					stmt.SetParameter(3, (String)parms[3]);
-					stmt.SetParameterDatetime(4, (DateTime)parms[4]);
-					break;
-			}
-		}
-
-	}
-
 	public class pcx02d_wrapper : GXJWin
 	{
 		public pcx02d_wrapper( int hnd ,

@@ -1,6 +1,4 @@
 using System ;
-using Microsoft.VisualBasic;
-using Excel = Microsoft.Office.Interop.Excel;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Utils;
@@ -297,7 +295,7 @@ namespace GeneXus.Programs
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         Cursor[] cursors = new Cursor[2] ;
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[2] ;
          cursors[0] = new ForEachCursor(def[0])
          ;
          cursors[1] = new UpdateCursor(def[1])

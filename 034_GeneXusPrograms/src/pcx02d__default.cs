@@ -1,8 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Ui;
-using GeneXus.WebControls;
+using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs
 {
@@ -23,7 +22,7 @@ namespace GeneXus.Programs
 			cursorDefinitions();
 			// The position of each cursor in this list is the index that getResults and
 			// setParameters switch on. Reordering this list, or def, breaks both switches.
-			GeneXus.Data.NTier.ADO.Cursor[] cursorList = new GeneXus.Data.NTier.ADO.Cursor[]{
+			GeneXus.Data.NTier.Cursor[] cursorList = new GeneXus.Data.NTier.Cursor[]{
 				new GeneXus.Data.NTier.ADO.UpdateCursor(def[0])
 				,new GeneXus.Data.NTier.ADO.UpdateCursor(def[1])
 				,new GeneXus.Data.NTier.ADO.UpdateCursor(def[2])

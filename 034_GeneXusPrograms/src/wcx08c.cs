@@ -4,8 +4,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Classes;
 using GeneXus.Application;
 using GeneXus.Windows;
 using com.genexus;
@@ -337,13 +335,13 @@ namespace GeneXus.Programs
          GXPanel1.refreshFrame();
          // The amount uses mask ZZZ,ZZZ,ZZ9.99 with two decimals and a length of 12. For example,
          // -1234.5 shows as a right-aligned 1,234.50-style value on a yellow background.
-         edtavVlrfincaix = new GeneXus.Windows.GUIObjectDecimal2 ((GXComponent) (new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont("Microsoft Sans Serif", 0, 14), 270, 177, 150, 31, GXPanel1, false, 2, GXTypeConstants.NUMERIC, true, true)), GXPanel1, 270, 177, 150, 31, ((int)(UIFactory.getColor(255, 255, 0))), ((int)(UIFactory.getColor(8))), ((int)(UIFactory.getFont("Microsoft Sans Serif", 0, 14))), false, "AV15VlrFinCaix");
+         edtavVlrfincaix = new GeneXus.Windows.GUIObjectDecimal2 ((GXComponent) (new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont("Microsoft Sans Serif", 0, 14), 270, 177, 150, 31, GXPanel1, false, 2, GXTypeConstants.NUMERIC, true, true)), GXPanel1, 270, 177, 150, 31, ((int)(UIFactory.getColor(255, 255, 0))), ((int)(UIFactory.getColor(8))), UIFactory.getFont("Microsoft Sans Serif", 0, 14), false, "AV15VlrFinCaix");
          ((GXEdit) ((GUIObject) edtavVlrfincaix).getGXComponent()).setAlignment(1);
          ((com.genexus.ui.GUIObject) edtavVlrfincaix).addFocusListener(this);
          ((GUIObject) edtavVlrfincaix).getGXComponent().setHelpId("HLP_WCX08C.htm");
          // This field shows the program name. It sits at 341,263 in the bottom corner, with 9pt
          // text.
-         edtavPgmname = new GUIObjectString ((GXComponent) (new GXEdit(129, "", UIFactory.getFont("Microsoft Sans Serif", 0, 9), 341, 263, 102, 17, GXPanel1, false, 0, GXTypeConstants.CHAR, true, true)), GXPanel1, 341, 263, 102, 17, Integer.MAX_VALUE, ((int)(UIFactory.getColor(8))), ((int)(UIFactory.getFont("Microsoft Sans Serif", 0, 9))), false, "AV23Pgmname");
+         edtavPgmname = new GUIObjectString ((GXComponent) (new GXEdit(129, "", UIFactory.getFont("Microsoft Sans Serif", 0, 9), 341, 263, 102, 17, GXPanel1, false, 0, GXTypeConstants.CHAR, true, true)), GXPanel1, 341, 263, 102, 17, Integer.MAX_VALUE, ((int)(UIFactory.getColor(8))), UIFactory.getFont("Microsoft Sans Serif", 0, 9), false, "AV23Pgmname");
          ((GXEdit) ((GUIObject) edtavPgmname).getGXComponent()).setAlignment(0);
          ((com.genexus.ui.GUIObject) edtavPgmname).addFocusListener(this);
          ((GUIObject) edtavPgmname).getGXComponent().setHelpId("HLP_WCX08C.htm");
