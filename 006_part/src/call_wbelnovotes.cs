@@ -6,10 +6,10 @@ public class call_wbelnovotes
       object[] temp_args ;
       temp_args = new object [0] ;
       System.Type asm ;
-      string assemblyName = "ixladex";
-      // Loads the assembly by name at run time, so "ixladex" must be resolvable beside this
+      string assemblyName = "fldkh";
+      // Loads the assembly by name at run time, so "fldkh" must be resolvable beside this
       // launcher; if the type name changes, GetType returns null and the next call fails.
-      asm = System.Reflection.Assembly.Load(assemblyName).GetType("GeneXus.Programs.uwbelnovotes");
+      asm = System.Reflection.Assembly.Load(assemblyName).GetType("GeneXus.Programs.uwbelnovotestes");
       java.lang.Class cls ;
       cls = java.lang.Class.FromType(asm);
       // Application.init must run before the ModelContext is built and the program instance is
@@ -20,7 +20,7 @@ public class call_wbelnovotes
       object interactiveClass ;
       // Passes -1 and the context as constructor arguments, so the program needs a matching
       // constructor.
-      interactiveClass = GeneXus.Metadata.ClassLoader.GetInstance(assemblyName, "GeneXus.Programs.uwbelnovotes", new object[] {-1, context});
+      interactiveClass = GeneXus.Metadata.ClassLoader.GetInstance(assemblyName, "GeneXus.Programs.uwbelnovotestes", new object[] {-1, context});
       com.genexus.Application.realMainProgram = interactiveClass;
       GeneXus.Metadata.ClassLoader.ExecuteRef(interactiveClass, "execute", temp_args);
    }

@@ -1,6 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

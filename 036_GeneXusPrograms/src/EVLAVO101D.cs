@@ -10,8 +10,6 @@ using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
 using GeneXus.Configuration;
-using GeneXus.Cryptography;
-using GeneXus.Http;
 using System.Security;
 namespace GeneXus.Programs {
    public class evlavo101d_wrapper : GXJWin

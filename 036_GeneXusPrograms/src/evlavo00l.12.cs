@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
    public partial class evlavo00l
    {

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Windows;
 

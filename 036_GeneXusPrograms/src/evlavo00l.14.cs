@@ -2,20 +2,10 @@ namespace GeneXus.Programs
 {
    using System;
    using GeneXus.Data.NTier;
-   using GeneXus.Mail;
    using GeneXus.Data;
    using GeneXus.Procedure;
-   using GeneXus.Reorg;
    using GeneXus.Utils;
-   using GeneXus.Http;
-   using GeneXus.Http.Client;
-   using GeneXus.Http.Server;
-   using GeneXus.Http.Util;
-   using GeneXus.Midi;
    using GeneXus.Printer;
-   using GeneXus.Xml;
-   using GeneXus.Search;
-   using GeneXus.Encryption;
    using GeneXus.Windows;
 
    using System.Xml.Serialization;

@@ -2,14 +2,10 @@ using System ;
 using GeneXus.Application ;
 using GeneXus.Data.NTier ;
 using GeneXus.Programs ;
-using GeneXus.Http.Client ;
 using GeneXus.Procedure ;
 using GeneXus.Utils ;
-using GeneXus.Objects ;
 using GeneXus.Metadata ;
 using GeneXus.Windows ;
-using GxEncryptionX ;
-using GeneXus.Http;
 namespace GeneXus.Programs
 {
    public partial class evlavo00l : GXWinProcedure

@@ -3,21 +3,13 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Metadata;
    using GeneXus.Utils;
-   using GeneXus.Reorg;
-   using GeneXus.Encryption;
-   using GeneXus.Http.Client;
-   using GeneXus.Http;
-   using GeneXus.Http.Server;
    using GeneXus.Data;
    using GeneXus.Data.ADO;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus.WebControls;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Xml;
    using System.Xml.Serialization;
-   using GeneXus.Artech.Database;
    public partial class evlavo00l : GeneXus.Windows.GXWinProcedure
    {
       /// <summary>

@@ -3,12 +3,7 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
-using GeneXus.Image;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	public partial class evlavo00l : GXWinProcedure

@@ -1,11 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
-using Model;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Windows;

@@ -1,13 +1,8 @@
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Messaging;
-using GeneXus.Services;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -7,7 +7,6 @@ using System;
 using System.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Threading;
 using GeneXus.Windows;
 using GeneXus.Metadata;

@@ -3,9 +3,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
-using GxClasses.Web;
 namespace GeneXus.Programs {
    /// <summary>
    /// Windows wrapper for evlavo101h that only passes the handle and model context to GXJWin.

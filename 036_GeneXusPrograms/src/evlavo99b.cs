@@ -3,8 +3,6 @@ using GeneXus.Procedure;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
-using GeneXus.Diagnostics;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;

@@ -2,10 +2,8 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using System.Xml.Serialization;
-using GeneXus.Resources;
 using GeneXus.XML;
 using GeneXus.Programs;
-using java.sql;
 
 using com.genexus;
 using GeneXus.Configuration;

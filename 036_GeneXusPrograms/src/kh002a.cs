@@ -191,6 +191,10 @@ namespace GeneXus.Programs
 		{
 		}
 
+		public override void GXStart( )
+		{
+		}
+
 		protected subkh002a__gridcontrol1 subkh002a__gridcontrol1;
 		protected com.genexus.ui.GXPanel GXPanel1 ;
 		protected com.genexus.ui.GUIObjectString edtavAuxkhfunnom ;

@@ -3,7 +3,6 @@ using Microsoft.Win32;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier.ADO;
 using System;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Threading;
 using GeneXus.Windows;
 using GeneXus.Metadata;

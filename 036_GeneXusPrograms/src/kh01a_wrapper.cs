@@ -3,7 +3,6 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>

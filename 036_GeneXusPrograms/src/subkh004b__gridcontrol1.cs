@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Windows;
 using GeneXus.Application;
-using GeneXus.Images;
 using GeneXus.Utils;
 using GeneXus;
 namespace GeneXus.Programs {

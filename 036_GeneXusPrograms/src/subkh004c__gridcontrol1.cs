@@ -1,13 +1,7 @@
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Messages;
-using GeneXus.Orm;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
@@ -99,6 +100,23 @@ namespace GeneXus.Programs {
          return new Cursor[] {
           new ForEachCursor(def[0])
          };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         // The branch of the company, with the company's name and reorganisation number (W01CD2).
+         if ( def == null )
+         {
+            Object[] prmW01CD2;
+            prmW01CD2 = new Object[] {
+            new Object[] {"@AV11CMEmpCod",SqlDbType.SmallInt,3,0} ,
+            new Object[] {"@AV12CMFilCod",SqlDbType.SmallInt,3,0}
+            } ;
+            def= new CursorDef[] {
+                new CursorDef("W01CD2", "SELECT T1.[CMFilCod], T1.[CMEmpCod], T2.[CMEmpNomFa], T2.[CMEMPReorg] FROM ([CMFil] T1 WITH (NOLOCK) INNER JOIN [CmEmp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV11CMEmpCod and T1.[CMFilCod] = @AV12CMFilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmW01CD2,1, 0,true,true )
+            };
+         }
       }
 
       public Object[] getParameterRightHandValues(int cursor,

@@ -1,17 +1,14 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Http.Client;
 using GeneXus.Programs;
 using System.Xml.Serialization;
 using com.genexus;
 using com.genexus.ui;
+using com.genexus.uifactory;
 namespace GeneXus.Programs {
    public class wbelnovotcha : GXWorkpanel
    {

@@ -6,22 +6,11 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Metadata;
-using GeneXus.Data.Events;
 using GeneXus.Data.ADO;
-using GeneXus.Graphics;
 using GeneXus.Programs;
-using GeneXus.WebControls;
 using com.genexus;
-using com.genexus.search;
-using com.genexus.specific.dotnet;
 using com.genexus.ui;
-using com.genexus.db;
-using com.genexus.report;
-using com.genexus.db.driver;
-using com.genexus.db.init;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// A procedure that only launches uwbelnovotestes. The FendaRa and Default data stores are
@@ -123,7 +112,7 @@ namespace GeneXus.Programs {
 			args = new Object[0];
 			// uwbelnovotestes is loaded by name and receives no arguments. cleanup follows only
 			// when it returns normally.
-			GeneXus.Metadata.ClassLoader.Execute("uwbelnovotestes", "GeneXus.Programs.uwbelnovotestes", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldkh", "GeneXus.Programs.uwbelnovotestes", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			cleanup();
 		}
 

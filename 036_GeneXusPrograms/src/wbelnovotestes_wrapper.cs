@@ -4,16 +4,10 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Metadata;
-using GeneXus.Data.Events;
 using GeneXus.Data.ADO;
-using GeneXus.Graphics;
 using GeneXus.Programs;
-using GeneXus.WebControls;
 using com.genexus;
-using com.genexus.search;
-using com.genexus.specific.dotnet;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -6,23 +6,12 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Metadata;
-using GeneXus.Data.Events;
 using GeneXus.Data.ADO;
-using GeneXus.Graphics;
 using GeneXus.Programs;
-using GeneXus.WebControls;
 using com.genexus;
-using com.genexus.search;
-using com.genexus.specific.dotnet;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.db;
-using com.genexus.report;
-using com.genexus.db.driver;
-using com.genexus.db.init;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Modal test panel. execute passes in a company code and an operation code, and GXStart runs

@@ -9,8 +9,6 @@ using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
 using GeneXus.Configuration;
-using GeneXus.Cryptography;
-using GeneXus.Http;
 using System.Security;
 namespace GeneXus.Programs {
    public class wcr51g3_wrapper : GXJWin
@@ -136,7 +134,7 @@ namespace GeneXus.Programs {
          args = new Object[] {AV2Ec, AV3FilCod, AV4UsuNom} ;
          // The actual procedure is loaded by name at runtime. If the call fails or cannot be
          // found, that shows up only when this line runs, not when the project is compiled.
-         ClassLoader.Execute("uwcr51g3","GeneXus.Programs.uwcr51g3", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldkh","GeneXus.Programs.uwcr51g3", new Object[] {context, remoteHandle, jContext}, "execute", args);
          // Results are copied back only when the argument array still has three entries. Otherwise
          // the inputs are left unchanged.
          if ( ( args != null ) && ( args.Length == 3 ) )
