@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
@@ -119,7 +118,7 @@ namespace GeneXus.Programs {
 			// The worker is found by name at run time, so renaming aptempw or its namespace breaks
 			// this launcher without a compile error. The launcher's own context and handles are
 			// passed along, so the worker shares its connections.
-			GeneXus.Metadata.ClassLoader.Execute("aptempw","GeneXus.Programs.aptempw", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldout3","GeneXus.Programs.aptempw", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			cleanup();
 		}
 
@@ -407,7 +406,7 @@ namespace GeneXus.Programs {
 			// The worker is found by name at run time, so renaming aptemptcha or its namespace
 			// breaks this launcher without a compile error. The shared context means the worker's
 			// commit also covers this launcher's connections.
-			GeneXus.Metadata.ClassLoader.Execute("aptemptcha","GeneXus.Programs.aptemptcha", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldout3","GeneXus.Programs.aptemptcha", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			cleanup();
 		}
 
@@ -618,7 +617,7 @@ namespace GeneXus.Programs {
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 			};
 		}
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -134,7 +133,7 @@ namespace GeneXus.Programs {
 				 new Object[] {"@lV10cCRClaNat",SqlDbType.Char,20,0}
 				 } ;
 				 def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new CursorDef("W018X2", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW018X2,11,0,true,false )
+					new GeneXus.Data.NTier.ADO.CursorDef("W018X2", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW018X2,11,0,true,false )
 				 };
 			 }
 		}

@@ -10,7 +10,7 @@ using com.genexus;
 namespace GeneXus.Programs {
    public class gx07l2w__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static CursorDef[] def;
       protected  Object[] conditional_W018C2( IGxContext context ,
                                               string AV6cHTAptUsu ,
                                               DateTime AV7cHTAptTST ,

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using com.genexus;
 

@@ -140,7 +140,7 @@ namespace GeneXus.Programs {
      GXv_Object101[5] = new Object[] {"@lV9cSDUsiCPF",SqlDbType.Char,14,0};
      GXv_Object101[6] = new Object[] {"@lV10cSDUsiCidPro",SqlDbType.Char,30,0};
      def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-         new CursorDef("W018Y2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,GXv_Object101,11,0,true,false )
+         new GeneXus.Data.NTier.ADO.CursorDef("W018Y2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,GXv_Object101,11,0,true,false )
        };
    }
  }

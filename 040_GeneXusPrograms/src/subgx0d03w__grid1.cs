@@ -1,12 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Xml.Serialization;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Windows;
-using com.genexus.db;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// One grid row of an order item: item number, product code, difference text and unit value.

@@ -1,7 +1,6 @@
 using GeneXus.Programs;
 using System;
 using System.Collections;
-using com.genexus.reports;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
@@ -10,14 +9,8 @@ namespace GeneXus.Programs
 	using GeneXus.Application;
 	using GeneXus.Utils;
 	using GeneXus.XML;
-	using GeneXus.Encryption;
-	using GeneXus.Http;
-	using GeneXus.Http.Client;
 	using System.Collections;
-	using GeneXus.Db;
 	using System.Net.Mail;
-	using com.genexus.reports;
-	using com.genexus.db.driver;
 	using com.genexus;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;

@@ -6,37 +6,19 @@ namespace GeneXus.Programs {
    using System.Web;
    using System.Runtime.CompilerServices;
    using System.Resources;
-   using System.Web.Caching;
-   using System.Web.UI;
    using System.Windows.Forms;
    using GeneXus.Application;
-   using GeneXus.Cache;
    using GeneXus.Data;
    using GeneXus.Data.ADO;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus.Encryption;
-   using GeneXus.Http.Client;
-   using GeneXus.Http;
-   using GeneXus.Images;
-   using GeneXus.Mail;
    using GeneXus.Metadata;
-   using GeneXus.Notifications;
    using GeneXus.Printer;
    using GeneXus.Procedure;
-   using GeneXus.Reorg;
-   using GeneXus.Resources;
-   using GeneXus.Search;
-   using GeneXus.Security;
-   using GeneXus.Services;
-   using GeneXus.Storage;
    using GeneXus.Utils;
-   using GeneXus.Web.Security;
-   using GeneXus.Windows.Forms;
    using com.genexus;
    using com.genexus.ui;
    using GeneXus.Windows;
-   using GeneXus.WebControls;
    using GeneXus.Programs;
 
    public class wcr01a2__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
@@ -48,7 +30,7 @@ namespace GeneXus.Programs {
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         Cursor[] cursors = new Cursor[3];
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[3];
          cursors[0] = new ForEachCursor(def[0]);
          cursors[1] = new ForEachCursor(def[1]);
          cursors[2] = new ForEachCursor(def[2]);

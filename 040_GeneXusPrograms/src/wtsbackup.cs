@@ -1,15 +1,9 @@
 using GeneXus.Programs;
 using System;
-using com.genexus.reports;
-using com.genexus.db;
-using GeneXus.Db;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using System.Threading;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
-using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
@@ -119,7 +113,7 @@ namespace GeneXus.Programs {
 			args = new Object[]{};
 			// The panel is loaded by name at run time; the argument list is empty because the
 			// panel takes no parameters.
-			GeneXus.Metadata.ClassLoader.Execute("uwtsbackup", "GeneXus.Programs.uwtsbackup", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldout3", "GeneXus.Programs.uwtsbackup", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			// Runs only after the panel's execute returns.
 			cleanup();
 		 }
