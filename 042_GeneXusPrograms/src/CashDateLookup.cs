@@ -30,7 +30,7 @@ namespace GeneXus.Programs
 	/// Looks up the opening date (POCxa1DCx) of the cash register row for one company, movement
 	/// date and register period, returning DateTime.MinValue when no row matches.
 	/// </summary>
-	public class CashDateLookup : GXWinProcedure
+	public class CashDateLookup : GeneXus.Windows.GXWinProcedure
 	{
 		/// <summary>
 		/// Standalone entry: owns a fresh context and loads the data stores itself, so cleanup

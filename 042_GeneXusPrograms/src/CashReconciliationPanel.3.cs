@@ -1,15 +1,11 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
    public partial class CashReconciliationPanel : com.genexus.ui.GXWorkpanel

@@ -1,19 +1,9 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using NetUnit;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
-using GeneXus.Http;
-using GeneXus.Mail;
-using GeneXus.Cryptography;
-using GeneXus.WebServices;
-using GeneXus.Diagnostics;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    using com.genexus.ui;

@@ -2,16 +2,11 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using com.genexus.reports;
-   using GeneXus.Reports;
    using com.genexus;
    using GeneXus.Procedure;
    using GeneXus.XML;
    using System.Xml.Serialization;
    using GeneXus.Utils;
-   using GeneXus.Web;
-   using GeneXus.Encryption;
-   using GeneXus.Http;
    using GeneXus.Application;
    public partial class CashierStatusSummaryPanel : com.genexus.ui.GXWorkpanel
    {

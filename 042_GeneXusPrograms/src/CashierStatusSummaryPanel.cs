@@ -2,12 +2,10 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Procedure;
    using com.genexus;
    using com.genexus.ui;
    using com.genexus.uifactory;
-   using GeneXus.Windows.Wrappers;
    using System.Drawing.Printing;
    using GeneXus.Data;
    using GeneXus.Metadata;

@@ -1,13 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Http;
-using GeneXus.Encryption;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.WebControls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;

@@ -1,11 +1,8 @@
 using GeneXus.Programs;
 using GeneXus.Application;
 using com.genexus.ui;
-using com.genexus.diagnostics;
 using GeneXus.Utils;
-using GeneXus.Base;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

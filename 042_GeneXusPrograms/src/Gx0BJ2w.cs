@@ -3,14 +3,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Procedure;
-using GeneXus.Xml;
-using GeneXus.Db;
-using GeneXus.Search;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Reorg;
 namespace GeneXus.Programs {
 	public class gx0bj2w : com.genexus.ui.GXWorkpanel
 	{

@@ -30,7 +30,7 @@ namespace GeneXus.Programs
 	/// Sums invoice totals (Operacao 0) or invoice quantities (Operacao 1) for one company and
 	/// payment date; any register period other than 1 yields 0.
 	/// </summary>
-	public class PaymentTotalsLookup : GXWinProcedure
+	public class PaymentTotalsLookup : GeneXus.Windows.GXWinProcedure
 	{
 		public PaymentTotalsLookup( int hnd ,
 						com.genexus.ModelContext jContext ):base( hnd,

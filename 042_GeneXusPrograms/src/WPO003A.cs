@@ -8,7 +8,6 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier;
    using GeneXus.Windows;
    using GeneXus.Utils;
-   using GeneXus.SmartDevice;
    public class wpo003a__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       private static GeneXus.Data.NTier.ADO.CursorDef[] def;

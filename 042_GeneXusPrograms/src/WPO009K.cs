@@ -2,27 +2,15 @@ using System;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
 using System.Net.Mail;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Services;
 using System.Xml.Serialization;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using com.genexus.reports;
-using com.genexus.db.driver;
-using GeneXus.WebControls;
-using GeneXus.Encryption;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Mail;
-using GeneXus.Process;
 namespace GeneXus.Programs
 {
 	public partial class wpo009k : GXWorkpanel

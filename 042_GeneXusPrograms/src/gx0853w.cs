@@ -1,18 +1,14 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Procedure;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.xml;
 using System.Web;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
-using GeneXus.Http;
 namespace GeneXus.Programs {
    public class gx0853w : GXWorkpanel
    {

@@ -1,13 +1,9 @@
 namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using GeneXus.Application;
 	using GeneXus.Metadata;
-	using GeneXus.Db;
 	using GeneXus.Procedure;
-	using GeneXus.Security;
-	using GeneXus.Mail;
 	public class gx0891w : com.genexus.ui.GXWorkpanel
    {
       protected short AV7pPOEmpCod ;

@@ -2,13 +2,9 @@ namespace GeneXus.Programs {
 	using System;
 	using System.Data;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using GeneXus.Application;
 	using GeneXus.Metadata;
-	using GeneXus.Db;
 	using GeneXus.Procedure;
-	using GeneXus.Security;
-	using GeneXus.Mail;
 	public class gx0891w__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       private static GeneXus.Data.NTier.ADO.CursorDef[] def;

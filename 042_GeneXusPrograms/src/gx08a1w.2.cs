@@ -1,13 +1,10 @@
 using System;
 using System.Data;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Application;
-using GeneXus.Search;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	public class gx08a1w__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

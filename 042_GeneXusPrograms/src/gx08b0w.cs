@@ -4,10 +4,8 @@ using GeneXus.Utils;
 using System;
 using System.Windows.Forms;
 using GeneXus.XML;
-using GeneXus.Resources;
 using System.Xml.Serialization;
 using GeneXus.Data;
-using GeneXus.Http.Client;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
@@ -15,9 +13,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
  using GeneXus.Data.NTier;
- using GeneXus.WebControls;
  using GeneXus.Metadata;
- using GeneXus.Compatibility;
  using GeneXus.Programs;
  public class gx08b0w : GXWorkpanel
  {

@@ -5,7 +5,6 @@ using GeneXus.Utils;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using com.genexus;
-using com.genexus.internet;
 namespace GeneXus.Programs{
     /// <summary>
     /// Summary description: Gx0BL2w

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using GeneXus.Mime;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;

@@ -4,7 +4,6 @@ using com.genexus.uifactory;
 using GeneXus.Windows;
 using GeneXus.Procedure;
 using com.genexus;
-using com.genexus.reports;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Data;

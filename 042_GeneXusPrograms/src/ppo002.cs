@@ -6,18 +6,10 @@ using GeneXus.Windows;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Configuration;
-using GeneXus.Management;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Db;
-using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    /// <summary>
    /// Builds a per-product and per-movement-type sales summary for one company (Ec) between two

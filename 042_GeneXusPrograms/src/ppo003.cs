@@ -3,13 +3,11 @@ using System.Data;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using System.Threading;
 using GeneXus.Programs;
-using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
 	public class ppo003_wrapper : GeneXus.Windows.GXJWin

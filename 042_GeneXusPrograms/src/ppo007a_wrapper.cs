@@ -1,12 +1,7 @@
 using GeneXus.Application;
-using GeneXus.Attributes;
-using com.genexustc.db;
 using GeneXus.Utils;
-using GeneXus.Store;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using java.sql;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs
 {

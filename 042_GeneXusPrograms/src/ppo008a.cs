@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Attributes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Octane;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Metadata;

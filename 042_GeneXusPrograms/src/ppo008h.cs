@@ -11,12 +11,7 @@ using GeneXus.Printer;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
-using GeneXus.Mail;
-using GeneXus.Mail.Artech;
-using GeneXus.Resources;
 using GeneXus.Windows;
-using GeneXus.Configuracion;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

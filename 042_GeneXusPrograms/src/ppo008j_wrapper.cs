@@ -4,8 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
-using GeneXus.Http.Client;
 using GeneXus.Programs;
 using GeneXus.Programs;
 

@@ -3,19 +3,12 @@ using System.Data;
 using com.genexus;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.Factory;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.VisualComponents;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	public class ppo008l1 : GXWinProcedure

@@ -1,16 +1,9 @@
 using com.genexus;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Data.Factory;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.VisualComponents;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -345,7 +345,7 @@ namespace GeneXus.Programs
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 			 new UpdateCursor(def[0])
 			 };
 		}

@@ -7,15 +7,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Printer;
-using GeneXus.Db;
-using GeneXus.WebControls;
-using GeneXus.Http.Server;
 using System.Threading;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Win32;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
@@ -420,7 +415,7 @@ namespace GeneXus.Programs {
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new Cursor[] {
+         return new GeneXus.Data.NTier.Cursor[] {
           new ForEachCursor(def[0])
          ,new UpdateCursor(def[1])
          ,new ForEachCursor(def[2])

@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
 using GeneXus.Procedure;
-using com.genexus.reports;
 namespace GeneXus.Programs {
 public class ppo016_wrapper : GXJWin
 {

@@ -7,7 +7,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Model;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Printer;

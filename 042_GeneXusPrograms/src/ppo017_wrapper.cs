@@ -1,12 +1,8 @@
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using GeneXus.XML;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Windows;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Threading;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

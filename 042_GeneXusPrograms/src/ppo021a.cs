@@ -1,7 +1,5 @@
 using System;
-using com.genexus.reports;
 using com.genexus;
-using java.sql;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Utils;

@@ -5,8 +5,6 @@ namespace GeneXus.Programs {
 	using GeneXus.XML;
 
 	using GeneXus.Utils;
-	using GeneXus.Web;
-	using GeneXus.HttpHandler;
 	using GeneXus.Data;
 
 

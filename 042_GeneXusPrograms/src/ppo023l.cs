@@ -1,5 +1,4 @@
 using System;
-using com.genexus.reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
@@ -9,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Threading;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Programs;
 

@@ -1,11 +1,7 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data;
-using GeneXus.Xml;
-using GeneXus.Mail;
 using GeneXus.Windows;
 using GeneXus.Programs;
 using com.genexus;

@@ -1,7 +1,6 @@
 using Microsoft.SqlServer.Server;
 using System;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Application;

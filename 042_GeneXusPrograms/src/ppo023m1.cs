@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using com.genexus.reports.groovy;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -1,4 +1,3 @@
-using com.genexus.reports.groovy;
 
 namespace GeneXus.Programs
 {

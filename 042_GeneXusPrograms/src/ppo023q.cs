@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Database;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Metadata;

@@ -2,7 +2,6 @@ using System;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;

@@ -1,4 +1,3 @@
-using java.sql;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

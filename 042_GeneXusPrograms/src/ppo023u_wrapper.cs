@@ -1,24 +1,16 @@
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Properties;
 using System.Data.Common;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using System.Web;
 using System.Web.UI;
-using System.Web.UI.WebForms;
 using System.Web.Security;
 using com.genexus;
-using com.genexus.webpanels;
 using com.genexus.ui;
-using com.genexus.distributed;
-using com.genexus.db.web;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Http;
 using GeneXus.Application;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -3,17 +3,7 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using java.sql;
 using com.genexus;
-using com.genexus.util;
-using com.genexus.reports;
-using com.genexus.webpanels;
-using com.genexus.http;
-using com.genexus.xml;
-using com.genexus.management;
-using com.genexus.search;
-using com.genexus.db.driver;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -11,7 +11,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Data;
-using GeneXus.Web;
 namespace GeneXus.Programs {
    public class ppo034_wrapper : GXJWin
    {

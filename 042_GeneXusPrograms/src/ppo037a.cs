@@ -1,13 +1,10 @@
 using System;
 using System.Threading;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
-using GeneXus.Db;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

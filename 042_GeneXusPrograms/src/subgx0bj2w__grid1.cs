@@ -4,7 +4,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
-using GeneXus.Db;
 using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

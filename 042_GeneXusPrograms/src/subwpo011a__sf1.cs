@@ -2,33 +2,16 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
-using java.sql;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.util;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Db;
-using GeneXus.Messages;
-using GeneXus.Http.Server;
-using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
-using GeneXus.Encryption;
-using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Notifications;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    /// <summary>
    /// One grid row with 66 values, addressed by column index 0 to 65. compareTo, setColumn,

@@ -3,8 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reorg;
 using GeneXus.XML;
 namespace GeneXus.Programs
 {

@@ -1,10 +1,5 @@
 using System;
 using System.Drawing.Printing;
-using GeneXus.DataAccess;
-using GeneXus.Reports;
-using GeneXus.Encryption;
-using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Utils;
 using com.genexus.ui;
 using System.Xml.Serialization;

@@ -1,8 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Application;
-using GeneXus.Cryptography;
-using GeneXus.Search;
 using GeneXus.Procedure;
 using com.genexus.ui;
 using com.genexus.uifactory;

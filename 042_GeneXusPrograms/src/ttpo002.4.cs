@@ -2,8 +2,6 @@ namespace GeneXus.Programs {
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
-   using GeneXus.Reorg;
-   using GeneXus.Definitions;
    using GeneXus.Metadata;
    using GeneXus.Utils;
    using System;
@@ -11,7 +9,6 @@ namespace GeneXus.Programs {
    using GeneXus;
    using com.genexus;
    using com.genexus.ui;
-   using GeneXus.Resources;
    /// <summary>
    /// ttpo002
    /// </summary>

@@ -7,8 +7,6 @@ using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

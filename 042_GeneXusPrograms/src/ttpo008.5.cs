@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Windows;
-using com.genexus.reports;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
@@ -9,8 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Application;
-using GeneXus.Attributes;
-using com.genexus.distributed;
 namespace GeneXus.Programs
 {
    public partial class ttpo008 : com.genexus.ui.GXTransaction

@@ -3,7 +3,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;

@@ -1,12 +1,10 @@
 using System;
-using java.sql;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Windows;

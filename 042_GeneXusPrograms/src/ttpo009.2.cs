@@ -1,25 +1,12 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Images;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Reorg;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.WebServices;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus.ui;
 using com.genexus.uifactory;
 

@@ -2,7 +2,6 @@ using System;
 using System.Resources;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.db.driver;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {

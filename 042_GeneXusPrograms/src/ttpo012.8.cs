@@ -2,7 +2,6 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
    using GeneXus.Metadata;
-   using GeneXus.Cryptography;
    using GeneXus.Utils;
    public partial class ttpo012 : com.genexus.ui.GXTransaction
    {

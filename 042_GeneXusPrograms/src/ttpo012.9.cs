@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Reorg;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Data;

@@ -2,8 +2,6 @@ using GeneXus.Configuration;
 using GeneXus.Utils;
 using System;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.distributed;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

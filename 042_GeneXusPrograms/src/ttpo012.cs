@@ -1,10 +1,7 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

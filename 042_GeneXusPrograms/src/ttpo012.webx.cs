@@ -1,13 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Data;
-using com.genexus.reports;
 using com.genexus.ui;
 using GeneXus.Data.NTier;
-using com.genexus.webpanels;
-using com.genexus.webpanels.services;
 namespace GeneXus.Programs
 {
 	public partial class ttpo012 : com.genexus.ui.GXTransaction

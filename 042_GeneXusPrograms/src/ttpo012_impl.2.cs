@@ -1,11 +1,8 @@
 using System ;
 using GeneXus.Application ;
 using GeneXus.Utils ;
-using GeneXus.Resources ;
 using GeneXus.Procedure ;
 using GeneXus.XML ;
-using GeneXus.Index ;
-using GeneXus.Search ;
 using GeneXus.Data.NTier ;
 using com.genexus.ui ;
 using System.Xml.Serialization ;

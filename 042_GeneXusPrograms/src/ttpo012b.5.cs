@@ -1,24 +1,14 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Encryption;
-using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GxClassR=GeneXus.Utils.GxClassR;
 
 namespace GeneXus.Programs

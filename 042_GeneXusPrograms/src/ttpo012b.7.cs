@@ -1,12 +1,8 @@
 using System;
-using GeneXus.Cursors;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 using com.genexus.ui;
 
 namespace GeneXus.Programs

@@ -1,15 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Encryption;
-using GeneXus.Http;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

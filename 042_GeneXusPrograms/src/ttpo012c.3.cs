@@ -1,6 +1,5 @@
 using System;
 using com.genexus.ui;
-using com.genexus.webpanels;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public partial class ttpo012c : com.genexus.ui.GXTransaction {

@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Application;
 using GeneXus.Windows;
 

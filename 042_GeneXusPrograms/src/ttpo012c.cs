@@ -6,7 +6,6 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Utils;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
    public partial class ttpo012c : GXTransaction
    {

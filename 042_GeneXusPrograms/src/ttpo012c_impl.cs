@@ -1,9 +1,7 @@
 using System;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reorg;
 namespace GeneXus.Programs
 {
 	public partial class ttpo012c : GXTransaction

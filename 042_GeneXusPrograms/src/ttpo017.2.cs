@@ -1,25 +1,15 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.reports;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data;
-using GeneXus.Data.Types;
-using GeneXus.Drawing;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.WebControls;
 using GeneXus.Windows;
-using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 namespace GeneXus.Programs {

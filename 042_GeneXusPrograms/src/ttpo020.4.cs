@@ -2,9 +2,7 @@ namespace GeneXus.Programs {
    using System;
    using com.genexus;
    using com.genexus.ui;
-   using com.genexus.distributed;
    using GeneXus.Utils;
-   using GeneXus.UI;
    using System.Windows.Forms;
    public partial class ttpo020 : GXTransaction
    {

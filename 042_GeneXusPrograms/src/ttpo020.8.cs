@@ -1,12 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Cryptography;
 using System.Xml.Serialization;
-using GeneXus.WebControls;
-using GeneXus.Http;
-using GeneXus.Db;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using com.genexus.ui;

@@ -1,32 +1,20 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Utils.GXSystemDataStoreProvider;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using System.Drawing.Printing;
 using System.Web;
 using System.Windows.Forms;
 using java.util;
 using java.lang;
-using java.sql;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using com.genexus;
-using com.genexus.xml;
-using com.genexus.search;
-using com.genexus.webpanels;
 namespace GeneXus.Programs
 {
 	public partial class ttpo020 : GXTransaction

@@ -1,23 +1,15 @@
 using System;
 using System.Net.Security;
 using GeneXus.Application;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Commands;
 using GeneXus.Configuration;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
-using GeneXus.Http;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    public class ttpo021a : GXTransaction

@@ -1,21 +1,15 @@
 using System;
-using GeneXus.Mask;
 using System.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using com.genexus.controls;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Windows;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using com.genexus.reference;
 using GeneXus.Procedure;
 
 
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reports;
 
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -2,18 +2,14 @@ using System;
 using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
-using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    /// <summary>

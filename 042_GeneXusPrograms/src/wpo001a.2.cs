@@ -1,14 +1,10 @@
 using System;
 using com.genexus;
-using com.genexus.reorg;
 using com.genexus.ui;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Metadata;
-using com.genexus.search;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

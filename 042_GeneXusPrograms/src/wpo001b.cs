@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Cryptography;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;

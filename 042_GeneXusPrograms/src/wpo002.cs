@@ -1,17 +1,14 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Controls;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.distributed;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public class wpo002 : GXWorkpanel
    {
@@ -853,6 +850,7 @@ namespace GeneXus.Programs {
        }
     }
 
+    private static CursorDef[] def;
     private void cursorDefinitions( )
     {
       // Cursor definitions are built once and reused on later calls.

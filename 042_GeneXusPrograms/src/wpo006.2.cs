@@ -1,16 +1,12 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Http;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Windows;
 using System.Xml.Serialization;
-using GeneXus.Web.Security;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

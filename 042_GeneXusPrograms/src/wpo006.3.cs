@@ -2,18 +2,12 @@ using System.Windows.Forms;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using com.genexus;
-using com.genexus.webpanels;
-using com.genexus.db;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Messaging;
-using GeneXus.Notifications;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Http;
 using Integer = GeneXus.Windows.Integer;
 
 namespace GeneXus.Programs

@@ -2,10 +2,8 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using com.genexus.ui;
-using Model;
 
 namespace GeneXus.Programs {
    public partial class wpo006 : com.genexus.ui.GXWorkpanel {

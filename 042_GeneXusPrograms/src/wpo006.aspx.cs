@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -10,7 +9,6 @@ using com.genexus.uifactory;
 using System;
 using System.Data;
 using System.Xml.Serialization;
-using log4net;
 namespace GeneXus.Programs {
    public partial class wpo006 : GXWorkpanel
    {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Data;
-using GeneXus.Drawing;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using com.genexus.reports;
 using System.Security;
 using System.Security.Cryptography;
 

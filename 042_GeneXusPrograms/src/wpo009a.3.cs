@@ -1,15 +1,10 @@
-using GeneXus.Resources;
 using GeneXus.XML;
-using GeneXus.XML.XPath;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using GeneXus.Verbs;
-using GeneXus.Servers;
 using GeneXus.Data.NTier;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
    public partial class wpo009a : GXWorkpanel {
       /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
 
 namespace GeneXus.Programs {
 	public partial class wpo009b : com.genexus.ui.GXWorkpanel {

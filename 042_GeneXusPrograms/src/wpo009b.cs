@@ -3,21 +3,12 @@ using System.Drawing.Printing;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.WebControls;
-using com.genexus.reports;
-using GeneXus.WebServices;
-using GeneXus.Http;
-using GeneXus.WebSession;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using System.Security;
 namespace GeneXus.Programs {
    public partial class wpo009b : com.genexus.ui.GXWorkpanel

@@ -1,10 +1,6 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using com.genexus;

@@ -1,12 +1,9 @@
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -4,9 +4,7 @@ using System.Drawing.Imaging;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.windows;
 using GeneXus.Application;
-using GeneXus.Common;
 using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs

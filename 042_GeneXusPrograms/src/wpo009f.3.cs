@@ -3,14 +3,9 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Cond;
 using com.genexus;
-using com.genexus.reflection;
-using com.genexus.db.handlers;
 using com.genexus.ui;
-using com.genexus.webpanels;
 namespace GeneXus.Programs{
    public partial class wpo009f : GXWorkpanel
    {

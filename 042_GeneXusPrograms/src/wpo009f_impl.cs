@@ -7,18 +7,12 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
-using GeneXus.Encryption;
-using GeneXus.Http;
-using GeneXus.Http.Client;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Web.UI;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Web;
-using java.sql;
-using com.genexus.db.driver;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

@@ -7,11 +7,8 @@ namespace GeneXus.Programs {
 	using GeneXus.Utils;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
-	using GeneXus.WebControls;
-	using GeneXus.Http;
 	using GeneXus.Procedure;
 	using GeneXus.XML;
-	using GeneXus.Search;
 	using System.Security.Principal;
 
 

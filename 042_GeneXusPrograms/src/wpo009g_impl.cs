@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using com.genexus.reports;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data store for the cash-movement grid; it holds one cursor, W00U42, which joins POCF3

@@ -1,16 +1,8 @@
 using GeneXus.Utils;
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.Xml;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs

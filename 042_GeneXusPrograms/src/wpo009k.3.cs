@@ -1,19 +1,13 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Server;
 using GeneXus.Utils;
 using System.Web;
-using GeneXus.WebControls;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class wpo009k : GXWorkpanel

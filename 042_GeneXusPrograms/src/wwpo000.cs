@@ -1,18 +1,13 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Windowing;
 using GeneXus.XML;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using Model;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
 using System.Data.SqlTypes;
 namespace GeneXus.Programs {
    /// <summary>

@@ -1,22 +1,13 @@
 using System;
 
 namespace GeneXus.Programs {
-   using GeneXus.Caching;
-   using GeneXus.Http.Client;
-   using GeneXus.Http.Server;
-   using GeneXus.Http;
-   using GeneXus.Support;
    using GeneXus.Data;
    using GeneXus.Utils;
    using GeneXus;
-   using GeneXus.Linq;
-   using GeneXus.Base;
    using GeneXus.Metadata;
    using GeneXus.Application;
    using GeneXus.Procedure;
    using com.genexus;
-   using com.genexus.reports;
-   using com.genexus.webpanels;
    using com.genexus.ui;
    using com.genexus.uifactory;
 

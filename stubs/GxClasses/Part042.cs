@@ -1,0 +1,51 @@
+// Stands in for the runtime members that part 042 (fldpo, fuel station module) calls and no other stub file provides.
+namespace GeneXus.Data.NTier
+{
+	/// <summary>A cursor parameter as a data helper declares its parameter lists (IParameter[]); ParDef is one.</summary>
+	public partial interface IParameter
+	{
+	}
+
+	public partial class ParDef : IParameter
+	{
+	}
+
+	public static partial class GxErrorMask
+	{
+		/// <summary>Error-mask bit the fuel-station cursors add to the others; it changes no outcome here.</summary>
+		public const int GX_MASKKNOWNISAMBIGUOUS = 256;
+	}
+}
+
+namespace GeneXus
+{
+	using GeneXus.Data.NTier;
+
+	public partial class CursorDef
+	{
+		/// <summary>Form with the error mask and the parameters first, then block size, timeout and flags (ppo008a1).</summary>
+		public CursorDef(string name, string sql, int errMask, object[] parms, int blockSize, int timeout, bool cached, bool prefetch)
+			: this(name, sql, errMask, parms) { }
+	}
+}
+
+namespace GeneXus.Data.NTier.ADO
+{
+	public partial class CursorDef
+	{
+		/// <summary>Form with the error mask before the nested flag and the data helper (ppo009c).</summary>
+		public CursorDef(string name, string sql, int errMask, bool hasNested, IDataStoreHelper parent, object[] parms)
+			: base(name, sql, errMask, hasNested, parent, parms) { }
+
+		public CursorDef(string name, string sql, int errMask, object[] parms, int blockSize, int timeout, bool cached, bool prefetch)
+			: base(name, sql, errMask, parms, blockSize, timeout, cached, prefetch) { }
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	public partial interface IGXButton
+	{
+		string getCaption();
+	}
+}
