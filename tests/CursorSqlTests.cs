@@ -56,6 +56,7 @@ namespace Belnovo.Tests
 			["rrcr16b__default.P028A6"] = "two parentheses never closed",
 			["rrcr16b__default.P028A11"] = "two parentheses never closed",
 			["rrcr12o1__default.P02BH4"] = "a parenthesis never closed",
+			["rrcc01c__default.P020A3"] = "twelve parentheses opened, eleven closed",
 			["rrcr12o1__default.P02BH3"] = "a derived table with no alias",
 			["rrcr12o1__default.P02BH6"] = "SQL Server's nested join form (JOIN ... JOIN ... ON ... ON), which MariaDB lacks",
 			["rrcr12b__default.P027N6"] = "a condition follows another with no AND/OR between them",

@@ -3,7 +3,6 @@ using System.Data;
 using System.Dynamic;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
@@ -11,19 +10,11 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
-using GeneXus.Mime;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Printer;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.Xml;
 using GeneXus.XML;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 	/// <summary>

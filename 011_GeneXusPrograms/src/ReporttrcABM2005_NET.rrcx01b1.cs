@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    public partial class rrcx01b1 : GXWinProcedure

@@ -1,9 +1,7 @@
 using java.util;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.xml;
 using Integer = GeneXus.Windows.Integer;
 
 namespace GeneXus.Programs {

@@ -3,14 +3,11 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.ServiceContracts;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using System.Drawing.Design;
-using GeneXus.WebControls;
-using com.genexus.webpanels;
 using com.genexus.ui;
 using com.genexus.uifactory;
 

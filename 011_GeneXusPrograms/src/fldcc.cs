@@ -1,17 +1,13 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.Store;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Utils;
 using System;
 using System.Data;

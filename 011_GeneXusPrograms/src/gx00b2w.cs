@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Forms;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Data.SqlTypes;

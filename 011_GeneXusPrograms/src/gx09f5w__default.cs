@@ -5,10 +5,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 public class gx09f5w__default : DataStoreHelperBase, IDataStoreHelper

@@ -3,7 +3,6 @@ using GeneXus.Data;
 using System.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Windows;

@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using System.Data.SqlClient;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using GeneXus.XML;
 using System.Xml.Serialization;

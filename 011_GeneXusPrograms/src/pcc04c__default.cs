@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using GeneXus.Data;
-using GeneXus.Data.GxClasses;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;

@@ -5,14 +5,11 @@ using System.Threading;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Http.Server;
 using GeneXus.Application;
-using GeneXus.Print;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs {

@@ -1,10 +1,8 @@
 using System;
    using System.Data;
-   using PDFE = GeneXus.Printer.GxPrinter;
    using com.genexus;
 namespace GeneXus.Programs{
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
@@ -15,8 +13,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Printer;
 using System.Threading;
-using GeneXus.Registry;
-using GeneXus.XML.Xsd;
 using GeneXus.Windows;
 public class pcc06b :GXWinProcedure
 {

@@ -1,9 +1,7 @@
 using System.Drawing.Printing;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Http.Server;
 using GeneXus.Application;
-using GeneXus.Print;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Data;

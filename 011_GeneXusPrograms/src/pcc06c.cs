@@ -9,7 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Data;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {

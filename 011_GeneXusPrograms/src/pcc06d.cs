@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Threading;
 using GeneXus.Data;
-using GeneXus.Attributes;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;

@@ -7,10 +7,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.WebServices;
-using GeneXus.Reports;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs {
    public class pcc08a : GeneXus.Windows.GXWinProcedure
    {

@@ -6,7 +6,6 @@ using System;
 */
 namespace GeneXus.Programs {
    using System.Threading;
-   using com.genexus.reports;
    using GeneXus.Application;
    using GeneXus.Procedure;
    using GeneXus.Data;

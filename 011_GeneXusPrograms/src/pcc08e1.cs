@@ -37,7 +37,7 @@ namespace GeneXus.Programs {
 	      {
 			IsMain = true ;
 			context = new GxContext( ) ;
-			context.LoadDataStores();
+			DataStoreUtil.LoadDataStores( context);
 			context.SetDefaultTheme("GeneXusXEv2");
 			dsFendaRa = context.GetDataStore("FendaRa");
 			dsDefault = context.GetDataStore("Default");
@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
 	      public pcc08e1()
 	      {
 			context = new GxContext( ) ;
-			context.LoadDataStores();
+			DataStoreUtil.LoadDataStores( context);
 			dsFendaRa = context.GetDataStore("FendaRa");
  dsDefault = context.GetDataStore("Default");
 			IsMain = true ;
@@ -456,7 +456,7 @@ dsDefault = context.GetDataStore("Default");
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 				 new ForEachCursor(def[0])
 				,new UpdateCursor(def[1])
 			};

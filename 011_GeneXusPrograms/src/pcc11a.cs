@@ -1,15 +1,11 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
-using GeneXus.Db;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GeneXus.Presentation;
 using com.genexus;
 namespace GeneXus.Programs {
    public class pcc11a : GXWinProcedure

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

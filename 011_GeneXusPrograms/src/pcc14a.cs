@@ -4,7 +4,6 @@ using com.genexus;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Reports;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -1,17 +1,14 @@
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DataAccess.Interfaces;
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GxClasses.Data;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.Security;
 using System.Data;
 
 namespace GeneXus.Programs {

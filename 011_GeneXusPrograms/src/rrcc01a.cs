@@ -10,7 +10,6 @@ using System;
 	using GeneXus.Metadata;
 	using GeneXus.XML;
 	using System.Xml.Serialization;
-	using GeneXus.Search;
 	using System.Web;
 
 	/// <summary>

@@ -521,6 +521,7 @@ namespace GeneXus.Programs {
 
    public class rrcc01c__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private static CursorDef[] def;
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

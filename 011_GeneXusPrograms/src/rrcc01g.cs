@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using com.genexus.db;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;

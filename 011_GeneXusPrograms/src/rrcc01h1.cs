@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
@@ -8,7 +7,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 using com.genexus;
 using System.Data.SqlClient;

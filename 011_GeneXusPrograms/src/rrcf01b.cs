@@ -1,9 +1,6 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Environment;
-using GeneXus.Printer.GxMail;
 using GeneXus.Printer;
-using GeneXus.Printer.Pdf;
 using GeneXus.Utils;
 
 using System.Drawing.Imaging;
@@ -16,9 +13,7 @@ using System.Data;
 using System.Data.SqlClient;
 
 using GeneXus.Programs;
-using com.genexus.reports;
 using GeneXus.Programs;
-using GeneXus.WebControls;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Procedure;

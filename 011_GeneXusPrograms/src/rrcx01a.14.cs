@@ -3,8 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Windows.Services;
-using GeneXus.Resources;
 using GeneXus.Application;
 
 namespace GeneXus.Programs {

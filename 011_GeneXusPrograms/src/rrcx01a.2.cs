@@ -1,16 +1,12 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Windows.Forms;
-using GeneXus.WebControls;
 using GeneXus.XML;
-using Model;
 namespace GeneXus.Programs
 {
    public partial class rrcx01a : GXWinProcedure

@@ -1,31 +1,18 @@
 using System;
 using System.ComponentModel.Design;
 using GeneXus.Application;
-using GeneXus.Caching;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
-using GeneXus.Deploy.AzureFunctions.Handlers;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Metadata.DynamicModel;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Search;
-using GeneXus.Resources.Localization;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Xml.Serialization;
 using System.Web;
-using GeneXus.WebControls;
-using Jayrock.Json;
 namespace GeneXus.Programs {
 	public partial class rrcx01a : GXWinProcedure
 	{

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Core;
 using GeneXus.Data.NTier;
-using GeneXus.Encryption;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using System.Security;
@@ -12,12 +10,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Web;
-using GeneXus.Search;
 using GeneXus.XML;
 using GeneXus.Http.Client;
-using GeneXus.Resources;
 using GeneXus.Http;
-using GeneXus.Mail;
 namespace GeneXus.Programs {
    public partial class rrcx01a : GXWinProcedure
    {

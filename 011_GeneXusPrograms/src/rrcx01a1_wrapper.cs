@@ -1,14 +1,11 @@
 using GeneXus.Data;
-using GeneXus.Data.GxClasses;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Programs;
 using GeneXus.Data.ADO;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

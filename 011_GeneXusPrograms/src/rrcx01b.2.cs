@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data.NTier;
-using GAMMasterPage;
 using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
@@ -9,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;
 using System.Web;
-using GeneXus.Reorg;
 using GeneXus.Http;
 
 namespace GeneXus.Programs {

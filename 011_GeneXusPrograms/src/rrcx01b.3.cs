@@ -1,19 +1,13 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Graphics;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs {

@@ -1,23 +1,17 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Graphics;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 using System;
 using System.Threading;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using Model;
 namespace GeneXus.Programs {
 	public partial class rrcx01b : GXWinProcedure
 	{

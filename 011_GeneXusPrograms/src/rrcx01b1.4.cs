@@ -2,8 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

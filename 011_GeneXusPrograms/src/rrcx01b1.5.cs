@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 

@@ -1,6 +1,4 @@
 using GeneXus.Utils;
-using GeneXus.Reports;
-using GeneXus.Graphics;
 using GeneXus.Windows;
 using System;
 using System.Drawing.Printing;

@@ -1,12 +1,10 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.Printer;
 namespace GeneXus.Programs {

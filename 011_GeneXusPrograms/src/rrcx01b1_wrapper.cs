@@ -1,6 +1,5 @@
 using GeneXus.XML;
 using GeneXus.Data.NTier;
-using GeneXus.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -1,5 +1,4 @@
 using GeneXus;
-using GeneXus.Reports;
 using System;
 using System.Drawing.Printing;
 using System.Security;

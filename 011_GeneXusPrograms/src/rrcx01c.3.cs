@@ -4,8 +4,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 namespace GeneXus.Programs {
 	public partial class rrcx01c : GXWinProcedure
 	{

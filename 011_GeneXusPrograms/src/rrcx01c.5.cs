@@ -3,28 +3,14 @@ using System.Drawing.Printing;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Http;
-using GeneXus.Web.Security;
-using GeneXus.WebControls;
-using GeneXus.WebNotificator;
-using GeneXus.WebServices;
 using GeneXus.Windows;
-using GeneXus.Windows.Print;
 
 namespace GeneXus.Programs
 {

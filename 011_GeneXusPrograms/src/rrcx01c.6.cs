@@ -2,8 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.Programs;

@@ -6,13 +6,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Printer;
-using GeneXus.Drawing;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using java.sql;
-using com.genexus.reports;
 namespace GeneXus.Programs {
 	public partial class rrcx01c : GXWinProcedure {
 		protected void S251( )

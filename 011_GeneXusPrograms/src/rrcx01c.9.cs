@@ -4,9 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Windows;
-using GeneXus.Db;
 using GeneXus.Programs;
-using GeneXus.Windows.Tasks;
 
 namespace GeneXus.Programs {
    public partial class rrcx01c : GXWinProcedure

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Metadata;

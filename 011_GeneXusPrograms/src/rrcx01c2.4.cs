@@ -4,8 +4,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
-using GeneXus.Graphics;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.Windows;

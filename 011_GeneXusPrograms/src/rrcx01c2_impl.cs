@@ -4,7 +4,6 @@ using EmailMessage = GeneXus.SMTP.Message;
 using GeneXus;
 using GeneXus.Configuration;
 using GeneXus.Data;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Web.Services;

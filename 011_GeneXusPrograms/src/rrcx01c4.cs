@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Printer;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

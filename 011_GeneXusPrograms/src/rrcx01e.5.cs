@@ -1,16 +1,13 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.SqlClient;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorganization;
 using GeneXus.Programs;
 using GeneXus.Windows;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
-using Excel;
 namespace GeneXus.Programs
 {
    public partial class rrcx01e : GXWinProcedure

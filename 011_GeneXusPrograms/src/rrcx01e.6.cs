@@ -2,20 +2,14 @@ using System;
 using System.Security.Principal;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Classes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Images;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Printer;
 using GeneXus.Programs;
 using GeneXus.Utils;
-using GeneXus.Win;
 using GeneXus.Http;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
    public partial class rrcx01e : GeneXus.Windows.GXWinProcedure

@@ -1,16 +1,11 @@
 namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
-   using GeneXus.Reorg;
-   using GeneXus.Resources;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Search;
    using System.Xml.Serialization;
-   using GeneXus.Encryption;
    using GeneXus.Http.Client;
    using System.Web.Services;
-   using GeneXus.WebControls;
    using GeneXus.Data;
    using GeneXus.Windows;
    using GeneXus.Printer;

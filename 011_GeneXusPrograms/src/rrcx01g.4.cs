@@ -10,14 +10,8 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 using System.Web ;
 using System.Web.SessionState ;
-using GeneXus.Web;
-using GeneXus.Security;
-using GeneXus.Web.Security;
-using GeneXus.SXO;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
 using GeneXus.Programs;
-using GeneXus.Windows.Reports;
 using GeneXus.Printer;
 namespace GeneXus.Programs
 {

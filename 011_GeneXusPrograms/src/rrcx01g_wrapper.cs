@@ -1,11 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Thin window shell; all behaviour comes from GXJWin, so nothing here needs changing.

@@ -6,11 +6,9 @@ using com.genexus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs

@@ -1,10 +1,5 @@
 namespace GeneXus.Programs {
    using GeneXus.Application;
-   using GeneXus.Controls;
-   using GeneXus.Controls.GXData;
-   using GeneXus.Controls.GXCrystal ;
-   using GeneXus.Resources;
-   using GeneXus.Reports;
    using GeneXus.Windows;
    using System.Drawing.Printing;
    using System.Drawing.Imaging;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Metadata;

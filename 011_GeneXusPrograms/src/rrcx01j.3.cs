@@ -2,7 +2,6 @@ using System;
 using GeneXus;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -3,8 +3,6 @@ using System.Drawing.Printing;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using GeneXus.Windows;
-using GeneXus.Vcl;
-using GeneXus.WWPForms;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using com.genexus;

@@ -2,16 +2,12 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Secutility;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.XForms;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Printer;
-using GeneXus.Drawing;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    public partial class rrcx01j : GXWinProcedure

@@ -3,7 +3,6 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;

@@ -2,7 +2,6 @@ namespace GeneXus.Programs
 {
 	using GeneXus.Data;
 
-	using GeneXus.Resources;
     using System.Windows.Forms;
 
 	/// <summary>

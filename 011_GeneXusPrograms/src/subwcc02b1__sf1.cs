@@ -1,17 +1,8 @@
 using System;
-using GeneXus.Core;
-using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.XMLSerialize;
-using GeneXus.IO;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Webservice;
-using GeneXus.Utils.Cryptography;
-using GeneXus.WebControls;
 using com.genexus;
 
 namespace GeneXus.Programs

@@ -1,12 +1,10 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Metadata;
 using GeneXus.Configuration;
 using System;
 using System.Xml.Serialization;
-using GeneXus.WebControls;
 using GeneXus.Application;
 namespace GeneXus.Programs
 {

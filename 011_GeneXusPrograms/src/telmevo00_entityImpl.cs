@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
  using System.Xml.Serialization;
-using GeneXus.Resources;
 namespace GeneXus.Programs
    {
    public partial class telmevo00 : com.genexus.ui.GXWorkpanel

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Application;
-using GeneXus.Reflection;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using com.genexus.uifactory;

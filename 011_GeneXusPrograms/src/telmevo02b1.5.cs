@@ -2,11 +2,9 @@ using System;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
    public partial class telmevo02b1 : GXWorkpanel

@@ -1,15 +1,12 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Xml.Serialization;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using com.genexus.ui;

@@ -1,8 +1,6 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using Model;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -1,16 +1,12 @@
 using System;
 using System.Data.SqlClient;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.XML;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class telmevo02b1 : com.genexus.ui.GXWorkpanel {
       /// <summary>

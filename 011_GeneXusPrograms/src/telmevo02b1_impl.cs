@@ -1,25 +1,15 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Images;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.Programs.msg;
-using GeneXus.Programs.permissao;
-using GeneXus.Programs.cc;
 using System.Xml.Serialization;
-using GeneXus.Programs.gastos_compartilhados;
-using GeneXus.Programs.os;
-using GeneXus.Programs.auto;
 namespace GeneXus.Programs {
    public partial class telmevo02b1 : GXWorkpanel
    {

@@ -1,17 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Searchable;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Web .Security;
-using GeneXus.Web;
 using GeneXus.Windows ;
 using GeneXus.XML;
 using System.Xml.Serialization;

@@ -5,13 +5,11 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System;
 using GeneXus.Windows;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
-using GxClasses.Web;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class telmevo02d1 : GXWorkpanel

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Attributes;
 using GeneXus.Utils;
 using com.genexus.ui;
 using System.Xml.Serialization;

@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Diagnostics;
 using GeneXus.Metadata;
 using GeneXus.Office;
 using GeneXus.Windows;

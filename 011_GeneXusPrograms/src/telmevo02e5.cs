@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
 using GeneXus.Programs;
 using System.Data.SqlTypes;
 using GeneXus.Http;

@@ -3,7 +3,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using com.genexus;
 using com.genexus.ui;

@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Security;
 using System.Xml.Serialization;
 using com.genexus;

@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

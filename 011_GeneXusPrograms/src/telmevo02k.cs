@@ -7,7 +7,6 @@ using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Configuration;
-using GeneXus.Database.API;
 using GeneXus.Data.NTier;
 using com.genexus.ui;
 using com.genexus.uifactory;

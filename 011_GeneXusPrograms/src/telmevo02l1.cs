@@ -4,15 +4,10 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using com.genexus;
-using com.genexus.webpanels;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs

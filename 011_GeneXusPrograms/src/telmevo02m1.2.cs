@@ -3,8 +3,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Web;
-using GeneXus.Http.Server;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using System.Security.Principal;
 using GeneXus.XML;

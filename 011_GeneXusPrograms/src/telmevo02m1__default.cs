@@ -1,16 +1,11 @@
 using System;
 using System.Data;
 using GeneXus.Data;
-using GeneXus.Data.PrepareStatement;
-using GeneXus.Data.Internal;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Webservice;
-using GeneXus.Search;
-using GeneXus.Storage;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -2,17 +2,14 @@ using System;
 using System.Drawing.Printing;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Configuration;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    using System;
-   using Crownwood.Magic.Docking;
    using GeneXus.Application;
    using GeneXus.Utils;
    using System.Runtime.CompilerServices;

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.XML;
 using com.genexus.uifactory;
 

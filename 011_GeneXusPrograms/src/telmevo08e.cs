@@ -1,6 +1,4 @@
 using System;
-using GeneXus.Mime;
-using GeneXus.Resources;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Application;

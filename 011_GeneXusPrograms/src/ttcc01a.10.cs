@@ -2,8 +2,6 @@ namespace GeneXus.Programs {
    using System;
    using com.genexus.ui;
    using GeneXus.Utils;
-   using GeneXus.Mesg;
-   using GeneXus.Resources;
    using GeneXus.Data;
 
    #pragma warning disable MA1002

@@ -1,13 +1,9 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Transactions;
 namespace GeneXus.Programs
 {

@@ -1,10 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using com.genexus.ui;
 using com.genexus.uifactory;

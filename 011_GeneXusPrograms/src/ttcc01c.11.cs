@@ -1,17 +1,7 @@
 using com.genexus;
-using PSynWrk;
 using GeneXus.Application;
-using GeneXus.Server;
-using GeneXus.Http.Server;
-using GeneXus.Server.Cache;
 using GeneXus.Configuration;
-using GeneXus.Application.Security;
-using GeneXus.Workers;
-using GeneXus.SessionHandling;
-using GeneXus.Threads.Window;
 using GeneXus.Utils;
-using com.genexus.reports;
-using GeneXus.Programs.gxdomain;
 namespace GeneXus.Programs {
    public partial class ttcc01c : com.genexus.ui.GXTransaction
    {

@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Encryptors;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
-using GeneXus.Wrapper;
-using java.sql;
 using com.genexus;
 using com.genexus.ui;
 

@@ -4,8 +4,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	using com.genexus;

@@ -2,16 +2,12 @@ using System;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.Ado;
 using GeneXus.Data.NTier;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Data.SqlClient;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
 using Integer = GeneXus.Windows.Integer;
 namespace GeneXus.Programs {
    public class ttcc01d : com.genexus.ui.GXTransaction

@@ -1,24 +1,11 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Links;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
-using Model;
-using com.genexus.server;
-using com.genexus.server.management;
-using com.genexus.server.management.manageseccode;
-using com.genexus.server.management.managedir;
 using GeneXus.Programs;
 using com.genexus;
-using com.genexus.util;
-using com.genexus.http;
-using com.genexus.db;
-using com.genexus.db.driver;
-using com.genexus.webpanels;
-using com.genexus.distributed;
-using com.genexus.http.client;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

@@ -1,10 +1,7 @@
 using com.genexus;
-using com.genexus.diagnostics;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;

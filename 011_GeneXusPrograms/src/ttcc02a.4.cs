@@ -1,8 +1,6 @@
 namespace GeneXus.Programs {
    using System.Resources;
-   using GeneXus.DB;
    using GeneXus.XML;
-   using GeneXus.Security;
    using GeneXus.Utils;
    using GeneXus.Procedure;
    using GeneXus.Programs;

@@ -1,9 +1,7 @@
 namespace GeneXus.Programs {
    using System;
-   using GeneXus.Reorg;
    using GeneXus.Procedure;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Programs;
 
    public partial class ttcc02a : com.genexus.ui.GXTransaction

@@ -1,6 +1,5 @@
 using GeneXus;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

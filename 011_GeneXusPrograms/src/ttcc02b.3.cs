@@ -1,8 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Windows;

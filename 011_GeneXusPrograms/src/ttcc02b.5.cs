@@ -7,9 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
-using GeneXus.Web.Security;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Web;
-using GeneXus.HttpHandlerFactory;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcc02b : GXTransaction

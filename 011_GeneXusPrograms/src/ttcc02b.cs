@@ -3,17 +3,12 @@ using GeneXus.Windows;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using com.genexus.reports;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Utils;
-using GeneXus.Msghandler;
-using GeneXus.Webpanels;
 namespace GeneXus.Programs
 {
 	public partial class ttcc02b : GXTransaction

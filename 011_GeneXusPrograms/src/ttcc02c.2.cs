@@ -1,18 +1,9 @@
 namespace GeneXus.Programs {
-   using java.sql;
-   using com.genexus.db;
    using com.genexus;
-   using com.genexus.util;
    using GeneXus.Programs;
-   using GeneXus.Http.Server;
    using GeneXus.Http;
-   using com.genexus.xml;
    using System.Web;
-   using Artech.Genexus.PopServices;
-   using GeneXusServiceConnection;
    using GeneXus.Metadata;
-   using GeneXus.Cryptography;
-   using GeneXus.Encryption;
 public partial class ttcc02c : com.genexus.ui.GXTransaction
 {
    public override void  screen( )

@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.xml;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

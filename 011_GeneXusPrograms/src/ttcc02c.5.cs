@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Programs;
 using com.genexus.ui;

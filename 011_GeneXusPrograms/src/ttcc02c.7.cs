@@ -4,12 +4,9 @@ using System.Data.SqlTypes;
 using System.Data.OleDb;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 namespace GeneXus.Programs {
    public partial class ttcc02c : com.genexus.ui.GXTransaction
    {

@@ -1,7 +1,5 @@
 using System;
-using com.genexus.db;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

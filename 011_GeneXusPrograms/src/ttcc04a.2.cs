@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using com.genexus.db;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class ttcc04a : com.genexus.ui.GXTransaction

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.ui.widget ;
 using GeneXus.Application ;
 using GeneXus.Metadata ;
 using GeneXus.Windows ;
