@@ -2,16 +2,12 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Web;
-   using GeneXus.Forms;
    using GeneXus.Data;
    using GeneXus.XML;
    using com.genexus;
    using com.genexus.ui;
    using com.genexus.uifactory;
    using GeneXus.Windows;
-   using com.genexus.controls;
-   using com.genexus.multimedia;
    using System.Xml.Serialization;
    using GeneXus.Data.NTier;
    public class gx00j2w : GXWorkpanel

@@ -3,14 +3,11 @@ using System.Data;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.Txt;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Configuration;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NClient;
 using GeneXus.Windows;
 using GeneXus.Http;
 namespace GeneXus.Programs

@@ -1,5 +1,4 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Programs;
@@ -10,8 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Messages;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

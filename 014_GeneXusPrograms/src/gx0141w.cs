@@ -445,7 +445,7 @@ namespace GeneXus.Programs {
          this.GXPanel1 = new com.genexus.ui.GXPanel(this, 10, 10, 611, 445);
          this.setIBackground(UIFactory.getColor(15));
          this.setIForeground(UIFactory.getColor(8));
-         this.GXPanel1.setPixelsPerInch( 96f, 96f );
+         this.GXPanel1.setPixelsPerInch( 96, 96 );
          this.GXPanel1.refreshFrame( );
          /* Edit variables */
          this.edtavCcegrpcod = new com.genexus.ui.GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont("Courier New", 0, 9), 164, 5, 31, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC, false, true), GXPanel1  , 164, 5, 31, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "AV5cCEGrpCod");

@@ -9,9 +9,7 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier;
    using GeneXus.Http.Client;
    using GeneXus.Procedure;
-   using GeneXus.Reorg;
    using GeneXus.Utils;
-   using GeneXus.Graphics;
    using GeneXus.Windows;
    using com.genexus;
    using com.genexus.ui;

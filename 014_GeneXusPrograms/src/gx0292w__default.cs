@@ -1,21 +1,13 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Images;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
 	public class gx0292w__default : DataStoreHelperBase , IDataStoreHelper

@@ -1,11 +1,9 @@
 using System;
 using System.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using System.Security;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

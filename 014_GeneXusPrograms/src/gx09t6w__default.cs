@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

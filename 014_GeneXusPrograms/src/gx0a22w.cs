@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
@@ -768,7 +767,7 @@ public class gx0a22w : com.genexus.ui.GXWorkpanel
 
 public class gx0a22w__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 {
-   private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+   private static CursorDef[] def;
    public GeneXus.Data.NTier.ICursor[] getCursors( )
    {
       cursorDefinitions();

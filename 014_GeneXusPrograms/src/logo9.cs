@@ -646,7 +646,7 @@ namespace GeneXus.Programs
 			// The buffer arrays given here are the same instances that getResults fills.
 			// runLoad_load04 reads element [0] of each after every fetch, so these arrays must not
 			// be replaced afterwards.
-			pr_default = new DataStoreProvider(context, new gx02a2w__default(), new Object[] {
+			pr_default = new DataStoreProvider(context, new gx02a2w__default(), new Object[][] {
 				new Object[] {
 				W014Q2_A424CEProCod, W014Q2_A25CMEmpCod, W014Q2_A1383CEImpCod
 				}
@@ -803,7 +803,7 @@ namespace GeneXus.Programs
 			if ( def == null )
 			{
 				 def = new CursorDef[] {
-					new CursorDef("W014Q2", "SELECT [CEProCod], [CMEmpCod], [CEImpCod] FROM [CEPxI] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV6pCMEmpCod and [CEProCod] = @AV7pCEProCod) AND ([CEImpCod] like @lV5cCEImpCod) ORDER BY [CMEmpCod], [CEProCod], [CEImpCod]  OPTION (FAST 11)", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new Object[]{"@AV6pCMEmpCod",SqlDbType.SmallInt,3,0} ,new Object[]{"@AV7pCEProCod",SqlDbType.Decimal,18,0} ,new Object[]{"@lV5cCEImpCod",SqlDbType.Char,20,0} }, false, 11,0,true,false )
+					new CursorDef("W014Q2", "SELECT [CEProCod], [CMEmpCod], [CEImpCod] FROM [CEPxI] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV6pCMEmpCod and [CEProCod] = @AV7pCEProCod) AND ([CEImpCod] like @lV5cCEImpCod) ORDER BY [CMEmpCod], [CEProCod], [CEImpCod]  OPTION (FAST 11)", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new Object[]{"@AV6pCMEmpCod",SqlDbType.SmallInt,3,0} ,new Object[]{"@AV7pCEProCod",SqlDbType.Decimal,18,0} ,new Object[]{"@lV5cCEImpCod",SqlDbType.Char,20,0} }, 11,0,true,false )
 				 };
 			}
 		}

@@ -1,10 +1,8 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using System;
-using GeneXus.WebControls;
 using com.genexus.ui;
 
 namespace GeneXus.Programs {

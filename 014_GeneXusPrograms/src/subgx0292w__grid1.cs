@@ -3,19 +3,10 @@ using System.Xml.Serialization;
 using System.Web;
 using System.Web.SessionState;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
-using GeneXus.Drawing;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
-using GeneXus.Mime;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
-using GeneXus.Web.Security;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

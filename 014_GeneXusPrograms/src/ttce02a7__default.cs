@@ -2,13 +2,10 @@ using System;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
-using GeneXus.Search;
 
 namespace GeneXus.Programs {
 	/// <summary>

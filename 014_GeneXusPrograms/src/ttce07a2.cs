@@ -2,8 +2,6 @@ using System;
 
 namespace GeneXus.Programs {
    using GeneXus.Windows;
-   using GeneXus.Domain;
-   using GeneXus.Windows.Print;
    using GeneXus.Application;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
