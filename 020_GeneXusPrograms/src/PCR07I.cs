@@ -8,7 +8,6 @@ namespace GeneXus.Programs {
    using GeneXus.Metadata;
    using GeneXus.Procedure;
    using GeneXus.Utils;
-   using GeneXus.Subroutine;
    using GeneXus.Windows;
    using GeneXus.Programs;
    /// <summary>

@@ -7,8 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using GeneXus.XMLSerializer;
-using GeneXus.Search;
 namespace GeneXus.Programs {
 	public class pcr40b1 : GXWinProcedure
 	{
@@ -570,84 +568,5 @@ namespace GeneXus.Programs {
 		private string[] P02P73_A925CEPCNNro ;
 	}
 
-	public class pcr40b1__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-				 new ForEachCursor(def[0])
-				,new ForEachCursor(def[1])
-			};
-		}
-
-		private static CursorDef[] def;
-		private void cursorDefinitions( )
-		{
-			// Cursor definitions are static and built once, then shared by every instance.
-			if ( def == null )
-			 {
-				 def = new CursorDef[2];
-				 // Rows come back ordered by item number, so labels are printed in item order.
-				 def[0] = new CursorDef("P02P72", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Pro_], [CRMov4IDEP], [CRMov4Qtd], [CRMov4VlrU], [CEProDes], [CEProCod], [CRMov4Ite] FROM [CRMov4] WHERE ([CMEmpCod] = @AV9CRMov4CMEmpCod and [CMFilCod] = @AV8CRMov4CMFilCod and [CRMovDta] = @AV7CRMov4CMDta and [CRMovSeq] = @AV10CRMov4CMMov) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Ite] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new UpdateCursor(), false, false,false );
-				 def[1] = new CursorDef("P02P73", "SELECT [CECrsCod], [CEPCNCor], [CMEmpCod], [CEPCNIDE], [CEProCod], [CEProFilCo], [CEPCNCor_D], [CEPCNNro] FROM [CEPCN] WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @AV18CEProCod and [CEPCNIDE] = @AV23CRMov4IDEPCN and [CEProFilCo] = @AV21CEProFilCod ORDER BY [CMEmpCod], [CEPCNIDE], [CEProCod] " , true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new UpdateCursor(), false, false,true );
-			}
-		}
-
-		public void getResults( int cursor ,
-								IFieldGetter rslt ,
-								Object[] buf )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-						((short[]) buf[0])[0] = rslt.getShort(1);
-						((short[]) buf[1])[0] = rslt.getShort(2);
-						((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
-						((int[]) buf[3])[0] = rslt.getInt(4);
-						((string[]) buf[4])[0] = rslt.getString(5, 20);
-						((short[]) buf[5])[0] = rslt.getShort(6);
-						((decimal[]) buf[6])[0] = rslt.getDecimal(7);
-						((decimal[]) buf[7])[0] = rslt.getDecimal(8);
-						((string[]) buf[8])[0] = rslt.getString(9, 60);
-						((long[]) buf[9])[0] = rslt.getLong(10);
-						((int[]) buf[10])[0] = rslt.getInt(11);
-						return;
-					case 1 :
-						((string[]) buf[0])[0] = rslt.getString(1, 10);
-						((string[]) buf[1])[0] = rslt.getString(2, 6);
-						((short[]) buf[2])[0] = rslt.getShort(3);
-						((short[]) buf[3])[0] = rslt.getShort(4);
-						((long[]) buf[4])[0] = rslt.getLong(5);
-						((short[]) buf[5])[0] = rslt.getShort(6);
-						((string[]) buf[6])[0] = rslt.getString(7, 20);
-						((bool[]) buf[7])[0] = rslt.wasNull();
-						((string[]) buf[8])[0] = rslt.getString(8, 2);
-						return;
-			}
-		}
-
-		public void setParameters( int cursor ,
-									IFieldSetter stmt ,
-									Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-						stmt.SetParameter(0, (short)parms[0]);
-						stmt.SetParameter(1, (short)parms[1]);
-						stmt.SetParameter(2, (DateTime)parms[2]);
-						stmt.SetParameter(3, (int)parms[3]);
-						return;
-					case 1 :
-						stmt.SetParameter(0, (short)parms[0]);
-						stmt.SetParameter(1, (long)parms[1]);
-						stmt.SetParameter(2, (short)parms[2]);
-						stmt.SetParameter(3, (short)parms[3]);
-						return;
-			}
-		}
-
-	}
 
 }

@@ -361,7 +361,7 @@ namespace GeneXus.Programs {
 				// the call as its fourth argument.
 				GXt_char1 = A5617CRMov2X;
 				this.args = new object[] {A2767CRMov2VdaC, A2748CRMov2Flag, A2794CRMov2ComV, GXt_char1};
-				ClassLoader.Execute("sytelix5", "GeneXus.Programs.pcr70f", new object[] {context, remoteHandle, jContext}, "execute", this.args);
+				ClassLoader.Execute("fldcrpro5", "GeneXus.Programs.pcr70f", new object[] {context, remoteHandle, jContext}, "execute", this.args);
 				// The outputs are copied back only when four values return. Otherwise the row
 				// keeps the values read from the cursor, and A5617CRMov2X keeps the previous row's
 				// result.

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Programs;
-using GeneXus.WebRemote;
 using System.Threading;
 using GeneXus.Data.NTier;
 using GeneXus.Data;

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Data.SqlTypes;
 
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;

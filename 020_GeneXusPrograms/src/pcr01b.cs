@@ -14,8 +14,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
-using GeneXus.Http.Server;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    /// <summary>
    /// Writes the date passed in as aP6_DtaExame into CRMov4FabL of the one CRMov4 row picked out by

@@ -1,5 +1,3 @@
-using GeneXus.Drawing;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Application;
 using GeneXus.Procedure;

@@ -8,9 +8,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
-using GeneXus.Windows.Wrapper;
 using System.Web.Services.Protocols;
 namespace GeneXus.Programs {
 	public class pcr01f6 : GXWinProcedure {

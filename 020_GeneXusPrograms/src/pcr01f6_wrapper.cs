@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

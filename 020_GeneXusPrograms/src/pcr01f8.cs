@@ -9,9 +9,7 @@ using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
-using GeneXus.Windows.Wrapper;
 using System.Web.Services.Protocols;
 namespace GeneXus.Programs {
 	public class pcr01f8_wrapper : GXJWin

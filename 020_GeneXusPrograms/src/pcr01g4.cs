@@ -1,5 +1,4 @@
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 using GeneXus.Application;
 using System;
 using System.Threading;
@@ -7,13 +6,9 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Http;
 using GeneXus.Metadata;
-using Model;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    /// <summary>

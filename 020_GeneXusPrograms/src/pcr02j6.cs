@@ -560,6 +560,7 @@ namespace GeneXus.Programs {
 
 	public class pcr02j6__default : DataStoreHelperBase, IDataStoreHelper
 	{
+		private static CursorDef[] def;
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();

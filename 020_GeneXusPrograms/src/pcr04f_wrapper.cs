@@ -1,13 +1,7 @@
 using System.Data.SqlTypes;
-using com.genexus.reports;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.webpanels;
-using com.artech.client;
-using sun.misc;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Windows;

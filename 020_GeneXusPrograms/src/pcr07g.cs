@@ -632,6 +632,7 @@ namespace GeneXus.Programs {
    /// </summary>
    public class pcr07g__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private static CursorDef[] def;
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

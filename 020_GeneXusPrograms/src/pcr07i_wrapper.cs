@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Procedure;
    using GeneXus.Windows;
 

@@ -154,7 +154,7 @@ namespace GeneXus.Programs {
                // The quote total is recalculated and saved before the oversize check, so the
                // discount is compared with an up-to-date final value.
                args = new Object[] {A25CMEmpCod, A26CMFilCod, "", A3566CROrcDtaHo, AV20CROrc1VlrFin, ""};
-               GeneXus.Metadata.ClassLoader.Execute("sytelix4","GeneXus.Programs.pcr19b1", new Object[] {context, remoteHandle, jContext}, "execute", args);
+               GeneXus.Metadata.ClassLoader.Execute("fldcrpro4","GeneXus.Programs.pcr19b1", new Object[] {context, remoteHandle, jContext}, "execute", args);
                if ( ( args != null ) && ( args.Length == 6 ) )
                {
                   A25CMEmpCod = (short)(args[0]) ;
@@ -292,7 +292,7 @@ namespace GeneXus.Programs {
                   // After the item prices change, the quote total is recalculated and saved again.
                   // The commit below covers both the item updates and this header update.
                   args = new Object[] {A25CMEmpCod, A26CMFilCod, "", A3566CROrcDtaHo, AV20CROrc1VlrFin, ""};
-                  GeneXus.Metadata.ClassLoader.Execute("sytelix4","GeneXus.Programs.pcr19b1", new Object[] {context, remoteHandle, jContext}, "execute", args);
+                  GeneXus.Metadata.ClassLoader.Execute("fldcrpro4","GeneXus.Programs.pcr19b1", new Object[] {context, remoteHandle, jContext}, "execute", args);
                   if ( ( args != null ) && ( args.Length == 6 ) )
                   {
                      A25CMEmpCod = (short)(args[0]) ;

@@ -7,10 +7,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
 	/// <summary>

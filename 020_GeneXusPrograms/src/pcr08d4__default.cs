@@ -6,16 +6,9 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Images;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Web;
-using GeneXus.Encryption;
-using GeneXus.Web.Security;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -23,10 +16,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using java.sql;
-using javax.sql;
-using Jayrock.Json;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -5,30 +5,19 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using GeneXus;
-using GeneXus.Cache;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Images;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Web;
-using GeneXus.Encryption;
-using GeneXus.Web.Security;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Printer;
 using GeneXus.Windows;
-using java.sql;
-using javax.sql;
-using Jayrock.Json;
 namespace GeneXus.Programs
 {
 	public class pcr08d5_wrapper : GXJWin

@@ -14,7 +14,6 @@ using System.Web.UI;
 using System.Web.SessionState;
 using System.Data;
 using GeneXus.Data.NTier.ADO;
-using GxEncryptionKey = GeneXus.Encryption.GxEncryptionKey;
 using System.Security.Claims;
 namespace GeneXus.Programs {
    /// <summary>

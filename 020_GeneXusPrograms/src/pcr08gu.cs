@@ -14,8 +14,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
-using GeneXus.Http.Server;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    /// <summary>
    /// Adds nothing to GXJWin beyond passing the remote handle and context to the base.

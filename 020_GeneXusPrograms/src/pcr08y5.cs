@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Programs;
-using GeneXus.WebRemote;
 using System.Threading;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;

@@ -1,12 +1,10 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 namespace GeneXus.Programs{
 	/// <summary>

@@ -6,8 +6,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Windows;
 using System.Data;
@@ -16,11 +14,7 @@ using System.Web.UI;
 using System.Threading;
 using System.Xml.Serialization;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.Message;
-using GeneXus.Storage;
 
 namespace GeneXus.Programs {
    /// <summary>

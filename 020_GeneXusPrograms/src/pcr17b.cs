@@ -271,7 +271,7 @@ public class pcr17b : GXWinProcedure
 			// The flag X is not read from the cursor; it is computed per row by pcr70f from the
 			// sale code, flag and commission value, and only "S" lets the row go on to
 			// recalculation.
-			ClassLoader.Execute("sytelix5", "GeneXus.Programs.pcr70f", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcrpro5", "GeneXus.Programs.pcr70f", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 4 ) )
 			{
 				A2767CRMov2VdaC = (String)(args[0]) ;
@@ -298,7 +298,7 @@ public class pcr17b : GXWinProcedure
 							// first four slots (company, branch, date, sequence) are copied back
 							// afterwards.
 							args = new Object[] {A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq, "", "", "N"} ;
-							ClassLoader.Execute("sytelix5", "GeneXus.Programs.pcr85a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+							ClassLoader.Execute("fldcrpro5", "GeneXus.Programs.pcr85a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 							// A length check guards every copy-back because ClassLoader.Execute
 							// loads the target by name at run time; if the array is not returned
 							// in the expected shape the local values stay unchanged.
@@ -332,14 +332,14 @@ public class pcr17b : GXWinProcedure
 		Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0)+context.Gx_dbt;
 		GXt_int2 = context.Gx_eop;
 		args = new Object[] {GXt_int2} ;
-		ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+		ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
 		if ( ( args != null ) && ( args.Length == 1 ) )
 		{
 			GXt_int2 = (short)(args[0]) ;
 		}
 		context.Gx_eop = GXt_int2;
 		args = new Object[] {Gx_msg, AV21Pgmname, "", "", "", "SUPERVISOR"} ;
-		ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+		ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 		if ( ( args != null ) && ( args.Length == 6 ) )
 		{
 			Gx_msg = (String)(args[0]) ;

@@ -1,10 +1,7 @@
 using GeneXus.Application;
-using GeneXus.Preferences;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Security;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using System;
@@ -157,7 +154,7 @@ namespace GeneXus.Programs {
 			// The casts fix the boxed types (short, short, long, short) to match what the module's
 			// execute expects. The unboxing below fails if the module puts back a different type.
 			args = new Object[] {(short)AV2CMEmpCod,(short)AV3CMFilCod,(long)AV4CENFCSeq,(short)AV5CENFCIte} ;
-			ClassLoader.Execute("apcr20a","GeneXus.Programs.apcr20a", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
+			ClassLoader.Execute("fldcrpro","GeneXus.Programs.apcr20a", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
 			// Results are copied back only if the module left exactly four elements; otherwise the
 			// inputs stay unchanged.
 			if ( ( args != null ) && ( args.Length == 4 ) )

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

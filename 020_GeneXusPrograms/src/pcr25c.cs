@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Programs.Common;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System;
@@ -375,7 +374,7 @@ namespace GeneXus.Programs
                   args = new Object[] {A3182CRCliEnd, A3228CRCliNroCa, GXt_char1};
                   // pcr18n combines the client street and number into AV28CRCliEndCom. The street
                   // and number passed in may also be changed by it.
-                  ClassLoader.Execute("sytelix4","GeneXus.Programs.pcr18n", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+                  ClassLoader.Execute("fldcrpro4","GeneXus.Programs.pcr18n", new Object[] {context ,remoteHandle, jContext}, "execute", args);
                   if ( args != null && args.Length == 3) { A3182CRCliEnd = (string)args[0]; A3228CRCliNroCa = (string)args[1]; GXt_char1 = (string)args[2];}
                   AV28CRCliEndCom = GXt_char1;
                   exitloop = false;

@@ -1,7 +1,5 @@
-using GeneXus.Storage;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.reports;
 
 namespace GeneXus.Programs {
    public class pcr25c_wrapper : GXJWin

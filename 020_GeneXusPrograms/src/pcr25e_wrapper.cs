@@ -2,11 +2,8 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Graphics;
-using GeneXus.Search;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -1,17 +1,13 @@
 using System;
-using GeneXus.Mail;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Http;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Windows;

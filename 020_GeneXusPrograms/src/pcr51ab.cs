@@ -1,10 +1,7 @@
 using GeneXus.Application;
-using GeneXus.Preferences;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Security;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using System;

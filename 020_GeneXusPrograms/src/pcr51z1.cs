@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

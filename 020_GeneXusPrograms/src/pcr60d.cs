@@ -3,7 +3,6 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;

@@ -7,7 +7,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
@@ -179,7 +178,7 @@ namespace GeneXus.Programs {
 				if ( ( AV15PosEtq <= 0 ) || ( AV15PosEtq > 126 ) )
 				{
 					args = new Object[] {(string)"Informado Posição da Etiqueta <= 0 Ou > 126, Impressão Cancelada !!!",(string)"",(string)"",(string)"",(string)"",(string)AV19Pgmname} ;
-					ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1h", new Object[] {context ,remoteHandle, jContext},"execute",args);
+					ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context ,remoteHandle, jContext},"execute",args);
 					// Only a six-element argument array that comes back is read. AV19Pgmname is
 					// taken back from its last slot.
 					if ( ( args != null ) && ( args.Length == 6 ) )

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using GeneXus.Drawing;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -205,7 +203,7 @@ namespace GeneXus.Programs {
             // evlavo57a fills the company, branch, logo path (returned in Gx_msg), program name, OK
             // flag and user. Results are copied back only when it returns all 14 slots.
             args = new Object[] {AV9Ec,AV10FilCod,AV8CMEmpNomFa,Gx_msg,AV30Pgmname,AV31Pgmdesc,"","","","","",AV13OK,AV12V1,AV11UsuNom} ;
-            ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context,remoteHandle,jContext}, "execute", args);
+            ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context,remoteHandle,jContext}, "execute", args);
             if ( ( args != null ) && ( args.Length == 14 ) )
             {
                AV9Ec = (short)(args[0]) ;
@@ -318,14 +316,14 @@ namespace GeneXus.Programs {
          Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0)+context.Gx_dbt;
          GXt_int1 = context.Gx_eop;
          args = new Object[] {GXt_int1} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context,remoteHandle,jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context,remoteHandle,jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 1 ) )
          {
             GXt_int1 = (short)(args[0]) ;
          }
          context.Gx_eop = GXt_int1;
          args = new Object[] {Gx_msg,AV30Pgmname,"","","","SUPERVISOR"} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context,remoteHandle,jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context,remoteHandle,jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 6 ) )
          {
             Gx_msg = (String)(args[0]) ;

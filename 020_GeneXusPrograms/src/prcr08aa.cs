@@ -8,6 +8,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
+using GeneXus.Windows;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -1,5 +1,4 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System;
@@ -11,7 +10,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.Printer;
-using GeneXus.Printer.GXReportPrinter;
 using System.Threading;
 namespace GeneXus.Programs
 {

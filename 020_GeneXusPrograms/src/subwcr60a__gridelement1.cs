@@ -1,18 +1,12 @@
 using System;
-using com.genexus.reports;
 using com.genexus;
-using com.genexus.db;
-using com.artech.client;
-using sun.misc;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using System.Drawing.Imaging;
 using System.Data.SqlTypes;
-using GeneXus.Encryption;
 using GeneXus.XML;
 using GeneXus.Windows;
-using com.genexus.webpanels;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

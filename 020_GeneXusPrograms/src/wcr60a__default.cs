@@ -6,7 +6,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Application;
-using com.artech.client;
 namespace GeneXus.Programs
 {
 	/// <summary>

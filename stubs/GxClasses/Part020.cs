@@ -1,0 +1,71 @@
+// Stand-in for the GeneXus runtime, part 020 (fldcrpro): the key/value properties read from a JSON answer (GXProperties), line-by-line file writing, procedures submitted to run in the background, one more cursor mask.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Threading;
+using Newtonsoft.Json.Linq;
+
+namespace GeneXus.Utils
+{
+	/// <summary>
+	/// Named text values. FromJSonString takes the members of a JSON object (a member that is not text keeps its JSON
+	/// form); Get gives the value of a name, or "" when there is none.
+	/// </summary>
+	public partial class GXProperties
+	{
+		readonly Dictionary<string, string> values = new Dictionary<string, string>();
+
+		public GXProperties() { }
+
+		public string Get(string name) => name != null && values.TryGetValue(name, out var v) ? v : "";
+
+		public void FromJSonString(string s)
+		{
+			values.Clear();
+			try
+			{
+				foreach (var p in JObject.Parse(s ?? "").Properties())
+					values[p.Name] = p.Value.Type == JTokenType.String ? (string)p.Value : p.Value.Type == JTokenType.Null ? "" : p.Value.ToString(Newtonsoft.Json.Formatting.None);
+			}
+			catch (Newtonsoft.Json.JsonReaderException) { }
+		}
+	}
+}
+
+namespace GeneXus.Utils
+{
+	/// <summary>Writing a file line by line: OpenWrite starts it anew ("" is the system's encoding), WriteLine adds a line, Close ends it.</summary>
+	public partial class GxFile
+	{
+		StreamWriter writer;
+
+		public void OpenWrite(string encoding) => Run(() =>
+		{
+			writer?.Dispose();
+			writer = new StreamWriter(Local, false, string.IsNullOrWhiteSpace(encoding) ? Encoding.Default : Encoding.GetEncoding(encoding.Trim()));
+		});
+
+		public void WriteLine(string text) => Run(() => writer.WriteLine(text));
+
+		public void Close() => Run(() => { writer?.Dispose(); writer = null; });
+	}
+}
+
+namespace GeneXus.Procedure
+{
+	public partial class GXProcedure
+	{
+		/// <summary>Runs the procedure's work on a pool thread; the caller goes on at once.</summary>
+		protected void Submit(WaitCallback work, object state) => ThreadPool.QueueUserWorkItem(work, state);
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	public static partial class GxErrorMask
+	{
+		/// <summary>Mask for reads without lock in a web session; the provider runs every cursor alike.</summary>
+		public const int GX_NOLOCKWWW = 8192;
+	}
+}
