@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using com.genexus.ui;

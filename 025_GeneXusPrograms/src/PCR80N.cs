@@ -7,9 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
-using GeneXus.Reports.Design;
-using GeneXus.Reports.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -5,9 +5,6 @@ using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reports;
-using GeneXus.Reports.Design;
-using GeneXus.Reports.Utils;
 namespace GeneXus.Programs
 {
 	public class pcr80n__default : DataStoreHelperBase, IDataStoreHelper

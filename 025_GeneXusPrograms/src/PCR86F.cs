@@ -1,9 +1,7 @@
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System;
 using System.Security;
 using System.Xml.Serialization;

@@ -1,16 +1,12 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
-using GeneXus.XMLSerializer;
 using System.Threading;
 namespace GeneXus.Programs {
    /// <summary>

@@ -1,7 +1,5 @@
 using System;
-using GeneXus.Mime;
 using GeneXus.Application;
-using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

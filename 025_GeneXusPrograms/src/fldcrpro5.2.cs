@@ -1,9 +1,6 @@
 using System;
 using System.Threading;
-using GeneXus.ProcessBatch;
-using GeneXus.DataAccess;
 using GeneXus.Application;
-using GeneXus.RestWrappers;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Procedure;

@@ -522,6 +522,8 @@ namespace GeneXus.Programs {
        };
      }
 
+     private static CursorDef[] def;
+
      /// <summary>
      /// The parameter lists must follow the placeholders in the SQL in order. setParameters binds
      /// them by position, not by name.
@@ -548,7 +550,7 @@ namespace GeneXus.Programs {
         // Tax ID rows are limited to CRFPPProtICR equal to '-1'. The record query uses ">=" on the
         // code, and with the ascending order the first row is the lowest code at or above the
         // request.
-        cmdBufferDefinitions = new CursorDef[] {
+        def = new CursorDef[] {
         new CursorDef("P00V62", "SELECT T1.CMFilCod, T1.CMEmpCod, T1.CRFPPCNPJ, T1.CRFPPCod FROM CRFPP T1 WHERE (T1.CRFPPProtICR = ( '-1')) AND (T1.CMEmpCod = :AV10CMEmpCod) AND (T1.CMFilCod = :AV11CMFilCod) ORDER BY T1.CMEmpCod, T1.CMFilCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00V62,11, GxCacheFrequency.OFF ,false,false )
         ,new CursorDef("P00V63", "SELECT T1.CRFPCCod, T1.CMFilCod, T1.CMEmpCod, T1.CRFPCSts FROM CRFPC T1 WHERE (T1.CMEmpCod = :AV10CMEmpCod) AND (T1.CMFilCod = :AV11CMFilCod) AND (T1.CRFPCCod >= :AV12CRFPCCod) ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CRFPCCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00V63,100, GxCacheFrequency.OFF ,false,false )
         ,new CursorDef("P00V64", "SELECT T1.CMEmpCod, T1.CMFilCod, T1.CRFPCCod, T1.CRFPVObs, T1.CRFPVSeq FROM CRFPV T1 WHERE (T1.CMEmpCod = :CMEmpCod) AND (T1.CMFilCod = :CMFilCod) AND (T1.CRFPCCod = :CRFPCCod) ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CRFPCCod, T1.CRFPVSeq ",true, GxErrorMask.GX_NOMASK, false, this,prmP00V64,100, GxCacheFrequency.OFF ,false,false )

@@ -1,15 +1,9 @@
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Mail;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {

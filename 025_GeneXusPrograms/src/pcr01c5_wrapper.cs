@@ -1,7 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Web.Preview;
+using com.genexus;
 namespace GeneXus.Programs {
    /// <summary>
    /// A window wrapper with no members of its own beyond the base constructor.

@@ -329,7 +329,7 @@ namespace GeneXus.Programs
    /// </summary>
    public class pcr02j3__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static CursorDef[] def;
 
       public ICursor[] getCursors( )
       {

@@ -1,13 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs

@@ -4,7 +4,6 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Datetime;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Data.ADO;

@@ -1,6 +1,5 @@
 using System.Web;
 using GeneXus.XML;
-using GeneXus.Services;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using GeneXus.Application;

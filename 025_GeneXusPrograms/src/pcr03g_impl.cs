@@ -8,7 +8,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Application;
 using GeneXus.Windows;
 using GeneXus.Metadata;
@@ -352,11 +351,11 @@ namespace GeneXus.Programs {
    /// </summary>
    public class pcr03g__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static CursorDef[] def;
       public ICursor[] getCursors( )
       {
          cursorDefinitions( );
-         Cursor[] cursors = new Cursor[3];
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[3];
          cursors[0] = new ForEachCursor(def[0]);
          cursors[1] = new ForEachCursor(def[1]);
          cursors[2] = new UpdateCursor(def[2]);

@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using com.genexus;
 

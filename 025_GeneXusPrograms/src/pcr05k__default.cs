@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -19,7 +18,7 @@ namespace GeneXus.Programs
       /// Static and built once by cursorDefinitions, so every instance of this helper shares the
       /// same cursor definitions.
       /// </summary>
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static CursorDef[] def;
 
       /// <summary>
       /// Builds the SQL for cursor 0 at run time and returns it with a null-flag array that

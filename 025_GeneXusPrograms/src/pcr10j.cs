@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using com.genexus;

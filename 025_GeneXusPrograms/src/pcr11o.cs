@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Mime;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -6,9 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
-using GeneXus.Reports.Design;
-using GeneXus.Reports.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>

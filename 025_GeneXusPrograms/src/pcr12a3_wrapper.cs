@@ -1,10 +1,8 @@
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Application;
 using GeneXus.Programs;
-using GeneXus.Graphics;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

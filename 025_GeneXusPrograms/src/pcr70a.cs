@@ -1,18 +1,15 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.XMLSchema;
-using GeneXus.Db;
+using com.genexus;
 namespace GeneXus.Programs {
    public class pcr70a : GXWinProcedure
    {

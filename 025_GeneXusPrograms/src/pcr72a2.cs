@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 using GeneXus.Application;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;

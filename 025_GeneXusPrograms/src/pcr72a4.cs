@@ -3,7 +3,6 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;

@@ -1,11 +1,6 @@
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System;
 using GeneXus.Programs;

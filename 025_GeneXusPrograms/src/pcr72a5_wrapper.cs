@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Threading;
 using GeneXus.Programs;
 using GeneXus.Metadata;
@@ -292,14 +291,14 @@ namespace GeneXus.Programs {
          args = new Object[] {GXt_int1} ;
          // The argument array is read back after the call because the callee may change the value
          // it was handed.
-         ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 1 ) )
          {
             GXt_int1 = (short)(args[0]) ;
          }
          context.Gx_eop = GXt_int1;
          args = new Object[] {Gx_msg, AV26Pgmname, "", "", "", "SUPERVISOR"} ;
-         ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 6 ) )
          {
             Gx_msg = (string)(args[0]) ;

@@ -12,9 +12,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using Model;
 
-using com.genexus.db.driver;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data-store helper for pcr77b: cursor 0 reads one CRCM1 row under an update lock, cursor 1
@@ -25,7 +23,7 @@ namespace GeneXus.Programs {
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 				new ForEachCursor(def[0])
 				,new UpdateCursor(def[1])
 			};

@@ -552,10 +552,12 @@ namespace GeneXus.Programs {
        }
     }
 
+    private static CursorDef[] def;
+
     protected void cursorDefinitions( )
     {
        // Cursor definitions are built once per helper and reused on later calls.
-       if ( def.Length == 0 )
+       if ( def == null )
        {
          Object[] prmP00UI2;
          prmP00UI2 = new Object[] {

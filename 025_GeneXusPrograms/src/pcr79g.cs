@@ -7,7 +7,6 @@ using System.ComponentModel.Design;
 using GeneXus.Metadata;
 using System.Web.Services.Protocols;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using com.genexus;
 using GeneXus.Data.ADO;

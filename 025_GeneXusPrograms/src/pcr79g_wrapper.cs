@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
@@ -10,10 +9,8 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.distributed;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 
 namespace GeneXus.Programs
 {

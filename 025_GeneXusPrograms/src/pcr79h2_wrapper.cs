@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using com.genexus;
 namespace GeneXus.Programs {

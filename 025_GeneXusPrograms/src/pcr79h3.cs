@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Printer;
-using GeneXus.Printer.Pdf;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -4,7 +4,6 @@ using GeneXus.Metadata;
 using GeneXus.Application;
 using System;
 using com.genexus;
-using com.genexus.reports;
 using GeneXus.Data;
 using System.Data;
 using GeneXus.Procedure;

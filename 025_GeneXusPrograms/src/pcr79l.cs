@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;

@@ -2,7 +2,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Application;
 using com.genexus;
-using com.genexus.reports;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -5,7 +5,6 @@ using System.Threading;
 using System.Xml.Serialization;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -13,12 +12,7 @@ using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Metadata;

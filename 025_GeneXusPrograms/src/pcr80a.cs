@@ -10,16 +10,13 @@ using GeneXus.Application;
 
 
 
-using GeneXus.Common;
 using GeneXus.Utils;
 
 using GeneXus.XML;
 
-using GeneXus.Mail;
 
 using GeneXus.Procedure;
 
-using GeneXus.Reports;
 
 using GeneXus.Data;
 

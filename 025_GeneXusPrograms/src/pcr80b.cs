@@ -2,8 +2,6 @@ using GeneXus.Utils;
 using System;
 using System.Data;
 using GeneXus.Windows;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -3,8 +3,6 @@ using System;
 using System.Data;
 using System.Threading;
 using GeneXus.Windows;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

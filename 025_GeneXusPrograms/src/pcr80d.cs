@@ -11,8 +11,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.WebControls;
-using GeneXus.Xml;
 namespace GeneXus.Programs
 {
 	public class pcr80d : GXWinProcedure

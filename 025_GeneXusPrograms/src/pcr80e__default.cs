@@ -10,7 +10,6 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
 using GeneXus.Application;
 using GeneXus.Procedure;
 

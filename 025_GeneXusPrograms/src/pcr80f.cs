@@ -11,7 +11,6 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;

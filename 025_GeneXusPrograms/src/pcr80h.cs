@@ -1,20 +1,11 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.Web.SoapServices;
-using GeneXus.WebServices;
-using GeneXus.WebSockets;
-using GeneXus.WI;
 using System;
 using System.Collections.Concurrent;
 using System.Data.Common;
@@ -349,11 +340,11 @@ namespace GeneXus.Programs
 
 	public class pcr80h__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static CursorDef[] def;
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[]{
+			return new GeneXus.Data.NTier.Cursor[]{
 				  new ForEachCursor(def[0])
 				 ,new UpdateCursor(def[1])
 			};

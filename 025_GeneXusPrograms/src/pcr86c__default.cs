@@ -7,7 +7,6 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Procedure;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    /// <summary>
    /// Cursor helper for pcr86c. The index of each CursorDef in def is the cursor number that
    /// callers pass, and getResults and setParameters switch on that same number.

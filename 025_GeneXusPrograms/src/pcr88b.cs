@@ -3,7 +3,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Windows;
@@ -12,7 +11,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
 using System.Threading;
-using GeneXus.WebControls;
 using GeneXus.Http;
 namespace GeneXus.Programs {
 	public class pcr88b : GXWinProcedure {

@@ -7,11 +7,8 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Metadata;
    using GeneXus.Utils;
-   using GeneXus.Reorg;
-   using GeneXus.Resources;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Search;
    using GeneXus.Windows;
    using System.Threading;
    using com.genexus;

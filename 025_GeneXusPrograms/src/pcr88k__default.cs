@@ -29,7 +29,7 @@ public class pcr88k__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.D
 		// The array size must equal the number of definitions in def. Adding a line number means
 		// adding three definitions, three cursors and matching cases in getResults and
 		// setParameters.
-		GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[21];
+		GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[21];
 		cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 		cursors[1] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[1]);
 		cursors[2] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[2]);

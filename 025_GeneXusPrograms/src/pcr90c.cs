@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Windows;

@@ -1,14 +1,11 @@
 using GeneXus.Application;
 using GeneXus.Configuration;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Images;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Web;

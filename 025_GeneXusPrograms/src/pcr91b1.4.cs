@@ -1,19 +1,14 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
 	public partial class pcr91b1 : GXWinProcedure
    {

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Cache;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Metadata;

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 using GeneXus.XML;
-using Model;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -13,7 +11,6 @@ using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Text;
-using GeneXus.XML.Cryptography;
 namespace GeneXus.Programs
 {
 	public partial class pcr92c : GXWinProcedure

@@ -1,10 +1,8 @@
 using System;
 using com.genexus;
 using GeneXus;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs

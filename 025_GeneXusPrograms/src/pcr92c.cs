@@ -4,8 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Web;
-using GeneXus.Storage;
 using GeneXus.Windows;
 using System;
 using System.Xml.Serialization;

@@ -4,7 +4,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Text;
 using Encoding = System.Text.Encoding;
 using GeneXus.Application;

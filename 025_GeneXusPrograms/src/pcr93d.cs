@@ -1,28 +1,14 @@
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Access;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.xBase;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
-using GeneXus.Drive;
-using GeneXus.Graphics;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.XML;
 using GeneXus.Programs;
@@ -1042,7 +1028,7 @@ namespace GeneXus.Programs {
 
     private static CursorDef[] def;
 
-    public override void cursorDefinitions( )
+    public void cursorDefinitions( )
     {
       // The definitions are static and built once per process, shared by all instances.
       if ( def == null )

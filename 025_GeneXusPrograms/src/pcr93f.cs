@@ -8,7 +8,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Xml.Serialization;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
 	public class pcr93f : GeneXus.Windows.GXWinProcedure {
 		public pcr93f( int hnd ,
@@ -394,7 +393,7 @@ namespace GeneXus.Programs {
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+			return new GeneXus.Data.NTier.Cursor[] {new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
 			, new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
 			};
 		}

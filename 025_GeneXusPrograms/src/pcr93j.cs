@@ -1,20 +1,14 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using GeneXus.Reorg;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -10,7 +10,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Windows;
-using GeneXus.Forms;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

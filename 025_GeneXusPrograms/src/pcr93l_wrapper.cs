@@ -1,11 +1,7 @@
 using System.Web.UI;
 using System.Web;
 using GeneXus.XML;
-using GeneXus.Services;
 using com.genexus;
-using com.genexus.internet;
-using com.genexus.webpanels;
-using com.genexus.db;
 
 namespace GeneXus.Programs
 {

@@ -1,14 +1,10 @@
 using System;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reports;
-using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Windows;
 
@@ -4615,12 +4611,13 @@ namespace GeneXus.Programs
 		{
 			/* 'HANDLEERROR' Routine */
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
-			// The value of Gx_eop goes through a short temporary because evlavo70b takes an out
-			// parameter; the result is copied back into the context.
+			// The value of Gx_eop goes through a short temporary because evlavo70b takes it by
+			// reference; the result is copied back into the context.
 			GXt_int1 = context.Gx_eop;
-			new GeneXus.Programs.evlavo70b(context ).execute( out  GXt_int1) ;
+			new GeneXus.Programs.evlavo70b(context ).execute( ref  GXt_int1) ;
 			context.Gx_eop = GXt_int1;
-			new GeneXus.Programs.evlavo70a(context ).execute(  Gx_msg,  AV23Pgmname,  "",  "",  "",  "SUPERVISOR") ;
+			string GXt_char2 = "", GXt_char3 = "", GXt_char4 = "", GXt_char5 = "SUPERVISOR";
+			new GeneXus.Programs.evlavo70a(context ).execute( ref  Gx_msg, ref  AV23Pgmname, ref  GXt_char2, ref  GXt_char3, ref  GXt_char4, ref  GXt_char5) ;
 			// Cleared so a later error does not reuse this message.
 			Gx_msg = "";
 		}

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.Types;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;

@@ -1,14 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Windows;
-using GeneXus.Windows.Reports;
 using GeneXus.Printer;
 using System.Threading;
 

@@ -13,8 +13,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Windows;
 using com.genexus;

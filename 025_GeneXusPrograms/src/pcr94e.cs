@@ -6,7 +6,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

@@ -1,17 +1,14 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
-using GeneXus.Deploy;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
+using com.genexus;
 namespace GeneXus.Programs {
    /// <summary>
    /// Procedure that keeps per-month CRClG1/CRClG2 totals for one company and client in line with

@@ -4,15 +4,12 @@ using System.Threading;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.GxClasses;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.Connections;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GeneXus.Reports;
 namespace GeneXus.Programs {
    public class pcr96a : GXWinProcedure
    {

@@ -1,10 +1,7 @@
 using System;
-			using com.genexus.reports;
 			using Microsoft.VisualBasic;
 			using GeneXus.Utils;
-			using GeneXus.Resources;
 			using GeneXus.Application;
-			using GeneXus.Forms;
 			using System.Data;
 			using GeneXus.Data;
 			using GeneXus.Data.NTier;
@@ -13,11 +10,9 @@ using System;
 			using GeneXus.Procedure;
 			using GeneXus.Windows;
 			using GeneXus.XML;
-			using GeneXus.Search;
 			using GeneXus.Http;
 			using System.Xml.Serialization;
 			using com.genexus;
-			using com.genexus.distributed;
 			using System.Threading;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

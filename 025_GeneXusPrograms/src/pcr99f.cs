@@ -2,12 +2,9 @@ using System;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using com.genexus.distributed;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
