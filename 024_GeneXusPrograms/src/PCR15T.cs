@@ -1,20 +1,15 @@
 using System;
 using System.Data;
 using System.Web;
-using gxdomain;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Mail;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using com.genexus;
-using System.ServiceModel;
 namespace GeneXus.Programs
 {
   public class pcr15t : GXWinProcedure

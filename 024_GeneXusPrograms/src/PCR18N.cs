@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Windows;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

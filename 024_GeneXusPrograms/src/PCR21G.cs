@@ -1,20 +1,11 @@
 using System;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
-using GeneXus.Graphics;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Application;
-using GeneXus.Web.Http;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 using System.Data.SqlTypes;
 

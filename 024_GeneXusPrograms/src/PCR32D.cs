@@ -3,13 +3,10 @@ namespace GeneXus.Programs
    using System;
    using System.Threading;
    using GeneXus.Application;
-   using GeneXus.Controls;
    using GeneXus.Data;
-   using GeneXus.Db;
    using GeneXus.Procedure;
    using GeneXus.Printer;
    using GeneXus.Utils;
-   using GeneXus.Web;
    using GeneXus.Windows;
    using GeneXus.Metadata;
    using GeneXus.Data.NTier;

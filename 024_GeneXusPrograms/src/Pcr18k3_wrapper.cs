@@ -1,15 +1,12 @@
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GxClasses.Web;
 namespace GeneXus.Programs {
    /// <summary>
    /// Thin host wrapper over GXJWin; it forwards the window handle and model context to the base

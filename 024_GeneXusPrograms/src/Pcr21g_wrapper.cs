@@ -2,11 +2,9 @@ using System.Windows.Forms;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Mobile;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using GeneXus.XML;
 namespace GeneXus.Programs
 {

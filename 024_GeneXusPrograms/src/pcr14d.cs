@@ -3,11 +3,9 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using RGReports=GeneXus.Programs.rgfiles;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Procedure that writes the billing-slip type, user name, current date and time, and transfer

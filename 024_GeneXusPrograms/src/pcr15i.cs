@@ -4,8 +4,6 @@ using System.Data;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -13,7 +11,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    public class pcr15i_wrapper : GXJWin
    {

@@ -2,9 +2,7 @@ using System.Web;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus;
 namespace GeneXus.Programs

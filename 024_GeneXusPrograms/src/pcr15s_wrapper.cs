@@ -1,7 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -9,7 +7,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    /// <summary>
    /// Window-handle wrapper for pcr15s. It only forwards the handle and model context to GXJWin and

@@ -4,13 +4,10 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Application;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Webservice;
 
 namespace GeneXus.Programs {
 	/// <summary>

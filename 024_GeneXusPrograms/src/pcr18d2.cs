@@ -8,12 +8,8 @@ using System.Threading;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs

@@ -1,7 +1,5 @@
 using com.genexus;
-using GeneXus.Threading;
 using GeneXus.Application;
-using GeneXus.Gx;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs {

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Windows;
-using GeneXus.Mime;
 
 namespace GeneXus.Programs
 {

@@ -5,12 +5,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Windows.Forms;
 using GeneXus.Programs;
 using GeneXus.Application;
 namespace GeneXus.Programs {

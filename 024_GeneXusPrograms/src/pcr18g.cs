@@ -5,14 +5,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Config;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
-using GeneXus.Mime;
 namespace GeneXus.Programs {
    /// <summary>
    /// For one company and customer, this procedure sums the open amount, the count of open

@@ -3,7 +3,6 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Utils;
-using com.genexus.distributed;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
 	public class pcr18k3__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

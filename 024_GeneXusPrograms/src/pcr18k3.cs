@@ -1,17 +1,14 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GxClasses.Web;
 namespace GeneXus.Programs {
    public class pcr18k3 : GXWinProcedure
    {

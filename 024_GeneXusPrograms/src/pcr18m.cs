@@ -2,16 +2,12 @@ using System;
 using System.Data;
 using System.Threading;
 using GeneXus.XML;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using com.genexus.reports;
 using GeneXus.Utils;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
 	#pragma warning disable 8632
 	#pragma warning disable CS0109

@@ -1,11 +1,7 @@
 using GeneXus.XML;
-using GeneXus.Reports;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Procedure;
-using com.genexus.reports;
 using GeneXus.Utils;
-using com.genexus.webpanels;
 namespace GeneXus.Programs
 {
 	#pragma warning disable 8632

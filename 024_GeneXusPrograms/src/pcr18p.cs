@@ -10,8 +10,6 @@ namespace GeneXus.Programs
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
 	using GeneXus.Windows;
-	using GeneXus.Mail;
-	using GeneXus.Http.Server;
 	/// <summary>
 	/// pcr18p
 	/// </summary>
@@ -601,108 +599,6 @@ namespace GeneXus.Programs
 		private DateTime aP13_CRCliDUP ;
 		private decimal aP14_CRCliVPP ;
 		private short aP15_V1 ;
-	}
-
-	public class pcr18p__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-			 new ForEachCursor(def[0])
-			,new ForEachCursor(def[1])
-			,new ForEachCursor(def[2])
-			};
-		}
-
-		/// <summary>
-		/// The definitions are static and built once, then shared by every instance.
-		/// </summary>
-		private static CursorDef[] def;
-		private void cursorDefinitions( )
-		{
-			if ( def == null )
-			{
-				 def = new CursorDef[] {
-					  new CursorDef("P01OI2", "SELECT [CMEmpCod], [CRMov2CodC], [CRMovSeq], [CRMovDta], [CMFilCod], [CRMov2NroC], [CRMov2VlrO], [CRMov2NFiE], [CRMov2VlrA], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [CRMov2] WITH (NOLOCK) WHERE ([CMEmpCod] = @CMEmpCod) AND ([CRMov2CodC] <> convert(int, 1) and [CRMov2CodC] = @CRMov2CodC and @V1 = 1 or [CRMov2CodC] = 0) ORDER BY [CMEmpCod] ",false, GxErrorMask.GX_NOMASK, false, this,true,0,false )
-					 ,new CursorDef("P01OI3", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Flag], [CRMov3DtaV], [CRMov3VlAb], [CRMov3DtaP], [CRMov3VlrO], [CRMov3Par] FROM [CRMov3] WITH (NOLOCK) WHERE ([CMEmpCod] = @CMEmpCod) AND ([CMFilCod] = @CMFilCod) AND ([CRMovDta] = @CRMovDta) AND ([CRMovSeq] = @CRMovSeq) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] ",false, GxErrorMask.GX_NOMASK, false, this,true,0,false )
-					 ,new CursorDef("P01OI4", "SELECT [CMEmpCod], [CRTipVCodC], [CRTipVFlg], [CRTipVDPA], [CRTipVVlr], [CRTipCod], [CRTipVDta], [CRTipVPar], [CRTipVFil] FROM [CRTipV] WITH (NOLOCK) WHERE ([CMEmpCod] = @CMEmpCod) AND ([CRTipVCodC] <> convert(int, 1) and [CRTipVCodC] = @CRTipVCodC or [CRTipVCodC] = 0) ORDER BY [CMEmpCod] ",false, GxErrorMask.GX_NOMASK, false, this,true,0,false )
-				 };
-			}
-		}
-
-		public void getResults( int cursor ,
-                              IFieldGetter rslt ,
-                              Object[] buf )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-					((short[]) buf[0])[0] = rslt.getShort(1);
-					((long[]) buf[1])[0] = rslt.getLong(2);
-					((bool[]) buf[2])[0] = rslt.wasNull(2);
-					((int[]) buf[3])[0] = rslt.getInt(3);
-					((DateTime[]) buf[4])[0] = rslt.getGXDate(4);
-					((short[]) buf[5])[0] = rslt.getShort(5);
-					((long[]) buf[6])[0] = rslt.getLong(6);
-					((decimal[]) buf[7])[0] = rslt.getDecimal(7);
-					((String[]) buf[8])[0] = rslt.getString(8, 20);
-					((decimal[]) buf[9])[0] = rslt.getDecimal(9);
-					((String[]) buf[10])[0] = rslt.getString(10, 1);
-					((String[]) buf[11])[0] = rslt.getString(11, 1);
-					((String[]) buf[12])[0] = rslt.getString(12, 1);
-					break;
-					case 1 :
-					((short[]) buf[0])[0] = rslt.getShort(1);
-					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
-					((int[]) buf[3])[0] = rslt.getInt(4);
-					((String[]) buf[4])[0] = rslt.getString(5, 1);
-					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
-					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
-					((DateTime[]) buf[7])[0] = rslt.getGXDate(8);
-					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
-					((short[]) buf[9])[0] = rslt.getShort(10);
-					break;
-					case 2 :
-					((short[]) buf[0])[0] = rslt.getShort(1);
-					((long[]) buf[1])[0] = rslt.getLong(2);
-					((String[]) buf[2])[0] = rslt.getString(3, 1);
-					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
-					((decimal[]) buf[4])[0] = rslt.getDecimal(5);
-					((short[]) buf[5])[0] = rslt.getShort(6);
-					((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
-					((short[]) buf[7])[0] = rslt.getShort(8);
-					((short[]) buf[8])[0] = rslt.getShort(9);
-					break;
-			}
-		}
-
-		public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					// parms[1] is the null flag and is skipped on purpose. The long value sits at
-					// index 2.
-					stmt.SetParameter(2, (long)parms[2]);
-					stmt.SetParameter(3, (short)parms[3]);
-					break;
-					case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					break;
-					case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[2]);
-					break;
-			}
-		}
 	}
 
 }

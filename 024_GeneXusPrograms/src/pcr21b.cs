@@ -6,11 +6,7 @@ using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
-using GeneXus.Reorg;
 using System.Threading;
-using GeneXus.Mail.Core;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
    public class pcr21b : GXWinProcedure

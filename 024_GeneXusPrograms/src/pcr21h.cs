@@ -8,9 +8,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    public class pcr21h : GXWinProcedure

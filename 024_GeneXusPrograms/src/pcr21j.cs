@@ -1,11 +1,8 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -6,7 +6,6 @@ using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;

@@ -3,11 +3,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>

@@ -7,7 +7,6 @@ using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -332,7 +332,7 @@ namespace GeneXus.Programs {
          Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
          GXt_int1 = context.Gx_eop;
          args = new Object[] {(short)GXt_int1} ;
-         ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
          // The called program may update its arguments. The value is read back only when the
          // expected one-element array comes back.
          if ( ( args != null ) && ( args.Length == 1 ) )
@@ -341,7 +341,7 @@ namespace GeneXus.Programs {
          }
          context.Gx_eop = GXt_int1;
          args = new Object[] {(string)Gx_msg,(string)AV38Pgmname,(string)"",(string)"",(string)"",(string)"SUPERVISOR"} ;
-         ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
          // Only the message and program name are read back from the six arguments.
          if ( ( args != null ) && ( args.Length == 6 ) )
          {

@@ -574,49 +574,4 @@ namespace GeneXus.Programs {
       private int[] P00OF4_A2950CRMov4Ite ;
    }
 
-   public class pcr23b__default : DataStoreHelperBase, IDataStoreHelper
-   {
-      public ICursor[] getCursors( )
-      {
-         cursorDefinitions();
-         return new Cursor[] {
-          new ForEachCursor(def[0])
-         ,new UpdateCursor(def[1])
-         ,new ForEachCursor(def[2])
-       };
-     }
-
-     private void cursorDefinitions( )
-     {
-       Object[] prmP00OF2;
-       prmP00OF2 = new Object[] {
-       new ParDef("@CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("@CMFilCod",GXType.Int16,2,0)
-       };
-       Object[] prmP00OF3;
-       prmP00OF3 = new Object[] {
-       new ParDef("@CMFiARToTi",GXType.NChar,2,0) ,
-       new ParDef("@CMFiARTVer",GXType.NChar,2,0) ,
-       new ParDef("@CMFiAlRToC",GXType.NChar,5,0) ,
-       new ParDef("@CMFiARToPt",GXType.NVarChar,40,0) ,
-       new ParDef("@CMFiARToEx",GXType.NChar,4,0) ,
-       new ParDef("@CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("@CMFiACod",GXType.Int16,2,0)
-       };
-       Object[] prmP00OF4;
-       prmP00OF4 = new Object[] {
-       new ParDef("@CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("@CMFilCod",GXType.Int16,2,0) ,
-       new ParDef("@CRMovDta",GXType.Date,8,0)
-       };
-       // FOR UPDATE keeps the settings row and the day's movement rows locked until the commit or
-       // the end of the run.
-       def= new CursorDef[] {
-           new CursorDef("P00OF2", "SELECT CMEmpCod, CMFiACod, CMFiARToTi, CMFiARTVer, CMFiAlRToC, CMFiARToPt, CMFiARToEx FROM CMFIA WHERE (CMEmpCod = @CMEmpCod and CMFilCod = @CMFilCod) ORDER BY CMEmpCod, CMFilCod  FOR UPDATE OF CMFIA NOWAIT H",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmP00OF2,1,0,false,false )
-          ,new CursorDef("P00OF3", "UPDATE CMFIA SET CMFiARToTi=@CMFiARToTi, CMFiARTVer=@CMFiARTVer, CMFiAlRToC=@CMFiAlRToC, CMFiARToPt=@CMFiARToPt, CMFiARToEx=@CMFiARToEx  WHERE CMEmpCod = @CMEmpCod and CMFiACod = @CMFiACod", GxErrorMask.GX_FOREIGNKEY|GxErrorMask.GX_DUPKEY|GxErrorMask.GX_NOMASK|GxErrorMask.GX_MASKLOOPLOCK,prmP00OF3)
-          ,new CursorDef("P00OF4", "SELECT CEProCod, CRMovSeq, CMEmpCod, CMFilCod, CRMovDta, CEProCodBa, CRMov2CRMM, CRMov4Qtd, CRMov2ComV, CRMov2Flag, CRMov2VdaC, CRMov4Ite FROM CRMOV4 WHERE (CMEmpCod = @CMEmpCod and CMFilCod = @CMFilCod) AND (CRMovDta = @CRMovDta) ORDER BY CMEmpCod, CMFilCod, CRMovDta, CRMov4Ite  FOR UPDATE OF CRMOV4  H",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this,prmP00OF4,1,0,false,false )
-       };
-     }
-  }
-
 }

@@ -1,15 +1,11 @@
 using System;
 using System.Data.SqlClient;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Windows;

@@ -3,7 +3,6 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Windows.Filters;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;

@@ -1,14 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using System;
 using System.Threading;

@@ -2,7 +2,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Windows;
-using com.genexus.reporting;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {

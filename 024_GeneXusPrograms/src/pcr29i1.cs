@@ -6,8 +6,6 @@ using GeneXus.XML;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Storage;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using System.Threading;

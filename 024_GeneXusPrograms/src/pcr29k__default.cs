@@ -3,10 +3,8 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using RGReports=GeneXus.Programs.rgfiles;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data-store helper for three statements on CRCli: index 0 reads one customer row, 1 updates

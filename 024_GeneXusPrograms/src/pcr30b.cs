@@ -1,15 +1,10 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;

@@ -9,7 +9,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GeneXus.Mime;
 
 namespace GeneXus.Programs
 {

@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;

@@ -2,14 +2,12 @@ using System;
 using System.Threading;
 using System.Data;
 using com.genexus;
-using GeneXus.Common;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Metrics;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public class pcr33e_wrapper : GeneXus.Windows.GXJWin

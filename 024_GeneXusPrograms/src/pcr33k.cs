@@ -5,7 +5,6 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 using GeneXus.Metadata;
@@ -312,14 +311,10 @@ namespace GeneXus.Programs {
             new Object[][] {
                 new Object[] {
                },
-               new Object[] {
-               new Object[] {P00PW3_A2542CRChAVlr}
-               },
+               new Object[] {P00PW3_A2542CRChAVlr},
                new Object[] {
                },
-               new Object[] {
                new Object[] {P00PW5_A25CMEmpCod, P00PW5_A26CMFilCod, P00PW5_A385CCMovOrg, P00PW5_A371CCMovDtaLa, P00PW5_A340CCBcoCod, P00PW5_A393CCMovSeqLc
-               }
                }
             }
          );

@@ -5,13 +5,10 @@ using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Drawing;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -1,7 +1,6 @@
 using GeneXus.Windows;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reports.Repository;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -1,7 +1,5 @@
 using com.genexus;
-using GeneXus.Common;
 using GeneXus.Application;
-using GeneXus.Metrics;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    /// <summary>

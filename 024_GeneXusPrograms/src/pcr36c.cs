@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reorg;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Metadata;
@@ -10,8 +8,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.Printer;
 using com.genexus;

@@ -1,15 +1,10 @@
 using System;
 using System.Data;
-using GeneXus.Mime;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Encryption;
 using GeneXus.Application;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 using GeneXus.Data;
 using com.genexus;
-using com.genexus.db;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;

@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Attributes;
 using GeneXus.Windows;
 using GeneXus.Procedure;
 using com.genexus;

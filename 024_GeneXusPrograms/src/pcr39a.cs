@@ -2,27 +2,16 @@ using System;
 using System.Threading;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Core;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Mime;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Resources;
-using GeneXus.Reports;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.Http;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Commission calculation over open CRMov3 instalments, with optional per-salesperson totals

@@ -8,7 +8,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    /// <summary>

@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using com.genexus.reporting;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {

@@ -318,7 +318,7 @@ namespace GeneXus.Programs
                   // The street, house number and an empty output slot go to pcr18n by late
                   // binding. The output slot becomes the combined address printed below.
                   this.args = new Object[] {(string)A3182CRCliEnd,(string)A3228CRCliNroCa,(string)GXt_char1};
-                  ClassLoader.Execute("torrato","GeneXus.Programs.pcr18n", new Object[] {context ,remoteHandle, jContext}, "execute", this.args);
+                  ClassLoader.Execute("fldcrpro4","GeneXus.Programs.pcr18n", new Object[] {context ,remoteHandle, jContext}, "execute", this.args);
                   // Values are copied back only when the argument array still has its three slots.
                   // Otherwise the earlier street and number stay, and the combined address keeps
                   // its starting value.

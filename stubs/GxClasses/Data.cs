@@ -289,8 +289,9 @@ namespace GeneXus.Data.NTier
 		{
 			var constraints = (object[])dynConstraints[0];
 			var stmt = helper.getDynamicStatement(cursor, context, constraints);
-			C(cursor).DynamicSql = (string)stmt[0];
-			C(cursor).DynamicFlags = stmt.Length > 1 ? stmt[1] as short[] : null;
+			// A cursor the helper builds no statement for keeps its own SQL.
+			C(cursor).DynamicSql = stmt == null ? null : (string)stmt[0];
+			C(cursor).DynamicFlags = stmt != null && stmt.Length > 1 ? stmt[1] as short[] : null;
 		}
 
 		public void execute(int cursor) => execute(cursor, new object[0]);
