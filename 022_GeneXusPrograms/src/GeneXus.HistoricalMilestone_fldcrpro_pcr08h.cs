@@ -1,8 +1,5 @@
 using System.Web;
-using GeneXus.Data.Reports.ZNet;
-using GeneXus.Data.Reports;
 using GeneXus.XML;
-using GeneXus.Searcheable;
 namespace GeneXus.Programs {
    /// <summary>
    /// Host wrapper that exposes the procedure to the GXJWin runtime; it adds nothing beyond

@@ -9,10 +9,8 @@ using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Http;
-using GeneXus.Security;
 using com.genexus;
 
 namespace GeneXus.Programs {

@@ -1,15 +1,11 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

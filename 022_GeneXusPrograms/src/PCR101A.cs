@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GeneXus.Cryptography;
 using com.genexus;
 namespace GeneXus.Programs
 {

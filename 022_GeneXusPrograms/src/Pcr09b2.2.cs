@@ -5,14 +5,7 @@ namespace GeneXus.Programs {
    using GeneXus.Utils;
    using GeneXus.Metadata;
    using GeneXus.Windows;
-   using GeneXus.Windows.Printer;
-   using GeneXus.Debug;
-   using GeneXus.WebControls;
    using com.genexus;
-   using GeneXus.Winforms.Controls.EditControl;
-   using GeneXus.Encryption;
-   using com.genexus.Tracing;
-   using GeneXus.WebComponents;
    public partial class pcr09b2 : GXWinProcedure
    {
       private void executePrivate( )

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using GeneXus.Data;
-using GeneXus.Data.Common;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {

@@ -3,7 +3,6 @@ namespace GeneXus.Programs {
    using System.Data;
    using System.Threading;
    using GeneXus.Application;
-   using GeneXus.Db;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus;

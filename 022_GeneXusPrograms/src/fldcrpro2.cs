@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Data;

@@ -2,14 +2,11 @@ using GeneXus.Application;
 using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Configuration;
-using GeneXus.Attributes;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Http.Client;
-using GeneXus.Sdt;
 
 namespace GeneXus.Programs
 {

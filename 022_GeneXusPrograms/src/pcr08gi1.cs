@@ -3,8 +3,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using GeneXus.XML;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Resources;
 using GeneXus.Printer;
 using GeneXus.Application;
 using GeneXus.Data;

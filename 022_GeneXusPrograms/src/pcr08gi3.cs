@@ -1,9 +1,7 @@
 using System;
-using GeneXus.Mail;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Windows;
 using GeneXus.Metadata;
@@ -11,7 +9,6 @@ using System.Threading;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.Security;
 using System.Data.SqlTypes;
 using GeneXus.Programs;
 using com.genexus;

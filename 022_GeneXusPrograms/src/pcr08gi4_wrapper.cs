@@ -1,13 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
-using Model;
 using System.Data.SqlClient;
 namespace GeneXus.Programs
 {

@@ -11,7 +11,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Reorg;
 using System.Threading;
 namespace GeneXus.Programs {
    public class pcr08gj2 : GXWinProcedure

@@ -4,7 +4,6 @@ namespace GeneXus.Programs
 	using GeneXus.Data;
 	using GeneXus.Printer;
 	using GeneXus.Application;
-	using GeneXus.Printer.Pdf;
 	using System.Threading;
 	using GeneXus.Data.NTier;
 	using GeneXus.Procedure;
@@ -615,66 +614,6 @@ namespace GeneXus.Programs
 		private String[] P00JE2_A1830CMFilUF ;
 		private String[] P00JE2_A1828CMFilCid ;
 		private Object[] args ;
-	}
-
-	/// <summary>
-	/// Cursor definitions for this program. Only P00JE2 is handed out by getCursors. P00JE2p has
-	/// the same query and parameters.
-	/// </summary>
-	public class pcr08gj31__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-				new ForEachCursor(def[0])
-			};
-		}
-
-		private static CursorDef[] def;
-		private void cursorDefinitions( )
-		{
-			Object[] prmP00JE2;
-			prmP00JE2 = new Object[] {
-			new ParDef("@AV47CMEmpCod",GXType.Int16,4,0) ,
-			new ParDef("@AV48CMFilCod",GXType.Int16,4,0)
-			};
-			Object[] prmP00JE2p;
-			prmP00JE2p = new Object[] {
-			new ParDef("@AV47CMEmpCod",GXType.Int16,4,0) ,
-			new ParDef("@AV48CMFilCod",GXType.Int16,4,0)
-			};
-			// The query filters on the full key (company and branch), so it matches at most one
-			// row in normal data. The ORDER BY keeps the first row deterministic if more rows
-			// match.
-			def = new CursorDef[] {
-					new CursorDef("P00JE2", "SELECT CMFilCod, CMEmpCod, CMFilNPRaz, CMFilRazSo, CMFilCgc, CMFilNPCPF, CMFilUF, CMFilCid FROM CMFil WHERE (CMEmpCod = @AV47CMEmpCod) AND (CMFilCod = @AV48CMFilCod) ORDER BY CMEmpCod, CMFilCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00JE2,1,0,false,true )
-			,new CursorDef("P00JE2p", "SELECT CMFilCod, CMEmpCod, CMFilNPRaz, CMFilRazSo, CMFilCgc, CMFilNPCPF, CMFilUF, CMFilCid FROM CMFil WHERE (CMEmpCod = @AV47CMEmpCod) AND (CMFilCod = @AV48CMFilCod) ORDER BY CMEmpCod, CMFilCod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00JE2p,1,0,false,true )
-			};
-		}
-
-		public override void getResults( int cursor ,
-										 IFieldGetter rslt ,
-										 Object[] buf )
-		{
-			switch ( cursor )
-			{
-					// Column order must match the SELECT list and the buffer order in initialize.
-					// CGC and CPF are read as fixed 15-character strings and the state as 2
-					// characters.
-					case 0 :
-						((short[]) buf[0])[0] = rslt.getShort(1);
-						((short[]) buf[1])[0] = rslt.getShort(2);
-						((String[]) buf[2])[0] = rslt.getVarchar(3);
-						((String[]) buf[3])[0] = rslt.getVarchar(4);
-						((String[]) buf[4])[0] = rslt.getString(5, 15);
-						((String[]) buf[5])[0] = rslt.getString(6, 15);
-						((String[]) buf[6])[0] = rslt.getString(7, 2);
-						((String[]) buf[7])[0] = rslt.getVarchar(8);
-						break;
-			}
-		}
-
 	}
 
 }

@@ -1,8 +1,6 @@
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Db;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;

@@ -1,12 +1,10 @@
 using System;
 using System.Data;
 using System.Threading;
-using GeneXus.Db;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Notifications;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

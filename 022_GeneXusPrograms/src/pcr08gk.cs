@@ -1,17 +1,13 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
-using Model;
 using System.Data.SqlClient;
 namespace GeneXus.Programs
 {

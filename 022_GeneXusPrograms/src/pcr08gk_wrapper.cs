@@ -1,8 +1,6 @@
 using com.genexus;
-using com.genexus.webpanels;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using GeneXus.Windows;
 using System.Security.Principal;
 using GeneXus.Metadata;

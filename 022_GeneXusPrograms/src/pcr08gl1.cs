@@ -7,7 +7,6 @@ using GeneXus.Windows;
 using com.genexus;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Procedure that prints payment slips or trade bills for the instalments of one receivables

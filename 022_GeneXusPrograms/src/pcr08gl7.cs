@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Threading;
 using System.Web;
-using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using GeneXus.XML;
 using GeneXus.Application;

@@ -1,11 +1,9 @@
 using System;
 using GeneXus.Printer;
-using GeneXus.XtendedMessage;
 using System.Threading;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

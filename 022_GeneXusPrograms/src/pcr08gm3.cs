@@ -1,14 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Midtier;
-using GeneXus.Mail;
-using GeneXus.IO;
-using GeneXus.Encryption;
-using GeneXus.Http.GXService;
-using GeneXus.Search;
-using GeneXus.Secure;
 using System.Threading;
 using System.Data.SqlClient;
 using GeneXus.Data;
@@ -36,8 +28,8 @@ namespace GeneXus.Programs
 		/// it and leave the connections open.
 		/// </summary>
 		public pcr08gm3( int remoteHandle ,
-							 ModelContext context )
-			: base( remoteHandle , context )
+							 ModelContext jContext )
+			: base( remoteHandle , jContext )
 		{
 			IsMain = true ;
 			context = new GxContext( ) ;

@@ -3,15 +3,12 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Storage;
 using GeneXus.Printer;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using Artech.Windows.Printer;
 using com.genexus;
 namespace GeneXus.Programs {
    /// <summary>

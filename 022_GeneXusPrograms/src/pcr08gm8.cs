@@ -6,7 +6,6 @@ namespace GeneXus.Programs {
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
-   using GeneXus.Reorg;
    using GeneXus.Utils;
    using GeneXus.Windows;
    /// <summary>

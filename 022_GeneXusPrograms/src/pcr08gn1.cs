@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using System.Threading;
-using GeneXus.DataAccess;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;

@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Mime;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

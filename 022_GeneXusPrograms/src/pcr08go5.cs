@@ -1,16 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using System.Data.SqlClient;
 using GeneXus.Data;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Metadata;

@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Programs;
-using GeneXus.Programs.Common;
 using com.genexus;
 
 namespace GeneXus.Programs

@@ -5,8 +5,6 @@ using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.WebControls;
-using GxClasses.Web;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {

@@ -2,7 +2,6 @@ using System;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Attributes;
 using System.Threading;
 using System.Xml.Serialization;
 using System.Data;

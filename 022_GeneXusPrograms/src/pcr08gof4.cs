@@ -1,4 +1,3 @@
-using GeneXus.Cryptography;
 using System;
 using System.Data;
 using System.Threading;

@@ -7,7 +7,6 @@ namespace GeneXus.Programs {
    using GeneXus.Procedure;
    using GeneXus.Printer;
    using GeneXus.Metadata;
-   using GeneXus.Base;
    using GeneXus.Utils;
    using GeneXus.Windows;
    using com.genexus;

@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Windows;

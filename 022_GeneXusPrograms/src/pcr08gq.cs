@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Expressions;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;

@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Printer;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GxClasses.Web;
 namespace GeneXus.Programs {
    /// <summary>
    /// Prints one bank payment slip onto a pre-printed form. Every field is drawn at a fixed offset

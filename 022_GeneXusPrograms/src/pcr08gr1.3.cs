@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

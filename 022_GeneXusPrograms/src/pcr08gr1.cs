@@ -8,7 +8,6 @@ using System;
 using System.CodeDom.Compiler;
    
 using System.Threading;
-using com.genexus.webpanels;
 using com.genexus;
    
 using GeneXus.Procedure;

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -13,7 +12,6 @@ using com.genexus;
 
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs
 {
 	public class pcr08gr3 : GXWinProcedure		{

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Printer;

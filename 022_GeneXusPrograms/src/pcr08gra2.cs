@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.util;
 using GeneXus.Programs;
 using GeneXus.Printer;
 namespace GeneXus.Programs {

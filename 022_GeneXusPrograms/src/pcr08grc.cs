@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using GeneXus;
-using GeneXus.XMLSerialize;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using GeneXus;
-using GeneXus.XMLSerialize;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 

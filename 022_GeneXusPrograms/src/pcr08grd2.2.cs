@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Application;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Windows;

@@ -4,13 +4,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Windows;
-using GeneXus.Xml;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using com.genexus;
-using com.genexus.reports;
 using com.genexus.ui;
 using GeneXus.Printer;
 

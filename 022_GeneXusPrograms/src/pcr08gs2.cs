@@ -1,13 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;
@@ -18,12 +14,6 @@ using System.Xml.XPath;
 using System.Security.Cryptography.X509Certificates;
 using GeneXus.Http.Client;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Http.Filters;
-using GeneXus.Encryption;
-using GeneXus.Http.Security;
-using GeneXus.Security;
-using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -4,16 +4,13 @@ using com.genexus;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
 using System.Data.Common;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs {
    /// <summary>
    /// Procedure that removes the deposit-slip entries of one receivable movement and, for each

@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.Wrapper;
-using GeneXus.Data.WrapperHelper;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Windows;
 
 using GeneXus.Programs;

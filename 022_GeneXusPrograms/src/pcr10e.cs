@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

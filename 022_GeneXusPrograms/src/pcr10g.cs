@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;

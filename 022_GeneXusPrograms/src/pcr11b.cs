@@ -1,11 +1,9 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

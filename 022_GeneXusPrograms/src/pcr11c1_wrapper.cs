@@ -2,7 +2,6 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data;
-using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Data.NTier;

@@ -6,9 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using com.genexus;

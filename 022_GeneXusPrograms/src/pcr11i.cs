@@ -2,22 +2,16 @@ using System;
 using System.Data;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using System.Threading;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
    /// <summary>

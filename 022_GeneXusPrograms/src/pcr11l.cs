@@ -11,7 +11,6 @@ using GeneXus.Windows;
 using System.Data;
 using com.genexus;
 using com.genexus.ui;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public class pcr11l_wrapper : GXJWin

@@ -4,7 +4,6 @@ namespace GeneXus.Programs {
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Procedure;
    using GeneXus.Metadata;
    using GeneXus.Programs;

@@ -1,5 +1,4 @@
 using GeneXus.Procedure;
-using GeneXus.Services;
 using GeneXus.Windows;
 using GeneXus.Programs;
 

@@ -1,16 +1,13 @@
 using System;
 using System.Data;
 using System.Web;
-using System.Windows.Forms;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Threading;

@@ -1,0 +1,52 @@
+// Stand-in for the GeneXus runtime, part 022 (fldcrpro2): the cursor hints and the CursorDef argument list the receivables procedures use.
+using System;
+using GeneXus.Application;
+
+namespace GeneXus.Data.NTier
+{
+	public static partial class GxErrorMask
+	{
+		/// <summary>Cursor runs on the default data store; the provider runs every cursor on the store its helper names.</summary>
+		public const int GX_DATASTORE_DEFAULT = 16384;
+	}
+
+	public static partial class GxCacheFrequency
+	{
+		/// <summary>Cache hint of a positional read (pcr08gi4); no query cache is kept, so it changes nothing.</summary>
+		public const int POSITIONAL = 5;
+	}
+}
+
+namespace GeneXus
+{
+	using GeneXus.Data.NTier;
+
+	public partial class CursorDef
+	{
+		/// <summary>Mask before the nesting flag, no hold flag (pcr08gla): name, SQL, parameter list and data store are what the runtime uses.</summary>
+		public CursorDef(string name, string sql, int errMask, bool hasNested, IDataStoreHelper parent, object[] parms, int blockSize, int cacheFrequency, bool cached, bool prefetch)
+			: this(name, sql, true, errMask, hasNested, parent, parms, blockSize, cacheFrequency, cached, prefetch) { }
+
+		/// <summary>No nesting flag and no helper (pcr08gn2): its cursors run on the default data store.</summary>
+		public CursorDef(string name, string sql, bool hold, int errMask, object[] parms, int blockSize, int cacheFrequency, bool cached, bool prefetch)
+			: this(name, sql, errMask, parms) { }
+
+		/// <summary>A block size followed by a one-element hint array (pcr08gj8) that the runtime has no use for.</summary>
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, object[] parms, int blockSize, short[] hints)
+			: this(name, sql, hold, errMask, hasNested, parent, parms, blockSize, 0, false, false) { }
+
+		/// <summary>An update without parameter list (pcr09c8): its values bind in the order of the SQL's markers.</summary>
+		public CursorDef(string name, string sql, int errMask, bool hasNested)
+			: this(name, sql, errMask, null) { }
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	public partial class DataStoreProvider
+	{
+		/// <summary>Buffers handed as a plain object array of per-cursor arrays (pcr08gp2).</summary>
+		public DataStoreProvider(IGxContext context, IDataStoreHelper helper, object[] buffers)
+			: this(context, helper, Array.ConvertAll(buffers, b => (object[])b)) { }
+	}
+}
