@@ -3,18 +3,12 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Mail;
 using GeneXus.Programs;
-using com.genexus.db.driver;
 namespace GeneXus.Programs {
 	public class pce55a_wrapper : GeneXus.Windows.GXJWin
 	{

@@ -4,7 +4,6 @@ using System.Threading;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -8,12 +8,8 @@ namespace GeneXus.Programs {
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Metadata;
 	using GeneXus.Procedure;
-	using GeneXus.Reorg;
-	using GeneXus.Resources;
 	using GeneXus.Utils;
 	using GeneXus.Windows;
-	using GeneXus.Reports;
-	using GeneXus.Reports.PDF;
 	[XmlSourceAttribute("e7d12f6f-3555-40c6-9f26-cb687005fef5", "GeneXus .NET Framework 8_6_5_97873", "2019-11-7 19:53:09.66")]
 	[GeneXusProcedure("pce01m4", "GeneXus.Programs.pce01m4", "PCE01M4")]
 	public class pce01m4 : GXWinProcedure {

@@ -1,11 +1,9 @@
 using System;
 using System.Web.UI;
 using GeneXus.Printer;
-using PenUpDownControls;
 using System.Drawing;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.XFL;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Windows;

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using GeneXus.XMLSerializer;
 using GeneXus.Programs;
 using com.genexus;
 namespace GeneXus.Programs {

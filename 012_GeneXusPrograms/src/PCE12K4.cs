@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
             // evlavo57a receives the 14 values by position. The results are copied back only when the
             // array still has exactly 14 entries, otherwise the local values stay as they were.
             // Positions 6 to 10 are sent as empty strings and not read back.
-            ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+            ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
             if ( ( args != null ) && ( args.Length == 14 ) )
             {
                AV18ec = (short)(args[0]) ;
@@ -562,14 +562,14 @@ namespace GeneXus.Programs {
          gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
          GXt_int1 = context.Gx_eop;
          args = new Object[] {GXt_int1};
-         ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 1 ) )
          {
             GXt_int1 = (short)(args[0]) ;
          }
          context.Gx_eop = GXt_int1;
          args = new Object[] {gx_msg, AV32Pgmname, "", "", "", "SUPERVISOR"};
-         ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 6 ) )
          {
             gx_msg = (string)(args[0]) ;

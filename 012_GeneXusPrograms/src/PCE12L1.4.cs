@@ -1,10 +1,8 @@
 using System;
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Messaging;
 using GeneXus.Utils;
 using GeneXus.Configuration;
 using GeneXus.Programs;

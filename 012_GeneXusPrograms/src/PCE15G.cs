@@ -1,13 +1,11 @@
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using System;
 using System.Data;
 using GeneXus.Data;

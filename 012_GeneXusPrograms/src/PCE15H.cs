@@ -1,13 +1,11 @@
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using System;
 using System.Data;
 using GeneXus.Data;
@@ -345,87 +343,6 @@ namespace GeneXus.Programs
 		private short[] P004J3_A25CMEmpCod ;
 		private long[] P004J3_A798CEProCCod ;
 		private Object[] args ;
-	}
-
-	/// <summary>
-	/// Cursor definitions for pce15h. The order (CEPro, then CEProC) must match the buffer arrays
-	/// and execute(n) indexes in pce15h.
-	/// </summary>
-	public class pce15h__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-				new ForEachCursor(def[0])
-				,new ForEachCursor(def[1])
-			};
-		}
-		private static CursorDef[] def;
-		private void cursorDefinitions( )
-		{
-			if ( def == null )
-			 {
-					 Object[] prmP004J2;
-					 prmP004J2 = new Object[] {
-					new Object[] {"@AV22Ec",SqlDbType.SmallInt,4,0} ,
-					new Object[] {"@AV20CEProFab",SqlDbType.NChar,15,0} ,
-					new Object[] {"@AV18CEProCod",SqlDbType.Decimal,18,0}
-					} ;
-					 Object[] prmP004J3;
-					 prmP004J3 = new Object[] {
-					new Object[] {"@AV22Ec",SqlDbType.SmallInt,4,0} ,
-					new Object[] {"@AV20CEProFab",SqlDbType.NChar,15,0} ,
-					new Object[] {"@AV18CEProCod",SqlDbType.Decimal,18,0}
-					} ;
-					def= new CursorDef[] {
-						new CursorDef("P004J2", "SELECT [CEProCod], [CEProFab], [CMEmpCod] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV22Ec and [CEProFab] = @AV20CEProFab ORDER BY [CMEmpCod], [CEProFab] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004J2,100, GxCacheFrequency.OFF ,true,false )
-						,new CursorDef("P004J3", "SELECT [CEProCod], [CEProCFab], [CMEmpCod], [CEProCCod] FROM [CEProC] WITH (NOLOCK) WHERE [CMEmpCod] = @AV22Ec and [CEProCFab] = @AV20CEProFab ORDER BY [CMEmpCod], [CEProCFab] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004J3,100, GxCacheFrequency.OFF ,true,false )
-					 };
-			 }
-		}
-
-		public void getResults( int cursor ,
-                                IFieldGetter rslt ,
-                                Object[] buf )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-						((long[]) buf[0])[0] = rslt.getLong(1);
-						((string[]) buf[1])[0] = rslt.getString(2, 15);
-						((short[]) buf[2])[0] = rslt.getShort(3);
-						return;
-					case 1 :
-						((long[]) buf[0])[0] = rslt.getLong(1);
-						((string[]) buf[1])[0] = rslt.getString(2, 15);
-						((short[]) buf[2])[0] = rslt.getShort(3);
-						((long[]) buf[3])[0] = rslt.getLong(4);
-						return;
-			}
-		}
-
-		public void setParameters( int cursor ,
-                                   IFieldSetter stmt ,
-                                   Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (string)parms[1]);
-						// The product code is bound here, though neither query text references
-						// @AV18CEProCod.
-						stmt.SetParameter(3, (long)parms[2]);
-						return;
-					case 1 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (string)parms[1]);
-						stmt.SetParameter(3, (long)parms[2]);
-						return;
-			}
-		}
-
 	}
 
 }

@@ -278,7 +278,7 @@ namespace GeneXus.Programs {
 			// entry 55 is read back afterwards.
 			AV31Vetor[50-1] = "XX" ;
 			args = new Object[] {(short)AV22CMEmpCod,(short)AV33FilCod,(string)"PRODUTO",(string[])AV31Vetor} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			// The results from evlavo07e are copied back only when all four arguments come back.
 			// Otherwise the locally filled vector is kept.
 			if ( ( args != null ) && ( args.Length == 4 ) )
@@ -560,14 +560,14 @@ namespace GeneXus.Programs {
 			GXt_int2 = context.Gx_eop;
 			// Gx_eop is replaced only when evlavo70b returns exactly one argument.
 			args = new Object[] {(short)GXt_int2} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
 				GXt_int2 = (short)(args[0]) ;
 			}
 			context.Gx_eop = GXt_int2;
 			args = new Object[] {(string)Gx_msg,(string)AV46Pgmname,(string)"",(string)"",(string)"",(string)"SUPERVISOR"} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (string)(args[0]) ;

@@ -1,5 +1,4 @@
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;

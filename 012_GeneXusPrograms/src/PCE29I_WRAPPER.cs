@@ -1,15 +1,10 @@
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Metadata;
-using GeneXus.Configuration.Web;
-using GeneXus.Resources;
 using GeneXus.Configuration;
-using GeneXus.Security;
-using GeneXus.HttpHandler;
 namespace GeneXus.Programs
 {
 	/// <summary>

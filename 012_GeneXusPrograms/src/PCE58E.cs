@@ -2,16 +2,11 @@ using System;
 using System.Resources;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Metadata;
-using GeneXus.Configuration.Web;
-using GeneXus.Resources;
 using GeneXus.Configuration;
-using GeneXus.Security;
-using GeneXus.HttpHandler;
 namespace GeneXus.Programs
 {
 	/// <summary>

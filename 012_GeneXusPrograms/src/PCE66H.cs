@@ -1,14 +1,9 @@
 using System;
-using java.sql;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
-using GeneXus.Db;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
@@ -12,11 +11,8 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Services;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs
 {
 	public class pce01fe : GXWinProcedure

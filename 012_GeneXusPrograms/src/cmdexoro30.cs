@@ -6,10 +6,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.XML;
 namespace GeneXus.Programs

@@ -1,19 +1,12 @@
 using System;
-using com.genexus.webpanels;
 using GeneXus.Data;
-using GeneXus.Attributes;
-using com.artech.framework.common.widgetscommon;
 using GeneXus.Metadata;
 using GeneXus.Application;
-using com.artech.framework.common;
 using GeneXus.Procedure;
-using GeneXus.Transactions;
 using GeneXus.Utils;
 using System.Xml.Serialization;
-using GeneXus.Forms;
 using GeneXus.Windows;
 using GeneXus.Printer;
-using GeneXus.Programs.Common.widgets;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

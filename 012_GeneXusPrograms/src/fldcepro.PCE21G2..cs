@@ -1,13 +1,11 @@
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Expressions;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Metadata;
-using GeneXus.Data.NTier.ADO.MSSql;
 using System;
 using System.Data;
 using System.Threading;

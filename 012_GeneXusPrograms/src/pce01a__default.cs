@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public class pce01a__default : DataStoreHelperBase, IDataStoreHelper

@@ -3,8 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data.ADO;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Attributes;
-using GeneXus.Security;
 using GeneXus.Utils;
 using System.Xml.Serialization;
 using System.Threading;

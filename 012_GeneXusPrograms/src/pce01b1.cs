@@ -10,6 +10,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
+using Cursor = GeneXus.Data.NTier.Cursor;
 namespace GeneXus.Programs {
    /// <summary>
    /// Batch price update over CEPro. Every product matching the company, group, subgroup and

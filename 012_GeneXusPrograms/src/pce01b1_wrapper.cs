@@ -3,27 +3,14 @@ using System.Web;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
-using GeneXus.Messages;
 using GeneXus.Metadata;
-using GeneXus.Mime;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Searchability;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.XMI;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
    /// <summary>
    /// Windows host for the pce01b1 procedure. It only hands the window handle and model context to

@@ -3,10 +3,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Windows;
-using java.sql;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// This class only passes the handle and model context to GXJWin. It adds no behaviour of its

@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    /// <summary>
    /// Rewrites CEProDes for every product of company AV9Ec. Characters in the first 35 positions

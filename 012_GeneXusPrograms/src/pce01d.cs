@@ -8,12 +8,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Searchlight;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs

@@ -3,6 +3,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using System;
 using System.Data;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -2,6 +2,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using System;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
 	/// <summary>

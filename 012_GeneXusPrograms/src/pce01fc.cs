@@ -3,7 +3,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Application;
-using GeneXus.Mail;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Application;
 using GeneXus.Windows;

@@ -6,7 +6,6 @@ using System.Web.Services.Protocols;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -1,9 +1,6 @@
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Windows.Prompt;
-using GeneXus.Controls;
-using GeneXus.Windows.Grid;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

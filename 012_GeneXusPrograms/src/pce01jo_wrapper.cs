@@ -1,7 +1,6 @@
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

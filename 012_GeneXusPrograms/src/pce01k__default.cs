@@ -1,12 +1,8 @@
 using System;
-using GeneXus.Common;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.SQLHelper;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.SpecificCompatibility;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.Wrapper;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>

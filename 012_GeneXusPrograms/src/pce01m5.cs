@@ -8,9 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Types;
-using GeneXus.Mail;
-using GeneXus.Mail.Encoding;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs {
@@ -241,7 +238,7 @@ namespace GeneXus.Programs {
 				args = new Object[] {(long)AV15CEProNCM,(short)8,(string)GXt_char1} ;
 				// evlavo60b turns the NCM into an 8-character string in GXt_char1; the first two
 				// characters become the chapter.
-				ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo60b", new Object[] {context, remoteHandle, jContext},"execute",args);
+				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60b", new Object[] {context, remoteHandle, jContext},"execute",args);
 				if ( ( args != null ) && ( args.Length == 3 ) )
 				{
 					AV15CEProNCM = Convert.ToInt32(args[0]) ;
@@ -290,14 +287,14 @@ namespace GeneXus.Programs {
 			GXt_int2 = context.Gx_eop;
 			args = new Object[] {(short)GXt_int2} ;
 			// evlavo70b is called with Gx_eop and may change it before the log entry is written.
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext},"execute",args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext},"execute",args);
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
 				GXt_int2 = (short)(args[0]) ;
 			}
 			context.Gx_eop = GXt_int2;
 			args = new Object[] {(string)Gx_msg,(string)AV28Pgmname,(string)"",(string)"",(string)"",(string)"SUPERVISOR"} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext},"execute",args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext},"execute",args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (string)(args[0]) ;

@@ -155,7 +155,7 @@ namespace GeneXus.Programs
 			}
 			pr_default.close(0);
 			args = new Object[] {(short)10,"","","","","","",AV5Pgmname} ;
-			ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 8 ) )
 			{
 				AV5Pgmname = (String)(args[7]) ;
@@ -174,7 +174,7 @@ namespace GeneXus.Programs
 			Gx_msg = StringUtil.Str( context.Gx_err, 3, 0) + context.Gx_dbt;
 			GXt_int1 = context.Gx_eop;
 			args = new Object[] {GXt_int1} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 			// Results are taken back only when the returned array still has the expected length.
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
@@ -182,7 +182,7 @@ namespace GeneXus.Programs
 			}
 			context.Gx_eop = GXt_int1;
 			args = new Object[] {Gx_msg,AV5Pgmname,"","","","SUPERVISOR"} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (String)(args[0]) ;

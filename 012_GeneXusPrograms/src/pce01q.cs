@@ -2,8 +2,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Programs.common;
-using GeneXus.Programs.fldcepro;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;

@@ -1,16 +1,12 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.Programs;

@@ -1,4 +1,3 @@
-using GeneXus.Mime;
 using com.genexus;
 using GeneXus.Procedure;
 using GeneXus.Utils;

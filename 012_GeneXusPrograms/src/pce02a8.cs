@@ -361,12 +361,12 @@ public class pce02a8 : GXWinProcedure
 		Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
 		GXt_int1 = context.Gx_eop;
 		args = new Object[] {(short)GXt_int1};
-		GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+		GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
 		if (args != null && args.Length == 1)
 			GXt_int1 = (short)args[0];
 		context.Gx_eop = GXt_int1;
 		args = new Object[] {Gx_msg, AV21Pgmname, "", "", "", "SUPERVISOR"};
-		GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+		GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 		if (args != null && args.Length == 6)
 		{
 			Gx_msg = (string)args[0];

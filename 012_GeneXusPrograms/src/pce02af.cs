@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
 public class pce02af_wrapper : GeneXus.Windows.GXJWin
 {

@@ -2,16 +2,11 @@ namespace GeneXus.Programs {
 	using System;
 	using System.Data;
 	using GeneXus.Application;
-	using GeneXus.Cache;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
-	using GeneXus.Db;
-	using GeneXus.Dynamic;
 	using GeneXus.Procedure;
 	using GeneXus.Http;
-	using GeneXus.Reorg;
-	using GeneXus.Xml;
 	using GeneXus.Utils;
 	using GeneXus.Metadata;
 	using System.Threading;

@@ -1,15 +1,10 @@
 namespace GeneXus.Programs {
 	using GeneXus.Application;
-	using GeneXus.Cache;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
-	using GeneXus.Db;
-	using GeneXus.Dynamic;
 	using GeneXus.Procedure;
 	using GeneXus.Http;
-	using GeneXus.Reorg;
-	using GeneXus.Xml;
 	/// <summary>
 	/// Windows host wrapper whose constructor only forwards the window handle and Java model
 	/// context to GXJWin.

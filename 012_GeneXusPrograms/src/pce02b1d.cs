@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Search;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Windows;

@@ -1,12 +1,10 @@
 using System;
-using GeneXus.Cache;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Data;

@@ -3,11 +3,11 @@ using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Services;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Threading;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    public class pce02be2_wrapper : GeneXus.Windows.GXJWin
    {

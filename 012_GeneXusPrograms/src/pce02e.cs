@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.ADO;
-using GeneXus.Attributes;
 using System.Xml.Serialization;
 using System.Security;
 using GeneXus.Data;

@@ -1,6 +1,5 @@
 using GeneXus.Data.ADO;
 using com.genexus;
-using com.genexus.reports;
 using GeneXus.Programs;
 using System;
 using System.Data;

@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using System;
 using System.Threading;
 using System.Data;

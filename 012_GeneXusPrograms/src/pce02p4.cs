@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using System.Threading;

@@ -1,22 +1,14 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Cryptography;
-using GeneXus.Reflection;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
-using GeneXus.Mail;
-using GeneXus.Mail.Protocol;
-using GeneXus.Mail.Message;
 using System.Net.Mail;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using System.Web.Services;
 namespace GeneXus.Programs {

@@ -4,14 +4,12 @@
  using System.Threading;
  using System.Windows.Forms;
  using GeneXus;
- using GeneXus.Reports;
  using GeneXus.Data;
  using GeneXus.Data.NTier;
  using GeneXus.Application;
  using GeneXus.Metadata;
  using GeneXus.Windows;
  using GeneXus.Procedure;
- using GeneXus.Expressions;
 
 namespace GeneXus.Programs {
  /// <summary>

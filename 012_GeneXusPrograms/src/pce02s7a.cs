@@ -4,26 +4,19 @@ using System.Web;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
-using GeneXus.Windows.Print;
 using GeneXus.XML;
-using GeneXus.XML.Intermediate;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.XML.XSD;
-using GeneXus.XML.cpoXSD;
 using GeneXus.Printer;
 using System.Threading;
 using com.genexus;
+using Cursor = GeneXus.Data.NTier.Cursor;
 namespace GeneXus.Programs {
 	public class pce02s7a : GXWinProcedure {
 		public pce02s7a( int hnd ,  ModelContext jContext ) : base(hnd, jContext)

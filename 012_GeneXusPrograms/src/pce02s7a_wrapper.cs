@@ -2,8 +2,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Artech.Connections;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

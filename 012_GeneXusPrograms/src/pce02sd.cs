@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
 				AV29CETm2QtdC = 0;
 				AV31Custo_TotUnit = 0;
 				args = new Object[] {AV15ec, AV16FilCod, AV30CMEmpNomFa, Gx_msg, AV44Pgmname, AV45Pgmdesc, "", "", "", "", "", AV20OK, AV24V1, AV18UsuNom} ;
-				ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				// Output values are copied back only when evlavo57a returns the full 14-element
 				// array; otherwise the current values stay as they were.
 				if ( ( args != null ) && ( args.Length == 14 ) )
@@ -566,14 +566,14 @@ namespace GeneXus.Programs {
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
 			GXt_int9 = context.Gx_eop;
 			args = new Object[] {GXt_int9} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
 				GXt_int9 = (short)(args[0]) ;
 			}
 			context.Gx_eop = GXt_int9;
 			args = new Object[] {Gx_msg, AV44Pgmname, "", "", "", "SUPERVISOR"} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (string)(args[0]) ;

@@ -1,4 +1,3 @@
-using GeneXus.Cryptography;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -4,30 +4,17 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Metadata;
-using GeneXus.Notifications;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.WebServices ;
-using GeneXus.Management ;
 using System.Threading;
+using GeneXus.Windows;
 namespace GeneXus.Programs {
    public class pce02t6_wrapper : GeneXus.Windows.GXJWin
    {

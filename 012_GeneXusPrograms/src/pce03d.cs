@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Cryptography;
 using System.Data;
 using System.Threading;
 using GeneXus.Application;
@@ -7,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Metadata;

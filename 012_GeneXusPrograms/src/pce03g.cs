@@ -1,21 +1,12 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
-using GeneXus.Mime.Mail;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.WebControls;
-using GeneXus.WebServiceClient;
 using GeneXus.Windows;
 using System.Data;
 namespace GeneXus.Programs {

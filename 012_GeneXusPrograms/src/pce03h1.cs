@@ -3,12 +3,10 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

@@ -6,12 +6,9 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.Loggers;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

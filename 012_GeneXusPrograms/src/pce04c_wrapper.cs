@@ -1,4 +1,3 @@
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Application;

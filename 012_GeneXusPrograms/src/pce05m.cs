@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Application;

@@ -12,6 +12,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
+using Cursor = GeneXus.Data.NTier.Cursor;
 namespace GeneXus.Programs
 {
 	[System.Runtime.InteropServices.GuidAttribute("66a69bce-c9eb-4a1f-839d-af99109b566e")]

@@ -9,7 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Report;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 using GeneXus.Data;

@@ -12,7 +12,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using Cursor = GeneXus.Data.NTier.ADO.Cursor;
 namespace GeneXus.Programs {
 	public class pce09f_wrapper : GXJWin
 	{
@@ -268,21 +267,6 @@ namespace GeneXus.Programs {
 		private String AV24Pgmname ;
 		private bool returnInSub;
 		private Object[] args ;
-	}
-
-	public partial class pce09f__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		/// <summary>
-		/// The cursor definitions are built on first use and then reused.
-		/// </summary>
-		public ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			return new Cursor[] {
-				 new ForEachCursor(def[0])
-			};
-		}
-
 	}
 
 }

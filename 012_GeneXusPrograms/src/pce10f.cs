@@ -1,17 +1,12 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 using System;
 using System.Threading;
@@ -21,7 +16,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using GeneXus.XML;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public class pce10f : GXWinProcedure
    {

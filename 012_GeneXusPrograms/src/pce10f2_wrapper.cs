@@ -1,11 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -5,9 +5,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Trace;
 using GeneXus.Utils;
-using GeneXus.Security;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 namespace GeneXus.Programs
@@ -276,7 +274,7 @@ namespace GeneXus.Programs
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0)+context.Gx_dbt;
 			GXt_int1 = context.Gx_eop;
 			args = new Object[] {GXt_int1} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 			// The values written back by the loaded program are read only if the argument array
 			// still has the expected length.
 			if ( ( args != null ) && ( args.Length == 1 ) )
@@ -285,7 +283,7 @@ namespace GeneXus.Programs
 			}
 			context.Gx_eop = GXt_int1;
 			args = new Object[] {Gx_msg, AV23Pgmname, "", "", "", "SUPERVISOR"} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (string)(args[0]) ;

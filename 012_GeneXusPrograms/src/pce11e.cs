@@ -1,17 +1,14 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
-using GeneXus.Storage;
 using System.Threading;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;

@@ -1,14 +1,11 @@
 using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Http;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 using GeneXus.Data;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.Programs;

@@ -1,5 +1,4 @@
 using com.genexus;
-using com.genexus.db;
 namespace GeneXus.Programs {
    /// <summary>
    /// Adds no behaviour; all window handling stays in GXJWin.

@@ -11,8 +11,6 @@ namespace GeneXus.Programs {
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using GeneXus.Windows;
-   using GeneXus.Encryption;
-   using GeneXus.Reorg;
    using GeneXus.Configuration;
    public class pce12d_wrapper : GXJWin
    {

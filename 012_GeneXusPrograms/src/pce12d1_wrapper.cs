@@ -1,11 +1,9 @@
 namespace GeneXus.Programs
 {
 	using com.genexus;
-	using com.genexus.internet;
    using GeneXus.Data;
 	using GeneXus.Procedure;
 	using GeneXus.XML;
-	using GeneXus.Web.UI;
 	using GeneXus.Utils;
 	using GeneXus.Windows;
 	using System.Xml.Serialization;

@@ -1,14 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Xml;
 using System.Threading;
 namespace GeneXus.Programs {
 	/// <summary>

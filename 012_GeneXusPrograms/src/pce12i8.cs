@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Mime;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

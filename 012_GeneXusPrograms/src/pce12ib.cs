@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Programs;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Windows;

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Services;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

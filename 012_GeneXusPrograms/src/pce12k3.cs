@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Utils;
 using System.Threading;
@@ -239,7 +238,7 @@ namespace GeneXus.Programs {
             // From here on, database errors are sent to S111.
             ErrorHandler.SetRoutine(S111);
             args = new Object[] {AV18ec, AV19FilCod, AV21CMEmpNomFa, Gx_msg, AV32Pgmname, AV33Pgmdesc, "", "", "", "", "", AV15Ok, AV22V1, AV17UsuNom} ;
-            ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+            ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
             // Values are copied back only when the callee returns all 14 slots. Slots 6 to 10 are
             // blank placeholders and are never read back, so any change to the callee's parameter
             // list must keep these indices aligned.
@@ -508,14 +507,14 @@ namespace GeneXus.Programs {
          // GXt_int1 is a temporary that carries Gx_eop through the boxed args array and back.
          GXt_int1 = context.Gx_eop;
          args = new Object[] {GXt_int1} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 1 ) )
          {
             GXt_int1 = (short)(args[0]) ;
          }
          context.Gx_eop = GXt_int1;
          args = new Object[] {Gx_msg, AV32Pgmname, "", "", "", "SUPERVISOR"} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
          // As with the other dynamic calls, results are copied back only when the expected 6 slots
          // come back.
          if ( ( args != null ) && ( args.Length == 6 ) )

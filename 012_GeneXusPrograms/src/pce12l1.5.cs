@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlTypes;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

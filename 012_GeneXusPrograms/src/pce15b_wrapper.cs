@@ -1,6 +1,5 @@
 using System.Data.SqlTypes;
 using GeneXus.Application;
-using GeneXus.Services;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

@@ -1,16 +1,11 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Properties;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Services;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -4,7 +4,6 @@ using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

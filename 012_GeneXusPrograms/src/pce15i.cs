@@ -12,7 +12,6 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    /// <summary>
    /// This is a window-host shell with no behavior of its own.

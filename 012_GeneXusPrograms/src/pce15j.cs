@@ -4,16 +4,12 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GeneXus.Attributes;
 using System;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Threading;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs
 {
    /// <summary>

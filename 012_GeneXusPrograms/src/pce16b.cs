@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
@@ -517,7 +516,7 @@ namespace GeneXus.Programs
 					   Gx_msg = "    * * * * * * *   P R O D U T O SEM C Ó D I G O    * * * * * *  *"+StringUtil.NewLine()+StringUtil.NewLine()+"Somente SUPERVISOR/GERENTE/GERENCIA Pode Usar Produtos Diversos!!! (TCM12C2 - PARÂMETRO: 18)";
 					   GXutil.msg( this, Gx_msg);
 					   args = new Object[] {(short)A25CMEmpCod,(string)AV76UsuNomAux,(string)AV77CMUsuFun} ;
-					   ClassLoader.Execute("bramevel","GeneXus.Programs.wcm0a", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
+					   ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0a", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
 					   if ( ( args != null ) && ( args.Length == 3 ) )
 					   {
 						   A25CMEmpCod = (short)(args[0]) ;
@@ -533,7 +532,7 @@ namespace GeneXus.Programs
 					   else
 					   {
 						   args = new Object[] {"SOMENTE SUPERVISOR/GERENTE TEM","AUTORIDADE PARA VENDER PRODUTOS DIVERSOS !!!","","","",(string)AV83Pgmname} ;
-						   ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1h", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
+						   ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
 						   if ( ( args != null ) && ( args.Length == 6 ) )
 						   {
 							   AV83Pgmname = (string)(args[5]) ;
@@ -1027,7 +1026,7 @@ namespace GeneXus.Programs
 						   while ( StringUtil.StrCmp(AV33Ok, "N") == 0 )
 						   {
 							   args = new Object[] {(string)AV33Ok,(long)AV30CEProCodBa,(string)AV83Pgmname} ;
-							   ClassLoader.Execute("quaradex","GeneXus.Programs.wce08d", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
+							   ClassLoader.Execute("fldcewp","GeneXus.Programs.wce08d", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
 							   if ( ( args != null ) && ( args.Length == 3 ) )
 							   {
 								   AV33Ok = (string)(args[0]) ;
@@ -1037,7 +1036,7 @@ namespace GeneXus.Programs
 							   if ( StringUtil.StrCmp(AV33Ok, "C") == 0 )
 							   {
 								   args = new Object[] {(short)A25CMEmpCod,"TCE02A",(string)AV21UsuNom,(string)AV41AcesOk} ;
-								   ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo07a", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
+								   ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07a", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
 								   if ( ( args != null ) && ( args.Length == 4 ) )
 								   {
 									   A25CMEmpCod = (short)(args[0]) ;
@@ -1086,7 +1085,7 @@ namespace GeneXus.Programs
 										   {
 											   AV61ProPAg = "X";
 											   args = new Object[] {(short)A25CMEmpCod,(short)AV74CEProFilCod,(string)AV37CMEmpNomFa,(long)AV34PrxNroPro,"N",(DateTime)AV39CPMovDta,(int)AV40CPMovSeq,(string)AV53CMFIlLojEsc,(string)AV61ProPAg,(short)0,(string)AV21UsuNom} ;
-											   ClassLoader.Execute("lannenex","GeneXus.Programs.ttce02a3", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
+											   ClassLoader.Execute("fldcetrn","GeneXus.Programs.ttce02a3", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
 											   if ( ( args != null ) && ( args.Length == 11 ) )
 											   {
 												   A25CMEmpCod = (short)(args[0]) ;
@@ -1104,7 +1103,7 @@ namespace GeneXus.Programs
 										   {
 											   AV61ProPAg = "X";
 											   args = new Object[] {(short)A25CMEmpCod,(short)AV74CEProFilCod,(string)AV37CMEmpNomFa,(long)AV34PrxNroPro,"N",(DateTime)AV39CPMovDta,(int)AV40CPMovSeq,(string)AV53CMFIlLojEsc,(decimal)AV59CMFilPrcAcrVdaPrz,(string)AV61ProPAg,(long)0L,(short)0,(string)AV21UsuNom} ;
-											   ClassLoader.Execute("lannenex","GeneXus.Programs.ttce02a1", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
+											   ClassLoader.Execute("fldcetrn","GeneXus.Programs.ttce02a1", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
 											   if ( ( args != null ) && ( args.Length == 13 ) )
 											   {
 												   A25CMEmpCod = (short)(args[0]) ;
@@ -1401,14 +1400,14 @@ namespace GeneXus.Programs
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0)+context.Gx_dbt;
 			GXt_int2 = context.Gx_eop;
 			args = new Object[] {(short)GXt_int2} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
 				GXt_int2 = (short)(args[0]) ;
 			}
 			context.Gx_eop = GXt_int2;
 			args = new Object[] {(string)Gx_msg,(string)AV83Pgmname,"","","","SUPERVISOR"} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (string)(args[0]) ;

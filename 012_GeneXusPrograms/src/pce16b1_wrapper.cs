@@ -1,11 +1,6 @@
 using System.Xml.Serialization;
 using com.genexus;
-using com.genexus.reflection;
-using com.genexus.util;
-using com.genexus.data;
-using com.genexus.menu;
 using com.genexus.ui;
-using com.genexus.xml;
 using GxWrappers = com.genexus.wrapper;
 using System.Data.SqlClient;
 using com.genexus.data.@sqlobject;

@@ -1,7 +1,5 @@
 using System;
-using GeneXus.Mime;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;

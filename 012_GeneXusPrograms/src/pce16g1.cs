@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Threading;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Data;

@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;

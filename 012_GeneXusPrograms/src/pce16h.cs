@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

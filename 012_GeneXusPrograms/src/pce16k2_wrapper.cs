@@ -3,8 +3,6 @@ using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using com.genexus.webpanels;
-using com.genexus.reports;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Windows;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;

@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus;
 using System.Threading;
 namespace GeneXus.Programs {

@@ -9,7 +9,6 @@ using GeneXus.Metadata;
 using GeneXus.Office;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.XML;

@@ -1,5 +1,4 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using System;
@@ -14,7 +13,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Types;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	public class pce20b : GXWinProcedure 

@@ -2,7 +2,6 @@ using System ;
 using System.Data ;
 using GeneXus.Data.NTier ;
 using GeneXus.Data.NTier.ADO ;
-using GeneXus.Resorces ;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data store for the per-state product message procedure. Each cursor's index is the same in

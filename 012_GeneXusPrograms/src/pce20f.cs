@@ -7,7 +7,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Configuration;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using System.Data.SqlClient;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -4,18 +4,12 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Mail;
 using GeneXus.Programs;
-using com.genexus.db.driver;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Holds the branch and product queries; the procedure that executes them picks each one by its

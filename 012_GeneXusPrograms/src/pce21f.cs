@@ -8,7 +8,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

@@ -477,7 +477,7 @@ namespace GeneXus.Programs {
          args = new Object[] {GXt_int1} ;
          // Calls evlavo70b by name at run time, passing the current error-option value by reference.
          // A value only comes back if the returned argument array still holds exactly one element.
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 1 ) )
          {
             GXt_int1 = (short)(args[0]) ;
@@ -487,7 +487,7 @@ namespace GeneXus.Programs {
          // Sends the message, the program name and a fixed "SUPERVISOR" argument to evlavo70a, which
          // writes it to the central error log. The message is cleared afterwards so that it does
          // not carry over into a later error.
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 6 ) )
          {
             Gx_msg = (String)(args[0]) ;

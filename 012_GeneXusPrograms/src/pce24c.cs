@@ -8,9 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
 	public class pce24c : GXWinProcedure {
 		/// <summary>

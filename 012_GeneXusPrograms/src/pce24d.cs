@@ -3,8 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Artech.Connections;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 using GeneXus.Procedure;

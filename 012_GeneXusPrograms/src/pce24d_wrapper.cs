@@ -2,7 +2,6 @@ using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Encryption;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier.ADO;

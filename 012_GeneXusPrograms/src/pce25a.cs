@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.Extensions;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -1,9 +1,7 @@
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Runtime;
 using GeneXus.Data;
 using GeneXus.Application;
-using GeneXus.Forms;
 using System.Drawing.Printing;
 namespace GeneXus.Programs {
 	/// <summary>

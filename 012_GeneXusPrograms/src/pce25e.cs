@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using com.genexus;

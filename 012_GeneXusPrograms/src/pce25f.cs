@@ -1,4 +1,3 @@
-using GeneXus.Mime;
 using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -5,27 +5,18 @@ namespace GeneXus.Programs {
    using System.Security;
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Reorg;
    using System.Threading;
    using GeneXus.XML;
-   using GeneXus.Encryption;
    using GeneXus.Http;
    using GeneXus.Procedure;
-   using GeneXus.Reports;
    using GeneXus.Printer;
-   using GeneXus.WebControls;
    using GeneXus.Windows;
-   using GeneXus.Artech.Procedure.Infrastructure;
-   using GeneXus.Artech.Procedure.Infrastructure.PDF;
-   using GeneXus.Artech.Procedure.Infrastructure.Word;
-   using GeneXus.Artech.Procedure.Infrastructure.Excel;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Metadata;
    using System.Data.SqlTypes;
    using com.genexus;
-   using com.genexus.reports;
    public class pce26d : GXWinProcedure
    {
 

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing.Printing;
-using GeneXus.Mime;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -9,11 +8,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 using System.Web.Services;
 using System.Threading;
-using GeneXus.Windows.Threading;
 namespace GeneXus.Programs
 {
    public class pce297 : GXWinProcedure

@@ -7,22 +7,17 @@ using System.Security;
 using System.Security.Permissions;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Copier;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Programs;
 
 using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.DataAccess;
 using GeneXus.Printer;
 using GeneXus.Windows;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
 namespace GeneXus.Programs {
    /// <summary>
    /// Windows host type for pce297. The constructor passes the window handle and the model context

@@ -7,8 +7,6 @@ using com.genexus;
 using GeneXus.Application;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Printer;

@@ -5,7 +5,6 @@ namespace GeneXus.Programs {
    using System.Threading;
    using System.Xml.Serialization;
    using GeneXus.Data;
-   using GeneXus.Data.Types;
    using GeneXus.Windows;
    using System.Drawing.Printing;
    using System.Drawing.Imaging;

@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Mail;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -10,10 +9,7 @@ using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

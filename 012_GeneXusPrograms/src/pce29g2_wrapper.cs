@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -8,16 +8,13 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.XML;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Services;
 namespace GeneXus.Programs {
 	public class pce29j1 : GXWinProcedure {
 		public pce29j1( int remoteHandle , ModelContext pContext ) : base( remoteHandle,pContext)

@@ -2,12 +2,10 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using com.genexus.reports;
 using GeneXus.Procedure;
 using System.Threading;
 

@@ -1,11 +1,7 @@
 using System.Xml.Serialization;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Application;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Windows;
-using com.genexus.reports;
 
 namespace GeneXus.Programs {
    public class pce29j4_wrapper : GXJWin

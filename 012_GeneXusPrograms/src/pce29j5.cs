@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Utils ;
 using System.Threading;
@@ -497,7 +496,7 @@ namespace GeneXus.Programs
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
 			GXt_int1 = context.Gx_eop ;
 			args = new Object[] {GXt_int1} ;
-			ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			// Copies back only if the callee left the argument array intact.
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
@@ -505,7 +504,7 @@ namespace GeneXus.Programs
 			}
 			context.Gx_eop = GXt_int1 ;
 			args = new Object[] {(Object)(Gx_msg),(Object)(AV96Pgmname),(Object)(""),(Object)(""),(Object)(""),(Object)("SUPERVISOR")} ;
-			ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (String)(args[0]) ;

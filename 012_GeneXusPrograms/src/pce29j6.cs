@@ -9,21 +9,16 @@ using System.Security.Permissions;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Copier;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Programs;
 using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.DataAccess;
 using GeneXus.Printer;
 using GeneXus.Windows;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
 namespace GeneXus.Programs {
    /// <summary>
    /// Prints two price labels side by side by sending raw command lines to a text printer, one line

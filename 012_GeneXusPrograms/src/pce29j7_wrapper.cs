@@ -3,7 +3,6 @@ namespace GeneXus.Programs {
    using GeneXus.Utils;
    using System.Xml.Serialization;
    using GeneXus.Data;
-   using GeneXus.Data.Types;
    using GeneXus.Windows;
    /// <summary>
    /// Entry point used by the Java-side runtime. It only passes the handle and context to the base

@@ -5,8 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Services;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -14,15 +14,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Encryption;
-using GeneXus.Webservice;
-using GeneXus.Notifications;
 using System.Threading;
 namespace GeneXus.Programs {
    /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;

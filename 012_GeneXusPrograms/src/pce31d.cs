@@ -2,9 +2,7 @@ using System;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {

@@ -1,18 +1,13 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Xml.Serialization;
 using GeneXus.XML;
-using GeneXus.WebControls;
 using System.Web;
 using System.Drawing.Imaging;
 using System.Data.SqlTypes;
-using GeneXus.Reorg;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
-using GeneXus.Security;
-using GeneXus.Management;
 
 namespace GeneXus.Programs {
 	/// <summary>

@@ -2,16 +2,12 @@ using GeneXus.Data.ADO;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Attributes;
 using System;
 using System.Data;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs
 
 {

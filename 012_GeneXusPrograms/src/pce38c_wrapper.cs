@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 namespace GeneXus.Programs {
 /// <summary>
 /// Thin window host that only forwards the handle and model context to the GXJWin base; it adds no

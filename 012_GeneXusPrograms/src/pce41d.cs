@@ -6,7 +6,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

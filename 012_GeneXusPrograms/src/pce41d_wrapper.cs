@@ -1,9 +1,7 @@
-using GeneXus.Cache;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs

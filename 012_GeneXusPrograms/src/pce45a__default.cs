@@ -3,7 +3,6 @@ using System.Data;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using System.Security;
 using GeneXus.Data.NTier;

@@ -1,4 +1,3 @@
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Windows;

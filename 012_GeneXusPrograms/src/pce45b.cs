@@ -2,7 +2,6 @@ using System;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using System.Security;
 using GeneXus.Windows;

@@ -1,5 +1,3 @@
-using GeneXus.Web.Security;
-using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

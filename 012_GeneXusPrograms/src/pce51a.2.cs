@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -10,7 +10,6 @@ using GeneXus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using Model;
 using GeneXus.Http;
 namespace GeneXus.Programs {
  /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Preferences;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;

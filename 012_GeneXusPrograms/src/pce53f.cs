@@ -1,6 +1,5 @@
 using GeneXus.Procedure ;
 using GeneXus.Utils ;
-using GeneXus.Resorces ;
 using GeneXus.Data ;
 using GeneXus.Data.NTier ;
 using GeneXus.Windows ;

@@ -7,7 +7,6 @@ using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
 using com.genexus;
 namespace GeneXus.Programs
 {

@@ -3,17 +3,13 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Windows;
-using GeneXus.Reorg;
 using GeneXus.Configuration;
 using System.Drawing.Printing;
 using System.Drawing.Text;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using com.genexus.distributed;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Metadata;
-using GxEv3Up14_MeetrikaVs3.message;
 namespace GeneXus.Programs {
    /// <summary>
    /// Rounds a decimal up to the next whole number. Whole values are returned unchanged.

@@ -2,7 +2,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
 using System.Threading;
-using GeneXus.Runtime;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;

@@ -2,25 +2,18 @@ using System;
 using System.Threading;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Mime;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Printer;
-using GeneXus.Web.Security;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Storage;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -1,23 +1,14 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Mime;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using System.Web;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

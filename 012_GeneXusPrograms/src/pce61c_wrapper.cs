@@ -3,7 +3,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Messaging;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Data.NTier;

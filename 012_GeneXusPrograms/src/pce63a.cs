@@ -8,12 +8,8 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Reports;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
-using com.genexus.reports;
 using GeneXus.XML;
 namespace GeneXus.Programs
 {

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Data;

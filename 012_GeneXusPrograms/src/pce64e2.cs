@@ -8,7 +8,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using System.Data;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Common;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -12,6 +12,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
+using Cursor = GeneXus.Data.NTier.Cursor;
 namespace GeneXus.Programs
 {
 	public class pce64l1 : GXWinProcedure

@@ -9,7 +9,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {

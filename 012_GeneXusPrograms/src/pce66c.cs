@@ -1,16 +1,12 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Threading;
 using com.genexus;
 namespace GeneXus.Programs {

@@ -343,14 +343,14 @@ namespace GeneXus.Programs
          args = new Object[] {GXt_int1} ;
          // The args array is rebuilt before each call, and results are read back only when its
          // length still matches.
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext},"execute",args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext},"execute",args);
          if ( ( args != null ) && ( args.Length == 1 ) )
          {
             GXt_int1 = (short)(args[0]) ;
          }
          context.Gx_eop = GXt_int1;
          args = new Object[] {Gx_msg, AV27Pgmname, "", "", "", "SUPERVISOR"} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext},"execute",args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext},"execute",args);
          if ( ( args != null ) && ( args.Length == 6 ) )
          {
             Gx_msg = (string)(args[0]) ;

@@ -3,13 +3,11 @@ using System.Threading;
 using System.Xml.Serialization;
 using com.genexus;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

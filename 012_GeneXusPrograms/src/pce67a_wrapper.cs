@@ -5,13 +5,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using GeneXus.Grid;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Windows-side wrapper that only passes the handle and model context to GXJWin; it adds no

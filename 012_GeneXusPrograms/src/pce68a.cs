@@ -8,7 +8,6 @@ using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
 namespace GeneXus.Programs
 {
 	public class pce68a_wrapper : GeneXus.Windows.GXJWin

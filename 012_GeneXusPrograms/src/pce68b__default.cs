@@ -3,16 +3,14 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Cryptography;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using Cursor = GeneXus.Data.NTier.Cursor;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data-store helper for the per-phase user view settings. Cursor numbers used by getResults and

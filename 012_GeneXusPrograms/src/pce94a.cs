@@ -2,17 +2,13 @@ using System;
 namespace GeneXus.Programs {
 	using GeneXus.Procedure;
    	using GeneXus.Application;
-   	using GeneXus.Servlet;
 	using GeneXus.Data;
    	using GeneXus.Utils;
 	using GeneXus.Http;
 	using GeneXus.Data.NTier;
 	using GeneXus;
-	using GeneXus.WebControls;
 	using System.Threading;
-	using GeneXus.Encryption;
 	using GeneXus.Http.Client;
-	using GxFullTextSearch;
 	using System.Xml.Serialization;
 using GeneXus.Windows;
 using GeneXus.Metadata;

@@ -5,15 +5,11 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Search;
    using System.Xml.Serialization;
-   using GeneXus.Encryption;
-   using GeneXus.Web;
    using GeneXus.Application;
    using GeneXus.Metadata;
    using GeneXus.Utils;
    using GeneXus.Windows;
-   using GeneXus.Data.Davinci;
    public class pcr01f7 : GXWinProcedure
    {
       public pcr01f7( int hnd ,

@@ -3,9 +3,7 @@ using System.Web;
 using System.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using System.Threading;
 using System.Xml.Serialization;
@@ -14,8 +12,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
-using GeneXus.Designer;
 using GeneXus.Windows;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -3,13 +3,13 @@ namespace GeneXus.Programs {
 	using System.Data;
 	using GeneXus.Application;
 	using GeneXus.Data;
-	using GeneXus.Data.GxTypes;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Metadata;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
 	using System.Windows.Forms;
+	using Cursor = GeneXus.Data.NTier.Cursor;
 	using System.Threading;
 	
 	

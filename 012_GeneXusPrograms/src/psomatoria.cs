@@ -5,7 +5,6 @@ using GeneXus.Windows;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
 	public class psomatoria_wrapper : GeneXus.Windows.GXJWin {
 		public psomatoria_wrapper(int hnd, com.genexus.ModelContext jContext) : base(hnd, jContext)

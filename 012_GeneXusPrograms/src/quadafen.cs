@@ -8,7 +8,6 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -16,7 +15,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Threading;
 using GeneXus.Windows;
 using GeneXus.Office;

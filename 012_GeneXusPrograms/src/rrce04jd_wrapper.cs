@@ -1,14 +1,10 @@
 using GeneXus.Data.ADO;
 using GeneXus.Data;
 using GeneXus.Windows;
-using GeneXus.Attributes;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using com.genexus;
 using System.Data.SqlClient;
-using com.genexus.data.@sqlobject;
-using com.genexus.util;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs {

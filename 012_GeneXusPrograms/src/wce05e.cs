@@ -1,4 +1,3 @@
-using GeneXus.Config;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -1,9 +1,8 @@
 using System;
 using System.Data;
-using com.genexus.reflection;
-using com.genexus.util;
 using GeneXus.Data;
 using GeneXus.Utils;
+using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {
    /// <summary>
