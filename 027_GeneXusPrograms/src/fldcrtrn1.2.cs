@@ -1,15 +1,9 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using System;
 using System.IO;
 using System.Security;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.distributed;
-using com.genexus.reports;
-using com.genexus.security;
-using com.genexus.specific.dotnet;
 using System.Web.Services;
 using System.Web;
 using System.Web.SessionState;
@@ -114,7 +108,7 @@ namespace GeneXus.Programs {
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[1];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[1];
 			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 			 return cursors;
 		}
@@ -138,7 +132,7 @@ namespace GeneXus.Programs {
 				GXv_Object292[5] = new Object[] {"@AV10cCRMov2DtaCan",SqlDbType.DateTime,8,0};
 				GXv_Object292[6] = new Object[] {"@AV11cCRMov2Fil",SqlDbType.SmallInt,3,0};
 				def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("W016B2", "scmdbuf", false, GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK, false, this,GXv_Object292, 11,0,true,false )
+					new GeneXus.Data.NTier.ADO.CursorDef("W016B2", "scmdbuf", false, GeneXus.Data.NTier.GxErrorMask.GX_NOMASK | GeneXus.Data.NTier.GxErrorMask.GX_MASKLOOPLOCK, false, this,GXv_Object292, 11,0,true,false )
 				};
 			}
 		}

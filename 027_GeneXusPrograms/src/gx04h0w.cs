@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Outputs;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;

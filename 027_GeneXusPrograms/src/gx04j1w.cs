@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Db;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using com.genexus;

@@ -3,15 +3,10 @@ using System.Drawing;
 using Color = System.Drawing.Color;
 using System.Drawing.Printing;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.ldap;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reports;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using com.genexus.reorg;
 using Diagnostics = System.Diagnostics;
 
 namespace GeneXus.Programs
