@@ -4,10 +4,8 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {

@@ -4,14 +4,12 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.db.driver;
 using System.Windows.Forms;
 namespace GeneXus.Programs {
    public class gx04v2w : GXWorkpanel

@@ -2,22 +2,15 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.uifactory;
-using com.genexus.distributed;
 using com.genexus.ui;
-using com.genexus.reports;
 using GeneXus.Data.NTier;
 #pragma warning disable 162
 namespace GeneXus.Programs {

@@ -1,15 +1,12 @@
 using System;
 using System.Data;
-using GeneXus.DB;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Security;
 namespace GeneXus.Programs
 {
    /// <summary>

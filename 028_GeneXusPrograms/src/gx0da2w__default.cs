@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs {
 /// <summary>
 /// Cursor store for the selection list. It declares a single cursor, W01CF2, whose SQL text is

@@ -3,8 +3,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Mobile;
-using GeneXus.Notifications;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Windows;
@@ -13,7 +11,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using com.genexus;
 using com.genexus.ui;
-using GeneXusMetadata;
 namespace GeneXus.Programs
 {
 	/// <summary>

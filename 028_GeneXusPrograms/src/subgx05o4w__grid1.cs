@@ -1,14 +1,11 @@
 using System;
-using GeneXus.DB;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Security;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
    /// <summary>
    /// One row of the selection grid. Column numbers 0-4 are year, user, time, program and date, in
