@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using com.genexus;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

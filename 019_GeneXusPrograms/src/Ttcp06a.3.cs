@@ -5,10 +5,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Data.NTier;
 	using GeneXus.Metadata;
 	using GeneXus.Procedure;
-	using GeneXus.Resources;
 	using GeneXus.Utils;
-	using GeneXus.WebControls;
-	using GeneXus.Web.Security;
 	using GeneXus.Windows;
 	using com.genexus;
 	using com.genexus.ui;

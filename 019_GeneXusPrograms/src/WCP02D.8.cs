@@ -5,16 +5,12 @@
 */
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.XML;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -1,18 +1,13 @@
 using System;
 
-using GeneXus.PDF;
 using System.Resources;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using System.Web.UI;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.XML;
-using GeneXus.Services;
-using GeneXus.Encryption;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
@@ -20,7 +15,6 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 
-using GeneXus.Storage;
 namespace GeneXus.Programs {
    public class wgp01b : GXWorkpanel
    {

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Http.Server;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;

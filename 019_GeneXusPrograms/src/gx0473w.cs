@@ -4,13 +4,9 @@ namespace GeneXus.Programs {
    using com.genexus.ui;
    using com.genexus.uifactory;
    using GeneXus.Application;
-   using GeneXus.Controls;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.Reorg;
-   using GeneXus.Search;
    using GeneXus.Utils;
-   using GeneXus.Web;
    using GeneXus.Windows;
    public class gx0473w : GXWorkpanel
    {

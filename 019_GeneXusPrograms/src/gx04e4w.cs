@@ -1,15 +1,12 @@
 using System;
 using System.Web;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using com.genexus;
 using com.genexus.ui;

@@ -1,10 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

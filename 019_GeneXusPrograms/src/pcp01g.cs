@@ -206,7 +206,7 @@ namespace GeneXus.Programs {
 			Gx_msg = (StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt) ;
 			GXt_int1 = context.Gx_eop;
          args= new Object[] {(short)(GXt_int1) };
-			GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context,remoteHandle,jContext}, "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context,remoteHandle,jContext}, "execute", args);
          // Results are copied back only if the late-bound call returned an array of the expected
          // length.
          if ( (args != null && args.Length ==1) )
@@ -215,7 +215,7 @@ namespace GeneXus.Programs {
          }
          context.Gx_eop = GXt_int1;
          args= new Object[] {Gx_msg,AV29Pgmname,(string)"",(string)"",(string)"",(string)("SUPERVISOR") };
-			GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context,remoteHandle,jContext}, "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context,remoteHandle,jContext}, "execute", args);
          if ( (args != null && args.Length ==6) )
          {
             Gx_msg = (string)(args[0]);

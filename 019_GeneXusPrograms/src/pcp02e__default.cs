@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Serves two read cursors: 0 is the filtered movement query built at run time, 1 is a single

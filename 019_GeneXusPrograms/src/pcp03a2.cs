@@ -3,8 +3,6 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using System.Threading;
 using java.util;
@@ -315,7 +313,7 @@ public pcp03a2( int remoteHandle ,
       Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
       GXt_int1 = context.Gx_eop;
       args = new Object[] {GXt_int1};
-      ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+      ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
       // Output arguments are copied back only when the array still has the expected length.
       // Otherwise the values that were sent in are kept.
       if ( ( args != null ) && ( args.Length == 1 ) )
@@ -324,7 +322,7 @@ public pcp03a2( int remoteHandle ,
       }
       context.Gx_eop = GXt_int1 ;
       args = new Object[] {Gx_msg, AV27Pgmname, "", "", "", AV13Usuario};
-      ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+      ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
       if ( ( args != null ) && ( args.Length == 6 ) )
       {
          Gx_msg = (String)(args[0]) ;

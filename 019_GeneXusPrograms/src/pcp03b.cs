@@ -1,4 +1,3 @@
-using GeneXus.Cryptography;
 using System;
 using System.Drawing.Drawing2D;
 using System.Threading;
@@ -8,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Graphics;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -185,7 +185,7 @@ namespace GeneXus.Programs
 			if ( DateTime.MinValue == AV17CPMov3DtPrePgt )
 			{
 				args = new Object[] {(short)99, "DATA INVÁLIDA !!!", "", "", "", "", "", AV23Pgmname} ;
-				ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, jContext},"execute",args);
+				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, jContext},"execute",args);
 				if ( ( args != null ) && ( args.Length == 8 ) )
 				{
 					AV23Pgmname = (string)(args[7]) ;
@@ -197,7 +197,7 @@ namespace GeneXus.Programs
 				if ( AV18CPMov3DtPrePgt_Aux != AV17CPMov3DtPrePgt )
 				{
 					args = new Object[] {(short)99, "DATAS INFORMADAS DIFERENTES !!!", "", "", "", "", "", AV23Pgmname} ;
-					ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, jContext},"execute",args);
+					ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, jContext},"execute",args);
 					if ( ( args != null ) && ( args.Length == 8 ) )
 					{
 						AV23Pgmname = (string)(args[7]) ;
@@ -218,7 +218,7 @@ namespace GeneXus.Programs
 					// Code 10 shows the confirmation; code 99 in the branches above shows a
 					// warning with its text.
 					args = new Object[] {(short)10, "", "", "", "", "", "", AV23Pgmname} ;
-					ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, jContext},"execute",args);
+					ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, jContext},"execute",args);
 					if ( ( args != null ) && ( args.Length == 8 ) )
 					{
 						AV23Pgmname = (string)(args[7]) ;
@@ -244,7 +244,7 @@ namespace GeneXus.Programs
 			// context.
 			GXt_int1 = context.Gx_eop;
 			args = new Object[] {GXt_int1} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext},"execute",args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext},"execute",args);
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
 				GXt_int1 = (short)(args[0]) ;
@@ -252,7 +252,7 @@ namespace GeneXus.Programs
 			context.Gx_eop = GXt_int1;
 			// Logs the message under this program's name with the fixed "SUPERVISOR" value.
 			args = new Object[] {Gx_msg, AV23Pgmname, "", "", "", "SUPERVISOR"} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext},"execute",args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext},"execute",args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (string)(args[0]) ;

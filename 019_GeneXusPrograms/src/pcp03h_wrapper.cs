@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Window wrapper that only passes the handle and context to its base.

@@ -7,7 +7,6 @@ using System.Threading;
 using java.util;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Caching;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Printer;
@@ -17,8 +16,6 @@ using json = org.json.JSONObject;
 using jsonarray = org.json.JSONArray;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

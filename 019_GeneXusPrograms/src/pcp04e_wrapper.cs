@@ -1,13 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using System.Web.SessionState;
@@ -16,7 +12,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlTypes;
-using GeneXus.Security;
 using com.genexus;
 namespace GeneXus.Programs {
    /// <summary>

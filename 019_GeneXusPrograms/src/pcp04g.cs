@@ -3,13 +3,8 @@ using System.Data.SqlTypes;
 using GeneXus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
-using GeneXus.Mail.Protocol;
-using GeneXus.Mail.Collections;
-using GeneXus.Mime;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Metadata;
@@ -609,7 +604,7 @@ namespace GeneXus.Programs {
          Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
          GXt_int1 = context.Gx_eop;
          args = new Object[] {GXt_int1} ;
-         ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
          // Results are copied back only when the callee returns the argument array in its expected
          // length.
          if ( ( args != null ) && ( args.Length == 1 ) )
@@ -618,7 +613,7 @@ namespace GeneXus.Programs {
          }
          context.Gx_eop = GXt_int1;
          args = new Object[] {Gx_msg, AV40Pgmname, "", "", "", "SUPERVISOR"} ;
-         ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 6 ) )
          {
             Gx_msg = (string)(args[0]);

@@ -2,7 +2,6 @@ using java.lang;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using GeneXus.Application;
-using GeneXus.Cf;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Utils;
@@ -11,8 +10,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http.Client;
 using GeneXus.Http;
-using GeneXus.Reorg;
-using Artech.Security;
 namespace GeneXus.Programs {
    /// <summary>
    /// Adds no members; all window behaviour comes from GXJWin, so this type only gives the legacy

@@ -2,7 +2,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Windows;
 	using GeneXus;
 	using com.genexus;
-	using com.genexus.reports;
 	using System.Windows.Forms;
 	using GeneXus.Http;
 	using GeneXus.Utils;

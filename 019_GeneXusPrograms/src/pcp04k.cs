@@ -10,7 +10,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using com.genexus.reports;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Metadata;

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using com.genexus.reports;
 using GeneXus.Data.ADO;
 using GeneXus.Utils;
 using System.Xml.Serialization;

@@ -2,7 +2,6 @@ using GeneXus;
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using System.Xml.Serialization;

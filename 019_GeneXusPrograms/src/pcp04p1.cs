@@ -12,7 +12,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 using com.genexus;
-using System.Windows.Forms;
 using System.Xml.Serialization;
  
  

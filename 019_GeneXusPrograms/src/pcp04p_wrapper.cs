@@ -1,7 +1,6 @@
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using System.Xml.Serialization;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using com.genexus;
-using com.genexus.reports;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

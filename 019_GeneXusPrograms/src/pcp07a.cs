@@ -239,7 +239,7 @@ namespace GeneXus.Programs {
          args = new Object[] {GXt_int1} ;
          // evlavo70b may change the error-operation code; its value is taken back only if args still
          // holds exactly one entry.
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle ,jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle ,jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 1 ) )
          {
             GXt_int1 = (short)(args[0]) ;
@@ -248,7 +248,7 @@ namespace GeneXus.Programs {
          // Passes the message and program name to evlavo70a with the target "SUPERVISOR". The message
          // is cleared afterwards so it cannot carry over.
          args = new Object[] {Gx_msg ,AV24Pgmname ,"" ,"" ,"" ,"SUPERVISOR"} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle ,jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle ,jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 6 ) )
          {
             Gx_msg = (String)(args[0]) ;

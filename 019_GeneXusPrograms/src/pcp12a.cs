@@ -2,7 +2,6 @@ using System;
 
 namespace GeneXus.Programs {
 using System.Data;
-using GeneXus.WebControls;
 using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

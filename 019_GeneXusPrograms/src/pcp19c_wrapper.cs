@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Data.OleDb;
 using GeneXus.Application;
-using GeneXus.Resources;
-using GeneXus.Db;
 using GeneXus.XML;
 using GeneXus.Utils;
 

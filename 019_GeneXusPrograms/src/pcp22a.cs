@@ -5,7 +5,6 @@ using System.Data;
 using System.Web.SessionState;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Gui;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

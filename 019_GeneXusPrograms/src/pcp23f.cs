@@ -1,4 +1,3 @@
-using GeneXus.Mail;
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
@@ -8,13 +7,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.XML.Schema;
-using GeneXus.XML.SOAP;
 using GeneXus.XML;
-using GeneXus.Utils.Serialization;
 using GeneXus.Metadata;
-using GeneXus.Security;
-using GeneXus.Resources;
 using GeneXus.Http;
 using GeneXus.Windows;
 using GeneXus.Programs;

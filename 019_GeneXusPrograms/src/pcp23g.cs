@@ -296,7 +296,7 @@ namespace GeneXus.Programs
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
 			GXt_int1 = context.Gx_eop;
 			args = new Object[] {GXt_int1} ;
-			GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext},"execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext},"execute", args);
 			// Results are copied back only when the argument array has the expected length, so a
 			// call that fails leaves the previous values in place.
 			if ( ( args != null ) && ( args.Length == 1 ) )
@@ -305,7 +305,7 @@ namespace GeneXus.Programs
 			}
 			context.Gx_eop = GXt_int1;
 			args = new Object[] {Gx_msg,AV45Pgmname,"","","","SUPERVISOR"} ;
-			GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext},"execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext},"execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (string)(args[0]) ;

@@ -1,4 +1,3 @@
-using db;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -7,9 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using System;
 using System.Data;

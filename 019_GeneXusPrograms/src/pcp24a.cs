@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GeneXus.Reorg;
 using System.Threading;
 namespace GeneXus.Programs {
 	public class pcp24a : GXWinProcedure

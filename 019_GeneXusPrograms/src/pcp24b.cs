@@ -5,12 +5,9 @@ using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.Runtime;
 namespace GeneXus.Programs
 {
 	public class pcp24b_wrapper : GeneXus.Windows.GXJWin

@@ -4,7 +4,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs

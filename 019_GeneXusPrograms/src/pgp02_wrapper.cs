@@ -1,6 +1,5 @@
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Application;
 using GeneXus.Windows;
 using GeneXus.Programs;

@@ -8,7 +8,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Printer;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using com.genexus;
 namespace GeneXus.Programs {

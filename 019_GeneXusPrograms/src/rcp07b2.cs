@@ -5,7 +5,6 @@ using com.genexus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;

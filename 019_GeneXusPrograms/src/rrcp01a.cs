@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using com.genexus;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;

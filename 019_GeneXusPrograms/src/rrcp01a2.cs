@@ -3,13 +3,11 @@ using GeneXus;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using System.Web.UI;
-using java.sql;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Application;
 using System.Threading;
 using GeneXus.Procedure;
-using GeneXus.Resources;
+using GeneXus.Data.NTier;
 using GeneXus.Windows;
 using GeneXus.XML;
 namespace GeneXus.Programs

@@ -6,7 +6,6 @@ using GeneXus.Programs;
 using GeneXus.Windows;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using com.genexus.reports;
 using com.genexus.ui;
 using System.Drawing.Printing;
 using GeneXus.Data.NTier;
@@ -293,7 +292,7 @@ namespace GeneXus.Programs
 					// slots 0-5 and 11-13 by index, so the order must match that program's
 					// parameters. Gx_msg returns the logo path used below.
 					args = new Object[] {(short)AV27Ec,(short)AV29FilCod,(string)AV10CMEmpNomFa,(string)Gx_msg,(string)AV68Pgmname,(string)AV69Pgmdesc,(string)"",(string)"",(string)"",(string)"",(string)"",(string)AV41OK,(short)AV58V1,(string)AV57UsuNom} ;
-					ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+					ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 					// The results are taken back only when the array still has exactly 14 entries;
 					// otherwise the values set before the call remain.
 					if ( ( args != null ) && ( args.Length == 14 ) )

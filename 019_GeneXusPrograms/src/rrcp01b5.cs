@@ -183,7 +183,7 @@ namespace GeneXus.Programs {
 				// evlavo57a must receive and return exactly these 14 slots in this order, because
 				// results are read back by index below.
 				args = new Object[] {(short)AV11Ec,(short)AV12FilCod,(string)AV8CMEmpNomFa,(string)Gx_msg,(string)AV26Pgmname,(string)AV27Pgmdesc,(string)"",(string)"",(string)"",(string)"",(string)"",(string)AV14OK,(short)AV17V1,(string)AV16UsuNom} ;
-				ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context,
+				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context,
 				remoteHandle,
 				jContext}, "execute", args);
 				// Results are copied back only when all 14 slots come back, so a shorter array

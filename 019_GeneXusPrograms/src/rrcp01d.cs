@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Application;
@@ -12,7 +11,6 @@ using GeneXus.XML;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
-using Excel;
 using System.Threading;
 
 namespace GeneXus.Programs

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System;
@@ -228,7 +227,7 @@ namespace GeneXus.Programs {
 				// check below skips the copy-back when a different shape is returned, so the
 				// positions here and in the reads must stay in step.
 				args = new Object[] {AV15Ec, AV34FilCod, AV31CMEmpNomFa, Gx_msg, AV38Pgmname, AV39Pgmdesc, "", "", "", "", "", AV33OK, AV19V1, AV20UsuNom} ;
-				ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 14 ) )
 				{
 					AV15Ec = (short)(args[0]) ;

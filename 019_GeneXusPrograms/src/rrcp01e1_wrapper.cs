@@ -1,11 +1,8 @@
 using GeneXus.Printer;
 using GeneXus.Utils;
 using System.Web.UI;
-using java.sql;
-using com.genexus.db;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using GeneXus.XML;
 namespace GeneXus.Programs

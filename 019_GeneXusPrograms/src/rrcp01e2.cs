@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using GeneXus.Application;
-using GeneXus.Compression;
 using System.Linq;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -10,7 +9,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.reports;
 namespace GeneXus.Programs {
 	public class rrcp01e2 : GXWinProcedure {
 		/// <summary>

@@ -1,9 +1,5 @@
 namespace GeneXus.Programs {
-	using java.sql;
-	using com.genexus.db;
-	using com.genexus.ldap;
 	using GeneXus.Application;
-	using com.genexus.webpanels;
 	/// <summary>
 	/// Adds no members; window creation and hosting come entirely from GXJWin.
 	/// </summary>

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -214,7 +213,7 @@ public class rrcp01i : GXWinProcedure
 			// evlavo57a gets the company and branch and sends back values in place in the same
 			// 14-slot array. Slot 3 (Gx_msg) carries the logo path and slot 11 carries the OK
 			// flag.
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			// Values are copied back only when the callee returns the full 14-element array.
 			// Otherwise the values in place before the call are kept.
 			if ( ( args != null ) && ( args.Length == 14 ) )

@@ -8,6 +8,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Printer;
+using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>
    /// This report prints a supplier's purchases and their instalments for one company and branch,

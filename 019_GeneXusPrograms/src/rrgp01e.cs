@@ -10,7 +10,6 @@ namespace GeneXus.Programs {
     using GeneXus.Procedure;
     using GeneXus.Printer;
     using GeneXus.Utils;
-    using GeneXus.Objects;
     using GeneXus.Windows;
     using GeneXus.Metadata;
     public class rrgp01e : GXWinProcedure {

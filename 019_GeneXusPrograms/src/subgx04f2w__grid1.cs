@@ -2,13 +2,9 @@ namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Application;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using GeneXus.Procedure;
 	using GeneXus.XML;
-	using GeneXus.Search;
 	using GeneXus.Metadata;
-	using GeneXus.Cryptography;
-	using GeneXus.Reorg;
 	using com.genexus;
 	using com.genexus.ui;
 	public class subgx04f2w__grid1 : GXSubfileElement

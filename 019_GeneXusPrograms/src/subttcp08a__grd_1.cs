@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using System.Web.SessionState;
@@ -17,7 +13,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlTypes;
-using GeneXus.Security;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

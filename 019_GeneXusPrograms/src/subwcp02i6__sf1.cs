@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Metadata;

@@ -1,21 +1,15 @@
 using System;
 
-using GeneXus.PDF;
 using System.Resources;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using System.Web.UI;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.XML;
-using GeneXus.Services;
-using GeneXus.Encryption;
 using com.genexus.ui;
 
-using GeneXus.Storage;
 namespace GeneXus.Programs {
    /// <summary>
    /// One grid line. It holds the row's stored order fields and the per-line edit values for

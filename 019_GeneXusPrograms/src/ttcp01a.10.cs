@@ -1,10 +1,6 @@
 using System;
 using com.genexus;
-using com.genexus.reorg;
-using com.genexus.reports;
 using com.genexus.ui;
-using com.genexus.webpanels;
-using GeneXus.DataAccess;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

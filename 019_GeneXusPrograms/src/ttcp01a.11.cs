@@ -1,16 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Programs.Common;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Metadata;
 namespace GeneXus.Programs
 {

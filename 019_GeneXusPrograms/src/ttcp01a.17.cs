@@ -4,7 +4,6 @@ using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 namespace GeneXus.Programs {
    public partial class ttcp01a : GXTransaction {
       /// <summary>

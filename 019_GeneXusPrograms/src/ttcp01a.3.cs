@@ -3,7 +3,6 @@ namespace GeneXus.Programs {
    using System.Windows.Forms;
    using com.genexus;
    using com.genexus.ui;
-   using com.genexus.webpanels;
    using com.genexus.uifactory;
    using GeneXus.Windows;
    /// <summary>

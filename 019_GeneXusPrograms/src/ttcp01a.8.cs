@@ -4,7 +4,6 @@ using com.genexus.uifactory;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class ttcp01a : GXTransaction

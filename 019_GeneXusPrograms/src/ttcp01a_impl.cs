@@ -7,10 +7,7 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Search;
 using GeneXus.Application;
-using GeneXus.Reorg;
-using GeneXus.Storage;
 
 namespace GeneXus.Programs {
 	public partial class ttcp01a : com.genexus.ui.GXTransaction {

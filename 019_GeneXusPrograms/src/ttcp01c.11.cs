@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

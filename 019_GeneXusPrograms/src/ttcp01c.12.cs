@@ -3,12 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcp01c : GXTransaction

@@ -1,4 +1,3 @@
-using com.genexus.platform;
 using com.genexus.ui;
 using GeneXus.Application;
 using System.Xml.Serialization;

@@ -3,16 +3,11 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using GeneXus.Builtin;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Reports;
 
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
-using com.genexus.reports;
 using com.genexus.ui;
-using GeneXus.SD.Email;
 using System.Security.Cryptography;
 using java.lang;
 

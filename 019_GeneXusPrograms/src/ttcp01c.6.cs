@@ -1,18 +1,13 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML ;
 using System.Xml.Serialization ;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Application ;
 using System.Data.SqlClient ;
-using GeneXus.Http.Server ;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.charts;
-using com.genexus.distributed;
 
 namespace GeneXus.Programs {
    public partial class ttcp01c : GXTransaction

@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus;
 using GeneXus.Configuration;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Db;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs

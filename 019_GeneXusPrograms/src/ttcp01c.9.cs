@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using System.Data.SqlClient;
-using GeneXus.Mail;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.XML;
@@ -9,13 +8,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Builders;
 using GeneXus.Programs;
-using com.genexus.reports;
-using com.lowagie.text;
-using com.lowagie.text.pdf;
-using com.lowagie.text.html;
-using Jayrock.Json;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

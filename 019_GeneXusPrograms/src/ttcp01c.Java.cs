@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
-using GeneXus.DataAccess;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using com.genexus.reports;
 namespace GeneXus.Programs
 {
 	public partial class ttcp01c : com.genexus.ui.GXTransaction

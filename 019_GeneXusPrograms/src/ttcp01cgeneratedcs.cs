@@ -1,9 +1,7 @@
 using System;
-using com.genexus.reports;
 using com.genexus.ui;
 using GeneXus.Programs;
 using GeneXus.Utils;
-using GeneXus.Http.Server;
 
 namespace GeneXus.Programs {
    public partial class ttcp01c : GXTransaction

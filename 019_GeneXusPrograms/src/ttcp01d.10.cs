@@ -1,19 +1,12 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.Storage;
 namespace GeneXus.Programs
 {
 	public partial class ttcp01d : com.genexus.ui.GXTransaction

@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
-using GeneXus.Reorg;
 namespace GeneXus.Programs {
    public partial class ttcp01d : GXTransaction
    {

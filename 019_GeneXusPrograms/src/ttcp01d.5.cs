@@ -9,7 +9,6 @@ namespace GeneXus.Programs
 	using GeneXus.Utils;
 	using GeneXus.Data.NTier;
 	using GeneXus.Metadata;
-	using GeneXus.Security;
 	using GeneXus.Data;
 	using com.genexus;
 	using com.genexus.ui;

@@ -4,11 +4,8 @@ using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reports;
-using java.sql;
 namespace GeneXus.Programs {
 	public partial class ttcp01d : com.genexus.ui.GXTransaction {
 	protected void E234S2( )

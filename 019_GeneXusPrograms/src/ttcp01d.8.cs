@@ -2,10 +2,8 @@ using GeneXus;
 using System;
 using System.Windows.Forms;
 using GeneXus.Application;
-using com.genexus.reports;
 using com.genexus.ui;
 using GeneXus.Data;
-using com.genexus.distributed;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -1,23 +1,14 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
 using GeneXus.Windows;
-using GeneXus.WP;
 using GeneXus.XML;
 using GeneXus.Programs;
-using com.genexus.distributed;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
    public partial class ttcp01d : com.genexus.ui.GXTransaction
    {

@@ -5,7 +5,6 @@ using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -1,7 +1,6 @@
 using GeneXus;
 using System;
 using GeneXus.Application;
-using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using com.genexus;

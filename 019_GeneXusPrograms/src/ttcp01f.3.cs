@@ -5,7 +5,6 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.Resources;
    using GeneXus.Utils;
    using GeneXus.Windows;
    using com.genexus;

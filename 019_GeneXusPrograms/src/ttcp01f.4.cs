@@ -4,11 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
-using com.genexus.search;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs

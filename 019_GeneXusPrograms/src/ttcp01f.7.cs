@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Procedure;
-using GeneXus.Expressions;
 using GeneXus.Metadata;
 using GeneXus.Data;
-using GeneXus.Reflection;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using com.genexus.reports;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 #pragma warning disable GX0100

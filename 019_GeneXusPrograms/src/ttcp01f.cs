@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
 	public partial class ttcp01f : com.genexus.ui.GXTransaction

@@ -3,9 +3,7 @@ using GeneXus.Procedure;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 namespace GeneXus.Programs {
    public partial class ttcp01h : GXTransaction
    {

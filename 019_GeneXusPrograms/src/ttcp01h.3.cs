@@ -1,13 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 
 namespace GeneXus.Programs {
 	public partial class ttcp01h : GXTransaction

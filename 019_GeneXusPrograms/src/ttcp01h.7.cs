@@ -2,9 +2,7 @@ using System;
 using com.genexus;
 using GeneXus.Application;
 		using GeneXus.Utils;
-		using GeneXus.Resources;
 		using GeneXus.Procedure;
-using com.genexus.reports;
 using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs

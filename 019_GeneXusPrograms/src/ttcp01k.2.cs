@@ -5,13 +5,10 @@ using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Windows;
 using GeneXus.Procedure;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs
 {
 	public partial class ttcp01k : GXTransaction

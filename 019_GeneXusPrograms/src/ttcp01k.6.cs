@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using GeneXus.Data;
 using GeneXus.Application;
-using GeneXus.Messages;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

@@ -7,23 +7,11 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus.Reports;
-   using GeneXus.Encryption;
    using GeneXus.Http;
    using GeneXus.Http.Client;
-   using GeneXus.Http.Server;
-   using GeneXus.Mail;
-   using GeneXus.Mail.Model;
    using GeneXus.Utils;
-   using GeneXus.Notifications;
    using com.genexus;
-   using com.genexus.webpanels;
    using com.genexus.ui;
-   using com.genexus.reports;
-   using com.genexus.util;
-   using com.genexus.xml;
-   using com.genexus.office;
-   using com.genexus.db.driver;
    public partial class ttcp01k : com.genexus.ui.GXTransaction
    {
       /// <summary>

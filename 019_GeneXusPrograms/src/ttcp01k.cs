@@ -1,5 +1,4 @@
 using System;
-using com.genexus.windows;
 namespace GeneXus.Programs
 {
 	/// <summary>

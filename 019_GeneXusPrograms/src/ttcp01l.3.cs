@@ -1,5 +1,4 @@
 using GeneXus;
-using GeneXus.Sql;
 using System.Data.SqlClient;
 namespace GeneXus.Programs {
    public partial class ttcp01l : com.genexus.ui.GXTransaction

@@ -6,7 +6,6 @@ using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 namespace GeneXus.Programs
 {
    public partial class ttcp01l : com.genexus.ui.GXTransaction

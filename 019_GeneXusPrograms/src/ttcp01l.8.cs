@@ -1,12 +1,10 @@
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Distributed;
 using System;
 using GeneXus.Data;
 using GeneXus.Programs;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 
 namespace GeneXus.Programs {
 	public partial class ttcp01l : com.genexus.ui.GXTransaction

@@ -3,15 +3,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Application;
-using GeneXus.WebControls;
-using GeneXus.HTTP;
-using GeneXus.HTTP.Client;
-using GeneXus.HTTP.Server;
 using GeneXus.Http.Client;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -2,7 +2,6 @@ using System ;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using System.Xml.Serialization;
 

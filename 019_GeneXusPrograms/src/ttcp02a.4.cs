@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
 	using System;
    using Microsoft.Win32;
-	using java.sql;
 	using com.genexus;
 	using GeneXus.Utils;
 	using GeneXus.Programs;

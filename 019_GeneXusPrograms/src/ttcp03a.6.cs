@@ -1,10 +1,6 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Deploy;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

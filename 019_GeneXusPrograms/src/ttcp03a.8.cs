@@ -1,12 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Controls.GeneXus.GxExcel;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.XML;

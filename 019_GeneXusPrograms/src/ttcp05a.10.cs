@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Graphics;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using com.genexus.ui;

@@ -1,15 +1,12 @@
 namespace GeneXus.Programs {
    using System;
    using GeneXus.Data;
-   using com.genexus.reports;
    using com.genexus.ui;
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus.WebControls;
    using GeneXus.XML;
-   using GeneXus.Encryption;
    using GeneXus.Http;
    using System.Xml.Serialization;
    public partial class ttcp05a : GXTransaction

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using java.lang;
-using java.io;
 using com.genexus;
 using com.genexus.ui;
 /*

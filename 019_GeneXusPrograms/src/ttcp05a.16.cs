@@ -3,10 +3,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System;
 
 namespace GeneXus.Programs

@@ -1,9 +1,6 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reorg;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 using com.genexus.ui;

@@ -1,4 +1,3 @@
-using GeneXus.Resources;
 
 
 using System;

@@ -4,11 +4,9 @@ using GeneXus.Utils;
 
 
 
-using GeneXus.Resources;
 
 using GeneXus.Application;
 
-using GeneXus.Cache;
 
 using GeneXus.Data;
 
@@ -16,25 +14,21 @@ using GeneXus.Procedure;
 
 using GeneXus.XML;
 
-using GeneXus.Search;
 
 
 
 
 
 
-using com.genexus.reports;
 
 
 
 using GeneXus.Programs;
 
-using com.genexus.search;
 
 
 using GeneXus.Data.NTier;
 
-using GeneXus.Web;
 
 namespace GeneXus.Programs {
 public partial class ttcp05a : com.genexus.ui.GXTransaction

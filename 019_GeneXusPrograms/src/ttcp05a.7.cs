@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

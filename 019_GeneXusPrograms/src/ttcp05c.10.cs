@@ -1,19 +1,13 @@
 using GeneXus;
 using System;
 using GeneXus.Application;
-using GeneXus.Controller;
 namespace GeneXus.Programs
 {
-   using GeneXus.Reorg;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Search;
    using System.Xml.Serialization;
-   using GeneXus.Encryption;
    using GeneXus.Http.Client;
-   using GeneXus.Cryptography;
    using GeneXus.Utils;
-   using GeneXus.Mail;
    using System.Drawing.Imaging;
    using System.Runtime.CompilerServices;
    using GeneXus.Metadata;

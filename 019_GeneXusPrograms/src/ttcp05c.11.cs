@@ -1,14 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorganization;
 using GeneXus.Procedure;
-using GeneXus.Server;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using System;

@@ -2,20 +2,14 @@ using System.Drawing.Printing;
 using System.Web;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Attributes;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
 	public partial class ttcp05c : com.genexus.ui.GXTransaction

@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

@@ -1,30 +1,16 @@
 namespace GeneXus.Programs {
    using System;
    using System.Windows.Forms;
-   using Excel;
    using System.Xml.Serialization;
    using GeneXus.XML;
    using System.Data.SqlTypes;
-   using GeneXus.Storage;
-   using GeneXus.Mail;
    using GeneXus.Http;
-   using GeneXus.Encryption;
    using com.genexus;
    using GeneXus.Data;
-   using GeneXus.Data.SqlClient;
    using GeneXus.Procedure;
-   using GeneXus.Procedure.Metadata;
    using GeneXus.Application;
-   using GeneXus.XSLT;
-   using GeneXus.Search;
    using GeneXus.Metadata;
-   using GeneXus.Messaging;
-   using com.genexus.xml;
-   using com.genexus.reports;
-   using com.genexus.db;
    using GeneXus.Utils;
-   using com.genexus.ei.metadata;
-   using java.sql;
    public partial class ttcp05c : com.genexus.ui.GXTransaction
    {
       /// <summary>

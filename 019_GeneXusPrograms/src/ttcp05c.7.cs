@@ -6,8 +6,6 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Utils;
    using com.genexus;
-   using com.genexus.db;
-   using com.genexus.webpanels;
    public partial class ttcp05c : com.genexus.ui.GXTransaction
    {
       /// <summary>

@@ -1,19 +1,13 @@
 using System;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Validation;
-using GeneXus.Web;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs {
    public partial class ttcp05c : GXTransaction
    {

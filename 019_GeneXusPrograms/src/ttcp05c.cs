@@ -1,17 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.Web.Services;
 using System.Data.Common;
 using com.genexus;
 using com.genexus.ui;

@@ -1,15 +1,11 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using System.Web.Services;
-using GeneXus.WebControls;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Http.Client;
 using com.genexus;
 namespace GeneXus.Programs {

@@ -2,13 +2,11 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -2,10 +2,8 @@ using System;
 
 using System.Runtime.Remoting;
 using System.Xml.Serialization;
-using GeneXus.Attributes;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using com.genexus.reorg;
 
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -14,7 +12,6 @@ using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.distributed;
 namespace GeneXus.Programs
 {
    public partial class ttcp05d : GXTransaction

@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Attributes;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -1,10 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Programs;
-using GeneXus.Services;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Metadata;

@@ -1,13 +1,11 @@
 using System;
 using GeneXus.XML;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -18,7 +16,6 @@ using System.Web.SessionState;
 using System.Security;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
-using java.sql;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs

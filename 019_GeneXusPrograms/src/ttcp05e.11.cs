@@ -5,7 +5,6 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using com.genexus.ui;
-using java.sql;
 namespace GeneXus.Programs{
 	public partial class ttcp05e : GXTransaction
 	{

@@ -3,11 +3,9 @@ using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Httpclient;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
 using GeneXus.Programs;
 using com.genexus.ui;
 

@@ -1,6 +1,5 @@
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.webpanels;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

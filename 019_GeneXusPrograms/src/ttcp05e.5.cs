@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.ui.viewcontrols;
 namespace GeneXus.Programs {
 	public partial class ttcp05e : GXTransaction
 	{

@@ -2,19 +2,13 @@ using System;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
-using GeneXus.Xml;
-using GeneXus.Web.Security;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
 using Model = GeneXus.Application.Model;
-using GeneXus.WebComponents;
 namespace GeneXus.Programs {
    public partial class ttcp05e : com.genexus.ui.GXTransaction
    {

@@ -1,7 +1,4 @@
-using PrintTo;
 using com.genexus;
-using com.genexus.reports;
-using com.genexus.db;
 
 namespace GeneXus.Programs {
    public partial class ttcp05e : com.genexus.ui.GXTransaction

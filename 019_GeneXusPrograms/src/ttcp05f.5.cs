@@ -2,9 +2,6 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Data;
    using GeneXus.Utils;
-   using GeneXus.Reorg;
-   using GeneXus.Web;
-   using GeneXus.Web.Controls;
    using GeneXus.Http;
    using GeneXus.Application;
    using GeneXus.Metadata;

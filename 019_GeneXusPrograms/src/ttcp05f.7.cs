@@ -1,18 +1,12 @@
 using System;
-using java.sql;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

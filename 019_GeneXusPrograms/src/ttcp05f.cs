@@ -2,34 +2,22 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.XML;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using Excel;
-using com.genexus.distributed;
-using com.genexus.ws;
-using com.genexus.webpanels;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using com.genexus;
 using com.genexus.ui;
-using GeneXus.Web.Security;
 using System.Data.SqlTypes;
-using GeneXus.Security;
-using GeneXus.Web;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using System.Xml.Serialization;
-using Level.Services.Rest;
 using Newtonsoft.Json;
 using System.Web;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
 	public partial class ttcp05f : GXTransaction

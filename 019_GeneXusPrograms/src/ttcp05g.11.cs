@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Forms;
 namespace GeneXus.Programs
 {
 	public partial class ttcp05g : com.genexus.ui.GXTransaction

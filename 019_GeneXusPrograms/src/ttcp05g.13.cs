@@ -3,17 +3,14 @@
  using System.Web.Services.Protocols;
  using System.Web.Services;
  using System.Security;
- using GeneXus.Attributes;
  using GeneXus.Procedure;
  using GeneXus.Application;
  using GeneXus.Metadata;
  using GeneXus.Data.NTier;
  using GeneXus.Utils;
- using GeneXus.Reorg;
  using GeneXus.Utils;
  using com.genexus;
  using com.genexus.ui;
- using com.genexus.webpanels;
  
 namespace GeneXus.Programs
 {

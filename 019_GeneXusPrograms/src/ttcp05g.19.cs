@@ -4,8 +4,6 @@ using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.XML;

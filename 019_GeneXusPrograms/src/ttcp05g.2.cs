@@ -3,20 +3,13 @@ using System.Windows.Forms;
 using System.Security;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Printer;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Web.Security;
-using GeneXus.Window;
 namespace GeneXus.Programs
 {
 	public partial class ttcp05g : com.genexus.ui.GXTransaction

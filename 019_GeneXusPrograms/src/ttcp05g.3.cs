@@ -1,6 +1,4 @@
 using com.genexus;
-using com.genexus.distributed;
-using com.genexus.webpanels;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;

@@ -5,11 +5,7 @@ namespace GeneXus.Programs {
   using GeneXus.Utils;
   using System.Xml.Serialization;
   using GeneXus.XML;
-  using GeneXus.Encryption;
   using GeneXus.Http;
-  using GeneXus.Http.Server;
-  using GeneXus.WebControls;
-  using com.genexus.webpanels;
   using com.genexus.ui;
   using com.genexus.uifactory;
   public partial class ttcp05g : GXTransaction

@@ -1,6 +1,5 @@
 using GeneXus.Programs;
 using com.genexus.ui;
-using java.sql;
 using System;
 using System.Web;
 

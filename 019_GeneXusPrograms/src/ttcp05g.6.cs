@@ -8,8 +8,6 @@ namespace GeneXus.Programs
 	using System.Windows.Forms;
 	using System.Xml.Serialization;
 	using com.genexus;
-	using com.genexus.controls;
-	using com.genexus.db;
 	using com.genexus.ui;
 	using com.genexus.uifactory;
 	public partial class ttcp05g : GXTransaction

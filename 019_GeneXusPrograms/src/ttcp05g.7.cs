@@ -2,17 +2,13 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using GeneXus.XML;
-using GeneXus.Search;
 
 
 

@@ -1,13 +1,7 @@
 using System;
-using GeneXus.IO;
-using GeneXus.Reports;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Mime;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Search;
 using GeneXus.Metadata;
 using GeneXus.XML;
 using System.Data.SqlClient;
@@ -16,8 +10,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Mail;
-using GeneXus.Security;
 namespace GeneXus.Programs
 {
 	public partial class ttcp05g : com.genexus.ui.GXTransaction

@@ -232,7 +232,7 @@ namespace GeneXus.Programs {
             args = new Object[] {A25CMEmpCod, A2636CPMov4ProQ, GXt_char11} ;
             // pce56a is loaded and run by name. The args array is read back only when it still
             // holds exactly three elements, and otherwise the values passed in are kept.
-            ClassLoader.Execute("quadafen", "GeneXus.Programs.pce56a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+            ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce56a", new Object[] {context, remoteHandle, base.context}, "execute", args);
             if ( ( args != null ) && ( args.Length == 3 ) )
             {
                A25CMEmpCod = (short)(args[0]) ;

@@ -3,7 +3,6 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GxClasses.Web;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

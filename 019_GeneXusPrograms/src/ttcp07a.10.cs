@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

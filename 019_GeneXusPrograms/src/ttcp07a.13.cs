@@ -1,7 +1,6 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class ttcp07a : GXTransaction {

@@ -3,7 +3,6 @@ namespace GeneXus.Programs {
    using com.genexus;
    using com.genexus.ui;
    using com.genexus.uifactory;
-   using com.genexus.webpanels;
    using GeneXus.Windows;
 
    public partial class ttcp07a : GXTransaction

@@ -1,11 +1,8 @@
 using System;
 using System.Drawing.Printing;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.diagnostics;
-using com.genexus.reports;
 using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Metadata;

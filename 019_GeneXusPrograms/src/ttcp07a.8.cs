@@ -1,16 +1,12 @@
 using System;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data.ADO;
 using GeneXus.Data;
 using System.Xml.Serialization;

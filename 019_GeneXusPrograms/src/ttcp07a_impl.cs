@@ -2,12 +2,9 @@ using System;
 using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.SQL;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
 public partial class ttcp07a : com.genexus.ui.GXTransaction
 {

@@ -3,8 +3,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Http;
 using GeneXus.Data.NTier;

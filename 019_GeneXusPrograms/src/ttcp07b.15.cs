@@ -3,9 +3,6 @@ using com.genexus.ui;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Db;
-using com.genexus.reports;
 
 namespace GeneXus.Programs
 {

@@ -1,9 +1,7 @@
 using System;
-using com.genexus.reorg;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
-using GeneXus.Resources;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

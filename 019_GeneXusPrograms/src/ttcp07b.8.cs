@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Cryptography;
 using GeneXus.Metadata;
 using com.genexus.ui;
 using GeneXus.Windows;

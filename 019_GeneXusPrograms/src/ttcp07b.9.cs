@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using com.genexus;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Attributes;
 using TableView = System.Windows.Forms.DataGridView;
 
 namespace GeneXus.Programs

@@ -1,15 +1,10 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Artech;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
-using com.genexus.reports;
 using System.Web;
 using System.Web.UI;
 using System.Web.Caching;

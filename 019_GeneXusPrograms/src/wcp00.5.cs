@@ -6,11 +6,8 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Web.UI;
-using java.sql;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.Resources;
 using GeneXus.Printer;
 namespace GeneXus.Programs
 {

@@ -1,7 +1,5 @@
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.util;
 using com.genexus.ui;
 
 namespace GeneXus.Programs

@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.Office;

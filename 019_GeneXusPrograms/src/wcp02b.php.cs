@@ -1,13 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.XML;
-using java.sql;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using com.genexus.ui;

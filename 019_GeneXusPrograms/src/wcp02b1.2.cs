@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
          if ( A681CPMovDta == DateTime.MinValue )
          {
             args = new Object[] {(short)(98), "NÃO EXISTE INFORMAÇÕES NA TELA !!!", "PROGRAMA IRÁ RETORNAR PARA TELA ANTERIOR !!!", "", "", "", "", AV79Pgmname} ;
-            GeneXus.Metadata.ClassLoader.Execute("bramevel", "GeneXus.Programs.wcm08h1", new Object[] { context, remoteHandle, context}, "execute", args) ;
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] { context, remoteHandle, context}, "execute", args) ;
             // The called panel takes its arguments through an object array and may change them. A
             // value is copied back only when the array keeps its expected length of 8. Only the
             // program name at index 7 is read back.
@@ -134,7 +134,7 @@ namespace GeneXus.Programs {
                // and user name by position. All six are read back only when the array still has 6
                // elements.
                args = new Object[] {AV15Ec, AV38FilCod, AV70V_Conteudo, AV69Relatorio, AV79Pgmname, AV23UsuNom} ;
-               GeneXus.Metadata.ClassLoader.Execute("bramevel", "GeneXus.Programs.wcm08h3", new Object[] { context, remoteHandle, context}, "execute", args) ;
+               GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h3", new Object[] { context, remoteHandle, context}, "execute", args) ;
                if ( ( args != null ) && ( args.Length == 6 ) )
                {
                   AV15Ec = (short)args[0] ;
@@ -205,7 +205,7 @@ namespace GeneXus.Programs {
                   edtavUsunom.setValue( AV23UsuNom );
                   // Message 17 is shown after printing, with empty detail texts.
                   args = new Object[] {(short)(17), "", "", "", "", "", "", AV79Pgmname} ;
-                  GeneXus.Metadata.ClassLoader.Execute("bramevel", "GeneXus.Programs.wcm08h1", new Object[] { context, remoteHandle, context}, "execute", args) ;
+                  GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] { context, remoteHandle, context}, "execute", args) ;
                   if ( ( args != null ) && ( args.Length == 8 ) )
                   {
                      AV79Pgmname = (string)args[7] ;
@@ -253,7 +253,7 @@ namespace GeneXus.Programs {
                   edtavV1.setValue( (long)(AV22V1) );
                   edtavUsunom.setValue( AV23UsuNom );
                   args = new Object[] {(short)(17), "", "", "", "", "", "", AV79Pgmname} ;
-                  GeneXus.Metadata.ClassLoader.Execute("bramevel", "GeneXus.Programs.wcm08h1", new Object[] { context, remoteHandle, context}, "execute", args) ;
+                  GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] { context, remoteHandle, context}, "execute", args) ;
                   if ( ( args != null ) && ( args.Length == 8 ) )
                   {
                      AV79Pgmname = (string)args[7] ;
@@ -373,7 +373,7 @@ namespace GeneXus.Programs {
                   // wcm08g asks for confirmation. The settlement runs only when the answer comes
                   // back as "S".
                   args = new Object[] {AV30Baixa} ;
-                  GeneXus.Metadata.ClassLoader.Execute("bramevel", "GeneXus.Programs.wcm08g", new Object[] { context, remoteHandle, context}, "execute", args) ;
+                  GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08g", new Object[] { context, remoteHandle, context}, "execute", args) ;
                   if ( ( args != null ) && ( args.Length == 1 ) )
                   {
                      AV30Baixa = (string)args[0] ;
@@ -447,7 +447,7 @@ namespace GeneXus.Programs {
                   // Indices 3 and 4 are constants and are not read back. The answer comes back at
                   // index 5.
                   args = new Object[] {AV15Ec, AV38FilCod, AV34CMEmpNomFa, "ESTORNAR PAGAMENTO PARCELA", "PCP03A", AV32Estornar, AV22V1, AV23UsuNom} ;
-                  GeneXus.Metadata.ClassLoader.Execute("bramevel", "GeneXus.Programs.wcm08h6", new Object[] { context, remoteHandle, context}, "execute", args) ;
+                  GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h6", new Object[] { context, remoteHandle, context}, "execute", args) ;
                   if ( ( args != null ) && ( args.Length == 8 ) )
                   {
                      AV15Ec = (short)args[0] ;

@@ -5,14 +5,8 @@ using System.Windows.Forms;
 
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
-using GeneXus.Skins;
 using Strings = GeneXus.Images.Resources;
-using GeneXus.Reorg;
-using GeneXus.Common;
-using GeneXus.Orchestrator;
-using GeneXus.Controls;
 
 namespace GeneXus.Programs {
    public partial class wcp02b1 : com.genexus.ui.GXWorkpanel

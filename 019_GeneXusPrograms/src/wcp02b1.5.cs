@@ -4,11 +4,7 @@ using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class wcp02b1 : GXWorkpanel

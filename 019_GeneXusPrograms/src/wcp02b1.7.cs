@@ -1,20 +1,16 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Http.Server;
 using GeneXus.Http;
 using GeneXus.Utils;
 using System;
 using System.Data;
-using GeneXus.WebControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using User;
 using GeneXus.Programs;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -1,8 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Reorg;
-using GeneXus.Cryptography;
-using GeneXus.Encryption;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Http;
-using GeneXus.WebControls;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using com.genexus.ui;

@@ -2,12 +2,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Windows;
 using System;
 

@@ -7,8 +7,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Cache;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 
 namespace GeneXus.Programs

@@ -1,5 +1,4 @@
 using System;
-using java.sql;
 using com.genexus;
 using GeneXus.Data;
 namespace GeneXus.Programs

@@ -5,16 +5,8 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.WrapperLayer;
-using GeneXus.Messaging;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Security;
-using GeneXus.SD;
-using GeneXus.Security.Authorizer;
-using GeneXus.SD.Printer;
-using GeneXus.Server;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -3,10 +3,7 @@ using System.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using com.genexus.reports;
-using GeneXus.Resources;
 namespace GeneXus.Programs
 {
 	public partial class wcp02i : com.genexus.ui.GXWorkpanel

@@ -1,16 +1,11 @@
 using System;
-using java.sql;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Client;
 using GeneXus.Programs;
-using GeneXus.SOAP;
-using GeneXus.SOAP.Messages;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Xml;
 using System.Data.SqlTypes;
 using GeneXus.Data.ADO;
 namespace GeneXus.Programs {

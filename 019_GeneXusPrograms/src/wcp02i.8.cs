@@ -1,9 +1,6 @@
 namespace GeneXus.Programs {
-   using GeneXus.Presentation.Application;
-   using GeneXus.Application.Imaging;
    using GeneXus.Data;
    using GeneXus.Windows;
-   using GeneXus.Application.Validation;
    using System.Net.Mail;
    using GeneXus.Application;
    using System.Net.Mime;

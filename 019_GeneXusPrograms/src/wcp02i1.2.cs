@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Data.ADO;
-using GeneXus.Attributes;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Expressions;
 using GeneXus.Utils;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Metadata;
 

@@ -3,14 +3,10 @@ using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Metadata;
-using GeneXus.Resources;
-using GeneXus.WebControls;
 using GeneXus.Windows;
-using GeneXus.Windows.Wrapper;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -1,12 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
-using GeneXus.Xml;
 using GeneXus.Data.NTier;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;

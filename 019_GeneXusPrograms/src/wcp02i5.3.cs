@@ -3,7 +3,6 @@ using GeneXus.Procedure;
 using System.Resources;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -7,9 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Procedure ;
 using GeneXus.XML ;
-using GeneXus.Search ;
-using java.sql ;
-using Artech.Security ;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

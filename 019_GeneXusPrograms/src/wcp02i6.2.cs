@@ -1,11 +1,7 @@
-using com.genexus.reports;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Localization;
-using GeneXus.Management;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -1,13 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Programs;
-using GeneXus.WebControls;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class wcp02i6 : GXWorkpanel

@@ -1,10 +1,8 @@
 using GeneXus.Windows;
-using Model;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Web.Services;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class wcp02i7 : com.genexus.ui.GXWorkpanel

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 
 namespace GeneXus.Programs {
 	public partial class wcp02i7 : com.genexus.ui.GXWorkpanel

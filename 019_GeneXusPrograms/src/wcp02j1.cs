@@ -2,7 +2,6 @@
   using System.Drawing;
   using System.Windows.Forms;
   using GeneXus.Data;
-  using GeneXus.Environment;
   using GeneXus;
   using GeneXus.Utils;
   using GeneXus.Procedure;

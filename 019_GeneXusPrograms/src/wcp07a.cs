@@ -1,15 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using System.Xml.Serialization;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using com.genexus;

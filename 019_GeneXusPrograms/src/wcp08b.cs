@@ -1,10 +1,6 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Connection;
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Configuration;
@@ -231,7 +227,7 @@ public class wcp08b : GXWorkpanel
       // Args are "C", height, width; evlavo68a is invoked by name, so a changed signature fails at
       // run time, not at build time.
       args = new Object[]{ "C", AV19ALTURA, AV20LARGURA } ;
-      GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo68a", new Object[]{ context, remoteHandle, base.context }, "execute", args);
+      GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo68a", new Object[]{ context, remoteHandle, base.context }, "execute", args);
       // Results are read back only when the args array still has exactly three slots.
       if ( ( args != null ) && ( args.Length == 3 ) )
       {

@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
@@ -227,7 +226,7 @@ namespace GeneXus.Programs
 			// The shared routine gets mode "C" plus the current height and width, and may write
 			// back saved values into args[1] and args[2]; those are then used as top and left, not
 			// as size.
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo68a", new Object[] {context,remoteHandle,base.context}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo68a", new Object[] {context,remoteHandle,base.context}, "execute", args);
 			// Results are read back only when the argument array still has three entries;
 			// otherwise the current height and width stay as they were.
 			if ( args != null && args.Length == 3 )

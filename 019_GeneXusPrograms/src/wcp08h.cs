@@ -1,11 +1,8 @@
 using System;
 using System.Drawing.Imaging;
-using GeneXus.Resources;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.coreexterns;
-using com.genexus.images;
 #pragma warning disable 162
 namespace GeneXus.Programs{
 	/// <summary>

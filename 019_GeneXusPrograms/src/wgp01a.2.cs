@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Programs;

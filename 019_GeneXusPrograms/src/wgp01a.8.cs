@@ -9,13 +9,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Objects;
-using GeneXus.Resources;
-using GeneXus.Storage;
-using GeneXus.Expressions;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Forms;
 namespace GeneXus.Programs
 {
 	public partial class wgp01a : com.genexus.ui.GXWorkpanel

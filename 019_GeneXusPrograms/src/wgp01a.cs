@@ -6,14 +6,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
-using GeneXus.Storage;
-using com.genexus.GxDesign;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs

@@ -1,7 +1,5 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Mime;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Programs;
