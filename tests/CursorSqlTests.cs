@@ -57,6 +57,23 @@ namespace Belnovo.Tests
 			["rrcr16b__default.P028A11"] = "two parentheses never closed",
 			["rrcr12o1__default.P02BH4"] = "a parenthesis never closed",
 			["rrcc01c__default.P020A3"] = "twelve parentheses opened, eleven closed",
+			["rrgp01a__default.P02993"] = "an unqualified column that two joined tables hold",
+			["rrgp01a__default.P02995"] = "an unqualified column that two joined tables hold",
+			["pcr16e__default.P01J22"] = "orders by T8, an alias inside a derived table",
+			["pcr16e__default.P01J24"] = "orders by T8, an alias inside a derived table",
+			["pcr16b__default.P013Z3"] = "the hint is misspelt (UPLOCK)",
+			["pcr09h1__default.P02S72"] = "hints written into ORDER BY (,FIRST, UPDLOCK)",
+			["pcr09h1__default.P02S73"] = "hints written into ORDER BY (,FIRST, UPDLOCK)",
+			["pcr07g__default.P01UF2"] = "a dynamic cursor whose helper builds no statement",
+			["pcr08gh7__default.P02MU3"] = "calls knb(), a function no database has",
+			["pcr08gi__default.P00J72"] = "an unqualified column that two joined tables hold",
+			["pcr08gi__default.P00J75"] = "an unqualified column that two joined tables hold",
+			["pcr08gp3__default.P00KT4"] = "a table (fldcrmov4) and column (CRMov4Pro#) no other cursor knows",
+			["pcr08gs__default.P00L82"] = "the generator's placeholder {{Using cursor not resolved for statement}}",
+			["pcr08gs__default.P00L85"] = "the generator's placeholder {{Using cursor not resolved for statement}}",
+			["rrcx01i__default.P02EE5"] = "tables of another schema (ControleRetaguardaMov...) and an unbalanced join",
+			["pce31b__default.P006L2"] = "one closing parenthesis too many",
+			["pcr29o1__default.P02O73"] = "an INSERT with fewer values than columns",
 			["rrcr12o1__default.P02BH3"] = "a derived table with no alias",
 			["rrcr12o1__default.P02BH6"] = "SQL Server's nested join form (JOIN ... JOIN ... ON ... ON), which MariaDB lacks",
 			["rrcr12b__default.P027N6"] = "a condition follows another with no AND/OR between them",
@@ -80,8 +97,8 @@ namespace Belnovo.Tests
 						var def = cursor.Def;
 						string sql = def.Sql;
 						List<string> names = def.ParameterNames;
-						if (sql == "scmdbuf") { sql = Dynamic(helper, def, out names); if (sql == null) { failures.Add(type.Name + "." + def.Name + ": no conditional method"); continue; } }
 						if (knownFaults.ContainsKey(type.Name + "." + def.Name)) continue;
+						if (sql == "scmdbuf") { sql = Dynamic(helper, def, out names); if (sql == null) { failures.Add(type.Name + "." + def.Name + ": no conditional method"); continue; } }
 						var translated = SqlTranslator.Translate(sql, names);
 						count++;
 						try

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>The modules' jobs: API billing (010), loading maps (030), cash (034), the Scanntech monitor (036), the fuel station's cashier summary (042).</summary>
+	/// <summary>The modules' jobs: API billing (010, 025), bank accounts (011), stock (012), receivables (020, 022, 024), loading maps (030), cash (034), the Scanntech monitor (036), the fuel station's cashier summary (042).</summary>
 	public class ModuleTests
 	{
 		static IGxContext Connected()
@@ -26,13 +26,23 @@ namespace Belnovo.Tests
 
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
 
-		/// <summary>010: the stored month (a year back, not the open month) is posted as {"sdtApi":...}; a 2xx answer moves the company on one month.</summary>
+		/// <summary>010 and 025: the stored month (a year back, not the open month) is posted as {"sdtApi":...} with the sales that
+		/// pcr70f (fldcrpro5) classes as such: cash sales, commission code "D", flag "C" with codes blank/2/R/S and the listed codes
+		/// are left out. A 2xx answer moves the company on one month.</summary>
 		[Fact]
-		public void BillingPostsTheStoredMonthAndMovesTheCompanyToTheNextMonth()
+		public void BillingPostsTheStoredMonthsSalesAndMovesTheCompanyToTheNextMonth()
 		{
-			Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 911");
+			Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 912");
+			Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 912");
 			DateTime stored = new DateTime(DateTime.Today.Year - 1, DateTime.Today.Month, 1);
-			Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpUltEn) VALUES (911, ?)", stored);
+			Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpUltEn) VALUES (912, ?)", stored);
+			// flag, cash sale, commission code, value: pcr70f gives S, N, P, S, C, N
+			object[][] rows = {
+				new object[] {"A", "N", "V", 100.40m}, new object[] {"A", "S", "V", 50m}, new object[] {"A", "N", "D", 30m},
+				new object[] {"C", "N", "B", 20.70m}, new object[] {"C", "N", "2", 7m}, new object[] {"A", "N", "N", 9m} };
+			for (int i = 0; i < rows.Length; i++)
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2VdaC, CRMov2ComV, CRMov2VlrO) VALUES (912, 1, ?, ?, ?, ?, ?, ?)",
+					stored.AddDays(i + 2), 925001 + i, rows[i][0], rows[i][1], rows[i][2], rows[i][3]);
 			var listener = new HttpListener();
 			listener.Prefixes.Add("http://127.0.0.1:18111/");
 			listener.Start();
@@ -46,15 +56,159 @@ namespace Belnovo.Tests
 					return request.Request.HttpMethod + " " + request.Request.Url.AbsolutePath + " " + body;
 				});
 				var client = new GxHttpClient { Host = "127.0.0.1", Port = 18111 };
-				new pcr08y11(Connected(), -1, null).execute(911, stored, 4321, client);
+				new pcr08y11(Connected(), -1, null).execute(912, stored, 4321, client);
 				Assert.Equal(0, client.ErrCode);
-				Assert.Equal("POST /APICLIENTES/FaturamentoCliente {\"sdtApi\":{\"An18\":4321,\"Bn18\":0,\"Cn18\":0,\"Dn18\":" + stored.Year + ",\"En18\":" + stored.Month + ",\"Av100\":\"\"} }", served.Result);
-				Assert.Equal(stored.AddMonths(1), Convert.ToDateTime(Db.Scalar("SELECT CMEmpUltEn FROM CmEmp WHERE CMEmpCod = 911")));
+				Assert.Equal("POST /APICLIENTES/FaturamentoCliente {\"sdtApi\":{\"An18\":4321,\"Bn18\":121,\"Cn18\":0,\"Dn18\":" + stored.Year + ",\"En18\":" + stored.Month + ",\"Av100\":\"\"} }", served.Result);
+				Assert.Equal(stored.AddMonths(1), Convert.ToDateTime(Db.Scalar("SELECT CMEmpUltEn FROM CmEmp WHERE CMEmpCod = 912")));
 			}
 			finally
 			{
 				listener.Stop();
-				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 912");
+				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 912");
+			}
+		}
+
+		/// <summary>011: the cash close's bank lookup pcc17a1, loaded from fldcc as ttcx01a loads it, sums the day's non-cancelled
+		/// credits of the account for "C" and its debits for "D".</summary>
+		[Fact]
+		public void BankAccountDayTotalsSumTheDaysCreditsAndDebitsLeavingCancelledOnesOut()
+		{
+			Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 911");
+			Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDtaLa, CCMovFlag, CCMovDC, CCMovVlr) VALUES " +
+				"(911,1,7,1,'2026-12-13','','C',100),(911,1,7,2,'2026-12-13','','D',40),(911,1,7,3,'2026-12-13','','C',25)," +
+				"(911,1,7,4,'2026-12-13','X','C',500),(911,1,7,5,'2026-12-12','','C',70),(911,1,8,6,'2026-12-13','','C',9),(911,1,7,7,'2026-12-13','','D',10)");
+			try
+			{
+				var context = Connected();
+				object[] credits = { (short)911, (short)1, (short)7, new DateTime(2026, 12, 13), "C", 999m };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc17a1", new object[] { context, -1, null }, "execute", credits);
+				object[] debits = { (short)911, (short)1, (short)7, new DateTime(2026, 12, 13), "D", 999m };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc17a1", new object[] { context, -1, null }, "execute", debits);
+				Assert.Equal(125m, (decimal)credits[5]);
+				Assert.Equal(50m, (decimal)debits[5]);
+			}
+			finally { Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 911"); }
+		}
+
+		/// <summary>012: the product's automatic-weight choice (ttce02a6 after its commit, through pce16i1) is inserted when the
+		/// product has no CEProA row, replaced by "N" or "S", and kept for any other value.</summary>
+		[Fact]
+		public void WeightChoiceIsInsertedThenReplacedOnlyByNOrS()
+		{
+			Db.Run("DELETE FROM CEProA WHERE CMEmpCod = 912");
+			try
+			{
+				IGxContext context = Connected();
+				foreach (var step in new[] { new[] { "S", "S" }, new[] { "N", "N" }, new[] { "X", "N" } })
+				{
+					string flag = step[0], stored = step[1];
+					object[] args = { (short)912, 555L, flag, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce16i1", new object[] { context, -1, null }, "execute", args);
+					Assert.Equal(0, context.Gx_err);
+					Assert.Equal(stored, (string)Db.Scalar("SELECT CEProAPesA FROM CEProA WHERE CMEmpCod = 912 AND CEProACod = 555"));
+				}
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CEProA WHERE CMEmpCod = 912")));
+			}
+			finally
+			{
+				Db.Run("DELETE FROM CEProA WHERE CMEmpCod = 912");
+			}
+		}
+
+		/// <summary>020: the movement's contract record (CRMovG) is written by pcr102a "G" (insert, then update of the same key) and read back by "L".</summary>
+		[Fact]
+		public void ContractRecordIsInsertedThenUpdatedAndReadBack()
+		{
+			Db.Run("DELETE FROM CRMovG WHERE CMEmpCod = 920");
+			try
+			{
+				var context = Connected();
+				string oper = "G", commit = "S", contract = "CONTRATO 77", mark = "X", program = "PCR102A";
+				short company = 920, branch = 1, key = 3;
+				DateTime day = new DateTime(2026, 12, 13), due = new DateTime(2026, 12, 20);
+				int seq = 920001; long number = 123456789012; decimal value = 1500.75m;
+				new pcr102a(context, -1, null).execute(ref oper, ref commit, ref company, ref branch, ref day, ref seq, ref key, ref contract, ref due, ref number, ref value, ref mark, ref program);
+				oper = "G"; contract = "CONTRATO 78"; due = new DateTime(2027, 1, 5); number = 5; value = 99.10m; mark = "Y";
+				new pcr102a(context, -1, null).execute(ref oper, ref commit, ref company, ref branch, ref day, ref seq, ref key, ref contract, ref due, ref number, ref value, ref mark, ref program);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMovG WHERE CMEmpCod = 920")));
+				oper = "L"; contract = ""; due = DateTime.MinValue; number = 0; value = 0; mark = "";
+				new pcr102a(context, -1, null).execute(ref oper, ref commit, ref company, ref branch, ref day, ref seq, ref key, ref contract, ref due, ref number, ref value, ref mark, ref program);
+				Assert.Equal(("CONTRATO 78", new DateTime(2027, 1, 5), 5L, 99.10m, "Y"), (contract.Trim(), due, number, value, mark));
+			}
+			finally { Db.Run("DELETE FROM CRMovG WHERE CMEmpCod = 920"); }
+		}
+
+		/// <summary>024: pcr14d, as wcr02ef2 loads it, writes the new billing-slip type onto the customer with the user and today's date, and gives the type back.</summary>
+		[Fact]
+		public void BillingSlipTypeIsWrittenOntoTheCustomerWithUserAndDate()
+		{
+			Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 924");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliTipBo, CRCliCUsu) VALUES (924, 924001, 'CAR', 'OLD'), (924, 924002, 'CAR', 'OLD')");
+			try
+			{
+				object[] args = { (short)924, (long)924001, "BOL", "", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr14d", new object[] { Connected(), -1, null }, "execute", args);
+				Assert.Equal("BOL", args[3]);
+				const string first = " FROM CRCli WHERE CMEmpCod = 924 AND CRCliCod = 924001";
+				Assert.Equal(("BOL", "SUPERVISOR"), ((string)Db.Scalar("SELECT CRCliTipBo" + first), (string)Db.Scalar("SELECT CRCliCUsu" + first)));
+				Assert.Equal(DateTime.Today, Convert.ToDateTime(Db.Scalar("SELECT CRCliCDta" + first)));
+				Assert.Equal("CAR", Db.Scalar("SELECT CRCliTipBo FROM CRCli WHERE CMEmpCod = 924 AND CRCliCod = 924002"));
+			}
+			finally { Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 924"); }
+		}
+
+		/// <summary>022: pcr101a, as the loading map's F4 write-off calls it: "Y" sets the status of the rows of the six-part key (any type) and leaves the other rows alone; "R" reads it back.</summary>
+		[Fact]
+		public void WriteOffSetsTheStatusOfTheMapEntryAndReadsItBack()
+		{
+			Db.Run("DELETE FROM CRMovA WHERE CRMovSeq BETWEEN 922001 AND 922009");
+			Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovASeq, CRMovASts) VALUES " +
+				"(1, 1, CURDATE(), 922001, 5, CURDATE(), 3.00, 'A'), (1, 1, CURDATE(), 922001, 5, CURDATE(), 4.00, 'A'), (1, 2, CURDATE(), 922001, 5, CURDATE(), 3.00, 'A')");
+			try
+			{
+				IGxContext context = Connected();
+				object[] args = { (short)1, (short)1, DateTime.Today, 922001, DateTime.Today, 3m, "F", "", "", DateTime.Now, 0, "Y" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr101a", new object[] { context, -1, null }, "execute", args);
+				Assert.Equal("F", Db.Scalar("SELECT CRMovASts FROM CRMovA WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CRMovSeq = 922001 AND CRMovASeq = 3"));
+				Assert.Equal("A", Db.Scalar("SELECT CRMovASts FROM CRMovA WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CRMovSeq = 922001 AND CRMovASeq = 4"));
+				Assert.Equal("A", Db.Scalar("SELECT CRMovASts FROM CRMovA WHERE CMEmpCod = 1 AND CMFilCod = 2 AND CRMovSeq = 922001"));
+				short company = 1, branch = 1;
+				DateTime date = DateTime.Today, posted = DateTime.Today, stamp = DateTime.MinValue;
+				int sequence = 922001, seqAux = 0;
+				decimal mapSeq = 3m;
+				string status = "", obs1 = "", obs2 = "", operation = "R";
+				new pcr101a(context).execute(ref company, ref branch, ref date, ref sequence, ref posted, ref mapSeq, ref status, ref obs1, ref obs2, ref stamp, ref seqAux, ref operation);
+				Assert.Equal("F", status);
+			}
+			finally
+			{
+				Db.Run("DELETE FROM CRMovA WHERE CRMovSeq BETWEEN 922001 AND 922009");
+			}
+		}
+		/// <summary>022: pcr09b1 deletes a sale with its installments (CRMov3, CRMov5) and its rows in the other sale tables; other sales stay.</summary>
+		[Fact]
+		public void DeletingASaleRemovesItsInstallmentsAndDependentRowsOnly()
+		{
+			string[] tables = { "CRMov2", "CRMov3", "CRMov5", "CRMov4", "CRMovA" };
+			foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1 AND CRMovSeq IN (922101, 922102)");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VlrO, CRMov2VlrA, CRMov2Sit) VALUES (1, 1, CURDATE(), 922101, 77, 'CLIENTE', 150, 100, 1), (1, 1, CURDATE(), 922102, 77, 'OUTRA', 10, 10, 1)");
+			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par) VALUES (1, 1, CURDATE(), 922101, 1), (1, 1, CURDATE(), 922101, 2), (1, 1, CURDATE(), 922102, 1)");
+			Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par) VALUES (1, 1, CURDATE(), 922101, 1), (1, 1, CURDATE(), 922101, 2), (1, 1, CURDATE(), 922102, 1)");
+			Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (1, 1, CURDATE(), 922101)");
+			Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovASeq) VALUES (1, 1, CURDATE(), 922101, 5, CURDATE(), 1)");
+			try
+			{
+				object[] args = { (short)1, (short)1, DateTime.Today, 922101, "REFAZER" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr09b1", new object[] { Connected(), -1, null }, "execute", args);
+				foreach (var t in tables)
+					Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + t + " WHERE CMEmpCod = 1 AND CRMovSeq = 922101")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 1 AND CRMovSeq = 922102")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov5 WHERE CMEmpCod = 1 AND CRMovSeq = 922102")));
+			}
+			finally
+			{
+				foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1 AND CRMovSeq IN (922101, 922102)");
 			}
 		}
 

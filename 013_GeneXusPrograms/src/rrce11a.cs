@@ -407,7 +407,7 @@ namespace GeneXus.Programs {
                      // The called procedure gets company, product and the literal 999. Its fourth
                      // argument comes back as the warehouse quantity.
                      args = new Object[] {(short)A25CMEmpCod,(long)A424CEProCod,(short)(999),(decimal)GXt_decimal1} ;
-                     ClassLoader.Execute("quadafen","GeneXus.Programs.pce51a", new Object[] {context ,remoteHandle ,jContext}, "execute", args);
+                     ClassLoader.Execute("fldcepro","GeneXus.Programs.pce51a", new Object[] {context ,remoteHandle ,jContext}, "execute", args);
                      // If the returned args do not have exactly four items, GXt_decimal1 keeps the
                      // value read from A596CEProQD1 before the call. That value was left over from
                      // the previous row, so the warehouse quantity carries over.

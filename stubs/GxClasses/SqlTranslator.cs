@@ -29,6 +29,12 @@ namespace GeneXus.Data.NTier
 			if (Regex.IsMatch(s, @"^\s*SELECT\b.*\bWITH\s*\([^)]*\bUPDLOCK\b", I | RegexOptions.Singleline) && !Regex.IsMatch(s, @"\bFOR\s+UPDATE\b", I))
 				s = s.TrimEnd() + " FOR UPDATE";
 			s = Regex.Replace(s, @"\bWITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|READCOMMITTED|READUNCOMMITTED|REPEATABLEREAD|SERIALIZABLE|PAGLOCK|TABLOCKX?|XLOCK|NOWAIT|INDEX|FORCESEEK|FASTFIRSTROW)\b(?:[^()]|\([^()]*\))*\)", "", I);
+			// Hints in the older form, without WITH ("table (NOLOCK)", "... ORDER BY a (UPDLOCK)"); UPDLOCK locks what is read.
+			bool updlock = false;
+			s = Regex.Replace(s, @"\s*\(\s*((?:NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|NOWAIT)(?:\s*,\s*(?:NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|NOWAIT))*)\s*\)",
+				m => { updlock |= Regex.IsMatch(m.Groups[1].Value, "UPDLOCK", I); return " "; }, I);
+			if (updlock && Regex.IsMatch(s, @"^\s*SELECT\b", I) && !Regex.IsMatch(s, @"\bFOR\s+UPDATE\b", I))
+				s = s.TrimEnd() + " FOR UPDATE";
 			// Names in double quotes (quoted identifiers, as some cursors write every table and column) are names too.
 			s = Regex.Replace(s, "\"(\\w+)\"", "`$1`");
 			s = Regex.Replace(s, @"\bFOR\s+UPDATE(\s+NOWAIT)?\s+OF\s+[\[\]`\w.]+(\s*,\s*[\[\]`\w.]+)*", "FOR UPDATE$1", I);
@@ -39,11 +45,14 @@ namespace GeneXus.Data.NTier
 			s = ReplaceTextConcatenation(s);
 			s = ReplaceDatePart(s);
 			s = ReplaceDateFromParts(s);
-			s = Regex.Replace(s, @"\bOPTION\s*\(\s*(FAST|MAXDOP|RECOMPILE|FORCE|LOOP|HASH|MERGE|OPTIMIZE|QUERYTRACEON|KEEP|ROBUST|USE)(?:[^()]|\([^()]*\))*\)", "", I);
+			s = Regex.Replace(s, @"\bOPTION\s*\(\s*(FAST|MAXDOP|RECOMPILE|FORCE|LOOP|HASH|MERGE|OPTIMIZE|QUERYTRACEON|KEEP|ROBUST|USE|EMBED_HINTS)(?:[^()]|\([^()]*\))*\)", "", I);
 			s = Regex.Replace(s, @"\bAS\s+NUMERIC\s*\(", "AS DECIMAL(", I);
-			s = Regex.Replace(s, @"\bOPTIMIZED\s+FOR\s+\d+\s+ROWS?\b", "", I);
+			s = Regex.Replace(s, @"\bOPTIMIZED?\s+FOR\s+\d+\s+ROWS?\b", "", I);
+			s = Regex.Replace(s, @"\bAS\s+(int64|bigint|smallint|tinyint|integer|int)\s*\)", "AS SIGNED)", I);
+			s = ReplaceRound(s);
 			s = ReplaceStr(s);
 			s = Regex.Replace(s, @"\bgetdate\s*\(\s*\)", "NOW()", I);
+			s = Regex.Replace(s, @"\bRELEASE\s+(?!SAVEPOINT\b)(\w+)\s*(;|$)", "RELEASE SAVEPOINT $1$2", I);
 			s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", I);
 			s = Regex.Replace(s, @"\bLEN\s*\(", "CHAR_LENGTH(", I);
 			s = Regex.Replace(s, @"\bCHARINDEX\s*\(", "LOCATE(", I);
@@ -119,15 +128,30 @@ namespace GeneXus.Data.NTier
 			return s;
 		}
 
-		const string Operand = @"(?:\u0001\d+\u0001|\w+\s*\((?:[^()]|\((?:[^()]|\([^()]*\))*\))*\)|`\w+`(?:\.`\w+`)?|\w+\.`\w+`|[@:]?\w+|\?)";
+		const string Call = @"\w+\s*\((?>[^()]+|\((?<d>)|\)(?<-d>))*(?(d)(?!))\)";
+		const string Operand = @"(?:\u0001\d+\u0001|" + Call + @"|`\w+`(?:\.`\w+`)?|\w+\.`\w+`|[@:]?\w+|\?)";
 
-		/// <summary>A + chain with a text literal among its operands joins text: CONCAT(a, b, ...).</summary>
+		/// <summary>
+		/// A + chain with text among its operands (a text literal, a text function's result, a cast to text) joins text:
+		/// CONCAT(a, b, ...). The arguments of the functions in the chain are looked at the same way.
+		/// </summary>
 		static string ReplaceTextConcatenation(string s)
 			=> Regex.Replace(s, Operand + @"(?:\s*\+\s*" + Operand + ")+", m =>
 			{
-				var parts = Regex.Matches(m.Value, Operand).Cast<Match>().Select(x => x.Value).ToList();
-				return parts.Any(x => x[0] == Mark) ? "CONCAT(" + string.Join(", ", parts) + ")" : m.Value;
+				var parts = Regex.Matches(m.Value, Operand).Cast<Match>().Select(x => Inner(x.Value)).ToList();
+				return parts.Any(IsText) ? "CONCAT(" + string.Join(", ", parts) + ")" : string.Join(" + ", parts);
 			});
+
+		static string Inner(string operand)
+		{
+			if (!Regex.IsMatch(operand, "^" + Call + "$")) return operand;
+			int open = operand.IndexOf('(');
+			return operand.Substring(0, open + 1) + ReplaceTextConcatenation(operand.Substring(open + 1, operand.Length - open - 2)) + ")";
+		}
+
+		static bool IsText(string operand)
+			=> operand[0] == Mark || Regex.IsMatch(operand, @"^(rtrim|ltrim|trim|right|left|substring|replicate|repeat|space|upper|lower|str|lpad|rpad|char|concat|replace)\s*\(", I)
+				|| Regex.IsMatch(operand, @"^CAST\s*\(.*\bAS\s+CHAR\s*\)$", I | RegexOptions.Singleline);
 
 		/// <summary>STR(number, length, decimals) becomes the number as text right-aligned in that length.</summary>
 		static string ReplaceStr(string s)
@@ -175,6 +199,20 @@ namespace GeneXus.Data.NTier
 				if (args == null || args.Count != 2 || !units.TryGetValue(args[0].Trim(), out var fn)) break;
 				s = s.Substring(0, m.Index) + fn + "(" + args[1].Trim() + ")" + s.Substring(close + 1);
 				m = Regex.Match(s, @"\bDATEPART\s*\(", I);
+			}
+			return s;
+		}
+
+		/// <summary>ROUND(x, n, f): with f other than 0 the value is cut, TRUNCATE(x, n); with 0, ROUND(x, n).</summary>
+		static string ReplaceRound(string s)
+		{
+			var round = new Regex(@"\bROUND\s*\(", I);
+			for (Match m = round.Match(s); m.Success; m = round.Match(s, m.Index + 1))
+			{
+				var args = SplitArgs(s, m.Index + m.Length - 1, out int close);
+				if (args == null || args.Count != 3) continue;
+				string repl = (args[2].Trim() == "0" ? "ROUND(" : "TRUNCATE(") + args[0] + "," + args[1] + ")";
+				s = s.Substring(0, m.Index) + repl + s.Substring(close + 1);
 			}
 			return s;
 		}
