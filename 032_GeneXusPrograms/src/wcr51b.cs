@@ -281,7 +281,7 @@ namespace GeneXus.Programs {
          /* Using cursor W00FX2 */
          pr_default.execute(0, new Object[] {AV6CMEmpCod, AV7CMFilCod});
          // Status 101 means no more rows. The loop always breaks after the first row, so at most
-         // one CMF row is read. If the company and branch have no row, AV37CMFilCli keeps its
+         // one CMFil row is read. If the company and branch have no row, AV37CMFilCli keeps its
          // previous value, which is 0 on a fresh instance.
          while ( (pr_default.getStatus(0) != 101) )
          {
@@ -1889,7 +1889,7 @@ namespace GeneXus.Programs {
                   A25CMEmpCod = W00FX3_A25CMEmpCod[0];
                   A2747CRMov2CodC = W00FX3_A2747CRMov2CodC[0];
                   n2747CRMov2CodC = W00FX3_n2747CRMov2CodC[0];
-                  // COALESCE in W00FX3 makes a missing CRMOV2 row give 0 here, so that case also
+                  // A missing CRMov2 row leaves AV39CRCliCod at 0, so that case also
                   // ends in the "client not informed" notice.
                   AV39CRCliCod = A2747CRMov2CodC;
                   break;
@@ -2549,94 +2549,5 @@ namespace GeneXus.Programs {
       private long[] W00FX3_A2747CRMov2CodC ;
       private bool[] W00FX3_n2747CRMov2CodC ;
    }
-
-   /// <summary>
-   /// Data access helper for the two read-only cursors. Both read WITH (NOLOCK), so rows being
-   /// changed in another transaction may be seen.
-   /// </summary>
-   public class wcr51b__default : DataStoreHelperBase, IDataStoreHelper
-   {
-      public ICursor[] getCursors( )
-      {
-         cursorDefinitions();
-         return new Cursor[] {
-          new ForEachCursor(def[0])
-         ,new ForEachCursor(def[1])
-       };
-    }
-
-    private static CursorDef[] def;
-
-    private void cursorDefinitions( )
-    {
-       // The definitions are built once per process and held in a static field shared by all
-       // instances.
-       if ( def == null )
-       {
-          Object[] prmW00FX2;
-          // The order of the parameters has to match setParameters. Empresa comes first, then
-          // filial, and for W00FX3 date and sequence after those.
-          prmW00FX2 = new Object[] {
-          new Object[] {"@AV6CMEmpCod",SqlDbType.SmallInt,3,0} ,
-          new Object[] {"@AV7CMFilCod",SqlDbType.SmallInt,4,0}
-          } ;
-          Object[] prmW00FX3;
-          prmW00FX3 = new Object[] {
-          new Object[] {"@AV6CMEmpCod",SqlDbType.SmallInt,3,0} ,
-          new Object[] {"@AV7CMFilCod",SqlDbType.SmallInt,4,0} ,
-          new Object[] {"@AV11CRMovDta",SqlDbType.DateTime,8,0} ,
-          new Object[] {"@AV12CRMovSeq",SqlDbType.Int,6,0}
-          } ;
-          def= new CursorDef[] {
-              new CursorDef("W00FX2", "SELECT CMFilCod, CMEmpCod, CMFilCli FROM CMF WITH (NOLOCK) WHERE CMEmpCod = @AV6CMEmpCod and CMFilCod = @AV7CMFilCod ORDER BY CMEmpCod, CMFilCod ",true, GxErrorMask.GX_NOMASK, false, this,prmW00FX2,1, false,true,false,true,false,false,false,false )
-             ,new CursorDef("W00FX3", "SELECT T1.CRMovSeq, T1.CRMovDta, T1.CMFilCod AS CMFilCod, T1.CMEmpCod, COALESCE( T2.CRMov2CodC, 0) AS CRMov2CodC FROM (CRMOV T1 WITH (NOLOCK) LEFT JOIN CRMOV2 T2 WITH (NOLOCK) ON T2.CMEmpCod = T1.CMEmpCod AND T2.CMFilCod = T1.CMFilCod AND T2.CRMovDta = T1.CRMovDta AND T2.CRMovSeq = T1.CRMovSeq) WHERE (T1.CMEmpCod = @AV6CMEmpCod and T1.CMFilCod = @AV7CMFilCod and T1.CRMov2Origem = 2 and T1.CRMovDta = @AV11CRMovDta or T1.CRMov2Origem = 2 and T1.CRMovDta = @AV11CRMovDta and T1.CRMovSeq = @AV12CRMovSeq) AND (T1.CMEmpCod = T1.CMEmpCod) AND (T1.CMFilCod = T1.CMFilCod) ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CRMovDta, T1.CRMovSeq ",true, GxErrorMask.GX_NOMASK, false, this,prmW00FX3,1, false,true,false,true,false,false,false,false )
-          };
-       }
-    }
-
-    public void getResults( int cursor ,
-                            IFieldGetter rslt ,
-                            Object[] buf )
-    {
-       switch ( cursor )
-       {
-             case 0 :
-                ((short[]) buf[0])[0] = rslt.getShort(1) ;
-                ((short[]) buf[1])[0] = rslt.getShort(2) ;
-                ((short[]) buf[2])[0] = rslt.getShort(3) ;
-                return;
-             // Column 5 is COALESCE'd in the SQL, so the null flag read here does not come back
-             // true for a missing CRMOV2 row.
-             case 1 :
-                ((int[]) buf[0])[0] = rslt.getInt(1) ;
-                ((DateTime[]) buf[1])[0] = rslt.getGXDate(2) ;
-                ((short[]) buf[2])[0] = rslt.getShort(3) ;
-                ((short[]) buf[3])[0] = rslt.getShort(4) ;
-                ((long[]) buf[4])[0] = rslt.getLong(5) ;
-                ((bool[]) buf[5])[0] = rslt.wasNull(5);
-                return;
-       }
-    }
-
-    public void setParameters( int cursor ,
-                               IFieldSetter stmt ,
-                               Object[] parms )
-    {
-       switch ( cursor )
-       {
-             case 0 :
-                stmt.SetParameter(1, (short)parms[0]);
-                stmt.SetParameter(2, (short)parms[1]);
-                return;
-             case 1 :
-                stmt.SetParameter(1, (short)parms[0]);
-                stmt.SetParameter(2, (short)parms[1]);
-                stmt.SetParameter(3, (DateTime)parms[2]);
-                stmt.SetParameter(4, (int)parms[3]);
-                return;
-       }
-    }
-
- }
 
 }

@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
          // The definitions must exist before the array is built, because the cursor is created
          // from def[0].
          cursorDefinitions();
-         return new GeneXus.Data.NTier.ADO.Cursor[]{ new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])};
+         return new GeneXus.Data.NTier.Cursor[]{ new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])};
       }
 
       private void cursorDefinitions( )

@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using com.genexus.uifactory;
-using GeneXus.Db;
 namespace GeneXus.Programs {
    public class wwap024 : GXWorkpanel
    {
