@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Attributes;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Utils;

@@ -3,7 +3,6 @@ using System.Drawing.Imaging;
 using Microsoft.Win32;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using Crownwood.Magic.Docking;
 using GeneXus.Utils;
 using System.Windows.Forms;
 using GeneXus.Configuration;
@@ -194,7 +193,7 @@ namespace GeneXus.Programs {
          eventLevelContext();
          // The fifth argument "T" is passed literally to wcm0d. Position 4 is not read back, while
          // positions 0 to 3, 5 and 6 are.
-         args = new Object[] {AV15Ec ,AV16FilCod ,AV32CMUsuNom ,AV95Pgmname ,"T" ,AV50Senha_Norsatix ,AV19UsuNom } ;
+         args = new Object[] {AV15Ec ,AV16FilCod ,AV32CMUsuNom ,AV95Pgmname ,"T" ,AV50Senha_Tcha ,AV19UsuNom } ;
          ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0d", new Object[] {context ,remoteHandle ,base.context }, "execute", args);
          if ( ( args != null ) && ( args.Length == 7 ) )
          {
@@ -202,7 +201,7 @@ namespace GeneXus.Programs {
             AV16FilCod = (short)(args[1]) ;
             AV32CMUsuNom = (string)(args[2]) ;
             AV95Pgmname = (string)(args[3]) ;
-            AV50Senha_Norsatix = (string)(args[5]) ;
+            AV50Senha_Tcha = (string)(args[5]) ;
             AV19UsuNom = (string)(args[6]) ;
          }
          edtavEc.setValue( AV15Ec );
@@ -253,14 +252,14 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Runs the same user check as the lookup. A result of "N" in Senha_Norsatix closes the screen
+      /// Runs the same user check as the lookup. A result of "N" in Senha_Tcha closes the screen
       /// instead of asking anything.
       /// </summary>
       protected void E25VUG2( )
       {
          /* 'Senha_Clientes' Routine */
          eventLevelContext();
-         args = new Object[] {AV15Ec ,AV16FilCod ,AV32CMUsuNom ,AV95Pgmname ,"T" ,AV50Senha_Norsatix ,AV19UsuNom } ;
+         args = new Object[] {AV15Ec ,AV16FilCod ,AV32CMUsuNom ,AV95Pgmname ,"T" ,AV50Senha_Tcha ,AV19UsuNom } ;
          ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0d", new Object[] {context ,remoteHandle ,base.context }, "execute", args);
          if ( ( args != null ) && ( args.Length == 7 ) )
          {
@@ -268,14 +267,14 @@ namespace GeneXus.Programs {
             AV16FilCod = (short)(args[1]) ;
             AV32CMUsuNom = (string)(args[2]) ;
             AV95Pgmname = (string)(args[3]) ;
-            AV50Senha_Norsatix = (string)(args[5]) ;
+            AV50Senha_Tcha = (string)(args[5]) ;
             AV19UsuNom = (string)(args[6]) ;
          }
          edtavEc.setValue( AV15Ec );
          edtavFilcod.setValue( AV16FilCod );
          edtavPgmname.setValue( AV95Pgmname );
          edtavUsunom.setValue( AV19UsuNom );
-         if ( StringUtil.StrCmp(AV50Senha_Norsatix, "N") == 0 )
+         if ( StringUtil.StrCmp(AV50Senha_Tcha, "N") == 0 )
          {
             if ( canCleanup() )
             {
@@ -359,11 +358,11 @@ namespace GeneXus.Programs {
       {
          /* 'Atualiza_Grid' Routine */
          eventLevelContext();
-         // The password check runs again only while access is still denied. Once Senha_Norsatix is
+         // The password check runs again only while access is still denied. Once Senha_Tcha is
          // no longer "N", the user is not asked a second time.
-         if ( StringUtil.StrCmp(AV50Senha_Norsatix, "N") == 0 )
+         if ( StringUtil.StrCmp(AV50Senha_Tcha, "N") == 0 )
          {
-            args = new Object[] {AV15Ec ,AV16FilCod ,AV49CMUsuNomAux ,AV95Pgmname ,"T" ,AV50Senha_Norsatix ,AV19UsuNom } ;
+            args = new Object[] {AV15Ec ,AV16FilCod ,AV49CMUsuNomAux ,AV95Pgmname ,"T" ,AV50Senha_Tcha ,AV19UsuNom } ;
             ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0d", new Object[] {context ,remoteHandle ,base.context }, "execute", args);
             if ( ( args != null ) && ( args.Length == 7 ) )
             {
@@ -371,7 +370,7 @@ namespace GeneXus.Programs {
                AV16FilCod = (short)(args[1]) ;
                AV49CMUsuNomAux = (string)(args[2]) ;
                AV95Pgmname = (string)(args[3]) ;
-               AV50Senha_Norsatix = (string)(args[5]) ;
+               AV50Senha_Tcha = (string)(args[5]) ;
                AV19UsuNom = (string)(args[6]) ;
             }
             edtavEc.setValue( AV15Ec );
@@ -380,8 +379,8 @@ namespace GeneXus.Programs {
             edtavUsunom.setValue( AV19UsuNom );
          }
          // This re-tests the value returned by the check above. Only a non-"N" result unlocks the
-         // fee-type combo and sets Senha_Norsatix to "S".
-         if ( StringUtil.StrCmp(AV50Senha_Norsatix, "N") == 0 )
+         // fee-type combo and sets Senha_Tcha to "S".
+         if ( StringUtil.StrCmp(AV50Senha_Tcha, "N") == 0 )
          {
             args = new Object[] {(short)(99),"","SENHA INVÁLIDA !!!","APENAS USUÁRIO TCHÁ","PODE ACESSAR ESSE PROGRAMA !!!","","",AV95Pgmname} ;
             ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle ,base.context }, "execute", args);
@@ -393,7 +392,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            AV50Senha_Norsatix = "S";
+            AV50Senha_Tcha = "S";
             cmbavCrtipcod.setEnabled( 1);
             setFocus(cmbavCrtipcod);
          }

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Objects;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Application;

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -9,7 +8,6 @@ using GeneXus.Metadata;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.XMLSerialize;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs
