@@ -3,23 +3,14 @@ namespace GeneXus.Programs {
   using System.Windows.Forms;
   using GeneXus.Data;
   using GeneXus.Data.NTier;
-  using GeneXus.Drawing;
-  using GeneXus.WebServices;
   using GeneXus.Application;
   using GeneXus.Utils;
-  using GeneXus.Objects;
   using GeneXus.Procedure;
-  using GeneXus.Http.Server;
   using GeneXus.Http.Client;
   using GeneXus.XML;
-  using GeneXus.Resources;
-  using Point=GeneXus.Drawing.Point;
-  using Color=GeneXus.Drawing.Color;
-  using Font=GeneXus.Drawing.Font;
   using com.genexus;
   using com.genexus.ui;
   using com.genexus.uifactory;
-  using com.genexus.distributed;
 
   public class gx05z0w : GXWorkpanel
   {

@@ -5,12 +5,11 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Procedure;
    using GeneXus.Utils;
-   using GeneXus.Reorg;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.WebControls;
    using GeneXus.Metadata;
    using GeneXus.Data.NTier.ADO;
+   using com.genexus;
    using com.genexus.ui;
    using com.genexus.uifactory;
    using System.Drawing.Imaging;

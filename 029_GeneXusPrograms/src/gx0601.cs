@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
@@ -10,10 +9,8 @@ using GeneXus.Utils;
 using GeneXus.Data.ADO;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.webpanels;
 using System.Web;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using GeneXus.XML;
 using System;
 namespace GeneXus.Programs {

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {
    /// <summary>
@@ -90,7 +91,7 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new GeneXus.Data.NTier.ICursor[] {
-          new GeneXus.Data.NTier.ADO.ForEachCursor(def[0], false)
+          new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
          };
       }
 

@@ -8,17 +8,10 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Images;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Resources;
-using GeneXus.Server;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Windows.WebControls;
-using GeneXus.WebControls;
-using GeneXus.WebScreens;
-using GxClasses.Web;
 using Level = System.Diagnostics.TraceLevel;
 
 namespace GeneXus.Programs

@@ -10,7 +10,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Programs;
-using java.sql;
 namespace GeneXus.Programs
 {
 	public class gx06n3w : com.genexus.ui.GXWorkpanel

@@ -3,19 +3,11 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.WebControls;
-using GeneXus.WebComponents;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.search;
-using com.genexus.distributed;
-using com.genexus.db.distributed;
 
 
 namespace GeneXus.Programs {

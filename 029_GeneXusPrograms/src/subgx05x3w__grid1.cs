@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using com.genexus.ui;
 using GeneXus.Data;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Data;
-using GeneXus.Data.Engine;
 using GeneXus.Windows;
 using GeneXus.Utils;
 using com.genexus;

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Resources;
-using GeneXus.Cache;
 using GeneXus.Data;
 
 

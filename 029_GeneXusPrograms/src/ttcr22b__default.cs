@@ -6,8 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Reorg;
-using GeneXus.Http.Server;
 
 namespace GeneXus.Programs
 {
