@@ -103,8 +103,8 @@ namespace GeneXus.Application
 			string file = Path.Combine(GeneXus.Configuration.Config.ProgramFolder, name ?? "");
 			return File.Exists(file) ? file : "";
 		}
-		public string GetMessage(string id) => id;
-		public string GetMessage(string id, string language) => id;
+		public string GetMessage(string id) => new Messages().getMessage(id);
+		public string GetMessage(string id, string language) => GetMessage(id);
 	}
 
 	/// <summary>Dates, times and numbers in the program's formats (day/month/year).</summary>

@@ -1258,10 +1258,26 @@ namespace GeneXus.Application
 	}
 
 	/// <summary>Runtime messages by id; as the context's GetMessage, the text is the id, here followed by its arguments.</summary>
+	/// <summary>The runtime's messages (GXM_...) in Portuguese; {0} is the table a message names. An unknown id comes back as it is.</summary>
 	public partial class Messages
 	{
-		public string getMessage(string id, object[] args) => args == null || args.Length == 0 ? id : id + " (" + string.Join(", ", args) + ")";
-		public string getMessage(string id) => id;
+		static readonly Dictionary<string, string> texts = new Dictionary<string, string>
+		{
+			["GXM_sucadded"] = "Registro incluído com sucesso", ["GXM_sucupdated"] = "Registro alterado com sucesso",
+			["GXM_sucdeleted"] = "Registro eliminado com sucesso", ["GXM_deleinfo"] = "Confirma a eliminação do registro?",
+			["GXM_confdelete"] = "Confirme a eliminação", ["GXM_mustconfirm"] = "Confirme os dados",
+			["GXM_captionadd"] = "Incluir", ["GXM_captionupdate"] = "Alterar", ["GXM_captiondelete"] = "Eliminar",
+			["GXM_captionconfirm"] = "Confirmar", ["GXM_toolbrowsedata"] = "Consultar",
+			["GXM_norectobrow"] = "Não há registros para mostrar", ["GXM_keynfound"] = "Registro não encontrado",
+			["GXM_lock"] = "{0} está em uso por outro usuário", ["GXM_waschg"] = "{0} foi alterado por outro usuário",
+			["GXM_recdeleted"] = "O registro foi eliminado por outro usuário", ["GXM_del"] = "Não é possível eliminar: há registros em {0}",
+			["GXM_getbeforeupd"] = "Leia o registro antes de alterá-lo", ["GXM_getbeforedlt"] = "Leia o registro antes de eliminá-lo",
+			["GXM_noinsert"] = "Inclusão não permitida", ["GXM_noupdate"] = "Alteração não permitida", ["GXM_unexp"] = "Erro inesperado",
+		};
+
+		public string getMessage(string id, object[] args)
+			=> texts.TryGetValue(id ?? "", out var text) ? string.Format(text, args ?? new object[0]) : args == null || args.Length == 0 ? id : id + " (" + string.Join(", ", args) + ")";
+		public string getMessage(string id) => getMessage(id, null);
 	}
 }
 
