@@ -7,13 +7,13 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-   public partial class AgreementClosingPanel : GXWorkpanel
+   public partial class wcr01b1 : GXWorkpanel
    {
       public override void initialize( )
       {
          // Each W0091x buffer below is a one-element array that the data store overwrites with
          // every fetched row. Element [0] always holds the current row.
-         this.CurrentSubfileRow = new ReceiptTypeSubfileRow() ;
+         this.CurrentSubfileRow = new subwcr01b1__sf1() ;
          scmdbuf = "" ;
          FilterFlag1 = "" ;
          FilterFlag2 = "" ;
@@ -174,8 +174,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public class WCR01B1_load37 : GXLoadProducer
       {
-         private AgreementClosingPanel _sf;
-         public WCR01B1_load37( AgreementClosingPanel uType )
+         private wcr01b1 _sf;
+         public WCR01B1_load37( wcr01b1 uType )
          {
             _sf = uType;
          }
@@ -205,8 +205,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public class WCR01B1_flow37 : GXSubfileFlow
       {
-         private AgreementClosingPanel _sf;
-         public WCR01B1_flow37( AgreementClosingPanel uType )
+         private wcr01b1 _sf;
+         public WCR01B1_flow37( wcr01b1 uType )
          {
             _sf = uType;
          }

@@ -7,20 +7,14 @@ using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using com.genexus.uifactory;
-using com.genexus.applicationservices.msgList;
 using com.genexus.ui;
-using com.genexus.cryptography;
-using com.genexus.db;
-using com.genexus.xml;
-using com.genexus.webpanels;
 namespace GeneXus.Programs
 {
-	public partial class AgreementClosingPanel : GXWorkpanel
+	public partial class wcr01b1 : GXWorkpanel
 	{
 		public override void setFocusFirst( )
 		{
@@ -193,14 +187,14 @@ namespace GeneXus.Programs
 			if (((GXSubfileBase) subSf1).inValidElement())
 			{
 			// The cast through object is needed because the subfile returns its base element type;
-			// each element of subSf1 is expected to be a ReceiptTypeSubfileRow.
-			this.CurrentSubfileRow = ((ReceiptTypeSubfileRow) (object) (((GXSubfileBase) subSf1).getCurrentElement()));
+			// each element of subSf1 is expected to be a subwcr01b1__sf1.
+			this.CurrentSubfileRow = ((subwcr01b1__sf1) (object) (((GXSubfileBase) subSf1).getCurrentElement()));
 			}
 			else
 			{
 			// With no valid current row, a fresh empty row is used, so the voucher variables are
 			// reset to defaults rather than keeping the previous row's values.
-			this.CurrentSubfileRow = new ReceiptTypeSubfileRow();
+			this.CurrentSubfileRow = new subwcr01b1__sf1();
 			}
 			subfileToVariables37();
 		}
@@ -217,11 +211,11 @@ namespace GeneXus.Programs
 		{
 			if (((GXSubfileBase) subSf1).inValidElement())
 			{
-			this.CurrentSubfileRow = ((ReceiptTypeSubfileRow) (object) (((GXSubfileBase) subSf1).getCurrentElement()));
+			this.CurrentSubfileRow = ((subwcr01b1__sf1) (object) (((GXSubfileBase) subSf1).getCurrentElement()));
 			}
 			else
 			{
-			this.CurrentSubfileRow = new ReceiptTypeSubfileRow();
+			this.CurrentSubfileRow = new subwcr01b1__sf1();
 			}
 			subfileToVariables37();
 		}
@@ -509,7 +503,7 @@ namespace GeneXus.Programs
 				// The current row is saved before E13V912 runs and put back afterwards, so the
 				// handler can move across the grid without leaving the panel on a different row
 				// than the one the user acted on.
-				ReceiptTypeSubfileRow sIndexBackUp = this.CurrentSubfileRow;
+				subwcr01b1__sf1 sIndexBackUp = this.CurrentSubfileRow;
 				E13V912 ();
 				this.CurrentSubfileRow = sIndexBackUp;
 				return;

@@ -3,14 +3,10 @@ using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Programs;
-using GeneXus.Db;
 using GeneXus.Windows;
 using com.genexus.ui;
 using com.genexus.uifactory;
@@ -19,7 +15,7 @@ using GeneXus.Printer;
 
 namespace GeneXus.Programs
 {
-	public partial class BankBalanceWorkpanel : GXWorkpanel
+	public partial class wcr02ef : GXWorkpanel
 	{
 		public override void setFocusFirst( )
 		{

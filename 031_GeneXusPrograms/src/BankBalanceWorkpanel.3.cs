@@ -7,7 +7,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Office;
 namespace GeneXus.Programs {
-   public partial class BankBalanceWorkpanel : GXWorkpanel
+   public partial class wcr02ef : GXWorkpanel
    {
       public override void initialize( )
       {
@@ -215,8 +215,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public class WCR02EF_load25 : com.genexus.ui.GXLoadProducerAll
       {
-          private BankBalanceWorkpanel _sf;
-          public WCR02EF_load25( BankBalanceWorkpanel uType )
+          private wcr02ef _sf;
+          public WCR02EF_load25( wcr02ef uType )
           {
               _sf = uType;
           }
@@ -244,8 +244,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public class WCR02EF_flow25 : com.genexus.ui.GXSubfileFlow
       {
-          private BankBalanceWorkpanel _sf;
-          public WCR02EF_flow25( BankBalanceWorkpanel uType )
+          private wcr02ef _sf;
+          public WCR02EF_flow25( wcr02ef uType )
           {
               _sf = uType;
           }

@@ -1,12 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using com.genexus.reports;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
-   public partial class BankBalanceWorkpanel : com.genexus.ui.GXWorkpanel
+   public partial class wcr02ef : com.genexus.ui.GXWorkpanel
    {
       #region Service
       #endregion
@@ -255,7 +253,7 @@ namespace GeneXus.Programs {
       /// This constructor builds its own context and loads the data stores, marking the window as
       /// the main program. The other constructors reuse the caller's context and are never main.
       /// </summary>
-      public BankBalanceWorkpanel( int hnd ,
+      public wcr02ef( int hnd ,
                                    com.genexus.ModelContext jContext )
          : base( hnd, jContext )
       {
@@ -267,7 +265,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusXEv2") ;
       }
 
-      public BankBalanceWorkpanel( IGxContext context )
+      public wcr02ef( IGxContext context )
          : base( -1, (com.genexus.ModelContext)null )
       {
          this.context = context;
@@ -276,7 +274,7 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public BankBalanceWorkpanel( IGxContext context ,
+      public wcr02ef( IGxContext context ,
                                    int hnd ,
                                    com.genexus.ModelContext jContext )
          : base( hnd, jContext )

@@ -1,11 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {
-	public partial class BillingSchedulePanel : GXWorkpanel
+	public partial class wcr02ef2 : GXWorkpanel
 	{
 		/// <summary>
 		/// The first control to receive focus is edtavVlrdspbco, not the first field shown on the

@@ -1,18 +1,16 @@
 using System;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Programs;
-using GeneXus.Mail;
 
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// Summary description for CashMovementPanel.
+	/// Summary description for wcr01ce.
 	/// </summary>
-	public partial class CashMovementPanel : GXWorkpanel
+	public partial class wcr01ce : GXWorkpanel
 	{
 		protected void HandleCleanup( )
 		{

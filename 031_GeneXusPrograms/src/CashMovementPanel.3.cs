@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
    using System;
    using System.Xml.Serialization;
-   using GeneXus.Source;
    using GeneXus.Application;
    using GeneXus.Metadata;
    using GeneXus.Utils;
@@ -9,14 +8,11 @@ namespace GeneXus.Programs {
    using GeneXus.Http;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using com.genexus.reports;
-   using GeneXus.WebControls;
    using com.genexus;
-   using com.genexus.webpanels;
    using com.genexus.ui;
    using com.genexus.uifactory;
    using GeneXus.Data.NTier;
-   public partial class CashMovementPanel : GXWorkpanel
+   public partial class wcr01ce : GXWorkpanel
    {
       public override void setFocusFirst( )
       {

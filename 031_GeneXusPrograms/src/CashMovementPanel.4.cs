@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
 /// <summary>
 /// FldCrWP1
 /// </summary>
-	public partial class CashMovementPanel : GXWorkpanel
+	public partial class wcr01ce : GXWorkpanel
 	{
 		/// <summary>
 		/// Background threads stop first, then cursors and base resources are released. Connections
@@ -249,8 +249,8 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public class WCR01CE_load27 : GXLoadProducerAll
 		{
-			private CashMovementPanel _sf;
-			public WCR01CE_load27( CashMovementPanel uType )
+			private wcr01ce _sf;
+			public WCR01CE_load27( wcr01ce uType )
 			{
 				 _sf = uType;
 			}
@@ -283,9 +283,9 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public class WCR01CE_flow27 : GXSubfileFlow
 		{
-			private CashMovementPanel _sf;
+			private wcr01ce _sf;
 
-			public WCR01CE_flow27( CashMovementPanel uType )
+			public WCR01CE_flow27( wcr01ce uType )
 			{
 				_sf = uType;
 			}

@@ -1,13 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Cache;
-using GeneXus.Mail;
-using GeneXus.Deploy;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
-   public partial class CashMovementPanel : com.genexus.ui.GXWorkpanel
+   public partial class wcr01ce : com.genexus.ui.GXWorkpanel
    {
       protected short CompanyCode ;
       protected short BranchCode ;
@@ -353,7 +349,7 @@ namespace GeneXus.Programs {
       /// Use this constructor when the panel runs on its own. It builds a new context, loads the
       /// data stores into it and marks itself as the main program.
       /// </summary>
-      public CashMovementPanel( int hnd ,
+      public wcr01ce( int hnd ,
                                 com.genexus.ModelContext jContext )
          : base( hnd ,
                  jContext )
@@ -376,7 +372,7 @@ namespace GeneXus.Programs {
       /// Use this constructor when another object runs the panel inside its own context. It passes
       /// -1 and a null ModelContext to the base form, and it never calls LoadDataStores.
       /// </summary>
-      public CashMovementPanel( IGxContext context )
+      public wcr01ce( IGxContext context )
          : base( - 1 ,
                  (com.genexus.ModelContext)(null) )
       {
@@ -392,7 +388,7 @@ namespace GeneXus.Programs {
       /// Same as the embedding constructor above, but it passes a real form handle and ModelContext
       /// to the base form while still reusing the caller's context.
       /// </summary>
-      public CashMovementPanel( IGxContext context ,
+      public wcr01ce( IGxContext context ,
                                 int hnd ,
                                 com.genexus.ModelContext jContext )
          : base( hnd ,

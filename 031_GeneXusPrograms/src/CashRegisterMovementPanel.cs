@@ -3,7 +3,7 @@ namespace GeneXus.Programs {
    using System;
    using com.genexus.ui;
    using com.genexus.uifactory;
-public partial class CashRegisterMovementPanel : com.genexus.ui.GXWorkpanel
+public partial class wcr01ce1 : com.genexus.ui.GXWorkpanel
 {
    /// <summary>
    /// The grid, not the first filter field, gets the initial focus.

@@ -3,7 +3,7 @@ namespace GeneXus.Programs {
    using com.genexus;
    using com.genexus.ui;
    using com.genexus.uifactory;
-public partial class ClientPurchasesPanel : GXWorkpanel
+public partial class wcr02ej : GXWorkpanel
 {
    public override void setFocusFirst( )
    {

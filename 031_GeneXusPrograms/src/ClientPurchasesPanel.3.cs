@@ -5,7 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using com.genexus.ui;
 namespace GeneXus.Programs {
-   public partial class ClientPurchasesPanel : GXWorkpanel {
+   public partial class wcr02ej : GXWorkpanel {
       /// <summary>
       /// Gives every field a starting value before the query provider is built. The buffer arrays
       /// must exist first, because the provider is handed whatever arrays the fields hold at the

@@ -4,14 +4,14 @@ using com.genexus;
 using GeneXus.Data;
 namespace GeneXus.Programs
 {
-	public partial class ClientPurchasesPanel : com.genexus.ui.GXWorkpanel
+	public partial class wcr02ej : com.genexus.ui.GXWorkpanel
 	{
       /// <summary>
       /// Entry used when this panel runs on its own. It builds a fresh GxContext instead of using
       /// one from a caller, so its data stores and theme belong to this panel alone. jContext goes
       /// only to the base form.
       /// </summary>
-      public ClientPurchasesPanel( int hnd ,  com.genexus.ModelContext jContext ):  base(hnd, (com.genexus.ModelContext)jContext ) 
+      public wcr02ej( int hnd ,  com.genexus.ModelContext jContext ):  base(hnd, (com.genexus.ModelContext)jContext ) 
       {
          // Everything later in this constructor works on this new context. The jContext argument
          // is not used to build it.
@@ -37,7 +37,7 @@ namespace GeneXus.Programs
       /// any data stores already on it, instead of loading new ones. The base form gets -1 and a
       /// null model context.
       /// </summary>
-      public ClientPurchasesPanel( GeneXus.Application.IGxContext context ):  base(-1, (com.genexus.ModelContext)null )
+      public wcr02ej( GeneXus.Application.IGxContext context ):  base(-1, (com.genexus.ModelContext)null )
       {
          // The caller's context is stored, not copied, so anything the panel changes on it is
          // visible to the caller afterwards.
@@ -53,7 +53,7 @@ namespace GeneXus.Programs
       /// Same as the shared-context constructor, except the caller's window handle and model
       /// context go to the base form.
       /// </summary>
-      public ClientPurchasesPanel( GeneXus.Application.IGxContext context ,
+      public wcr02ej( GeneXus.Application.IGxContext context ,
                       int hnd ,
                       com.genexus.ModelContext jContext ):  base(hnd, jContext )
       {

@@ -1,13 +1,10 @@
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Http;
-using GeneXus.Forms;
 using GeneXus.Data;
-using GeneXus.Resources;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
-   public partial class ClientSearchPanel : GXWorkpanel
+   public partial class wcr02ek : GXWorkpanel
    {
       public override void setFocusFirst( )
       {
@@ -159,11 +156,11 @@ namespace GeneXus.Programs {
          // never reads a null row, and the row variables get that empty row's values.
          if ( subSf1.inValidElement() )
          {
-            this.CurrentRow = (ClientRowSubfile)subSf1.getCurrentElement();
+            this.CurrentRow = (subwcr02ek__sf1)subSf1.getCurrentElement();
          }
          else
          {
-            this.CurrentRow = new ClientRowSubfile();
+            this.CurrentRow = new subwcr02ek__sf1();
          }
          subfileToVariables25( ) ;
       }
@@ -181,11 +178,11 @@ namespace GeneXus.Programs {
          // Same row loading as eventLevelContext, but the header controls are not read first.
          if ( subSf1.inValidElement() )
          {
-            this.CurrentRow = (ClientRowSubfile)subSf1.getCurrentElement();
+            this.CurrentRow = (subwcr02ek__sf1)subSf1.getCurrentElement();
          }
          else
          {
-            this.CurrentRow = new ClientRowSubfile();
+            this.CurrentRow = new subwcr02ek__sf1();
          }
          subfileToVariables25( ) ;
       }
@@ -465,7 +462,7 @@ namespace GeneXus.Programs {
             // E14VAW2 may move CurrentRow to another grid line, so the row in use before the event
             // is saved here and put back afterwards. Later handlers then still see the line that
             // raised the event.
-            ClientRowSubfile i = this.CurrentRow;
+            subwcr02ek__sf1 i = this.CurrentRow;
             E14VAW2 ();
             this.CurrentRow = i;
          }

@@ -5,8 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.Procedure;
@@ -15,7 +13,7 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 
 namespace GeneXus.Programs {
-   public partial class ClientSearchPanel : GXWorkpanel
+   public partial class wcr02ek : GXWorkpanel
    {
       protected short EcCode ;
       protected short BranchCode ;
@@ -131,7 +129,7 @@ namespace GeneXus.Programs {
       protected short ParamClientTypeCode ;
       protected string aP6_Retornar ;
       protected string ParamUserName ;
-      protected ClientRowSubfile CurrentRow ;
+      protected subwcr02ek__sf1 CurrentRow ;
       protected IDataStoreProvider pr_default ;
       protected int[] MainCepCodes ;
       protected bool[] MainCepCodeNulls ;
@@ -226,7 +224,7 @@ namespace GeneXus.Programs {
       protected ILabel lblLabelelement2 ;
       protected IGXRectangle rctRectelement2 ;
       protected IGXRectangle rctRectelement1 ;
-      public ClientSearchPanel( int hnd ,
+      public wcr02ek( int hnd ,
                       ModelContext jContext )
          : base( hnd ,  jContext )
       {
@@ -241,7 +239,7 @@ namespace GeneXus.Programs {
          context.SetDefaultTheme("GeneXusXEv2") ;
       }
 
-      public ClientSearchPanel( IGxContext context )
+      public wcr02ek( IGxContext context )
          : base(-1 ,  (ModelContext)null )
       {
          this.context = context;
@@ -250,7 +248,7 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public ClientSearchPanel( IGxContext context ,
+      public wcr02ek( IGxContext context ,
                       int hnd ,
                       ModelContext jContext )
          : base( hnd ,  jContext )
@@ -433,7 +431,7 @@ namespace GeneXus.Programs {
          }
          // Start the load with a fresh row so values from an earlier load are not carried into the
          // grid.
-         this.CurrentRow = new ClientRowSubfile();
+         this.CurrentRow = new subwcr02ek__sf1();
          // Cursor 0 takes the grid filters: company, name lower bound, client type, branch, the
          // show-all flag and the name upper bound. Changing the order breaks the bound parameters.
          pr_default.execute(0, new Object[] {EcCode, ClientDescriptionFrom, SelectedClientType, BranchCode, ShowAllClients, ClientDescriptionTo});
@@ -576,7 +574,7 @@ namespace GeneXus.Programs {
 
       public GXSubfileElement getNewSubfileElement_flow25( )
       {
-         return (GXSubfileElement) (new ClientRowSubfile());
+         return (GXSubfileElement) (new subwcr02ek__sf1());
       }
 
       public bool getSearch_flow25( GXSubfileElement subfileElement )
@@ -801,8 +799,8 @@ namespace GeneXus.Programs {
       {
          // The row being read is saved and restored. Building a buffered row here then does not
          // replace the CurrentRow used by the load loop.
-         ClientRowSubfile previousRow = this.CurrentRow;
-         this.CurrentRow = new ClientRowSubfile();
+         subwcr02ek__sf1 previousRow = this.CurrentRow;
+         this.CurrentRow = new subwcr02ek__sf1();
          variablesToSubfile25( ) ;
          ((GXSubfileBase)(subSf1)).addElement(this.CurrentRow);
          this.CurrentRow = previousRow;

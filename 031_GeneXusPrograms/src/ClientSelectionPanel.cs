@@ -4,7 +4,7 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
 {
-	public partial class ClientSelectionPanel : GXWorkpanel
+	public partial class wcr02e6 : GXWorkpanel
 	{
       public override void setFocusFirst( )
       {

@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Cryptography;
 using GeneXus.Metadata;
 using System.Data.SqlTypes;
 using com.genexus;
@@ -12,7 +10,7 @@ using com.genexus.ui;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
-	public partial class ContractMovementPanel : GXWorkpanel
+	public partial class wcr01ck : GXWorkpanel
 	{
 		/// <summary>
 		/// Loads the grid with the client's instalments for the chosen lot. The open and settled
@@ -184,7 +182,7 @@ namespace GeneXus.Programs
 			eventLevelContext();
 			// The value pcr passes back in GXt_int2 is discarded.
 			GXt_int2 = 0;
-			new SalesOverviewPanel(context, remoteHandle, base.context ).execute( ref  AV13Ec, ref  AV15FilCod, ref  AV7CMEmpNomFa, ref  AV8CRMov2CodCliFor, ref  AV9CRMov2DesCliFor, ref  GXt_int2, ref  AV36V1, ref  AV31UsuNom) ;
+			new wcr01c4(context, remoteHandle, base.context ).execute( ref  AV13Ec, ref  AV15FilCod, ref  AV7CMEmpNomFa, ref  AV8CRMov2CodCliFor, ref  AV9CRMov2DesCliFor, ref  GXt_int2, ref  AV36V1, ref  AV31UsuNom) ;
 			((GUIObject)(edtavEc)).setValue( (long)(AV13Ec) );
 			((GUIObject)(edtavFilcod)).setValue( (long)(AV15FilCod) );
 			((GUIObject)(edtavCmempnomfa)).setValue( AV7CMEmpNomFa );

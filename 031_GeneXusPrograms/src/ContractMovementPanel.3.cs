@@ -1,14 +1,11 @@
 using System;
 using System.Data.OleDb;
 using GeneXus.Utils;
-using GeneXus.Visualization.Visualization2;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using com.genexus.reports.excel;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
-   public partial class ContractMovementPanel : GXWorkpanel
+   public partial class wcr01ck : GXWorkpanel
    {
       /// <summary>
       /// Initial focus goes to the grid, not to the first edit field.

@@ -5,15 +5,13 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Expressions;
 using GeneXus.Programs;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
 {
-	public partial class ContractMovementPanel : GXWorkpanel
+	public partial class wcr01ck : GXWorkpanel
 	{
 		/// <summary>
 		/// Every field gets a non-null starting value here, and all W01FE buffers exist before
@@ -241,8 +239,8 @@ namespace GeneXus.Programs
 		/// </summary>
 		public class WCR01CK_load09 : GXLoadProducerAll
 		{
-			private ContractMovementPanel owner ;
-			public WCR01CK_load09( ContractMovementPanel uType)
+			private wcr01ck owner ;
+			public WCR01CK_load09( wcr01ck uType)
 			{
 				owner = uType ;
 			}
@@ -269,8 +267,8 @@ namespace GeneXus.Programs
 		/// </summary>
 		public class WCR01CK_flow09 : GXSubfileFlow
 		{
-			private ContractMovementPanel owner ;
-			public WCR01CK_flow09( ContractMovementPanel uType)
+			private wcr01ck owner ;
+			public WCR01CK_flow09( wcr01ck uType)
 			{
 				owner = uType ;
 			}

@@ -1,14 +1,13 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
-   public partial class ContractMovementPanel : com.genexus.ui.GXWorkpanel
+   public partial class wcr01ck : com.genexus.ui.GXWorkpanel
    {
       protected short Ec ;
       protected short FilterCode ;
@@ -307,7 +306,7 @@ namespace GeneXus.Programs {
       protected int[] W01FE9_A2808CRTMVCod ;
       protected String[] W01FE9_A2809CRTMVDes ;
 
-      public ContractMovementPanel( int remoteHandle ,
+      public wcr01ck( int remoteHandle ,
                                     com.genexus.ModelContext context )
          : base( remoteHandle , context )
       {
@@ -321,7 +320,7 @@ namespace GeneXus.Programs {
          this.context.SetDefaultTheme("GeneXusXEv2");
       }
 
-      public ContractMovementPanel( IGxContext context )
+      public wcr01ck( IGxContext context )
          : base( -1 , null )
       {
          this.context = context ;
@@ -330,7 +329,7 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public ContractMovementPanel( IGxContext context ,
+      public wcr01ck( IGxContext context ,
                                     int remoteHandle ,
                                     com.genexus.ModelContext modelContext )
          : base( remoteHandle , modelContext )

@@ -1,7 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
-public partial class ContractMovementPanel : com.genexus.ui.GXWorkpanel
+public partial class wcr01ck : com.genexus.ui.GXWorkpanel
 {
    #region Workpanel Methods
    protected void InitializeProgramState( )

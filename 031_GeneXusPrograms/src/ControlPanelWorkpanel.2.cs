@@ -1,9 +1,7 @@
 using System;
 using System.Drawing.Imaging;
 using System.Data.SqlTypes;
-using GeneXus.DB;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 
 namespace GeneXus.Programs
 {

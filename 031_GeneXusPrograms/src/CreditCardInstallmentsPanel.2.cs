@@ -1,26 +1,18 @@
 using System;
 using GeneXus.Data;
-using com.genexus.reports;
-using com.genexus.db;
 using com.genexus;
-using com.genexus.procedure;
-using com.genexus.util;
-using com.genexus.webpanels;
 using GeneXus.Http;
 using GeneXus.Programs;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels.asp.ajax;
-using com.genexus.webpanels.asp.ajax.ajaxpro;
 using System.Data.SqlClient;
-using com.genexus.security;
 namespace GeneXus.Programs
 {
    /// <summary>
    /// Work Panel   /Code Class
    /// GeneXus Program
    /// </summary>
-   public partial class CreditCardInstallmentsPanel : GXWorkpanel
+   public partial class wcr02d1b : GXWorkpanel
    {
       public override void setFocusFirst( )
       {

@@ -3,18 +3,14 @@ using System.Web;
 using System.Web.Services;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.Http.Server;
 using System.Runtime.CompilerServices;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
-   public partial class CreditCardInstallmentsPanel : com.genexus.ui.GXWorkpanel
+   public partial class wcr02d1b : com.genexus.ui.GXWorkpanel
    {
       /// <summary>
       /// Puts every variable and buffer into a known empty state, wires the cursors to their
@@ -344,9 +340,9 @@ namespace GeneXus.Programs
       /// </summary>
       public class WCR02D1B_load09 : com.genexus.ui.GXLoadProducerAll
       {
-         private CreditCardInstallmentsPanel panel ;
+         private wcr02d1b panel ;
 
-         public WCR02D1B_load09( CreditCardInstallmentsPanel uType )
+         public WCR02D1B_load09( wcr02d1b uType )
          {
             panel = uType ;
          }
@@ -377,9 +373,9 @@ namespace GeneXus.Programs
       /// </summary>
       public class WCR02D1B_flow09 : com.genexus.ui.GXSubfileFlow
       {
-         private CreditCardInstallmentsPanel panel ;
+         private wcr02d1b panel ;
 
-         public WCR02D1B_flow09( CreditCardInstallmentsPanel uType )
+         public WCR02D1B_flow09( wcr02d1b uType )
          {
             panel = uType ;
          }

@@ -9,7 +9,7 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
-   public partial class CreditCardInstallmentsPanel : GXWorkpanel
+   public partial class wcr02d1b : GXWorkpanel
    {
       protected short AV15Ec ;
       protected short AV16FilCod ;
@@ -420,7 +420,7 @@ namespace GeneXus.Programs {
       /// data stores into it before either store is looked up by name, then sets the theme. Only
       /// this constructor makes isMainProgram return true.
       /// </summary>
-      public CreditCardInstallmentsPanel( int hnd ,
+      public wcr02d1b( int hnd ,
                                           ModelContext jContext )
          : base( hnd , jContext )
       {
@@ -439,7 +439,7 @@ namespace GeneXus.Programs {
       /// Embedded use: the caller's context is reused as is, so its data stores must already be
       /// loaded. No theme is set here, and the base form gets handle -1 and no model context.
       /// </summary>
-      public CreditCardInstallmentsPanel( IGxContext context )
+      public wcr02d1b( IGxContext context )
          : base( -1 , (ModelContext)null )
       {
          this.context = context;
@@ -454,7 +454,7 @@ namespace GeneXus.Programs {
       /// Embedded use with a real handle and model context. The context rules are the same as for
       /// the context-only constructor.
       /// </summary>
-      public CreditCardInstallmentsPanel( IGxContext context ,
+      public wcr02d1b( IGxContext context ,
                                           int hnd ,
                                           ModelContext jContext )
          : base( hnd , jContext )

@@ -1,22 +1,16 @@
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reports;
-using com.genexus.reports.excel;
 using GeneXus.Application;
 using GeneXus.Programs;
 using System.Security.Principal;
-using com.genexus.ldap;
-using GeneXus.Db2;
-using GeneXus.Resources;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Lifetime;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 namespace GeneXus.Programs {
-	public partial class CreditMovementPanel : GXWorkpanel {
+	public partial class wcr02e5 : GXWorkpanel {
 		/// <summary>
 		/// Moves the GX cursor to whichever control raised eventSource. Controls are tested in this
 		/// sequence and the first match wins. The return after each match means no later test can

@@ -1,14 +1,10 @@
 namespace GeneXus.Programs {
    using System;
-   using GeneXus.SqlClasses;
-   using GeneXus.Storage;
    using GeneXus.Utils;
-   using GeneXus.Web;
    using GeneXus.Windows;
-   using GeneXus.Http.Server;
    using System.Xml.Serialization;
    using com.genexus.uifactory;
-   public partial class CreditMovementPanel : com.genexus.ui.GXWorkpanel
+   public partial class wcr02e5 : com.genexus.ui.GXWorkpanel
    {
       /// <summary>
       /// Copies the edited value of the control that raised the event into the variable bound to

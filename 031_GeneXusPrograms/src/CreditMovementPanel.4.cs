@@ -2,7 +2,7 @@ using GeneXus.Windows;
 
 namespace GeneXus.Programs
 {
-	public partial class CreditMovementPanel : com.genexus.ui.GXWorkpanel
+	public partial class wcr02e5 : com.genexus.ui.GXWorkpanel
 	{
 		/// <summary>
 		/// Initial focus goes to the client fantasy-name field, the first thing entered when

@@ -1,14 +1,13 @@
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using com.genexus.ui;
 using System;
 using GeneXus.Programs;
 
-public partial class CreditMovementPanel : GXWorkpanel
+public partial class wcr02e5 : GXWorkpanel
 {
 	/// <summary>
 	/// Gives every field a non-null starting value before the screen runs, and wires the query

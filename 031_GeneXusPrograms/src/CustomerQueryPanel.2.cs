@@ -3,12 +3,11 @@ using System;
 using com.genexus;
 
 
-using com.genexus.db;
 
 using com.genexus.ui;
 
 namespace GeneXus.Programs {
-    public partial class CustomerQueryPanel : com.genexus.ui.GXWorkpanel
+    public partial class wcr02e4 : com.genexus.ui.GXWorkpanel
     {
         public override void setFocusFirst( )
         {

@@ -1,20 +1,15 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Search;
-using GeneXus.WebControls;
-using com.genexus.distributed;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using System.Web.Services.Protocols;
 using System.Web.UI;
 namespace GeneXus.Programs {
-	public partial class CustomerQueryPanel : GXWorkpanel {
+	public partial class wcr02e4 : GXWorkpanel {
 		/// <summary>
 		/// Resets every query buffer and working field, builds the data store over the Query2 to
 		/// Query7 buffers, stamps the program name and date, and locks the detail fields. The
@@ -449,8 +444,8 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public class WCR02E4_load14 : GXLoadProducer
 		{
-			private CustomerQueryPanel panel ;
-			public WCR02E4_load14( CustomerQueryPanel uType ) : base()
+			private wcr02e4 panel ;
+			public WCR02E4_load14( wcr02e4 uType ) : base()
 			{
 				panel = uType;
 			}
@@ -480,8 +475,8 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public class WCR02E4_flow14 : GXSubfileFlow
 		{
-			private CustomerQueryPanel panel ;
-			public WCR02E4_flow14( CustomerQueryPanel uType ) : base()
+			private wcr02e4 panel ;
+			public WCR02E4_flow14( wcr02e4 uType ) : base()
 			{
 				panel = uType;
 			}

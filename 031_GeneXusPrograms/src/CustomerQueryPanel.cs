@@ -4,11 +4,10 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
-   public partial class CustomerQueryPanel : GXWorkpanel {
+   public partial class wcr02e4 : GXWorkpanel {
       /// <summary>
       /// All panel state is held in fields rather than locals. Every event handler and routine of
       /// this partial class therefore reads and writes the same values, which stay set across
@@ -636,7 +635,7 @@ namespace GeneXus.Programs {
       /// context, nothing is loaded, and IsMain stays false, so isMainProgram reports false. The
       /// base receives -1 and a null model context in place of a window handle and model.
       /// </summary>
-      public CustomerQueryPanel( IGxContext context ) : base( -1, (com.genexus.ModelContext)null )
+      public wcr02e4( IGxContext context ) : base( -1, (com.genexus.ModelContext)null )
       {
          this.context = context;
          IsMain = false;
@@ -644,7 +643,7 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public CustomerQueryPanel( int hnd, com.genexus.ModelContext jContext )
+      public wcr02e4( int hnd, com.genexus.ModelContext jContext )
          : base( hnd, jContext )
       {
          // This is the only constructor that creates its own context, so it alone loads the data
@@ -667,7 +666,7 @@ namespace GeneXus.Programs {
       /// This works like the context-only constructor, except that the window handle and model
       /// context are passed through to the base instead of -1 and null.
       /// </summary>
-      public CustomerQueryPanel( IGxContext context, int hnd, com.genexus.ModelContext jContext )
+      public wcr02e4( IGxContext context, int hnd, com.genexus.ModelContext jContext )
          : base( hnd, jContext )
       {
          this.context = context;

@@ -7,23 +7,15 @@ using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Segmentation;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Core;
 using com.genexus;
-using com.genexus.configuration;
-using com.genexus.videnc;
-using com.genexus.db;
-using com.genexus.diagnostics;
 using GeneXus.Programs;
-using com.genexus.distributed;
-using com.genexus.ui.viewcontrols;
 using com.genexus.ui;
 using GeneXus.Windows;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
 {
-	public partial class CustomerSalesMergePanel : GXWorkpanel
+	public partial class wcr01ch : GXWorkpanel
 	{
 		/// <summary>
 		/// The grid gets first focus, ahead of the header fields.

@@ -8,14 +8,14 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
-   public partial class CustomerSalesMergePanel : GXWorkpanel
+   public partial class wcr01ch : GXWorkpanel
    {
       /// <summary>
       /// Standalone entry point. It builds its own context, loads the data stores, marks itself as
       /// the main program and applies the theme. The other constructors reuse the caller's context
       /// and never set the theme.
       /// </summary>
-      public CustomerSalesMergePanel( int remoteHandle ,
+      public wcr01ch( int remoteHandle ,
                                       ModelContext modelContext )
          : base( remoteHandle , modelContext )
       {
@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
       /// Used when this panel is called from another program. It shares the caller's context and
       /// data stores, so it is not the main program.
       /// </summary>
-      public CustomerSalesMergePanel( IGxContext context )
+      public wcr01ch( IGxContext context )
          : base( -1 , (ModelContext)null )
       {
          this.context = context;
@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
       /// Same as the context-only constructor, but it passes the remote handle and model context on
       /// to the base panel.
       /// </summary>
-      public CustomerSalesMergePanel( IGxContext context ,
+      public wcr01ch( IGxContext context ,
                                       int remoteHandle ,
                                       ModelContext modelContext )
          : base( remoteHandle , modelContext )

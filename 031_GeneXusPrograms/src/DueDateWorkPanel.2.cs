@@ -1,23 +1,16 @@
 using System ;
 using GeneXus.Application;
-using GeneXus.Cryptography;
-using GeneXus.Reports;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.Win;
-using GeneXus.WebServices;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs {
-   public partial class DueDateWorkPanel : com.genexus.ui.GXWorkpanel
+   public partial class wcr02b6 : com.genexus.ui.GXWorkpanel
    {
       /// <summary>
       /// Each event copies the value of the one control that raised it into its variable. Only one
@@ -662,9 +655,9 @@ namespace GeneXus.Programs {
       /// </summary>
       public class WCR02B6_load02 : com.genexus.ui.GXLoadProducerAll
       {
-         private DueDateWorkPanel panel;
+         private wcr02b6 panel;
 
-         public WCR02B6_load02( DueDateWorkPanel uType )
+         public WCR02B6_load02( wcr02b6 uType )
          {
             panel = uType;
          }
@@ -695,9 +688,9 @@ namespace GeneXus.Programs {
          /// Adapter for the subfile flow. Every member forwards to the matching _flow02 method on
          /// the panel.
          /// </summary>
-         private DueDateWorkPanel panel;
+         private wcr02b6 panel;
 
-         public WCR02B6_flow02( DueDateWorkPanel uType )
+         public WCR02B6_flow02( wcr02b6 uType )
          {
             panel = uType;
          }

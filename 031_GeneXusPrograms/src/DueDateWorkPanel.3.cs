@@ -4,7 +4,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-   public partial class DueDateWorkPanel : GXWorkpanel
+   public partial class wcr02b6 : GXWorkpanel
    {
       /// <summary>
       /// Initial focus goes to the grid rather than to the first filter field.

@@ -4,7 +4,7 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using com.genexus.ui;
 
-public partial class DueDateWorkPanel : GXWorkpanel {
+public partial class wcr02b6 : GXWorkpanel {
    protected void CheckProgramAccess( )
    {
       eventLevelContext();
@@ -44,7 +44,7 @@ public partial class DueDateWorkPanel : GXWorkpanel {
          // The overview loads only when the access flag is exactly "S".
          if ( StringUtil.StrCmp(AV109Acesso_OK, "S") == 0 )
          {
-            new SalesOverviewPanel(context, remoteHandle, base.context ).execute( ref  EntityCode, ref  BranchCode, ref  CompanyFantasyName, ref  MovementCode, ref  MovementDescription, ref  MovementStatus, ref  Value1, ref  UserName) ;
+            new wcr01c4(context, remoteHandle, base.context ).execute( ref  EntityCode, ref  BranchCode, ref  CompanyFantasyName, ref  MovementCode, ref  MovementDescription, ref  MovementStatus, ref  Value1, ref  UserName) ;
             edtavEc.setValue((long)EntityCode);
             edtavFilcod.setValue((long)BranchCode);
             edtavCmempnomfa.setValue(CompanyFantasyName);

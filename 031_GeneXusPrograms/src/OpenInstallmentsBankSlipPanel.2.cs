@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {
-   public partial class OpenInstallmentsBankSlipPanel : GXWorkpanel
+   public partial class wcr02d3 : GXWorkpanel
    {
       /// <summary>
       /// Prepares the query buffers and resets every field before the panel is shown. The query
@@ -198,8 +198,8 @@ namespace GeneXus.Programs
       /// </summary>
       public class WCR02D3_load25 : GXLoadProducerAll
       {
-         OpenInstallmentsBankSlipPanel _sf;
-         public WCR02D3_load25( OpenInstallmentsBankSlipPanel uType )
+         wcr02d3 _sf;
+         public WCR02D3_load25( wcr02d3 uType )
          {
             this._sf = uType;
          }
@@ -228,8 +228,8 @@ namespace GeneXus.Programs
       /// </summary>
       public class WCR02D3_flow25 : GXSubfileFlow
       {
-         OpenInstallmentsBankSlipPanel _sf;
-         public WCR02D3_flow25( OpenInstallmentsBankSlipPanel uType )
+         wcr02d3 _sf;
+         public WCR02D3_flow25( wcr02d3 uType )
          {
             this._sf = uType;
          }

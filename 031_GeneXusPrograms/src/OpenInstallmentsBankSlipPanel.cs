@@ -1,10 +1,9 @@
 using System;
 
 using com.genexus;
-using com.genexus.db;
 
 namespace GeneXus.Programs {
-   public partial class OpenInstallmentsBankSlipPanel : com.genexus.ui.GXWorkpanel
+   public partial class wcr02d3 : com.genexus.ui.GXWorkpanel
    {
       /// <summary>
       /// Puts initial focus on the grid rather than a header field, so the keyboard lands on the

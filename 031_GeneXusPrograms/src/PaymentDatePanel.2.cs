@@ -2,14 +2,12 @@ using System;
 using System.Windows.Forms;
 using com.genexus.uifactory;
 using com.genexus.ui;
-using com.genexus.db;
 using GeneXus.Programs;
-using GeneXus.Reports;
 using GeneXus.Windows;
 using GeneXus.Utils;
 using com.genexus;
 namespace GeneXus.Programs {
-	public partial class PaymentDatePanel : GXWorkpanel
+	public partial class wcr02c : GXWorkpanel
 	{
 		/// <summary>
 		/// Focus starts on the grid, not on the filter fields.

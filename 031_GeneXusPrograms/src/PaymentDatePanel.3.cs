@@ -5,7 +5,7 @@ using GeneXus.Utils;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
-	public partial class PaymentDatePanel : GXWorkpanel {
+	public partial class wcr02c : GXWorkpanel {
 		/// <summary>
 		/// Gives every string, date and array a non-null starting value before any event or load
 		/// can read it. Strings start empty and dates start at DateTime.MinValue.
@@ -176,8 +176,8 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public class WCR02C_load02 : GXLoadProducerAll
 		{
-			private PaymentDatePanel _sf;
-			public WCR02C_load02( PaymentDatePanel uType )
+			private wcr02c _sf;
+			public WCR02C_load02( wcr02c uType )
 			{
 				 _sf = uType;
 			}
@@ -207,8 +207,8 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public class WCR02C_flow02 : GXSubfileFlow
 		{
-			private PaymentDatePanel _sf;
-			public WCR02C_flow02( PaymentDatePanel uType )
+			private wcr02c _sf;
+			public WCR02C_flow02( wcr02c uType )
 			{
 				 _sf = uType;
 			}

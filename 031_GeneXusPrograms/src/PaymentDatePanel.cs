@@ -1,39 +1,28 @@
 using System;
 using System.Resources;
 using com.genexus;
-using com.genexus.expressions;
-using com.genexus.synchronization;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.util;
-using com.genexus.webpanels;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Images;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Office;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Search;
-using GeneXus.Storage;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {
-	public partial class PaymentDatePanel : GXWorkpanel {
+	public partial class wcr02c : GXWorkpanel {
 		/// <summary>
 		/// This constructor builds its own context and loads the data stores itself, and is the
 		/// only one that marks the panel as the main program.
 		/// </summary>
-		public PaymentDatePanel( int hnd ,
+		public wcr02c( int hnd ,
 		                   ModelContext jContext )
 			: base( hnd , jContext )
 		{
@@ -49,7 +38,7 @@ namespace GeneXus.Programs {
 		/// This constructor and the next share the caller's context and data stores, so the panel
 		/// does not become the main program.
 		/// </summary>
-		public PaymentDatePanel( IGxContext context )
+		public wcr02c( IGxContext context )
 			:base(-1,null)
 		{
 			this.context = context;
@@ -58,7 +47,7 @@ namespace GeneXus.Programs {
 			dsDefault = context.GetDataStore("Default");
 		}
 
-		public PaymentDatePanel( IGxContext context ,
+		public wcr02c( IGxContext context ,
 		                   int hnd ,
 		                   ModelContext jContext )
 			: base( hnd , jContext )

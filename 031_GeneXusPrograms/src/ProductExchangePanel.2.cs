@@ -1,28 +1,15 @@
 using System;
-using GeneXus.Applications;
-using GeneXus.Reorg;
 using GeneXus.Http;
 using com.genexus.ui;
 using GeneXus.Programs;
 using GeneXus.Data;
-using com.genexus.webpanels;
-using com.genexus.db;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using com.genexus;
-using GeneXus.Resources;
-using GeneXus.Processes;
-using com.genexus.ImageManagement;
-using com.genexus.xml;
-using com.genexus.xml.saxParser;
-using com.genexus.http.client;
-using com.genexus.internet;
-using com.genexus.search;
 using com.genexus.uifactory;
-using uisdts;
 namespace GeneXus.Programs
 {
-	public partial class ProductExchangePanel : GXWorkpanel
+	public partial class wcr13a : GXWorkpanel
 	{
 		public override void setFocusFirst( )
 		{

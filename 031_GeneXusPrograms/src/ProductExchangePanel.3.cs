@@ -7,7 +7,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-	public partial class ProductExchangePanel : com.genexus.ui.GXWorkpanel
+	public partial class wcr13a : com.genexus.ui.GXWorkpanel
 	{
 		public override void initialize( )
 		{
@@ -208,9 +208,9 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public class WCR13A_load02 : com.genexus.ui.GXLoadProducerAll
 		{
-			private ProductExchangePanel _sf ;
+			private wcr13a _sf ;
 
-			public WCR13A_load02( ProductExchangePanel uType )
+			public WCR13A_load02( wcr13a uType )
 			{
 				 _sf = uType;
 			}
@@ -247,9 +247,9 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public class WCR13A_flow02 : com.genexus.ui.GXSubfileFlow
 		{
-			ProductExchangePanel _sf ;
+			wcr13a _sf ;
 
-			public WCR13A_flow02( ProductExchangePanel uType )
+			public WCR13A_flow02( wcr13a uType )
 			{
 				 _sf = uType ;
 			}

@@ -3,7 +3,7 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
 {
-	public partial class ProductExchangePanel : GXWorkpanel
+	public partial class wcr13a : GXWorkpanel
 	{
 		/// <summary>
 		/// Builds the whole exchange screen: header, sale fields, item grid, totals, button bar and

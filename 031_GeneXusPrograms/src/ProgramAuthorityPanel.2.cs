@@ -2,25 +2,19 @@ using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Serialization;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.XML;
 
 namespace GeneXus.Programs
 {
-  public partial class ProgramAuthorityPanel : com.genexus.ui.GXWorkpanel
+  public partial class wcr02e3 : com.genexus.ui.GXWorkpanel
   {
     protected void OnCleanupEvent( )
     {

@@ -3,7 +3,7 @@ using com.genexus.ui;
 
 namespace GeneXus.Programs
 {
-	public partial class ProgramAuthorityPanel : GXWorkpanel
+	public partial class wcr02e3 : GXWorkpanel
 	{
 		/// <summary>
 		/// The panel opens with focus on the paid-interest field, not on the first field listed in

@@ -5,7 +5,7 @@ using GeneXus.Data.NTier;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
-   public partial class ProgramAuthorityPanel : GXWorkpanel
+   public partial class wcr02e3 : GXWorkpanel
    {
       /// <summary>
       /// Copies the value of the control that raised the event into its backing variable. At most

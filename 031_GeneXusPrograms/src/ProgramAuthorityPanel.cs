@@ -1,7 +1,7 @@
 using System;
 
 namespace GeneXus.Programs {
-	public partial class ProgramAuthorityPanel : com.genexus.ui.GXWorkpanel
+	public partial class wcr02e3 : com.genexus.ui.GXWorkpanel
 	{
 		/// <summary>
 		/// The fields below hold the panel's state between events. The ones named after execute's
@@ -438,7 +438,7 @@ namespace GeneXus.Programs {
 		protected com.genexus.uifactory.IGXRectangle rctRectelement4 ;
 		protected com.genexus.uifactory.IGXRectangle rctRectelement3 ;
 		protected com.genexus.uifactory.IGXRectangle rctRectcontrol1 ;
-		public ProgramAuthorityPanel( int hnd ,
+		public wcr02e3( int hnd ,
 		                              com.genexus.ModelContext jContext )
 			: base( hnd , jContext )
 		{
@@ -459,7 +459,7 @@ namespace GeneXus.Programs {
 		/// context, does not load data stores, and expects that context to provide both named
 		/// stores already.
 		/// </summary>
-		public ProgramAuthorityPanel( GeneXus.Application.IGxContext context )
+		public wcr02e3( GeneXus.Application.IGxContext context )
 			: base( -1 ,  null )
 		{
 			// The caller owns this context, and IsMain stays false, so isMainProgram reports the
@@ -474,7 +474,7 @@ namespace GeneXus.Programs {
 		/// Takes both a caller-owned context and a window handle. Stores are looked up in the given
 		/// context, exactly as in the constructor above.
 		/// </summary>
-		public ProgramAuthorityPanel( GeneXus.Application.IGxContext context ,
+		public wcr02e3( GeneXus.Application.IGxContext context ,
 		                              int hnd ,
 		                              com.genexus.ModelContext jContext )
 			: base( hnd , jContext )

@@ -1,13 +1,11 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-public partial class ProgramNamePanel : com.genexus.ui.GXWorkpanel {
+public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	/// <summary>
 	/// Acts only when AutoProgramConfig compares equal to "S". For any other value, the event
 	/// context is opened and reset and nothing else changes.

@@ -9,7 +9,7 @@ using GeneXus.Utils;
 	using System.Web;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-	public partial class ProgramNamePanel : com.genexus.ui.GXWorkpanel
+	public partial class wcr00d1 : com.genexus.ui.GXWorkpanel
 	{
 		public override void setFocusFirst( )
 		{

@@ -10,9 +10,9 @@ namespace GeneXus.Programs {
 	/// setField overloads must use the same number for the same field, so a new or moved column has
 	/// to change all of them together. Only columns 7, 8 and 27 also carry a description text.
 	/// </summary>
-	public class ReceiptTypeSubfileRow : GXSubfileElement
+	public class subwcr01b1__sf1 : GXSubfileElement
 	{
-		public ReceiptTypeSubfileRow( )
+		public subwcr01b1__sf1( )
 		{
 		}
 
@@ -425,7 +425,7 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Orders this row against another for the given column: 1 if this row is greater, -1 if
-		/// smaller, 0 if equal. The element must be a ReceiptTypeSubfileRow, or the cast throws
+		/// smaller, 0 if equal. The element must be a subwcr01b1__sf1, or the cast throws
 		/// InvalidCastException.
 		/// </summary>
 		public override int compareTo(GXSubfileElement element, int column)
@@ -437,44 +437,44 @@ namespace GeneXus.Programs {
 					// Numbers are compared with > and < instead of being subtracted. For example,
 					// the long column 9 could hold 9,000,000,000 against 1, and that difference
 					// does not fit in the int result; here it simply returns 1.
-					if (getCRTipVFil() > ((ReceiptTypeSubfileRow) element).getCRTipVFil()) return 1;
-					if (getCRTipVFil() < ((ReceiptTypeSubfileRow) element).getCRTipVFil()) return -1;
+					if (getCRTipVFil() > ((subwcr01b1__sf1) element).getCRTipVFil()) return 1;
+					if (getCRTipVFil() < ((subwcr01b1__sf1) element).getCRTipVFil()) return -1;
 					return 0;
 				}
 				case 1 : 
 				{
 					// Dates are converted the same way setColumn converts them for the cell, so
 					// the sort follows the value the grid shows.
-					return GXutil.datecmp(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVDta()), GeneXus.Windows.GxConvert.AnyDateToJDate(((ReceiptTypeSubfileRow) element).getCRTipVDta()));
+					return GXutil.datecmp(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVDta()), GeneXus.Windows.GxConvert.AnyDateToJDate(((subwcr01b1__sf1) element).getCRTipVDta()));
 				}
 				case 2 : 
 				{
-					return GXutil.datecmp(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVDtaP()), GeneXus.Windows.GxConvert.AnyDateToJDate(((ReceiptTypeSubfileRow) element).getCRTipVDtaP()));
+					return GXutil.datecmp(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVDtaP()), GeneXus.Windows.GxConvert.AnyDateToJDate(((subwcr01b1__sf1) element).getCRTipVDtaP()));
 				}
 				case 3 : 
 				{
 					// Example: an amount of 10.50 against 7.25 gives 1, and 7.25 against 7.25
 					// gives 0.
-					if (GetAmount() > ((ReceiptTypeSubfileRow) element).GetAmount()) return 1;
-					if (GetAmount() < ((ReceiptTypeSubfileRow) element).GetAmount()) return -1;
+					if (GetAmount() > ((subwcr01b1__sf1) element).GetAmount()) return 1;
+					if (GetAmount() < ((subwcr01b1__sf1) element).GetAmount()) return -1;
 					return 0;
 				}
 				case 4 : 
 				{
-					if (GetPaidAmount() > ((ReceiptTypeSubfileRow) element).GetPaidAmount()) return 1;
-					if (GetPaidAmount() < ((ReceiptTypeSubfileRow) element).GetPaidAmount()) return -1;
+					if (GetPaidAmount() > ((subwcr01b1__sf1) element).GetPaidAmount()) return 1;
+					if (GetPaidAmount() < ((subwcr01b1__sf1) element).GetPaidAmount()) return -1;
 					return 0;
 				}
 				case 5 : 
 				{
-					if (getCRTipVTotP() > ((ReceiptTypeSubfileRow) element).getCRTipVTotP()) return 1;
-					if (getCRTipVTotP() < ((ReceiptTypeSubfileRow) element).getCRTipVTotP()) return -1;
+					if (getCRTipVTotP() > ((subwcr01b1__sf1) element).getCRTipVTotP()) return 1;
+					if (getCRTipVTotP() < ((subwcr01b1__sf1) element).getCRTipVTotP()) return -1;
 					return 0;
 				}
 				case 6 : 
 				{
-					if (GetPendingAmount() > ((ReceiptTypeSubfileRow) element).GetPendingAmount()) return 1;
-					if (GetPendingAmount() < ((ReceiptTypeSubfileRow) element).GetPendingAmount()) return -1;
+					if (GetPendingAmount() > ((subwcr01b1__sf1) element).GetPendingAmount()) return 1;
+					if (GetPendingAmount() < ((subwcr01b1__sf1) element).GetPendingAmount()) return -1;
 					return 0;
 				}
 				case 7 : 
@@ -482,112 +482,112 @@ namespace GeneXus.Programs {
 					// String columns use string.CompareTo, which depends on the current culture.
 					// If this row's value is null, the call throws NullReferenceException, because
 					// the setters accept null.
-					return getCRTipVLctM().CompareTo(((ReceiptTypeSubfileRow) element).getCRTipVLctM());
+					return getCRTipVLctM().CompareTo(((subwcr01b1__sf1) element).getCRTipVLctM());
 				}
 				case 8 : 
 				{
-					return getCRTipVFlg().CompareTo(((ReceiptTypeSubfileRow) element).getCRTipVFlg());
+					return getCRTipVFlg().CompareTo(((subwcr01b1__sf1) element).getCRTipVFlg());
 				}
 				case 9 : 
 				{
-					if (getCRTipVNroF() > ((ReceiptTypeSubfileRow) element).getCRTipVNroF()) return 1;
-					if (getCRTipVNroF() < ((ReceiptTypeSubfileRow) element).getCRTipVNroF()) return -1;
+					if (getCRTipVNroF() > ((subwcr01b1__sf1) element).getCRTipVNroF()) return 1;
+					if (getCRTipVNroF() < ((subwcr01b1__sf1) element).getCRTipVNroF()) return -1;
 					return 0;
 				}
 				case 10 : 
 				{
-					if (GetDiscountAmount() > ((ReceiptTypeSubfileRow) element).GetDiscountAmount()) return 1;
-					if (GetDiscountAmount() < ((ReceiptTypeSubfileRow) element).GetDiscountAmount()) return -1;
+					if (GetDiscountAmount() > ((subwcr01b1__sf1) element).GetDiscountAmount()) return 1;
+					if (GetDiscountAmount() < ((subwcr01b1__sf1) element).GetDiscountAmount()) return -1;
 					return 0;
 				}
 				case 11 : 
 				{
-					if (getCRTipCod() > ((ReceiptTypeSubfileRow) element).getCRTipCod()) return 1;
-					if (getCRTipCod() < ((ReceiptTypeSubfileRow) element).getCRTipCod()) return -1;
+					if (getCRTipCod() > ((subwcr01b1__sf1) element).getCRTipCod()) return 1;
+					if (getCRTipCod() < ((subwcr01b1__sf1) element).getCRTipCod()) return -1;
 					return 0;
 				}
 				case 12 : 
 				{
-					return GXutil.datecmp(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVDtaV()), GeneXus.Windows.GxConvert.AnyDateToJDate(((ReceiptTypeSubfileRow) element).getCRTipVDtaV()));
+					return GXutil.datecmp(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVDtaV()), GeneXus.Windows.GxConvert.AnyDateToJDate(((subwcr01b1__sf1) element).getCRTipVDtaV()));
 				}
 				case 13 : 
 				{
-					if (getCRTipVDifD() > ((ReceiptTypeSubfileRow) element).getCRTipVDifD()) return 1;
-					if (getCRTipVDifD() < ((ReceiptTypeSubfileRow) element).getCRTipVDifD()) return -1;
+					if (getCRTipVDifD() > ((subwcr01b1__sf1) element).getCRTipVDifD()) return 1;
+					if (getCRTipVDifD() < ((subwcr01b1__sf1) element).getCRTipVDifD()) return -1;
 					return 0;
 				}
 				case 14 : 
 				{
-					if (GetAdjustmentAmount() > ((ReceiptTypeSubfileRow) element).GetAdjustmentAmount()) return 1;
-					if (GetAdjustmentAmount() < ((ReceiptTypeSubfileRow) element).GetAdjustmentAmount()) return -1;
+					if (GetAdjustmentAmount() > ((subwcr01b1__sf1) element).GetAdjustmentAmount()) return 1;
+					if (GetAdjustmentAmount() < ((subwcr01b1__sf1) element).GetAdjustmentAmount()) return -1;
 					return 0;
 				}
 				case 15 : 
 				{
-					if (getCRTipVCodC() > ((ReceiptTypeSubfileRow) element).getCRTipVCodC()) return 1;
-					if (getCRTipVCodC() < ((ReceiptTypeSubfileRow) element).getCRTipVCodC()) return -1;
+					if (getCRTipVCodC() > ((subwcr01b1__sf1) element).getCRTipVCodC()) return 1;
+					if (getCRTipVCodC() < ((subwcr01b1__sf1) element).getCRTipVCodC()) return -1;
 					return 0;
 				}
 				case 16 : 
 				{
-					return getCRTipVDesC().CompareTo(((ReceiptTypeSubfileRow) element).getCRTipVDesC());
+					return getCRTipVDesC().CompareTo(((subwcr01b1__sf1) element).getCRTipVDesC());
 				}
 				case 17 : 
 				{
-					if (getCRTipVFilF() > ((ReceiptTypeSubfileRow) element).getCRTipVFilF()) return 1;
-					if (getCRTipVFilF() < ((ReceiptTypeSubfileRow) element).getCRTipVFilF()) return -1;
+					if (getCRTipVFilF() > ((subwcr01b1__sf1) element).getCRTipVFilF()) return 1;
+					if (getCRTipVFilF() < ((subwcr01b1__sf1) element).getCRTipVFilF()) return -1;
 					return 0;
 				}
 				case 18 : 
 				{
-					return GXutil.datecmp(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVTSTF()), GeneXus.Windows.GxConvert.AnyDateToJDate(((ReceiptTypeSubfileRow) element).getCRTipVTSTF()));
+					return GXutil.datecmp(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVTSTF()), GeneXus.Windows.GxConvert.AnyDateToJDate(((subwcr01b1__sf1) element).getCRTipVTSTF()));
 				}
 				case 19 : 
 				{
-					return getCRTipVUsuF().CompareTo(((ReceiptTypeSubfileRow) element).getCRTipVUsuF());
+					return getCRTipVUsuF().CompareTo(((subwcr01b1__sf1) element).getCRTipVUsuF());
 				}
 				case 20 : 
 				{
-					if (getCRTipVFilR() > ((ReceiptTypeSubfileRow) element).getCRTipVFilR()) return 1;
-					if (getCRTipVFilR() < ((ReceiptTypeSubfileRow) element).getCRTipVFilR()) return -1;
+					if (getCRTipVFilR() > ((subwcr01b1__sf1) element).getCRTipVFilR()) return 1;
+					if (getCRTipVFilR() < ((subwcr01b1__sf1) element).getCRTipVFilR()) return -1;
 					return 0;
 				}
 				case 21 : 
 				{
-					return GXutil.datecmp(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVTSTR()), GeneXus.Windows.GxConvert.AnyDateToJDate(((ReceiptTypeSubfileRow) element).getCRTipVTSTR()));
+					return GXutil.datecmp(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVTSTR()), GeneXus.Windows.GxConvert.AnyDateToJDate(((subwcr01b1__sf1) element).getCRTipVTSTR()));
 				}
 				case 22 : 
 				{
-					return getCRTipVUsuR().CompareTo(((ReceiptTypeSubfileRow) element).getCRTipVUsuR());
+					return getCRTipVUsuR().CompareTo(((subwcr01b1__sf1) element).getCRTipVUsuR());
 				}
 				case 23 : 
 				{
-					if (getCMEmpCod() > ((ReceiptTypeSubfileRow) element).getCMEmpCod()) return 1;
-					if (getCMEmpCod() < ((ReceiptTypeSubfileRow) element).getCMEmpCod()) return -1;
+					if (getCMEmpCod() > ((subwcr01b1__sf1) element).getCMEmpCod()) return 1;
+					if (getCMEmpCod() < ((subwcr01b1__sf1) element).getCMEmpCod()) return -1;
 					return 0;
 				}
 				case 24 : 
 				{
-					return getCRTipVObs().CompareTo(((ReceiptTypeSubfileRow) element).getCRTipVObs());
+					return getCRTipVObs().CompareTo(((subwcr01b1__sf1) element).getCRTipVObs());
 				}
 				case 25 : 
 				{
-					return GXutil.datecmp(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVDtaO()), GeneXus.Windows.GxConvert.AnyDateToJDate(((ReceiptTypeSubfileRow) element).getCRTipVDtaO()));
+					return GXutil.datecmp(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVDtaO()), GeneXus.Windows.GxConvert.AnyDateToJDate(((subwcr01b1__sf1) element).getCRTipVDtaO()));
 				}
 				case 26 : 
 				{
-					if (getCRTipVCodB() > ((ReceiptTypeSubfileRow) element).getCRTipVCodB()) return 1;
-					if (getCRTipVCodB() < ((ReceiptTypeSubfileRow) element).getCRTipVCodB()) return -1;
+					if (getCRTipVCodB() > ((subwcr01b1__sf1) element).getCRTipVCodB()) return 1;
+					if (getCRTipVCodB() < ((subwcr01b1__sf1) element).getCRTipVCodB()) return -1;
 					return 0;
 				}
 				case 27 : 
 				{
-					return getCRTipVFecM().CompareTo(((ReceiptTypeSubfileRow) element).getCRTipVFecM());
+					return getCRTipVFecM().CompareTo(((subwcr01b1__sf1) element).getCRTipVFecM());
 				}
 				case 28 : 
 				{
-					if (getCRTipVPar() > ((ReceiptTypeSubfileRow) element).getCRTipVPar()) return 1;
-					if (getCRTipVPar() < ((ReceiptTypeSubfileRow) element).getCRTipVPar()) return -1;
+					if (getCRTipVPar() > ((subwcr01b1__sf1) element).getCRTipVPar()) return 1;
+					if (getCRTipVPar() < ((subwcr01b1__sf1) element).getCRTipVPar()) return -1;
 					return 0;
 				}
 				// An unknown column reports every pair as equal, so sorting on it does not reorder
@@ -1101,7 +1101,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Copies one column from another row, which must be a ReceiptTypeSubfileRow. Values are
+		/// Copies one column from another row, which must be a subwcr01b1__sf1. Values are
 		/// copied as they are, with no conversion. An unknown column number copies nothing.
 		/// </summary>
 		public override void setField(int i, GXSubfileElement element)
@@ -1110,152 +1110,152 @@ namespace GeneXus.Programs {
 			{
 				case 0 : 
 				{
-					setCRTipVFil( ((ReceiptTypeSubfileRow) element).getCRTipVFil() );
+					setCRTipVFil( ((subwcr01b1__sf1) element).getCRTipVFil() );
 					break;
 				}
 				case 1 : 
 				{
-					setCRTipVDta( ((ReceiptTypeSubfileRow) element).getCRTipVDta() );
+					setCRTipVDta( ((subwcr01b1__sf1) element).getCRTipVDta() );
 					break;
 				}
 				case 2 : 
 				{
-					setCRTipVDtaP( ((ReceiptTypeSubfileRow) element).getCRTipVDtaP() );
+					setCRTipVDtaP( ((subwcr01b1__sf1) element).getCRTipVDtaP() );
 					break;
 				}
 				case 3 : 
 				{
-					SetAmount( ((ReceiptTypeSubfileRow) element).GetAmount() );
+					SetAmount( ((subwcr01b1__sf1) element).GetAmount() );
 					break;
 				}
 				case 4 : 
 				{
-					SetPaidAmount( ((ReceiptTypeSubfileRow) element).GetPaidAmount() );
+					SetPaidAmount( ((subwcr01b1__sf1) element).GetPaidAmount() );
 					break;
 				}
 				case 5 : 
 				{
-					setCRTipVTotP( ((ReceiptTypeSubfileRow) element).getCRTipVTotP() );
+					setCRTipVTotP( ((subwcr01b1__sf1) element).getCRTipVTotP() );
 					break;
 				}
 				case 6 : 
 				{
-					SetPendingAmount( ((ReceiptTypeSubfileRow) element).GetPendingAmount() );
+					SetPendingAmount( ((subwcr01b1__sf1) element).GetPendingAmount() );
 					break;
 				}
 				// The code and its description are copied together, so this row's getColumn text
 				// matches its value the way the source row's does.
 				case 7 : 
 				{
-					setCRTipVLctM( ((ReceiptTypeSubfileRow) element).getCRTipVLctM() );
-					setCRTipVLctMDescription( ((ReceiptTypeSubfileRow) element).getCRTipVLctMDescription() );
+					setCRTipVLctM( ((subwcr01b1__sf1) element).getCRTipVLctM() );
+					setCRTipVLctMDescription( ((subwcr01b1__sf1) element).getCRTipVLctMDescription() );
 					break;
 				}
 				case 8 : 
 				{
-					setCRTipVFlg( ((ReceiptTypeSubfileRow) element).getCRTipVFlg() );
-					setCRTipVFlgDescription( ((ReceiptTypeSubfileRow) element).getCRTipVFlgDescription() );
+					setCRTipVFlg( ((subwcr01b1__sf1) element).getCRTipVFlg() );
+					setCRTipVFlgDescription( ((subwcr01b1__sf1) element).getCRTipVFlgDescription() );
 					break;
 				}
 				case 9 : 
 				{
-					setCRTipVNroF( ((ReceiptTypeSubfileRow) element).getCRTipVNroF() );
+					setCRTipVNroF( ((subwcr01b1__sf1) element).getCRTipVNroF() );
 					break;
 				}
 				case 10 : 
 				{
-					SetDiscountAmount( ((ReceiptTypeSubfileRow) element).GetDiscountAmount() );
+					SetDiscountAmount( ((subwcr01b1__sf1) element).GetDiscountAmount() );
 					break;
 				}
 				case 11 : 
 				{
-					setCRTipCod( ((ReceiptTypeSubfileRow) element).getCRTipCod() );
+					setCRTipCod( ((subwcr01b1__sf1) element).getCRTipCod() );
 					break;
 				}
 				case 12 : 
 				{
-					setCRTipVDtaV( ((ReceiptTypeSubfileRow) element).getCRTipVDtaV() );
+					setCRTipVDtaV( ((subwcr01b1__sf1) element).getCRTipVDtaV() );
 					break;
 				}
 				case 13 : 
 				{
-					setCRTipVDifD( ((ReceiptTypeSubfileRow) element).getCRTipVDifD() );
+					setCRTipVDifD( ((subwcr01b1__sf1) element).getCRTipVDifD() );
 					break;
 				}
 				case 14 : 
 				{
-					SetAdjustmentAmount( ((ReceiptTypeSubfileRow) element).GetAdjustmentAmount() );
+					SetAdjustmentAmount( ((subwcr01b1__sf1) element).GetAdjustmentAmount() );
 					break;
 				}
 				case 15 : 
 				{
-					setCRTipVCodC( ((ReceiptTypeSubfileRow) element).getCRTipVCodC() );
+					setCRTipVCodC( ((subwcr01b1__sf1) element).getCRTipVCodC() );
 					break;
 				}
 				case 16 : 
 				{
-					setCRTipVDesC( ((ReceiptTypeSubfileRow) element).getCRTipVDesC() );
+					setCRTipVDesC( ((subwcr01b1__sf1) element).getCRTipVDesC() );
 					break;
 				}
 				case 17 : 
 				{
-					setCRTipVFilF( ((ReceiptTypeSubfileRow) element).getCRTipVFilF() );
+					setCRTipVFilF( ((subwcr01b1__sf1) element).getCRTipVFilF() );
 					break;
 				}
 				case 18 : 
 				{
-					setCRTipVTSTF( ((ReceiptTypeSubfileRow) element).getCRTipVTSTF() );
+					setCRTipVTSTF( ((subwcr01b1__sf1) element).getCRTipVTSTF() );
 					break;
 				}
 				case 19 : 
 				{
-					setCRTipVUsuF( ((ReceiptTypeSubfileRow) element).getCRTipVUsuF() );
+					setCRTipVUsuF( ((subwcr01b1__sf1) element).getCRTipVUsuF() );
 					break;
 				}
 				case 20 : 
 				{
-					setCRTipVFilR( ((ReceiptTypeSubfileRow) element).getCRTipVFilR() );
+					setCRTipVFilR( ((subwcr01b1__sf1) element).getCRTipVFilR() );
 					break;
 				}
 				case 21 : 
 				{
-					setCRTipVTSTR( ((ReceiptTypeSubfileRow) element).getCRTipVTSTR() );
+					setCRTipVTSTR( ((subwcr01b1__sf1) element).getCRTipVTSTR() );
 					break;
 				}
 				case 22 : 
 				{
-					setCRTipVUsuR( ((ReceiptTypeSubfileRow) element).getCRTipVUsuR() );
+					setCRTipVUsuR( ((subwcr01b1__sf1) element).getCRTipVUsuR() );
 					break;
 				}
 				case 23 : 
 				{
-					setCMEmpCod( ((ReceiptTypeSubfileRow) element).getCMEmpCod() );
+					setCMEmpCod( ((subwcr01b1__sf1) element).getCMEmpCod() );
 					break;
 				}
 				case 24 : 
 				{
-					setCRTipVObs( ((ReceiptTypeSubfileRow) element).getCRTipVObs() );
+					setCRTipVObs( ((subwcr01b1__sf1) element).getCRTipVObs() );
 					break;
 				}
 				case 25 : 
 				{
-					setCRTipVDtaO( ((ReceiptTypeSubfileRow) element).getCRTipVDtaO() );
+					setCRTipVDtaO( ((subwcr01b1__sf1) element).getCRTipVDtaO() );
 					break;
 				}
 				case 26 : 
 				{
-					setCRTipVCodB( ((ReceiptTypeSubfileRow) element).getCRTipVCodB() );
+					setCRTipVCodB( ((subwcr01b1__sf1) element).getCRTipVCodB() );
 					break;
 				}
 				case 27 : 
 				{
-					setCRTipVFecM( ((ReceiptTypeSubfileRow) element).getCRTipVFecM() );
-					setCRTipVFecMDescription( ((ReceiptTypeSubfileRow) element).getCRTipVFecMDescription() );
+					setCRTipVFecM( ((subwcr01b1__sf1) element).getCRTipVFecM() );
+					setCRTipVFecMDescription( ((subwcr01b1__sf1) element).getCRTipVFecMDescription() );
 					break;
 				}
 				case 28 : 
 				{
-					setCRTipVPar( ((ReceiptTypeSubfileRow) element).getCRTipVPar() );
+					setCRTipVPar( ((subwcr01b1__sf1) element).getCRTipVPar() );
 					break;
 				}
 			}

@@ -1,9 +1,8 @@
 using System;
 using com.genexus;
-using com.genexus.db;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-   public partial class ReceivableSettlementPanel : com.genexus.ui.GXWorkpanel {
+   public partial class wcr02d2 : com.genexus.ui.GXWorkpanel {
       protected void ProcessSettlement( )
       {
          eventLevelContext();

@@ -6,7 +6,7 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 
 namespace GeneXus.Programs {
-public partial class ReceivableSettlementPanel : GXWorkpanel
+public partial class wcr02d2 : GXWorkpanel
 {
    public override void setFocusFirst( )
    {

@@ -1,22 +1,15 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.XML;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using com.genexus.ui;
-using com.genexus.ui.controls;
 namespace GeneXus.Programs
 {
-	public partial class ReceivableSettlementPanel : GXWorkpanel
+	public partial class wcr02d2 : GXWorkpanel
 	{
 		public override void initialize( )
 		{
@@ -259,9 +252,9 @@ namespace GeneXus.Programs
 		/// </summary>
 		public class WCR02D2_load29 : com.genexus.ui.GXLoadProducerAll
 		{
-			private ReceivableSettlementPanel _sf;
+			private wcr02d2 _sf;
 
-			public WCR02D2_load29( ReceivableSettlementPanel uType )
+			public WCR02D2_load29( wcr02d2 uType )
 			{
 				_sf = uType;
 			}
@@ -299,9 +292,9 @@ namespace GeneXus.Programs
 		/// </summary>
 		public class WCR02D2_flow29 : com.genexus.ui.GXSubfileFlow
 		{
-			private ReceivableSettlementPanel _sf;
+			private wcr02d2 _sf;
 
-			public WCR02D2_flow29( ReceivableSettlementPanel uType )
+			public WCR02D2_flow29( wcr02d2 uType )
 			{
 				_sf = uType;
 			}

@@ -1,6 +1,6 @@
 using System;
 namespace GeneXus.Programs {
-   public partial class ReceivableSettlementPanel : com.genexus.ui.GXWorkpanel
+   public partial class wcr02d2 : com.genexus.ui.GXWorkpanel
    {
       protected short CompanyCode ;
       protected short BranchCode ;
@@ -382,7 +382,7 @@ namespace GeneXus.Programs {
       /// Builds the panel as the top-level program. It creates its own context, loads the data
       /// stores into it and sets the theme, and it is the only constructor that does the last two.
       /// </summary>
-      public ReceivableSettlementPanel( int hnd ,
+      public wcr02d2( int hnd ,
                                         com.genexus.ModelContext jContext )
          : base( hnd ,  jContext )
       {
@@ -405,7 +405,7 @@ namespace GeneXus.Programs {
       /// context for the base. LoadDataStores is not called here, so both lookups use whatever the
       /// passed context already holds.
       /// </summary>
-      public ReceivableSettlementPanel( GeneXus.Application.IGxContext context )
+      public wcr02d2( GeneXus.Application.IGxContext context )
          : base( -1 ,  null )
       {
          this.context = context ;
@@ -419,7 +419,7 @@ namespace GeneXus.Programs {
       /// Same as the context-only constructor, but hands the caller's window handle and model
       /// context to the base.
       /// </summary>
-      public ReceivableSettlementPanel( GeneXus.Application.IGxContext context ,
+      public wcr02d2( GeneXus.Application.IGxContext context ,
                                         int hnd ,
                                         com.genexus.ModelContext jContext )
          : base( hnd ,  jContext )

@@ -6,13 +6,10 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.Programs.cbfil;
-using GeneXus.Programs.creceber;
 using com.genexus.ui;
-using GeneXus.Web.Security;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
-   public partial class ReceivablesFilterPanel : GXWorkpanel
+   public partial class wcr02b : GXWorkpanel
    {
       /// <summary>
       /// Initial focus goes to the grid rather than to the first filter field.

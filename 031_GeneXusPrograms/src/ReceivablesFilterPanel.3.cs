@@ -4,7 +4,7 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 
 namespace GeneXus.Programs {
-	public partial class ReceivablesFilterPanel : GXWorkpanel {
+	public partial class wcr02b : GXWorkpanel {
 		#region Reference Code
 		/// <summary>
 		/// Copies the value of the one control that raised the event into its working variable. The

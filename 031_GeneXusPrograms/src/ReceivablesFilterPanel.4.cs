@@ -1,19 +1,17 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Office;
 using GeneXus.Utils;
-using com.genexus.diagnostics;
 using com.genexus.ui;
 using com.genexus.uifactory;
 
 namespace GeneXus.Programs
 {
-	public partial class ReceivablesFilterPanel : GXWorkpanel
+	public partial class wcr02b : GXWorkpanel
 	{
 		/// <summary>
 		/// This resets every field to a known empty value before the panel is used. Strings become
@@ -383,9 +381,9 @@ namespace GeneXus.Programs
 		/// </summary>
 		public class WCR02B_load02 : GXLoadProducerAll
 		{
-			private ReceivablesFilterPanel workPanel ;
+			private wcr02b workPanel ;
 
-			public WCR02B_load02( ReceivablesFilterPanel uType )
+			public WCR02B_load02( wcr02b uType )
 			{
 				workPanel = uType;
 			}
@@ -418,9 +416,9 @@ namespace GeneXus.Programs
 		/// </summary>
 		public class WCR02B_flow02 : GXSubfileFlow
 		{
-			private ReceivablesFilterPanel workPanel ;
+			private wcr02b workPanel ;
 
-			public WCR02B_flow02( ReceivablesFilterPanel uType )
+			public WCR02B_flow02( wcr02b uType )
 			{
 				workPanel = uType;
 			}

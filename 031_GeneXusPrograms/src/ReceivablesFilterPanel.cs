@@ -1,7 +1,7 @@
 using System;
 using com.genexus.ui;
 namespace GeneXus.Programs {
-   public partial class ReceivablesFilterPanel : GXWorkpanel
+   public partial class wcr02b : GXWorkpanel
    {
       protected void OnStartEvent( )
       {

@@ -9,12 +9,11 @@ using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
 namespace GeneXus.Programs
 {
-   public partial class ReceivablesFilterPanel : GXWorkpanel
+   public partial class wcr02b : GXWorkpanel
    {
-      public ReceivablesFilterPanel( int hnd ,
+      public wcr02b( int hnd ,
                                      ModelContext jContext )
          : base( hnd , jContext )
       {
@@ -36,7 +35,7 @@ namespace GeneXus.Programs
       /// Used when a caller already holds a context. It passes no ModelContext to the base and
       /// leaves IsMain false.
       /// </summary>
-      public ReceivablesFilterPanel( IGxContext context )
+      public wcr02b( IGxContext context )
          : base( -1 , (ModelContext)null )
       {
          // The parameter hides the field of the same name, so the "this." is required. Without it
@@ -52,7 +51,7 @@ namespace GeneXus.Programs
       /// Same as the constructor above, but it forwards the caller's handle and ModelContext to the
       /// base.
       /// </summary>
-      public ReceivablesFilterPanel( IGxContext context ,
+      public wcr02b( IGxContext context ,
                                      int hnd ,
                                      ModelContext jContext )
          : base( hnd , jContext )

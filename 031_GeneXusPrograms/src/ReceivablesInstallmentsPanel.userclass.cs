@@ -1,7 +1,6 @@
 using System;
 using System.Resources;
 using System.Data.SqlClient;
-using GeneXus.SD;
 using GeneXus.Configuration;
 using GeneXus.Programs;
 using GeneXus.Printer;

@@ -6,7 +6,7 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
-   public partial class ReceivablesSettlementPanel : GXWorkpanel {
+   public partial class wcr02b3 : GXWorkpanel {
       /// <summary>
       /// Builds the whole screen in absolute pixels: the filter row, the 43-column instalment grid,
       /// the totals box, the customer-release box, the footer strip and the buttons. It must run
@@ -82,8 +82,8 @@ namespace GeneXus.Programs {
          ((GUIObject) edtavCrmov3dtaenvcon ).getGXComponent().setHelpId("HLP_WCR02B3.htm");
          // _shortthis and ThisCopy both hold this. The grid is added through one and stored
          // through the other, but it lands on the same object.
-         ReceivablesSettlementPanel _shortthis = this;
-         ReceivablesSettlementPanel ThisCopy = this ;
+         wcr02b3 _shortthis = this;
+         wcr02b3 ThisCopy = this ;
          // The load producer and the flow both receive this panel, so they work against its fields
          // and its grid.
          ILoadProducer subf1Load = new WCR02B3_load42(this) ;

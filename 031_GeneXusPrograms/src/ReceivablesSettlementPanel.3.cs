@@ -1,19 +1,14 @@
 using System;
 using GeneXus.XML;
 using GeneXus.Application;
-using GeneXus.Images;
-using GeneXus.Gx;
-using GeneXus.Storage;
 using GeneXus.Office;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using com.genexus;
-using com.genexus.reorg;
-using GeneXus.Mail;
 
 namespace GeneXus.Programs
 {
-	public partial class ReceivablesSettlementPanel : com.genexus.ui.GXWorkpanel
+	public partial class wcr02b3 : com.genexus.ui.GXWorkpanel
 	{
 		/// <summary>
 		/// Resets every screen variable to an empty string, DateTime.MinValue or a fresh buffer,
@@ -359,8 +354,8 @@ namespace GeneXus.Programs
 		/// </summary>
 		public class WCR02B3_load42 : com.genexus.ui.GXLoadProducerAll
 		{
-			private ReceivablesSettlementPanel owner ;
-			public WCR02B3_load42( ReceivablesSettlementPanel uType ):base()
+			private wcr02b3 owner ;
+			public WCR02B3_load42( wcr02b3 uType ):base()
 			{
 				owner = uType;
 			}
@@ -394,8 +389,8 @@ namespace GeneXus.Programs
 		/// </summary>
 		public class WCR02B3_flow42 : com.genexus.ui.GXSubfileFlow
 		{
-			private ReceivablesSettlementPanel owner ;
-			public WCR02B3_flow42( ReceivablesSettlementPanel uType )
+			private wcr02b3 owner ;
+			public WCR02B3_flow42( wcr02b3 uType )
 			{
 				owner = uType;
 			}

@@ -1,14 +1,12 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 namespace GeneXus.Programs
 {
-	public partial class ReceivablesSettlementPanel : com.genexus.ui.GXWorkpanel
+	public partial class wcr02b3 : com.genexus.ui.GXWorkpanel
 	{
 		/// <summary>
 		/// There is nothing to prepare before start(). All inputs arrive through execute or through
@@ -471,7 +469,7 @@ namespace GeneXus.Programs
 		/// IsMain to true. Use it only when the panel is the program being launched, not when
 		/// another panel opens it.
 		/// </summary>
-		public ReceivablesSettlementPanel( int remoteHandle ,
+		public wcr02b3( int remoteHandle ,
 							  com.genexus.ModelContext modelContext )
 			: base( remoteHandle , modelContext )
 		{
@@ -496,7 +494,7 @@ namespace GeneXus.Programs
 		/// constructor does not call LoadDataStores. Its store lookups rely on the caller's context
 		/// already having "FendaRa" and "Default" loaded.
 		/// </summary>
-		public ReceivablesSettlementPanel( GeneXus.Application.IGxContext context )
+		public wcr02b3( GeneXus.Application.IGxContext context )
 			: base( -1 , (com.genexus.ModelContext)null )
 		{
 			this.context = context;
@@ -511,7 +509,7 @@ namespace GeneXus.Programs
 		/// handle and model context to the base class. The data stores again come from the caller's
 		/// context without being loaded here.
 		/// </summary>
-		public ReceivablesSettlementPanel( GeneXus.Application.IGxContext context ,
+		public wcr02b3( GeneXus.Application.IGxContext context ,
 							  int remoteHandle ,
 							  com.genexus.ModelContext modelContext )
 			: base ( remoteHandle , modelContext )

@@ -1,12 +1,10 @@
 namespace GeneXus.Programs {
 using System;
 using System.Windows.Forms;
-using com.genexus.distributed;
 using GeneXus.XML;
-using GeneXus.XMLSchema;
 using com.genexus;
 using com.genexus.ui;
-public partial class SalesOverviewPanel : GXWorkpanel
+public partial class wcr01c4 : GXWorkpanel
 {
    /// <summary>
    /// Initial focus goes to the grid, not to a filter field.

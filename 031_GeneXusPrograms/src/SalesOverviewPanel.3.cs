@@ -2,11 +2,10 @@ using System;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Resources;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    using com.genexus.ui;
-public partial class SalesOverviewPanel : com.genexus.ui.GXWorkpanel
+public partial class wcr01c4 : com.genexus.ui.GXWorkpanel
 {
    /// <summary>
    /// Gives every field a non-null starting value before the screen loads: empty strings, zero, or
@@ -439,8 +438,8 @@ public partial class SalesOverviewPanel : com.genexus.ui.GXWorkpanel
    /// </summary>
    public class WCR01C4_load02 : com.genexus.ui.GXLoadProducerAll
    {
-      private SalesOverviewPanel owner;
-      public WCR01C4_load02( SalesOverviewPanel uType )
+      private wcr01c4 owner;
+      public WCR01C4_load02( wcr01c4 uType )
       {
          owner = uType;
       }
@@ -470,8 +469,8 @@ public partial class SalesOverviewPanel : com.genexus.ui.GXWorkpanel
 
    public partial class WCR01C4_flow02 : com.genexus.ui.GXSubfileFlow
    {
-      private SalesOverviewPanel owner;
-      public WCR01C4_flow02( SalesOverviewPanel uType )
+      private wcr01c4 owner;
+      public WCR01C4_flow02( wcr01c4 uType )
       {
          owner = uType;
       }

@@ -4,7 +4,7 @@ using com.genexus.ui;
 
 namespace GeneXus.Programs
 {
-	public partial class SalesOverviewPanel : GXWorkpanel
+	public partial class wcr01c4 : GXWorkpanel
 	{
 		/// <summary>
 		/// Builds the whole sales overview on one panel. Each control is placed by absolute pixel

@@ -12,7 +12,7 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
 {
-   public class uwcr05a : GXWorkpanel
+   public class wcr05a : GXWorkpanel
    {
       public static int Main( string[] args )
       {
@@ -28,9 +28,9 @@ namespace GeneXus.Programs
 
             }
             args = ((string[]) (fnames.ToArray(typeof(string))));
-            java.lang.Class c = java.lang.Class.FromType(System.Type.GetType("GeneXus.Programs.uwcr05a"));
+            java.lang.Class c = java.lang.Class.FromType(System.Type.GetType("GeneXus.Programs.wcr05a"));
             com.genexus.Application.init(c);
-            uwcr05a pgm = new uwcr05a( -1, new ModelContext( c ));
+            wcr05a pgm = new wcr05a( -1, new ModelContext( c ));
             com.genexus.Application.realMainProgram = pgm;
             pgm.executeCmdLine(args);
             return 0;
@@ -52,7 +52,7 @@ namespace GeneXus.Programs
          this.execute(ref aP0_Ec, ref aP1_FilCod, ref aP2_CMEmpNomFa, ref aP3_V1, ref aP4_UsuNom);
       }
 
-      public uwcr05a( int hnd ,
+      public wcr05a( int hnd ,
                       ModelContext jContext )
          : base( hnd ,
                  jContext )
@@ -65,7 +65,7 @@ namespace GeneXus.Programs
          context.SetDefaultTheme("GeneXusXEv2");
       }
 
-      public uwcr05a( IGxContext context )
+      public wcr05a( IGxContext context )
          : base( -1 ,
                  (ModelContext) null )
       {
@@ -75,7 +75,7 @@ namespace GeneXus.Programs
          dsDefault = context.GetDataStore("Default");
       }
 
-      public uwcr05a( IGxContext context ,
+      public wcr05a( IGxContext context ,
                       int hnd ,
                       ModelContext jContext )
          : base( hnd ,
@@ -240,7 +240,7 @@ namespace GeneXus.Programs
          if (exitExecuted) {
          }
          else {
-            subSf1__sf1 = new subuwcr05a__sf1 ( );
+            subSf1__sf1 = new subwcr05a__sf1 ( );
             /* Using cursor W01F42 */
             pr_default.execute(0, new Object[] {AV11Ec, AV13FilCod, AV10DtaIni, AV26V1, AV8CRMov2CnfMS, AV9DtaFim});
             // Rows are read until the cursor reports 101, the end-of-data status, or the grid
@@ -365,7 +365,7 @@ namespace GeneXus.Programs
 
       public GXSubfileElement getNewSubfileElement_flow33 ( )
       {
-         return new subuwcr05a__sf1 ( ) ;
+         return new subwcr05a__sf1 ( ) ;
       }
 
       public bool getSearch_flow33 ( GXSubfileElement subfileElement )
@@ -515,27 +515,27 @@ namespace GeneXus.Programs
          // step relies on the two being the same row when a detail button or key is used.
          if ( ! ( subSf1.isLoading() ) )
          {
-            ((subuwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCMEmpCod( A25CMEmpCod );
+            ((subwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCMEmpCod( A25CMEmpCod );
             subSf1.refreshLineValue(((GXSubfileBase)subSf1).getSelectedElement());
             subSf1_mustRepaint = true ;
          }
          edtavFilcod.setValue( (long)( AV13FilCod ));
          if ( ! ( subSf1.isLoading() ) )
          {
-            ((subuwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCMFilCod( A26CMFilCod );
+            ((subwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCMFilCod( A26CMFilCod );
             subSf1.refreshLineValue(((GXSubfileBase)subSf1).getSelectedElement());
             subSf1_mustRepaint = true ;
          }
          edtavCmempnomfa.setValue( AV7CMEmpNomFa );
          if ( ! ( subSf1.isLoading() ) )
          {
-            ((subuwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCRMovDta( A2802CRMovDta );
+            ((subwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCRMovDta( A2802CRMovDta );
             subSf1.refreshLineValue(((GXSubfileBase)subSf1).getSelectedElement());
             subSf1_mustRepaint = true ;
          }
          if ( ! ( subSf1.isLoading() ) )
          {
-            ((subuwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCRMovSeq( A2803CRMovSeq );
+            ((subwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCRMovSeq( A2803CRMovSeq );
             subSf1.refreshLineValue(((GXSubfileBase)subSf1).getSelectedElement());
             subSf1_mustRepaint = true ;
          }
@@ -571,7 +571,7 @@ namespace GeneXus.Programs
          }
          if ( ! ( subSf1.isLoading() ) )
          {
-            ((subuwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCMEmpCod( A25CMEmpCod );
+            ((subwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCMEmpCod( A25CMEmpCod );
             subSf1.refreshLineValue(((GXSubfileBase)subSf1).getSelectedElement());
             subSf1_mustRepaint = true ;
          }
@@ -579,19 +579,19 @@ namespace GeneXus.Programs
          edtavCmempnomfa.setValue( AV7CMEmpNomFa );
          if ( ! ( subSf1.isLoading() ) )
          {
-            ((subuwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCMFilCod( A26CMFilCod );
+            ((subwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCMFilCod( A26CMFilCod );
             subSf1.refreshLineValue(((GXSubfileBase)subSf1).getSelectedElement());
             subSf1_mustRepaint = true ;
          }
          if ( ! ( subSf1.isLoading() ) )
          {
-            ((subuwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCRMovDta( A2802CRMovDta );
+            ((subwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCRMovDta( A2802CRMovDta );
             subSf1.refreshLineValue(((GXSubfileBase)subSf1).getSelectedElement());
             subSf1_mustRepaint = true ;
          }
          if ( ! ( subSf1.isLoading() ) )
          {
-            ((subuwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCRMovSeq( A2803CRMovSeq );
+            ((subwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement()).setCRMovSeq( A2803CRMovSeq );
             subSf1.refreshLineValue(((GXSubfileBase)subSf1).getSelectedElement());
             subSf1_mustRepaint = true ;
          }
@@ -838,8 +838,8 @@ namespace GeneXus.Programs
       /// </summary>
       public void loadToBuffer33( )
       {
-         subuwcr05a__sf1 loadSubfileToBufferSubfile = subSf1__sf1;
-         subSf1__sf1 = new subuwcr05a__sf1 ( );
+         subwcr05a__sf1 loadSubfileToBufferSubfile = subSf1__sf1;
+         subSf1__sf1 = new subwcr05a__sf1 ( );
          variablesToSubfile33 ();
          subSf1.addElement(subSf1__sf1);
          subSf1__sf1 = loadSubfileToBufferSubfile;
@@ -890,7 +890,7 @@ namespace GeneXus.Programs
          ((GUIObject)cmbavCrmov2cnfms).getGXComponent().setHelpId("HLP_WCR05A.htm");
          // The column order fixes the indexes used below: 6 is the error type, 8 the sale type and
          // 9 the status. Moving a column means changing those indexes too.
-         addSubfile(subSf1 = new GXSubfile( new uwcr05a.WCR05A_load33(this), new uwcr05a.WCR05A_flow33(this), true, new GXColumnDefinition[] {
+         addSubfile(subSf1 = new GXSubfile( new wcr05a.WCR05A_load33(this), new wcr05a.WCR05A_flow33(this), true, new GXColumnDefinition[] {
                                        new GXColumnDefinition( new GUIObjectShort ((GXComponent) new GXEdit( 3, "ZZ9", UIFactory.getFont( "Courier New", 0, 9), 10, 10, 35, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, false), (GXPanel) null, 0, 0, 35, 18, UIFactory.getColor( 5), UIFactory.getColor( 8), UIFactory.getFont( "Courier New", 0, 9), false,  "A26CMFilCod"), "Filial", UIFactory.getColor( 8), UIFactory.getColor( 15), 35,UIFactory.getFont( "Microsoft Sans Serif", 1, 8),false,true),
                                        new GXColumnDefinition( new GUIObjectDatetime ((GXComponent) new GXEdit( 8, "99/99/99", UIFactory.getFont( "Courier New", 0, 9), 10, 10, 77, 17, GXPanel1, false, 0, GXTypeConstants.DATE, false, false), (GXPanel) null, 0, 0, 77, 18, UIFactory.getColor( 5), UIFactory.getColor( 8), UIFactory.getFont( "Courier New", 0, 9), false,  "A2802CRMovDta"), "Data Venda", UIFactory.getColor( 8), UIFactory.getColor( 15), 77,UIFactory.getFont( "Microsoft Sans Serif", 1, 8),false,true),
                                        new GXColumnDefinition( new GUIObjectInt ((GXComponent) new GXEdit( 6, "999999", UIFactory.getFont( "Courier New", 0, 9), 10, 10, 58, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, false), (GXPanel) null, 0, 0, 58, 18, UIFactory.getColor( 5), UIFactory.getColor( 8), UIFactory.getFont( "Courier New", 0, 9), false,  "A2803CRMovSeq"), "Seq", UIFactory.getColor( 8), UIFactory.getColor( 15), 58,UIFactory.getFont( "Microsoft Sans Serif", 1, 8),false,true),
@@ -1140,11 +1140,11 @@ namespace GeneXus.Programs
          this.ControlsToVariables();
          if ( subSf1.inValidElement() )
          {
-            subSf1__sf1 = (subuwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement();
+            subSf1__sf1 = (subwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement();
          }
          else
          {
-            subSf1__sf1 = new subuwcr05a__sf1 ( );
+            subSf1__sf1 = new subwcr05a__sf1 ( );
          }
          subfileToVariables33 ();
       }
@@ -1159,11 +1159,11 @@ namespace GeneXus.Programs
       {
          if ( subSf1.inValidElement() )
          {
-            subSf1__sf1 = (subuwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement();
+            subSf1__sf1 = (subwcr05a__sf1)((GXSubfileBase)subSf1).getCurrentElement();
          }
          else
          {
-            subSf1__sf1 = new subuwcr05a__sf1 ( );
+            subSf1__sf1 = new subwcr05a__sf1 ( );
          }
          subfileToVariables33 ();
       }
@@ -1296,7 +1296,7 @@ namespace GeneXus.Programs
          {
             // E13V1F42 replaces subSf1__sf1 with the current row. The buffer is restored
             // afterwards so a load in progress keeps its own row.
-            subuwcr05a__sf1 subSf1__sf1_bak = subSf1__sf1;
+            subwcr05a__sf1 subSf1__sf1_bak = subSf1__sf1;
             E13V1F42 ();
             subSf1__sf1 = subSf1__sf1_bak;
          }
@@ -1400,7 +1400,7 @@ namespace GeneXus.Programs
 
       public override void initialize( )
       {
-         subSf1__sf1 = new subuwcr05a__sf1 ( );
+         subSf1__sf1 = new subwcr05a__sf1 ( );
          scmdbuf = "";
          AV10DtaIni = DateTime.MinValue;
          AV8CRMov2CnfMS = "";
@@ -1463,7 +1463,7 @@ namespace GeneXus.Programs
          AV42DtaNull = DateTime.MinValue;
          AV40DtaIniAux = DateTime.MinValue;
          AV41DtaFimAux = DateTime.MinValue;
-         pr_default = new DataStoreProvider(context, new uwcr05a__default(),
+         pr_default = new DataStoreProvider(context, new wcr05a__default(),
             new Object[][] {
                 new Object[] {
                W01F42_A2742CRMov2NroC, W01F42_A25CMEmpCod, W01F42_A2746CRMov2Sit, W01F42_A2755CRMov2VlrA, W01F42_A9680CRMov2CnfM, W01F42_A2734CRMov2VlrO, W01F42_A1420CRMov2DesC, W01F42_A2747CRMov2CodC, W01F42_n2747CRMov2CodC, W01F42_A2803CRMovSeq,
@@ -1564,7 +1564,7 @@ namespace GeneXus.Programs
       protected string aP2_CMEmpNomFa ;
       protected short aP3_V1 ;
       protected string aP4_UsuNom ;
-      protected subuwcr05a__sf1 subSf1__sf1 ;
+      protected subwcr05a__sf1 subSf1__sf1 ;
       protected IDataStoreProvider pr_default ;
       protected long[] W01F42_A2742CRMov2NroC ;
       protected short[] W01F42_A25CMEmpCod ;
@@ -1622,100 +1622,100 @@ namespace GeneXus.Programs
 
       public class WCR05A_load33 : GXLoadProducerAll
       {
-         private uwcr05a sourceType ;
+         private wcr05a sourceType ;
 
-         public WCR05A_load33( uwcr05a uType )
+         public WCR05A_load33( wcr05a uType )
          {
             sourceType = uType;
          }
 
          public override void loadToBuffer( )
          {
-            ((uwcr05a) sourceType).loadToBuffer33();
+            ((wcr05a) sourceType).loadToBuffer33();
          }
 
          public override void runLoad( )
          {
             // Nothing loads into a window that has already been disposed. This avoids a cursor
             // read after the screen closes.
-            if ( ! UIFactory.isDisposed(((uwcr05a) sourceType).getIPanel()) )
+            if ( ! UIFactory.isDisposed(((wcr05a) sourceType).getIPanel()) )
             {
-               ((uwcr05a) sourceType).runLoad_load33();
+               ((wcr05a) sourceType).runLoad_load33();
             }
          }
 
          public override void closeCursors( )
          {
-            ((uwcr05a) sourceType).closeCursors33();
+            ((wcr05a) sourceType).closeCursors33();
          }
       }
 
       public class WCR05A_flow33 : GXSubfileFlow
       {
-         private uwcr05a sourceType ;
+         private wcr05a sourceType ;
 
-         public WCR05A_flow33( uwcr05a uType )
+         public WCR05A_flow33( wcr05a uType )
          {
             sourceType = uType;
          }
 
          public bool isLoadAtStartup( )
          {
-            return ((uwcr05a) sourceType).isLoadAtStartup_flow33() ;
+            return ((wcr05a) sourceType).isLoadAtStartup_flow33() ;
          }
 
          public void autoRefresh( GXSubfile subfile ,
                                   bool loadedFirstTime )
          {
-            ((uwcr05a) sourceType).autoRefresh_flow33(subfile, loadedFirstTime);
+            ((wcr05a) sourceType).autoRefresh_flow33(subfile, loadedFirstTime);
          }
 
          public bool getSearch( )
          {
-            return ((uwcr05a) sourceType).getSearch_flow33() ;
+            return ((wcr05a) sourceType).getSearch_flow33() ;
          }
 
          public void resetSubfileConditions( )
          {
-            ((uwcr05a) sourceType).resetSubfileConditions_flow33();
+            ((wcr05a) sourceType).resetSubfileConditions_flow33();
          }
 
          public void resetSearchConditions( bool defaults )
          {
-            ((uwcr05a) sourceType).resetSearchConditions_flow33(defaults) ;
+            ((wcr05a) sourceType).resetSearchConditions_flow33(defaults) ;
          }
 
          public GXSubfileElement getNewSubfileElement( )
          {
-            return ((uwcr05a) sourceType).getNewSubfileElement_flow33() ;
+            return ((wcr05a) sourceType).getNewSubfileElement_flow33() ;
          }
 
          public void refreshScreen( )
          {
-            ((uwcr05a) sourceType).VariablesToControls();
+            ((wcr05a) sourceType).VariablesToControls();
          }
 
          public bool getSearch( GXSubfileElement subfileElement )
          {
-            return ((uwcr05a) sourceType).getSearch_flow33(subfileElement) ;
+            return ((wcr05a) sourceType).getSearch_flow33(subfileElement) ;
          }
 
          public void setConditionalColor( GUIObject comp ,
                                           GXSubfileElement element )
          {
-            ((uwcr05a) sourceType).setConditionalColor_flow33(comp, element);
+            ((wcr05a) sourceType).setConditionalColor_flow33(comp, element);
          }
 
          public bool getNoaccept( int col ,
                                   GXSubfileElement element ,
                                   bool enabled )
          {
-            return ((uwcr05a) sourceType).getNoaccept_flow33(col, element, enabled) ;
+            return ((wcr05a) sourceType).getNoaccept_flow33(col, element, enabled) ;
          }
 
          public void refresh( )
          {
-            ((uwcr05a) sourceType).refresh_flow33();
+            ((wcr05a) sourceType).refresh_flow33();
          }
       }
 

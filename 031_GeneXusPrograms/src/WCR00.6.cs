@@ -2,7 +2,6 @@ using System;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

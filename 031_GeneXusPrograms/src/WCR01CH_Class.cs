@@ -11,7 +11,7 @@ using com.genexus.ui;
 namespace GeneXus.Programs {
    using System;
 
-   public partial class CustomerSalesMergePanel : GXWorkpanel
+   public partial class wcr01ch : GXWorkpanel
    {
       public override void initialize( )
       {
@@ -206,9 +206,9 @@ namespace GeneXus.Programs {
       /// </summary>
       public class WCR01CH_load26 : com.genexus.ui.GXLoadProducerAll
       {
-         private CustomerSalesMergePanel sourceForm;
+         private wcr01ch sourceForm;
 
-         public WCR01CH_load26( CustomerSalesMergePanel uType )
+         public WCR01CH_load26( wcr01ch uType )
          {
             sourceForm = uType;
          }
@@ -239,9 +239,9 @@ namespace GeneXus.Programs {
       /// </summary>
       public class WCR01CH_flow26 : com.genexus.ui.GXSubfileFlow
       {
-         private CustomerSalesMergePanel sourceForm;
+         private wcr01ch sourceForm;
 
-         public WCR01CH_flow26( CustomerSalesMergePanel uType )
+         public WCR01CH_flow26( wcr01ch uType )
          {
             sourceForm = uType;
          }

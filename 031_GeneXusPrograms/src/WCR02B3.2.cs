@@ -5,7 +5,6 @@ namespace GeneXus.Programs
 	using System.Data.SqlTypes;
 	using GeneXus.Application;
 	using GeneXus.Data;
-	using GeneXus.Images;
 	using GeneXus.Metadata;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;

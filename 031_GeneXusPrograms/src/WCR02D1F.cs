@@ -1,5 +1,4 @@
 using System;
-using com.genexus.reports;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Http;
@@ -9,15 +8,10 @@ using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.grid;
-using com.genexus.util;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using com.genexus.webpanels;
 using System.Web;
 using System.Xml.Serialization;
 

@@ -2,18 +2,12 @@ using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Programs;
-using GeneXus.Programs.wwpbaseobjects;
 namespace GeneXus.Programs
 {
    public partial class wcr02e4 : com.genexus.ui.GXWorkpanel

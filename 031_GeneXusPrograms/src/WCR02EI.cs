@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using java.sql;
 using com.genexus;
-using com.genexus.xml;
-using com.genexus.reports;
-using com.genexus.data;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;

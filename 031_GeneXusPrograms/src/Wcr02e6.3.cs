@@ -1,9 +1,7 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using System;
 using GeneXus.Procedure;
-using com.genexus.reports;
 using System.Data.SqlClient;
 using GeneXus.Data;
 namespace GeneXus.Programs {

@@ -1,9 +1,7 @@
 using System;
 using com.genexus;
 using com.genexus.ui;
-using GeneXus.Controls;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

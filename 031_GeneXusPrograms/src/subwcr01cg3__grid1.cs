@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using com.genexus;
 using com.genexus.ui;
 

@@ -1,11 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Messages;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.Http.Server;
 using GeneXus.Programs;
 using GeneXus.Windows;
 using com.genexus;

@@ -7,7 +7,6 @@ using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Utils;
-using com.genexus.db;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {

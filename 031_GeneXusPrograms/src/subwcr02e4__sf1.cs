@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Utils;
-using GeneXus.Xml;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
    /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using com.genexus.ui;
-using com.genexus.reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs

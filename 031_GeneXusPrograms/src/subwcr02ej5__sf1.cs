@@ -1,7 +1,6 @@
 using GeneXus.Programs;
 using System;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
 using GeneXus.Application;
@@ -9,12 +8,8 @@ using GeneXus.Utils;
 using GeneXus.Http;
 
 using GeneXus.Procedure;
-using GeneXus.XMLSerialize;
-using GeneXus.Search;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
 using GeneXus.Data;
-using GeneXus.Programs.procesos;
 using com.genexus;
 using com.genexus.ui;
 

@@ -1,15 +1,12 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using com.genexus.reports;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.XML ;
-using GeneXus.Encryption;
-using GeneXus.Http.Server ;
 namespace GeneXus.Programs {
 	public partial class wcr00 : com.genexus.ui.GXWorkpanel
 	{

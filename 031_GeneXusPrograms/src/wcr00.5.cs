@@ -1,7 +1,6 @@
 using GeneXus.Configuration;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using System;
 using System.Runtime.CompilerServices;

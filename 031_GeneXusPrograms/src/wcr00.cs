@@ -9,7 +9,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Web;
 using GeneXus.Application;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs;

@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Orm;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Utils;

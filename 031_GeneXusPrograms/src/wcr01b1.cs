@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
@@ -10,9 +9,7 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.SQL;
 using GeneXus.Data.ADO;
-using GeneXus.WebControls;
 using GeneXus.Http.Client;
 
 namespace GeneXus.Programs

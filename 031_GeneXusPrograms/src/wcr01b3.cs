@@ -5,21 +5,16 @@ using System.Xml.Serialization;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
-using com.genexus.db;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Windows;
 using System.Data.SqlClient;
-using com.genexus.exception;
 namespace GeneXus.Programs
 {
 	public class wcr01b3 : GXWorkpanel

@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.XML;
 namespace GeneXus.Programs

@@ -1,6 +1,4 @@
 using System;
-using GeneXus.Mail;
-using GeneXus.Mime;
 using System.Security;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;

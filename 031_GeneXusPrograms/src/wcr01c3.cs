@@ -1,14 +1,11 @@
 using System;
-using GeneXus.XMLSerialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Metadata;
-using GeneXus.Security;
 using GeneXus.Windows;
 using com.genexus.uifactory;
 using com.genexus;

@@ -7,16 +7,11 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using com.genexus.reports;
-using com.genexus.diagnostics;
 using com.genexus.ui;
-using GeneXus.WebControls;
 
 namespace GeneXus.Programs {
 	public partial class wcr01c4 : GXWorkpanel {

@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.XML;
-using GeneXus.Transactions;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 

@@ -5,7 +5,7 @@ using GeneXus.Utils;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {
-	public class wcr01c4 : GXWorkpanel
+	public partial class wcr01c4 : GXWorkpanel
 	{
 		protected short   AV15Ec ;
 		protected short   AV16FilCod ;

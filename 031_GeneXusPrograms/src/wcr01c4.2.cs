@@ -1,10 +1,8 @@
 using System ;
 using GeneXus.Application ;
-using GeneXus.Services ;
 using System.Data.SqlClient ;
 using GeneXus.Data ;
 using GeneXus.Data.NTier ;
-using GeneXus.Data.NTier.SqlServer ;
 using GeneXus.Metadata ;
 using GeneXus.Procedure ;
 using GeneXus.Utils ;

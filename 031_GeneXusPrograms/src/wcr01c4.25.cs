@@ -1,8 +1,6 @@
 using System;
-using GeneXus.Mail;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Procedure;

@@ -1,10 +1,6 @@
 using System;
 using System.Security;
 using com.genexus;
-using com.genexus.cd;
-using com.genexus.db;
-using com.genexus.management;
-using com.genexus.security;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -1,7 +1,6 @@
 using System;
 
 using com.genexus;
-using com.genexus.reports;
 using com.genexus.ui;
 using GeneXus.Utils;
 using GeneXus.Metadata;

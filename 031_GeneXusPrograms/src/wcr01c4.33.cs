@@ -1,22 +1,14 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Images;
 using GeneXus.Metadata;
-using GeneXus.Messages;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Purchase;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.Web.Security;
-using GeneXus.Web.Grids;
-using GeneXus.Web.Notifications;
 namespace GeneXus.Programs
 {
 	public partial class wcr01c4 : com.genexus.ui.GXWorkpanel

@@ -3,12 +3,6 @@ namespace GeneXus.Programs {
    using System.Web;
    using System.Web.Services.Protocols;
    using com.genexus;
-   using com.genexus.xml;
-   using com.genexus.db;
-   using com.genexus.security;
-   using com.genexus.reports;
-   using com.genexus.xml.xslt;
-   using com.genexus.webpanels;
    using com.genexus.ui;
    public partial class wcr01c4 : com.genexus.ui.GXWorkpanel
    {

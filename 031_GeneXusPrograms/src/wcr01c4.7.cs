@@ -1,11 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Events;
 using GeneXus.Metadata;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Cryptography;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -12,7 +12,7 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {
-	public class wcr01c4 : GXWorkpanel
+	public partial class wcr01c4 : GXWorkpanel
 	{
 		public wcr01c4( IGxContext context ,
 							 int hnd ,

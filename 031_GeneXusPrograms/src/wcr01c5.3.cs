@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs

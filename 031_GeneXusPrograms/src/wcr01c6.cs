@@ -1,17 +1,12 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Cryptography;
 using System;
 using System.Security;
 using System.Web;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -1,5 +1,4 @@
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System;
 using System.Data;
 using GeneXus.Application;

@@ -2,16 +2,10 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using com.genexus.ui;
-using com.genexus.reports;
-using com.genexus.reporting;
-using GeneXus.Search;
-using Model;
-using GeneXus.Endpoint;
 
 namespace GeneXus.Programs
 {

@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Security;

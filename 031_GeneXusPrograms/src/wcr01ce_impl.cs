@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 
 namespace GeneXus.Programs

@@ -1,7 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Reorganization;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;

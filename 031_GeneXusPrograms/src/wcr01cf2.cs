@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
 using GeneXus.Utils;
-using GeneXus.Resources;
 namespace GeneXus.Programs
 {
 	/// <summary>

@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Programs;
  /// <summary>
  /// Cursor definitions for the panel. Slot 0 is W009O2 (the day's payment rows) and slot 1 is

@@ -1,13 +1,8 @@
 using System;
 using System.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cryptography;
-using GeneXus.Reorganization;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
@@ -59,9 +54,9 @@ namespace GeneXus.Programs
           // The grid query joins the branch table twice, and the customer code comes from the
           // second join. The ORDER BY puts the most recent entries first within each company.
           def= new CursorDef[] {
-              new CursorDef("W009M2", "SELECT TM1.[CRMov6TSTP], TM1.[CRMov6DCx], T1.[CMEmpCod], TM1.[CRMov6OrgL], TM1.[CRMov6CCrC], Convert( T2.[CMPesCod], decimal(14,0)) AS CRMov6CliC, TM1.[CRMov6Seq], TM1.[CRMov6Est], TM1.[CRMov6CUsu], TM1.[CRMov6Cxa], TM1.[CRMov6VlrR], TM1.[CRMov6Hor], TM1.[CRMov6VlrT], TM1.[CRMov6VlrA], TM1.[CRMov6VLrD], TM1.[CRMov6Sit], TM1.[CRMov6DtaP], TM1.[CRMov6VLrE], TM1.[CRMov6DesC], TM1.[CRMov6DtaL], TM1.[CMFilCod] FROM (([CRMov6] TM1 LEFT JOIN [CMFil] T1 WITH (NOLOCK) ON T1.[CMFilCod] = TM1.[CMFilCod]) LEFT JOIN [CMFil] T2 WITH (NOLOCK) ON T2.[CMFilCod] = T1.[CMFilCod]) WHERE (TM1.[CMEmpCod] = @AV16Ec) AND (TM1.[CRMov6DtaL] >= @AV26DtaIni) AND (TM1.[CMFilCod] = @AV18FilCod) AND (T2.[CMPesCod] = @AV48CRMov6CliCod or @AV48CRMov6CliCod = convert(decimal(14,0),0)) AND (TM1.[CRMov6VLrE] >= @AV57VlrIniTel) AND (TM1.[CRMov6VLrE] <= @AV58VlrFinTel) AND (TM1.[CRMov6DtaL] <= @AV37DtaFin) ORDER BY TM1.[CMEmpCod], TM1.[CRMov6DtaL] DESC, TM1.[CMFilCod], TM1.[CRMov6Cxa], TM1.[CRMov6Hor] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, false, false , 100,0,true,false )
-             ,new CursorDef("W009M3", "SELECT TOP 1 T1.[CMEmpCod], T1.[CMEmpUsaSe] FROM ([CMEmp] T1 WITH (NOLOCK) LEFT JOIN [CMPar] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV16Ec ORDER BY T1.[CMEmpCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, false, false , 1,0,true,false )
-             ,new CursorDef("W009M4", "SELECT [CRMov5CRMo], [CRMov5DtaM], [CRMov5FilP], [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par], [CRMov5Cod] FROM [CRMov5] WITH (NOLOCK) WHERE [CMEmpCod] = @AV16Ec and [CRMovDta] = @AV42CRMov6DtaLct and [CMFilCod] = @AV18FilCod and [CRMovSeq] = @AV43CRMov6Seq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par], [CRMov5Cod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, false, false , 1,0,true,false )
+              new CursorDef("W009M2", "SELECT TM1.[CRMov6TSTP], TM1.[CRMov6DCx], T1.[CMEmpCod], TM1.[CRMov6OrgL], TM1.[CRMov6CCrC], Convert( T2.[CMPesCod], decimal(14,0)) AS CRMov6CliC, TM1.[CRMov6Seq], TM1.[CRMov6Est], TM1.[CRMov6CUsu], TM1.[CRMov6Cxa], TM1.[CRMov6VlrR], TM1.[CRMov6Hor], TM1.[CRMov6VlrT], TM1.[CRMov6VlrA], TM1.[CRMov6VLrD], TM1.[CRMov6Sit], TM1.[CRMov6DtaP], TM1.[CRMov6VLrE], TM1.[CRMov6DesC], TM1.[CRMov6DtaL], TM1.[CMFilCod] FROM (([CRMov6] TM1 LEFT JOIN [CMFil] T1 WITH (NOLOCK) ON T1.[CMFilCod] = TM1.[CMFilCod]) LEFT JOIN [CMFil] T2 WITH (NOLOCK) ON T2.[CMFilCod] = T1.[CMFilCod]) WHERE (TM1.[CMEmpCod] = @AV16Ec) AND (TM1.[CRMov6DtaL] >= @AV26DtaIni) AND (TM1.[CMFilCod] = @AV18FilCod) AND (T2.[CMPesCod] = @AV48CRMov6CliCod or @AV48CRMov6CliCod = convert(decimal(14,0),0)) AND (TM1.[CRMov6VLrE] >= @AV57VlrIniTel) AND (TM1.[CRMov6VLrE] <= @AV58VlrFinTel) AND (TM1.[CRMov6DtaL] <= @AV37DtaFin) ORDER BY TM1.[CMEmpCod], TM1.[CRMov6DtaL] DESC, TM1.[CMFilCod], TM1.[CRMov6Cxa], TM1.[CRMov6Hor] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this, prmW009M2, 100,0,true,false )
+             ,new CursorDef("W009M3", "SELECT TOP 1 T1.[CMEmpCod], T1.[CMEmpUsaSe] FROM ([CMEmp] T1 WITH (NOLOCK) LEFT JOIN [CMPar] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV16Ec ORDER BY T1.[CMEmpCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this, prmW009M3, 1,0,true,false )
+             ,new CursorDef("W009M4", "SELECT [CRMov5CRMo], [CRMov5DtaM], [CRMov5FilP], [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par], [CRMov5Cod] FROM [CRMov5] WITH (NOLOCK) WHERE [CMEmpCod] = @AV16Ec and [CRMovDta] = @AV42CRMov6DtaLct and [CMFilCod] = @AV18FilCod and [CRMovSeq] = @AV43CRMov6Seq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par], [CRMov5Cod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, true, this, prmW009M4, 1,0,true,false )
           };
        }
     }

@@ -8,10 +8,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Programs;
-using GeneXus.Programs.wwpbaseobjects;
 using GeneXus.Http.Client;
 using GeneXus.Http;
-using GeneXus.Images;
 using System.Data.Common;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
@@ -20,7 +18,7 @@ namespace GeneXus.Programs {
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 			 new ForEachCursor(def[0])
 			,new ForEachCursor(def[1])
 			};

@@ -1,13 +1,9 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.SOAPSupport;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.XML;
 using com.genexus.ui;

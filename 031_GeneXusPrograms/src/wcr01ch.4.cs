@@ -3,14 +3,10 @@ namespace GeneXus.Programs {
    using System.Windows.Forms;
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Procedure;
    using GeneXus.XML;
    using System.Xml.Serialization;
-   using GeneXus.Encryption;
    using GeneXus.Http;
-   using GeneXus.Http.HttpPeer;
-   using GeneXus.Http.Server;
    public partial class wcr01ch : com.genexus.ui.GXWorkpanel {
       /// <summary>
       /// Builds every control of the form, binds each one to its variable or attribute by the name

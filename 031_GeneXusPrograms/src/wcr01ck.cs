@@ -1,13 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Forms;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
-using GeneXus.XMLWriter;
 using GeneXus.Metadata;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

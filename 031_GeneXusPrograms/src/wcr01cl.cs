@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
-using GeneXus.Mime;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Utils;

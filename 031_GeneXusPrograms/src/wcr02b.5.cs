@@ -1,14 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Mail;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.XML;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Date;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;

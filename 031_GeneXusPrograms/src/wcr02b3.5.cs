@@ -3,7 +3,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-	public class wcr02b3 : com.genexus.ui.GXWorkpanel {
+	public partial class wcr02b3 : com.genexus.ui.GXWorkpanel {
 		protected short AV15Ec ;
 		protected short AV23FilCod ;
 		protected short AV18V1 ;

@@ -6,22 +6,15 @@ using System.Xml.Serialization;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Storage;
 using GeneXus.XML;
 using GeneXus.Programs;
-using com.genexus.db.driver;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
 {

@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Http;
 using GeneXus.Procedure;

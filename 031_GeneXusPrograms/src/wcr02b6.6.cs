@@ -1,14 +1,10 @@
 using System;
 using System.Data.SqlTypes;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using System.IO;
 using GeneXus.Data;
-using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Programs;
 using GeneXus.Printer;

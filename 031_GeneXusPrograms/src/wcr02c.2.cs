@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Programs;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -1,7 +1,6 @@
 using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
    public partial class wcr02c : com.genexus.ui.GXWorkpanel {
       public override void screen( )

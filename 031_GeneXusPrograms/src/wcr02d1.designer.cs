@@ -7,12 +7,9 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.XML;
-using Model;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {
@@ -21,7 +18,7 @@ namespace GeneXus.Programs {
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 			 new ForEachCursor(def[0])
 			,new ForEachCursor(def[1])
 			};

@@ -1,9 +1,7 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System;
 using System.Windows.Forms;
 using GeneXus.Programs;

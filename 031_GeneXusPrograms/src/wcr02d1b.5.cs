@@ -3,10 +3,8 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.Data;
-   using GeneXus.Graphics;
    using GeneXus.Procedure;
    using GeneXus.Data.NTier;
-   using GeneXus.Search;
    using GeneXus.Data.NTier.ADO;
    using Watchdog = GeneXus.Application.Watchdog;
    public partial class wcr02d1b : com.genexus.ui.GXWorkpanel

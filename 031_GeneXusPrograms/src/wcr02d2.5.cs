@@ -9,7 +9,6 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Data;
-using java.sql;
 using java;
 
 namespace GeneXus.Programs

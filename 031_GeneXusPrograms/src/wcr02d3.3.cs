@@ -1,5 +1,4 @@
 using System;
-using Resources;
 using GeneXus.Utils;
 using com.genexus;
 

@@ -1,21 +1,14 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Http;
-using GeneXus.Mail;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

@@ -16,10 +16,10 @@ namespace GeneXus.Programs {
       public GeneXus.Data.NTier.ICursor[] getCursors( )
       {
          cursorDefinitions();
-         GeneXus.Data.NTier.ADO.Cursor[] intCursors ;
+         GeneXus.Data.NTier.Cursor[] intCursors ;
  // Array position is the cursor number used by getResults and setParameters, so this order must
  // match def and both switch statements.
- intCursors = new GeneXus.Data.NTier.ADO.Cursor[]{new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+ intCursors = new GeneXus.Data.NTier.Cursor[]{new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
          ,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
          ,new GeneXus.Data.NTier.ADO.ForEachCursor(def[2])
          ,new GeneXus.Data.NTier.ADO.ForEachCursor(def[3])

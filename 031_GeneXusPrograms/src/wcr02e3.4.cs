@@ -6,8 +6,6 @@ namespace GeneXus.Programs {
    using GeneXus.Configuration;
    using GeneXus.Data;
    using GeneXus.Metadata;
-   using GeneXus.Reports;
-   using GeneXus.Storage;
    using GeneXus.Utils;
    using GeneXus.Procedure;
    using GeneXus.Windows;

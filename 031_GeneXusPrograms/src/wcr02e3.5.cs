@@ -4,26 +4,14 @@ using System.Web.SessionState;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Expressions;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Model;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Rest;
-using GeneXus.Search;
-using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.XML;
-using Model;
-using wwpbaseobjects;
 namespace GeneXus.Programs {
 	public partial class wcr02e3 : GXWorkpanel {
 		protected short AV28Ec ;

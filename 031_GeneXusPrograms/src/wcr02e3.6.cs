@@ -1,12 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Security.Principal;
 using GeneXus.Metadata;

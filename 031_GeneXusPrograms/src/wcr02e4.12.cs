@@ -1,13 +1,8 @@
 using System;
 using System.Data.SqlTypes;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 
 namespace GeneXus.Programs {
    public partial class wcr02e4 : com.genexus.ui.GXWorkpanel {

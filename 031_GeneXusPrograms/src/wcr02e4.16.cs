@@ -8,7 +8,7 @@ namespace GeneXus.Programs  {
 	/// Work panel that lists the available actions, runs the confirmed sequential-code generation,
 	/// and can gate account viewing behind a login.
 	/// </summary>
-	public class wcr02e4 : GXWorkpanel
+	public partial class wcr02e4 : GXWorkpanel
 	{
 		protected short AV15Ec ;
 		protected short AV16FilCod ;

@@ -6,7 +6,6 @@ using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class wcr02e4 : GXWorkpanel

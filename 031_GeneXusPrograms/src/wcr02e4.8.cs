@@ -1,12 +1,9 @@
 using System;
 using System.Windows.Forms;
-using com.genexus.reports;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
-using com.genexus.externalapi;
 namespace GeneXus.Programs {
    public partial class wcr02e4 : com.genexus.ui.GXWorkpanel
    {

@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 

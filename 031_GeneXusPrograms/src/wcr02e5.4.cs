@@ -1,17 +1,10 @@
-using GeneXus.Cryptography;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Http;
 using System;
 using GeneXus.XML;
-using GeneXus.Util;
-using GeneXus.Encryption;
-using GeneXus.WebControls;
-using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Programs;

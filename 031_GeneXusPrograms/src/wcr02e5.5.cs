@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Search;
 using GeneXus.Programs;
 using com.genexus;
 using com.genexus.ui;

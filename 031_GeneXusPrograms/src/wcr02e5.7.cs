@@ -1,10 +1,8 @@
 using GeneXus.Procedure;
 using System;
-using GeneXus.Reports;
 using GeneXus.Utils;
-using GeneXus.XMLSerializer;
 namespace GeneXus.Programs {
-   public class wcr02e5 : com.genexus.ui.GXWorkpanel
+   public partial class wcr02e5 : com.genexus.ui.GXWorkpanel
    {
       protected short AV7Ec ;
       protected short AV86CMFilCli ;

@@ -1,16 +1,12 @@
 using System;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Programs;
 using System.Xml.Serialization;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reorg;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
    public partial class wcr02e5 : GXWorkpanel

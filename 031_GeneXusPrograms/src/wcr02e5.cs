@@ -6,18 +6,12 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
-using com.genexus.reorg;
 using com.genexus.ui;
 using com.genexus;
 using GeneXus.Programs;
-using GeneXus.Base;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.ADO;
-using GeneXus.WebControls;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
    public partial class wcr02e5 : com.genexus.ui.GXWorkpanel {
       /// <summary>

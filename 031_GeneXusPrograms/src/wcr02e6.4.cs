@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Windows;
 using com.genexus.ui;

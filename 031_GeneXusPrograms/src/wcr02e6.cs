@@ -1,27 +1,16 @@
-using GeneXus.Mask;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
-using GeneXus.Graphics;
-using GeneXus.WebControls;
-using GeneXus.Search;
-using GeneXus.Web.Security;
-using GeneXus.Web;
-using GeneXus.SQL;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Security;
 using System.Web.SessionState;
 using System.Web;
 using System.Web.UI.WebControls;
-using java.sql;
 using com.genexus.uifactory;
 using SD = System.Data;
 namespace GeneXus.Programs {

@@ -1,14 +1,10 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using System;
 using com.genexus;
 using com.genexus.ui;

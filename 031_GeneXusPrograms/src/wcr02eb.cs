@@ -2,10 +2,7 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Resources;
-   using GeneXus.Cache;
    using GeneXus.Procedure;
-   using com.genexus.xml;
    using System.Xml.Serialization;
    using GeneXus;
    using GeneXus.Data;

@@ -1,13 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Encryption;
-using GeneXus.Db;
 using com.genexus.ui;
 
 namespace GeneXus.Programs

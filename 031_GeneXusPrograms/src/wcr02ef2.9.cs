@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Services;
 using GeneXus.Utils;
 using System.Web;
 using System.Web.Security;
@@ -8,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using System.Web.SessionState;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using com.genexus.uifactory;
 

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Resources;
 using GeneXus.XML;
 using System.Security;
 using GeneXus.Application;

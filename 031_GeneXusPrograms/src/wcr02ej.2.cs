@@ -1,5 +1,4 @@
 using System;
-using com.genexus.db;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

@@ -1,19 +1,14 @@
 using System;
 using System.Web;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Programs;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Http.Server;
 using GeneXus.Http;
-using GeneXus.WebControls;
-using GeneXusWindows;
 using GeneXus.Windows;
 using GeneXus.Office;
 namespace GeneXus.Programs {

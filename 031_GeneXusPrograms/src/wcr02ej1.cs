@@ -8,7 +8,6 @@ using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
 using System;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -8,12 +8,9 @@ using GeneXus.Metadata;
 using GeneXus.Office;
 using GeneXus.Procedure;
 using com.genexus;
-using com.genexus.reports;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Utils;
-using GeneXus.Graphics;
-using GeneXus.Storage;
 using GeneXus.Windows;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Programs.procesos;
 namespace GeneXus.Programs {
    /// <summary>
    /// Maps the single "W00VG2" query to its parameter binding and to the typed buffers each fetched

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Windows;
 using com.genexus;

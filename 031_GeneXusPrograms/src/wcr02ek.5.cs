@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using System;
-using GeneXus.Mail;
 using GeneXus.Programs;
 using System.Data;
 using System.Data.SqlTypes;

@@ -1,14 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.XML;
@@ -1178,6 +1175,8 @@ namespace GeneXus.Programs {
    /// </summary>
    public class wcr02ek1__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private CursorDef[] def ;
+      private int cursorDefinitionsCount ;
       public String getDataStoreName( )
       {
          return "Default";
@@ -1191,7 +1190,7 @@ namespace GeneXus.Programs {
          };
       }
 
-      protected override void cursorDefinitions( )
+      private void cursorDefinitions( )
       {
          // The definitions are built once for each helper instance. Later calls reuse def.
          if ( cursorDefinitionsCount == 0 )
