@@ -107,7 +107,8 @@ namespace GeneXus.Data.NTier
 				if (args == null || args.Count < 2) { break; }
 				string type = args[0].Trim().ToUpperInvariant();
 				string expr = args[1].Trim();
-				if (!Regex.IsMatch(type, @"^[A-Z]") && Regex.IsMatch(expr, @"^[A-Za-z]+(\s*\(.*\))?$"))
+				const string TypeName = @"^(DECIMAL|NUMERIC|INT|INTEGER|BIGINT|SMALLINT|TINYINT|BIT|MONEY|FLOAT|N?CHAR|N?VARCHAR|DATE|DATETIME2?|SMALLDATETIME)\b";
+				if (!Regex.IsMatch(type, TypeName) && Regex.IsMatch(expr, TypeName + @"\s*(\(.*\))?$", I))
 				{
 					// convert(expr, type), the MySQL order
 					type = expr.ToUpperInvariant();
