@@ -57,6 +57,7 @@ namespace Belnovo.Tests
 			["rrcr16b__default.P028A11"] = "two parentheses never closed",
 			["rrcr12o1__default.P02BH4"] = "a parenthesis never closed",
 			["rrcc01c__default.P020A3"] = "twelve parentheses opened, eleven closed",
+			["rrcp01b4__default.P02HY2"] = "a join's ON names T3 before T3 is joined",
 			["rrgp01a__default.P02993"] = "an unqualified column that two joined tables hold",
 			["rrgp01a__default.P02995"] = "an unqualified column that two joined tables hold",
 			["pcr16e__default.P01J22"] = "orders by T8, an alias inside a derived table",

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>The modules' jobs: API billing (010, 025), bank accounts (011), stock (012), receivables (020, 022, 024), loading maps (030), cash (034), the Scanntech monitor (036), the fuel station's cashier summary (042).</summary>
+	/// <summary>The modules' jobs: API billing (010, 025), bank accounts (011), stock (012), receivables (020, 022, 024), containers voucher (029), loading maps (030), Pix sales (031), cash (034), the Scanntech monitor (036), the fuel station's cashier summary (042).</summary>
 	public class ModuleTests
 	{
 		static IGxContext Connected()
@@ -212,6 +212,37 @@ namespace Belnovo.Tests
 			}
 		}
 
+		/// <summary>029: the containers voucher ttcr26b, loaded from fldcrtrn3 as pcr79a loads it, opens the pending voucher, and its
+		/// Confirm writes the chosen container, quantity, card number and note onto it and hands back EftLct "S".</summary>
+		[Fact]
+		public void ContainerVoucherConfirmWritesContainerQuantityAndCardOntoThePendingVoucher()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRCCV", "CEVASIL", "CEPRO", "CMFIL", "CMPrg" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 929"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFIL (CMEmpCod, CMFilCod) VALUES (929, 1)");
+			Db.Run("INSERT INTO CEPRO (CMEmpCod, CEProCod, CEProDes) VALUES (929, 92901, 'BOTIJAO GAS P13')");
+			Db.Run("INSERT INTO CEVASIL (CMEmpCod, CEVasCod, CEVasNom) VALUES (929, 'VAS1', 'BOTIJAO P13'), (929, 'VAS2', 'GALAO 20L')");
+			Db.Run("INSERT INTO CRCCV (CMEmpCod, CMFilCod, CRCCVCod, CEProCod, CRCCVProCo, CRCCVORG, CRCCVUSU, CRCCVPRG) VALUES (929, 1, 929001, 92901, 92901, 'V', 'TESTE', 'PCR79A')");
+			try
+			{
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr26b", new object[] { Connected(), -1, null });
+				object[] args = { (short)929, (short)1, "", 929001L, "", "V", "", "" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Assert.Equal("N", (string)args[4]);
+				var panel = (com.genexus.ui.GXWorkpanel)trn;
+				((com.genexus.ui.GUIObject)Field(trn, "dynCRCCVCon1V")).setValue("VAS1");
+				((com.genexus.ui.GUIObject)Field(trn, "edtCRCCVPro1Q")).setValue((short)3);
+				((com.genexus.ui.GUIObject)Field(trn, "edtCRCCVNroAu")).setValue(4455667788L);
+				((com.genexus.ui.GUIObject)Field(trn, "edtCRCCVObs")).setValue("TESTE 029");
+				foreach (string control in new[] { "dynCRCCVCon1V", "edtCRCCVPro1Q", "edtCRCCVNroAu", "edtCRCCVObs" })
+					panel.updateAttributes(Field(trn, control));
+				panel.actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("S", (string)Field(trn, "AV11EftLct"));
+				Assert.Equal("VAS1|3|4455667788|TESTE 029", Db.Scalar("SELECT CONCAT(TRIM(CRCCVCon1V), '|', CRCCVPro1Q, '|', CRCCVNroAu, '|', CRCCVObs) FROM CRCCV WHERE CMEmpCod = 929 AND CMFilCod = 1 AND CRCCVCod = 929001"));
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>030: the loading-map panel lists the company's open map entries (type 5, status A) of today, each with its map number.</summary>
 		[Fact]
 		public void LoadingMapPanelListsTodaysOpenMapEntriesOfTheCompany()
@@ -236,6 +267,41 @@ namespace Belnovo.Tests
 				Assert.Equal(new Dictionary<int, int> { [930001] = 12, [930002] = 7 }, maps);
 			}
 			finally { Db.Run("DELETE FROM CRMovA WHERE CRMovSeq BETWEEN 930001 AND 930009"); }
+		}
+
+		/// <summary>031: the Pix sales panel (wcr02es) lists today's Pix sales of the branch that pcr70f classes "S", and the Pix
+		/// receipts of CRMov6, and totals their full and Pix values; cash sales, sales without Pix and other branches stay out.</summary>
+		[Fact]
+		public void PixSalesPanelListsTheBranchsPixSalesAndReceiptsOfTodayWithTheirTotals()
+		{
+			Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 931");
+			Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 931");
+			Db.Run("DELETE FROM CRMov6 WHERE CMEmpCod = 931");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VlrO, CRMov2PixV, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES " +
+				"(931, 1, CURDATE(), 931001, 501, 'CLIENTE PIX', 100.00, 40.00, 'A', 'N', 'V'), (931, 1, CURDATE(), 931002, 502, 'A VISTA', 50.00, 50.00, 'A', 'S', 'V'), " +
+				"(931, 1, CURDATE(), 931003, 503, 'SEM PIX', 70.00, 0, 'A', 'N', 'V'), (931, 2, CURDATE(), 931004, 504, 'OUTRA FILIAL', 80.00, 80.00, 'A', 'N', 'V')");
+			Db.Run("INSERT INTO CRMov6 (CMEmpCod, CMFilCod, CRMov6Seq, CRMov6DtaL, CRMov6CliC, CRMov6DesC, CRMov6VLrE, CRMov6PixV) VALUES (931, 1, 931601, CURDATE(), 601, 'RECEBIMENTO PIX', 25.50, 25.50)");
+			try
+			{
+				var panel = new wcr02es(-1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02es))));
+				short company = 931, branch = 1;
+				string name = "", user = "SUPERVISOR";
+				panel.execute(ref company, ref branch, ref name, ref user);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGridcontrol1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02es__gridcontrol1)e.nextElement();
+					rows.Add(row.getVTabela().Trim() + " " + row.getVCRMov2CodCliFor() + " " + row.getVCRMov2PixVlr().ToString("0.00") + "/" + row.getVCRMov2VlrOrg().ToString("0.00"));
+				}
+				Assert.Equal(new[] { "CRMOV2 501 40.00/100.00", "CRMOV6 601 25.50/25.50" }, rows);
+				Assert.Equal(125.50m, (decimal)Field(panel, "AV190VlrTot"));
+				Assert.Equal(65.50m, (decimal)Field(panel, "AV193VlrPix"));
+			}
+			finally
+			{
+				Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 931");
+				Db.Run("DELETE FROM CRMov6 WHERE CMEmpCod = 931");
+			}
 		}
 
 		/// <summary>034: opening the cash day ("A") flags every register of that company, branch and day open, and "C" reads the flag back.</summary>
