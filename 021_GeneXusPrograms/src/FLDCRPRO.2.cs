@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reorg;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
@@ -12,7 +11,6 @@ using GeneXus.Utils;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.XML;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 

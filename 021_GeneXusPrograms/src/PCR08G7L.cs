@@ -7,11 +7,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Programs;
-using GeneXus.WebControls;
 using GeneXus.Printer;
 namespace GeneXus.Programs
 {

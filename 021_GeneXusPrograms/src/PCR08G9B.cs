@@ -3,7 +3,6 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Printer;

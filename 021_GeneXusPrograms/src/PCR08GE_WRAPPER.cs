@@ -1,6 +1,5 @@
 using System.Web;
 using com.genexus;
-using GeneXus.Programs.Common;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs

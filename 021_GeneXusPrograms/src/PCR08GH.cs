@@ -5,7 +5,6 @@ using com.genexus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Expressions;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Utils;

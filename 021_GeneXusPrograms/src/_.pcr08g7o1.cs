@@ -2,16 +2,10 @@ using System;
 using System.Threading;
 using GeneXus.Printer;
 using GeneXus.Application;
-using GeneXus.Forms;
-using com.genexus.reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

@@ -3,18 +3,14 @@ using System.Data;
 using System.Threading;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reports;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.WebControls;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
-using JavaModelGateway;
 namespace GeneXus.Programs {
    public class pcr08g7i1 : GXWinProcedure
    {

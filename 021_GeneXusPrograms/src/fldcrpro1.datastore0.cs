@@ -3,8 +3,6 @@ namespace GeneXus.Programs
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using GeneXus.Application;
-	using GeneXus.Data.SqlClient;
-	using GeneXus.Data.SqlClient.Helpers;
 	
 	/// <summary>
 	/// Bridges this procedure into the GXJWin host; all behaviour lives in the base class.

@@ -4,7 +4,6 @@ using System.Threading;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
 using GeneXus;
 using GeneXus.Procedure;
 using GeneXus.Metadata;

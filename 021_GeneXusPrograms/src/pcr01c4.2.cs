@@ -1,17 +1,12 @@
 using System;
 using System.Windows.Forms;
-using Artech.Windows.Grid;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Windows.Themes;
-using Office2000;
 using GeneXus.Programs;
-using Word;
 namespace GeneXus.Programs
 {
 	public partial class pcr01c4 : GXWinProcedure

@@ -7,16 +7,13 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Windows;
 using com.genexus;
 namespace GeneXus.Programs {

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Date;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Procedure;

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GxClassR;
 namespace GeneXus.Programs {
    public partial class pcr02r1 : GXWinProcedure
    {

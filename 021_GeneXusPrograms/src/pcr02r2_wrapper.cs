@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.distributed;
 using GeneXus.Programs;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

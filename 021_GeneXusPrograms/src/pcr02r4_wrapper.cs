@@ -1,5 +1,4 @@
 #pragma warning disable 162
-using GeneXus.Presenter;
 namespace GeneXus.Programs
 {
 	/// <summary>

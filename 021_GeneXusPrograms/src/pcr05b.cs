@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using com.genexus;
 namespace GeneXus.Programs {

@@ -2,28 +2,15 @@ using System;
 using System.Web;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Classes;
-using GeneXus.Controls;
-using GeneXus.Controls.WebHandlers;
 using GeneXus.Data;
-using GeneXus.Data.Factory;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messages;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using RGeneXus = GeneXus.Report.GXReport;
 namespace GeneXus.Programs {
    public class pcr05d : GXWinProcedure
    {

@@ -3,19 +3,13 @@ using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System.Web;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using GeneXus.Http.Client;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
-using GeneXus.Management;
-using GeneXus.WebControls;
 using GeneXus.XML;
 using System.Web.UI.WebControls;
-using GeneXus.Security;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Window wrapper for pcr05d. It only forwards the handle and model context to GXJWin.

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using System.Xml.Serialization;

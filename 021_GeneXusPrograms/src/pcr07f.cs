@@ -10,7 +10,6 @@ using System.Data.SqlTypes;
 using GeneXus.Programs;
 using GeneXus.XML;
 using GeneXus.Metadata;
-using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using com.genexus;

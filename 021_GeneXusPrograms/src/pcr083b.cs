@@ -8,8 +8,6 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    /// <summary>

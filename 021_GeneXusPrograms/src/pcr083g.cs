@@ -6,9 +6,10 @@ namespace GeneXus.Programs {
    using GeneXus.Utils;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.Graphics;
    using GeneXus.Metadata;
    using GeneXus.Procedure;
+   using GeneXus.Windows;
+   using com.genexus;
    /// <summary>
    /// Procedure that fills the Word template "Contrato.docx" with one client's data and one lot's
    /// data, then shows the document. Each "#...#" marker in the template is replaced through the

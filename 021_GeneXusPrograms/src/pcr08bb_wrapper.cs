@@ -2,22 +2,15 @@ using System.Drawing.Printing;
 using System.Resources;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Window;
 using GeneXus.Windows;
 using System.Data.SqlClient;
 using System.Data.Common;
 using Microsoft.VisualBasic;
-using RGeneXus = GeneXus.Report.GXReport;
 namespace GeneXus.Programs {
    /// <summary>
    /// This wrapper only forwards the handle and the model context to GXJWin. It has no behavior of

@@ -8,16 +8,12 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Search;
+using GeneXus.Windows;
 using GeneXus.Http;
-using GeneXus.WebControls;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
-using System.ServiceModel;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Corrective procedure for one sale instalment, keyed by company, branch, date, sequence and

@@ -8,7 +8,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

@@ -2,11 +2,9 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using GeneXus.XML;
 using com.genexus;
-using com.genexus.db;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Windows;
 namespace GeneXus.Programs  {
 	public class pcr08e_wrapper : GXJWin

@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using GeneXus.Config;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

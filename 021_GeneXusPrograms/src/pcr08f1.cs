@@ -10,8 +10,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Web.Security;
-using GeneXus.Mail;
 namespace GeneXus.Programs {
 public class pcr08f1_wrapper : GeneXus.Windows.GXJWin
 {

@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Threading;
 using System.Windows.Forms;
-using com.genexus.reports;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -12,8 +11,6 @@ using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Report;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
@@ -645,7 +642,7 @@ namespace GeneXus.Programs {
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new Cursor[] {
+         return new GeneXus.Data.NTier.Cursor[] {
           new ForEachCursor(def[0])
          };
       }

@@ -8,7 +8,6 @@ using System.Threading;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Application;

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.Cursors;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Printer;

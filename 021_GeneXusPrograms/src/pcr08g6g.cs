@@ -6,6 +6,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
+using GeneXus.Windows;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

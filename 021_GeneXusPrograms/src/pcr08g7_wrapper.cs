@@ -1,13 +1,10 @@
 using System.Windows.Forms;
-using java.sql;
 using System.Web.Services;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Cryptography;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs {

@@ -10,7 +10,6 @@ namespace GeneXus.Programs {
    using System.Threading;
    using System.Xml.Serialization;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using com.genexus;
    using com.genexus.ui;
    /// <summary>

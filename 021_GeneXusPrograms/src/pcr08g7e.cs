@@ -1,7 +1,6 @@
 using System;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
@@ -12,7 +11,6 @@ using GeneXus.Printer;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
-using java.sql;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    public class pcr08g7e : GXWinProcedure

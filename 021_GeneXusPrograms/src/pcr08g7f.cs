@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
-using GeneXus.Reorg;
 using System.Threading;
 using GeneXus.Printer;
 using System.Data.SqlClient;

@@ -2,7 +2,6 @@ using System;
 using System.Resources;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.XML;
 using GeneXus.Procedure;

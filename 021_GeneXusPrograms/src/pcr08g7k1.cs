@@ -5,8 +5,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DataAccess;
-using GeneXus.Resources;
 using GeneXus.Printer;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

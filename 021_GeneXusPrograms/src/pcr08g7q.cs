@@ -8,7 +8,6 @@ namespace GeneXus.Programs {
    using GeneXus.Programs;
    using GeneXus.Metadata;
    using GeneXus.Data.NTier;
-   using GeneXus.WebControls;
    using GeneXus.Windows;
    using com.genexus;
    using com.genexus.ui;

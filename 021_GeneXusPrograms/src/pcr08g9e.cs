@@ -1,11 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.DB;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
+using GeneXus.Windows;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using com.genexus;

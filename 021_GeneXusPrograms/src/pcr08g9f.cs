@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Programs.Common;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System;

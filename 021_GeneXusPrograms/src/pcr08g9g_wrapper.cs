@@ -1,5 +1,4 @@
 using com.genexus;
-using com.genexus.db;
 
 namespace GeneXus.Programs {
 /// <summary>

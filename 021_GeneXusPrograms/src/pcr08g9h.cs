@@ -13,7 +13,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
-using GxEv2Utils;
 namespace GeneXus.Programs{
    public class pcr08g9h : GXWinProcedure
    {

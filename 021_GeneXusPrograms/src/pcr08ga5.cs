@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;

@@ -1,13 +1,11 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
-using GeneXus.Programs.commons;
 namespace GeneXus.Programs
 {
 	/// <summary>

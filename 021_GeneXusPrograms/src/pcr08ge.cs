@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;

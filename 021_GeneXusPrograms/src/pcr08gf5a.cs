@@ -6,8 +6,6 @@ using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Windows;
 using GeneXus.Printer;
 using com.genexus;
@@ -1248,7 +1246,7 @@ namespace GeneXus.Programs {
 
       public override int getOutputType( )
       {
-         return OUTPUT_RVIEWER_DLL ;
+         return GxReportUtils.OUTPUT_RVIEWER_DLL ;
       }
 
       /// <summary>

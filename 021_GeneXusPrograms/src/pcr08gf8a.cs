@@ -1,14 +1,10 @@
 using System;
-using GeneXus.Mime;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Threading;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.WebControls;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;

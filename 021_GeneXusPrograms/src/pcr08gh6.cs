@@ -7,7 +7,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using System.Threading;
 using com.genexus;

@@ -10,7 +10,6 @@ using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using GxClasses.Web;
 namespace GeneXus.Programs {
    public class pcr08gje : GXWinProcedure
    {

@@ -7,7 +7,6 @@ using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using System.Runtime;
 using System.Data;

@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Compatibility;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;

@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Windows;
