@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

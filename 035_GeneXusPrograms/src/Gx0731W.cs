@@ -3,7 +3,6 @@ namespace GeneXus.Programs {
    using System.Xml.Serialization;
 	using GeneXus.Utils;
 	using GeneXus.Application;
-	using GeneXus.Resources;
 	using GeneXus.Procedure;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;

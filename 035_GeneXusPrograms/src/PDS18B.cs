@@ -9,8 +9,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GeneXus.Help;
-using GeneXus.Grid;
 
 namespace GeneXus.Programs
 {

@@ -3,12 +3,10 @@ using System.Drawing;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using System.Drawing.Printing;
 using GeneXus.Printer;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus.uifactory;
@@ -204,7 +202,7 @@ namespace GeneXus.Programs {
 				// read back. The copy-back below happens only when the array still has exactly 14
 				// elements.
 				args = new Object[] {AV15Ec, AV19FilCod, AV44CMEmpNomFa, Gx_msg, AV72Pgmname, AV73Pgmdesc, "", "", "", "", "", AV41OK, AV45V1, AV18UsuNom};
-				ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo57a", new Object[] {context,remoteHandle,jContext}, "execute", args);
+				ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context,remoteHandle,jContext}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 14 ) )
 				{
 					AV15Ec = (short)(args[0]) ;

@@ -1,11 +1,8 @@
 using GeneXus;
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;

@@ -3,12 +3,9 @@ using GeneXus.Data.NTier.ADO;
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Printer;
-using GeneXus.Debugging;
 
 namespace GeneXus.Programs {
 	/// <summary>

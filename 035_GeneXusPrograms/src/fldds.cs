@@ -8,12 +8,9 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 using System.Data;
 using System.Data.Common;
-using GeneXus.WebControls;
-using com.genexus.distributed;
 using System.Web.Security;
 namespace GeneXus.Programs
 {

@@ -1,13 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Configuration;
 using GeneXus.Utils;
-using GeneXus.Diagnostics;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

@@ -1,8 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Cryptography;
-using GeneXus.Services;
 using GeneXus.Data;
 using GeneXus.Windows;
 using System;

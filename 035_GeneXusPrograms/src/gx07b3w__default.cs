@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Objects;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;

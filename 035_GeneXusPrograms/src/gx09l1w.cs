@@ -3,22 +3,15 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Data.SqlClient;
 namespace GeneXus.Programs
 {
-	using java.sql;
-	using GeneXus.SQL;
 	using GeneXus.Data.NTier;
-	using GeneXus.Reorg;
    using GeneXus.Metadata;
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Http;
-   using GeneXus.Search;
    using System.Xml.Serialization;
-   using GeneXus.Encryption;
    using GeneXus.Http.Client;
-   using GeneXus.Mail;
    using GeneXus.Utils;
    using GeneXus.Windows;
    using com.genexus;

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Deploy;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {

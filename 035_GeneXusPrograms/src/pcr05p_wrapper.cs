@@ -1,24 +1,12 @@
-using java.sql;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Mail;
-using GeneXus.Management;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using Model;
 namespace GeneXus.Programs
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using GeneXus.Core;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -7,11 +7,8 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GxClasses.Web;
 using GeneXus.Printer;
-using GeneXus.Printer.ReportIniFile;
 using System.Drawing.Imaging;
-using GeneXus.Encryption;
 using com.genexus;
 namespace GeneXus.Programs {
    public class pds03a : GXWinProcedure

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
@@ -165,7 +164,7 @@ namespace GeneXus.Programs
 			// which initialize does.
 			AV26Vetor[49] = "XX";
 			args = new Object[] {AV15Ec, AV16FilCod, "APUR.RESUL", AV26Vetor} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 4 ) )
 			{
 				AV15Ec = (short)(args[0]) ;
@@ -858,14 +857,14 @@ namespace GeneXus.Programs
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
 			GXt_int1 = context.Gx_eop;
 			args = new Object[] {GXt_int1} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
 				GXt_int1 = (short)(args[0]) ;
 			}
 			context.Gx_eop = GXt_int1;
 			args = new Object[] {Gx_msg, AV52Pgmname, "", "", "", "SUPERVISOR"} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (string)(args[0]) ;

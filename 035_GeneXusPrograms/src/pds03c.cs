@@ -2,15 +2,12 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier;
 
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using System;
 using System.Threading;
@@ -21,8 +18,6 @@ using System.Web;
 using System.Web.SessionState;
 using System.Web.Security;
 using GeneXus;
-using GeneXus.Search;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
 	public class pds03c_wrapper : GeneXus.Windows.GXJWin {
 		public pds03c_wrapper(int hnd, com.genexus.ModelContext jContext):base(hnd, jContext){}

@@ -406,7 +406,7 @@ namespace GeneXus.Programs {
 								// The message program is loaded dynamically by assembly and class
 								// name. The eighth argument passes the program name and is read
 								// back when the call returns all eight arguments.
-								ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+								ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle, jContext }, "execute", args);
 								if ( ( args != null ) && ( args.Length == 8 ) )
 								{
 									AV43Pgmname = (string)(args[7]) ;
@@ -479,7 +479,7 @@ namespace GeneXus.Programs {
 				AV26Mensagem4 = "EXCLUSÃO NÃO EFETUADA !!!";
 				AV27Mensagem5 = "";
 				args = new Object[] {(short)(99), AV23Mensagem1, AV24Mensagem2, AV25Mensagem3, AV26Mensagem4, AV27Mensagem5, "", AV43Pgmname} ;
-				ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle, jContext }, "execute", args);
 				if ( ( args != null ) && ( args.Length == 8 ) )
 				{
 					AV23Mensagem1 = (string)(args[1]) ;
@@ -563,7 +563,7 @@ namespace GeneXus.Programs {
 				AV26Mensagem4 = "NO CONTA CORRENTE EXCLUSÃO DO CHEQUE";
 				AV27Mensagem5 = "NÃO EFETUADO !!!";
 				args = new Object[] {(short)(98), AV23Mensagem1, AV24Mensagem2, AV25Mensagem3, AV26Mensagem4, AV27Mensagem5, "", AV43Pgmname} ;
-				ClassLoader.Execute("bramevel","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle, jContext }, "execute", args);
 				if ( ( args != null ) && ( args.Length == 8 ) )
 				{
 					AV23Mensagem1 = (string)(args[1]) ;
@@ -610,14 +610,14 @@ namespace GeneXus.Programs {
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
 			GXt_int2 = context.Gx_eop;
 			args = new Object[] {GXt_int2} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext }, "execute", args);
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
 				GXt_int2 = (short)(args[0]) ;
 			}
 			context.Gx_eop = GXt_int2;
 			args = new Object[] {Gx_msg, AV43Pgmname, "", "", "", "SUPERVISOR"} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext }, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (string)(args[0]) ;

@@ -1,12 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using System.Data;
 using GeneXus.Data.NTier;

@@ -1,8 +1,6 @@
 namespace GeneXus.Programs {
    using GeneXus.Data;
-   using GeneXus.Mail;
    using GeneXus.Application;
-   using GeneXus.Resources;
    /// <summary>
    /// Only passes the handle and model context to GXJWin. It adds no behaviour.
    /// </summary>

@@ -3,13 +3,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.XML;
-using GeneXus.WebControls;
-using GeneXus.Secutility;
-using GeneXus.Mail;
-using GeneXus.Message;
 using GeneXus.Http;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -1,16 +1,11 @@
 using System;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reorg;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.Http;
 namespace GeneXus.Programs {
@@ -310,7 +305,7 @@ namespace GeneXus.Programs {
          Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
          GXt_int1 = (short)(context.Gx_eop);
          args = new Object[] {(short)GXt_int1} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
          // Results are copied back only when the argument array keeps its expected length.
          if ( ( args != null ) && ( args.Length == 1 ) )
          {
@@ -318,7 +313,7 @@ namespace GeneXus.Programs {
          }
          context.Gx_eop = (short)(GXt_int1);
          args = new Object[] {(string)Gx_msg,(string)AV49Pgmname,(string)"",(string)"",(string)"",(string)"SUPERVISOR"} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 6 ) )
          {
             Gx_msg = (string)(args[0]) ;
@@ -502,6 +497,7 @@ namespace GeneXus.Programs {
        };
      }
 
+     private static CursorDef[] def ;
      /// <summary>
      /// Parameter order in each list must follow the placeholders in its statement; the update
      /// lists the key last, the insert lists it first.

@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.Application;

@@ -4,12 +4,9 @@ using com.genexus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Delegates;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	public class pds05l : GXWinProcedure {

@@ -1,7 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Entities;
-using GeneXus.Reports;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using System.Data.SqlClient;
 using System.Xml.Serialization;

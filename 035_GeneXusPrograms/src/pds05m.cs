@@ -5,7 +5,6 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.Data.GenericConnection;
    using GeneXus.Metadata;
    using GeneXus.Procedure;
    using GeneXus.Utils;

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using System.Xml.Serialization;
 using System.Web.Services;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Programs;
 using System.Web;

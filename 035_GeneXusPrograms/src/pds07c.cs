@@ -205,7 +205,7 @@ namespace GeneXus.Programs {
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
 			GXt_int1 = context.Gx_eop;
 			args = new Object[] {(short)GXt_int1} ;
-			GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 			// Values are read back only when the call returns an array of the expected length.
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
@@ -213,7 +213,7 @@ namespace GeneXus.Programs {
 			}
 			context.Gx_eop = (short)(GXt_int1) ;
 			args = new Object[] {(String)Gx_msg,(String)AV24Pgmname,(String)"",(String)"",(String)"",(String)"SUPERVISOR"} ;
-			GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (String)(args[0]) ;

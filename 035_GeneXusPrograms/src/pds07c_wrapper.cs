@@ -1,10 +1,8 @@
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Application;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.db;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>

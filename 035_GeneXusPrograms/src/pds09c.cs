@@ -1,13 +1,11 @@
 using System;
 using System.Threading;
 
-using com.genexus.CommonObjects;
 
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Data.ADO;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Application;
 using GeneXus.Data;

@@ -3,17 +3,14 @@ namespace GeneXus.Programs {
 	using System.Data;
 	using System.Threading;
 	using GeneXus.Application;
-	using GeneXus.Cryptography;
 	using GeneXus.Metadata;
 	using GeneXus.Utils;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
-	using GeneXus.WebControls;
 	using GeneXus.Http;
 	using GeneXus.Procedure;
 	using GeneXus.XML;
-	using GeneXus.Search;
 	using GeneXus.Windows;
 	public class pds10a_wrapper : GXJWin
 	{

@@ -1,4 +1,3 @@
-using GeneXus.Mime;
 using System;
 using System.Data;
 using System.Threading;
@@ -13,7 +12,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using com.genexus.reports;
 namespace GeneXus.Programs {
    public class pds13a_wrapper : GeneXus.Windows.GXJWin
    {

@@ -1,8 +1,5 @@
 using Microsoft.Win32;
-using com.artech.win32;
 using com.genexus;
-using com.genexus.search;
-using com.genexus.win32;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -2,15 +2,11 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
    using GeneXus.Data;
-   using GeneXus.Data.Ado;
    using GeneXus.Data.NTier;
-   using GeneXus.Data.GXProperties;
    using GeneXus.Metadata;
    using GeneXus.Utils;
    using GeneXus.Windows;
    using com.genexus;
-   using com.genexus.webpanels;
-   using com.genexus.db;
    using System.Threading;
 
    /// <summary>

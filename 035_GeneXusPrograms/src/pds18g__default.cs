@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using GeneXus.Data;
-using GeneXus.Data.Ado;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs

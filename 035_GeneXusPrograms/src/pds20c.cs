@@ -1,7 +1,8 @@
 using System;
 using System.Data;
 using System.Threading;
-using com.genexus.db;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
@@ -12,14 +13,14 @@ namespace GeneXus.Programs {
 		{
 			IsMain = true;
 			context = new GxContext( );
-			LoadDataStores( context );
+			DataStoreUtil.LoadDataStores( context );
 			context.SetDefaultTheme("GeneXusXEv2");
 			dsFendaRa = context.GetDataStore("FendaRa");
 			dsDefault = context.GetDataStore("Default");
 		}
 		public pds20c() {
 			context = new GxContext( );
-			LoadDataStores( context );
+			DataStoreUtil.LoadDataStores( context );
 			dsFendaRa = context.GetDataStore("FendaRa");
 			dsDefault = context.GetDataStore("Default");
 			IsMain = true;

@@ -1,8 +1,4 @@
 using System;
-using com.artech.client;
-using com.genexus.platform;
-using com.genexus.db;
-using com.genexus.security;
 using com.genexus;
 
 using System.Drawing.Printing;
@@ -23,7 +19,6 @@ using GeneXus.Procedure;
 
 
 using GeneXus;
-using GxClasses.Web;
 using GeneXus.Printer;
 using System.Drawing.Drawing2D;
 namespace GeneXus.Programs

@@ -3,13 +3,10 @@ namespace GeneXus.Programs {
    using System.Data;
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.XMLSchema;
    using System.Threading;
    using System.Security;
-   using GeneXus.Db;
    using GeneXus.Data.NTier;
    using GeneXus.Metadata;
    using GeneXus.Windows;
@@ -285,7 +282,7 @@ namespace GeneXus.Programs {
                // The call exchanges values through this array. Slots 0, 1, 3, 11, 12 and 13 are
                // read back afterwards.
                args = new Object[] {AV13Ec,AV14FilCod,"",Gx_msg,"","","","","","","",AV12OK,AV15V1,AV9UsuNom} ;
-               ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+               ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
                // Values are read back only if the call left a 14-slot array, so a different shape
                // leaves the current values unchanged.
                if ( ( args != null ) && ( args.Length == 14 ) )
@@ -488,14 +485,14 @@ namespace GeneXus.Programs {
          // the array comes back with a different length.
          GXt_int1 = context.Gx_eop;
          args = new Object[] {GXt_int1} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 1 ) )
          {
             GXt_int1 = (short)(args[0]) ;
          }
          context.Gx_eop = GXt_int1;
          args = new Object[] {Gx_msg,AV44Pgmname,"","","","SUPERVISOR"} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 6 ) )
          {
             Gx_msg = (String)(args[0]) ;

@@ -1,7 +1,3 @@
-using com.artech.client;
-using com.genexus.platform;
-using com.genexus.db;
-using com.genexus.security;
 using com.genexus;
 
 using System.Drawing.Printing;
@@ -17,7 +13,6 @@ using GeneXus.Procedure;
 
 
 using GeneXus;
-using GxClasses.Web;
 using GeneXus.Printer;
 using System.Drawing.Drawing2D;
 namespace GeneXus.Programs

@@ -1,4 +1,4 @@
-using System;using System.Reflection;using System.Drawing;using GeneXus.Windows;using GeneXus.Linq;namespace GeneXus.Programs {
+using System;using System.Reflection;using System.Drawing;using GeneXus.Windows;namespace GeneXus.Programs {
 /// <summary>
 /// Wraps the report window, passing the handle and model context straight to the base window.
 /// </summary>

@@ -1,20 +1,13 @@
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Mail;
-using GeneXus.Reorg;
 using GeneXus.Printer;
-using GeneXus.Messaging;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Storage;
-using GeneXus.XMLSerialize;
 using com.genexus;
 namespace GeneXus.Programs {
    /// <summary>

@@ -9,7 +9,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.WebControls;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
@@ -210,7 +209,7 @@ namespace GeneXus.Programs {
             // evlavo57a takes a 14-slot argument array and may rewrite any slot. Slots 6 to 10 are
             // sent empty and never read back.
             args = new Object[] {AV15Ec, AV16FilCod, AV31CMEmpNomFa, Gx_msg, AV41Pgmname, AV42Pgmdesc, "", "", "", "", "", AV33OK, AV32V1, AV20UsuNom} ;
-            ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+            ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
             // Results are copied back only when the array comes back whole with 14 slots;
             // otherwise the values set before the call are kept.
             if ( ( args != null ) && ( args.Length == 14 ) )

@@ -252,7 +252,7 @@ namespace GeneXus.Programs {
 				// The argument array has 14 slots because the called procedure reads and writes
 				// them by position; only the slots copied back below are used afterwards.
 				args = new Object[] {AV15Ec, AV19FilCod, AV41CMEmpNomFa, Gx_msg, AV56Pgmname, AV57Pgmdesc, "", "", "", "", "", AV46OK, AV42V1, AV18UsuNom} ;
-				ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+				ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				// Outputs are copied back only when the call returned an array of the same length,
 				// so the fields keep their current values if it did not.
 				if ( ( args != null ) && ( args.Length == 14 ) )

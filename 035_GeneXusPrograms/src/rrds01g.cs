@@ -302,7 +302,7 @@ namespace GeneXus.Programs{
 				// length is still 14. Slots 6 to 10 are outgoing placeholders and are never read
 				// back.
 				args = new Object[] {AV15Ec, AV19FilCod, AV37CMEmpNomFa, Gx_msg, AV61Pgmname, AV62Pgmdesc, "", "", "", "", "", AV48OK, AV47V1, AV18UsuNom};
-				ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+				ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 14 ) )
 				{
 					AV15Ec = (short)(args[0]) ;

@@ -2,8 +2,6 @@ using System;
 using System.Threading;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -179,7 +177,7 @@ namespace GeneXus.Programs {
             args = new Object[] {(short)AV29Ec,(short)AV28FilCod,(string)AV25CMEmpNomFa,(string)Gx_msg,(string)AV33Pgmname,(string)AV34Pgmdesc,(string)"",(string)"",(string)"",(string)"",(string)"",(string)AV27OK,(short)AV26V1,(string)AV16UsuNom} ;
             // Loaded by name at run time, so a change to that routine's signature shows up only
             // here, as a changed args array.
-            ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+            ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
             // Results are copied back only when the array still has all 14 slots. Otherwise the
             // blank defaults set in initialize stay in place.
             if ( ( args != null ) && ( args.Length == 14 ) )

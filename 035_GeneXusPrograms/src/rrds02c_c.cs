@@ -4,17 +4,13 @@ using System;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using System.Data;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
@@ -199,7 +195,7 @@ public class rrds02c : GXWinProcedure
          // Database errors raised while the cursor runs are routed to S111.
          ErrorHandler.SetRoutine(new GeneXus.Data.ErrorHandler(S111));
          args = new Object[] {AV18Ec,AV13FilCod,AV17CMEmpNomFa,Gx_msg,AV23Pgmname,AV24Pgmdesc,"","","","","",AV9OK,AV19V1,AV12UsuNom} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {(Object)context, (Object)remoteHandle, (Object)jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {(Object)context, (Object)remoteHandle, (Object)jContext}, "execute", args);
          // Values come back from evlavo57a only when it returns the full 14-element array. Otherwise
          // the locals keep what was sent.
          if ( ( args != null ) && ( args.Length == 14 ) )
@@ -311,7 +307,7 @@ public class rrds02c : GXWinProcedure
       args = new Object[] {GXt_int1} ;
       // Gx_eop is passed through evlavo70b and written back only if that call returns exactly one
       // element.
-      ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {(Object)context, (Object)remoteHandle, (Object)jContext}, "execute", args);
+      ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {(Object)context, (Object)remoteHandle, (Object)jContext}, "execute", args);
       if ( ( args != null ) && ( args.Length == 1 ) )
       {
          GXt_int1 = (short)((short)args[0]);
@@ -320,7 +316,7 @@ public class rrds02c : GXWinProcedure
       // The error is reported for this program name at the "SUPERVISOR" level, and the message is
       // then cleared.
       args = new Object[] {Gx_msg,AV23Pgmname,"","","","SUPERVISOR"} ;
-      ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {(Object)context, (Object)remoteHandle, (Object)jContext}, "execute", args);
+      ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {(Object)context, (Object)remoteHandle, (Object)jContext}, "execute", args);
       if ( ( args != null ) && ( args.Length == 6 ) )
       {
          Gx_msg = (string)((string)args[0]);

@@ -1625,10 +1625,11 @@ namespace GeneXus.Programs {
 			return new Object[] {};
 		}
 
+		private static CursorDef[] def ;
 		protected void cursorDefinitions( )
 		{
-			// Cursor definitions are built only once per helper instance.
-			if ( cursors.Count == 0 )
+			// Cursor definitions are built only once and shared by every helper instance.
+			if ( def == null )
 			{
 					Object[] prmP028V1;
 					prmP028V1 = new Object[] {

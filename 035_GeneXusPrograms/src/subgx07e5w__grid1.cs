@@ -1,9 +1,7 @@
 using System;
 
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data.NTier;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using com.genexus.ui;
 using GeneXus.Metadata;

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 using System.Web;
 using com.genexus.ui;
 using GeneXus.Programs;

@@ -1,16 +1,11 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Reports;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Programs;
-using GeneXus.Http.Server;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;

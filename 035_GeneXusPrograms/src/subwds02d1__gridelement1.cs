@@ -1,4 +1,4 @@
-using System;using System.Reflection;using System.Drawing;using GeneXus.Utils;using GeneXus.Windows;using GeneXus.Linq;namespace GeneXus.Programs {
+using System;using System.Reflection;using System.Drawing;using GeneXus.Utils;using GeneXus.Windows;namespace GeneXus.Programs {
 /// <summary>
 /// One grid row per subgroup: code, description, an amount, and fixed and variable revenue and
 /// expense figures.

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Resources;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Data;

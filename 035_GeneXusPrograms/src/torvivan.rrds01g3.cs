@@ -372,7 +372,7 @@ namespace GeneXus.Programs
 				// Gx_msg and the OK flag; the array must keep exactly 14 slots because results are
 				// read back only when the length is still 14.
 				args = new Object[] {AV26Ec, AV27FilCod, AV18CMEmpNomFa, Gx_msg, AV82Pgmname, AV83Pgmdesc, "", "", "", "", "", AV33OK, AV57V1, AV56UsuNom} ;
-				ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+				ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 14 ) )
 				{
 					AV26Ec = (short)(args[0]) ;
@@ -842,7 +842,7 @@ namespace GeneXus.Programs
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
 			GXt_int1 = context.Gx_eop;
 			args = new Object[] {GXt_int1} ;
-			ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
 				// The value written back by evlavo70b is used only when the array still holds exactly
@@ -851,7 +851,7 @@ namespace GeneXus.Programs
 			}
 			context.Gx_eop = GXt_int1;
 			args = new Object[] {Gx_msg, AV82Pgmname, "", "", "", "SUPERVISOR"} ;
-			ClassLoader.Execute("rentetix", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (string)(args[0]) ;

@@ -1,16 +1,10 @@
 using System;
 using com.genexus;
-using com.genexus.xml;
-using com.genexus.util;
-using com.genexus.reports;
-using com.genexus.procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messaging.Common;
-using GeneXus.Messaging;
 namespace GeneXus.Programs
 {
 	public partial class ttds01a2 : com.genexus.ui.GXTransaction

@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Data.OleDb;
 using System.Web;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Metadata;

@@ -2,8 +2,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using System;
 using java.lang;
-using java.text;
-using com.genexus.db.driver;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class ttds01a2 : com.genexus.ui.GXTransaction

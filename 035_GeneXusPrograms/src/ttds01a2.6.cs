@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.XML;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -2,7 +2,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resorces;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using com.genexus;

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
-using com.genexus.reports;
-using com.genexus.xml;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

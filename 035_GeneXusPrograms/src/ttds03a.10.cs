@@ -1,11 +1,7 @@
 using System;
-using GeneXus.IO.GxStreams;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Data;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
    public partial class ttds03a : com.genexus.ui.GXTransaction
    {

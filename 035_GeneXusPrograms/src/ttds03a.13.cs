@@ -5,35 +5,15 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Types;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
-using GeneXus.Messaging;
-using GeneXus.Messaging.Common;
-using GeneXus.Notifications;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Application;
-using GeneXus.Web.Controls;
-using GeneXus.Web.Notifications;
-using GeneXus.Web.Security;
-using GeneXus.Web.SubmitData;
 using GeneXus.XML;
-using GeneXus.Management;
 
 namespace GeneXus.Programs {
 	public partial class ttds03a : com.genexus.ui.GXTransaction

@@ -4,26 +4,17 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Security.Services;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.uifactory.swing;
-using com.genexus.win;
 namespace GeneXus.Programs {
 	public partial class ttds03a : com.genexus.ui.GXTransaction
 	{

@@ -3,12 +3,8 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Resources;
 using com.genexus.ui;
-using com.genexus.webpanels;
-using com.genexus.db;
-using com.genexus.db.tmpTables;
 using com.genexus;
 using com.genexus.uifactory;
-using com.genexus.reports;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {

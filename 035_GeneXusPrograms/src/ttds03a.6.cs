@@ -1,6 +1,5 @@
 using System;
 using GeneXus.XML;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;

@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Data;
-using GeneXus.Data.GXCursor;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class ttds03a : com.genexus.ui.GXTransaction

@@ -1,12 +1,9 @@
 namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
-   using GeneXus.Controls;
    using GeneXus.Data;
    using GeneXus.Procedure;
    using GeneXus.Utils;
-   using GeneXus.Resources;
-   using GeneXus.Search;
    public partial class ttds04a : GXTransaction {
       public override void setFocusFirst( )
       {

@@ -2,19 +2,14 @@ using System;
 using System.Windows.Forms;
 using System.Web.Security;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Reorg;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Storage;
-using GeneXus.Http.Server;
 using System.Runtime.Compatibility;
 
 

@@ -5,13 +5,10 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Procedure;
-using GeneXus.Database.Reinforce;
-using GeneXus.Security;
 using GeneXus.Programs;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.ToolBox;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    public partial class ttds04a : GXTransaction

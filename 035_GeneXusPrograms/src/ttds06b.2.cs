@@ -6,20 +6,13 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Mail;
-using GeneXus.Security;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
-using com.genexus.reports;
-using com.genexus.db;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
    public partial class ttds06b : GXTransaction
    {

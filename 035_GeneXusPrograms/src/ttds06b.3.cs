@@ -1,14 +1,11 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Facades;
 using GeneXus.Metadata;
 using com.genexus;
 using com.genexus.ui;

@@ -1,14 +1,11 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
-using GeneXus.PDF;
 using GeneXus.Http;
 using System.Data.SqlClient;
 using System.Data.Common;

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 namespace GeneXus.Programs {
 	public class ttds06b : com.genexus.ui.GXTransaction

@@ -4,10 +4,8 @@ using System.Drawing.Printing;
 using System.Resources;
 using System.Windows.Forms;
 using System.Web;
-using GeneXus.SchedulerTask;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Storage;
 namespace GeneXus.Programs
 {
 	public partial class ttds06b : GXTransaction

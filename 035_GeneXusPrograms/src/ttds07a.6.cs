@@ -1,11 +1,7 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Cache;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Procedure;
-using com.genexus.reorg;
 using com.genexus.ui;
 using GeneXus.Utils;
 namespace GeneXus.Programs

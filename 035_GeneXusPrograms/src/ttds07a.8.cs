@@ -4,15 +4,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Web.Services;
-using GeneXus.Web.Security;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Artech.Security;
-using GeneXus.Management;
-using GeneXus.Notifications;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -1,7 +1,5 @@
 using System;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.webpanels;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

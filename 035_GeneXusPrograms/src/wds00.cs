@@ -1,14 +1,10 @@
 using System;
 using System.Drawing.Printing;
-using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using System.Xml.Serialization;
-using GxReportUtils;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

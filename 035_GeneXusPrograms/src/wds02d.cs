@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Reorganization;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Windows;

@@ -1,4 +1,4 @@
-using System;using System.Data;using System.Data.SqlTypes;using GeneXus.Linq;namespace GeneXus.Programs {
+using System;using System.Data;using System.Data.SqlTypes;namespace GeneXus.Programs {
 /// <summary>
 /// Data-store helper for the two read cursors: all companies, then the subgroups of one group
 /// within one company.

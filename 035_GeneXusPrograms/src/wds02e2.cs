@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Core;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -7,7 +6,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Windows;
-using com.genexus.reports;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

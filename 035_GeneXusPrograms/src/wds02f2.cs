@@ -4,7 +4,6 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Procedure;
-using com.genexus.configuration;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Metadata;

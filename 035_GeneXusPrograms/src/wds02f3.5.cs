@@ -1,12 +1,9 @@
 using System.Data.SqlTypes;
 using System.Windows.Forms;
-using com.genexus.reflection;
 using com.genexus.ui;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Windows.Commons;
-using GeneXus.Windows.Protocol;
 
 namespace GeneXus.Programs
 {

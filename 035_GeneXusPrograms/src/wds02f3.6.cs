@@ -2,7 +2,6 @@ using System;
 using System.Resources;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
-using com.genexus.reports;
 using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 /// <summary>

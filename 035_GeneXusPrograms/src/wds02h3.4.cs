@@ -1,8 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Properties;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using System;
 using System.Resources;

@@ -3,19 +3,12 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
-using com.genexus.search;
 using System.Data.SqlClient;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class wds02h3 : GXWorkpanel

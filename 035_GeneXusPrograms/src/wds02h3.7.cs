@@ -2,9 +2,7 @@ using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using System.Xml.Serialization;
-using com.genexus.distributed;
 using com.genexus;
-using com.genexus.reorg;
 using GeneXus.Application;
 using com.genexus.ui;
 namespace GeneXus.Programs {

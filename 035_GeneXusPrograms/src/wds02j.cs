@@ -1,9 +1,7 @@
 namespace GeneXus.Programs {
    using System;
    using GeneXus.Data;
-   using GeneXus.DataAccess;
    using System.Data.SqlClient;
-   using com.genexus.reports;
    using com.genexus.uifactory;
    using GeneXus.Application;
    using GeneXus.Http;

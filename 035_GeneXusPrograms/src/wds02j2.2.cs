@@ -1,7 +1,5 @@
 using System;
-using GeneXus.XMLSerialization;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Windows;

@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -1,14 +1,9 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
 using GeneXus.Data.ADO;
-using GeneXus.Search;
-using GeneXus.Mail;
 namespace GeneXus.Programs {
 	public partial class wds02j2 : com.genexus.ui.GXWorkpanel
    {

@@ -1,7 +1,6 @@
 #pragma warning disable 162
 using System;
 using System.Data;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Data.SqlClient;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;

@@ -1,15 +1,12 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Numeric;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using System.Data;
 using System.Data.SqlTypes;
-using com.genexus.db.driver;
 namespace GeneXus.Programs {
    /// <summary>
    /// Cursor helper for W00O72, which reads one company and branch's DSRS5 rows for a given year.

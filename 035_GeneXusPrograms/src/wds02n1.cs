@@ -7,7 +7,6 @@ using com.genexus;
 using com.genexus.ui;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using com.genexus.uifactory;

@@ -5,7 +5,6 @@ using System;
 	using com.genexus;
 	using com.genexus.ui;
 	using com.genexus.uifactory;
-	using com.genexus.webpanels;
 	using System.Data.SqlClient;
 	using GeneXus.Data.NTier;
 	using GeneXus.Application;

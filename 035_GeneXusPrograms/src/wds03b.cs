@@ -1,14 +1,9 @@
 using System ;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Messages;
-using GeneXus.Winforms;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
