@@ -1,18 +1,12 @@
 using GeneXus.Data;
 using GeneXus.Application;
-using GeneXus.Attributes;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Programs.genexussecurity;
 using System;
 using System.Threading;
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Diagnostics;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
    public class pca02f_wrapper : GeneXus.Windows.GXJWin {

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Nat;
 using System.Data;
 using System.Data.SqlTypes;
 using GeneXus.Data;

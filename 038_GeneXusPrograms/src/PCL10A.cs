@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Nat;
 using GeneXus.Programs;
 using System.Data.SqlTypes;
 using GeneXus.Data;

@@ -7,8 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Providers;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Data;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using com.genexus.win.commands;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;

@@ -6,9 +6,6 @@ using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Search;
-using GeneXus.Resources;
-using GeneXus.XMLSerializer ;
 namespace GeneXus.Programs
 {
     public partial class wca01w : GXWorkpanel

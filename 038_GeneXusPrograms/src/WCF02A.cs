@@ -1,27 +1,18 @@
 using System;
 using com.genexus.ui;
-using com.genexus.interop;
 using GeneXus.Data.NTier;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Application;
-using java.sql;
-using GeneXus.WebControls;
 using com.genexus;
-using com.genexus.webpanels;
 using GeneXus.XML;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
-using GeneXus.Encryption;
 using GeneXus.Data;
 using GeneXus.Windows;
-using com.genexus.ui.viewmodels;
 using com.genexus.uifactory;
 using GeneXus.Office;
 using GeneXus.Printer;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
    public partial class wcf02a : GXWorkpanel
    {

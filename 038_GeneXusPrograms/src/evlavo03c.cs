@@ -6,12 +6,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Prints a one-page cash withdrawal receipt to the screen viewer from the eight values passed

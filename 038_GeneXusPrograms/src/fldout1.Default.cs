@@ -208,6 +208,6 @@ namespace GeneXus.Programs
 		{
 		}
 
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static CursorDef[] def;
 	}
 }

@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;

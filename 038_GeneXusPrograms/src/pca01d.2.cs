@@ -1,6 +1,6 @@
 using System;
 namespace GeneXus.Programs {
-   public class pca01d : GeneXus.Windows.GXWinProcedure {
+   public partial class pca01d : GeneXus.Windows.GXWinProcedure {
       private short AV9Ec ;
       private short AV193NovaFilial ;
       private short A26CMFilCod ;

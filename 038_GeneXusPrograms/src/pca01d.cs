@@ -6,13 +6,10 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
-using GeneXus.Artech;
 using GeneXus.Programs;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Threading;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data.NTier.ADO;

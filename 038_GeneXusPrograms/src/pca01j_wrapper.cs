@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs {
    /// <summary>

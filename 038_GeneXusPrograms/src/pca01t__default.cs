@@ -11,7 +11,7 @@ using GeneXus.Configuration;
 namespace GeneXus.Programs {
  public class pca01t__default:DataStoreHelperBase, IDataStoreHelper
  {
-    private static GeneXus.Data.NTier.ADO.CursorDef[] def ;
+    private static CursorDef[] def ;
     public ICursor[] getCursors ()
     {
        cursorDefinitions();

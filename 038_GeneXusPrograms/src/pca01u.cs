@@ -10,7 +10,6 @@ using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Data;
 namespace GeneXus.Programs {

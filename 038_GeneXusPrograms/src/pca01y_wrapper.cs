@@ -6,11 +6,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Xml.Serialization;
-using GeneXus.Data.NTier.SQLite;
-using GeneXus.Data.NTier.SqlServer;
-using GeneXus.Data.NTier.Oracle;
-using GeneXus.Data.NTier.MySql;
-using GeneXus.Data.NTier.PostgreSql;
 namespace GeneXus.Programs {
    /// <summary>
    /// Windows host wrapper for the procedure; it only forwards the handle and Java model context to

@@ -1,4 +1,3 @@
-using GeneXus.Reflection;
 
 namespace GeneXus.Programs{
 /// <summary>

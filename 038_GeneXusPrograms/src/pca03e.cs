@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Programs;
-using GeneXus.Mail;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Windows;

@@ -7,7 +7,6 @@ namespace GeneXus.Programs {
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Metadata;
-   using GeneXus.Reflection;
    using GeneXus.Procedure;
    using GeneXus.Printer;
    public class pcf03a2 : GeneXus.Windows.GXWinProcedure

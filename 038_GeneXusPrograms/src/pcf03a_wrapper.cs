@@ -1,22 +1,17 @@
 namespace GeneXus.Programs {
 	using com.genexus;
-	using com.genexus.webpanels;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
 	using SqlError = GeneXus.Data.NTier.SqlError;
 	using SqlErrorCollection = GeneXus.Data.NTier.SqlErrorCollection;
 	using GeneXus.Procedure;
-	using GeneXus.Reports;
-	using GeneXus.Razor;
 	using GeneXus.XML;
 	using GeneXus.Utils;
 	using GeneXus.Http.Client;
-	using GeneXus.Mail;
 	using System.Web;
 	using System.Net.Mail;
 	using GeneXus.Printer;
-   using GeneXus.Programs.Test;
    using GeneXus.Metadata;
    using GeneXus.Configuration;
    using GeneXus.Windows;

@@ -3,21 +3,15 @@ using System;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.GXServices;
 using GeneXus.Printer;
 using GeneXus.Configuration;
-using GeneXus.Secure;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Data;
-using GeneXus.Data.Factory;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using GeneXus.Yaml;
 
 namespace GeneXus.Programs {
    public class pcf03b2 : GXWinProcedure

@@ -2,21 +2,15 @@ using GeneXus;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.GXServices;
 using GeneXus.Printer;
 using GeneXus.Configuration;
-using GeneXus.Secure;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Data;
-using GeneXus.Data.Factory;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using GeneXus.Yaml;
 
 namespace GeneXus.Programs
 {

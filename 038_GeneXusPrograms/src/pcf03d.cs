@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
@@ -9,7 +8,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Search;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -7,10 +7,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
+using GeneXus.Windows;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Metadata.IO;
-using GeneXus.Encryption;
 using GeneXus.XML;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

@@ -10,7 +10,6 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Threading;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 
 namespace GeneXus.Programs {
    /// <summary>

@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Reorg;
 
 namespace GeneXus.Programs {
    /// <summary>

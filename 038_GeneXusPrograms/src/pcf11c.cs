@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using GeneXus.Programs.Common;
 using com.genexus;
 
 namespace GeneXus.Programs

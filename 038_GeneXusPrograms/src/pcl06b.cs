@@ -1,4 +1,3 @@
-using GxClasses.Web;
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -6,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Threading;
 using GeneXus.Office;
-using GxClasses.Helpers;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;

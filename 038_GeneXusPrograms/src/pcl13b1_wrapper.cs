@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.win;
 using GeneXus.Application;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

@@ -1,6 +1,5 @@
 using GeneXus.Windows;
 using GeneXus.Utils;
-using com.genexus.distributed;
 namespace GeneXus.Programs {
    /// <summary>
    /// Window wrapper that passes the handle and context to the GXJWin base.

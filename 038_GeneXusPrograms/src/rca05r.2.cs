@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Windows;

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Windows;

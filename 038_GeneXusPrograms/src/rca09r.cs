@@ -5,19 +5,17 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using System.Net.Mail;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Printer;
 using GeneXus.Windows;
+using Cursor = GeneXus.Data.NTier.Cursor;
 namespace GeneXus.Programs
 {
 	public class rca09r : GXWinProcedure

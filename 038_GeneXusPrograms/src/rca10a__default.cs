@@ -4,8 +4,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Providers;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using System.Data;
 namespace GeneXus.Programs {

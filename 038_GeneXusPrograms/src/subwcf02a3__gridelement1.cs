@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using System.Xml.Serialization;
 using GeneXus.Data;

@@ -7,8 +7,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Utils;
 	using GeneXus.Windows;
 	using com.genexus.ui;
-	using GeneXus.Resources;
-	using java.sql;
 
 	/// <summary>
 	/// One grid row of the job-function list. Column index 0 to 10 is the same in compareTo,

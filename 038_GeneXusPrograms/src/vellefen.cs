@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -10,7 +9,6 @@ using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.Programs;
 using GeneXus.XML;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

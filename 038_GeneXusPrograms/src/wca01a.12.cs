@@ -1,9 +1,6 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Web.Security;
 
 namespace GeneXus.Programs {
 	public partial class wca01a : com.genexus.ui.GXWorkpanel {

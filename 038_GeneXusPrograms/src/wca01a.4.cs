@@ -1,20 +1,13 @@
 using System;
 using System.Web.UI;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Json;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.Programs.Common;
 using com.genexus.ui;
 
 using GeneXus.Data;

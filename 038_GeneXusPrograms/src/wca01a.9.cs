@@ -1,7 +1,6 @@
 using System;
 using com.genexus.ui;
 using GeneXus.Utils;
-using GeneXus.Programs.Common;
 using GeneXus.Metadata;
 
 namespace GeneXus.Programs

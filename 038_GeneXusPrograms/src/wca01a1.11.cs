@@ -1,9 +1,6 @@
 using System;
-using GeneXus.Entities;
 using GeneXus.Application;
-using GeneXus.Notifications;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Data.NTier;
 using com.genexus.ui;
 namespace GeneXus.Programs

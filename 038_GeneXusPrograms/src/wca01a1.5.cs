@@ -1,9 +1,7 @@
 using System;
-using com.genexus.db;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.configuration;
 namespace GeneXus.Programs
 {
 	public partial class wca01a1 : com.genexus.ui.GXWorkpanel

@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Attributes;
 using GeneXus.Utils;
 using com.genexus.ui;
 using com.genexus.uifactory;

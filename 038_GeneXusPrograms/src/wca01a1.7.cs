@@ -1,6 +1,5 @@
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.util;
 
 namespace GeneXus.Programs {
    public partial class wca01a1 : GXWorkpanel

@@ -1,16 +1,12 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using com.genexus.ui;
 using System.Web.UI;
 using System.Xml.Serialization;
 using GeneXus.Data.NTier.ADO;

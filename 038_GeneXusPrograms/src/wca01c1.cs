@@ -1,11 +1,9 @@
 using System.Drawing.Imaging;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
 using System.Drawing.Printing;
@@ -14,10 +12,7 @@ using com.genexus.ui;
 using System;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using java.sql;
 using GeneXus.Programs;
-using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.evlavo_new;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
    public class wca01c1 : GXWorkpanel {

@@ -1,13 +1,11 @@
 using System;
 using System.Data.SqlTypes;
 using GeneXus.Application;
-using GeneXus.Resources;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Resorces;
 
 namespace GeneXus.Programs {
    public class wca01f : GXWorkpanel

@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Services;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data-access helper for the single-appointment read: cursor 0 selects the one row of CMAge

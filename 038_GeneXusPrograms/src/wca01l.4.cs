@@ -1,20 +1,12 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
-using GeneXus.Json;
-using GeneXus.UI;
-using GeneXus.Designer.Actions;
-using GeneXus.Expressions;
 using GeneXus.Http;
-using GeneXus.WebServices;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class wca01l : GXWorkpanel {

@@ -1,9 +1,4 @@
 using com.genexus;
-using com.genexus.client;
-using com.genexus.reports;
-using com.genexus.db;
-using com.excelframework.excelapi;
-using com.genexus.printer;
 using Microsoft.Win32;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

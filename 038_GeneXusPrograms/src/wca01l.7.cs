@@ -2,7 +2,6 @@ using System;
 using System.Data.Common;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;

@@ -1,9 +1,6 @@
 using System;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Web.Security;
 using GeneXus.Application;
 using GeneXus.Windows;
 using GeneXus.Http;

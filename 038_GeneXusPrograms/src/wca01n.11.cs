@@ -10,7 +10,6 @@ using System.Security.Cryptography;
 using GeneXus.Data.NTier;
 using System.Windows.Forms;
 using GeneXus.Programs;
-using GeneXus.Programs.wwpbaseobjects;
 
 namespace GeneXus.Programs {
 	public partial class wca01n : com.genexus.ui.GXWorkpanel {

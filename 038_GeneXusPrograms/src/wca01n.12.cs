@@ -6,7 +6,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Utils;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
-	using GeneXus.Objects;
 	using GeneXus.Procedure;
 	using com.genexus.ui;
 	public partial class wca01n : GXWorkpanel {

@@ -1,12 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
-using GeneXus.Mail;
-using GeneXus.Storage;
-using GeneXus.Services;
-using GeneXus.Search;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using System.Xml.Serialization;

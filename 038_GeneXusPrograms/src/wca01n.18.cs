@@ -4,8 +4,6 @@ namespace GeneXus.Programs
 	using System.Data;
 	using GeneXus.Configuration;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
-	using com.genexus.reports;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;

@@ -2,11 +2,8 @@ using System;
 using GeneXus.Windows;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Mail;
 using GeneXus.Printer;
 using GeneXus.Http;
-using java.sql;
 using GUIObject = com.genexus.ui.GUIObject;
 using GXComboBox = com.genexus.ui.GXComboBox;
 namespace GeneXus.Programs {

@@ -1,23 +1,9 @@
 using System;
-using com.genexus.reports;
-using GeneXus.Reorg;
 using com.genexus;
-using Excel;
-using com.genexus.NotificationCenter;
-using com.genexus.cryptography;
-using com.genexus.distributed;
-using com.genexus.search;
-using com.genexus.db;
 using System.Data.SqlTypes;
 using GeneXus.Programs;
 using System.Web.Services;
-using GeneXus.Services;
-using com.genexus.diagnostics;
-using com.genexus.debug;
 using System.Windows.Forms;
-using com.gesoft.genexus.library.filedatamanager;
-using com.gesoft.genexus.library.ui;
-using com.gesoft.genexus.library.ui.cpfd;
 namespace GeneXus.Programs
 {
 	public partial class wca01n : com.genexus.ui.GXWorkpanel

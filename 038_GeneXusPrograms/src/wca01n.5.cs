@@ -2,16 +2,12 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlTypes;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
+using com.genexus.ui;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Services;
-using GeneXus.Search;
 using GeneXus.Windows;
-using GeneXus.Reports;
 using GeneXus.Printer;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

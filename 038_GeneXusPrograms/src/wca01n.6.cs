@@ -1,20 +1,14 @@
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Windows;
-using GeneXus.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using com.genexus;
-using com.genexus.reports;
 using com.genexus.ui;
 using java.lang;
-using java.sql;
 namespace GeneXus.Programs {
    public partial class wca01n : GXWorkpanel
    {

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Mime;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -9,11 +8,8 @@ using GeneXus.Configuration;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using com.genexus.reports;
-using com.genexus.db;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 	public partial class wca01v : com.genexus.ui.GXWorkpanel {

@@ -6,8 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
-using GeneXus.Web;
 using GeneXus.Metadata;
 using com.genexus;
 namespace GeneXus.Programs {

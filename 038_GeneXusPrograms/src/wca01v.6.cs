@@ -2,18 +2,14 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Metadata;
 using GeneXus.Programs;
-using com.genexus.reports;
-using com.genexus.distributed;
 using java.util;
 using System.Data.SqlTypes;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
    public partial class wca01v : GXWorkpanel
    {

@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;

@@ -4,8 +4,6 @@ namespace GeneXus.Programs {
    using System.Resources;
    using GeneXus.Utils;
    using GeneXus.Data;
-   using GeneXus.Mime;
-   using GeneXus.Reorganization;
    using GeneXus.Procedure;
    using GeneXus.Metadata;
    using com.genexus;

@@ -1,13 +1,10 @@
 using System;
 			using GeneXus.Utils;
-			using GeneXus.Resources;
 			using GeneXus.Application;
-			using GeneXus.Cache;
 			using GeneXus.Data;
 			using GeneXus.Procedure;
 			using GeneXus.XML;
 			using GeneXus.Metadata;
-			using GeneXus.WebControls;
 			using System.Xml.Serialization;
 			using System.Web.Services.Protocols;
 			using System.Web;

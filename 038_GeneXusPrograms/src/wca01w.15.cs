@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
-using GeneXus.Resources;
 using GeneXus.Procedure;
-using GeneXus.Mail;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using com.genexus.ui;

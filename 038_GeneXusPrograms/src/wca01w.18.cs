@@ -5,7 +5,7 @@ namespace GeneXus.Programs {
    /// Every control is assigned to a member in screen() and none is built in a loop, so the slot
    /// count is set by this code alone.
    /// </summary>
-   public class wca01w : com.genexus.ui.GXWorkpanel
+   public partial class wca01w : com.genexus.ui.GXWorkpanel
    {
       /// <summary>
       /// Builds every control in one pass. Order matters in three ways. A parent (panel, tab

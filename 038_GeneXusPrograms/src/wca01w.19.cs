@@ -2,11 +2,7 @@ using System;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
 using com.genexus;
-using com.genexus.xml;
-using com.genexus.db;
-using com.genexus.util;
 using com.genexus.ui;
-using com.genexus.ui.viewstructure;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs
 {

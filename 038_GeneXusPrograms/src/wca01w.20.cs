@@ -1,10 +1,8 @@
 namespace GeneXus.Programs {
 	using System;
-	using Artech.Uif.Core;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
 	using GeneXus.Application;
-	using GeneXus.Resources;
 	public partial class wca01w : com.genexus.ui.GXWorkpanel
 	{
 		public override void initialize( )

@@ -2,7 +2,6 @@ using System;
 using com.genexus;
 using System.Windows.Forms;
 using com.genexus.ui;
-using com.genexus.db;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Web;
 using System.Windows.Forms;
-using com.genexus.reports;
 using com.genexus;
-using com.genexus.db.value;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;

@@ -4,13 +4,9 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reports;
-using GeneXus.Reports.PDF;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
-using GeneXus.WebControls;
+using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class wcf00 : GXWorkpanel
 	{

@@ -4,7 +4,6 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.Patterns;
 using GeneXus.Windows;
 using GeneXus.Printer;
 using GeneXus.Utils;
@@ -12,8 +11,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using System.Threading;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.GxMetaData;
-using GeneXus.Data.Common;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    public partial class wcf00 : com.genexus.ui.GXWorkpanel

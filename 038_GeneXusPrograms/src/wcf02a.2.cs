@@ -8,11 +8,9 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.Programs;
-using GeneXus.DataAccess;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs
 {

@@ -2,10 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Controller;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
 	public class wcf02a : com.genexus.ui.GXWorkpanel {
 		protected short AV7Ec ;

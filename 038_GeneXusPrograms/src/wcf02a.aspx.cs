@@ -1,12 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Configuration;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using com.genexus.ui;

@@ -5,7 +5,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Configuration;
 using GeneXus.Data;

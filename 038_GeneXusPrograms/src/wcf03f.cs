@@ -2,18 +2,12 @@ using System;
 using com.genexus;
 
 using GeneXus.XML;
-using com.genexus.webpanels;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.db;
 using GeneXus.Data;
-using GeneXus.Core;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.Programs;
-using GeneXus.Windows.SpecificImplementation;
-using GeneXus.Programs.Common;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;

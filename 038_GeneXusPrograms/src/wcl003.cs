@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
-using java.text;
 using java.util;
 using com.genexus;
 using com.genexus.ui;

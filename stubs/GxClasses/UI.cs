@@ -248,7 +248,9 @@ namespace com.genexus.ui
 		public void setBitmap(string path)
 		{
 			var file = GeneXus.Utils.LocalPath.Map(path);
-			if (!string.IsNullOrEmpty(file) && System.IO.File.Exists(file)) ((PictureBox)Control).ImageLocation = file;
+			if (string.IsNullOrEmpty(file) || !System.IO.File.Exists(file)) return;
+			// Read now and kept in memory (ImageLocation loads in the background, and the file stays free).
+			using (var image = Image.FromFile(file)) ((PictureBox)Control).Image = new Bitmap(image);
 		}
 	}
 
