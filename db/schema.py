@@ -108,7 +108,7 @@ def run_builder(body, target):
         if m.group(4): val = (' and ' if vs[var] else ' WHERE ') + val
         if not (add and re.match(r'\s*ORDER BY', val, re.I) and re.search(r'ORDER BY', vs[var], re.I)):
             vs[var] = vs[var] + val if add else val
-    return vs.get(target) or vs.get('scmdbuf') or vs.get('SelectString') or vs.get('sSelectString')
+    return vs.get(target) or vs.get('scmdbuf') or max((v for v in vs.values() if v.lstrip().upper().startswith('SELECT')), key=len, default=None)
 
 def reads_of(seg):
     reads, g = defaultdict(dict), re.search(r'void\s+getResults\w*\s*\(', seg)

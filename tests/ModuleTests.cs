@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>The modules' jobs: API billing (010, 025), bank accounts (011), stock (012), receivables (020, 022, 024), containers voucher (029), loading maps (030), Pix sales (031), cash (034), the Scanntech monitor (036), the fuel station's cashier summary (042).</summary>
+	/// <summary>The modules' jobs: API billing (010, 025), bank accounts (011), stock (012), receivables (020, 022, 024), containers voucher (029), loading maps (030), Pix sales (031), cash (034), expense labels (035), the Scanntech monitor (036), the agenda purge (038), the fuel station's cashier summary (042).</summary>
 	public class ModuleTests
 	{
 		static IGxContext Connected()
@@ -323,6 +323,37 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CxCxa WHERE CMEmpCod = 934");
 		}
 
+		/// <summary>035: the expense label pds07e, loaded from fldds as the payables report rrcp01a3 loads it, names the group and
+		/// subgroup in the long ("C") and short ("S") form; code 0 stands for all; a group that is not there leaves the label as given.</summary>
+		[Fact]
+		public void ExpenseLabelNamesTheGroupAndSubgroupOrAllOfThem()
+		{
+			Db.Run("DELETE FROM DSSgr WHERE CMEmpCod = 935");
+			Db.Run("DELETE FROM DSGrp WHERE CMEmpCod = 935");
+			Db.Run("INSERT INTO DSGrp (CMEmpCod, DSGrpCod, DSGrpDes) VALUES (935, 12, 'COMBUSTIVEL')");
+			Db.Run("INSERT INTO DSSgr (CMEmpCod, DSGrpCod, DSSgrCod, DSSgrDes) VALUES (935, 12, 3, 'DIESEL')");
+			try
+			{
+				IGxContext context = Connected();
+				Func<int, int, string, string> label = (group, subgroup, model) =>
+				{
+					object[] args = { (short)935, group, subgroup, "INICIAL", model };
+					GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.pds07e", new object[] { context, -1, null }, "execute", args);
+					return (string)args[3];
+				};
+				Assert.Equal("DESPESA - GRUPO: 12 - COMBUSTIVEL SUBGRUPO: 3DIESEL", label(12, 3, "C"));
+				Assert.Equal("COMBUSTIVEL/DIESEL", label(12, 3, "S"));
+				Assert.Equal("DESPESA - GRUPO: 12 - COMBUSTIVEL E TODOS SUBGRUPOS", label(12, 0, "C"));
+				Assert.Equal("TODOS GRUPOS E SUBGRUPO: DIESEL", label(0, 3, "S"));
+				Assert.Equal("INICIAL", label(99, 1, "C"));
+			}
+			finally
+			{
+				Db.Run("DELETE FROM DSSgr WHERE CMEmpCod = 935");
+				Db.Run("DELETE FROM DSGrp WHERE CMEmpCod = 935");
+			}
+		}
+
 		/// <summary>036: the Scanntech monitor's start, with no saved settings, stores the default task intervals under SCANNTECH.</summary>
 		[Fact]
 		public void ScanntechMonitorStartStoresTheDefaultIntervals()
@@ -338,6 +369,45 @@ namespace Belnovo.Tests
 			const string row = " FROM CMPrF WHERE CMEmpCod = 1 AND CMPrFFil = 1 AND CMPrgnom = 'SCANNTECH'";
 			Assert.Equal(new[] { 3600m, 1800m, 3600m, 100m }, new[] { "01", "02", "03", "08" }.Select(n => Convert.ToDecimal(Db.Scalar("SELECT CMPrFNro" + n + row))));
 			Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT CMPrFCmp10" + row)));
+		}
+
+		/// <summary>038: the agenda purge that wcm05d and evlavo05i start (pca11r, operation "4", loaded from fldout1): the
+		/// appointments flagged "A" of branches 501 to 520 dated two months back or more go, with their CMAgA, CMAgP and CMAgx rows;
+		/// newer ones, other flags and other branches stay.</summary>
+		[Fact]
+		public void AgendaPurgeRemovesOldAttendedAppointmentsOfTheBranchRangeWithTheirDetails()
+		{
+			foreach (var t in new[] { "CMAge", "CMAgA", "CMAgP", "CMAgx" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 938");
+			DateTime old = DateTime.Today.AddMonths(-3), recent = DateTime.Today.AddDays(-5);
+			// branch, date, flag: only the first is purged
+			object[][] slots = { new object[] {505, old, "A"}, new object[] {505, recent, "A"}, new object[] {505, old, "N"}, new object[] {1, old, "A"} };
+			for (int i = 0; i < slots.Length; i++)
+			{
+				DateTime dta = (DateTime)slots[i][1], hra = dta.AddHours(9 + i);
+				Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeFlg) VALUES (938, ?, 'T038', ?, ?, ?)", slots[i][0], dta, hra, slots[i][2]);
+				foreach (var t in new[] { "CMAgA", "CMAgx" })
+					Db.Run("INSERT INTO " + t + " (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra) VALUES (938, ?, 'T038', ?, ?)", slots[i][0], dta, hra);
+				Db.Run("INSERT INTO CMAgP (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgPIte) VALUES (938, ?, 'T038', ?, ?, 1)", slots[i][0], dta, hra);
+			}
+			try
+			{
+				IGxContext context = Connected();
+				object[] args = { (short)938, (short)505, "", DateTime.Today, DateTime.Today, DateTime.Today, DateTime.Today, "4", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout1", "GeneXus.Programs.pca11r", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(3L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMAge WHERE CMEmpCod = 938")));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMAge WHERE CMEmpCod = 938 AND CMFilCod = 505 AND CMAgeFlg = 'A' AND CMAgeDta = ?", old)));
+				foreach (var t in new[] { "CMAgA", "CMAgP", "CMAgx" })
+				{
+					Assert.Equal(3L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + t + " WHERE CMEmpCod = 938")));
+					Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + t + " WHERE CMEmpCod = 938 AND CMAgeHra = ?", old.AddHours(9))));
+				}
+			}
+			finally
+			{
+				foreach (var t in new[] { "CMAge", "CMAgA", "CMAgP", "CMAgx" })
+					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 938");
+			}
 		}
 
 		/// <summary>042: the cashier summary lists the attendants' movements of the cash date and shows their total.</summary>

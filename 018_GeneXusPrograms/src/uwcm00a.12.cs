@@ -814,7 +814,7 @@ namespace GeneXus.Programs {
             if ( StringUtil.StrCmp(AV19AcesOk, "S") == 0 )
             {
                args = new Object[] {AV7Ec, AV8FilCod, AV5CMEmpNomFa, AV9V1, AV6UsuNom} ;
-               ClassLoader.Execute("fldout2","GeneXus.Programs.wct01e", new Object[] {context, remoteHandle, base.context }, "execute", args);
+               ClassLoader.Execute("fldout2","GeneXus.Programs.uwct01e", new Object[] {context, remoteHandle, base.context }, "execute", args);
                if ( ( args != null ) && ( args.Length == 5 ) )
                {
                   AV7Ec = (short)(args[0]) ;

@@ -1,6 +1,5 @@
 using System.Web;
 using System.Windows.Forms;
-using com.genexus.db.wrapper;
 using GeneXus.Data;
 using GeneXus.Procedure;
 

@@ -7,13 +7,9 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using com.genexus.reports;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
-using com.genexus.CloudConnections;
-using com.genexus.util;
 namespace GeneXus.Programs
 {
 	public partial class wcr02j2g : com.genexus.ui.GXWorkpanel

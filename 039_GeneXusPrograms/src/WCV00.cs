@@ -4,21 +4,14 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Drawing;
-using com.genexus.db;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Programs.Common;
 using GeneXus.Printer;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Windows.Wrapper;
-using com.genexus.distributed;
 using System.Windows.Forms;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing.Imaging;
-using com.genexus.distributed;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;

@@ -5,16 +5,10 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
-using GeneXus.Graphics;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Reports;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Utils.Printer;
-using java.sql;
+using GeneXus.Windows;
 namespace GeneXus.Programs
 {
    public class pcfgimp_wrapper:GXJWin

@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
          Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
          GXt_int1 = (short)(context.Gx_eop);
          args = new Object[] {GXt_int1} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
          // The value is taken back only if the called routine returned an argument array of the
          // expected length.
          if ( ( args != null ) && ( args.Length == 1 ) )
@@ -221,7 +221,7 @@ namespace GeneXus.Programs {
          }
          context.Gx_eop = (short)(GXt_int1);
          args = new Object[] {Gx_msg, AV21Pgmname, "", "", "", "SUPERVISOR"} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 6 ) )
          {
             Gx_msg = (String)(args[0]) ;

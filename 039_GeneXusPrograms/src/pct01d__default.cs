@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Built once and shared by every instance.
       /// </summary>
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static CursorDef[] def;
       public ICursor[] getCursors( )
       {
          cursorDefinitions( );

@@ -1,14 +1,11 @@
 using System;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
 	public class pct01e_wrapper : GeneXus.Windows.GXJWin {
 		public pct01e_wrapper(int hnd, ModelContext jContext):base(hnd, jContext) {

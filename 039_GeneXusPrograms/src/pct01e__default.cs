@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
       /// Built once and shared by every instance; cursorDefinitions only fills it while it is still
       /// null.
       /// </summary>
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static CursorDef[] def;
       public ICursor[] getCursors( )
       {
          cursorDefinitions( );

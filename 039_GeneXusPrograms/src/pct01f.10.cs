@@ -1,9 +1,7 @@
 using System;
 using GeneXus;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;

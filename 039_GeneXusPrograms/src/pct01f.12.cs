@@ -1,20 +1,14 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
-using GeneXus.Messaging;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus;
-using GeneXus.Management;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    public partial class pct01f : GeneXus.Windows.GXWinProcedure

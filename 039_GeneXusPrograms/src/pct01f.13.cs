@@ -3,15 +3,11 @@ namespace GeneXus.Programs {
 	using System.Resources;
 	using System.Windows.Forms;
 	using GeneXus.Utils;
-	using GeneXus.Reports;
 	using GeneXus.Procedure;
 	using GeneXus.XML;
 	using GeneXus.Application;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
-	using GeneXus.WebControls;
-	using GeneXus.Mail;
-	using GeneXus.Management;
 	using GeneXus.Metadata;
 	public partial class pct01f : GeneXus.Windows.GXWinProcedure {
 		/// <summary>

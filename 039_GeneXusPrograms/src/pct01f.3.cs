@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Windows;

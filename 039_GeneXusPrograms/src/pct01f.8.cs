@@ -1,15 +1,12 @@
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using com.genexus.reports;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using System.Data.SqlClient;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.SqlClient;
-using com.genexus.db;
 namespace GeneXus.Programs
 {
 	public partial class pct01f : GXWinProcedure

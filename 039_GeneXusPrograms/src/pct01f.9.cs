@@ -8,12 +8,9 @@ namespace GeneXus.Programs {
    using GeneXus.Data;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Search;
    using System.Xml.Serialization;
-   using GeneXus.Security;
    using GeneXus.Windows;
    using GeneXus.Metadata;
-   using java.sql;
    public partial class pct01f : GXWinProcedure
    {
       /// <summary>

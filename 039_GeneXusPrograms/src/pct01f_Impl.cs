@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Attributes;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Printer;

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.Windows;
 using System.Web.Services;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

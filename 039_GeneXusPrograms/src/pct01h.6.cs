@@ -1,15 +1,11 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using System.Data.Common;
 namespace GeneXus.Programs
 {

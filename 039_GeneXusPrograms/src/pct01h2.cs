@@ -1,12 +1,11 @@
 using System;
 using System.Windows.Forms;
-using GeneXus.ClassLoader;
 using GeneXus.Utils;
-using GeneXus.Resorces;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
+using Cursor = GeneXus.Data.NTier.Cursor;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 using GeneXus.Programs;

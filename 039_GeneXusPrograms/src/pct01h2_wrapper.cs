@@ -1,18 +1,13 @@
 using GeneXus.Programs;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.db.driver;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Windows;
-using GeneXus.Windows.Wrapper;
 namespace GeneXus.Programs
 {
     /// <summary>

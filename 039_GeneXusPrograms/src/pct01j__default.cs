@@ -2,6 +2,7 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using ADO = GeneXus.Data.NTier.ADO;
 using System;
 using System.Data;
 namespace GeneXus.Programs {

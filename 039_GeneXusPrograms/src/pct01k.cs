@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

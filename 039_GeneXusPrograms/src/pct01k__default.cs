@@ -2,8 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

@@ -1,7 +1,6 @@
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Reports;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>

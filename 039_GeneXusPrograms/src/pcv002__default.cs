@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Static and built once per process, then shared by every instance of this helper.
       /// </summary>
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def ;
+      private static CursorDef[] def ;
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs

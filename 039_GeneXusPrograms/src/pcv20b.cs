@@ -6,11 +6,9 @@ using GeneXus.Metadata;
 using GeneXus.Office;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Windows;
 using System.Threading;
-using GeneXus.Http.Server;
 using com.genexus;
 namespace GeneXus.Programs {
    /// <summary>

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;

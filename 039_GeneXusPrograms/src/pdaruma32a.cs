@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data.NTier;

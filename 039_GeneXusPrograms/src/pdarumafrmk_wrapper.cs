@@ -1,14 +1,10 @@
 using System.Web.UI;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Storage.FileSystem;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using com.genexus.distributed;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Subclass of GXJWin with no members beyond its constructor.

@@ -4,12 +4,9 @@ using System.Threading;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Security;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 /// <summary>

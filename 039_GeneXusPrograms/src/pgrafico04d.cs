@@ -3,11 +3,8 @@ using System.Data;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
 using GeneXus.Data;
@@ -17,7 +14,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Windows;
-using GeneXus.Mail;
 namespace GeneXus.Programs {
    public class pgrafico04d : GXWinProcedure {
       public pgrafico04d( int remoteHandle ,

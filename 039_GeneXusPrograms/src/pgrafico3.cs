@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.Programs;
-using GeneXus.Programs.Common;
 using System;
 namespace GeneXus.Programs {
 	public class pgrafico3_wrapper : GXJWin {

@@ -1,20 +1,14 @@
 using System;
 using GeneXus.Programs;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.diagnostics;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Programs.Common;
 using GeneXus.Printer;
 using System.Data.SqlClient;
 using GeneXus.Application;
 using com.genexus.ui;
-using GeneXus.Windows.Wrapper;
-using com.genexus.distributed;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>

@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Service;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;

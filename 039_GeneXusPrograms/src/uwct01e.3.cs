@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Printing;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Data;

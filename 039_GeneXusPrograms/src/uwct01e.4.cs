@@ -171,7 +171,7 @@ namespace GeneXus.Programs
 			// The folder dialog returns its status in AV33Retorno through a temporary, and that
 			// status is never tested. An empty path is the only sign that the user cancelled, and
 			// in that case the stored SAT folder stays as it was.
-			GeneXus.Windows.GxCommonDialogs.GxSelDir( out  AV32NovaPasta, "", "Pasta dos XMLs SAT", out  GXt_int3);
+			GeneXus.Utils.GxCommonDialogs.GxSelDir( out  AV32NovaPasta, "", "Pasta dos XMLs SAT", out  GXt_int3);
 			AV33Retorno = Convert.ToInt16( GXt_int3);
 			if ( StringUtil.Len( StringUtil.Trim( AV32NovaPasta)) > 0 )
 			{

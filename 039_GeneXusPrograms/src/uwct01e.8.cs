@@ -6,8 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Web;
-using GeneXus.SpecificImplementation;
 
 namespace GeneXus.Programs
 {

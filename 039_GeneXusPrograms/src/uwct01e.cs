@@ -1,11 +1,9 @@
 using System;
 using System.Collections;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -2,12 +2,10 @@ namespace GeneXus.Programs {
 	#pragma warning disable 0162
 	using GeneXus.Procedure;
 	using GeneXus.XML;
-	using GeneXus.Resources;
 	using GeneXus.Application;
 	using GeneXus.Metadata;
 	using GeneXus.Windows;
 	using System.Data.SqlClient;
-	using com.genexus.db;
 	using GeneXus.Data;
 	public partial class wcr02j2g : com.genexus.ui.GXWorkpanel
 	{

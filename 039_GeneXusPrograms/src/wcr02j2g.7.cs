@@ -1,12 +1,9 @@
 using System;
-using GeneXus.Core;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using System.Security.Principal;
 using System.Windows.Forms;
@@ -458,140 +455,23 @@ namespace GeneXus.Programs {
       /// GUIObjectShort, so AV8FilCod is a short. Changing one side means changing the other, or
       /// the assignments in updateAttributes no longer fit.
       /// </summary>
-      protected short AV8FilCod ;
-      protected short A3079CRMov4GrpC ;
-      protected short A3080CRMov4SgrC ;
-      protected short A2949CRMov4Dec ;
-      protected short A2932CRMov4ModT ;
-      protected short AV7Ec ;
-      protected short AV9V1 ;
-      protected int A2803CRMovSeq ;
-      protected int A2950CRMov4Ite ;
-      protected int A6746CRMov4NCM ;
       /// <summary>
       /// This is a long because its control, edtCEProCod, is a GUIObjectLong.
       /// </summary>
-      protected long A424CEProCod ;
       /// <summary>
       /// The decimal fields are all fed by GUIObjectDecimal2 controls.
       /// </summary>
-      protected decimal A2831CRMov2VAF ;
-      protected decimal A8419CRMov2VlDs ;
-      protected decimal A2934CRMov4ProC ;
-      protected decimal A2953CRMOV4VlrC ;
-      protected decimal A2906CRMov4VlrA ;
-      protected decimal A7619CRMov4DspE ;
-      protected decimal A6747CRMov4PerI ;
-      protected decimal A2951CRMov4PerA ;
-      protected decimal A8422CRMov4VlDs ;
-      protected decimal A8421CRMov4VAF ;
-      protected decimal A6266CRMov4VDV ;
-      protected decimal A2903CRMov4CusP ;
-      protected decimal A2922CRMov4PrcC ;
-      protected decimal A2910CRMov4PreT ;
-      protected decimal A2908CRMov4PerD ;
-      protected decimal A2900CRMov4VlrU ;
-      protected decimal A8009CRMov4Prc2 ;
-      protected decimal A6224CRMov4VlUs ;
-      protected decimal A2901CRMov4Qtd ;
-      protected decimal A8025CRMov4VU2C ;
-      protected decimal A2909CRMov4TotC ;
-      protected decimal A2928CRMov4TotP ;
-      protected decimal A2952CRMov4VlAc ;
-      protected decimal A2907CRMov4VlrD ;
-      protected decimal A2902CRMov4VlrT ;
-      protected decimal A7458CRMov4MrgV ;
-      protected decimal A2931CRMov4VlrL ;
-      protected decimal A6748CRMov4VrIm ;
-      protected decimal A2925CRMov4Com ;
-      protected decimal A2936CRMov4VUL ;
-      protected decimal A3087CRMov4DifV ;
-      protected decimal A8010CRMov4Com2 ;
       /// <summary>
       /// The string fields are fed by GUIObjectString controls, including the combos cmbCRMov4Org2
       /// and cmbCRMov4OrgC.
       /// </summary>
-      protected string AV6UsuNom ;
-      protected string A514CEProDes ;
-      protected string A6684CRMov2TrcO ;
-      protected string A8026CRMov4Ven2 ;
-      protected string A8012CRMov4Org2 ;
-      protected string A3074CRMov4Ven ;
-      protected string A2935CRMov4OrgC ;
-      protected string A2919CRMov4ProP ;
-      protected string A3088CRMov4ArrT ;
-      protected string A2948CRMov4PVU ;
-      protected string AV23Pgmname ;
       /// <summary>
       /// Both date fields are fed by GUIObjectDatetime controls.
       /// </summary>
-      protected DateTime A2802CRMovDta ;
-      protected DateTime Gx_date ;
-      protected string AV5CMEmpNomFa ;
       /// <summary>
       /// The context is passed to the application cleanup, and its connections close only when
       /// IsMain is true.
       /// </summary>
-      protected IGxContext context ;
-      protected bool IsMain ;
-      protected GUIObjectString edtavCmempnomfa ;
-      protected GUIObjectLong edtCEProCod ;
-      protected GUIObjectString edtCEProDes ;
-      protected GUIObjectShort edtavEc ;
-      protected GUIObjectShort edtavFilcod ;
-      protected GUIObjectString edtavUsunom ;
-      protected GUIObjectShort edtavV1 ;
-      protected GUIObjectString edtavPgmname ;
-      protected GUIObjectDatetime edtavToday ;
-      protected IGXButton bttBtn_cance1 ;
-      protected GUIObjectDatetime edtCRMovDta ;
-      protected GUIObjectInt edtCRMov4Ite ;
-      protected GUIObjectInt edtCRMov4NCM ;
-      protected GUIObjectInt edtCRMovSeq ;
-      protected GUIObjectDecimal2 edtCRMov4PerI ;
-      protected GUIObjectString edtCRMov4ProP ;
-      protected GUIObjectDecimal2 edtCRMov4Qtd ;
-      protected GUIObjectDecimal2 edtCRMov4VrIm ;
-      protected GUIObjectString edtCRMov4ArrT ;
-      protected GUIObjectDecimal2 edtCRMov4PreT ;
-      protected GUIObjectDecimal2 edtCRMov4TotP ;
-      protected GUIObjectDecimal2 edtCRMov4CusP ;
-      protected GUIObjectDecimal2 edtCRMov4TotC ;
-      protected GUIObjectDecimal2 edtCRMov4VlAc ;
-      protected GUIObjectDecimal2 edtCRMov4PerA ;
-      protected GUIObjectDecimal2 edtCRMov4DifV ;
-      protected GUIObjectDecimal2 edtCRMov4MrgV ;
-      protected GUIObjectDecimal2 edtCRMov4VlUs ;
-      protected GUIObjectDecimal2 edtCRMov4DspE ;
-      protected GUIObjectDecimal2 edtCRMov4VUL ;
-      protected GUIObjectDecimal2 edtCRMov4VlrL ;
-      protected GUIObjectDecimal2 edtCRMov4VlrD ;
-      protected GUIObjectDecimal2 edtCRMov4PerD ;
-      protected GUIObjectDecimal2 edtCRMov4VlrA ;
-      protected GUIObjectDecimal2 edtCRMov4VlrT ;
-      protected GUIObjectDecimal2 edtCRMov4VlrU ;
-      protected GUIObjectDecimal2 edtCRMov4VDV ;
-      protected GUIObjectString edtCRMov4PVU ;
-      protected GUIObjectShort edtCRMov4Dec ;
-      protected GUIObjectShort cmbCRMov4ModT ;
-      protected GUIObjectShort edtCRMov4GrpC ;
-      protected GUIObjectString edtCRMov2TrcO ;
-      protected GUIObjectShort edtCRMov4SgrC ;
-      protected GUIObjectDecimal2 edtCRMov4VAF ;
-      protected GUIObjectDecimal2 edtCRMov2VAF ;
-      protected GUIObjectDecimal2 edtCRMov4VlDs ;
-      protected GUIObjectDecimal2 edtCRMov2VlDs ;
-      protected GUIObjectDecimal2 edtCRMOV4VlrC ;
-      protected GUIObjectDecimal2 edtCRMov4ProC ;
-      protected GUIObjectString edtCRMov4Ven2 ;
-      protected GUIObjectString edtCRMov4Ven ;
-      protected GUIObjectDecimal2 edtCRMov4Com2 ;
-      protected GUIObjectDecimal2 edtCRMov4Com ;
-      protected GUIObjectString cmbCRMov4Org2 ;
-      protected GUIObjectString cmbCRMov4OrgC ;
-      protected GUIObjectDecimal2 edtCRMov4Prc2 ;
-      protected GUIObjectDecimal2 edtCRMov4PrcC ;
-      protected GUIObjectDecimal2 edtCRMov4VU2C ;
    }
 
 }

@@ -5,7 +5,6 @@ using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Printer;
 using GeneXus.Windows;
 using com.genexus.ui;

@@ -2,19 +2,13 @@ using System;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Controls.GridControl;
-using GeneXus.Controls.SubfileControl;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.XML;
-using com.genexus.diagnostics;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
    /// <summary>
    /// Modal work panel that lists product balances per company, branch and date for the SPED

@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
          AV32NovaPasta = AV26ArquivoTXT;
          // Opens the file picker starting from the current path. An empty or blank result, for
          // example when the dialog is cancelled, leaves the existing path untouched.
-         GeneXus.Windows.GxCommonDialogs.GxSelFile(out  AV32NovaPasta, "C:\\", "TXT", "Selecionar o Arquivo do SPED", "Selecionar", 0) ;
+         GeneXus.Utils.GxCommonDialogs.GxSelFile(out  AV32NovaPasta, "C:\\", "TXT", "Selecionar o Arquivo do SPED", "Selecionar", 0) ;
          if ( ( StringUtil.Len( StringUtil.RTrim( AV32NovaPasta)) > 0 ) )
          {
             AV26ArquivoTXT = AV32NovaPasta;

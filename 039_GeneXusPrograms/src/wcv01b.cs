@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    using FileUtil = GeneXus.Utils.FileUtil;
    using GXDbFile = GeneXus.Utils.GXDbFile;
    using DateTimeUtil = GeneXus.Utils.DateTimeUtil;
-   using GxCommonDialogs = GeneXus.Windows.GxCommonDialogs;
+   using GxCommonDialogs = GeneXus.Utils.GxCommonDialogs;
    using Integer = GeneXus.Windows.Integer;
 
    public class wcv01b : GXWorkpanel

@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus;
 using GeneXus.Configuration;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Threading;
 using com.genexus;
-using com.genexus.Db;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

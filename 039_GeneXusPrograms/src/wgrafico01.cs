@@ -2,24 +2,14 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using System;
 using System.Windows.Forms;
-using Artech.Core.ClassLibrary;
-using Artech.Win32;
 using com.genexus;
-using com.genexus.client;
-using com.genexus.diagnostics;
-using com.genexus.reports;
-using com.genexus.synchronism;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.ApplicationExtensions.GxClasses;
-using GeneXus.ApplicationExtensions.Model;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Webpanels;
 namespace GeneXus.Programs
 {
    /// <summary>

@@ -7,10 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Properties;
-using GeneXus.Exceptions;
 using GeneXus.Windows;
-using com.genexus.diagnostics;
 using com.genexus.ui;
 
 namespace GeneXus.Programs {

@@ -5,10 +5,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using System.Data.SqlTypes;
-using GeneXus.Data.NTier.SqlClient;
 
 namespace GeneXus.Programs {
 /// <summary>

@@ -9,7 +9,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
