@@ -1,19 +1,11 @@
 #pragma warning disable 162
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.SOAP;
-using GeneXus.SOAP.Attributes;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
 using GeneXus.Windows;
-using GeneXus.Encryption;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Adds no members; all window behaviour comes from GXJWin, so this class only exposes the base

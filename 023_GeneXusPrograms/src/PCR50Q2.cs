@@ -3,17 +3,12 @@ using System.Threading;
 using System.Web;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.XML;
 namespace GeneXus.Programs {

@@ -6,11 +6,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus;
-using GeneXus.DataAccess;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

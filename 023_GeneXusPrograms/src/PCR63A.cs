@@ -1,16 +1,12 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Builder;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using System.Drawing.Printing;
 using GeneXus.Windows;

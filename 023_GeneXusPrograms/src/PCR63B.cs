@@ -7,7 +7,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {

@@ -6,20 +6,11 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Forms;
-using GeneXus.Mail;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.Http.Server;
-using GeneXus.Search;
 using GeneXus.Windows;
-using Payment;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Thin subclass of GXJWin; it adds no state or behaviour, so all display and event handling

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Builtin;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

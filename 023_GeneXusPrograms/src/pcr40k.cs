@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using System.Threading;
 using GeneXus.Programs;

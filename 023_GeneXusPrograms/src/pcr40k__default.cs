@@ -1,16 +1,10 @@
 using System;
 using System.Data;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using Model;
-using GeneXus.WebControls;
 using System.Web.UI;
 using System.Web;
 using GeneXus.Data;

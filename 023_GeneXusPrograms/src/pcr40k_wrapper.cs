@@ -1,6 +1,5 @@
 using GeneXus.Data.ADO;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Runtime;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.Data;

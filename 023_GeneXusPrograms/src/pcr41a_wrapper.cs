@@ -5,9 +5,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
-	using GeneXus.Web;
-	using GeneXus.Mail;
-	using GeneXus.Messaging;
 	using GeneXus.Data.ADO;
 	using com.genexus;
 

@@ -9,15 +9,10 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.SqlTypes;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Threading;
@@ -426,7 +421,7 @@ namespace GeneXus.Programs {
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new Cursor[] {
+         return new ICursor[] {
           new ForEachCursor(def[0])
          ,new ForEachCursor(def[1])
          ,new UpdateCursor(def[2])

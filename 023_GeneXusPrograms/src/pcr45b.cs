@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class pcr45b3__default : DataStoreHelperBase, IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static CursorDef[] def;
 		/// <summary>
 		/// Slot order must match the indexes used by getResults and setParameters; reordering one
 		/// without the others binds the wrong parameters.
@@ -116,7 +116,7 @@ namespace GeneXus.Programs {
 				 };
 				 // Reads use NOLOCK, so they may see uncommitted header rows; the updates and
 				 // deletes take normal locks.
-				 def = new GeneXus.Data.NTier.ADO.CursorDef[] {
+				 def = new CursorDef[] {
 					 new CursorDef("P01HX2", "SELECT [CROrcDtaHo], [CMFilCod], [CMEmpCod], [CROrc1Sts] FROM [CROrc1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV13CMEmpCod and [CMFilCod] = @AV14CMFilCod ORDER BY [CMEmpCod], [CMFilCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01HX2,100, GxCacheFrequency.OFF,true,false )
 					,new CursorDef("P01HX3", "UPDATE [CROrc2] SET [CROrc2Sts]='S'  WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01HX3)
 					,new CursorDef("P01HX4", "UPDATE [CROrc2] SET [CROrc2Sts]='N'  WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01HX4)

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 using GeneXus.Programs;
 using GeneXus.Application;
-using GeneXus.Mime;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Lets a desktop host start pcr45e8 through GXJWin with a handle and model context.

@@ -10,7 +10,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Services;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -1,12 +1,8 @@
 using System;
 using GeneXus.Data;
 using System.Data;
-using GeneXus.Mail;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.Utils;
 using GeneXus.Metadata;

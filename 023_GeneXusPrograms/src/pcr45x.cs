@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Utils;
 using System.Threading;
-using GeneXus.Resources;
 using GeneXus.Application;
 using System.Data.Common;
 using GeneXus.Data.NTier;

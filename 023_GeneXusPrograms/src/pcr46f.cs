@@ -1,13 +1,10 @@
 using GeneXus.Data.ADO;
 using GeneXus.Data;
-using GeneXus.Messages;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Attributes;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System;

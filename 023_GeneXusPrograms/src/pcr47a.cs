@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;

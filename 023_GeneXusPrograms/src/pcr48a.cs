@@ -3,7 +3,6 @@ using System.Threading;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Procedure;

@@ -4,10 +4,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;
-	using GeneXus.Storage;
 	using GeneXus.Http;
-	using GeneXus.Reports;
-	using GeneXus.Http.Server;
 	using GeneXus.Http.Client;
 	/// <summary>
 	/// Data-store helper holding the seven cursors for one run. Cursors 0 to 2 lock, update or

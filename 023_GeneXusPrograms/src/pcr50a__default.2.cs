@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.Data.NTier.ODBC;
 /// <summary>
 /// Maps cursor indexes to SQL text and to the column and parameter layout for the sale procedure;
 /// each index here must match the getCursors array, the getResults and setParameters cases, and the

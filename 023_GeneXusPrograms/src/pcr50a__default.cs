@@ -6,7 +6,6 @@ using GeneXus.Configuration;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

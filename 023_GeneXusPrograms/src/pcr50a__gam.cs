@@ -2,7 +2,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus;
 using GeneXus.Utils;
-using GeneXus.Data.NTier.ODBC;
 /// <summary>
 /// Holds nothing; the GAM data store has no cursors.
 /// </summary>

@@ -1,24 +1,17 @@
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Programs;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 
 using System.Data.SqlClient;
 

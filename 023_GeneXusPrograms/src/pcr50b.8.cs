@@ -1,12 +1,8 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 namespace GeneXus.Programs

@@ -5,16 +5,12 @@ using com.genexus;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Mail;
-using GeneXus.Encryption;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {

@@ -5,11 +5,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus;
-using GeneXus.DataAccess;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Cursor definitions for reading a movement record with update lock, reading its related rows,

@@ -2,13 +2,10 @@ using System;
 using System.Data;
 using System.Data.SqlTypes;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
     public partial class pcr50h2__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper {

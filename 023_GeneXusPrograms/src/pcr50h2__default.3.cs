@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 using System.Data.SqlClient;
 using OdbcCommand = System.Data.Odbc.OdbcCommand;
 namespace GeneXus.Programs {

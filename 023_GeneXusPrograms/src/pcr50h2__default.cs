@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
   GeneXus.Data.NTier.DataStoreHelperBase,
   GeneXus.Data.NTier.IDataStoreHelper
  {
-  private static GeneXus.Data.NTier.ADO.CursorDef[]  def;
+  private static CursorDef[]  def;
   public ICursor[] getCursors( )
   {
    // Must run first: def is only read here, and every index below needs it already filled.

@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.SqlServer;
 namespace GeneXus.Programs {
 #pragma warning disable 162
 	public partial class pcr50h3__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper

@@ -1,15 +1,10 @@
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using System;
 using System.Threading;
-using GeneXus.Mail;
-using GeneXus.Encryption;
 using com.genexus;
-using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

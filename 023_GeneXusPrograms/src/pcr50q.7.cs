@@ -1,10 +1,7 @@
 using System;
-using GeneXus.Programs.synergybase;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
-using GeneXus.Reports;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Printer;
 using GeneXus.Data.NTier;

@@ -2,11 +2,8 @@ using System;
 using GeneXus.Data;
 using GeneXus.XML;
 using GeneXus.Http;
-using GeneXus.Cryptography;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Storage;
 
 namespace GeneXus.Programs {
 	public partial class pcr50q1 : GeneXus.Windows.GXWinProcedure

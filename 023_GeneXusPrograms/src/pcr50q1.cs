@@ -4,13 +4,9 @@ using System.Drawing.Printing;
 using GeneXus;
 using GeneXus.XML;
 using GeneXus.Data;
-using GeneXus.Json;
 using GeneXus.Utils;
-using GeneXus.Html;
 using GeneXus.Http;
-using GeneXus.Security;
 using GeneXus.Data.NTier;
-using GeneXus.Search;
 namespace GeneXus.Programs {
 	public partial class pcr50q1 : GeneXus.Windows.GXWinProcedure {
 		/// <summary>

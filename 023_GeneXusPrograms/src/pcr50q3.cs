@@ -8,15 +8,12 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Drawing;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public class pcr50q3 : GXWinProcedure {
 		public pcr50q3( int remoteHandle ,

@@ -1,20 +1,12 @@
 using System;
 using GeneXus.XML;
 using GeneXus.Application;
-using GeneXus.Images;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Http;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Search;
-using GeneXus.Storage;
-using GxClasses.Web;
-using GeneXus.WebControls;
-using GeneXus.XMLSerialize;
 namespace GeneXus.Programs
 {
 	public partial class pcr50q9: GeneXus.Windows.GXWinProcedure

@@ -2,18 +2,13 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using Convert = System.Convert;
 using GeneXus.Data.NTier;
-using GeneXus.Security;
 using System;
 using System.Web;
 using System.Drawing.Imaging;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Encryption;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

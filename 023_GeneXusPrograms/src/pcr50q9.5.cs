@@ -1,15 +1,10 @@
 using System;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Search;
 using GeneXus.Windows;
 using GeneXus.Programs;
-using GeneXus.Programs.exportrpt;
 using System.Web.Services.Protocols;
 namespace GeneXus.Programs
 {

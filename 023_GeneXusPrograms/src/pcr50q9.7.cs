@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Windows;

@@ -10,7 +10,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs {
 	public class pcr50qc : GXWinProcedure {
 		public pcr50qc( int remoteHandle ,

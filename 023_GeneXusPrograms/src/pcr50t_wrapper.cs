@@ -1,8 +1,5 @@
 namespace GeneXus.Programs {
-	using com.genexus.db;
 	using com.genexus;
-	using com.genexus.util;
-	using com.genexus.distributed;
 
 	/// <summary>
 	/// Window wrapper for a screen; adds no behaviour beyond GXJWin.

@@ -1,9 +1,5 @@
 using GeneXus.Windows;
-using com.genexus.db.driver;
-using com.genexus.xml;
-using com.genexus.webpanels;
 using com.genexus;
-using GeneXus.Classes;
 using GeneXus.Procedure;
 
 namespace GeneXus.Programs {

@@ -1,11 +1,6 @@
 using System;
 using System.Threading;
 using GeneXus.Data;
-using GeneXus.Mail;
-using GeneXus.Mail.Enum;
-using GeneXus.Mail.Message;
-using GeneXus.Mail.Protocol;
-using GeneXus.Mail.Prototype;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

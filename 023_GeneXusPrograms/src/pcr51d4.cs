@@ -2,19 +2,13 @@ using System;
 using System.Threading;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Storage;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

@@ -1,9 +1,6 @@
-using GeneXus.Mime;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Storage;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;

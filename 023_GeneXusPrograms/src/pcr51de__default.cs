@@ -2,19 +2,11 @@ using System;
 using System.Data;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Support;
-using GeneXus.Onpremises;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Server.Stubs;
-using GeneXus.WebHandler;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Cursor definitions for reading an invoice header under an update lock, reading its operation

@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using com.genexus;
 using System.Threading;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -1,21 +1,15 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using System.Threading;
-using GeneXus.WebControls;
 using System.Web.UI;
 using System.Web;
-using Model;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Builds a summary message for one stored invoice, grouping its products by the first four

@@ -1,4 +1,3 @@
-using Model;
 using GeneXus.Configuration;
 using GeneXus.Application;
 using GeneXus.Utils;

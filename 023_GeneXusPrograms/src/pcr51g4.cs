@@ -5,8 +5,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

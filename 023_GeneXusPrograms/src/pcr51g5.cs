@@ -3,20 +3,12 @@ using System.Data;
 using System.Threading;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Support;
-using GeneXus.Onpremises;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Server.Stubs;
-using GeneXus.WebHandler;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs {
    /// <summary>
    /// Procedure that sets a new operation type on one invoice header and commits it.

@@ -11,8 +11,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Printer;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 /// <summary>

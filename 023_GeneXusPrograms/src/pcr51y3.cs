@@ -148,14 +148,14 @@ namespace GeneXus.Programs {
 			args = new Object[] {(short)GXt_int1} ;
 			// evlavo70b may change Gx_eop, which is read back from the argument array before the
 			// message is logged.
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 1 ) )
 			{
 				GXt_int1 = (short)(args[0]) ;
 			}
 			context.Gx_eop = (short)(GXt_int1);
 			args = new Object[] {(string)Gx_msg,(string)AV19Pgmname,(string)"",(string)"",(string)"",(string)"SUPERVISOR"} ;
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 6 ) )
 			{
 				Gx_msg = (string)(args[0]) ;

@@ -1,11 +1,9 @@
 using System.Runtime.CompilerServices;
 using GeneXus.Data;
 using GeneXus;
-using GeneXus.DataAccess;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -1,10 +1,8 @@
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {

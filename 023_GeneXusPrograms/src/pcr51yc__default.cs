@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;

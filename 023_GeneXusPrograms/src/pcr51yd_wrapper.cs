@@ -1,6 +1,5 @@
 namespace GeneXus.Programs {
 	using System.Data.Common;
-	using com.genexus.db;
 	using GeneXus.Metadata;
 
 	/// <summary>

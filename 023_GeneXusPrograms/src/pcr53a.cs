@@ -1,10 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Metadata;

@@ -1,4 +1,3 @@
-using GeneXus.Reorg;
 using System;
 using System.Threading;
 using GeneXus.Application;

@@ -2,8 +2,6 @@ using com.genexus;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
-using GeneXus.DataAccess;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -1,6 +1,5 @@
 using System.Drawing.Printing;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Mime;
 
 namespace GeneXus.Programs {
 	/// <summary>

@@ -1,17 +1,12 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.XML;

@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
 			{
 				GXt_char1 = AV49Aux_C;
 				args = new Object[] {"A",AV135CMFilNFERazSoc,GXt_char1} ;
-				ClassLoader.Execute("sytelix3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
+				ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 3 ) )
 				{
 					AV135CMFilNFERazSoc = (string)(args[1]) ;
@@ -221,7 +221,7 @@ namespace GeneXus.Programs {
 			{
 				GXt_char1 = AV49Aux_C;
 				args = new Object[] {"A",AV32CMFilRazSoc,GXt_char1} ;
-				ClassLoader.Execute("sytelix3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
+				ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 3 ) )
 				{
 					AV32CMFilRazSoc = (string)(args[1]) ;
@@ -232,7 +232,7 @@ namespace GeneXus.Programs {
 			AV40XML_NFe_W.WriteElement("xNome", StringUtil.Trim( AV49Aux_C));
 			GXt_char1 = AV49Aux_C;
 			args = new Object[] {"A",AV28CMFilNomFan,GXt_char1} ;
-			ClassLoader.Execute("sytelix3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 3 ) )
 			{
 				AV28CMFilNomFan = (string)(args[1]) ;
@@ -243,7 +243,7 @@ namespace GeneXus.Programs {
 			AV40XML_NFe_W.WriteStartElement("enderEmit");
 			GXt_char1 = AV49Aux_C;
 			args = new Object[] {"A",AV27CMFilEnd,GXt_char1} ;
-			ClassLoader.Execute("sytelix3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 3 ) )
 			{
 				AV27CMFilEnd = (string)(args[1]) ;
@@ -295,7 +295,7 @@ namespace GeneXus.Programs {
 			{
 				GXt_char1 = AV212CMUFFInscE;
 				args = new Object[] {"C",AV212CMUFFInscE,GXt_char1} ;
-				ClassLoader.Execute("sytelix3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
+				ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 3 ) )
 				{
 					AV212CMUFFInscE = (string)(args[1]) ;
@@ -311,7 +311,7 @@ namespace GeneXus.Programs {
 			{
 				GXt_char1 = AV30CMFilInsEst;
 				args = new Object[] {"C",AV30CMFilInsEst,GXt_char1} ;
-				ClassLoader.Execute("sytelix3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
+				ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				if ( ( args != null ) && ( args.Length == 3 ) )
 				{
 					AV30CMFilInsEst = (string)(args[1]) ;
@@ -323,7 +323,7 @@ namespace GeneXus.Programs {
 			AV90CENFCIE = StringUtil.Trim( StringUtil.Str( (decimal)(AV89CENFCIEX), 18, 0));
 			GXt_char1 = AV49Aux_C;
 			args = new Object[] {"C",AV90CENFCIE,GXt_char1} ;
-			ClassLoader.Execute("sytelix3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51y2", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 3 ) )
 			{
 				AV90CENFCIE = (string)(args[1]) ;
