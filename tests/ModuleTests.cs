@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>The modules' jobs: API billing (010, 025), bank accounts (011), stock (012), receivables (020, 022, 024), containers voucher (029), loading maps (030), Pix sales (031), cash (034), expense labels (035), the Scanntech monitor (036), the agenda purge (038), the fuel station's cashier summary (042).</summary>
+	/// <summary>The modules' jobs: API billing (010, 025), bank accounts (011), stock (012), receivables (020, 022, 023, 024), containers voucher (029), loading maps (030), Pix sales (031), cash (034), expense labels (035), the Scanntech monitor (036), the agenda purge (038), purchases (039), the fuel station's cashier summary (042).</summary>
 	public class ModuleTests
 	{
 		static IGxContext Connected()
@@ -137,6 +137,36 @@ namespace Belnovo.Tests
 				Assert.Equal(("CONTRATO 78", new DateTime(2027, 1, 5), 5L, 99.10m, "Y"), (contract.Trim(), due, number, value, mark));
 			}
 			finally { Db.Run("DELETE FROM CRMovG WHERE CMEmpCod = 920"); }
+		}
+
+		/// <summary>023: pcr51de, loaded from fldcrpro3 as the invoice transaction ttcr20a loads it: an invoice of status "X" and situation 1 gets its old payment lines replaced by one cash line ("V", type 1) worth
+		/// the invoice total (products 100 + additions 5 - discounts 10 + freight 10 - ISS 5 = 100, BandC 99); the change goes to 0
+		/// because the payments do not exceed the total.</summary>
+		[Fact]
+		public void InvoicePaymentLinesAreRebuiltFromTheTotalAndTheChangeIsRecomputed()
+		{
+			Db.Run("DELETE FROM CENFK WHERE CMEmpCod = 923");
+			Db.Run("DELETE FROM CENFC WHERE CMEmpCod = 923");
+			Db.Run("DELETE FROM CMTOP WHERE CMTOPCod = 923");
+			Db.Run("INSERT INTO CMTOP (CMTOPCod, CMTOPFinNF) VALUES (923, 1)");
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CMTOPCod, CENFCSit, CENFCSts, CENFCTroco, CENFCVlrPr, CENFCVlrAc, CENFCVlrDs, CENFCVlrFr, CENFCISSVl) " +
+				"VALUES (923, 1, 923001, 923, 1, 'X', 3.50, 100, 5, 10, 10, 5)");
+			Db.Run("INSERT INTO CENFK (CMEmpCod, CMFilCod, CENFCSeq, CENFKDet, CENFKInd, CENFKtPag, CENFKvPag) VALUES (923, 1, 923001, 7, 'P', 5, 1.00)");
+			try
+			{
+				object[] args = { (short)923, (short)1, 923001L };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51de", new object[] { Connected(), -1, null }, "execute", args);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CENFK WHERE CMEmpCod = 923")));
+				Assert.Equal("1 V 1 100.00 99", Convert.ToString(Db.Scalar(
+					"SELECT CONCAT_WS(' ', CENFKDet, CENFKInd, CENFKtPag, CENFKvPag, CENFKBandC) FROM CENFK WHERE CMEmpCod = 923 AND CMFilCod = 1 AND CENFCSeq = 923001")));
+				Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT CENFCTroco FROM CENFC WHERE CMEmpCod = 923")));
+			}
+			finally
+			{
+				Db.Run("DELETE FROM CENFK WHERE CMEmpCod = 923");
+				Db.Run("DELETE FROM CENFC WHERE CMEmpCod = 923");
+				Db.Run("DELETE FROM CMTOP WHERE CMTOPCod = 923");
+			}
 		}
 
 		/// <summary>024: pcr14d, as wcr02ef2 loads it, writes the new billing-slip type onto the customer with the user and today's date, and gives the type back.</summary>
@@ -408,6 +438,35 @@ namespace Belnovo.Tests
 				foreach (var t in new[] { "CMAge", "CMAgA", "CMAgP", "CMAgx" })
 					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 938");
 			}
+		}
+
+		/// <summary>039: pgp01, loaded from fldout2 as the purchase panel wgp01a loads it, cancels a purchase with "C" (its
+		/// installments flagged, its items' cancelled quantity set) and deletes one with "X"; other purchases stay.</summary>
+		[Fact]
+		public void PurchaseCancelMarksTheMovementAndDeleteRemovesItsRows()
+		{
+			Action clean = () => { foreach (var t in new[] { "CPMov2", "CPMov3", "CPMov4", "CPMovI" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939"); };
+			clean();
+			var day = new DateTime(2026, 12, 10);
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2Flag) VALUES (939,1,?,77,'A'),(939,1,?,78,'A')", day, day);
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3Flag) VALUES (939,1,?,77,1,''),(939,1,?,77,2,''),(939,1,?,78,1,'')", day, day, day);
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CPMov4ProQ, CPMov4QtdC) VALUES (939,1,?,77,1,12.5,0),(939,1,?,78,1,3,0)", day, day);
+			Db.Run("INSERT INTO CPMovI (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) VALUES (939,1,?,78)", day);
+			try
+			{
+				IGxContext context = Connected();
+				object[] args = { (short)939, (short)1, day, 77, "C" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pgp01", new object[] { context, -1, null }, "execute", args);
+				Assert.Equal("C", Db.Scalar("SELECT CPMov2Flag FROM CPMov2 WHERE CMEmpCod = 939 AND CPMovSeq = 77"));
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CPMov3 WHERE CMEmpCod = 939 AND CPMovSeq = 77 AND CPMov3Flag = 'C'")));
+				Assert.Equal(12.5m, Convert.ToDecimal(Db.Scalar("SELECT CPMov4QtdC FROM CPMov4 WHERE CMEmpCod = 939 AND CPMovSeq = 77")));
+				Assert.Equal("A", Db.Scalar("SELECT CPMov2Flag FROM CPMov2 WHERE CMEmpCod = 939 AND CPMovSeq = 78"));
+				args = new object[] { (short)939, (short)1, day, 78, "X" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pgp01", new object[] { context, -1, null }, "execute", args);
+				foreach (var t in new[] { "CPMov2", "CPMov3", "CPMov4", "CPMovI" })
+					Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + t + " WHERE CMEmpCod = 939 AND CPMovSeq = 78")));
+			}
+			finally { clean(); }
 		}
 
 		/// <summary>042: the cashier summary lists the attendants' movements of the cash date and shows their total.</summary>
