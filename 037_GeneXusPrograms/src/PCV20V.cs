@@ -2,12 +2,10 @@ using System;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
@@ -177,7 +175,7 @@ namespace GeneXus.Programs {
 				GXt_int1 = (int)(AV18Ret);
 				// A cancelled folder dialog is not checked; the file path is still built from
 				// whatever AV21Diretorio holds.
-				GeneXus.Windows.GxCommonDialogs.GxSelDir( out AV21Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1) ;
+				GeneXus.Utils.GxCommonDialogs.GxSelDir( out AV21Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1) ;
 				AV18Ret = GXt_int1;
 				// With folder "C:\\Out" the file becomes "C:\\Out\\CEPrL.XLSX".
 				AV17Planilha = AV21Diretorio + "\\" + "CEPrL.XLSX";

@@ -1,10 +1,8 @@
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 namespace GeneXus.Programs {

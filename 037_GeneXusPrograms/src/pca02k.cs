@@ -1,7 +1,6 @@
 using System;
 using System.Web.UI;
 using com.genexus;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Data;

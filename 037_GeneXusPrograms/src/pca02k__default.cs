@@ -1,6 +1,5 @@
 using System;
 using System.Web.UI;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;

@@ -1,15 +1,12 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Expressions;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Utils;
 using System.Data.SqlClient;

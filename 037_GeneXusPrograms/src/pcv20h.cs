@@ -2,10 +2,8 @@ using System;
 using System.Web.Services;
 using System.Xml.Serialization;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Metadata;
@@ -170,7 +168,7 @@ namespace GeneXus.Programs {
 				GXt_int1 = (int)(AV14Ret) ;
 				// The chosen folder is used as-is; a cancelled folder dialog still leads to a path
 				// built from whatever AV25Diretorio holds.
-				Windows.GxCommonDialogs.GxSelDir(out  AV25Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
+				GxCommonDialogs.GxSelDir(out  AV25Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
 				AV14Ret = GXt_int1;
 				// For example, choosing C:\Dados yields C:\Dados\CLIENTES.XLSX; the file name is
 				// fixed, so each export replaces the previous one in that folder.
@@ -179,7 +177,7 @@ namespace GeneXus.Programs {
 				args = new Object[] {AV13Planilha,GXt_int2} ;
 				// The existing file is deleted before Open so the workbook starts fresh; Clear
 				// then empties anything still loaded.
-				ClassLoader.Execute("zallavia2","GeneXus.Programs.pdeletaarquivo", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+				ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context ,remoteHandle, jContext }, "execute", args);
 				if ( ( args != null ) && ( args.Length == 2 ) )
 				{
 					AV13Planilha = (string)(args[0]) ;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.webpanels;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	/// <summary>

@@ -189,7 +189,7 @@ namespace GeneXus.Programs {
             args = new Object[] {AV13Planilha, GXt_int2} ;
             // Deletes any earlier file at that path before opening it, so rows from a previous
             // export cannot remain; the call may rewrite the path and return code.
-            ClassLoader.Execute("zallavia2","GeneXus.Programs.pdeletaarquivo", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
+            ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
             if ( ( args != null ) && ( args.Length == 2 ) )
             {
                AV13Planilha = (String)(args[0]) ;

@@ -172,7 +172,7 @@ namespace GeneXus.Programs {
             GXt_int1 = (int)(AV14Ret);
             // The chosen directory is joined with a fixed file name, so every export to the same
             // folder targets the same PRODUTOS.XLSX.
-            GeneXus.Windows.GxCommonDialogs.GxSelDir(out  AV25Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
+            GeneXus.Utils.GxCommonDialogs.GxSelDir(out  AV25Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
             AV14Ret = (long)(GXt_int1);
             AV13Planilha = AV25Diretorio + "\\PRODUTOS.XLSX";
             GXt_int2 = (short)(AV14Ret);

@@ -183,7 +183,7 @@ namespace GeneXus.Programs {
 			AV18Mensagens[18] = "" ;
 			AV18Mensagens[19] = "N" ;
 			 args = new Object[]{AV18Mensagens} ;
-			ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h2", new Object[] {context, (int)(remoteHandle), jgxContext}, "execute", args);
+			ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h2", new Object[] {context, (int)(remoteHandle), jContext}, "execute", args);
 			if ( args != null && args.Length == 1 )
 			{
 				AV18Mensagens = ((String[])args[0]) ;
@@ -200,7 +200,7 @@ namespace GeneXus.Programs {
 			if ( StringUtil.StrCmp(AV19Ok, "S") == 0 )
 			{
 				 GXt_int1 = (int)(AV14Ret) ;
-				GeneXus.Windows.GxCommonDialogs.GxSelDir(out  AV25Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
+				GeneXus.Utils.GxCommonDialogs.GxSelDir(out  AV25Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
 				AV14Ret = GXt_int1;
 				// Example: with the folder C:\Dados chosen, the file is C:\Dados\OBSPRODUTO.XLSX.
 				AV13Planilha = AV25Diretorio+"\\OBSPRODUTO.XLSX" ;
@@ -208,7 +208,7 @@ namespace GeneXus.Programs {
 				 args = new Object[]{AV13Planilha, GXt_int2} ;
 				// Any older file at that path is deleted first, so the spreadsheet is always built
 				// from scratch.
-				ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context, (int)(remoteHandle), jgxContext}, "execute", args);
+				ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context, (int)(remoteHandle), jContext}, "execute", args);
 				if ( args != null && args.Length == 2 )
 				{
 					AV13Planilha = ((String)args[0]) ;
@@ -255,7 +255,7 @@ namespace GeneXus.Programs {
 			{
 				 // On cancel, code 2 is reported together with the program name.
 				 args = new Object[]{(short)(2),"","","","","","",AV29Pgmname} ;
-				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, (int)(remoteHandle), jgxContext}, "execute", args);
+				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, (int)(remoteHandle), jContext}, "execute", args);
 				if ( args != null && args.Length == 8 )
 				{
 					AV29Pgmname = ((String)args[7]) ;
@@ -274,14 +274,14 @@ namespace GeneXus.Programs {
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0)+context.Gx_dbt ;
 			 GXt_int2 = context.Gx_eop ;
 			 args = new Object[]{GXt_int2} ;
-			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, (int)(remoteHandle), jgxContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, (int)(remoteHandle), jContext}, "execute", args);
 			if ( args != null && args.Length == 1 )
 			{
 				GXt_int2 = ((short)args[0]) ;
 			}
 			context.Gx_eop = GXt_int2 ;
 			 args = new Object[]{Gx_msg,AV29Pgmname,"","","","SUPERVISOR"} ;
-			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, (int)(remoteHandle), jgxContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, (int)(remoteHandle), jContext}, "execute", args);
 			if ( args != null && args.Length == 6 )
 			{
 				Gx_msg = ((String)args[0]) ;
@@ -356,7 +356,7 @@ namespace GeneXus.Programs {
 		public  GeneXus.Data.NTier.ICursor[] getCursors()
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 					new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
 			};
 		}

@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Office;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using com.genexus;

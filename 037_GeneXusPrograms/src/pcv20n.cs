@@ -4,7 +4,6 @@ using System.Resources;
 using System.Threading;
 using System.Runtime.CompilerServices;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
@@ -198,7 +197,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(AV19Ok, "S") == 0 )
          {
             GXt_int1 = (int)(AV14Ret);
-            GeneXus.Windows.GxCommonDialogs.GxSelDir( out  AV25Diretorio , "" , "Diretório P/ Salvar Planilha" , out  GXt_int1 );
+            GeneXus.Utils.GxCommonDialogs.GxSelDir( out  AV25Diretorio , "" , "Diretório P/ Salvar Planilha" , out  GXt_int1 );
             AV14Ret = (int)(GXt_int1);
             // The file name is fixed, so every export into the same folder targets the same
             // workbook path.

@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using System.Windows.Forms;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Data;

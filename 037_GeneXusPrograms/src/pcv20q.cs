@@ -166,7 +166,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(AV18Ok, "S") == 0 )
 			{
 				GXt_int1 = (int)(AV14Ret);
-				GeneXus.Windows.GxCommonDialogs.GxSelDir(out  AV21Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
+				GeneXus.Utils.GxCommonDialogs.GxSelDir(out  AV21Diretorio, "", "Diretório P/ Salvar Planilha", out  GXt_int1);
 				AV14Ret = GXt_int1;
 				// The file name is fixed, so each export replaces the CMMUN.XLSX in the chosen
 				// folder.

@@ -4,16 +4,13 @@ using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Procedure;
-using GeneXus.Http.Server;
 using GeneXus.Windows;
 using System.Web.UI;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GxClasses.Web;
 using System.Web;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
-   using GeneXus.Services;
    using GeneXus.Utils;
    using GeneXus.Windows;
    using System.Data;

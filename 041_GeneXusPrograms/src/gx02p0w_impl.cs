@@ -4,27 +4,16 @@ using System.Web;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Configuration;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
-using GeneXus.Resources;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Management;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Search;
 using GeneXus.XML;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Encryption;
-using GeneXus.Webservice;
-using GeneXus.WebControls;
-using GeneXus.WebSockets;
 
 
 namespace GeneXus.Programs {

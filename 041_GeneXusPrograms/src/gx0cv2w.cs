@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using com.genexus;
 using com.genexus.ui;

@@ -1,7 +1,6 @@
 using System;
+using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reports;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
@@ -9,7 +8,6 @@ using GeneXus.XML;
 using GeneXus.Office;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
-using GeneXus.Search;
 using System.Threading;
 using GeneXus.Windows;
 using com.genexus;

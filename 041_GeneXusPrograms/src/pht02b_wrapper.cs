@@ -2,8 +2,6 @@ using System.Security.Principal;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Data;
-using GeneXus.Db;
-using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Windows;

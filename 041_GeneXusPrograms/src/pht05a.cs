@@ -7,7 +7,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using System;
 using System.Xml.Serialization;
 using System.Data;

@@ -1,14 +1,13 @@
 using System;
-using System.Windows.Forms;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using com.genexus;
 using com.genexus.ui;
-using GeneXus.Forms;
 namespace GeneXus.Programs {
    /// <summary>
    /// Thin wrapper that only forwards the handle and context to the base window class.

@@ -1,9 +1,4 @@
 using com.genexus;
-using com.genexus.internet;
-using com.genexus.reports;
-using com.genexus.xml;
-using com.genexus.db;
-using com.genexus.util;
 using System.Drawing.Printing;
 using GeneXus.Programs;
 

@@ -1,12 +1,10 @@
 using System;
 using System.Data;
 using java.lang;
-using java.sql;
 using java.util;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using com.genexus.reorg;
 using GeneXus.Application;
 using GeneXus.Programs;
 using GeneXus.Utils;

@@ -3,17 +3,12 @@ using System.Data;
 using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Mail;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Programs;
 using GeneXus.Metadata;
 

@@ -7,13 +7,11 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using GeneXus.Http.Server;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Programs;
 using System.Threading;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs {
    public class psql019 : GXWinProcedure

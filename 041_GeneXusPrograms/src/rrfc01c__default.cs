@@ -2,11 +2,9 @@ using System;
 using System.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data-store helper holding two read-only cursors: P02EU2 fetches one branch row with its

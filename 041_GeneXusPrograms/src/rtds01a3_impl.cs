@@ -3,8 +3,6 @@ using System.Threading;
 using System.Data.SqlClient;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
-using GeneXus.Reports.Pdf;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
-using GeneXus.DB;
 using GeneXus.Application;
 using GeneXus.Utils;
 using com.genexus;

@@ -1037,7 +1037,7 @@ namespace GeneXus.Programs
 		protected IGXRectangle rctRectelement1 ;
 		protected GXXMLReader AV15XMLReader ;
 		protected GXXMLWriter AV16XMLWriter ;
-		protected GxDataStore AV17DBMS ;
+		protected GeneXus.Data.ADO.GxDataStore AV17DBMS ;
 	}
 
 }

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Programs.Common;
 using GeneXus.Utils;
 using GeneXus.Data;
 namespace GeneXus.Programs {

@@ -80,10 +80,10 @@ namespace com.genexus.ui
 
 		public string getStringValue() => ValueText;
 		public string getText() => ValueText;
-		public decimal getDecimalValue() => NumberPicture.Parse(ValueText);
-		public long getLongValue() => (long)NumberPicture.Parse(ValueText);
-		public int getIntValue() => (int)NumberPicture.Parse(ValueText);
-		public short getShortValue() => (short)NumberPicture.Parse(ValueText);
+		public decimal getDecimalValue() => NumberPicture.Parse(ValueText, (this as GXEdit)?.Picture);
+		public long getLongValue() => (long)NumberPicture.Parse(ValueText, (this as GXEdit)?.Picture);
+		public int getIntValue() => (int)NumberPicture.Parse(ValueText, (this as GXEdit)?.Picture);
+		public short getShortValue() => (short)NumberPicture.Parse(ValueText, (this as GXEdit)?.Picture);
 		public DateTime getDateValue() => new GeneXus.Application.LocalUtil().CToT(ValueText, 3);
 		public bool getVisible() => Control.Visible;
 		public int getEnabled() => Control.Enabled ? 1 : 0;
@@ -114,12 +114,12 @@ namespace com.genexus.ui
 			string s = v.ToString((group ? "#,0" : "0") + (decimals > 0 ? "." + new string('0', decimals) : ""), Br);
 			return s;
 		}
-		/// <summary>Reads what Format writes, and plain numbers with a point.</summary>
-		internal static decimal Parse(string text)
+		/// <summary>Reads what Format writes (under a picture that groups digits, points are thousands), and plain numbers with a point.</summary>
+		internal static decimal Parse(string text, string picture = null)
 		{
 			text = (text ?? "").Trim();
 			if (text.Length == 0) return 0;
-			if (text.IndexOf(',') >= 0) text = text.Replace(".", "").Replace(',', '.');
+			if (text.IndexOf(',') >= 0 || (picture ?? "").IndexOf(',') >= 0) text = text.Replace(".", "").Replace(',', '.');
 			return GeneXus.Utils.NumberUtil.Val(text, ".");
 		}
 	}

@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008.
+// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777).
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -17,4 +17,10 @@ namespace GeneXus.Utils
 				return Convert.ToDateTime(cmd.ExecuteScalar());
 		}
 	}
+}
+
+namespace com.genexus.uifactory
+{
+	/// <summary>A rectangle the panel hides or shows (GXComponent.setGXVisible).</summary>
+	public partial interface IGXRectangle { void setGXVisible(int on); }
 }
