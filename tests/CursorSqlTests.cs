@@ -57,6 +57,8 @@ namespace Belnovo.Tests
 			["rrcr16b__default.P028A11"] = "two parentheses never closed",
 			["rrcr12o1__default.P02BH4"] = "a parenthesis never closed",
 			["rrcc01c__default.P020A3"] = "twelve parentheses opened, eleven closed",
+			["rnfse999__default.P02BD3"] = "an unqualified column that two joined tables hold",
+			["wsd02a1__default.W00LG2"] = "tables of another schema (taSDMOV1CRT...) filtered on a column none of them has",
 			["pcr08g2c__default.P014H2"] = "two closing parentheses too many",
 			["pcr08g9j__default.P01GO3"] = "a closing parenthesis too many",
 			["pcf03a__default.P008N4"] = "a parenthesis never closed",

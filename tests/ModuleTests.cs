@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>The modules' jobs: API billing (010, 025), bank accounts (011), stock (012), receivables (020, 022, 023, 024), containers voucher (029), loading maps (030), Pix sales (031), cash (034), expense labels (035), the Scanntech monitor (036), the agenda purge (038), purchases (039), the fuel station's cashier summary (042).</summary>
+	/// <summary>The modules' jobs: API billing (010, 025), bank accounts (011), stock (012), receivables (020, 022, 023, 024), containers voucher (029), loading maps (030), Pix sales (031), cash (034), expense labels (035), the Scanntech monitor (036), the agenda purge (038), purchases (039), user history (037/041), the fuel station's cashier summary (042).</summary>
 	public class ModuleTests
 	{
 		static IGxContext Connected()
@@ -467,6 +467,39 @@ namespace Belnovo.Tests
 					Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + t + " WHERE CMEmpCod = 939 AND CPMovSeq = 78")));
 			}
 			finally { clean(); }
+		}
+
+		static object[] UserHistory(IGxContext context, DateTime day, DateTime entry, string op)
+		{
+			object[] args = {(short)914, "TESTE41", day, entry, op};
+			GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pcf01e", new object[] {context, -1, null}, "execute", args);
+			return args;
+		}
+
+		/// <summary>041/037: the user-history procedure pcf01e, loaded from fldout4 as wcf02b loads it: "I" adds the day's history
+		/// entry once; "D" with the day's last access entry removes it and the day's entry.</summary>
+		[Fact]
+		public void UserHistoryAddsTheDaysEntryOnceAndRemovesItWithItsLastAccess()
+		{
+			Db.Run("DELETE FROM CMUsA WHERE CMEmpCod = 914");
+			Db.Run("DELETE FROM CMUsH WHERE CMEmpCod = 914");
+			DateTime day = new DateTime(2026, 12, 13), first = new DateTime(1753, 1, 1, 8, 0, 0);
+			try
+			{
+				var context = Connected();
+				UserHistory(context, day, first, "I");
+				UserHistory(context, day, first, "I");
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMUsH WHERE CMEmpCod = 914 AND CMUsuNom = 'TESTE41' AND CMUsHDta = ?", day)));
+				Db.Run("INSERT INTO CMUsA (CMEmpCod, CMUsuNom, CMUsHDta, CMUsAEnt) VALUES (914, 'TESTE41', ?, ?)", day, first);
+				UserHistory(context, day, first, "D");
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMUsA WHERE CMEmpCod = 914")));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMUsH WHERE CMEmpCod = 914")));
+			}
+			finally
+			{
+				Db.Run("DELETE FROM CMUsA WHERE CMEmpCod = 914");
+				Db.Run("DELETE FROM CMUsH WHERE CMEmpCod = 914");
+			}
 		}
 
 		/// <summary>042: the cashier summary lists the attendants' movements of the cash date and shows their total.</summary>

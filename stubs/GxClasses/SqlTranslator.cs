@@ -39,8 +39,9 @@ namespace GeneXus.Data.NTier
 			s = Regex.Replace(s, "\"(\\w+)\"", "`$1`");
 			s = Regex.Replace(s, @"\bFOR\s+UPDATE(\s+NOWAIT)?\s+OF\s+[\[\]`\w.]+(\s*,\s*[\[\]`\w.]+)*", "FOR UPDATE$1", I);
 			s = Regex.Replace(s, @"\[([^\]\u0001]+)\]", "`$1`");
-			// A table named with its owner (schema.table) is a table of the connection's database.
+			// A table named with its owner (schema.table) or its database (db..table) is a table of the connection's database.
 			s = Regex.Replace(s, @"\b(FROM|JOIN|UPDATE|INTO)(\s*\(*\s*)`?\w+`?\.(`?\w+`?)(?!\s*\.)", "$1$2$3", I);
+			s = Regex.Replace(s, @"`?\b\w+`?\.\.(`?\w+`?)", "$1");
 			s = ReplaceConvert(s, literals);
 			s = ReplaceTextConcatenation(s);
 			s = ReplaceDatePart(s);
