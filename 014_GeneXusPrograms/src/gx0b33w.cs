@@ -882,7 +882,7 @@ namespace GeneXus.Programs
             // or above the typed start value, so the grid lists sequences from that number upward;
             // zero as the start value lists every sequence the product has.
             def= new CursorDef[] {
-                new CursorDef("W01AR2", "SELECT [CMGenCod], [CEProCod], [CMEmpCod], [CEPriSeq] FROM [CEPRI] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV6pCMEmpCod and [CEProCod] = @AV7pCEProCod) AND ([CEPriSeq] >= @AV5cCEPriSeq) ORDER BY [CMEmpCod], [CEProCod], [CMGenCod], [CEPriSeq]  OPTION (FAST 11)",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01AR2, 11,0,true,false )
+                new CursorDef("W01AR2", "SELECT [CMGenCod], [CEProCod], [CMEmpCod], [CEPriSeq] FROM [CEPRI] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV6pCMEmpCod and [CEProCod] = @AV7pCEProCod) AND ([CEPriSeq] >= @AV5cCEPriSeq) ORDER BY [CMEmpCod], [CEProCod], [CMGenCod], [CEPriSeq]  OPTION (FAST 11)",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_NOLOCK, false, this,prmW01AR2, 11,0,true,false )
              };
          }
       }

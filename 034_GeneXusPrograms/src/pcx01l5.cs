@@ -284,7 +284,7 @@ namespace GeneXus.Programs
          // either way.
          GXt_int1 = context.Gx_eop;
          args = new Object[] {GXt_int1} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 1 ) )
          {
             GXt_int1 = (short)(args[0]) ;
@@ -293,7 +293,7 @@ namespace GeneXus.Programs
          // evlavo70a receives the message, the program name and the "SUPERVISOR" argument. The
          // message and program name are taken back only when all six arguments come back.
          args = new Object[] {Gx_msg, AV39Pgmname, "", "", "", "SUPERVISOR"} ;
-         ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 6 ) )
          {
             Gx_msg = (string)(args[0]) ;

@@ -272,7 +272,7 @@ namespace GeneXus.Programs{
 		Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0)+context.Gx_dbt;
 		GXt_int1 = context.Gx_eop;
 		args = new Object[] {GXt_int1};
-		ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+		ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
 		// Reads the result back only when the call returned an array of the expected shape.
 		// Otherwise the value sent is kept.
 		if ( ( args != null ) && ( args.Length == 1 ) )
@@ -281,7 +281,7 @@ namespace GeneXus.Programs{
 		}
 		context.Gx_eop = GXt_int1;
 		args = new Object[] {Gx_msg, AV38Pgmname, "", "", "", "SUPERVISOR"};
-		ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+		ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 		if ( ( args != null ) && ( args.Length == 6 ) )
 		{
 			Gx_msg = (String)(args[0]);

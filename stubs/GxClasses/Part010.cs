@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, parts 010 (fldapi) and 043 (fldsilweb): the HTTP client of the web-API procedures (GxHttpClient) and the JSON form of the structured types (ToJSonString/FromJSonString, through Newtonsoft.Json).
+// Stand-in for the GeneXus runtime, part 010 (fldapi) and the web-API procedures of other parts: the HTTP client (GxHttpClient), the JSON form of the structured types (ToJSonString/FromJSonString, through Newtonsoft.Json) and DateTimeUtil.AddYr.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,8 +15,8 @@ using Newtonsoft.Json.Linq;
 namespace GeneXus.Http.Client
 {
 	/// <summary>
-	/// One HTTP client that a procedure configures (Host, Port, Secure, BaseURL, headers) and runs requests on.
-	/// Execute sends to http(s)://Host[:Port] + BaseURL + the given path, or to the path itself when it is an absolute
+	/// One HTTP client that a procedure configures (Host, Port, Secure, headers) and runs requests on.
+	/// Execute sends to http(s)://Host[:Port] + the given path, or to the path itself when it is an absolute
 	/// URL. Headers stay set for later requests (adding a header again replaces it); the text added by AddString is
 	/// the body of the next request only. ErrCode is 0 when the server answered with a 2xx status; otherwise it is the
 	/// status, or 1 when no answer came, and ErrDescription says why. ToString() is the body of the last answer.
@@ -33,10 +33,8 @@ namespace GeneXus.Http.Client
 		public string Host { get; set; } = "";
 		public int Port { get; set; }
 		public short Secure { get; set; }
-		public string BaseURL { get; set; } = "";
 		public short ErrCode { get; private set; }
 		public string ErrDescription { get; private set; } = "";
-		public short StatusCode { get; private set; }
 
 		public void AddHeader(string name, string value)
 		{
@@ -52,7 +50,6 @@ namespace GeneXus.Http.Client
 			string sent = body.ToString();
 			body.Clear();
 			response = "";
-			StatusCode = 0;
 			try
 			{
 				var req = (HttpWebRequest)WebRequest.Create(url);
@@ -75,7 +72,7 @@ namespace GeneXus.Http.Client
 				catch (WebException e) when (e.Response is HttpWebResponse r) { resp = r; }
 				using (resp)
 				{
-					StatusCode = (short)resp.StatusCode;
+					short StatusCode = (short)resp.StatusCode;
 					using (var reader = new StreamReader(resp.GetResponseStream(), Encoding.UTF8)) response = reader.ReadToEnd();
 					bool ok = StatusCode >= 200 && StatusCode < 300;
 					ErrCode = ok ? (short)0 : StatusCode;
@@ -95,7 +92,7 @@ namespace GeneXus.Http.Client
 				return name;
 			string scheme = Secure == 1 ? "https" : "http";
 			string port = Port > 0 && Port != (Secure == 1 ? 443 : 80) ? ":" + Port : "";
-			string path = (BaseURL ?? "").TrimEnd('/') + (name.StartsWith("/") || name.Length == 0 ? name : "/" + name);
+			string path = name.StartsWith("/") || name.Length == 0 ? name : "/" + name;
 			return scheme + "://" + (Host ?? "").Trim() + port + path;
 		}
 
@@ -120,8 +117,6 @@ namespace GeneXus.Utils
 	public partial class GxUserType
 	{
 		public string ToJSonString(bool includeState) => ToJObject().ToString(Newtonsoft.Json.Formatting.None);
-
-		public string ToJSonString() => ToJSonString(false);
 
 		public void FromJSonString(string s)
 		{

@@ -1,4 +1,4 @@
-// Stands in for the runtime members that part 011 (fldcc, bank accounts) calls and no other stub file provides.
+// Stands in for the runtime members that parts 011 (fldcc, bank accounts) and 019 (fldcp, ttcp05h) call and no other stub file provides.
 namespace GeneXus.Data.NTier
 {
 	public partial class ParDef
@@ -29,5 +29,11 @@ namespace GeneXus.Data.NTier
 				default: return GXType.Undefined;
 			}
 		}
+	}
+
+	public static partial class FieldSetterExtensions
+	{
+		/// <summary>Binds NULL at the ordinal, whatever the column's type.</summary>
+		public static void setNull(this IFieldSetter stmt, int ordinal) => stmt.setNull(ordinal, null);
 	}
 }

@@ -3,8 +3,8 @@ namespace GeneXus.Data.NTier
 {
 	public static partial class GxErrorMask
 	{
-		/// <summary>Two more mask names the stock procedures' cursors carry; the provider acts on no bit of a cursor's mask.</summary>
-		public const int GX_NONE = 0, GX_MASKNOUPDATE = 32768;
+		/// <summary>One more mask name the stock procedures' cursors carry; the provider acts on no bit of a cursor's mask.</summary>
+		public const int GX_MASKNOUPDATE = 32768;
 	}
 }
 

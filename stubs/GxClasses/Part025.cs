@@ -31,19 +31,6 @@ namespace GeneXus
 	}
 }
 
-namespace GeneXus.Data.NTier.ADO
-{
-	public partial class CursorDef
-	{
-		public CursorDef(string name, string sql, int errMask, bool hasNested, IDataStoreHelper parent)
-			: base(name, sql, errMask, hasNested, parent) { }
-		public CursorDef(string name, string sql, int errMask, int cacheFrequency, bool hasNested)
-			: base(name, sql, errMask, cacheFrequency, hasNested) { }
-		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, GeneXus.UpdateCursor[] updates, bool[] nullable)
-			: base(name, sql, hold, errMask, hasNested, parent, updates, nullable) { }
-	}
-}
-
 namespace GeneXus.XML
 {
 	public partial class GXXMLWriter

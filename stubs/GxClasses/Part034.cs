@@ -9,11 +9,6 @@ namespace GeneXus.Data.NTier
 	public partial class ParDef : GxParameterMetadata
 	{
 	}
-
-	/// <summary>Return type of a data helper's OptimizedParameterMetadata().</summary>
-	public partial class ParameterMetadata
-	{
-	}
 }
 
 namespace GeneXus.Data.NTier

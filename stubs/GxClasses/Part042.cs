@@ -29,19 +29,6 @@ namespace GeneXus
 	}
 }
 
-namespace GeneXus.Data.NTier.ADO
-{
-	public partial class CursorDef
-	{
-		/// <summary>Form with the error mask before the nested flag and the data helper (ppo009c).</summary>
-		public CursorDef(string name, string sql, int errMask, bool hasNested, IDataStoreHelper parent, object[] parms)
-			: base(name, sql, errMask, hasNested, parent, parms) { }
-
-		public CursorDef(string name, string sql, int errMask, object[] parms, int blockSize, int timeout, bool cached, bool prefetch)
-			: base(name, sql, errMask, parms, blockSize, timeout, cached, prefetch) { }
-	}
-}
-
 namespace com.genexus.uifactory
 {
 	public partial interface IGXButton
