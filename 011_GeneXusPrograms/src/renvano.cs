@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Windows;
 using com.genexus;
 
@@ -90,7 +91,7 @@ namespace GeneXus.Programs {
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] GXv_4Result5 = new GeneXus.Data.NTier.ADO.Cursor[1];
+			GeneXus.Data.NTier.Cursor[] GXv_4Result5 = new GeneXus.Data.NTier.Cursor[1];
 			GXv_4Result5[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 			return GXv_4Result5 ;
 		}

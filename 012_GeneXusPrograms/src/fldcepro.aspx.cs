@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
          // Size 8 matches the eight entries in def. An entry added to def without growing this
          // array is never exposed. Growing the array without a matching def entry throws
          // IndexOutOfRangeException.
-         GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[8];
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[8];
          // Cursors 0 to 2 look up the requested new code in three places. Cursor 0 checks product
          // codes, 1 checks barcodes and 2 checks alternate codes. Any row returned means the code
          // is already taken in that role.

@@ -407,7 +407,7 @@ namespace GeneXus.Programs {
       public GeneXus.Data.NTier.ICursor[] getCursors( )
       {
          cursorDefinitions();
-         GeneXus.Data.NTier.ADO.Cursor[] ret = new GeneXus.Data.NTier.ADO.Cursor[2] ;
+         GeneXus.Data.NTier.Cursor[] ret = new GeneXus.Data.NTier.Cursor[2] ;
          ret[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
          ret[1] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[1]);
          return ret ;

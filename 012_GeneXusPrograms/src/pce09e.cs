@@ -13,7 +13,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using System.Data;
-using Cursor = GeneXus.Data.NTier.ADO.Cursor;
+using Cursor = GeneXus.Data.NTier.Cursor;
 namespace GeneXus.Programs {
 	public class pce09e : GXWinProcedure {
 		public pce09e( int remoteHandle ,

@@ -2,6 +2,7 @@ namespace GeneXus.Programs {
 	using System;
 	using System.Data;
 	using GeneXus.Data;
+	using GeneXus.Data.NTier;
 	/// <summary>
 	/// Supplies cursor definitions and parameter/result binding for per-branch stock records in
 	/// CEProF; cursor indexes here must match the indexes callers pass to the data store provider.
@@ -13,7 +14,7 @@ namespace GeneXus.Programs {
 	public GeneXus.Data.NTier.ICursor[] getCursors( )
 	{
 		cursorDefinitions();
-		GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[6];
+		GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[6];
 		cursors[0] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[0]);
 		cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
 		cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);

@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Static, so it is built once and shared by every instance of the helper.
       /// </summary>
-      private static GeneXus.Data.NTier.ADO.CursorDef [] def ;
+      private static CursorDef [] def ;
 
       /// <summary>
       /// The wrapper type must match each statement. SELECTs use ForEachCursor because they return
@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
       {
          // This fills def the first time only, so result can then index it by cursor number.
          cursorDefinitions();
-         GeneXus.Data.NTier.ADO.Cursor[] result = new GeneXus.Data.NTier.ADO.Cursor[ 12];
+         GeneXus.Data.NTier.Cursor[] result = new GeneXus.Data.NTier.Cursor[ 12];
          result[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
          result[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
          result[2] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[2]);
@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
          // The check keeps the array from being rebuilt on later calls.
          if ( def == null )
          {
-            def= new GeneXus.Data.NTier.ADO.CursorDef[] {
+            def= new CursorDef[] {
                 new CursorDef("P01T52", "SELECT COUNT(*) FROM [CPMov3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV10FilCod and [CPMovDta] = @AV13CPMovDta and [CPMovSeq] = @AV14CPMovSeq ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new Object[]{"@AV9Ec",SqlDbType.SmallInt,3,0} ,new Object[]{"@AV10FilCod",SqlDbType.SmallInt,3,0} ,new Object[]{"@AV13CPMovDta",SqlDbType.DateTime,8,0} ,new Object[]{"@AV14CPMovSeq",SqlDbType.Int,6,0}} , 1, 0,true,false )
                ,new CursorDef("P01T53", "SELECT [CPMov3Par], [CPMovSeq], [CPMovDta], [CMFilCod], [CMEmpCod], [CPMov3VlrO] FROM [CPMov3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV10FilCod and [CPMovDta] = @AV13CPMovDta and [CPMovSeq] = @AV14CPMovSeq and [CPMov3Par] = @AV31CPMov3Par ORDER BY [CMEmpCod], [CMFilCod], [CPMovDta], [CPMovSeq], [CPMov3Par] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new Object[]{"@AV9Ec",SqlDbType.SmallInt,3,0} ,new Object[]{"@AV10FilCod",SqlDbType.SmallInt,3,0} ,new Object[]{"@AV13CPMovDta",SqlDbType.DateTime,8,0} ,new Object[]{"@AV14CPMovSeq",SqlDbType.Int,6,0} ,new Object[]{"@AV31CPMov3Par",SqlDbType.SmallInt,3,0}} , 1, 0,false,true )
                ,new CursorDef("P01T54", "INSERT INTO [CPMov3]([CMEmpCod], [CMFilCod], [CPMovDta], [CPMovSeq], [CPMov3Par], [CPMov3DtaV], [CPMov3Flag], [CPMov3CPrg], [CPMov3CCrC], [CPMov3CodC], [CPMov3CCSe], [CPMov3VlrO], [CPMov3VlrA], [CPMov3VlrD], [CPMov3DtaP], [CPMov3Obs], [CPMov3CDta], [CPMov3CUsu], [CPMov3CHor], [CPMov3DtaT], [CPMov3Chq], [CPMov3BcoC], [CPMov3CCuC], [CPMov3DspC], [CPMov3FlgC], [CPMov3SaiD], [CPMov3VlrV], [CPMov3CheO], [CPMov3DOV], [CPMov3Sit], [CPMov3DtaL], [CPMov3SeqL], [CPMov3FilD], [CPMov3VlrC], [CPMov3FlaD], [CPMov3DCx], [CPMov3NroB], [CPMov3Rec], [CPMov3CCx], [CPMov3VlrB], [CPMov3DtPr], [CPMov3Idx], [CPMov3AudV], [CPMov3AudJ], [CPMov3AudT], [CPMov3AudU]) VALUES(@CMEmpCod, @CMFilCod, @CPMovDta, @CPMovSeq, @CPMov3Par, @CPMov3DtaV, @CPMov3Flag, @CPMov3CPrg, @CPMov3CCrC, convert(int, 0), convert(int, 0), convert(int, 0), convert(int, 0), convert(int, 0), convert( DATETIME, '17530101', 112 ), '', convert( DATETIME, '17530101', 112 ), '', '', convert( DATETIME, '17530101', 112 ), convert(int, 0), convert(int, 0), convert(int, 0), convert(int, 0), '', '', convert(int, 0), convert(int, 0), convert( DATETIME, '17530101', 112 ), convert(int, 0), convert( DATETIME, '17530101', 112 ), convert(int, 0), convert(int, 0), convert(int, 0), '', convert( DATETIME, '17530101', 112 ), '', '', '', convert(int, 0), convert( DATETIME, '17530101', 112 ), '', convert(int, 0), '', convert( DATETIME, '17530101', 112 ), '')", GxErrorMask.GX_NOMASK,new Object[] {new Object[]{"@CMEmpCod",SqlDbType.SmallInt,3,0} ,new Object[]{"@CMFilCod",SqlDbType.SmallInt,3,0} ,new Object[]{"@CPMovDta",SqlDbType.DateTime,8,0} ,new Object[]{"@CPMovSeq",SqlDbType.Int,6,0} ,new Object[]{"@CPMov3Par",SqlDbType.SmallInt,3,0} ,new Object[]{"@CPMov3DtaV",SqlDbType.DateTime,8,0} ,new Object[]{"@CPMov3Flag",SqlDbType.Char,1,0} ,new Object[]{"@CPMov3CPrg",SqlDbType.Char,10,0} ,new Object[]{"@CPMov3CCrC",SqlDbType.Int,5,0}} )

@@ -15,7 +15,7 @@ using System;
     {
        // This must run before def is read below, or def is still null on first use.
        cursorDefinitions();
-       GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[2];
+       GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[2];
        // Cursor positions 0 and 1 follow the order of def, and callers pass the same numbers to
        // getResults and setParameters.
        cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
@@ -21,7 +22,7 @@ namespace GeneXus.Programs
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] ret = new GeneXus.Data.NTier.ADO.Cursor[1];
+			GeneXus.Data.NTier.Cursor[] ret = new GeneXus.Data.NTier.Cursor[1];
 			// An update cursor returns no rows, so getResults has nothing to read.
 			ret[0] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[0]);
 			return ret;

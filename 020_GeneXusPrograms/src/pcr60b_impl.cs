@@ -448,7 +448,7 @@ namespace GeneXus.Programs
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] ret = new GeneXus.Data.NTier.ADO.Cursor[3];
+			GeneXus.Data.NTier.Cursor[] ret = new GeneXus.Data.NTier.Cursor[3];
 			ret[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 			ret[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
 			ret[2] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[2]);
