@@ -664,7 +664,7 @@ namespace GeneXus.Programs {
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor [] { new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
+			return new GeneXus.Data.NTier.Cursor[] { new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
 			};
 		}
 

@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
             // Slot indexes here are the cursor numbers used by getResults and setParameters, so
             // the order must match the def array exactly; slots 4, 6, 7 and 9 run INSERT or DELETE
             // and return no rows.
-            GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[10];
+            GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[10];
             cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
             cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
             cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);

@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[11];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[11];
 			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
 			cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);

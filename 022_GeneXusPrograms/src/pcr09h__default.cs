@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
          // ForEachCursor entries return rows and need a getResults case. UpdateCursor entries only
          // run DELETE or UPDATE statements, which is why getResults has no case for indexes 1, 3,
          // 5 and 6.
-         GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[7];
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[7];
          cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
          cursors[1] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[1]);
          cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);

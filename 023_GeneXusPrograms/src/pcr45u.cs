@@ -391,7 +391,7 @@ namespace GeneXus.Programs {
       public GeneXus.Data.NTier.ICursor[] getCursors( )
       {
          cursorDefinitions();
-         return new GeneXus.Data.NTier.ADO.Cursor[0] ;
+         return new GeneXus.Data.NTier.Cursor[0] ;
       }
 
       private void cursorDefinitions( )

@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
 			cursorDefinitions();
 			// Each slot must use the def entry with the same index. The pattern repeats five
 			// times: two read cursors, then one update cursor.
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[15];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[15];
 			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
 			cursors[2] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[2]);

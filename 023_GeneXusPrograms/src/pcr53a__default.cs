@@ -20,7 +20,7 @@ namespace GeneXus.Programs {
 		{
 			// Must run before def is read below, or the array would still be null on first call.
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursorList= new GeneXus.Data.NTier.ADO.Cursor[5];
+			GeneXus.Data.NTier.Cursor[] cursorList= new GeneXus.Data.NTier.Cursor[5];
 			 			// Slots 0 and 2 are read loops, and slots 1, 3 and 4 are write statements.
 			 			// Changing this order breaks every numeric cursor reference.
 			 			cursorList[0] =  new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);

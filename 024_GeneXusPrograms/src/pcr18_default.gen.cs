@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
 		public  GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[2];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[2];
 			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
 			return cursors;

@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
 			cursorDefinitions();
 			// The slot order must match def: callers address each statement by its index here, and
 			// getResults/setParameters switch on the same numbers.
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[10];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[10];
 			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 			cursors[1] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[1]);
 			cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);

@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 			// Must run before def is indexed below. On the first call def is still null, and
 			// reading def[0] would throw.
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[4];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[4];
 			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
 			// The INSERT is wrapped as an UpdateCursor, not a ForEachCursor, because it only

@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
 			cursorDefinitions();
 			// def[0] is built once and shared, so every call hands back a fresh cursor over the
 			// same definition.
-			return new GeneXus.Data.NTier.ADO.Cursor[] {new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])};
+			return new GeneXus.Data.NTier.Cursor[] {new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])};
 		}
 
 		private void cursorDefinitions( )
