@@ -4,6 +4,7 @@ using GeneXus.Data;
 using System;
 using System.Data;
 using System.Threading;
+using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs {
@@ -251,7 +252,7 @@ IsMain = true ;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 				new GeneXus.Data.NTier.ADO.UpdateCursor(def[0])};
 		}
 

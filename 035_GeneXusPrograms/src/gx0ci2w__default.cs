@@ -104,8 +104,8 @@ namespace GeneXus.Programs {
       public GeneXus.Data.NTier.ICursor [] getCursors( )
       {
          cursorDefinitions();
-         GeneXus.Data.NTier.ADO.Cursor[] cursors;
-         cursors = new GeneXus.Data.NTier.ADO.Cursor[1];
+         GeneXus.Data.NTier.Cursor[] cursors;
+         cursors = new GeneXus.Data.NTier.Cursor[1];
          cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]) ;
          return cursors;
       }

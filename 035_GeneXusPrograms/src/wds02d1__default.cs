@@ -9,7 +9,7 @@ public class wds02d1__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.
 	public GeneXus.Data.NTier.ICursor[] getCursors( )
 	{
 		this.cursorDefinitions();
-		GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[2];
+		GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[2];
 		cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 		cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
 		return cursors;

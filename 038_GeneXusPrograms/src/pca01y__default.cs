@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
@@ -19,7 +20,7 @@ namespace GeneXus.Programs {
 			cursorDefinitions();
 			// Array position is the cursor number passed to getResults and setParameters, so
 			// inserting or reordering an entry shifts every later number.
-			return new GeneXus.Data.NTier.ADO.Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 				new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
 				, new GeneXus.Data.NTier.ADO.UpdateCursor(def[1])
 				, new GeneXus.Data.NTier.ADO.UpdateCursor(def[2])

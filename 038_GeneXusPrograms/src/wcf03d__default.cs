@@ -2,6 +2,7 @@ namespace GeneXus.Programs {
    using System;
    using System.Data;
    using GeneXus.Data;
+   using GeneXus.Data.NTier;
 
    /// <summary>
    /// Data-store helper for the job-function screen: holds five read-only cursor definitions and
@@ -16,7 +17,7 @@ namespace GeneXus.Programs {
          // fresh cursor objects over the same definitions; the array order is the cursor number
          // used by getResults and setParameters.
          cursorDefinitions();
-         return new GeneXus.Data.NTier.ADO.Cursor[] {
+         return new GeneXus.Data.NTier.Cursor[] {
           new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]) ,
           new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]) ,
           new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]) ,

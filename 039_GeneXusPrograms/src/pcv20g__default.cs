@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
          cursorDefinitions();
          // Array positions must match the order of def and the case numbers in getResults and
          // setParameters.
-         GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[4];
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[4];
          cursors[0] = new ForEachCursor(def[0]);
          cursors[1] = new ForEachCursor(def[1]);
          cursors[2] = new UpdateCursor(def[2]);

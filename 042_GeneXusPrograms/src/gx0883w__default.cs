@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
       public  GeneXus.Data.NTier.ICursor [] getCursors( )
       {
          cursorDefinitions();
-         GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[1];
+         GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[1];
          cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
          return cursors;
       }
