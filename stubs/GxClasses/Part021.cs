@@ -9,7 +9,7 @@ namespace GeneXus.Data.NTier
 		public const int GX_MASKREADRS = 65536;
 	}
 
-	public static partial class Part021FieldGetterExtensions
+	public static partial class FieldGetterExtensions
 	{
 		/// <summary>A memo (long text) column, read whole (pcr08gf8a).</summary>
 		public static string getMemo(this IFieldGetter rdr, int i) => rdr.getLongVarchar(i);

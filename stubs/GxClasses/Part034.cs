@@ -13,7 +13,7 @@ namespace GeneXus.Data.NTier
 
 namespace GeneXus.Data.NTier
 {
-	public static partial class FieldSetterPart034
+	public static partial class FieldSetterExtensions
 	{
 		/// <summary>Binds a date that may be empty: the empty date (DateTime.MinValue) goes as NULL, any other as the date.</summary>
 		public static void SetParameterDatetimeNull(this IFieldSetter stmt, int ordinal, System.DateTime value)

@@ -1,5 +1,5 @@
 // Stand-in for the Windows command interpreter (CMD /C file.BAT), for the batch files the program writes and shells:
-// ECHO, CLS, a drive letter, CD, FOR %%V IN (files) DO command, and programs, which GXUtil.Shell finds by their
+// ECHO OFF, CLS, a drive letter, CD, FOR %%V IN (files) DO command, and programs, which GXUtil.Shell finds by their
 // path, in the current folder or in the program folder. Windows paths map into the program's fs/ folder.
 using System;
 using System.IO;
@@ -26,13 +26,12 @@ static class Cmd
 	static int Run(string line, int level)
 	{
 		Match m;
-		if (line.Length == 0 || Regex.IsMatch(line, "^(REM\\b|::|CLS$|ECHO (OFF|ON)$)", RegexOptions.IgnoreCase)) return level;
-		if ((m = Regex.Match(line, "^ECHO[ .](.*)$", RegexOptions.IgnoreCase)).Success) { Console.WriteLine(m.Groups[1].Value); return level; }
+		if (line.Length == 0 || Regex.IsMatch(line, "^(CLS|ECHO (OFF|ON))$", RegexOptions.IgnoreCase)) return level;
 		if (Regex.IsMatch(line, "^[A-Za-z]:$")) return ChangeFolder(line + "\\");
 		if ((m = Regex.Match(line, "^CD(?:\\s+/D)?\\s+(.+)$", RegexOptions.IgnoreCase)).Success) return ChangeFolder(m.Groups[1].Value.Trim().Trim('"'));
 		if ((m = Regex.Match(line, "^FOR\\s+%%?(\\w)\\s+IN\\s*\\((.*?)\\)\\s*DO\\s+(.+)$", RegexOptions.IgnoreCase)).Success)
 		{
-			foreach (string item in Regex.Matches(m.Groups[2].Value, "\"[^\"]*\"|\\S+").Cast<Match>().SelectMany(i => Expand(i.Value.Trim('"'))))
+			foreach (string item in Regex.Matches(m.Groups[2].Value, "\"[^\"]*\"|\\S+").Cast<Match>().Select(i => i.Value.Trim('"')))
 				level = Run(Regex.Replace(m.Groups[3].Value, "%%?" + m.Groups[1].Value, item.Replace("$", "$$")), level);
 			return level;
 		}
@@ -47,17 +46,5 @@ static class Cmd
 		current = target;
 		Environment.CurrentDirectory = LocalPath.Map(target);
 		return 0;
-	}
-
-	/// <summary>A FOR set item: with * or ? the files of its folder that match it, else the item itself.</summary>
-	static string[] Expand(string item)
-	{
-		if (item.IndexOfAny(new[] { '*', '?' }) < 0) return new[] { item };
-		int cut = item.LastIndexOf('\\');
-		string folder = cut < 0 ? "" : item.Substring(0, cut + 1);
-		string local = LocalPath.Map(folder.Length == 0 ? current : folder);
-		if (!Directory.Exists(local)) return new string[0];
-		var like = new Regex("^" + Regex.Escape(item.Substring(cut + 1)).Replace("\\*", ".*").Replace("\\?", ".") + "$", RegexOptions.IgnoreCase);
-		return Directory.GetFiles(local).Select(Path.GetFileName).Where(n => like.IsMatch(n)).OrderBy(n => n).Select(n => folder + n).ToArray();
 	}
 }
