@@ -3,17 +3,13 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Programs;
-using com.genexus.reports;
 namespace GeneXus.Programs {
 	public partial class psql021md : GXWinProcedure {
 		public override int getOutputType()
