@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Programs;

@@ -1,4 +1,6 @@
 // Stand-in for the GeneXus runtime: what the common procedures of part 015 (fldcmpro) call beyond the main stub files.
+// Its Crypto (Encrypt64/Decrypt64) holds no working encoder or decoder: it encodes and decodes nothing, so the branch's
+// licence key check (evlavo00f) refuses, the key procedures make no key, and a stored encrypted password never matches.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -396,5 +398,18 @@ namespace GeneXus.Data.NTier
 	public static partial class GxDataStoreMask
 	{
 		public const int MultiPropertyAware = 256;
+	}
+}
+
+namespace GeneXus.Utils
+{
+	/// <summary>
+	/// The runtime's encryption, as the licence key check (evlavo00f), the key procedures (evlavo04c) and the password
+	/// procedure evlavo50b call it. No encoder or decoder is held: both give empty text whatever they are given.
+	/// </summary>
+	public static partial class Crypto
+	{
+		public static string Encrypt64(string text, string key) => "";
+		public static string Decrypt64(string text, string key) => "";
 	}
 }
