@@ -100,6 +100,8 @@ namespace Belnovo.Tests
 					var helper = (IDataStoreHelper)Activator.CreateInstance(type);
 					foreach (var cursor in helper.getCursors())
 					{
+						// A helper keeps empty the places of cursors whose statements no file holds (nothing runs them).
+						if (cursor == null) continue;
 						var def = cursor.Def;
 						string sql = def.Sql;
 						List<string> names = def.ParameterNames;
