@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using com.genexus.uifactory;
 
@@ -96,7 +97,8 @@ namespace com.genexus.ui
 			object target = nextFocus;
 			nextFocus = null;
 			focusKept = false;
-			if (target != null && !exitExecuted) setFocus(target, true);
+			if (target is GXSubfileCell cell && !exitExecuted) cell.Focus();
+			else if (target != null && !exitExecuted) setFocus(target, true);
 		}
 	}
 }
@@ -232,4 +234,204 @@ namespace GeneXus.Utils
 
 	/// <summary>What a transaction tells about its content (GetContentInfo); the transactions here give none.</summary>
 	public partial class GxContentInfo { }
+}
+
+namespace com.genexus.ui
+{
+	/// <summary>
+	/// A line of a transaction's grid and its state: loaded from the table, marked deleted by the user, made as a new
+	/// line by the grid (inserted), touched by the user. The generated lines compare their values with the loaded ones
+	/// (the Z fields) in their own isChanged; the transaction writes each line by its mode.
+	/// </summary>
+	public abstract partial class GXSubfileElement
+	{
+		protected bool inserted, userModified;
+		internal bool loaded, deleted;
+
+		public int isLoaded() => loaded ? 1 : 0;
+		public int isDeleted() => deleted ? 1 : 0;
+		public virtual int isChanged() => userModified || inserted ? 1 : 0;
+		/// <summary>A new line the user has not touched yet: the grid's empty line for the next entry.</summary>
+		public bool insertedNotUserModified() => inserted && !userModified;
+		/// <summary>The line's mode: DLT when marked deleted, UPD when loaded from the table, INS when new.</summary>
+		public string getTrnMode() => deleted ? "DLT" : loaded ? "UPD" : "INS";
+		public string getMode() => getTrnMode();
+
+		internal GXSubfileElement Copy() => (GXSubfileElement)MemberwiseClone();
+		internal void MarkNew() { inserted = true; loaded = false; deleted = false; userModified = false; }
+		internal void MarkEdited() { userModified = true; }
+	}
+
+	/// <summary>The cell of a grid line that the cursor goes to (the line whose check failed).</summary>
+	public partial class GXSubfileCell
+	{
+		readonly GXSubfileBase grid;
+		readonly int row, column;
+		public GXSubfileCell(GXSubfileBase grid, int row, int column) { this.grid = grid; this.row = row; this.column = column; }
+		internal void Focus() => grid.FocusCell(row, column);
+	}
+
+	/// <summary>
+	/// What a transaction's grid does beside a work panel's: the transaction loads it between startLoad and endLoad
+	/// (the lines added in between are loaded lines), reads its lines by position, and the grid keeps one empty line
+	/// at its end for the next entry, which is no line of the grid (getItemCount) until the user types into it.
+	/// </summary>
+	public partial class GXSubfileBase
+	{
+		int holdRow = -1;
+
+		List<GXSubfileElement> Items => rows.Where(r => !r.insertedNotUserModified()).ToList();
+
+		/// <summary>Starts loading: the lines go, and the ones added until endLoad are the table's.</summary>
+		public void startLoad()
+		{
+			rows.Clear();
+			loading = true;
+		}
+
+		/// <summary>Ends a load, or a pass over the lines, leaving the empty line for the next entry at the end.</summary>
+		public void endLoad() => EndLoad(null);
+		/// <summary>Ends a load, or a pass over the lines; the element given, when the grid has no empty line, is it.</summary>
+		public void endLoad(GXSubfileElement blank) => EndLoad(blank);
+
+		void EndLoad(GXSubfileElement blank)
+		{
+			int current = View.CurrentCell?.RowIndex ?? 0;
+			if (loading)
+			{
+				foreach (var r in rows) r.loaded = true;
+				loading = false;
+				loadedOnce = true;
+				current = 0;
+			}
+			if (rows.Count == 0 || !rows[rows.Count - 1].insertedNotUserModified())
+			{
+				var line = blank ?? flow?.getNewSubfileElement();
+				if (line != null) { line.MarkNew(); rows.Add(line); }
+			}
+			Fill(Math.Min(current, rows.Count - 1));
+		}
+
+		/// <summary>The lines of the grid, the empty line for the next entry left out.</summary>
+		public int getItemCount() => Items.Count;
+		public GXSubfileElement getElementAt(int i) { var items = Items; return i >= 0 && i < items.Count ? items[i] : null; }
+		/// <summary>A copy of the line the cursor is on, for the checks of a field; null when there is none.</summary>
+		public GXSubfileElement cloneCurrentElement() => getCurrentElement()?.Copy();
+
+		/// <summary>True when the control is a cell of the grid (one of its columns' controls).</summary>
+		public bool elementsEventSource(object source)
+		{
+			foreach (var c in Columns) if (c.Obj.isEventSource(source)) return true;
+			return false;
+		}
+
+		/// <summary>A check of the line failed: the cursor stays on its line.</summary>
+		public void cancelSubfileMove() { holdRow = View.CurrentCell?.RowIndex ?? -1; }
+
+		internal void FocusCell(int row, int column)
+		{
+			View.Focus();
+			if (row < 0 || row >= View.Rows.Count || column < 0 || column >= View.Columns.Count || !View.Columns[column].Visible) return;
+			View.CurrentCell = View.Rows[row].Cells[column];
+		}
+
+		/// <summary>The user's edit of a line: it is touched now; an edit of the empty line makes it a line and adds the next.</summary>
+		internal void LineEdited(int rowIndex)
+		{
+			if (filling || loading || rowIndex < 0 || rowIndex >= rows.Count) return;
+			rows[rowIndex].MarkEdited();
+			if (rowIndex != rows.Count - 1) return;
+			Later(() =>
+			{
+				if (loading || rows.Count == 0 || rows[rows.Count - 1].insertedNotUserModified()) return;
+				var line = flow?.getNewSubfileElement();
+				if (line == null) return;
+				line.MarkNew();
+				rows.Add(line);
+				View.Rows.Add(1);
+				ShowRow(rows.Count - 1);
+			});
+		}
+
+		/// <summary>Marks the line the cursor is on deleted, or no longer deleted, once the transaction's line checks allow it.</summary>
+		internal void DeleteLine()
+		{
+			var line = getCurrentElement();
+			if (line == null || line.insertedNotUserModified()) return;
+			if (!line.deleted && Panel?.Owner is GXTransaction trn && !trn.LineMayGo(this)) return;
+			line.deleted = !line.deleted;
+			View.InvalidateRow(rows.IndexOf(line));
+		}
+
+		/// <summary>Back to the line held by cancelSubfileMove when the cursor left it.</summary>
+		internal void HoldLine()
+		{
+			int row = holdRow;
+			if (filling || row < 0 || View.CurrentCell == null || View.CurrentCell.RowIndex == row) return;
+			holdRow = -1;
+			int column = View.CurrentCell.ColumnIndex;
+			Later(() => FocusCell(row, column));
+		}
+
+		/// <summary>The empty line stays last when the lines are sorted.</summary>
+		internal void NewLineLast()
+		{
+			int i = rows.FindIndex(r => r.insertedNotUserModified());
+			if (i < 0 || i == rows.Count - 1) return;
+			var current = getCurrentElement();
+			var line = rows[i];
+			rows.RemoveAt(i);
+			rows.Add(line);
+			Fill(current == null ? 0 : rows.IndexOf(current));
+		}
+
+		/// <summary>A line marked deleted shows grey and struck out.</summary>
+		internal void DeletedLook(DataGridViewCellFormattingEventArgs e)
+		{
+			if (e.RowIndex < 0 || e.RowIndex >= rows.Count || !rows[e.RowIndex].deleted) return;
+			e.CellStyle.ForeColor = SystemColors.GrayText;
+			e.CellStyle.Font = new Font(e.CellStyle.Font ?? View.Font, FontStyle.Strikeout);
+		}
+
+		void Later(Action action)
+		{
+			if (View.IsHandleCreated) View.BeginInvoke(action); else action();
+		}
+	}
+
+	/// <summary>A transaction's grid of lines (see GXSubfileBase): Ctrl+Del marks the line the cursor is on deleted, and undeletes it; deleted lines show struck out.</summary>
+	public partial class GXSubfileTRN : GXSubfile
+	{
+		public GXSubfileTRN(GXSubfileFlow flow, GXColumnDefinition[] columns, int rowsShown, int titleHeight, GXPanel panel, int x, int y, int w, int h, int rowHeight)
+			: base(null, flow, false, columns, rowsShown, titleHeight, panel, x, y, w, h, rowHeight)
+		{
+			var v = View;
+			v.CellValueChanged += (s, e) => LineEdited(e.RowIndex);
+			v.CurrentCellChanged += (s, e) => HoldLine();
+			v.ColumnHeaderMouseClick += (s, e) => NewLineLast();
+			v.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && e.Control) { e.Handled = true; DeleteLine(); } };
+			v.CellFormatting += (s, e) => DeletedLook(e);
+		}
+
+		/// <summary>Shows the lines again, after the flow's refresh.</summary>
+		public new void refresh()
+		{
+			flow?.refresh();
+			repaint();
+		}
+	}
+
+	public abstract partial class GXTransaction
+	{
+		/// <summary>The transaction's checks of a line to delete (deleteLineHandler); false when they failed, with the errors shown.</summary>
+		internal bool LineMayGo(GXSubfileBase grid)
+		{
+			AnyError = 0;
+			deleteLineHandler(grid);
+			bool ok = AnyError == 0;
+			handleErrors();
+			AnyError = 0;
+			return ok;
+		}
+	}
 }
