@@ -4,7 +4,6 @@ namespace GeneXus.Programs
 	using System.Data;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
-	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Application;
 	using GeneXus;
 	using GeneXus.Metadata;

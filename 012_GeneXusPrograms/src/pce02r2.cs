@@ -217,7 +217,7 @@ namespace GeneXus.Programs {
          {
             // The transfer file is copied to the working name and then deleted, so the other
             // system can drop a new transfer file while this one is read.
-            GeneXus.Windows.GxCommonDialogs.GxCopyFile(AV9ArquivoOrg, AV8Arquivo);
+            GeneXus.Utils.GxCommonDialogs.GxCopyFile(AV9ArquivoOrg, AV8Arquivo);
             GXt_int1 = AV10Ret;
             this.args = new Object[] {(string)AV9ArquivoOrg,(short)GXt_int1} ;
             GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pdeletaarquivo", new Object[] {context,

@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
 			// Database errors raised during execution are routed to S111, which reports them with
 			// SUPERVISOR as the last argument.
 			ErrorHandler.SetRoutine( new GeneXus.Data.ErrorHandler( S111));
-			GeneXus.Windows.GxCommonDialogs.GxSelFile(out  AV14Planilha, "C:\\TEMP", "TXT", "", "", 1);
+			GeneXus.Utils.GxCommonDialogs.GxSelFile(out  AV14Planilha, "C:\\TEMP", "TXT", "", "", 1);
 			// With no file chosen, the routine shows a message and returns before the table
 			// delete, so existing rows are kept.
 			if ( StringUtil.StrCmp(AV14Planilha, "") == 0 )

@@ -7,7 +7,7 @@ public class pce16h__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.D
  public GeneXus.Data.NTier.ICursor[] getCursors( )
  {
    cursorDefinitions();
-   GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[1];
+   GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[1];
    cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
    return cursors;
  }
@@ -24,7 +24,7 @@ public class pce16h__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.D
    new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
    };
    def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-       new GeneXus.Data.NTier.ADO.CursorDef("P004X2", "SELECT [CMEmpCod], [CEProCod], [CEProPAg] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod] ",false, GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004X2, 1,0,false,true)
+       new GeneXus.Data.NTier.ADO.CursorDef("P004X2", "SELECT [CMEmpCod], [CEProCod], [CEProPAg] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod] ",false, GeneXus.Data.NTier.GxErrorMask.GX_NOMASK | GeneXus.Data.NTier.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004X2, 1,0,false,true)
   };
   }
  }

@@ -1254,7 +1254,7 @@ public class pce12c : GeneXus.Windows.GXWinProcedure
                }
                // This copies the file, deletes the local copy, and then checks that the file is
                // present at the target. The final check is the only proof of success.
-               GeneXus.Windows.GxCommonDialogs.GxCopyFile( AV63ArquivoGerado, AV51Arquivo) ;
+               GeneXus.Utils.GxCommonDialogs.GxCopyFile( AV63ArquivoGerado, AV51Arquivo) ;
                GXt_int1 = AV52Ret;
                this.args = new Object[] {AV63ArquivoGerado, GXt_int1};
                GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pdeletaarquivo", new Object[] {context, remoteHandle, jContext}, "execute", this.args);
@@ -1363,7 +1363,7 @@ public class pce12c : GeneXus.Windows.GXWinProcedure
             }
             else
             {
-               GeneXus.Windows.GxCommonDialogs.GxCopyFile( AV63ArquivoGerado, AV51Arquivo) ;
+               GeneXus.Utils.GxCommonDialogs.GxCopyFile( AV63ArquivoGerado, AV51Arquivo) ;
                GXt_int1 = AV52Ret;
                this.args = new Object[] {AV63ArquivoGerado, GXt_int1};
                GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pdeletaarquivo", new Object[] {context, remoteHandle, jContext}, "execute", this.args);

@@ -236,7 +236,7 @@ namespace GeneXus.Programs {
             else
             {
                jContext.msgStatus( "Aguarde, Enviando o Arquivo :" + StringUtil.Trim( AV13Arquivo) + " Para : " + StringUtil.Trim( AV12Path_Arquivo));
-               GeneXus.Windows.GxCommonDialogs.GxCopyFile(AV13Arquivo, AV12Path_Arquivo);
+               GeneXus.Utils.GxCommonDialogs.GxCopyFile(AV13Arquivo, AV12Path_Arquivo);
                // Success is judged only by whether the target exists after the copy, not by a
                // result from GxCopyFile.
                if ( FileUtil.FileExists(AV12Path_Arquivo) == 0 )

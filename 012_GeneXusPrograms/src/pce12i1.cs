@@ -584,15 +584,15 @@ namespace GeneXus.Programs {
 			Gx_msg = StringUtil.StringReplace( Gx_msg, "/", "_");
 			Gx_msg = StringUtil.StringReplace( Gx_msg, ":", "_");
 			AV30Copia = "C:\\TEMP\\COPIA_SNGPC_" + StringUtil.Trim( Gx_msg) + ".XML";
-			GeneXus.Windows.GxCommonDialogs.GxCopyFile("C:\\TEMP\\SNGPC.XML", AV30Copia);
+			GeneXus.Utils.GxCommonDialogs.GxCopyFile("C:\\TEMP\\SNGPC.XML", AV30Copia);
 			// AV36DiretorioSNGPC is concatenated directly with the file name, so the configured
 			// folder must already end with a path separator.
 			AV30Copia = AV36DiretorioSNGPC + "COPIA_SNGPC_" + StringUtil.Trim( Gx_msg) + ".XML";
-			GeneXus.Windows.GxCommonDialogs.GxCopyFile("C:\\TEMP\\SNGPC.XML", AV30Copia);
+			GeneXus.Utils.GxCommonDialogs.GxCopyFile("C:\\TEMP\\SNGPC.XML", AV30Copia);
 			// The folder receives both a timestamped copy and a fixed SNGPC.XML, which is
 			// overwritten on each run.
 			AV30Copia = AV36DiretorioSNGPC + "SNGPC.XML";
-			GeneXus.Windows.GxCommonDialogs.GxCopyFile("C:\\TEMP\\SNGPC.XML", AV30Copia);
+			GeneXus.Utils.GxCommonDialogs.GxCopyFile("C:\\TEMP\\SNGPC.XML", AV30Copia);
 			context.CommitDataStores("PCE12I1");
 			cleanup();
 		}

@@ -370,7 +370,7 @@ namespace GeneXus.Programs {
 	}
 	public class pce12i3__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static CursorDef[] def;
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();

@@ -341,7 +341,7 @@ namespace GeneXus.Programs {
 			AV30Copia = AV44DiretorioSNGPC + "COPIA_SNGPC_" + StringUtil.Trim( Gx_msg) + ".XML";
 			// The copy is made before the commit, so a failed commit still leaves the copy file on
 			// disk.
-			GeneXus.Windows.GxCommonDialogs.GxCopyFile( AV45SNGPC, AV30Copia) ;
+			GeneXus.Utils.GxCommonDialogs.GxCopyFile( AV45SNGPC, AV30Copia) ;
 			context.CommitDataStores( "PCE12ID");
 			this.cleanup();
 		}

@@ -145,7 +145,7 @@ namespace GeneXus.Programs
          }
          // Database errors are routed to S111 while the procedure runs.
          ErrorHandler.SetRoutine(new GeneXus.Data.ErrorHandler(S111));
-         GeneXus.Windows.GxCommonDialogs.GxSelFile( out AV9Arquivo, "C:\\", "XLSX*", "Planilha do Excel", "Selecionar", 1);
+         GeneXus.Utils.GxCommonDialogs.GxSelFile( out AV9Arquivo, "C:\\", "XLSX*", "Planilha do Excel", "Selecionar", 1);
          GX_I = 1 ;
          // The matrix is cleared again here, although initialize has already cleared it, and it is
          // not read later in this routine.

@@ -10,7 +10,6 @@ namespace GeneXus.Programs {
 	using GeneXus;
 	using GeneXus.Http.Client;
 	using System.Xml.Serialization;
-using GeneXus.Data.NTier.ADO;
 /// <summary>
 /// Data helper for five update statements on the CEProF table that either zero CEProFQtdV or set it
 /// to a given value, scoped by company and optionally by product and branch.

@@ -10,7 +10,6 @@ namespace GeneXus.Programs {
 	using GeneXus;
 	using GeneXus.Http.Client;
 	using System.Xml.Serialization;
-using GeneXus.Data.NTier.ADO;
 /// <summary>
 /// Read cursors for the representative procedure. Both use NOLOCK, so they may read uncommitted
 /// data.

@@ -434,7 +434,7 @@ namespace GeneXus.Programs
 
 	public class pce02b9a__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def ;
+		private static CursorDef[] def ;
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();

@@ -1,0 +1,103 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of pce61c: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class pce61c__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new UpdateCursor(def[1])
+			, new UpdateCursor(def[2])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP01FE2;
+				prmP01FE2 = new Object[] {
+				new Object[] {"@AV8Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV13CMGenCod",SqlDbType.Decimal,18,0}
+				};
+				Object[] prmP01FE3;
+				prmP01FE3 = new Object[] {
+				new Object[] {"@CEPrgAtivo",SqlDbType.Char,1,0} ,
+				new Object[] {"@CEPrgObsPa",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CMGenCod",SqlDbType.Decimal,18,0}
+				};
+				Object[] prmP01FE4;
+				prmP01FE4 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CMGenCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEPrgAtivo",SqlDbType.Char,1,0} ,
+				new Object[] {"@CEPrgObsPa",SqlDbType.VarChar,2097152,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P01FE2", "SELECT T1.[CMGenCod], T1.[CEProCod], T1.[CMEmpCod], T1.[CEPrgAtivo], T2.[CEPrgObsPa] FROM ([CEPRG] T1 WITH (UPDLOCK) LEFT JOIN [cprod] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV8Ec and T1.[CEProCod] = @AV9CEProCod and T1.[CMGenCod] = @AV13CMGenCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CMGenCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FE2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01FE3", "UPDATE [CEPRG] SET [CEPrgAtivo]=@CEPrgAtivo, [CEPrgObsPa]=@CEPrgObsPa  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CMGenCod] = @CMGenCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01FE3)
+					,new CursorDef("P01FE4", "INSERT INTO [CEPRG]([CMEmpCod], [CEProCod], [CMGenCod], [CEPrgAtivo], [CEPrgObsPa]) VALUES(@CMEmpCod, @CEProCod, @CMGenCod, @CEPrgAtivo, @CEPrgObsPa)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01FE4)
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 1);
+					((string[]) buf[4])[0] = rslt.getString(5, 1);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (long)parms[4]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					return;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of pce66a: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class pce66a__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new UpdateCursor(def[0])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02NT2;
+				prmP02NT2 = new Object[] {
+				new Object[] {"@AV10CEGr2Qtd",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CEGr1Cod",SqlDbType.Char,5,0} ,
+				new Object[] {"@CEGr2Nro",SqlDbType.Char,8,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02NT2", "UPDATE [CEGR2] SET [CMEmpCod]=@AV10CEGr2Qtd  WHERE [CMEmpCod] = @CMEmpCod AND [CEGr1Cod] = @CEGr1Cod AND [CEGr2Nro] = @CEGr2Nro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02NT2)
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					return;
+			}
+		}
+	}
+
+}
