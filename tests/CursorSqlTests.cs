@@ -85,6 +85,7 @@ namespace Belnovo.Tests
 			["rrcr12b__default.P027N6"] = "a condition follows another with no AND/OR between them",
 			["rrcr01b6__default.P02BL3"] = "an unqualified column that two joined tables hold in the derived schema",
 			["pcr08j2__default.P008J2"] = "an unqualified column that two joined tables hold in the derived schema",
+			["pce10f1__default.P003K6"] = "an INSERT with more values (70) than columns (44)",
 		};
 
 		[Fact]

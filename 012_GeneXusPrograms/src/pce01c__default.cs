@@ -40,21 +40,21 @@ namespace GeneXus.Programs {
 				Object[] prmP00104;
 				prmP00104 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP00105;
 				prmP00105 = new Object[] {
 				new Object[] {"@CEProFQtdA",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP00106;
 				prmP00106 = new Object[] {
 				new Object[] {"@CEProDta_I",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP00107;
 				prmP00107 = new Object[] {

@@ -30,13 +30,13 @@ namespace GeneXus.Programs {
 				Object[] prmP001H2;
 				prmP001H2 = new Object[] {
 				new Object[] {"@AV23Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV29CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV29CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP001H3;
 				prmP001H3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEAgrCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEAgrCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEGrpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CESgrCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProCDta",SqlDbType.DateTime,8,5} ,
@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProMrgLu",SqlDbType.Decimal,12,2} ,
 				new Object[] {"@CEProQtdPa",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEPro1Cus",SqlDbType.Decimal,18,3} ,
-				new Object[] {"@CEProCodBa",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCodBa",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProCor",SqlDbType.VarChar,40,0} ,
 				new Object[] {"@CEProNro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CEProPre1T",SqlDbType.Decimal,19,6} ,
@@ -64,20 +64,20 @@ namespace GeneXus.Programs {
 				Object[] prmP001H5;
 				prmP001H5 = new Object[] {
 				new Object[] {"@AV23Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV29CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV29CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP001H6;
 				prmP001H6 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProFCUsu",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CEProFDtaT",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEProFCDta",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEProFCPrg",SqlDbType.Char,18,0} ,
 				new Object[] {"@CEProFCHor",SqlDbType.Char,8,0} ,
-				new Object[] {"@CEProFCodF",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProFCodF",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P001H2", "SELECT [CEProCod], [CMEmpCod], [CEProCor] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV23Ec and [CEProCod] = @AV29CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001H2,100, GxCacheFrequency.OFF ,true,false )

@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
 				Object[] prmP001I3;
 				prmP001I3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV17CEAgrCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV17CEAgrCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP001I4;
 				prmP001I4 = new Object[] {
@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
 				Object[] prmP001I6;
 				prmP001I6 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP001I7;
 				prmP001I7 = new Object[] {
@@ -72,12 +72,12 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEGrpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CESgrCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP001I8;
 				prmP001I8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV17CEAgrCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV17CEAgrCod",SqlDbType.Decimal,10,0}
 				};
 				Object[] prmP001I9;
 				prmP001I9 = new Object[] {
@@ -92,8 +92,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEAgrMrgLu",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CEAgrGrpCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEAgrSgrCo",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEAgrCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CEAgrCod",SqlDbType.Decimal,10,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P001I2", "SELECT [CMEmpCod], [CMEmpCEAtu] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001I2,100, GxCacheFrequency.OFF ,true,false )
@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P001I6", "SELECT [CEProQtdAt] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001I6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001I7", "UPDATE [CEPro] SET [CEPro1Cus]=@CEPro1Cus, [CEPro2Cus]=@CEPro2Cus, [CEPro3Cus]=@CEPro3Cus, [CEProCusMe]=@CEProCusMe, [CEProCusFi]=@CEProCusFi, [CEProPre4T]=@CEProPre4T, [CEProPre3T]=@CEProPre3T, [CEProPre2T]=@CEProPre2T, [CEProPre1T]=@CEProPre1T, [CEProPreTa]=@CEProPreTa, [CEProDta2T]=@CEProDta2T, [CEProDta3T]=@CEProDta3T, [CEProDta1T]=@CEProDta1T, [CEProVlrPa]=@CEProVlrPa, [CEProQtdPa]=@CEProQtdPa, [CEProCHor]=@CEProCHor, [CEProCPrg]=@CEProCPrg, [CEProCUsu]=@CEProCUsu, [CEProPreGe]=@CEProPreGe, [CEProMrgLu]=@CEProMrgLu, [CEGrpCod]=@CEGrpCod, [CESgrCod]=@CESgrCod  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001I7)
 					,new CursorDef("P001I8", "SELECT [CMEmpCod], [CEAgrCod], [CEAgrVlrPa], [CEAgr1Cus], [CEAgrCusMe], [CEAgrPre1T], [CEAgrPre2T], [CEAgrPre3T], [CEAgrPre4T], [CEAgrQtdPa], [CEAgrMrgLu], [CEAgrGrpCo], [CEAgrSgrCo] FROM [CEAgr] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEAgrCod] = @AV17CEAgrCod ORDER BY [CMEmpCod], [CEAgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001I8,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P001I9", "UPDATE [CEAgr] SET [CEAgrVlrPa]=@CEAgrVlrPa, [CEAgr1Cus]=@CEAgr1Cus, [CEAgrCusMe]=@CEAgrCusMe, [CEAgrPre1T]=@CEAgrPre1T, [CEAgrPre2T]=@CEAgrPre2T, [CEAgrPre3T]=@CEAgrPre3T, [CEAgrPre4T]=@CEAgrPre4T, [CEAgrQtdPa]=@CEAgrQtdPa, [CEAgrMrgLu]=@CEAgrMrgLu, [CEAgrGrpCo]=@CEAgrGrpCo, [CEAgrSgrCo]=@CEAgrSgrCo, [CEAgrCod]=@CEAgrCod  WHERE [CMEmpCod] = @CMEmpCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001I9)
+					,new CursorDef("P001I9", "UPDATE [CEAgr] SET [CEAgrVlrPa]=@CEAgrVlrPa, [CEAgr1Cus]=@CEAgr1Cus, [CEAgrCusMe]=@CEAgrCusMe, [CEAgrPre1T]=@CEAgrPre1T, [CEAgrPre2T]=@CEAgrPre2T, [CEAgrPre3T]=@CEAgrPre3T, [CEAgrPre4T]=@CEAgrPre4T, [CEAgrQtdPa]=@CEAgrQtdPa, [CEAgrMrgLu]=@CEAgrMrgLu, [CEAgrGrpCo]=@CEAgrGrpCo, [CEAgrSgrCo]=@CEAgrSgrCo  WHERE [CMEmpCod] = @CMEmpCod AND [CEAgrCod] = @CEAgrCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001I9)
 				};
 			}
 		}
@@ -235,15 +235,15 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(9, (decimal)parms[8]);
 					stmt.SetParameter(10, (short)parms[9]);
 					stmt.SetParameter(11, (short)parms[10]);
+					stmt.SetParameter(12, (short)parms[11]);
 					if ( (bool)parms[12] )
 					{
-						stmt.setNull( 12 , SqlDbType.Decimal );
+						stmt.setNull( 13 , SqlDbType.Decimal );
 					}
 					else
 					{
-						stmt.SetParameter(12, (long)parms[13]);
+						stmt.SetParameter(13, (long)parms[13]);
 					}
-					stmt.SetParameter(13, (short)parms[11]);
 					return;
 			}
 		}

@@ -37,7 +37,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEDCV1Cod",SqlDbType.Char,20,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01Q62", "SELECT [CMEmpCod], [CMFilCod], [CEDCV1Cod], [CEDCV2QtdP], [CEDCV2PreV], [CEDCV2VlrP], [CEDCV2PreP], [CEProCod] FROM [CEDCV2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CEDCV1Cod] = @AV16cedcv1cod ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01Q62,100, GxCacheFrequency.OFF ,true,false )

@@ -52,7 +52,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEDCV1Cod",SqlDbType.Char,20,0} ,
 				new Object[] {"@CEDCV1AtiI",SqlDbType.Char,1,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CPCliCod",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@CEDCV1ComV",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CEDCV1DtaT",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEDCV1CDta",SqlDbType.DateTime,8,0} ,
@@ -76,16 +76,16 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP02J36;
 				prmP02J36 = new Object[] {
-				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP02J37;
 				prmP02J37 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEDCV1Cod",SqlDbType.Char,20,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP02J38;
 				prmP02J38 = new Object[] {
@@ -98,7 +98,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProProCn",SqlDbType.Decimal,12,4} ,
 				new Object[] {"@CEProProCo",SqlDbType.Decimal,14,2} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP02J39;
 				prmP02J39 = new Object[] {
@@ -111,20 +111,20 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV10FilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11CEDCV1Cod",SqlDbType.Char,20,0} ,
-				new Object[] {"@AV16CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV16CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP02J311;
 				prmP02J311 = new Object[] {
-				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP02J312;
 				prmP02J312 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEDCV1Cod",SqlDbType.Char,20,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP02J313;
 				prmP02J313 = new Object[] {
@@ -137,7 +137,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProProCn",SqlDbType.Decimal,12,4} ,
 				new Object[] {"@CEProProCo",SqlDbType.Decimal,14,2} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP02J314;
 				prmP02J314 = new Object[] {
@@ -147,12 +147,12 @@ namespace GeneXus.Programs {
 				prmP02J315 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV10FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP02J316;
 				prmP02J316 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV10FilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP02J317;
@@ -166,7 +166,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProProCn",SqlDbType.Decimal,12,4} ,
 				new Object[] {"@CEProProCo",SqlDbType.Decimal,14,2} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP02J318;
 				prmP02J318 = new Object[] {
@@ -187,17 +187,17 @@ namespace GeneXus.Programs {
 					,new CursorDef("P02J33", "INSERT INTO [CEDCV1]([CMEmpCod], [CMFilCod], [CEDCV1Cod], [CEDCV1AtiI], [CPCliCod], [CEDCV1ComV], [CEDCV1DtaT], [CEDCV1CDta], [CEDCV1CHor], [CEDCV1CPrg], [CEDCV1CUsu], [CEDCV1DtaI], [CEDCV1DtaF]) VALUES(@CMEmpCod, @CMFilCod, @CEDCV1Cod, @CEDCV1AtiI, @CPCliCod, @CEDCV1ComV, @CEDCV1DtaT, @CEDCV1CDta, @CEDCV1CHor, @CEDCV1CPrg, @CEDCV1CUsu, @CEDCV1DtaI, @CEDCV1DtaF)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J33)
 					,new CursorDef("P02J34", "SELECT [CEDCV1Cod], [CMFilCod], [CMEmpCod], [CEDCV1TipC] FROM [CEDCV1] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV10FilCod and [CEDCV1Cod] = @AV11CEDCV1Cod ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02J34,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02J35", "SELECT T1.[CMFilCod], T1.[CEProCod], T1.[CMEmpCod], T1.[CEDCV1Cod], T1.[CEDCV2VlrP], T2.[CEProDtaIn], T2.[CEProDtaFi], T2.[CEProProVi], T2.[CEProProPr], T2.[CEProGPrzP], T2.[CEProGVisP], T2.[CEProProCn], T2.[CEProProCo] FROM ([CEDCV2] T1 WITH (UPDLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV9Ec and T1.[CMFilCod] = @AV10FilCod and T1.[CEDCV1Cod] = @AV11CEDCV1Cod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CEDCV1Cod], T1.[CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02J35,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02J36", "UPDATE [CEProF] SET [CMFilCod]=@CMFilCod  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J36)
+					,new CursorDef("P02J36", "UPDATE [CEProF] SET [CEProFDtaI]=convert( DATETIME, '17530101', 112 ), [CEProFDtaF]=convert( DATETIME, '17530101', 112 ), [CEProFProV]=0, [CEProFProP]=0, [CEProFGPrz]=0, [CEProFGVis]=0, [CEProFProC]=0  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CMFilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J36)
 					,new CursorDef("P02J37", "DELETE FROM [CEDCV2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEDCV1Cod] = @CEDCV1Cod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J37)
 					,new CursorDef("P02J38", "UPDATE [CEPro] SET [CEProDtaIn]=@CEProDtaIn, [CEProDtaFi]=@CEProDtaFi, [CEProProVi]=@CEProProVi, [CEProProPr]=@CEProProPr, [CEProGPrzP]=@CEProGPrzP, [CEProGVisP]=@CEProGVisP, [CEProProCn]=@CEProProCn, [CEProProCo]=@CEProProCo  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J38)
 					,new CursorDef("P02J39", "DELETE FROM [CEDCV1]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEDCV1Cod] = @CEDCV1Cod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J39)
 					,new CursorDef("P02J310", "SELECT T1.[CMFilCod], T1.[CEProCod], T1.[CMEmpCod], T1.[CEDCV1Cod], T1.[CEDCV2VlrP], T2.[CEProDtaIn], T2.[CEProDtaFi], T2.[CEProProVi], T2.[CEProProPr], T2.[CEProGPrzP], T2.[CEProGVisP], T2.[CEProProCn], T2.[CEProProCo] FROM ([CEDCV2] T1 WITH (UPDLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV9Ec and T1.[CMFilCod] = @AV10FilCod and T1.[CEDCV1Cod] = @AV11CEDCV1Cod and T1.[CEProCod] = @AV16CEProCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CEDCV1Cod], T1.[CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02J310,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02J311", "UPDATE [CEProF] SET [CMFilCod]=@CMFilCod  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J311)
+					,new CursorDef("P02J311", "UPDATE [CEProF] SET [CEProFDtaI]=convert( DATETIME, '17530101', 112 ), [CEProFDtaF]=convert( DATETIME, '17530101', 112 ), [CEProFProV]=0, [CEProFProP]=0, [CEProFGPrz]=0, [CEProFGVis]=0, [CEProFProC]=0  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CMFilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J311)
 					,new CursorDef("P02J312", "DELETE FROM [CEDCV2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEDCV1Cod] = @CEDCV1Cod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J312)
 					,new CursorDef("P02J313", "UPDATE [CEPro] SET [CEProDtaIn]=@CEProDtaIn, [CEProDtaFi]=@CEProDtaFi, [CEProProVi]=@CEProProVi, [CEProProPr]=@CEProProPr, [CEProGPrzP]=@CEProGPrzP, [CEProGVisP]=@CEProGVisP, [CEProProCn]=@CEProProCn, [CEProProCo]=@CEProProCo  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J313)
 					,new CursorDef("P02J314", "SELECT [CEProCod], [CMEmpCod], [CEProDes], [CEProDtaIn], [CEProDtaFi], [CEProProVi], [CEProProPr], [CEProGPrzP], [CEProGVisP], [CEProProCn], [CEProProCo] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV9Ec ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02J314,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02J315", "SELECT T1.[CEDCV1Cod], T1.[CMEmpCod], T1.[CEProCod], T2.[CEDCV1AtiI], T1.[CMFilCod], T1.[CEDCV2VlrP] FROM ([CEDCV2] T1 WITH (UPDLOCK) LEFT JOIN [cedcv1] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CEDCV1Cod] = T1.[CEDCV1Cod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @AV10FilCod and T1.[CEProCod] = @CEProCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CEProCod], T1.[CEDCV1Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02J315,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02J316", "UPDATE [CEProF] SET [CMEmpCod]=@CMEmpCod  WHERE [CEProCod] = @CEProCod AND [CMFilCod] = @AV10FilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J316)
+					,new CursorDef("P02J316", "UPDATE [CEProF] SET [CEProFDtaI]=convert( DATETIME, '17530101', 112 ), [CEProFDtaF]=convert( DATETIME, '17530101', 112 ), [CEProFProV]=0, [CEProFProP]=0, [CEProFGPrz]=0, [CEProFGVis]=0, [CEProFProC]=0  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @AV10FilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J316)
 					,new CursorDef("P02J317", "UPDATE [CEPro] SET [CEProDtaIn]=@CEProDtaIn, [CEProDtaFi]=@CEProDtaFi, [CEProProVi]=@CEProProVi, [CEProProPr]=@CEProProPr, [CEProGPrzP]=@CEProGPrzP, [CEProGVisP]=@CEProGVisP, [CEProProCn]=@CEProProCn, [CEProProCo]=@CEProProCo  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J317)
 					,new CursorDef("P02J318", "SELECT [CEDCV1Cod], [CMFilCod], [CMEmpCod], [CEDCV2VlrP], [CEProCod] FROM [CEDCV2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV10FilCod and [CEDCV1Cod] = @AV11CEDCV1Cod ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02J318,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02J319", "UPDATE [CEDCV1] SET [CEDCV1DtaI]=@AV22DtaIni, [CEDCV1DtaF]=@AV21DtaFim  WHERE [CMEmpCod] = @AV9Ec AND [CMFilCod] = @AV10FilCod AND [CEDCV1Cod] = @AV11CEDCV1Cod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02J319)
@@ -327,9 +327,9 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(3, (string)parms[2]);
 					return;
 				case 4 :
-					stmt.SetParameter(1, (short)parms[2]);
-					stmt.SetParameter(2, (short)parms[0]);
-					stmt.SetParameter(3, (long)parms[1]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
 					return;
 				case 5 :
 					stmt.SetParameter(1, (short)parms[0]);
@@ -361,9 +361,9 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(4, (long)parms[3]);
 					return;
 				case 9 :
-					stmt.SetParameter(1, (short)parms[2]);
-					stmt.SetParameter(2, (short)parms[0]);
-					stmt.SetParameter(3, (long)parms[1]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
 					return;
 				case 10 :
 					stmt.SetParameter(1, (short)parms[0]);

@@ -48,7 +48,7 @@ namespace GeneXus.Programs {
 				Object[] prmP001L3;
 				prmP001L3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP001L4;
 				prmP001L4 = new Object[] {
@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProProCn",SqlDbType.Decimal,12,4} ,
 				new Object[] {"@CEProProCo",SqlDbType.Decimal,14,2} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP001L5;
 				prmP001L5 = new Object[] {
@@ -73,7 +73,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV29CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV28TodFil",SqlDbType.Char,20,0} ,
-				new Object[] {"@AV16AtiIna",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV16AtiIna",SqlDbType.Char,1,0}
 				};
 				Object[] prmP001L7;
 				prmP001L7 = new Object[] {
@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEDCV1Cod",SqlDbType.Char,20,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP001L12;
 				prmP001L12 = new Object[] {
@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV29CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV28TodFil",SqlDbType.Char,20,0} ,
-				new Object[] {"@AV16AtiIna",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV16AtiIna",SqlDbType.Char,1,0}
 				};
 				Object[] prmP001L15;
 				prmP001L15 = new Object[] {
@@ -138,7 +138,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEDCV1Cod",SqlDbType.Char,20,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP001L17;
 				prmP001L17 = new Object[] {
@@ -150,31 +150,31 @@ namespace GeneXus.Programs {
 				Object[] prmP001L18;
 				prmP001L18 = new Object[] {
 				new Object[] {"@AV18DtaIni",SqlDbType.DateTime,8,5} ,
-				new Object[] {"@AV19DtaFin",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@AV20VlrVis",SqlDbType.Decimal,19,0} ,
-				new Object[] {"@AV21VlrPrz",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@AV19DtaFin",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV20VlrVis",SqlDbType.Decimal,12,4} ,
+				new Object[] {"@AV21VlrPrz",SqlDbType.Decimal,12,4} ,
 				new Object[] {"@AV26CEProGPrzPro",SqlDbType.Decimal,12,4} ,
 				new Object[] {"@AV25CEProGVisPro",SqlDbType.Decimal,12,4} ,
 				new Object[] {"@AV27CEProProCnv",SqlDbType.Decimal,12,4} ,
 				new Object[] {"@AV31CEProProCom",SqlDbType.Decimal,14,2} ,
-				new Object[] {"@AV32CEProPro1Tab",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@AV33CEProPro2Tab",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@AV34CEProPro3Tab",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@AV35CEProPro4Tab",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@AV32CEProPro1Tab",SqlDbType.Decimal,12,4} ,
+				new Object[] {"@AV33CEProPro2Tab",SqlDbType.Decimal,12,4} ,
+				new Object[] {"@AV34CEProPro3Tab",SqlDbType.Decimal,12,4} ,
+				new Object[] {"@AV35CEProPro4Tab",SqlDbType.Decimal,12,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV17CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV17CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP001L19;
 				prmP001L19 = new Object[] {
-				new Object[] {"@AV18DtaIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV18DtaIni",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV19DtaFin",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@AV20VlrVis",SqlDbType.Decimal,19,0} ,
-				new Object[] {"@AV21VlrPrz",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@AV26CEProGPrzPro",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@AV25CEProGVisPro",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@AV27CEProProCnv",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@AV20VlrVis",SqlDbType.Decimal,12,4} ,
+				new Object[] {"@AV21VlrPrz",SqlDbType.Decimal,12,4} ,
+				new Object[] {"@AV26CEProGPrzPro",SqlDbType.Decimal,12,4} ,
+				new Object[] {"@AV25CEProGVisPro",SqlDbType.Decimal,12,4} ,
+				new Object[] {"@AV27CEProProCnv",SqlDbType.Decimal,12,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV17CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV17CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV30CEProFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP001L20;
@@ -184,23 +184,23 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P001L2", "SELECT [CMEmpCod], [CEProCod], [CEProDtaIn], [CEProDtaFi], [CEProProVi], [CEProProPr], [CEProGPrzP], [CEProGVisP], [CEProProCn], [CEProProCo] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P001L3", "UPDATE [CEProF] SET [CMEmpCod]=@CMEmpCod, [CEProCod]=@CEProCod  WHERE 1=1", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L3)
+					,new CursorDef("P001L3", "UPDATE [CEProF] SET [CEProFDtaI]=convert( DATETIME, '17530101', 112 ), [CEProFDtaF]=convert( DATETIME, '17530101', 112 ), [CEProFProV]=0, [CEProFProP]=0, [CEProFGPrz]=0, [CEProFGVis]=0, [CEProFProC]=0  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L3)
 					,new CursorDef("P001L4", "UPDATE [CEPro] SET [CEProDtaIn]=@CEProDtaIn, [CEProDtaFi]=@CEProDtaFi, [CEProProVi]=@CEProProVi, [CEProProPr]=@CEProProPr, [CEProGPrzP]=@CEProGPrzP, [CEProGVisP]=@CEProGVisP, [CEProProCn]=@CEProProCn, [CEProProCo]=@CEProProCo  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L4)
 					,new CursorDef("P001L5", "SELECT [CMEmpCod], [CMFilCod], [CMFilLctPr] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV29CMFilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P001L6", "SELECT [CMEmpCod], [CEDCV1Cod], [CMFilCod], [CEDCV1ComV], [CEDCV1AtiI], [CEDCV1TipC] FROM [CEDCV1] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV29CMFilCod and [CEDCV1Cod] = @AV28TodFil and [AtiIna] = @AV16AtiIna ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod], [AtiIna]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P001L6", "SELECT [CMEmpCod], [CEDCV1Cod], [CMFilCod], [CEDCV1ComV], [CEDCV1AtiI], [CEDCV1TipC] FROM [CEDCV1] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV29CMFilCod and [CEDCV1ComV] = @AV28TodFil and [CEDCV1AtiI] = @AV16AtiIna ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001L7", "SELECT [CMEmpCod], [CMFilCod], [CEDCV1Cod], [CEDCV2PreP], [CEProCod] FROM [CEDCV2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CEDCV1Cod] = @CEDCV1Cod ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L7,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001L8", "UPDATE [CEDCV1] SET [CEDCV1TipC]=@CEDCV1TipC  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEDCV1Cod] = @CEDCV1Cod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L8)
-					,new CursorDef("P001L9", "SELECT [CMEmpCod], [CEDCV1Cod], [CEDCV1AtiI], [CMFilCod], [CEDCV1TipC] FROM [CEDCV1] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV29CMFilCod and [CEDCV1Cod] = @AV28TodFil ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L9,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P001L9", "SELECT [CMEmpCod], [CEDCV1Cod], [CEDCV1AtiI], [CMFilCod], [CEDCV1TipC] FROM [CEDCV1] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV29CMFilCod and [CEDCV1ComV] = @AV28TodFil ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001L10", "SELECT [CMEmpCod], [CMFilCod], [CEDCV1Cod], [CEDCV2PreP], [CEDCV2Sts], [CEProCod] FROM [CEDCV2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CEDCV1Cod] = @CEDCV1Cod ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L10,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001L11", "DELETE FROM [CEDCV2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEDCV1Cod] = @CEDCV1Cod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L11)
 					,new CursorDef("P001L12", "DELETE FROM [CEDCV1]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEDCV1Cod] = @CEDCV1Cod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L12)
 					,new CursorDef("P001L13", "UPDATE [CEDCV1] SET [CEDCV1TipC]=@CEDCV1TipC  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEDCV1Cod] = @CEDCV1Cod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L13)
-					,new CursorDef("P001L14", "SELECT [CEDCV1Cod], [CMEmpCod], [CEDCV1DtaI], [CEDCV1DtaF], [CEDCV1PrcC], [CMFilCod], [CEDCV1ComV], [CEDCV1AtiI], [CEDCV1TipC] FROM [CEDCV1] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV29CMFilCod and [CEDCV1Cod] = @AV28TodFil and [AtiIna] = @AV16AtiIna ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod], [AtiIna]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L14,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P001L14", "SELECT [CEDCV1Cod], [CMEmpCod], [CEDCV1DtaI], [CEDCV1DtaF], [CEDCV1PrcC], [CMFilCod], [CEDCV1ComV], [CEDCV1AtiI], [CEDCV1TipC] FROM [CEDCV1] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV29CMFilCod and [CEDCV1ComV] = @AV28TodFil and [CEDCV1AtiI] = @AV16AtiIna ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L14,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001L15", "SELECT [CMEmpCod], [CMFilCod], [CEDCV1Cod], [CEProCod], [CEDCV2PreV], [CEDCV2PreP], [CEDCV2PreC], [CEDCV2Pre_], [CEDCV2Pr_V], [CEDCV2Pr_C], [CEDCV2Tab1], [CEDCV2Tab2], [CEDCV2Tab3], [CEDCV2Tab4], [CEDCV2Sts] FROM [CEDCV2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CEDCV1Cod] = @CEDCV1Cod ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L15,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P001L16", "DELETE FROM [CEDCV2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEDCV1Cod] = @CEDCV1Cod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L16)
 					,new CursorDef("P001L17", "UPDATE [CEDCV1] SET [CEDCV1TipC]=@CEDCV1TipC  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEDCV1Cod] = @CEDCV1Cod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L17)
-					,new CursorDef("P001L18", "UPDATE [CEPro] SET [CEProCDta]=@AV18DtaIni, [CPMovDta]=@AV19DtaFin  WHERE [CEProCod] = @AV20VlrVis AND [VlrPrz] = @AV21VlrPrz AND [CEProGPrzP] = @AV26CEProGPrzPro AND [CEProGVisP] = @AV25CEProGVisPro AND [CEProProCn] = @AV27CEProProCnv AND [CEProProCo] = @AV31CEProProCom AND [CEProPro1Tab] = @AV32CEProPro1Tab AND [CEProPro2Tab] = @AV33CEProPro2Tab AND [CEProPro3Tab] = @AV34CEProPro3Tab AND [CEProPro4Tab] = @AV35CEProPro4Tab AND [CMEmpCod] = @CMEmpCod AND [CEProCod] = @AV17CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L18)
-					,new CursorDef("P001L19", "UPDATE [CEProF] SET [CEProFCDta]=@AV18DtaIni, [DtaFin]=@AV19DtaFin  WHERE [CEProCod] = @AV20VlrVis AND [VlrPrz] = @AV21VlrPrz AND [CEProGPrzPro] = @AV26CEProGPrzPro AND [CEProGVisPro] = @AV25CEProGVisPro AND [CEProProCnv] = @AV27CEProProCnv AND [CMEmpCod] = @CMEmpCod AND [CEProCod] = @AV17CEProCod AND [CEProFilCod] = @AV30CEProFilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L19)
+					,new CursorDef("P001L18", "UPDATE [CEPro] SET [CEProDtaIn]=@AV18DtaIni, [CEProDtaFi]=@AV19DtaFin, [CEProProVi]=@AV20VlrVis, [CEProProPr]=@AV21VlrPrz, [CEProGPrzP]=@AV26CEProGPrzPro, [CEProGVisP]=@AV25CEProGVisPro, [CEProProCn]=@AV27CEProProCnv, [CEProProCo]=@AV31CEProProCom, [CEProPro1T]=@AV32CEProPro1Tab, [CEProPro2T]=@AV33CEProPro2Tab, [CEProPro3T]=@AV34CEProPro3Tab, [CEProPro4T]=@AV35CEProPro4Tab  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @AV17CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L18)
+					,new CursorDef("P001L19", "UPDATE [CEProF] SET [CEProFDtaI]=@AV18DtaIni, [CEProFDtaF]=@AV19DtaFin, [CEProFProV]=@AV20VlrVis, [CEProFProP]=@AV21VlrPrz, [CEProFGPrz]=@AV26CEProGPrzPro, [CEProFGVis]=@AV25CEProGVisPro, [CEProFProC]=@AV27CEProProCnv  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @AV17CEProCod AND [CEProFilCo] = @AV30CEProFilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP001L19)
 					,new CursorDef("P001L20", "SELECT [CRTipCod], [CMEmpCod], [CRTipPorPr] FROM [CRTip] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRTipCod] = @AV37CEDCV1TipCod ORDER BY [CMEmpCod], [CRTipCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP001L20,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
@@ -233,7 +233,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((string[]) buf[1])[0] = rslt.getString(2, 20);
 					((short[]) buf[2])[0] = rslt.getShort(3);
-					((string[]) buf[3])[0] = rslt.getLongVarchar(4);
+					((string[]) buf[3])[0] = rslt.getVarchar(4);
 					((string[]) buf[4])[0] = rslt.getString(5, 1);
 					((short[]) buf[5])[0] = rslt.getShort(6);
 					return;
@@ -266,7 +266,7 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
 					((decimal[]) buf[4])[0] = rslt.getDecimal(5);
 					((short[]) buf[5])[0] = rslt.getShort(6);
-					((string[]) buf[6])[0] = rslt.getLongVarchar(7);
+					((string[]) buf[6])[0] = rslt.getVarchar(7);
 					((string[]) buf[7])[0] = rslt.getString(8, 1);
 					((short[]) buf[8])[0] = rslt.getShort(9);
 					return;

@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
 				Object[] prmP01A64;
 				prmP01A64 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV22CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP01A65;
@@ -88,12 +88,12 @@ namespace GeneXus.Programs {
 				Object[] prmP01A68;
 				prmP01A68 = new Object[] {
 				new Object[] {"@AV21CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV23CEProCodBar",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV23CEProCodBar",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmP01A69;
 				prmP01A69 = new Object[] {
 				new Object[] {"@AV21CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV23CEProCodBar",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV23CEProCodBar",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmP01A610;
 				prmP01A610 = new Object[] {
@@ -128,14 +128,14 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01A62", "SELECT [CERILNomIn], [CMFilCod], [CMEmpCod], [CERILProCo] FROM [CERIL] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV21CMEmpCod and [CMFilCod] = @AV22CMFilCod and [CERILNomIn] = @AV32CERILNomInv ORDER BY [CMEmpCod], [CMFilCod], [CERILNomIn], [CERILProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01A62,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01A63", "SELECT [CEProCla], [CEGrpCod], [CESgrCod], [CMEmpCod], [CEProCodBa], [CEProCod], [CEProCon], [CEProDes] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV21CMEmpCod and [CEProCod] >= @AV36GrpIni and [GrpFim] = @AV35GrpFim and [SgrIni] = @AV38SgrIni and [SgrFim] = @AV37SgrFim and [CEProCla] = @AV34CEProCla ORDER BY [CMEmpCod], [GrpFim], [SgrIni], [SgrFim], [CEProCla], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01A63,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01A63", "SELECT [CEProCla], [CEGrpCod], [CESgrCod], [CMEmpCod], [CEProCodBa], [CEProCod], [CEProCon], [CEProDes] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV21CMEmpCod and [CEGrpCod] >= @AV36GrpIni and [CEGrpCod] <= @AV35GrpFim and [CESgrCod] >= @AV38SgrIni and [CESgrCod] <= @AV37SgrFim and [CEProCla] = @AV34CEProCla ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01A63,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01A64", "SELECT [CMEmpCod], [CEProCod], [CEProFQtdA], [CEProFilCo] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CMFilCod] = @AV22CMFilCod ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01A64,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01A65", "SELECT [CERILProCo], [CERILNomIn], [CMFilCod], [CMEmpCod], [CERILSgr], [CERILEstAt] FROM [CERIL] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV21CMEmpCod and [CMFilCod] = @AV22CMFilCod and [CERILNomIn] = @AV32CERILNomInv and [CERILProCo] = @AV50CERILProCod ORDER BY [CMEmpCod], [CMFilCod], [CERILNomIn], [CERILProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01A65,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01A66", "UPDATE [CERIL] SET [CERILEstAt]=@CERILEstAt  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CERILNomIn] = @CERILNomIn AND [CERILProCo] = @CERILProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01A66)
 					,new CursorDef("P01A67", "INSERT INTO [CERIL]([CMEmpCod], [CMFilCod], [CERILNomIn], [CERILProCo], [CERILQtdCo], [CERILEstAt], [CERILTST], [CERILSTS], [CERILOrg], [CERILErr], [CERILGrp], [CERILSgr], [CERILCla]) VALUES(@CMEmpCod, @CMFilCod, @CERILNomIn, @CERILProCo, @CERILQtdCo, @CERILEstAt, @CERILTST, @CERILSTS, @CERILOrg, @CERILErr, @CERILGrp, @CERILSgr, @CERILCla)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01A67)
 					,new CursorDef("P01A68", "SELECT [CEProCodBa], [CMEmpCod], [CEProDes], [CEProCla], [CEGrpCod], [CESgrCod], [CEProCod] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV21CMEmpCod and [CEProCodBar] = @AV23CEProCodBar ORDER BY [CMEmpCod], [CEProCodBar], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01A68,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01A69", "SELECT [CEProCod], [CMEmpCod], [CEProDes], [CEProCla], [CEGrpCod], [CESgrCod], [CEProCodBa] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV21CMEmpCod and [CEProCodBar] = @AV23CEProCodBar ORDER BY [CMEmpCod], [CEProCodBar], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01A69,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01A610", "SELECT T1.[CERILProCo], T1.[CERILNomIn], T1.[CMFilCod], T1.[CMEmpCod], T1.[CERILSgr], T2.[CERILQtdCo] FROM ([CERIL] T1 WITH (UPDLOCK) LEFT JOIN [ceinvlei] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @AV21CMEmpCod and T1.[CMFilCod] = @AV22CMFilCod and T1.[CERILNomIn] = @AV32CERILNomInv and T1.[CERILProCo] = @AV23CEProCodBar ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CERILNomIn], T1.[CERILProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01A610,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01A610", "SELECT [CERILProCo], [CERILNomIn], [CMFilCod], [CMEmpCod], [CERILSgr], [CERILQtdCo] FROM [CERIL] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV21CMEmpCod and [CMFilCod] = @AV22CMFilCod and [CERILNomIn] = @AV32CERILNomInv and [CERILProCo] = @AV23CEProCodBar ORDER BY [CMEmpCod], [CMFilCod], [CERILNomIn], [CERILProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01A610,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01A611", "UPDATE [CERIL] SET [CERILQtdCo]=@CERILQtdCo  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CERILNomIn] = @CERILNomIn AND [CERILProCo] = @CERILProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01A611)
 					,new CursorDef("P01A612", "INSERT INTO [CERIL]([CMEmpCod], [CMFilCod], [CERILNomIn], [CERILProCo], [CERILQtdCo], [CERILEstAt], [CERILTST], [CERILSTS], [CERILOrg], [CERILErr], [CERILGrp], [CERILSgr], [CERILCla]) VALUES(@CMEmpCod, @CMFilCod, @CERILNomIn, @CERILProCo, @CERILQtdCo, @CERILEstAt, @CERILTST, @CERILSTS, @CERILOrg, @CERILErr, @CERILGrp, @CERILSgr, @CERILCla)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01A612)
 				};

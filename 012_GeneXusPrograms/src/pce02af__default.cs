@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProFQtdA",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CEProFQtdV",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP02IG5;
@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
 				prmP02IG7 = new Object[] {
 				new Object[] {"@CEProFQtdA",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP02IG8;
@@ -90,13 +90,13 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P02IG2", "SELECT [CEProFilCo], [CEProCod], [CMEmpCod], [CEProFQtdA], [CEProFQtdV] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IG2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02IG3", "SELECT [CMEmpCod], [CEProCod], [CMFilCod], [CECdxDta], [CECdx2Sal], [CECdx2SalV], [CECdx2Seq] FROM [CECdx2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CECdxDta] = @AV17CECdxDta and [CEProFilCo] = @CEProFilCo ORDER BY [CMEmpCod], [CEProCod], [CECdxDta], [CEProFilCo], [CMFilCod], [CECdx2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IG3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02IG3", "SELECT [CMEmpCod], [CEProCod], [CMFilCod], [CECdxDta], [CECdx2Sal], [CECdx2SalV], [CECdx2Seq] FROM [CECdx2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CECdxDta] <= @AV17CECdxDta and [CMFilCod] = @CEProFilCo ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CECdxDta] DESC, [CECdx2Seq] DESC",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IG3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02IG4", "UPDATE [CEProF] SET [CEProFQtdA]=@CEProFQtdA, [CEProFQtdV]=@CEProFQtdV  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02IG4)
 					,new CursorDef("P02IG5", "SELECT [CEProFilCo], [CEProCod], [CMEmpCod], [CEProFQtdA] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IG5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02IG6", "SELECT [CECdx2Qtd] FROM [CECdx2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CEProFilCo] = @CEProFilCo and [CECdxDta] = @AV17CECdxDta ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo], [CECdxDta], [CMFilCod], [CECdx2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IG6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02IG6", "SELECT SUM([CECdx2Qtd]) FROM [CECdx2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CMFilCod] = @CEProFilCo and [CECdxDta] > @AV17CECdxDta",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IG6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02IG7", "UPDATE [CEProF] SET [CEProFQtdA]=@CEProFQtdA  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02IG7)
 					,new CursorDef("P02IG8", "SELECT [CEProFilCo], [CEProCod], [CMEmpCod], [CEProFQtdA], [CEProFQtdV] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IG8,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02IG9", "SELECT [CMEmpCod], [CEProCod], [CMFilCod], [CECdxDta], [CECdx2Sal], [CECdx2SalV], [CECdx2Qtd], [CECdx2Seq] FROM [CECdx2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CEProFilCo] = @CEProFilCo and [CECdxDta] = @AV17CECdxDta ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo], [CECdxDta], [CMFilCod], [CECdx2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IG9,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02IG9", "SELECT [CMEmpCod], [CEProCod], [CMFilCod], [CECdxDta], [CECdx2Sal], [CECdx2SalV], [CECdx2Qtd], [CECdx2Seq] FROM [CECdx2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CMFilCod] = @CEProFilCo and [CECdxDta] > @AV17CECdxDta ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CECdxDta], [CECdx2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IG9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02IG10", "UPDATE [CECdx2] SET [CECdx2Sal]=@CECdx2Sal, [CECdx2SalV]=@CECdx2SalV  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CECdxDta] = @CECdxDta AND [CECdx2Seq] = @CECdx2Seq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02IG10)
 				};
 			}

@@ -61,14 +61,14 @@ namespace GeneXus.Programs {
 				Object[] prmC3;
 				prmC3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEAgrCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEAgrCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEGrpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CESgrCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProCPrg",SqlDbType.Char,10,0} ,
 				new Object[] {"@CEProDes",SqlDbType.VarChar,800,0} ,
 				new Object[] {"@CEProNomLa",SqlDbType.VarChar,40,0} ,
-				new Object[] {"@CERepCod",SqlDbType.Int,9,0}
+				new Object[] {"@CERepCod",SqlDbType.Decimal,10,0}
 				};
 				Object[] prmP01B37;
 				prmP01B37 = new Object[] {
@@ -82,7 +82,7 @@ namespace GeneXus.Programs {
 				Object[] prmC6;
 				prmC6 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP01B310;

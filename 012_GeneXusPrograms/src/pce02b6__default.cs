@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
 				Object[] prmP002B3;
 				prmP002B3 = new Object[] {
 				new Object[] {"@CEMesEstIn",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEMesEstFi",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEMesEstFi",SqlDbType.Decimal,14,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
 				Object[] prmP002B5;
 				prmP002B5 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV20FilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP002B6;
@@ -104,7 +104,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP002B11;
 				prmP002B11 = new Object[] {
-				new Object[] {"@CEMesEstFi",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEMesEstFi",SqlDbType.Decimal,14,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEMesFlaDe",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CEMesDtaTr",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEMesEstIn",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEMesEstFi",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEMesEstFi",SqlDbType.Decimal,14,0} ,
 				new Object[] {"@CEMesDtaHo",SqlDbType.DateTime,8,0}
 				};
 				Object[] prmP002B13;
@@ -135,7 +135,7 @@ namespace GeneXus.Programs {
 				Object[] prmP002B14;
 				prmP002B14 = new Object[] {
 				new Object[] {"@CEMesEstIn",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEMesEstFi",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEMesEstFi",SqlDbType.Decimal,14,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
@@ -152,7 +152,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEMesFlaDe",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CEMesDtaTr",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEMesEstIn",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEMesEstFi",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEMesEstFi",SqlDbType.Decimal,14,0} ,
 				new Object[] {"@CEMesDtaHo",SqlDbType.DateTime,8,0}
 				};
 				def= new CursorDef[] {

@@ -148,7 +148,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11DtaIni",SqlDbType.DateTime,8,5} ,
-				new Object[] {"@AV12DtaFin",SqlDbType.DateTime,8,0}
+				new Object[] {"@AV12DtaFin",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP002E12;
 				prmP002E12 = new Object[] {
@@ -210,7 +210,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11DtaIni",SqlDbType.DateTime,8,5} ,
-				new Object[] {"@AV12DtaFin",SqlDbType.DateTime,8,0}
+				new Object[] {"@AV12DtaFin",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP002E20;
 				prmP002E20 = new Object[] {
@@ -279,7 +279,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11DtaIni",SqlDbType.DateTime,8,5} ,
-				new Object[] {"@AV12DtaFin",SqlDbType.DateTime,8,0}
+				new Object[] {"@AV12DtaFin",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP002E29;
 				prmP002E29 = new Object[] {
@@ -470,7 +470,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P002E8", "SELECT [CETriCod], [CEAno], [CEProCod], [CMFilCod], [CMEmpCod], [CETriEstIn], [CETriQtdCo], [CETriQtdVd], [CETriQtdSa] FROM [CETri] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CEAno] = @AV29CEAno and [CETriCod] = @AV30CETriCod and [CEProCod] = @AV42CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CEAno], [CETriCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E8,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002E9", "UPDATE [CETri] SET [CETriEstIn]=@CETriEstIn, [CETriQtdCo]=@CETriQtdCo, [CETriQtdVd]=@CETriQtdVd, [CETriQtdSa]=@CETriQtdSa  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEAno] = @CEAno AND [CETriCod] = @CETriCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002E9)
 					,new CursorDef("P002E10", "INSERT INTO [CETri]([CMEmpCod], [CMFilCod], [CEAno], [CETriCod], [CEProCod], [CETriQtdCo], [CETriQtdSa], [CETriEstIn], [CETriQtdVd]) VALUES(@CMEmpCod, @CMFilCod, @CEAno, @CETriCod, @CEProCod, @CETriQtdCo, @CETriQtdSa, @CETriEstIn, @CETriQtdVd)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002E10)
-					,new CursorDef("P002E11", "SELECT T1.[CPMov4ProQ], T2.[CPMov2Ped], T1.[CPMovDta], T1.[CMFilCod], T1.[CMEmpCod], T1.[CPMovSeq], T1.[CEProCon], T1.[CEProCod], T1.[CPMov4Ite] FROM ([CPMov4] T1 WITH (NOLOCK) LEFT JOIN [cpmov] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CPMovDta] = T1.[CPMovDta] AND T2.[CPMovSeq] = T1.[CPMovSeq]) WHERE T1.[CMEmpCod] = @AV10CMEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CPMovDta] >= @AV11DtaIni and T1.[DtaFin] = @AV12DtaFin ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[DtaFin], T1.[CPMovDta], T1.[CPMovSeq], T1.[CPMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E11,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P002E11", "SELECT T1.[CPMov4ProQ], T2.[CPMov2Ped], T1.[CPMovDta], T1.[CMFilCod], T1.[CMEmpCod], T1.[CPMovSeq], T1.[CEProCon], T1.[CEProCod], T1.[CPMov4Ite] FROM ([CPMov4] T1 WITH (NOLOCK) LEFT JOIN [cpmov] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CPMovDta] = T1.[CPMovDta] AND T2.[CPMovSeq] = T1.[CPMovSeq]) WHERE T1.[CMEmpCod] = @AV10CMEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CPMovDta] >= @AV11DtaIni and T1.[CPMovDta] <= @AV12DtaFin ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CPMovDta], T1.[CPMovSeq], T1.[CPMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E11,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002E12", "SELECT [CEAno], [CEProCod], [CMFilCod], [CMEmpCod], [CEAnoDtaTr] FROM [CEAno] WITH (NOLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CEAno] = @AV29CEAno and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CEAno], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E12,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002E13", "INSERT INTO [CEAno]([CMEmpCod], [CMFilCod], [CEProCod], [CEAno]) VALUES(@CMEmpCod, @CMFilCod, @CEProCod, @CEAno)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002E13)
 					,new CursorDef("P002E14", "SELECT [CEProCod], [CETriCod], [CEAno], [CMFilCod], [CMEmpCod], [CETriQtdVd], [CETriQtdCo] FROM [CETri] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CEAno] = @AV29CEAno and [CETriCod] = @AV30CETriCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CEAno], [CETriCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E14,100, GxCacheFrequency.OFF ,true,false )
@@ -478,7 +478,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P002E16", "INSERT INTO [CETri]([CMEmpCod], [CMFilCod], [CEAno], [CETriCod], [CEProCod], [CETriQtdCo]) VALUES(@CMEmpCod, @CMFilCod, @CEAno, @CETriCod, @CEProCod, @CETriQtdCo)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002E16)
 					,new CursorDef("P002E17", "SELECT [CEProCod], [CEAno], [CMFilCod], [CMEmpCod] FROM [CEAno] WITH (NOLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CEProCod] = @CEProCod and [CEAno] = @AV29CEAno ORDER BY [CMEmpCod], [CMFilCod], [CEProCod], [CEAno]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E17,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002E18", "INSERT INTO [CEAno]([CMEmpCod], [CMFilCod], [CEProCod], [CEAno], [CEAnoIND]) VALUES(@CMEmpCod, @CMFilCod, @CEProCod, @CEAno, @CEAnoIND)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002E18)
-					,new CursorDef("P002E19", "SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2DesC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CRMovDta] >= @AV11DtaIni and [CRMov2CDta] <= @AV12DtaFin ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E19,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P002E19", "SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2DesC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CRMovDta] >= @AV11DtaIni and [CRMovDta] <= @AV12DtaFin ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E19,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002E20", "SELECT T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4Qtd], T2.[CEProCon], T1.[CEProCod], T1.[CRMov4Ite] FROM ([CRMov4] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRMovDta] = @CRMovDta and T1.[CRMovSeq] = @CRMovSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CEProCod], T1.[CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E20,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002E21", "SELECT [CEAno], [CEProCod], [CMFilCod], [CMEmpCod], [CEAnoDtaTr] FROM [CEAno] WITH (NOLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CEAno] = @AV29CEAno and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CEAno], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E21,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002E22", "INSERT INTO [CEAno]([CMEmpCod], [CMFilCod], [CEProCod], [CEAno]) VALUES(@CMEmpCod, @CMFilCod, @CEProCod, @CEAno)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002E22)
@@ -487,7 +487,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P002E25", "INSERT INTO [CETri]([CMEmpCod], [CMFilCod], [CEAno], [CETriCod], [CEProCod], [CETriQtdVd]) VALUES(@CMEmpCod, @CMFilCod, @CEAno, @CETriCod, @CEProCod, @CETriQtdVd)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002E25)
 					,new CursorDef("P002E26", "SELECT [CEProCod], [CEAno], [CMFilCod], [CMEmpCod] FROM [CEAno] WITH (NOLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CEProCod] = @CEProCod and [CEAno] = @AV29CEAno ORDER BY [CMEmpCod], [CMFilCod], [CEProCod], [CEAno]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E26,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002E27", "INSERT INTO [CEAno]([CMEmpCod], [CMFilCod], [CEProCod], [CEAno], [CEAnoIND]) VALUES(@CMEmpCod, @CMFilCod, @CEProCod, @CEAno, @CEAnoIND)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002E27)
-					,new CursorDef("P002E28", "SELECT [CECdx2TipM], [CEProCon], [CECdxDta], [CMFilCod], [CMEmpCod], [CECdx2Qtd], [CEProCod], [CECdx2Seq] FROM [CECdx2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CECdxDta] >= @AV11DtaIni and [CECdx2CDta] <= @AV12DtaFin ORDER BY [CMEmpCod], [CMFilCod], [CECdxDta], [CECdx2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E28,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P002E28", "SELECT [CECdx2TipM], [CEProCon], [CECdxDta], [CMFilCod], [CMEmpCod], [CECdx2Qtd], [CEProCod], [CECdx2Seq] FROM [CECdx2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CECdxDta] >= @AV11DtaIni and [CECdxDta] <= @AV12DtaFin ORDER BY [CMEmpCod], [CMFilCod], [CECdxDta], [CECdx2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E28,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002E29", "SELECT [CEProCod], [CETriCod], [CEAno], [CMFilCod], [CMEmpCod], [CETriQtdSa] FROM [CETri] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CEAno] = @AV29CEAno and [CETriCod] = @AV30CETriCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CEAno], [CETriCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002E29,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002E30", "UPDATE [CETri] SET [CETriQtdSa]=@CETriQtdSa  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEAno] = @CEAno AND [CETriCod] = @CETriCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002E30)
 					,new CursorDef("P002E31", "INSERT INTO [CETri]([CMEmpCod], [CMFilCod], [CEAno], [CETriCod], [CEProCod], [CETriQtdSa]) VALUES(@CMEmpCod, @CMFilCod, @CEAno, @CETriCod, @CEProCod, @CETriQtdSa)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002E31)
@@ -597,9 +597,9 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
-					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
-					((string[]) buf[5])[0] = rslt.getLongVarchar(6);
-					((string[]) buf[6])[0] = rslt.getLongVarchar(7);
+					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((string[]) buf[6])[0] = rslt.getVarchar(7);
 					((string[]) buf[7])[0] = rslt.getString(8, 30);
 					return;
 				case 18 :
@@ -635,7 +635,7 @@ namespace GeneXus.Programs {
 					return;
 				case 26 :
 					((string[]) buf[0])[0] = rslt.getString(1, 3);
-					((string[]) buf[1])[0] = rslt.getLongVarchar(2);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
 					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
 					((short[]) buf[4])[0] = rslt.getShort(5);

@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 				Object[] prmP02FW2;
 				prmP02FW2 = new Object[] {
 				new Object[] {"@AV8Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV9CodPro",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV9CodPro",SqlDbType.Char,5,0}
 				};
 				Object[] prmP02FW3;
 				prmP02FW3 = new Object[] {

@@ -30,25 +30,25 @@ namespace GeneXus.Programs {
 				prmP002J2 = new Object[] {
 				new Object[] {"@AV11CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV12CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV29CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV29CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP002J3;
 				prmP002J3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP002J4;
 				prmP002J4 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,10,0}
 				};
 				Object[] prmP002J5;
 				prmP002J5 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P002J2", "SELECT T1.[CMTOPCod], T1.[CMFilCod], T1.[CMEmpCod], T1.[CENFCSeq], T1.[CMNOpCod], T1.[CENFCSSe], T1.[CRCliCod], T2.[CMTOPE_S], T3.[CMNOpDes], T1.[CENFCCNPJ], T1.[CENFCIE], T1.[CENFCRazSo], T1.[CENFCD_END], T1.[CENFCD_NRO], T1.[CENFCD_CEN], T1.[CENFCD_BAI], T1.[CENFCD_CID], T1.[CENFCD_IBG], T1.[CENFCD_UF], T1.[CENFCD_CEP], T1.[CENFCD_TEL], T1.[CENFCVen], T1.[CENFCBID], T1.[CENFCAliIc], T1.[CENFCVID], T1.[CENFCBCISu], T1.[CENFCPis], T1.[CENFCConf], T1.[CENFCCSLL], T1.[CENFCVlr1S], T1.[CMTraCod], T4.[CMTraRazSo], T4.[CMTraCGC], T4.[CMTraIEs], T4.[CMTraEnd], T1.[CMTraNro], T4.[CMTraCEPL], T4.[CMTraCEP], T4.[CMTraCid], T1.[CMTraIBGE], T4.[CMTraUF], T1.[CENFCPlcVe], T1.[CENFCUFVei], T1.[CENFCPesBr], T1.[CENFCPesLi], T1.[CENFCTipFr], T1.[CENFCVLRIR], T1.[CENFCQtdIt], T1.[CENFCMar], T1.[CENFCEsp], T1.[CENFCVlr1P], T1.[CENFCMotCa], T1.[CENFCVlrDs], T1.[CENFCVlrAc], T1.[CENFCVlrPr], T1.[CENFCVlrIN], T1.[CENFCVlrDi], T1.[CENFCRedAc], T1.[CENFCVrSTF], T1.[CENFCVlrIS], T1.[CENFCVlrIP], T1.[CENFCVLRSS], T1.[CENFCISSVl], T1.[CENFCVlrSe], T1.[CENFCVlDsp], T1.[CENFCVlrFr] FROM ((([CENFC] T1 WITH (NOLOCK) LEFT JOIN [cmtop] T2 WITH (NOLOCK) ON T2.[CMTOPCod] = T1.[CMTOPCod]) LEFT JOIN [cmnop] T3 WITH (NOLOCK) ON T3.[CMNOpCod] = T1.[CMNOpCod]) LEFT JOIN [cmtra] T4 WITH (NOLOCK) ON T4.[CMTraCod] = T1.[CMTraCod]) WHERE T1.[CMEmpCod] = @AV11CMEmpCod and T1.[CMFilCod] = @AV12CMFilCod and T1.[CENFCSeq] = @AV29CENFCSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CENFCSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002J2,100, GxCacheFrequency.OFF ,true,false )
@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[52])[0] = rslt.getString(49, 15);
 					((string[]) buf[53])[0] = rslt.getString(50, 15);
 					((decimal[]) buf[54])[0] = rslt.getDecimal(51);
-					((string[]) buf[55])[0] = rslt.getLongVarchar(52);
+					((string[]) buf[55])[0] = rslt.getVarchar(52);
 					((decimal[]) buf[56])[0] = rslt.getDecimal(53);
 					((decimal[]) buf[57])[0] = rslt.getDecimal(54);
 					((decimal[]) buf[58])[0] = rslt.getDecimal(55);

@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 				prmP002K2 = new Object[] {
 				new Object[] {"@AV13CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV27CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV12CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV12CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP002K3;
 				prmP002K3 = new Object[] {
@@ -38,17 +38,17 @@ namespace GeneXus.Programs {
 				new Object[] {"@CENFCDTAEM",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CENFCChvNF",SqlDbType.VarChar,50,0} ,
 				new Object[] {"@CENFCChvRe",SqlDbType.VarChar,50,0} ,
-				new Object[] {"@CENFCProNF",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CENFCProCa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CENFCLotNF",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CENFCRecNF",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CENFCProNF",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@CENFCProCa",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@CENFCLotNF",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@CENFCRecNF",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@CENFCDtaCa",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CENFCMotCa",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CENFCFRe",SqlDbType.Char,1,0} ,
 				new Object[] {"@CENFCSts",SqlDbType.Char,1,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P002K2", "SELECT [CENFCSeq], [CMFilCod], [CMEmpCod], [CENFCNroNF], [CENFCSer], [CENFCSSe], [CENFCDTAEM], [CENFCChvNF], [CENFCChvRe], [CENFCProNF], [CENFCProCa], [CENFCLotNF], [CENFCRecNF], [CENFCDtaCa], [CENFCMotCa], [CENFCFRe], [CENFCSts] FROM [CENFC] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV13CMEmpCod and [CMFilCod] = @AV27CMFilCod and [CENFCSeq] = @AV12CENFCSeq ORDER BY [CMEmpCod], [CMFilCod], [CENFCSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002K2,100, GxCacheFrequency.OFF ,true,false )
@@ -78,7 +78,7 @@ namespace GeneXus.Programs {
 					((long[]) buf[11])[0] = rslt.getLong(12);
 					((long[]) buf[12])[0] = rslt.getLong(13);
 					((DateTime[]) buf[13])[0] = rslt.getGXDateTime(14);
-					((string[]) buf[14])[0] = rslt.getLongVarchar(15);
+					((string[]) buf[14])[0] = rslt.getVarchar(15);
 					((string[]) buf[15])[0] = rslt.getString(16, 1);
 					((string[]) buf[16])[0] = rslt.getString(17, 1);
 					return;

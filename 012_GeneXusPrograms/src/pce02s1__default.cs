@@ -29,22 +29,21 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmP002L2;
 				prmP002L2 = new Object[] {
-				new Object[] {"@n511CRCliCod",SqlDbType.Bit,4,0} ,
-				new Object[] {"@AV15CRCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV15CRCliCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV16CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV16CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP002L3;
 				prmP002L3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV16CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV16CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP002L4;
 				prmP002L4 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CRCliCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CRCliCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP002L5;
 				prmP002L5 = new Object[] {
@@ -58,7 +57,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CENFCD_CEP",SqlDbType.Char,9,0} ,
 				new Object[] {"@CENFCD_CID",SqlDbType.Char,60,0} ,
 				new Object[] {"@CENFCD_END",SqlDbType.VarChar,60,0} ,
-				new Object[] {"@CENFCD_IM",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CENFCD_IM",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@CENFCD_NRO",SqlDbType.Char,10,0} ,
 				new Object[] {"@CENFCD_PAI",SqlDbType.Char,20,0} ,
 				new Object[] {"@CENFCD_TEL",SqlDbType.Char,15,0} ,
@@ -72,10 +71,10 @@ namespace GeneXus.Programs {
 				new Object[] {"@CENFCD_IBG",SqlDbType.Int,9,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P002L2", "UPDATE [CENFC] SET [n511CRCliCod]=@n511CRCliCod, [CRCliCod]=@AV15CRCliCod  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CENFCSeq] = @AV16CENFCSeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002L2)
+					new CursorDef("P002L2", "UPDATE [CENFC] SET [CRCliCod]=@AV15CRCliCod  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CENFCSeq] = @AV16CENFCSeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002L2)
 					,new CursorDef("P002L3", "SELECT [CMEmpCod], [CMFilCod], [CRCliCod], [CENFCSeq], [CENFCVlDsp], [CENFCRazSo], [CENFCD_BAI], [CENFCD_CEN], [CENFCD_CEP], [CENFCD_CID], [CENFCD_END], [CENFCD_IM], [CENFCD_NRO], [CENFCD_PAI], [CENFCD_TEL], [CENFCD_UF], [CENFCCNPJ], [CENFCTPe], [CENFCIE], [CENFCDESCN], [CENFCIndIE], [CENFCEmail], [CENFCD_IBG] FROM [CENFC] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CENFCSeq] = @AV16CENFCSeq ORDER BY [CMEmpCod], [CMFilCod], [CENFCSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002L3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002L4", "SELECT [CRCliRazSo], [CRCliDes], [CRCliBai], [CRCliCom], [CRCliLog], [CMCEPCod], [CRCliEnd], [CRCliNroCa], [CRCliTel1], [CRCliCGC1], [CRCliIE1], [CRCliCPF], [CRCliIndIE], [CRCliEMa] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRCliCod ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002L4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002L5", "SELECT [CMCEPDes], [CMUFCod] FROM [CMCEP] WITH (NOLOCK) WHERE [CMCEPCod] = @CMCEPCod ORDER BY [CMCEPCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002L5,100, GxCacheFrequency.OFF ,true,false )
@@ -119,12 +118,12 @@ namespace GeneXus.Programs {
 				case 2 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
-					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
 					((string[]) buf[3])[0] = rslt.getVarchar(4);
 					((string[]) buf[4])[0] = rslt.getVarchar(5);
 					((int[]) buf[5])[0] = rslt.getInt(6);
 					((bool[]) buf[6])[0] = rslt.wasNull(6);
-					((string[]) buf[7])[0] = rslt.getLongVarchar(7);
+					((string[]) buf[7])[0] = rslt.getVarchar(7);
 					((string[]) buf[8])[0] = rslt.getString(8, 255);
 					((string[]) buf[9])[0] = rslt.getString(9, 43);
 					((string[]) buf[10])[0] = rslt.getString(10, 25);
@@ -134,8 +133,8 @@ namespace GeneXus.Programs {
 					((string[]) buf[14])[0] = rslt.getVarchar(14);
 					return;
 				case 3 :
-					((string[]) buf[0])[0] = rslt.getLongVarchar(1);
-					((string[]) buf[1])[0] = rslt.getLongVarchar(2);
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
 					return;
 			}
 		}
@@ -147,11 +146,17 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					stmt.SetParameter(1, (bool)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (long)parms[4]);
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.Decimal );
+					}
+					else
+					{
+						stmt.SetParameter(1, (long)parms[1]);
+					}
+					stmt.SetParameter(2, (short)parms[2]);
+					stmt.SetParameter(3, (short)parms[3]);
+					stmt.SetParameter(4, (long)parms[4]);
 					return;
 				case 1 :
 					stmt.SetParameter(1, (short)parms[0]);

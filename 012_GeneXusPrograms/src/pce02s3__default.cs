@@ -28,9 +28,9 @@ namespace GeneXus.Programs {
 				prmP002N2 = new Object[] {
 				new Object[] {"@AV12CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV13CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV10DtaIni",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@AV11DtaFim",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@AV15CENFCNroNFi",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@AV10DtaIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV11DtaFim",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV15CENFCNroNFi",SqlDbType.Char,20,0} ,
 				new Object[] {"@AV19CENfcIdx",SqlDbType.VarChar,50,0}
 				};
 				Object[] prmP002N3;
@@ -38,12 +38,12 @@ namespace GeneXus.Programs {
 				new Object[] {"@CENFPVUD",SqlDbType.Decimal,14,6} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CENFPIte",SqlDbType.Decimal,7,2}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P002N2", "SELECT T1.[CENFCSeq], T2.[CENFCIdx], T1.[CENFCNroNF], T1.[CENFCDTAEM], T1.[CENFPVUD], T1.[CENFCSer], T2.[CENFCSSe], T1.[CEProCod], T1.[CENFPProDe], T1.[CENFPPrcIc], T1.[CENFPUnd], T3.[CEProNCM], T1.[CEProCST], T1.[CEProOrg], T1.[CENFPPrcIP], T2.[CENFCVlrIP], T1.[CENFPIte], T1.[CENFPVlrUn], T1.[CENFPQtdAu], T1.[CENFPQtd], T1.[CMFilCod], T1.[CMEmpCod] FROM (([CENFP] T1 WITH (UPDLOCK) LEFT JOIN [cenfc] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CENFCSeq] = T1.[CENFCSeq]) LEFT JOIN [cepro] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV12CMEmpCod and T1.[CMFilCod] = @AV13CMFilCod and T1.[DtaIni] = @AV10DtaIni and T1.[DtaFim] = @AV11DtaFim and T1.[CENFCNroNF] = @AV15CENFCNroNFi and T1.[CENfcIdx] = @AV19CENfcIdx ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[DtaIni], T1.[DtaFim], T1.[CENFCNroNF], T1.[CENfcIdx], T1.[CENFCSeq], T1.[CEProCod], T1.[CENFPIte]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002N2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P002N2", "SELECT T1.[CENFCSeq], T2.[CENFCIdx], T2.[CENFCNroNF], T2.[CENFCDTAEM], T1.[CENFPVUD], T2.[CENFCSer], T2.[CENFCSSe], T1.[CEProCod], T1.[CENFPProDe], T1.[CENFPPrcIc], T1.[CENFPUnd], T3.[CEProNCM], T1.[CEProCST], T1.[CEProOrg], T1.[CENFPPrcIP], T2.[CENFCVlrIP], T1.[CENFPIte], T1.[CENFPVlrUn], T1.[CENFPQtdAu], T1.[CENFPQtd], T1.[CMFilCod], T1.[CMEmpCod] FROM (([CENFP] T1 WITH (UPDLOCK) LEFT JOIN [cenfc] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CENFCSeq] = T1.[CENFCSeq]) LEFT JOIN [cepro] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV12CMEmpCod and T1.[CMFilCod] = @AV13CMFilCod and T2.[CENFCDTAEM] >= @AV10DtaIni and T2.[CENFCDTAEM] <= @AV11DtaFim and (T2.[CENFCNroNF] = @AV15CENFCNroNFi or @AV15CENFCNroNFi = '') and (T2.[CENFCIdx] = @AV19CENfcIdx or @AV19CENfcIdx = '') ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CENFCSeq], T1.[CEProCod], T1.[CENFPIte]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002N2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002N3", "UPDATE [CENFP] SET [CENFPVUD]=@CENFPVUD  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CENFCSeq] = @CENFCSeq AND [CEProCod] = @CEProCod AND [CENFPIte] = @CENFPIte", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002N3)
 				};
 			}
@@ -58,10 +58,10 @@ namespace GeneXus.Programs {
 				case 0 :
 					((long[]) buf[0])[0] = rslt.getLong(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
-					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
 					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
 					((decimal[]) buf[4])[0] = rslt.getDecimal(5);
-					((string[]) buf[5])[0] = rslt.getLongVarchar(6);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
 					((string[]) buf[6])[0] = rslt.getString(7, 3);
 					((long[]) buf[7])[0] = rslt.getLong(8);
 					((string[]) buf[8])[0] = rslt.getVarchar(9);

@@ -65,15 +65,15 @@ namespace GeneXus.Programs {
 				prmP002O8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP002O9;
 				prmP002O9 = new Object[] {
 				new Object[] {"@CENFPUnd",SqlDbType.VarChar,5,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CENFPIte",SqlDbType.Decimal,7,2}
 				};
 				Object[] prmP002O10;
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CENFCVlrSe",SqlDbType.Decimal,15,2} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P002O2", "SELECT [CMFilCod], [CMEmpCod], [CMFilCgc] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [CMFilCod] = @AV13CMFilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002O2,100, GxCacheFrequency.OFF ,true,false )
@@ -98,7 +98,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P002O5", "SELECT [CMNOpDes] FROM [CMNOP] WITH (NOLOCK) WHERE [CMNOpCod] = @CMNOpCod ORDER BY [CMNOpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002O5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002O6", "SELECT [CMFilPerIS] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002O6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002O7", "SELECT [CMTOPE_S] FROM [CMTOP] WITH (NOLOCK) WHERE [CMTOPCod] = @CMTOPCod ORDER BY [CMTOPCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002O7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P002O8", "SELECT T1.[CENFCSeq], T1.[CENFPUnd], T1.[CEProCod], T2.[CEProDes], T3.[CEProNCM], T1.[CENFPSitTr], T1.[CENFPPrcIc], T1.[CENFPPrcIP], T1.[CENFPVlrIP], T1.[CMEmpCod], T1.[CMFilCod], T1.[CENFPVlrUn], T1.[CENFPQtdAu], T1.[CENFPQtd], T1.[CENFPIte] FROM (([CENFP] T1 WITH (UPDLOCK) LEFT JOIN [ceprod] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) LEFT JOIN [cepro] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CENFCSeq] = @CENFCSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CENFCSeq], T1.[CEProCod], T1.[CENFPIte]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002O8,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P002O8", "SELECT T1.[CENFCSeq], T1.[CENFPUnd], T1.[CEProCod], T2.[CEProDes], T3.[CEProNCM], T1.[CENFPSitTr], T1.[CENFPPrcIc], T1.[CENFPPrcIP], T1.[CENFPVlrIP], T1.[CMEmpCod], T1.[CMFilCod], T1.[CENFPVlrUn], T1.[CENFPQtdAu], T1.[CENFPQtd], T1.[CENFPIte] FROM (([CENFP] T1 WITH (UPDLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) LEFT JOIN [cepro] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CENFCSeq] = @CENFCSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CENFCSeq], T1.[CEProCod], T1.[CENFPIte]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002O8,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002O9", "UPDATE [CENFP] SET [CENFPUnd]=@CENFPUnd  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CENFCSeq] = @CENFCSeq AND [CEProCod] = @CEProCod AND [CENFPIte] = @CENFPIte", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002O9)
 					,new CursorDef("P002O10", "UPDATE [CMTra] SET [CMTraCGC]=@CMTraCGC  WHERE [CMTraCod] = @CMTraCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002O10)
 					,new CursorDef("P002O11", "UPDATE [CENFC] SET [CENFCFRe]=@CENFCFRe, [CENFCCNPJ]=@CENFCCNPJ, [CENFCD_NRO]=@CENFCD_NRO, [CENFCVlrSe]=@CENFCVlrSe  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CENFCSeq] = @CENFCSeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002O11)
@@ -133,7 +133,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[12])[0] = rslt.getString(12, 18);
 					((string[]) buf[13])[0] = rslt.getString(13, 10);
 					((DateTime[]) buf[14])[0] = rslt.getGXDateTime(14);
-					((string[]) buf[15])[0] = rslt.getLongVarchar(15);
+					((string[]) buf[15])[0] = rslt.getVarchar(15);
 					((DateTime[]) buf[16])[0] = rslt.getGXDateTime(16);
 					((short[]) buf[17])[0] = rslt.getShort(17);
 					((bool[]) buf[18])[0] = rslt.wasNull(17);

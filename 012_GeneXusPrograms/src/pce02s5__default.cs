@@ -42,15 +42,15 @@ namespace GeneXus.Programs {
 				prmP002R4 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP002R5;
 				prmP002R5 = new Object[] {
 				new Object[] {"@CENFPVUD",SqlDbType.Decimal,14,6} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CENFPIte",SqlDbType.Decimal,7,2}
 				};
 				def= new CursorDef[] {
@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[42])[0] = rslt.getString(40, 3);
 					((string[]) buf[43])[0] = rslt.getString(41, 3);
 					((string[]) buf[44])[0] = rslt.getString(42, 1);
-					((string[]) buf[45])[0] = rslt.getLongVarchar(43);
+					((string[]) buf[45])[0] = rslt.getVarchar(43);
 					((string[]) buf[46])[0] = rslt.getString(44, 2);
 					((string[]) buf[47])[0] = rslt.getString(45, 15);
 					((string[]) buf[48])[0] = rslt.getString(46, 15);

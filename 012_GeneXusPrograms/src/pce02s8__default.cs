@@ -26,21 +26,21 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmP002U2;
 				prmP002U2 = new Object[] {
-				new Object[] {"@AV9DtaIni",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV9DtaIni",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@AV13CENFCNroNFi",SqlDbType.Char,20,0} ,
 				new Object[] {"@AV11CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV12CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV10DtaFim",SqlDbType.DateTime,8,0}
+				new Object[] {"@AV10DtaFim",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP002U3;
 				prmP002U3 = new Object[] {
 				new Object[] {"@CENFCTSTId",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P002U2", "SELECT [CENFCDtaCa], [CENFCNroNF], [CMFilCod], [CMEmpCod], [CENFCTSTId], [CENFCDTAEM], [CENFCSeq] FROM [CENFC] WITH (UPDLOCK) WHERE [CENFC_CRMovDta] >= @AV9DtaIni and [CENFCNroNF] = @AV13CENFCNroNFi and [CMEmpCod] = @AV11CMEmpCod and [CMFilCod] = @AV12CMFilCod and [DtaFim] = @AV10DtaFim ORDER BY [CENFCNroNF], [CMEmpCod], [CMFilCod], [DtaFim], [CENFCSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002U2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P002U2", "SELECT [CENFCDtaCa], [CENFCNroNF], [CMFilCod], [CMEmpCod], [CENFCTSTId], [CENFCDTAEM], [CENFCSeq] FROM [CENFC] WITH (UPDLOCK) WHERE [CENFCDTAEM] >= @AV9DtaIni and ([CENFCNroNF] = @AV13CENFCNroNFi or @AV13CENFCNroNFi = '') and [CMEmpCod] = @AV11CMEmpCod and [CMFilCod] = @AV12CMFilCod and [CENFCDTAEM] <= @AV10DtaFim ORDER BY [CMEmpCod], [CMFilCod], [CENFCSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002U2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002U3", "UPDATE [CENFC] SET [CENFCTSTId]=@CENFCTSTId  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CENFCSeq] = @CENFCSeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002U3)
 				};
 			}

@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
 				prmP01CF3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01CF4;
 				prmP01CF4 = new Object[] {
@@ -58,15 +58,15 @@ namespace GeneXus.Programs {
 				prmP01CF7 = new Object[] {
 				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV44Pgmname",SqlDbType.VarChar,100,0}
+				new Object[] {"@AV44Pgmname",SqlDbType.VarChar,129,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01CF2", "SELECT [CENFCSeq], [CMFilCod], [CMEmpCod], [CENFCTSTId] FROM [CENFC] WITH (NOLOCK) WHERE [CENFCTSTId] = @AV26CENFCTSTIdx ORDER BY [CENFCTSTId], [CMEmpCod], [CMFilCod], [CENFCSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01CF2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01CF3", "SELECT T1.[CENFCSeq], T2.[CEProDes], T1.[CENFPCFOP], T1.[CEProCod], T1.[CMEmpCod], T1.[CMFilCod], T1.[CENFPVlrUn], T1.[CENFPQtdAu], T1.[CENFPQtd], T1.[CENFPIte] FROM ([CENFP] T1 WITH (NOLOCK) LEFT JOIN [ceprod] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CENFCSeq] = @CENFCSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CENFCSeq], T1.[CEProCod], T1.[CENFPIte]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01CF3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01CF3", "SELECT T1.[CENFCSeq], T2.[CEProDes], T1.[CENFPCFOP], T1.[CEProCod], T1.[CMEmpCod], T1.[CMFilCod], T1.[CENFPVlrUn], T1.[CENFPQtdAu], T1.[CENFPQtd], T1.[CENFPIte] FROM ([CENFP] T1 WITH (NOLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CENFCSeq] = @CENFCSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CENFCSeq], T1.[CEProCod], T1.[CENFPIte]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01CF3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01CF4", "SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2Idx], [CRMov2CodC], [CRMov2Idx2] FROM [CRMov2] WITH (NOLOCK) WHERE [CRMov2Idx] = @AV38CRMov2Idx ORDER BY [CRMov2Idx], [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01CF4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01CF5", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Pro_], [CEProDes], [CRMov4CFOP], [CEProCod], [CRMov4VlrU], [CRMov4Qtd], [CRMov4ArrT], [CRMov4Ite] FROM [CRMov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01CF5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01CF6", "SELECT [CMFilCod], [CMEmpCod], [CMEmpSisId], [CMFilUF], [CMFilCid], [CMFilRazSo], [CMFilInsEs], [CMFilCgc], [CMFilTel1], [CMFilCep], [CMFilBai], [CMFilEnd] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [FilCod] = @AV16FilCod ORDER BY [CMEmpCod], [FilCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01CF6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01CF7", "SELECT T1.[CETm2Prg], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2Pre1], T2.[CETM2Cus], T1.[CETm2EstAt], T1.[CEProCod], T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo] FROM ([CETm2] T1 WITH (NOLOCK) LEFT JOIN [cemov2] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @AV15ec and T1.[FilCod] = @AV16FilCod and T1.[CETm2DesPr] = @AV44Pgmname ORDER BY T1.[CMEmpCod], T1.[FilCod], T1.[CETm2DesPr], T1.[CMFilCod], T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01CF7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01CF7", "SELECT T1.[CETm2Prg], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2Pre1], T1.[CETM2Cus], T1.[CETm2EstAt], T1.[CEProCod], T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo] FROM [CETm2] T1 WITH (NOLOCK) WHERE T1.[CMEmpCod] = @AV15ec and T1.[CMFilCod] = @AV16FilCod and T1.[CETm2Prg] = @AV44Pgmname ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2DesPr], T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01CF7,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
@@ -110,13 +110,13 @@ namespace GeneXus.Programs {
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
-					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
+					((string[]) buf[4])[0] = rslt.getVarchar(5);
 					((string[]) buf[5])[0] = rslt.getString(6, 40);
 					((short[]) buf[6])[0] = rslt.getShort(7);
 					((long[]) buf[7])[0] = rslt.getLong(8);
 					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
 					((decimal[]) buf[9])[0] = rslt.getDecimal(10);
-					((string[]) buf[10])[0] = rslt.getLongVarchar(11);
+					((string[]) buf[10])[0] = rslt.getVarchar(11);
 					((int[]) buf[11])[0] = rslt.getInt(12);
 					return;
 				case 4 :

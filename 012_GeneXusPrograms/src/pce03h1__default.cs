@@ -38,10 +38,10 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProPre3T",SqlDbType.Decimal,15,4} ,
 				new Object[] {"@CEProPre4T",SqlDbType.Decimal,14,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P017Y2", "SELECT [CMEmpCod], [CEProFab], [CEProFat], [CEProPes], [CEProPre1T], [CEProPreGe], [CEProPre2T], [CEProPre3T], [CEProPre4T], [CEProCod] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [Aplicar_Fator_Peso] = @AV28Aplicar_Fator_Peso and [CEProFat] = @AV21CEProFat ORDER BY [CMEmpCod], [Aplicar_Fator_Peso], [CEProFat], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP017Y2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P017Y2", "SELECT [CMEmpCod], [CEProFab], [CEProFat], [CEProPes], [CEProPre1T], [CEProPreGe], [CEProPre2T], [CEProPre3T], [CEProPre4T], [CEProCod] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and (@AV28Aplicar_Fator_Peso <> 'S' or [CEProPes] > 0) and [CEProFat] = @AV21CEProFat ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP017Y2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P017Y3", "UPDATE [CEPro] SET [CEProPre1T]=@CEProPre1T, [CEProPreGe]=@CEProPreGe, [CEProPre2T]=@CEProPre2T, [CEProPre3T]=@CEProPre3T, [CEProPre4T]=@CEProPre4T  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP017Y3)
 				};
 			}

@@ -31,17 +31,17 @@ namespace GeneXus.Programs {
 				Object[] prmP01X12;
 				prmP01X12 = new Object[] {
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV14CodKitNovo",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV14CodKitNovo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01X13;
 				prmP01X13 = new Object[] {
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV13CodKitModelo",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV13CodKitModelo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01X14;
 				prmP01X14 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEKT1Eli",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEKT1PreTa",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CEKT1CusOr",SqlDbType.Decimal,18,4} ,
@@ -51,12 +51,12 @@ namespace GeneXus.Programs {
 				Object[] prmP01X15;
 				prmP01X15 = new Object[] {
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV13CodKitModelo",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV13CodKitModelo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01X16;
 				prmP01X16 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CEKT2Qtd",SqlDbType.Decimal,23,4} ,
 				new Object[] {"@CEKT2TotCu",SqlDbType.Decimal,12,3} ,
@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
 				Object[] prmP01X17;
 				prmP01X17 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CEKT2Qtd",SqlDbType.Decimal,23,4} ,
 				new Object[] {"@CEKT2TotCu",SqlDbType.Decimal,12,3} ,

@@ -27,12 +27,12 @@ namespace GeneXus.Programs {
 				Object[] prmP01XZ2;
 				prmP01XZ2 = new Object[] {
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV21PrmCEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV21PrmCEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01XZ3;
 				prmP01XZ3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV10FilCod",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {

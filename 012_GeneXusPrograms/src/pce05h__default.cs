@@ -27,17 +27,17 @@ namespace GeneXus.Programs {
 				Object[] prmP01VL2;
 				prmP01VL2 = new Object[] {
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV13CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV13CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01VL3;
 				prmP01VL3 = new Object[] {
-				new Object[] {"@AV15CEProPre1Tab",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@AV15CEProPre1Tab",SqlDbType.Decimal,19,6} ,
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV13CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV13CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01VL2", "SELECT [CEProCod], [CMEmpCod], [CEProDes], [CEProPre1T] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CEProCod] = @AV13CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01VL2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01VL3", "UPDATE [CEPro] SET [CEProPre1Tab]=@AV15CEProPre1Tab  WHERE [CMEmpCod] = @AV9Ec AND [CEProCod] = @AV13CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01VL3)
+					,new CursorDef("P01VL3", "UPDATE [CEPro] SET [CEProPre1T]=@AV15CEProPre1Tab  WHERE [CMEmpCod] = @AV9Ec AND [CEProCod] = @AV13CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01VL3)
 				};
 			}
 		}

@@ -33,12 +33,12 @@ namespace GeneXus.Programs {
 				Object[] prmP012C2;
 				prmP012C2 = new Object[] {
 				new Object[] {"@AV8Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV10CEKT1CodOrg",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV10CEKT1CodOrg",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP012C3;
 				prmP012C3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEKT1Eli",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEKT1PreTa",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CEKT1CusOr",SqlDbType.Decimal,18,4}
@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
 				Object[] prmP012C4;
 				prmP012C4 = new Object[] {
 				new Object[] {"@AV8Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV10CEKT1CodOrg",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV10CEKT1CodOrg",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP012C5;
 				prmP012C5 = new Object[] {
@@ -56,24 +56,24 @@ namespace GeneXus.Programs {
 				Object[] prmP012C6;
 				prmP012C6 = new Object[] {
 				new Object[] {"@AV8Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV10CEKT1CodOrg",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV10CEKT1CodOrg",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP012C7;
 				prmP012C7 = new Object[] {
 				new Object[] {"@CEProPAg",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP012C8;
 				prmP012C8 = new Object[] {
 				new Object[] {"@AV8Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV10CEKT1CodOrg",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV10CEKT1CodOrg",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV11CEKT2CodPro",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmP012C9;
 				prmP012C9 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CEKT2Qtd",SqlDbType.Decimal,23,4} ,
 				new Object[] {"@CEKT2TotCu",SqlDbType.Decimal,12,3} ,

@@ -41,9 +41,9 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP003F5;
 				prmP003F5 = new Object[] {
-				new Object[] {"@Gx_date",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@Gx_date",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003F6;
 				prmP003F6 = new Object[] {
@@ -51,19 +51,19 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProPre1T",SqlDbType.Decimal,19,6} ,
 				new Object[] {"@CEProCusMe",SqlDbType.Decimal,16,4} ,
 				new Object[] {"@CEPro1Cus",SqlDbType.Decimal,18,3} ,
-				new Object[] {"@CEProTmpCo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProTmpCo",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProTmpDe",SqlDbType.Char,35,0} ,
 				new Object[] {"@CEProTmpPr",SqlDbType.Decimal,16,4} ,
 				new Object[] {"@CEProTmp1C",SqlDbType.Decimal,15,3} ,
 				new Object[] {"@CEProQtdV1",SqlDbType.Decimal,15,3} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P003F2", "SELECT [CMEmpBai], [CMEmpCod], [CMEmpDtaTr] FROM [CmEmp] WITH (UPDLOCK) ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003F2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003F3", "UPDATE [CmEmp] SET [CMEmpDtaTr]=@CMEmpDtaTr  WHERE [CMEmpCod] = @CMEmpCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003F3)
 					,new CursorDef("P003F4", "SELECT [CEProCod], [CMEmpCod], [CEProReaPr], [CEProDes], [CEProPre1T], [CEProCusMe], [CEPro1Cus], [CEProTmpCo], [CEProTmpDe], [CEProTmpPr], [CEProTmp1C], [CEProQtdV1] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV16Ec ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003F4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003F5", "UPDATE [CEProF] SET [Gx_date]=@Gx_date  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003F5)
+					,new CursorDef("P003F5", "UPDATE [CEProF] SET [CEProFQtdA]=0, [CEProFDtaT]=@Gx_date  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003F5)
 					,new CursorDef("P003F6", "UPDATE [CEPro] SET [CEProDes]=@CEProDes, [CEProPre1T]=@CEProPre1T, [CEProCusMe]=@CEProCusMe, [CEPro1Cus]=@CEPro1Cus, [CEProTmpCo]=@CEProTmpCo, [CEProTmpDe]=@CEProTmpDe, [CEProTmpPr]=@CEProTmpPr, [CEProTmp1C]=@CEProTmp1C, [CEProQtdV1]=@CEProQtdV1  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003F6)
 				};
 			}

@@ -79,28 +79,28 @@ namespace GeneXus.Programs {
 				Object[] prmP003G2;
 				prmP003G2 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003G4;
 				prmP003G4 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC2;
 				prmC2 = new Object[] {
 				new Object[] {"@CEProFlg",SqlDbType.VarChar,1,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003G6;
 				prmP003G6 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003G7;
 				prmP003G7 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003G8;
 				prmP003G8 = new Object[] {
@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
 				Object[] prmP003G9;
 				prmP003G9 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CPMov2CodC",SqlDbType.Decimal,18,0}
+				new Object[] {"@CPMov2CodC",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003G10;
 				prmP003G10 = new Object[] {
@@ -128,7 +128,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CPMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPMov4Ite",SqlDbType.Int,9,0}
+				new Object[] {"@CPMov4Ite",SqlDbType.Int,9,0} ,
+				new Object[] {"@CPMovLNum",SqlDbType.Char,20,0}
 				};
 				Object[] prmC9;
 				prmC9 = new Object[] {
@@ -141,12 +142,12 @@ namespace GeneXus.Programs {
 				Object[] prmP003G13;
 				prmP003G13 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003G14;
 				prmP003G14 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003G15;
 				prmP003G15 = new Object[] {
@@ -166,7 +167,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0}
 				};
 				Object[] prmC15;
@@ -175,9 +176,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
-				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,18,0}
+				new Object[] {"@CRMov9CodP",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmP003G19;
 				prmP003G19 = new Object[] {
@@ -185,7 +186,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0}
 				};
 				Object[] prmC17;
@@ -194,7 +195,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
 				new Object[] {"@CRSNGAux",SqlDbType.SmallInt,4,0}
 				};
@@ -204,18 +205,18 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0}
 				};
 				Object[] prmP003G22;
 				prmP003G22 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmP003G23;
 				prmP003G23 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003G24;
 				prmP003G24 = new Object[] {
@@ -232,17 +233,21 @@ namespace GeneXus.Programs {
 				Object[] prmC23;
 				prmC23 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CRMov7Item",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmP003G27;
 				prmP003G27 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003G28;
 				prmP003G28 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC26;
 				prmC26 = new Object[] {
@@ -255,23 +260,28 @@ namespace GeneXus.Programs {
 				Object[] prmP003G30;
 				prmP003G30 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmC28;
 				prmC28 = new Object[] {
-				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CETrs2FilO",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CETrs2FilD",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CETrs1Dta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CETrs2Seq",SqlDbType.Int,9,0} ,
+				new Object[] {"@CETrs3CodC",SqlDbType.Char,20,0}
 				};
 				Object[] prmP003G32;
 				prmP003G32 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC30;
 				prmC30 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CENFPIte",SqlDbType.Decimal,7,2}
 				};
 				Object[] prmP003G34;
@@ -298,29 +308,29 @@ namespace GeneXus.Programs {
 				Object[] prmP003G37;
 				prmP003G37 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC35;
 				prmC35 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEDCV1Cod",SqlDbType.Char,20,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC36;
 				prmC36 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC37;
 				prmC37 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC38;
 				prmC38 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC39;
 				prmC39 = new Object[] {
@@ -330,7 +340,7 @@ namespace GeneXus.Programs {
 				Object[] prmC40;
 				prmC40 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC41;
 				prmC41 = new Object[] {
@@ -340,20 +350,22 @@ namespace GeneXus.Programs {
 				Object[] prmC42;
 				prmC42 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC43;
 				prmC43 = new Object[] {
-				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmC44;
 				prmC44 = new Object[] {
-				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmC45;
 				prmC45 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC46;
 				prmC46 = new Object[] {
@@ -373,26 +385,27 @@ namespace GeneXus.Programs {
 				Object[] prmC49;
 				prmC49 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC50;
 				prmC50 = new Object[] {
-				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmC51;
 				prmC51 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmC52;
 				prmC52 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC53;
 				prmC53 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P003G2", "SELECT [CMEmpCod], [CEProCod], [CEPro1Cus], [CEProFlg] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G2,100, GxCacheFrequency.OFF ,true,false )
@@ -401,35 +414,35 @@ namespace GeneXus.Programs {
 					,new CursorDef("P003G6", "SELECT [CMEmpCod], [CEProCod], [CPMov4Ite], [CPMovSeq], [CPMovDta], [CMFilCod], [CPMov4FlaD] FROM [CPMov4] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CPMovDta], [CPMovSeq], [CPMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003G7", "SELECT [CEProDes] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G7,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003G8", "SELECT [CPMov2CodC] FROM [CPMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CPMovDta] = @CPMovDta and [CPMovSeq] = @CPMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CPMovDta], [CPMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G8,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003G9", "SELECT [CPCliDes] FROM [CPCLI] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CPMov2CodC] = @CPMov2CodC ORDER BY [CMEmpCod], [CPMov2CodC], [CPCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G9,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003G9", "SELECT [CPCliDes] FROM [CPCLI] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CPCliCod] = @CPMov2CodC ORDER BY [CMEmpCod], [CPCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003G10", "SELECT [CMEmpCod], [CMFilCod], [CPMovDta], [CPMovSeq], [CPMov4Ite], [CPMovLCdx], [CPMovLNum] FROM [CPMovL] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CPMovDta] = @CPMovDta and [CPMovSeq] = @CPMovSeq and [CPMov4Ite] = @CPMov4Ite ORDER BY [CMEmpCod], [CMFilCod], [CPMovDta], [CPMovSeq], [CPMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G10,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("C8", "DELETE FROM [CPMovL]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CPMovDta] = @CPMovDta AND [CPMovSeq] = @CPMovSeq AND [CPMov4Ite] = @CPMov4Ite", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC8)
+					,new CursorDef("C8", "DELETE FROM [CPMovL]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CPMovDta] = @CPMovDta AND [CPMovSeq] = @CPMovSeq AND [CPMov4Ite] = @CPMov4Ite AND [CPMovLNum] = @CPMovLNum", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC8)
 					,new CursorDef("C9", "DELETE FROM [CPMov4]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CPMovDta] = @CPMovDta AND [CPMovSeq] = @CPMovSeq AND [CPMov4Ite] = @CPMov4Ite", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC9)
 					,new CursorDef("P003G13", "SELECT [CMEmpCod], [CEProCod], [CRMov4Ite], [CRMovSeq], [CRMovDta], [CMFilCod], [CRMov4FlaD] FROM [CRMov4] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G13,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003G14", "SELECT [CEProDes] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G14,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003G15", "SELECT [CRMov2CodC] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G15,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003G16", "SELECT [CRCliDes] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRMov2CodC] = @CRMov2CodC ORDER BY [CMEmpCod], [CRMov2CodC], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G16,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003G16", "SELECT [CRCliDes] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRMov2CodC ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G16,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003G17", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRMov9Obs], [CRMov9CodP] FROM [CRMov9] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRMov9CodP]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G17,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C15", "DELETE FROM [CRMov9]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CEProCod] = @CEProCod AND [CRMov4Ite] = @CRMov4Ite AND [CRMov9CodP] = @CRMov9CodP", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC15)
 					,new CursorDef("P003G19", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRSNGInfLo], [CRSNGAux] FROM [CRSNG] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRSNGAux]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G19,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C17", "DELETE FROM [CRSNG]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CEProCod] = @CEProCod AND [CRMov4Ite] = @CRMov4Ite AND [CRSNGAux] = @CRSNGAux", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC17)
 					,new CursorDef("C18", "DELETE FROM [CRMov4]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CEProCod] = @CEProCod AND [CRMov4Ite] = @CRMov4Ite", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC18)
-					,new CursorDef("P003G22", "SELECT T1.[CMEmpCod], T1.[CEProCod], T2.[CRMov7MonV], T1.[CRMovSeq], T1.[CRMovDta], T1.[CMFilCod], T1.[CRMov7Item] FROM ([CRMov7] T1 WITH (UPDLOCK) LEFT JOIN [crmovte7] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod] AND T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod ORDER BY T1.[CMEmpCod], T1.[CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G22,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003G22", "SELECT T1.[CMEmpCod], T1.[CEProCod], T1.[CRMov7MonV], T1.[CRMovSeq], T1.[CRMovDta], T1.[CMFilCod], T1.[CRMov7Item] FROM [CRMov7] T1 WITH (UPDLOCK) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod ORDER BY T1.[CMEmpCod], T1.[CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G22,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003G23", "SELECT [CEProDes] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G23,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003G24", "SELECT [CRMov2CodC] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G24,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003G25", "SELECT [CRCliDes] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRMov2CodC] = @CRMov2CodC ORDER BY [CMEmpCod], [CRMov2CodC], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G25,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("C23", "DELETE FROM [CRMov7]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC23)
+					,new CursorDef("P003G25", "SELECT [CRCliDes] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRMov2CodC ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G25,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C23", "DELETE FROM [CRMov7]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CEProCod] = @CEProCod AND [CRMov7Item] = @CRMov7Item", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC23)
 					,new CursorDef("P003G27", "SELECT [CRTrc1Hor], [CRTrc1Dta], [CMEmpCod], [CEProCod], [CRTrc2IDEP], [CMFilCod], [CRTrc2Item] FROM [CRTrc2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CRTrc1Dta], [CRTrc1Hor], [CRTrc2Item]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G27,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003G28", "SELECT [CEProDes] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G28,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C26", "DELETE FROM [CRTrc2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRTrc1Dta] = @CRTrc1Dta AND [CRTrc1Hor] = @CRTrc1Hor AND [CRTrc2Item] = @CRTrc2Item", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC26)
 					,new CursorDef("P003G30", "SELECT [CMEmpCod], [CEProCod], [CETrs3Qtd], [CEProDes], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CETrs3CodC] FROM [CETRS3] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G30,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("C28", "DELETE FROM [CETRS3]  WHERE [CMEmpCod] = @CMEmpCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC28)
-					,new CursorDef("P003G32", "SELECT T1.[CMEmpCod], T1.[CEProCod], T1.[CENFPUnd], T2.[CEProDes], T1.[CMFilCod], T1.[CENFCSeq], T1.[CENFPIte] FROM ([CENFP] T1 WITH (UPDLOCK) LEFT JOIN [ceprod] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CMFilCod], T1.[CENFCSeq], T1.[CENFPIte]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G32,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C28", "DELETE FROM [CETRS3]  WHERE [CMEmpCod] = @CMEmpCod AND [CETrs2FilO] = @CETrs2FilO AND [CETrs2FilD] = @CETrs2FilD AND [CETrs1Dta] = @CETrs1Dta AND [CETrs2Seq] = @CETrs2Seq AND [CETrs3CodC] = @CETrs3CodC", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC28)
+					,new CursorDef("P003G32", "SELECT T1.[CMEmpCod], T1.[CEProCod], T1.[CENFPUnd], T2.[CEProDes], T1.[CMFilCod], T1.[CENFCSeq], T1.[CENFPIte] FROM ([CENFP] T1 WITH (UPDLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CMFilCod], T1.[CENFCSeq], T1.[CENFPIte]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G32,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C30", "DELETE FROM [CENFP]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CENFCSeq] = @CENFCSeq AND [CEProCod] = @CEProCod AND [CENFPIte] = @CENFPIte", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC30)
-					,new CursorDef("P003G34", "SELECT T1.[CMEmpCod], T1.[CEProCod], T1.[CECot2ProD], T1.[CECot1Seq], T1.[CMFilCod], T1.[CECot2CPrg], T1.[CECot2CDta], T2.[CECot1Des] FROM ([CECot2] T1 WITH (UPDLOCK) LEFT JOIN [cecot1] T2 WITH (NOLOCK) ON T2.[CEUsuCod] = T1.[CEUsuCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CECot1Seq] = T1.[CECot1Seq]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CMFilCod], T1.[CECot1Seq], T1.[CECot2ProD]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G34,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003G34", "SELECT T1.[CMEmpCod], T1.[CEProCod], T1.[CECot2ProD], T1.[CECot1Seq], T1.[CMFilCod], T1.[CECot2CPrg], T1.[CECot2CDta], T2.[CECot1Des] FROM ([CECot2] T1 WITH (UPDLOCK) LEFT JOIN [cecot1] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CECot1Seq] = T1.[CECot1Seq]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CMFilCod], T1.[CECot1Seq], T1.[CECot2ProD]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G34,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C32", "DELETE FROM [CECot4]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CECot1Seq] = @CECot1Seq AND [CEProCod] = @CEProCod AND [CECot2ProD] = @CECot2ProD", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC32)
 					,new CursorDef("C33", "DELETE FROM [CECot2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CECot1Seq] = @CECot1Seq AND [CEProCod] = @CEProCod AND [CECot2ProD] = @CECot2ProD", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC33)
-					,new CursorDef("P003G37", "SELECT T1.[CMEmpCod], T1.[CEProCod], T1.[CEDCV2VlrP], T2.[CEProDes], T1.[CMFilCod], T1.[CEDCV1Cod] FROM ([CEDCV2] T1 WITH (UPDLOCK) LEFT JOIN [ceprod] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CMFilCod], T1.[CEDCV1Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G37,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003G37", "SELECT T1.[CMEmpCod], T1.[CEProCod], T1.[CEDCV2VlrP], T2.[CEProDes], T1.[CMFilCod], T1.[CEDCV1Cod] FROM ([CEDCV2] T1 WITH (UPDLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CMFilCod], T1.[CEDCV1Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003G37,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C35", "DELETE FROM [CEDCV2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEDCV1Cod] = @CEDCV1Cod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC35)
 					,new CursorDef("C36", "DELETE FROM [CEPrL]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC36)
 					,new CursorDef("C37", "DELETE FROM [CEProC]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC37)
@@ -438,14 +451,14 @@ namespace GeneXus.Programs {
 					,new CursorDef("C40", "DELETE FROM [CEPxF]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC40)
 					,new CursorDef("C41", "DELETE FROM [CEOco]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC41)
 					,new CursorDef("C42", "DELETE FROM [CEEmb]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC42)
-					,new CursorDef("C43", "DELETE FROM [CECdx2]  WHERE [CMEmpCod] = @CMEmpCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC43)
-					,new CursorDef("C44", "DELETE FROM [CEProO]  WHERE [CMEmpCod] = @CMEmpCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC44)
+					,new CursorDef("C43", "DELETE FROM [CECdx2]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC43)
+					,new CursorDef("C44", "DELETE FROM [CEProO]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC44)
 					,new CursorDef("C45", "DELETE FROM [CEPxF]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC45)
 					,new CursorDef("C46", "DELETE FROM [CEDia]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC46)
 					,new CursorDef("C47", "DELETE FROM [CEMes]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC47)
 					,new CursorDef("C48", "DELETE FROM [CEAno]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC48)
 					,new CursorDef("C49", "DELETE FROM [CETM1]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC49)
-					,new CursorDef("C50", "DELETE FROM [CETm2]  WHERE [CMEmpCod] = @CMEmpCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC50)
+					,new CursorDef("C50", "DELETE FROM [CETm2]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC50)
 					,new CursorDef("C51", "DELETE FROM [CETM4]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC51)
 					,new CursorDef("C52", "DELETE FROM [CEProF]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC52)
 					,new CursorDef("C53", "DELETE FROM [CEPro]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC53)
@@ -697,6 +710,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (int)parms[3]);
 					stmt.SetParameter(5, (int)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
 					return;
 				case 9 :
 					stmt.SetParameter(1, (short)parms[0]);
@@ -862,14 +876,18 @@ namespace GeneXus.Programs {
 					return;
 				case 23 :
 					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
 					if ( (bool)parms[4] )
 					{
-						stmt.setNull( 2 , SqlDbType.Decimal );
+						stmt.setNull( 5 , SqlDbType.Decimal );
 					}
 					else
 					{
-						stmt.SetParameter(2, (long)parms[5]);
+						stmt.SetParameter(5, (long)parms[5]);
 					}
+					stmt.SetParameter(6, (long)parms[6]);
 					return;
 				case 24 :
 					stmt.SetParameter(1, (short)parms[0]);
@@ -913,6 +931,11 @@ namespace GeneXus.Programs {
 					return;
 				case 28 :
 					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameter(5, (int)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
 					return;
 				case 29 :
 					stmt.SetParameter(1, (short)parms[0]);
@@ -1081,9 +1104,25 @@ namespace GeneXus.Programs {
 					return;
 				case 43 :
 					stmt.SetParameter(1, (short)parms[0]);
+					if ( (bool)parms[1] )
+					{
+						stmt.setNull( 2 , SqlDbType.Decimal );
+					}
+					else
+					{
+						stmt.SetParameter(2, (long)parms[2]);
+					}
 					return;
 				case 44 :
 					stmt.SetParameter(1, (short)parms[0]);
+					if ( (bool)parms[1] )
+					{
+						stmt.setNull( 2 , SqlDbType.Decimal );
+					}
+					else
+					{
+						stmt.SetParameter(2, (long)parms[2]);
+					}
 					return;
 				case 45 :
 					stmt.SetParameter(1, (short)parms[0]);
@@ -1142,6 +1181,14 @@ namespace GeneXus.Programs {
 					return;
 				case 50 :
 					stmt.SetParameter(1, (short)parms[0]);
+					if ( (bool)parms[1] )
+					{
+						stmt.setNull( 2 , SqlDbType.Decimal );
+					}
+					else
+					{
+						stmt.SetParameter(2, (long)parms[2]);
+					}
 					return;
 				case 51 :
 					stmt.SetParameter(1, (short)parms[0]);

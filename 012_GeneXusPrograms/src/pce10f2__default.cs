@@ -54,17 +54,17 @@ namespace GeneXus.Programs {
 				Object[] prmP003L2;
 				prmP003L2 = new Object[] {
 				new Object[] {"@AV8CmEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP003L3;
 				prmP003L3 = new Object[] {
-				new Object[] {"@AV13CEProFQtdAtu",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV13CEProFQtdAtu",SqlDbType.Int,9,0} ,
 				new Object[] {"@AV8CmEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV19CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L4;
 				prmP003L4 = new Object[] {
@@ -78,8 +78,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L6;
 				prmP003L6 = new Object[] {
@@ -89,8 +89,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L7;
 				prmP003L7 = new Object[] {
@@ -101,9 +101,9 @@ namespace GeneXus.Programs {
 				prmP003L8 = new Object[] {
 				new Object[] {"@AV8CmEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProDes",SqlDbType.Char,50,0} ,
+				new Object[] {"@CEProDes",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV19CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L9;
 				prmP003L9 = new Object[] {
@@ -111,9 +111,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm2EstAt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETm2Pre1",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETm2Ent",SqlDbType.Int,9,0} ,
@@ -127,7 +127,7 @@ namespace GeneXus.Programs {
 				Object[] prmP003L11;
 				prmP003L11 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L12;
 				prmP003L12 = new Object[] {
@@ -139,8 +139,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L13;
 				prmP003L13 = new Object[] {
@@ -148,9 +148,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm2EstAt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETm2Pre1",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETm2Ent",SqlDbType.Int,9,0} ,
@@ -169,8 +169,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV12CeproDes",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV19CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L16;
 				prmP003L16 = new Object[] {
@@ -178,9 +178,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm2EstAt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETm2Pre1",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETm2Ent",SqlDbType.Int,9,0} ,
@@ -199,13 +199,13 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@AV23DtaIni",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV24DtaFin",SqlDbType.DateTime,8,0}
+				new Object[] {"@AV24DtaFin",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP003L19;
 				prmP003L19 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L20;
 				prmP003L20 = new Object[] {
@@ -213,8 +213,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV12CeproDes",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV19CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L21;
 				prmP003L21 = new Object[] {
@@ -222,9 +222,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm2EstAt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETm2Pre1",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETm2Ent",SqlDbType.Int,9,0} ,
@@ -238,7 +238,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV23DtaIni",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@AV26CRMov2DCx",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@AV19CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV24DtaFin",SqlDbType.DateTime,8,0}
+				new Object[] {"@AV24DtaFin",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP003L23;
 				prmP003L23 = new Object[] {
@@ -246,8 +246,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV12CeproDes",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV19CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L24;
 				prmP003L24 = new Object[] {
@@ -258,14 +258,14 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L25;
 				prmP003L25 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L26;
 				prmP003L26 = new Object[] {
@@ -273,9 +273,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm2EstAt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETm2Pre1",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETm2Ent",SqlDbType.Int,9,0} ,
@@ -294,8 +294,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV12CeproDes",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV19CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV11CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003L29;
 				prmP003L29 = new Object[] {
@@ -303,9 +303,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm2EstAt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETm2Pre1",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETm2Ent",SqlDbType.Int,9,0} ,
@@ -321,32 +321,32 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P003L2", "SELECT [CEProCod], [CEProFlg], [CEProFilCo], [CMEmpCod], [CEProFQtdA] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CEProCod] = @AV11CEProCod and [CMFilCod] = @AV9CMFilCod ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003L3", "UPDATE [CETm2] SET [CETM2CodBa]=@AV13CEProFQtdAtu  WHERE [CMEmpCod] = @AV8CmEmpCod AND [CMFilCod] = @AV9CMFilCod AND [CEProCod] = @CEProCod AND [CETm2Prg] = @AV19CETm2Prg AND [CEProCod] = @AV11CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L3)
-					,new CursorDef("P003L4", "SELECT T1.[CETm2Prg], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2Pre1], T2.[CETm2QtdC], T1.[CETm2EstAt], T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo] FROM ([CETm2] T1 WITH (UPDLOCK) LEFT JOIN [cetempm2] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod] AND T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @AV8CmEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CETm2Prg] = @AV19CETm2Prg ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2Prg], T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003L3", "UPDATE [CETm2] SET [CETm2EstAt]=@AV13CEProFQtdAtu  WHERE [CMEmpCod] = @AV8CmEmpCod AND [CMFilCod] = @AV9CMFilCod AND [CEProCod] = @CEProCod AND [CETm2Prg] = @AV19CETm2Prg AND [CETm2ProCo] = @AV11CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L3)
+					,new CursorDef("P003L4", "SELECT T1.[CETm2Prg], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2Pre1], T1.[CETm2QtdC], T1.[CETm2EstAt], T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo] FROM [CETm2] T1 WITH (UPDLOCK) WHERE T1.[CMEmpCod] = @AV8CmEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CETm2Prg] = @AV19CETm2Prg ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2Prg], T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003L5", "DELETE FROM [CETm2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETm2DesPr] = @CETm2DesPr AND [CETm2Prg] = @CETm2Prg AND [CETM2CodBa] = @CETM2CodBa AND [CETm2ProCo] = @CETm2ProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L5)
 					,new CursorDef("P003L6", "UPDATE [CETm2] SET [CETm2QtdC]=@CETm2QtdC, [CETm2EstAt]=@CETm2EstAt  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETm2DesPr] = @CETm2DesPr AND [CETm2Prg] = @CETm2Prg AND [CETM2CodBa] = @CETM2CodBa AND [CETm2ProCo] = @CETm2ProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L6)
-					,new CursorDef("P003L7", "SELECT T1.[CEGrpCod], T1.[CEProCod], T1.[CEProDes], T1.[CESgrCod], T2.[CEGrpCom], T1.[CEProFlg], T1.[CEProFilCo], T1.[CMEmpCod] FROM ([CEProF] T1 WITH (NOLOCK) LEFT JOIN [cegrp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEGrpCod] = T1.[CEGrpCod]) WHERE T1.[CMEmpCod] = @AV8CmEmpCod and T1.[CMFilCod] = @AV9CMFilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CEProCod], T1.[CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003L8", "SELECT [CETm2DesPr], [CETm2ProCo], [CETM2CodBa], [CETm2Prg], [CMFilCod], [CMEmpCod], [CETm2Ent] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CMFilCod] = @AV9CMFilCod and [CEProDes] = @CEProDes and [CETm2Prg] = @AV19CETm2Prg and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CEProDes], [CETm2Prg], [CEProCod], [CETm2DesPr], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L8,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003L7", "SELECT T1.[CEGrpCod], T1.[CEProCod], T1.[CEProDes], T1.[CESgrCod], T2.[CEGrpCom], T1.[CEProFlg], T1.[CEProFilCo], T1.[CMEmpCod] FROM ([CEProF] T1 WITH (NOLOCK) LEFT JOIN [cegrp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEGrpCod] = T1.[CEGrpCod]) WHERE T1.[CMEmpCod] = @AV8CmEmpCod and T1.[CEProFilCo] = @AV9CMFilCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003L8", "SELECT [CETm2DesPr], [CETm2ProCo], [CETM2CodBa], [CETm2Prg], [CMFilCod], [CMEmpCod], [CETm2Ent] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CMFilCod] = @AV9CMFilCod and [CETm2DesPr] = @CEProDes and [CETm2Prg] = @AV19CETm2Prg and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L8,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003L9", "INSERT INTO [CETm2]([CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo], [CEProCod], [CETm2EstAt], [CETm2Pre1], [CETm2Ent], [CETm2Sai]) VALUES(@CMEmpCod, @CMFilCod, @CETm2DesPr, @CETm2Prg, @CETM2CodBa, @CETm2ProCo, @CEProCod, @CETm2EstAt, @CETm2Pre1, @CETm2Ent, @CETm2Sai)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L9)
-					,new CursorDef("P003L10", "SELECT T1.[CEGrpCod], T1.[CMEmpCod], T1.[CESgrCod], T2.[CEGrpCom], T1.[CEProFlg], T1.[CEProFilCo], T1.[CEProCod], T3.[CEProLoc], T1.[CEProDes], T1.[CEProFQtdA], T1.[CEProPre1T] FROM (([CEProF] T1 WITH (NOLOCK) LEFT JOIN [cegrp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEGrpCod] = T1.[CEGrpCod]) LEFT JOIN [cepro] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV8CmEmpCod and T1.[CMFilCod] = @AV9CMFilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CEProCod], T1.[CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L10,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003L10", "SELECT T1.[CEGrpCod], T1.[CMEmpCod], T1.[CESgrCod], T2.[CEGrpCom], T1.[CEProFlg], T1.[CEProFilCo], T1.[CEProCod], T3.[CEProLoc], T1.[CEProDes], T1.[CEProFQtdA], T1.[CEProPre1T] FROM (([CEProF] T1 WITH (NOLOCK) LEFT JOIN [cegrp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEGrpCod] = T1.[CEGrpCod]) LEFT JOIN [cepro] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV8CmEmpCod and T1.[CEProFilCo] = @AV9CMFilCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L10,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003L11", "SELECT [CMEmpCod], [CEProCod], [CETm2EstAt], [CETm2Pre1], [CETm2Sai], [CETm2Ent], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @AV11CEProCod ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L11,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003L12", "UPDATE [CETm2] SET [CETm2EstAt]=@CETm2EstAt, [CETm2Pre1]=@CETm2Pre1, [CETm2Sai]=@CETm2Sai, [CETm2Ent]=@CETm2Ent  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETm2DesPr] = @CETm2DesPr AND [CETm2Prg] = @CETm2Prg AND [CETM2CodBa] = @CETM2CodBa AND [CETm2ProCo] = @CETm2ProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L12)
 					,new CursorDef("P003L13", "INSERT INTO [CETm2]([CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo], [CEProCod], [CETm2EstAt], [CETm2Pre1], [CETm2Ent], [CETm2Sai]) VALUES(@CMEmpCod, @CMFilCod, @CETm2DesPr, @CETm2Prg, @CETM2CodBa, @CETm2ProCo, @CEProCod, @CETm2EstAt, @CETm2Pre1, @CETm2Ent, @CETm2Sai)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L13)
 					,new CursorDef("P003L14", "SELECT T1.[CESgrCod], T1.[CEGrpCod], T1.[CEProFlg], T1.[CEProFilCo], T2.[CEProLoc], T1.[CEProDes], T1.[CEProFQtdA], T1.[CEProPre1T], T1.[CEProCod], T1.[CMEmpCod] FROM ([CEProF] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV8CmEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CEGrpCod] = @AV20CEGrpCod and T1.[CESgrCod] = @AV21CESgrCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CEGrpCod], T1.[CESgrCod], T1.[CEProCod], T1.[CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L14,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003L15", "SELECT [CEProCod], [CETM2CodBa], [CETm2Prg], [CETm2ProCo], [CETm2DesPr], [CMFilCod], [CMEmpCod], [CETm2Ent] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CMFilCod] = @AV9CMFilCod and [CETm2DesPr] = @AV12CeproDes and [CETm2Prg] = @AV19CETm2Prg and [CEProCod] = @AV11CEProCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CEProCod], [CEProCod], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L15,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003L15", "SELECT [CEProCod], [CETM2CodBa], [CETm2Prg], [CETm2ProCo], [CETm2DesPr], [CMFilCod], [CMEmpCod], [CETm2Ent] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CMFilCod] = @AV9CMFilCod and [CETm2DesPr] = @AV12CeproDes and [CETm2Prg] = @AV19CETm2Prg and [CETm2ProCo] = @AV11CEProCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L15,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003L16", "INSERT INTO [CETm2]([CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo], [CEProCod], [CETm2EstAt], [CETm2Pre1], [CETm2Ent], [CETm2Sai], [CETM2Cus]) VALUES(@CMEmpCod, @CMFilCod, @CETm2DesPr, @CETm2Prg, @CETM2CodBa, @CETm2ProCo, @CEProCod, @CETm2EstAt, @CETm2Pre1, @CETm2Ent, @CETm2Sai, @CETM2Cus)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L16)
 					,new CursorDef("P003L17", "SELECT [CESgrCod], [CEGrpCod], [CEProFlg], [CEProLoc], [CEProDes], [CEProPre1T], [CEProCod], [CMEmpCod] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CEGrpCod] = @AV20CEGrpCod and [CESgrCod] = @AV21CESgrCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L17,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003L18", "SELECT [CECdx2CPrg], [CECdxDta], [CEProCod], [CMFilCod], [CMEmpCod], [CECdx2Seq] FROM [CECdx2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CEProCod] = @CEProCod and [CECdxDta] >= @AV23DtaIni and [CMFilCod] = @AV9CMFilCod and [CECdx2CDta] <= @AV24DtaFin ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CECdxDta], [CECdx2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L18,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003L18", "SELECT [CECdx2CPrg], [CECdxDta], [CEProCod], [CMFilCod], [CMEmpCod], [CECdx2Seq] FROM [CECdx2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CEProCod] = @CEProCod and [CECdxDta] >= @AV23DtaIni and [CMFilCod] = @AV9CMFilCod and [CECdxDta] <= @AV24DtaFin ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CECdxDta], [CECdx2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L18,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003L19", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L19,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003L20", "SELECT [CEProCod], [CETM2CodBa], [CETm2Prg], [CETm2ProCo], [CETm2DesPr], [CMFilCod], [CMEmpCod], [CETm2Ent] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CMFilCod] = @AV9CMFilCod and [CETm2DesPr] = @AV12CeproDes and [CETm2Prg] = @AV19CETm2Prg and [CEProCod] = @AV11CEProCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CEProCod], [CEProCod], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L20,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003L20", "SELECT [CEProCod], [CETM2CodBa], [CETm2Prg], [CETm2ProCo], [CETm2DesPr], [CMFilCod], [CMEmpCod], [CETm2Ent] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CMFilCod] = @AV9CMFilCod and [CETm2DesPr] = @AV12CeproDes and [CETm2Prg] = @AV19CETm2Prg and [CETm2ProCo] = @AV11CEProCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L20,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003L21", "INSERT INTO [CETm2]([CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo], [CEProCod], [CETm2EstAt], [CETm2Pre1], [CETm2Ent], [CETm2Sai], [CETM2Cus]) VALUES(@CMEmpCod, @CMFilCod, @CETm2DesPr, @CETm2Prg, @CETM2CodBa, @CETm2ProCo, @CEProCod, @CETm2EstAt, @CETm2Pre1, @CETm2Ent, @CETm2Sai, @CETM2Cus)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L21)
-					,new CursorDef("P003L22", "SELECT T1.[CRMovSeq], T1.[CRMov4Qtd], T2.[CRMov2DCx], T1.[CRMovDta], T1.[CMFilCod], T1.[CEProDes], T1.[CRMov4VlrA], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC], T1.[CEProCod], T1.[CMEmpCod], T1.[CRMov4Ite] FROM ([CRMov4] T1 WITH (NOLOCK) LEFT JOIN [crmov] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) WHERE T1.[CMEmpCod] = @AV8CmEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CRMovDta] >= @AV23DtaIni and T1.[CRMov2DCx] = @AV26CRMov2DCx and T1.[CETm2Prg] = @AV19CETm2Prg and T1.[DtaFin] = @AV24DtaFin ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMov2DCx], T1.[CETm2Prg], T1.[DtaFin], T1.[CRMovDta], T1.[CRMovSeq], T1.[CEProCod], T1.[CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L22,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003L23", "SELECT [CEProCod], [CETm2Prg], [CETm2DesPr], [CETM2CodBa], [CETm2ProCo], [CMFilCod], [CMEmpCod], [CETm2Ent], [CETm2Sai], [CETM2TotCu], [CETM2TotVd] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CMFilCod] = @AV9CMFilCod and [CETm2DesPr] = @AV12CeproDes and [CETm2Prg] = @AV19CETm2Prg and [CEProCod] = @AV11CEProCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CEProCod], [CEProCod], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L23,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003L22", "SELECT T1.[CRMovSeq], T1.[CRMov4Qtd], T2.[CRMov2DCx], T1.[CRMovDta], T1.[CMFilCod], T3.[CEProDes], T1.[CRMov4VlrA], T2.[CRMov2ComV], T2.[CRMov2Flag], T2.[CRMov2VdaC], T1.[CEProCod], T1.[CMEmpCod], T1.[CRMov4Ite] FROM (([CRMov4] T1 WITH (NOLOCK) INNER JOIN [CRMov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [CEPro] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV8CmEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CRMovDta] >= @AV23DtaIni and (T2.[CRMov2DCx] = @AV26CRMov2DCx or @AV19CETm2Prg <> 'TCX01A-D') and T1.[CRMovDta] <= @AV24DtaFin ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CEProCod], T1.[CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L22,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003L23", "SELECT [CEProCod], [CETm2Prg], [CETm2DesPr], [CETM2CodBa], [CETm2ProCo], [CMFilCod], [CMEmpCod], [CETm2Ent], [CETm2Sai], [CETM2TotCu], [CETM2TotVd] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CMFilCod] = @AV9CMFilCod and [CETm2DesPr] = @AV12CeproDes and [CETm2Prg] = @AV19CETm2Prg and [CETm2ProCo] = @AV11CEProCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L23,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003L24", "UPDATE [CETm2] SET [CETm2Sai]=@CETm2Sai, [CETM2TotCu]=@CETM2TotCu, [CETM2TotVd]=@CETM2TotVd  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETm2DesPr] = @CETm2DesPr AND [CETm2Prg] = @CETm2Prg AND [CETM2CodBa] = @CETM2CodBa AND [CETm2ProCo] = @CETm2ProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L24)
 					,new CursorDef("P003L25", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L25,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003L26", "INSERT INTO [CETm2]([CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo], [CEProCod], [CETm2EstAt], [CETm2Pre1], [CETm2Ent], [CETm2Sai], [CETM2Cus], [CETM2TotCu], [CETM2TotVd]) VALUES(@CMEmpCod, @CMFilCod, @CETm2DesPr, @CETm2Prg, @CETM2CodBa, @CETm2ProCo, @CEProCod, @CETm2EstAt, @CETm2Pre1, @CETm2Ent, @CETm2Sai, @CETM2Cus, @CETM2TotCu, @CETM2TotVd)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L26)
 					,new CursorDef("P003L27", "SELECT T2.[CEProEstZe], T1.[CEProFlg], T1.[CEProDes], T1.[CEProFQtdA], T1.[CEProPre1T], T1.[CEProCod], T1.[CMEmpCod], T1.[CEProFilCo] FROM ([CEProF] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV8CmEmpCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L27,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003L28", "SELECT [CEProCod], [CETM2CodBa], [CETm2Prg], [CETm2ProCo], [CETm2DesPr], [CMFilCod], [CMEmpCod], [CETm2Ent] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CMFilCod] = @AV9CMFilCod and [CETm2DesPr] = @AV12CeproDes and [CETm2Prg] = @AV19CETm2Prg and [CEProCod] = @AV11CEProCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CEProCod], [CEProCod], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L28,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003L28", "SELECT [CEProCod], [CETM2CodBa], [CETm2Prg], [CETm2ProCo], [CETm2DesPr], [CMFilCod], [CMEmpCod], [CETm2Ent] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CMFilCod] = @AV9CMFilCod and [CETm2DesPr] = @AV12CeproDes and [CETm2Prg] = @AV19CETm2Prg and [CETm2ProCo] = @AV11CEProCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L28,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003L29", "INSERT INTO [CETm2]([CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo], [CEProCod], [CETm2EstAt], [CETm2Pre1], [CETm2Ent], [CETm2Sai], [CETM2Cus]) VALUES(@CMEmpCod, @CMFilCod, @CETm2DesPr, @CETm2Prg, @CETM2CodBa, @CETm2ProCo, @CEProCod, @CETm2EstAt, @CETm2Pre1, @CETm2Ent, @CETm2Sai, @CETM2Cus)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003L29)
 					,new CursorDef("P003L30", "SELECT [CECdx2CPrg], [CECdxDta], [CEProCod], [CMFilCod], [CMEmpCod], [CECdx2Qtd], [CECdx2Seq] FROM [CECdx2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CmEmpCod and [CEProCod] = @AV11CEProCod and [CECdxDta] = @AV16CECdxDta and [CMFilCod] = @AV9CMFilCod ORDER BY [CMEmpCod], [CEProCod], [CECdxDta], [CMFilCod], [CECdx2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003L30,100, GxCacheFrequency.OFF ,true,false )
 				};

@@ -43,12 +43,12 @@ namespace GeneXus.Programs {
 				Object[] prmP003M4;
 				prmP003M4 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003M5;
 				prmP003M5 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP003M6;
@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProFQtdA",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CEProFFlg",SqlDbType.VarChar,1,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP003M7;
@@ -66,12 +66,12 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P003M2", "DELETE FROM [CETm2]  WHERE [CMEmpCod] = @AV8CmEmpCod AND [CMFilCod] = @AV9CMFilCod AND [CETm2Prg] = @AV16CETm2Prg", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003M2)
-					,new CursorDef("P003M3", "SELECT T1.[CMFilCod], T1.[CETm2Prg], T1.[CEProCod], T1.[CMEmpCod], T1.[CETm2EstAt], T2.[CETm2QtdC], T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo] FROM ([CETm2] T1 WITH (UPDLOCK) LEFT JOIN [cetempm2] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod] AND T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @AV8CmEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CETm2Prg] = @AV16CETm2Prg ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2Prg], T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003M3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003M3", "SELECT T1.[CMFilCod], T1.[CETm2Prg], T1.[CEProCod], T1.[CMEmpCod], T1.[CETm2EstAt], T1.[CETm2QtdC], T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo] FROM [CETm2] T1 WITH (UPDLOCK) WHERE T1.[CMEmpCod] = @AV8CmEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CETm2Prg] = @AV16CETm2Prg ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2Prg], T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003M3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003M4", "SELECT [CEProPre1T] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003M4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003M5", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA], [CEProFFlg] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CMFilCod] = @CMFilCod ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003M5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003M6", "UPDATE [CEProF] SET [CEProFQtdA]=@CEProFQtdA, [CEProFFlg]=@CEProFFlg  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003M6)

@@ -25,7 +25,7 @@ namespace GeneXus.Programs {
 			, new ForEachCursor(def[8])
 			, new ForEachCursor(def[9])
 			, new ForEachCursor(def[10])
-			, new UpdateCursor(def[11])
+			, null
 			, new ForEachCursor(def[12])
 			};
 		}
@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P003N10", "SELECT [CMEmpCod], [CECrsCod], [CECrsDesRe], [CECrsDes] FROM [cecrs] WITH (NOLOCK) ORDER BY [CMEmpCod], [CECrsCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003N10,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003N11", "SELECT [CMEmpCod], [CECrsCod], [CECrsDesRe], [CECrsDes] FROM [cecrs] WITH (NOLOCK) ORDER BY [CMEmpCod], [CECrsCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003N11,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003N12", "SELECT [CMEmpCod], [CECrsCod], [CECrsDesRe], [CECrsDes] FROM [cecrs] WITH (NOLOCK) ORDER BY [CMEmpCod], [CECrsCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003N12,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003N13", "UPDATE [UNKNOWN] SET   WHERE 1=1", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003N13)
+					,null
 					,new CursorDef("P003N14", "SELECT [CECrsCod], [CECrsDes], [CMEmpCod] FROM [CECrs] WITH (NOLOCK) WHERE [CECrsCod] = @AV75CECrsCod ORDER BY [CECrsCod], [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003N14,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[9])[0] = rslt.getVarchar(9);
 					((string[]) buf[10])[0] = rslt.getVarchar(10);
 					((string[]) buf[11])[0] = rslt.getVarchar(11);
-					((string[]) buf[12])[0] = rslt.getLongVarchar(12);
+					((string[]) buf[12])[0] = rslt.getVarchar(12);
 					((decimal[]) buf[13])[0] = rslt.getDecimal(13);
 					((long[]) buf[14])[0] = rslt.getLong(14);
 					((short[]) buf[15])[0] = rslt.getShort(15);

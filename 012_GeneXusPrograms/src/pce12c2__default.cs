@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV27GrupoFim",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV30SubIni",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV29SubFim",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV46INI_CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV46INI_CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV15CETrs2FilOrg",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP018W3;
@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV16CETrs2FilDes",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV12CETrs1Dta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV13CETrs2Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmP018W8;
 				prmP018W8 = new Object[] {
@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETrs1Dta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CETrs2Seq",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETrs3CodC",SqlDbType.Char,20,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@CETrs3Qtd",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETrs3VlrU",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETrs3CusU",SqlDbType.Decimal,18,4} ,
@@ -95,7 +95,7 @@ namespace GeneXus.Programs {
 				Object[] prmP018W9;
 				prmP018W9 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP018W10;
@@ -106,8 +106,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV12CETrs1Dta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV13CETrs2Seq",SqlDbType.Int,9,0} ,
 				new Object[] {"@AV45CETrs3CodCha",SqlDbType.Char,20,0} ,
-				new Object[] {"@CEPCNCor",SqlDbType.Char,15,0} ,
-				new Object[] {"@CEPCNNro",SqlDbType.Char,14,0}
+				new Object[] {"@CEPCNCor",SqlDbType.Char,13,0} ,
+				new Object[] {"@CEPCNNro",SqlDbType.Char,13,0}
 				};
 				Object[] prmP018W11;
 				prmP018W11 = new Object[] {
@@ -134,18 +134,18 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETrs4IDEP",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETrs4Qtd",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETrs4EfeL",SqlDbType.Char,1,0} ,
-				new Object[] {"@CETrs4CodB",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETrs4CodB",SqlDbType.Decimal,13,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P018W2", "SELECT T1.[CEProFilCo], T1.[CEProFQtdA], T1.[CEProPre1T], T1.[CESgrCod], T1.[CEGrpCod], T2.[CEProPCN], T1.[CEProDes], T1.[CEProCod], T1.[CMEmpCod] FROM ([CEProF] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV11CMEmpCod and T1.[CEProCod] >= @AV28GrupoIni and T1.[CEProFilCo] <= @AV27GrupoFim and T1.[SubIni] = @AV30SubIni and T1.[SubFim] = @AV29SubFim and T1.[INI_CEProCod] = @AV46INI_CEProCod and T1.[CETrs2FilOrg] = @AV15CETrs2FilOrg ORDER BY T1.[CMEmpCod], T1.[SubIni], T1.[SubFim], T1.[INI_CEProCod], T1.[CETrs2FilOrg], T1.[CEProCod], T1.[CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP018W2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P018W2", "SELECT T1.[CEProFilCo], T1.[CEProFQtdA], T1.[CEProPre1T], T1.[CESgrCod], T1.[CEGrpCod], T2.[CEProPCN], T1.[CEProDes], T1.[CEProCod], T1.[CMEmpCod] FROM ([CEProF] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV11CMEmpCod and T1.[CEGrpCod] >= @AV28GrupoIni and T1.[CEGrpCod] <= @AV27GrupoFim and T1.[CESgrCod] >= @AV30SubIni and T1.[CESgrCod] <= @AV29SubFim and T1.[CEProCod] >= @AV46INI_CEProCod and T1.[CEProFilCo] = @AV15CETrs2FilOrg ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP018W2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P018W3", "SELECT [CETrs1Dta], [CMEmpCod], [CETrs1PrxS] FROM [CETRS1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11CMEmpCod and [CETrs1Dta] = @AV12CETrs1Dta ORDER BY [CMEmpCod], [CETrs1Dta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP018W3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P018W4", "INSERT INTO [CETRS1]([CMEmpCod], [CETrs1Dta]) VALUES(@CMEmpCod, @CETrs1Dta)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP018W4)
-					,new CursorDef("P018W5", "SELECT [CETrs2Seq], [CETrs1Dta], [CETrs2FilD], [CETrs2FilO], [CMEmpCod], [CETrs2NopC] FROM [CETRS2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11CMEmpCod and [CETrs2FilOrg] = @AV15CETrs2FilOrg and [CETrs2FilDes] = @AV16CETrs2FilDes and [CETrs1Dta] = @AV12CETrs1Dta and [CETrs2Seq] = @AV13CETrs2Seq ORDER BY [CMEmpCod], [CETrs2FilOrg], [CETrs2FilDes], [CETrs1Dta], [CETrs2Seq], [CETrs2FilO], [CETrs2FilD]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP018W5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P018W5", "SELECT [CETrs2Seq], [CETrs1Dta], [CETrs2FilD], [CETrs2FilO], [CMEmpCod], [CETrs2NopC] FROM [CETRS2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11CMEmpCod and [CETrs2FilO] = @AV15CETrs2FilOrg and [CETrs2FilD] = @AV16CETrs2FilDes and [CETrs1Dta] = @AV12CETrs1Dta and [CETrs2Seq] = @AV13CETrs2Seq ORDER BY [CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CETrs2FilO], [CETrs2FilD]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP018W5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P018W6", "INSERT INTO [CETRS2]([CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq]) VALUES(@CMEmpCod, @CETrs2FilO, @CETrs2FilD, @CETrs1Dta, @CETrs2Seq)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP018W6)
-					,new CursorDef("P018W7", "SELECT [CEProCod], [CETrs3CodC], [CETrs2Seq], [CETrs1Dta], [CETrs2FilD], [CETrs2FilO], [CMEmpCod], [CETrs3Nro] FROM [CETRS3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11CMEmpCod and [CETrs2FilOrg] = @AV15CETrs2FilOrg and [CETrs2FilDes] = @AV16CETrs2FilDes and [CETrs1Dta] = @AV12CETrs1Dta and [CETrs2Seq] = @AV13CETrs2Seq and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CETrs2FilOrg], [CETrs2FilDes], [CETrs1Dta], [CETrs2Seq], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP018W7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P018W7", "SELECT [CEProCod], [CETrs3CodC], [CETrs2Seq], [CETrs1Dta], [CETrs2FilD], [CETrs2FilO], [CMEmpCod], [CETrs3Nro] FROM [CETRS3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11CMEmpCod and [CETrs2FilO] = @AV15CETrs2FilOrg and [CETrs2FilD] = @AV16CETrs2FilDes and [CETrs1Dta] = @AV12CETrs1Dta and [CETrs2Seq] = @AV13CETrs2Seq and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP018W7,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P018W8", "INSERT INTO [CETRS3]([CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CETrs3CodC], [CEProCod], [CETrs3Qtd], [CETrs3VlrU], [CETrs3CusU], [CETrs3DtaT]) VALUES(@CMEmpCod, @CETrs2FilO, @CETrs2FilD, @CETrs1Dta, @CETrs2Seq, @CETrs3CodC, @CEProCod, @CETrs3Qtd, @CETrs3VlrU, @CETrs3CusU, @CETrs3DtaT)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP018W8)
 					,new CursorDef("P018W9", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo], [CEPCNIDE], [CEPCNCodBa], [CEPCNNro], [CEPCNCor], [CEPCNQtdAt], [CEPCNQtdEt] FROM [CEPCN] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CEProFilCo] = @CEProFilCo ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo], [CEPCNNro], [CEPCNCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP018W9,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P018W10", "SELECT [CETrs4Cor], [CETrs4Nro], [CETrs3CodC], [CETrs2Seq], [CETrs1Dta], [CETrs2FilD], [CETrs2FilO], [CMEmpCod], [CETrs4CodB], [CETrs4Qtd] FROM [CETrs4] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV11CMEmpCod and [CETrs2FilO] = @AV15CETrs2FilOrg and [CETrs2FilD] = @AV16CETrs2FilDes and [CETrs1Dta] = @AV12CETrs1Dta and [CETrs2Seq] = @AV13CETrs2Seq and [CETrs3CodC] = @AV45CETrs3CodCha and [CEPCNCor] = @CEPCNCor and [CEPCNNro] = @CEPCNNro ORDER BY [CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CETrs3CodC], [CEPCNCor], [CEPCNNro], [CETrs4Cor], [CETrs4Nro]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP018W10,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P018W10", "SELECT [CETrs4Cor], [CETrs4Nro], [CETrs3CodC], [CETrs2Seq], [CETrs1Dta], [CETrs2FilD], [CETrs2FilO], [CMEmpCod], [CETrs4CodB], [CETrs4Qtd] FROM [CETrs4] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV11CMEmpCod and [CETrs2FilO] = @AV15CETrs2FilOrg and [CETrs2FilD] = @AV16CETrs2FilDes and [CETrs1Dta] = @AV12CETrs1Dta and [CETrs2Seq] = @AV13CETrs2Seq and [CETrs3CodC] = @AV45CETrs3CodCha and [CETrs4Cor] = @CEPCNCor and [CETrs4Nro] = @CEPCNNro ORDER BY [CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CETrs3CodC], [CETrs4Cor], [CETrs4Nro]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP018W10,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P018W11", "UPDATE [CETrs4] SET [CETrs4Qtd]=@CETrs4Qtd  WHERE [CMEmpCod] = @CMEmpCod AND [CETrs2FilO] = @CETrs2FilO AND [CETrs2FilD] = @CETrs2FilD AND [CETrs1Dta] = @CETrs1Dta AND [CETrs2Seq] = @CETrs2Seq AND [CETrs3CodC] = @CETrs3CodC AND [CETrs4Cor] = @CETrs4Cor AND [CETrs4Nro] = @CETrs4Nro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP018W11)
 					,new CursorDef("P018W12", "INSERT INTO [CETrs4]([CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CETrs3CodC], [CETrs4Cor], [CETrs4Nro], [CETrs4IDEP], [CETrs4Qtd], [CETrs4EfeL], [CETrs4CodB]) VALUES(@CMEmpCod, @CETrs2FilO, @CETrs2FilD, @CETrs1Dta, @CETrs2Seq, @CETrs3CodC, @CETrs4Cor, @CETrs4Nro, @CETrs4IDEP, @CETrs4Qtd, @CETrs4EfeL, @CETrs4CodB)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP018W12)
 				};

@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P003V2", "SELECT [CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CETrs2Sts] FROM [CETRS2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CETrs2FilO] = @CETrs2FilO and [CETrs2FilD] = @CETrs2FilD and [CETrs1Dta] = @CETrs1Dta and [CETrs2Seq] = @CETrs2Seq ORDER BY [CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003V2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003V3", "SELECT [CMEmpCod], [CMFilCod], [CMFilEnd] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CETrs2FilD] = @CETrs2FilD ORDER BY [CMEmpCod], [CETrs2FilD], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003V3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003V3", "SELECT [CMEmpCod], [CMFilCod], [CMFilEnd] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CETrs2FilD ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003V3,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

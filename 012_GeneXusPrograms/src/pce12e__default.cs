@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
 				Object[] prmP003W7;
 				prmP003W7 = new Object[] {
 				new Object[] {"@AV12CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV14CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV14CEProCod",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@AV15CEProFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP003W8;
@@ -74,13 +74,13 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEPRFQtdPe",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CEPRFDtaAt",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEPRFCOD",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEPRFCOD",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP003W9;
 				prmP003W9 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEPRFCOD",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEPRFCOD",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEPRFQTD",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CEPRFQtdPe",SqlDbType.Decimal,18,4} ,
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
 				Object[] prmP003W10;
 				prmP003W10 = new Object[] {
 				new Object[] {"@AV12CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV14CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV14CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003W11;
 				prmP003W11 = new Object[] {
@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEPro1Cus",SqlDbType.Decimal,18,3} ,
 				new Object[] {"@CEProPre1T",SqlDbType.Decimal,19,6} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP003W12;
 				prmP003W12 = new Object[] {
@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
 				Object[] prmP003W14;
 				prmP003W14 = new Object[] {
 				new Object[] {"@AV12CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV14CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV14CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV15CEProFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP003W15;
@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProFCDta",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEProFCPrg",SqlDbType.Char,18,0} ,
 				new Object[] {"@CEProFCHor",SqlDbType.Char,8,0} ,
-				new Object[] {"@CEProFCodF",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProFCodF",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFDtaI",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEProFDtaF",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEProFGVis",SqlDbType.Decimal,12,4} ,
@@ -141,13 +141,13 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProFVlrC",SqlDbType.Decimal,16,4} ,
 				new Object[] {"@CEProFVlrV",SqlDbType.Decimal,16,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP003W16;
 				prmP003W16 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProFQtdA",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CEProFQtdV",SqlDbType.Decimal,21,5} ,
@@ -160,7 +160,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProFCDta",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEProFCPrg",SqlDbType.Char,18,0} ,
 				new Object[] {"@CEProFCHor",SqlDbType.Char,8,0} ,
-				new Object[] {"@CEProFCodF",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProFCodF",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFDtaI",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEProFDtaF",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEProFGVis",SqlDbType.Decimal,12,4} ,
@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P003W11", "UPDATE [CEPro] SET [CEProDta1T]=@CEProDta1T, [CEPro1Cus]=@CEPro1Cus, [CEProPre1T]=@CEProPre1T  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003W11)
 					,new CursorDef("P003W12", "SELECT T1.[CEProFilCo], T1.[CMEmpCod], T1.[CEProCod], T1.[CEProFEstM], T1.[CEProFQtdA], T1.[CEProFEst_], T1.[CEProFQtdV], T1.[CEProPre1T], T1.[CEPro1Cus], T2.[CEProDta1T] FROM ([CEProF] T1 WITH (UPDLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV12CMEmpCod and T1.[CMFilCod] = @AV13CMFilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CEProCod], T1.[CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003W12,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003W13", "SELECT [CMFilCod], [CMEmpCod], [CEPRFCOD], [CEPRFQTD], [CEPRFQtdPe], [CEPRFDtaAt] FROM [CEPRF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV12CMEmpCod and [CMFilCod] = @AV13CMFilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003W13,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P003W14", "SELECT [CEProFilCo], [CEProCod], [CMEmpCod], [CEProFQtdA], [CEProFQtdV], [CEProFFlg], [CEProFIDEP], [CEProFCUsu], [CEProFEst_], [CEProFEstM], [CEProFDtaT], [CEProFCDta], [CEProFCPrg], [CEProFCHor], [CEProFCodF], [CEProFDtaI], [CEProFDtaF], [CEProFGVis], [CEProFProV], [CEProFGPrz], [CEProFProC], [CEProFProP], [CEProFLoc], [CEProFQtdI], [CEProFVlrC], [CEProFVlrV] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV12CMEmpCod and [CEProCod] = @AV14CEProCod and [CEProFilCod] = @AV15CEProFilCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003W14,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P003W14", "SELECT [CEProFilCo], [CEProCod], [CMEmpCod], [CEProFQtdA], [CEProFQtdV], [CEProFFlg], [CEProFIDEP], [CEProFCUsu], [CEProFEst_], [CEProFEstM], [CEProFDtaT], [CEProFCDta], [CEProFCPrg], [CEProFCHor], [CEProFCodF], [CEProFDtaI], [CEProFDtaF], [CEProFGVis], [CEProFProV], [CEProFGPrz], [CEProFProC], [CEProFProP], [CEProFLoc], [CEProFQtdI], [CEProFVlrC], [CEProFVlrV] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV12CMEmpCod and [CEProCod] = @AV14CEProCod and [CEProFilCo] = @AV15CEProFilCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003W14,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P003W15", "UPDATE [CEProF] SET [CEProFQtdA]=@CEProFQtdA, [CEProFQtdV]=@CEProFQtdV, [CEProFFlg]=@CEProFFlg, [CEProFIDEP]=@CEProFIDEP, [CEProFCUsu]=@CEProFCUsu, [CEProFEst_]=@CEProFEst_, [CEProFEstM]=@CEProFEstM, [CEProFDtaT]=@CEProFDtaT, [CEProFCDta]=@CEProFCDta, [CEProFCPrg]=@CEProFCPrg, [CEProFCHor]=@CEProFCHor, [CEProFCodF]=@CEProFCodF, [CEProFDtaI]=@CEProFDtaI, [CEProFDtaF]=@CEProFDtaF, [CEProFGVis]=@CEProFGVis, [CEProFProV]=@CEProFProV, [CEProFGPrz]=@CEProFGPrz, [CEProFProC]=@CEProFProC, [CEProFProP]=@CEProFProP, [CEProFLoc]=@CEProFLoc, [CEProFQtdI]=@CEProFQtdI, [CEProFVlrC]=@CEProFVlrC, [CEProFVlrV]=@CEProFVlrV  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003W15)
 					,new CursorDef("P003W16", "INSERT INTO [CEProF]([CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA], [CEProFQtdV], [CEProFFlg], [CEProFIDEP], [CEProFCUsu], [CEProFEst_], [CEProFEstM], [CEProFDtaT], [CEProFCDta], [CEProFCPrg], [CEProFCHor], [CEProFCodF], [CEProFDtaI], [CEProFDtaF], [CEProFGVis], [CEProFProV], [CEProFGPrz], [CEProFProC], [CEProFProP], [CEProFLoc], [CEProFQtdI], [CEProFVlrC], [CEProFVlrV]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo, @CEProFQtdA, @CEProFQtdV, @CEProFFlg, @CEProFIDEP, @CEProFCUsu, @CEProFEst_, @CEProFEstM, @CEProFDtaT, @CEProFCDta, @CEProFCPrg, @CEProFCHor, @CEProFCodF, @CEProFDtaI, @CEProFDtaF, @CEProFGVis, @CEProFProV, @CEProFGPrz, @CEProFProC, @CEProFProP, @CEProFLoc, @CEProFQtdI, @CEProFVlrC, @CEProFVlrV)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP003W16)
 				};

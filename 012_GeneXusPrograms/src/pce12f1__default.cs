@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
 				prmP018F3 = new Object[] {
 				new Object[] {"@CETrs4Qtd",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETrs4IDEP",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CETrs4CodB",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETrs4CodB",SqlDbType.Decimal,13,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETrs2FilO",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETrs2FilD",SqlDbType.SmallInt,4,0} ,
@@ -62,7 +62,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETrs4Nro",SqlDbType.Char,13,0} ,
 				new Object[] {"@CETrs4IDEP",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETrs4Qtd",SqlDbType.Int,9,0} ,
-				new Object[] {"@CETrs4CodB",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETrs4CodB",SqlDbType.Decimal,13,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P018F2", "SELECT [CETrs4Nro], [CETrs4Cor], [CETrs3CodC], [CETrs2Seq], [CETrs1Dta], [CETrs2FilD], [CETrs2FilO], [CMEmpCod], [CETrs4Qtd], [CETrs4IDEP], [CETrs4CodB] FROM [CETrs4] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV16CMEmpCod and [CETrs2FilO] = @AV17CETrs2FilOrg and [CETrs2FilD] = @AV18CETrs2FilDes and [CETrs1Dta] = @AV19CETrs1Dta and [CETrs2Seq] = @AV20CETrs2Seq and [CETrs3CodC] = @AV21CETrs3CodCha and [CETrs4Cor] = @AV22CETrs4Cor and [CETrs4Nro] = @AV23CETrs4Nro ORDER BY [CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CETrs3CodC], [CETrs4Cor], [CETrs4Nro]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP018F2,100, GxCacheFrequency.OFF ,true,false )

@@ -38,12 +38,12 @@ namespace GeneXus.Programs {
 				Object[] prmP01BP4;
 				prmP01BP4 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmP01BP5;
 				prmP01BP5 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {

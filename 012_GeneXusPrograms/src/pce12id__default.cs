@@ -72,13 +72,13 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11DtaIni",SqlDbType.DateTime,8,5} ,
-				new Object[] {"@AV12DtaFin",SqlDbType.DateTime,8,0}
+				new Object[] {"@AV12DtaFin",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP01DC8;
 				prmP01DC8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0}
 				};
 				Object[] prmP01DC9;
@@ -86,23 +86,23 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11DtaIni",SqlDbType.DateTime,8,5} ,
-				new Object[] {"@AV12DtaFin",SqlDbType.DateTime,8,0}
+				new Object[] {"@AV12DtaFin",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP01DC10;
 				prmP01DC10 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV36CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV36CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P01DC2", "SELECT [CMFilCod], [CMEmpCod], [CMFilCgc], [CMFilRTeSN] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P01DC2", "SELECT T1.[CMFilCod], T1.[CMEmpCod], T1.[CMFilCgc], T2.[CMEmpRTeSN] AS CMFilRTeSN FROM ([CMFil] T1 WITH (NOLOCK) INNER JOIN [CmEmp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV10CMEmpCod and T1.[CMFilCod] = @AV9CMFilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01DC3", "INSERT INTO [CMHEA]([CMEmpCod], [CMFilCod], [CMHEATip], [CMHEATST], [CMHEAUSU], [CMHEAOBS], [CMHEADIN], [CMHEADFI]) VALUES(@CMEmpCod, @CMFilCod, @CMHEATip, @CMHEATST, @CMHEAUSU, @CMHEAOBS, @CMHEADIN, @CMHEADFI)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01DC3)
-					,new CursorDef("P01DC4", "UPDATE [CMFil] SET [CMMoeDDta]=@AV12DtaFin  WHERE [CMEmpCod] = @AV10CMEmpCod AND [CMFilCod] = @AV9CMFilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01DC4)
-					,new CursorDef("P01DC5", "SELECT T1.[CPMov2CodC], T1.[CPMovSeq], T1.[CMFilCod], T1.[CMEmpCod], T1.[CPMov2NroN], T1.[CPMov2DtaN], T1.[CPMovDta], T1.[CPCliCgc], T2.[CMFilCgc], T1.[CPMov2EfeL], T1.[CPMov2Ped] FROM ([CPMov2] T1 WITH (NOLOCK) LEFT JOIN [cmfil] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @AV10CMEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CPMovDta] >= @AV11DtaIni and T1.[CPMov2_Dta] <= @AV12DtaFin ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CPMovDta], T1.[CPMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01DC4", "UPDATE [CMFil] SET [CMFilDUESN]=@AV12DtaFin  WHERE [CMEmpCod] = @AV10CMEmpCod AND [CMFilCod] = @AV9CMFilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01DC4)
+					,new CursorDef("P01DC5", "SELECT T1.[CPMov2CodC], T1.[CPMovSeq], T1.[CMFilCod], T1.[CMEmpCod], T1.[CPMov2NroN], T1.[CPMov2DtaN], T1.[CPMovDta], T2.[CPCliCgc], T3.[CMFilCgc], T1.[CPMov2EfeL], T1.[CPMov2Ped] FROM (([CPMov2] T1 WITH (NOLOCK) LEFT JOIN [CPCli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CPCliCod] = T1.[CPMov2CodC]) INNER JOIN [CMFil] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @AV10CMEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CPMovDta] >= @AV11DtaIni and T1.[CPMovDta] <= @AV12DtaFin ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CPMovDta], T1.[CPMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01DC6", "SELECT T1.[CMEmpCod], T1.[CMFilCod], T1.[CPMovDta], T1.[CPMovSeq], T1.[CEProCon], T1.[CEProCod], T2.[CEProCodMS], T1.[CPMov4Lot], T1.[CPMov4ProQ], T1.[CPMov4Ite] FROM ([CPMov4] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CPMovDta] = @CPMovDta and T1.[CPMovSeq] = @CPMovSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CPMovDta], T1.[CPMovSeq], T1.[CPMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01DC7", "SELECT [CRMovSeq], [CMFilCod], [CMEmpCod], [CRMovDta], [CRMov2DesC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CRMovDta] >= @AV11DtaIni and [CRMov2CDta] <= @AV12DtaFin ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01DC8", "SELECT T1.[CRMov4Ite], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T2.[CEProCon], T1.[CEProCod], T1.[CRSNGRec], T1.[CRSNGNroRe], T1.[CRSNGDtaPr], T1.[CMProDes], T1.[CMProCod], T1.[CMProTip], T1.[CMProUFCon], T1.[CRSNGDesCl], T1.[CRSNGDTp], T1.[CRSNGDNr], T1.[CRSNGDOE], T1.[CRSNGDUE], T1.[CRSNGTipUs], T1.[CRSNGPacNo], T1.[CRSNGPacId], T1.[CRSNGPacUn], T1.[CRSNGPacSe], T2.[CEProCodMS], T1.[CRMov4Lot], T1.[CRMov4Qtd], T1.[CRSNGAux] FROM ([CRSNG] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRMovDta] = @CRMovDta and T1.[CRMovSeq] = @CRMovSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4Ite], T1.[CEProCod], T1.[CRSNGAux]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC8,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01DC9", "SELECT T1.[CECdx2Lot], T1.[CECdx2TipM], T1.[CEProCon], T1.[CECdxDta], T1.[CMFilCod], T1.[CMEmpCod], T1.[CEProCod], T1.[CECdx2SNGM], T1.[CECdx2Qtd], T2.[CEProCodMS], T1.[CECdx2Seq] FROM ([CECdx2] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV10CMEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CECdxDta] >= @AV11DtaIni and T1.[CECdx2CDta] <= @AV12DtaFin ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CECdxDta], T1.[CECdx2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC9,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01DC10", "SELECT [CEProACod], [CMEmpCod], [CEProAClaT], [CEProATipB], [CEProATipU], [CEProAInsU], [CEProAUndF], [CEProAMedU], [CEProAUsoP] FROM [CEProA] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @AV36CEProCod ORDER BY [CMEmpCod], [CEProCod], [CEProACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC10,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01DC7", "SELECT [CRMovSeq], [CMFilCod], [CMEmpCod], [CRMovDta], [CRMov2DesC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CRMovDta] >= @AV11DtaIni and [CRMovDta] <= @AV12DtaFin ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01DC8", "SELECT T1.[CRMov4Ite], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T2.[CEProCon], T1.[CEProCod], T1.[CRSNGRec], T1.[CRSNGNroRe], T1.[CRSNGDtaPr], T3.[CMProDes], T1.[CMProCod], T3.[CMProTip], T3.[CMProUFCon], T1.[CRSNGDesCl], T1.[CRSNGDTp], T1.[CRSNGDNr], T1.[CRSNGDOE], T1.[CRSNGDUE], T1.[CRSNGTipUs], T1.[CRSNGPacNo], T1.[CRSNGPacId], T1.[CRSNGPacUn], T1.[CRSNGPacSe], T2.[CEProCodMS], T1.[CRMov4Lot], T1.[CRMov4Qtd], (SELECT COUNT(*) FROM [CRMov4] T6 WITH (NOLOCK) WHERE T6.[CMEmpCod] = T1.[CMEmpCod] AND T6.[CMFilCod] = T1.[CMFilCod] AND T6.[CRMovDta] = T1.[CRMovDta] AND T6.[CRMovSeq] = T1.[CRMovSeq] AND T6.[CRMov4Ite] = T1.[CRMov4Ite] AND T6.[CEProCod] = T1.[CEProCod]) AS CRSNGAux FROM (([CRMov4] T1 WITH (NOLOCK) INNER JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) INNER JOIN [CMPro] T3 WITH (NOLOCK) ON T3.[CMProCod] = T1.[CMProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRMovDta] = @CRMovDta and T1.[CRMovSeq] = @CRMovSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC8,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01DC9", "SELECT T1.[CECdx2Lot], T1.[CECdx2TipM], T1.[CEProCon], T1.[CECdxDta], T1.[CMFilCod], T1.[CMEmpCod], T1.[CEProCod], T1.[CECdx2SNGM], T1.[CECdx2Qtd], T2.[CEProCodMS], T1.[CECdx2Seq] FROM ([CECdx2] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV10CMEmpCod and T1.[CMFilCod] = @AV9CMFilCod and T1.[CECdxDta] >= @AV11DtaIni and T1.[CECdxDta] <= @AV12DtaFin ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CECdxDta], T1.[CECdx2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC9,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01DC10", "SELECT [CEProACod], [CMEmpCod], [CEProAClaT], [CEProATipB], [CEProATipU], [CEProAInsU], [CEProAUndF], [CEProAMedU], [CEProAUsoP] FROM [CEProA] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProACod] = @AV36CEProCod ORDER BY [CMEmpCod], [CEProACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DC10,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
@@ -151,9 +151,9 @@ namespace GeneXus.Programs {
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
-					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
-					((string[]) buf[5])[0] = rslt.getLongVarchar(6);
-					((string[]) buf[6])[0] = rslt.getLongVarchar(7);
+					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((string[]) buf[6])[0] = rslt.getVarchar(7);
 					((string[]) buf[7])[0] = rslt.getString(8, 30);
 					return;
 				case 6 :
@@ -189,7 +189,7 @@ namespace GeneXus.Programs {
 				case 7 :
 					((string[]) buf[0])[0] = rslt.getString(1, 15);
 					((string[]) buf[1])[0] = rslt.getString(2, 3);
-					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
 					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
 					((short[]) buf[4])[0] = rslt.getShort(5);
 					((short[]) buf[5])[0] = rslt.getShort(6);

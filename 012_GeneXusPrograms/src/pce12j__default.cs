@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETrs2FilD",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETrs1Dta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CETrs2Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmP004A4;
 				prmP004A4 = new Object[] {
@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETrs1Dta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CETrs2Seq",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETrs3CodC",SqlDbType.Char,20,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@CETrs3Qtd",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETrs3VlrU",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETrs3CusU",SqlDbType.Decimal,18,4} ,
@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
 				Object[] prmP004A8;
 				prmP004A8 = new Object[] {
 				new Object[] {"@AV8CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV19CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV19CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P004A2", "SELECT T1.[CPMov4ProQ], T2.[CEProPre1T], T2.[CEPro1Cus], T1.[CEProCod], T1.[CPMovSeq], T1.[CPMovDta], T1.[CMFilCod], T1.[CMEmpCod], T1.[CPMov4Ite] FROM ([CPMov4] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV8CMEmpCod and T1.[CMFilCod] = @AV9CMFilcod and T1.[CPMovDta] = @AV11CPMovDta and T1.[CPMovSeq] = @AV10CPMovSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CPMovDta], T1.[CPMovSeq], T1.[CPMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004A2,100, GxCacheFrequency.OFF ,true,false )
@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P004A4", "INSERT INTO [CETRS3]([CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CETrs3CodC], [CEProCod], [CETrs3Qtd], [CETrs3VlrU], [CETrs3CusU], [CETrs3DtaT], [CETrs3FlaD]) VALUES(@CMEmpCod, @CETrs2FilO, @CETrs2FilD, @CETrs1Dta, @CETrs2Seq, @CETrs3CodC, @CEProCod, @CETrs3Qtd, @CETrs3VlrU, @CETrs3CusU, @CETrs3DtaT, @CETrs3FlaD)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP004A4)
 					,new CursorDef("P004A5", "SELECT T1.[CEProCod], T2.[CEProPre1T], T1.[CPMovSeq], T1.[CPMovDta], T1.[CMFilCod], T1.[CMEmpCod], T1.[CPMov4Ite], T1.[CPMov4ProD], T1.[CPMov4ProQ] FROM ([CPMov4] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV8CMEmpCod and T1.[CMFilCod] = @AV21PrmCMFilCod and T1.[CPMovDta] = @AV11CPMovDta and T1.[CPMovSeq] = @AV10CPMovSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CPMovDta], T1.[CPMovSeq], T1.[CPMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004A5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P004A6", "SELECT [CECrsCod], [CPMov4Ite], [CPMovSeq], [CPMovDta], [CMFilCod], [CMEmpCod], [CPMovGProC], [CPMovGQtdA], [CPMovGCor], [CPMovGNro], [CPMovGCodB], [CPMovGCorD] FROM [CPMovG] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [CMFilCod] = @AV21PrmCMFilCod and [CPMovDta] = @AV11CPMovDta and [CPMovSeq] = @AV10CPMovSeq and [CPMov4Ite] = @AV22CPMov4Ite ORDER BY [CMEmpCod], [CMFilCod], [CPMovDta], [CPMovSeq], [CPMov4Ite], [CPMovGNro], [CPMovGCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004A6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P004A7", "SELECT [CEProCod], [CETrs2Seq], [CETrs1Dta], [CETrs2FilD], [CETrs2FilO], [CMEmpCod], [CETrs3CodC], [CEProDes], [CETrs3Qtd], [CETrs3VlrU] FROM [CETRS3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [CETrs2FilOrg] = @AV16CETrs2FilOrg and [CETrs2FilDes] = @AV17CETrs2FilDes and [CPMovDta] = @AV11CPMovDta and [CETrs2Seq] = @AV18CETrs2Seq ORDER BY [CMEmpCod], [CETrs2FilOrg], [CETrs2FilDes], [CPMovDta], [CETrs2Seq], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004A7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P004A7", "SELECT [CEProCod], [CETrs2Seq], [CETrs1Dta], [CETrs2FilD], [CETrs2FilO], [CMEmpCod], [CETrs3CodC], [CEProDes], [CETrs3Qtd], [CETrs3VlrU] FROM [CETRS3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [CETrs2FilO] = @AV16CETrs2FilOrg and [CETrs2FilD] = @AV17CETrs2FilDes and [CETrs1Dta] = @AV11CPMovDta and [CETrs2Seq] = @AV18CETrs2Seq ORDER BY [CMEmpCod], [CETrs2FilO], [CETrs2FilD], [CETrs1Dta], [CETrs2Seq], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004A7,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P004A8", "SELECT [CEProCod], [CMEmpCod], [CEProDes] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [CEProCod] = @AV19CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004A8,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}

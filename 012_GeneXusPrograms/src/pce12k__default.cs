@@ -60,7 +60,7 @@ namespace GeneXus.Programs {
 					((int[]) buf[4])[0] = rslt.getInt(5);
 					((short[]) buf[5])[0] = rslt.getShort(6);
 					((string[]) buf[6])[0] = rslt.getString(7, 3);
-					((string[]) buf[7])[0] = rslt.getLongVarchar(8);
+					((string[]) buf[7])[0] = rslt.getVarchar(8);
 					((string[]) buf[8])[0] = rslt.getString(9, 250);
 					((bool[]) buf[9])[0] = rslt.wasNull(9);
 					((decimal[]) buf[10])[0] = rslt.getDecimal(10);
@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
 					((int[]) buf[4])[0] = rslt.getInt(5);
 					((decimal[]) buf[5])[0] = rslt.getDecimal(6);
-					((string[]) buf[6])[0] = rslt.getLongVarchar(7);
+					((string[]) buf[6])[0] = rslt.getVarchar(7);
 					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
 					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
 					((string[]) buf[9])[0] = rslt.getString(10, 65);

@@ -120,8 +120,8 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmP019T2;
 				prmP019T2 = new Object[] {
-				new Object[] {"@AV27CMEmpCodAux",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV28CEProCod",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV27CMEmpCodAux",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV28CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP019T3;
 				prmP019T3 = new Object[] {
@@ -129,13 +129,13 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP019T4;
 				prmP019T4 = new Object[] {
-				new Object[] {"@AV17CMEmpCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV28CEProCod",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV28CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP019T5;
 				prmP019T5 = new Object[] {
 				new Object[] {"@CEProFab",SqlDbType.VarChar,60,0} ,
-				new Object[] {"@CEAgrCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEAgrCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFlg",SqlDbType.VarChar,1,0} ,
 				new Object[] {"@CEGrpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CESgrCod",SqlDbType.SmallInt,4,0} ,
@@ -163,7 +163,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProDtCad",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEProPerDe",SqlDbType.Decimal,10,4} ,
 				new Object[] {"@CEProReaPr",SqlDbType.VarChar,15,0} ,
-				new Object[] {"@CEProCodBa",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCodBa",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProCor",SqlDbType.VarChar,40,0} ,
 				new Object[] {"@CEProNro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CEProSimpr",SqlDbType.Char,1,0} ,
@@ -190,7 +190,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProSitTr",SqlDbType.Char,3,0} ,
 				new Object[] {"@CEProPrzVa",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProVdaPe",SqlDbType.Char,1,0} ,
-				new Object[] {"@CEProTmpCo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProTmpCo",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProTmpDe",SqlDbType.Char,35,0} ,
 				new Object[] {"@CEProTmpPr",SqlDbType.Decimal,16,4} ,
 				new Object[] {"@CEProTmp1C",SqlDbType.Decimal,15,3} ,
@@ -208,11 +208,11 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProPre_C",SqlDbType.Char,8,0} ,
 				new Object[] {"@CEProObs",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CEProTmp_P",SqlDbType.Decimal,10,4} ,
-				new Object[] {"@CERepCod",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProBasCo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CERepCod",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@CEProBasCo",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProBasCu",SqlDbType.Decimal,14,2} ,
 				new Object[] {"@CEProBasVd",SqlDbType.Decimal,14,2} ,
-				new Object[] {"@CEProCodFo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCodFo",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProDesFo",SqlDbType.VarChar,40,0} ,
 				new Object[] {"@CEProPreGe",SqlDbType.Decimal,18,5} ,
 				new Object[] {"@CEProPAg",SqlDbType.VarChar,20,0} ,
@@ -237,7 +237,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProNegPo",SqlDbType.Char,2,0} ,
 				new Object[] {"@CEProPCN",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProDec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCli",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCli",SqlDbType.Decimal,14,0} ,
 				new Object[] {"@CEProCPC",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CEProPrf",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProEstZe",SqlDbType.Char,1,0} ,
@@ -252,7 +252,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProCreVa",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProDtaCo",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEProUsuCo",SqlDbType.Char,10,0} ,
-				new Object[] {"@CEProNroNF",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProNroNF",SqlDbType.Decimal,10,0} ,
 				new Object[] {"@CEProFra",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProTipGa",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProEstNe",SqlDbType.Char,1,0} ,
@@ -276,7 +276,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProConLo",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProPrcEn",SqlDbType.Decimal,6,2} ,
 				new Object[] {"@CEProPerDi",SqlDbType.Decimal,6,2} ,
-				new Object[] {"@CEProCCES",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCCES",SqlDbType.Decimal,10,0} ,
 				new Object[] {"@CEProLucPC",SqlDbType.Decimal,12,2} ,
 				new Object[] {"@CEProVol",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProGLPPe",SqlDbType.Decimal,12,4} ,
@@ -285,14 +285,14 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProGPart",SqlDbType.Decimal,12,2} ,
 				new Object[] {"@CEProPRedB",SqlDbType.Decimal,6,2} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP019T6;
 				prmP019T6 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFab",SqlDbType.VarChar,60,0} ,
-				new Object[] {"@CEAgrCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEAgrCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProDesCo",SqlDbType.VarChar,120,0} ,
 				new Object[] {"@CEProFlg",SqlDbType.VarChar,1,0} ,
 				new Object[] {"@CEGrpCod",SqlDbType.SmallInt,4,0} ,
@@ -321,7 +321,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProDtCad",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEProPerDe",SqlDbType.Decimal,10,4} ,
 				new Object[] {"@CEProReaPr",SqlDbType.VarChar,15,0} ,
-				new Object[] {"@CEProCodBa",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCodBa",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProCor",SqlDbType.VarChar,40,0} ,
 				new Object[] {"@CEProNro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CEProSimpr",SqlDbType.Char,1,0} ,
@@ -350,8 +350,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProImpLi",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProPre_C",SqlDbType.Char,8,0} ,
 				new Object[] {"@CEProObs",SqlDbType.VarChar,2097152,0} ,
-				new Object[] {"@CERepCod",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCodFo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CERepCod",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@CEProCodFo",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProDesFo",SqlDbType.VarChar,40,0} ,
 				new Object[] {"@CEProPreGe",SqlDbType.Decimal,18,5} ,
 				new Object[] {"@CEProPAg",SqlDbType.VarChar,20,0} ,
@@ -376,13 +376,13 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProPosAu",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProPosTa",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProQtdEm",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProBasCo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProBasCo",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProBasCu",SqlDbType.Decimal,14,2} ,
 				new Object[] {"@CEProBasVd",SqlDbType.Decimal,14,2} ,
 				new Object[] {"@CEProBasQt",SqlDbType.Decimal,9,3} ,
 				new Object[] {"@CEProProPe",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProBasDi",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCli",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCli",SqlDbType.Decimal,14,0} ,
 				new Object[] {"@CEProCPC",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CEProPrf",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProEstZe",SqlDbType.Char,1,0} ,
@@ -396,7 +396,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProMrg3L",SqlDbType.Decimal,7,2} ,
 				new Object[] {"@CEProQtdIn",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEProQtdFi",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProTmpCo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProTmpCo",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProTmpDe",SqlDbType.Char,35,0} ,
 				new Object[] {"@CEProTmpPr",SqlDbType.Decimal,16,4} ,
 				new Object[] {"@CEProTmp1C",SqlDbType.Decimal,15,3} ,
@@ -409,7 +409,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProCreVa",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProDtaCo",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEProUsuCo",SqlDbType.Char,10,0} ,
-				new Object[] {"@CEProNroNF",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProNroNF",SqlDbType.Decimal,10,0} ,
 				new Object[] {"@CEProFra",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProTipGa",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProEstNe",SqlDbType.Char,1,0} ,
@@ -433,7 +433,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProConLo",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEProPrcEn",SqlDbType.Decimal,6,2} ,
 				new Object[] {"@CEProPerDi",SqlDbType.Decimal,6,2} ,
-				new Object[] {"@CEProCCES",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCCES",SqlDbType.Decimal,10,0} ,
 				new Object[] {"@CEProLucPC",SqlDbType.Decimal,12,2} ,
 				new Object[] {"@CEProVol",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProGLPPe",SqlDbType.Decimal,12,4} ,
@@ -444,9 +444,9 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP019T7;
 				prmP019T7 = new Object[] {
-				new Object[] {"@AV17CMEmpCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV28CEProCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV29CEProFilCod",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV28CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV29CEProFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP019T8;
 				prmP019T8 = new Object[] {
@@ -461,7 +461,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProFCDta",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEProFCPrg",SqlDbType.Char,18,0} ,
 				new Object[] {"@CEProFCHor",SqlDbType.Char,8,0} ,
-				new Object[] {"@CEProFCodF",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProFCodF",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFDtaI",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEProFDtaF",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEProFGVis",SqlDbType.Decimal,12,4} ,
@@ -474,13 +474,13 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProFVlrC",SqlDbType.Decimal,16,4} ,
 				new Object[] {"@CEProFVlrV",SqlDbType.Decimal,16,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP019T9;
 				prmP019T9 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProFQtdA",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CEProFQtdV",SqlDbType.Decimal,21,5} ,
@@ -493,7 +493,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProFCDta",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEProFCPrg",SqlDbType.Char,18,0} ,
 				new Object[] {"@CEProFCHor",SqlDbType.Char,8,0} ,
-				new Object[] {"@CEProFCodF",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProFCodF",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFDtaI",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEProFDtaF",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEProFGVis",SqlDbType.Decimal,12,4} ,
@@ -508,37 +508,37 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP019T10;
 				prmP019T10 = new Object[] {
-				new Object[] {"@AV17CMEmpCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV28CEProCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV158CEProCCod",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV28CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV158CEProCCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP019T11;
 				prmP019T11 = new Object[] {
-				new Object[] {"@CEProCAuxC",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCAuxC",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProCFab",SqlDbType.Char,18,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP019T12;
 				prmP019T12 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCAuxC",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCAuxC",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProCFab",SqlDbType.Char,18,0}
 				};
 				Object[] prmP019T13;
 				prmP019T13 = new Object[] {
-				new Object[] {"@AV17CMEmpCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV28CEProCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV29CEProFilCod",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV28CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV29CEProFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV169CEPCNNro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@AV168CEPCNCor",SqlDbType.VarChar,70,0}
 				};
 				Object[] prmP019T14;
 				prmP019T14 = new Object[] {
-				new Object[] {"@CEPCNCodBa",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEPCNCodBa",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEPCNQtdAt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEPCNQTDV1",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEPCNIDE",SqlDbType.SmallInt,4,0} ,
@@ -548,7 +548,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEPCNIdx",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEPCNQtdEt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEPCNNro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CEPCNCor",SqlDbType.VarChar,70,0}
@@ -556,11 +556,11 @@ namespace GeneXus.Programs {
 				Object[] prmP019T15;
 				prmP019T15 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEPCNNro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CEPCNCor",SqlDbType.VarChar,70,0} ,
-				new Object[] {"@CEPCNCodBa",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEPCNCodBa",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEPCNQtdAt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEPCNQTDV1",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEPCNIDE",SqlDbType.SmallInt,4,0} ,
@@ -572,11 +572,11 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP019T16;
 				prmP019T16 = new Object[] {
-				new Object[] {"@AV17CMEmpCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV16CMFilCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV190CEPxFDta",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV28CEProCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV191CPCliCod",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV16CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV190CEPxFDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV28CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV191CPCliCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP019T17;
 				prmP019T17 = new Object[] {
@@ -598,20 +598,20 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEPxFTST",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEPxFMovDt",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEPxFMovSe",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEPxFNroNF",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEPxFNroNF",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEPxFObs",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEPxFDta",SqlDbType.DateTime,8,5} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP019T18;
 				prmP019T18 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEPxFDta",SqlDbType.DateTime,8,5} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEPxFTip",SqlDbType.VarChar,15,0} ,
 				new Object[] {"@CEPxFVlr",SqlDbType.Decimal,17,4} ,
 				new Object[] {"@CEPxFCUsu",SqlDbType.VarChar,20,0} ,
@@ -630,7 +630,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEPxFTST",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEPxFMovDt",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CEPxFMovSe",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEPxFNroNF",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEPxFNroNF",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEPxFObs",SqlDbType.VarChar,2097152,0}
 				};
 				Object[] prmP019T19;
@@ -650,20 +650,20 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP019T21;
 				prmP019T21 = new Object[] {
-				new Object[] {"@AV17CMEmpCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV28CEProCod",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV28CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP019T22;
 				prmP019T22 = new Object[] {
-				new Object[] {"@AV17CMEmpCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV28CEProCod",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV28CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP019T23;
 				prmP019T23 = new Object[] {
-				new Object[] {"@AV17CMEmpCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV28CEProCod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV200CEPxFDtaIni",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV199CEPxFDtaFin",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV28CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV200CEPxFDtaIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV199CEPxFDtaFin",SqlDbType.DateTime,8,5}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P019T2", "SELECT [CEProCod], [CMEmpCod], [CEProDes] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV27CMEmpCodAux and [CEProCod] = @AV28CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019T2,100, GxCacheFrequency.OFF ,true,false )
@@ -671,13 +671,13 @@ namespace GeneXus.Programs {
 					,new CursorDef("P019T4", "SELECT [CEProLoc], [CEProVct], [CEProNegPo], [CEProPCN], [CEProDec], [CEProCli], [CEProCPC], [CEProPrf], [CEProEstZe], [CEProLibCo], [CEProMovVl], [CEProConVa], [CEProPrcVi], [CEProPrcCh], [CEProPrcCa], [CEProPrcPr], [CEProPrcBo], [CEProCreVa], [CEProDtaCo], [CEProUsuCo], [CEProNroNF], [CEProFra], [CEProTipGa], [CEProEstNe], [CEProBayDt], [CEProBaySd], [CEProPstDt], [CEProPstSd], [CEProPstAp], [CEProPstQE], [CEProPstQS], [CEProPstAt], [CEProANP], [CEProPstCn], [CEProPstDA], [CEProPro1T], [CEProPro2T], [CEProPro3T], [CEProPro4T], [CEProDev], [CEProPerPe], [CEProConLo], [CEProPrcEn], [CEProPerDi], [CEProCCES], [CEProLucPC], [CEProVol], [CEProGLPPe], [CEProGNnPe], [CEProGNiPe], [CEProGPart], [CEProPRedB], [CEProCod], [CMEmpCod], [CEProFab], [CEAgrCod], [CEProFlg], [CEGrpCod], [CESgrCod], [CEProQtdV1], [CEProQtdUl], [CEProDta_U], [CEProDtaUl], [CEProDtaCa], [CEProDtaPe], [CEProCUsu], [CEProCDta], [CEProCHor], [CEProCPrg], [CEProDes], [CEProDesCo], [CEProFlaDe], [CEProMrgLu], [CEProQtdPa], [CEPro1Cus], [CEProPorFa], [CEProVigFa], [CEProPreVd], [CEProPreCu], [CEProPartF], [CEProDtCad], [CEProPerDe], [CEProReaPr], [CEProCodBa], [CEProCor], [CEProNro], [CEProSimpr], [CEProPre1T], [CEProPre2T], [CEProPre3T], [CEProDta1T], [CEProDta2T], [CEProDta3T], [CEPro3Cus], [CEPro2Cus], [CEProVlrPa], [CEProCusMe], [CEProPrcCo], [CEProAtuPr], [CEProImpLi], [CEProNomLa], [CEProImpNF], [CEProPerRe], [CEProPerAl], [CEProAceQt], [CEProEnvPr], [CEProTecAc], [CEProSitTr], [CEProPrzVa], [CEProVdaPe], [CEProTmpCo], [CEProTmpDe], [CEProTmpPr], [CEProTmp1C], [CEProAcePr], [CEProDtaIn], [CEProDtaFi], [CEProProCo], [CEProProVi], [CEProProPr], [CEProPosTa], [CEProPosAu], [CEProQtdEm], [CEProUnd], [CEProEmtCo], [CEProPre_C], [CEProObs], [CEProTmp_P], [CERepCod], [CEProBasCo], [CEProBasCu], [CEProBasVd], [CEProCodFo], [CEProDesFo], [CEProPreGe], [CEProPAg], [CEProBasQt], [CEProProPe], [CEProBasDi], [CEProGVisP], [CEProGPrzP], [CEProIndMa], [CEProDta_I], [CEProMrg2L], [CEProMrg3L], [CEProUltUs], [CEProMonLi], [CEProPreTa], [CEProImpPr], [CEProQtdIn], [CEProQtdFi], [CEProIdx] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17CMEmpCod and [CEProCod] = @AV28CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019T4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P019T5", "UPDATE [CEPro] SET [CEProFab]=@CEProFab, [CEAgrCod]=@CEAgrCod, [CEProFlg]=@CEProFlg, [CEGrpCod]=@CEGrpCod, [CESgrCod]=@CESgrCod, [CEProQtdV1]=@CEProQtdV1, [CEProQtdUl]=@CEProQtdUl, [CEProDta_U]=@CEProDta_U, [CEProDtaUl]=@CEProDtaUl, [CEProDtaCa]=@CEProDtaCa, [CEProDtaPe]=@CEProDtaPe, [CEProCUsu]=@CEProCUsu, [CEProCDta]=@CEProCDta, [CEProCHor]=@CEProCHor, [CEProCPrg]=@CEProCPrg, [CEProDes]=@CEProDes, [CEProDesCo]=@CEProDesCo, [CEProFlaDe]=@CEProFlaDe, [CEProMrgLu]=@CEProMrgLu, [CEProQtdPa]=@CEProQtdPa, [CEPro1Cus]=@CEPro1Cus, [CEProPorFa]=@CEProPorFa, [CEProVigFa]=@CEProVigFa, [CEProPreVd]=@CEProPreVd, [CEProPreCu]=@CEProPreCu, [CEProPartF]=@CEProPartF, [CEProDtCad]=@CEProDtCad, [CEProPerDe]=@CEProPerDe, [CEProReaPr]=@CEProReaPr, [CEProCodBa]=@CEProCodBa, [CEProCor]=@CEProCor, [CEProNro]=@CEProNro, [CEProSimpr]=@CEProSimpr, [CEProPre1T]=@CEProPre1T, [CEProPre2T]=@CEProPre2T, [CEProPre3T]=@CEProPre3T, [CEProDta1T]=@CEProDta1T, [CEProDta2T]=@CEProDta2T, [CEProDta3T]=@CEProDta3T, [CEPro3Cus]=@CEPro3Cus, [CEPro2Cus]=@CEPro2Cus, [CEProVlrPa]=@CEProVlrPa, [CEProCusMe]=@CEProCusMe, [CEProPrcCo]=@CEProPrcCo, [CEProAtuPr]=@CEProAtuPr, [CEProImpLi]=@CEProImpLi, [CEProNomLa]=@CEProNomLa, [CEProImpNF]=@CEProImpNF, [CEProPerRe]=@CEProPerRe, [CEProPerAl]=@CEProPerAl, [CEProAceQt]=@CEProAceQt, [CEProEnvPr]=@CEProEnvPr, [CEProTecAc]=@CEProTecAc, [CEProSitTr]=@CEProSitTr, [CEProPrzVa]=@CEProPrzVa, [CEProVdaPe]=@CEProVdaPe, [CEProTmpCo]=@CEProTmpCo, [CEProTmpDe]=@CEProTmpDe, [CEProTmpPr]=@CEProTmpPr, [CEProTmp1C]=@CEProTmp1C, [CEProAcePr]=@CEProAcePr, [CEProDtaIn]=@CEProDtaIn, [CEProDtaFi]=@CEProDtaFi, [CEProProCo]=@CEProProCo, [CEProProVi]=@CEProProVi, [CEProProPr]=@CEProProPr, [CEProPosTa]=@CEProPosTa, [CEProPosAu]=@CEProPosAu, [CEProQtdEm]=@CEProQtdEm, [CEProUnd]=@CEProUnd, [CEProEmtCo]=@CEProEmtCo, [CEProPre_C]=@CEProPre_C, [CEProObs]=@CEProObs, [CEProTmp_P]=@CEProTmp_P, [CERepCod]=@CERepCod, [CEProBasCo]=@CEProBasCo, [CEProBasCu]=@CEProBasCu, [CEProBasVd]=@CEProBasVd, [CEProCodFo]=@CEProCodFo, [CEProDesFo]=@CEProDesFo, [CEProPreGe]=@CEProPreGe, [CEProPAg]=@CEProPAg, [CEProBasQt]=@CEProBasQt, [CEProProPe]=@CEProProPe, [CEProBasDi]=@CEProBasDi, [CEProGVisP]=@CEProGVisP, [CEProGPrzP]=@CEProGPrzP, [CEProIndMa]=@CEProIndMa, [CEProDta_I]=@CEProDta_I, [CEProMrg2L]=@CEProMrg2L, [CEProMrg3L]=@CEProMrg3L, [CEProUltUs]=@CEProUltUs, [CEProMonLi]=@CEProMonLi, [CEProPreTa]=@CEProPreTa, [CEProImpPr]=@CEProImpPr, [CEProQtdIn]=@CEProQtdIn, [CEProQtdFi]=@CEProQtdFi, [CEProIdx]=@CEProIdx, [CEProLoc]=@CEProLoc, [CEProVct]=@CEProVct, [CEProNegPo]=@CEProNegPo, [CEProPCN]=@CEProPCN, [CEProDec]=@CEProDec, [CEProCli]=@CEProCli, [CEProCPC]=@CEProCPC, [CEProPrf]=@CEProPrf, [CEProEstZe]=@CEProEstZe, [CEProLibCo]=@CEProLibCo, [CEProMovVl]=@CEProMovVl, [CEProConVa]=@CEProConVa, [CEProPrcVi]=@CEProPrcVi, [CEProPrcCh]=@CEProPrcCh, [CEProPrcCa]=@CEProPrcCa, [CEProPrcPr]=@CEProPrcPr, [CEProPrcBo]=@CEProPrcBo, [CEProCreVa]=@CEProCreVa, [CEProDtaCo]=@CEProDtaCo, [CEProUsuCo]=@CEProUsuCo, [CEProNroNF]=@CEProNroNF, [CEProFra]=@CEProFra, [CEProTipGa]=@CEProTipGa, [CEProEstNe]=@CEProEstNe, [CEProBayDt]=@CEProBayDt, [CEProBaySd]=@CEProBaySd, [CEProPstDt]=@CEProPstDt, [CEProPstSd]=@CEProPstSd, [CEProPstAp]=@CEProPstAp, [CEProPstQE]=@CEProPstQE, [CEProPstQS]=@CEProPstQS, [CEProPstAt]=@CEProPstAt, [CEProANP]=@CEProANP, [CEProPstCn]=@CEProPstCn, [CEProPstDA]=@CEProPstDA, [CEProPro1T]=@CEProPro1T, [CEProPro2T]=@CEProPro2T, [CEProPro3T]=@CEProPro3T, [CEProPro4T]=@CEProPro4T, [CEProDev]=@CEProDev, [CEProPerPe]=@CEProPerPe, [CEProConLo]=@CEProConLo, [CEProPrcEn]=@CEProPrcEn, [CEProPerDi]=@CEProPerDi, [CEProCCES]=@CEProCCES, [CEProLucPC]=@CEProLucPC, [CEProVol]=@CEProVol, [CEProGLPPe]=@CEProGLPPe, [CEProGNnPe]=@CEProGNnPe, [CEProGNiPe]=@CEProGNiPe, [CEProGPart]=@CEProGPart, [CEProPRedB]=@CEProPRedB  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP019T5)
 					,new CursorDef("P019T6", "INSERT INTO [CEPro]([CMEmpCod], [CEProCod], [CEProFab], [CEAgrCod], [CEProDesCo], [CEProFlg], [CEGrpCod], [CESgrCod], [CEProQtdV1], [CEProQtdUl], [CEProDta_U], [CEProDtaUl], [CEProDtaCa], [CEProDtaPe], [CEProCDta], [CEProCUsu], [CEProCHor], [CEProCPrg], [CEProDes], [CEProFlaDe], [CEProDtaTr], [CEProMrgLu], [CEProQtdPa], [CEPro1Cus], [CEProPorFa], [CEProVigFa], [CEProPreVd], [CEProPreCu], [CEProPartF], [CEProDtCad], [CEProPerDe], [CEProReaPr], [CEProCodBa], [CEProCor], [CEProNro], [CEProSimpr], [CEProPre1T], [CEProDta1T], [CEPro3Cus], [CEPro2Cus], [CEProVlrPa], [CEProCusMe], [CEProPrcCo], [CEProAtuPr], [CEProNomLa], [CEProImpNF], [CEProPerRe], [CEProPerAl], [CEProAceQt], [CEProEnvPr], [CEProTecAc], [CEProSitTr], [CEProDtaIn], [CEProDtaFi], [CEProProVi], [CEProProPr], [CEProGVisP], [CEProGPrzP], [CEProImpLi], [CEProPre_C], [CEProObs], [CERepCod], [CEProCodFo], [CEProDesFo], [CEProPreGe], [CEProPAg], [CEProDta_I], [CEProUltUs], [CEProMonLi], [CEProPreTa], [CEProImpPr], [CEProIdx], [CEProLoc], [CEProDta2T], [CEProDta3T], [CEProVct], [CEProProCo], [CEProNegPo], [CEProPCN], [CEProDec], [CEProIndMa], [CEProAcePr], [CEProPrzVa], [CEProVdaPe], [CEProPosAu], [CEProPosTa], [CEProQtdEm], [CEProBasCo], [CEProBasCu], [CEProBasVd], [CEProBasQt], [CEProProPe], [CEProBasDi], [CEProCli], [CEProCPC], [CEProPrf], [CEProEstZe], [CEProLibCo], [CEProMovVl], [CEProConVa], [CEProEmtCo], [CEProPre2T], [CEProPre3T], [CEProMrg2L], [CEProMrg3L], [CEProQtdIn], [CEProQtdFi], [CEProTmpCo], [CEProTmpDe], [CEProTmpPr], [CEProTmp1C], [CEProTmp_P], [CEProPrcVi], [CEProPrcCh], [CEProPrcCa], [CEProPrcPr], [CEProPrcBo], [CEProCreVa], [CEProDtaCo], [CEProUsuCo], [CEProNroNF], [CEProFra], [CEProTipGa], [CEProEstNe], [CEProBayDt], [CEProBaySd], [CEProPstDt], [CEProPstSd], [CEProPstAp], [CEProPstQE], [CEProPstQS], [CEProPstAt], [CEProANP], [CEProPstCn], [CEProPstDA], [CEProPro1T], [CEProPro2T], [CEProPro3T], [CEProPro4T], [CEProDev], [CEProPerPe], [CEProConLo], [CEProPrcEn], [CEProPerDi], [CEProCCES], [CEProLucPC], [CEProVol], [CEProGLPPe], [CEProGNnPe], [CEProGNiPe], [CEProGPart], [CEProPRedB]) VALUES(@CMEmpCod, @CEProCod, @CEProFab, @CEAgrCod, @CEProDesCo, @CEProFlg, @CEGrpCod, @CESgrCod, @CEProQtdV1, @CEProQtdUl, @CEProDta_U, @CEProDtaUl, @CEProDtaCa, @CEProDtaPe, @CEProCDta, @CEProCUsu, @CEProCHor, @CEProCPrg, @CEProDes, @CEProFlaDe, @CEProDtaTr, @CEProMrgLu, @CEProQtdPa, @CEPro1Cus, @CEProPorFa, @CEProVigFa, @CEProPreVd, @CEProPreCu, @CEProPartF, @CEProDtCad, @CEProPerDe, @CEProReaPr, @CEProCodBa, @CEProCor, @CEProNro, @CEProSimpr, @CEProPre1T, @CEProDta1T, @CEPro3Cus, @CEPro2Cus, @CEProVlrPa, @CEProCusMe, @CEProPrcCo, @CEProAtuPr, @CEProNomLa, @CEProImpNF, @CEProPerRe, @CEProPerAl, @CEProAceQt, @CEProEnvPr, @CEProTecAc, @CEProSitTr, @CEProDtaIn, @CEProDtaFi, @CEProProVi, @CEProProPr, @CEProGVisP, @CEProGPrzP, @CEProImpLi, @CEProPre_C, @CEProObs, @CERepCod, @CEProCodFo, @CEProDesFo, @CEProPreGe, @CEProPAg, @CEProDta_I, @CEProUltUs, @CEProMonLi, @CEProPreTa, @CEProImpPr, @CEProIdx, @CEProLoc, @CEProDta2T, @CEProDta3T, @CEProVct, @CEProProCo, @CEProNegPo, @CEProPCN, @CEProDec, @CEProIndMa, @CEProAcePr, @CEProPrzVa, @CEProVdaPe, @CEProPosAu, @CEProPosTa, @CEProQtdEm, @CEProBasCo, @CEProBasCu, @CEProBasVd, @CEProBasQt, @CEProProPe, @CEProBasDi, @CEProCli, @CEProCPC, @CEProPrf, @CEProEstZe, @CEProLibCo, @CEProMovVl, @CEProConVa, @CEProEmtCo, @CEProPre2T, @CEProPre3T, @CEProMrg2L, @CEProMrg3L, @CEProQtdIn, @CEProQtdFi, @CEProTmpCo, @CEProTmpDe, @CEProTmpPr, @CEProTmp1C, @CEProTmp_P, @CEProPrcVi, @CEProPrcCh, @CEProPrcCa, @CEProPrcPr, @CEProPrcBo, @CEProCreVa, @CEProDtaCo, @CEProUsuCo, @CEProNroNF, @CEProFra, @CEProTipGa, @CEProEstNe, @CEProBayDt, @CEProBaySd, @CEProPstDt, @CEProPstSd, @CEProPstAp, @CEProPstQE, @CEProPstQS, @CEProPstAt, @CEProANP, @CEProPstCn, @CEProPstDA, @CEProPro1T, @CEProPro2T, @CEProPro3T, @CEProPro4T, @CEProDev, @CEProPerPe, @CEProConLo, @CEProPrcEn, @CEProPerDi, @CEProCCES, @CEProLucPC, @CEProVol, @CEProGLPPe, @CEProGNnPe, @CEProGNiPe, @CEProGPart, @CEProPRedB)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP019T6)
-					,new CursorDef("P019T7", "SELECT [CEProFilCo], [CEProCod], [CMEmpCod], [CEProFQtdA], [CEProFQtdV], [CEProFFlg], [CEProFIDEP], [CEProFCUsu], [CEProFEst_], [CEProFEstM], [CEProFDtaT], [CEProFCDta], [CEProFCPrg], [CEProFCHor], [CEProFCodF], [CEProFDtaI], [CEProFDtaF], [CEProFGVis], [CEProFProV], [CEProFGPrz], [CEProFProC], [CEProFProP], [CEProFLoc], [CEProFQtdI], [CEProFVlrC], [CEProFVlrV] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17CMEmpCod and [CEProCod] = @AV28CEProCod and [CEProFilCod] = @AV29CEProFilCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019T7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P019T7", "SELECT [CEProFilCo], [CEProCod], [CMEmpCod], [CEProFQtdA], [CEProFQtdV], [CEProFFlg], [CEProFIDEP], [CEProFCUsu], [CEProFEst_], [CEProFEstM], [CEProFDtaT], [CEProFCDta], [CEProFCPrg], [CEProFCHor], [CEProFCodF], [CEProFDtaI], [CEProFDtaF], [CEProFGVis], [CEProFProV], [CEProFGPrz], [CEProFProC], [CEProFProP], [CEProFLoc], [CEProFQtdI], [CEProFVlrC], [CEProFVlrV] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17CMEmpCod and [CEProCod] = @AV28CEProCod and [CEProFilCo] = @AV29CEProFilCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019T7,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P019T8", "UPDATE [CEProF] SET [CEProFQtdA]=@CEProFQtdA, [CEProFQtdV]=@CEProFQtdV, [CEProFFlg]=@CEProFFlg, [CEProFIDEP]=@CEProFIDEP, [CEProFCUsu]=@CEProFCUsu, [CEProFEst_]=@CEProFEst_, [CEProFEstM]=@CEProFEstM, [CEProFDtaT]=@CEProFDtaT, [CEProFCDta]=@CEProFCDta, [CEProFCPrg]=@CEProFCPrg, [CEProFCHor]=@CEProFCHor, [CEProFCodF]=@CEProFCodF, [CEProFDtaI]=@CEProFDtaI, [CEProFDtaF]=@CEProFDtaF, [CEProFGVis]=@CEProFGVis, [CEProFProV]=@CEProFProV, [CEProFGPrz]=@CEProFGPrz, [CEProFProC]=@CEProFProC, [CEProFProP]=@CEProFProP, [CEProFLoc]=@CEProFLoc, [CEProFQtdI]=@CEProFQtdI, [CEProFVlrC]=@CEProFVlrC, [CEProFVlrV]=@CEProFVlrV  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP019T8)
 					,new CursorDef("P019T9", "INSERT INTO [CEProF]([CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA], [CEProFQtdV], [CEProFFlg], [CEProFIDEP], [CEProFCUsu], [CEProFEst_], [CEProFEstM], [CEProFDtaT], [CEProFCDta], [CEProFCPrg], [CEProFCHor], [CEProFCodF], [CEProFDtaI], [CEProFDtaF], [CEProFGVis], [CEProFProV], [CEProFGPrz], [CEProFProC], [CEProFProP], [CEProFLoc], [CEProFQtdI], [CEProFVlrC], [CEProFVlrV]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo, @CEProFQtdA, @CEProFQtdV, @CEProFFlg, @CEProFIDEP, @CEProFCUsu, @CEProFEst_, @CEProFEstM, @CEProFDtaT, @CEProFCDta, @CEProFCPrg, @CEProFCHor, @CEProFCodF, @CEProFDtaI, @CEProFDtaF, @CEProFGVis, @CEProFProV, @CEProFGPrz, @CEProFProC, @CEProFProP, @CEProFLoc, @CEProFQtdI, @CEProFVlrC, @CEProFVlrV)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP019T9)
 					,new CursorDef("P019T10", "SELECT [CEProCCod], [CEProCod], [CMEmpCod], [CEProCAuxC], [CEProCFab] FROM [CEProC] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17CMEmpCod and [CEProCod] = @AV28CEProCod and [CEProCCod] = @AV158CEProCCod ORDER BY [CMEmpCod], [CEProCod], [CEProCCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019T10,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P019T11", "UPDATE [CEProC] SET [CEProCAuxC]=@CEProCAuxC, [CEProCFab]=@CEProCFab  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProCCod] = @CEProCCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP019T11)
 					,new CursorDef("P019T12", "INSERT INTO [CEProC]([CMEmpCod], [CEProCod], [CEProCCod], [CEProCAuxC], [CEProCFab]) VALUES(@CMEmpCod, @CEProCod, @CEProCCod, @CEProCAuxC, @CEProCFab)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP019T12)
-					,new CursorDef("P019T13", "SELECT [CEPCNCor], [CEPCNNro], [CEProFilCo], [CEProCod], [CMEmpCod], [CEPCNCodBa], [CEPCNQtdAt], [CEPCNQTDV1], [CEPCNIDE], [CEPCNPrg], [CEPCNUsu], [CEPCNTst], [CEPCNIdx], [CEPCNQtdEt] FROM [CEPCN] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17CMEmpCod and [CEProCod] = @AV28CEProCod and [CEProFilCod] = @AV29CEProFilCod and [CEPCNNro] = @AV169CEPCNNro and [CEPCNCor] = @AV168CEPCNCor ORDER BY [CMEmpCod], [CEProCod], [CEProFilCod], [CEPCNNro], [CEPCNCor], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019T13,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P019T13", "SELECT [CEPCNCor], [CEPCNNro], [CEProFilCo], [CEProCod], [CMEmpCod], [CEPCNCodBa], [CEPCNQtdAt], [CEPCNQTDV1], [CEPCNIDE], [CEPCNPrg], [CEPCNUsu], [CEPCNTst], [CEPCNIdx], [CEPCNQtdEt] FROM [CEPCN] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17CMEmpCod and [CEProCod] = @AV28CEProCod and [CEProFilCo] = @AV29CEProFilCod and [CEPCNNro] = @AV169CEPCNNro and [CEPCNCor] = @AV168CEPCNCor ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo], [CEPCNNro], [CEPCNCor], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019T13,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P019T14", "UPDATE [CEPCN] SET [CEPCNCodBa]=@CEPCNCodBa, [CEPCNQtdAt]=@CEPCNQtdAt, [CEPCNQTDV1]=@CEPCNQTDV1, [CEPCNIDE]=@CEPCNIDE, [CEPCNPrg]=@CEPCNPrg, [CEPCNUsu]=@CEPCNUsu, [CEPCNTst]=@CEPCNTst, [CEPCNIdx]=@CEPCNIdx, [CEPCNQtdEt]=@CEPCNQtdEt  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo AND [CEPCNNro] = @CEPCNNro AND [CEPCNCor] = @CEPCNCor", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP019T14)
 					,new CursorDef("P019T15", "INSERT INTO [CEPCN]([CMEmpCod], [CEProCod], [CEProFilCo], [CEPCNNro], [CEPCNCor], [CEPCNCodBa], [CEPCNQtdAt], [CEPCNQTDV1], [CEPCNIDE], [CEPCNPrg], [CEPCNUsu], [CEPCNTst], [CEPCNIdx], [CEPCNQtdEt]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo, @CEPCNNro, @CEPCNCor, @CEPCNCodBa, @CEPCNQtdAt, @CEPCNQTDV1, @CEPCNIDE, @CEPCNPrg, @CEPCNUsu, @CEPCNTst, @CEPCNIdx, @CEPCNQtdEt)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP019T15)
 					,new CursorDef("P019T16", "SELECT [CEPxFDta], [CPCliCod], [CEProCod], [CMFilCod], [CMEmpCod], [CEPxFTip], [CEPxFVlr], [CEPxFCUsu], [CEPxFCPrg], [CEPxFDtaTr], [CEPxFFlaDe], [CEPxFTipNF], [CEPxFPerDe], [CEPxFQtdDi], [CEPxFVlrVi], [CEPxFSldAn], [CEPxFQtdEn], [CEPxFSldAt], [CEPxFCusAn], [CEPxFCusAt], [CEPxFTST], [CEPxFMovDt], [CEPxFMovSe], [CEPxFNroNF], [CEPxFObs] FROM [CEPxF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17CMEmpCod and [CMFilCod] = @AV16CMFilCod and [CEPxFDta] = @AV190CEPxFDta and [CEProCod] = @AV28CEProCod and [CPCliCod] = @AV191CPCliCod ORDER BY [CMEmpCod], [CMFilCod], [CEPxFDta], [CEProCod], [CPCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019T16,100, GxCacheFrequency.OFF ,true,false )
@@ -846,7 +846,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[128])[0] = rslt.getString(124, 10);
 					((string[]) buf[129])[0] = rslt.getString(125, 30);
 					((string[]) buf[130])[0] = rslt.getString(126, 8);
-					((string[]) buf[131])[0] = rslt.getLongVarchar(127);
+					((string[]) buf[131])[0] = rslt.getVarchar(127);
 					((decimal[]) buf[132])[0] = rslt.getDecimal(128);
 					((int[]) buf[133])[0] = rslt.getInt(129);
 					((bool[]) buf[134])[0] = rslt.wasNull(129);
@@ -953,7 +953,7 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[22])[0] = rslt.getGXDate(22);
 					((int[]) buf[23])[0] = rslt.getInt(23);
 					((long[]) buf[24])[0] = rslt.getLong(24);
-					((string[]) buf[25])[0] = rslt.getLongVarchar(25);
+					((string[]) buf[25])[0] = rslt.getVarchar(25);
 					return;
 				case 17 :
 					((string[]) buf[0])[0] = rslt.getString(1, 25);
@@ -1125,7 +1125,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[166])[0] = rslt.getString(161, 10);
 					((string[]) buf[167])[0] = rslt.getString(162, 30);
 					((string[]) buf[168])[0] = rslt.getString(163, 8);
-					((string[]) buf[169])[0] = rslt.getLongVarchar(164);
+					((string[]) buf[169])[0] = rslt.getVarchar(164);
 					((decimal[]) buf[170])[0] = rslt.getDecimal(165);
 					((int[]) buf[171])[0] = rslt.getInt(166);
 					((bool[]) buf[172])[0] = rslt.wasNull(166);
@@ -1237,7 +1237,7 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[20])[0] = rslt.getGXDate(20);
 					((int[]) buf[21])[0] = rslt.getInt(21);
 					((long[]) buf[22])[0] = rslt.getLong(22);
-					((string[]) buf[23])[0] = rslt.getLongVarchar(23);
+					((string[]) buf[23])[0] = rslt.getVarchar(23);
 					((short[]) buf[24])[0] = rslt.getShort(24);
 					return;
 			}

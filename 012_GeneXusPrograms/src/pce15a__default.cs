@@ -29,31 +29,31 @@ namespace GeneXus.Programs {
 				Object[] prmP004B2;
 				prmP004B2 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP004B3;
 				prmP004B3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP004B4;
 				prmP004B4 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP004B5;
 				prmP004B5 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCodBa",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCodBa",SqlDbType.VarChar,255,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P004B2", "SELECT [CMEmpCod], [CEProCodBa], [CEProCod] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCodBa] = @CEProCodBa and [CEProCod] = @AV18CEProCod ORDER BY [CMEmpCod], [CEProCodBa], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004B2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P004B3", "SELECT [CMEmpCod], [CEProCCod], [CEProCod] FROM [CEProC] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCodBa] = @CEProCodBa and [CEProCod] = @AV18CEProCod ORDER BY [CMEmpCod], [CEProCodBa], [CEProCod], [CEProCCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004B3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P004B3", "SELECT [CMEmpCod], [CEProCCod], [CEProCod] FROM [CEProC] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCCod] = @CEProCodBa and [CEProCod] <> @AV18CEProCod ORDER BY [CMEmpCod], [CEProCCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004B3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P004B4", "DELETE FROM [CEProC]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProCCod] = @CEProCCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP004B4)
-					,new CursorDef("P004B5", "SELECT [CMEmpCod], [CEEmbCod] FROM [CEEmb] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCodBa] = @CEProCodBa ORDER BY [CMEmpCod], [CEProCodBa]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004B5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P004B5", "SELECT [CMEmpCod], [CEEmbCod] FROM [CEEmb] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEEmbBar] = @CEProCodBa ORDER BY [CMEmpCod], [CEEmbBar]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004B5,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

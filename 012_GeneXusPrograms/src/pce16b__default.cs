@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
 			, new ForEachCursor(def[6])
 			, new UpdateCursor(def[7])
 			, new UpdateCursor(def[8])
-			, new UpdateCursor(def[9])
+			, null
 			, new ForEachCursor(def[10])
 			, new ForEachCursor(def[11])
 			, new ForEachCursor(def[12])
@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
 				Object[] prmP004O3;
 				prmP004O3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV30CEProCodBa",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV30CEProCodBa",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP004O4;
 				prmP004O4 = new Object[] {
@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
 				Object[] prmP004O5;
 				prmP004O5 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV30CEProCodBa",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV30CEProCodBa",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP004O6;
 				prmP004O6 = new Object[] {
@@ -65,25 +65,25 @@ namespace GeneXus.Programs {
 				Object[] prmP004O7;
 				prmP004O7 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCli",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCli",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmP004O8;
 				prmP004O8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV74CEProFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP004O9;
 				prmP004O9 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP004O10;
 				prmP004O10 = new Object[] {
 				new Object[] {"@CEProCusMe",SqlDbType.Decimal,16,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP004O11;
 				prmP004O11 = new Object[] {
@@ -91,7 +91,7 @@ namespace GeneXus.Programs {
 				Object[] prmP004O12;
 				prmP004O12 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV30CEProCodBa",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV30CEProCodBa",SqlDbType.VarChar,255,0}
 				};
 				Object[] prmP004O13;
 				prmP004O13 = new Object[] {
@@ -101,24 +101,24 @@ namespace GeneXus.Programs {
 				Object[] prmP004O14;
 				prmP004O14 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV43CEProCodAu",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV43CEProCodAu",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP004O15;
 				prmP004O15 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV74CEProFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP004O16;
 				prmP004O16 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP004O17;
 				prmP004O17 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV15CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV15CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P004O2", "SELECT [CMEmpCod], [CMFiACod], [CMFIASenPS] FROM [CMFIA] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFiACod] = @AV74CEProFilCod ORDER BY [CMEmpCod], [CMFiACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O2,100, GxCacheFrequency.OFF ,true,false )
@@ -126,15 +126,15 @@ namespace GeneXus.Programs {
 					,new CursorDef("P004O4", "SELECT [CMEmpCod], [CMFilCod], [CMFilEtqBa], [CMFilQtdCo], [CMFilFar] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV74CEProFilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P004O5", "SELECT [CEProDes], [CEProSimpr], [CEProCodBa], [CEGrpCod], [CEProFab], [CEProCli], [CEProCusMe], [CEProProVi], [CEProDtaFi], [CEProDtaIn], [CEProGVisP], [CEProProCo], [CEProPrcCo], [CEProPreGe], [CEProReaPr], [CEProUnd], [CEProCor], [CEProNro], [CEProAceQt], [CEProAcePr], [CEProVdaPe], [CMEmpCod], [CEProCod], [CEProPre1T], [CEPro1Cus] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCodBa] = @AV30CEProCodBa ORDER BY [CMEmpCod], [CEProCodBa], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P004O6", "SELECT [CMEmpCECus] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P004O7", "SELECT [CEProCliDe] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCli] = @CEProCli ORDER BY [CMEmpCod], [CEProCli], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P004O8", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA], [CEProFFlg] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CEProFilCod] = @AV74CEProFilCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O8,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P004O7", "SELECT [CliDesNom] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CliCod] = @CEProCli ORDER BY [CMEmpCod], [CliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P004O8", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA], [CEProFFlg] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CEProFilCo] = @AV74CEProFilCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O8,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P004O9", "INSERT INTO [CEProF]([CMEmpCod], [CEProCod], [CEProFilCo]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP004O9)
 					,new CursorDef("P004O10", "UPDATE [CEPro] SET [CEProCusMe]=@CEProCusMe  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP004O10)
-					,new CursorDef("P004O11", "UPDATE [UNKNOWN] SET   WHERE 1=1", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP004O11)
-					,new CursorDef("P004O12", "SELECT [CEEmbCod], [CMEmpCod], [CEEmbCDta], [CEEmbQtd], [CEEmbVlrUn], [CEProCod] FROM [CEEmb] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @AV30CEProCodBa ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O12,100, GxCacheFrequency.OFF ,true,false )
+					,null
+					,new CursorDef("P004O12", "SELECT [CEEmbCod], [CMEmpCod], [CEEmbCDta], [CEEmbQtd], [CEEmbVlrUn], [CEProCod] FROM [CEEmb] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEEmbBar] = @AV30CEProCodBa ORDER BY [CMEmpCod], [CEEmbBar]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O12,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P004O13", "SELECT T1.[CMEmpCod], T1.[CMFilCod], T2.[CMEmpCEPrx], T2.[CMEmpCEUsa], T1.[CMFilFar], T1.[CMEmpSisId], T1.[CMFilPerLc], T1.[CMFilCECor], T1.[CMFilLojEs], T1.[CMFilPrcAc] FROM ([CMFil] T1 WITH (NOLOCK) LEFT JOIN [cmemp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @AV74CEProFilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O13,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P004O14", "SELECT [CEProDes], [CEProSimpr], [CEProCodBa], [CEGrpCod], [CEProProVi], [CEProDtaFi], [CEProDtaIn], [CEProGVisP], [CEProProCo], [CEProPrcCo], [CEProCusMe], [CEProMrgLu], [CEProReaPr], [CEProUnd], [CEProCor], [CEProNro], [CEProAceQt], [CEProAcePr], [CMEmpCod], [CEProPre1T], [CEProCod] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @AV43CEProCodAu ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O14,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P004O15", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA], [CEProFFlg] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CEProFilCod] = @AV74CEProFilCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O15,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P004O15", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA], [CEProFFlg] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CEProFilCo] = @AV74CEProFilCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O15,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P004O16", "INSERT INTO [CEProF]([CMEmpCod], [CEProCod], [CEProFilCo]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP004O16)
 					,new CursorDef("P004O17", "SELECT [CMEmpCod], [CEProCCod], [CEProCod], [CEProCAuxC] FROM [CEProC] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @AV15CEProCod ORDER BY [CMEmpCod], [CEProCod], [CEProCCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004O17,100, GxCacheFrequency.OFF ,true,false )
 				};

@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
 				Object[] prmP004S2;
 				prmP004S2 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEAgrCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEAgrCod",SqlDbType.Decimal,10,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P004S2", "SELECT [CMEmpCod], [CEAgrCod], [CEAgrFab], [CEAgrGrpCo], [CEAgrSgrCo], [CEAgrDes], [CEAgrDesRe], [CEAgrMrgLu], [CEAgrQtdPa], [CEAgr1Cus], [CEAgrPre1T], [CEAgrPerDe], [CEAgrCor], [CEAgrVlrPa], [CEAgrCusMe], [CEAgrPrcCo], [CEAgrAtuPr], [CEAgrImpLi], [CEAgrNomLa], [CEAgrEstMa], [CEAgrEstMi], [CEAgrNCM], [CEAgrCST] FROM [CEAgr] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEAgrCod] = @CEAgrCod ORDER BY [CMEmpCod], [CEAgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004S2,100, GxCacheFrequency.OFF ,true,false )

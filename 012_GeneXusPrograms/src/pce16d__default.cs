@@ -33,12 +33,12 @@ namespace GeneXus.Programs {
 				Object[] prmP004T2;
 				prmP004T2 = new Object[] {
 				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP004T3;
 				prmP004T3 = new Object[] {
 				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV13CEProFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP004T4;
@@ -52,13 +52,13 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProFCPrg",SqlDbType.Char,18,0} ,
 				new Object[] {"@CEProFFlg",SqlDbType.VarChar,1,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP004T5;
 				prmP004T5 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProFQtdA",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CEProFFlg",SqlDbType.VarChar,1,0} ,
@@ -75,13 +75,13 @@ namespace GeneXus.Programs {
 				Object[] prmP004T7;
 				prmP004T7 = new Object[] {
 				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP004T8;
 				prmP004T8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProFQtdA",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CEProFDtaT",SqlDbType.DateTime,8,5} ,
@@ -92,11 +92,11 @@ namespace GeneXus.Programs {
 				Object[] prmP004T10;
 				prmP004T10 = new Object[] {
 				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P004T2", "SELECT [CEProCod], [CMEmpCod], [CEProDes] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV17CMEmpCod and [CEProCod] = @AV18CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004T2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P004T3", "SELECT T1.[CEProCod], T1.[CEProFilCo], T1.[CMEmpCod], T1.[CEProFVlrV], T1.[CEProFEstM], T1.[CEProFEst_], T1.[CEProFQtdA], T1.[CEProFDtaT], T1.[CEProFCDta], T1.[CEProFCHor], T1.[CEProFCPrg], T1.[CEProFFlg], T2.[CMEmpUsa_M] FROM ([CEProF] T1 WITH (UPDLOCK) LEFT JOIN [cmemp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV17CMEmpCod and T1.[CEProCod] = @AV18CEProCod and T1.[CEProFilCod] = @AV13CEProFilCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CEProFilCod], T1.[CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004T3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P004T3", "SELECT T1.[CEProCod], T1.[CEProFilCo], T1.[CMEmpCod], T1.[CEProFVlrV], T1.[CEProFEstM], T1.[CEProFEst_], T1.[CEProFQtdA], T1.[CEProFDtaT], T1.[CEProFCDta], T1.[CEProFCHor], T1.[CEProFCPrg], T1.[CEProFFlg], T2.[CMEmpUsa_M] FROM ([CEProF] T1 WITH (UPDLOCK) LEFT JOIN [cmemp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV17CMEmpCod and T1.[CEProCod] = @AV18CEProCod and T1.[CEProFilCo] = @AV13CEProFilCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CEProFilCo], T1.[CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004T3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P004T4", "UPDATE [CEProF] SET [CEProFEstM]=@CEProFEstM, [CEProFEst_]=@CEProFEst_, [CEProFQtdA]=@CEProFQtdA, [CEProFDtaT]=@CEProFDtaT, [CEProFCDta]=@CEProFCDta, [CEProFCHor]=@CEProFCHor, [CEProFCPrg]=@CEProFCPrg, [CEProFFlg]=@CEProFFlg  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP004T4)
 					,new CursorDef("P004T5", "INSERT INTO [CEProF]([CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA], [CEProFFlg], [CEProFEst_], [CEProFEstM], [CEProFDtaT], [CEProFCDta], [CEProFCPrg], [CEProFCHor]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo, @CEProFQtdA, @CEProFFlg, @CEProFEst_, @CEProFEstM, @CEProFDtaT, @CEProFCDta, @CEProFCPrg, @CEProFCHor)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP004T5)
 					,new CursorDef("P004T6", "SELECT [CMFilCod], [CMFilBai], [CMEmpCod] FROM [CMFil] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004T6,100, GxCacheFrequency.OFF ,true,false )

@@ -29,24 +29,24 @@ namespace GeneXus.Programs {
 				Object[] prmP004U2;
 				prmP004U2 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV10CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV10CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP004U3;
 				prmP004U3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV10CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV10CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmC2;
 				prmC2 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP004U6;
 				prmP004U6 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV10CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV10CEProCod",SqlDbType.BigInt,18,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P004U2", "SELECT [CMEmpCod], [CEProCod], [CEProDes] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @AV10CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004U2,100, GxCacheFrequency.OFF ,true,false )

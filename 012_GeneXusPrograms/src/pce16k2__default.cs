@@ -28,16 +28,16 @@ namespace GeneXus.Programs {
 				Object[] prmP01OX2;
 				prmP01OX2 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV8CEProCodBar",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV8CEProCodBar",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmP01OX3;
 				prmP01OX3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV8CEProCodBar",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV8CEProCodBar",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01OX4;
 				prmP01OX4 = new Object[] {
-				new Object[] {"@AV8CEProCodBar",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV8CEProCodBar",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {

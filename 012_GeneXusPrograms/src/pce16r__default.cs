@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
 				prmP00573 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CENFCSeq",SqlDbType.Decimal,18,0}
+				new Object[] {"@CENFCSeq",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP00574;
 				prmP00574 = new Object[] {
@@ -45,12 +45,12 @@ namespace GeneXus.Programs {
 				Object[] prmP00575;
 				prmP00575 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV60CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV60CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP00576;
 				prmP00576 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P00572", "SELECT [CMEmpCod], [CMFilCod], [CMFilModIm], [CMFilPerIc] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00572,100, GxCacheFrequency.OFF ,true,false )

@@ -53,6 +53,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP005C6;
 				prmP005C6 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0}
 				};
@@ -61,7 +62,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("P005C3", "DELETE FROM [CECot4]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CECot1Seq] = @CECot1Seq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005C3)
 					,new CursorDef("P005C4", "DELETE FROM [CECot2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CECot1Seq] = @CECot1Seq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005C4)
 					,new CursorDef("P005C5", "DELETE FROM [CECot3]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CECot1Seq] = @CECot1Seq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005C5)
-					,new CursorDef("P005C6", "DELETE FROM [CECot1]  WHERE [CMFilCod] = @CMFilCod AND [CECot1Seq] = @CECot1Seq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005C6)
+					,new CursorDef("P005C6", "DELETE FROM [CECot1]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CECot1Seq] = @CECot1Seq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005C6)
 				};
 			}
 		}
@@ -108,8 +109,9 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(3, (int)parms[2]);
 					return;
 				case 4 :
-					stmt.SetParameter(1, (short)parms[1]);
-					stmt.SetParameter(2, (int)parms[2]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (int)parms[2]);
 					return;
 			}
 		}

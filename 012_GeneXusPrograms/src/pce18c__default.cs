@@ -42,17 +42,17 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP005D4;
 				prmP005D4 = new Object[] {
-				new Object[] {"@CECot4PosM",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CECot4PosM",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@CECot2ProD",SqlDbType.Char,35,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmP005D5;
 				prmP005D5 = new Object[] {
-				new Object[] {"@CECot2CodF",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CECot2CodF",SqlDbType.Decimal,14,0} ,
 				new Object[] {"@CECot2CusC",SqlDbType.Decimal,12,3} ,
 				new Object[] {"@CECot2DesF",SqlDbType.Char,35,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,

@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@CPTPFProCo",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmP005G5;
@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@CECot2ProD",SqlDbType.Char,35,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
 				};
@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@CECot2ProD",SqlDbType.Char,35,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CECot4Cus",SqlDbType.Decimal,12,3} ,
@@ -76,20 +76,20 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,15,0}
 				};
 				Object[] prmP005G8;
 				prmP005G8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@CECot3PrcA",SqlDbType.Decimal,8,4}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P005G2", "SELECT [CMEmpCod], [CMFilCod], [CECot1Seq], [CEProCod], [CECot2Sit], [CECot2ProD] FROM [CECot2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CECot1Seq] = @CECot1Seq ORDER BY [CMEmpCod], [CMFilCod], [CECot1Seq], [CEProCod], [CECot2ProD]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005G2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P005G3", "SELECT T1.[CPCliCod], T1.[CMEmpCod], T1.[CMFilCod], T1.[CPTPFProCo], T1.[CPTPFCDta], T2.[CPCliPer03], T2.[CPCliPer02], T2.[CPCliPer01], T1.[CPTPFVlr] FROM ([CPTPF] T1 WITH (NOLOCK) LEFT JOIN [cpcli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CPCliCod] = T1.[CPCliCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod and T1.[CMFilCod] = @CMFilCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005G3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P005G4", "SELECT [CEProCod], [CECot2ProD], [CPCliCod], [CECot1Seq], [CMFilCod], [CMEmpCod], [CECot4Cus], [CECot4CusA] FROM [CECot4] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CECot1Seq] = @CECot1Seq and [CPCliCod] = @CPCliCod and [CPTPFProCo] = @CPTPFProCo ORDER BY [CMEmpCod], [CMFilCod], [CECot1Seq], [CPCliCod], [CPTPFProCo], [CECot2ProD], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005G4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P005G3", "SELECT T1.[CPCliCod], T1.[CMEmpCod], T1.[CMFilCod], T1.[CPTPFProCo], T1.[CPTPFCDta], T2.[CPCliPer03], T2.[CPCliPer02], T2.[CPCliPer01], T1.[CPTPFVlr] FROM ([CPTPF] T1 WITH (NOLOCK) LEFT JOIN [cpcli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CPCliCod] = T1.[CPCliCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CPTPFProCo] = @CEProCod and T1.[CMFilCod] = @CMFilCod ORDER BY T1.[CMEmpCod], T1.[CPTPFProCo], T1.[CMFilCod], T1.[CPCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005G3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P005G4", "SELECT [CEProCod], [CECot2ProD], [CPCliCod], [CECot1Seq], [CMFilCod], [CMEmpCod], [CECot4Cus], [CECot4CusA] FROM [CECot4] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CECot1Seq] = @CECot1Seq and [CPCliCod] = @CPCliCod and [CEProCod] = @CPTPFProCo ORDER BY [CMEmpCod], [CMFilCod], [CECot1Seq], [CPCliCod], [CEProCod], [CECot2ProD]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005G4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P005G5", "UPDATE [CECot4] SET [CECot4Cus]=@CECot4Cus, [CECot4CusA]=@CECot4CusA  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CECot1Seq] = @CECot1Seq AND [CPCliCod] = @CPCliCod AND [CECot2ProD] = @CECot2ProD AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005G5)
 					,new CursorDef("P005G6", "INSERT INTO [CECot4]([CMEmpCod], [CMFilCod], [CECot1Seq], [CPCliCod], [CECot2ProD], [CEProCod], [CECot4Cus], [CECot4CusA]) VALUES(@CMEmpCod, @CMFilCod, @CECot1Seq, @CPCliCod, @CECot2ProD, @CEProCod, @CECot4Cus, @CECot4CusA)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005G6)
 					,new CursorDef("P005G7", "SELECT [CPCliCod], [CECot1Seq], [CMFilCod], [CMEmpCod], [CECot3PrcA] FROM [CECot3] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CECot1Seq] = @CECot1Seq and [CPCliCod] = @CPCliCod ORDER BY [CMEmpCod], [CMFilCod], [CECot1Seq], [CPCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005G7,100, GxCacheFrequency.OFF ,true,false )

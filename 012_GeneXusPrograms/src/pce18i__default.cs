@@ -39,15 +39,15 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV30CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@AV42PrmCPCliCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV42PrmCPCliCod",SqlDbType.Decimal,15,0}
 				};
 				Object[] prmP005J3;
 				prmP005J3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV28CPCliCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@AV28CPCliCod",SqlDbType.Decimal,15,0}
 				};
 				Object[] prmP005J4;
 				prmP005J4 = new Object[] {
@@ -55,7 +55,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,15,0}
 				};
 				Object[] prmP005J5;
 				prmP005J5 = new Object[] {
@@ -113,7 +113,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CPMov2CUsu",SqlDbType.VarChar,30,0} ,
 				new Object[] {"@CPMov2CPrg",SqlDbType.VarChar,10,0} ,
 				new Object[] {"@CPMov2Obs",SqlDbType.VarChar,2097152,0} ,
-				new Object[] {"@CPMov2CodC",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CPMov2CodC",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@CPMov2DesC",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CPMov2Flag",SqlDbType.Char,1,0} ,
 				new Object[] {"@CPMov2PrxI",SqlDbType.Int,9,0} ,
@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV34CPMovDta",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@AV35CPMovSeq",SqlDbType.Int,9,0} ,
 				new Object[] {"@AV38CPMov4Ite",SqlDbType.Int,9,0} ,
-				new Object[] {"@AV39CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV39CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005J13;
 				prmP005J13 = new Object[] {
@@ -135,7 +135,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CPMovSeq",SqlDbType.Int,9,0} ,
 				new Object[] {"@CPMov4Ite",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CPMov4CusP",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CPMov4CusF",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CPMov4ProD",SqlDbType.VarChar,255,0} ,
@@ -147,8 +147,8 @@ namespace GeneXus.Programs {
 					new CursorDef("P005J2", "SELECT T1.[CECot1Seq], T1.[CMFilCod], T1.[CMEmpCod], T1.[CPCliCod], T2.[CPCliDes], T1.[CECot3PrcA], T1.[CECot3DtaP] FROM ([CECot3] T1 WITH (UPDLOCK) LEFT JOIN [cpcli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CPCliCod] = T1.[CPCliCod]) WHERE T1.[CMEmpCod] = @AV15ec and T1.[CMFilCod] = @AV16FilCod and T1.[CECot1Seq] = @AV30CECot1Seq and T1.[CPCliCod] = @AV42PrmCPCliCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CECot1Seq], T1.[CPCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005J2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P005J3", "SELECT T1.[CMEmpCod], T1.[CMFilCod], T1.[CECot1Seq], T1.[CPCliCod], T2.[CECot2Sit], T2.[CECot2CodF], T1.[CEProCod], T2.[CECot2CusC], T1.[CECot2ProD], T2.[CECot2Qtd] FROM ([CECot4] T1 WITH (NOLOCK) LEFT JOIN [cecot2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CECot1Seq] = T1.[CECot1Seq] AND T2.[CEProCod] = T1.[CEProCod] AND T2.[CECot2ProD] = T1.[CECot2ProD]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CECot1Seq] = @CECot1Seq and T1.[CPCliCod] = @CPCliCod and T1.[CPCliCod] = @AV28CPCliCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CECot1Seq], T1.[CPCliCod], T1.[CPCliCod], T1.[CECot2ProD], T1.[CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005J3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P005J4", "UPDATE [CECot3] SET [CECot3DtaP]=@CECot3DtaP  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CECot1Seq] = @CECot1Seq AND [CPCliCod] = @CPCliCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005J4)
-					,new CursorDef("P005J5", "SELECT [CPMovSeq], [CPMovDta], [CMFilCod], [CMEmpCod], [CPMov2VlrT], [CPMov2PrxI] FROM [CPMov2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV15ec and [CMFilCod] = @AV16FilCod and [CPMov2CDta] <= @Gx_date and [CPMovSeq] = @AV35CPMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CPMovSeq], [CPMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005J5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P005J6", "SELECT [CPMov4TotC] FROM [CPMov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CPMovDta] = @CPMovDta and [CPMovSeq] = @CPMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CPMovDta], [CPMovSeq], [CPMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005J6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P005J5", "SELECT [CPMovSeq], [CPMovDta], [CMFilCod], [CMEmpCod], [CPMov2VlrT], [CPMov2PrxI] FROM [CPMov2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV15ec and [CMFilCod] = @AV16FilCod and [CPMovDta] <= @Gx_date and [CPMovSeq] = @AV35CPMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CPMovSeq], [CPMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005J5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P005J6", "SELECT SUM([CPMov4TotC]) FROM [CPMov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CPMovDta] = @CPMovDta and [CPMovSeq] = @CPMovSeq",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005J6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P005J7", "UPDATE [CPMov2] SET [CPMov2VlrT]=@CPMov2VlrT, [CPMov2PrxI]=@CPMov2PrxI  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CPMovDta] = @CPMovDta AND [CPMovSeq] = @CPMovSeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005J7)
 					,new CursorDef("P005J8", "SELECT [CMFilCod], [CPMovDta], [CMEmpCod], [CPMov1AuxS] FROM [CPMov1] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV15ec and [CMFilCod] = @AV16FilCod and [CPMovDta] <= @Gx_date ORDER BY [CMEmpCod], [CMFilCod], [CPMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005J8,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P005J9", "UPDATE [CPMov1] SET [CPMov1AuxS]=@CPMov1AuxS  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CPMovDta] = @CPMovDta", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005J9)

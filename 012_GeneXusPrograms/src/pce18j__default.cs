@@ -31,18 +31,18 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmP005K3;
 				prmP005K3 = new Object[] {
 				new Object[] {"@CECot4Cus",SqlDbType.Decimal,12,3} ,
 				new Object[] {"@CECot4CusA",SqlDbType.Decimal,12,3} ,
-				new Object[] {"@CECot4CusI",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CECot4CusI",SqlDbType.Decimal,12,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@CECot2ProD",SqlDbType.Char,35,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
 				};
@@ -51,19 +51,19 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,15,0}
 				};
 				Object[] prmP005K5;
 				prmP005K5 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CPCliCod",SqlDbType.Decimal,15,0} ,
 				new Object[] {"@CECot2ProD",SqlDbType.Char,35,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CECot4Cus",SqlDbType.Decimal,12,3} ,
 				new Object[] {"@CECot4CusA",SqlDbType.Decimal,12,3} ,
-				new Object[] {"@CECot4CusI",SqlDbType.Decimal,18,0}
+				new Object[] {"@CECot4CusI",SqlDbType.Decimal,12,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P005K2", "SELECT [CMEmpCod], [CMFilCod], [CECot1Seq], [CPCliCod], [CEProCod], [CECot4Cus], [CECot4CusA], [CECot4CusI], [CECot2ProD] FROM [CECot4] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CECot1Seq] = @CECot1Seq and [CPCliCod] = @CPCliCod and [CEProCod] = @AV12CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CECot1Seq], [CPCliCod], [CEProCod], [CECot2ProD]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005K2,100, GxCacheFrequency.OFF ,true,false )

@@ -54,7 +54,7 @@ namespace GeneXus.Programs {
 				Object[] prmP005V2;
 				prmP005V2 = new Object[] {
 				new Object[] {"@AV9CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V3;
 				prmP005V3 = new Object[] {
@@ -62,8 +62,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V4;
 				prmP005V4 = new Object[] {
@@ -71,8 +71,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V5;
 				prmP005V5 = new Object[] {
@@ -91,8 +91,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V6;
 				prmP005V6 = new Object[] {
@@ -100,9 +100,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm2Idx",SqlDbType.VarChar,50,0} ,
 				new Object[] {"@CETm2Cor",SqlDbType.Char,4,0} ,
 				new Object[] {"@CETm2Nro",SqlDbType.Char,8,0} ,
@@ -139,16 +139,16 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETM2VC08",SqlDbType.VarChar,400,0} ,
 				new Object[] {"@CETM2VC09",SqlDbType.VarChar,400,0} ,
 				new Object[] {"@CETM2VC10",SqlDbType.VarChar,400,0} ,
-				new Object[] {"@CETM2VN11",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN12",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN13",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN14",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN15",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN16",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN17",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN18",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN19",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN20",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2VN11",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN12",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN13",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN14",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN15",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN16",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN17",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN18",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN19",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN20",SqlDbType.Decimal,8,0} ,
 				new Object[] {"@CETM2VV21",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV22",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV23",SqlDbType.Decimal,18,4} ,
@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
 				Object[] prmP005V7;
 				prmP005V7 = new Object[] {
 				new Object[] {"@AV9CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP005V8;
@@ -176,7 +176,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV9CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11CETm2DesPro",SqlDbType.VarChar,100,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0}
 				};
 				Object[] prmP005V9;
@@ -187,8 +187,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V10;
 				prmP005V10 = new Object[] {
@@ -196,9 +196,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm2Idx",SqlDbType.VarChar,50,0} ,
 				new Object[] {"@CETm2Cor",SqlDbType.Char,4,0} ,
 				new Object[] {"@CETm2Nro",SqlDbType.Char,8,0} ,
@@ -218,16 +218,16 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV9CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V12;
 				prmP005V12 = new Object[] {
 				new Object[] {"@AV9CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V13;
 				prmP005V13 = new Object[] {
@@ -237,8 +237,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV9CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V14;
 				prmP005V14 = new Object[] {
@@ -246,8 +246,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V15;
 				prmP005V15 = new Object[] {
@@ -255,8 +255,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V16;
 				prmP005V16 = new Object[] {
@@ -270,16 +270,16 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETM2Nro03",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CETM2Nro04",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CETM2Nro05",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN11",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN12",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN13",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN14",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN15",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN16",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN17",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN18",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN19",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN20",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2VN11",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN12",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN13",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN14",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN15",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN16",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN17",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN18",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN19",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN20",SqlDbType.Decimal,8,0} ,
 				new Object[] {"@CETM2VV21",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV22",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV23",SqlDbType.Decimal,18,4} ,
@@ -294,8 +294,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V17;
 				prmP005V17 = new Object[] {
@@ -303,9 +303,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm2Idx",SqlDbType.VarChar,50,0} ,
 				new Object[] {"@CETm2Cor",SqlDbType.Char,4,0} ,
 				new Object[] {"@CETm2Nro",SqlDbType.Char,8,0} ,
@@ -339,16 +339,16 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETM2VC08",SqlDbType.VarChar,400,0} ,
 				new Object[] {"@CETM2VC09",SqlDbType.VarChar,400,0} ,
 				new Object[] {"@CETM2VC10",SqlDbType.VarChar,400,0} ,
-				new Object[] {"@CETM2VN11",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN12",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN13",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN14",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN15",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN16",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN17",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN18",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN19",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN20",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2VN11",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN12",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN13",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN14",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN15",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN16",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN17",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN18",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN19",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN20",SqlDbType.Decimal,8,0} ,
 				new Object[] {"@CETM2VV21",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV22",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV23",SqlDbType.Decimal,18,4} ,
@@ -371,8 +371,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V19;
 				prmP005V19 = new Object[] {
@@ -391,16 +391,16 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETm2EstAt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETm2Idx",SqlDbType.VarChar,50,0} ,
 				new Object[] {"@CETm2Pre2",SqlDbType.Decimal,12,4} ,
-				new Object[] {"@CETM2VN11",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN12",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN13",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN14",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN15",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN16",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN17",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN18",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN19",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN20",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2VN11",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN12",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN13",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN14",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN15",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN16",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN17",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN18",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN19",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN20",SqlDbType.Decimal,8,0} ,
 				new Object[] {"@CETM2VV21",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV22",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV23",SqlDbType.Decimal,18,4} ,
@@ -416,8 +416,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V20;
 				prmP005V20 = new Object[] {
@@ -425,9 +425,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm2Idx",SqlDbType.VarChar,50,0} ,
 				new Object[] {"@CETm2Cor",SqlDbType.Char,4,0} ,
 				new Object[] {"@CETm2Nro",SqlDbType.Char,8,0} ,
@@ -461,16 +461,16 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETM2VC08",SqlDbType.VarChar,400,0} ,
 				new Object[] {"@CETM2VC09",SqlDbType.VarChar,400,0} ,
 				new Object[] {"@CETM2VC10",SqlDbType.VarChar,400,0} ,
-				new Object[] {"@CETM2VN11",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN12",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN13",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN14",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN15",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN16",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN17",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN18",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN19",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN20",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2VN11",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN12",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN13",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN14",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN15",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN16",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN17",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN18",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN19",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN20",SqlDbType.Decimal,8,0} ,
 				new Object[] {"@CETM2VV21",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV22",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV23",SqlDbType.Decimal,18,4} ,
@@ -493,8 +493,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V22;
 				prmP005V22 = new Object[] {
@@ -502,8 +502,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V23;
 				prmP005V23 = new Object[] {
@@ -511,8 +511,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V24;
 				prmP005V24 = new Object[] {
@@ -522,8 +522,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V25;
 				prmP005V25 = new Object[] {
@@ -531,8 +531,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V26;
 				prmP005V26 = new Object[] {
@@ -540,8 +540,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V27;
 				prmP005V27 = new Object[] {
@@ -555,16 +555,16 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETM2Nro03",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CETM2Nro04",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CETM2Nro05",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN11",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN12",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN13",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN14",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN15",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN16",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN17",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN18",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN19",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN20",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2VN11",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN12",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN13",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN14",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN15",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN16",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN17",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN18",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN19",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN20",SqlDbType.Decimal,8,0} ,
 				new Object[] {"@CETM2VV21",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV22",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV23",SqlDbType.Decimal,18,4} ,
@@ -579,8 +579,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V28;
 				prmP005V28 = new Object[] {
@@ -588,9 +588,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm2Idx",SqlDbType.VarChar,50,0} ,
 				new Object[] {"@CETm2Cor",SqlDbType.Char,4,0} ,
 				new Object[] {"@CETm2Nro",SqlDbType.Char,8,0} ,
@@ -624,16 +624,16 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETM2VC08",SqlDbType.VarChar,400,0} ,
 				new Object[] {"@CETM2VC09",SqlDbType.VarChar,400,0} ,
 				new Object[] {"@CETM2VC10",SqlDbType.VarChar,400,0} ,
-				new Object[] {"@CETM2VN11",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN12",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN13",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN14",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN15",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN16",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN17",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN18",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN19",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETM2VN20",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2VN11",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN12",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN13",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN14",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN15",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN16",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN17",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN18",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN19",SqlDbType.Decimal,8,0} ,
+				new Object[] {"@CETM2VN20",SqlDbType.Decimal,8,0} ,
 				new Object[] {"@CETM2VV21",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV22",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CETM2VV23",SqlDbType.Decimal,18,4} ,
@@ -656,26 +656,26 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV11CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV27CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV20CETM2CodBar",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP005V30;
 				prmP005V30 = new Object[] {
 				new Object[] {"@AV9CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV12CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P005V2", "SELECT [CEProPre1T], [CEProSitTr], [CEProPerRe], [CEProPerAl], [CEProCod], [CMEmpCod] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod and [CEProCod] = @AV12CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P005V3", "SELECT T1.[CETM2CodBa], T1.[CETm2Prg], T1.[CETm2ProCo], T1.[CETm2DesPr], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETM2QCA], T1.[CETM2TotCu], T1.[CETM2TotVd], T1.[CETm2EstAt], T2.[CETm2QtdC], T1.[CETm2Idx], T1.[CETm2Pre2], T1.[CETM2Nro01], T1.[CETM2Nro02], T1.[CETM2Nro03], T1.[CETM2Nro04], T1.[CETM2Nro05] FROM ([CETm2] T1 WITH (UPDLOCK) LEFT JOIN [cetempm2] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod] AND T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @AV9CMEmpCod and T1.[CMFilCod] = @AV10CMFilCod and T1.[CETm2DesPr] = @AV11CETm2DesPro and T1.[CETm2Prg] = @AV27CETm2Prg and T1.[CETM2CodBa] = @AV20CETM2CodBar and T1.[CEProCod] = @AV12CEProCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2DesPr], T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CEProCod], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P005V3", "SELECT T1.[CETM2CodBa], T1.[CETm2Prg], T1.[CETm2ProCo], T1.[CETm2DesPr], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETM2QCA], T1.[CETM2TotCu], T1.[CETM2TotVd], T1.[CETm2EstAt], T1.[CETm2QtdC], T1.[CETm2Idx], T1.[CETm2Pre2], T1.[CETM2Nro01], T1.[CETM2Nro02], T1.[CETM2Nro03], T1.[CETM2Nro04], T1.[CETM2Nro05] FROM [CETm2] T1 WITH (UPDLOCK) WHERE T1.[CMEmpCod] = @AV9CMEmpCod and T1.[CMFilCod] = @AV10CMFilCod and T1.[CETm2DesPr] = @AV11CETm2DesPro and T1.[CETm2Prg] = @AV27CETm2Prg and T1.[CETM2CodBa] = @AV20CETM2CodBar and T1.[CEProCod] = @AV12CEProCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2DesPr], T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CEProCod], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P005V4", "DELETE FROM [CETm2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETm2DesPr] = @CETm2DesPr AND [CETm2Prg] = @CETm2Prg AND [CETM2CodBa] = @CETM2CodBa AND [CETm2ProCo] = @CETm2ProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V4)
 					,new CursorDef("P005V5", "UPDATE [CETm2] SET [CETM2TotCu]=@CETM2TotCu, [CETM2TotVd]=@CETM2TotVd, [CETm2EstAt]=@CETm2EstAt, [CETm2QtdC]=@CETm2QtdC, [CETm2Idx]=@CETm2Idx, [CETm2Pre2]=@CETm2Pre2, [CETM2Nro01]=@CETM2Nro01, [CETM2Nro02]=@CETM2Nro02, [CETM2Nro03]=@CETM2Nro03, [CETM2Nro04]=@CETM2Nro04, [CETM2Nro05]=@CETM2Nro05  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETm2DesPr] = @CETm2DesPr AND [CETm2Prg] = @CETm2Prg AND [CETM2CodBa] = @CETM2CodBa AND [CETm2ProCo] = @CETm2ProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V5)
 					,new CursorDef("P005V6", "INSERT INTO [CETm2]([CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo], [CEProCod], [CETm2Idx], [CETm2Cor], [CETm2Nro], [CETM2PCNID], [CETM2QCA], [CETm2EstAt], [CETm2QtdC], [CETm2Pre1], [CETm2Pre2], [CETm2QtdVd], [CETm2Ent], [CETM2DesPC], [CETM2Cus], [CETM2TotCu], [CETM2TotVd], [CETM2Vlr02], [CETM2CusAu], [CETM2VdaAu], [CETM2Cha1A], [CETM2Vlr01], [CETM2Cha1B], [CETM2Nro01], [CETM2Nro02], [CETM2Nro03], [CETM2Nro04], [CETM2Nro05], [CETM2VC01], [CETM2VC02], [CETM2VC03], [CETM2VC04], [CETM2VC05], [CETM2VC06], [CETM2VC07], [CETM2VC08], [CETM2VC09], [CETM2VC10], [CETM2VN11], [CETM2VN12], [CETM2VN13], [CETM2VN14], [CETM2VN15], [CETM2VN16], [CETM2VN17], [CETM2VN18], [CETM2VN19], [CETM2VN20], [CETM2VV21], [CETM2VV22], [CETM2VV23], [CETM2VV24], [CETM2VV25], [CETM2VV26], [CETM2VV27], [CETM2VV28], [CETM2VV29], [CETM2VV30], [CETM2VD31], [CETm2VD32], [CETM2VD33], [CETm2VD34], [CETm2VD35]) VALUES(@CMEmpCod, @CMFilCod, @CETm2DesPr, @CETm2Prg, @CETM2CodBa, @CETm2ProCo, @CEProCod, @CETm2Idx, @CETm2Cor, @CETm2Nro, @CETM2PCNID, @CETM2QCA, @CETm2EstAt, @CETm2QtdC, @CETm2Pre1, @CETm2Pre2, @CETm2QtdVd, @CETm2Ent, @CETM2DesPC, @CETM2Cus, @CETM2TotCu, @CETM2TotVd, @CETM2Vlr02, @CETM2CusAu, @CETM2VdaAu, @CETM2Cha1A, @CETM2Vlr01, @CETM2Cha1B, @CETM2Nro01, @CETM2Nro02, @CETM2Nro03, @CETM2Nro04, @CETM2Nro05, @CETM2VC01, @CETM2VC02, @CETM2VC03, @CETM2VC04, @CETM2VC05, @CETM2VC06, @CETM2VC07, @CETM2VC08, @CETM2VC09, @CETM2VC10, @CETM2VN11, @CETM2VN12, @CETM2VN13, @CETM2VN14, @CETM2VN15, @CETM2VN16, @CETM2VN17, @CETM2VN18, @CETM2VN19, @CETM2VN20, @CETM2VV21, @CETM2VV22, @CETM2VV23, @CETM2VV24, @CETM2VV25, @CETM2VV26, @CETM2VV27, @CETM2VV28, @CETM2VV29, @CETM2VV30, @CETM2VD31, @CETm2VD32, @CETM2VD33, @CETm2VD34, @CETm2VD35)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V6)
 					,new CursorDef("P005V7", "SELECT [CEProFilCo], [CEProPre1T], [CEProFQtdA], [CEProCod], [CMEmpCod] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod and [CEProCod] = @AV12CEProCod and [CMFilCod] = @AV10CMFilCod ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P005V8", "SELECT T1.[CETm2Prg], T1.[CETm2ProCo], T1.[CETm2DesPr], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2EstAt], T2.[CETm2QtdC], T1.[CETM2CodBa] FROM ([CETm2] T1 WITH (UPDLOCK) LEFT JOIN [cetempm2] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod] AND T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @AV9CMEmpCod and T1.[CMFilCod] = @AV10CMFilCod and T1.[CETm2DesPr] = @AV11CETm2DesPro and T1.[CEProCod] = @AV12CEProCod and T1.[CETm2Prg] = @AV27CETm2Prg ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2DesPr], T1.[CEProCod], T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V8,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P005V8", "SELECT T1.[CETm2Prg], T1.[CETm2ProCo], T1.[CETm2DesPr], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2EstAt], T1.[CETm2QtdC], T1.[CETM2CodBa] FROM [CETm2] T1 WITH (UPDLOCK) WHERE T1.[CMEmpCod] = @AV9CMEmpCod and T1.[CMFilCod] = @AV10CMFilCod and T1.[CETm2DesPr] = @AV11CETm2DesPro and T1.[CEProCod] = @AV12CEProCod and T1.[CETm2Prg] = @AV27CETm2Prg ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2DesPr], T1.[CEProCod], T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V8,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P005V9", "UPDATE [CETm2] SET [CETm2EstAt]=@CETm2EstAt, [CETm2QtdC]=@CETm2QtdC  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETm2DesPr] = @CETm2DesPr AND [CETm2Prg] = @CETm2Prg AND [CETM2CodBa] = @CETM2CodBa AND [CETm2ProCo] = @CETm2ProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V9)
 					,new CursorDef("P005V10", "INSERT INTO [CETm2]([CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo], [CEProCod], [CETm2Idx], [CETm2Cor], [CETm2Nro], [CETM2PCNID], [CETm2EstAt], [CETm2QtdC], [CETm2Pre1], [CETm2Pre2], [CETM2Cus], [CETM2TotCu], [CETM2TotVd], [CETM2CusAu], [CETM2VdaAu]) VALUES(@CMEmpCod, @CMFilCod, @CETm2DesPr, @CETm2Prg, @CETM2CodBa, @CETm2ProCo, @CEProCod, @CETm2Idx, @CETm2Cor, @CETm2Nro, @CETM2PCNID, @CETm2EstAt, @CETm2QtdC, @CETm2Pre1, @CETm2Pre2, @CETM2Cus, @CETM2TotCu, @CETM2TotVd, @CETM2CusAu, @CETM2VdaAu)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V10)
 					,new CursorDef("P005V11", "DELETE FROM [CETm2]  WHERE [CMEmpCod] = @AV9CMEmpCod AND [CMFilCod] = @AV10CMFilCod AND [CETm2Prg] = @AV27CETm2Prg AND [CEProCod] = @AV12CEProCod AND [CETM2CodBa] = @AV20CETM2CodBar", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V11)
-					,new CursorDef("P005V12", "SELECT T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo], T1.[CETm2Prg], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2EstAt], T1.[CETm2Pre1], T2.[CETM2Cus], T1.[CETm2Idx], T1.[CETm2Cor], T1.[CETm2Nro], T1.[CETM2PCNID], T1.[CETm2Pre2], T1.[CETM2TotCu], T1.[CETM2TotVd], T1.[CETM2CusAu], T3.[CETM2VdaAu], T3.[CETm2QtdC], T1.[CETM2Cha1A], T1.[CETM2Vlr01], T1.[CETM2Vlr02], T1.[CETM2Nro01], T1.[CETM2Nro02], T1.[CETM2Nro03], T1.[CETM2Nro04], T1.[CETM2Nro05], T1.[CETM2VD31], T1.[CETM2Cha1B] FROM (([CETm2] T1 WITH (UPDLOCK) LEFT JOIN [cemov2] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod] AND T2.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [cetempm2] T3 WITH (NOLOCK) ON T3.[CEProCod] = T1.[CEProCod] AND T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @AV9CMEmpCod and T1.[CMFilCod] = @AV10CMFilCod and T1.[CETm2Prg] = @AV27CETm2Prg and T1.[CETM2CodBa] = @AV20CETM2CodBar and T1.[CEProCod] = @AV12CEProCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CEProCod], T1.[CETm2DesPr], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V12,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P005V13", "UPDATE [CETm2] SET [CETm2EstAt]=@AV14CETm2EstAtu, [CETm2Pre1]=@AV15CETm2Pre1  WHERE [CETM2CodBa] = @AV21CETM2Cus AND [CMEmpCod] = @AV9CMEmpCod AND [CMFilCod] = @AV10CMFilCod AND [CETm2Prg] = @AV27CETm2Prg AND [CEProCod] = @AV12CEProCod AND [CETM2CodBa] = @AV20CETM2CodBar", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V13)
+					,new CursorDef("P005V12", "SELECT T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo], T1.[CETm2Prg], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2EstAt], T1.[CETm2Pre1], T1.[CETM2Cus], T1.[CETm2Idx], T1.[CETm2Cor], T1.[CETm2Nro], T1.[CETM2PCNID], T1.[CETm2Pre2], T1.[CETM2TotCu], T1.[CETM2TotVd], T1.[CETM2CusAu], T1.[CETM2VdaAu], T1.[CETm2QtdC], T1.[CETM2Cha1A], T1.[CETM2Vlr01], T1.[CETM2Vlr02], T1.[CETM2Nro01], T1.[CETM2Nro02], T1.[CETM2Nro03], T1.[CETM2Nro04], T1.[CETM2Nro05], T1.[CETM2VD31], T1.[CETM2Cha1B] FROM [CETm2] T1 WITH (UPDLOCK) WHERE T1.[CMEmpCod] = @AV9CMEmpCod and T1.[CMFilCod] = @AV10CMFilCod and T1.[CETm2Prg] = @AV27CETm2Prg and T1.[CETM2CodBa] = @AV20CETM2CodBar and T1.[CEProCod] = @AV12CEProCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CEProCod], T1.[CETm2DesPr], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V12,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P005V13", "UPDATE [CETm2] SET [CETm2EstAt]=@AV14CETm2EstAtu, [CETm2Pre1]=@AV15CETm2Pre1, [CETM2Cus]=@AV21CETM2Cus  WHERE [CMEmpCod] = @AV9CMEmpCod AND [CMFilCod] = @AV10CMFilCod AND [CETm2Prg] = @AV27CETm2Prg AND [CEProCod] = @AV12CEProCod AND [CETM2CodBa] = @AV20CETM2CodBar", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V13)
 					,new CursorDef("P005V14", "SELECT [CETM2CodBa], [CETm2Prg], [CETm2ProCo], [CETm2DesPr], [CMFilCod], [CMEmpCod], [CETM2NomAu], [CETm2Pre1], [CETM2TotCu], [CETM2TotVd], [CETm2EstAt], [CETm2Idx], [CETm2Pre2], [CETM2Nro01], [CETM2Nro02], [CETM2Nro03], [CETM2Nro04], [CETM2Nro05], [CETM2VN11], [CETM2VN12], [CETM2VN13], [CETM2VN14], [CETM2VN15], [CETM2VN16], [CETM2VN17], [CETM2VN18], [CETM2VN19], [CETM2VN20], [CETM2VV21], [CETM2VV22], [CETM2VV23], [CETM2VV24], [CETM2VV25], [CETM2VV26], [CETM2VV27], [CETM2VV28], [CETM2VV29], [CETM2VV30] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod and [CMFilCod] = @AV10CMFilCod and [CETm2DesPr] = @AV11CETm2DesPro and [CETm2Prg] = @AV27CETm2Prg and [CETM2CodBa] = @AV20CETM2CodBar and [CEProCod] = @AV12CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CEProCod], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V14,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P005V15", "DELETE FROM [CETm2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETm2DesPr] = @CETm2DesPr AND [CETm2Prg] = @CETm2Prg AND [CETM2CodBa] = @CETM2CodBa AND [CETm2ProCo] = @CETm2ProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V15)
 					,new CursorDef("P005V16", "UPDATE [CETm2] SET [CETM2TotCu]=@CETM2TotCu, [CETM2TotVd]=@CETM2TotVd, [CETm2EstAt]=@CETm2EstAt, [CETm2Idx]=@CETm2Idx, [CETm2Pre2]=@CETm2Pre2, [CETM2Nro01]=@CETM2Nro01, [CETM2Nro02]=@CETM2Nro02, [CETM2Nro03]=@CETM2Nro03, [CETM2Nro04]=@CETM2Nro04, [CETM2Nro05]=@CETM2Nro05, [CETM2VN11]=@CETM2VN11, [CETM2VN12]=@CETM2VN12, [CETM2VN13]=@CETM2VN13, [CETM2VN14]=@CETM2VN14, [CETM2VN15]=@CETM2VN15, [CETM2VN16]=@CETM2VN16, [CETM2VN17]=@CETM2VN17, [CETM2VN18]=@CETM2VN18, [CETM2VN19]=@CETM2VN19, [CETM2VN20]=@CETM2VN20, [CETM2VV21]=@CETM2VV21, [CETM2VV22]=@CETM2VV22, [CETM2VV23]=@CETM2VV23, [CETM2VV24]=@CETM2VV24, [CETM2VV25]=@CETM2VV25, [CETM2VV26]=@CETM2VV26, [CETM2VV27]=@CETM2VV27, [CETM2VV28]=@CETM2VV28, [CETM2VV29]=@CETM2VV29, [CETM2VV30]=@CETM2VV30  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETm2DesPr] = @CETm2DesPr AND [CETm2Prg] = @CETm2Prg AND [CETM2CodBa] = @CETM2CodBa AND [CETm2ProCo] = @CETm2ProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V16)
@@ -683,15 +683,15 @@ namespace GeneXus.Programs {
 					,new CursorDef("P005V18", "SELECT [CETM2CodBa], [CETm2Prg], [CETm2ProCo], [CETm2DesPr], [CMFilCod], [CMEmpCod], [CETM2Cha1B], [CETM2VC01], [CETM2VC02], [CETM2VC03], [CETM2VC04], [CETM2VC05], [CETM2VC06], [CETM2VC07], [CETM2VC08], [CETM2VC09], [CETM2VC10], [CETM2TotCu], [CETM2TotVd], [CETm2EstAt], [CETm2Idx], [CETm2Pre2], [CETM2VN11], [CETM2VN12], [CETM2VN13], [CETM2VN14], [CETM2VN15], [CETM2VN16], [CETM2VN17], [CETM2VN18], [CETM2VN19], [CETM2VN20], [CETM2VV21], [CETM2VV22], [CETM2VV23], [CETM2VV24], [CETM2VV25], [CETM2VV26], [CETM2VV27], [CETM2VV28], [CETM2VV29], [CETM2VV30], [CETM2DesPC] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod and [CMFilCod] = @AV10CMFilCod and [CETm2DesPr] = @AV11CETm2DesPro and [CETm2Prg] = @AV27CETm2Prg and [CETM2CodBa] = @AV20CETM2CodBar and [CEProCod] = @AV12CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CEProCod], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V18,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P005V19", "UPDATE [CETm2] SET [CETM2VC01]=@CETM2VC01, [CETM2VC02]=@CETM2VC02, [CETM2VC03]=@CETM2VC03, [CETM2VC04]=@CETM2VC04, [CETM2VC05]=@CETM2VC05, [CETM2VC06]=@CETM2VC06, [CETM2VC07]=@CETM2VC07, [CETM2VC08]=@CETM2VC08, [CETM2VC09]=@CETM2VC09, [CETM2VC10]=@CETM2VC10, [CETM2TotCu]=@CETM2TotCu, [CETM2TotVd]=@CETM2TotVd, [CETm2EstAt]=@CETm2EstAt, [CETm2Idx]=@CETm2Idx, [CETm2Pre2]=@CETm2Pre2, [CETM2VN11]=@CETM2VN11, [CETM2VN12]=@CETM2VN12, [CETM2VN13]=@CETM2VN13, [CETM2VN14]=@CETM2VN14, [CETM2VN15]=@CETM2VN15, [CETM2VN16]=@CETM2VN16, [CETM2VN17]=@CETM2VN17, [CETM2VN18]=@CETM2VN18, [CETM2VN19]=@CETM2VN19, [CETM2VN20]=@CETM2VN20, [CETM2VV21]=@CETM2VV21, [CETM2VV22]=@CETM2VV22, [CETM2VV23]=@CETM2VV23, [CETM2VV24]=@CETM2VV24, [CETM2VV25]=@CETM2VV25, [CETM2VV26]=@CETM2VV26, [CETM2VV27]=@CETM2VV27, [CETM2VV28]=@CETM2VV28, [CETM2VV29]=@CETM2VV29, [CETM2VV30]=@CETM2VV30, [CETM2DesPC]=@CETM2DesPC  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETm2DesPr] = @CETm2DesPr AND [CETm2Prg] = @CETm2Prg AND [CETM2CodBa] = @CETM2CodBa AND [CETm2ProCo] = @CETm2ProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V19)
 					,new CursorDef("P005V20", "INSERT INTO [CETm2]([CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo], [CEProCod], [CETm2Idx], [CETm2Cor], [CETm2Nro], [CETM2PCNID], [CETm2EstAt], [CETm2QtdC], [CETm2Pre1], [CETm2Pre2], [CETM2DesPC], [CETM2Cus], [CETM2TotCu], [CETM2TotVd], [CETM2Vlr02], [CETM2CusAu], [CETM2VdaAu], [CETM2Cha1A], [CETM2Vlr01], [CETM2Cha1B], [CETM2Nro01], [CETM2Nro02], [CETM2Nro03], [CETM2Nro04], [CETM2Nro05], [CETM2VC01], [CETM2VC02], [CETM2VC03], [CETM2VC04], [CETM2VC05], [CETM2VC06], [CETM2VC07], [CETM2VC08], [CETM2VC09], [CETM2VC10], [CETM2VN11], [CETM2VN12], [CETM2VN13], [CETM2VN14], [CETM2VN15], [CETM2VN16], [CETM2VN17], [CETM2VN18], [CETM2VN19], [CETM2VN20], [CETM2VV21], [CETM2VV22], [CETM2VV23], [CETM2VV24], [CETM2VV25], [CETM2VV26], [CETM2VV27], [CETM2VV28], [CETM2VV29], [CETM2VV30], [CETM2VD31], [CETm2VD32], [CETM2VD33], [CETm2VD34], [CETm2VD35]) VALUES(@CMEmpCod, @CMFilCod, @CETm2DesPr, @CETm2Prg, @CETM2CodBa, @CETm2ProCo, @CEProCod, @CETm2Idx, @CETm2Cor, @CETm2Nro, @CETM2PCNID, @CETm2EstAt, @CETm2QtdC, @CETm2Pre1, @CETm2Pre2, @CETM2DesPC, @CETM2Cus, @CETM2TotCu, @CETM2TotVd, @CETM2Vlr02, @CETM2CusAu, @CETM2VdaAu, @CETM2Cha1A, @CETM2Vlr01, @CETM2Cha1B, @CETM2Nro01, @CETM2Nro02, @CETM2Nro03, @CETM2Nro04, @CETM2Nro05, @CETM2VC01, @CETM2VC02, @CETM2VC03, @CETM2VC04, @CETM2VC05, @CETM2VC06, @CETM2VC07, @CETM2VC08, @CETM2VC09, @CETM2VC10, @CETM2VN11, @CETM2VN12, @CETM2VN13, @CETM2VN14, @CETM2VN15, @CETM2VN16, @CETM2VN17, @CETM2VN18, @CETM2VN19, @CETM2VN20, @CETM2VV21, @CETM2VV22, @CETM2VV23, @CETM2VV24, @CETM2VV25, @CETM2VV26, @CETM2VV27, @CETM2VV28, @CETM2VV29, @CETM2VV30, @CETM2VD31, @CETm2VD32, @CETM2VD33, @CETm2VD34, @CETm2VD35)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V20)
-					,new CursorDef("P005V21", "SELECT T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo], T1.[CETm2Prg], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2EstAt], T1.[CETm2Pre1], T2.[CETM2Cus], T1.[CETm2Idx], T1.[CETm2Cor], T1.[CETm2Nro], T1.[CETM2PCNID], T1.[CETm2Pre2], T1.[CETM2TotCu], T1.[CETM2TotVd], T1.[CETM2CusAu], T3.[CETM2VdaAu], T3.[CETm2QtdC], T1.[CETM2Cha1A], T1.[CETM2Vlr01], T1.[CETM2Vlr02], T1.[CETM2Nro01], T1.[CETM2Nro02], T1.[CETM2Nro03], T1.[CETM2Nro04], T1.[CETM2Nro05], T1.[CETM2VD31], T1.[CETM2Cha1B] FROM (([CETm2] T1 WITH (UPDLOCK) LEFT JOIN [cemov2] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod] AND T2.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [cetempm2] T3 WITH (NOLOCK) ON T3.[CEProCod] = T1.[CEProCod] AND T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @AV9CMEmpCod and T1.[CMFilCod] = @AV10CMFilCod and T1.[CETm2DesPr] = @AV11CETm2DesPro and T1.[CETm2Prg] = @AV27CETm2Prg and T1.[CETM2CodBa] = @AV20CETM2CodBar and T1.[CEProCod] = @AV12CEProCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2DesPr], T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CEProCod], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V21,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P005V21", "SELECT T1.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2ProCo], T1.[CETm2Prg], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2EstAt], T1.[CETm2Pre1], T1.[CETM2Cus], T1.[CETm2Idx], T1.[CETm2Cor], T1.[CETm2Nro], T1.[CETM2PCNID], T1.[CETm2Pre2], T1.[CETM2TotCu], T1.[CETM2TotVd], T1.[CETM2CusAu], T1.[CETM2VdaAu], T1.[CETm2QtdC], T1.[CETM2Cha1A], T1.[CETM2Vlr01], T1.[CETM2Vlr02], T1.[CETM2Nro01], T1.[CETM2Nro02], T1.[CETM2Nro03], T1.[CETM2Nro04], T1.[CETM2Nro05], T1.[CETM2VD31], T1.[CETM2Cha1B] FROM [CETm2] T1 WITH (UPDLOCK) WHERE T1.[CMEmpCod] = @AV9CMEmpCod and T1.[CMFilCod] = @AV10CMFilCod and T1.[CETm2DesPr] = @AV11CETm2DesPro and T1.[CETm2Prg] = @AV27CETm2Prg and T1.[CETM2CodBa] = @AV20CETM2CodBar and T1.[CEProCod] = @AV12CEProCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2DesPr], T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CEProCod], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V21,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P005V22", "DELETE FROM [CETm2]  WHERE [CMEmpCod] = @AV9CMEmpCod AND [CMFilCod] = @AV10CMFilCod AND [CETm2DesPr] = @AV11CETm2DesPro AND [CETm2Prg] = @AV27CETm2Prg AND [CETM2CodBa] = @AV20CETM2CodBar AND [CEProCod] = @AV12CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V22)
-					,new CursorDef("P005V23", "SELECT T1.[CETM2CodBa], T1.[CETm2ProCo], T1.[CETm2DesPr], T1.[CETm2Prg], T1.[CMFilCod], T1.[CMEmpCod], T2.[CETm2QtdC], T1.[CETm2EstAt], T1.[CETm2QtdVd] FROM ([CETm2] T1 WITH (UPDLOCK) LEFT JOIN [cetempm2] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod] AND T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @AV9CMEmpCod and T1.[CMFilCod] = @AV10CMFilCod and T1.[CETm2DesPr] = @AV11CETm2DesPro and T1.[CETm2Prg] = @AV27CETm2Prg and T1.[CETM2CodBa] = @AV20CETM2CodBar and T1.[CEProCod] = @AV12CEProCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2DesPr], T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CEProCod], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V23,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P005V23", "SELECT T1.[CETM2CodBa], T1.[CETm2ProCo], T1.[CETm2DesPr], T1.[CETm2Prg], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2QtdC], T1.[CETm2EstAt], T1.[CETm2QtdVd] FROM [CETm2] T1 WITH (UPDLOCK) WHERE T1.[CMEmpCod] = @AV9CMEmpCod and T1.[CMFilCod] = @AV10CMFilCod and T1.[CETm2DesPr] = @AV11CETm2DesPro and T1.[CETm2Prg] = @AV27CETm2Prg and T1.[CETM2CodBa] = @AV20CETM2CodBar and T1.[CEProCod] = @AV12CEProCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2DesPr], T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CEProCod], T1.[CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V23,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P005V24", "UPDATE [CETm2] SET [CETm2QtdC]=@CETm2QtdC, [CETm2QtdVd]=@CETm2QtdVd  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETm2DesPr] = @CETm2DesPr AND [CETm2Prg] = @CETm2Prg AND [CETM2CodBa] = @CETM2CodBa AND [CETm2ProCo] = @CETm2ProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V24)
-					,new CursorDef("P005V25", "UPDATE [CETm2] SET [CMEmpCod]=@AV9CMEmpCod  WHERE [CMFilCod] = @AV10CMFilCod AND [CETm2DesPr] = @AV11CETm2DesPro AND [CETm2Prg] = @AV27CETm2Prg AND [CETM2CodBa] = @AV20CETM2CodBar AND [CEProCod] = @AV12CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V25)
+					,new CursorDef("P005V25", "UPDATE [CETm2] SET [CETm2QtdC]=0  WHERE [CMEmpCod] = @AV9CMEmpCod AND [CMFilCod] = @AV10CMFilCod AND [CETm2DesPr] = @AV11CETm2DesPro AND [CETm2Prg] = @AV27CETm2Prg AND [CETM2CodBa] = @AV20CETM2CodBar AND [CEProCod] = @AV12CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V25)
 					,new CursorDef("P005V26", "SELECT [CETM2CodBa], [CETm2Prg], [CETm2ProCo], [CETm2DesPr], [CMFilCod], [CMEmpCod], [CETM2NomAu], [CETM2TotCu], [CETM2TotVd], [CETm2EstAt], [CETm2Idx], [CETm2Pre2], [CETM2Nro01], [CETM2Nro02], [CETM2Nro03], [CETM2Nro04], [CETM2Nro05], [CETM2VN11], [CETM2VN12], [CETM2VN13], [CETM2VN14], [CETM2VN15], [CETM2VN16], [CETM2VN17], [CETM2VN18], [CETM2VN19], [CETM2VN20], [CETM2VV21], [CETM2VV22], [CETM2VV23], [CETM2VV24], [CETM2VV25], [CETM2VV26], [CETM2VV27], [CETM2VV28], [CETM2VV29], [CETM2VV30] FROM [CETm2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod and [CMFilCod] = @AV10CMFilCod and [CETm2DesPr] = @AV11CETm2DesPro and [CETm2Prg] = @AV27CETm2Prg and [CETM2CodBa] = @AV20CETM2CodBar and [CEProCod] = @AV12CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CEProCod], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V26,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P005V27", "UPDATE [CETm2] SET [CETM2TotCu]=@CETM2TotCu, [CETM2TotVd]=@CETM2TotVd, [CETm2EstAt]=@CETm2EstAt, [CETm2Idx]=@CETm2Idx, [CETm2Pre2]=@CETm2Pre2, [CETM2Nro01]=@CETM2Nro01, [CETM2Nro02]=@CETM2Nro02, [CETM2Nro03]=@CETM2Nro03, [CETM2Nro04]=@CETM2Nro04, [CETM2Nro05]=@CETM2Nro05, [CETM2VN11]=@CETM2VN11, [CETM2VN12]=@CETM2VN12, [CETM2VN13]=@CETM2VN13, [CETM2VN14]=@CETM2VN14, [CETM2VN15]=@CETM2VN15, [CETM2VN16]=@CETM2VN16, [CETM2VN17]=@CETM2VN17, [CETM2VN18]=@CETM2VN18, [CETM2VN19]=@CETM2VN19, [CETM2VN20]=@CETM2VN20, [CETM2VV21]=@CETM2VV21, [CETM2VV22]=@CETM2VV22, [CETM2VV23]=@CETM2VV23, [CETM2VV24]=@CETM2VV24, [CETM2VV25]=@CETM2VV25, [CETM2VV26]=@CETM2VV26, [CETM2VV27]=@CETM2VV27, [CETM2VV28]=@CETM2VV28, [CETM2VV29]=@CETM2VV29, [CETM2VV30]=@CETM2VV30  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETm2DesPr] = @CETm2DesPr AND [CETm2Prg] = @CETm2Prg AND [CETM2CodBa] = @CETM2CodBa AND [CETm2ProCo] = @CETm2ProCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V27)
 					,new CursorDef("P005V28", "INSERT INTO [CETm2]([CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo], [CEProCod], [CETm2Idx], [CETm2Cor], [CETm2Nro], [CETM2PCNID], [CETM2NomAu], [CETm2EstAt], [CETm2QtdC], [CETm2Pre1], [CETm2Pre2], [CETM2Cus], [CETM2TotCu], [CETM2TotVd], [CETM2Vlr02], [CETM2CusAu], [CETM2VdaAu], [CETM2Cha1A], [CETM2Vlr01], [CETM2Cha1B], [CETM2Nro01], [CETM2Nro02], [CETM2Nro03], [CETM2Nro04], [CETM2Nro05], [CETM2VC01], [CETM2VC02], [CETM2VC03], [CETM2VC04], [CETM2VC05], [CETM2VC06], [CETM2VC07], [CETM2VC08], [CETM2VC09], [CETM2VC10], [CETM2VN11], [CETM2VN12], [CETM2VN13], [CETM2VN14], [CETM2VN15], [CETM2VN16], [CETM2VN17], [CETM2VN18], [CETM2VN19], [CETM2VN20], [CETM2VV21], [CETM2VV22], [CETM2VV23], [CETM2VV24], [CETM2VV25], [CETM2VV26], [CETM2VV27], [CETM2VV28], [CETM2VV29], [CETM2VV30], [CETM2VD31], [CETm2VD32], [CETM2VD33], [CETm2VD34], [CETm2VD35]) VALUES(@CMEmpCod, @CMFilCod, @CETm2DesPr, @CETm2Prg, @CETM2CodBa, @CETm2ProCo, @CEProCod, @CETm2Idx, @CETm2Cor, @CETm2Nro, @CETM2PCNID, @CETM2NomAu, @CETm2EstAt, @CETm2QtdC, @CETm2Pre1, @CETm2Pre2, @CETM2Cus, @CETM2TotCu, @CETM2TotVd, @CETM2Vlr02, @CETM2CusAu, @CETM2VdaAu, @CETM2Cha1A, @CETM2Vlr01, @CETM2Cha1B, @CETM2Nro01, @CETM2Nro02, @CETM2Nro03, @CETM2Nro04, @CETM2Nro05, @CETM2VC01, @CETM2VC02, @CETM2VC03, @CETM2VC04, @CETM2VC05, @CETM2VC06, @CETM2VC07, @CETM2VC08, @CETM2VC09, @CETM2VC10, @CETM2VN11, @CETM2VN12, @CETM2VN13, @CETM2VN14, @CETM2VN15, @CETM2VN16, @CETM2VN17, @CETM2VN18, @CETM2VN19, @CETM2VN20, @CETM2VV21, @CETM2VV22, @CETM2VV23, @CETM2VV24, @CETM2VV25, @CETM2VV26, @CETM2VV27, @CETM2VV28, @CETM2VV29, @CETM2VV30, @CETM2VD31, @CETm2VD32, @CETM2VD33, @CETm2VD34, @CETm2VD35)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V28)
-					,new CursorDef("P005V29", "UPDATE [CETm2] SET [CMEmpCod]=@AV9CMEmpCod  WHERE [CMFilCod] = @AV10CMFilCod AND [CETm2DesPr] = @AV11CETm2DesPro AND [CETm2Prg] = @AV27CETm2Prg AND [CETM2CodBa] = @AV20CETM2CodBar", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V29)
+					,new CursorDef("P005V29", "UPDATE [CETm2] SET [CETm2QtdC]=0  WHERE [CMEmpCod] = @AV9CMEmpCod AND [CMFilCod] = @AV10CMFilCod AND [CETm2DesPr] = @AV11CETm2DesPro AND [CETm2Prg] = @AV27CETm2Prg AND [CETM2CodBa] = @AV20CETM2CodBar", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP005V29)
 					,new CursorDef("P005V30", "SELECT [CEProCod], [CMEmpCod], [CEProDes] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod and [CEProCod] = @AV12CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP005V30,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}

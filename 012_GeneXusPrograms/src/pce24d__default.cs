@@ -65,19 +65,19 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP01DT10;
 				prmP01DT10 = new Object[] {
-				new Object[] {"@CEProNCM",SqlDbType.Int,9,0} ,
+				new Object[] {"@CEProNCM",SqlDbType.Decimal,10,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01DT2", "SELECT [CEProCodBa], [CEProNCM], [CEProCod], [CMEmpCod] FROM [CEPro] WITH (UPDLOCK) ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DT2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01DT3", "SELECT [CMEXNEAN], [CMEXNNCM] FROM [CMEXN] WITH (NOLOCK) WHERE [CEProCod] = @CEProCod ORDER BY [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DT3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01DT3", "SELECT [CMEXNEAN], [CMEXNNCM] FROM [CMEXN] WITH (NOLOCK) WHERE [CMEXNEAN] = @CEProCod ORDER BY [CMEXNEAN]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DT3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01DT4", "INSERT INTO [CMEXN]([CMEXNEAN], [CMEXNNCM]) VALUES(@CMEXNEAN, @CMEXNNCM)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01DT4)
-					,new CursorDef("P01DT5", "SELECT [CMEXNEAN], [CMEXNNCM] FROM [CMEXN] WITH (NOLOCK) WHERE [CEProCodBa] = @CEProCodBa ORDER BY [CEProCodBa]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DT5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01DT5", "SELECT [CMEXNEAN], [CMEXNNCM] FROM [CMEXN] WITH (NOLOCK) WHERE [CMEXNEAN] = @CEProCodBa ORDER BY [CMEXNEAN]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DT5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01DT6", "INSERT INTO [CMEXN]([CMEXNEAN], [CMEXNNCM]) VALUES(@CMEXNEAN, @CMEXNNCM)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01DT6)
 					,new CursorDef("P01DT7", "SELECT [CEProCodBa], [CEProCod], [CEProNCM], [CMEmpCod] FROM [CEPro] WITH (UPDLOCK) ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DT7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01DT8", "SELECT [CMEXNEAN], [CMEXNNCM] FROM [CMEXN] WITH (NOLOCK) WHERE [CEProCod] = @CEProCod ORDER BY [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DT8,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01DT9", "SELECT [CMEXNEAN], [CMEXNNCM] FROM [CMEXN] WITH (NOLOCK) WHERE [CEProCodBa] = @CEProCodBa ORDER BY [CEProCodBa]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DT9,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01DT8", "SELECT [CMEXNEAN], [CMEXNNCM] FROM [CMEXN] WITH (NOLOCK) WHERE [CMEXNEAN] = @CEProCod ORDER BY [CMEXNEAN]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DT8,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01DT9", "SELECT [CMEXNEAN], [CMEXNNCM] FROM [CMEXN] WITH (NOLOCK) WHERE [CMEXNEAN] = @CEProCodBa ORDER BY [CMEXNEAN]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01DT9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01DT10", "UPDATE [CEPro] SET [CEProNCM]=@CEProNCM  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01DT10)
 				};
 			}

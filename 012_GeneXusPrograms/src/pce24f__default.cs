@@ -80,6 +80,7 @@ namespace GeneXus.Programs {
 				Object[] prmP01JZ8;
 				prmP01JZ8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CECGSCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEGrpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CESgrCod",SqlDbType.SmallInt,4,0}
 				};
@@ -171,20 +172,20 @@ namespace GeneXus.Programs {
 					,new CursorDef("P01JZ3", "SELECT [CMEmpCod], [CESgrCod], [CEGrpCod], [CESgrDes] FROM [CESgr] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV19Dst_CEGrpCod and [CESgrCod] = @AV20Dst_CESgrCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JZ3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01JZ4", "DELETE FROM [CETM23]  WHERE [CMEmpCod] = @CMEmpCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01JZ4)
 					,new CursorDef("P01JZ5", "SELECT [CESgrCod], [CEGrpCod], [CMEmpCod], [CECGSPerVd], [CECGSCod] FROM [CECGS] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV19Dst_CEGrpCod and [CESgrCod] = @AV20Dst_CESgrCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JZ5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01JZ6", "SELECT [CESgrCod], [CEGrpCod], [CECGSPrcDs], [CECGSPerVd], [CECGSCod], [CMEmpCod] FROM [CECGS] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CESgrCod] = @AV17Org_CEGrpCod and [Org_CESgrCod] = @AV18Org_CESgrCod ORDER BY [CMEmpCod], [CESgrCod], [Org_CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JZ6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01JZ6", "SELECT [CESgrCod], [CEGrpCod], [CECGSPrcDs], [CECGSPerVd], [CECGSCod], [CMEmpCod] FROM [CECGS] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV17Org_CEGrpCod and [CESgrCod] = @AV18Org_CESgrCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JZ6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01JZ7", "INSERT INTO [CECGS]([CMEmpCod], [CECGSCod], [CEGrpCod], [CESgrCod], [CECGSPerVd], [CECGSPrcDs]) VALUES(@CMEmpCod, @CECGSCod, @CEGrpCod, @CESgrCod, @CECGSPerVd, @CECGSPrcDs)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01JZ7)
-					,new CursorDef("P01JZ8", "DELETE FROM [CECGS]  WHERE [CMEmpCod] = @CMEmpCod AND [CEGrpCod] = @CEGrpCod AND [CESgrCod] = @CESgrCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01JZ8)
+					,new CursorDef("P01JZ8", "DELETE FROM [CECGS]  WHERE [CMEmpCod] = @CMEmpCod AND [CECGSCod] = @CECGSCod AND [CEGrpCod] = @CEGrpCod AND [CESgrCod] = @CESgrCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01JZ8)
 					,new CursorDef("P01JZ9", "SELECT [CESgrCod], [CEGrpCod], [CMEmpCod], [CETGAAno] FROM [CETSA] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV19Dst_CEGrpCod and [CESgrCod] = @AV20Dst_CESgrCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod], [CETGAAno]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JZ9,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01JZ10", "SELECT [CESgrCod], [CEGrpCod], [CETGAAno], [CMEmpCod] FROM [CETSA] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CETGAAno] = @AV17Org_CEGrpCod and [CEGrpCod] = @AV18Org_CESgrCod ORDER BY [CMEmpCod], [CETGAAno], [CEGrpCod], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JZ10,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01JZ10", "SELECT [CESgrCod], [CEGrpCod], [CETGAAno], [CMEmpCod] FROM [CETSA] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV17Org_CEGrpCod and [CESgrCod] = @AV18Org_CESgrCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod], [CETGAAno]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JZ10,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01JZ11", "INSERT INTO [CETSA]([CMEmpCod], [CETGAAno], [CEGrpCod], [CESgrCod]) VALUES(@CMEmpCod, @CETGAAno, @CEGrpCod, @CESgrCod)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01JZ11)
 					,new CursorDef("P01JZ12", "DELETE FROM [CETSA]  WHERE [CMEmpCod] = @CMEmpCod AND [CETGAAno] = @CETGAAno AND [CEGrpCod] = @CEGrpCod AND [CESgrCod] = @CESgrCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01JZ12)
 					,new CursorDef("P01JZ13", "SELECT [CEGrpCod], [CESgrCod], [CMEmpCod], [CETSMQtdCo], [CETGAAno], [CETSMMes] FROM [CETSM] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV19Dst_CEGrpCod and [CESgrCod] = @AV20Dst_CESgrCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod], [CETGAAno], [CETSMMes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JZ13,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01JZ14", "SELECT [CEGrpCod], [CESgrCod], [CETSMQtdCo], [CETSMEstAt], [CETSMVlrCu], [CETSMVlrVd], [CETSMQtdVd], [CETSMMes], [CETGAAno], [CMEmpCod] FROM [CETSM] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CETGAAno] = @AV17Org_CEGrpCod and [CEGrpCod] = @AV18Org_CESgrCod ORDER BY [CMEmpCod], [CETGAAno], [CEGrpCod], [CESgrCod], [CETSMMes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JZ14,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01JZ14", "SELECT [CEGrpCod], [CESgrCod], [CETSMQtdCo], [CETSMEstAt], [CETSMVlrCu], [CETSMVlrVd], [CETSMQtdVd], [CETSMMes], [CETGAAno], [CMEmpCod] FROM [CETSM] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV17Org_CEGrpCod and [CESgrCod] = @AV18Org_CESgrCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod], [CETGAAno], [CETSMMes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JZ14,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01JZ15", "INSERT INTO [CETSM]([CMEmpCod], [CETGAAno], [CEGrpCod], [CESgrCod], [CETSMMes], [CETSMQtdVd], [CETSMVlrVd], [CETSMVlrCu], [CETSMEstAt], [CETSMQtdCo]) VALUES(@CMEmpCod, @CETGAAno, @CEGrpCod, @CESgrCod, @CETSMMes, @CETSMQtdVd, @CETSMVlrVd, @CETSMVlrCu, @CETSMEstAt, @CETSMQtdCo)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01JZ15)
 					,new CursorDef("P01JZ16", "DELETE FROM [CETSM]  WHERE [CMEmpCod] = @CMEmpCod AND [CETGAAno] = @CETGAAno AND [CEGrpCod] = @CEGrpCod AND [CESgrCod] = @CESgrCod AND [CETSMMes] = @CETSMMes", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01JZ16)
-					,new CursorDef("P01JZ17", "UPDATE [CEPro] SET [CEGrpCod]=@AV19Dst_CEGrpCod, [CESgrCod]=@AV20Dst_CESgrCod  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @AV17Org_CEGrpCod AND [Org_CESgrCod] = @AV18Org_CESgrCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01JZ17)
+					,new CursorDef("P01JZ17", "UPDATE [CEPro] SET [CEGrpCod]=@AV19Dst_CEGrpCod, [CESgrCod]=@AV20Dst_CESgrCod  WHERE [CMEmpCod] = @CMEmpCod AND [CEGrpCod] = @AV17Org_CEGrpCod AND [CESgrCod] = @AV18Org_CESgrCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01JZ17)
 					,new CursorDef("P01JZ18", "DELETE FROM [CESgr]  WHERE [CMEmpCod] = @CMEmpCod AND [CEGrpCod] = @AV17Org_CEGrpCod AND [CESgrCod] = @AV18Org_CESgrCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01JZ18)
-					,new CursorDef("P01JZ19", "SELECT COUNT(*) FROM [CESgr] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV17Org_CEGrpCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JZ19,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01JZ19", "SELECT COUNT(*) FROM [CESgr] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV17Org_CEGrpCod",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JZ19,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01JZ20", "DELETE FROM [CEGrp]  WHERE [CMEmpCod] = @CMEmpCod AND [CEGrpCod] = @AV17Org_CEGrpCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01JZ20)
 				};
 			}
@@ -299,8 +300,9 @@ namespace GeneXus.Programs {
 					return;
 				case 6 :
 					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[2]);
-					stmt.SetParameter(3, (short)parms[3]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
 					return;
 				case 7 :
 					stmt.SetParameter(1, (short)parms[0]);

@@ -29,24 +29,24 @@ namespace GeneXus.Programs {
 				Object[] prmP01ZJ2;
 				prmP01ZJ2 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEAgrCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEAgrCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01ZJ3;
 				prmP01ZJ3 = new Object[] {
-				new Object[] {"@CEProNCM",SqlDbType.Int,9,0} ,
+				new Object[] {"@CEProNCM",SqlDbType.Decimal,10,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01ZJ4;
 				prmP01ZJ4 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEAgrCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEAgrCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01ZJ5;
 				prmP01ZJ5 = new Object[] {
 				new Object[] {"@CEProSitTr",SqlDbType.Char,3,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01ZJ2", "SELECT [CMEmpCod], [CEAgrCod], [CEProDes], [CEProCod], [CEProNCM] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEAgrCod] = @CEAgrCod ORDER BY [CMEmpCod], [CEAgrCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01ZJ2,100, GxCacheFrequency.OFF ,true,false )

@@ -50,7 +50,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP01L56;
 				prmP01L56 = new Object[] {
-				new Object[] {"@CESgrNivOr",SqlDbType.Char,9,0} ,
+				new Object[] {"@CESgrNivOr",SqlDbType.Char,40,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEGrpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CESgrCod",SqlDbType.SmallInt,4,0}
@@ -75,8 +75,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP01L60;
 				prmP01L60 = new Object[] {
-				new Object[] {"@n8031CESgrNivOr",SqlDbType.Bit,4,0} ,
-				new Object[] {"@AV21CESgrNivOrd",SqlDbType.Char,2,0} ,
+				new Object[] {"@AV21CESgrNivOrd",SqlDbType.Char,40,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEGrpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV19CESgrCod",SqlDbType.SmallInt,4,0}
@@ -84,13 +83,13 @@ namespace GeneXus.Programs {
 				def= new CursorDef[] {
 					new CursorDef("P01L52", "DELETE FROM [CETM1]  WHERE 1=1", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01L52)
 					,new CursorDef("P01L53", "SELECT [CEGrpCod], [CMEmpCod], [CEGrpDes] FROM [CEGrp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec ORDER BY [CMEmpCod], [CEGrpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01L53,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01L54", "UPDATE [CESgr] SET [CMEmpCod]=@CMEmpCod, [CEGrpCod]=@CEGrpCod  WHERE 1=1", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01L54)
+					,new CursorDef("P01L54", "UPDATE [CESgr] SET [CESgrNivOr]=''  WHERE [CMEmpCod] = @CMEmpCod AND [CEGrpCod] = @CEGrpCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01L54)
 					,new CursorDef("P01L55", "SELECT [CMEmpCod], [CEGrpCod], [CESgrNiv], [CESgrDes], [CESgrCod], [CESgrNivOr] FROM [CESgr] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @CEGrpCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01L55,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01L56", "UPDATE [CESgr] SET [CESgrNivOr]=@CESgrNivOr  WHERE [CMEmpCod] = @CMEmpCod AND [CEGrpCod] = @CEGrpCod AND [CESgrCod] = @CESgrCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01L56)
-					,new CursorDef("P01L57", "SELECT [CMEmpCod], [CEGrpCod], [CESgrNiv], [CESgrDes], [CESgrCod] FROM [CESgr] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @CEGrpCod and [CESgrCod] = @AV17Nivel ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01L57,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01L57", "SELECT [CMEmpCod], [CEGrpCod], [CESgrNiv], [CESgrDes], [CESgrCod] FROM [CESgr] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @CEGrpCod and [CESgrNiv] = @AV17Nivel ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01L57,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01L58", "SELECT [CMEmpCod], [CEGrpCod], [CESgrCod], [CESgrNivOr], [CESgrNivCo], [CESgrNiv] FROM [CESgr] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @CEGrpCod and [CESgrCod] = @AV19CESgrCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01L58,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01L59", "SELECT [CESgrCod], [CEGrpCod], [CMEmpCod], [CESgrDes], [CESgrNivOr] FROM [CESgr] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV9Ec and [CEGrpCod] = @AV18CEGrpCod and [CESgrNivCo] = @AV22CESgrNivCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrNivCo], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01L59,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01L60", "UPDATE [CESgr] SET [n8031CESgrNivOr]=@n8031CESgrNivOr, [CESgrNivOrd]=@AV21CESgrNivOrd  WHERE [CMEmpCod] = @CMEmpCod AND [CEGrpCod] = @CEGrpCod AND [CESgrCod] = @AV19CESgrCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01L60)
+					,new CursorDef("P01L60", "UPDATE [CESgr] SET [CESgrNivOr]=@AV21CESgrNivOrd  WHERE [CMEmpCod] = @CMEmpCod AND [CEGrpCod] = @CEGrpCod AND [CESgrCod] = @AV19CESgrCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01L60)
 				};
 			}
 		}
@@ -195,11 +194,17 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(3, (short)parms[2]);
 					return;
 				case 8 :
-					stmt.SetParameter(1, (bool)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
+					if ( (bool)parms[0] )
+					{
+						stmt.setNull( 1 , SqlDbType.Char );
+					}
+					else
+					{
+						stmt.SetParameter(1, (string)parms[1]);
+					}
+					stmt.SetParameter(2, (short)parms[2]);
+					stmt.SetParameter(3, (short)parms[3]);
+					stmt.SetParameter(4, (short)parms[4]);
 					return;
 			}
 		}

@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
 				Object[] prmP02TV4;
 				prmP02TV4 = new Object[] {
 				new Object[] {"@AV11Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV18CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP02TV5;
 				prmP02TV5 = new Object[] {
@@ -53,8 +53,8 @@ namespace GeneXus.Programs {
 				Object[] prmP02TV6;
 				prmP02TV6 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEAgrCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEAgrCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProDesCo",SqlDbType.VarChar,120,0} ,
 				new Object[] {"@CEGrpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CESgrCod",SqlDbType.SmallInt,4,0} ,
@@ -66,10 +66,10 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProDtaTr",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEProDta1T",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEProNomLa",SqlDbType.VarChar,40,0} ,
-				new Object[] {"@CERepCod",SqlDbType.Int,9,0} ,
+				new Object[] {"@CERepCod",SqlDbType.Decimal,10,0} ,
 				new Object[] {"@CEProCST",SqlDbType.Char,3,0} ,
 				new Object[] {"@CEProUnd",SqlDbType.Char,10,0} ,
-				new Object[] {"@CEProNCM",SqlDbType.Int,9,0}
+				new Object[] {"@CEProNCM",SqlDbType.Decimal,10,0}
 				};
 				Object[] prmP02TV7;
 				prmP02TV7 = new Object[] {
@@ -78,7 +78,7 @@ namespace GeneXus.Programs {
 				Object[] prmP02TV8;
 				prmP02TV8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProFCUsu",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CEProFEstM",SqlDbType.Decimal,18,4} ,
@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
 				Object[] prmP02TV9;
 				prmP02TV9 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP02TV10;
 				prmP02TV10 = new Object[] {
@@ -98,10 +98,10 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProAlqPi",SqlDbType.Decimal,8,4} ,
 				new Object[] {"@CEProAlqCo",SqlDbType.Decimal,8,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02TV2", "SELECT T1.[CMFilCod], T1.[CMEmpCod], T2.[CMEmpCEPrx] FROM ([CMFil] T1 WITH (NOLOCK) LEFT JOIN [cmemp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV11Ec and T1.[FilCod] = @AV12FilCod ORDER BY T1.[CMEmpCod], T1.[FilCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02TV2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02TV2", "SELECT T1.[CMFilCod], T1.[CMEmpCod], T2.[CMEmpCEPrx] FROM ([CMFil] T1 WITH (NOLOCK) LEFT JOIN [cmemp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV11Ec and T1.[CMFilCod] = @AV12FilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02TV2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02TV3", "UPDATE [CmEmp] SET [CMEmpCEPrx]=@CMEmpCEPrx  WHERE [CMEmpCod] = @CMEmpCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02TV3)
 					,new CursorDef("P02TV4", "SELECT [CEProCod], [CMEmpCod], [CEProDes] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV11Ec and [CEProCod] = @AV18CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02TV4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02TV5", "SELECT [CMEmpCod], [CESgrDes], [CEGrpCod], [CESgrCod] FROM [CESgr] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11Ec ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02TV5,100, GxCacheFrequency.OFF ,true,false )

@@ -49,7 +49,7 @@ namespace GeneXus.Programs {
 				prmP006X4 = new Object[] {
 				new Object[] {"@CEProPAg",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP006X5;
 				prmP006X5 = new Object[] {
@@ -58,43 +58,43 @@ namespace GeneXus.Programs {
 				Object[] prmP006X7;
 				prmP006X7 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP006X8;
 				prmP006X8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP006X9;
 				prmP006X9 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP006X10;
 				prmP006X10 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP006X11;
 				prmP006X11 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP006X12;
 				prmP006X12 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP006X17;
 				prmP006X17 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmP006X18;
 				prmP006X18 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC12;
 				prmC12 = new Object[] {
@@ -102,19 +102,19 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEKT2TotCu",SqlDbType.Decimal,12,3} ,
 				new Object[] {"@CEKT2QTDOr",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmC13;
 				prmC13 = new Object[] {
 				new Object[] {"@CEProPAg",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC14;
 				prmC14 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P006X2", "SELECT [CMEmpCod], [CMEmpPAg] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006X2,100, GxCacheFrequency.OFF ,true,false )
@@ -125,10 +125,10 @@ namespace GeneXus.Programs {
 					,new CursorDef("P006X8", "DELETE FROM [CEKT2]  WHERE [CMEmpCod] = @CMEmpCod AND [CEKT1CodOr] = @CEKT1CodOr", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP006X8)
 					,new CursorDef("P006X9", "DELETE FROM [CEKT1]  WHERE [CMEmpCod] = @CMEmpCod AND [CEKT1CodOr] = @CEKT1CodOr", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP006X9)
 					,new CursorDef("P006X10", "SELECT [CMEmpCod], [CEKT1CodOr], [CEKT2Qtd], [CEKT2CodPr] FROM [CEKT2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT1CodOr] = @CEKT1CodOr ORDER BY [CMEmpCod], [CEKT1CodOr], [CEKT2CodPr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006X10,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P006X11", "SELECT [CMEmpCod], [CEProCod], [CEProPAg], [CEProDes] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT1CodOr] = @CEKT1CodOr ORDER BY [CMEmpCod], [CEKT1CodOr], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006X11,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P006X11", "SELECT [CMEmpCod], [CEProCod], [CEProPAg], [CEProDes] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEKT1CodOr ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006X11,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P006X12", "SELECT [CEKT2CodPr], [CMEmpCod], [CEKT1CodOr], [CEKT2Qtd], [CEKT2TotVd], [CEKT2TotCu], [CEKT2QTDOr] FROM [CEKT2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT1CodOr] = @CEKT1CodOr ORDER BY [CMEmpCod], [CEKT1CodOr], [CEKT2CodPr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006X12,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P006X17", "SELECT [CEKT2PreVd] FROM [CEKT2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT1CodOr] = @CEKT1CodOr and [CEKT2CodPr] = @CEKT2CodPr ORDER BY [CMEmpCod], [CEKT1CodOr], [CEKT2CodPr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006X17,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P006X18", "SELECT [CEKT2PreCu] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT2CodPr] = @CEKT2CodPr ORDER BY [CMEmpCod], [CEKT2CodPr], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006X18,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P006X18", "SELECT [CEPro1Cus] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEKT2CodPr ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006X18,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C12", "UPDATE [CEKT2] SET [CEKT2TotVd]=@CEKT2TotVd, [CEKT2TotCu]=@CEKT2TotCu, [CEKT2QTDOr]=@CEKT2QTDOr  WHERE [CMEmpCod] = @CMEmpCod AND [CEKT1CodOr] = @CEKT1CodOr AND [CEKT2CodPr] = @CEKT2CodPr", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC12)
 					,new CursorDef("C13", "UPDATE [CEPro] SET [CEProPAg]=@CEProPAg  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC13)
 					,new CursorDef("C14", "DELETE FROM [CEKT1]  WHERE [CMEmpCod] = @CMEmpCod AND [CEKT1CodOr] = @CEKT1CodOr", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC14)

@@ -42,14 +42,14 @@ namespace GeneXus.Programs {
 				Object[] prmP006Y3;
 				prmP006Y3 = new Object[] {
 				new Object[] {"@AV11CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CROrc5ProK",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CROrc5ProK",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV13CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmC2;
 				prmC2 = new Object[] {
 				new Object[] {"@CEProFlg",SqlDbType.VarChar,1,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC3;
 				prmC3 = new Object[] {
@@ -58,37 +58,37 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProFFlg",SqlDbType.VarChar,1,0} ,
 				new Object[] {"@CEProFQtdV",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmC4;
 				prmC4 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP006Y7;
 				prmP006Y7 = new Object[] {
-				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV11CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV8CEKT1CodOrg",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV8CEKT1CodOrg",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP006Y12;
 				prmP006Y12 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP006Y13;
 				prmP006Y13 = new Object[] {
 				new Object[] {"@AV11CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV13CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmC8;
 				prmC8 = new Object[] {
 				new Object[] {"@CEProFlg",SqlDbType.VarChar,1,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC9;
 				prmC9 = new Object[] {
@@ -97,24 +97,24 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProFFlg",SqlDbType.VarChar,1,0} ,
 				new Object[] {"@CEProFQtdV",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmC10;
 				prmC10 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P006Y2", "SELECT [CROrc5ProK], [CROrc2ProC], [CROrc5CusU], [CROrc5Qtd], [CROrcDtaHo], [CMFilCod], [CMEmpCod], [CROrc5SalQ], [CROrc5VdaU], [CROrc2Ite], [CROrc5Tip] FROM [CROrc5] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11CMEmpCod and [CMFilCod] = @AV13CMFilCod and [CROrcDtaHo] = @AV33CROrcDtaHor ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC], [CROrc5ProK], [CROrc5Tip]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006Y2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P006Y3", "SELECT [CEProCod], [CEProFilCo], [CMEmpCod], [CEProFQtdA], [CEProDes], [CEProFDtaT], [CEProFFlg], [CEProFlg], [CEProFQtdV] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV11CMEmpCod and [CROrc5ProK] = @CROrc5ProK and [CMFilCod] = @AV13CMFilCod ORDER BY [CMEmpCod], [CROrc5ProK], [CMFilCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006Y3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P006Y3", "SELECT [CEProCod], [CEProFilCo], [CMEmpCod], [CEProFQtdA], [CEProDes], [CEProFDtaT], [CEProFFlg], [CEProFlg], [CEProFQtdV] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV11CMEmpCod and [CEProCod] = @CROrc5ProK and [CEProFilCo] = @AV13CMFilCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006Y3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C2", "UPDATE [CEPro] SET [CEProFlg]=@CEProFlg  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC2)
 					,new CursorDef("C3", "UPDATE [CEProF] SET [CEProFQtdA]=@CEProFQtdA, [CEProFDtaT]=@CEProFDtaT, [CEProFFlg]=@CEProFFlg, [CEProFQtdV]=@CEProFQtdV  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC3)
 					,new CursorDef("C4", "INSERT INTO [CEProF]([CMEmpCod], [CEProCod], [CEProFilCo]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC4)
-					,new CursorDef("P006Y7", "SELECT [CEProCod], [CEKT1CodOr], [CMEmpCod], [CEKT2PreCu] FROM [CEKT1] WITH (NOLOCK) WHERE [CEKT2CodPr] = @CEKT2CodPr and [CMEmpCod] = @AV11CMEmpCod and [CEKT1CodOr] = @AV8CEKT1CodOrg ORDER BY [CEKT2CodPr], [CMEmpCod], [CEKT1CodOr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006Y7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P006Y7", "SELECT T1.[CEProCod], T1.[CEKT1CodOr], T1.[CMEmpCod], T2.[CEPro1Cus] FROM ([CEKT1] T1 WITH (NOLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = @CEKT2CodPr) WHERE T1.[CMEmpCod] = @AV11CMEmpCod and T1.[CEKT1CodOr] = @AV8CEKT1CodOrg ORDER BY T1.[CMEmpCod], T1.[CEKT1CodOr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006Y7,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P006Y12", "SELECT [CMEmpCod], [CEKT1CodOr], [CEProCod], [CEKT2CodPr], [CEKT2Qtd], [CEKT2PreCu], [CEKT2PreVd] FROM [CEKT2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT1CodOr] = @CEKT1CodOr ORDER BY [CMEmpCod], [CEKT1CodOr], [CEKT2CodPr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006Y12,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P006Y13", "SELECT [CEProCod], [CEProFilCo], [CMEmpCod], [CEProFQtdA], [CEProDes], [CEProFDtaT], [CEProFFlg], [CEProFlg], [CEProFQtdV] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV11CMEmpCod and [CEKT2CodPr] = @CEKT2CodPr and [CMFilCod] = @AV13CMFilCod ORDER BY [CMEmpCod], [CEKT2CodPr], [CMFilCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006Y13,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P006Y13", "SELECT [CEProCod], [CEProFilCo], [CMEmpCod], [CEProFQtdA], [CEProDes], [CEProFDtaT], [CEProFFlg], [CEProFlg], [CEProFQtdV] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV11CMEmpCod and [CEProCod] = @CEKT2CodPr and [CEProFilCo] = @AV13CMFilCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006Y13,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C8", "UPDATE [CEPro] SET [CEProFlg]=@CEProFlg  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC8)
 					,new CursorDef("C9", "UPDATE [CEProF] SET [CEProFQtdA]=@CEProFQtdA, [CEProFDtaT]=@CEProFDtaT, [CEProFFlg]=@CEProFFlg, [CEProFQtdV]=@CEProFQtdV  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC9)
 					,new CursorDef("C10", "INSERT INTO [CEProF]([CMEmpCod], [CEProCod], [CEProFilCo]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC10)

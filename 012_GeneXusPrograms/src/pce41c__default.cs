@@ -30,37 +30,37 @@ namespace GeneXus.Programs {
 				Object[] prmP019R2;
 				prmP019R2 = new Object[] {
 				new Object[] {"@AV9CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV8CEKT1CodOrg",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV8CEKT1CodOrg",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP019R3;
 				prmP019R3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP019R8;
 				prmP019R8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmP019R9;
 				prmP019R9 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP019R10;
 				prmP019R10 = new Object[] {
 				new Object[] {"@CEKT2TotVd",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CEKT2TotCu",SqlDbType.Decimal,12,3} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P019R2", "SELECT [CEKT1CodOr], [CMEmpCod] FROM [CEKT1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod and [CEKT1CodOr] = @AV8CEKT1CodOrg ORDER BY [CMEmpCod], [CEKT1CodOr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019R2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P019R3", "SELECT [CEKT2CodPr], [CMEmpCod], [CEKT1CodOr], [CEKT2Qtd], [CEKT2TotVd], [CEKT2TotCu] FROM [CEKT2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT1CodOr] = @CEKT1CodOr ORDER BY [CMEmpCod], [CEKT1CodOr], [CEKT2CodPr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019R3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P019R8", "SELECT [CEKT2PreVd] FROM [CEKT2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT1CodOr] = @CEKT1CodOr and [CEKT2CodPr] = @CEKT2CodPr ORDER BY [CMEmpCod], [CEKT1CodOr], [CEKT2CodPr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019R8,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P019R9", "SELECT [CEKT2PreCu] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT2CodPr] = @CEKT2CodPr ORDER BY [CMEmpCod], [CEKT2CodPr], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019R9,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P019R9", "SELECT [CEPro1Cus] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEKT2CodPr ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP019R9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P019R10", "UPDATE [CEKT2] SET [CEKT2TotVd]=@CEKT2TotVd, [CEKT2TotCu]=@CEKT2TotCu  WHERE [CMEmpCod] = @CMEmpCod AND [CEKT1CodOr] = @CEKT1CodOr AND [CEKT2CodPr] = @CEKT2CodPr", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP019R10)
 				};
 			}

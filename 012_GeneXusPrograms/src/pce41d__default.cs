@@ -31,28 +31,28 @@ namespace GeneXus.Programs {
 				Object[] prmP01KA2;
 				prmP01KA2 = new Object[] {
 				new Object[] {"@AV9CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV8CEKT1CodOrg",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV8CEKT1CodOrg",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01KA3;
 				prmP01KA3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01KA8;
 				prmP01KA8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmP01KA9;
 				prmP01KA9 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01KA10;
 				prmP01KA10 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmP01KA11;
@@ -61,14 +61,14 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEKT2TotVd",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CEKT2TotCu",SqlDbType.Decimal,12,3} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEKT1CodOr",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEKT2CodPr",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01KA2", "SELECT [CEKT1CodOr], [CMEmpCod] FROM [CEKT1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod and [CEKT1CodOr] = @AV8CEKT1CodOrg ORDER BY [CMEmpCod], [CEKT1CodOr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01KA2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01KA3", "SELECT [CEKT2CodPr], [CMEmpCod], [CEKT1CodOr], [CEKT2QTDOr], [CEKT2Qtd], [CEKT2TotVd], [CEKT2TotCu] FROM [CEKT2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT1CodOr] = @CEKT1CodOr ORDER BY [CMEmpCod], [CEKT1CodOr], [CEKT2CodPr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01KA3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01KA8", "SELECT [CEKT2PreVd] FROM [CEKT2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT1CodOr] = @CEKT1CodOr and [CEKT2CodPr] = @CEKT2CodPr ORDER BY [CMEmpCod], [CEKT1CodOr], [CEKT2CodPr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01KA8,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01KA9", "SELECT [CEKT2PreCu] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT2CodPr] = @CEKT2CodPr ORDER BY [CMEmpCod], [CEKT2CodPr], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01KA9,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01KA9", "SELECT [CEPro1Cus] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEKT2CodPr ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01KA9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01KA10", "DELETE FROM [CEKT2]  WHERE [CMEmpCod] = @CMEmpCod AND [CEKT1CodOr] = @CEKT1CodOr AND [CEKT2CodPr] = @CEKT2CodPr", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01KA10)
 					,new CursorDef("P01KA11", "UPDATE [CEKT2] SET [CEKT2Qtd]=@CEKT2Qtd, [CEKT2TotVd]=@CEKT2TotVd, [CEKT2TotCu]=@CEKT2TotCu  WHERE [CMEmpCod] = @CMEmpCod AND [CEKT1CodOr] = @CEKT1CodOr AND [CEKT2CodPr] = @CEKT2CodPr", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01KA11)
 				};

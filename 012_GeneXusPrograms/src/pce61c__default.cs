@@ -28,27 +28,27 @@ namespace GeneXus.Programs {
 				Object[] prmP01FE2;
 				prmP01FE2 = new Object[] {
 				new Object[] {"@AV8Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV13CMGenCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV9CEProCod",SqlDbType.BigInt,18,0} ,
+				new Object[] {"@AV13CMGenCod",SqlDbType.Decimal,10,0}
 				};
 				Object[] prmP01FE3;
 				prmP01FE3 = new Object[] {
 				new Object[] {"@CEPrgAtivo",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEPrgObsPa",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CMGenCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0} ,
+				new Object[] {"@CMGenCod",SqlDbType.Decimal,10,0}
 				};
 				Object[] prmP01FE4;
 				prmP01FE4 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CMGenCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.BigInt,18,0} ,
+				new Object[] {"@CMGenCod",SqlDbType.Decimal,10,0} ,
 				new Object[] {"@CEPrgAtivo",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEPrgObsPa",SqlDbType.VarChar,2097152,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P01FE2", "SELECT T1.[CMGenCod], T1.[CEProCod], T1.[CMEmpCod], T1.[CEPrgAtivo], T2.[CEPrgObsPa] FROM ([CEPRG] T1 WITH (UPDLOCK) LEFT JOIN [cprod] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV8Ec and T1.[CEProCod] = @AV9CEProCod and T1.[CMGenCod] = @AV13CMGenCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CMGenCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FE2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P01FE2", "SELECT [CMGenCod], [CEProCod], [CMEmpCod], [CEPrgAtivo], [CEPrgObsPa] FROM [CEPRG] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8Ec and [CEProCod] = @AV9CEProCod and [CMGenCod] = @AV13CMGenCod ORDER BY [CMEmpCod], [CEProCod], [CMGenCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FE2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01FE3", "UPDATE [CEPRG] SET [CEPrgAtivo]=@CEPrgAtivo, [CEPrgObsPa]=@CEPrgObsPa  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CMGenCod] = @CMGenCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01FE3)
 					,new CursorDef("P01FE4", "INSERT INTO [CEPRG]([CMEmpCod], [CEProCod], [CMGenCod], [CEPrgAtivo], [CEPrgObsPa]) VALUES(@CMEmpCod, @CEProCod, @CMGenCod, @CEPrgAtivo, @CEPrgObsPa)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01FE4)
 				};

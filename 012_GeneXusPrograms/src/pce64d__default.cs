@@ -25,12 +25,12 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmP007X2;
 				prmP007X2 = new Object[] {
-				new Object[] {"@AV8CEPCNCodBar",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV8CEPCNCodBar",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P007X2", "SELECT T1.[CECrsCod], T1.[CEPCNCodBa], T1.[CEProCod], T1.[CEPCNIDE], T1.[CMEmpCod], T2.[CEProDes], T1.[CEPCNCor_D], T1.[CEPCNNro], T1.[CEPCNCor], T1.[CEProFilCo] FROM ([CEPCN] T1 WITH (NOLOCK) LEFT JOIN [ceprod] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CEPCNCodBar] = @AV8CEPCNCodBar and T1.[CMEmpCod] = @AV15Ec and T1.[CEProCod] = @AV9CEProCod ORDER BY T1.[CEPCNCodBar], T1.[CMEmpCod], T1.[CEProCod], T1.[CEProFilCo], T1.[CEPCNNro], T1.[CEPCNCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP007X2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P007X2", "SELECT T1.[CECrsCod], T1.[CEPCNCodBa], T1.[CEProCod], T1.[CEPCNIDE], T1.[CMEmpCod], T2.[CEProDes], T1.[CEPCNCor_D], T1.[CEPCNNro], T1.[CEPCNCor], T1.[CEProFilCo] FROM ([CEPCN] T1 WITH (NOLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CEPCNCodBa] = @AV8CEPCNCodBar and T1.[CMEmpCod] = @AV15Ec and T1.[CEProCod] = @AV9CEProCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CEProFilCo], T1.[CEPCNNro], T1.[CEPCNCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP007X2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -26,12 +26,12 @@ namespace GeneXus.Programs {
 				Object[] prmP00852;
 				prmP00852 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV9CEPCNIDE",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P00852", "SELECT T1.[CECrsCod], T1.[CEProCod], T1.[CEProFilCo], T1.[CEPCNIDE], T1.[CMEmpCod], T2.[CEProDes], T1.[CEPCNCor_D], T1.[CEPCNNro], T1.[CEPCNCor] FROM ([CEPCN] T1 WITH (NOLOCK) LEFT JOIN [ceprod] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod and T1.[CEPCNIDE] = @AV9CEPCNIDE and T1.[CEProFilCo] = @CEProFilCo ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CEPCNIDE], T1.[CEProFilCo], T1.[CEPCNNro], T1.[CEPCNCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00852,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P00852", "SELECT T1.[CECrsCod], T1.[CEProCod], T1.[CEProFilCo], T1.[CEPCNIDE], T1.[CMEmpCod], T2.[CEProDes], T1.[CEPCNCor_D], T1.[CEPCNNro], T1.[CEPCNCor] FROM ([CEPCN] T1 WITH (NOLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEProCod] = @CEProCod and T1.[CEPCNIDE] = @AV9CEPCNIDE and T1.[CEProFilCo] = @CEProFilCo ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CEPCNIDE], T1.[CEProFilCo], T1.[CEPCNNro], T1.[CEPCNCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00852,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEGr2Nro",SqlDbType.Char,8,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02NT2", "UPDATE [CEGR2] SET [CMEmpCod]=@AV10CEGr2Qtd  WHERE [CMEmpCod] = @CMEmpCod AND [CEGr1Cod] = @CEGr1Cod AND [CEGr2Nro] = @CEGr2Nro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02NT2)
+					new CursorDef("P02NT2", "UPDATE [CEGR2] SET [CEGr2Qtd]=@AV10CEGr2Qtd  WHERE [CMEmpCod] = @CMEmpCod AND [CEGr1Cod] = @CEGr1Cod AND [CEGr2Nro] = @CEGr2Nro", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02NT2)
 				};
 			}
 		}

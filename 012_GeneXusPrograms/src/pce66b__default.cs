@@ -34,13 +34,13 @@ namespace GeneXus.Programs {
 				Object[] prmP008E3;
 				prmP008E3 = new Object[] {
 				new Object[] {"@AV9CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV10CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV10CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV21CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP008E4;
 				prmP008E4 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProFQtdA",SqlDbType.Decimal,21,5} ,
 				new Object[] {"@CEProFDtaT",SqlDbType.DateTime,8,5} ,
@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
 				Object[] prmP008E5;
 				prmP008E5 = new Object[] {
 				new Object[] {"@AV9CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV10CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV10CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV11CEProFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV17CEPCNNro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@AV8CEPCNCor",SqlDbType.VarChar,70,0}
@@ -63,7 +63,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEPCNIdx",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@CEPCNQtdEt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEPCNNro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CEPCNCor",SqlDbType.VarChar,70,0}
@@ -71,11 +71,11 @@ namespace GeneXus.Programs {
 				Object[] prmP008E7;
 				prmP008E7 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEPCNNro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CEPCNCor",SqlDbType.VarChar,70,0} ,
-				new Object[] {"@CEPCNCodBa",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEPCNCodBa",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEPCNQtdAt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEPCNQTDV1",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEPCNIDE",SqlDbType.SmallInt,4,0} ,
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
 					new CursorDef("P008E2", "SELECT [CMFilBai], [CMFilCod], [CMEmpCod] FROM [CMFil] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP008E2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P008E3", "SELECT [CEProFilCo], [CEProCod], [CMEmpCod], [CEProFCUsu] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod and [CEProCod] = @AV10CEProCod and [CMFilCod] = @AV21CMFilCod ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP008E3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P008E4", "INSERT INTO [CEProF]([CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA], [CEProFDtaT], [CEProFCDta], [CEProFCPrg], [CEProFCHor]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo, @CEProFQtdA, @CEProFDtaT, @CEProFCDta, @CEProFCPrg, @CEProFCHor)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP008E4)
-					,new CursorDef("P008E5", "SELECT [CEPCNCor], [CEPCNNro], [CEProFilCo], [CEProCod], [CMEmpCod], [CEPCNPrg], [CEPCNQtdAt], [CEPCNQTDV1], [CEPCNCodBa], [CEPCNIdx], [CEPCNQtdEt] FROM [CEPCN] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod and [CEProCod] = @AV10CEProCod and [CEProFilCod] = @AV11CEProFilCod and [CEPCNNro] = @AV17CEPCNNro and [CEPCNCor] = @AV8CEPCNCor ORDER BY [CMEmpCod], [CEProCod], [CEProFilCod], [CEPCNNro], [CEPCNCor], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP008E5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P008E5", "SELECT [CEPCNCor], [CEPCNNro], [CEProFilCo], [CEProCod], [CMEmpCod], [CEPCNPrg], [CEPCNQtdAt], [CEPCNQTDV1], [CEPCNCodBa], [CEPCNIdx], [CEPCNQtdEt] FROM [CEPCN] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV9CMEmpCod and [CEProCod] = @AV10CEProCod and [CEProFilCo] = @AV11CEProFilCod and [CEPCNNro] = @AV17CEPCNNro and [CEPCNCor] = @AV8CEPCNCor ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo], [CEPCNNro], [CEPCNCor], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP008E5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P008E6", "UPDATE [CEPCN] SET [CEPCNQtdAt]=@CEPCNQtdAt, [CEPCNQTDV1]=@CEPCNQTDV1, [CEPCNIdx]=@CEPCNIdx, [CEPCNQtdEt]=@CEPCNQtdEt  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo AND [CEPCNNro] = @CEPCNNro AND [CEPCNCor] = @CEPCNCor", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP008E6)
 					,new CursorDef("P008E7", "INSERT INTO [CEPCN]([CMEmpCod], [CEProCod], [CEProFilCo], [CEPCNNro], [CEPCNCor], [CEPCNCodBa], [CEPCNQtdAt], [CEPCNQTDV1], [CEPCNIDE], [CEPCNPrg], [CEPCNUsu], [CEPCNTst], [CEPCNIdx], [CEPCNQtdEt]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo, @CEPCNNro, @CEPCNCor, @CEPCNCodBa, @CEPCNQtdAt, @CEPCNQTDV1, @CEPCNIDE, @CEPCNPrg, @CEPCNUsu, @CEPCNTst, @CEPCNIdx, @CEPCNQtdEt)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP008E7)
 				};

@@ -81,7 +81,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CETrs4IDEP",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETrs4Qtd",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETrs4EfeL",SqlDbType.Char,1,0} ,
-				new Object[] {"@CETrs4CodB",SqlDbType.Decimal,18,0}
+				new Object[] {"@CETrs4CodB",SqlDbType.Decimal,13,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P018C2", "DELETE FROM [CETrs4]  WHERE [CMEmpCod] = @CMEmpCod AND [CETrs2FilO] = @CETrs2FilO AND [CETrs2FilD] = @CETrs2FilD AND [CETrs1Dta] = @CETrs1Dta AND [CETrs2Seq] = @CETrs2Seq AND [CETrs3CodC] = @CETrs3CodC", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP018C2)

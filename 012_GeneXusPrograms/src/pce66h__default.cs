@@ -40,33 +40,33 @@ namespace GeneXus.Programs {
 				Object[] prmP01BM3;
 				prmP01BM3 = new Object[] {
 				new Object[] {"@AV8CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01BM4;
 				prmP01BM4 = new Object[] {
 				new Object[] {"@AV8CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01BM5;
 				prmP01BM5 = new Object[] {
 				new Object[] {"@AV8CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV17CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP01BM6;
 				prmP01BM6 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEPCNIDE",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEPCNIDE",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV21CETm1Ite",SqlDbType.Int,9,0}
 				};
 				Object[] prmP01BM7;
 				prmP01BM7 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETM1ProDe",SqlDbType.VarChar,60,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm1NroCx",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CETm1IDEPC",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETm1IDEPC",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETm1Ite",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETM1Fab",SqlDbType.Char,1,0} ,
 				new Object[] {"@CETM1Cor",SqlDbType.Char,1,0} ,
@@ -76,27 +76,27 @@ namespace GeneXus.Programs {
 				prmP01BM8 = new Object[] {
 				new Object[] {"@AV11CEProFIDEPCN",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV8CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01BM9;
 				prmP01BM9 = new Object[] {
 				new Object[] {"@AV8CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV9CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01BM10;
 				prmP01BM10 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV10CEProFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CETM1NRO",SqlDbType.VarChar,3,0} ,
-				new Object[] {"@CETM1Cor",SqlDbType.Char,1,0}
+				new Object[] {"@CETM1NRO",SqlDbType.VarChar,20,0} ,
+				new Object[] {"@CETM1Cor",SqlDbType.VarChar,70,0}
 				};
 				Object[] prmP01BM11;
 				prmP01BM11 = new Object[] {
 				new Object[] {"@CEPCNIDE",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEPCNCodBa",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEPCNCodBa",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEPCNNro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CEPCNCor",SqlDbType.VarChar,70,0}
@@ -104,11 +104,11 @@ namespace GeneXus.Programs {
 				Object[] prmP01BM12;
 				prmP01BM12 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEProFilCo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEPCNNro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@CEPCNCor",SqlDbType.VarChar,70,0} ,
-				new Object[] {"@CEPCNCodBa",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEPCNCodBa",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CEPCNQtdAt",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEPCNQTDV1",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEPCNIDE",SqlDbType.SmallInt,4,0} ,
@@ -121,11 +121,11 @@ namespace GeneXus.Programs {
 					,new CursorDef("P01BM3", "DELETE FROM [CETM1]  WHERE [CMEmpCod] = @AV8CMEmpCod AND [CEProCod] = @AV9CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01BM3)
 					,new CursorDef("P01BM4", "SELECT [CEProCod], [CMEmpCod], [CEProFIDEP], [CEProFilCo] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [CEProCod] = @AV9CEProCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BM4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01BM5", "SELECT [CEPCNCor], [CEPCNNro], [CEPCNCodBa], [CEPCNIDE], [CEProFilCo], [CEProCod], [CMEmpCod] FROM [CEPCN] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [CEProCod] = @AV9CEProCod and [CMFilCod] = @AV17CMFilCod ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CEProFilCo], [CEPCNNro], [CEPCNCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BM5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01BM6", "SELECT [CETm1IDEPC], [CETm1Ite], [CETm1NroCx], [CEProCod], [CETM1ProDe], [CMEmpCod], [CETM1Fab] FROM [CETM1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @AV9CEProCod and [CEPCNIDE] = @CEPCNIDE and [CETm1Ite] = @AV21CETm1Ite ORDER BY [CMEmpCod], [CEProCod], [CEPCNIDE], [CETm1Ite], [CETM1ProDe], [CETm1NroCx], [CETm1IDEPC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BM6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01BM6", "SELECT [CETm1IDEPC], [CETm1Ite], [CETm1NroCx], [CEProCod], [CETM1ProDe], [CMEmpCod], [CETM1Fab] FROM [CETM1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @AV9CEProCod and [CETm1IDEPC] = @CEPCNIDE and [CETm1Ite] = @AV21CETm1Ite ORDER BY [CMEmpCod], [CEProCod], [CETm1Ite], [CETM1ProDe], [CETm1NroCx], [CETm1IDEPC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BM6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01BM7", "INSERT INTO [CETM1]([CMEmpCod], [CETM1ProDe], [CEProCod], [CETm1NroCx], [CETm1IDEPC], [CETm1Ite], [CETM1Fab], [CETM1Cor], [CETM1NRO]) VALUES(@CMEmpCod, @CETM1ProDe, @CEProCod, @CETm1NroCx, @CETm1IDEPC, @CETm1Ite, @CETM1Fab, @CETM1Cor, @CETM1NRO)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01BM7)
 					,new CursorDef("P01BM8", "UPDATE [CEProF] SET [CEProFIDEP]=@AV11CEProFIDEPCN  WHERE [CMEmpCod] = @AV8CMEmpCod AND [CEProCod] = @AV9CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01BM8)
 					,new CursorDef("P01BM9", "SELECT [CETM1Cor], [CETM1NRO], [CETm1IDEPC], [CEProCod], [CETM1ProDe], [CMEmpCod], [CETM1Fab], [CETm1NroCx], [CETm1Ite] FROM [CETM1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [CEProCod] = @AV9CEProCod ORDER BY [CMEmpCod], [CEProCod], [CETM1ProDe], [CETm1NroCx], [CETm1IDEPC], [CETm1Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BM9,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01BM10", "SELECT [CEPCNNro], [CEPCNCor], [CEProFilCo], [CEProCod], [CMEmpCod], [CEPCNIDE], [CEPCNCodBa] FROM [CEPCN] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CEProFilCod] = @AV10CEProFilCod and [CETM1NRO] = @CETM1NRO and [CETM1Cor] = @CETM1Cor ORDER BY [CMEmpCod], [CEProCod], [CEProFilCod], [CETM1NRO], [CETM1Cor], [CEProFilCo], [CEPCNNro], [CEPCNCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BM10,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01BM10", "SELECT [CEPCNNro], [CEPCNCor], [CEProFilCo], [CEProCod], [CMEmpCod], [CEPCNIDE], [CEPCNCodBa] FROM [CEPCN] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CEProFilCo] = @AV10CEProFilCod and [CEPCNNro] = @CETM1NRO and [CEPCNCor] = @CETM1Cor ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo], [CEPCNNro], [CEPCNCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BM10,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01BM11", "UPDATE [CEPCN] SET [CEPCNIDE]=@CEPCNIDE, [CEPCNCodBa]=@CEPCNCodBa  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo AND [CEPCNNro] = @CEPCNNro AND [CEPCNCor] = @CEPCNCor", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01BM11)
 					,new CursorDef("P01BM12", "INSERT INTO [CEPCN]([CMEmpCod], [CEProCod], [CEProFilCo], [CEPCNNro], [CEPCNCor], [CEPCNCodBa], [CEPCNQtdAt], [CEPCNQTDV1], [CEPCNIDE], [CEPCNPrg], [CEPCNUsu], [CEPCNTst]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo, @CEPCNNro, @CEPCNCor, @CEPCNCodBa, @CEPCNQtdAt, @CEPCNQTDV1, @CEPCNIDE, @CEPCNPrg, @CEPCNUsu, @CEPCNTst)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01BM12)
 				};

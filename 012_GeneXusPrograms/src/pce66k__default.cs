@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
 				Object[] prmP01LI3;
 				prmP01LI3 = new Object[] {
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV22CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV22CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01LI4;
 				prmP01LI4 = new Object[] {
@@ -49,9 +49,9 @@ namespace GeneXus.Programs {
 				Object[] prmP01LI5;
 				prmP01LI5 = new Object[] {
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV22CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV22CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEGr2Nro",SqlDbType.Char,8,0} ,
+				new Object[] {"@CEGr2Nro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@AV21CECrsCod",SqlDbType.VarChar,20,0}
 				};
 				Object[] prmP01LI6;
@@ -62,17 +62,17 @@ namespace GeneXus.Programs {
 				Object[] prmP01LI7;
 				prmP01LI7 = new Object[] {
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV22CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV22CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEGr2Nro",SqlDbType.Char,8,0} ,
+				new Object[] {"@CEGr2Nro",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@AV21CECrsCod",SqlDbType.VarChar,20,0}
 				};
 				Object[] prmP01LI8;
 				prmP01LI8 = new Object[] {
 				new Object[] {"@AV17CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CEProDes",SqlDbType.Char,60,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEPCNCodBa",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProDes",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEPCNCodBa",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
 				};
@@ -82,9 +82,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2DesPr",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@CETm2Prg",SqlDbType.VarChar,129,0} ,
-				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CETM2CodBa",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CETm2ProCo",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CETM2PCNID",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CETm2QtdC",SqlDbType.Int,9,0} ,
 				new Object[] {"@CETm2Pre1",SqlDbType.Decimal,18,4} ,
@@ -99,10 +99,10 @@ namespace GeneXus.Programs {
 					new CursorDef("P01LI2", "DELETE FROM [CETm2]  WHERE [CMEmpCod] = @AV15Ec AND [FilCod] = @AV16FilCod AND [CETm2Prg] = @AV17CETm2Prg", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01LI2)
 					,new CursorDef("P01LI3", "SELECT [CEProCod], [CMEmpCod], [CEProPCN], [CEProDes] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEProCod] = @AV22CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01LI3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01LI4", "SELECT [CEGr2Nro], [CEGr2Qtd], [CEGr1Cod], [CMEmpCod] FROM [CEGR2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEGr1Cod] = @AV18CEGr1Cod ORDER BY [CMEmpCod], [CEGr1Cod], [CEGr2Nro]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01LI4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01LI5", "SELECT [CEPCNNro], [CEPCNCor], [CEProFilCo], [CEProCod], [CMEmpCod], [CEPCNPrg] FROM [CEPCN] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEProCod] = @AV22CEProCod and [CMFilCod] = @AV16FilCod and [CEGr2Nro] = @CEGr2Nro and [CEPCNNro] = @AV21CECrsCod ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CEGr2Nro], [CEPCNNro], [CEProFilCo], [CEPCNCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01LI5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01LI5", "SELECT [CEPCNNro], [CEPCNCor], [CEProFilCo], [CEProCod], [CMEmpCod], [CEPCNPrg] FROM [CEPCN] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEProCod] = @AV22CEProCod and [CEProFilCo] = @AV16FilCod and [CEPCNNro] = @CEGr2Nro and [CECrsCod] = @AV21CECrsCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo], [CEPCNNro], [CEPCNCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01LI5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01LI6", "SELECT [CEGr2Nro], [CEGr2Qtd], [CEGr1Cod], [CMEmpCod] FROM [CEGR2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEGr1Cod] = @AV18CEGr1Cod ORDER BY [CMEmpCod], [CEGr1Cod], [CEGr2Nro]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01LI6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01LI7", "SELECT T1.[CECrsCod], T2.[CEProPre1T], T1.[CEPCNIDE], T1.[CEPCNCodBa], T1.[CEProFilCo], T1.[CEPCNPrg], T1.[CMEmpCod], T2.[CEProSitTr], T2.[CEProPerRe], T2.[CEProPerAl], T1.[CEProCod], T3.[CEProDes], T1.[CEPCNCor_D], T1.[CEPCNNro], T1.[CEPCNCor] FROM (([CEPCN] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) LEFT JOIN [ceprod] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CEProCod] = @AV22CEProCod and T1.[CMFilCod] = @AV16FilCod and T1.[CEGr2Nro] = @CEGr2Nro and T1.[CEPCNNro] = @AV21CECrsCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CMFilCod], T1.[CEGr2Nro], T1.[CEPCNNro], T1.[CEProFilCo], T1.[CEPCNCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01LI7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01LI8", "SELECT [CETm2DesPr], [CETm2ProCo], [CETM2CodBa], [CETm2Prg], [CMFilCod], [CMEmpCod], [CETM2Vlr02] FROM [CETm2] WITH (NOLOCK) WHERE [CETm2Prg] = @AV17CETm2Prg and [CEProDes] = @CEProDes and [CEProCod] = @CEProCod and [CEPCNCodBa] = @CEPCNCodBa and [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod ORDER BY [CETm2Prg], [CEProDes], [CEProCod], [CEPCNCodBa], [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01LI8,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01LI7", "SELECT T1.[CECrsCod], T2.[CEProPre1T], T1.[CEPCNIDE], T1.[CEPCNCodBa], T1.[CEProFilCo], T1.[CEPCNPrg], T1.[CMEmpCod], T2.[CEProSitTr], T2.[CEProPerRe], T2.[CEProPerAl], T1.[CEProCod], T3.[CEProDes], T1.[CEPCNCor_D], T1.[CEPCNNro], T1.[CEPCNCor] FROM (([CEPCN] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) LEFT JOIN [CEPro] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CEProCod] = @AV22CEProCod and T1.[CEProFilCo] = @AV16FilCod and T1.[CEPCNNro] = @CEGr2Nro and T1.[CECrsCod] = @AV21CECrsCod ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CEProFilCo], T1.[CEPCNNro], T1.[CEPCNCor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01LI7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01LI8", "SELECT [CETm2DesPr], [CETm2ProCo], [CETM2CodBa], [CETm2Prg], [CMFilCod], [CMEmpCod], [CETM2Vlr02] FROM [CETm2] WITH (NOLOCK) WHERE [CETm2Prg] = @AV17CETm2Prg and [CETm2DesPr] = @CEProDes and [CEProCod] = @CEProCod and [CETM2CodBa] = @CEPCNCodBa and [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod ORDER BY [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01LI8,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01LI9", "INSERT INTO [CETm2]([CMEmpCod], [CMFilCod], [CETm2DesPr], [CETm2Prg], [CETM2CodBa], [CETm2ProCo], [CEProCod], [CETM2PCNID], [CETm2QtdC], [CETm2Pre1], [CETm2Pre2], [CETM2DesPC], [CETM2Vlr02], [CETM2Cha1A], [CETM2Vlr01], [CETM2Nro01]) VALUES(@CMEmpCod, @CMFilCod, @CETm2DesPr, @CETm2Prg, @CETM2CodBa, @CETm2ProCo, @CEProCod, @CETM2PCNID, @CETm2QtdC, @CETm2Pre1, @CETm2Pre2, @CETM2DesPC, @CETM2Vlr02, @CETM2Cha1A, @CETM2Vlr01, @CETM2Nro01)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01LI9)
 				};
 			}

@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
 				Object[] prmP02NP3;
 				prmP02NP3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV11CROrc2ProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV11CROrc2ProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP02NP4;
 				prmP02NP4 = new Object[] {
@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
 				Object[] prmP02NP6;
 				prmP02NP6 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV11CROrc2ProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV11CROrc2ProCod",SqlDbType.Decimal,19,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P02NP2", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Qtd], [CROrc2Pro1], [CROrc2Ite], [CROrc2ProC], [CROrc2ProD] FROM [CROrc2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02NP2,100, GxCacheFrequency.OFF ,true,false )

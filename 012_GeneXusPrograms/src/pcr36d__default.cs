@@ -28,8 +28,8 @@ namespace GeneXus.Programs {
 			scmdbuf = "SELECT [CMEmpCod], [CRMov2NroC], [CRMov2CodC], [CRMov2Vend], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4PreT], [CRMov4PerD], [CRMov4VlrU], [CRMov4Qtd], [CRMov4ArrT], [CRMov4ModT], [CRMov4VlDs], [CRMov4VAF], [CRMov4VDV], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC], [CEProCod], [CRMov4Ite] FROM [CRMov4] WITH (NOLOCK)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMEmpCod] = @AV9Ec)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMovDta] >= @AV14DtaIni)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMFilCod] = @AV12V1)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[DtaFin] = @AV13DtaFin)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2NroC] = @AV12V1)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMovDta] <= @AV13DtaFin)" ;
 			if ( ! (0==p4) )
 			{
 				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMFilCod] = @AV10FilCod)" ;
@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
 			}
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p5)) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRVenNom] = @AV15CRVenNom)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2Vend] = @AV15CRVenNom)" ;
 			}
 			else
 			{
@@ -48,13 +48,13 @@ namespace GeneXus.Programs {
 			}
 			if ( ! (0==p6) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2CodCliFor] = @AV16CRMov2CodCliFor)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2CodC] = @AV16CRMov2CodCliFor)" ;
 			}
 			else
 			{
 				GXv_int1[6] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CMFilCod], [DtaFin], [CMFilCod], [CRVenNom], [CRMov2CodCliFor], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -74,12 +74,12 @@ namespace GeneXus.Programs {
 			short[] GXv_int1 = new short[8] ;
 			Object[] GXv_Object2 = new Object[2] ;
 			String sWhereString = "";
-			scmdbuf = "SELECT T1.[CEProCod], T1.[CMEmpCod], T2.[CERepCod], T1.[CRMov2NroC], T1.[CRMov2CodC], T1.[CRMov2Vend], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4PreT], T1.[CRMov4PerD], T1.[CRMov4VlrU], T1.[CRMov4Qtd], T1.[CRMov4ArrT], T1.[CRMov4ModT], T1.[CRMov4VlDs], T1.[CRMov4VAF], T1.[CRMov4VDV], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC], T1.[CRMov4Ite] FROM ([CRMov4] T1 WITH (NOLOCK) LEFT JOIN [cerep] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod])" ;
+			scmdbuf = "SELECT T1.[CEProCod], T1.[CMEmpCod], T2.[CERepCod], T1.[CRMov2NroC], T1.[CRMov2CodC], T1.[CRMov2Vend], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4PreT], T1.[CRMov4PerD], T1.[CRMov4VlrU], T1.[CRMov4Qtd], T1.[CRMov4ArrT], T1.[CRMov4ModT], T1.[CRMov4VlDs], T1.[CRMov4VAF], T1.[CRMov4VDV], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC], T1.[CRMov4Ite] FROM ([CRMov4] T1 WITH (NOLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod])" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMEmpCod] = @AV9Ec)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMovDta] >= @AV14DtaIni)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] = @AV12V1)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMovSeq] = @AV17CERepCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[DtaFin] = @AV13DtaFin)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov2NroC] = @AV12V1)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T2.[CERepCod] = @AV17CERepCod)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMovDta] <= @AV13DtaFin)" ;
 			if ( ! (0==p5) )
 			{
 				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] = @AV10FilCod)" ;
@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
 			}
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p6)) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRVenNom] = @AV15CRVenNom)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov2Vend] = @AV15CRVenNom)" ;
 			}
 			else
 			{
@@ -98,13 +98,13 @@ namespace GeneXus.Programs {
 			}
 			if ( ! (0==p7) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov2CodCliFor] = @AV16CRMov2CodCliFor)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov2CodC] = @AV16CRMov2CodCliFor)" ;
 			}
 			else
 			{
 				GXv_int1[7] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovSeq], T1.[DtaFin], T1.[CMFilCod], T1.[CRVenNom], T1.[CRMov2CodCliFor], T1.[CRMovDta], T1.[CEProCod], T1.[CRMov4Ite]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CEProCod], T1.[CRMov4Ite]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
 				Object[] prmP01XV5;
 				prmP01XV5 = new Object[] {
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV17CERepCod",SqlDbType.Int,9,0}
+				new Object[] {"@AV17CERepCod",SqlDbType.Decimal,10,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01XV2", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01XV2,100, GxCacheFrequency.OFF ,true,false )
@@ -198,7 +198,7 @@ namespace GeneXus.Programs {
 					((decimal[]) buf[9])[0] = rslt.getDecimal(9);
 					((decimal[]) buf[10])[0] = rslt.getDecimal(10);
 					((decimal[]) buf[11])[0] = rslt.getDecimal(11);
-					((string[]) buf[12])[0] = rslt.getLongVarchar(12);
+					((string[]) buf[12])[0] = rslt.getVarchar(12);
 					((short[]) buf[13])[0] = rslt.getShort(13);
 					((decimal[]) buf[14])[0] = rslt.getDecimal(14);
 					((bool[]) buf[15])[0] = rslt.wasNull(14);
@@ -214,7 +214,7 @@ namespace GeneXus.Programs {
 				case 1 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((int[]) buf[1])[0] = rslt.getInt(2);
-					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
 					return;
 				case 2 :
 					((long[]) buf[0])[0] = rslt.getLong(1);
@@ -232,7 +232,7 @@ namespace GeneXus.Programs {
 					((decimal[]) buf[12])[0] = rslt.getDecimal(11);
 					((decimal[]) buf[13])[0] = rslt.getDecimal(12);
 					((decimal[]) buf[14])[0] = rslt.getDecimal(13);
-					((string[]) buf[15])[0] = rslt.getLongVarchar(14);
+					((string[]) buf[15])[0] = rslt.getVarchar(14);
 					((short[]) buf[16])[0] = rslt.getShort(15);
 					((decimal[]) buf[17])[0] = rslt.getDecimal(16);
 					((bool[]) buf[18])[0] = rslt.wasNull(16);
@@ -302,7 +302,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 2 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);

@@ -27,8 +27,8 @@ namespace GeneXus.Programs {
 			scmdbuf = "SELECT [CENFCRazSo], [CENFCIRIRR], [CENFCSts], [CENFCFlag], [CENFCDTAEM], [CMFilCod], [CMEmpCod], [CENFCDESCN], [CENFCNroNF], [CENFCDtaPg], [CENFCVlrDs], [CENFCVlrAc], [CENFCVlrPr], [CENFCVlrIN], [CENFCVlrDi], [CENFCRedAc], [CENFCVrSTF], [CENFCVlrIS], [CENFCVlrIP], [CENFCVLRSS], [CENFCISSVl], [CENFCVlrSe], [CENFCVlDsp], [CENFCVlrFr], [CENFCSeq] FROM [cenfc] WITH (NOLOCK)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMEmpCod] = @AV13Ec)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMFilCod] = @AV14FilCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CENFC_CRMovDta] >= @AV12DtaIni)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[DtaFin] = @AV11DtaFin)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CENFCDTAEM] >= @AV12DtaIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CENFCDTAEM] <= @AV11DtaFin)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CENFCRazSo] LIKE @lV9CENFCRazSoc)" ;
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p5)) )
 			{
@@ -38,7 +38,7 @@ namespace GeneXus.Programs {
 			{
 				GXv_int1[5] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CMFilCod], [DtaFin], [CENFCFlag], [CENFCSeq]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CMFilCod], [CENFCDTAEM], [CENFCSeq]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
