@@ -23,7 +23,7 @@ public class pce64h : GXWinProcedure
 	/// data stores, so cleanup closes the connections.
 	/// </summary>
 	public pce64h( int remoteHandle ,
-	                    ModelContext context ) : base( remoteHandle ,
+	                    com.genexus.ModelContext context ) : base( remoteHandle ,
 	                    context )
 	{
 		IsMain = true;
@@ -67,7 +67,7 @@ public class pce64h : GXWinProcedure
 	/// </summary>
 	public pce64h( IGxContext context ,
 	                    int remoteHandle ,
-	                    ModelContext modelContext ) : base( remoteHandle ,
+	                    com.genexus.ModelContext modelContext ) : base( remoteHandle ,
 	                    modelContext )
 	{
 		this.context = context;

@@ -2,6 +2,7 @@ namespace GeneXus.Programs {
    using System;
    using System.Data;
    using GeneXus.Data;
+   using GeneXus.Data.NTier;
    public class pce03h__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       public  GeneXus.Data.NTier.ICursor [] getCursors( )
@@ -94,6 +95,7 @@ namespace GeneXus.Programs {
    using System.Threading;
    using GeneXus.Application;
    using GeneXus.Data;
+   using GeneXus.Data.NTier;
    using GeneXus.Utils;
    public class pce16b3 : GeneXus.Windows.GXWinProcedure
    {

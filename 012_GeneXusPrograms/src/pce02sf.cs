@@ -711,6 +711,7 @@ namespace GeneXus.Programs
 
    public class pce02sf__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private static CursorDef[] def;
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

@@ -10,9 +10,9 @@ using GeneXus.Windows;
 namespace GeneXus.Programs {
 	public class pce12id : GXWinProcedure {
 		public pce12id( int remoteHandle ,
-				 com.genexus.ModelContext context )
+				 com.genexus.ModelContext jContext )
 			:base( remoteHandle ,
-				 context )
+				 jContext )
 		{
 			IsMain = true ;
 			context = new GxContext( ) ;

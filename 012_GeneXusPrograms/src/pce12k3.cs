@@ -859,6 +859,7 @@ namespace GeneXus.Programs {
 
    public class pce12k3__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private static CursorDef[] def;
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

@@ -1960,7 +1960,7 @@ namespace GeneXus.Programs {
 					}
 					return;
 				case 18 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);

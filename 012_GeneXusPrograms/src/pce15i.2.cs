@@ -9,65 +9,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
-	/// <summary>
-	/// Data-store helper for a single UPDATE statement, exposed as cursor 0.
-	/// </summary>
-	public class pce15i__default : DataStoreHelperBase, IDataStoreHelper
-	{
-		/// <summary>
-		/// Static, so the cursor definitions are built once and then shared by all instances.
-		/// </summary>
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
-		public   ICursor[] getCursors( )
-		{
-			cursorDefinitions();
-			ICursor[] cursors = new ICursor[1];
-			cursors[0] = new GeneXus.Data.NTier.ADO.UpdateCursor(def[0]);
-			return cursors ;
-		}
 
-		private  void cursorDefinitions( )
-		{
-			if ( def == null )
-			{
-				Object[] prmP01M12;
-				prmP01M12 = new Object[] {
-				new Object[]{"@CMEmpCod",SqlDbType.SmallInt,3,0}
-				};
-
-				// Copies each product's code into CEProCodBa for every product of the given
-				// company. No other filter is applied, so running it again overwrites the earlier
-				// copy.
-				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-				new GeneXus.Data.NTier.ADO.CursorDef("P01M12", "UPDATE [CEPro] SET [CEProCodBa]=[CEProCod]  WHERE [CMEmpCod] = @CMEmpCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01M12)
-			 	};
-			 }
-		}
-
-		public   void getResults( int cursor ,
-								  IFieldGetter rslt ,
-								  Object[] buf )
-		{
-			switch ( cursor )
-			{
-			}
-		}
-
-		public   void setParameters( int cursor ,
-									 IFieldSetter stmt ,
-									 Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					// The only parameter is the company code, and it must be passed as a short to
-					// match the SmallInt declaration.
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-			}
-		}
-
-	}
 
 	public class pce24h_wrapper : GXJWin
 	{

@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
         {
             IsMain = true;
             context = new GxContext();
-            NTier.DataStoreUtil.LoadDataStores(context);
+            GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
             context.SetDefaultTheme("GeneXusXEv2");
             dsFendaRa = context.GetDataStore("FendaRa");
             dsDefault = context.GetDataStore("Default");
@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
         public pce16a() : base()
         {
             context = new GxContext();
-            NTier.DataStoreUtil.LoadDataStores(context);
+            GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
             dsFendaRa = context.GetDataStore("FendaRa");
             dsDefault = context.GetDataStore("Default");
             IsMain = true;

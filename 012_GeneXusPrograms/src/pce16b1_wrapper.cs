@@ -1,9 +1,7 @@
 using System.Xml.Serialization;
 using com.genexus;
 using com.genexus.ui;
-using GxWrappers = com.genexus.wrapper;
 using System.Data.SqlClient;
-using com.genexus.data.@sqlobject;
 
 namespace GeneXus.Programs {
    /// <summary>

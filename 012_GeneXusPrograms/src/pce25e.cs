@@ -8,6 +8,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
+using GeneXus.Windows;
 using com.genexus;
 namespace GeneXus.Programs {
    /// <summary>

@@ -10,7 +10,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using Printer = GeneXus.Printer.GxRService ;
 namespace GeneXus.Programs {
    /// <summary>
    /// Prints product labels two per row for the items of one stock movement. The items are read

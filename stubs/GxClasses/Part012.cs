@@ -87,3 +87,122 @@ namespace GeneXus.Utils
 		public static DateTime NullDate() => DateTime.MinValue;
 	}
 }
+
+namespace GeneXus.Metadata
+{
+	/// <summary>Names a class of the assembly as built ahead; the runtime loads classes by name and reads it not.</summary>
+	[AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+	public sealed class PrecompiledAssemblyAttribute : Attribute
+	{
+		public PrecompiledAssemblyAttribute(string className, string info) { }
+	}
+
+	/// <summary>Where a generated class came from (its source, generator and time); informative only.</summary>
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class XmlSourceAttribute : Attribute
+	{
+		public XmlSourceAttribute(string guid, string generator, string timestamp) { }
+	}
+
+	/// <summary>A procedure's object name, class name and program name; informative only.</summary>
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class GeneXusProcedureAttribute : Attribute
+	{
+		public GeneXusProcedureAttribute(string name, string className, string programName) { }
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	/// <summary>The data store a helper serves; every helper of the project serves the Default one.</summary>
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class DbServiceAttribute : Attribute
+	{
+		public string Name { get; set; }
+	}
+
+	/// <summary>A column a cursor updates in place; the provider runs the cursor's statements as given.</summary>
+	public partial class UpdateItem { }
+
+	/// <summary>Parameter types by the names of System.Data.SqlDbType.</summary>
+	public enum GxDbType { BigInt, Binary, Bit, Char, DateTime, Decimal, Float, Image, Int, Money, NChar, NText, NVarChar, Real, UniqueIdentifier, SmallDateTime, SmallInt, SmallMoney, Text, Timestamp, TinyInt, VarBinary, VarChar, Variant, Xml, Udt, Structured, Date, Time, DateTime2, DateTimeOffset }
+
+	/// <summary>A cursor parameter given with a GxDbType.</summary>
+	public partial class GxParameterDefinition : ParDef
+	{
+		public GxParameterDefinition(string name, GxDbType type, int size, int scale)
+			: base(name, (System.Data.SqlDbType)Enum.Parse(typeof(System.Data.SqlDbType), type.ToString()), size, scale) { }
+	}
+}
+
+namespace GeneXus
+{
+	using GeneXus.Data.NTier;
+
+	public partial class CursorDef
+	{
+		/// <summary>A cursor that names the columns it updates in place and repeats its SQL; it runs the SQL given first.</summary>
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, UpdateItem[] updates, object[] parms, string sqlAgain, bool hold2, int errMask2, bool cached, bool prefetch)
+			: this(name, sql, errMask, parms) { }
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	/// <summary>A cursor parameter given with its SqlDbType (another name of ParDef).</summary>
+	public partial class ParDVDbType : ParDef
+	{
+		public ParDVDbType(string name, System.Data.SqlDbType type, int size, int scale) : base(name, type, size, scale) { }
+	}
+
+	/// <summary>A cursor parameter given with its SqlDbType, its name written up to a quote (what follows the quote
+	/// repeats the type).</summary>
+	public partial class Parameter : ParDef
+	{
+		public Parameter(string name, System.Data.SqlDbType type) : this(name, type, 0, 0) { }
+		public Parameter(string name, System.Data.SqlDbType type, int size, int scale) : base((name ?? "").Split('\'')[0], type, size, scale) { }
+	}
+}
+
+namespace GeneXus.Application
+{
+	public partial interface IGxContext
+	{
+		IGxContext UtlClone();
+	}
+
+	public partial class GxContext
+	{
+		/// <summary>A context of its own with this one's data store settings and theme: what it does runs on its own
+		/// connections and transaction.</summary>
+		public IGxContext UtlClone()
+		{
+			var clone = new GxContext();
+			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(clone);
+			clone.SetSubmitInitialConfig(this);
+			clone.SetDefaultTheme(GetTheme());
+			return clone;
+		}
+	}
+}
+
+namespace GeneXus.Windows
+{
+	public partial class GXWinProcedure
+	{
+		/// <summary>Set by a procedure that runs on a context of its own (UtlClone): its connections close when it ends.</summary>
+		protected bool DisconnectAtCleanup;
+	}
+}
+
+namespace GeneXus
+{
+	using GeneXus.Data.NTier;
+
+	public partial class CursorDef
+	{
+		/// <summary>A cursor with no parameter list and its flags only: its values bind in the order of the SQL's markers.</summary>
+		public CursorDef(string name, string sql, bool hold, bool hasNested, bool cached, bool prefetch, bool blobs)
+			: this(name, sql, 0, (object[])null) { }
+	}
+}

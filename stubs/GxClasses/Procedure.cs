@@ -70,7 +70,7 @@ namespace GeneXus.Windows
 		/// <summary>A procedure that runs as the main program closes its connections when it ends.</summary>
 		protected void exitApplication()
 		{
-			if (IsMain && context != null) context.CloseConnections();
+			if ((IsMain || DisconnectAtCleanup) && context != null) context.CloseConnections();
 		}
 	}
 }
