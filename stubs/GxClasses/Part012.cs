@@ -1,5 +1,6 @@
 // Stand-in for the GeneXus runtime, part 012 (fldcepro): error-mask names, the text-to-number read of the stock
-// procedures, and the other forms in which their helpers declare cursors.
+// procedures, the other forms in which their helpers declare cursors and parameters, the attributes their generated
+// classes carry, a context of its own (UtlClone) and DisconnectAtCleanup.
 using System;
 
 namespace GeneXus.Data.NTier
