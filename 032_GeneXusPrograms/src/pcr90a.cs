@@ -1,13 +1,10 @@
 using System;
 using System.Threading;
-using GeneXus.Drawing;
 using GeneXus.Printer;
 using GeneXus.XML;
 using System.Web;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
-using GeneXus.Forms;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;

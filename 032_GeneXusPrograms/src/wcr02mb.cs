@@ -1,27 +1,18 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Programs;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.embedded;
-using GeneXus.Http.Server;
 using GeneXus.Http;
 using System.Windows.Forms;
-using GeneXus.Mail;
 namespace GeneXus.Programs {
    /// <summary>
    /// Modal panel that compares each sale in a company, branch and date range with the sum of its

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
