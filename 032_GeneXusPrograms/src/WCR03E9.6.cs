@@ -3,7 +3,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Services;
 using GeneXus.Programs;
 using System;
 using System.Data.Common;
@@ -12,8 +11,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using com.genexus;
 using com.genexus.ui;
-using GeneXus.WebControls;
-using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
 	public partial class wcr03e9 : GXWorkpanel

@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Management;
 
 namespace GeneXus.Programs {
 	public partial class wcr03eb : GXWorkpanel

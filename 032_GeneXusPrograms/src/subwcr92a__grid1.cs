@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using com.genexus;
-using com.projectstar.smartclient;
 using com.genexus.ui;
 using GeneXus.Utils;
 using GeneXus.Windows;

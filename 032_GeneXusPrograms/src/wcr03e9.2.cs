@@ -1,23 +1,16 @@
 using System.Diagnostics.CodeAnalysis;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
-using GeneXus.DataAccess;
 using System;
 using System.Drawing.Printing;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Windows;
-using GeneXus.Forms;
 using GeneXus.Utils;
-using GeneXus.Graphics;
-using GeneXus.Resources;
-using GeneXus.Management;
 using System.Windows.Forms;
 using com.genexus.ui;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class wcr03e9 : GXWorkpanel

@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

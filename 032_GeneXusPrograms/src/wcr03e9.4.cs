@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using com.genexus.ui;
 using com.genexus.uifactory;

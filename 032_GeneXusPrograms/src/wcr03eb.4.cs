@@ -1,7 +1,6 @@
 using GeneXus.Windows;
 using GeneXus.Programs;
 using GeneXus.Application;
-using GeneXus.Storage;
 using GeneXus.Procedure;
 using com.genexus;
 using com.genexus.ui;

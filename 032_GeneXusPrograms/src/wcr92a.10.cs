@@ -1,13 +1,11 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using Artech.Security;
 
 namespace GeneXus.Programs
 {

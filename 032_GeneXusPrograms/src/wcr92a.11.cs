@@ -4,8 +4,6 @@ using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.am;
-using com.genexus.db;
 namespace GeneXus.Programs {
    public partial class wcr92a : com.genexus.ui.GXWorkpanel
    {

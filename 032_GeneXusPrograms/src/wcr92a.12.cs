@@ -1,18 +1,15 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.XML;
 using com.genexus.ui;
 namespace GeneXus.Programs {
-   public class wcr92a : GXWorkpanel
+   public partial class wcr92a : GXWorkpanel
    {
       protected short AV7Ec ;
       protected short AV8FilCod ;
@@ -59,21 +56,17 @@ namespace GeneXus.Programs {
       protected bool returnInSub ;
       protected bool subGrid1_mustRepaint ;
       protected string AV5CMEmpNomFa ;
-      protected IGxContext context ;
       protected subwcr92a__grid1 subwcr92a__grid1 ;
       protected Object[] args ;
-      protected IDataStoreProvider pr_default ;
       protected long[] W00G131_A424CEProCod ;
       protected short[] W00G131_A25CMEmpCod ;
       protected string[] W00G131_A514CEProDes ;
       protected int[] W00G131_A821CEProNCM ;
       protected GUIObjectString edtavCmempnomfa ;
       protected GUIObjectInt edtavNumnf ;
-      protected GUIObjectShort edtavEc ;
       protected GUIObjectShort edtavFilcod ;
       protected GUIObjectString edtavUsunom ;
       protected GUIObjectString edtavPgmname ;
-      protected GXSubfile subGrid1 ;
       /// <summary>
       /// Handles a change of margin on the current row. It can offer to recompute the sale price
       /// from cost and margin, asking the user before overwriting it.

@@ -3,48 +3,20 @@ namespace GeneXus.Programs {
    using GeneXus.Programs.wcr92a_impl;
    using System;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Application;
    using GeneXus.Metadata;
-   using GeneXus.Cryptography;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.WebServices;
-   using GeneXus.Encryption;
    using GeneXus.Http;
-   using GeneXus.Http.Server;
-   using System.Runtime.Caching;
    using System.Xml.Serialization;
-   using GeneXus.XML.Transform;
    using System.Xml.Schema;
    using GeneXus.Configuration;
-   using GeneXus.Configuration.Session;
-   using GeneXus.Application.Utility;
-   using GeneXus.Application.Encryption;
    using System.Web;
-   using System.ServiceModel;
-   using GAMOAuthClient;
    using System.Data.SqlTypes;
-   using GAMExSecurityCollections;
-   using GAMExSecurity;
-   using GAMExSecurityApplication;
-   using GAMExSecurityCollectionsRepository;
-   using GAMExSecurityAuthenticationMethods;
-   using GeneXus.Search;
    using GeneXus.Printer;
-   using GeneXus.Security.Authentication.JWTBearer;
-   using GeneXus.Metadata.Security;
    using com.genexus;
-   using gxPrintMapping;
-   using GeneXus.Utils.FileUploadService;
-   using GeneXus.Utils.SubmitThinDataService;
-   using GeneXus.WebControlLib;
-   using GeneXus.Printer.GXPDFHandling;
-   using GeneXus.Server;
-   using GeneXus.Server.Utils;
-   using java.sql;
 
    public partial class wcr92a : com.genexus.ui.GXWorkpanel {
       protected void E43VG12( )

@@ -2,15 +2,11 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using System;
 using System.Data.Common;
 using GeneXus.Http;
 using com.genexus.ui;
-using com.genexus.reports;
-using com.genexus.search;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
 	public partial class wcr92a : GXWorkpanel
 	{

@@ -1,12 +1,10 @@
 using System;
 using System.Data.SqlTypes;
-using GeneXus.Mail;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using com.genexus;

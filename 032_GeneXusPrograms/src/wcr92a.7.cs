@@ -1,6 +1,4 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Objects;
 using System;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -3,12 +3,9 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
-using GeneXus.Search;
 namespace GeneXus.Programs
 {
    public partial class wcr92a : com.genexus.ui.GXWorkpanel
@@ -453,17 +450,8 @@ namespace GeneXus.Programs
          }
       }
 
-      /// <summary>
-      /// When set by a called subroutine, this tells the caller to return at once, skipping the
-      /// rest of its steps.
-      /// </summary>
-      protected bool returnInSub ;
-      protected short AV7Ec ;
-      protected short AV8FilCod ;
-      protected short A25CMEmpCod ;
       protected short AV29Idx ;
       protected short A678CEProFilCo ;
-      protected short AV27ItemNF ;
       protected short AV15ErroTip ;
       protected short[] AV26TabErro ;
       protected short AV41FatCnv ;
@@ -472,7 +460,6 @@ namespace GeneXus.Programs
       protected short AV292GXLvl1404 ;
       protected short AV294GXLvl1442 ;
       protected short A1378CERPFFatCn ;
-      protected int A821CEProNCM ;
       protected int[] AV70TabNCMPro ;
       protected int AV69NCMPro ;
       protected int AV74NCMNFe ;
@@ -482,21 +469,13 @@ namespace GeneXus.Programs
       protected long AV31CodForRet ;
       protected long AV145CodAgrDsp ;
       protected long A516CEAgrCod ;
-      protected long AV19CEProCod ;
       protected long[] AV22TabCodPro ;
-      protected long A424CEProCod ;
       protected long[] AV24TabEANPro ;
-      protected long AV12CodPro ;
       protected long AV146CodAgr ;
       protected long[] AV147TabCodAgr ;
       protected long[] AV197TabANVISA ;
       protected long A685CPCliCod ;
       protected long A1382CERPFCodPr ;
-      protected decimal AV166MrgLuc ;
-      protected decimal AV131CustoPro ;
-      protected decimal AV112PrePro ;
-      protected decimal AV187CustoLiq ;
-      protected decimal AV217PrePrz ;
       protected decimal AV154EstoqueAtual ;
       protected decimal A585CEProPreGe ;
       protected decimal A536CEProMrgLu ;
@@ -526,34 +505,25 @@ namespace GeneXus.Programs
       protected decimal[] AV52TabVrLan ;
       protected decimal AV44QtdCnvDsp ;
       protected decimal A1379CERPFQtdCn ;
-      protected decimal GXt_decimal1 ;
-      protected string AV123Alterar_Dados ;
-      protected string AV194AltDscAoImpor ;
-      protected string AV182AtualizarPrecoCEPro ;
       protected string AV188Considera_Desc ;
       protected string AV225Considera_Desp ;
       protected string AV228Considera_ICMSST ;
       protected string AV254Considera_IPI ;
       protected string AV13DscPro ;
-      protected string AV253PCN ;
       protected string[] AV23TabDscPro ;
-      protected string A514CEProDes ;
       protected string A794CEProCodMS ;
       protected string A618CEProPCN ;
       protected string[] AV35TabNomPro ;
       protected string[] AV199TabCodMS ;
       protected string[] AV252TabPCN ;
-      protected string[] AV25TabProFor ;
       protected string AV36NomPro ;
       protected string AV66UnCnv ;
       protected string[] AV61TabUnCnv ;
       protected string AV200CodMS ;
-      protected string AV57QtdLanX ;
       protected string AV48DscProDsp ;
       protected string AV47NomProDsp ;
       protected string AV65UnCnvDsp ;
       protected string AV30Flag ;
-      protected string AV39CERPFRef ;
       protected string A1381CERPFRef ;
       protected string GXt_char2 ;
       protected bool n516CEAgrCod ;
@@ -561,7 +531,6 @@ namespace GeneXus.Programs
       protected string A581CEProObs ;
       protected string[] AV153TabDescAux ;
       protected GeneXus.Application.IGxContext context ;
-      protected object[] args ;
       protected GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       protected string[] W00G124_A514CEProDes ;
       protected int[] W00G124_A821CEProNCM ;

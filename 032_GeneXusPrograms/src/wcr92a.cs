@@ -8,14 +8,7 @@ namespace GeneXus.Programs {
    using com.genexus.ui;
    using com.genexus.uifactory;
    public partial class wcr92a : GXWorkpanel {
-      /// <summary>
-      /// Fields prefixed AV hold screen and working variables. Fields prefixed A hold the current
-      /// row's column values, copied out of the matching W00G buffers after each fetch.
-      /// </summary>
-      protected short AV7Ec ;
-      protected short AV8FilCod ;
       protected short AV9V1 ;
-      protected short A25CMEmpCod ;
       protected short A26CMFilCod ;
       protected short A2068CMFiACod ;
       protected short AV83CEGrpCod ;
@@ -23,7 +16,6 @@ namespace GeneXus.Programs {
       protected short AV125CodGrupo ;
       protected short AV126CodSubGrupo ;
       protected short AV117QtdPar ;
-      protected short AV29Idx ;
       protected short AV270GXLvl250 ;
       protected short A519CEGrpCod ;
       protected short A520CESgrCod ;
@@ -33,13 +25,6 @@ namespace GeneXus.Programs {
       /// </summary>
       protected short[] AV136TabGrpPro ;
       protected short[] AV137TabSgrPro ;
-      protected short A678CEProFilCo ;
-      protected short AV27ItemNF ;
-      protected short AV15ErroTip ;
-      protected short[] AV26TabErro ;
-      protected short AV41FatCnv ;
-      protected short[] AV46TabFatCnv ;
-      protected short AV43FatCnvDsp ;
       protected short AV273GXLvl532 ;
       protected short AV274GXLvl541 ;
       protected short AV275GXLvl550 ;
@@ -50,9 +35,6 @@ namespace GeneXus.Programs {
       protected short AV108Relatorio ;
       protected short AV287GXLvl1262 ;
       protected short AV288GXLvl1317 ;
-      protected short AV292GXLvl1404 ;
-      protected short AV294GXLvl1442 ;
-      protected short A1378CERPFFatCn ;
       /// <summary>
       /// Jagged tables hold a separate inner array for each outer entry, and each inner array must
       /// be allocated before any element in it is written.
@@ -62,32 +44,10 @@ namespace GeneXus.Programs {
       protected short A822CEProOrg ;
       protected short AV303GXLvl1788 ;
       protected short AV98CEProOrg_PRO ;
-      protected short AV306GXLvl2186 ;
       protected short AV121Evento_Retorno ;
-      protected int AV173NumNF ;
-      protected int A821CEProNCM ;
-      protected int[] AV70TabNCMPro ;
       protected int[] AV28TabItem ;
-      protected int AV69NCMPro ;
-      protected int AV74NCMNFe ;
-      protected int[] AV68TabNCMNFe ;
-      protected int AV71NCMProDsp ;
-      protected int AV73NCMNFeDsp ;
-      /// <summary>
-      /// GX_I and GX_J are shared loop counters. A nested loop that reuses one of them overwrites
-      /// the outer loop's position.
-      /// </summary>
-      protected int GX_I ;
-      protected int AV18CPMovSeq ;
-      protected int AV72CEProNCM ;
       protected int AV170QtdNF ;
       protected int GX_J ;
-      protected int AV248Quantidade ;
-      /// <summary>
-      /// This is the supplier code handed back to the caller through aP5_CodForRet. It is a long,
-      /// so codes beyond the int range are kept intact.
-      /// </summary>
-      protected long AV31CodForRet ;
       protected long[] AV34ErrosTip ;
       protected long AV161ALTURA ;
       protected long AV162LARGURA ;
@@ -97,24 +57,12 @@ namespace GeneXus.Programs {
       /// </summary>
       protected long GRID1_nFirstRecordOnPage ;
       protected long GRID1_nCurrentRecord ;
-      protected long AV145CodAgrDsp ;
-      protected long A516CEAgrCod ;
       protected long AV128CodFor ;
-      protected long AV19CEProCod ;
-      protected long[] AV22TabCodPro ;
       protected long A583CEProCodFo ;
-      protected long A424CEProCod ;
       protected long[] AV139TabForPro ;
       protected long AV14EANPro ;
-      protected long[] AV24TabEANPro ;
-      protected long AV12CodPro ;
-      protected long AV146CodAgr ;
-      protected long[] AV147TabCodAgr ;
       protected long AV198ANVISA ;
-      protected long[] AV197TabANVISA ;
       protected long AV103Indice ;
-      protected long A685CPCliCod ;
-      protected long A1382CERPFCodPr ;
       protected long AV104CEProCod_NOVO ;
       protected long AV21CEProCodBar ;
       protected long AV38QtdErros ;
@@ -130,44 +78,14 @@ namespace GeneXus.Programs {
       protected decimal AV256PrecoCusto ;
       protected decimal AV257MargemLucro ;
       protected decimal A636CMEmpCEMrg ;
-      protected decimal AV166MrgLuc ;
-      protected decimal AV131CustoPro ;
-      protected decimal AV112PrePro ;
-      protected decimal AV187CustoLiq ;
-      protected decimal AV217PrePrz ;
-      protected decimal AV154EstoqueAtual ;
       protected decimal AV222Frete ;
       protected decimal AV130VlrMontagem ;
-      protected decimal A585CEProPreGe ;
-      protected decimal A536CEProMrgLu ;
-      protected decimal A538CEPro1Cus ;
       protected decimal A837CEProMovVl ;
-      protected decimal A554CEProPre1T ;
-      protected decimal A601CEProCusUt ;
-      protected decimal A547CEProMrg1A ;
-      protected decimal[] AV111TabPrePro ;
-      protected decimal[] AV219TabPrePrz ;
-      protected decimal[] AV169TabMrgPro ;
-      protected decimal[] AV242TabMrgRel ;
-      protected decimal[] AV140TabCusPro ;
       protected decimal[] AV142TabVlrMon ;
-      protected decimal A730CEProFQtdA ;
-      protected decimal[] AV156TabEstAtu ;
-      protected decimal AV42QtdCnv ;
-      protected decimal[] AV45TabQtdCnv ;
       protected decimal AV213PerPIS ;
       protected decimal[] AV209TabPerPIS ;
       protected decimal AV214PerCOF ;
       protected decimal[] AV211TabPerCOF ;
-      protected decimal AV245VlrIPI ;
-      protected decimal[] AV244TabVlrIPI ;
-      protected decimal[] AV50TabQtdLan ;
-      protected decimal[] AV53TabVrCom ;
-      protected decimal[] AV51TabVrProd ;
-      protected decimal[] AV186TabVrDesc ;
-      protected decimal[] AV226TabDspPro ;
-      protected decimal[] AV229TabVlrST ;
-      protected decimal AV58Vr10_3 ;
       protected decimal[] AV49TabQtdCom ;
       protected decimal AV54VrCom ;
       protected decimal AV168CustoNF ;
@@ -175,12 +93,8 @@ namespace GeneXus.Programs {
       protected decimal AV227VlrDsp ;
       protected decimal AV230VlrICMSST ;
       protected decimal AV243MrgRel ;
-      protected decimal AV55VrLan ;
-      protected decimal[] AV52TabVrLan ;
       protected decimal AV56VrProd ;
-      protected decimal AV44QtdCnvDsp ;
       protected decimal AV119PrecoAux ;
-      protected decimal A1379CERPFQtdCn ;
       protected decimal AV78CEProPerAliIcm_NFE ;
       protected decimal AV80CEProPeEPis_NFE ;
       protected decimal AV81CEProPeECof_NFE ;
@@ -198,22 +112,9 @@ namespace GeneXus.Programs {
       protected decimal AV101CEProPerAliIcm_PRO ;
       protected decimal AV100CEProPeEPis_PRO ;
       protected decimal AV99CEProPeECof_PRO ;
-      protected decimal AV192VlrPreInf ;
-      protected decimal AV184RepetirMargem ;
-      /// <summary>
-      /// GXt_decimal1 and GXt_char2 are scratch holders for values returned by calls. Their
-      /// contents are only meaningful right after the call that sets them.
-      /// </summary>
-      protected decimal GXt_decimal1 ;
-      protected string AV6UsuNom ;
       protected string AV33ArquivoXML ;
       protected string AV180Sair ;
       protected string AV67DestinoXML ;
-      protected string AV123Alterar_Dados ;
-      protected string AV194AltDscAoImpor ;
-      protected string AV182AtualizarPrecoCEPro ;
-      protected string Gx_msg ;
-      protected string AV260Pgmname ;
       protected string AV263Pgmdesc ;
       protected string AV106OK ;
       protected string AV37Confirmar ;
@@ -229,24 +130,17 @@ namespace GeneXus.Programs {
       protected string[] AV85Vetor ;
       protected string AV193GerEAN13 ;
       protected string AV144CST_Parm ;
-      protected string AV188Considera_Desc ;
-      protected string AV191MsgPreVda ;
       protected string AV181SubsCusto ;
       protected string AV114Alt_PreVda ;
       protected string AV115Alt_PrePar ;
       protected string AV207VerANVISA ;
       protected string AV177SenhaSG ;
-      protected string AV167InforMrg ;
       protected string AV165EAN_ou_Interno ;
       protected string AV164AtuRef ;
       protected string AV163BloquearFator0 ;
       protected string AV151Alt_DescAuxiliar ;
-      protected string AV220LiqOrUnt ;
       protected string AV223LancarFrt ;
-      protected string AV225Considera_Desp ;
-      protected string AV228Considera_ICMSST ;
       protected string AV246JogarRefObs ;
-      protected string AV254Considera_IPI ;
       protected string AV159GrpAuto ;
       protected string AV160SgrAuto ;
       protected string AV155Mostrar_Estoque_Atual ;
@@ -259,31 +153,17 @@ namespace GeneXus.Programs {
       protected string AV249CETM2Prg ;
       protected string AV178UsuNomAux ;
       protected string AV179CMUsuFun ;
-      protected string AV13DscPro ;
       protected string AV127MarcaRef ;
       protected string AV113CST_Automatico ;
       protected string AV129Montagem ;
-      protected string AV253PCN ;
-      protected string[] AV23TabDscPro ;
-      protected string A514CEProDes ;
       protected string A515CEProFab ;
       protected string A571CEProSitTr ;
       protected string A836CEProMon ;
-      protected string A794CEProCodMS ;
-      protected string A618CEProPCN ;
-      protected string[] AV35TabNomPro ;
       protected string[] AV135TabMarPro ;
       protected string[] AV138TabCSTPro ;
       protected string[] AV141TabExiMon ;
-      protected string[] AV199TabCodMS ;
-      protected string[] AV252TabPCN ;
       protected string AV11ProFor ;
-      protected string[] AV25TabProFor ;
       protected string[] AV157V_CETM2 ;
-      protected string AV36NomPro ;
-      protected string AV66UnCnv ;
-      protected string[] AV61TabUnCnv ;
-      protected string AV200CodMS ;
       protected string AV212CSTPisCof ;
       protected string[] AV208TabCstPIS ;
       protected string AV237NumLote ;
@@ -293,10 +173,6 @@ namespace GeneXus.Programs {
       protected string AV59QtdComX ;
       protected string AV63UnLan ;
       protected string[] AV64TabUnLan ;
-      protected string AV57QtdLanX ;
-      protected string AV48DscProDsp ;
-      protected string AV47NomProDsp ;
-      protected string AV65UnCnvDsp ;
       protected string AV233CPMov4Lot ;
       protected string A963CPCliDes ;
       protected string AV132CPCliDes ;
@@ -306,11 +182,6 @@ namespace GeneXus.Programs {
       protected string AV134CESgrDes ;
       protected string AV116PreParcelado ;
       protected string AV32Validou ;
-      protected string AV30Flag ;
-      protected string AV20CEProDes ;
-      protected string AV39CERPFRef ;
-      protected string A1381CERPFRef ;
-      protected string[] AV176Mensagens ;
       protected string AV206CEProCodMS ;
       protected string AV195PedirSenha ;
       protected string AV105Inconsistencias ;
@@ -320,12 +191,6 @@ namespace GeneXus.Programs {
       protected string AV91CEProCSEPis_NFE ;
       protected string AV92CEProCSECof_NFE ;
       protected string A1234CETm2Prg ;
-      protected string AV171Erro ;
-      /// <summary>
-      /// This is scratch space for a character result and is overwritten by the next call that uses
-      /// it.
-      /// </summary>
-      protected string GXt_char2 ;
       protected string A2305CMTxtGer ;
       protected string[][] AV86TabCEProCST ;
       protected string[][] AV93TabCEProCSEPis ;
@@ -337,7 +202,6 @@ namespace GeneXus.Programs {
       protected string AV16ErroDsp ;
       protected string AV97CEProCST_PRO ;
       protected string AV221CharAux ;
-      protected string AV250GradeLancada ;
       protected string[] AV120Programa_Autoridade ;
       protected string[] AV122V_Eventos ;
       protected string AV95CEProCSECof_Pro ;
@@ -347,40 +211,22 @@ namespace GeneXus.Programs {
       /// checks for an empty date must compare against that value.
       /// </summary>
       protected DateTime AV75CROrcDtaHor ;
-      protected DateTime AV247CEPCNIdx ;
       protected DateTime AV238FabLote ;
       protected DateTime[] AV235TabLotFab ;
       protected DateTime AV239ValLote ;
       protected DateTime[] AV236TabLotVal ;
       protected DateTime AV240CPMov4FabLot ;
       protected DateTime AV241CPMov4Vct ;
-      protected DateTime AV17CPMovDta ;
       protected DateTime Gx_date ;
       /// <summary>
       /// gxIsRefreshing marks that a refresh is running, so events fired during it can tell they
       /// were not started by the user.
       /// </summary>
       protected bool gxIsRefreshing ;
-      /// <summary>
-      /// returnInSub lets a subroutine signal that the calling event must stop right after the
-      /// subroutine returns.
-      /// </summary>
-      protected bool returnInSub ;
-      /// <summary>
-      /// Flags with an n prefix pair with the same-numbered A field and mark that the column was
-      /// null in the database. When this flag is set, the A field's zero or empty value is not real
-      /// data.
-      /// </summary>
-      protected bool n516CEAgrCod ;
       protected bool n583CEProCodFo ;
       protected bool n634CESgrDes ;
-      protected bool subGrid1_mustRepaint ;
-      protected string AV5CMEmpNomFa ;
       protected string AV183Destino ;
       protected string AV264Logotipo_GXI ;
-      protected string AV152CEProObs ;
-      protected string A581CEProObs ;
-      protected string[] AV153TabDescAux ;
       protected string AV175CETm2Idx ;
       protected string AV174NumNFChar ;
       protected string A1229CETm2Idx ;
@@ -392,31 +238,16 @@ namespace GeneXus.Programs {
       /// </summary>
       protected IGxDataStore dsFendaRa ;
       protected IGxDataStore dsDefault ;
-      protected IGxContext context ;
       protected bool IsMain ;
       protected GXPanel GXPanel1 ;
-      protected GUIObjectString edtavCmempnomfa ;
       protected GUIObjectString edtavCpclides ;
       protected GUIObjectString edtavCegrpdes ;
-      protected GUIObjectInt edtavNumnf ;
       protected GUIObjectString edtavCesgrdes ;
-      protected GUIObjectString edtavDscprodsp ;
-      protected GUIObjectInt edtavNcmnfedsp ;
-      protected GUIObjectString edtavNomprodsp ;
-      protected GUIObjectInt edtavNcmprodsp ;
-      protected GUIObjectShort cmbavFatcnvdsp ;
-      protected GUIObjectLong cmbavCodagrdsp ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavQtdcnvdsp ;
-      protected GUIObjectString edtavUncnvdsp ;
       protected GUIObjectString edtavCpmov4lot ;
       protected GeneXus.Windows.GUIObjectDatetime edtavCpmov4fablot ;
       protected GeneXus.Windows.GUIObjectDatetime edtavCpmov4vct ;
       protected GUIObjectString edtavErrodsp ;
-      protected GUIObjectShort edtavEc ;
-      protected GUIObjectShort edtavFilcod ;
-      protected GUIObjectString edtavUsunom ;
       protected GUIObjectShort edtavV1 ;
-      protected GUIObjectString edtavPgmname ;
       protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
       protected IGXButton bttButtonelement1 ;
       protected IGXButton bttBtn_refres ;
@@ -468,7 +299,6 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctRectelement1 ;
       protected IGXRectangle rctTxt4 ;
       protected GXTabPage tpageTabpageelement1 ;
-      protected GXSubfile subGrid1 ;
       protected GXTabPage tpageTabpageelement2 ;
       protected GXTabPage tpageTabpageelement3 ;
       protected GUIObjectString cmbavCeprocsecof_nfe ;
@@ -513,10 +343,6 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctRectelement5 ;
       protected IGXRectangle rctRectelement4 ;
       protected IGXRectangle rctRectelement3 ;
-      /// <summary>
-      /// pr_default runs the declared cursors and fills the W00G arrays that belong to them.
-      /// </summary>
-      protected IDataStoreProvider pr_default ;
       /// <summary>
       /// Each W00G group is the fetch buffer for one cursor, with one array per selected column.
       /// Reading a field before a fetch succeeds gives stale or default contents.
@@ -639,29 +465,8 @@ namespace GeneXus.Programs {
       protected string[] W00G123_A1234CETm2Prg ;
       protected short[] W00G123_A26CMFilCod ;
       protected short[] W00G123_A25CMEmpCod ;
-      protected string[] W00G124_A514CEProDes ;
-      protected int[] W00G124_A821CEProNCM ;
-      protected decimal[] W00G124_A585CEProPreGe ;
-      protected long[] W00G124_A516CEAgrCod ;
-      protected bool[] W00G124_n516CEAgrCod ;
-      protected decimal[] W00G124_A538CEPro1Cus ;
-      protected string[] W00G124_A581CEProObs ;
-      protected decimal[] W00G124_A536CEProMrgLu ;
-      protected string[] W00G124_A794CEProCodMS ;
-      protected string[] W00G124_A618CEProPCN ;
-      protected long[] W00G124_A424CEProCod ;
-      protected short[] W00G124_A25CMEmpCod ;
-      protected decimal[] W00G124_A554CEProPre1T ;
       protected short[] W00G125_A25CMEmpCod ;
       protected long[] W00G125_A424CEProCod ;
-      protected short[] W00G125_A678CEProFilCo ;
-      protected decimal[] W00G125_A730CEProFQtdA ;
-      protected long[] W00G126_A1382CERPFCodPr ;
-      protected string[] W00G126_A1381CERPFRef ;
-      protected long[] W00G126_A685CPCliCod ;
-      protected short[] W00G126_A25CMEmpCod ;
-      protected short[] W00G126_A1378CERPFFatCn ;
-      protected decimal[] W00G126_A1379CERPFQtdCn ;
       protected string[] W00G127_A2304CMTxtAux1 ;
       protected string[] W00G127_A2305CMTxtGer ;
       protected string[] W00G128_A2304CMTxtAux1 ;
@@ -686,10 +491,6 @@ namespace GeneXus.Programs {
       protected short[] W00G130_A1378CERPFFatCn ;
       protected decimal[] W00G130_A1379CERPFQtdCn ;
       protected string[] W00G130_A1380CERPFUnCnv ;
-      protected long[] W00G131_A424CEProCod ;
-      protected short[] W00G131_A25CMEmpCod ;
-      protected string[] W00G131_A514CEProDes ;
-      protected int[] W00G131_A821CEProNCM ;
       protected string[] W00G132_A1233CETm2DesPr ;
       protected long[] W00G132_A9496CETm2ProCo ;
       protected long[] W00G132_A1235CETM2CodBa ;
@@ -720,14 +521,6 @@ namespace GeneXus.Programs {
       protected string aP9_Sair ;
       protected string aP10_Destino ;
       protected string aP11_DestinoXML ;
-      /// <summary>
-      /// This holds the helper that drives the item grid on this screen.
-      /// </summary>
-      protected subwcr92a__grid1 subwcr92a__grid1 ;
-      /// <summary>
-      /// args holds the packed parameter array used when the panel is started generically.
-      /// </summary>
-      protected object[] args ;
       /// <summary>
       /// This constructor is used when the panel runs standalone. It builds its own context, loads
       /// every data store definition and sets the theme, and IsMain being true marks it as the

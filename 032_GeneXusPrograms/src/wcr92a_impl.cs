@@ -1,6 +1,5 @@
 using System;
 using com.genexus;
-using com.genexus.util;
 using com.genexus.ui;
 using StringUtil = GeneXus.Utils.StringUtil;
 using NumberUtil = GeneXus.Utils.NumberUtil;

@@ -1,12 +1,9 @@
 using System;
 using System.Data.Common;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Metadata;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
