@@ -3,19 +3,14 @@ namespace GeneXus.Programs {
 	using GeneXus.Application;
 	using GeneXus.Utils;
 	using GeneXus.XML;
-	using GeneXus.Encryption;
 	using GeneXus.Metadata;
 	using System.Xml.Serialization;
 	using GeneXus.Http;
-	using GeneXus.Http.Server;
 	using GeneXus.Http.Client;
 	using System.Runtime;
 	using GeneXus.Data;
 	using GeneXus.Procedure;
-	using GeneXus.Helpers;
-	using com.genexus.distributed;
 	using com.genexus;
-	using GeneXus.Search;
 	using com.genexus.ui;
 	public partial class wwap021a : GXWorkpanel
 	{

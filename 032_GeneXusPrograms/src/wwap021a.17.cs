@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Programs;
 using com.genexus.ui;
 namespace GeneXus.Programs {

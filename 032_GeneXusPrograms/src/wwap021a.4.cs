@@ -2,27 +2,16 @@ using System;
 using System.Resources;
 using System.Data.SqlClient;
 using System.Security;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Resources;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
 using GeneXus.Printer;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Excel;
-using GeneXus.Notifications;
 using GeneXus.Windows;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.Mail.MSG;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 public partial class wwap021a : GXWorkpanel

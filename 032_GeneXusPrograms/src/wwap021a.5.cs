@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
-   using GeneXus.Cryptography;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;

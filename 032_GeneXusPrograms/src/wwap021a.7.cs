@@ -1,20 +1,15 @@
 namespace GeneXus.Programs {
 	using System;
 	using System.Web;
-	using System.Web.UI;
 	using com.genexus;
 	using com.genexus.ui;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using GeneXus.Application;
 	using GeneXus;
    using GeneXus.Metadata;
-   using GeneXus.Cryptography;
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
-   using GeneXus.Search;
    using GeneXus.Windows;
-   using GxClasses.Web;
 
 	public partial class wwap021a : GXWorkpanel
 	{

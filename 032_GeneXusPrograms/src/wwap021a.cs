@@ -250,188 +250,7 @@ namespace GeneXus.Programs
          context = new GeneXus.Application.GxContext();
       }
 
-      /// <summary>
-      /// Used when the screen is called from another program. It shares the caller's context, so
-      /// globals and the database connection are common to both.
-      /// </summary>
-      public wwap021a( IGxContext context )
-      {
-         this.context = context;
-      }
 
-      /// <summary>
-      /// Modal entry point. Every argument is by reference: it is copied into a field, the screen
-      /// runs, and the field is copied back. The caller therefore sees every change the screen
-      /// makes, including an array replaced by a new one.
-      /// </summary>
-      public void execute( ref short aP0_CMEmpCod ,
-                           ref short aP1_CMFilCod ,
-                           ref long aP2_CRCliCod ,
-                           ref string aP3_CRCliDes ,
-                           ref string aP4_PRMCRMov2Obs1 ,
-                           ref string aP5_PRMCRMov2Obs2 ,
-                           ref int aP6_CRCCRCod ,
-                           ref short aP7_CRMov2Nropar ,
-                           ref short aP8_CXCxaCheOut ,
-                           ref decimal aP9_CRMov2VlrProd ,
-                           ref decimal aP10_PrmCRMov2VlrOrg ,
-                           ref decimal aP11_PrmCRMov2VlrDesc ,
-                           ref decimal aP12_PrmCRMov2PerDesc ,
-                           ref string aP13_CMFilPerAltVlrFinVda ,
-                           ref short[] aP14_Parcela ,
-                           ref DateTime[] aP15_Vencimento ,
-                           ref decimal[] aP16_Valor ,
-                           ref string aP17_Operacao ,
-                           ref short aP18_CRMov2Sit ,
-                           ref short aP19_PrmCRMov3BcoCod ,
-                           ref string aP20_PrmCRMov5CodCtaChq ,
-                           ref long[] aP21_Cheque ,
-                           ref short[] aP22_Cartao ,
-                           ref string[] aP23_CRMov3NroFinCar ,
-                           ref decimal aP24_PRM_CMEmpCRSenVdaDscSup ,
-                           ref decimal aP25_CMEmpCRAleDscVda ,
-                           ref decimal aP26_CRCliVlrCreAbe ,
-                           ref string aP27_UsaCredito ,
-                           ref string aP28_CRMov2CPF ,
-                           ref short aP29_Prm_CCBcoCod ,
-                           ref decimal aP30_CRMov2VlrEntPag ,
-                           ref decimal aP31_PRM_CRChAVlr ,
-                           ref string aP32_UsuNom ,
-                           ref string aP33_CRChAOrg ,
-                           ref short aP34_CMFilMedPgtPar ,
-                           ref string aP35_CMFIAExiCPFChq ,
-                           ref decimal aP36_VltTotProSemDsc ,
-                           ref string aP37_CMFiaPerVdaChq ,
-                           ref string[] aP38_VParametros ,
-                           ref int aP39_CRChaCod ,
-                           ref short aP40_CRCP1COD ,
-                           ref decimal[] aP41_CRMov3VAF ,
-                           ref short aP42_CMFilCli ,
-                           ref string aP43_PreVisPrz ,
-                           ref string aP44_CRMov2EntReb ,
-                           ref short aP45_CETP2MaxPar ,
-                           ref decimal aP46_CRMov2VlrCPr ,
-                           ref string aP47_CRMovAObs1 ,
-                           ref long aP48_PrmCRMov3ChqNro ,
-                           ref string aP49_RecCar ,
-                           ref string[] aP50_CRMov3Obs )
-      {
-         // Fields must hold the caller's values before initialize() and executePrivate() run,
-         // because the screen reads its inputs only from these fields.
-         this.aP0_CMEmpCod = aP0_CMEmpCod;
-         this.aP1_CMFilCod = aP1_CMFilCod;
-         this.aP2_CRCliCod = aP2_CRCliCod;
-         this.aP3_CRCliDes = aP3_CRCliDes;
-         this.aP4_PRMCRMov2Obs1 = aP4_PRMCRMov2Obs1;
-         this.aP5_PRMCRMov2Obs2 = aP5_PRMCRMov2Obs2;
-         this.aP6_CRCCRCod = aP6_CRCCRCod;
-         this.aP7_CRMov2Nropar = aP7_CRMov2Nropar;
-         this.aP8_CXCxaCheOut = aP8_CXCxaCheOut;
-         this.aP9_CRMov2VlrProd = aP9_CRMov2VlrProd;
-         this.aP10_PrmCRMov2VlrOrg = aP10_PrmCRMov2VlrOrg;
-         this.aP11_PrmCRMov2VlrDesc = aP11_PrmCRMov2VlrDesc;
-         this.aP12_PrmCRMov2PerDesc = aP12_PrmCRMov2PerDesc;
-         this.aP13_CMFilPerAltVlrFinVda = aP13_CMFilPerAltVlrFinVda;
-         this.aP14_Parcela = aP14_Parcela;
-         this.aP15_Vencimento = aP15_Vencimento;
-         this.aP16_Valor = aP16_Valor;
-         this.aP17_Operacao = aP17_Operacao;
-         this.aP18_CRMov2Sit = aP18_CRMov2Sit;
-         this.aP19_PrmCRMov3BcoCod = aP19_PrmCRMov3BcoCod;
-         this.aP20_PrmCRMov5CodCtaChq = aP20_PrmCRMov5CodCtaChq;
-         this.aP21_Cheque = aP21_Cheque;
-         this.aP22_Cartao = aP22_Cartao;
-         this.aP23_CRMov3NroFinCar = aP23_CRMov3NroFinCar;
-         this.aP24_PRM_CMEmpCRSenVdaDscSup = aP24_PRM_CMEmpCRSenVdaDscSup;
-         this.aP25_CMEmpCRAleDscVda = aP25_CMEmpCRAleDscVda;
-         this.aP26_CRCliVlrCreAbe = aP26_CRCliVlrCreAbe;
-         this.aP27_UsaCredito = aP27_UsaCredito;
-         this.aP28_CRMov2CPF = aP28_CRMov2CPF;
-         this.aP29_Prm_CCBcoCod = aP29_Prm_CCBcoCod;
-         this.aP30_CRMov2VlrEntPag = aP30_CRMov2VlrEntPag;
-         this.aP31_PRM_CRChAVlr = aP31_PRM_CRChAVlr;
-         this.aP32_UsuNom = aP32_UsuNom;
-         this.aP33_CRChAOrg = aP33_CRChAOrg;
-         this.aP34_CMFilMedPgtPar = aP34_CMFilMedPgtPar;
-         this.aP35_CMFIAExiCPFChq = aP35_CMFIAExiCPFChq;
-         this.aP36_VltTotProSemDsc = aP36_VltTotProSemDsc;
-         this.aP37_CMFiaPerVdaChq = aP37_CMFiaPerVdaChq;
-         this.aP38_VParametros = aP38_VParametros;
-         this.aP39_CRChaCod = aP39_CRChaCod;
-         this.aP40_CRCP1COD = aP40_CRCP1COD;
-         this.aP41_CRMov3VAF = aP41_CRMov3VAF;
-         this.aP42_CMFilCli = aP42_CMFilCli;
-         this.aP43_PreVisPrz = aP43_PreVisPrz;
-         this.aP44_CRMov2EntReb = aP44_CRMov2EntReb;
-         this.aP45_CETP2MaxPar = aP45_CETP2MaxPar;
-         this.aP46_CRMov2VlrCPr = aP46_CRMov2VlrCPr;
-         this.aP47_CRMovAObs1 = aP47_CRMovAObs1;
-         this.aP48_PrmCRMov3ChqNro = aP48_PrmCRMov3ChqNro;
-         this.aP49_RecCar = aP49_RecCar;
-         this.aP50_CRMov3Obs = aP50_CRMov3Obs;
-         // initialize() runs after the fields are set and before the panel is created. Swapping
-         // the order would build the panel on state that has not been initialized yet.
-         initialize();
-         // A new panel is created on every call, so controls or values from an earlier run are not
-         // reused.
-         GXPanel1 = new GXPanel();
-         executePrivate();
-         // Copy-back of every argument. If one line is left out, the caller keeps its old value
-         // for that argument even when the user changed it on screen.
-         aP0_CMEmpCod=this.aP0_CMEmpCod;
-         aP1_CMFilCod=this.aP1_CMFilCod;
-         aP2_CRCliCod=this.aP2_CRCliCod;
-         aP3_CRCliDes=this.aP3_CRCliDes;
-         aP4_PRMCRMov2Obs1=this.aP4_PRMCRMov2Obs1;
-         aP5_PRMCRMov2Obs2=this.aP5_PRMCRMov2Obs2;
-         aP6_CRCCRCod=this.aP6_CRCCRCod;
-         aP7_CRMov2Nropar=this.aP7_CRMov2Nropar;
-         aP8_CXCxaCheOut=this.aP8_CXCxaCheOut;
-         aP9_CRMov2VlrProd=this.aP9_CRMov2VlrProd;
-         aP10_PrmCRMov2VlrOrg=this.aP10_PrmCRMov2VlrOrg;
-         aP11_PrmCRMov2VlrDesc=this.aP11_PrmCRMov2VlrDesc;
-         aP12_PrmCRMov2PerDesc=this.aP12_PrmCRMov2PerDesc;
-         aP13_CMFilPerAltVlrFinVda=this.aP13_CMFilPerAltVlrFinVda;
-         // Arrays are handed back by reference. Element changes made while the screen ran are
-         // already visible to the caller through the same array object.
-         aP14_Parcela=this.aP14_Parcela;
-         aP15_Vencimento=this.aP15_Vencimento;
-         aP16_Valor=this.aP16_Valor;
-         aP17_Operacao=this.aP17_Operacao;
-         aP18_CRMov2Sit=this.aP18_CRMov2Sit;
-         aP19_PrmCRMov3BcoCod=this.aP19_PrmCRMov3BcoCod;
-         aP20_PrmCRMov5CodCtaChq=this.aP20_PrmCRMov5CodCtaChq;
-         aP21_Cheque=this.aP21_Cheque;
-         aP22_Cartao=this.aP22_Cartao;
-         aP23_CRMov3NroFinCar=this.aP23_CRMov3NroFinCar;
-         aP24_PRM_CMEmpCRSenVdaDscSup=this.aP24_PRM_CMEmpCRSenVdaDscSup;
-         aP25_CMEmpCRAleDscVda=this.aP25_CMEmpCRAleDscVda;
-         aP26_CRCliVlrCreAbe=this.aP26_CRCliVlrCreAbe;
-         aP27_UsaCredito=this.aP27_UsaCredito;
-         aP28_CRMov2CPF=this.aP28_CRMov2CPF;
-         aP29_Prm_CCBcoCod=this.aP29_Prm_CCBcoCod;
-         aP30_CRMov2VlrEntPag=this.aP30_CRMov2VlrEntPag;
-         aP31_PRM_CRChAVlr=this.aP31_PRM_CRChAVlr;
-         aP32_UsuNom=this.aP32_UsuNom;
-         aP33_CRChAOrg=this.aP33_CRChAOrg;
-         aP34_CMFilMedPgtPar=this.aP34_CMFilMedPgtPar;
-         aP35_CMFIAExiCPFChq=this.aP35_CMFIAExiCPFChq;
-         aP36_VltTotProSemDsc=this.aP36_VltTotProSemDsc;
-         aP37_CMFiaPerVdaChq=this.aP37_CMFiaPerVdaChq;
-         aP38_VParametros=this.aP38_VParametros;
-         aP39_CRChaCod=this.aP39_CRChaCod;
-         aP40_CRCP1COD=this.aP40_CRCP1COD;
-         aP41_CRMov3VAF=this.aP41_CRMov3VAF;
-         aP42_CMFilCli=this.aP42_CMFilCli;
-         aP43_PreVisPrz=this.aP43_PreVisPrz;
-         aP44_CRMov2EntReb=this.aP44_CRMov2EntReb;
-         aP45_CETP2MaxPar=this.aP45_CETP2MaxPar;
-         aP46_CRMov2VlrCPr=this.aP46_CRMov2VlrCPr;
-         aP47_CRMovAObs1=this.aP47_CRMovAObs1;
-         aP48_PrmCRMov3ChqNro=this.aP48_PrmCRMov3ChqNro;
-         aP49_RecCar=this.aP49_RecCar;
-         aP50_CRMov3Obs=this.aP50_CRMov3Obs;
-      }
 
       /// <summary>
       /// Same contract as execute, but the screen runs through SubmitImpl instead of
@@ -785,13 +604,6 @@ namespace GeneXus.Programs
          Gx_err = (short)(0);
       }
 
-      /// <summary>
-      /// Fields prefixed AV hold screen variables. Those starting with A followed by digits hold
-      /// values read from the database. Those prefixed aP hold the caller's arguments between entry
-      /// and copy-back.
-      /// </summary>
-      protected short AV121CMEmpCod ;
-      protected short AV131CMFilCod ;
       protected short AV196CRMov2Nropar ;
       protected short AV321CXCxaCheOut ;
       /// <summary>
@@ -799,7 +611,6 @@ namespace GeneXus.Programs
       /// value, cheque, card and financing-number arrays.
       /// </summary>
       protected short[] AV417Parcela ;
-      protected short AV200CRMov2Sit ;
       protected short AV433PrmCRMov3BcoCod ;
       protected short[] AV13Cartao ;
       protected short AV425Prm_CCBcoCod ;
@@ -815,8 +626,6 @@ namespace GeneXus.Programs
       protected short A1014CRTipCod ;
       protected short AV626DiaVctFix ;
       protected short AV208CRMov3BcoCod ;
-      protected short AV437QtdPar ;
-      protected short AV438QtdParAux ;
       protected short A26CMFilCod ;
       protected short A3672CRCCrQtdDi ;
       protected short A8972CRCCrQtdFi ;
@@ -829,27 +638,6 @@ namespace GeneXus.Programs
       protected short A2068CMFiACod ;
       protected short AV627Ano ;
       protected short AV615Mes ;
-      protected short AV461V1 ;
-      protected short AV16CCr01 ;
-      protected short AV595Aux_CRMov3Par ;
-      /// <summary>
-      /// AV367Par01 to AV372Par06, with the matching Vct, Vlr, Chq and CCr fields, hold the values
-      /// behind the six visible grid rows.
-      /// </summary>
-      protected short AV367Par01 ;
-      protected short AV17CCr02 ;
-      protected short AV368Par02 ;
-      protected short AV18CCr03 ;
-      protected short AV369Par03 ;
-      protected short AV19CCr04 ;
-      protected short AV370Par04 ;
-      protected short AV20CCr05 ;
-      protected short AV371Par05 ;
-      protected short AV21CCr06 ;
-      protected short AV372Par06 ;
-      protected short AV185CRCP1QtdPar ;
-      protected short AV162CRCCrQtdIniPar ;
-      protected short AV161CRCCrQtdFinPar ;
       protected short AV602A_CRMov3Par ;
       protected short AV139Cnt2 ;
       protected short AV593Parcela_Atual ;
@@ -877,7 +665,6 @@ namespace GeneXus.Programs
       protected int AV148CRCCRCod_PRM ;
       protected int A2773CRCCrCod ;
       protected int GX_I ;
-      protected int AV594Aux_CRCCRCod ;
       protected int AV645GXV1 ;
       protected int AV149CRCCrCodAux ;
       protected int AV601A_CRMov3CCrCod ;
@@ -895,13 +682,11 @@ namespace GeneXus.Programs
       protected int AV661GXV13 ;
       protected int AV662GXV14 ;
       protected int AV663GXV15 ;
-      protected long AV172CRCliCod ;
       protected long[] AV70Cheque ;
       protected long AV434PrmCRMov3ChqNro ;
       protected long AV8ALTURA ;
       protected long AV343LARGURA ;
       protected long A511CRCliCod ;
-      protected long AV140CodCliCMPrf ;
       protected long AV191CRMov2CCV ;
       protected long AV209CRMov3ChqNro ;
       /// <summary>
@@ -929,7 +714,6 @@ namespace GeneXus.Programs
       protected decimal[] AV462Valor ;
       protected decimal AV426PRM_CMEmpCRSenVdaDscSup ;
       protected decimal AV122CMEmpCRAleDscVda ;
-      protected decimal AV180CRCliVlrCreAbe ;
       protected decimal AV203CRMov2VlrEntPag ;
       protected decimal AV427PRM_CRChAVlr ;
       protected decimal AV577VltTotProSemDsc ;
@@ -942,8 +726,6 @@ namespace GeneXus.Programs
       protected decimal A3447CRTipPerDe ;
       protected decimal A8866CRTipPerPr ;
       protected decimal AV177CRCliLimMes ;
-      protected decimal AV318CRTipPerDes ;
-      protected decimal AV319CRTipPerPrzPar ;
       protected decimal AV419Per_Dsc_Car_Deb ;
       protected decimal AV418Per_Dsc_Car_Cre ;
       protected decimal AV195CRMov2NFiFrt ;
@@ -952,7 +734,6 @@ namespace GeneXus.Programs
       protected decimal AV165CRCCVVlr ;
       protected decimal AV205CRMov2VlrOrg ;
       protected decimal AV357MrgFin2 ;
-      protected decimal AV199CRMov2PerDesc ;
       protected decimal AV202CRMov2VlrDesc ;
       protected decimal A9083CPCP1PerDe ;
       protected decimal AV144CPCP1PerDesc ;
@@ -967,9 +748,6 @@ namespace GeneXus.Programs
       protected decimal AV618CMUsuPerDsc ;
       protected decimal A2089CMFIAAleVl ;
       protected decimal AV127CMFIAAleVlrVda ;
-      protected decimal AV576VlrVdaAbe ;
-      protected decimal AV571VlrFinAux ;
-      protected decimal AV575VlrTT ;
       protected decimal AV604A_CRMov3VlrOrg ;
       protected decimal AV171CRClGVlrAbe ;
       protected decimal AV519Vlr01 ;
@@ -996,16 +774,13 @@ namespace GeneXus.Programs
       protected decimal AV463Valor_Juros ;
       protected decimal AV572VlrPar ;
       protected decimal A9707CMUsuPerDs ;
-      protected string AV175CRCliDes ;
       protected string AV428PRMCRMov2Obs1 ;
       protected string AV429PRMCRMov2Obs2 ;
       protected string AV134CMFilPerAltVlrFinVda ;
       protected string AV366Operacao ;
       protected string AV435PrmCRMov5CodCtaChq ;
       protected string[] AV211CRMov3NroFinCar ;
-      protected string AV456UsaCredito ;
       protected string AV192CRMov2CPF ;
-      protected string AV458UsuNom ;
       protected string AV168CRChAOrg ;
       protected string AV128CMFIAExiCPFChq ;
       protected string AV129CMFiaPerVdaChq ;
@@ -1014,14 +789,11 @@ namespace GeneXus.Programs
       protected string AV193CRMov2EntReb ;
       protected string AV440RecCar ;
       protected string scmdbuf ;
-      protected string AV631Pgmname ;
       protected string AV360Mudar_Forma_Pgto ;
-      protected string AV322Debug ;
       protected string AV6Acessar_Condicao_Supervisor ;
       protected string[] AV517Vetor ;
       protected string AV455UsaConPgtCC ;
       protected string AV12CalcPrxPar ;
-      protected string AV197CRMov2Obs1 ;
       protected string AV363ObrConPgt ;
       protected string AV332Dias_Cartao_30 ;
       protected string AV344Limite_Mensal ;
@@ -1042,19 +814,10 @@ namespace GeneXus.Programs
       protected string AV329Dia_Util_Cartao ;
       protected string AV424PriPar90Dias ;
       protected string AV616PermDtaParRet ;
-      protected string AV624CheckBoxMosCar ;
       protected string AV342Informou_Senha_Vda_Prz ;
-      protected string AV447TecladoGertec ;
-      protected string AV198CRMov2Obs2 ;
       protected string AV314CRMov5CodCtaChq ;
-      protected string AV146CPFChar ;
-      protected string AV126CMEmpNomFa ;
-      protected string AV142ConPgt ;
       protected string A1585CMEmpCRArr ;
       protected string AV123CMEmpCRArrCenVda ;
-      protected string AV358MsgTeclado1 ;
-      protected string AV359MsgTeclado2 ;
-      protected string Gx_msg ;
       protected string A3677CRCCrSts ;
       protected string A3151CRCCrDes ;
       protected string A3675CRCCrDesRe ;
@@ -1063,24 +826,15 @@ namespace GeneXus.Programs
       protected string A339CCBCoBEB ;
       protected string A328CCBcoDes ;
       protected string AV135CMFilRecCCr ;
-      protected string AV353MosCCr ;
       protected string AV356MosObs ;
       protected string AV454TudoGratis ;
-      protected string AV423Primeiro_Calculo ;
       protected string AV11CalcAut ;
       protected string AV445SomCM ;
       protected string AV620UsuOk ;
       protected string AV619Aux_CMUsuNom ;
       protected string AV446Supervisor ;
-      protected string AV347Mensagem1 ;
-      protected string AV348Mensagem2 ;
-      protected string AV349Mensagem3 ;
-      protected string AV350Mensagem4 ;
-      protected string AV351Mensagem5 ;
       protected string AV136CMUsuFun ;
       protected string AV163CRCCrTip ;
-      protected string AV141Conceito ;
-      protected string AV188CRDepNom ;
       protected string AV66CCROK ;
       protected string AV151CRCCrDesRes01 ;
       protected string AV150CRCCrDesRes ;
@@ -1122,11 +876,7 @@ namespace GeneXus.Programs
       /// Due dates parallel to AV417Parcela and AV462Valor, at the same index for each instalment.
       /// </summary>
       protected DateTime[] AV515Vencimento ;
-      protected DateTime Gx_date ;
-      protected DateTime AV334DtaPriVct ;
       protected DateTime AV345MaxVct ;
-      protected DateTime AV333DtaPriAbe ;
-      protected DateTime AV335DtaUltCom ;
       protected DateTime AV603A_CRMov3DtaVcto ;
       protected DateTime AV464Vct01 ;
       protected DateTime AV210CRMov3DtaVcto ;
@@ -1138,12 +888,6 @@ namespace GeneXus.Programs
       protected DateTime AV612ADta ;
       protected DateTime[] AV611V_Vct ;
       protected DateTime AV514VctGer ;
-      /// <summary>
-      /// Set to leave a subroutine early. It must be cleared before the next subroutine runs, or
-      /// that one ends at once.
-      /// </summary>
-      protected bool returnInSub ;
-      protected string AV315CRMovAObs1 ;
       protected string[] AV262CRMov3Obs ;
       protected string AV625PathArquivoQTCode ;
       protected string A3550CRCP1Des ;
@@ -1163,7 +907,6 @@ namespace GeneXus.Programs
       /// </summary>
       protected IGxDataStore dsFendaRa ;
       protected IGxDataStore dsDefault ;
-      protected IGxContext context ;
       protected bool IsMain ;
       protected short aP0_CMEmpCod ;
       protected short aP1_CMFilCod ;
@@ -1222,7 +965,6 @@ namespace GeneXus.Programs
       /// and its arrays are read at the same index for each row.
       /// </summary>
       protected short[] W01DN2_A25CMEmpCod ;
-      protected object[] args ;
       protected short[] W01DN3_A1014CRTipCod ;
       protected long[] W01DN3_A511CRCliCod ;
       protected short[] W01DN3_A25CMEmpCod ;
@@ -1321,12 +1063,9 @@ namespace GeneXus.Programs
       protected GUIObjectDecimal2 edtavCrmov2nfifrt ;
       protected GUIObjectDecimal2 edtavCrmov2nfidsp ;
       protected GUIObjectDecimal2 edtavMrgfin2 ;
-      protected GUIObjectDecimal2 edtavCrmov2perdesc ;
       protected GUIObjectDecimal2 edtavCrmov2vlrdesc ;
       protected GUIObjectDecimal2 edtavCrmov2vlrorg ;
       protected GUIObjectDecimal2 edtavCrmov2vlripi ;
-      protected GUIObjectString edtavCrclides ;
-      protected GUIObjectInt cmbavCrccrcod ;
       protected GUIObjectShort edtavCrmov3bcocod ;
       protected GUIObjectString edtavCrmov5codctachq ;
       protected GUIObjectLong edtavCrmov3chqnro ;
@@ -1336,74 +1075,53 @@ namespace GeneXus.Programs
       protected GUIObjectShort cmbavQtdpar ;
       protected GUIObjectShort cmbavCcbcocod ;
       protected GUIObjectString edtavCrcp1des ;
-      protected GUIObjectString edtavCpfchar ;
-      protected GUIObjectLong edtavCrclicod ;
-      protected GUIObjectString chkavMosccr ;
       protected GUIObjectShort edtavMedpgt ;
-      protected GUIObjectString cmbavUsacredito ;
-      protected GUIObjectDecimal2 edtavCrclivlrcreabe ;
       protected GUIObjectDecimal2 edtavCrcp1prcjrs ;
       protected GUIObjectShort edtavCmfilmedpgtparaux ;
       protected GUIObjectString chkavMosobs ;
-      protected GUIObjectShort edtavPar01 ;
       protected GUIObjectDatetime edtavVct01 ;
       protected GUIObjectDecimal2 edtavVlr01 ;
       protected GUIObjectLong edtavChq01 ;
-      protected GUIObjectShort edtavCcr01 ;
       protected GUIObjectString edtavCrccrdesres01 ;
       protected GUIObjectString edtavCrmov3nrofincar01 ;
       protected GUIObjectString edtavCrmov3obs01 ;
-      protected GUIObjectShort edtavPar02 ;
       protected GUIObjectDatetime edtavVct02 ;
       protected GUIObjectDecimal2 edtavVlr02 ;
       protected GUIObjectLong edtavChq02 ;
-      protected GUIObjectShort edtavCcr02 ;
       protected GUIObjectString edtavCrccrdesres02 ;
       protected GUIObjectString edtavCrmov3nrofincar02 ;
       protected GUIObjectString edtavCrmov3obs02 ;
-      protected GUIObjectShort edtavPar03 ;
       protected GUIObjectDatetime edtavVct03 ;
       protected GUIObjectDecimal2 edtavVlr03 ;
       protected GUIObjectLong edtavChq03 ;
-      protected GUIObjectShort edtavCcr03 ;
       protected GUIObjectString edtavCrccrdesres03 ;
       protected GUIObjectString edtavCrmov3nrofincar03 ;
       protected GUIObjectString edtavCrmov3obs03 ;
-      protected GUIObjectShort edtavPar04 ;
       protected GUIObjectDatetime edtavVct04 ;
       protected GUIObjectDecimal2 edtavVlr04 ;
       protected GUIObjectLong edtavChq04 ;
-      protected GUIObjectShort edtavCcr04 ;
       protected GUIObjectString edtavCrccrdesres04 ;
       protected GUIObjectString edtavCrmov3nrofincar04 ;
       protected GUIObjectString edtavCrmov3obs04 ;
-      protected GUIObjectShort edtavPar05 ;
       protected GUIObjectDatetime edtavVct05 ;
       protected GUIObjectDecimal2 edtavVlr05 ;
       protected GUIObjectLong edtavChq05 ;
-      protected GUIObjectShort edtavCcr05 ;
       protected GUIObjectString edtavCrccrdesres05 ;
       protected GUIObjectString edtavCrmov3nrofincar05 ;
       protected GUIObjectString edtavCrmov3obs05 ;
-      protected GUIObjectShort edtavPar06 ;
       protected GUIObjectDatetime edtavVct06 ;
       protected GUIObjectDecimal2 edtavVlr06 ;
       protected GUIObjectLong edtavChq06 ;
-      protected GUIObjectShort edtavCcr06 ;
       protected GUIObjectString edtavCrccrdesres06 ;
       protected GUIObjectString edtavCrmov3nrofincar06 ;
       protected GUIObjectString edtavCrmov3obs06 ;
       protected GUIObjectShort edtavPagina ;
       protected GUIObjectDecimal2 edtavVlttotprosemdsc ;
-      protected GUIObjectDecimal2 edtavVlrfinaux ;
       protected GUIObjectString chkavCrmov2entreb ;
-      protected GUIObjectString edtavCrmov2obs1 ;
-      protected GUIObjectString edtavCrmov2obs2 ;
       protected GUIObjectString chkavCfgautprg ;
       protected GUIObjectDecimal2 edtavCrmov2vlrprod ;
       protected GUIObjectDatetime edtavMaxvct ;
       protected GUIObjectString edtavAux1 ;
-      protected GUIObjectString edtavPgmname ;
       protected GUIObjectShort cmbavCmfilcli ;
       protected GUIObjectString edtavPrevisprz ;
       protected IGXButton bttButtonelement3 ;
@@ -1441,8 +1159,6 @@ namespace GeneXus.Programs
       protected ILabel lblLabelelement11 ;
       protected ILabel lblDchq2 ;
       protected ILabel lblLabelelement12 ;
-      protected ILabel lblTxtcre1 ;
-      protected ILabel lblTxtcre2 ;
       protected ILabel lblCperjuros ;
       protected ILabel lblLabelelement5 ;
       protected ILabel lblLabelelement6 ;

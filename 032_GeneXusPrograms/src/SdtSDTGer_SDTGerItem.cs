@@ -1,0 +1,32 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// Item of the general-purpose structured type SDTGer ("SDTGer.SDTGerItem"): numbered slots by kind, An18..En18
+   /// numbers of 18 digits, Av100/Bv100 texts of 100, Av122/Bv122 values of 12.2, Adta a date, as its callers use
+   /// them (wwap021a; also wcm02g1, pcr11i3, wcr02eg1, evlavo99b of other parts).
+   /// </summary>
+   public class SdtSDTGer_SDTGerItem : GxUserType
+   {
+      public SdtSDTGer_SDTGerItem( )
+      {
+      }
+
+      public SdtSDTGer_SDTGerItem( IGxContext context )
+      {
+      }
+
+      public long gxTpr_An18 { get; set; }
+      public long gxTpr_Bn18 { get; set; }
+      public long gxTpr_Cn18 { get; set; }
+      public long gxTpr_Dn18 { get; set; }
+      public long gxTpr_En18 { get; set; }
+      public string gxTpr_Av100 { get; set; } = "";
+      public string gxTpr_Bv100 { get; set; } = "";
+      public decimal gxTpr_Av122 { get; set; }
+      public decimal gxTpr_Bv122 { get; set; }
+      public DateTime gxTpr_Adta { get; set; } = DateTime.MinValue;
+   }
+}
