@@ -28,21 +28,20 @@ namespace GeneXus.Programs {
 			String sWhereString = "";
 			scmdbuf = "SELECT T1.[CRMov2CodC], T1.[CRMovSeq], T1.[CRMovDta], T1.[CMFilCod], T1.[CRMov2Flag], T2.[CRMov2NroP], T1.[CRMov2Sit], T3.[CRCliTel4], T4.[CRCliTel3], T4.[CRCliTel2], T5.[CRCliTel1], T1.[CRMov3Par], T1.[CMEmpCod], T1.[CRMov3Flag], T1.[CRMov3UsuC], T1.[CRMov2Vend], T1.[CRMov3VlAb], T1.[CRMov3VlrO], T1.[CRMov2DesC], T1.[CRMov3CodC], T1.[CRMov3DtaV] FROM (((([crmov3] T1 WITH (NOLOCK) LEFT JOIN [crmov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [gxa0061] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod] AND T3.[CRMovDta] = T1.[CRMovDta] AND T3.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [crmov2cli] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CMFilCod] = T1.[CMFilCod] AND T4.[CRMovDta] = T1.[CRMovDta] AND T4.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [crmov2ftp] T5 WITH (NOLOCK) ON T5.[CMEmpCod] = T1.[CMEmpCod] AND T5.[CMFilCod] = T1.[CMFilCod] AND T5.[CRMovDta] = T1.[CRMovDta] AND T5.[CRMovSeq] = T1.[CRMovSeq] AND T5.[CRMov2CodC] = T1.[CRMov2CodC])" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMEmpCod] = @AV7Ec)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMovDta] >= @AV21DtaIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov3DtaV] >= @AV21DtaIni)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] >= @AV32Fil_Ini)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMovSeq] <= @AV33Fil_Fim)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov3CodC] = @AV40CRMov3CodCliFor)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov3CodC] = @AV40CRMov3CodCliFor)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov3CDta] <= @AV22DtaFim)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] <= @AV33Fil_Fim)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "(0 = @AV40CRMov3CodCliFor or T1.[CRMov3CodC] = @AV40CRMov3CodCliFor))" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov3DtaV] <= @AV22DtaFim)" ;
 			if ( ! (0==p7) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[Vlr] = @AV71Vlr)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov3VlAb] = @AV71Vlr)" ;
 			}
 			else
 			{
 				GXv_int1[7] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CRMov3CodC], T1.[CRMov3CodC], T1.[Vlr], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CRMov3CodC], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -119,9 +118,9 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("W010U2", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010U2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W010U3", "SELECT [CMFilCod], [CMUsuFunCo], [CMEmpCod], [CMUsuNom] FROM [cmusu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CMFilCod] = @CMFilCod and [Vendedor] = @AV34Vendedor ORDER BY [CMEmpCod], [CMFilCod], [Vendedor], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010U3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W010U4", "SELECT [CRClRSeq], [CMEmpCod], [CRClrMovFi], [CRClrMovDt], [CRClrMovSe], [CRClrCliCo], [CRClrFasCo], [CRClREsOdL] FROM [crclr] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRMov2CodC] = @CRMov2CodC and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRClrFasCo] >= @AV62CRClrFasCodINI and [CRClrFasCo] <= @AV63CRClrFasCodFin ORDER BY [CMEmpCod], [CRMov2CodC], [CMFilCod], [CRMovDta], [CRMovSeq], [CRClrMovFi], [CRClrMovDt], [CRClrMovSe], [CRClRSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010U4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W010U5", "SELECT [CRClRSeq], [CMEmpCod], [CRClrMovFi], [CRClrMovDt], [CRClrMovSe], [CRClrCliCo], [CRClrFasCo], [CRClREsOdL] FROM [crclr] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRMov2CodC] = @CRMov2CodC and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRClrFasCo] >= @AV62CRClrFasCodINI and [CRClrFasCo] <= @AV63CRClrFasCodFin ORDER BY [CMEmpCod], [CRMov2CodC], [CMFilCod], [CRMovDta], [CRMovSeq], [CRClrMovFi], [CRClrMovDt], [CRClrMovSe], [CRClRSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010U5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W010U3", "SELECT [CMFilCod], [CMUsuFunCo], [CMEmpCod], [CMUsuNom] FROM [cmusu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CMFilCod] = @CMFilCod and [CMUsuFunCo] = @AV34Vendedor ORDER BY [CMEmpCod], [CMFilCod], [CMUsuFunCo], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010U3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W010U4", "SELECT [CRClRSeq], [CMEmpCod], [CRClrMovFi], [CRClrMovDt], [CRClrMovSe], [CRClrCliCo], [CRClrFasCo], [CRClREsOdL] FROM [crclr] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRClrCliCo] = @CRMov2CodC and [CRClrMovFi] = @CMFilCod and [CRClrMovDt] = @CRMovDta and [CRClrMovSe] = @CRMovSeq and [CRClrFasCo] >= @AV62CRClrFasCodINI and [CRClrFasCo] <= @AV63CRClrFasCodFin ORDER BY [CMEmpCod], [CRClrCliCo], [CRClrMovFi], [CRClrMovDt], [CRClrMovSe], [CRClRSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010U4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W010U5", "SELECT [CRClRSeq], [CMEmpCod], [CRClrMovFi], [CRClrMovDt], [CRClrMovSe], [CRClrCliCo], [CRClrFasCo], [CRClREsOdL] FROM [crclr] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRClrCliCo] = @CRMov2CodC and [CRClrMovFi] = @CMFilCod and [CRClrMovDt] = @CRMovDta and [CRClrMovSe] = @CRMovSeq and [CRClrFasCo] >= @AV62CRClrFasCodINI and [CRClrFasCo] <= @AV63CRClrFasCodFin ORDER BY [CMEmpCod], [CRClrCliCo], [CRClrMovFi], [CRClrMovDt], [CRClrMovSe], [CRClRSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010U5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W010U6", "SELECT [CMEmpCod], [CFFunCod], [CFFunDes] FROM [cffunc] WITH (NOLOCK) ORDER BY [CMEmpCod], [CFFunCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010U6,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
