@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV21CRMov3UsuCob",SqlDbType.Char,10,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W010T2", "SELECT T2.[CRMov2NroP], T1.[CRMovSeq], T1.[CMEmpCod], T1.[CRMovDta], T1.[CRMov3Flag], T1.[CRMov3UsuC], T1.[CMFilCod], T1.[CRMov3VlAb], T1.[CRMov3VlrO], T1.[CRMov3Par], T1.[CRMov2DesC], T1.[CRMov3CodC], T1.[CRMov3DtaP], T1.[CRMov3DtaV] FROM ([crmov3] T1 WITH (NOLOCK) LEFT JOIN [crmov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) WHERE T1.[CMEmpCod] = @AV7Ec and T1.[CMFilCod] = @AV8FilCod and T1.[CRMov3UsuC] = @AV21CRMov3UsuCob ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMov3UsuC], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010T2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W010T2", "SELECT T2.[CRMov2NroP], T1.[CRMovSeq], T1.[CMEmpCod], T1.[CRMovDta], T1.[CRMov3Flag], T1.[CRMov3UsuC], T1.[CMFilCod], T1.[CRMov3VlAb], T1.[CRMov3VlrO], T1.[CRMov3Par], T1.[CRMov2DesC], T1.[CRMov3CodC], T1.[CRMov3DtaP], T1.[CRMov3DtaV] FROM ([crmov3] T1 WITH (NOLOCK) LEFT JOIN [crmov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) WHERE T1.[CMEmpCod] = @AV7Ec and T1.[CMFilCod] = @AV8FilCod and (@AV21CRMov3UsuCob = 'TODOS' or T1.[CRMov3UsuC] = @AV21CRMov3UsuCob) ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMov3UsuC], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010T2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

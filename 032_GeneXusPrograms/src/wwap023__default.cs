@@ -35,8 +35,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV25CEProCodAux",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W00LN2", "SELECT [CMFiACod], [CMEmpCod], [CMFiAPrxCd], [CMFiASenCa] FROM [cmfia] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CMFilCod] = @AV8FilCod ORDER BY [CMEmpCod], [CMFilCod], [CMFiACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00LN2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00LN3", "SELECT [CEProCod], [CMEmpCod], [CEProFab], [CEProLoc] FROM [ceprod] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CEProCod] = @AV25CEProCodAux ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00LN3,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W00LN2", "SELECT [CMFiACod], [CMEmpCod], [CMFiAPrxCd], [CMFiASenCa] FROM [CMFiA] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CMFiACod] = @AV8FilCod ORDER BY [CMEmpCod], [CMFiACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00LN2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00LN3", "SELECT [CEProCod], [CMEmpCod], [CEProFab], [CEProLoc] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CEProCod] = @AV25CEProCodAux ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00LN3,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -52,9 +52,9 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("W00RO2", "SELECT [CMFilCod], [CMEmpCod], [CMFilPerIm], [CMFilPerIE] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CMFilCod] = @AV8FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00RO2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00RO3", "SELECT [CEProCod], [CMEmpCod], [CEProNCM] FROM [ceproduto] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CEProCod] = @AV25CEProCodAux ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00RO3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00RO3", "SELECT [CEProCod], [CMEmpCod], [CEProNCM] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CEProCod] = @AV25CEProCodAux ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00RO3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00RO4", "SELECT [CMNCMNBM], [CMNCMNCM], [CMNCMAlNac], [CMNCMAlEst] FROM [cmncm] WITH (NOLOCK) WHERE [CMNCMNCM] = @AV34CMNCMNCM ORDER BY [CMNCMNCM], [CMNCMNBM]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00RO4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00RO5", "SELECT [CEProCod], [CMEmpCod], [CEProNCM] FROM [ceproduto] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CEProCod] = @AV25CEProCodAux ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00RO5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00RO5", "SELECT [CEProCod], [CMEmpCod], [CEProNCM] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CEProCod] = @AV25CEProCodAux ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00RO5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00RO6", "SELECT [CMNCMNBM], [CMNCMNCM], [CMNCMAlNac], [CMNCMAlEst] FROM [cmncm] WITH (NOLOCK) WHERE [CMNCMNCM] = @AV34CMNCMNCM ORDER BY [CMNCMNCM], [CMNCMNBM]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00RO6,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
