@@ -118,7 +118,7 @@ public partial class wwap021a : com.genexus.ui.GXWorkpanel
                }
                edtavCrclicod.setValue( AV172CRCliCod );
             }
-            AV139Cnt2 = (int)(AV139Cnt2+1);
+            AV139Cnt2 = (short)(AV139Cnt2+1);
          }
          // All 50 slots of Parcela, Vencimento, Valor, Cheque and Cartao are cleared.
          // Crmov3nrofincar and Crmov3obs are left as they are.
