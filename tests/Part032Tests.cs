@@ -24,7 +24,7 @@ namespace Belnovo.Tests
 
 		/// <summary>pcr90a: a sale whose item is an assembly product gets its assembly record (CRMov7: item, quantity, value =
 		/// unit assembly value times quantity, the header's planned date); the item and the sale are marked as not delivered,
-		/// phase 1, and the sale gets today's delivery date.</summary>
+		/// phase 1, and the sale gets today's delivery date. Run again, it finds the record and adds none.</summary>
 		[Fact]
 		public void AssemblyItemOfASaleGetsItsAssemblyRecordAndTheSaleIsMarkedUndelivered()
 		{
@@ -43,6 +43,9 @@ namespace Belnovo.Tests
 				Assert.Equal("N 1.0", (string)Db.Scalar("SELECT CONCAT(CRMov4Ent, ' ', CRMov4FasC) FROM CRMov4 WHERE CMEmpCod = 932"));
 				Assert.Equal("N 1.0", (string)Db.Scalar("SELECT CONCAT(TRIM(CRMov2Ent), ' ', CRMov2FasC) FROM CRMov2 WHERE CMEmpCod = 932"));
 				Assert.Equal(DateTime.Today, Convert.ToDateTime(Db.Scalar("SELECT CRMov2DPrE FROM CRMov2 WHERE CMEmpCod = 932")).Date);
+				args = new object[] { (short)932, (short)1, day, 7, "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrwp3", "GeneXus.Programs.pcr90a", new object[] { Connected(), -1, null }, "execute", args);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov7 WHERE CMEmpCod = 932")));
 			}
 			finally
 			{

@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV83CRMov3DtaVcto",SqlDbType.DateTime,8,5}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W01I02", "SELECT [CCBcoCod], [CRMov3DtaV], [CRMov3Flag], [CRMov2Sit], [CRMov3Par], [CRMovSeq], [CRMovDta], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC], [CRMov3CodB], [CRMov3BasN], [CRMov3BolA], [CRMov3BcoC], [CMFilCod], [CMEmpCod] FROM [crmov3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV29Ec and [CMFilCod] = @AV33FilCod and [CRMov3DtaV] <= @AV83CRMov3DtaVcto ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01I02,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W01I02", "SELECT [CCBcoCod], [CRMov3DtaV], [CRMov3Flag], [CRMov2Sit], [CRMov3Par], [CRMovSeq], [CRMovDta], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC], [CRMov3CodB], [CRMov3BasN], [CRMov3BolA], [CRMov3BcoC], [CMFilCod], [CMEmpCod] FROM [crmov3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV29Ec and [CMFilCod] = @AV33FilCod and [CRMov3DtaV] >= @AV83CRMov3DtaVcto ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01I02,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
