@@ -5,7 +5,7 @@ namespace GeneXus.Programs {
 	/// computed on the client. The row keeps CMEmpCod and CRCliCod so that F2 and F4 can open the
 	/// detail screens for the selected record.
 	/// </summary>
-	public class subwcr02e8__gridelement1 : GXSubfileElement
+	public partial class subwcr02e8__gridelement1 : GXSubfileElement
 	{
 		/// <summary>
 		/// Per-row error code. The grid code shown never sets or reads it.

@@ -28,8 +28,8 @@ namespace GeneXus.Programs {
 			if ( def == null )
 			{
 				 def = new CursorDef[] {
-					new ForEachCursor("W00AG2", "SELECT CMEmpCod, CRCliCod, CRCliCon, CRCliVlrCr, CRCliDes, CRCliFilCo FROM CRCli WHERE CRCliVlrCr <> convert(int, 0) and CRCliFilCo = @AV15Ec ORDER BY CMEmpCod, CRCliCod",true, GxErrorMask.GX_NOMASK, false, this,false,false )
-					,new ForEachCursor("W00AG3", "SELECT T1.CPCliCod, T1.CMEmpCod, T1.CPCliRelCo, T2.CPCliDes FROM (CPCliRel T1 INNER JOIN CPCli T2 ON T2.CPCliCod = T1.CPCliCod) WHERE T1.CMEmpCod = ( @CMEmpCod) AND T1.CPCliRelCo = ( @CRCliCod) ORDER BY T1.CMEmpCod, T1.CPCliRelCo ",false, GxErrorMask.GX_NOMASK, false, this, true,false )
+					new CursorDef("W00AG2", "SELECT CMEmpCod, CRCliCod, CRCliCon, CRCliVlrCr, CRCliDes, CRCliFilCo FROM CRCli WHERE CRCliVlrCr <> convert(int, 0) and CRCliFilCo = @AV15Ec ORDER BY CMEmpCod, CRCliCod",true, GxErrorMask.GX_NOMASK, false, this,false,false )
+					,new CursorDef("W00AG3", "SELECT T1.CPCliCod, T1.CMEmpCod, T1.CPCliRelCo, T2.CPCliDes FROM (CPCliRel T1 INNER JOIN CPCli T2 ON T2.CPCliCod = T1.CPCliCod) WHERE T1.CMEmpCod = ( @CMEmpCod) AND T1.CPCliRelCo = ( @CRCliCod) ORDER BY T1.CMEmpCod, T1.CPCliRelCo ",false, GxErrorMask.GX_NOMASK, false, this, true,false )
 				};
 			}
 		}
@@ -46,7 +46,6 @@ namespace GeneXus.Programs {
 		}
 
 		public void getResults( int cursor ,
-                             int currentPage ,
                              IFieldGetter rslt ,
                              Object[] buf )
 		{

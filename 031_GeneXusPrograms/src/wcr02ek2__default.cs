@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			return new GeneXus.Data.NTier.ADO.Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 				new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
 				,new GeneXus.Data.NTier.ADO.ForEachCursor(def[1])
 			};

@@ -35,3 +35,62 @@ namespace GeneXus.Data.NTier.ADO
 			: base(name, sql, hold, errMask, hasNested, parent, blockSize, cacheFrequency, cached) { }
 	}
 }
+
+namespace com.genexus.ui
+{
+	public abstract partial class GXWorkpanel
+	{
+		/// <summary>Load-control steps a panel may override (wcm07a overrides them, empty); the grid's load runs through its producer.</summary>
+		public virtual void nextLoad() { }
+		public virtual void keyLoadControl() { }
+		public virtual void noLoadControl() { }
+	}
+}
+
+namespace com.genexus.ui
+{
+	public abstract partial class GUIObject
+	{
+		/// <summary>A grid column's combo box reached through the variable's object (wce02sc fills its items so).</summary>
+		public static explicit operator GXComboBox(GUIObject g) => (GXComboBox)g.getGXComponent();
+	}
+
+	public partial class GXSubfileColumn
+	{
+		/// <summary>A grid column seen as the variable's object that formats its cells (wcr02ga).</summary>
+		public static explicit operator GUIObject(GXSubfileColumn c) => c.Obj;
+	}
+
+	/// <summary>Focus listener added through the control list's interface (wcr01ca).</summary>
+	public partial interface IFocusableControl { void addFocusListener(object l); }
+}
+
+namespace com.genexus
+{
+	public static partial class GXTypeConstants
+	{
+		/// <summary>Text alignments by the names wcr02ea gives them, as GXEdit.setAlignment takes them.</summary>
+		public const int LEFT = 0, RIGHT = 1, CENTER = 2;
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	public static partial class GxErrorMask
+	{
+		/// <summary>A cursor read inside another's loop (wcr01c1a's client lookup); it masks no error.</summary>
+		public const int GX_RECURSIVE_CALL = 1048576;
+	}
+}
+
+namespace GeneXus
+{
+	using GeneXus.Data.NTier;
+
+	public partial class CursorDef
+	{
+		/// <summary>A cursor with block size and cache hint, then its parameter list (wcr01c1a).</summary>
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, int blockSize, int cacheFrequency, object[] parms)
+			: this(name, sql, hold, errMask, hasNested, parent, parms, blockSize, 0, false, false) { }
+	}
+}

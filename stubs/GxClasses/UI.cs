@@ -154,7 +154,7 @@ namespace com.genexus.ui
 		public void addActionListener(object listener) { }
 		public bool isEventSource(object source) => component.isEventSource(source) || ReferenceEquals(source, this);
 		/// <summary>The variable the control shows, by the name the panel compares it with.</summary>
-		public object getGXCursor() => VarName;
+		public string getGXCursor() => VarName;
 		public void setEnabled(int on) => component.setEnabled(on);
 		public void setEnabled(bool on) => component.setEnabled(on);
 		public void setVisible(int on) => component.setVisible(on);

@@ -1,0 +1,93 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of wcr00: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class wcr00__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmW008T2;
+				prmW008T2 = new Object[] {
+				};
+				Object[] prmW008T3;
+				prmW008T3 = new Object[] {
+				};
+				Object[] prmW008T5;
+				prmW008T5 = new Object[] {
+				new Object[] {"@AV11Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV12FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV41CROrcDtaHor",SqlDbType.DateTime,8,5}
+				};
+				def= new CursorDef[] {
+					new CursorDef("W008T2", "SELECT [CMFilCod], [CMEmpCod], [CMFilCli], [CMFilMod_T], [CMFilModTe] FROM [cmfil] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW008T2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W008T3", "SELECT [CMFiACod], [CMEmpCod], [CMFiAHVC], [CMFiaCM1] FROM [cmfia] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFiACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW008T3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W008T5", "SELECT [CROrcDtaHo], [CMFilCod], [CMEmpCod], [CROrc1Sts], [CROrc1TotP] FROM [crorcamento1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11Ec and [CMFilCod] = @AV12FilCod and [CROrcDtaHo] = @AV41CROrcDtaHor ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW008T5,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 1);
+					((string[]) buf[3])[0] = rslt.getString(4, 1);
+					return;
+				case 2 :
+					((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 1);
+					((decimal[]) buf[4])[0] = rslt.getDecimal(5);
+					((bool[]) buf[5])[0] = rslt.wasNull(5);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					return;
+			}
+		}
+	}
+
+}
