@@ -20,7 +20,7 @@ namespace GeneXus.Programs
 		public override void setFocusFirst( )
 		{
 			// When the panel opens, focus goes first to the bank available value input.
-			setFocus( BankDisposedValueInput, true);
+			setFocus( edtavVlrdspbco, true);
 		}
 
 		public override void reloadDynamicLists( int id )
@@ -31,46 +31,46 @@ namespace GeneXus.Programs
 		{
 			// This writes every row variable into the grid row object. Unlike
 			// subfileToVariables25, it does not touch the null flags.
-			this.BalanceSubfile.setVSel( Selected);
-			this.BalanceSubfile.setCRCliDes( ClientDescription);
-			this.BalanceSubfile.setVVLrAbe( OpenValue);
-			this.BalanceSubfile.setVDtaVct( DueDate);
-			this.BalanceSubfile.setCRCliFecDi( ClientDueDate);
-			this.BalanceSubfile.setCRCliFecBo( ClientBankDueDate);
-			this.BalanceSubfile.setCRCliFecMe( ClientClosingMonth);
-			this.BalanceSubfile.setCRCliCod( ClientCode);
-			this.BalanceSubfile.setCRCliRazSo( ClientCompanyName);
-			this.BalanceSubfile.setCMEmpCod( CompanyCode);
-			this.BalanceSubfile.setCRCliVlrCr( ClientCreditValue);
-			this.BalanceSubfile.setCRCliCon( ClientContract);
+			this.subwcr02ef__sf1.setVSel( AV25Sel);
+			this.subwcr02ef__sf1.setCRCliDes( A502CRCliDes);
+			this.subwcr02ef__sf1.setVVLrAbe( AV19VLrAbe);
+			this.subwcr02ef__sf1.setVDtaVct( AV30DtaVct);
+			this.subwcr02ef__sf1.setCRCliFecDi( ClientDueDate);
+			this.subwcr02ef__sf1.setCRCliFecBo( ClientBankDueDate);
+			this.subwcr02ef__sf1.setCRCliFecMe( ClientClosingMonth);
+			this.subwcr02ef__sf1.setCRCliCod( A511CRCliCod);
+			this.subwcr02ef__sf1.setCRCliRazSo( A3216CRCliRazSo);
+			this.subwcr02ef__sf1.setCMEmpCod( CompanyCode);
+			this.subwcr02ef__sf1.setCRCliVlrCr( ClientCreditValue);
+			this.subwcr02ef__sf1.setCRCliCon( ClientContract);
 		}
 
 		protected void subfileToVariables25( )
 		{
-			Selected = this.BalanceSubfile.getVSel();
-			ClientDescription = this.BalanceSubfile.getCRCliDes();
-			OpenValue = this.BalanceSubfile.getVVLrAbe();
-			DueDate = this.BalanceSubfile.getVDtaVct();
-			ClientDueDate = this.BalanceSubfile.getCRCliFecDi();
+			AV25Sel = this.subwcr02ef__sf1.getVSel();
+			A502CRCliDes = this.subwcr02ef__sf1.getCRCliDes();
+			AV19VLrAbe = this.subwcr02ef__sf1.getVVLrAbe();
+			AV30DtaVct = this.subwcr02ef__sf1.getVDtaVct();
+			ClientDueDate = this.subwcr02ef__sf1.getCRCliFecDi();
 			if ( ClientDueDate != 0 )
 			{
 				// The null flag is only ever cleared here, never set, so a zero date from the row
 				// leaves the flag as it was from an earlier row or load.
 				n3282CRCliFecDi = false;
 			}
-			ClientBankDueDate = this.BalanceSubfile.getCRCliFecBo();
-			ClientClosingMonth = this.BalanceSubfile.getCRCliFecMe();
+			ClientBankDueDate = this.subwcr02ef__sf1.getCRCliFecBo();
+			ClientClosingMonth = this.subwcr02ef__sf1.getCRCliFecMe();
 			if ( GeneXus.Utils.StringUtil.StrCmp(ClientClosingMonth ,"")!=0 )
 			{
 				// Same rule as the due date flag: only a non-empty closing month clears its null
 				// flag, and an empty string never sets it back.
 				n3281CRCliFecMe = false;
 			}
-			ClientCode = this.BalanceSubfile.getCRCliCod();
-			ClientCompanyName = this.BalanceSubfile.getCRCliRazSo();
-			CompanyCode = this.BalanceSubfile.getCMEmpCod();
-			ClientCreditValue = this.BalanceSubfile.getCRCliVlrCr();
-			ClientContract = this.BalanceSubfile.getCRCliCon();
+			A511CRCliCod = this.subwcr02ef__sf1.getCRCliCod();
+			A3216CRCliRazSo = this.subwcr02ef__sf1.getCRCliRazSo();
+			CompanyCode = this.subwcr02ef__sf1.getCMEmpCod();
+			ClientCreditValue = this.subwcr02ef__sf1.getCRCliVlrCr();
+			ClientContract = this.subwcr02ef__sf1.getCRCliCon();
 		}
 
 		public override void VariablesToControls( )
@@ -81,26 +81,26 @@ namespace GeneXus.Programs
 			{
 				return  ;
 			}
-			edtavCmempnomfa.setValue( CompanyInvoiceName );
-			edtavUsunom.setValue( UserName );
+			edtavCmempnomfa.setValue( AV22CMEmpNomFa );
+			edtavUsunom.setValue( AV18UsuNom );
 			edtavPgmname.setValue( AV83Pgmname );
 			edtavToday.setValue( Gx_date );
-			FirstValueInput.setValue( FirstValue );
-			edtavEc.setValue( Ec );
-			edtavFilcod.setValue( BranchCode );
-			edtavCrclifecdia.setValue( ClientDueDay );
-			chkavMostotcli.setValue( DisplayedTotalClient );
+			edtavV1.setValue( AV17V1 );
+			edtavEc.setValue( AV15Ec );
+			edtavFilcod.setValue( AV16FilCod );
+			edtavCrclifecdia.setValue( AV26CRCliFecDia );
+			chkavMostotcli.setValue( AV31MosTotCli );
 			chkavMossomvlr.setValue( ShowValueSum );
 			cmbavCmfilfeccnvvdapar.setValue( FilterConversionDateParam );
-			edtavCrmov3codb.setValue( MovementCodeB );
-			edtavCmfilobs1.setValue( BranchObservation1 );
-			edtavCmfilobs2.setValue( BranchObservation2 );
-			edtavCmfilobs3.setValue( BranchObservation3 );
-			edtavCmfilobs4.setValue( BranchObservation4 );
-			BankDisposedValueInput.setValue( BankAvailableValue );
+			edtavCrmov3codb.setValue( AV37CRMov3CodB );
+			edtavCmfilobs1.setValue( AV38CMFilObs1 );
+			edtavCmfilobs2.setValue( AV39CMFilObs2 );
+			edtavCmfilobs3.setValue( AV40CMFilObs3 );
+			edtavCmfilobs4.setValue( AV41CMFilObs4 );
+			edtavVlrdspbco.setValue( AV42VlrDspBco );
 			edtavCmempcarjr.setValue( CompanyCarryOverInterest );
 			cmbavCmfilmodbolbco.setValue( AV44CMFilModBolBco );
-			edtavDtafec.setValue( ClosingDate );
+			edtavDtafec.setValue( AV55DtaFec );
 			edtavDtavctaux.setValue( AuxDueDate );
 			edtavAno.setValue( Year );
 			edtavMes.setValue( Month );
@@ -115,46 +115,46 @@ namespace GeneXus.Programs
 			// Each value is read and then written straight back, so the control shows what the
 			// variable holds after the cast. For example, a numeric field goes through a cast to
 			// short before it is shown again.
-			CompanyInvoiceName = edtavCmempnomfa.getValue();
-			edtavCmempnomfa.setValue( CompanyInvoiceName );
-			UserName = edtavUsunom.getValue();
-			edtavUsunom.setValue( UserName );
+			AV22CMEmpNomFa = edtavCmempnomfa.getValue();
+			edtavCmempnomfa.setValue( AV22CMEmpNomFa );
+			AV18UsuNom = edtavUsunom.getValue();
+			edtavUsunom.setValue( AV18UsuNom );
 			AV83Pgmname = edtavPgmname.getValue();
 			edtavPgmname.setValue( AV83Pgmname );
 			Gx_date = (DateTime)(edtavToday.getValue());
 			edtavToday.setValue( Gx_date );
-			FirstValue = (short)(FirstValueInput.getValue());
-			FirstValueInput.setValue( FirstValue );
-			Ec = (short)(edtavEc.getValue());
-			edtavEc.setValue( Ec );
-			BranchCode = (short)(edtavFilcod.getValue());
-			edtavFilcod.setValue( BranchCode );
-			ClientDueDay = (short)(edtavCrclifecdia.getValue());
-			edtavCrclifecdia.setValue( ClientDueDay );
-			DisplayedTotalClient = chkavMostotcli.getValue();
-			chkavMostotcli.setValue( DisplayedTotalClient );
+			AV17V1 = (short)(edtavV1.getValue());
+			edtavV1.setValue( AV17V1 );
+			AV15Ec = (short)(edtavEc.getValue());
+			edtavEc.setValue( AV15Ec );
+			AV16FilCod = (short)(edtavFilcod.getValue());
+			edtavFilcod.setValue( AV16FilCod );
+			AV26CRCliFecDia = (short)(edtavCrclifecdia.getValue());
+			edtavCrclifecdia.setValue( AV26CRCliFecDia );
+			AV31MosTotCli = chkavMostotcli.getValue();
+			chkavMostotcli.setValue( AV31MosTotCli );
 			ShowValueSum = chkavMossomvlr.getValue();
 			chkavMossomvlr.setValue( ShowValueSum );
 			FilterConversionDateParam = cmbavCmfilfeccnvvdapar.getValue();
 			cmbavCmfilfeccnvvdapar.setValue( FilterConversionDateParam );
-			MovementCodeB = (long)(edtavCrmov3codb.getValue());
-			edtavCrmov3codb.setValue( MovementCodeB );
-			BranchObservation1 = edtavCmfilobs1.getValue();
-			edtavCmfilobs1.setValue( BranchObservation1 );
-			BranchObservation2 = edtavCmfilobs2.getValue();
-			edtavCmfilobs2.setValue( BranchObservation2 );
-			BranchObservation3 = edtavCmfilobs3.getValue();
-			edtavCmfilobs3.setValue( BranchObservation3 );
-			BranchObservation4 = edtavCmfilobs4.getValue();
-			edtavCmfilobs4.setValue( BranchObservation4 );
-			BankAvailableValue = BankDisposedValueInput.getValue();
-			BankDisposedValueInput.setValue( BankAvailableValue );
+			AV37CRMov3CodB = (long)(edtavCrmov3codb.getValue());
+			edtavCrmov3codb.setValue( AV37CRMov3CodB );
+			AV38CMFilObs1 = edtavCmfilobs1.getValue();
+			edtavCmfilobs1.setValue( AV38CMFilObs1 );
+			AV39CMFilObs2 = edtavCmfilobs2.getValue();
+			edtavCmfilobs2.setValue( AV39CMFilObs2 );
+			AV40CMFilObs3 = edtavCmfilobs3.getValue();
+			edtavCmfilobs3.setValue( AV40CMFilObs3 );
+			AV41CMFilObs4 = edtavCmfilobs4.getValue();
+			edtavCmfilobs4.setValue( AV41CMFilObs4 );
+			AV42VlrDspBco = edtavVlrdspbco.getValue();
+			edtavVlrdspbco.setValue( AV42VlrDspBco );
 			CompanyCarryOverInterest = (short)(edtavCmempcarjr.getValue());
 			edtavCmempcarjr.setValue( CompanyCarryOverInterest );
 			AV44CMFilModBolBco = (short)(cmbavCmfilmodbolbco.getValue());
 			cmbavCmfilmodbolbco.setValue( AV44CMFilModBolBco );
-			ClosingDate = (DateTime)(edtavDtafec.getValue());
-			edtavDtafec.setValue( ClosingDate );
+			AV55DtaFec = (DateTime)(edtavDtafec.getValue());
+			edtavDtafec.setValue( AV55DtaFec );
 			AuxDueDate = (DateTime)(edtavDtavctaux.getValue());
 			edtavDtavctaux.setValue( AuxDueDate );
 			Year = (short)(edtavAno.getValue());
@@ -175,13 +175,13 @@ namespace GeneXus.Programs
 			ControlsToVariables();
 			if ( subSf1.inValidElement() )
 			{
-				this.BalanceSubfile = (ClientAccountClosingSubfile)(subSf1.getCurrentElement());
+				this.subwcr02ef__sf1 = (subwcr02ef__sf1)(subSf1.getCurrentElement());
 			}
 			else
 			{
 				// With no valid current row, a fresh empty row object is used, so the row
 				// variables get its defaults and not the values of the last row read.
-				this.BalanceSubfile = new ClientAccountClosingSubfile();
+				this.subwcr02ef__sf1 = new subwcr02ef__sf1();
 			}
 			subfileToVariables25();
 		}
@@ -191,7 +191,7 @@ namespace GeneXus.Programs
 			// This is the reverse of eventLevelContext: row variables changed by a handler go back
 			// into the row object, and then the grid line is redrawn from it.
 			variablesToSubfile25();
-			subSf1.refreshLineValue(this.BalanceSubfile);
+			subSf1.refreshLineValue(this.subwcr02ef__sf1);
 		}
 
 		protected void reloadGridRow( )
@@ -200,11 +200,11 @@ namespace GeneXus.Programs
 			// inputs keep their current variable values.
 			if ( subSf1.inValidElement() )
 			{
-				this.BalanceSubfile = (ClientAccountClosingSubfile)(subSf1.getCurrentElement());
+				this.subwcr02ef__sf1 = (subwcr02ef__sf1)(subSf1.getCurrentElement());
 			}
 			else
 			{
-				this.BalanceSubfile = new ClientAccountClosingSubfile();
+				this.subwcr02ef__sf1 = new subwcr02ef__sf1();
 			}
 			subfileToVariables25();
 		}
@@ -233,7 +233,7 @@ namespace GeneXus.Programs
 				return  ;
 			}
 			if ( bttBtn_help1.isEventSource(eventSource) ) {
-				OnHelp ();
+				E26VAO2 ();
 				return  ;
 			}
 			// Enter, bttButtonelement2 and grid events are consumed here without running any
@@ -242,42 +242,42 @@ namespace GeneXus.Programs
 				return  ;
 			}
 			if ( bttButtonelement1.isEventSource(eventSource) ) {
-				OnHelp ();
+				E26VAO2 ();
 				return  ;
 			}
 			if ( bttButtonelement2.isEventSource(eventSource) ) {
 				return  ;
 			}
 			if ( bttButtonelement4.isEventSource(eventSource) ) {
-				OnSelectAll ();
+				E15VAO2 ();
 				return  ;
 			}
 			if ( bttButtonelement5.isEventSource(eventSource) ) {
-				OnClearSelection ();
+				E16VAO2 ();
 				return  ;
 			}
 			if ( bttButtonelement6.isEventSource(eventSource) ) {
-				OnExport ();
+				E18VAO2 ();
 				return  ;
 			}
 			if ( bttButtonelement7.isEventSource(eventSource) ) {
-				OnPrint ();
+				E19VAO2 ();
 				return  ;
 			}
 			if ( bttButtonelement8.isEventSource(eventSource) ) {
-				OnExit ();
+				E17VAO2 ();
 				return  ;
 			}
 			if ( bttButtonelement9.isEventSource(eventSource) ) {
-				OnReprocess ();
+				E22VAO2 ();
 				return  ;
 			}
 			if ( bttButtonelement10.isEventSource(eventSource) ) {
-				OnReverse ();
+				E23VAO2 ();
 				return  ;
 			}
 			if ( bttButtonelement11.isEventSource(eventSource) ) {
-				OnDetail ();
+				E24VAO2 ();
 				return  ;
 			}
 			if ( subSf1.isEventSource(eventSource) ) {
@@ -303,8 +303,8 @@ namespace GeneXus.Programs
 				setGXCursor( edtavToday.getGXCursor() );
 				return  ;
 			}
-			if ( FirstValueInput.isEventSource(eventSource) ) {
-				setGXCursor( FirstValueInput.getGXCursor() );
+			if ( edtavV1.isEventSource(eventSource) ) {
+				setGXCursor( edtavV1.getGXCursor() );
 				return  ;
 			}
 			if ( edtavEc.isEventSource(eventSource) ) {
@@ -351,8 +351,8 @@ namespace GeneXus.Programs
 				setGXCursor( edtavCmfilobs4.getGXCursor() );
 				return  ;
 			}
-			if ( BankDisposedValueInput.isEventSource(eventSource) ) {
-				setGXCursor( BankDisposedValueInput.getGXCursor() );
+			if ( edtavVlrdspbco.isEventSource(eventSource) ) {
+				setGXCursor( edtavVlrdspbco.getGXCursor() );
 				return  ;
 			}
 			if ( edtavCmempcarjr.isEventSource(eventSource) ) {
@@ -390,11 +390,11 @@ namespace GeneXus.Programs
 			// Only the client due day and auxiliary due date fields have focus handlers. Focus on
 			// any other control does nothing.
 			if ( edtavCrclifecdia.isEventSource(eventSource) ) {
-				OnClientDueDayFocus ();
+				E20VAO2 ();
 				return  ;
 			}
 			if ( edtavDtavctaux.isEventSource(eventSource) ) {
-				OnAuxDueDateFocus ();
+				E21VAO2 ();
 				return  ;
 			}
 		}
@@ -404,11 +404,11 @@ namespace GeneXus.Programs
 			// Only the variable tied to the source control is updated. Unlike ControlsToVariables,
 			// the value is not written back to the control.
 			if ( edtavCmempnomfa.isEventSource(eventSource) ) {
-				CompanyInvoiceName = edtavCmempnomfa.getValue();
+				AV22CMEmpNomFa = edtavCmempnomfa.getValue();
 				return  ;
 			}
 			if ( edtavUsunom.isEventSource(eventSource) ) {
-				UserName = edtavUsunom.getValue();
+				AV18UsuNom = edtavUsunom.getValue();
 				return  ;
 			}
 			if ( edtavPgmname.isEventSource(eventSource) ) {
@@ -419,24 +419,24 @@ namespace GeneXus.Programs
 				Gx_date = (DateTime)(edtavToday.getValue());
 				return  ;
 			}
-			if ( FirstValueInput.isEventSource(eventSource) ) {
-				FirstValue = (short)(FirstValueInput.getValue());
+			if ( edtavV1.isEventSource(eventSource) ) {
+				AV17V1 = (short)(edtavV1.getValue());
 				return  ;
 			}
 			if ( edtavEc.isEventSource(eventSource) ) {
-				Ec = (short)(edtavEc.getValue());
+				AV15Ec = (short)(edtavEc.getValue());
 				return  ;
 			}
 			if ( edtavFilcod.isEventSource(eventSource) ) {
-				BranchCode = (short)(edtavFilcod.getValue());
+				AV16FilCod = (short)(edtavFilcod.getValue());
 				return  ;
 			}
 			if ( edtavCrclifecdia.isEventSource(eventSource) ) {
-				ClientDueDay = (short)(edtavCrclifecdia.getValue());
+				AV26CRCliFecDia = (short)(edtavCrclifecdia.getValue());
 				return  ;
 			}
 			if ( chkavMostotcli.isEventSource(eventSource) ) {
-				DisplayedTotalClient = chkavMostotcli.getValue();
+				AV31MosTotCli = chkavMostotcli.getValue();
 				return  ;
 			}
 			if ( chkavMossomvlr.isEventSource(eventSource) ) {
@@ -448,27 +448,27 @@ namespace GeneXus.Programs
 				return  ;
 			}
 			if ( edtavCrmov3codb.isEventSource(eventSource) ) {
-				MovementCodeB = (long)(edtavCrmov3codb.getValue());
+				AV37CRMov3CodB = (long)(edtavCrmov3codb.getValue());
 				return  ;
 			}
 			if ( edtavCmfilobs1.isEventSource(eventSource) ) {
-				BranchObservation1 = edtavCmfilobs1.getValue();
+				AV38CMFilObs1 = edtavCmfilobs1.getValue();
 				return  ;
 			}
 			if ( edtavCmfilobs2.isEventSource(eventSource) ) {
-				BranchObservation2 = edtavCmfilobs2.getValue();
+				AV39CMFilObs2 = edtavCmfilobs2.getValue();
 				return  ;
 			}
 			if ( edtavCmfilobs3.isEventSource(eventSource) ) {
-				BranchObservation3 = edtavCmfilobs3.getValue();
+				AV40CMFilObs3 = edtavCmfilobs3.getValue();
 				return  ;
 			}
 			if ( edtavCmfilobs4.isEventSource(eventSource) ) {
-				BranchObservation4 = edtavCmfilobs4.getValue();
+				AV41CMFilObs4 = edtavCmfilobs4.getValue();
 				return  ;
 			}
-			if ( BankDisposedValueInput.isEventSource(eventSource) ) {
-				BankAvailableValue = BankDisposedValueInput.getValue();
+			if ( edtavVlrdspbco.isEventSource(eventSource) ) {
+				AV42VlrDspBco = edtavVlrdspbco.getValue();
 				return  ;
 			}
 			if ( edtavCmempcarjr.isEventSource(eventSource) ) {
@@ -480,7 +480,7 @@ namespace GeneXus.Programs
 				return  ;
 			}
 			if ( edtavDtafec.isEventSource(eventSource) ) {
-				ClosingDate = (DateTime)(edtavDtafec.getValue());
+				AV55DtaFec = (DateTime)(edtavDtafec.getValue());
 				return  ;
 			}
 			if ( edtavDtavctaux.isEventSource(eventSource) ) {
@@ -524,28 +524,28 @@ namespace GeneXus.Programs
 			// are never treated as enter. Returning true marks the key as handled.
 			if ( keyCode == UIFactory.getKeyCodes().getF2() )
 			{
-				OnSelectAll ();
+				E15VAO2 ();
 				return true;
 			}
 			else if ( keyCode == UIFactory.getKeyCodes().getF8() )
 			{
-				OnClearSelection ();
+				E16VAO2 ();
 				return true;
 			}
 			else if ( keyCode == UIFactory.getKeyCodes().getF12() )
 			{
-				OnExit ();
+				E17VAO2 ();
 				return true;
 			}
 			else if ( keyCode == UIFactory.getKeyCodes().getF1() )
 			{
 				// F1 goes to OnFunctionKeyHelp, while F13 and the help buttons go to OnHelp.
-				OnFunctionKeyHelp ();
+				E25VAO2 ();
 				return true;
 			}
 			else if ( keyCode == UIFactory.getKeyCodes().getF13() )
 			{
-				OnHelp ();
+				E26VAO2 ();
 				return true;
 			}
 			else if ( triggerEventEnter( eventSource , keyCode ) )

@@ -11,9 +11,9 @@ namespace GeneXus.Programs {
    {
       public override void initialize( )
       {
-         BalanceSubfile = new ClientAccountClosingSubfile();
+         subwcr02ef__sf1 = new subwcr02ef__sf1();
          SqlCommandBuffer = "";
-         DisplayedTotalClient = "";
+         AV31MosTotCli = "";
          // Single-element arrays are the row buffers the cursors write into; each read overwrites
          // element 0.
          W00AO2_A3178CRCliCGC1 = new string[] {""} ;
@@ -30,16 +30,16 @@ namespace GeneXus.Programs {
          W00AO2_A3282CRCliFecDi = new short[1] ;
          W00AO2_n3282CRCliFecDi = new bool[] {false} ;
          W00AO2_A502CRCliDes = new string[] {""} ;
-         ClientTaxId = "";
-         ClientStateRegistration = "";
-         ClientCompanyName = "";
+         A3178CRCliCGC1 = "";
+         A3180CRCliIE1 = "";
+         A3216CRCliRazSo = "";
          ClientClosingMonth = "";
-         ClientDescription = "";
+         A502CRCliDes = "";
          TotalDisplayBackup = "";
          Gx_msg = "";
          AV83Pgmname = "";
          ProgramDescription = "";
-         OkFlag = "";
+         AV24OK = "";
          AV66Logotipo = "";
          AV87Logotipo_GXI = "";
          ShowValueSum = "";
@@ -76,13 +76,13 @@ namespace GeneXus.Programs {
          BranchObservationText2 = "";
          BranchObservationText3 = "";
          BranchObservationText4 = "";
-         BranchObservation1 = "";
-         BranchObservation2 = "";
-         BranchObservation3 = "";
-         BranchObservation4 = "";
+         AV38CMFilObs1 = "";
+         AV39CMFilObs2 = "";
+         AV40CMFilObs3 = "";
+         AV41CMFilObs4 = "";
          Gx_date = DateTime.MinValue;
-         Selected = "";
-         DueDate = DateTime.MinValue;
+         AV25Sel = "";
+         AV30DtaVct = DateTime.MinValue;
          AV50CRMov2Flag = "";
          W00AO5_A2803CRMovSeq = new int[1] ;
          W00AO5_A2802CRMovDta = new DateTime[] {DateTime.MinValue} ;
@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
          A2748CRMov2Flag = "";
          MovementSalesCode = "";
          MovementExtraX = "";
-         ClosingDate = DateTime.MinValue;
+         AV55DtaFec = DateTime.MinValue;
          W00AO6_A2877CRMov3Par = new short[1] ;
          W00AO6_A25CMEmpCod = new short[1] ;
          W00AO6_A26CMFilCod = new short[1] ;
@@ -127,11 +127,11 @@ namespace GeneXus.Programs {
          Movement2EntryDate = DateTime.MinValue;
          GXt_char1 = "";
          AuxDueDate = DateTime.MinValue;
-         BranchObservation6 = "";
-         ClientLegalName = "";
-         BranchObservation5 = "";
-         BranchObservation7 = "";
-         BranchObservation8 = "";
+         AV46CMFilObs6 = "";
+         AV65CRCliRazSoc = "";
+         AV45CMFilObs5 = "";
+         AV47CMFilObs7 = "";
+         AV48CMFilObs8 = "";
          AV53PExcell = new GeneXus.Office.ExcelDocumentI();
          GXt_dtime3 = (DateTime)(DateTime.MinValue);
          // Holds exactly 100 entries, filled with empty strings by the same 1-based loop pattern.
@@ -199,7 +199,7 @@ namespace GeneXus.Programs {
          edtavCmempnomfa.setEnabled( 0 ) ;
          edtavUsunom.setEnabled( 0 ) ;
          edtavPgmname.setEnabled( 0 ) ;
-         FirstValueInput.setEnabled( 0 ) ;
+         edtavV1.setEnabled( 0 ) ;
          edtavEc.setEnabled( 0 ) ;
          edtavFilcod.setEnabled( 0 ) ;
          cmbavCmfilfeccnvvdapar.setEnabled( 0 ) ;

@@ -9,10 +9,10 @@ namespace GeneXus.Programs {
       #region Service
       #endregion
       #region Properties
-      protected short Ec ;
-      protected short BranchCode ;
-      protected short FirstValue ;
-      protected short ClientDueDay ;
+      protected short AV15Ec ;
+      protected short AV16FilCod ;
+      protected short AV17V1 ;
+      protected short AV26CRCliFecDia ;
       protected short ClientContract ;
       protected short CompanyCode ;
       protected short ClientBankDueDate ;
@@ -38,61 +38,61 @@ namespace GeneXus.Programs {
       protected short CompanyCarryOverInterest ;
       protected int LoopIndex ;
       protected int A2803CRMovSeq ;
-      protected long ClientCode ;
+      protected long A511CRCliCod ;
       protected long AV73ALTURA ;
       protected long AV74LARGURA ;
       protected long SF1_nFirstRecordOnPage ;
       protected long SF1_nCurrentRecord ;
       protected long A1904CMFilPrxCo ;
-      protected long MovementCodeB ;
+      protected long AV37CRMov3CodB ;
       protected long AV34CRCliCod ;
       protected long A2747CRMov2CodC ;
       protected long AV49CMFilPrxCo ;
       protected long AV54Linha ;
       protected long AV69Cnt ;
       protected decimal ClientCreditValue ;
-      protected decimal OpenValue ;
+      protected decimal AV19VLrAbe ;
       protected decimal A2843CRMov3VlAb ;
       protected decimal A2755CRMov2VlrA ;
-      protected decimal BankAvailableValue ;
+      protected decimal AV42VlrDspBco ;
       protected decimal AV68CRMov2VlrAberto ;
-      protected string UserName ;
+      protected string AV18UsuNom ;
       protected string SqlCommandBuffer ;
-      protected string DisplayedTotalClient ;
-      protected string ClientTaxId ;
-      protected string ClientStateRegistration ;
+      protected string AV31MosTotCli ;
+      protected string A3178CRCliCGC1 ;
+      protected string A3180CRCliIE1 ;
       protected string ClientClosingMonth ;
-      protected string ClientDescription ;
+      protected string A502CRCliDes ;
       protected string TotalDisplayBackup ;
       protected string Gx_msg ;
       protected string AV83Pgmname ;
       protected string ProgramDescription ;
-      protected string OkFlag ;
+      protected string AV24OK ;
       protected string ShowValueSum ;
       protected string BranchClosingDate ;
       protected string BranchClosingDateC ;
       protected string FilterConversionDateParam ;
       protected string AV36CMFilFec_CnvFecCnt ;
       protected string[] AV64Mensagens ;
-      protected string Selected ;
+      protected string AV25Sel ;
       protected string AV50CRMov2Flag ;
       protected string MovementCommissionValue ;
       protected string A2748CRMov2Flag ;
       protected string MovementSalesCode ;
       protected string MovementExtraX ;
       protected string GXt_char1 ;
-      protected string BranchObservation6 ;
-      protected string BranchObservation5 ;
-      protected string BranchObservation7 ;
-      protected string BranchObservation8 ;
+      protected string AV46CMFilObs6 ;
+      protected string AV45CMFilObs5 ;
+      protected string AV47CMFilObs7 ;
+      protected string AV48CMFilObs8 ;
       protected string[] AV71Programa_Autoridade ;
       protected string[] AV72V_Eventos ;
       protected DateTime GXt_dtime3 ;
       protected DateTime NullDate ;
       protected DateTime Gx_date ;
-      protected DateTime DueDate ;
+      protected DateTime AV30DtaVct ;
       protected DateTime MovementDate ;
-      protected DateTime ClosingDate ;
+      protected DateTime AV55DtaFec ;
       protected DateTime Movement3DueDate ;
       protected DateTime Movement3EntryDate ;
       protected DateTime Movement2EntryDate ;
@@ -103,18 +103,18 @@ namespace GeneXus.Programs {
       protected bool returnInSub ;
       protected bool n2747CRMov2CodC ;
       protected bool subSf1_mustRepaint ;
-      protected string CompanyInvoiceName ;
-      protected string ClientCompanyName ;
+      protected string AV22CMEmpNomFa ;
+      protected string A3216CRCliRazSo ;
       protected string AV87Logotipo_GXI ;
       protected string BranchObservationText1 ;
       protected string BranchObservationText2 ;
       protected string BranchObservationText3 ;
       protected string BranchObservationText4 ;
-      protected string BranchObservation1 ;
-      protected string BranchObservation2 ;
-      protected string BranchObservation3 ;
-      protected string BranchObservation4 ;
-      protected string ClientLegalName ;
+      protected string AV38CMFilObs1 ;
+      protected string AV39CMFilObs2 ;
+      protected string AV40CMFilObs3 ;
+      protected string AV41CMFilObs4 ;
+      protected string AV65CRCliRazSoc ;
       protected string AV66Logotipo ;
       protected GeneXus.Data.IGxDataStore dsFendaRa ;
       protected GeneXus.Data.IGxDataStore dsDefault ;
@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
       protected string aP2_CMEmpNomFa ;
       protected short aP3_V1 ;
       protected string aP4_UsuNom ;
-      protected ClientAccountClosingSubfile BalanceSubfile ;
+      protected subwcr02ef__sf1 subwcr02ef__sf1 ;
       protected GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       protected string[] W00AO2_A3178CRCliCGC1 ;
       protected string[] W00AO2_A3180CRCliIE1 ;
@@ -187,7 +187,7 @@ namespace GeneXus.Programs {
       protected string[] W00AO7_A2767CRMov2VdaC ;
       protected com.genexus.ui.GXPanel GXPanel1 ;
       protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
-      protected GeneXus.Windows.GUIObjectDecimal2 BankDisposedValueInput ;
+      protected GeneXus.Windows.GUIObjectDecimal2 edtavVlrdspbco ;
       protected com.genexus.ui.GUIObjectShort edtavCrclifecdia ;
       protected com.genexus.ui.GUIObjectLong edtavCrmov3codb ;
       protected GeneXus.Windows.GUIObjectDatetime edtavDtafec ;
@@ -207,7 +207,7 @@ namespace GeneXus.Programs {
       protected com.genexus.ui.GUIObjectShort edtavEc ;
       protected com.genexus.ui.GUIObjectShort edtavFilcod ;
       protected com.genexus.ui.GUIObjectString edtavUsunom ;
-      protected com.genexus.ui.GUIObjectShort FirstValueInput ;
+      protected com.genexus.ui.GUIObjectShort edtavV1 ;
       protected com.genexus.ui.GUIObjectString edtavPgmname ;
       protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
       protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;
@@ -417,17 +417,17 @@ namespace GeneXus.Programs {
       {
          // Parameters are copied into members, then copied back after the window runs, so any
          // values changed during start (for example by the evlavo57a call) reach the caller.
-         this.Ec = aP0_Ec;
-         this.BranchCode = aP1_FilCod;
-         this.CompanyInvoiceName = aP2_CMEmpNomFa;
-         this.FirstValue = aP3_V1;
-         this.UserName = aP4_UsuNom;
+         this.AV15Ec = aP0_Ec;
+         this.AV16FilCod = aP1_FilCod;
+         this.AV22CMEmpNomFa = aP2_CMEmpNomFa;
+         this.AV17V1 = aP3_V1;
+         this.AV18UsuNom = aP4_UsuNom;
          executePrivate();
-         aP0_Ec=this.Ec;
-         aP1_FilCod=this.BranchCode;
-         aP2_CMEmpNomFa=this.CompanyInvoiceName;
-         aP3_V1=this.FirstValue;
-         aP4_UsuNom=this.UserName;
+         aP0_Ec=this.AV15Ec;
+         aP1_FilCod=this.AV16FilCod;
+         aP2_CMEmpNomFa=this.AV22CMEmpNomFa;
+         aP3_V1=this.AV17V1;
+         aP4_UsuNom=this.AV18UsuNom;
       }
 
       private void executePrivate( )
@@ -446,27 +446,27 @@ namespace GeneXus.Programs {
          {
             // A fresh buffer is created for each load so that no row from the previous load is
             // carried over.
-            BalanceSubfile = new ClientAccountClosingSubfile();
+            subwcr02ef__sf1 = new subwcr02ef__sf1();
             /* Using cursor W00AO2 */
-            pr_default.execute(0, new Object[] {Ec, DisplayedTotalClient, ClientDueDay});
+            pr_default.execute(0, new Object[] {AV15Ec, AV31MosTotCli, AV26CRCliFecDia});
             // The loop ends when the cursor reports status 101 (no more rows) or when the subfile
             // reaches 100000 rows. The cursor is filtered by Ec, DisplayedTotalClient and
             // ClientDueDay, the same three values autoRefresh_flow25 watches.
             while ( (pr_default.getStatus(0) != 101) && (subSf1.getSize( ) < 100000) )
             {
-               ClientTaxId = W00AO2_A3178CRCliCGC1[0];
-               ClientStateRegistration = W00AO2_A3180CRCliIE1[0];
+               A3178CRCliCGC1 = W00AO2_A3178CRCliCGC1[0];
+               A3180CRCliIE1 = W00AO2_A3180CRCliIE1[0];
                ClientContract = W00AO2_A3198CRCliCon[0];
                ClientCreditValue = W00AO2_A3312CRCliVlrCr[0];
                CompanyCode = W00AO2_A25CMEmpCod[0];
-               ClientCompanyName = W00AO2_A3216CRCliRazSo[0];
-               ClientCode = W00AO2_A511CRCliCod[0];
+               A3216CRCliRazSo = W00AO2_A3216CRCliRazSo[0];
+               A511CRCliCod = W00AO2_A511CRCliCod[0];
                ClientClosingMonth = W00AO2_A3281CRCliFecMe[0];
                n3281CRCliFecMe = W00AO2_n3281CRCliFecMe[0];
                ClientBankDueDate = W00AO2_A3283CRCliFecBo[0];
                ClientDueDate = W00AO2_A3282CRCliFecDi[0];
                n3282CRCliFecDi = W00AO2_n3282CRCliFecDi[0];
-               ClientDescription = W00AO2_A502CRCliDes[0];
+               A502CRCliDes = W00AO2_A502CRCliDes[0];
                /* Execute user event: E11VAO2 */
                E11VAO2 ();
                pr_default.readNext(0);
@@ -522,7 +522,7 @@ namespace GeneXus.Programs {
          // resetSubfileConditions_flow25, or on the first pass, because isLoadAtStartup_flow25
          // returns false. If a new filter is added to cursor 0, it must be added here and to the
          // snapshot as well, or the grid will not refresh when that filter changes.
-         if ( Ec != cV15Ec || ClientDueDay != cV26CRCliFecDia || StringUtil.StrCmp( DisplayedTotalClient, TotalDisplayBackup) != 0 || ! loadedFirstTime && !isLoadAtStartup_flow25() )
+         if ( AV15Ec != cV15Ec || AV26CRCliFecDia != cV26CRCliFecDia || StringUtil.StrCmp( AV31MosTotCli, TotalDisplayBackup) != 0 || ! loadedFirstTime && !isLoadAtStartup_flow25() )
          {
             subfile.refresh();
             resetSubfileConditions_flow25();
@@ -539,9 +539,9 @@ namespace GeneXus.Programs {
       /// </summary>
       public void resetSubfileConditions_flow25( )
       {
-         cV15Ec = Ec;
-         cV26CRCliFecDia = ClientDueDay;
-         TotalDisplayBackup = DisplayedTotalClient;
+         cV15Ec = AV15Ec;
+         cV26CRCliFecDia = AV26CRCliFecDia;
+         TotalDisplayBackup = AV31MosTotCli;
       }
 
       public void resetSearchConditions_flow25( bool defaults )
@@ -550,7 +550,7 @@ namespace GeneXus.Programs {
 
       public com.genexus.ui.GXSubfileElement getNewSubfileElement_flow25( )
       {
-         return new ClientAccountClosingSubfile();
+         return new subwcr02ef__sf1();
       }
 
       public bool getSearch_flow25( com.genexus.ui.GXSubfileElement subfileElement )
@@ -564,7 +564,7 @@ namespace GeneXus.Programs {
          // Only the description column is coloured. Its last colours are restored first, then rows
          // whose CRCliFecMe is not "S" get grey text on dark red, so rows that pass the test show
          // their normal colours.
-         ClientAccountClosingSubfile subfileBuffer = (ClientAccountClosingSubfile) element;
+         subwcr02ef__sf1 subfileBuffer = (subwcr02ef__sf1) element;
          if ( ((com.genexus.ui.GUIObject)comp).getGXCursor().Equals("A502CRCliDes") )
          {
             ((com.genexus.ui.GUIObject)comp).setIForeground(((com.genexus.ui.GUIObject)comp).getLastForeground());
@@ -639,28 +639,28 @@ namespace GeneXus.Programs {
          }
          // Entries 6 to 10 are passed as empty strings and are not read back. All the other
          // entries are read back only when the array length is still 14.
-         args = new Object[] {(short)(Ec), (short)(BranchCode), (string)(CompanyInvoiceName), (string)(Gx_msg), (string)(AV83Pgmname), (string)(ProgramDescription), (string)(""), (string)(""), (string)(""), (string)(""), (string)(""), (string)(OkFlag), (short)(FirstValue), (string)(UserName)} ;
+         args = new Object[] {(short)(AV15Ec), (short)(AV16FilCod), (string)(AV22CMEmpNomFa), (string)(Gx_msg), (string)(AV83Pgmname), (string)(ProgramDescription), (string)(""), (string)(""), (string)(""), (string)(""), (string)(""), (string)(AV24OK), (short)(AV17V1), (string)(AV18UsuNom)} ;
          GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a",new Object[] {context, remoteHandle, base.context}, "execute", args);
          if ( args != null && args.Length == 14 )
          {
-            Ec = (short)(args[0]) ;
-            BranchCode = (short)(args[1]) ;
-            CompanyInvoiceName = (string)(args[2]) ;
+            AV15Ec = (short)(args[0]) ;
+            AV16FilCod = (short)(args[1]) ;
+            AV22CMEmpNomFa = (string)(args[2]) ;
             Gx_msg = (string)(args[3]) ;
             AV83Pgmname = (string)(args[4]) ;
             ProgramDescription = (string)(args[5]) ;
-            OkFlag = (string)(args[11]) ;
-            FirstValue = (short)(args[12]) ;
-            UserName = (string)(args[13]) ;
+            AV24OK = (string)(args[11]) ;
+            AV17V1 = (short)(args[12]) ;
+            AV18UsuNom = (string)(args[13]) ;
          }
-         edtavEc.setValue( Ec );
-         edtavFilcod.setValue( BranchCode );
-         edtavCmempnomfa.setValue( CompanyInvoiceName );
+         edtavEc.setValue( AV15Ec );
+         edtavFilcod.setValue( AV16FilCod );
+         edtavCmempnomfa.setValue( AV22CMEmpNomFa );
          edtavPgmname.setValue( AV83Pgmname );
-         FirstValueInput.setValue( FirstValue );
-         edtavUsunom.setValue( UserName );
+         edtavV1.setValue( AV17V1 );
+         edtavUsunom.setValue( AV18UsuNom );
          // An OkFlag of "N" from the check above closes the window before any data is loaded.
-         if ( StringUtil.StrCmp(OkFlag, "N") == 0 )
+         if ( StringUtil.StrCmp(AV24OK, "N") == 0 )
          {
             if ( canCleanup() )
             {
@@ -676,12 +676,12 @@ namespace GeneXus.Programs {
             AV87Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
             Gx_msg = "";
             this.setFocus(edtavCrclifecdia);
-            DisplayedTotalClient = "N";
-            chkavMostotcli.setValue( DisplayedTotalClient );
+            AV31MosTotCli = "N";
+            chkavMostotcli.setValue( AV31MosTotCli );
             ShowValueSum = "S";
             chkavMossomvlr.setValue( ShowValueSum );
             /* Using cursor W00AO3 */
-            pr_default.execute(1, new Object[] {Ec, BranchCode});
+            pr_default.execute(1, new Object[] {AV15Ec, AV16FilCod});
             // Only the first branch row is used, because the loop breaks right after it. If no row
             // matches, these fields keep whatever values they had before.
             while ( (pr_default.getStatus(1) != 101) )
@@ -695,8 +695,8 @@ namespace GeneXus.Programs {
                FilterConversionDateParam = BranchClosingDate;
                cmbavCmfilfeccnvvdapar.setValue( FilterConversionDateParam );
                AV36CMFilFec_CnvFecCnt = BranchClosingDateC;
-               MovementCodeB = A1904CMFilPrxCo;
-               edtavCrmov3codb.setValue( MovementCodeB );
+               AV37CRMov3CodB = A1904CMFilPrxCo;
+               edtavCrmov3codb.setValue( AV37CRMov3CodB );
                AV44CMFilModBolBco = A1976CMFilModBo;
                cmbavCmfilmodbolbco.setValue( AV44CMFilModBolBco );
                if (true) break;
@@ -756,7 +756,7 @@ namespace GeneXus.Programs {
             // DateTime.MinValue serves as the null date.
             NullDate = DateTime.MinValue;
             /* Using cursor W00AO4 */
-            pr_default.execute(2, new Object[] {Ec, BranchCode});
+            pr_default.execute(2, new Object[] {AV15Ec, AV16FilCod});
             // Reads the remarks of the first matching row only. With no row, the four remark
             // fields keep their prior values.
             while ( (pr_default.getStatus(2) != 101) )
@@ -767,14 +767,14 @@ namespace GeneXus.Programs {
                BranchObservationText2 = W00AO4_A2123CMFiAObs2B[0];
                BranchObservationText3 = W00AO4_A2124CMFiAObs3B[0];
                BranchObservationText4 = W00AO4_A2125CMFiAObs4B[0];
-               BranchObservation1 = BranchObservationText1;
-               edtavCmfilobs1.setValue( BranchObservation1 );
-               BranchObservation2 = BranchObservationText2;
-               edtavCmfilobs2.setValue( BranchObservation2 );
-               BranchObservation3 = BranchObservationText3;
-               edtavCmfilobs3.setValue( BranchObservation3 );
-               BranchObservation4 = BranchObservationText4;
-               edtavCmfilobs4.setValue( BranchObservation4 );
+               AV38CMFilObs1 = BranchObservationText1;
+               edtavCmfilobs1.setValue( AV38CMFilObs1 );
+               AV39CMFilObs2 = BranchObservationText2;
+               edtavCmfilobs2.setValue( AV39CMFilObs2 );
+               AV40CMFilObs3 = BranchObservationText3;
+               edtavCmfilobs3.setValue( AV40CMFilObs3 );
+               AV41CMFilObs4 = BranchObservationText4;
+               edtavCmfilobs4.setValue( AV41CMFilObs4 );
                if (true) break;
             }
             pr_default.close(2);
@@ -804,11 +804,11 @@ namespace GeneXus.Programs {
       {
          // Swaps in a fresh buffer so each row added to subSf1 is its own object, then puts the
          // previous buffer back so the caller's buffer is left as it was.
-         ClientAccountClosingSubfile cloneBuffer = this.BalanceSubfile;
-         this.BalanceSubfile = new ClientAccountClosingSubfile ();
+         subwcr02ef__sf1 cloneBuffer = this.subwcr02ef__sf1;
+         this.subwcr02ef__sf1 = new subwcr02ef__sf1 ();
          variablesToSubfile25() ;
-         subSf1.addElement(this.BalanceSubfile);
-         this.BalanceSubfile = cloneBuffer;
+         subSf1.addElement(this.subwcr02ef__sf1);
+         this.subwcr02ef__sf1 = cloneBuffer;
       }
       #endregion
    }
