@@ -25,71 +25,71 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void variablesToSubfile02( )
 		{
-			subwcr02c__gridelement1.setCMFilCod( BranchCode );
-			subwcr02c__gridelement1.setCRMov5DtaP( CurrentPaymentDate );
-			subwcr02c__gridelement1.setCRMov5DtaV( CurrentDueDate );
-			subwcr02c__gridelement1.setCRMov3Par( Partner );
-			subwcr02c__gridelement1.setCRMov2DesC( CurrentDescription );
-			subwcr02c__gridelement1.setCRMov5VlrT( TotalValue );
+			subwcr02c__gridelement1.setCMFilCod( A26CMFilCod );
+			subwcr02c__gridelement1.setCRMov5DtaP( A3033CRMov5DtaP );
+			subwcr02c__gridelement1.setCRMov5DtaV( A3065CRMov5DtaV );
+			subwcr02c__gridelement1.setCRMov3Par( A2877CRMov3Par );
+			subwcr02c__gridelement1.setCRMov2DesC( A1420CRMov2DesC );
+			subwcr02c__gridelement1.setCRMov5VlrT( A2958CRMov5VlrT );
 			subwcr02c__gridelement1.setCRMov5Flag( A3036CRMov5Flag );
-			subwcr02c__gridelement1.setCRCliSpc( CurrentClientSpecification );
-			subwcr02c__gridelement1.setCRMov5Bco( BankCode );
-			subwcr02c__gridelement1.setCRMov5Chq( ChequeNumber );
-			subwcr02c__gridelement1.setCRMov5VlrA( PaidValue );
-			subwcr02c__gridelement1.setCRMov3VAF( PendingAmount );
-			subwcr02c__gridelement1.setCRMov5AcrV( AccrualValue );
-			subwcr02c__gridelement1.setCRMov5VlrD( DueValue );
-			subwcr02c__gridelement1.setCRMov5DesV( DiscountValue );
-			subwcr02c__gridelement1.setCRMov2CCuC( CustomerAccountCode );
-			subwcr02c__gridelement1.setCRMov5Obs( CurrentNotes );
-			subwcr02c__gridelement1.setCRMov5Cod( Movement5Code );
+			subwcr02c__gridelement1.setCRCliSpc( A3268CRCliSpc );
+			subwcr02c__gridelement1.setCRMov5Bco( A3037CRMov5Bco );
+			subwcr02c__gridelement1.setCRMov5Chq( A3039CRMov5Chq );
+			subwcr02c__gridelement1.setCRMov5VlrA( A2957CRMov5VlrA );
+			subwcr02c__gridelement1.setCRMov3VAF( A5561CRMov3VAF );
+			subwcr02c__gridelement1.setCRMov5AcrV( A3051CRMov5AcrV );
+			subwcr02c__gridelement1.setCRMov5VlrD( A3035CRMov5VlrD );
+			subwcr02c__gridelement1.setCRMov5DesV( A3063CRMov5DesV );
+			subwcr02c__gridelement1.setCRMov2CCuC( A2768CRMov2CCuC );
+			subwcr02c__gridelement1.setCRMov5Obs( A2954CRMov5Obs );
+			subwcr02c__gridelement1.setCRMov5Cod( A2955CRMov5Cod );
 			subwcr02c__gridelement1.setVCRMov3VlrOrg( AV52CRMov3VlrOrg );
-			subwcr02c__gridelement1.setVCRMov3VlAberto( OpenValue );
+			subwcr02c__gridelement1.setVCRMov3VlAberto( AV49CRMov3VlAberto );
 			subwcr02c__gridelement1.setCRMov2Vend( A2731CRMov2Vend );
-			subwcr02c__gridelement1.setCRMovDta( CurrentMovementDate );
+			subwcr02c__gridelement1.setCRMovDta( A2802CRMovDta );
 			subwcr02c__gridelement1.setCRMovSeq( A2803CRMovSeq );
-			subwcr02c__gridelement1.setCMEmpCod( CompanyCode );
-			subwcr02c__gridelement1.setCRMov5CPrg( CurrentProgramAccount );
-			subwcr02c__gridelement1.setCRMov5BxaB( CurrentCashBoxAccount );
-			subwcr02c__gridelement1.setCRMov5DCx( CashDate );
+			subwcr02c__gridelement1.setCMEmpCod( A25CMEmpCod );
+			subwcr02c__gridelement1.setCRMov5CPrg( A3045CRMov5CPrg );
+			subwcr02c__gridelement1.setCRMov5BxaB( A3049CRMov5BxaB );
+			subwcr02c__gridelement1.setCRMov5DCx( A3050CRMov5DCx );
 			subwcr02c__gridelement1.setCRMov2Sit( MovementStatus );
 		}
 
 		protected void subfileToVariables02( )
 		{
-			BranchCode = subwcr02c__gridelement1.getCMFilCod();
-			CurrentPaymentDate = subwcr02c__gridelement1.getCRMov5DtaP();
-			CurrentDueDate = subwcr02c__gridelement1.getCRMov5DtaV();
-			Partner = subwcr02c__gridelement1.getCRMov3Par();
-			CurrentDescription = subwcr02c__gridelement1.getCRMov2DesC();
-			TotalValue = subwcr02c__gridelement1.getCRMov5VlrT();
+			A26CMFilCod = subwcr02c__gridelement1.getCMFilCod();
+			A3033CRMov5DtaP = subwcr02c__gridelement1.getCRMov5DtaP();
+			A3065CRMov5DtaV = subwcr02c__gridelement1.getCRMov5DtaV();
+			A2877CRMov3Par = subwcr02c__gridelement1.getCRMov3Par();
+			A1420CRMov2DesC = subwcr02c__gridelement1.getCRMov2DesC();
+			A2958CRMov5VlrT = subwcr02c__gridelement1.getCRMov5VlrT();
 			A3036CRMov5Flag = subwcr02c__gridelement1.getCRMov5Flag();
-			CurrentClientSpecification = subwcr02c__gridelement1.getCRCliSpc();
+			A3268CRCliSpc = subwcr02c__gridelement1.getCRCliSpc();
 			// The null flag is only cleared here. An empty specification leaves it as it was, so a
 			// row without one keeps the previous state.
-			if ( ( StringUtil.StrCmp(CurrentClientSpecification, "") != 0 ) )
+			if ( ( StringUtil.StrCmp(A3268CRCliSpc, "") != 0 ) )
 			{
 				CustomerSpecialIsNull = false;
 			}
-			BankCode = subwcr02c__gridelement1.getCRMov5Bco();
-			ChequeNumber = subwcr02c__gridelement1.getCRMov5Chq();
-			PaidValue = subwcr02c__gridelement1.getCRMov5VlrA();
-			PendingAmount = subwcr02c__gridelement1.getCRMov3VAF();
-			AccrualValue = subwcr02c__gridelement1.getCRMov5AcrV();
-			DueValue = subwcr02c__gridelement1.getCRMov5VlrD();
-			DiscountValue = subwcr02c__gridelement1.getCRMov5DesV();
-			CustomerAccountCode = subwcr02c__gridelement1.getCRMov2CCuC();
-			CurrentNotes = subwcr02c__gridelement1.getCRMov5Obs();
-			Movement5Code = subwcr02c__gridelement1.getCRMov5Cod();
+			A3037CRMov5Bco = subwcr02c__gridelement1.getCRMov5Bco();
+			A3039CRMov5Chq = subwcr02c__gridelement1.getCRMov5Chq();
+			A2957CRMov5VlrA = subwcr02c__gridelement1.getCRMov5VlrA();
+			A5561CRMov3VAF = subwcr02c__gridelement1.getCRMov3VAF();
+			A3051CRMov5AcrV = subwcr02c__gridelement1.getCRMov5AcrV();
+			A3035CRMov5VlrD = subwcr02c__gridelement1.getCRMov5VlrD();
+			A3063CRMov5DesV = subwcr02c__gridelement1.getCRMov5DesV();
+			A2768CRMov2CCuC = subwcr02c__gridelement1.getCRMov2CCuC();
+			A2954CRMov5Obs = subwcr02c__gridelement1.getCRMov5Obs();
+			A2955CRMov5Cod = subwcr02c__gridelement1.getCRMov5Cod();
 			AV52CRMov3VlrOrg = subwcr02c__gridelement1.getVCRMov3VlrOrg();
-			OpenValue = subwcr02c__gridelement1.getVCRMov3VlAberto();
+			AV49CRMov3VlAberto = subwcr02c__gridelement1.getVCRMov3VlAberto();
 			A2731CRMov2Vend = subwcr02c__gridelement1.getCRMov2Vend();
-			CurrentMovementDate = subwcr02c__gridelement1.getCRMovDta();
+			A2802CRMovDta = subwcr02c__gridelement1.getCRMovDta();
 			A2803CRMovSeq = subwcr02c__gridelement1.getCRMovSeq();
-			CompanyCode = subwcr02c__gridelement1.getCMEmpCod();
-			CurrentProgramAccount = subwcr02c__gridelement1.getCRMov5CPrg();
-			CurrentCashBoxAccount = subwcr02c__gridelement1.getCRMov5BxaB();
-			CashDate = subwcr02c__gridelement1.getCRMov5DCx();
+			A25CMEmpCod = subwcr02c__gridelement1.getCMEmpCod();
+			A3045CRMov5CPrg = subwcr02c__gridelement1.getCRMov5CPrg();
+			A3049CRMov5BxaB = subwcr02c__gridelement1.getCRMov5BxaB();
+			A3050CRMov5DCx = subwcr02c__gridelement1.getCRMov5DCx();
 			MovementStatus = subwcr02c__gridelement1.getCRMov2Sit();
 		}
 
@@ -105,31 +105,31 @@ namespace GeneXus.Programs {
 				return ;
 			}
 
-			edtavCmempnomfa.setValue(CompanyNameFantasy);
-			edtavUsunom.setValue(UserName);
+			edtavCmempnomfa.setValue(AV36CMEmpNomFa);
+			edtavUsunom.setValue(AV22UsuNom);
 			edtavPgmname.setValue(AV81Pgmname);
 			edtavToday.setValue(Gx_date);
-			FirstValueEdit.setValue(SelectedOption);
-			edtavEc.setValue(EcCode);
-			edtavFilcod.setValue(FilterBranchCode);
+			edtavV1.setValue(AV20V1);
+			edtavEc.setValue(AV15Ec);
+			edtavFilcod.setValue(AV37FilCod);
 			edtavTotal.setValue(AV24Total);
-			edtavDatini.setValue(StartDate);
-			edtavDatfim.setValue(EndDate);
-			edtavFilini.setValue(FilterBranchStart);
-			edtavFilfin.setValue(FilterBranchEnd);
-			edtavCrtipcodini.setValue(ReceivableTypeCodeStart);
-			edtavCrtipcodfin.setValue(ReceivableTypeCodeEnd);
-			cmbavCrtmvcod.setValue(MovementTypeCode);
+			edtavDatini.setValue(AV18DatIni);
+			edtavDatfim.setValue(AV19DatFim);
+			edtavFilini.setValue(AV16FilIni);
+			edtavFilfin.setValue(AV17FilFin);
+			edtavCrtipcodini.setValue(AV39CRTipCodIni);
+			edtavCrtipcodfin.setValue(AV38CRTipCodFin);
+			cmbavCrtmvcod.setValue(AV42CRTMVCod);
 			edtavTotcan.setValue(AV43TotCan);
-			edtavTotabe.setValue(TotalOpen);
-			edtavTotfec.setValue(TotalClosed);
-			edtavTotpar.setValue(TotalPartial);
-			chkavMossomspc.setValue(ShowOnlySpc);
-			edtavCrmov5vlracr.setValue(AccrualAmount);
-			edtavCrmov3vaf.setValue(PendingAmountFilter);
-			edtavCrmov5vlrdes.setValue(DiscountAmount);
+			edtavTotabe.setValue(AV44TotAbe);
+			edtavTotfec.setValue(AV45TotFec);
+			edtavTotpar.setValue(AV46TotPar);
+			chkavMossomspc.setValue(AV47MosSomSPC);
+			edtavCrmov5vlracr.setValue(AV54CRMov5VlrAcr);
+			edtavCrmov3vaf.setValue(AV55CRMov3VAF);
+			edtavCrmov5vlrdes.setValue(AV56CRMov5VlrDes);
 			edtavCrmov5vlrorg.setValue(AV57CRMov5VlrOrg);
-			cmbavCrmov5bxabco.setValue(BankAccountFilter);
+			cmbavCrmov5bxabco.setValue(AV40CRMov5BxaBco);
 			chkavChq.setValue(ChequeFilter);
 		}
 
@@ -144,56 +144,56 @@ namespace GeneXus.Programs {
 
 			// Each value is read from its control and at once written back, so control and
 			// variable hold the same value when the sync ends.
-			CompanyNameFantasy = edtavCmempnomfa.getValue();
-			edtavCmempnomfa.setValue(CompanyNameFantasy);
-			UserName = edtavUsunom.getValue();
-			edtavUsunom.setValue(UserName);
+			AV36CMEmpNomFa = edtavCmempnomfa.getValue();
+			edtavCmempnomfa.setValue(AV36CMEmpNomFa);
+			AV22UsuNom = edtavUsunom.getValue();
+			edtavUsunom.setValue(AV22UsuNom);
 			AV81Pgmname = edtavPgmname.getValue();
 			edtavPgmname.setValue(AV81Pgmname);
 			Gx_date = edtavToday.getValue();
 			edtavToday.setValue(Gx_date);
-			SelectedOption = FirstValueEdit.getValue();
-			FirstValueEdit.setValue(SelectedOption);
-			EcCode = edtavEc.getValue();
-			edtavEc.setValue(EcCode);
-			FilterBranchCode = edtavFilcod.getValue();
-			edtavFilcod.setValue(FilterBranchCode);
+			AV20V1 = edtavV1.getValue();
+			edtavV1.setValue(AV20V1);
+			AV15Ec = edtavEc.getValue();
+			edtavEc.setValue(AV15Ec);
+			AV37FilCod = edtavFilcod.getValue();
+			edtavFilcod.setValue(AV37FilCod);
 			AV24Total = edtavTotal.getValue();
 			edtavTotal.setValue(AV24Total);
-			StartDate = edtavDatini.getValue();
-			edtavDatini.setValue(StartDate);
-			EndDate = edtavDatfim.getValue();
-			edtavDatfim.setValue(EndDate);
-			FilterBranchStart = edtavFilini.getValue();
-			edtavFilini.setValue(FilterBranchStart);
-			FilterBranchEnd = edtavFilfin.getValue();
-			edtavFilfin.setValue(FilterBranchEnd);
-			ReceivableTypeCodeStart = edtavCrtipcodini.getValue();
-			edtavCrtipcodini.setValue(ReceivableTypeCodeStart);
-			ReceivableTypeCodeEnd = edtavCrtipcodfin.getValue();
-			edtavCrtipcodfin.setValue(ReceivableTypeCodeEnd);
-			MovementTypeCode = cmbavCrtmvcod.getValue();
-			cmbavCrtmvcod.setValue(MovementTypeCode);
+			AV18DatIni = edtavDatini.getValue();
+			edtavDatini.setValue(AV18DatIni);
+			AV19DatFim = edtavDatfim.getValue();
+			edtavDatfim.setValue(AV19DatFim);
+			AV16FilIni = edtavFilini.getValue();
+			edtavFilini.setValue(AV16FilIni);
+			AV17FilFin = edtavFilfin.getValue();
+			edtavFilfin.setValue(AV17FilFin);
+			AV39CRTipCodIni = edtavCrtipcodini.getValue();
+			edtavCrtipcodini.setValue(AV39CRTipCodIni);
+			AV38CRTipCodFin = edtavCrtipcodfin.getValue();
+			edtavCrtipcodfin.setValue(AV38CRTipCodFin);
+			AV42CRTMVCod = cmbavCrtmvcod.getValue();
+			cmbavCrtmvcod.setValue(AV42CRTMVCod);
 			AV43TotCan = edtavTotcan.getValue();
 			edtavTotcan.setValue(AV43TotCan);
-			TotalOpen = edtavTotabe.getValue();
-			edtavTotabe.setValue(TotalOpen);
-			TotalClosed = edtavTotfec.getValue();
-			edtavTotfec.setValue(TotalClosed);
-			TotalPartial = edtavTotpar.getValue();
-			edtavTotpar.setValue(TotalPartial);
-			ShowOnlySpc = chkavMossomspc.getValue();
-			chkavMossomspc.setValue(ShowOnlySpc);
-			AccrualAmount = edtavCrmov5vlracr.getValue();
-			edtavCrmov5vlracr.setValue(AccrualAmount);
-			PendingAmountFilter = edtavCrmov3vaf.getValue();
-			edtavCrmov3vaf.setValue(PendingAmountFilter);
-			DiscountAmount = edtavCrmov5vlrdes.getValue();
-			edtavCrmov5vlrdes.setValue(DiscountAmount);
+			AV44TotAbe = edtavTotabe.getValue();
+			edtavTotabe.setValue(AV44TotAbe);
+			AV45TotFec = edtavTotfec.getValue();
+			edtavTotfec.setValue(AV45TotFec);
+			AV46TotPar = edtavTotpar.getValue();
+			edtavTotpar.setValue(AV46TotPar);
+			AV47MosSomSPC = chkavMossomspc.getValue();
+			chkavMossomspc.setValue(AV47MosSomSPC);
+			AV54CRMov5VlrAcr = edtavCrmov5vlracr.getValue();
+			edtavCrmov5vlracr.setValue(AV54CRMov5VlrAcr);
+			AV55CRMov3VAF = edtavCrmov3vaf.getValue();
+			edtavCrmov3vaf.setValue(AV55CRMov3VAF);
+			AV56CRMov5VlrDes = edtavCrmov5vlrdes.getValue();
+			edtavCrmov5vlrdes.setValue(AV56CRMov5VlrDes);
 			AV57CRMov5VlrOrg = edtavCrmov5vlrorg.getValue();
 			edtavCrmov5vlrorg.setValue(AV57CRMov5VlrOrg);
-			BankAccountFilter = cmbavCrmov5bxabco.getValue();
-			cmbavCrmov5bxabco.setValue(BankAccountFilter);
+			AV40CRMov5BxaBco = cmbavCrmov5bxabco.getValue();
+			cmbavCrmov5bxabco.setValue(AV40CRMov5BxaBco);
 			ChequeFilter = chkavChq.getValue();
 			chkavChq.setValue(ChequeFilter);
 		}
@@ -294,11 +294,11 @@ namespace GeneXus.Programs {
 			}
 			// The F2 and F8 buttons run the same handlers as the F2 and F8 keys in
 			// keyEventDispatch.
-			if (F2Button.isEventSource(eventSource)) {
+			if (bttBtf2.isEventSource(eventSource)) {
 				E15V9X2();
 				return;
 			}
-			if (F8Button.isEventSource(eventSource)) {
+			if (bttBtf8.isEventSource(eventSource)) {
 				E16V9X2();
 				return;
 			}
@@ -329,8 +329,8 @@ namespace GeneXus.Programs {
 				setGXCursor( edtavToday.getGXCursor() );
 				return;
 			}
-			if (FirstValueEdit.isEventSource(eventSource)) {
-				setGXCursor( FirstValueEdit.getGXCursor() );
+			if (edtavV1.isEventSource(eventSource)) {
+				setGXCursor( edtavV1.getGXCursor() );
 				return;
 			}
 			if (edtavEc.isEventSource(eventSource)) {
@@ -434,11 +434,11 @@ namespace GeneXus.Programs {
 		public override void updateAttributes(Object eventSource)
 		{
 			if (edtavCmempnomfa.isEventSource(eventSource)) {
-				CompanyNameFantasy = edtavCmempnomfa.getValue();
+				AV36CMEmpNomFa = edtavCmempnomfa.getValue();
 				return;
 			}
 			if (edtavUsunom.isEventSource(eventSource)) {
-				UserName = edtavUsunom.getValue();
+				AV22UsuNom = edtavUsunom.getValue();
 				return;
 			}
 			if (edtavPgmname.isEventSource(eventSource)) {
@@ -449,16 +449,16 @@ namespace GeneXus.Programs {
 				Gx_date = edtavToday.getValue();
 				return;
 			}
-			if (FirstValueEdit.isEventSource(eventSource)) {
-				SelectedOption = FirstValueEdit.getValue();
+			if (edtavV1.isEventSource(eventSource)) {
+				AV20V1 = edtavV1.getValue();
 				return;
 			}
 			if (edtavEc.isEventSource(eventSource)) {
-				EcCode = edtavEc.getValue();
+				AV15Ec = edtavEc.getValue();
 				return;
 			}
 			if (edtavFilcod.isEventSource(eventSource)) {
-				FilterBranchCode = edtavFilcod.getValue();
+				AV37FilCod = edtavFilcod.getValue();
 				return;
 			}
 			if (edtavTotal.isEventSource(eventSource)) {
@@ -466,31 +466,31 @@ namespace GeneXus.Programs {
 				return;
 			}
 			if (edtavDatini.isEventSource(eventSource)) {
-				StartDate = edtavDatini.getValue();
+				AV18DatIni = edtavDatini.getValue();
 				return;
 			}
 			if (edtavDatfim.isEventSource(eventSource)) {
-				EndDate = edtavDatfim.getValue();
+				AV19DatFim = edtavDatfim.getValue();
 				return;
 			}
 			if (edtavFilini.isEventSource(eventSource)) {
-				FilterBranchStart = edtavFilini.getValue();
+				AV16FilIni = edtavFilini.getValue();
 				return;
 			}
 			if (edtavFilfin.isEventSource(eventSource)) {
-				FilterBranchEnd = edtavFilfin.getValue();
+				AV17FilFin = edtavFilfin.getValue();
 				return;
 			}
 			if (edtavCrtipcodini.isEventSource(eventSource)) {
-				ReceivableTypeCodeStart = edtavCrtipcodini.getValue();
+				AV39CRTipCodIni = edtavCrtipcodini.getValue();
 				return;
 			}
 			if (edtavCrtipcodfin.isEventSource(eventSource)) {
-				ReceivableTypeCodeEnd = edtavCrtipcodfin.getValue();
+				AV38CRTipCodFin = edtavCrtipcodfin.getValue();
 				return;
 			}
 			if (cmbavCrtmvcod.isEventSource(eventSource)) {
-				MovementTypeCode = cmbavCrtmvcod.getValue();
+				AV42CRTMVCod = cmbavCrtmvcod.getValue();
 				return;
 			}
 			if (edtavTotcan.isEventSource(eventSource)) {
@@ -498,31 +498,31 @@ namespace GeneXus.Programs {
 				return;
 			}
 			if (edtavTotabe.isEventSource(eventSource)) {
-				TotalOpen = edtavTotabe.getValue();
+				AV44TotAbe = edtavTotabe.getValue();
 				return;
 			}
 			if (edtavTotfec.isEventSource(eventSource)) {
-				TotalClosed = edtavTotfec.getValue();
+				AV45TotFec = edtavTotfec.getValue();
 				return;
 			}
 			if (edtavTotpar.isEventSource(eventSource)) {
-				TotalPartial = edtavTotpar.getValue();
+				AV46TotPar = edtavTotpar.getValue();
 				return;
 			}
 			if (chkavMossomspc.isEventSource(eventSource)) {
-				ShowOnlySpc = chkavMossomspc.getValue();
+				AV47MosSomSPC = chkavMossomspc.getValue();
 				return;
 			}
 			if (edtavCrmov5vlracr.isEventSource(eventSource)) {
-				AccrualAmount = edtavCrmov5vlracr.getValue();
+				AV54CRMov5VlrAcr = edtavCrmov5vlracr.getValue();
 				return;
 			}
 			if (edtavCrmov3vaf.isEventSource(eventSource)) {
-				PendingAmountFilter = edtavCrmov3vaf.getValue();
+				AV55CRMov3VAF = edtavCrmov3vaf.getValue();
 				return;
 			}
 			if (edtavCrmov5vlrdes.isEventSource(eventSource)) {
-				DiscountAmount = edtavCrmov5vlrdes.getValue();
+				AV56CRMov5VlrDes = edtavCrmov5vlrdes.getValue();
 				return;
 			}
 			if (edtavCrmov5vlrorg.isEventSource(eventSource)) {
@@ -530,7 +530,7 @@ namespace GeneXus.Programs {
 				return;
 			}
 			if (cmbavCrmov5bxabco.isEventSource(eventSource)) {
-				BankAccountFilter = cmbavCrmov5bxabco.getValue();
+				AV40CRMov5BxaBco = cmbavCrmov5bxabco.getValue();
 				return;
 			}
 			if (chkavChq.isEventSource(eventSource)) {

@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
 			subwcr02c__gridelement1 = new subwcr02c__gridelement1();
 			CommandBuffer = "" ;
 			ChequeFilter = "" ;
-			BankAccountFilter = "" ;
+			AV40CRMov5BxaBco = "" ;
 			// Each Row array has one slot. It holds the current row's value and is overwritten on
 			// every fetch, so a value must be copied out before the next row is read.
 			RowMovementCodeC = new long[1] ;
@@ -64,23 +64,23 @@ namespace GeneXus.Programs {
 			CurrentMovementStatus = "" ;
 			CurrentChequePayment = "" ;
 			A2847CRMov3Flag = "" ;
-			CashDate = (DateTime)(DateTime.MinValue) ;
-			CurrentCashBoxAccount = "" ;
-			CurrentProgramAccount = "" ;
-			CurrentMovementDate = (DateTime)(DateTime.MinValue) ;
+			A3050CRMov5DCx = (DateTime)(DateTime.MinValue) ;
+			A3049CRMov5BxaB = "" ;
+			A3045CRMov5CPrg = "" ;
+			A2802CRMovDta = (DateTime)(DateTime.MinValue) ;
 			A2731CRMov2Vend = "" ;
-			CurrentNotes = "" ;
-			CurrentClientSpecification = "" ;
+			A2954CRMov5Obs = "" ;
+			A3268CRCliSpc = "" ;
 			A3036CRMov5Flag = "" ;
-			CurrentDescription = "" ;
-			CurrentDueDate = (DateTime)(DateTime.MinValue) ;
-			CurrentPaymentDate = (DateTime)(DateTime.MinValue) ;
+			A1420CRMov2DesC = "" ;
+			A3065CRMov5DtaV = (DateTime)(DateTime.MinValue) ;
+			A3033CRMov5DtaP = (DateTime)(DateTime.MinValue) ;
 			CurrentSalesCommission = "" ;
 			A2748CRMov2Flag = "" ;
 			CurrentSalesCode = "" ;
 			CurrentMovementExtra = "" ;
 			GXt_char1 = "" ;
-			MovementExtra = "" ;
+			AV72CRMov2X = "" ;
 			CachedStartDate = DateTime.MinValue ;
 			CachedEndDate = DateTime.MinValue ;
 			CachedBankAccount = "" ;
@@ -89,15 +89,15 @@ namespace GeneXus.Programs {
 			AV34Flag2 = "" ;
 			AV35Flag3 = "" ;
 			AV32Flag4 = "" ;
-			ShowOnlySpc = "" ;
+			AV47MosSomSPC = "" ;
 			Gx_msg = "" ;
 			AV81Pgmname = "" ;
-			ProgramDescription = "" ;
-			Confirmed = "" ;
+			AV84Pgmdesc = "" ;
+			AV50OK = "" ;
 			AV53Logotipo = "" ;
 			AV85Logotipo_GXI = "" ;
 			AV75Planilha = "" ;
-			ReadMode = "" ;
+			AV48Ler = "" ;
 			AV25Operacao = "" ;
 			// These arrays are filled by 1-based loops writing to LoopIndex-1. Changing a size
 			// means changing the loop bound with it, or the last slots stay null or the loop
@@ -109,7 +109,7 @@ namespace GeneXus.Programs {
 			}
 			AV74PExcell = new GeneXus.Office.ExcelDocumentI();
 			GXt_dtime5 = (DateTime)(DateTime.MinValue) ;
-			UserNameAux = "" ;
+			AV60CMUsuNomAux = "" ;
 			AV62Programa_Autoridade = new string[100] ;
 			for ( LoopIndex = 1 ; LoopIndex <= 100 ; LoopIndex = (int)(LoopIndex+1) )
 			{
@@ -136,14 +136,14 @@ namespace GeneXus.Programs {
 				}
 			);
 			reloadDynamicLists(0);
-			ProgramDescription = "Data Pagamento" ;
+			AV84Pgmdesc = "Data Pagamento" ;
 			// The date comes from the application context rather than the machine clock, so the
 			// panel shows the same "today" as the rest of the program.
 			Gx_date = DateTimeUtil.Today( context) ;
 			edtavToday.setValue( Gx_date );
 			AV81Pgmname = "WCR02C" ;
 			edtavPgmname.setValue( AV81Pgmname );
-			ProgramDescription = "Data Pagamento" ;
+			AV84Pgmdesc = "Data Pagamento" ;
 			Gx_date = DateTimeUtil.Today( context) ;
 			edtavToday.setValue( Gx_date );
 			AV81Pgmname = "WCR02C" ;
@@ -157,7 +157,7 @@ namespace GeneXus.Programs {
 			edtavCmempnomfa.setEnabled( 0 );
 			edtavUsunom.setEnabled( 0 );
 			edtavPgmname.setEnabled( 0 );
-			FirstValueEdit.setEnabled( 0 );
+			edtavV1.setEnabled( 0 );
 			edtavEc.setEnabled( 0 );
 			edtavFilcod.setEnabled( 0 );
 			edtavTotcan.setEnabled( 0 );

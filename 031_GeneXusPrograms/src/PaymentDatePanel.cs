@@ -202,34 +202,34 @@ namespace GeneXus.Programs {
 		                        ref short aP11_TipCon ,
 		                        ref string aP12_UsuNom )
 		{
-			this.EcCode = aP0_Ec;
-			this.FilterBranchCode = aP1_FilCod;
-			this.CompanyNameFantasy = aP2_CMEmpNomFa;
-			this.FilterBranchStart = aP3_FilIni;
-			this.FilterBranchEnd = aP4_FilFin;
-			this.StartDate = aP5_DatIni;
-			this.EndDate = aP6_DatFim;
-			this.ReceivableTypeCodeStart = aP7_CRTipCodIni;
-			this.ReceivableTypeCodeEnd = aP8_CRTipCodFin;
-			this.MovementTypeCode = aP9_CRTMVCod;
-			this.SelectedOption = aP10_V1;
+			this.AV15Ec = aP0_Ec;
+			this.AV37FilCod = aP1_FilCod;
+			this.AV36CMEmpNomFa = aP2_CMEmpNomFa;
+			this.AV16FilIni = aP3_FilIni;
+			this.AV17FilFin = aP4_FilFin;
+			this.AV18DatIni = aP5_DatIni;
+			this.AV19DatFim = aP6_DatFim;
+			this.AV39CRTipCodIni = aP7_CRTipCodIni;
+			this.AV38CRTipCodFin = aP8_CRTipCodFin;
+			this.AV42CRTMVCod = aP9_CRTMVCod;
+			this.AV20V1 = aP10_V1;
 			this.AV21TipCon = aP11_TipCon;
-			this.UserName = aP12_UsuNom;
+			this.AV22UsuNom = aP12_UsuNom;
 			// The copy-back below runs only after start returns.
 			executePrivate();
-			aP0_Ec=this.EcCode;
-			aP1_FilCod=this.FilterBranchCode;
-			aP2_CMEmpNomFa=this.CompanyNameFantasy;
-			aP3_FilIni=this.FilterBranchStart;
-			aP4_FilFin=this.FilterBranchEnd;
-			aP5_DatIni=this.StartDate;
-			aP6_DatFim=this.EndDate;
-			aP7_CRTipCodIni=this.ReceivableTypeCodeStart;
-			aP8_CRTipCodFin=this.ReceivableTypeCodeEnd;
-			aP9_CRTMVCod=this.MovementTypeCode;
-			aP10_V1=this.SelectedOption;
+			aP0_Ec=this.AV15Ec;
+			aP1_FilCod=this.AV37FilCod;
+			aP2_CMEmpNomFa=this.AV36CMEmpNomFa;
+			aP3_FilIni=this.AV16FilIni;
+			aP4_FilFin=this.AV17FilFin;
+			aP5_DatIni=this.AV18DatIni;
+			aP6_DatFim=this.AV19DatFim;
+			aP7_CRTipCodIni=this.AV39CRTipCodIni;
+			aP8_CRTipCodFin=this.AV38CRTipCodFin;
+			aP9_CRTMVCod=this.AV42CRTMVCod;
+			aP10_V1=this.AV20V1;
 			aP11_TipCon=this.AV21TipCon;
-			aP12_UsuNom=this.UserName;
+			aP12_UsuNom=this.AV22UsuNom;
 		}
 
 		private void executePrivate( )
@@ -251,7 +251,7 @@ namespace GeneXus.Programs {
 			subwcr02c__gridelement1 = new subwcr02c__gridelement1();
 			// Filter values are bound by their position in this array, so changing their order
 			// passes them to the wrong parameters of cursor 0.
-			pr_default.execute(0, new Object[] {EcCode, StartDate, SelectedOption, FilterBranchStart, FilterBranchEnd, ReceivableTypeCodeStart, ReceivableTypeCodeEnd, ChequeFilter, BankAccountFilter, MovementTypeCode, EndDate});
+			pr_default.execute(0, new Object[] {AV15Ec, AV18DatIni, AV20V1, AV16FilIni, AV17FilFin, AV39CRTipCodIni, AV38CRTipCodFin, ChequeFilter, AV40CRMov5BxaBco, AV42CRTMVCod, AV19DatFim});
 			// The loop stops when the cursor status becomes 101 or the grid reaches 100,000 rows.
 			// Only rows that pass the check below add to that size, so more than 100,000 rows may
 			// be read.
@@ -273,32 +273,32 @@ namespace GeneXus.Programs {
 				A2842CRMov3VlrO = RowOriginalAmount[0];
 				A3034CRMov5VlrO = RowOriginalValue[0];
 				MovementStatus = RowSituation[0];
-				CashDate = RowCashBoxDate[0];
-				CurrentCashBoxAccount = RowCashBoxAccount[0];
-				CurrentProgramAccount = RowProgramAccount[0];
-				CompanyCode = RowCompanyCode[0];
+				A3050CRMov5DCx = RowCashBoxDate[0];
+				A3049CRMov5BxaB = RowCashBoxAccount[0];
+				A3045CRMov5CPrg = RowProgramAccount[0];
+				A25CMEmpCod = RowCompanyCode[0];
 				A2803CRMovSeq = W009X2_A2803CRMovSeq[0];
-				CurrentMovementDate = RowMovementDate[0];
+				A2802CRMovDta = RowMovementDate[0];
 				A2731CRMov2Vend = W009X2_A2731CRMov2Vend[0];
-				Movement5Code = RowPaymentCode[0];
-				CurrentNotes = RowNotes[0];
-				CustomerAccountCode = RowCostCenterCode[0];
-				DiscountValue = RowDiscountValue[0];
-				DueValue = RowDebitValue[0];
-				AccrualValue = RowInterestValue[0];
-				PendingAmount = RowAmountFinanced[0];
-				PaidValue = RowAmountPaid[0];
-				ChequeNumber = RowChequeNumber[0];
-				BankCode = RowBankCode[0];
-				CurrentClientSpecification = RowClientSpecification[0];
+				A2955CRMov5Cod = RowPaymentCode[0];
+				A2954CRMov5Obs = RowNotes[0];
+				A2768CRMov2CCuC = RowCostCenterCode[0];
+				A3063CRMov5DesV = RowDiscountValue[0];
+				A3035CRMov5VlrD = RowDebitValue[0];
+				A3051CRMov5AcrV = RowInterestValue[0];
+				A5561CRMov3VAF = RowAmountFinanced[0];
+				A2957CRMov5VlrA = RowAmountPaid[0];
+				A3039CRMov5Chq = RowChequeNumber[0];
+				A3037CRMov5Bco = RowBankCode[0];
+				A3268CRCliSpc = RowClientSpecification[0];
 				CustomerSpecialIsNull = RowClientSpecificationIsNull[0];
 				A3036CRMov5Flag = W009X2_A3036CRMov5Flag[0];
-				TotalValue = RowTotalValue[0];
-				CurrentDescription = RowDescription[0];
-				Partner = RowInstallmentNumber[0];
-				CurrentDueDate = RowDueDate[0];
-				CurrentPaymentDate = RowPaymentDate[0];
-				BranchCode = RowBranchCode[0];
+				A2958CRMov5VlrT = RowTotalValue[0];
+				A1420CRMov2DesC = RowDescription[0];
+				A2877CRMov3Par = RowInstallmentNumber[0];
+				A3065CRMov5DtaV = RowDueDate[0];
+				A3033CRMov5DtaP = RowPaymentDate[0];
+				A26CMFilCod = RowBranchCode[0];
 				CurrentSalesCommission = RowSalesCommission[0];
 				A2748CRMov2Flag = W009X2_A2748CRMov2Flag[0];
 				CurrentSalesCode = RowSalesCode[0];
@@ -308,20 +308,20 @@ namespace GeneXus.Programs {
 				A2796CRMov2TMVC = RowMovementTypeCode[0];
 				MovementStatus = RowSituation[0];
 				A2731CRMov2Vend = W009X2_A2731CRMov2Vend[0];
-				CustomerAccountCode = RowCostCenterCode[0];
-				CurrentDescription = RowDescription[0];
+				A2768CRMov2CCuC = RowCostCenterCode[0];
+				A1420CRMov2DesC = RowDescription[0];
 				CurrentSalesCommission = RowSalesCommission[0];
 				A2748CRMov2Flag = W009X2_A2748CRMov2Flag[0];
 				CurrentSalesCode = RowSalesCode[0];
 				A1014CRTipCod = RowTypeCode[0];
 				n1014CRTipCod = RowTypeCodeIsNull[0];
-				CurrentClientSpecification = RowClientSpecification[0];
+				A3268CRCliSpc = RowClientSpecification[0];
 				CustomerSpecialIsNull = RowClientSpecificationIsNull[0];
 				CurrentChequePayment = RowChequePayment[0];
 				A2847CRMov3Flag = W009X2_A2847CRMov3Flag[0];
 				A2843CRMov3VlAb = RowOpenAmount[0];
 				A2842CRMov3VlrO = RowOriginalAmount[0];
-				PendingAmount = RowAmountFinanced[0];
+				A5561CRMov3VAF = RowAmountFinanced[0];
 				// GXt_char1 carries CurrentMovementExtra into the call as the fourth in/out
 				// argument, and the result is read back from the same slot.
 				GXt_char1 = CurrentMovementExtra;
@@ -343,7 +343,7 @@ namespace GeneXus.Programs {
 				// The grid step runs when MovementExtra is "X", or when the code returned by
 				// pcr70f for this row is "S" or "P". Rows that match none of these are read and
 				// then skipped.
-				if ( ( StringUtil.StrCmp(MovementExtra, "X") == 0 ) || ( StringUtil.StrCmp(CurrentMovementExtra, "S") == 0 ) || ( StringUtil.StrCmp(CurrentMovementExtra, "P") == 0 ) )
+				if ( ( StringUtil.StrCmp(AV72CRMov2X, "X") == 0 ) || ( StringUtil.StrCmp(CurrentMovementExtra, "S") == 0 ) || ( StringUtil.StrCmp(CurrentMovementExtra, "P") == 0 ) )
 				{
 					E11V9X2 ();
 				}
@@ -397,7 +397,7 @@ namespace GeneXus.Programs {
 			// resetSubfileConditions_flow02. A new filter must be added both here and there, or
 			// changing it will not reload the grid. The last clause is always false because
 			// isLoadAtStartup_flow02 returns true.
-			if ( SelectedOption != cV20V1 || EcCode != cV15Ec || StartDate != CachedStartDate || EndDate != CachedEndDate || FilterBranchStart != cV16FilIni || FilterBranchEnd != cV17FilFin || ReceivableTypeCodeStart != cV39CRTipCodIni || ReceivableTypeCodeEnd != cV38CRTipCodFin || MovementTypeCode != cV42CRTMVCod || StringUtil.StrCmp(BankAccountFilter, CachedBankAccount) != 0 || StringUtil.StrCmp(ChequeFilter, CachedCheque) != 0 || ( ! loadedFirstTime && ! isLoadAtStartup_flow02() ) )
+			if ( AV20V1 != cV20V1 || AV15Ec != cV15Ec || AV18DatIni != CachedStartDate || AV19DatFim != CachedEndDate || AV16FilIni != cV16FilIni || AV17FilFin != cV17FilFin || AV39CRTipCodIni != cV39CRTipCodIni || AV38CRTipCodFin != cV38CRTipCodFin || AV42CRTMVCod != cV42CRTMVCod || StringUtil.StrCmp(AV40CRMov5BxaBco, CachedBankAccount) != 0 || StringUtil.StrCmp(ChequeFilter, CachedCheque) != 0 || ( ! loadedFirstTime && ! isLoadAtStartup_flow02() ) )
 			{
 				subfile.refresh() ;
 				// The filter copy is taken after the refresh, so the next comparison measures
@@ -414,16 +414,16 @@ namespace GeneXus.Programs {
 		public void resetSubfileConditions_flow02( )
 		{
 			// This must save exactly the fields that autoRefresh_flow02 compares.
-			cV20V1 = SelectedOption;
-			cV15Ec = EcCode;
-			CachedStartDate = StartDate;
-			CachedEndDate = EndDate;
-			cV16FilIni = FilterBranchStart;
-			cV17FilFin = FilterBranchEnd;
-			cV39CRTipCodIni = ReceivableTypeCodeStart;
-			cV38CRTipCodFin = ReceivableTypeCodeEnd;
-			cV42CRTMVCod = MovementTypeCode;
-			CachedBankAccount = BankAccountFilter;
+			cV20V1 = AV20V1;
+			cV15Ec = AV15Ec;
+			CachedStartDate = AV18DatIni;
+			CachedEndDate = AV19DatFim;
+			cV16FilIni = AV16FilIni;
+			cV17FilFin = AV17FilFin;
+			cV39CRTipCodIni = AV39CRTipCodIni;
+			cV38CRTipCodFin = AV38CRTipCodFin;
+			cV42CRTMVCod = AV42CRTMVCod;
+			CachedBankAccount = AV40CRMov5BxaBco;
 			CachedCheque = ChequeFilter;
 		}
 
@@ -484,23 +484,23 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		protected short EcCode ;
-		protected short FilterBranchCode ;
-		protected short FilterBranchStart ;
-		protected short FilterBranchEnd ;
-		protected short ReceivableTypeCodeStart ;
-		protected short ReceivableTypeCodeEnd ;
-		protected short SelectedOption ;
+		protected short AV15Ec ;
+		protected short AV37FilCod ;
+		protected short AV16FilIni ;
+		protected short AV17FilFin ;
+		protected short AV39CRTipCodIni ;
+		protected short AV38CRTipCodFin ;
+		protected short AV20V1 ;
 		protected short AV21TipCon ;
 		protected short A1014CRTipCod ;
 		protected short A3040CRMov5TipB ;
 		protected short MovementStatus ;
-		protected short CompanyCode ;
-		protected short Movement5Code ;
-		protected short CustomerAccountCode ;
-		protected short BankCode ;
-		protected short Partner ;
-		protected short BranchCode ;
+		protected short A25CMEmpCod ;
+		protected short A2955CRMov5Cod ;
+		protected short A2768CRMov2CCuC ;
+		protected short A3037CRMov5Bco ;
+		protected short A2877CRMov3Par ;
+		protected short A26CMFilCod ;
 		/// <summary>
 		/// The cV* and Cached* fields hold the filter values used by the last grid load. They are
 		/// compared in autoRefresh_flow02.
@@ -516,18 +516,18 @@ namespace GeneXus.Programs {
 		protected short GXt_int2 ;
 		protected short GXt_int3 ;
 		protected short AV61Evento_Retorno ;
-		protected int MovementTypeCode ;
+		protected int AV42CRTMVCod ;
 		protected int A2796CRMov2TMVC ;
 		protected int A2803CRMovSeq ;
 		protected int cV42CRTMVCod ;
-		protected int TotalClosed ;
-		protected int TotalOpen ;
+		protected int AV45TotFec ;
+		protected int AV44TotAbe ;
 		protected int AV43TotCan ;
-		protected int TotalPartial ;
+		protected int AV46TotPar ;
 		protected int LoopIndex ;
 		protected long A2747CRMov2CodC ;
 		protected long A2742CRMov2NroC ;
-		protected long ChequeNumber ;
+		protected long A3039CRMov5Chq ;
 		protected long AV64ALTURA ;
 		protected long AV65LARGURA ;
 		protected long GXt_int4 ;
@@ -535,64 +535,64 @@ namespace GeneXus.Programs {
 		protected decimal A2843CRMov3VlAb ;
 		protected decimal A2842CRMov3VlrO ;
 		protected decimal A3034CRMov5VlrO ;
-		protected decimal DiscountValue ;
-		protected decimal DueValue ;
-		protected decimal AccrualValue ;
-		protected decimal PendingAmount ;
-		protected decimal PaidValue ;
-		protected decimal TotalValue ;
+		protected decimal A3063CRMov5DesV ;
+		protected decimal A3035CRMov5VlrD ;
+		protected decimal A3051CRMov5AcrV ;
+		protected decimal A5561CRMov3VAF ;
+		protected decimal A2957CRMov5VlrA ;
+		protected decimal A2958CRMov5VlrT ;
 		protected decimal AV24Total ;
-		protected decimal OpenValue ;
+		protected decimal AV49CRMov3VlAberto ;
 		protected decimal AV52CRMov3VlrOrg ;
-		protected decimal PendingAmountFilter ;
-		protected decimal AccrualAmount ;
-		protected decimal DiscountAmount ;
+		protected decimal AV55CRMov3VAF ;
+		protected decimal AV54CRMov5VlrAcr ;
+		protected decimal AV56CRMov5VlrDes ;
 		protected decimal AV57CRMov5VlrOrg ;
 		protected decimal AV41TotEst ;
-		protected string UserName ;
+		protected string AV22UsuNom ;
 		protected string CommandBuffer ;
 		protected string ChequeFilter ;
-		protected string BankAccountFilter ;
+		protected string AV40CRMov5BxaBco ;
 		protected string CurrentMovementStatus ;
 		protected string CurrentChequePayment ;
 		protected string A2847CRMov3Flag ;
-		protected string CurrentCashBoxAccount ;
-		protected string CurrentProgramAccount ;
+		protected string A3049CRMov5BxaB ;
+		protected string A3045CRMov5CPrg ;
 		protected string A2731CRMov2Vend ;
-		protected string CurrentClientSpecification ;
+		protected string A3268CRCliSpc ;
 		protected string A3036CRMov5Flag ;
-		protected string CurrentDescription ;
+		protected string A1420CRMov2DesC ;
 		protected string CurrentSalesCommission ;
 		protected string A2748CRMov2Flag ;
 		protected string CurrentSalesCode ;
 		protected string CurrentMovementExtra ;
 		protected string GXt_char1 ;
-		protected string MovementExtra ;
+		protected string AV72CRMov2X ;
 		protected string CachedBankAccount ;
 		protected string CachedCheque ;
 		protected string AV33Flag1 ;
 		protected string AV34Flag2 ;
 		protected string AV35Flag3 ;
 		protected string AV32Flag4 ;
-		protected string ShowOnlySpc ;
+		protected string AV47MosSomSPC ;
 		protected string Gx_msg ;
 		protected string AV81Pgmname ;
-		protected string ProgramDescription ;
-		protected string Confirmed ;
+		protected string AV84Pgmdesc ;
+		protected string AV50OK ;
 		protected string AV75Planilha ;
-		protected string ReadMode ;
+		protected string AV48Ler ;
 		protected string AV25Operacao ;
 		protected string[] AV59V_Conteudo ;
-		protected string UserNameAux ;
+		protected string AV60CMUsuNomAux ;
 		protected string[] AV62Programa_Autoridade ;
 		protected string[] AV63V_Eventos ;
-		protected DateTime CashDate ;
+		protected DateTime A3050CRMov5DCx ;
 		protected DateTime GXt_dtime5 ;
-		protected DateTime StartDate ;
-		protected DateTime EndDate ;
-		protected DateTime CurrentMovementDate ;
-		protected DateTime CurrentDueDate ;
-		protected DateTime CurrentPaymentDate ;
+		protected DateTime AV18DatIni ;
+		protected DateTime AV19DatFim ;
+		protected DateTime A2802CRMovDta ;
+		protected DateTime A3065CRMov5DtaV ;
+		protected DateTime A3033CRMov5DtaP ;
 		protected DateTime CachedStartDate ;
 		protected DateTime CachedEndDate ;
 		protected DateTime Gx_date ;
@@ -606,8 +606,8 @@ namespace GeneXus.Programs {
 		protected bool gxIsRefreshing ;
 		protected bool returnInSub ;
 		protected bool subGridelement1_mustRepaint ;
-		protected string CompanyNameFantasy ;
-		protected string CurrentNotes ;
+		protected string AV36CMEmpNomFa ;
+		protected string A2954CRMov5Obs ;
 		protected string AV85Logotipo_GXI ;
 		protected string AV53Logotipo ;
 		protected IGxDataStore dsFendaRa ;
@@ -702,7 +702,7 @@ namespace GeneXus.Programs {
 		protected GUIObjectShort edtavEc ;
 		protected GUIObjectShort edtavFilcod ;
 		protected GUIObjectString edtavUsunom ;
-		protected GUIObjectShort FirstValueEdit ;
+		protected GUIObjectShort edtavV1 ;
 		protected GUIObjectString edtavPgmname ;
 		protected GUIObjectDatetime edtavToday ;
 		protected IGXButton bttBtn_enter1 ;
@@ -710,8 +710,8 @@ namespace GeneXus.Programs {
 		protected IGXButton bttBtn_help1 ;
 		protected IGXButton bttBtn_cance1 ;
 		protected IGXButton bttButtoncontrol1 ;
-		protected IGXButton F2Button ;
-		protected IGXButton F8Button ;
+		protected IGXButton bttBtf2 ;
+		protected IGXButton bttBtf8 ;
 		protected IGXButton bttButtonelement3 ;
 		protected IGXButton bttButtonelement2 ;
 		protected IGXButton bttButtonelement1 ;
