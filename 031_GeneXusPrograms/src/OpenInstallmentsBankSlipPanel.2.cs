@@ -15,130 +15,130 @@ namespace GeneXus.Programs
       public override void initialize( )
       {
          subwcr02d3__gridelement1 = new subwcr02d3__gridelement1();
-         CommandBuffer = "";
+         scmdbuf = "";
          AV22Flag1 = "";
-         ShowAllBoletos = "";
+         AV65MosTodBol = "";
          // Each single-element array receives one column of the current row of a cursor. Every
          // nullable column is paired with a bool buffer that is true when the value read was null.
-         MainQueryBankCode = new short[1] ;
+         W00A72_A340CCBcoCod = new short[1] ;
          // DateTime.MinValue is the empty date for every date buffer and field reset here.
-         MainQueryDateE = new DateTime[] {DateTime.MinValue} ;
-         MainQueryClientCgc = new string[] {""} ;
-         MainQueryClientCgcNull = new bool[] {false} ;
-         MainQueryClientStateRegistration = new string[] {""} ;
-         MainQueryClientStateRegistrationNull = new bool[] {false} ;
-         MainQueryClientCompanyName = new string[] {""} ;
-         MainQueryClientCompanyNameNull = new bool[] {false} ;
-         MainQueryMovementNumber = new long[1] ;
-         MainQueryMovementCode = new long[1] ;
-         MainQueryMovementCodeNull = new bool[] {false} ;
-         MainQueryMovementDescription = new string[] {""} ;
+         W00A72_A2864CRMov3DtaE = new DateTime[] {DateTime.MinValue} ;
+         W00A72_A3178CRCliCGC1 = new string[] {""} ;
+         W00A72_n3178CRCliCGC1 = new bool[] {false} ;
+         W00A72_A3180CRCliIE1 = new string[] {""} ;
+         W00A72_n3180CRCliIE1 = new bool[] {false} ;
+         W00A72_A3216CRCliRazSo = new string[] {""} ;
+         W00A72_n3216CRCliRazSo = new bool[] {false} ;
+         W00A72_A2742CRMov2NroC = new long[1] ;
+         W00A72_A2747CRMov2CodC = new long[1] ;
+         W00A72_n2747CRMov2CodC = new bool[] {false} ;
+         W00A72_A1420CRMov2DesC = new string[] {""} ;
          W00A72_A2847CRMov3Flag = new string[] {""} ;
-         MainQueryMovementCodeC = new long[1] ;
+         W00A72_A2841CRMov3CodC = new long[1] ;
          W00A72_A2803CRMovSeq = new int[1] ;
-         MainQueryFundingProgram = new string[] {""} ;
-         MainQueryNextCode = new short[1] ;
-         MainQueryOpenValue = new decimal[1] ;
-         MainQueryOriginalValue = new decimal[1] ;
-         MainQueryInstallment = new short[1] ;
-         MainQueryDueDate = new DateTime[] {DateTime.MinValue} ;
-         MainQueryDate = new DateTime[] {DateTime.MinValue} ;
-         MainQueryBoletoCode = new long[1] ;
-         MainQueryBaseNumber = new long[1] ;
-         MainQueryBoletoAmount = new short[1] ;
-         MainQueryBoletoAmountNull = new bool[] {false} ;
-         MainQueryBankCodeC = new short[1] ;
-         MainQueryFilialCode = new short[1] ;
-         MainQueryCompanyCode = new short[1] ;
-         MainQueryComboValue = new string[] {""} ;
+         W00A72_A3101CRMov3FunP = new string[] {""} ;
+         W00A72_A2852CRMov3PrxC = new short[1] ;
+         W00A72_A2843CRMov3VlAb = new decimal[1] ;
+         W00A72_A2842CRMov3VlrO = new decimal[1] ;
+         W00A72_A2877CRMov3Par = new short[1] ;
+         W00A72_A2844CRMov3DtaV = new DateTime[] {DateTime.MinValue} ;
+         W00A72_A2802CRMovDta = new DateTime[] {DateTime.MinValue} ;
+         W00A72_A2807CRMov3CodB = new long[1] ;
+         W00A72_A9828CRMov3BasN = new long[1] ;
+         W00A72_A9702CRMov3BolA = new short[1] ;
+         W00A72_n9702CRMov3BolA = new bool[] {false} ;
+         W00A72_A3099CRMov3BcoC = new short[1] ;
+         W00A72_A26CMFilCod = new short[1] ;
+         W00A72_A25CMEmpCod = new short[1] ;
+         W00A72_A2794CRMov2ComV = new string[] {""} ;
          W00A72_A2748CRMov2Flag = new string[] {""} ;
-         MainQuerySaleCode = new string[] {""} ;
-         MovementDateE = DateTime.MinValue;
-         ClientCgc = "";
-         ClientStateRegistration = "";
-         ClientCompanyName = "";
-         MovementDescription = "";
+         W00A72_A2767CRMov2VdaC = new string[] {""} ;
+         A2864CRMov3DtaE = DateTime.MinValue;
+         A3178CRCliCGC1 = "";
+         A3180CRCliIE1 = "";
+         A3216CRCliRazSo = "";
+         A1420CRMov2DesC = "";
          A2847CRMov3Flag = "";
-         MovementFundingProgram = "";
-         MovementDueDate = DateTime.MinValue;
-         MovementDate = DateTime.MinValue;
-         MovementComboValue = "";
+         A3101CRMov3FunP = "";
+         A2844CRMov3DtaV = DateTime.MinValue;
+         A2802CRMovDta = DateTime.MinValue;
+         A2794CRMov2ComV = "";
          A2748CRMov2Flag = "";
-         MovementSaleCode = "";
-         BoletoDescription = "";
-         MovementExtra = "";
-         ShowAllBoletosCopy = "";
-         BoletoDueDate = DateTime.MinValue;
+         A2767CRMov2VdaC = "";
+         A9052CRMov3BolD = "";
+         A5617CRMov2X = "";
+         cV65MosTodBol = "";
+         AV43DtaVctBol = DateTime.MinValue;
          Gx_msg = "";
          AV89Pgmname = "";
-         ProgramDescription = "";
-         OkStatus = "";
+         AV92Pgmdesc = "";
+         AV68OK = "";
          AV60Logotipo = "";
          AV93Logotipo_GXI = "";
-         FilialQueryFilialCode = new short[1] ;
-         FilialQueryCompanyCode = new short[1] ;
+         W00A73_A26CMFilCod = new short[1] ;
+         W00A73_A25CMEmpCod = new short[1] ;
          W00A73_A1976CMFilModBo = new short[1] ;
-         FilialObservationQueryCode = new short[1] ;
-         FilialObservationQueryCompanyCode = new short[1] ;
-         FilialObservationQueryObs1 = new string[] {""} ;
-         FilialObservationQueryObs2 = new string[] {""} ;
-         FilialObservationQueryObs3 = new string[] {""} ;
-         FilialObservationQueryObs4 = new string[] {""} ;
-         FilialObservation1 = "";
-         FilialObservation2 = "";
-         FilialObservation3 = "";
-         FilialObservation4 = "";
-         BranchNote1 = "";
-         BranchNote2 = "";
-         BranchNote3 = "";
-         BranchNote4 = "";
-         FilterObservation7 = "";
-         FilterObservation8 = "";
-         CompanyQueryCompanyCode = new short[1] ;
-         CompanyQueryInterestRate = new short[1] ;
+         W00A74_A2068CMFiACod = new short[1] ;
+         W00A74_A25CMEmpCod = new short[1] ;
+         W00A74_A2122CMFiAObs1B = new string[] {""} ;
+         W00A74_A2123CMFiAObs2B = new string[] {""} ;
+         W00A74_A2124CMFiAObs3B = new string[] {""} ;
+         W00A74_A2125CMFiAObs4B = new string[] {""} ;
+         A2122CMFiAObs1B = "";
+         A2123CMFiAObs2B = "";
+         A2124CMFiAObs3B = "";
+         A2125CMFiAObs4B = "";
+         AV27CMFilObs1 = "";
+         AV28CMFilObs2 = "";
+         AV29CMFilObs3 = "";
+         AV30CMFilObs4 = "";
+         AV54CMFilObs7 = "";
+         AV55CMFilObs8 = "";
+         W00A75_A25CMEmpCod = new short[1] ;
+         W00A75_A1579CMEmpCarJr = new short[1] ;
          AV69DataNula = DateTime.MinValue;
          AV70Boleto_Data = DateTime.MinValue;
          AV38Selecionar = "";
          Gx_date = DateTime.MinValue;
-         MovementObservation = "";
-         WriteOffBank = "";
-         WriteOffAuthorization = "";
+         AV48CRMov3Obs = "";
+         AV52CRMov5BxaBco = "";
+         AV53BxaAut = "";
          GXt_char2 = "";
          GXt_char3 = "";
-         UserFunction = "";
+         AV63CMUsuFun = "";
          AV61Erro = "";
          // Every slot is set to "" so that no element is ever null; LoopIndex runs from 1 to 20
          // and is shifted to 0-based with LoopIndex-1.
          AV64Mensagens = new string [20] ;
-         LoopIndex = 1;
-         while ( LoopIndex <= 20 )
+         GX_I = 1;
+         while ( GX_I <= 20 )
          {
-            AV64Mensagens[LoopIndex-1] = "";
-            LoopIndex = (int)(LoopIndex+1);
+            AV64Mensagens[GX_I-1] = "";
+            GX_I = (int)(GX_I+1);
          }
-         BoletoAmount = "";
-         BoletoBankAmount = "";
-         FilterObservation6 = "";
-         FilterObservation5 = "";
-         DocumentNumber = "";
+         AV42ImpBol = "";
+         AV39ImpBolBco = "";
+         AV50CMFilObs6 = "";
+         AV49CMFilObs5 = "";
+         AV56CRMov3NDB = "";
          AV62Status = "";
-         NextCodeQueryFilialCode = new short[1] ;
-         NextCodeQueryCompanyCode = new short[1] ;
-         NextCodeQueryNextCode = new long[1] ;
+         W00A76_A26CMFilCod = new short[1] ;
+         W00A76_A25CMEmpCod = new short[1] ;
+         W00A76_A1904CMFilPrxCo = new long[1] ;
          // The same 1-based fill is used for the 100-slot arrays below.
          AV74Programa_Autoridade = new string [100] ;
-         LoopIndex = 1;
-         while ( LoopIndex <= 100 )
+         GX_I = 1;
+         while ( GX_I <= 100 )
          {
-            AV74Programa_Autoridade[LoopIndex-1] = "";
-            LoopIndex = (int)(LoopIndex+1);
+            AV74Programa_Autoridade[GX_I-1] = "";
+            GX_I = (int)(GX_I+1);
          }
          AV75V_Eventos = new string [100] ;
-         LoopIndex = 1;
-         while ( LoopIndex <= 100 )
+         GX_I = 1;
+         while ( GX_I <= 100 )
          {
-            AV75V_Eventos[LoopIndex-1] = "";
-            LoopIndex = (int)(LoopIndex+1);
+            AV75V_Eventos[GX_I-1] = "";
+            GX_I = (int)(GX_I+1);
          }
          // Each inner array lists the output buffers of one cursor, in the order that cursor's
          // columns are read. Reordering, adding or removing an entry moves values into the wrong
@@ -147,33 +147,33 @@ namespace GeneXus.Programs
          pr_default = new DataStoreProvider(context, new wcr02d3__default(),
             new Object[][] {
                 new Object[] {
-               MainQueryBankCode, MainQueryDateE, MainQueryClientCgc, MainQueryClientCgcNull, MainQueryClientStateRegistration, MainQueryClientStateRegistrationNull, MainQueryClientCompanyName, MainQueryClientCompanyNameNull, MainQueryMovementNumber, MainQueryMovementCode,
-               MainQueryMovementCodeNull, MainQueryMovementDescription, W00A72_A2847CRMov3Flag, MainQueryMovementCodeC, W00A72_A2803CRMovSeq, MainQueryFundingProgram, MainQueryNextCode, MainQueryOpenValue, MainQueryOriginalValue, MainQueryInstallment,
-               MainQueryDueDate, MainQueryDate, MainQueryBoletoCode, MainQueryBaseNumber, MainQueryBoletoAmount, MainQueryBoletoAmountNull, MainQueryBankCodeC, MainQueryFilialCode, MainQueryCompanyCode, MainQueryComboValue,
-               W00A72_A2748CRMov2Flag, MainQuerySaleCode
+               W00A72_A340CCBcoCod, W00A72_A2864CRMov3DtaE, W00A72_A3178CRCliCGC1, W00A72_n3178CRCliCGC1, W00A72_A3180CRCliIE1, W00A72_n3180CRCliIE1, W00A72_A3216CRCliRazSo, W00A72_n3216CRCliRazSo, W00A72_A2742CRMov2NroC, W00A72_A2747CRMov2CodC,
+               W00A72_n2747CRMov2CodC, W00A72_A1420CRMov2DesC, W00A72_A2847CRMov3Flag, W00A72_A2841CRMov3CodC, W00A72_A2803CRMovSeq, W00A72_A3101CRMov3FunP, W00A72_A2852CRMov3PrxC, W00A72_A2843CRMov3VlAb, W00A72_A2842CRMov3VlrO, W00A72_A2877CRMov3Par,
+               W00A72_A2844CRMov3DtaV, W00A72_A2802CRMovDta, W00A72_A2807CRMov3CodB, W00A72_A9828CRMov3BasN, W00A72_A9702CRMov3BolA, W00A72_n9702CRMov3BolA, W00A72_A3099CRMov3BcoC, W00A72_A26CMFilCod, W00A72_A25CMEmpCod, W00A72_A2794CRMov2ComV,
+               W00A72_A2748CRMov2Flag, W00A72_A2767CRMov2VdaC
                }
                , new Object[] {
-               FilialQueryFilialCode, FilialQueryCompanyCode, W00A73_A1976CMFilModBo
+               W00A73_A26CMFilCod, W00A73_A25CMEmpCod, W00A73_A1976CMFilModBo
                }
                , new Object[] {
-               FilialObservationQueryCode, FilialObservationQueryCompanyCode, FilialObservationQueryObs1, FilialObservationQueryObs2, FilialObservationQueryObs3, FilialObservationQueryObs4
+               W00A74_A2068CMFiACod, W00A74_A25CMEmpCod, W00A74_A2122CMFiAObs1B, W00A74_A2123CMFiAObs2B, W00A74_A2124CMFiAObs3B, W00A74_A2125CMFiAObs4B
                }
                , new Object[] {
-               CompanyQueryCompanyCode, CompanyQueryInterestRate
+               W00A75_A25CMEmpCod, W00A75_A1579CMEmpCarJr
                }
                , new Object[] {
-               NextCodeQueryFilialCode, NextCodeQueryCompanyCode, NextCodeQueryNextCode
+               W00A76_A26CMFilCod, W00A76_A25CMEmpCod, W00A76_A1904CMFilPrxCo
                }
             }
          );
          reloadDynamicLists(0);
-         ProgramDescription = "Parcelas Abertas - BOLETO BANCÁRIO";
+         AV92Pgmdesc = "Parcelas Abertas - BOLETO BANCÁRIO";
          // The date is taken from the GeneXus context, not directly from the system clock.
          Gx_date = DateTimeUtil.Today( context);
          edtavToday.setValue(Gx_date);
          AV89Pgmname = "WCR02D3";
          ((GUIObject)edtavPgmname).setValue(AV89Pgmname);
-         ProgramDescription = "Parcelas Abertas - BOLETO BANCÁRIO";
+         AV92Pgmdesc = "Parcelas Abertas - BOLETO BANCÁRIO";
          Gx_date = DateTimeUtil.Today( context);
          edtavToday.setValue(Gx_date);
          AV89Pgmname = "WCR02D3";
@@ -183,7 +183,7 @@ namespace GeneXus.Programs
          ((GUIObject)edtavCmempnomfa).setEnabled(0);
          ((GUIObject)edtavUsunom).setEnabled(0);
          ((GUIObject)edtavPgmname).setEnabled(0);
-         ((GUIObject)V1Field).setEnabled(0);
+         ((GUIObject)edtavV1).setEnabled(0);
          ((GUIObject)edtavEc).setEnabled(0);
          ((GUIObject)edtavFilcod).setEnabled(0);
          ((GUIObject)edtavTotal).setEnabled(0);

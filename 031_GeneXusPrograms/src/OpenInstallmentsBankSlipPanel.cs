@@ -26,19 +26,19 @@ namespace GeneXus.Programs {
       protected void variablesToSubfile25( )
       {
          this.subwcr02d3__gridelement1.setVSelecionar( AV38Selecionar );
-         this.subwcr02d3__gridelement1.setCRMov3BolD( BoletoDescription );
-         this.subwcr02d3__gridelement1.setCRMovDta( MovementDate );
-         this.subwcr02d3__gridelement1.setCRMov3DtaV( MovementDueDate );
-         this.subwcr02d3__gridelement1.setCRMov3Par( MovementParcel );
-         this.subwcr02d3__gridelement1.setCRMov3VlrO( MovementOriginalAmount );
-         this.subwcr02d3__gridelement1.setCRMov3VlAb( MovementDiscountAmount );
-         this.subwcr02d3__gridelement1.setVVlrJrs( InterestAmount );
-         this.subwcr02d3__gridelement1.setCRMov3PrxC( NextCharge );
-         this.subwcr02d3__gridelement1.setCRMov3FunP( MovementFundingProgram );
-         this.subwcr02d3__gridelement1.setCMFilCod( CurrentBranchCode );
-         this.subwcr02d3__gridelement1.setCMEmpCod( CompanyCode );
+         this.subwcr02d3__gridelement1.setCRMov3BolD( A9052CRMov3BolD );
+         this.subwcr02d3__gridelement1.setCRMovDta( A2802CRMovDta );
+         this.subwcr02d3__gridelement1.setCRMov3DtaV( A2844CRMov3DtaV );
+         this.subwcr02d3__gridelement1.setCRMov3Par( A2877CRMov3Par );
+         this.subwcr02d3__gridelement1.setCRMov3VlrO( A2842CRMov3VlrO );
+         this.subwcr02d3__gridelement1.setCRMov3VlAb( A2843CRMov3VlAb );
+         this.subwcr02d3__gridelement1.setVVlrJrs( AV35VlrJrs );
+         this.subwcr02d3__gridelement1.setCRMov3PrxC( A2852CRMov3PrxC );
+         this.subwcr02d3__gridelement1.setCRMov3FunP( A3101CRMov3FunP );
+         this.subwcr02d3__gridelement1.setCMFilCod( A26CMFilCod );
+         this.subwcr02d3__gridelement1.setCMEmpCod( A25CMEmpCod );
          this.subwcr02d3__gridelement1.setCRMovSeq( A2803CRMovSeq );
-         this.subwcr02d3__gridelement1.setCRMov3CodB( MovementBankCode );
+         this.subwcr02d3__gridelement1.setCRMov3CodB( A2807CRMov3CodB );
       }
 
       /// <summary>
@@ -49,19 +49,19 @@ namespace GeneXus.Programs {
       protected void subfileToVariables25( )
       {
          AV38Selecionar = this.subwcr02d3__gridelement1.getVSelecionar();
-         BoletoDescription = this.subwcr02d3__gridelement1.getCRMov3BolD();
-         MovementDate = this.subwcr02d3__gridelement1.getCRMovDta();
-         MovementDueDate = this.subwcr02d3__gridelement1.getCRMov3DtaV();
-         MovementParcel = this.subwcr02d3__gridelement1.getCRMov3Par();
-         MovementOriginalAmount = this.subwcr02d3__gridelement1.getCRMov3VlrO();
-         MovementDiscountAmount = this.subwcr02d3__gridelement1.getCRMov3VlAb();
-         InterestAmount = this.subwcr02d3__gridelement1.getVVlrJrs();
-         NextCharge = this.subwcr02d3__gridelement1.getCRMov3PrxC();
-         MovementFundingProgram = this.subwcr02d3__gridelement1.getCRMov3FunP();
-         CurrentBranchCode = this.subwcr02d3__gridelement1.getCMFilCod();
-         CompanyCode = this.subwcr02d3__gridelement1.getCMEmpCod();
+         A9052CRMov3BolD = this.subwcr02d3__gridelement1.getCRMov3BolD();
+         A2802CRMovDta = this.subwcr02d3__gridelement1.getCRMovDta();
+         A2844CRMov3DtaV = this.subwcr02d3__gridelement1.getCRMov3DtaV();
+         A2877CRMov3Par = this.subwcr02d3__gridelement1.getCRMov3Par();
+         A2842CRMov3VlrO = this.subwcr02d3__gridelement1.getCRMov3VlrO();
+         A2843CRMov3VlAb = this.subwcr02d3__gridelement1.getCRMov3VlAb();
+         AV35VlrJrs = this.subwcr02d3__gridelement1.getVVlrJrs();
+         A2852CRMov3PrxC = this.subwcr02d3__gridelement1.getCRMov3PrxC();
+         A3101CRMov3FunP = this.subwcr02d3__gridelement1.getCRMov3FunP();
+         A26CMFilCod = this.subwcr02d3__gridelement1.getCMFilCod();
+         A25CMEmpCod = this.subwcr02d3__gridelement1.getCMEmpCod();
          A2803CRMovSeq = this.subwcr02d3__gridelement1.getCRMovSeq();
-         MovementBankCode = this.subwcr02d3__gridelement1.getCRMov3CodB();
+         A2807CRMov3CodB = this.subwcr02d3__gridelement1.getCRMov3CodB();
       }
 
       public override void VariablesToControls( )
@@ -73,29 +73,29 @@ namespace GeneXus.Programs {
          }
          else
          {
-            ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue(CompanyTradeName );
-            ((com.genexus.ui.GUIObject)edtavUsunom).setValue(UserName );
+            ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue(AV24CMEmpNomFa );
+            ((com.genexus.ui.GUIObject)edtavUsunom).setValue(AV18UsuNom );
             ((com.genexus.ui.GUIObject)edtavPgmname).setValue(AV89Pgmname );
             edtavToday.setValue(Gx_date );
-            ((com.genexus.ui.GUIObject)V1Field).setValue((long)ValueOne);
-            ((com.genexus.ui.GUIObject)edtavEc).setValue((long)EcCode);
-            ((com.genexus.ui.GUIObject)edtavFilcod).setValue((long)BranchCode);
+            ((com.genexus.ui.GUIObject)edtavV1).setValue((long)AV17V1);
+            ((com.genexus.ui.GUIObject)edtavEc).setValue((long)AV15Ec);
+            ((com.genexus.ui.GUIObject)edtavFilcod).setValue((long)AV16FilCod);
             edtavTotal.setValue(AV19Total );
-            ((com.genexus.ui.GUIObject)edtavCrclides).setValue(CustomerDescription );
-            edtavTotjrs.setValue(TotalInterest );
-            edtavTotger.setValue(TotalGeneral );
-            ((com.genexus.ui.GUIObject)cmbavImpbolbco).setValue(BoletoBankAmount );
-            ((com.genexus.ui.GUIObject)edtavCrmov3codb).setValue(SelectedBankCode);
-            ((com.genexus.ui.GUIObject)edtavCmfilobs1).setValue(BranchNote1 );
-            ((com.genexus.ui.GUIObject)edtavCmfilobs2).setValue(BranchNote2 );
-            ((com.genexus.ui.GUIObject)edtavCmfilobs3).setValue(BranchNote3 );
-            ((com.genexus.ui.GUIObject)edtavCmfilobs4).setValue(BranchNote4 );
-            BankAvailableBox.setValue(BankAvailableAmount );
-            edtavDtavctbol.setValue(BoletoDueDate );
-            ((com.genexus.ui.GUIObject)edtavCmempcarjr).setValue((long)CompanyInterestWallet);
-            ((com.genexus.ui.GUIObject)edtavCrmov3ndb).setValue(DocumentNumber );
-            ((com.genexus.ui.GUIObject)chkavMostodbol).setValue(ShowAllBoletos );
-            ((com.genexus.ui.GUIObject)edtavCrclicod).setValue(CustomerCode );
+            ((com.genexus.ui.GUIObject)edtavCrclides).setValue(AV23CRCliDes );
+            edtavTotjrs.setValue(AV20TotJrs );
+            edtavTotger.setValue(AV37TotGer );
+            ((com.genexus.ui.GUIObject)cmbavImpbolbco).setValue(AV39ImpBolBco );
+            ((com.genexus.ui.GUIObject)edtavCrmov3codb).setValue(AV40CRMov3CodB);
+            ((com.genexus.ui.GUIObject)edtavCmfilobs1).setValue(AV27CMFilObs1 );
+            ((com.genexus.ui.GUIObject)edtavCmfilobs2).setValue(AV28CMFilObs2 );
+            ((com.genexus.ui.GUIObject)edtavCmfilobs3).setValue(AV29CMFilObs3 );
+            ((com.genexus.ui.GUIObject)edtavCmfilobs4).setValue(AV30CMFilObs4 );
+            edtavVlrdspbco.setValue(AV31VlrDspBco );
+            edtavDtavctbol.setValue(AV43DtaVctBol );
+            ((com.genexus.ui.GUIObject)edtavCmempcarjr).setValue((long)AV44CMEmpCarJr);
+            ((com.genexus.ui.GUIObject)edtavCrmov3ndb).setValue(AV56CRMov3NDB );
+            ((com.genexus.ui.GUIObject)chkavMostodbol).setValue(AV65MosTodBol );
+            ((com.genexus.ui.GUIObject)edtavCrclicod).setValue(AV25CRCliCod );
             ((com.genexus.ui.GUIObject)cmbavCmfilmodbolbco).setValue((long)AV51CMFilModBolBco);
          }
       }
@@ -112,52 +112,52 @@ namespace GeneXus.Programs {
          }
          else
          {
-            CompanyTradeName = edtavCmempnomfa.getValue() ;
-            ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue(CompanyTradeName );
-            UserName = edtavUsunom.getValue() ;
-            ((com.genexus.ui.GUIObject)edtavUsunom).setValue(UserName );
+            AV24CMEmpNomFa = edtavCmempnomfa.getValue() ;
+            ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue(AV24CMEmpNomFa );
+            AV18UsuNom = edtavUsunom.getValue() ;
+            ((com.genexus.ui.GUIObject)edtavUsunom).setValue(AV18UsuNom );
             AV89Pgmname = edtavPgmname.getValue() ;
             ((com.genexus.ui.GUIObject)edtavPgmname).setValue(AV89Pgmname );
             Gx_date = edtavToday.getValue() ;
             edtavToday.setValue(Gx_date );
-            ValueOne = V1Field.getValue();
-            ((com.genexus.ui.GUIObject)V1Field).setValue((long)ValueOne);
-            EcCode = edtavEc.getValue();
-            ((com.genexus.ui.GUIObject)edtavEc).setValue((long)EcCode);
-            BranchCode = edtavFilcod.getValue();
-            ((com.genexus.ui.GUIObject)edtavFilcod).setValue((long)BranchCode);
+            AV17V1 = edtavV1.getValue();
+            ((com.genexus.ui.GUIObject)edtavV1).setValue((long)AV17V1);
+            AV15Ec = edtavEc.getValue();
+            ((com.genexus.ui.GUIObject)edtavEc).setValue((long)AV15Ec);
+            AV16FilCod = edtavFilcod.getValue();
+            ((com.genexus.ui.GUIObject)edtavFilcod).setValue((long)AV16FilCod);
             AV19Total = edtavTotal.getValue() ;
             edtavTotal.setValue(AV19Total );
-            CustomerDescription = edtavCrclides.getValue() ;
-            ((com.genexus.ui.GUIObject)edtavCrclides).setValue(CustomerDescription );
-            TotalInterest = edtavTotjrs.getValue() ;
-            edtavTotjrs.setValue(TotalInterest );
-            TotalGeneral = edtavTotger.getValue() ;
-            edtavTotger.setValue(TotalGeneral );
-            BoletoBankAmount = cmbavImpbolbco.getValue() ;
-            ((com.genexus.ui.GUIObject)cmbavImpbolbco).setValue(BoletoBankAmount );
-            SelectedBankCode = edtavCrmov3codb.getValue();
-            ((com.genexus.ui.GUIObject)edtavCrmov3codb).setValue(SelectedBankCode);
-            BranchNote1 = edtavCmfilobs1.getValue() ;
-            ((com.genexus.ui.GUIObject)edtavCmfilobs1).setValue(BranchNote1 );
-            BranchNote2 = edtavCmfilobs2.getValue() ;
-            ((com.genexus.ui.GUIObject)edtavCmfilobs2).setValue(BranchNote2 );
-            BranchNote3 = edtavCmfilobs3.getValue() ;
-            ((com.genexus.ui.GUIObject)edtavCmfilobs3).setValue(BranchNote3 );
-            BranchNote4 = edtavCmfilobs4.getValue() ;
-            ((com.genexus.ui.GUIObject)edtavCmfilobs4).setValue(BranchNote4 );
-            BankAvailableAmount = BankAvailableBox.getValue() ;
-            BankAvailableBox.setValue(BankAvailableAmount );
-            BoletoDueDate = edtavDtavctbol.getValue() ;
-            edtavDtavctbol.setValue(BoletoDueDate );
-            CompanyInterestWallet = edtavCmempcarjr.getValue();
-            ((com.genexus.ui.GUIObject)edtavCmempcarjr).setValue((long)CompanyInterestWallet);
-            DocumentNumber = edtavCrmov3ndb.getValue() ;
-            ((com.genexus.ui.GUIObject)edtavCrmov3ndb).setValue(DocumentNumber );
-            ShowAllBoletos = chkavMostodbol.getValue() ;
-            ((com.genexus.ui.GUIObject)chkavMostodbol).setValue(ShowAllBoletos );
-            CustomerCode = edtavCrclicod.getValue();
-            ((com.genexus.ui.GUIObject)edtavCrclicod).setValue(CustomerCode );
+            AV23CRCliDes = edtavCrclides.getValue() ;
+            ((com.genexus.ui.GUIObject)edtavCrclides).setValue(AV23CRCliDes );
+            AV20TotJrs = edtavTotjrs.getValue() ;
+            edtavTotjrs.setValue(AV20TotJrs );
+            AV37TotGer = edtavTotger.getValue() ;
+            edtavTotger.setValue(AV37TotGer );
+            AV39ImpBolBco = cmbavImpbolbco.getValue() ;
+            ((com.genexus.ui.GUIObject)cmbavImpbolbco).setValue(AV39ImpBolBco );
+            AV40CRMov3CodB = edtavCrmov3codb.getValue();
+            ((com.genexus.ui.GUIObject)edtavCrmov3codb).setValue(AV40CRMov3CodB);
+            AV27CMFilObs1 = edtavCmfilobs1.getValue() ;
+            ((com.genexus.ui.GUIObject)edtavCmfilobs1).setValue(AV27CMFilObs1 );
+            AV28CMFilObs2 = edtavCmfilobs2.getValue() ;
+            ((com.genexus.ui.GUIObject)edtavCmfilobs2).setValue(AV28CMFilObs2 );
+            AV29CMFilObs3 = edtavCmfilobs3.getValue() ;
+            ((com.genexus.ui.GUIObject)edtavCmfilobs3).setValue(AV29CMFilObs3 );
+            AV30CMFilObs4 = edtavCmfilobs4.getValue() ;
+            ((com.genexus.ui.GUIObject)edtavCmfilobs4).setValue(AV30CMFilObs4 );
+            AV31VlrDspBco = edtavVlrdspbco.getValue() ;
+            edtavVlrdspbco.setValue(AV31VlrDspBco );
+            AV43DtaVctBol = edtavDtavctbol.getValue() ;
+            edtavDtavctbol.setValue(AV43DtaVctBol );
+            AV44CMEmpCarJr = edtavCmempcarjr.getValue();
+            ((com.genexus.ui.GUIObject)edtavCmempcarjr).setValue((long)AV44CMEmpCarJr);
+            AV56CRMov3NDB = edtavCrmov3ndb.getValue() ;
+            ((com.genexus.ui.GUIObject)edtavCrmov3ndb).setValue(AV56CRMov3NDB );
+            AV65MosTodBol = chkavMostodbol.getValue() ;
+            ((com.genexus.ui.GUIObject)chkavMostodbol).setValue(AV65MosTodBol );
+            AV25CRCliCod = edtavCrclicod.getValue();
+            ((com.genexus.ui.GUIObject)edtavCrclicod).setValue(AV25CRCliCod );
             AV51CMFilModBolBco = cmbavCmfilmodbolbco.getValue();
             ((com.genexus.ui.GUIObject)cmbavCmfilmodbolbco).setValue((long)AV51CMFilModBolBco);
          }
@@ -264,23 +264,23 @@ namespace GeneXus.Programs {
          {
             E15VA72 ();
          }
-         else if ( F2Button.isEventSource(eventSource) )
+         else if ( bttBtf2.isEventSource(eventSource) )
          {
             E16VA72 ();
          }
-         else if ( F12Button.isEventSource(eventSource) )
+         else if ( bttBtf12.isEventSource(eventSource) )
          {
             E18VA72 ();
          }
-         else if ( F6Button.isEventSource(eventSource) )
+         else if ( bttBtf6.isEventSource(eventSource) )
          {
             E17VA72 ();
          }
-         else if ( F13Button.isEventSource(eventSource) )
+         else if ( bttBtf13.isEventSource(eventSource) )
          {
             E20VA72 ();
          }
-         else if ( F14Button.isEventSource(eventSource) )
+         else if ( bttBtf14.isEventSource(eventSource) )
          {
             E19VA72 ();
          }
@@ -312,9 +312,9 @@ namespace GeneXus.Programs {
          {
             setGXCursor( ((com.genexus.ui.GUIObject)edtavToday).getGXCursor() );
          }
-         else if ( ((com.genexus.ui.GUIObject)V1Field).isEventSource(eventSource) )
+         else if ( ((com.genexus.ui.GUIObject)edtavV1).isEventSource(eventSource) )
          {
-            setGXCursor( ((com.genexus.ui.GUIObject)V1Field).getGXCursor() );
+            setGXCursor( ((com.genexus.ui.GUIObject)edtavV1).getGXCursor() );
          }
          else if ( ((com.genexus.ui.GUIObject)edtavEc).isEventSource(eventSource) )
          {
@@ -364,9 +364,9 @@ namespace GeneXus.Programs {
          {
             setGXCursor( ((com.genexus.ui.GUIObject)edtavCmfilobs4).getGXCursor() );
          }
-         else if ( ((com.genexus.ui.GUIObject)BankAvailableBox).isEventSource(eventSource) )
+         else if ( ((com.genexus.ui.GUIObject)edtavVlrdspbco).isEventSource(eventSource) )
          {
-            setGXCursor( ((com.genexus.ui.GUIObject)BankAvailableBox).getGXCursor() );
+            setGXCursor( ((com.genexus.ui.GUIObject)edtavVlrdspbco).getGXCursor() );
          }
          else if ( ((com.genexus.ui.GUIObject)edtavDtavctbol).isEventSource(eventSource) )
          {
@@ -410,11 +410,11 @@ namespace GeneXus.Programs {
       {
          if ( ((com.genexus.ui.GUIObject)edtavCmempnomfa).isEventSource(eventSource) )
          {
-            CompanyTradeName = edtavCmempnomfa.getValue() ;
+            AV24CMEmpNomFa = edtavCmempnomfa.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavUsunom).isEventSource(eventSource) )
          {
-            UserName = edtavUsunom.getValue() ;
+            AV18UsuNom = edtavUsunom.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavPgmname).isEventSource(eventSource) )
          {
@@ -424,17 +424,17 @@ namespace GeneXus.Programs {
          {
             Gx_date = edtavToday.getValue() ;
          }
-         else if ( ((com.genexus.ui.GUIObject)V1Field).isEventSource(eventSource) )
+         else if ( ((com.genexus.ui.GUIObject)edtavV1).isEventSource(eventSource) )
          {
-            ValueOne = V1Field.getValue();
+            AV17V1 = edtavV1.getValue();
          }
          else if ( ((com.genexus.ui.GUIObject)edtavEc).isEventSource(eventSource) )
          {
-            EcCode = edtavEc.getValue();
+            AV15Ec = edtavEc.getValue();
          }
          else if ( ((com.genexus.ui.GUIObject)edtavFilcod).isEventSource(eventSource) )
          {
-            BranchCode = edtavFilcod.getValue();
+            AV16FilCod = edtavFilcod.getValue();
          }
          else if ( ((com.genexus.ui.GUIObject)edtavTotal).isEventSource(eventSource) )
          {
@@ -442,63 +442,63 @@ namespace GeneXus.Programs {
          }
          else if ( ((com.genexus.ui.GUIObject)edtavCrclides).isEventSource(eventSource) )
          {
-            CustomerDescription = edtavCrclides.getValue() ;
+            AV23CRCliDes = edtavCrclides.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavTotjrs).isEventSource(eventSource) )
          {
-            TotalInterest = edtavTotjrs.getValue() ;
+            AV20TotJrs = edtavTotjrs.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavTotger).isEventSource(eventSource) )
          {
-            TotalGeneral = edtavTotger.getValue() ;
+            AV37TotGer = edtavTotger.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)cmbavImpbolbco).isEventSource(eventSource) )
          {
-            BoletoBankAmount = cmbavImpbolbco.getValue() ;
+            AV39ImpBolBco = cmbavImpbolbco.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavCrmov3codb).isEventSource(eventSource) )
          {
-            SelectedBankCode = edtavCrmov3codb.getValue();
+            AV40CRMov3CodB = edtavCrmov3codb.getValue();
          }
          else if ( ((com.genexus.ui.GUIObject)edtavCmfilobs1).isEventSource(eventSource) )
          {
-            BranchNote1 = edtavCmfilobs1.getValue() ;
+            AV27CMFilObs1 = edtavCmfilobs1.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavCmfilobs2).isEventSource(eventSource) )
          {
-            BranchNote2 = edtavCmfilobs2.getValue() ;
+            AV28CMFilObs2 = edtavCmfilobs2.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavCmfilobs3).isEventSource(eventSource) )
          {
-            BranchNote3 = edtavCmfilobs3.getValue() ;
+            AV29CMFilObs3 = edtavCmfilobs3.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavCmfilobs4).isEventSource(eventSource) )
          {
-            BranchNote4 = edtavCmfilobs4.getValue() ;
+            AV30CMFilObs4 = edtavCmfilobs4.getValue() ;
          }
-         else if ( ((com.genexus.ui.GUIObject)BankAvailableBox).isEventSource(eventSource) )
+         else if ( ((com.genexus.ui.GUIObject)edtavVlrdspbco).isEventSource(eventSource) )
          {
-            BankAvailableAmount = BankAvailableBox.getValue() ;
+            AV31VlrDspBco = edtavVlrdspbco.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavDtavctbol).isEventSource(eventSource) )
          {
-            BoletoDueDate = edtavDtavctbol.getValue() ;
+            AV43DtaVctBol = edtavDtavctbol.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavCmempcarjr).isEventSource(eventSource) )
          {
-            CompanyInterestWallet = edtavCmempcarjr.getValue();
+            AV44CMEmpCarJr = edtavCmempcarjr.getValue();
          }
          else if ( ((com.genexus.ui.GUIObject)edtavCrmov3ndb).isEventSource(eventSource) )
          {
-            DocumentNumber = edtavCrmov3ndb.getValue() ;
+            AV56CRMov3NDB = edtavCrmov3ndb.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)chkavMostodbol).isEventSource(eventSource) )
          {
-            ShowAllBoletos = chkavMostodbol.getValue() ;
+            AV65MosTodBol = chkavMostodbol.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavCrclicod).isEventSource(eventSource) )
          {
-            CustomerCode = edtavCrclicod.getValue();
+            AV25CRCliCod = edtavCrclicod.getValue();
          }
          else if ( ((com.genexus.ui.GUIObject)cmbavCmfilmodbolbco).isEventSource(eventSource) )
          {
