@@ -40,20 +40,20 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void variablesToSubfile09( )
       {
-         SalesSubfile.setVCRMov3Par( AV11CRMov3Par );
-         SalesSubfile.setVCRMov3VlrOrg( AV12CRMov3VlrOrg );
-         SalesSubfile.setVCRMov3DtaVcto( AV10CRMov3DtaVcto );
-         SalesSubfile.setVCRMov3Flag( AV46CRMov3Flag );
-         SalesSubfile.setVCMEmpCodAux( AV68CMEmpCodAux );
-         SalesSubfile.setVCMFilCodAux( AV69CMFilCodAux );
-         SalesSubfile.setVCRMovDtaAux( AV81CRMovDtaAux );
-         SalesSubfile.setVCRMovSeqAux( AV82CRMovSeqAux );
-         SalesSubfile.setVCRMov3ParAux( AV77CRMov3ParAux );
-         SalesSubfile.setVCRMov2SitAux( AV73CRMov2SitAux );
-         SalesSubfile.setVCRMov3CCrCodAux( AV74CRMov3CCrCodAux );
-         SalesSubfile.setVCRMov3FlagAux( AV75CRMov3FlagAux );
-         SalesSubfile.setVCRMov3PrxCod5Aux( AV78CRMov3PrxCod5Aux );
-         SalesSubfile.setVCRMov3ObsGrid( AV93CRMov3ObsGrid );
+         subwcr01ck__sf1.setVCRMov3Par( AV11CRMov3Par );
+         subwcr01ck__sf1.setVCRMov3VlrOrg( AV12CRMov3VlrOrg );
+         subwcr01ck__sf1.setVCRMov3DtaVcto( AV10CRMov3DtaVcto );
+         subwcr01ck__sf1.setVCRMov3Flag( AV46CRMov3Flag );
+         subwcr01ck__sf1.setVCMEmpCodAux( AV68CMEmpCodAux );
+         subwcr01ck__sf1.setVCMFilCodAux( AV69CMFilCodAux );
+         subwcr01ck__sf1.setVCRMovDtaAux( AV81CRMovDtaAux );
+         subwcr01ck__sf1.setVCRMovSeqAux( AV82CRMovSeqAux );
+         subwcr01ck__sf1.setVCRMov3ParAux( AV77CRMov3ParAux );
+         subwcr01ck__sf1.setVCRMov2SitAux( AV73CRMov2SitAux );
+         subwcr01ck__sf1.setVCRMov3CCrCodAux( AV74CRMov3CCrCodAux );
+         subwcr01ck__sf1.setVCRMov3FlagAux( AV75CRMov3FlagAux );
+         subwcr01ck__sf1.setVCRMov3PrxCod5Aux( AV78CRMov3PrxCod5Aux );
+         subwcr01ck__sf1.setVCRMov3ObsGrid( AV93CRMov3ObsGrid );
       }
 
       /// <summary>
@@ -62,20 +62,20 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void subfileToVariables09( )
       {
-         AV11CRMov3Par = SalesSubfile.getVCRMov3Par();
-         AV12CRMov3VlrOrg = SalesSubfile.getVCRMov3VlrOrg();
-         AV10CRMov3DtaVcto = SalesSubfile.getVCRMov3DtaVcto();
-         AV46CRMov3Flag = SalesSubfile.getVCRMov3Flag();
-         AV68CMEmpCodAux = SalesSubfile.getVCMEmpCodAux();
-         AV69CMFilCodAux = SalesSubfile.getVCMFilCodAux();
-         AV81CRMovDtaAux = SalesSubfile.getVCRMovDtaAux();
-         AV82CRMovSeqAux = SalesSubfile.getVCRMovSeqAux();
-         AV77CRMov3ParAux = SalesSubfile.getVCRMov3ParAux();
-         AV73CRMov2SitAux = SalesSubfile.getVCRMov2SitAux();
-         AV74CRMov3CCrCodAux = SalesSubfile.getVCRMov3CCrCodAux();
-         AV75CRMov3FlagAux = SalesSubfile.getVCRMov3FlagAux();
-         AV78CRMov3PrxCod5Aux = SalesSubfile.getVCRMov3PrxCod5Aux();
-         AV93CRMov3ObsGrid = SalesSubfile.getVCRMov3ObsGrid();
+         AV11CRMov3Par = subwcr01ck__sf1.getVCRMov3Par();
+         AV12CRMov3VlrOrg = subwcr01ck__sf1.getVCRMov3VlrOrg();
+         AV10CRMov3DtaVcto = subwcr01ck__sf1.getVCRMov3DtaVcto();
+         AV46CRMov3Flag = subwcr01ck__sf1.getVCRMov3Flag();
+         AV68CMEmpCodAux = subwcr01ck__sf1.getVCMEmpCodAux();
+         AV69CMFilCodAux = subwcr01ck__sf1.getVCMFilCodAux();
+         AV81CRMovDtaAux = subwcr01ck__sf1.getVCRMovDtaAux();
+         AV82CRMovSeqAux = subwcr01ck__sf1.getVCRMovSeqAux();
+         AV77CRMov3ParAux = subwcr01ck__sf1.getVCRMov3ParAux();
+         AV73CRMov2SitAux = subwcr01ck__sf1.getVCRMov2SitAux();
+         AV74CRMov3CCrCodAux = subwcr01ck__sf1.getVCRMov3CCrCodAux();
+         AV75CRMov3FlagAux = subwcr01ck__sf1.getVCRMov3FlagAux();
+         AV78CRMov3PrxCod5Aux = subwcr01ck__sf1.getVCRMov3PrxCod5Aux();
+         AV93CRMov3ObsGrid = subwcr01ck__sf1.getVCRMov3ObsGrid();
       }
 
       public override void VariablesToControls( )
@@ -85,13 +85,13 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         edtavCmempnomfa.setValue( CompanyTradeName );
-         edtavUsunom.setValue( UserName );
+         edtavCmempnomfa.setValue( AV7CMEmpNomFa );
+         edtavUsunom.setValue( AV31UsuNom );
          edtavPgmname.setValue( AV108Pgmname );
          edtavToday.setValue( Gx_date );
-         FirstField.setValue( FirstValue );
-         edtavEc.setValue( Ec );
-         edtavFilcod.setValue( FilterCode );
+         edtavV1.setValue( AV36V1 );
+         edtavEc.setValue( AV13Ec );
+         edtavFilcod.setValue( AV15FilCod );
          cmbavTerreno.setValue( AV28Terreno );
          dynavTipo.setValue( (long)(AV29Tipo) );
          edtavCrmov2desclifor.setValue( AV9CRMov2DesCliFor );
@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
          edtavQtdvlrabe.setValue( AV49QtdVlrAbe );
          edtavQtdvlrfec.setValue( AV50QtdVlrFec );
          cmbavStatus.setValue( AV90Status );
-         edtavCrmov3obs.setValue( MovementNote );
+         edtavCrmov3obs.setValue( AV76CRMov3Obs );
       }
 
       public override void ControlsToVariables( )
@@ -125,20 +125,20 @@ namespace GeneXus.Programs {
          // Each value is read from its control and written straight back, so control and variable
          // hold the same value after this call. Keep each read and write together when adding
          // fields.
-         CompanyTradeName = edtavCmempnomfa.getValue();
-         edtavCmempnomfa.setValue( CompanyTradeName );
-         UserName = edtavUsunom.getValue();
-         edtavUsunom.setValue( UserName );
+         AV7CMEmpNomFa = edtavCmempnomfa.getValue();
+         edtavCmempnomfa.setValue( AV7CMEmpNomFa );
+         AV31UsuNom = edtavUsunom.getValue();
+         edtavUsunom.setValue( AV31UsuNom );
          AV108Pgmname = edtavPgmname.getValue();
          edtavPgmname.setValue( AV108Pgmname );
          Gx_date = edtavToday.getValue();
          edtavToday.setValue( Gx_date );
-         FirstValue = FirstField.getValue();
-         FirstField.setValue( FirstValue );
-         Ec = edtavEc.getValue();
-         edtavEc.setValue( Ec );
-         FilterCode = edtavFilcod.getValue();
-         edtavFilcod.setValue( FilterCode );
+         AV36V1 = edtavV1.getValue();
+         edtavV1.setValue( AV36V1 );
+         AV13Ec = edtavEc.getValue();
+         edtavEc.setValue( AV13Ec );
+         AV15FilCod = edtavFilcod.getValue();
+         edtavFilcod.setValue( AV15FilCod );
          AV28Terreno = cmbavTerreno.getValue();
          cmbavTerreno.setValue( AV28Terreno );
          AV29Tipo = dynavTipo.getValue();
@@ -179,8 +179,8 @@ namespace GeneXus.Programs {
          edtavQtdvlrfec.setValue( AV50QtdVlrFec );
          AV90Status = cmbavStatus.getValue();
          cmbavStatus.setValue( AV90Status );
-         MovementNote = edtavCrmov3obs.getValue();
-         edtavCrmov3obs.setValue( MovementNote );
+         AV76CRMov3Obs = edtavCrmov3obs.getValue();
+         edtavCrmov3obs.setValue( AV76CRMov3Obs );
       }
 
       protected void eventNoLevelContext( )
@@ -194,13 +194,13 @@ namespace GeneXus.Programs {
          if ( subSf1.inValidElement() )
          {
             // The current grid element is bound as the working line, and later row edits go to it.
-            this.SalesSubfile = (CreditMovementSubfile) (subSf1.getCurrentElement());
+            this.subwcr01ck__sf1 = (subwcr01ck__sf1) (subSf1.getCurrentElement());
          }
          else
          {
             // With no valid current row, an empty line is bound instead, so subfileToVariables09
             // still has an object to read and leaves the row variables at the empty line's values.
-            this.SalesSubfile = new CreditMovementSubfile();
+            this.subwcr01ck__sf1 = new subwcr01ck__sf1();
          }
          // Form-level variables are read from the controls first, then the row-level ones from the
          // bound line, so both sets are current before an event handler runs.
@@ -212,7 +212,7 @@ namespace GeneXus.Programs {
          // This writes the row variables back into the bound line and repaints that row. It must
          // run for the same line that eventLevelContext bound, or the edits land on another row.
          variablesToSubfile09();
-         subSf1.refreshLineValue(this.SalesSubfile);
+         subSf1.refreshLineValue(this.subwcr01ck__sf1);
       }
 
       /// <summary>
@@ -223,11 +223,11 @@ namespace GeneXus.Programs {
       {
          if ( subSf1.inValidElement() )
          {
-            this.SalesSubfile = (CreditMovementSubfile) (subSf1.getCurrentElement());
+            this.subwcr01ck__sf1 = (subwcr01ck__sf1) (subSf1.getCurrentElement());
          }
          else
          {
-            this.SalesSubfile = new CreditMovementSubfile();
+            this.subwcr01ck__sf1 = new subwcr01ck__sf1();
          }
          subfileToVariables09();
       }
@@ -345,9 +345,9 @@ namespace GeneXus.Programs {
             setGXCursor( edtavToday.getGXCursor() );
             return  ;
          }
-         if ( FirstField.isEventSource(eventSource) )
+         if ( edtavV1.isEventSource(eventSource) )
          {
-            setGXCursor( FirstField.getGXCursor() );
+            setGXCursor( edtavV1.getGXCursor() );
             return  ;
          }
          if ( edtavEc.isEventSource(eventSource) )
@@ -483,12 +483,12 @@ namespace GeneXus.Programs {
       {
          if ( edtavCmempnomfa.isEventSource(eventSource) )
          {
-            CompanyTradeName = edtavCmempnomfa.getValue();
+            AV7CMEmpNomFa = edtavCmempnomfa.getValue();
             return  ;
          }
          if ( edtavUsunom.isEventSource(eventSource) )
          {
-            UserName = edtavUsunom.getValue();
+            AV31UsuNom = edtavUsunom.getValue();
             return  ;
          }
          if ( edtavPgmname.isEventSource(eventSource) )
@@ -501,19 +501,19 @@ namespace GeneXus.Programs {
             Gx_date = edtavToday.getValue();
             return  ;
          }
-         if ( FirstField.isEventSource(eventSource) )
+         if ( edtavV1.isEventSource(eventSource) )
          {
-            FirstValue = FirstField.getValue();
+            AV36V1 = edtavV1.getValue();
             return  ;
          }
          if ( edtavEc.isEventSource(eventSource) )
          {
-            Ec = edtavEc.getValue();
+            AV13Ec = edtavEc.getValue();
             return  ;
          }
          if ( edtavFilcod.isEventSource(eventSource) )
          {
-            FilterCode = edtavFilcod.getValue();
+            AV15FilCod = edtavFilcod.getValue();
             return  ;
          }
          if ( cmbavTerreno.isEventSource(eventSource) )
@@ -618,7 +618,7 @@ namespace GeneXus.Programs {
          }
          if ( edtavCrmov3obs.isEventSource(eventSource) )
          {
-            MovementNote = edtavCrmov3obs.getValue();
+            AV76CRMov3Obs = edtavCrmov3obs.getValue();
             return  ;
          }
       }
@@ -628,27 +628,27 @@ namespace GeneXus.Programs {
          if ( subSf1.isEventSource(eventSource) )
          {
             // The bound line is saved because the observation handler runs between grid events.
-            CreditMovementSubfile savedLine = this.SalesSubfile;
+            subwcr01ck__sf1 savedLine = this.subwcr01ck__sf1;
             /* Execute user event: RefreshObservation */
             RefreshObservation ();
             // Put back the line saved above, so the panel stays bound to the same grid line after
             // RefreshObservation, even if that handler rebinds SalesSubfile.
-            this.SalesSubfile = savedLine;
+            this.subwcr01ck__sf1 = savedLine;
             return  ;
          }
          if ( cmbavStatus.isEventSource(eventSource) )
          {
-            StatusChanged ();
+            E14V1FE2 ();
             return  ;
          }
          if ( dynavTipo.isEventSource(eventSource) )
          {
-            TipoChanged ();
+            E15V1FE2 ();
             return  ;
          }
          if ( cmbavTerreno.isEventSource(eventSource) )
          {
-            TerrenoChanged ();
+            E16V1FE2 ();
             return  ;
          }
       }
@@ -697,7 +697,7 @@ namespace GeneXus.Programs {
          }
          if ( keyCode == UIFactory.getKeyCodes().getF1() )
          {
-            ShowHelp ();
+            E25V1FE2 ();
             return true;
          }
          if ( keyCode == UIFactory.getKeyCodes().getF13() )

@@ -19,7 +19,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override void initialize( )
 		{
-			SalesSubfile = new CreditMovementSubfile();
+			subwcr01ck__sf1 = new subwcr01ck__sf1();
 			Gx_msg = "";
 			AV108Pgmname = "";
 			ProgramDescription = "";
@@ -36,8 +36,8 @@ namespace GeneXus.Programs
 			}
 			AV71Confirmar_Baixa = "";
 			AV86UsaTipRec = "";
-			ManagesStockPeriod = "";
-			SettlementBank = "";
+			AV84PerGerEstCar = "";
+			AV79CRMov5BxaBco = "";
 			AV90Status = "";
 			CommandBuffer = "";
 			// Each single-element array holds one column of the current row for its query.
@@ -91,7 +91,7 @@ namespace GeneXus.Programs
 			AV75CRMov3FlagAux = "";
 			AV93CRMov3ObsGrid = "";
 			AV81CRMovDtaAux = DateTime.MinValue;
-			MovementNote = "";
+			AV76CRMov3Obs = "";
 			AV51DtaNull = DateTime.MinValue;
 			StartDate = DateTime.MinValue;
 			EndDate = DateTime.MinValue;
@@ -229,7 +229,7 @@ namespace GeneXus.Programs
 			((GUIObject)( edtavCmempnomfa )).setEnabled( 0 );
 			((GUIObject)( edtavUsunom )).setEnabled( 0 );
 			((GUIObject)( edtavPgmname )).setEnabled( 0 );
-			((GUIObject)( FirstField )).setEnabled( 0 );
+			((GUIObject)( edtavV1 )).setEnabled( 0 );
 			((GUIObject)( edtavEc )).setEnabled( 0 );
 			((GUIObject)( edtavFilcod )).setEnabled( 0 );
 		}

@@ -9,9 +9,9 @@ using com.genexus.uifactory;
 namespace GeneXus.Programs {
    public partial class wcr01ck : com.genexus.ui.GXWorkpanel
    {
-      protected short Ec ;
-      protected short FilterCode ;
-      protected short FirstValue ;
+      protected short AV13Ec ;
+      protected short AV15FilCod ;
+      protected short AV36V1 ;
       protected short A25CMEmpCod ;
       protected short A993CMFilCli ;
       protected short AV95CMFilCli ;
@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
       protected decimal AV66CEProLucPC ;
       protected decimal AV65CEProGPart ;
       protected String AV9CRMov2DesCliFor ;
-      protected String UserName ;
+      protected String AV31UsuNom ;
       protected String Gx_msg ;
       protected String AV108Pgmname ;
       protected String ProgramDescription ;
@@ -86,8 +86,8 @@ namespace GeneXus.Programs {
       protected String[] AV88Vetor ;
       protected String AV71Confirmar_Baixa ;
       protected String AV86UsaTipRec ;
-      protected String ManagesStockPeriod ;
-      protected String SettlementBank ;
+      protected String AV84PerGerEstCar ;
+      protected String AV79CRMov5BxaBco ;
       protected String AV90Status ;
       protected String CommandBuffer ;
       protected String A1619CMEmpBOF ;
@@ -141,11 +141,11 @@ namespace GeneXus.Programs {
       protected bool subSf1_mustRepaint ;
       protected bool n2747CRMov2CodC ;
       protected bool n634CESgrDes ;
-      protected String CompanyTradeName ;
+      protected String AV7CMEmpNomFa ;
       protected String AV112Logotipo_GXI ;
       protected String A2846CRMov3Obs ;
       protected String AV93CRMov3ObsGrid ;
-      protected String MovementNote ;
+      protected String AV76CRMov3Obs ;
       protected String AV92CRMov3ObsAux ;
       protected String AV19Logotipo ;
       protected GxStringCollection DynamicCodeControls ;
@@ -161,7 +161,7 @@ namespace GeneXus.Programs {
       protected String aP4_CRMov2DesCliFor ;
       protected short aP5_V1 ;
       protected String aP6_UsuNom ;
-      protected CreditMovementSubfile SalesSubfile ;
+      protected subwcr01ck__sf1 subwcr01ck__sf1 ;
       protected Object[] args ;
       protected IDataStoreProvider pr_default ;
       protected short[] W01FE2_A26CMFilCod ;
@@ -253,7 +253,7 @@ namespace GeneXus.Programs {
       protected com.genexus.ui.GUIObjectShort edtavEc ;
       protected com.genexus.ui.GUIObjectShort edtavFilcod ;
       protected com.genexus.ui.GUIObjectString edtavUsunom ;
-      protected com.genexus.ui.GUIObjectShort FirstField ;
+      protected com.genexus.ui.GUIObjectShort edtavV1 ;
       protected com.genexus.ui.GUIObjectString edtavPgmname ;
       protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
       protected IGXButton bttBtn_enter1 ;
@@ -478,21 +478,21 @@ namespace GeneXus.Programs {
                            ref short aP5_V1 ,
                            ref String aP6_UsuNom )
       {
-         this.Ec = aP0_Ec;
-         this.FilterCode = aP1_FilCod;
-         this.CompanyTradeName = aP2_CMEmpNomFa;
+         this.AV13Ec = aP0_Ec;
+         this.AV15FilCod = aP1_FilCod;
+         this.AV7CMEmpNomFa = aP2_CMEmpNomFa;
          this.AV8CRMov2CodCliFor = aP3_CRMov2CodCliFor;
          this.AV9CRMov2DesCliFor = aP4_CRMov2DesCliFor;
-         this.FirstValue = aP5_V1;
-         this.UserName = aP6_UsuNom;
+         this.AV36V1 = aP5_V1;
+         this.AV31UsuNom = aP6_UsuNom;
          executePrivate();
-         aP0_Ec=this.Ec;
-         aP1_FilCod=this.FilterCode;
-         aP2_CMEmpNomFa=this.CompanyTradeName;
+         aP0_Ec=this.AV13Ec;
+         aP1_FilCod=this.AV15FilCod;
+         aP2_CMEmpNomFa=this.AV7CMEmpNomFa;
          aP3_CRMov2CodCliFor=this.AV8CRMov2CodCliFor;
          aP4_CRMov2DesCliFor=this.AV9CRMov2DesCliFor;
-         aP5_V1=this.FirstValue;
-         aP6_UsuNom=this.UserName;
+         aP5_V1=this.AV36V1;
+         aP6_UsuNom=this.AV31UsuNom;
       }
 
       private void executePrivate( )
@@ -513,8 +513,8 @@ namespace GeneXus.Programs {
          }
          // Each load starts from a new element, so nothing from a previous load is carried into
          // the rows built by LoadMovements.
-         SalesSubfile = new CreditMovementSubfile();
-         LoadMovements ();
+         subwcr01ck__sf1 = new subwcr01ck__sf1();
+         E11V1FE2 ();
       }
 
       public override void GXRefresh( )
@@ -581,7 +581,7 @@ namespace GeneXus.Programs {
 
       public com.genexus.ui.GXSubfileElement getNewSubfileElement_flow09( )
       {
-         CreditMovementSubfile newElement = new CreditMovementSubfile();
+         subwcr01ck__sf1 newElement = new subwcr01ck__sf1();
          return newElement ;
       }
 
@@ -667,27 +667,27 @@ namespace GeneXus.Programs {
          }
          // Slots 6 to 9 are sent as empty strings and never read back. Only slots 0 to 5 and 10 to
          // 13 are copied out below.
-         args = new Object[] {Ec, FilterCode, CompanyTradeName, Gx_msg, AV108Pgmname, ProgramDescription, "", "", "", "", UsesDatabase, Confirmed, FirstValue, UserName} ;
+         args = new Object[] {AV13Ec, AV15FilCod, AV7CMEmpNomFa, Gx_msg, AV108Pgmname, ProgramDescription, "", "", "", "", UsesDatabase, Confirmed, AV36V1, AV31UsuNom} ;
          ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, base.context}, "execute", args);
          if ( ( args != null ) && ( args.Length == 14 ) )
          {
-            Ec = (short)(args[0]) ;
-            FilterCode = (short)(args[1]) ;
-            CompanyTradeName = (String)(args[2]) ;
+            AV13Ec = (short)(args[0]) ;
+            AV15FilCod = (short)(args[1]) ;
+            AV7CMEmpNomFa = (String)(args[2]) ;
             Gx_msg = (String)(args[3]) ;
             AV108Pgmname = (String)(args[4]) ;
             ProgramDescription = (String)(args[5]) ;
             UsesDatabase = (String)(args[10]) ;
             Confirmed = (String)(args[11]) ;
-            FirstValue = (short)(args[12]) ;
-            UserName = (String)(args[13]) ;
+            AV36V1 = (short)(args[12]) ;
+            AV31UsuNom = (String)(args[13]) ;
          }
-         edtavEc.setValue( Ec );
-         edtavFilcod.setValue( FilterCode );
-         edtavCmempnomfa.setValue( CompanyTradeName );
+         edtavEc.setValue( AV13Ec );
+         edtavFilcod.setValue( AV15FilCod );
+         edtavCmempnomfa.setValue( AV7CMEmpNomFa );
          edtavPgmname.setValue( AV108Pgmname );
-         FirstField.setValue( FirstValue );
-         edtavUsunom.setValue( UserName );
+         edtavV1.setValue( AV36V1 );
+         edtavUsunom.setValue( AV31UsuNom );
          // A "N" in Confirmed closes the window before the logo, the plot list or the grid
          // settings are loaded. The return runs even when canCleanup refuses, so nothing after it
          // runs in either case.
@@ -726,28 +726,28 @@ namespace GeneXus.Programs {
          refreshArray("Vetor");
          // The parameters are read under the code "WCR01C5", with the current Ec and FilterCode.
          // The array that comes back replaces AV88Vetor as a whole.
-         args = new Object[] {Ec, FilterCode, "WCR01C5", AV88Vetor} ;
+         args = new Object[] {AV13Ec, AV15FilCod, "WCR01C5", AV88Vetor} ;
          ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
          if ( ( args != null ) && ( args.Length == 4 ) )
          {
-            Ec = (short)(args[0]) ;
-            FilterCode = (short)(args[1]) ;
+            AV13Ec = (short)(args[0]) ;
+            AV15FilCod = (short)(args[1]) ;
             AV88Vetor = (String[])(args[3]) ;
          }
-         edtavEc.setValue( Ec );
-         edtavFilcod.setValue( FilterCode );
+         edtavEc.setValue( AV13Ec );
+         edtavFilcod.setValue( AV15FilCod );
          // Slots 9, 10 and 11 of the returned array are trimmed before use. Any slot evlavo07e left
          // empty gives an empty setting.
          AV71Confirmar_Baixa = StringUtil.Trim( AV88Vetor[9]);
          AV86UsaTipRec = StringUtil.Trim( AV88Vetor[10]);
-         ManagesStockPeriod = StringUtil.Trim( AV88Vetor[11]);
-         SettlementBank = "";
+         AV84PerGerEstCar = StringUtil.Trim( AV88Vetor[11]);
+         AV79CRMov5BxaBco = "";
          // The status combo opens on "T", and SettlementBank starts empty each time the window
          // opens.
          AV90Status = "T";
          cmbavStatus.setValue( AV90Status );
          /* Using cursor W01FE2 */
-         pr_default.execute(0, new Object[] {Ec});
+         pr_default.execute(0, new Object[] {AV13Ec});
          while ( (pr_default.getStatus(0) != 101) )
          {
             A25CMEmpCod = W01FE2_A25CMEmpCod[0];
@@ -811,11 +811,11 @@ namespace GeneXus.Programs {
       /// </summary>
       public void loadToBuffer09( )
       {
-         CreditMovementSubfile savedElement = SalesSubfile ;
-         SalesSubfile = new CreditMovementSubfile();
+         subwcr01ck__sf1 savedElement = subwcr01ck__sf1 ;
+         subwcr01ck__sf1 = new subwcr01ck__sf1();
          variablesToSubfile09();
-         subSf1.addElement(SalesSubfile);
-         SalesSubfile = savedElement ;
+         subSf1.addElement(subwcr01ck__sf1);
+         subwcr01ck__sf1 = savedElement ;
       }
    }
 

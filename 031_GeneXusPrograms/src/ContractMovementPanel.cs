@@ -1,6 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
+namespace GeneXus.Programs {
 public partial class wcr01ck : com.genexus.ui.GXWorkpanel
 {
    #region Workpanel Methods
@@ -68,7 +69,7 @@ public partial class wcr01ck : com.genexus.ui.GXWorkpanel
       refreshArray("V_eventos");
       AV35V_Eventos[21] = "WHEN";
       refreshArray("V_eventos");
-      args = new object[] {Ec, FilterCode, CompanyTradeName, AV35V_Eventos, AV27Programa_Autoridade, AV108Pgmname, AV14Evento_Retorno, FirstValue, UserName};
+      args = new object[] {AV13Ec, AV15FilCod, AV7CMEmpNomFa, AV35V_Eventos, AV27Programa_Autoridade, AV108Pgmname, AV14Evento_Retorno, AV36V1, AV31UsuNom};
       // The routine is loaded by name and hands its results back in the same args array, so each
       // slot is read back below at the index it was passed in.
       ClassLoader.Execute("fldout4", "GeneXus.Programs.wmodelo4", new object[] {context, remoteHandle, base.context}, "execute", args);
@@ -76,25 +77,26 @@ public partial class wcr01ck : com.genexus.ui.GXWorkpanel
       // keeps the value it had before the call.
       if ( ( args != null ) && ( args.Length == 9 ) )
       {
-         Ec = (short)(args[0]);
-         FilterCode = (short)(args[1]);
-         CompanyTradeName = (string)(args[2]);
+         AV13Ec = (short)(args[0]);
+         AV15FilCod = (short)(args[1]);
+         AV7CMEmpNomFa = (string)(args[2]);
          AV35V_Eventos = (string[])(args[3]);
          AV27Programa_Autoridade = (string[])(args[4]);
          AV108Pgmname = (string)(args[5]);
          AV14Evento_Retorno = (short)(args[6]);
-         FirstValue = (short)(args[7]);
-         UserName = (string)(args[8]);
+         AV36V1 = (short)(args[7]);
+         AV31UsuNom = (string)(args[8]);
       }
-      edtavEc.setValue( (long)(Ec));
-      edtavFilcod.setValue( (long)(FilterCode));
-      edtavCmempnomfa.setValue( CompanyTradeName);
+      edtavEc.setValue( (long)(AV13Ec));
+      edtavFilcod.setValue( (long)(AV15FilCod));
+      edtavCmempnomfa.setValue( AV7CMEmpNomFa);
       edtavPgmname.setValue( AV108Pgmname);
-      FirstField.setValue( (long)(FirstValue));
-      edtavUsunom.setValue( UserName);
+      edtavV1.setValue( (long)(AV36V1));
+      edtavUsunom.setValue( AV31UsuNom);
       // Pairs with eventLevelContext at the start of the routine.
       eventLevelResetContext();
    }
 
    #endregion
+}
 }
