@@ -42,9 +42,9 @@ namespace GeneXus.Programs {
 				setGXCursor( edtavToday.getGXCursor() );
 				return  ;
 			}
-			if ( FirstValueEdit.isEventSource(eventSource) )
+			if ( edtavV1.isEventSource(eventSource) )
 			{
-				setGXCursor( FirstValueEdit.getGXCursor() );
+				setGXCursor( edtavV1.getGXCursor() );
 				return  ;
 			}
 			if ( edtavEc.isEventSource(eventSource) )
@@ -57,44 +57,44 @@ namespace GeneXus.Programs {
 				setGXCursor( edtavFilcod.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement2DescriptionC.isEventSource(eventSource) )
+			if ( edtCRMov2DesC.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement2DescriptionC.getGXCursor() );
+				setGXCursor( edtCRMov2DesC.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement2DescriptionC.isEventSource(eventSource) )
+			if ( edtCRMov2DesC.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement2DescriptionC.getGXCursor() );
+				setGXCursor( edtCRMov2DesC.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement3Parcel.isEventSource(eventSource) )
+			if ( edtCRMov3Par.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement3Parcel.getGXCursor() );
+				setGXCursor( edtCRMov3Par.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement3Parcel.isEventSource(eventSource) )
+			if ( edtCRMov3Par.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement3Parcel.getGXCursor() );
+				setGXCursor( edtCRMov3Par.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement3DueDate.isEventSource(eventSource) )
+			if ( edtCRMov3DtaV.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement3DueDate.getGXCursor() );
+				setGXCursor( edtCRMov3DtaV.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement3DueDate.isEventSource(eventSource) )
+			if ( edtCRMov3DtaV.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement3DueDate.getGXCursor() );
+				setGXCursor( edtCRMov3DtaV.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement3OpenValue.isEventSource(eventSource) )
+			if ( edtCRMov3VlAb.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement3OpenValue.getGXCursor() );
+				setGXCursor( edtCRMov3VlAb.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement3OpenValue.isEventSource(eventSource) )
+			if ( edtCRMov3VlAb.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement3OpenValue.getGXCursor() );
+				setGXCursor( edtCRMov3VlAb.getGXCursor() );
 				return  ;
 			}
 			if ( edtavVlracr.isEventSource(eventSource) )
@@ -107,29 +107,29 @@ namespace GeneXus.Programs {
 				setGXCursor( edtavVlrdes.getGXCursor() );
 				return  ;
 			}
-			if ( TotalValue2.isEventSource(eventSource) )
+			if ( edtavVlrtot.isEventSource(eventSource) )
 			{
-				setGXCursor( TotalValue2.getGXCursor() );
+				setGXCursor( edtavVlrtot.getGXCursor() );
 				return  ;
 			}
-			if ( CompanyInterestMedium.isEventSource(eventSource) )
+			if ( edtCMEmpJrsMo.isEventSource(eventSource) )
 			{
-				setGXCursor( CompanyInterestMedium.getGXCursor() );
+				setGXCursor( edtCMEmpJrsMo.getGXCursor() );
 				return  ;
 			}
-			if ( CompanyInterestMedium.isEventSource(eventSource) )
+			if ( edtCMEmpJrsMo.isEventSource(eventSource) )
 			{
-				setGXCursor( CompanyInterestMedium.getGXCursor() );
+				setGXCursor( edtCMEmpJrsMo.getGXCursor() );
 				return  ;
 			}
-			if ( CompanyDiscountMonthly.isEventSource(eventSource) )
+			if ( edtCMEmpDesMe.isEventSource(eventSource) )
 			{
-				setGXCursor( CompanyDiscountMonthly.getGXCursor() );
+				setGXCursor( edtCMEmpDesMe.getGXCursor() );
 				return  ;
 			}
-			if ( CompanyDiscountMonthly.isEventSource(eventSource) )
+			if ( edtCMEmpDesMe.isEventSource(eventSource) )
 			{
-				setGXCursor( CompanyDiscountMonthly.getGXCursor() );
+				setGXCursor( edtCMEmpDesMe.getGXCursor() );
 				return  ;
 			}
 			if ( edtavCrmov5dtap.isEventSource(eventSource) )
@@ -142,14 +142,14 @@ namespace GeneXus.Programs {
 				setGXCursor( edtavCrmov5obs.getGXCursor() );
 				return  ;
 			}
-			if ( ClientCreditValueControl.isEventSource(eventSource) )
+			if ( edtCRCliVlrCr.isEventSource(eventSource) )
 			{
-				setGXCursor( ClientCreditValueControl.getGXCursor() );
+				setGXCursor( edtCRCliVlrCr.getGXCursor() );
 				return  ;
 			}
-			if ( ClientCreditValueControl.isEventSource(eventSource) )
+			if ( edtCRCliVlrCr.isEventSource(eventSource) )
 			{
-				setGXCursor( ClientCreditValueControl.getGXCursor() );
+				setGXCursor( edtCRCliVlrCr.getGXCursor() );
 				return  ;
 			}
 			if ( edtavCrmov5bco.isEventSource(eventSource) )
@@ -187,24 +187,24 @@ namespace GeneXus.Programs {
 				setGXCursor( edtavDesper.getGXCursor() );
 				return  ;
 			}
-			if ( CompanyCreditPercent2.isEventSource(eventSource) )
+			if ( edtCMEmpCRPrc.isEventSource(eventSource) )
 			{
-				setGXCursor( CompanyCreditPercent2.getGXCursor() );
+				setGXCursor( edtCMEmpCRPrc.getGXCursor() );
 				return  ;
 			}
-			if ( CompanyCreditPercent2.isEventSource(eventSource) )
+			if ( edtCMEmpCRPrc.isEventSource(eventSource) )
 			{
-				setGXCursor( CompanyCreditPercent2.getGXCursor() );
+				setGXCursor( edtCMEmpCRPrc.getGXCursor() );
 				return  ;
 			}
-			if ( BranchPeriodTypeCombo.isEventSource(eventSource) )
+			if ( cmbCMFilPerDa.isEventSource(eventSource) )
 			{
-				setGXCursor( BranchPeriodTypeCombo.getGXCursor() );
+				setGXCursor( cmbCMFilPerDa.getGXCursor() );
 				return  ;
 			}
-			if ( BranchPeriodTypeCombo.isEventSource(eventSource) )
+			if ( cmbCMFilPerDa.isEventSource(eventSource) )
 			{
-				setGXCursor( BranchPeriodTypeCombo.getGXCursor() );
+				setGXCursor( cmbCMFilPerDa.getGXCursor() );
 				return  ;
 			}
 			// Combo boxes take the cursor through the same isEventSource/getGXCursor pair as edit
@@ -214,14 +214,14 @@ namespace GeneXus.Programs {
 				setGXCursor( cmbavCrccrcod.getGXCursor() );
 				return  ;
 			}
-			if ( PaidPrincipalEdit.isEventSource(eventSource) )
+			if ( edtavVlrpagcap.isEventSource(eventSource) )
 			{
-				setGXCursor( PaidPrincipalEdit.getGXCursor() );
+				setGXCursor( edtavVlrpagcap.getGXCursor() );
 				return  ;
 			}
-			if ( PaidInterestEdit.isEventSource(eventSource) )
+			if ( edtavVlrpagjrs.isEventSource(eventSource) )
 			{
-				setGXCursor( PaidInterestEdit.getGXCursor() );
+				setGXCursor( edtavVlrpagjrs.getGXCursor() );
 				return  ;
 			}
 			if ( edtavVlrrescap.isEventSource(eventSource) )
@@ -234,14 +234,14 @@ namespace GeneXus.Programs {
 				setGXCursor( cmbavCmfiltipimp.getGXCursor() );
 				return  ;
 			}
-			if ( ClientSpecialConditionCombo.isEventSource(eventSource) )
+			if ( cmbCRCliSpc.isEventSource(eventSource) )
 			{
-				setGXCursor( ClientSpecialConditionCombo.getGXCursor() );
+				setGXCursor( cmbCRCliSpc.getGXCursor() );
 				return  ;
 			}
-			if ( ClientSpecialConditionCombo.isEventSource(eventSource) )
+			if ( cmbCRCliSpc.isEventSource(eventSource) )
 			{
-				setGXCursor( ClientSpecialConditionCombo.getGXCursor() );
+				setGXCursor( cmbCRCliSpc.getGXCursor() );
 				return  ;
 			}
 			if ( edtavMsg.isEventSource(eventSource) )
@@ -305,29 +305,24 @@ namespace GeneXus.Programs {
 				setGXCursor( cmbCRMov3Flag.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement3ValueM.isEventSource(eventSource) )
+			if ( edtCRMov3VlrM.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement3ValueM.getGXCursor() );
+				setGXCursor( edtCRMov3VlrM.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement3ValueM.isEventSource(eventSource) )
+			if ( edtCRMov3VlrM.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement3ValueM.getGXCursor() );
+				setGXCursor( edtCRMov3VlrM.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovementDate.isEventSource(eventSource) )
+			if ( edtCRMovDta.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovementDate.getGXCursor() );
+				setGXCursor( edtCRMovDta.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovementDate.isEventSource(eventSource) )
+			if ( edtCRMovDta.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovementDate.getGXCursor() );
-				return  ;
-			}
-			if ( edtCRMovSeq.isEventSource(eventSource) )
-			{
-				setGXCursor( edtCRMovSeq.getGXCursor() );
+				setGXCursor( edtCRMovDta.getGXCursor() );
 				return  ;
 			}
 			if ( edtCRMovSeq.isEventSource(eventSource) )
@@ -335,24 +330,29 @@ namespace GeneXus.Programs {
 				setGXCursor( edtCRMovSeq.getGXCursor() );
 				return  ;
 			}
-			if ( CompanyCode2.isEventSource(eventSource) )
+			if ( edtCRMovSeq.isEventSource(eventSource) )
 			{
-				setGXCursor( CompanyCode2.getGXCursor() );
+				setGXCursor( edtCRMovSeq.getGXCursor() );
 				return  ;
 			}
-			if ( CompanyCode2.isEventSource(eventSource) )
+			if ( edtCMEmpCod.isEventSource(eventSource) )
 			{
-				setGXCursor( CompanyCode2.getGXCursor() );
+				setGXCursor( edtCMEmpCod.getGXCursor() );
 				return  ;
 			}
-			if ( BranchCodeEdit.isEventSource(eventSource) )
+			if ( edtCMEmpCod.isEventSource(eventSource) )
 			{
-				setGXCursor( BranchCodeEdit.getGXCursor() );
+				setGXCursor( edtCMEmpCod.getGXCursor() );
 				return  ;
 			}
-			if ( BranchCodeEdit.isEventSource(eventSource) )
+			if ( edtCMFilCod.isEventSource(eventSource) )
 			{
-				setGXCursor( BranchCodeEdit.getGXCursor() );
+				setGXCursor( edtCMFilCod.getGXCursor() );
+				return  ;
+			}
+			if ( edtCMFilCod.isEventSource(eventSource) )
+			{
+				setGXCursor( edtCMFilCod.getGXCursor() );
 				return  ;
 			}
 			if ( cmbavCrmov5tipbai.isEventSource(eventSource) )
@@ -360,39 +360,39 @@ namespace GeneXus.Programs {
 				setGXCursor( cmbavCrmov5tipbai.getGXCursor() );
 				return  ;
 			}
-			if ( CompanyInterestMonthly.isEventSource(eventSource) )
+			if ( edtCMEmpJrsMe.isEventSource(eventSource) )
 			{
-				setGXCursor( CompanyInterestMonthly.getGXCursor() );
+				setGXCursor( edtCMEmpJrsMe.getGXCursor() );
 				return  ;
 			}
-			if ( CompanyInterestMonthly.isEventSource(eventSource) )
+			if ( edtCMEmpJrsMe.isEventSource(eventSource) )
 			{
-				setGXCursor( CompanyInterestMonthly.getGXCursor() );
+				setGXCursor( edtCMEmpJrsMe.getGXCursor() );
 				return  ;
 			}
-			if ( FineValue.isEventSource(eventSource) )
+			if ( edtavVlrmul.isEventSource(eventSource) )
 			{
-				setGXCursor( FineValue.getGXCursor() );
+				setGXCursor( edtavVlrmul.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement2CodeC.isEventSource(eventSource) )
+			if ( edtCRMov2CodC.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement2CodeC.getGXCursor() );
+				setGXCursor( edtCRMov2CodC.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement2CodeC.isEventSource(eventSource) )
+			if ( edtCRMov2CodC.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement2CodeC.getGXCursor() );
+				setGXCursor( edtCRMov2CodC.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement2CommissionValue.isEventSource(eventSource) )
+			if ( cmbCRMov2ComV.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement2CommissionValue.getGXCursor() );
+				setGXCursor( cmbCRMov2ComV.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement2CommissionValue.isEventSource(eventSource) )
+			if ( cmbCRMov2ComV.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement2CommissionValue.getGXCursor() );
+				setGXCursor( cmbCRMov2ComV.getGXCursor() );
 				return  ;
 			}
 			if ( edtavCrmov5age.isEventSource(eventSource) )
@@ -400,14 +400,14 @@ namespace GeneXus.Programs {
 				setGXCursor( edtavCrmov5age.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement3CodeB.isEventSource(eventSource) )
+			if ( edtCRMov3CodB.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement3CodeB.getGXCursor() );
+				setGXCursor( edtCRMov3CodB.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement3CodeB.isEventSource(eventSource) )
+			if ( edtCRMov3CodB.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement3CodeB.getGXCursor() );
+				setGXCursor( edtCRMov3CodB.getGXCursor() );
 				return  ;
 			}
 			if ( cmbavCcbcocod.isEventSource(eventSource) )
@@ -415,14 +415,14 @@ namespace GeneXus.Programs {
 				setGXCursor( cmbavCcbcocod.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement3BankCodeC.isEventSource(eventSource) )
+			if ( edtCRMov3BcoC.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement3BankCodeC.getGXCursor() );
+				setGXCursor( edtCRMov3BcoC.getGXCursor() );
 				return  ;
 			}
-			if ( CreditMovement3BankCodeC.isEventSource(eventSource) )
+			if ( edtCRMov3BcoC.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditMovement3BankCodeC.getGXCursor() );
+				setGXCursor( edtCRMov3BcoC.getGXCursor() );
 				return  ;
 			}
 			if ( edtavDesbol.isEventSource(eventSource) )
@@ -430,24 +430,24 @@ namespace GeneXus.Programs {
 				setGXCursor( edtavDesbol.getGXCursor() );
 				return  ;
 			}
-			if ( CreditTypeCode.isEventSource(eventSource) )
+			if ( edtCRTipCod.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditTypeCode.getGXCursor() );
+				setGXCursor( edtCRTipCod.getGXCursor() );
 				return  ;
 			}
-			if ( CreditTypeCode.isEventSource(eventSource) )
+			if ( edtCRTipCod.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditTypeCode.getGXCursor() );
+				setGXCursor( edtCRTipCod.getGXCursor() );
 				return  ;
 			}
-			if ( CreditTypeDescription.isEventSource(eventSource) )
+			if ( edtCRTipDes.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditTypeDescription.getGXCursor() );
+				setGXCursor( edtCRTipDes.getGXCursor() );
 				return  ;
 			}
-			if ( CreditTypeDescription.isEventSource(eventSource) )
+			if ( edtCRTipDes.isEventSource(eventSource) )
 			{
-				setGXCursor( CreditTypeDescription.getGXCursor() );
+				setGXCursor( edtCRTipDes.getGXCursor() );
 				return  ;
 			}
 			if ( edtavCrmov3bcocod.isEventSource(eventSource) )
@@ -460,9 +460,9 @@ namespace GeneXus.Programs {
 				setGXCursor( chkavRenegociacao.getGXCursor() );
 				return  ;
 			}
-			if ( InterestSumEdit.isEventSource(eventSource) )
+			if ( edtavVlrsomjrs.isEventSource(eventSource) )
 			{
-				setGXCursor( InterestSumEdit.getGXCursor() );
+				setGXCursor( edtavVlrsomjrs.getGXCursor() );
 				return  ;
 			}
 		}
@@ -485,7 +485,7 @@ namespace GeneXus.Programs {
 		{
 			// TotalValue2 appears both here and in the cursor list, so focus on it can reposition
 			// the cursor and also run E24VAD2.
-			if ( TotalValue2.isEventSource(eventSource) )
+			if ( edtavVlrtot.isEventSource(eventSource) )
 			{
 				E24VAD2 ();
 				return  ;

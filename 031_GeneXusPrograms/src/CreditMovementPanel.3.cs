@@ -15,11 +15,11 @@ namespace GeneXus.Programs {
       {
          if ( edtavCmempnomfa.isEventSource(eventSource) )
          {
-            CompanyTradeName = edtavCmempnomfa.getValue();
+            AV5CMEmpNomFa = edtavCmempnomfa.getValue();
          }
          else if ( edtavUsunom.isEventSource(eventSource) )
          {
-            UserName = edtavUsunom.getValue();
+            AV6UsuNom = edtavUsunom.getValue();
          }
          else if ( edtavPgmname.isEventSource(eventSource) )
          {
@@ -29,81 +29,81 @@ namespace GeneXus.Programs {
          {
             Gx_date = edtavToday.getValue();
          }
-         else if ( FirstValueEdit.isEventSource(eventSource) )
+         else if ( edtavV1.isEventSource(eventSource) )
          {
-            FirstValue = FirstValueEdit.getValue();
+            AV108V1 = edtavV1.getValue();
          }
          else if ( edtavEc.isEventSource(eventSource) )
          {
-            EcCode = edtavEc.getValue();
+            AV7Ec = edtavEc.getValue();
          }
          else if ( edtavFilcod.isEventSource(eventSource) )
          {
-            FilterBranchCode = edtavFilcod.getValue();
+            AV8FilCod = edtavFilcod.getValue();
          }
-         else if ( CreditMovement2DescriptionC.isEventSource(eventSource) )
+         else if ( edtCRMov2DesC.isEventSource(eventSource) )
          {
-            Movement2Description = CreditMovement2DescriptionC.getValue();
+            A1420CRMov2DesC = edtCRMov2DesC.getValue();
          }
-         else if ( CreditMovement3Parcel.isEventSource(eventSource) )
+         else if ( edtCRMov3Par.isEventSource(eventSource) )
          {
-            Movement3Parcel = CreditMovement3Parcel.getValue();
+            A2877CRMov3Par = edtCRMov3Par.getValue();
          }
-         else if ( CreditMovement3DueDate.isEventSource(eventSource) )
+         else if ( edtCRMov3DtaV.isEventSource(eventSource) )
          {
-            Movement3DueDate = CreditMovement3DueDate.getValue();
+            A2844CRMov3DtaV = edtCRMov3DtaV.getValue();
          }
-         else if ( CreditMovement3OpenValue.isEventSource(eventSource) )
+         else if ( edtCRMov3VlAb.isEventSource(eventSource) )
          {
-            Movement3Credit = CreditMovement3OpenValue.getValue();
+            A2843CRMov3VlAb = edtCRMov3VlAb.getValue();
          }
          else if ( edtavVlracr.isEventSource(eventSource) )
          {
-            AccrualValue = edtavVlracr.getValue();
+            AV9VlrAcr = edtavVlracr.getValue();
          }
          else if ( edtavVlrdes.isEventSource(eventSource) )
          {
-            DiscountValue = edtavVlrdes.getValue();
+            AV10VlrDes = edtavVlrdes.getValue();
          }
-         else if ( TotalValue2.isEventSource(eventSource) )
+         else if ( edtavVlrtot.isEventSource(eventSource) )
          {
-            TotalValue = TotalValue2.getValue();
+            AV11VlrTot = edtavVlrtot.getValue();
          }
-         else if ( CompanyInterestMedium.isEventSource(eventSource) )
+         else if ( edtCMEmpJrsMo.isEventSource(eventSource) )
          {
-            CompanyInterestRate = CompanyInterestMedium.getValue();
+            A1584CMEmpJrsMo = edtCMEmpJrsMo.getValue();
          }
-         else if ( CompanyDiscountMonthly.isEventSource(eventSource) )
+         else if ( edtCMEmpDesMe.isEventSource(eventSource) )
          {
-            CompanyMonthlyDiscount = CompanyDiscountMonthly.getValue();
+            A1580CMEmpDesMe = edtCMEmpDesMe.getValue();
          }
          else if ( edtavCrmov5dtap.isEventSource(eventSource) )
          {
-            Movement5PaymentDate = edtavCrmov5dtap.getValue();
+            AV14CRMov5DtaP = edtavCrmov5dtap.getValue();
          }
          else if ( edtavCrmov5obs.isEventSource(eventSource) )
          {
-            Movement5Notes = edtavCrmov5obs.getValue();
+            AV15CRMov5Obs = edtavCrmov5obs.getValue();
          }
-         else if ( ClientCreditValueControl.isEventSource(eventSource) )
+         else if ( edtCRCliVlrCr.isEventSource(eventSource) )
          {
-            ClientCreditValue = ClientCreditValueControl.getValue();
+            A3312CRCliVlrCr = edtCRCliVlrCr.getValue();
          }
          else if ( edtavCrmov5bco.isEventSource(eventSource) )
          {
-            ChequeBank = edtavCrmov5bco.getValue();
+            AV16CRMov5Bco = edtavCrmov5bco.getValue();
          }
          else if ( edtavCrmov5chq.isEventSource(eventSource) )
          {
-            ChequeNumber = edtavCrmov5chq.getValue();
+            AV17CRMov5Chq = edtavCrmov5chq.getValue();
          }
          else if ( edtavCrmov5difd.isEventSource(eventSource) )
          {
-            DifferenceDays = edtavCrmov5difd.getValue();
+            AV18CRMov5DifD = edtavCrmov5difd.getValue();
          }
          else if ( edtavCrmov5cod.isEventSource(eventSource) )
          {
-            Movement5Code = edtavCrmov5cod.getValue();
+            AV13CRMov5Cod = edtavCrmov5cod.getValue();
          }
          else if ( edtavNrorec.isEventSource(eventSource) )
          {
@@ -111,31 +111,31 @@ namespace GeneXus.Programs {
          }
          else if ( edtavCrmov5codc.isEventSource(eventSource) )
          {
-            Movement5CodeC = edtavCrmov5codc.getValue();
+            AV37CRMov5CodC = edtavCrmov5codc.getValue();
          }
          else if ( edtavDesper.isEventSource(eventSource) )
          {
-            DelayPercent = edtavDesper.getValue();
+            AV42DesPer = edtavDesper.getValue();
          }
-         else if ( CompanyCreditPercent2.isEventSource(eventSource) )
+         else if ( edtCMEmpCRPrc.isEventSource(eventSource) )
          {
-            CompanyCreditPercent = CompanyCreditPercent2.getValue();
+            A1606CMEmpCRPrc = edtCMEmpCRPrc.getValue();
          }
-         else if ( BranchPeriodTypeCombo.isEventSource(eventSource) )
+         else if ( cmbCMFilPerDa.isEventSource(eventSource) )
          {
-            BranchPeriodType = BranchPeriodTypeCombo.getValue();
+            A1939CMFilPerDa = cmbCMFilPerDa.getValue();
          }
          else if ( cmbavCrccrcod.isEventSource(eventSource) )
          {
-            CheckAccountCode = cmbavCrccrcod.getValue();
+            AV48CRCCrCod = cmbavCrccrcod.getValue();
          }
-         else if ( PaidPrincipalEdit.isEventSource(eventSource) )
+         else if ( edtavVlrpagcap.isEventSource(eventSource) )
          {
-            AV50VlrPagCap = PaidPrincipalEdit.getValue();
+            AV50VlrPagCap = edtavVlrpagcap.getValue();
          }
-         else if ( PaidInterestEdit.isEventSource(eventSource) )
+         else if ( edtavVlrpagjrs.isEventSource(eventSource) )
          {
-            PaidInterest = PaidInterestEdit.getValue();
+            AV51VlrPagJrs = edtavVlrpagjrs.getValue();
          }
          else if ( edtavVlrrescap.isEventSource(eventSource) )
          {
@@ -143,11 +143,11 @@ namespace GeneXus.Programs {
          }
          else if ( cmbavCmfiltipimp.isEventSource(eventSource) )
          {
-            FilialTaxType = cmbavCmfiltipimp.getValue();
+            AV58CMFilTipImp = cmbavCmfiltipimp.getValue();
          }
-         else if ( ClientSpecialConditionCombo.isEventSource(eventSource) )
+         else if ( cmbCRCliSpc.isEventSource(eventSource) )
          {
-            ClientSpecialCondition = ClientSpecialConditionCombo.getValue();
+            A3268CRCliSpc = cmbCRCliSpc.getValue();
          }
          else if ( edtavMsg.isEventSource(eventSource) )
          {
@@ -155,27 +155,27 @@ namespace GeneXus.Programs {
          }
          else if ( edtavDtapgtccr.isEventSource(eventSource) )
          {
-            CreditPaymentDate = edtavDtapgtccr.getValue();
+            AV60DtaPgtCCr = edtavDtapgtccr.getValue();
          }
          else if ( edtavPrcdsc.isEventSource(eventSource) )
          {
-            DiscountPercent = edtavPrcdsc.getValue();
+            AV66PrcDsc = edtavPrcdsc.getValue();
          }
          else if ( edtavCrclifan.isEventSource(eventSource) )
          {
-            ClientFantasyName = edtavCrclifan.getValue();
+            AV69CRCliFan = edtavCrclifan.getValue();
          }
          else if ( edtavCrtipdes.isEventSource(eventSource) )
          {
-            SelectedTypeDescription = edtavCrtipdes.getValue();
+            AV70CRTipDes = edtavCrtipdes.getValue();
          }
          else if ( edtavCrchavlr.isEventSource(eventSource) )
          {
-            CheckValue = edtavCrchavlr.getValue();
+            AV73CRChAVlr = edtavCrchavlr.getValue();
          }
          else if ( cmbavCrmov5bxabco.isEventSource(eventSource) )
          {
-            Movement5BankWriteoff = cmbavCrmov5bxabco.getValue();
+            AV62CRMov5BxaBco = cmbavCrmov5bxabco.getValue();
          }
          else if ( edtavCrmov2desclifor.isEventSource(eventSource) )
          {
@@ -193,85 +193,85 @@ namespace GeneXus.Programs {
          {
             A2847CRMov3Flag = cmbCRMov3Flag.getValue();
          }
-         else if ( CreditMovement3ValueM.isEventSource(eventSource) )
+         else if ( edtCRMov3VlrM.isEventSource(eventSource) )
          {
-            Movement3Fine = CreditMovement3ValueM.getValue();
+            A2874CRMov3VlrM = edtCRMov3VlrM.getValue();
          }
-         else if ( CreditMovementDate.isEventSource(eventSource) )
+         else if ( edtCRMovDta.isEventSource(eventSource) )
          {
-            MovementDate = CreditMovementDate.getValue();
+            A2802CRMovDta = edtCRMovDta.getValue();
          }
          else if ( edtCRMovSeq.isEventSource(eventSource) )
          {
             A2803CRMovSeq = edtCRMovSeq.getValue();
          }
-         else if ( CompanyCode2.isEventSource(eventSource) )
+         else if ( edtCMEmpCod.isEventSource(eventSource) )
          {
-            CompanyCode = CompanyCode2.getValue();
+            A25CMEmpCod = edtCMEmpCod.getValue();
          }
-         else if ( BranchCodeEdit.isEventSource(eventSource) )
+         else if ( edtCMFilCod.isEventSource(eventSource) )
          {
-            BranchCode = BranchCodeEdit.getValue();
+            A26CMFilCod = edtCMFilCod.getValue();
          }
          else if ( cmbavCrmov5tipbai.isEventSource(eventSource) )
          {
-            Movement5PayoffType = cmbavCrmov5tipbai.getValue();
+            AV87CRMov5TipBai = cmbavCrmov5tipbai.getValue();
          }
-         else if ( CompanyInterestMonthly.isEventSource(eventSource) )
+         else if ( edtCMEmpJrsMe.isEventSource(eventSource) )
          {
-            CompanyMonthlyInterest = CompanyInterestMonthly.getValue();
+            A1560CMEmpJrsMe = edtCMEmpJrsMe.getValue();
          }
-         else if ( FineValue.isEventSource(eventSource) )
+         else if ( edtavVlrmul.isEventSource(eventSource) )
          {
-            AV93VlrMul = FineValue.getValue();
+            AV93VlrMul = edtavVlrmul.getValue();
          }
-         else if ( CreditMovement2CodeC.isEventSource(eventSource) )
+         else if ( edtCRMov2CodC.isEventSource(eventSource) )
          {
-            Movement2CodeC = CreditMovement2CodeC.getValue();
+            A2747CRMov2CodC = edtCRMov2CodC.getValue();
          }
-         else if ( CreditMovement2CommissionValue.isEventSource(eventSource) )
+         else if ( cmbCRMov2ComV.isEventSource(eventSource) )
          {
-            Movement2Comment = CreditMovement2CommissionValue.getValue();
+            A2794CRMov2ComV = cmbCRMov2ComV.getValue();
          }
          else if ( edtavCrmov5age.isEventSource(eventSource) )
          {
             AV114CRMov5Age = edtavCrmov5age.getValue();
          }
-         else if ( CreditMovement3CodeB.isEventSource(eventSource) )
+         else if ( edtCRMov3CodB.isEventSource(eventSource) )
          {
-            Movement3BarCode = CreditMovement3CodeB.getValue();
+            A2807CRMov3CodB = edtCRMov3CodB.getValue();
          }
          else if ( cmbavCcbcocod.isEventSource(eventSource) )
          {
-            AccountBankCode = cmbavCcbcocod.getValue();
+            AV96CcBcoCod = cmbavCcbcocod.getValue();
          }
-         else if ( CreditMovement3BankCodeC.isEventSource(eventSource) )
+         else if ( edtCRMov3BcoC.isEventSource(eventSource) )
          {
-            Movement3BankCode = CreditMovement3BankCodeC.getValue();
+            A3099CRMov3BcoC = edtCRMov3BcoC.getValue();
          }
          else if ( edtavDesbol.isEventSource(eventSource) )
          {
-            BillDescription = edtavDesbol.getValue();
+            AV143DesBol = edtavDesbol.getValue();
          }
-         else if ( CreditTypeCode.isEventSource(eventSource) )
+         else if ( edtCRTipCod.isEventSource(eventSource) )
          {
-            MovementTypeCode = CreditTypeCode.getValue();
+            A1014CRTipCod = edtCRTipCod.getValue();
          }
-         else if ( CreditTypeDescription.isEventSource(eventSource) )
+         else if ( edtCRTipDes.isEventSource(eventSource) )
          {
-            MovementTypeDescription = CreditTypeDescription.getValue();
+            A1015CRTipDes = edtCRTipDes.getValue();
          }
          else if ( edtavCrmov3bcocod.isEventSource(eventSource) )
          {
-            Movement3BankCodeValue = edtavCrmov3bcocod.getValue();
+            AV156CRMov3BcoCod = edtavCrmov3bcocod.getValue();
          }
          else if ( chkavRenegociacao.isEventSource(eventSource) )
          {
             AV164Renegociacao = chkavRenegociacao.getValue();
          }
-         else if ( InterestSumEdit.isEventSource(eventSource) )
+         else if ( edtavVlrsomjrs.isEventSource(eventSource) )
          {
-            InterestSum = InterestSumEdit.getValue();
+            AV197VlrSomJrs = edtavVlrsomjrs.getValue();
          }
       }
 

@@ -26,71 +26,71 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override void VariablesToControls( )
 		{
-			edtavCmempnomfa.setValue( CompanyTradeName );
-			edtavUsunom.setValue( UserName );
+			edtavCmempnomfa.setValue( AV5CMEmpNomFa );
+			edtavUsunom.setValue( AV6UsuNom );
 			edtavPgmname.setValue( AV201Pgmname );
 			edtavToday.setValue( Gx_date);
-			FirstValueEdit.setValue( (long)FirstValue);
-			edtavEc.setValue( (long)EcCode);
-			edtavFilcod.setValue( (long)FilterBranchCode);
-			CreditMovement2DescriptionC.setValue( Movement2Description );
-			CreditMovement3Parcel.setValue( (long)Movement3Parcel);
-			CreditMovement3DueDate.setValue( Movement3DueDate);
-			CreditMovement3OpenValue.setValue( Movement3Credit);
-			edtavVlracr.setValue( AccrualValue);
-			edtavVlrdes.setValue( DiscountValue);
-			TotalValue2.setValue( TotalValue);
-			CompanyInterestMedium.setValue( CompanyInterestRate);
-			CompanyDiscountMonthly.setValue( CompanyMonthlyDiscount);
-			edtavCrmov5dtap.setValue( Movement5PaymentDate);
-			edtavCrmov5obs.setValue( Movement5Notes );
-			ClientCreditValueControl.setValue( ClientCreditValue);
-			edtavCrmov5bco.setValue( (long)ChequeBank);
-			edtavCrmov5chq.setValue( ChequeNumber);
-			edtavCrmov5difd.setValue( (long)DifferenceDays);
-			edtavCrmov5cod.setValue( (long)Movement5Code);
+			edtavV1.setValue( (long)AV108V1);
+			edtavEc.setValue( (long)AV7Ec);
+			edtavFilcod.setValue( (long)AV8FilCod);
+			edtCRMov2DesC.setValue( A1420CRMov2DesC );
+			edtCRMov3Par.setValue( (long)A2877CRMov3Par);
+			edtCRMov3DtaV.setValue( A2844CRMov3DtaV);
+			edtCRMov3VlAb.setValue( A2843CRMov3VlAb);
+			edtavVlracr.setValue( AV9VlrAcr);
+			edtavVlrdes.setValue( AV10VlrDes);
+			edtavVlrtot.setValue( AV11VlrTot);
+			edtCMEmpJrsMo.setValue( A1584CMEmpJrsMo);
+			edtCMEmpDesMe.setValue( A1580CMEmpDesMe);
+			edtavCrmov5dtap.setValue( AV14CRMov5DtaP);
+			edtavCrmov5obs.setValue( AV15CRMov5Obs );
+			edtCRCliVlrCr.setValue( A3312CRCliVlrCr);
+			edtavCrmov5bco.setValue( (long)AV16CRMov5Bco);
+			edtavCrmov5chq.setValue( AV17CRMov5Chq);
+			edtavCrmov5difd.setValue( (long)AV18CRMov5DifD);
+			edtavCrmov5cod.setValue( (long)AV13CRMov5Cod);
 			edtavNrorec.setValue( (long)AV12NroRec);
-			edtavCrmov5codc.setValue( Movement5CodeC );
-			edtavDesper.setValue( DelayPercent);
-			CompanyCreditPercent2.setValue( CompanyCreditPercent);
-			BranchPeriodTypeCombo.setValue( BranchPeriodType );
-			cmbavCrccrcod.setValue( (long)CheckAccountCode);
-			PaidPrincipalEdit.setValue( AV50VlrPagCap);
-			PaidInterestEdit.setValue( PaidInterest);
+			edtavCrmov5codc.setValue( AV37CRMov5CodC );
+			edtavDesper.setValue( AV42DesPer);
+			edtCMEmpCRPrc.setValue( A1606CMEmpCRPrc);
+			cmbCMFilPerDa.setValue( A1939CMFilPerDa );
+			cmbavCrccrcod.setValue( (long)AV48CRCCrCod);
+			edtavVlrpagcap.setValue( AV50VlrPagCap);
+			edtavVlrpagjrs.setValue( AV51VlrPagJrs);
 			edtavVlrrescap.setValue( AV52VlrResCap);
-			cmbavCmfiltipimp.setValue( (long)FilialTaxType);
-			ClientSpecialConditionCombo.setValue( ClientSpecialCondition );
+			cmbavCmfiltipimp.setValue( (long)AV58CMFilTipImp);
+			cmbCRCliSpc.setValue( A3268CRCliSpc );
 			edtavMsg.setValue( Gx_msg );
-			edtavDtapgtccr.setValue( CreditPaymentDate);
-			edtavPrcdsc.setValue( DiscountPercent);
-			edtavCrclifan.setValue( ClientFantasyName );
-			edtavCrtipdes.setValue( SelectedTypeDescription );
-			edtavCrchavlr.setValue( CheckValue);
-			cmbavCrmov5bxabco.setValue( Movement5BankWriteoff );
+			edtavDtapgtccr.setValue( AV60DtaPgtCCr);
+			edtavPrcdsc.setValue( AV66PrcDsc);
+			edtavCrclifan.setValue( AV69CRCliFan );
+			edtavCrtipdes.setValue( AV70CRTipDes );
+			edtavCrchavlr.setValue( AV73CRChAVlr);
+			cmbavCrmov5bxabco.setValue( AV62CRMov5BxaBco );
 			edtavCrmov2desclifor.setValue( AV74CRMOV2DESCLIFOR );
 			edtavCarencia.setValue( (long)AV75Carencia);
 			chkavFixacr.setValue( AV82FixAcr );
 			cmbCRMov3Flag.setValue( A2847CRMov3Flag );
-			CreditMovement3ValueM.setValue( Movement3Fine);
-			CreditMovementDate.setValue( MovementDate);
+			edtCRMov3VlrM.setValue( A2874CRMov3VlrM);
+			edtCRMovDta.setValue( A2802CRMovDta);
 			edtCRMovSeq.setValue( (long)A2803CRMovSeq);
-			CompanyCode2.setValue( (long)CompanyCode);
-			BranchCodeEdit.setValue( (long)BranchCode);
-			cmbavCrmov5tipbai.setValue( (long)Movement5PayoffType);
-			CompanyInterestMonthly.setValue( CompanyMonthlyInterest);
-			FineValue.setValue( AV93VlrMul);
-			CreditMovement2CodeC.setValue( Movement2CodeC);
-			CreditMovement2CommissionValue.setValue( Movement2Comment );
+			edtCMEmpCod.setValue( (long)A25CMEmpCod);
+			edtCMFilCod.setValue( (long)A26CMFilCod);
+			cmbavCrmov5tipbai.setValue( (long)AV87CRMov5TipBai);
+			edtCMEmpJrsMe.setValue( A1560CMEmpJrsMe);
+			edtavVlrmul.setValue( AV93VlrMul);
+			edtCRMov2CodC.setValue( A2747CRMov2CodC);
+			cmbCRMov2ComV.setValue( A2794CRMov2ComV );
 			edtavCrmov5age.setValue( (long)AV114CRMov5Age);
-			CreditMovement3CodeB.setValue( Movement3BarCode);
-			cmbavCcbcocod.setValue( (long)AccountBankCode);
-			CreditMovement3BankCodeC.setValue( (long)Movement3BankCode);
-			edtavDesbol.setValue( BillDescription );
-			CreditTypeCode.setValue( (long)MovementTypeCode);
-			CreditTypeDescription.setValue( MovementTypeDescription );
-			edtavCrmov3bcocod.setValue( (long)Movement3BankCodeValue);
+			edtCRMov3CodB.setValue( A2807CRMov3CodB);
+			cmbavCcbcocod.setValue( (long)AV96CcBcoCod);
+			edtCRMov3BcoC.setValue( (long)A3099CRMov3BcoC);
+			edtavDesbol.setValue( AV143DesBol );
+			edtCRTipCod.setValue( (long)A1014CRTipCod);
+			edtCRTipDes.setValue( A1015CRTipDes );
+			edtavCrmov3bcocod.setValue( (long)AV156CRMov3BcoCod);
 			chkavRenegociacao.setValue( AV164Renegociacao );
-			InterestSumEdit.setValue( InterestSum);
+			edtavVlrsomjrs.setValue( AV197VlrSomJrs);
 		}
 
 		/// <summary>
@@ -100,10 +100,10 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override void ControlsToVariables( )
 		{
-			CompanyTradeName = edtavCmempnomfa.getValue() ;
-			edtavCmempnomfa.setValue( CompanyTradeName );
-			UserName = edtavUsunom.getValue() ;
-			edtavUsunom.setValue( UserName );
+			AV5CMEmpNomFa = edtavCmempnomfa.getValue() ;
+			edtavCmempnomfa.setValue( AV5CMEmpNomFa );
+			AV6UsuNom = edtavUsunom.getValue() ;
+			edtavUsunom.setValue( AV6UsuNom );
 			AV201Pgmname = edtavPgmname.getValue() ;
 			edtavPgmname.setValue( AV201Pgmname );
 			Gx_date = edtavToday.getValue( ) ;
@@ -111,89 +111,89 @@ namespace GeneXus.Programs
 			// The (short) and (int) casts run in C#'s default unchecked context, so an
 			// out-of-range entry wraps instead of failing. For example, 40000 read into a short
 			// becomes -25536, and the write-back then displays -25536.
-			FirstValue = (short)(FirstValueEdit.getValue()) ;
-			FirstValueEdit.setValue( (long)FirstValue);
-			EcCode = (short)(edtavEc.getValue()) ;
-			edtavEc.setValue( (long)EcCode);
-			FilterBranchCode = (short)(edtavFilcod.getValue()) ;
-			edtavFilcod.setValue( (long)FilterBranchCode);
-			Movement2Description = CreditMovement2DescriptionC.getValue() ;
-			CreditMovement2DescriptionC.setValue( Movement2Description );
-			Movement3Parcel = (short)(CreditMovement3Parcel.getValue()) ;
-			CreditMovement3Parcel.setValue( (long)Movement3Parcel);
-			Movement3DueDate = CreditMovement3DueDate.getValue( ) ;
-			CreditMovement3DueDate.setValue( Movement3DueDate);
-			Movement3Credit = CreditMovement3OpenValue.getValue() ;
-			CreditMovement3OpenValue.setValue( Movement3Credit);
-			AccrualValue = edtavVlracr.getValue() ;
-			edtavVlracr.setValue( AccrualValue);
-			DiscountValue = edtavVlrdes.getValue() ;
-			edtavVlrdes.setValue( DiscountValue);
-			TotalValue = TotalValue2.getValue() ;
-			TotalValue2.setValue( TotalValue);
-			CompanyInterestRate = CompanyInterestMedium.getValue() ;
-			CompanyInterestMedium.setValue( CompanyInterestRate);
-			CompanyMonthlyDiscount = CompanyDiscountMonthly.getValue() ;
-			CompanyDiscountMonthly.setValue( CompanyMonthlyDiscount);
-			Movement5PaymentDate = edtavCrmov5dtap.getValue( ) ;
-			edtavCrmov5dtap.setValue( Movement5PaymentDate);
-			Movement5Notes = edtavCrmov5obs.getValue() ;
-			edtavCrmov5obs.setValue( Movement5Notes );
-			ClientCreditValue = ClientCreditValueControl.getValue() ;
-			ClientCreditValueControl.setValue( ClientCreditValue);
+			AV108V1 = (short)(edtavV1.getValue()) ;
+			edtavV1.setValue( (long)AV108V1);
+			AV7Ec = (short)(edtavEc.getValue()) ;
+			edtavEc.setValue( (long)AV7Ec);
+			AV8FilCod = (short)(edtavFilcod.getValue()) ;
+			edtavFilcod.setValue( (long)AV8FilCod);
+			A1420CRMov2DesC = edtCRMov2DesC.getValue() ;
+			edtCRMov2DesC.setValue( A1420CRMov2DesC );
+			A2877CRMov3Par = (short)(edtCRMov3Par.getValue()) ;
+			edtCRMov3Par.setValue( (long)A2877CRMov3Par);
+			A2844CRMov3DtaV = edtCRMov3DtaV.getValue( ) ;
+			edtCRMov3DtaV.setValue( A2844CRMov3DtaV);
+			A2843CRMov3VlAb = edtCRMov3VlAb.getValue() ;
+			edtCRMov3VlAb.setValue( A2843CRMov3VlAb);
+			AV9VlrAcr = edtavVlracr.getValue() ;
+			edtavVlracr.setValue( AV9VlrAcr);
+			AV10VlrDes = edtavVlrdes.getValue() ;
+			edtavVlrdes.setValue( AV10VlrDes);
+			AV11VlrTot = edtavVlrtot.getValue() ;
+			edtavVlrtot.setValue( AV11VlrTot);
+			A1584CMEmpJrsMo = edtCMEmpJrsMo.getValue() ;
+			edtCMEmpJrsMo.setValue( A1584CMEmpJrsMo);
+			A1580CMEmpDesMe = edtCMEmpDesMe.getValue() ;
+			edtCMEmpDesMe.setValue( A1580CMEmpDesMe);
+			AV14CRMov5DtaP = edtavCrmov5dtap.getValue( ) ;
+			edtavCrmov5dtap.setValue( AV14CRMov5DtaP);
+			AV15CRMov5Obs = edtavCrmov5obs.getValue() ;
+			edtavCrmov5obs.setValue( AV15CRMov5Obs );
+			A3312CRCliVlrCr = edtCRCliVlrCr.getValue() ;
+			edtCRCliVlrCr.setValue( A3312CRCliVlrCr);
 			// Reading the control always marks the value as present, even when the field was left
 			// empty. Code that relies on the null flag to detect "not entered" sees it as set
 			// after every call.
-			ClientCreditValueIsNull = false;
-			ChequeBank = (short)(edtavCrmov5bco.getValue()) ;
-			edtavCrmov5bco.setValue( (long)ChequeBank);
+			n3312CRCliVlrCr = false;
+			AV16CRMov5Bco = (short)(edtavCrmov5bco.getValue()) ;
+			edtavCrmov5bco.setValue( (long)AV16CRMov5Bco);
 			// Cheque number and the long codes below are read without narrowing, so they keep the
 			// full control value.
-			ChequeNumber = (long)(edtavCrmov5chq.getValue()) ;
-			edtavCrmov5chq.setValue( ChequeNumber);
-			DifferenceDays = (int)(edtavCrmov5difd.getValue()) ;
-			edtavCrmov5difd.setValue( (long)DifferenceDays);
-			Movement5Code = (short)(edtavCrmov5cod.getValue()) ;
-			edtavCrmov5cod.setValue( (long)Movement5Code);
+			AV17CRMov5Chq = (long)(edtavCrmov5chq.getValue()) ;
+			edtavCrmov5chq.setValue( AV17CRMov5Chq);
+			AV18CRMov5DifD = (int)(edtavCrmov5difd.getValue()) ;
+			edtavCrmov5difd.setValue( (long)AV18CRMov5DifD);
+			AV13CRMov5Cod = (short)(edtavCrmov5cod.getValue()) ;
+			edtavCrmov5cod.setValue( (long)AV13CRMov5Cod);
 			AV12NroRec = (short)(edtavNrorec.getValue()) ;
 			edtavNrorec.setValue( (long)AV12NroRec);
-			Movement5CodeC = edtavCrmov5codc.getValue() ;
-			edtavCrmov5codc.setValue( Movement5CodeC );
-			DelayPercent = edtavDesper.getValue() ;
-			edtavDesper.setValue( DelayPercent);
-			CompanyCreditPercent = CompanyCreditPercent2.getValue() ;
-			CompanyCreditPercent2.setValue( CompanyCreditPercent);
-			BranchPeriodType = BranchPeriodTypeCombo.getValue() ;
-			BranchPeriodTypeCombo.setValue( BranchPeriodType );
-			CheckAccountCode = (int)(cmbavCrccrcod.getValue()) ;
-			cmbavCrccrcod.setValue( (long)CheckAccountCode);
-			AV50VlrPagCap = PaidPrincipalEdit.getValue() ;
-			PaidPrincipalEdit.setValue( AV50VlrPagCap);
-			PaidInterest = PaidInterestEdit.getValue() ;
-			PaidInterestEdit.setValue( PaidInterest);
+			AV37CRMov5CodC = edtavCrmov5codc.getValue() ;
+			edtavCrmov5codc.setValue( AV37CRMov5CodC );
+			AV42DesPer = edtavDesper.getValue() ;
+			edtavDesper.setValue( AV42DesPer);
+			A1606CMEmpCRPrc = edtCMEmpCRPrc.getValue() ;
+			edtCMEmpCRPrc.setValue( A1606CMEmpCRPrc);
+			A1939CMFilPerDa = cmbCMFilPerDa.getValue() ;
+			cmbCMFilPerDa.setValue( A1939CMFilPerDa );
+			AV48CRCCrCod = (int)(cmbavCrccrcod.getValue()) ;
+			cmbavCrccrcod.setValue( (long)AV48CRCCrCod);
+			AV50VlrPagCap = edtavVlrpagcap.getValue() ;
+			edtavVlrpagcap.setValue( AV50VlrPagCap);
+			AV51VlrPagJrs = edtavVlrpagjrs.getValue() ;
+			edtavVlrpagjrs.setValue( AV51VlrPagJrs);
 			AV52VlrResCap = edtavVlrrescap.getValue() ;
 			edtavVlrrescap.setValue( AV52VlrResCap);
-			FilialTaxType = (short)(cmbavCmfiltipimp.getValue()) ;
-			cmbavCmfiltipimp.setValue( (long)FilialTaxType);
-			ClientSpecialCondition = ClientSpecialConditionCombo.getValue() ;
-			ClientSpecialConditionCombo.setValue( ClientSpecialCondition );
+			AV58CMFilTipImp = (short)(cmbavCmfiltipimp.getValue()) ;
+			cmbavCmfiltipimp.setValue( (long)AV58CMFilTipImp);
+			A3268CRCliSpc = cmbCRCliSpc.getValue() ;
+			cmbCRCliSpc.setValue( A3268CRCliSpc );
 			// Same rule as the client credit value: the condition counts as non-null whenever the
 			// screen has been read.
-			ClientSpecialConditionIsNull = false;
+			n3268CRCliSpc = false;
 			Gx_msg = edtavMsg.getValue() ;
 			edtavMsg.setValue( Gx_msg );
-			CreditPaymentDate = edtavDtapgtccr.getValue( ) ;
-			edtavDtapgtccr.setValue( CreditPaymentDate);
-			DiscountPercent = edtavPrcdsc.getValue() ;
-			edtavPrcdsc.setValue( DiscountPercent);
-			ClientFantasyName = edtavCrclifan.getValue() ;
-			edtavCrclifan.setValue( ClientFantasyName );
-			SelectedTypeDescription = edtavCrtipdes.getValue() ;
-			edtavCrtipdes.setValue( SelectedTypeDescription );
-			CheckValue = edtavCrchavlr.getValue() ;
-			edtavCrchavlr.setValue( CheckValue);
-			Movement5BankWriteoff = cmbavCrmov5bxabco.getValue() ;
-			cmbavCrmov5bxabco.setValue( Movement5BankWriteoff );
+			AV60DtaPgtCCr = edtavDtapgtccr.getValue( ) ;
+			edtavDtapgtccr.setValue( AV60DtaPgtCCr);
+			AV66PrcDsc = edtavPrcdsc.getValue() ;
+			edtavPrcdsc.setValue( AV66PrcDsc);
+			AV69CRCliFan = edtavCrclifan.getValue() ;
+			edtavCrclifan.setValue( AV69CRCliFan );
+			AV70CRTipDes = edtavCrtipdes.getValue() ;
+			edtavCrtipdes.setValue( AV70CRTipDes );
+			AV73CRChAVlr = edtavCrchavlr.getValue() ;
+			edtavCrchavlr.setValue( AV73CRChAVlr);
+			AV62CRMov5BxaBco = cmbavCrmov5bxabco.getValue() ;
+			cmbavCrmov5bxabco.setValue( AV62CRMov5BxaBco );
 			AV74CRMOV2DESCLIFOR = edtavCrmov2desclifor.getValue() ;
 			edtavCrmov2desclifor.setValue( AV74CRMOV2DESCLIFOR );
 			AV75Carencia = (int)(edtavCarencia.getValue()) ;
@@ -202,52 +202,52 @@ namespace GeneXus.Programs
 			chkavFixacr.setValue( AV82FixAcr );
 			A2847CRMov3Flag = cmbCRMov3Flag.getValue() ;
 			cmbCRMov3Flag.setValue( A2847CRMov3Flag );
-			Movement3Fine = CreditMovement3ValueM.getValue() ;
-			CreditMovement3ValueM.setValue( Movement3Fine);
-			MovementDate = CreditMovementDate.getValue( ) ;
-			CreditMovementDate.setValue( MovementDate);
+			A2874CRMov3VlrM = edtCRMov3VlrM.getValue() ;
+			edtCRMov3VlrM.setValue( A2874CRMov3VlrM);
+			A2802CRMovDta = edtCRMovDta.getValue( ) ;
+			edtCRMovDta.setValue( A2802CRMovDta);
 			A2803CRMovSeq = (int)(edtCRMovSeq.getValue()) ;
 			edtCRMovSeq.setValue( (long)A2803CRMovSeq);
-			CompanyCode = (short)(CompanyCode2.getValue()) ;
-			CompanyCode2.setValue( (long)CompanyCode);
-			BranchCode = (short)(BranchCodeEdit.getValue()) ;
-			BranchCodeEdit.setValue( (long)BranchCode);
-			Movement5PayoffType = (short)(cmbavCrmov5tipbai.getValue()) ;
-			cmbavCrmov5tipbai.setValue( (long)Movement5PayoffType);
-			CompanyMonthlyInterest = CompanyInterestMonthly.getValue() ;
-			CompanyInterestMonthly.setValue( CompanyMonthlyInterest);
-			AV93VlrMul = FineValue.getValue() ;
-			FineValue.setValue( AV93VlrMul);
-			Movement2CodeC = (long)(CreditMovement2CodeC.getValue()) ;
-			CreditMovement2CodeC.setValue( Movement2CodeC);
+			A25CMEmpCod = (short)(edtCMEmpCod.getValue()) ;
+			edtCMEmpCod.setValue( (long)A25CMEmpCod);
+			A26CMFilCod = (short)(edtCMFilCod.getValue()) ;
+			edtCMFilCod.setValue( (long)A26CMFilCod);
+			AV87CRMov5TipBai = (short)(cmbavCrmov5tipbai.getValue()) ;
+			cmbavCrmov5tipbai.setValue( (long)AV87CRMov5TipBai);
+			A1560CMEmpJrsMe = edtCMEmpJrsMe.getValue() ;
+			edtCMEmpJrsMe.setValue( A1560CMEmpJrsMe);
+			AV93VlrMul = edtavVlrmul.getValue() ;
+			edtavVlrmul.setValue( AV93VlrMul);
+			A2747CRMov2CodC = (long)(edtCRMov2CodC.getValue()) ;
+			edtCRMov2CodC.setValue( A2747CRMov2CodC);
 			// The code is flagged non-null after every read, so an empty field yields the
 			// control's empty value rather than a null.
-			Movement2CodeCIsNull = false;
-			Movement2Comment = CreditMovement2CommissionValue.getValue() ;
-			CreditMovement2CommissionValue.setValue( Movement2Comment );
+			n2747CRMov2CodC = false;
+			A2794CRMov2ComV = cmbCRMov2ComV.getValue() ;
+			cmbCRMov2ComV.setValue( A2794CRMov2ComV );
 			AV114CRMov5Age = (short)(edtavCrmov5age.getValue()) ;
 			edtavCrmov5age.setValue( (long)AV114CRMov5Age);
-			Movement3BarCode = (long)(CreditMovement3CodeB.getValue()) ;
-			CreditMovement3CodeB.setValue( Movement3BarCode);
-			AccountBankCode = (short)(cmbavCcbcocod.getValue()) ;
-			cmbavCcbcocod.setValue( (long)AccountBankCode);
-			Movement3BankCode = (short)(CreditMovement3BankCodeC.getValue()) ;
-			CreditMovement3BankCodeC.setValue( (long)Movement3BankCode);
-			BillDescription = edtavDesbol.getValue() ;
-			edtavDesbol.setValue( BillDescription );
-			MovementTypeCode = (short)(CreditTypeCode.getValue()) ;
-			CreditTypeCode.setValue( (long)MovementTypeCode);
+			A2807CRMov3CodB = (long)(edtCRMov3CodB.getValue()) ;
+			edtCRMov3CodB.setValue( A2807CRMov3CodB);
+			AV96CcBcoCod = (short)(cmbavCcbcocod.getValue()) ;
+			cmbavCcbcocod.setValue( (long)AV96CcBcoCod);
+			A3099CRMov3BcoC = (short)(edtCRMov3BcoC.getValue()) ;
+			edtCRMov3BcoC.setValue( (long)A3099CRMov3BcoC);
+			AV143DesBol = edtavDesbol.getValue() ;
+			edtavDesbol.setValue( AV143DesBol );
+			A1014CRTipCod = (short)(edtCRTipCod.getValue()) ;
+			edtCRTipCod.setValue( (long)A1014CRTipCod);
 			// Type code is likewise marked present after each read. A blank field is not
 			// distinguishable from an entered value here.
-			MovementTypeCodeIsNull = false;
-			MovementTypeDescription = CreditTypeDescription.getValue() ;
-			CreditTypeDescription.setValue( MovementTypeDescription );
-			Movement3BankCodeValue = (short)(edtavCrmov3bcocod.getValue()) ;
-			edtavCrmov3bcocod.setValue( (long)Movement3BankCodeValue);
+			n1014CRTipCod = false;
+			A1015CRTipDes = edtCRTipDes.getValue() ;
+			edtCRTipDes.setValue( A1015CRTipDes );
+			AV156CRMov3BcoCod = (short)(edtavCrmov3bcocod.getValue()) ;
+			edtavCrmov3bcocod.setValue( (long)AV156CRMov3BcoCod);
 			AV164Renegociacao = chkavRenegociacao.getValue() ;
 			chkavRenegociacao.setValue( AV164Renegociacao );
-			InterestSum = InterestSumEdit.getValue() ;
-			InterestSumEdit.setValue( InterestSum);
+			AV197VlrSomJrs = edtavVlrsomjrs.getValue() ;
+			edtavVlrsomjrs.setValue( AV197VlrSomJrs);
 		}
 
 		/// <summary>
@@ -324,7 +324,7 @@ namespace GeneXus.Programs
 				E18VAD2 ();
 				return  ;
 			}
-			if ( AlterVdaButton.isEventSource(eventSource) ) {
+			if ( bttBtaltvda.isEventSource(eventSource) ) {
 				E20VAD2 ();
 				return  ;
 			}
@@ -344,7 +344,7 @@ namespace GeneXus.Programs
 				E14VAD2 ();
 				return  ;
 			}
-			if ( AlterVdaButton1.isEventSource(eventSource) ) {
+			if ( bttBtaltvda1.isEventSource(eventSource) ) {
 				E21VAD2 ();
 				return  ;
 			}
@@ -364,15 +364,15 @@ namespace GeneXus.Programs
 				E34VAD2 ();
 				return  ;
 			}
-			if ( NewDueDateButton.isEventSource(eventSource) ) {
+			if ( bttBtnvcto.isEventSource(eventSource) ) {
 				E36VAD2 ();
 				return  ;
 			}
-			if ( FilialApecButton.isEventSource(eventSource) ) {
+			if ( bttBtcmfiapec.isEventSource(eventSource) ) {
 				E38VAD2 ();
 				return  ;
 			}
-			if ( KhButton.isEventSource(eventSource) ) {
+			if ( bttBtkh.isEventSource(eventSource) ) {
 				E39VAD2 ();
 				return  ;
 			}

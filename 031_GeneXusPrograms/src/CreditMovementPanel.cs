@@ -7,6 +7,7 @@ using com.genexus.ui;
 using System;
 using GeneXus.Programs;
 
+namespace GeneXus.Programs {
 public partial class wcr02e5 : GXWorkpanel
 {
 	/// <summary>
@@ -88,13 +89,13 @@ public partial class wcr02e5 : GXWorkpanel
 		A2767CRMov2VdaC = "";
 		A1879CMFilUsaTe = "";
 		A1951CMFIlIncCa = "";
-		MovementTypeDescription = "";
-		Movement2Comment = "";
+		A1015CRTipDes = "";
+		A2794CRMov2ComV = "";
 		A2847CRMov3Flag = "";
-		ClientSpecialCondition = "";
-		BranchPeriodType = "";
-		Movement3DueDate = DateTime.MinValue;
-		Movement2Description = "";
+		A3268CRCliSpc = "";
+		A1939CMFilPerDa = "";
+		A2844CRMov3DtaV = DateTime.MinValue;
+		A1420CRMov2DesC = "";
 		Gx_msg = "";
 		AV204Pgmdesc = "";
 		AV46OK = "";
@@ -114,7 +115,7 @@ public partial class wcr02e5 : GXWorkpanel
 		AV134CRMov3CCr_Div = "";
 		AV119Senha_Gerente_Supervisor = "";
 		AV120Checar_Venda_Boleto = "";
-		Movement5PaymentDate = DateTime.MinValue;
+		AV14CRMov5DtaP = DateTime.MinValue;
 		Gx_date = DateTime.MinValue;
 		AV64AceOK = "";
 		AV29CalOk = "";
@@ -170,7 +171,7 @@ public partial class wcr02e5 : GXWorkpanel
 		AV196UsarCheOutUsuSenha = "";
 		AV20CRMov5CUs = "";
 		AV97CCMovFlag = "";
-		BillDescription = "";
+		AV143DesBol = "";
 		AV98PerParCCR = "";
 		AV118ExiSenBB = "";
 		AV121ExiSenRetSPC = "";
@@ -205,8 +206,8 @@ public partial class wcr02e5 : GXWorkpanel
 		AV128CRTMVDes = "";
 		AV201Pgmname = "";
 		AV115Des_SPC = "";
-		ClientFantasyName = "";
-		SelectedTypeDescription = "";
+		AV69CRCliFan = "";
+		AV70CRTipDes = "";
 		AV76CRMov2Obs = "";
 		AV77CRMov2Obs1 = "";
 		AV78CRMov2Obs2 = "";
@@ -242,7 +243,7 @@ public partial class wcr02e5 : GXWorkpanel
 		AV34BaiOk = "";
 		AV132CRCCrTip = "";
 		AV133BxaCarOK = "";
-		CreditPaymentDate = DateTime.MinValue;
+		AV60DtaPgtCCr = DateTime.MinValue;
 		AV43ChkDscPer = "";
 		AV44Mensagem = "";
 		AV137Mensagem1 = "";
@@ -254,8 +255,8 @@ public partial class wcr02e5 : GXWorkpanel
 		AV191Pix = "";
 		AV65AbrPorSer = "";
 		AV82FixAcr = "";
-		Movement5CodeC = "";
-		Movement5Notes = "";
+		AV37CRMov5CodC = "";
+		AV15CRMov5Obs = "";
 		AV28Operacao = "";
 		AV92CRCre2Cxa = "";
 		AV72DtaVct = DateTime.MinValue;
@@ -370,14 +371,14 @@ public partial class wcr02e5 : GXWorkpanel
 		edtavCmempnomfa.setEnabled(0);
 		edtavUsunom.setEnabled(0);
 		edtavPgmname.setEnabled(0);
-		FirstValueEdit.setEnabled(0);
+		edtavV1.setEnabled(0);
 		edtavEc.setEnabled(0);
 		edtavFilcod.setEnabled(0);
 		edtavCrmov5difd.setEnabled(0);
 		edtavCrmov5cod.setEnabled(0);
 		edtavDesper.setEnabled(0);
-		PaidPrincipalEdit.setEnabled(0);
-		PaidInterestEdit.setEnabled(0);
+		edtavVlrpagcap.setEnabled(0);
+		edtavVlrpagjrs.setEnabled(0);
 		edtavVlrrescap.setEnabled(0);
 		cmbavCmfiltipimp.setEnabled(0);
 		edtavMsg.setEnabled(0);
@@ -385,10 +386,11 @@ public partial class wcr02e5 : GXWorkpanel
 		edtavCrtipdes.setEnabled(0);
 		cmbavCrmov5bxabco.setEnabled(0);
 		edtavCarencia.setEnabled(0);
-		FineValue.setEnabled(0);
+		edtavVlrmul.setEnabled(0);
 		edtavDesbol.setEnabled(0);
 		edtavCrmov3bcocod.setEnabled(0);
-		InterestSumEdit.setEnabled(0);
+		edtavVlrsomjrs.setEnabled(0);
 	}
 
+}
 }

@@ -243,7 +243,7 @@ namespace GeneXus.Programs {
                                  ((GUIObject)edtavUsunom).setValue(AV6UsuNom);
                               }
                            }
-                           AV85Cnt = (int)(AV85Cnt+1);
+                           AV85Cnt = (short)(AV85Cnt+1);
                         }
                         // Settlement with a zero amount and mode "A" runs only after all
                         // instalments exist, because it works on the receipt key (Ec, branch,

@@ -4,37 +4,6 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class wcr02e5 : com.genexus.ui.GXWorkpanel
    {
-      protected short AV7Ec ;
-      protected short AV86CMFilCli ;
-      protected int AV68PrcDscAux ;
-      protected decimal A2843CRMov3VlAb ;
-      protected decimal AV9VlrAcr ;
-      protected decimal AV11VlrTot ;
-      protected decimal AV53VlrTotAux ;
-      protected decimal AV10VlrDes ;
-      protected decimal AV94VlrAux ;
-      protected decimal AV197VlrSomJrs ;
-      protected decimal AV93VlrMul ;
-      protected decimal AV66PrcDsc ;
-      protected decimal AV23VlrDesDevC ;
-      protected string AV63BxaAut ;
-      protected string AV35UsuNomAux ;
-      protected string AV46OK ;
-      protected string AV45CMFilPerDarDscRecPar ;
-      protected string AV201Pgmname ;
-      protected string AV89CMUsuFun ;
-      protected string AV47CalDesAut ;
-      protected string AV34BaiOk ;
-      protected bool returnInSub;
-      protected GeneXus.Application.IGxContext context ;
-      protected object[] args;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavVlrsomjrs ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavVlracr ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavPrcdsc ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavVlrdes ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavVlrtot ;
-      protected com.genexus.ui.GUIObjectShort edtavEc ;
-      protected com.genexus.ui.GUIObjectString edtavPgmname ;
       /// <summary>
       /// Recomputes the total as amount plus surcharge minus discount. When AV86CMFilCli is 5 and
       /// there is a surcharge, it also rounds the total up to the next five cents.

@@ -900,7 +900,7 @@ namespace GeneXus.Programs {
                   edtCRMov3Par.setValue(A2877CRMov3Par);
                   edtavCrmov5cod.setValue(AV13CRMov5Cod);
                   edtavUsunom.setValue(AV6UsuNom);
-                  AV12NroRec = (int)(AV12NroRec-1);
+                  AV12NroRec = (short)(AV12NroRec-1);
                   edtavNrorec.setValue(AV12NroRec);
                }
                // For card settlements, pcr09j receives the final surcharge and discount and may

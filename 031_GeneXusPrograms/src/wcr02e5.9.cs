@@ -470,7 +470,7 @@ namespace GeneXus.Programs {
                // Setting 300 before the increment ends the loop.
                AV85Cnt = 300;
             }
-            AV85Cnt = (int)(AV85Cnt+1);
+            AV85Cnt = (short)(AV85Cnt+1);
          }
       }
 
