@@ -261,11 +261,11 @@ public partial class wcr01c4 : GXWorkpanel
       // attributes are loaded from blank defaults rather than keeping the previous row's values.
       if ( subSf1.inValidElement() )
       {
-	 this.subwcr01c4__sf1 =  (PurchaseSubfile) this.subSf1.getCurrentElement();
+	 this.subwcr01c4__sf1 =  (subwcr01c4__sf1) this.subSf1.getCurrentElement();
       }
       else
       {
-	 this.subwcr01c4__sf1 =  new PurchaseSubfile() ;
+	 this.subwcr01c4__sf1 =  new subwcr01c4__sf1() ;
       }
       subfileToVariables02( ) ;
    }
@@ -284,11 +284,11 @@ public partial class wcr01c4 : GXWorkpanel
       // first. Only the row attributes are reloaded.
       if ( subSf1.inValidElement() )
       {
-	 this.subwcr01c4__sf1 =  (PurchaseSubfile) this.subSf1.getCurrentElement();
+	 this.subwcr01c4__sf1 =  (subwcr01c4__sf1) this.subSf1.getCurrentElement();
       }
       else
       {
-	 this.subwcr01c4__sf1 =  new PurchaseSubfile() ;
+	 this.subwcr01c4__sf1 =  new subwcr01c4__sf1() ;
       }
       subfileToVariables02( ) ;
    }

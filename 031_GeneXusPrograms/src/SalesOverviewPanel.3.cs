@@ -14,7 +14,7 @@ public partial class wcr01c4 : com.genexus.ui.GXWorkpanel
    /// </summary>
    public override void initialize( )
    {
-      this.subwcr01c4__sf1 = new PurchaseSubfile();
+      this.subwcr01c4__sf1 = new subwcr01c4__sf1();
       scmdbuf = "";
       AV244NroCOONroNF = "";
       AV92VerTodFil = "";
@@ -438,24 +438,24 @@ public partial class wcr01c4 : com.genexus.ui.GXWorkpanel
    /// </summary>
    public class WCR01C4_load02 : com.genexus.ui.GXLoadProducerAll
    {
-      private wcr01c4 owner;
+      private wcr01c4 _sf;
       public WCR01C4_load02( wcr01c4 uType )
       {
-         owner = uType;
+         _sf = uType;
       }
 
       public override void loadToBuffer( )
       {
-         owner.loadToBuffer02( );
+         _sf.loadToBuffer02( );
       }
 
       public override void runLoad( )
       {
          // Skips the load once the panel has been disposed, so a late load never writes to
          // controls of a closed window.
-         if (!com.genexus.uifactory.UIFactory.isDisposed(owner.getIPanel()))
+         if (!com.genexus.uifactory.UIFactory.isDisposed(_sf.getIPanel()))
          {
-            owner.runLoad_load02( );
+            _sf.runLoad_load02( );
          }
       }
 
@@ -463,55 +463,55 @@ public partial class wcr01c4 : com.genexus.ui.GXWorkpanel
       {
          // Cursor closing is delegated to the owner unconditionally, even if the panel is already
          // disposed.
-         owner.closeCursors02( );
+         _sf.closeCursors02( );
       }
    }
 
    public partial class WCR01C4_flow02 : com.genexus.ui.GXSubfileFlow
    {
-      private wcr01c4 owner;
+      private wcr01c4 _sf;
       public WCR01C4_flow02( wcr01c4 uType )
       {
-         owner = uType;
+         _sf = uType;
       }
 
       public bool isLoadAtStartup( )
       {
-         return owner.isLoadAtStartup_flow02( );
+         return _sf.isLoadAtStartup_flow02( );
       }
 
       public void autoRefresh( GXSubfile subfile ,
                                bool loadedFirstTime )
       {
-         owner.autoRefresh_flow02( subfile ,
+         _sf.autoRefresh_flow02( subfile ,
                                  loadedFirstTime );
       }
 
       public bool getSearch( )
       {
-         return owner.getSearch_flow02( );
+         return _sf.getSearch_flow02( );
       }
 
       public void resetSubfileConditions( )
       {
-         owner.resetSubfileConditions_flow02( );
+         _sf.resetSubfileConditions_flow02( );
       }
 
       public void resetSearchConditions( bool defaults )
       {
-         owner.resetSearchConditions_flow02( defaults );
+         _sf.resetSearchConditions_flow02( defaults );
       }
 
       public GXSubfileElement getNewSubfileElement( )
       {
-         return owner.getNewSubfileElement_flow02( );
+         return _sf.getNewSubfileElement_flow02( );
       }
 
       public void refreshScreen( )
       {
          // A screen refresh here only copies the panel variables into their controls. It does not
          // reload the grid.
-         owner.VariablesToControls( );
+         _sf.VariablesToControls( );
       }
 
       /// <summary>
@@ -520,7 +520,7 @@ public partial class wcr01c4 : com.genexus.ui.GXWorkpanel
       /// </summary>
       public bool getSearch( GXSubfileElement subfileElement )
       {
-         return owner.getSearch_flow02( subfileElement );
+         return _sf.getSearch_flow02( subfileElement );
       }
    }
 

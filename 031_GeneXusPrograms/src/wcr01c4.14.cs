@@ -7,54 +7,6 @@ namespace GeneXus.Programs
 {
 	public partial class wcr01c4 : GXWorkpanel
 	{
-		protected short   AV15Ec ;
-		protected short   AV16FilCod ;
-		protected short   AV19V1 ;
-		protected short   A26CMFilCod ;
-		protected short   AV96CMFilCli ;
-		protected short   A2746CRMov2Sit ;
-		protected short   A25CMEmpCod ;
-		protected short   AV65QtdVdaRes ;
-		protected int A2803CRMovSeq ;
-		protected int AV67ResMovSeq ;
-		protected long   AV17CliCod ;
-		protected long   AV68QtdVdaSel ;
-		protected decimal A2755CRMov2VlrA ;
-		protected decimal A2734CRMov2VlrO ;
-		protected String AV18CliDes ;
-		protected String AV20UsuNom ;
-		protected String A2748CRMov2Flag ;
-		protected String Gx_msg ;
-		protected String AV247Pgmname ;
-		protected String AV90CRMov2Idx ;
-		protected String AV136CfgAutPrg ;
-		protected String AV63Sel ;
-		protected String AV75RenDiv ;
-		protected String AV33SGPrgNom ;
-		protected String AV34AcesOk ;
-		protected String AV120Mensagem1 ;
-		protected String AV121Mensagem2 ;
-		protected String AV108Mensagem3 ;
-		protected String AV109Mensagem4 ;
-		protected String AV122Mensagem5 ;
-		protected String AV64Erro ;
-		protected DateTime A2802CRMovDta ;
-		protected DateTime AV66ResMovDta ;
-		protected bool returnInSub ;
-		protected bool subSf1_mustRepaint;
-		protected String AV45CMEmpNomFa ;
-		protected IGxContext context ;
-		protected subwcr01c4__sf1 subwcr01c4__sf1 ;
-		protected Object[] args;
-		protected GUIObjectString edtavCmempnomfa ;
-		protected GUIObjectString edtavClides ;
-		protected GUIObjectLong edtavClicod ;
-		protected GXSubfile subSf1 ;
-		protected GUIObjectShort edtavEc ;
-		protected GUIObjectShort edtavFilcod ;
-		protected GUIObjectString edtavUsunom ;
-		protected GUIObjectShort edtavV1 ;
-		protected GUIObjectString edtavPgmname ;
 
 		/// <summary>
 		/// Handles indexing of several selected credit sales for one client. The flow is: check

@@ -8,52 +8,20 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Header value shown in edtavEc, passed to and read back from every called program.
 		/// </summary>
-		protected short AV15Ec ;
-		protected short AV16FilCod ;
-		protected short AV19V1 ;
-		protected short A26CMFilCod ;
-		protected short A25CMEmpCod ;
-		protected int A2803CRMovSeq ;
-		protected int AV88CRMovSeq ;
-		protected decimal A2776CRMov2VlrV ;
-		protected decimal AV81CRMov2VlrProd ;
-		protected string AV20UsuNom ;
-		protected string A2767CRMov2VdaC ;
-		protected string A6684CRMov2TrcO ;
-		protected string AV247Pgmname ;
 		/// <summary>
 		/// "S" sends every action through S162 instead of the access check and the target program.
 		/// </summary>
-		protected string AV136CfgAutPrg ;
-		protected string AV33SGPrgNom ;
 		/// <summary>
 		/// Filled by evlavo07a; "S" means access is granted to the program named in AV33SGPrgNom.
 		/// </summary>
-		protected string AV34AcesOk ;
-		protected string AV242Programa ;
-		protected string[] AV133V_MsgCRMov8 ;
-		protected DateTime A2802CRMovDta ;
-		protected DateTime AV73CRMovDta ;
-		protected bool returnInSub ;
 		/// <summary>
 		/// Set by any row refresh; cleared after subSf1.repaint so repeated refreshes in one event
 		/// repaint once.
 		/// </summary>
-		protected bool subSf1_mustRepaint;
-		protected string AV45CMEmpNomFa ;
-		protected IGxContext context ;
-		protected subwcr01c4__sf1 subwcr01c4__sf1 ;
 		/// <summary>
 		/// Reused for every dynamic call; each call replaces it with a new array that the callee
 		/// fills.
 		/// </summary>
-		protected object[] args ;
-		protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
-		protected com.genexus.ui.GXSubfile subSf1 ;
-		protected com.genexus.ui.GUIObjectShort edtavEc ;
-		protected com.genexus.ui.GUIObjectShort edtavFilcod ;
-		protected com.genexus.ui.GUIObjectString edtavUsunom ;
-		protected com.genexus.ui.GUIObjectShort edtavV1 ;
 		protected void E75V9B2( )
 		{
 			eventLevelContext();

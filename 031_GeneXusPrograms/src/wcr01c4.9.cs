@@ -72,20 +72,20 @@ namespace GeneXus.Programs {
 						// Each setter only changes the element, so the row is refreshed at once
 						// and a repaint is marked. A single repaint at the end covers all the
 						// changed columns.
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;;
 					}
 					edtavCmempnomfa.setValue( AV45CMEmpNomFa );
 					if ( ! subSf1.isLoading() )
 					{
 						((subwcr01c4__sf1)subSf1.getCurrentElement()).setCRMovDta( A2802CRMovDta);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;;
 					}
 					if ( ! subSf1.isLoading() )
 					{
 						((subwcr01c4__sf1)subSf1.getCurrentElement()).setCRMovSeq( A2803CRMovSeq);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;;
 					}
 					edtavV1.setValue( AV19V1 );
@@ -189,26 +189,26 @@ namespace GeneXus.Programs {
 						if ( ! subSf1.isLoading() )
 						{
 							((subwcr01c4__sf1)subSf1.getCurrentElement()).setCMEmpCod( A25CMEmpCod);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;;
 						}
 						if ( ! subSf1.isLoading() )
 						{
 							((subwcr01c4__sf1)subSf1.getCurrentElement()).setCMFilCod( A26CMFilCod);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;;
 						}
 						edtavCmempnomfa.setValue( AV45CMEmpNomFa );
 						if ( ! subSf1.isLoading() )
 						{
 							((subwcr01c4__sf1)subSf1.getCurrentElement()).setCRMovDta( A2802CRMovDta);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;;
 						}
 						if ( ! subSf1.isLoading() )
 						{
 							((subwcr01c4__sf1)subSf1.getCurrentElement()).setCRMovSeq( A2803CRMovSeq);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;;
 						}
 						edtavV1.setValue( AV19V1 );
@@ -289,26 +289,26 @@ namespace GeneXus.Programs {
 						if ( ! subSf1.isLoading() )
 						{
 							((subwcr01c4__sf1)subSf1.getCurrentElement()).setCMEmpCod( A25CMEmpCod);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;;
 						}
 						if ( ! subSf1.isLoading() )
 						{
 							((subwcr01c4__sf1)subSf1.getCurrentElement()).setCMFilCod( A26CMFilCod);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;;
 						}
 						edtavCmempnomfa.setValue( AV45CMEmpNomFa );
 						if ( ! subSf1.isLoading() )
 						{
 							((subwcr01c4__sf1)subSf1.getCurrentElement()).setCRMovDta( A2802CRMovDta);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;;
 						}
 						if ( ! subSf1.isLoading() )
 						{
 							((subwcr01c4__sf1)subSf1.getCurrentElement()).setCRMovSeq( A2803CRMovSeq);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;;
 						}
 						edtavV1.setValue( AV19V1 );
@@ -389,26 +389,26 @@ namespace GeneXus.Programs {
 						if ( ! subSf1.isLoading() )
 						{
 							((subwcr01c4__sf1)subSf1.getCurrentElement()).setCMEmpCod( A25CMEmpCod);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;;
 						}
 						if ( ! subSf1.isLoading() )
 						{
 							((subwcr01c4__sf1)subSf1.getCurrentElement()).setCMFilCod( A26CMFilCod);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;;
 						}
 						edtavCmempnomfa.setValue( AV45CMEmpNomFa );
 						if ( ! subSf1.isLoading() )
 						{
 							((subwcr01c4__sf1)subSf1.getCurrentElement()).setCRMovDta( A2802CRMovDta);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;;
 						}
 						if ( ! subSf1.isLoading() )
 						{
 							((subwcr01c4__sf1)subSf1.getCurrentElement()).setCRMovSeq( A2803CRMovSeq);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;;
 						}
 						edtavV1.setValue( AV19V1 );
@@ -480,25 +480,25 @@ namespace GeneXus.Programs {
 					if ( ! subSf1.isLoading() )
 					{
 						((subwcr01c4__sf1)subSf1.getCurrentElement()).setCMEmpCod( A25CMEmpCod);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;;
 					}
 					if ( ! subSf1.isLoading() )
 					{
 						((subwcr01c4__sf1)subSf1.getCurrentElement()).setCMFilCod( A26CMFilCod);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;;
 					}
 					if ( ! subSf1.isLoading() )
 					{
 						((subwcr01c4__sf1)subSf1.getCurrentElement()).setCRMovDta( A2802CRMovDta);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;;
 					}
 					if ( ! subSf1.isLoading() )
 					{
 						((subwcr01c4__sf1)subSf1.getCurrentElement()).setCRMovSeq( A2803CRMovSeq);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;;
 					}
 					edtavClides.setValue( AV18CliDes );

@@ -2,15 +2,16 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
    /// <summary>
    /// Parameter definitions and row readers for the two cursors of wcr02h1. The cursor numbers
    /// match the order of the buffer sets passed to DataStoreProvider.
    /// </summary>
-   public class wcr02h1__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class wcr02h1__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
-      public IDbDataParameter[] getParameters( int cursor ,
+      public ParDef[] getParameters( int cursor ,
                                                short[] buf )
       {
          Object[] parms = getParameterValues(cursor, buf);

@@ -94,3 +94,12 @@ namespace GeneXus
 			: this(name, sql, hold, errMask, hasNested, parent, parms, blockSize, 0, false, false) { }
 	}
 }
+
+namespace com.genexus.ui
+{
+	public abstract partial class GXWorkpanel
+	{
+		/// <summary>Locks the controls that take no entry after an event (wcr01c4 overrides it, empty); panels lock none.</summary>
+		public virtual void setNoAccept(object eventSource) { }
+	}
+}
