@@ -49,22 +49,22 @@ namespace GeneXus.Programs
 			// Keep this list field-for-field in step with subfileToVariables02. A column set here
 			// but not read back there would be overwritten by stale values on the next row load.
 			subwcr13a__gridcontrol1.setCRTrc2Item( A3736CRTrc2Item );
-			subwcr13a__gridcontrol1.setCRTrc2CodC( Trc2ItemCode );
+			subwcr13a__gridcontrol1.setCRTrc2CodC( A8440CRTrc2CodC );
 			subwcr13a__gridcontrol1.setCEProCod( A424CEProCod );
-			subwcr13a__gridcontrol1.setCRTrc2ProD( Trc2ProductDescription );
-			subwcr13a__gridcontrol1.setVCRTrc2EntSai( Trc2EntryExitSelection );
+			subwcr13a__gridcontrol1.setCRTrc2ProD( A3720CRTrc2ProD );
+			subwcr13a__gridcontrol1.setVCRTrc2EntSai( AV63CRTrc2EntSai );
 			subwcr13a__gridcontrol1.setVCRTrc2PreTab( AV64CRTrc2PreTab );
 			subwcr13a__gridcontrol1.setCRTrc2QtdO( A3722CRTrc2QtdO );
 			subwcr13a__gridcontrol1.setVCRTrc2Qtd( AV61CRTrc2Qtd );
-			subwcr13a__gridcontrol1.setCRTrc2Ent( Trc2Entry );
-			subwcr13a__gridcontrol1.setCRTrc2Lot( Trc2Lot );
+			subwcr13a__gridcontrol1.setCRTrc2Ent( A9169CRTrc2Ent );
+			subwcr13a__gridcontrol1.setCRTrc2Lot( A3731CRTrc2Lot );
 			subwcr13a__gridcontrol1.setCRTrc2VlrT( A3726CRTrc2VlrT );
 			subwcr13a__gridcontrol1.setCRTrc2FilS( A3730CRTrc2FilS );
-			subwcr13a__gridcontrol1.setCRTrc2Cor( Trc2Color );
-			subwcr13a__gridcontrol1.setCRTrc2Nro( Trc2Number );
+			subwcr13a__gridcontrol1.setCRTrc2Cor( A3733CRTrc2Cor );
+			subwcr13a__gridcontrol1.setCRTrc2Nro( A3734CRTrc2Nro );
 			subwcr13a__gridcontrol1.setCRTrc2IDEP( A3735CRTrc2IDEP );
 			subwcr13a__gridcontrol1.setCRTrc2OrgP( A3725CRTrc2OrgP );
-			subwcr13a__gridcontrol1.setCRTrc2ProV( Trc2ProductValue );
+			subwcr13a__gridcontrol1.setCRTrc2ProV( A3728CRTrc2ProV );
 		}
 
 		protected void subfileToVariables02( )
@@ -72,7 +72,7 @@ namespace GeneXus.Programs
 			// Every grid column is copied into its variable, including the display-only
 			// description, colour and number columns.
 			A3736CRTrc2Item =  subwcr13a__gridcontrol1.getCRTrc2Item() ;
-			Trc2ItemCode =  subwcr13a__gridcontrol1.getCRTrc2CodC() ;
+			A8440CRTrc2CodC =  subwcr13a__gridcontrol1.getCRTrc2CodC() ;
 			A424CEProCod =  subwcr13a__gridcontrol1.getCEProCod() ;
 			// The null flag is cleared only for a nonzero product code. A zero code leaves the
 			// flag as it was, and is not forced back to null.
@@ -80,20 +80,20 @@ namespace GeneXus.Programs
 			{
 				n424CEProCod = false;
 			}
-			Trc2ProductDescription =  subwcr13a__gridcontrol1.getCRTrc2ProD() ;
-			Trc2EntryExitSelection =  subwcr13a__gridcontrol1.getVCRTrc2EntSai() ;
+			A3720CRTrc2ProD =  subwcr13a__gridcontrol1.getCRTrc2ProD() ;
+			AV63CRTrc2EntSai =  subwcr13a__gridcontrol1.getVCRTrc2EntSai() ;
 			AV64CRTrc2PreTab =  subwcr13a__gridcontrol1.getVCRTrc2PreTab() ;
 			A3722CRTrc2QtdO =  subwcr13a__gridcontrol1.getCRTrc2QtdO() ;
 			AV61CRTrc2Qtd =  subwcr13a__gridcontrol1.getVCRTrc2Qtd() ;
-			Trc2Entry =  subwcr13a__gridcontrol1.getCRTrc2Ent() ;
-			Trc2Lot =  subwcr13a__gridcontrol1.getCRTrc2Lot() ;
+			A9169CRTrc2Ent =  subwcr13a__gridcontrol1.getCRTrc2Ent() ;
+			A3731CRTrc2Lot =  subwcr13a__gridcontrol1.getCRTrc2Lot() ;
 			A3726CRTrc2VlrT =  subwcr13a__gridcontrol1.getCRTrc2VlrT() ;
 			A3730CRTrc2FilS =  subwcr13a__gridcontrol1.getCRTrc2FilS() ;
-			Trc2Color =  subwcr13a__gridcontrol1.getCRTrc2Cor() ;
-			Trc2Number =  subwcr13a__gridcontrol1.getCRTrc2Nro() ;
+			A3733CRTrc2Cor =  subwcr13a__gridcontrol1.getCRTrc2Cor() ;
+			A3734CRTrc2Nro =  subwcr13a__gridcontrol1.getCRTrc2Nro() ;
 			A3735CRTrc2IDEP =  subwcr13a__gridcontrol1.getCRTrc2IDEP() ;
 			A3725CRTrc2OrgP =  subwcr13a__gridcontrol1.getCRTrc2OrgP() ;
-			Trc2ProductValue =  subwcr13a__gridcontrol1.getCRTrc2ProV() ;
+			A3728CRTrc2ProV =  subwcr13a__gridcontrol1.getCRTrc2ProV() ;
 		}
 
 		public override void VariablesToControls( )
@@ -107,13 +107,13 @@ namespace GeneXus.Programs
 			edtCRTrc1VlrO.setValue( A3700CRTrc1VlrO );
 			edtCRTrc1PerD.setValue( A3708CRTrc1PerD );
 			edtCRTrc1ComV.setValue( A6691CRTrc1ComV );
-			edtavCrtrc1obs.setValue( Trc1ObservationSelection );
-			edtCRTrc1MovD.setValue( Trc1MovementDate );
+			edtavCrtrc1obs.setValue( AV43CRTrc1Obs );
+			edtCRTrc1MovD.setValue( A3702CRTrc1MovD );
 			edtCRTrc1MovS.setValue( A3703CRTrc1MovS );
-			cmbCRTrc1EftL.setValue( Trc1StockLocation );
+			cmbCRTrc1EftL.setValue( A3701CRTrc1EftL );
 			edtavCrtrc1clicod.setValue( AV23CRTrc1CliCod );
-			edtavCrtrc1clides.setValue( Trc1ClientDescriptionSelection );
-			edtavCrtrc1ven.setValue( SellerSelection );
+			edtavCrtrc1clides.setValue( AV41CRTrc1CliDes );
+			edtavCrtrc1ven.setValue( AV45CRTrc1Ven );
 			edtCRTrc1Dta.setValue( A3513CRTrc1Dta );
 			edtCRTrc1Hor.setValue( A3514CRTrc1Hor );
 			edtCRTrc1CheO.setValue( A3710CRTrc1CheO );
@@ -121,11 +121,11 @@ namespace GeneXus.Programs
 			edtavUsunom.setValue( AV15UsuNom );
 			edtavPgmname.setValue( AV76Pgmname );
 			edtavToday.setValue( Gx_date );
-			V1Field.setValue( AV18V1 );
+			edtavV1.setValue( AV18V1 );
 			edtavEc.setValue( AV7Ec );
 			edtavFilcod.setValue( AV9FilCod );
 			edtavCeprocod.setValue( AV20CEProCod );
-			edtavCrclides.setValue( ClientDescriptionSelection );
+			edtavCrclides.setValue( AV27CRCliDes );
 		}
 
 		public override void ControlsToVariables( )
@@ -145,20 +145,20 @@ namespace GeneXus.Programs
 			edtCRTrc1PerD.setValue( A3708CRTrc1PerD );
 			A6691CRTrc1ComV =  edtCRTrc1ComV.getValue() ;
 			edtCRTrc1ComV.setValue( A6691CRTrc1ComV );
-			Trc1ObservationSelection =  edtavCrtrc1obs.getValue() ;
-			edtavCrtrc1obs.setValue( Trc1ObservationSelection );
-			Trc1MovementDate =  edtCRTrc1MovD.getValue() ;
-			edtCRTrc1MovD.setValue( Trc1MovementDate );
+			AV43CRTrc1Obs =  edtavCrtrc1obs.getValue() ;
+			edtavCrtrc1obs.setValue( AV43CRTrc1Obs );
+			A3702CRTrc1MovD =  edtCRTrc1MovD.getValue() ;
+			edtCRTrc1MovD.setValue( A3702CRTrc1MovD );
 			A3703CRTrc1MovS =  edtCRTrc1MovS.getValue() ;
 			edtCRTrc1MovS.setValue( A3703CRTrc1MovS );
-			Trc1StockLocation =  cmbCRTrc1EftL.getValue() ;
-			cmbCRTrc1EftL.setValue( Trc1StockLocation );
+			A3701CRTrc1EftL =  cmbCRTrc1EftL.getValue() ;
+			cmbCRTrc1EftL.setValue( A3701CRTrc1EftL );
 			AV23CRTrc1CliCod =  edtavCrtrc1clicod.getValue() ;
 			edtavCrtrc1clicod.setValue( AV23CRTrc1CliCod );
-			Trc1ClientDescriptionSelection =  edtavCrtrc1clides.getValue() ;
-			edtavCrtrc1clides.setValue( Trc1ClientDescriptionSelection );
-			SellerSelection =  edtavCrtrc1ven.getValue() ;
-			edtavCrtrc1ven.setValue( SellerSelection );
+			AV41CRTrc1CliDes =  edtavCrtrc1clides.getValue() ;
+			edtavCrtrc1clides.setValue( AV41CRTrc1CliDes );
+			AV45CRTrc1Ven =  edtavCrtrc1ven.getValue() ;
+			edtavCrtrc1ven.setValue( AV45CRTrc1Ven );
 			A3513CRTrc1Dta =  edtCRTrc1Dta.getValue() ;
 			edtCRTrc1Dta.setValue( A3513CRTrc1Dta );
 			A3514CRTrc1Hor =  edtCRTrc1Hor.getValue() ;
@@ -173,16 +173,16 @@ namespace GeneXus.Programs
 			edtavPgmname.setValue( AV76Pgmname );
 			Gx_date =  edtavToday.getValue() ;
 			edtavToday.setValue( Gx_date );
-			AV18V1 =  V1Field.getValue() ;
-			V1Field.setValue( AV18V1 );
+			AV18V1 =  edtavV1.getValue() ;
+			edtavV1.setValue( AV18V1 );
 			AV7Ec =  edtavEc.getValue() ;
 			edtavEc.setValue( AV7Ec );
 			AV9FilCod =  edtavFilcod.getValue() ;
 			edtavFilcod.setValue( AV9FilCod );
 			AV20CEProCod =  edtavCeprocod.getValue() ;
 			edtavCeprocod.setValue( AV20CEProCod );
-			ClientDescriptionSelection =  edtavCrclides.getValue() ;
-			edtavCrclides.setValue( ClientDescriptionSelection );
+			AV27CRCliDes =  edtavCrclides.getValue() ;
+			edtavCrclides.setValue( AV27CRCliDes );
 		}
 
 		protected void eventNoLevelContext( )
@@ -439,9 +439,9 @@ namespace GeneXus.Programs
 			{
 				setGXCursor( edtavToday.getGXCursor() );
 			}
-			else if ( V1Field.isEventSource(eventSource) )
+			else if ( edtavV1.isEventSource(eventSource) )
 			{
-				setGXCursor( V1Field.getGXCursor() );
+				setGXCursor( edtavV1.getGXCursor() );
 			}
 			else if ( edtavEc.isEventSource(eventSource) )
 			{
@@ -525,15 +525,15 @@ namespace GeneXus.Programs
 			}
 			else if ( edtavCrtrc1obs.isEventSource(eventSource) )
 			{
-				Trc1ObservationSelection =  edtavCrtrc1obs.getValue() ;
+				AV43CRTrc1Obs =  edtavCrtrc1obs.getValue() ;
 			}
 			else if ( edtCRTrc1MovD.isEventSource(eventSource) )
 			{
-				Trc1MovementDate =  edtCRTrc1MovD.getValue() ;
+				A3702CRTrc1MovD =  edtCRTrc1MovD.getValue() ;
 			}
 			else if ( edtCRTrc1MovD.isEventSource(eventSource) )
 			{
-				Trc1MovementDate =  edtCRTrc1MovD.getValue() ;
+				A3702CRTrc1MovD =  edtCRTrc1MovD.getValue() ;
 			}
 			else if ( edtCRTrc1MovS.isEventSource(eventSource) )
 			{
@@ -545,11 +545,11 @@ namespace GeneXus.Programs
 			}
 			else if ( cmbCRTrc1EftL.isEventSource(eventSource) )
 			{
-				Trc1StockLocation =  cmbCRTrc1EftL.getValue() ;
+				A3701CRTrc1EftL =  cmbCRTrc1EftL.getValue() ;
 			}
 			else if ( cmbCRTrc1EftL.isEventSource(eventSource) )
 			{
-				Trc1StockLocation =  cmbCRTrc1EftL.getValue() ;
+				A3701CRTrc1EftL =  cmbCRTrc1EftL.getValue() ;
 			}
 			else if ( edtavCrtrc1clicod.isEventSource(eventSource) )
 			{
@@ -557,11 +557,11 @@ namespace GeneXus.Programs
 			}
 			else if ( edtavCrtrc1clides.isEventSource(eventSource) )
 			{
-				Trc1ClientDescriptionSelection =  edtavCrtrc1clides.getValue() ;
+				AV41CRTrc1CliDes =  edtavCrtrc1clides.getValue() ;
 			}
 			else if ( edtavCrtrc1ven.isEventSource(eventSource) )
 			{
-				SellerSelection =  edtavCrtrc1ven.getValue() ;
+				AV45CRTrc1Ven =  edtavCrtrc1ven.getValue() ;
 			}
 			else if ( edtCRTrc1Dta.isEventSource(eventSource) )
 			{
@@ -603,9 +603,9 @@ namespace GeneXus.Programs
 			{
 				Gx_date =  edtavToday.getValue() ;
 			}
-			else if ( V1Field.isEventSource(eventSource) )
+			else if ( edtavV1.isEventSource(eventSource) )
 			{
-				AV18V1 =  V1Field.getValue() ;
+				AV18V1 =  edtavV1.getValue() ;
 			}
 			else if ( edtavEc.isEventSource(eventSource) )
 			{
@@ -621,7 +621,7 @@ namespace GeneXus.Programs
 			}
 			else if ( edtavCrclides.isEventSource(eventSource) )
 			{
-				ClientDescriptionSelection =  edtavCrclides.getValue() ;
+				AV27CRCliDes =  edtavCrclides.getValue() ;
 			}
 		}
 

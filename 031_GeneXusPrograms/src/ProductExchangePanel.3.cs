@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
 	{
 		public override void initialize( )
 		{
-			CommandBuffer = "";
+			scmdbuf = "";
 			// Each fetch buffer is a one-element array. The current row's column lands in element
 			// 0, so the array itself must exist before the provider is built.
 			W01FL2_A3702CRTrc1MovD = new DateTime[] {DateTime.MinValue} ;
@@ -24,12 +24,12 @@ namespace GeneXus.Programs {
 			W01FL2_A3708CRTrc1PerD = new decimal[1] ;
 			W01FL2_A3701CRTrc1EftL = new string[] {""} ;
 			W01FL2_A3710CRTrc1CheO = new short[1] ;
-			Trc1MovementDate = DateTime.MinValue;
-			Trc1ClientDescription = "";
-			Trc1Seller = "";
-			Trc1Observation = "";
-			Trc1StockLocation = "";
-			AuxExitEntry = "";
+			A3702CRTrc1MovD = DateTime.MinValue;
+			A3705CRTrc1CliD = "";
+			A3711CRTrc1Ven = "";
+			A3697CRTrc1Obs = "";
+			A3701CRTrc1EftL = "";
+			AV67Aux_CRTrc2EntSai = "";
 			W01FL4_A3699CRTrc1VlrF = new decimal[1] ;
 			W01FL4_A3700CRTrc1VlrO = new decimal[1] ;
 			W01FL4_A6691CRTrc1ComV = new decimal[1] ;
@@ -69,65 +69,65 @@ namespace GeneXus.Programs {
 			W01FL6_A3719CRTrc2EntS = new string[] {""} ;
 			W01FL6_A3721CRTrc2PreT = new decimal[1] ;
 			W01FL6_A3723CRTrc2Qtd = new decimal[1] ;
-			Trc2ProductValue = "";
-			Trc2Number = "";
-			Trc2Color = "";
-			Trc2Lot = "";
-			Trc2Entry = "";
-			Trc2ProductDescription = "";
-			Trc2ItemCode = "";
-			Trc2EntryExit = "";
+			A3728CRTrc2ProV = "";
+			A3734CRTrc2Nro = "";
+			A3733CRTrc2Cor = "";
+			A3731CRTrc2Lot = "";
+			A9169CRTrc2Ent = "";
+			A3720CRTrc2ProD = "";
+			A8440CRTrc2CodC = "";
+			A3719CRTrc2EntS = "";
 			Gx_msg = "";
 			AV76Pgmname = "";
-			ProgramDescription = "";
-			OkFlag = "";
+			AV79Pgmdesc = "";
+			AV13OK = "";
 			AV11Logotipo = "";
 			AV80Logotipo_GXI = "";
-			SellerSelection = "";
+			AV45CRTrc1Ven = "";
 			W01FL7_A25CMEmpCod = new short[1] ;
 			W01FL7_A26CMFilCod = new short[1] ;
 			W01FL7_A1970CMFilAbrCx = new string[] {""} ;
 			W01FL7_A1600CMEmpUsaSe = new string[] {""} ;
 			W01FL7_A631CMEmpGerCo = new string[] {""} ;
 			W01FL7_A1902CMFilPreBa = new string[] {""} ;
-			BranchCashierAbbrev = "";
-			CompanyUsesSaleStock = "";
-			CompanyGeneratesCode = "";
-			BranchPreBalance = "";
-			CompanyUsesSaleWriteOff = "";
+			A1970CMFilAbrCx = "";
+			A1600CMEmpUsaSe = "";
+			A631CMEmpGerCo = "";
+			A1902CMFilPreBa = "";
+			AV38CMEmpUsaSenVdaBxa = "";
 			AV59CMEmpGerCodBarAut = "";
-			BranchPreBalanceSelection = "";
-			Trc2EntryExitSelection = "";
-			ClientDescriptionSelection = "";
-			Trc1ClientDescriptionSelection = "";
-			Trc1ObservationSelection = "";
+			AV60CMFilPreBal = "";
+			AV63CRTrc2EntSai = "";
+			AV27CRCliDes = "";
+			AV41CRTrc1CliDes = "";
+			AV43CRTrc1Obs = "";
 			// Slots are filled through a 1-based loop, so index LoopIndex-1 runs from 0 to 998.
 			// Every element starts as "" so none is null when read.
 			AV68DadosTrc = new string [999] ;
-			for ( LoopIndex = 1; LoopIndex <= 999; LoopIndex = (int)(LoopIndex+1) )
+			for ( GX_I = 1; GX_I <= 999; GX_I = (int)(GX_I+1) )
 			{
-				AV68DadosTrc[LoopIndex-1] = "";
+				AV68DadosTrc[GX_I-1] = "";
 			}
-			Trc2ProductDescriptionSelection = "";
+			AV58CRTrc2ProDes = "";
 			AV62Promocao = "";
-			Trc2ColorSelection = "";
-			Trc2NumberSelection = "";
+			AV70crtrc2cor = "";
+			AV71CRTrc2Nro = "";
 			// Same 1-based fill as above, covering indexes 0 to 19.
 			AV12Mensagens = new string [20] ;
-			for ( LoopIndex = 1; LoopIndex <= 20; LoopIndex = (int)(LoopIndex+1) )
+			for ( GX_I = 1; GX_I <= 20; GX_I = (int)(GX_I+1) )
 			{
-				AV12Mensagens[LoopIndex-1] = "";
+				AV12Mensagens[GX_I-1] = "";
 			}
 			GXt_char1 = "";
 			// DateTime.MinValue serves as the empty date here and in the other date fields.
-			NullDate = DateTime.MinValue;
-			LastMovementDate = DateTime.MinValue;
+			AV56DtaNul = DateTime.MinValue;
+			AV53CRMovDta_Ult = DateTime.MinValue;
 			AV48Mensagem1 = "";
 			AV49Mensagem2 = "";
 			AV50Mensagem3 = "";
 			AV51Mensagem4 = "";
 			AV52Mensagem5 = "";
-			BudgetDateTime = DateTime.MinValue;
+			AV22CROrcDtaHor = DateTime.MinValue;
 			W01FL8_A696CECrsCod = new string[] {""} ;
 			W01FL8_A678CEProFilCo = new short[1] ;
 			W01FL8_A915CEPCNCodBa = new long[1] ;
@@ -141,30 +141,30 @@ namespace GeneXus.Programs {
 			W01FL8_n924CEPCNCor_D = new bool[] {false} ;
 			W01FL8_A925CEPCNNro = new string[] {""} ;
 			W01FL8_A926CEPCNCor = new string[] {""} ;
-			ProductDescription = "";
-			PcnColorDescription = "";
-			PcnNumber = "";
-			PcnColor = "";
-			PcnColorDetail = "";
-			PcnDescription = "";
+			A514CEProDes = "";
+			A920CEPCNCorDe = "";
+			A925CEPCNNro = "";
+			A926CEPCNCor = "";
+			A924CEPCNCor_D = "";
+			A917CEPCNDes = "";
 			GXt_char2 = "";
 			W01FL9_A25CMEmpCod = new short[1] ;
 			W01FL9_A424CEProCod = new long[1] ;
 			W01FL9_n424CEProCod = new bool[] {false} ;
 			W01FL9_A618CEProPCN = new string[] {""} ;
 			W01FL9_A514CEProDes = new string[] {""} ;
-			ProductPcn = "";
-			PcnDescriptionSelection = "";
+			A618CEProPCN = "";
+			AV73CEPCNDes = "";
 			// Same 1-based fill, covering indexes 0 to 99.
 			AV14Programa_Autoridade = new string [100] ;
-			for ( LoopIndex = 1; LoopIndex <= 100; LoopIndex = (int)(LoopIndex+1) )
+			for ( GX_I = 1; GX_I <= 100; GX_I = (int)(GX_I+1) )
 			{
-				AV14Programa_Autoridade[LoopIndex-1] = "";
+				AV14Programa_Autoridade[GX_I-1] = "";
 			}
 			AV17V_Eventos = new string [100] ;
-			for ( LoopIndex = 1; LoopIndex <= 100; LoopIndex = (int)(LoopIndex+1) )
+			for ( GX_I = 1; GX_I <= 100; GX_I = (int)(GX_I+1) )
 			{
-				AV17V_Eventos[LoopIndex-1] = "";
+				AV17V_Eventos[GX_I-1] = "";
 			}
 			Gx_date = DateTime.MinValue;
 			IGxContext context1 = context;
@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
 			// Built only after every buffer listed in parms has been allocated.
 			pr_default = new GeneXus.Data.NTier.DataStoreProvider(context1, dataStoreHelper, parms);
 			reloadDynamicLists(0);
-			ProgramDescription = "Troca de Mercadoria com Work Panel";
+			AV79Pgmdesc = "Troca de Mercadoria com Work Panel";
 			// The date comes from the GeneXus context rather than the machine clock, and the
 			// header field is set to match it.
 			Gx_date = DateTimeUtil.Today( context);
@@ -185,7 +185,7 @@ namespace GeneXus.Programs {
 			// The program name is shown read-only in the header.
 			AV76Pgmname = "WCR13A";
 			edtavPgmname.setValue(AV76Pgmname);
-			ProgramDescription = "Troca de Mercadoria com Work Panel";
+			AV79Pgmdesc = "Troca de Mercadoria com Work Panel";
 			Gx_date = DateTimeUtil.Today( context);
 			edtavToday.setValue(Gx_date);
 			AV76Pgmname = "WCR13A";
@@ -198,7 +198,7 @@ namespace GeneXus.Programs {
 			edtavCmempnomfa.setEnabled(0);
 			edtavUsunom.setEnabled(0);
 			edtavPgmname.setEnabled(0);
-			V1Field.setEnabled(0);
+			edtavV1.setEnabled(0);
 			edtavEc.setEnabled(0);
 			edtavFilcod.setEnabled(0);
 		}
