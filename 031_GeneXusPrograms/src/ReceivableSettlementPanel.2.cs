@@ -80,7 +80,7 @@ namespace GeneXus.Programs {
                   // loading. Only the flag is set here; the repaint happens once, on line 80.
                   if ( ! subSf1.isLoading() )
                   {
-                     ((SettlementSubfileRow)subSf1.getCurrentElement()).setCMEmpCod( A25CMEmpCod );
+                     ((subwcr02d2__sf1)subSf1.getCurrentElement()).setCMEmpCod( A25CMEmpCod );
                      subSf1.refreshLineValue(subSf1.getSelectedElement());
                      subSf1_mustRepaint = true;
                   }
@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
                         // GXt_int1 is passed by ref and set to 0 before every call, so no value
                         // from an earlier call is carried in.
                         GXt_int1 = 0;
-                        new PaymentDetailPanel(context, remoteHandle, base.context ).execute( ref  AV15Ec, ref  AV16FilCod, ref  AV82CXCxaCheOut, ref  AV25CRCliCod, ref  AV24CMEmpNomFa, ref  AV23CRCliDes, ref  AV57VlrPag, ref  AV58VlrAcr, ref  AV60VlrDes, ref  AV179VlrResCapJrs, ref  AV61CRChaVlr, ref  AV39DtaPgt, ref  AV62CRMov6Obs, ref  AV63BaiOK, ref  AV180Chamar_PCR09CA, ref  AV65ImpRec, ref  AV66CRMov5Bco, ref  AV118CRMov5Age, ref  AV67CRMov5Chq, ref  AV68CRChANom, ref  AV69CRMov5CodC, ref  AV70CRMov6CCrCod, ref  AV71CRMOV6CCrDtaVct, ref  AV72CRChaOrg, ref  AV192Pgmname, ref  AV114Tel_Imp, ref  AV115CRCliSPC, ref  AV127CRChaIdx, ref  AV131Parcelou_Cheques, ref  AV135Parcelou_Cartoes, ref  AV53CRMov3Idx, ref  AV153Usar_Credito, ref  AV154CMUsuNomBxa, ref  AV155CRMov6TSTPOCF1, ref  GXt_int1, ref  AV175CRMov5TipBai, ref  AV17V1, ref  AV18UsuNom) ;
+                        new wcr02e3(context, remoteHandle, base.context ).execute( ref  AV15Ec, ref  AV16FilCod, ref  AV82CXCxaCheOut, ref  AV25CRCliCod, ref  AV24CMEmpNomFa, ref  AV23CRCliDes, ref  AV57VlrPag, ref  AV58VlrAcr, ref  AV60VlrDes, ref  AV179VlrResCapJrs, ref  AV61CRChaVlr, ref  AV39DtaPgt, ref  AV62CRMov6Obs, ref  AV63BaiOK, ref  AV180Chamar_PCR09CA, ref  AV65ImpRec, ref  AV66CRMov5Bco, ref  AV118CRMov5Age, ref  AV67CRMov5Chq, ref  AV68CRChANom, ref  AV69CRMov5CodC, ref  AV70CRMov6CCrCod, ref  AV71CRMOV6CCrDtaVct, ref  AV72CRChaOrg, ref  AV192Pgmname, ref  AV114Tel_Imp, ref  AV115CRCliSPC, ref  AV127CRChaIdx, ref  AV131Parcelou_Cheques, ref  AV135Parcelou_Cartoes, ref  AV53CRMov3Idx, ref  AV153Usar_Credito, ref  AV154CMUsuNomBxa, ref  AV155CRMov6TSTPOCF1, ref  GXt_int1, ref  AV175CRMov5TipBai, ref  AV17V1, ref  AV18UsuNom) ;
                         edtavEc.setValue( AV15Ec );
                         edtavFilcod.setValue( AV16FilCod );
                         edtavCxcxacheout.setValue( AV82CXCxaCheOut );
@@ -409,7 +409,7 @@ namespace GeneXus.Programs {
                                  }
                                  if ( ! subSf1.isLoading() )
                                  {
-                                    ((SettlementSubfileRow)subSf1.getCurrentElement()).setCMEmpCod( A25CMEmpCod );
+                                    ((subwcr02d2__sf1)subSf1.getCurrentElement()).setCMEmpCod( A25CMEmpCod );
                                     subSf1.refreshLineValue(subSf1.getSelectedElement());
                                     subSf1_mustRepaint = true;
                                  }

@@ -24,28 +24,28 @@ public partial class wcr02d2 : GXWorkpanel
    /// </summary>
    protected void variablesToSubfile29( )
    {
-      CurrentRow.setVSel( Selected);
-      CurrentRow.setCRMov3DtaV( Movement3DueDate);
-      CurrentRow.setCMFilCod( BranchId);
-      CurrentRow.setCRMov3Par( RowInstallmentNumber);
-      CurrentRow.setCRMovDta( MovementDate);
-      CurrentRow.setCRMovSeq( A2803CRMovSeq);
-      CurrentRow.setCRMov3VlrO( RowOriginalValue);
-      CurrentRow.setCRMov3VlAb( RowAbatementValue);
-      CurrentRow.setVVlrJrs( InterestAmount);
-      CurrentRow.setVDiasAtr( AV36DiasAtr);
-      CurrentRow.setVVlrDsc( DiscountAmount);
-      CurrentRow.setCRMov2Obs( Movement2Remarks);
-      CurrentRow.setCRMov2Obs1( Movement2Note1);
-      CurrentRow.setCRMov2Obs2( Movement2Note2);
-      CurrentRow.setCRMov3PrxC( RowNextPaymentFlag);
-      CurrentRow.setCRMov3BolD( Movement3SlipDate);
-      CurrentRow.setCRMov3FunP( Movement3PaymentFunction);
-      CurrentRow.setCMEmpCod( CompanyId);
-      CurrentRow.setCRMov2ComV( Movement2CommissionValue);
-      CurrentRow.setCRMov3Idx( A2862CRMov3Idx);
-      CurrentRow.setCRMov3ConV( RowContractValue);
-      CurrentRow.setCRMov3DtaE( Movement3IssueDate);
+      subwcr02d2__sf1.setVSel( AV43Sel);
+      subwcr02d2__sf1.setCRMov3DtaV( A2844CRMov3DtaV);
+      subwcr02d2__sf1.setCMFilCod( A26CMFilCod);
+      subwcr02d2__sf1.setCRMov3Par( A2877CRMov3Par);
+      subwcr02d2__sf1.setCRMovDta( A2802CRMovDta);
+      subwcr02d2__sf1.setCRMovSeq( A2803CRMovSeq);
+      subwcr02d2__sf1.setCRMov3VlrO( A2842CRMov3VlrO);
+      subwcr02d2__sf1.setCRMov3VlAb( A2843CRMov3VlAb);
+      subwcr02d2__sf1.setVVlrJrs( AV35VlrJrs);
+      subwcr02d2__sf1.setVDiasAtr( AV36DiasAtr);
+      subwcr02d2__sf1.setVVlrDsc( AV50VlrDsc);
+      subwcr02d2__sf1.setCRMov2Obs( A2745CRMov2Obs);
+      subwcr02d2__sf1.setCRMov2Obs1( A2749CRMov2Obs1);
+      subwcr02d2__sf1.setCRMov2Obs2( A2750CRMov2Obs2);
+      subwcr02d2__sf1.setCRMov3PrxC( A2852CRMov3PrxC);
+      subwcr02d2__sf1.setCRMov3BolD( A9052CRMov3BolD);
+      subwcr02d2__sf1.setCRMov3FunP( A3101CRMov3FunP);
+      subwcr02d2__sf1.setCMEmpCod( A25CMEmpCod);
+      subwcr02d2__sf1.setCRMov2ComV( A2794CRMov2ComV);
+      subwcr02d2__sf1.setCRMov3Idx( A2862CRMov3Idx);
+      subwcr02d2__sf1.setCRMov3ConV( A3104CRMov3ConV);
+      subwcr02d2__sf1.setCRMov3DtaE( A2864CRMov3DtaE);
    }
 
    /// <summary>
@@ -54,28 +54,28 @@ public partial class wcr02d2 : GXWorkpanel
    /// </summary>
    protected void subfileToVariables29( )
    {
-      Selected = CurrentRow.getVSel();
-      Movement3DueDate = CurrentRow.getCRMov3DtaV();
-      BranchId = CurrentRow.getCMFilCod();
-      RowInstallmentNumber = CurrentRow.getCRMov3Par();
-      MovementDate = CurrentRow.getCRMovDta();
-      A2803CRMovSeq = CurrentRow.getCRMovSeq();
-      RowOriginalValue = CurrentRow.getCRMov3VlrO();
-      RowAbatementValue = CurrentRow.getCRMov3VlAb();
-      InterestAmount = CurrentRow.getVVlrJrs();
-      AV36DiasAtr = CurrentRow.getVDiasAtr();
-      DiscountAmount = CurrentRow.getVVlrDsc();
-      Movement2Remarks = CurrentRow.getCRMov2Obs();
-      Movement2Note1 = CurrentRow.getCRMov2Obs1();
-      Movement2Note2 = CurrentRow.getCRMov2Obs2();
-      RowNextPaymentFlag = CurrentRow.getCRMov3PrxC();
-      Movement3SlipDate = CurrentRow.getCRMov3BolD();
-      Movement3PaymentFunction = CurrentRow.getCRMov3FunP();
-      CompanyId = CurrentRow.getCMEmpCod();
-      Movement2CommissionValue = CurrentRow.getCRMov2ComV();
-      A2862CRMov3Idx = CurrentRow.getCRMov3Idx();
-      RowContractValue = CurrentRow.getCRMov3ConV();
-      Movement3IssueDate = CurrentRow.getCRMov3DtaE();
+      AV43Sel = subwcr02d2__sf1.getVSel();
+      A2844CRMov3DtaV = subwcr02d2__sf1.getCRMov3DtaV();
+      A26CMFilCod = subwcr02d2__sf1.getCMFilCod();
+      A2877CRMov3Par = subwcr02d2__sf1.getCRMov3Par();
+      A2802CRMovDta = subwcr02d2__sf1.getCRMovDta();
+      A2803CRMovSeq = subwcr02d2__sf1.getCRMovSeq();
+      A2842CRMov3VlrO = subwcr02d2__sf1.getCRMov3VlrO();
+      A2843CRMov3VlAb = subwcr02d2__sf1.getCRMov3VlAb();
+      AV35VlrJrs = subwcr02d2__sf1.getVVlrJrs();
+      AV36DiasAtr = subwcr02d2__sf1.getVDiasAtr();
+      AV50VlrDsc = subwcr02d2__sf1.getVVlrDsc();
+      A2745CRMov2Obs = subwcr02d2__sf1.getCRMov2Obs();
+      A2749CRMov2Obs1 = subwcr02d2__sf1.getCRMov2Obs1();
+      A2750CRMov2Obs2 = subwcr02d2__sf1.getCRMov2Obs2();
+      A2852CRMov3PrxC = subwcr02d2__sf1.getCRMov3PrxC();
+      A9052CRMov3BolD = subwcr02d2__sf1.getCRMov3BolD();
+      A3101CRMov3FunP = subwcr02d2__sf1.getCRMov3FunP();
+      A25CMEmpCod = subwcr02d2__sf1.getCMEmpCod();
+      A2794CRMov2ComV = subwcr02d2__sf1.getCRMov2ComV();
+      A2862CRMov3Idx = subwcr02d2__sf1.getCRMov3Idx();
+      A3104CRMov3ConV = subwcr02d2__sf1.getCRMov3ConV();
+      A2864CRMov3DtaE = subwcr02d2__sf1.getCRMov3DtaE();
    }
 
    public override void VariablesToControls( )
@@ -86,31 +86,31 @@ public partial class wcr02d2 : GXWorkpanel
       {
          return  ;
       }
-      edtavCmempnomfa.setValue( CompanyName);
-      edtavUsunom.setValue( UserName);
+      edtavCmempnomfa.setValue( AV24CMEmpNomFa);
+      edtavUsunom.setValue( AV18UsuNom);
       edtavPgmname.setValue( AV192Pgmname);
       edtavToday.setValue( Gx_date);
-      Value1Field.setValue( Version1);
-      edtavEc.setValue( CompanyCode);
-      edtavFilcod.setValue( BranchCode);
+      edtavV1.setValue( AV17V1);
+      edtavEc.setValue( AV15Ec);
+      edtavFilcod.setValue( AV16FilCod);
       edtavTotal.setValue( AV19Total);
-      edtavCrclicod.setValue( ClientCode);
-      edtavCrclides.setValue( ClientDescription);
-      edtavTotger.setValue( GrandTotal);
-      edtavCmempcarjr.setValue( LateInterestCharge);
+      edtavCrclicod.setValue( AV25CRCliCod);
+      edtavCrclides.setValue( AV23CRCliDes);
+      edtavTotger.setValue( AV37TotGer);
+      edtavCmempcarjr.setValue( AV38CMEmpCarJr);
       edtavDtapgt.setValue( PaymentDate);
-      SettlementInstallmentField.setValue( SettlementInstallment);
-      SettlementInterestField.setValue( SettlementInterest);
-      SettlementTotalField.setValue( SettledTotal);
-      edtavTotdsc.setValue( TotalDiscount);
-      SettlementDiscountField.setValue( SettlementDiscount);
-      chkavCfgautprg.setValue( AutoProgramConfig);
-      edtavCrmov2obs.setValue( Movement2Note);
+      edtavBxavlrpar.setValue( AV44BxaVlrPar);
+      edtavBxavlrjrs.setValue( AV45BxaVlrJrs);
+      edtavBxavlrtot.setValue( AV46BxaVlrTot);
+      edtavTotdsc.setValue( AV51TotDsc);
+      edtavBxavlrdsc.setValue( AV52BxaVlrDsc);
+      chkavCfgautprg.setValue( AV119CfgAutPrg);
+      edtavCrmov2obs.setValue( AV120CRMov2Obs);
       chkavTratar_vencimento.setValue( AV128Tratar_Vencimento);
-      edtavDtafin.setValue( EndDate);
-      edtavDtaini.setValue( StartDate);
-      edtavTotjrs.setValue( TotalInterest);
-      edtavCrmov2nronf.setValue( InvoiceNumber);
+      edtavDtafin.setValue( AV130DtaFin);
+      edtavDtaini.setValue( AV129DtaIni);
+      edtavTotjrs.setValue( AV20TotJrs);
+      edtavCrmov2nronf.setValue( AV187CRMov2NroNf);
       edtavCxcxacheout.setValue( AV82CXCxaCheOut);
    }
 
@@ -123,56 +123,56 @@ public partial class wcr02d2 : GXWorkpanel
       }
       // Each value is read and then written straight back, so the field shows the value in the
       // form the variable holds it.
-      CompanyName = edtavCmempnomfa.getValue();
-      edtavCmempnomfa.setValue( CompanyName);
-      UserName = edtavUsunom.getValue();
-      edtavUsunom.setValue( UserName);
+      AV24CMEmpNomFa = edtavCmempnomfa.getValue();
+      edtavCmempnomfa.setValue( AV24CMEmpNomFa);
+      AV18UsuNom = edtavUsunom.getValue();
+      edtavUsunom.setValue( AV18UsuNom);
       AV192Pgmname = edtavPgmname.getValue();
       edtavPgmname.setValue( AV192Pgmname);
       Gx_date = edtavToday.getValue();
       edtavToday.setValue( Gx_date);
-      Version1 = Value1Field.getValue();
-      Value1Field.setValue( Version1);
-      CompanyCode = edtavEc.getValue();
-      edtavEc.setValue( CompanyCode);
-      BranchCode = edtavFilcod.getValue();
-      edtavFilcod.setValue( BranchCode);
+      AV17V1 = edtavV1.getValue();
+      edtavV1.setValue( AV17V1);
+      AV15Ec = edtavEc.getValue();
+      edtavEc.setValue( AV15Ec);
+      AV16FilCod = edtavFilcod.getValue();
+      edtavFilcod.setValue( AV16FilCod);
       AV19Total = edtavTotal.getValue();
       edtavTotal.setValue( AV19Total);
-      ClientCode = edtavCrclicod.getValue();
-      edtavCrclicod.setValue( ClientCode);
-      ClientDescription = edtavCrclides.getValue();
-      edtavCrclides.setValue( ClientDescription);
-      GrandTotal = edtavTotger.getValue();
-      edtavTotger.setValue( GrandTotal);
-      LateInterestCharge = edtavCmempcarjr.getValue();
-      edtavCmempcarjr.setValue( LateInterestCharge);
+      AV25CRCliCod = edtavCrclicod.getValue();
+      edtavCrclicod.setValue( AV25CRCliCod);
+      AV23CRCliDes = edtavCrclides.getValue();
+      edtavCrclides.setValue( AV23CRCliDes);
+      AV37TotGer = edtavTotger.getValue();
+      edtavTotger.setValue( AV37TotGer);
+      AV38CMEmpCarJr = edtavCmempcarjr.getValue();
+      edtavCmempcarjr.setValue( AV38CMEmpCarJr);
       PaymentDate = edtavDtapgt.getValue();
       edtavDtapgt.setValue( PaymentDate);
-      SettlementInstallment = SettlementInstallmentField.getValue();
-      SettlementInstallmentField.setValue( SettlementInstallment);
-      SettlementInterest = SettlementInterestField.getValue();
-      SettlementInterestField.setValue( SettlementInterest);
-      SettledTotal = SettlementTotalField.getValue();
-      SettlementTotalField.setValue( SettledTotal);
-      TotalDiscount = edtavTotdsc.getValue();
-      edtavTotdsc.setValue( TotalDiscount);
-      SettlementDiscount = SettlementDiscountField.getValue();
-      SettlementDiscountField.setValue( SettlementDiscount);
-      AutoProgramConfig = chkavCfgautprg.getValue();
-      chkavCfgautprg.setValue( AutoProgramConfig);
-      Movement2Note = edtavCrmov2obs.getValue();
-      edtavCrmov2obs.setValue( Movement2Note);
+      AV44BxaVlrPar = edtavBxavlrpar.getValue();
+      edtavBxavlrpar.setValue( AV44BxaVlrPar);
+      AV45BxaVlrJrs = edtavBxavlrjrs.getValue();
+      edtavBxavlrjrs.setValue( AV45BxaVlrJrs);
+      AV46BxaVlrTot = edtavBxavlrtot.getValue();
+      edtavBxavlrtot.setValue( AV46BxaVlrTot);
+      AV51TotDsc = edtavTotdsc.getValue();
+      edtavTotdsc.setValue( AV51TotDsc);
+      AV52BxaVlrDsc = edtavBxavlrdsc.getValue();
+      edtavBxavlrdsc.setValue( AV52BxaVlrDsc);
+      AV119CfgAutPrg = chkavCfgautprg.getValue();
+      chkavCfgautprg.setValue( AV119CfgAutPrg);
+      AV120CRMov2Obs = edtavCrmov2obs.getValue();
+      edtavCrmov2obs.setValue( AV120CRMov2Obs);
       AV128Tratar_Vencimento = chkavTratar_vencimento.getValue();
       chkavTratar_vencimento.setValue( AV128Tratar_Vencimento);
-      EndDate = edtavDtafin.getValue();
-      edtavDtafin.setValue( EndDate);
-      StartDate = edtavDtaini.getValue();
-      edtavDtaini.setValue( StartDate);
-      TotalInterest = edtavTotjrs.getValue();
-      edtavTotjrs.setValue( TotalInterest);
-      InvoiceNumber = edtavCrmov2nronf.getValue();
-      edtavCrmov2nronf.setValue( InvoiceNumber);
+      AV130DtaFin = edtavDtafin.getValue();
+      edtavDtafin.setValue( AV130DtaFin);
+      AV129DtaIni = edtavDtaini.getValue();
+      edtavDtaini.setValue( AV129DtaIni);
+      AV20TotJrs = edtavTotjrs.getValue();
+      edtavTotjrs.setValue( AV20TotJrs);
+      AV187CRMov2NroNf = edtavCrmov2nronf.getValue();
+      edtavCrmov2nronf.setValue( AV187CRMov2NroNf);
       AV82CXCxaCheOut = edtavCxcxacheout.getValue();
       edtavCxcxacheout.setValue( AV82CXCxaCheOut);
    }
@@ -187,13 +187,13 @@ public partial class wcr02d2 : GXWorkpanel
       this.ControlsToVariables();
       if ( subSf1.inValidElement() )
       {
-         CurrentRow = (SettlementSubfileRow)(subSf1.getCurrentElement());
+         subwcr02d2__sf1 = (subwcr02d2__sf1)(subSf1.getCurrentElement());
       }
       else
       {
          // With no valid current element, an empty row is used, so the row variables fall back to
          // that row's defaults instead of keeping the previous line's values.
-         CurrentRow = new SettlementSubfileRow();
+         subwcr02d2__sf1 = new subwcr02d2__sf1();
       }
       subfileToVariables29( ) ;
    }
@@ -201,18 +201,18 @@ public partial class wcr02d2 : GXWorkpanel
    protected void eventLevelResetContext( )
    {
       variablesToSubfile29( ) ;
-      subSf1.refreshLineValue(CurrentRow);
+      subSf1.refreshLineValue(subwcr02d2__sf1);
    }
 
    protected void reloadGridRow( )
    {
       if ( subSf1.inValidElement() )
       {
-         CurrentRow = (SettlementSubfileRow)(subSf1.getCurrentElement());
+         subwcr02d2__sf1 = (subwcr02d2__sf1)(subSf1.getCurrentElement());
       }
       else
       {
-         CurrentRow = new SettlementSubfileRow();
+         subwcr02d2__sf1 = new subwcr02d2__sf1();
       }
       subfileToVariables29( ) ;
    }
@@ -242,56 +242,56 @@ public partial class wcr02d2 : GXWorkpanel
          }
       }
       else if ( bttBtn_help1.isEventSource(eventSource) ) {
-         OnHelpRequested ();
+         E25VA62 ();
       }
       else if ( bttBtn_enter1.isEventSource(eventSource) ) {
-         OnEnterPressed ();
+         E14VA62 ();
       }
       else if ( bttButtonelement1.isEventSource(eventSource) ) {
-         OnHelpRequested ();
+         E25VA62 ();
       }
       else if ( bttButtonelement2.isEventSource(eventSource) ) {
-         OnEnterPressed ();
+         E14VA62 ();
       }
       else if ( bttButtonelement4.isEventSource(eventSource) ) {
-         OnF9Pressed ();
+         E20VA62 ();
       }
       else if ( bttBtvertodfil.isEventSource(eventSource) ) {
-         OnBackToFilter ();
+         E24VA62 ();
       }
       else if ( bttBtvertodfil1.isEventSource(eventSource) ) {
          // Same handler as F12 in keyEventDispatch.
          ProcessSettlement ();
       }
       else if ( bttButtonelement5.isEventSource(eventSource) ) {
-         OnF3Pressed ();
+         E18VA62 ();
       }
       else if ( bttButtonelement6.isEventSource(eventSource) ) {
-         OnF2Pressed ();
+         E17VA62 ();
       }
       else if ( bttButtonelement7.isEventSource(eventSource) ) {
-         OnF4Pressed ();
+         E19VA62 ();
       }
       else if ( bttButtonelement8.isEventSource(eventSource) ) {
-         OnButton8Click ();
+         E27VA62 ();
       }
       else if ( bttButtonelement9.isEventSource(eventSource) ) {
-         OnButton9Click ();
+         E28VA62 ();
       }
       else if ( bttButtonelement10.isEventSource(eventSource) ) {
-         OnButton10Click ();
+         E29VA62 ();
       }
-      else if ( ObservationButton.isEventSource(eventSource) ) {
-         OnObservationClick ();
+      else if ( bttBtnobs.isEventSource(eventSource) ) {
+         E22VA62 ();
       }
       else if ( bttButtonelement11.isEventSource(eventSource) ) {
-         OnButton11Click ();
+         E23VA62 ();
       }
       else if ( bttButtonelement12.isEventSource(eventSource) ) {
-         OnF7Pressed ();
+         E21VA62 ();
       }
       else if ( subSf1.isEventSource(eventSource) ) {
-         OnEnterPressed ();
+         E14VA62 ();
       }
    }
 
@@ -309,8 +309,8 @@ public partial class wcr02d2 : GXWorkpanel
       else if ( edtavToday.isEventSource(eventSource) ) {
          setGXCursor( edtavToday.getGXCursor() );
       }
-      else if ( Value1Field.isEventSource(eventSource) ) {
-         setGXCursor( Value1Field.getGXCursor() );
+      else if ( edtavV1.isEventSource(eventSource) ) {
+         setGXCursor( edtavV1.getGXCursor() );
       }
       else if ( edtavEc.isEventSource(eventSource) ) {
          setGXCursor( edtavEc.getGXCursor() );
@@ -336,20 +336,20 @@ public partial class wcr02d2 : GXWorkpanel
       else if ( edtavDtapgt.isEventSource(eventSource) ) {
          setGXCursor( edtavDtapgt.getGXCursor() );
       }
-      else if ( SettlementInstallmentField.isEventSource(eventSource) ) {
-         setGXCursor( SettlementInstallmentField.getGXCursor() );
+      else if ( edtavBxavlrpar.isEventSource(eventSource) ) {
+         setGXCursor( edtavBxavlrpar.getGXCursor() );
       }
-      else if ( SettlementInterestField.isEventSource(eventSource) ) {
-         setGXCursor( SettlementInterestField.getGXCursor() );
+      else if ( edtavBxavlrjrs.isEventSource(eventSource) ) {
+         setGXCursor( edtavBxavlrjrs.getGXCursor() );
       }
-      else if ( SettlementTotalField.isEventSource(eventSource) ) {
-         setGXCursor( SettlementTotalField.getGXCursor() );
+      else if ( edtavBxavlrtot.isEventSource(eventSource) ) {
+         setGXCursor( edtavBxavlrtot.getGXCursor() );
       }
       else if ( edtavTotdsc.isEventSource(eventSource) ) {
          setGXCursor( edtavTotdsc.getGXCursor() );
       }
-      else if ( SettlementDiscountField.isEventSource(eventSource) ) {
-         setGXCursor( SettlementDiscountField.getGXCursor() );
+      else if ( edtavBxavlrdsc.isEventSource(eventSource) ) {
+         setGXCursor( edtavBxavlrdsc.getGXCursor() );
       }
       else if ( chkavCfgautprg.isEventSource(eventSource) ) {
          setGXCursor( chkavCfgautprg.getGXCursor() );
@@ -385,18 +385,18 @@ public partial class wcr02d2 : GXWorkpanel
    {
       // Only the payment date field has a focus handler; focus on any other control is ignored.
       if ( edtavDtapgt.isEventSource(eventSource) ) {
-         OnPaymentDateFocus ();
+         E15VA62 ();
       }
    }
 
    public override void updateAttributes( object eventSource )
    {
       if ( edtavCmempnomfa.isEventSource(eventSource) ) {
-         CompanyName = edtavCmempnomfa.getValue();
+         AV24CMEmpNomFa = edtavCmempnomfa.getValue();
          return  ;
       }
       if ( edtavUsunom.isEventSource(eventSource) ) {
-         UserName = edtavUsunom.getValue();
+         AV18UsuNom = edtavUsunom.getValue();
          return  ;
       }
       if ( edtavPgmname.isEventSource(eventSource) ) {
@@ -407,16 +407,16 @@ public partial class wcr02d2 : GXWorkpanel
          Gx_date = edtavToday.getValue();
          return  ;
       }
-      if ( Value1Field.isEventSource(eventSource) ) {
-         Version1 = Value1Field.getValue();
+      if ( edtavV1.isEventSource(eventSource) ) {
+         AV17V1 = edtavV1.getValue();
          return  ;
       }
       if ( edtavEc.isEventSource(eventSource) ) {
-         CompanyCode = edtavEc.getValue();
+         AV15Ec = edtavEc.getValue();
          return  ;
       }
       if ( edtavFilcod.isEventSource(eventSource) ) {
-         BranchCode = edtavFilcod.getValue();
+         AV16FilCod = edtavFilcod.getValue();
          return  ;
       }
       if ( edtavTotal.isEventSource(eventSource) ) {
@@ -424,51 +424,51 @@ public partial class wcr02d2 : GXWorkpanel
          return  ;
       }
       if ( edtavCrclicod.isEventSource(eventSource) ) {
-         ClientCode = edtavCrclicod.getValue();
+         AV25CRCliCod = edtavCrclicod.getValue();
          return  ;
       }
       if ( edtavCrclides.isEventSource(eventSource) ) {
-         ClientDescription = edtavCrclides.getValue();
+         AV23CRCliDes = edtavCrclides.getValue();
          return  ;
       }
       if ( edtavTotger.isEventSource(eventSource) ) {
-         GrandTotal = edtavTotger.getValue();
+         AV37TotGer = edtavTotger.getValue();
          return  ;
       }
       if ( edtavCmempcarjr.isEventSource(eventSource) ) {
-         LateInterestCharge = edtavCmempcarjr.getValue();
+         AV38CMEmpCarJr = edtavCmempcarjr.getValue();
          return  ;
       }
       if ( edtavDtapgt.isEventSource(eventSource) ) {
          PaymentDate = edtavDtapgt.getValue();
          return  ;
       }
-      if ( SettlementInstallmentField.isEventSource(eventSource) ) {
-         SettlementInstallment = SettlementInstallmentField.getValue();
+      if ( edtavBxavlrpar.isEventSource(eventSource) ) {
+         AV44BxaVlrPar = edtavBxavlrpar.getValue();
          return  ;
       }
-      if ( SettlementInterestField.isEventSource(eventSource) ) {
-         SettlementInterest = SettlementInterestField.getValue();
+      if ( edtavBxavlrjrs.isEventSource(eventSource) ) {
+         AV45BxaVlrJrs = edtavBxavlrjrs.getValue();
          return  ;
       }
-      if ( SettlementTotalField.isEventSource(eventSource) ) {
-         SettledTotal = SettlementTotalField.getValue();
+      if ( edtavBxavlrtot.isEventSource(eventSource) ) {
+         AV46BxaVlrTot = edtavBxavlrtot.getValue();
          return  ;
       }
       if ( edtavTotdsc.isEventSource(eventSource) ) {
-         TotalDiscount = edtavTotdsc.getValue();
+         AV51TotDsc = edtavTotdsc.getValue();
          return  ;
       }
-      if ( SettlementDiscountField.isEventSource(eventSource) ) {
-         SettlementDiscount = SettlementDiscountField.getValue();
+      if ( edtavBxavlrdsc.isEventSource(eventSource) ) {
+         AV52BxaVlrDsc = edtavBxavlrdsc.getValue();
          return  ;
       }
       if ( chkavCfgautprg.isEventSource(eventSource) ) {
-         AutoProgramConfig = chkavCfgautprg.getValue();
+         AV119CfgAutPrg = chkavCfgautprg.getValue();
          return  ;
       }
       if ( edtavCrmov2obs.isEventSource(eventSource) ) {
-         Movement2Note = edtavCrmov2obs.getValue();
+         AV120CRMov2Obs = edtavCrmov2obs.getValue();
          return  ;
       }
       if ( chkavTratar_vencimento.isEventSource(eventSource) ) {
@@ -476,19 +476,19 @@ public partial class wcr02d2 : GXWorkpanel
          return  ;
       }
       if ( edtavDtafin.isEventSource(eventSource) ) {
-         EndDate = edtavDtafin.getValue();
+         AV130DtaFin = edtavDtafin.getValue();
          return  ;
       }
       if ( edtavDtaini.isEventSource(eventSource) ) {
-         StartDate = edtavDtaini.getValue();
+         AV129DtaIni = edtavDtaini.getValue();
          return  ;
       }
       if ( edtavTotjrs.isEventSource(eventSource) ) {
-         TotalInterest = edtavTotjrs.getValue();
+         AV20TotJrs = edtavTotjrs.getValue();
          return  ;
       }
       if ( edtavCrmov2nronf.isEventSource(eventSource) ) {
-         InvoiceNumber = edtavCrmov2nronf.getValue();
+         AV187CRMov2NroNf = edtavCrmov2nronf.getValue();
          return  ;
       }
       if ( edtavCxcxacheout.isEventSource(eventSource) ) {
@@ -505,19 +505,19 @@ public partial class wcr02d2 : GXWorkpanel
          // The handler may move the grid's current row, so the row in use before it ran is saved
          // here and put back afterwards; later reads and writes then still go to the row the user
          // was on.
-         SettlementSubfileRow gxfc_subfileControl = CurrentRow;
+         subwcr02d2__sf1 gxfc_subfileControl = subwcr02d2__sf1;
          OnSubfileChanged ();
-         CurrentRow = gxfc_subfileControl;
+         subwcr02d2__sf1 = gxfc_subfileControl;
          return  ;
       }
       if ( subSf1.getColumn(0).isEventSource(eventSource) ) {
-         OnRowClick ();
+         E16VA62 ();
          return  ;
       }
       // Toggling the due-date handling checkbox triggers its handler at once, without waiting for
       // Enter.
       if ( chkavTratar_vencimento.isEventSource(eventSource) ) {
-         OnHandleDueDateChanged ();
+         E30VA62 ();
          return  ;
       }
    }
@@ -531,23 +531,23 @@ public partial class wcr02d2 : GXWorkpanel
                                           int keyCode )
    {
       if ( keyCode == UIFactory.getKeyCodes().getF2() ) {
-         OnF2Pressed ();
+         E17VA62 ();
          return true;
       }
       if ( keyCode == UIFactory.getKeyCodes().getF3() ) {
-         OnF3Pressed ();
+         E18VA62 ();
          return true;
       }
       if ( keyCode == UIFactory.getKeyCodes().getF4() ) {
-         OnF4Pressed ();
+         E19VA62 ();
          return true;
       }
       if ( keyCode == UIFactory.getKeyCodes().getF7() ) {
-         OnF7Pressed ();
+         E21VA62 ();
          return true;
       }
       if ( keyCode == UIFactory.getKeyCodes().getF9() ) {
-         OnF9Pressed ();
+         E20VA62 ();
          return true;
       }
       if ( keyCode == UIFactory.getKeyCodes().getF12() ) {
@@ -556,16 +556,16 @@ public partial class wcr02d2 : GXWorkpanel
          return true;
       }
       if ( keyCode == UIFactory.getKeyCodes().getF1() ) {
-         OnF1Pressed ();
+         E31VA62 ();
          return true;
       }
       if ( keyCode == UIFactory.getKeyCodes().getF13() ) {
          // F13 opens help, as do bttBtn_help1 and bttButtonelement1.
-         OnHelpRequested ();
+         E25VA62 ();
          return true;
       }
       if ( this.triggerEventEnter(eventSource, keyCode) ) {
-         OnEnterPressed ();
+         E14VA62 ();
          return true;
       }
       return false;

@@ -13,13 +13,13 @@ namespace GeneXus.Programs
 	{
 		public override void initialize( )
 		{
-			CurrentRow = new SettlementSubfileRow();
+			subwcr02d2__sf1 = new subwcr02d2__sf1();
 			CommandBuffer = "" ;
 			Movement2InvoiceNo = "" ;
 			ShowAllFilters = "" ;
 			Movement2Extra = "" ;
 			// DateTime.MinValue stands for "no date" throughout this panel.
-			MovementDate = DateTime.MinValue;
+			A2802CRMovDta = DateTime.MinValue;
 			AV22Flag1 = "" ;
 			A2847CRMov3Flag = "" ;
 			// These one-slot arrays are row buffers for the data store and must exist before the
@@ -27,52 +27,52 @@ namespace GeneXus.Programs
 			// assigning a new array to any of these fields afterwards would leave it reading stale
 			// buffers.
 			BankCodes = new short[1] ;
-			Movement2ClientCodes = new long[1] ;
+			W00A62_A2747CRMov2CodC = new long[1] ;
 			// Each Nulls array pairs with the value array before it and marks whether that column
 			// came back null. Keep the pairs together.
-			Movement2ClientCodeNulls = new bool[] {false} ;
-			Movement2NumberN = new long[1] ;
-			InvoiceFileList = new string[] {""} ;
-			Movement2NumberC = new long[1] ;
-			ClientCreditValueList = new decimal[1] ;
-			ClientCreditValueNulls = new bool[] {false} ;
+			W00A62_n2747CRMov2CodC = new bool[] {false} ;
+			W00A62_A8708CRMov2NroN = new long[1] ;
+			W00A62_A2987CRMov2NFiE = new string[] {""} ;
+			W00A62_A2742CRMov2NroC = new long[1] ;
+			W00A62_A3312CRCliVlrCr = new decimal[1] ;
+			W00A62_n3312CRCliVlrCr = new bool[] {false} ;
 			W00A62_A2847CRMov3Flag = new string[] {""} ;
-			Movement3ClientCodes = new long[1] ;
-			Movement3IssueDates = new DateTime[] {DateTime.MinValue} ;
-			Movement3ContractValues = new decimal[1] ;
+			W00A62_A2841CRMov3CodC = new long[1] ;
+			W00A62_A2864CRMov3DtaE = new DateTime[] {DateTime.MinValue} ;
+			W00A62_A3104CRMov3ConV = new decimal[1] ;
 			W00A62_A2862CRMov3Idx = new string[] {""} ;
-			Movement3PaymentFunctions = new string[] {""} ;
-			Movement3NextCodes = new short[1] ;
-			Movement2Note2Values = new string[] {""} ;
-			Movement2Note1Values = new string[] {""} ;
-			Movement2RemarkValues = new string[] {""} ;
-			Movement3OpenValues = new decimal[1] ;
-			Movement3OriginalValues = new decimal[1] ;
+			W00A62_A3101CRMov3FunP = new string[] {""} ;
+			W00A62_A2852CRMov3PrxC = new short[1] ;
+			W00A62_A2750CRMov2Obs2 = new string[] {""} ;
+			W00A62_A2749CRMov2Obs1 = new string[] {""} ;
+			W00A62_A2745CRMov2Obs = new string[] {""} ;
+			W00A62_A2843CRMov3VlAb = new decimal[1] ;
+			W00A62_A2842CRMov3VlrO = new decimal[1] ;
 			W00A62_A2803CRMovSeq = new int[1] ;
-			MovementDateList = new DateTime[] {DateTime.MinValue} ;
-			Movement3Parcels = new short[1] ;
-			Movement3DueDates = new DateTime[] {DateTime.MinValue} ;
-			Movement3BankCodes = new long[1] ;
-			Movement3BaseNumbers = new long[1] ;
-			Movement3SlipAmounts = new short[1] ;
-			Movement3SlipAmountNulls = new bool[] {false} ;
-			Movement3BankCodeValues = new short[1] ;
-			BranchCodes = new short[1] ;
-			CompanyCodes = new short[1] ;
-			Movement2CommissionValues = new string[] {""} ;
+			W00A62_A2802CRMovDta = new DateTime[] {DateTime.MinValue} ;
+			W00A62_A2877CRMov3Par = new short[1] ;
+			W00A62_A2844CRMov3DtaV = new DateTime[] {DateTime.MinValue} ;
+			W00A62_A2807CRMov3CodB = new long[1] ;
+			W00A62_A9828CRMov3BasN = new long[1] ;
+			W00A62_A9702CRMov3BolA = new short[1] ;
+			W00A62_n9702CRMov3BolA = new bool[] {false} ;
+			W00A62_A3099CRMov3BcoC = new short[1] ;
+			W00A62_A26CMFilCod = new short[1] ;
+			W00A62_A25CMEmpCod = new short[1] ;
+			W00A62_A2794CRMov2ComV = new string[] {""} ;
 			W00A62_A2748CRMov2Flag = new string[] {""} ;
-			Movement2SaleCodes = new string[] {""} ;
-			Movement3IssueDate = DateTime.MinValue;
+			W00A62_A2767CRMov2VdaC = new string[] {""} ;
+			A2864CRMov3DtaE = DateTime.MinValue;
 			A2862CRMov3Idx = "" ;
-			Movement3PaymentFunction = "" ;
-			Movement2Note2 = "" ;
-			Movement2Note1 = "" ;
-			Movement2Remarks = "" ;
-			Movement3DueDate = DateTime.MinValue;
-			Movement2CommissionValue = "" ;
+			A3101CRMov3FunP = "" ;
+			A2750CRMov2Obs2 = "" ;
+			A2749CRMov2Obs1 = "" ;
+			A2745CRMov2Obs = "" ;
+			A2844CRMov3DtaV = DateTime.MinValue;
+			A2794CRMov2ComV = "" ;
 			A2748CRMov2Flag = "" ;
 			Movement2SaleCode = "" ;
-			Movement3SlipDate = "" ;
+			A9052CRMov3BolD = "" ;
 			Gx_msg = "" ;
 			AV192Pgmname = "" ;
 			ProgramDescription = "" ;
@@ -81,17 +81,17 @@ namespace GeneXus.Programs
 			AV196Logotipo_GXI = "" ;
 			UsesSettlementPassword = "" ;
 			AV128Tratar_Vencimento = "" ;
-			StartDate = DateTime.MinValue;
-			EndDate = DateTime.MinValue;
-			BranchRowCodes = new short[1] ;
-			CompanyRowCodes = new short[1] ;
-			CompanyInterestRates = new short[1] ;
-			CompanyBankOfficeFlags = new string[] {""} ;
-			BranchUsesPhones = new string[] {""} ;
-			BranchCreditTypes = new short[1] ;
-			BranchPrintPreferences = new string[] {""} ;
-			BranchClients = new short[1] ;
-			BranchUsesCredits = new string[] {""} ;
+			AV129DtaIni = DateTime.MinValue;
+			AV130DtaFin = DateTime.MinValue;
+			W00A63_A26CMFilCod = new short[1] ;
+			W00A63_A25CMEmpCod = new short[1] ;
+			W00A63_A1579CMEmpCarJr = new short[1] ;
+			W00A63_A1619CMEmpBOF = new string[] {""} ;
+			W00A63_A1879CMFilUsaTe = new string[] {""} ;
+			W00A63_A1871CMFilCRTip = new short[1] ;
+			W00A63_A2007CMFilImpPr = new string[] {""} ;
+			W00A63_A993CMFilCli = new short[1] ;
+			W00A63_A1978CMFilUsaCr = new string[] {""} ;
 			CompanyBankOfficeFlag = "" ;
 			BranchUsesPhone = "" ;
 			BranchPrintPreference = "" ;
@@ -114,8 +114,8 @@ namespace GeneXus.Programs
 				LoopIndex = (int)(LoopIndex+1) ;
 			}
 			ChangedSaleNote = "" ;
-			AutoProgramConfig = "" ;
-			Selected = "" ;
+			AV119CfgAutPrg = "" ;
+			AV43Sel = "" ;
 			AV121CRMov3DtaVcto_1 = DateTime.MinValue;
 			AV123Mensagem1 = "" ;
 			AV126Mensagens = new string[20] ;
@@ -133,7 +133,7 @@ namespace GeneXus.Programs
 			AV87Erro = "" ;
 			SecurityProgramName = "" ;
 			AV55AcesOk = "" ;
-			Movement2Note = "" ;
+			AV120CRMov2Obs = "" ;
 			GXt_char3 = "" ;
 			GXt_char2 = "" ;
 			FirstOpenDate = DateTime.MinValue;
@@ -202,13 +202,13 @@ namespace GeneXus.Programs
 			pr_default = new DataStoreProvider(context, new wcr02d2__default(),
 				new Object[][] {
 					new Object[] {
-					BankCodes, Movement2ClientCodes, Movement2ClientCodeNulls, Movement2NumberN, InvoiceFileList, Movement2NumberC, ClientCreditValueList, ClientCreditValueNulls, W00A62_A2847CRMov3Flag, Movement3ClientCodes,
-					Movement3IssueDates, Movement3ContractValues, W00A62_A2862CRMov3Idx, Movement3PaymentFunctions, Movement3NextCodes, Movement2Note2Values, Movement2Note1Values, Movement2RemarkValues, Movement3OpenValues, Movement3OriginalValues,
-					W00A62_A2803CRMovSeq, MovementDateList, Movement3Parcels, Movement3DueDates, Movement3BankCodes, Movement3BaseNumbers, Movement3SlipAmounts, Movement3SlipAmountNulls, Movement3BankCodeValues, BranchCodes,
-					CompanyCodes, Movement2CommissionValues, W00A62_A2748CRMov2Flag, Movement2SaleCodes
+					BankCodes, W00A62_A2747CRMov2CodC, W00A62_n2747CRMov2CodC, W00A62_A8708CRMov2NroN, W00A62_A2987CRMov2NFiE, W00A62_A2742CRMov2NroC, W00A62_A3312CRCliVlrCr, W00A62_n3312CRCliVlrCr, W00A62_A2847CRMov3Flag, W00A62_A2841CRMov3CodC,
+					W00A62_A2864CRMov3DtaE, W00A62_A3104CRMov3ConV, W00A62_A2862CRMov3Idx, W00A62_A3101CRMov3FunP, W00A62_A2852CRMov3PrxC, W00A62_A2750CRMov2Obs2, W00A62_A2749CRMov2Obs1, W00A62_A2745CRMov2Obs, W00A62_A2843CRMov3VlAb, W00A62_A2842CRMov3VlrO,
+					W00A62_A2803CRMovSeq, W00A62_A2802CRMovDta, W00A62_A2877CRMov3Par, W00A62_A2844CRMov3DtaV, W00A62_A2807CRMov3CodB, W00A62_A9828CRMov3BasN, W00A62_A9702CRMov3BolA, W00A62_n9702CRMov3BolA, W00A62_A3099CRMov3BcoC, W00A62_A26CMFilCod,
+					W00A62_A25CMEmpCod, W00A62_A2794CRMov2ComV, W00A62_A2748CRMov2Flag, W00A62_A2767CRMov2VdaC
 					}
 					, new Object[] {
-					BranchRowCodes, CompanyRowCodes, CompanyInterestRates, CompanyBankOfficeFlags, BranchUsesPhones, BranchCreditTypes, BranchPrintPreferences, BranchClients, BranchUsesCredits
+					W00A63_A26CMFilCod, W00A63_A25CMEmpCod, W00A63_A1579CMEmpCarJr, W00A63_A1619CMEmpBOF, W00A63_A1879CMFilUsaTe, W00A63_A1871CMFilCRTip, W00A63_A2007CMFilImpPr, W00A63_A993CMFilCli, W00A63_A1978CMFilUsaCr
 					}
 				}
 			);
@@ -232,17 +232,17 @@ namespace GeneXus.Programs
 			edtavCmempnomfa.setEnabled( 0 );
 			edtavUsunom.setEnabled( 0 );
 			edtavPgmname.setEnabled( 0 );
-			Value1Field.setEnabled( 0 );
+			edtavV1.setEnabled( 0 );
 			edtavEc.setEnabled( 0 );
 			edtavFilcod.setEnabled( 0 );
 			edtavTotal.setEnabled( 0 );
 			edtavTotger.setEnabled( 0 );
 			edtavCmempcarjr.setEnabled( 0 );
-			SettlementInstallmentField.setEnabled( 0 );
-			SettlementInterestField.setEnabled( 0 );
-			SettlementTotalField.setEnabled( 0 );
+			edtavBxavlrpar.setEnabled( 0 );
+			edtavBxavlrjrs.setEnabled( 0 );
+			edtavBxavlrtot.setEnabled( 0 );
 			edtavTotdsc.setEnabled( 0 );
-			SettlementDiscountField.setEnabled( 0 );
+			edtavBxavlrdsc.setEnabled( 0 );
 			edtavCxcxacheout.setEnabled( 0 );
 		}
 

@@ -2,13 +2,13 @@ using System;
 namespace GeneXus.Programs {
    public partial class wcr02d2 : com.genexus.ui.GXWorkpanel
    {
-      protected short CompanyCode ;
-      protected short BranchCode ;
-      protected short Version1 ;
-      protected short BranchId ;
-      protected short CompanyId ;
-      protected short RowNextPaymentFlag ;
-      protected short RowInstallmentNumber ;
+      protected short AV15Ec ;
+      protected short AV16FilCod ;
+      protected short AV17V1 ;
+      protected short A26CMFilCod ;
+      protected short A25CMEmpCod ;
+      protected short A2852CRMov3PrxC ;
+      protected short A2877CRMov3Par ;
       protected short A9702CRMov3BolA ;
       protected short A3099CRMov3BcoC ;
       protected short cV17V1 ;
@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
       protected short A1579CMEmpCarJr ;
       protected short A1871CMFilCRTip ;
       protected short A993CMFilCli ;
-      protected short LateInterestCharge ;
+      protected short AV38CMEmpCarJr ;
       protected short AV99Cmfilcrtipcarrec ;
       protected short AV117CMFilCli ;
       protected short AV26CRMov5Cod ;
@@ -46,8 +46,8 @@ namespace GeneXus.Programs {
       /// Client, invoice and code fields are held as long, so identifiers beyond the int range
       /// still fit.
       /// </summary>
-      protected long ClientCode ;
-      protected long InvoiceNumber ;
+      protected long AV25CRCliCod ;
+      protected long AV187CRMov2NroNf ;
       protected long A8708CRMov2NroN ;
       protected long A2742CRMov2NroC ;
       protected long A2841CRMov3CodC ;
@@ -71,20 +71,20 @@ namespace GeneXus.Programs {
       /// currency values stay exact. For example, 0.10 plus 0.20 gives exactly 0.30.
       /// </summary>
       protected decimal A3312CRCliVlrCr ;
-      protected decimal RowContractValue ;
-      protected decimal RowAbatementValue ;
-      protected decimal RowOriginalValue ;
+      protected decimal A3104CRMov3ConV ;
+      protected decimal A2843CRMov3VlAb ;
+      protected decimal A2842CRMov3VlrO ;
       protected decimal AV19Total ;
-      protected decimal InterestAmount ;
+      protected decimal AV35VlrJrs ;
       protected decimal AV47VlrDesAux ;
-      protected decimal TotalInterest ;
-      protected decimal GrandTotal ;
-      protected decimal DiscountAmount ;
-      protected decimal TotalDiscount ;
-      protected decimal SettlementInterest ;
-      protected decimal SettlementDiscount ;
-      protected decimal SettlementInstallment ;
-      protected decimal SettledTotal ;
+      protected decimal AV20TotJrs ;
+      protected decimal AV37TotGer ;
+      protected decimal AV50VlrDsc ;
+      protected decimal AV51TotDsc ;
+      protected decimal AV45BxaVlrJrs ;
+      protected decimal AV52BxaVlrDsc ;
+      protected decimal AV44BxaVlrPar ;
+      protected decimal AV46BxaVlrTot ;
       protected decimal AV54CRTipVVlr ;
       protected decimal AV56VlrAbe ;
       protected decimal AV57VlrPag ;
@@ -115,8 +115,8 @@ namespace GeneXus.Programs {
       protected decimal AV59VlrAbeJrs ;
       protected decimal ClientCreditLimit ;
       protected decimal AV106Saldo ;
-      protected string ClientDescription ;
-      protected string UserName ;
+      protected string AV23CRCliDes ;
+      protected string AV18UsuNom ;
       protected string CommandBuffer ;
       protected string Movement2InvoiceNo ;
       protected string ShowAllFilters ;
@@ -124,13 +124,13 @@ namespace GeneXus.Programs {
       protected string AV22Flag1 ;
       protected string A2847CRMov3Flag ;
       protected string A2862CRMov3Idx ;
-      protected string Movement3PaymentFunction ;
-      protected string Movement2Note2 ;
-      protected string Movement2Note1 ;
-      protected string Movement2CommissionValue ;
+      protected string A3101CRMov3FunP ;
+      protected string A2750CRMov2Obs2 ;
+      protected string A2749CRMov2Obs1 ;
+      protected string A2794CRMov2ComV ;
       protected string A2748CRMov2Flag ;
       protected string Movement2SaleCode ;
-      protected string Movement3SlipDate ;
+      protected string A9052CRMov3BolD ;
       protected string Gx_msg ;
       protected string AV192Pgmname ;
       protected string ProgramDescription ;
@@ -149,8 +149,8 @@ namespace GeneXus.Programs {
       protected string Movement5SettlementBank ;
       protected string[] AV151Vetor ;
       protected string ChangedSaleNote ;
-      protected string AutoProgramConfig ;
-      protected string Selected ;
+      protected string AV119CfgAutPrg ;
+      protected string AV43Sel ;
       protected string AV123Mensagem1 ;
       protected string[] AV126Mensagens ;
       protected string AV122Continuar ;
@@ -159,7 +159,7 @@ namespace GeneXus.Programs {
       protected string AV87Erro ;
       protected string SecurityProgramName ;
       protected string AV55AcesOk ;
-      protected string Movement2Note ;
+      protected string AV120CRMov2Obs ;
       protected string GXt_char3 ;
       protected string GXt_char2 ;
       protected string AV53CRMov3Idx ;
@@ -189,12 +189,12 @@ namespace GeneXus.Programs {
       protected string[] AV134V_Eventos ;
       protected DateTime AV155CRMov6TSTPOCF1 ;
       protected DateTime Timestamp ;
-      protected DateTime MovementDateParam ;
-      protected DateTime MovementDate ;
-      protected DateTime Movement3IssueDate ;
-      protected DateTime Movement3DueDate ;
-      protected DateTime StartDate ;
-      protected DateTime EndDate ;
+      protected DateTime AV138CRMovDta_prm ;
+      protected DateTime A2802CRMovDta ;
+      protected DateTime A2864CRMov3DtaE ;
+      protected DateTime A2844CRMov3DtaV ;
+      protected DateTime AV129DtaIni ;
+      protected DateTime AV130DtaFin ;
       protected DateTime PaymentDate ;
       protected DateTime Gx_date ;
       protected DateTime AV121CRMov3DtaVcto_1 ;
@@ -223,8 +223,8 @@ namespace GeneXus.Programs {
       protected bool gxIsRefreshing ;
       protected bool returnInSub ;
       protected bool subSf1_mustRepaint ;
-      protected string CompanyName ;
-      protected string Movement2Remarks ;
+      protected string AV24CMEmpNomFa ;
+      protected string A2745CRMov2Obs ;
       protected string AV196Logotipo_GXI ;
       protected string Movement3Remarks ;
       protected string Movement6Remarks ;
@@ -252,57 +252,57 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Holds the subfile row currently being worked on. Its type is shown here only by name.
       /// </summary>
-      protected SettlementSubfileRow CurrentRow ;
+      protected subwcr02d2__sf1 subwcr02d2__sf1 ;
       protected GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       protected short[] BankCodes ;
-      protected long[] Movement2ClientCodes ;
-      protected bool[] Movement2ClientCodeNulls ;
-      protected long[] Movement2NumberN ;
-      protected string[] InvoiceFileList ;
-      protected long[] Movement2NumberC ;
-      protected decimal[] ClientCreditValueList ;
-      protected bool[] ClientCreditValueNulls ;
+      protected long[] W00A62_A2747CRMov2CodC ;
+      protected bool[] W00A62_n2747CRMov2CodC ;
+      protected long[] W00A62_A8708CRMov2NroN ;
+      protected string[] W00A62_A2987CRMov2NFiE ;
+      protected long[] W00A62_A2742CRMov2NroC ;
+      protected decimal[] W00A62_A3312CRCliVlrCr ;
+      protected bool[] W00A62_n3312CRCliVlrCr ;
       /// <summary>
       /// Arrays typed like the single value fields above, used as column buffers. Each keeps its
       /// element type in step with the value it fills, for example long for client codes and
       /// decimal for amounts.
       /// </summary>
       protected string[] W00A62_A2847CRMov3Flag ;
-      protected long[] Movement3ClientCodes ;
-      protected DateTime[] Movement3IssueDates ;
-      protected decimal[] Movement3ContractValues ;
+      protected long[] W00A62_A2841CRMov3CodC ;
+      protected DateTime[] W00A62_A2864CRMov3DtaE ;
+      protected decimal[] W00A62_A3104CRMov3ConV ;
       protected string[] W00A62_A2862CRMov3Idx ;
-      protected string[] Movement3PaymentFunctions ;
-      protected short[] Movement3NextCodes ;
-      protected string[] Movement2Note2Values ;
-      protected string[] Movement2Note1Values ;
-      protected string[] Movement2RemarkValues ;
-      protected decimal[] Movement3OpenValues ;
-      protected decimal[] Movement3OriginalValues ;
+      protected string[] W00A62_A3101CRMov3FunP ;
+      protected short[] W00A62_A2852CRMov3PrxC ;
+      protected string[] W00A62_A2750CRMov2Obs2 ;
+      protected string[] W00A62_A2749CRMov2Obs1 ;
+      protected string[] W00A62_A2745CRMov2Obs ;
+      protected decimal[] W00A62_A2843CRMov3VlAb ;
+      protected decimal[] W00A62_A2842CRMov3VlrO ;
       protected int[] W00A62_A2803CRMovSeq ;
-      protected DateTime[] MovementDateList ;
-      protected short[] Movement3Parcels ;
-      protected DateTime[] Movement3DueDates ;
-      protected long[] Movement3BankCodes ;
-      protected long[] Movement3BaseNumbers ;
-      protected short[] Movement3SlipAmounts ;
-      protected bool[] Movement3SlipAmountNulls ;
-      protected short[] Movement3BankCodeValues ;
-      protected short[] BranchCodes ;
-      protected short[] CompanyCodes ;
-      protected string[] Movement2CommissionValues ;
+      protected DateTime[] W00A62_A2802CRMovDta ;
+      protected short[] W00A62_A2877CRMov3Par ;
+      protected DateTime[] W00A62_A2844CRMov3DtaV ;
+      protected long[] W00A62_A2807CRMov3CodB ;
+      protected long[] W00A62_A9828CRMov3BasN ;
+      protected short[] W00A62_A9702CRMov3BolA ;
+      protected bool[] W00A62_n9702CRMov3BolA ;
+      protected short[] W00A62_A3099CRMov3BcoC ;
+      protected short[] W00A62_A26CMFilCod ;
+      protected short[] W00A62_A25CMEmpCod ;
+      protected string[] W00A62_A2794CRMov2ComV ;
       protected string[] W00A62_A2748CRMov2Flag ;
-      protected string[] Movement2SaleCodes ;
+      protected string[] W00A62_A2767CRMov2VdaC ;
       protected object[] args ;
-      protected short[] BranchRowCodes ;
-      protected short[] CompanyRowCodes ;
-      protected short[] CompanyInterestRates ;
-      protected string[] CompanyBankOfficeFlags ;
-      protected string[] BranchUsesPhones ;
-      protected short[] BranchCreditTypes ;
-      protected string[] BranchPrintPreferences ;
-      protected short[] BranchClients ;
-      protected string[] BranchUsesCredits ;
+      protected short[] W00A63_A26CMFilCod ;
+      protected short[] W00A63_A25CMEmpCod ;
+      protected short[] W00A63_A1579CMEmpCarJr ;
+      protected string[] W00A63_A1619CMEmpBOF ;
+      protected string[] W00A63_A1879CMFilUsaTe ;
+      protected short[] W00A63_A1871CMFilCRTip ;
+      protected string[] W00A63_A2007CMFilImpPr ;
+      protected short[] W00A63_A993CMFilCli ;
+      protected string[] W00A63_A1978CMFilUsaCr ;
       protected com.genexus.ui.GXPanel GXPanel1 ;
       protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
       protected com.genexus.ui.GUIObjectLong edtavCrmov2nronf ;
@@ -321,14 +321,14 @@ namespace GeneXus.Programs {
       protected GeneXus.Windows.GUIObjectDecimal2 edtavTotger ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtavTotal ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtavTotjrs ;
-      protected GeneXus.Windows.GUIObjectDecimal2 SettlementDiscountField ;
-      protected GeneXus.Windows.GUIObjectDecimal2 SettlementInstallmentField ;
-      protected GeneXus.Windows.GUIObjectDecimal2 SettlementInterestField ;
-      protected GeneXus.Windows.GUIObjectDecimal2 SettlementTotalField ;
+      protected GeneXus.Windows.GUIObjectDecimal2 edtavBxavlrdsc ;
+      protected GeneXus.Windows.GUIObjectDecimal2 edtavBxavlrpar ;
+      protected GeneXus.Windows.GUIObjectDecimal2 edtavBxavlrjrs ;
+      protected GeneXus.Windows.GUIObjectDecimal2 edtavBxavlrtot ;
       protected com.genexus.ui.GUIObjectShort edtavEc ;
       protected com.genexus.ui.GUIObjectShort edtavFilcod ;
       protected com.genexus.ui.GUIObjectString edtavUsunom ;
-      protected com.genexus.ui.GUIObjectShort Value1Field ;
+      protected com.genexus.ui.GUIObjectShort edtavV1 ;
       protected com.genexus.ui.GUIObjectString edtavPgmname ;
       protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
       protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;
@@ -339,7 +339,7 @@ namespace GeneXus.Programs {
       protected com.genexus.uifactory.IGXButton bttButtonelement5 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement11 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement7 ;
-      protected com.genexus.uifactory.IGXButton ObservationButton ;
+      protected com.genexus.uifactory.IGXButton bttBtnobs ;
       protected com.genexus.uifactory.IGXButton bttButtonelement8 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement9 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement6 ;
@@ -595,29 +595,29 @@ namespace GeneXus.Programs {
          // These assignments must come before executePrivate, because start works only from the
          // fields and never reads the parameters. An argument left out here would reach the panel
          // as the field's previous or default value.
-         this.CompanyCode = aP0_Ec;
-         this.BranchCode = aP1_FilCod;
-         this.CompanyName = aP2_CMEmpNomFa;
-         this.Version1 = aP3_V1;
-         this.ClientCode = aP4_CRCliCod;
-         this.ClientDescription = aP5_CRCliDes;
-         this.MovementDateParam = aP6_CRMovDta_prm;
+         this.AV15Ec = aP0_Ec;
+         this.AV16FilCod = aP1_FilCod;
+         this.AV24CMEmpNomFa = aP2_CMEmpNomFa;
+         this.AV17V1 = aP3_V1;
+         this.AV25CRCliCod = aP4_CRCliCod;
+         this.AV23CRCliDes = aP5_CRCliDes;
+         this.AV138CRMovDta_prm = aP6_CRMovDta_prm;
          this.AV139CRMovSeq_Prm = aP7_CRMovSeq_Prm;
-         this.InvoiceNumber = aP8_CRMov2NroNf;
-         this.UserName = aP9_UsuNom;
+         this.AV187CRMov2NroNf = aP8_CRMov2NroNf;
+         this.AV18UsuNom = aP9_UsuNom;
          executePrivate();
          // The copy-back mirrors the copy-in one for one. A parameter added to the signature needs
          // a line in both blocks, or the caller gets its own value back unchanged.
-         aP0_Ec=this.CompanyCode;
-         aP1_FilCod=this.BranchCode;
-         aP2_CMEmpNomFa=this.CompanyName;
-         aP3_V1=this.Version1;
-         aP4_CRCliCod=this.ClientCode;
-         aP5_CRCliDes=this.ClientDescription;
-         aP6_CRMovDta_prm=this.MovementDateParam;
+         aP0_Ec=this.AV15Ec;
+         aP1_FilCod=this.AV16FilCod;
+         aP2_CMEmpNomFa=this.AV24CMEmpNomFa;
+         aP3_V1=this.AV17V1;
+         aP4_CRCliCod=this.AV25CRCliCod;
+         aP5_CRCliDes=this.AV23CRCliDes;
+         aP6_CRMovDta_prm=this.AV138CRMovDta_prm;
          aP7_CRMovSeq_Prm=this.AV139CRMovSeq_Prm;
-         aP8_CRMov2NroNf=this.InvoiceNumber;
-         aP9_UsuNom=this.UserName;
+         aP8_CRMov2NroNf=this.AV187CRMov2NroNf;
+         aP9_UsuNom=this.AV18UsuNom;
       }
 
       private void executePrivate( )

@@ -103,3 +103,12 @@ namespace com.genexus.ui
 		public virtual void setNoAccept(object eventSource) { }
 	}
 }
+
+namespace GeneXus.Utils
+{
+	public static partial class NumberUtil
+	{
+		/// <summary>Truncates to the decimals given as a long (wcr02d2 passes (long)(2)).</summary>
+		public static decimal Trunc(decimal value, long dec) => Trunc(value, (int)dec);
+	}
+}
