@@ -12,6 +12,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.XML;
+using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class wcr02e3 : GXWorkpanel {
 		protected short AV28Ec ;
@@ -22,42 +23,23 @@ namespace GeneXus.Programs {
 		protected short AV148CRMov3Par ;
 		protected int A2773CRCCrCod;
 		protected int AV68CRMov6CCrCod ;
-		protected int AV147CRMovSeq ;
 		protected long AV47CRCliCod ;
 		protected long A2742CRMov2NroC;
 		protected long A2747CRMov2CodC;
-		protected decimal AV80Tela_VlrAcr ;
 		protected decimal AV24VlrDes ;
 		protected decimal AV23VlrAcr ;
-		protected string AV82CRMov3Idx ;
 		protected string AV29UsuNom ;
-		protected string AV180Pgmname ;
 		protected string AV57OK ;
-		protected string AV109Mensagem1 ;
-		protected string AV110Mensagem2 ;
-		protected string AV111Mensagem3 ;
-		protected string AV112Mensagem4 ;
-		protected string AV113Mensagem5 ;
 		protected string A3671CRCCrTip;
 		protected string AV149DscVlrJrsCEPec ;
-		protected string AV106Bxa_Cartao ;
 		protected string AV145CEPec ;
 		protected string AV87CMUsuFun ;
 		protected string AV104BxaCarOK ;
 		protected string AV105CRCCrTip ;
-		protected string AV108CRMov2Flag ;
 		protected string A2794CRMov2ComV;
-		protected string A2748CRMov2Flag;
 		protected string A2767CRMov2VdaC;
 		protected string A5617CRMov2X;
-		protected string GXt_char1 ;
-		protected string AV146CRMov2Idx ;
-		protected string Gx_time ;
-		protected DateTime Gx_date ;
 		protected bool n2747CRMov2CodC ;
-		protected GeneXus.Application.IGxContext context;
-		protected GeneXus.Data.NTier.IDataStoreProvider pr_default;
-		protected Object[] args;
 		protected int[] W00AB10_A2773CRCCrCod ;
 		protected short[] W00AB10_A26CMFilCod ;
 		protected short[] W00AB10_A25CMEmpCod ;
@@ -68,16 +50,8 @@ namespace GeneXus.Programs {
 		protected short[] W00AB11_A25CMEmpCod ;
 		protected short[] W00AB11_A26CMFilCod ;
 		protected string[] W00AB11_A2794CRMov2ComV ;
-		protected string[] W00AB11_A2748CRMov2Flag ;
 		protected string[] W00AB11_A2767CRMov2VdaC ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtavVlracr;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtavVlrdes;
 		protected GeneXus.Windows.GUIObjectDecimal2 edtavVlrpag;
-		protected GUIObjectShort edtavEc;
-		protected GUIObjectShort edtavFilcod;
-		protected GUIObjectString edtavUsunom;
-		protected GUIObjectString edtavPgmname;
-		protected GeneXus.Windows.GUIObjectDatetime edtavToday;
 		/// <summary>
 		/// Decides whether card settlement is allowed, leaving AV104BxaCarOK as "S" or "N". It
 		/// starts at "S" and is only checked when a card code is set and the AV106Bxa_Cartao
