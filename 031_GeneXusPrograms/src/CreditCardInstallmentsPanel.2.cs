@@ -35,27 +35,27 @@ namespace GeneXus.Programs
       /// </summary>
       protected void variablesToSubfile09( )
       {
-         installmentRow.setVSel(AV51Sel);
-            installmentRow.setVCRCCrDesRes(AV66CRCCrDesRes);
-         installmentRow.setVCMFilCod(AV60CMFilCod);
-         installmentRow.setVCRMovDta(AV33CRMovDta);
-         installmentRow.setVCRMovSeq(AV34CRMovSeq);
-         installmentRow.setVCRMov3DtaVcto(AV36CRMov3DtaVcto);
-         installmentRow.setVCRMov3DtaCCrPgt(AV40CRMov3DtaCCrPgt);
-         installmentRow.setVCRMov3ParCha(AV95CRMov3ParCha);
-         installmentRow.setVCRMov3VlrOrg(AV37CRMov3VlrOrg);
-         installmentRow.setVPrcDes(AV59PrcDes);
-         installmentRow.setVDesconto(AV58Desconto);
-            installmentRow.setVCRMov3VLrRecCCr(AV38CRMov3VLrRecCCr);
-         installmentRow.setVCliente(AV31Cliente);
-         installmentRow.setVCRMov3FlgCCr(AV39CRMov3FlgCCr);
-         installmentRow.setVOrigem(AV41Origem);
-         installmentRow.setVTabela(AV42Tabela);
-         installmentRow.setVCRMov3Obs(AV52CRMov3Obs);
-         installmentRow.setVCRCCrCod_GRID(AV69CRCCrCod_GRID);
-         installmentRow.setVCRMov3Par(AV35CRMov3Par);
-         installmentRow.setVCRMov3NroFinCar(AV96CRMov3NroFinCar);
-         installmentRow.setVCRMov6Seq(AV115CRMov6Seq);
+         subwcr02d1b__sf1.setVSel(AV51Sel);
+            subwcr02d1b__sf1.setVCRCCrDesRes(AV66CRCCrDesRes);
+         subwcr02d1b__sf1.setVCMFilCod(AV60CMFilCod);
+         subwcr02d1b__sf1.setVCRMovDta(AV33CRMovDta);
+         subwcr02d1b__sf1.setVCRMovSeq(AV34CRMovSeq);
+         subwcr02d1b__sf1.setVCRMov3DtaVcto(AV36CRMov3DtaVcto);
+         subwcr02d1b__sf1.setVCRMov3DtaCCrPgt(AV40CRMov3DtaCCrPgt);
+         subwcr02d1b__sf1.setVCRMov3ParCha(AV95CRMov3ParCha);
+         subwcr02d1b__sf1.setVCRMov3VlrOrg(AV37CRMov3VlrOrg);
+         subwcr02d1b__sf1.setVPrcDes(AV59PrcDes);
+         subwcr02d1b__sf1.setVDesconto(AV58Desconto);
+            subwcr02d1b__sf1.setVCRMov3VLrRecCCr(AV38CRMov3VLrRecCCr);
+         subwcr02d1b__sf1.setVCliente(AV31Cliente);
+         subwcr02d1b__sf1.setVCRMov3FlgCCr(AV39CRMov3FlgCCr);
+         subwcr02d1b__sf1.setVOrigem(AV41Origem);
+         subwcr02d1b__sf1.setVTabela(AV42Tabela);
+         subwcr02d1b__sf1.setVCRMov3Obs(AV52CRMov3Obs);
+         subwcr02d1b__sf1.setVCRCCrCod_GRID(AV69CRCCrCod_GRID);
+         subwcr02d1b__sf1.setVCRMov3Par(AV35CRMov3Par);
+         subwcr02d1b__sf1.setVCRMov3NroFinCar(AV96CRMov3NroFinCar);
+         subwcr02d1b__sf1.setVCRMov6Seq(AV115CRMov6Seq);
       }
 
       /// <summary>
@@ -63,27 +63,27 @@ namespace GeneXus.Programs
       /// </summary>
       protected void subfileToVariables09( )
       {
-         AV51Sel = installmentRow.getVSel();
-            AV66CRCCrDesRes = installmentRow.getVCRCCrDesRes();
-         AV60CMFilCod = installmentRow.getVCMFilCod();
-         AV33CRMovDta = installmentRow.getVCRMovDta();
-         AV34CRMovSeq = installmentRow.getVCRMovSeq();
-         AV36CRMov3DtaVcto = installmentRow.getVCRMov3DtaVcto();
-         AV40CRMov3DtaCCrPgt = installmentRow.getVCRMov3DtaCCrPgt();
-         AV95CRMov3ParCha = installmentRow.getVCRMov3ParCha();
-         AV37CRMov3VlrOrg = installmentRow.getVCRMov3VlrOrg();
-         AV59PrcDes = installmentRow.getVPrcDes();
-         AV58Desconto = installmentRow.getVDesconto();
-            AV38CRMov3VLrRecCCr = installmentRow.getVCRMov3VLrRecCCr();
-         AV31Cliente = installmentRow.getVCliente();
-         AV39CRMov3FlgCCr = installmentRow.getVCRMov3FlgCCr();
-         AV41Origem = installmentRow.getVOrigem();
-         AV42Tabela = installmentRow.getVTabela();
-         AV52CRMov3Obs = installmentRow.getVCRMov3Obs();
-         AV69CRCCrCod_GRID = installmentRow.getVCRCCrCod_GRID();
-         AV35CRMov3Par = installmentRow.getVCRMov3Par();
-         AV96CRMov3NroFinCar = installmentRow.getVCRMov3NroFinCar();
-         AV115CRMov6Seq = installmentRow.getVCRMov6Seq();
+         AV51Sel = subwcr02d1b__sf1.getVSel();
+            AV66CRCCrDesRes = subwcr02d1b__sf1.getVCRCCrDesRes();
+         AV60CMFilCod = subwcr02d1b__sf1.getVCMFilCod();
+         AV33CRMovDta = subwcr02d1b__sf1.getVCRMovDta();
+         AV34CRMovSeq = subwcr02d1b__sf1.getVCRMovSeq();
+         AV36CRMov3DtaVcto = subwcr02d1b__sf1.getVCRMov3DtaVcto();
+         AV40CRMov3DtaCCrPgt = subwcr02d1b__sf1.getVCRMov3DtaCCrPgt();
+         AV95CRMov3ParCha = subwcr02d1b__sf1.getVCRMov3ParCha();
+         AV37CRMov3VlrOrg = subwcr02d1b__sf1.getVCRMov3VlrOrg();
+         AV59PrcDes = subwcr02d1b__sf1.getVPrcDes();
+         AV58Desconto = subwcr02d1b__sf1.getVDesconto();
+            AV38CRMov3VLrRecCCr = subwcr02d1b__sf1.getVCRMov3VLrRecCCr();
+         AV31Cliente = subwcr02d1b__sf1.getVCliente();
+         AV39CRMov3FlgCCr = subwcr02d1b__sf1.getVCRMov3FlgCCr();
+         AV41Origem = subwcr02d1b__sf1.getVOrigem();
+         AV42Tabela = subwcr02d1b__sf1.getVTabela();
+         AV52CRMov3Obs = subwcr02d1b__sf1.getVCRMov3Obs();
+         AV69CRCCrCod_GRID = subwcr02d1b__sf1.getVCRCCrCod_GRID();
+         AV35CRMov3Par = subwcr02d1b__sf1.getVCRMov3Par();
+         AV96CRMov3NroFinCar = subwcr02d1b__sf1.getVCRMov3NroFinCar();
+         AV115CRMov6Seq = subwcr02d1b__sf1.getVCRMov6Seq();
       }
 
       public override void VariablesToControls( )
@@ -231,11 +231,11 @@ namespace GeneXus.Programs
          // getCurrentElement is cast only after inValidElement confirms that a row is current.
          if ( subSf1.inValidElement() )
          {
-            this.installmentRow = (InstallmentSubfileRow)subSf1.getCurrentElement();
+            this.subwcr02d1b__sf1 = (subwcr02d1b__sf1)subSf1.getCurrentElement();
          }
          else
          {
-            this.installmentRow = new InstallmentSubfileRow();
+            this.subwcr02d1b__sf1 = new subwcr02d1b__sf1();
          }
          subfileToVariables09();
       }
@@ -248,7 +248,7 @@ namespace GeneXus.Programs
       protected  void eventLevelResetContext( )
       {
          variablesToSubfile09();
-         subSf1.refreshLineValue(this.installmentRow);
+         subSf1.refreshLineValue(this.subwcr02d1b__sf1);
       }
 
       /// <summary>
@@ -259,11 +259,11 @@ namespace GeneXus.Programs
       {
          if ( subSf1.inValidElement() )
          {
-            this.installmentRow = (InstallmentSubfileRow)subSf1.getCurrentElement();
+            this.subwcr02d1b__sf1 = (subwcr02d1b__sf1)subSf1.getCurrentElement();
          }
          else
          {
-            this.installmentRow = new InstallmentSubfileRow();
+            this.subwcr02d1b__sf1 = new subwcr02d1b__sf1();
          }
          subfileToVariables09();
       }
@@ -867,7 +867,7 @@ namespace GeneXus.Programs
          // connections are closed.
          stopThreads();
          CloseOpenCursors();
-         Application.cleanup(context, this, remoteHandle);
+         com.genexus.Application.cleanup(context, this, remoteHandle);
          base.cleanup();
          // Connections are closed only when this panel is the main program; otherwise they are
          // left open.

@@ -21,7 +21,7 @@ namespace GeneXus.Programs
       {
          // Holds the row type for the installment grid, so it must exist before any grid load asks
          // for new rows.
-         InstallmentSubfile = new InstallmentSubfileRow ();
+         subwcr02d1b__sf1 = new subwcr02d1b__sf1 ();
          Gx_msg = "" ;
          AV130Pgmname = "" ;
          AV133Pgmdesc = "" ;

@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// A new instance replaces this one on every runLoad_load09 call.
       /// </summary>
-      protected InstallmentSubfileRow InstallmentSubfileRow ;
+      protected subwcr02d1b__sf1 subwcr02d1b__sf1 ;
       protected Object[] args ;
       protected IDataStoreProvider pr_default ;
       /// <summary>
@@ -640,7 +640,7 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         this.InstallmentSubfileRow = new InstallmentSubfileRow();
+         this.subwcr02d1b__sf1 = new subwcr02d1b__sf1();
          E11VA22();
       }
 
@@ -717,7 +717,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public GXSubfileElement getNewSubfileElement_flow09( )
       {
-         return (GXSubfileElement)(new InstallmentSubfileRow(	)) ;
+         return (GXSubfileElement)(new subwcr02d1b__sf1(	)) ;
       }
 
       /// <summary>

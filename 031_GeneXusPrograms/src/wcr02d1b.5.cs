@@ -6,7 +6,6 @@ namespace GeneXus.Programs {
    using GeneXus.Procedure;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using Watchdog = GeneXus.Application.Watchdog;
    public partial class wcr02d1b : com.genexus.ui.GXWorkpanel
    {
       protected void E21VA22( )
