@@ -34,17 +34,17 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void variablesToSubfile26( )
 		{
-			subwcr01ch__gridelement1.setVSel( Selected);
-			subwcr01ch__gridelement1.setCMFilCod( CmFilterCode);
-			subwcr01ch__gridelement1.setCRMovDta( MovementDate);
+			subwcr01ch__gridelement1.setVSel( AV43Sel);
+			subwcr01ch__gridelement1.setCMFilCod( A26CMFilCod);
+			subwcr01ch__gridelement1.setCRMovDta( A2802CRMovDta);
 			subwcr01ch__gridelement1.setCRMovSeq( A2803CRMovSeq);
-			subwcr01ch__gridelement1.setCRMov2VlrO( MovementOriginalAmount);
-			subwcr01ch__gridelement1.setCRMov2VlrA( MovementPaidAmount);
+			subwcr01ch__gridelement1.setCRMov2VlrO( A2734CRMov2VlrO);
+			subwcr01ch__gridelement1.setCRMov2VlrA( A2755CRMov2VlrA);
 			subwcr01ch__gridelement1.setCRMov2Ven2( MovementDueCode);
-			subwcr01ch__gridelement1.setVVlrJrs( InterestAmount);
-			subwcr01ch__gridelement1.setCRMov2Sit( MovementSituation);
+			subwcr01ch__gridelement1.setVVlrJrs( AV35VlrJrs);
+			subwcr01ch__gridelement1.setCRMov2Sit( A2746CRMov2Sit);
 			subwcr01ch__gridelement1.setCRMov2Flag( A2748CRMov2Flag);
-			subwcr01ch__gridelement1.setCMEmpCod( CmEmployerCode);
+			subwcr01ch__gridelement1.setCMEmpCod( A25CMEmpCod);
 			subwcr01ch__gridelement1.setCRMov2ResO( A2787CRMov2ResO);
 		}
 
@@ -53,17 +53,17 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void subfileToVariables26( )
 		{
-			Selected =  subwcr01ch__gridelement1.getVSel();
-			CmFilterCode =  subwcr01ch__gridelement1.getCMFilCod();
-			MovementDate =  subwcr01ch__gridelement1.getCRMovDta();
+			AV43Sel =  subwcr01ch__gridelement1.getVSel();
+			A26CMFilCod =  subwcr01ch__gridelement1.getCMFilCod();
+			A2802CRMovDta =  subwcr01ch__gridelement1.getCRMovDta();
 			A2803CRMovSeq =  subwcr01ch__gridelement1.getCRMovSeq();
-			MovementOriginalAmount =  subwcr01ch__gridelement1.getCRMov2VlrO();
-			MovementPaidAmount =  subwcr01ch__gridelement1.getCRMov2VlrA();
+			A2734CRMov2VlrO =  subwcr01ch__gridelement1.getCRMov2VlrO();
+			A2755CRMov2VlrA =  subwcr01ch__gridelement1.getCRMov2VlrA();
 			MovementDueCode =  subwcr01ch__gridelement1.getCRMov2Ven2();
-			InterestAmount =  subwcr01ch__gridelement1.getVVlrJrs();
-			MovementSituation =  subwcr01ch__gridelement1.getCRMov2Sit();
+			AV35VlrJrs =  subwcr01ch__gridelement1.getVVlrJrs();
+			A2746CRMov2Sit =  subwcr01ch__gridelement1.getCRMov2Sit();
 			A2748CRMov2Flag =  subwcr01ch__gridelement1.getCRMov2Flag();
-			CmEmployerCode =  subwcr01ch__gridelement1.getCMEmpCod();
+			A25CMEmpCod =  subwcr01ch__gridelement1.getCMEmpCod();
 			A2787CRMov2ResO =  subwcr01ch__gridelement1.getCRMov2ResO();
 		}
 
@@ -72,33 +72,33 @@ namespace GeneXus.Programs
 			// After cleanup the controls are not touched again.
 			if ( ! cleanedUp )
 			{
-				edtavCmempnomfa.setValue( EmployerTradeName);
-				edtavUsunom.setValue( UserName);
+				edtavCmempnomfa.setValue( AV24CMEmpNomFa);
+				edtavUsunom.setValue( AV18UsuNom);
 				edtavPgmname.setValue( AV160Pgmname);
 				edtavToday.setValue( Gx_date);
-				Value1Field.setValue( (long)Value1);
-				edtavEc.setValue( (long)EcCode);
-				edtavFilcod.setValue( (long)FilterCode);
-				edtavCrclicod.setValue( ClientCode);
+				edtavV1.setValue( (long)AV17V1);
+				edtavEc.setValue( (long)AV15Ec);
+				edtavFilcod.setValue( (long)AV16FilCod);
+				edtavCrclicod.setValue( AV25CRCliCod);
 				edtavCrclides.setValue( ClientDescription);
-				edtavTotjrs.setValue( TotalInterest);
-				edtavTotger.setValue( TotalGeneral);
+				edtavTotjrs.setValue( AV20TotJrs);
+				edtavTotger.setValue( AV37TotGer);
 				edtavCmempcarjr.setValue( (long)EmployerInterestCode);
-				edtavDtavct.setValue( DueDate);
-				WriteOffInterestField.setValue( WriteOffInterestAmount);
-				WriteOffTotalField.setValue( WriteOffTotalAmount);
-				edtavTotdsc.setValue( TotalDiscount);
-				WriteOffDiscountField.setValue( WriteOffDiscountAmount);
-				EmployerMonthInterestField.setValue( EmployerMonthInterest);
-				EmployerMonthlyDiscountField.setValue( EmployerMonthlyDiscount);
-				EmployerReceivableRateField.setValue( EmployerReceivableRate);
-				EmployerMonthlyInterestField.setValue( EmployerMonthlyInterest);
+				edtavDtavct.setValue( AV39DtaVct);
+				edtavBxavlrjrs.setValue( AV45BxaVlrJrs);
+				edtavBxavlrtot.setValue( AV46BxaVlrTot);
+				edtavTotdsc.setValue( AV51TotDsc);
+				edtavBxavlrdsc.setValue( AV52BxaVlrDsc);
+				edtCMEmpJrsMe.setValue( EmployerMonthInterest);
+				edtCMEmpDesMe.setValue( EmployerMonthlyDiscount);
+				edtCMEmpCRPrc.setValue( EmployerReceivableRate);
+				edtCMEmpJrsMo.setValue( EmployerMonthlyInterest);
 				edtavResmovdta.setValue( AV119ResMovDta);
 				edtavCrmov3dtavcto.setValue( AV144CRMov3DtaVcto);
 				edtavMeses_diferentes.setValue( AV147Meses_Diferentes);
-				edtavInfcodvdajun.setValue( SaleInfoCode);
-				edtavLctdtavdajun.setValue( SaleEntryDate);
-				edtavMosvdajun.setValue( SaleDisplayMode);
+				edtavInfcodvdajun.setValue( AV121InfCodVdaJun);
+				edtavLctdtavdajun.setValue( AV122LctDtaVdaJun);
+				edtavMosvdajun.setValue( AV146MosVdaJun);
 			}
 		}
 
@@ -114,60 +114,60 @@ namespace GeneXus.Programs
 			// controls.
 			if ( ! cleanedUp )
 			{
-				EmployerTradeName =  edtavCmempnomfa.getValue();
-				edtavCmempnomfa.setValue( EmployerTradeName);
-				UserName =  edtavUsunom.getValue();
-				edtavUsunom.setValue( UserName);
+				AV24CMEmpNomFa =  edtavCmempnomfa.getValue();
+				edtavCmempnomfa.setValue( AV24CMEmpNomFa);
+				AV18UsuNom =  edtavUsunom.getValue();
+				edtavUsunom.setValue( AV18UsuNom);
 				AV160Pgmname =  edtavPgmname.getValue();
 				edtavPgmname.setValue( AV160Pgmname);
 				Gx_date =  edtavToday.getValue();
 				edtavToday.setValue( Gx_date);
-				Value1 = (short)(Value1Field.getValue());
-				Value1Field.setValue( (long)Value1);
-				EcCode = (short)(edtavEc.getValue());
-				edtavEc.setValue( (long)EcCode);
-				FilterCode = (short)(edtavFilcod.getValue());
-				edtavFilcod.setValue( (long)FilterCode);
-				ClientCode =  edtavCrclicod.getValue();
-				edtavCrclicod.setValue( ClientCode);
+				AV17V1 = (short)(edtavV1.getValue());
+				edtavV1.setValue( (long)AV17V1);
+				AV15Ec = (short)(edtavEc.getValue());
+				edtavEc.setValue( (long)AV15Ec);
+				AV16FilCod = (short)(edtavFilcod.getValue());
+				edtavFilcod.setValue( (long)AV16FilCod);
+				AV25CRCliCod =  edtavCrclicod.getValue();
+				edtavCrclicod.setValue( AV25CRCliCod);
 				ClientDescription =  edtavCrclides.getValue();
 				edtavCrclides.setValue( ClientDescription);
-				TotalInterest =  edtavTotjrs.getValue();
-				edtavTotjrs.setValue( TotalInterest);
-				TotalGeneral =  edtavTotger.getValue();
-				edtavTotger.setValue( TotalGeneral);
+				AV20TotJrs =  edtavTotjrs.getValue();
+				edtavTotjrs.setValue( AV20TotJrs);
+				AV37TotGer =  edtavTotger.getValue();
+				edtavTotger.setValue( AV37TotGer);
 				EmployerInterestCode = (short)(edtavCmempcarjr.getValue());
 				edtavCmempcarjr.setValue( (long)EmployerInterestCode);
-				DueDate =  edtavDtavct.getValue();
-				edtavDtavct.setValue( DueDate);
-				WriteOffInterestAmount =  WriteOffInterestField.getValue();
-				WriteOffInterestField.setValue( WriteOffInterestAmount);
-				WriteOffTotalAmount =  WriteOffTotalField.getValue();
-				WriteOffTotalField.setValue( WriteOffTotalAmount);
-				TotalDiscount =  edtavTotdsc.getValue();
-				edtavTotdsc.setValue( TotalDiscount);
-				WriteOffDiscountAmount =  WriteOffDiscountField.getValue();
-				WriteOffDiscountField.setValue( WriteOffDiscountAmount);
-				EmployerMonthInterest =  EmployerMonthInterestField.getValue();
-				EmployerMonthInterestField.setValue( EmployerMonthInterest);
-				EmployerMonthlyDiscount =  EmployerMonthlyDiscountField.getValue();
-				EmployerMonthlyDiscountField.setValue( EmployerMonthlyDiscount);
-				EmployerReceivableRate =  EmployerReceivableRateField.getValue();
-				EmployerReceivableRateField.setValue( EmployerReceivableRate);
-				EmployerMonthlyInterest =  EmployerMonthlyInterestField.getValue();
-				EmployerMonthlyInterestField.setValue( EmployerMonthlyInterest);
+				AV39DtaVct =  edtavDtavct.getValue();
+				edtavDtavct.setValue( AV39DtaVct);
+				AV45BxaVlrJrs =  edtavBxavlrjrs.getValue();
+				edtavBxavlrjrs.setValue( AV45BxaVlrJrs);
+				AV46BxaVlrTot =  edtavBxavlrtot.getValue();
+				edtavBxavlrtot.setValue( AV46BxaVlrTot);
+				AV51TotDsc =  edtavTotdsc.getValue();
+				edtavTotdsc.setValue( AV51TotDsc);
+				AV52BxaVlrDsc =  edtavBxavlrdsc.getValue();
+				edtavBxavlrdsc.setValue( AV52BxaVlrDsc);
+				EmployerMonthInterest =  edtCMEmpJrsMe.getValue();
+				edtCMEmpJrsMe.setValue( EmployerMonthInterest);
+				EmployerMonthlyDiscount =  edtCMEmpDesMe.getValue();
+				edtCMEmpDesMe.setValue( EmployerMonthlyDiscount);
+				EmployerReceivableRate =  edtCMEmpCRPrc.getValue();
+				edtCMEmpCRPrc.setValue( EmployerReceivableRate);
+				EmployerMonthlyInterest =  edtCMEmpJrsMo.getValue();
+				edtCMEmpJrsMo.setValue( EmployerMonthlyInterest);
 				AV119ResMovDta =  edtavResmovdta.getValue();
 				edtavResmovdta.setValue( AV119ResMovDta);
 				AV144CRMov3DtaVcto =  edtavCrmov3dtavcto.getValue();
 				edtavCrmov3dtavcto.setValue( AV144CRMov3DtaVcto);
 				AV147Meses_Diferentes =  edtavMeses_diferentes.getValue();
 				edtavMeses_diferentes.setValue( AV147Meses_Diferentes);
-				SaleInfoCode =  edtavInfcodvdajun.getValue();
-				edtavInfcodvdajun.setValue( SaleInfoCode);
-				SaleEntryDate =  edtavLctdtavdajun.getValue();
-				edtavLctdtavdajun.setValue( SaleEntryDate);
-				SaleDisplayMode =  edtavMosvdajun.getValue();
-				edtavMosvdajun.setValue( SaleDisplayMode);
+				AV121InfCodVdaJun =  edtavInfcodvdajun.getValue();
+				edtavInfcodvdajun.setValue( AV121InfCodVdaJun);
+				AV122LctDtaVdaJun =  edtavLctdtavdajun.getValue();
+				edtavLctdtavdajun.setValue( AV122LctDtaVdaJun);
+				AV146MosVdaJun =  edtavMosvdajun.getValue();
+				edtavMosvdajun.setValue( AV146MosVdaJun);
 			}
 		}
 
@@ -318,8 +318,8 @@ namespace GeneXus.Programs
 				setGXCursor( edtavToday.getGXCursor() );
 				return;
 			}
-			if ( Value1Field.isEventSource(eventSource) ) {
-				setGXCursor( Value1Field.getGXCursor() );
+			if ( edtavV1.isEventSource(eventSource) ) {
+				setGXCursor( edtavV1.getGXCursor() );
 				return;
 			}
 			if ( edtavEc.isEventSource(eventSource) ) {
@@ -354,52 +354,52 @@ namespace GeneXus.Programs
 				setGXCursor( edtavDtavct.getGXCursor() );
 				return;
 			}
-			if ( WriteOffInterestField.isEventSource(eventSource) ) {
-				setGXCursor( WriteOffInterestField.getGXCursor() );
+			if ( edtavBxavlrjrs.isEventSource(eventSource) ) {
+				setGXCursor( edtavBxavlrjrs.getGXCursor() );
 				return;
 			}
-			if ( WriteOffTotalField.isEventSource(eventSource) ) {
-				setGXCursor( WriteOffTotalField.getGXCursor() );
+			if ( edtavBxavlrtot.isEventSource(eventSource) ) {
+				setGXCursor( edtavBxavlrtot.getGXCursor() );
 				return;
 			}
 			if ( edtavTotdsc.isEventSource(eventSource) ) {
 				setGXCursor( edtavTotdsc.getGXCursor() );
 				return;
 			}
-			if ( WriteOffDiscountField.isEventSource(eventSource) ) {
-				setGXCursor( WriteOffDiscountField.getGXCursor() );
+			if ( edtavBxavlrdsc.isEventSource(eventSource) ) {
+				setGXCursor( edtavBxavlrdsc.getGXCursor() );
 				return;
 			}
-			if ( EmployerMonthInterestField.isEventSource(eventSource) ) {
-				setGXCursor( EmployerMonthInterestField.getGXCursor() );
+			if ( edtCMEmpJrsMe.isEventSource(eventSource) ) {
+				setGXCursor( edtCMEmpJrsMe.getGXCursor() );
 				return;
 			}
-			if ( EmployerMonthInterestField.isEventSource(eventSource) ) {
-				setGXCursor( EmployerMonthInterestField.getGXCursor() );
+			if ( edtCMEmpJrsMe.isEventSource(eventSource) ) {
+				setGXCursor( edtCMEmpJrsMe.getGXCursor() );
 				return;
 			}
-			if ( EmployerMonthlyDiscountField.isEventSource(eventSource) ) {
-				setGXCursor( EmployerMonthlyDiscountField.getGXCursor() );
+			if ( edtCMEmpDesMe.isEventSource(eventSource) ) {
+				setGXCursor( edtCMEmpDesMe.getGXCursor() );
 				return;
 			}
-			if ( EmployerMonthlyDiscountField.isEventSource(eventSource) ) {
-				setGXCursor( EmployerMonthlyDiscountField.getGXCursor() );
+			if ( edtCMEmpDesMe.isEventSource(eventSource) ) {
+				setGXCursor( edtCMEmpDesMe.getGXCursor() );
 				return;
 			}
-			if ( EmployerReceivableRateField.isEventSource(eventSource) ) {
-				setGXCursor( EmployerReceivableRateField.getGXCursor() );
+			if ( edtCMEmpCRPrc.isEventSource(eventSource) ) {
+				setGXCursor( edtCMEmpCRPrc.getGXCursor() );
 				return;
 			}
-			if ( EmployerReceivableRateField.isEventSource(eventSource) ) {
-				setGXCursor( EmployerReceivableRateField.getGXCursor() );
+			if ( edtCMEmpCRPrc.isEventSource(eventSource) ) {
+				setGXCursor( edtCMEmpCRPrc.getGXCursor() );
 				return;
 			}
-			if ( EmployerMonthlyInterestField.isEventSource(eventSource) ) {
-				setGXCursor( EmployerMonthlyInterestField.getGXCursor() );
+			if ( edtCMEmpJrsMo.isEventSource(eventSource) ) {
+				setGXCursor( edtCMEmpJrsMo.getGXCursor() );
 				return;
 			}
-			if ( EmployerMonthlyInterestField.isEventSource(eventSource) ) {
-				setGXCursor( EmployerMonthlyInterestField.getGXCursor() );
+			if ( edtCMEmpJrsMo.isEventSource(eventSource) ) {
+				setGXCursor( edtCMEmpJrsMo.getGXCursor() );
 				return;
 			}
 			if ( edtavResmovdta.isEventSource(eventSource) ) {
@@ -451,11 +451,11 @@ namespace GeneXus.Programs
 		public override void updateAttributes( Object eventSource )
 		{
 			if ( edtavCmempnomfa.isEventSource(eventSource) ) {
-				EmployerTradeName =  edtavCmempnomfa.getValue();
+				AV24CMEmpNomFa =  edtavCmempnomfa.getValue();
 				return;
 			}
 			if ( edtavUsunom.isEventSource(eventSource) ) {
-				UserName =  edtavUsunom.getValue();
+				AV18UsuNom =  edtavUsunom.getValue();
 				return;
 			}
 			if ( edtavPgmname.isEventSource(eventSource) ) {
@@ -466,20 +466,20 @@ namespace GeneXus.Programs
 				Gx_date =  edtavToday.getValue();
 				return;
 			}
-			if ( Value1Field.isEventSource(eventSource) ) {
-				Value1 = (short)(Value1Field.getValue());
+			if ( edtavV1.isEventSource(eventSource) ) {
+				AV17V1 = (short)(edtavV1.getValue());
 				return;
 			}
 			if ( edtavEc.isEventSource(eventSource) ) {
-				EcCode = (short)(edtavEc.getValue());
+				AV15Ec = (short)(edtavEc.getValue());
 				return;
 			}
 			if ( edtavFilcod.isEventSource(eventSource) ) {
-				FilterCode = (short)(edtavFilcod.getValue());
+				AV16FilCod = (short)(edtavFilcod.getValue());
 				return;
 			}
 			if ( edtavCrclicod.isEventSource(eventSource) ) {
-				ClientCode =  edtavCrclicod.getValue();
+				AV25CRCliCod =  edtavCrclicod.getValue();
 				return;
 			}
 			if ( edtavCrclides.isEventSource(eventSource) ) {
@@ -487,11 +487,11 @@ namespace GeneXus.Programs
 				return;
 			}
 			if ( edtavTotjrs.isEventSource(eventSource) ) {
-				TotalInterest =  edtavTotjrs.getValue();
+				AV20TotJrs =  edtavTotjrs.getValue();
 				return;
 			}
 			if ( edtavTotger.isEventSource(eventSource) ) {
-				TotalGeneral =  edtavTotger.getValue();
+				AV37TotGer =  edtavTotger.getValue();
 				return;
 			}
 			if ( edtavCmempcarjr.isEventSource(eventSource) ) {
@@ -499,55 +499,55 @@ namespace GeneXus.Programs
 				return;
 			}
 			if ( edtavDtavct.isEventSource(eventSource) ) {
-				DueDate =  edtavDtavct.getValue();
+				AV39DtaVct =  edtavDtavct.getValue();
 				return;
 			}
-			if ( WriteOffInterestField.isEventSource(eventSource) ) {
-				WriteOffInterestAmount =  WriteOffInterestField.getValue();
+			if ( edtavBxavlrjrs.isEventSource(eventSource) ) {
+				AV45BxaVlrJrs =  edtavBxavlrjrs.getValue();
 				return;
 			}
-			if ( WriteOffTotalField.isEventSource(eventSource) ) {
-				WriteOffTotalAmount =  WriteOffTotalField.getValue();
+			if ( edtavBxavlrtot.isEventSource(eventSource) ) {
+				AV46BxaVlrTot =  edtavBxavlrtot.getValue();
 				return;
 			}
 			if ( edtavTotdsc.isEventSource(eventSource) ) {
-				TotalDiscount =  edtavTotdsc.getValue();
+				AV51TotDsc =  edtavTotdsc.getValue();
 				return;
 			}
-			if ( WriteOffDiscountField.isEventSource(eventSource) ) {
-				WriteOffDiscountAmount =  WriteOffDiscountField.getValue();
+			if ( edtavBxavlrdsc.isEventSource(eventSource) ) {
+				AV52BxaVlrDsc =  edtavBxavlrdsc.getValue();
 				return;
 			}
-			if ( EmployerMonthInterestField.isEventSource(eventSource) ) {
-				EmployerMonthInterest =  EmployerMonthInterestField.getValue();
+			if ( edtCMEmpJrsMe.isEventSource(eventSource) ) {
+				EmployerMonthInterest =  edtCMEmpJrsMe.getValue();
 				return;
 			}
-			if ( EmployerMonthInterestField.isEventSource(eventSource) ) {
-				EmployerMonthInterest =  EmployerMonthInterestField.getValue();
+			if ( edtCMEmpJrsMe.isEventSource(eventSource) ) {
+				EmployerMonthInterest =  edtCMEmpJrsMe.getValue();
 				return;
 			}
-			if ( EmployerMonthlyDiscountField.isEventSource(eventSource) ) {
-				EmployerMonthlyDiscount =  EmployerMonthlyDiscountField.getValue();
+			if ( edtCMEmpDesMe.isEventSource(eventSource) ) {
+				EmployerMonthlyDiscount =  edtCMEmpDesMe.getValue();
 				return;
 			}
-			if ( EmployerMonthlyDiscountField.isEventSource(eventSource) ) {
-				EmployerMonthlyDiscount =  EmployerMonthlyDiscountField.getValue();
+			if ( edtCMEmpDesMe.isEventSource(eventSource) ) {
+				EmployerMonthlyDiscount =  edtCMEmpDesMe.getValue();
 				return;
 			}
-			if ( EmployerReceivableRateField.isEventSource(eventSource) ) {
-				EmployerReceivableRate =  EmployerReceivableRateField.getValue();
+			if ( edtCMEmpCRPrc.isEventSource(eventSource) ) {
+				EmployerReceivableRate =  edtCMEmpCRPrc.getValue();
 				return;
 			}
-			if ( EmployerReceivableRateField.isEventSource(eventSource) ) {
-				EmployerReceivableRate =  EmployerReceivableRateField.getValue();
+			if ( edtCMEmpCRPrc.isEventSource(eventSource) ) {
+				EmployerReceivableRate =  edtCMEmpCRPrc.getValue();
 				return;
 			}
-			if ( EmployerMonthlyInterestField.isEventSource(eventSource) ) {
-				EmployerMonthlyInterest =  EmployerMonthlyInterestField.getValue();
+			if ( edtCMEmpJrsMo.isEventSource(eventSource) ) {
+				EmployerMonthlyInterest =  edtCMEmpJrsMo.getValue();
 				return;
 			}
-			if ( EmployerMonthlyInterestField.isEventSource(eventSource) ) {
-				EmployerMonthlyInterest =  EmployerMonthlyInterestField.getValue();
+			if ( edtCMEmpJrsMo.isEventSource(eventSource) ) {
+				EmployerMonthlyInterest =  edtCMEmpJrsMo.getValue();
 				return;
 			}
 			if ( edtavResmovdta.isEventSource(eventSource) ) {
@@ -563,15 +563,15 @@ namespace GeneXus.Programs
 				return;
 			}
 			if ( edtavInfcodvdajun.isEventSource(eventSource) ) {
-				SaleInfoCode =  edtavInfcodvdajun.getValue();
+				AV121InfCodVdaJun =  edtavInfcodvdajun.getValue();
 				return;
 			}
 			if ( edtavLctdtavdajun.isEventSource(eventSource) ) {
-				SaleEntryDate =  edtavLctdtavdajun.getValue();
+				AV122LctDtaVdaJun =  edtavLctdtavdajun.getValue();
 				return;
 			}
 			if ( edtavMosvdajun.isEventSource(eventSource) ) {
-				SaleDisplayMode =  edtavMosvdajun.getValue();
+				AV146MosVdaJun =  edtavMosvdajun.getValue();
 				return;
 			}
 		}

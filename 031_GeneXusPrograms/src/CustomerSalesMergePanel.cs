@@ -193,24 +193,24 @@ namespace GeneXus.Programs {
                            ref short aP6_V1 ,
                            ref String aP7_UsuNom )
       {
-         this.EcCode = aP0_Ec;
-         this.FilterCode = aP1_FilCod;
-         this.EmployerTradeName = aP2_CMEmpNomFa;
-         this.ClientCode = aP3_CRCliCod;
+         this.AV15Ec = aP0_Ec;
+         this.AV16FilCod = aP1_FilCod;
+         this.AV24CMEmpNomFa = aP2_CMEmpNomFa;
+         this.AV25CRCliCod = aP3_CRCliCod;
          this.ClientDescription = aP4_CRCliDes;
          this.AV123RenDiv = aP5_RenDiv;
-         this.Value1 = aP6_V1;
-         this.UserName = aP7_UsuNom;
+         this.AV17V1 = aP6_V1;
+         this.AV18UsuNom = aP7_UsuNom;
          // Runs the whole modal session. The copy-back below happens only after it returns.
          executePrivate();
-         aP0_Ec=this.EcCode;
-         aP1_FilCod=this.FilterCode;
-         aP2_CMEmpNomFa=this.EmployerTradeName;
-         aP3_CRCliCod=this.ClientCode;
+         aP0_Ec=this.AV15Ec;
+         aP1_FilCod=this.AV16FilCod;
+         aP2_CMEmpNomFa=this.AV24CMEmpNomFa;
+         aP3_CRCliCod=this.AV25CRCliCod;
          aP4_CRCliDes=this.ClientDescription;
          aP5_RenDiv=this.AV123RenDiv;
-         aP6_V1=this.Value1;
-         aP7_UsuNom=this.UserName;
+         aP6_V1=this.AV17V1;
+         aP7_UsuNom=this.AV18UsuNom;
       }
 
       private void executePrivate( )
@@ -239,15 +239,15 @@ namespace GeneXus.Programs {
             EmployerReceivableRate = 0 ;
             EmployerMonthlyInterest = 0 ;
             /* Using cursor W00NT2 */
-            pr_default.execute(0, new Object[] {EcCode, ClientCode, AV22Flag1, Value1, FilterCode, AV49VerTodFil, AV123RenDiv});
+            pr_default.execute(0, new Object[] {AV15Ec, AV25CRCliCod, AV22Flag1, AV17V1, AV16FilCod, AV49VerTodFil, AV123RenDiv});
             // Status 101 marks the end of the cursor. The grid is also capped at 100000 rows so a
             // very large result cannot grow the list without limit.
             while ( (pr_default.getStatus(0) != 101) && ((((GXSubfileBase) ((GXSubfileBase)subGridelement1)).getSize() < 100000) ) )
             {
                A2803CRMovSeq = W00NT2_A2803CRMovSeq[0] ;
-               MovementDate = W00NT2_A2802CRMovDta[0] ;
-               CmFilterCode = W00NT2_A26CMFilCod[0] ;
-               CmEmployerCode = W00NT2_A25CMEmpCod[0] ;
+               A2802CRMovDta = W00NT2_A2802CRMovDta[0] ;
+               A26CMFilCod = W00NT2_A26CMFilCod[0] ;
+               A25CMEmpCod = W00NT2_A25CMEmpCod[0] ;
                A2987CRMov2NFiE = W00NT2_A2987CRMov2NFiE[0] ;
                A2742CRMov2NroC = W00NT2_A2742CRMov2NroC[0] ;
                A2794CRMov2ComV = W00NT2_A2794CRMov2ComV[0] ;
@@ -262,10 +262,10 @@ namespace GeneXus.Programs {
                n2747CRMov2CodC = W00NT2_n2747CRMov2CodC[0] ;
                A2787CRMov2ResO = W00NT2_A2787CRMov2ResO[0] ;
                A2748CRMov2Flag = W00NT2_A2748CRMov2Flag[0] ;
-               MovementSituation = W00NT2_A2746CRMov2Sit[0] ;
+               A2746CRMov2Sit = W00NT2_A2746CRMov2Sit[0] ;
                MovementDueCode = W00NT2_A2840CRMov2Ven2[0] ;
-               MovementPaidAmount = W00NT2_A2755CRMov2VlrA[0] ;
-               MovementOriginalAmount = W00NT2_A2734CRMov2VlrO[0] ;
+               A2755CRMov2VlrA = W00NT2_A2755CRMov2VlrA[0] ;
+               A2734CRMov2VlrO = W00NT2_A2734CRMov2VlrO[0] ;
                A1565CMEmpSeg = W00NT2_A1565CMEmpSeg[0] ;
                EmployerMonthInterest = W00NT2_A1560CMEmpJrsMe[0] ;
                EmployerMonthlyDiscount = W00NT2_A1580CMEmpDesMe[0] ;
@@ -328,7 +328,7 @@ namespace GeneXus.Programs {
       public void autoRefresh_flow26( GXSubfile subfile ,
                                       bool loadedFirstTime )
       {
-         if ( Value1 != cV17V1 || EcCode != cV15Ec || FilterCode != cV16FilCod || ClientCode != cV25CRCliCod || ( ! loadedFirstTime && ! isLoadAtStartup_flow26( ) ) )
+         if ( AV17V1 != cV17V1 || AV15Ec != cV15Ec || AV16FilCod != cV16FilCod || AV25CRCliCod != cV25CRCliCod || ( ! loadedFirstTime && ! isLoadAtStartup_flow26( ) ) )
          {
             subfile.refresh();
             // The snapshot is taken after the refresh, so the next call compares against the
@@ -348,10 +348,10 @@ namespace GeneXus.Programs {
       /// </summary>
       public void resetSubfileConditions_flow26( )
       {
-         cV17V1 = Value1 ;
-         cV15Ec = EcCode ;
-         cV16FilCod = FilterCode ;
-         cV25CRCliCod = ClientCode ;
+         cV17V1 = AV17V1 ;
+         cV15Ec = AV15Ec ;
+         cV16FilCod = AV16FilCod ;
+         cV25CRCliCod = AV25CRCliCod ;
       }
 
       public void resetSearchConditions_flow26( bool defaults )
@@ -454,12 +454,12 @@ namespace GeneXus.Programs {
          }
       }
 
-      private short EcCode ;
-      private short FilterCode ;
-      private short Value1 ;
-      private short CmFilterCode ;
-      private short CmEmployerCode ;
-      private short MovementSituation ;
+      private short AV15Ec ;
+      private short AV16FilCod ;
+      private short AV17V1 ;
+      private short A26CMFilCod ;
+      private short A25CMEmpCod ;
+      private short A2746CRMov2Sit ;
       /// <summary>
       /// cV17V1, cV15Ec, cV16FilCod and cV25CRCliCod are the last-loaded copies of Value1, EcCode,
       /// FilterCode and ClientCode.
@@ -470,7 +470,7 @@ namespace GeneXus.Programs {
       private short AV136CRMov3Par ;
       private short AV142Ano ;
       private short AV143Mes ;
-      private short AV129QtdVdaRes ;
+      private int AV129QtdVdaRes ;
       private short AV151Evento_Retorno ;
       private short EmployerInterestCode ;
       private int A2803CRMovSeq ;
@@ -478,7 +478,7 @@ namespace GeneXus.Programs {
       private int AV120ResMovSeq ;
       private int AV137CRMov4Ite ;
       private int AV148CRMov4Ite_Codigo_1 ;
-      private long ClientCode ;
+      private long AV25CRCliCod ;
       private long A2742CRMov2NroC ;
       private long A2747CRMov2CodC ;
       private long cV25CRCliCod ;
@@ -493,18 +493,18 @@ namespace GeneXus.Programs {
       private decimal EmployerMonthlyDiscount ;
       private decimal EmployerReceivableRate ;
       private decimal EmployerMonthlyInterest ;
-      private decimal MovementPaidAmount ;
-      private decimal MovementOriginalAmount ;
-      private decimal InterestAmount ;
+      private decimal A2755CRMov2VlrA ;
+      private decimal A2734CRMov2VlrO ;
+      private decimal AV35VlrJrs ;
       private decimal AV47VlrDesAux ;
-      private decimal TotalInterest ;
+      private decimal AV20TotJrs ;
       private decimal AV19Total ;
-      private decimal TotalGeneral ;
-      private decimal WriteOffInterestAmount ;
+      private decimal AV37TotGer ;
+      private decimal AV45BxaVlrJrs ;
       private decimal AV44BxaVlrPar ;
-      private decimal WriteOffTotalAmount ;
-      private decimal TotalDiscount ;
-      private decimal WriteOffDiscountAmount ;
+      private decimal AV46BxaVlrTot ;
+      private decimal AV51TotDsc ;
+      private decimal AV52BxaVlrDsc ;
       private decimal AV50VlrDsc ;
       private decimal AV117TotalAber ;
       private decimal AV132CRMov2VlrProd ;
@@ -515,7 +515,7 @@ namespace GeneXus.Programs {
       private decimal GXt_decimal1 ;
       private String ClientDescription ;
       private String AV123RenDiv ;
-      private String UserName ;
+      private String AV18UsuNom ;
       private String scmdbuf ;
       private String AV22Flag1 ;
       private String AV49VerTodFil ;
@@ -537,12 +537,12 @@ namespace GeneXus.Programs {
       private String[] AV157CMPrgCmp ;
       private String AV41CRMov5BxaBco ;
       private String AV48CMEmpBOF ;
-      private String SaleEntryDate ;
-      private String SaleInfoCode ;
-      private String SaleDisplayMode ;
+      private String AV122LctDtaVdaJun ;
+      private String AV121InfCodVdaJun ;
+      private String AV146MosVdaJun ;
       private String AV147Meses_Diferentes ;
       private String AV140Selecionar ;
-      private String Selected ;
+      private String AV43Sel ;
       private String AV87Erro ;
       private String[] AV141Mensagens ;
       private String AV124Mensagem1 ;
@@ -556,11 +556,11 @@ namespace GeneXus.Programs {
       private String AV111CMUsuFun ;
       private String[] AV152Programa_Autoridade ;
       private String[] AV153V_Eventos ;
-      private DateTime MovementDate ;
+      private DateTime A2802CRMovDta ;
       private DateTime AV150ResMovDtaPad ;
       private DateTime AV119ResMovDta ;
       private DateTime Gx_date ;
-      private DateTime DueDate ;
+      private DateTime AV39DtaVct ;
       private DateTime AV144CRMov3DtaVcto ;
       private DateTime AV133Data ;
       private DateTime A2844CRMov3DtaV ;
@@ -571,7 +571,7 @@ namespace GeneXus.Programs {
       private bool gxIsRefreshing ;
       private bool returnInSub ;
       private bool subGridelement1_mustRepaint ;
-      private String EmployerTradeName ;
+      private String AV24CMEmpNomFa ;
       private String AV164Logotipo_GXI ;
       private String AV113Logotipo ;
       private IGxDataStore dsFendaRa ;
@@ -638,10 +638,10 @@ namespace GeneXus.Programs {
       private GUIObjectDatetime edtavCrmov3dtavcto ;
       private GUIObjectDatetime edtavDtavct ;
       private GXSubfile subGridelement1 ;
-      private GUIObjectDecimal2 EmployerMonthlyDiscountField ;
-      private GUIObjectDecimal2 EmployerMonthlyInterestField ;
-      private GUIObjectDecimal2 EmployerMonthInterestField ;
-      private GUIObjectDecimal2 EmployerReceivableRateField ;
+      private GUIObjectDecimal2 edtCMEmpDesMe ;
+      private GUIObjectDecimal2 edtCMEmpJrsMo ;
+      private GUIObjectDecimal2 edtCMEmpJrsMe ;
+      private GUIObjectDecimal2 edtCMEmpCRPrc ;
       private GUIObjectDecimal2 edtavTotger ;
       private GUIObjectDecimal2 edtavTotdsc ;
       private GUIObjectDecimal2 edtavTotjrs ;
@@ -649,14 +649,14 @@ namespace GeneXus.Programs {
       private GUIObjectString edtavInfcodvdajun ;
       private GUIObjectString edtavLctdtavdajun ;
       private GUIObjectString edtavMosvdajun ;
-      private GUIObjectDecimal2 WriteOffDiscountField ;
+      private GUIObjectDecimal2 edtavBxavlrdsc ;
       private GUIObjectShort edtavCmempcarjr ;
-      private GUIObjectDecimal2 WriteOffTotalField ;
-      private GUIObjectDecimal2 WriteOffInterestField ;
+      private GUIObjectDecimal2 edtavBxavlrtot ;
+      private GUIObjectDecimal2 edtavBxavlrjrs ;
       private GUIObjectShort edtavEc ;
       private GUIObjectShort edtavFilcod ;
       private GUIObjectString edtavUsunom ;
-      private GUIObjectShort Value1Field ;
+      private GUIObjectShort edtavV1 ;
       private GUIObjectString edtavPgmname ;
       private GUIObjectDatetime edtavToday ;
       private IGXButton bttBtn_enter1 ;

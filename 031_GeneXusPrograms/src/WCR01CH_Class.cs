@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
          W00NT2_A2840CRMov2Ven2 = new string[] {""} ;
          W00NT2_A2755CRMov2VlrA = new decimal[1] ;
          W00NT2_A2734CRMov2VlrO = new decimal[1] ;
-         MovementDate = DateTime.MinValue;
+         A2802CRMovDta = DateTime.MinValue;
          A2987CRMov2NFiE = "";
          A2794CRMov2ComV = "";
          A1565CMEmpSeg = "";
@@ -68,7 +68,7 @@ namespace GeneXus.Programs {
          AV150ResMovDtaPad = DateTime.MinValue;
          AV119ResMovDta = DateTime.MinValue;
          Gx_date = DateTime.MinValue;
-         DueDate = DateTime.MinValue;
+         AV39DtaVct = DateTime.MinValue;
          W00NT3_A26CMFilCod = new short[1] ;
          W00NT3_A25CMEmpCod = new short[1] ;
          W00NT3_A1949CMFilPerJn = new string[] {""} ;
@@ -84,13 +84,13 @@ namespace GeneXus.Programs {
          }
          AV41CRMov5BxaBco = "";
          AV48CMEmpBOF = "";
-         SaleEntryDate = "";
-         SaleInfoCode = "";
-         SaleDisplayMode = "";
+         AV122LctDtaVdaJun = "";
+         AV121InfCodVdaJun = "";
+         AV146MosVdaJun = "";
          AV147Meses_Diferentes = "";
          AV140Selecionar = "";
          AV144CRMov3DtaVcto = DateTime.MinValue;
-         Selected = "";
+         AV43Sel = "";
          AV87Erro = "";
          // The message list holds 20 entries. The five single message fields below are cleared
          // separately.
@@ -184,16 +184,16 @@ namespace GeneXus.Programs {
          edtavCmempnomfa.setEnabled(0);
          edtavUsunom.setEnabled(0);
          edtavPgmname.setEnabled(0);
-         Value1Field.setEnabled(0);
+         edtavV1.setEnabled(0);
          edtavEc.setEnabled(0);
          edtavFilcod.setEnabled(0);
          edtavTotjrs.setEnabled(0);
          edtavTotger.setEnabled(0);
          edtavCmempcarjr.setEnabled(0);
-         WriteOffInterestField.setEnabled(0);
-         WriteOffTotalField.setEnabled(0);
+         edtavBxavlrjrs.setEnabled(0);
+         edtavBxavlrtot.setEnabled(0);
          edtavTotdsc.setEnabled(0);
-         WriteOffDiscountField.setEnabled(0);
+         edtavBxavlrdsc.setEnabled(0);
          edtavMeses_diferentes.setEnabled(0);
          edtavInfcodvdajun.setEnabled(0);
          edtavLctdtavdajun.setEnabled(0);

@@ -60,7 +60,7 @@ namespace GeneXus.Programs {
          // Local aliases for this form. The load producer and the flow object both take the form
          // itself, so they work on this instance's state.
          wcr01ch my = this;
-         com.genexus.ui.GXWorkpanel mw = this;
+         wcr01ch mw = this;
          com.genexus.ui.ILoadProducer mx = new WCR01CH_load26( this );
          com.genexus.ui.GXSubfileFlow my_bcb = new WCR01CH_flow26(this) ;
          bool my_bcb_ = true ;
