@@ -25,21 +25,21 @@ namespace GeneXus.Programs
 		protected void HandleReturnEvent( )
 		{
 			eventLevelContext();
-			LoopIndex = 1;
+			GX_I = 1;
 			// Both arrays must hold at least 100 entries. A shorter array makes these loops throw
 			// IndexOutOfRangeException.
-			while ( LoopIndex <= 100 )
+			while ( GX_I <= 100 )
 			{
-				AV75Programa_Autoridade[LoopIndex-1] = "";
+				AV75Programa_Autoridade[GX_I-1] = "";
 				this.refreshArray("Programa_autoridade");
-				LoopIndex = (int)(LoopIndex+1);
+				GX_I = (int)(GX_I+1);
 			}
-			LoopIndex = 1;
-			while ( LoopIndex <= 100 )
+			GX_I = 1;
+			while ( GX_I <= 100 )
 			{
-				AV76V_Eventos[LoopIndex-1] = "";
+				AV76V_Eventos[GX_I-1] = "";
 				this.refreshArray("V_eventos");
-				LoopIndex = (int)(LoopIndex+1);
+				GX_I = (int)(GX_I+1);
 			}
 			AV76V_Eventos[0] = "";
 			this.refreshArray("V_eventos");
@@ -85,31 +85,31 @@ namespace GeneXus.Programs
 			this.refreshArray("V_eventos");
 			AV76V_Eventos[21] = "";
 			this.refreshArray("V_eventos");
-			args = new Object[] {CompanyCode, BranchCode, CompanyNameFa, AV76V_Eventos, AV75Programa_Autoridade, "CR-ESTORNO", AV74Evento_Retorno, SelectionMode, UserName};
+			args = new Object[] {AV18Ec, AV23FilCod, AV22CMEmpNomFa, AV76V_Eventos, AV75Programa_Autoridade, "CR-ESTORNO", AV74Evento_Retorno, AV24V1, AV16UsuNom};
 			GeneXus.Metadata.ClassLoader.Execute( "fldout4", "GeneXus.Programs.wmodelo4", new Object[] {context, remoteHandle, base.context}, "execute", args) ;
 			// The returned values are copied back only when the call leaves a nine-entry array.
 			// Otherwise every field keeps the value it had before the call.
 			if ( ( args != null ) && ( args.Length == 9 ) )
 			{
-				CompanyCode = (short)(args[0]);
-				BranchCode = (short)(args[1]);
-				CompanyNameFa = (string)(args[2]);
+				AV18Ec = (short)(args[0]);
+				AV23FilCod = (short)(args[1]);
+				AV22CMEmpNomFa = (string)(args[2]);
 				AV76V_Eventos = (string[])(args[3]);
 				AV75Programa_Autoridade = (string[])(args[4]);
 				// Entry 5 holds the fixed "CR-ESTORNO" argument and is not read back. Each cast
 				// unboxes, so it needs the exact boxed type; a short returned as an int throws
 				// InvalidCastException.
 				AV74Evento_Retorno = (short)(args[6]);
-				SelectionMode = (short)(args[7]);
-				UserName = (string)(args[8]);
+				AV24V1 = (short)(args[7]);
+				AV16UsuNom = (string)(args[8]);
 			}
 			// The controls are set even when nothing was copied back, so they then show the values
 			// that were sent in.
-			edtavEc.setValue( (long)(CompanyCode) );
-			edtavFilcod.setValue( (long)(BranchCode) );
-			edtavCmempnomfa.setValue( CompanyNameFa );
-			SelectionModeEdit.setValue( (long)(SelectionMode) );
-			edtavUsunom.setValue( UserName );
+			edtavEc.setValue( (long)(AV18Ec) );
+			edtavFilcod.setValue( (long)(AV23FilCod) );
+			edtavCmempnomfa.setValue( AV22CMEmpNomFa );
+			edtavV1.setValue( (long)(AV24V1) );
+			edtavUsunom.setValue( AV16UsuNom );
 			eventLevelResetContext();
 		}
 

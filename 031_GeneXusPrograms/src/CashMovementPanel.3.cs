@@ -26,87 +26,87 @@ namespace GeneXus.Programs {
       {
          // Must stay the mirror of subfileToVariables27. Every row field written here is read back
          // there, and a new grid column needs an entry in both.
-         this.subwcr01ce__sf1.setCMFilCod( BranchCodeRecord );
-         this.subwcr01ce__sf1.setCRMov5FilP( RecordPayerBranch );
-         this.subwcr01ce__sf1.setCRMov3Par( InstallmentNumber );
-         this.subwcr01ce__sf1.setCRMovDta( MovementDate );
-         this.subwcr01ce__sf1.setCRMov5DtaM( RecordModifiedDate );
-         this.subwcr01ce__sf1.setCRMov2DesC( EntryDescription );
-         this.subwcr01ce__sf1.setCRMov3VlrO( InstallmentOriginalValue );
-         this.subwcr01ce__sf1.setCRMov5VlrT( RecordTotalValue );
-         this.subwcr01ce__sf1.setCRMov3DtaV( InstallmentDueDate );
-         this.subwcr01ce__sf1.setCRMov5DtaP( RecordPaymentDate );
-         this.subwcr01ce__sf1.setCRMov3BolD( SlipDescription );
-         this.subwcr01ce__sf1.setCRMov5CUsu( RecordUserCode );
-         this.subwcr01ce__sf1.setCRMov5Est( RecordStatusCode );
-         this.subwcr01ce__sf1.setCRMov5Obs( RecordObservation );
-         this.subwcr01ce__sf1.setCRMov2Sit( EntrySituation );
-         this.subwcr01ce__sf1.setCRMov5VlrO( RecordOriginalValue );
+         this.subwcr01ce__sf1.setCMFilCod( A26CMFilCod );
+         this.subwcr01ce__sf1.setCRMov5FilP( A3066CRMov5FilP );
+         this.subwcr01ce__sf1.setCRMov3Par( A2877CRMov3Par );
+         this.subwcr01ce__sf1.setCRMovDta( A2802CRMovDta );
+         this.subwcr01ce__sf1.setCRMov5DtaM( A3032CRMov5DtaM );
+         this.subwcr01ce__sf1.setCRMov2DesC( A1420CRMov2DesC );
+         this.subwcr01ce__sf1.setCRMov3VlrO( A2842CRMov3VlrO );
+         this.subwcr01ce__sf1.setCRMov5VlrT( A2958CRMov5VlrT );
+         this.subwcr01ce__sf1.setCRMov3DtaV( A2844CRMov3DtaV );
+         this.subwcr01ce__sf1.setCRMov5DtaP( A3033CRMov5DtaP );
+         this.subwcr01ce__sf1.setCRMov3BolD( A9052CRMov3BolD );
+         this.subwcr01ce__sf1.setCRMov5CUsu( A2956CRMov5CUsu );
+         this.subwcr01ce__sf1.setCRMov5Est( A3043CRMov5Est );
+         this.subwcr01ce__sf1.setCRMov5Obs( A2954CRMov5Obs );
+         this.subwcr01ce__sf1.setCRMov2Sit( A2746CRMov2Sit );
+         this.subwcr01ce__sf1.setCRMov5VlrO( A3034CRMov5VlrO );
          this.subwcr01ce__sf1.setCRMov5Flag( A3036CRMov5Flag );
-         this.subwcr01ce__sf1.setCRMov5AcrV( RecordInterestValue );
-         this.subwcr01ce__sf1.setCRMov5VlrA( RecordAmountValue );
-         this.subwcr01ce__sf1.setCRMov5Bco( RecordBank );
-         this.subwcr01ce__sf1.setCRMov5Chq( RecordCheck );
-         this.subwcr01ce__sf1.setCRMov5DesV( RecordDiscountValue );
-         this.subwcr01ce__sf1.setCRMov5VlrD( RecordDebitValue );
-         this.subwcr01ce__sf1.setCRMov5QtdD( RecordInstallmentQty );
-         this.subwcr01ce__sf1.setVPreDat( PresetDate );
-         this.subwcr01ce__sf1.setCRMov5CheO( RecordCheckOut );
-         this.subwcr01ce__sf1.setCRMov5Cod( RecordCode );
-         this.subwcr01ce__sf1.setCRMov2Obs1( EntryNote1 );
-         this.subwcr01ce__sf1.setCRMov2Obs2( EntryNote2 );
-         this.subwcr01ce__sf1.setCRMov5CRMo( RecordCardMovement );
-         this.subwcr01ce__sf1.setCRMov5VlrC( RecordCreditValue );
+         this.subwcr01ce__sf1.setCRMov5AcrV( A3051CRMov5AcrV );
+         this.subwcr01ce__sf1.setCRMov5VlrA( A2957CRMov5VlrA );
+         this.subwcr01ce__sf1.setCRMov5Bco( A3037CRMov5Bco );
+         this.subwcr01ce__sf1.setCRMov5Chq( A3039CRMov5Chq );
+         this.subwcr01ce__sf1.setCRMov5DesV( A3063CRMov5DesV );
+         this.subwcr01ce__sf1.setCRMov5VlrD( A3035CRMov5VlrD );
+         this.subwcr01ce__sf1.setCRMov5QtdD( A3069CRMov5QtdD );
+         this.subwcr01ce__sf1.setVPreDat( AV30PreDat );
+         this.subwcr01ce__sf1.setCRMov5CheO( A3054CRMov5CheO );
+         this.subwcr01ce__sf1.setCRMov5Cod( A2955CRMov5Cod );
+         this.subwcr01ce__sf1.setCRMov2Obs1( A2749CRMov2Obs1 );
+         this.subwcr01ce__sf1.setCRMov2Obs2( A2750CRMov2Obs2 );
+         this.subwcr01ce__sf1.setCRMov5CRMo( A3062CRMov5CRMo );
+         this.subwcr01ce__sf1.setCRMov5VlrC( A3038CRMov5VlrC );
          this.subwcr01ce__sf1.setCRMovSeq( A2803CRMovSeq );
          this.subwcr01ce__sf1.setCRMov5ModB( A3068CRMov5ModB );
-         this.subwcr01ce__sf1.setCRMov5TipB( RecordPaymentType );
-         this.subwcr01ce__sf1.setCRMov5BxaB( RecordWriteOffBank );
-         this.subwcr01ce__sf1.setCMEmpCod( CompanyCodeRecord );
-         this.subwcr01ce__sf1.setCRMov5SPC( RecordSpc );
-         this.subwcr01ce__sf1.setCRMov5DCx( RecordCashDate );
+         this.subwcr01ce__sf1.setCRMov5TipB( A3040CRMov5TipB );
+         this.subwcr01ce__sf1.setCRMov5BxaB( A3049CRMov5BxaB );
+         this.subwcr01ce__sf1.setCMEmpCod( A25CMEmpCod );
+         this.subwcr01ce__sf1.setCRMov5SPC( A6220CRMov5SPC );
+         this.subwcr01ce__sf1.setCRMov5DCx( A3050CRMov5DCx );
          this.subwcr01ce__sf1.setVCartao( AV82Cartao );
       }
 
       protected void subfileToVariables27( )
       {
-         BranchCodeRecord = this.subwcr01ce__sf1.getCMFilCod();
-         RecordPayerBranch = this.subwcr01ce__sf1.getCRMov5FilP();
-         InstallmentNumber = this.subwcr01ce__sf1.getCRMov3Par();
-         MovementDate = this.subwcr01ce__sf1.getCRMovDta();
-         RecordModifiedDate = this.subwcr01ce__sf1.getCRMov5DtaM();
-         EntryDescription = this.subwcr01ce__sf1.getCRMov2DesC();
-         InstallmentOriginalValue = this.subwcr01ce__sf1.getCRMov3VlrO();
-         RecordTotalValue = this.subwcr01ce__sf1.getCRMov5VlrT();
-         InstallmentDueDate = this.subwcr01ce__sf1.getCRMov3DtaV();
-         RecordPaymentDate = this.subwcr01ce__sf1.getCRMov5DtaP();
-         SlipDescription = this.subwcr01ce__sf1.getCRMov3BolD();
-         RecordUserCode = this.subwcr01ce__sf1.getCRMov5CUsu();
-         RecordStatusCode = this.subwcr01ce__sf1.getCRMov5Est();
-         RecordObservation = this.subwcr01ce__sf1.getCRMov5Obs();
-         EntrySituation = this.subwcr01ce__sf1.getCRMov2Sit();
-         RecordOriginalValue = this.subwcr01ce__sf1.getCRMov5VlrO();
+         A26CMFilCod = this.subwcr01ce__sf1.getCMFilCod();
+         A3066CRMov5FilP = this.subwcr01ce__sf1.getCRMov5FilP();
+         A2877CRMov3Par = this.subwcr01ce__sf1.getCRMov3Par();
+         A2802CRMovDta = this.subwcr01ce__sf1.getCRMovDta();
+         A3032CRMov5DtaM = this.subwcr01ce__sf1.getCRMov5DtaM();
+         A1420CRMov2DesC = this.subwcr01ce__sf1.getCRMov2DesC();
+         A2842CRMov3VlrO = this.subwcr01ce__sf1.getCRMov3VlrO();
+         A2958CRMov5VlrT = this.subwcr01ce__sf1.getCRMov5VlrT();
+         A2844CRMov3DtaV = this.subwcr01ce__sf1.getCRMov3DtaV();
+         A3033CRMov5DtaP = this.subwcr01ce__sf1.getCRMov5DtaP();
+         A9052CRMov3BolD = this.subwcr01ce__sf1.getCRMov3BolD();
+         A2956CRMov5CUsu = this.subwcr01ce__sf1.getCRMov5CUsu();
+         A3043CRMov5Est = this.subwcr01ce__sf1.getCRMov5Est();
+         A2954CRMov5Obs = this.subwcr01ce__sf1.getCRMov5Obs();
+         A2746CRMov2Sit = this.subwcr01ce__sf1.getCRMov2Sit();
+         A3034CRMov5VlrO = this.subwcr01ce__sf1.getCRMov5VlrO();
          A3036CRMov5Flag = this.subwcr01ce__sf1.getCRMov5Flag();
-         RecordInterestValue = this.subwcr01ce__sf1.getCRMov5AcrV();
-         RecordAmountValue = this.subwcr01ce__sf1.getCRMov5VlrA();
-         RecordBank = this.subwcr01ce__sf1.getCRMov5Bco();
-         RecordCheck = this.subwcr01ce__sf1.getCRMov5Chq();
-         RecordDiscountValue = this.subwcr01ce__sf1.getCRMov5DesV();
-         RecordDebitValue = this.subwcr01ce__sf1.getCRMov5VlrD();
-         RecordInstallmentQty = this.subwcr01ce__sf1.getCRMov5QtdD();
-         PresetDate = this.subwcr01ce__sf1.getVPreDat();
-         RecordCheckOut = this.subwcr01ce__sf1.getCRMov5CheO();
-         RecordCode = this.subwcr01ce__sf1.getCRMov5Cod();
-         EntryNote1 = this.subwcr01ce__sf1.getCRMov2Obs1();
-         EntryNote2 = this.subwcr01ce__sf1.getCRMov2Obs2();
-         RecordCardMovement = this.subwcr01ce__sf1.getCRMov5CRMo();
-         RecordCreditValue = this.subwcr01ce__sf1.getCRMov5VlrC();
+         A3051CRMov5AcrV = this.subwcr01ce__sf1.getCRMov5AcrV();
+         A2957CRMov5VlrA = this.subwcr01ce__sf1.getCRMov5VlrA();
+         A3037CRMov5Bco = this.subwcr01ce__sf1.getCRMov5Bco();
+         A3039CRMov5Chq = this.subwcr01ce__sf1.getCRMov5Chq();
+         A3063CRMov5DesV = this.subwcr01ce__sf1.getCRMov5DesV();
+         A3035CRMov5VlrD = this.subwcr01ce__sf1.getCRMov5VlrD();
+         A3069CRMov5QtdD = this.subwcr01ce__sf1.getCRMov5QtdD();
+         AV30PreDat = this.subwcr01ce__sf1.getVPreDat();
+         A3054CRMov5CheO = this.subwcr01ce__sf1.getCRMov5CheO();
+         A2955CRMov5Cod = this.subwcr01ce__sf1.getCRMov5Cod();
+         A2749CRMov2Obs1 = this.subwcr01ce__sf1.getCRMov2Obs1();
+         A2750CRMov2Obs2 = this.subwcr01ce__sf1.getCRMov2Obs2();
+         A3062CRMov5CRMo = this.subwcr01ce__sf1.getCRMov5CRMo();
+         A3038CRMov5VlrC = this.subwcr01ce__sf1.getCRMov5VlrC();
          A2803CRMovSeq = this.subwcr01ce__sf1.getCRMovSeq();
          A3068CRMov5ModB = this.subwcr01ce__sf1.getCRMov5ModB();
-         RecordPaymentType = this.subwcr01ce__sf1.getCRMov5TipB();
-         RecordWriteOffBank = this.subwcr01ce__sf1.getCRMov5BxaB();
-         CompanyCodeRecord = this.subwcr01ce__sf1.getCMEmpCod();
-         RecordSpc = this.subwcr01ce__sf1.getCRMov5SPC();
-         RecordCashDate = this.subwcr01ce__sf1.getCRMov5DCx();
+         A3040CRMov5TipB = this.subwcr01ce__sf1.getCRMov5TipB();
+         A3049CRMov5BxaB = this.subwcr01ce__sf1.getCRMov5BxaB();
+         A25CMEmpCod = this.subwcr01ce__sf1.getCMEmpCod();
+         A6220CRMov5SPC = this.subwcr01ce__sf1.getCRMov5SPC();
+         A3050CRMov5DCx = this.subwcr01ce__sf1.getCRMov5DCx();
          AV82Cartao = this.subwcr01ce__sf1.getVCartao();
       }
 
@@ -118,35 +118,35 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         edtavCmempnomfa.setValue( CompanyNameFa );
-         edtavUsunom.setValue( UserName );
+         edtavCmempnomfa.setValue( AV22CMEmpNomFa );
+         edtavUsunom.setValue( AV16UsuNom );
          edtavPgmname.setValue( AV91Pgmname );
          edtavToday.setValue( Gx_date );
          // Numeric variables are widened to long for the edit controls.
-         SelectionModeEdit.setValue( (long)(SelectionMode) );
-         edtavEc.setValue( (long)(CompanyCode) );
-         edtavFilcod.setValue( (long)(BranchCode) );
-         edtavDtaini.setValue( StartDate );
-         edtavDtafin.setValue( EndDate );
-         edtavTotacr.setValue( TotalInterest );
-         edtavTotdes.setValue( TotalDiscount );
+         edtavV1.setValue( (long)(AV24V1) );
+         edtavEc.setValue( (long)(AV18Ec) );
+         edtavFilcod.setValue( (long)(AV23FilCod) );
+         edtavDtaini.setValue( AV25DtaIni );
+         edtavDtafin.setValue( AV26DtaFin );
+         edtavTotacr.setValue( AV28TotAcr );
+         edtavTotdes.setValue( AV27TotDes );
          edtavTotal.setValue( AV29Total );
-         edtavVlrdes.setValue( DiscountValue );
-         edtavTotest.setValue( TotalReversal );
-         edtavVlrfin.setValue( FinalValue );
-         edtavTotchq.setValue( TotalCheck );
-         edtavTotccr.setValue( TotalCredit );
+         edtavVlrdes.setValue( AV31VlrDes );
+         edtavTotest.setValue( AV32TotEst );
+         edtavVlrfin.setValue( AV33VlrFin );
+         edtavTotchq.setValue( AV36TotChq );
+         edtavTotccr.setValue( AV39TotCCr );
          chkavCrmov5flag.setValue( AV44CRMov5Flag );
          chkavCheboxvlrfim.setValue( AV47CheBoxVlrFim );
-         cmbavCmfiltipimp.setValue( (long)(PrintType) );
+         cmbavCmfiltipimp.setValue( (long)(AV48CMFilTipImp) );
          edtavMsg.setValue( Gx_msg );
-         edtavDtaprm.setValue( ParamDate );
+         edtavDtaprm.setValue( AV34DtaPrm );
          edtavCheoutfin.setValue( (long)(AV42CheOutFin) );
          edtavCheoutini.setValue( (long)(AV41CheOutIni) );
-         edtavCrmov5vlrcre.setValue( CreditValue );
-         SlipValueEdit.setValue( SlipValue );
-         chkavMosbol.setValue( ShowSlip );
-         edtavCmfilcodaux.setValue( (long)(BranchCodeAux) );
+         edtavCrmov5vlrcre.setValue( AV58CRMov5VlrCre );
+         edtavVlrbol.setValue( AV60VlrBol );
+         chkavMosbol.setValue( AV61MosBol );
+         edtavCmfilcodaux.setValue( (long)(AV63CMFilCodAux) );
          chkavApenas_entradas.setValue( AV77Apenas_Entradas );
          edtavCxcxarecpartrs.setValue( AV81CXCxaRecParTrs );
       }
@@ -160,62 +160,62 @@ namespace GeneXus.Programs {
          // Each value is read into its variable and written straight back, so the control shows
          // what the variable holds after conversion, for example after the long casts on numeric
          // fields.
-         CompanyNameFa = edtavCmempnomfa.getValue();
-         edtavCmempnomfa.setValue( CompanyNameFa );
-         UserName = edtavUsunom.getValue();
-         edtavUsunom.setValue( UserName );
+         AV22CMEmpNomFa = edtavCmempnomfa.getValue();
+         edtavCmempnomfa.setValue( AV22CMEmpNomFa );
+         AV16UsuNom = edtavUsunom.getValue();
+         edtavUsunom.setValue( AV16UsuNom );
          AV91Pgmname = edtavPgmname.getValue();
          edtavPgmname.setValue( AV91Pgmname );
          Gx_date = edtavToday.getValue();
          edtavToday.setValue( Gx_date );
-         SelectionMode = SelectionModeEdit.getValue();
-         SelectionModeEdit.setValue( (long)(SelectionMode) );
-         CompanyCode = edtavEc.getValue();
-         edtavEc.setValue( (long)(CompanyCode) );
-         BranchCode = edtavFilcod.getValue();
-         edtavFilcod.setValue( (long)(BranchCode) );
-         StartDate = edtavDtaini.getValue();
-         edtavDtaini.setValue( StartDate );
-         EndDate = edtavDtafin.getValue();
-         edtavDtafin.setValue( EndDate );
-         TotalInterest = edtavTotacr.getValue();
-         edtavTotacr.setValue( TotalInterest );
-         TotalDiscount = edtavTotdes.getValue();
-         edtavTotdes.setValue( TotalDiscount );
+         AV24V1 = edtavV1.getValue();
+         edtavV1.setValue( (long)(AV24V1) );
+         AV18Ec = edtavEc.getValue();
+         edtavEc.setValue( (long)(AV18Ec) );
+         AV23FilCod = edtavFilcod.getValue();
+         edtavFilcod.setValue( (long)(AV23FilCod) );
+         AV25DtaIni = edtavDtaini.getValue();
+         edtavDtaini.setValue( AV25DtaIni );
+         AV26DtaFin = edtavDtafin.getValue();
+         edtavDtafin.setValue( AV26DtaFin );
+         AV28TotAcr = edtavTotacr.getValue();
+         edtavTotacr.setValue( AV28TotAcr );
+         AV27TotDes = edtavTotdes.getValue();
+         edtavTotdes.setValue( AV27TotDes );
          AV29Total = edtavTotal.getValue();
          edtavTotal.setValue( AV29Total );
-         DiscountValue = edtavVlrdes.getValue();
-         edtavVlrdes.setValue( DiscountValue );
-         TotalReversal = edtavTotest.getValue();
-         edtavTotest.setValue( TotalReversal );
-         FinalValue = edtavVlrfin.getValue();
-         edtavVlrfin.setValue( FinalValue );
-         TotalCheck = edtavTotchq.getValue();
-         edtavTotchq.setValue( TotalCheck );
-         TotalCredit = edtavTotccr.getValue();
-         edtavTotccr.setValue( TotalCredit );
+         AV31VlrDes = edtavVlrdes.getValue();
+         edtavVlrdes.setValue( AV31VlrDes );
+         AV32TotEst = edtavTotest.getValue();
+         edtavTotest.setValue( AV32TotEst );
+         AV33VlrFin = edtavVlrfin.getValue();
+         edtavVlrfin.setValue( AV33VlrFin );
+         AV36TotChq = edtavTotchq.getValue();
+         edtavTotchq.setValue( AV36TotChq );
+         AV39TotCCr = edtavTotccr.getValue();
+         edtavTotccr.setValue( AV39TotCCr );
          AV44CRMov5Flag = chkavCrmov5flag.getValue();
          chkavCrmov5flag.setValue( AV44CRMov5Flag );
          AV47CheBoxVlrFim = chkavCheboxvlrfim.getValue();
          chkavCheboxvlrfim.setValue( AV47CheBoxVlrFim );
-         PrintType = cmbavCmfiltipimp.getValue();
-         cmbavCmfiltipimp.setValue( (long)(PrintType) );
+         AV48CMFilTipImp = cmbavCmfiltipimp.getValue();
+         cmbavCmfiltipimp.setValue( (long)(AV48CMFilTipImp) );
          Gx_msg = edtavMsg.getValue();
          edtavMsg.setValue( Gx_msg );
-         ParamDate = edtavDtaprm.getValue();
-         edtavDtaprm.setValue( ParamDate );
+         AV34DtaPrm = edtavDtaprm.getValue();
+         edtavDtaprm.setValue( AV34DtaPrm );
          AV42CheOutFin = edtavCheoutfin.getValue();
          edtavCheoutfin.setValue( (long)(AV42CheOutFin) );
          AV41CheOutIni = edtavCheoutini.getValue();
          edtavCheoutini.setValue( (long)(AV41CheOutIni) );
-         CreditValue = edtavCrmov5vlrcre.getValue();
-         edtavCrmov5vlrcre.setValue( CreditValue );
-         SlipValue = SlipValueEdit.getValue();
-         SlipValueEdit.setValue( SlipValue );
-         ShowSlip = chkavMosbol.getValue();
-         chkavMosbol.setValue( ShowSlip );
-         BranchCodeAux = edtavCmfilcodaux.getValue();
-         edtavCmfilcodaux.setValue( (long)(BranchCodeAux) );
+         AV58CRMov5VlrCre = edtavCrmov5vlrcre.getValue();
+         edtavCrmov5vlrcre.setValue( AV58CRMov5VlrCre );
+         AV60VlrBol = edtavVlrbol.getValue();
+         edtavVlrbol.setValue( AV60VlrBol );
+         AV61MosBol = chkavMosbol.getValue();
+         chkavMosbol.setValue( AV61MosBol );
+         AV63CMFilCodAux = edtavCmfilcodaux.getValue();
+         edtavCmfilcodaux.setValue( (long)(AV63CMFilCodAux) );
          AV77Apenas_Entradas = chkavApenas_entradas.getValue();
          chkavApenas_entradas.setValue( AV77Apenas_Entradas );
          AV81CXCxaRecParTrs = edtavCxcxarecpartrs.getValue();
@@ -234,11 +234,11 @@ namespace GeneXus.Programs {
          ControlsToVariables( ) ;
          if ( subSf1.inValidElement())
          {
-            this.subwcr01ce__sf1 = (SubfileControl)(subSf1.getCurrentElement());
+            this.subwcr01ce__sf1 = (subwcr01ce__sf1)(subSf1.getCurrentElement());
          }
          else
          {
-            this.subwcr01ce__sf1 = new SubfileControl();
+            this.subwcr01ce__sf1 = new subwcr01ce__sf1();
          }
          // With no valid current row a new SubfileControl is used, so the row variables take that
          // object's initial values instead of keeping the previous row's.
@@ -259,11 +259,11 @@ namespace GeneXus.Programs {
          // the row variables change.
          if ( subSf1.inValidElement())
          {
-            this.subwcr01ce__sf1 = (SubfileControl)(subSf1.getCurrentElement());
+            this.subwcr01ce__sf1 = (subwcr01ce__sf1)(subSf1.getCurrentElement());
          }
          else
          {
-            this.subwcr01ce__sf1 = new SubfileControl();
+            this.subwcr01ce__sf1 = new subwcr01ce__sf1();
          }
          subfileToVariables27( ) ;
       }
@@ -305,19 +305,19 @@ namespace GeneXus.Programs {
          }
          else if ( bttButtonelement2.isEventSource(eventSource) ) {
          }
-         else if ( F2Button.isEventSource(eventSource) ) {
+         else if ( bttBtf2.isEventSource(eventSource) ) {
             this.E20V9K2 ();
          }
-         else if ( F4Button.isEventSource(eventSource) ) {
+         else if ( bttBtf4.isEventSource(eventSource) ) {
             this.E21V9K2 ();
          }
-         else if ( F6Button.isEventSource(eventSource) ) {
+         else if ( bttBtf6.isEventSource(eventSource) ) {
             this.E22V9K2 ();
          }
-         else if ( F8Button.isEventSource(eventSource) ) {
+         else if ( bttBtf8.isEventSource(eventSource) ) {
             this.E23V9K2 ();
          }
-         else if ( F3Button.isEventSource(eventSource) ) {
+         else if ( bttBtf3.isEventSource(eventSource) ) {
             this.E25V9K2 ();
          }
          else if ( bttButtoncontrol1.isEventSource(eventSource) ) {
@@ -370,8 +370,8 @@ namespace GeneXus.Programs {
          else if ( edtavToday.isEventSource(eventSource) ) {
             setGXCursor( edtavToday.getGXCursor() );
          }
-         else if ( SelectionModeEdit.isEventSource(eventSource) ) {
-            setGXCursor( SelectionModeEdit.getGXCursor() );
+         else if ( edtavV1.isEventSource(eventSource) ) {
+            setGXCursor( edtavV1.getGXCursor() );
          }
          else if ( edtavEc.isEventSource(eventSource) ) {
             setGXCursor( edtavEc.getGXCursor() );
@@ -433,8 +433,8 @@ namespace GeneXus.Programs {
          else if ( edtavCrmov5vlrcre.isEventSource(eventSource) ) {
             setGXCursor( edtavCrmov5vlrcre.getGXCursor() );
          }
-         else if ( SlipValueEdit.isEventSource(eventSource) ) {
-            setGXCursor( SlipValueEdit.getGXCursor() );
+         else if ( edtavVlrbol.isEventSource(eventSource) ) {
+            setGXCursor( edtavVlrbol.getGXCursor() );
          }
          else if ( chkavMosbol.isEventSource(eventSource) ) {
             setGXCursor( chkavMosbol.getGXCursor() );
@@ -463,10 +463,10 @@ namespace GeneXus.Programs {
          // Only the variable bound to the source control is refreshed. All other variables keep
          // their values until ControlsToVariables runs.
          if ( edtavCmempnomfa.isEventSource(eventSource) ) {
-            CompanyNameFa = edtavCmempnomfa.getValue();
+            AV22CMEmpNomFa = edtavCmempnomfa.getValue();
          }
          else if ( edtavUsunom.isEventSource(eventSource) ) {
-            UserName = edtavUsunom.getValue();
+            AV16UsuNom = edtavUsunom.getValue();
          }
          else if ( edtavPgmname.isEventSource(eventSource) ) {
             AV91Pgmname = edtavPgmname.getValue();
@@ -474,44 +474,44 @@ namespace GeneXus.Programs {
          else if ( edtavToday.isEventSource(eventSource) ) {
             Gx_date = edtavToday.getValue();
          }
-         else if ( SelectionModeEdit.isEventSource(eventSource) ) {
-            SelectionMode = SelectionModeEdit.getValue();
+         else if ( edtavV1.isEventSource(eventSource) ) {
+            AV24V1 = edtavV1.getValue();
          }
          else if ( edtavEc.isEventSource(eventSource) ) {
-            CompanyCode = edtavEc.getValue();
+            AV18Ec = edtavEc.getValue();
          }
          else if ( edtavFilcod.isEventSource(eventSource) ) {
-            BranchCode = edtavFilcod.getValue();
+            AV23FilCod = edtavFilcod.getValue();
          }
          else if ( edtavDtaini.isEventSource(eventSource) ) {
-            StartDate = edtavDtaini.getValue();
+            AV25DtaIni = edtavDtaini.getValue();
          }
          else if ( edtavDtafin.isEventSource(eventSource) ) {
-            EndDate = edtavDtafin.getValue();
+            AV26DtaFin = edtavDtafin.getValue();
          }
          else if ( edtavTotacr.isEventSource(eventSource) ) {
-            TotalInterest = edtavTotacr.getValue();
+            AV28TotAcr = edtavTotacr.getValue();
          }
          else if ( edtavTotdes.isEventSource(eventSource) ) {
-            TotalDiscount = edtavTotdes.getValue();
+            AV27TotDes = edtavTotdes.getValue();
          }
          else if ( edtavTotal.isEventSource(eventSource) ) {
             AV29Total = edtavTotal.getValue();
          }
          else if ( edtavVlrdes.isEventSource(eventSource) ) {
-            DiscountValue = edtavVlrdes.getValue();
+            AV31VlrDes = edtavVlrdes.getValue();
          }
          else if ( edtavTotest.isEventSource(eventSource) ) {
-            TotalReversal = edtavTotest.getValue();
+            AV32TotEst = edtavTotest.getValue();
          }
          else if ( edtavVlrfin.isEventSource(eventSource) ) {
-            FinalValue = edtavVlrfin.getValue();
+            AV33VlrFin = edtavVlrfin.getValue();
          }
          else if ( edtavTotchq.isEventSource(eventSource) ) {
-            TotalCheck = edtavTotchq.getValue();
+            AV36TotChq = edtavTotchq.getValue();
          }
          else if ( edtavTotccr.isEventSource(eventSource) ) {
-            TotalCredit = edtavTotccr.getValue();
+            AV39TotCCr = edtavTotccr.getValue();
          }
          else if ( chkavCrmov5flag.isEventSource(eventSource) ) {
             AV44CRMov5Flag = chkavCrmov5flag.getValue();
@@ -520,13 +520,13 @@ namespace GeneXus.Programs {
             AV47CheBoxVlrFim = chkavCheboxvlrfim.getValue();
          }
          else if ( cmbavCmfiltipimp.isEventSource(eventSource) ) {
-            PrintType = cmbavCmfiltipimp.getValue();
+            AV48CMFilTipImp = cmbavCmfiltipimp.getValue();
          }
          else if ( edtavMsg.isEventSource(eventSource) ) {
             Gx_msg = edtavMsg.getValue();
          }
          else if ( edtavDtaprm.isEventSource(eventSource) ) {
-            ParamDate = edtavDtaprm.getValue();
+            AV34DtaPrm = edtavDtaprm.getValue();
          }
          else if ( edtavCheoutfin.isEventSource(eventSource) ) {
             AV42CheOutFin = edtavCheoutfin.getValue();
@@ -535,16 +535,16 @@ namespace GeneXus.Programs {
             AV41CheOutIni = edtavCheoutini.getValue();
          }
          else if ( edtavCrmov5vlrcre.isEventSource(eventSource) ) {
-            CreditValue = edtavCrmov5vlrcre.getValue();
+            AV58CRMov5VlrCre = edtavCrmov5vlrcre.getValue();
          }
-         else if ( SlipValueEdit.isEventSource(eventSource) ) {
-            SlipValue = SlipValueEdit.getValue();
+         else if ( edtavVlrbol.isEventSource(eventSource) ) {
+            AV60VlrBol = edtavVlrbol.getValue();
          }
          else if ( chkavMosbol.isEventSource(eventSource) ) {
-            ShowSlip = chkavMosbol.getValue();
+            AV61MosBol = chkavMosbol.getValue();
          }
          else if ( edtavCmfilcodaux.isEventSource(eventSource) ) {
-            BranchCodeAux = edtavCmfilcodaux.getValue();
+            AV63CMFilCodAux = edtavCmfilcodaux.getValue();
          }
          else if ( chkavApenas_entradas.isEventSource(eventSource) ) {
             AV77Apenas_Entradas = chkavApenas_entradas.getValue();
@@ -575,7 +575,7 @@ namespace GeneXus.Programs {
       public override void mouseEventDispatch( Object eventSource , int modifier )
       {
          // Only modifier value 1 on this label runs E32V9K2. Other modifier values are ignored.
-         if ( BranchCodeAuxLabel.isEventSource(eventSource) && ( modifier == 1 ) ) {
+         if ( lblTxtcmfilcodaux.isEventSource(eventSource) && ( modifier == 1 ) ) {
             this.E32V9K2 ();
          }
       }

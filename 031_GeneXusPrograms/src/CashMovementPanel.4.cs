@@ -38,157 +38,157 @@ namespace GeneXus.Programs {
 
 		public override void initialize( )
 		{
-			this.subwcr01ce__sf1 = new SubfileControl() ;
+			this.subwcr01ce__sf1 = new subwcr01ce__sf1() ;
 			CommandBuffer = "";
 			A3036CRMov5Flag = "";
 			// DateTime.MinValue stands for an empty date throughout this panel.
-			RecordModifiedDate = DateTime.MinValue;
-			RecordPaymentDate = DateTime.MinValue;
-			EntrySaleCode = "";
+			A3032CRMov5DtaM = DateTime.MinValue;
+			A3033CRMov5DtaP = DateTime.MinValue;
+			A2767CRMov2VdaC = "";
 			AV44CRMov5Flag = "";
-			ShowSlip = "";
-			RecordDueDate = DateTime.MinValue;
+			AV61MosBol = "";
+			A3065CRMov5DtaV = DateTime.MinValue;
 			AV77Apenas_Entradas = "";
-			StartDate = DateTime.MinValue;
-			EndDate = DateTime.MinValue;
+			AV25DtaIni = DateTime.MinValue;
+			AV26DtaFin = DateTime.MinValue;
 			// One-element arrays act as single-row buffers that the data store fills on each
 			// fetch.
 			ResultCCBankCode = new short[1] ;
-			ResultEntryNumber = new long[1] ;
-			ResultEntrySaleCode = new string[] {""} ;
-			ResultRecordDueDate = new DateTime[] {DateTime.MinValue} ;
-			ResultRecordCreditCode = new int[1] ;
-			ResultRecordCashDate = new DateTime[] {DateTime.MinValue} ;
-			ResultRecordSpc = new string[] {""} ;
-			ResultRecordWriteOffBank = new string[] {""} ;
-			ResultRecordPaymentType = new short[1] ;
+			W009K2_A2742CRMov2NroC = new long[1] ;
+			W009K2_A2767CRMov2VdaC = new string[] {""} ;
+			W009K2_A3065CRMov5DtaV = new DateTime[] {DateTime.MinValue} ;
+			W009K2_A2861CRMov3CCrC = new int[1] ;
+			W009K2_A3050CRMov5DCx = new DateTime[] {DateTime.MinValue} ;
+			W009K2_A6220CRMov5SPC = new string[] {""} ;
+			W009K2_A3049CRMov5BxaB = new string[] {""} ;
+			W009K2_A3040CRMov5TipB = new short[1] ;
 			W009K2_A3068CRMov5ModB = new string[] {""} ;
 			W009K2_A2803CRMovSeq = new int[1] ;
-			ResultRecordCreditValue = new decimal[1] ;
-			ResultRecordCardMovement = new long[1] ;
-			ResultEntryNote2 = new string[] {""} ;
-			ResultEntryNote1 = new string[] {""} ;
-			ResultRecordCode = new short[1] ;
-			ResultRecordCheckOut = new short[1] ;
-			ResultRecordInstallmentQty = new long[1] ;
-			ResultRecordDebitValue = new decimal[1] ;
-			ResultRecordDiscountValue = new decimal[1] ;
-			ResultRecordCheck = new long[1] ;
-			ResultRecordBank = new short[1] ;
-			ResultRecordAmountValue = new decimal[1] ;
-			ResultRecordInterestValue = new decimal[1] ;
+			W009K2_A3038CRMov5VlrC = new decimal[1] ;
+			W009K2_A3062CRMov5CRMo = new long[1] ;
+			W009K2_A2750CRMov2Obs2 = new string[] {""} ;
+			W009K2_A2749CRMov2Obs1 = new string[] {""} ;
+			W009K2_A2955CRMov5Cod = new short[1] ;
+			W009K2_A3054CRMov5CheO = new short[1] ;
+			W009K2_A3069CRMov5QtdD = new long[1] ;
+			W009K2_A3035CRMov5VlrD = new decimal[1] ;
+			W009K2_A3063CRMov5DesV = new decimal[1] ;
+			W009K2_A3039CRMov5Chq = new long[1] ;
+			W009K2_A3037CRMov5Bco = new short[1] ;
+			W009K2_A2957CRMov5VlrA = new decimal[1] ;
+			W009K2_A3051CRMov5AcrV = new decimal[1] ;
 			W009K2_A3036CRMov5Flag = new string[] {""} ;
-			ResultRecordOriginalValue = new decimal[1] ;
-			ResultEntrySituation = new short[1] ;
-			ResultRecordObservation = new string[] {""} ;
-			ResultRecordStatusCode = new string[] {""} ;
-			ResultRecordUserCode = new string[] {""} ;
-			ResultRecordPaymentDate = new DateTime[] {DateTime.MinValue} ;
-			ResultInstallmentDueDate = new DateTime[] {DateTime.MinValue} ;
-			ResultRecordTotalValue = new decimal[1] ;
-			ResultInstallmentOriginalValue = new decimal[1] ;
-			ResultEntryDescription = new string[] {""} ;
-			ResultRecordModifiedDate = new DateTime[] {DateTime.MinValue} ;
-			ResultMovementDate = new DateTime[] {DateTime.MinValue} ;
-			ResultInstallmentNumber = new short[1] ;
-			ResultRecordPayerBranch = new short[1] ;
-			ResultBillCode = new long[1] ;
-			ResultBaseNumber = new long[1] ;
-			ResultSlipAccount = new short[1] ;
+			W009K2_A3034CRMov5VlrO = new decimal[1] ;
+			W009K2_A2746CRMov2Sit = new short[1] ;
+			W009K2_A2954CRMov5Obs = new string[] {""} ;
+			W009K2_A3043CRMov5Est = new string[] {""} ;
+			W009K2_A2956CRMov5CUsu = new string[] {""} ;
+			W009K2_A3033CRMov5DtaP = new DateTime[] {DateTime.MinValue} ;
+			W009K2_A2844CRMov3DtaV = new DateTime[] {DateTime.MinValue} ;
+			W009K2_A2958CRMov5VlrT = new decimal[1] ;
+			W009K2_A2842CRMov3VlrO = new decimal[1] ;
+			W009K2_A1420CRMov2DesC = new string[] {""} ;
+			W009K2_A3032CRMov5DtaM = new DateTime[] {DateTime.MinValue} ;
+			W009K2_A2802CRMovDta = new DateTime[] {DateTime.MinValue} ;
+			W009K2_A2877CRMov3Par = new short[1] ;
+			W009K2_A3066CRMov5FilP = new short[1] ;
+			W009K2_A2807CRMov3CodB = new long[1] ;
+			W009K2_A9828CRMov3BasN = new long[1] ;
+			W009K2_A9702CRMov3BolA = new short[1] ;
 			// Null indicator for ResultSlipAccount, so a null slip account can be told apart from
 			// zero.
-			ResultSlipAccountNullFlags = new bool[] {false} ;
-			ResultSlipBankCode = new short[1] ;
-			ResultBranchCode = new short[1] ;
-			ResultCompanyCode = new short[1] ;
-			RecordCashDate = DateTime.MinValue;
-			RecordSpc = "";
-			RecordWriteOffBank = "";
+			W009K2_n9702CRMov3BolA = new bool[] {false} ;
+			W009K2_A3099CRMov3BcoC = new short[1] ;
+			W009K2_A26CMFilCod = new short[1] ;
+			W009K2_A25CMEmpCod = new short[1] ;
+			A3050CRMov5DCx = DateTime.MinValue;
+			A6220CRMov5SPC = "";
+			A3049CRMov5BxaB = "";
 			A3068CRMov5ModB = "";
-			EntryNote2 = "";
-			EntryNote1 = "";
-			RecordObservation = "";
-			RecordStatusCode = "";
-			RecordUserCode = "";
-			InstallmentDueDate = DateTime.MinValue;
-			EntryDescription = "";
-			MovementDate = DateTime.MinValue;
-			SlipDescription = "";
+			A2750CRMov2Obs2 = "";
+			A2749CRMov2Obs1 = "";
+			A2954CRMov5Obs = "";
+			A3043CRMov5Est = "";
+			A2956CRMov5CUsu = "";
+			A2844CRMov3DtaV = DateTime.MinValue;
+			A1420CRMov2DesC = "";
+			A2802CRMovDta = DateTime.MinValue;
+			A9052CRMov3BolD = "";
 			GXt_char2 = "";
-			CopyStartDate = DateTime.MinValue;
-			CopyEndDate = DateTime.MinValue;
+			cV25DtaIni = DateTime.MinValue;
+			cV26DtaFin = DateTime.MinValue;
 			cV44CRMov5Flag = "";
-			CopyShowSlip = "";
+			cV61MosBol = "";
 			cV77Apenas_Entradas = "";
 			Gx_msg = "";
 			AV91Pgmname = "";
-			ProgramDescription = "";
-			ConfirmOk = "";
+			AV94Pgmdesc = "";
+			AV67OK = "";
 			AV62Logotipo = "";
 			AV95Logotipo_GXI = "";
-			LookupBranchCode = new short[1] ;
-			LookupCompanyCode = new short[1] ;
-			LookupCompanyUsesSecurity = new string[] {""} ;
-			LookupClientBranch = new short[1] ;
-			LookupBranchPrintType = new short[1] ;
-			LookupCompanyDate = new DateTime[] {DateTime.MinValue} ;
-			CompanyUsesSecurity = "";
-			CompanyDate = DateTime.MinValue;
-			UsesPaymentPassword = "";
-			CompanyDay = DateTime.MinValue;
+			W009K3_A26CMFilCod = new short[1] ;
+			W009K3_A25CMEmpCod = new short[1] ;
+			W009K3_A1600CMEmpUsaSe = new string[] {""} ;
+			W009K3_A993CMFilCli = new short[1] ;
+			W009K3_A1510CMFilTipIm = new short[1] ;
+			W009K3_A1583CMEmpDtaDi = new DateTime[] {DateTime.MinValue} ;
+			A1600CMEmpUsaSe = "";
+			A1583CMEmpDtaDi = DateTime.MinValue;
+			AV37UsaSenBai = "";
+			AV56CMEmpDtaDia = DateTime.MinValue;
 			AV47CheBoxVlrFim = "";
 			AV65Senha_Belnovo = "";
 			// A new string array holds nulls. The loop sets every slot to "" so readers never meet
 			// null. LoopIndex counts from 1, hence the index minus one.
 			AV68Vetor = new string [100];
 			// LoopIndex is shared by all the fill loops and is reset to 1 before each one.
-			LoopIndex = 1 ;
-			while ( ( LoopIndex <= 100 ) )
+			GX_I = 1 ;
+			while ( ( GX_I <= 100 ) )
 			{
-				AV68Vetor[LoopIndex-1] = "";
-				LoopIndex = (int)(LoopIndex+1) ;
+				AV68Vetor[GX_I-1] = "";
+				GX_I = (int)(GX_I+1) ;
 			}
 			AV69Informar_Supervisor_Estorno = "";
 			AV72Alterar_Venda_Cartao = "";
 			Gx_date = DateTime.MinValue;
-			BranchCashEntryUnc = "";
+			AV51CMFilLctCxaUnc = "";
 			AV52GerTabTmp = "";
-			TestDate = DateTime.MinValue;
+			AV73Tst = DateTime.MinValue;
 			// Decimal slots start at zero, so no fill loop is needed.
 			AV70Filial_Vlr_Final = new decimal [11] ;
-			PresetDate = "";
+			AV30PreDat = "";
 			AV82Cartao = "";
-			UserNameAux = "";
-			UserFunction = "";
+			AV38UsuNomAux = "";
+			AV59CMUsuFun = "";
 			AV20Estorno = "";
 			AV17Operacao = "";
-			InstallmentObservation = "";
-			RecordObservationAux = "";
-			CreditPaymentDate = DateTime.MinValue;
+			AV45CRMov3Obs = "";
+			AV55CRMov5Obs = "";
+			AV49DtaPgtCCr = DateTime.MinValue;
 			AV21Imprimir = "";
-			NullDate = DateTime.MinValue;
+			AV54DtaNul = DateTime.MinValue;
 			// Holds 99 slots, not 100, and the loop bound matches that size.
 			AV86V_Conteudo = new string [99];
-			LoopIndex = 1 ;
-			while ( ( LoopIndex <= 99 ) )
+			GX_I = 1 ;
+			while ( ( GX_I <= 99 ) )
 			{
-				AV86V_Conteudo[LoopIndex-1] = "";
-				LoopIndex = (int)(LoopIndex+1) ;
+				AV86V_Conteudo[GX_I-1] = "";
+				GX_I = (int)(GX_I+1) ;
 			}
-			UserNameAux2 = "";
+			AV66CMUsuNomAux = "";
 			AV75Programa_Autoridade = new string [100];
-			LoopIndex = 1 ;
-			while ( ( LoopIndex <= 100 ) )
+			GX_I = 1 ;
+			while ( ( GX_I <= 100 ) )
 			{
-				AV75Programa_Autoridade[LoopIndex-1] = "";
-				LoopIndex = (int)(LoopIndex+1) ;
+				AV75Programa_Autoridade[GX_I-1] = "";
+				GX_I = (int)(GX_I+1) ;
 			}
 			AV76V_Eventos = new string [100];
-			LoopIndex = 1 ;
-			while ( ( LoopIndex <= 100 ) )
+			GX_I = 1 ;
+			while ( ( GX_I <= 100 ) )
 			{
-				AV76V_Eventos[LoopIndex-1] = "";
-				LoopIndex = (int)(LoopIndex+1) ;
+				AV76V_Eventos[GX_I-1] = "";
+				GX_I = (int)(GX_I+1) ;
 			}
 			// Each inner array lists the one-row result buffers of one cursor, the movement query
 			// first and the company lookup second. The provider keeps these array references, so
@@ -196,25 +196,25 @@ namespace GeneXus.Programs {
 			// these fields later would leave the provider filling the old one.
 			pr_default = new DataStoreProvider(context, new wcr01ce__default(),
 				new Object[][]{
-					new Object[] {ResultCCBankCode, ResultEntryNumber, ResultEntrySaleCode, ResultRecordDueDate, ResultRecordCreditCode, ResultRecordCashDate, ResultRecordSpc, ResultRecordWriteOffBank, ResultRecordPaymentType, W009K2_A3068CRMov5ModB,
-					W009K2_A2803CRMovSeq, ResultRecordCreditValue, ResultRecordCardMovement, ResultEntryNote2, ResultEntryNote1, ResultRecordCode, ResultRecordCheckOut, ResultRecordInstallmentQty, ResultRecordDebitValue, ResultRecordDiscountValue,
-					ResultRecordCheck, ResultRecordBank, ResultRecordAmountValue, ResultRecordInterestValue, W009K2_A3036CRMov5Flag, ResultRecordOriginalValue, ResultEntrySituation, ResultRecordObservation, ResultRecordStatusCode, ResultRecordUserCode,
-					ResultRecordPaymentDate, ResultInstallmentDueDate, ResultRecordTotalValue, ResultInstallmentOriginalValue, ResultEntryDescription, ResultRecordModifiedDate, ResultMovementDate, ResultInstallmentNumber, ResultRecordPayerBranch, ResultBillCode,
-					ResultBaseNumber, ResultSlipAccount, ResultSlipAccountNullFlags, ResultSlipBankCode, ResultBranchCode, ResultCompanyCode
+					new Object[] {ResultCCBankCode, W009K2_A2742CRMov2NroC, W009K2_A2767CRMov2VdaC, W009K2_A3065CRMov5DtaV, W009K2_A2861CRMov3CCrC, W009K2_A3050CRMov5DCx, W009K2_A6220CRMov5SPC, W009K2_A3049CRMov5BxaB, W009K2_A3040CRMov5TipB, W009K2_A3068CRMov5ModB,
+					W009K2_A2803CRMovSeq, W009K2_A3038CRMov5VlrC, W009K2_A3062CRMov5CRMo, W009K2_A2750CRMov2Obs2, W009K2_A2749CRMov2Obs1, W009K2_A2955CRMov5Cod, W009K2_A3054CRMov5CheO, W009K2_A3069CRMov5QtdD, W009K2_A3035CRMov5VlrD, W009K2_A3063CRMov5DesV,
+					W009K2_A3039CRMov5Chq, W009K2_A3037CRMov5Bco, W009K2_A2957CRMov5VlrA, W009K2_A3051CRMov5AcrV, W009K2_A3036CRMov5Flag, W009K2_A3034CRMov5VlrO, W009K2_A2746CRMov2Sit, W009K2_A2954CRMov5Obs, W009K2_A3043CRMov5Est, W009K2_A2956CRMov5CUsu,
+					W009K2_A3033CRMov5DtaP, W009K2_A2844CRMov3DtaV, W009K2_A2958CRMov5VlrT, W009K2_A2842CRMov3VlrO, W009K2_A1420CRMov2DesC, W009K2_A3032CRMov5DtaM, W009K2_A2802CRMovDta, W009K2_A2877CRMov3Par, W009K2_A3066CRMov5FilP, W009K2_A2807CRMov3CodB,
+					W009K2_A9828CRMov3BasN, W009K2_A9702CRMov3BolA, W009K2_n9702CRMov3BolA, W009K2_A3099CRMov3BcoC, W009K2_A26CMFilCod, W009K2_A25CMEmpCod
 					}
 					, new Object[] {
-					LookupBranchCode, LookupCompanyCode, LookupCompanyUsesSecurity, LookupClientBranch, LookupBranchPrintType, LookupCompanyDate
+					W009K3_A26CMFilCod, W009K3_A25CMEmpCod, W009K3_A1600CMEmpUsaSe, W009K3_A993CMFilCli, W009K3_A1510CMFilTipIm, W009K3_A1583CMEmpDtaDi
 					}
 				}
 			);
 			reloadDynamicLists(0);
-			ProgramDescription = "Histórico das Baixas das Parcelas" ;
+			AV94Pgmdesc = "Histórico das Baixas das Parcelas" ;
 			// Today's date comes from the application context and is shown in a read-only field.
 			Gx_date = DateTimeUtil.Today(context) ;
 			edtavToday.setValue( Gx_date );
 			AV91Pgmname = "WCR01CE" ;
 			edtavPgmname.setValue( AV91Pgmname );
-			ProgramDescription = "Histórico das Baixas das Parcelas" ;
+			AV94Pgmdesc = "Histórico das Baixas das Parcelas" ;
 			Gx_date = DateTimeUtil.Today(context) ;
 			edtavToday.setValue( Gx_date );
 			AV91Pgmname = "WCR01CE" ;
@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
 			edtavCmempnomfa.setEnabled( 0 );
 			edtavUsunom.setEnabled( 0 );
 			edtavPgmname.setEnabled( 0 );
-			SelectionModeEdit.setEnabled( 0 );
+			edtavV1.setEnabled( 0 );
 			edtavEc.setEnabled( 0 );
 			edtavFilcod.setEnabled( 0 );
 			edtavTotacr.setEnabled( 0 );
@@ -239,7 +239,7 @@ namespace GeneXus.Programs {
 			edtavCheoutfin.setEnabled( 0 );
 			edtavCheoutini.setEnabled( 0 );
 			edtavCrmov5vlrcre.setEnabled( 0 );
-			SlipValueEdit.setEnabled( 0 );
+			edtavVlrbol.setEnabled( 0 );
 			edtavCxcxarecpartrs.setEnabled( 0 );
 		}
 

@@ -5,6 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
+namespace GeneXus.Programs {
 public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	/// <summary>
 	/// Acts only when AutoProgramConfig compares equal to "S". For any other value, the event
@@ -795,4 +796,5 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 		nextLoad();
 	}
 
+}
 }
