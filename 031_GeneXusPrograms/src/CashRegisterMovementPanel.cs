@@ -23,36 +23,36 @@ public partial class wcr01ce1 : com.genexus.ui.GXWorkpanel
    /// </summary>
    protected void variablesToSubfile24( )
    {
-      subwcr01ce1__gridelement1.setCMFilCod(CurrentBranchCode) ;
-      subwcr01ce1__gridelement1.setCRMov5FilP(CurrentBranchPartner) ;
-      subwcr01ce1__gridelement1.setCRMov3Par(CurrentPartnerCode) ;
-      subwcr01ce1__gridelement1.setCRMov5DtaM(CurrentModifiedDate) ;
-      subwcr01ce1__gridelement1.setCRMov2DesC(CurrentDescription) ;
-      subwcr01ce1__gridelement1.setCRMov3VlrO(CurrentThirdOtherAmount) ;
-      subwcr01ce1__gridelement1.setCRMov5VlrT(CurrentTotalAmount) ;
-      subwcr01ce1__gridelement1.setCRMov5DtaP(CurrentPaymentDate) ;
-      subwcr01ce1__gridelement1.setCRMov5Est(CurrentStatus) ;
-      subwcr01ce1__gridelement1.setCRMov5Obs(CurrentNote) ;
-      subwcr01ce1__gridelement1.setCRMov5VlrO(CurrentOtherAmount) ;
+      subwcr01ce1__gridelement1.setCMFilCod(A26CMFilCod) ;
+      subwcr01ce1__gridelement1.setCRMov5FilP(A3066CRMov5FilP) ;
+      subwcr01ce1__gridelement1.setCRMov3Par(A2877CRMov3Par) ;
+      subwcr01ce1__gridelement1.setCRMov5DtaM(A3032CRMov5DtaM) ;
+      subwcr01ce1__gridelement1.setCRMov2DesC(A1420CRMov2DesC) ;
+      subwcr01ce1__gridelement1.setCRMov3VlrO(A2842CRMov3VlrO) ;
+      subwcr01ce1__gridelement1.setCRMov5VlrT(A2958CRMov5VlrT) ;
+      subwcr01ce1__gridelement1.setCRMov5DtaP(A3033CRMov5DtaP) ;
+      subwcr01ce1__gridelement1.setCRMov5Est(A3043CRMov5Est) ;
+      subwcr01ce1__gridelement1.setCRMov5Obs(A2954CRMov5Obs) ;
+      subwcr01ce1__gridelement1.setCRMov5VlrO(A3034CRMov5VlrO) ;
       subwcr01ce1__gridelement1.setCRMov5Flag(A3036CRMov5Flag) ;
-      subwcr01ce1__gridelement1.setCRMov5AcrV(CurrentAccrualValue) ;
-      subwcr01ce1__gridelement1.setCRMov5VlrA(CurrentAdvanceAmount) ;
-      subwcr01ce1__gridelement1.setCRMov5Bco(CurrentBankCode) ;
-      subwcr01ce1__gridelement1.setCRMov5Chq(CurrentChequeNumber) ;
-      subwcr01ce1__gridelement1.setCRMov5DesV(CurrentDiscountValue) ;
-      subwcr01ce1__gridelement1.setCRMov5VlrD(CurrentDiscountAmount) ;
-      subwcr01ce1__gridelement1.setCRMov5QtdD(CurrentDiscountCount) ;
-      subwcr01ce1__gridelement1.setVPreDat(PresetDate) ;
-      subwcr01ce1__gridelement1.setCRMov5CUsu(CurrentCreatedBy) ;
-      subwcr01ce1__gridelement1.setCRMovDta(CurrentDate) ;
+      subwcr01ce1__gridelement1.setCRMov5AcrV(A3051CRMov5AcrV) ;
+      subwcr01ce1__gridelement1.setCRMov5VlrA(A2957CRMov5VlrA) ;
+      subwcr01ce1__gridelement1.setCRMov5Bco(A3037CRMov5Bco) ;
+      subwcr01ce1__gridelement1.setCRMov5Chq(A3039CRMov5Chq) ;
+      subwcr01ce1__gridelement1.setCRMov5DesV(A3063CRMov5DesV) ;
+      subwcr01ce1__gridelement1.setCRMov5VlrD(A3035CRMov5VlrD) ;
+      subwcr01ce1__gridelement1.setCRMov5QtdD(A3069CRMov5QtdD) ;
+      subwcr01ce1__gridelement1.setVPreDat(AV30PreDat) ;
+      subwcr01ce1__gridelement1.setCRMov5CUsu(A2956CRMov5CUsu) ;
+      subwcr01ce1__gridelement1.setCRMovDta(A2802CRMovDta) ;
       subwcr01ce1__gridelement1.setCRMovSeq(A2803CRMovSeq) ;
-      subwcr01ce1__gridelement1.setCRMov5Cod(CurrentMovementCode) ;
-      subwcr01ce1__gridelement1.setCRMov2Obs1(CurrentObservation1) ;
-      subwcr01ce1__gridelement1.setCRMov2Obs2(CurrentObservation2) ;
-      subwcr01ce1__gridelement1.setCRMov5CheO(CurrentChequeOut) ;
-      subwcr01ce1__gridelement1.setCRMov5CRMo(CurrentCashRegisterNo) ;
-      subwcr01ce1__gridelement1.setCRMov5DCx(CurrentMovementDate) ;
-      subwcr01ce1__gridelement1.setCMEmpCod(CurrentCompanyCode) ;
+      subwcr01ce1__gridelement1.setCRMov5Cod(A2955CRMov5Cod) ;
+      subwcr01ce1__gridelement1.setCRMov2Obs1(A2749CRMov2Obs1) ;
+      subwcr01ce1__gridelement1.setCRMov2Obs2(A2750CRMov2Obs2) ;
+      subwcr01ce1__gridelement1.setCRMov5CheO(A3054CRMov5CheO) ;
+      subwcr01ce1__gridelement1.setCRMov5CRMo(A3062CRMov5CRMo) ;
+      subwcr01ce1__gridelement1.setCRMov5DCx(A3050CRMov5DCx) ;
+      subwcr01ce1__gridelement1.setCMEmpCod(A25CMEmpCod) ;
       subwcr01ce1__gridelement1.setCRMov5ModB(A3068CRMov5ModB) ;
       return  ;
    }
@@ -63,36 +63,36 @@ public partial class wcr01ce1 : com.genexus.ui.GXWorkpanel
    /// </summary>
    protected void subfileToVariables24( )
    {
-      CurrentBranchCode = (short)(subwcr01ce1__gridelement1.getCMFilCod()) ;
-      CurrentBranchPartner = (short)(subwcr01ce1__gridelement1.getCRMov5FilP()) ;
-      CurrentPartnerCode = (short)(subwcr01ce1__gridelement1.getCRMov3Par()) ;
-      CurrentModifiedDate = subwcr01ce1__gridelement1.getCRMov5DtaM() ;
-      CurrentDescription = subwcr01ce1__gridelement1.getCRMov2DesC() ;
-      CurrentThirdOtherAmount = subwcr01ce1__gridelement1.getCRMov3VlrO() ;
-      CurrentTotalAmount = subwcr01ce1__gridelement1.getCRMov5VlrT() ;
-      CurrentPaymentDate = subwcr01ce1__gridelement1.getCRMov5DtaP() ;
-      CurrentStatus = subwcr01ce1__gridelement1.getCRMov5Est() ;
-      CurrentNote = subwcr01ce1__gridelement1.getCRMov5Obs() ;
-      CurrentOtherAmount = subwcr01ce1__gridelement1.getCRMov5VlrO() ;
+      A26CMFilCod = (short)(subwcr01ce1__gridelement1.getCMFilCod()) ;
+      A3066CRMov5FilP = (short)(subwcr01ce1__gridelement1.getCRMov5FilP()) ;
+      A2877CRMov3Par = (short)(subwcr01ce1__gridelement1.getCRMov3Par()) ;
+      A3032CRMov5DtaM = subwcr01ce1__gridelement1.getCRMov5DtaM() ;
+      A1420CRMov2DesC = subwcr01ce1__gridelement1.getCRMov2DesC() ;
+      A2842CRMov3VlrO = subwcr01ce1__gridelement1.getCRMov3VlrO() ;
+      A2958CRMov5VlrT = subwcr01ce1__gridelement1.getCRMov5VlrT() ;
+      A3033CRMov5DtaP = subwcr01ce1__gridelement1.getCRMov5DtaP() ;
+      A3043CRMov5Est = subwcr01ce1__gridelement1.getCRMov5Est() ;
+      A2954CRMov5Obs = subwcr01ce1__gridelement1.getCRMov5Obs() ;
+      A3034CRMov5VlrO = subwcr01ce1__gridelement1.getCRMov5VlrO() ;
       A3036CRMov5Flag = subwcr01ce1__gridelement1.getCRMov5Flag() ;
-      CurrentAccrualValue = subwcr01ce1__gridelement1.getCRMov5AcrV() ;
-      CurrentAdvanceAmount = subwcr01ce1__gridelement1.getCRMov5VlrA() ;
-      CurrentBankCode = (short)(subwcr01ce1__gridelement1.getCRMov5Bco()) ;
-      CurrentChequeNumber = subwcr01ce1__gridelement1.getCRMov5Chq() ;
-      CurrentDiscountValue = subwcr01ce1__gridelement1.getCRMov5DesV() ;
-      CurrentDiscountAmount = subwcr01ce1__gridelement1.getCRMov5VlrD() ;
-      CurrentDiscountCount = subwcr01ce1__gridelement1.getCRMov5QtdD() ;
-      PresetDate = subwcr01ce1__gridelement1.getVPreDat() ;
-      CurrentCreatedBy = subwcr01ce1__gridelement1.getCRMov5CUsu() ;
-      CurrentDate = subwcr01ce1__gridelement1.getCRMovDta() ;
+      A3051CRMov5AcrV = subwcr01ce1__gridelement1.getCRMov5AcrV() ;
+      A2957CRMov5VlrA = subwcr01ce1__gridelement1.getCRMov5VlrA() ;
+      A3037CRMov5Bco = (short)(subwcr01ce1__gridelement1.getCRMov5Bco()) ;
+      A3039CRMov5Chq = subwcr01ce1__gridelement1.getCRMov5Chq() ;
+      A3063CRMov5DesV = subwcr01ce1__gridelement1.getCRMov5DesV() ;
+      A3035CRMov5VlrD = subwcr01ce1__gridelement1.getCRMov5VlrD() ;
+      A3069CRMov5QtdD = subwcr01ce1__gridelement1.getCRMov5QtdD() ;
+      AV30PreDat = subwcr01ce1__gridelement1.getVPreDat() ;
+      A2956CRMov5CUsu = subwcr01ce1__gridelement1.getCRMov5CUsu() ;
+      A2802CRMovDta = subwcr01ce1__gridelement1.getCRMovDta() ;
       A2803CRMovSeq = (int)(subwcr01ce1__gridelement1.getCRMovSeq()) ;
-      CurrentMovementCode = (short)(subwcr01ce1__gridelement1.getCRMov5Cod()) ;
-      CurrentObservation1 = subwcr01ce1__gridelement1.getCRMov2Obs1() ;
-      CurrentObservation2 = subwcr01ce1__gridelement1.getCRMov2Obs2() ;
-      CurrentChequeOut = (short)(subwcr01ce1__gridelement1.getCRMov5CheO()) ;
-      CurrentCashRegisterNo = subwcr01ce1__gridelement1.getCRMov5CRMo() ;
-      CurrentMovementDate = subwcr01ce1__gridelement1.getCRMov5DCx() ;
-      CurrentCompanyCode = (short)(subwcr01ce1__gridelement1.getCMEmpCod()) ;
+      A2955CRMov5Cod = (short)(subwcr01ce1__gridelement1.getCRMov5Cod()) ;
+      A2749CRMov2Obs1 = subwcr01ce1__gridelement1.getCRMov2Obs1() ;
+      A2750CRMov2Obs2 = subwcr01ce1__gridelement1.getCRMov2Obs2() ;
+      A3054CRMov5CheO = (short)(subwcr01ce1__gridelement1.getCRMov5CheO()) ;
+      A3062CRMov5CRMo = subwcr01ce1__gridelement1.getCRMov5CRMo() ;
+      A3050CRMov5DCx = subwcr01ce1__gridelement1.getCRMov5DCx() ;
+      A25CMEmpCod = (short)(subwcr01ce1__gridelement1.getCMEmpCod()) ;
       A3068CRMov5ModB = subwcr01ce1__gridelement1.getCRMov5ModB() ;
       return  ;
    }
@@ -104,29 +104,29 @@ public partial class wcr01ce1 : com.genexus.ui.GXWorkpanel
    {
       if ( cleanedUp )
          return  ;
-      edtavCmempnomfa.setValue(CompanyName) ;
-      edtavUsunom.setValue(UserName) ;
+      edtavCmempnomfa.setValue(AV22CMEmpNomFa) ;
+      edtavUsunom.setValue(AV16UsuNom) ;
       edtavPgmname.setValue(AV75Pgmname) ;
       edtavToday.setValue(Gx_date) ;
-      ReportOptionEdit.setValue(ReportOption) ;
-      edtavEc.setValue(EstablishmentCode) ;
-      edtavFilcod.setValue(BranchCode) ;
-      edtavDtaini.setValue(StartDate) ;
-      edtavDtafin.setValue(EndDate) ;
-      edtavTotacr.setValue(TotalAccrual) ;
-      edtavTotdes.setValue(TotalDiscount) ;
+      edtavV1.setValue(AV24V1) ;
+      edtavEc.setValue(AV18Ec) ;
+      edtavFilcod.setValue(AV23FilCod) ;
+      edtavDtaini.setValue(AV25DtaIni) ;
+      edtavDtafin.setValue(AV26DtaFin) ;
+      edtavTotacr.setValue(AV28TotAcr) ;
+      edtavTotdes.setValue(AV27TotDes) ;
       edtavTotal.setValue(AV29Total) ;
-      edtavVlrdes.setValue(DiscountAmount) ;
-      edtavTotest.setValue(TotalReversal) ;
-      edtavVlrfin.setValue(FinalAmount) ;
-      edtavTotchq.setValue(TotalCheques) ;
-      edtavTotccr.setValue(TotalCheckCredit) ;
+      edtavVlrdes.setValue(AV31VlrDes) ;
+      edtavTotest.setValue(AV32TotEst) ;
+      edtavVlrfin.setValue(AV33VlrFin) ;
+      edtavTotchq.setValue(AV36TotChq) ;
+      edtavTotccr.setValue(AV39TotCCr) ;
       chkavCrmov5flag.setValue(AV44CRMov5Flag) ;
       chkavCheboxvlrfim.setValue(AV47CheBoxVlrFim) ;
-      cmbavCmfiltipimp.setValue(BranchPrintType) ;
+      cmbavCmfiltipimp.setValue(AV48CMFilTipImp) ;
       edtavMsg.setValue(Gx_msg) ;
-      edtavDtaprm.setValue(ParameterDate) ;
-      edtavCrmov5dcx.setValue(MovementDate) ;
+      edtavDtaprm.setValue(AV34DtaPrm) ;
+      edtavCrmov5dcx.setValue(AV58CRMov5DCx) ;
       edtavCheoutfin.setValue(AV42CheOutFin) ;
       edtavCheoutini.setValue(AV41CheOutIni) ;
       return  ;
@@ -141,52 +141,52 @@ public partial class wcr01ce1 : com.genexus.ui.GXWorkpanel
    {
       if ( cleanedUp )
          return  ;
-      CompanyName = edtavCmempnomfa.getValue() ;
-      edtavCmempnomfa.setValue(CompanyName) ;
-      UserName = edtavUsunom.getValue() ;
-      edtavUsunom.setValue(UserName) ;
+      AV22CMEmpNomFa = edtavCmempnomfa.getValue() ;
+      edtavCmempnomfa.setValue(AV22CMEmpNomFa) ;
+      AV16UsuNom = edtavUsunom.getValue() ;
+      edtavUsunom.setValue(AV16UsuNom) ;
       AV75Pgmname = edtavPgmname.getValue() ;
       edtavPgmname.setValue(AV75Pgmname) ;
       Gx_date = edtavToday.getValue() ;
       edtavToday.setValue(Gx_date) ;
-      ReportOption = (short)(ReportOptionEdit.getValue()) ;
-      ReportOptionEdit.setValue(ReportOption) ;
-      EstablishmentCode = (short)(edtavEc.getValue()) ;
-      edtavEc.setValue(EstablishmentCode) ;
-      BranchCode = (short)(edtavFilcod.getValue()) ;
-      edtavFilcod.setValue(BranchCode) ;
-      StartDate = edtavDtaini.getValue() ;
-      edtavDtaini.setValue(StartDate) ;
-      EndDate = edtavDtafin.getValue() ;
-      edtavDtafin.setValue(EndDate) ;
-      TotalAccrual = edtavTotacr.getValue() ;
-      edtavTotacr.setValue(TotalAccrual) ;
-      TotalDiscount = edtavTotdes.getValue() ;
-      edtavTotdes.setValue(TotalDiscount) ;
+      AV24V1 = (short)(edtavV1.getValue()) ;
+      edtavV1.setValue(AV24V1) ;
+      AV18Ec = (short)(edtavEc.getValue()) ;
+      edtavEc.setValue(AV18Ec) ;
+      AV23FilCod = (short)(edtavFilcod.getValue()) ;
+      edtavFilcod.setValue(AV23FilCod) ;
+      AV25DtaIni = edtavDtaini.getValue() ;
+      edtavDtaini.setValue(AV25DtaIni) ;
+      AV26DtaFin = edtavDtafin.getValue() ;
+      edtavDtafin.setValue(AV26DtaFin) ;
+      AV28TotAcr = edtavTotacr.getValue() ;
+      edtavTotacr.setValue(AV28TotAcr) ;
+      AV27TotDes = edtavTotdes.getValue() ;
+      edtavTotdes.setValue(AV27TotDes) ;
       AV29Total = edtavTotal.getValue() ;
       edtavTotal.setValue(AV29Total) ;
-      DiscountAmount = edtavVlrdes.getValue() ;
-      edtavVlrdes.setValue(DiscountAmount) ;
-      TotalReversal = edtavTotest.getValue() ;
-      edtavTotest.setValue(TotalReversal) ;
-      FinalAmount = edtavVlrfin.getValue() ;
-      edtavVlrfin.setValue(FinalAmount) ;
-      TotalCheques = edtavTotchq.getValue() ;
-      edtavTotchq.setValue(TotalCheques) ;
-      TotalCheckCredit = edtavTotccr.getValue() ;
-      edtavTotccr.setValue(TotalCheckCredit) ;
+      AV31VlrDes = edtavVlrdes.getValue() ;
+      edtavVlrdes.setValue(AV31VlrDes) ;
+      AV32TotEst = edtavTotest.getValue() ;
+      edtavTotest.setValue(AV32TotEst) ;
+      AV33VlrFin = edtavVlrfin.getValue() ;
+      edtavVlrfin.setValue(AV33VlrFin) ;
+      AV36TotChq = edtavTotchq.getValue() ;
+      edtavTotchq.setValue(AV36TotChq) ;
+      AV39TotCCr = edtavTotccr.getValue() ;
+      edtavTotccr.setValue(AV39TotCCr) ;
       AV44CRMov5Flag = chkavCrmov5flag.getValue() ;
       chkavCrmov5flag.setValue(AV44CRMov5Flag) ;
       AV47CheBoxVlrFim = chkavCheboxvlrfim.getValue() ;
       chkavCheboxvlrfim.setValue(AV47CheBoxVlrFim) ;
-      BranchPrintType = (short)(cmbavCmfiltipimp.getValue()) ;
-      cmbavCmfiltipimp.setValue(BranchPrintType) ;
+      AV48CMFilTipImp = (short)(cmbavCmfiltipimp.getValue()) ;
+      cmbavCmfiltipimp.setValue(AV48CMFilTipImp) ;
       Gx_msg = edtavMsg.getValue() ;
       edtavMsg.setValue(Gx_msg) ;
-      ParameterDate = edtavDtaprm.getValue() ;
-      edtavDtaprm.setValue(ParameterDate) ;
-      MovementDate = edtavCrmov5dcx.getValue() ;
-      edtavCrmov5dcx.setValue(MovementDate) ;
+      AV34DtaPrm = edtavDtaprm.getValue() ;
+      edtavDtaprm.setValue(AV34DtaPrm) ;
+      AV58CRMov5DCx = edtavCrmov5dcx.getValue() ;
+      edtavCrmov5dcx.setValue(AV58CRMov5DCx) ;
       AV42CheOutFin = (short)(edtavCheoutfin.getValue()) ;
       edtavCheoutfin.setValue(AV42CheOutFin) ;
       AV41CheOutIni = (short)(edtavCheoutini.getValue()) ;
@@ -300,27 +300,27 @@ public partial class wcr01ce1 : com.genexus.ui.GXWorkpanel
       {
          return  ;
       }
-      if ( Function2Button.isEventSource(eventSource) )
+      if ( bttBtf2.isEventSource(eventSource) )
       {
          E22V9L2 ();
          return  ;
       }
-      if ( Function4Button.isEventSource(eventSource) )
+      if ( bttBtf4.isEventSource(eventSource) )
       {
          E23V9L2 ();
          return  ;
       }
-      if ( Function6Button.isEventSource(eventSource) )
+      if ( bttBtf6.isEventSource(eventSource) )
       {
          E24V9L2 ();
          return  ;
       }
-      if ( Function8Button.isEventSource(eventSource) )
+      if ( bttBtf8.isEventSource(eventSource) )
       {
          E25V9L2 ();
          return  ;
       }
-      if ( Function3Button.isEventSource(eventSource) )
+      if ( bttBtf3.isEventSource(eventSource) )
       {
          E27V9L2 ();
          return  ;
@@ -392,9 +392,9 @@ public partial class wcr01ce1 : com.genexus.ui.GXWorkpanel
          setGXCursor( edtavToday.getGXCursor() );
          return  ;
       }
-      if ( ReportOptionEdit.isEventSource(eventSource) )
+      if ( edtavV1.isEventSource(eventSource) )
       {
-         setGXCursor( ReportOptionEdit.getGXCursor() );
+         setGXCursor( edtavV1.getGXCursor() );
          return  ;
       }
       if ( edtavEc.isEventSource(eventSource) )
@@ -515,12 +515,12 @@ public partial class wcr01ce1 : com.genexus.ui.GXWorkpanel
    {
       if ( edtavCmempnomfa.isEventSource(eventSource) )
       {
-         CompanyName = edtavCmempnomfa.getValue();
+         AV22CMEmpNomFa = edtavCmempnomfa.getValue();
          return  ;
       }
       if ( edtavUsunom.isEventSource(eventSource) )
       {
-         UserName = edtavUsunom.getValue();
+         AV16UsuNom = edtavUsunom.getValue();
          return  ;
       }
       if ( edtavPgmname.isEventSource(eventSource) )
@@ -533,39 +533,39 @@ public partial class wcr01ce1 : com.genexus.ui.GXWorkpanel
          Gx_date = edtavToday.getValue();
          return  ;
       }
-      if ( ReportOptionEdit.isEventSource(eventSource) )
+      if ( edtavV1.isEventSource(eventSource) )
       {
-         ReportOption = (short)(ReportOptionEdit.getValue());
+         AV24V1 = (short)(edtavV1.getValue());
          return  ;
       }
       if ( edtavEc.isEventSource(eventSource) )
       {
-         EstablishmentCode = (short)(edtavEc.getValue());
+         AV18Ec = (short)(edtavEc.getValue());
          return  ;
       }
       if ( edtavFilcod.isEventSource(eventSource) )
       {
-         BranchCode = (short)(edtavFilcod.getValue());
+         AV23FilCod = (short)(edtavFilcod.getValue());
          return  ;
       }
       if ( edtavDtaini.isEventSource(eventSource) )
       {
-         StartDate = edtavDtaini.getValue();
+         AV25DtaIni = edtavDtaini.getValue();
          return  ;
       }
       if ( edtavDtafin.isEventSource(eventSource) )
       {
-         EndDate = edtavDtafin.getValue();
+         AV26DtaFin = edtavDtafin.getValue();
          return  ;
       }
       if ( edtavTotacr.isEventSource(eventSource) )
       {
-         TotalAccrual = (decimal)(edtavTotacr.getValue());
+         AV28TotAcr = (decimal)(edtavTotacr.getValue());
          return  ;
       }
       if ( edtavTotdes.isEventSource(eventSource) )
       {
-         TotalDiscount = (decimal)(edtavTotdes.getValue());
+         AV27TotDes = (decimal)(edtavTotdes.getValue());
          return  ;
       }
       if ( edtavTotal.isEventSource(eventSource) )
@@ -575,27 +575,27 @@ public partial class wcr01ce1 : com.genexus.ui.GXWorkpanel
       }
       if ( edtavVlrdes.isEventSource(eventSource) )
       {
-         DiscountAmount = (decimal)(edtavVlrdes.getValue());
+         AV31VlrDes = (decimal)(edtavVlrdes.getValue());
          return  ;
       }
       if ( edtavTotest.isEventSource(eventSource) )
       {
-         TotalReversal = (decimal)(edtavTotest.getValue());
+         AV32TotEst = (decimal)(edtavTotest.getValue());
          return  ;
       }
       if ( edtavVlrfin.isEventSource(eventSource) )
       {
-         FinalAmount = (decimal)(edtavVlrfin.getValue());
+         AV33VlrFin = (decimal)(edtavVlrfin.getValue());
          return  ;
       }
       if ( edtavTotchq.isEventSource(eventSource) )
       {
-         TotalCheques = (decimal)(edtavTotchq.getValue());
+         AV36TotChq = (decimal)(edtavTotchq.getValue());
          return  ;
       }
       if ( edtavTotccr.isEventSource(eventSource) )
       {
-         TotalCheckCredit = (decimal)(edtavTotccr.getValue());
+         AV39TotCCr = (decimal)(edtavTotccr.getValue());
          return  ;
       }
       if ( chkavCrmov5flag.isEventSource(eventSource) )
@@ -610,7 +610,7 @@ public partial class wcr01ce1 : com.genexus.ui.GXWorkpanel
       }
       if ( cmbavCmfiltipimp.isEventSource(eventSource) )
       {
-         BranchPrintType = (short)(cmbavCmfiltipimp.getValue());
+         AV48CMFilTipImp = (short)(cmbavCmfiltipimp.getValue());
          return  ;
       }
       if ( edtavMsg.isEventSource(eventSource) )
@@ -620,12 +620,12 @@ public partial class wcr01ce1 : com.genexus.ui.GXWorkpanel
       }
       if ( edtavDtaprm.isEventSource(eventSource) )
       {
-         ParameterDate = edtavDtaprm.getValue();
+         AV34DtaPrm = edtavDtaprm.getValue();
          return  ;
       }
       if ( edtavCrmov5dcx.isEventSource(eventSource) )
       {
-         MovementDate = edtavCrmov5dcx.getValue();
+         AV58CRMov5DCx = edtavCrmov5dcx.getValue();
          return  ;
       }
       if ( edtavCheoutfin.isEventSource(eventSource) )
