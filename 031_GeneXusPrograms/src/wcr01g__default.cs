@@ -33,7 +33,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV29Aux_CRTX1Cod",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W01F12", "SELECT [CRTX1Sts], [CRTX1Des], [CRTX1Cod], [CMEmpCod] FROM [crtx1] WITH (NOLOCK) ORDER BY [CM_EmpCod], [CM_CRTX1_Cod1]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01F12,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W01F12", "SELECT [CRTX1Sts], [CRTX1Des], [CRTX1Cod], [CMEmpCod] FROM [crtx1] WITH (NOLOCK) ORDER BY [CMEmpCod], [CRTX1Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01F12,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W01F13", "SELECT [CRTX1Cod], [CMEmpCod], [CRTX2Sts], [CRTX2Des], [CRTX2Cod] FROM [crtx2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV30Aux_CMEmpCod and [CRTX1Cod] = @AV29Aux_CRTX1Cod ORDER BY [CMEmpCod], [CRTX1Cod], [CRTX2Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01F13,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
