@@ -13,9 +13,6 @@ namespace com.genexus.ui
 	{
 		/// <summary>A panel made on its own (the web-form rendering's constructor without arguments).</summary>
 		protected GXWorkpanel() : this(-1, null) { }
-
-		/// <summary>Controls that take no input on a no-accept request; a panel overrides it (wcr92a).</summary>
-		public virtual void setNoAccept(object eventSource) { }
 	}
 }
 
