@@ -2,6 +2,7 @@ namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Utils;
 	using GeneXus.Data;
+	using GeneXus.Data.NTier;
 	/// <summary>
 	/// Data-access helper for the branch lookup: builds the branch query, binds its parameters and
 	/// reads each row into the caller's buffers.

@@ -14,7 +14,7 @@ namespace GeneXus.Programs
       /// <summary>
       /// Static, so the definitions are built once and shared by every instance in the process.
       /// </summary>
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static CursorDef[] def;
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

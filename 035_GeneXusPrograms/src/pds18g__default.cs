@@ -14,7 +14,7 @@ namespace GeneXus.Programs
       /// <summary>
       /// Shared static definitions, built once per process on the first call to getCursors.
       /// </summary>
-      private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+      private static CursorDef[] def;
       public ICursor[] getCursors( )
       {
          cursorDefinitions();

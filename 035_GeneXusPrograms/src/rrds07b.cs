@@ -1013,7 +1013,7 @@ namespace GeneXus.Programs
 	/// Cursor definitions and result readers for rrds07b. Cursor numbers here are the ones used by
 	/// pr_default.execute.
 	/// </summary>
-	public class rrds07b__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class rrds07b__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{

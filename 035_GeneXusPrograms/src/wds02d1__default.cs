@@ -34,8 +34,8 @@ public class wds02d1__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.
 			// Both queries read WITH (NOLOCK), so rows may reflect uncommitted changes; 14 is the
 			// fetch buffer size given for each cursor.
 			def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("W00GP2", "SELECT [CMEmpCod], [CMEmpMoeCo] FROM [CmEmp] WITH (NOLOCK) ORDER BY [CMEmpCod]  OPTION (FAST 14)",false, GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00GP2,14, 0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("W00GP3", "SELECT [DSGrpCod], [CMEmpCod], [DSSgrCod], [DSSgrDes] FROM [DSSgr] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [DSGrpCod] = @AV18GrpCod ORDER BY [CMEmpCod], [DSGrpCod] ",false, GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00GP3,14, 0,true,false )
+					new GeneXus.Data.NTier.ADO.CursorDef("W00GP2", "SELECT [CMEmpCod], [CMEmpMoeCo] FROM [CmEmp] WITH (NOLOCK) ORDER BY [CMEmpCod]  OPTION (FAST 14)",false, GeneXus.Data.NTier.GxErrorMask.GX_NOMASK | GeneXus.Data.NTier.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00GP2,14, 0,true,false )
+					,new GeneXus.Data.NTier.ADO.CursorDef("W00GP3", "SELECT [DSGrpCod], [CMEmpCod], [DSSgrCod], [DSSgrDes] FROM [DSSgr] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [DSGrpCod] = @AV18GrpCod ORDER BY [CMEmpCod], [DSGrpCod] ",false, GeneXus.Data.NTier.GxErrorMask.GX_NOMASK | GeneXus.Data.NTier.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00GP3,14, 0,true,false )
 			};
 		}
 	}

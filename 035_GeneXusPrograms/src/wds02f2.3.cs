@@ -434,7 +434,6 @@ namespace GeneXus.Programs {
 			edtavUsunom.setValue( AV16UsuNom );
 		}
 
-		protected bool returnInSub;
 	}
 
 }

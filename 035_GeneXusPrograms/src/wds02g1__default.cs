@@ -4,7 +4,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 
 namespace GeneXus.Programs {
-	public class wds02g1__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class wds02g1__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{

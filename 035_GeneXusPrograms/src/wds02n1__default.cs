@@ -13,7 +13,7 @@ namespace GeneXus.Programs
 	/// </summary>
 	public  class wds02n1__default : GeneXus.Data.NTier.DataStoreHelperBase, IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static CursorDef[] def;
 		/// <summary>
 		/// Builds the SQL for cursor 0 and returns it with a ten-entry skip mask whose order
 		/// matches prmW00PB2. A mask entry of 1 means that parameter is not bound.

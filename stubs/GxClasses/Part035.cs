@@ -27,6 +27,24 @@ namespace GeneXus
 			: this(new CursorDef(name, sql, hold, errMask, hasNested, parent, null, blockSize, 0, cached, prefetch)) { }
 	}
 
+	/// <summary>The other forms in which fldds' helpers declare a cursor: with the program's class name and three flags
+	/// (pds18a), with query hints (rrds03a), with the cursor's update list (rrds07b), with block size and timeout and no
+	/// parameter list (wds02g1; its "?" markers bind in order). The extra values are hints: every cursor runs alike.</summary>
+	public partial class CursorDef
+	{
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, bool scrollable, bool updatable, bool forwardOnly, string className, object[] parms, int blockSize, int cacheFrequency, bool cached, bool prefetch)
+			: this(name, sql, hold, errMask, hasNested, parent, parms, blockSize, 0, cached, prefetch) { }
+
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, object[] parms, string queryHint, string readHint, bool cached, int cacheFrequency, bool prefetch, bool scrollable)
+			: this(name, sql, hold, errMask, hasNested, parent, parms, 0, 0, cached, prefetch) { }
+
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, UpdateCursor[] updates)
+			: this(name, sql, hold, errMask, hasNested, parent, null, 0, 0, false, false) { }
+
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, int blockSize, int timeout)
+			: this(name, sql, hold, errMask, hasNested, parent, null, blockSize, timeout, false, false) { }
+	}
+
 	public partial class UpdateCursor
 	{
 		public UpdateCursor(string name, string sql, int errMask, bool hasNested, IDataStoreHelper parent)
