@@ -633,7 +633,7 @@ namespace com.genexus.ui
 		{
 			var col = View.Columns[i];
 			col.ReadOnly = !ColumnEnabled[i];
-			col.Width = Math.Max(2, ColumnWidth[i]);
+			col.Width = Math.Max(col.MinimumWidth, ColumnWidth[i]);
 			col.Visible = ColumnVisible[i] && ColumnWidth[i] > 0;
 			col.HeaderText = ColumnTitle[i];
 		}
