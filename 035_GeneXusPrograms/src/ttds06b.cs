@@ -4,7 +4,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 namespace GeneXus.Programs {
-	public class ttds06b : com.genexus.ui.GXTransaction
+	public partial class ttds06b : com.genexus.ui.GXTransaction
 	{
 		/// <summary>
 		/// Top-level entry point. Builds its own context, loads every data store into it, and only

@@ -6,6 +6,10 @@ using System.Windows.Forms;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Http;
+using com.genexus;
+using com.genexus.ui;
+using com.genexus.uifactory;
+using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	public partial class ttds06b : GXTransaction

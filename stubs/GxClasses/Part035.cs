@@ -51,3 +51,13 @@ namespace GeneXus
 			: this(new CursorDef(name, sql, false, errMask, hasNested, parent, null, 0, 0, false, false)) { }
 	}
 }
+
+namespace GeneXus.Utils
+{
+	/// <summary>The status line as a transaction of fldds reaches it through its program context (ttds06b).</summary>
+	public static partial class Part035ContextExtensions
+	{
+		/// <summary>Shows the text in the status bar of the main program's window, as the model context does.</summary>
+		public static void msgStatus(this GeneXus.Application.IGxContext context, string text) => new com.genexus.ModelContext(null).msgStatus(text);
+	}
+}
