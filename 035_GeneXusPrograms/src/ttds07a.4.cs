@@ -250,7 +250,7 @@ namespace GeneXus.Programs {
 		protected void E14962( )
 		{
 			eventLevelContext();
-			new wds02j4(context, remoteHandle, context ).execute( ref  AV9Ec, ref  AV10FilCod, ref  AV8CMEmpNomFa, ref  A685CPCliCod, ref  A4868DSRFAANO, ref  A4869DSRFMMES, ref  AV7UsuNom) ;
+			new wds02j4(context, remoteHandle, base.context ).execute( ref  AV9Ec, ref  AV10FilCod, ref  AV8CMEmpNomFa, ref  A685CPCliCod, ref  A4868DSRFAANO, ref  A4869DSRFMMES, ref  AV7UsuNom) ;
 			((com.genexus.ui.GUIObject)edtavEc).setValue((long)AV9Ec);
 			((com.genexus.ui.GUIObject)edtavFilcod).setValue((long)AV10FilCod);
 			((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue(AV8CMEmpNomFa);

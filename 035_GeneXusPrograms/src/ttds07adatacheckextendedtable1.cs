@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Programs;
-using Debugger = GeneXus.Diag.Debugger;
 using GeneXus.Data;
 using GeneXus;
 using GeneXus.Utils;
@@ -557,7 +556,7 @@ namespace GeneXus.Programs {
       {
          // The chosen month is returned through the out parameter, and the record is then fetched
          // with it.
-         new gx07d4w(context, remoteHandle, context).execute( A25CMEmpCod, A26CMFilCod, A685CPCliCod, A4868DSRFAANO, out A4869DSRFMMES) ;
+         new gx07d4w(context, remoteHandle, base.context).execute( A25CMEmpCod, A26CMFilCod, A685CPCliCod, A4868DSRFAANO, out A4869DSRFMMES) ;
          edtDSRFMMES.setValue( (long)(A4869DSRFMMES) );
          getEqualNoModal( ) ;
       }
