@@ -1,9 +1,63 @@
-// Stand-in for the GeneXus runtime, parts 035 (fldds) and 039 (fldout2): cursor masks their prompt gx0ci2w and procedure pcv20g name.
+// Stand-in for the GeneXus runtime, parts 035 (fldds) and 039 (fldout2): cursor masks their prompt gx0ci2w and procedure pcv20g name,
+// and the cursor forms of fldds' helpers made straight from their SQL in getCursors (pds08a__default).
 namespace GeneXus.Data.NTier
 {
 	public static partial class GxErrorMask
 	{
 		/// <summary>Masks the provider takes as hints: every cursor runs alike.</summary>
 		public const int GX_MASKREFRESH = 262144, GX_MASKSKIPTRNCHECK = 524288;
+	}
+
+	public partial class DataStoreHelperBase
+	{
+		/// <summary>The error mode a helper passes where its cursor keeps no reset behaviour: errors go to the handler as usual.</summary>
+		protected const int GxNoResetMode = GxErrorMask.GX_NOMASK;
+	}
+}
+
+namespace GeneXus
+{
+	using GeneXus.Data.NTier;
+
+	/// <summary>A cursor made from its SQL with a second flag after hasNested (no parameter list: values bind in the
+	/// order of the markers).</summary>
+	public partial class ForEachCursor
+	{
+		public ForEachCursor(string name, string sql, bool hold, int errMask, bool hasNested, bool scrollable, IDataStoreHelper parent, int blockSize, int cacheFrequency, bool cached, bool prefetch)
+			: this(new CursorDef(name, sql, hold, errMask, hasNested, parent, null, blockSize, 0, cached, prefetch)) { }
+	}
+
+	/// <summary>The other forms in which fldds' helpers declare a cursor: with the program's class name and three flags
+	/// (pds18a), with query hints (rrds03a), with the cursor's update list (rrds07b), with block size and timeout and no
+	/// parameter list (wds02g1; its "?" markers bind in order). The extra values are hints: every cursor runs alike.</summary>
+	public partial class CursorDef
+	{
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, bool scrollable, bool updatable, bool forwardOnly, string className, object[] parms, int blockSize, int cacheFrequency, bool cached, bool prefetch)
+			: this(name, sql, hold, errMask, hasNested, parent, parms, blockSize, 0, cached, prefetch) { }
+
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, object[] parms, string queryHint, string readHint, bool cached, int cacheFrequency, bool prefetch, bool scrollable)
+			: this(name, sql, hold, errMask, hasNested, parent, parms, 0, 0, cached, prefetch) { }
+
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, UpdateCursor[] updates)
+			: this(name, sql, hold, errMask, hasNested, parent, null, 0, 0, false, false) { }
+
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, int blockSize, int timeout)
+			: this(name, sql, hold, errMask, hasNested, parent, null, blockSize, timeout, false, false) { }
+	}
+
+	public partial class UpdateCursor
+	{
+		public UpdateCursor(string name, string sql, int errMask, bool hasNested, IDataStoreHelper parent)
+			: this(new CursorDef(name, sql, false, errMask, hasNested, parent, null, 0, 0, false, false)) { }
+	}
+}
+
+namespace GeneXus.Utils
+{
+	/// <summary>The status line as a transaction of fldds reaches it through its program context (ttds06b).</summary>
+	public static partial class Part035ContextExtensions
+	{
+		/// <summary>Shows the text in the status bar of the main program's window, as the model context does.</summary>
+		public static void msgStatus(this GeneXus.Application.IGxContext context, string text) => new com.genexus.ModelContext(null).msgStatus(text);
 	}
 }
