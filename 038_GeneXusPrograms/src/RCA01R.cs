@@ -270,7 +270,7 @@ namespace GeneXus.Programs {
       private short AV33Mes ;
       private short AV34Ano ;
       private short AV26CRCliIda ;
-      private short AV19Idx ;
+      private int AV19Idx ;
       private short A3215CRCliIda ;
       private int M_top ;
       private int M_bot ;
