@@ -1735,7 +1735,7 @@ namespace GeneXus.Programs {
       }
 
       public void getResults( int cursor ,
-                              IFieldSetter rslt ,
+                              IFieldGetter rslt ,
                               Object[] buf )
       {
          switch ( cursor )

@@ -598,7 +598,7 @@ namespace GeneXus.Programs {
                      }
                      else
                      {
-                        if ( (!StringUtil.StrCmp(AV19Calcula, "S")==0) && (!StringUtil.StrCmp(AV19Calcula, "N")==0) )
+                        if ( (StringUtil.StrCmp(AV19Calcula, "S")!=0) && (StringUtil.StrCmp(AV19Calcula, "N")!=0) )
                         {
                            args = new Object[] {(short)99, "", "", "APENAS POSSÍVEL INFORMAR", "[S]   OU     [N]", "", "", AV45Pgmname} ;
                            ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);

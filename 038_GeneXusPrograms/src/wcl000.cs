@@ -554,7 +554,7 @@ namespace GeneXus.Programs
 					pr_default.close(1);
 					// The file chosen, filtered to jpg, is passed to wcl002 along with a fixed "N"
 					// flag.
-					GeneXus.Windows.GxCommonDialogs.GxSelFile(out AV16CLTT2CodCar, AV17CMFilMosFotVda, "jpg", "", "", 1);
+					GeneXus.Utils.GxCommonDialogs.GxSelFile(out AV16CLTT2CodCar, AV17CMFilMosFotVda, "jpg", "", "", 1);
 					GXt_char1 = "N";
 					new GeneXus.Programs.wcl002(context, remoteHandle, base.context ).execute( ref AV8CMEmpCod, ref AV9CMFilCod, ref AV5CMEmpNomFan, ref AV16CLTT2CodCar, ref GXt_char1, ref AV6CMUsuNom) ;
 					edtavCmempcod.setValue( AV8CMEmpCod);

@@ -2,4 +2,42 @@
 namespace com.genexus.uifactory
 {
 	public partial interface IGXImage { void repaint(); }
+
+	/// <summary>Text alignment of an edit (setAlignment): left 0, right 1, centred 2.</summary>
+	public static partial class ParagraphAlignment
+	{
+		public const int LEFT = 0, RIGHT = 1, CENTER = 2;
+	}
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXSubfileColumn
+	{
+		/// <summary>A grid column taken as its cell control ((GUIObject)grid.getColumn(n)).</summary>
+		public static explicit operator GUIObject(GXSubfileColumn column) => column.Obj;
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	/// <summary>The parameter types of a ParameterDef.</summary>
+	public enum ParameterDefType { Byte, Int16, Int32, Int64, Decimal, Char, VarChar, LongVarChar, Date, DateTime }
+
+	/// <summary>A cursor parameter declared with a ParameterDefType: a ParDef of the matching GXType.</summary>
+	public partial class ParameterDef : ParDef
+	{
+		public ParameterDef(string name, ParameterDefType type, int size, int scale) : base(name, (GXType)System.Enum.Parse(typeof(GXType), type.ToString()), size, scale)
+		{
+		}
+	}
+}
+
+namespace GeneXus.Utils
+{
+	public static partial class GXUtil
+	{
+		/// <summary>Waits the seconds given as a decimal (whole seconds, as the int form).</summary>
+		public static short Sleep(decimal seconds) => Sleep((int)seconds);
+	}
 }

@@ -1,0 +1,186 @@
+using System;
+using System.Data;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Windows;
+using com.genexus;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Gives the item number for a new procedure (CMAgP) of one appointment: the highest item it holds plus one, or 1
+   /// when it holds none. Written from its callers (pca02m, wca01l, wca01v, wca01w, pca01r1), which pass the
+   /// appointment key (company, branch, user, date, time) and the current item counter, and hand the number it
+   /// returns to pca01y as the item of the entry they record.
+   /// </summary>
+   public class pca02n : GXWinProcedure
+   {
+      public pca02n( int remoteHandle ,
+                     ModelContext jContext ) : base(remoteHandle, jContext)
+      {
+         this.IsMain = true;
+         context = new GxContext( ) ;
+         DataStoreUtil.LoadDataStores( context);
+         context.SetDefaultTheme("GeneXusXEv2");
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public pca02n( IGxContext context ,
+                     int remoteHandle ,
+                     ModelContext jContext ) : base(remoteHandle, jContext)
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public void release( )
+      {
+      }
+
+      public void execute( ref short aP0_CMEmpCod ,
+                           ref short aP1_CMFilCod ,
+                           ref string aP2_CMAgeUsu ,
+                           ref DateTime aP3_CMAgeDta ,
+                           ref DateTime aP4_CMAgeHra ,
+                           ref short aP5_CMAgPIte )
+      {
+         this.AV8CMEmpCod = aP0_CMEmpCod;
+         this.AV9CMFilCod = aP1_CMFilCod;
+         this.AV10CMAgeUsu = aP2_CMAgeUsu;
+         this.AV11CMAgeDta = aP3_CMAgeDta;
+         this.AV12CMAgeHra = aP4_CMAgeHra;
+         this.AV13CMAgPIte = aP5_CMAgPIte;
+         initialize();
+         executePrivate();
+         aP0_CMEmpCod=this.AV8CMEmpCod;
+         aP1_CMFilCod=this.AV9CMFilCod;
+         aP2_CMAgeUsu=this.AV10CMAgeUsu;
+         aP3_CMAgeDta=this.AV11CMAgeDta;
+         aP4_CMAgeHra=this.AV12CMAgeHra;
+         aP5_CMAgPIte=this.AV13CMAgPIte;
+      }
+
+      void executePrivate( )
+      {
+         AV13CMAgPIte = 1;
+         context.Gx_ope = "Fetch";
+         context.Gx_etb = "CMAgP";
+         /* Using cursor P02XN2 */
+         pr_default.execute(0, new Object[] {AV8CMEmpCod, AV9CMFilCod, AV10CMAgeUsu, AV11CMAgeDta, AV12CMAgeHra});
+         while ( (pr_default.getStatus(0) != 101) )
+         {
+            A8643CMAgPIte = P02XN2_A8643CMAgPIte[0];
+            AV13CMAgPIte = (short)(A8643CMAgPIte+1);
+            /* Exiting from a For First loop. */
+            if (true) break;
+         }
+         pr_default.close(0);
+         cleanup();
+      }
+
+      public override int getOutputType( )
+      {
+         return GxReportUtils.OUTPUT_RVIEWER_DLL;
+      }
+
+      public override void cleanup( )
+      {
+         CloseOpenCursors();
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      protected void CloseOpenCursors( )
+      {
+      }
+
+      public override void initialize( )
+      {
+         P02XN2_A8643CMAgPIte = new short[1] ;
+         pr_default = new DataStoreProvider(context, new GeneXus.Programs.pca02n__default(),
+            new Object[][] {
+                new Object[] {
+               P02XN2_A8643CMAgPIte
+               }
+            }
+         );
+      }
+
+      private short AV8CMEmpCod ;
+      private short AV9CMFilCod ;
+      private short AV13CMAgPIte ;
+      private short A8643CMAgPIte ;
+      private string AV10CMAgeUsu ;
+      private DateTime AV11CMAgeDta ;
+      private DateTime AV12CMAgeHra ;
+      private IGxDataStore dsDefault ;
+      private IDataStoreProvider pr_default ;
+      private short[] P02XN2_A8643CMAgPIte ;
+   }
+
+   public class pca02n__default : DataStoreHelperBase, IDataStoreHelper
+   {
+      public ICursor[] getCursors( )
+      {
+         cursorDefinitions();
+         return new Cursor[] {
+          new ForEachCursor(def[0])
+       };
+      }
+
+      private static CursorDef[] def;
+      private void cursorDefinitions( )
+      {
+         if ( def == null )
+         {
+            Object[] prmP02XN2;
+            prmP02XN2 = new Object[] {
+            new Object[] {"@AV8CMEmpCod",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
+            new Object[] {"@AV10CMAgeUsu",SqlDbType.Char,20,0} ,
+            new Object[] {"@AV11CMAgeDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@AV12CMAgeHra",SqlDbType.DateTime,8,5}
+            };
+            def= new CursorDef[] {
+                new CursorDef("P02XN2", "SELECT TOP 1 [CMAgPIte] FROM [CMAgP] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CMAgeUsu] = @AV10CMAgeUsu and [CMAgeDta] = @AV11CMAgeDta and [CMAgeHra] = @AV12CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgPIte] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP02XN2,1, GxCacheFrequency.OFF ,true,false )
+            };
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1) ;
+                  return;
+         }
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  stmt.SetParameter(2, (short)parms[1]);
+                  stmt.SetParameter(3, (string)parms[2]);
+                  stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+                  stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+                  return;
+         }
+      }
+
+   }
+
+}
