@@ -21,6 +21,18 @@ namespace com.genexus.ui
 
 namespace GeneXus.Data.NTier
 {
+	public static partial class FieldGetterExtensions
+	{
+		/// <summary>A time column, read as the date and time it holds.</summary>
+		public static System.DateTime getTime(this IFieldGetter rdr, int i) => rdr.getGXDateTime(i);
+	}
+
+	public static partial class GxErrorMask
+	{
+		/// <summary>One more mask name a report's cursor carries; the provider acts on no bit of a cursor's mask.</summary>
+		public const int GX_MASKNOLOCK = 1048576;
+	}
+
 	/// <summary>The parameter types of a ParameterDef.</summary>
 	public enum ParameterDefType { Byte, Int16, Int32, Int64, Decimal, Char, VarChar, LongVarChar, Date, DateTime }
 
