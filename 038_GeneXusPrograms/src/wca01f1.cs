@@ -135,7 +135,7 @@ namespace GeneXus.Programs {
          ControlsToVariables();
          if ( ( AV19Desconto < 0 ) || ( AV19Desconto > AV16CMAgeCRTiV ) )
          {
-            GXutil.msg( me(), "Desconto inválido: informe um valor de 0 até " + StringUtil.Trim( context.localUtil.Format( AV16CMAgeCRTiV, "ZZZ,ZZZ,ZZ9.99")));
+            com.genexus.GXutil.msg( me(), "Desconto inválido: informe um valor de 0 até " + StringUtil.Trim( context.localUtil.Format( AV16CMAgeCRTiV, "ZZZ,ZZZ,ZZ9.99")));
             return  ;
          }
          AV17CMAgeVrDes = AV19Desconto;
