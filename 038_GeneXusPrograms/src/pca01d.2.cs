@@ -1,4 +1,5 @@
 using System;
+using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class pca01d : GeneXus.Windows.GXWinProcedure {
       private short AV9Ec ;

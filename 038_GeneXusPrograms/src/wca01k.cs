@@ -1838,6 +1838,9 @@ namespace GeneXus.Programs {
 		protected Object[] args;
 	};
 
+#if WCA01K_OTHER_DATABASE
+	// The copy of the helper written for the other database (its tables CMCADUSU, CMFCADAGE, "?" markers and a
+	// server-version switch) stays out of the build; wca01k__default.cs holds the helper of this schema.
 	public class wca01k__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
@@ -1937,5 +1940,6 @@ namespace GeneXus.Programs {
 		}
 
 	}
+#endif
 
 }

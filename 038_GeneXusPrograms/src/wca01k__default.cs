@@ -27,7 +27,7 @@ namespace GeneXus.Programs
 		{
 		 // The definitions must exist before the cursors below read from def.
 		 cursorDefinitions();
-		 GeneXus.Data.NTier.ADO.Cursor[] result = new GeneXus.Data.NTier.ADO.Cursor[5];
+		 GeneXus.Data.NTier.Cursor[] result = new GeneXus.Data.NTier.Cursor[5];
 		 result[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 		 result[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
 		 result[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);

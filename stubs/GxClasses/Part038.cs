@@ -45,6 +45,15 @@ namespace GeneXus.Data.NTier
 	}
 }
 
+namespace GeneXus.Application
+{
+	public partial class LocalUtil
+	{
+		/// <summary>Text to date in the program's day/month/year order.</summary>
+		public System.DateTime ctod(string s) => CToD(s, 2);
+	}
+}
+
 namespace GeneXus.Utils
 {
 	public static partial class GXUtil
