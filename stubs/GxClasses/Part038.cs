@@ -62,3 +62,14 @@ namespace GeneXus.Utils
 		public static short Sleep(decimal seconds) => Sleep((int)seconds);
 	}
 }
+
+namespace GeneXus
+{
+	public partial class CursorDef
+	{
+		/// <summary>A cursor declared with its parameters after the SQL (the form pca01r1's helper uses): name, SQL,
+		/// parameters, error mask, then flags and a block size the provider does not act on.</summary>
+		public CursorDef(string name, string sql, object[] parms, int errMask, bool hold, int blockSize, bool cached, bool prefetch, string hint, bool scrollable)
+			: this(name, sql, errMask, parms) { }
+	}
+}
