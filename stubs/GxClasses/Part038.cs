@@ -56,6 +56,17 @@ namespace GeneXus.Application
 
 namespace GeneXus.Utils
 {
+	public static partial class DecimalUtil
+	{
+		public static decimal doubleToDec(double value) => (decimal)value;
+	}
+
+	public static partial class StringUtil
+	{
+		/// <summary>Ordinal comparison of two texts: below, equal or above zero.</summary>
+		public static int CompareTo(string a, string b) => string.CompareOrdinal(a ?? "", b ?? "");
+	}
+
 	public static partial class GXUtil
 	{
 		/// <summary>Waits the seconds given as a decimal (whole seconds, as the int form).</summary>
