@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 				AV24DirCompleto = "" ;
 				// An empty result means the dialog was cancelled. In that case only the closing
 				// message below is shown.
-				GeneXus.Windows.GxCommonDialogs.GxSelFile(out AV24DirCompleto, "C:\\", "*", "Selecionar Documento", "Selecionar", 1);
+				GeneXus.Utils.GxCommonDialogs.GxSelFile(out AV24DirCompleto, "C:\\", "*", "Selecionar Documento", "Selecionar", 1);
 				if ( ! String.IsNullOrEmpty( StringUtil.RTrim( AV24DirCompleto)) )
 				{
 					if ( StringUtil.StringSearch( AV24DirCompleto, " ", 1) > 0 )
