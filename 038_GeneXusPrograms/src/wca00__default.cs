@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("W00TG2", "SELECT [CMEmpCod], [CMFilCod] FROM [controlemensal] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TG2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00TG3", "SELECT [CMFilCod], [CMEmpCod], [CMFilCli] FROM [fendarafil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [CMFilCod] = @AV9CMFilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TG3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00TG3", "SELECT [CMFilCod], [CMEmpCod], [CMFilCli] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [CMFilCod] = @AV9CMFilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TG3,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

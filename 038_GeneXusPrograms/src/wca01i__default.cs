@@ -41,8 +41,8 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("W00TS2", "SELECT [CMEmpCod], [CMEMPReorg] FROM [cmemp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TS2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00TS3", "SELECT [CMExADes], [CMExACod], [CMEmpCod], [CMExAVenda], [CMExAVda2] FROM [cmexa] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [AuxPesq] LIKE @lV35AuxPesq ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TS3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00TS4", "SELECT T2.[CPCliCod], T1.[CMEmpCod], T1.[CMExACod], T1.[CMExFCod], T1.[CMExFCusto], T1.[CMExFDes] FROM ([cmexa] T1 WITH (NOLOCK) LEFT JOIN [cpessoal] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CMExACod] = @AV30CMExACod ORDER BY T1.[CMEmpCod], T1.[CMExACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TS4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00TS3", "SELECT [CMExADes], [CMExACod], [CMEmpCod], [CMExAVenda], [CMExAVda2] FROM [cmexa] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMExADes] like @lV35AuxPesq ORDER BY [CMEmpCod], [CMExADes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TS3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00TS4", "SELECT T2.[CPCliCod], T1.[CMEmpCod], T1.[CMExACod], T1.[CMExFCod], T1.[CMExFCusto], T1.[CMExFDes] FROM ([cmexa] T1 WITH (NOLOCK) LEFT JOIN [CPCli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CPCliCod] = T1.[CMExFCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CMExACod] = @AV30CMExACod ORDER BY T1.[CMEmpCod], T1.[CMExACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TS4,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
 				def= new CursorDef[] {
 					new CursorDef("W01H52", "SELECT [CMEmpCod], [CMUsuNom], [CMUsMAMe], [CMUsMVl2], [CMUsMVl1] FROM [cmusm] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01H52,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W01H53", "SELECT [CMEmpCod], [CMUsuNom], [CMUsuAceCu], [CMUsuNomCo] FROM [cmusu] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01H53,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W01H54", "SELECT T1.[CMEmpCod], T2.[CMExACod], T2.[CMExAVenda], T2.[CMExADes] FROM ([cmusm] T1 WITH (NOLOCK) LEFT JOIN [cmexa] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMUsMAMe] = @CMUsMAMe ORDER BY T1.[CMEmpCod], T1.[CMUsMAMe], T1.[CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01H54,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W01H54", "SELECT T1.[CMEmpCod], T2.[CMExACod], T2.[CMExAVenda], T2.[CMExADes] FROM ([cmusm] T1 WITH (NOLOCK) LEFT JOIN [CMExA] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMExACod] = T1.[CMUsMAMe]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMUsMAMe] = @CMUsMAMe ORDER BY T1.[CMEmpCod], T1.[CMUsMAMe], T1.[CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01H54,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV20CMUsuNom_FIN",SqlDbType.VarChar,255,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W00Q72", "SELECT [CMEmpCod], [CMUBHSts], [CMUBHSldAt], [CMUBHDif], [CMUBHQtdPr], [CMUBHQtdMe], [CMUBHSldAn], [CMUBHAMe], [CMUsuNom] FROM [cmubh] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CMUsuNom] >= @AV19CMUsuNom_INI and [CMUBHAMe] <= @AV22CMUBHAMe_FIN and [CMUBHAMe_INI] = @AV21CMUBHAMe_INI and [CMUsuNom_FIN] = @AV20CMUsuNom_FIN ORDER BY [CMEmpCod], [CMUBHAMe_INI], [CMUsuNom_FIN], [CMUsuNom], [CMUBHAMe]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00Q72,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W00Q72", "SELECT [CMEmpCod], [CMUBHSts], [CMUBHSldAt], [CMUBHDif], [CMUBHQtdPr], [CMUBHQtdMe], [CMUBHSldAn], [CMUBHAMe], [CMUsuNom] FROM [cmubh] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV7Ec and [CMUsuNom] >= @AV19CMUsuNom_INI) AND ([CMUBHAMe] <= @AV22CMUBHAMe_FIN) AND ([CMUBHAMe] >= @AV21CMUBHAMe_INI) AND ([CMUsuNom] <= @AV20CMUsuNom_FIN) ORDER BY [CMEmpCod], [CMUsuNom], [CMUBHAMe]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00Q72,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

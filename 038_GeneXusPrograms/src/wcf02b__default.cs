@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV11DtaFin",SqlDbType.DateTime,8,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W00S82", "SELECT T1.[CMEmpCod], T1.[CMUsACliCo], T1.[CMUsAObs5], T1.[CMUsAObs4], T1.[CMUsAObs3], T1.[CMUsAObs2], T1.[CMUsAObs1], T2.[CMUsHObs], T1.[CMUsATip], T1.[CMUsAVltTo], T1.[CMUsACliDe], T1.[CMUsHDta], T1.[CMUsuNom], T1.[CMUsASai], T1.[CMUsAEnt] FROM ([cmusa] T1 WITH (NOLOCK) LEFT JOIN [cmush] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMUsuNom] = T1.[CMUsuNom] AND T2.[CMUsHDta] = T1.[CMUsHDta]) WHERE T1.[CMEmpCod] = @AV7Ec and T1.[CMUsuNom] = @AV9CMUsuNom and T1.[CMUsHDta] >= @AV10DtaIni and T1.[DtaFin] = @AV11DtaFin ORDER BY T1.[CMEmpCod], T1.[CMUsuNom], T1.[DtaFin], T1.[CMUsHDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00S82,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W00S82", "SELECT T1.[CMEmpCod], T1.[CMUsACliCo], T1.[CMUsAObs5], T1.[CMUsAObs4], T1.[CMUsAObs3], T1.[CMUsAObs2], T1.[CMUsAObs1], T2.[CMUsHObs], T1.[CMUsATip], T1.[CMUsAVltTo], T1.[CMUsACliDe], T1.[CMUsHDta], T1.[CMUsuNom], T1.[CMUsASai], T1.[CMUsAEnt] FROM ([cmusa] T1 WITH (NOLOCK) LEFT JOIN [cmush] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMUsuNom] = T1.[CMUsuNom] AND T2.[CMUsHDta] = T1.[CMUsHDta]) WHERE T1.[CMEmpCod] = @AV7Ec and T1.[CMUsuNom] = @AV9CMUsuNom and T1.[CMUsHDta] >= @AV10DtaIni and T1.[CMUsHDta] <= @AV11DtaFin ORDER BY T1.[CMEmpCod], T1.[CMUsuNom], T1.[CMUsHDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00S82,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -25,22 +25,20 @@ namespace GeneXus.Programs {
 			short[] GXv_int1 = new short[7] ;
 			Object[] GXv_Object2 = new Object[2] ;
 			String sWhereString = "";
-			scmdbuf = "SELECT T2.[CEProCod], T1.[CMEmpCod], T1.[CFFuQObs9], T1.[CFFuQObs8], T1.[CFFuQObs7], T1.[CFFuQObs6], T1.[CFFuQObs5], T1.[CFFuQObs4], T1.[CFFuQObs3], T1.[CFFuQObs2], T1.[CFFuQObs1], T1.[CFFunCod], T1.[CFFuQSeq], T1.[CFFuQProCo], T1.[CFFuQSts], T1.[CFFuQObs], T1.[CFFuqTip], T1.[CFFuQDta], T1.[CFFuQProDe], T1.[CFFuQ9VlrU], T1.[CFFuQ8VlrU], T1.[CFFuQ7VlrU], T1.[CFFuQ6VlrU], T1.[CFFuQ5VlrU], T1.[CFFuQ4VlrU], T1.[CFFuQ3VlrU], T1.[CFFuQ2VlrU], T1.[CFFuQ1VlrU], T1.[CFFuQVlrUn], T1.[CFFuQQtd9], T1.[CFFuQQtd8], T1.[CFFuQQtd7], T1.[CFFuQQtd6], T1.[CFFuQQtd5], T1.[CFFuQQtd4], T1.[CFFuQQtd3], T1.[CFFuQQtd2], T1.[CFFuQQtd1], T1.[CFFuQQtd] FROM ([cffuq] T1 WITH (NOLOCK) LEFT JOIN [ceprods] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod])" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMEmpCod] = @AV15Ec)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CFFunCod] = @AV31CFFunCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CFFuQDta] >= @AV24DtaIni)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CFFuqTip] = @AV36CFFuQTip)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CFFuqTip] = @AV36CFFuQTip)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[DtaFin] = @AV25DtaFin)" ;
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p6)) )
+			scmdbuf = "SELECT T2.[CEProCod], T1.[CMEmpCod], T1.[CFFuQObs9], T1.[CFFuQObs8], T1.[CFFuQObs7], T1.[CFFuQObs6], T1.[CFFuQObs5], T1.[CFFuQObs4], T1.[CFFuQObs3], T1.[CFFuQObs2], T1.[CFFuQObs1], T1.[CFFunCod], T1.[CFFuQSeq], T1.[CFFuQProCo], T1.[CFFuQSts], T1.[CFFuQObs], T1.[CFFuqTip], T1.[CFFuQDta], T2.[CEProDes] AS CFFuQProDe, T1.[CFFuQ9VlrU], T1.[CFFuQ8VlrU], T1.[CFFuQ7VlrU], T1.[CFFuQ6VlrU], T1.[CFFuQ5VlrU], T1.[CFFuQ4VlrU], T1.[CFFuQ3VlrU], T1.[CFFuQ2VlrU], T1.[CFFuQ1VlrU], T1.[CFFuQVlrUn], T1.[CFFuQQtd9], T1.[CFFuQQtd8], T1.[CFFuQQtd7], T1.[CFFuQQtd6], T1.[CFFuQQtd5], T1.[CFFuQQtd4], T1.[CFFuQQtd3], T1.[CFFuQQtd2], T1.[CFFuQQtd1], T1.[CFFuQQtd] FROM ([CFFuQ] T1 WITH (NOLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CFFuQProCo])" ;
+			sWhereString = sWhereString + " WHERE (T1.[CMEmpCod] = @AV15Ec and T1.[CFFunCod] = @AV31CFFunCod and T1.[CFFuQDta] >= @AV24DtaIni)" ;
+			sWhereString = sWhereString + " and (@AV36CFFuQTip = 99 or T1.[CFFuqTip] = @AV36CFFuQTip)" ;
+			sWhereString = sWhereString + " and (T1.[CFFuQDta] <= @AV25DtaFin)" ;
+			// Status "T" lists every entry; "" (open) and "F" (closed) filter.
+			if ( StringUtil.StrCmp(p6, "T") != 0 )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CFFuQSts] = @AV60CFFuQSts)" ;
+				sWhereString = sWhereString + " and (T1.[CFFuQSts] = @AV60CFFuQSts)" ;
 			}
 			else
 			{
 				GXv_int1[6] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CFFunCod], T1.[CFFuqTip], T1.[CFFuqTip], T1.[DtaFin], T1.[CFFuQSts], T1.[CFFuQDta], T1.[CFFuQSeq]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CFFunCod], T1.[CFFuQDta], T1.[CFFuQSeq]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -89,7 +87,7 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("W00532", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00532,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00533", "SELECT [CFFunCod], [CMEmpCod], [CFFunDes] FROM [cffunc] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CFFunCod] = @AV31CFFunCod ORDER BY [CMEmpCod], [CFFunCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00533,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00533", "SELECT [CFFunCod], [CMEmpCod], [CFFunDes] FROM [CFFun] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CFFunCod] = @AV31CFFunCod ORDER BY [CMEmpCod], [CFFunCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00533,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

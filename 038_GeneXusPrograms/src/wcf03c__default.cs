@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("W00552", "SELECT [CMFilCod], [CMEmpCod], [CMFilDtaVa] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00552,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00553", "SELECT [CFFilCod], [CFFunImpRV], [CFFunAti], [CFFunCod], [CMEmpCod] FROM [cffun] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CFFunCod] >= @AV23FunIni and [CMFilCod] >= @AV28FilIni and [CMFilCod] <= @AV27FilFin and [FunFim] = @AV24FunFim ORDER BY [CMEmpCod], [FunFim], [CFFunCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00553,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00553", "SELECT [CFFilCod], [CFFunImpRV], [CFFunAti], [CFFunCod], [CMEmpCod] FROM [cffun] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV15Ec and [CFFunCod] >= @AV23FunIni) AND ([CFFilCod] >= @AV28FilIni) AND ([CFFilCod] <= @AV27FilFin) AND ([CFFunCod] <= @AV24FunFim) ORDER BY [CMEmpCod], [CFFunCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00553,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

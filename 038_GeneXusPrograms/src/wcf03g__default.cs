@@ -38,7 +38,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W00592", "SELECT [CFFunImpRV], [CFFilCod], [CFFunAti], [CFFunForCo], [CFFunSalSe], [CFFunSeq_C], [CFFunPar_C], [CFFunDta_C], [CMEmpCod], [CFFunSalMe], [CFFunDes], [CFFunCod] FROM [cffun] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CFFunCod] >= @AV20FunIni and [CMFilCod] >= @AV25FilIni and [CMFilCod] <= @AV26FilFin and [FunFim] = @AV21FunFim ORDER BY [CMEmpCod], [FunFim], [CFFunCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00592,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W00592", "SELECT [CFFunImpRV], [CFFilCod], [CFFunAti], [CFFunForCo], [CFFunSalSe], [CFFunSeq_C], [CFFunPar_C], [CFFunDta_C], [CMEmpCod], [CFFunSalMe], [CFFunDes], [CFFunCod] FROM [cffun] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV15Ec and [CFFunCod] >= @AV20FunIni) AND ([CFFilCod] >= @AV25FilIni) AND ([CFFilCod] <= @AV26FilFin) AND ([CFFunCod] <= @AV21FunFim) ORDER BY [CMEmpCod], [CFFunCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00592,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00593", "SELECT [CMFilCod], [CMEmpCod], [CMFilDtaVa] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00593,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
