@@ -253,7 +253,9 @@ namespace GeneXus.Data.NTier
 				var lockClause = Regex.Match(body, @"\s+FOR\s+UPDATE\b.*$", I | RegexOptions.Singleline);
 				string tail = lockClause.Success ? lockClause.Value : "";
 				body = body.Substring(0, body.Length - tail.Length);
-				s = s.Substring(0, m.Index) + head + body + " LIMIT " + n + tail + s.Substring(end);
+				// A query that already ends in LIMIT (TOP and LIMIT both given) keeps its own.
+				bool limited = Regex.IsMatch(body, @"\bLIMIT\s+[^()]*$", I);
+				s = s.Substring(0, m.Index) + head + body + (limited ? "" : " LIMIT " + n) + tail + s.Substring(end);
 				m = re.Match(s);
 			}
 			return s;
