@@ -1,0 +1,72 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Metadata;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>Part 038 (fldout1): the agenda's services of a user and the payroll entries, through the classes as ClassLoader loads them.</summary>
+	public class Part038Tests
+	{
+		static IGxContext Connected()
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return context;
+		}
+
+		/// <summary>pca02v with operation "1": a service (CMExA) of the company missing from the user's list (CMUsM) goes in at its
+		/// sale price with no physician share; run again after the price changed, the row takes the new price and keeps its share.</summary>
+		[Fact]
+		public void UserServiceListTakesTheCompanysServiceAtItsSalePrice()
+		{
+			Db.Run("DELETE FROM CMExA WHERE CMEmpCod = 938");
+			Db.Run("DELETE FROM CMUsM WHERE CMEmpCod = 938");
+			Db.Run("INSERT INTO CMExA (CMEmpCod, CMExACod, CMExADes, CMExAVenda) VALUES (938, 71, 'MAPEAMENTO', 120.50)");
+			try
+			{
+				object[] args = { (short)938, (short)1, "T038", 0L, "1", (short)0, "SUPERVISOR" };
+				ClassLoader.Execute("fldout1", "GeneXus.Programs.pca02v", new object[] { Connected(), -1, null }, "execute", args);
+				Assert.Equal(120.50m, Convert.ToDecimal(Db.Scalar("SELECT CMUsMVl1 FROM CMUsM WHERE CMEmpCod = 938 AND CMUsuNom = 'T038' AND CMUsMAMe = 71")));
+				Db.Run("UPDATE CMUsM SET CMUsMVl2 = 15 WHERE CMEmpCod = 938");
+				Db.Run("UPDATE CMExA SET CMExAVenda = 130 WHERE CMEmpCod = 938");
+				args = new object[] { (short)938, (short)1, "T038", 0L, "1", (short)0, "SUPERVISOR" };
+				ClassLoader.Execute("fldout1", "GeneXus.Programs.pca02v", new object[] { Connected(), -1, null }, "execute", args);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMUsM WHERE CMEmpCod = 938")));
+				Assert.Equal(130m, Convert.ToDecimal(Db.Scalar("SELECT CMUsMVl1 FROM CMUsM WHERE CMEmpCod = 938")));
+				Assert.Equal(15m, Convert.ToDecimal(Db.Scalar("SELECT CMUsMVl2 FROM CMUsM WHERE CMEmpCod = 938")));
+			}
+			finally
+			{
+				Db.Run("DELETE FROM CMExA WHERE CMEmpCod = 938");
+				Db.Run("DELETE FROM CMUsM WHERE CMEmpCod = 938");
+			}
+		}
+
+		/// <summary>pcf02b, as wcf03f runs it, removes through pcf02a only the payroll entries (CFMov) inside every range given
+		/// (branch, employee, entry code, date); an entry outside one range stays.</summary>
+		[Fact]
+		public void PayrollEntriesInsideTheRangesAreRemovedAndTheOthersStay()
+		{
+			Db.Run("DELETE FROM CFMov WHERE CMEmpCod = 938");
+			DateTime day = new DateTime(2026, 11, 10);
+			// employee, entry code, branch, date: only the first two fall inside every range
+			object[][] rows = { new object[] {5, 3, 1, day}, new object[] {6, 4, 2, day.AddDays(1)}, new object[] {7, 3, 1, day}, new object[] {5, 9, 1, day}, new object[] {5, 3, 3, day}, new object[] {5, 3, 1, day.AddMonths(1)} };
+			for (int i = 0; i < rows.Length; i++)
+				Db.Run("INSERT INTO CFMov (CMEmpCod, CFFunCod, CFVDeCod, CFMovFilCo, CFMovDta, CFMovSeq, CFMovVlr) VALUES (938, ?, ?, ?, ?, ?, 10)", rows[i][0], rows[i][1], rows[i][2], rows[i][3], i + 1);
+			try
+			{
+				object[] args = { (short)938, (short)1, (short)2, 5, 6, (short)1, (short)5, day, day.AddDays(5) };
+				ClassLoader.Execute("fldout1", "GeneXus.Programs.pcf02b", new object[] { Connected(), -1, null }, "execute", args);
+				Assert.Equal(4L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CFMov WHERE CMEmpCod = 938")));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CFMov WHERE CMEmpCod = 938 AND CFMovSeq IN (1, 2)")));
+			}
+			finally
+			{
+				Db.Run("DELETE FROM CFMov WHERE CMEmpCod = 938");
+			}
+		}
+	}
+}
