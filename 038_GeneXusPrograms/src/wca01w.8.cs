@@ -10,57 +10,17 @@ namespace GeneXus.Programs
 {
 	public partial class wca01w : GXWorkpanel
 	{
-		protected short AV7Ec ;
-		protected short AV116CMFilCod ;
-		protected short AV9V1 ;
 		/// <summary>
 		/// Result of the last existence check. It is a field, so it persists across handlers and
 		/// slots.
 		/// </summary>
-		protected short AV26ExisteArq ;
-		protected short AV31Retorno ;
 		/// <summary>
 		/// Item numbers of slots 31 to 36. Only a value above zero lets the delete handler act.
 		/// </summary>
-		protected short AV148CMAgPIte31 ;
-		protected short AV149CMAgPIte32 ;
-		protected short AV150CMAgPIte33 ;
-		protected short AV151CMAgPIte34 ;
-		protected short AV152CMAgPIte35 ;
-		protected short AV153CMAgPIte36 ;
-		protected short GXt_int2 ;
-		protected decimal AV63Modelo ;
-		protected string AV21CMAgeUsu ;
-		protected string AV6UsuNom ;
-		protected string AV30Novo ;
-		protected string AV201CMPrgNom ;
-		protected string AV198CfgAutPrg ;
-		protected string AV10AcesOK ;
-		protected string AV202CMAgPCodCha ;
-		protected string GXt_char3 ;
-		protected DateTime AV23CMAgeHra ;
-		protected DateTime AV22CMAgeDta ;
-		protected bool returnInSub ;
 		/// <summary>
 		/// Document paths of slots 31 to 36. They feed the existence check, the deletion and Shell,
 		/// and the first two may rewrite them.
 		/// </summary>
-		protected string AV66BNT31 ;
-		protected string AV67BNT32 ;
-		protected string AV68BNT33 ;
-		protected string AV69BNT34 ;
-		protected string AV70BNT35 ;
-		protected string AV71BNT36 ;
-		protected GeneXus.Application.IGxContext context ;
-		protected Object[] args ;
-		protected GUIObjectShort edtavEc ;
-		protected GUIObjectString edtavUsunom ;
-		protected GUIObjectShort edtavV1 ;
-		protected IGXButton bttBtn32 ;
-		protected IGXButton bttBtn33 ;
-		protected IGXButton bttBtn34 ;
-		protected IGXButton bttBtn35 ;
-		protected IGXButton bttBtn36 ;
 		/// <summary>
 		/// Deletes the item of slot 31 after confirmation, removing its file first when pexistearq
 		/// reports one.
