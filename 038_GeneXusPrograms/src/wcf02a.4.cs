@@ -4,46 +4,7 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs {
-	public class wcf02a : com.genexus.ui.GXWorkpanel {
-		protected short AV7Ec ;
-		protected short AV8FilCod ;
-		protected short AV16V1 ;
-		protected short AV54Horario ;
-		protected short AV27Evento_Retorno ;
-		protected int GX_I ;
-		protected string AV6UsuNom ;
-		protected string AV9CMUsuNom ;
-		protected string A848CMUsuNom ;
-		protected string Gx_msg ;
-		protected string AV70Pgmname ;
-		protected string AV12OK ;
-		protected string AV58Sel ;
-		protected string AV49SGPrgNom ;
-		protected string AV21UsuNomAux ;
-		protected string AV52Tipo ;
-		protected string AV53Texto ;
-		protected string[] AV28Programa_Autoridade ;
-		protected string[] AV29V_Eventos ;
-		protected DateTime AV10DtaIni ;
-		protected DateTime AV11DtaFin ;
-		protected DateTime A1674CMUsHDta ;
-		protected DateTime Gx_date ;
-		protected DateTime AV51DataAuxIni ;
-		protected DateTime AV56DataFimAux ;
-		protected bool returnInSub ;
-		protected string AV5CMEmpNomFa ;
-		protected GeneXus.Application.IGxContext context ;
-		protected subwcf02a__grd_1 subwcf02a__grd_1 ;
-		protected object[] args ;
-		protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
-		protected com.genexus.ui.GUIObjectString edtavCmusunom ;
-		protected com.genexus.ui.GXSubfile subGrd_1 ;
-		protected com.genexus.ui.GUIObjectShort edtavEc ;
-		protected com.genexus.ui.GUIObjectShort edtavFilcod ;
-		protected com.genexus.ui.GUIObjectString edtavUsunom ;
-		protected com.genexus.ui.GUIObjectShort edtavV1 ;
-		protected com.genexus.ui.GUIObjectString edtavPgmname ;
-		protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
+	public partial class wcf02a : com.genexus.ui.GXWorkpanel {
 
 		protected void S112( )
 		{
