@@ -1,4 +1,5 @@
 using System;
+using com.genexus.ui;
 using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Data;

@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// cover the standalone case (own context, IsMain true) and the embedded cases (caller's
    /// context, IsMain false).
    /// </summary>
-   public class wca01a : com.genexus.ui.GXWorkpanel
+   public partial class wca01a : com.genexus.ui.GXWorkpanel
    {
       /// <summary>
       /// Panel state the screen logic works on. execute fills AV15Ec, AV16FilCod, AV21CMEmpNomFa,
