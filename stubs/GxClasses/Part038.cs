@@ -84,3 +84,26 @@ namespace GeneXus
 			: this(name, sql, errMask, parms) { }
 	}
 }
+
+namespace GeneXus.Data
+{
+	/// <summary>The record options a cursor's error mask can carry (pcl05b's cursors); the provider acts on no bit of a mask.</summary>
+	public partial class GxDataRecord
+	{
+		public const int READ_ONLY = 2097152;
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	/// <summary>An error the database reported: its number and text (the names a host wrapper imports).</summary>
+	public partial class SqlError
+	{
+		public int Number { get; set; }
+		public string Message { get; set; } = "";
+	}
+
+	public partial class SqlErrorCollection : System.Collections.Generic.List<SqlError>
+	{
+	}
+}
