@@ -30,7 +30,7 @@ namespace GeneXus.Data.NTier
 	public static partial class GxErrorMask
 	{
 		/// <summary>One more mask name a report's cursor carries; the provider acts on no bit of a cursor's mask.</summary>
-		public const int GX_MASKNOLOCK = 1048576;
+		public const int GX_MASKNOLOCK = 1048576, GX_MASKLOOPIGNORE = 4194304;
 	}
 
 	/// <summary>The parameter types of a ParameterDef.</summary>
