@@ -31,15 +31,32 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmP02CQ2;
 				prmP02CQ2 = new Object[] {
+				new Object[] {"@AV68CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV13CMAgeUsu",SqlDbType.Char,20,0}
 				};
 				Object[] prmP02CQ3;
 				prmP02CQ3 = new Object[] {
+				new Object[] {"@AV68CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV69CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV13CMAgeUsu",SqlDbType.Char,20,0} ,
+				new Object[] {"@AV14CMAgeDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV15CMAgeHra",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP02CQ4;
 				prmP02CQ4 = new Object[] {
+				new Object[] {"@AV68CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV69CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV13CMAgeUsu",SqlDbType.Char,20,0} ,
+				new Object[] {"@AV14CMAgeDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV15CMAgeHra",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP02CQ5;
 				prmP02CQ5 = new Object[] {
+				new Object[] {"@AV68CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV69CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV13CMAgeUsu",SqlDbType.Char,20,0} ,
+				new Object[] {"@AV14CMAgeDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV15CMAgeHra",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP02CQ6;
 				prmP02CQ6 = new Object[] {
@@ -57,13 +74,13 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV16CMAgeCliCod",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02CQ2", "SELECT [CMUsuNom], [CMEmpCod], [CMUsuEspec] FROM [cmusu] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02CQ3", "SELECT [CMAgeHra], [CMAgeDta], [CMAgeUsu], [CMFilCod], [CMEmpCod] FROM [cmaga] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02CQ4", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgPCodCh], [CMAgPObs], [CMAgPIte] FROM [cmagp] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgPIte]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02CQ5", "SELECT T2.[CMUsuNom], T3.[CRTMVCod], T1.[CMAgeFlg], T1.[CMAgeCodMo], T1.[CMAgeCRTip], T1.[CMAgeCliCo], T1.[CMAgeDesPa], T1.[CMAgeCliDe], T1.[CMAgeDataF], T1.[CMAgeNroPr], T1.[CMAgeTitDe], T1.[CMAgeDtaNs], T1.[CMAgeDtaDe], T1.[CMAgePro05], T1.[CMAgePro04], T1.[CMAgePro02], T1.[CMAgePro01], T1.[CMAgePro07], T1.[CMAgePro06], T4.[CMFilEMa2], T4.[CMFilNFERa], T4.[CMFilRazSo], T1.[CMAgeTOE09], T1.[CMAgeTOD09], T1.[CMAgeMedPr], T5.[CMAgeDesMo], T1.[CMAgeNomM], T1.[CMAgeCRM], T1.[CMAgeHra], T1.[CMAgeDta], T1.[CMAgeUsu], T1.[CMFilCod], T1.[CMEmpCod] FROM (((([cmage] T1 WITH (NOLOCK) LEFT JOIN [cmftagecli] T2 WITH (NOLOCK) ON T2.[CMAgeCliCod] = T1.[CMAgeCliCod] AND T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [ffcmagen] T3 WITH (NOLOCK) ON T3.[CMAgeCliCod] = T1.[CMAgeCliCod] AND T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [cmfil] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [cmagenda] T5 WITH (NOLOCK) ON T5.[CMEmpCod] = T1.[CMEmpCod] AND T5.[CMFilCod] = T1.[CMFilCod]) ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CMAgeUsu], T1.[CMAgeDta], T1.[CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02CQ6", "SELECT [CRCliCod], [CMEmpCod], [CRCliTrbCa], [CRCliTrbDe], [CRCliMae], [CRCliPai], [CRCliCPF], [CRCliRG], [CRCliTel1], [CRCliTel3], [CRCliEMa], [CRCliEnd], [CRCliNroCa], [CRCliBai], [CMCEPDes], [CMUFCod], [CMCEPCod], [CRCliLog], [CRTipCod], [CRCliDtaNs] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CRCliCod] = @AV16CMAgeCliCod ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02CQ7", "SELECT [CRTipCod], [CMEmpCod], [CRTipDes] FROM [crtipvenda] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CRTipCod] = @AV47CMAgeCRTip ORDER BY [CMEmpCod], [CRTipCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02CQ8", "SELECT [CRCliCod], [CMEmpCod], [CRCliDes], [CRCliLog], [CMCEPCod], [CRCliBai], [CMUFCod], [CRCliTel1], [CRCliCaSUS], [CRCliSexo], [CRCliMae], [CRCliDtaNs], [CRCliNroCa], [CRCliEnd] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CRCliCod] = @AV16CMAgeCliCod ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ8,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02CQ2", "SELECT [CMUsuNom], [CMEmpCod], [CMUsuEspec] FROM [CMUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV68CMEmpCod and [CMUsuNom] = @AV13CMAgeUsu ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02CQ3", "SELECT [CMAgeHra], [CMAgeDta], [CMAgeUsu], [CMFilCod], [CMEmpCod] FROM [CMAgA] WITH (NOLOCK) WHERE [CMEmpCod] = @AV68CMEmpCod and [CMFilCod] = @AV69CMFilCod and [CMAgeUsu] = @AV13CMAgeUsu and [CMAgeDta] = @AV14CMAgeDta and [CMAgeHra] = @AV15CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02CQ4", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgPCodCh], [CMAgPObs], [CMAgPIte] FROM [CMAgP] WITH (NOLOCK) WHERE [CMEmpCod] = @AV68CMEmpCod and [CMFilCod] = @AV69CMFilCod and [CMAgeUsu] = @AV13CMAgeUsu and [CMAgeDta] = @AV14CMAgeDta and [CMAgeHra] = @AV15CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgPIte]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02CQ5", "SELECT T2.[CMUsuNom], T3.[CRTMVCod], T1.[CMAgeFlg], T1.[CMAgeCodMo], T1.[CMAgeCRTip], T1.[CMAgeCliCo], T1.[CMAgeDesPa], T1.[CMAgeCliDe], T1.[CMAgeDataF], T1.[CMAgeNroPr], T1.[CMAgeTitDe], T1.[CMAgeDtaNs], T1.[CMAgeDtaDe], T1.[CMAgePro05], T1.[CMAgePro04], T1.[CMAgePro02], T1.[CMAgePro01], T1.[CMAgePro07], T1.[CMAgePro06], T4.[CMFilEMa2], T4.[CMFilNFERa], T4.[CMFilRazSo], T1.[CMAgeTOE09], T1.[CMAgeTOD09], T1.[CMAgeMedPr], T3.[CRTMVDes] AS CMAgeDesMo, T1.[CMAgeNomM], T1.[CMAgeCRM], T1.[CMAgeHra], T1.[CMAgeDta], T1.[CMAgeUsu], T1.[CMFilCod], T1.[CMEmpCod] FROM ((([CMAge] T1 WITH (NOLOCK) LEFT JOIN [CMUsu] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMUsuNom] = T1.[CMAgeUsu]) LEFT JOIN [CRTMV] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CRTMVCod] = T1.[CMAgeCodMo]) LEFT JOIN [CMFil] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @AV68CMEmpCod and T1.[CMFilCod] = @AV69CMFilCod and T1.[CMAgeUsu] = @AV13CMAgeUsu and T1.[CMAgeDta] = @AV14CMAgeDta and T1.[CMAgeHra] = @AV15CMAgeHra ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CMAgeUsu], T1.[CMAgeDta], T1.[CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02CQ6", "SELECT T1.[CRCliCod], T1.[CMEmpCod], T1.[CRCliTrbCa], T1.[CRCliTrbDe], T1.[CRCliMae], T1.[CRCliPai], T1.[CRCliCPF], T1.[CRCliRG], T1.[CRCliTel1], T1.[CRCliTel3], T1.[CRCliEMa], T1.[CRCliEnd], T1.[CRCliNroCa], T1.[CRCliBai], T2.[CMCEPDes], T2.[CMUFCod], T1.[CMCEPCod], T1.[CRCliLog], T1.[CRTipCod], T1.[CRCliDtaNs] FROM ([CRCli] T1 WITH (NOLOCK) LEFT JOIN [CMCEP] T2 WITH (NOLOCK) ON T2.[CMCEPCod] = T1.[CMCEPCod]) WHERE T1.[CMEmpCod] = @AV9Ec and T1.[CRCliCod] = @AV16CMAgeCliCod ORDER BY T1.[CMEmpCod], T1.[CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02CQ7", "SELECT [CRTipCod], [CMEmpCod], [CRTipDes] FROM [CRTip] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CRTipCod] = @AV47CMAgeCRTip ORDER BY [CMEmpCod], [CRTipCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02CQ8", "SELECT T1.[CRCliCod], T1.[CMEmpCod], T1.[CRCliDes], T1.[CRCliLog], T1.[CMCEPCod], T1.[CRCliBai], T2.[CMUFCod], T1.[CRCliTel1], T1.[CRCliCaSUS], T1.[CRCliSexo], T1.[CRCliMae], T1.[CRCliDtaNs], T1.[CRCliNroCa], T1.[CRCliEnd] FROM ([CRCli] T1 WITH (NOLOCK) LEFT JOIN [CMCEP] T2 WITH (NOLOCK) ON T2.[CMCEPCod] = T1.[CMCEPCod]) WHERE T1.[CMEmpCod] = @AV9Ec and T1.[CRCliCod] = @AV16CMAgeCliCod ORDER BY T1.[CMEmpCod], T1.[CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CQ8,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
@@ -188,6 +205,19 @@ namespace GeneXus.Programs {
 		{
 			switch ( cursor )
 			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 1 :
+				case 2 :
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
 				case 4 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (long)parms[1]);
