@@ -2,4 +2,108 @@
 namespace com.genexus.uifactory
 {
 	public partial interface IGXImage { void repaint(); }
+
+	/// <summary>Text alignment of an edit (setAlignment): left 0, right 1, centred 2.</summary>
+	public static partial class ParagraphAlignment
+	{
+		public const int LEFT = 0, RIGHT = 1, CENTER = 2;
+	}
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXSubfileColumn
+	{
+		/// <summary>A grid column taken as its cell control ((GUIObject)grid.getColumn(n)).</summary>
+		public static explicit operator GUIObject(GXSubfileColumn column) => column.Obj;
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	public static partial class FieldGetterExtensions
+	{
+		/// <summary>A time column, read as the date and time it holds.</summary>
+		public static System.DateTime getTime(this IFieldGetter rdr, int i) => rdr.getGXDateTime(i);
+	}
+
+	public static partial class GxErrorMask
+	{
+		/// <summary>One more mask name a report's cursor carries; the provider acts on no bit of a cursor's mask.</summary>
+		public const int GX_MASKNOLOCK = 1048576, GX_MASKLOOPIGNORE = 4194304;
+	}
+
+	/// <summary>The parameter types of a ParameterDef.</summary>
+	public enum ParameterDefType { Byte, Int16, Int32, Int64, Decimal, Char, VarChar, LongVarChar, Date, DateTime }
+
+	/// <summary>A cursor parameter declared with a ParameterDefType: a ParDef of the matching GXType.</summary>
+	public partial class ParameterDef : ParDef
+	{
+		public ParameterDef(string name, ParameterDefType type, int size, int scale) : base(name, (GXType)System.Enum.Parse(typeof(GXType), type.ToString()), size, scale)
+		{
+		}
+	}
+}
+
+namespace GeneXus.Application
+{
+	public partial class LocalUtil
+	{
+		/// <summary>Text to date in the program's day/month/year order.</summary>
+		public System.DateTime ctod(string s) => CToD(s, 2);
+	}
+}
+
+namespace GeneXus.Utils
+{
+	public static partial class DecimalUtil
+	{
+		public static decimal doubleToDec(double value) => (decimal)value;
+	}
+
+	public static partial class StringUtil
+	{
+		/// <summary>Ordinal comparison of two texts: below, equal or above zero.</summary>
+		public static int CompareTo(string a, string b) => string.CompareOrdinal(a ?? "", b ?? "");
+	}
+
+	public static partial class GXUtil
+	{
+		/// <summary>Waits the seconds given as a decimal (whole seconds, as the int form).</summary>
+		public static short Sleep(decimal seconds) => Sleep((int)seconds);
+	}
+}
+
+namespace GeneXus
+{
+	public partial class CursorDef
+	{
+		/// <summary>A cursor declared with its parameters after the SQL (the form pca01r1's helper uses): name, SQL,
+		/// parameters, error mask, then flags and a block size the provider does not act on.</summary>
+		public CursorDef(string name, string sql, object[] parms, int errMask, bool hold, int blockSize, bool cached, bool prefetch, string hint, bool scrollable)
+			: this(name, sql, errMask, parms) { }
+	}
+}
+
+namespace GeneXus.Data
+{
+	/// <summary>The record options a cursor's error mask can carry (pcl05b's cursors); the provider acts on no bit of a mask.</summary>
+	public partial class GxDataRecord
+	{
+		public const int READ_ONLY = 2097152;
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	/// <summary>An error the database reported: its number and text (the names a host wrapper imports).</summary>
+	public partial class SqlError
+	{
+		public int Number { get; set; }
+		public string Message { get; set; } = "";
+	}
+
+	public partial class SqlErrorCollection : System.Collections.Generic.List<SqlError>
+	{
+	}
 }
