@@ -10,15 +10,6 @@ namespace com.genexus.uifactory
 	}
 }
 
-namespace com.genexus.ui
-{
-	public partial class GXSubfileColumn
-	{
-		/// <summary>A grid column taken as its cell control ((GUIObject)grid.getColumn(n)).</summary>
-		public static explicit operator GUIObject(GXSubfileColumn column) => column.Obj;
-	}
-}
-
 namespace GeneXus.Data.NTier
 {
 	public static partial class FieldGetterExtensions
