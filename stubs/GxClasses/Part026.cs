@@ -114,3 +114,15 @@ namespace GeneXus.Data.NTier.ADO
 			: base(name, sql, hold, errMask, hasNested, parent, updates, deletes) { }
 	}
 }
+
+namespace GeneXus.Utils
+{
+	public static partial class DecimalUtil
+	{
+		/// <summary>A whole number as a decimal, for the edit masks (rrcr02e prints codes and counts through it).</summary>
+		public static decimal ZToD(long value) => value;
+
+		/// <summary>The value rounded to that many decimals (rrcr09a).</summary>
+		public static decimal Round(decimal value, int decimals) => Math.Round(value, decimals, MidpointRounding.AwayFromZero);
+	}
+}

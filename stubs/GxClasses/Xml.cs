@@ -1,5 +1,6 @@
 // Stand-in for the GeneXus runtime: the XML reader of the generated code, over System.Xml.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using GeneXus.Utils;
@@ -57,6 +58,7 @@ namespace GeneXus.XML
 				{
 					case XmlNodeType.Element:
 						NodeType = ElementType;
+						KeepAttributes();
 						if (!reader.IsEmptyElement)
 						{
 							reader.Read();
@@ -72,7 +74,7 @@ namespace GeneXus.XML
 							}
 						}
 						break;
-					case XmlNodeType.EndElement: NodeType = EndTagType; break;
+					case XmlNodeType.EndElement: NodeType = EndTagType; attributes.Clear(); break;
 					default: NodeType = TextType; Value = reader.Value; break;
 				}
 				return 1;
@@ -98,9 +100,11 @@ namespace GeneXus.XML
 			// The reader already stands on the first child of the element read last.
 			pending = false;
 			Name = reader.LocalName; Value = "";
+			attributes.Clear();
 			if (reader.NodeType == XmlNodeType.Element)
 			{
 				NodeType = ElementType;
+				KeepAttributes();
 				if (!reader.IsEmptyElement)
 				{
 					reader.Read();
@@ -111,6 +115,22 @@ namespace GeneXus.XML
 			else NodeType = reader.NodeType == XmlNodeType.EndElement ? EndTagType : TextType;
 			return 1;
 		}
+
+		readonly List<KeyValuePair<string, string>> attributes = new List<KeyValuePair<string, string>>();
+
+		/// <summary>The attributes of the element read last (numbered from 1), kept before its content is read.</summary>
+		void KeepAttributes()
+		{
+			attributes.Clear();
+			if (!reader.MoveToFirstAttribute()) return;
+			do attributes.Add(new KeyValuePair<string, string>(reader.Name, reader.Value));
+			while (reader.MoveToNextAttribute());
+			reader.MoveToElement();
+		}
+
+		public short AttributeCount => (short)attributes.Count;
+		public string GetAttributeName(int i) => i >= 1 && i <= attributes.Count ? attributes[i - 1].Key : "";
+		public string GetAttributeByIndex(int i) => i >= 1 && i <= attributes.Count ? attributes[i - 1].Value : "";
 
 		public void Close()
 		{

@@ -1,0 +1,64 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrce04d2: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrce04d2__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP022X2;
+				prmP022X2 = new Object[] {
+				new Object[] {"@AV28CMEmpCod",SqlDbType.SmallInt,4,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P022X2", "SELECT [CEProCod], [CMEmpCod], [CEProFab], [CEProPre1T] FROM [ceprodutos] WITH (NOLOCK) WHERE [CMEmpCod] = @AV28CMEmpCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP022X2,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
+					((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+			}
+		}
+	}
+
+}

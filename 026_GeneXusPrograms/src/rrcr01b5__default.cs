@@ -1,0 +1,137 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr01b5: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr01b5__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP029G2;
+				prmP029G2 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP029G3;
+				prmP029G3 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV16FilIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV17FilFin",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP029G4;
+				prmP029G4 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV18DatIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV20V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV33CRTipCodIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV32CRTipCodFin",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV44CRTMVCod",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV43CRMov5BxaBco",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV42CRCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV27FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV19DatFim",SqlDbType.DateTime,8,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P029G2", "SELECT [CMEmpCod], [CMEmpSisId] FROM [gxa0022] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029G2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P029G3", "SELECT [CMFilCod], [CMEmpCod], [CMFilBai] FROM [ta_cmpfiliaiserp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] >= @AV16FilIni and [CMFilCod] <= @AV17FilFin ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029G3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P029G4", "SELECT T1.[CRMovSeq], T2.[CRMov3ChqP], T1.[CRMov2CodC], T1.[CRMov5BxaB], T1.[CRMov2TMVC], T3.[CRTipCod], T1.[CRMov2Sit], T1.[CRMov5Est], T1.[CRMov5Flag], T1.[CMFilCod], T1.[CRMov2NroC], T1.[CRMov5DtaP], T1.[CMEmpCod], T1.[CRMov5VlrA], T1.[CRMov5VlrT], T1.[CRMov2NroP], T1.[CRMovDta], T1.[CRMov2DesC], T1.[CRMov5DtaV], T1.[CRMov3Par], T2.[CRMov3VAF], T1.[CRMov3VlrO], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC], T1.[CRMov5Cod] FROM (([crmov5] T1 WITH (NOLOCK) LEFT JOIN [crmov3] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq] AND T2.[CRMov3Par] = T1.[CRMov3Par]) LEFT JOIN [cr] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CRMovDta] >= @AV18DatIni and T1.[CMFilCod] = @AV20V1 and T1.[CRMovSeq] >= @AV33CRTipCodIni and T1.[CRMov3Par] <= @AV32CRTipCodFin and T1.[CRMov5Cod] = @AV44CRTMVCod and T1.[CRMov5BxaB] = @AV43CRMov5BxaBco and T1.[CRCliCod] = @AV42CRCliCod and T1.[CMFilCod] = @AV27FilCod and T1.[DatFim] = @AV19DatFim ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMov5Cod], T1.[CRMov5BxaB], T1.[CRCliCod], T1.[CMFilCod], T1.[DatFim], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029G4,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getLongVarchar(2);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					return;
+				case 2 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 1);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((bool[]) buf[3])[0] = rslt.wasNull(3);
+					((string[]) buf[4])[0] = rslt.getString(4, 1);
+					((int[]) buf[5])[0] = rslt.getInt(5);
+					((short[]) buf[6])[0] = rslt.getShort(6);
+					((bool[]) buf[7])[0] = rslt.wasNull(6);
+					((short[]) buf[8])[0] = rslt.getShort(7);
+					((string[]) buf[9])[0] = rslt.getVarchar(8);
+					((string[]) buf[10])[0] = rslt.getString(9, 1);
+					((short[]) buf[11])[0] = rslt.getShort(10);
+					((long[]) buf[12])[0] = rslt.getLong(11);
+					((DateTime[]) buf[13])[0] = rslt.getGXDate(12);
+					((short[]) buf[14])[0] = rslt.getShort(13);
+					((decimal[]) buf[15])[0] = rslt.getDecimal(14);
+					((decimal[]) buf[16])[0] = rslt.getDecimal(15);
+					((short[]) buf[17])[0] = rslt.getShort(16);
+					((DateTime[]) buf[18])[0] = rslt.getGXDateTime(17);
+					((string[]) buf[19])[0] = rslt.getString(18, 60);
+					((DateTime[]) buf[20])[0] = rslt.getGXDate(19);
+					((short[]) buf[21])[0] = rslt.getShort(20);
+					((decimal[]) buf[22])[0] = rslt.getDecimal(21);
+					((decimal[]) buf[23])[0] = rslt.getDecimal(22);
+					((string[]) buf[24])[0] = rslt.getString(23, 20);
+					((string[]) buf[25])[0] = rslt.getString(24, 1);
+					((string[]) buf[26])[0] = rslt.getString(25, 1);
+					((short[]) buf[27])[0] = rslt.getShort(26);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameterDatetime(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (int)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					stmt.SetParameter(8, (long)parms[7]);
+					stmt.SetParameter(9, (short)parms[8]);
+					stmt.SetParameter(10, (DateTime)parms[9]);
+					return;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,141 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr01fg: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr01fg__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP029L2;
+				prmP029L2 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP029L3;
+				prmP029L3 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV18FilCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP029L4;
+				prmP029L4 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV26CRCliDtaImpEtq",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV21CliCodIni",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV22CliCodFin",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV25CRCliHorImpEtq",SqlDbType.Char,8,0}
+				};
+				Object[] prmP029L5;
+				prmP029L5 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV16V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV18FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV36DatFim",SqlDbType.DateTime,8,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P029L2", "SELECT [CMEmpCod], [CMEmpCid], [CMEmpRazSo] FROM [cmemp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029L2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P029L3", "SELECT [CMFilCod], [CMEmpCod], [CMEmpSisId], [CMFilTel1], [CMFilTel2], [CMFilNomFa], [CMFilBai], [CMFilEndNr], [CMFilEnd] FROM [cmfilial] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV18FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029L3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P029L4", "SELECT [CRCliCod], [CRCliHorIm], [CRCliDtaIm], [CMEmpCod], [CRCliDes] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CRCliDtaIm] = @AV26CRCliDtaImpEtq and [CRCliCod] >= @AV21CliCodIni and [CliCod] <= @AV22CliCodFin and [CRCliHorIm] = @AV25CRCliHorImpEtq ORDER BY [CMEmpCod], [CRCliDtaIm], [CRCliHorIm], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029L4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P029L5", "SELECT [CRMov3CodC], [CRMov3VlAb], [CMFilCod], [CRMov2NroC], [CRMov3Flag], [CRMov3DtaV], [CMEmpCod], [CRMov3Par], [CRMovSeq], [CRMovDta], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [fl_crmov_3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CRCliCod] = @CRCliCod and [CRMov3CodC] = @AV16V1 and [CMFilCod] = @AV18FilCod and [DatFim] = @AV36DatFim ORDER BY [CMEmpCod], [CRCliCod], [CRMov3CodC], [CMFilCod], [DatFim]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029L5,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 35);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
+					((string[]) buf[3])[0] = rslt.getString(4, 16);
+					((string[]) buf[4])[0] = rslt.getString(5, 16);
+					((string[]) buf[5])[0] = rslt.getString(6, 40);
+					((string[]) buf[6])[0] = rslt.getString(7, 30);
+					((string[]) buf[7])[0] = rslt.getString(8, 20);
+					((string[]) buf[8])[0] = rslt.getString(9, 40);
+					return;
+				case 2 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 8);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					return;
+				case 3 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((decimal[]) buf[1])[0] = rslt.getDecimal(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 1);
+					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
+					((short[]) buf[6])[0] = rslt.getShort(7);
+					((short[]) buf[7])[0] = rslt.getShort(8);
+					((int[]) buf[8])[0] = rslt.getInt(9);
+					((DateTime[]) buf[9])[0] = rslt.getGXDate(10);
+					((string[]) buf[10])[0] = rslt.getString(11, 1);
+					((string[]) buf[11])[0] = rslt.getString(12, 1);
+					((string[]) buf[12])[0] = rslt.getString(13, 1);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameterDatetime(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (DateTime)parms[4]);
+					return;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,144 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr01fh: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr01fh__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP029T2;
+				prmP029T2 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP029T3;
+				prmP029T3 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP029T4;
+				prmP029T4 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV33DtaIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV22V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV27FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV34DtaFin",SqlDbType.DateTime,8,0}
+				};
+				Object[] prmP029T5;
+				prmP029T5 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV33DtaIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV22V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV27FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV34DtaFin",SqlDbType.DateTime,8,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P029T2", "SELECT [CMEmpCod], [CMEmpSisId] FROM [xxxemp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029T2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P029T3", "SELECT [CRCliCod], [CMEmpCod], [CRCliTel3], [CRCliTel2], [CRCliTel1], [CRCliDes] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029T3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P029T4", "SELECT [CRMovDta], [CRMovSeq], [CMEmpCod], [CRMov3CodC], [CRMov2ComV], [CRMov3NroD], [CMFilCod], [CRMov3DtaV], [CRMov2NroC], [CRMov3Flag], [CRMov3Par] FROM [crmov3] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRCliCod and [CRMovDta] >= @AV33DtaIni and [CMFilCod] = @AV22V1 and [FilCod] = @AV27FilCod and [CRMov3CDta] <= @AV34DtaFin ORDER BY [CMEmpCod], [CRCliCod], [CMFilCod], [FilCod], [CRMovDta], [CRMovSeq], [CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029T4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P029T5", "SELECT [CRMovDta], [CRMovSeq], [CMEmpCod], [CRMov3CodC], [CRMov2ComV], [CRMov3NroD], [CMFilCod], [CRMov3DtaV], [CRMov2NroC], [CRMov3Flag], [CRMov3VlAb], [CRMov3Par] FROM [crmov3] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRCliCod and [CRMovDta] >= @AV33DtaIni and [CMFilCod] = @AV22V1 and [FilCod] = @AV27FilCod and [CRMov3CDta] <= @AV34DtaFin ORDER BY [CMEmpCod], [CRCliCod], [CMFilCod], [FilCod], [CRMovDta], [CRMovSeq], [CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029T5,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 20);
+					return;
+				case 1 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 30);
+					((string[]) buf[3])[0] = rslt.getString(4, 20);
+					((string[]) buf[4])[0] = rslt.getString(5, 43);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					return;
+				case 2 :
+					((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 1);
+					((string[]) buf[5])[0] = rslt.getString(6, 15);
+					((short[]) buf[6])[0] = rslt.getShort(7);
+					((DateTime[]) buf[7])[0] = rslt.getGXDateTime(8);
+					((long[]) buf[8])[0] = rslt.getLong(9);
+					((string[]) buf[9])[0] = rslt.getVarchar(10);
+					((short[]) buf[10])[0] = rslt.getShort(11);
+					return;
+				case 3 :
+					((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 1);
+					((string[]) buf[5])[0] = rslt.getString(6, 15);
+					((short[]) buf[6])[0] = rslt.getShort(7);
+					((DateTime[]) buf[7])[0] = rslt.getGXDateTime(8);
+					((long[]) buf[8])[0] = rslt.getLong(9);
+					((string[]) buf[9])[0] = rslt.getVarchar(10);
+					((decimal[]) buf[10])[0] = rslt.getDecimal(11);
+					((short[]) buf[11])[0] = rslt.getShort(12);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					return;
+			}
+		}
+	}
+
+}

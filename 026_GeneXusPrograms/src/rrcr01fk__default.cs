@@ -1,0 +1,139 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr01fk: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr01fk__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02GX2;
+				prmP02GX2 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV18FilCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02GX3;
+				prmP02GX3 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV26CRCliDtaImpEtq",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV21CliCodIni",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV22CliCodFin",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV25CRCliHorImpEtq",SqlDbType.Char,8,0}
+				};
+				Object[] prmP02GX4;
+				prmP02GX4 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV16V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV18FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV35DatFim",SqlDbType.DateTime,8,5}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02GX2", "SELECT [CMFilCod], [CMEmpCod], [CMEmpSisId], [CMFilTel1], [CMFilTel2], [CMFilNomFa], [CMFilBai], [CMFilEndNr], [CMFilEnd] FROM [cmfilial] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV18FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02GX2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02GX3", "SELECT [CRCliCod], [CRCliHorIm], [CRCliDtaIm], [CMEmpCod], [CMEmpCid], [CRCliTel2], [CRCliTel1], [CRCliLog], [CMCEPCod], [CRCliBai], [CRCliDes], [CRCliNroCa], [CRCliEnd], [CMUFCod], [CMCEPDes] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CRCliDtaIm] = @AV26CRCliDtaImpEtq and [CRCliCod] >= @AV21CliCodIni and [CliCod] <= @AV22CliCodFin and [CRCliHorIm] = @AV25CRCliHorImpEtq ORDER BY [CMEmpCod], [CRCliDtaIm], [CRCliHorIm], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02GX3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02GX4", "SELECT [CRMov3CodC], [CRMov3VlAb], [CRMov2NroC], [CRMov3Flag], [CRMov3DtaV], [CMEmpCod], [CRMov3Par], [CRMovSeq], [CRMovDta], [CMFilCod], [CRMov3VlrO], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CRCliCod] = @CRCliCod and [CMFilCod] = @AV16V1 and [FilCod] = @AV18FilCod and [CRMovDta] <= @AV35DatFim ORDER BY [CMEmpCod], [CRCliCod], [CMFilCod], [FilCod], [CRMovDta], [CRMovSeq], [CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02GX4,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
+					((string[]) buf[3])[0] = rslt.getString(4, 16);
+					((string[]) buf[4])[0] = rslt.getString(5, 16);
+					((string[]) buf[5])[0] = rslt.getString(6, 40);
+					((string[]) buf[6])[0] = rslt.getString(7, 30);
+					((string[]) buf[7])[0] = rslt.getString(8, 20);
+					((string[]) buf[8])[0] = rslt.getString(9, 40);
+					return;
+				case 1 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 8);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 30);
+					((string[]) buf[5])[0] = rslt.getString(6, 20);
+					((string[]) buf[6])[0] = rslt.getString(7, 43);
+					((string[]) buf[7])[0] = rslt.getVarchar(8);
+					((int[]) buf[8])[0] = rslt.getInt(9);
+					((bool[]) buf[9])[0] = rslt.wasNull(9);
+					((string[]) buf[10])[0] = rslt.getLongVarchar(10);
+					((string[]) buf[11])[0] = rslt.getVarchar(11);
+					((string[]) buf[12])[0] = rslt.getString(12, 255);
+					((string[]) buf[13])[0] = rslt.getLongVarchar(13);
+					((string[]) buf[14])[0] = rslt.getString(14, 2);
+					((string[]) buf[15])[0] = rslt.getVarchar(15);
+					return;
+				case 2 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((decimal[]) buf[1])[0] = rslt.getDecimal(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					((short[]) buf[6])[0] = rslt.getShort(7);
+					((int[]) buf[7])[0] = rslt.getInt(8);
+					((DateTime[]) buf[8])[0] = rslt.getGXDateTime(9);
+					((short[]) buf[9])[0] = rslt.getShort(10);
+					((decimal[]) buf[10])[0] = rslt.getDecimal(11);
+					((string[]) buf[11])[0] = rslt.getString(12, 1);
+					((string[]) buf[12])[0] = rslt.getString(13, 1);
+					((string[]) buf[13])[0] = rslt.getString(14, 3);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameterDatetime(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+			}
+		}
+	}
+
+}

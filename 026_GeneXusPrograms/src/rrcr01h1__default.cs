@@ -1,0 +1,174 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr01h1: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr01h1__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			, new ForEachCursor(def[4])
+			, new ForEachCursor(def[5])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP025P2;
+				prmP025P2 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP025P3;
+				prmP025P3 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV19TipFin",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP025P4;
+				prmP025P4 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV16FilIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV17FilFin",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP025P5;
+				prmP025P5 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV20CliNomIni",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV18TipIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV19TipFin",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV46CRCliSpc",SqlDbType.Char,10,0} ,
+				new Object[] {"@AV21CliNomFin",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmP025P6;
+				prmP025P6 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV28FilCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP025P7;
+				prmP025P7 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV28FilCod",SqlDbType.SmallInt,4,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P025P2", "SELECT [CMEmpCod], [CMEmpSisId], [CMEmpJrsMe] FROM [cmemp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025P2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P025P3", "SELECT [CRTipCod], [CMEmpCod], [CRTipDes] FROM [crtipvenda] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CRTipCod] <= @AV19TipFin ORDER BY [CMEmpCod], [CRTipCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025P3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P025P4", "SELECT [CMFilCod], [CMEmpCod], [CMFilBai] FROM [ta_cmpfiliaiserp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] >= @AV16FilIni and [CMFilCod] <= @AV17FilFin ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025P4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P025P5", "SELECT [CRCliCod], [CMEmpCod], [CRCliSpc], [CRCliDes], [CRTipCod], [CRCliEmiCo] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CliNomIni] = @AV20CliNomIni and [CRCliCod] >= @AV18TipIni and [TipFin] = @AV19TipFin and [CRCliSpc] = @AV46CRCliSpc and [CliNomFin] = @AV21CliNomFin ORDER BY [CMEmpCod], [CliNomIni], [TipFin], [CRCliSpc], [CliNomFin], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025P5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P025P6", "SELECT [CMEmpCod], [CRMov2CodC], [CMFilCod], [CRMov2CDta], [CRMovDta], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC], [CRMovSeq] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRCliCod and [FilCod] = @AV28FilCod ORDER BY [CMEmpCod], [CRCliCod], [FilCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025P6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P025P7", "SELECT [CMEmpCod], [CRMov2CodC], [CMFilCod], [CRMov2CDta], [CRMovDta], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC], [CRMovSeq] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRCliCod and [FilCod] = @AV28FilCod ORDER BY [CMEmpCod], [CRCliCod], [FilCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025P7,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 50);
+					((decimal[]) buf[2])[0] = rslt.getDecimal(3);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 30);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					return;
+				case 3 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 10);
+					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((string[]) buf[5])[0] = rslt.getString(6, 1);
+					return;
+				case 4 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((bool[]) buf[2])[0] = rslt.wasNull(2);
+					((short[]) buf[3])[0] = rslt.getShort(3);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(4);
+					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(5);
+					((string[]) buf[6])[0] = rslt.getLongVarchar(6);
+					((string[]) buf[7])[0] = rslt.getLongVarchar(7);
+					((string[]) buf[8])[0] = rslt.getString(8, 30);
+					((int[]) buf[9])[0] = rslt.getInt(9);
+					return;
+				case 5 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((bool[]) buf[2])[0] = rslt.wasNull(2);
+					((short[]) buf[3])[0] = rslt.getShort(3);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(4);
+					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(5);
+					((string[]) buf[6])[0] = rslt.getLongVarchar(6);
+					((string[]) buf[7])[0] = rslt.getLongVarchar(7);
+					((string[]) buf[8])[0] = rslt.getString(8, 30);
+					((int[]) buf[9])[0] = rslt.getInt(9);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					return;
+				case 4 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					return;
+				case 5 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					return;
+			}
+		}
+	}
+
+}

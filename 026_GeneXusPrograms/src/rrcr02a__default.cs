@@ -1,0 +1,97 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr02a: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr02a__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP025X2;
+				prmP025X2 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV21CliIni",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV19ConIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV20ConFim",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV17TipCodIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV18TipCodFim",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV34CRCliSpc",SqlDbType.Char,10,0} ,
+				new Object[] {"@AV36CMCEPCodINI",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV35CMCEPCodFIN",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV22CliFin",SqlDbType.VarChar,255,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P025X2", "SELECT [CRCliImpEt], [CMCEPCod], [CRCliSpc], [CRCliFilCo], [CRCliDes], [CRTipCod], [CRCliCon], [CMEmpCod], [CMUFCod], [CMCEPDes], [CRCliLog], [CRCliBai], [CRCliEtqNo], [CRCliNroCa], [CRCliEnd], [CRCliCod] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CliIni] = @AV21CliIni and [CRCliCon] >= @AV19ConIni and [CRCliCod] <= @AV20ConFim and [CRCliTipCod] >= @AV17TipCodIni and [CRTipCod] <= @AV18TipCodFim and [CRCliSpc] = @AV34CRCliSpc and [CMCEPCod] >= @AV36CMCEPCodINI and [CMCEPCod] <= @AV35CMCEPCodFIN and [CMFilCod] = @AV16FilCod and [CliFin] = @AV22CliFin ORDER BY [CMEmpCod], [CliIni], [CRCliSpc], [CMFilCod], [CliFin], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025X2,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getString(1, 1);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((bool[]) buf[2])[0] = rslt.wasNull(2);
+					((string[]) buf[3])[0] = rslt.getString(3, 10);
+					((short[]) buf[4])[0] = rslt.getShort(4);
+					((string[]) buf[5])[0] = rslt.getVarchar(5);
+					((short[]) buf[6])[0] = rslt.getShort(6);
+					((short[]) buf[7])[0] = rslt.getShort(7);
+					((short[]) buf[8])[0] = rslt.getShort(8);
+					((string[]) buf[9])[0] = rslt.getString(9, 2);
+					((string[]) buf[10])[0] = rslt.getVarchar(10);
+					((string[]) buf[11])[0] = rslt.getVarchar(11);
+					((string[]) buf[12])[0] = rslt.getLongVarchar(12);
+					((string[]) buf[13])[0] = rslt.getString(13, 35);
+					((string[]) buf[14])[0] = rslt.getString(14, 255);
+					((string[]) buf[15])[0] = rslt.getLongVarchar(15);
+					((long[]) buf[16])[0] = rslt.getLong(16);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (short)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					stmt.SetParameter(8, (int)parms[7]);
+					stmt.SetParameter(9, (int)parms[8]);
+					stmt.SetParameter(10, (short)parms[9]);
+					stmt.SetParameter(11, (string)parms[10]);
+					return;
+			}
+		}
+	}
+
+}

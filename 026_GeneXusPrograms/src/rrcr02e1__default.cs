@@ -1,0 +1,132 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr02e1: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr02e1__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02632;
+				prmP02632 = new Object[] {
+				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02633;
+				prmP02633 = new Object[] {
+				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV30CliIni",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV25ConIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV26ConFim",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV27TipCodIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV28TipCodFim",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV38CRCliSpc",SqlDbType.Char,10,0} ,
+				new Object[] {"@AV41IncFunPer",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV37CMCEPCODINI",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV36CMCEPCODFIN",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV34DtaIni",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV35DtaFin",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV39CRCliVen",SqlDbType.Char,10,0} ,
+				new Object[] {"@AV29CliFin",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmP02634;
+				prmP02634 = new Object[] {
+				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV43CRDepTip",SqlDbType.Char,20,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02632", "SELECT [CMEmpCod], [CMEmpSisId] FROM [cadempresa] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02632,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02633", "SELECT [CRCliCod], [CRCliVen], [CRCliDtaUl], [CMCEPCod], [CRCliDes], [CRCliSpc], [CRTipCod], [CRCliCon], [CMEmpCod], [CMCEPDes] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [CliIni] = @AV30CliIni and [CRCliCon] >= @AV25ConIni and [CRCliCod] <= @AV26ConFim and [CRCliTipCod] >= @AV27TipCodIni and [CRTipCod] <= @AV28TipCodFim and [CRCliSpc] = @AV38CRCliSpc and [IncFunPer] = @AV41IncFunPer and [CMCEPCod] >= @AV37CMCEPCODINI and [CMCEPCod] <= @AV36CMCEPCODFIN and [CRCliCDta] >= @AV34DtaIni and [CRCliRGDta] <= @AV35DtaFin and [CRCliVen] = @AV39CRCliVen and [CliFin] = @AV29CliFin ORDER BY [CMEmpCod], [CliIni], [CRCliSpc], [IncFunPer], [CRCliVen], [CliFin], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02633,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02634", "SELECT [CRCliCod], [CRDepTip], [CMEmpCod], [CRDepTel1], [CRDepTel2], [CRDepDtaNs], [CRDepNom] FROM [crdep] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [CRCliCod] = @CRCliCod and [CRDepTip] = @AV43CRDepTip ORDER BY [CMEmpCod], [CRCliCod], [CRDepTip], [CRDepNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02634,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 4);
+					return;
+				case 1 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 10);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((bool[]) buf[4])[0] = rslt.wasNull(4);
+					((string[]) buf[5])[0] = rslt.getVarchar(5);
+					((string[]) buf[6])[0] = rslt.getString(6, 10);
+					((short[]) buf[7])[0] = rslt.getShort(7);
+					((short[]) buf[8])[0] = rslt.getShort(8);
+					((short[]) buf[9])[0] = rslt.getShort(9);
+					((string[]) buf[10])[0] = rslt.getVarchar(10);
+					return;
+				case 2 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 20);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 15);
+					((string[]) buf[4])[0] = rslt.getString(5, 15);
+					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
+					((string[]) buf[6])[0] = rslt.getString(7, 35);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (short)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					stmt.SetParameter(8, (string)parms[7]);
+					stmt.SetParameter(9, (int)parms[8]);
+					stmt.SetParameter(10, (int)parms[9]);
+					stmt.SetParameter(11, (DateTime)parms[10]);
+					stmt.SetParameter(12, (DateTime)parms[11]);
+					stmt.SetParameter(13, (string)parms[12]);
+					stmt.SetParameter(14, (string)parms[13]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					return;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,186 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr02e: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr02e__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			, new ForEachCursor(def[4])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02622;
+				prmP02622 = new Object[] {
+				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02623;
+				prmP02623 = new Object[] {
+				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV30CliIni",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV25ConIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV26ConFim",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV27TipCodIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV28TipCodFim",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV38CRCliSpc",SqlDbType.Char,10,0} ,
+				new Object[] {"@AV41IncFunPer",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV37CMCEPCODINI",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV36CMCEPCODFIN",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV34DtaIni",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV35DtaFin",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV39CRCliVen",SqlDbType.Char,10,0} ,
+				new Object[] {"@AV47ImpEmaBra",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV46Relatorio",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@lV51CRCliBai",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@AV51CRCliBai",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@AV29CliFin",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmP02624;
+				prmP02624 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV49CMFilCod_Aux",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02625;
+				prmP02625 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRCliCod",SqlDbType.Decimal,18,0}
+				};
+				Object[] prmP02626;
+				prmP02626 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRCliCod",SqlDbType.Decimal,18,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02622", "SELECT [CMEmpCod], [CMEmpSisId] FROM [gxa0022] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02622,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02623", "SELECT [CRCliCod], [CMEmpCod], [CRCliBai], [CRCliEMa], [CRCliVen], [CRCliDtaUl], [CMCEPCod], [CRCliDes], [CRCliSpc], [CRTipCod], [CRCliCon], [CRCliCPF], [CRCliRG], [CRCliTel3], [CRCliTel1], [CMCEPDes], [CRCliNroCa], [CRCliLog], [CRCliTel2], [CRCliEnd], [CRCliFan] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [CliIni] = @AV30CliIni and [CRCliCon] >= @AV25ConIni and [CRCliCod] <= @AV26ConFim and [CRCliTipCod] >= @AV27TipCodIni and [CRTipCod] <= @AV28TipCodFim and [CRCliSpc] = @AV38CRCliSpc and [IncFunPer] = @AV41IncFunPer and [CMCEPCod] >= @AV37CMCEPCODINI and [CMCEPCod] <= @AV36CMCEPCODFIN and [CRCliCDta] >= @AV34DtaIni and [CRCliRGDta] <= @AV35DtaFin and [CRCliVen] = @AV39CRCliVen and [ImpEmaBra] = @AV47ImpEmaBra and [Relatorio] = @AV46Relatorio and [CRCliBai] LIKE @lV51CRCliBai and [CRCliBai] = @AV51CRCliBai and [CliFin] = @AV29CliFin ORDER BY [CMEmpCod], [CliIni], [CRCliSpc], [IncFunPer], [CRCliVen], [ImpEmaBra], [Relatorio], [CRCliBai], [CliFin], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02623,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02624", "SELECT [CMEmpCod], [CRMov2CodC], [CMFilCod], [CRMovDta], [CRMovSeq] FROM [crmov] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRCliCod and [CMFilCod] = @AV49CMFilCod_Aux ORDER BY [CMEmpCod], [CRCliCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02624,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02625", "SELECT [CMEmpCod], [CRCliCod], [CRDepDtaNs], [CRDepTip], [CRDepNom] FROM [crdep] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRCliCod ORDER BY [CMEmpCod], [CRCliCod], [CRDepNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02625,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02626", "SELECT [CMEmpCod], [CRCliCod], [CRDepDtaNs], [CRDepTip], [CRDepNom] FROM [crdep] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRCliCod ORDER BY [CMEmpCod], [CRCliCod], [CRDepNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02626,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getLongVarchar(2);
+					return;
+				case 1 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
+					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 10);
+					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+					((int[]) buf[6])[0] = rslt.getInt(7);
+					((bool[]) buf[7])[0] = rslt.wasNull(7);
+					((string[]) buf[8])[0] = rslt.getVarchar(8);
+					((string[]) buf[9])[0] = rslt.getString(9, 10);
+					((short[]) buf[10])[0] = rslt.getShort(10);
+					((short[]) buf[11])[0] = rslt.getShort(11);
+					((string[]) buf[12])[0] = rslt.getString(12, 25);
+					((string[]) buf[13])[0] = rslt.getString(13, 25);
+					((string[]) buf[14])[0] = rslt.getString(14, 30);
+					((string[]) buf[15])[0] = rslt.getString(15, 43);
+					((string[]) buf[16])[0] = rslt.getVarchar(16);
+					((string[]) buf[17])[0] = rslt.getString(17, 255);
+					((string[]) buf[18])[0] = rslt.getVarchar(18);
+					((string[]) buf[19])[0] = rslt.getString(19, 20);
+					((string[]) buf[20])[0] = rslt.getLongVarchar(20);
+					((string[]) buf[21])[0] = rslt.getVarchar(21);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((bool[]) buf[2])[0] = rslt.wasNull(2);
+					((short[]) buf[3])[0] = rslt.getShort(3);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(4);
+					((int[]) buf[5])[0] = rslt.getInt(5);
+					return;
+				case 3 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 20);
+					((string[]) buf[4])[0] = rslt.getString(5, 35);
+					return;
+				case 4 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 20);
+					((string[]) buf[4])[0] = rslt.getString(5, 35);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (short)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					stmt.SetParameter(8, (string)parms[7]);
+					stmt.SetParameter(9, (int)parms[8]);
+					stmt.SetParameter(10, (int)parms[9]);
+					stmt.SetParameter(11, (DateTime)parms[10]);
+					stmt.SetParameter(12, (DateTime)parms[11]);
+					stmt.SetParameter(13, (string)parms[12]);
+					stmt.SetParameter(14, (string)parms[13]);
+					stmt.SetParameter(15, (short)parms[14]);
+					stmt.SetParameter(16, (string)parms[15]);
+					stmt.SetParameter(17, (string)parms[16]);
+					stmt.SetParameter(18, (string)parms[17]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					return;
+				case 4 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					return;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr02n: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr02n__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP026L2;
+				prmP026L2 = new Object[] {
+				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP026L3;
+				prmP026L3 = new Object[] {
+				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV37CliIni",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV32ConIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV33ConFim",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV34TipCodIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV35TipCodFim",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV42CRCliSpc",SqlDbType.Char,10,0} ,
+				new Object[] {"@AV43IncFunPer",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV41CMCEPCODINI",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV40CMCEPCODFIN",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV47DtaIni",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV46DtaFin",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV44CRCliVen",SqlDbType.Char,10,0} ,
+				new Object[] {"@lV57CRCliBai",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@AV57CRCliBai",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@AV36CliFin",SqlDbType.VarChar,255,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P026L2", "SELECT [CMEmpCod], [CMEmpSisId] FROM [xxxemp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP026L2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P026L3", "SELECT [CRCliBai], [CRCliVen], [CRCliDtaUl], [CMCEPCod], [CRCliDes], [CRCliSpc], [CRTipCod], [CRCliCon], [CMEmpCod], [CMCEPDes], [CRCliCod], [CRCliCGC1], [CRCliCPF], [CRCliIE1], [CRCliRG], [CRCliCon1], [CRCliEMa], [CRCliFan], [CRCliRazSo], [CRCliTel4], [CRCliTel3], [CRCliTel1], [CRCliObs2], [CRCliObs1], [CMUFCod], [CRCliLog], [CRCliNroCa], [CRCliEnd] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [CliIni] = @AV37CliIni and [CRCliCon] >= @AV32ConIni and [CRCliCod] <= @AV33ConFim and [CRCliTipCod] >= @AV34TipCodIni and [CRTipCod] <= @AV35TipCodFim and [CRCliSpc] = @AV42CRCliSpc and [IncFunPer] = @AV43IncFunPer and [CMCEPCod] >= @AV41CMCEPCODINI and [CMCEPCod] <= @AV40CMCEPCODFIN and [CRCliCDta] >= @AV47DtaIni and [CRCliRGDta] <= @AV46DtaFin and [CRCliVen] = @AV44CRCliVen and [CRCliBai] LIKE @lV57CRCliBai and [CRCliBai] = @AV57CRCliBai and [CliFin] = @AV36CliFin ORDER BY [CMEmpCod], [CliIni], [CRCliSpc], [IncFunPer], [CRCliVen], [CRCliBai], [CliFin], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP026L3,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 20);
+					return;
+				case 1 :
+					((string[]) buf[0])[0] = rslt.getLongVarchar(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 10);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((bool[]) buf[4])[0] = rslt.wasNull(4);
+					((string[]) buf[5])[0] = rslt.getVarchar(5);
+					((string[]) buf[6])[0] = rslt.getString(6, 10);
+					((short[]) buf[7])[0] = rslt.getShort(7);
+					((short[]) buf[8])[0] = rslt.getShort(8);
+					((short[]) buf[9])[0] = rslt.getShort(9);
+					((string[]) buf[10])[0] = rslt.getVarchar(10);
+					((long[]) buf[11])[0] = rslt.getLong(11);
+					((string[]) buf[12])[0] = rslt.getString(12, 25);
+					((string[]) buf[13])[0] = rslt.getString(13, 25);
+					((string[]) buf[14])[0] = rslt.getString(14, 20);
+					((string[]) buf[15])[0] = rslt.getString(15, 25);
+					((string[]) buf[16])[0] = rslt.getVarchar(16);
+					((string[]) buf[17])[0] = rslt.getVarchar(17);
+					((string[]) buf[18])[0] = rslt.getVarchar(18);
+					((string[]) buf[19])[0] = rslt.getVarchar(19);
+					((string[]) buf[20])[0] = rslt.getString(20, 30);
+					((string[]) buf[21])[0] = rslt.getString(21, 30);
+					((string[]) buf[22])[0] = rslt.getString(22, 43);
+					((string[]) buf[23])[0] = rslt.getVarchar(23);
+					((string[]) buf[24])[0] = rslt.getVarchar(24);
+					((string[]) buf[25])[0] = rslt.getString(25, 2);
+					((string[]) buf[26])[0] = rslt.getVarchar(26);
+					((string[]) buf[27])[0] = rslt.getString(27, 255);
+					((string[]) buf[28])[0] = rslt.getLongVarchar(28);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (short)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					stmt.SetParameter(8, (string)parms[7]);
+					stmt.SetParameter(9, (int)parms[8]);
+					stmt.SetParameter(10, (int)parms[9]);
+					stmt.SetParameter(11, (DateTime)parms[10]);
+					stmt.SetParameter(12, (DateTime)parms[11]);
+					stmt.SetParameter(13, (string)parms[12]);
+					stmt.SetParameter(14, (string)parms[13]);
+					stmt.SetParameter(15, (string)parms[14]);
+					stmt.SetParameter(16, (string)parms[15]);
+					return;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,104 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr03a61: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr03a61__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02H12;
+				prmP02H12 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02H13;
+				prmP02H13 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV17DatIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV23V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV18DatFim",SqlDbType.DateTime,8,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02H12", "SELECT [CMEmpCod], [CMEmpSisId] FROM [cmempr3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02H12,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02H13", "SELECT [CMFilCod], [CRMov2NroC], [CRMovDta], [CMEmpCod], [CRMov2VlAc], [CRMov2PerA], [CRMov2DesC], [CRMovSeq], [CRMov2VlDs], [CRMov2VlVa], [CRMov2TxaT], [CRMov2VlrI], [CRMov2NFiS], [CRMov2NFiD], [CRMov2NFiF], [CRMov2VAV], [CRMov2VAF], [CRMov2VlrU], [CRMov2VlrO], [CRMov2Sit], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [FilCod] = @AV16FilCod and [CRMovDta] >= @AV17DatIni and [CMFilCod] = @AV23V1 and [DatFim] = @AV18DatFim ORDER BY [CMEmpCod], [FilCod], [CMFilCod], [DatFim], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02H13,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 22);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((decimal[]) buf[4])[0] = rslt.getDecimal(5);
+					((decimal[]) buf[5])[0] = rslt.getDecimal(6);
+					((string[]) buf[6])[0] = rslt.getLongVarchar(7);
+					((int[]) buf[7])[0] = rslt.getInt(8);
+					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
+					((decimal[]) buf[9])[0] = rslt.getDecimal(10);
+					((decimal[]) buf[10])[0] = rslt.getDecimal(11);
+					((decimal[]) buf[11])[0] = rslt.getDecimal(12);
+					((decimal[]) buf[12])[0] = rslt.getDecimal(13);
+					((decimal[]) buf[13])[0] = rslt.getDecimal(14);
+					((decimal[]) buf[14])[0] = rslt.getDecimal(15);
+					((decimal[]) buf[15])[0] = rslt.getDecimal(16);
+					((decimal[]) buf[16])[0] = rslt.getDecimal(17);
+					((decimal[]) buf[17])[0] = rslt.getDecimal(18);
+					((decimal[]) buf[18])[0] = rslt.getDecimal(19);
+					((short[]) buf[19])[0] = rslt.getShort(20);
+					((string[]) buf[20])[0] = rslt.getLongVarchar(21);
+					((string[]) buf[21])[0] = rslt.getLongVarchar(22);
+					((string[]) buf[22])[0] = rslt.getString(23, 30);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (DateTime)parms[4]);
+					return;
+			}
+		}
+	}
+
+}

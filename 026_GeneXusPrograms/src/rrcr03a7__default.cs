@@ -1,0 +1,141 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr03a7: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr03a7__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02AR2;
+				prmP02AR2 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02AR3;
+				prmP02AR3 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV24CEGrpCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02AR4;
+				prmP02AR4 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV32CEGrpCod_Aux",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02AR5;
+				prmP02AR5 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV33CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV17DatIni",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV18DatFim",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV19V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV31CRMov2Vend",SqlDbType.Char,20,0} ,
+				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02AR2", "SELECT [CMEmpCod], [CMEmpSisId] FROM [gxa0022] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AR2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02AR3", "SELECT [CEGrpCod], [CMEmpCod], [CEGrpDes] FROM [consgru] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEGrpCod] = @AV24CEGrpCod ORDER BY [CMEmpCod], [CEGrpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AR3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02AR4", "SELECT [CEGrpCod], [CMEmpCod], [CEProCod], [CEProDes] FROM [ceprodu_cm] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEGrpCod] = @AV32CEGrpCod_Aux ORDER BY [CMEmpCod], [CEGrpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AR4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02AR5", "SELECT [CRMov2Vend], [CEProCod], [CRMov2NroC], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMovSeq], [CRMov2DesC], [CRMov4PreT], [CRMov4PerD], [CRMov4VlrU], [CRMov4Qtd], [CRMov4ArrT], [CRMov4ModT], [CRMov4VlDs], [CRMov4VAF], [CRMov4VDV], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC], [CRMov4Ite] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEProCod] = @AV33CEProCod and [CRMovDat] >= @AV17DatIni and [CRMovDta] <= @AV18DatFim and [CMFilCod] = @AV19V1 and [CRMov2Vend] = @AV31CRMov2Vend and [CMFilCod] = @AV16FilCod ORDER BY [CMEmpCod], [CEProCod], [CMFilCod], [CRMov2Vend], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AR5,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getLongVarchar(2);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 30);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 30);
+					return;
+				case 3 :
+					((string[]) buf[0])[0] = rslt.getString(1, 20);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					((int[]) buf[6])[0] = rslt.getInt(7);
+					((string[]) buf[7])[0] = rslt.getString(8, 100);
+					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
+					((decimal[]) buf[9])[0] = rslt.getDecimal(10);
+					((decimal[]) buf[10])[0] = rslt.getDecimal(11);
+					((decimal[]) buf[11])[0] = rslt.getDecimal(12);
+					((string[]) buf[12])[0] = rslt.getLongVarchar(13);
+					((short[]) buf[13])[0] = rslt.getShort(14);
+					((decimal[]) buf[14])[0] = rslt.getDecimal(15);
+					((bool[]) buf[15])[0] = rslt.wasNull(15);
+					((decimal[]) buf[16])[0] = rslt.getDecimal(16);
+					((bool[]) buf[17])[0] = rslt.wasNull(16);
+					((decimal[]) buf[18])[0] = rslt.getDecimal(17);
+					((string[]) buf[19])[0] = rslt.getString(18, 1);
+					((string[]) buf[20])[0] = rslt.getString(19, 1);
+					((string[]) buf[21])[0] = rslt.getString(20, 1);
+					((int[]) buf[22])[0] = rslt.getInt(21);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					stmt.SetParameter(7, (short)parms[6]);
+					return;
+			}
+		}
+	}
+
+}

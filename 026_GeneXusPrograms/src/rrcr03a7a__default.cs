@@ -1,0 +1,184 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr03a7a: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr03a7a__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			, new ForEachCursor(def[4])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02DX2;
+				prmP02DX2 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02DX3;
+				prmP02DX3 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV43GrupoIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV44GrupoFim",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02DX4;
+				prmP02DX4 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV32CEGrpCod_Aux",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV47SubGrupoIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV48SubGrupoFim",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02DX5;
+				prmP02DX5 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV41FilIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV17DatIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV18DatFim",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV19V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV31CRMov2Vend",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@AV66CRMov2SitTel",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV68CRCCrCodPRM",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV40FilFin",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02DX6;
+				prmP02DX6 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV32CEGrpCod_Aux",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV49CESgrCod_Aux",SqlDbType.SmallInt,4,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02DX2", "SELECT [CMEmpCod], [CMEmpSisId] FROM [cadempresa] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02DX2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02DX3", "SELECT [CEGrpCod], [CMEmpCod], [CEGrpDes] FROM [ce_grupo] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEGrpCod] >= @AV43GrupoIni and [GrupoFim] = @AV44GrupoFim ORDER BY [CMEmpCod], [GrupoFim], [CEGrpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02DX3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02DX4", "SELECT [CESgrCod], [CEGrpCod], [CMEmpCod], [CESgrDes] FROM [consgrs2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEGrpCod] = @AV32CEGrpCod_Aux and [CESgrCod] >= @AV47SubGrupoIni and [SubGrupoFim] = @AV48SubGrupoFim ORDER BY [CMEmpCod], [CEGrpCod], [SubGrupoFim], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02DX4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02DX5", "SELECT [CRMovSeq], [CMFilCod], [CRMov2Vend], [CRMovDta], [CRMov2DesC], [CMEmpCod], [CRCCrCod], [CRMov2NroC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC], [CRMov2Sit] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] >= @AV41FilIni and [CRMovDta] >= @AV17DatIni and [DatFim] = @AV18DatFim and [CRMovSeq] = @AV19V1 and [CRMov2Vend] = @AV31CRMov2Vend and [CRMov2Sit] = @AV66CRMov2SitTel and [CRCCrCod] = @AV68CRCCrCodPRM and [CMFilCod] <= @AV40FilFin ORDER BY [CMEmpCod], [DatFim], [CRMovSeq], [CRMov2Vend], [CRMov2Sit], [CRCCrCod], [CMFilCod], [CRMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02DX5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02DX6", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CESgrCod], [CEGrpCod], [CEProDes], [CRMov4CusP], [CEProCod], [CRMov4PreT], [CRMov4PerD], [CRMov4VlrU], [CRMov4Qtd], [CRMov4ArrT], [CRMov4ModT], [CRMov4VlDs], [CRMov4VAF], [CRMov4VDV], [CRMov4Ite] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEGrpCod] = @AV32CEGrpCod_Aux and [CESgrCod] = @AV49CESgrCod_Aux ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEGrpCod], [CESgrCod], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02DX6,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 4);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 25);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 30);
+					((bool[]) buf[4])[0] = rslt.wasNull(4);
+					return;
+				case 3 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					((int[]) buf[6])[0] = rslt.getInt(7);
+					((bool[]) buf[7])[0] = rslt.wasNull(7);
+					((long[]) buf[8])[0] = rslt.getLong(8);
+					((string[]) buf[9])[0] = rslt.getLongVarchar(9);
+					((string[]) buf[10])[0] = rslt.getLongVarchar(10);
+					((string[]) buf[11])[0] = rslt.getString(11, 30);
+					((short[]) buf[12])[0] = rslt.getShort(12);
+					return;
+				case 4 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					((string[]) buf[6])[0] = rslt.getString(7, 40);
+					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
+					((long[]) buf[8])[0] = rslt.getLong(9);
+					((decimal[]) buf[9])[0] = rslt.getDecimal(10);
+					((decimal[]) buf[10])[0] = rslt.getDecimal(11);
+					((decimal[]) buf[11])[0] = rslt.getDecimal(12);
+					((decimal[]) buf[12])[0] = rslt.getDecimal(13);
+					((string[]) buf[13])[0] = rslt.getLongVarchar(14);
+					((short[]) buf[14])[0] = rslt.getShort(15);
+					((decimal[]) buf[15])[0] = rslt.getDecimal(16);
+					((bool[]) buf[16])[0] = rslt.wasNull(16);
+					((decimal[]) buf[17])[0] = rslt.getDecimal(17);
+					((bool[]) buf[18])[0] = rslt.wasNull(17);
+					((decimal[]) buf[19])[0] = rslt.getDecimal(18);
+					((int[]) buf[20])[0] = rslt.getInt(19);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					stmt.SetParameter(7, (short)parms[6]);
+					stmt.SetParameter(8, (int)parms[7]);
+					stmt.SetParameter(9, (short)parms[8]);
+					return;
+				case 4 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (short)parms[5]);
+					return;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr03aa: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr03aa__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02D42;
+				prmP02D42 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV21DtaIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV17V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV30CRMov2Flag",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@AV22DtaFin",SqlDbType.DateTime,8,0}
+				};
+				Object[] prmP02D43;
+				prmP02D43 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMov2TMVC",SqlDbType.Int,9,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02D42", "SELECT T1.[CRMov2CodC], T1.[CRTipCod], T1.[CMEmpCod], T1.[CRMov2TMVC], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMov2NroC], T1.[CRMov2VlrO], T2.[CRTipDes], T1.[CRMov2DesC], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC], T1.[CRMovSeq] FROM ([crmov2] T1 WITH (NOLOCK) LEFT JOIN [crtip] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CRTipCod] = T1.[CRTipCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[FilCod] = @AV16FilCod and T1.[CRMovDta] >= @AV21DtaIni and T1.[CMFilCod] = @AV17V1 and T1.[CRMov2Flag] = @AV30CRMov2Flag and T1.[CRMov2CDta] <= @AV22DtaFin ORDER BY T1.[CMEmpCod], T1.[FilCod], T1.[CMFilCod], T1.[CRMov2Flag], T1.[CRMovDta], T1.[CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02D42,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02D43", "SELECT T1.[CMEmpCod], T2.[CRTMVCod], T3.[CRTMVDes] FROM (([centralregressiva2] T1 WITH (NOLOCK) LEFT JOIN [ffcmagen] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [tiposmovimentoscrr] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CRMov2TMVC] = @CRMov2TMVC ORDER BY T1.[CMEmpCod], T1.[CRMov2TMVC], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02D43,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((bool[]) buf[1])[0] = rslt.wasNull(1);
+					((short[]) buf[2])[0] = rslt.getShort(2);
+					((bool[]) buf[3])[0] = rslt.wasNull(2);
+					((short[]) buf[4])[0] = rslt.getShort(3);
+					((int[]) buf[5])[0] = rslt.getInt(4);
+					((short[]) buf[6])[0] = rslt.getShort(5);
+					((DateTime[]) buf[7])[0] = rslt.getGXDateTime(6);
+					((long[]) buf[8])[0] = rslt.getLong(7);
+					((decimal[]) buf[9])[0] = rslt.getDecimal(8);
+					((string[]) buf[10])[0] = rslt.getLongVarchar(9);
+					((string[]) buf[11])[0] = rslt.getLongVarchar(10);
+					((string[]) buf[12])[0] = rslt.getLongVarchar(11);
+					((string[]) buf[13])[0] = rslt.getLongVarchar(12);
+					((string[]) buf[14])[0] = rslt.getString(13, 30);
+					((int[]) buf[15])[0] = rslt.getInt(14);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((int[]) buf[1])[0] = rslt.getInt(2);
+					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (int)parms[1]);
+					return;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,128 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr03ac: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr03ac__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02EG2;
+				prmP02EG2 = new Object[] {
+				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV19FilIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV21DatIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV20DatFim",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV24Vendedor",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV18FilFin",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02EG3;
+				prmP02EG3 = new Object[] {
+				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV19FilIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV18FilFin",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV21DatIni",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV20DatFim",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV34CEGrpCod_Ini",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV36CEGrpCod_Fim",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV35CESgrCod_Ini",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV37CESgrCod_Fim",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV33CEProCod",SqlDbType.Decimal,18,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02EG2", "SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CRMov2Vend], [CRMov2VlrA], [CRCliTel1], [CRMov2CodC], [CRMov2DesC], [CMEmpCod], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] >= @AV19FilIni and [CRMovDta] >= @AV21DatIni and [DatFim] = @AV20DatFim and [Vendedor] = @AV24Vendedor and [CMFilCod] <= @AV18FilFin ORDER BY [CMEmpCod], [DatFim], [Vendedor], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02EG2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02EG3", "SELECT [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4SgrC], [CRMov4GrpC], [CMEmpCod], [CRMov4Qtd], [CRMov4Ite] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CMFilCod] >= @AV19FilIni and [CMFilCod] <= @AV18FilFin and [CRMovDat] >= @AV21DatIni and [DatFim] = @AV20DatFim and [CEGrpCod] >= @AV34CEGrpCod_Ini and [CEProCod] <= @AV36CEGrpCod_Fim and [CESgrCod] >= @AV35CESgrCod_Ini and [CRMov4Ite] <= @AV37CESgrCod_Fim and [CEProCod] = @AV33CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [DatFim], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02EG3,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((decimal[]) buf[4])[0] = rslt.getDecimal(5);
+					((string[]) buf[5])[0] = rslt.getString(6, 20);
+					((bool[]) buf[6])[0] = rslt.wasNull(6);
+					((long[]) buf[7])[0] = rslt.getLong(7);
+					((bool[]) buf[8])[0] = rslt.wasNull(7);
+					((string[]) buf[9])[0] = rslt.getLongVarchar(8);
+					((short[]) buf[10])[0] = rslt.getShort(9);
+					((string[]) buf[11])[0] = rslt.getLongVarchar(10);
+					((string[]) buf[12])[0] = rslt.getLongVarchar(11);
+					((string[]) buf[13])[0] = rslt.getString(12, 30);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((int[]) buf[2])[0] = rslt.getInt(3);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					((short[]) buf[6])[0] = rslt.getShort(7);
+					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
+					((int[]) buf[8])[0] = rslt.getInt(9);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (short)parms[5]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (short)parms[5]);
+					stmt.SetParameter(7, (DateTime)parms[6]);
+					stmt.SetParameter(8, (DateTime)parms[7]);
+					stmt.SetParameter(9, (short)parms[8]);
+					stmt.SetParameter(10, (int)parms[9]);
+					stmt.SetParameter(11, (int)parms[10]);
+					stmt.SetParameter(12, (int)parms[11]);
+					stmt.SetParameter(13, (long)parms[12]);
+					return;
+			}
+		}
+	}
+
+}

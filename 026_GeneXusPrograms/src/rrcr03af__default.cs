@@ -1,0 +1,127 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr03af: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr03af__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02FC2;
+				prmP02FC2 = new Object[] {
+				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV24GrpIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV23GrpFim",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02FC3;
+				prmP02FC3 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CEGrpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV26SgrIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV25SgrFim",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02FC4;
+				prmP02FC4 = new Object[] {
+				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV21FilIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV19DtaIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV20DtaFim",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV34Fornc",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV32CEGrpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV33CESgrCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV22FilFim",SqlDbType.SmallInt,4,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02FC2", "SELECT [CEGrpDes], [CEGrpCod], [CMEmpCod] FROM [ce_grupo] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CEGrpCod] >= @AV24GrpIni and [GrpFim] = @AV23GrpFim ORDER BY [CMEmpCod], [GrpFim], [CEGrpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02FC2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02FC3", "SELECT [CMEmpCod], [CEGrpCod], [CESgrDes], [CESgrCod] FROM [consgrs2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @CEGrpCod and [CESgrCod] >= @AV26SgrIni and [SgrFim] = @AV25SgrFim ORDER BY [CMEmpCod], [CEGrpCod], [SgrFim], [CESgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02FC3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02FC4", "SELECT [CESgrCod], [CEGrpCod], [CEProCodFo], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov4Pro_], [CEProCod], [CRMov4IDEP], [CRMov4Qtd], [CRMovSeq], [CRMov4Ite] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] >= @AV21FilIni and [CRMovDta] >= @AV19DtaIni and [DtaFim] = @AV20DtaFim and [CRMovSeq] = @AV34Fornc and [CEGrpCod] = @AV32CEGrpCod and [CESgrCod] = @AV33CESgrCod and [CMFilCod] <= @AV22FilFim ORDER BY [CMEmpCod], [DtaFim], [CRMovSeq], [CEGrpCod], [CESgrCod], [CMFilCod], [CRMovDta], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02FC4,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getString(1, 25);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 30);
+					((bool[]) buf[3])[0] = rslt.wasNull(3);
+					((short[]) buf[4])[0] = rslt.getShort(4);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((bool[]) buf[3])[0] = rslt.wasNull(3);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(4);
+					((short[]) buf[5])[0] = rslt.getShort(5);
+					((short[]) buf[6])[0] = rslt.getShort(6);
+					((string[]) buf[7])[0] = rslt.getLongVarchar(7);
+					((long[]) buf[8])[0] = rslt.getLong(8);
+					((short[]) buf[9])[0] = rslt.getShort(9);
+					((decimal[]) buf[10])[0] = rslt.getDecimal(10);
+					((int[]) buf[11])[0] = rslt.getInt(11);
+					((int[]) buf[12])[0] = rslt.getInt(12);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameter(5, (long)parms[4]);
+					stmt.SetParameter(6, (short)parms[5]);
+					stmt.SetParameter(7, (short)parms[6]);
+					stmt.SetParameter(8, (short)parms[7]);
+					return;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr03ah4: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr03ah4__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02JQ2;
+				prmP02JQ2 = new Object[] {
+				new Object[] {"@AV22Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV12CheOutIni",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02JQ3;
+				prmP02JQ3 = new Object[] {
+				new Object[] {"@AV22Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV25FilIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV20DtaIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV19DtaFim",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV32V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV29PerDes",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@AV12CheOutIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV11CheOutFin",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV18CRMov2Vend_Condictions",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV17CRMov2SitTel",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV8CRMov2DCx",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV30Usa_Dcx",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV9CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV16CRMov2IdxMT",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@AV15CRCCrCodPRM",SqlDbType.Int,9,0} ,
+				new Object[] {"@AV24FilFin",SqlDbType.SmallInt,4,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02JQ2", "SELECT [CMUsuCheOu], [CMEmpCod], [CMUsuIdx], [CMUsuNom] FROM [CmUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV22Ec and [CheOutIni] = @AV12CheOutIni ORDER BY [CMEmpCod], [CheOutIni], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02JQ2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02JQ3", "SELECT [CRCCrCod], [CRMov2Idx], [CRMovSeq], [CRMov2DCx], [CRMov2Sit], [CRMov2Vend], [CRMov2CheO], [CMFilCod], [CRMov2PerD], [CRMov2NroC], [CRMovDta], [CMEmpCod], [CRMov2NFiF], [CRMov2VlrO], [CRMov2DesC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV22Ec and [CMFilCod] >= @AV25FilIni and [CRMovDta] >= @AV20DtaIni and [CRMov2CDta] <= @AV19DtaFim and [CRMovSeq] = @AV32V1 and [PerDes] = @AV29PerDes and [CheOutIni] = @AV12CheOutIni and [CheOutFin] = @AV11CheOutFin and [CRMov2Vend_Condictions] = @AV18CRMov2Vend_Condictions and [CRMov2Sit] = @AV17CRMov2SitTel and [CRMov2DCx] = @AV8CRMov2DCx and [Usa_Dcx] = @AV30Usa_Dcx and [CRMovSeq] = @AV9CRMovSeq and [CRMov2Idx] = @AV16CRMov2IdxMT and [CRCCrCod] = @AV15CRCCrCodPRM and [CMFilCod] <= @AV24FilFin ORDER BY [CMEmpCod], [CRMovSeq], [PerDes], [CheOutIni], [CheOutFin], [CRMov2Vend_Condictions], [CRMov2Sit], [CRMov2DCx], [Usa_Dcx], [CRMovSeq], [CRMov2Idx], [CRCCrCod], [CMFilCod], [CRMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02JQ3,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 6);
+					((string[]) buf[3])[0] = rslt.getString(4, 200);
+					return;
+				case 1 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((bool[]) buf[1])[0] = rslt.wasNull(1);
+					((string[]) buf[2])[0] = rslt.getVarchar(2);
+					((int[]) buf[3])[0] = rslt.getInt(3);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(4);
+					((short[]) buf[5])[0] = rslt.getShort(5);
+					((string[]) buf[6])[0] = rslt.getVarchar(6);
+					((short[]) buf[7])[0] = rslt.getShort(7);
+					((short[]) buf[8])[0] = rslt.getShort(8);
+					((decimal[]) buf[9])[0] = rslt.getDecimal(9);
+					((long[]) buf[10])[0] = rslt.getLong(10);
+					((DateTime[]) buf[11])[0] = rslt.getGXDateTime(11);
+					((short[]) buf[12])[0] = rslt.getShort(12);
+					((decimal[]) buf[13])[0] = rslt.getDecimal(13);
+					((decimal[]) buf[14])[0] = rslt.getDecimal(14);
+					((string[]) buf[15])[0] = rslt.getLongVarchar(15);
+					((string[]) buf[16])[0] = rslt.getLongVarchar(16);
+					((string[]) buf[17])[0] = rslt.getLongVarchar(17);
+					((string[]) buf[18])[0] = rslt.getString(18, 30);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (decimal)parms[5]);
+					stmt.SetParameter(7, (short)parms[6]);
+					stmt.SetParameter(8, (short)parms[7]);
+					stmt.SetParameter(9, (string)parms[8]);
+					stmt.SetParameter(10, (short)parms[9]);
+					stmt.SetParameterDatetime(11, (DateTime)parms[10]);
+					stmt.SetParameter(12, (string)parms[11]);
+					stmt.SetParameter(13, (int)parms[12]);
+					stmt.SetParameter(14, (string)parms[13]);
+					stmt.SetParameter(15, (int)parms[14]);
+					stmt.SetParameter(16, (short)parms[15]);
+					return;
+			}
+		}
+	}
+
+}

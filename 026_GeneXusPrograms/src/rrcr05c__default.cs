@@ -1,0 +1,214 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr05c: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr05c__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			, new ForEachCursor(def[4])
+			, new ForEachCursor(def[5])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP026Z2;
+				prmP026Z2 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV34FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV18DtaIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV20V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV50CRMov2Vend",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@AV19DtaFin",SqlDbType.DateTime,8,0}
+				};
+				Object[] prmP026Z3;
+				prmP026Z3 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0}
+				};
+				Object[] prmP026Z4;
+				prmP026Z4 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0}
+				};
+				Object[] prmP026Z5;
+				prmP026Z5 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV34FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV50CRMov2Vend",SqlDbType.Char,8,0} ,
+				new Object[] {"@AV18DtaIni",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV19DtaFin",SqlDbType.DateTime,8,0}
+				};
+				Object[] prmP026Z6;
+				prmP026Z6 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRTrc1Dta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRTrc1Hor",SqlDbType.Char,8,0}
+				};
+				Object[] prmP026Z7;
+				prmP026Z7 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV28CEGrpCod",SqlDbType.SmallInt,4,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P026Z2", "SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2PgtC], [CRMov2Vend], [CRMov2NroC], [CRMov2PerD], [CRMov2CodC], [CRMov2Obs1], [CRMov2DesC], [CRMov2VlrO], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [FilCod] = @AV34FilCod and [CRMovDta] >= @AV18DtaIni and [CMFilCod] = @AV20V1 and [CRMov2Vend] = @AV50CRMov2Vend and [CRMov2CDta] <= @AV19DtaFin ORDER BY [CMEmpCod], [FilCod], [CMFilCod], [CRMov2Vend], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP026Z2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P026Z3", "SELECT [CEProCod], [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEGrpCod], [CRMov4VlrU], [CRMov4Qtd], [CRMov4ArrT], [CRMov4Ite] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP026Z3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P026Z4", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEGrpCod], [CEProCod], [CEProDes], [CRMov4VlrU], [CRMov4Qtd], [CRMov4ArrT], [CRMov4Ite] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP026Z4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P026Z5", "SELECT [CRTrc1Hor], [CRTrc1Dta], [CMFilCod], [CMEmpCod], [CRTrc1VdaV], [CRTrc1EftL], [CRTrc1Ven] FROM [crtrc1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV34FilCod and [CRTrc1Hor] <= @AV50CRMov2Vend and [CRTrc1Dta] >= @AV18DtaIni and [CRTrc1CDta] <= @AV19DtaFin ORDER BY [CMEmpCod], [CMFilCod], [CRTrc1Dta], [CRTrc1Hor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP026Z5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P026Z6", "SELECT T1.[CEProCod], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRTrc1Dta], T1.[CRTrc1Hor], T1.[CRTrc2CheO], T2.[CEGrpCod], T1.[CRTrc2EntS], T1.[CRTrc2PreT], T1.[CRTrc2Qtd], T1.[CRTrc2Item] FROM ([crtrc2] T1 WITH (NOLOCK) LEFT JOIN [cpmov04] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod] AND T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRTrc1Dta] = @CRTrc1Dta and T1.[CRTrc1Hor] = @CRTrc1Hor ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRTrc1Dta], T1.[CRTrc1Hor], T1.[CRTrc2Item]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP026Z6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P026Z7", "SELECT [CEGrpCod], [CMEmpCod], [CEGrpPrcVe], [CEGrpDes] FROM [cegrp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEGrpCod] = @AV28CEGrpCod ORDER BY [CMEmpCod], [CEGrpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP026Z7,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((long[]) buf[6])[0] = rslt.getLong(7);
+					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
+					((long[]) buf[8])[0] = rslt.getLong(9);
+					((bool[]) buf[9])[0] = rslt.wasNull(9);
+					((string[]) buf[10])[0] = rslt.getLongVarchar(10);
+					((string[]) buf[11])[0] = rslt.getLongVarchar(11);
+					((decimal[]) buf[12])[0] = rslt.getDecimal(12);
+					((string[]) buf[13])[0] = rslt.getLongVarchar(13);
+					((string[]) buf[14])[0] = rslt.getLongVarchar(14);
+					((string[]) buf[15])[0] = rslt.getString(15, 30);
+					return;
+				case 1 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((int[]) buf[4])[0] = rslt.getInt(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
+					((string[]) buf[8])[0] = rslt.getLongVarchar(9);
+					((int[]) buf[9])[0] = rslt.getInt(10);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((long[]) buf[5])[0] = rslt.getLong(6);
+					((string[]) buf[6])[0] = rslt.getString(7, 40);
+					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
+					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
+					((string[]) buf[9])[0] = rslt.getLongVarchar(10);
+					((int[]) buf[10])[0] = rslt.getInt(11);
+					return;
+				case 3 :
+					((string[]) buf[0])[0] = rslt.getString(1, 8);
+					((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 1);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((string[]) buf[6])[0] = rslt.getString(7, 10);
+					return;
+				case 4 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((bool[]) buf[1])[0] = rslt.wasNull(1);
+					((short[]) buf[2])[0] = rslt.getShort(2);
+					((short[]) buf[3])[0] = rslt.getShort(3);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(4);
+					((string[]) buf[5])[0] = rslt.getString(5, 8);
+					((short[]) buf[6])[0] = rslt.getShort(6);
+					((short[]) buf[7])[0] = rslt.getShort(7);
+					((string[]) buf[8])[0] = rslt.getString(8, 1);
+					((decimal[]) buf[9])[0] = rslt.getDecimal(9);
+					((decimal[]) buf[10])[0] = rslt.getDecimal(10);
+					((int[]) buf[11])[0] = rslt.getInt(11);
+					return;
+				case 5 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((decimal[]) buf[2])[0] = rslt.getDecimal(3);
+					((bool[]) buf[3])[0] = rslt.wasNull(3);
+					((string[]) buf[4])[0] = rslt.getString(4, 100);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameter(5, (DateTime)parms[4]);
+					return;
+				case 4 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					return;
+				case 5 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,319 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr05d: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr05d__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			, new ForEachCursor(def[4])
+			, new ForEachCursor(def[5])
+			, new ForEachCursor(def[6])
+			, new ForEachCursor(def[7])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02702;
+				prmP02702 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02703;
+				prmP02703 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV16FilIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV18DatIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV19DatFim",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV21V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV20NomVend",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV17FilFin",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02704;
+				prmP02704 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0}
+				};
+				Object[] prmP02705;
+				prmP02705 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0}
+				};
+				Object[] prmP02706;
+				prmP02706 = new Object[] {
+				new Object[] {"@AV57CRMov8StsCom",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV18DatIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV21V1",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV20NomVend",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV56CMUsuFun",SqlDbType.Char,30,0} ,
+				new Object[] {"@AV16FilIni",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV17FilFin",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV19DatFim",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmP02707;
+				prmP02707 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0}
+				};
+				Object[] prmP02708;
+				prmP02708 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0}
+				};
+				Object[] prmP02709;
+				prmP02709 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02702", "SELECT [CMEmpCod], [CMEmpSisId], [CMEmpUsaPe] FROM [cmemp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02702,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02703", "SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2PgtC], [CRMov2Vend], [CRMov2NroC], [CRMov2Vlr3], [CRMov2Vlr1], [CRMov2Sit], [CRMov2DtaC], [CRMov2PerD], [CRMov2VlrD], [CRMov2PerA], [CRMov2VlAc], [CRMov2DtaN], [CRMov2DesC], [CRMov2PerC], [CRMov2TotV], [CRMov2VlDs], [CRMov2VlVa], [CRMov2TxaT], [CRMov2VlrI], [CRMov2NFiS], [CRMov2NFiD], [CRMov2NFiF], [CRMov2VAV], [CRMov2VAF], [CRMov2VlrU], [CRMov2VlrO], [CRMov2Per_], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] >= @AV16FilIni and [CRMovDta] >= @AV18DatIni and [DatFim] = @AV19DatFim and [CRMovSeq] = @AV21V1 and [NomVend] = @AV20NomVend and [CMFilCod] <= @AV17FilFin ORDER BY [CMEmpCod], [DatFim], [CRMovSeq], [NomVend], [CMFilCod], [CRMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02703,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02704", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Pro_], [CEProCod], [CRMov4Qtd], [CRMov4ArrT], [CRMov4VlrU], [CRMov4Dec], [CRMov4Ite] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02704,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02705", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par], [CRMov3DtaV], [CRMov3VlrO] FROM [crmov3] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02705,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02706", "SELECT T1.[CRMovSeq], T1.[CRMovDta], T1.[CMFilCod], T1.[CMEmpCod], T1.[CRMov2PgtC], T1.[CRMov2Ven2], T1.[CRMov2Vend], T1.[CRMov2NroC], T1.[CRMov8PgtC], T1.[CRMov8StsC], T1.[CRMov8VlrC], T1.[CRMov2Sit], T1.[CRMov2DtaC], T1.[CRMov2PerD], T1.[CRMov2VlrD], T1.[CRMov2PerA], T1.[CRMov2VlAc], T2.[CRMov2DtaN], T1.[CRMov2DesC], T1.[CRMov2VlDs], T1.[CRMov2VlVa], T1.[CRMov2TxaT], T1.[CRMov2VlrI], T1.[CRMov2NFiS], T1.[CRMov2NFiD], T1.[CRMov2NFiF], T1.[CRMov2VAV], T1.[CRMov2VAF], T1.[CRMov2VlrU], T1.[CRMov2VlrO], T2.[CRMov2PerC], T2.[CRMov2TotV], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC], T1.[CRMov8DtaO], T1.[CRMov8SeqO] FROM ([crmov8] T1 WITH (NOLOCK) LEFT JOIN [crmov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) WHERE T1.[CRMov8StsC] = @AV57CRMov8StsCom and T1.[CRMovDta] >= @AV18DatIni and T1.[CMEmpCod] = @AV21V1 and T1.[NomVend] = @AV20NomVend and T1.[CMUsuFun] = @AV56CMUsuFun and T1.[CMFilCod] >= @AV16FilIni and T1.[CMFilCod] <= @AV17FilFin and T1.[CMEmpCod] = @AV15Ec and T1.[CRMov8DtaO] <= @AV19DatFim ORDER BY T1.[CRMov8StsC], T1.[CMEmpCod], T1.[NomVend], T1.[CMUsuFun], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov8DtaO], T1.[CRMov8SeqO]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02706,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02707", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Pro_], [CEProCod], [CRMov4Qtd], [CRMov4ArrT], [CRMov4VlrU], [CRMov4Dec], [CRMov4Ite] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02707,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02708", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par], [CRMov3DtaV], [CRMov3VlrO] FROM [crmov3] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02708,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02709", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRMov4PrcC], [CRMov4VlUs], [CRMov4PerD], [CRMov4PreT], [CRMov4VlrU], [CRMov4Qtd], [CRMov4ArrT] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02709,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 50);
+					((string[]) buf[2])[0] = rslt.getString(3, 1);
+					return;
+				case 1 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((long[]) buf[6])[0] = rslt.getLong(7);
+					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
+					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
+					((short[]) buf[9])[0] = rslt.getShort(10);
+					((DateTime[]) buf[10])[0] = rslt.getGXDate(11);
+					((decimal[]) buf[11])[0] = rslt.getDecimal(12);
+					((decimal[]) buf[12])[0] = rslt.getDecimal(13);
+					((decimal[]) buf[13])[0] = rslt.getDecimal(14);
+					((decimal[]) buf[14])[0] = rslt.getDecimal(15);
+					((DateTime[]) buf[15])[0] = rslt.getGXDateTime(16);
+					((string[]) buf[16])[0] = rslt.getLongVarchar(17);
+					((decimal[]) buf[17])[0] = rslt.getDecimal(18);
+					((decimal[]) buf[18])[0] = rslt.getDecimal(19);
+					((decimal[]) buf[19])[0] = rslt.getDecimal(20);
+					((decimal[]) buf[20])[0] = rslt.getDecimal(21);
+					((decimal[]) buf[21])[0] = rslt.getDecimal(22);
+					((decimal[]) buf[22])[0] = rslt.getDecimal(23);
+					((decimal[]) buf[23])[0] = rslt.getDecimal(24);
+					((decimal[]) buf[24])[0] = rslt.getDecimal(25);
+					((decimal[]) buf[25])[0] = rslt.getDecimal(26);
+					((decimal[]) buf[26])[0] = rslt.getDecimal(27);
+					((decimal[]) buf[27])[0] = rslt.getDecimal(28);
+					((decimal[]) buf[28])[0] = rslt.getDecimal(29);
+					((decimal[]) buf[29])[0] = rslt.getDecimal(30);
+					((decimal[]) buf[30])[0] = rslt.getDecimal(31);
+					((string[]) buf[31])[0] = rslt.getLongVarchar(32);
+					((string[]) buf[32])[0] = rslt.getLongVarchar(33);
+					((string[]) buf[33])[0] = rslt.getString(34, 30);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
+					((long[]) buf[5])[0] = rslt.getLong(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					((string[]) buf[7])[0] = rslt.getLongVarchar(8);
+					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
+					((short[]) buf[9])[0] = rslt.getShort(10);
+					((int[]) buf[10])[0] = rslt.getInt(11);
+					return;
+				case 3 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					return;
+				case 4 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
+					((string[]) buf[5])[0] = rslt.getLongVarchar(6);
+					((string[]) buf[6])[0] = rslt.getLongVarchar(7);
+					((long[]) buf[7])[0] = rslt.getLong(8);
+					((DateTime[]) buf[8])[0] = rslt.getGXDate(9);
+					((string[]) buf[9])[0] = rslt.getString(10, 1);
+					((decimal[]) buf[10])[0] = rslt.getDecimal(11);
+					((short[]) buf[11])[0] = rslt.getShort(12);
+					((DateTime[]) buf[12])[0] = rslt.getGXDate(13);
+					((decimal[]) buf[13])[0] = rslt.getDecimal(14);
+					((decimal[]) buf[14])[0] = rslt.getDecimal(15);
+					((decimal[]) buf[15])[0] = rslt.getDecimal(16);
+					((decimal[]) buf[16])[0] = rslt.getDecimal(17);
+					((DateTime[]) buf[17])[0] = rslt.getGXDateTime(18);
+					((string[]) buf[18])[0] = rslt.getLongVarchar(19);
+					((decimal[]) buf[19])[0] = rslt.getDecimal(20);
+					((decimal[]) buf[20])[0] = rslt.getDecimal(21);
+					((decimal[]) buf[21])[0] = rslt.getDecimal(22);
+					((decimal[]) buf[22])[0] = rslt.getDecimal(23);
+					((decimal[]) buf[23])[0] = rslt.getDecimal(24);
+					((decimal[]) buf[24])[0] = rslt.getDecimal(25);
+					((decimal[]) buf[25])[0] = rslt.getDecimal(26);
+					((decimal[]) buf[26])[0] = rslt.getDecimal(27);
+					((decimal[]) buf[27])[0] = rslt.getDecimal(28);
+					((decimal[]) buf[28])[0] = rslt.getDecimal(29);
+					((decimal[]) buf[29])[0] = rslt.getDecimal(30);
+					((decimal[]) buf[30])[0] = rslt.getDecimal(31);
+					((decimal[]) buf[31])[0] = rslt.getDecimal(32);
+					((string[]) buf[32])[0] = rslt.getLongVarchar(33);
+					((string[]) buf[33])[0] = rslt.getLongVarchar(34);
+					((string[]) buf[34])[0] = rslt.getString(35, 1);
+					((DateTime[]) buf[35])[0] = rslt.getGXDateTime(36);
+					((int[]) buf[36])[0] = rslt.getInt(37);
+					return;
+				case 5 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
+					((long[]) buf[5])[0] = rslt.getLong(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					((string[]) buf[7])[0] = rslt.getLongVarchar(8);
+					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
+					((short[]) buf[9])[0] = rslt.getShort(10);
+					((int[]) buf[10])[0] = rslt.getInt(11);
+					return;
+				case 6 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					return;
+				case 7 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((long[]) buf[4])[0] = rslt.getLong(5);
+					((int[]) buf[5])[0] = rslt.getInt(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
+					((bool[]) buf[8])[0] = rslt.wasNull(8);
+					((decimal[]) buf[9])[0] = rslt.getDecimal(9);
+					((decimal[]) buf[10])[0] = rslt.getDecimal(10);
+					((decimal[]) buf[11])[0] = rslt.getDecimal(11);
+					((decimal[]) buf[12])[0] = rslt.getDecimal(12);
+					((string[]) buf[13])[0] = rslt.getLongVarchar(13);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					stmt.SetParameter(7, (short)parms[6]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
+				case 4 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameterDatetime(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (short)parms[5]);
+					stmt.SetParameter(7, (short)parms[6]);
+					stmt.SetParameter(8, (short)parms[7]);
+					stmt.SetParameterDatetime(9, (DateTime)parms[8]);
+					return;
+				case 5 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
+				case 6 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
+				case 7 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
+			}
+		}
+	}
+
+}

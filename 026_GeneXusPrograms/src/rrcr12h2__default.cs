@@ -1,0 +1,188 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of rrcr12h2: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class rrcr12h2__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			 new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			, new ForEachCursor(def[4])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP02DP2;
+				prmP02DP2 = new Object[] {
+				new Object[] {"@AV18Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV19FilCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmP02DP3;
+				prmP02DP3 = new Object[] {
+				new Object[] {"@AV18Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV19FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV25CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV26CRMovSeq",SqlDbType.Int,9,0}
+				};
+				Object[] prmP02DP4;
+				prmP02DP4 = new Object[] {
+				new Object[] {"@AV18Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV19FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV25CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV26CRMovSeq",SqlDbType.Int,9,0}
+				};
+				Object[] prmP02DP5;
+				prmP02DP5 = new Object[] {
+				new Object[] {"@AV18Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV24CEProCod",SqlDbType.Decimal,18,0}
+				};
+				Object[] prmP02DP6;
+				prmP02DP6 = new Object[] {
+				new Object[] {"@AV18Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV22CRMov2CodCliFor",SqlDbType.Decimal,18,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P02DP2", "SELECT [CMFilCod], [CMEmpCod], [CMFilNomFa], [CMFilEMa], [CMFilRazSo], [CMFilTel2], [CMFilTel1], [CMFilURL], [CMFilBai], [CMFilEndNr], [CMFilEnd], [CMFilUF], [CMFilCid] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV18Ec and [FilCod] = @AV19FilCod ORDER BY [CMEmpCod], [FilCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02DP2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02DP3", "SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2DtaC], [CRMov2CodC], [CRMov2Sit], [CRMov2Obs2], [CRMov2Obs1], [CRMov2VlDs], [CRMov2VlVa], [CRMov2TxaT], [CRMov2VlrI], [CRMov2NFiS], [CRMov2NFiD], [CRMov2NFiF], [CRMov2VAV], [CRMov2VAF], [CRMov2VlrU], [CRMov2VlrO] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV18Ec and [FilCod] = @AV19FilCod and [CRMovDta] = @AV25CRMovDta and [CRMovSeq] = @AV26CRMovSeq ORDER BY [CMEmpCod], [FilCod], [CRMovDta], [CRMovSeq], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02DP3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02DP4", "SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CEProCod], [CRMov4Ite], [CRMov4PreT], [CRMov4Qtd], [CRMov4VlrU], [CRMov4Dec] FROM [CRMov4] WITH (NOLOCK) WHERE [CMEmpCod] = @AV18Ec and [CMFilCod] = @AV19FilCod and [CRMovDta] = @AV25CRMovDta and [CRMovSeq] = @AV26CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02DP4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02DP5", "SELECT [CEProCod], [CMEmpCod], [CEProDesCo] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV18Ec and [CEProCod] = @AV24CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02DP5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02DP6", "SELECT [CRCliCod], [CMEmpCod], [CRCliBaiC], [CRCliDes], [CMCEPCod], [CMUFCod], [CRCliCon2], [CRCliCon1], [CRCliEMa], [CRCliTel3], [CRCliLog], [CRCliCGC1], [CRCliIE1], [CRCliTel1], [CMCEPDes], [CRCliBai], [CRCliNroCa], [CRCliEnd] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV18Ec and [CRCliCod] = @AV22CRMov2CodCliFor ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02DP6,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 200);
+					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((string[]) buf[6])[0] = rslt.getVarchar(7);
+					((string[]) buf[7])[0] = rslt.getString(8, 60);
+					((string[]) buf[8])[0] = rslt.getVarchar(9);
+					((string[]) buf[9])[0] = rslt.getString(10, 10);
+					((string[]) buf[10])[0] = rslt.getVarchar(11);
+					((string[]) buf[11])[0] = rslt.getVarchar(12);
+					((string[]) buf[12])[0] = rslt.getVarchar(13);
+					return;
+				case 1 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((long[]) buf[5])[0] = rslt.getLong(6);
+					((bool[]) buf[6])[0] = rslt.wasNull(6);
+					((short[]) buf[7])[0] = rslt.getShort(7);
+					((string[]) buf[8])[0] = rslt.getLongVarchar(8);
+					((string[]) buf[9])[0] = rslt.getLongVarchar(9);
+					((decimal[]) buf[10])[0] = rslt.getDecimal(10);
+					((decimal[]) buf[11])[0] = rslt.getDecimal(11);
+					((decimal[]) buf[12])[0] = rslt.getDecimal(12);
+					((decimal[]) buf[13])[0] = rslt.getDecimal(13);
+					((decimal[]) buf[14])[0] = rslt.getDecimal(14);
+					((decimal[]) buf[15])[0] = rslt.getDecimal(15);
+					((decimal[]) buf[16])[0] = rslt.getDecimal(16);
+					((decimal[]) buf[17])[0] = rslt.getDecimal(17);
+					((decimal[]) buf[18])[0] = rslt.getDecimal(18);
+					((decimal[]) buf[19])[0] = rslt.getDecimal(19);
+					((decimal[]) buf[20])[0] = rslt.getDecimal(20);
+					return;
+				case 2 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((long[]) buf[4])[0] = rslt.getLong(5);
+					((int[]) buf[5])[0] = rslt.getInt(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
+					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
+					((short[]) buf[9])[0] = rslt.getShort(10);
+					return;
+				case 3 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					return;
+				case 4 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
+					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((int[]) buf[4])[0] = rslt.getInt(5);
+					((bool[]) buf[5])[0] = rslt.wasNull(5);
+					((string[]) buf[6])[0] = rslt.getString(6, 2);
+					((string[]) buf[7])[0] = rslt.getString(7, 35);
+					((string[]) buf[8])[0] = rslt.getVarchar(8);
+					((string[]) buf[9])[0] = rslt.getVarchar(9);
+					((string[]) buf[10])[0] = rslt.getString(10, 30);
+					((string[]) buf[11])[0] = rslt.getVarchar(11);
+					((string[]) buf[12])[0] = rslt.getString(12, 25);
+					((string[]) buf[13])[0] = rslt.getString(13, 20);
+					((string[]) buf[14])[0] = rslt.getString(14, 43);
+					((string[]) buf[15])[0] = rslt.getVarchar(15);
+					((string[]) buf[16])[0] = rslt.getLongVarchar(16);
+					((string[]) buf[17])[0] = rslt.getString(17, 255);
+					((string[]) buf[18])[0] = rslt.getLongVarchar(18);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					return;
+				case 4 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (long)parms[1]);
+					return;
+			}
+		}
+	}
+
+}
