@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV35cProd",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02P82", "SELECT [CEProCod], [CMEmpCod], [CEProDes], [CEGrpCod] FROM [ceprodu_cm] WITH (NOLOCK) WHERE [CMEmpCod] = @AV16Ec and [CEProCod] = @AV35cProd ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02P82,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02P82", "SELECT TOP 1 [CEProCod], [CMEmpCod], [CEProDes], [CEGrpCod] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV16Ec and [CEProCod] = @AV35cProd ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02P82,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV11CeProCod",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02OW2", "SELECT [CESgrCod], [CEGrpCod], [CEProDes], [CEProFlg], [CMEmpCod], [CEProCod] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV21Ec and [CEProFlg] = @AV12CEProFlg and [CEProDes] = @AV28ProDes and [CEGrpCod] >= @AV10CEGrpCod_Ini and [CEProCod] <= @AV9CEGrpCod_Fin and [CESgrCod] >= @AV19CESgrCod_Ini and [CESgrCod_Fin] = @AV18CESgrCod_Fin ORDER BY [CMEmpCod], [CEProFlg], [CEProDes], [CESgrCod_Fin], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02OW2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02OW2", "SELECT [CESgrCod], [CEGrpCod], [CEProDes], [CEProFlg], [CMEmpCod], [CEProCod] FROM [CEPro] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV21Ec) AND ([CEProFlg] = @AV12CEProFlg or @AV12CEProFlg = '') AND ([CEProDes] >= @AV28ProDes) AND ([CEGrpCod] >= @AV10CEGrpCod_Ini and [CEGrpCod] <= @AV9CEGrpCod_Fin) AND ([CESgrCod] >= @AV19CESgrCod_Ini and [CESgrCod] <= @AV18CESgrCod_Fin) ORDER BY [CMEmpCod], [CEProDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02OW2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02OW3", "SELECT [CEProCod], [CMEmpCod], [CEProFilCo], [CEProFQtdA] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @AV21Ec and [CEProCod] = @AV11CeProCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02OW3,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}

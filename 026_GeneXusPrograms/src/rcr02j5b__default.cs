@@ -28,25 +28,23 @@ namespace GeneXus.Programs {
 			short[] GXv_int1 = new short[10] ;
 			Object[] GXv_Object2 = new Object[2] ;
 			String sWhereString = "";
-			scmdbuf = "SELECT [CRCCrCod], [CRMov2Sit], [CMFilCod], [CRMov2NroC], [CRMovDta], [CMEmpCod], [CRMov2Vend], [CRMov2CUsu], [CRMov2NroP], [CRMov2DesC], [CRMovSeq], [CRMov2DspE], [CRMov2VlrC], [CRMov2VlDs], [CRMov2VlVa], [CRMov2TxaT], [CRMov2VlrI], [CRMov2NFiS], [CRMov2NFiD], [CRMov2NFiF], [CRMov2VAV], [CRMov2VAF], [CRMov2VlrU], [CRMov2VlrO], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMEmpCod] = @AV9Ec)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMFilCod] >= @AV21FilIni)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMovDta] >= @AV14DatIni)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[DatFim] = @AV15DatFim)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMovSeq] = @AV12V1)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2Sit] = @AV22CRMov2Sit)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2Sit] = @AV22CRMov2Sit)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2Sit] = @AV22CRMov2Sit)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMFilCod] <= @AV20FilFin)" ;
-			if ( ! (0==p9) )
+			scmdbuf = "SELECT T1.[CRCCrCod], T1.[CRMov2Sit], T1.[CMFilCod], T1.[CRMov2NroC], T1.[CRMovDta], T1.[CMEmpCod], T1.[CRMov2Vend], T1.[CRMov2CUsu], T1.[CRMov2NroP], T1.[CRMov2DesC], T1.[CRMovSeq], T1.[CRMov2DspE], T1.[CRMov2VlrC], T1.[CRMov2VlDs], T1.[CRMov2VlVa], T1.[CRMov2TxaT], T1.[CRMov2VlrI], T1.[CRMov2NFiS], T1.[CRMov2NFiD], T1.[CRMov2NFiF], T1.[CRMov2VAV], T1.[CRMov2VAF], T1.[CRMov2VlrU], T1.[CRMov2VlrO], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC] FROM [CRMov2] T1 WITH (NOLOCK)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMEmpCod] = @AV9Ec)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] >= @AV21FilIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMovDta] >= @AV14DatIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMovDta] <= @AV15DatFim)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov2NroC] >= @AV12V1)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov2Sit] = @AV22CRMov2Sit)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] <= @AV20FilFin)" ;
+			if ( p9 != 0 )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[Cartao] = @AV31Cartao)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRCCrCod] = @AV31Cartao)" ;
 			}
 			else
 			{
 				GXv_int1[9] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [DatFim], [CRMovSeq], [CRMov2Sit], [CRMov2Sit], [CRMov2Sit], [Cartao], [CMFilCod], [CRMovDta]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -105,9 +103,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02CX2", "SELECT [CMFilCod], [CMEmpCod], [CMFilNomFa] FROM [controlemensal_filial] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV10FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CX2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02CX2", "SELECT TOP 1 [CMFilCod], [CMEmpCod], [CMFilNomFa] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV10FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CX2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02CX3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CX3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02CX4", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRMov4CusP], [CRMov4Qtd] FROM [fiscrmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CX4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02CX4", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRMov4CusP], [CRMov4Qtd] FROM [CRMov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02CX4,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -23,20 +23,20 @@ namespace GeneXus.Programs {
 			short[] GXv_int1 = new short[5] ;
 			Object[] GXv_Object2 = new Object[2] ;
 			String sWhereString = "";
-			scmdbuf = "SELECT [CENFCSts], [CENfcModNo], [CENFCDTAEM], [CMFilCod], [CMEmpCod], [CENFCDeson], [CENFCChvNF], [CENFCSer], [CENFCNroNF], [CENFCVlrDs], [CENFCVlrAc], [CENFCVlrPr], [CENFCVlrIN], [CENFCVlrDi], [CENFCRedAc], [CENFCVrSTF], [CENFCVlrIS], [CENFCVlrIP], [CENFCVLRSS], [CENFCISSVl], [CENFCVlrSe], [CENFCVlDsp], [CENFCVlrFr], [CENFCSeq] FROM [CENFC] WITH (NOLOCK)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMEmpCod] = @AV24Ec)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMFilCod] = @AV25FilCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CENFC_CRMovDta] >= @AV22DtaIni)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[DtaFin] = @AV45DtaFin)" ;
+			scmdbuf = "SELECT T1.[CENFCSts], T1.[CENfcModNo], T1.[CENFCDTAEM], T1.[CMFilCod], T1.[CMEmpCod], T1.[CENFCDeson], T1.[CENFCChvNF], T1.[CENFCSer], T1.[CENFCNroNF], T1.[CENFCVlrDs], T1.[CENFCVlrAc], T1.[CENFCVlrPr], T1.[CENFCVlrIN], T1.[CENFCVlrDi], T1.[CENFCRedAc], T1.[CENFCVrSTF], T1.[CENFCVlrIS], T1.[CENFCVlrIP], T1.[CENFCVLRSS], T1.[CENFCISSVl], T1.[CENFCVlrSe], T1.[CENFCVlDsp], T1.[CENFCVlrFr], T1.[CENFCSeq] FROM [CENFC] T1 WITH (NOLOCK)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMEmpCod] = @AV24Ec)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] = @AV25FilCod)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CENFCDTAEM] >= @AV22DtaIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CENFCDTAEM] <= @AV45DtaFin)" ;
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p4)) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CENFCSts] = @AV44CENFCSts)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CENFCSts] = @AV44CENFCSts)" ;
 			}
 			else
 			{
 				GXv_int1[4] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CMFilCod], [DtaFin], [CENFCSts], [CENFCSeq]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CENFCDTAEM], T1.[CENFCSeq]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;

@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV31CMEmpCod",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P029Q2", "SELECT [CEProCod], [CMEmpCod], [CEProPre1T] FROM [ceprodutos] WITH (NOLOCK) WHERE [CMEmpCod] = @AV31CMEmpCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029Q2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P029Q2", "SELECT [CEProCod], [CMEmpCod], [CEProPre1T] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV31CMEmpCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029Q2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV28CMEmpCod",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P022X2", "SELECT [CEProCod], [CMEmpCod], [CEProFab], [CEProPre1T] FROM [ceprodutos] WITH (NOLOCK) WHERE [CMEmpCod] = @AV28CMEmpCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP022X2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P022X2", "SELECT [CEProCod], [CMEmpCod], [CEProFab], [CEProPre1T] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV28CMEmpCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP022X2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -41,9 +41,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMCTe1Cod",SqlDbType.Int,9,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P024F2", "SELECT [CMEmpCod], [CMEmpSisId] FROM [cmempr3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP024F2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P024F3", "SELECT [CMCTe1Cod], [CMFilCod], [CMEmpCod], [CMCTe1EmiR], [CMCTe1Nom] FROM [cmcte1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV17FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP024F3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P024F4", "SELECT [CMEmpCod], [CMFilCod], [CMCTe1Cod], [CMCTe2Nro], [CMCTe2Prf], [CMCTe2Des], [CMCTe2Cod] FROM [cmcte2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMCTe1Cod] = @CMCTe1Cod ORDER BY [CMEmpCod], [CMFilCod], [CMCTe1Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP024F4,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P024F2", "SELECT TOP 1 [CMEmpCod], [CMEmpSisId] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP024F2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P024F3", "SELECT [CMCTe1Cod], [CMFilCod], [CMEmpCod], [CMCTe1EmiR], [CMCTe1Nom] FROM [CMCTe1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV17FilCod ORDER BY [CMEmpCod], [CMFilCod], [CMCTe1Nom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP024F3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P024F4", "SELECT [CMEmpCod], [CMFilCod], [CMCTe1Cod], [CMCTe2Nro], [CMCTe2Prf], [CMCTe2Des], [CMCTe2Cod] FROM [CMCTe2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMCTe1Cod] = @CMCTe1Cod ORDER BY [CMEmpCod], [CMFilCod], [CMCTe1Cod], [CMCTe2Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP024F4,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

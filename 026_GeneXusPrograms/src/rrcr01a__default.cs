@@ -37,34 +37,25 @@ namespace GeneXus.Programs {
 			short[] GXv_int1 = new short[19] ;
 			Object[] GXv_Object2 = new Object[2] ;
 			String sWhereString = "";
-			scmdbuf = "SELECT T2.[CMCEPCod], T1.[CMFilCod], T1.[CMEmpCod], T1.[CRMov3CodC], T2.[CMCEPDes], T3.[CRCliVen], T1.[CRMov2Vend], T2.[CRMov2ImpN], T4.[CRTipCod], T1.[CRMov3FunP], T1.[CRMov3Flag], T1.[CRMov2NroC], T1.[CRMov3DtaV], T1.[CRMov2CodC], T5.[CRCliSpc], T1.[CRMov2DesC], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par], T1.[CRMov3VlAb], T1.[CRMov2Obs], T6.[CRMov2Obs1], T6.[CRMov2Obs2], T1.[CRMov3CCrC], T1.[CRMov3VlrO], T7.[CRCliTel1], T1.[CRMov3NroD], T1.[CRCCrCod], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC] FROM (((((([crmov3] T1 WITH (NOLOCK) LEFT JOIN [crmov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [crrec] T3 WITH (NOLOCK) ON T3.[EmpCod] = T1.[EmpCod] AND T3.[FilCod] = T1.[FilCod]) LEFT JOIN [cr] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod]) LEFT JOIN [crmov2_v1] T5 WITH (NOLOCK) ON T5.[CMEmpCod] = T1.[CMEmpCod] AND T5.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [crmov] T6 WITH (NOLOCK) ON T6.[CMEmpCod] = T1.[CMEmpCod] AND T6.[CMFilCod] = T1.[CMFilCod] AND T6.[CRMovDta] = T1.[CRMovDta] AND T6.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [crmov2ftp] T7 WITH (NOLOCK) ON T7.[CMEmpCod] = T1.[CMEmpCod] AND T7.[CMFilCod] = T1.[CMFilCod] AND T7.[CRMovDta] = T1.[CRMovDta] AND T7.[CRMovSeq] = T1.[CRMovSeq] AND T7.[CRMov2CodC] = T1.[CRMov2CodC])" ;
+			scmdbuf = "SELECT T4.[CMCEPCod], T1.[CMFilCod], T1.[CMEmpCod], T1.[CRMov3CodC], T4.[CMCEPDes], T3.[CRCliVen], T2.[CRMov2Vend], T2.[CRMov2ImpN], T3.[CRTipCod], T1.[CRMov3FunP], T1.[CRMov3Flag], T2.[CRMov2NroC], T1.[CRMov3DtaV], T2.[CRMov2CodC], T3.[CRCliSpc], T2.[CRMov2DesC], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par], T1.[CRMov3VlAb], T2.[CRMov2Obs], T2.[CRMov2Obs1], T2.[CRMov2Obs2], T1.[CRMov3CCrC], T1.[CRMov3VlrO], T3.[CRCliTel1], T1.[CRMov3NroD], T1.[CRCCrCod], T2.[CRMov2ComV], T2.[CRMov2Flag], T2.[CRMov2VdaC] FROM ((([CRMov3] T1 WITH (NOLOCK) INNER JOIN [CRMov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [CRCli] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CRCliCod] = T2.[CRMov2CodC]) LEFT JOIN [CMCEP] T4 WITH (NOLOCK) ON T4.[CMCEPCod] = T3.[CMCEPCod])" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMEmpCod] = @AV15Ec)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMovDta] >= @AV28AuxDatIni)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] = @AV20V1)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[Flag] = @AV24Flag1)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[Flag2] = @AV25Flag2)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[Flag3] = @AV26Flag3)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[Flag4] = @AV23Flag4)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMovSeq] >= @AV46CRTipCodIni)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov3Par] <= @AV45CRTipCodFin)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[ImpNP] = @AV47ImpNP)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[ImpNP] = @AV47ImpNP)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMCEPDes] = @AV75CMCEPDes)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMCEPDes] = @AV75CMCEPDes)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[FilCod] = @AV31FilCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRVenNom] = @AV48CRVenNom)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRVenNom] = @AV48CRVenNom)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRVenNom] = @AV48CRVenNom)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRVenNom] = @AV48CRVenNom)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov3DtaV] = @AV28AuxDatIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T2.[CRMov2NroC] >= @AV20V1)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov3Flag] = @AV24Flag1 or T1.[CRMov3Flag] = @AV25Flag2 or T1.[CRMov3Flag] = @AV26Flag3 or T1.[CRMov3Flag] = @AV23Flag4)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T3.[CRTipCod] >= @AV46CRTipCodIni and T3.[CRTipCod] <= @AV45CRTipCodFin)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "@AV47ImpNP <> 'S' or T2.[CRMov2ImpN] = @AV47ImpNP)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "@AV75CMCEPDes = '' or T4.[CMCEPDes] = @AV75CMCEPDes)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] = @AV31FilCod)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "@AV48CRVenNom = '' or T2.[CRMov2Vend] = @AV48CRVenNom or T3.[CRCliVen] = @AV48CRVenNom)" ;
 			if ( ! (0==p18) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRCliCod] = @AV76CRCliCod)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov3CodC] = @AV76CRCliCod)" ;
 			}
 			else
 			{
 				GXv_int1[18] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[Flag], T1.[Flag2], T1.[Flag3], T1.[Flag4], T1.[ImpNP], T1.[ImpNP], T1.[CMCEPDes], T1.[CMCEPDes], T1.[FilCod], T1.[CRVenNom], T1.[CRVenNom], T1.[CRVenNom], T1.[CRVenNom], T1.[CRCliCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMov3DtaV], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -144,11 +135,11 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV67CRMov2CodCliFor",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02582", "SELECT [CMEmpCod], [CMEmpSisId] FROM [cadempresa] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02582,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02583", "SELECT T1.[CMFilCod], T1.[CMEmpCod], T1.[CMFilBai], T2.[CMEmpCarJr] FROM ([ta_cmpfiliaiserp] T1 WITH (NOLOCK) LEFT JOIN [cmemp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CMFilCod] >= @AV16FilIni and T1.[CMFilCod] <= @AV17FilFin ORDER BY T1.[CMEmpCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02583,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02582", "SELECT TOP 1 [CMEmpCod], [CMEmpSisId] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02582,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02583", "SELECT T1.[CMFilCod], T1.[CMEmpCod], T1.[CMFilBai], T2.[CMEmpCarJr] FROM ([CMFil] T1 WITH (NOLOCK) INNER JOIN [CmEmp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CMFilCod] >= @AV16FilIni and T1.[CMFilCod] <= @AV17FilFin ORDER BY T1.[CMEmpCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02583,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02584", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02584,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02585", "SELECT [CMEmpCod], [CMFilCod], [CRMov7Item], [CEProCod], [CRMovDta], [CRMovSeq], [CRMov7NroS] FROM [centralregressiva7] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02585,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02586", "SELECT [CRCliCod], [CMEmpCod], [CRCliObs2], [CRCliObs1] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CRCliCod] = @AV67CRMov2CodCliFor ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02586,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02585", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CRMov7Item], [CEProCod], [CRMovDta], [CRMovSeq], [CRMov7NroS] FROM [CRMov7] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov7Item]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02585,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02586", "SELECT TOP 1 [CRCliCod], [CMEmpCod], [CRCliObs2], [CRCliObs1] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CRCliCod] = @AV67CRMov2CodCliFor ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02586,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -24,21 +24,21 @@ namespace GeneXus.Programs {
 			short[] GXv_int1 = new short[6] ;
 			Object[] GXv_Object2 = new Object[2] ;
 			String sWhereString = "";
-			scmdbuf = "SELECT T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov2CodC], T2.[CRMov2VlrA], T1.[CRMov2Sit], T3.[CRMov3Flag], T1.[CRMov2NroC], T1.[CRMov5DtaP], T1.[CMFilCod], T1.[CMEmpCod], T4.[CRCliSpc], T1.[CRMov3VlAb], T1.[CRMov5DtaV], T1.[CRMov5VlrT], T1.[CRMov5VlrD], T1.[CRMov5VlrA], T2.[CRMov2SeqL], T1.[CRMov3VlrO], T1.[CRMov2DesC], T1.[CRMov3Par], T1.[CRMov5Cod] FROM ((([crmov5] T1 WITH (NOLOCK) LEFT JOIN [crmov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [crmov3] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod] AND T3.[CRMovDta] = T1.[CRMovDta] AND T3.[CRMovSeq] = T1.[CRMovSeq] AND T3.[CRMov3Par] = T1.[CRMov3Par]) LEFT JOIN [crmov2_v1] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CMFilCod] = T1.[CMFilCod])" ;
+			scmdbuf = "SELECT T1.[CRMovDta], T1.[CRMovSeq], T3.[CRMov2CodC], T3.[CRMov2VlrA], T3.[CRMov2Sit], T2.[CRMov3Flag], T3.[CRMov2NroC], T1.[CRMov5DtaP], T1.[CMFilCod], T1.[CMEmpCod], T4.[CRCliSpc], T2.[CRMov3VlAb], T1.[CRMov5DtaV], T1.[CRMov5VlrT], T1.[CRMov5VlrD], T1.[CRMov5VlrA], T3.[CRMov2SeqL], T2.[CRMov3VlrO], T3.[CRMov2DesC], T1.[CRMov3Par], T1.[CRMov5Cod] FROM ((([CRMov5] T1 WITH (NOLOCK) INNER JOIN [CRMov3] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq] AND T2.[CRMov3Par] = T1.[CRMov3Par]) INNER JOIN [CRMov2] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod] AND T3.[CRMovDta] = T1.[CRMovDta] AND T3.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [CRCli] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CRCliCod] = T3.[CRMov2CodC])" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMEmpCod] = @AV15Ec)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMovDta] >= @AV16DatIni)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] = @AV18V1)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov5DtaP] >= @AV16DatIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T3.[CRMov2NroC] >= @AV18V1)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] = @AV20FilCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[DatFim] = @AV17DatFim)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov5DtaP] <= @AV17DatFim)" ;
 			if ( ! (0==p5) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov2CodC] = @AV32CRMov2CodCliFor)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T3.[CRMov2CodC] = @AV32CRMov2CodCliFor)" ;
 			}
 			else
 			{
 				GXv_int1[5] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CMFilCod], T1.[DatFim], T1.[CRMov2CodC], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par], T1.[CRMov5Cod]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CRMov5DtaP], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par], T1.[CRMov5Cod]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV32CRMov2CodCliFor",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P025E2", "SELECT [CMFilCod], [CMEmpCod], [CMFilSisId] FROM [configfiliais] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV20FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025E2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P025E2", "SELECT TOP 1 [CMFilCod], [CMEmpCod], [CMFilSisId] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV20FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025E2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P025E3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025E3,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}

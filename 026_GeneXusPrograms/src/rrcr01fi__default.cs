@@ -34,8 +34,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV8Ec",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P029V2", "SELECT [CMEmpCod], [CMEmpCid], [CMEmpRazSo], [CMEmpTel1] FROM [cmemp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029V2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P029V3", "SELECT [CRCliIdx], [CMEmpCod], [CRCliFan], [CRCliDes], [CRCliBai], [CRCliNroCa], [CRCliEnd], [CRCliCod] FROM [crcli] WITH (NOLOCK) WHERE [CRCliIdx] = @AV24CRCliIdx and [CMEmpCod] = @AV8Ec ORDER BY [CRCliIdx], [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029V3,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P029V2", "SELECT TOP 1 [CMEmpCod], [CMEmpCid], [CMEmpRazSo], [CMEmpTel1] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029V2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P029V3", "SELECT [CRCliIdx], [CMEmpCod], [CRCliFan], [CRCliDes], [CRCliBai], [CRCliNroCa], [CRCliEnd], [CRCliCod] FROM [CRCli] WITH (NOLOCK) WHERE [CRCliIdx] = @AV24CRCliIdx and [CMEmpCod] = @AV8Ec ORDER BY [CRCliIdx], [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029V3,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV8Ec",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P025N2", "SELECT [CRCliVlrCr], [CRCliTel3], [CRCliTel1], [CRCliDes], [CRCliCod], [CMEmpCod] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025N2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P025N2", "SELECT [CRCliVlrCr], [CRCliTel3], [CRCliTel1], [CRCliDes], [CRCliCod], [CMEmpCod] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec ORDER BY [CMEmpCod], [CRCliDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025N2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

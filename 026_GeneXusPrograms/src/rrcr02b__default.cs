@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV27HorImpEtq",SqlDbType.VarChar,255,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P025Y2", "SELECT [CRCliImpEt], [CRCliSpc], [CRCliHorIm], [CRCliDtaIm], [CMEmpCod], [CRCliCom], [CMUFCod], [CMCEPDes], [CRCliLog], [CMCEPCod], [CRCliBai], [CRCliEtqNo], [CRCliDes], [CRCliNroCa], [CRCliEnd], [CRCliCod] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CRCliDatIm] = @AV26CRCliDatIm and [CRCliSpc] = @AV32CRCliSpc and [IncFunPer] = @AV33IncFunPer and [HorImpEtq] = @AV27HorImpEtq ORDER BY [CMEmpCod], [CRCliDatIm], [CRCliSpc], [IncFunPer], [HorImpEtq], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025Y2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P025Y2", "SELECT T1.[CRCliImpEt], T1.[CRCliSpc], T1.[CRCliHorIm], T1.[CRCliDtaIm], T1.[CMEmpCod], T1.[CRCliCom], T2.[CMUFCod], T2.[CMCEPDes], T1.[CRCliLog], T1.[CMCEPCod], T1.[CRCliBai], T1.[CRCliEtqNo], T1.[CRCliDes], T1.[CRCliNroCa], T1.[CRCliEnd], T1.[CRCliCod] FROM ([CRCli] T1 WITH (NOLOCK) LEFT JOIN [CMCEP] T2 WITH (NOLOCK) ON T2.[CMCEPCod] = T1.[CMCEPCod]) WHERE (T1.[CMEmpCod] = @AV15Ec and T1.[CRCliDtaIm] = @AV26CRCliDatIm) AND (T1.[CRCliSpc] = @AV32CRCliSpc or @AV32CRCliSpc = '') AND (T1.[CRCliHorIm] = @AV27HorImpEtq or @AV27HorImpEtq = '') ORDER BY T1.[CMEmpCod], T1.[CRCliDtaIm], T1.[CRCliDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025Y2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

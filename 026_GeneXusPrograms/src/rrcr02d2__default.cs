@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRCliCod",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P029X2", "SELECT [CMEmpCod], [CRCliCod], [CRCliTel1], [CRCliLog], [CMCEPCod], [CRCliDes], [CRCliBai], [CRCliDtaNs], [CRCliRG], [CRCliCPF], [CRCliNroCa], [CRCliEnd], [CMUFCod], [CMCEPDes] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRCliCod ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029X2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P029X2", "SELECT TOP 1 T1.[CMEmpCod], T1.[CRCliCod], T1.[CRCliTel1], T1.[CRCliLog], T1.[CMCEPCod], T1.[CRCliDes], T1.[CRCliBai], T1.[CRCliDtaNs], T1.[CRCliRG], T1.[CRCliCPF], T1.[CRCliNroCa], T1.[CRCliEnd], T2.[CMUFCod], T2.[CMCEPDes] FROM ([CRCli] T1 WITH (NOLOCK) LEFT JOIN [CMCEP] T2 WITH (NOLOCK) ON T2.[CMCEPCod] = T1.[CMCEPCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CRCliCod] = @CRCliCod ORDER BY T1.[CMEmpCod], T1.[CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP029X2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

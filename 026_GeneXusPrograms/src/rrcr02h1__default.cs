@@ -34,8 +34,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02692", "SELECT [CMEmpCod], [CMEmpSisId] FROM [xxxemp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02692,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02693", "SELECT [CMCEPCod], [CRTipCod], [CRCliVlrAt], [CRCliFecMe], [CRCliDtaLi], [CRCliFan], [CRCliDes], [CRCliIdx], [CRCliNroCa], [CRCliEnd], [CMUFCod], [CMCEPDes], [CRCliCod], [CMEmpCod] FROM [crcli] WITH (NOLOCK) WHERE [CRTipCod] = @AV39CRTipCod and [CMEmpCod] = @AV15Ec ORDER BY [CRTipCod], [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02693,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02692", "SELECT TOP 1 [CMEmpCod], [CMEmpSisId] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02692,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02693", "SELECT T1.[CMCEPCod], T1.[CRTipCod], T1.[CRCliVlrAt], T1.[CRCliFecMe], T1.[CRCliDtaLi], T1.[CRCliFan], T1.[CRCliDes], T1.[CRCliIdx], T1.[CRCliNroCa], T1.[CRCliEnd], T2.[CMUFCod], T2.[CMCEPDes], T1.[CRCliCod], T1.[CMEmpCod] FROM ([CRCli] T1 WITH (NOLOCK) LEFT JOIN [CMCEP] T2 WITH (NOLOCK) ON T2.[CMCEPCod] = T1.[CMCEPCod]) WHERE T1.[CRTipCod] = @AV39CRTipCod and T1.[CMEmpCod] = @AV15Ec ORDER BY T1.[CRTipCod], T1.[CMEmpCod], T1.[CRCliDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02693,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

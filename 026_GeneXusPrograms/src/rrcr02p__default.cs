@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV51CRCliHorImpEtq",SqlDbType.Char,8,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P026N2", "SELECT [CRCliDtaIm], [CRCliHorIm], [CMEmpCod], [CRCliCom], [CRCliMesNs], [CRCliDiaNs], [CMUFCod], [CMCEPDes], [CRCliLog], [CMCEPCod], [CRCliBai], [CRCliDes], [CRCliEtqNo], [CRCliCP], [CRCliNroCa], [CRCliEnd], [CRCliCod] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV46Ec and [CRCliDtaIm] = @AV50CRCliDtaImpEtq and [CRCliHorIm] = @AV51CRCliHorImpEtq ORDER BY [CMEmpCod], [CRCliDtaIm], [CRCliHorIm], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP026N2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P026N2", "SELECT T1.[CRCliDtaIm], T1.[CRCliHorIm], T1.[CMEmpCod], T1.[CRCliCom], T1.[CRCliMesNs], T1.[CRCliDiaNs], T2.[CMUFCod], T2.[CMCEPDes], T1.[CRCliLog], T1.[CMCEPCod], T1.[CRCliBai], T1.[CRCliDes], T1.[CRCliEtqNo], T1.[CRCliCP], T1.[CRCliNroCa], T1.[CRCliEnd], T1.[CRCliCod] FROM ([CRCli] T1 WITH (NOLOCK) LEFT JOIN [CMCEP] T2 WITH (NOLOCK) ON T2.[CMCEPCod] = T1.[CMCEPCod]) WHERE (T1.[CMEmpCod] = @AV46Ec and T1.[CRCliDtaIm] = @AV50CRCliDtaImpEtq) AND (T1.[CRCliHorIm] = @AV51CRCliHorImpEtq or @AV51CRCliHorImpEtq = '') ORDER BY T1.[CMEmpCod], T1.[CRCliDtaIm], T1.[CRCliDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP026N2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

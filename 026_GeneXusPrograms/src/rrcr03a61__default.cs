@@ -37,8 +37,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV18DatFim",SqlDbType.DateTime,8,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02H12", "SELECT [CMEmpCod], [CMEmpSisId] FROM [cmempr3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02H12,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02H13", "SELECT [CMFilCod], [CRMov2NroC], [CRMovDta], [CMEmpCod], [CRMov2VlAc], [CRMov2PerA], [CRMov2DesC], [CRMovSeq], [CRMov2VlDs], [CRMov2VlVa], [CRMov2TxaT], [CRMov2VlrI], [CRMov2NFiS], [CRMov2NFiD], [CRMov2NFiF], [CRMov2VAV], [CRMov2VAF], [CRMov2VlrU], [CRMov2VlrO], [CRMov2Sit], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [FilCod] = @AV16FilCod and [CRMovDta] >= @AV17DatIni and [CMFilCod] = @AV23V1 and [DatFim] = @AV18DatFim ORDER BY [CMEmpCod], [FilCod], [CMFilCod], [DatFim], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02H13,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02H12", "SELECT TOP 1 [CMEmpCod], [CMEmpSisId] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02H12,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02H13", "SELECT [CMFilCod], [CRMov2NroC], [CRMovDta], [CMEmpCod], [CRMov2VlAc], [CRMov2PerA], [CRMov2DesC], [CRMovSeq], [CRMov2VlDs], [CRMov2VlVa], [CRMov2TxaT], [CRMov2VlrI], [CRMov2NFiS], [CRMov2NFiD], [CRMov2NFiF], [CRMov2VAV], [CRMov2VAF], [CRMov2VlrU], [CRMov2VlrO], [CRMov2Sit], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [CRMov2] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [CRMovDta] >= @AV17DatIni) AND ([CRMov2NroC] >= @AV23V1) AND ([CRMovDta] <= @AV18DatFim) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02H13,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

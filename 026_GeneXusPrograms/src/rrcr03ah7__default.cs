@@ -22,12 +22,12 @@ namespace GeneXus.Programs {
 			short[] GXv_int1 = new short[4] ;
 			Object[] GXv_Object2 = new Object[2] ;
 			String sWhereString = "";
-			scmdbuf = "SELECT [CMEmpCod], [CEProCod], [CRVeiHPesP], [CRVeiHTST], [CRVeiHCliC], [CRVeiPlc], [CRVeiHPes4], [CRVeiHPes1], [CRVeiHPes2], [CRVeiHPes3], [CRVeiHPesS], [CRVeiHPesO], [CRVeiHPes_], [CRVeiHVlrU], [CRVeiHPesD] FROM [CRVeiH] WITH (NOLOCK)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRVeiHTST] >= @AV47CRVeiHTST_Ini)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRVeiHTST_Fin] = @AV48CRVeiHTST_Fin)" ;
+			scmdbuf = "SELECT T1.[CMEmpCod], T1.[CEProCod], T1.[CRVeiHPesP], T1.[CRVeiHTST], T1.[CRVeiHCliC], T1.[CRVeiPlc], T1.[CRVeiHPes4], T1.[CRVeiHPes1], T1.[CRVeiHPes2], T1.[CRVeiHPes3], T1.[CRVeiHPesS], T1.[CRVeiHPesO], T1.[CRVeiHPes_], T1.[CRVeiHVlrU], T1.[CRVeiHPesD] FROM [CRVeiH] T1 WITH (NOLOCK)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRVeiHTST] >= @AV47CRVeiHTST_Ini)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRVeiHTST] <= @AV48CRVeiHTST_Fin)" ;
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p2)) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRVeiPlc] = @AV20CRVeiPlc)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRVeiPlc] = @AV20CRVeiPlc)" ;
 			}
 			else
 			{
@@ -35,13 +35,13 @@ namespace GeneXus.Programs {
 			}
 			if ( ! (0==p3) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRVeiHCliC] = @AV19CRVeiHCliCod)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRVeiHCliC] = @AV19CRVeiHCliCod)" ;
 			}
 			else
 			{
 				GXv_int1[3] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CRVeiHTST_Fin], [CRVeiPlc], [CRVeiHCliC], [CRVeiHTST]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CRVeiPlc], T1.[CRVeiHTST]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -97,8 +97,8 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P02P52", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02P52,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02P53", "SELECT [CMFilCod], [CRMovSeq], [CRMovDta], [CRMov3CodC], [CRMov3Flag], [CMEmpCod], [CRMov3VlAb], [CRMov3DtaV], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC], [CRMov3Par] FROM [CRMov3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV25Ec and [CMFilCod] = @AV19CRVeiHCliCod and [CRMovDta] >= @AV23DtaIni and [CRMov3CDta] <= @AV22DtaFim ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02P53,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02P54", "SELECT [CRMov2Sit], [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2Per_] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV58CRVeiHPes1EmpMov and [CMFilCod] = @AV59CRVeiHPes2FilMov and [CRMovDta] = @AV55CRVeiHPes3DtaMov and [CRMovSeq] = @AV57CRVeiHPes4SeqMov ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02P54,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02P53", "SELECT T1.[CMFilCod], T1.[CRMovSeq], T1.[CRMovDta], T1.[CRMov3CodC], T1.[CRMov3Flag], T1.[CMEmpCod], T1.[CRMov3VlAb], T1.[CRMov3DtaV], T2.[CRMov2ComV], T2.[CRMov2Flag], T2.[CRMov2VdaC], T1.[CRMov3Par] FROM ([CRMov3] T1 WITH (NOLOCK) INNER JOIN [CRMov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) WHERE (T1.[CMEmpCod] = @AV25Ec and T1.[CRMov3CodC] = @AV19CRVeiHCliCod) AND (T1.[CRMov3DtaV] >= @AV23DtaIni and T1.[CRMov3DtaV] <= @AV22DtaFim) ORDER BY T1.[CMEmpCod], T1.[CRMov3CodC], T1.[CRMov3DtaV]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02P53,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02P54", "SELECT TOP 1 [CRMov2Sit], [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2Per_] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV58CRVeiHPes1EmpMov and [CMFilCod] = @AV59CRVeiHPes2FilMov and [CRMovDta] = @AV55CRVeiHPes3DtaMov and [CRMovSeq] = @AV57CRVeiHPes4SeqMov ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02P54,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

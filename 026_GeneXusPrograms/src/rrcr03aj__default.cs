@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV28VlrFinTel",SqlDbType.Decimal,18,4}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02IX2", "SELECT [CRMov6VLrE], [CRMov6CliC], [CRMov6DtaL], [CMFilCod], [CMEmpCod], [CRMov6Est], [CRMov6Sit], [CRMov6VLrD], [CRMov6VlrA], [CRMov6DtaP], [CRMov6DesC], [CRMov6Seq] FROM [CRMov6] WITH (NOLOCK) WHERE [CMEmpCod] = @AV17Ec and [CMFilCod] = @AV18FilCod and [CRMov6Dta] >= @AV16DtaIni and [CRMovDta] <= @AV15DtaFin and [CRMov6CliC] = @AV8CRMov6CliCod and [CRMov6Seq] = @AV29VlrIniTel and [VlrFinTel] = @AV28VlrFinTel ORDER BY [CMEmpCod], [CMFilCod], [CRMov6CliC], [CRMov6Seq], [VlrFinTel]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IX2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02IX2", "SELECT [CRMov6VLrE], [CRMov6CliC], [CRMov6DtaL], [CMFilCod], [CMEmpCod], [CRMov6Est], [CRMov6Sit], [CRMov6VLrD], [CRMov6VlrA], [CRMov6DtaP], [CRMov6DesC], [CRMov6Seq] FROM [CRMov6] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV17Ec and [CMFilCod] = @AV18FilCod) AND ([CRMov6DtaL] >= @AV16DtaIni and [CRMov6DtaL] <= @AV15DtaFin) AND ([CRMov6CliC] = @AV8CRMov6CliCod or @AV8CRMov6CliCod = 0) AND ([CRMov6VLrE] >= @AV29VlrIniTel and [CRMov6VLrE] <= @AV28VlrFinTel) ORDER BY [CMEmpCod], [CMFilCod], [CRMov6DtaL], [CRMov6Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02IX2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -22,10 +22,10 @@ namespace GeneXus.Programs {
 			short[] GXv_int1 = new short[4] ;
 			Object[] GXv_Object2 = new Object[2] ;
 			String sWhereString = "";
-			scmdbuf = "SELECT T1.[CMFilCod], T1.[CRMovSeq], T1.[CMEmpCod], T1.[CRMov2CodC], T1.[CRMov3Flag], T1.[CRMov2Sit], T1.[CRMov2NroC], T1.[CRMov3KHFl], T1.[CRMovDta], T1.[CRMov3VlAb], T1.[CRMov3VlrO], T2.[CRMov2NroP], T1.[CRMov3Par], T1.[CRMov3DtaV], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC] FROM ([CRMov3] T1 WITH (NOLOCK) LEFT JOIN [crmov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq])" ;
+			scmdbuf = "SELECT T1.[CMFilCod], T1.[CRMovSeq], T1.[CMEmpCod], T2.[CRMov2CodC], T1.[CRMov3Flag], T2.[CRMov2Sit], T2.[CRMov2NroC], T1.[CRMov3KHFl], T1.[CRMovDta], T1.[CRMov3VlAb], T1.[CRMov3VlrO], T2.[CRMov2NroP], T1.[CRMov3Par], T1.[CRMov3DtaV], T2.[CRMov2ComV], T2.[CRMov2Flag], T2.[CRMov2VdaC] FROM ([CRMov3] T1 WITH (NOLOCK) INNER JOIN [CRMov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq])" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMEmpCod] = @CMEmpCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRCliCod] = @CRCliCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] = @AV39V1)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T2.[CRMov2CodC] = @CRCliCod)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T2.[CRMov2NroC] >= @AV39V1)" ;
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p3)) )
 			{
 				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRMov3Flag] = @AV42CRMov3Flag)" ;
@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
 			{
 				GXv_int1[3] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CRCliCod], T1.[CMFilCod], T1.[CRMov3Flag], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CRMov3DtaV], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Par]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -78,7 +78,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV42CRMov3Flag",SqlDbType.VarChar,1,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02LA2", "SELECT [CRCliCod], [CMEmpCod], [CRCliDes] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV22Ec ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02LA2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02LA2", "SELECT [CRCliCod], [CMEmpCod], [CRCliDes] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV22Ec ORDER BY [CMEmpCod], [CRCliDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02LA2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02LA3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02LA3,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}

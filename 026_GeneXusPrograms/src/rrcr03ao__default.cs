@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV39CRMov2Vend",SqlDbType.VarChar,100,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02QX2", "SELECT [CRMov2CB3D], [CRMov2Vend], [CRMov2CodC], [CRMov2Sit], [CRMov2NroN], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMovSeq], [CRMov2VlrA], [CRMov2DesC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] >= @AV19FilIni and [CMFilCod] <= @AV18FilFin and [CRMovDta] >= @AV21DatIni and [DatFim] = @AV20DatFim and [CRMovSeq] = @AV12V1 and [CRMov2CodC] = @AV37CRMov2CodCliFor and [CRMov2Vend] = @AV39CRMov2Vend ORDER BY [CMEmpCod], [DatFim], [CRMovSeq], [CRMov2CodC], [CRMov2Vend], [CMFilCod], [CRMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02QX2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02QX2", "SELECT [CRMov2CB3D], [CRMov2Vend], [CRMov2CodC], [CRMov2Sit], [CRMov2NroN], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMovSeq], [CRMov2VlrA], [CRMov2DesC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [CRMov2] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV9Ec and [CMFilCod] >= @AV19FilIni and [CMFilCod] <= @AV18FilFin) AND ([CRMovDta] >= @AV21DatIni and [CRMovDta] <= @AV20DatFim) AND ([CRMov2NroC] >= @AV12V1) AND ([CRMov2CodC] = @AV37CRMov2CodCliFor or @AV37CRMov2CodCliFor = 0) AND ([CRMov2Vend] = @AV39CRMov2Vend or @AV39CRMov2Vend = '') ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02QX2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -31,18 +31,32 @@ namespace GeneXus.Programs {
 			short[] GXv_int1 = new short[13] ;
 			Object[] GXv_Object2 = new Object[2] ;
 			String sWhereString = "";
-			scmdbuf = "SELECT T2.[CRCliCod], T1.[CEFasCod], T1.[CRClrCliCo], T1.[CRClrVend], T1.[CRClrDPrEn], T1.[CRClrMovFi], T1.[CRClrFasCo], T1.[CMEmpCod], T3.[CMEmpSisId], T1.[CRClRSeq], T1.[CRClrFasDe], T1.[CRClRCliDe], T1.[CRClrMovDt], T1.[CRClrMovSe] FROM (([crclr] T1 WITH (NOLOCK) LEFT JOIN [cr] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) LEFT JOIN [cmemp] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod])" ;
+			scmdbuf = "SELECT T1.[CRClrCliCo], T1.[CRClrFasCo], T1.[CRClrCliCo], T1.[CRClrVend], T1.[CRClrDPrEn], T1.[CRClrMovFi], T1.[CRClrFasCo], T1.[CMEmpCod], T4.[CMEmpSisId], T1.[CRClRSeq], T3.[CEFasDes], T2.[CRCliDes], T1.[CRClrMovDt], T1.[CRClrMovSe] FROM ((([CRClr] T1 WITH (NOLOCK) LEFT JOIN [CRCli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CRCliCod] = T1.[CRClrCliCo]) LEFT JOIN [CEFas] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEFasCod] = T1.[CRClrFasCo]) INNER JOIN [CmEmp] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod])" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMEmpCod] = @AV12Ec)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrMovFi] >= @AV36FilIni)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrFasCo] >= @AV13CRClrFasCodINI)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrFasCo] <= @AV14CRClrFasCodFin)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClRDta] >= @AV18DtaIni)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrMovDta] <= @AV19DtaFin)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[Vendedor] LIKE @lV34Vendedor)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[Vendedor] = @AV34Vendedor)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrMovSe] <= @AV35FilFim)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrCliCo] >= @AV31CRClrCliCod_Ini)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrCliCo] <= @AV30CRClrCliCod_Fim)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrDPrEn] >= @AV18DtaIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrDPrEn] <= @AV19DtaFin)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrMovFi] <= @AV35FilFim)" ;
+			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p7)) )
+			{
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrVend] like @lV34Vendedor)" ;
+			}
+			else
+			{
+				GXv_int1[6] = 1 ;
+				GXv_int1[7] = 1 ;
+			}
+			if ( ! (0==p9) || ! (0==p10) )
+			{
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrCliCo] >= @AV31CRClrCliCod_Ini and T1.[CRClrCliCo] <= @AV30CRClrCliCod_Fim)" ;
+			}
+			else
+			{
+				GXv_int1[9] = 1 ;
+				GXv_int1[10] = 1 ;
+			}
 			if ( ! (0==p11) )
 			{
 				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CRClrFasCo] = @AV32CRClrFasCod)" ;
@@ -59,7 +73,7 @@ namespace GeneXus.Programs {
 			{
 				GXv_int1[12] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[Vendedor], T1.[CRClrFasCo], T1.[CRClRSeq], T1.[CRClrMovFi], T1.[CRClrMovDt], T1.[CRClrMovSe]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CRClrMovFi], T1.[CRClrDPrEn], T1.[CRClrMovDt], T1.[CRClrMovSe], T1.[CRClRSeq]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -113,7 +127,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV33NroAux",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02B42", "SELECT [CMFilCod], [CMEmpCod] FROM [controlemensal] WITH (NOLOCK) WHERE [CMEmpCod] = @AV12Ec and [CMFilCod] = @AV15FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02B42,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02B42", "SELECT [CMFilCod], [CMEmpCod] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV12Ec and [CMFilCod] = @AV15FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02B42,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02B43", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02B43,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}

@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02EY2", "SELECT [CMEmpCod], [CRCliCPF], [CRCliBai], [CRCliDes], [CRCliNroCa], [CRCliEnd], [CRCliCod] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02EY2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02EY2", "SELECT [CMEmpCod], [CRCliCPF], [CRCliBai], [CRCliDes], [CRCliNroCa], [CRCliEnd], [CRCliCod] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9Ec ORDER BY [CMEmpCod], [CRCliDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02EY2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -38,8 +38,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02KH2", "SELECT [CEProCod], [CMEmpCod], [CESgrCod], [CEGrpCod], [CEProDes] FROM [ceprodu_cm] WITH (NOLOCK) WHERE [CMEmpCod] = @AV10Ec and [CEProCod] >= @AV18GrpIni and [GrpFim] = @AV19GrpFim and [SgrIni] = @AV20SgrIni and [SgrFim] = @AV21SgrFim ORDER BY [CMEmpCod], [GrpFim], [SgrIni], [SgrFim], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02KH2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02KH3", "SELECT [CMEmpCod], [CEProCod], [CEPrLFab], [CEPrLEAN], [CEPrLQtd], [CEPrLLot], [CEPrLSkuDe], [CEProFilCo] FROM [ceprl] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo], [CEPrLLot]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02KH3,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02KH2", "SELECT [CEProCod], [CMEmpCod], [CESgrCod], [CEGrpCod], [CEProDes] FROM [CEPro] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV10Ec) AND ([CEGrpCod] >= @AV18GrpIni and [CEGrpCod] <= @AV19GrpFim) AND ([CESgrCod] >= @AV20SgrIni and [CESgrCod] <= @AV21SgrFim) ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod], [CEProDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02KH2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02KH3", "SELECT [CMEmpCod], [CEProCod], [CEPrLFab], [CEPrLEAN], [CEPrLQtd], [CEPrLLot], [CEPrLSkuDe], [CEProFilCo] FROM [CEPrL] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo], [CEPrLLot]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02KH3,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -38,8 +38,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRHVCProCo",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02Q72", "SELECT [CMEmpCod], [CRHVCProCo], [CRHVCUSU], [CRHVCCHEOU], [CRHVCDta], [CMFilCod], [CRHVCTST], [CRHVCVlrUn], [CRHVCQtd] FROM [crhvc] WITH (NOLOCK) WHERE [CMEmpCod] = @AV38Ec and [CMFilCod] = @AV39FilCod and [CRHVCDta] = @AV35Data and [CRHVCCHEOU] = @AV19CRHVCCHEOUT and [CRHVCUSU] = @AV20CRHVCUSU ORDER BY [CMEmpCod], [CMFilCod], [CRHVCDta], [CRHVCCHEOU], [CRHVCUSU]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02Q72,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02Q73", "SELECT [CMEmpCod], [CEProCod], [CEProDes] FROM [cadprodutos] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRHVCProCo] = @CRHVCProCo ORDER BY [CMEmpCod], [CRHVCProCo], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02Q73,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02Q72", "SELECT TOP 1 [CMEmpCod], [CRHVCProCo], [CRHVCUSU], [CRHVCCHEOU], [CRHVCDta], [CMFilCod], [CRHVCTST], [CRHVCVlrUn], [CRHVCQtd] FROM [CRHVC] WITH (NOLOCK) WHERE [CMEmpCod] = @AV38Ec and [CMFilCod] = @AV39FilCod and [CRHVCDta] = @AV35Data and [CRHVCCHEOU] = @AV19CRHVCCHEOUT and [CRHVCUSU] = @AV20CRHVCUSU ORDER BY [CMEmpCod], [CMFilCod], [CRHVCDta], [CRHVCCHEOU], [CRHVCUSU]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02Q72,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02Q73", "SELECT TOP 1 [CMEmpCod], [CEProCod], [CEProDes] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CRHVCProCo ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02Q73,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

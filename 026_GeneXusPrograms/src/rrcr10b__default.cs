@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CRTipCod",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P027H2", "SELECT [CRTipCod], [CMEmpCod], [CRCliFan], [CRCliDes], [CRCliCon1], [CRCliTel1], [CRCliCod] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec and [CRTipCod] = @AV10CRTipCod ORDER BY [CMEmpCod], [CRTipCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027H2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P027H2", "SELECT [CRTipCod], [CMEmpCod], [CRCliFan], [CRCliDes], [CRCliCon1], [CRCliTel1], [CRCliCod] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec and [CRTipCod] = @AV10CRTipCod ORDER BY [CMEmpCod], [CRTipCod], [CRCliDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027H2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

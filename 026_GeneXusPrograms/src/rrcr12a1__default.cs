@@ -27,15 +27,29 @@ namespace GeneXus.Programs {
 			short[] GXv_int1 = new short[9] ;
 			Object[] GXv_Object2 = new Object[2] ;
 			String sWhereString = "";
-			scmdbuf = "SELECT T2.[CMEmpDec], T1.[CROrc1Idx], T1.[CROrc1Tec], T1.[CROrc1Sts], T1.[CROrc1CliC], T1.[CROrc1Vei], T3.[CROrc1Plc], T1.[CROrc1Eqp], T1.[CROrc1Cod], T1.[CROrc1Cli], T1.[CROrc1TotP], T1.[CROrcDtaHo], T1.[CMFilCod], T1.[CMEmpCod] FROM (([crorc1] T1 WITH (NOLOCK) LEFT JOIN [cmemp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) LEFT JOIN [crrorc1] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod] AND T3.[CROrc1Cod] = T1.[CROrc1Cod])" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CROrc1Sts] = @AV10CROrc1Sts)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CROrc1Sts] = @AV10CROrc1Sts)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CROrc1Tec] = @AV16CROrc1Tec)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CROrc1Tec] = @AV16CROrc1Tec)" ;
+			scmdbuf = "SELECT T2.[CMEmpDec], T1.[CROrc1Idx], T1.[CROrc1Tec], T1.[CROrc1Sts], T1.[CROrc1CliC], T1.[CROrc1Vei], T1.[CROrc1Plc], T1.[CROrc1Eqp], T1.[CROrc1Cod], T1.[CROrc1Cli], T1.[CROrc1TotP], T1.[CROrcDtaHo], T1.[CMFilCod], T1.[CMEmpCod] FROM ([CROrc1] T1 WITH (NOLOCK) INNER JOIN [CmEmp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod])" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMEmpCod] = @AV13Ec)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CMFilCod] = @AV14FilCod)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CROrcDtaHo] >= @AV20CROrcDtaHorIni)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CROrcDtaHo] <= @AV21CROrcDtaHorFin)" ;
+			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p0)) )
+			{
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CROrc1Sts] = @AV10CROrc1Sts)" ;
+			}
+			else
+			{
+				GXv_int1[0] = 1 ;
+				GXv_int1[1] = 1 ;
+			}
+			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p2)) )
+			{
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CROrc1Tec] = @AV16CROrc1Tec)" ;
+			}
+			else
+			{
+				GXv_int1[2] = 1 ;
+				GXv_int1[3] = 1 ;
+			}
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p8)) )
 			{
 				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "T1.[CROrc1Idx] = @AV32CROrc1Idx)" ;
@@ -44,7 +58,7 @@ namespace GeneXus.Programs {
 			{
 				GXv_int1[8] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CROrc1Sts], T1.[CROrc1Sts], T1.[CROrc1Tec], T1.[CROrc1Tec], T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrc1Idx], T1.[CROrcDtaHo]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -115,10 +129,10 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P027L3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027L3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P027L4", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2PreT], [CROrc2ProC], [CROrc2ProD], [CROrc2Qtd], [CROrc2Pre1], [CROrc2Ite] FROM [crorc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027L4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P027L5", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2ProC], [CROrc2ProD], [CROrc2Qtd], [CROrc2Pre1], [CROrc2Ite] FROM [crocamento2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027L5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P027L6", "SELECT [CEProCod], [CMEmpCod], [CEProUnd] FROM [ceprodutos] WITH (NOLOCK) WHERE [CMEmpCod] = @AV13Ec and [CEProCod] = @AV35CROrc2ProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027L6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P027L7", "SELECT [CMCEPCod], [CRCliCod], [CMEmpCod], [CMCEPDes] FROM [cre_cli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV13Ec and [CRCliCod] = @AV37CROrc1CliCod ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027L7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P027L4", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2PreT], [CROrc2ProC], [CROrc2ProD], [CROrc2Qtd], [CROrc2Pre1], [CROrc2Ite] FROM [CROrc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027L4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P027L5", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2ProC], [CROrc2ProD], [CROrc2Qtd], [CROrc2Pre1], [CROrc2Ite] FROM [CROrc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027L5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P027L6", "SELECT TOP 1 [CEProCod], [CMEmpCod], [CEProUnd] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV13Ec and [CEProCod] = @AV35CROrc2ProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027L6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P027L7", "SELECT TOP 1 T1.[CMCEPCod], T1.[CRCliCod], T1.[CMEmpCod], T2.[CMCEPDes] FROM ([CRCli] T1 WITH (NOLOCK) LEFT JOIN [CMCEP] T2 WITH (NOLOCK) ON T2.[CMCEPCod] = T1.[CMCEPCod]) WHERE T1.[CMEmpCod] = @AV13Ec and T1.[CRCliCod] = @AV37CROrc1CliCod ORDER BY T1.[CMEmpCod], T1.[CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027L7,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

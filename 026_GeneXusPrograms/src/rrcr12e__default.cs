@@ -41,9 +41,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV44CEProCod",SqlDbType.Decimal,18,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P027R2", "SELECT [CMFilCod], [CMEmpCod], [CMEmpSisId], [CMFilBai], [CMFilTel1], [CMFilCid], [CMFilEnd] FROM [cmgrupofilial] WITH (NOLOCK) WHERE [CMEmpCod] = @AV42CMEmpCod and [CMFilCod] = @AV43CMFilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027R2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P027R3", "SELECT [CMFiACod], [CMEmpCod], [CMFiAObs1O], [CMFiAObs2O], [CMFiAObs3O] FROM [cmfia] WITH (NOLOCK) WHERE [CMEmpCod] = @AV42CMEmpCod and [CMFilCod] = @AV43CMFilCod ORDER BY [CMEmpCod], [CMFilCod], [CMFiACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027R3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P027R4", "SELECT [CEProCod], [CMEmpCod], [CEProCodBa] FROM [ceproduto] WITH (NOLOCK) WHERE [CMEmpCod] = @AV42CMEmpCod and [CEProCod] = @AV44CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027R4,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P027R2", "SELECT TOP 1 T1.[CMFilCod], T1.[CMEmpCod], T2.[CMEmpSisId], T1.[CMFilBai], T1.[CMFilTel1], T1.[CMFilCid], T1.[CMFilEnd] FROM ([CMFil] T1 WITH (NOLOCK) INNER JOIN [CmEmp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV42CMEmpCod and T1.[CMFilCod] = @AV43CMFilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027R2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P027R3", "SELECT TOP 1 [CMFiACod], [CMEmpCod], [CMFiAObs1O], [CMFiAObs2O], [CMFiAObs3O] FROM [CMFia] WITH (NOLOCK) WHERE [CMEmpCod] = @AV42CMEmpCod and [CMFiACod] = @AV43CMFilCod ORDER BY [CMEmpCod], [CMFiACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027R3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P027R4", "SELECT TOP 1 [CEProCod], [CMEmpCod], [CEProCodBa] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV42CMEmpCod and [CEProCod] = @AV44CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP027R4,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

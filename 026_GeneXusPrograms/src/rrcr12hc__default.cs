@@ -40,9 +40,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMUFCod",SqlDbType.Char,2,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02J52", "SELECT [CMUFCod], [CMUFDes] FROM [CMUF] WITH (NOLOCK) WHERE [CMUFCod] = @AV11CMUFCod ORDER BY [CMUFCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02J52,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02J53", "SELECT [CMUFDes], [CMUFCod], [CMUFPerIVA] FROM [CMUF] WITH (NOLOCK) WHERE [CMUFCod] = @AV11CMUFCod and [LisTodos] = @AV20LisTodos ORDER BY [CMUFCod], [LisTodos]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02J53,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02J54", "SELECT [CMCEPCod], [CMUFCod], [CMEmpCod], [CRCliDes], [CRCliCod], [CRCliTel3], [CRCliTel1] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV13Ec and [CMUFCod] = @CMUFCod ORDER BY [CMEmpCod], [CMUFCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02J54,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02J52", "SELECT TOP 1 [CMUFCod], [CMUFDes] FROM [CMUF] WITH (NOLOCK) WHERE [CMUFCod] = @AV11CMUFCod ORDER BY [CMUFCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02J52,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02J53", "SELECT [CMUFDes], [CMUFCod], [CMUFPerIVA] FROM [CMUF] WITH (NOLOCK) WHERE [CMUFCod] = @AV11CMUFCod or @AV20LisTodos = 'S' ORDER BY [CMUFCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02J53,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02J54", "SELECT T1.[CMCEPCod], T2.[CMUFCod], T1.[CMEmpCod], T1.[CRCliDes], T1.[CRCliCod], T1.[CRCliTel3], T1.[CRCliTel1] FROM ([CRCli] T1 WITH (NOLOCK) INNER JOIN [CMCEP] T2 WITH (NOLOCK) ON T2.[CMCEPCod] = T1.[CMCEPCod]) WHERE T1.[CMEmpCod] = @AV13Ec and T2.[CMUFCod] = @CMUFCod ORDER BY T1.[CMEmpCod], T1.[CRCliDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02J54,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -32,7 +32,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV12DtaFin",SqlDbType.DateTime,8,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02852", "SELECT [CRChADtaVc], [CRChASts], [CMFilCod], [CMEmpCod], [CRChACodCl], [CRChACodCt], [CRChANroCh], [CRChACodBc], [CRChAVlr], [CRChANom], [CRChADtaBa], [CRChADesCh], [CRChACod] FROM [crcha] WITH (NOLOCK) WHERE [CRChaCPDta] >= @AV11DtaIni and [CRChASts] = @AV15CRChaSts and [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV14FilCod and [CRChADta] <= @AV12DtaFin ORDER BY [CRChASts], [CMEmpCod], [CMFilCod], [CRChACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02852,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02852", "SELECT [CRChADtaVc], [CRChASts], [CMFilCod], [CMEmpCod], [CRChACodCl], [CRChACodCt], [CRChANroCh], [CRChACodBc], [CRChAVlr], [CRChANom], [CRChADtaBa], [CRChADesCh], [CRChACod] FROM [CRChA] WITH (NOLOCK) WHERE ([CRChADtaVc] >= @AV11DtaIni) AND ([CRChASts] = @AV15CRChaSts or @AV15CRChaSts = '') AND ([CMEmpCod] = @AV9Ec and [CMFilCod] = @AV14FilCod) AND ([CRChADtaVc] <= @AV12DtaFin) ORDER BY [CMEmpCod], [CMFilCod], [CRChADtaVc], [CRChACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02852,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

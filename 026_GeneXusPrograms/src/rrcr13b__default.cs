@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRChACod",SqlDbType.Int,9,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02862", "SELECT T1.[CRCliCod], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRChACod], T1.[CRChATxaDs], T1.[CRChADtaBa], T2.[CMFilFax], T2.[CMFilTel1], T1.[CRChACodCl], T1.[CRChADtaVc], T1.[CRChANroCh], T1.[CRChADesCl], T1.[CRChAVlrAc], T1.[CRChAVlrDs], T1.[CRChAVlr] FROM ([crcha] T1 WITH (NOLOCK) LEFT JOIN [cmfil] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRChACod] = @CRChACod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRChACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02862,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02862", "SELECT T1.[CRChACodCl], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRChACod], T1.[CRChATxaDs], T1.[CRChADtaBa], T2.[CMFilFax], T2.[CMFilTel1], T1.[CRChACodCl], T1.[CRChADtaVc], T1.[CRChANroCh], T3.[CRCliDes], T1.[CRChAVlrAc], T1.[CRChAVlrDs], T1.[CRChAVlr] FROM (([CRChA] T1 WITH (NOLOCK) INNER JOIN [CMFil] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [CRCli] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CRCliCod] = T1.[CRChACodCl]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRChACod] = @CRChACod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRChACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02862,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

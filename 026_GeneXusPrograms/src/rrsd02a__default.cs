@@ -40,9 +40,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV40SDUsiCod",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P02922", "SELECT [CMEmpCod], [CMEmpSisId] FROM [gxa0022] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02922,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02923", "SELECT [SDUsiCod], [CMEmpCod], [SDUsiNomEm] FROM [sdusi] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [SDUsiCod] = @AV40SDUsiCod ORDER BY [CMEmpCod], [SDUsiCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02923,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02924", "SELECT [SDUsiCod], [CMEmpCod], [CRClaDtaNa], [CRClaCod], [CRCLACPF], [CRCLARG], [CRClaNom] FROM [crclaima] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [SDUsiCod] = @AV40SDUsiCod ORDER BY [CMEmpCod], [SDUsiCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02924,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P02922", "SELECT TOP 1 [CMEmpCod], [CMEmpSisId] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02922,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02923", "SELECT TOP 1 [SDUsiCod], [CMEmpCod], [SDUsiNomEm] FROM [SDUsi] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [SDUsiCod] = @AV40SDUsiCod ORDER BY [CMEmpCod], [SDUsiCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02923,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02924", "SELECT [SDUsiCod], [CMEmpCod], [CRClaDtaNa], [CRClaCod], [CRCLACPF], [CRCLARG], [CRClaNom] FROM [CRCla] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [SDUsiCod] = @AV40SDUsiCod ORDER BY [CMEmpCod], [CRClaNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02924,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
