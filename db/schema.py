@@ -119,7 +119,7 @@ def reads_of(seg):
     return reads
 
 # new CursorDef(...) in any namespace, and cursors made straight from their name and SQL: new UpdateCursor("P1", "...")
-CURSOR_RE = r'new\s+(?:[\w.]*\.)?CursorDef\s*\(|new\s+(?:[\w.]*\.)?(?:UpdateCursor|ForEachCursor)\s*\((?=\s*")'
+CURSOR_RE = r'new\s+(?:[\w.]*\.)?(?:ForEach)?CursorDef\s*\(|new\s+(?:[\w.]*\.)?(?:UpdateCursor|ForEachCursor)\s*\((?=\s*")'
 
 def scan_segment(seg, reads, cursors):
     prms, allp = {}, {}

@@ -85,6 +85,7 @@ namespace Belnovo.Tests
 			["rrcr12b__default.P027N6"] = "a condition follows another with no AND/OR between them",
 			["rrcr01b6__default.P02BL3"] = "an unqualified column that two joined tables hold in the derived schema",
 			["pcr08j2__default.P008J2"] = "an unqualified column that two joined tables hold in the derived schema",
+			["rrcr01h2__default.P025Q4"] = "filters on a temporary table (#tmpP025Q4_2) that the statement never joins",
 		};
 
 		[Fact]

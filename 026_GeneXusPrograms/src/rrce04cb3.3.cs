@@ -164,7 +164,7 @@ namespace GeneXus.Programs {
 					AV18Cnt = (short)(AV18Cnt+1) ;
 					// AV24PosEtq never goes above 97, since it is set back to 1 as soon as it
 					// reaches that value.
-					AV24PosEtq = (int)(AV24PosEtq+1) ;
+					AV24PosEtq = (short)(AV24PosEtq+1) ;
 					// Position 97 means position 96 has just been filled, so the sheet is drawn
 					// and the next entry goes to position 1. The loop makes exactly 96 passes and
 					// wraps at 97, so this happens exactly once per run, after entry 97 minus the

@@ -986,9 +986,9 @@ namespace GeneXus.Programs {
 		/// Fills cursor buffers by position. String lengths, such as 25 for the system id and 240
 		/// and 70 for the customer fields, cap what is read into each buffer.
 		/// </summary>
-		public override void getResultsets( int cursor ,
-		                                    IFieldGetter rslt ,
-		                                    Object[] buf )
+		public void getResults( int cursor ,
+		                                 IFieldGetter rslt ,
+		                                 Object[] buf )
 		{
 			switch ( cursor )
 			{

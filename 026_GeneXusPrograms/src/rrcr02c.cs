@@ -697,6 +697,24 @@ namespace GeneXus.Programs {
     private static CursorDef[] def;
     private void cursorDefinitions( )
     {
+       if ( def == null )
+       {
+          Object[] prmP025Z2 ;
+          prmP025Z2 = new Object[] {
+          new Object[] {"@CMEmpCod",System.Data.SqlDbType.SmallInt,4,0} ,
+          new Object[] {"@AV32CRCliDtaImpEtq",System.Data.SqlDbType.DateTime,8,5} ,
+          new Object[] {"@AV33CRCliHorImpEtq",System.Data.SqlDbType.Char,5,0}
+          } ;
+          Object[] prmP025Z3 ;
+          prmP025Z3 = new Object[] {
+          new Object[] {"@CMEmpCod",System.Data.SqlDbType.SmallInt,4,0} ,
+          new Object[] {"@AV34CRDepDtaHorEtq",System.Data.SqlDbType.DateTime,8,5}
+          } ;
+          def= new CursorDef[] {
+              new CursorDef("P025Z2", "SELECT T1.[CMEmpCod], T1.[CRCliImpEt], T1.[CRCliHorIm], T1.[CRCliDtaIm], T1.[CRCliCom], T1.[CRCliDtaNs], T2.[CMUFCod], T2.[CMCEPDes], T1.[CRCliLog], T1.[CMCEPCod], T1.[CRCliBai], T1.[CRCliDes], T1.[CRCliNroCa], T1.[CRCliEnd], T1.[CRCliCod] FROM ([CRCli] T1 WITH (NOLOCK) LEFT JOIN [CMCEP] T2 WITH (NOLOCK) ON T2.[CMCEPCod] = T1.[CMCEPCod]) WHERE (T1.[CMEmpCod] = @CMEmpCod and T1.[CRCliDtaIm] = @AV32CRCliDtaImpEtq) AND (T1.[CRCliHorIm] = @AV33CRCliHorImpEtq or @AV33CRCliHorImpEtq = '') ORDER BY T1.[CMEmpCod], T1.[CRCliDtaIm], T1.[CRCliDes] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025Z2,100,0,true,false )
+             ,new CursorDef("P025Z3", "SELECT T1.[CRCliCod], T1.[CMEmpCod], T1.[CRDepDtaHo], T1.[CRDepDtaNs], T1.[CRDepNom], T3.[CMUFCod], T3.[CMCEPDes], T2.[CRCliLog], T2.[CMCEPCod], T2.[CRCliBai], T2.[CRCliNroCa], T2.[CRCliEnd] FROM (([CRDep] T1 WITH (NOLOCK) INNER JOIN [CRCli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CRCliCod] = T1.[CRCliCod]) LEFT JOIN [CMCEP] T3 WITH (NOLOCK) ON T3.[CMCEPCod] = T2.[CMCEPCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CRDepDtaHo] = @AV34CRDepDtaHorEtq ORDER BY T1.[CMEmpCod], T1.[CRDepDtaHo], T1.[CRDepNom] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP025Z3,100,0,true,false )
+          };
+       }
     }
 
     /// <summary>
@@ -741,6 +759,24 @@ namespace GeneXus.Programs {
                 ((string[]) buf[10])[0] = rslt.getString(10, 30) ;
                 ((string[]) buf[11])[0] = rslt.getString(11, 10) ;
                 ((string[]) buf[12])[0] = rslt.getVarchar(12) ;
+                return;
+       }
+    }
+
+    public void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object[] parms )
+    {
+       switch ( cursor )
+       {
+             case 0 :
+                stmt.SetParameter(1, (short)parms[0]);
+                stmt.SetParameterDatetime(2, (DateTime)parms[1]);
+                stmt.SetParameter(3, (string)parms[2]);
+                return;
+             case 1 :
+                stmt.SetParameter(1, (short)parms[0]);
+                stmt.SetParameterDatetime(2, (DateTime)parms[1]);
                 return;
        }
     }

@@ -10,6 +10,7 @@ using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using Cursor = GeneXus.Data.NTier.Cursor;
 namespace GeneXus.Programs {
    public class rrcr12c3 : GXWinProcedure
    {
@@ -815,6 +816,51 @@ namespace GeneXus.Programs {
                   new ParDef("ec",GXType.Int16,4,0) ,new ParDef("CRCliCod",GXType.Int64,10,0)
                   })
             } ;
+         }
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1) ;
+                  ((short[]) buf[1])[0] = rslt.getShort(2) ;
+                  ((short[]) buf[2])[0] = rslt.getShort(3) ;
+                  ((long[]) buf[3])[0] = rslt.getLong(4) ;
+                  ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
+                  ((DateTime[]) buf[5])[0] = rslt.getGXDate(6) ;
+                  ((string[]) buf[6])[0] = rslt.getVarchar(7) ;
+                  ((decimal[]) buf[7])[0] = rslt.getDecimal(8) ;
+                  ((bool[]) buf[8])[0] = rslt.wasNull(8);
+                  return;
+               case 1 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1) ;
+                  ((short[]) buf[1])[0] = rslt.getShort(2) ;
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3) ;
+                  ((string[]) buf[3])[0] = rslt.getVarchar(4) ;
+                  ((decimal[]) buf[4])[0] = rslt.getDecimal(5) ;
+                  ((decimal[]) buf[5])[0] = rslt.getDecimal(6) ;
+                  ((short[]) buf[6])[0] = rslt.getShort(7) ;
+                  ((long[]) buf[7])[0] = rslt.getLong(8) ;
+                  return;
+               case 2 :
+                  ((int[]) buf[0])[0] = rslt.getInt(1) ;
+                  ((bool[]) buf[1])[0] = rslt.wasNull(1);
+                  ((long[]) buf[2])[0] = rslt.getLong(2) ;
+                  ((short[]) buf[3])[0] = rslt.getShort(3) ;
+                  ((string[]) buf[4])[0] = rslt.getVarchar(4) ;
+                  ((string[]) buf[5])[0] = rslt.getVarchar(5) ;
+                  ((string[]) buf[6])[0] = rslt.getVarchar(6) ;
+                  ((string[]) buf[7])[0] = rslt.getVarchar(7) ;
+                  ((string[]) buf[8])[0] = rslt.getVarchar(8) ;
+                  ((string[]) buf[9])[0] = rslt.getVarchar(9) ;
+                  ((string[]) buf[10])[0] = rslt.getVarchar(10) ;
+                  ((string[]) buf[11])[0] = rslt.getVarchar(11) ;
+                  ((string[]) buf[12])[0] = rslt.getVarchar(12) ;
+                  return;
          }
       }
    }

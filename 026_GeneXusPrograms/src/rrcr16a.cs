@@ -268,6 +268,7 @@ namespace GeneXus.Programs {
       private string[] AV80Vetor ;
       private string AV81ImpFinalGeral ;
       private string AV126GaldaNor ;
+      private string AV126OticasGalredor ;
       private string scmdbuf ;
       private string A3002CRMov2MedT ;
       private string A1015CRTipDes ;

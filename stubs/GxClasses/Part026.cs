@@ -96,6 +96,13 @@ namespace GeneXus
 		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, bool cached)
 			: this(name, sql, hold, errMask, hasNested, null, null, 0, 0, cached, false) { }
 	}
+
+	/// <summary>The definition of a read cursor given with its parameter list only (rrcr12c3); the cursor it makes is a ForEachCursor.</summary>
+	public class ForEachCursorDef : CursorDef
+	{
+		public ForEachCursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, object[] parms)
+			: base(name, sql, hold, errMask, hasNested, parent, parms, 0, 0, false, false) { }
+	}
 }
 
 namespace GeneXus.Data.NTier.ADO
@@ -124,5 +131,18 @@ namespace GeneXus.Utils
 
 		/// <summary>The value rounded to that many decimals (rrcr09a).</summary>
 		public static decimal Round(decimal value, int decimals) => Math.Round(value, decimals, MidpointRounding.AwayFromZero);
+	}
+}
+
+namespace GeneXus.Windows
+{
+	public partial class GXWinProcedure
+	{
+		/// <summary>The form a report opens its document with when it passes the output by reference (rrcr16a).</summary>
+		protected bool initPrinter(ref string output, int xRes, int yRes, string iniFile, string form, string printerName,
+			int mode, int orientation, int pageSize, int pageLength, int pageWidth, int scale, int copies, int defaultSource,
+			int quality, int color, int duplex)
+			=> initPrinter(output, xRes, yRes, iniFile, form, printerName, mode, orientation, pageSize, pageLength, pageWidth,
+				scale, copies, defaultSource, quality, color, duplex);
 	}
 }
