@@ -1,0 +1,69 @@
+using System;
+using System.Linq;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Metadata;
+using GeneXus.Printer;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>Part 026 (fldcrrel), the receivables reports, run against MariaDB as their callers load them.</summary>
+	public class Part026Tests
+	{
+		static object[] Context(out IGxContext context)
+		{
+			context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part026Tests))) };
+		}
+
+		[Fact]
+		public void CustomerTotalsReportPrintsTheCustomersWithOpenAmountsOfTheBranch()
+		{
+			Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 26");
+			Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 26");
+			Db.Run("DELETE FROM CRTip WHERE CMEmpCod = 26");
+			Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 26");
+			Db.Run("DELETE FROM CRMov WHERE CMEmpCod = 26");
+			Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 26");
+			Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 26");
+			Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId, CMEmpJrsMe) VALUES (26, 'SISTEMA 26', 2)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilBai, CMFilCli) VALUES (26, 1, 'CENTRO', 22)");
+			Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (26, 5, 'VAREJO')");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod, CRCliDes, CRCliSpc, CRCliEmiCo) VALUES (26, 1000, 5, 'ANA DEVEDORA', 'S', 'N'), (26, 2602, 5, 'BRUNO EM DIA', 'S', 'N')");
+			Db.Run("INSERT INTO CRMov (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovCon) VALUES (26, 1, '2026-11-02', 1, 0)");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Flag, CRMov2ComV, CRMov2VdaC, CRMov2VlrO, CRMov3VlAb) VALUES (26, 1, '2026-11-02', 1, 1000, 'A', '', '', 300, 300)");
+
+			var loader = Context(out var context);
+			var args = new object[] { (short)26, (short)1, (short)1, DateTime.MinValue, DateTime.MinValue, (short)5, (short)5, "A", "Z", (short)0, DateTime.MinValue, "S", "TESTE" };
+			ClassLoader.Execute("fldcrrel", "GeneXus.Programs.rrcr01h8", loader, "execute", args);
+
+			var printed = GxReportPrinter.Last;
+			Assert.Equal("arrcr01h8", printed.ReportName);
+			var texts = printed.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			// The customer with an open amount prints with its total and, since the totals procedure leaves it empty on
+			// this path, the date of its last purchase that the report finds itself; the customer without one is left out.
+			Assert.Contains("ANA DEVEDORA", texts);
+			Assert.Contains("300,00", texts);
+			Assert.Contains("02/11/26", texts);
+			Assert.DoesNotContain("BRUNO EM DIA", texts);
+			Assert.Contains("Total Geral", texts);
+		}
+
+		[Fact]
+		public void DeletingAQuotationPhaseRemovesOnlyThatPhase()
+		{
+			Db.Run("DELETE FROM CROrcF WHERE CMEmpCod = 26");
+			Db.Run("INSERT INTO CROrcF (CMEmpCod, CMFilCod, CROrcFCod, CROrcFDes) VALUES (26, 1, 4, 'MONTAGEM'), (26, 1, 5, 'CORTE'), (26, 2, 5, 'CORTE')");
+
+			var loader = Context(out var context);
+			var args = new object[] { (short)26, (short)1, (short)5 };
+			ClassLoader.Execute("fldcrrel", "GeneXus.Programs.pcr06n", loader, "execute", args);
+
+			Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CROrcF WHERE CMEmpCod = 26 AND CMFilCod = 1 AND CROrcFCod = 5")));
+			Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CROrcF WHERE CMEmpCod = 26")));
+		}
+	}
+}
