@@ -86,6 +86,9 @@ namespace GeneXus.Data
 				{
 					if (!settings.TryGetValue(name, out var s))
 					{
+						// A data store with no settings of its own (FendaRa, the program's second store) is the default database.
+						if (!string.Equals(name, "Default", StringComparison.OrdinalIgnoreCase) && Config.GetValueOf("Connection-" + name + "-Data", null) == null)
+							return settings[name] = new GxConnection("Default").Current;
 						s = new Settings
 						{
 							Data = Config.GetValueOf("Connection-" + name + "-Data", "Server=localhost;Database=belnovo;"),
