@@ -86,6 +86,7 @@ namespace Belnovo.Tests
 			["rrcr01b6__default.P02BL3"] = "an unqualified column that two joined tables hold in the derived schema",
 			["pcr08j2__default.P008J2"] = "an unqualified column that two joined tables hold in the derived schema",
 			["pce10f1__default.P003K6"] = "an INSERT with more values (70) than columns (44)",
+			["rrcr01h2__default.P025Q4"] = "filters on a temporary table (#tmpP025Q4_2) that the statement never joins",
 		};
 
 		[Fact]
