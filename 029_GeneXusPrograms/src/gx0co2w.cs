@@ -1,10 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using GeneXus.Data;
-using GeneXus.Reorg;
 using GeneXus.Programs;
-using com.genexus.search;
-using com.genexus.xml;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using System.Web;
@@ -15,7 +12,6 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Utils.SdtMessages;
 namespace GeneXus.Programs {
    public class gx0co2w : GXWorkpanel
    {

@@ -1,11 +1,9 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 using System;
 using com.genexus;

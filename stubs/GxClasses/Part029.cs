@@ -32,3 +32,12 @@ namespace GeneXus.Utils
 		public const int VARCHAR = 10;
 	}
 }
+
+namespace com.genexus.ui
+{
+	public abstract partial class GUIObject
+	{
+		/// <summary>The control's width (a transaction narrows columns of its form as its settings say).</summary>
+		public void setWidth(int w) => component.setWidth(w);
+	}
+}
