@@ -1,16 +1,11 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Graphics;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Windows;
-using GeneXus.Encryption;
 using System.Xml.Serialization;
 using com.genexus;
 using com.genexus.ui;

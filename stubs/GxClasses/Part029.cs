@@ -41,3 +41,19 @@ namespace com.genexus.ui
 		public void setWidth(int w) => component.setWidth(w);
 	}
 }
+
+namespace com.genexus.ui
+{
+	public partial class GXComboBox
+	{
+		/// <summary>The type of the values of a combo in a transaction's line grid; the combo keeps its values as text
+		/// whatever the type, and a value in none of its items stays the combo's value (as loaded from the record).</summary>
+		public void setTransactionMode(java.lang.Class valueType) { }
+	}
+
+	public partial class GXSubfileColumn
+	{
+		/// <summary>A grid column seen as the variable's object that formats its cells (ttcr21a).</summary>
+		public static explicit operator GUIObject(GXSubfileColumn c) => c.Obj;
+	}
+}
