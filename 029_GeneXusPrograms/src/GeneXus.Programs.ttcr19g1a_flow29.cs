@@ -1,15 +1,9 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Db;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
-using Model;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19g1a : GXTransaction

@@ -3,15 +3,12 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
-using GeneXus.Utils.Internal;
-using GeneXus.Resources;
 using com.genexus;
 using com.genexus.ui;
 using java.util;
 namespace GeneXus.Programs {
-   public class ttcr19a2 : com.genexus.ui.GXTransaction {
+   public partial class ttcr19a2 : com.genexus.ui.GXTransaction {
       /// <summary>
       /// Ends the line level: on success commits the whole quote, otherwise rolls back everything
       /// and reloads each grid row's stored values so the screen's originals match the database

@@ -4,9 +4,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
    public partial class ttcr19g1a : GXTransaction

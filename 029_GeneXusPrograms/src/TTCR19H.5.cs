@@ -4,7 +4,7 @@ namespace GeneXus.Programs {
 	/// Transaction screen for the quote status descriptions; this part runs the referential checks
 	/// that decide whether the current company/branch key may be deleted.
 	/// </summary>
-	public class ttcr19h : com.genexus.ui.GXTransaction {
+	public partial class ttcr19h : com.genexus.ui.GXTransaction {
 		/// <summary>
 		/// Runs before a delete is applied. Every check below adds its own message instead of
 		/// stopping at the first hit, so one attempt lists every table that still refers to the

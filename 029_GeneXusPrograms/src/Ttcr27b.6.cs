@@ -6,8 +6,6 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.Odbc;
 using System.Data.Common;
-using java.sql;
-using com.genexus.db.driver;
 using com.genexus.ui;
 
 namespace GeneXus.Programs

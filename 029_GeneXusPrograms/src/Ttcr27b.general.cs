@@ -3,13 +3,9 @@ namespace GeneXus.Programs {
    using System.Drawing.Printing;
    using com.genexus;
    using GeneXus.Application;
-   using GeneXus.Application.UI;
-   using GeneXus.Reports;
    using GeneXus.Utils;
    using com.genexus.ui;
    using com.genexus.uifactory;
-   using com.genexus.ui.widget;
-   using com.genexus.ui.designer;
    public partial class ttcr27b : GXTransaction {
       /// <summary>
       /// The code is validated before focus moves to the status combo, so the fields it fills in

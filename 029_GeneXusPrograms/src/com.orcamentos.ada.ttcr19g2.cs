@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using com.genexus.ui;
 using GeneXus.Programs;

@@ -7,11 +7,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.XMLSerializer;
 using GeneXus.Procedure;
-using GeneXus.CP;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -2,12 +2,10 @@ using System;
           using com.genexus;
           using com.genexus.ui;
           using GeneXus.Utils;
-          using GeneXus.Resources;
           using GeneXus.Windows;
           using GeneXus.Procedure;
           using GeneXus.XML;
           using GeneXus.Metadata;
-          using GeneXus.Encryption;
           using GeneXus.Http.Client;
 
          using GeneXus.Data; namespace GeneXus.Programs {

@@ -2,15 +2,11 @@ using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Windows;
 using GeneXus.Programs;
-using GeneXusWindows;
-using GeneXusJava;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -22,14 +18,11 @@ using GeneXus.Printer;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Web.SessionState;
-using GeneXus.Messaging;
-using GeneXus.Data.Encrypt;
 using System.Security;
 using java = java;
-using java.sql;
 using com.genexus.ui;
 namespace GeneXus.Programs {
-	public class ttcr19f : com.genexus.ui.GXTransaction {
+	public partial class ttcr19f : com.genexus.ui.GXTransaction {
 		protected short IsConfirmed;
 		protected int trnEnded;
 		protected int lastAnyError;

@@ -1,9 +1,6 @@
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Data;
-using GeneXus.Data.Types;
-using Artech.Data.Services;
-using Artech.Data.Services.DataHandlers;
 using System.Security;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using GeneXus.Hosting;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using com.genexus;
 using com.genexus.ui;

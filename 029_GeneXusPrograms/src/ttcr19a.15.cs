@@ -4,8 +4,6 @@ namespace GeneXus.Programs {
    using GeneXus.XML;
    using GeneXus.Utils;
    using GeneXus.Metadata;
-   using GeneXus.Web.Security;
-   using com.genexus.win;
 
    public partial class ttcr19a : com.genexus.ui.GXTransaction
    {

@@ -2,12 +2,8 @@ namespace GeneXus.Programs {
   using System;
   using GeneXus.Data;
   using GeneXus;
-  using com.genexus.db;
-  using getPrinter;
   using GeneXus.Procedure;
-  using com.genexus.reflection;
   using com.genexus.ui;
-  using com.genexus.diagnostics.core;
   using GeneXus.Utils;
   using System.Drawing.Drawing2D;
   using System.Drawing.Printing;

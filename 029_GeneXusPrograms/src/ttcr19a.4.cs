@@ -1,14 +1,9 @@
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
-using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Http.Client;
 using GeneXus.Http;
-using GeneXus.WebComponents;
 using GeneXus.XML;
-using GeneXus.Http.Serialization;
 namespace GeneXus.Programs {
    using System;
    public partial class ttcr19a : com.genexus.ui.GXTransaction

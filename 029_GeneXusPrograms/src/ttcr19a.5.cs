@@ -3,13 +3,9 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using com.genexus;
-using com.genexus.webpanels;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

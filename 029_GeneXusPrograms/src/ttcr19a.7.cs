@@ -2,13 +2,10 @@ namespace GeneXus.Programs {
    using System;
    using com.genexus.ui;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Application;
    using GeneXus.Metadata;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Search;
-   using GeneXus.WebControls;
    using com.genexus;
    using GeneXus.Windows;
    public partial class ttcr19a : GXTransaction

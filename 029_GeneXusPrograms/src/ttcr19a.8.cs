@@ -1,5 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Utils;
+using com.genexus;
+using com.genexus.ui;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using System;
@@ -9,11 +11,7 @@ using System.Resources;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Programs;
-using GeneXus.Reports;
-using GeneXus.Resources;
 using GeneXus.XML;
-using GeneXus.Search;
-using GxClasses.Web;
 
 namespace GeneXus.Programs
 {

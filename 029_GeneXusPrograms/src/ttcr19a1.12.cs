@@ -2,12 +2,10 @@ using System;
 using System.Web;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.db;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using com.genexus.util;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 

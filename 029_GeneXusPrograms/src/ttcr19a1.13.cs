@@ -2,14 +2,10 @@ using System;
 using System.Windows.Forms;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 
 namespace GeneXus.Programs {
    public partial class ttcr19a1 : GXTransaction {

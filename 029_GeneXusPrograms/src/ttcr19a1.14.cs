@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcr19a1 : GXTransaction

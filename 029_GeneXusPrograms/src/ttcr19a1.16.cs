@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
 				return _sf.isLoadAtStartup_flow69();
 			}
 	
-			override public void autoRefresh(GXSubfile subfile, bool loadedFirstTime) 
+			public void autoRefresh(GXSubfile subfile, bool loadedFirstTime) 
 			{ 
 				_sf.autoRefresh_flow69(subfile, loadedFirstTime);
 			}
@@ -33,17 +33,17 @@ namespace GeneXus.Programs {
 		 		return _sf.getSearch_flow69();
 			}
 		  
-			override public void resetSubfileConditions()
+			public void resetSubfileConditions()
 			{
 				_sf.resetSubfileConditions_flow69();
 			}
 	
-			override public void resetSearchConditions(bool defaults)
+			public void resetSearchConditions(bool defaults)
 			{
 				_sf.resetSearchConditions_flow69(defaults);
 			}
 	
-			override public GXSubfileElement getNewSubfileElement()
+			public GXSubfileElement getNewSubfileElement()
 			{
 				return _sf.getNewSubfileElement_flow69();
 			}
@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
 			{
 				return _sf.getNoaccept_flow69(col, element, enabled);
 			}
-			override public void refresh() 
+			public void refresh() 
 			{ 
 				_sf.refresh_flow69();
 			}

@@ -1,32 +1,14 @@
 namespace GeneXus.Programs {
    using System;
    using Microsoft.Win32;
-   using com.genexus.engine;
-   using com.genexus.management;
-   using com.genexus.gxobject;
-   using com.genexus.db;
    using com.genexus;
-   using com.genexus.reports;
    using com.genexus.ui;
    using com.genexus.uifactory;
-   using java.awt;
    using System.Windows.Forms;
-   using com.genexus.win;
-   using GeneXus.Diagnostics;
    using GeneXus.Utils;
-   using GeneXus.Resources;
-   using GeneXus.WebControls;
    using GeneXus.Configuration;
    using GeneXus.Http;
-   using GeneXus.Http.Server;
    using GeneXus.Http.Client;
-   using GeneXus.XMLWriter;
-   using GeneXus.XMLReader;
-   using GeneXus.Win.Menu;
-   using GeneXus.Menu;
-   using GeneXus.Buttons;
-   using GeneXus.WebForms;
-   using GeneXus.Mail ;
 
    public partial class ttcr19a1 : com.genexus.ui.GXTransaction
    {

@@ -6,11 +6,10 @@ using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-   public class ttcr19a1 : com.genexus.ui.GXTransaction
+   public partial class ttcr19a1 : com.genexus.ui.GXTransaction
    {
       protected short A3801CROrc1Ite ;
       protected short O3801CROrc1Ite ;

@@ -2,16 +2,11 @@ using System ;
 using GeneXus.Programs ;
 using GeneXus.Application ;
 using GeneXus.Utils ;
-using Genexus.Db ;
 using GeneXus.Data.NTier ;
 using GeneXus.Data.NTier.ADO ;
 using GeneXus.Procedure ;
-using GeneXus.Reorg ;
 using GeneXus.Metadata ;
-using GeneXus.Cryptography ;
 using GeneXus.Utils ;
-using GeneXus.Resources ;
-using GeneXus.Json ;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19a1 : com.genexus.ui.GXTransaction

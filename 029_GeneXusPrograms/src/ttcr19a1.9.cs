@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using com.genexus.reports;
 
 namespace GeneXus.Programs
 {

@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
@@ -25,12 +24,10 @@ namespace GeneXus.Programs
 		/// sets must not assume it exists.
 		/// </summary>
 		protected short A3784CROrc1TabP;
-		protected short A3801CROrc1Ite;
 		/// <summary>
 		/// O, X and Z copies of A3801CROrc1Ite are kept apart. Writing through one of them does not
 		/// update the others, so each copy must be set on its own.
 		/// </summary>
-		protected short O3801CROrc1Ite;
 		protected short X3801CROrc1Ite;
 		protected short Z3784CROrc1TabP;
 		protected short Z3801CROrc1Ite;
@@ -39,7 +36,6 @@ namespace GeneXus.Programs
 		protected short A3839CROrc2TMO;
 		protected short Z3808CROrc2Aux;
 		protected short Z3839CROrc2TMO;
-		protected short A3827CROrc2Ite;
 		/// <summary>
 		/// The K-prefixed key parts are separate from their A counterparts, and each keeps the same
 		/// type (short here, long for K3828CROrc2ProC, DateTime for K3566CROrcDtaHo).
@@ -51,15 +47,6 @@ namespace GeneXus.Programs
 		/// aP1_CMFilCod parameters and the short[] columns read into the T007G buffers, so all of
 		/// these must change type together.
 		/// </summary>
-		protected short A25CMEmpCod;
-		protected short A26CMFilCod;
-		protected short AV77CROrc2IteAux;
-		protected short AV16V1;
-		protected short AV9Ec;
-		protected short AV10FilCod;
-		protected short AV32PreTab;
-		protected short AV20Cont;
-		protected short AV44CMFilProModTel;
 		protected short AV30CMFilCli;
 		protected short AV73PreTabAux;
 		protected short AV60Evento_Retorno;
@@ -95,13 +82,9 @@ namespace GeneXus.Programs
 		protected long Z3785CROrc1CliC;
 		protected long Z3937CrOrc1NF;
 		protected long i3795CROrc1Cod;
-		protected long A3828CROrc2ProC;
 		protected long K3828CROrc2ProC;
 		protected long AV33CROrc1Cod;
 		protected long AV38CRCliCod;
-		protected long AV78CROrc2ProCodAux;
-		protected long AV63ALTURA;
-		protected long AV64LARGURA;
 		protected long AV12CEProCodBar;
 		protected long AV36CPCliCOd;
 		protected long Z3828CROrc2ProC;
@@ -110,14 +93,6 @@ namespace GeneXus.Programs
 		/// TotC, Qtd). Keep all five sets the same decimal type and keep their membership the same
 		/// when a total is added.
 		/// </summary>
-		protected decimal O3797CROrc1TotD;
-		protected decimal A3797CROrc1TotD;
-		protected decimal O3790CROrc1TotP;
-		protected decimal A3790CROrc1TotP;
-		protected decimal O3789CROrc1TotC;
-		protected decimal A3789CROrc1TotC;
-		protected decimal O3793CROrc1Qtd;
-		protected decimal A3793CROrc1Qtd;
 		protected decimal X3797CROrc1TotD;
 		protected decimal X3790CROrc1TotP;
 		protected decimal X3789CROrc1TotC;
@@ -128,23 +103,9 @@ namespace GeneXus.Programs
 		/// not every item column.
 		/// </summary>
 		protected decimal A5615CROrc2PreT;
-		protected decimal A3812CROrc2Pro1;
-		protected decimal A3820CROrc2VlrD;
-		protected decimal A3811CROrc2PrcD;
-		protected decimal A3813CROrc2TotC;
-		protected decimal A3815CROrc2TotP;
-		protected decimal A3821CROrc2TotD;
-		protected decimal A3818CROrc2OrgP;
-		protected decimal A3810CROrc2Qtd;
-		protected decimal A3814CROrc2Pre1;
 		protected decimal A3816CROrc2CusO;
 		protected decimal A3817CROrc2PrcM;
 		protected decimal A3822CROrc2VlrC;
-		protected decimal O3821CROrc2TotD;
-		protected decimal O3815CROrc2TotP;
-		protected decimal O3813CROrc2TotC;
-		protected decimal O3810CROrc2Qtd;
-		protected decimal O3811CROrc2PrcD;
 		protected decimal X3821CROrc2TotD;
 		protected decimal X3815CROrc2TotP;
 		protected decimal X3813CROrc2TotC;
@@ -165,12 +126,6 @@ namespace GeneXus.Programs
 		/// A3807CROrc1Mrg1 and A3806CROrc1VlrL have O and s copies but no X or Z copy, unlike the
 		/// TotD/TotP/TotC/Qtd set.
 		/// </summary>
-		protected decimal A3807CROrc1Mrg1;
-		protected decimal A3806CROrc1VlrL;
-		protected decimal A7598CROrc1TtCu;
-		protected decimal O3806CROrc1VlrL;
-		protected decimal O3807CROrc1Mrg1;
-		protected decimal A684CMFilPrcAc;
 		protected decimal AV26CMFilPrcAcrVdaPrz;
 		protected decimal AV29CRMov4Qtd;
 		protected decimal AV76CROrc2CusOrg;
@@ -214,7 +169,6 @@ namespace GeneXus.Programs
 		/// GXt_decimal2 and GXt_char1 are scratch slots whose type is tied to their suffix name.
 		/// Reusing one across calls overwrites the value held before.
 		/// </summary>
-		protected decimal GXt_decimal2;
 		protected string PreviousTooltip;
 		protected string PreviousBitmap;
 		protected string A6544CROrc1Frot;
@@ -236,9 +190,6 @@ namespace GeneXus.Programs
 		protected string Z3835CROrc1Val;
 		protected string Z3802CROrc1Tip;
 		protected string Z3975CROrc1Tel;
-		protected string A3838CROrc2PQA;
-		protected string A3819CROrc2ProE;
-		protected string A3809CROrc2ProD;
 		protected string A3837CROrc2Ven;
 		protected string A3823CROrc2Ref;
 		protected string A3840CROrc2TipL;
@@ -248,30 +199,13 @@ namespace GeneXus.Programs
 		protected string Z3823CROrc2Ref;
 		protected string Z3840CROrc2TipL;
 		protected string Z3825CROrc2ProP;
-		protected string AV8CMEmpNomFa;
 		protected string AV39CRCliDes;
-		protected string AV80Retornar;
-		protected string AV81Salvar;
-		protected string AV7UsuNom;
 		protected string scmdbuf;
-		protected string sMode213;
-		protected string AV86Pgmname;
-		protected string AV25PreVisPrz;
 		protected string A692CMFilUsaTa;
-		protected string Gx_msg;
-		protected string AV88Pgmdesc;
-		protected string AV47OK;
-		protected string AV79MstEst;
 		/// <summary>
 		/// Arrays here start as null until assigned. Code that reads an element must allocate the
 		/// array first.
 		/// </summary>
-		protected string[] AV22CMPrgCmp;
-		protected string[] AV43Vetor;
-		protected string AV42SenMudPre;
-		protected string AV46TotOrc_TotPro;
-		protected string AV48Descricao_Completa;
-		protected string AV41Liberado;
 		protected string AV17CROrc2ProDes;
 		protected string AV31CRDepNom;
 		protected string AV83CROrc2ProDesAux;
@@ -289,7 +223,6 @@ namespace GeneXus.Programs
 		protected string Z6544CROrc1Frot;
 		protected string oldMode;
 		protected string Z3819CROrc2ProE;
-		protected string GXt_char1;
 		/// <summary>
 		/// K3566CROrcDtaHo, A3566CROrcDtaHo and Z3566CROrcDtaHo are DateTime and make up part of
 		/// the key read back by T007G15, T007G16, T007G17 and the item buffers.
@@ -302,19 +235,13 @@ namespace GeneXus.Programs
 		protected DateTime A5411CROrc1DtaP;
 		protected DateTime Z3796CROrc1DtaV;
 		protected DateTime Z5411CROrc1DtaP;
-		protected DateTime Gx_date;
 		protected DateTime AV28CRMOVDTA;
-		protected DateTime AV11Data;
 		/// <summary>
 		/// The n-prefixed bools are null flags for the fields with the same suffix (Frot, OrgP,
 		/// ProE). Each must be kept in step with its value field, and with the T007G n-arrays it is
 		/// filled from.
 		/// </summary>
 		protected bool n6544CROrc1Frot;
-		protected bool n3818CROrc2OrgP;
-		protected bool n3819CROrc2ProE;
-		protected bool subSf1_mustRepaint;
-		protected bool returnInSub;
 		protected bool Gx_longc;
 		/// <summary>
 		/// The nine AV5x observation strings line up one to one with the A9659 to A9667 Obs1 to
@@ -329,7 +256,6 @@ namespace GeneXus.Programs
 		protected string AV56CROrc5Obs7;
 		protected string AV57CROrc5Obs8;
 		protected string AV58CROrc5Obs9;
-		protected string A3783CROrc1Cli;
 		protected string A3787CROrc1Obs;
 		protected string A3798CROrc1Eqp;
 		protected string A3800CROrc1End;
@@ -359,8 +285,6 @@ namespace GeneXus.Programs
 		protected string Z9667CROrc1Obs9;
 		protected string A7323CROrc2DesC;
 		protected string Z7323CROrc2DesC;
-		protected string AV89Logotipo_GXI;
-		protected string AV74CROrc1Cli;
 		protected string AV45Logotipo;
 		protected GeneXus.Utils.GxStringCollection gxdynajaxctrlcodr;
 		protected GeneXus.Utils.GxStringCollection gxdynajaxctrldescr;
@@ -370,7 +294,6 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected GeneXus.Data.IGxDataStore dsFendaRa;
 		protected GeneXus.Data.IGxDataStore dsDefault;
-		protected IGxContext context;
 		protected bool IsMain;
 		/// <summary>
 		/// The aP0 to aP13 fields hold the fourteen call parameters by position. Their types must
@@ -398,7 +321,6 @@ namespace GeneXus.Programs
 		/// conversion.
 		/// </summary>
 		protected GeneXus.Windows.GUIObjectDatetime edtCROrcDtaHo;
-		protected GUIObjectString edtavCmempnomfa;
 		protected GUIObjectString edtCROrc1Plc;
 		protected GUIObjectString edtCROrc1Vei;
 		protected GUIObjectString dynCROrc1Sts;
@@ -406,33 +328,17 @@ namespace GeneXus.Programs
 		protected GUIObjectString edtCROrc1Cli;
 		protected GUIObjectString edtCROrc1Tel;
 		protected GUIObjectLong edtCROrc1Cod;
-		protected GUIObjectString cmbCROrc1Gar;
-		protected GUIObjectString chkavPrevisprz;
 		protected GUIObjectString edtCROrc1Obs;
 		protected GUIObjectString edtCROrc1Tec;
 		protected GUIObjectShort edtCROrc1Ite;
-		protected GUIObjectShort cmbavPretab;
 		/// <summary>
 		/// edtavCrveihkin is GUIObjectInt, which matches the int AV84CRVeiHKIn rather than the
 		/// short or long used by most codes.
 		/// </summary>
-		protected GUIObjectInt edtavCrveihkin;
-		protected GUIObjectString edtCROrc1Ven;
 		/// <summary>
 		/// subSf1 is the grid control for the items, and subSf1_mustRepaint is its redraw flag.
 		/// </summary>
-		protected GXSubfileTRN subSf1;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotP;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1Mrg1;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1VlrL;
 		protected GUIObjectString cmbCMFilUsaTa;
-		protected GeneXus.Windows.GUIObjectDatetime edtavCrmovdta;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtavCrmov4vlratovda;
-		protected GUIObjectShort edtavEc;
-		protected GUIObjectShort edtavFilcod;
-		protected GUIObjectString edtavUsunom;
-		protected GUIObjectShort edtavV1;
-		protected GUIObjectString edtavPgmname;
 		protected GeneXus.Windows.GUIObjectDatetime edtavToday;
 		protected IGXButton bttBtn_cance1;
 		protected IGXButton bttBtn_enter1;
@@ -440,14 +346,12 @@ namespace GeneXus.Programs
 		protected IGXButton bttBtn_help1;
 		protected IGXButton bttButtonelement6;
 		protected IGXButton bttButtonelement7;
-		protected IGXButton bttBtnf6;
 		protected IGXButton bttButtoncontrol2;
 		protected IGXButton bttButtonelement5;
 		protected IGXButton bttButtonelement4;
 		protected IGXButton bttButtonelement3;
 		protected IGXButton bttButtonelement2;
 		protected IGXButton bttButtonelement1;
-		protected IGXImage imgavLogotipo;
 		protected ILabel lblLabelelement10;
 		protected ILabel lblLabelelement13;
 		protected ILabel lblLabelelement11;
@@ -456,22 +360,14 @@ namespace GeneXus.Programs
 		protected ILabel lblLabelelement14;
 		protected ILabel lblC13;
 		protected ILabel lblC11;
-		protected ILabel lblC05b2;
-		protected ILabel lblLabelcontrol3;
 		protected ILabel lblLabelelement7;
 		protected ILabel lblC10;
 		protected ILabel lblC12;
 		protected ILabel lblLabelcontrol2;
 		protected ILabel lblLabelcontrol1;
-		protected ILabel lblC14;
-		protected ILabel lblC14a;
-		protected ILabel lblC13a;
-		protected ILabel lblC13b;
 		protected ILabel lblLabelelement6;
 		protected ILabel lblLabelelement12;
 		protected ILabel lblLabelelement9;
-		protected ILabel lblC07a;
-		protected ILabel lblC07b;
 		protected ILabel lblLabelelement2;
 		protected ILabel lblLabelelement3;
 		protected ILabel lblLabelelement1;
@@ -480,25 +376,18 @@ namespace GeneXus.Programs
 		protected IGXRectangle rctRectelement2;
 		protected IGXRectangle rctRectelement1;
 		protected IGXRectangle rctRectelement3;
-		protected IDataStoreProvider pr_default ;
 		/// <summary>
 		/// Each T007Gn array is a column buffer for one database read, with one array per column.
 		/// Columns from the same read are used together by index, so all arrays of one read must be
 		/// allocated with the same length.
 		/// </summary>
 		protected string[] T007G2_A2881CRVenNom ;
-		protected subttcr19a1__sf1 subttcr19a1__sf1;
 		protected string[] T007G3_A6544CROrc1Frot ;
 		protected bool[] T007G3_n6544CROrc1Frot ;
 		/// <summary>
 		/// T007G4, T007G26 and T007G31 carry the nullable OrgP and ProE columns with n-flag arrays.
 		/// T007G5 and T007G6 list the item columns without them.
 		/// </summary>
-		protected decimal[] T007G4_A3818CROrc2OrgP ;
-		protected bool[] T007G4_n3818CROrc2OrgP ;
-		protected string[] T007G4_A3819CROrc2ProE ;
-		protected bool[] T007G4_n3819CROrc2ProE ;
-		protected object[] args ;
 		protected short[] T007G9_A677CMEmpDec ;
 		protected decimal[] T007G9_A731CMEmpVlrMa ;
 		protected string[] T007G10_A692CMFilUsaTa ;

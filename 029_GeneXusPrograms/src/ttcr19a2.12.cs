@@ -1,5 +1,4 @@
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;

@@ -3,15 +3,10 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using com.genexus.reports;
-using GeneXus.Http.Server;
-using java.sql;
 using System.Xml.Serialization;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Encryption;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {

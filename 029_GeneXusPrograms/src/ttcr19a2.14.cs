@@ -1,13 +1,11 @@
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using com.genexus.ui;
 
 namespace GeneXus.Programs

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Data.SqlTypes;
-using GeneXus.DB;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -1,22 +1,10 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Db2;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Mock;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Secure;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
-using GeneXus.WebSubmit;
 using GeneXus.Windows;
-using GeneXus.Windows.Wrapper;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Web;
@@ -28,12 +16,8 @@ using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Serialization;
-using com.genexus.distributed;
 using com.genexus.ui;
 using com.genexus;
-using Model;
 namespace GeneXus.Programs {
 	public partial class ttcr19a2 : GXTransaction {
 		public override void setFocusFirst( )

@@ -1,11 +1,10 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Http;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcr19a2 : GXTransaction
    {

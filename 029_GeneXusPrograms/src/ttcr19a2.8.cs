@@ -3,19 +3,13 @@ using System.Windows.Forms;
 using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
-using GeneXus.Windows.Themes;
 using GeneXus.Windows;
 using GeneXus.Programs;
-using com.genexus.distributed;
-using com.genexus.distributed.model;
-using com.genexus.distributed.service;
 using c2002nt = System.Reflection.Assembly;
-using com.genexus.webpanels;
 
 namespace GeneXus.Programs {
    public partial class ttcr19a2 : com.genexus.ui.GXTransaction

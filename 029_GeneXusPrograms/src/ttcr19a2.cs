@@ -65,25 +65,11 @@ namespace GeneXus.Programs {
 		protected short IsConfirmed;
 		protected short IsModified;
 		protected short nKeyPressed;
-		protected short A3784CROrc1TabP;
-		protected short A3801CROrc1Ite;
 		/// <summary>
 		/// The O, X, Y and s copies of the header item counter and totals share the A field's type.
 		/// Any change to the type or precision of an A field must be made to every same-numbered
 		/// copy as well.
 		/// </summary>
-		protected short O3801CROrc1Ite;
-		protected short X3801CROrc1Ite;
-		protected short Z3784CROrc1TabP;
-		protected short Z3801CROrc1Ite;
-		protected short i3784CROrc1TabP;
-		protected short A3808CROrc2Aux;
-		protected short Z3808CROrc2Aux;
-		protected short A3827CROrc2Ite;
-		protected short K3827CROrc2Ite;
-		protected short i3801CROrc1Ite;
-		protected short A25CMEmpCod;
-		protected short A26CMFilCod;
 		protected short AV16V1;
 		protected short AV9Ec;
 		protected short AV10FilCod;
@@ -108,17 +94,6 @@ namespace GeneXus.Programs {
 		protected int lastAnyError;
 		protected int GX_I;
 		protected int gxdynajaxindex;
-		protected long A3795CROrc1Cod;
-		protected long A3937CrOrc1NF;
-		protected long A3785CROrc1CliC;
-		protected long Z3795CROrc1Cod;
-		protected long Z3937CrOrc1NF;
-		protected long Z3785CROrc1CliC;
-		protected long i3795CROrc1Cod;
-		protected long A3828CROrc2ProC;
-		protected long K3828CROrc2ProC;
-		protected long AV34CROrc1Cod;
-		protected long AV41CRCliCod;
 		protected long AV56ALTURA;
 		protected long AV57LARGURA;
 		protected long AV12CEProCodBar;
@@ -129,54 +104,6 @@ namespace GeneXus.Programs {
 		/// The quote's quantity, cost, price and discount totals are declared as separate decimal
 		/// fields. Keep their types consistent with the line-item totals declared further down.
 		/// </summary>
-		protected decimal O3797CROrc1TotD;
-		protected decimal A3797CROrc1TotD;
-		protected decimal O3790CROrc1TotP;
-		protected decimal A3790CROrc1TotP;
-		protected decimal O3789CROrc1TotC;
-		protected decimal A3789CROrc1TotC;
-		protected decimal O3793CROrc1Qtd;
-		protected decimal A3793CROrc1Qtd;
-		protected decimal X3797CROrc1TotD;
-		protected decimal X3790CROrc1TotP;
-		protected decimal X3789CROrc1TotC;
-		protected decimal X3793CROrc1Qtd;
-		protected decimal A3814CROrc2Pre1;
-		protected decimal AV48CROrc2CusOrgAux;
-		protected decimal A3820CROrc2VlrD;
-		protected decimal A3812CROrc2Pro1;
-		protected decimal A3813CROrc2TotC;
-		protected decimal A3815CROrc2TotP;
-		protected decimal A3821CROrc2TotD;
-		protected decimal A3818CROrc2OrgP;
-		protected decimal A3811CROrc2PrcD;
-		protected decimal A3816CROrc2CusO;
-		protected decimal A3817CROrc2PrcM;
-		protected decimal A3822CROrc2VlrC;
-		protected decimal A3843CROrc2DscC;
-		protected decimal A5615CROrc2PreT;
-		protected decimal A3810CROrc2Qtd;
-		protected decimal O3821CROrc2TotD;
-		protected decimal O3815CROrc2TotP;
-		protected decimal O3813CROrc2TotC;
-		protected decimal O3810CROrc2Qtd;
-		protected decimal X3821CROrc2TotD;
-		protected decimal X3815CROrc2TotP;
-		protected decimal X3813CROrc2TotC;
-		protected decimal X3810CROrc2Qtd;
-		protected decimal Z3810CROrc2Qtd;
-		protected decimal Z3814CROrc2Pre1;
-		protected decimal Z3820CROrc2VlrD;
-		protected decimal Z3812CROrc2Pro1;
-		protected decimal Z3811CROrc2PrcD;
-		protected decimal Z3816CROrc2CusO;
-		protected decimal Z3817CROrc2PrcM;
-		protected decimal Z3822CROrc2VlrC;
-		protected decimal Z3843CROrc2DscC;
-		protected decimal Z5615CROrc2PreT;
-		protected decimal i3810CROrc2Qtd;
-		protected decimal AV23CROrc2Pre1Tab;
-		protected decimal AV39CROrc2CusOrg;
 		protected decimal AV28CRMOV4VLRATOVDA;
 		protected decimal AV40CROrc1Tot2Cus;
 		/// <summary>
@@ -223,30 +150,6 @@ namespace GeneXus.Programs {
 		protected decimal GXt_decimal1;
 		protected String PreviousTooltip;
 		protected String PreviousBitmap;
-		protected String A3794CROrc1Sts;
-		protected String A3799CROrc1Tec;
-		protected String A3829CROrc1Plc;
-		protected String A3830CROrc1Vei;
-		protected String A3788CROrc1Gar;
-		protected String A3842CROrc1KM;
-		protected String Z3794CROrc1Sts;
-		protected String Z3799CROrc1Tec;
-		protected String Z3829CROrc1Plc;
-		protected String Z3830CROrc1Vei;
-		protected String Z3788CROrc1Gar;
-		protected String Z3842CROrc1KM;
-		protected String A3819CROrc2ProE;
-		protected String A3809CROrc2ProD;
-		protected String A3837CROrc2Ven;
-		protected String A3823CROrc2Ref;
-		protected String A3825CROrc2ProP;
-		protected String Z3809CROrc2ProD;
-		protected String Z3837CROrc2Ven;
-		protected String Z3823CROrc2Ref;
-		protected String Z3825CROrc2ProP;
-		protected String AV8CMEmpNomFa;
-		protected String AV42CRCliDes;
-		protected String AV7UsuNom;
 		protected String scmdbuf;
 		protected String sMode213;
 		protected String AV67Pgmname;
@@ -277,14 +180,8 @@ namespace GeneXus.Programs {
 		protected String Z692CMFilUsaTa;
 		protected String oldMode;
 		protected String Z3819CROrc2ProE;
-		protected DateTime K3566CROrcDtaHo;
-		protected DateTime A3566CROrcDtaHo;
 		protected DateTime AV19CROrcDtaHor;
 		protected DateTime Z3566CROrcDtaHo;
-		protected DateTime A3796CROrc1DtaV;
-		protected DateTime A5411CROrc1DtaP;
-		protected DateTime Z3796CROrc1DtaV;
-		protected DateTime Z5411CROrc1DtaP;
 		protected DateTime Gx_date;
 		protected DateTime AV29CRMOVDTA;
 		protected DateTime AV11Data;
@@ -293,25 +190,9 @@ namespace GeneXus.Programs {
 		/// the query buffers. A true flag marks the column as null, and the decimal or string
 		/// beside it holds no real value.
 		/// </summary>
-		protected bool n3818CROrc2OrgP;
-		protected bool n3819CROrc2ProE;
 		protected bool subSf1_mustRepaint;
 		protected bool returnInSub;
 		protected bool Gx_longc;
-		protected string A3783CROrc1Cli;
-		protected string A3787CROrc1Obs;
-		protected string A3798CROrc1Eqp;
-		protected string A3800CROrc1End;
-		protected string Z3783CROrc1Cli;
-		protected string Z3787CROrc1Obs;
-		protected string Z3798CROrc1Eqp;
-		protected string Z3800CROrc1End;
-		protected string A3844CROrc2Obs1;
-		protected string A6525CROrc2Obs2;
-		protected string A7323CROrc2DesC;
-		protected string Z3844CROrc2Obs1;
-		protected string Z6525CROrc2Obs2;
-		protected string Z7323CROrc2DesC;
 		protected string AV70Logotipo_GXI;
 		protected string AV50Logotipo;
 		protected GxStringCollection gxdynajaxctrlcodr;
@@ -319,31 +200,19 @@ namespace GeneXus.Programs {
 		protected IGxDataStore dsFendaRa ;
 		protected IGxDataStore dsDefault ;
 		protected GeneXus.Application.IGxContext context;
-		protected bool IsMain;
 		/// <summary>
 		/// The aP0 to aP10 fields hold call parameters in a fixed order: company, branch, company
 		/// name, quote code, date, two price values, customer code, customer description, mode and
 		/// user name. Reordering them breaks any caller that binds by position.
 		/// </summary>
-		protected short aP0_CMEmpCod ;
-		protected short aP1_CMFilCod ;
-		protected String aP2_CMEmpNomFa ;
 		/// <summary>
 		/// The quote code is a long here, matching the A, Z and i fields for the same item, so the
 		/// parameter can be copied without narrowing.
 		/// </summary>
-		protected long aP3_CROrc1Cod ;
 		/// <summary>
 		/// The date parameter pairs with the DateTime quote fields, which sit in the same key
 		/// arrays as company and branch in several query buffers below.
 		/// </summary>
-		protected DateTime aP4_CROrcDtaHo ;
-		protected decimal aP5_CROrc2Pre1Tab ;
-		protected decimal aP6_CROrc2CusOrg ;
-		protected long aP7_CRCliCod ;
-		protected String aP8_CRCliDes ;
-		protected String aP9_Gx_mode ;
-		protected String aP10_UsuNom ;
 		protected GXPanel GXPanel1 ;
 		protected GUIObjectDatetime edtCROrcDtaHo ;
 		protected GUIObjectString edtavCmempnomfa ;
@@ -356,7 +225,6 @@ namespace GeneXus.Programs {
 		protected GUIObjectString edtCROrc1Obs ;
 		protected GUIObjectString edtCROrc1Tec ;
 		protected GUIObjectString chkavPrevisprz ;
-		protected GUIObjectLong edtCROrc1Cod ;
 		protected GUIObjectShort cmbavPretab ;
 		protected GUIObjectString cmbCROrc1Gar ;
 		/// <summary>
@@ -660,8 +528,6 @@ namespace GeneXus.Programs {
 		/// These start at 1 rather than 0. Code that resets them must restore 1, not the default,
 		/// to keep the starting state the same.
 		/// </summary>
-		protected short geteqAfterKey=1 ;
-		protected short geteqAfterKey213=1 ;
 		/// <summary>
 		/// The grid row index is 1-based. The first row is 1, so zero is not a valid row.
 		/// </summary>

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Definitions;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Windows;

@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -1,4 +1,3 @@
-using Modal=com.genexus.ui.Modal;
 
 namespace GeneXus.Programs
 {

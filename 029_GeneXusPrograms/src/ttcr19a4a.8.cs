@@ -1,20 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using com.genexus.ui;
-using com.genexus.webpanels;
 using System.Web.SessionState;
 
 namespace GeneXus.Programs

@@ -1,35 +1,19 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Graphics;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Notifications;
-using GeneXus.Web.Security;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.XML;
 using java.util;
-using java.sql;
-using javax.xml.parsers;
-using org.w3c.dom;
 using System.Web.Services;
-using model;
 namespace GeneXus.Programs {
    public partial class ttcr19a4a : com.genexus.ui.GXTransaction
    {

@@ -39,18 +39,13 @@ namespace GeneXus.Programs
       protected short A25CMEmpCod;
       protected short A26CMFilCod;
       protected short AV69CROrc2IteAux;
-      protected short AV16V1;
-      protected short AV9Ec;
-      protected short AV10FilCod;
       protected short AV20Cont;
-      protected short AV46CMFilProModTel;
       protected short AV33PreTab;
       protected short AV84Idx;
       protected short AV83ExisteArq;
       protected short GXt_int2;
       protected short AV88Len;
       protected short AV91Retorno;
-      protected short AV31CMFilCli;
       protected short AV53Evento_Retorno;
       protected short RcdFound212;
       protected short GX_JID;
@@ -78,20 +73,17 @@ namespace GeneXus.Programs
       /// narrowing.
       /// </summary>
       protected long A3795CROrc1Cod;
-      protected long A3785CROrc1CliC;
       protected long A3937CrOrc1NF;
       protected long Z3795CROrc1Cod;
       protected long Z3785CROrc1CliC;
       protected long Z3937CrOrc1NF;
       protected long i3795CROrc1Cod;
-      protected long A3828CROrc2ProC;
       protected long K3828CROrc2ProC;
       protected long AV34CROrc1Cod;
       protected long AV39CRCliCod;
       protected long AV70CROrc2ProCodAux;
       protected long AV56ALTURA;
       protected long AV57LARGURA;
-      protected long AV12CEProCodBar;
       protected long AV37CPCliCOd;
       protected long Z3828CROrc2ProC;
       /// <summary>
@@ -128,16 +120,11 @@ namespace GeneXus.Programs
       /// </summary>
       protected decimal A3811CROrc2PrcD;
       protected decimal A3812CROrc2Pro1;
-      protected decimal A3814CROrc2Pre1;
       protected decimal A3820CROrc2VlrD;
-      protected decimal A3822CROrc2VlrC;
       protected decimal A3813CROrc2TotC;
       protected decimal A3815CROrc2TotP;
       protected decimal A3821CROrc2TotD;
       protected decimal A3818CROrc2OrgP;
-      protected decimal A3816CROrc2CusO;
-      protected decimal A3817CROrc2PrcM;
-      protected decimal A3861CROrc2PrcC;
       protected decimal A5615CROrc2PreT;
       protected decimal A3810CROrc2Qtd;
       protected decimal O3822CROrc2VlrC;
@@ -161,8 +148,6 @@ namespace GeneXus.Programs
       protected decimal Z3861CROrc2PrcC;
       protected decimal Z5615CROrc2PreT;
       protected decimal i3810CROrc2Qtd;
-      protected decimal AV23CROrc2Pre1Tab;
-      protected decimal AV28CRMOV4VLRATOVDA;
       protected decimal A7836CROrc1TotS;
       protected decimal A3807CROrc1Mrg1;
       protected decimal A3806CROrc1VlrL;
@@ -171,12 +156,6 @@ namespace GeneXus.Programs
       protected decimal O3806CROrc1VlrL;
       protected decimal O3807CROrc1Mrg1;
       protected decimal O3926CROrc1VlrF;
-      protected decimal AV45CROrc2Pre1TabAux;
-      protected decimal AV75CEProPrcCom;
-      protected decimal AV80CROrc2Pre1TabAux2;
-      protected decimal AV27CMFilPrcAcrVdaPrz;
-      protected decimal A684CMFilPrcAc;
-      protected decimal AV30CRMov4Qtd;
       protected decimal A1950CMFilOrc1I;
       protected decimal A1870CMFIlOrc1P;
       protected decimal Z731CMEmpVlrMa;
@@ -227,10 +206,8 @@ namespace GeneXus.Programs
       protected string Z927CEGr1Cod;
       protected string A3860CROrc2ForD;
       protected string A3819CROrc2ProE;
-      protected string A3809CROrc2ProD;
       protected string A3837CROrc2Ven;
       protected string A3847CRORc2Tec;
-      protected string A3823CROrc2Ref;
       protected string A3848CROrc2Cor;
       protected string A3849CROrc2Sil1;
       protected string A3850CRORC2Cor1;
@@ -269,39 +246,28 @@ namespace GeneXus.Programs
       protected string Z7041CROrc2Tip2;
       protected string Z3825CROrc2ProP;
       protected string Z9697CROrc2BxaK;
-      protected string AV8CMEmpNomFa;
       protected string AV40CRCliDes;
       protected string AV73CEGr1Cod;
       protected string AV71Retornar;
       protected string AV72Salvar;
-      protected string AV7UsuNom;
       protected string scmdbuf;
       protected string sMode213;
-      protected string AV94Pgmname;
       protected string A692CMFilUsaTa;
-      protected string Gx_msg;
       protected string AV96Pgmdesc;
       protected string AV49OK;
       /// <summary>
       /// These four fields are string arrays, not single strings. Code that reads them needs an
       /// index and must cope with an array that is still null or empty before it is filled.
       /// </summary>
-      protected string[] AV22CMPrgCmp ;
       protected string[] AV44Vetor ;
       protected string AV48TotOrc_TotPro;
       protected string AV82Descricao_Completa;
       protected string AV52Informar_COR;
-      protected string AV43SenMudPre;
       protected string AV74ZerarDesc;
-      protected string AV42Liberado;
       protected string AV76Title1;
       protected string AV77Title2;
       protected string AV78Renomear;
       protected string[] AV87Mensagens ;
-      protected string AV41CMUsuFun;
-      protected string AV17CROrc2ProDes;
-      protected string AV26PreVisPrz;
-      protected string AV32CRDepNom;
       protected string AV36Cmfilusatabpre;
       protected string AV38CPMov4Ref;
       protected string[] AV54Programa_Autoridade ;
@@ -321,7 +287,6 @@ namespace GeneXus.Programs
       /// </summary>
       protected DateTime K3566CROrcDtaHo;
       protected DateTime A3566CROrcDtaHo;
-      protected DateTime AV19CROrcDtaHor;
       protected DateTime Z3566CROrcDtaHo;
       protected DateTime A3796CROrc1DtaV;
       protected DateTime A7604CROrc1DtaR;
@@ -332,7 +297,6 @@ namespace GeneXus.Programs
       protected DateTime Z5998CROrc1DtaE;
       protected DateTime Z5411CROrc1DtaP;
       protected DateTime Gx_date;
-      protected DateTime AV29CRMOVDTA;
       protected DateTime AV11Data;
       /// <summary>
       /// Each of these flags sits beside a column whose buffer also has a bool[] partner: 927,
@@ -343,8 +307,6 @@ namespace GeneXus.Programs
       protected bool n3860CROrc2ForD;
       protected bool n3818CROrc2OrgP;
       protected bool n3819CROrc2ProE;
-      protected bool subSf1_mustRepaint;
-      protected bool returnInSub;
       protected bool Gx_longc;
       /// <summary>
       /// From here to the Z copies below, the string fields are declared apart from the earlier
@@ -384,7 +346,6 @@ namespace GeneXus.Programs
       protected string Z9665CROrc1Obs7 ;
       protected string Z9666CROrc1Obs8 ;
       protected string Z9667CROrc1Obs9 ;
-      protected string A7323CROrc2DesC ;
       protected string A3844CROrc2Obs1 ;
       protected string A6525CROrc2Obs2 ;
       protected string Z7323CROrc2DesC ;
@@ -406,7 +367,6 @@ namespace GeneXus.Programs
       /// </summary>
       protected GeneXus.Data.IGxDataStore dsFendaRa ;
       protected GeneXus.Data.IGxDataStore dsDefault ;
-      protected GeneXus.Application.IGxContext context ;
       protected bool IsMain ;
       /// <summary>
       /// The aP0 to aP14 fields keep the form's call parameters in a fixed order: company, branch,
@@ -435,8 +395,6 @@ namespace GeneXus.Programs
       protected string aP14_UsuNom ;
       protected com.genexus.ui.GXPanel GXPanel1 ;
       protected GeneXus.Windows.GUIObjectDatetime edtCROrcDtaHo ;
-      protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
-      protected com.genexus.ui.GUIObjectLong edtCROrc1CliC ;
       protected com.genexus.ui.GUIObjectString edtCROrc1Cli ;
       protected GeneXus.Windows.GUIObjectDatetime edtCROrc1DtaV ;
       protected com.genexus.ui.GUIObjectString edtCEGr1Cod ;
@@ -458,19 +416,11 @@ namespace GeneXus.Programs
       /// <summary>
       /// subSf1 is the item grid. subSf1_mustRepaint, declared above, is the flag tied to it.
       /// </summary>
-      protected com.genexus.ui.GXSubfileTRN subSf1 ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotP ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1VlrC ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotS ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotD ;
-      protected GeneXus.Windows.GUIObjectDatetime edtavCrmovdta ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavCrmov4vlratovda ;
       protected com.genexus.ui.GUIObjectString cmbCMFilUsaTa ;
-      protected com.genexus.ui.GUIObjectShort edtavEc ;
-      protected com.genexus.ui.GUIObjectShort edtavFilcod ;
-      protected com.genexus.ui.GUIObjectString edtavUsunom ;
-      protected com.genexus.ui.GUIObjectShort edtavV1 ;
-      protected com.genexus.ui.GUIObjectString edtavPgmname ;
       protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
       protected com.genexus.uifactory.IGXButton bttBtn_cance1 ;
       protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;
@@ -537,7 +487,6 @@ namespace GeneXus.Programs
 		/// groups, such as T007J8, T007J9 and T007J15 for the header, must keep identical types.
 		/// </summary>
 		protected string[] T007J2_A2881CRVenNom ;
-		protected subttcr19a4a__sf1 subttcr19a4a__sf1 ;
 		protected string[] T007J3_A929CEGR1Des ;
 		protected decimal[] T007J4_A3818CROrc2OrgP ;
 		/// <summary>
@@ -551,7 +500,6 @@ namespace GeneXus.Programs
 		/// args is a single object array shared by all queries. Its contents are only meaningful
 		/// right after the call that filled it.
 		/// </summary>
-		protected object[] args ;
 		protected string[] T007J5_A3860CROrc2ForD ;
 		protected bool[] T007J5_n3860CROrc2ForD ;
 		protected short[] T007J10_A677CMEmpDec ;

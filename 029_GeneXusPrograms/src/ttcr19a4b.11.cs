@@ -13,7 +13,6 @@ namespace GeneXus.Programs
 	using GeneXus.Data;
 	using com.genexus;
 	using GeneXus.Data.NTier;
-	using GeneXus.WebControls;
 
    public partial class ttcr19a4b : com.genexus.ui.GXTransaction
    {

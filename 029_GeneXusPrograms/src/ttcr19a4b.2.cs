@@ -6,31 +6,9 @@ using System.Xml.Serialization;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
-using com.genexus.webpanels;
-using com.genexus.images;
-using com.genexus.db;
-using com.genexus.security;
-using com.genexus.management;
-using com.genexus.multimedia;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Programs.gc;
-using GeneXus.Programs.cm;
-using GeneXus.Programs.cr;
-using GeneXus.Programs.pv;
-using GeneXus.Programs.uu;
-using GeneXus.Programs.fp;
-using GeneXus.Programs.mt;
-using GeneXus.Programs.cp;
-using GeneXus.Programs.fn;
-using GeneXus.Programs.object_main;
-using GeneXus.Programs.task_main;
-using GeneXus.Programs.ws_main;
-using GeneXus.Programs.passport;
-using GeneXus.Programs.pr;
-using GeneXus.Programs.exportfiles;
 namespace GeneXus.Programs {
    public partial class ttcr19a4b : GXTransaction
    {

@@ -1,6 +1,5 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using com.genexus.reports;
 using GeneXus.Data;
 
 namespace GeneXus.Programs

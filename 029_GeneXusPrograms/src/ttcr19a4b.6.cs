@@ -6,7 +6,7 @@ namespace GeneXus.Programs
     /// keyEventDispatch. Each dispatcher tests the event source against its controls one at a time
     /// and acts only on the first match.
     /// </summary>
-    public class ttcr19a4b : com.genexus.ui.GXTransaction
+    public partial class ttcr19a4b : com.genexus.ui.GXTransaction
     {
         /// <summary>
         /// Runs the check for the control that just lost focus. The chain is else-if, so one event

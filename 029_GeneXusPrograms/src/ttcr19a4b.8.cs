@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using System.Web.Services;
 using com.genexus.ui;
 namespace GeneXus.Programs

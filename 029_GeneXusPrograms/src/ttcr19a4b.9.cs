@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Properties;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
    public partial class ttcr19a4b : com.genexus.ui.GXTransaction

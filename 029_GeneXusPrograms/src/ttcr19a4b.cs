@@ -6,8 +6,6 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Forms;
-using com.genexus.distributed;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19a4b : GXTransaction 

@@ -5,10 +5,7 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19a4c : com.genexus.ui.GXTransaction

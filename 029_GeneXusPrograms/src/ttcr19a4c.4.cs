@@ -1,6 +1,4 @@
 using System;
-using com.genexus.reports;
-using com.genexus.management;
 using com.genexus;
 using System.Security;
 using com.genexus.ui;

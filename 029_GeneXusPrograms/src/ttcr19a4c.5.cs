@@ -3,16 +3,9 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Cryptography;
-using GeneXus.Web;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
-using java.sql;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 
 namespace GeneXus.Programs

@@ -6,8 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Mail;
 using GeneXus.Programs;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

@@ -6,9 +6,6 @@ namespace GeneXus.Programs
 	using GeneXus.Metadata;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data;
-	using GeneXus.Searchs;
-	using GeneXus.Reorg;
-	using GeneXus.Properties;
 
 	public partial class ttcr19a6 : com.genexus.ui.GXTransaction
 	{

@@ -5,10 +5,6 @@ using GeneXus.Utils;
 using System.Xml.Serialization;
 using GeneXus;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using com.genexus.reports;
-using GeneXus.Date;
-using GeneXus.Web.Security;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 public partial class ttcr19a6 : com.genexus.ui.GXTransaction

@@ -1,11 +1,9 @@
 using System;
-using com.genexus.search;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class ttcr19a8 : GXTransaction

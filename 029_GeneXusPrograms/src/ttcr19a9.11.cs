@@ -1,7 +1,6 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Management;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using com.genexus.ui;

@@ -3,7 +3,6 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using System;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcr19a9 : GXTransaction

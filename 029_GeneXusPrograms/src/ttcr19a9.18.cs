@@ -5,9 +5,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using java.sql;
 using GeneXus.Programs;
-using com.genexus.distributed;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class ttcr19a9 : com.genexus.ui.GXTransaction

@@ -1,9 +1,7 @@
 using System;
 using GeneXus.XML;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using llum = java.lang.Math;
 namespace GeneXus.Programs {
 	public partial class ttcr19a9 : com.genexus.ui.GXTransaction {
 		protected void InsertGO212( )

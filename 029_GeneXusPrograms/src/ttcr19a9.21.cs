@@ -1,18 +1,11 @@
 using System;
-using GeneXus.SQLDataStores;
-using GeneXus.SQLDataStores.Trn;
 using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Application;
-using GeneXus.Reorg;
-using GeneXus.Cryptography;
-using com.genexus.reorg;
 using com.genexus.ui;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Metadata;
-using GeneXus.Security;
 namespace GeneXus.Programs
 {
    public partial class ttcr19a9 : com.genexus.ui.GXTransaction

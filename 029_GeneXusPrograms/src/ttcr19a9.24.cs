@@ -1,8 +1,5 @@
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
-using com.genexus.util;
-using PrimaryKey = com.genexus.reorg.PrimaryKey;
 
 namespace GeneXus.Programs {
    public partial class ttcr19a9 : GXTransaction
@@ -22,33 +19,33 @@ namespace GeneXus.Programs {
          {
             _sf = uType;
          }
-         public override bool isLoadAtStartup( )
+         public bool isLoadAtStartup( )
          {
             return _sf.isLoadAtStartup_flow29();
          }
 
-         public override void autoRefresh( com.genexus.ui.GXSubfile subfile ,
+         public void autoRefresh( com.genexus.ui.GXSubfile subfile ,
                                           bool loadedFirstTime )
          {
             _sf.autoRefresh_flow29(subfile, loadedFirstTime);
          }
 
-         public override bool getSearch( )
+         public bool getSearch( )
          {
             return _sf.getSearch_flow29();
          }
 
-         public override void resetSubfileConditions( )
+         public void resetSubfileConditions( )
          {
             _sf.resetSubfileConditions_flow29();
          }
 
-         public override void resetSearchConditions( bool defaults )
+         public void resetSearchConditions( bool defaults )
          {
             _sf.resetSearchConditions_flow29(defaults);
          }
 
-         public override GXSubfileElement getNewSubfileElement( )
+         public GXSubfileElement getNewSubfileElement( )
          {
             return _sf.getNewSubfileElement_flow29();
          }
@@ -57,7 +54,7 @@ namespace GeneXus.Programs {
          /// Unlike the other overrides, this one has no flow29 counterpart on the form; it casts
          /// the owning form to GXWorkpanel and copies its variables into the controls.
          /// </summary>
-         public override void refreshScreen( )
+         public void refreshScreen( )
          {
             ((GXWorkpanel) _sf).VariablesToControls();
          }
@@ -65,25 +62,25 @@ namespace GeneXus.Programs {
          /// <summary>
          /// The per-row overload of getSearch, beside the parameterless one above.
          /// </summary>
-         public override bool getSearch( GXSubfileElement subfileElement )
+         public bool getSearch( GXSubfileElement subfileElement )
          {
             return _sf.getSearch_flow29(subfileElement);
          }
 
-         public override void setConditionalColor( GUIObject comp ,
+         public void setConditionalColor( GUIObject comp ,
                                                   GXSubfileElement element )
          {
             _sf.setConditionalColor_flow29(comp, element);
          }
 
-         public override bool getNoaccept( int col ,
+         public bool getNoaccept( int col ,
                                           GXSubfileElement element ,
                                           bool enabled )
          {
             return _sf.getNoaccept_flow29(col, element, enabled);
          }
 
-         public override void refresh( )
+         public void refresh( )
          {
             _sf.refresh_flow29();
          }

@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using com.genexus.ui;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19a9 : GXTransaction

@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Images;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Windows;
 namespace GeneXus.Programs

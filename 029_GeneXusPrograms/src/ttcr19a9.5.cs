@@ -3,14 +3,10 @@ using System.Data.SqlClient;
 using com.genexus.ui;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Web.UI;
 using GeneXus.Procedure;
 using GeneXus.Application;
-using GeneXus.Search;
-using GeneXus.Storage;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
 {

@@ -6,24 +6,19 @@ using System.Web;
 using System.Web.Services;
 using System.Web.SessionState;
 using System.Web.UI;
-using GeneXus.Search;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using System.Runtime.Remoting;
 using System.Data.SqlClient;
 using GeneXus.Programs;
 using com.genexus.ui;
-using com.genexus.ui.widget;
-using com.genexus.webpanels;
-using com.genexus.http;
+using com.genexus.uifactory;
 using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
 using GeneXus.Application;
 namespace GeneXus.Programs
 {

@@ -1,11 +1,8 @@
 using System;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.DataAccess;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorganization;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {

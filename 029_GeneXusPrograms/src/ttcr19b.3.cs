@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

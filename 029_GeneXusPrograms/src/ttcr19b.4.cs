@@ -1,15 +1,11 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Windows;
-using com.genexus.reporting;
 namespace GeneXus.Programs {
    public partial class ttcr19b : com.genexus.ui.GXTransaction
    {

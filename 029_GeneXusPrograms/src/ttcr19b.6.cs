@@ -4,8 +4,6 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using com.genexus.ui;
-using com.genexus.ui.widget;
-using com.genexus.reorg;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19b : GXTransaction

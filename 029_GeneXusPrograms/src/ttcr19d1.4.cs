@@ -1,4 +1,3 @@
-using com.genexus.db.driver;
 using com.genexus;
 using java.lang;
 using GeneXus.Data;
@@ -7,10 +6,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.Window;
 using com.genexus.ui;
-using GeneXus.Security;
 namespace GeneXus.Programs {
 	public partial class ttcr19d1 : com.genexus.ui.GXTransaction
 	{

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Data;

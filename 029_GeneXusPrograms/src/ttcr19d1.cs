@@ -3,22 +3,13 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
-using GeneXus.Reports;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 namespace GeneXus.Programs {
    public partial class ttcr19d1 : GXTransaction
    {
@@ -34,7 +25,6 @@ namespace GeneXus.Programs {
          enableDisable();
       }
 
-      protected short IsConfirmed;
       protected short IsModified;
       protected short nKeyPressed;
       protected short AV9Ec ;
@@ -58,8 +48,6 @@ namespace GeneXus.Programs {
       protected long Z6449CRVeiCadSe ;
       protected long AV20ALTURA ;
       protected long AV21LARGURA ;
-      protected String PreviousTooltip ;
-      protected String PreviousBitmap ;
       protected String A6396CRVeiUF ;
       protected String A8688CRVeiCliDe ;
       protected String A3938CRVeiMar ;
@@ -159,8 +147,6 @@ namespace GeneXus.Programs {
       protected String AV15Logotipo ;
       protected IGxDataStore dsFendaRa ;
       protected IGxDataStore dsDefault ;
-      protected IGxContext context ;
-      protected bool IsMain ;
       protected short aP0_Ec ;
       protected short aP1_FilCod ;
       protected String aP2_CMEmpNomFa ;
@@ -168,15 +154,7 @@ namespace GeneXus.Programs {
       protected String aP4_Gx_mode ;
       protected String aP5_UsuNom ;
       protected GXPanel GXPanel1 ;
-      protected GUIObjectString edtavCmempnomfa ;
-      protected GUIObjectShort edtavEc ;
-      protected GUIObjectShort edtavFilcod ;
-      protected GUIObjectString edtavUsunom ;
-      protected GUIObjectShort edtavV1 ;
-      protected GUIObjectString edtavPgmname ;
-      protected GUIObjectDatetime edtavToday ;
       protected IGXButton bttBtn_cance1 ;
-      protected IGXButton bttBtn_enter1 ;
       protected IGXButton bttBtn_delete ;
       protected IGXButton bttBtn_help1 ;
       protected IGXButton bttButtonelement6 ;
@@ -194,21 +172,6 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctRectelement2 ;
       protected IGXRectangle rctRectelement1 ;
       protected GXTabPage tpageTabpageelement1 ;
-      protected GUIObjectString edtCRVeiPlc ;
-      protected GUIObjectString edtCRVeiMar ;
-      protected GUIObjectString edtCRVeiDes ;
-      protected GUIObjectString edtCRVeiCil ;
-      protected GUIObjectInt edtCRVeiKM ;
-      protected GUIObjectString edtCRVeiAno ;
-      protected GUIObjectString edtCRVeiCor ;
-      protected GUIObjectString edtCRVeiChas ;
-      protected GUIObjectString cmbCRVeiMedCo ;
-      protected GUIObjectString edtCRVeiMod ;
-      protected GUIObjectString edtCRVeiPneu ;
-      protected GUIObjectString edtCRVeiRen ;
-      protected GUIObjectString edtCRVeiCoeW ;
-      protected GUIObjectString edtCRVeiFrota ;
-      protected GUIObjectDatetime edtCRVeiDtaAl ;
       protected ILabel lblLabelelement6 ;
       protected ILabel lblLabelelement7 ;
       protected ILabel lblLabelelement14 ;
@@ -225,20 +188,6 @@ namespace GeneXus.Programs {
       protected ILabel lblLabelelement19 ;
       protected ILabel lblLabelelement20 ;
       protected GXTabPage tpageTabpageelement2 ;
-      protected GUIObjectLong edtCRVeiCliCo ;
-      protected GUIObjectString edtCRVeiCliDe ;
-      protected GUIObjectString edtCRVeiPro ;
-      protected GUIObjectString edtCRVeiCPF_C ;
-      protected GUIObjectString edtCRVeiEnd ;
-      protected GUIObjectString edtCRVeiEndNr ;
-      protected GUIObjectString edtCRVeiBai ;
-      protected GUIObjectInt edtCRVeiCep ;
-      protected GUIObjectString edtCRVeiLog ;
-      protected GUIObjectString edtCRVeiCid ;
-      protected GUIObjectString edtCRVeiUF ;
-      protected GUIObjectString edtCRVeiTel1 ;
-      protected GUIObjectString edtCRVeiTel2 ;
-      protected GUIObjectString edtCRVeiTel3 ;
       protected ILabel lblLabelelement28 ;
       protected ILabel lblLabelelement29 ;
       protected ILabel lblLabelelement21 ;
@@ -249,19 +198,6 @@ namespace GeneXus.Programs {
       protected ILabel lblLabelelement25 ;
       protected ILabel lblLabelelement26 ;
       protected GXTabPage tpageTabpageelement3 ;
-      protected GUIObjectString edtCRVeiTacMa ;
-      protected GUIObjectString edtCRVeiTacMo ;
-      protected GUIObjectString edtCRVeiTacSe ;
-      protected GUIObjectString edtCRVeiTac8C ;
-      protected GUIObjectString edtCRVeiTac1S ;
-      protected GUIObjectString edtCRVeiTac3R ;
-      protected GUIObjectString edtCRVeiTac2A ;
-      protected GUIObjectString cmbCRVeiTac4R ;
-      protected GUIObjectDatetime edtCRVeiTacDt ;
-      protected GUIObjectString edtCRVeiTac5N ;
-      protected GUIObjectString edtCRVeiTac7R ;
-      protected GUIObjectString edtCRVeiTac6N ;
-      protected GUIObjectLong edtCRVeiCadSe ;
       protected IGXButton bttButtonelement5 ;
       protected ILabel lblLabelelement30 ;
       protected ILabel lblLabelelement31 ;
@@ -276,7 +212,6 @@ namespace GeneXus.Programs {
       protected ILabel lblLabelelement40 ;
       protected ILabel lblLabelelement41 ;
       protected ILabel lblLabelelement42 ;
-      protected IDataStoreProvider pr_default ;
       protected String[] T007P2_A8688CRVeiCliDe ;
       protected bool[] T007P2_n8688CRVeiCliDe ;
       protected String[] T007P3_A6395CRVeiCid ;

@@ -1,12 +1,9 @@
 using System.Xml.Serialization;
-using GeneXus.DataAccess;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19d1 : com.genexus.ui.GXTransaction

@@ -1,15 +1,11 @@
 using System;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Reports;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19d7 : GXTransaction

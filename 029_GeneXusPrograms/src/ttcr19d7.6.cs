@@ -1,5 +1,4 @@
 using System;
-using com.genexus.reports;
 using com.genexus.ui;
 using GeneXus.Utils;
 using GeneXus.Metadata;

@@ -4,27 +4,19 @@ using System;
 
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Search;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Transactions;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 
 using GeneXus.Programs;
 using GeneXus.Windows;
-using com.genexus.reports;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.WebControls;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
-using com.genexus.webpanels;
-using com.genexus.xml;
 using com.genexus;
 
 

@@ -6,7 +6,6 @@ using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.XML;
 namespace GeneXus.Programs

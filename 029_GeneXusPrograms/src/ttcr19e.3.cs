@@ -2,8 +2,6 @@ namespace GeneXus.Programs {
    using com.genexus;
    using com.genexus.ui;
    using com.genexus.uifactory;
-   using com.genexus.webpanels;
-   using com.genexus.reports;
    using GeneXus.Http;
    using GeneXus.Utils;
    using GeneXus.Windows;

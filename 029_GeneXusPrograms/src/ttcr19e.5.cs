@@ -2,7 +2,6 @@ using System;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -5,7 +5,6 @@ namespace GeneXus.Programs {
    using GeneXus.XML;
    using GeneXus.Utils;
    using GeneXus.Metadata;
-   using GeneXus.Web.Security;
    using com.genexus;
    using com.genexus.ui;
    public partial class ttcr19e : GXTransaction

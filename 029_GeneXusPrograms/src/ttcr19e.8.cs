@@ -2,10 +2,8 @@ using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.Programs.genexusweb;
 using com.genexus.ui;
 
 

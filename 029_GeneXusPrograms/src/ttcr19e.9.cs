@@ -6,10 +6,8 @@ namespace GeneXus.Programs {
    /// Quote screen. Prints the quote, prints kitchen and counter tickets, edits a product's extras,
    /// and opens the extra settings for a supervisor only.
    /// </summary>
-   public class ttcr19e : com.genexus.ui.GXTransaction
+   public partial class ttcr19e : com.genexus.ui.GXTransaction
    {
-      protected short A25CMEmpCod ;
-      protected short A26CMFilCod ;
       protected short AV16V1 ;
       protected short AV9Ec ;
       protected short AV10FilCod ;
@@ -18,13 +16,7 @@ namespace GeneXus.Programs {
       protected int GX_I ;
       protected long A3785CROrc1CliC ;
       protected long Z3785CROrc1CliC ;
-      protected long A3828CROrc2ProC ;
-      protected decimal A3926CROrc1VlrF ;
-      protected decimal A3790CROrc1TotP ;
-      protected String PreviousBitmap ;
       protected String A3805CROrc1CM1 ;
-      protected String A3809CROrc2ProD ;
-      protected String A7040CROrc2Tip1 ;
       protected String AV8CMEmpNomFa ;
       protected String AV7UsuNom ;
       protected String AV122Pgmname ;
@@ -37,33 +29,19 @@ namespace GeneXus.Programs {
       protected String AV113Impressora ;
       protected string[] AV49Programa_Autoridade ;
       protected string[] AV50V_Eventos ;
-      protected DateTime A3566CROrcDtaHo ;
       protected DateTime Gx_date ;
       protected bool subSf1_mustRepaint ;
       protected bool returnInSub ;
       protected String A3783CROrc1Cli ;
       protected String Z3783CROrc1Cli ;
-      protected String A6525CROrc2Obs2 ;
-      protected String A8442CROrc2Ser1 ;
-      protected String A8443CROrc2Ser2 ;
-      protected String A8444CROrc2Ser3 ;
-      protected String A8445CROrc2Ser4 ;
-      protected String A8446CROrc2Ser5 ;
-      protected String A8447CROrc2Ser6 ;
-      protected GeneXus.Application.IGxContext context ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCROrcDtaHo ;
       protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
       protected com.genexus.ui.GUIObjectString edtCROrc1CM1 ;
-      protected com.genexus.ui.GXSubfileTRN subSf1 ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1VlrF ;
       protected com.genexus.ui.GUIObjectShort edtavEc ;
       protected com.genexus.ui.GUIObjectShort edtavFilcod ;
       protected com.genexus.ui.GUIObjectString edtavUsunom ;
       protected com.genexus.ui.GUIObjectShort edtavV1 ;
       protected com.genexus.ui.GUIObjectString edtavPgmname ;
       protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
-      protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;
-      protected subttcr19e__sf1 subttcr19e__sf1;
       protected Object[] args ;
       /// <summary>
       /// Print event. The user picks a report mode from a list, then the matching print routine

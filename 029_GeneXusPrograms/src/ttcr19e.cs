@@ -15,7 +15,6 @@ namespace GeneXus.Programs
     /// Numeric fields without initializers start at zero and bool fields start at false. Only the
     /// three shorts initialized to 1 further down differ from that.
     /// </summary>
-    protected short IsConfirmed;
 
     protected short IsModified;
 
@@ -29,37 +28,24 @@ namespace GeneXus.Programs
 
     protected short Z3801CROrc1Ite;
 
-    protected short A3808CROrc2Aux;
 
-    protected short Z3808CROrc2Aux;
 
-    protected short A3827CROrc2Ite;
 
-    protected short K3827CROrc2Ite;
 
-    protected short A25CMEmpCod;
 
-    protected short A26CMFilCod;
 
     protected short AV72CMFilCRTipCarRec;
 
-    protected short AV16V1;
 
-    protected short AV9Ec;
 
-    protected short AV10FilCod;
 
     protected short AV20Cont;
 
-    protected short AV59Relatorio;
 
-    protected short AV48Evento_Retorno;
 
     protected short GX_JID;
 
-    protected short Z25CMEmpCod;
 
-    protected short Z26CMFilCod;
 
     protected short Z993CMFilCli;
 
@@ -67,65 +53,43 @@ namespace GeneXus.Programs
 
     protected short RcdFound212;
 
-    protected short Gx_BScreen;
 
     protected short hasData;
 
-    protected short RcdFound213;
 
-    protected short Z3827CROrc2Ite;
 
     protected int trnEnded;
 
     protected int lastAnyError;
 
-    protected int GX_I;
 
-    protected long A3785CROrc1CliC;
 
     protected long A3795CROrc1Cod;
 
-    protected long Z3785CROrc1CliC;
 
     protected long Z3795CROrc1Cod;
 
-    protected long A3828CROrc2ProC;
 
-    protected long K3828CROrc2ProC;
 
     protected long AV55ALTURA;
 
     protected long AV56LARGURA;
 
-    protected long Z3828CROrc2ProC;
 
-    protected decimal A3926CROrc1VlrF;
 
-    protected decimal A5566CROrc1Tot_;
 
-    protected decimal A8412CROrc1VlrA;
 
     protected decimal A8413CROrc1VlrD;
 
-    protected decimal O3797CROrc1TotD;
 
-    protected decimal A3797CROrc1TotD;
 
-    protected decimal O8956CROrc1TotT;
 
-    protected decimal A8956CROrc1TotT;
 
-    protected decimal O3790CROrc1TotP;
 
-    protected decimal A3790CROrc1TotP;
 
-    protected decimal O3789CROrc1TotC;
 
-    protected decimal A3789CROrc1TotC;
 
-    protected decimal O3793CROrc1Qtd;
 
-    protected decimal A3793CROrc1Qtd;
 
     protected decimal X3797CROrc1TotD;
 
@@ -143,95 +107,50 @@ namespace GeneXus.Programs
 
     protected decimal Z8413CROrc1VlrD;
 
-    protected decimal A3974CROrc2QtdC;
 
-    protected decimal A3811CROrc2PrcD;
 
-    protected decimal A5615CROrc2PreT;
 
-    protected decimal A3813CROrc2TotC;
 
-    protected decimal A3815CROrc2TotP;
 
-    protected decimal A3821CROrc2TotD;
 
-    protected decimal A8957CROrc2TotT;
 
-    protected decimal A3818CROrc2OrgP;
 
-    protected decimal A3810CROrc2Qtd;
 
-    protected decimal A3812CROrc2Pro1;
 
-    protected decimal A3814CROrc2Pre1;
 
-    protected decimal A3816CROrc2CusO;
 
-    protected decimal A3817CROrc2PrcM;
 
-    protected decimal A3820CROrc2VlrD;
 
-    protected decimal A3822CROrc2VlrC;
 
-    protected decimal A3843CROrc2DscC;
 
-    protected decimal O3821CROrc2TotD;
 
-    protected decimal O8957CROrc2TotT;
 
-    protected decimal O3815CROrc2TotP;
 
-    protected decimal O3813CROrc2TotC;
 
-    protected decimal O3810CROrc2Qtd;
 
-    protected decimal O3814CROrc2Pre1;
 
-    protected decimal O3811CROrc2PrcD;
 
-    protected decimal O3820CROrc2VlrD;
 
-    protected decimal X3821CROrc2TotD;
 
-    protected decimal X8957CROrc2TotT;
 
-    protected decimal X3815CROrc2TotP;
 
-    protected decimal X3813CROrc2TotC;
 
-    protected decimal X3810CROrc2Qtd;
 
-    protected decimal X3814CROrc2Pre1;
 
-    protected decimal X3811CROrc2PrcD;
 
-    protected decimal X3820CROrc2VlrD;
 
-    protected decimal Z3974CROrc2QtdC;
 
-    protected decimal Z3811CROrc2PrcD;
 
-    protected decimal Z5615CROrc2PreT;
 
-    protected decimal Z3810CROrc2Qtd;
 
-    protected decimal Z3812CROrc2Pro1;
 
-    protected decimal Z3814CROrc2Pre1;
 
-    protected decimal Z3816CROrc2CusO;
 
-    protected decimal Z3817CROrc2PrcM;
 
-    protected decimal Z3820CROrc2VlrD;
 
-    protected decimal Z3822CROrc2VlrC;
 
-    protected decimal Z3843CROrc2DscC;
 
-    protected decimal O5566CROrc1Tot_;
 
-    protected decimal O3926CROrc1VlrF;
 
     protected decimal AV51PrcAcr;
 
@@ -271,19 +190,12 @@ namespace GeneXus.Programs
 
     protected decimal GXt_decimal1;
 
-    protected decimal s3797CROrc1TotD;
 
-    protected decimal s8956CROrc1TotT;
 
-    protected decimal s3790CROrc1TotP;
 
-    protected decimal s3789CROrc1TotC;
 
-    protected decimal s3793CROrc1Qtd;
 
-    protected decimal s5566CROrc1Tot_;
 
-    protected decimal s3926CROrc1VlrF;
 
     protected decimal Y3821CROrc2TotD;
 
@@ -303,9 +215,7 @@ namespace GeneXus.Programs
 
     protected decimal Z3818CROrc2OrgP;
 
-    protected string PreviousTooltip;
 
-    protected string PreviousBitmap;
 
     protected string AV60CfgAutPrg;
 
@@ -323,7 +233,6 @@ namespace GeneXus.Programs
 
     protected string A3788CROrc1Gar;
 
-    protected string A3805CROrc1CM1;
 
     protected string Z3803CROrc1Ven;
 
@@ -339,39 +248,25 @@ namespace GeneXus.Programs
 
     protected string Z3805CROrc1CM1;
 
-    protected string A3819CROrc2ProE;
 
-    protected string A3809CROrc2ProD;
 
-    protected string A3837CROrc2Ven;
 
-    protected string A3825CROrc2ProP;
 
-    protected string A7040CROrc2Tip1;
 
-    protected string Z3809CROrc2ProD;
 
-    protected string Z3837CROrc2Ven;
 
-    protected string Z3825CROrc2ProP;
 
-    protected string Z7040CROrc2Tip1;
 
-    protected string AV8CMEmpNomFa;
 
     protected string AV54Retornar;
 
-    protected string AV7UsuNom;
 
-    protected string sMode213;
 
-    protected string AV122Pgmname;
 
     protected string A692CMFilUsaTa;
 
     protected string scmdbuf;
 
-    protected string Gx_msg;
 
     protected string AV124Pgmdesc;
 
@@ -383,7 +278,6 @@ namespace GeneXus.Programs
 
     protected string[] AV22CMPrgCmp;
 
-    protected string AV111ContImpCozBal;
 
     protected string AV42SenMudPre;
 
@@ -391,29 +285,21 @@ namespace GeneXus.Programs
 
     protected string AV120Msg01;
 
-    protected string AV62UsuNomAux;
 
     protected string AV40CMUsuFun;
 
     protected string AV46TotOrc_TotPro;
 
-    protected string[] AV57V_Conteudo;
 
-    protected string AV58Programa;
 
-    protected string[] AV114Mensagens;
 
-    protected string AV113Impressora;
 
-    protected string[] AV49Programa_Autoridade;
 
-    protected string[] AV50V_Eventos;
 
     protected string Z692CMFilUsaTa;
 
     protected string Z9538CROrc1CliD;
 
-    protected string sMode212;
 
     protected string oldMode;
 
@@ -424,9 +310,7 @@ namespace GeneXus.Programs
     /// </summary>
     protected System.DateTime K3566CROrcDtaHo;
 
-    protected System.DateTime A3566CROrcDtaHo;
 
-    protected System.DateTime Z3566CROrcDtaHo;
 
     protected System.DateTime A3796CROrc1DtaV;
 
@@ -436,23 +320,16 @@ namespace GeneXus.Programs
 
     protected System.DateTime Z3973CROrc1Dta;
 
-    protected System.DateTime Gx_date;
 
     protected System.DateTime AV11Data;
 
     protected bool n9538CROrc1CliD;
 
-    protected bool n3818CROrc2OrgP;
 
-    protected bool n3819CROrc2ProE;
 
-    protected bool subSf1_mustRepaint;
 
-    protected bool returnInSub;
 
-    protected bool Gx_longc;
 
-    protected string A3783CROrc1Cli;
 
     protected string A3787CROrc1Obs;
 
@@ -460,7 +337,6 @@ namespace GeneXus.Programs
 
     protected string A3800CROrc1End;
 
-    protected string Z3783CROrc1Cli;
 
     protected string Z3787CROrc1Obs;
 
@@ -468,37 +344,21 @@ namespace GeneXus.Programs
 
     protected string Z3800CROrc1End;
 
-    protected string A7323CROrc2DesC;
 
-    protected string A6525CROrc2Obs2;
 
-    protected string A8442CROrc2Ser1;
 
-    protected string A8443CROrc2Ser2;
 
-    protected string A8444CROrc2Ser3;
 
-    protected string A8445CROrc2Ser4;
 
-    protected string A8446CROrc2Ser5;
 
-    protected string A8447CROrc2Ser6;
 
-    protected string Z7323CROrc2DesC;
 
-    protected string Z6525CROrc2Obs2;
 
-    protected string Z8442CROrc2Ser1;
 
-    protected string Z8443CROrc2Ser2;
 
-    protected string Z8444CROrc2Ser3;
 
-    protected string Z8445CROrc2Ser4;
 
-    protected string Z8446CROrc2Ser5;
 
-    protected string Z8447CROrc2Ser6;
 
     protected string AV125Logotipo_GXI;
 
@@ -509,19 +369,16 @@ namespace GeneXus.Programs
     /// </summary>
     protected GeneXus.Data.IGxDataStore dsFendaRa;
 
-    protected GeneXus.Data.IGxDataStore dsDefault;
 
     /// <summary>
     /// Every constructor assigns this field. The standalone constructor creates a new context, and
     /// the other two store the one they are given.
     /// </summary>
-    protected GeneXus.Application.IGxContext context;
 
     /// <summary>
     /// Set by every constructor. It is true only when the instance was created with its own
     /// context.
     /// </summary>
-    protected bool IsMain;
 
     protected short aP0_CMEmpCod;
 
@@ -539,9 +396,7 @@ namespace GeneXus.Programs
 
     protected com.genexus.ui.GXPanel GXPanel1;
 
-    protected GeneXus.Windows.GUIObjectDatetime edtCROrcDtaHo;
 
-    protected com.genexus.ui.GUIObjectString edtavCmempnomfa;
 
     protected com.genexus.ui.GUIObjectLong edtCROrc1CliC;
 
@@ -549,43 +404,29 @@ namespace GeneXus.Programs
 
     protected com.genexus.ui.GUIObjectString edtCROrc1Ven;
 
-    protected com.genexus.ui.GUIObjectString edtCROrc1CM1;
 
     protected com.genexus.ui.GUIObjectLong edtCROrc1Cod;
 
-    protected com.genexus.ui.GXSubfileTRN subSf1;
 
     protected com.genexus.ui.GUIObjectString chkavCfgautprg;
 
     protected com.genexus.ui.GUIObjectString cmbCMFilUsaTa;
 
-    protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1Qtd;
 
-    protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotP;
 
-    protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotT;
 
-    protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotD;
 
     protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1VlrA;
 
-    protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1VlrF;
 
-    protected com.genexus.ui.GUIObjectShort edtavEc;
 
-    protected com.genexus.ui.GUIObjectShort edtavFilcod;
 
-    protected com.genexus.ui.GUIObjectString edtavUsunom;
 
-    protected com.genexus.ui.GUIObjectShort edtavV1;
 
-    protected com.genexus.ui.GUIObjectString edtavPgmname;
 
-    protected GeneXus.Windows.GUIObjectDatetime edtavToday;
 
     protected com.genexus.uifactory.IGXButton bttBtn_cance1;
 
-    protected com.genexus.uifactory.IGXButton bttBtn_enter1;
 
     protected com.genexus.uifactory.IGXButton bttBtn_delete;
 
@@ -655,9 +496,7 @@ namespace GeneXus.Programs
 
     protected com.genexus.uifactory.IGXRectangle rctRectelement1;
 
-    protected subttcr19e__sf1 subttcr19e__sf1;
 
-    protected GeneXus.Data.NTier.IDataStoreProvider pr_default;
 
     /// <summary>
     /// Like the other array fields below, this has no initializer, so it holds null until some code
@@ -667,18 +506,13 @@ namespace GeneXus.Programs
 
     protected bool[] T007U2_n9538CROrc1CliD;
 
-    protected decimal[] T007U3_A3818CROrc2OrgP;
 
-    protected bool[] T007U3_n3818CROrc2OrgP;
 
-    protected string[] T007U3_A3819CROrc2ProE;
 
-    protected bool[] T007U3_n3819CROrc2ProE;
 
     /// <summary>
     /// Declared without an initializer, so it is null until assigned.
     /// </summary>
-    protected object[] args;
 
     protected decimal[] T007U8_A731CMEmpVlrMa;
 
@@ -912,63 +746,34 @@ namespace GeneXus.Programs
 
     protected short[] T007U22_A4022CROrc3Cod;
 
-    protected short[] T007U5_A26CMFilCod;
 
-    protected System.DateTime[] T007U5_A3566CROrcDtaHo;
 
-    protected short[] T007U5_A3827CROrc2Ite;
 
-    protected long[] T007U5_A3828CROrc2ProC;
 
-    protected decimal[] T007U5_A3974CROrc2QtdC;
 
-    protected decimal[] T007U5_A3811CROrc2PrcD;
 
-    protected decimal[] T007U5_A5615CROrc2PreT;
 
-    protected short[] T007U5_A3808CROrc2Aux;
 
-    protected string[] T007U5_A3809CROrc2ProD;
 
-    protected decimal[] T007U5_A3810CROrc2Qtd;
 
-    protected decimal[] T007U5_A3812CROrc2Pro1;
 
-    protected decimal[] T007U5_A3814CROrc2Pre1;
 
-    protected decimal[] T007U5_A3816CROrc2CusO;
 
-    protected decimal[] T007U5_A3817CROrc2PrcM;
 
-    protected decimal[] T007U5_A3820CROrc2VlrD;
 
-    protected string[] T007U5_A3837CROrc2Ven;
 
-    protected decimal[] T007U5_A3822CROrc2VlrC;
 
-    protected decimal[] T007U5_A3843CROrc2DscC;
 
-    protected string[] T007U5_A3825CROrc2ProP;
 
-    protected string[] T007U5_A7323CROrc2DesC;
 
-    protected string[] T007U5_A7040CROrc2Tip1;
 
-    protected string[] T007U5_A6525CROrc2Obs2;
 
-    protected string[] T007U5_A8442CROrc2Ser1;
 
-    protected string[] T007U5_A8443CROrc2Ser2;
 
-    protected string[] T007U5_A8444CROrc2Ser3;
 
-    protected string[] T007U5_A8445CROrc2Ser4;
 
-    protected string[] T007U5_A8446CROrc2Ser5;
 
-    protected string[] T007U5_A8447CROrc2Ser6;
 
-    protected short[] T007U5_A25CMEmpCod;
 
     protected short[] T007U24_A25CMEmpCod;
 
@@ -1062,63 +867,35 @@ namespace GeneXus.Programs
 
     protected long[] T007U4_A3828CROrc2ProC;
 
-    protected decimal[] T007U4_A3974CROrc2QtdC;
 
-    protected decimal[] T007U4_A3811CROrc2PrcD;
 
-    protected decimal[] T007U4_A5615CROrc2PreT;
 
-    protected short[] T007U4_A3808CROrc2Aux;
 
-    protected string[] T007U4_A3809CROrc2ProD;
 
-    protected decimal[] T007U4_A3810CROrc2Qtd;
 
-    protected decimal[] T007U4_A3812CROrc2Pro1;
 
-    protected decimal[] T007U4_A3814CROrc2Pre1;
 
-    protected decimal[] T007U4_A3816CROrc2CusO;
 
-    protected decimal[] T007U4_A3817CROrc2PrcM;
 
-    protected decimal[] T007U4_A3820CROrc2VlrD;
 
-    protected string[] T007U4_A3837CROrc2Ven;
 
-    protected decimal[] T007U4_A3822CROrc2VlrC;
 
-    protected decimal[] T007U4_A3843CROrc2DscC;
 
-    protected string[] T007U4_A3825CROrc2ProP;
 
-    protected string[] T007U4_A7323CROrc2DesC;
 
-    protected string[] T007U4_A7040CROrc2Tip1;
 
-    protected string[] T007U4_A6525CROrc2Obs2;
 
-    protected string[] T007U4_A8442CROrc2Ser1;
 
-    protected string[] T007U4_A8443CROrc2Ser2;
 
-    protected string[] T007U4_A8444CROrc2Ser3;
 
-    protected string[] T007U4_A8445CROrc2Ser4;
 
-    protected string[] T007U4_A8446CROrc2Ser5;
 
-    protected string[] T007U4_A8447CROrc2Ser6;
 
     protected short[] T007U4_A25CMEmpCod;
 
-    protected decimal[] T007U30_A3818CROrc2OrgP;
 
-    protected bool[] T007U30_n3818CROrc2OrgP;
 
-    protected string[] T007U30_A3819CROrc2ProE;
 
-    protected bool[] T007U30_n3819CROrc2ProE;
 
     protected short[] T007U31_A25CMEmpCod;
 
@@ -1152,9 +929,7 @@ namespace GeneXus.Programs
 
     protected System.DateTime[] T007U33_A3566CROrcDtaHo;
 
-    protected short[] T007U33_A3827CROrc2Ite;
 
-    protected long[] T007U33_A3828CROrc2ProC;
 
     /// <summary>
     /// Starts at 1, not at the language default of 0 like the other short fields. Code that relies
@@ -1170,7 +945,6 @@ namespace GeneXus.Programs
     /// <summary>
     /// This index starts at 1, so the first position it addresses is 1, not 0.
     /// </summary>
-    protected short nGXsfl_29_idx = 1;
 
     /// <summary>
     /// Standalone constructor. It builds its own context, loads the data stores into it and marks

@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
 				if ( ! subSf1.isLoading( ) )
 				{
 					((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2ProC(A3828CROrc2ProC);
-					subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+					subSf1.refreshLineValue(subSf1.getSelectedElement());
 					subSf1_mustRepaint = true;
 				}
 				edtavV1.setValue( (long)(AV86V1) );
@@ -92,19 +92,19 @@ namespace GeneXus.Programs {
 					if ( ! subSf1.isLoading( ) )
 					{
 						((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2ProC(A3828CROrc2ProC);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;
 					}
 					if ( ! subSf1.isLoading( ) )
 					{
 						((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2ProD(A3809CROrc2ProD);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;
 					}
 					if ( ! subSf1.isLoading( ) )
 					{
 						((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2PreT(A5615CROrc2PreT);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;
 					}
 					if ( subSf1_mustRepaint )
@@ -134,19 +134,19 @@ namespace GeneXus.Programs {
 						if ( ! subSf1.isLoading( ) )
 						{
 							((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2ProC(A3828CROrc2ProC);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;
 						}
 						if ( ! subSf1.isLoading( ) )
 						{
 							((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2PreT(A5615CROrc2PreT);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;
 						}
 						if ( ! subSf1.isLoading( ) )
 						{
 							((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2Qtd(A3810CROrc2Qtd);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;
 						}
 						if ( subSf1_mustRepaint )
@@ -168,13 +168,13 @@ namespace GeneXus.Programs {
 					if ( ! subSf1.isLoading( ) )
 					{
 						((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2PreT(A5615CROrc2PreT);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;
 					}
 					if ( ! subSf1.isLoading( ) )
 					{
 						((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2Pre1(A3814CROrc2Pre1);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;
 					}
 					if ( subSf1_mustRepaint )
@@ -216,19 +216,19 @@ namespace GeneXus.Programs {
 					if ( ! subSf1.isLoading( ) )
 					{
 						((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2ProC(A3828CROrc2ProC);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;
 					}
 					if ( ! subSf1.isLoading( ) )
 					{
 						((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2ProD(A3809CROrc2ProD);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;
 					}
 					if ( ! subSf1.isLoading( ) )
 					{
 						((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2PreT(A5615CROrc2PreT);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;
 					}
 					if ( subSf1_mustRepaint )
@@ -254,19 +254,19 @@ namespace GeneXus.Programs {
 						if ( ! subSf1.isLoading( ) )
 						{
 							((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2ProC(A3828CROrc2ProC);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;
 						}
 						if ( ! subSf1.isLoading( ) )
 						{
 							((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2PreT(A5615CROrc2PreT);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;
 						}
 						if ( ! subSf1.isLoading( ) )
 						{
 							((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2Qtd(A3810CROrc2Qtd);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;
 						}
 						if ( subSf1_mustRepaint )
@@ -290,13 +290,13 @@ namespace GeneXus.Programs {
 						if ( ! subSf1.isLoading( ) )
 						{
 							((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2PreT(A5615CROrc2PreT);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;
 						}
 						if ( ! subSf1.isLoading( ) )
 						{
 							((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2Pre1(A3814CROrc2Pre1);
-							subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+							subSf1.refreshLineValue(subSf1.getSelectedElement());
 							subSf1_mustRepaint = true;
 						}
 						if ( subSf1_mustRepaint )
@@ -359,7 +359,7 @@ namespace GeneXus.Programs {
 					if ( ! subSf1.isLoading( ) )
 					{
 						((subttcr19e1__sf1)(Object)(subSf1.getCurrentElement())).setCROrc2ProC(A3828CROrc2ProC);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;
 					}
 					if ( subSf1_mustRepaint )

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Programs;
-using GeneXus.Attributes;
 using GeneXus.Utils;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -1,21 +1,14 @@
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Data.ADO;
-using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs {
    public partial class ttcr19e1 : com.genexus.ui.GXTransaction

@@ -1,16 +1,11 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using System;
-using GeneXus.Programs.types;
 using System.Xml.Serialization;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.WebControls;
 using GeneXus.Programs;
-using GeneXus.Search;
-using GeneXus.Storage;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public partial class ttcr19e1 : com.genexus.ui.GXTransaction
 	{

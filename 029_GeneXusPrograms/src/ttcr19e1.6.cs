@@ -7,7 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Storage;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class ttcr19e1 : GXTransaction

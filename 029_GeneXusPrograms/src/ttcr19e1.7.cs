@@ -1,10 +1,7 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 using System;
 using System.Xml.Serialization;

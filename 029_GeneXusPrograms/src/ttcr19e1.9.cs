@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using AxWrapper;
 
 namespace GeneXus.Programs {
 	public partial class ttcr19e1 : com.genexus.ui.GXTransaction

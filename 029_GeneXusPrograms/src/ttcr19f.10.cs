@@ -1,8 +1,6 @@
 using System;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
-using com.genexus.webpanels;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 namespace GeneXus.Programs
@@ -95,12 +93,12 @@ namespace GeneXus.Programs
 				ReadRow7V213( ) ;
 				// Only rows that were loaded or edited are processed. Untouched blank grid rows
 				// are skipped.
-				if ( ((subttcr19f__sf1)subSf1).isLoaded() != 0 || ((subttcr19f__sf1)subSf1).isChanged() != 0 )
+				if ( subttcr19f__sf1.isLoaded() != 0 || subttcr19f__sf1.isChanged() != 0 )
 				{
 					standaloneNotModal7V213( ) ;
 					GetKey7V213( ) ;
 					// A row that was never loaded and is not marked deleted is a new line.
-					if ( ((subttcr19f__sf1)subSf1).isLoaded() == 0 && ((subttcr19f__sf1)subSf1).isDeleted() == 0 )
+					if ( subttcr19f__sf1.isLoaded() == 0 && subttcr19f__sf1.isDeleted() == 0 )
 					{
 						Gx_mode = "INS";
 						Insert7V213( ) ;
@@ -111,12 +109,12 @@ namespace GeneXus.Programs
 						{
 							// Delete and update act only on rows that still exist in the database
 							// (RcdFound213).
-							if ( ((subttcr19f__sf1)subSf1).isDeleted() != 0 && ((subttcr19f__sf1)subSf1).isLoaded() != 0 )
+							if ( subttcr19f__sf1.isDeleted() != 0 && subttcr19f__sf1.isLoaded() != 0 )
 							{
 								Gx_mode = "DLT";
 								Delete7V213( ) ;
 							}
-							else if ( ((subttcr19f__sf1)subSf1).isChanged() != 0 && ((subttcr19f__sf1)subSf1).isLoaded() != 0 )
+							else if ( subttcr19f__sf1.isChanged() != 0 && subttcr19f__sf1.isLoaded() != 0 )
 							{
 								Gx_mode = "UPD";
 								// The X-values hold the line totals as last loaded. They are
@@ -141,7 +139,7 @@ namespace GeneXus.Programs
 						{
 							// The row was loaded but is no longer in the database and is not
 							// marked deleted, so it was removed elsewhere. The save stops here.
-							if ( ((subttcr19f__sf1)subSf1).isDeleted() == 0 )
+							if ( subttcr19f__sf1.isDeleted() == 0 )
 							{
 								pushError(context.GetMessage( "GXM_recdeleted", new object[] {}));
 								AnyError = 1;
@@ -438,8 +436,8 @@ namespace GeneXus.Programs
 
 		protected void standaloneNotModal7V213( )
 		{
-			((subttcr19f__sf1)subSf1).getColumn(8).setEnabled(0);
-			((subttcr19f__sf1)subSf1).getColumn(12).setEnabled(0);
+			((GXSubfileBase)subSf1).getColumn(8).setEnabled(0);
+			((GXSubfileBase)subSf1).getColumn(12).setEnabled(0);
 		}
 
 		protected void standaloneModal7V213( )
@@ -463,7 +461,7 @@ namespace GeneXus.Programs
 			// In delete mode the whole grid is disabled.
 			if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
 			{
-				((subttcr19f__sf1)subSf1).setEnabled(0);
+				((GXSubfileBase)subSf1).setEnabled(0);
 			}
 		}
 

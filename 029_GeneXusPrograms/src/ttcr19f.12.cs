@@ -1,7 +1,5 @@
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using System;
 using GeneXus.Data;
 namespace GeneXus.Programs

@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcr19f : GXTransaction {

@@ -3,7 +3,6 @@ using GeneXus.Utils;
 using GeneXus.Application;
 using GeneXus.Data;
 using System.Web;
-using GeneXus.Mail;
 using System.Web.Security;
 using com.genexus;
 using com.genexus.ui;

@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Metadata;
-   using GeneXus.Db;
    using GeneXus.Utils;
    using System;
    using GeneXus.Data.NTier;

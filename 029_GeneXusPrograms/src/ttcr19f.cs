@@ -167,7 +167,6 @@ namespace GeneXus.Programs {
 			edtCROrc1Cod.setValue( A3795CROrc1Cod );
 		}
 
-		protected short IsConfirmed ;
 		protected short IsModified ;
 		protected short nKeyPressed ;
 		/// <summary>
@@ -211,8 +210,6 @@ namespace GeneXus.Programs {
 		protected short hasData ;
 		protected short RcdFound213 ;
 		protected short Z3827CROrc2Ite ;
-		protected int trnEnded ;
-		protected int lastAnyError ;
 		protected int GX_I ;
 		protected int gxdynajaxindex ;
 		protected long A3795CROrc1Cod ;
@@ -348,7 +345,6 @@ namespace GeneXus.Programs {
 		protected String AV40CRCliDes ;
 		protected String AV7UsuNom ;
 		protected String scmdbuf ;
-		protected String sMode213 ;
 		protected String AV72Pgmname ;
 		protected String AV26PreVisPrz ;
 		protected String A692CMFilUsaTa ;
@@ -411,7 +407,6 @@ namespace GeneXus.Programs {
 		protected GeneXus.Utils.GxStringCollection gxdynajaxctrldescr ;
 		protected GeneXus.Data.IGxDataStore dsFendaRa ;
 		protected GeneXus.Data.IGxDataStore dsDefault ;
-		protected GeneXus.Application.IGxContext context ;
 		protected bool IsMain ;
 		protected short aP0_CMEmpCod ;
 		protected short aP1_CMFilCod ;
@@ -424,47 +419,6 @@ namespace GeneXus.Programs {
 		protected String aP8_Gx_mode ;
 		protected String aP9_UsuNom ;
 		protected com.genexus.ui.GXPanel GXPanel1 ;
-		protected GeneXus.Windows.GUIObjectDatetime edtCROrcDtaHo ;
-		protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
-		protected com.genexus.ui.GUIObjectLong edtCROrc1CliC ;
-		protected com.genexus.ui.GUIObjectString edtCROrc1Cli ;
-		protected com.genexus.ui.GUIObjectString edtCROrc1Tel ;
-		protected com.genexus.ui.GUIObjectLong edtCROrc1Cod ;
-		protected com.genexus.ui.GUIObjectString dynCROrc1Sts ;
-		protected com.genexus.ui.GUIObjectString edtCROrc1Tec ;
-		protected com.genexus.ui.GUIObjectString cmbCROrc1Gar ;
-		protected com.genexus.ui.GUIObjectString edtCROrc1Cel ;
-		protected com.genexus.ui.GUIObjectString chkavPrevisprz ;
-		protected com.genexus.ui.GUIObjectLong edtCROrc1AutC ;
-		protected com.genexus.ui.GUIObjectShort cmbavPretab ;
-		protected com.genexus.ui.GUIObjectString edtCROrc1AutD ;
-		protected com.genexus.ui.GXSubfileTRN subSf1 ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotP ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1VlrL ;
-		protected com.genexus.ui.GUIObjectString cmbCMFilUsaTa ;
-		protected GeneXus.Windows.GUIObjectDatetime edtavCrmovdta ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtavCrmov4vlratovda ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1Mrg1 ;
-		protected com.genexus.ui.GUIObjectShort edtavEc ;
-		protected com.genexus.ui.GUIObjectShort edtavFilcod ;
-		protected com.genexus.ui.GUIObjectString edtavUsunom ;
-		protected com.genexus.ui.GUIObjectShort edtavV1 ;
-		protected com.genexus.ui.GUIObjectString edtavPgmname ;
-		protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
-		protected com.genexus.uifactory.IGXButton bttBtn_cance1 ;
-		protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;
-		protected com.genexus.uifactory.IGXButton bttBtn_delete ;
-		protected com.genexus.uifactory.IGXButton bttBtn_help1 ;
-		protected com.genexus.uifactory.IGXButton bttButtonelement5 ;
-		protected com.genexus.uifactory.IGXButton bttButtonelement7 ;
-		protected com.genexus.uifactory.IGXButton bttButtonelement6 ;
-		protected com.genexus.uifactory.IGXButton bttButtonelement9 ;
-		protected com.genexus.uifactory.IGXButton bttButtonelement10 ;
-		protected com.genexus.uifactory.IGXButton bttButtonelement8 ;
-		protected com.genexus.uifactory.IGXButton bttButtonelement4 ;
-		protected com.genexus.uifactory.IGXButton bttButtonelement3 ;
-		protected com.genexus.uifactory.IGXButton bttButtonelement2 ;
-		protected com.genexus.uifactory.IGXButton bttButtonelement1 ;
 		protected com.genexus.uifactory.IGXImage imgavLogotipo ;
 		protected com.genexus.uifactory.ILabel lblLabelelement7 ;
 		protected com.genexus.uifactory.ILabel lblC11 ;
@@ -494,9 +448,6 @@ namespace GeneXus.Programs {
 		/// types match the A fields they fill, for example long for codes and decimal for amounts,
 		/// and changing one side without the other breaks the copy.
 		/// </summary>
-		protected GeneXus.Data.NTier.IDataStoreProvider pr_default ;
-		protected String[] T007V2_A2881CRVenNom ;
-		protected subttcr19f__sf1 subttcr19f__sf1 ;
 		protected Object[] args ;
 		/// <summary>
 		/// Some of these buffers pair each value with a bool array, in the same way the n-prefixed

@@ -8,7 +8,6 @@ namespace GeneXus.Programs {
    using System.Web.SessionState;
    using System.Data.SqlClient;
    using GeneXus.Data;
-   using com.genexus.db.driver;
    public partial class ttcr19f1 : com.genexus.ui.GXTransaction
    {
       /// <summary>

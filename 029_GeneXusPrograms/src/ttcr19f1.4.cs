@@ -1,18 +1,11 @@
 using System;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.XML.Atom;
-using GeneXus.XML.Xsd;
-using java.sql;
 using java.util;
 namespace GeneXus.Programs
 {

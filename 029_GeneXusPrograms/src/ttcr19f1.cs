@@ -5,7 +5,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;

@@ -9,12 +9,8 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Metadata;
    using GeneXus.Utils;
-   using GeneXus.Webpanels;
-   using Microsoft.Web.Services3;
    using GeneXus.Http;
-   using GeneXus.Http.Server;
    using GeneXus.Http.Client;
-   using GeneXus.Http.Util;
 
    public partial class ttcr19f1 : com.genexus.ui.GXTransaction
    {

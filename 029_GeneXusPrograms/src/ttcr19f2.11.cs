@@ -4,15 +4,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Transactions;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using com.genexus.reports;
 using com.genexus;
-using com.genexus.db.@driver;
 using com.genexus.ui;
-using com.genexus.util;
 
 namespace GeneXus.Programs
 {

@@ -7,10 +7,8 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using System.Xml.Serialization;
 using com.genexus.ui;
 

@@ -1,12 +1,9 @@
 using System;
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19f2 : com.genexus.ui.GXTransaction

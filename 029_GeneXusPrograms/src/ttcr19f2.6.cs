@@ -1,25 +1,12 @@
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Graphics;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Controls;
-using GeneXus.Web.Grid;
-using GeneXus.Web.Security;
-using GeneXus.WebControls;
-using GeneXus.WebControls.Html;
-using GeneXus.WebControls.Themes;
 namespace GeneXus.Programs {
    public partial class ttcr19f2 : com.genexus.ui.GXTransaction
    {

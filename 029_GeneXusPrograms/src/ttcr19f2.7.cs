@@ -1,11 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Xml;
-using GeneXus.Db;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.GXA;
 namespace GeneXus.Programs {
    public partial class ttcr19f2 : GXTransaction
    {

@@ -4,24 +4,16 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Images.Anthem;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
-using GeneXus.Reports;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Storage;
-using GeneXus.WebControls;
 using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.SessionState;
 using System.Web;
 using System.Security;
 using System.Web.Services.Protocols;
-using com.genexus.distributed;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19f2 : com.genexus.ui.GXTransaction

@@ -1,19 +1,13 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using System;
 using System.Runtime.CompilerServices;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.WebControls;
-using GeneXus.Xml;
-using GeneXus.Search;
-using GeneXus.WebServices;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Storage;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19f2 : com.genexus.ui.GXTransaction

@@ -1,5 +1,3 @@
-using GeneXus.Encryption;
-using GeneXus.Resources;
 using com.genexus.ui;
 using com.genexus.uifactory;
 

@@ -4,14 +4,9 @@ using System.Drawing.Printing;
 using Object = System.Object;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Printer;
-using com.genexus.reports;
 using com.genexus.ui;
-using com.genexus.win;
 using com.genexus.uifactory;
-using com.genexus.UI.viewcontrols;
 
 namespace GeneXus.Programs {
    public partial class ttcr19f4 : GXTransaction

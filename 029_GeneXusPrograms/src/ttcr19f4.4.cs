@@ -1,23 +1,11 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.WebControls;
-using GeneXus.Workers;
-using GeneXus.WebServer;
 using GeneXus.XML;
-using GeneXus.Xml;
 using System;
 using System.Web.Services.Protocols;
 namespace GeneXus.Programs {

@@ -2,13 +2,10 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Xml.Serialization;
 using com.genexus.ui;
-using com.genexus.reports;
 using System.Windows.Forms;
 namespace GeneXus.Programs
 {

@@ -5,7 +5,6 @@ namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Application;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using GeneXus.Data.NTier;
    using com.genexus;
 	
@@ -14,7 +13,7 @@ namespace GeneXus.Programs {
 	/// current values, Z-prefixed fields the values last read, and K-prefixed fields a saved copy
 	/// of the key.
 	/// </summary>
-	public class ttcr19f4 : com.genexus.ui.GXTransaction
+	public partial class ttcr19f4 : com.genexus.ui.GXTransaction
 	{
 		/// <summary>
 		/// Top-level entry point. It builds its own context and loads every data store itself, so

@@ -1,5 +1,4 @@
 using System;
-using com.genexus.reports;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;

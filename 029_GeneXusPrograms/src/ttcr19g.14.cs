@@ -1,8 +1,6 @@
 using System;
 using System.Drawing.Printing;
-using com.genexus.reports;
 using com.genexus.ui;
-using GeneXus.DataAccess;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Storage;
 
 namespace GeneXus.Programs {
    public partial class ttcr19g : com.genexus.ui.GXTransaction

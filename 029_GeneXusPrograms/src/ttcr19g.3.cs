@@ -4,11 +4,8 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.util;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using Model;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19g : GXTransaction

@@ -1,12 +1,11 @@
-using java.sql;
+using System;
 using GeneXus.Application;
+using com.genexus.ui;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using System.Data.SqlClient;
-using Model;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using System.Web.SessionState;
 using System.Web.UI;

@@ -1,23 +1,15 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Secure;
-using GeneXus.Services;
-using GeneXus.Mail;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class ttcr19g : com.genexus.ui.GXTransaction
    {

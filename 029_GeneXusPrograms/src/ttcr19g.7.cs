@@ -5,20 +5,13 @@ namespace GeneXus.Programs
    using System.Xml.Serialization;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.Mail;
    using GeneXus.Procedure;
-   using GeneXus.Reorg;
-   using GeneXus.Resources;
    using GeneXus.Utils;
-   using GeneXus.Web.Security;
    using GeneXus.XML;
-   using GeneXus.XMI;
-   using GeneXus.GXThreads;
    using System.Web;
    using System.Security.Principal;
    using com.genexus;
    using com.genexus.ui;
-   using GeneXus.WebControls;
    using GeneXus.Metadata;
    using GeneXus.Windows;
    public partial class ttcr19g : GXTransaction

@@ -1,15 +1,9 @@
 using System;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using Artech.CrossPlatform.Communication.Threading;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using com.genexus.ui;

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
@@ -8,8 +7,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using System.Data.SqlClient;
-using GeneXus.Search;
-using GeneXus.WebControls;
 using System.Xml.Serialization;
 using com.genexus.ui;
 

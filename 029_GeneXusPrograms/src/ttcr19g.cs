@@ -15,7 +15,6 @@ namespace GeneXus.Programs {
       /// These flags hold the form's confirm and modified state and the last key pressed. They are
       /// plain shorts, so any nonzero value counts as set.
       /// </summary>
-      protected short IsConfirmed ;
       protected short IsModified ;
       protected short nKeyPressed ;
       /// <summary>
@@ -75,8 +74,6 @@ namespace GeneXus.Programs {
       /// trnEnded and lastAnyError are int, not short, so they are set and tested apart from the
       /// short flags above.
       /// </summary>
-      protected int trnEnded ;
-      protected int lastAnyError ;
       protected int GX_I ;
       protected int gxdynajaxindex ;
       /// <summary>
@@ -252,8 +249,6 @@ namespace GeneXus.Programs {
       protected string AV94PrmTotOrc_TotPro ;
       protected string AV95Salvar ;
       protected string AV7UsuNom ;
-      protected string sMode213 ;
-      protected string AV54Usar_Altura ;
       protected string AV107Pgmname ;
       protected string scmdbuf ;
       protected string AV69SempreDscZero ;
@@ -343,7 +338,6 @@ namespace GeneXus.Programs {
       /// </summary>
       protected IGxDataStore dsFendaRa ;
       protected IGxDataStore dsDefault ;
-      protected IGxContext context ;
       protected bool IsMain ;
       /// <summary>
       /// aP-prefixed fields mirror the fifteen call parameters in order, from aP0 to aP14. A change
@@ -368,56 +362,6 @@ namespace GeneXus.Programs {
       protected string aP13_Salvar ;
       protected string aP14_UsuNom ;
       protected GXPanel GXPanel1 ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCROrcDtaHo ;
-      protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
-      protected com.genexus.ui.GUIObjectLong edtCROrc1CliC ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Cli ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Tel ;
-      protected com.genexus.ui.GUIObjectLong edtCROrc1Cod ;
-      protected com.genexus.ui.GUIObjectString dynCROrc1Sts ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Tec ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Ven ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Obs ;
-      protected com.genexus.ui.GUIObjectLong edtavCrorc1clicod ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Cha1 ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Cha2 ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Plc ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Vei ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Cha3 ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Mot ;
-      protected GXSubfileTRN subSf1 ;
-      protected com.genexus.ui.GUIObjectString edtavCrorc2descompro ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotA ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotL ;
-      protected com.genexus.ui.GUIObjectString edtavCrorc2obs1 ;
-      protected com.genexus.ui.GUIObjectString edtavCrorc2obs2 ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotP ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotC ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1VlrL ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1Mrg1 ;
-      protected com.genexus.ui.GUIObjectShort edtavEc ;
-      protected com.genexus.ui.GUIObjectShort edtavFilcod ;
-      protected com.genexus.ui.GUIObjectString edtavUsunom ;
-      protected com.genexus.ui.GUIObjectShort edtavV1 ;
-      protected com.genexus.ui.GUIObjectString edtavPgmname ;
-      protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
-      protected com.genexus.uifactory.IGXButton bttBtn_cance1 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_delete ;
-      protected com.genexus.uifactory.IGXButton bttBtn_help1 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement5 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement10 ;
-      protected com.genexus.uifactory.IGXButton bttButtoncontrol1 ;
-      protected com.genexus.uifactory.IGXButton bttButtoncontrol2 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement7 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement8 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement11 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement9 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement6 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement4 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement3 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement2 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement1 ;
       protected com.genexus.uifactory.IGXImage imgavLogotipo ;
       protected com.genexus.uifactory.ILabel lblLabelelement7 ;
       protected com.genexus.uifactory.ILabel lblC11 ;
@@ -459,7 +403,6 @@ namespace GeneXus.Programs {
       /// The grid helper field carries the same name as its type. Inside this class that name
       /// refers to the field, and the type needs qualifying.
       /// </summary>
-      protected subttcr19g__sf1 subttcr19g__sf1 ;
       protected IDataStoreProvider pr_default ;
       /// <summary>
       /// T007X arrays are output buffers filled by numbered data statements. Each array receives

@@ -5,12 +5,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Metadata;
 using com.genexus.ui;
 namespace GeneXus.Programs

@@ -442,7 +442,7 @@ namespace GeneXus.Programs
       {
          subttcr19g1__sf1 = (subttcr19g1__sf1) ((GXSubfileBase)subSf1).getElementAt(nGXsfl_68_idx);
          subfileToVariables68( ) ;
-         nGXsfl_68_idx = (int)(nGXsfl_68_idx+1);
+         nGXsfl_68_idx = (short)(nGXsfl_68_idx+1);
       }
 
       protected void CONFIRM_BN0( )

@@ -6,11 +6,8 @@ using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using com.genexus.db.web;
 using com.genexus.ui;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using System.Web.Security;
 namespace GeneXus.Programs
 {

@@ -1,7 +1,5 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
@@ -10,7 +8,6 @@ using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Deploy.AzureCloudStorage;
 using System.Data.SqlClient;
 using com.genexus.ui;
 namespace GeneXus.Programs {

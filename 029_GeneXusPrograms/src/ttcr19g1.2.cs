@@ -1,5 +1,3 @@
-using ldio = java.io;
-using java.sql;
 
 namespace GeneXus.Programs
 {

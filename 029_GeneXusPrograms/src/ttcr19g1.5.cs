@@ -1,7 +1,8 @@
 using GeneXus.Application;
 using GeneXus.Utils;
+using com.genexus;
+using com.genexus.ui;
 using GeneXus.Data;
-using GeneXus.Search;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using System;
@@ -15,17 +16,17 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void subfileToVariables68( )
 		{
-			A3827CROrc2Ite = (long)(this.subttcr19g1__sf1.getCROrc2Ite());
+			A3827CROrc2Ite = (short)(this.subttcr19g1__sf1.getCROrc2Ite());
 			A3828CROrc2ProC = (long)(this.subttcr19g1__sf1.getCROrc2ProC());
 			A3808CROrc2Aux = this.subttcr19g1__sf1.getCROrc2Aux();
 			A3809CROrc2ProD = this.subttcr19g1__sf1.getCROrc2ProD();
 			A3810CROrc2Qtd = (decimal)(this.subttcr19g1__sf1.getCROrc2Qtd());
 			A3812CROrc2Pro1 = (decimal)(this.subttcr19g1__sf1.getCROrc2Pro1());
 			A3813CROrc2TotC = (decimal)(this.subttcr19g1__sf1.getCROrc2TotC());
-			A3849CROrc2Sil1 = (decimal)(this.subttcr19g1__sf1.getCROrc2Sil1());
-			A3851CROrc2Sil2 = (decimal)(this.subttcr19g1__sf1.getCROrc2Sil2());
-			A3853CROrc2Sil3 = (decimal)(this.subttcr19g1__sf1.getCROrc2Sil3());
-			A3855CROrc2Sil4 = (decimal)(this.subttcr19g1__sf1.getCROrc2Sil4());
+			A3849CROrc2Sil1 = (this.subttcr19g1__sf1.getCROrc2Sil1());
+			A3851CROrc2Sil2 = (this.subttcr19g1__sf1.getCROrc2Sil2());
+			A3853CROrc2Sil3 = (this.subttcr19g1__sf1.getCROrc2Sil3());
+			A3855CROrc2Sil4 = (this.subttcr19g1__sf1.getCROrc2Sil4());
 			A3844CROrc2Obs1 = this.subttcr19g1__sf1.getCROrc2Obs1();
 			A6525CROrc2Obs2 = this.subttcr19g1__sf1.getCROrc2Obs2();
 			A3814CROrc2Pre1 = (decimal)(this.subttcr19g1__sf1.getCROrc2Pre1());
@@ -66,10 +67,10 @@ namespace GeneXus.Programs
 			Z3817CROrc2PrcM = (decimal)(this.subttcr19g1__sf1.getZCROrc2PrcM());
 			Z5615CROrc2PreT = (decimal)(this.subttcr19g1__sf1.getZCROrc2PreT());
 			Z6001CROrc2VlrT = (decimal)(this.subttcr19g1__sf1.getZCROrc2VlrT());
-			Z3849CROrc2Sil1 = (decimal)(this.subttcr19g1__sf1.getZCROrc2Sil1());
-			Z3851CROrc2Sil2 = (decimal)(this.subttcr19g1__sf1.getZCROrc2Sil2());
-			Z3853CROrc2Sil3 = (decimal)(this.subttcr19g1__sf1.getZCROrc2Sil3());
-			Z3855CROrc2Sil4 = (decimal)(this.subttcr19g1__sf1.getZCROrc2Sil4());
+			Z3849CROrc2Sil1 = (this.subttcr19g1__sf1.getZCROrc2Sil1());
+			Z3851CROrc2Sil2 = (this.subttcr19g1__sf1.getZCROrc2Sil2());
+			Z3853CROrc2Sil3 = (this.subttcr19g1__sf1.getZCROrc2Sil3());
+			Z3855CROrc2Sil4 = (this.subttcr19g1__sf1.getZCROrc2Sil4());
 			Z7323CROrc2DesC = this.subttcr19g1__sf1.getZCROrc2DesC();
 			Z3844CROrc2Obs1 = this.subttcr19g1__sf1.getZCROrc2Obs1();
 			Z6525CROrc2Obs2 = this.subttcr19g1__sf1.getZCROrc2Obs2();
@@ -137,7 +138,7 @@ namespace GeneXus.Programs
 			edtavV1.setValue( (long)(AV16V1) );
 			AV9Ec = (short)(edtavEc.getValue());
 			edtavEc.setValue( (long)(AV9Ec) );
-			AV10FilCod = (long)(edtavFilcod.getValue());
+			AV10FilCod = (short)(edtavFilcod.getValue());
 			edtavFilcod.setValue( (long)(AV10FilCod) );
 			AV101Pgmname = edtavPgmname.getValue();
 			edtavPgmname.setValue( AV101Pgmname );
@@ -171,9 +172,9 @@ namespace GeneXus.Programs
 			edtCROrc1Cod.setValue( A3795CROrc1Cod );
 			AV60CROrc1Tel1 = edtavCrorc1tel1.getValue();
 			edtavCrorc1tel1.setValue( AV60CROrc1Tel1 );
-			A5997CROrc1StsP = (int)(cmbCROrc1StsP.getValue());
+			A5997CROrc1StsP = (cmbCROrc1StsP.getValue());
 			cmbCROrc1StsP.setValue( A5997CROrc1StsP );
-			A3794CROrc1Sts = (int)(dynCROrc1Sts.getValue());
+			A3794CROrc1Sts = (dynCROrc1Sts.getValue());
 			dynCROrc1Sts.setValue( A3794CROrc1Sts );
 			AV31CROrc1Cod = (long)(edtavCrorc1cod.getValue());
 			edtavCrorc1cod.setValue( AV31CROrc1Cod );

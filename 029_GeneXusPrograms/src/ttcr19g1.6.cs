@@ -2,7 +2,6 @@ using System;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Programs;
  

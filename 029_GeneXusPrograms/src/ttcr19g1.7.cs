@@ -1,11 +1,9 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Gx;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs

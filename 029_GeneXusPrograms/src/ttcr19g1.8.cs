@@ -1,26 +1,16 @@
 using System;
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using System.Data.Common;
 using com.genexus;
-using com.genexus.reports;
 using com.genexus.ui;
-using java.text;
-using com.genexus.webpanels;
-using com.genexus.search;
 namespace GeneXus.Programs {
    public partial class ttcr19g1 : GXTransaction
    {

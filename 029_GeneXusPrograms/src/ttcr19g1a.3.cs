@@ -6,7 +6,6 @@ using GeneXus.Windows;
 using System.Windows.Forms;
 using com.genexus.uifactory;
 using com.genexus.ui;
-using com.genexus.ui.controls;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

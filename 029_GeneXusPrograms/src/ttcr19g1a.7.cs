@@ -2,11 +2,9 @@ using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.XML;
 using com.genexus;
 

@@ -1,12 +1,10 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
 using System.Drawing.Imaging;
-using com.genexus.reports;
 using com.genexus.ui;
 using GeneXus.Programs;
 namespace GeneXus.Programs

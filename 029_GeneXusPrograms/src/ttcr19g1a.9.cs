@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Application.Management;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 namespace GeneXus.Programs {
 	public partial class ttcr19g1a : com.genexus.ui.GXTransaction {
 		/// <summary>

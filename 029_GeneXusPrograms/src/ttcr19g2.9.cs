@@ -2,7 +2,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Windows.Forms;
 using GeneXus.Metadata;
 using System;
 using System.Xml.Serialization;

@@ -3,7 +3,6 @@ using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 using GeneXus.Data;

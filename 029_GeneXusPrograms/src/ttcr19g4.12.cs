@@ -1,10 +1,8 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using System;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Programs;
 using com.genexus.ui;
 namespace GeneXus.Programs

@@ -1,16 +1,13 @@
 using System;
 using GeneXus.Configuration;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
 	public partial class ttcr19g4 : com.genexus.ui.GXTransaction

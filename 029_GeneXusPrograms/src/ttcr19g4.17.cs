@@ -9,15 +9,9 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Encryption;
-using GeneXus.Reorg;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using System.Web;
 using System.Web.UI;
 namespace GeneXus.Programs {

@@ -3,9 +3,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
-using GeneXus.Mail;
 using com.genexus.ui;
 using System;
 namespace GeneXus.Programs {
@@ -15,7 +13,7 @@ namespace GeneXus.Programs {
    /// given an empty value below has a Z counterpart given the same value, so a new field needs
    /// both.
    /// </summary>
-   public class ttcr19g4 : GXTransaction
+   public partial class ttcr19g4 : GXTransaction
    {
       /// <summary>
       /// Gives every field and result buffer a non-null starting value before the data store is

@@ -1,5 +1,4 @@
 using System.Data.OleDb;
-using com.genexus.db;
 
 namespace GeneXus.Programs {
 	public partial class ttcr19g4 : com.genexus.ui.GXTransaction

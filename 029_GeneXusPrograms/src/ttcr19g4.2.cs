@@ -476,7 +476,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected short geteqAfterKey = 1 ;
       protected short geteqAfterKey213 = 1 ;
-      protected short nGXsfl_29_idx = 1 ;
+      protected int nGXsfl_29_idx = 1 ;
    }
 
 }

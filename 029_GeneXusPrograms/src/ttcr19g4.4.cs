@@ -1,9 +1,6 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
 using com.genexus.ui;
 namespace GeneXus.Programs {
     public partial class ttcr19g4 : GXTransaction

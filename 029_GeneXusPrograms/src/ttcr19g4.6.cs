@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Web.Security;
 using GeneXus.Programs;
 using com.genexus;
 using com.genexus.ui;
@@ -17,20 +16,16 @@ namespace GeneXus.Programs
    /// current value; its O counterpart holds the value last committed, so header totals are moved
    /// by the line's difference rather than summed again.
    /// </summary>
-   public class ttcr19g4 : GXTransaction
+   public partial class ttcr19g4 : GXTransaction
    {
       protected short A3801CROrc1Ite ;
       protected short O3801CROrc1Ite ;
       protected short A25CMEmpCod ;
       protected short A26CMFilCod ;
-      protected short AV46Ec ;
-      protected short AV49FilCod ;
       protected short Gx_BScreen ;
       protected long A3828CROrc2ProC ;
       protected decimal O3790CROrc1TotP ;
-      protected decimal A3790CROrc1TotP ;
       protected decimal O3789CROrc1TotC ;
-      protected decimal A3789CROrc1TotC ;
       protected decimal O3793CROrc1Qtd ;
       protected decimal A3793CROrc1Qtd ;
       protected decimal A3812CROrc2Pro1 ;
@@ -51,8 +46,6 @@ namespace GeneXus.Programs
       protected decimal O3815CROrc2TotP ;
       protected decimal O3813CROrc2TotC ;
       protected decimal O3810CROrc2Qtd ;
-      protected decimal A3807CROrc1Mrg1 ;
-      protected decimal A3806CROrc1VlrL ;
       protected decimal A7598CROrc1TtCu ;
       protected decimal O3806CROrc1VlrL ;
       protected decimal O3807CROrc1Mrg1 ;
@@ -67,14 +60,6 @@ namespace GeneXus.Programs
       protected bool n3819CROrc2ProE ;
       protected bool subSf1_mustRepaint ;
       protected GeneXus.Application.IGxContext context ;
-      protected GXSubfileTRN subSf1 ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotP ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotC ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1VlrL ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1Mrg1 ;
-      protected GUIObjectShort edtavEc ;
-      protected GUIObjectShort edtavFilcod ;
-      protected subttcr19g4__sf1 subttcr19g4__sf1 ;
       protected IDataStoreProvider pr_default ;
       protected decimal[] T00GT2_A3818CROrc2OrgP ;
       protected bool[] T00GT2_n3818CROrc2OrgP ;

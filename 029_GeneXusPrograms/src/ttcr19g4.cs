@@ -13,40 +13,10 @@ namespace GeneXus.Programs {
       protected short IsModified ;
       protected short nKeyPressed ;
       protected com.genexus.ui.GXPanel GXPanel1 ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCROrcDtaHo ;
-      protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
-      protected com.genexus.ui.GUIObjectLong edtCROrc1CliC ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Cli ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Tel ;
-      protected com.genexus.ui.GUIObjectLong edtCROrc1Cod ;
-      protected com.genexus.ui.GUIObjectString dynCROrc1Sts ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Tec ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Ven ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Obs ;
-      protected com.genexus.ui.GUIObjectLong edtavCrorc1clicod ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Cha1 ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Cha2 ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Plc ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Vei ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Cha3 ;
-      protected com.genexus.ui.GUIObjectString edtCROrc1Mot ;
       /// <summary>
       /// The product-line grid. Its rows map onto the line-level fields declared further down,
       /// which carry the CROrc2 part of their names.
       /// </summary>
-      protected com.genexus.ui.GXSubfileTRN subSf1 ;
-      protected com.genexus.ui.GUIObjectString edtavCrorc2descompro ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotP ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1TotC ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1VlrL ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCROrc1Mrg1 ;
-      protected subttcr19g4__sf1 subttcr19g4__sf1 ;
-      protected com.genexus.ui.GUIObjectShort edtavEc ;
-      protected com.genexus.ui.GUIObjectShort edtavFilcod ;
-      protected com.genexus.ui.GUIObjectString edtavUsunom ;
-      protected com.genexus.ui.GUIObjectShort edtavV1 ;
-      protected com.genexus.ui.GUIObjectString edtavPgmname ;
-      protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
       protected com.genexus.uifactory.IGXButton bttBtn_cance1 ;
       protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;
       protected com.genexus.uifactory.IGXButton bttBtn_delete ;
@@ -60,12 +30,8 @@ namespace GeneXus.Programs {
       protected com.genexus.uifactory.IGXButton bttButtonelement11 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement9 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement6 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement4 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement3 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement2 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement1 ;
       protected com.genexus.uifactory.IGXImage imgavLogotipo ;
-      protected short Gx_BScreen ;
       protected com.genexus.uifactory.ILabel lblLabelelement7 ;
       protected com.genexus.uifactory.ILabel lblC11 ;
       protected com.genexus.uifactory.ILabel lblC02a1 ;
@@ -103,8 +69,6 @@ namespace GeneXus.Programs {
       /// The AV-prefixed fields hold screen and working variables. The A-prefixed fields hold the
       /// values of the record currently loaded, and the two sets are kept apart.
       /// </summary>
-      protected short AV46Ec ;
-      protected short AV49FilCod ;
       protected short AV23Cont ;
       protected int GX_I ;
       protected int gxdynajaxindex ;
@@ -112,49 +76,29 @@ namespace GeneXus.Programs {
       protected int lastAnyError ;
       protected short AV37CROrc2IteAux ;
       protected long AV40CROrc2ProCodAux ;
-      protected short A25CMEmpCod ;
-      protected short A26CMFilCod ;
       /// <summary>
       /// Quote code of the current header. The i-prefixed twin below is a separate field, so
       /// changing one does not change the other.
       /// </summary>
-      protected long A3795CROrc1Cod ;
       protected long i3795CROrc1Cod ;
-      protected short AV74V1 ;
       protected short AV19CMFilProModTel ;
       protected short AV76VisInv ;
       protected short AV80CROrc2Ite ;
       protected short GXt_int3 ;
       protected short AV47Evento_Retorno ;
-      protected long A3785CROrc1CliC ;
       protected long i3785CROrc1CliC ;
-      protected long AV33CROrc1CliCod ;
-      protected string A3975CROrc1Tel ;
       protected string A3976CROrc1Set ;
-      protected string A3794CROrc1Sts ;
-      protected string A3803CROrc1Ven ;
-      protected string A3799CROrc1Tec ;
       protected decimal A3791CROrc1IndA ;
       protected decimal A3786CROrc1CotD ;
       protected decimal A3792CROrc1PrcM ;
-      protected string A3787CROrc1Obs ;
-      protected string A3783CROrc1Cli ;
       protected string A3788CROrc1Gar ;
       protected string A3798CROrc1Eqp ;
       protected string A3800CROrc1End ;
-      protected string A6905CROrc1Cha1 ;
-      protected string A6906CROrc1Cha2 ;
-      protected string A6907CROrc1Cha3 ;
-      protected string A3829CROrc1Plc ;
-      protected string A3830CROrc1Vei ;
-      protected string A3933CROrc1Mot ;
-      protected short A3801CROrc1Ite ;
       /// <summary>
       /// The quote's line counter is held in several prefixed copies (A, O, X, Z, i). Each copy is
       /// a separate field, so code that updates the counter must write to the copy that the
       /// following step reads.
       /// </summary>
-      protected short O3801CROrc1Ite ;
       protected short X3801CROrc1Ite ;
       protected short Z3801CROrc1Ite ;
       protected short i3801CROrc1Ite ;
@@ -168,53 +112,29 @@ namespace GeneXus.Programs {
       /// </summary>
       protected short K3827CROrc2Ite ;
       protected short Z3827CROrc2Ite ;
-      protected decimal A3812CROrc2Pro1 ;
-      protected long A3828CROrc2ProC ;
       protected long K3828CROrc2ProC ;
-      protected decimal A3814CROrc2Pre1 ;
-      protected decimal A3820CROrc2VlrD ;
-      protected decimal A3811CROrc2PrcD ;
-      protected decimal A5615CROrc2PreT ;
-      protected decimal A7583CRorc2Lar ;
-      protected decimal A3816CROrc2CusO ;
-      protected string A3819CROrc2ProE ;
-      protected string A7934CROrc2Kit ;
-      protected decimal A3815CROrc2TotP ;
-      protected decimal A7584CROrc2AltX ;
       protected short A3808CROrc2Aux ;
       protected short Z3808CROrc2Aux ;
       protected short A3888CROrc2QG01 ;
       protected short Z3888CROrc2QG01 ;
       protected string A3809CROrc2ProD ;
       protected string A3848CROrc2Cor ;
-      protected decimal A3813CROrc2TotC ;
       protected string A3824CROrc2Lot ;
-      protected decimal A3821CROrc2TotD ;
       protected string A3825CROrc2ProP ;
-      protected decimal A3818CROrc2OrgP ;
       protected string A7040CROrc2Tip1 ;
       protected decimal A3817CROrc2PrcM ;
-      protected decimal A7582CROrc2Alt ;
       protected decimal A7286CROrc2EstA ;
       protected decimal A9155CROrc2Esp ;
       protected decimal A3974CROrc2QtdC ;
       protected decimal A7287CROrc2EstS ;
       protected decimal A7290CROrc2SalE ;
       protected decimal A3822CROrc2VlrC ;
-      protected decimal A7585CROrc2QtdP ;
-      protected decimal A3810CROrc2Qtd ;
       protected decimal AV35CROrc1TotProDol ;
       protected string A7323CROrc2DesC ;
-      protected string AV36CROrc2DesComPro ;
       protected string A3844CROrc2Obs1 ;
       protected string A6525CROrc2Obs2 ;
       protected string A3823CROrc2Ref ;
-      protected decimal A3807CROrc1Mrg1 ;
-      protected decimal A3806CROrc1VlrL ;
-      protected decimal A7598CROrc1TtCu ;
       protected string AV88Logotipo_GXI ;
-      protected decimal O3806CROrc1VlrL ;
-      protected decimal O3807CROrc1Mrg1 ;
       /// <summary>
       /// AV-prefixed line values are working copies. They are declared apart from the A-prefixed
       /// record fields that hold the same kind of data.
@@ -222,17 +142,14 @@ namespace GeneXus.Programs {
       protected decimal AV43CROrc2TotPro ;
       protected decimal AV78VlrAux ;
       protected decimal AV42CROrc2Qtd ;
-      protected decimal GXt_decimal2 ;
       protected string AV54Logotipo ;
       protected System.DateTime K3566CROrcDtaHo ;
-      protected System.DateTime A3566CROrcDtaHo ;
       protected long AV34CROrc1Cod ;
       protected System.DateTime AV44CROrcDtaHor ;
       protected long AV26CRCliCod ;
       protected string AV65Retornar ;
       protected string AV62PrmTotOrc_TotPro ;
       protected string AV66Salvar ;
-      protected string AV72UsuNom ;
       /// <summary>
       /// The Z-prefixed fields are a second copy of the same header and line attributes, declared
       /// with matching types. When an attribute is added to the quote, it needs a Z-prefixed twin
@@ -241,11 +158,8 @@ namespace GeneXus.Programs {
       protected decimal Z1870CMFIlOrc1P ;
       protected decimal A1870CMFIlOrc1P ;
       protected decimal Z3789CROrc1TotC ;
-      protected decimal A3789CROrc1TotC ;
       protected decimal Z3790CROrc1TotP ;
-      protected decimal A3790CROrc1TotP ;
       protected decimal Z3793CROrc1Qtd ;
-      protected decimal A3793CROrc1Qtd ;
       protected decimal Z7598CROrc1TtCu ;
       /// <summary>
       /// The s, O, X and Y prefixes each declare a separate copy of the header totals (products,
@@ -257,18 +171,12 @@ namespace GeneXus.Programs {
       protected decimal s3793CROrc1Qtd ;
       protected decimal s3806CROrc1VlrL ;
       protected decimal s3807CROrc1Mrg1 ;
-      protected decimal O3790CROrc1TotP ;
-      protected decimal O3789CROrc1TotC ;
-      protected decimal O3793CROrc1Qtd ;
       protected decimal Y3815CROrc2TotP ;
       protected decimal Y3813CROrc2TotC ;
       protected decimal Y3810CROrc2Qtd ;
       protected decimal X3790CROrc1TotP ;
       protected decimal X3789CROrc1TotC ;
       protected decimal X3793CROrc1Qtd ;
-      protected decimal O3815CROrc2TotP ;
-      protected decimal O3813CROrc2TotC ;
-      protected decimal O3810CROrc2Qtd ;
       protected decimal X3815CROrc2TotP ;
       protected decimal X3813CROrc2TotC ;
       protected decimal X3810CROrc2Qtd ;
@@ -330,19 +238,14 @@ namespace GeneXus.Programs {
       protected decimal Z3810CROrc2Qtd ;
       protected short A993CMFilCli ;
       protected string A3802CROrc1Tip ;
-      protected string AV17CMEmpNomFa ;
       protected string AV27CRCliDes ;
-      protected string sMode213 ;
       protected short RcdFound212 ;
       protected short RcdFound213 ;
       protected short hasData ;
       protected short GX_JID ;
-      protected string AV70Usar_Altura ;
-      protected string AV85Pgmname ;
       protected string A3804CROrc1Ven2 ;
       protected string A3805CROrc1CM1 ;
       protected string scmdbuf ;
-      protected string AV67SempreDscZero ;
       protected string Gx_msg ;
       protected string AV87Pgmdesc ;
       protected string PreviousTooltip ;
@@ -376,22 +279,17 @@ namespace GeneXus.Programs {
       protected long AV52LARGURA ;
       protected long AV81CROrc2ProCod_Aux ;
       protected long AV10CEProCodBar ;
-      protected string GXt_char1 ;
       protected long Z3828CROrc2ProC ;
       protected DateTime A5411CROrc1DtaP ;
       protected DateTime Z5411CROrc1DtaP ;
       protected DateTime A8062CROrc2LotV ;
       protected DateTime Z8062CROrc2LotV ;
-      protected DateTime Gx_date ;
       protected DateTime AV45Data ;
       /// <summary>
       /// The n-prefixed flags pair with the same-named line fields for original price and the
       /// CROrc2ProE text. Each flag is kept next to the value it describes, and the two must be
       /// read and written together.
       /// </summary>
-      protected bool n3818CROrc2OrgP ;
-      protected bool n3819CROrc2ProE ;
-      protected bool subSf1_mustRepaint ;
       protected bool returnInSub ;
       protected bool Gx_longc ;
       protected GeneXus.Utils.GxStringCollection gxdynajaxctrlcodr ;
@@ -402,7 +300,6 @@ namespace GeneXus.Programs {
       /// </summary>
       protected GeneXus.Data.IGxDataStore dsFendaRa ;
       protected GeneXus.Data.IGxDataStore dsDefault ;
-      protected GeneXus.Application.IGxContext context ;
       protected bool IsMain ;
       /// <summary>
       /// Call parameters of the screen in positional order, aP0 through aP14: company, branch,
@@ -428,25 +325,19 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Provider for the default store. The T00GT arrays below are its result buffers.
       /// </summary>
-      protected GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       /// <summary>
       /// Each T00GT-numbered group is a set of parallel arrays, one per returned column. Element 0
       /// of each array belongs to the same row, so all columns of a group must be read at the same
       /// index.
       /// </summary>
-      protected decimal[] T00GT2_A3818CROrc2OrgP ;
       /// <summary>
       /// The bool arrays carrying the n prefix are null flags for the value arrays just above them.
       /// Read a value only together with its flag.
       /// </summary>
-      protected bool[] T00GT2_n3818CROrc2OrgP ;
-      protected string[] T00GT2_A3819CROrc2ProE ;
-      protected bool[] T00GT2_n3819CROrc2ProE ;
       /// <summary>
       /// Shared argument array passed into the data calls. It is reused between calls, so its
       /// contents are valid only for the call that set them.
       /// </summary>
-      protected object[] args ;
       protected short[] T00GT7_A993CMFilCli ;
       protected decimal[] T00GT7_A1870CMFIlOrc1P ;
       protected decimal[] T00GT9_A3789CROrc1TotC ;

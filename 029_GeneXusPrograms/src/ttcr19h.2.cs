@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Data;
 using com.genexus;
 using com.genexus.ui;

@@ -1,15 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

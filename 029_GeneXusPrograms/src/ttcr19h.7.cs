@@ -5,13 +5,9 @@ using GeneXus.Configuration;
 using System.Xml.Serialization;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Services;
 using GeneXus.Application;
-using GeneXus.Reorg;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using Newtonsoft.Json;
 namespace GeneXus.Programs {
    public partial class ttcr19h : com.genexus.ui.GXTransaction

@@ -1,8 +1,5 @@
 using System;
-using com.genexus.reports;
 using com.genexus;
-using com.genexus.util;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 

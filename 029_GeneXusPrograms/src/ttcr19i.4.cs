@@ -1,29 +1,13 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
-using GeneXus.Data.Cursor;
-using GeneXus.Data.ExtensionMethods;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Notifications;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Notifications;
-using GeneXus.Web.Security;
-using GeneXus.Web.Session;
-using GeneXus.WebControls;
 
 namespace GeneXus.Programs
 {

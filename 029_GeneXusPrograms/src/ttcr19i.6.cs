@@ -3,8 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Builtin;
-using DataStoreUtil = Artech.Genexus.Common.DataStoreUtility;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class ttcr19i : GXTransaction

@@ -1,5 +1,4 @@
 using System;
-using java.sql;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -1,9 +1,6 @@
 using System;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.webpanels;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	public partial class ttcr20a : com.genexus.ui.GXTransaction

@@ -1,13 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;

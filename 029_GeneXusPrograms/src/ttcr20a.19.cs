@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mime;
 
 namespace GeneXus.Programs {
 	public partial class ttcr20a : com.genexus.ui.GXTransaction {

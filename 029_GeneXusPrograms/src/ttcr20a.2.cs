@@ -2,11 +2,8 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -1,7 +1,6 @@
 using System ;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Data;
@@ -9,7 +8,6 @@ using GeneXus.Metadata;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 namespace GeneXus.Programs

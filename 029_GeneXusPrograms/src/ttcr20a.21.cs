@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -3,13 +3,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using com.genexus;
-using com.genexus.reports;
-using com.genexus.webpanels;
-using com.genexus.http;
-using com.genexus.http.wscore;
-using com.genexus.db.wsdal;
 using System.Security.Cryptography;
-using log4net;
 using com.genexus.ui;
 using GeneXus.Programs;
 

@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {
@@ -473,9 +471,6 @@ namespace GeneXus.Programs
 		/// focusEventDispatch tests must be assigned before the first focus event. Otherwise the
 		/// isEventSource call on it would fail at run time.
 		/// </summary>
-		protected com.genexus.ui.GUIObjectLong edtCENFCSeq;
-		protected com.genexus.ui.GUIObjectString edtCENFCNroNF;
-		protected com.genexus.ui.GUIObjectString edtCENFCSer;
 		protected com.genexus.ui.GUIObjectString edtCENFCSSe;
 		/// <summary>
 		/// The issue date control is one of the five with a follow-up event in focusEventDispatch.
@@ -494,7 +489,6 @@ namespace GeneXus.Programs
 		/// A String-backed drop-down, so its choices are stored as text codes.
 		/// </summary>
 		protected com.genexus.ui.GUIObjectString cmbCENFCTPe;
-		protected com.genexus.ui.GUIObjectString edtCENFCDESCN;
 		protected com.genexus.ui.GUIObjectLong edtCPCliCod;
 		protected com.genexus.ui.GUIObjectString edtCENFCEmail;
 		protected com.genexus.ui.GUIObjectString edtCENFCD_END;
@@ -514,7 +508,6 @@ namespace GeneXus.Programs
 		protected GeneXus.Windows.GUIObjectDatetime edtCENFCTSTSA;
 		protected com.genexus.ui.GUIObjectInt edtCENFCQtd;
 		protected com.genexus.ui.GUIObjectShort edtCMNOpCod;
-		protected com.genexus.ui.GUIObjectString edtCENFCNopCo;
 		protected com.genexus.ui.GUIObjectString cmbCENfcModNo;
 		protected com.genexus.ui.GUIObjectString edtCENFCEsp;
 		protected com.genexus.ui.GUIObjectString edtCENFCMar;
@@ -525,11 +518,9 @@ namespace GeneXus.Programs
 		protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCPesLi;
 		protected com.genexus.ui.GUIObjectShort cmbCENFCSit;
 		protected com.genexus.ui.GUIObjectShort cmbCENFCIndPr;
-		protected com.genexus.ui.GUIObjectShort cmbCENFCIntMe;
 		/// <summary>
 		/// A dynamic list whose entries are whole-number codes.
 		/// </summary>
-		protected com.genexus.ui.GUIObjectShort dynCENFCIntCo;
 		/// <summary>
 		/// The first note field. It is the only note control wired to a follow-up event, so it is
 		/// not interchangeable with Obs2 to Obs6.
@@ -559,7 +550,6 @@ namespace GeneXus.Programs
 		/// Bound to the first follow-up branch in focusEventDispatch, which runs after this field's
 		/// check passes.
 		/// </summary>
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIRpIR;
 		protected com.genexus.ui.GUIObjectString cmbCENFCDesIR;
 		protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVLRIR;
 		protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlIse;
@@ -570,7 +560,6 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Bound to the only branch that runs a follow-up without a field check first.
 		/// </summary>
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIRpPr;
 		protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrDs;
 		protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrDi;
 		protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrAc;
@@ -601,6 +590,5 @@ namespace GeneXus.Programs
 		protected com.genexus.ui.GUIObjectString cmbCENFUFsPai;
 		protected com.genexus.ui.GUIObjectString edtCENFLcsPai;
 		protected com.genexus.ui.GUIObjectString edtCENFCChvRe;
-		protected com.genexus.ui.GUIObjectString cmbCENFCSts;
 	}
 }

@@ -6,27 +6,19 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.WebServices;
-using GeneXus.Xml;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class ttcr20a : GXTransaction

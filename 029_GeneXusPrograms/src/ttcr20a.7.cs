@@ -7,10 +7,7 @@ using System.Web.UI.HtmlControls;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializable;
-using GeneXus.Storage;
 using com.genexus;
-using com.genexus.util;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

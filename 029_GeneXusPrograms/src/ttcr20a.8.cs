@@ -6,13 +6,8 @@ using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Cache;
-using GeneXus.Search;
 using GeneXus.Http;
-using GeneXus.Security;
-using GeneXus.Mail;
 using System.Web.Services.Protocols;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
 public partial class ttcr20a : com.genexus.ui.GXTransaction
 {

@@ -1,7 +1,5 @@
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Reorg;
-using GeneXus.IO;
 using GeneXus.Application;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -18,7 +18,6 @@ namespace GeneXus.Programs {
       protected short AV57CMTraCod ;
       protected short AV65CENFCIndPres ;
       protected short A2362CMTraCod ;
-      protected short A9684CENFCIntCo ;
       protected short A5448CENFCCRFil ;
       protected short A4054CENFCQtdIt ;
       protected short A1802CMNOpCod ;
@@ -29,8 +28,6 @@ namespace GeneXus.Programs {
       protected short A6181CENFCULEVE ;
       protected short A8004CMTOPFinNF ;
       protected short A8274CENFCIndIE ;
-      protected short A9685CENFCIntMe ;
-      protected short A8988CENFCIndPr ;
       protected short A9814CENFCBcoCo ;
       /// <summary>
       /// O-prefixed copies hold a field's earlier value. This lets a change to the dependent field
@@ -69,16 +66,6 @@ namespace GeneXus.Programs {
       /// Together with A4134CENFCSeq, these two fields form the record key. Every child-table
       /// buffer below repeats all three.
       /// </summary>
-      protected short A25CMEmpCod ;
-      protected short A26CMFilCod ;
-      protected short AV48CMFilModImpFis ;
-      protected short AV29V1 ;
-      protected short AV9Ec ;
-      protected short AV10FilCod ;
-      protected short A1901CMFilModIm ;
-      protected short AV66CMFilCli ;
-      protected short AV17Flg ;
-      protected short AV73CENFCIte ;
       protected short AV75CMTOPCod ;
       protected short AV41Evento_Retorno ;
       /// <summary>
@@ -119,7 +106,6 @@ namespace GeneXus.Programs {
       protected int Z1785CMCEPCod ;
       protected int Z2361CMTraIBGE ;
       protected int gxdynajaxindex ;
-      protected long A511CRCliCod ;
       protected long A685CPCliCod ;
       protected long A4080CENFCD_IM ;
       protected long A4112CENFCProNF ;
@@ -140,9 +126,6 @@ namespace GeneXus.Programs {
       /// the key the screen started from.
       /// </summary>
       protected long K4134CENFCSeq ;
-      protected long A4134CENFCSeq ;
-      protected long AV45ALTURA ;
-      protected long AV46LARGURA ;
       protected long Z4134CENFCSeq ;
       protected decimal AV63CENFCPesBrt ;
       protected decimal AV64CENFCPesLiq ;
@@ -203,7 +186,6 @@ namespace GeneXus.Programs {
       protected decimal A9799CENFCIRpIR ;
       protected decimal A9796CENFCIRBCP ;
       protected decimal A9797CENFCIRPre ;
-      protected decimal A9800CENFCIRpPr ;
       protected decimal O4048CENFCPesLi ;
       protected decimal O4047CENFCPesBr ;
       protected decimal X4048CENFCPesLi ;
@@ -266,8 +248,6 @@ namespace GeneXus.Programs {
       protected decimal A2013CMFilPerIR ;
       protected decimal A8156CENFCTotEs ;
       protected decimal A6753CENFCTotIm ;
-      protected decimal AV79CENFCIRpIRRF ;
-      protected decimal AV80CENFCIRpPrev ;
       protected decimal Z1984CMFilPerIS ;
       protected decimal Z2014CMFilPerSe ;
       protected decimal A2014CMFilPerSe ;
@@ -278,7 +258,6 @@ namespace GeneXus.Programs {
       /// Scratch value for a call that returns a decimal. Don't rely on it outside the statement
       /// that fills it.
       /// </summary>
-      protected decimal GXt_decimal2 ;
       protected string PreviousTooltip ;
       protected string PreviousBitmap ;
       protected string A4108CENfcModNo ;
@@ -286,7 +265,6 @@ namespace GeneXus.Programs {
       protected string AV60CENFCMar ;
       protected string AV61CENFC_Nro ;
       protected string AV62CENFCVen ;
-      protected string A7011CENFCImpNF ;
       protected string A4062CENFCOrg ;
       protected string AV26CENFCTopTip ;
       protected string A4087CENFCD_PAI ;
@@ -297,7 +275,6 @@ namespace GeneXus.Programs {
       protected string A4044CENFCPlcVe ;
       protected string A4045CENFCUFVei ;
       protected string A4104CENFCProST ;
-      protected string A9801CRCliCalcI ;
       protected string A502CRCliDes ;
       protected string A4023CENFCSer ;
       protected string A4024CENFCSSe ;
@@ -316,7 +293,6 @@ namespace GeneXus.Programs {
       protected string A4033CENFCNopCo ;
       protected string A4046CENFCEsp ;
       protected string A4052CENFCVen ;
-      protected string A4055CENFCSts ;
       protected string A2355CMTraCGC ;
       protected string A2353CMTraCid ;
       protected string A2356CMTraIEs ;
@@ -327,7 +303,6 @@ namespace GeneXus.Programs {
       protected string A944CMUFCod ;
       protected string A3183CRCliBai ;
       protected string A4059CENFCUsu ;
-      protected string A4061CENFCTME ;
       protected string A4063CENFCCNPJ ;
       protected string A4064CENFCIE ;
       protected string A4072CENFCDesIR ;
@@ -337,14 +312,12 @@ namespace GeneXus.Programs {
       protected string A4076CENFCPis ;
       protected string A4077CENFCTxaSi ;
       protected string A4078CENFCArm ;
-      protected string A4079CENFCTPe ;
       protected string A4083CENFCD_CEP ;
       protected string A4085CENFCD_UF ;
       protected string A4086CENFCD_BAI ;
       protected string A4088CENFCD_CID ;
       protected string A4089CENFCD_TEL ;
       protected string A4090CENFCD_NRO ;
-      protected string A4093CENFCDESCN ;
       protected string A4094CENFCMar ;
       protected string A4095CENFC_Nro ;
       protected string A4096CENFCLINDA ;
@@ -362,13 +335,6 @@ namespace GeneXus.Programs {
       protected string A6531CENFCHorCa ;
       protected string A6790CENFCTOPSI ;
       protected string A4211CMTopIntEs ;
-      protected string A4212CMTOPICMS ;
-      protected string A4205CMTOPST ;
-      protected string A4213CMTOPFrt ;
-      protected string A4200CMTOPDsc ;
-      protected string A4210CMTOPIPI ;
-      protected string A4209CMTOPISS ;
-      protected string A4214CMTOPDsp ;
       protected string A9292CENFCTotTr ;
       protected string A9813CENFCFlag ;
       protected string AV15Cha14 ;
@@ -437,27 +403,9 @@ namespace GeneXus.Programs {
       /// when a new record starts.
       /// </summary>
       protected string i4087CENFCD_PAI ;
-      protected string AV8CMEmpNomFa ;
       protected string AV12CENFCOrg ;
-      protected string AV13ImpNot ;
       protected string AV24Alteracao ;
-      protected string AV28Retornar ;
-      protected string AV7UsuNom ;
-      protected string AV83Pgmname ;
-      protected string AV34SenhaBELNOVO ;
-      protected string AV40CMUsuModNF ;
-      protected string AV25AcessarCliente ;
-      protected string AV67UsaBD ;
       protected string scmdbuf ;
-      protected string Gx_msg ;
-      protected string AV85Pgmdesc ;
-      protected string AV23OK ;
-      protected string[] AV14CMPrgCmp ;
-      protected string[] AV33Vetor ;
-      protected string AV32VersaoNFe ;
-      protected string AV74NroSerEnb ;
-      protected string AV31Flag ;
-      protected string AV50AltSemSalvar ;
       protected string AV11CRCliDes ;
       protected string AV18crclilog ;
       protected string AV37Mensagem3 ;
@@ -508,7 +456,6 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Scratch value for a call that returns a string.
       /// </summary>
-      protected string GXt_char1 ;
       protected DateTime A4092CENFCTSTSA ;
       protected DateTime A4103CENFCTSTId ;
       protected DateTime Z4092CENFCTSTSA ;
@@ -539,7 +486,6 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Set when a subroutine exits early, so the caller stops running the rest of its steps.
       /// </summary>
-      protected bool returnInSub ;
       protected bool n5516CENFCVrApr ;
       protected bool Gx_longc ;
       protected string AV49CENFCOBS1 ;
@@ -604,7 +550,6 @@ namespace GeneXus.Programs {
       protected string Z8909CENFCObs5 ;
       protected string Z8910CENFCObs6 ;
       protected string Z9124CENFCIdx ;
-      protected string AV86Logotipo_GXI ;
       protected string Z4135CMTOPDes ;
       protected string Z3216CRCliRazSo ;
       protected string Z3182CRCliEnd ;
@@ -622,7 +567,6 @@ namespace GeneXus.Programs {
       /// </summary>
       protected GeneXus.Data.IGxDataStore dsFendaRa ;
       protected GeneXus.Data.IGxDataStore dsDefault ;
-      protected GeneXus.Application.IGxContext context ;
       protected bool IsMain ;
       /// <summary>
       /// aP fields carry the call parameters in order. Indexes 0, 1 and 3 are the record key, and
@@ -639,32 +583,15 @@ namespace GeneXus.Programs {
       protected string aP8_Retornar ;
       protected string aP9_UsuNom ;
       protected com.genexus.ui.GXPanel GXPanel1 ;
-      protected com.genexus.ui.GUIObjectLong edtCENFCSeq ;
-      protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
-      protected com.genexus.ui.GUIObjectString edtCENFCNroNF ;
-      protected com.genexus.ui.GUIObjectString edtCENFCSer ;
-      protected com.genexus.ui.GUIObjectString edtCENFCSSe ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCENFCDTAEM ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCENFCDTASA ;
-      protected com.genexus.ui.GUIObjectShort edtavEc ;
-      protected com.genexus.ui.GUIObjectShort edtavFilcod ;
-      protected com.genexus.ui.GUIObjectString edtavUsunom ;
-      protected com.genexus.ui.GUIObjectShort edtavV1 ;
-      protected com.genexus.ui.GUIObjectString edtavPgmname ;
       protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
       protected com.genexus.uifactory.IGXButton bttBtn_cance1 ;
       protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;
       protected com.genexus.uifactory.IGXButton bttBtn_delete ;
       protected com.genexus.uifactory.IGXButton bttBtn_help1 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_f2 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_f3 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_msgs ;
-      protected com.genexus.uifactory.IGXButton bttBtn_f12 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement4 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement3 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement2 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement1 ;
-      protected com.genexus.uifactory.IGXImage imgavLogotipo ;
       protected com.genexus.uifactory.ILabel lblLabelelement6 ;
       protected com.genexus.uifactory.ILabel lblLabelelement7 ;
       protected com.genexus.uifactory.ILabel lblLabelelement118 ;
@@ -680,48 +607,21 @@ namespace GeneXus.Programs {
       protected com.genexus.uifactory.IGXRectangle rctRectelement2 ;
       protected com.genexus.uifactory.IGXRectangle rctRectelement1 ;
       protected com.genexus.ui.GXTabPage tpageTabpageelement1 ;
-      protected com.genexus.ui.GUIObjectShort edtCMTOPCod ;
       protected com.genexus.ui.GUIObjectString edtCMTOPDes ;
-      protected com.genexus.ui.GUIObjectShort cmbCMTOPFinNF ;
-      protected com.genexus.ui.GUIObjectString edtCENFCRazSo ;
-      protected com.genexus.ui.GUIObjectLong edtCRCliCod ;
-      protected com.genexus.ui.GUIObjectString cmbCENFCTPe ;
-      protected com.genexus.ui.GUIObjectString edtCENFCDESCN ;
       protected com.genexus.ui.GUIObjectString edtCENFCCNPJ ;
-      protected com.genexus.ui.GUIObjectLong edtCPCliCod ;
-      protected com.genexus.ui.GUIObjectString edtCENFCEmail ;
-      protected com.genexus.ui.GUIObjectString edtCENFCD_END ;
-      protected com.genexus.ui.GUIObjectString edtCENFCD_NRO ;
-      protected com.genexus.ui.GUIObjectShort cmbCENFCIndIE ;
-      protected com.genexus.ui.GUIObjectString edtCENFCD_BAI ;
-      protected com.genexus.ui.GUIObjectString edtCENFCD_CEN ;
       protected com.genexus.ui.GUIObjectString edtCENFCIE ;
-      protected com.genexus.ui.GUIObjectString edtCENFCD_CID ;
-      protected com.genexus.ui.GUIObjectString edtCENFCD_CEP ;
-      protected com.genexus.ui.GUIObjectString edtCENFCD_UF ;
-      protected com.genexus.ui.GUIObjectInt edtCENFCD_IBG ;
       protected com.genexus.ui.GUIObjectString edtCENFCD_PAI ;
-      protected com.genexus.ui.GUIObjectString edtCENFCD_TEL ;
       protected com.genexus.ui.GUIObjectLong edtCENFCD_IM ;
-      protected com.genexus.ui.GUIObjectShort radCENFCTipFr ;
       protected com.genexus.uifactory.IGXRectangle rct110 ;
-      protected com.genexus.ui.GUIObjectShort edtCMTraCod ;
       protected com.genexus.ui.GUIObjectString edtCMTraRazSo ;
       protected com.genexus.ui.GUIObjectString edtCMTraEnd ;
       protected com.genexus.ui.GUIObjectString edtCMTraCGC ;
       protected com.genexus.ui.GUIObjectString edtCMTraIEs ;
       protected com.genexus.ui.GUIObjectInt edtCMTraIBGE ;
-      protected com.genexus.ui.GUIObjectString edtCENFCPlcVe ;
-      protected com.genexus.ui.GUIObjectString edtCENFCUFVei ;
       protected com.genexus.ui.GUIObjectString edtCENFCMotNo ;
       protected com.genexus.ui.GUIObjectString cmbCMTraUF ;
       protected com.genexus.ui.GUIObjectString edtCMTraCid ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCENFCTSTSA ;
       protected com.genexus.uifactory.IGXButton bttButtonelement5 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_f4 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_f7 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_f10 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_f8 ;
       protected com.genexus.uifactory.ILabel lblLabelelement34 ;
       protected com.genexus.uifactory.ILabel lblLabelelement37 ;
       protected com.genexus.uifactory.ILabel lblLabelelement10 ;
@@ -758,41 +658,16 @@ namespace GeneXus.Programs {
       protected com.genexus.uifactory.IGXRectangle rctRectelement4 ;
       protected com.genexus.uifactory.IGXRectangle rctRectelement3 ;
       protected com.genexus.ui.GXTabPage tpageTabpageelement2 ;
-      protected com.genexus.ui.GUIObjectInt edtCENFCQtd ;
-      protected com.genexus.ui.GUIObjectShort edtCMNOpCod ;
-      protected com.genexus.ui.GUIObjectString edtCENFCNopCo ;
       protected com.genexus.ui.GUIObjectString cmbCENFCProST ;
-      protected com.genexus.ui.GUIObjectString cmbCENfcModNo ;
-      protected com.genexus.ui.GUIObjectString edtCENFCEsp ;
       protected com.genexus.ui.GUIObjectShort cmbCMFilModIm ;
-      protected com.genexus.ui.GUIObjectString edtCENFCMar ;
-      protected com.genexus.ui.GUIObjectString cmbCENFCOrg ;
-      protected com.genexus.ui.GUIObjectString edtCENFC_Nro ;
-      protected com.genexus.ui.GUIObjectString cmbCENFCTME ;
       protected com.genexus.ui.GUIObjectString cmbavCenfctpe ;
-      protected com.genexus.ui.GUIObjectString edtCENFCVen ;
       protected com.genexus.ui.GUIObjectString edtCENFCO_UF ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCICMOR ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCPesBr ;
       protected com.genexus.ui.GUIObjectString edtavCenfcd_uf ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCICMDS ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCPesLi ;
-      protected com.genexus.ui.GUIObjectShort cmbCENFCSit ;
-      protected com.genexus.ui.GUIObjectShort cmbCENFCIndPr ;
-      protected com.genexus.ui.GUIObjectShort cmbCENFCIntMe ;
-      protected com.genexus.ui.GUIObjectShort dynCENFCIntCo ;
-      protected com.genexus.ui.GUIObjectString edtCENFCOBS1 ;
-      protected com.genexus.ui.GUIObjectString edtCENFCObs2 ;
-      protected com.genexus.ui.GUIObjectString edtCENFCObs3 ;
-      protected com.genexus.ui.GUIObjectString edtCENFCObs4 ;
-      protected com.genexus.ui.GUIObjectString edtCENFCObs5 ;
-      protected com.genexus.ui.GUIObjectString edtCENFCObs6 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement6 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_obsmsg ;
       protected com.genexus.uifactory.ILabel lblLabelelement50 ;
       protected com.genexus.uifactory.ILabel lblC01a5 ;
-      protected com.genexus.uifactory.ILabel lblC01a ;
-      protected com.genexus.uifactory.ILabel lblC01b ;
       protected com.genexus.uifactory.ILabel lblC01a1 ;
       protected com.genexus.uifactory.ILabel lblC01a2 ;
       protected com.genexus.uifactory.ILabel lblLabelelement40 ;
@@ -812,98 +687,44 @@ namespace GeneXus.Programs {
       protected com.genexus.uifactory.ILabel lblLabelelement52 ;
       protected com.genexus.uifactory.ILabel lblLabelelement53 ;
       protected com.genexus.uifactory.ILabel lblLabelelement54 ;
-      protected com.genexus.uifactory.ILabel lblLabel01 ;
-      protected com.genexus.uifactory.ILabel lblLabel02 ;
       protected com.genexus.uifactory.ILabel lblLabelelement42 ;
       protected com.genexus.ui.GXTabPage tpageTabpageelement3 ;
       protected com.genexus.ui.GUIObjectInt edtCENFCNroPe ;
-      protected com.genexus.ui.GUIObjectShort edtCENFCQtdIt ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIPIBa ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCPrcIC ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrFr ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIRPis ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrIP ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrSe ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIRCof ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIPIDe ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCMFilPerIR ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlDsp ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIRCSL ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCBCISu ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCMFilPerIS ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCBID ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrIS ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIRBCI ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVID ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCPerIN ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrIN ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIRpIR ;
-      protected com.genexus.ui.GUIObjectString cmbCENFCDesIR ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVLRIR ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIRIRR ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlIse ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCISSVl ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlICM ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIRBCP ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrPr ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCAliIc ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIRpPr ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrDs ;
       protected com.genexus.ui.GUIObjectString cmbCENFCInfDs ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCBCPis ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCIRPre ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrDi ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVTPis ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrAc ;
-      protected com.genexus.ui.GUIObjectString edtavSenhabelnovo ;
-      protected com.genexus.ui.GUIObjectString radCENFCImpNF ;
       protected com.genexus.uifactory.IGXRectangle rct258 ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCBCCof ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrLi ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVTCof ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlr1P ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrIm ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlr1S ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCTotEs ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCRedAc ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCENFCVlrOr ;
-      protected com.genexus.uifactory.IGXButton bttBtn_f9 ;
       protected com.genexus.uifactory.IGXButton bttButtonelement7 ;
       protected com.genexus.uifactory.ILabel lblLabelelement66 ;
       protected com.genexus.uifactory.ILabel lblLabelelement65 ;
-      protected com.genexus.uifactory.ILabel lblLabel03 ;
       protected com.genexus.uifactory.ILabel lblLabelelement85 ;
       protected com.genexus.uifactory.ILabel lblLabelelement74 ;
       protected com.genexus.uifactory.ILabel lblLabelelement67 ;
-      protected com.genexus.uifactory.ILabel lblLabel04 ;
       protected com.genexus.uifactory.ILabel lblLabelelement60 ;
       protected com.genexus.uifactory.ILabel lblLabelelement68 ;
-      protected com.genexus.uifactory.ILabel lblLabel05 ;
       protected com.genexus.uifactory.ILabel lblLabelelement91 ;
       protected com.genexus.uifactory.ILabel lblLabelelement69 ;
-      protected com.genexus.uifactory.ILabel lblLabel06 ;
       protected com.genexus.uifactory.ILabel lblLabelelement57 ;
       protected com.genexus.uifactory.ILabel lblLabelelement73 ;
       protected com.genexus.uifactory.ILabel lblLabelelement55 ;
       protected com.genexus.uifactory.ILabel lblLabelelement58 ;
-      protected com.genexus.uifactory.ILabel lblLabel07 ;
       protected com.genexus.uifactory.ILabel lblIrrf1 ;
       protected com.genexus.uifactory.ILabel lblLabelelement56 ;
       protected com.genexus.uifactory.ILabel lblLabelelement86 ;
       protected com.genexus.uifactory.ILabel lblLabelelement87 ;
-      protected com.genexus.uifactory.ILabel lblLabel08 ;
       protected com.genexus.uifactory.ILabel lblIrrf ;
-      protected com.genexus.uifactory.ILabel lblLabel09 ;
       protected com.genexus.uifactory.ILabel lblLabelelement75 ;
       protected com.genexus.uifactory.ILabel lblLabelelement70 ;
       protected com.genexus.uifactory.ILabel lblSs1 ;
-      protected com.genexus.uifactory.ILabel lblLabel10 ;
       protected com.genexus.uifactory.ILabel lblLabelelement59 ;
       protected com.genexus.uifactory.ILabel lblLabelelement76 ;
-      protected com.genexus.uifactory.ILabel lblLabel11 ;
       protected com.genexus.uifactory.ILabel lblLabelelement62 ;
       protected com.genexus.uifactory.ILabel lblLabelelement79 ;
-      protected com.genexus.uifactory.ILabel lblLabel12 ;
       protected com.genexus.uifactory.ILabel lblLabelelement83 ;
       protected com.genexus.uifactory.ILabel lblLabelelement80 ;
       protected com.genexus.uifactory.ILabel lblLabelelement63 ;
@@ -918,29 +739,14 @@ namespace GeneXus.Programs {
       protected com.genexus.uifactory.ILabel lblLabelelement77 ;
       protected com.genexus.uifactory.ILabel lblLabelelement61 ;
       protected com.genexus.uifactory.ILabel lblLabelelement78 ;
-      protected com.genexus.uifactory.IGXRectangle rctLabel02a ;
-      protected com.genexus.uifactory.IGXRectangle rctLabel01a ;
       protected com.genexus.uifactory.IGXRectangle rctRectelement6 ;
       protected com.genexus.ui.GXTabPage tpageTabpageelement4 ;
-      protected com.genexus.ui.GUIObjectString edtCENFCLocCo ;
-      protected com.genexus.ui.GUIObjectString cmbCENFCTOPTi ;
-      protected com.genexus.ui.GUIObjectString edtCENFCLocSe ;
       protected com.genexus.ui.GUIObjectString edtavCenfctoptip ;
       protected com.genexus.ui.GUIObjectString cmbCENFCTOPIC ;
       protected com.genexus.ui.GUIObjectString chkCENFCTOPRe ;
       protected com.genexus.ui.GUIObjectString chkCENFCTOPST ;
-      protected com.genexus.ui.GUIObjectString edtCENFCConf ;
-      protected com.genexus.ui.GUIObjectString edtCENFCPis ;
-      protected com.genexus.ui.GUIObjectString edtCENFCTxaSi ;
-      protected com.genexus.ui.GUIObjectString cmbCENFCFRe ;
-      protected com.genexus.ui.GUIObjectString edtCENFCArm ;
       protected GeneXus.Windows.GUIObjectDatetime edtCENFC_CRMo ;
       protected com.genexus.ui.GUIObjectInt edtCENFCCRMov ;
-      protected com.genexus.ui.GUIObjectInt edtCENFCcPais ;
-      protected com.genexus.ui.GUIObjectString edtCENFCnPais ;
-      protected com.genexus.ui.GUIObjectString cmbCENFUFsPai ;
-      protected com.genexus.ui.GUIObjectString edtCENFLcsPai ;
-      protected com.genexus.uifactory.IGXButton bttBtn_cv ;
       protected com.genexus.uifactory.ILabel lblLabelelement101 ;
       protected com.genexus.uifactory.ILabel lblLabelelement92 ;
       protected com.genexus.uifactory.ILabel lblLabelelement100 ;
@@ -962,16 +768,6 @@ namespace GeneXus.Programs {
       protected com.genexus.uifactory.IGXRectangle rctRectelement9 ;
       protected com.genexus.uifactory.IGXRectangle rctRectelement8 ;
       protected com.genexus.ui.GXTabPage tpageTabpageelement5 ;
-      protected com.genexus.ui.GUIObjectString edtCENFCChvNF ;
-      protected com.genexus.ui.GUIObjectString edtCENFCChvRe ;
-      protected com.genexus.ui.GUIObjectLong edtCENFCProNF ;
-      protected com.genexus.ui.GUIObjectLong edtCENFCProCa ;
-      protected com.genexus.ui.GUIObjectLong edtCENFCLotNF ;
-      protected com.genexus.ui.GUIObjectLong edtCENFCRecNF ;
-      protected com.genexus.ui.GUIObjectLong edtCENFCProIn ;
-      protected com.genexus.ui.GUIObjectString edtCENFCDtaIn ;
-      protected com.genexus.ui.GUIObjectString cmbCENFCSts ;
-      protected com.genexus.uifactory.IGXButton bttBtn_alterarbelnovo ;
       protected com.genexus.uifactory.ILabel lblLabelelement109 ;
       protected com.genexus.uifactory.ILabel lblLabelelement110 ;
       protected com.genexus.uifactory.ILabel lblLabelelement111 ;
@@ -985,7 +781,6 @@ namespace GeneXus.Programs {
       /// Shared argument array for cursor calls. Each call overwrites it, so its contents are valid
       /// only right after it is filled.
       /// </summary>
-      protected object[] args ;
       /// <summary>
       /// Provider for the default-store cursors. The T007Y* buffers below are bound to it.
       /// </summary>

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Procedure;
 
 namespace GeneXus.Programs

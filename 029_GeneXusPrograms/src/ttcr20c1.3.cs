@@ -1,7 +1,6 @@
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Resources;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

@@ -2,7 +2,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Data.ADO;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using System;

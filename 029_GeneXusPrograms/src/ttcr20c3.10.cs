@@ -6,15 +6,10 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Forms;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
-using GeneXus.Reports;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using System.Data.SqlTypes;
-using GeneXus.Resources;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

@@ -4,11 +4,7 @@ using GeneXus.Programs;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using com.genexus.webpanels;
-using GeneXus.WebControls;
 using GeneXus.XML;
-using com.genexus.reports;
 using GeneXus.Data;
 using com.genexus.ui;
 namespace GeneXus.Programs

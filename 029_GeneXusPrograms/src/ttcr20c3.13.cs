@@ -1,6 +1,5 @@
 namespace GeneXus.Programs {
    using System;
-   using GeneXus.Db;
    using GeneXus.Application;
    using com.genexus;
    using com.genexus.ui;

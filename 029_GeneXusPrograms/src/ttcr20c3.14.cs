@@ -1,10 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using System;
 using System.Runtime.CompilerServices;

@@ -6,9 +6,7 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Webpanel;
 namespace GeneXus.Programs {
    public partial class ttcr20c3 : com.genexus.ui.GXTransaction
    {

@@ -1,11 +1,7 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class ttcr20c3 : com.genexus.ui.GXTransaction

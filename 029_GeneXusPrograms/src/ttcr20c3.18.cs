@@ -1,5 +1,4 @@
 using System;
-using com.genexus.db;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Programs;

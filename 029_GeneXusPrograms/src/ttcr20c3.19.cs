@@ -1,7 +1,5 @@
 using System;
-using GeneXus.Mail;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;

@@ -1,4 +1,3 @@
-using com.genexus.db;
 namespace GeneXus.Programs {
    public partial class ttcr20c3 : com.genexus.ui.GXTransaction
    {

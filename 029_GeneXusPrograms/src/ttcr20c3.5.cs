@@ -2,10 +2,8 @@ namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Application;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using GeneXus.Procedure;
 	using com.genexus;
-	using com.genexus.db;
 	using com.genexus.ui;
 	using com.genexus.uifactory;
 

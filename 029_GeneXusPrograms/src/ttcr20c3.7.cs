@@ -1,9 +1,4 @@
 using com.genexus;
-using com.genexus.reports;
-using com.genexus.util;
-using com.genexus.db;
-using com.genexus.webpanels;
-using javax.servlet.http;
 using GeneXus.Application;
 
 namespace GeneXus.Programs {

@@ -1,5 +1,4 @@
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class ttcr22b : GXTransaction

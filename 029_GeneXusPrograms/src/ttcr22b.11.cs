@@ -1,6 +1,4 @@
 using System;
-using com.genexus.db;
-using GeneXus.Resources;
 using com.genexus;
 using GeneXus;
 using GeneXus.Utils;

@@ -1,10 +1,9 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
+using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs
 {
 	public partial class ttcr22b : GXTransaction

@@ -1,15 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using com.genexus.reports;
-using com.genexus.distributed;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {

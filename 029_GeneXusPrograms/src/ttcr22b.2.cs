@@ -1,9 +1,6 @@
 using System;
-using com.genexus.db;
 using GeneXus.Utils;
-using GeneXus.Webpanel;
 using GeneXus.Procedure;
-using com.genexus.reports;
 namespace GeneXus.Programs
 {
    public partial class ttcr22b : com.genexus.ui.GXTransaction

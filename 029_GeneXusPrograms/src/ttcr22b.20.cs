@@ -2,7 +2,6 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using java.sql;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using com.genexus.ui;

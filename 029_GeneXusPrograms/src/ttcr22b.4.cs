@@ -7,23 +7,13 @@ namespace GeneXus.Programs {
       /// matched in focusEventDispatch to pick the validation for the field being left.
       /// </summary>
       protected com.genexus.ui.GUIObjectShort edtCMTOPCod;
-      protected com.genexus.ui.GUIObjectString edtCMTOPDes;
-      protected com.genexus.ui.GUIObjectShort cmbCMTOPFinNF;
-      protected com.genexus.ui.GUIObjectString cmbCMTopIntEs;
-      protected com.genexus.ui.GUIObjectString cmbCMTOPE_S;
-      protected com.genexus.ui.GUIObjectString chkCMTOPPISCO;
       protected com.genexus.ui.GUIObjectString chkCMTOPFrt;
       protected com.genexus.ui.GUIObjectString chkCMTOPDsp;
       protected com.genexus.ui.GUIObjectString chkCMTOPISS;
       protected com.genexus.ui.GUIObjectString chkCMTOPDsc;
-      protected com.genexus.ui.GUIObjectString chkCMTopVdaSi;
-      protected com.genexus.ui.GUIObjectString chkCMTOPST;
       protected com.genexus.ui.GUIObjectString cmbCMTOPICMS;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCMTOPDifAl;
-      protected com.genexus.ui.GUIObjectString chkCMTOPRedBC;
-      protected com.genexus.ui.GUIObjectString chkCMTOPNFOri;
       protected com.genexus.ui.GUIObjectString chkCMTOPCmpIC;
-      protected com.genexus.ui.GUIObjectString chkCMTOPIPI;
       protected com.genexus.ui.GUIObjectString cmbCMTOPUPis;
       protected com.genexus.ui.GUIObjectString cmbCMTopCSTPi;
       protected com.genexus.ui.GUIObjectString cmbCMTOPPis00;
@@ -52,7 +42,6 @@ namespace GeneXus.Programs {
       protected com.genexus.ui.GUIObjectString cmbCMTOPCof61;
       protected com.genexus.ui.GUIObjectString cmbCMTOPCof70;
       protected com.genexus.ui.GUIObjectString cmbCMTOPCof90;
-      protected com.genexus.ui.GUIObjectShort edtCMTOPCST00;
       protected com.genexus.ui.GUIObjectShort edtCMTOPCST10;
       protected com.genexus.ui.GUIObjectShort edtCMTOPCST20;
       protected com.genexus.ui.GUIObjectShort edtCMTOPCST30;
@@ -65,17 +54,6 @@ namespace GeneXus.Programs {
       protected com.genexus.ui.GUIObjectShort edtCMTOPCST70;
       protected com.genexus.ui.GUIObjectShort edtCMTOPCST90;
       protected com.genexus.ui.GUIObjectShort edtCMTOPCSTSE;
-      protected com.genexus.ui.GUIObjectShort edtCMTOP00CSO;
-      protected com.genexus.ui.GUIObjectShort edtCMTOP10CSO;
-      protected com.genexus.ui.GUIObjectShort edtCMTOP20CSO;
-      protected com.genexus.ui.GUIObjectShort edtCMTOP30CSO;
-      protected com.genexus.ui.GUIObjectShort edtCMTOP40CSO;
-      protected com.genexus.ui.GUIObjectShort edtCMTOP41CSO;
-      protected com.genexus.ui.GUIObjectShort edtCMTOP50CSO;
-      protected com.genexus.ui.GUIObjectShort edtCMTOP51CSO;
-      protected com.genexus.ui.GUIObjectShort edtCMTOP60CSO;
-      protected com.genexus.ui.GUIObjectShort edtCMTOP70CSO;
-      protected com.genexus.ui.GUIObjectShort edtCMTOP90CSO;
       protected com.genexus.ui.GUIObjectShort cmbCMTOPIndPr;
       protected com.genexus.ui.GUIObjectString chkCMTOPAImob;
       /// <summary>

@@ -4,17 +4,11 @@ namespace GeneXus.Programs {
   using GeneXus.Http;
   using GeneXus.Procedure;
   using GeneXus.Utils;
-  using GeneXus.Web.Security;
   using GeneXus.XML;
   using GeneXus.Data;
   using GeneXus.Data.NTier;
-  using GeneXus.Diagnostics;
-  using GeneXus.Web.Grid;
-  using GeneXus.Encryption;
   using System.Web;
   using System.Web.SessionState;
-  using GeneXus.Search;
-  using GeneXus.Http.Server;
   using System.Xml.Serialization;
 	public partial class ttcr22b : com.genexus.ui.GXTransaction
   {

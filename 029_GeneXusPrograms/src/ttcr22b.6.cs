@@ -1,21 +1,11 @@
 using System;
-using GeneXus.Mime;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-  using com.genexus.db;
   using com.genexus;
   using com.genexus.ui;
-  using com.genexus.ui.widgets;
   using com.genexus.uifactory;
-  using com.genexus.grids;
-  using com.genexus.controls;
-  using com.genexus.controls.sdt;
-  using com.genexus.webpanels;
-  using com.genexus.http;
-  using com.genexus.diagnostics;
-  using com.genexus.reports;
   using GeneXus.Procedure;
 
   public partial class ttcr22b : GXTransaction

@@ -1,17 +1,12 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 using System.Xml.XPath;
 using System.Data.SqlTypes;
 using GeneXus.Programs;
-using com.genexus.distributed;
 namespace GeneXus.Programs
 {
 	public partial class ttcr22b : com.genexus.ui.GXTransaction

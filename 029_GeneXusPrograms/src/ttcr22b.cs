@@ -1,8 +1,6 @@
 using System;
 using System.Resources;
 using com.genexus;
-using com.genexus.xml;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
@@ -10,9 +8,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Procedure;
-using GeneXus.Http.Server;
 using GeneXus.Windows;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
@@ -34,41 +30,17 @@ namespace GeneXus.Programs {
 		/// 0 are both 0, and 090 is 90. Any display or export that needs a fixed width must pad the
 		/// value.
 		/// </summary>
-		protected short A4215CMTOPCSTSE;
 		/// <summary>
 		/// The tax situation families share the suffix series 00, 10, 20, 30, 40, 41, 50, 51, 60,
 		/// 61, 70, 90. The 61 members carry higher numbers in their names (9817 here, 9819, 9820,
 		/// 9823, 9824, 9825 elsewhere) but sit between 60 and 70. Sorting the names numerically or
 		/// alphabetically does not give the series order.
 		/// </summary>
-		protected short A4246CMTOPCST00;
-		protected short A4247CMTOPCST10;
-		protected short A4248CMTOPCST20;
-		protected short A4249CMTOPCST30;
-		protected short A4250CMTOPCST40;
-		protected short A4251CMTOPCST41;
-		protected short A4252CMTOPCST50;
-		protected short A4253CMTOPCST51;
-		protected short A4254CMTOPCST60;
-		protected short A9817CMTOPCST61;
-		protected short A4255CMTOPCST70;
-		protected short A4256CMTOPCST90;
 		/// <summary>
 		/// The CSO family is a second set of short codes over the same twelve suffixes as the CST
 		/// family above. It has the same leading-zero behaviour: a typed 090 is held as 90.
 		/// </summary>
-		protected short A4263CMTOP00CSO;
-		protected short A4264CMTOP10CSO;
-		protected short A4265CMTOP20CSO;
-		protected short A4266CMTOP30CSO;
-		protected short A4267CMTOP40CSO;
-		protected short A4268CMTOP41CSO;
-		protected short A4269CMTOP50CSO;
-		protected short A4270CMTOP51CSO;
-		protected short A4271CMTOP60CSO;
 		protected short A9825CMTOP61CSO;
-		protected short A4272CMTOP70CSO;
-		protected short A4273CMTOP90CSO;
 		/// <summary>
 		/// These shorts are bound to combo boxes and one checkbox, not plain edits: cmbCMTOPMot20,
 		/// cmbCMTOPMBc20, cmbCMTOPIPICS, cmbCMTOPIndPr, cmbCMTOPAvOpI, cmbCMTOPFinNF and
@@ -79,7 +51,6 @@ namespace GeneXus.Programs {
 		protected short A8769CMTOPIndFi;
 		protected short A8935CMTOPMBc20;
 		protected short A8936CMTOPIPICS;
-		protected short A8004CMTOPFinNF;
 		protected short A8989CMTOPIndPr;
 		protected short A9189CMTOPAvOpI;
 		/// <summary>
@@ -127,7 +98,6 @@ namespace GeneXus.Programs {
 		/// cannot be entered or passed in through aP3_CMTOPCod.
 		/// </summary>
 		protected short K4123CMTOPCod;
-		protected short A4123CMTOPCod;
 		/// <summary>
 		/// The i-prefixed fields cover a subset of the columns, and each has the same type as its A
 		/// twin. Here that is FinNF, IndPr and AvOpI; a string group and a DateTime follow further
@@ -145,13 +115,11 @@ namespace GeneXus.Programs {
 		protected short AV18Ec;
 		protected short AV20FilCod;
 		protected short AV27V1;
-		protected short Gx_BScreen;
 		protected short AV32Evento_Retorno;
 		/// <summary>
 		/// RcdFound230 is a short flag rather than a bool. sMode230 is a string, and scmdbuf is a
 		/// separate string buffer.
 		/// </summary>
-		protected short RcdFound230;
 		protected short GX_JID;
 		protected short Z4123CMTOPCod;
 		protected short hasData;
@@ -205,7 +173,6 @@ namespace GeneXus.Programs {
 		protected decimal A9819CMTOPPeI61;
 		protected decimal A5392CMTOPPeI70;
 		protected decimal A5393CMTOPPeI90;
-		protected decimal A5447CMTOPDifAl;
 		protected decimal A5521CMTOPPeA00;
 		protected decimal A5522CMTOPPeA10;
 		protected decimal A5523CMTOPPeA20;
@@ -360,12 +327,8 @@ namespace GeneXus.Programs {
 		protected string A4202CMTOPUSU;
 		protected string A4207CMTOPPRG;
 		protected string A4204CMTopTip;
-		protected string A4211CMTopIntEs;
 		protected string A4201CMTOPVda;
 		protected string A4216CMTopCalIm;
-		protected string A4199CMTopVdaSi;
-		protected string A4276CMTopCSTPi;
-		protected string A4277CMTopCSTCo;
 		protected string A4280CMTopCupFi;
 		protected string A5410CMTOPIcmDi;
 		protected string A5994CMTOPCliFo;
@@ -374,7 +337,6 @@ namespace GeneXus.Programs {
 		protected string A6788CMTOPCFEnt;
 		protected string A6791CMTOPSomIP;
 		protected string A6857CMTOPAliIn;
-		protected string A8288CMTOPAImob;
 		protected string A8325CMTOPArrST;
 		protected string A8648CMTOPRegEs;
 		protected string A8650CMTOPObs87;
@@ -411,17 +373,10 @@ namespace GeneXus.Programs {
 		protected string A9532CMTOPVlrTr;
 		protected string A9749CMTOPSelNF;
 		protected string A9864CMTOPObsEE;
-		protected string A4206CMTOPRedBC;
-		protected string A4205CMTOPST;
-		protected string A4208CMTOPPISCO;
-		protected string A4210CMTOPIPI;
 		protected string A4209CMTOPISS;
 		protected string A4214CMTOPDsp;
 		protected string A4213CMTOPFrt;
 		protected string A4200CMTOPDsc;
-		protected string A4275CMTOPNFOri;
-		protected string A4212CMTOPICMS;
-		protected string A4136CMTOPE_S;
 		protected string A4274CMTOPSomFr;
 		/// <summary>
 		/// The NST family uses the same suffixes as CST but is a string held in a combo box, while
@@ -442,10 +397,7 @@ namespace GeneXus.Programs {
 		protected string A5351CMTOPNST90;
 		protected string A5453CMTOPVrUn;
 		protected string A5993CMTOPMsgV;
-		protected string A6856CMTOPCmpIC;
 		protected string A6902CMTOPDstIC;
-		protected string A7459CMTOPUPis;
-		protected string A7460CMTOPUCof;
 		protected string A8598CMTOPIcmPD;
 		protected string A9290CMTOPBProU;
 		protected string A9291CMTOPTotTr;
@@ -565,13 +517,7 @@ namespace GeneXus.Programs {
 		protected string i4136CMTOPE_S;
 		protected string AV19CMEmpNomFa;
 		protected string AV17UsuNom;
-		protected string AV39Pgmname;
 		protected string AV30Mensagem;
-		protected string AV26CMTOPPISCOF;
-		protected string AV29CMFilPerIcmSimPau;
-		protected string AV24CMTOPST;
-		protected string AV22CMTOPRedBC;
-		protected string AV25CMTOPIPI;
 		/// <summary>
 		/// AV21CMPrgCmp, AV33Programa_Autoridade and AV34V_Eventos are string arrays. Like any C#
 		/// array field they are null until assigned, so reading Length or an element before that
@@ -580,7 +526,6 @@ namespace GeneXus.Programs {
 		protected string[] AV21CMPrgCmp;
 		protected string AV23CMTOPICMS;
 		protected string Gx_msg;
-		protected string AV42Pgmdesc;
 		protected string AV31OK;
 		protected string[] AV33Programa_Autoridade;
 		protected string[] AV34V_Eventos;
@@ -599,7 +544,6 @@ namespace GeneXus.Programs {
 		/// 0 with the flag set and a key of 0 with it clear are different states. Every cursor
 		/// buffer that reads the key pairs its short array with a bool array for the same purpose.
 		/// </summary>
-		protected bool n4123CMTOPCod;
 		protected bool returnInSub;
 		protected bool Gx_longc;
 		/// <summary>
@@ -609,7 +553,6 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected string A4257CMTOPObs1;
 		protected string A4258CMTOPObs2;
-		protected string A4135CMTOPDes;
 		protected string A4259CMTOPObs3;
 		protected string A4260CMTOPObs4;
 		protected string A4261CMTOPObs5;
@@ -652,23 +595,17 @@ namespace GeneXus.Programs {
 		/// GUIObjectString for string, GUIObjectDecimal2 for decimal and GUIObjectDatetime for
 		/// DateTime. Retyping a column means swapping its control class too.
 		/// </summary>
-		protected GUIObjectShort edtCMTOPCod;
 		protected GUIObjectString edtavCmempnomfa;
 		protected GUIObjectString edtavMensagem;
-		protected GUIObjectString edtCMTOPDes;
 		protected GUIObjectString cmbCMTopTip;
 		/// <summary>
 		/// Combo boxes are typed by their stored value, not by their text. cmbCMTOPFinNF holds a
 		/// short while cmbCMTopTip holds a string.
 		/// </summary>
-		protected GUIObjectShort cmbCMTOPFinNF;
-		protected GUIObjectString cmbCMTopIntEs;
-		protected GUIObjectString cmbCMTOPE_S;
 		protected GUIObjectShort edtavEc;
 		protected GUIObjectShort edtavFilcod;
 		protected GUIObjectString edtavUsunom;
 		protected GUIObjectShort edtavV1;
-		protected GUIObjectString edtavPgmname;
 		protected GUIObjectDatetime edtavToday;
 		protected IGXButton bttBtn_cance1;
 		protected IGXButton bttBtn_enter1;
@@ -699,20 +636,14 @@ namespace GeneXus.Programs {
 		protected IGXRectangle rctRectelement1;
 		protected GXTabPage tpageTabpageelement1;
 		protected GUIObjectString chkCMTopCalIm;
-		protected GUIObjectString chkCMTOPPISCO;
 		protected GUIObjectString edtCMTOPREF;
 		protected GUIObjectString cmbCMTOPVrUn;
 		protected GUIObjectString chkCMTOPVda;
 		protected GUIObjectString cmbCMTOPCliFo;
-		protected GUIObjectString chkCMTOPFrt;
-		protected GUIObjectString chkCMTOPDsp;
-		protected GUIObjectString chkCMTOPISS;
-		protected GUIObjectString chkCMTOPDsc;
 		protected GUIObjectString chkCMTOPSelNF;
 		protected GUIObjectShort cmbCMTOPAvOpI;
 		protected GUIObjectString chkCMTOPEstNe;
 		protected GUIObjectString chkCMTopCupFi;
-		protected GUIObjectString chkCMTopVdaSi;
 		protected GUIObjectString chkCMTOPIncNr;
 		/// <summary>
 		/// chkCMTOPIndFi is the one checkbox typed GUIObjectShort, bound to the short
@@ -729,11 +660,7 @@ namespace GeneXus.Programs {
 		protected ILabel lblLabelelement12;
 		protected GXTabPage tpageTabpageelement2;
 		protected GUIObjectString cmbCMTOPArrST;
-		protected GUIObjectString chkCMTOPST;
-		protected GUIObjectString cmbCMTOPICMS;
-		protected GUIObjectDecimal2 edtCMTOPDifAl;
 		protected GUIObjectString chkCMTOPDstIC;
-		protected GUIObjectString chkCMTOPRedBC;
 		protected GUIObjectString cmbCMTOPRegEs;
 		protected GUIObjectString chkCMTOPIcmDi;
 		protected GUIObjectString cmbCMTOPAliIn;
@@ -741,8 +668,6 @@ namespace GeneXus.Programs {
 		protected GUIObjectString cmbCMTOPSomIP;
 		protected GUIObjectString chkCMTOPIcmPD;
 		protected GUIObjectString cmbCMTOPObs87;
-		protected GUIObjectString chkCMTOPNFOri;
-		protected GUIObjectString chkCMTOPCmpIC;
 		protected ILabel lblLabelelement21;
 		protected ILabel lblLabelelement20;
 		protected ILabel lblLabelelement15;
@@ -756,7 +681,6 @@ namespace GeneXus.Programs {
 		protected IGXRectangle rctLineelement2;
 		protected IGXRectangle rctLineelement1;
 		protected GXTabPage tpageTabpageelement3;
-		protected GUIObjectString chkCMTOPIPI;
 		protected GUIObjectShort cmbCMTOPIPICS;
 		protected ILabel lblLabelelement22;
 		protected ILabel lblLabelelement23;
@@ -766,33 +690,19 @@ namespace GeneXus.Programs {
 		/// string combo (cmbCMTOPPisNN). Ahead of the pairs come cmbCMTOPUPis, cmbCMTopCSTPi and
 		/// edtCMTopPerPi.
 		/// </summary>
-		protected GUIObjectString cmbCMTOPUPis;
-		protected GUIObjectString cmbCMTopCSTPi;
 		protected GUIObjectDecimal2 edtCMTopPerPi;
 		protected GUIObjectDecimal2 edtCMTOPPAl00;
-		protected GUIObjectString cmbCMTOPPis00;
 		protected GUIObjectDecimal2 edtCMTOPPAl10;
-		protected GUIObjectString cmbCMTOPPis10;
 		protected GUIObjectDecimal2 edtCMTOPPAl20;
-		protected GUIObjectString cmbCMTOPPis20;
 		protected GUIObjectDecimal2 edtCMTOPPAl30;
-		protected GUIObjectString cmbCMTOPPis30;
 		protected GUIObjectDecimal2 edtCMTOPPAl40;
-		protected GUIObjectString cmbCMTOPPis40;
 		protected GUIObjectDecimal2 edtCMTOPPAl41;
-		protected GUIObjectString cmbCMTOPPis41;
 		protected GUIObjectDecimal2 edtCMTOPPAl50;
-		protected GUIObjectString cmbCMTOPPis50;
 		protected GUIObjectDecimal2 edtCMTOPPAl51;
-		protected GUIObjectString cmbCMTOPPis51;
 		protected GUIObjectDecimal2 edtCMTOPPAl60;
-		protected GUIObjectString cmbCMTOPPis60;
 		protected GUIObjectDecimal2 edtCMTOPPAl61;
-		protected GUIObjectString cmbCMTOPPis61;
 		protected GUIObjectDecimal2 edtCMTOPPAl70;
-		protected GUIObjectString cmbCMTOPPis70;
 		protected GUIObjectDecimal2 edtCMTOPPAl90;
-		protected GUIObjectString cmbCMTOPPis90;
 		protected ILabel lblLabelelement26;
 		protected ILabel lblLabelelement25;
 		protected ILabel lblLabelelement24;
@@ -817,33 +727,19 @@ namespace GeneXus.Programs {
 		/// This page has the same shape as the previous one, with CAl edits, Cof combos,
 		/// cmbCMTOPUCof, cmbCMTopCSTCo and edtCMTopPerCo in the matching slots.
 		/// </summary>
-		protected GUIObjectString cmbCMTOPUCof;
-		protected GUIObjectString cmbCMTopCSTCo;
 		protected GUIObjectDecimal2 edtCMTopPerCo;
 		protected GUIObjectDecimal2 edtCMTOPCAl00;
-		protected GUIObjectString cmbCMTOPCof00;
 		protected GUIObjectDecimal2 edtCMTOPCAl10;
-		protected GUIObjectString cmbCMTOPCof10;
 		protected GUIObjectDecimal2 edtCMTOPCAl20;
-		protected GUIObjectString cmbCMTOPCof20;
 		protected GUIObjectDecimal2 edtCMTOPCAl30;
-		protected GUIObjectString cmbCMTOPCof30;
 		protected GUIObjectDecimal2 edtCMTOPCAl40;
-		protected GUIObjectString cmbCMTOPCof40;
 		protected GUIObjectDecimal2 edtCMTOPCAl41;
-		protected GUIObjectString cmbCMTOPCof41;
 		protected GUIObjectDecimal2 edtCMTOPCAl50;
-		protected GUIObjectString cmbCMTOPCof50;
 		protected GUIObjectDecimal2 edtCMTOPCAl51;
-		protected GUIObjectString cmbCMTOPCof51;
 		protected GUIObjectDecimal2 edtCMTOPCAl60;
-		protected GUIObjectString cmbCMTOPCof60;
 		protected GUIObjectDecimal2 edtCMTOPCAl61;
-		protected GUIObjectString cmbCMTOPCof61;
 		protected GUIObjectDecimal2 edtCMTOPCAl70;
-		protected GUIObjectString cmbCMTOPCof70;
 		protected GUIObjectDecimal2 edtCMTOPCAl90;
-		protected GUIObjectString cmbCMTOPCof90;
 		protected ILabel lblLabelelement43;
 		protected ILabel lblLabelelement42;
 		protected ILabel lblLabelelement41;
@@ -869,60 +765,48 @@ namespace GeneXus.Programs {
 		/// PeA decimal edits, followed by whichever FC, FS or FR edits that suffix has. For
 		/// example, 10 has both FC10 and FS10, 40 has neither, and 60 has FR60.
 		/// </summary>
-		protected GUIObjectShort edtCMTOPCST00;
 		protected GUIObjectString cmbCMTOPNST00;
 		protected GUIObjectDecimal2 edtCMTOPPeI00;
 		protected GUIObjectDecimal2 edtCMTOPPeA00;
 		protected GUIObjectDecimal2 edtCMTOPFC00;
-		protected GUIObjectShort edtCMTOPCST10;
 		protected GUIObjectString cmbCMTOPNST10;
 		protected GUIObjectDecimal2 edtCMTOPPeI10;
 		protected GUIObjectDecimal2 edtCMTOPPeA10;
 		protected GUIObjectDecimal2 edtCMTOPFC10;
 		protected GUIObjectDecimal2 edtCMTOPFS10;
-		protected GUIObjectShort edtCMTOPCST20;
 		protected GUIObjectString cmbCMTOPNST20;
 		protected GUIObjectDecimal2 edtCMTOPPeI20;
 		protected GUIObjectDecimal2 edtCMTOPPeA20;
 		protected GUIObjectDecimal2 edtCMTOPFC20;
-		protected GUIObjectShort edtCMTOPCST30;
 		protected GUIObjectString cmbCMTOPNST30;
 		protected GUIObjectDecimal2 edtCMTOPPeI30;
 		protected GUIObjectDecimal2 edtCMTOPPeA30;
 		protected GUIObjectDecimal2 edtCMTOPFS30;
-		protected GUIObjectShort edtCMTOPCST40;
 		protected GUIObjectString cmbCMTOPNST40;
 		protected GUIObjectDecimal2 edtCMTOPPeI40;
 		protected GUIObjectDecimal2 edtCMTOPPeA40;
-		protected GUIObjectShort edtCMTOPCST41;
 		protected GUIObjectString cmbCMTOPNST41;
 		protected GUIObjectDecimal2 edtCMTOPPeI41;
 		protected GUIObjectDecimal2 edtCMTOPPeA41;
-		protected GUIObjectShort edtCMTOPCST50;
 		protected GUIObjectString cmbCMTOPNST50;
 		protected GUIObjectDecimal2 edtCMTOPPeI50;
 		protected GUIObjectDecimal2 edtCMTOPPeA50;
-		protected GUIObjectShort edtCMTOPCST51;
 		protected GUIObjectString cmbCMTOPNST51;
 		protected GUIObjectDecimal2 edtCMTOPPeI51;
 		protected GUIObjectDecimal2 edtCMTOPPeA51;
 		protected GUIObjectDecimal2 edtCMTOPFC51;
-		protected GUIObjectShort edtCMTOPCST60;
 		protected GUIObjectString cmbCMTOPNST60;
 		protected GUIObjectDecimal2 edtCMTOPPeI60;
 		protected GUIObjectDecimal2 edtCMTOPPeA60;
 		protected GUIObjectDecimal2 edtCMTOPFR60;
-		protected GUIObjectShort edtCMTOPCST61;
 		protected GUIObjectString cmbCMTOPNST61;
 		protected GUIObjectDecimal2 edtCMTOPPeI61;
 		protected GUIObjectDecimal2 edtCMTOPPeA61;
-		protected GUIObjectShort edtCMTOPCST70;
 		protected GUIObjectString cmbCMTOPNST70;
 		protected GUIObjectDecimal2 edtCMTOPPeI70;
 		protected GUIObjectDecimal2 edtCMTOPPeA70;
 		protected GUIObjectDecimal2 edtCMTOPFC70;
 		protected GUIObjectDecimal2 edtCMTOPFS70;
-		protected GUIObjectShort edtCMTOPCST90;
 		protected GUIObjectString cmbCMTOPNST90;
 		protected GUIObjectDecimal2 edtCMTOPPeI90;
 		protected GUIObjectDecimal2 edtCMTOPPeA90;
@@ -933,7 +817,6 @@ namespace GeneXus.Programs {
 		/// edtCMTOPCSTSE is a short edit like the CST codes.
 		/// </summary>
 		protected GUIObjectString chkCMTOPCFEnt;
-		protected GUIObjectShort edtCMTOPCSTSE;
 		protected GUIObjectString chkCMTOPBProU;
 		protected ILabel lblLabelelement70;
 		protected ILabel lblLabelelement71;
@@ -1007,23 +890,12 @@ namespace GeneXus.Programs {
 		/// This page holds the twelve short CSO edits with the three-digit F decimals declared
 		/// among them.
 		/// </summary>
-		protected GUIObjectShort edtCMTOP00CSO;
-		protected GUIObjectShort edtCMTOP10CSO;
-		protected GUIObjectShort edtCMTOP20CSO;
-		protected GUIObjectShort edtCMTOP30CSO;
 		protected GUIObjectDecimal2 edtCMTOPFS201;
-		protected GUIObjectShort edtCMTOP40CSO;
-		protected GUIObjectShort edtCMTOP41CSO;
 		protected GUIObjectDecimal2 edtCMTOPFS202;
-		protected GUIObjectShort edtCMTOP50CSO;
-		protected GUIObjectShort edtCMTOP51CSO;
-		protected GUIObjectShort edtCMTOP60CSO;
 		protected GUIObjectShort edtCMTOP61CSO;
 		protected GUIObjectDecimal2 edtCMTOPFC500;
 		protected GUIObjectDecimal2 edtCMTOPFR500;
-		protected GUIObjectShort edtCMTOP70CSO;
 		protected GUIObjectDecimal2 edtCMTOPFS900;
-		protected GUIObjectShort edtCMTOP90CSO;
 		protected ILabel lblLabelelement111;
 		protected ILabel lblLabelelement112;
 		protected ILabel lblLabelelement110;
@@ -1075,9 +947,7 @@ namespace GeneXus.Programs {
 		protected GUIObjectShort cmbCMTOPMot20;
 		protected GUIObjectDecimal2 edtCMTOPPeFCP;
 		protected GUIObjectShort cmbCMTOPMBc20;
-		protected GUIObjectShort cmbCMTOPIndPr;
 		protected GUIObjectShort edtCMTOPFilCo;
-		protected GUIObjectString chkCMTOPAImob;
 		protected ILabel lblLabelelement139;
 		protected ILabel lblLabelelement145;
 		protected ILabel lblLabelelement138;
@@ -1092,7 +962,6 @@ namespace GeneXus.Programs {
 		protected IGXRectangle rctLineelement17;
 		protected IGXRectangle rctLineelement16;
 		protected Object[] args;
-		protected IDataStoreProvider pr_default;
 		/// <summary>
 		/// T00894, T00893 and T00892 are full-row buffers that list the same columns in the same
 		/// order. The order is not grouped by family. PeA40 to PeA90 come near the start and PeA00

@@ -1,12 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.XML;
 using com.genexus;
 using com.genexus.ui;
@@ -104,7 +102,7 @@ namespace GeneXus.Programs {
       protected void E148G2( )
       {
          eventLevelContext();
-         new ttcr27c(context, remoteHandle, context ).execute( ref  AV9Ec, ref  AV10FilCod, ref  AV8CMEmpNomFa, ref  A4392CRFPCCod, ref  AV7UsuNom) ;
+         new ttcr27c(context, remoteHandle, base.context ).execute( ref  AV9Ec, ref  AV10FilCod, ref  AV8CMEmpNomFa, ref  A4392CRFPCCod, ref  AV7UsuNom) ;
          edtavEc.setValue( AV9Ec );
          edtavFilcod.setValue( AV10FilCod );
          edtavCmempnomfa.setValue( AV8CMEmpNomFa );
@@ -132,7 +130,7 @@ namespace GeneXus.Programs {
          eventLevelContext();
          if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
          {
-            new ttcr27c(context, remoteHandle, context ).execute( ref  AV9Ec, ref  AV10FilCod, ref  AV8CMEmpNomFa, ref  A4392CRFPCCod, ref  AV7UsuNom) ;
+            new ttcr27c(context, remoteHandle, base.context ).execute( ref  AV9Ec, ref  AV10FilCod, ref  AV8CMEmpNomFa, ref  A4392CRFPCCod, ref  AV7UsuNom) ;
             edtavEc.setValue( AV9Ec );
             edtavFilcod.setValue( AV10FilCod );
             edtavCmempnomfa.setValue( AV8CMEmpNomFa );

@@ -2,10 +2,8 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Mime;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    public partial class ttcr27b : com.genexus.ui.GXTransaction
    {

@@ -57,3 +57,47 @@ namespace com.genexus.ui
 		public static explicit operator GUIObject(GXSubfileColumn c) => c.Obj;
 	}
 }
+
+namespace com.genexus.ui
+{
+	/// <summary>A radio button group as the transaction screens of 029 cast it (ttcr19d7).</summary>
+	public partial interface GXRadio { }
+	public partial class GXRadioButton : GXRadio { }
+}
+
+namespace com.genexus.uifactory
+{
+	/// <summary>A combo box as the transaction screens of 029 fill it (ttcr19d7).</summary>
+	public partial interface IGXCombobox
+	{
+		void addItem(object value, object description);
+	}
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXComboBox : com.genexus.uifactory.IGXCombobox { }
+}
+
+namespace GeneXus.Application
+{
+	public partial interface IGxContext
+	{
+		void msgStatus(string text);
+	}
+
+	public partial class GxContext
+	{
+		/// <summary>Shows the text in the status bar of the main program's window, as the model context does.</summary>
+		public void msgStatus(string text) => new com.genexus.ModelContext(null).msgStatus(text);
+	}
+}
+
+namespace GeneXus.Utils
+{
+	public static partial class DecimalUtil
+	{
+		/// <summary>The decimal zero.</summary>
+		public static readonly decimal ZERO = 0m;
+	}
+}
