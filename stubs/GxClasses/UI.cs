@@ -125,7 +125,6 @@ namespace com.genexus.ui
 			: base(new TextBox { Font = font, Multiline = multiline, MaxLength = Math.Max(length, 1) * 2 + 8, UseSystemPasswordChar = password }, panel, x, y, w, h)
 		{
 			Length = length; Picture = picture ?? ""; Type = type;
-			if (readOnlyMode == 2) Box.ReadOnly = true;
 			if (Picture == "@!") Box.CharacterCasing = CharacterCasing.Upper;
 		}
 		public void setAlignment(int a) => Box.TextAlign = a == 1 ? HorizontalAlignment.Right : a == 2 ? HorizontalAlignment.Center : HorizontalAlignment.Left;
