@@ -361,7 +361,7 @@ namespace GeneXus.Programs {
 			GXt_int2 = 0;
 			// GXt_int2 is reset to zero each time because it is passed by reference and may hold a
 			// value from an earlier call.
-			new ttcr19f1(context, remoteHandle, context).execute(ref  A25CMEmpCod, ref  A26CMFilCod, ref  AV8CMEmpNomFa, ref  A3566CROrcDtaHo, ref  A3827CROrc2Ite, ref  A3828CROrc2ProC, ref  GXt_int2, ref  AV7UsuNom );
+			new ttcr19f1(context, remoteHandle, base.context).execute(ref  A25CMEmpCod, ref  A26CMFilCod, ref  AV8CMEmpNomFa, ref  A3566CROrcDtaHo, ref  A3827CROrc2Ite, ref  A3828CROrc2ProC, ref  GXt_int2, ref  AV7UsuNom );
 			((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue(AV8CMEmpNomFa );
 			edtCROrcDtaHo.setValue(A3566CROrcDtaHo );
 			if ( ! ((com.genexus.ui.GXSubfileBase)subSf1).isLoading() ) {
@@ -417,7 +417,7 @@ namespace GeneXus.Programs {
 			// These temporaries are set fresh before the call because they are passed by reference
 			// and shared with other events.
 			GXt_char6 = "FENRIREX";
-			new ttcr19a6(context, remoteHandle, context).execute(ref  A25CMEmpCod, ref  A26CMFilCod, ref  AV8CMEmpNomFa, ref  A3566CROrcDtaHo, ref  GXt_int2, ref  GXt_int3, ref  GXt_int4, ref  GXt_char5, ref  GXt_char6, ref  AV7UsuNom );
+			new ttcr19a6(context, remoteHandle, base.context).execute(ref  A25CMEmpCod, ref  A26CMFilCod, ref  AV8CMEmpNomFa, ref  A3566CROrcDtaHo, ref  GXt_int2, ref  GXt_int3, ref  GXt_int4, ref  GXt_char5, ref  GXt_char6, ref  AV7UsuNom );
 			((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue(AV8CMEmpNomFa );
 			edtCROrcDtaHo.setValue(A3566CROrcDtaHo );
 			((com.genexus.ui.GUIObject)edtavUsunom).setValue(AV7UsuNom );
@@ -548,7 +548,7 @@ namespace GeneXus.Programs {
 			}
 			set_caption( ) ;
 			// The enter button's current bitmap is kept so it can be restored after being swapped.
-			PreviousBitmap = (Object)(bttBtn_enter1.getBitmap());
+			PreviousBitmap = (string)(bttBtn_enter1.getBitmap());
 		}
 
 		/// <summary>
