@@ -4,7 +4,10 @@ using GeneXus.Data;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using com.genexus;
 using com.genexus.ui;
+using com.genexus.uifactory;
+using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	public partial class ttcr19a9 : GXTransaction
