@@ -126,9 +126,15 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmT007H20;
 				prmT007H20 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrcDtaHo",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmT007H21;
 				prmT007H21 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrcDtaHo",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmC18;
 				prmC18 = new Object[] {
@@ -252,30 +258,30 @@ namespace GeneXus.Programs {
 					,new CursorDef("T007H3", "SELECT [CROrc2OrgP], [CROrc2ProE] FROM [CROrc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CROrc2ProC] = @CROrc2ProC ORDER BY [CMEmpCod], [CROrc2ProC], [CMFilCod], [CROrcDtaHo], [CROrc2Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007H4", "SELECT [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC], [CROrc2Qtd], [CROrc2Pre1], [CROrc2VlrD], [CROrc2Pro1], [CROrc2Aux], [CROrc2ProD], [CROrc2PrcD], [CROrc2CusO], [CROrc2PrcM], [CROrc2Ven], [CROrc2VlrC], [CROrc2DscC], [CROrc2Ref], [CROrc2ProP], [CROrc2Obs1], [CROrc2PreT], [CROrc2Obs2], [CROrc2DesC], [CMEmpCod] FROM [CROrc2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] = @CROrc2Ite and [CROrc2ProC] = @CROrc2ProC ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007H5", "SELECT [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC], [CROrc2Qtd], [CROrc2Pre1], [CROrc2VlrD], [CROrc2Pro1], [CROrc2Aux], [CROrc2ProD], [CROrc2PrcD], [CROrc2CusO], [CROrc2PrcM], [CROrc2Ven], [CROrc2VlrC], [CROrc2DscC], [CROrc2Ref], [CROrc2ProP], [CROrc2Obs1], [CROrc2PreT], [CROrc2Obs2], [CROrc2DesC], [CMEmpCod] FROM [CROrc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] = @CROrc2Ite and [CROrc2ProC] = @CROrc2ProC ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007H6", "SELECT T1.[CROrcDtaHo], T1.[CROrc1Cod], T1.[CROrc1TabP], T1.[CROrc1Cli], T1.[CrOrc1NF], T1.[CROrc1CliC], T1.[CROrc1Obs], T1.[CROrc1Sts], T1.[CROrc1DtaV], T1.[CROrc1Eqp], T1.[CROrc1Tec], T1.[CROrc1End], T1.[CROrc1Plc], T1.[CROrc1Vei], T2.[CROrc1Gar], T1.[CROrc1Ite], T1.[CROrc1KM], T1.[CROrc1DtaP], T1.[CMEmpCod], T1.[CMFilCod] FROM ([crorc1] T1 WITH (NOLOCK) LEFT JOIN [crrorc2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CROrcDtaHora] = T1.[CROrcDtaHora]) ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007H7", "SELECT T1.[CROrcDtaHo], T1.[CROrc1Cod], T1.[CROrc1TabP], T1.[CROrc1Cli], T1.[CrOrc1NF], T1.[CROrc1CliC], T1.[CROrc1Obs], T1.[CROrc1Sts], T1.[CROrc1DtaV], T1.[CROrc1Eqp], T1.[CROrc1Tec], T1.[CROrc1End], T1.[CROrc1Plc], T1.[CROrc1Vei], T2.[CROrc1Gar], T1.[CROrc1Ite], T1.[CROrc1KM], T1.[CROrc1DtaP], T1.[CMEmpCod], T1.[CMFilCod] FROM ([crorc1] T1 WITH (NOLOCK) LEFT JOIN [crrorc2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CROrcDtaHora] = T1.[CROrcDtaHora]) ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007H6", "SELECT [CROrcDtaHo], [CROrc1Cod], [CROrc1TabP], [CROrc1Cli], [CrOrc1NF], [CROrc1CliC], [CROrc1Obs], [CROrc1Sts], [CROrc1DtaV], [CROrc1Eqp], [CROrc1Tec], [CROrc1End], [CROrc1Plc], [CROrc1Vei], [CROrc1Gar], [CROrc1Ite], [CROrc1KM], [CROrc1DtaP], [CMEmpCod], [CMFilCod] FROM [crorc1] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007H7", "SELECT [CROrcDtaHo], [CROrc1Cod], [CROrc1TabP], [CROrc1Cli], [CrOrc1NF], [CROrc1CliC], [CROrc1Obs], [CROrc1Sts], [CROrc1DtaV], [CROrc1Eqp], [CROrc1Tec], [CROrc1End], [CROrc1Plc], [CROrc1Vei], [CROrc1Gar], [CROrc1Ite], [CROrc1KM], [CROrc1DtaP], [CMEmpCod], [CMFilCod] FROM [crorc1] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H7,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007H8", "SELECT [CMEmpDec], [CMEmpVlrMa] FROM [cmemp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H8,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007H9", "SELECT [CMFilUsaTa], [CMFilCli], [CMFilOrc1I], [CMFIlOrc1P], [CMFilPrcAc] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007H11", "SELECT [CROrc1TotC], [CROrc1TotP], [CROrc1Qtd], [CROrc1TotD], [CROrc1TtCu] FROM [crorc1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H11,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007H13", "SELECT T1.[CROrcDtaHo], T1.[CROrc1Cod], T1.[CROrc1TabP], T1.[CROrc1Cli], T2.[CMFilUsaTa], T1.[CrOrc1NF], T3.[CMEmpDec], T2.[CMFilCli], T1.[CROrc1CliC], T1.[CROrc1Obs], T2.[CMFilOrc1I], T2.[CMFIlOrc1P], T1.[CROrc1Sts], T1.[CROrc1DtaV], T3.[CMEmpVlrMa], T2.[CMFilPrcAc], T1.[CROrc1Eqp], T1.[CROrc1Tec], T1.[CROrc1End], T1.[CROrc1Plc], T1.[CROrc1Vei], T4.[CROrc1Gar], T1.[CROrc1Ite], T1.[CROrc1KM], T1.[CROrc1DtaP], T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrc1TotC], T1.[CROrc1TotP], T1.[CROrc1Qtd], T1.[CROrc1TotD], T1.[CROrc1TtCu] FROM ((([crorc1] T1 WITH (NOLOCK) LEFT JOIN [cmfil] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [cmemp] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod]) LEFT JOIN [crrorc2] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CMFilCod] = T1.[CMFilCod] AND T4.[CROrcDtaHora] = T1.[CROrcDtaHora]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CROrcDtaHo] = @CROrcDtaHo ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H13,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007H14", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H14,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007H15", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc2] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H15,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007H16", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc2] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H16,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007H13", "SELECT T1.[CROrcDtaHo], T1.[CROrc1Cod], T1.[CROrc1TabP], T1.[CROrc1Cli], T2.[CMFilUsaTa], T1.[CrOrc1NF], T3.[CMEmpDec], T2.[CMFilCli], T1.[CROrc1CliC], T1.[CROrc1Obs], T2.[CMFilOrc1I], T2.[CMFIlOrc1P], T1.[CROrc1Sts], T1.[CROrc1DtaV], T3.[CMEmpVlrMa], T2.[CMFilPrcAc], T1.[CROrc1Eqp], T1.[CROrc1Tec], T1.[CROrc1End], T1.[CROrc1Plc], T1.[CROrc1Vei], T1.[CROrc1Gar], T1.[CROrc1Ite], T1.[CROrc1KM], T1.[CROrc1DtaP], T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrc1TotC], T1.[CROrc1TotP], T1.[CROrc1Qtd], T1.[CROrc1TotD], T1.[CROrc1TtCu] FROM (([crorc1] T1 WITH (NOLOCK) LEFT JOIN [cmfil] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [cmemp] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CROrcDtaHo] = @CROrcDtaHo ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H13,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007H14", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H14,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007H15", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [cmfil] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H15,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007H16", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [cmfil] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H16,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C13", "UPDATE [UNKNOWN] SET 1=1  WHERE 1=1", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC13)
 					,new CursorDef("C14", "UPDATE [UNKNOWN] SET 1=1  WHERE 1=1", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC14)
 					,new CursorDef("C15", "UPDATE [UNKNOWN] SET 1=1  WHERE 1=1", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC15)
-					,new CursorDef("T007H20", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc4Nom], [CROrc4TSTL] FROM [crorc4] WITH (NOLOCK)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H20,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007H21", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC], [CROrc3Cod] FROM [crorc3] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H21,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007H20", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc4Nom], [CROrc4TSTL] FROM [crorc4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc4Nom], [CROrc4TSTL]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H20,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007H21", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC], [CROrc3Cod] FROM [crorc3] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC], [CROrc3Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H21,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C18", "UPDATE [UNKNOWN] SET 1=1  WHERE 1=1", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC18)
-					,new CursorDef("T007H23", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H23,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007H24", "SELECT T2.[CEProCod], T1.[CMFilCod], T1.[CROrcDtaHo], T1.[CROrc2Ite], T1.[CROrc2ProC], T1.[CROrc2Qtd], T1.[CROrc2Pre1], T1.[CROrc2VlrD], T1.[CROrc2Pro1], T1.[CROrc2Aux], T1.[CROrc2ProD], T1.[CROrc2PrcD], T1.[CROrc2CusO], T1.[CROrc2PrcM], T1.[CROrc2Ven], T1.[CROrc2VlrC], T1.[CROrc2DscC], T1.[CROrc2Ref], T1.[CROrc2ProP], T1.[CROrc2Obs1], T1.[CROrc2PreT], T1.[CROrc2Obs2], T1.[CROrc2DesC], T1.[CMEmpCod], T1.[CROrc2OrgP], T1.[CROrc2ProE] FROM ([CROrc2] T1 WITH (NOLOCK) LEFT JOIN [crpro] T2 WITH (NOLOCK) ON T2.[CRProCod] = T1.[CRProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CROrcDtaHo] = @CROrcDtaHo and T1.[CROrc2Ite] = @CROrc2Ite and T1.[CROrc2ProC] = @CROrc2ProC ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo], T1.[CROrc2Ite], T1.[CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H24,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007H23", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H23,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007H24", "SELECT T2.[CEProCod], T1.[CMFilCod], T1.[CROrcDtaHo], T1.[CROrc2Ite], T1.[CROrc2ProC], T1.[CROrc2Qtd], T1.[CROrc2Pre1], T1.[CROrc2VlrD], T1.[CROrc2Pro1], T1.[CROrc2Aux], T1.[CROrc2ProD], T1.[CROrc2PrcD], T1.[CROrc2CusO], T1.[CROrc2PrcM], T1.[CROrc2Ven], T1.[CROrc2VlrC], T1.[CROrc2DscC], T1.[CROrc2Ref], T1.[CROrc2ProP], T1.[CROrc2Obs1], T1.[CROrc2PreT], T1.[CROrc2Obs2], T1.[CROrc2DesC], T1.[CMEmpCod], T1.[CROrc2OrgP], T1.[CROrc2ProE] FROM ([CROrc2] T1 WITH (NOLOCK) LEFT JOIN [ct07a] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CROrcDtaHo] = @CROrcDtaHo and T1.[CROrc2Ite] = @CROrc2Ite and T1.[CROrc2ProC] = @CROrc2ProC ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo], T1.[CROrc2Ite], T1.[CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H24,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007H25", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC] FROM [CROrc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] = @CROrc2Ite and [CROrc2ProC] = @CROrc2ProC ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H25,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007H12", "INSERT INTO [CROrc2]([CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC], [CROrc2Qtd], [CROrc2Pre1], [CROrc2VlrD], [CROrc2Pro1], [CROrc2Aux], [CROrc2ProD], [CROrc2PrcD], [CROrc2CusO], [CROrc2PrcM], [CROrc2Ven], [CROrc2VlrC], [CROrc2DscC], [CROrc2Ref], [CROrc2ProP], [CROrc2Obs1], [CROrc2PreT], [CROrc2Obs2], [CROrc2DesC], [CMEmpCod]) VALUES(@CMFilCod, @CROrcDtaHo, @CROrc2Ite, @CROrc2ProC, @CROrc2Qtd, @CROrc2Pre1, @CROrc2VlrD, @CROrc2Pro1, @CROrc2Aux, @CROrc2ProD, @CROrc2PrcD, @CROrc2CusO, @CROrc2PrcM, @CROrc2Ven, @CROrc2VlrC, @CROrc2DscC, @CROrc2Ref, @CROrc2ProP, @CROrc2Obs1, @CROrc2PreT, @CROrc2Obs2, @CROrc2DesC, @CMEmpCod)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT007H12)
 					,new CursorDef("T007H13_23", "UPDATE [CROrc2] SET [CROrc2Qtd]=@CROrc2Qtd, [CROrc2Pre1]=@CROrc2Pre1, [CROrc2VlrD]=@CROrc2VlrD, [CROrc2Pro1]=@CROrc2Pro1, [CROrc2Aux]=@CROrc2Aux, [CROrc2ProD]=@CROrc2ProD, [CROrc2PrcD]=@CROrc2PrcD, [CROrc2CusO]=@CROrc2CusO, [CROrc2PrcM]=@CROrc2PrcM, [CROrc2Ven]=@CROrc2Ven, [CROrc2VlrC]=@CROrc2VlrC, [CROrc2DscC]=@CROrc2DscC, [CROrc2Ref]=@CROrc2Ref, [CROrc2ProP]=@CROrc2ProP, [CROrc2Obs1]=@CROrc2Obs1, [CROrc2PreT]=@CROrc2PreT, [CROrc2Obs2]=@CROrc2Obs2, [CROrc2DesC]=@CROrc2DesC  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CROrcDtaHo] = @CROrcDtaHo AND [CROrc2Ite] = @CROrc2Ite AND [CROrc2ProC] = @CROrc2ProC", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT007H13_23)
 					,new CursorDef("T007H14_24", "DELETE FROM [CROrc2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CROrcDtaHo] = @CROrcDtaHo AND [CROrc2Ite] = @CROrc2Ite AND [CROrc2ProC] = @CROrc2ProC", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT007H14_24)
 					,new CursorDef("T007H29", "SELECT [CROrc2OrgP], [CROrc2ProE] FROM [CROrc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CROrc2ProC] = @CROrc2ProC ORDER BY [CMEmpCod], [CROrc2ProC], [CMFilCod], [CROrcDtaHo], [CROrc2Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H29,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007H16_26", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC], [CROrc5ProK], [CROrc5Tip] FROM [crorc5] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] = @CROrc2Ite and [CROrc2ProC] = @CROrc2ProC ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC], [CROrc5ProK], [CROrc5Tip]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H16_26,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007H17", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC], [CROrc3Cod] FROM [crorc3] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] = @CROrc2Ite and [CROrc2ProC] = @CROrc2ProC ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H17,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007H17", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC], [CROrc3Cod] FROM [crorc3] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] = @CROrc2Ite and [CROrc2ProC] = @CROrc2ProC ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC], [CROrc3Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H17,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007H32", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC] FROM [CROrc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H32,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007H33", "SELECT [CMEmpCod], [CMFilCod], [CROrcTCod], [CROrcTDes] FROM [crorct] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod ORDER BY [CMEmpCod], [CMFilCod], [CROrcTCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007H33,100, GxCacheFrequency.OFF ,true,false )
 				};
@@ -294,7 +300,7 @@ namespace GeneXus.Programs {
 				case 1 :
 					((decimal[]) buf[0])[0] = rslt.getDecimal(1);
 					((bool[]) buf[1])[0] = rslt.wasNull(1);
-					((string[]) buf[2])[0] = rslt.getVarchar(2);
+					((string[]) buf[2])[0] = rslt.getLongVarchar(2);
 					((bool[]) buf[3])[0] = rslt.wasNull(2);
 					return;
 				case 2 :
@@ -351,7 +357,7 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
 					((long[]) buf[1])[0] = rslt.getLong(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
-					((string[]) buf[3])[0] = rslt.getString(4, 100);
+					((string[]) buf[3])[0] = rslt.getLongVarchar(4);
 					((long[]) buf[4])[0] = rslt.getLong(5);
 					((long[]) buf[5])[0] = rslt.getLong(6);
 					((string[]) buf[6])[0] = rslt.getLongVarchar(7);
@@ -364,7 +370,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[13])[0] = rslt.getVarchar(14);
 					((string[]) buf[14])[0] = rslt.getVarchar(15);
 					((short[]) buf[15])[0] = rslt.getShort(16);
-					((string[]) buf[16])[0] = rslt.getVarchar(17);
+					((string[]) buf[16])[0] = rslt.getLongVarchar(17);
 					((DateTime[]) buf[17])[0] = rslt.getGXDate(18);
 					((short[]) buf[18])[0] = rslt.getShort(19);
 					((short[]) buf[19])[0] = rslt.getShort(20);
@@ -373,7 +379,7 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
 					((long[]) buf[1])[0] = rslt.getLong(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
-					((string[]) buf[3])[0] = rslt.getString(4, 100);
+					((string[]) buf[3])[0] = rslt.getLongVarchar(4);
 					((long[]) buf[4])[0] = rslt.getLong(5);
 					((long[]) buf[5])[0] = rslt.getLong(6);
 					((string[]) buf[6])[0] = rslt.getLongVarchar(7);
@@ -386,7 +392,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[13])[0] = rslt.getVarchar(14);
 					((string[]) buf[14])[0] = rslt.getVarchar(15);
 					((short[]) buf[15])[0] = rslt.getShort(16);
-					((string[]) buf[16])[0] = rslt.getVarchar(17);
+					((string[]) buf[16])[0] = rslt.getLongVarchar(17);
 					((DateTime[]) buf[17])[0] = rslt.getGXDate(18);
 					((short[]) buf[18])[0] = rslt.getShort(19);
 					((short[]) buf[19])[0] = rslt.getShort(20);
@@ -413,7 +419,7 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
 					((long[]) buf[1])[0] = rslt.getLong(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
-					((string[]) buf[3])[0] = rslt.getString(4, 100);
+					((string[]) buf[3])[0] = rslt.getLongVarchar(4);
 					((string[]) buf[4])[0] = rslt.getString(5, 1);
 					((long[]) buf[5])[0] = rslt.getLong(6);
 					((short[]) buf[6])[0] = rslt.getShort(7);
@@ -433,7 +439,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[20])[0] = rslt.getVarchar(21);
 					((string[]) buf[21])[0] = rslt.getVarchar(22);
 					((short[]) buf[22])[0] = rslt.getShort(23);
-					((string[]) buf[23])[0] = rslt.getVarchar(24);
+					((string[]) buf[23])[0] = rslt.getLongVarchar(24);
 					((DateTime[]) buf[24])[0] = rslt.getGXDate(25);
 					((short[]) buf[25])[0] = rslt.getShort(26);
 					((short[]) buf[26])[0] = rslt.getShort(27);
@@ -505,7 +511,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[23])[0] = rslt.getShort(24);
 					((decimal[]) buf[24])[0] = rslt.getDecimal(25);
 					((bool[]) buf[25])[0] = rslt.wasNull(25);
-					((string[]) buf[26])[0] = rslt.getVarchar(26);
+					((string[]) buf[26])[0] = rslt.getLongVarchar(26);
 					((bool[]) buf[27])[0] = rslt.wasNull(26);
 					return;
 				case 21 :
@@ -518,7 +524,7 @@ namespace GeneXus.Programs {
 				case 25 :
 					((decimal[]) buf[0])[0] = rslt.getDecimal(1);
 					((bool[]) buf[1])[0] = rslt.wasNull(1);
-					((string[]) buf[2])[0] = rslt.getVarchar(2);
+					((string[]) buf[2])[0] = rslt.getLongVarchar(2);
 					((bool[]) buf[3])[0] = rslt.wasNull(2);
 					return;
 				case 26 :
@@ -596,6 +602,16 @@ namespace GeneXus.Programs {
 					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					return;
 				case 10 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					return;
+				case 16 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					return;
+				case 17 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
 					stmt.SetParameterDatetime(3, (DateTime)parms[2]);

@@ -191,7 +191,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("T007P12", "DELETE FROM [CRVEI]  WHERE [CRVeiPlc] = @CRVeiPlc", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT007P12)
 					,new CursorDef("T007P13", "SELECT [CRVeiCliDe] FROM [CRVEI] WITH (NOLOCK) WHERE [CRVeiCliCo] = @CRVeiCliCo ORDER BY [CRVeiCliCo], [CRVeiPlc]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007P13,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007P14", "SELECT [CRVeiCid], [CRVeiUF] FROM [CRVEI] WITH (NOLOCK) WHERE [CRVeiCep] = @CRVeiCep ORDER BY [CRVeiCep], [CRVeiPlc]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007P14,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007P15", "SELECT [CMEmpCod], [CRCliCod], [CRClVSeq] FROM [cr] WITH (NOLOCK) WHERE [CRVeiPlc] = @CRVeiPlc ORDER BY [CRVeiPlc]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007P15,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007P15", "SELECT [CMEmpCod], [CRCliCod], [CRClVSeq] FROM [CRClV] WITH (NOLOCK) WHERE [CRVeiPlc] = @CRVeiPlc ORDER BY [CRVeiPlc]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007P15,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007P16", "SELECT [CRVeiPlc], [CRVeiHTST] FROM [crveih] WITH (NOLOCK) WHERE [CRVeiPlc] = @CRVeiPlc ORDER BY [CRVeiPlc], [CRVeiHTST]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007P16,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007P17", "SELECT [CRVeiPlc] FROM [CRVEI] WITH (NOLOCK) ORDER BY [CRVeiPlc]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007P17,100, GxCacheFrequency.OFF ,true,false )
 				};

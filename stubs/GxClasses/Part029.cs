@@ -101,3 +101,62 @@ namespace GeneXus.Utils
 		public static readonly decimal ZERO = 0m;
 	}
 }
+
+namespace com.genexus.ui
+{
+	/// <summary>A control as the screen pieces written over properties see it (ttcr19a2): whether an event came from it.</summary>
+	public partial interface GXUserControl
+	{
+		bool IsEventSource(object source);
+	}
+
+	public abstract partial class GUIObject : GXUserControl
+	{
+		public bool IsEventSource(object source) => isEventSource(source);
+		/// <summary>Enabled (1) or not (0), as a property.</summary>
+		public short Enabled { get => (short)(component.isEnabled() ? 1 : 0); set => setEnabled(value); }
+	}
+
+	/// <summary>A grid as the screen pieces written over properties see it (ttcr19a2).</summary>
+	public partial interface GXSubfileUserControl
+	{
+		bool IsEventSource(object source);
+		bool ElementsEventSource(object source);
+		GXSubfileElement GetCurrentElement();
+	}
+
+	public partial class GXSubfileBase : GXSubfileUserControl
+	{
+		public bool IsEventSource(object source) => isEventSource(source);
+		public bool ElementsEventSource(object source) => elementsEventSource(source);
+		public GXSubfileElement GetCurrentElement() => getCurrentElement();
+	}
+
+	public partial class GUIObjectString { public string Value { get => getValue(); set => setValue(value); } }
+	public partial class GUIObjectLong { public long Value { get => getValue(); set => setValue(value); } }
+	public partial class GUIObjectShort { public short Value { get => getValue(); set => setValue(value); } }
+}
+
+namespace GeneXus.Windows
+{
+	public partial class GUIObjectDecimal2 { public decimal Value { get => getValue(); set => setValue(value); } }
+	public partial class GUIObjectDatetime { public DateTime Value { get => getValue(); set => setValue(value); } }
+}
+
+namespace com.genexus.uifactory
+{
+	public partial class KeyCodes
+	{
+		public int F1 => getF1(); public int F2 => getF2(); public int F3 => getF3(); public int F4 => getF4();
+		public int F5 => getF5(); public int F12 => getF12(); public int F13 => getF13();
+	}
+}
+
+namespace GeneXus.Utils
+{
+	public static partial class GXUtil
+	{
+		/// <summary>A message to the user, as com.genexus.GXutil.msg shows it.</summary>
+		public static void msg(object source, string text) => com.genexus.GXutil.msg(source, text);
+	}
+}
