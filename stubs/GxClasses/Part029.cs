@@ -160,3 +160,22 @@ namespace GeneXus.Utils
 		public static void msg(object source, string text) => com.genexus.GXutil.msg(source, text);
 	}
 }
+
+namespace com.genexus.ui
+{
+	// Properties over the get/set members, as the screen piece of ttcr20c1 (written over properties) uses them.
+	public partial class GXTabPage { public GXPanel GXPanel => getGXPanel(); }
+	public abstract partial class GUIObject { public GXComponent GXComponent => getGXComponent(); }
+	public partial class GXEdit { public int Alignment { set => setAlignment(value); } }
+	public abstract partial class GXWorkpanel
+	{
+		public int IBackground { set => setIBackground(value); }
+		public int IForeground { set => setIForeground(value); }
+	}
+	public partial class GXButton { public string Tooltip { get => getTooltip(); set => setTooltip(value); } }
+}
+
+namespace com.genexus.uifactory
+{
+	public partial interface IGXButton { string Tooltip { get; set; } }
+}
