@@ -27,12 +27,13 @@ namespace GeneXus.Programs {
 			, new ForEachCursor(def[10])
 			, new ForEachCursor(def[11])
 			, new ForEachCursor(def[12])
-			, new UpdateCursor(def[13])
-			, new UpdateCursor(def[14])
-			, new UpdateCursor(def[15])
+			// 13, 14, 15 and 18: statements of the header (CROrc1) that no piece runs.
+			, null
+			, null
+			, null
 			, new ForEachCursor(def[16])
 			, new ForEachCursor(def[17])
-			, new UpdateCursor(def[18])
+			, null
 			, new ForEachCursor(def[19])
 			, new ForEachCursor(def[20])
 			, new ForEachCursor(def[21])
