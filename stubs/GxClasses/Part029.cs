@@ -1,4 +1,7 @@
-// Stand-in for the GeneXus runtime, part 029 (fldcrtrn3): parameter binders and constants the receivables transactions and prompts call.
+// Stand-in for the GeneXus runtime, part 029 (fldcrtrn3): parameter binders and constants the receivables transactions and prompts call;
+// the control members their screens use (GUIObject.setWidth, GXComboBox.setTransactionMode, a grid column as its GUIObject, GXRadio,
+// IGXCombobox), the status line (msgStatus), DecimalUtil.ZERO, and the property forms (Value, Enabled, GXPanel, GXComponent, Alignment,
+// Tooltip, IBackground, KeyCodes.F1..F13, GXUserControl, GXSubfileUserControl) of the screen pieces written over properties.
 using System;
 
 namespace GeneXus.Data.NTier
