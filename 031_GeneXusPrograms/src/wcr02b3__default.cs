@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CRMov3Par",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CRMov3Par",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMov2NroC",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@AV18V1",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMov2X",SqlDbType.VarChar,255,0}

@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CRMov3Par",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CRMov3Par",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMov2NroC",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@AV20V1",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CRMov2NroC",SqlDbType.VarChar,255,0} ,
@@ -138,7 +138,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV138CMFilCod",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@AV139crmovdta",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@AV140CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@AV143CRMov3Par",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV143CRMov3Par",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("W009S2", "SELECT NULL, NULL, NULL, NULL, NULL, NULL, NULL, [CRMov2Vend], NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, [CRMov3Idx], NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, [CRMov3Flag], NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, [CRMovSeq], NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, [CRMov2Flag], NULL FROM [crmov3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [DatIni] = @AV18DatIni and [V1] = @AV20V1 and [CRMov2NroNf] = @AV85CRMov2NroNf and [CRMov2NroNf] = @AV85CRMov2NroNf and [CMFilCod] >= @AV16FilIni and [CMFilCod] <= @AV17FilFin and [CRTipCodIni] = @AV45CRTipCodIni and [CRTipCodFin] = @AV44CRTipCodFin and [CRMovDta] >= @AV70CRMovDta_Ini and [CRMovDta_Fin] = @AV71CRMovDta_Fin and [Checar_Dta_Vda] = @AV72Checar_Dta_Vda and [CRCliSpc] = @AV46CRCliSpc and [CRCliSpc] = @AV46CRCliSpc and [CRTMVCod] = @AV58CRTMVCod and [CRTMVCod] = @AV58CRTMVCod and [CRTMVCod] = @AV58CRTMVCod and [CRMov3Idx] = @AV83CRMov3Idx_Aux and [Filtrar_CRMov3Idx] = @AV84Filtrar_CRMov3Idx and [TipImp] = @AV128TipImp and [TipImp] = @AV128TipImp and [TipImp] = @AV128TipImp and [DatFim] = @AV19DatFim and [VlrIni] = @AV86VlrIni and [VlrFin] = @AV88VlrFin and [VlrAux] = @AV87VlrAux and [VlrIni] = @AV86VlrIni and [VlrFin] = @AV88VlrFin and [VlrAux] = @AV87VlrAux and [CRVenNom] = @AV67CRVenNom and [CRVenNom] = @AV67CRVenNom and [CRVenNom] = @AV67CRVenNom and [CRVenNom] = @AV67CRVenNom and [CRCliDes] LIKE @lV121CRCliDes and [CRCliDes] LIKE @lV121CRCliDes and [Flag] = @AV35Flag1 and [Flag2] = @AV36Flag2 and [Flag3] = @AV37Flag3 and [Flag4] = @AV34Flag4 and [CRMov3Flag] = @AV54CRMov3Flag and [CRMov3Flag] = @AV54CRMov3Flag ORDER BY [CMEmpCod], [DatIni], [V1], [CRMov2NroNf], [CRMov2NroNf], [CRTipCodIni], [CRTipCodFin], [CRMovDta_Fin], [Checar_Dta_Vda], [CRCliSpc], [CRCliSpc], [CRTMVCod], [CRTMVCod], [CRTMVCod], [CRMov3Idx], [Filtrar_CRMov3Idx], [TipImp], [TipImp], [TipImp], [DatFim], [VlrIni], [VlrFin], [VlrAux], [VlrIni], [VlrFin], [VlrAux], [CRVenNom], [CRVenNom], [CRVenNom], [CRVenNom], [Flag], [Flag2], [Flag3], [Flag4], [CRMov3Flag], [CRMov3Flag], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW009S2,100, GxCacheFrequency.OFF ,true,false )
