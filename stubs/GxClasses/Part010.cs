@@ -31,6 +31,8 @@ namespace GeneXus.Http.Client
 		public GxHttpClient(IGxContext context) { }
 
 		public string Host { get; set; } = "";
+		/// <summary>A path put before each request's path (e.g. "/SILWEBDOTNET").</summary>
+		public string BaseURL { get; set; } = "";
 		public int Port { get; set; }
 		public short Secure { get; set; }
 		public short ErrCode { get; private set; }
@@ -93,7 +95,9 @@ namespace GeneXus.Http.Client
 			string scheme = Secure == 1 ? "https" : "http";
 			string port = Port > 0 && Port != (Secure == 1 ? 443 : 80) ? ":" + Port : "";
 			string path = name.StartsWith("/") || name.Length == 0 ? name : "/" + name;
-			return scheme + "://" + (Host ?? "").Trim() + port + path;
+			string baseUrl = (BaseURL ?? "").Trim().TrimEnd('/');
+			if (baseUrl.Length > 0 && !baseUrl.StartsWith("/")) baseUrl = "/" + baseUrl;
+			return scheme + "://" + (Host ?? "").Trim() + port + baseUrl + path;
 		}
 
 		public override string ToString() => response;
