@@ -1,13 +1,8 @@
 using System;
-using com.genexus.db.driver;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using com.genexus;
-using com.genexus.reports;
-using com.genexus.webpanels;
 using GeneXus.Windows;
-using GeneXus.Windows.Grids;
 /// <summary>
 /// subwca01x__sf1
 /// </summary>

@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777).
+// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037).
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -23,4 +23,15 @@ namespace com.genexus.uifactory
 {
 	/// <summary>A rectangle the panel hides or shows (GXComponent.setGXVisible).</summary>
 	public partial interface IGXRectangle { void setGXVisible(int on); }
+
+	public static partial class UIFactory
+	{
+		/// <summary>An image button given image, bounds, style, caption and tooltip in that order (wca01x).</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string image, int x, int y, int w, int h, int style, string caption, string tooltip, bool flag)
+			=> getGXButton(panel, image, x, y, w, h, caption, tooltip, (byte)style, "");
+
+		/// <summary>A text button given caption, bounds, style, its text, tooltip and font (wca01x).</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string caption, int x, int y, int w, int h, int style, string text, string tooltip, System.Drawing.Font font)
+			=> getGXButton(panel, caption, x, y, w, h, font);
+	}
 }
