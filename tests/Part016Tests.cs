@@ -1,0 +1,41 @@
+using System;
+using System.Linq;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Metadata;
+using GeneXus.Printer;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>016, common reports: rcm53v, a user's hours of a period, as wcf00 calls it.</summary>
+	public class Part016Tests
+	{
+		/// <summary>Only the days of the period are printed, each period code with its label.</summary>
+		[Fact]
+		public void UserHoursReportPrintsTheDaysOfThePeriodWithTheirStatus()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMUsH WHERE CMEmpCod = 916"); Db.Run("DELETE FROM CMUsu WHERE CMEmpCod = 916"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMUsu (CMEmpCod, CMUsuNom, CMUsuCntHo) VALUES (916, 'ANA PONTO', 'H1')");
+				Db.Run("INSERT INTO CMUsH (CMEmpCod, CMUsuNom, CMUsHDta, CMUsHAts1, CMUsHAts2, CMUsHAts3, CMUsHAts4) VALUES (916, 'ANA PONTO', '2026-11-03', 'A', 'A', 'A', 'A'), (916, 'ANA PONTO', '2026-11-04', 'F', '', 'L', ''), (916, 'ANA PONTO', '2026-10-30', 'F', 'F', 'F', 'F')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var args = new object[] { (short)916, (short)1, "ANA PONTO", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "S", "SUPERVISOR" };
+				ClassLoader.Execute("fldcmrel", "GeneXus.Programs.rcm53v", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part016Tests))) }, "execute", args);
+				var printed = GxReportPrinter.Last;
+				Assert.Equal("rcm53v", printed.ReportName);
+				var texts = printed.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("03/11/2026", texts);
+				Assert.Contains("04/11/2026", texts);
+				Assert.DoesNotContain("30/10/2026", texts);
+				Assert.Equal(new[] { "ATESTADO", "ATESTADO", "ATESTADO", "ATESTADO", "FOLGA", "TRABALHANDO", "FALTA", "TRABALHANDO" },
+					texts.Where(t => t == "ATESTADO" || t == "FOLGA" || t == "FALTA" || t == "TRABALHANDO").ToArray());
+			}
+			finally { cleanup(); }
+		}
+	}
+}
