@@ -8,7 +8,6 @@ using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using java.sql;
 
 namespace GeneXus.Programs
 {

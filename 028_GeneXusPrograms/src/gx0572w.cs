@@ -4,9 +4,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Application;
 	using System;
 	using GeneXus.Data;
-	using GeneXus.Search;
 	using GeneXus.Utils;
-	using GeneXus.Data.Types;
 	using System.Xml.Serialization;
 	using GeneXus.Programs;
 	using GeneXus.Windows;

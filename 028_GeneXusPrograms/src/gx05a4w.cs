@@ -1,16 +1,12 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Resources;
-using GeneXus.Search;
 using GeneXus                               ;
 using GeneXus.Utils;
 using GeneXus.Windows;
