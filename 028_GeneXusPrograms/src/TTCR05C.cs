@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;

@@ -3,7 +3,6 @@ using com.genexus;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Types;
 using GeneXus.Utils;
 using GeneXus.Programs;
 

@@ -1,17 +1,12 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using com.genexus.reports;
 using System.Xml.Serialization;
 using com.genexus;
-using com.genexus.webpanels;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

@@ -1,0 +1,34 @@
+// Stand-in for the GeneXus runtime, part 028 (fldcrtrn2): the decimal helpers the receivables transactions call
+// (DecimalUtil.decToDouble, DecimalUtil.compareTo) and the listener a panel is cast to when it adds a context action
+// to a grid column (com.genexus.uifactory.IContextMenuListener; every work panel is one, the action goes to its
+// contextItemDispatch), and a grid column's context action.
+using System;
+
+namespace GeneXus.Utils
+{
+	public static partial class DecimalUtil
+	{
+		/// <summary>The decimal as a double (a key computed from codes, ttcr11b).</summary>
+		public static double decToDouble(decimal value) => (double)value;
+
+		/// <summary>Compares two decimals: below zero, zero or above zero as the first is smaller, equal or greater.</summary>
+		public static int compareTo(decimal a, decimal b) => decimal.Compare(a, b);
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	/// <summary>What a grid column's context action is sent to (a work panel, through contextItemDispatch).</summary>
+	public partial interface IContextMenuListener { }
+}
+
+namespace com.genexus.ui
+{
+	public abstract partial class GXWorkpanel : com.genexus.uifactory.IContextMenuListener { }
+
+	public partial class GXSubfileColumn
+	{
+		/// <summary>A context action on a grid column: an item of its cells' context menu (ttcr02e).</summary>
+		public void addContextAction(object listener, string action, string caption) => Obj.addContextAction(listener, action, caption);
+	}
+}
