@@ -1,7 +1,5 @@
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;

@@ -2,17 +2,12 @@ using System;
 using System.Windows.Forms;
 using System.Security;
 using GeneXus.Data;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GxClasses.Web;
 using GeneXus.Programs;
 using GeneXus.Programs;
-using com.genexus.webpanels;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcr02b : GXTransaction

@@ -6,13 +6,10 @@ using GeneXus.Http;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 using GeneXus.Windows;
-using com.genexus.reports;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using System.Data.SqlClient;
-using GeneXus.Data.NTier.SqlHelpers;
 namespace GeneXus.Programs {
 	public partial class ttcr02b : GXTransaction {
 		/// <summary>

@@ -7,10 +7,7 @@ using GeneXus.Utils;
 using System.Windows.Forms;
 using com.genexus.ui;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Http.Server;
 using GeneXus.Printer;
-using Model;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 namespace GeneXus.Programs {

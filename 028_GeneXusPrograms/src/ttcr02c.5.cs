@@ -2,7 +2,6 @@ using System;
 using com.genexus;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using com.genexus.webpanels;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

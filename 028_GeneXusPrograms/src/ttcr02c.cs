@@ -1,7 +1,6 @@
 using System;
 
 using com.genexus;
-using com.genexus.db;
 
 using GeneXus.Application;
 

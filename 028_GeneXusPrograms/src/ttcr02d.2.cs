@@ -4,8 +4,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;

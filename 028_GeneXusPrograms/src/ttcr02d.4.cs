@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using com.genexus.ui;
 using com.genexus.uifactory;

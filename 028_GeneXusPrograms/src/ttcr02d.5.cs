@@ -5,9 +5,7 @@ using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

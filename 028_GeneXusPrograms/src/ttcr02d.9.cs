@@ -1,16 +1,8 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using com.genexus.search;
-using GeneXus.Mail;
-using GeneXus.Drawing;
-using GeneXus.Jpeg;
-using GeneXus.Mime;
 using GeneXus.Printer;
-using GeneXus.Xml;
-using GeneXus.Cryptography;
 using GeneXus.Application;
-using GeneXus.Reorg;
 namespace GeneXus.Programs {
 public class ttcr02d : com.genexus.ui.GXTransaction
 {

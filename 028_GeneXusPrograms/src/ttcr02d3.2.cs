@@ -1,12 +1,10 @@
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Http;
 using GeneXus.XML;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.ADO;
-using GeneXus.Search;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;

@@ -1,11 +1,8 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Xml;
 using com.genexus.ui;
 using System;
 using System.Windows.Forms;

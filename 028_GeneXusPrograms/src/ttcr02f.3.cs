@@ -1,14 +1,11 @@
 using System;
 using GeneXus.XML;
-using com.genexus.reports;
-using com.genexus.db;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Web;
 using GeneXus.Utils;
 using GeneXus.Data;
 using System.Xml.Serialization;
-using GeneXus.Data.Types;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Application;

@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
-using GeneXus.Security;
 using GeneXus.XML;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {

@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 

@@ -1,8 +1,5 @@
 using GeneXus.Application;
-using GeneXus.Grid;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Data.Odbc;

@@ -1,4 +1,3 @@
-using com.genexus.db;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Data;

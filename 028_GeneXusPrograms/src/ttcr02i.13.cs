@@ -5,18 +5,12 @@ using System.Data.Common;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Definitions;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Notifications;
 using System.Xml.Serialization;
-using GeneXus.WebControls;
 using GeneXus.XML;
 namespace GeneXus.Programs
 {

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Controls.Web;
-using GeneXus.Controls;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml.Serialization;

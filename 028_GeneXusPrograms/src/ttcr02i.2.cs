@@ -1,8 +1,5 @@
 using System ;
 using GeneXus.Programs;
-using GeneXus.Programs.cr;
-using GeneXus.Encryption;
-using GeneXus.Search;
 using GeneXus.Windows;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

@@ -10,15 +10,10 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

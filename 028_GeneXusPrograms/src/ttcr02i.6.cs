@@ -1,13 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Mail;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Http.Client;
 using GeneXus.Http;
-using GeneXus.Mail.Model;
 using GeneXus.Metadata;
-using GeneXus.Search;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;

@@ -1,10 +1,7 @@
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Data.ADO;
 using GeneXus.Application;
-using GeneXus.Messages;
 using GeneXus.Data;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using System;
 using System.Xml.Serialization;

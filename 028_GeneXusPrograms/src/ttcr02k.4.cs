@@ -1,13 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Singleton;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using com.genexus.ui;
 using System;
 namespace GeneXus.Programs {

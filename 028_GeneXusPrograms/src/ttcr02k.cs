@@ -1,5 +1,4 @@
 namespace GeneXus.Programs {
-   using GeneXus.Resources;
    using com.genexus;
    using com.genexus.ui;
    using com.genexus.uifactory;

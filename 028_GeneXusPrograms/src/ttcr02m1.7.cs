@@ -2,9 +2,7 @@ namespace GeneXus.Programs {
    using System;
    using System.Drawing.Imaging;
    using com.genexus;
-   using com.genexus.db;
    using com.genexus.ui;
-   using com.genexus.webpanels;
    using GeneXus.Http;
    using GeneXus.Utils;
 using GeneXus.Metadata;

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -9,13 +8,7 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Server;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class ttcr03a : com.genexus.ui.GXTransaction
    {

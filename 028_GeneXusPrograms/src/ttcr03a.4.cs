@@ -4,12 +4,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Programs;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.Http.Client;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class ttcr03a : com.genexus.ui.GXTransaction
    {

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using GeneXus;
 using GeneXus.Configuration;
 using GeneXus.Data;
-using GeneXus.Forms;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

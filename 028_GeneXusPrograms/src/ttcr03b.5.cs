@@ -2,10 +2,8 @@ using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Configuration;
 using GeneXus.Application;
-using GeneXus.Mime;
 using GeneXus.Metadata;
 
 namespace GeneXus.Programs

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.util;
-using com.genexus.webpanels;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs

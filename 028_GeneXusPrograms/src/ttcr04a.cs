@@ -1,5 +1,4 @@
 using System;
-using com.genexus.webpanels;
 using com.genexus;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

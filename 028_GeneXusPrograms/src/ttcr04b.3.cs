@@ -1,17 +1,12 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Programs;
-using GeneXus.Programs.br_gestao_hospitalarauxiliarsqls;
 namespace GeneXus.Programs {
    public partial class ttcr04b : GXTransaction
    {

@@ -1,12 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Programs;
 using GeneXus.Http.Client;
-using GeneXus.Search;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using com.genexus.ui;

@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
 	public partial class ttcr04b : com.genexus.ui.GXTransaction
 	{

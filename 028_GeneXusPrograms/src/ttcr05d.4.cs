@@ -1,9 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using System.Web.UI;
@@ -13,7 +10,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using Microsoft.Win32;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Procedure;

@@ -1,8 +1,6 @@
 using System;
-using com.genexus.reports;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.xml;
 using System.Xml.Serialization;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

@@ -1,13 +1,9 @@
 using System;
         using GeneXus.Application;
         using GeneXus.Utils;
-        using GeneXus.Web;
-        using GeneXus.Forms;
-        using GeneXus.Graphics;
         using GeneXus.Procedure;
         using GeneXus.XML;
         using GeneXus.Metadata;
-        using GxClasses.Web;
         using com.genexus.ui;
         namespace GeneXus.Programs {
            public partial class ttcr05f : com.genexus.ui.GXTransaction

@@ -3,16 +3,13 @@ namespace GeneXus.Programs
 	using System;
 
 
-	using GeneXus.Resources;
 
 
 	using GeneXus;
 
 	using GeneXus.Utils;
 
-	using GeneXus.Db;
 
-	using GeneXus.Reorg;
 
 	using GeneXus.Procedure;
 

@@ -1,12 +1,10 @@
 using System;
-using com.genexus.reports;
 using com.genexus.ui;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 namespace GeneXus.Programs {
    public partial class ttcr05f : GXTransaction
    {

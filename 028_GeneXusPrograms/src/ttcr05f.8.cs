@@ -8,7 +8,6 @@ using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mime;
 namespace GeneXus.Programs
 {
 	public partial class ttcr05f : com.genexus.ui.GXTransaction

@@ -1,13 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.WebControls;
-using GeneXus.Security;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;

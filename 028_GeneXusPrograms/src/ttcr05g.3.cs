@@ -2,10 +2,8 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
    using GeneXus.Metadata;
-   using GeneXus.Cryptography;
    using GeneXus.Utils;
    using GeneXus.Data;
-   using GeneXus.WebControls;
 
 
 public partial class ttcr05g : com.genexus.ui.GXTransaction

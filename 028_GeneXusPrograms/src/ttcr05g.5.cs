@@ -1,12 +1,9 @@
 using GeneXus.Windows;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Application;
-using GeneXus.Common;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Reports;
 using System;
 namespace GeneXus.Programs
 {

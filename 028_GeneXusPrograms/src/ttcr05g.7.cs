@@ -1,6 +1,5 @@
 using System;
 using com.genexus;
-using com.genexus.data;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Data.NTier;

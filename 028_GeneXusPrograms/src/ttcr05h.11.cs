@@ -1,10 +1,8 @@
 using System;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.db;
 using GeneXus.XML;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

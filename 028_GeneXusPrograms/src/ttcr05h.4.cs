@@ -6,7 +6,6 @@ using GeneXus.Utils;
  using GeneXus.Application;
  using GeneXus.Metadata;
 using GeneXus.Data;
-using GeneXus.SQL;
 namespace GeneXus.Programs {
 	public partial class ttcr05h : GXTransaction
 	{

@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Mime;
 using GeneXus.Utils;
 using System;
 using System.Xml.Serialization;

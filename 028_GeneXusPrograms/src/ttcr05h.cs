@@ -5,7 +5,6 @@ using System.Data.SqlTypes;
 using System.Security;
 
 using com.genexus;
-using com.genexus.db;
 using com.genexus.uifactory;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Resources;
-using com.genexus.webpanels;
 using com.genexus;
-using GeneXus.Reports;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
@@ -511,7 +509,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void prompt_3599_189( )
 		{
-			new gx0da2w(context, remoteHandle, context).execute( A25CMEmpCod, A26CMFilCod, out A3599CRRCxAno) ;
+			new gx0da2w(context, remoteHandle, base.context).execute( A25CMEmpCod, A26CMFilCod, out A3599CRRCxAno) ;
 			edtCRRCxAno.setValue( A3599CRRCxAno );
 			setFocus( edtCRRCxAno );
 			ResetCaption6Z0( ) ;

@@ -5,10 +5,8 @@ using GeneXus.Application;
 using com.genexus;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {

@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Db;
 using GeneXus.Data.NTier;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -1,19 +1,12 @@
 using System;
-using GeneXus.Core.genexus.common;
-using GeneXus.Core.genexus.common.parametrizedRoutines;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GxClasses.Web;
-using java.sql;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
 namespace GeneXus.Programs
 {
 	public partial class ttcr06a : com.genexus.ui.GXTransaction

@@ -1,11 +1,4 @@
-using GeneXus.DB;
 using GeneXus.Data;
-using GeneXus.Data.Cursor;
-using GeneXus.Data.Txn;
-using GeneXus.Web;
-using GeneXus.Security;
-using GeneXus.Xml;
-using GeneXus.WP;
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
@@ -13,10 +6,8 @@ using GeneXus.Procedure;
 using GeneXus;
 using System.Web;
 using System.Runtime.CompilerServices;
-using GeneXus.SD.FileSystem;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Storage;
 namespace GeneXus.Programs
 {
    public partial class ttcr09a : com.genexus.ui.GXTransaction

@@ -4,12 +4,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus;
-using GeneXus.Search;
-using GeneXus.Db;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Db.DynamicSql;
-using GeneXus.WebControls;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

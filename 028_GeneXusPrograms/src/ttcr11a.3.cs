@@ -1,16 +1,12 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using System.Data.SqlClient;
 using GeneXus.Data;
-using GeneXus.Wrapper;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
-using com.genexus.util;
 namespace GeneXus.Programs
 {
    public partial class ttcr11a : GXTransaction

@@ -11,8 +11,6 @@ namespace GeneXus.Programs {
     using GeneXus.Metadata;
     using GeneXus.Procedure;
     using GeneXus.XML;
-    using GeneXus.Search;
-    using GeneXus.Encryption;
     using GeneXus.Http.Client;
     using GeneXus.Http;
     public partial class ttcr11a : com.genexus.ui.GXTransaction {

@@ -1,18 +1,13 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Search ;
-using GeneXus.Reorg;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
 using com.genexus;

@@ -2,13 +2,8 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Data;
    using GeneXus.Utils;
-   using GeneXus.Attributes;
-   using GeneXus.Secure;
    using com.genexus;
-   using com.genexus.gbg;
-   using com.genexus.db;
    using com.genexus.ui;
-   using com.genexus.webpanels;
    public partial class ttcr11a : GXTransaction
    {
       /// <summary>

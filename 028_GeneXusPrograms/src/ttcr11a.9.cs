@@ -3,9 +3,7 @@ namespace GeneXus.Programs {
    using GeneXus.XML;
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.WebControls;
    using System.Xml.Serialization;
-   using GeneXus.Services;
    using GeneXus.Http;
    using com.genexus.ui;
    public partial class ttcr11a : GXTransaction

@@ -1,12 +1,10 @@
 using System;
-using GeneXus.Mime;
 using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Programs;
 using System.Windows.Forms;
-using GeneXus.Encryption;
 using GeneXus.Application;
 namespace GeneXus.Programs
 {

@@ -4,12 +4,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.Web;
 using GeneXus.XML;
 using GeneXus.Data.ADO;
 using GeneXus.Http;
-using GeneXus.Storage;
 namespace GeneXus.Programs
 {
 	public partial class ttcr13a1 : com.genexus.ui.GXTransaction

@@ -2,11 +2,8 @@ using System;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
-using GeneXus.XMLSerializer;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 

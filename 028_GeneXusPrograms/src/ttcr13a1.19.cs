@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;

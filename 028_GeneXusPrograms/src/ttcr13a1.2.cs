@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;

@@ -1,4 +1,3 @@
-using com.genexus.db;
 using com.genexus.ui;
 
 namespace GeneXus.Programs {

@@ -3,11 +3,8 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Mapping;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    public partial class ttcr13a1 : com.genexus.ui.GXTransaction
    {

@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Application.Winforms;
 using GeneXus.Data.NTier;
-using GeneXus.Storage;
-using com.genexus.distributed;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus;
 using GeneXus.Utils;
 using GeneXus.Programs;

@@ -3,8 +3,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Programs;
 using GeneXus.Windows;
