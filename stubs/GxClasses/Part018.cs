@@ -704,6 +704,8 @@ namespace com.genexus.ui
 		void Fill(int select)
 		{
 			var v = View;
+			// A closed panel's grid has no window left to show its lines in (its lines stay in rows).
+			if (v.IsDisposed) return;
 			filling = true;
 			try
 			{
