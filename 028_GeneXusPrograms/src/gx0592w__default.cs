@@ -33,7 +33,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@lV8cCRRCxMFlaDel",SqlDbType.VarChar,255,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W01CE2", "SELECT [CRRCxMFlaD], [CMFilCod], [CMEmpCod], [CRRCxMDtaT], [CRRCxMes], [CRRCxAno] FROM [crrcxm] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9pCMEmpCod and [CMFilCod] = @AV10pCMFilCod and [CRRCxAno] >= @AV5cCRRCxAno and [CRRCxMes] >= @AV6cCRRCxMes and [CRRCxMDtaT] >= @AV7cCRRCxMDtaTrs and [CRRCxMFlaD] LIKE @lV8cCRRCxMFlaDel ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01CE2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W01CE2", "SELECT [CRRCxMFlaD], [CMFilCod], [CMEmpCod], [CRRCxMDtaT], [CRRCxMes], [CRRCxAno] FROM [crrcxm] WITH (NOLOCK) WHERE [CMEmpCod] = @AV9pCMEmpCod and [CMFilCod] = @AV10pCMFilCod and [CRRCxAno] >= @AV5cCRRCxAno and [CRRCxMes] >= @AV6cCRRCxMes and [CRRCxMDtaT] >= @AV7cCRRCxMDtaTrs and [CRRCxMFlaD] LIKE @lV8cCRRCxMFlaDel ORDER BY [CMEmpCod], [CMFilCod], [CRRCxAno], [CRRCxMes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01CE2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>028, receivables transactions and prompts: the finance charges of a rate (ttcr11b, tables CRTX2/CRTX3 under CRTX1)
+	/// as its work panel opens it, and a prompt listing the months of a branch (gx0592w, table CRRCxM).</summary>
+	public class Part028Tests
+	{
+		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+
+		static void Type(object trn, string control, object value)
+		{
+			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			switch (value)
+			{
+				case string s: c.setValue(s); break;
+				case decimal d: c.setValue(d); break;
+				case short n: c.setValue(n); break;
+			}
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+		}
+
+		static IGxContext Connect()
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return context;
+		}
+
+		/// <summary>Each mode as the caller passes it: a charge without description is refused, then inserted, its description
+		/// changed, and deleted.</summary>
+		[Fact]
+		public void FinanceChargeIsRefusedInsertedChangedAndDeleted()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRTX3 WHERE CMEmpCod = 1 AND CRTX1Cod = 2801");
+				Db.Run("DELETE FROM CRTX2 WHERE CMEmpCod = 1 AND CRTX1Cod = 2801");
+				Db.Run("DELETE FROM CRTX1 WHERE CMEmpCod = 1 AND CRTX1Cod = 2801");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CRTX1 (CMEmpCod, CRTX1Cod, CRTX1Des, CRTX1Sts) VALUES (1, 2801, 'TAXAS CARTAO', 'A')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Connect();
+				Func<string, object> open = mode =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr11b", new object[] { context, -1, null });
+					object[] args = { (short)1, (short)1, (short)2801, (short)5, "EMPRESA", mode, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT CRTX2Des FROM CRTX2 WHERE CMEmpCod = 1 AND CRTX1Cod = 2801 AND CRTX2Cod = 5"));
+				object trn = open("INS");
+				Type(trn, "edtCRTX2Des", "");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Descrição Inválida"));
+				Assert.Equal("", row());
+				Type(trn, "edtCRTX2Des", "PARCELADO 3X");
+				Type(trn, "edtCRTX2TAC", 2.5m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("PARCELADO 3X", row());
+				trn = open("UPD");
+				Type(trn, "edtCRTX2Des", "PARCELADO 4X");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("PARCELADO 4X", row());
+				com.genexus.GXutil.ConfirmSink = t => true;
+				trn = open("DLT");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("", row());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		/// <summary>The months prompt of the daily cash summaries lists the months of the company and branch it is given, in key
+		/// order, and no other branch's.</summary>
+		[Fact]
+		public void MonthsPromptListsTheBranchMonthsInOrder()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRRCxM WHERE CMEmpCod = 1 AND CMFilCod IN (28, 29)");
+			cleanup();
+			Db.Run("INSERT INTO CRRCxM (CMEmpCod, CMFilCod, CRRCxAno, CRRCxMes, CRRCxMDtaT, CRRCxMFlaD) VALUES (1, 28, 2026, 11, '2026-12-01', ''), (1, 28, 2025, 12, '2026-01-02', ''), (1, 29, 2026, 10, '2026-11-01', ''), (1, 28, 2026, 2, '2026-03-01', '')");
+			try
+			{
+				IGxContext context = Connect();
+				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.gx0592w", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)28, (short)0, (short)0 };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(prompt, "subGrid1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subgx0592w__grid1)e.nextElement();
+					rows.Add(row.getCRRCxAno() + "/" + row.getCRRCxMes());
+				}
+				Assert.Equal(new[] { "2025/12", "2026/2", "2026/11" }, rows);
+			}
+			finally { cleanup(); }
+		}
+	}
+}
