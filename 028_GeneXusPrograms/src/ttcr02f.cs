@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// current value and a Z field of the same type beside it. The company and customer codes arrive
    /// through execute.
    /// </summary>
-   public class ttcr02f : com.genexus.ui.GXTransaction
+   public partial class ttcr02f : com.genexus.ui.GXTransaction
    {
       /// <summary>
       /// Standalone entry. It builds its own context, loads the data stores into it and marks the

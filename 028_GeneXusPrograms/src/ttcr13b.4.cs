@@ -1,3 +1,4 @@
+using com.genexus.ui;
 using System;
 using System.Windows.Forms;
 using GeneXus.Application;

@@ -1,5 +1,6 @@
 namespace GeneXus.Programs {
    using System;
+   using com.genexus.ui;
    using GeneXus.Application;
    using GeneXus.Metadata;
    using GeneXus.Utils;
