@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Http;
-using GeneXus.Search ;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
 using com.genexus;
