@@ -1,12 +1,9 @@
+using com.genexus.ui;
 using System;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Application.Winforms;
 using GeneXus.Data.NTier;
-using GeneXus.Storage;
-using com.genexus.distributed;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus;
 using GeneXus.Utils;
 using GeneXus.Programs;
