@@ -10,8 +10,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Metadata;
-using GeneXus.Resources;
-using GeneXus.ReportDesign;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

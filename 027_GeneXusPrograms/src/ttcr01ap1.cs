@@ -5,7 +5,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Data.NTier.ADO;
 	using GeneXus.Application;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using com.genexus;
 	using com.genexus.ui;
 	using com.genexus.uifactory;

@@ -1,6 +1,5 @@
 namespace GeneXus.Programs {
 	using System;
-	using com.genexus.Data;
 	using GeneXus.Application;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
@@ -8,17 +7,10 @@ namespace GeneXus.Programs {
 	using System.Data.Common;
 	using com.genexus;
 	using GeneXus.Windows;
-	using com.genexus.Design;
 	using com.genexus.ui;
 	using com.genexus.uifactory;
-	using com.genexus.reports;
-	using com.genexus.webpanels;
 	using GeneXus.Utils;
 	using GeneXus.Metadata;
-	using GeneXus.SOAP;
-	using GeneXus.WebService;
-	using com.genexus.ws;
-	using java.sql;
 
 	public class ttcr01b : com.genexus.ui.GXTransaction {
 

@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public class ttcr01l1 : com.genexus.ui.GXTransaction
