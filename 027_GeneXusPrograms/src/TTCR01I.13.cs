@@ -3,10 +3,7 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Server;
 using GeneXus.Utils;
-using GeneXus.Xml;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class ttcr01i : com.genexus.ui.GXTransaction
    {

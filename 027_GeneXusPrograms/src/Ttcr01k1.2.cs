@@ -1,10 +1,7 @@
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Forms;
 using GeneXus.Data;
-using GeneXus.Reorg;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Printer;

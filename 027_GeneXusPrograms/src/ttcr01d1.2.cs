@@ -3,24 +3,11 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.Security;
-using GeneXus.Reports;
-using GeneXus.Db;
-using GeneXus.Db.Style;
-using GeneXus.DB.Common;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Mail;
-using GeneXus.Deploy;
 using GeneXus.Programs;
-using GeneXus.Messages;
-using com.genexus.ui.widget;
-using com.genexus.gxm;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.sd;
 namespace GeneXus.Programs {
  public partial class ttcr01d1 : GXTransaction
 {

@@ -1,11 +1,8 @@
 namespace GeneXus.Programs {
 	using System;
-	using GeneXus.Reorg;
 	using GeneXus.Application;
 	using GeneXus.Metadata;
-	using GeneXus.Cryptography;
 	using GeneXus.Utils;
-	using GeneXus.Web.Security;
 	using com.genexus.ui;
 	using com.genexus.uifactory;
 	public partial class ttcr01d1 : GXTransaction

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Procedure;
 using GeneXus.Data;

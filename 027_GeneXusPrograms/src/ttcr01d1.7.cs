@@ -4,10 +4,8 @@ using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {

@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
-using GeneXus.Management;
 using GeneXus.Printer;
-using Model;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

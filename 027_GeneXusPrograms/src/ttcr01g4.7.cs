@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using com.genexus.distributed;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;

@@ -5,7 +5,6 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Windows;
-using GXControls;
 using GeneXus.Programs;
 
 namespace GeneXus.Programs {

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Procedure;
-using GeneXus.WebControls;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Windows;

@@ -2,10 +2,7 @@
  using GeneXus;
  using GeneXus.Application;
  using GeneXus.Utils;
- using GeneXus.Web;
  using GeneXus.Http;
- using java.sql;
- using GeneXus.Search;
  using GeneXus.Data;
  using GeneXus.XML;
  namespace GeneXus.Programs {

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

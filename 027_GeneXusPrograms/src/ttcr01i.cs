@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
 	public partial class ttcr01i : GXTransaction

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Resources;
 
 namespace GeneXus.Programs {
    public partial class ttcr01k : GXTransaction

@@ -4,10 +4,7 @@ using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Mail;
 namespace GeneXus.Programs
 {
 	public partial class ttcr01k : com.genexus.ui.GXTransaction

@@ -3,13 +3,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Properties;
 using GeneXus.Utils;
 using System.Xml.XPath;
-using GeneXus.SOAP;
-using GeneXus.SOAP.Operations;
-using GeneXus.Resources;
-using com.genexus.distributed;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class ttcr01l : GXTransaction

@@ -1,11 +1,8 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;

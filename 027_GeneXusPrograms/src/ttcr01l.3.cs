@@ -1,6 +1,5 @@
 using GeneXus.Utils;
 
-using GeneXus.Resources;
 
 using System;
 
@@ -9,8 +8,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.datatype;
-using com.genexus.procedure;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Programs;

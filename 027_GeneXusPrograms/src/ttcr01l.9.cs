@@ -2,12 +2,9 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Attributes;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using com.genexus.distributed;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcr01l : GXTransaction

@@ -1,6 +1,4 @@
 using System;
-using java.sql;
-using com.genexus.db;
 using com.genexus;
 
 namespace GeneXus.Programs {

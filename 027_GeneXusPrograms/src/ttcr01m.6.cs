@@ -4,7 +4,6 @@ using GeneXus.Metadata ;
 using GeneXus.Utils ;
 using GeneXus.Data.ADO ;
 using GeneXus.Data.NTier ;
-using GeneXus.Reorg ;
 using GeneXus.Procedure ;
 using com.genexus ;
 using com.genexus.ui ;

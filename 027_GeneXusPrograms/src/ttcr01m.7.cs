@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Procedure;
 

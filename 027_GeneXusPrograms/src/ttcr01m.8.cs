@@ -1,19 +1,13 @@
-using GeneXus.Mime;
 using GeneXus.Utils;
 using GeneXus.Http.Client;
 using System;
-using GeneXus.Encryption;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.WebControls;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
-using com.genexus.db.value;
 using GeneXus.Application;
 
 namespace GeneXus.Programs

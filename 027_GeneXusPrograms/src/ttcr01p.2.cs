@@ -1,10 +1,8 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs

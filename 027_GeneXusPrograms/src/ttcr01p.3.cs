@@ -1,4 +1,4 @@
-using System;using System.Collections;using System.ComponentModel;using System.Data;using System.Drawing;using System.Reflection;using System.Windows.Forms;using GeneXus.Procedure;using GeneXus.Resources;using GeneXus.Utils;using GeneXus;using GeneXus.Windows.Res;using GeneXus.Application;using GeneXus.Metadata;using GeneXus.Configuration;
+using System;using System.Collections;using System.ComponentModel;using System.Data;using System.Drawing;using System.Reflection;using System.Windows.Forms;using GeneXus.Procedure;using GeneXus.Utils;using GeneXus;using GeneXus.Application;using GeneXus.Metadata;using GeneXus.Configuration;
 namespace GeneXus.Programs {
    public partial class ttcr01p : com.genexus.ui.GXTransaction
    {

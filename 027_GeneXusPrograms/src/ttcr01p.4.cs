@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using GeneXus.Services;
-using GeneXus.Storage;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs

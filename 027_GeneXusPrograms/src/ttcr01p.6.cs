@@ -2,11 +2,8 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class ttcr01p : com.genexus.ui.GXTransaction
    {

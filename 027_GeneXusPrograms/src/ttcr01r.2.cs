@@ -1,7 +1,6 @@
 using com.genexus;
 using com.genexus.uifactory;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using com.genexus.ui;
 using Integer = GeneXus.Windows.Integer;
 namespace GeneXus.Programs

@@ -3,12 +3,9 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
-using GeneXus.WebControls;
 using com.genexus;
 using com.genexus.uifactory;
-using com.genexus.diagnostics;
 
 namespace GeneXus.Programs
 {

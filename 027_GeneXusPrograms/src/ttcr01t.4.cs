@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -8,7 +7,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GxClassR;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcr01t : GXTransaction

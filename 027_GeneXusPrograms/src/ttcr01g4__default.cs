@@ -1,0 +1,598 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of ttcr01g4: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class ttcr01g4__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			  new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			, new ForEachCursor(def[4])
+			, new ForEachCursor(def[5])
+			, new ForEachCursor(def[6])
+			, new ForEachCursor(def[7])
+			, new UpdateCursor(def[8])
+			, new UpdateCursor(def[9])
+			, new UpdateCursor(def[10])
+			, new ForEachCursor(def[11])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmC0;
+				prmC0 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@CRMovATip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovADtaL",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovASeq",SqlDbType.Decimal,7,2}
+				};
+				Object[] prmC1;
+				prmC1 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@CRMovATip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovADtaL",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovASeq",SqlDbType.Decimal,7,2}
+				};
+				Object[] prmT00BT4;
+				prmT00BT4 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmT00BT5;
+				prmT00BT5 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0}
+				};
+				Object[] prmT00BT6;
+				prmT00BT6 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@CRMovATip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovADtaL",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovASeq",SqlDbType.Decimal,7,2}
+				};
+				Object[] prmC5;
+				prmC5 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@CRMovATip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovADtaL",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovASeq",SqlDbType.Decimal,7,2}
+				};
+				Object[] prmC6;
+				prmC6 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@CRMovATip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovADtaL",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovASeq",SqlDbType.Decimal,7,2}
+				};
+				Object[] prmC7;
+				prmC7 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@CRMovATip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovADtaL",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovASeq",SqlDbType.Decimal,7,2}
+				};
+				Object[] prmC8;
+				prmC8 = new Object[] {
+				new Object[] {"@CRMovATip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovADtaL",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovASeq",SqlDbType.Decimal,7,2} ,
+				new Object[] {"@CRMovAProC",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CRMovAProD",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@CRMovAUsuA",SqlDbType.Char,15,0} ,
+				new Object[] {"@CRMovATST",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CRMovASts",SqlDbType.Char,1,0} ,
+				new Object[] {"@CRMovADtaI",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovAUsuB",SqlDbType.Char,1,0} ,
+				new Object[] {"@CRMovACod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CRMovAObs1",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@CRMovAObs2",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs3",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs4",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs6",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs5",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs7",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs8",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs9",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAUsu2",SqlDbType.Char,15,0} ,
+				new Object[] {"@CRMovAUsu3",SqlDbType.Char,1,0} ,
+				new Object[] {"@CRMovAUsu1",SqlDbType.Char,15,0} ,
+				new Object[] {"@CRMovAVlr1",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovADtaB",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovADtaP",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovAVlr2",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovAVlr5",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovAVlr3",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovADta1",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovADta2",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovAVlr4",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovADta3",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovAVlr6",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovAVlr7",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovAVlr8",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovAVlr9",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0}
+				};
+				Object[] prmC9;
+				prmC9 = new Object[] {
+				new Object[] {"@CRMovAProC",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CRMovAProD",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@CRMovAUsuA",SqlDbType.Char,15,0} ,
+				new Object[] {"@CRMovATST",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CRMovASts",SqlDbType.Char,1,0} ,
+				new Object[] {"@CRMovADtaI",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovAUsuB",SqlDbType.Char,1,0} ,
+				new Object[] {"@CRMovACod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CRMovAObs1",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@CRMovAObs2",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs3",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs4",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs6",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs5",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs7",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs8",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAObs9",SqlDbType.VarChar,200,0} ,
+				new Object[] {"@CRMovAUsu2",SqlDbType.Char,15,0} ,
+				new Object[] {"@CRMovAUsu3",SqlDbType.Char,1,0} ,
+				new Object[] {"@CRMovAUsu1",SqlDbType.Char,15,0} ,
+				new Object[] {"@CRMovAVlr1",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovADtaB",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovADtaP",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovAVlr2",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovAVlr5",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovAVlr3",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovADta1",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovADta2",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovAVlr4",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovADta3",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovAVlr6",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovAVlr7",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovAVlr8",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMovAVlr9",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@CRMovATip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovADtaL",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovASeq",SqlDbType.Decimal,7,2}
+				};
+				Object[] prmC10;
+				prmC10 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@CRMovATip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovADtaL",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovASeq",SqlDbType.Decimal,7,2}
+				};
+				Object[] prmC11;
+				prmC11 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
+				new Object[] {"@CRMovATip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CRMovADtaL",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CRMovASeq",SqlDbType.Decimal,7,2}
+				};
+				def= new CursorDef[] {
+					new CursorDef("C0", "SELECT [CRMovATip], [CRMovADtaL], [CRMovASeq], [CRMovAProC], [CRMovAProD], [CRMovAUsuA], [CRMovATST], [CRMovASts], [CRMovADtaI], [CRMovAUsuB], [CRMovACod], [CRMovAObs1], [CRMovAObs2], [CRMovAObs3], [CRMovAObs4], [CRMovAObs6], [CRMovAObs5], [CRMovAObs7], [CRMovAObs8], [CRMovAObs9], [CRMovAUsu2], [CRMovAUsu3], [CRMovAUsu1], [CRMovAVlr1], [CRMovADtaB], [CRMovADtaP], [CRMovAVlr2], [CRMovAVlr5], [CRMovAVlr3], [CRMovADta1], [CRMovADta2], [CRMovAVlr4], [CRMovADta3], [CRMovAVlr6], [CRMovAVlr7], [CRMovAVlr8], [CRMovAVlr9], [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] FROM [crmova] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRMovATip] = @CRMovATip and [CRMovADtaL] = @CRMovADtaL and [CRMovASeq] = @CRMovASeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC0,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C1", "SELECT [CRMovATip], [CRMovADtaL], [CRMovASeq], [CRMovAProC], [CRMovAProD], [CRMovAUsuA], [CRMovATST], [CRMovASts], [CRMovADtaI], [CRMovAUsuB], [CRMovACod], [CRMovAObs1], [CRMovAObs2], [CRMovAObs3], [CRMovAObs4], [CRMovAObs6], [CRMovAObs5], [CRMovAObs7], [CRMovAObs8], [CRMovAObs9], [CRMovAUsu2], [CRMovAUsu3], [CRMovAUsu1], [CRMovAVlr1], [CRMovADtaB], [CRMovADtaP], [CRMovAVlr2], [CRMovAVlr5], [CRMovAVlr3], [CRMovADta1], [CRMovADta2], [CRMovAVlr4], [CRMovADta3], [CRMovAVlr6], [CRMovAVlr7], [CRMovAVlr8], [CRMovAVlr9], [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] FROM [crmova] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRMovATip] = @CRMovATip and [CRMovADtaL] = @CRMovADtaL and [CRMovASeq] = @CRMovASeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC1,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00BT4", "SELECT [CMFilCli] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00BT4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00BT5", "SELECT [CRMov2DesC], [CRMov2CodC] FROM [crmov] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00BT5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00BT6", "SELECT [CRMovATip], [CRMovADtaL], [CRMovASeq], [CRMovAProC], [CRMovAProD], [CRMovAUsuA], [CRMovATST], [CRMovASts], [CRMovADtaI], [CRMovAUsuB], [CRMovACod], [CMFilCli], [CRMov2DesC], [CRMovAObs1], [CRMovAObs2], [CRMovAObs3], [CRMovAObs4], [CRMovAObs6], [CRMovAObs5], [CRMovAObs7], [CRMovAObs8], [CRMovAObs9], [CRMovAUsu2], [CRMovAUsu3], [CRMovAUsu1], [CRMovAVlr1], [CRMovADtaB], [CRMovADtaP], [CRMovAVlr2], [CRMovAVlr5], [CRMovAVlr3], [CRMovADta1], [CRMovADta2], [CRMovAVlr4], [CRMovADta3], [CRMovAVlr6], [CRMovAVlr7], [CRMovAVlr8], [CRMovAVlr9], [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov2CodC] FROM [crmova] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRMovATip] = @CRMovATip and [CRMovADtaL] = @CRMovADtaL and [CRMovASeq] = @CRMovASeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00BT6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C5", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq] FROM [crmova] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRMovATip] = @CRMovATip and [CRMovADtaL] = @CRMovADtaL and [CRMovASeq] = @CRMovASeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C6", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq] FROM [crmova] WITH (NOLOCK) WHERE ( [CMEmpCod] > @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] > @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] > @CRMovDta or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] > @CRMovSeq or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRMovATip] > @CRMovATip or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRMovATip] = @CRMovATip and [CRMovADtaL] > @CRMovADtaL or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRMovATip] = @CRMovATip and [CRMovADtaL] = @CRMovADtaL and [CRMovASeq] > @CRMovASeq) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC6,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("C7", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq] FROM [crmova] WITH (NOLOCK) WHERE ( [CMEmpCod] < @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] < @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] < @CRMovDta or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] < @CRMovSeq or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRMovATip] < @CRMovATip or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRMovATip] = @CRMovATip and [CRMovADtaL] < @CRMovADtaL or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRMovATip] = @CRMovATip and [CRMovADtaL] = @CRMovADtaL and [CRMovASeq] < @CRMovASeq) ORDER BY [CMEmpCod] DESC, [CMFilCod] DESC, [CRMovDta] DESC, [CRMovSeq] DESC, [CRMovATip] DESC, [CRMovADtaL] DESC, [CRMovASeq] DESC",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC7,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("C8", "INSERT INTO [CRMovA]([CRMovATip], [CRMovADtaL], [CRMovASeq], [CRMovAProC], [CRMovAProD], [CRMovAUsuA], [CRMovATST], [CRMovASts], [CRMovADtaI], [CRMovAUsuB], [CRMovACod], [CRMovAObs1], [CRMovAObs2], [CRMovAObs3], [CRMovAObs4], [CRMovAObs6], [CRMovAObs5], [CRMovAObs7], [CRMovAObs8], [CRMovAObs9], [CRMovAUsu2], [CRMovAUsu3], [CRMovAUsu1], [CRMovAVlr1], [CRMovADtaB], [CRMovADtaP], [CRMovAVlr2], [CRMovAVlr5], [CRMovAVlr3], [CRMovADta1], [CRMovADta2], [CRMovAVlr4], [CRMovADta3], [CRMovAVlr6], [CRMovAVlr7], [CRMovAVlr8], [CRMovAVlr9], [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]) VALUES(@CRMovATip, @CRMovADtaL, @CRMovASeq, @CRMovAProC, @CRMovAProD, @CRMovAUsuA, @CRMovATST, @CRMovASts, @CRMovADtaI, @CRMovAUsuB, @CRMovACod, @CRMovAObs1, @CRMovAObs2, @CRMovAObs3, @CRMovAObs4, @CRMovAObs6, @CRMovAObs5, @CRMovAObs7, @CRMovAObs8, @CRMovAObs9, @CRMovAUsu2, @CRMovAUsu3, @CRMovAUsu1, @CRMovAVlr1, @CRMovADtaB, @CRMovADtaP, @CRMovAVlr2, @CRMovAVlr5, @CRMovAVlr3, @CRMovADta1, @CRMovADta2, @CRMovAVlr4, @CRMovADta3, @CRMovAVlr6, @CRMovAVlr7, @CRMovAVlr8, @CRMovAVlr9, @CMEmpCod, @CMFilCod, @CRMovDta, @CRMovSeq)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC8)
+					,new CursorDef("C9", "UPDATE [CRMovA] SET [CRMovAProC]=@CRMovAProC, [CRMovAProD]=@CRMovAProD, [CRMovAUsuA]=@CRMovAUsuA, [CRMovATST]=@CRMovATST, [CRMovASts]=@CRMovASts, [CRMovADtaI]=@CRMovADtaI, [CRMovAUsuB]=@CRMovAUsuB, [CRMovACod]=@CRMovACod, [CRMovAObs1]=@CRMovAObs1, [CRMovAObs2]=@CRMovAObs2, [CRMovAObs3]=@CRMovAObs3, [CRMovAObs4]=@CRMovAObs4, [CRMovAObs6]=@CRMovAObs6, [CRMovAObs5]=@CRMovAObs5, [CRMovAObs7]=@CRMovAObs7, [CRMovAObs8]=@CRMovAObs8, [CRMovAObs9]=@CRMovAObs9, [CRMovAUsu2]=@CRMovAUsu2, [CRMovAUsu3]=@CRMovAUsu3, [CRMovAUsu1]=@CRMovAUsu1, [CRMovAVlr1]=@CRMovAVlr1, [CRMovADtaB]=@CRMovADtaB, [CRMovADtaP]=@CRMovADtaP, [CRMovAVlr2]=@CRMovAVlr2, [CRMovAVlr5]=@CRMovAVlr5, [CRMovAVlr3]=@CRMovAVlr3, [CRMovADta1]=@CRMovADta1, [CRMovADta2]=@CRMovADta2, [CRMovAVlr4]=@CRMovAVlr4, [CRMovADta3]=@CRMovADta3, [CRMovAVlr6]=@CRMovAVlr6, [CRMovAVlr7]=@CRMovAVlr7, [CRMovAVlr8]=@CRMovAVlr8, [CRMovAVlr9]=@CRMovAVlr9  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CRMovATip] = @CRMovATip AND [CRMovADtaL] = @CRMovADtaL AND [CRMovASeq] = @CRMovASeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC9)
+					,new CursorDef("C10", "DELETE FROM [CRMovA]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CRMovATip] = @CRMovATip AND [CRMovADtaL] = @CRMovADtaL AND [CRMovASeq] = @CRMovASeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC10)
+					,new CursorDef("C11", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq] FROM [crmova] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRMovATip] = @CRMovATip and [CRMovADtaL] = @CRMovADtaL and [CRMovASeq] = @CRMovASeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC11,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+					((decimal[]) buf[2])[0] = rslt.getDecimal(3);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
+					((string[]) buf[5])[0] = rslt.getString(6, 15);
+					((DateTime[]) buf[6])[0] = rslt.getGXDateTime(7);
+					((string[]) buf[7])[0] = rslt.getString(8, 1);
+					((DateTime[]) buf[8])[0] = rslt.getGXDate(9);
+					((string[]) buf[9])[0] = rslt.getString(10, 1);
+					((long[]) buf[10])[0] = rslt.getLong(11);
+					((string[]) buf[11])[0] = rslt.getLongVarchar(12);
+					((string[]) buf[12])[0] = rslt.getVarchar(13);
+					((string[]) buf[13])[0] = rslt.getVarchar(14);
+					((string[]) buf[14])[0] = rslt.getVarchar(15);
+					((string[]) buf[15])[0] = rslt.getVarchar(16);
+					((string[]) buf[16])[0] = rslt.getVarchar(17);
+					((string[]) buf[17])[0] = rslt.getVarchar(18);
+					((string[]) buf[18])[0] = rslt.getVarchar(19);
+					((string[]) buf[19])[0] = rslt.getVarchar(20);
+					((string[]) buf[20])[0] = rslt.getString(21, 15);
+					((string[]) buf[21])[0] = rslt.getString(22, 1);
+					((string[]) buf[22])[0] = rslt.getString(23, 15);
+					((decimal[]) buf[23])[0] = rslt.getDecimal(24);
+					((DateTime[]) buf[24])[0] = rslt.getGXDate(25);
+					((DateTime[]) buf[25])[0] = rslt.getGXDate(26);
+					((decimal[]) buf[26])[0] = rslt.getDecimal(27);
+					((decimal[]) buf[27])[0] = rslt.getDecimal(28);
+					((decimal[]) buf[28])[0] = rslt.getDecimal(29);
+					((DateTime[]) buf[29])[0] = rslt.getGXDate(30);
+					((DateTime[]) buf[30])[0] = rslt.getGXDate(31);
+					((decimal[]) buf[31])[0] = rslt.getDecimal(32);
+					((DateTime[]) buf[32])[0] = rslt.getGXDate(33);
+					((decimal[]) buf[33])[0] = rslt.getDecimal(34);
+					((decimal[]) buf[34])[0] = rslt.getDecimal(35);
+					((decimal[]) buf[35])[0] = rslt.getDecimal(36);
+					((decimal[]) buf[36])[0] = rslt.getDecimal(37);
+					((short[]) buf[37])[0] = rslt.getShort(38);
+					((short[]) buf[38])[0] = rslt.getShort(39);
+					((DateTime[]) buf[39])[0] = rslt.getGXDate(40);
+					((int[]) buf[40])[0] = rslt.getInt(41);
+					return;
+				case 1 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+					((decimal[]) buf[2])[0] = rslt.getDecimal(3);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
+					((string[]) buf[5])[0] = rslt.getString(6, 15);
+					((DateTime[]) buf[6])[0] = rslt.getGXDateTime(7);
+					((string[]) buf[7])[0] = rslt.getString(8, 1);
+					((DateTime[]) buf[8])[0] = rslt.getGXDate(9);
+					((string[]) buf[9])[0] = rslt.getString(10, 1);
+					((long[]) buf[10])[0] = rslt.getLong(11);
+					((string[]) buf[11])[0] = rslt.getLongVarchar(12);
+					((string[]) buf[12])[0] = rslt.getVarchar(13);
+					((string[]) buf[13])[0] = rslt.getVarchar(14);
+					((string[]) buf[14])[0] = rslt.getVarchar(15);
+					((string[]) buf[15])[0] = rslt.getVarchar(16);
+					((string[]) buf[16])[0] = rslt.getVarchar(17);
+					((string[]) buf[17])[0] = rslt.getVarchar(18);
+					((string[]) buf[18])[0] = rslt.getVarchar(19);
+					((string[]) buf[19])[0] = rslt.getVarchar(20);
+					((string[]) buf[20])[0] = rslt.getString(21, 15);
+					((string[]) buf[21])[0] = rslt.getString(22, 1);
+					((string[]) buf[22])[0] = rslt.getString(23, 15);
+					((decimal[]) buf[23])[0] = rslt.getDecimal(24);
+					((DateTime[]) buf[24])[0] = rslt.getGXDate(25);
+					((DateTime[]) buf[25])[0] = rslt.getGXDate(26);
+					((decimal[]) buf[26])[0] = rslt.getDecimal(27);
+					((decimal[]) buf[27])[0] = rslt.getDecimal(28);
+					((decimal[]) buf[28])[0] = rslt.getDecimal(29);
+					((DateTime[]) buf[29])[0] = rslt.getGXDate(30);
+					((DateTime[]) buf[30])[0] = rslt.getGXDate(31);
+					((decimal[]) buf[31])[0] = rslt.getDecimal(32);
+					((DateTime[]) buf[32])[0] = rslt.getGXDate(33);
+					((decimal[]) buf[33])[0] = rslt.getDecimal(34);
+					((decimal[]) buf[34])[0] = rslt.getDecimal(35);
+					((decimal[]) buf[35])[0] = rslt.getDecimal(36);
+					((decimal[]) buf[36])[0] = rslt.getDecimal(37);
+					((short[]) buf[37])[0] = rslt.getShort(38);
+					((short[]) buf[38])[0] = rslt.getShort(39);
+					((DateTime[]) buf[39])[0] = rslt.getGXDate(40);
+					((int[]) buf[40])[0] = rslt.getInt(41);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
+				case 3 :
+					((string[]) buf[0])[0] = rslt.getString(1, 50);
+					((long[]) buf[1])[0] = rslt.getLong(2);
+					((bool[]) buf[2])[0] = rslt.wasNull(2);
+					return;
+				case 4 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+					((decimal[]) buf[2])[0] = rslt.getDecimal(3);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
+					((string[]) buf[5])[0] = rslt.getString(6, 15);
+					((DateTime[]) buf[6])[0] = rslt.getGXDateTime(7);
+					((string[]) buf[7])[0] = rslt.getString(8, 1);
+					((DateTime[]) buf[8])[0] = rslt.getGXDate(9);
+					((string[]) buf[9])[0] = rslt.getString(10, 1);
+					((long[]) buf[10])[0] = rslt.getLong(11);
+					((short[]) buf[11])[0] = rslt.getShort(12);
+					((string[]) buf[12])[0] = rslt.getString(13, 25);
+					((string[]) buf[13])[0] = rslt.getLongVarchar(14);
+					((string[]) buf[14])[0] = rslt.getVarchar(15);
+					((string[]) buf[15])[0] = rslt.getVarchar(16);
+					((string[]) buf[16])[0] = rslt.getVarchar(17);
+					((string[]) buf[17])[0] = rslt.getVarchar(18);
+					((string[]) buf[18])[0] = rslt.getVarchar(19);
+					((string[]) buf[19])[0] = rslt.getVarchar(20);
+					((string[]) buf[20])[0] = rslt.getVarchar(21);
+					((string[]) buf[21])[0] = rslt.getVarchar(22);
+					((string[]) buf[22])[0] = rslt.getString(23, 15);
+					((string[]) buf[23])[0] = rslt.getString(24, 1);
+					((string[]) buf[24])[0] = rslt.getString(25, 15);
+					((decimal[]) buf[25])[0] = rslt.getDecimal(26);
+					((DateTime[]) buf[26])[0] = rslt.getGXDate(27);
+					((DateTime[]) buf[27])[0] = rslt.getGXDate(28);
+					((decimal[]) buf[28])[0] = rslt.getDecimal(29);
+					((decimal[]) buf[29])[0] = rslt.getDecimal(30);
+					((decimal[]) buf[30])[0] = rslt.getDecimal(31);
+					((DateTime[]) buf[31])[0] = rslt.getGXDate(32);
+					((DateTime[]) buf[32])[0] = rslt.getGXDate(33);
+					((decimal[]) buf[33])[0] = rslt.getDecimal(34);
+					((DateTime[]) buf[34])[0] = rslt.getGXDate(35);
+					((decimal[]) buf[35])[0] = rslt.getDecimal(36);
+					((decimal[]) buf[36])[0] = rslt.getDecimal(37);
+					((decimal[]) buf[37])[0] = rslt.getDecimal(38);
+					((decimal[]) buf[38])[0] = rslt.getDecimal(39);
+					((short[]) buf[39])[0] = rslt.getShort(40);
+					((short[]) buf[40])[0] = rslt.getShort(41);
+					((DateTime[]) buf[41])[0] = rslt.getGXDate(42);
+					((int[]) buf[42])[0] = rslt.getInt(43);
+					((long[]) buf[43])[0] = rslt.getLong(44);
+					((bool[]) buf[44])[0] = rslt.wasNull(44);
+					return;
+				case 5 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					return;
+				case 6 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					return;
+				case 7 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					return;
+				case 11 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					stmt.SetParameter(7, (decimal)parms[6]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					stmt.SetParameter(7, (decimal)parms[6]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
+				case 4 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					stmt.SetParameter(7, (decimal)parms[6]);
+					return;
+				case 5 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					stmt.SetParameter(7, (decimal)parms[6]);
+					return;
+				case 6 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					stmt.SetParameter(7, (decimal)parms[6]);
+					return;
+				case 7 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					stmt.SetParameter(7, (decimal)parms[6]);
+					return;
+				case 8 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (decimal)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					stmt.SetParameterDatetime(7, (DateTime)parms[6]);
+					stmt.SetParameter(8, (string)parms[7]);
+					stmt.SetParameter(9, (DateTime)parms[8]);
+					stmt.SetParameter(10, (string)parms[9]);
+					stmt.SetParameter(11, (long)parms[10]);
+					stmt.SetParameter(12, (string)parms[11]);
+					stmt.SetParameter(13, (string)parms[12]);
+					stmt.SetParameter(14, (string)parms[13]);
+					stmt.SetParameter(15, (string)parms[14]);
+					stmt.SetParameter(16, (string)parms[15]);
+					stmt.SetParameter(17, (string)parms[16]);
+					stmt.SetParameter(18, (string)parms[17]);
+					stmt.SetParameter(19, (string)parms[18]);
+					stmt.SetParameter(20, (string)parms[19]);
+					stmt.SetParameter(21, (string)parms[20]);
+					stmt.SetParameter(22, (string)parms[21]);
+					stmt.SetParameter(23, (string)parms[22]);
+					stmt.SetParameter(24, (decimal)parms[23]);
+					stmt.SetParameter(25, (DateTime)parms[24]);
+					stmt.SetParameter(26, (DateTime)parms[25]);
+					stmt.SetParameter(27, (decimal)parms[26]);
+					stmt.SetParameter(28, (decimal)parms[27]);
+					stmt.SetParameter(29, (decimal)parms[28]);
+					stmt.SetParameter(30, (DateTime)parms[29]);
+					stmt.SetParameter(31, (DateTime)parms[30]);
+					stmt.SetParameter(32, (decimal)parms[31]);
+					stmt.SetParameter(33, (DateTime)parms[32]);
+					stmt.SetParameter(34, (decimal)parms[33]);
+					stmt.SetParameter(35, (decimal)parms[34]);
+					stmt.SetParameter(36, (decimal)parms[35]);
+					stmt.SetParameter(37, (decimal)parms[36]);
+					stmt.SetParameter(38, (short)parms[37]);
+					stmt.SetParameter(39, (short)parms[38]);
+					stmt.SetParameterDatetime(40, (DateTime)parms[39]);
+					stmt.SetParameter(41, (int)parms[40]);
+					return;
+				case 9 :
+					stmt.SetParameter(1, (long)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					stmt.SetParameter(8, (long)parms[7]);
+					stmt.SetParameter(9, (string)parms[8]);
+					stmt.SetParameter(10, (string)parms[9]);
+					stmt.SetParameter(11, (string)parms[10]);
+					stmt.SetParameter(12, (string)parms[11]);
+					stmt.SetParameter(13, (string)parms[12]);
+					stmt.SetParameter(14, (string)parms[13]);
+					stmt.SetParameter(15, (string)parms[14]);
+					stmt.SetParameter(16, (string)parms[15]);
+					stmt.SetParameter(17, (string)parms[16]);
+					stmt.SetParameter(18, (string)parms[17]);
+					stmt.SetParameter(19, (string)parms[18]);
+					stmt.SetParameter(20, (string)parms[19]);
+					stmt.SetParameter(21, (decimal)parms[20]);
+					stmt.SetParameter(22, (DateTime)parms[21]);
+					stmt.SetParameter(23, (DateTime)parms[22]);
+					stmt.SetParameter(24, (decimal)parms[23]);
+					stmt.SetParameter(25, (decimal)parms[24]);
+					stmt.SetParameter(26, (decimal)parms[25]);
+					stmt.SetParameter(27, (DateTime)parms[26]);
+					stmt.SetParameter(28, (DateTime)parms[27]);
+					stmt.SetParameter(29, (decimal)parms[28]);
+					stmt.SetParameter(30, (DateTime)parms[29]);
+					stmt.SetParameter(31, (decimal)parms[30]);
+					stmt.SetParameter(32, (decimal)parms[31]);
+					stmt.SetParameter(33, (decimal)parms[32]);
+					stmt.SetParameter(34, (decimal)parms[33]);
+					stmt.SetParameter(35, (short)parms[34]);
+					stmt.SetParameter(36, (short)parms[35]);
+					stmt.SetParameterDatetime(37, (DateTime)parms[36]);
+					stmt.SetParameter(38, (int)parms[37]);
+					stmt.SetParameter(39, (short)parms[38]);
+					stmt.SetParameter(40, (DateTime)parms[39]);
+					stmt.SetParameter(41, (decimal)parms[40]);
+					return;
+				case 10 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					stmt.SetParameter(7, (decimal)parms[6]);
+					return;
+				case 11 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					stmt.SetParameter(5, (short)parms[4]);
+					stmt.SetParameter(6, (DateTime)parms[5]);
+					stmt.SetParameter(7, (decimal)parms[6]);
+					return;
+			}
+		}
+	}
+
+}
