@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
 				def= new CursorDef[] {
 					new CursorDef("T00592", "SELECT [CRMovDta], [CRMov1AuxS], [CRMov1DtaT], [CRMov1FlaD], [CRMov1QP1], [CRMov1QPL], [CRMov1QPF], [CRMov1QPD], [CRMov1QPA], [CRMov1HPP], [CRMov1ScEn], [CMEmpCod], [CMFilCod] FROM [CRMov1] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00592,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T00593", "SELECT [CRMovDta], [CRMov1AuxS], [CRMov1DtaT], [CRMov1FlaD], [CRMov1QP1], [CRMov1QPL], [CRMov1QPF], [CRMov1QPD], [CRMov1QPA], [CRMov1HPP], [CRMov1ScEn], [CMEmpCod], [CMFilCod] FROM [CRMov1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00593,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T00594", "SELECT [CMEmpCod] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00594,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00594", "SELECT [CMEmpCod] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00594,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T00595", "SELECT [CRMovDta], [CRMov1AuxS], [CRMov1DtaT], [CRMov1FlaD], [CRMov1QP1], [CRMov1QPL], [CRMov1QPF], [CRMov1QPD], [CRMov1QPA], [CRMov1HPP], [CRMov1ScEn], [CMEmpCod], [CMFilCod] FROM [CRMov1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00595,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T00596", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta] FROM [CRMov1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00596,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T00597", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CRMovDta] FROM [CRMov1] WITH (NOLOCK) WHERE ( [CMEmpCod] > @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] > @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] > @CRMovDta) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00597,1, GxCacheFrequency.OFF ,true,true )
@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("C7", "INSERT INTO [CRMov1]([CRMovDta], [CRMov1AuxS], [CRMov1DtaT], [CRMov1FlaD], [CRMov1QP1], [CRMov1QPL], [CRMov1QPF], [CRMov1QPD], [CRMov1QPA], [CRMov1HPP], [CRMov1ScEn], [CMEmpCod], [CMFilCod]) VALUES(@CRMovDta, @CRMov1AuxS, @CRMov1DtaT, @CRMov1FlaD, @CRMov1QP1, @CRMov1QPL, @CRMov1QPF, @CRMov1QPD, @CRMov1QPA, @CRMov1HPP, @CRMov1ScEn, @CMEmpCod, @CMFilCod)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC7)
 					,new CursorDef("C8", "UPDATE [CRMov1] SET [CRMov1AuxS]=@CRMov1AuxS, [CRMov1DtaT]=@CRMov1DtaT, [CRMov1FlaD]=@CRMov1FlaD, [CRMov1QP1]=@CRMov1QP1, [CRMov1QPL]=@CRMov1QPL, [CRMov1QPF]=@CRMov1QPF, [CRMov1QPD]=@CRMov1QPD, [CRMov1QPA]=@CRMov1QPA, [CRMov1HPP]=@CRMov1HPP, [CRMov1ScEn]=@CRMov1ScEn  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC8)
 					,new CursorDef("C9", "DELETE FROM [CRMov1]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC9)
-					,new CursorDef("T005912", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] FROM [crmov] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005912,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T005912", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005912,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T005913", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta] FROM [CRMov1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005913,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
@@ -214,7 +214,7 @@ namespace GeneXus.Programs {
 				case 10 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
 					return;
 				case 11 :
@@ -303,7 +303,7 @@ namespace GeneXus.Programs {
 				case 10 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					return;
 				case 11 :
 					stmt.SetParameter(1, (short)parms[0]);

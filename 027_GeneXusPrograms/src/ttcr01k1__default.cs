@@ -205,14 +205,14 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRMovEDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovESeq",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovETST",SqlDbType.DateTime,8,5} ,
-				new Object[] {"@CRMovEPrg",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CRMovEPrg",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CRMovEFasL",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CRMovEFasD",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CRMovEFasO",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CRMovEUltL",SqlDbType.Char,1,0} ,
-				new Object[] {"@CRMovEIdx",SqlDbType.VarChar,50,0} ,
-				new Object[] {"@CRMovEObs",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CRMovEUsu",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CRMovEIdx",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@CRMovEObs",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@CRMovEUsu",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CRMovEQtd",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
@@ -224,14 +224,14 @@ namespace GeneXus.Programs {
 				Object[] prmC20;
 				prmC20 = new Object[] {
 				new Object[] {"@CRMovETST",SqlDbType.DateTime,8,5} ,
-				new Object[] {"@CRMovEPrg",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CRMovEPrg",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CRMovEFasL",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CRMovEFasD",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CRMovEFasO",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CRMovEUltL",SqlDbType.Char,1,0} ,
-				new Object[] {"@CRMovEIdx",SqlDbType.VarChar,50,0} ,
-				new Object[] {"@CRMovEObs",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CRMovEUsu",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CRMovEIdx",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@CRMovEObs",SqlDbType.VarChar,2097152,0} ,
+				new Object[] {"@CRMovEUsu",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CRMovEQtd",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
@@ -264,14 +264,14 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("T005S2", "SELECT [CRMovEDta], [CRMovESeq], [CRMovETST], [CRMovEPrg], [CRMovEFasL], [CRMovEFasD], [CRMovEFasO], [CRMovEUltL], [CRMovEIdx], [CRMovEObs], [CRMovEUsu], [CRMovEQtd], [CMEmpCod], [CEProCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Ite] FROM [crmove] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite and [CRMovEDta] = @CRMovEDta and [CRMovESeq] = @CRMovESeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRMovEDta], [CRMovESeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005S2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("C1", "SELECT [CRMovEDta], [CRMovESeq], [CRMovETST], [CRMovEPrg], [CRMovEFasL], [CRMovEFasD], [CRMovEFasO], [CRMovEUltL], [CRMovEIdx], [CRMovEObs], [CRMovEUsu], [CRMovEQtd], [CMEmpCod], [CEProCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Ite] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite and [CRMovEDta] = @CRMovEDta and [CRMovESeq] = @CRMovESeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC1,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T005S4", "SELECT [CRMov4Pro_], [CRMov4Qtd] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005S4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T005S6", "SELECT [CRMov4Q_En] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005S6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T005S7", "SELECT [CRMovEDPrE] FROM [centralregressiva] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005S7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C1", "SELECT [CRMovEDta], [CRMovESeq], [CRMovETST], [CRMovEPrg], [CRMovEFasL], [CRMovEFasD], [CRMovEFasO], [CRMovEUltL], [CRMovEIdx], [CRMovEObs], [CRMovEUsu], [CRMovEQtd], [CMEmpCod], [CEProCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Ite] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite and [CRMovEDta] = @CRMovEDta and [CRMovESeq] = @CRMovESeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC1,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T005S4", "SELECT [CRMov4Pro_], [CRMov4Qtd] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005S4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T005S6", "SELECT [CRMov4Q_En] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005S6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T005S7", "SELECT [CRMovEDPrE] FROM [crmove] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRMovEDta], [CRMovESeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005S7,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C5", "SELECT [CRMovSeq], [CRMov2DesC], [CMEmpCod], [CMFilCod], [CRMov2CodC], [CRMovDta] FROM [CRMov2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C6", "SELECT [CRMovSeq], [CRMov2DesC], [CMEmpCod], [CMFilCod], [CRMov2CodC], [CRMovDta] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("C7", "SELECT [CMEmpCod] FROM [crmov2codc] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRMov2CodC] = @CRMov2CodC ORDER BY [CMEmpCod], [CRMovSeq], [CRMov2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("C8", "SELECT [CMEmpCod] FROM [crmov] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC8,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C7", "SELECT [CMEmpCod] FROM [crmov2codc] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRMov2CodC] = @CRMov2CodC",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C8", "SELECT [CMEmpCod] FROM [CRMov1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC8,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C9", "SELECT [CRMovSeq], [CRMov2DesC], [CMEmpCod], [CMFilCod], [CRMov2CodC], [CRMovDta] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C10", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC10,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C11", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] FROM [CRMov2] WITH (NOLOCK) WHERE ( [CMEmpCod] > @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] > @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] > @CRMovDta or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] > @CRMovSeq) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC11,1, GxCacheFrequency.OFF ,true,true )
@@ -312,7 +312,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[12])[0] = rslt.getShort(13);
 					((long[]) buf[13])[0] = rslt.getLong(14);
 					((short[]) buf[14])[0] = rslt.getShort(15);
-					((DateTime[]) buf[15])[0] = rslt.getGXDate(16);
+					((DateTime[]) buf[15])[0] = rslt.getGXDateTime(16);
 					((int[]) buf[16])[0] = rslt.getInt(17);
 					((int[]) buf[17])[0] = rslt.getInt(18);
 					return;
@@ -320,14 +320,14 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
-					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((string[]) buf[3])[0] = rslt.getLongVarchar(4);
 					((decimal[]) buf[4])[0] = rslt.getDecimal(5);
 					((decimal[]) buf[5])[0] = rslt.getDecimal(6);
 					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
 					((string[]) buf[7])[0] = rslt.getString(8, 1);
-					((string[]) buf[8])[0] = rslt.getVarchar(9);
-					((string[]) buf[9])[0] = rslt.getVarchar(10);
-					((string[]) buf[10])[0] = rslt.getVarchar(11);
+					((string[]) buf[8])[0] = rslt.getLongVarchar(9);
+					((string[]) buf[9])[0] = rslt.getLongVarchar(10);
+					((string[]) buf[10])[0] = rslt.getLongVarchar(11);
 					((decimal[]) buf[11])[0] = rslt.getDecimal(12);
 					((short[]) buf[12])[0] = rslt.getShort(13);
 					((long[]) buf[13])[0] = rslt.getLong(14);
@@ -427,7 +427,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[18])[0] = rslt.getShort(19);
 					((long[]) buf[19])[0] = rslt.getLong(20);
 					((short[]) buf[20])[0] = rslt.getShort(21);
-					((DateTime[]) buf[21])[0] = rslt.getGXDate(22);
+					((DateTime[]) buf[21])[0] = rslt.getGXDateTime(22);
 					((int[]) buf[22])[0] = rslt.getInt(23);
 					((int[]) buf[23])[0] = rslt.getInt(24);
 					((decimal[]) buf[24])[0] = rslt.getDecimal(25);
@@ -438,7 +438,7 @@ namespace GeneXus.Programs {
 				case 18 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
 					((long[]) buf[4])[0] = rslt.getLong(5);
 					((int[]) buf[5])[0] = rslt.getInt(6);
@@ -448,7 +448,7 @@ namespace GeneXus.Programs {
 				case 22 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
 					((long[]) buf[4])[0] = rslt.getLong(5);
 					((int[]) buf[5])[0] = rslt.getInt(6);
@@ -467,7 +467,7 @@ namespace GeneXus.Programs {
 				case 0 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (int)parms[3]);
 					stmt.SetParameter(5, (long)parms[4]);
 					stmt.SetParameter(6, (int)parms[5]);
@@ -604,7 +604,7 @@ namespace GeneXus.Programs {
 				case 17 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (int)parms[3]);
 					stmt.SetParameter(5, (long)parms[4]);
 					stmt.SetParameter(6, (int)parms[5]);
@@ -614,7 +614,7 @@ namespace GeneXus.Programs {
 				case 18 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (int)parms[3]);
 					stmt.SetParameter(5, (long)parms[4]);
 					stmt.SetParameter(6, (int)parms[5]);
@@ -674,7 +674,7 @@ namespace GeneXus.Programs {
 				case 22 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (int)parms[3]);
 					stmt.SetParameter(5, (long)parms[4]);
 					stmt.SetParameter(6, (int)parms[5]);

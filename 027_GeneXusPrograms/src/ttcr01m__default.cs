@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmT005V3;
 				prmT005V3 = new Object[] {
-				new Object[] {"@CMProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CMProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CMProTip",SqlDbType.Char,13,0}
 				};
 				Object[] prmT005V4;
@@ -55,7 +55,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
 				new Object[] {"@CRSNGAux",SqlDbType.SmallInt,4,0}
 				};
@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
 				new Object[] {"@CRSNGAux",SqlDbType.SmallInt,4,0}
 				};
@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
 				Object[] prmT005V7;
 				prmT005V7 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmT005V8;
 				prmT005V8 = new Object[] {
@@ -92,7 +92,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0}
 				};
 				Object[] prmT005V10;
@@ -101,7 +101,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
 				new Object[] {"@CRSNGAux",SqlDbType.SmallInt,4,0}
 				};
@@ -111,7 +111,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
 				new Object[] {"@CRSNGAux",SqlDbType.SmallInt,4,0}
 				};
@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
 				new Object[] {"@CRSNGAux",SqlDbType.SmallInt,4,0}
 				};
@@ -131,7 +131,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
 				new Object[] {"@CRSNGAux",SqlDbType.SmallInt,4,0}
 				};
@@ -163,11 +163,11 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRSNGPacCI",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
-				new Object[] {"@CMProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CMProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CMProTip",SqlDbType.Char,13,0}
 				};
 				Object[] prmC13;
@@ -195,13 +195,13 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRSNGPacSe",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRSNGPacUn",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRSNGPacCI",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CMProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CMProTip",SqlDbType.Char,13,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
 				new Object[] {"@CRSNGAux",SqlDbType.SmallInt,4,0}
 				};
@@ -211,13 +211,13 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
 				new Object[] {"@CRSNGAux",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT005V17;
 				prmT005V17 = new Object[] {
-				new Object[] {"@CMProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CMProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CMProTip",SqlDbType.Char,13,0}
 				};
 				Object[] prmT005V18;
@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
 				new Object[] {"@CRSNGAux",SqlDbType.SmallInt,4,0}
 				};
@@ -235,14 +235,14 @@ namespace GeneXus.Programs {
 
 				};
 				def= new CursorDef[] {
-					new CursorDef("T005V2", "SELECT [CMUFCod], [CMUFDes] FROM [cmuf] WITH (NOLOCK) ORDER BY [CMUFCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T005V3", "SELECT [CMProDes], [CMProSts] FROM [cmpro] WITH (NOLOCK) WHERE [CMProCod] = @CMProCod and [CMProTip] = @CMProTip ORDER BY [CMProCod], [CMProTip]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V3,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("T005V2", "SELECT [CMUFCod], [CMUFDes] FROM [cmuf] WITH (NOLOCK)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T005V3", "SELECT [CMProDes], [CMProSts] FROM [cmpro] WITH (NOLOCK) WHERE [CMProCod] = @CMProCod and [CMProTip] = @CMProTip",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T005V4", "SELECT [CRSNGAux], [CRSNGDTp], [CRSNGDNr], [CRSNGDOE], [CRSNGDUE], [CRSNGNroRe], [CRSNGDtaPr], [CRSNGRec], [CRSNGLot], [CRSNGMEs], [CRSNGCRT], [CRSNGDesCl], [CRSNGSenRT], [CRSNGClaTe], [CRSNGTipBa], [CRSNGTipUs], [CRSNGInsUn], [CRSNGUndFa], [CRSNGMedUn], [CRSNGPacNo], [CRSNGPacId], [CRSNGPacSe], [CRSNGPacUn], [CRSNGPacCI], [CMEmpCod], [CMFilCod], [CEProCod], [CRMovDta], [CRMovSeq], [CRMov4Ite], [CMProCod], [CMProTip] FROM [CRSNG] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite and [CRSNGAux] = @CRSNGAux ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRSNGAux]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T005V5", "SELECT [CRSNGAux], [CRSNGDTp], [CRSNGDNr], [CRSNGDOE], [CRSNGDUE], [CRSNGNroRe], [CRSNGDtaPr], [CRSNGRec], [CRSNGLot], [CRSNGMEs], [CRSNGCRT], [CRSNGDesCl], [CRSNGSenRT], [CRSNGClaTe], [CRSNGTipBa], [CRSNGTipUs], [CRSNGInsUn], [CRSNGUndFa], [CRSNGMedUn], [CRSNGPacNo], [CRSNGPacId], [CRSNGPacSe], [CRSNGPacUn], [CRSNGPacCI], [CMEmpCod], [CMFilCod], [CEProCod], [CRMovDta], [CRMovSeq], [CRMov4Ite], [CMProCod], [CMProTip] FROM [CRSNG] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite and [CRSNGAux] = @CRSNGAux ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRSNGAux]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T005V6", "SELECT [CMFilSenRT] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T005V7", "SELECT [CEProPrf], [CEProCon] FROM [cepro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod ORDER BY [CMEmpCod], [CEGrpCod], [CESgrCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T005V8", "SELECT [CRMov2DesC], [CRMov2CodC] FROM [crmov] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V8,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T005V9", "SELECT [CRMov4Pro_], [CRMov4Qtd] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V9,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T005V6", "SELECT [CMFilSenRT] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T005V7", "SELECT [CEProPrf], [CEProCon] FROM [cepro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T005V8", "SELECT [CRMov2DesC], [CRMov2CodC] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V8,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T005V9", "SELECT [CRMov4Pro_], [CRMov4Qtd] FROM [crmov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T005V10", "SELECT [CRSNGAux], [CMFilSenRT], [CRMov2DesC], [CRMov4Pro_], [CRSNGDTp], [CMProDes], [CRSNGDNr], [CRSNGDOE], [CRSNGDUE], [CRSNGNroRe], [CRSNGDtaPr], [CRMov4Qtd], [CRSNGRec], [CRSNGLot], [CEProPrf], [CEProCon], [CRSNGMEs], [CRSNGCRT], [CRSNGDesCl], [CRSNGSenRT], [CRSNGClaTe], [CRSNGTipBa], [CRSNGTipUs], [CRSNGInsUn], [CRSNGUndFa], [CRSNGMedUn], [CRSNGPacNo], [CRSNGPacId], [CRSNGPacSe], [CRSNGPacUn], [CRSNGPacCI], [CMProSts], [CMEmpCod], [CMFilCod], [CEProCod], [CRMovDta], [CRMovSeq], [CRMov4Ite], [CMProCod], [CMProTip], [CRMov2CodC] FROM [CRSNG] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite and [CRSNGAux] = @CRSNGAux ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRSNGAux]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V10,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C9", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRSNGAux] FROM [CRSNG] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite and [CRSNGAux] = @CRSNGAux ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRSNGAux]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T005V12", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRSNGAux] FROM [CRSNG] WITH (NOLOCK) WHERE ( [CMEmpCod] > @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] > @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] > @CRMovDta or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] > @CRMovSeq or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] > @CEProCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] > @CRMov4Ite or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite and [CRSNGAux] > @CRSNGAux) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRSNGAux]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V12,1, GxCacheFrequency.OFF ,true,true )
@@ -250,9 +250,9 @@ namespace GeneXus.Programs {
 					,new CursorDef("C12", "INSERT INTO [CRSNG]([CRSNGAux], [CRSNGDTp], [CRSNGDNr], [CRSNGDOE], [CRSNGDUE], [CRSNGNroRe], [CRSNGDtaPr], [CRSNGRec], [CRSNGLot], [CRSNGMEs], [CRSNGCRT], [CRSNGDesCl], [CRSNGSenRT], [CRSNGClaTe], [CRSNGTipBa], [CRSNGTipUs], [CRSNGInsUn], [CRSNGUndFa], [CRSNGMedUn], [CRSNGPacNo], [CRSNGPacId], [CRSNGPacSe], [CRSNGPacUn], [CRSNGPacCI], [CMEmpCod], [CMFilCod], [CEProCod], [CRMovDta], [CRMovSeq], [CRMov4Ite], [CMProCod], [CMProTip]) VALUES(@CRSNGAux, @CRSNGDTp, @CRSNGDNr, @CRSNGDOE, @CRSNGDUE, @CRSNGNroRe, @CRSNGDtaPr, @CRSNGRec, @CRSNGLot, @CRSNGMEs, @CRSNGCRT, @CRSNGDesCl, @CRSNGSenRT, @CRSNGClaTe, @CRSNGTipBa, @CRSNGTipUs, @CRSNGInsUn, @CRSNGUndFa, @CRSNGMedUn, @CRSNGPacNo, @CRSNGPacId, @CRSNGPacSe, @CRSNGPacUn, @CRSNGPacCI, @CMEmpCod, @CMFilCod, @CEProCod, @CRMovDta, @CRMovSeq, @CRMov4Ite, @CMProCod, @CMProTip)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC12)
 					,new CursorDef("C13", "UPDATE [CRSNG] SET [CRSNGDTp]=@CRSNGDTp, [CRSNGDNr]=@CRSNGDNr, [CRSNGDOE]=@CRSNGDOE, [CRSNGDUE]=@CRSNGDUE, [CRSNGNroRe]=@CRSNGNroRe, [CRSNGDtaPr]=@CRSNGDtaPr, [CRSNGRec]=@CRSNGRec, [CRSNGLot]=@CRSNGLot, [CRSNGMEs]=@CRSNGMEs, [CRSNGCRT]=@CRSNGCRT, [CRSNGDesCl]=@CRSNGDesCl, [CRSNGSenRT]=@CRSNGSenRT, [CRSNGClaTe]=@CRSNGClaTe, [CRSNGTipBa]=@CRSNGTipBa, [CRSNGTipUs]=@CRSNGTipUs, [CRSNGInsUn]=@CRSNGInsUn, [CRSNGUndFa]=@CRSNGUndFa, [CRSNGMedUn]=@CRSNGMedUn, [CRSNGPacNo]=@CRSNGPacNo, [CRSNGPacId]=@CRSNGPacId, [CRSNGPacSe]=@CRSNGPacSe, [CRSNGPacUn]=@CRSNGPacUn, [CRSNGPacCI]=@CRSNGPacCI, [CMProCod]=@CMProCod, [CMProTip]=@CMProTip  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CEProCod] = @CEProCod AND [CRMov4Ite] = @CRMov4Ite AND [CRSNGAux] = @CRSNGAux", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC13)
 					,new CursorDef("C14", "DELETE FROM [CRSNG]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CEProCod] = @CEProCod AND [CRMov4Ite] = @CRMov4Ite AND [CRSNGAux] = @CRSNGAux", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC14)
-					,new CursorDef("T005V17", "SELECT [CMProDes], [CMProSts] FROM [cmpro] WITH (NOLOCK) WHERE [CMProCod] = @CMProCod and [CMProTip] = @CMProTip ORDER BY [CMProCod], [CMProTip]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V17,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T005V17", "SELECT [CMProDes], [CMProSts] FROM [cmpro] WITH (NOLOCK) WHERE [CMProCod] = @CMProCod and [CMProTip] = @CMProTip",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V17,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T005V18", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRSNGAux] FROM [CRSNG] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite and [CRSNGAux] = @CRSNGAux ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRSNGAux]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V18,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T005V19", "SELECT [CMUFCod], [CMUFDes] FROM [cmuf] WITH (NOLOCK) ORDER BY [CMUFCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V19,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T005V19", "SELECT [CMUFCod], [CMUFDes] FROM [cmuf] WITH (NOLOCK)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005V19,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
@@ -277,7 +277,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[2])[0] = rslt.getString(3, 20);
 					((string[]) buf[3])[0] = rslt.getString(4, 11);
 					((string[]) buf[4])[0] = rslt.getString(5, 20);
-					((string[]) buf[5])[0] = rslt.getString(6, 3);
+					((string[]) buf[5])[0] = rslt.getString(6, 20);
 					((DateTime[]) buf[6])[0] = rslt.getGXDateTime(7);
 					((string[]) buf[7])[0] = rslt.getString(8, 1);
 					((string[]) buf[8])[0] = rslt.getString(9, 30);
@@ -311,7 +311,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[2])[0] = rslt.getString(3, 20);
 					((string[]) buf[3])[0] = rslt.getString(4, 11);
 					((string[]) buf[4])[0] = rslt.getString(5, 20);
-					((string[]) buf[5])[0] = rslt.getString(6, 3);
+					((string[]) buf[5])[0] = rslt.getString(6, 20);
 					((DateTime[]) buf[6])[0] = rslt.getGXDateTime(7);
 					((string[]) buf[7])[0] = rslt.getString(8, 1);
 					((string[]) buf[8])[0] = rslt.getString(9, 30);
@@ -347,7 +347,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[1])[0] = rslt.getString(2, 25);
 					return;
 				case 6 :
-					((string[]) buf[0])[0] = rslt.getString(1, 50);
+					((string[]) buf[0])[0] = rslt.getLongVarchar(1);
 					((long[]) buf[1])[0] = rslt.getLong(2);
 					((bool[]) buf[2])[0] = rslt.wasNull(2);
 					return;
@@ -365,7 +365,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[6])[0] = rslt.getString(7, 20);
 					((string[]) buf[7])[0] = rslt.getString(8, 11);
 					((string[]) buf[8])[0] = rslt.getString(9, 20);
-					((string[]) buf[9])[0] = rslt.getString(10, 3);
+					((string[]) buf[9])[0] = rslt.getString(10, 20);
 					((DateTime[]) buf[10])[0] = rslt.getGXDateTime(11);
 					((decimal[]) buf[11])[0] = rslt.getDecimal(12);
 					((string[]) buf[12])[0] = rslt.getString(13, 1);
@@ -485,7 +485,7 @@ namespace GeneXus.Programs {
 				case 6 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (int)parms[3]);
 					return;
 				case 7 :
