@@ -6,6 +6,7 @@ using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Programs;
+using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

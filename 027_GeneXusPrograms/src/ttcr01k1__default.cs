@@ -280,7 +280,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("C14", "UPDATE [CRMov2] SET [CRMov2DesC]=@CRMov2DesC, [CRMov2CodC]=@CRMov2CodC  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC14)
 					,new CursorDef("C15", "DELETE FROM [CRMov2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC15)
 					,new CursorDef("C16", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC16,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T005S21", "SELECT [CRClrMovFi], [CRClrMovDt], [CRClrMovSe], [CRClRSeq], [CRMovEDta], [CRMovESeq], [CRMovETST], [CRMovEPrg], [CRMov4Pro_], [CRMov4Qtd], [CRMovEFasL], [CRMovEFasD], [CRMovEFasO], [CRMovEUltL], [CRMovEIdx], [CRMovEObs], [CRMovEUsu], [CRMovEQtd], [CMEmpCod], [CEProCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Ite], [CRMov4Q_En], [CRMovEDPrE] FROM [crmove] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite and [CRMovEDta] = @CRMovEDta and [CRMovESeq] = @CRMovESeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRMovEDta], [CRMovESeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005S21,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T005S21", "SELECT T2.[CRClrMovFi], T2.[CRClrMovDt], T2.[CRClrMovSe], T2.[CRClRSeq], TM1.[CRMovEDta], TM1.[CRMovESeq], TM1.[CRMovETST], TM1.[CRMovEPrg], T3.[CRMov4Pro_], T3.[CRMov4Qtd], TM1.[CRMovEFasL], TM1.[CRMovEFasD], TM1.[CRMovEFasO], TM1.[CRMovEUltL], TM1.[CRMovEIdx], TM1.[CRMovEObs], TM1.[CRMovEUsu], TM1.[CRMovEQtd], TM1.[CMEmpCod], TM1.[CEProCod], TM1.[CMFilCod], TM1.[CRMovDta], TM1.[CRMovSeq], TM1.[CRMov4Ite], T3.[CRMov4Q_En], TM1.[CRMovEDPrE] FROM [crmove] TM1 WITH (NOLOCK) LEFT JOIN [crclr] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = TM1.[CMEmpCod] AND T2.[CRClrMovFi] = TM1.[CRClrMovFi] AND T2.[CRClrMovDt] = TM1.[CRClrMovDt] AND T2.[CRClrMovSe] = TM1.[CRClrMovSe] AND T2.[CRClRSeq] = TM1.[CRClRSeq] LEFT JOIN [crmov4] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = TM1.[CMEmpCod] AND T3.[CMFilCod] = TM1.[CMFilCod] AND T3.[CRMovDta] = TM1.[CRMovDta] AND T3.[CRMovSeq] = TM1.[CRMovSeq] AND T3.[CEProCod] = TM1.[CEProCod] AND T3.[CRMov4Ite] = TM1.[CRMov4Ite] WHERE TM1.[CMEmpCod] = @CMEmpCod and TM1.[CMFilCod] = @CMFilCod and TM1.[CRMovDta] = @CRMovDta and TM1.[CRMovSeq] = @CRMovSeq and TM1.[CEProCod] = @CEProCod and TM1.[CRMov4Ite] = @CRMov4Ite and TM1.[CRMovEDta] = @CRMovEDta and TM1.[CRMovESeq] = @CRMovESeq ORDER BY TM1.[CMEmpCod], TM1.[CMFilCod], TM1.[CRMovDta], TM1.[CRMovSeq], TM1.[CEProCod], TM1.[CRMov4Ite], TM1.[CRMovEDta], TM1.[CRMovESeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005S21,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T005S22", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRMovEDta], [CRMovESeq] FROM [crmove] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite and [CRMovEDta] = @CRMovEDta and [CRMovESeq] = @CRMovESeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRMovEDta], [CRMovESeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT005S22,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C19", "INSERT INTO [CRMovE]([CRMovEDta], [CRMovESeq], [CRMovETST], [CRMovEPrg], [CRMovEFasL], [CRMovEFasD], [CRMovEFasO], [CRMovEUltL], [CRMovEIdx], [CRMovEObs], [CRMovEUsu], [CRMovEQtd], [CMEmpCod], [CEProCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4Ite]) VALUES(@CRMovEDta, @CRMovESeq, @CRMovETST, @CRMovEPrg, @CRMovEFasL, @CRMovEFasD, @CRMovEFasO, @CRMovEUltL, @CRMovEIdx, @CRMovEObs, @CRMovEUsu, @CRMovEQtd, @CMEmpCod, @CEProCod, @CMFilCod, @CRMovDta, @CRMovSeq, @CRMov4Ite)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC19)
 					,new CursorDef("C20", "UPDATE [CRMovE] SET [CRMovETST]=@CRMovETST, [CRMovEPrg]=@CRMovEPrg, [CRMovEFasL]=@CRMovEFasL, [CRMovEFasD]=@CRMovEFasD, [CRMovEFasO]=@CRMovEFasO, [CRMovEUltL]=@CRMovEUltL, [CRMovEIdx]=@CRMovEIdx, [CRMovEObs]=@CRMovEObs, [CRMovEUsu]=@CRMovEUsu, [CRMovEQtd]=@CRMovEQtd  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CEProCod] = @CEProCod AND [CRMov4Ite] = @CRMov4Ite AND [CRMovEDta] = @CRMovEDta AND [CRMovESeq] = @CRMovESeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC20)
@@ -300,14 +300,14 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
-					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((string[]) buf[3])[0] = rslt.getLongVarchar(4);
 					((decimal[]) buf[4])[0] = rslt.getDecimal(5);
 					((decimal[]) buf[5])[0] = rslt.getDecimal(6);
 					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
 					((string[]) buf[7])[0] = rslt.getString(8, 1);
-					((string[]) buf[8])[0] = rslt.getVarchar(9);
-					((string[]) buf[9])[0] = rslt.getVarchar(10);
-					((string[]) buf[10])[0] = rslt.getVarchar(11);
+					((string[]) buf[8])[0] = rslt.getLongVarchar(9);
+					((string[]) buf[9])[0] = rslt.getLongVarchar(10);
+					((string[]) buf[10])[0] = rslt.getLongVarchar(11);
 					((decimal[]) buf[11])[0] = rslt.getDecimal(12);
 					((short[]) buf[12])[0] = rslt.getShort(13);
 					((long[]) buf[13])[0] = rslt.getLong(14);
@@ -413,16 +413,16 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
 					((short[]) buf[5])[0] = rslt.getShort(6);
 					((DateTime[]) buf[6])[0] = rslt.getGXDateTime(7);
-					((string[]) buf[7])[0] = rslt.getVarchar(8);
+					((string[]) buf[7])[0] = rslt.getLongVarchar(8);
 					((string[]) buf[8])[0] = rslt.getString(9, 100);
 					((decimal[]) buf[9])[0] = rslt.getDecimal(10);
 					((decimal[]) buf[10])[0] = rslt.getDecimal(11);
 					((decimal[]) buf[11])[0] = rslt.getDecimal(12);
 					((decimal[]) buf[12])[0] = rslt.getDecimal(13);
 					((string[]) buf[13])[0] = rslt.getString(14, 1);
-					((string[]) buf[14])[0] = rslt.getVarchar(15);
-					((string[]) buf[15])[0] = rslt.getVarchar(16);
-					((string[]) buf[16])[0] = rslt.getVarchar(17);
+					((string[]) buf[14])[0] = rslt.getLongVarchar(15);
+					((string[]) buf[15])[0] = rslt.getLongVarchar(16);
+					((string[]) buf[16])[0] = rslt.getLongVarchar(17);
 					((decimal[]) buf[17])[0] = rslt.getDecimal(18);
 					((short[]) buf[18])[0] = rslt.getShort(19);
 					((long[]) buf[19])[0] = rslt.getLong(20);
