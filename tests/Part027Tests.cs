@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>027, receivables transactions: the day of sales (ttcr01b, table CRMov1) as the systems menu opens it.</summary>
+	public class Part027Tests
+	{
+		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+
+		static void Type(object trn, string control, object value)
+		{
+			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			switch (value)
+			{
+				case string s: c.setValue(s); break;
+				case int i: c.setValue(i); break;
+				case DateTime t: c.setValue(t); break;
+			}
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+		}
+
+		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, button));
+
+		/// <summary>A day is recorded for a branch that exists, its counter changed, refused for a branch that does not
+		/// exist and, while a sale stands on it, refused for deletion; then deleted.</summary>
+		[Fact]
+		public void DayOfSalesIsInsertedChangedRefusedAndDeleted()
+		{
+			var day = new DateTime(2026, 12, 13);
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 1 AND CMFilCod = 27 AND CRMovDta = ?", day);
+				Db.Run("DELETE FROM CRMov1 WHERE CMEmpCod = 1 AND CMFilCod IN (27, 28)");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1 AND CMFilCod IN (27, 28)");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1, 27)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<short, object> open = branch =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01b", new object[] { context, -1, null });
+					object[] args = { (short)1, branch, day };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				Func<short, string> row = branch => Convert.ToString(Db.Scalar("SELECT CRMov1AuxS FROM CRMov1 WHERE CMEmpCod = 1 AND CMFilCod = ? AND CRMovDta = ?", branch, day));
+				object trn = open(27);
+				Type(trn, "edtCRMovDta", day);
+				Type(trn, "edtCRMov1AuxS", 5);
+				Press(trn, "bttBtn_enter");
+				Assert.Equal("5", row(27));
+				trn = open(27);
+				Type(trn, "edtCRMovDta", day);
+				Type(trn, "edtCRMov1AuxS", 7);
+				Press(trn, "bttBtn_enter");
+				Assert.Equal("7", row(27));
+				trn = open(28);
+				Type(trn, "edtCRMovDta", day);
+				Type(trn, "edtCRMov1AuxS", 3);
+				Press(trn, "bttBtn_enter");
+				Assert.Equal("", row(28));
+				com.genexus.GXutil.ConfirmSink = t => true;
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (1, 27, ?, 1)", day);
+				trn = open(27);
+				Type(trn, "edtCRMovDta", day);
+				Press(trn, "bttBtn_delete");
+				Assert.Equal("7", row(27));
+				Assert.Contains(messages, m => m.Contains("Cabecalho das vendas"));
+				Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 1 AND CMFilCod = 27 AND CRMovDta = ?", day);
+				trn = open(27);
+				Type(trn, "edtCRMovDta", day);
+				Press(trn, "bttBtn_delete");
+				Assert.Equal("", row(27));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+	}
+}
