@@ -1,10 +1,7 @@
 using System;
-using com.genexus.db;
-using com.genexus.xml;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Windows;
-using GeneXus.Windows.LocalResources;
 
 namespace GeneXus.Programs {
 	public partial class ttcr02a : GXTransaction

@@ -1,19 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
-using GeneXus.Management;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Diagnostics;
 using GeneXus.XML;
-using GeneXus.Search;
 
 
 using GeneXus.Data;

@@ -5,12 +5,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Mail;
-using GeneXus.Management;
 using System.Data.SqlTypes;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -6,8 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using Artech.Security;
 using com.genexus.ui;
 
 namespace GeneXus.Programs

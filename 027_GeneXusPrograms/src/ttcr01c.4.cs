@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using com.genexus.ui;

@@ -1,7 +1,5 @@
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.db;
-using com.genexus.util;
 
 namespace GeneXus.Programs
 {

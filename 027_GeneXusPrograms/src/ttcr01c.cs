@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using com.genexus;
-using com.genexus.crypto;
 using com.genexus.ui;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

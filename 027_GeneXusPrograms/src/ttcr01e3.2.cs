@@ -1,7 +1,5 @@
 using System;
-using com.genexus.db;
 using com.genexus.uifactory;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs

@@ -3,10 +3,7 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Definitions;
-using GeneXus.Resources;
 using com.genexus.ui;
 using com.genexus.uifactory;
 

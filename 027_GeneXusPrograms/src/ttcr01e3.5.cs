@@ -5,14 +5,11 @@ namespace GeneXus.Programs
 	using GeneXus.Utils;
 	using GeneXus.Data;
 	using GeneXus.Procedure;
-	using GeneXus.XF;
 	using GeneXus.Data.NTier;
-	using GeneXus.Db;
 	using GeneXus.Metadata;
 	using ExtendedXML = ExtendedXML_Json;
 	using GeneXus.Http;
 	using System.Xml.Serialization;
-	using GeneXus.Storage;
 	public partial class ttcr01e3 : com.genexus.ui.GXTransaction
 	{
 		/// <summary>

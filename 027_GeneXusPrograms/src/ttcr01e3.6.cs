@@ -1,16 +1,10 @@
 using System;
-using GeneXus.Mime;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
-using GeneXus.Resources;
-using GeneXus.Reorg;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
-using PowSchema;
 using com.genexus.ui;
 
 namespace GeneXus.Programs

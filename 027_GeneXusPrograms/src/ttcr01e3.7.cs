@@ -2,11 +2,9 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus.ui;
 
 namespace GeneXus.Programs

@@ -9,15 +9,12 @@ using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using System.Web;
 using com.genexus;
-using com.genexus.util;
 using com.genexus.ui;
 using System.Web.SessionState;
-using com.genexus.db.Cursor;
 using com.genexus.uifactory;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Types;
 
 namespace GeneXus.Programs
 {

@@ -5,8 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Resources;
-using com.genexus.notificacoes;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using System.Data.SqlClient;

@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 using com.genexus.ui;
 

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Data.SqlTypes;

@@ -1,11 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using GeneXus.Data.NTier;
 using com.genexus;
 using com.genexus.ui;

@@ -9,15 +9,10 @@ using GeneXus.Procedure;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Data.Common;
-using com.genexus.coreDotNetMigration;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Runtime.Remoting.Messaging;
-using com.genexus.webpanels;
-using com.genexus.diagnostics;
-using com.genexus.reports;
 using GeneXus.Programs;
-using GeneXus.Expressions;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class ttcr01m1 : GXTransaction

@@ -1,32 +1,14 @@
 using System ;
-using GeneXus.MVC.Model;
 using GeneXus.Utils;
 using GeneXus.Procedure ;
 using GeneXus.Application ;
 using GeneXus.Metadata ;
-using GeneXus.Db ;
-using GeneXus.Reorg ;
-using com.microsoft.win32 ;
 using System.Drawing.Printing ;
-using java.sql ;
-using GeneXus.WebControls ;
 using GeneXus.Http ;
-using GeneXus.Http.Server ;
 using GeneXus.XML ;
 using System.Xml.Serialization ;
-using GeneXus.Security ;
-using GeneXus.Services ;
-using GeneXus.Diagnostics ;
-using GeneXus.Mail ;
 using com.genexus ;
 using com.genexus.ui ;
-using com.genexus.distributed ;
-using com.genexus.reports ;
-using com.genexus.internet ;
-using com.genexus.webpanels ;
-using com.genexus.xml ;
-using com.genexus.visualstructures ;
-using com.genexus.cd ;
 namespace GeneXus.Programs {
 public partial class ttcr01o : com.genexus.ui.GXTransaction
 {

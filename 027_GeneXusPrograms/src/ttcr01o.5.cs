@@ -1,18 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Images;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.HttpHandlerFactory;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs
 {
 	public partial class ttcr01o : com.genexus.ui.GXTransaction

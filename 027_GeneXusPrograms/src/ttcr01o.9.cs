@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class ttcr01o : com.genexus.ui.GXTransaction

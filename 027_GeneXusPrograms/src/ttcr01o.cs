@@ -7,10 +7,7 @@ using com.genexus.uifactory;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
-using com.genexus.diagnostics;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
-using com.genexus.reports;
 namespace GeneXus.Programs {
 	public partial class ttcr01o : GXTransaction
    {

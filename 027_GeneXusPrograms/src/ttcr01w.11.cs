@@ -3,8 +3,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Reports;
 using GeneXus.Metadata;
 using System;
 using System.Xml.Serialization;

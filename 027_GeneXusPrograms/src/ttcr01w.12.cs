@@ -4,14 +4,10 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Properties;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.XML;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs

@@ -3,11 +3,9 @@ using System.Windows.Forms;
 using System.Data.SqlTypes;
 using System.Windows;
 using com.genexus;
-using com.genexus.xml;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using Microsoft.Win32;
-using com.genexus.win;
 namespace GeneXus.Programs
 {
 	public partial class ttcr01w : GXTransaction

@@ -2,7 +2,6 @@ using com;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.db;
 
 namespace GeneXus.Programs
 {

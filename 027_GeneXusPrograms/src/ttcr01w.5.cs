@@ -1,6 +1,4 @@
 using System.Drawing.Printing;
-using com.genexus.reports;
-using com.genexus.db;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class ttcr01w : com.genexus.ui.GXTransaction

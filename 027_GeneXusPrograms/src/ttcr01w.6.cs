@@ -1,7 +1,6 @@
 using System;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reports;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

@@ -5,8 +5,6 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.WebControls;
 using System.Xml.Serialization;
 using com.genexus;
 using com.genexus.ui;

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using java.sql;
 namespace GeneXus.Programs {
 	public partial class ttcr01w : com.genexus.ui.GXTransaction
 	{

@@ -1,4 +1,3 @@
-using com.genexus.reports;
 namespace GeneXus.Programs
 {
    using System.Web;

@@ -2,14 +2,10 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Cryptography;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
-using GeneXus.WebControls;
-using GeneXus.Storage;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

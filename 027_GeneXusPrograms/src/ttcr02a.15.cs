@@ -10,7 +10,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Web;
 
 namespace GeneXus.Programs {
    public partial class ttcr02a : GXTransaction

@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
    public partial class ttcr02a : com.genexus.ui.GXTransaction

@@ -6,7 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 namespace GeneXus.Programs {
    public partial class ttcr02a : GXTransaction
    {

@@ -1,20 +1,11 @@
 using System;
 using System.Drawing.Imaging;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Management;
-using GeneXus.Objects;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.HttpHandler;
-using GeneXus.Http.Server;
-using GeneXus.Graphics;
 using GeneXus.Printer;
 namespace GeneXus.Programs
 {

@@ -1,11 +1,9 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;

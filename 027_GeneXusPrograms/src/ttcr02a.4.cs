@@ -1,14 +1,8 @@
 namespace GeneXus.Programs {
-	using java.sql;
 	using GeneXus.Utils;
-	using GeneXus.Resources;
 	using GeneXus.Application;
 	using GeneXus.Metadata;
-	using GeneXus.Cryptography;
-	using GeneXus.Reorg;
 	using GeneXus.Configuration;
-	using javax.servlet;
-	using GeneXus.Search;
 	using GeneXus.Http;
 
 	public partial class ttcr02a : com.genexus.ui.GXTransaction

@@ -3,8 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.XML;
-using GeneXus.Xml;
-using GeneXus.Web.Security;
 using GeneXus.Application;
 using GeneXus.Windows;
 using com.genexus.ui;

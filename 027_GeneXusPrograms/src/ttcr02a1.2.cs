@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Transactions;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;

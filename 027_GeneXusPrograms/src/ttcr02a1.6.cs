@@ -7,8 +7,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
 	public partial class ttcr02a1 : GXTransaction

@@ -1,8 +1,5 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Db;
-using GeneXus.Load;
-using GeneXus.Forms;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Metadata;

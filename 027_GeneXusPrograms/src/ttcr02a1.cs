@@ -1,7 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Cryptography;
 using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
@@ -9,11 +7,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reports;
-using GeneXus.Forms;
 using GeneXus.Windows;
-using GeneXus.WebControls;
-using GxClasses.Web;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
