@@ -12,7 +12,7 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
 {
-	public class ttcr01w : GXTransaction
+	public partial class ttcr01w : GXTransaction
 	{
 		protected short IsConfirmed ;
 		protected short RcdFound166 ;
@@ -26,7 +26,6 @@ namespace GeneXus.Programs
 		protected IGXButton bttBtn_enter1 ;
 		protected subttcr01w__gridelement1 subttcr01w__gridelement1 ;
 		protected IDataStoreProvider pr_default;
-		protected short nGXsfl_3_idx ;
 
 		protected void CONFIRM_GL0( )
 		{

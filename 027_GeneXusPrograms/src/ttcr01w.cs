@@ -58,7 +58,6 @@ namespace GeneXus.Programs
       }
       
       
-      protected short IsConfirmed ;
       protected short IsModified ;
       protected short nKeyPressed ;
       protected short A2911CRMov4FilS ;
@@ -97,7 +96,6 @@ namespace GeneXus.Programs
       protected short Z26CMFilCod ;
       protected short RcdFound161 ;
       protected short hasData ;
-      protected short RcdFound166 ;
       protected int trnEnded ;
       /// <summary>
       /// K fields exist only for CRMovSeq, CRMov4Ite, CEProCod and CRMovDta. Each has the same type
@@ -200,8 +198,6 @@ namespace GeneXus.Programs
       protected decimal Z684CMFilPrcAc ;
       protected decimal Z554CEProPre1T ;
       protected decimal GXt_decimal1 ;
-      protected string PreviousTooltip ;
-      protected string PreviousBitmap ;
       protected string A2899CRMov4Pro_ ;
       protected string A2948CRMov4PVU ;
       protected string A514CEProDes ;
@@ -240,7 +236,6 @@ namespace GeneXus.Programs
       protected string[] AV15Programa_Autoridade ;
       protected string[] AV16V_Eventos ;
       protected string Z692CMFilUsaTa ;
-      protected string sMode161 ;
       protected string oldMode ;
       protected string Z514CEProDes ;
       protected string GXt_char2 ;
@@ -276,8 +271,6 @@ namespace GeneXus.Programs
       protected string AV12Logotipo ;
       protected IGxDataStore dsFendaRa ;
       protected IGxDataStore dsDefault ;
-      protected GeneXus.Application.IGxContext context ;
-      protected bool IsMain ;
       /// <summary>
       /// The aP fields are numbered 0 to 8. Their names and types match A25CMEmpCod, A26CMFilCod,
       /// AV8CMEmpNomFa, A2802CRMovDta, A2803CRMovSeq, AV56EmitirSAT, AV57Retornar, AV11V1 and
@@ -293,10 +286,8 @@ namespace GeneXus.Programs
       protected short aP7_V1 ;
       protected string aP8_UsuNom ;
       protected GXPanel GXPanel1 ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCRMovDta ;
       protected GUIObjectInt edtCRMovSeq ;
       protected GUIObjectString edtavCmempnomfa ;
-      protected GXSubfileTRN subGridelement1 ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtavCeprofqtdv1aux ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtavSaldo ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtavTotal ;
@@ -307,7 +298,6 @@ namespace GeneXus.Programs
       protected GUIObjectString edtavPgmname ;
       protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
       protected IGXButton bttBtn_cance1 ;
-      protected IGXButton bttBtn_enter1 ;
       protected IGXButton bttBtn_delete ;
       protected IGXButton bttBtn_help1 ;
       protected IGXButton bttButtoncontrol5 ;
@@ -336,8 +326,6 @@ namespace GeneXus.Programs
       /// The field has the same name as its type. C# allows this and binds the bare name to the
       /// field or to the type depending on the member accessed through it.
       /// </summary>
-      protected subttcr01w__gridelement1 subttcr01w__gridelement1 ;
-      protected IDataStoreProvider pr_default ;
       /// <summary>
       /// The T00GL arrays are declared without initializers, so each stays null until something
       /// assigns it.
