@@ -7,7 +7,6 @@ namespace GeneXus.Programs
 	using GeneXus.Procedure;
 	using GeneXus.Data.NTier;
 	using GeneXus.Metadata;
-	using ExtendedXML = ExtendedXML_Json;
 	using GeneXus.Http;
 	using System.Xml.Serialization;
 	public partial class ttcr01e3 : com.genexus.ui.GXTransaction

@@ -107,7 +107,6 @@ namespace GeneXus.Programs
 		protected Object[] args;
 		protected long[] T005I25_A424CEProCod;
 		protected int[] T005I25_A2950CRMov4Ite;
-		protected short nGXsfl_25_idx;
 
 		protected void Update5I166( )
 		{

@@ -24,19 +24,12 @@ namespace GeneXus.Programs
           /// Holds the movement record and its item lines as current values, old-value copies and
           /// null flags, together with the screen controls and the cursor buffers.
           /// </summary>
-          protected short IsConfirmed ;
           protected short IsModified ;
           protected short nKeyPressed ;
-          protected short A2911CRMov4FilS ;
-          protected short A2918CRMov4CheO ;
-          protected short A2932CRMov4ModT ;
-          protected short A2949CRMov4Dec ;
           protected short Z2911CRMov4FilS ;
           protected short Z2918CRMov4CheO ;
           protected short Z2932CRMov4ModT ;
           protected short Z2949CRMov4Dec ;
-          protected short A25CMEmpCod ;
-          protected short A26CMFilCod ;
           protected short AV24Tipo_Comissao ;
           protected short AV20V1 ;
           protected short AV16Ec ;
@@ -48,20 +41,15 @@ namespace GeneXus.Programs
           protected short Gx_BScreen ;
           protected short RcdFound161 ;
           protected short hasData ;
-          protected short RcdFound166 ;
           protected int trnEnded ;
-          protected int A2950CRMov4Ite ;
           protected int K2950CRMov4Ite ;
-          protected int A2803CRMovSeq ;
           protected int lastAnyError ;
           protected int GX_I ;
           protected int Z2803CRMovSeq ;
           protected int Z2950CRMov4Ite ;
           protected long A2747CRMov2CodC ;
           protected long Z2747CRMov2CodC ;
-          protected long A2912CRMov4TmpC ;
           protected long Z2912CRMov4TmpC ;
-          protected long A424CEProCod ;
           protected long K424CEProCod ;
           protected long AV28ALTURA ;
           protected long AV29LARGURA ;
@@ -70,47 +58,7 @@ namespace GeneXus.Programs
           /// Money, quantity and rate values use decimal, which keeps base-10 fractions exact. For
           /// example, 0.10 + 0.20 gives exactly 0.30, while double gives 0.30000000000000004.
           /// </summary>
-          protected decimal A2953CRMOV4VlrC ;
-          protected decimal A2926CRMov4SldL ;
-          protected decimal A2907CRMov4VlrD ;
           protected decimal A2915CRMov4Tmp_ ;
-          protected decimal A2925CRMov4Com ;
-          protected decimal A2931CRMov4VlrL ;
-          protected decimal A2909CRMov4TotC ;
-          protected decimal A2927CRMov4QtdO ;
-          protected decimal A2928CRMov4TotP ;
-          protected decimal A2936CRMov4VUL ;
-          protected decimal A8010CRMov4Com2 ;
-          protected decimal A2902CRMov4VlrT ;
-          protected decimal A2924CRMov4Vlr_ ;
-          protected decimal A2900CRMov4VlrU ;
-          protected decimal A2901CRMov4Qtd ;
-          protected decimal A2903CRMov4CusP ;
-          protected decimal A2906CRMov4VlrA ;
-          protected decimal A2908CRMov4PerD ;
-          protected decimal A2910CRMov4PreT ;
-          protected decimal A2914CRMov4TmpP ;
-          protected decimal A2916CRMov4Tmp1 ;
-          protected decimal A2920CRMov4PreV ;
-          protected decimal A2921CRMov4QtdE ;
-          protected decimal A2922CRMov4PrcC ;
-          protected decimal A8009CRMov4Prc2 ;
-          protected decimal A2923CRMov4QtdD ;
-          protected decimal A2934CRMov4ProC ;
-          protected decimal A8025CRMov4VU2C ;
-          protected decimal A2937CRMov4AlqP ;
-          protected decimal A2938CRMov4BCPi ;
-          protected decimal A2940CRMov4VTPi ;
-          protected decimal A2941CRMov4AlqC ;
-          protected decimal A2942CRMov4BCCo ;
-          protected decimal A2944CRMov4VTCo ;
-          protected decimal A2945CRMov4BCIp ;
-          protected decimal A2946CRMov4VTIp ;
-          protected decimal A2947CRMov4AlqI ;
-          protected decimal A6224CRMov4VlUs ;
-          protected decimal A8421CRMov4VAF ;
-          protected decimal A8422CRMov4VlDs ;
-          protected decimal A6266CRMov4VDV ;
           /// <summary>
           /// Each Z field shadows the A field with the same number and type, for example
           /// Z2900CRMov4VlrU for A2900CRMov4VlrU.
@@ -144,23 +92,6 @@ namespace GeneXus.Programs
           protected decimal Z8421CRMov4VAF ;
           protected decimal Z8422CRMov4VlDs ;
           protected decimal Z6266CRMov4VDV ;
-          protected decimal GXt_decimal1 ;
-          protected string PreviousTooltip ;
-          protected string PreviousBitmap ;
-          protected string A2948CRMov4PVU ;
-          protected string A2899CRMov4Pro_ ;
-          protected string A2904CRMov4FlaD ;
-          protected string A2913CRMov4TmpD ;
-          protected string A2917CRMov4TmpR ;
-          protected string A2919CRMov4ProP ;
-          protected string A2933CRMov4TipP ;
-          protected string A2935CRMov4OrgC ;
-          protected string A8012CRMov4Org2 ;
-          protected string A2939CRMov4CSTP ;
-          protected string A2943CRMov4CstC ;
-          protected string A8026CRMov4Ven2 ;
-          protected string A3074CRMov4Ven ;
-          protected string A3088CRMov4ArrT ;
           protected string Z2899CRMov4Pro_ ;
           protected string Z2904CRMov4FlaD ;
           protected string Z2913CRMov4TmpD ;
@@ -176,7 +107,6 @@ namespace GeneXus.Programs
           protected string Z3088CRMov4ArrT ;
           protected string AV17CMEmpNomFa ;
           protected string AV18UsuNom ;
-          protected string sMode166 ;
           protected string AV31Pgmname ;
           protected string scmdbuf ;
           protected string Gx_msg ;
@@ -185,16 +115,10 @@ namespace GeneXus.Programs
           protected string AV23CRMov4Ven ;
           protected string[] AV26Programa_Autoridade ;
           protected string[] AV27V_Eventos ;
-          protected string sMode161 ;
           protected string oldMode ;
-          protected string GXt_char2 ;
-          protected DateTime A2930CRMov4TSt ;
           protected DateTime Z2930CRMov4TSt ;
-          protected DateTime A2905CRMov4DtaT ;
-          protected DateTime A2929CRMov4DtaU ;
           protected DateTime Z2905CRMov4DtaT ;
           protected DateTime Z2929CRMov4DtaU ;
-          protected DateTime A2802CRMovDta ;
           protected DateTime Gx_date ;
           protected DateTime Z2802CRMovDta ;
           /// <summary>
@@ -203,24 +127,11 @@ namespace GeneXus.Programs
           /// copying a value without its flag loses that.
           /// </summary>
           protected bool n2747CRMov2CodC ;
-          protected bool n2953CRMOV4VlrC ;
-          protected bool n8009CRMov4Prc2 ;
-          protected bool n8012CRMov4Org2 ;
-          protected bool n8025CRMov4VU2C ;
-          protected bool n6224CRMov4VlUs ;
-          protected bool n8026CRMov4Ven2 ;
-          protected bool n3074CRMov4Ven ;
-          protected bool n8421CRMov4VAF ;
-          protected bool n8422CRMov4VlDs ;
-          protected bool subGridelement1_mustRepaint ;
           protected bool returnInSub ;
           protected bool Gx_longc ;
           protected string AV34Logotipo_GXI ;
           protected string AV21Logotipo ;
           protected IGxDataStore dsFendaRa ;
-          protected IGxDataStore dsDefault ;
-          protected GeneXus.Application.IGxContext context ;
-          protected bool IsMain ;
           /// <summary>
           /// Call parameters in position order, aP0 to aP6.
           /// </summary>
@@ -233,7 +144,6 @@ namespace GeneXus.Programs
           protected string aP6_UsuNom ;
           protected GXPanel GXPanel1 ;
           protected GUIObjectString edtavCmempnomfa ;
-          protected GXSubfileTRN subGridelement1 ;
           protected GUIObjectShort edtavEc ;
           protected GUIObjectShort edtavFilcod ;
           protected GUIObjectString edtavUsunom ;
@@ -241,7 +151,6 @@ namespace GeneXus.Programs
           protected GUIObjectString edtavPgmname ;
           protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
           protected IGXButton bttBtn_cance1 ;
-          protected IGXButton bttBtn_enter1 ;
           protected IGXButton bttBtn_delete ;
           protected IGXButton bttBtn_help1 ;
           protected IGXButton bttButtonelement5 ;
@@ -259,14 +168,11 @@ namespace GeneXus.Programs
           protected ILabel lblLabelelement5 ;
           protected IGXRectangle rctRectelement2 ;
           protected IGXRectangle rctRectelement1 ;
-          protected subttcr01e3__gridelement1 subttcr01e3__gridelement1 ;
-          protected IDataStoreProvider pr_default ;
           /// <summary>
           /// Cursor fields are grouped by cursor name, with one array per column, each named after
           /// the matching record field.
           /// </summary>
           protected short[] T005I2_A25CMEmpCod ;
-          protected Object[] args ;
           protected short[] T005I8_A25CMEmpCod ;
           protected short[] T005I7_A25CMEmpCod ;
           protected int[] T005I9_A2803CRMovSeq ;
@@ -547,8 +453,6 @@ namespace GeneXus.Programs
           protected short[] T005I25_A26CMFilCod ;
           protected DateTime[] T005I25_A2802CRMovDta ;
           protected int[] T005I25_A2803CRMovSeq ;
-          protected long[] T005I25_A424CEProCod ;
-          protected int[] T005I25_A2950CRMov4Ite ;
           /// <summary>
           /// Both flags start at 1, the same value InitAll5I161 restores for geteqAfterKey.
           /// </summary>
