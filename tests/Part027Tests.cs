@@ -85,5 +85,30 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+			/// <summary>The prompt of a sale's items (gx04m4w) lists the items of the day in product order.</summary>
+		[Fact]
+		public void ItemPromptListsTheItemsOfTheDay()
+		{
+			var day = new DateTime(2026, 12, 14);
+			Action cleanup = () => Db.Run("DELETE FROM CRMov4 WHERE CMEmpCod = 1 AND CMFilCod = 27 AND CRMovDta = ?", day);
+			cleanup();
+			Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4VlrU) VALUES (1, 27, ?, 1, 2702, 2, 'CAFE MOIDO', 9.5)", day);
+			Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4VlrU) VALUES (1, 27, ?, 1, 2701, 1, 'ACUCAR CRISTAL', 4.25)", day);
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.gx04m4w", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)27, day, 1, 0L, 0 };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				var grid = (com.genexus.ui.GXSubfile)Field(prompt, "subGrid1");
+				Assert.Equal(2, grid.getSize());
+				var first = grid.elements().nextElement();
+				Assert.Equal(2701L, (long)first.GetType().GetMethod("getCEProCod").Invoke(first, null));
+				Assert.Equal("ACUCAR CRISTAL", ((string)first.GetType().GetMethod("getCRMov4Pro_").Invoke(first, null)).Trim());
+			}
+			finally { cleanup(); }
+		}
 	}
 }
