@@ -53,7 +53,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
-				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,18,0}
+				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC1;
 				prmC1 = new Object[] {
@@ -63,7 +63,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
-				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,18,0}
+				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmT005X4;
 				prmT005X4 = new Object[] {
@@ -220,7 +220,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
-				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,18,0}
+				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC18;
 				prmC18 = new Object[] {
@@ -230,7 +230,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
-				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,18,0}
+				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC19;
 				prmC19 = new Object[] {
@@ -238,7 +238,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
-				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov9ProD",SqlDbType.VarChar,200,0} ,
 				new Object[] {"@CRMov9Cus",SqlDbType.Decimal,17,5} ,
 				new Object[] {"@CRMov9Vda",SqlDbType.Decimal,17,5} ,
@@ -264,7 +264,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
-				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,18,0}
+				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmC21;
 				prmC21 = new Object[] {
@@ -274,7 +274,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
-				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,18,0}
+				new Object[] {"@CRMov9CodP",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmT005X26;
 				prmT005X26 = new Object[] {
@@ -320,7 +320,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
+					((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
 					((int[]) buf[1])[0] = rslt.getInt(2);
 					((long[]) buf[2])[0] = rslt.getLong(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
@@ -336,7 +336,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[13])[0] = rslt.getShort(14);
 					return;
 				case 1 :
-					((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
+					((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
 					((int[]) buf[1])[0] = rslt.getInt(2);
 					((long[]) buf[2])[0] = rslt.getLong(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
@@ -482,7 +482,7 @@ namespace GeneXus.Programs {
 					((int[]) buf[5])[0] = rslt.getInt(6);
 					return;
 				case 17 :
-					((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
+					((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
 					((int[]) buf[1])[0] = rslt.getInt(2);
 					((long[]) buf[2])[0] = rslt.getLong(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
@@ -500,7 +500,7 @@ namespace GeneXus.Programs {
 				case 18 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
 					((long[]) buf[4])[0] = rslt.getLong(5);
 					((int[]) buf[5])[0] = rslt.getInt(6);
@@ -509,7 +509,7 @@ namespace GeneXus.Programs {
 				case 22 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
 					((long[]) buf[4])[0] = rslt.getLong(5);
 					((int[]) buf[5])[0] = rslt.getInt(6);
@@ -527,7 +527,7 @@ namespace GeneXus.Programs {
 				case 0 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (int)parms[3]);
 					stmt.SetParameter(5, (long)parms[4]);
 					stmt.SetParameter(6, (int)parms[5]);
@@ -536,7 +536,7 @@ namespace GeneXus.Programs {
 				case 1 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (int)parms[3]);
 					stmt.SetParameter(5, (long)parms[4]);
 					stmt.SetParameter(6, (int)parms[5]);
@@ -705,7 +705,7 @@ namespace GeneXus.Programs {
 				case 17 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (int)parms[3]);
 					stmt.SetParameter(5, (long)parms[4]);
 					stmt.SetParameter(6, (int)parms[5]);
@@ -714,7 +714,7 @@ namespace GeneXus.Programs {
 				case 18 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (int)parms[3]);
 					stmt.SetParameter(5, (long)parms[4]);
 					stmt.SetParameter(6, (int)parms[5]);
@@ -764,7 +764,7 @@ namespace GeneXus.Programs {
 				case 22 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (int)parms[3]);
 					stmt.SetParameter(5, (long)parms[4]);
 					stmt.SetParameter(6, (int)parms[5]);

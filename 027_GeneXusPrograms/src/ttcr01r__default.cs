@@ -331,7 +331,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("T00604", "SELECT [CRMovDta], [CRMovSeq], [CRMov3Par], [CRMov3FilP], [CRMov3Dbg1], [CRMov3CodC], [CRMov3VlrO], [CRMov3DtaV], [CRMov3DtaP], [CRMov3Obs], [CRMov3Flag], [CRMov3FlgC], [CRMov3DtaC], [CRMov3CCrC], [CRMov3BcoC], [CRMov3ChqN], [CRMov3VlAb], [CRMov3CCrP], [CMEmpCod], [CMFilCod] FROM [crmov3] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CRMov3Par] = @CRMov3Par ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00604,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C3", "SELECT [CRMovSeq], [CRMov2VlrA], [CRMov2DesC], [CRMov2Sit], [CRMov2CPrg], [CRMov2VlrO], [CRMov2Fil], [CRMov2CCrP], [CRMov2CheO], [CRMov2VlrU], [CRMov2VAF], [CRMov2VAV], [CRMov2NFiF], [CRMov2NFiD], [CRMov2NFiS], [CRMov2VlrI], [CRMov2TxaT], [CRMov2VlVa], [CRMov2VlDs], [CMEmpCod], [CMFilCod], [CRMov2CodC], [CRMovDta] FROM [CRMov2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C4", "SELECT [CRMovSeq], [CRMov2VlrA], [CRMov2DesC], [CRMov2Sit], [CRMov2CPrg], [CRMov2VlrO], [CRMov2Fil], [CRMov2CCrP], [CRMov2CheO], [CRMov2VlrU], [CRMov2VAF], [CRMov2VAV], [CRMov2NFiF], [CRMov2NFiD], [CRMov2NFiS], [CRMov2VlrI], [CRMov2TxaT], [CRMov2VlVa], [CRMov2VlDs], [CMEmpCod], [CMFilCod], [CRMov2CodC], [CRMovDta] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T00607", "SELECT [CRCliDes] FROM [crmov2ftp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRMov2CodC] = @CRMov2CodC",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00607,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00607", "SELECT [CRCliDes] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] = @CRMov2CodC",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00607,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C6", "SELECT [CMEmpCod] FROM [CRMov1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T00609", "SELECT TM1.[CRMovSeq], TM1.[CRMov2VlrA], TM1.[CRMov2DesC], T2.[CRCliDes], TM1.[CRMov2Sit], TM1.[CRMov2CPrg], TM1.[CRMov2VlrO], TM1.[CRMov2Fil], TM1.[CRMov2CCrP], TM1.[CRMov2CheO], TM1.[CRMov2VlrU], TM1.[CRMov2VAF], TM1.[CRMov2VAV], TM1.[CRMov2NFiF], TM1.[CRMov2NFiD], TM1.[CRMov2NFiS], TM1.[CRMov2VlrI], TM1.[CRMov2TxaT], TM1.[CRMov2VlVa], TM1.[CRMov2VlDs], TM1.[CMEmpCod], TM1.[CMFilCod], TM1.[CRMov2CodC], TM1.[CRMovDta] FROM [crmov2] TM1 WITH (NOLOCK) LEFT JOIN [crcli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = TM1.[CMEmpCod] AND T2.[CMFilCod] = TM1.[CMFilCod] AND T2.[CRCliCod] = TM1.[CRCliCod] WHERE TM1.[CMEmpCod] = @CMEmpCod and TM1.[CMFilCod] = @CMFilCod and TM1.[CRMovDta] = @CRMovDta and TM1.[CRMovSeq] = @CRMovSeq ORDER BY TM1.[CMEmpCod], TM1.[CMFilCod], TM1.[CRMovDta], TM1.[CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00609,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C8", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC8,100, GxCacheFrequency.OFF ,true,false )
@@ -366,7 +366,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[0])[0] = rslt.getLongVarchar(1);
 					((bool[]) buf[1])[0] = rslt.wasNull(1);
 					return;
 				case 1 :
@@ -594,7 +594,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[18])[0] = rslt.getString(19, 6);
 					((short[]) buf[19])[0] = rslt.getShort(20);
 					((short[]) buf[20])[0] = rslt.getShort(21);
-					((string[]) buf[21])[0] = rslt.getVarchar(22);
+					((string[]) buf[21])[0] = rslt.getLongVarchar(22);
 					((bool[]) buf[22])[0] = rslt.wasNull(22);
 					return;
 				case 22 :
@@ -605,7 +605,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[4])[0] = rslt.getShort(5);
 					return;
 				case 26 :
-					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[0])[0] = rslt.getLongVarchar(1);
 					((bool[]) buf[1])[0] = rslt.wasNull(1);
 					return;
 				case 27 :

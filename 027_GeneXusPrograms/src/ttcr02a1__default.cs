@@ -194,7 +194,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[9])[0] = rslt.getString(10, 30);
 					((string[]) buf[10])[0] = rslt.getVarchar(11);
 					((string[]) buf[11])[0] = rslt.getLongVarchar(12);
-					((string[]) buf[12])[0] = rslt.getString(13, 25);
+					((string[]) buf[12])[0] = rslt.getString(13, 30);
 					((string[]) buf[13])[0] = rslt.getString(14, 40);
 					((string[]) buf[14])[0] = rslt.getLongVarchar(15);
 					((string[]) buf[15])[0] = rslt.getVarchar(16);
@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[9])[0] = rslt.getString(10, 30);
 					((string[]) buf[10])[0] = rslt.getVarchar(11);
 					((string[]) buf[11])[0] = rslt.getLongVarchar(12);
-					((string[]) buf[12])[0] = rslt.getString(13, 25);
+					((string[]) buf[12])[0] = rslt.getString(13, 30);
 					((string[]) buf[13])[0] = rslt.getString(14, 40);
 					((string[]) buf[14])[0] = rslt.getLongVarchar(15);
 					((string[]) buf[15])[0] = rslt.getVarchar(16);
@@ -264,7 +264,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[10])[0] = rslt.getVarchar(11);
 					((string[]) buf[11])[0] = rslt.getVarchar(12);
 					((string[]) buf[12])[0] = rslt.getLongVarchar(13);
-					((string[]) buf[13])[0] = rslt.getString(14, 25);
+					((string[]) buf[13])[0] = rslt.getString(14, 30);
 					((string[]) buf[14])[0] = rslt.getString(15, 40);
 					((string[]) buf[15])[0] = rslt.getLongVarchar(16);
 					((string[]) buf[16])[0] = rslt.getVarchar(17);
