@@ -4,19 +4,15 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Properties;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.XML;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs
 {
-	public class ttcr01w : GXTransaction
+	public partial class ttcr01w : GXTransaction
 	{
 		protected short IsConfirmed ;
 		protected short RcdFound166 ;
@@ -30,7 +26,6 @@ namespace GeneXus.Programs
 		protected IGXButton bttBtn_enter1 ;
 		protected subttcr01w__gridelement1 subttcr01w__gridelement1 ;
 		protected IDataStoreProvider pr_default;
-		protected short nGXsfl_3_idx ;
 
 		protected void CONFIRM_GL0( )
 		{
