@@ -518,7 +518,7 @@ namespace GeneXus.Programs {
          // The drive letter from AV35CMPM1GrvZip becomes a root path such as "E:\\", so the file
          // dialog opens at the root of that drive and offers .arj files only.
          AV36Cha3 = AV35CMPM1GrvZip+":\\";
-         GeneXus.Windows.GxCommonDialogs.GxSelFile( out  AV21Destino, AV36Cha3, "arj", "SELECIONE O ARQUIVO PARA SER ELIMINADO", "EXCLUIR", 1) ;
+         GeneXus.Utils.GxCommonDialogs.GxSelFile( out  AV21Destino, AV36Cha3, "arj", "SELECIONE O ARQUIVO PARA SER ELIMINADO", "EXCLUIR", 1) ;
          if ( StringUtil.StrCmp(AV21Destino, "") != 0 )
          {
             Gx_msg = "* A T E N Ç Ã O * Deseja Realmente Eliminar o Arquivo " + StringUtil.Trim( AV21Destino);
@@ -653,7 +653,7 @@ namespace GeneXus.Programs {
          /* 'BtBtf3' Routine */
          eventLevelContext();
          GXt_char12 = "";
-         GeneXus.Windows.GxCommonDialogs.GxSelFile( out  GXt_char12, AV27CMFilPth1Bck, "arj", "ARQUIVOS DE BACKUP", "RETORNAR", 0) ;
+         GeneXus.Utils.GxCommonDialogs.GxSelFile( out  GXt_char12, AV27CMFilPth1Bck, "arj", "ARQUIVOS DE BACKUP", "RETORNAR", 0) ;
          eventLevelResetContext();
       }
 
@@ -665,7 +665,7 @@ namespace GeneXus.Programs {
          /* 'BtBtf4' Routine */
          eventLevelContext();
          GXt_char11 = "";
-         GeneXus.Windows.GxCommonDialogs.GxSelFile( out  GXt_char11, AV28CMFilPth2Bck, "arj", "ARQUIVOS DE BACKUP", "RETORNAR", 0) ;
+         GeneXus.Utils.GxCommonDialogs.GxSelFile( out  GXt_char11, AV28CMFilPth2Bck, "arj", "ARQUIVOS DE BACKUP", "RETORNAR", 0) ;
          eventLevelResetContext();
       }
 

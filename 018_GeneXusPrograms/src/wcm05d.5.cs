@@ -480,7 +480,7 @@ namespace GeneXus.Programs
 							GXt_int14 = (short)(args[1]) ;
 						}
 						AV32Ret = (short)(GXt_int14);
-						GeneXus.Windows.GxCommonDialogs.GxCopyFile( AV22Origem, AV21Destino) ;
+						GeneXus.Utils.GxCommonDialogs.GxCopyFile( AV22Origem, AV21Destino) ;
 					}
 				}
 				if ( StringUtil.StrCmp(AV112Debug, "S") == 0 )

@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
             // Built once and kept in a static array shared by every instance; later calls reuse
             // it. NOLOCK reads may see uncommitted rows.
             def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new CursorDef("W00PH2", "SELECT [CMEmpCod], [CMUsuNom], [CMUsuCri] FROM [CmUsu] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMUsuNom] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00PH2, 100,0,true, false )
+                new GeneXus.Data.NTier.ADO.CursorDef("W00PH2", "SELECT [CMEmpCod], [CMUsuNom], [CMUsuCri] FROM [CmUsu] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMUsuNom] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00PH2, 100,0,true, false )
              };
          }
       }
