@@ -1,0 +1,52 @@
+using System;
+using System.Reflection;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Metadata;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>018, common work panels: the systems menu uwcm00a as wcm00a opens it, and what lies behind its licence check.</summary>
+	public class Part018Tests
+	{
+		static IGxContext Connected()
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return context;
+		}
+
+		static void OneBranch()
+		{
+			Db.Run("DELETE FROM CMFil");
+			Db.Run("DELETE FROM CmEmp");
+			Db.Run("DELETE FROM CmUsu WHERE CMEmpCod = 1");
+			Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEMPReorg) VALUES (1, 'EMPRESA', 283)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1, 1)");
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuSen, CMUsuCheOu) VALUES (1, 'SUPERVISOR', '123', 3)");
+		}
+
+		/// <summary>wcm00a opens the systems menu with the company, branch and user of the database and the date the
+		/// licence check gave (none: Crypto decodes nothing), so the menu refuses and closes through its exit routine
+		/// (evlavo26k). Behind the check, the menu's item "menu79" opens the Scanntech monitor of the KH module (wcr51g3,
+		/// uwcr51g3), which reads its settings for the menu's company and branch.</summary>
+		[Fact]
+		public void MenuRefusesWithoutALicenceAndItsItemOpensAModulePanel()
+		{
+			OneBranch();
+			Db.Run("DELETE FROM CMPrF WHERE CMPrgnom = 'SCANNTECH'");
+			object[] args = { (short)1, (short)1, "EMPRESA", (short)1, "N", DateTime.MinValue, DateTime.MinValue, "127.0.0.1", "belnovo", (short)0, "SUPERVISOR" };
+			ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm00a", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+			Assert.Equal("S", (string)args[4]);
+
+			IGxContext context = Connected();
+			var menu = (com.genexus.ui.GXWorkpanel)ClassLoader.GetInstance("fldcmwp", "GeneXus.Programs.uwcm00a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+			args = new object[] { (short)1, (short)1, "EMPRESA", (short)1, "N", DateTime.MinValue, DateTime.MinValue, "127.0.0.1", "belnovo", (short)0, "SUPERVISOR" };
+			ClassLoader.Execute(menu, "execute", args);
+			Assert.True(menu.menuActionPerformed("menu79"));
+			Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMPrF WHERE CMEmpCod = 1 AND CMPrFFil = 1 AND CMPrgnom = 'SCANNTECH'")));
+		}
+	}
+}
