@@ -96,16 +96,15 @@ namespace Belnovo.Tests
 		}
 
 		/// <summary>evlavo00bkh, the route without the API: its startup gives a database without postal codes the default one
-		/// (1, "PADRÃO", SP), then the systems menu refuses to open, for the licence check gave it no date. The menu's exit
-		/// routine runs evlavo26k, which stands in no file, so the run ends there.</summary>
+		/// (1, "PADRÃO", SP), then the systems menu refuses to open, for the licence check gave it no date, and closes through
+		/// its exit routine (evlavo26k).</summary>
 		[Fact]
 		public void OfflineRouteAddsTheDefaultPostalCodeAndTheMenuRefusesWithoutALicence()
 		{
 			OneBranch();
 			Db.Run("DELETE FROM CMCEP");
 			object[] args = { (short)1, (short)1, "127.0.0.1", "belnovo", "SUPERVISOR", (short)0 };
-			var e = Assert.Throws<TypeLoadException>(() => ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo00bkh", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args));
-			Assert.Contains("evlavo26k", e.Message);
+			ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo00bkh", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
 			Assert.Equal("1 SP PADRÃO", (string)Db.Scalar("SELECT CONCAT_WS(' ', CMCEPCod, CMUFCod, CMCEPDes) FROM CMCEP"));
 		}
 
@@ -126,8 +125,7 @@ namespace Belnovo.Tests
 				var asked = listener.GetContextAsync();
 				var client = new GeneXus.Http.Client.GxHttpClient { Host = "127.0.0.1", Port = 18112 };
 				object[] args = { (short)1, (short)1, "127.0.0.1", "belnovo", "SUPERVISOR", (short)0, "S", (short)1, 4321L, client };
-				var e = Assert.Throws<TypeLoadException>(() => ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo00bapi", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args));
-				Assert.Contains("evlavo26k", e.Message);
+				ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo00bapi", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
 				Assert.False(asked.Wait(500));
 			}
 			finally { listener.Stop(); }
