@@ -48,5 +48,28 @@ namespace Belnovo.Tests
 			Assert.True(menu.menuActionPerformed("menu79"));
 			Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMPrF WHERE CMEmpCod = 1 AND CMPrFFil = 1 AND CMPrgnom = 'SCANNTECH'")));
 		}
+	
+		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+
+		/// <summary>wcm0b, the user check the menu's guarded items run: a password that is no user's gives no name and the
+		/// message; SUPERVISOR's password gives his name, the only one those items go on with.</summary>
+		[Fact]
+		public void UserCheckGivesTheNameOfThePasswordsUser()
+		{
+			OneBranch();
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuSen, CMUsuCheOu) VALUES (1, 'JOAO', '456', 1)");
+			var check = (com.genexus.ui.GXWorkpanel)ClassLoader.GetInstance("fldcmwp", "GeneXus.Programs.wcm0b", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			object[] args = { "N", "", "" };
+			ClassLoader.Execute(check, "execute", args);
+			Func<string, string> confirm = password =>
+			{
+				((com.genexus.ui.GUIObject)Field(check, "edtavSenha")).setValue(password);
+				check.actionEventDispatch(Field(check, "bttBtenter"));
+				return (string)Field(check, "AV6UsrNom") + "|" + (string)Field(check, "AV7Msg");
+			};
+			Assert.Equal("|SENHA INVÁLIDA !!!", confirm("999"));
+			Assert.Equal("SUPERVISOR|USUÁRIO SUPERVISOR SEM PERMISSÃO PARA ESSA OPÇÃO !!!", confirm("123"));
+			Assert.StartsWith("JOAO|", confirm("456"));
+		}
 	}
 }

@@ -12,8 +12,8 @@ using com.genexus.uifactory;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// The user check the panels run before a guarded action: it asks for a password, finds the company's user whose
-   /// password it is (CmUsu) and gives back that user's name and a message; the caller goes on only for the name it
+   /// The user check the panels run before a guarded action: it asks for a password, finds the user whose password it
+   /// is (CmUsu, every company's, in the order of wcm0d's first-commit cursor) and gives back that user's name and a message; the caller goes on only for the name it
    /// wants ("SUPERVISOR", or "OBSAVO" for the "F" calls) and shows the message otherwise. The kind of call ("N", "F")
    /// goes back unchanged. Written from its callers and its siblings wcm0a and wcm0c (no file of the first commit holds it).
    /// </summary>
@@ -150,13 +150,6 @@ namespace GeneXus.Programs
       {
          /* Start Routine */
          eventNoLevelContext();
-         // evlavo09l gives the company whose users are asked.
-         args = new Object[] {AV8Ec, "", AV9NroMic, AV10NroCxa, AV11NroImp, "C"} ;
-         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo09l", new Object[] {context, remoteHandle, base.context}, "execute", args);
-         if ( ( args != null ) && ( args.Length == 6 ) )
-         {
-            AV8Ec = (short)(args[0]) ;
-         }
          // Until a password is confirmed, no user: the caller shows the message.
          AV6UsrNom = "";
          AV7Msg = "SENHA INVÁLIDA !!!";
@@ -179,7 +172,7 @@ namespace GeneXus.Programs
          if ( ! ( StringUtil.RTrim( AV12Senha) == "") )
          {
             /* Using cursor W00WB2 */
-            pr_default.execute(0, new Object[] {AV8Ec});
+            pr_default.execute(0);
             while ( (pr_default.getStatus(0) != 101) )
             {
                A25CMEmpCod = W00WB2_A25CMEmpCod[0];
@@ -344,10 +337,6 @@ namespace GeneXus.Programs
          edtavUsrnom.setEnabled( 0 );
       }
 
-      private short AV8Ec ;
-      private short AV9NroMic ;
-      private short AV10NroCxa ;
-      private short AV11NroImp ;
       private short A25CMEmpCod ;
       private String AV5Tipo ;
       private String AV6UsrNom ;
@@ -358,7 +347,6 @@ namespace GeneXus.Programs
       private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
-      private Object[] args ;
       private IDataStoreProvider pr_default ;
       private short[] W00WB2_A25CMEmpCod ;
       private String[] W00WB2_A848CMUsuNom ;

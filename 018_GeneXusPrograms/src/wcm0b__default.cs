@@ -5,7 +5,7 @@ namespace GeneXus.Programs {
 	using GeneXus.Data.NTier;
 
 	/// <summary>
-	/// Cursor helper of wcm0b: the company's users with their passwords (CmUsu), read in name order.
+	/// Cursor helper of wcm0b: the users with their passwords (CmUsu), in company and name order, as wcm0d's cursor reads them.
 	/// </summary>
 	public class wcm0b__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper{
 		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
@@ -23,10 +23,9 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmW00WB2;
 				prmW00WB2 = new Object[] {
-				new Object[] {"@AV8Ec",SqlDbType.SmallInt,3,0}
 				} ;
 				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("W00WB2", "SELECT [CMEmpCod], [CMUsuNom], [CMUsuSen] FROM [CmUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec ORDER BY [CMEmpCod], [CMUsuNom] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00WB2,100,0,true,false )
+					new GeneXus.Data.NTier.ADO.CursorDef("W00WB2", "SELECT [CMEmpCod], [CMUsuNom], [CMUsuSen] FROM [CmUsu] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMUsuNom] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00WB2,100,0,true,false )
 				};
 			}
 		}
@@ -51,9 +50,6 @@ namespace GeneXus.Programs {
 		{
 			switch ( cursor )
 			{
-					case 0 :
-						stmt.SetParameter(1, (short)parms[0]);
-						return;
 			}
 		}
 

@@ -13,7 +13,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// The manager's password the transactions ask before they free a locked field: it asks for a password and looks
-   /// for the company's user whose encrypted password (CMUsuCri, read through evlavo50b as wcm0c reads it) it is; then
+   /// for the user whose encrypted password (CMUsuCri, read through evlavo50b as wcm0c reads it) it is; then
    /// it answers "S" (and that user's name) or "N". The company, branch, program name, kind of call ("T", "TF") and
    /// operator go back unchanged. Written from its callers, its cursor helper (wcm0d__default, of the first commit) and
    /// its siblings wcm0b and wcm0c (no file of the first commit holds the panel).
@@ -176,7 +176,6 @@ namespace GeneXus.Programs
                A25CMEmpCod = W00PH2_A25CMEmpCod[0];
                A848CMUsuNom = W00PH2_A848CMUsuNom[0];
                A1648CMUsuCri = W00PH2_A1648CMUsuCri[0];
-               if ( A25CMEmpCod == AV5Ec )
                {
                   GXt_char1 = "";
                   args = new Object[] {A1648CMUsuCri, GXt_char1} ;
