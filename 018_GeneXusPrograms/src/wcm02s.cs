@@ -617,8 +617,8 @@ namespace GeneXus.Programs {
                GXt_int1 = (short)(args[1]) ;
             }
             AV19Retorno = GXt_int1;
-            GeneXus.Windows.GxCommonDialogs.GxCopyFile( "CMFER.DBF", "CMFERATU.DBF");
-            GeneXus.Windows.GxCommonDialogs.GxCopyFile( "CMFER.CDX", "CMFERATU.CDX");
+            GeneXus.Utils.GxCommonDialogs.GxCopyFile( "CMFER.DBF", "CMFERATU.DBF");
+            GeneXus.Utils.GxCommonDialogs.GxCopyFile( "CMFER.CDX", "CMFERATU.CDX");
             // wcm08h1 is called with code 10 after a completed run and with code 2 after a cancel.
             // Its eight arguments are passed by reference and may change AV27Pgmname, so the field
             // is refreshed afterwards.
