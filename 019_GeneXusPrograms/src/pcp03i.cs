@@ -12,8 +12,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Printer;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using json = org.json.JSONObject;
-using jsonarray = org.json.JSONArray;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Metadata;

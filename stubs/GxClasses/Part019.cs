@@ -1,0 +1,27 @@
+// Stand-in for the GeneXus runtime, part 019 (fldcp): the exported-DLL mark of the Windows host wrappers and the
+// parameter types of the ADO cursors (GeneXus.Data.GxDbType).
+using System;
+
+namespace GeneXus.Windows
+{
+	/// <summary>Kind of exported DLL a wrapper is: the host calls it (Caller).</summary>
+	public class GxExportedDLLTypeAttribute : Attribute
+	{
+		public enum GxExportedDLLType { Caller, Callee }
+	}
+
+	/// <summary>Marks a wrapper class as exported through the host DLL; it carries the kind and adds no behaviour.</summary>
+	[AttributeUsage(AttributeTargets.Class)]
+	public class GxExportedDLLAttribute : Attribute
+	{
+		public GxExportedDLLTypeAttribute.GxExportedDLLType Type { get; }
+		public GxExportedDLLAttribute(GxExportedDLLTypeAttribute.GxExportedDLLType type) { Type = type; }
+	}
+}
+
+namespace GeneXus.Data
+{
+	/// <summary>Parameter types as the ADO cursors of prcp03b name them (GeneXus.Data.GxDbType), by the names of System.Data.SqlDbType;
+	/// the provider binds each parameter by name and value.</summary>
+	public enum GxDbType { BigInt, Binary, Bit, Char, DateTime, Decimal, Float, Image, Int, Money, NChar, NText, NVarChar, Real, UniqueIdentifier, SmallDateTime, SmallInt, SmallMoney, Text, Timestamp, TinyInt, VarBinary, VarChar, Variant, Xml, Udt, Structured, Date, Time, DateTime2, DateTimeOffset }
+}
