@@ -40,5 +40,28 @@ namespace Belnovo.Tests
 			Assert.Equal("1901,1903", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CPGF2Cod ORDER BY CPGF2Cod) FROM CPGF2 WHERE CMEmpCod = 19 AND CPGF1Cod = 999")));
 			Assert.Equal(3L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CPGF2 WHERE CMEmpCod = 19")));
 		}
+			/// <summary>rrcp01c, instalments by entry date (as wcp02f calls it): the instalments of the branch range entered in the
+		/// date range print with their supplier and note, and the total adds them; those of another date or branch are left out.</summary>
+		[Fact]
+		public void InstalmentsByEntryDateReportPrintsTheRangeAndItsTotal()
+		{
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov2DesC, CPMov2NroN, CPMov3DtaV, CPMov3Flag, CPMov3VlrO, CPMov3Obs) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 'DISTRIBUIDORA A', 501, '2026-12-03', 'A', 120.50, 'FRETE'), " +
+				"(19, 1, '2026-11-03', 7, 2, 'DISTRIBUIDORA A', 501, '2027-01-03', 'A', 79.50, 'FRETE'), " +
+				"(19, 1, '2026-10-30', 3, 1, 'POSTO FORA DA DATA', 502, '2026-11-30', 'A', 999, ''), " +
+				"(19, 2, '2026-11-04', 4, 1, 'FILIAL FORA', 503, '2026-12-04', 'A', 888, '')");
+
+			var loader = Context(out var context);
+			var args = new object[] { (short)19, (short)1, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)0, "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.rrcp01c", loader, "execute", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("DISTRIBUIDORA A", texts);
+			Assert.Contains("120,50", texts);
+			Assert.Contains("200,00", texts);
+			Assert.DoesNotContain("POSTO FORA DA DATA", texts);
+			Assert.DoesNotContain("FILIAL FORA", texts);
+		}
 	}
 }
