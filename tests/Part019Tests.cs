@@ -63,5 +63,33 @@ namespace Belnovo.Tests
 			Assert.DoesNotContain("POSTO FORA DA DATA", texts);
 			Assert.DoesNotContain("FILIAL FORA", texts);
 		}
+			static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
+
+		/// <summary>ttcp05h, as ttcp05g opens it on a stored item line: the FCP, ST and withholding values typed are written
+		/// to that line only.</summary>
+		[Fact]
+		public void ItemLineFcpTransactionChangesTheStoredLine()
+		{
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 19 AND CEProCod = 1905");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (19, 1905, 'OLEO DIESEL S10')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod) VALUES (19, 1, '2026-11-03', 7, 1, 1905), (19, 1, '2026-11-03', 7, 2, 1905)");
+
+			var loader = Context(out var context);
+			object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05h", loader);
+			ClassLoader.Execute(trn, "execute", new object[] { (short)19, (short)1, "EMPRESA", new DateTime(2026, 11, 3), 7, 1, "TESTE" });
+			Action<string, decimal> type = (control, value) =>
+			{
+				((com.genexus.ui.GUIObject)Field(trn, control)).setValue(value);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+			};
+			type("edtCPMov4bFCP", 1000m);
+			type("edtCPMov4pFCP", 2m);
+			type("edtCPMov4vFCP", 20m);
+			((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+
+			Assert.Equal("1000.00|2.0000|20.00", Convert.ToString(Db.Scalar("SELECT CONCAT(CPMov4bFCP, '|', CPMov4pFCP, '|', CPMov4vFCP) FROM CPMov4 WHERE CMEmpCod = 19 AND CPMov4Ite = 1")));
+			Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT CPMov4vFCP FROM CPMov4 WHERE CMEmpCod = 19 AND CPMov4Ite = 2")));
+		}
 	}
 }
