@@ -91,5 +91,28 @@ namespace Belnovo.Tests
 			Assert.Equal("1000.00|2.0000|20.00", Convert.ToString(Db.Scalar("SELECT CONCAT(CPMov4bFCP, '|', CPMov4pFCP, '|', CPMov4vFCP) FROM CPMov4 WHERE CMEmpCod = 19 AND CPMov4Ite = 1")));
 			Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT CPMov4vFCP FROM CPMov4 WHERE CMEmpCod = 19 AND CPMov4Ite = 2")));
 		}
+			/// <summary>gx04c3w, the supplier price-table prompt: it lists the products of the supplier and branch it is given
+		/// (not another supplier's or branch's), and closed without a choice it returns 0.</summary>
+		[Fact]
+		public void PriceTablePromptListsTheProductsOfTheSupplierAndBranch()
+		{
+			Db.Run("DELETE FROM CPTPF WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPTPF (CMEmpCod, CMFilCod, CPCliCod, CPTPFProCo, CPTPFProDe, CPTPFVlr, CPTPFCUsu) VALUES " +
+				"(19, 1, 1901, 190501, 'OLEO DIESEL S10', 5.899, 'TESTE'), (19, 2, 1901, 190502, 'GASOLINA OUTRA FILIAL', 6.1, 'TESTE'), " +
+				"(19, 3, 1902, 190503, 'ETANOL OUTRO FORNECEDOR', 4.2, 'TESTE')");
+
+			Context(out var context);
+			var panel = (GeneXus.Programs.gx04c3w)ClassLoader.GetInstance("fldcp", "GeneXus.Programs.gx04c3w", new object[] { -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part019Tests))) });
+			panel.execute((short)19, 1901L, (short)1, out long chosen);
+			var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGrid1");
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = grid.elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subgx04c3w__grid1)e.nextElement();
+				rows.Add(row.getCPTPFProCo() + " " + row.getCPTPFProDe().Trim());
+			}
+			Assert.Equal(new[] { "190501 OLEO DIESEL S10" }, rows);
+			Assert.Equal(0L, chosen);
+		}
 	}
 }
