@@ -114,5 +114,24 @@ namespace Belnovo.Tests
 			Assert.Equal(new[] { "190501 OLEO DIESEL S10" }, rows);
 			Assert.Equal(0L, chosen);
 		}
+			/// <summary>gx04b1w, the supplier prompt (as the entries' screens open it): it lists the suppliers of the company it is
+		/// given, in code order.</summary>
+		[Fact]
+		public void SupplierPromptListsTheCompanysSuppliersInCodeOrder()
+		{
+			Db.Run("DELETE FROM CPCli WHERE CMEmpCod IN (19, 20)");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (19, 1903, 'POSTO C'), (19, 1901, 'POSTO A'), (19, 1902, 'DISTRIBUIDORA B'), (20, 1904, 'POSTO OUTRA EMPRESA')");
+
+			Context(out var context);
+			var panel = (GeneXus.Programs.gx04b1w)ClassLoader.GetInstance("fldcp", "GeneXus.Programs.gx04b1w", new object[] { -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part019Tests))) });
+			panel.execute((short)19, out long chosen);
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = ((com.genexus.ui.GXSubfile)Field(panel, "subGrid1")).elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subgx04b1w__grid1)e.nextElement();
+				rows.Add(row.getCPCliCod() + " " + row.getCPCliDes().Trim());
+			}
+			Assert.Equal(new[] { "1901 POSTO A", "1902 DISTRIBUIDORA B", "1903 POSTO C" }, rows);
+		}
 	}
 }
