@@ -133,5 +133,26 @@ namespace Belnovo.Tests
 			}
 			Assert.Equal(new[] { "1901 POSTO A", "1902 DISTRIBUIDORA B", "1903 POSTO C" }, rows);
 		}
+			/// <summary>pcp04g, the summary of an entry's items: each item's unit cost goes to the lines of its product's CST
+		/// (origin C), PIS code (1), rate (I) and CFOP (2), items sharing a code add up, and a second run gives the same lines.</summary>
+		[Fact]
+		public void EntrySummaryLinesAddTheItemsByOriginAndCodeOnce()
+		{
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CPMovI WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 19 AND CEProCod IN (1905, 1906)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProCST, CEProPisCo) VALUES (19, 1905, 'OLEO DIESEL S10', '060', '01'), (19, 1906, 'ARLA 32', '060', '50')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2TotC) VALUES (19, 1, '2026-11-03', 7, 150)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4TotC, CPMov4ProQ, CPMov4AliI, CPMov4CFOP) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 1905, 100, 10, 12, 1102), (19, 1, '2026-11-03', 7, 2, 1906, 50, 5, 12, 1102)");
+
+			var loader = Context(out var context);
+			for (int run = 0; run < 2; run++)
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp04g", loader, "execute", new object[] { (short)19, (short)1, new DateTime(2026, 11, 3), 7, "N", "TESTE" });
+
+			Assert.Equal("1|1|10.00,1|50|10.00,2|1102|20.00,C|60|20.00,I|12|20.00",
+				Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovIOrg, '|', CPMovICod, '|', CPMovIVlr) ORDER BY CPMovIOrg, CPMovICod) FROM CPMovI WHERE CMEmpCod = 19")));
+		}
 	}
 }
