@@ -1,0 +1,158 @@
+using System;
+using System.Linq;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Metadata;
+using GeneXus.Printer;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>Part 019 (fldcp), accounts payable, run against MariaDB as its callers load it.</summary>
+	public class Part019Tests
+	{
+		static object[] Context(out IGxContext context)
+		{
+			context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part019Tests))) };
+		}
+
+		/// <summary>pcp24a, as wds02j3 calls it: group 999 of the company is made once, and every supplier of the company
+		/// without a group joins it; a supplier already in a group and a second run add nothing.</summary>
+		[Fact]
+		public void SupplierGroupProcedurePutsEverySupplierWithoutAGroupInGroup999Once()
+		{
+			Db.Run("DELETE FROM CPGF1 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CPGF2 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CPCli WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (19, 1901, 'DISTRIBUIDORA A'), (19, 1902, 'POSTO B'), (19, 1903, 'TRANSPORTE C')");
+			Db.Run("INSERT INTO CPGF1 (CMEmpCod, CPGF1Cod, CPGF1Des) VALUES (19, 5, 'COMBUSTIVEIS')");
+			Db.Run("INSERT INTO CPGF2 (CMEmpCod, CPGF1Cod, CPGF2Cod) VALUES (19, 5, 1902)");
+
+			var loader = Context(out var context);
+			for (int run = 0; run < 2; run++)
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp24a", loader, "execute", new object[] { (short)19 });
+
+			Assert.Equal("TODOS FORNECEDORES", Convert.ToString(Db.Scalar("SELECT CPGF1Des FROM CPGF1 WHERE CMEmpCod = 19 AND CPGF1Cod = 999")));
+			Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CPGF1 WHERE CMEmpCod = 19")));
+			Assert.Equal("1901,1903", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CPGF2Cod ORDER BY CPGF2Cod) FROM CPGF2 WHERE CMEmpCod = 19 AND CPGF1Cod = 999")));
+			Assert.Equal(3L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CPGF2 WHERE CMEmpCod = 19")));
+		}
+			/// <summary>rrcp01c, instalments by entry date (as wcp02f calls it): the instalments of the branch range entered in the
+		/// date range print with their supplier and note, and the total adds them; those of another date or branch are left out.</summary>
+		[Fact]
+		public void InstalmentsByEntryDateReportPrintsTheRangeAndItsTotal()
+		{
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov2DesC, CPMov2NroN, CPMov3DtaV, CPMov3Flag, CPMov3VlrO, CPMov3Obs) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 'DISTRIBUIDORA A', 501, '2026-12-03', 'A', 120.50, 'FRETE'), " +
+				"(19, 1, '2026-11-03', 7, 2, 'DISTRIBUIDORA A', 501, '2027-01-03', 'A', 79.50, 'FRETE'), " +
+				"(19, 1, '2026-10-30', 3, 1, 'POSTO FORA DA DATA', 502, '2026-11-30', 'A', 999, ''), " +
+				"(19, 2, '2026-11-04', 4, 1, 'FILIAL FORA', 503, '2026-12-04', 'A', 888, '')");
+
+			var loader = Context(out var context);
+			var args = new object[] { (short)19, (short)1, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)0, "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.rrcp01c", loader, "execute", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("DISTRIBUIDORA A", texts);
+			Assert.Contains("120,50", texts);
+			Assert.Contains("200,00", texts);
+			Assert.DoesNotContain("POSTO FORA DA DATA", texts);
+			Assert.DoesNotContain("FILIAL FORA", texts);
+		}
+			static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
+
+		/// <summary>ttcp05h, as ttcp05g opens it on a stored item line: the FCP, ST and withholding values typed are written
+		/// to that line only.</summary>
+		[Fact]
+		public void ItemLineFcpTransactionChangesTheStoredLine()
+		{
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 19 AND CEProCod = 1905");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (19, 1905, 'OLEO DIESEL S10')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod) VALUES (19, 1, '2026-11-03', 7, 1, 1905), (19, 1, '2026-11-03', 7, 2, 1905)");
+
+			var loader = Context(out var context);
+			object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05h", loader);
+			ClassLoader.Execute(trn, "execute", new object[] { (short)19, (short)1, "EMPRESA", new DateTime(2026, 11, 3), 7, 1, "TESTE" });
+			Action<string, decimal> type = (control, value) =>
+			{
+				((com.genexus.ui.GUIObject)Field(trn, control)).setValue(value);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+			};
+			type("edtCPMov4bFCP", 1000m);
+			type("edtCPMov4pFCP", 2m);
+			type("edtCPMov4vFCP", 20m);
+			((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+
+			Assert.Equal("1000.00|2.0000|20.00", Convert.ToString(Db.Scalar("SELECT CONCAT(CPMov4bFCP, '|', CPMov4pFCP, '|', CPMov4vFCP) FROM CPMov4 WHERE CMEmpCod = 19 AND CPMov4Ite = 1")));
+			Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT CPMov4vFCP FROM CPMov4 WHERE CMEmpCod = 19 AND CPMov4Ite = 2")));
+		}
+			/// <summary>gx04c3w, the supplier price-table prompt: it lists the products of the supplier and branch it is given
+		/// (not another supplier's or branch's), and closed without a choice it returns 0.</summary>
+		[Fact]
+		public void PriceTablePromptListsTheProductsOfTheSupplierAndBranch()
+		{
+			Db.Run("DELETE FROM CPTPF WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPTPF (CMEmpCod, CMFilCod, CPCliCod, CPTPFProCo, CPTPFProDe, CPTPFVlr, CPTPFCUsu) VALUES " +
+				"(19, 1, 1901, 190501, 'OLEO DIESEL S10', 5.899, 'TESTE'), (19, 2, 1901, 190502, 'GASOLINA OUTRA FILIAL', 6.1, 'TESTE'), " +
+				"(19, 3, 1902, 190503, 'ETANOL OUTRO FORNECEDOR', 4.2, 'TESTE')");
+
+			Context(out var context);
+			var panel = (GeneXus.Programs.gx04c3w)ClassLoader.GetInstance("fldcp", "GeneXus.Programs.gx04c3w", new object[] { -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part019Tests))) });
+			panel.execute((short)19, 1901L, (short)1, out long chosen);
+			var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGrid1");
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = grid.elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subgx04c3w__grid1)e.nextElement();
+				rows.Add(row.getCPTPFProCo() + " " + row.getCPTPFProDe().Trim());
+			}
+			Assert.Equal(new[] { "190501 OLEO DIESEL S10" }, rows);
+			Assert.Equal(0L, chosen);
+		}
+			/// <summary>gx04b1w, the supplier prompt (as the entries' screens open it): it lists the suppliers of the company it is
+		/// given, in code order.</summary>
+		[Fact]
+		public void SupplierPromptListsTheCompanysSuppliersInCodeOrder()
+		{
+			Db.Run("DELETE FROM CPCli WHERE CMEmpCod IN (19, 20)");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (19, 1903, 'POSTO C'), (19, 1901, 'POSTO A'), (19, 1902, 'DISTRIBUIDORA B'), (20, 1904, 'POSTO OUTRA EMPRESA')");
+
+			Context(out var context);
+			var panel = (GeneXus.Programs.gx04b1w)ClassLoader.GetInstance("fldcp", "GeneXus.Programs.gx04b1w", new object[] { -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part019Tests))) });
+			panel.execute((short)19, out long chosen);
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = ((com.genexus.ui.GXSubfile)Field(panel, "subGrid1")).elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subgx04b1w__grid1)e.nextElement();
+				rows.Add(row.getCPCliCod() + " " + row.getCPCliDes().Trim());
+			}
+			Assert.Equal(new[] { "1901 POSTO A", "1902 DISTRIBUIDORA B", "1903 POSTO C" }, rows);
+		}
+			/// <summary>pcp04g, the summary of an entry's items: each item's unit cost goes to the lines of its product's CST
+		/// (origin C), PIS code (1), rate (I) and CFOP (2), items sharing a code add up, and a second run gives the same lines.</summary>
+		[Fact]
+		public void EntrySummaryLinesAddTheItemsByOriginAndCodeOnce()
+		{
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CPMovI WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 19 AND CEProCod IN (1905, 1906)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProCST, CEProPisCo) VALUES (19, 1905, 'OLEO DIESEL S10', '060', '01'), (19, 1906, 'ARLA 32', '060', '50')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2TotC) VALUES (19, 1, '2026-11-03', 7, 150)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4TotC, CPMov4ProQ, CPMov4AliI, CPMov4CFOP) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 1905, 100, 10, 12, 1102), (19, 1, '2026-11-03', 7, 2, 1906, 50, 5, 12, 1102)");
+
+			var loader = Context(out var context);
+			for (int run = 0; run < 2; run++)
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp04g", loader, "execute", new object[] { (short)19, (short)1, new DateTime(2026, 11, 3), 7, "N", "TESTE" });
+
+			Assert.Equal("1|1|10.00,1|50|10.00,2|1102|20.00,C|60|20.00,I|12|20.00",
+				Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovIOrg, '|', CPMovICod, '|', CPMovIVlr) ORDER BY CPMovIOrg, CPMovICod) FROM CPMovI WHERE CMEmpCod = 19")));
+		}
+	}
+}
