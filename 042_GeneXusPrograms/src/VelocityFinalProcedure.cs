@@ -12,10 +12,10 @@ namespace GeneXus.Programs
    /// Procedure PPO011: returns the final second-stage velocity for one company, date and pump. The
    /// result is 0 when no row has a period equal to the company's period count.
    /// </summary>
-   public class VelocityFinalProcedure : GeneXus.Windows.GXWinProcedure
+   public class ppo011 : GeneXus.Windows.GXWinProcedure
    {
       
-      public VelocityFinalProcedure( int hnd ,
+      public ppo011( int hnd ,
                                      com.genexus.ModelContext jContext ) : base(hnd, jContext)
       {
          // Only main instances close the connections in cleanup; instances built on a caller's
@@ -27,7 +27,7 @@ namespace GeneXus.Programs
          dsFendaRa = context.GetDataStore("FendaRa");dsDefault = context.GetDataStore("Default");;
       }
 
-      public VelocityFinalProcedure( )
+      public ppo011( )
       {
          context = (IGxContext)new GxContext( );
          DataStoreUtil.LoadDataStores( context);
@@ -36,13 +36,13 @@ namespace GeneXus.Programs
          context.SetDefaultTheme("GeneXusXEv2");
       }
 
-      public VelocityFinalProcedure( IGxContext context ) : base(-1, null)
+      public ppo011( IGxContext context ) : base(-1, null)
       {
          this.context = context;
          IsMain = false;
          dsFendaRa = context.GetDataStore("FendaRa");dsDefault = context.GetDataStore("Default");;
       }
-      public VelocityFinalProcedure( IGxContext context ,
+      public ppo011( IGxContext context ,
                                      int hnd ,
                                      com.genexus.ModelContext jContext ) : base(hnd, jContext)
       {
@@ -104,8 +104,8 @@ namespace GeneXus.Programs
                                  ref short aP2_POBomCod ,
                                  ref Decimal aP3_POVel2Fin )
       {
-         VelocityFinalProcedure objppo011;
-         objppo011 = new VelocityFinalProcedure();
+         ppo011 objppo011;
+         objppo011 = new ppo011();
          objppo011.A5018POEmpCod = aP0_POEmpCod;
          objppo011.A5032PODtaMov = aP1_PODtaMov;
          objppo011.A5019POBomCod = aP2_POBomCod;
@@ -123,7 +123,7 @@ namespace GeneXus.Programs
       {
          try
          {
-            ((VelocityFinalProcedure)stateInfo).executePrivate();
+            ((ppo011)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {

@@ -117,7 +117,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV8cPOCxa2MDM1Atu",SqlDbType.Int,9,0}
             } ;
             def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("W01C52", "scmdbuf", false, GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01C52, 11,0,true,false )
+                new GeneXus.Data.NTier.ADO.CursorDef("W01C52", "scmdbuf", false, GeneXus.Data.NTier.GxErrorMask.GX_NOMASK | GeneXus.Data.NTier.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW01C52, 11,0,true,false )
             };
          }
       }

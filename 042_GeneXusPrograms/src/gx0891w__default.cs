@@ -80,7 +80,7 @@ namespace GeneXus.Programs {
             new Object[] {"@lV6cPOPerDes",SqlDbType.Char,20,0}
             } ;
             def = new GeneXus.Data.NTier.ADO.CursorDef[] {
-                new GeneXus.Data.NTier.ADO.CursorDef("W018R2", "scmdbuf", false, GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW018R2, 11,0,true,false )
+                new GeneXus.Data.NTier.ADO.CursorDef("W018R2", "scmdbuf", false, GeneXus.Data.NTier.GxErrorMask.GX_NOMASK | GeneXus.Data.NTier.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW018R2, 11,0,true,false )
              };
          }
       }

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Printing;
 using System.Threading;
 using System.Windows;
-using System.Windows.Forms;
 using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Procedure;

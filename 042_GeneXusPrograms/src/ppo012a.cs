@@ -633,6 +633,8 @@ namespace GeneXus.Programs {
         };
      }
 
+     private static CursorDef[] def ;
+
      private void cursorDefinitions( )
      {
         Object[] prmP01HL2;

@@ -3,13 +3,10 @@ using System.Drawing.Imaging;
 using System.Threading;
 namespace GeneXus.Programs {
    using System.Data;
-   using GeneXus;
    using GeneXus.Procedure;
 	using GeneXus.XML;
 
 	using GeneXus.Utils;
-	using GeneXus.Web;
-	using GeneXus.HttpHandler;
 	using GeneXus.Data;
 	using GeneXus.Data.NTier;
 	using GeneXus.Data.NTier.ADO;

@@ -501,7 +501,7 @@ namespace GeneXus.Programs
 
 	public class ppo027__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static CursorDef[] def;
 
 		public ICursor[] getCursors( )
 		{
