@@ -26,6 +26,10 @@ namespace GeneXus
 		/// <summary>Form with the error mask and the parameters first, then block size, timeout and flags (ppo008a1).</summary>
 		public CursorDef(string name, string sql, int errMask, object[] parms, int blockSize, int timeout, bool cached, bool prefetch)
 			: this(name, sql, errMask, parms) { }
+
+		/// <summary>Form with no parameter list (ppo006a): its placeholders take the bound values in the order they stand in the SQL.</summary>
+		public CursorDef(string name, string sql, bool hold, bool prefetch)
+			: this(name, sql, 0, null) { }
 	}
 }
 
