@@ -40,3 +40,18 @@ namespace com.genexus.uifactory
 		string getCaption();
 	}
 }
+
+namespace GeneXus.Utils
+{
+	/// <summary>The grid-row contract that generated rows cast through (gx08a1w's row: (row)(IGxSubfileElement)element).</summary>
+	public partial interface IGxSubfileElement
+	{
+	}
+}
+
+namespace com.genexus.ui
+{
+	public abstract partial class GXSubfileElement : GeneXus.Utils.IGxSubfileElement
+	{
+	}
+}
