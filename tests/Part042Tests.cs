@@ -1,11 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it.</summary>
+	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004.</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -36,6 +38,42 @@ namespace Belnovo.Tests
 				Assert.Equal("2026-12-10 22:00:00", Convert.ToString(Db.Scalar("SELECT DATE_FORMAT(POCxa1DCx, '%Y-%m-%d %H:%i:%s') FROM POCxa1 WHERE POEmpCod = 942 AND POCxaPer = 2")));
 			}
 			finally { Db.Run("DELETE FROM POCxa1 WHERE POEmpCod = 942"); }
+		}
+
+		static object Get(object o, string name) => o.GetType().GetMethod(name).Invoke(o, null);
+
+		/// <summary>wpo004 lists each pump of the station with its start reading (first period of the first day), end reading
+		/// (last period of the last day) and the quantity between them.</summary>
+		[Fact]
+		public void MeterPanelListsEachPumpWithItsReadingsOverTheRange()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM POVel2 WHERE POEmpCod = 942");
+				Db.Run("DELETE FROM POBom WHERE POEmpCod = 942");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POTCoCod) VALUES (942, 1, 'BICO 1', 0), (942, 2, 'BICO 2', 0)");
+				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Ini, POVel2Fin) VALUES " +
+					"(942, '2026-12-01', 2, 1, 1200, 1300), (942, '2026-12-01', 1, 1, 1000, 1200), (942, '2026-12-02', 1, 1, 1300, 1450), (942, '2026-12-02', 2, 1, 1450, 1500), " +
+					"(942, '2026-11-30', 1, 2, 10, 20), (942, '2026-12-01', 1, 2, 20, 60)");
+				var context = Context();
+				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo004")));
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo004", new object[] { context, -1, model });
+				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var rows = new List<string>();
+				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGrd_1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = e.nextElement();
+					rows.Add(string.Format("{0} {1:0} {2:0} {3:0}", Get(row, "getPOBomCod"), Get(row, "getVPOVel2Ini"), Get(row, "getVPOVel2Fin"), Get(row, "getVQtd")));
+				}
+				Assert.Equal(new[] { "1 1000 1500 500", "2 20 60 40" }, rows);
+			}
+			finally { cleanup(); }
 		}
 	}
 }
