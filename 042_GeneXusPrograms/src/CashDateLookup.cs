@@ -30,13 +30,13 @@ namespace GeneXus.Programs
 	/// Looks up the opening date (POCxa1DCx) of the cash register row for one company, movement
 	/// date and register period, returning DateTime.MinValue when no row matches.
 	/// </summary>
-	public class CashDateLookup : GeneXus.Windows.GXWinProcedure
+	public class ppo009 : GeneXus.Windows.GXWinProcedure
 	{
 		/// <summary>
 		/// Standalone entry: owns a fresh context and loads the data stores itself, so cleanup
 		/// closes its connections.
 		/// </summary>
-		public CashDateLookup( int hnd ,
+		public ppo009( int hnd ,
 					   com.genexus.ModelContext jContext ):base( hnd,
 																 jContext)
 		{
@@ -48,7 +48,7 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore("Default");
 		}
 
-		public CashDateLookup( )
+		public ppo009( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -62,7 +62,7 @@ namespace GeneXus.Programs
 		/// Nested call from another procedure: shares the caller's context, so IsMain stays false
 		/// and connections are left open for the caller.
 		/// </summary>
-		public CashDateLookup( IGxContext context ):base( -1,
+		public ppo009( IGxContext context ):base( -1,
 														 (com.genexus.ModelContext)null)
 		{
 			this.context = context;
@@ -71,7 +71,7 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore("Default");
 		}
 
-		public CashDateLookup( IGxContext context ,
+		public ppo009( IGxContext context ,
 					   int hnd ,
 					   com.genexus.ModelContext jContext ):base( hnd,
 																 jContext)
@@ -137,8 +137,8 @@ namespace GeneXus.Programs
 								   ref short aP2_POCxaPer ,
 								   ref DateTime aP3_POCxa1DCx )
 		{
-			CashDateLookup objCashDateLookup;
-			objCashDateLookup = new CashDateLookup();
+			ppo009 objCashDateLookup;
+			objCashDateLookup = new ppo009();
 			objCashDateLookup.A5018POEmpCod = aP0_POEmpCod;
 			objCashDateLookup.A5032PODtaMov = aP1_PODtaMov;
 			objCashDateLookup.A5093POCxaPer = aP2_POCxaPer;
@@ -162,7 +162,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((CashDateLookup)stateInfo).executePrivate();
+				((ppo009)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{

@@ -30,9 +30,9 @@ namespace GeneXus.Programs
 	/// Sums invoice totals (Operacao 0) or invoice quantities (Operacao 1) for one company and
 	/// payment date; any register period other than 1 yields 0.
 	/// </summary>
-	public class PaymentTotalsLookup : GeneXus.Windows.GXWinProcedure
+	public class ppo021b : GeneXus.Windows.GXWinProcedure
 	{
-		public PaymentTotalsLookup( int hnd ,
+		public ppo021b( int hnd ,
 						com.genexus.ModelContext jContext ):base( hnd,
 																  jContext)
 		{
@@ -44,7 +44,7 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore("Default");
 		}
 
-		public PaymentTotalsLookup( )
+		public ppo021b( )
 		{
 			context = new GxContext( );
 			DataStoreUtil.LoadDataStores( context);
@@ -54,7 +54,7 @@ namespace GeneXus.Programs
 			context.SetDefaultTheme("GeneXusXEv2");
 		}
 
-		public PaymentTotalsLookup( IGxContext context ):base( -1,
+		public ppo021b( IGxContext context ):base( -1,
 															  (com.genexus.ModelContext)null)
 		{
 			this.context = context;
@@ -63,7 +63,7 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore("Default");
 		}
 
-		public PaymentTotalsLookup( IGxContext context ,
+		public ppo021b( IGxContext context ,
 						int hnd ,
 						com.genexus.ModelContext jContext ):base( hnd,
 																  jContext)
@@ -135,8 +135,8 @@ namespace GeneXus.Programs
 								   ref short aP3_Operacao ,
 								   ref decimal aP4_POENFVlrTot )
 		{
-			PaymentTotalsLookup objPaymentTotalsLookup;
-			objPaymentTotalsLookup = new PaymentTotalsLookup();
+			ppo021b objPaymentTotalsLookup;
+			objPaymentTotalsLookup = new ppo021b();
 			objPaymentTotalsLookup.AV9Ec = aP0_Ec;
 			objPaymentTotalsLookup.AV15POCxaPer = aP1_POCxaPer;
 			objPaymentTotalsLookup.AV13POENFDtaPgt = aP2_POENFDtaPgt;
@@ -156,7 +156,7 @@ namespace GeneXus.Programs
 		{
 			try
 			{
-				((PaymentTotalsLookup)stateInfo).executePrivate();
+				((ppo021b)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
