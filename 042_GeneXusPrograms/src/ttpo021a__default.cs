@@ -80,11 +80,11 @@ namespace GeneXus.Programs {
 				new Object[] {"@POCF2Tst",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@POCF2Sts",SqlDbType.VarChar,1,0} ,
 				new Object[] {"@POCF2CofVl",SqlDbType.Decimal,12,2} ,
-				new Object[] {"@POCF2Msg1",SqlDbType.Char,1,0} ,
-				new Object[] {"@POCF2Msg2",SqlDbType.Char,1,0} ,
-				new Object[] {"@POCF2Msg3",SqlDbType.Char,1,0} ,
-				new Object[] {"@POCF2Msg4",SqlDbType.Char,1,0} ,
-				new Object[] {"@POCF2Msg5",SqlDbType.Char,1,0} ,
+				new Object[] {"@POCF2Msg1",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@POCF2Msg2",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@POCF2Msg3",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@POCF2Msg4",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@POCF2Msg5",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@POCF2DCx",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@POCF2VlrCo",SqlDbType.Decimal,12,2} ,
 				new Object[] {"@POEmpCod",SqlDbType.SmallInt,4,0}
@@ -93,11 +93,11 @@ namespace GeneXus.Programs {
 				prmC8 = new Object[] {
 				new Object[] {"@POCF2Sts",SqlDbType.VarChar,1,0} ,
 				new Object[] {"@POCF2CofVl",SqlDbType.Decimal,12,2} ,
-				new Object[] {"@POCF2Msg1",SqlDbType.Char,1,0} ,
-				new Object[] {"@POCF2Msg2",SqlDbType.Char,1,0} ,
-				new Object[] {"@POCF2Msg3",SqlDbType.Char,1,0} ,
-				new Object[] {"@POCF2Msg4",SqlDbType.Char,1,0} ,
-				new Object[] {"@POCF2Msg5",SqlDbType.Char,1,0} ,
+				new Object[] {"@POCF2Msg1",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@POCF2Msg2",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@POCF2Msg3",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@POCF2Msg4",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@POCF2Msg5",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@POCF2DCx",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@POCF2VlrCo",SqlDbType.Decimal,12,2} ,
 				new Object[] {"@POEmpCod",SqlDbType.SmallInt,4,0} ,
@@ -152,15 +152,15 @@ namespace GeneXus.Programs {
 					((bool[]) buf[3])[0] = rslt.wasNull(3);
 					((decimal[]) buf[4])[0] = rslt.getDecimal(4);
 					((bool[]) buf[5])[0] = rslt.wasNull(4);
-					((string[]) buf[6])[0] = rslt.getString(5, 1);
+					((string[]) buf[6])[0] = rslt.getVarchar(5);
 					((bool[]) buf[7])[0] = rslt.wasNull(5);
-					((string[]) buf[8])[0] = rslt.getString(6, 1);
+					((string[]) buf[8])[0] = rslt.getVarchar(6);
 					((bool[]) buf[9])[0] = rslt.wasNull(6);
-					((string[]) buf[10])[0] = rslt.getString(7, 1);
+					((string[]) buf[10])[0] = rslt.getVarchar(7);
 					((bool[]) buf[11])[0] = rslt.wasNull(7);
-					((string[]) buf[12])[0] = rslt.getString(8, 1);
+					((string[]) buf[12])[0] = rslt.getVarchar(8);
 					((bool[]) buf[13])[0] = rslt.wasNull(8);
-					((string[]) buf[14])[0] = rslt.getString(9, 1);
+					((string[]) buf[14])[0] = rslt.getVarchar(9);
 					((bool[]) buf[15])[0] = rslt.wasNull(9);
 					((DateTime[]) buf[16])[0] = rslt.getGXDateTime(10);
 					((bool[]) buf[17])[0] = rslt.wasNull(10);
@@ -175,15 +175,15 @@ namespace GeneXus.Programs {
 					((bool[]) buf[3])[0] = rslt.wasNull(3);
 					((decimal[]) buf[4])[0] = rslt.getDecimal(4);
 					((bool[]) buf[5])[0] = rslt.wasNull(4);
-					((string[]) buf[6])[0] = rslt.getString(5, 1);
+					((string[]) buf[6])[0] = rslt.getVarchar(5);
 					((bool[]) buf[7])[0] = rslt.wasNull(5);
-					((string[]) buf[8])[0] = rslt.getString(6, 1);
+					((string[]) buf[8])[0] = rslt.getVarchar(6);
 					((bool[]) buf[9])[0] = rslt.wasNull(6);
-					((string[]) buf[10])[0] = rslt.getString(7, 1);
+					((string[]) buf[10])[0] = rslt.getVarchar(7);
 					((bool[]) buf[11])[0] = rslt.wasNull(7);
-					((string[]) buf[12])[0] = rslt.getString(8, 1);
+					((string[]) buf[12])[0] = rslt.getVarchar(8);
 					((bool[]) buf[13])[0] = rslt.wasNull(8);
-					((string[]) buf[14])[0] = rslt.getString(9, 1);
+					((string[]) buf[14])[0] = rslt.getVarchar(9);
 					((bool[]) buf[15])[0] = rslt.wasNull(9);
 					((DateTime[]) buf[16])[0] = rslt.getGXDateTime(10);
 					((bool[]) buf[17])[0] = rslt.wasNull(10);
@@ -201,15 +201,15 @@ namespace GeneXus.Programs {
 					((bool[]) buf[3])[0] = rslt.wasNull(3);
 					((decimal[]) buf[4])[0] = rslt.getDecimal(4);
 					((bool[]) buf[5])[0] = rslt.wasNull(4);
-					((string[]) buf[6])[0] = rslt.getString(5, 1);
+					((string[]) buf[6])[0] = rslt.getVarchar(5);
 					((bool[]) buf[7])[0] = rslt.wasNull(5);
-					((string[]) buf[8])[0] = rslt.getString(6, 1);
+					((string[]) buf[8])[0] = rslt.getVarchar(6);
 					((bool[]) buf[9])[0] = rslt.wasNull(6);
-					((string[]) buf[10])[0] = rslt.getString(7, 1);
+					((string[]) buf[10])[0] = rslt.getVarchar(7);
 					((bool[]) buf[11])[0] = rslt.wasNull(7);
-					((string[]) buf[12])[0] = rslt.getString(8, 1);
+					((string[]) buf[12])[0] = rslt.getVarchar(8);
 					((bool[]) buf[13])[0] = rslt.wasNull(8);
-					((string[]) buf[14])[0] = rslt.getString(9, 1);
+					((string[]) buf[14])[0] = rslt.getVarchar(9);
 					((bool[]) buf[15])[0] = rslt.wasNull(9);
 					((DateTime[]) buf[16])[0] = rslt.getGXDateTime(10);
 					((bool[]) buf[17])[0] = rslt.wasNull(10);
