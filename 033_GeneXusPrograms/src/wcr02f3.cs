@@ -1,10 +1,8 @@
 using System.Security;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Store.DataDictionary;
 using GeneXus.Utils;
 using System;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;

@@ -1,8 +1,5 @@
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Help;
 using GeneXus.Procedure;
 using System;
 using System.Web;
@@ -14,7 +11,6 @@ using System.Drawing.Printing;
 using System.Xml.Serialization;
 using System.Security;
 using System.Data.SqlClient;
-using System.Runtime.Caching;
 using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Windows;

@@ -1,9 +1,7 @@
 using System ;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.util;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Application;

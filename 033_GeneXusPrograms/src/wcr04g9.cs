@@ -1,21 +1,17 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.distributed;
 using GeneXus.Data.NTier.ADO;
 using GeneXus;
 using GeneXus.Data;
 using GeneXus.Programs;
 using GeneXus.Windows;
-using com.genexus.reports;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    public class wcr04g9 : GXWorkpanel

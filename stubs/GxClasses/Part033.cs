@@ -1,4 +1,5 @@
-// Stand-in for the GeneXus runtime, part 033 (fldcrwp4): combos filled through their variable's control, name compares of the control that has the cursor, and the screen calls of wcr02j2k (panel, image buttons, image, alignments).
+// Stand-in for the GeneXus runtime, part 033 (fldcrwp4): combos filled through their variable's control, name compares of the control that has the cursor, the screen calls of wcr02j2k (panel, image buttons, image, alignments),
+// font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag, image buttons with style and event numbers.
 using System;
 using System.Drawing;
 
@@ -51,5 +52,41 @@ namespace com.genexus.uifactory
 		/// <summary>An image control showing the file at path.</summary>
 		public static IGXImage getGXImage(com.genexus.ui.GXPanel panel, string path, int x, int y, int w, int h, int style)
 			=> getGXImage(panel, path, x, y, w, h);
+	}
+}
+
+namespace com.genexus.ui
+{
+	/// <summary>Font styles by name, as UIFactory.getFont takes them.</summary>
+	public static class GXFontStyle
+	{
+		public const int REGULAR = 0, BOLD = 1, ITALIC = 2, BOLDITALIC = 3;
+	}
+
+	public partial class GXRectangle
+	{
+		/// <summary>New height in pixels; the top stays where it is.</summary>
+		public void setHeight(int h) => Control.Height = System.Math.Max(0, h);
+		/// <summary>New width in pixels; the left side stays where it is.</summary>
+		public void setWidth(int w) => Control.Width = System.Math.Max(0, w);
+	}
+
+	public partial class GXSubfile
+	{
+		/// <summary>A grid as the 12-argument form makes it; the fifth argument (paging) is not acted on: all rows load.</summary>
+		public GXSubfile(ILoadProducer producer, GXSubfileFlow flow, bool loadOnActive, GXColumnDefinition[] columns, bool paging, int rowsShown, int titleHeight, GXPanel panel, int x, int y, int w, int h, int rowHeight)
+			: this(producer, flow, loadOnActive, columns, rowsShown, titleHeight, panel, x, y, w, h, rowHeight) { }
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	public partial interface IGXRectangle { void setHeight(int h); void setWidth(int w); }
+
+	public static partial class UIFactory
+	{
+		/// <summary>A button showing the image file (or its caption), the tooltip given; the numbers after the style (event, order) are not acted on.</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string image, int x, int y, int w, int h, string caption, string tooltip, int style, bool flag, int a, string b, int c, string d)
+			=> getGXButton(panel, image, x, y, w, h, caption, tooltip, (byte)style, b);
 	}
 }
