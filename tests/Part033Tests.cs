@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Programs;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>Part 033 (fldcrwp4), receivables work panels.</summary>
+	public class Part033Tests
+	{
+		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+
+		static void Clean()
+		{
+			foreach (var t in new[] { "CRMov2", "CRMov3", "CRCli" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 933");
+		}
+
+		/// <summary>wcr02f3, opened as the utilities panel opens it (ClassLoader, fldcrwp4): the instalments of today at branch 1
+		/// whose sale record is missing are listed with their customer's name and added to the totals; an instalment whose sale
+		/// exists, or of another branch, is not.</summary>
+		[Fact]
+		public void InstalmentsWithoutTheirSaleAreListed()
+		{
+			Clean();
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodC, CRMov3VlrO, CRMov3VlAb, CRMov3Flag) VALUES " +
+					"(933, 1, ?, 11, 1, 77, 100.00, 40.00, 'A'), (933, 1, ?, 12, 1, 77, 50.00, 50.00, 'A'), (933, 2, ?, 13, 1, 77, 70.00, 70.00, 'A')", today, today, today);
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag) VALUES (933, 1, ?, 12, 'A')", today);
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (933, 77, 'MARIA DA SILVA')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02f3", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02f3))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)933, (short)1, "", "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02f3__gridelement1)e.nextElement();
+					rows.Add(row.getCRMovSeq() + " " + row.getVCRCliDes().Trim() + " " + row.getCRMov3VlAb().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "11 MARIA DA SILVA 40.00" }, rows);
+				Assert.Equal(100m, (decimal)Field(panel, "AV22TotalGer"));
+			}
+			finally
+			{
+				Clean();
+			}
+		}
+	}
+}
