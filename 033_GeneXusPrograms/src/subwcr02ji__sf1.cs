@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Windows.Resources;
 using GeneXus.Utils;
 using System;
 using com.genexus.ui;

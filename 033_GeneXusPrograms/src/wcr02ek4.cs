@@ -1,13 +1,10 @@
 using GeneXus.Procedure;
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Reflection;
-using GeneXus.Attributes;
 using GeneXus.Metadata;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
@@ -477,6 +474,16 @@ namespace GeneXus.Programs {
 		{
 			ControlsToVariables();
 			E12VUC2 ();
+		}
+
+		/// <summary>The start runs the startup and Enter event (E13VUC2), as its comment says.</summary>
+		public override void GXStart( )
+		{
+			E13VUC2 ();
+			if ( returnInSub && canCleanup() )
+			{
+				cleanup();
+			}
 		}
 
 		public override void GXEnter( )

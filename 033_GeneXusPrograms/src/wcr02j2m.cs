@@ -1,13 +1,10 @@
 namespace GeneXus.Programs {
    using System;
    using System.Security.Cryptography;
-   using GeneXus.Mail;
-   using GeneXus.Mail.Model;
    using GeneXus.Data;
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.XML;
-   using GeneXus.Services;
    using GeneXus.Windows;
    using com.genexus;
    using com.genexus.ui;

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

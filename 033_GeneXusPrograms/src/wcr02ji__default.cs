@@ -1,7 +1,6 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Windows.Resources;
 using GeneXus.Utils;
 using System;
 using System.Data;

@@ -2,13 +2,9 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mime;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Configuration;
-using GeneXus.Db;
-using GeneXus.Wrapper;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    /// <summary>

@@ -4,7 +4,6 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -90,3 +90,17 @@ namespace com.genexus.uifactory
 			=> getGXButton(panel, image, x, y, w, h, caption, tooltip, (byte)style, b);
 	}
 }
+
+namespace com.genexus.ui
+{
+	public partial class GXPanel
+	{
+		/// <summary>A grid added through the panel's surface belongs to the work panel that owns the surface.</summary>
+		public void addSubfile(GXSubfileBase subfile) => Owner?.AddSubfileOfPanel(subfile);
+	}
+
+	public abstract partial class GXWorkpanel
+	{
+		internal void AddSubfileOfPanel(GXSubfileBase subfile) => addSubfile(subfile);
+	}
+}
