@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
 	public partial class wcr02l2 : com.genexus.ui.GXWorkpanel {
 		/// <summary>

@@ -1,20 +1,12 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.Webpanels;
 using GeneXus.Windows;
-using GeneXus.Windows.Wrappers;
 using GeneXus.XML;
-using Model;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

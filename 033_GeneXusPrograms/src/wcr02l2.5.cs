@@ -5,7 +5,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Configuration;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
 

@@ -1,16 +1,11 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reports;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 
 namespace GeneXus.Programs
 {
