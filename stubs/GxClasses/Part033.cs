@@ -104,3 +104,26 @@ namespace com.genexus.ui
 		internal void AddSubfileOfPanel(GXSubfileBase subfile) => addSubfile(subfile);
 	}
 }
+
+namespace com.genexus.uifactory
+{
+	public static partial class UIFactory
+	{
+		/// <summary>The colour a theme gives a control class; this runtime reads no theme files, so a class has no colour of
+		/// its own and the colour given (the last argument) stands.</summary>
+		public static int getIntContextColor(string theme, string themeClass, int color) => color;
+
+		/// <summary>An image button of a themed panel: the image file (or else the caption) and the position; the event number,
+		/// theme class and colours are not acted on.</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string caption, int x, int y, int w, int h, int style, string image,
+			string a, string b, string c, int eventCode, string themeClass, string d, string e, int color, bool f, bool g, object o1,
+			int backColor, string i, int focusColor, object j, int borderColor, bool k)
+			=> getGXButton(panel, string.IsNullOrEmpty(image) ? caption : image, x, y, w, h, caption, "", (byte)style, a);
+
+		/// <summary>A caption button of a themed panel in the font given; the colours and theme settings are not acted on.</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string caption, int x, int y, int w, int h, int style, string image,
+			string a, string b, string c, string d, string themeClass, string e, string f, int eventCode, Font font, int foreColor, int color,
+			bool g, bool o2, object i, int backColor, string j, int focusColor, object k, int borderColor, bool l)
+			=> getGXButton(panel, caption, x, y, w, h, font);
+	}
+}
