@@ -52,5 +52,38 @@ namespace Belnovo.Tests
 				Clean();
 			}
 		}
+
+		/// <summary>wcr02l2, the cheques panel as the fuel station menu opens it (ClassLoader, fldcrwp4): with its starting
+		/// filter (all statuses, due from today to the month's end, the caller's branch) it lists the company's cheques of the
+		/// branch due in the period, open or settled, in key order; a cheque due later or of another branch is not listed.</summary>
+		[Fact]
+		public void ChequesPanelListsTheChequesDueInThePeriod()
+		{
+			Db.Run("DELETE FROM CRChA WHERE CMEmpCod = 934");
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CRChA (CMEmpCod, CMFilCod, CRChACod, CRChANroCh, CRChANom, CRChASts, CRChADtaVc, CRChADtaBa, CRChAVlr) VALUES " +
+					"(934, 1, 1, 501, 'JOAO', '', ?, NULL, 100), (934, 1, 2, 502, 'JOSE', '', ?, NULL, 80), " +
+					"(934, 1, 3, 503, 'ANA', 'F', ?, ?, 60), (934, 2, 4, 504, 'RUI', '', ?, NULL, 90)",
+					today, today.AddMonths(2), today, today, today);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02l2", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02l2))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)934, (short)1, "", (short)0, DateTime.MinValue, 0, (short)0, 0L, "", 0m, 0m, "", "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02l2__sf1)e.nextElement();
+					rows.Add(row.getCRChANroCh() + " " + row.getCRChANom().Trim());
+				}
+				Assert.Equal(new[] { "501 JOAO", "503 ANA" }, rows);
+			}
+			finally
+			{
+				Db.Run("DELETE FROM CRChA WHERE CMEmpCod = 934");
+			}
+		}
 	}
 }

@@ -203,18 +203,68 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					stmt.SetParameter(6, (int)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameter(9, (DateTime)parms[8]);
-					stmt.SetParameter(10, (DateTime)parms[9]);
-					stmt.SetParameter(11, (DateTime)parms[10]);
-					stmt.SetParameter(12, (DateTime)parms[11]);
+					// The statement built by getDynamicStatement: its 12 skip flags come first, then the 12 values; a skipped value is not bound.
+					short sIdx = 0;
+					if ( (short)parms[0] == 0 )
+					{
+						sIdx = (short)(sIdx+1);
+						stmt.SetParameter(sIdx, (short)parms[12]);
+					}
+					if ( (short)parms[1] == 0 )
+					{
+						sIdx = (short)(sIdx+1);
+						stmt.SetParameter(sIdx, (short)parms[13]);
+					}
+					if ( (short)parms[2] == 0 )
+					{
+						sIdx = (short)(sIdx+1);
+						stmt.SetParameter(sIdx, (short)parms[14]);
+					}
+					if ( (short)parms[3] == 0 )
+					{
+						sIdx = (short)(sIdx+1);
+						stmt.SetParameter(sIdx, (string)parms[15]);
+					}
+					if ( (short)parms[4] == 0 )
+					{
+						sIdx = (short)(sIdx+1);
+						stmt.SetParameter(sIdx, (int)parms[16]);
+					}
+					if ( (short)parms[5] == 0 )
+					{
+						sIdx = (short)(sIdx+1);
+						stmt.SetParameter(sIdx, (int)parms[17]);
+					}
+					if ( (short)parms[6] == 0 )
+					{
+						sIdx = (short)(sIdx+1);
+						stmt.SetParameter(sIdx, (string)parms[18]);
+					}
+					if ( (short)parms[7] == 0 )
+					{
+						sIdx = (short)(sIdx+1);
+						stmt.SetParameter(sIdx, (string)parms[19]);
+					}
+					if ( (short)parms[8] == 0 )
+					{
+						sIdx = (short)(sIdx+1);
+						stmt.SetParameter(sIdx, (DateTime)parms[20]);
+					}
+					if ( (short)parms[9] == 0 )
+					{
+						sIdx = (short)(sIdx+1);
+						stmt.SetParameter(sIdx, (DateTime)parms[21]);
+					}
+					if ( (short)parms[10] == 0 )
+					{
+						sIdx = (short)(sIdx+1);
+						stmt.SetParameter(sIdx, (DateTime)parms[22]);
+					}
+					if ( (short)parms[11] == 0 )
+					{
+						sIdx = (short)(sIdx+1);
+						stmt.SetParameter(sIdx, (DateTime)parms[23]);
+					}
 					return;
 				case 1 :
 					stmt.SetParameter(1, (short)parms[0]);
