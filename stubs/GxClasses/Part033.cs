@@ -127,3 +127,9 @@ namespace com.genexus.uifactory
 			=> getGXButton(panel, caption, x, y, w, h, font);
 	}
 }
+
+namespace com.genexus.ui
+{
+	/// <summary>A label takes mouse and focus listeners like the other controls (uwcr02j8c adds one to each month label).</summary>
+	public partial class GXLabel : IFocusableControl { }
+}
