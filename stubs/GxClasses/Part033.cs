@@ -1,4 +1,5 @@
-// Stand-in for the GeneXus runtime, part 033 (fldcrwp4): combos filled through their variable's control, name compares of the control that has the cursor, and the screen calls of wcr02j2k (panel, image buttons, image, alignments).
+// Stand-in for the GeneXus runtime, part 033 (fldcrwp4): combos filled through their variable's control, name compares of the control that has the cursor, the screen calls of wcr02j2k (panel, image buttons, image, alignments),
+// font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag, image buttons with style and event numbers.
 using System;
 using System.Drawing;
 
@@ -52,4 +53,83 @@ namespace com.genexus.uifactory
 		public static IGXImage getGXImage(com.genexus.ui.GXPanel panel, string path, int x, int y, int w, int h, int style)
 			=> getGXImage(panel, path, x, y, w, h);
 	}
+}
+
+namespace com.genexus.ui
+{
+	/// <summary>Font styles by name, as UIFactory.getFont takes them.</summary>
+	public static class GXFontStyle
+	{
+		public const int REGULAR = 0, BOLD = 1, ITALIC = 2, BOLDITALIC = 3;
+	}
+
+	public partial class GXRectangle
+	{
+		/// <summary>New height in pixels; the top stays where it is.</summary>
+		public void setHeight(int h) => Control.Height = System.Math.Max(0, h);
+		/// <summary>New width in pixels; the left side stays where it is.</summary>
+		public void setWidth(int w) => Control.Width = System.Math.Max(0, w);
+	}
+
+	public partial class GXSubfile
+	{
+		/// <summary>A grid as the 12-argument form makes it; the fifth argument (paging) is not acted on: all rows load.</summary>
+		public GXSubfile(ILoadProducer producer, GXSubfileFlow flow, bool loadOnActive, GXColumnDefinition[] columns, bool paging, int rowsShown, int titleHeight, GXPanel panel, int x, int y, int w, int h, int rowHeight)
+			: this(producer, flow, loadOnActive, columns, rowsShown, titleHeight, panel, x, y, w, h, rowHeight) { }
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	public partial interface IGXRectangle { void setHeight(int h); void setWidth(int w); }
+
+	public static partial class UIFactory
+	{
+		/// <summary>A button showing the image file (or its caption), the tooltip given; the numbers after the style (event, order) are not acted on.</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string image, int x, int y, int w, int h, string caption, string tooltip, int style, bool flag, int a, string b, int c, string d)
+			=> getGXButton(panel, image, x, y, w, h, caption, tooltip, (byte)style, b);
+	}
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXPanel
+	{
+		/// <summary>A grid added through the panel's surface belongs to the work panel that owns the surface.</summary>
+		public void addSubfile(GXSubfileBase subfile) => Owner?.AddSubfileOfPanel(subfile);
+	}
+
+	public abstract partial class GXWorkpanel
+	{
+		internal void AddSubfileOfPanel(GXSubfileBase subfile) => addSubfile(subfile);
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	public static partial class UIFactory
+	{
+		/// <summary>The colour a theme gives a control class; this runtime reads no theme files, so a class has no colour of
+		/// its own and the colour given (the last argument) stands.</summary>
+		public static int getIntContextColor(string theme, string themeClass, int color) => color;
+
+		/// <summary>An image button of a themed panel: the image file (or else the caption) and the position; the event number,
+		/// theme class and colours are not acted on.</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string caption, int x, int y, int w, int h, int style, string image,
+			string a, string b, string c, int eventCode, string themeClass, string d, string e, int color, bool f, bool g, object o1,
+			int backColor, string i, int focusColor, object j, int borderColor, bool k)
+			=> getGXButton(panel, string.IsNullOrEmpty(image) ? caption : image, x, y, w, h, caption, "", (byte)style, a);
+
+		/// <summary>A caption button of a themed panel in the font given; the colours and theme settings are not acted on.</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string caption, int x, int y, int w, int h, int style, string image,
+			string a, string b, string c, string d, string themeClass, string e, string f, int eventCode, Font font, int foreColor, int color,
+			bool g, bool o2, object i, int backColor, string j, int focusColor, object k, int borderColor, bool l)
+			=> getGXButton(panel, caption, x, y, w, h, font);
+	}
+}
+
+namespace com.genexus.ui
+{
+	/// <summary>A label takes mouse and focus listeners like the other controls (uwcr02j8c adds one to each month label).</summary>
+	public partial class GXLabel : IFocusableControl { }
 }
