@@ -1,12 +1,8 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Mime;
 using GeneXus.Utils;
-using GeneXus.Services;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Application;
-using GeneXus.Security;
 using GeneXus.Configuration;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;

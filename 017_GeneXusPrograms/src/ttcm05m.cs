@@ -5,8 +5,6 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Procedure;
    using GeneXus.Utils;
-   using GeneXus.Web;
-   using GeneXus.Web.Security;
    using GeneXus.Application;
    using GeneXus.Metadata;
    using GeneXus.Windows;

@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Windows;
 using com.genexus;

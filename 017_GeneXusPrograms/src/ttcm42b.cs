@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using UIFactory = com.genexus.uifactory.UIFactory;
 using GXTypeConstants = com.genexus.GXTypeConstants;

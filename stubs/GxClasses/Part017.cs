@@ -435,3 +435,35 @@ namespace com.genexus.ui
 		}
 	}
 }
+
+namespace com.genexus.uifactory
+{
+	/// <summary>Horizontal text alignments as GXEdit.setAlignment takes them (the values of TextAlignment).</summary>
+	public static partial class GXHorizontalAlignment
+	{
+		public const int LEFT = 0, RIGHT = 1, CENTER = 2;
+	}
+}
+
+namespace GeneXus.Utils
+{
+	/// <summary>Regular expressions of the generated code (an attribute's pattern check).</summary>
+	public static partial class GxRegex
+	{
+		/// <summary>True when the pattern matches the text; an empty text is matched as "".</summary>
+		public static bool IsMatch(string text, string pattern) => System.Text.RegularExpressions.Regex.IsMatch(text ?? "", pattern);
+	}
+}
+
+namespace java.math
+{
+	/// <summary>A decimal number boxed as the generated code builds combo item values.</summary>
+	public partial class BigDecimal : java.lang.Number
+	{
+		readonly decimal v;
+		public BigDecimal(int v) { this.v = v; }
+		public BigDecimal(decimal v) { this.v = v; }
+		public BigDecimal(double v) { this.v = (decimal)v; }
+		public override decimal Value => v;
+	}
+}

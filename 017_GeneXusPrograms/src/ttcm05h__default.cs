@@ -1,0 +1,525 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of ttcm05h: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class ttcm05h__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			  new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			, new ForEachCursor(def[4])
+			, new ForEachCursor(def[5])
+			, new ForEachCursor(def[6])
+			, new UpdateCursor(def[7])
+			, new UpdateCursor(def[8])
+			, new UpdateCursor(def[9])
+			, new ForEachCursor(def[10])
+			, new ForEachCursor(def[11])
+			, new ForEachCursor(def[12])
+			, new ForEachCursor(def[13])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmT00DU2;
+				prmT00DU2 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00DU3;
+				prmT00DU3 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00DU4;
+				prmT00DU4 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmT00DU5;
+				prmT00DU5 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00DU6;
+				prmT00DU6 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00DU7;
+				prmT00DU7 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00DU8;
+				prmT00DU8 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00DU9;
+				prmT00DU9 = new Object[] {
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeRegUs",SqlDbType.Char,1,0} ,
+				new Object[] {"@CMAgeDtaHr",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CMAgeTit",SqlDbType.Char,60,0} ,
+				new Object[] {"@CMAgeCDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CMAgeCHor",SqlDbType.VarChar,8,0} ,
+				new Object[] {"@CMAgeCPrg",SqlDbType.VarChar,30,0} ,
+				new Object[] {"@CMAgeCUsu",SqlDbType.Char,60,0} ,
+				new Object[] {"@CMAgeFlg",SqlDbType.Char,1,0} ,
+				new Object[] {"@CMAgeCliCo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CMAgeCliDe",SqlDbType.Char,30,0} ,
+				new Object[] {"@CMAgeCon",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeTip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeProfi",SqlDbType.VarChar,60,0} ,
+				new Object[] {"@CMAgeCol01",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol02",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol03",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol04",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol05",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol06",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol07",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol08",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol09",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol10",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeQReag",SqlDbType.Int,9,0} ,
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmT00DU10;
+				prmT00DU10 = new Object[] {
+				new Object[] {"@CMAgeRegUs",SqlDbType.Char,1,0} ,
+				new Object[] {"@CMAgeDtaHr",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CMAgeTit",SqlDbType.Char,60,0} ,
+				new Object[] {"@CMAgeCDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CMAgeCHor",SqlDbType.VarChar,8,0} ,
+				new Object[] {"@CMAgeCPrg",SqlDbType.VarChar,30,0} ,
+				new Object[] {"@CMAgeCUsu",SqlDbType.Char,60,0} ,
+				new Object[] {"@CMAgeFlg",SqlDbType.Char,1,0} ,
+				new Object[] {"@CMAgeCliCo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CMAgeCliDe",SqlDbType.Char,30,0} ,
+				new Object[] {"@CMAgeCon",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeTip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeProfi",SqlDbType.VarChar,60,0} ,
+				new Object[] {"@CMAgeCol01",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol02",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol03",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol04",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol05",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol06",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol07",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol08",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol09",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeCol10",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeQReag",SqlDbType.Int,9,0} ,
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00DU11;
+				prmT00DU11 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00DU12;
+				prmT00DU12 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00DU13;
+				prmT00DU13 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00DU14;
+				prmT00DU14 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00DU15;
+				prmT00DU15 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				def= new CursorDef[] {
+					new CursorDef("T00DU2", "SELECT [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgeRegUs], [CMAgeDtaHr], [CMAgeTit], [CMAgeCDta], [CMAgeCHor], [CMAgeCPrg], [CMAgeCUsu], [CMAgeFlg], [CMAgeCliCo], [CMAgeCliDe], [CMAgeCon], [CMAgeTip], [CMAgeProfi], [CMAgeCol01], [CMAgeCol02], [CMAgeCol03], [CMAgeCol04], [CMAgeCol05], [CMAgeCol06], [CMAgeCol07], [CMAgeCol08], [CMAgeCol09], [CMAgeCol10], [CMAgeQReag], [CMEmpCod], [CMFilCod] FROM [CMAge] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DU2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00DU3", "SELECT [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgeRegUs], [CMAgeDtaHr], [CMAgeTit], [CMAgeCDta], [CMAgeCHor], [CMAgeCPrg], [CMAgeCUsu], [CMAgeFlg], [CMAgeCliCo], [CMAgeCliDe], [CMAgeCon], [CMAgeTip], [CMAgeProfi], [CMAgeCol01], [CMAgeCol02], [CMAgeCol03], [CMAgeCol04], [CMAgeCol05], [CMAgeCol06], [CMAgeCol07], [CMAgeCol08], [CMAgeCol09], [CMAgeCol10], [CMAgeQReag], [CMEmpCod], [CMFilCod] FROM [CMAge] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DU3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00DU4", "SELECT [CMEmpCod] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DU4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00DU5", "SELECT [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgeRegUs], [CMAgeDtaHr], [CMAgeTit], [CMAgeCDta], [CMAgeCHor], [CMAgeCPrg], [CMAgeCUsu], [CMAgeFlg], [CMAgeCliCo], [CMAgeCliDe], [CMAgeCon], [CMAgeTip], [CMAgeProfi], [CMAgeCol01], [CMAgeCol02], [CMAgeCol03], [CMAgeCol04], [CMAgeCol05], [CMAgeCol06], [CMAgeCol07], [CMAgeCol08], [CMAgeCol09], [CMAgeCol10], [CMAgeQReag], [CMEmpCod], [CMFilCod] FROM [CMAge] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DU5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00DU6", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra] FROM [CMAge] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DU6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00DU7", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra] FROM [CMAge] WITH (NOLOCK) WHERE ( [CMEmpCod] > @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] > @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] > @CMAgeUsu or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] > @CMAgeDta or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] > @CMAgeHra) ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DU7,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("T00DU8", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra] FROM [CMAge] WITH (NOLOCK) WHERE ( [CMEmpCod] < @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] < @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] < @CMAgeUsu or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] < @CMAgeDta or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] < @CMAgeHra) ORDER BY [CMEmpCod] DESC, [CMFilCod] DESC, [CMAgeUsu] DESC, [CMAgeDta] DESC, [CMAgeHra] DESC",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DU8,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("T00DU9", "INSERT INTO [CMAge]([CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgeRegUs], [CMAgeDtaHr], [CMAgeTit], [CMAgeCDta], [CMAgeCHor], [CMAgeCPrg], [CMAgeCUsu], [CMAgeFlg], [CMAgeCliCo], [CMAgeCliDe], [CMAgeCon], [CMAgeTip], [CMAgeProfi], [CMAgeCol01], [CMAgeCol02], [CMAgeCol03], [CMAgeCol04], [CMAgeCol05], [CMAgeCol06], [CMAgeCol07], [CMAgeCol08], [CMAgeCol09], [CMAgeCol10], [CMAgeQReag], [CMEmpCod], [CMFilCod]) VALUES(@CMAgeUsu, @CMAgeDta, @CMAgeHra, @CMAgeRegUs, @CMAgeDtaHr, @CMAgeTit, @CMAgeCDta, @CMAgeCHor, @CMAgeCPrg, @CMAgeCUsu, @CMAgeFlg, @CMAgeCliCo, @CMAgeCliDe, @CMAgeCon, @CMAgeTip, @CMAgeProfi, @CMAgeCol01, @CMAgeCol02, @CMAgeCol03, @CMAgeCol04, @CMAgeCol05, @CMAgeCol06, @CMAgeCol07, @CMAgeCol08, @CMAgeCol09, @CMAgeCol10, @CMAgeQReag, @CMEmpCod, @CMFilCod)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT00DU9)
+					,new CursorDef("T00DU10", "UPDATE [CMAge] SET [CMAgeRegUs]=@CMAgeRegUs, [CMAgeDtaHr]=@CMAgeDtaHr, [CMAgeTit]=@CMAgeTit, [CMAgeCDta]=@CMAgeCDta, [CMAgeCHor]=@CMAgeCHor, [CMAgeCPrg]=@CMAgeCPrg, [CMAgeCUsu]=@CMAgeCUsu, [CMAgeFlg]=@CMAgeFlg, [CMAgeCliCo]=@CMAgeCliCo, [CMAgeCliDe]=@CMAgeCliDe, [CMAgeCon]=@CMAgeCon, [CMAgeTip]=@CMAgeTip, [CMAgeProfi]=@CMAgeProfi, [CMAgeCol01]=@CMAgeCol01, [CMAgeCol02]=@CMAgeCol02, [CMAgeCol03]=@CMAgeCol03, [CMAgeCol04]=@CMAgeCol04, [CMAgeCol05]=@CMAgeCol05, [CMAgeCol06]=@CMAgeCol06, [CMAgeCol07]=@CMAgeCol07, [CMAgeCol08]=@CMAgeCol08, [CMAgeCol09]=@CMAgeCol09, [CMAgeCol10]=@CMAgeCol10, [CMAgeQReag]=@CMAgeQReag  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CMAgeUsu] = @CMAgeUsu AND [CMAgeDta] = @CMAgeDta AND [CMAgeHra] = @CMAgeHra", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT00DU10)
+					,new CursorDef("T00DU11", "DELETE FROM [CMAge]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CMAgeUsu] = @CMAgeUsu AND [CMAgeDta] = @CMAgeDta AND [CMAgeHra] = @CMAgeHra", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT00DU11)
+					,new CursorDef("T00DU12", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgPIte] FROM [cmagp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgPIte]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DU12,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00DU13", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgeDtHrA] FROM [cmaga] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DU13,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00DU14", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgxSeqEx] FROM [cmagx] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgxSeqEx]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DU14,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00DU15", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra] FROM [CMAge] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DU15,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 1);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
+					((string[]) buf[7])[0] = rslt.getVarchar(8);
+					((string[]) buf[8])[0] = rslt.getVarchar(9);
+					((string[]) buf[9])[0] = rslt.getVarchar(10);
+					((string[]) buf[10])[0] = rslt.getVarchar(11);
+					((long[]) buf[11])[0] = rslt.getLong(12);
+					((string[]) buf[12])[0] = rslt.getVarchar(13);
+					((short[]) buf[13])[0] = rslt.getShort(14);
+					((short[]) buf[14])[0] = rslt.getShort(15);
+					((string[]) buf[15])[0] = rslt.getVarchar(16);
+					((string[]) buf[16])[0] = rslt.getVarchar(17);
+					((string[]) buf[17])[0] = rslt.getVarchar(18);
+					((string[]) buf[18])[0] = rslt.getVarchar(19);
+					((string[]) buf[19])[0] = rslt.getVarchar(20);
+					((string[]) buf[20])[0] = rslt.getVarchar(21);
+					((string[]) buf[21])[0] = rslt.getVarchar(22);
+					((string[]) buf[22])[0] = rslt.getVarchar(23);
+					((string[]) buf[23])[0] = rslt.getVarchar(24);
+					((string[]) buf[24])[0] = rslt.getVarchar(25);
+					((string[]) buf[25])[0] = rslt.getVarchar(26);
+					((int[]) buf[26])[0] = rslt.getInt(27);
+					((short[]) buf[27])[0] = rslt.getShort(28);
+					((short[]) buf[28])[0] = rslt.getShort(29);
+					return;
+				case 1 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 1);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
+					((string[]) buf[7])[0] = rslt.getVarchar(8);
+					((string[]) buf[8])[0] = rslt.getVarchar(9);
+					((string[]) buf[9])[0] = rslt.getVarchar(10);
+					((string[]) buf[10])[0] = rslt.getVarchar(11);
+					((long[]) buf[11])[0] = rslt.getLong(12);
+					((string[]) buf[12])[0] = rslt.getVarchar(13);
+					((short[]) buf[13])[0] = rslt.getShort(14);
+					((short[]) buf[14])[0] = rslt.getShort(15);
+					((string[]) buf[15])[0] = rslt.getVarchar(16);
+					((string[]) buf[16])[0] = rslt.getVarchar(17);
+					((string[]) buf[17])[0] = rslt.getVarchar(18);
+					((string[]) buf[18])[0] = rslt.getVarchar(19);
+					((string[]) buf[19])[0] = rslt.getVarchar(20);
+					((string[]) buf[20])[0] = rslt.getVarchar(21);
+					((string[]) buf[21])[0] = rslt.getVarchar(22);
+					((string[]) buf[22])[0] = rslt.getVarchar(23);
+					((string[]) buf[23])[0] = rslt.getVarchar(24);
+					((string[]) buf[24])[0] = rslt.getVarchar(25);
+					((string[]) buf[25])[0] = rslt.getVarchar(26);
+					((int[]) buf[26])[0] = rslt.getInt(27);
+					((short[]) buf[27])[0] = rslt.getShort(28);
+					((short[]) buf[28])[0] = rslt.getShort(29);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
+				case 3 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 1);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
+					((string[]) buf[7])[0] = rslt.getVarchar(8);
+					((string[]) buf[8])[0] = rslt.getVarchar(9);
+					((string[]) buf[9])[0] = rslt.getVarchar(10);
+					((string[]) buf[10])[0] = rslt.getVarchar(11);
+					((long[]) buf[11])[0] = rslt.getLong(12);
+					((string[]) buf[12])[0] = rslt.getVarchar(13);
+					((short[]) buf[13])[0] = rslt.getShort(14);
+					((short[]) buf[14])[0] = rslt.getShort(15);
+					((string[]) buf[15])[0] = rslt.getVarchar(16);
+					((string[]) buf[16])[0] = rslt.getVarchar(17);
+					((string[]) buf[17])[0] = rslt.getVarchar(18);
+					((string[]) buf[18])[0] = rslt.getVarchar(19);
+					((string[]) buf[19])[0] = rslt.getVarchar(20);
+					((string[]) buf[20])[0] = rslt.getVarchar(21);
+					((string[]) buf[21])[0] = rslt.getVarchar(22);
+					((string[]) buf[22])[0] = rslt.getVarchar(23);
+					((string[]) buf[23])[0] = rslt.getVarchar(24);
+					((string[]) buf[24])[0] = rslt.getVarchar(25);
+					((string[]) buf[25])[0] = rslt.getVarchar(26);
+					((int[]) buf[26])[0] = rslt.getInt(27);
+					((short[]) buf[27])[0] = rslt.getShort(28);
+					((short[]) buf[28])[0] = rslt.getShort(29);
+					return;
+				case 4 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					return;
+				case 5 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					return;
+				case 6 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					return;
+				case 10 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
+					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					return;
+				case 11 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
+					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+					return;
+				case 12 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
+					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					((int[]) buf[5])[0] = rslt.getInt(6);
+					return;
+				case 13 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 4 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 5 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 6 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 7 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					stmt.SetParameter(5, (DateTime)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					stmt.SetParameter(7, (DateTime)parms[6]);
+					stmt.SetParameter(8, (string)parms[7]);
+					stmt.SetParameter(9, (string)parms[8]);
+					stmt.SetParameter(10, (string)parms[9]);
+					stmt.SetParameter(11, (string)parms[10]);
+					stmt.SetParameter(12, (long)parms[11]);
+					stmt.SetParameter(13, (string)parms[12]);
+					stmt.SetParameter(14, (short)parms[13]);
+					stmt.SetParameter(15, (short)parms[14]);
+					stmt.SetParameter(16, (string)parms[15]);
+					stmt.SetParameter(17, (string)parms[16]);
+					stmt.SetParameter(18, (string)parms[17]);
+					stmt.SetParameter(19, (string)parms[18]);
+					stmt.SetParameter(20, (string)parms[19]);
+					stmt.SetParameter(21, (string)parms[20]);
+					stmt.SetParameter(22, (string)parms[21]);
+					stmt.SetParameter(23, (string)parms[22]);
+					stmt.SetParameter(24, (string)parms[23]);
+					stmt.SetParameter(25, (string)parms[24]);
+					stmt.SetParameter(26, (string)parms[25]);
+					stmt.SetParameter(27, (int)parms[26]);
+					stmt.SetParameter(28, (short)parms[27]);
+					stmt.SetParameter(29, (short)parms[28]);
+					return;
+				case 8 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					stmt.SetParameter(8, (string)parms[7]);
+					stmt.SetParameter(9, (long)parms[8]);
+					stmt.SetParameter(10, (string)parms[9]);
+					stmt.SetParameter(11, (short)parms[10]);
+					stmt.SetParameter(12, (short)parms[11]);
+					stmt.SetParameter(13, (string)parms[12]);
+					stmt.SetParameter(14, (string)parms[13]);
+					stmt.SetParameter(15, (string)parms[14]);
+					stmt.SetParameter(16, (string)parms[15]);
+					stmt.SetParameter(17, (string)parms[16]);
+					stmt.SetParameter(18, (string)parms[17]);
+					stmt.SetParameter(19, (string)parms[18]);
+					stmt.SetParameter(20, (string)parms[19]);
+					stmt.SetParameter(21, (string)parms[20]);
+					stmt.SetParameter(22, (string)parms[21]);
+					stmt.SetParameter(23, (string)parms[22]);
+					stmt.SetParameter(24, (int)parms[23]);
+					stmt.SetParameter(25, (short)parms[24]);
+					stmt.SetParameter(26, (short)parms[25]);
+					stmt.SetParameter(27, (string)parms[26]);
+					stmt.SetParameter(28, (DateTime)parms[27]);
+					stmt.SetParameterDatetime(29, (DateTime)parms[28]);
+					return;
+				case 9 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 10 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 11 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 12 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 13 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+			}
+		}
+	}
+
+}

@@ -1,0 +1,420 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of ttcm05m: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class ttcm05m__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			  new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			, new ForEachCursor(def[4])
+			, new ForEachCursor(def[5])
+			, new ForEachCursor(def[6])
+			, new UpdateCursor(def[7])
+			, new UpdateCursor(def[8])
+			, new UpdateCursor(def[9])
+			, new ForEachCursor(def[10])
+			, new ForEachCursor(def[11])
+			, new ForEachCursor(def[12])
+			, new ForEachCursor(def[13])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmT00E32;
+				prmT00E32 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00E33;
+				prmT00E33 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00E34;
+				prmT00E34 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmT00E35;
+				prmT00E35 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00E36;
+				prmT00E36 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00E37;
+				prmT00E37 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00E38;
+				prmT00E38 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00E39;
+				prmT00E39 = new Object[] {
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeRegUs",SqlDbType.Char,1,0} ,
+				new Object[] {"@CMAgeDtaHr",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CMAgeCliDe",SqlDbType.Char,30,0} ,
+				new Object[] {"@CMAgeCliCo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CMAgeProfi",SqlDbType.VarChar,60,0} ,
+				new Object[] {"@CMAgeTip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeTOD09",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeTOE09",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeSadtP",SqlDbType.VarChar,1,0} ,
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmT00E310;
+				prmT00E310 = new Object[] {
+				new Object[] {"@CMAgeRegUs",SqlDbType.Char,1,0} ,
+				new Object[] {"@CMAgeDtaHr",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@CMAgeCliDe",SqlDbType.Char,30,0} ,
+				new Object[] {"@CMAgeCliCo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@CMAgeProfi",SqlDbType.VarChar,60,0} ,
+				new Object[] {"@CMAgeTip",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeTOD09",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeTOE09",SqlDbType.VarChar,100,0} ,
+				new Object[] {"@CMAgeSadtP",SqlDbType.VarChar,1,0} ,
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00E311;
+				prmT00E311 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00E312;
+				prmT00E312 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00E313;
+				prmT00E313 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00E314;
+				prmT00E314 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmT00E315;
+				prmT00E315 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
+				};
+				def= new CursorDef[] {
+					new CursorDef("T00E32", "SELECT [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgeRegUs], [CMAgeDtaHr], [CMAgeCliDe], [CMAgeCliCo], [CMAgeProfi], [CMAgeTip], [CMAgeTOD09], [CMAgeTOE09], [CMAgeSadtP], [CMEmpCod], [CMFilCod] FROM [cmage] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00E32,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00E33", "SELECT [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgeRegUs], [CMAgeDtaHr], [CMAgeCliDe], [CMAgeCliCo], [CMAgeProfi], [CMAgeTip], [CMAgeTOD09], [CMAgeTOE09], [CMAgeSadtP], [CMEmpCod], [CMFilCod] FROM [cmage] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00E33,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00E34", "SELECT [CMEmpCod] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00E34,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00E35", "SELECT [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgeRegUs], [CMAgeDtaHr], [CMAgeCliDe], [CMAgeCliCo], [CMAgeProfi], [CMAgeTip], [CMAgeTOD09], [CMAgeTOE09], [CMAgeSadtP], [CMEmpCod], [CMFilCod] FROM [cmage] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00E35,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00E36", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra] FROM [cmage] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00E36,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00E37", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra] FROM [cmage] WITH (NOLOCK) WHERE ( [CMEmpCod] > @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] > @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] > @CMAgeUsu or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] > @CMAgeDta or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] > @CMAgeHra) ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00E37,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("T00E38", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra] FROM [cmage] WITH (NOLOCK) WHERE ( [CMEmpCod] < @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] < @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] < @CMAgeUsu or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] < @CMAgeDta or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] < @CMAgeHra) ORDER BY [CMEmpCod] DESC, [CMFilCod] DESC, [CMAgeUsu] DESC, [CMAgeDta] DESC, [CMAgeHra] DESC",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00E38,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("T00E39", "INSERT INTO [CMAge]([CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgeRegUs], [CMAgeDtaHr], [CMAgeCliDe], [CMAgeCliCo], [CMAgeProfi], [CMAgeTip], [CMAgeTOD09], [CMAgeTOE09], [CMAgeSadtP], [CMEmpCod], [CMFilCod]) VALUES(@CMAgeUsu, @CMAgeDta, @CMAgeHra, @CMAgeRegUs, @CMAgeDtaHr, @CMAgeCliDe, @CMAgeCliCo, @CMAgeProfi, @CMAgeTip, @CMAgeTOD09, @CMAgeTOE09, @CMAgeSadtP, @CMEmpCod, @CMFilCod)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT00E39)
+					,new CursorDef("T00E310", "UPDATE [CMAge] SET [CMAgeRegUs]=@CMAgeRegUs, [CMAgeDtaHr]=@CMAgeDtaHr, [CMAgeCliDe]=@CMAgeCliDe, [CMAgeCliCo]=@CMAgeCliCo, [CMAgeProfi]=@CMAgeProfi, [CMAgeTip]=@CMAgeTip, [CMAgeTOD09]=@CMAgeTOD09, [CMAgeTOE09]=@CMAgeTOE09, [CMAgeSadtP]=@CMAgeSadtP  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CMAgeUsu] = @CMAgeUsu AND [CMAgeDta] = @CMAgeDta AND [CMAgeHra] = @CMAgeHra", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT00E310)
+					,new CursorDef("T00E311", "DELETE FROM [CMAge]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CMAgeUsu] = @CMAgeUsu AND [CMAgeDta] = @CMAgeDta AND [CMAgeHra] = @CMAgeHra", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT00E311)
+					,new CursorDef("T00E312", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgPIte] FROM [cmagp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgPIte]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00E312,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00E313", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgeDtHrA] FROM [cmaga] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00E313,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00E314", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgxSeqEx] FROM [cmagx] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgxSeqEx]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00E314,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00E315", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra] FROM [cmage] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00E315,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 1);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((long[]) buf[6])[0] = rslt.getLong(7);
+					((string[]) buf[7])[0] = rslt.getVarchar(8);
+					((short[]) buf[8])[0] = rslt.getShort(9);
+					((string[]) buf[9])[0] = rslt.getVarchar(10);
+					((string[]) buf[10])[0] = rslt.getVarchar(11);
+					((string[]) buf[11])[0] = rslt.getVarchar(12);
+					((short[]) buf[12])[0] = rslt.getShort(13);
+					((short[]) buf[13])[0] = rslt.getShort(14);
+					return;
+				case 1 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 1);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((long[]) buf[6])[0] = rslt.getLong(7);
+					((string[]) buf[7])[0] = rslt.getVarchar(8);
+					((short[]) buf[8])[0] = rslt.getShort(9);
+					((string[]) buf[9])[0] = rslt.getVarchar(10);
+					((string[]) buf[10])[0] = rslt.getVarchar(11);
+					((string[]) buf[11])[0] = rslt.getVarchar(12);
+					((short[]) buf[12])[0] = rslt.getShort(13);
+					((short[]) buf[13])[0] = rslt.getShort(14);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
+				case 3 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 1);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((long[]) buf[6])[0] = rslt.getLong(7);
+					((string[]) buf[7])[0] = rslt.getVarchar(8);
+					((short[]) buf[8])[0] = rslt.getShort(9);
+					((string[]) buf[9])[0] = rslt.getVarchar(10);
+					((string[]) buf[10])[0] = rslt.getVarchar(11);
+					((string[]) buf[11])[0] = rslt.getVarchar(12);
+					((short[]) buf[12])[0] = rslt.getShort(13);
+					((short[]) buf[13])[0] = rslt.getShort(14);
+					return;
+				case 4 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					return;
+				case 5 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					return;
+				case 6 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					return;
+				case 10 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
+					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					return;
+				case 11 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
+					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+					return;
+				case 12 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
+					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					((int[]) buf[5])[0] = rslt.getInt(6);
+					return;
+				case 13 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 4 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 5 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 6 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 7 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					stmt.SetParameter(5, (DateTime)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					stmt.SetParameter(7, (long)parms[6]);
+					stmt.SetParameter(8, (string)parms[7]);
+					stmt.SetParameter(9, (short)parms[8]);
+					stmt.SetParameter(10, (string)parms[9]);
+					stmt.SetParameter(11, (string)parms[10]);
+					stmt.SetParameter(12, (string)parms[11]);
+					stmt.SetParameter(13, (short)parms[12]);
+					stmt.SetParameter(14, (short)parms[13]);
+					return;
+				case 8 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameter(5, (string)parms[4]);
+					stmt.SetParameter(6, (short)parms[5]);
+					stmt.SetParameter(7, (string)parms[6]);
+					stmt.SetParameter(8, (string)parms[7]);
+					stmt.SetParameter(9, (string)parms[8]);
+					stmt.SetParameter(10, (short)parms[9]);
+					stmt.SetParameter(11, (short)parms[10]);
+					stmt.SetParameter(12, (string)parms[11]);
+					stmt.SetParameter(13, (DateTime)parms[12]);
+					stmt.SetParameterDatetime(14, (DateTime)parms[13]);
+					return;
+				case 9 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 10 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 11 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 12 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 13 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+			}
+		}
+	}
+
+}
