@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Characteristics;
 using GeneXus.Programs;
 using System.Resources;
 using com.genexus.uifactory;

@@ -1,0 +1,361 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of ttcm02a: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class ttcm02a__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			  new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			, new ForEachCursor(def[4])
+			, new ForEachCursor(def[5])
+			, new ForEachCursor(def[6])
+			, new ForEachCursor(def[7])
+			, new UpdateCursor(def[8])
+			, new UpdateCursor(def[9])
+			, new ForEachCursor(def[10])
+			, new ForEachCursor(def[11])
+			, new ForEachCursor(def[12])
+			, new UpdateCursor(def[13])
+			, new UpdateCursor(def[14])
+			, new UpdateCursor(def[15])
+			, new ForEachCursor(def[16])
+			, new ForEachCursor(def[17])
+			, new ForEachCursor(def[18])
+			, new ForEachCursor(def[19])
+			, new ForEachCursor(def[20])
+			, new ForEachCursor(def[21])
+			, new ForEachCursor(def[22])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmC0;
+				prmC0 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmC1;
+				prmC1 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmC2;
+				prmC2 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmC3;
+				prmC3 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmC4;
+				prmC4 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmC5;
+				prmC5 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmC6;
+				prmC6 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmC7;
+				prmC7 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmC8;
+				prmC8 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmC9;
+				prmC9 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmC10;
+				prmC10 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmC11;
+				prmC11 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmC12;
+				prmC12 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmC13;
+				prmC13 = new Object[] {
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CMUsuPerCo",SqlDbType.Decimal,6,2} ,
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				};
+				Object[] prmC14;
+				prmC14 = new Object[] {
+				new Object[] {"@CMUsuPerCo",SqlDbType.Decimal,6,2} ,
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmC15;
+				prmC15 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmC16;
+				prmC16 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmC17;
+				prmC17 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmC18;
+				prmC18 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmC19;
+				prmC19 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmC20;
+				prmC20 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmC21;
+				prmC21 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMUsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmC22;
+				prmC22 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("C0", "SELECT [CMUsuNom], [CMUsuPerCo], [CMEmpCod] FROM [CmUsu] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC0,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C1", "SELECT [CMUsuNom], [CMUsuPerCo], [CMEmpCod] FROM [cmusu] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC1,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C2", "SELECT [CMEmpCod] FROM [CmEmp] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C3", "SELECT [CMEmpCod] FROM [CmUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C4", "SELECT [CMEmpCod] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C5", "SELECT [CMEmpCod] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C6", "SELECT TOP 1 [CMEmpCod] FROM [CmUsu] WITH (NOLOCK) WHERE ( [CMEmpCod] > @CMEmpCod) ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC6,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("C7", "SELECT TOP 1 [CMEmpCod] FROM [CmUsu] WITH (NOLOCK) WHERE ( [CMEmpCod] < @CMEmpCod) ORDER BY [CMEmpCod] DESC",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC7,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("C8", "INSERT INTO [CmEmp]([CMEmpCod]) VALUES(@CMEmpCod)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC8)
+					,new CursorDef("C9", "DELETE FROM [CmEmp]  WHERE [CMEmpCod] = @CMEmpCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC9)
+					,new CursorDef("C10", "SELECT [CMEmpCod] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC10,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C11", "SELECT [CMUsuNom], [CMUsuPerCo], [CMEmpCod] FROM [CmUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC11,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C12", "SELECT [CMEmpCod], [CMUsuNom] FROM [CmUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC12,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C13", "INSERT INTO [CmUsu]([CMUsuNom], [CMUsuPerCo], [CMEmpCod]) VALUES(@CMUsuNom, @CMUsuPerCo, @CMEmpCod)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC13)
+					,new CursorDef("C14", "UPDATE [CmUsu] SET [CMUsuPerCo]=@CMUsuPerCo  WHERE [CMEmpCod] = @CMEmpCod AND [CMUsuNom] = @CMUsuNom", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC14)
+					,new CursorDef("C15", "DELETE FROM [CmUsu]  WHERE [CMEmpCod] = @CMEmpCod AND [CMUsuNom] = @CMUsuNom", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC15)
+					,new CursorDef("C16", "SELECT [CMEmpCod], [CMUsuNom], [CMUsCCod] FROM [cmusc] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC16,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C17", "SELECT [CMEmpCod], [CMUsuNom], [CMUSPPrg], [CMUSPTST] FROM [cmusp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom], [CMUSPPrg], [CMUSPTST]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC17,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C18", "SELECT [CMEmpCod], [CMUsuNom], [CMUBHAMe] FROM [cmubh] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom], [CMUBHAMe]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC18,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C19", "SELECT [CMEmpCod], [CMUsuNom], [CMCVGGrpCo] FROM [cmcvg] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMUsuNom ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC19,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C20", "SELECT [CMEmpCod], [CMUsuNom], [CMUsMAMe] FROM [cmusm] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom], [CMUsMAMe]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC20,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C21", "SELECT [CMEmpCod], [CMUsuNom], [CMUsHDta] FROM [cmush] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom], [CMUsHDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC21,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C22", "SELECT [CMEmpCod], [CMUsuNom] FROM [CmUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmC22,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((decimal[]) buf[1])[0] = rslt.getDecimal(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					return;
+				case 1 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((decimal[]) buf[1])[0] = rslt.getDecimal(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					return;
+				case 2 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
+				case 3 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
+				case 4 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
+				case 5 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
+				case 6 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
+				case 7 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
+				case 10 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
+				case 11 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((decimal[]) buf[1])[0] = rslt.getDecimal(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					return;
+				case 12 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					return;
+				case 16 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 10);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					return;
+				case 17 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 10);
+					((string[]) buf[2])[0] = rslt.getString(3, 11);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					return;
+				case 18 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((int[]) buf[2])[0] = rslt.getInt(3);
+					return;
+				case 19 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 10);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					return;
+				case 20 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((int[]) buf[2])[0] = rslt.getInt(3);
+					return;
+				case 21 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 100);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					return;
+				case 22 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 4 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 5 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 6 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 7 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 8 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 9 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 10 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 11 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 12 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 13 :
+					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(2, (decimal)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					return;
+				case 14 :
+					stmt.SetParameter(1, (decimal)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					return;
+				case 15 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 16 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 17 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 18 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 19 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 20 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 21 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (string)parms[1]);
+					return;
+				case 22 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+			}
+		}
+	}
+
+}
