@@ -6,26 +6,17 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Reports;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using System.Drawing.Printing;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.xml;
-using com.genexus.util;
-using com.genexus.http;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
-using com.genexus.webpanels;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public class gx03w0w : com.genexus.ui.GXWorkpanel

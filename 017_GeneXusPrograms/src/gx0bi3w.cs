@@ -9,9 +9,9 @@ namespace GeneXus.Programs {
    using GeneXus.Windows;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Search;
    using com.genexus;
    using com.genexus.ui;
+   using com.genexus.uifactory;
    /// <summary>
    /// A modal selection list over appointments for a fixed company, branch and user. The four
    /// filter fields narrow the grid, and confirming a row returns its date and start time through

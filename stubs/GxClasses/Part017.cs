@@ -467,3 +467,15 @@ namespace java.math
 		public override decimal Value => v;
 	}
 }
+
+namespace com.genexus.uifactory
+{
+	/// <summary>Font styles as UIFactory.getFont takes them (getValue(), combined with |): regular 0, bold 1, italic 2.</summary>
+	public sealed partial class StyleFont
+	{
+		readonly int value;
+		StyleFont(int value) { this.value = value; }
+		public static readonly StyleFont REGULAR = new StyleFont(0), BOLD = new StyleFont(1), ITALIC = new StyleFont(2);
+		public int getValue() => value;
+	}
+}
