@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>017, common transactions and prompts: an operation nature (ttcm10a, table CMNOp) as wcm02o opens it.</summary>
+	public class Part017Tests
+	{
+		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+
+		static void Type(object trn, string control, object value)
+		{
+			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			switch (value)
+			{
+				case string s: c.setValue(s); break;
+				case short n: c.setValue(n); break;
+				case long l: c.setValue(l); break;
+			}
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+		}
+
+		static IGxContext Context()
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return context;
+		}
+
+		/// <summary>Each mode as wcm02o passes it: a nature of four digits is inserted, a code of three digits refused,
+		/// the description changed, and the nature deleted.</summary>
+		[Fact]
+		public void OperationNatureIsInsertedRefusedChangedAndDeleted()
+		{
+			Db.Run("DELETE FROM CMNOp WHERE CMNOpCod IN (1701, 999)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<string, short, object> open = (mode, code) =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm10a", new object[] { context, -1, null });
+					object[] args = { (short)1, (short)1, "EMPRESA", code, mode, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT TRIM(CMNOpDes) FROM CMNOp WHERE CMNOpCod = 1701"));
+				object trn = open("INS", 0);
+				Type(trn, "edtCMNOpCod", (short)999);
+				Type(trn, "edtCMNOpDes", "VENDA DE MERCADORIA");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("4 Digitos"));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMNOp WHERE CMNOpCod = 999")));
+				Type(trn, "edtCMNOpCod", (short)1701);
+				Type(trn, "edtCMNOpDes", "VENDA DE MERCADORIA");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("VENDA DE MERCADORIA", row());
+				trn = open("UPD", 1701);
+				Type(trn, "edtCMNOpDes", "VENDA A PRAZO");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("VENDA A PRAZO", row());
+				com.genexus.GXutil.ConfirmSink = t => true;
+				trn = open("DLT", 1701);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("", row());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; Db.Run("DELETE FROM CMNOp WHERE CMNOpCod IN (1701, 999)"); }
+		}
+	}
+}
