@@ -2,7 +2,6 @@ using System;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 
 namespace GeneXus.Programs

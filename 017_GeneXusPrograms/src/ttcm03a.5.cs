@@ -2,7 +2,6 @@ using System;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Utils;
-using GeneXus.DataAccess;
 namespace GeneXus.Programs
 {
 	public partial class ttcm03a : GXTransaction

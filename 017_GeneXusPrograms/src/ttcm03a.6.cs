@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
-using com.genexus.reports;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;

@@ -1,14 +1,10 @@
-using GeneXus.Cryptography;
-using GeneXus.ReportSigning;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using System.Security.Principal;
-using com.genexus.db.driver;
 namespace GeneXus.Programs {
    public partial class ttcm03a : com.genexus.ui.GXTransaction
    {
