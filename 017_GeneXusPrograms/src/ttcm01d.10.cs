@@ -5,8 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs

@@ -6,7 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class ttcm01d : com.genexus.ui.GXTransaction

@@ -3,100 +3,11 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
-	public class ttcm01d : com.genexus.ui.GXTransaction
+	public partial class ttcm01d : com.genexus.ui.GXTransaction
 	{
 		#region Declarations
 
-		protected short IsConfirmed;
-		protected string PreviousTooltip, PreviousBitmap;
-		protected GeneXus.Application.IGxContext context;
-		protected bool IsMain;
 
-		protected com.genexus.ui.GUIObjectString edtavPgmname;
-		protected GeneXus.Windows.GUIObjectDatetime edtavToday;
-		protected com.genexus.uifactory.IGXButton bttBtn_enter1;
-		protected com.genexus.ui.GUIObjectShort edtCMEmpCod;
-		protected com.genexus.ui.GUIObjectString edtCMEmpRazSo;
-		protected com.genexus.ui.GUIObjectString edtCMEmpNomFa;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpUsa_C;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpFazFe;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCxFec;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCR1TC;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCR2TC;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpTS;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpBOF;
-		protected com.genexus.ui.GUIObjectShort edtCMEmpMoeCo;
-		protected com.genexus.ui.GUIObjectString edtCMEmpMoeDe;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpInfLi;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCliOb;
-		protected com.genexus.ui.GUIObjectShort edtCMEmpQtdDi;
-		protected com.genexus.ui.GUIObjectShort cmbCMEmpDec;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpDspSe;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpFecCn;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpUsaSe;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpSenCa;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpLctVn;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCMEmpCRSen;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCMEmpCRAle;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCMEmpCRDsc;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCMEmpCRPrc;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpBaiPa;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCRArr;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCRPer;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpPrzMe;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCRPar;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCRUsa;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCRCom;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCRVen;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpUsaPe;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpDscVd;
-		protected GeneXus.Windows.GUIObjectDatetime edtCMEmpCFDta;
-		protected com.genexus.ui.GUIObjectInt edtCMEmpCFPrx;
-		protected com.genexus.ui.GUIObjectShort edtCMEmpCF1VD;
-		protected com.genexus.ui.GUIObjectShort edtCMEmpCF2VD;
-		protected com.genexus.ui.GUIObjectShort edtCMEmpCFVDD;
-		protected com.genexus.ui.GUIObjectShort edtCMEmpCFVDS;
-		protected GeneXus.Windows.GUIObjectDatetime edtCMEmpCCDta;
-		protected com.genexus.ui.GUIObjectLong edtCMEmpCEPrx;
-		protected com.genexus.ui.GUIObjectShort edtCMEmpCR1Pr;
-		protected com.genexus.ui.GUIObjectLong edtCMEmpCE_Pr;
-		protected com.genexus.ui.GUIObjectShort edtCMEmpCP1Pr;
-		protected GeneXus.Windows.GUIObjectDatetime edtCMEmpDSDta;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCntAu;
-		protected com.genexus.ui.GUIObjectLong edtCMEmpCRPrx;
-		protected com.genexus.ui.GUIObjectShort edtCMEmpGruIm;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCECad;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCEUsa;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCECus;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCodBa;
-		protected com.genexus.ui.GUIObjectInt edtCMEmpCodEa;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpGerCo;
-		protected com.genexus.ui.GUIObjectLong edtCMEmpEanQd;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpAltPr;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpAcuMo;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpConQt;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCusUt;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpAbrTe;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpGrd;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCEAtu;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCMEmpPerPa;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpRef;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCEVct;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpPrxTe;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpPAg;
-		protected com.genexus.ui.GUIObjectString edtCMEmpDes1T;
-		protected com.genexus.ui.GUIObjectString edtCMEmpDes2T;
-		protected com.genexus.ui.GUIObjectString edtCMEmpDes3T;
-		protected com.genexus.ui.GUIObjectString edtCMEmpDes4T;
-		protected com.genexus.ui.GUIObjectShort cmbCMEmpModEt;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCPPre;
-		protected com.genexus.ui.GUIObjectString cmbCmEmpAtuTa;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpSenSu;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCPLct;
-		protected com.genexus.ui.GUIObjectString cmbCMEmpCPUsa;
-		protected com.genexus.ui.GUIObjectString edtCMEmpPth1M;
-		protected com.genexus.ui.GUIObjectString edtCMEmpPth2M;
-		protected GeneXus.Data.NTier.IDataStoreProvider pr_default;
 
 		#endregion
 		/// <summary>

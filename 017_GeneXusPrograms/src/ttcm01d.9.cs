@@ -4,8 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Reports;
-using GeneXus.Db;
 using GeneXus.Utils;
 using System.Xml.Serialization;
 using System.Security.Principal;
