@@ -1,11 +1,9 @@
-using GeneXus.Cursors;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
