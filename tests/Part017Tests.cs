@@ -72,5 +72,29 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; Db.Run("DELETE FROM CMNOp WHERE CMNOpCod IN (1701, 999)"); }
 		}
+
+		/// <summary>The carriers prompt (gx03w0w), as ttcr01q opens it, lists the carriers in code order from the
+		/// code typed on.</summary>
+		[Fact]
+		public void CarrierPromptListsCarriersInCodeOrder()
+		{
+			Db.Run("DELETE FROM CMTra WHERE CMTraCod IN (1701, 1702)");
+			Db.Run("INSERT INTO CMTra (CMTraCod, CMTraRazSo) VALUES (1702, 'TRANSPORTES BETA'), (1701, 'TRANSPORTES ALFA')");
+			try
+			{
+				IGxContext context = Context();
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.gx03w0w", new object[] { context, -1, null });
+				object[] args = { (short)0 };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGrid1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subgx03w0w__grid1)e.nextElement();
+					if (row.getCMTraCod() >= 1701 && row.getCMTraCod() <= 1702) rows.Add(row.getCMTraCod() + " " + row.getCMTraRazSo().Trim());
+				}
+				Assert.Equal(new[] { "1701 TRANSPORTES ALFA", "1702 TRANSPORTES BETA" }, rows);
+			}
+			finally { Db.Run("DELETE FROM CMTra WHERE CMTraCod IN (1701, 1702)"); }
+		}
 	}
 }

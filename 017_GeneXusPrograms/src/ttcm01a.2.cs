@@ -1,14 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Webpanels;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;

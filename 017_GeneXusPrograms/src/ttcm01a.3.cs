@@ -1,6 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Http.Server;
-using org.owasp.esapi;
 using GeneXus.Data;
 namespace GeneXus.Programs
 {

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Core.genexus.common;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;

@@ -6,14 +6,11 @@ using System.Web.Caching;
 using System.Xml.Serialization;
 using System.Data.Common;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.ADO;
-using GeneXus.Search;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 
 namespace GeneXus.Programs {
    public partial class ttcm01a : com.genexus.ui.GXTransaction

@@ -5,7 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Security;
+using com.genexus.ui;
 namespace GeneXus.Programs
 {
 	public partial class ttcm01a : GXTransaction

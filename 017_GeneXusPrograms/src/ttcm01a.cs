@@ -1,4 +1,3 @@
-using GeneXus.HttpHandlerFactory;
 using System;
 using System.Xml.Serialization;
 using com.genexus;

@@ -1,17 +1,12 @@
 using Microsoft.Win32;
 #pragma warning disable 105
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Images;
 using GeneXus.Metadata;
 using GeneXus.Programs;
-using GeneXus.Services;
 using GeneXus.Utils;
 using System.Security.Claims;
 using GeneXus.Http;
-using GeneXus.Storage;
 using System.Data.SqlClient;
 namespace GeneXus.Programs {
 public partial class ttcm03c : com.genexus.ui.GXTransaction

@@ -1,10 +1,5 @@
 using System;
 using com.genexus.ui;
-using com.genexus.db;
-using com.genexus.intelliobjects;
-using com.genexus.search;
-using com.genexus.xml;
-using com.genexus.util;
 using com.genexus;
 using System.Data.SqlClient;
 

@@ -5,19 +5,14 @@ using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using System.Data.SqlTypes;
 using GeneXus.XML;
-using GeneXus.Search;
-using com.genexus.flc.ui;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Programs;
 using System.Security.Principal;
-using GeneXus.XMLSchema;
-using GeneXus.Resources;
 using GeneXus.Data.ADO;
 namespace GeneXus.Programs {
    public partial class ttcm03c : GXTransaction

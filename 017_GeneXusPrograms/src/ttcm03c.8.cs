@@ -1,14 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Definitions;
-using GeneXus.Mode;
 using System.Xml.Serialization;
 using GeneXus.XML;
 using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using com.genexus;

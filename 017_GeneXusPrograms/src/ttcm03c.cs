@@ -2,12 +2,10 @@ namespace GeneXus.Programs {
    using System;
    using System.Resources;
    using GeneXus.Data;
-   using GeneXus.Controls;
    using GeneXus.Data.NTier;
    using GeneXus.Utils;
    using Microsoft.Win32;
    using GeneXus.Application;
-   using GeneXus.Messages;
    using GeneXus.Http;
    using GeneXus.Procedure;
    using GeneXus.Windows;

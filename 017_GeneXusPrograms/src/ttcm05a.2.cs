@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Configuration;
-using GeneXus.Resources;
 using GeneXus.Programs;
 using System.Xml.Serialization;
 using System.Data.SqlClient;

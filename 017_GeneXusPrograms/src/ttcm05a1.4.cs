@@ -1,23 +1,15 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.WebControls;
-using GeneXus.Web.PocketClients;
 using GeneXus.Http;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using GeneXus.Webpanels;
+using com.genexus.ui;
+using com.genexus;
 
 namespace GeneXus.Programs {
    public partial class ttcm05a1 : GXTransaction

@@ -3,15 +3,12 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using GeneXus.Procedure;
-using GeneXus.XProcedure;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using com.genexus;
-using com.genexus.webpanels;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

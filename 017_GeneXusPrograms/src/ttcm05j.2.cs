@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using com.genexus;
-using com.genexus.data;
 using com.genexus.ui;
 using GeneXus.Programs;
 using GeneXus.Utils;

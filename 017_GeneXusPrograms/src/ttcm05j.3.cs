@@ -5,9 +5,6 @@ using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
-using com.genexus.webpanels;
-using com.genexus.xml;
 namespace GeneXus.Programs {
    public partial class ttcm05j : GXTransaction
    {

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;

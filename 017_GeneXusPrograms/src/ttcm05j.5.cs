@@ -1,15 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Http;
 using GeneXus.Data.ADO;
-using GeneXus.Search;
 namespace GeneXus.Programs {
 	public partial class ttcm05j : com.genexus.ui.GXTransaction {
 		/// <summary>

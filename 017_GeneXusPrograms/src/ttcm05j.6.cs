@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
 	/// A-fields hold the values being edited, Z-fields the values as last read, and O/X-fields the
 	/// prescription values that a change is compared against before it is logged.
 	/// </summary>
-	public class ttcm05j : GXTransaction
+	public partial class ttcm05j : GXTransaction
 	{
 		/// <summary>
 		/// This clears both arrays before calling wmodelo4. The call fills them with the events and

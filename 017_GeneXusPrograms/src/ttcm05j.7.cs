@@ -1,14 +1,10 @@
 using System;
-using GeneXus.Buffers;
 using GeneXus.Utils;
 using GeneXus;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 using com.genexus;

@@ -1,20 +1,8 @@
 using System;
-using com.genexus.reorg;
-using com.genexus.gxutil;
-using com.genexus.cryptography;
-using com.genexus.search;
-using com.genexus.ms;
 using com.genexus;
-using com.genexus.xml;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier;
-using com.genexus.security;
-using com.genexus.internet;
-using com.genexus.webpanels;
-using com.genexus.data.datastore;
-using com.genexus.management;
 using com.genexus.ui;
-using com.genexus.ui.winui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
 public partial class ttcm05j : com.genexus.ui.GXTransaction

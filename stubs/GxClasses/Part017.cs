@@ -109,6 +109,8 @@ namespace com.genexus
 	{
 		readonly ClientPreferences preferences = new ClientPreferences();
 		public ClientPreferences getClientPreferences() => preferences;
+		/// <summary>The program's message of that id with its arguments in place, as the context gives it.</summary>
+		public string GetMessage(string id, object[] args) => new GeneXus.Application.Messages().getMessage(id, args);
 	}
 
 	/// <summary>The keys of the program's windows: F4 opens the prompt of the field the cursor is on.</summary>
@@ -477,5 +479,23 @@ namespace com.genexus.uifactory
 		StyleFont(int value) { this.value = value; }
 		public static readonly StyleFont REGULAR = new StyleFont(0), BOLD = new StyleFont(1), ITALIC = new StyleFont(2);
 		public int getValue() => value;
+	}
+}
+
+namespace com.genexus.ui
+{
+	public abstract partial class GUIObject
+	{
+		/// <summary>Whether the control's clicks raise its events (a button the transaction turns off while it works).</summary>
+		public void setFiresEvents(bool on) => ((object)component as com.genexus.uifactory.IGXButton)?.setFiresEvents(on);
+	}
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXSubfileColumn
+	{
+		/// <summary>An item of the column's context menu that sends the action to the panel's contextItemDispatch.</summary>
+		public void addContextAction(object listener, string action, string caption) => Obj.addContextAction(listener, action, caption);
 	}
 }
