@@ -109,6 +109,8 @@ namespace com.genexus
 	{
 		readonly ClientPreferences preferences = new ClientPreferences();
 		public ClientPreferences getClientPreferences() => preferences;
+		/// <summary>The program's message of that id with its arguments in place, as the context gives it.</summary>
+		public string GetMessage(string id, object[] args) => new GeneXus.Application.Messages().getMessage(id, args);
 	}
 
 	/// <summary>The keys of the program's windows: F4 opens the prompt of the field the cursor is on.</summary>
@@ -433,5 +435,67 @@ namespace com.genexus.ui
 			AnyError = 0;
 			return ok;
 		}
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	/// <summary>Horizontal text alignments as GXEdit.setAlignment takes them (the values of TextAlignment).</summary>
+	public static partial class GXHorizontalAlignment
+	{
+		public const int LEFT = 0, RIGHT = 1, CENTER = 2;
+	}
+}
+
+namespace GeneXus.Utils
+{
+	/// <summary>Regular expressions of the generated code (an attribute's pattern check).</summary>
+	public static partial class GxRegex
+	{
+		/// <summary>True when the pattern matches the text; an empty text is matched as "".</summary>
+		public static bool IsMatch(string text, string pattern) => System.Text.RegularExpressions.Regex.IsMatch(text ?? "", pattern);
+	}
+}
+
+namespace java.math
+{
+	/// <summary>A decimal number boxed as the generated code builds combo item values.</summary>
+	public partial class BigDecimal : java.lang.Number
+	{
+		readonly decimal v;
+		public BigDecimal(int v) { this.v = v; }
+		public BigDecimal(decimal v) { this.v = v; }
+		public BigDecimal(double v) { this.v = (decimal)v; }
+		public override decimal Value => v;
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	/// <summary>Font styles as UIFactory.getFont takes them (getValue(), combined with |): regular 0, bold 1, italic 2.</summary>
+	public sealed partial class StyleFont
+	{
+		readonly int value;
+		StyleFont(int value) { this.value = value; }
+		public static readonly StyleFont REGULAR = new StyleFont(0), BOLD = new StyleFont(1), ITALIC = new StyleFont(2);
+		public int getValue() => value;
+	}
+}
+
+namespace com.genexus.ui
+{
+	public abstract partial class GUIObject
+	{
+		/// <summary>Whether the control's clicks raise its events (a button the transaction turns off while it works).</summary>
+		public void setFiresEvents(bool on) => ((object)component as com.genexus.uifactory.IGXButton)?.setFiresEvents(on);
+	}
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXSubfileColumn
+	{
+		/// <summary>An item of the column's context menu that sends the action to the panel's contextItemDispatch.</summary>
+		public void addContextAction(object listener, string action, string caption) => Obj.addContextAction(listener, action, caption);
 	}
 }
