@@ -7,18 +7,13 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
 using GeneXus.Windows;
-using GeneXusWrapper;
 
 namespace GeneXus.Programs {
 	/// <summary>
