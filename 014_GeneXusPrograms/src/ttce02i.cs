@@ -1,14 +1,10 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System;
 using GeneXus.Programs;
-using com.genexus.util;
 namespace GeneXus.Programs{
 	/// <summary>
 	/// Form for maintaining an existing product row keyed by company code and product code. Inserts

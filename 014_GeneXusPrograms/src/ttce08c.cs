@@ -1,13 +1,10 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Data.NTier;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.webpanels;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
    /// <summary>
