@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>014, stock transactions, run as their callers load them (ClassLoader, assembly fldcetrn) against MariaDB.</summary>
+	public class Part014Tests
+	{
+		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+
+		static void Type(object trn, string control, object value)
+		{
+			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			switch (value)
+			{
+				case string s: c.setValue(s); break;
+				case decimal d: c.setValue(d); break;
+				case long l: c.setValue(l); break;
+				case short h: c.setValue(h); break;
+				case DateTime t: c.setValue(t); break;
+			}
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+		}
+
+		/// <summary>Focus leaves the control: its validation runs (a key field loads its row).</summary>
+		static void Leave(object trn, string control) => ((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, control));
+
+		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, button));
+
+		static IGxContext Context()
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return context;
+		}
+
+		/// <summary>The product's observation lines (ttce02a5, table CEProO) as pce03g opens them: a line is added, changed
+		/// and deleted; for a product that does not exist no line is saved.</summary>
+		[Fact]
+		public void ProductObservationLineIsInsertedChangedDeletedAndRefusedForAMissingProduct()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEProO WHERE CEProOCod IN (91401, 91402)");
+				Db.Run("DELETE FROM CEPro WHERE CEProCod = 91401");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (1, 91401, 'OLEO DIESEL S10')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<long, object> open = product =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02a5", new object[] { context, -1, null });
+					object[] args = { (short)1, (short)1, product, "EMPRESA", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				Func<long, string> obs = product => Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CEProOLin, ':', TRIM(CEProOObs)) ORDER BY CEProOLin) FROM CEProO WHERE CMEmpCod = 1 AND CEProOCod = ?", product));
+				object trn = open(91401L);
+				Type(trn, "edtCEProOLin", (short)1);
+				Type(trn, "edtCEProOObs", "MANTER LONGE DO CALOR");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("1:MANTER LONGE DO CALOR", obs(91401L));
+				trn = open(91401L);
+				Type(trn, "edtCEProOLin", (short)1);
+				Leave(trn, "edtCEProOLin");
+				Type(trn, "edtCEProOObs", "INFLAMAVEL");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("1:INFLAMAVEL", obs(91401L));
+				com.genexus.GXutil.ConfirmSink = t => true;
+				trn = open(91401L);
+				Type(trn, "edtCEProOLin", (short)1);
+				Leave(trn, "edtCEProOLin");
+				Press(trn, "bttBtn_delete");
+				Assert.Equal("", obs(91401L));
+				trn = open(91402L);
+				Type(trn, "edtCEProOLin", (short)1);
+				Type(trn, "edtCEProOObs", "SEM PRODUTO");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("", obs(91402L));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+	}
+}
