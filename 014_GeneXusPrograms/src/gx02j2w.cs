@@ -5,12 +5,10 @@ namespace GeneXus.Programs {
    using com.genexus;
    using com.genexus.ui;
    using com.genexus.uifactory;
-   using com.genexus.reports;
    using GeneXus.Application;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Windows;
-   using com.genexus.help;
    using GeneXus.Procedure;
    using GeneXus.Metadata;
    using GeneXus.Utils;

@@ -17,3 +17,12 @@ namespace com.genexus.ui
 		public void setAlignment(int alignment) { if (this is GXEdit e) e.setAlignment(alignment); }
 	}
 }
+
+namespace com.genexus.ui
+{
+	/// <summary>Text alignments by the names the prompt gx0142w gives them, as GXEdit.setAlignment takes them.</summary>
+	public static class GXAlignment
+	{
+		public const int Left = com.genexus.uifactory.AlignmentConstants.LEFT, Right = com.genexus.uifactory.AlignmentConstants.RIGHT, Center = com.genexus.uifactory.AlignmentConstants.CENTER;
+	}
+}
