@@ -631,6 +631,8 @@ namespace com.genexus.ui
 
 		internal void ApplyColumnState(int i)
 		{
+			// A grid whose window is gone (disposed, as after a run without windows) keeps the state only.
+			if (i >= View.Columns.Count) return;
 			var col = View.Columns[i];
 			col.ReadOnly = !ColumnEnabled[i];
 			col.Width = Math.Max(col.MinimumWidth, ColumnWidth[i]);
@@ -704,6 +706,7 @@ namespace com.genexus.ui
 		void Fill(int select)
 		{
 			var v = View;
+			if (v.Columns.Count < Columns.Length) return;   // the window is gone: the rows stay, nothing to show
 			filling = true;
 			try
 			{
