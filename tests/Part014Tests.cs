@@ -29,6 +29,8 @@ namespace Belnovo.Tests
 		/// <summary>Focus leaves the control: its validation runs (a key field loads its row).</summary>
 		static void Leave(object trn, string control) => ((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, control));
 
+		static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method).Invoke(o, args);
+
 		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, button));
 
 		static IGxContext Context()
@@ -88,6 +90,46 @@ namespace Belnovo.Tests
 				Assert.Equal("", obs(91402L));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		/// <summary>The lots of a product at a branch (ttce02d, header CEProF, lines CEPrL on the transaction's line grid):
+		/// the lots are loaded as lines with their total; a line changed in the grid is saved and the total follows.</summary>
+		[Fact]
+		public void ProductLotsAreLoadedAsGridLinesAndAChangedLineIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEPrL WHERE CEProCod = 91403");
+				Db.Run("DELETE FROM CEProF WHERE CEProCod = 91403");
+				Db.Run("DELETE FROM CEPro WHERE CEProCod = 91403");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1 AND CMFilCod = 14");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1, 14)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (1, 91403, 'GASOLINA ADITIVADA')");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (1, 91403, 14, 12)");
+			Db.Run("INSERT INTO CEPrL (CMEmpCod, CEProCod, CEProFilCo, CEPrLLot, CEPrLQtd) VALUES (1, 91403, 14, 'L1', 5), (1, 91403, 14, 'L2', 7)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02d", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)14, "EMPRESA", 91403L, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal(12, Convert.ToInt32(Field(trn, "A791CEProFTotL")));
+				object line = grid.getElementAt(1);
+				Assert.Equal("L2", ((string)Call(line, "getCEPrLLot")).Trim());
+				Call(line, "setCEPrLQtd", 9);
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(9, Convert.ToInt32(Db.Scalar("SELECT CEPrLQtd FROM CEPrL WHERE CEProCod = 91403 AND CEPrLLot = 'L2'")));
+				Assert.Equal(5, Convert.ToInt32(Db.Scalar("SELECT CEPrLQtd FROM CEPrL WHERE CEProCod = 91403 AND CEPrLLot = 'L1'")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 	}
 }
