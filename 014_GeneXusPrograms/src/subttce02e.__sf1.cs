@@ -1,18 +1,13 @@
 using System;
 using System.Resources;
 using com.genexus;
-using com.genexus.xml;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Messages;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;
-using com.genexus.util;
-using com.genexus.ws;
 using GeneXus.Http;
 using GeneXus.Application;
-using GeneXus.Sd;
 using GeneXus.Metadata;
 namespace GeneXus.Programs
 {

@@ -26,3 +26,13 @@ namespace com.genexus.ui
 		public const int Left = com.genexus.uifactory.AlignmentConstants.LEFT, Right = com.genexus.uifactory.AlignmentConstants.RIGHT, Center = com.genexus.uifactory.AlignmentConstants.CENTER;
 	}
 }
+
+namespace com.genexus.ui
+{
+	public partial class GXSubfileColumn
+	{
+		/// <summary>A context action on a grid column as ttce21b adds it (listener, action, caption): as the column's
+		/// two-argument form.</summary>
+		public void addContextAction(object listener, string action, string caption) => addContextAction(caption, action);
+	}
+}
