@@ -131,5 +131,27 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>The product prompt gx00k1w (as ttce14a calls it) lists the products of the company it is given, by code.</summary>
+		[Fact]
+		public void ProductPromptListsTheCompanysProducts()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CEPro WHERE CMEmpCod IN (914, 915)");
+			cleanup();
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProFab) VALUES (914, 20, 'FABRICANTE B'), (914, 10, 'FABRICANTE A'), (915, 30, 'OUTRA EMPRESA')");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Context();
+				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.gx00k1w", new object[] { context, -1, null });
+				object[] args = { (short)914, 0L };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)Field(prompt, "subGrid1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal(10L, Call(grid.getElementAt(0), "getCEProCod"));
+				Assert.Equal("FABRICANTE B", ((string)Call(grid.getElementAt(1), "getCEProFab")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
