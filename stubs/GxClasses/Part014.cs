@@ -1,9 +1,28 @@
-// Stand-in for the GeneXus runtime, part 014 (fldcetrn): the cursor mask its prompt gx0b33w names.
+// Stand-in for the GeneXus runtime, part 014 (fldcetrn): the cursor mask its prompt gx0b33w names, and the text alignment
+// its transaction screens set on a control's component (ttce14d: getGXComponent().setAlignment).
 namespace GeneXus.Data.NTier
 {
 	public static partial class GxErrorMask
 	{
 		/// <summary>Read without lock; the provider runs every cursor alike.</summary>
 		public const int GX_NOLOCK = 131072;
+	}
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXComponent
+	{
+		/// <summary>The text alignment of the component (AlignmentConstants): an edit aligns its text, other controls keep theirs.</summary>
+		public void setAlignment(int alignment) { if (this is GXEdit e) e.setAlignment(alignment); }
+	}
+}
+
+namespace com.genexus.ui
+{
+	/// <summary>Text alignments by the names the prompt gx0142w gives them, as GXEdit.setAlignment takes them.</summary>
+	public static class GXAlignment
+	{
+		public const int Left = com.genexus.uifactory.AlignmentConstants.LEFT, Right = com.genexus.uifactory.AlignmentConstants.RIGHT, Center = com.genexus.uifactory.AlignmentConstants.CENTER;
 	}
 }

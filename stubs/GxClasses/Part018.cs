@@ -631,6 +631,8 @@ namespace com.genexus.ui
 
 		internal void ApplyColumnState(int i)
 		{
+			// A grid whose window is gone (disposed, as after a run without windows) keeps the state only.
+			if (i >= View.Columns.Count) return;
 			var col = View.Columns[i];
 			col.ReadOnly = !ColumnEnabled[i];
 			col.Width = Math.Max(col.MinimumWidth, ColumnWidth[i]);
@@ -705,7 +707,7 @@ namespace com.genexus.ui
 		{
 			var v = View;
 			// A closed panel's grid has no window left to show its lines in (its lines stay in rows).
-			if (v.IsDisposed) return;
+			if (v.IsDisposed || v.Columns.Count < Columns.Length) return;
 			filling = true;
 			try
 			{

@@ -25,10 +25,4 @@ namespace com.genexus.uifactory
 namespace com.genexus.ui
 {
 	public abstract partial class GXWorkpanel : com.genexus.uifactory.IContextMenuListener { }
-
-	public partial class GXSubfileColumn
-	{
-		/// <summary>A context action on a grid column: an item of its cells' context menu (ttcr02e).</summary>
-		public void addContextAction(object listener, string action, string caption) => Obj.addContextAction(listener, action, caption);
-	}
 }
