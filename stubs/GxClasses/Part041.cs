@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037).
+// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper); the namespaces GeneXus.Search and GeneXus.Reports that generated files name in their usings.
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -34,4 +34,33 @@ namespace com.genexus.uifactory
 		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string caption, int x, int y, int w, int h, int style, string text, string tooltip, System.Drawing.Font font)
 			=> getGXButton(panel, caption, x, y, w, h, font);
 	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	public partial interface IFieldSetter
+	{
+		void setDate(int ordinal, DateTime value);
+		void setDateTime(int ordinal, DateTime value);
+	}
+
+	partial class FieldSetter
+	{
+		/// <summary>A date (the empty date binds as the empty date, like SetParameter).</summary>
+		public void setDate(int ordinal, DateTime value) => SetParameter(ordinal, value);
+		/// <summary>A date and time.</summary>
+		public void setDateTime(int ordinal, DateTime value) => SetParameter(ordinal, value);
+	}
+}
+
+// Generated procedures name these namespaces in their usings (search and report output of the runtime) without
+// using a type of them here; each holds one internal type so that the namespace exists.
+namespace GeneXus.Search
+{
+	internal static class SearchNamespace { }
+}
+
+namespace GeneXus.Reports
+{
+	internal static class ReportsNamespace { }
 }
