@@ -95,7 +95,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV11pPDPDiItem",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@lV5cPDPDNNro",SqlDbType.Char,6,0} ,
 				new Object[] {"@AV6cPDPDNQtd",SqlDbType.Int,6,0} ,
-				new Object[] {"@AV7cPDPDNVlrUnt",SqlDbType.Decimal,12,4}
+				new Object[] {"@AV7cPDPDNVlrUnt",SqlDbType.Decimal,18,4}
 				} ;
 				def= new CursorDef[] {
 					new CursorDef("W018I2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW018I2, 12,0,true,false )
