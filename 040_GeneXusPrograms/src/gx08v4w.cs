@@ -10,7 +10,6 @@ using System.Web.UI;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Messages;
 using GeneXus.Resources;
 using com.genexus.diagnostics;
 using com.genexus.util;

@@ -18,7 +18,6 @@ namespace com.genexus.uifactory
 // messages, cryptography, diagnostics, utilities, xml, web panels and db layer); those files use no type of them,
 // so each holds only the name of its own namespace.
 namespace GeneXus.Resources { public static class NamespaceInfo { public const string Name = "GeneXus.Resources"; } }
-namespace GeneXus.Messages { public static class NamespaceInfo { public const string Name = "GeneXus.Messages"; } }
 namespace GeneXus.Cryptography { public static class NamespaceInfo { public const string Name = "GeneXus.Cryptography"; } }
 namespace com.genexus.db { public static class NamespaceInfo { public const string Name = "com.genexus.db"; } }
 namespace com.genexus.diagnostics { public static class NamespaceInfo { public const string Name = "com.genexus.diagnostics"; } }
