@@ -1,18 +1,13 @@
-using System; using com.genexus.db;using com.genexus.ui;
+using System; using com.genexus.ui;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.xml;
-using com.genexus.webpanels;
 using System;
 using System.Web.UI;
 using System.Web;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Resources;
-using com.genexus.diagnostics;
-using com.genexus.util;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
