@@ -390,7 +390,7 @@ def emit(db):
             t = types[c]
             if c in key and t.startswith('DATE'): d = "NOT NULL DEFAULT '1753-01-01'"   # the code's empty date
             elif t.startswith(('DATE', 'LONGBLOB')): d = 'NULL DEFAULT NULL'
-            else: d = "NOT NULL DEFAULT ''" if 'CHAR' in t or 'TEXT' in t else 'NOT NULL DEFAULT 0'
+            else: d = ('NOT NULL' if c in key else 'NULL') + (" DEFAULT ''" if 'CHAR' in t or 'TEXT' in t else ' DEFAULT 0')   # the code sets NULL where it marks a value null
             lines.append('  `%s` %s %s' % (cols[c][0].most_common(1)[0][0], t, d))
         if key: lines.append('  PRIMARY KEY (%s)' % ', '.join('`%s`' % cols[c][0].most_common(1)[0][0] for c in key))
         out.append('CREATE TABLE IF NOT EXISTS `%s` (\n%s\n) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 ROW_FORMAT=DYNAMIC;\n' % (tab, ',\n'.join(lines)))

@@ -5,7 +5,8 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>020, receivables procedures: pcr20b, which records a sale's invoice, and pcr20i, which keeps its counter lines.</summary>
+	/// <summary>020, receivables procedures: pcr20b, which records a sale's invoice, pcr20i, which keeps its counter lines,
+	/// and pcr07i, which charges the customers' monthly values.</summary>
 	public class Part020Tests
 	{
 		/// <summary>The given number, date and series fill only what the sale lacks; the sale is marked printed ("F").</summary>
@@ -54,6 +55,30 @@ namespace Belnovo.Tests
 				Assert.Equal("2:200", run(1, 0, 2));
 			}
 			finally { Db.Run("DELETE FROM CENFV WHERE CMEmpCod = 920"); }
+		}
+
+		/// <summary>Mode "U" charges this month's value, due on the customer's day (10 when none), to each active customer
+		/// that has no instalment due then; a deactivated customer and one already charged get nothing more.</summary>
+		[Fact]
+		public void MonthlyValuesAreChargedOncePerMonth()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRCli", "CRMov2", "CRMov3" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 920"); };
+			clean();
+			try
+			{
+				DateTime today = DateTime.Today, due5 = new DateTime(today.Year, today.Month, 5), due10 = new DateTime(today.Year, today.Month, 10);
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CMFilCod, CRCliCod, CRCliDes, CRCliAti, CRCliDiaVc, CRCliVlrAt) VALUES (920, 1, 1, 'UM', 'S', 5, 50), (920, 1, 2, 'DOIS', 'D', 0, 60), (920, 1, 3, 'TRES', 'S', 0, 70)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC) VALUES (920, 1, ?, 1, 3)", due10);
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV) VALUES (920, 1, ?, 1, 1, ?)", due10, due10);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)920, (short)1, "", "U", "", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr07i", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("1:" + due5.ToString("yyyy-MM-dd") + ":50,3:" + due10.ToString("yyyy-MM-dd") + ":0", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(CONCAT(CAST(T2.CRMov2CodC AS SIGNED), ':', DATE_FORMAT(T1.CRMov3DtaV, '%Y-%m-%d'), ':', CAST(IFNULL(T1.CRMov3VlrO, 0) AS SIGNED)) ORDER BY T2.CRMov2CodC) FROM CRMov3 T1 JOIN CRMov2 T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CMFilCod = T1.CMFilCod AND T2.CRMovDta = T1.CRMovDta AND T2.CRMovSeq = T1.CRMovSeq WHERE T1.CMEmpCod = 920")));
+			}
+			finally { clean(); }
 		}
 	}
 }
