@@ -6,7 +6,7 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>020, receivables procedures: pcr20b, which records a sale's invoice, pcr20i, which keeps its counter lines,
-	/// and pcr07i, which charges the customers' monthly values.</summary>
+	/// pcr07i, which charges the customers' monthly values, and pcr60d, which discounts a sale.</summary>
 	public class Part020Tests
 	{
 		/// <summary>The given number, date and series fill only what the sale lacks; the sale is marked printed ("F").</summary>
@@ -77,6 +77,35 @@ namespace Belnovo.Tests
 				GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr07i", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
 				Assert.Equal("1:" + due5.ToString("yyyy-MM-dd") + ":50,3:" + due10.ToString("yyyy-MM-dd") + ":0", Convert.ToString(Db.Scalar(
 					"SELECT GROUP_CONCAT(CONCAT(CAST(T2.CRMov2CodC AS SIGNED), ':', DATE_FORMAT(T1.CRMov3DtaV, '%Y-%m-%d'), ':', CAST(IFNULL(T1.CRMov3VlrO, 0) AS SIGNED)) ORDER BY T2.CRMov2CodC) FROM CRMov3 T1 JOIN CRMov2 T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CMFilCod = T1.CMFilCod AND T2.CRMovDta = T1.CRMovDta AND T2.CRMovSeq = T1.CRMovSeq WHERE T1.CMEmpCod = 920")));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>The discount comes off the sale, which is settled (6); each instalment gets the net value, and one with
+		/// no slip takes the branch's next number, which the bank account keeps; the caller's table gets the last one.</summary>
+		[Fact]
+		public void DiscountIsSpreadOverTheSalesInstalments()
+		{
+			Action clean = () => { foreach (var t in new[] { "CMFil", "CRMov2", "CRMov3", "CCBco" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 920"); };
+			clean();
+			try
+			{
+				var day = new DateTime(2026, 11, 2);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilPrxCo) VALUES (920, 1, 1500)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod) VALUES (920, 1, 3)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrA) VALUES (920, 1, ?, 1, 7, 1000)", day);
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodB) VALUES (920, 1, ?, 1, 1, 0), (920, 1, ?, 1, 2, 88)", day, day);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var dates = new DateTime[3]; var pars = new short[3];
+				object[] args = { (short)920, (short)1, day, 1, 7L, 5m, new short[3], dates, new int[3], pars, (short)3, (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr60d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("950:6", Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CRMov2VlrA AS SIGNED), ':', CRMov2Sit) FROM CRMov2 WHERE CMEmpCod = 920")));
+				Assert.Equal("1:950:1500,2:950:88", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMov3Par, ':', CAST(CRMov3VlAb AS SIGNED), ':', CAST(CRMov3CodB AS SIGNED)) ORDER BY CRMov3Par) FROM CRMov3 WHERE CMEmpCod = 920")));
+				Assert.Equal(1501L, Convert.ToInt64(Db.Scalar("SELECT CCBCoBNr FROM CCBco WHERE CMEmpCod = 920")));
+				Assert.Equal(day, ((DateTime[])args[7])[0]);
+				Assert.Equal(2, ((short[])args[9])[0]);
 			}
 			finally { clean(); }
 		}
