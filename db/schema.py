@@ -355,7 +355,7 @@ class Db:
         cand = [(lv, k) for lv, k in keys if all(c.lower() in cols for c in k)      # outvoted by 'WHERE k ORDER BY k, x'?
                 and sum(frozenset(c.lower() for c in k) <= e for e in self.nonkey[tab]) <= votes[frozenset(c.lower() for c in k)]]
         sets = [frozenset(c.lower() for c in k) for _, k in cand]     # a delete by company is no key of a table
-        cand = [(lv, k) for (lv, k), s in zip(cand, sets) if not any(s < o for o in sets)]   # also found by more
+        cand = [(lv, k) for (lv, k), s in zip(cand, sets) if not any(s < o and lo >= lv for (lo, _), o in zip(cand, sets))]   # also found by more, as surely
         best = max((lv for lv, _ in cand), default=0)
         cand = [(k, keys[(lv, k)], set(c.lower() for c in k)) for lv, k in cand if lv == best]
         cand = [(k, n) for k, n, s in cand if not any(s < o for _, _, o in cand)]    # widest ...
