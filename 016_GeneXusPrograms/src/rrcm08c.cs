@@ -8,7 +8,6 @@ using System.Web;
 using GeneXus.Procedure;
 using System.Threading;
 using GeneXus.XML;
-using jasper = GeneXus.Reports.Jasper;
 using System.Xml.Serialization;
 using GeneXus.Metadata;
 using GeneXus.Windows;
