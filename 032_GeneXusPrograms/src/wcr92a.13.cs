@@ -42,7 +42,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(AV250GradeLancada, "S") == 0 )
          {
             args = new Object[] {(short)AV7Ec, (short)AV8FilCod, (string)AV249CETM2Prg, (long)AV12CodPro, (long)AV27ItemNF, "DSP", (string)AV6UsuNom} ;
-            ClassLoader.Execute("fldcetrn","GeneXus.Programs.ttce11g", new Object[] {(IGxContext)context,(IRemoteHandle)remoteHandle, ( GeneXus.Utils.IErrorHandler ) base.context}, "execute", args);
+            ClassLoader.Execute("fldcetrn","GeneXus.Programs.ttce11g", new Object[] {(IGxContext)context, remoteHandle, base.context}, "execute", args);
             // Values are copied back from args only when the array still has its seven slots. Slot
             // 5 is a literal mode and is not read back.
             if ( args != null && args.Length == 7 )
@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
          else
          {
             args = new Object[] {"GRADE NÃO LANÇADA PARA ESSE ITEM !!!", "", "", "", "", (string)AV260Pgmname} ;
-            ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {(IGxContext)context,(IRemoteHandle)remoteHandle, ( GeneXus.Utils.IErrorHandler ) base.context}, "execute", args);
+            ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {(IGxContext)context, remoteHandle, base.context}, "execute", args);
             if ( args != null && args.Length == 6 )
             {
                AV260Pgmname = (string)(args[5]);
@@ -113,7 +113,7 @@ namespace GeneXus.Programs {
             // AV157V_CETM2 at 24; the read-back below depends on exactly these positions and on
             // the length being 25.
             args = new Object[] {(string)"E", (short)AV7Ec, (short)AV8FilCod, (string)"", (long)AV12CodPro, (string)AV249CETM2Prg, (int)0, (decimal)0, (string)"", (string)"", (string)"", (short)0, (long)AV27ItemNF, (decimal)0, (decimal)0, (decimal)0, (decimal)0, (decimal)0, (int)0, (long)0, (long)0, (long)0, (long)0, (long)0, (string[])AV157V_CETM2} ;
-            ClassLoader.Execute("fldcepro","GeneXus.Programs.pce21g", new Object[] {(IGxContext)context,(IRemoteHandle)remoteHandle, ( GeneXus.Utils.IErrorHandler ) base.context}, "execute", args);
+            ClassLoader.Execute("fldcepro","GeneXus.Programs.pce21g", new Object[] {(IGxContext)context, remoteHandle, base.context}, "execute", args);
             if ( args != null && args.Length == 25 )
             {
                AV7Ec = (short)(args[1]);
@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
             // The second call runs only after the edit call has returned, and only on the
             // recorded-grid path.
             args = new Object[] {(short)10, "", "", "", "", "", "", (string)AV260Pgmname} ;
-            ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {(IGxContext)context,(IRemoteHandle)remoteHandle, ( GeneXus.Utils.IErrorHandler ) base.context}, "execute", args);
+            ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {(IGxContext)context, remoteHandle, base.context}, "execute", args);
             if ( args != null && args.Length == 8 )
             {
                AV260Pgmname = (string)(args[7]);
@@ -157,7 +157,7 @@ namespace GeneXus.Programs {
          else
          {
             args = new Object[] {"GRADE NÃO LANÇADA PARA ESSE ITEM !!!", "", "", "", "", (string)AV260Pgmname} ;
-            ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {(IGxContext)context,(IRemoteHandle)remoteHandle, ( GeneXus.Utils.IErrorHandler ) base.context}, "execute", args);
+            ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {(IGxContext)context, remoteHandle, base.context}, "execute", args);
             if ( args != null && args.Length == 6 )
             {
                AV260Pgmname = (string)(args[5]);
@@ -283,7 +283,7 @@ namespace GeneXus.Programs {
          // AV120Programa_Autoridade goes out empty and comes back through args[4]; "WCR92A"
          // identifies this screen to the menu window.
          args = new Object[] {(short)AV7Ec, (short)AV8FilCod, (string)AV5CMEmpNomFa, (String[])AV122V_Eventos, (String[])AV120Programa_Autoridade, (string)"WCR92A", (short)AV121Evento_Retorno, (short)AV9V1, (string)AV6UsuNom} ;
-         ClassLoader.Execute("fldout4","GeneXus.Programs.wmodelo4", new Object[] {(IGxContext)context,(IRemoteHandle)remoteHandle, ( GeneXus.Utils.IErrorHandler ) base.context}, "execute", args);
+         ClassLoader.Execute("fldout4","GeneXus.Programs.wmodelo4", new Object[] {(IGxContext)context, remoteHandle, base.context}, "execute", args);
          // Only slots 5 (the literal screen name) and 6 onward are treated asymmetrically: slot 5
          // is not read back, and the chosen option arrives in slot 6.
          if ( args != null && args.Length == 9 )
@@ -339,7 +339,7 @@ namespace GeneXus.Programs {
                // The product code sits at slot 10 and the date at slot 5, and both are read back
                // from those positions. Gx_date can therefore change after the call.
                args = new Object[] {(short)AV7Ec, (short)AV8FilCod, (string)AV5CMEmpNomFa, (long)0, (string)"N", (DateTime)Gx_date, (int)0, (string)"", (decimal)0, (string)"", (long)AV12CodPro, (short)AV9V1, (string)AV6UsuNom} ;
-               ClassLoader.Execute("fldcetrn","GeneXus.Programs.ttce02a1", new Object[] {(IGxContext)context,(IRemoteHandle)remoteHandle, ( GeneXus.Utils.IErrorHandler ) base.context}, "execute", args);
+               ClassLoader.Execute("fldcetrn","GeneXus.Programs.ttce02a1", new Object[] {(IGxContext)context, remoteHandle, base.context}, "execute", args);
                if ( args != null && args.Length == 13 )
                {
                   AV7Ec = (short)(args[0]);
@@ -373,7 +373,7 @@ namespace GeneXus.Programs {
                // AV13DscPro is passed in slot 1 and read back, and the returned text is written
                // into the current grid row's description.
                args = new Object[] {"NENHUM PRODUTO ASSOCIADO !!!", AV13DscPro, "", "", "", (string)AV260Pgmname} ;
-               ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {(IGxContext)context,(IRemoteHandle)remoteHandle, ( GeneXus.Utils.IErrorHandler ) base.context}, "execute", args);
+               ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {(IGxContext)context, remoteHandle, base.context}, "execute", args);
                if ( args != null && args.Length == 6 )
                {
                   AV13DscPro = (string)(args[1]);

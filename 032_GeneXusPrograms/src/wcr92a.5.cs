@@ -66,7 +66,7 @@ namespace GeneXus.Programs {
                   A25CMEmpCod = W00G16_A25CMEmpCod[0];
                   A554CEProPre1T = W00G16_A554CEProPre1T[0];
                   GXt_decimal1 = A601CEProCusUt;
-                  new GeneXus.Programs.pce54a(context ).execute(  A25CMEmpCod,  A424CEProCod, out  GXt_decimal1) ;
+                  args = new Object[] {A25CMEmpCod, A424CEProCod, GXt_decimal1} ; GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce54a", new Object[] {context, remoteHandle, base.context}, "execute", args); if ( ( args != null ) && ( args.Length == 3 ) ) { GXt_decimal1 = (decimal)(args[2]) ; }
                   A601CEProCusUt = GXt_decimal1;
                   // Margin over unit cost as a percentage: with price 15 and cost 10, (15/10 - 1)
                   // * 100 = 50. A zero cost gives a margin of 0 and avoids division by zero.
@@ -148,7 +148,7 @@ namespace GeneXus.Programs {
                // Each override is checked next; a zero falls back to the product's own value. A
                // non-zero override is used once and then reset to 0, so it cannot carry over into
                // the next item.
-               new GeneXus.Programs.pce21g(context ).execute( "R", ref  AV7Ec, ref  AV8FilCod, "", ref  AV12CodPro, "WCR92A", 0, ref  AV158CETm2Pre1, "", "", "", 0, ref  AV12CodPro, ref  AV218CETm2Pre2, ref  AV256PrecoCusto, ref  AV257MargemLucro, 0, 0, 0, 0, 0, 0, 0, 0, out  AV157V_CETM2) ;
+               args = new Object[] {"R", AV7Ec, AV8FilCod, "", AV12CodPro, "WCR92A", 0, AV158CETm2Pre1, "", "", "", (short)0, AV12CodPro, AV218CETm2Pre2, AV256PrecoCusto, AV257MargemLucro, (decimal)0, (decimal)0, 0, 0L, 0L, 0L, 0L, 0L, AV157V_CETM2} ; GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce21g", new Object[] {context, remoteHandle, base.context}, "execute", args); if ( ( args != null ) && ( args.Length == 25 ) ) { AV7Ec = (short)(args[1]) ; AV8FilCod = (short)(args[2]) ; AV12CodPro = (long)(args[4]) ; AV158CETm2Pre1 = (decimal)(args[7]) ; AV12CodPro = (long)(args[12]) ; AV218CETm2Pre2 = (decimal)(args[13]) ; AV256PrecoCusto = (decimal)(args[14]) ; AV257MargemLucro = (decimal)(args[15]) ; AV157V_CETM2 = (string[])(args[24]) ; }
                if ( ( AV158CETm2Pre1 == Convert.ToDecimal( 0 )) )
                {
                   AV112PrePro = AV111TabPrePro[AV29Idx-1];
@@ -340,7 +340,7 @@ namespace GeneXus.Programs {
                GXt_char2 = AV59QtdComX;
                // pce56a turns the quantity in AV58Vr10_3 into a display string. AV58Vr10_3 is
                // reused for the entered quantity further down.
-               new GeneXus.Programs.pce56a(context ).execute( ref  AV7Ec, ref  AV58Vr10_3, out  GXt_char2) ;
+               args = new Object[] {AV7Ec, AV58Vr10_3, GXt_char2} ; GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce56a", new Object[] {context, remoteHandle, base.context}, "execute", args); if ( ( args != null ) && ( args.Length == 3 ) ) { AV7Ec = (short)(args[0]) ; AV58Vr10_3 = (decimal)(args[1]) ; GXt_char2 = (string)(args[2]) ; }
                AV59QtdComX = GXt_char2;
                AV54VrCom = AV53TabVrCom[AV29Idx-1];
                AV168CustoNF = AV53TabVrCom[AV29Idx-1];
@@ -373,7 +373,7 @@ namespace GeneXus.Programs {
                         A25CMEmpCod = W00G18_A25CMEmpCod[0];
                         A554CEProPre1T = W00G18_A554CEProPre1T[0];
                         GXt_decimal1 = A601CEProCusUt;
-                        new GeneXus.Programs.pce54a(context ).execute(  A25CMEmpCod,  A424CEProCod, out  GXt_decimal1) ;
+                        args = new Object[] {A25CMEmpCod, A424CEProCod, GXt_decimal1} ; GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce54a", new Object[] {context, remoteHandle, base.context}, "execute", args); if ( ( args != null ) && ( args.Length == 3 ) ) { GXt_decimal1 = (decimal)(args[2]) ; }
                         A601CEProCusUt = GXt_decimal1;
                         if ( ( A601CEProCusUt != Convert.ToDecimal( 0 )) )
                         {
@@ -407,13 +407,13 @@ namespace GeneXus.Programs {
                         if ( ( StringUtil.StrCmp(AV220LiqOrUnt, "U") == 0 ) && ( AV131CustoPro > Convert.ToDecimal( 0 )) )
                         {
                            GXt_decimal1 = AV112PrePro;
-                           new GeneXus.Programs.pce10g(context ).execute(  AV131CustoPro,  AV166MrgLuc, out  GXt_decimal1) ;
+                           args = new Object[] {AV131CustoPro, AV166MrgLuc, GXt_decimal1} ; GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce10g", new Object[] {context, remoteHandle, base.context}, "execute", args); if ( ( args != null ) && ( args.Length == 3 ) ) { GXt_decimal1 = (decimal)(args[2]) ; }
                            AV112PrePro = GXt_decimal1;
                         }
                         else
                         {
                            GXt_decimal1 = AV112PrePro;
-                           new GeneXus.Programs.pce10g(context ).execute(  AV187CustoLiq,  AV166MrgLuc, out  GXt_decimal1) ;
+                           args = new Object[] {AV187CustoLiq, AV166MrgLuc, GXt_decimal1} ; GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce10g", new Object[] {context, remoteHandle, base.context}, "execute", args); if ( ( args != null ) && ( args.Length == 3 ) ) { GXt_decimal1 = (decimal)(args[2]) ; }
                            AV112PrePro = GXt_decimal1;
                         }
                         AV111TabPrePro[AV29Idx-1] = AV112PrePro;
@@ -423,7 +423,7 @@ namespace GeneXus.Programs {
                AV63UnLan = AV64TabUnLan[AV29Idx-1];
                AV58Vr10_3 = AV50TabQtdLan[AV29Idx-1];
                GXt_char2 = AV57QtdLanX;
-               new GeneXus.Programs.pce56a(context ).execute( ref  AV7Ec, ref  AV58Vr10_3, out  GXt_char2) ;
+               args = new Object[] {AV7Ec, AV58Vr10_3, GXt_char2} ; GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce56a", new Object[] {context, remoteHandle, base.context}, "execute", args); if ( ( args != null ) && ( args.Length == 3 ) ) { AV7Ec = (short)(args[0]) ; AV58Vr10_3 = (decimal)(args[1]) ; GXt_char2 = (string)(args[2]) ; }
                AV57QtdLanX = GXt_char2;
                // In mode "L" the margin is derived from the price instead of the other way round.
                // Example: price 13, cost 10 gives (13 - 10) / 10 * 100 = 30. The same cost base is

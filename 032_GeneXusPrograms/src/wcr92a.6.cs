@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
 					// row.
 					while ( AV29Idx < 999 )
 					{
-						AV29Idx = (int)(AV29Idx+1);
+						AV29Idx = (short)(AV29Idx+1);
 						if ( AV22TabCodPro[AV29Idx-1] == AV19CEProCod )
 						{
 							if ( StringUtil.StrCmp(AV25TabProFor[AV29Idx-1], AV39CERPFRef) == 0 )

@@ -913,7 +913,7 @@ namespace GeneXus.Programs {
 			eventLevelContext();
 			AV50DirMuda = AV18Diretorio;
 			GXt_int2 = AV25Retorno;
-			GeneXus.Windows.GxCommonDialogs.GxSelDir(
+			GeneXus.Utils.GxCommonDialogs.GxSelDir(
 					out  AV50DirMuda ,
 					AV18Diretorio ,
 					"Diretório à Importar",
@@ -953,7 +953,7 @@ namespace GeneXus.Programs {
 			eventLevelContext();
 			AV50DirMuda = AV15Destino;
 			GXt_int2 = AV25Retorno;
-			GeneXus.Windows.GxCommonDialogs.GxSelDir(
+			GeneXus.Utils.GxCommonDialogs.GxSelDir(
 					out  AV50DirMuda ,
 					AV15Destino ,
 					"Diretório de Destino",

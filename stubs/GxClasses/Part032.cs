@@ -13,6 +13,8 @@ namespace com.genexus.ui
 	{
 		/// <summary>A panel made on its own (the web-form rendering's constructor without arguments).</summary>
 		protected GXWorkpanel() : this(-1, null) { }
+		/// <summary>The panel's window title (wcr92a adds the item's reference to it).</summary>
+		public string getCaption() => Form.Text;
 	}
 }
 
