@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
@@ -50,6 +53,51 @@ namespace Belnovo.Tests
 			finally
 			{
 				Clean();
+			}
+		}
+
+		static string Nfe(int number, string cnpj, string name, string value) =>
+			"<?xml version=\"1.0\" encoding=\"ISO-8859-1\"?><nfeProc><NFe><infNFe><ide><mod>55</mod><serie>1</serie><nNF>" + number +
+			"</nNF><dhEmi>2026-03-10T10:00:00-03:00</dhEmi></ide><emit><CNPJ>" + cnpj + "</CNPJ><xNome>" + name +
+			"</xNome></emit><pag><detPag><vPag>" + value + "</vPag></detPag></pag></infNFe></NFe></nfeProc>";
+
+		/// <summary>wcr92b, the NFe import panel as the menu opens it (ClassLoader, fldcrwp3): it lists the XML files of the folder
+		/// kept for CONTASPAGAR with each invoice's number, date, supplier and value; a supplier found by its CNPJ is marked "S",
+		/// or "X" when the invoice is already posted in payables (CPMov2 with EfeL "S"); an unknown supplier stays "N".</summary>
+		[Fact]
+		public void NfeImportPanelListsTheXmlFilesAndMarksThePostedInvoice()
+		{
+			var dir = Path.Combine(Path.GetTempPath(), "p032nfe" + Guid.NewGuid().ToString("N")) + "/";
+			Directory.CreateDirectory(dir);
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "CMPrF", "CPCLI", "CPMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 932");
+			};
+			clean();
+			try
+			{
+				File.WriteAllText(dir + "a.xml", Nfe(4321, "12345678000190", "FORNECEDOR UM", "150.75"));
+				File.WriteAllText(dir + "b.xml", Nfe(99, "98765432000110", "FORNECEDOR DOIS", "20.00"));
+				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFPth01, CMPrFPth02) VALUES (932, 1, 'CONTASPAGAR', ?, ?)", dir, dir);
+				Db.Run("INSERT INTO CPCLI (CMEmpCod, CPCliCod, CPCliCgc) VALUES (932, 41, '12345678000190')");
+				Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2NroN, CPMov2SerN, CPMov2EfeL) VALUES (932, 1, ?, 1, 41, 4321, '1', 'S')", new DateTime(2026, 3, 10));
+				var panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp3", "GeneXus.Programs.wcr92b", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)932, (short)1, "", "", "", "XML", "", "", "SUPERVISOR" });
+				var rows = new List<string>();
+				var grid = panel.GetType().GetField("subSf1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+				for (var e = ((com.genexus.ui.GXSubfileBase)grid).elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subwcr92b__sf1)e.nextElement();
+					rows.Add(row.getVNumNF() + " " + row.getVDataNF().ToString("yyyy-MM-dd") + " " + row.getVNomeFor().Trim() + " " +
+						row.getVVlrNF().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + row.getVExisteFor() + " " + row.getVCPCliCod());
+				}
+				rows.Sort();
+				Assert.Equal(new[] { "4321 2026-03-10 FORNECEDOR UM 150.75 X 41", "99 2026-03-10 FORNECEDOR DOIS 20.00 N 0" }, rows);
+			}
+			finally
+			{
+				clean();
+				Directory.Delete(dir, true);
 			}
 		}
 	}
