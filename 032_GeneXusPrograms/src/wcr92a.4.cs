@@ -70,7 +70,7 @@ namespace GeneXus.Programs
 			// evlavo68a may return a saved position. Its values are used as top and left only when
 			// the height is positive, even though the names say height and width.
 			this.args = new object[]{"C",(object)(AV161ALTURA),(object)(AV162LARGURA)} ;
-			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo68a", new Object[] {context,(object)remoteHandle,(object)this.context} , "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo68a", new Object[] {context,(object)remoteHandle,(object)base.context} , "execute", args);
 			if (args != null && args.Length == 3)
 			{
 				AV161ALTURA = (long)(args[1]);
@@ -82,7 +82,7 @@ namespace GeneXus.Programs
 				setLeft((int)(AV162LARGURA)) ;
 			}
 			this.args = new object[]{(object)(AV7Ec),(object)(AV8FilCod),(object)(AV5CMEmpNomFa),(object)(Gx_msg),(object)(AV260Pgmname),(object)(AV263Pgmdesc),"","","","","",(object)(AV106OK),(object)(AV9V1),(object)(AV6UsuNom)} ;
-			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context,(object)remoteHandle,(object)this.context} , "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context,(object)remoteHandle,(object)base.context} , "execute", args);
 			if (args != null && args.Length == 14)
 			{
 				AV7Ec = (short)(args[0]);
@@ -173,7 +173,7 @@ namespace GeneXus.Programs
 			AV85Vetor[50-1] = "XX";
 			refreshArray("Vetor");
 			this.args = new object[]{(object)(AV7Ec),(object)(AV8FilCod),(object)("PRODUTO"),(object)(AV85Vetor)} ;
-			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context,(object)remoteHandle,(object)this.context} , "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context,(object)remoteHandle,(object)base.context} , "execute", args);
 			if (args != null && args.Length == 4)
 			{
 				AV7Ec = (short)(args[0]);
@@ -186,7 +186,7 @@ namespace GeneXus.Programs
 			AV85Vetor[50-1] = "XX";
 			refreshArray("Vetor");
 			this.args = new object[]{(object)(AV7Ec),(object)(AV8FilCod),(object)("WCR92A"),(object)(AV85Vetor)} ;
-			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context,(object)remoteHandle,(object)this.context} , "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context,(object)remoteHandle,(object)base.context} , "execute", args);
 			if (args != null && args.Length == 4)
 			{
 				AV7Ec = (short)(args[0]);
@@ -318,7 +318,7 @@ namespace GeneXus.Programs
 			// This call reuses the same array, so everything read from the "WCR92A" section must
 			// already be copied out before this point.
 			this.args = new object[]{(object)(AV7Ec),(object)(AV8FilCod),(object)("CONTASPAGAR"),(object)(AV85Vetor)} ;
-			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context,(object)remoteHandle,(object)this.context} , "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context,(object)remoteHandle,(object)base.context} , "execute", args);
 			if (args != null && args.Length == 4)
 			{
 				AV7Ec = (short)(args[0]);
@@ -410,7 +410,7 @@ namespace GeneXus.Programs
 					{
 						GXt_decimal1 = AV112PrePro;
 						this.args = new object[]{(object)(AV131CustoPro),(object)(AV166MrgLuc),(object)(GXt_decimal1)} ;
-						GeneXus.Metadata.ClassLoader.Execute("fldcepro","GeneXus.Programs.pce10g", new Object[] {context,(object)remoteHandle,(object)this.context} , "execute", args);
+						GeneXus.Metadata.ClassLoader.Execute("fldcepro","GeneXus.Programs.pce10g", new Object[] {context,(object)remoteHandle,(object)base.context} , "execute", args);
 						if (args != null && args.Length == 3)
 						{
 							AV131CustoPro = (decimal)(args[0]);
@@ -423,7 +423,7 @@ namespace GeneXus.Programs
 					{
 						GXt_decimal1 = AV112PrePro;
 						this.args = new object[]{(object)(AV187CustoLiq),(object)(AV166MrgLuc),(object)(GXt_decimal1)} ;
-						GeneXus.Metadata.ClassLoader.Execute("fldcepro","GeneXus.Programs.pce10g", new Object[] {context,(object)remoteHandle,(object)this.context} , "execute", args);
+						GeneXus.Metadata.ClassLoader.Execute("fldcepro","GeneXus.Programs.pce10g", new Object[] {context,(object)remoteHandle,(object)base.context} , "execute", args);
 						if (args != null && args.Length == 3)
 						{
 							AV187CustoLiq = (decimal)(args[0]);
@@ -451,7 +451,7 @@ namespace GeneXus.Programs
 			AV85Vetor[50-1] = "XX";
 			refreshArray("Vetor");
 			this.args = new object[]{(object)(AV7Ec),(object)(AV8FilCod),(object)("WCR92B"),(object)(AV85Vetor)} ;
-			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context,(object)remoteHandle,(object)this.context} , "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context,(object)remoteHandle,(object)base.context} , "execute", args);
 			if (args != null && args.Length == 4)
 			{
 				AV7Ec = (short)(args[0]);
@@ -464,7 +464,7 @@ namespace GeneXus.Programs
 			AV85Vetor[50-1] = "XX";
 			refreshArray("Vetor");
 			this.args = new object[]{(object)(AV7Ec),(object)(AV8FilCod),(object)("WCR92C"),(object)(AV85Vetor)} ;
-			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context,(object)remoteHandle,(object)this.context} , "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context,(object)remoteHandle,(object)base.context} , "execute", args);
 			if (args != null && args.Length == 4)
 			{
 				AV7Ec = (short)(args[0]);
@@ -478,7 +478,7 @@ namespace GeneXus.Programs
 			// The returned number fills the invoice-number field and comes back as a long, so
 			// Convert.ToInt32 throws if it is larger than an int.
 			this.args = new object[]{(object)((long)(AV173NumNF)),(object)((short)(10)),(object)(GXt_char2)} ;
-			GeneXus.Metadata.ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51y3", new Object[] {context,(object)remoteHandle,(object)this.context} , "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51y3", new Object[] {context,(object)remoteHandle,(object)base.context} , "execute", args);
 			if (args != null && args.Length == 3)
 			{
 				AV173NumNF = Convert.ToInt32(args[0]);
@@ -513,7 +513,7 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(AV177SenhaSG, "S") == 0 )
 			{
 				this.args = new object[]{(object)(AV7Ec),(object)(AV178UsuNomAux),(object)(AV179CMUsuFun)} ;
-				GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0a", new Object[] {context,(object)remoteHandle,(object)this.context} , "execute", args);
+				GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0a", new Object[] {context,(object)remoteHandle,(object)base.context} , "execute", args);
 				if (args != null && args.Length == 3)
 				{
 					AV7Ec = (short)(args[0]);
@@ -530,7 +530,7 @@ namespace GeneXus.Programs
 				else
 				{
 					this.args = new object[]{(object)("APENAS SUPERVISOR\\GERENTE PODE SAIR DA TELA !!!"),(object)(""),(object)("")} ;
-					GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1a", new Object[] {context,(object)remoteHandle,(object)this.context} , "execute", args);
+					GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1a", new Object[] {context,(object)remoteHandle,(object)base.context} , "execute", args);
 					if (args != null && args.Length == 3)
 					{
 					}
