@@ -100,5 +100,42 @@ namespace Belnovo.Tests
 				Directory.Delete(dir, true);
 			}
 		}
+
+		/// <summary>wcr92a, the invoice's products as wcr92b opens it: each item line of the import (CMTxt, type 2..5: item,
+		/// supplier reference, EAN, description, product code, quantities and values in fixed columns) is listed with the
+		/// product's own name from CEPro and the stock of the caller's branch from CEProF.</summary>
+		[Fact]
+		public void InvoiceProductsPanelListsEachItemWithItsProductAndStock()
+		{
+			Action clean = () =>
+			{
+				Db.Run("DELETE FROM CMTxt");
+				foreach (var t in new[] { "CEPro", "CEProF" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 932");
+			};
+			clean();
+			try
+			{
+				string line = "001" + "REF-A".PadRight(20) + "7891234567895".PadLeft(18) + "PARAFUSO 10MM".PadRight(50) + "555".PadLeft(18) +
+					"10000".PadLeft(15) + "25000".PadLeft(16) + "25000".PadLeft(15) + "UN".PadRight(5) + "73181500" + "0".PadLeft(15) + "0".PadLeft(15);
+				Db.Run("INSERT INTO CMTxt (CMTxtGer, CMTxtAux1, CMTxtAux2) VALUES ('002', ?, '')", line);
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEGrpCod, CESgrCod, CEProCod, CEProDes, CEProPre1T) VALUES (932, 1, 1, 555, 'PARAFUSO SEXTAVADO', 4.5)");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (932, 555, 1, 37), (932, 555, 2, 99)");
+				var panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp3", "GeneXus.Programs.wcr92a", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)932, (short)1, "", (short)0, "SUPERVISOR", 0L, new long[999], 4321, "", "", "", "" });
+				var rows = new List<string>();
+				var grid = panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+				for (var e = ((com.genexus.ui.GXSubfileBase)grid).elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subwcr92a__grid1)e.nextElement();
+					rows.Add(row.getVItemNF() + " " + row.getVCodPro() + " " + row.getVDscPro().Trim() + " " + row.getVNomPro().Trim() + " " +
+						row.getVEstoqueAtual().ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + " " + row.getVEANPro());
+				}
+				Assert.Equal(new[] { "1 555 PARAFUSO 10MM PARAFUSO SEXTAVADO 37 7891234567895" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
