@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
@@ -50,6 +53,88 @@ namespace Belnovo.Tests
 			finally
 			{
 				Clean();
+			}
+		}
+
+		static string Nfe(int number, string cnpj, string name, string value) =>
+			"<?xml version=\"1.0\" encoding=\"ISO-8859-1\"?><nfeProc><NFe><infNFe><ide><mod>55</mod><serie>1</serie><nNF>" + number +
+			"</nNF><dhEmi>2026-03-10T10:00:00-03:00</dhEmi></ide><emit><CNPJ>" + cnpj + "</CNPJ><xNome>" + name +
+			"</xNome></emit><pag><detPag><vPag>" + value + "</vPag></detPag></pag></infNFe></NFe></nfeProc>";
+
+		/// <summary>wcr92b, the NFe import panel as the menu opens it (ClassLoader, fldcrwp3): it lists the XML files of the folder
+		/// kept for CONTASPAGAR with each invoice's number, date, supplier and value; a supplier found by its CNPJ is marked "S",
+		/// or "X" when the invoice is already posted in payables (CPMov2 with EfeL "S"); an unknown supplier stays "N".</summary>
+		[Fact]
+		public void NfeImportPanelListsTheXmlFilesAndMarksThePostedInvoice()
+		{
+			var dir = Path.Combine(Path.GetTempPath(), "p032nfe" + Guid.NewGuid().ToString("N")) + "/";
+			Directory.CreateDirectory(dir);
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "CMPrF", "CPCLI", "CPMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 932");
+			};
+			clean();
+			try
+			{
+				File.WriteAllText(dir + "a.xml", Nfe(4321, "12345678000190", "FORNECEDOR UM", "150.75"));
+				File.WriteAllText(dir + "b.xml", Nfe(99, "98765432000110", "FORNECEDOR DOIS", "20.00"));
+				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFPth01, CMPrFPth02) VALUES (932, 1, 'CONTASPAGAR', ?, ?)", dir, dir);
+				Db.Run("INSERT INTO CPCLI (CMEmpCod, CPCliCod, CPCliCgc) VALUES (932, 41, '12345678000190')");
+				Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2NroN, CPMov2SerN, CPMov2EfeL) VALUES (932, 1, ?, 1, 41, 4321, '1', 'S')", new DateTime(2026, 3, 10));
+				var panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp3", "GeneXus.Programs.wcr92b", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)932, (short)1, "", "", "", "XML", "", "", "SUPERVISOR" });
+				var rows = new List<string>();
+				var grid = panel.GetType().GetField("subSf1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+				for (var e = ((com.genexus.ui.GXSubfileBase)grid).elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subwcr92b__sf1)e.nextElement();
+					rows.Add(row.getVNumNF() + " " + row.getVDataNF().ToString("yyyy-MM-dd") + " " + row.getVNomeFor().Trim() + " " +
+						row.getVVlrNF().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + row.getVExisteFor() + " " + row.getVCPCliCod());
+				}
+				rows.Sort();
+				Assert.Equal(new[] { "4321 2026-03-10 FORNECEDOR UM 150.75 X 41", "99 2026-03-10 FORNECEDOR DOIS 20.00 N 0" }, rows);
+			}
+			finally
+			{
+				clean();
+				Directory.Delete(dir, true);
+			}
+		}
+
+		/// <summary>wcr92a, the invoice's products as wcr92b opens it: each item line of the import (CMTxt, type 2..5: item,
+		/// supplier reference, EAN, description, product code, quantities and values in fixed columns) is listed with the
+		/// product's own name from CEPro and the stock of the caller's branch from CEProF.</summary>
+		[Fact]
+		public void InvoiceProductsPanelListsEachItemWithItsProductAndStock()
+		{
+			Action clean = () =>
+			{
+				Db.Run("DELETE FROM CMTxt");
+				foreach (var t in new[] { "CEPro", "CEProF" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 932");
+			};
+			clean();
+			try
+			{
+				string line = "001" + "REF-A".PadRight(20) + "7891234567895".PadLeft(18) + "PARAFUSO 10MM".PadRight(50) + "555".PadLeft(18) +
+					"10000".PadLeft(15) + "25000".PadLeft(16) + "25000".PadLeft(15) + "UN".PadRight(5) + "73181500" + "0".PadLeft(15) + "0".PadLeft(15);
+				Db.Run("INSERT INTO CMTxt (CMTxtGer, CMTxtAux1, CMTxtAux2) VALUES ('002', ?, '')", line);
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEGrpCod, CESgrCod, CEProCod, CEProDes, CEProPre1T) VALUES (932, 1, 1, 555, 'PARAFUSO SEXTAVADO', 4.5)");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (932, 555, 1, 37), (932, 555, 2, 99)");
+				var panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp3", "GeneXus.Programs.wcr92a", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)932, (short)1, "", (short)0, "SUPERVISOR", 0L, new long[999], 4321, "", "", "", "" });
+				var rows = new List<string>();
+				var grid = panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+				for (var e = ((com.genexus.ui.GXSubfileBase)grid).elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subwcr92a__grid1)e.nextElement();
+					rows.Add(row.getVItemNF() + " " + row.getVCodPro() + " " + row.getVDscPro().Trim() + " " + row.getVNomPro().Trim() + " " +
+						row.getVEstoqueAtual().ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + " " + row.getVEANPro());
+				}
+				Assert.Equal(new[] { "1 555 PARAFUSO 10MM PARAFUSO SEXTAVADO 37 7891234567895" }, rows);
+			}
+			finally
+			{
+				clean();
 			}
 		}
 	}
