@@ -154,5 +154,37 @@ namespace Belnovo.Tests
 			Assert.Equal("1|1|10.00,1|50|10.00,2|1102|20.00,C|60|20.00,I|12|20.00",
 				Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovIOrg, '|', CPMovICod, '|', CPMovIVlr) ORDER BY CPMovIOrg, CPMovICod) FROM CPMovI WHERE CMEmpCod = 19")));
 		}
+		/// <summary>pcp04b, as the supplier transaction ttcp02a calls it on a delete: a supplier whose entries have an open
+		/// instalment stays with all of them ("N"); once every instalment is paid, its entries, their instalments and items,
+		/// its price table and the supplier go, and another supplier's rows stay.</summary>
+		[Fact]
+		public void SupplierDeleteProcedureRefusesOpenInstalmentsAndElseRemovesTheSupplierWithItsEntries()
+		{
+			foreach (var table in new[] { "CPCli", "CPMov2", "CPMov3", "CPMov4", "CPTPF" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (19, 1901, 'DISTRIBUIDORA A'), (19, 1902, 'POSTO B')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC) VALUES (19, 1, '2026-11-03', 7, 1901), (19, 1, '2026-11-04', 8, 1902)");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3Flag) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 'F'), (19, 1, '2026-11-03', 7, 2, 'A'), (19, 1, '2026-11-04', 8, 1, 'A')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod) VALUES (19, 1, '2026-11-03', 7, 1, 1905), (19, 1, '2026-11-04', 8, 1, 1905)");
+			Db.Run("INSERT INTO CPTPF (CMEmpCod, CMFilCod, CPCliCod, CPTPFProCo) VALUES (19, 1, 1901, 190501), (19, 2, 1902, 190502)");
+			Func<string, long> count = table => Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + table + " WHERE CMEmpCod = 19"));
+
+			var loader = Context(out var context);
+			var args = new object[] { (short)19, 1901L, "" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp04b", loader, "execute", args);
+			Assert.Equal("N", args[2]);
+			Assert.Equal(2L, count("CPCli"));
+			Assert.Equal(3L, count("CPMov3"));
+
+			Db.Run("UPDATE CPMov3 SET CPMov3Flag = 'F' WHERE CMEmpCod = 19 AND CPMovSeq = 7");
+			args = new object[] { (short)19, 1901L, "" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp04b", loader, "execute", args);
+			Assert.Equal("S", args[2]);
+			Assert.Equal("1902", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CPCliCod) FROM CPCli WHERE CMEmpCod = 19")));
+			Assert.Equal("8|8|8|1902", Convert.ToString(Db.Scalar("SELECT CONCAT((SELECT GROUP_CONCAT(CPMovSeq) FROM CPMov2 WHERE CMEmpCod = 19), '|', " +
+				"(SELECT GROUP_CONCAT(CPMovSeq) FROM CPMov3 WHERE CMEmpCod = 19), '|', (SELECT GROUP_CONCAT(CPMovSeq) FROM CPMov4 WHERE CMEmpCod = 19), '|', " +
+				"(SELECT GROUP_CONCAT(CPCliCod) FROM CPTPF WHERE CMEmpCod = 19))")));
+		}
 	}
 }
