@@ -867,6 +867,10 @@ namespace GeneXus.Programs {
 
 	public class rrcp01a__default : DataStoreHelperBase, IDataStoreHelper
 	{
+		private static CursorDef[] def;
+		// The definitions are built once: while none stands yet.
+		private bool IsForEachCursor( ) => def == null;
+
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();

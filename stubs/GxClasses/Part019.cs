@@ -1,5 +1,5 @@
 // Stand-in for the GeneXus runtime, part 019 (fldcp): the exported-DLL mark of the Windows host wrappers and the
-// parameter types of the ADO cursors (GeneXus.Data.GxDbType).
+// parameter types of the ADO cursors (GeneXus.Data.GxDbType), the data helpers' connection hook (conditionalConnect).
 using System;
 
 namespace GeneXus.Windows
@@ -24,4 +24,14 @@ namespace GeneXus.Data
 	/// <summary>Parameter types as the ADO cursors of prcp03b name them (GeneXus.Data.GxDbType), by the names of System.Data.SqlDbType;
 	/// the provider binds each parameter by name and value.</summary>
 	public enum GxDbType { BigInt, Binary, Bit, Char, DateTime, Decimal, Float, Image, Int, Money, NChar, NText, NVarChar, Real, UniqueIdentifier, SmallDateTime, SmallInt, SmallMoney, Text, Timestamp, TinyInt, VarBinary, VarChar, Variant, Xml, Udt, Structured, Date, Time, DateTime2, DateTimeOffset }
+}
+
+namespace GeneXus.Data.NTier
+{
+	public partial class DataStoreHelperBase
+	{
+		/// <summary>The hook a helper overrides to open its connection before its cursors run (rrcp01a's does nothing);
+		/// the provider's data store opens the connection on first use, so the base does nothing either.</summary>
+		public virtual void conditionalConnect() { }
+	}
 }
