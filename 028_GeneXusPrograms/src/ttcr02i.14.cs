@@ -146,7 +146,7 @@ public partial class ttcr02i : com.genexus.ui.GXTransaction
       {
          AV45Vetor[GX_I-1] = "" ;
       }
-      AV73EscritorioZeze = "" ;
+      AV73EscritorioMelvoto = "" ;
       AV47Senha_Tcha = "" ;
       // Same fill for 50 slots; the loop bound must match the array length or the last write goes
       // out of range.

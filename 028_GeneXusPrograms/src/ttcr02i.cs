@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
    /// arrays. Adding, removing or retyping a column means changing every one of these sets
    /// together. If one set is missed, values read, shown and compared drift apart.
    /// </summary>
-   public class ttcr02i : GXTransaction
+   public partial class ttcr02i : GXTransaction
    {
       protected short IsConfirmed;
       protected short IsModified;
@@ -178,6 +178,7 @@ namespace GeneXus.Programs {
       protected string AV41Acessa_Data_Instalacao ;
       protected string[] AV45Vetor ;
       protected string AV73EscritorioMelvoto ;
+      protected string AV47Senha_Tcha ;
       protected string AV47Senha_Norsatix ;
       protected string[] AV63V_belnovoXML ;
       protected string AV61Instancia ;
