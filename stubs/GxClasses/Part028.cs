@@ -1,5 +1,5 @@
 // Stand-in for the GeneXus runtime, part 028 (fldcrtrn2): the decimal helpers the receivables transactions call
-// (DecimalUtil.decToDouble, DecimalUtil.compareTo) and the listener a panel is cast to when it adds a context action
+// (DecimalUtil.decToDouble, DecimalUtil.compareTo, DecimalUtil.round) and the listener a panel is cast to when it adds a context action
 // to a grid column (com.genexus.uifactory.IContextMenuListener; every work panel is one, the action goes to its
 // contextItemDispatch), and a grid column's context action.
 using System;
@@ -13,6 +13,9 @@ namespace GeneXus.Utils
 
 		/// <summary>Compares two decimals: below zero, zero or above zero as the first is smaller, equal or greater.</summary>
 		public static int compareTo(decimal a, decimal b) => decimal.Compare(a, b);
+
+		/// <summary>The decimal rounded to the given number of decimals, halves away from zero (ttcr04b's value checks).</summary>
+		public static decimal round(decimal value, int decimals) => Math.Round(value, decimals, MidpointRounding.AwayFromZero);
 	}
 }
 
