@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
 				// grid is not loading. This keeps it from overwriting rows that are being filled.
 				if ( ! subSf1.isLoading() )
 				{
-					((subttcr13a1__sf1)(com.genexus.ui.GXSubfileBase)subSf1.getCurrentElement()).setCEProCod( A424CEProCod );
+					((subttcr13a1__sf1)subSf1.getCurrentElement()).setCEProCod( A424CEProCod );
 					subSf1.refreshLineValue(subSf1.getSelectedElement());
 					subSf1_mustRepaint = true;
 				}
@@ -233,7 +233,7 @@ namespace GeneXus.Programs {
 					}
 					if ( ! subSf1.isLoading() )
 					{
-						((subttcr13a1__sf1)(com.genexus.ui.GXSubfileBase)subSf1.getCurrentElement()).setCEProCod( A424CEProCod );
+						((subttcr13a1__sf1)subSf1.getCurrentElement()).setCEProCod( A424CEProCod );
 						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;
 					}

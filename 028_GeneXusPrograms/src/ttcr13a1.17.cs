@@ -477,7 +477,7 @@ namespace GeneXus.Programs
 				// advanced too, so consecutive inserts in one pass get 1, 2, 3 after a header
 				// whose last item was 0. The value is copied into A3736CRTrc2Item below, so the
 				// line key always equals this number.
-				A3709CRTrc1Item = (long)(O3709CRTrc1Item+1);
+				A3709CRTrc1Item = (int)(O3709CRTrc1Item+1);
 				edtCRTrc1Item.setValue( A3709CRTrc1Item );
 				O3709CRTrc1Item = A3709CRTrc1Item;
 			}
