@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
    using System;
    using com.genexus;
-   using com.genexus.db;
    using com.genexus.ui;
    using GeneXus.Utils;
    using GeneXus.Metadata;

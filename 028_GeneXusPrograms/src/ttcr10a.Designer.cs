@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
    using System;
    using com.genexus;
-   using com.genexus.webpanels;
    public partial class ttcr10a : com.genexus.ui.GXTransaction
    {
             public override void screen( )

@@ -4,15 +4,13 @@ using GeneXus.Application;
 using GeneXus.Data;
 using com.genexus;
 using com.genexus.ui;
-using GeneXus.Db;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Search;
 using GeneXus.Utils;
 using System.Security;
 namespace GeneXus.Programs {
-	public class ttcr10a : GXTransaction
+	public partial class ttcr10a : GXTransaction
 	{
 		/// <summary>
 		/// Standalone entry point. It builds its own context, loads the data stores, opens FendaRa
