@@ -8,7 +8,8 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>028, receivables transactions and prompts: the finance charges of a rate (ttcr11b, tables CRTX2/CRTX3 under CRTX1)
-	/// as its work panel opens it, and a prompt listing the months of a branch (gx0592w, table CRRCxM).</summary>
+	/// as its work panel opens it, a customer's purchase history with its month lines (ttcr10a, CRHCL1/CRHCL2), and a prompt
+	/// listing the months of a branch (gx0592w, table CRRCxM).</summary>
 	public class Part028Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -21,6 +22,7 @@ namespace Belnovo.Tests
 				case string s: c.setValue(s); break;
 				case decimal d: c.setValue(d); break;
 				case short n: c.setValue(n); break;
+				case long n: c.setValue(n); break;
 			}
 			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
 		}
@@ -78,6 +80,39 @@ namespace Belnovo.Tests
 				Assert.Equal("", row());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		/// <summary>A customer's purchase history opens with its month lines in order, and the header's total is the sum
+		/// of the lines' totals, as the transaction keeps it when a line changes.</summary>
+		[Fact]
+		public void PurchaseHistoryShowsItsMonthsAndTheirSum()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRHCL2 WHERE CMEmpCod = 1 AND CRHCl1CliC = 2810");
+				Db.Run("DELETE FROM CRHCL1 WHERE CMEmpCod = 1 AND CRHCl1CliC = 2810");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CRHCL1 (CMEmpCod, CRHCl1CliC, CRHCL1FilC, CRHCl1CliD, CRHCl1MedP, CRHCl1DiaM) VALUES (1, 2810, 1, 'CLIENTE 2810', 0, 0)");
+			Db.Run("INSERT INTO CRHCL2 (CMEmpCod, CRHCl1CliC, CRHCl2AnoM, CRHCl2_Tot, CRHCl2TotF, CRHCl2TotC, CRHCl2TotA) VALUES (1, 2810, '2026/11', 150.25, 100, 50.25, 0), (1, 2810, '2026/03', 40, 40, 0, 0)");
+			try
+			{
+				IGxContext context = Connect();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr10a", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)1, "EMPRESA", 2810L, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRHCl1CliC", 2810L);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRHCl1CliC"));
+				var months = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(trn, "subSfl_1")).elements(); e.hasMoreElements(); )
+				{
+					string month = ((GeneXus.Programs.subttcr10a__sfl_1)e.nextElement()).getCRHCl2AnoM().Trim();
+					if (month != "") months.Add(month);   // the grid ends with an empty line for a new month
+				}
+				Assert.Equal(new[] { "2026/03", "2026/11" }, months);
+				Assert.Equal(190.25m, (decimal)Field(trn, "A3650CRHCl1TotA"));
+			}
+			finally { cleanup(); }
 		}
 
 		/// <summary>The months prompt of the daily cash summaries lists the months of the company and branch it is given, in key
