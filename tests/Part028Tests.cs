@@ -8,8 +8,8 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>028, receivables transactions and prompts: the finance charges of a rate (ttcr11b, tables CRTX2/CRTX3 under CRTX1)
-	/// as its work panel opens it, a customer's purchase history with its month lines (ttcr10a, CRHCL1/CRHCL2), and a prompt
-	/// listing the months of a branch (gx0592w, table CRRCxM).</summary>
+	/// as its work panel opens it, a customer's purchase history with its month lines (ttcr10a, CRHCL1/CRHCL2), the payment
+	/// of an agreement's instalment (ttcr04b, CRTipV), and a prompt listing the months of a branch (gx0592w, table CRRCxM).</summary>
 	public class Part028Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -113,6 +113,44 @@ namespace Belnovo.Tests
 				Assert.Equal(190.25m, (decimal)Field(trn, "A3650CRHCl1TotA"));
 			}
 			finally { cleanup(); }
+		}
+
+		/// <summary>Settling part of an agreement's instalment (ttcr04b): a payment above what is owed leaves a balance below
+		/// zero and is refused, the instalment unchanged; a smaller one is written with the balance it leaves. (Its month is
+		/// closed, CRTipVFecM "S", so no follow-up runs: pcr37g, which an open month calls, stands in no file.)</summary>
+		[Fact]
+		public void InstalmentPaymentAboveTheBalanceIsRefused()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRTipV WHERE CMEmpCod = 1 AND CRTipCod = 28");
+				Db.Run("DELETE FROM crtip WHERE CMEmpCod = 1 AND CRTipCod = 28");
+				Db.Run("DELETE FROM cmemp WHERE CMEmpCod = 1 AND CMEmpJrsMe = 2.8");
+			};
+			cleanup();
+			if (Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM cmemp WHERE CMEmpCod = 1")) == 0)
+				Db.Run("INSERT INTO cmemp (CMEmpCod, CMEmpJrsMe) VALUES (1, 2.8)");
+			Db.Run("INSERT INTO crtip (CMEmpCod, CRTipCod, CRTipDes) VALUES (1, 28, 'CONVENIO 28')");
+			Db.Run("INSERT INTO CRTipV (CMEmpCod, CRTipCod, CRTipVCodC, CRTipVDta, CRTipVPar, CRTipVFil, CRTipVVlr, CRTipVVlrS, CRTipVDtaV, CRTipVFecM) VALUES (1, 28, 2804, '2026-10-10', 1, 1, 100, 100, '2026-11-10', 'S')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Connect();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr04b", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)1, "EMPRESA", (short)28, 2804L, new DateTime(2026, 10, 10), (short)1, (short)1, "S", "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRTipVPar"));
+				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT CONCAT(CRTipVVlrP, '/', CRTipVVlrS) FROM CRTipV WHERE CMEmpCod = 1 AND CRTipCod = 28"));
+				Type(trn, "edtCRTipVVlrP", 150m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Saldo Menor que Zero"));
+				Assert.Equal("0.00/100.00", row());
+				Type(trn, "edtCRTipVVlrP", 40m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("40.00/60.00", row());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
 		/// <summary>The months prompt of the daily cash summaries lists the months of the company and branch it is given, in key
