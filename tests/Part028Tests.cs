@@ -8,7 +8,8 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>028, receivables transactions and prompts: the finance charges of a rate (ttcr11b, tables CRTX2/CRTX3 under CRTX1)
-	/// as its work panel opens it, and a prompt listing the months of a branch (gx0592w, table CRRCxM).</summary>
+	/// as its work panel opens it, a customer's purchase history with its month lines (ttcr10a, CRHCL1/CRHCL2), the payment
+	/// of an agreement's instalment (ttcr04b, CRTipV), and a prompt listing the months of a branch (gx0592w, table CRRCxM).</summary>
 	public class Part028Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -21,6 +22,7 @@ namespace Belnovo.Tests
 				case string s: c.setValue(s); break;
 				case decimal d: c.setValue(d); break;
 				case short n: c.setValue(n); break;
+				case long n: c.setValue(n); break;
 			}
 			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
 		}
@@ -78,6 +80,77 @@ namespace Belnovo.Tests
 				Assert.Equal("", row());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		/// <summary>A customer's purchase history opens with its month lines in order, and the header's total is the sum
+		/// of the lines' totals, as the transaction keeps it when a line changes.</summary>
+		[Fact]
+		public void PurchaseHistoryShowsItsMonthsAndTheirSum()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRHCL2 WHERE CMEmpCod = 1 AND CRHCl1CliC = 2810");
+				Db.Run("DELETE FROM CRHCL1 WHERE CMEmpCod = 1 AND CRHCl1CliC = 2810");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CRHCL1 (CMEmpCod, CRHCl1CliC, CRHCL1FilC, CRHCl1CliD, CRHCl1MedP, CRHCl1DiaM) VALUES (1, 2810, 1, 'CLIENTE 2810', 0, 0)");
+			Db.Run("INSERT INTO CRHCL2 (CMEmpCod, CRHCl1CliC, CRHCl2AnoM, CRHCl2_Tot, CRHCl2TotF, CRHCl2TotC, CRHCl2TotA) VALUES (1, 2810, '2026/11', 150.25, 100, 50.25, 0), (1, 2810, '2026/03', 40, 40, 0, 0)");
+			try
+			{
+				IGxContext context = Connect();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr10a", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)1, "EMPRESA", 2810L, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRHCl1CliC", 2810L);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRHCl1CliC"));
+				var months = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(trn, "subSfl_1")).elements(); e.hasMoreElements(); )
+				{
+					string month = ((GeneXus.Programs.subttcr10a__sfl_1)e.nextElement()).getCRHCl2AnoM().Trim();
+					if (month != "") months.Add(month);   // the grid ends with an empty line for a new month
+				}
+				Assert.Equal(new[] { "2026/03", "2026/11" }, months);
+				Assert.Equal(190.25m, (decimal)Field(trn, "A3650CRHCl1TotA"));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>Settling part of an agreement's instalment (ttcr04b): a payment above what is owed leaves a balance below
+		/// zero and is refused, the instalment unchanged; a smaller one is written with the balance it leaves. (Its month is
+		/// closed, CRTipVFecM "S", so no follow-up runs: pcr37g, which an open month calls, stands in no file.)</summary>
+		[Fact]
+		public void InstalmentPaymentAboveTheBalanceIsRefused()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRTipV WHERE CMEmpCod = 1 AND CRTipCod = 28");
+				Db.Run("DELETE FROM crtip WHERE CMEmpCod = 1 AND CRTipCod = 28");
+				Db.Run("DELETE FROM cmemp WHERE CMEmpCod = 1 AND CMEmpJrsMe = 2.8");
+			};
+			cleanup();
+			if (Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM cmemp WHERE CMEmpCod = 1")) == 0)
+				Db.Run("INSERT INTO cmemp (CMEmpCod, CMEmpJrsMe) VALUES (1, 2.8)");
+			Db.Run("INSERT INTO crtip (CMEmpCod, CRTipCod, CRTipDes) VALUES (1, 28, 'CONVENIO 28')");
+			Db.Run("INSERT INTO CRTipV (CMEmpCod, CRTipCod, CRTipVCodC, CRTipVDta, CRTipVPar, CRTipVFil, CRTipVVlr, CRTipVVlrS, CRTipVDtaV, CRTipVFecM) VALUES (1, 28, 2804, '2026-10-10', 1, 1, 100, 100, '2026-11-10', 'S')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Connect();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr04b", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)1, "EMPRESA", (short)28, 2804L, new DateTime(2026, 10, 10), (short)1, (short)1, "S", "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRTipVPar"));
+				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT CONCAT(CRTipVVlrP, '/', CRTipVVlrS) FROM CRTipV WHERE CMEmpCod = 1 AND CRTipCod = 28"));
+				Type(trn, "edtCRTipVVlrP", 150m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Saldo Menor que Zero"));
+				Assert.Equal("0.00/100.00", row());
+				Type(trn, "edtCRTipVVlrP", 40m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("40.00/60.00", row());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
 		/// <summary>The months prompt of the daily cash summaries lists the months of the company and branch it is given, in key
