@@ -25,31 +25,31 @@ public partial class wcr02ej : GXWorkpanel
    /// </summary>
    protected void variablesToSubfile02( )
    {
-      ClientPurchasesSubfile.setVAux_CRMovDta(AV147Aux_CRMovDta);
-      ClientPurchasesSubfile.setVAux_CRMovSeq(AV149Aux_CRMovSeq);
-      ClientPurchasesSubfile.setCRCliDes(A502CRCliDes);
-      ClientPurchasesSubfile.setCRCliSpc(A3268CRCliSpc);
-      ClientPurchasesSubfile.setVTotCom(AV58TotCom);
-      ClientPurchasesSubfile.setVTotComAnt(AV105TotComAnt);
-      ClientPurchasesSubfile.setVCRMov2Qtd(AV56CRMov2Qtd);
-      ClientPurchasesSubfile.setVCRMov2QtdAnt(AV104CRMov2QtdAnt);
-      ClientPurchasesSubfile.setVDifQtd(AV108DifQtd);
-      ClientPurchasesSubfile.setVVlrCom(AV54VlrCom);
-      ClientPurchasesSubfile.setVVlrComAnt(AV103VlrComAnt);
-      ClientPurchasesSubfile.setVDifVlr(AV107DifVlr);
-      ClientPurchasesSubfile.setVCRCliDtaUltCom(AV87CRCliDtaUltCom);
-      ClientPurchasesSubfile.setVCRCliDPA(AV88CRCliDPA);
-      ClientPurchasesSubfile.setCRCliTel1(A3191CRCliTel1);
-      ClientPurchasesSubfile.setCRCliTel2(A3192CRCliTel2);
-      ClientPurchasesSubfile.setCRCliTel3(A3194CRCliTel3);
-      ClientPurchasesSubfile.setCRCliTel4(A3195CRCliTel4);
-      ClientPurchasesSubfile.setCRCliCod(A511CRCliCod);
-      ClientPurchasesSubfile.setCMEmpCod(A25CMEmpCod);
-      ClientPurchasesSubfile.setVVLrAbe(AV21VLrAbe);
-      ClientPurchasesSubfile.setVVlrPag(AV30VlrPag);
-      ClientPurchasesSubfile.setCMCEPDes(A1776CMCEPDes);
-      ClientPurchasesSubfile.setVAux_CMFilCod(AV148Aux_CMFilCod);
-      ClientPurchasesSubfile.setVAux_CRMov2Vend(AV155Aux_CRMov2Vend);
+      subwcr02ej__sf1.setVAux_CRMovDta(AV147Aux_CRMovDta);
+      subwcr02ej__sf1.setVAux_CRMovSeq(AV149Aux_CRMovSeq);
+      subwcr02ej__sf1.setCRCliDes(A502CRCliDes);
+      subwcr02ej__sf1.setCRCliSpc(A3268CRCliSpc);
+      subwcr02ej__sf1.setVTotCom(AV58TotCom);
+      subwcr02ej__sf1.setVTotComAnt(AV105TotComAnt);
+      subwcr02ej__sf1.setVCRMov2Qtd(AV56CRMov2Qtd);
+      subwcr02ej__sf1.setVCRMov2QtdAnt(AV104CRMov2QtdAnt);
+      subwcr02ej__sf1.setVDifQtd(AV108DifQtd);
+      subwcr02ej__sf1.setVVlrCom(AV54VlrCom);
+      subwcr02ej__sf1.setVVlrComAnt(AV103VlrComAnt);
+      subwcr02ej__sf1.setVDifVlr(AV107DifVlr);
+      subwcr02ej__sf1.setVCRCliDtaUltCom(AV87CRCliDtaUltCom);
+      subwcr02ej__sf1.setVCRCliDPA(AV88CRCliDPA);
+      subwcr02ej__sf1.setCRCliTel1(A3191CRCliTel1);
+      subwcr02ej__sf1.setCRCliTel2(A3192CRCliTel2);
+      subwcr02ej__sf1.setCRCliTel3(A3194CRCliTel3);
+      subwcr02ej__sf1.setCRCliTel4(A3195CRCliTel4);
+      subwcr02ej__sf1.setCRCliCod(A511CRCliCod);
+      subwcr02ej__sf1.setCMEmpCod(A25CMEmpCod);
+      subwcr02ej__sf1.setVVLrAbe(AV21VLrAbe);
+      subwcr02ej__sf1.setVVlrPag(AV30VlrPag);
+      subwcr02ej__sf1.setCMCEPDes(A1776CMCEPDes);
+      subwcr02ej__sf1.setVAux_CMFilCod(AV148Aux_CMFilCod);
+      subwcr02ej__sf1.setVAux_CRMov2Vend(AV155Aux_CRMov2Vend);
    }
 
    /// <summary>
@@ -58,31 +58,31 @@ public partial class wcr02ej : GXWorkpanel
    /// </summary>
    protected void subfileToVariables02( )
    {
-      AV147Aux_CRMovDta = ClientPurchasesSubfile.getVAux_CRMovDta();
-      AV149Aux_CRMovSeq = ClientPurchasesSubfile.getVAux_CRMovSeq();
-      A502CRCliDes = ClientPurchasesSubfile.getCRCliDes();
-      A3268CRCliSpc = ClientPurchasesSubfile.getCRCliSpc();
-      AV58TotCom = ClientPurchasesSubfile.getVTotCom();
-      AV105TotComAnt = ClientPurchasesSubfile.getVTotComAnt();
-      AV56CRMov2Qtd = ClientPurchasesSubfile.getVCRMov2Qtd();
-      AV104CRMov2QtdAnt = ClientPurchasesSubfile.getVCRMov2QtdAnt();
-      AV108DifQtd = ClientPurchasesSubfile.getVDifQtd();
-      AV54VlrCom = ClientPurchasesSubfile.getVVlrCom();
-      AV103VlrComAnt = ClientPurchasesSubfile.getVVlrComAnt();
-      AV107DifVlr = ClientPurchasesSubfile.getVDifVlr();
-      AV87CRCliDtaUltCom = ClientPurchasesSubfile.getVCRCliDtaUltCom();
-      AV88CRCliDPA = ClientPurchasesSubfile.getVCRCliDPA();
-      A3191CRCliTel1 = ClientPurchasesSubfile.getCRCliTel1();
-      A3192CRCliTel2 = ClientPurchasesSubfile.getCRCliTel2();
-      A3194CRCliTel3 = ClientPurchasesSubfile.getCRCliTel3();
-      A3195CRCliTel4 = ClientPurchasesSubfile.getCRCliTel4();
-      A511CRCliCod = ClientPurchasesSubfile.getCRCliCod();
-      A25CMEmpCod = ClientPurchasesSubfile.getCMEmpCod();
-      AV21VLrAbe = ClientPurchasesSubfile.getVVLrAbe();
-      AV30VlrPag = ClientPurchasesSubfile.getVVlrPag();
-      A1776CMCEPDes = ClientPurchasesSubfile.getCMCEPDes();
-      AV148Aux_CMFilCod = ClientPurchasesSubfile.getVAux_CMFilCod();
-      AV155Aux_CRMov2Vend = ClientPurchasesSubfile.getVAux_CRMov2Vend();
+      AV147Aux_CRMovDta = subwcr02ej__sf1.getVAux_CRMovDta();
+      AV149Aux_CRMovSeq = subwcr02ej__sf1.getVAux_CRMovSeq();
+      A502CRCliDes = subwcr02ej__sf1.getCRCliDes();
+      A3268CRCliSpc = subwcr02ej__sf1.getCRCliSpc();
+      AV58TotCom = subwcr02ej__sf1.getVTotCom();
+      AV105TotComAnt = subwcr02ej__sf1.getVTotComAnt();
+      AV56CRMov2Qtd = subwcr02ej__sf1.getVCRMov2Qtd();
+      AV104CRMov2QtdAnt = subwcr02ej__sf1.getVCRMov2QtdAnt();
+      AV108DifQtd = subwcr02ej__sf1.getVDifQtd();
+      AV54VlrCom = subwcr02ej__sf1.getVVlrCom();
+      AV103VlrComAnt = subwcr02ej__sf1.getVVlrComAnt();
+      AV107DifVlr = subwcr02ej__sf1.getVDifVlr();
+      AV87CRCliDtaUltCom = subwcr02ej__sf1.getVCRCliDtaUltCom();
+      AV88CRCliDPA = subwcr02ej__sf1.getVCRCliDPA();
+      A3191CRCliTel1 = subwcr02ej__sf1.getCRCliTel1();
+      A3192CRCliTel2 = subwcr02ej__sf1.getCRCliTel2();
+      A3194CRCliTel3 = subwcr02ej__sf1.getCRCliTel3();
+      A3195CRCliTel4 = subwcr02ej__sf1.getCRCliTel4();
+      A511CRCliCod = subwcr02ej__sf1.getCRCliCod();
+      A25CMEmpCod = subwcr02ej__sf1.getCMEmpCod();
+      AV21VLrAbe = subwcr02ej__sf1.getVVLrAbe();
+      AV30VlrPag = subwcr02ej__sf1.getVVlrPag();
+      A1776CMCEPDes = subwcr02ej__sf1.getCMCEPDes();
+      AV148Aux_CMFilCod = subwcr02ej__sf1.getVAux_CMFilCod();
+      AV155Aux_CRMov2Vend = subwcr02ej__sf1.getVAux_CRMov2Vend();
    }
 
    public override void VariablesToControls( )
@@ -223,11 +223,11 @@ public partial class wcr02ej : GXWorkpanel
       // values instead of keeping those of the last row visited.
       if ( subSf1.inValidElement() )
       {
-         this.ClientPurchasesSubfile = (CommissionReportRow )subSf1.getCurrentElement();
+         this.subwcr02ej__sf1 = (subwcr02ej__sf1 )subSf1.getCurrentElement();
       }
       else
       {
-         this.ClientPurchasesSubfile = new CommissionReportRow();
+         this.subwcr02ej__sf1 = new subwcr02ej__sf1();
       }
       subfileToVariables02();
    }
@@ -237,7 +237,7 @@ public partial class wcr02ej : GXWorkpanel
       // Row variables are copied into the row before the line is refreshed. Without that order the
       // grid would redraw the old values.
       variablesToSubfile02();
-      subSf1.refreshLineValue(ClientPurchasesSubfile) ;
+      subSf1.refreshLineValue(subwcr02ej__sf1) ;
    }
 
    protected void reloadGridRow( )
@@ -245,11 +245,11 @@ public partial class wcr02ej : GXWorkpanel
       // Same row selection as eventLevelContext, but the screen controls are not read again.
       if ( subSf1.inValidElement() )
       {
-         this.ClientPurchasesSubfile = (CommissionReportRow )subSf1.getCurrentElement();
+         this.subwcr02ej__sf1 = (subwcr02ej__sf1 )subSf1.getCurrentElement();
       }
       else
       {
-         this.ClientPurchasesSubfile = new CommissionReportRow();
+         this.subwcr02ej__sf1 = new subwcr02ej__sf1();
       }
       subfileToVariables02();
    }

@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void initialize( )
       {
-         this.subwcr02ej__sf1 = new CommissionReportRow();
+         this.subwcr02ej__sf1 = new subwcr02ej__sf1();
          // Strings start as "" rather than null, so a string method called on them before the
          // first fetch does not throw.
          scmdbuf = "" ;

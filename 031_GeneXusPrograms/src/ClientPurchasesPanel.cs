@@ -266,7 +266,7 @@ namespace GeneXus.Programs
       protected short A8516CEGR2Seq ;
       protected short AV73CMFilCod ;
       protected short AV106VisInv ;
-      protected short AV105TotComAnt ;
+      protected long AV105TotComAnt ;
       protected short AV148Aux_CMFilCod ;
       protected short A2932CRMov4ModT ;
       protected short A3084CRMov4IDEP ;
@@ -278,9 +278,9 @@ namespace GeneXus.Programs
       protected int GX_I ;
       protected int A2808CRTMVCod ;
       protected int AV70CRTMVCod ;
-      protected int AV58TotCom ;
+      protected long AV58TotCom ;
       protected int AV104CRMov2QtdAnt ;
-      protected int AV109TotDifQtd ;
+      protected long AV109TotDifQtd ;
       protected int A2796CRMov2TMVC ;
       protected int A2803CRMovSeq ;
       protected int AV149Aux_CRMovSeq ;
@@ -441,7 +441,7 @@ namespace GeneXus.Programs
       protected String aP2_CMEmpNomFa ;
       protected short aP3_V1 ;
       protected String aP4_UsuNom ;
-      protected CommissionReportRow ClientPurchasesSubfile ;
+      protected subwcr02ej__sf1 subwcr02ej__sf1 ;
       protected GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       /// <summary>
       /// Each W00ATn group holds arrays named after a scalar field of this class, for example

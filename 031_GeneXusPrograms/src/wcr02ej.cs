@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
 					GXt_date1 = A506CRCliDPA;
 					// The value in A506CRCliDPA is worked out per customer by pcr18j from company
 					// and customer code, not read from cursor 0, so each row costs one extra call.
-					new GeneXus.Programs.pcr18j(context ).execute( ref  A25CMEmpCod, ref  A511CRCliCod, out  GXt_date1) ;
+					new GeneXus.Programs.pcr18j(context ).execute( ref  A25CMEmpCod, ref  A511CRCliCod, ref  GXt_date1) ;
 					A506CRCliDPA = GXt_date1;
 					/* Execute user subroutine: E11VAT2 */
 					E11VAT2();
@@ -179,7 +179,7 @@ namespace GeneXus.Programs {
 			AV99LARGURA = getWidth() ;
 			 // evlavo68a can change the height and width it is given; a result of zero or less leaves
 			 // the window where it is.
-			 new GeneXus.Programs.evlavo68a(context ).execute(  "C", ref  AV98ALTURA, ref  AV99LARGURA) ;
+			 new GeneXus.Programs.evlavo68a(context ).execute(  ref GXv_Operacao, ref  AV98ALTURA, ref  AV99LARGURA) ;
 			if ( ( AV98ALTURA > 0 ) )
 			{
 				setTop( (int)(AV98ALTURA) );
@@ -189,7 +189,7 @@ namespace GeneXus.Programs {
 			GXt_int2 = AV60Ret;
 			// Any spreadsheet left from an earlier export under this program's name is deleted, so
 			// an old file is never taken for a new one.
-			new GeneXus.Programs.pdeletaarquivo(context ).execute( ref  AV59Planilha,  out GXt_int2) ;
+			new GeneXus.Programs.pdeletaarquivo(context ).execute( ref  AV59Planilha,  ref GXt_int2) ;
 			AV60Ret = GXt_int2;
 			AV52DtaIni = Gx_date;
 			edtavDtaini.setValue( AV52DtaIni );
@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
 			((GUIObject) edtavCeprodes ).setValue( AV64CEProDes );
 			 // evlavo57a fills company, branch, logo path and user data; an OK of "N" closes the
 			 // panel before anything else is set up.
-			 new GeneXus.Programs.evlavo57a(context ).execute( ref  AV15Ec, ref  AV16FilCod, ref  AV39CMEmpNomFa, ref  Gx_msg, ref  AV170Pgmname, ref  AV173Pgmdesc,  "",  "",  "",  "",  "", out  AV48OK, ref  AV19V1, ref  AV20UsuNom) ;
+			 new GeneXus.Programs.evlavo57a(context ).execute( ref  AV15Ec, ref  AV16FilCod, ref  AV39CMEmpNomFa, ref  Gx_msg, ref  AV170Pgmname, ref  AV173Pgmdesc,  ref GXv_Cha01,  ref GXv_Cha02,  ref GXv_Cha03,  ref GXv_Cha04,  ref GXv_Cha05, ref  AV48OK, ref  AV19V1, ref  AV20UsuNom) ;
 			((GUIObject) edtavEc ).setValue( AV15Ec );
 			((GUIObject) edtavFilcod ).setValue( AV16FilCod );
 			((GUIObject) edtavCmempnomfa ).setValue( AV39CMEmpNomFa );

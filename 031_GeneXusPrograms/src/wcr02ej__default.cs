@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMEmpCod] = @AV15Ec)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRTipCod] = @AV84CRTipCod)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRTipCod] = @AV84CRTipCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRCliCDta] >= @AV52DtaIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRCliDtaUl] >= @AV52DtaIni)" ;
 			if ( ! (0==p4) )
 			{
 				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRCliCod] = @AV165CRCliCod)" ;
@@ -840,10 +840,11 @@ namespace GeneXus.Programs {
 		                           IFieldSetter stmt ,
 		                           Object[] parms )
 		{
+			short sIdx ;
 			switch ( cursor )
 			{
 				case 0 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
@@ -887,7 +888,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 6 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
@@ -967,7 +968,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(12, (long)parms[12]);
 					return;
 				case 9 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
@@ -1035,7 +1036,7 @@ namespace GeneXus.Programs {
 					}
 					return;
 				case 10 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
@@ -1114,7 +1115,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(11, (long)parms[11]);
 					return;
 				case 13 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
@@ -1182,7 +1183,7 @@ namespace GeneXus.Programs {
 					}
 					return;
 				case 14 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
@@ -1220,7 +1221,7 @@ namespace GeneXus.Programs {
 					}
 					return;
 				case 15 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);

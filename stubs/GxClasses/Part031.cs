@@ -112,3 +112,12 @@ namespace GeneXus.Utils
 		public static decimal Trunc(decimal value, long dec) => Trunc(value, (int)dec);
 	}
 }
+
+namespace GeneXus.Utils
+{
+	public static partial class DateTimeUtil
+	{
+		/// <summary>Adds a number of days given as a double (wcr02ej: back to the first of the month, -(double)Day); whole days, as the int form.</summary>
+		public static System.DateTime DAdd(System.DateTime d, double days) => DAdd(d, (int)days);
+	}
+}
