@@ -25,8 +25,7 @@ namespace GeneXus.Programs {
 			String sWhereString = "";
 			scmdbuf = "SELECT [CMCEPCod], [CRCliSpc], [CRCliAti], [CRTipCod], [CRCliDtaUl], [CMCEPDes], [CRCliTel4], [CRCliTel3], [CRCliTel2], [CRCliTel1], [CRCliDes], [CRCliCod], [CMEmpCod] FROM [crcli] WITH (NOLOCK)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMEmpCod] = @AV15Ec)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRTipCod] = @AV84CRTipCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRTipCod] = @AV84CRTipCod)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "@AV84CRTipCod = 9999 or [CRTipCod] = @AV84CRTipCod)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRCliDtaUl] >= @AV52DtaIni)" ;
 			if ( ! (0==p4) )
 			{
@@ -57,12 +56,12 @@ namespace GeneXus.Programs {
 			String sWhereString = "";
 			scmdbuf = "SELECT [CMEmpCod], [CRMov2CodC], [CRMovSeq], [CRMovDta], [CMFilCod], [CRTipCod], [CRMov2Vend], [CRMov2TMVC], [CRMov2VlrA], [CRMov2Qtd], [CRMov2VlDs], [CRMov2VlVa], [CRMov2TxaT], [CRMov2VlrI], [CRMov2NFiS], [CRMov2NFiD], [CRMov2NFiF], [CRMov2VAV], [CRMov2VAF], [CRMov2VlrU], [CRMov2VlrO], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMEmpCod] = @CMEmpCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRCliCod] = @CRCliCod)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2CodC] = @CRCliCod)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMovDta] <= @AV53DtaFin)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2CDta] >= @AV52DtaIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMovDta] >= @AV52DtaIni)" ;
 			if ( ! (0==p4) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMFilCod] = @AV70CRTMVCod)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2TMVC] = @AV70CRTMVCod)" ;
 			}
 			else
 			{
@@ -70,7 +69,7 @@ namespace GeneXus.Programs {
 			}
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p5)) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRVenNom] = @AV72CRVenNom)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2Vend] = @AV72CRVenNom)" ;
 			}
 			else
 			{
@@ -84,7 +83,7 @@ namespace GeneXus.Programs {
 			{
 				GXv_int1[6] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CRCliCod], [CMFilCod], [CRVenNom], [CMFilCod], [CRMovDta], [CRMovSeq]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CRMov2CodC], [CRMovDta], [CRMovSeq]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -151,12 +150,12 @@ namespace GeneXus.Programs {
 			String sWhereString = "";
 			scmdbuf = "SELECT [CMEmpCod], [CRMov2CodC], [CRMovSeq], [CRMovDta], [CMFilCod], [CRTipCod], [CRMov2Vend], [CRMov2TMVC], [CRMov2Qtd], [CRMov2VlDs], [CRMov2VlVa], [CRMov2TxaT], [CRMov2VlrI], [CRMov2NFiS], [CRMov2NFiD], [CRMov2NFiF], [CRMov2VAV], [CRMov2VAF], [CRMov2VlrU], [CRMov2VlrO], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMEmpCod] = @CMEmpCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRCliCod] = @CRCliCod)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2CodC] = @CRCliCod)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMovDta] <= @AV53DtaFin)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2CDta] >= @AV52DtaIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMovDta] >= @AV52DtaIni)" ;
 			if ( ! (0==p4) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMFilCod] = @AV70CRTMVCod)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2TMVC] = @AV70CRTMVCod)" ;
 			}
 			else
 			{
@@ -164,7 +163,7 @@ namespace GeneXus.Programs {
 			}
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p5)) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRVenNom] = @AV72CRVenNom)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2Vend] = @AV72CRVenNom)" ;
 			}
 			else
 			{
@@ -178,7 +177,7 @@ namespace GeneXus.Programs {
 			{
 				GXv_int1[6] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CRCliCod], [CMFilCod], [CRVenNom], [CMFilCod], [CRMovDta], [CRMovSeq]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CRMov2CodC], [CRMovDta], [CRMovSeq]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
