@@ -48,5 +48,52 @@ namespace Belnovo.Tests
 				Db.Run("DELETE FROM CRTX2 WHERE CMEmpCod IN (931, 932)");
 			}
 		}
+
+		/// <summary>wcr02ej, the customers' purchases panel, opened by name from fldcrwp1 as wcr00b1 opens it: with its starting
+		/// filter (all types, today, the caller's branch) it lists the customers whose last purchase is in the period, with the
+		/// value of their valid sales, what is open and what is paid; a customer with no sale, or whose last purchase is older,
+		/// is not listed.</summary>
+		[Fact]
+		public void PurchasesPanelListsTheCustomersWhoBoughtInThePeriod()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRCli", "CRMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 935"); };
+			clean();
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliDtaUl, CRCliSpc) VALUES (935, 501, 'ANA', 1, ?, 'N'), (935, 502, 'BETO', 1, ?, 'N'), (935, 503, 'CAIO', 2, ?, 'N')", today, today, today.AddDays(-40));
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrO, CRMov2VlrA, CRMov2Flag) VALUES (935, 1, ?, 1, 501, 150, 50, 'A'), (935, 1, ?, 2, 503, 80, 0, 'A')", today, today);
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02ej", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02ej))) });
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
+				// panel's screen and data stores and the starting filter its Start event sets.
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var pairs = new object[] { "AV15Ec", (short)935, "AV16FilCod", (short)1, "AV73CMFilCod", (short)1, "AV52DtaIni", today, "AV53DtaFin", today,
+					"AV84CRTipCod", (short)9999, "AV68VlrIni", 0m, "AV69VlrFin", 999999999m, "AV75CRCliSpcAux", "T", "AV77Totalizar_Por_Parcela", "N",
+					"AV102MesAnoAnt", "N", "AV89CMCepDes", "", "AV114CMEmpGrd", "" };
+				for (int k = 0; k < pairs.Length; k += 2)
+				{
+					var f = panel.GetType().GetField((string)pairs[k], flags);
+					f.SetValue(panel, Convert.ChangeType(pairs[k + 1], f.FieldType));
+				}
+				panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02ej__sf1)e.nextElement();
+					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim() + " " + row.getVVlrCom().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + row.getVVLrAbe().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + row.getVVlrPag().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "501 ANA 150.00 50.00 100.00" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
