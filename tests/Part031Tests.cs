@@ -95,5 +95,40 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr01b3, the open agreements panel, as wcr01b1 opens it for agreements without a customer ("C"): it lists the
+		/// company's agreements due today that have no customer and are not of type 1; one with a customer, or of type 1, is not
+		/// listed.</summary>
+		[Fact]
+		public void AgreementsPanelListsTheAgreementsWithoutCustomer()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRTipV", "CRTip", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936"); };
+			clean();
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpJrsMe, CMEmpFecCn) VALUES (936, 0, 'N')");
+				Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (936, 1, 'PROPRIO'), (936, 2, 'CONVENIO A'), (936, 3, 'CONVENIO B')");
+				Db.Run("INSERT INTO CRTipV (CMEmpCod, CRTipCod, CRTipVDta, CRTipVDtaV, CRTipVCodC, CRTipVDesC, CRTipVFlg, CRTipVVlr) VALUES " +
+					"(936, 2, ?, ?, 0, '', 'F', 100), (936, 1, ?, ?, 0, '', 'F', 70), (936, 3, ?, ?, 77, 'JOAO', 'F', 50)",
+					today.AddDays(-10), today, today.AddDays(-10), today, today.AddDays(-10), today);
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr01b3", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr01b3))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)936, (short)1, "", "C", "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr01b3__sf1)e.nextElement();
+					rows.Add(row.getCRTipCod() + " " + row.getCRTipDes().Trim() + " " + row.getCRTipVVlr().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "2 CONVENIO A 100.00" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
