@@ -25,9 +25,8 @@ namespace GeneXus.Programs {
 			String sWhereString = "";
 			scmdbuf = "SELECT [CMCEPCod], [CRCliSpc], [CRCliAti], [CRTipCod], [CRCliDtaUl], [CMCEPDes], [CRCliTel4], [CRCliTel3], [CRCliTel2], [CRCliTel1], [CRCliDes], [CRCliCod], [CMEmpCod] FROM [crcli] WITH (NOLOCK)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMEmpCod] = @AV15Ec)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRTipCod] = @AV84CRTipCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRTipCod] = @AV84CRTipCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRCliCDta] >= @AV52DtaIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "@AV84CRTipCod = 9999 or [CRTipCod] = @AV84CRTipCod)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRCliDtaUl] >= @AV52DtaIni)" ;
 			if ( ! (0==p4) )
 			{
 				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRCliCod] = @AV165CRCliCod)" ;
@@ -57,12 +56,12 @@ namespace GeneXus.Programs {
 			String sWhereString = "";
 			scmdbuf = "SELECT [CMEmpCod], [CRMov2CodC], [CRMovSeq], [CRMovDta], [CMFilCod], [CRTipCod], [CRMov2Vend], [CRMov2TMVC], [CRMov2VlrA], [CRMov2Qtd], [CRMov2VlDs], [CRMov2VlVa], [CRMov2TxaT], [CRMov2VlrI], [CRMov2NFiS], [CRMov2NFiD], [CRMov2NFiF], [CRMov2VAV], [CRMov2VAF], [CRMov2VlrU], [CRMov2VlrO], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMEmpCod] = @CMEmpCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRCliCod] = @CRCliCod)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2CodC] = @CRCliCod)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMovDta] <= @AV53DtaFin)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2CDta] >= @AV52DtaIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMovDta] >= @AV52DtaIni)" ;
 			if ( ! (0==p4) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMFilCod] = @AV70CRTMVCod)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2TMVC] = @AV70CRTMVCod)" ;
 			}
 			else
 			{
@@ -70,7 +69,7 @@ namespace GeneXus.Programs {
 			}
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p5)) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRVenNom] = @AV72CRVenNom)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2Vend] = @AV72CRVenNom)" ;
 			}
 			else
 			{
@@ -84,7 +83,7 @@ namespace GeneXus.Programs {
 			{
 				GXv_int1[6] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CRCliCod], [CMFilCod], [CRVenNom], [CMFilCod], [CRMovDta], [CRMovSeq]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CRMov2CodC], [CRMovDta], [CRMovSeq]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -151,12 +150,12 @@ namespace GeneXus.Programs {
 			String sWhereString = "";
 			scmdbuf = "SELECT [CMEmpCod], [CRMov2CodC], [CRMovSeq], [CRMovDta], [CMFilCod], [CRTipCod], [CRMov2Vend], [CRMov2TMVC], [CRMov2Qtd], [CRMov2VlDs], [CRMov2VlVa], [CRMov2TxaT], [CRMov2VlrI], [CRMov2NFiS], [CRMov2NFiD], [CRMov2NFiF], [CRMov2VAV], [CRMov2VAF], [CRMov2VlrU], [CRMov2VlrO], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMEmpCod] = @CMEmpCod)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRCliCod] = @CRCliCod)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2CodC] = @CRCliCod)" ;
 			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMovDta] <= @AV53DtaFin)" ;
-			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2CDta] >= @AV52DtaIni)" ;
+			sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMovDta] >= @AV52DtaIni)" ;
 			if ( ! (0==p4) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CMFilCod] = @AV70CRTMVCod)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2TMVC] = @AV70CRTMVCod)" ;
 			}
 			else
 			{
@@ -164,7 +163,7 @@ namespace GeneXus.Programs {
 			}
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( p5)) )
 			{
-				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRVenNom] = @AV72CRVenNom)" ;
+				sWhereString = sWhereString + (String.IsNullOrEmpty(sWhereString) ? " WHERE (" : " and (") + "[CRMov2Vend] = @AV72CRVenNom)" ;
 			}
 			else
 			{
@@ -178,7 +177,7 @@ namespace GeneXus.Programs {
 			{
 				GXv_int1[6] = 1 ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CRCliCod], [CMFilCod], [CRVenNom], [CMFilCod], [CRMovDta], [CRMovSeq]" ;
+			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CRMov2CodC], [CRMovDta], [CRMovSeq]" ;
 			GXv_Object2[0] = scmdbuf ;
 			GXv_Object2[1] = GXv_int1 ;
 			return GXv_Object2 ;
@@ -533,23 +532,23 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("W00AT2", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AT3", "SELECT T1.[CMFilCod], T1.[CMEmpCod], T2.[CMEmpGrd], T1.[CMFilCli] FROM ([fendarafil] T1 WITH (NOLOCK) LEFT JOIN [cmemp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CMFilCod] = @AV16FilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AT3", "SELECT T1.[CMFilCod], T1.[CMEmpCod], T2.[CMEmpGrd], T1.[CMFilCli] FROM ([CMFil] T1 WITH (NOLOCK) LEFT JOIN [cmemp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CMFilCod] = @AV16FilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00AT4", "SELECT [CEGr1Cod], [CMEmpCod], [CEGR2Seq], [CEGr2Nro] FROM [cegr2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod], [CEGr1Cod], [CEGr2Nro]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AT5", "SELECT [CRTMVSts], [CMEmpCod], [CRTMVDes], [CRTMVCod] FROM [crtmv] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod], [CMFilCod], [CRMov3PCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AT6", "SELECT [CMEmpCod], [CRTipDes], [CRTipCod] FROM [crtipvenda] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod], [CRTipCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AT5", "SELECT [CRTMVSts], [CMEmpCod], [CRTMVDes], [CRTMVCod] FROM [crtmv] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod], [CRTMVCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AT6", "SELECT [CMEmpCod], [CRTipDes], [CRTipCod] FROM [CRTip] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod], [CRTipCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00AT7", "SELECT [CMEmpCod], [CPCliDes], [CPCliCod] FROM [cpcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod], [CPCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT7,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00AT9", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00AT10", "SELECT T2.[CRMov4Ite], T1.[CRMovDta], T1.[CRMovSeq], T3.[CEProCodFo], T1.[CMEmpCod], T1.[CMFilCod], T4.[CRMov4PreT], T5.[CRMov4PerD], T6.[CRMov4VlrU], T7.[CRMov4Qtd], T6.[CRMov4ArrT], T5.[CRMov4ModT], T5.[CRMov4VlDs], T5.[CRMov4VAF], T5.[CRMov4VDV], T5.[CRMov4IDEP], T1.[CEProCod] FROM (((((([crmov2] T1 WITH (NOLOCK) LEFT JOIN [crmovite] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [cepro] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEProCod] = T1.[CEProCod]) LEFT JOIN [crmovimentoprodutosdtcliente] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CMFilCod] = T1.[CMFilCod] AND T4.[CRMovDta] = T1.[CRMovDta] AND T4.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [v_relcligr] T5 WITH (NOLOCK) ON T5.[CEProCod] = T1.[CEProCod] AND T5.[CESgrCod] = T1.[CESgrCod] AND T5.[CMEmpCod] = T1.[CMEmpCod] AND T5.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [cr_movimento4] T6 WITH (NOLOCK) ON T6.[CMEmpCod] = T1.[CMEmpCod] AND T6.[CMFilCod] = T1.[CMFilCod] AND T6.[CRMovDta] = T1.[CRMovDta] AND T6.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [crmov40] T7 WITH (NOLOCK) ON T7.[CMEMPCOD] = T1.[CMEMPCOD] AND T7.[CMFilCod] = T1.[CMFilCod] AND T7.[CRMovDta] = T1.[CRMovDta] AND T7.[CRMovSeq] = T1.[CRMovSeq]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRMovDta] = @CRMovDta and T1.[CRMovSeq] = @CRMovSeq and T1.[CPCliCod] = @AV111CPCliCod and T1.[CRCliAti] = @CRCliAti and T1.[CRTipCod] = @CRTipCod and T1.[CRTipCod] = @AV84CRTipCod and T1.[CRTipCod] = @AV84CRTipCod and T1.[CRCliDtaUl] = @CRCliDtaUl and T1.[CRMov2CDta] >= @AV52DtaIni and T1.[CRCliCod] = @CRCliCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CPCliCod], T1.[CRCliAti], T1.[CRTipCod], T1.[CRTipCod], T1.[CRTipCod], T1.[CRCliDtaUl], T1.[CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT10,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AT11", "SELECT T2.[CRMov4Ite], T1.[CRMovDta], T1.[CRMovSeq], T1.[CMEmpCod], T1.[CMFilCod], T3.[CRMov4PreT], T4.[CRMov4PerD], T5.[CRMov4VlrU], T6.[CRMov4Qtd], T5.[CRMov4ArrT], T4.[CRMov4ModT], T4.[CRMov4VlDs], T4.[CRMov4VAF], T4.[CRMov4VDV], T4.[CRMov4IDEP], T1.[CEProCod] FROM ((((([crmov2] T1 WITH (NOLOCK) LEFT JOIN [crmovite] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [crmovimentoprodutosdtcliente] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod] AND T3.[CRMovDta] = T1.[CRMovDta] AND T3.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [v_relcligr] T4 WITH (NOLOCK) ON T4.[CEProCod] = T1.[CEProCod] AND T4.[CESgrCod] = T1.[CESgrCod] AND T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [cr_movimento4] T5 WITH (NOLOCK) ON T5.[CMEmpCod] = T1.[CMEmpCod] AND T5.[CMFilCod] = T1.[CMFilCod] AND T5.[CRMovDta] = T1.[CRMovDta] AND T5.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [crmov40] T6 WITH (NOLOCK) ON T6.[CMEMPCOD] = T1.[CMEMPCOD] AND T6.[CMFilCod] = T1.[CMFilCod] AND T6.[CRMovDta] = T1.[CRMovDta] AND T6.[CRMovSeq] = T1.[CRMovSeq]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRMovDta] = @CRMovDta and T1.[CRMovSeq] = @CRMovSeq and T1.[CEProCod] = @AV63CEProCod and T1.[CRCliAti] = @CRCliAti and T1.[CRTipCod] = @CRTipCod and T1.[CRTipCod] = @AV84CRTipCod and T1.[CRTipCod] = @AV84CRTipCod and T1.[CRCliDtaUl] = @CRCliDtaUl and T1.[CRMov2CDta] >= @AV52DtaIni and T1.[CRCliCod] = @CRCliCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CEProCod], T1.[CRCliAti], T1.[CRTipCod], T1.[CRTipCod], T1.[CRTipCod], T1.[CRCliDtaUl], T1.[CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT11,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AT11", "SELECT T1.[CRMov4Ite], T1.[CRMovDta], T1.[CRMovSeq], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMov4PreT], T1.[CRMov4PerD], T1.[CRMov4VlrU], T1.[CRMov4Qtd], T1.[CRMov4ArrT], T1.[CRMov4ModT], T1.[CRMov4VlDs], T1.[CRMov4VAF], T1.[CRMov4VDV], T1.[CRMov4IDEP], T1.[CEProCod] FROM [crmov4] T1 WITH (NOLOCK) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRMovDta] = @CRMovDta and T1.[CRMovSeq] = @CRMovSeq and (@AV63CEProCod = 0 or T1.[CEProCod] = @AV63CEProCod) ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT11,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00AT12", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT12,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00AT14", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT14,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00AT15", "SELECT T2.[CRMov4Ite], T1.[CRMovDta], T1.[CRMovSeq], T3.[CEProCodFo], T1.[CMEmpCod], T1.[CMFilCod], T4.[CRMov4PreT], T5.[CRMov4PerD], T6.[CRMov4VlrU], T7.[CRMov4Qtd], T6.[CRMov4ArrT], T5.[CRMov4ModT], T5.[CRMov4VlDs], T5.[CRMov4VAF], T5.[CRMov4VDV], T5.[CRMov4IDEP], T1.[CEProCod] FROM (((((([crmov2] T1 WITH (NOLOCK) LEFT JOIN [crmovite] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [cepro] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEProCod] = T1.[CEProCod]) LEFT JOIN [crmovimentoprodutosdtcliente] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CMFilCod] = T1.[CMFilCod] AND T4.[CRMovDta] = T1.[CRMovDta] AND T4.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [v_relcligr] T5 WITH (NOLOCK) ON T5.[CEProCod] = T1.[CEProCod] AND T5.[CESgrCod] = T1.[CESgrCod] AND T5.[CMEmpCod] = T1.[CMEmpCod] AND T5.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [cr_movimento4] T6 WITH (NOLOCK) ON T6.[CMEmpCod] = T1.[CMEmpCod] AND T6.[CMFilCod] = T1.[CMFilCod] AND T6.[CRMovDta] = T1.[CRMovDta] AND T6.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [crmov40] T7 WITH (NOLOCK) ON T7.[CMEMPCOD] = T1.[CMEMPCOD] AND T7.[CMFilCod] = T1.[CMFilCod] AND T7.[CRMovDta] = T1.[CRMovDta] AND T7.[CRMovSeq] = T1.[CRMovSeq]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRMovDta] = @CRMovDta and T1.[CRMovSeq] = @CRMovSeq and T1.[CPCliCod] = @AV111CPCliCod and T1.[CRCliAti] = @CRCliAti and T1.[CRTipCod] = @CRTipCod and T1.[CRTipCod] = @AV84CRTipCod and T1.[CRTipCod] = @AV84CRTipCod and T1.[CRCliDtaUl] = @CRCliDtaUl and T1.[CRMov2CDta] >= @AV52DtaIni and T1.[CRCliCod] = @CRCliCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CPCliCod], T1.[CRCliAti], T1.[CRTipCod], T1.[CRTipCod], T1.[CRTipCod], T1.[CRCliDtaUl], T1.[CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT15,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AT16", "SELECT T2.[CRMov4Ite], T1.[CRMovDta], T1.[CRMovSeq], T1.[CMEmpCod], T1.[CMFilCod], T3.[CRMov4PreT], T4.[CRMov4PerD], T5.[CRMov4VlrU], T6.[CRMov4Qtd], T5.[CRMov4ArrT], T4.[CRMov4ModT], T4.[CRMov4VlDs], T4.[CRMov4VAF], T4.[CRMov4VDV], T4.[CRMov4IDEP], T1.[CEProCod] FROM ((((([crmov2] T1 WITH (NOLOCK) LEFT JOIN [crmovite] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [crmovimentoprodutosdtcliente] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod] AND T3.[CRMovDta] = T1.[CRMovDta] AND T3.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [v_relcligr] T4 WITH (NOLOCK) ON T4.[CEProCod] = T1.[CEProCod] AND T4.[CESgrCod] = T1.[CESgrCod] AND T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [cr_movimento4] T5 WITH (NOLOCK) ON T5.[CMEmpCod] = T1.[CMEmpCod] AND T5.[CMFilCod] = T1.[CMFilCod] AND T5.[CRMovDta] = T1.[CRMovDta] AND T5.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [crmov40] T6 WITH (NOLOCK) ON T6.[CMEMPCOD] = T1.[CMEMPCOD] AND T6.[CMFilCod] = T1.[CMFilCod] AND T6.[CRMovDta] = T1.[CRMovDta] AND T6.[CRMovSeq] = T1.[CRMovSeq]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRMovDta] = @CRMovDta and T1.[CRMovSeq] = @CRMovSeq and T1.[CRCliAti] = @CRCliAti and T1.[CRTipCod] = @CRTipCod and T1.[CRTipCod] = @AV84CRTipCod and T1.[CRTipCod] = @AV84CRTipCod and T1.[CRCliDtaUl] = @CRCliDtaUl and T1.[CRMov2CDta] >= @AV52DtaIni and T1.[CRCliCod] = @CRCliCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRCliAti], T1.[CRTipCod], T1.[CRTipCod], T1.[CRTipCod], T1.[CRCliDtaUl], T1.[CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT16,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AT16", "SELECT T1.[CRMov4Ite], T1.[CRMovDta], T1.[CRMovSeq], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMov4PreT], T1.[CRMov4PerD], T1.[CRMov4VlrU], T1.[CRMov4Qtd], T1.[CRMov4ArrT], T1.[CRMov4ModT], T1.[CRMov4VlDs], T1.[CRMov4VAF], T1.[CRMov4VDV], T1.[CRMov4IDEP], T1.[CEProCod] FROM [crmov4] T1 WITH (NOLOCK) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRMovDta] = @CRMovDta and T1.[CRMovSeq] = @CRMovSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT16,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00AT17", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT17,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00AT18", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT18,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00AT19", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT19,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00AT20", "SELECT T2.[CRMov4Ite], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T3.[CRMov4Pro_], T4.[CRMov4Qtd], T1.[CEProCod] FROM ((([crmov2] T1 WITH (NOLOCK) LEFT JOIN [crmovite] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [cr2mov4] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod] AND T3.[CRMovDta] = T1.[CRMovDta] AND T3.[CRMovSeq] = T1.[CRMovSeq]) LEFT JOIN [crmov40] T4 WITH (NOLOCK) ON T4.[CMEMPCOD] = T1.[CMEMPCOD] AND T4.[CMFilCod] = T1.[CMFilCod] AND T4.[CRMovDta] = T1.[CRMovDta] AND T4.[CRMovSeq] = T1.[CRMovSeq]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CRMovDta] = @CRMovDta and T1.[CRMovSeq] = @CRMovSeq and T1.[CRCliAti] = @CRCliAti and T1.[CRTipCod] = @CRTipCod and T1.[CRTipCod] = @AV84CRTipCod and T1.[CRTipCod] = @AV84CRTipCod and T1.[CRCliDtaUl] = @CRCliDtaUl and T1.[CRMov2CDta] >= @AV52DtaIni and T1.[CRCliCod] = @CRCliCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRCliAti], T1.[CRTipCod], T1.[CRTipCod], T1.[CRTipCod], T1.[CRCliDtaUl], T1.[CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT20,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AT21", "SELECT [CEProCod], [CMEmpCod], [CEProDes] FROM [cadprodutos] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEProCod] = @AV63CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT21,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AT21", "SELECT [CEProCod], [CMEmpCod], [CEProDes] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEProCod] = @AV63CEProCod ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AT21,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
@@ -840,10 +839,11 @@ namespace GeneXus.Programs {
 		                           IFieldSetter stmt ,
 		                           Object[] parms )
 		{
+			short sIdx ;
 			switch ( cursor )
 			{
 				case 0 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
@@ -887,7 +887,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 6 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
@@ -967,7 +967,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(12, (long)parms[12]);
 					return;
 				case 9 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
@@ -1035,7 +1035,7 @@ namespace GeneXus.Programs {
 					}
 					return;
 				case 10 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
@@ -1114,7 +1114,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(11, (long)parms[11]);
 					return;
 				case 13 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
@@ -1182,7 +1182,7 @@ namespace GeneXus.Programs {
 					}
 					return;
 				case 14 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
@@ -1220,7 +1220,7 @@ namespace GeneXus.Programs {
 					}
 					return;
 				case 15 :
-					short sIdx = 0;
+					sIdx = 0;
 					if ( (short)parms[0] == 0 )
 					{
 						sIdx = (short)(sIdx+1);
