@@ -1,6 +1,8 @@
 using GeneXus.Application ;
 using GeneXus.Utils ;
 using GeneXus.Data ;
+using GeneXus.Windows ;
+using com.genexus ;
 namespace GeneXus.Programs {
    using System.Web;
    /// <summary>

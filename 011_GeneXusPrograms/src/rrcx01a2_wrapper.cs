@@ -2,6 +2,7 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Programs;
+using GeneXus.Windows;
 namespace GeneXus.Programs {
 /// <summary>
 /// Windows wrapper class with only a constructor passing handle and context to its base.

@@ -37,3 +37,13 @@ namespace GeneXus.Data.NTier
 		public static void setNull(this IFieldSetter stmt, int ordinal) => stmt.setNull(ordinal, null);
 	}
 }
+
+namespace GeneXus.Utils
+{
+	public static partial class DecimalUtil
+	{
+		/// <summary>A number as a decimal of the given count of digits (the report line counters of part 011 compare
+		/// lines this way); the value is kept as it is.</summary>
+		public static decimal ZeroDec(decimal value, int digits) => value;
+	}
+}
