@@ -1,0 +1,41 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>011, bank accounts (CC): pcc14b, which totals each bank account's movements into its month record (CCMes).</summary>
+	public class Part011Tests
+	{
+		/// <summary>The current month's record gets the month's credits and debits (value plus interest less discount) and the
+		/// account's overall totals; movements due in another month or already reconciled stay out of the month, and an old
+		/// month total is replaced, not added to.</summary>
+		[Fact]
+		public void MonthTotalsOfABankAccountAreRecomputed()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CCMes WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CCBco WHERE CMEmpCod = 911");
+			};
+			cleanup();
+			try
+			{
+				DateTime today = DateTime.Today, next = today.AddYears(1);
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes) VALUES (911, 1, 7, 'CONTA MOVIMENTO')");
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovFlag, CCMovDtaVc, CCMovVlr, CCMovVlrJr, CCMovVlrDs) VALUES " +
+					"(911, 1, 7, 1, 'C', '', ?, 100, 0, 0), (911, 1, 7, 2, 'D', '', ?, 30, 3, 1), (911, 1, 7, 3, 'C', '', ?, 50, 0, 0), (911, 1, 7, 4, 'C', '*', ?, 70, 0, 0)", today, today, next, today);
+				Db.Run("INSERT INTO CCMes (CMEmpCod, CMFilCod, CCBcoCod, CCAnoAno, CCMesMes, CCMesACM, CCMesADM) VALUES (911, 1, 7, ?, ?, 999, 999)", today.Year, today.Month);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)911, (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc14b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("100.0000|32.0000|150.0000|32.0000", Convert.ToString(Db.Scalar("SELECT CONCAT(CCMesACM, '|', CCMesADM, '|', CCMesACG, '|', CCMesADG) FROM CCMes WHERE CMEmpCod = 911 AND CCAnoAno = ? AND CCMesMes = ?", today.Year, today.Month)));
+			}
+			finally { cleanup(); }
+		}
+	}
+}
