@@ -1,13 +1,43 @@
 using System;
+using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>011, bank accounts (CC): pcc14b, which totals each bank account's movements into its month record (CCMes).</summary>
+	/// <summary>011, bank accounts (CC): pcc14b, which totals each bank account's movements into its month record (CCMes), and
+	/// the prompt gx00e3w of a bank account's statement codes.</summary>
 	public class Part011Tests
 	{
+		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+
+		static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method).Invoke(o, args);
+
+		/// <summary>The prompt lists the statement codes of the given account only, by code, with their movement type.</summary>
+		[Fact]
+		public void StatementCodePromptListsTheAccountsCodes()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CCBxM WHERE CMEmpCod = 911");
+			cleanup();
+			Db.Run("INSERT INTO CCBxM (CMEmpCod, CMFilCod, CCBcoCod, CCBxMCod, CCBxMTmvCo) VALUES (911, 1, 7, 'TAR', 12), (911, 1, 7, 'DEP', 3), (911, 1, 8, 'CHQ', 4)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.gx00e3w", new object[] { context, -1, null });
+				object[] args = { (short)911, (short)1, (short)7, null };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)Field(prompt, "subGrid1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal("DEP", ((string)Call(grid.getElementAt(0), "getCCBxMCod")).Trim());
+				Assert.Equal(12, Call(grid.getElementAt(1), "getCCBxMTmvCo"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 		/// <summary>The current month's record gets the month's credits and debits (value plus interest less discount) and the
 		/// account's overall totals; movements due in another month or already reconciled stay out of the month, and an old
 		/// month total is replaced, not added to.</summary>
