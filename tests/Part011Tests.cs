@@ -1,13 +1,15 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.Printer;
 using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>011, bank accounts (CC): pcc14b, which totals each bank account's movements into its month record (CCMes), and
-	/// the prompt gx00e3w of a bank account's statement codes.</summary>
+	/// <summary>011, bank accounts (CC): pcc14b, which totals each bank account's movements into its month record (CCMes), the
+	/// prompt gx00e3w of a bank account's statement codes, and the report rrcc01k of the cheques paid.</summary>
 	public class Part011Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -64,6 +66,36 @@ namespace Belnovo.Tests
 				object[] args = { (short)911, (short)1, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc14b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
 				Assert.Equal("100.0000|32.0000|150.0000|32.0000", Convert.ToString(Db.Scalar("SELECT CONCAT(CCMesACM, '|', CCMesADM, '|', CCMesACG, '|', CCMesADG) FROM CCMes WHERE CMEmpCod = 911 AND CCAnoAno = ? AND CCMesMes = ?", today.Year, today.Month)));
+			}
+			finally { cleanup(); }
+		}
+	
+		/// <summary>The report prints the branch's cheques paid from the accounts in the range, with the name written on each
+		/// cheque, and leaves out the cheques of other accounts.</summary>
+		[Fact]
+		public void ChequesPaidReportPrintsTheChequesOfTheAccountRange()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CRChA WHERE CMEmpCod = 911");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3BcoC, CPMov3Chq, CPMov3VlrV, CPMov3DtaV, CPMov3DtaP) VALUES " +
+					"(911, 1, '2026-11-02', 1, 1, 7, 850101, 1234.5, '2026-11-30', '2026-11-29'), (911, 1, '2026-11-02', 1, 2, 9, 990202, 77, '2026-12-30', '2026-12-29')");
+				Db.Run("INSERT INTO CRChA (CMEmpCod, CMFilCod, CRChACod, CRChaCPDta, CRChaCPSeq, CRChaCPPar, CRChANom) VALUES (911, 1, 1, '2026-11-02', 1, 1, 'MARIA EMITENTE')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)911, (short)1, 0L, (short)1, (short)8 };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.rrcc01k", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part011Tests))) }, "execute", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("850101", texts);
+				Assert.Contains("1.234,50", texts);
+				Assert.Contains("MARIA EMITENTE", texts);
+				Assert.DoesNotContain("990202", texts);
 			}
 			finally { cleanup(); }
 		}

@@ -410,14 +410,14 @@ namespace GeneXus.Programs {
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
 			GXt_int1 = (short)(context.Gx_eop);
 			this.args = new object[] {GXt_int1};
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			// Results are read back only when the argument array still has the length that was
 			// sent.
 			if ( args != null && args.Length == 1 )
 				GXt_int1 = (short)(args[0]);
 			context.Gx_eop = (short)(GXt_int1);
 			this.args = new object[] {Gx_msg, AV67Pgmname, "", "", "", "SUPERVISOR"};
-			ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( args != null && args.Length == 6 )
 			{
 				Gx_msg = (string)(args[0]);

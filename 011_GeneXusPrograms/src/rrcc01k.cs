@@ -200,7 +200,7 @@ namespace GeneXus.Programs {
             // results are read back only when the array keeps length 14. Positions 6 to 10 go in
             // empty and are not read back.
             args = new object[] {AV22Ec,(short)(AV23FilCod),AV11CMEmpNomFa,Gx_msg,AV55Pgmname,AV56Pgmdesc,"","","","","",AV28OK,AV39V1,AV36UsuNom} ;
-            GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+            GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
             if ( ( args != null ) && ( args.Length == 14 ) ) {
                AV22Ec = (short)(Convert.ToInt16((System.Int16)args[0]));
                AV23FilCod = (short)(Convert.ToInt16((System.Int16)args[1]));
@@ -378,7 +378,7 @@ namespace GeneXus.Programs {
          Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0)+context.Gx_dbt;
          GXt_int1 = context.Gx_eop;
          args = new object[] {GXt_int1} ;
-         GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context, remoteHandle, jContext}, "execute", args);
          // Results are copied back only when the callee keeps the argument array at its expected
          // length.
          if ( ( args != null ) && ( args.Length == 1 ) ) {
@@ -386,7 +386,7 @@ namespace GeneXus.Programs {
          }
          context.Gx_eop = GXt_int1;
          args = new object[] {Gx_msg, AV55Pgmname, "", "", "", "SUPERVISOR"} ;
-         GeneXus.Metadata.ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+         GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context, remoteHandle, jContext}, "execute", args);
          if ( ( args != null ) && ( args.Length == 6 ) ) {
             Gx_msg = (string)(args[0]) ;
             AV55Pgmname = (string)(args[1]) ;
