@@ -8,8 +8,9 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>011, bank accounts (CC): pcc14b, which totals each bank account's movements into its month record (CCMes), the
-	/// prompt gx00e3w of a bank account's statement codes, and the report rrcc01k of the cheques paid.</summary>
+	/// <summary>011, bank accounts (CC): pcc14b, which totals each bank account's movements into its month record (CCMes), pcc04b,
+	/// the opening balance of a statement, the prompt gx00e3w of a bank account's statement codes, and the report rrcc01k of
+	/// the cheques paid.</summary>
 	public class Part011Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -96,6 +97,33 @@ namespace Belnovo.Tests
 				Assert.Contains("1.234,50", texts);
 				Assert.Contains("MARIA EMITENTE", texts);
 				Assert.DoesNotContain("990202", texts);
+			}
+			finally { cleanup(); }
+		}
+	
+		/// <summary>The opening balance is the last statement day's (on or before the date asked) opening plus that day's
+		/// reconciled credits less its reconciled debits, each at value plus interest less discount.</summary>
+		[Fact]
+		public void StatementOpeningBalanceCountsTheDaysReconciledMovements()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CCExt WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 911");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CCExt (CMEmpCod, CMFilCod, CCBcoCod, CCExtDta, CCExtVlrIn) VALUES (911, 1, 7, '2026-11-03', 500), (911, 1, 7, '2026-11-10', 1000), (911, 1, 7, '2026-11-20', 9000)");
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovFlag, CCMovDtaPg, CCMovVlr, CCMovVlrJr, CCMovVlrDs) VALUES " +
+					"(911, 1, 7, 1, 'C', '*', '2026-11-10', 250, 0, 0), (911, 1, 7, 2, 'D', '*', '2026-11-10', 100, 12, 2), (911, 1, 7, 3, 'C', '', '2026-11-10', 999, 0, 0), (911, 1, 7, 4, 'D', '*', '2026-11-11', 40, 0, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)911, (short)1, (short)7, 0m, new DateTime(2026, 11, 15), DateTime.MinValue, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc04b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(1140m, (decimal)args[3]);
+				Assert.Equal(new DateTime(2026, 11, 10), (DateTime)args[5]);
 			}
 			finally { cleanup(); }
 		}
