@@ -1,0 +1,131 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Printer;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>011, bank accounts (CC): pcc14b, which totals each bank account's movements into its month record (CCMes), pcc04b,
+	/// the opening balance of a statement, the prompt gx00e3w of a bank account's statement codes, and the report rrcc01k of
+	/// the cheques paid.</summary>
+	public class Part011Tests
+	{
+		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+
+		static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method).Invoke(o, args);
+
+		/// <summary>The prompt lists the statement codes of the given account only, by code, with their movement type.</summary>
+		[Fact]
+		public void StatementCodePromptListsTheAccountsCodes()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CCBxM WHERE CMEmpCod = 911");
+			cleanup();
+			Db.Run("INSERT INTO CCBxM (CMEmpCod, CMFilCod, CCBcoCod, CCBxMCod, CCBxMTmvCo) VALUES (911, 1, 7, 'TAR', 12), (911, 1, 7, 'DEP', 3), (911, 1, 8, 'CHQ', 4)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.gx00e3w", new object[] { context, -1, null });
+				object[] args = { (short)911, (short)1, (short)7, null };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)Field(prompt, "subGrid1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal("DEP", ((string)Call(grid.getElementAt(0), "getCCBxMCod")).Trim());
+				Assert.Equal(12, Call(grid.getElementAt(1), "getCCBxMTmvCo"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>The current month's record gets the month's credits and debits (value plus interest less discount) and the
+		/// account's overall totals; movements due in another month or already reconciled stay out of the month, and an old
+		/// month total is replaced, not added to.</summary>
+		[Fact]
+		public void MonthTotalsOfABankAccountAreRecomputed()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CCMes WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CCBco WHERE CMEmpCod = 911");
+			};
+			cleanup();
+			try
+			{
+				DateTime today = DateTime.Today, next = today.AddYears(1);
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes) VALUES (911, 1, 7, 'CONTA MOVIMENTO')");
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovFlag, CCMovDtaVc, CCMovVlr, CCMovVlrJr, CCMovVlrDs) VALUES " +
+					"(911, 1, 7, 1, 'C', '', ?, 100, 0, 0), (911, 1, 7, 2, 'D', '', ?, 30, 3, 1), (911, 1, 7, 3, 'C', '', ?, 50, 0, 0), (911, 1, 7, 4, 'C', '*', ?, 70, 0, 0)", today, today, next, today);
+				Db.Run("INSERT INTO CCMes (CMEmpCod, CMFilCod, CCBcoCod, CCAnoAno, CCMesMes, CCMesACM, CCMesADM) VALUES (911, 1, 7, ?, ?, 999, 999)", today.Year, today.Month);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)911, (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc14b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("100.0000|32.0000|150.0000|32.0000", Convert.ToString(Db.Scalar("SELECT CONCAT(CCMesACM, '|', CCMesADM, '|', CCMesACG, '|', CCMesADG) FROM CCMes WHERE CMEmpCod = 911 AND CCAnoAno = ? AND CCMesMes = ?", today.Year, today.Month)));
+			}
+			finally { cleanup(); }
+		}
+	
+		/// <summary>The report prints the branch's cheques paid from the accounts in the range, with the name written on each
+		/// cheque, and leaves out the cheques of other accounts.</summary>
+		[Fact]
+		public void ChequesPaidReportPrintsTheChequesOfTheAccountRange()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CRChA WHERE CMEmpCod = 911");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3BcoC, CPMov3Chq, CPMov3VlrV, CPMov3DtaV, CPMov3DtaP) VALUES " +
+					"(911, 1, '2026-11-02', 1, 1, 7, 850101, 1234.5, '2026-11-30', '2026-11-29'), (911, 1, '2026-11-02', 1, 2, 9, 990202, 77, '2026-12-30', '2026-12-29')");
+				Db.Run("INSERT INTO CRChA (CMEmpCod, CMFilCod, CRChACod, CRChaCPDta, CRChaCPSeq, CRChaCPPar, CRChANom) VALUES (911, 1, 1, '2026-11-02', 1, 1, 'MARIA EMITENTE')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)911, (short)1, 0L, (short)1, (short)8 };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.rrcc01k", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part011Tests))) }, "execute", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("850101", texts);
+				Assert.Contains("1.234,50", texts);
+				Assert.Contains("MARIA EMITENTE", texts);
+				Assert.DoesNotContain("990202", texts);
+			}
+			finally { cleanup(); }
+		}
+	
+		/// <summary>The opening balance is the last statement day's (on or before the date asked) opening plus that day's
+		/// reconciled credits less its reconciled debits, each at value plus interest less discount.</summary>
+		[Fact]
+		public void StatementOpeningBalanceCountsTheDaysReconciledMovements()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CCExt WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 911");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CCExt (CMEmpCod, CMFilCod, CCBcoCod, CCExtDta, CCExtVlrIn) VALUES (911, 1, 7, '2026-11-03', 500), (911, 1, 7, '2026-11-10', 1000), (911, 1, 7, '2026-11-20', 9000)");
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovFlag, CCMovDtaPg, CCMovVlr, CCMovVlrJr, CCMovVlrDs) VALUES " +
+					"(911, 1, 7, 1, 'C', '*', '2026-11-10', 250, 0, 0), (911, 1, 7, 2, 'D', '*', '2026-11-10', 100, 12, 2), (911, 1, 7, 3, 'C', '', '2026-11-10', 999, 0, 0), (911, 1, 7, 4, 'D', '*', '2026-11-11', 40, 0, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)911, (short)1, (short)7, 0m, new DateTime(2026, 11, 15), DateTime.MinValue, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc04b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(1140m, (decimal)args[3]);
+				Assert.Equal(new DateTime(2026, 11, 10), (DateTime)args[5]);
+			}
+			finally { cleanup(); }
+		}
+	}
+}
