@@ -2,10 +2,8 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Procedure;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using System.Data.SqlTypes;
    using GeneXus.Application;
-   using java.sql;
       public partial class ttcm44a : com.genexus.ui.GXTransaction
    {
        public override void screen (  )

@@ -2,16 +2,13 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
    using GeneXus.Metadata;
-   using com.genexus.reorganization;
    using GeneXus.Data;
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using GeneXus.Http;
-   using GeneXus.Storage;
    using com.genexus.ui;
    using com.genexus.uifactory;
    using GeneXus.XML;
-   using GeneXus.Web.Security;
    public partial class ttcm44a : GXTransaction
    {
       /// <summary>

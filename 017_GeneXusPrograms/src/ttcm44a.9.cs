@@ -1,5 +1,4 @@
 using com.genexus;
-using com.genexus.webpanels;
 using com.genexus.ui;
 using GeneXus.Data;
 namespace GeneXus.Programs {

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 using GeneXus.Programs;
 using GeneXus.Metadata;
 using GeneXus.Utils;
@@ -37,57 +36,6 @@ namespace GeneXus.Programs
 			pr_default.close(3);
 		}
 
-		protected short IsConfirmed ;
-		protected short A8401CMGr2Ser ;
-		protected short Z8401CMGr2Ser ;
-		protected short A8372CMGr2Cod ;
-		protected short A25CMEmpCod ;
-		protected short A26CMFilCod ;
-		protected short RcdFound447 ;
-		protected long A8373CMGr2VlrNr ;
-		protected long A8384CMGr2Idx ;
-		protected long Z8373CMGr2VlrNr ;
-		protected long Z8384CMGr2Idx ;
-		protected decimal A8380CMGr1VlrTo ;
-		protected decimal A8383CMGr2Per ;
-		protected string PreviousTooltip ;
-		protected string PreviousBitmap ;
-		protected string A8369CMGr1Usu ;
-		protected string A8386CMGr1Nom ;
-		protected string A8366CMGr2Des ;
-		protected string A8374CMGR2MosGr ;
-		protected string A8385CMGr2Cor ;
-		protected string A8400CMGr2Tip ;
-		protected string A8402CMGr2FixCo ;
-		protected string Z8366CMGr2Des ;
-		protected string Z8374CMGR2MosGr ;
-		protected string Z8385CMGr2Cor ;
-		protected string Z8400CMGr2Tip ;
-		protected string Z8402CMGr2FixCo ;
-		protected string sMode447 ;
-		protected string sMode446 ;
-		protected bool Gx_longc ;
-		protected string A8367CMGr2DesCo ;
-		protected string Z8367CMGr2DesCo ;
-		protected IGxDataStore dsDefault ;
-		protected IGxContext context ;
-		protected bool IsMain ;
-		protected IGXButton bttBtn_enter1 ;
-		protected GUIObjectString edtCMGr1Usu ;
-		protected GXSubfileTRN subGrd_1 ;
-		protected subttcm44a__grd_1 subttcm44a__grd_1 ;
-		protected IDataStoreProvider pr_default ;
-		protected string[] T00EM2_A8366CMGr2Des ;
-		protected string[] T00EM2_A8367CMGr2DesCo ;
-		protected long[] T00EM2_A8373CMGr2VlrNr ;
-		protected string[] T00EM2_A8374CMGR2MosGr ;
-		protected long[] T00EM2_A8384CMGr2Idx ;
-		protected string[] T00EM2_A8385CMGr2Cor ;
-		protected string[] T00EM2_A8400CMGr2Tip ;
-		protected short[] T00EM2_A8401CMGr2Ser ;
-		protected string[] T00EM2_A8402CMGr2FixCo ;
-		protected short[] T00EM20_A8372CMGr2Cod ;
-		protected short nGXsfl_89_idx ;
 
 		protected void CheckOptimisticConcurrencyEM447( )
 		{
