@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;

@@ -1,13 +1,7 @@
 using System;
-using com.genexus.db;
-using com.genexus.webpanels;
 using com.genexus;
-using com.genexus.diagnostics;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.search;
-using com.genexus.reports;
-using com.genexus.reorg;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Programs;

@@ -3,9 +3,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Programs;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Server;
 using com.genexus;
 
 namespace GeneXus.Programs

@@ -1,22 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.WebControls;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcm35a : GXTransaction

@@ -1,4 +1,3 @@
-using com.genexus.db.driver;
 using com.genexus;
 namespace GeneXus.Programs {
    public partial class ttcm35a : com.genexus.ui.GXTransaction
