@@ -1,11 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Services;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs

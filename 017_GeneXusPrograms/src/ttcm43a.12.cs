@@ -1,8 +1,6 @@
 using System;
-using com.genexus.reports;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.db;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
    public partial class ttcm43a : GXTransaction

@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Forms;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Links;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcm43a : GXTransaction

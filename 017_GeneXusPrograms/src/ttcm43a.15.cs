@@ -3,9 +3,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using System.Data.SqlClient;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.SqlServer;
 using System.Xml.Serialization;
-using GeneXus.Web.Security;
 using GeneXus.Procedure;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -473,7 +471,7 @@ namespace GeneXus.Programs
       {
          // The selection list writes the chosen key straight into A8140CMPMTCod, which is then
          // loaded in insert or update mode as it exists.
-         new gx0c10w(context, remoteHandle,  context ).execute( out  A8140CMPMTCod) ;
+         new gx0c10w(context, remoteHandle,  base.context ).execute( out  A8140CMPMTCod) ;
          ((GUIObject)(edtCMPMTCod)).setValue( A8140CMPMTCod );
          getEqualNoModal( ) ;
       }

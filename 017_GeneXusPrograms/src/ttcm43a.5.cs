@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
@@ -7,10 +6,7 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Transaction;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using System;
 using com.genexus.ui;
 namespace GeneXus.Programs
