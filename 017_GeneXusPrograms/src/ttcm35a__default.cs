@@ -815,15 +815,15 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[0])[0] = rslt.getString(1, 30);
 					((bool[]) buf[1])[0] = rslt.wasNull(1);
-					((string[]) buf[2])[0] = rslt.getVarchar(2);
+					((string[]) buf[2])[0] = rslt.getString(2, 1);
 					((bool[]) buf[3])[0] = rslt.wasNull(2);
 					return;
 				case 1 :
-					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[0])[0] = rslt.getString(1, 30);
 					((bool[]) buf[1])[0] = rslt.wasNull(1);
-					((string[]) buf[2])[0] = rslt.getVarchar(2);
+					((string[]) buf[2])[0] = rslt.getString(2, 1);
 					((bool[]) buf[3])[0] = rslt.wasNull(2);
 					return;
 				case 2 :
@@ -831,35 +831,35 @@ namespace GeneXus.Programs {
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
-					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[4])[0] = rslt.getString(5, 1);
 					((short[]) buf[5])[0] = rslt.getShort(6);
-					((string[]) buf[6])[0] = rslt.getVarchar(7);
+					((string[]) buf[6])[0] = rslt.getString(7, 30);
 					((long[]) buf[7])[0] = rslt.getLong(8);
 					((short[]) buf[8])[0] = rslt.getShort(9);
-					((string[]) buf[9])[0] = rslt.getVarchar(10);
+					((string[]) buf[9])[0] = rslt.getString(10, 3);
 					return;
 				case 3 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
-					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[4])[0] = rslt.getString(5, 1);
 					((short[]) buf[5])[0] = rslt.getShort(6);
-					((string[]) buf[6])[0] = rslt.getVarchar(7);
+					((string[]) buf[6])[0] = rslt.getString(7, 30);
 					((long[]) buf[7])[0] = rslt.getLong(8);
 					((short[]) buf[8])[0] = rslt.getShort(9);
-					((string[]) buf[9])[0] = rslt.getVarchar(10);
+					((string[]) buf[9])[0] = rslt.getString(10, 3);
 					return;
 				case 4 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((string[]) buf[1])[0] = rslt.getString(2, 2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
 					((short[]) buf[4])[0] = rslt.getShort(5);
 					return;
 				case 5 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((string[]) buf[1])[0] = rslt.getString(2, 2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
 					((short[]) buf[4])[0] = rslt.getShort(5);
@@ -870,17 +870,17 @@ namespace GeneXus.Programs {
 				case 7 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((string[]) buf[2])[0] = rslt.getString(3, 2);
 					((short[]) buf[3])[0] = rslt.getShort(4);
 					((short[]) buf[4])[0] = rslt.getShort(5);
 					((short[]) buf[5])[0] = rslt.getShort(6);
-					((string[]) buf[6])[0] = rslt.getVarchar(7);
+					((string[]) buf[6])[0] = rslt.getString(7, 30);
 					((bool[]) buf[7])[0] = rslt.wasNull(7);
-					((string[]) buf[8])[0] = rslt.getVarchar(8);
+					((string[]) buf[8])[0] = rslt.getString(8, 1);
 					((bool[]) buf[9])[0] = rslt.wasNull(8);
-					((string[]) buf[10])[0] = rslt.getVarchar(9);
+					((string[]) buf[10])[0] = rslt.getString(9, 30);
 					((bool[]) buf[11])[0] = rslt.wasNull(9);
-					((string[]) buf[12])[0] = rslt.getVarchar(10);
+					((string[]) buf[12])[0] = rslt.getString(10, 1);
 					((bool[]) buf[13])[0] = rslt.wasNull(10);
 					return;
 				case 8 :
@@ -896,15 +896,15 @@ namespace GeneXus.Programs {
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					return;
 				case 14 :
-					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[0])[0] = rslt.getString(1, 30);
 					((bool[]) buf[1])[0] = rslt.wasNull(1);
-					((string[]) buf[2])[0] = rslt.getVarchar(2);
+					((string[]) buf[2])[0] = rslt.getString(2, 1);
 					((bool[]) buf[3])[0] = rslt.wasNull(2);
 					return;
 				case 15 :
-					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[0])[0] = rslt.getString(1, 30);
 					((bool[]) buf[1])[0] = rslt.wasNull(1);
-					((string[]) buf[2])[0] = rslt.getVarchar(2);
+					((string[]) buf[2])[0] = rslt.getString(2, 1);
 					((bool[]) buf[3])[0] = rslt.wasNull(2);
 					return;
 				case 16 :
@@ -931,10 +931,10 @@ namespace GeneXus.Programs {
 				case 20 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
 					((long[]) buf[4])[0] = rslt.getLong(5);
-					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
 					((short[]) buf[6])[0] = rslt.getShort(7);
 					return;
 				case 21 :
@@ -946,8 +946,8 @@ namespace GeneXus.Programs {
 				case 22 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
-					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((string[]) buf[2])[0] = rslt.getVarchar(3, 100);
+					((string[]) buf[3])[0] = rslt.getVarchar(4, 129);
 					((long[]) buf[4])[0] = rslt.getLong(5);
 					((long[]) buf[5])[0] = rslt.getLong(6);
 					return;
@@ -975,23 +975,23 @@ namespace GeneXus.Programs {
 				case 27 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
 					return;
 				case 28 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((string[]) buf[2])[0] = rslt.getString(3, 1);
 					return;
 				case 29 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
-					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
+					((string[]) buf[3])[0] = rslt.getString(4, 20);
 					return;
 				case 30 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((string[]) buf[2])[0] = rslt.getVarchar(3, 50);
 					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
 					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
 					return;
@@ -999,8 +999,8 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((long[]) buf[2])[0] = rslt.getLong(3);
-					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
-					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 10);
 					return;
 				case 32 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1017,13 +1017,13 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
-					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((string[]) buf[3])[0] = rslt.getVarchar(4, 5);
 					((long[]) buf[4])[0] = rslt.getLong(5);
 					return;
 				case 35 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
 					((long[]) buf[3])[0] = rslt.getLong(4);
 					return;
 				case 36 :
@@ -1034,7 +1034,7 @@ namespace GeneXus.Programs {
 				case 37 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
 					((long[]) buf[3])[0] = rslt.getLong(4);
 					return;
 				case 38 :
@@ -1051,11 +1051,11 @@ namespace GeneXus.Programs {
 				case 40 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
-					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((string[]) buf[2])[0] = rslt.getVarchar(3, 20);
+					((string[]) buf[3])[0] = rslt.getVarchar(4, 35);
 					((long[]) buf[4])[0] = rslt.getLong(5);
-					((string[]) buf[5])[0] = rslt.getVarchar(6);
-					((string[]) buf[6])[0] = rslt.getVarchar(7);
+					((string[]) buf[5])[0] = rslt.getVarchar(6, 20);
+					((string[]) buf[6])[0] = rslt.getVarchar(7, 60);
 					return;
 				case 41 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1105,7 +1105,7 @@ namespace GeneXus.Programs {
 				case 50 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
 					return;
 				case 51 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1170,7 +1170,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
-					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
 					return;
 				case 61 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1190,21 +1190,21 @@ namespace GeneXus.Programs {
 				case 64 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((string[]) buf[2])[0] = rslt.getString(3, 3);
 					return;
 				case 65 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
-					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[4])[0] = rslt.getString(5, 2);
 					return;
 				case 66 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
-					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[4])[0] = rslt.getString(5, 10);
 					((long[]) buf[5])[0] = rslt.getLong(6);
 					return;
 				case 67 :
@@ -1225,8 +1225,8 @@ namespace GeneXus.Programs {
 				case 70 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
-					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 8);
 					return;
 				case 71 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1236,8 +1236,8 @@ namespace GeneXus.Programs {
 				case 72 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
-					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 4);
 					return;
 				case 73 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1262,7 +1262,7 @@ namespace GeneXus.Programs {
 				case 77 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
 					return;
 				case 78 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1278,7 +1278,7 @@ namespace GeneXus.Programs {
 				case 80 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
 					return;
 				case 81 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1299,7 +1299,7 @@ namespace GeneXus.Programs {
 				case 84 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((string[]) buf[2])[0] = rslt.getString(3, 10);
 					return;
 				case 85 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1318,7 +1318,7 @@ namespace GeneXus.Programs {
 					return;
 				case 88 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((string[]) buf[1])[0] = rslt.getVarchar(2, 255);
 					return;
 				case 89 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1327,10 +1327,10 @@ namespace GeneXus.Programs {
 				case 90 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
 					((long[]) buf[3])[0] = rslt.getLong(4);
 					((long[]) buf[4])[0] = rslt.getLong(5);
-					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((string[]) buf[5])[0] = rslt.getString(6, 20);
 					return;
 				case 91 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1345,7 +1345,7 @@ namespace GeneXus.Programs {
 				case 93 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((string[]) buf[2])[0] = rslt.getString(3, 20);
 					return;
 				case 94 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1366,7 +1366,7 @@ namespace GeneXus.Programs {
 				case 97 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
 					return;
 				case 98 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -1387,12 +1387,12 @@ namespace GeneXus.Programs {
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
-					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[4])[0] = rslt.getString(5, 1);
 					((short[]) buf[5])[0] = rslt.getShort(6);
-					((string[]) buf[6])[0] = rslt.getVarchar(7);
+					((string[]) buf[6])[0] = rslt.getString(7, 30);
 					((long[]) buf[7])[0] = rslt.getLong(8);
 					((short[]) buf[8])[0] = rslt.getShort(9);
-					((string[]) buf[9])[0] = rslt.getVarchar(10);
+					((string[]) buf[9])[0] = rslt.getString(10, 3);
 					return;
 				case 102 :
 					((short[]) buf[0])[0] = rslt.getShort(1);

@@ -101,135 +101,135 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmT0;
 				prmT0 = new Object[] {
-				new Object[] {"@CMPMTCPrF1",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrF1",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT1;
 				prmT1 = new Object[] {
-				new Object[] {"@CMPMTCPrS1",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrS1",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT2;
 				prmT2 = new Object[] {
-				new Object[] {"@CMPMTCPrF2",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrF2",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT3;
 				prmT3 = new Object[] {
-				new Object[] {"@CMPMTCPrS2",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrS2",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT4;
 				prmT4 = new Object[] {
-				new Object[] {"@CMPMTCPrF3",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrF3",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT5;
 				prmT5 = new Object[] {
-				new Object[] {"@CMPMTCPrS3",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrS3",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT6;
 				prmT6 = new Object[] {
-				new Object[] {"@CMPMTCPrF4",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrF4",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT7;
 				prmT7 = new Object[] {
-				new Object[] {"@CMPMTCPrS4",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrS4",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT8;
 				prmT8 = new Object[] {
-				new Object[] {"@CMPMTCProA",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProA",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT9;
 				prmT9 = new Object[] {
-				new Object[] {"@CMPMTCProB",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProB",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT10;
 				prmT10 = new Object[] {
-				new Object[] {"@CMPMTCProC",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProC",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT11;
 				prmT11 = new Object[] {
-				new Object[] {"@CMPMTCProD",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProD",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT12;
 				prmT12 = new Object[] {
-				new Object[] {"@CMPMTCProE",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProE",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT13;
 				prmT13 = new Object[] {
-				new Object[] {"@CMPMTCProF",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProF",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT14;
 				prmT14 = new Object[] {
-				new Object[] {"@CMPMTCProG",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProG",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT15;
 				prmT15 = new Object[] {
-				new Object[] {"@CMPMTCProH",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProH",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT16;
 				prmT16 = new Object[] {
-				new Object[] {"@CMPMTCProI",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProI",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT17;
 				prmT17 = new Object[] {
-				new Object[] {"@CMPMTCProJ",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProJ",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT18;
 				prmT18 = new Object[] {
-				new Object[] {"@CMPMTCProK",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProK",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT19;
 				prmT19 = new Object[] {
-				new Object[] {"@CMPMTCProL",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProL",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT20;
 				prmT20 = new Object[] {
-				new Object[] {"@CMPMTCProM",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProM",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT21;
 				prmT21 = new Object[] {
-				new Object[] {"@CMPMTCProN",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProN",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT22;
 				prmT22 = new Object[] {
-				new Object[] {"@CMPMTCProO",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProO",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT23;
 				prmT23 = new Object[] {
-				new Object[] {"@CMPMTCProP",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProP",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT24;
 				prmT24 = new Object[] {
-				new Object[] {"@CMPMTCProQ",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProQ",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT25;
 				prmT25 = new Object[] {
-				new Object[] {"@CMPMTCProR",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProR",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT26;
 				prmT26 = new Object[] {
-				new Object[] {"@CMPMTCProS",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProS",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT27;
 				prmT27 = new Object[] {
-				new Object[] {"@CMPMTCProT",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProT",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT28;
 				prmT28 = new Object[] {
-				new Object[] {"@CMPMTCProU",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProU",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT29;
 				prmT29 = new Object[] {
-				new Object[] {"@CMPMTCProV",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProV",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT30;
 				prmT30 = new Object[] {
-				new Object[] {"@CMPMTCProX",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProX",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT31;
 				prmT31 = new Object[] {
-				new Object[] {"@CMPMTCProY",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProY",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT32;
 				prmT32 = new Object[] {
-				new Object[] {"@CMPMTCProZ",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProZ",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT33;
 				prmT33 = new Object[] {
@@ -262,39 +262,39 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMPMTEndIP",SqlDbType.Char,15,0} ,
 				new Object[] {"@CMPMTPorta",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMPMTPesoB",SqlDbType.Char,1,0} ,
-				new Object[] {"@CMPMTCProA",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProB",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProC",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProD",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProE",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProF",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProG",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProH",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProI",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProJ",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProK",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProL",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProM",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProN",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProO",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProP",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProQ",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProR",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProS",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProT",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProU",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProV",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProX",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProY",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProZ",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrF1",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrS1",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrF2",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrS2",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrF3",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrS3",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrF4",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrS4",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProA",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProB",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProC",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProD",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProE",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProF",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProG",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProH",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProI",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProJ",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProK",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProL",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProM",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProN",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProO",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProP",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProQ",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProR",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProS",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProT",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProU",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProV",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProX",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProY",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProZ",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrF1",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrS1",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrF2",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrS2",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrF3",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrS3",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrF4",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrS4",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT40;
 				prmT40 = new Object[] {
@@ -302,39 +302,39 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMPMTEndIP",SqlDbType.Char,15,0} ,
 				new Object[] {"@CMPMTPorta",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMPMTPesoB",SqlDbType.Char,1,0} ,
-				new Object[] {"@CMPMTCProA",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProB",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProC",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProD",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProE",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProF",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProG",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProH",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProI",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProJ",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProK",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProL",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProM",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProN",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProO",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProP",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProQ",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProR",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProS",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProT",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProU",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProV",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProX",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProY",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCProZ",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrF1",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrS1",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrF2",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrS2",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrF3",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrS3",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrF4",SqlDbType.Decimal,15,0} ,
-				new Object[] {"@CMPMTCPrS4",SqlDbType.Decimal,15,0} ,
+				new Object[] {"@CMPMTCProA",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProB",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProC",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProD",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProE",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProF",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProG",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProH",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProI",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProJ",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProK",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProL",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProM",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProN",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProO",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProP",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProQ",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProR",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProS",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProT",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProU",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProV",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProX",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProY",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCProZ",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrF1",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrS1",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrF2",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrS2",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrF3",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrS3",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrF4",SqlDbType.BigInt,8,0} ,
+				new Object[] {"@CMPMTCPrS4",SqlDbType.BigInt,8,0} ,
 				new Object[] {"@CMPMTCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT41;
@@ -343,135 +343,135 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmT42;
 				prmT42 = new Object[] {
-				new Object[] {"@CMPMTCProN",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProN",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT43;
 				prmT43 = new Object[] {
-				new Object[] {"@CMPMTCProA",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProA",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT44;
 				prmT44 = new Object[] {
-				new Object[] {"@CMPMTCProO",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProO",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT45;
 				prmT45 = new Object[] {
-				new Object[] {"@CMPMTCProB",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProB",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT46;
 				prmT46 = new Object[] {
-				new Object[] {"@CMPMTCPrF1",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrF1",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT47;
 				prmT47 = new Object[] {
-				new Object[] {"@CMPMTCProP",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProP",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT48;
 				prmT48 = new Object[] {
-				new Object[] {"@CMPMTCProC",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProC",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT49;
 				prmT49 = new Object[] {
-				new Object[] {"@CMPMTCPrS1",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrS1",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT50;
 				prmT50 = new Object[] {
-				new Object[] {"@CMPMTCProQ",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProQ",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT51;
 				prmT51 = new Object[] {
-				new Object[] {"@CMPMTCProD",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProD",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT52;
 				prmT52 = new Object[] {
-				new Object[] {"@CMPMTCProR",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProR",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT53;
 				prmT53 = new Object[] {
-				new Object[] {"@CMPMTCProE",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProE",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT54;
 				prmT54 = new Object[] {
-				new Object[] {"@CMPMTCProS",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProS",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT55;
 				prmT55 = new Object[] {
-				new Object[] {"@CMPMTCProF",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProF",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT56;
 				prmT56 = new Object[] {
-				new Object[] {"@CMPMTCPrF2",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrF2",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT57;
 				prmT57 = new Object[] {
-				new Object[] {"@CMPMTCProT",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProT",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT58;
 				prmT58 = new Object[] {
-				new Object[] {"@CMPMTCProG",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProG",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT59;
 				prmT59 = new Object[] {
-				new Object[] {"@CMPMTCPrS2",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrS2",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT60;
 				prmT60 = new Object[] {
-				new Object[] {"@CMPMTCProU",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProU",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT61;
 				prmT61 = new Object[] {
-				new Object[] {"@CMPMTCProH",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProH",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT62;
 				prmT62 = new Object[] {
-				new Object[] {"@CMPMTCProV",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProV",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT63;
 				prmT63 = new Object[] {
-				new Object[] {"@CMPMTCProI",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProI",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT64;
 				prmT64 = new Object[] {
-				new Object[] {"@CMPMTCProJ",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProJ",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT65;
 				prmT65 = new Object[] {
-				new Object[] {"@CMPMTCPrF3",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrF3",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT66;
 				prmT66 = new Object[] {
-				new Object[] {"@CMPMTCPrS3",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrS3",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT67;
 				prmT67 = new Object[] {
-				new Object[] {"@CMPMTCProX",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProX",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT68;
 				prmT68 = new Object[] {
-				new Object[] {"@CMPMTCProK",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProK",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT69;
 				prmT69 = new Object[] {
-				new Object[] {"@CMPMTCProY",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProY",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT70;
 				prmT70 = new Object[] {
-				new Object[] {"@CMPMTCProL",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProL",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT71;
 				prmT71 = new Object[] {
-				new Object[] {"@CMPMTCProZ",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProZ",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT72;
 				prmT72 = new Object[] {
-				new Object[] {"@CMPMTCProM",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCProM",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT73;
 				prmT73 = new Object[] {
-				new Object[] {"@CMPMTCPrF4",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrF4",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT74;
 				prmT74 = new Object[] {
-				new Object[] {"@CMPMTCPrS4",SqlDbType.Decimal,15,0}
+				new Object[] {"@CMPMTCPrS4",SqlDbType.BigInt,8,0}
 				};
 				Object[] prmT75;
 				prmT75 = new Object[] {
@@ -698,10 +698,10 @@ namespace GeneXus.Programs {
 					return;
 				case 33 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getVarchar(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((string[]) buf[1])[0] = rslt.getString(2, 35);
+					((string[]) buf[2])[0] = rslt.getString(3, 15);
 					((short[]) buf[3])[0] = rslt.getShort(4);
-					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[4])[0] = rslt.getString(5, 1);
 					((long[]) buf[5])[0] = rslt.getLong(6);
 					((long[]) buf[6])[0] = rslt.getLong(7);
 					((long[]) buf[7])[0] = rslt.getLong(8);
@@ -738,10 +738,10 @@ namespace GeneXus.Programs {
 					return;
 				case 34 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getVarchar(2);
-					((string[]) buf[2])[0] = rslt.getVarchar(3);
+					((string[]) buf[1])[0] = rslt.getString(2, 35);
+					((string[]) buf[2])[0] = rslt.getString(3, 15);
 					((short[]) buf[3])[0] = rslt.getShort(4);
-					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[4])[0] = rslt.getString(5, 1);
 					((long[]) buf[5])[0] = rslt.getLong(6);
 					((long[]) buf[6])[0] = rslt.getLong(7);
 					((long[]) buf[7])[0] = rslt.getLong(8);
@@ -780,10 +780,10 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((long[]) buf[1])[0] = rslt.getLong(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
-					((string[]) buf[3])[0] = rslt.getVarchar(4);
-					((string[]) buf[4])[0] = rslt.getVarchar(5);
+					((string[]) buf[3])[0] = rslt.getString(4, 35);
+					((string[]) buf[4])[0] = rslt.getString(5, 15);
 					((short[]) buf[5])[0] = rslt.getShort(6);
-					((string[]) buf[6])[0] = rslt.getVarchar(7);
+					((string[]) buf[6])[0] = rslt.getString(7, 1);
 					((long[]) buf[7])[0] = rslt.getLong(8);
 					((long[]) buf[8])[0] = rslt.getLong(9);
 					((long[]) buf[9])[0] = rslt.getLong(10);
