@@ -96,5 +96,43 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CMTra WHERE CMTraCod IN (1701, 1702)"); }
 		}
+	
+		/// <summary>A chart (ttcm44a, header CMGR1, its bars CMGR2 on the transaction's line grid) as PGrafico04C opens it:
+		/// the bars are loaded as lines; a bar changed in the grid is saved, the other stays.</summary>
+		[Fact]
+		public void ChartBarsAreLoadedAsGridLinesAndAChangedBarIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CMGR2 WHERE CMEmpCod = 1 AND CMFilCod = 17");
+				Db.Run("DELETE FROM CMGR1 WHERE CMEmpCod = 1 AND CMFilCod = 17");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1 AND CMFilCod = 17");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1, 17)");
+			Db.Run("INSERT INTO CMGR1 (CMEmpCod, CMFilCod, CMGr1Usu, CMGr1Nom, CMGr1Des1) VALUES (1, 17, 'SUPERVISOR', 'VENDAS POR MES', 'VENDAS')");
+			Db.Run("INSERT INTO CMGR2 (CMEmpCod, CMFilCod, CMGr1Usu, CMGr1Nom, CMGr2Cod, CMGr2Des, CMGr2VlrNr) VALUES " +
+				"(1, 17, 'SUPERVISOR', 'VENDAS POR MES', 1, 'JAN', 100), (1, 17, 'SUPERVISOR', 'VENDAS POR MES', 2, 'FEV', 300)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm44a", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)17, "EMPRESA", "VENDAS POR MES", "SUPERVISOR", "N", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				Assert.Equal(2, grid.getItemCount());
+				var bar = (GeneXus.Programs.subttcm44a__grd_1)grid.getElementAt(1);
+				Assert.Equal("FEV", bar.getCMGr2Des().Trim());
+				bar.setCMGr2VlrNr(450);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(450L, Convert.ToInt64(Db.Scalar("SELECT CMGr2VlrNr FROM CMGR2 WHERE CMEmpCod = 1 AND CMFilCod = 17 AND CMGr2Cod = 2")));
+				Assert.Equal(100L, Convert.ToInt64(Db.Scalar("SELECT CMGr2VlrNr FROM CMGR2 WHERE CMEmpCod = 1 AND CMFilCod = 17 AND CMGr2Cod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
