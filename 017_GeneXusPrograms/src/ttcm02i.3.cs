@@ -2,9 +2,7 @@ namespace GeneXus.Programs
 {
 	using System.Windows.Forms;
 	using com.genexus;
-	using com.genexus.webpanels;
 	using GeneXus.Programs;
-	using java.sql;
 	using GeneXus.Application;
 	using com.genexus;
 	using com.genexus.ui;

@@ -9,7 +9,6 @@ using GeneXus.XML;
 using GeneXus.Search;
 using System.Web.Services.Protocols;
 using System.Web;
-using com.genexus.webpanels;
 namespace GeneXus.Programs
 {
    public partial class ttcm02i : com.genexus.ui.GXTransaction

@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Utils;
 using com.genexus;

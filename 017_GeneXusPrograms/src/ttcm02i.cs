@@ -4,13 +4,9 @@ using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.Adapters;
-using GeneXus.Messages;
 using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GxClasses.Help;
-using GxEncryptionLib;
 namespace GeneXus.Programs
 {
 	public partial class ttcm02i : com.genexus.ui.GXTransaction

@@ -6,7 +6,6 @@ using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using com.genexus.data;
 namespace GeneXus.Programs
 {
 	public partial class ttcm02i : GXTransaction

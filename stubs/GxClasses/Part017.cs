@@ -219,6 +219,11 @@ namespace GeneXus.Data.NTier
 	{
 		/// <summary>The dynamic cursor's constraints with their types; the values alone choose the statement.</summary>
 		public void dynParam(int cursor, object[] dynConstraints, int[] constraintTypes) => dynParam(cursor, dynConstraints);
+
+		/// <summary>The cursors' buffers given in groups (ttcm02i gives one group): the groups follow one another, so
+		/// the cursors are numbered across them in order.</summary>
+		public DataStoreProvider(GeneXus.Application.IGxContext context, IDataStoreHelper helper, object[][][] buffers)
+			: this(context, helper, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.SelectMany(buffers, g => g))) { }
 	}
 }
 
