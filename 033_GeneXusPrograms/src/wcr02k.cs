@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Data;
-using com.genexus.reports;
 
 namespace GeneXus.Programs
 {
