@@ -2,8 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Objects;
 using GeneXus.Metadata;
 using System.Web.UI;
 using System.Xml.Serialization;

@@ -5,7 +5,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Resources;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

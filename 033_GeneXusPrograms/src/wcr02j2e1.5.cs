@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
-using com.genexus.xml;
 using GeneXus.Utils;
 using GeneXus.Windows;
 
