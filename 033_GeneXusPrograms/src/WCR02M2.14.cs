@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 
 namespace GeneXus.Programs

@@ -2,12 +2,9 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Resources;
-using GeneXus.Artech;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Attributes;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
@@ -10,8 +8,8 @@ using GeneXus.Search;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using System.Web.UI.WebControls;
-using java.sql;
 using GeneXus.Programs;
+using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class wcr02m2 : GXWorkpanel
    {

@@ -1,6 +1,5 @@
 namespace GeneXus.Programs {
 using System;
-using GeneXus.Common;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Metadata;

@@ -1,12 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Resources;
 using GeneXus.Programs;
 using com.genexus.ui;
 namespace GeneXus.Programs

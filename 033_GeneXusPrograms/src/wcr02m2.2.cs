@@ -1,7 +1,5 @@
 using System;
-using GeneXus.DataAccess;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;

@@ -1,14 +1,11 @@
 using System;
-using com.genexus.reports;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using GeneXus.Web;
 using System.Security;
 using System.Web;
-using GeneXus.Media;
 namespace GeneXus.Programs
 {
 	public partial class wcr02m2 : com.genexus.ui.GXWorkpanel
