@@ -41,6 +41,16 @@ namespace GeneXus.Metadata
 					ok = args[i] == null ? !ps[i].ParameterType.IsValueType : ps[i].ParameterType.IsInstanceOfType(args[i]);
 				if (ok) return c.Invoke(args);
 			}
+			// Callers that pass their context where the model context goes ({context, remoteHandle, context}): the
+			// class's own model context stands in for it.
+			int k = Array.FindIndex(args, a => a is GeneXus.Application.IGxContext);
+			if (k >= 0 && Array.FindLastIndex(args, a => a is GeneXus.Application.IGxContext) > k)
+			{
+				var fixedArgs = (object[])args.Clone();
+				for (int i = k + 1; i < fixedArgs.Length; i++)
+					if (fixedArgs[i] is GeneXus.Application.IGxContext) fixedArgs[i] = new com.genexus.ModelContext(java.lang.Class.FromType(t));
+				return Create(t, fixedArgs);
+			}
 			throw new MissingMethodException(t.FullName, ".ctor(" + args.Length + ")");
 		}
 
