@@ -85,5 +85,47 @@ namespace Belnovo.Tests
 				Db.Run("DELETE FROM CRChA WHERE CMEmpCod = 934");
 			}
 		}
+
+		/// <summary>wcr02j2e1, the requisition entry panel as the systems menu opens it (ClassLoader, fldcrwp4): a requisition
+		/// whose item 1 was already entered in purchases (cpcr3) leaves it unselected; item 2, not entered, is selected, and the
+		/// requisition's value is item 2's cost times its quantity; with item 1 free, its own cost counts too.</summary>
+		[Fact]
+		public void RequisitionPanelSelectsTheItemsNotYetEntered()
+		{
+			foreach (var t in new[] { "CRClr", "CEPro", "CPCR3" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 935");
+			try
+			{
+				Db.Run("INSERT INTO CRClr (CMEmpCod, CRClRSeq, CRClrVlrRe, CRClRPro1C, CRClr1ProQ, CRClrPro1Q, CRClrPro2C, CRClr2ProQ, CRClrPro2Q) VALUES (935, 55, 1, 2701, 3, 3, 2702, 2, 2)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEPro1Cus) VALUES (935, 2701, 10), (935, 2702, 4)");
+				Db.Run("INSERT INTO CPCR3 (CMEmpCod, CMFilCod, CPCliCod, CPCR2NroRe, CPCR3Ite, CPCR3CodPr) VALUES (935, 1, 9, 55, 1, 2701)");
+				var panel = Requisition(55);
+				Assert.Equal("N", (string)Field(panel, "AV66Sel1"));
+				Assert.Equal("S", (string)Field(panel, "AV67Sel2"));
+				Assert.Equal(8m, (decimal)Field(panel, "AV54CRClrVlrReq"));
+				Db.Run("DELETE FROM CPCR3 WHERE CMEmpCod = 935");
+				panel = Requisition(55);
+				Assert.Equal("S", (string)Field(panel, "AV66Sel1"));
+				Assert.Equal(38m, (decimal)Field(panel, "AV54CRClrVlrReq"));
+			}
+			finally
+			{
+				foreach (var t in new[] { "CRClr", "CEPro", "CPCR3" })
+					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 935");
+			}
+		}
+
+		/// <summary>Opens wcr02j2e1 for company 935, types the requisition number and refreshes, as the user does.</summary>
+		static object Requisition(long seq)
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02j2e1", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02j2e1))) });
+			GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)935, (short)1, "", "SUPERVISOR" });
+			((com.genexus.ui.GUIObjectLong)Field(panel, "edtavCrclrseq")).setValue(seq);
+			panel.GetType().GetMethod("GXRefresh").Invoke(panel, null);
+			return panel;
+		}
 	}
 }

@@ -166,13 +166,11 @@ namespace GeneXus.Programs {
 					}
 					if (true) return;
 				}
-				// The supplier code, cost and price come from S112 for this item. Items 1 and 2
-				// both write the same cost and price variables (the "2" set), so the values for
-				// item 2 replace those for item 1.
+				// The supplier code, cost and price come from S112 for this item.
 				AV51CRClrFor2Cod = AV38CEProCodFor;
-				AV48CEPro1Cus2 = AV41CEPro1Cus;
-				edtavCepro1cus2.setValue( AV48CEPro1Cus2 );
-				AV45CEProPre1Tab2 = AV42CEProPre1Tab;
+				AV43CEPro1Cus1 = AV41CEPro1Cus;
+				edtavCepro1cus1.setValue( AV43CEPro1Cus1 );
+				AV44CEProPre1Tab1 = AV42CEProPre1Tab;
 				// An item already entered is shown in red, gets its detail button, and cannot be
 				// selected.
 				if ( StringUtil.StrCmp(AV73Existe_CPCR3, "S") == 0 )
