@@ -1,7 +1,6 @@
 using GeneXus.Windows;
 using com.genexus;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using System;
 using com.genexus.ui;
@@ -9,7 +8,6 @@ using GeneXus.Programs;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// One row of the customer grid; column numbers 0 to 8 are shared by compareTo, setColumn,
