@@ -1,23 +1,14 @@
 using System;
 using System.Web;
 using GeneXus.Application;
-using GeneXus.Controls.Wwp;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
-using com.genexus.ui.common;
-using GeneXus.Web.Security;
-using com.genexus.distributed;
-using GeneXus.Windows.Resources;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using com.genexus.gxutils.debugger;
 using GeneXus.Windows.Forms;
-using GeneXus.DB.Common;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Programs;
@@ -2728,7 +2719,7 @@ namespace GeneXus.Programs {
    /// One grid row, holding its own copy of each row variable. Its defaults (0, "",
    /// DateTime.MinValue) are what the event handlers see when no row is selected.
    /// </summary>
-   public class subwcr02j3__gridelement1 : GXSubfileElement
+   public partial class subwcr02j3__gridelement1 : GXSubfileElement
    {
       public subwcr02j3__gridelement1( )
       {

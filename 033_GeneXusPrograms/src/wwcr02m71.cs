@@ -3,28 +3,20 @@ using System.Data;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Messaging;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Utils;
-using GeneXus.Security;
 using GeneXus.Metadata;
 using GeneXus.Reports;
-using java.sql;
 using java.util;
 using java.lang;
-using Artech.Security;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class wcr02m7 : GXWorkpanel

@@ -1,10 +1,16 @@
 // Stand-in for the GeneXus runtime, part 033 (fldcrwp4): combos filled through their variable's control, name compares of the control that has the cursor, the screen calls of wcr02j2k (panel, image buttons, image, alignments),
-// font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag, image buttons with style and event numbers.
+// font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag, image buttons with style and event numbers, a grid column's cell control as a property.
 using System;
 using System.Drawing;
 
 namespace com.genexus.ui
 {
+	public partial class GXSubfileColumn
+	{
+		/// <summary>The column's cell control, as a property (wcr02m7 fills a combo column through it).</summary>
+		public GXComponent GXComponent => getGXComponent();
+	}
+
 	public abstract partial class GUIObject
 	{
 		/// <summary>An item of the combo this variable is shown in, put at position (1-based; 0 appends).</summary>
