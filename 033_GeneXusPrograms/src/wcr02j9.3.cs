@@ -2,14 +2,10 @@ using System;
 using GeneXus.Application;
 using GeneXus;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Metadata;
-using Artech.Security;
-using GeneXus.Cryptography;
 using GeneXus.Search;
 using com.genexus.ui;
 

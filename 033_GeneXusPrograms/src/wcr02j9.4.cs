@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using GeneXus.DataAccess;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

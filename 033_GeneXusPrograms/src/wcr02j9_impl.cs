@@ -1,8 +1,6 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -11,10 +9,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Search;
-using GeneXus.Programs.cashflow;
 using GeneXus.Programs;
-using GeneXus.Programs.rmsfldcrwpclasses;
-using GxClasses.Web;
 using GeneXus.Http.Client;
 using com.genexus.ui;
 using com.genexus.uifactory;
@@ -850,34 +845,6 @@ namespace GeneXus.Programs
 
 		}
 
-		private subwcr02j9__sf1 subwcr02j9__sf1;
-		private string scmdbuf ;
-		private string AV99MosGrp ;
-		private string cV99MosGrp ;
-		private DateTime Gx_date ;
-		private short[] W00BS3_A1185CETM21CheO ;
-		private short[] W00BS3_A25CMEmpCod ;
-		private String[] W00BS3_A635CEGrpDes ;
-		private short[] W00BS3_A519CEGrpCod ;
-		private decimal[] W00BS3_A5914CETM22Out ;
-		private decimal[] W00BS3_A5913CETM22Fin ;
-		private decimal[] W00BS3_A5912CETM22Chq ;
-		private decimal[] W00BS3_A5911CETM22Car ;
-		private decimal[] W00BS3_A5910CETM22Prz ;
-		private decimal[] W00BS3_A5909CETM22Vis ;
-		private decimal[] W00BS3_A1173CETM22CPC ;
-		private decimal[] W00BS3_A1172CETM22CPQ ;
-		private decimal[] W00BS3_A1171CETM22TotQ ;
-		private decimal[] W00BS3_A1170CETM22TTzV ;
-		private decimal[] W00BS3_A1165CETM22TotV ;
-		private decimal[] W00BS3_A1166CETM22TotC ;
-		private string A635CEGrpDes ;
-		private short[] W00BS4_A26CMFilCod ;
-		private short[] W00BS4_A25CMEmpCod ;
-		private short[] W00BS4_A993CMFilCli ;
-		private string[] AV44CMPrgCmp ;
-		private GeneXus.Office.ExcelDocumentI AV80Excel ;
-		private IDataStoreProvider pr_default ;
 	}
 
 }
