@@ -127,5 +127,45 @@ namespace Belnovo.Tests
 			panel.GetType().GetMethod("GXRefresh").Invoke(panel, null);
 			return panel;
 		}
+
+		/// <summary>wcr02j3, a sale's payment history as the sales panels open it (ClassLoader, fldcrwp4): given an instalment
+		/// it lists that instalment's write-offs (crmov5) and the reversals made of it (crmov6); given instalment 0 ("all
+		/// instalments") it lists them for every instalment of the sale, and never another sale's.</summary>
+		[Fact]
+		public void PaymentHistoryListsTheInstalmentOrAllOfThem()
+		{
+			foreach (var t in new[] { "CRMov5", "CRMov6" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 937");
+			try
+			{
+				var day = DateTime.Today;
+				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5VlrT) VALUES " +
+					"(937, 1, ?, 77, 1, 1, 50), (937, 1, ?, 77, 2, 1, 60), (937, 1, ?, 78, 1, 1, 70)", day, day, day);
+				Db.Run("INSERT INTO CRMov6 (CMEmpCod, CMFilCod, CRMov6Seq, CRMov6MovD, CRMov6SeqV, CRMov6ParV, CRMov6VlrT) VALUES (937, 1, 1, ?, 77, 2, 30)", day);
+				Assert.Equal(new[] { "CRMOV5 1 50.00" }, PaymentHistory(day, 1));
+				Assert.Equal(new[] { "CRMOV5 1 50.00", "CRMOV5 2 60.00", "CRMOV6 0 30.00" }, PaymentHistory(day, 0));
+			}
+			finally
+			{
+				foreach (var t in new[] { "CRMov5", "CRMov6" })
+					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 937");
+			}
+		}
+
+		static string[] PaymentHistory(DateTime day, short instalment)
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02j3", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02j3))) });
+			GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)937, (short)1, "", (short)1, day, 77, instalment, "SUPERVISOR" });
+			var rows = new List<string>();
+			for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1")).elements(); e.hasMoreElements(); )
+			{
+				var row = (subwcr02j3__gridelement1)e.nextElement();
+				rows.Add(row.getVTabela().Trim() + " " + row.getVCRMov3Par() + " " + row.getVCRMov5VlrTot().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+			}
+			return rows.ToArray();
+		}
 	}
 }
