@@ -8,10 +8,8 @@ namespace GeneXus.Programs {
 	using GeneXus.Search;
 	using GeneXus.Utils;
 	using GeneXus.Data.ADO;
-	using GeneXus.WebControls;
 	using System.Web.SessionState;
 	using GeneXus.Application;
-	using GeneXus.Security;
 	using System.Web.UI;
 	using GeneXus.Procedure;
 	using System.Drawing.Printing;

@@ -1,5 +1,5 @@
 // Stand-in for the GeneXus runtime, part 033 (fldcrwp4): combos filled through their variable's control, name compares of the control that has the cursor, the screen calls of wcr02j2k (panel, image buttons, image, alignments),
-// font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag, image buttons with style and event numbers, a grid column's cell control as a property.
+// font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag, image buttons with style and event numbers, a grid column's cell control as a property, edits made without the border flag.
 using System;
 using System.Drawing;
 
@@ -9,6 +9,13 @@ namespace com.genexus.ui
 	{
 		/// <summary>The column's cell control, as a property (wcr02m7 fills a combo column through it).</summary>
 		public GXComponent GXComponent => getGXComponent();
+	}
+
+	public partial class GXEdit
+	{
+		/// <summary>An edit made without the border flag (WCR98D): a bordered one, as the project's edits mostly are.</summary>
+		public GXEdit(int length, string picture, Font font, int x, int y, int w, int h, GXPanel panel, bool password, int readOnlyMode, int type, bool multiline)
+			: this(length, picture, font, x, y, w, h, panel, password, readOnlyMode, type, multiline, true) { }
 	}
 
 	public abstract partial class GUIObject
