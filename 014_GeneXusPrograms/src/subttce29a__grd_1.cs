@@ -1,11 +1,7 @@
 using System;
-using com.genexus.reports;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.ws;
 using GeneXus.Programs;
 using GeneXus.Windows;
-using com.genexus.diagnostics;
 
 namespace GeneXus.Programs {
    public class subttce29a__grd_1 : com.genexus.ui.GXSubfileElement {

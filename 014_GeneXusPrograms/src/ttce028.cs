@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Web;
-using GeneXus.Config;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
@@ -9,7 +8,6 @@ using GeneXus.Data;
 using GeneXus.Http.Client;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using com.genexus;

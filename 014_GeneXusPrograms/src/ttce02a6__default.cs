@@ -113,20 +113,20 @@ namespace GeneXus.Programs {
 			prmT000Q10 = new Object[] {
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CEProPes",SqlDbType.Decimal,9,3} ,
-				new Object[] {"@CEProDes",SqlDbType.Char,50,0} ,
+				new Object[] {"@CEProDes",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CEProCla",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProFat",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProUnd",SqlDbType.Char,20,0} ,
+				new Object[] {"@CEProUnd",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CEProPre1T",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
 			} ;
 			Object[] prmT000Q11 ;
 			prmT000Q11 = new Object[] {
 				new Object[] {"@CEProPes",SqlDbType.Decimal,9,3} ,
-				new Object[] {"@CEProDes",SqlDbType.Char,50,0} ,
+				new Object[] {"@CEProDes",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CEProCla",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProFat",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProUnd",SqlDbType.Char,20,0} ,
+				new Object[] {"@CEProUnd",SqlDbType.VarChar,2097152,0} ,
 				new Object[] {"@CEProPre1T",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
@@ -312,18 +312,18 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
 			} ;
 				def = new CursorDef[] {
-				new CursorDef("T000Q2", "SELECT CEProFatDe, CEProFatVl FROM UNKNOWN WHERE CMEmpCod = ? AND CEProFat = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q2,1,0,true,false)
+				new CursorDef("T000Q2", "SELECT CEFatDes AS CEProFatDe, CEFatVlr AS CEProFatVl FROM CEFat WHERE CMEmpCod = ? AND CEFatCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q2,1,0,true,false)
 				,new CursorDef("T000Q3", "SELECT CEProClaDe FROM cetrs3 WHERE CMEmpCod = ? AND CEProCla = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q3,1,0,true,false)
 				,new CursorDef("T000Q4", "SELECT CEProCod, CEProPes, CEProDes, CEProCla, CEProFat, CEProUnd, CEProPre1T, CMEmpCod FROM CEPro WITH (UPDLOCK) WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q4,1,0,true,false)
 				,new CursorDef("T000Q5", "SELECT CEProCod, CEProPes, CEProDes, CEProCla, CEProFat, CEProUnd, CEProPre1T, CMEmpCod FROM CEPro  WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q5,1,0,true,false)
-				,new CursorDef("T000Q6", "SELECT TM1.CEFatCod, TM1.CEClaCod, TM1.CEProCod, TM1.CEProPes, TM1.CEProDes, TM1.CEProCla, TM1.CEProFat, TM1.CEProUnd, TM1.CEProPre1T, TM1.CMEmpCod, T2.CEProClaDe, TM1.CEProFatDe, TM1.CEProFatVl FROM (CEPro TM1 LEFT JOIN cetrs3 T2 ON T2.CMEmpCod = TM1.CMEmpCod AND T2.CEProCla = TM1.CEProCla) WHERE TM1.CMEmpCod = ? and TM1.CEProCod = ? ORDER BY TM1.CMEmpCod, TM1.CEProCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q6,1,0,true,false)
+				,new CursorDef("T000Q6", "SELECT TM1.CEFatCod, TM1.CEClaCod, TM1.CEProCod, TM1.CEProPes, TM1.CEProDes, TM1.CEProCla, TM1.CEProFat, TM1.CEProUnd, TM1.CEProPre1T, TM1.CMEmpCod, T2.CEProClaDe, T3.CEFatDes AS CEProFatDe, T3.CEFatVlr AS CEProFatVl FROM ((CEPro TM1 LEFT JOIN cetrs3 T2 ON T2.CMEmpCod = TM1.CMEmpCod AND T2.CEProCla = TM1.CEProCla) LEFT JOIN CEFat T3 ON T3.CMEmpCod = TM1.CMEmpCod AND T3.CEFatCod = TM1.CEProFat) WHERE TM1.CMEmpCod = ? and TM1.CEProCod = ? ORDER BY TM1.CMEmpCod, TM1.CEProCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q6,1,0,true,false)
 				,new CursorDef("T000Q7", "SELECT CMEmpCod, CEProCod FROM CEPro WITH (NOLOCK) WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q7,1,0,true,false)
 				,new CursorDef("T000Q8", "SELECT CMEmpCod, CEProCod FROM CEPro WITH (NOLOCK) WHERE ( CMEmpCod > ?) and ( CEProCod = ?) ORDER BY CMEmpCod, CEProCod  OFFSET 0 ROWS FETCH NEXT 1 ROWS ONLY ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q8,100,0,true,true)
 				,new CursorDef("T000Q9", "SELECT CMEmpCod, CEProCod FROM CEPro WITH (NOLOCK) WHERE ( CMEmpCod < ?) and ( CEProCod = ?) ORDER BY CMEmpCod DESC, CEProCod DESC  OFFSET 0 ROWS FETCH NEXT 1 ROWS ONLY ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q9,100,0,true,true)
 				,new CursorDef("T000Q10", "INSERT INTO CEPro(CEProCod, CEProPes, CEProDes, CEProCla, CEProFat, CEProUnd, CEProPre1T, CMEmpCod) VALUES(?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmT000Q10)
 				,new CursorDef("T000Q11", "UPDATE CEPro SET CEProPes=?, CEProDes=?, CEProCla=?, CEProFat=?, CEProUnd=?, CEProPre1T=?  WHERE CMEmpCod = ? AND CEProCod = ?", GxErrorMask.GX_NOMASK,prmT000Q11)
 				,new CursorDef("T000Q12", "DELETE FROM CEPro  WHERE CMEmpCod = ? AND CEProCod = ?", GxErrorMask.GX_NOMASK,prmT000Q12)
-				,new CursorDef("T000Q13", "SELECT CEProFatDe, CEProFatVl FROM UNKNOWN WHERE CMEmpCod = ? AND CEProFat = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q13,1,0,true,false)
+				,new CursorDef("T000Q13", "SELECT CEFatDes AS CEProFatDe, CEFatVlr AS CEProFatVl FROM CEFat WHERE CMEmpCod = ? AND CEFatCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q13,1,0,true,false)
 				,new CursorDef("T000Q14", "SELECT CEProClaDe FROM cetrs3 WHERE CMEmpCod = ? AND CEProCla = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q14,1,0,true,false)
 				,new CursorDef("T000Q15", "SELECT CMEmpCod, CRIRRFilCo, CRIRRCliCo, CEProCod FROM CRIRR WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q15,1,0,true,false)
 				,new CursorDef("T000Q16", "SELECT CMEmpCod, CMFilCod, CEProCod, CT07ADta FROM CT07A WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q16,1,0,true,false)
@@ -354,7 +354,7 @@ namespace GeneXus.Programs {
 				,new CursorDef("T000Q41", "SELECT CMEmpCod, CMFilCod, CEProCod, CEAno FROM CEAno WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q41,1,0,true,false)
 				,new CursorDef("T000Q42", "SELECT CMEmpCod, CEProCod, CEPrUUF FROM CEPrU WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q42,1,0,true,false)
 				,new CursorDef("T000Q43", "SELECT CMEmpCod, CEProCod, CEProCCod FROM CEProC WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q43,1,0,true,false)
-				,new CursorDef("T000Q44", "SELECT CMEmpCod, CEProCod, CEProFilCo FROM CEPro WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q44,1,0,true,false)
+				,new CursorDef("T000Q44", "SELECT CMEmpCod, CEProCod, CEProFilCo FROM CEProF WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q44,1,0,true,false)
 				,new CursorDef("T000Q45", "SELECT CMEmpCod, CEProOCod, CEProOLin FROM CEProO WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q45,1,0,true,false)
 				,new CursorDef("T000Q46", "SELECT CMEmpCod, CMFilCod, CECdxDta, CECdx2Seq FROM CECdx WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q46,1,0,true,false)
 				,new CursorDef("T000Q47", "SELECT CMEmpCod, CEProCod FROM CEPro WITH (FASTFIRSTROW NOLOCK) WHERE CMEmpCod = ? and CEProCod = ? ORDER BY CMEmpCod, CEProCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Q47,100,0,true,false)
@@ -381,20 +381,20 @@ namespace GeneXus.Programs {
 				case 2 :
 					((long[]) buf[0])[0] = rslt.getLong(1);
 					((decimal[]) buf[1])[0] = rslt.getDecimal(2);
-					((string[]) buf[2])[0] = rslt.getString(3, 50);
+					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
 					((short[]) buf[4])[0] = rslt.getShort(5);
-					((string[]) buf[5])[0] = rslt.getString(6, 20);
+					((string[]) buf[5])[0] = rslt.getLongVarchar(6);
 					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
 					((short[]) buf[7])[0] = rslt.getShort(8);
 					break;
 				case 3 :
 					((long[]) buf[0])[0] = rslt.getLong(1);
 					((decimal[]) buf[1])[0] = rslt.getDecimal(2);
-					((string[]) buf[2])[0] = rslt.getString(3, 50);
+					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
 					((short[]) buf[4])[0] = rslt.getShort(5);
-					((string[]) buf[5])[0] = rslt.getString(6, 20);
+					((string[]) buf[5])[0] = rslt.getLongVarchar(6);
 					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
 					((short[]) buf[7])[0] = rslt.getShort(8);
 					break;
@@ -403,10 +403,10 @@ namespace GeneXus.Programs {
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((long[]) buf[2])[0] = rslt.getLong(3);
 					((decimal[]) buf[3])[0] = rslt.getDecimal(4);
-					((string[]) buf[4])[0] = rslt.getString(5, 50);
+					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
 					((short[]) buf[5])[0] = rslt.getShort(6);
 					((short[]) buf[6])[0] = rslt.getShort(7);
-					((string[]) buf[7])[0] = rslt.getString(8, 20);
+					((string[]) buf[7])[0] = rslt.getLongVarchar(8);
 					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
 					((short[]) buf[9])[0] = rslt.getShort(10);
 					((string[]) buf[10])[0] = rslt.getString(11, 65);
@@ -460,7 +460,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((string[]) buf[2])[0] = rslt.getString(3, 50);
-					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((string[]) buf[3])[0] = rslt.getString(4, 10);
 					((long[]) buf[4])[0] = rslt.getLong(5);
 					((long[]) buf[5])[0] = rslt.getLong(6);
 					break;
@@ -473,7 +473,7 @@ namespace GeneXus.Programs {
 				case 18 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getString(3, 20);
+					((string[]) buf[2])[0] = rslt.getString(3, 60);
 					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
 					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
 					((short[]) buf[5])[0] = rslt.getShort(6);
@@ -495,7 +495,7 @@ namespace GeneXus.Programs {
 					break;
 				case 22 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((string[]) buf[1])[0] = rslt.getLongVarchar(2);
 					((long[]) buf[2])[0] = rslt.getLong(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
 					((long[]) buf[4])[0] = rslt.getLong(5);
@@ -536,7 +536,7 @@ namespace GeneXus.Programs {
 				case 28 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
 					((long[]) buf[4])[0] = rslt.getLong(5);
 					((long[]) buf[5])[0] = rslt.getLong(6);
@@ -544,7 +544,7 @@ namespace GeneXus.Programs {
 				case 29 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
 					((long[]) buf[4])[0] = rslt.getLong(5);
 					((int[]) buf[5])[0] = rslt.getInt(6);

@@ -1,7 +1,6 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Configuration;
 using GeneXus.Data.NTier;

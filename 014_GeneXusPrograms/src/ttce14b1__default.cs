@@ -133,15 +133,15 @@ namespace GeneXus.Programs {
 				new Object[] {"@CECot1Seq",SqlDbType.Int,8,0} ,
 				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0}
 			} ;
-			Object[] prmT00D012_12 ;
-			prmT00D012_12 = new Object[] {
+			Object[] prmT00D012_2 ;
+			prmT00D012_2 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,8,0} ,
 				new Object[] {"@CPCliCod",SqlDbType.Decimal,18,0}
 			} ;
-			Object[] prmT00D013_13 ;
-			prmT00D013_13 = new Object[] {
+			Object[] prmT00D013_2 ;
+			prmT00D013_2 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CECot1Seq",SqlDbType.Int,8,0} ,
@@ -159,16 +159,16 @@ namespace GeneXus.Programs {
 				,new CursorDef("T00D03", "SELECT CECot3PrcA, CECot3PrcD, CECot3DtaP, CECot3Obs1, CECot3Obs2, CECot3Obs3, CECot3Obs4, CMEmpCod, CMFilCod, CECot1Seq, CPCliCod FROM CECot3  WHERE CMEmpCod = ? AND CMFilCod = ? AND CECot1Seq = ? AND CPCliCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D03,1,0,true,false)
 				,new CursorDef("T00D04", "SELECT CECot1Des FROM CECot1 WHERE CMEmpCod = ? AND CMFilCod = ? AND CECot1Seq = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D04,1,0,true,false)
 				,new CursorDef("T00D05", "SELECT CPCliDes, CPCliSen FROM CPCli WHERE CMEmpCod = ? AND CPCliCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D05,1,0,true,false)
-				,new CursorDef("T00D07", "SELECT CECot3TotC FROM UNKNOWN WHERE CMEmpCod = ? AND CMFilCod = ? AND CECot1Seq = ? AND CPCliCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D07,1,0,true,false)
-				,new CursorDef("T00D09", "SELECT CECot3TotI FROM UNKNOWN WHERE CMEmpCod = ? AND CMFilCod = ? AND CECot1Seq = ? AND CPCliCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D09,1,0,true,false)
+				,new CursorDef("T00D07", "SELECT COALESCE(SUM(CECot4Cus), 0) AS CECot3TotC FROM cecot4 WHERE CMEmpCod = ? AND CMFilCod = ? AND CECot1Seq = ? AND CPCliCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D07,1,0,true,false)
+				,new CursorDef("T00D09", "SELECT COUNT(*) AS CECot3TotI FROM cecot4 WHERE CMEmpCod = ? AND CMFilCod = ? AND CECot1Seq = ? AND CPCliCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D09,1,0,true,false)
 				,new CursorDef("T00D012", "SELECT T2.CECot1Des, T3.CPCliDes, T3.CPCliSen, TM1.CECot3PrcA, TM1.CECot3PrcD, TM1.CECot3DtaP, TM1.CECot3Obs1, TM1.CECot3Obs2, TM1.CECot3Obs3, TM1.CECot3Obs4, TM1.CMEmpCod, TM1.CMFilCod, TM1.CECot1Seq, TM1.CPCliCod, TM1.CECot3TotC, TM1.CECot3TotI FROM ((CECot3 TM1 LEFT JOIN CECot1 T2 ON T2.CMEmpCod = TM1.CMEmpCod AND T2.CMFilCod = TM1.CMFilCod AND T2.CECot1Seq = TM1.CECot1Seq) LEFT JOIN CPCli T3 ON T3.CMEmpCod = TM1.CMEmpCod AND T3.CPCliCod = TM1.CPCliCod) WHERE TM1.CMEmpCod = ? and TM1.CMFilCod = ? and TM1.CECot1Seq = ? and TM1.CPCliCod = ? ORDER BY TM1.CMEmpCod, TM1.CMFilCod, TM1.CECot1Seq, TM1.CPCliCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D012,1,0,true,false)
 				,new CursorDef("T00D013", "SELECT CMEmpCod, CMFilCod, CECot1Seq, CPCliCod FROM CECot3 WITH (NOLOCK) WHERE CMEmpCod = ? AND CMFilCod = ? AND CECot1Seq = ? AND CPCliCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D013,1,0,true,false)
 				,new CursorDef("T00D014", "SELECT CMEmpCod, CMFilCod, CECot1Seq, CPCliCod FROM CECot3 WITH (NOLOCK) WHERE ( CMEmpCod > ?) and ( CMFilCod = ?) and ( CECot1Seq = ?) and ( CPCliCod = ?) ORDER BY CMEmpCod, CMFilCod, CECot1Seq, CPCliCod  OFFSET 0 ROWS FETCH NEXT 1 ROWS ONLY ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D014,100,0,true,true)
 				,new CursorDef("T00D015", "SELECT CMEmpCod, CMFilCod, CECot1Seq, CPCliCod FROM CECot3 WITH (NOLOCK) WHERE ( CMEmpCod < ?) and ( CMFilCod = ?) and ( CECot1Seq = ?) and ( CPCliCod = ?) ORDER BY CMEmpCod DESC, CMFilCod DESC, CECot1Seq DESC, CPCliCod DESC  OFFSET 0 ROWS FETCH NEXT 1 ROWS ONLY ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D015,100,0,true,true)
 				,new CursorDef("T00D010", "INSERT INTO CECot3(CECot3PrcA, CECot3PrcD, CECot3DtaP, CECot3Obs1, CECot3Obs2, CECot3Obs3, CECot3Obs4, CMEmpCod, CMFilCod, CECot1Seq, CPCliCod) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmT00D010)
 				,new CursorDef("T00D011", "UPDATE CECot3 SET CECot3PrcA=?, CECot3PrcD=?, CECot3DtaP=?, CECot3Obs1=?, CECot3Obs2=?, CECot3Obs3=?, CECot3Obs4=?  WHERE CMEmpCod = ? AND CMFilCod = ? AND CECot1Seq = ? AND CPCliCod = ?", GxErrorMask.GX_NOMASK,prmT00D011)
-				,new CursorDef("T00D012_12", "DELETE FROM CECot3  WHERE CMEmpCod = ? AND CMFilCod = ? AND CECot1Seq = ? AND CPCliCod = ?", GxErrorMask.GX_NOMASK,prmT00D012_12)
-				,new CursorDef("T00D013_13", "SELECT CMEmpCod, CMFilCod, CECot1Seq, CPCliCod, CECot2ProD, CEProCod FROM cecot4 WHERE CMEmpCod = ? AND CMFilCod = ? AND CECot1Seq = ? AND CPCliCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D013_13,1,0,true,false)
+				,new CursorDef("T00D012", "DELETE FROM CECot3  WHERE CMEmpCod = ? AND CMFilCod = ? AND CECot1Seq = ? AND CPCliCod = ?", GxErrorMask.GX_NOMASK,prmT00D012_2)
+				,new CursorDef("T00D013", "SELECT CMEmpCod, CMFilCod, CECot1Seq, CPCliCod, CECot2ProD, CEProCod FROM cecot4 WHERE CMEmpCod = ? AND CMFilCod = ? AND CECot1Seq = ? AND CPCliCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D013_2,1,0,true,false)
 				,new CursorDef("T00D020", "SELECT CMEmpCod, CMFilCod, CECot1Seq, CPCliCod FROM CECot3 WITH (FASTFIRSTROW NOLOCK) WHERE CMEmpCod = ? and CMFilCod = ? and CECot1Seq = ? and CPCliCod = ? ORDER BY CMEmpCod, CMFilCod, CECot1Seq, CPCliCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT00D020,100,0,true,false)
 				};
 			}
@@ -210,7 +210,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[0])[0] = rslt.getString(1, 40);
 					break;
 				case 3 :
-					((string[]) buf[0])[0] = rslt.getString(1, 60);
+					((string[]) buf[0])[0] = rslt.getLongVarchar(1);
 					((string[]) buf[1])[0] = rslt.getString(2, 10);
 					break;
 				case 4 :
@@ -223,7 +223,7 @@ namespace GeneXus.Programs {
 					break;
 				case 6 :
 					((string[]) buf[0])[0] = rslt.getString(1, 40);
-					((string[]) buf[1])[0] = rslt.getString(2, 60);
+					((string[]) buf[1])[0] = rslt.getLongVarchar(2);
 					((string[]) buf[2])[0] = rslt.getString(3, 10);
 					((decimal[]) buf[3])[0] = rslt.getDecimal(4);
 					((int[]) buf[4])[0] = rslt.getInt(5);

@@ -129,8 +129,8 @@ namespace GeneXus.Programs {
 				new CursorDef("T00BM2", "SELECT CERPFRef, CERPFCodPr, CERPFDesXM, CERPFFatCn, CERPFQtdCn, CERPFUnCnv, CERPFEAN, CMEmpCod, CPCliCod FROM CERPF WITH (UPDLOCK) WHERE CMEmpCod = ? AND CPCliCod = ? AND CERPFRef = ? AND CERPFCodPr = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00BM2,1,0,true,false)
 				,new CursorDef("T00BM3", "SELECT CERPFRef, CERPFCodPr, CERPFDesXM, CERPFFatCn, CERPFQtdCn, CERPFUnCnv, CERPFEAN, CMEmpCod, CPCliCod FROM CERPF  WHERE CMEmpCod = ? AND CPCliCod = ? AND CERPFRef = ? AND CERPFCodPr = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00BM3,1,0,true,false)
 				,new CursorDef("T00BM4", "SELECT CPCliDes FROM CPCli WHERE CMEmpCod = ? AND CPCliCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00BM4,1,0,true,false)
-				,new CursorDef("T00BM5", "SELECT CERPFDes, CERPFNCM FROM UNKNOWN WHERE CMEmpCod = ? AND CERPFCodPr = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00BM5,1,0,true,false)
-				,new CursorDef("T00BM6", "SELECT TM1.CEProCod, TM1.CERPFRef, TM1.CERPFCodPr, T2.CPCliDes, TM1.CERPFDesXM, TM1.CERPFFatCn, TM1.CERPFQtdCn, TM1.CERPFUnCnv, TM1.CERPFEAN, TM1.CMEmpCod, TM1.CPCliCod, TM1.CERPFDes, TM1.CERPFNCM FROM (CERPF TM1 LEFT JOIN CPCli T2 ON T2.CMEmpCod = TM1.CMEmpCod AND T2.CPCliCod = TM1.CPCliCod) WHERE TM1.CMEmpCod = ? and TM1.CPCliCod = ? and TM1.CERPFRef = ? and TM1.CERPFCodPr = ? ORDER BY TM1.CMEmpCod, TM1.CPCliCod, TM1.CERPFRef, TM1.CERPFCodPr ",true, GxErrorMask.GX_NOMASK, false, this,prmT00BM6,1,0,true,false)
+				,new CursorDef("T00BM5", "SELECT CEProDes AS CERPFDes, CEProNCM AS CERPFNCM FROM CEPro WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00BM5,1,0,true,false)
+				,new CursorDef("T00BM6", "SELECT TM1.CERPFCodPr AS CEProCod, TM1.CERPFRef, TM1.CERPFCodPr, T2.CPCliDes, TM1.CERPFDesXM, TM1.CERPFFatCn, TM1.CERPFQtdCn, TM1.CERPFUnCnv, TM1.CERPFEAN, TM1.CMEmpCod, TM1.CPCliCod, T3.CEProDes AS CERPFDes, T3.CEProNCM AS CERPFNCM FROM ((CERPF TM1 LEFT JOIN CPCli T2 ON T2.CMEmpCod = TM1.CMEmpCod AND T2.CPCliCod = TM1.CPCliCod) LEFT JOIN CEPro T3 ON T3.CMEmpCod = TM1.CMEmpCod AND T3.CEProCod = TM1.CERPFCodPr) WHERE TM1.CMEmpCod = ? and TM1.CPCliCod = ? and TM1.CERPFRef = ? and TM1.CERPFCodPr = ? ORDER BY TM1.CMEmpCod, TM1.CPCliCod, TM1.CERPFRef, TM1.CERPFCodPr ",true, GxErrorMask.GX_NOMASK, false, this,prmT00BM6,1,0,true,false)
 				,new CursorDef("T00BM7", "SELECT CMEmpCod, CPCliCod, CERPFRef, CERPFCodPr FROM CERPF WITH (NOLOCK) WHERE CMEmpCod = ? AND CPCliCod = ? AND CERPFRef = ? AND CERPFCodPr = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00BM7,1,0,true,false)
 				,new CursorDef("T00BM8", "SELECT CMEmpCod, CPCliCod, CERPFRef, CERPFCodPr FROM CERPF WITH (NOLOCK) WHERE ( CMEmpCod > ?) and ( CPCliCod = ?) and ( CERPFRef = ?) and ( CERPFCodPr = ?) ORDER BY CMEmpCod, CPCliCod, CERPFRef, CERPFCodPr  OFFSET 0 ROWS FETCH NEXT 1 ROWS ONLY ",true, GxErrorMask.GX_NOMASK, false, this,prmT00BM8,100,0,true,true)
 				,new CursorDef("T00BM9", "SELECT CMEmpCod, CPCliCod, CERPFRef, CERPFCodPr FROM CERPF WITH (NOLOCK) WHERE ( CMEmpCod < ?) and ( CPCliCod = ?) and ( CERPFRef = ?) and ( CERPFCodPr = ?) ORDER BY CMEmpCod DESC, CPCliCod DESC, CERPFRef DESC, CERPFCodPr DESC  OFFSET 0 ROWS FETCH NEXT 1 ROWS ONLY ",true, GxErrorMask.GX_NOMASK, false, this,prmT00BM9,100,0,true,true)
@@ -171,7 +171,7 @@ namespace GeneXus.Programs {
 					((long[]) buf[8])[0] = rslt.getLong(9);
 					break;
 				case 2 :
-					((string[]) buf[0])[0] = rslt.getString(1, 60);
+					((string[]) buf[0])[0] = rslt.getLongVarchar(1);
 					break;
 				case 3 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
@@ -183,7 +183,7 @@ namespace GeneXus.Programs {
 					((long[]) buf[0])[0] = rslt.getLong(1);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
 					((long[]) buf[2])[0] = rslt.getLong(3);
-					((string[]) buf[3])[0] = rslt.getString(4, 60);
+					((string[]) buf[3])[0] = rslt.getLongVarchar(4);
 					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
 					((short[]) buf[5])[0] = rslt.getShort(6);
 					((decimal[]) buf[6])[0] = rslt.getDecimal(7);

@@ -1,5 +1,4 @@
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System;
 using System.Net.Security;
 using GeneXus.Application;

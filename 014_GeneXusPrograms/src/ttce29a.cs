@@ -2,7 +2,6 @@ using System;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.util;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

@@ -108,8 +108,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
 			} ;
-			Object[] prmT002M11_9 ;
-			prmT002M11_9 = new Object[] {
+			Object[] prmT002M11_2 ;
+			prmT002M11_2 = new Object[] {
 				new Object[] {"@CEHPCTIP",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEHPCCLICO",SqlDbType.Decimal,14,0} ,
 				new Object[] {"@CEHPCPROCO",SqlDbType.Decimal,18,0} ,
@@ -125,8 +125,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
 			} ;
-			Object[] prmT002M12_10 ;
-			prmT002M12_10 = new Object[] {
+			Object[] prmT002M12_2 ;
+			prmT002M12_2 = new Object[] {
 				new Object[] {"@CEHPCFLAG",SqlDbType.Char,1,0} ,
 				new Object[] {"@CEHPCSLDAT",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEHPCSLDAN",SqlDbType.SmallInt,4,0} ,
@@ -142,8 +142,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEHPCPROCO",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CEHPCTST",SqlDbType.Char,20,0}
 			} ;
-			Object[] prmT002M13_11 ;
-			prmT002M13_11 = new Object[] {
+			Object[] prmT002M13_2 ;
+			prmT002M13_2 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CEHPCTIP",SqlDbType.Char,1,0} ,
@@ -168,20 +168,20 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
 			} ;
 				def = new CursorDef[] {
-				new CursorDef("T002M2", "SELECT CEHPCPRODE FROM UNKNOWN WHERE CMEmpCod = ? AND CEHPCPROCO = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M2,1,0,true,false)
-				,new CursorDef("T002M6", "SELECT CEHPCCLIDE FROM UNKNOWN WHERE CEHPCTIP = ? AND CMEmpCod = ? AND CEHPCCLICO = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M6,1,0,true,false)
+				new CursorDef("T002M2", "SELECT CEProDes AS CEHPCPRODE FROM CEPro WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M2,1,0,true,false)
+				,new CursorDef("T002M6", "SELECT X.D AS CEHPCCLIDE FROM (SELECT ? AS T, ? AS E, ? AS C) P JOIN (SELECT 'F' AS T, CMEmpCod AS E, CPCliCod AS C, CPCliDes AS D FROM CPCli UNION ALL SELECT 'C', CMEmpCod, CRCliCod, CRCliDes FROM CRCli UNION ALL SELECT 'I', CMEmpCod, CRCliCod, CRCliDes FROM CRCli) X ON X.T = P.T AND X.E = P.E AND X.C = P.C ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M6,1,0,true,false)
 				,new CursorDef("T002M7", "SELECT CEHPCTIP, CEHPCCLICO, CEHPCPROCO, CEHPCTST, CEHPCFLAG, CEHPCSLDAT, CEHPCSLDAN, CEHPCQTD, CEHPCHIS, CEHPCTIPMO, CEHPCNROSE, CEHPCPerIR, CMEmpCod, CMFilCod FROM CEHPC WITH (UPDLOCK) WHERE CMEmpCod = ? AND CMFilCod = ? AND CEHPCTIP = ? AND CEHPCCLICO = ? AND CEHPCPROCO = ? AND CEHPCTST = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M7,1,0,true,false)
 				,new CursorDef("T002M8", "SELECT CEHPCTIP, CEHPCCLICO, CEHPCPROCO, CEHPCTST, CEHPCFLAG, CEHPCSLDAT, CEHPCSLDAN, CEHPCQTD, CEHPCHIS, CEHPCTIPMO, CEHPCNROSE, CEHPCPerIR, CMEmpCod, CMFilCod FROM CEHPC  WHERE CMEmpCod = ? AND CMFilCod = ? AND CEHPCTIP = ? AND CEHPCCLICO = ? AND CEHPCPROCO = ? AND CEHPCTST = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M8,1,0,true,false)
-				,new CursorDef("T002M9", "SELECT CMEmpCod FROM cmfil WHERE CMEmpCod = ? AND CMFilCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M9,1,0,true,false)
-				,new CursorDef("T002M10", "SELECT TM1.CEProCod, TM1.CEHPCTIP, TM1.CEHPCCLICO, TM1.CEHPCPROCO, TM1.CEHPCTST, TM1.CEHPCFLAG, TM1.CEHPCSLDAT, TM1.CEHPCSLDAN, TM1.CEHPCQTD, TM1.CEHPCHIS, TM1.CEHPCTIPMO, TM1.CEHPCNROSE, TM1.CEHPCPerIR, TM1.CMEmpCod, TM1.CMFilCod, TM1.CEHPCPRODE FROM CEHPC TM1 WHERE TM1.CMEmpCod = ? and TM1.CMFilCod = ? and TM1.CEHPCTIP = ? and TM1.CEHPCCLICO = ? and TM1.CEHPCPROCO = ? and TM1.CEHPCTST = ? ORDER BY TM1.CMEmpCod, TM1.CMFilCod, TM1.CEHPCTIP, TM1.CEHPCCLICO, TM1.CEHPCPROCO, TM1.CEHPCTST ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M10,1,0,true,false)
+				,new CursorDef("T002M9", "SELECT CMEmpCod FROM CMFil WHERE CMEmpCod = ? AND CMFilCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M9,1,0,true,false)
+				,new CursorDef("T002M10", "SELECT TM1.CEHPCPROCO AS CEProCod, TM1.CEHPCTIP, TM1.CEHPCCLICO, TM1.CEHPCPROCO, TM1.CEHPCTST, TM1.CEHPCFLAG, TM1.CEHPCSLDAT, TM1.CEHPCSLDAN, TM1.CEHPCQTD, TM1.CEHPCHIS, TM1.CEHPCTIPMO, TM1.CEHPCNROSE, TM1.CEHPCPerIR, TM1.CMEmpCod, TM1.CMFilCod, T2.CEProDes AS CEHPCPRODE FROM (CEHPC TM1 LEFT JOIN CEPro T2 ON T2.CMEmpCod = TM1.CMEmpCod AND T2.CEProCod = TM1.CEHPCPROCO) WHERE TM1.CMEmpCod = ? and TM1.CMFilCod = ? and TM1.CEHPCTIP = ? and TM1.CEHPCCLICO = ? and TM1.CEHPCPROCO = ? and TM1.CEHPCTST = ? ORDER BY TM1.CMEmpCod, TM1.CMFilCod, TM1.CEHPCTIP, TM1.CEHPCCLICO, TM1.CEHPCPROCO, TM1.CEHPCTST ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M10,1,0,true,false)
 				,new CursorDef("T002M11", "SELECT CMEmpCod, CMFilCod, CEHPCTIP, CEHPCCLICO, CEHPCPROCO, CEHPCTST FROM CEHPC WITH (NOLOCK) WHERE CMEmpCod = ? AND CMFilCod = ? AND CEHPCTIP = ? AND CEHPCCLICO = ? AND CEHPCPROCO = ? AND CEHPCTST = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M11,1,0,true,false)
 				,new CursorDef("T002M12", "SELECT CMEmpCod, CMFilCod, CEHPCTIP, CEHPCCLICO, CEHPCPROCO, CEHPCTST FROM CEHPC WITH (NOLOCK) WHERE ( CEHPCTIP = ?) and ( CEHPCCLICO = ?) and ( CEHPCPROCO = ?) and ( CEHPCTST > ?) and ( CMEmpCod = ?) and ( CMFilCod = ?) ORDER BY CMEmpCod, CMFilCod, CEHPCTIP, CEHPCCLICO, CEHPCPROCO, CEHPCTST  OFFSET 0 ROWS FETCH NEXT 1 ROWS ONLY ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M12,100,0,true,true)
 				,new CursorDef("T002M13", "SELECT CMEmpCod, CMFilCod, CEHPCTIP, CEHPCCLICO, CEHPCPROCO, CEHPCTST FROM CEHPC WITH (NOLOCK) WHERE ( CEHPCTIP = ?) and ( CEHPCCLICO = ?) and ( CEHPCPROCO = ?) and ( CEHPCTST < ?) and ( CMEmpCod = ?) and ( CMFilCod = ?) ORDER BY CMEmpCod DESC, CMFilCod DESC, CEHPCTIP DESC, CEHPCCLICO DESC, CEHPCPROCO DESC, CEHPCTST DESC  OFFSET 0 ROWS FETCH NEXT 1 ROWS ONLY ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M13,100,0,true,true)
-				,new CursorDef("T002M11_9", "INSERT INTO CEHPC(CEHPCTIP, CEHPCCLICO, CEHPCPROCO, CEHPCTST, CEHPCFLAG, CEHPCSLDAT, CEHPCSLDAN, CEHPCQTD, CEHPCHIS, CEHPCTIPMO, CEHPCNROSE, CEHPCPerIR, CMEmpCod, CMFilCod) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmT002M11_9)
-				,new CursorDef("T002M12_10", "UPDATE CEHPC SET CEHPCFLAG=?, CEHPCSLDAT=?, CEHPCSLDAN=?, CEHPCQTD=?, CEHPCHIS=?, CEHPCTIPMO=?, CEHPCNROSE=?, CEHPCPerIR=?  WHERE CMEmpCod = ? AND CMFilCod = ? AND CEHPCTIP = ? AND CEHPCCLICO = ? AND CEHPCPROCO = ? AND CEHPCTST = ?", GxErrorMask.GX_NOMASK,prmT002M12_10)
-				,new CursorDef("T002M13_11", "DELETE FROM CEHPC  WHERE CMEmpCod = ? AND CMFilCod = ? AND CEHPCTIP = ? AND CEHPCCLICO = ? AND CEHPCPROCO = ? AND CEHPCTST = ?", GxErrorMask.GX_NOMASK,prmT002M13_11)
-				,new CursorDef("T002M17", "SELECT CEHPCPRODE FROM UNKNOWN WHERE CMEmpCod = ? AND CEHPCPROCO = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M17,1,0,true,false)
-				,new CursorDef("T002M21", "SELECT CEHPCCLIDE FROM UNKNOWN WHERE CEHPCTIP = ? AND CMEmpCod = ? AND CEHPCCLICO = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M21,1,0,true,false)
+				,new CursorDef("T002M11", "INSERT INTO CEHPC(CEHPCTIP, CEHPCCLICO, CEHPCPROCO, CEHPCTST, CEHPCFLAG, CEHPCSLDAT, CEHPCSLDAN, CEHPCQTD, CEHPCHIS, CEHPCTIPMO, CEHPCNROSE, CEHPCPerIR, CMEmpCod, CMFilCod) VALUES(?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)", GxErrorMask.GX_NOMASK,prmT002M11_2)
+				,new CursorDef("T002M12", "UPDATE CEHPC SET CEHPCFLAG=?, CEHPCSLDAT=?, CEHPCSLDAN=?, CEHPCQTD=?, CEHPCHIS=?, CEHPCTIPMO=?, CEHPCNROSE=?, CEHPCPerIR=?  WHERE CMEmpCod = ? AND CMFilCod = ? AND CEHPCTIP = ? AND CEHPCCLICO = ? AND CEHPCPROCO = ? AND CEHPCTST = ?", GxErrorMask.GX_NOMASK,prmT002M12_2)
+				,new CursorDef("T002M13", "DELETE FROM CEHPC  WHERE CMEmpCod = ? AND CMFilCod = ? AND CEHPCTIP = ? AND CEHPCCLICO = ? AND CEHPCPROCO = ? AND CEHPCTST = ?", GxErrorMask.GX_NOMASK,prmT002M13_2)
+				,new CursorDef("T002M17", "SELECT CEProDes AS CEHPCPRODE FROM CEPro WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M17,1,0,true,false)
+				,new CursorDef("T002M21", "SELECT X.D AS CEHPCCLIDE FROM (SELECT ? AS T, ? AS E, ? AS C) P JOIN (SELECT 'F' AS T, CMEmpCod AS E, CPCliCod AS C, CPCliDes AS D FROM CPCli UNION ALL SELECT 'C', CMEmpCod, CRCliCod, CRCliDes FROM CRCli UNION ALL SELECT 'I', CMEmpCod, CRCliCod, CRCliDes FROM CRCli) X ON X.T = P.T AND X.E = P.E AND X.C = P.C ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M21,1,0,true,false)
 				,new CursorDef("T002M22", "SELECT CMEmpCod, CMFilCod, CEHPCTIP, CEHPCCLICO, CEHPCPROCO, CEHPCTST FROM CEHPC WITH (FASTFIRSTROW NOLOCK) WHERE CMEmpCod = ? and CMFilCod = ? ORDER BY CMEmpCod, CMFilCod, CEHPCTIP, CEHPCCLICO, CEHPCPROCO, CEHPCTST ",true, GxErrorMask.GX_NOMASK, false, this,prmT002M22,100,0,true,false)
 				};
 			}
