@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Classes;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Grids;
 using GeneXus.Data.NTier;
-using GeneXus.Messaging;
 using GeneXus.Programs;
-using GeneXus.Resources;
 
 namespace GeneXus.Programs {
    public partial class ttce02h : com.genexus.ui.GXTransaction

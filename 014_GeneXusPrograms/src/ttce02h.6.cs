@@ -1,9 +1,7 @@
 using System;
 using System.Timers;
 using GeneXus.Data;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Security;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public partial class ttce02h : com.genexus.ui.GXTransaction

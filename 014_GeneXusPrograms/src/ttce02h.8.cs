@@ -5,8 +5,6 @@ using GeneXus.Utils;
 using System;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.ws;
-using com.genexus.reports;
 namespace GeneXus.Programs {
    public partial class ttce02h : GXTransaction
    {

@@ -7,14 +7,10 @@ namespace GeneXus.Programs {
 	using GeneXus.Procedure;
 	using GeneXus.Http;
 	using GeneXus.Application;
-	using GeneXus.Graphics;
-	using Artech.Security;
 	using GeneXus.Reports;
-	using GeneXus.Storage;
 	using System.ComponentModel.Design;
 	using System.Windows.Forms;
 	using com.genexus.ui;
-	using GeneXus.Reorg;
 
 	public partial class ttce02q : GXTransaction
 	{

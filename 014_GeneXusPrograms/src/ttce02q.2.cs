@@ -1,18 +1,13 @@
 using System ;
 using GeneXus.Procedure;
-using GeneXus.XtendedEntityObjects;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using com.genexus;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Db;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.distributed;
 using GeneXus.Windows;
 using GeneXus.Programs;
 namespace GeneXus.Programs

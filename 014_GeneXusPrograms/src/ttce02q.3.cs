@@ -1,6 +1,4 @@
 using System;
-using GeneXus.DataAccess;
-using GeneXus.Services;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class ttce02q : com.genexus.ui.GXTransaction	{

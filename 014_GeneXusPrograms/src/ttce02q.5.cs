@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Imaging;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
 using com.genexus;

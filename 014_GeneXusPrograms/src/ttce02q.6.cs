@@ -1,16 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 
 namespace GeneXus.Programs {
 	public partial class ttce02q : com.genexus.ui.GXTransaction

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;

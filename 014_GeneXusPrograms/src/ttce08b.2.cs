@@ -1,12 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Reports;
-using GeneXus.Mail;
-using GeneXus.Notifications;
-using GeneXus.Resources;
 using System.Xml.Serialization;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -6,15 +6,10 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
 using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.Web.Security;
-using com.genexus.reports;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.ConvertedCode;
 namespace GeneXus.Programs {
    public partial class ttce08b : GXTransaction
    {

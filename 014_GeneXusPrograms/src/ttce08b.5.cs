@@ -2,8 +2,6 @@ using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using com.genexus;
-using com.genexus.data;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Utils;
 using GeneXus.Metadata;
@@ -219,7 +217,7 @@ namespace GeneXus.Programs
 		{
 			// The header is reloaded only when a key field differs from the last loaded key in the
 			// K fields, or when the previous load ended with an error.
-			if ( ( StringUtil.StrCmp(A687CETrs1Dta, K687CETrs1Dta) != 0 ) || ( A688CETrs2Seq != K688CETrs2Seq ) || ( A1106CETrs2FilO != K1106CETrs2FilO ) || ( A690CETrs2FilD != K690CETrs2FilD ) || ( geteqAfterKey == 1 ) )
+			if ( ( A687CETrs1Dta != K687CETrs1Dta ) || ( A688CETrs2Seq != K688CETrs2Seq ) || ( A1106CETrs2FilO != K1106CETrs2FilO ) || ( A690CETrs2FilD != K690CETrs2FilD ) || ( geteqAfterKey == 1 ) )
 			{
 				// The K fields are updated only while there is no error, so a key that failed is
 				// tried again on the next validation.

@@ -22,7 +22,7 @@ namespace GeneXus.Programs
          {
             if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
             {
-               A9640CETrs2TotI = (long)(O9640CETrs2TotI+1);
+               A9640CETrs2TotI = (int)(O9640CETrs2TotI+1);
                edtCETrs2TotI.setValue( (long)(A9640CETrs2TotI) );
             }
             else
@@ -38,7 +38,7 @@ namespace GeneXus.Programs
                   {
                      // Item count drops by one from its old value. Example: a transfer holding 5
                      // items shows 4 after this item is removed.
-                     A9640CETrs2TotI = (long)(O9640CETrs2TotI-1);
+                     A9640CETrs2TotI = (int)(O9640CETrs2TotI-1);
                      edtCETrs2TotI.setValue( (long)(A9640CETrs2TotI) );
                   }
                }

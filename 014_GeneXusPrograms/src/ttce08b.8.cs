@@ -1,13 +1,10 @@
 using System;
-using java.sql;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Reports;
 using GeneXus.Search;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.webpanels;
 namespace GeneXus.Programs
 {
    public partial class ttce08b : com.genexus.ui.GXTransaction
