@@ -153,5 +153,43 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>A customer's special prices (ttce028, header CRCli, lines CEPEC on the line grid) as wwpo001 opens them:
+		/// each line shows its product's description and current price (read from CEPro); a changed special value is saved.</summary>
+		[Fact]
+		public void CustomerSpecialPricesShowTheProductAndAChangedValueIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEPEC WHERE CMEmpCod = 1 AND CRCliCod = 91410");
+				Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 1 AND CRCliCod = 91410");
+				Db.Run("DELETE FROM CEPro WHERE CEProCod IN (91410, 91411)");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (1, 91410, 'POSTO CENTRAL')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T) VALUES (1, 91410, 'ETANOL COMUM', 4.59), (1, 91411, 'GASOLINA COMUM', 6.19)");
+			Db.Run("INSERT INTO CEPEC (CMEmpCod, CRCliCod, CEPecProCo, CEPecVlr) VALUES (1, 91410, 91410, 4.40), (1, 91410, 91411, 6.00)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce028", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)1, 91410L, "EMPRESA", (short)0, (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal("GASOLINA COMUM", ((string)Call(line, "getCEPecProDe")).Trim());
+				Assert.Equal(6.19m, (decimal)Call(line, "getCEPecPreAt"));
+				Call(line, "setCEPecVlr", 5.85m);
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(5.85m, Convert.ToDecimal(Db.Scalar("SELECT CEPecVlr FROM CEPEC WHERE CRCliCod = 91410 AND CEPecProCo = 91411")));
+				Assert.Equal(4.40m, Convert.ToDecimal(Db.Scalar("SELECT CEPecVlr FROM CEPEC WHERE CRCliCod = 91410 AND CEPecProCo = 91410")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
