@@ -1,23 +1,18 @@
 using System;
 using GeneXus.XML;
 using GeneXus.Application;
-using GeneXus.Artech;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
 using GeneXus.Search;
-using GeneXus.Security;
 using GeneXus.Http;
-using GeneXus.Deploy;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using com.genexus.ui;
 using System.Data.SqlClient;
-using java.sql;
 
 namespace GeneXus.Programs {
    /// <summary>

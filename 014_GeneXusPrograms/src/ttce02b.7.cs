@@ -3,12 +3,10 @@ using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Html;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using System.Xml.Serialization;
 using GeneXus.XML;
 

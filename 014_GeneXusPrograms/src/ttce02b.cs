@@ -12,8 +12,6 @@ namespace GeneXus.Programs {
 	using com.genexus;
 	using com.genexus.ui;
 	using com.genexus.uifactory;
-	using com.genexus.webpanels;
-	using com.genexus.search;
 	public partial class ttce02b : GXTransaction
 	{
 		/// <summary>

@@ -26,3 +26,26 @@ namespace com.genexus.ui
 		public const int Left = com.genexus.uifactory.AlignmentConstants.LEFT, Right = com.genexus.uifactory.AlignmentConstants.RIGHT, Center = com.genexus.uifactory.AlignmentConstants.CENTER;
 	}
 }
+
+namespace com.genexus.ui
+{
+	/// <summary>The screen piece of ttce02b casts its panel to GXComponent where a control takes the panel it goes on: the
+	/// cast gives the panel seen as a component, which converts back to the same panel where a GXPanel is taken.</summary>
+	public partial class GXPanel
+	{
+		public static explicit operator GXComponent(GXPanel panel) => panel == null ? null : new GXPanelAsComponent(panel);
+		public static implicit operator GXPanel(GXComponent component) => (component as GXPanelAsComponent)?.Of;
+	}
+
+	public partial class GXComponent
+	{
+		/// <summary>A component that stands for a panel: its control is the panel's surface, placed already.</summary>
+		protected GXComponent(GXPanel panel) { Panel = panel; Control = panel.Surface; }
+	}
+
+	internal sealed class GXPanelAsComponent : GXComponent
+	{
+		internal readonly GXPanel Of;
+		internal GXPanelAsComponent(GXPanel panel) : base(panel) { Of = panel; }
+	}
+}
