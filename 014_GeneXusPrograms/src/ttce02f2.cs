@@ -7,10 +7,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.WebControls;
-using GeneXus.Resources;
 using GeneXus.Search;
-using GeneXus.Wrapper;
 
 namespace GeneXus.Programs
 {

@@ -1,8 +1,6 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using System.Runtime.CompilerServices;
 namespace GeneXus.Programs {
 	public partial class ttcf06a : com.genexus.ui.GXTransaction {

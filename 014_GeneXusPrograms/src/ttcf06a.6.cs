@@ -1,6 +1,5 @@
 using System;
 using com.genexus;
-using com.genexus.webpanels;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 
@@ -665,7 +664,7 @@ pr_default.close(10);
 		public override void btn_select( )
 		{
          // The selection dialog returns only the date. Company and employee stay as entered.
-         new gx0dv2w(context, remoteHandle, context).execute( A25CMEmpCod, A1460CFFunCod, out  A9595CFDes1Dta) ;
+         new gx0dv2w(context, remoteHandle, base.context).execute( A25CMEmpCod, A1460CFFunCod, out  A9595CFDes1Dta) ;
          edtCFDes1Dta.setValue( A9595CFDes1Dta );
          getEqualNoModal( ) ;
 		}

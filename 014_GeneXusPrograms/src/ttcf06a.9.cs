@@ -5,140 +5,17 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class ttcf06a : GXTransaction
    {
-      protected short E25CMEmpCod ;
-      protected short Z25CMEmpCod ;
-      protected int K1460CFFunCod ;
-      protected int A1460CFFunCod ;
       /// <summary>
       /// This is the shared counter for both fill loops in initialize. After either loop it holds
       /// 101.
       /// </summary>
-      protected int GX_I;
-      protected int Z1460CFFunCod ;
-      protected decimal A9608CFDes2VlrH ;
-      protected decimal Z9608CFDes2VlrH ;
-      protected String PreviousTooltip ;
-      protected String PreviousBitmap ;
-      protected String A9606CFDes1Err ;
-      protected String Z9606CFDes1Err ;
-      protected DateTime A9605CFDes1TstF ;
-      protected String A9649CFDes2CliD ;
-      protected DateTime A9598CFDes2TstF ;
-      protected DateTime Z9598CFDes2TstF ;
-      protected DateTime A9597CFDes2TstI ;
-      protected DateTime K9597CFDes2TstI ;
-      protected DateTime Z9605CFDes1TstF ;
-      protected DateTime Z9597CFDes2TstI ;
-      protected DateTime A9595CFDes1Dta ;
-      protected DateTime K9595CFDes1Dta ;
-      protected String sMode500 ;
-      protected String A1436CFFunDes ;
-      protected DateTime Gx_date ;
-      protected String AV30Pgmname ;
-      protected String scmdbuf ;
-      protected String Gx_msg ;
-      protected String AV32Pgmdesc ;
-      protected String AV14OK ;
-      protected String A9604CFDes2DesC ;
-      protected String A9600CFDes2Obs ;
-      protected String Z9600CFDes2Obs ;
-      protected String[] AV17Programa_Autoridade ;
-      protected String[] AV18V_Eventos ;
-      protected String Z1436CFFunDes ;
-      protected String sMode499 ;
-      protected String oldMode ;
-      protected String GXt_char2 ;
-      protected DateTime Z9595CFDes1Dta ;
-      protected String AV33Logotipo_GXI ;
-      protected String AV12Logotipo ;
       /// <summary>
       /// These are the fetch buffers for the T00GF cursors. Each is a one-element array created in
       /// initialize and bound to pr_default, and a fetched row lands in element 0.
       /// </summary>
-      protected DateTime[] T00GF3_A9605CFDes1TstF ;
-      protected decimal[] T00GF3_A9607CFDes1VlrT ;
-      protected short[] T00GF4_A25CMEmpCod ;
-      protected long[] T00GF4_A511CRCliCod ;
-      protected short[] T00GF4_A1014CRTipCod ;
-      protected String[] T00GF9_A1436CFFunDes ;
-      protected decimal[] T00GF9_A1471CFFunSalRe ;
-      protected DateTime[] T00GF11_A9595CFDes1Dta ;
-      protected String[] T00GF11_A1436CFFunDes ;
-      protected String[] T00GF11_A9606CFDes1Err ;
-      protected decimal[] T00GF11_A1471CFFunSalRe ;
-      protected short[] T00GF11_A25CMEmpCod ;
-      protected int[] T00GF11_A1460CFFunCod ;
-      protected DateTime[] T00GF11_A9605CFDes1TstF ;
-      protected decimal[] T00GF11_A9607CFDes1VlrT ;
-      protected short[] T00GF12_A25CMEmpCod ;
-      protected int[] T00GF12_A1460CFFunCod ;
-      protected DateTime[] T00GF12_A9595CFDes1Dta ;
-      protected DateTime[] T00GF8_A9595CFDes1Dta ;
-      protected String[] T00GF8_A9606CFDes1Err ;
-      protected short[] T00GF8_A25CMEmpCod ;
-      protected int[] T00GF8_A1460CFFunCod ;
-      protected short[] T00GF13_A25CMEmpCod ;
-      protected int[] T00GF13_A1460CFFunCod ;
-      protected DateTime[] T00GF13_A9595CFDes1Dta ;
-      protected short[] T00GF14_A25CMEmpCod ;
-      protected int[] T00GF14_A1460CFFunCod ;
-      protected DateTime[] T00GF14_A9595CFDes1Dta ;
-      protected DateTime[] T00GF7_A9595CFDes1Dta ;
-      protected String[] T00GF7_A9606CFDes1Err ;
-      protected short[] T00GF7_A25CMEmpCod ;
-      protected int[] T00GF7_A1460CFFunCod ;
-      protected DateTime[] T00GF19_A9605CFDes1TstF ;
-      protected decimal[] T00GF19_A9607CFDes1VlrT ;
-      protected int[] T00GF6_A1460CFFunCod ;
-      protected DateTime[] T00GF6_A9595CFDes1Dta ;
-      protected DateTime[] T00GF6_A9597CFDes2TstI ;
-      protected decimal[] T00GF6_A9608CFDes2VlrH ;
-      protected decimal[] T00GF6_A9609CFDes2VlrT ;
-      protected DateTime[] T00GF6_A9598CFDes2TstF ;
-      protected int[] T00GF6_A9601CFDes2NroC ;
-      protected String[] T00GF6_A9600CFDes2Obs ;
-      protected decimal[] T00GF6_A9650CFDes2CliV ;
-      protected short[] T00GF6_A25CMEmpCod ;
-      protected short[] T00GF20_A25CMEmpCod ;
-      protected int[] T00GF20_A1460CFFunCod ;
-      protected DateTime[] T00GF20_A9595CFDes1Dta ;
-      protected int[] T00GF21_A1460CFFunCod ;
-      protected DateTime[] T00GF21_A9595CFDes1Dta ;
-      protected DateTime[] T00GF21_A9597CFDes2TstI ;
-      protected decimal[] T00GF21_A9608CFDes2VlrH ;
-      protected decimal[] T00GF21_A9609CFDes2VlrT ;
-      protected DateTime[] T00GF21_A9598CFDes2TstF ;
-      protected int[] T00GF21_A9601CFDes2NroC ;
-      protected String[] T00GF21_A9600CFDes2Obs ;
-      protected decimal[] T00GF21_A9650CFDes2CliV ;
-      protected short[] T00GF21_A25CMEmpCod ;
-      protected short[] T00GF22_A25CMEmpCod ;
-      protected int[] T00GF22_A1460CFFunCod ;
-      protected DateTime[] T00GF22_A9595CFDes1Dta ;
-      protected DateTime[] T00GF22_A9597CFDes2TstI ;
-      protected int[] T00GF5_A1460CFFunCod ;
-      protected DateTime[] T00GF5_A9595CFDes1Dta ;
-      protected DateTime[] T00GF5_A9597CFDes2TstI ;
-      protected decimal[] T00GF5_A9608CFDes2VlrH ;
-      protected decimal[] T00GF5_A9609CFDes2VlrT ;
-      protected DateTime[] T00GF5_A9598CFDes2TstF ;
-      protected int[] T00GF5_A9601CFDes2NroC ;
-      protected String[] T00GF5_A9600CFDes2Obs ;
-      protected decimal[] T00GF5_A9650CFDes2CliV ;
-      protected short[] T00GF5_A25CMEmpCod ;
-      protected short[] T00GF26_A25CMEmpCod ;
-      protected int[] T00GF26_A1460CFFunCod ;
-      protected DateTime[] T00GF26_A9595CFDes1Dta ;
-      protected DateTime[] T00GF26_A9597CFDes2TstI ;
-      protected GeneXus.Application.IGxContext context ;
-      protected GUIObjectInt edtCFFunCod ;
-      protected GUIObjectString edtavPgmname ;
-      protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
-      protected subttcf06a__gridcontrol1 subttcf06a__gridcontrol1 ;
       /// <summary>
       /// This is created in initialize, and every T00GF buffer array is bound to it.
       /// </summary>
-      protected GeneXus.Data.NTier.IDataStoreProvider pr_default ;
 
       public override void initialize( )
       {
