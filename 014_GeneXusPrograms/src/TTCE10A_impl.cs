@@ -1,12 +1,10 @@
 using System;
 using System.Data.Common;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using java.math;
-using java.sql;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
 

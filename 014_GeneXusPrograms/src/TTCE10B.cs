@@ -1,12 +1,10 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using Model;
 using GeneXus.Application;
 using GeneXus.Windows;
 using GeneXus.Utils;
 using System.Windows.Forms;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using com.genexus.ui;
 using com.genexus.uifactory;

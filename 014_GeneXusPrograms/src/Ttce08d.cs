@@ -9,7 +9,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;

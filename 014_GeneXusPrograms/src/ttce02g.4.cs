@@ -9,8 +9,6 @@ using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Security;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;

@@ -1,5 +1,4 @@
 using com.genexus ;
-using java.sql ;
 using java.lang ;
 namespace GeneXus.Programs {
    public partial class ttce02g : com.genexus.ui.GXTransaction

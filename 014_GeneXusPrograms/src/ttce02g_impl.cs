@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
-using GeneXus.Sessions;
 using GeneXus.Utils;
 using com.genexus.ui;
 

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Xml;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

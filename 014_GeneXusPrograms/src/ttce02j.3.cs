@@ -1,22 +1,12 @@
-using com.genexus.reports;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
-using GeneXus.Encryption;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http.Client;
-using GeneXus.Storage;
 using GeneXus.Programs;
-using GeneXus.Storage.GXStorage;
 using com.genexus.ui;
-using com.genexus.webpanels;
-using GeneXus.Window;
-using GeneXus.WebControls.GxGridMenu;
-using GeneXus.WebControls.WidgetMenu;
-using GeneXus.WebControls.GxKanban;
 namespace GeneXus.Programs {
    public partial class ttce02j : GXTransaction
    {

@@ -2,15 +2,12 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Data.SqlClient;
-using GeneXus.Reorg;
 using GeneXus.Reports;
 using GeneXus.Printer;
 using GeneXus.Search;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
-using GeneXus.Debugging;
 namespace GeneXus.Programs
 {
 	public partial class ttce08d : GXTransaction

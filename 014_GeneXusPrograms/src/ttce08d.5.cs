@@ -3,11 +3,8 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Http.Server;
 using GeneXus.XML;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Programs;
 

@@ -3,14 +3,10 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Base;
-using GeneXus.Storage;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

@@ -1,22 +1,12 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Notifications;
 using System;
 namespace GeneXus.Programs {
 	public partial class ttce10a : com.genexus.ui.GXTransaction

@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.Cursor;
-using GeneXus.Diagnostics;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

@@ -2,16 +2,11 @@ using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.XML;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.reports;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs

@@ -1,17 +1,13 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Reorg;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Search;
-using GeneXus.Http.Server;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Windows;
-using com.genexus.windows;
-using GeneXus.VisualComponents;
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
 using com.genexus;

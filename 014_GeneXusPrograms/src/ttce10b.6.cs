@@ -3,7 +3,6 @@ using System;using com.genexus;
 namespace GeneXus.Programs {
 using GeneXus.Utils;
 using GeneXus.Reports;
-using GeneXus.Resources;
 using System.Security;
 using System.Web;
   public partial class ttce10b : com.genexus.ui.GXTransaction

@@ -1,22 +1,13 @@
 using System;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.diagnostics;
-using com.genexus.reports;
 using com.genexus.ui;
-using com.genexus.webpanels;
-using com.genexus.search;
 using GeneXus.Data.NTier;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Images;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Programs;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using com.genexus.GxProperties;
 
 namespace GeneXus.Programs {
 	public partial class ttce10b : GXTransaction
