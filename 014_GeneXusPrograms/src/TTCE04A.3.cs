@@ -5,15 +5,14 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messages;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Resources;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.XML;
+using com.genexus.ui;
+using com.genexus.uifactory;
+using com.genexus;
 namespace GeneXus.Programs
 {
 	public partial class ttce04a : GXTransaction

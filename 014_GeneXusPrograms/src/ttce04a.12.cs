@@ -1,13 +1,11 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using com.genexus.reports;
 using GeneXus.XML;
 using GeneXus.Procedure;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Utils;
-using com.genexus.db;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Data.NTier.ADO;

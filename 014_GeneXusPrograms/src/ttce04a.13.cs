@@ -2,14 +2,7 @@ using System.Web;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using com.genexus;
-using com.genexus.webpanels;
-using com.genexus.reorg;
-using com.genexus.db.engines;
 using System.Web.SessionState;
-using com.genexus.db;
-using com.genexus.diagnostics;
-using com.genexus.distributed;
-using com.genexus.xml;
 using com.genexus.ui;
 using GeneXus.Application;
 namespace GeneXus.Programs

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Utils;
-using java.sql;
 
 namespace GeneXus.Programs
 {

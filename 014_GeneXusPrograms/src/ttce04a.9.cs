@@ -5,7 +5,6 @@ namespace GeneXus.Programs {
    using com.genexus;
    using com.genexus.ui;
    using System;
-   using com.genexus.db;
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using GeneXus.Metadata;

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Storage;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
@@ -14,7 +13,7 @@ namespace GeneXus.Programs
 	/// Transaction screen for product groups and their subgroups. A fields hold the values being
 	/// edited, Z fields the original values, n flags mark nulls and K fields key copies.
 	/// </summary>
-	public class ttce04a : com.genexus.ui.GXTransaction
+	public partial class ttce04a : com.genexus.ui.GXTransaction
 	{
 		protected short IsConfirmed;
 		protected short IsModified;

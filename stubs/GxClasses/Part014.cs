@@ -49,3 +49,14 @@ namespace com.genexus.ui
 		internal GXPanelAsComponent(GXPanel panel) : base(panel) { Of = panel; }
 	}
 }
+
+namespace com.genexus
+{
+	/// <summary>ttce04a asks its IGxContext for the client preferences (the prompt key), which the runtime keeps on the
+	/// ModelContext: the context gives the same preferences.</summary>
+	public static class GxContextClientPreferences
+	{
+		static readonly ClientPreferences preferences = new ClientPreferences();
+		public static ClientPreferences GetClientPreferences(this GeneXus.Application.IGxContext context) => preferences;
+	}
+}
