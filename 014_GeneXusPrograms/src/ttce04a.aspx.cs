@@ -7,7 +7,6 @@ using GeneXus.Data;
 using GeneXus.Configuration;
 using GeneXus.Application;
 using GeneXus.Utils;
-using security;
 namespace GeneXus.Programs {
    public partial class ttce04a : com.genexus.ui.GXTransaction
    {
