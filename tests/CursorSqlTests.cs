@@ -46,6 +46,7 @@ namespace Belnovo.Tests
 		static readonly Dictionary<string, string> knownFaults = new Dictionary<string, string>
 		{
 			["rrce01h8c__default.P02A62"] = "a join's parenthesis is never closed",
+			["rrcp01a__default.P024O3"] = "a condition cast AS boolean, a type no database here has",
 			["rrce01h8e__default.P02B12"] = "hand-written nested joins out of order",
 			["rrce01h8e__default.P02B13"] = "one closing parenthesis too many",
 			["rrce11a__default.P02484"] = "a select alias (CETM1ProDe) used in WHERE and an unresolved parameter @GXG-P1",
