@@ -687,7 +687,7 @@ namespace GeneXus.Programs
          eventLevelContext();
          AV25DirMuda = AV23Diretorio;
          GXt_int2 = AV26Retorno;
-         GeneXus.Windows.GxCommonDialogs.GxSelDir( out  AV25DirMuda ,  AV23Diretorio ,  "Diretório à Importar" , out  GXt_int2) ;
+         GeneXus.Utils.GxCommonDialogs.GxSelDir( out  AV25DirMuda ,  AV23Diretorio ,  "Diretório à Importar" , out  GXt_int2) ;
          AV26Retorno = (short)(GXt_int2);
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV25DirMuda)) )
          {
@@ -726,7 +726,7 @@ namespace GeneXus.Programs
          eventLevelContext();
          AV25DirMuda = AV22Destino;
          GXt_int2 = AV26Retorno;
-         GeneXus.Windows.GxCommonDialogs.GxSelDir( out  AV25DirMuda ,  AV22Destino ,  "Diretório de Destino" , out  GXt_int2) ;
+         GeneXus.Utils.GxCommonDialogs.GxSelDir( out  AV25DirMuda ,  AV22Destino ,  "Diretório de Destino" , out  GXt_int2) ;
          AV26Retorno = (short)(GXt_int2);
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV25DirMuda)) )
          {
@@ -819,7 +819,7 @@ namespace GeneXus.Programs
                         // The file is copied first and the source is deleted after it. This order
                         // is what makes it a move. The copy result is not checked, so the delete
                         // runs even if the copy did not succeed.
-                        GeneXus.Windows.GxCommonDialogs.GxCopyFile( AV36ArquivoXML, AV39DestinoXML) ;
+                        GeneXus.Utils.GxCommonDialogs.GxCopyFile( AV36ArquivoXML, AV39DestinoXML) ;
                         GXt_int1 = AV26Retorno;
                         args = new Object[] {(string)AV36ArquivoXML,(short)GXt_int1} ;
                         GeneXus.Metadata.ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context ,remoteHandle, base.context}, "execute", args);
