@@ -13,13 +13,13 @@ namespace GeneXus.Programs {
    /// fuel, with year totals below the grid. ItemsLoadProducer loads the grid and ItemsSubfileFlow
    /// drives it.
    /// </summary>
-   public class PurchaseSalesYearMonth : GXWorkpanel
+   public class wpo014a : GXWorkpanel
    {
       /// <summary>
       /// Used inside an existing context. The screen is not the main program, so cleanup leaves
       /// that context's connections open.
       /// </summary>
-      public PurchaseSalesYearMonth( IGxContext context ) : base(-1, (ModelContext)null)
+      public wpo014a( IGxContext context ) : base(-1, (ModelContext)null)
       {
          this.context = context;
          IsMain = false;
@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
       /// Stand-alone entry point. It builds its own context, loads the data stores and marks itself
       /// as main, so cleanup closes the connections.
       /// </summary>
-      public PurchaseSalesYearMonth( int remoteHandle ,
+      public wpo014a( int remoteHandle ,
                                      ModelContext context ) : base(remoteHandle, context)
       {
          this.context = new GxContext();
@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
       /// Like the first constructor, but passes the remote handle and model context on to the base
       /// class.
       /// </summary>
-      public PurchaseSalesYearMonth( IGxContext context ,
+      public wpo014a( IGxContext context ,
                                      int remoteHandle ,
                                      ModelContext jContext ) : base(remoteHandle, jContext)
       {
@@ -1751,9 +1751,9 @@ namespace GeneXus.Programs {
       /// </summary>
       public class ItemsLoadProducer : com.genexus.ui.GXLoadProducerAll
       {
-         private PurchaseSalesYearMonth owner ;
+         private wpo014a owner ;
 
-         public ItemsLoadProducer( PurchaseSalesYearMonth owner )
+         public ItemsLoadProducer( wpo014a owner )
          {
             this.owner = owner ;
          }
@@ -1784,9 +1784,9 @@ namespace GeneXus.Programs {
       /// </summary>
       public class ItemsSubfileFlow : com.genexus.ui.GXSubfileFlow
       {
-         private PurchaseSalesYearMonth owner ;
+         private wpo014a owner ;
 
-         public ItemsSubfileFlow( PurchaseSalesYearMonth owner )
+         public ItemsSubfileFlow( wpo014a owner )
          {
             this.owner = owner ;
          }
