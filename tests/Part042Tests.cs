@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -7,7 +8,8 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004.</summary>
+	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
+	/// the LMC summary per fuel type (report ppo008j).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -72,6 +74,34 @@ namespace Belnovo.Tests
 					rows.Add(string.Format("{0} {1:0} {2:0} {3:0}", Get(row, "getPOBomCod"), Get(row, "getVPOVel2Ini"), Get(row, "getVPOVel2Fin"), Get(row, "getVQtd")));
 				}
 				Assert.Equal(new[] { "1 1000 1500 500", "2 20 60 40" }, rows);
+			}
+			finally { cleanup(); }
+		}
+			/// <summary>ppo008j prints, per fuel type, each day of the LMC book in the range with its closing stock (opening +
+		/// invoiced entries - sales + gain/loss) and the type's totals.</summary>
+		[Fact]
+		public void LmcSummaryPrintsEachDayWithItsClosingStockAndTheTotals()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM POLMC3 WHERE POEmpCod = 942");
+				Db.Run("DELETE FROM POTCo WHERE POTCoCod = 942");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POTCo (POTCoCod, POTCoDes) VALUES (942, 'GASOLINA 942')");
+				Db.Run("INSERT INTO POLMC3 (POEmpCod, POLMC3TCoC, PODtaMov, POLMC3Ein, POLMC3EntN, POLMC3Vda, POLMC3E_S) VALUES " +
+					"(942, 942, '2026-12-01', 1000, 500, 300, -5), (942, 942, '2026-12-02', 1195, 0, 250, 0), (942, 942, '2026-12-03', 945, 0, 100, 0)");
+				var context = Context();
+				object[] args = { (short)942, new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo008j", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("01/12/2026", texts);
+				Assert.Contains("1.195", texts);
+				Assert.Contains("945", texts);
+				Assert.Contains("550", texts);
+				Assert.DoesNotContain("03/12/2026", texts);
 			}
 			finally { cleanup(); }
 		}

@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV22Tipo",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV25POENFDtaPgt_INI",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV26POENFDtaPgt_FIN",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@AV27POENFSts",SqlDbType.VarChar,40,0} ,
+				new Object[] {"@AV27POENFSts",SqlDbType.Char,1,0} ,
 				new Object[] {"@AV29POENFOrg",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
