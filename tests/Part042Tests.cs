@@ -9,7 +9,7 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
-	/// the LMC summary per fuel type (report ppo008j).</summary>
+	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -104,6 +104,32 @@ namespace Belnovo.Tests
 				Assert.DoesNotContain("03/12/2026", texts);
 			}
 			finally { cleanup(); }
+		}
+			/// <summary>ttpo021a changes the safe deposit value (POCF2CofVl) of a cash closing with one Enter. Its start checks
+		/// the station company (POEmp): without that row the check leaves an error that makes the first Enter do nothing.</summary>
+		[Fact]
+		public void CashClosingSafeValueIsChangedWithOneEnter()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POCF2 WHERE POEmpCod = 942"); Db.Run("DELETE FROM POEmp WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod) VALUES (942)");
+				Db.Run("INSERT INTO POCF2 (POEmpCod, POCF2Usu, POCF2Tst, POCF2Sts, POCF2CofVl, POCF2VlrCo) VALUES (942, 'FRENTISTA', '2026-12-10 18:30:00', 'F', 100, 250)");
+				var context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo021a", new object[] { context, -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", "FRENTISTA", new DateTime(2026, 12, 10, 18, 30, 0), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var field = trn.GetType().GetField("edtPOCF2CofVl", BindingFlags.Instance | BindingFlags.NonPublic);
+				var edit = (com.genexus.ui.GUIObject)field.GetValue(trn);
+				edit.setValue(180m);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(edit);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.Equal(180m, Convert.ToDecimal(Db.Scalar("SELECT POCF2CofVl FROM POCF2 WHERE POEmpCod = 942")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 	}
 }
