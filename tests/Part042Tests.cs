@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -7,7 +8,8 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004.</summary>
+	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
+	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -74,6 +76,60 @@ namespace Belnovo.Tests
 				Assert.Equal(new[] { "1 1000 1500 500", "2 20 60 40" }, rows);
 			}
 			finally { cleanup(); }
+		}
+			/// <summary>ppo008j prints, per fuel type, each day of the LMC book in the range with its closing stock (opening +
+		/// invoiced entries - sales + gain/loss) and the type's totals.</summary>
+		[Fact]
+		public void LmcSummaryPrintsEachDayWithItsClosingStockAndTheTotals()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM POLMC3 WHERE POEmpCod = 942");
+				Db.Run("DELETE FROM POTCo WHERE POTCoCod = 942");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POTCo (POTCoCod, POTCoDes) VALUES (942, 'GASOLINA 942')");
+				Db.Run("INSERT INTO POLMC3 (POEmpCod, POLMC3TCoC, PODtaMov, POLMC3Ein, POLMC3EntN, POLMC3Vda, POLMC3E_S) VALUES " +
+					"(942, 942, '2026-12-01', 1000, 500, 300, -5), (942, 942, '2026-12-02', 1195, 0, 250, 0), (942, 942, '2026-12-03', 945, 0, 100, 0)");
+				var context = Context();
+				object[] args = { (short)942, new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo008j", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("01/12/2026", texts);
+				Assert.Contains("1.195", texts);
+				Assert.Contains("945", texts);
+				Assert.Contains("550", texts);
+				Assert.DoesNotContain("03/12/2026", texts);
+			}
+			finally { cleanup(); }
+		}
+			/// <summary>ttpo021a changes the safe deposit value (POCF2CofVl) of a cash closing with one Enter. Its start checks
+		/// the station company (POEmp): without that row the check leaves an error that makes the first Enter do nothing.</summary>
+		[Fact]
+		public void CashClosingSafeValueIsChangedWithOneEnter()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POCF2 WHERE POEmpCod = 942"); Db.Run("DELETE FROM POEmp WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod) VALUES (942)");
+				Db.Run("INSERT INTO POCF2 (POEmpCod, POCF2Usu, POCF2Tst, POCF2Sts, POCF2CofVl, POCF2VlrCo) VALUES (942, 'FRENTISTA', '2026-12-10 18:30:00', 'F', 100, 250)");
+				var context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo021a", new object[] { context, -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", "FRENTISTA", new DateTime(2026, 12, 10, 18, 30, 0), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var field = trn.GetType().GetField("edtPOCF2CofVl", BindingFlags.Instance | BindingFlags.NonPublic);
+				var edit = (com.genexus.ui.GUIObject)field.GetValue(trn);
+				edit.setValue(180m);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(edit);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.Equal(180m, Convert.ToDecimal(Db.Scalar("SELECT POCF2CofVl FROM POCF2 WHERE POEmpCod = 942")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 	}
 }
