@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using com.genexus;

@@ -1,12 +1,8 @@
 using GeneXus.Programs;
-using com.genexus.reports;
-using com.genexus.db;
-using GeneXus.Db;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Utils;

@@ -1,14 +1,10 @@
 using GeneXus.Programs;
 using System;
-using com.genexus.reports;
-using com.genexus.db;
-using GeneXus.Db;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using System.Threading;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -151,7 +147,7 @@ namespace GeneXus.Programs {
 			// back into the same array.
 			args = new Object[]{this.AV2Ec,
 			this.AV3UsuNom};
-			GeneXus.Metadata.ClassLoader.Execute("apcm40b", "GeneXus.Programs.apcm40b", new Object[] {context, remoteHandle, jContext}, "execute", args);
+			GeneXus.Metadata.ClassLoader.Execute("fldout3", "GeneXus.Programs.apcm40b", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			// Results are taken only when both slots come back; otherwise the values passed in are
 			// kept.
 			if ( (args != null) && (args.Length == 2) )
