@@ -2,19 +2,15 @@ using System;
 using System.Linq;
 using System.Drawing.Imaging;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Configuration;
 using GeneXus.Windows;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public class wwap02c : GXWorkpanel {
 		public wwap02c( int hnd ,
