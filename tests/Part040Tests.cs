@@ -38,5 +38,45 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>wgx0bv6, the partial deliveries of a sale, opened by name from fldout3 as ttcr01k opens it: from the date in its
+		/// filter on, it lists the deliveries (crmove) of the sale it is given, with each product's description; an earlier
+		/// delivery, or one of another sale, is not listed.</summary>
+		[Fact]
+		public void DeliveriesPanelListsTheSalesDeliveriesFromTheDateOn()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM crmove WHERE CMEmpCod = 941"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 941"); };
+			cleanup();
+			var sale = new DateTime(2026, 3, 2);
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (941, 100, 'ARROZ'), (941, 200, 'FEIJAO')");
+			Db.Run("INSERT INTO crmove (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMovEDta, CRMovESeq, CRMovEQtd, CRMovEUsu) VALUES " +
+				"(941, 1, ?, 5, 100, 1, ?, 1, 2, 'ANA'), (941, 1, ?, 5, 200, 2, ?, 1, 3, 'BETO'), (941, 1, ?, 5, 100, 1, ?, 2, 4, 'ANA'), (941, 1, ?, 6, 100, 1, ?, 1, 9, 'CAIO')",
+				sale, new DateTime(2026, 3, 5), sale, new DateTime(2026, 3, 20), sale, new DateTime(2026, 3, 10), sale, new DateTime(2026, 3, 20));
+			try
+			{
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.wgx0bv6", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
+				// panel's screen and data stores, the sale it is given and the date typed in its filter.
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("A2802CRMovDta", flags).SetValue(panel, sale);
+				panel.GetType().GetField("A2803CRMovSeq", flags).SetValue(panel, 5);
+				panel.GetType().GetField("AV5CRMovEDta", flags).SetValue(panel, new DateTime(2026, 3, 8));
+				panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGrd_1")).elements(); e.hasMoreElements(); )
+				{
+					object row = e.nextElement();
+					rows.Add(Call(row, "getCEProCod") + " " + ((string)Call(row, "getCEProDes")).Trim() + " " + ((DateTime)Call(row, "getCRMovEDta")).ToString("dd/MM") + " " + ((decimal)Call(row, "getCRMovEQtd")).ToString("0", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "100 ARROZ 10/03 4", "200 FEIJAO 20/03 3" }, rows);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
