@@ -78,5 +78,36 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>apcm40b, the transfer of all stock to another branch, as evlavo40b starts it (fldout3): with both branches
+		/// of the company on file it writes the transfer's header (CETrs2) for today, origin to destination; with a
+		/// destination that is not on file it writes none.</summary>
+		[Fact]
+		public void StockTransferWritesItsHeaderOnlyBetweenBranchesOnFile()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CETrs2", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 942"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (942, 1), (942, 2)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Func<short, long> transfer = destination =>
+				{
+					var context = new GxContext();
+					DataStoreUtil.LoadDataStores(context);
+					StartTestsConnection.Connect(context);
+					object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.apcm40b", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					// The branches are what the user types in its prompt (run in initialize, which shows the values it holds).
+					var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+					pgm.GetType().GetField("AV17Origem", flags).SetValue(pgm, (short)1);
+					pgm.GetType().GetField("AV13Destino", flags).SetValue(pgm, destination);
+					GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)942, "SUPERVISOR" });
+					return Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CETrs2 WHERE CMEmpCod = 942 AND CETrs2FilO = 1 AND CETrs2FilD = ? AND CETrs1Dta = ?", destination, DateTime.Today));
+				};
+				Assert.Equal(0, transfer(3));
+				Assert.Equal(1, transfer(2));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
