@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Windows;
-using GeneXus.Windows.Resources;
 using GeneXus.Programs;
-using GeneXus.Mail;
 using System.Data.Common;
 using System.Data.OleDb;
 using System.Data.SqlClient;
