@@ -109,5 +109,45 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>wgx05w3, the entries by status, opened by name from fldout3: with "all" service and payment statuses and a
+		/// delivery period it lists the branch's entries delivered in the period; with service status "E" only the delivered
+		/// ones ("T" and blank leave a filter out, a value keeps it).</summary>
+		[Fact]
+		public void EntriesPanelFiltersByServiceStatusAndPeriod()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CROrc1 WHERE CMEmpCod = 943");
+			cleanup();
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cod, CROrc1Cli, CROrc1Sts, CROrc1StsS, CROrc1StsP, CROrc1Ven2, CROrc1DtaE, CROrc1VlrF) VALUES " +
+				"(943, 1, '2026-04-01 10:00:00', 1, 'ANA', 'A', 'E', '', 'JOAO', '2026-04-10', 10), (943, 1, '2026-04-02 10:00:00', 2, 'BETO', 'A', 'P', 'P', 'JOAO', '2026-04-12', 20), " +
+				"(943, 1, '2026-04-03 10:00:00', 3, 'CAIO', 'A', 'E', '', 'JOAO', '2026-05-20', 30), (943, 2, '2026-04-04 10:00:00', 4, 'DORA', 'A', 'E', '', 'JOAO', '2026-04-10', 40)");
+			try
+			{
+				Func<string, string> list = service =>
+				{
+					var context = new GxContext();
+					DataStoreUtil.LoadDataStores(context);
+					StartTestsConnection.Connect(context);
+					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.wgx05w3", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					// Its Start event runs the checks of evlavo57a (015): the test starts behind them, with the filters the user sets.
+					var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+					panel.GetType().GetProperty("Form", flags).GetValue(panel);
+					foreach (var m in new[] { "screen", "initialize" })
+						panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+					var pairs = new object[] { "AV7Ec", (short)943, "AV8FilCod", (short)1, "AV26CROrc1Sts_INI", " ", "AV25CROrc1Sts_FIN", "Z", "AV35CROrc1StsSer", service,
+						"AV22CROrc1Ven2", "", "AV27DtaIni", new DateTime(2026, 4, 1), "AV28DtaFim", new DateTime(2026, 4, 30), "AV42CROrc1StsPgt", "T" };
+					for (int k = 0; k < pairs.Length; k += 2)
+						panel.GetType().GetField((string)pairs[k], flags).SetValue(panel, pairs[k + 1]);
+					panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+					var codes = new System.Collections.Generic.List<string>();
+					for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+						codes.Add(Call(e.nextElement(), "getCROrc1Cod").ToString());
+					return string.Join(",", codes);
+				};
+				Assert.Equal("1,2", list("T"));
+				Assert.Equal("1", list("E"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
