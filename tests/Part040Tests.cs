@@ -149,5 +149,65 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		static void Enter(object trn, string control, object value)
+		{
+			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			switch (value)
+			{
+				case string s: c.setValue(s); break;
+				case decimal d: c.setValue(d); break;
+				case long l: c.setValue(l); break;
+			}
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+		}
+
+		/// <summary>ttht01a, the rooms of a branch (HTApt), opened by name from fldout3: a free room with no rate is refused, with
+		/// its rates it is inserted; its delete is
+		/// refused while a daily movement (HTDAp) stands for it, and taken once none does.</summary>
+		[Fact]
+		public void RoomIsInsertedAndItsDeleteRefusedWhileItHasDailyMovements()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "HTDAp", "HTApt", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 944"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (944, 1)");
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttht01a", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)944, (short)1, "EMPRESA", "SUPERVISOR" });
+					return t;
+				};
+				Func<string> room = () => Convert.ToString(Db.Scalar("SELECT TRIM(HTAptDes) FROM HTApt WHERE CMEmpCod = 944 AND CMFilCod = 1 AND HTAptCod = 7"));
+				object trn = open();
+				Enter(trn, "edtHTAptCod", 7L);
+				Enter(trn, "edtHTAptDes", "QUARTO SETE");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("", room());
+				Enter(trn, "edtHTAptVlrIn", 150m);
+				Enter(trn, "edtHTAptVlrAp", 200m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("QUARTO SETE", room());
+				Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta) VALUES (944, 1, 7, '2026-05-01')");
+				trn = open();
+				Enter(trn, "edtHTAptCod", 7L);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtHTAptCod"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				Assert.Equal("QUARTO SETE", room());
+				Db.Run("DELETE FROM HTDAp WHERE CMEmpCod = 944");
+				trn = open();
+				Enter(trn, "edtHTAptCod", 7L);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtHTAptCod"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				Assert.Equal("", room());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
