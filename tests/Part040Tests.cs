@@ -38,5 +38,176 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>wgx0bv6, the partial deliveries of a sale, opened by name from fldout3 as ttcr01k opens it: from the date in its
+		/// filter on, it lists the deliveries (crmove) of the sale it is given, with each product's description; an earlier
+		/// delivery, or one of another sale, is not listed.</summary>
+		[Fact]
+		public void DeliveriesPanelListsTheSalesDeliveriesFromTheDateOn()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM crmove WHERE CMEmpCod = 941"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 941"); };
+			cleanup();
+			var sale = new DateTime(2026, 3, 2);
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (941, 100, 'ARROZ'), (941, 200, 'FEIJAO')");
+			Db.Run("INSERT INTO crmove (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMovEDta, CRMovESeq, CRMovEQtd, CRMovEUsu) VALUES " +
+				"(941, 1, ?, 5, 100, 1, ?, 1, 2, 'ANA'), (941, 1, ?, 5, 200, 2, ?, 1, 3, 'BETO'), (941, 1, ?, 5, 100, 1, ?, 2, 4, 'ANA'), (941, 1, ?, 6, 100, 1, ?, 1, 9, 'CAIO')",
+				sale, new DateTime(2026, 3, 5), sale, new DateTime(2026, 3, 20), sale, new DateTime(2026, 3, 10), sale, new DateTime(2026, 3, 20));
+			try
+			{
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.wgx0bv6", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
+				// panel's screen and data stores, the sale it is given and the date typed in its filter.
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("A2802CRMovDta", flags).SetValue(panel, sale);
+				panel.GetType().GetField("A2803CRMovSeq", flags).SetValue(panel, 5);
+				panel.GetType().GetField("AV5CRMovEDta", flags).SetValue(panel, new DateTime(2026, 3, 8));
+				panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGrd_1")).elements(); e.hasMoreElements(); )
+				{
+					object row = e.nextElement();
+					rows.Add(Call(row, "getCEProCod") + " " + ((string)Call(row, "getCEProDes")).Trim() + " " + ((DateTime)Call(row, "getCRMovEDta")).ToString("dd/MM") + " " + ((decimal)Call(row, "getCRMovEQtd")).ToString("0", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "100 ARROZ 10/03 4", "200 FEIJAO 20/03 3" }, rows);
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>apcm40b, the transfer of all stock to another branch, as evlavo40b starts it (fldout3): with both branches
+		/// of the company on file it writes the transfer's header (CETrs2) for today, origin to destination; with a
+		/// destination that is not on file it writes none.</summary>
+		[Fact]
+		public void StockTransferWritesItsHeaderOnlyBetweenBranchesOnFile()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CETrs2", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 942"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (942, 1), (942, 2)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Func<short, long> transfer = destination =>
+				{
+					var context = new GxContext();
+					DataStoreUtil.LoadDataStores(context);
+					StartTestsConnection.Connect(context);
+					object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.apcm40b", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					// The branches are what the user types in its prompt (run in initialize, which shows the values it holds).
+					var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+					pgm.GetType().GetField("AV17Origem", flags).SetValue(pgm, (short)1);
+					pgm.GetType().GetField("AV13Destino", flags).SetValue(pgm, destination);
+					GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)942, "SUPERVISOR" });
+					return Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CETrs2 WHERE CMEmpCod = 942 AND CETrs2FilO = 1 AND CETrs2FilD = ? AND CETrs1Dta = ?", destination, DateTime.Today));
+				};
+				Assert.Equal(0, transfer(3));
+				Assert.Equal(1, transfer(2));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>wgx05w3, the entries by status, opened by name from fldout3: with "all" service and payment statuses and a
+		/// delivery period it lists the branch's entries delivered in the period; with service status "E" only the delivered
+		/// ones ("T" and blank leave a filter out, a value keeps it).</summary>
+		[Fact]
+		public void EntriesPanelFiltersByServiceStatusAndPeriod()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CROrc1 WHERE CMEmpCod = 943");
+			cleanup();
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cod, CROrc1Cli, CROrc1Sts, CROrc1StsS, CROrc1StsP, CROrc1Ven2, CROrc1DtaE, CROrc1VlrF) VALUES " +
+				"(943, 1, '2026-04-01 10:00:00', 1, 'ANA', 'A', 'E', '', 'JOAO', '2026-04-10', 10), (943, 1, '2026-04-02 10:00:00', 2, 'BETO', 'A', 'P', 'P', 'JOAO', '2026-04-12', 20), " +
+				"(943, 1, '2026-04-03 10:00:00', 3, 'CAIO', 'A', 'E', '', 'JOAO', '2026-05-20', 30), (943, 2, '2026-04-04 10:00:00', 4, 'DORA', 'A', 'E', '', 'JOAO', '2026-04-10', 40)");
+			try
+			{
+				Func<string, string> list = service =>
+				{
+					var context = new GxContext();
+					DataStoreUtil.LoadDataStores(context);
+					StartTestsConnection.Connect(context);
+					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.wgx05w3", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					// Its Start event runs the checks of evlavo57a (015): the test starts behind them, with the filters the user sets.
+					var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+					panel.GetType().GetProperty("Form", flags).GetValue(panel);
+					foreach (var m in new[] { "screen", "initialize" })
+						panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+					var pairs = new object[] { "AV7Ec", (short)943, "AV8FilCod", (short)1, "AV26CROrc1Sts_INI", " ", "AV25CROrc1Sts_FIN", "Z", "AV35CROrc1StsSer", service,
+						"AV22CROrc1Ven2", "", "AV27DtaIni", new DateTime(2026, 4, 1), "AV28DtaFim", new DateTime(2026, 4, 30), "AV42CROrc1StsPgt", "T" };
+					for (int k = 0; k < pairs.Length; k += 2)
+						panel.GetType().GetField((string)pairs[k], flags).SetValue(panel, pairs[k + 1]);
+					panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+					var codes = new System.Collections.Generic.List<string>();
+					for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+						codes.Add(Call(e.nextElement(), "getCROrc1Cod").ToString());
+					return string.Join(",", codes);
+				};
+				Assert.Equal("1,2", list("T"));
+				Assert.Equal("1", list("E"));
+			}
+			finally { cleanup(); }
+		}
+
+		static void Enter(object trn, string control, object value)
+		{
+			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			switch (value)
+			{
+				case string s: c.setValue(s); break;
+				case decimal d: c.setValue(d); break;
+				case long l: c.setValue(l); break;
+			}
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+		}
+
+		/// <summary>ttht01a, the rooms of a branch (HTApt), opened by name from fldout3: a free room with no rate is refused, with
+		/// its rates it is inserted; its delete is
+		/// refused while a daily movement (HTDAp) stands for it, and taken once none does.</summary>
+		[Fact]
+		public void RoomIsInsertedAndItsDeleteRefusedWhileItHasDailyMovements()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "HTDAp", "HTApt", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 944"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (944, 1)");
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttht01a", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)944, (short)1, "EMPRESA", "SUPERVISOR" });
+					return t;
+				};
+				Func<string> room = () => Convert.ToString(Db.Scalar("SELECT TRIM(HTAptDes) FROM HTApt WHERE CMEmpCod = 944 AND CMFilCod = 1 AND HTAptCod = 7"));
+				object trn = open();
+				Enter(trn, "edtHTAptCod", 7L);
+				Enter(trn, "edtHTAptDes", "QUARTO SETE");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("", room());
+				Enter(trn, "edtHTAptVlrIn", 150m);
+				Enter(trn, "edtHTAptVlrAp", 200m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("QUARTO SETE", room());
+				Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta) VALUES (944, 1, 7, '2026-05-01')");
+				trn = open();
+				Enter(trn, "edtHTAptCod", 7L);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtHTAptCod"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				Assert.Equal("QUARTO SETE", room());
+				Db.Run("DELETE FROM HTDAp WHERE CMEmpCod = 944");
+				trn = open();
+				Enter(trn, "edtHTAptCod", 7L);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtHTAptCod"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				Assert.Equal("", room());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
