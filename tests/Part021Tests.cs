@@ -5,7 +5,8 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>021, receivables procedures: pcr08ks, which records a customer's label name and guarantor.</summary>
+	/// <summary>021, receivables procedures: pcr08ks, which records a customer's label name and guarantor; pcr05c, which
+	/// works out the interest and days overdue of a sale's instalments.</summary>
 	public class Part021Tests
 	{
 		/// <summary>The label name and guarantor fields change on the given customer only, and are committed.</summary>
@@ -24,6 +25,31 @@ namespace Belnovo.Tests
 				Assert.Equal("5:ANA SILVA|JOSE SILVA|12345678901,6:KEEP|KEEP|2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(CRCliCod AS SIGNED), ':', TRIM(CRCliEtqNo), '|', TRIM(CRCliAvali), '|', TRIM(CRCliAvalC)) ORDER BY CRCliCod) FROM CRCli WHERE CMEmpCod = 921")));
 			}
 			finally { Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 921"); }
+		}
+			/// <summary>pcr05c: the interest of the overdue instalment only (pro rata monthly rate plus the penalty), for one
+		/// instalment or the whole sale (instalment 99), and the days overdue.</summary>
+		[Fact]
+		public void InterestCountsOnlyTheOverdueInstalments()
+		{
+			Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 921");
+			Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 921");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpJrsMe, CMEmpJrsMo) VALUES (921, 3, 2)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlAb, CRMov3DtaV) VALUES (921, 1, '2026-01-05', 7, 1, 1000, '2026-02-01'), (921, 1, '2026-01-05', 7, 2, 1000, '2026-03-01')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] whole = { (short)921, (short)1, new DateTime(2026, 1, 5), 7, (short)99, new DateTime(2026, 2, 11), 0m, 0m, 0, "" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr05c", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", whole);
+				Assert.Equal(30m, (decimal)whole[6]);
+				Assert.Equal(10, (int)whole[8]);
+				object[] second = { (short)921, (short)1, new DateTime(2026, 1, 5), 7, (short)2, new DateTime(2026, 2, 11), 5m, 0m, 3, "" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr05c", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", second);
+				Assert.Equal(0m, (decimal)second[6]);
+				Assert.Equal(0, (int)second[8]);
+			}
+			finally { Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 921"); }
 		}
 	}
 }

@@ -68,8 +68,8 @@ namespace GeneXus.Programs {
 					((decimal[]) buf[20])[0] = rslt.getDecimal(20);
 					((decimal[]) buf[21])[0] = rslt.getDecimal(21);
 					((string[]) buf[22])[0] = rslt.getVarchar(22);
-					((DateTime[]) buf[23])[0] = rslt.getGXDateTime(23);
-					((DateTime[]) buf[24])[0] = rslt.getGXDateTime(24);
+					((DateTime[]) buf[23])[0] = rslt.getGXDate(23);
+					((DateTime[]) buf[24])[0] = rslt.getGXDate(24);
 					return;
 			}
 		}

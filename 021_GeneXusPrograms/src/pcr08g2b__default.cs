@@ -67,8 +67,8 @@ namespace GeneXus.Programs {
 					((decimal[]) buf[19])[0] = rslt.getDecimal(19);
 					((decimal[]) buf[20])[0] = rslt.getDecimal(20);
 					((string[]) buf[21])[0] = rslt.getVarchar(21);
-					((DateTime[]) buf[22])[0] = rslt.getGXDateTime(22);
-					((DateTime[]) buf[23])[0] = rslt.getGXDateTime(23);
+					((DateTime[]) buf[22])[0] = rslt.getGXDate(22);
+					((DateTime[]) buf[23])[0] = rslt.getGXDate(23);
 					return;
 			}
 		}
