@@ -51,5 +51,30 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 921"); }
 		}
+
+		/// <summary>pcr01f: a customer's first credit of a day gets sequence 1 (row inserted), the next one 2 (row advanced);
+		/// another day keeps its own count.</summary>
+		[Fact]
+		public void CreditSequenceStartsAtOneAndAdvancesPerDay()
+		{
+			Db.Run("DELETE FROM CRCre1 WHERE CMEmpCod = 921");
+			try
+			{
+				Db.Run("INSERT INTO CRCre1 (CMEmpCod, CRCliCod, CRCre1Dta, CRCre1AuxS) VALUES (921, 5, '2026-03-01', 7)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				int[] seq = new int[2];
+				for (int i = 0; i < 2; i++)
+				{
+					object[] args = { (short)921, (short)3, new DateTime(2026, 3, 2), 5L, 0 };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr01f", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					seq[i] = (int)args[4];
+				}
+				Assert.Equal(new[] { 1, 2 }, seq);
+				Assert.Equal("2026-03-01:7,2026-03-02:2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(DATE_FORMAT(CRCre1Dta, '%Y-%m-%d'), ':', CRCre1AuxS) ORDER BY CRCre1Dta) FROM CRCre1 WHERE CMEmpCod = 921")));
+			}
+			finally { Db.Run("DELETE FROM CRCre1 WHERE CMEmpCod = 921"); }
+		}
 	}
 }
