@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
@@ -75,6 +76,28 @@ namespace Belnovo.Tests
 				Assert.Equal("2026-03-01:7,2026-03-02:2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(DATE_FORMAT(CRCre1Dta, '%Y-%m-%d'), ':', CRCre1AuxS) ORDER BY CRCre1Dta) FROM CRCre1 WHERE CMEmpCod = 921")));
 			}
 			finally { Db.Run("DELETE FROM CRCre1 WHERE CMEmpCod = 921"); }
+		}
+
+		/// <summary>pcr08gd3: the instalment slip of a sale prints the customer and each instalment's value.</summary>
+		[Fact]
+		public void InstalmentSlipPrintsTheSaleAndItsInstalments()
+		{
+			Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 921");
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC, CRMov2CUsu) VALUES (921, 1, '2026-01-05', 7, 'ANA COMPRADORA', 'CAIXA')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3DtaV) VALUES (921, 1, '2026-01-05', 7, 1, 123.45, '2026-02-05'), (921, 1, '2026-01-05', 7, 2, 678.90, '2026-03-05')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)921, (short)1, new DateTime(2026, 1, 5), 7, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08gd3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("ANA COMPRADORA", texts);
+				Assert.Contains("123,45", texts);
+				Assert.Contains("678,90", texts);
+			}
+			finally { Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 921"); }
 		}
 	}
 }
