@@ -115,6 +115,7 @@ namespace GeneXus.Data
 			b.AllowUserVariables = true;
 			b.TreatTinyAsBoolean = false;
 			b.ConnectionTimeout = 10;
+			b.MaximumPoolSize = 500;   // each context keeps its own connection until it disconnects
 			return b.ConnectionString;
 		}
 
