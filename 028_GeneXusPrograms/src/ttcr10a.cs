@@ -6,7 +6,6 @@ using com.genexus;
 using com.genexus.ui;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
 using System.Security;
 namespace GeneXus.Programs {

@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper); the namespaces GeneXus.Search and GeneXus.Reports that generated files name in their usings.
+// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper).
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -51,16 +51,4 @@ namespace GeneXus.Data.NTier
 		/// <summary>A date and time.</summary>
 		public void setDateTime(int ordinal, DateTime value) => SetParameter(ordinal, value);
 	}
-}
-
-// Generated procedures name these namespaces in their usings (search and report output of the runtime) without
-// using a type of them here; each holds one internal type so that the namespace exists.
-namespace GeneXus.Search
-{
-	internal static class SearchNamespace { }
-}
-
-namespace GeneXus.Reports
-{
-	internal static class ReportsNamespace { }
 }
