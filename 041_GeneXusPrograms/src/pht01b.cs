@@ -2,14 +2,12 @@ using System;
 using System.Threading;
 using GeneXus.Data;
 using GeneXus.Utils;
-using com.genexus.search;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using com.genexus.distributed;
 /// <summary>
 /// pht01b
 /// </summary>
