@@ -310,6 +310,8 @@ namespace GeneXus.Data.NTier
 			var setter = new FieldSetter();
 			if (allParms.Length > 0 || def.Parameters.Length > 0)
 				helper.setParameters(cursor, setter, allParms);
+			if (!dynamic && def.Parameters.Length > 0 && def.Parameters.All(x => x is ParDef))
+				setter.BindParDefs(allParms, def.Parameters.Length);
 			string sql = dynamic ? c.DynamicSql : def.Sql;
 			List<string> boundNames = null;
 			if (dynamic && c.DynamicFlags != null && c.DynamicFlags.Length == def.ParameterNames.Count)
@@ -409,6 +411,19 @@ namespace GeneXus.Data.NTier
 		readonly Dictionary<int, object> values = new Dictionary<int, object>();
 		internal static readonly DateTime EmptyDate = new DateTime(1753, 1, 1);
 		public object Value(int ordinal) => values.TryGetValue(ordinal, out var v) ? v : DBNull.Value;
+		/// <summary>Helpers declared with ParDef number their parameters from 0 and leave out the cursors whose
+		/// parameters bind as given: those are taken from the execute's values, in order.</summary>
+		internal void BindParDefs(object[] parms, int count)
+		{
+			if (values.ContainsKey(0))
+			{
+				var shifted = values.ToDictionary(kv => kv.Key + 1, kv => kv.Value);
+				values.Clear();
+				foreach (var kv in shifted) values[kv.Key] = kv.Value;
+			}
+			for (int i = 1; i <= count && i <= parms.Length; i++)
+				if (!values.ContainsKey(i)) SetParameter(i, parms[i - 1]);
+		}
 		public void SetParameter(int ordinal, object value)
 		{
 			if (value is DateTime d && d == DateTime.MinValue) value = EmptyDate;
