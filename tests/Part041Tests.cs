@@ -1,0 +1,37 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>041, other modules of fldout4, run as their callers load them (ClassLoader, assembly fldout4) against MariaDB.</summary>
+	public class Part041Tests
+	{
+		/// <summary>pht01a writes a day of each room over the span: a missing day is inserted with the room's status (blank outside
+		/// the room's validity), a day held ("O") is kept, any other day takes the room's status.</summary>
+		[Fact]
+		public void RoomDaysAreWrittenOverTheSpanAndHeldDaysKept()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM HTDAp WHERE CMEmpCod = 941"); Db.Run("DELETE FROM HTApt WHERE CMEmpCod = 941"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO HTApt (CMEmpCod, CMFilCod, HTAptCod, HTAptDes, HTAptSts, HTAptDtaIn, HTAptDtaFi) VALUES " +
+					"(941, 1, 1, 'A', 'L', '2026-01-01', '2026-01-02'), (941, 1, 2, 'B', 'M', '2026-01-01', '2026-12-31')");
+				Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDApSts, HTDApQtdAp) VALUES " +
+					"(941, 1, 2, '2026-01-02', 'O', 3), (941, 1, 2, '2026-01-03', 'X', 2)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)941, (short)1, new DateTime(2026, 1, 1), new DateTime(2026, 1, 3), "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht01a", new object[] { context, -1, null }, "execute", args);
+				Assert.Equal("1 01 L,1 02 L,1 03 ,2 01 M,2 02 O,2 03 M", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(CONCAT(HTAptCod, ' ', DATE_FORMAT(HTDApDta, '%d'), ' ', TRIM(HTDApSts)) ORDER BY HTAptCod, HTDApDta) FROM HTDAp WHERE CMEmpCod = 941")));
+				Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("SELECT HTDApQtdAp FROM HTDAp WHERE CMEmpCod = 941 AND HTAptCod = 2 AND HTDApDta = '2026-01-02'")));
+				Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT HTDApQtdAp FROM HTDAp WHERE CMEmpCod = 941 AND HTAptCod = 2 AND HTDApDta = '2026-01-03'")));
+			}
+			finally { cleanup(); }
+		}
+	}
+}
