@@ -49,7 +49,7 @@ namespace GeneXus.Programs
 					new ParDef("PDPDCNro",GXType.Decimal,18,0) ,
 					new ParDef("PDPDiItem",GXType.Int16,4,0) ,
 					new ParDef("PDPDNNro",GXType.NChar,15,0) ,
-					new ParDef("Gx_date",GXType.Date,8,0)
+					new ParDef("PDPDBDta",GXType.Date,8,0)
 				};
 				Object[] prmP00ZO6 = new Object[] {
 					new ParDef("CMEmpCod",GXType.Int16,4,0) ,
@@ -75,7 +75,7 @@ namespace GeneXus.Programs
 				def= new CursorDef[] {
 					new CursorDef("P00ZO2", "SELECT [CMEmpCod], [CMFilCod], [PDPDCNro], [PDRprCod], [PDPDCSts] FROM [PDPDC] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [PDPDCNro] = @PDPDCNro and [PDRprCod] = @PDRprCod ORDER BY [CMEmpCod], [CMFilCod], [PDPDCNro], [PDRprCod] ", true, GxErrorMask.GX_NOMASK, false, this,prmP00ZO2,1,0,true,true )
 					,new CursorDef("P00ZO4", "SELECT [CMEmpCod], [CMFilCod], [PDPDCNro], [PDPDNNro], [PDPDiItem], [PDPDNQtdCa], [PDPDNQtdEn], [PDPDNQtd] FROM [PDPDN] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [PDPDCNro] = @PDPDCNro ORDER BY [CMEmpCod], [CMFilCod], [PDPDCNro], [PDPDiItem], [PDPDNNro] ", true, GxErrorMask.GX_NOMASK, false, this,prmP00ZO4,100,0,true,false )
-					,new CursorDef("P00ZO5", "SELECT [CMEmpCod], [CMFilCod], [PDPDCNro], [PDPDiItem], [PDPDNNro], [PDPDBDta], [PDPDBQtdCa], [PDPDBNroNo] FROM [PDPDB] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [PDPDCNro] = @PDPDCNro and [PDPDiItem] = @PDPDiItem and [PDPDNNro] = @PDPDNNro and [PDPDBDta] = @Gx_date ORDER BY [CMEmpCod], [CMFilCod], [PDPDCNro], [PDPDiItem], [PDPDNNro], [PDPDBDta] ", true, GxErrorMask.GX_NOMASK, false, this,prmP00ZO5,100,0,true,false )
+					,new CursorDef("P00ZO5", "SELECT [CMEmpCod], [CMFilCod], [PDPDCNro], [PDPDiItem], [PDPDNNro], [PDPDBDta], [PDPDBQtdCa], [PDPDBNroNo] FROM [PDPDB] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [PDPDCNro] = @PDPDCNro and [PDPDiItem] = @PDPDiItem and [PDPDNNro] = @PDPDNNro and [PDPDBDta] = @PDPDBDta ORDER BY [CMEmpCod], [CMFilCod], [PDPDCNro], [PDPDiItem], [PDPDNNro], [PDPDBDta] ", true, GxErrorMask.GX_NOMASK, false, this,prmP00ZO5,100,0,true,false )
 					,new CursorDef("P00ZO6", "INSERT INTO [PDPDB]([CMEmpCod], [CMFilCod], [PDPDCNro], [PDPDiItem], [PDPDNNro], [PDPDBNroNo], [PDPDBDta], [PDPDBQtdCa]) VALUES(@CMEmpCod, @CMFilCod, @PDPDCNro, @PDPDiItem, @PDPDNNro, @PDPDBNroNo, @PDPDBDta, @PDPDBQtdCa)", GxErrorMask.GX_NOMASK, prmP00ZO6)
 					,new CursorDef("P00ZO7", "DELETE FROM [PDPDI]  WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [PDPDCNro] = @PDPDCNro", GxErrorMask.GX_NOMASK, prmP00ZO7)
 					,new CursorDef("P00ZO8", "DELETE FROM [PDPDN]  WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [PDPDCNro] = @PDPDCNro", GxErrorMask.GX_NOMASK, prmP00ZO7)
