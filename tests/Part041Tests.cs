@@ -33,5 +33,36 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>ppd02a "C" cancels an order: its status becomes C and each item number gets today's line with what is left to
+		/// deliver (ordered less delivered less cancelled), once; "E" deletes the order with its item numbers.</summary>
+		[Fact]
+		public void OrderIsCancelledWithWhatIsLeftThenDeleted()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "PDPDB", "PDPDN", "PDPDC" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO PDPDC (CMEmpCod, CMFilCod, PDPDCNro, PDRprCod, PDPDCSts) VALUES (942, 1, 500, 3, 'A')");
+				Db.Run("INSERT INTO PDPDN (CMEmpCod, CMFilCod, PDPDCNro, PDPDiItem, PDPDNNro, PDPDNQtd, PDPDNQtdEn, PDPDNQtdCa) VALUES " +
+					"(942, 1, 500, 1, 'N1', 10, 4, 1), (942, 1, 500, 2, 'N2', 5, 5, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Action<string> run = operation =>
+				{
+					object[] args = { operation, (short)942, (short)1, (short)3, 500L };
+					GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.ppd02a", new object[] { context, -1, null }, "execute", args);
+				};
+				run("C");
+				run("C");
+				Assert.Equal("C", Convert.ToString(Db.Scalar("SELECT PDPDCSts FROM PDPDC WHERE CMEmpCod = 942")));
+				Assert.Equal("N1 5,N2 0", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(CONCAT(TRIM(PDPDNNro), ' ', PDPDBQtdCa) ORDER BY PDPDNNro) FROM PDPDB WHERE CMEmpCod = 942 AND PDPDBDta = CURDATE()")));
+				run("E");
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT (SELECT COUNT(*) FROM PDPDC WHERE CMEmpCod = 942) + (SELECT COUNT(*) FROM PDPDN WHERE CMEmpCod = 942)")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
