@@ -5,20 +5,14 @@ using System.Drawing.Printing;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
 public
  class rpo008d : GXWinProcedure
