@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
@@ -61,6 +62,35 @@ namespace Belnovo.Tests
 					"SELECT GROUP_CONCAT(CONCAT(TRIM(PDPDNNro), ' ', PDPDBQtdCa) ORDER BY PDPDNNro) FROM PDPDB WHERE CMEmpCod = 942 AND PDPDBDta = CURDATE()")));
 				run("E");
 				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT (SELECT COUNT(*) FROM PDPDC WHERE CMEmpCod = 942) + (SELECT COUNT(*) FROM PDPDN WHERE CMEmpCod = 942)")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>rpo008d prints a line for each cash closing of the period in the span of dates, with the period's name, the
+		/// closing's total and its difference (money counted less what the closing adds up to).</summary>
+		[Fact]
+		public void CashClosingsOfThePeriodInTheSpanArePrinted()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POCaixa WHERE POEmpCod = 41"); Db.Run("DELETE FROM POPeriodo WHERE POEmpCod = 41"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POPeriodo (POEmpCod, POPerCod, POPerDes) VALUES (41, 2, 'TARDE')");
+				Db.Run("INSERT INTO POCaixa (POEmpCod, POCxaDta, POCxaPer, POCxa1TotC, POCxa1DinC) VALUES " +
+					"(41, '2026-03-01', 2, 100, 130), (41, '2026-03-02', 3, 700, 700), (41, '2026-03-09', 2, 900, 900)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var loader = new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part041Tests))) };
+				object[] args = { (short)41, (short)2, new DateTime(2026, 3, 1), new DateTime(2026, 3, 5) };
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.rpo008d", loader, "execute", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(x => x.Trim()).ToList();
+				Assert.Contains("01/03/2026", texts);
+				Assert.Contains("TARDE", texts);
+				Assert.Contains("100,00", texts);
+				Assert.Contains("30,00", texts);
+				Assert.DoesNotContain("02/03/2026", texts);
+				Assert.DoesNotContain("09/03/2026", texts);
 			}
 			finally { cleanup(); }
 		}
