@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Procedure;
 using System.Threading;
@@ -924,7 +923,8 @@ namespace GeneXus.Programs {
 		}
 
 		public void getResults( int cursor ,
-					IFieldGetter rslt )
+					IFieldGetter rslt ,
+					Object[] buf )
 		{
 			switch ( cursor )
 			{

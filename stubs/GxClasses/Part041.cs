@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper).
+// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper); the error-mask name GX_MASKREFRESHQRS (rrpd01a).
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -50,5 +50,14 @@ namespace GeneXus.Data.NTier
 		public void setDate(int ordinal, DateTime value) => SetParameter(ordinal, value);
 		/// <summary>A date and time.</summary>
 		public void setDateTime(int ordinal, DateTime value) => SetParameter(ordinal, value);
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	public static partial class GxErrorMask
+	{
+		/// <summary>Another mask name a report's cursor carries (rrpd01a); the provider acts on no bit of a cursor's mask.</summary>
+		public const int GX_MASKREFRESHQRS = 262144;
 	}
 }
