@@ -5,7 +5,6 @@ using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Search;
 namespace GeneXus.Programs
 {
 	public class ttce02a6 : com.genexus.ui.GXTransaction

@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Search;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Metadata;

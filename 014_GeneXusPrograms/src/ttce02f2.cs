@@ -7,7 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Search;
 
 namespace GeneXus.Programs
 {

@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Programs;
 using com.genexus.ui;
 namespace GeneXus.Programs

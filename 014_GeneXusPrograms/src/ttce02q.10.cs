@@ -7,7 +7,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Procedure;
 	using GeneXus.Http;
 	using GeneXus.Application;
-	using GeneXus.Reports;
 	using System.ComponentModel.Design;
 	using System.Windows.Forms;
 	using com.genexus.ui;

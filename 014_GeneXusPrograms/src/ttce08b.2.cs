@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
 using System.Xml.Serialization;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Search;
 using GeneXus.Utils;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Reports;
-using GeneXus.Search;
 using GeneXus.Utils;
 using com.genexus;
 namespace GeneXus.Programs

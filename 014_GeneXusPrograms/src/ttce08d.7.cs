@@ -5,7 +5,6 @@ using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;

@@ -4,7 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Http;
 using System;

@@ -3,7 +3,6 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
-using GeneXus.Search;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Procedure;

@@ -2,7 +2,6 @@ using System;using com.genexus;
 
 namespace GeneXus.Programs {
 using GeneXus.Utils;
-using GeneXus.Reports;
 using System.Security;
 using System.Web;
   public partial class ttce10b : com.genexus.ui.GXTransaction

@@ -1,12 +1,10 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Utils;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Web.Services.Protocols;
 using System.Web;
 namespace GeneXus.Programs

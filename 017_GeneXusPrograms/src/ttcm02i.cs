@@ -4,7 +4,6 @@ using com.genexus;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs

@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	public partial class ttcm35a : com.genexus.ui.GXTransaction

@@ -4,7 +4,6 @@ namespace GeneXus.Programs {
   using GeneXus.Application;
   using GeneXus.Metadata;
   using GeneXus.Utils;
-  using GeneXus.Reports;
   using GeneXus.Data;
   using GeneXus.Procedure;
   using com.genexus.ui;

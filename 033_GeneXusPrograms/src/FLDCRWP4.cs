@@ -5,7 +5,6 @@ using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.Windows.Forms;

@@ -6,7 +6,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Metadata;
-using GeneXus.Search;
 using com.genexus.ui;
 
 namespace GeneXus.Programs

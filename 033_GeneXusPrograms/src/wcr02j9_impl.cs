@@ -8,7 +8,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Search;
 using GeneXus.Programs;
 using GeneXus.Http.Client;
 using com.genexus.ui;

@@ -15,8 +15,6 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.Data;
-   using GeneXus.Reports;
-   using GeneXus.Search;
    using GeneXus.Printer;
    using com.genexus.ui;
    using com.genexus.uifactory;

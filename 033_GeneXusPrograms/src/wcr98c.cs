@@ -5,7 +5,6 @@ namespace GeneXus.Programs {
 	using System.Xml.Serialization;
 	using GeneXus.Metadata;
 	using GeneXus.XML;
-	using GeneXus.Search;
 	using GeneXus.Utils;
 	using GeneXus.Data.ADO;
 	using System.Web.SessionState;

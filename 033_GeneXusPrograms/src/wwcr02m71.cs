@@ -14,7 +14,6 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Reports;
 using java.util;
 using java.lang;
 using com.genexus.ui;

@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper); the namespaces GeneXus.Search and GeneXus.Reports that generated files name in their usings.
+// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper); the error-mask name GX_MASKREFRESHQRS (rrpd01a).
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -53,14 +53,11 @@ namespace GeneXus.Data.NTier
 	}
 }
 
-// Generated procedures name these namespaces in their usings (search and report output of the runtime) without
-// using a type of them here; each holds one internal type so that the namespace exists.
-namespace GeneXus.Search
+namespace GeneXus.Data.NTier
 {
-	internal static class SearchNamespace { }
-}
-
-namespace GeneXus.Reports
-{
-	internal static class ReportsNamespace { }
+	public static partial class GxErrorMask
+	{
+		/// <summary>Another mask name a report's cursor carries (rrpd01a); the provider acts on no bit of a cursor's mask.</summary>
+		public const int GX_MASKREFRESHQRS = 262144;
+	}
 }

@@ -1,0 +1,98 @@
+using System;
+using System.Linq;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>041, other modules of fldout4, run as their callers load them (ClassLoader, assembly fldout4) against MariaDB.</summary>
+	public class Part041Tests
+	{
+		/// <summary>pht01a writes a day of each room over the span: a missing day is inserted with the room's status (blank outside
+		/// the room's validity), a day held ("O") is kept, any other day takes the room's status.</summary>
+		[Fact]
+		public void RoomDaysAreWrittenOverTheSpanAndHeldDaysKept()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM HTDAp WHERE CMEmpCod = 941"); Db.Run("DELETE FROM HTApt WHERE CMEmpCod = 941"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO HTApt (CMEmpCod, CMFilCod, HTAptCod, HTAptDes, HTAptSts, HTAptDtaIn, HTAptDtaFi) VALUES " +
+					"(941, 1, 1, 'A', 'L', '2026-01-01', '2026-01-02'), (941, 1, 2, 'B', 'M', '2026-01-01', '2026-12-31')");
+				Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDApSts, HTDApQtdAp) VALUES " +
+					"(941, 1, 2, '2026-01-02', 'O', 3), (941, 1, 2, '2026-01-03', 'X', 2)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)941, (short)1, new DateTime(2026, 1, 1), new DateTime(2026, 1, 3), "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht01a", new object[] { context, -1, null }, "execute", args);
+				Assert.Equal("1 01 L,1 02 L,1 03 ,2 01 M,2 02 O,2 03 M", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(CONCAT(HTAptCod, ' ', DATE_FORMAT(HTDApDta, '%d'), ' ', TRIM(HTDApSts)) ORDER BY HTAptCod, HTDApDta) FROM HTDAp WHERE CMEmpCod = 941")));
+				Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("SELECT HTDApQtdAp FROM HTDAp WHERE CMEmpCod = 941 AND HTAptCod = 2 AND HTDApDta = '2026-01-02'")));
+				Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT HTDApQtdAp FROM HTDAp WHERE CMEmpCod = 941 AND HTAptCod = 2 AND HTDApDta = '2026-01-03'")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>ppd02a "C" cancels an order: its status becomes C and each item number gets today's line with what is left to
+		/// deliver (ordered less delivered less cancelled), once; "E" deletes the order with its item numbers.</summary>
+		[Fact]
+		public void OrderIsCancelledWithWhatIsLeftThenDeleted()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "PDPDB", "PDPDN", "PDPDC" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO PDPDC (CMEmpCod, CMFilCod, PDPDCNro, PDRprCod, PDPDCSts) VALUES (942, 1, 500, 3, 'A')");
+				Db.Run("INSERT INTO PDPDN (CMEmpCod, CMFilCod, PDPDCNro, PDPDiItem, PDPDNNro, PDPDNQtd, PDPDNQtdEn, PDPDNQtdCa) VALUES " +
+					"(942, 1, 500, 1, 'N1', 10, 4, 1), (942, 1, 500, 2, 'N2', 5, 5, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Action<string> run = operation =>
+				{
+					object[] args = { operation, (short)942, (short)1, (short)3, 500L };
+					GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.ppd02a", new object[] { context, -1, null }, "execute", args);
+				};
+				run("C");
+				run("C");
+				Assert.Equal("C", Convert.ToString(Db.Scalar("SELECT PDPDCSts FROM PDPDC WHERE CMEmpCod = 942")));
+				Assert.Equal("N1 5,N2 0", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(CONCAT(TRIM(PDPDNNro), ' ', PDPDBQtdCa) ORDER BY PDPDNNro) FROM PDPDB WHERE CMEmpCod = 942 AND PDPDBDta = CURDATE()")));
+				run("E");
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT (SELECT COUNT(*) FROM PDPDC WHERE CMEmpCod = 942) + (SELECT COUNT(*) FROM PDPDN WHERE CMEmpCod = 942)")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>rpo008d prints a line for each cash closing of the period in the span of dates, with the period's name, the
+		/// closing's total and its difference (money counted less what the closing adds up to).</summary>
+		[Fact]
+		public void CashClosingsOfThePeriodInTheSpanArePrinted()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POCaixa WHERE POEmpCod = 41"); Db.Run("DELETE FROM POPeriodo WHERE POEmpCod = 41"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POPeriodo (POEmpCod, POPerCod, POPerDes) VALUES (41, 2, 'TARDE')");
+				Db.Run("INSERT INTO POCaixa (POEmpCod, POCxaDta, POCxaPer, POCxa1TotC, POCxa1DinC) VALUES " +
+					"(41, '2026-03-01', 2, 100, 130), (41, '2026-03-02', 3, 700, 700), (41, '2026-03-09', 2, 900, 900)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var loader = new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part041Tests))) };
+				object[] args = { (short)41, (short)2, new DateTime(2026, 3, 1), new DateTime(2026, 3, 5) };
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.rpo008d", loader, "execute", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(x => x.Trim()).ToList();
+				Assert.Contains("01/03/2026", texts);
+				Assert.Contains("TARDE", texts);
+				Assert.Contains("100,00", texts);
+				Assert.Contains("30,00", texts);
+				Assert.DoesNotContain("02/03/2026", texts);
+				Assert.DoesNotContain("09/03/2026", texts);
+			}
+			finally { cleanup(); }
+		}
+	}
+}
