@@ -22,3 +22,19 @@ namespace com.genexus.uifactory
 		}
 	}
 }
+
+namespace com.genexus.ui
+{
+	public abstract partial class GXWorkpanel
+	{
+		/// <summary>Underlines the window's font (its controls take it unless they set their own).</summary>
+		public void setUnderline(bool on) => setFontStyle(System.Drawing.FontStyle.Underline, on);
+		/// <summary>Strikes through the window's font.</summary>
+		public void setStrikethru(bool on) => setFontStyle(System.Drawing.FontStyle.Strikeout, on);
+		void setFontStyle(System.Drawing.FontStyle style, bool on)
+		{
+			var font = Form.Font;
+			Form.Font = new System.Drawing.Font(font, on ? font.Style | style : font.Style & ~style);
+		}
+	}
+}
