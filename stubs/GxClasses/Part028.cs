@@ -15,7 +15,7 @@ namespace GeneXus.Utils
 		public static int compareTo(decimal a, decimal b) => decimal.Compare(a, b);
 
 		/// <summary>The decimal rounded to the given number of decimals, halves away from zero (ttcr04b's value checks).</summary>
-		public static decimal round(decimal value, int decimals) => Math.Round(value, decimals, MidpointRounding.AwayFromZero);
+		public static decimal round(decimal value, int decimals) => Round(value, decimals);
 	}
 }
 
