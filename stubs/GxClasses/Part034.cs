@@ -25,3 +25,23 @@ namespace GeneXus.Data.NTier
 		}
 	}
 }
+
+namespace GeneXus.Data.NTier
+{
+	public partial class DataStoreHelperBase
+	{
+		/// <summary>How many updates a helper's cursors buffer before they go to the server: each goes at once.</summary>
+		public int UpdateBufferCount => 1;
+	}
+}
+
+namespace GeneXus
+{
+	public partial class CursorDef
+	{
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, int bufferCount, int cacheFrequency, bool cached, bool prefetch, object[] parms)
+			: this(name, sql, errMask, parms) { }
+		public CursorDef(string name, string sql, int errMask, bool hasNested, int bufferCount, int cacheFrequency, object[] parms)
+			: this(name, sql, errMask, parms) { }
+	}
+}
