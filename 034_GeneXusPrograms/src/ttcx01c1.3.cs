@@ -1,19 +1,14 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Data.SqlTypes;
-using GeneXus.Programs.patrimcx;
 using System.Xml.Serialization;
 using GeneXus.Http.Client;
 

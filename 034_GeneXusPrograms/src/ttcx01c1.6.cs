@@ -1,6 +1,5 @@
 using System;
 using com.genexus;
-using com.genexus.search;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Utils;
