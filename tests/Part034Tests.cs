@@ -6,7 +6,8 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>034, cash: the prompt gx06u4w, which lists the withdrawals of one cash register.</summary>
+	/// <summary>034, cash: the prompt gx06u4w, which lists the withdrawals of one cash register, and the transaction
+	/// ttcx01c1, which records them.</summary>
 	public class Part034Tests
 	{
 		/// <summary>Only the withdrawals of the register given (company, branch, date, check-out) are listed, by sequence.</summary>
@@ -33,6 +34,58 @@ namespace Belnovo.Tests
 				Assert.Equal(50m, second.GetType().GetMethod("getCxCxa1Vlr").Invoke(second, null));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+		/// <summary>A new movement of a register takes the next sequence (pcx03b) and its value goes to the register's
+		/// income total; only a user whose function (evlavo14g) is manager or supervisor may delete it, which takes the
+		/// value off again.</summary>
+		[Fact]
+		public void CashMovementIsRecordedWithTheNextSequenceAndCountedInTheRegister()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CxCxa1 WHERE CMEmpCod = 934"); Db.Run("DELETE FROM CxCxa WHERE CMEmpCod = 934"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 934"); Db.Run("DELETE FROM CmUsu WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (934, 1)");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaEntOu, CxCxaSaiOu) VALUES (934, 1, '2026-12-10', 5, 100, 0)");
+			Db.Run("INSERT INTO CxCxa1 (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxa1Seq, CxCxa1EntS, CxCxa1Vlr) VALUES (934, 1, '2026-12-10', 5, 1, 'E', 100)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<string, short, object> open = (mode, seq) =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.ttcx01c1", new object[] { context, -1, null });
+					object[] args = { (short)934, (short)1, "EMPRESA", new DateTime(2026, 12, 10), (short)5, seq, mode, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				object trn = open("INS", 0);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCxCxa1Seq"));
+				((com.genexus.ui.GUIObject)Field(trn, "edtCxCxa1Vlr")).setValue(40m);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, "edtCxCxa1Vlr"));
+				((com.genexus.ui.GUIObject)Field(trn, "cmbCxCxa1EntS")).setValue("E");
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, "cmbCxCxa1EntS"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal(40m, Convert.ToDecimal(Db.Scalar("SELECT CxCxa1Vlr FROM CxCxa1 WHERE CMEmpCod = 934 AND CxCxa1Seq = 2")));
+				Assert.Equal(140m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaEntOu FROM CxCxa WHERE CMEmpCod = 934")));
+				com.genexus.GXutil.ConfirmSink = t => true;
+				Action delete = () =>
+				{
+					trn = open("DLT", 2);
+					((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCxCxa1Seq"));
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				};
+				delete();
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa1 WHERE CMEmpCod = 934 AND CxCxa1Seq = 2")));
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuFun) VALUES (934, 'SUPERVISOR', 'G')");
+				delete();
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa1 WHERE CMEmpCod = 934 AND CxCxa1Seq = 2")));
+				Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaEntOu FROM CxCxa WHERE CMEmpCod = 934")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
 	}
 }
