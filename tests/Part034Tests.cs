@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -86,6 +87,32 @@ namespace Belnovo.Tests
 				Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaEntOu FROM CxCxa WHERE CMEmpCod = 934")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		/// <summary>The register's closing report (rrcx01c5) prints the day's cash, its movements and, apart from the sales,
+		/// the orders still open.</summary>
+		[Fact]
+		public void RegisterClosingReportPrintsTheOpenOrdersApartFromTheSales()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa1", "CxCxa", "CMFil", "CRMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRecCC) VALUES (934, 1, 'S')");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CXCxaDCx, CxCxaTotVi) VALUES (934, 1, '2026-12-10', 5, '2026-12-10', 500)");
+			Db.Run("INSERT INTO CxCxa1 (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxa1Seq, CxCxa1DCx, CxCxa1EntS, CxCxa1Vlr, CxCxa1Hor) VALUES (934, 1, '2026-12-10', 5, 1, '2026-12-10', 'S', 20, '10:00:00')");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CheO, CRMov2DCx, CRMov2Flag, CRMov2VlrO) VALUES (934, 1, '2026-12-10', 1, 5, '2026-12-10', 'F', 100), (934, 1, '2026-12-10', 2, 5, '2026-12-10', 'A', 37.5)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var args = new object[] { (short)934, (short)1, new DateTime(2026, 12, 10), (short)5, "", (short)0, (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.rrcx01c5", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part034Tests))) }, "execute", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("PEDIDOS", texts);
+				Assert.Contains("37,50", texts);
+				Assert.DoesNotContain("100,00", texts.SkipWhile(t => t != "PEDIDOS"));
+			}
+			finally { cleanup(); }
 		}
 	}
 }
