@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -6,7 +7,8 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>034, cash: the prompt gx06u4w, which lists the withdrawals of one cash register.</summary>
+	/// <summary>034, cash: the prompt gx06u4w, which lists the withdrawals of one cash register, and the transaction
+	/// ttcx01c1, which records them.</summary>
 	public class Part034Tests
 	{
 		/// <summary>Only the withdrawals of the register given (company, branch, date, check-out) are listed, by sequence.</summary>
@@ -33,6 +35,84 @@ namespace Belnovo.Tests
 				Assert.Equal(50m, second.GetType().GetMethod("getCxCxa1Vlr").Invoke(second, null));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+
+		/// <summary>A new movement of a register takes the next sequence (pcx03b) and its value goes to the register's
+		/// income total; only a user whose function (evlavo14g) is manager or supervisor may delete it, which takes the
+		/// value off again.</summary>
+		[Fact]
+		public void CashMovementIsRecordedWithTheNextSequenceAndCountedInTheRegister()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CxCxa1 WHERE CMEmpCod = 934"); Db.Run("DELETE FROM CxCxa WHERE CMEmpCod = 934"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 934"); Db.Run("DELETE FROM CmUsu WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (934, 1)");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaEntOu, CxCxaSaiOu) VALUES (934, 1, '2026-12-10', 5, 100, 0)");
+			Db.Run("INSERT INTO CxCxa1 (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxa1Seq, CxCxa1EntS, CxCxa1Vlr) VALUES (934, 1, '2026-12-10', 5, 1, 'E', 100)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<string, short, object> open = (mode, seq) =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.ttcx01c1", new object[] { context, -1, null });
+					object[] args = { (short)934, (short)1, "EMPRESA", new DateTime(2026, 12, 10), (short)5, seq, mode, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				object trn = open("INS", 0);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCxCxa1Seq"));
+				((com.genexus.ui.GUIObject)Field(trn, "edtCxCxa1Vlr")).setValue(40m);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, "edtCxCxa1Vlr"));
+				((com.genexus.ui.GUIObject)Field(trn, "cmbCxCxa1EntS")).setValue("E");
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, "cmbCxCxa1EntS"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal(40m, Convert.ToDecimal(Db.Scalar("SELECT CxCxa1Vlr FROM CxCxa1 WHERE CMEmpCod = 934 AND CxCxa1Seq = 2")));
+				Assert.Equal(140m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaEntOu FROM CxCxa WHERE CMEmpCod = 934")));
+				com.genexus.GXutil.ConfirmSink = t => true;
+				Action delete = () =>
+				{
+					trn = open("DLT", 2);
+					((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCxCxa1Seq"));
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				};
+				delete();
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa1 WHERE CMEmpCod = 934 AND CxCxa1Seq = 2")));
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuFun) VALUES (934, 'SUPERVISOR', 'G')");
+				delete();
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa1 WHERE CMEmpCod = 934 AND CxCxa1Seq = 2")));
+				Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaEntOu FROM CxCxa WHERE CMEmpCod = 934")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		/// <summary>The register's closing report (rrcx01c5) prints the day's cash, its movements and, apart from the sales,
+		/// the orders still open.</summary>
+		[Fact]
+		public void RegisterClosingReportPrintsTheOpenOrdersApartFromTheSales()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa1", "CxCxa", "CMFil", "CRMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRecCC) VALUES (934, 1, 'S')");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CXCxaDCx, CxCxaTotVi) VALUES (934, 1, '2026-12-10', 5, '2026-12-10', 500)");
+			Db.Run("INSERT INTO CxCxa1 (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxa1Seq, CxCxa1DCx, CxCxa1EntS, CxCxa1Vlr, CxCxa1Hor) VALUES (934, 1, '2026-12-10', 5, 1, '2026-12-10', 'S', 20, '10:00:00')");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CheO, CRMov2DCx, CRMov2Flag, CRMov2VlrO) VALUES (934, 1, '2026-12-10', 1, 5, '2026-12-10', 'F', 100), (934, 1, '2026-12-10', 2, 5, '2026-12-10', 'A', 37.5)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var args = new object[] { (short)934, (short)1, new DateTime(2026, 12, 10), (short)5, "", (short)0, (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.rrcx01c5", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part034Tests))) }, "execute", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("PEDIDOS", texts);
+				Assert.Contains("37,50", texts);
+				Assert.DoesNotContain("100,00", texts.SkipWhile(t => t != "PEDIDOS"));
+			}
+			finally { cleanup(); }
 		}
 	}
 }
