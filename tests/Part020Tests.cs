@@ -6,7 +6,7 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>020, receivables procedures: pcr20b, which records a sale's invoice, pcr20i, which keeps its counter lines,
-	/// pcr07i, which charges the customers' monthly values, and pcr60d, which discounts a sale.</summary>
+	/// pcr07i, which charges the customers' monthly values, pcr60d, which discounts a sale, and the panel wcr60a.</summary>
 	public class Part020Tests
 	{
 		/// <summary>The given number, date and series fill only what the sale lacks; the sale is marked printed ("F").</summary>
@@ -108,6 +108,30 @@ namespace Belnovo.Tests
 				Assert.Equal(2, ((short[])args[9])[0]);
 			}
 			finally { clean(); }
+		}
+
+		/// <summary>The discount panel wcr60a lists the customers of the index given, and only those.</summary>
+		[Fact]
+		public void DiscountPanelListsTheCustomersOfTheIndex()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 920");
+			cleanup();
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliIdx) VALUES (920, 1, 'ANA', 'GRUPO20'), (920, 2, 'BRUNO', 'GRUPO20'), (920, 3, 'CARLA', 'OUTRO')");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro", "GeneXus.Programs.wcr60a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)920, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "EMPRESA", "GRUPO20", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGridelement1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(panel);
+				Assert.Equal(2, grid.getItemCount());
+				object second = grid.getElementAt(1);
+				Assert.Equal("BRUNO", ((string)second.GetType().GetMethod("getCRCliDes").Invoke(second, null)).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 	}
 }

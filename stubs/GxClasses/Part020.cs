@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 020 (fldcrpro): the key/value properties read from a JSON answer (GXProperties), line-by-line file writing, procedures submitted to run in the background, one more cursor mask.
+// Stand-in for the GeneXus runtime, part 020 (fldcrpro): the key/value properties read from a JSON answer (GXProperties), line-by-line file writing, procedures submitted to run in the background, one more cursor mask; the control forms of the panel wcr60a (an edit without read-only mode, buttons and an image with their web-form properties, the justified alignment).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -68,4 +68,44 @@ namespace GeneXus.Data.NTier
 		/// <summary>Mask for reads without lock in a web session; the provider runs every cursor alike.</summary>
 		public const int GX_NOLOCKWWW = 8192;
 	}
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXEdit
+	{
+		public GXEdit(int length, string picture, System.Drawing.Font font, int x, int y, int w, int h, GXPanel panel, bool password, int type)
+			: this(length, picture, font, x, y, w, h, panel, password, 0, type, false, true) { }
+	}
+}
+
+namespace com.genexus
+{
+	public static partial class GXTypeConstants
+	{
+		/// <summary>Justified text; an edit shows it from the left.</summary>
+		public const int JUSTIFY = 3;
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	public static partial class UIFactory
+	{
+		/// <summary>An image button with its web-form properties; the sixth and seventh texts are its caption and tooltip.</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string image, int x, int y, int w, int h, string a, string b, string c, string d,
+			string e, string caption, string tooltip, string f, int style, java.util.Hashtable properties)
+			=> getGXButton(panel, image, x, y, w, h, caption, tooltip, (byte)style, "");
+		/// <summary>A text button with its font and web-form properties.</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string caption, int x, int y, int w, int h, System.Drawing.Font font, string a, string b,
+			string c, string d, string e, string f, string g, string i, int style, java.util.Hashtable properties)
+			=> getGXButton(panel, caption, x, y, w, h, font);
+		public static IGXImage getGXImage(com.genexus.ui.GXPanel panel, string name, int x, int y, int w, int h, string a, string b, string path, string c, string d)
+			=> getGXImage(panel, path, x, y, w, h);
+	}
+}
+
+namespace java.util
+{
+	public partial class Hashtable : System.Collections.Hashtable { }
 }
