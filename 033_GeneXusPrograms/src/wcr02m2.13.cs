@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
 using System.Web.UI.WebControls;
