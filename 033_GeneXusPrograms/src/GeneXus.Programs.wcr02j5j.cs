@@ -4,7 +4,6 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.ADO;

@@ -2,12 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using GeneXus.Data;
-using GeneXus.Mime;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
-using java.sql;
 
 namespace GeneXus.Programs {
 	/// <summary>

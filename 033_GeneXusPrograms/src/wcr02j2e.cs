@@ -6,17 +6,13 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using java.util;
 using GeneXus.Programs;
-using GeneXus.Search;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {

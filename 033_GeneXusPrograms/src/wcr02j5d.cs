@@ -3,7 +3,6 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application ;
-using GeneXus.Resources ;
 using GeneXus.Procedure ;
 using GeneXus.Utils ;
 using GeneXus.Data ;

@@ -6,7 +6,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class wcr02j5j : com.genexus.ui.GXWorkpanel
    {

@@ -2,14 +2,11 @@ using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using com.genexus.ui;
-using GeneXus.WebControls;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    public partial class wcr02j5j : GXWorkpanel
    {

@@ -3,7 +3,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data.NTier;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier.ADO;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GxClasses.Web;
 using GeneXus.Data;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

@@ -4,30 +4,17 @@ using System.ComponentModel;
 using System.Security.Cryptography;
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Services;
-using GeneXus.Storage;
-using GeneXus.Web.System;
-using GeneXus.Task;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Web;
-using GeneXus.Windows.Threading;
-using GeneXus.Management;
-using GeneXus.WebControls;
 using Worker = System.ComponentModel.BackgroundWorker;
 using GeneXus.Programs;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Windows;
-using GeneXus.Winforms;
 namespace GeneXus.Programs {
    public class wcr02n4 : GXWorkpanel
    {

@@ -1,7 +1,5 @@
 using System.Resources;
 using com.genexus;
-using com.genexus.reflection;
-using com.genexus.search;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Windows;
