@@ -26,12 +26,12 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmW00NA2;
 				prmW00NA2 = new Object[] {
-				new Object[] {"@AV28TST_FIN",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV28TST_FIN",SqlDbType.DateTime,8,5} ,
 				new Object[] {"@AV17Ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV36FilIni",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV37FilFin",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV35CRClrFasCod",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@AV29TST_INI",SqlDbType.DateTime,8,0}
+				new Object[] {"@AV29TST_INI",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmW00NA3;
 				prmW00NA3 = new Object[] {
