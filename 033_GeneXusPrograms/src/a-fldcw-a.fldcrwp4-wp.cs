@@ -2,10 +2,9 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
-using GeneXus.Messages;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using com.genexus.ui;
 
 namespace GeneXus.Programs
 {

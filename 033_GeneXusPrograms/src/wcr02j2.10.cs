@@ -2,16 +2,11 @@ using System;
 using System.Drawing.Printing;
 using System.Web.UI.WebControls;
 using com.genexus;
-using com.genexus.db.driver;
-using com.genexus.diagnostics;
-using com.genexus.http;
-using com.genexus.http.client;
 using java.util;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.XML;
 
 namespace GeneXus.Programs

@@ -2,12 +2,10 @@ using System;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Messages;
 using GeneXus.Procedure;
 
 namespace GeneXus.Programs {

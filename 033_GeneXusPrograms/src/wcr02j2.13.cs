@@ -1,5 +1,4 @@
 using System;
-using com.genexus.db;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Utils;

@@ -2,15 +2,10 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Controller;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
-using java.sql;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Data.SqlTypes;
 
 namespace GeneXus.Programs

@@ -1,16 +1,10 @@
 using System;
 using System.Drawing.Printing;
-using com.genexus.reports;
-using GeneXus.Mail;
-using GeneXus.Mime;
-using GeneXus.Cryptography;
-using GeneXus.Storage;
 using System.Data.SqlClient;
 using GeneXus.Data.ADO;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.util;
 namespace GeneXus.Programs {
    public partial class wcr02j2 : com.genexus.ui.GXWorkpanel {
       /// <summary>

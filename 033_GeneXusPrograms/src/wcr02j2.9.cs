@@ -1,11 +1,6 @@
-using java.sql;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
-using com.genexus.util;
-using com.genexus.webpanels;
 
-using GeneXus.Programs.fldcrwp4_classes;
 
 namespace GeneXus.Programs
 {

@@ -7,7 +7,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class wcr02j2 : GXWorkpanel
