@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Windows;
 using GeneXus.Programs;
 using GeneXus.Metadata;
