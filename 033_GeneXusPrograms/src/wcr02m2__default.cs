@@ -37,7 +37,10 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmW00C52;
 				prmW00C52 = new Object[] {
-
+				new Object[] {"@AV18Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV30CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV31CRMovDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV32CRMovSeq",SqlDbType.Int,9,0}
 				};
 				Object[] prmW00C53;
 				prmW00C53 = new Object[] {
@@ -412,6 +415,12 @@ namespace GeneXus.Programs {
 		{
 			switch ( cursor )
 			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
 				case 1 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);

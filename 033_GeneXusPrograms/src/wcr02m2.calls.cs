@@ -1,0 +1,37 @@
+using System;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// wcr02m2.13.cs calls evlavo07a, wcm08h1h, pcr20b, pce58b and wmodelo4 with values (and "out" for the result), as
+   /// procedures taking their inputs by value; these take every argument by ref. Each call form is written here, once,
+   /// handing its values to the procedure and its result back.
+   /// </summary>
+   static class wcr02m2_calls
+   {
+      public static void execute( this evlavo07a p , short ec , string sgPrgNom , string usuNom , out string acesOk )
+      {
+         acesOk = "";
+         p.execute( ref ec, ref sgPrgNom, ref usuNom, ref acesOk);
+      }
+
+      public static void execute( this wcm08h1h p , string mensagem1 , string mensagem2 , string mensagem3 , string mensagem4 , string mensagem5 , string programa )
+      {
+         p.execute( ref mensagem1, ref mensagem2, ref mensagem3, ref mensagem4, ref mensagem5, ref programa);
+      }
+
+      public static void execute( this pcr20b p , short cmEmpCod , short cmFilCod , DateTime crMovDta , int crMovSeq , long crMov2NroNf , DateTime crMov2DtaNf , string crMov2SerNf )
+      {
+         p.execute( ref cmEmpCod, ref cmFilCod, ref crMovDta, ref crMovSeq, ref crMov2NroNf, ref crMov2DtaNf, ref crMov2SerNf);
+      }
+
+      public static void execute( this pce58b p , string crMov4ArrTru , decimal quantidade , decimal vlrUnitario , out decimal crMov4VlrTotCor )
+      {
+         crMov4VlrTotCor = 0;
+         p.execute( ref crMov4ArrTru, ref quantidade, ref vlrUnitario, ref crMov4VlrTotCor);
+      }
+
+      public static void execute( this wmodelo4 p , short ec , short filCod , string cmEmpNomFa , string[] vEventos , string[] programaAutoridade , string programaChamador , short eventoRetorno , short v1 , string usuNom )
+      {
+         p.execute( ref ec, ref filCod, ref cmEmpNomFa, ref vEventos, ref programaAutoridade, ref programaChamador, ref eventoRetorno, ref v1, ref usuNom);
+      }
+   }
+}
