@@ -1,7 +1,7 @@
 using System;
 namespace GeneXus.Programs {
    /// <summary>
-   /// wcr02m2.13.cs calls evlavo07a, wcm08h1h, pcr20b, pce58b and wmodelo4 with values (and "out" for the result), as
+   /// wcr02m2.13.cs calls evlavo07a, wcm08h1h, pcr20b, pce58b, wmodelo4, pcr30e and pcr72c with values (and "out" for the result), as
    /// procedures taking their inputs by value; these take every argument by ref. Each call form is written here, once,
    /// handing its values to the procedure and its result back.
    /// </summary>
@@ -32,6 +32,17 @@ namespace GeneXus.Programs {
       public static void execute( this wmodelo4 p , short ec , short filCod , string cmEmpNomFa , string[] vEventos , string[] programaAutoridade , string programaChamador , short eventoRetorno , short v1 , string usuNom )
       {
          p.execute( ref ec, ref filCod, ref cmEmpNomFa, ref vEventos, ref programaAutoridade, ref programaChamador, ref eventoRetorno, ref v1, ref usuNom);
+      }
+
+      public static void execute( this pcr30e p , short ec , short cmFilCod , DateTime crMovDta , int crMovSeq , long cenfcSeq , long crMov2NroNf , DateTime crMov2DtaNf , string crMov2SerNf , string cenfcSts )
+      {
+         p.execute( ref ec, ref cmFilCod, ref crMovDta, ref crMovSeq, ref cenfcSeq, ref crMov2NroNf, ref crMov2DtaNf, ref crMov2SerNf, ref cenfcSts);
+      }
+
+      public static void execute( this pcr72c p , short cmEmpCod , short cmFilCod , DateTime crMovDta , int crMovSeq , string cmEmpNomFa , short v1 , string usuNom , out string erro )
+      {
+         erro = "";
+         p.execute( ref cmEmpCod, ref cmFilCod, ref crMovDta, ref crMovSeq, ref cmEmpNomFa, ref v1, ref usuNom, ref erro);
       }
    }
 }
