@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
 			// close the connections.
 			this.IsMain = true;
 			this.context = new GxContext();
-			context.SetDefaultTheme("GeneXusXEv2");
+			this.context.SetDefaultTheme("GeneXusXEv2");
 			DataStoreUtil.LoadDataStores( this.context);
 			dsFendaRa = this.context.GetDataStore("FendaRa");
 			dsDefault = this.context.GetDataStore("Default");
