@@ -50,28 +50,28 @@ namespace GeneXus.Programs
          AV119V_Eventos[eventIndex] = "";
          refreshArray("V_eventos");
       }
-      args = new Object[] {CompanyCode2,BranchCode,CompanyTradeName,AV119V_Eventos,AV118Programa_Autoridade,"BXA+PARCELA",AV117Evento_Retorno,FirstValue,UserName};
+      args = new Object[] {AV28Ec,AV30FilCod,AV27CMEmpNomFa,AV119V_Eventos,AV118Programa_Autoridade,"BXA+PARCELA",AV117Evento_Retorno,AV53V1,AV29UsuNom};
       ClassLoader.Execute("fldout4", "GeneXus.Programs.wmodelo4", new Object[] {context,remoteHandle,base.context}, "execute", args);
       // The dialog hands its results back through the same args array, so values are copied back
       // only when all nine slots are present. Slot 5 is the fixed "BXA+PARCELA" literal and is
       // never read back.
       if ( args != null && args.Length == 9 )
       {
-         CompanyCode2 = (short)(args[0]) ;
-         BranchCode = (short)(args[1]) ;
-         CompanyTradeName = (string)(args[2]) ;
+         AV28Ec = (short)(args[0]) ;
+         AV30FilCod = (short)(args[1]) ;
+         AV27CMEmpNomFa = (string)(args[2]) ;
          AV119V_Eventos = (string[])(args[3]) ;
          AV118Programa_Autoridade = (string[])(args[4]) ;
          AV117Evento_Retorno = (short)(args[6]) ;
-         FirstValue = (short)(args[7]) ;
-         UserName = (string)(args[8]) ;
+         AV53V1 = (short)(args[7]) ;
+         AV29UsuNom = (string)(args[8]) ;
       }
       // The short codes are widened to long for the edit controls.
-      edtavEc.setValue( (long)(CompanyCode2));
-      edtavFilcod.setValue( (long)(BranchCode));
-      edtavCmempnomfa.setValue( CompanyTradeName);
-      FirstValueEdit.setValue( (long)(FirstValue));
-      edtavUsunom.setValue( UserName);
+      edtavEc.setValue( (long)(AV28Ec));
+      edtavFilcod.setValue( (long)(AV30FilCod));
+      edtavCmempnomfa.setValue( AV27CMEmpNomFa);
+      edtavV1.setValue( (long)(AV53V1));
+      edtavUsunom.setValue( AV29UsuNom);
       eventLevelResetContext();
    }
   }

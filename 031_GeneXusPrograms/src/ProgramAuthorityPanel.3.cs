@@ -11,7 +11,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override void setFocusFirst( )
 		{
-			setFocus( PaidInterestEdit, true);
+			setFocus( edtavVlrpagjrs, true);
 		}
 
 		public override void reloadDynamicLists(int id) {
@@ -24,53 +24,53 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override void VariablesToControls( )
 		{
-			PaidAmountEdit.setValue( PaidAmount );
-			edtavPrcdesper.setValue( DiscountPercent );
-			cmbavCcbcocod.setValue( (long)BankAccountCode );
-			edtavCmempnomfa.setValue( CompanyTradeName );
-			edtavUsunom.setValue( UserName );
+			edtavVlrpag.setValue( AV25VlrPag );
+			edtavPrcdesper.setValue( AV58PrcDesPer );
+			cmbavCcbcocod.setValue( (long)AV157CcBcoCod );
+			edtavCmempnomfa.setValue( AV27CMEmpNomFa );
+			edtavUsunom.setValue( AV29UsuNom );
 			edtavPgmname.setValue( AV180Pgmname );
 			edtavToday.setValue( Gx_date );
-			FirstValueEdit.setValue( (long)FirstValue );
-			edtavEc.setValue( (long)CompanyCode2 );
-			edtavFilcod.setValue( (long)BranchCode );
-			edtavCrclides.setValue( ClientDescription );
-			edtavPrmvlrpag.setValue( FirstPaymentAmount );
-			edtavVlracr.setValue( AccrualAmount );
-			edtavVlrdes.setValue( DiscountAmount );
-			edtavDtapgt.setValue( PaymentDate );
-			edtavCrmov6obs.setValue( Movement6Observation );
+			edtavV1.setValue( (long)AV53V1 );
+			edtavEc.setValue( (long)AV28Ec );
+			edtavFilcod.setValue( (long)AV30FilCod );
+			edtavCrclides.setValue( AV15CRCliDes );
+			edtavPrmvlrpag.setValue( AV16PrmVlrPag );
+			edtavVlracr.setValue( AV23VlrAcr );
+			edtavVlrdes.setValue( AV24VlrDes );
+			edtavDtapgt.setValue( AV26DtaPgt );
+			edtavCrmov6obs.setValue( AV31CRMov6Obs );
 			cmbavImprec.setValue( AV35ImpRec );
-			edtavCmempdesme.setValue( CompanyDiscountMe );
-			edtavCmempjrsme.setValue( CompanyInterestMe );
-			edtavCrmov5bco.setValue( (long)MovementBankCode );
-			edtavCrmov5codc.setValue( MovementCodeC );
-			edtavCrmov5chq.setValue( MovementChequeNumber );
-			edtavCmempcarjr.setValue( (long)CompanyCardInterestVar );
-			edtavDscper.setValue( DiscountPercent2 );
-			edtavCrchanom.setValue( ChargeName );
-			PaidPrincipalEdit.setValue( AV63VlrPagCap );
-			PaidInterestEdit.setValue( PaidInterest );
+			edtavCmempdesme.setValue( AV36CMEmpDesME );
+			edtavCmempjrsme.setValue( AV37CMEmpJrsMe );
+			edtavCrmov5bco.setValue( (long)AV40CRMov5Bco );
+			edtavCrmov5codc.setValue( AV41CRMov5CodC );
+			edtavCrmov5chq.setValue( AV42CRMov5Chq );
+			edtavCmempcarjr.setValue( (long)AV54CMEmpCarJr );
+			edtavDscper.setValue( AV59DscPer );
+			edtavCrchanom.setValue( AV61CRChaNom );
+			edtavVlrpagcap.setValue( AV63VlrPagCap );
+			edtavVlrpagjrs.setValue( AV64VlrPagJrs );
 			edtavVlrrescap.setValue( AV65VlrResCap );
-			cmbavCrmov6ccrcod.setValue( (long)CreditCodeVar );
-			edtavCrmov6ccrdtavct.setValue( CreditDueDate );
-			edtavCrchavlr.setValue( ChargeAmount );
+			cmbavCrmov6ccrcod.setValue( (long)AV68CRMov6CCrCod );
+			edtavCrmov6ccrdtavct.setValue( AV69CRMov6CCrDtaVct );
+			edtavCrchavlr.setValue( AV70CRChaVlr );
 			chkavFixacr.setValue( AV73FixAcr );
-			edtavCrmov2vlrcpr.setValue( MovementCapitalAmount );
-			ProfitAmountEdit.setValue( ProfitAmount );
-			edtavCrclivlrcreabe.setValue( ClientOpenCreditAmount );
+			edtavCrmov2vlrcpr.setValue( AV74CRMov2VlrCPr );
+			edtavVlrluc.setValue( AV75VlrLuc );
+			edtavCrclivlrcreabe.setValue( AV76CRCliVlrCreAbe );
 			edtavTela_vlracr.setValue( AV80Tela_VlrAcr );
 			edtavTela_vlrdes.setValue( AV79Tela_VlrDes );
-			edtavTotvlrabecobjrs.setValue( TotalOpenCollectionInterest );
-			edtavPrcaux.setValue( AuxiliaryPercent );
-			cmbavCmpm1tipimp.setValue( (long)PrintTypeCode );
+			edtavTotvlrabecobjrs.setValue( AV83TotVlrAbeCobJrs );
+			edtavPrcaux.setValue( AV67PrcAux );
+			cmbavCmpm1tipimp.setValue( (long)AV91CMPM1TipImp );
 			edtavRecibo.setValue( AV92Recibo );
-			chkavTel_imp.setValue( PrintMode );
+			chkavTel_imp.setValue( AV93Tel_Imp );
 			edtavCrmov5age.setValue( (long)AV98CRMov5Age );
-			edtavPerdsc.setValue( DiscountPct );
+			edtavPerdsc.setValue( AV126PerDsc );
 			chkavUsar_credito.setValue( AV130Usar_Credito );
-			edtavVlrdin.setValue( CashAmount );
-			edtavVlrdincre.setValue( CashCreditAmount );
+			edtavVlrdin.setValue( AV133VlrDin );
+			edtavVlrdincre.setValue( AV137VlrDinCre );
 			edtavVlrrescapjrs.setValue( AV170VlrResCapJrs );
 		}
 
@@ -82,100 +82,100 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override void ControlsToVariables( )
 		{
-			PaidAmount = PaidAmountEdit.getValue();
-			PaidAmountEdit.setValue( PaidAmount );
-			DiscountPercent = edtavPrcdesper.getValue();
-			edtavPrcdesper.setValue( DiscountPercent );
-			BankAccountCode = cmbavCcbcocod.getValue();
-			cmbavCcbcocod.setValue( (long)BankAccountCode );
-			CompanyTradeName = edtavCmempnomfa.getValue();
-			edtavCmempnomfa.setValue( CompanyTradeName );
-			UserName = edtavUsunom.getValue();
-			edtavUsunom.setValue( UserName );
+			AV25VlrPag = edtavVlrpag.getValue();
+			edtavVlrpag.setValue( AV25VlrPag );
+			AV58PrcDesPer = edtavPrcdesper.getValue();
+			edtavPrcdesper.setValue( AV58PrcDesPer );
+			AV157CcBcoCod = cmbavCcbcocod.getValue();
+			cmbavCcbcocod.setValue( (long)AV157CcBcoCod );
+			AV27CMEmpNomFa = edtavCmempnomfa.getValue();
+			edtavCmempnomfa.setValue( AV27CMEmpNomFa );
+			AV29UsuNom = edtavUsunom.getValue();
+			edtavUsunom.setValue( AV29UsuNom );
 			AV180Pgmname = edtavPgmname.getValue();
 			edtavPgmname.setValue( AV180Pgmname );
 			Gx_date = edtavToday.getValue();
 			edtavToday.setValue( Gx_date );
-			FirstValue = FirstValueEdit.getValue();
-			FirstValueEdit.setValue( (long)FirstValue );
-			CompanyCode2 = edtavEc.getValue();
-			edtavEc.setValue( (long)CompanyCode2 );
-			BranchCode = edtavFilcod.getValue();
-			edtavFilcod.setValue( (long)BranchCode );
-			ClientDescription = edtavCrclides.getValue();
-			edtavCrclides.setValue( ClientDescription );
-			FirstPaymentAmount = edtavPrmvlrpag.getValue();
-			edtavPrmvlrpag.setValue( FirstPaymentAmount );
-			AccrualAmount = edtavVlracr.getValue();
-			edtavVlracr.setValue( AccrualAmount );
-			DiscountAmount = edtavVlrdes.getValue();
-			edtavVlrdes.setValue( DiscountAmount );
-			PaymentDate = edtavDtapgt.getValue();
-			edtavDtapgt.setValue( PaymentDate );
-			Movement6Observation = edtavCrmov6obs.getValue();
-			edtavCrmov6obs.setValue( Movement6Observation );
+			AV53V1 = edtavV1.getValue();
+			edtavV1.setValue( (long)AV53V1 );
+			AV28Ec = edtavEc.getValue();
+			edtavEc.setValue( (long)AV28Ec );
+			AV30FilCod = edtavFilcod.getValue();
+			edtavFilcod.setValue( (long)AV30FilCod );
+			AV15CRCliDes = edtavCrclides.getValue();
+			edtavCrclides.setValue( AV15CRCliDes );
+			AV16PrmVlrPag = edtavPrmvlrpag.getValue();
+			edtavPrmvlrpag.setValue( AV16PrmVlrPag );
+			AV23VlrAcr = edtavVlracr.getValue();
+			edtavVlracr.setValue( AV23VlrAcr );
+			AV24VlrDes = edtavVlrdes.getValue();
+			edtavVlrdes.setValue( AV24VlrDes );
+			AV26DtaPgt = edtavDtapgt.getValue();
+			edtavDtapgt.setValue( AV26DtaPgt );
+			AV31CRMov6Obs = edtavCrmov6obs.getValue();
+			edtavCrmov6obs.setValue( AV31CRMov6Obs );
 			AV35ImpRec = cmbavImprec.getValue();
 			cmbavImprec.setValue( AV35ImpRec );
-			CompanyDiscountMe = edtavCmempdesme.getValue();
-			edtavCmempdesme.setValue( CompanyDiscountMe );
-			CompanyInterestMe = edtavCmempjrsme.getValue();
-			edtavCmempjrsme.setValue( CompanyInterestMe );
-			MovementBankCode = edtavCrmov5bco.getValue();
-			edtavCrmov5bco.setValue( (long)MovementBankCode );
-			MovementCodeC = edtavCrmov5codc.getValue();
-			edtavCrmov5codc.setValue( MovementCodeC );
-			MovementChequeNumber = edtavCrmov5chq.getValue();
-			edtavCrmov5chq.setValue( MovementChequeNumber );
-			CompanyCardInterestVar = edtavCmempcarjr.getValue();
-			edtavCmempcarjr.setValue( (long)CompanyCardInterestVar );
-			DiscountPercent2 = edtavDscper.getValue();
-			edtavDscper.setValue( DiscountPercent2 );
-			ChargeName = edtavCrchanom.getValue();
-			edtavCrchanom.setValue( ChargeName );
-			AV63VlrPagCap = PaidPrincipalEdit.getValue();
-			PaidPrincipalEdit.setValue( AV63VlrPagCap );
-			PaidInterest = PaidInterestEdit.getValue();
-			PaidInterestEdit.setValue( PaidInterest );
+			AV36CMEmpDesME = edtavCmempdesme.getValue();
+			edtavCmempdesme.setValue( AV36CMEmpDesME );
+			AV37CMEmpJrsMe = edtavCmempjrsme.getValue();
+			edtavCmempjrsme.setValue( AV37CMEmpJrsMe );
+			AV40CRMov5Bco = edtavCrmov5bco.getValue();
+			edtavCrmov5bco.setValue( (long)AV40CRMov5Bco );
+			AV41CRMov5CodC = edtavCrmov5codc.getValue();
+			edtavCrmov5codc.setValue( AV41CRMov5CodC );
+			AV42CRMov5Chq = edtavCrmov5chq.getValue();
+			edtavCrmov5chq.setValue( AV42CRMov5Chq );
+			AV54CMEmpCarJr = edtavCmempcarjr.getValue();
+			edtavCmempcarjr.setValue( (long)AV54CMEmpCarJr );
+			AV59DscPer = edtavDscper.getValue();
+			edtavDscper.setValue( AV59DscPer );
+			AV61CRChaNom = edtavCrchanom.getValue();
+			edtavCrchanom.setValue( AV61CRChaNom );
+			AV63VlrPagCap = edtavVlrpagcap.getValue();
+			edtavVlrpagcap.setValue( AV63VlrPagCap );
+			AV64VlrPagJrs = edtavVlrpagjrs.getValue();
+			edtavVlrpagjrs.setValue( AV64VlrPagJrs );
 			AV65VlrResCap = edtavVlrrescap.getValue();
 			edtavVlrrescap.setValue( AV65VlrResCap );
-			CreditCodeVar = cmbavCrmov6ccrcod.getValue();
-			cmbavCrmov6ccrcod.setValue( (long)CreditCodeVar );
-			CreditDueDate = edtavCrmov6ccrdtavct.getValue();
-			edtavCrmov6ccrdtavct.setValue( CreditDueDate );
-			ChargeAmount = edtavCrchavlr.getValue();
-			edtavCrchavlr.setValue( ChargeAmount );
+			AV68CRMov6CCrCod = cmbavCrmov6ccrcod.getValue();
+			cmbavCrmov6ccrcod.setValue( (long)AV68CRMov6CCrCod );
+			AV69CRMov6CCrDtaVct = edtavCrmov6ccrdtavct.getValue();
+			edtavCrmov6ccrdtavct.setValue( AV69CRMov6CCrDtaVct );
+			AV70CRChaVlr = edtavCrchavlr.getValue();
+			edtavCrchavlr.setValue( AV70CRChaVlr );
 			AV73FixAcr = chkavFixacr.getValue();
 			chkavFixacr.setValue( AV73FixAcr );
-			MovementCapitalAmount = edtavCrmov2vlrcpr.getValue();
-			edtavCrmov2vlrcpr.setValue( MovementCapitalAmount );
-			ProfitAmount = ProfitAmountEdit.getValue();
-			ProfitAmountEdit.setValue( ProfitAmount );
-			ClientOpenCreditAmount = edtavCrclivlrcreabe.getValue();
-			edtavCrclivlrcreabe.setValue( ClientOpenCreditAmount );
+			AV74CRMov2VlrCPr = edtavCrmov2vlrcpr.getValue();
+			edtavCrmov2vlrcpr.setValue( AV74CRMov2VlrCPr );
+			AV75VlrLuc = edtavVlrluc.getValue();
+			edtavVlrluc.setValue( AV75VlrLuc );
+			AV76CRCliVlrCreAbe = edtavCrclivlrcreabe.getValue();
+			edtavCrclivlrcreabe.setValue( AV76CRCliVlrCreAbe );
 			AV80Tela_VlrAcr = edtavTela_vlracr.getValue();
 			edtavTela_vlracr.setValue( AV80Tela_VlrAcr );
 			AV79Tela_VlrDes = edtavTela_vlrdes.getValue();
 			edtavTela_vlrdes.setValue( AV79Tela_VlrDes );
-			TotalOpenCollectionInterest = edtavTotvlrabecobjrs.getValue();
-			edtavTotvlrabecobjrs.setValue( TotalOpenCollectionInterest );
-			AuxiliaryPercent = edtavPrcaux.getValue();
-			edtavPrcaux.setValue( AuxiliaryPercent );
-			PrintTypeCode = cmbavCmpm1tipimp.getValue();
-			cmbavCmpm1tipimp.setValue( (long)PrintTypeCode );
+			AV83TotVlrAbeCobJrs = edtavTotvlrabecobjrs.getValue();
+			edtavTotvlrabecobjrs.setValue( AV83TotVlrAbeCobJrs );
+			AV67PrcAux = edtavPrcaux.getValue();
+			edtavPrcaux.setValue( AV67PrcAux );
+			AV91CMPM1TipImp = cmbavCmpm1tipimp.getValue();
+			cmbavCmpm1tipimp.setValue( (long)AV91CMPM1TipImp );
 			AV92Recibo = edtavRecibo.getValue();
 			edtavRecibo.setValue( AV92Recibo );
-			PrintMode = chkavTel_imp.getValue();
-			chkavTel_imp.setValue( PrintMode );
+			AV93Tel_Imp = chkavTel_imp.getValue();
+			chkavTel_imp.setValue( AV93Tel_Imp );
 			AV98CRMov5Age = edtavCrmov5age.getValue();
 			edtavCrmov5age.setValue( (long)AV98CRMov5Age );
-			DiscountPct = edtavPerdsc.getValue();
-			edtavPerdsc.setValue( DiscountPct );
+			AV126PerDsc = edtavPerdsc.getValue();
+			edtavPerdsc.setValue( AV126PerDsc );
 			AV130Usar_Credito = chkavUsar_credito.getValue();
 			chkavUsar_credito.setValue( AV130Usar_Credito );
-			CashAmount = edtavVlrdin.getValue();
-			edtavVlrdin.setValue( CashAmount );
-			CashCreditAmount = edtavVlrdincre.getValue();
-			edtavVlrdincre.setValue( CashCreditAmount );
+			AV133VlrDin = edtavVlrdin.getValue();
+			edtavVlrdin.setValue( AV133VlrDin );
+			AV137VlrDinCre = edtavVlrdincre.getValue();
+			edtavVlrdincre.setValue( AV137VlrDinCre );
 			AV170VlrResCapJrs = edtavVlrrescapjrs.getValue();
 			edtavVlrrescapjrs.setValue( AV170VlrResCapJrs );
 		}
@@ -266,7 +266,7 @@ namespace GeneXus.Programs
 				E21VAB2 ();
 				return;
 			}
-			if ( AlterSaleButton.isEventSource(eventSource) ) {
+			if ( bttBtaltvda1.isEventSource(eventSource) ) {
 				E25VAB2 ();
 				return;
 			}
@@ -274,7 +274,7 @@ namespace GeneXus.Programs
 				E16VAB2 ();
 				return;
 			}
-			if ( ChequeButton.isEventSource(eventSource) ) {
+			if ( bttBtchq.isEventSource(eventSource) ) {
 				E23VAB2 ();
 				return;
 			}
@@ -290,7 +290,7 @@ namespace GeneXus.Programs
 				E20VAB2 ();
 				return;
 			}
-			if ( ChequeButton2.isEventSource(eventSource) ) {
+			if ( bttBtchq1.isEventSource(eventSource) ) {
 				E13VAB2 ();
 				return;
 			}
@@ -302,7 +302,7 @@ namespace GeneXus.Programs
 				E24VAB2 ();
 				return;
 			}
-			if ( AccountPecButton.isEventSource(eventSource) ) {
+			if ( bttBtcmfiapec.isEventSource(eventSource) ) {
 				E38VAB2 ();
 				return;
 			}
@@ -315,8 +315,8 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override void setCurrentGXCursor( object eventSource )
 		{
-			if ( PaidAmountEdit.isEventSource(eventSource) ) {
-				setGXCursor( PaidAmountEdit.getGXCursor() );
+			if ( edtavVlrpag.isEventSource(eventSource) ) {
+				setGXCursor( edtavVlrpag.getGXCursor() );
 				return;
 			}
 			if ( edtavPrcdesper.isEventSource(eventSource) ) {
@@ -343,8 +343,8 @@ namespace GeneXus.Programs
 				setGXCursor( edtavToday.getGXCursor() );
 				return;
 			}
-			if ( FirstValueEdit.isEventSource(eventSource) ) {
-				setGXCursor( FirstValueEdit.getGXCursor() );
+			if ( edtavV1.isEventSource(eventSource) ) {
+				setGXCursor( edtavV1.getGXCursor() );
 				return;
 			}
 			if ( edtavEc.isEventSource(eventSource) ) {
@@ -415,12 +415,12 @@ namespace GeneXus.Programs
 				setGXCursor( edtavCrchanom.getGXCursor() );
 				return;
 			}
-			if ( PaidPrincipalEdit.isEventSource(eventSource) ) {
-				setGXCursor( PaidPrincipalEdit.getGXCursor() );
+			if ( edtavVlrpagcap.isEventSource(eventSource) ) {
+				setGXCursor( edtavVlrpagcap.getGXCursor() );
 				return;
 			}
-			if ( PaidInterestEdit.isEventSource(eventSource) ) {
-				setGXCursor( PaidInterestEdit.getGXCursor() );
+			if ( edtavVlrpagjrs.isEventSource(eventSource) ) {
+				setGXCursor( edtavVlrpagjrs.getGXCursor() );
 				return;
 			}
 			if ( edtavVlrrescap.isEventSource(eventSource) ) {
@@ -447,8 +447,8 @@ namespace GeneXus.Programs
 				setGXCursor( edtavCrmov2vlrcpr.getGXCursor() );
 				return;
 			}
-			if ( ProfitAmountEdit.isEventSource(eventSource) ) {
-				setGXCursor( ProfitAmountEdit.getGXCursor() );
+			if ( edtavVlrluc.isEventSource(eventSource) ) {
+				setGXCursor( edtavVlrluc.getGXCursor() );
 				return;
 			}
 			if ( edtavCrclivlrcreabe.isEventSource(eventSource) ) {
@@ -535,7 +535,7 @@ namespace GeneXus.Programs
 				E29VAB2 ();
 				return;
 			}
-			if ( PaidAmountEdit.isEventSource(eventSource) ) {
+			if ( edtavVlrpag.isEventSource(eventSource) ) {
 				E31VAB2 ();
 				return;
 			}

@@ -14,25 +14,25 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void updateAttributes( Object eventSource )
       {
-         if ( PaidAmountEdit.isEventSource(eventSource) )
+         if ( edtavVlrpag.isEventSource(eventSource) )
          {
-            PaidAmount = PaidAmountEdit.getValue();
+            AV25VlrPag = edtavVlrpag.getValue();
          }
          else if ( edtavPrcdesper.isEventSource(eventSource) )
          {
-            DiscountPercent = edtavPrcdesper.getValue();
+            AV58PrcDesPer = edtavPrcdesper.getValue();
          }
          else if ( cmbavCcbcocod.isEventSource(eventSource) )
          {
-            BankAccountCode = cmbavCcbcocod.getValue();
+            AV157CcBcoCod = cmbavCcbcocod.getValue();
          }
          else if ( edtavCmempnomfa.isEventSource(eventSource) )
          {
-            CompanyTradeName = edtavCmempnomfa.getValue();
+            AV27CMEmpNomFa = edtavCmempnomfa.getValue();
          }
          else if ( edtavUsunom.isEventSource(eventSource) )
          {
-            UserName = edtavUsunom.getValue();
+            AV29UsuNom = edtavUsunom.getValue();
          }
          else if ( edtavPgmname.isEventSource(eventSource) )
          {
@@ -42,41 +42,41 @@ namespace GeneXus.Programs {
          {
             Gx_date = edtavToday.getValue();
          }
-         else if ( FirstValueEdit.isEventSource(eventSource) )
+         else if ( edtavV1.isEventSource(eventSource) )
          {
-            FirstValue = FirstValueEdit.getValue();
+            AV53V1 = edtavV1.getValue();
          }
          else if ( edtavEc.isEventSource(eventSource) )
          {
-            CompanyCode2 = edtavEc.getValue();
+            AV28Ec = edtavEc.getValue();
          }
          else if ( edtavFilcod.isEventSource(eventSource) )
          {
-            BranchCode = edtavFilcod.getValue();
+            AV30FilCod = edtavFilcod.getValue();
          }
          else if ( edtavCrclides.isEventSource(eventSource) )
          {
-            ClientDescription = edtavCrclides.getValue();
+            AV15CRCliDes = edtavCrclides.getValue();
          }
          else if ( edtavPrmvlrpag.isEventSource(eventSource) )
          {
-            FirstPaymentAmount = edtavPrmvlrpag.getValue();
+            AV16PrmVlrPag = edtavPrmvlrpag.getValue();
          }
          else if ( edtavVlracr.isEventSource(eventSource) )
          {
-            AccrualAmount = edtavVlracr.getValue();
+            AV23VlrAcr = edtavVlracr.getValue();
          }
          else if ( edtavVlrdes.isEventSource(eventSource) )
          {
-            DiscountAmount = edtavVlrdes.getValue();
+            AV24VlrDes = edtavVlrdes.getValue();
          }
          else if ( edtavDtapgt.isEventSource(eventSource) )
          {
-            PaymentDate = edtavDtapgt.getValue();
+            AV26DtaPgt = edtavDtapgt.getValue();
          }
          else if ( edtavCrmov6obs.isEventSource(eventSource) )
          {
-            Movement6Observation = edtavCrmov6obs.getValue();
+            AV31CRMov6Obs = edtavCrmov6obs.getValue();
          }
          else if ( cmbavImprec.isEventSource(eventSource) )
          {
@@ -84,43 +84,43 @@ namespace GeneXus.Programs {
          }
          else if ( edtavCmempdesme.isEventSource(eventSource) )
          {
-            CompanyDiscountMe = edtavCmempdesme.getValue();
+            AV36CMEmpDesME = edtavCmempdesme.getValue();
          }
          else if ( edtavCmempjrsme.isEventSource(eventSource) )
          {
-            CompanyInterestMe = edtavCmempjrsme.getValue();
+            AV37CMEmpJrsMe = edtavCmempjrsme.getValue();
          }
          else if ( edtavCrmov5bco.isEventSource(eventSource) )
          {
-            MovementBankCode = edtavCrmov5bco.getValue();
+            AV40CRMov5Bco = edtavCrmov5bco.getValue();
          }
          else if ( edtavCrmov5codc.isEventSource(eventSource) )
          {
-            MovementCodeC = edtavCrmov5codc.getValue();
+            AV41CRMov5CodC = edtavCrmov5codc.getValue();
          }
          else if ( edtavCrmov5chq.isEventSource(eventSource) )
          {
-            MovementChequeNumber = edtavCrmov5chq.getValue();
+            AV42CRMov5Chq = edtavCrmov5chq.getValue();
          }
          else if ( edtavCmempcarjr.isEventSource(eventSource) )
          {
-            CompanyCardInterestVar = edtavCmempcarjr.getValue();
+            AV54CMEmpCarJr = edtavCmempcarjr.getValue();
          }
          else if ( edtavDscper.isEventSource(eventSource) )
          {
-            DiscountPercent2 = edtavDscper.getValue();
+            AV59DscPer = edtavDscper.getValue();
          }
          else if ( edtavCrchanom.isEventSource(eventSource) )
          {
-            ChargeName = edtavCrchanom.getValue();
+            AV61CRChaNom = edtavCrchanom.getValue();
          }
-         else if ( PaidPrincipalEdit.isEventSource(eventSource) )
+         else if ( edtavVlrpagcap.isEventSource(eventSource) )
          {
-            AV63VlrPagCap = PaidPrincipalEdit.getValue();
+            AV63VlrPagCap = edtavVlrpagcap.getValue();
          }
-         else if ( PaidInterestEdit.isEventSource(eventSource) )
+         else if ( edtavVlrpagjrs.isEventSource(eventSource) )
          {
-            PaidInterest = PaidInterestEdit.getValue();
+            AV64VlrPagJrs = edtavVlrpagjrs.getValue();
          }
          else if ( edtavVlrrescap.isEventSource(eventSource) )
          {
@@ -128,15 +128,15 @@ namespace GeneXus.Programs {
          }
          else if ( cmbavCrmov6ccrcod.isEventSource(eventSource) )
          {
-            CreditCodeVar = cmbavCrmov6ccrcod.getValue();
+            AV68CRMov6CCrCod = cmbavCrmov6ccrcod.getValue();
          }
          else if ( edtavCrmov6ccrdtavct.isEventSource(eventSource) )
          {
-            CreditDueDate = edtavCrmov6ccrdtavct.getValue();
+            AV69CRMov6CCrDtaVct = edtavCrmov6ccrdtavct.getValue();
          }
          else if ( edtavCrchavlr.isEventSource(eventSource) )
          {
-            ChargeAmount = edtavCrchavlr.getValue();
+            AV70CRChaVlr = edtavCrchavlr.getValue();
          }
          else if ( chkavFixacr.isEventSource(eventSource) )
          {
@@ -146,15 +146,15 @@ namespace GeneXus.Programs {
          }
          else if ( edtavCrmov2vlrcpr.isEventSource(eventSource) )
          {
-            MovementCapitalAmount = edtavCrmov2vlrcpr.getValue();
+            AV74CRMov2VlrCPr = edtavCrmov2vlrcpr.getValue();
          }
-         else if ( ProfitAmountEdit.isEventSource(eventSource) )
+         else if ( edtavVlrluc.isEventSource(eventSource) )
          {
-            ProfitAmount = ProfitAmountEdit.getValue();
+            AV75VlrLuc = edtavVlrluc.getValue();
          }
          else if ( edtavCrclivlrcreabe.isEventSource(eventSource) )
          {
-            ClientOpenCreditAmount = edtavCrclivlrcreabe.getValue();
+            AV76CRCliVlrCreAbe = edtavCrclivlrcreabe.getValue();
          }
          else if ( edtavTela_vlracr.isEventSource(eventSource) )
          {
@@ -166,15 +166,15 @@ namespace GeneXus.Programs {
          }
          else if ( edtavTotvlrabecobjrs.isEventSource(eventSource) )
          {
-            TotalOpenCollectionInterest = edtavTotvlrabecobjrs.getValue();
+            AV83TotVlrAbeCobJrs = edtavTotvlrabecobjrs.getValue();
          }
          else if ( edtavPrcaux.isEventSource(eventSource) )
          {
-            AuxiliaryPercent = edtavPrcaux.getValue();
+            AV67PrcAux = edtavPrcaux.getValue();
          }
          else if ( cmbavCmpm1tipimp.isEventSource(eventSource) )
          {
-            PrintTypeCode = cmbavCmpm1tipimp.getValue();
+            AV91CMPM1TipImp = cmbavCmpm1tipimp.getValue();
          }
          else if ( edtavRecibo.isEventSource(eventSource) )
          {
@@ -183,7 +183,7 @@ namespace GeneXus.Programs {
          else if ( chkavTel_imp.isEventSource(eventSource) )
          {
             // Only the variable is updated here. Changing the print-mode checkbox runs no event.
-            PrintMode = chkavTel_imp.getValue();
+            AV93Tel_Imp = chkavTel_imp.getValue();
          }
          else if ( edtavCrmov5age.isEventSource(eventSource) )
          {
@@ -191,7 +191,7 @@ namespace GeneXus.Programs {
          }
          else if ( edtavPerdsc.isEventSource(eventSource) )
          {
-            DiscountPct = edtavPerdsc.getValue();
+            AV126PerDsc = edtavPerdsc.getValue();
          }
          else if ( chkavUsar_credito.isEventSource(eventSource) )
          {
@@ -201,11 +201,11 @@ namespace GeneXus.Programs {
          }
          else if ( edtavVlrdin.isEventSource(eventSource) )
          {
-            CashAmount = edtavVlrdin.getValue();
+            AV133VlrDin = edtavVlrdin.getValue();
          }
          else if ( edtavVlrdincre.isEventSource(eventSource) )
          {
-            CashCreditAmount = edtavVlrdincre.getValue();
+            AV137VlrDinCre = edtavVlrdincre.getValue();
          }
          else if ( edtavVlrrescapjrs.isEventSource(eventSource) )
          {
@@ -352,14 +352,14 @@ namespace GeneXus.Programs {
          SqlCommandBuffer = "";
          // One-element arrays serve as single-row fetch buffers. The data store writes each
          // fetched column into element 0 of the matching array.
-         Query2CompanyCodes = new short[1] ;
+         W00AB2_A25CMEmpCod = new short[1] ;
          Gx_msg = "" ;
          AV180Pgmname = "" ;
-         ProgramDescription = "" ;
+         AV183Pgmdesc = "" ;
          Confirmed = "" ;
          AV90Logotipo = "" ;
          AV184Logotipo_GXI = "" ;
-         SettlementProcess = "" ;
+         AV129BxaPro = "" ;
          // The loop counter runs 1 to 100 and writes index LoopIndex-1, which clears elements 0 to
          // 99 exactly.
          AV88Vetor = new string[100] ;
@@ -371,140 +371,140 @@ namespace GeneXus.Programs {
          }
          AV139CobrarJuros = "" ;
          AV107Debug = "" ;
-         Query3BranchCodes = new short[1] ;
-         Query3CompanyCodes = new short[1] ;
-         Query3CompanyDiscounts = new decimal[1] ;
-         Query3CompanyInterests = new decimal[1] ;
-         Query3CompanySegments = new string[] {""} ;
-         Query3CompanyCardInterests = new short[1] ;
-         Query3BranchPeriodsZero = new string[] {""} ;
-         Query3BranchPeriodDates = new string[] {""} ;
-         Query3CompanyReceivablePercents = new decimal[1] ;
-         Query3BranchReceivableTypes = new short[1] ;
+         W00AB3_A26CMFilCod = new short[1] ;
+         W00AB3_A25CMEmpCod = new short[1] ;
+         W00AB3_A1580CMEmpDesMe = new decimal[1] ;
+         W00AB3_A1560CMEmpJrsMe = new decimal[1] ;
+         W00AB3_A1565CMEmpSeg = new string[] {""} ;
+         W00AB3_A1579CMEmpCarJr = new short[1] ;
+         W00AB3_A1937CMFilPerZe = new string[] {""} ;
+         W00AB3_A1939CMFilPerDa = new string[] {""} ;
+         W00AB3_A1606CMEmpCRPrc = new decimal[1] ;
+         W00AB3_A1871CMFilCRTip = new short[1] ;
          W00AB3_A2015CMFilOutPu = new string[] {""} ;
-         Query3BranchCustomers = new short[1] ;
-         Query3BranchUsesCredit = new string[] {""} ;
-         Query3BranchPixBanks = new short[1] ;
-         CompanySegment = "";
-         BranchPeriodZero = "";
-         BranchPeriodDate = "";
+         W00AB3_A993CMFilCli = new short[1] ;
+         W00AB3_A1978CMFilUsaCr = new string[] {""} ;
+         W00AB3_A9831CMFilBcoPi = new short[1] ;
+         A1565CMEmpSeg = "";
+         A1937CMFilPerZe = "";
+         A1939CMFilPerDa = "";
          A2015CMFilOutPu = "";
-         BranchUsesCredit = "";
-         CompanySegmentVar = "" ;
-         BranchPeriodZeroVar = "" ;
+         A1978CMFilUsaCr = "";
+         AV38CMEmpSeg = "" ;
+         AV55CMFilPerZe = "" ;
          AV56CMFilPerDarDscRecPar = "" ;
          AV123CMFilOutPut = "" ;
-         BranchUsesCreditSettlement = "" ;
+         AV128CMFilUsaCreBxaPar = "" ;
          AV109Mensagem1 = "" ;
          AV110Mensagem2 = "" ;
          AV111Mensagem3 = "" ;
          AV112Mensagem4 = "" ;
          AV113Mensagem5 = "" ;
-         Query4BranchAccountCodes = new short[1] ;
-         Query4CompanyCodes = new short[1] ;
-         Query4AccountAccrualPercents = new decimal[1] ;
+         W00AB4_A2068CMFiACod = new short[1] ;
+         W00AB4_A25CMEmpCod = new short[1] ;
+         W00AB4_A2111CMFiaPerAc = new decimal[1] ;
          AV73FixAcr = "" ;
          // DateTime.MinValue stands for an empty date until the user or an event sets one.
-         PaymentDate = DateTime.MinValue;
-         Movement6Observation = "" ;
-         SettlementOpenDebit = "" ;
-         Query5CreditTypes = new string[] {""} ;
-         Query5CreditStatuses = new string[] {""} ;
-         Query5BranchCodes = new short[1] ;
-         Query5CompanyCodes = new short[1] ;
-         Query5CreditDescriptions = new string[] {""} ;
-         Query5CreditCodes = new int[1] ;
-         CreditType = "";
-         CreditStatus = "";
-         CreditDescription = "";
-         Query6CustomerCodes = new long[1] ;
-         Query6CompanyCodes = new short[1] ;
-         Query6CustomerCreditAmounts = new decimal[1] ;
-         Query6CustomerTaxIds = new string[] {""} ;
-         CustomerTaxId = "";
-         CustomerTaxIdVar = "" ;
+         AV26DtaPgt = DateTime.MinValue;
+         AV31CRMov6Obs = "" ;
+         AV140BxaApeDeb = "" ;
+         W00AB5_A3671CRCCrTip = new string[] {""} ;
+         W00AB5_A3677CRCCrSts = new string[] {""} ;
+         W00AB5_A26CMFilCod = new short[1] ;
+         W00AB5_A25CMEmpCod = new short[1] ;
+         W00AB5_A3151CRCCrDes = new string[] {""} ;
+         W00AB5_A2773CRCCrCod = new int[1] ;
+         A3671CRCCrTip = "";
+         A3677CRCCrSts = "";
+         A3151CRCCrDes = "";
+         W00AB6_A511CRCliCod = new long[1] ;
+         W00AB6_A25CMEmpCod = new short[1] ;
+         W00AB6_A3312CRCliVlrCr = new decimal[1] ;
+         W00AB6_A3196CRCliCPF = new string[] {""} ;
+         A3196CRCliCPF = "";
+         AV101CRCliCPF = "" ;
          AV130Usar_Credito = "" ;
-         SettlementCreditEntry = "" ;
-         EntryCustomerDescription = "" ;
-         Query7BranchCodes = new short[1] ;
-         Query7CompanyCodes = new short[1] ;
-         Query7CheckingBankDescriptions = new string[] {""} ;
-         Query7CheckingBankCodes = new short[1] ;
-         CheckingBankDescription = "";
+         AV159BxaCreLctCC = "" ;
+         AV164LanDesCli = "" ;
+         W00AB7_A26CMFilCod = new short[1] ;
+         W00AB7_A25CMEmpCod = new short[1] ;
+         W00AB7_A328CCBcoDes = new string[] {""} ;
+         W00AB7_A340CCBcoCod = new short[1] ;
+         A328CCBcoDes = "";
          AV163CCMovFlag = "" ;
          AV134ApenasSup = "" ;
          AV136MarcarUsarCredito = "" ;
-         DiscountInterestPec = "" ;
-         ExistsSpcPassword = "" ;
+         AV149DscVlrJrsCEPec = "" ;
+         AV95ExiSenSPC = "" ;
          AV106Bxa_Cartao = "" ;
          AV35ImpRec = "" ;
-         PrintMode = "" ;
+         AV93Tel_Imp = "" ;
          AV103Cheque_Vista = "" ;
          // 50 slots, cleared the same way: counter 1..50 fills indexes 0..49.
-         AccountArray = new string[50] ;
+         AV143VCMFia = new string[50] ;
          LoopIndex = 1 ;
          while ( LoopIndex <= 50 )
          {
-            AccountArray[LoopIndex-1] = "";
+            AV143VCMFia[LoopIndex-1] = "";
             LoopIndex = (int)(LoopIndex+1) ;
          }
-         AccountPec = "" ;
-         PecFlag = "" ;
-         SecurityProgramName = "" ;
+         AV144CMFiaPEc = "" ;
+         AV145CEPec = "" ;
+         AV115SGPrgNom = "" ;
          AV116AcesOK = "" ;
-         UserNameAux = "" ;
-         UserFunction = "" ;
+         AV39UsuNomAux = "" ;
+         AV87CMUsuFun = "" ;
          Gx_date = DateTime.MinValue;
-         NullDate1 = DateTime.MinValue;
-         MovementCodeC = "" ;
+         AV48DtaNul1 = DateTime.MinValue;
+         AV41CRMov5CodC = "" ;
          AV156PergBxa = "" ;
          AV99Supervisor = "" ;
          AV171Chamar_PCR09CA = "" ;
          AV85NuncaEntrar = "" ;
-         ChargeName = "" ;
-         NullDate2 = DateTime.MinValue;
+         AV61CRChaNom = "" ;
+         AV49DtaNul2 = DateTime.MinValue;
          W00AB8_A568CMPrgnom = new string[] {""} ;
-         Query8CompanyCodes = new short[1] ;
-         Query8ProgramComponents = new string[] {""} ;
+         W00AB8_A25CMEmpCod = new short[1] ;
+         W00AB8_A405CMPrgCmp01 = new string[] {""} ;
          A568CMPrgnom = "";
-         ProgramComponent01 = "";
-         Query9CreditCodes = new int[1] ;
-         Query9BranchCodes = new short[1] ;
-         Query9CompanyCodes = new short[1] ;
-         Query9CreditInstallmentCounts = new short[1] ;
-         Query9CreditTypes = new string[] {""} ;
+         A405CMPrgCmp01 = "";
+         W00AB9_A2773CRCCrCod = new int[1] ;
+         W00AB9_A26CMFilCod = new short[1] ;
+         W00AB9_A25CMEmpCod = new short[1] ;
+         W00AB9_A3672CRCCrQtdDi = new short[1] ;
+         W00AB9_A3671CRCCrTip = new string[] {""} ;
          AV92Recibo = "" ;
-         SettlementCardOk = "" ;
-         CreditTypeVar = "" ;
-         Query10CreditCodes = new int[1] ;
-         Query10BranchCodes = new short[1] ;
-         Query10CompanyCodes = new short[1] ;
-         Query10CreditTypes = new string[] {""} ;
+         AV104BxaCarOK = "" ;
+         AV105CRCCrTip = "" ;
+         W00AB10_A2773CRCCrCod = new int[1] ;
+         W00AB10_A26CMFilCod = new short[1] ;
+         W00AB10_A25CMEmpCod = new short[1] ;
+         W00AB10_A3671CRCCrTip = new string[] {""} ;
          AV108CRMov2Flag = "" ;
-         Query11MovementDates = new DateTime[] {DateTime.MinValue} ;
+         W00AB11_A2802CRMovDta = new DateTime[] {DateTime.MinValue} ;
          W00AB11_A2803CRMovSeq = new int[1] ;
-         Query11MovementCardNumbers = new long[1] ;
-         Query11MovementCardCodes = new long[1] ;
-         // Null indicator for the card-code column. When it is true, Query11MovementCardCodes[0]
+         W00AB11_A2742CRMov2NroC = new long[1] ;
+         W00AB11_A2747CRMov2CodC = new long[1] ;
+         // Null indicator for the card-code column. When it is true, W00AB11_A2747CRMov2CodC[0]
          // holds no meaningful value.
-         Query11MovementCardCodeNulls = new bool[] {false} ;
-         Query11CompanyCodes = new short[1] ;
-         Query11BranchCodes = new short[1] ;
-         Query11MovementComVals = new string[] {""} ;
+         W00AB11_n2747CRMov2CodC = new bool[] {false} ;
+         W00AB11_A25CMEmpCod = new short[1] ;
+         W00AB11_A26CMFilCod = new short[1] ;
+         W00AB11_A2794CRMov2ComV = new string[] {""} ;
          W00AB11_A2748CRMov2Flag = new string[] {""} ;
-         Query11MovementSaleCodes = new string[] {""} ;
-         MovementComVal = "";
+         W00AB11_A2767CRMov2VdaC = new string[] {""} ;
+         A2794CRMov2ComV = "";
          A2748CRMov2Flag = "";
-         MovementSaleCode = "";
-         MovementX = "";
+         A2767CRMov2VdaC = "";
+         A5617CRMov2X = "";
          GXt_char1 = "" ;
          AV146CRMov2Idx = "" ;
          Gx_time = "" ;
          AV60Mensagem = "" ;
          AV155Baixar = "" ;
-         Pix = "" ;
-         CheckingMovementObservation = "" ;
-         CheckingMovementObservationAux = "" ;
+         AV173Pix = "" ;
+         AV161CCMovObs = "" ;
+         AV162CCMovObsAux = "" ;
          AV125Checa_CX = "" ;
          AV118Programa_Autoridade = new string[100] ;
          LoopIndex = 1 ;
@@ -526,35 +526,35 @@ namespace GeneXus.Programs {
          pr_default = new DataStoreProvider(context, new wcr02e3__default(),
             new Object[][] {
                 new Object[] {
-               Query2CompanyCodes
+               W00AB2_A25CMEmpCod
                }
                , new Object[] {
-               Query3BranchCodes, Query3CompanyCodes, Query3CompanyDiscounts, Query3CompanyInterests, Query3CompanySegments, Query3CompanyCardInterests, Query3BranchPeriodsZero, Query3BranchPeriodDates, Query3CompanyReceivablePercents, Query3BranchReceivableTypes,
-               W00AB3_A2015CMFilOutPu, Query3BranchCustomers, Query3BranchUsesCredit, Query3BranchPixBanks
+               W00AB3_A26CMFilCod, W00AB3_A25CMEmpCod, W00AB3_A1580CMEmpDesMe, W00AB3_A1560CMEmpJrsMe, W00AB3_A1565CMEmpSeg, W00AB3_A1579CMEmpCarJr, W00AB3_A1937CMFilPerZe, W00AB3_A1939CMFilPerDa, W00AB3_A1606CMEmpCRPrc, W00AB3_A1871CMFilCRTip,
+               W00AB3_A2015CMFilOutPu, W00AB3_A993CMFilCli, W00AB3_A1978CMFilUsaCr, W00AB3_A9831CMFilBcoPi
                }
                , new Object[] {
-               Query4BranchAccountCodes, Query4CompanyCodes, Query4AccountAccrualPercents
+               W00AB4_A2068CMFiACod, W00AB4_A25CMEmpCod, W00AB4_A2111CMFiaPerAc
                }
                , new Object[] {
-               Query5CreditTypes, Query5CreditStatuses, Query5BranchCodes, Query5CompanyCodes, Query5CreditDescriptions, Query5CreditCodes
+               W00AB5_A3671CRCCrTip, W00AB5_A3677CRCCrSts, W00AB5_A26CMFilCod, W00AB5_A25CMEmpCod, W00AB5_A3151CRCCrDes, W00AB5_A2773CRCCrCod
                }
                , new Object[] {
-               Query6CustomerCodes, Query6CompanyCodes, Query6CustomerCreditAmounts, Query6CustomerTaxIds
+               W00AB6_A511CRCliCod, W00AB6_A25CMEmpCod, W00AB6_A3312CRCliVlrCr, W00AB6_A3196CRCliCPF
                }
                , new Object[] {
-               Query7BranchCodes, Query7CompanyCodes, Query7CheckingBankDescriptions, Query7CheckingBankCodes
+               W00AB7_A26CMFilCod, W00AB7_A25CMEmpCod, W00AB7_A328CCBcoDes, W00AB7_A340CCBcoCod
                }
                , new Object[] {
-               W00AB8_A568CMPrgnom, Query8CompanyCodes, Query8ProgramComponents
+               W00AB8_A568CMPrgnom, W00AB8_A25CMEmpCod, W00AB8_A405CMPrgCmp01
                }
                , new Object[] {
-               Query9CreditCodes, Query9BranchCodes, Query9CompanyCodes, Query9CreditInstallmentCounts, Query9CreditTypes
+               W00AB9_A2773CRCCrCod, W00AB9_A26CMFilCod, W00AB9_A25CMEmpCod, W00AB9_A3672CRCCrQtdDi, W00AB9_A3671CRCCrTip
                }
                , new Object[] {
-               Query10CreditCodes, Query10BranchCodes, Query10CompanyCodes, Query10CreditTypes
+               W00AB10_A2773CRCCrCod, W00AB10_A26CMFilCod, W00AB10_A25CMEmpCod, W00AB10_A3671CRCCrTip
                }
                , new Object[] {
-               Query11MovementDates, W00AB11_A2803CRMovSeq, Query11MovementCardNumbers, Query11MovementCardCodes, Query11MovementCardCodeNulls, Query11CompanyCodes, Query11BranchCodes, Query11MovementComVals, W00AB11_A2748CRMov2Flag, Query11MovementSaleCodes
+               W00AB11_A2802CRMovDta, W00AB11_A2803CRMovSeq, W00AB11_A2742CRMov2NroC, W00AB11_A2747CRMov2CodC, W00AB11_n2747CRMov2CodC, W00AB11_A25CMEmpCod, W00AB11_A26CMFilCod, W00AB11_A2794CRMov2ComV, W00AB11_A2748CRMov2Flag, W00AB11_A2767CRMov2VdaC
                }
             }
          );
@@ -564,7 +564,7 @@ namespace GeneXus.Programs {
          // Time and date are captured once when the form opens. They do not advance while it stays
          // open.
          Gx_time = context.localUtil.Time( );
-         ProgramDescription = "Baixa + 1 Parcela";
+         AV183Pgmdesc = "Baixa + 1 Parcela";
          // Gx_date is replaced here with today's date. edtavToday shows the same value.
          Gx_date = DateTimeUtil.Today( context);
          edtavToday.setValue(Gx_date);
@@ -573,7 +573,7 @@ namespace GeneXus.Programs {
          AV180Pgmname = "WCR02E3";
          edtavPgmname.setValue(AV180Pgmname);
          Gx_time = context.localUtil.Time( );
-         ProgramDescription = "Baixa + 1 Parcela";
+         AV183Pgmdesc = "Baixa + 1 Parcela";
          Gx_date = DateTimeUtil.Today( context);
          edtavToday.setValue(Gx_date);
          AV180Pgmname = "WCR02E3";
@@ -587,7 +587,7 @@ namespace GeneXus.Programs {
          edtavCmempnomfa.setEnabled( 0);
          edtavUsunom.setEnabled( 0);
          edtavPgmname.setEnabled( 0);
-         FirstValueEdit.setEnabled( 0);
+         edtavV1.setEnabled( 0);
          edtavEc.setEnabled( 0);
          edtavFilcod.setEnabled( 0);
          edtavCmempdesme.setEnabled( 0);
@@ -595,12 +595,12 @@ namespace GeneXus.Programs {
          edtavCmempcarjr.setEnabled( 0);
          edtavDscper.setEnabled( 0);
          // Paid principal and paid interest are display-only. The paid amount itself
-         // (PaidAmountEdit) stays editable.
-         PaidPrincipalEdit.setEnabled( 0);
-         PaidInterestEdit.setEnabled( 0);
+         // (edtavVlrpag) stays editable.
+         edtavVlrpagcap.setEnabled( 0);
+         edtavVlrpagjrs.setEnabled( 0);
          edtavVlrrescap.setEnabled( 0);
          edtavCrmov2vlrcpr.setEnabled( 0);
-         ProfitAmountEdit.setEnabled( 0);
+         edtavVlrluc.setEnabled( 0);
          edtavCrclivlrcreabe.setEnabled( 0);
          edtavTela_vlracr.setEnabled( 0);
          edtavTela_vlrdes.setEnabled( 0);
