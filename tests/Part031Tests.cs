@@ -130,5 +130,41 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+			/// <summary>wcr02e3, the payment of one instalment, opened by name from fldcrwp1: its profit key (F11) asks pcr18b (024)
+		/// for the cost of the customer's open sales and shows the amount paid less that cost; a paid sale and another
+		/// customer's sale do not count.</summary>
+		[Fact]
+		public void PaymentPanelShowsTheProfitOverTheOpenSalesCost()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 937"); };
+			clean();
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CRMov (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovCon) VALUES (937, 1, ?, 1, 0), (937, 1, ?, 2, 0), (937, 1, ?, 3, 0), (937, 1, ?, 4, 0)", today, today, today, today);
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Flag, CRMov2VlrC) VALUES (937, 1, ?, 1, 601, 'A', 120), (937, 1, ?, 2, 601, 'A', 200), (937, 1, ?, 3, 601, 'P', 50), (937, 1, ?, 4, 602, 'A', 75)", today, today, today, today);
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02e3", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02e3))) });
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
+				// panel's screen and data stores and the values its caller hands it.
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var pairs = new object[] { "AV28Ec", (short)937, "AV30FilCod", (short)1, "AV47CRCliCod", 601L, "AV53V1", (short)0, "AV16PrmVlrPag", 500m };
+				for (int k = 0; k < pairs.Length; k += 2)
+					panel.GetType().GetField((string)pairs[k], flags).SetValue(panel, pairs[k + 1]);
+				((wcr02e3)panel).VariablesToControls();
+				((wcr02e3)panel).keyEventDispatch(null, com.genexus.uifactory.UIFactory.getKeyCodes().getF11());
+				Assert.Equal(320m, (decimal)Field(panel, "AV74CRMov2VlrCPr"));
+				Assert.Equal(180m, (decimal)Field(panel, "AV75VlrLuc"));
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }

@@ -66,10 +66,10 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRTm1Vlr03",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CRTm1Vlr04",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CRTm1Vlr05",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@CRTm1Cha01",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CRTm1Cha02",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CRTm1Cha03",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CRTm1Cha04",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CRTm1Cha01",SqlDbType.Char,40,0} ,
+				new Object[] {"@CRTm1Cha02",SqlDbType.Char,40,0} ,
+				new Object[] {"@CRTm1Cha03",SqlDbType.Char,40,0} ,
+				new Object[] {"@CRTm1Cha04",SqlDbType.Char,40,0} ,
 				new Object[] {"@CRTm1Tst",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP01N56;
@@ -98,9 +98,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRTm1Vlr03",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CRTm1Vlr04",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CRTm1Vlr05",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@CRTm1Cha01",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CRTm1Cha02",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CRTm1Cha03",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CRTm1Cha01",SqlDbType.Char,40,0} ,
+				new Object[] {"@CRTm1Cha02",SqlDbType.Char,40,0} ,
+				new Object[] {"@CRTm1Cha03",SqlDbType.Char,40,0} ,
 				new Object[] {"@CRTm1Tst",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP01N59;
@@ -124,8 +124,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRTm1Vlr03",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CRTm1Vlr04",SqlDbType.Decimal,18,4} ,
 				new Object[] {"@CRTm1Vlr05",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@CRTm1Cha01",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CRTm1Cha03",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CRTm1Cha01",SqlDbType.Char,40,0} ,
+				new Object[] {"@CRTm1Cha03",SqlDbType.Char,40,0} ,
 				new Object[] {"@CRTm1Tst",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmP01N511;
@@ -135,7 +135,7 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01N52", @"DELETE FROM [CRTM1]  WHERE [CMEmpCod] = @Ec AND [CRCliCod] = @CRCliCod", GxErrorMask.GX_NOMASK,prmP01N52)
-					,new CursorDef("P01N53", @"SELECT [CRMovSeq], [CRMov2VlrD], [CRMov2VlAc], [CRMov2VlrR], [CRMov2CUsu], [CRMovDta], [CRMov2CodC], [CRMov2NroC], [CMEmpCod], [CRMov2Vend], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC], [CRMov2Sit], [CRMov2CHor], [CRMov2CDta], [CRMov2VlDs], [CRMov2VlVa], [CRMov2TxaT], [CRMov2VlrI], [CRMov2NFiS], [CRMov2NFiD], [CRMov2NFiF], [CRMov2VAV], [CRMov2VAF], [CRMov2VlrU], [CRMov2VlrO], [CMFilCod] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CRMov2CodC] = @AV17CRCliCod and (SELECT T2.[CRMovCon] FROM [CRMov] T2 WITH (NOLOCK) WHERE T2.[CMEmpCod] = [CRMov2].[CMEmpCod] AND T2.[CMFilCod] = [CRMov2].[CMFilCod] AND T2.[CRMovDta] = [CRMov2].[CRMovDta] AND T2.[CRMovSeq] = [CRMov2].[CRMovSeq]) = @AV20V1 and ([CRMovDta] >= @AV48CRMovDta) ORDER BY [CMEmpCod], [CRMov2CodC], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01N53,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P01N53", @"SELECT T1.[CRMovSeq], T1.[CRMov2VlrD], T1.[CRMov2VlAc], T1.[CRMov2VlrR], T1.[CRMov2CUsu], T1.[CRMovDta], T1.[CRMov2CodC], T1.[CRMov2NroC], T1.[CMEmpCod], T1.[CRMov2Vend], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC], T1.[CRMov2Sit], T1.[CRMov2CHor], T1.[CRMov2CDta], T1.[CRMov2VlDs], T1.[CRMov2VlVa], T1.[CRMov2TxaT], T1.[CRMov2VlrI], T1.[CRMov2NFiS], T1.[CRMov2NFiD], T1.[CRMov2NFiF], T1.[CRMov2VAV], T1.[CRMov2VAF], T1.[CRMov2VlrU], T1.[CRMov2VlrO], T1.[CMFilCod] FROM ([CRMov2] T1 WITH (NOLOCK) LEFT JOIN [CRMov] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) WHERE (T1.[CMEmpCod] = @AV15Ec and T1.[CRMov2CodC] = @AV17CRCliCod) AND (T2.[CRMovCon] = @AV20V1) AND (T1.[CRMovDta] >= @AV48CRMovDta) ORDER BY T1.[CMEmpCod], T1.[CRMov2CodC], T1.[CRMovDta], T1.[CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01N53,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01N54", @"SELECT [CRTm1Dta], [CRTm1SeqLc], [CRTm1Tip], [CRCliCod], [CMEmpCod], [CRTm1Cha04] FROM [CRTM1] WITH (NOLOCK) WHERE [CMEmpCod] = @A25CMEmpCod and [CRCliCod] = @AV17CRCliCod and [CRTm1Dta] = @A2802CRMovDta and [CRTm1SeqLc] = @AV42CRTm1SeqLct ORDER BY [CMEmpCod], [CRCliCod], [CRTm1Dta], [CRTm1SeqLc]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01N54,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01N55", @"INSERT INTO [CRTM1]([CMEmpCod], [CRCliCod], [CRTm1Dta], [CRTm1Tip], [CRTm1SeqLc], [CRTm1Vlr], [CRTm1Sld], [CRTm1Seq], [CRTm1Vlr01], [CRTm1Vlr02], [CRTm1Vlr03], [CRTm1Vlr04], [CRTm1Vlr05], [CRTm1Cha01], [CRTm1Cha02], [CRTm1Cha03], [CRTm1Cha04], [CRTm1Tst]) VALUES(@CMEmpCod, @CRCliCod, @CRTm1Dta, @CRTm1Tip, @CRTm1SeqLc, @CRTm1Vlr, @CRTm1Sld, @CRTm1Seq, @CRTm1Vlr01, @CRTm1Vlr02, @CRTm1Vlr03, @CRTm1Vlr04, @CRTm1Vlr05, @CRTm1Cha01, @CRTm1Cha02, @CRTm1Cha03, @CRTm1Cha04, @CRTm1Tst)", GxErrorMask.GX_NOMASK,prmP01N55)
 					,new CursorDef("P01N56", @"SELECT [CRMov6VLrE], [CRMov6VlrA], [CRMov6VLrD], [CRMov6VlrT], [CRMov6VlrR], [CRMov6Seq], [CRMov6CUsu], [CRMov6CliC], [CRMov6CCrC], [CMEmpCod], [CRMov6Hor], [CRMov6DtaL], [CMFilCod] FROM [CRMov6] WITH (NOLOCK) WHERE [CRMov6CliC] = @AV17CRCliCod ORDER BY [CRMov6CliC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01N56,100, GxCacheFrequency.OFF ,true,false )

@@ -49,12 +49,12 @@ namespace GeneXus.Programs {
 				prmW00AB5 = new Object[] {
 				new Object[] {"@AV28Ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV30FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV140BxaApeDeb",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV140BxaApeDeb",SqlDbType.Char,1,0}
 				};
 				Object[] prmW00AB6;
 				prmW00AB6 = new Object[] {
 				new Object[] {"@AV28Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV47CRCliCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@AV47CRCliCod",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmW00AB7;
 				prmW00AB7 = new Object[] {
@@ -80,21 +80,21 @@ namespace GeneXus.Programs {
 				Object[] prmW00AB11;
 				prmW00AB11 = new Object[] {
 				new Object[] {"@AV28Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV47CRCliCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV47CRCliCod",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@AV108CRMov2Flag",SqlDbType.Char,1,0} ,
 				new Object[] {"@AV53V1",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W00AB2", "SELECT NULL FROM [UNKNOWN] WITH (NOLOCK)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AB3", "SELECT NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, [CMFilOutPu], NULL, NULL, NULL FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV28Ec and [FilCod] = @AV30FilCod ORDER BY [CMEmpCod], [FilCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AB4", "SELECT NULL, NULL, NULL FROM [UNKNOWN] WITH (NOLOCK) WHERE [Ec] = @AV28Ec and [FilCod] = @AV30FilCod ORDER BY [Ec], [FilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AB5", "SELECT NULL, NULL, NULL, NULL, NULL, NULL FROM [UNKNOWN] WITH (NOLOCK) WHERE [Ec] = @AV28Ec and [FilCod] = @AV30FilCod and [BxaApeDeb] = @AV140BxaApeDeb ORDER BY [Ec], [FilCod], [BxaApeDeb]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AB6", "SELECT NULL, NULL, NULL, NULL FROM [UNKNOWN] WITH (NOLOCK) WHERE [Ec] = @AV28Ec and [CRCliCod] = @AV47CRCliCod ORDER BY [Ec], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AB7", "SELECT NULL, NULL, NULL, NULL FROM [UNKNOWN] WITH (NOLOCK) WHERE [Ec] = @AV28Ec and [FilCod] = @AV30FilCod ORDER BY [Ec], [FilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AB8", "SELECT [CMPrgnom], NULL, NULL FROM [cmsprg] WITH (NOLOCK) WHERE [CMEmpCod] = @AV28Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB8,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AB9", "SELECT NULL, NULL, NULL, NULL, NULL FROM [UNKNOWN] WITH (NOLOCK) WHERE [Ec] = @AV28Ec and [FilCod] = @AV30FilCod and [CRMov6CCrCod] = @AV68CRMov6CCrCod ORDER BY [Ec], [FilCod], [CRMov6CCrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB9,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AB10", "SELECT NULL, NULL, NULL, NULL FROM [UNKNOWN] WITH (NOLOCK) WHERE [Ec] = @AV28Ec and [FilCod] = @AV30FilCod and [CRMov6CCrCod] = @AV68CRMov6CCrCod ORDER BY [Ec], [FilCod], [CRMov6CCrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB10,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00AB11", "SELECT NULL, [CRMovSeq], NULL, NULL, NULL, NULL, NULL, NULL, [CRMov2Flag], NULL FROM [cre_contamov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV28Ec and [CRMovSeq] = @AV47CRCliCod and [CRMov2Flag] = @AV108CRMov2Flag and [V1] = @AV53V1 ORDER BY [CMEmpCod], [CRMovSeq], [CRMov2Flag], [V1]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB11,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W00AB2", "SELECT [CMEmpCod] FROM [CmEmp] WITH (NOLOCK) ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AB3", "SELECT T1.[CMFilCod], T1.[CMEmpCod], T2.[CMEmpDesMe], T2.[CMEmpJrsMe], T2.[CMEmpSeg], T2.[CMEmpCarJr], T1.[CMFilPerZe], T1.[CMFilPerDa], T2.[CMEmpCRPrc], T1.[CMFilCRTip], T1.[CMFilOutPu], T1.[CMFilCli], T1.[CMFilUsaCr], T1.[CMFilBcoPi] FROM ([CMFil] T1 WITH (NOLOCK) INNER JOIN [CmEmp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV28Ec and T1.[CMFilCod] = @AV30FilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AB4", "SELECT T1.[CMFiACod], T1.[CMEmpCod], T2.[CMFiaPerAc] FROM ([CMFil] T1 WITH (NOLOCK) INNER JOIN [CMFiA] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFiACod] = T1.[CMFiACod]) WHERE T1.[CMEmpCod] = @AV28Ec and T1.[CMFilCod] = @AV30FilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AB5", "SELECT [CRCCrTip], [CRCCrSts], [CMFilCod], [CMEmpCod], [CRCCrDes], [CRCCrCod] FROM [CRCCr] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV28Ec and [CMFilCod] = @AV30FilCod) AND ([CRCCrTip] = 'D' or @AV140BxaApeDeb <> 'S') ORDER BY [CMEmpCod], [CMFilCod], [CRCCrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AB6", "SELECT [CRCliCod], [CMEmpCod], [CRCliVlrCr], [CRCliCPF] FROM [CRCli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV28Ec and [CRCliCod] = @AV47CRCliCod ORDER BY [CMEmpCod], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AB7", "SELECT [CMFilCod], [CMEmpCod], [CCBcoDes], [CCBcoCod] FROM [CCBco] WITH (NOLOCK) WHERE [CMEmpCod] = @AV28Ec and [CMFilCod] = @AV30FilCod ORDER BY [CMEmpCod], [CMFilCod], [CCBcoCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AB8", "SELECT [CMPrgnom], [CMEmpCod], [CMPrgCmp01] FROM [CMPrg] WITH (NOLOCK) WHERE [CMEmpCod] = @AV28Ec and [CMPrgnom] = 'WCR02E3' ORDER BY [CMEmpCod], [CMPrgnom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB8,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AB9", "SELECT [CRCCrCod], [CMFilCod], [CMEmpCod], [CRCCrQtdDi], [CRCCrTip] FROM [CRCCr] WITH (NOLOCK) WHERE [CMEmpCod] = @AV28Ec and [CMFilCod] = @AV30FilCod and [CRCCrCod] = @AV68CRMov6CCrCod ORDER BY [CMEmpCod], [CMFilCod], [CRCCrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB9,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AB10", "SELECT [CRCCrCod], [CMFilCod], [CMEmpCod], [CRCCrTip] FROM [CRCCr] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV28Ec and [CMFilCod] = @AV30FilCod and [CRCCrCod] = @AV68CRMov6CCrCod) AND ([CRCCrTip] = 'D') ORDER BY [CMEmpCod], [CMFilCod], [CRCCrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB10,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00AB11", "SELECT T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov2NroC], T1.[CRMov2CodC], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC] FROM ([CRMov2] T1 WITH (NOLOCK) LEFT JOIN [CRMov] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) WHERE (T1.[CMEmpCod] = @AV28Ec and T1.[CRMov2CodC] = @AV47CRCliCod) AND (T1.[CRMov2Flag] = @AV108CRMov2Flag) AND (T2.[CRMovCon] = @AV53V1) ORDER BY T1.[CMEmpCod], T1.[CRMov2CodC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00AB11,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
@@ -172,12 +172,12 @@ namespace GeneXus.Programs {
 					((int[]) buf[1])[0] = rslt.getInt(2);
 					((long[]) buf[2])[0] = rslt.getLong(3);
 					((long[]) buf[3])[0] = rslt.getLong(4);
-					((bool[]) buf[4])[0] = rslt.getBool(5);
-					((short[]) buf[5])[0] = rslt.getShort(6);
-					((short[]) buf[6])[0] = rslt.getShort(7);
-					((string[]) buf[7])[0] = rslt.getVarchar(8);
-					((string[]) buf[8])[0] = rslt.getString(9, 1);
-					((string[]) buf[9])[0] = rslt.getVarchar(10);
+					((bool[]) buf[4])[0] = rslt.wasNull(4);
+					((short[]) buf[5])[0] = rslt.getShort(5);
+					((short[]) buf[6])[0] = rslt.getShort(6);
+					((string[]) buf[7])[0] = rslt.getVarchar(7);
+					((string[]) buf[8])[0] = rslt.getString(8, 1);
+					((string[]) buf[9])[0] = rslt.getVarchar(9);
 					return;
 			}
 		}
