@@ -1,20 +1,13 @@
 namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using System.Xml.Serialization;
 	using System.Web.Services;
    using System.Web.SessionState;
    using System.Web;
-   using GeneXus.WebControls;
    using GeneXus.Http;
-   using GeneXus.Encryption;
-   using GeneXus.Http.Server;
    using GeneXus.XML;
-   using GeneXus.Search;
-   using GeneXus.Storage;
    using System.Drawing.Imaging;
-   using GeneXus.Reports;
    using System.Web.Hosting;
    using GeneXus.Windows;
    using com.genexus;

@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs
 {
 	public partial class ttcm24a : com.genexus.ui.GXTransaction

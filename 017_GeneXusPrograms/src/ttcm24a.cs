@@ -4,14 +4,12 @@ using System.Web.SessionState;
 using System.Data.SqlClient;
 using System.Web.UI;
 using GeneXus.Http;
-using GeneXus.Cryptography;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Resources;
 using System.Web.Services.Protocols;
 using GeneXus.Data.NTier;
 
@@ -26,8 +24,8 @@ namespace GeneXus.Programs
       protected short Z2326CMIFI1NroL ;
       protected short K2340CMIFiCod ;
       protected short A2340CMIFiCod ;
-      protected short A2334CMIFi2FaiI ;
-      protected short Z2334CMIFi2FaiI ;
+      protected int A2334CMIFi2FaiI ;
+      protected int Z2334CMIFi2FaiI ;
       protected short A25CMEmpCod ;
       protected short A26CMFilCod ;
       protected short AV11V1 ;
@@ -35,9 +33,9 @@ namespace GeneXus.Programs
       protected short AV10FilCod ;
       protected short AV14Evento_Retorno ;
       protected short GX_JID ;
-      protected short Z2340CMIFiCod ;
-      protected short Z25CMEmpCod ;
-      protected short Z26CMFilCod ;
+      protected int Z2340CMIFiCod ;
+      protected int Z25CMEmpCod ;
+      protected int Z26CMFilCod ;
       protected short Gx_BScreen ;
       protected short RcdFound136 ;
       protected short hasData ;
@@ -301,7 +299,7 @@ namespace GeneXus.Programs
       protected decimal[] T004B20_A2341CMIFi2PrcI ;
       protected short geteqAfterKey=1 ;
       protected short geteqAfterKey137=1 ;
-      protected short nGXsfl_36_idx=1 ;
+      protected int nGXsfl_36_idx=1 ;
 
       /// <summary>
       /// Standalone entry point: builds its own context and loads the data stores itself, so IsMain
