@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Cryptography;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs

@@ -5,13 +5,9 @@ using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using com.genexus;
-using com.genexus.reports;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using com.genexus.db;
 using com.genexus.ui;
-using com.genexus.services;
 namespace GeneXus.Programs {
    public partial class ttcm40a : GXTransaction
    {

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Reports;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -3,15 +3,12 @@ using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcm40a : GXTransaction

@@ -6,8 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
-using GeneXus.Helpers;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 public partial class ttcm40a : com.genexus.ui.GXTransaction
@@ -565,8 +563,8 @@ public partial class ttcm40a : com.genexus.ui.GXTransaction
 		// Grid columns 3 and 4 are combo boxes whose values are handled as short. If a column
 		// moves or its type changes, these indexes and the type must change too.
 		reloadDynamicLists(0);
-		((GXComboBox)((GXSubfileBase)(subGrd_1).getColumn(3).getGXComponent())).setTransactionMode(java.lang.Class.FromType(typeof(java.lang.Short)));
-		((GXComboBox)((GXSubfileBase)(subGrd_1).getColumn(4).getGXComponent())).setTransactionMode(java.lang.Class.FromType(typeof(java.lang.Short)));
+		((GXComboBox)((GXSubfileBase)subGrd_1).getColumn(3).getGXComponent()).setTransactionMode(java.lang.Class.FromType(typeof(java.lang.Short)));
+		((GXComboBox)((GXSubfileBase)subGrd_1).getColumn(4).getGXComponent()).setTransactionMode(java.lang.Class.FromType(typeof(java.lang.Short)));
 		// The key and old-key values are reset to 0. edtCMGenCod is refreshed from A6984CMGenCod,
 		// which this method does not reset, so the control shows whatever that field already
 		// holds.

@@ -2,7 +2,6 @@ namespace GeneXus.Programs
 {
 	using System;
 	using GeneXus.Data;
-	using GeneXus.Resources;
 	using GeneXus.Data.ADO;
 	using GeneXus.Utils;
 	using GeneXus.Metadata;
