@@ -7,7 +7,8 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>017, common transactions and prompts: an operation nature (ttcm10a, table CMNOp) as wcm02o opens it.</summary>
+	/// <summary>017, common transactions and prompts: an operation nature (ttcm10a, table CMNOp) as wcm02o opens it, a chart
+	/// with its bars (ttcm44a), a generic table with its note lines (ttcm40a).</summary>
 	public class Part017Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -133,6 +134,53 @@ namespace Belnovo.Tests
 				Assert.Equal(100L, Convert.ToInt64(Db.Scalar("SELECT CMGr2VlrNr FROM CMGR2 WHERE CMEmpCod = 1 AND CMFilCod = 17 AND CMGr2Cod = 1")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+			/// <summary>A generic table (ttcm40a, header CMGen, its note lines CMGenO) as wcm02r opens it: entered with a note line
+		/// typed on the grid's empty line, it is saved with the line; its deletion is refused while a product uses it (CEPRG).</summary>
+		[Fact]
+		public void GenericTableIsSavedWithItsNoteLineAndKeptWhileAProductUsesIt()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEPRG WHERE CMEmpCod = 1 AND CMGenCod = 1701");
+				Db.Run("DELETE FROM CMGenO WHERE CMEmpCod = 1 AND CMGenCod = 1701");
+				Db.Run("DELETE FROM CMGen WHERE CMEmpCod = 1 AND CMGenCod = 1701");
+			};
+			cleanup();
+			Db.Run("INSERT IGNORE INTO CmEmp (CMEmpCod) VALUES (1)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				Func<string, object> open = mode =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm40a", new object[] { context, -1, null });
+					object[] args = { (short)1, (short)1, "EMPRESA", (short)3, 1701L, mode, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				object trn = open("INS");
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCMGenCod"));
+				Type(trn, "edtCMGenDes", "CORES");
+				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGrd_1");
+				var rows = (List<com.genexus.ui.GXSubfileElement>)typeof(com.genexus.ui.GXSubfileBase).GetField("rows", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+				var line = (GeneXus.Programs.subttcm40a__grd_1)rows[rows.Count - 1];
+				line.setCMGenSeq(1);
+				line.setCMGenObs("AZUL");
+				typeof(com.genexus.ui.GXSubfileElement).GetMethod("MarkEdited", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(line, null);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("CORES", Convert.ToString(Db.Scalar("SELECT TRIM(CMGenDes) FROM CMGen WHERE CMEmpCod = 1 AND CMGenCod = 1701")));
+				Assert.Equal("AZUL", Convert.ToString(Db.Scalar("SELECT TRIM(CMGenObs) FROM CMGenO WHERE CMEmpCod = 1 AND CMGenCod = 1701 AND CMGenSeq = 1")));
+				Db.Run("INSERT INTO CEPRG (CMEmpCod, CEProCod, CMGenCod) VALUES (1, 17, 1701)");
+				com.genexus.GXutil.ConfirmSink = t => true;
+				trn = open("DLT");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Tabelas Gen"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMGen WHERE CMEmpCod = 1 AND CMGenCod = 1701")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 	}
 }

@@ -46,14 +46,14 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMIFiCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,5,2}
+				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,6,2}
 				};
 				Object[] prmT004B3;
 				prmT004B3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMIFiCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,5,2}
+				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,6,2}
 				};
 				Object[] prmT004B4;
 				prmT004B4 = new Object[] {
@@ -161,21 +161,21 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMIFiCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,5,2}
+				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,6,2}
 				};
 				Object[] prmT004B16;
 				prmT004B16 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMIFiCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,5,2}
+				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,6,2}
 				};
 				Object[] prmT004B17;
 				prmT004B17 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMIFiCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,5,2} ,
+				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,6,2} ,
 				new Object[] {"@CMIFi2FaiI",SqlDbType.SmallInt,2,0} ,
 				new Object[] {"@CMIFi2CDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CMIFi2CHor",SqlDbType.Char,8,0} ,
@@ -194,14 +194,14 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMIFiCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,5,2}
+				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,6,2}
 				};
 				Object[] prmT004B19;
 				prmT004B19 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMIFiCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,5,2}
+				new Object[] {"@CMIFi2PrcI",SqlDbType.Decimal,6,2}
 				};
 				Object[] prmT004B20;
 				prmT004B20 = new Object[] {
