@@ -1,4 +1,3 @@
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs

@@ -1,5 +1,4 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System;
 using System.Net.Mail;
 using System.Net.Mime;

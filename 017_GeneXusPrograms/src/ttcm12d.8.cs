@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Webpanels;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Db;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using System.Data.SqlTypes;

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using com.genexus.reports;
-using com.genexus.search;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
 using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs

@@ -504,3 +504,23 @@ namespace com.genexus.ui
 		public void addContextAction(object listener, string action, string caption) => Obj.addContextAction(listener, action, caption);
 	}
 }
+
+namespace com.genexus.ui
+{
+	/// <summary>A control named in text: an event's source as the screen pieces pass it on (eventSource.ToString()).</summary>
+	public partial class GXComponent
+	{
+		static long lastNumber;
+		readonly long number = System.Threading.Interlocked.Increment(ref lastNumber);
+		/// <summary>The control's kind and its own number, which no other control of the program has.</summary>
+		public override string ToString() => GetType().Name + "#" + number;
+	}
+
+	public abstract partial class GUIObject
+	{
+		/// <summary>Whether the event came from this control, its source given as text (ttcm12d): the text its component
+		/// gives, or, with byName, the name of the variable the control shows.</summary>
+		public bool IsEventSource(string source, bool byName) =>
+			source != null && (source == getGXComponent()?.ToString() || byName && string.Equals(source, VarName, StringComparison.OrdinalIgnoreCase));
+	}
+}
