@@ -2,7 +2,6 @@ using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;

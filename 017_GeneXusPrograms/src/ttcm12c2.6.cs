@@ -5,11 +5,8 @@ using GeneXus.Application;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Windows;
-using GeneXus.Builders;
-using com.genexus.distributed;
 using System.Security;
 using GeneXus.Utils;
-using GeneXus.Resources;
 namespace GeneXus.Programs
 {
 	public partial class ttcm12c2 : GXTransaction
@@ -627,62 +624,6 @@ namespace GeneXus.Programs
 		/// on one side must change on the other, or the assignments in updateAttributes stop
 		/// compiling.
 		/// </summary>
-		protected short A2069CMFiADscCC ;
-		protected short A2070CMFiADscCn ;
-		protected short A2071CMFiADscPr ;
-		protected short A2072CMFiADscVi ;
-		protected string A2073CMFiAInfTi ;
-		protected string A2074CMFiAArrTr ;
-		protected string A2075CMFiAInfMe ;
-		protected string A2076CMFiAAleIm ;
-		protected string A2077CMFiADeiTe ;
-		protected string A2078CMFiASupVd ;
-		protected string A2079CMFiAVdaBr ;
-		protected short A2080CMFiAQtdIt ;
-		protected string A2081CMFiAHVC ;
-		protected string A2082CMFiASenCa ;
-		protected string A2083CMFiAPDCli ;
-		protected string A2084CMFiACPLct ;
-		protected string A2085CMFiACPImp ;
-		protected string A2086CMFiAImpEt ;
-		protected string A2087CMFIALot ;
-		protected string A2088CMFiAPreVi ;
-		protected decimal A2089CMFIAAleVl ;
-		protected string A2090CMFIAExiCP ;
-		protected string A2091CMFIAPEC ;
-		protected string A2092CMFIASenPS ;
-		protected string A2093CMFIAR17IF ;
-		protected string A2094CMFiaPPF ;
-		protected int A2095CMFiAQtdMs ;
-		protected int A2096CMFiAQtdBl ;
-		protected string A2097CMFiAAbrGa ;
-		protected string A2098CMFiAAltPr ;
-		protected string A2099CMFiASCP ;
-		protected string A2100CMFiaDesPr ;
-		protected string A2101CMFiaInfNr ;
-		protected string A2102CMFiaPerVd ;
-		protected string A2103CMFiaEstMi ;
-		protected string A2104CMFiaOSR ;
-		protected string A2105CMFiaCM1 ;
-		protected string A2106CMFiaGrvPr ;
-		protected string A2107CMFiaMosCo ;
-		protected string A2108CMFiaVdaVi ;
-		protected string A2109CMFiaAltPV ;
-		protected string A2110CMFiaAleRe ;
-		protected decimal A2111CMFiaPerAc ;
-		protected string A2112CMFiaPerDi ;
-		protected string A2113CMFiaInfVl ;
-		protected string A2114CMFiaUsaTX ;
-		protected string A2115CMFiaMosPe ;
-		protected string A5619CMFiaAbrTe ;
-		protected string A5620CMFiaLctVe ;
-		protected decimal A5992CMFiaVlrSa ;
-		protected string A6345CMFiaAltVc ;
-		protected decimal A6443CMFiaCRSen ;
-		protected decimal A6444CMFiaCRAle ;
-		protected decimal A6445CMFiaCRDsc ;
-		protected decimal A6446CMFiaCRPrc ;
-		protected string A6447CMFiaCfgDs ;
 		/// <summary>
 		/// Screen variables filled from the edtav controls, as opposed to the record fields above.
 		/// </summary>
@@ -692,8 +633,6 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Key fields are short, so a company or branch code must lie between -32768 and 32767.
 		/// </summary>
-		protected short A25CMEmpCod ;
-		protected short A2068CMFiACod ;
 		protected string AV8CMEmpNomFa ;
 		protected string AV7UsuNom ;
 		protected string AV22Pgmname ;
@@ -705,71 +644,6 @@ namespace GeneXus.Programs
 		/// The key editors are GUIObjectShort, matching the short key fields compared in
 		/// isKeyControl.
 		/// </summary>
-		protected GUIObjectShort edtCMEmpCod ;
-		protected GUIObjectShort edtCMFiACod ;
-		protected GUIObjectString edtavCmempnomfa ;
-		protected GUIObjectShort edtavEc ;
-		protected GUIObjectShort edtavFilcod ;
-		protected GUIObjectString edtavUsunom ;
-		protected GUIObjectShort edtavV1 ;
-		protected GUIObjectString edtavPgmname ;
-		protected GUIObjectDatetime edtavToday ;
-		protected GUIObjectShort cmbCMFiADscVi ;
-		protected GUIObjectShort cmbCMFiADscCn ;
-		protected GUIObjectShort cmbCMFiADscPr ;
-		protected GUIObjectShort cmbCMFiADscCC ;
-		protected GUIObjectString cmbCMFiAInfTi ;
-		protected GUIObjectString cmbCMFiAArrTr ;
-		protected GUIObjectString cmbCMFiAInfMe ;
-		protected GUIObjectString cmbCMFiAAleIm ;
-		protected GUIObjectString cmbCMFiADeiTe ;
-		protected GUIObjectString cmbCMFiASupVd ;
-		protected GUIObjectShort edtCMFiAQtdIt ;
-		protected GUIObjectString cmbCMFiAHVC ;
-		protected GUIObjectString cmbCMFiaAbrTe ;
-		protected GUIObjectString cmbCMFiaLctVe ;
-		protected GUIObjectString cmbCMFiaAltVc ;
-		protected GUIObjectString cmbCMFIAExiCP ;
-		protected GUIObjectString cmbCMFIAPEC ;
-		protected GUIObjectString cmbCMFIASenPS ;
-		protected GUIObjectString cmbCMFiaDesPr ;
-		protected GUIObjectString cmbCMFiaEstMi ;
-		protected GUIObjectString cmbCMFiaGrvPr ;
-		protected GUIObjectString cmbCMFIAR17IF ;
-		protected GUIObjectString cmbCMFiaPPF ;
-		protected GUIObjectString cmbCMFiaMosCo ;
-		protected GUIObjectString cmbCMFiaMosPe ;
-		protected GUIObjectInt edtCMFiAQtdMs ;
-		protected GUIObjectDecimal2 edtCMFIAAleVl ;
-		protected GUIObjectInt edtCMFiAQtdBl ;
-		protected GUIObjectString cmbCMFiAAbrGa ;
-		protected GUIObjectString cmbCMFiAAltPr ;
-		protected GUIObjectString cmbCMFiASCP ;
-		protected GUIObjectString cmbCMFiaInfNr ;
-		protected GUIObjectString cmbCMFiaPerVd ;
-		protected GUIObjectString cmbCMFiASenCa ;
-		protected GUIObjectString cmbCMFIALot ;
-		protected GUIObjectString cmbCMFiAPreVi ;
-		protected GUIObjectString cmbCMFiaOSR ;
-		protected GUIObjectString cmbCMFiaCM1 ;
-		protected GUIObjectString cmbCMFiaVdaVi ;
-		protected GUIObjectString cmbCMFiAVdaBr ;
-		protected GUIObjectString cmbCMFiaAltPV ;
-		protected GUIObjectString cmbCMFiaAleRe ;
-		protected GUIObjectDecimal2 edtCMFiaPerAc ;
-		protected GUIObjectString cmbCMFiaPerDi ;
-		protected GUIObjectString cmbCMFiaInfVl ;
-		protected GUIObjectString cmbCMFiaUsaTX ;
-		protected GUIObjectDecimal2 edtCMFiaVlrSa ;
-		protected GUIObjectString cmbCMFiaCfgDs ;
-		protected GUIObjectDecimal2 edtCMFiaCRSen ;
-		protected GUIObjectDecimal2 edtCMFiaCRAle ;
-		protected GUIObjectDecimal2 edtCMFiaCRDsc ;
-		protected GUIObjectDecimal2 edtCMFiaCRPrc ;
-		protected GUIObjectString cmbCMFiAPDCli ;
-		protected GUIObjectString cmbCMFiACPLct ;
-		protected GUIObjectString cmbCMFiACPImp ;
-		protected GUIObjectString cmbCMFiAImpEt ;
 	}
 
 }

@@ -4,7 +4,6 @@ using com.genexus.uifactory;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Properties;
 
 namespace GeneXus.Programs
 {

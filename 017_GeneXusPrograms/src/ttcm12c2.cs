@@ -60,15 +60,6 @@ namespace GeneXus.Programs {
       }
 
       protected GXPanel GXPanel1 ;
-      protected GUIObjectShort edtCMEmpCod ;
-      protected GUIObjectShort edtCMFiACod ;
-      protected GUIObjectString edtavCmempnomfa ;
-      protected GUIObjectShort edtavEc ;
-      protected GUIObjectShort edtavFilcod ;
-      protected GUIObjectString edtavUsunom ;
-      protected GUIObjectShort edtavV1 ;
-      protected GUIObjectString edtavPgmname ;
-      protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
       protected IGXButton bttBtn_cance1 ;
       protected IGXButton bttBtn_enter1 ;
       protected IGXButton bttBtn_delete ;
@@ -89,21 +80,6 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctRectelement2 ;
       protected IGXRectangle rctRectelement1 ;
       protected GXTabPage tpageTabpageelement1 ;
-      protected GUIObjectShort cmbCMFiADscVi ;
-      protected GUIObjectShort cmbCMFiADscCn ;
-      protected GUIObjectShort cmbCMFiADscPr ;
-      protected GUIObjectShort cmbCMFiADscCC ;
-      protected GUIObjectString cmbCMFiAInfTi ;
-      protected GUIObjectString cmbCMFiAArrTr ;
-      protected GUIObjectString cmbCMFiAInfMe ;
-      protected GUIObjectString cmbCMFiAAleIm ;
-      protected GUIObjectString cmbCMFiADeiTe ;
-      protected GUIObjectString cmbCMFiASupVd ;
-      protected GUIObjectShort edtCMFiAQtdIt ;
-      protected GUIObjectString cmbCMFiAHVC ;
-      protected GUIObjectString cmbCMFiaAbrTe ;
-      protected GUIObjectString cmbCMFiaLctVe ;
-      protected GUIObjectString cmbCMFiaAltVc ;
       protected ILabel lblLabelelement6 ;
       protected ILabel lblLabelelement7 ;
       protected ILabel lblLabelelement8 ;
@@ -123,16 +99,6 @@ namespace GeneXus.Programs {
       protected ILabel lblLabelelement22 ;
       protected ILabel lblLabelelement21 ;
       protected GXTabPage tpageTabpageelement2 ;
-      protected GUIObjectString cmbCMFIAExiCP ;
-      protected GUIObjectString cmbCMFIAPEC ;
-      protected GUIObjectString cmbCMFIASenPS ;
-      protected GUIObjectString cmbCMFiaDesPr ;
-      protected GUIObjectString cmbCMFiaEstMi ;
-      protected GUIObjectString cmbCMFiaGrvPr ;
-      protected GUIObjectString cmbCMFIAR17IF ;
-      protected GUIObjectString cmbCMFiaPPF ;
-      protected GUIObjectString cmbCMFiaMosCo ;
-      protected GUIObjectString cmbCMFiaMosPe ;
       protected ILabel lblLabelelement24 ;
       protected ILabel lblLabelelement39 ;
       protected ILabel lblLabelelement25 ;
@@ -152,19 +118,6 @@ namespace GeneXus.Programs {
       protected ILabel lblLabelelement40 ;
       protected ILabel lblLabelelement41 ;
       protected GXTabPage tpageTabpageelement3 ;
-      protected GUIObjectInt edtCMFiAQtdMs ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCMFIAAleVl ;
-      protected GUIObjectInt edtCMFiAQtdBl ;
-      protected GUIObjectString cmbCMFiAAbrGa ;
-      protected GUIObjectString cmbCMFiAAltPr ;
-      protected GUIObjectString cmbCMFiASCP ;
-      protected GUIObjectString cmbCMFiaInfNr ;
-      protected GUIObjectString cmbCMFiaPerVd ;
-      protected GUIObjectString cmbCMFiASenCa ;
-      protected GUIObjectString cmbCMFIALot ;
-      protected GUIObjectString cmbCMFiAPreVi ;
-      protected GUIObjectString cmbCMFiaOSR ;
-      protected GUIObjectString cmbCMFiaCM1 ;
       protected ILabel lblLabelelement42 ;
       protected ILabel lblLabelelement58 ;
       protected ILabel lblLabelelement43 ;
@@ -183,20 +136,6 @@ namespace GeneXus.Programs {
       protected ILabel lblLabelelement55 ;
       protected ILabel lblLabelelement56 ;
       protected GXTabPage tpageTabpageelement4 ;
-      protected GUIObjectString cmbCMFiaVdaVi ;
-      protected GUIObjectString cmbCMFiAVdaBr ;
-      protected GUIObjectString cmbCMFiaAltPV ;
-      protected GUIObjectString cmbCMFiaAleRe ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCMFiaPerAc ;
-      protected GUIObjectString cmbCMFiaPerDi ;
-      protected GUIObjectString cmbCMFiaInfVl ;
-      protected GUIObjectString cmbCMFiaUsaTX ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCMFiaVlrSa ;
-      protected GUIObjectString cmbCMFiaCfgDs ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCMFiaCRSen ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCMFiaCRAle ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCMFiaCRDsc ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCMFiaCRPrc ;
       protected ILabel lblLabelelement59 ;
       protected ILabel lblLabelelement60 ;
       protected ILabel lblLabelelement61 ;
@@ -220,12 +159,8 @@ namespace GeneXus.Programs {
       protected ILabel lblLabelelement72 ;
       protected IGXRectangle rctRectelement3 ;
       protected GXTabPage tpageTabpageelement5 ;
-      protected GUIObjectString cmbCMFiAPDCli ;
       protected ILabel lblLabelelement80 ;
       protected GXTabPage tpageTabpageelement6 ;
-      protected GUIObjectString cmbCMFiACPLct ;
-      protected GUIObjectString cmbCMFiACPImp ;
-      protected GUIObjectString cmbCMFiAImpEt ;
       protected ILabel lblLabelelement82 ;
       protected ILabel lblLabelelement81 ;
       protected ILabel lblLabelelement83 ;
@@ -239,7 +174,6 @@ namespace GeneXus.Programs {
       protected GeneXus.Data.IGxDataStore dsFendaRa ;
       protected GeneXus.Data.IGxDataStore dsDefault ;
       protected IGxContext context ;
-      protected bool IsMain ;
       protected short IsConfirmed ;
       protected short IsModified ;
       protected short nKeyPressed ;
@@ -247,44 +181,25 @@ namespace GeneXus.Programs {
       /// Every A field has a Z field with the same suffix and type. The two must be added or
       /// removed as a pair, or one side of a column is left without its counterpart.
       /// </summary>
-      protected short A2069CMFiADscCC ;
-      protected short A2070CMFiADscCn ;
-      protected short A2071CMFiADscPr ;
-      protected short A2072CMFiADscVi ;
       /// <summary>
       /// QtdIt is a short, as is its edit control, so it cannot go beyond -32768..32767. The two
       /// quantities declared as int further down, QtdMs and QtdBl, have the wider int range
       /// instead. Moving a value between these types needs a range check.
       /// </summary>
-      protected short A2080CMFiAQtdIt ;
       /// <summary>
       /// DiaVc is a short that appears in the A, Z and full-row buffer lists, but no edit control
       /// is declared for it among the form fields.
       /// </summary>
-      protected short A6045CMFiaDiaVc ;
-      protected short Z2069CMFiADscCC ;
-      protected short Z2070CMFiADscCn ;
-      protected short Z2071CMFiADscPr ;
-      protected short Z2072CMFiADscVi ;
-      protected short Z2080CMFiAQtdIt ;
-      protected short Z6045CMFiaDiaVc ;
       /// <summary>
       /// The company code and CMFiACod are shorts in every form they take here: the K, A and Z
       /// fields, the aP0 and aP1 parameters, and every buffer. They must keep the same type
       /// everywhere, or copies between these forms will not compile without casts that could
       /// truncate.
       /// </summary>
-      protected short K25CMEmpCod ;
-      protected short A25CMEmpCod ;
-      protected short K2068CMFiACod ;
       /// <summary>
       /// The company code and CMFiACod together are the only columns the narrow buffers below
       /// return, which makes this pair what identifies a single settings record.
       /// </summary>
-      protected short A2068CMFiACod ;
-      protected short AV12V1 ;
-      protected short AV9Ec ;
-      protected short AV10FilCod ;
       protected short AV15Evento_Retorno ;
       protected short GX_JID ;
       protected short Z2068CMFiACod ;
@@ -292,16 +207,11 @@ namespace GeneXus.Programs {
       protected short RcdFound118 ;
       protected short Gx_BScreen ;
       protected short hasData ;
-      protected short geteqAfterKey=1 ;
       protected int trnEnded ;
       /// <summary>
       /// QtdMs and QtdBl are int here, in their Z fields and in all three full-row buffers. Their
       /// edit controls are GUIObjectInt, unlike the short QtdIt.
       /// </summary>
-      protected int A2095CMFiAQtdMs ;
-      protected int A2096CMFiAQtdBl ;
-      protected int Z2095CMFiAQtdMs ;
-      protected int Z2096CMFiAQtdBl ;
       protected int lastAnyError ;
       protected int GX_I ;
       protected long AV18ALTURA ;
@@ -311,115 +221,12 @@ namespace GeneXus.Programs {
       /// GUIObjectDecimal2. A new amount column needs the same decimal type in its A field, its Z
       /// field and all three full-row buffers.
       /// </summary>
-      protected decimal A2089CMFIAAleVl ;
-      protected decimal A2111CMFiaPerAc ;
-      protected decimal A5992CMFiaVlrSa ;
-      protected decimal A6443CMFiaCRSen ;
-      protected decimal A6444CMFiaCRAle ;
-      protected decimal A6445CMFiaCRDsc ;
-      protected decimal A6446CMFiaCRPrc ;
-      protected decimal Z2089CMFIAAleVl ;
-      protected decimal Z2111CMFiaPerAc ;
-      protected decimal Z5992CMFiaVlrSa ;
-      protected decimal Z6443CMFiaCRSen ;
-      protected decimal Z6444CMFiaCRAle ;
-      protected decimal Z6445CMFiaCRDsc ;
-      protected decimal Z6446CMFiaCRPrc ;
       protected string PreviousTooltip ;
       protected string PreviousBitmap ;
-      protected string A2073CMFiAInfTi ;
-      protected string A2074CMFiAArrTr ;
-      protected string A2075CMFiAInfMe ;
-      protected string A2076CMFiAAleIm ;
-      protected string A2077CMFiADeiTe ;
-      protected string A2078CMFiASupVd ;
-      protected string A2079CMFiAVdaBr ;
-      protected string A2081CMFiAHVC ;
-      protected string A2082CMFiASenCa ;
-      protected string A2083CMFiAPDCli ;
-      protected string A2084CMFiACPLct ;
-      protected string A2085CMFiACPImp ;
-      protected string A2086CMFiAImpEt ;
-      protected string A2087CMFIALot ;
-      protected string A2088CMFiAPreVi ;
-      protected string A2090CMFIAExiCP ;
-      protected string A2091CMFIAPEC ;
-      protected string A2092CMFIASenPS ;
-      protected string A2093CMFIAR17IF ;
-      protected string A2094CMFiaPPF ;
-      protected string A2097CMFiAAbrGa ;
-      protected string A2098CMFiAAltPr ;
-      protected string A2099CMFiASCP ;
-      protected string A2100CMFiaDesPr ;
-      protected string A2101CMFiaInfNr ;
-      protected string A2102CMFiaPerVd ;
-      protected string A2103CMFiaEstMi ;
-      protected string A2104CMFiaOSR ;
-      protected string A2105CMFiaCM1 ;
-      protected string A2106CMFiaGrvPr ;
-      protected string A2107CMFiaMosCo ;
-      protected string A2108CMFiaVdaVi ;
-      protected string A2109CMFiaAltPV ;
-      protected string A2110CMFiaAleRe ;
-      protected string A2112CMFiaPerDi ;
-      protected string A2113CMFiaInfVl ;
-      protected string A2114CMFiaUsaTX ;
-      protected string A2115CMFiaMosPe ;
-      protected string A5619CMFiaAbrTe ;
-      protected string A5620CMFiaLctVe ;
-      protected string A6345CMFiaAltVc ;
-      protected string A6447CMFiaCfgDs ;
-      protected string Z2073CMFiAInfTi ;
-      protected string Z2074CMFiAArrTr ;
-      protected string Z2075CMFiAInfMe ;
-      protected string Z2076CMFiAAleIm ;
-      protected string Z2077CMFiADeiTe ;
-      protected string Z2078CMFiASupVd ;
-      protected string Z2079CMFiAVdaBr ;
-      protected string Z2081CMFiAHVC ;
-      protected string Z2082CMFiASenCa ;
-      protected string Z2083CMFiAPDCli ;
-      protected string Z2084CMFiACPLct ;
-      protected string Z2085CMFiACPImp ;
-      protected string Z2086CMFiAImpEt ;
-      protected string Z2087CMFIALot ;
-      protected string Z2088CMFiAPreVi ;
-      protected string Z2090CMFIAExiCP ;
-      protected string Z2091CMFIAPEC ;
-      protected string Z2092CMFIASenPS ;
-      protected string Z2093CMFIAR17IF ;
-      protected string Z2094CMFiaPPF ;
-      protected string Z2097CMFiAAbrGa ;
-      protected string Z2098CMFiAAltPr ;
-      protected string Z2099CMFiASCP ;
-      protected string Z2100CMFiaDesPr ;
-      protected string Z2101CMFiaInfNr ;
-      protected string Z2102CMFiaPerVd ;
-      protected string Z2103CMFiaEstMi ;
-      protected string Z2104CMFiaOSR ;
-      protected string Z2105CMFiaCM1 ;
-      protected string Z2106CMFiaGrvPr ;
-      protected string Z2107CMFiaMosCo ;
-      protected string Z2108CMFiaVdaVi ;
-      protected string Z2109CMFiaAltPV ;
-      protected string Z2110CMFiaAleRe ;
-      protected string Z2112CMFiaPerDi ;
-      protected string Z2113CMFiaInfVl ;
-      protected string Z2114CMFiaUsaTX ;
-      protected string Z2115CMFiaMosPe ;
-      protected string Z5619CMFiaAbrTe ;
-      protected string Z5620CMFiaLctVe ;
-      protected string Z6345CMFiaAltVc ;
-      protected string Z6447CMFiaCfgDs ;
-      protected string AV11CMFilSNGPC ;
-      protected string AV8CMEmpNomFa ;
-      protected string AV7UsuNom ;
-      protected string AV22Pgmname ;
       protected string[] AV16Programa_Autoridade ;
       protected string[] AV17V_Eventos ;
       protected string scmdbuf ;
       protected string sMode118 ;
-      protected DateTime Gx_date ;
       protected bool returnInSub ;
       protected bool Gx_longc ;
       /// <summary>
@@ -427,9 +234,6 @@ namespace GeneXus.Programs {
       /// Callers must pass them in the same order, because both codes are shorts and a swapped pair
       /// would still compile.
       /// </summary>
-      protected short aP0_CMEmpCod ;
-      protected short aP1_CMFiACod ;
-      protected string aP2_CMFilSNGPC ;
       protected IDataStoreProvider pr_default ;
       /// <summary>
       /// T003T4 returns the company code alone and none of the settings columns.
