@@ -1,9 +1,5 @@
 using System;
 using GeneXus.Windows;
-using GeneXus.Mask;
-using GeneXus.Stubs;
-using GeneXus.ReportMail;
-using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System.Windows.Forms;

@@ -4,15 +4,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Logging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.Windows.WebControls;
 namespace GeneXus.Programs
 {
 	public partial class ttcm05n : com.genexus.ui.GXTransaction

@@ -8,8 +8,6 @@ using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Reorg;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 
 namespace GeneXus.Programs

@@ -1,5 +1,3 @@
-using GeneXus.Controls;
-using GeneXus.Http.Server;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
