@@ -192,7 +192,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
-				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmT00E414;
@@ -200,7 +200,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMAgeUsu",SqlDbType.VarChar,50,0} ,
-				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CMAgeDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CMAgeHra",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmT00E415;
@@ -392,7 +392,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((string[]) buf[2])[0] = rslt.getVarchar(3);
-					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
 					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
 					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
 					return;
@@ -400,7 +400,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((string[]) buf[2])[0] = rslt.getVarchar(3);
-					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
 					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
 					((int[]) buf[5])[0] = rslt.getInt(6);
 					return;
