@@ -8,7 +8,7 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>017, common transactions and prompts: an operation nature (ttcm10a, table CMNOp) as wcm02o opens it, a chart
-	/// with its bars (ttcm44a), a generic table with its note lines (ttcm40a).</summary>
+	/// with its bars (ttcm44a), a generic table with its note lines (ttcm40a), a company's printing settings (ttcm12d).</summary>
 	public class Part017Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -181,6 +181,29 @@ namespace Belnovo.Tests
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMGen WHERE CMEmpCod = 1 AND CMGenCod = 1701")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+			/// <summary>A company's printing settings (ttcm12d, CMFIA), whose screen pieces find the control an event came from
+		/// by the text the runtime gives it: the footer line typed is the one saved, the other lines stay.</summary>
+		[Fact]
+		public void PrintingSettingsSaveTheLineTypedIntoTheControlTheEventNames()
+		{
+			Db.Run("DELETE FROM CMFIA WHERE CMEmpCod = 1 AND CMFiACod = 17");
+			Db.Run("INSERT INTO CMFIA (CMEmpCod, CMFiACod, CMFiAObs1F, CMFiAObs2F) VALUES (1, 17, 'A', 'B')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm12d", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)17, "EMPRESA", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var line = (com.genexus.ui.GUIObjectString)Field(trn, "edtCMFiAObs1F");
+				line.setValue("OBRIGADO PELA PREFERENCIA");
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(line.getGXComponent());
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("OBRIGADO PELA PREFERENCIA|B", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CMFiAObs1F), '|', TRIM(CMFiAObs2F)) FROM CMFIA WHERE CMEmpCod = 1 AND CMFiACod = 17")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; Db.Run("DELETE FROM CMFIA WHERE CMEmpCod = 1 AND CMFiACod = 17"); }
 		}
 	}
 }
