@@ -1,13 +1,10 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Web;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using System;

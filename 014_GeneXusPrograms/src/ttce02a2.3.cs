@@ -5,14 +5,10 @@ using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using Alchemy.Classes;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.webpanels;
 using com.genexus.uifactory;
-using com.genexus.diagnostics;
 namespace GeneXus.Programs {
    public partial class ttce02a2 : GXTransaction
    {

@@ -3,12 +3,9 @@ using GeneXus;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using com.genexus.reports;
 using com.genexus.ui;
 using System;
 using System.Data.SqlClient;
-using com.genexus.webpanels;
 using GeneXus.Metadata;
 
 namespace GeneXus.Programs
@@ -33,7 +30,7 @@ namespace GeneXus.Programs
          ((GUIObject)edtavFilcod).setValue((long)(AV21FilCod));
          AV35Pgmname = edtavPgmname.getValue();
          ((GUIObject)edtavPgmname).setValue(AV35Pgmname);
-         A728CEProOCod = (string)(edtCEProOCod.getValue());
+         A728CEProOCod = (long)(edtCEProOCod.getValue());
          ((GUIObject)edtCEProOCod).setValue(A728CEProOCod);
          A729CEProOLin = edtCEProOLin.getValue();
          ((GUIObject)edtCEProOLin).setValue((long)(A729CEProOLin));
