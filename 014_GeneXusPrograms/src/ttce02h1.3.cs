@@ -2,24 +2,15 @@ using System;
 using Microsoft.Win32;
 using GeneXus.Http;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.XML;
 using GeneXus.Application;
-using GeneXus.Reorg;
-using GeneXus.Http.Server;
 using GeneXus.Programs;
 using System.Web.Services;
 using System.Web.Hosting;
-using GeneXus.Web.Security;
-using GeneXus.Resorces;
-using com.genexus.reports;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
-using GeneXus.Encryption;
 
 namespace GeneXus.Programs {
 public partial class ttce02h1 : GXTransaction

@@ -2,10 +2,8 @@ using System;
 using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using com.genexus.ui;
 namespace GeneXus.Programs

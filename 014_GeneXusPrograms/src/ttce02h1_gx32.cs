@@ -1,9 +1,6 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reports;
 using GeneXus.Data;
 using System;
 using GeneXus.Programs;

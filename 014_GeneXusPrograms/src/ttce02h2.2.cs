@@ -1,11 +1,7 @@
 using System;
 using com.genexus;
-using com.genexus.xml;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.showpages;
-using com.genexus.VisualObjects;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {

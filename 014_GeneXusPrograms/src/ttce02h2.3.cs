@@ -21,16 +21,16 @@ public partial class ttce02h2: GXTransaction
       // Line-level O values are also stored on the grid row, because each row keeps its own
       // previous totals.
       O6431CEKT2PrcCu = A6431CEKT2PrcCu;
-      ((ttce02h2.subttce02h2__sf1)subSf1.getCurrentElement()).setOCEKT2PrcCu( O6431CEKT2PrcCu );
+      ((subttce02h2__sf1)subSf1.getCurrentElement()).setOCEKT2PrcCu( O6431CEKT2PrcCu );
       O6430CEKT1PrcCu = A6430CEKT1PrcCu;
       O862CEKT2PrcCP = A862CEKT2PrcCP;
-      ((ttce02h2.subttce02h2__sf1)subSf1.getCurrentElement()).setOCEKT2PrcCP( O862CEKT2PrcCP );
+      ((subttce02h2__sf1)subSf1.getCurrentElement()).setOCEKT2PrcCP( O862CEKT2PrcCP );
       O855CEKT1TotPr = A855CEKT1TotPr;
       O861CEKT2TotVd = A861CEKT2TotVd;
-      ((ttce02h2.subttce02h2__sf1)subSf1.getCurrentElement()).setOCEKT2TotVd( O861CEKT2TotVd );
+      ((subttce02h2__sf1)subSf1.getCurrentElement()).setOCEKT2TotVd( O861CEKT2TotVd );
       O851CEKT1TotVd = A851CEKT1TotVd;
       O860CEKT2TotCu = A860CEKT2TotCu;
-      ((ttce02h2.subttce02h2__sf1)subSf1.getCurrentElement()).setOCEKT2TotCu( O860CEKT2TotCu );
+      ((subttce02h2__sf1)subSf1.getCurrentElement()).setOCEKT2TotCu( O860CEKT2TotCu );
       O850CEKT1TotCu = A850CEKT1TotCu;
    }
 
@@ -105,7 +105,7 @@ public partial class ttce02h2: GXTransaction
          // pushed to the current row only outside a load.
          if ( ! subSf1.isLoading() )
          {
-            ((ttce02h2.subttce02h2__sf1)subSf1.getCurrentElement()).setCEKT2Qtd( A856CEKT2Qtd );
+            ((subttce02h2__sf1)subSf1.getCurrentElement()).setCEKT2Qtd( A856CEKT2Qtd );
             subSf1.refreshLineValue(subSf1.getSelectedElement());
             subSf1_mustRepaint = true;
          }
@@ -260,7 +260,7 @@ public partial class ttce02h2: GXTransaction
       edtavFilcod.setValue( (long)(AV10FilCod) );
       if ( ! subSf1.isLoading() )
       {
-         ((ttce02h2.subttce02h2__sf1)subSf1.getCurrentElement()).setCEKT2CodPr( A865CEKT2CodPr );
+         ((subttce02h2__sf1)subSf1.getCurrentElement()).setCEKT2CodPr( A865CEKT2CodPr );
          subSf1.refreshLineValue(subSf1.getSelectedElement());
          subSf1_mustRepaint = true;
       }

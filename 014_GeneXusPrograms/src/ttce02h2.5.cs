@@ -2,11 +2,9 @@ using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 
 namespace GeneXus.Programs {
    public partial class ttce02h2 : com.genexus.ui.GXTransaction

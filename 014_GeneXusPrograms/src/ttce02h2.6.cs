@@ -30,7 +30,7 @@ namespace GeneXus.Programs
 			// a full pass and must not increment it again.
 			this.subttce02h2__sf1 = (subttce02h2__sf1)((GXSubfileBase)subSf1).getElementAt(nGXsfl_21_idx);
 			subfileToVariables21( ) ;
-			nGXsfl_21_idx = (int)(nGXsfl_21_idx+1);
+			nGXsfl_21_idx = (short)(nGXsfl_21_idx+1);
 		}
 		/// <summary>
 		/// Confirms the header first, then the rows. The rows are only confirmed when the header
