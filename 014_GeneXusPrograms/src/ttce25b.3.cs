@@ -1,11 +1,10 @@
 using System;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
-using Model;
 using GeneXus.Programs;
 using com.genexus.ui;
+using com.genexus.uifactory;
 using com.genexus;
-using com.genexus.java;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Application;

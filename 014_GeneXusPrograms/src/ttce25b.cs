@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 namespace GeneXus.Programs
 {
