@@ -191,5 +191,52 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>A kit (ttce02h2, header CEKT1, component lines CEKT2 on the line grid): once its code is confirmed the
+		/// components are loaded as lines, the kit's cost and sale totals are the sums of its lines; a changed line quantity
+		/// is saved and the other line stays as it was.</summary>
+		[Fact]
+		public void KitLinesAreLoadedWithTheirTotalsAndAChangedQuantityIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEKT2 WHERE CMEmpCod = 1 AND CEKT1CodOr = 91420");
+				Db.Run("DELETE FROM CEKT1 WHERE CMEmpCod = 1 AND CEKT1CodOr = 91420");
+				Db.Run("DELETE FROM CEPro WHERE CEProCod IN (91420, 91421, 91422)");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (1, 91420, 'KIT TROCA DE OLEO'), (1, 91421, 'OLEO 5W30'), (1, 91422, 'FILTRO DE OLEO')");
+			bool company = Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CmEmp WHERE CMEmpCod = 1")) == 0;
+			if (company) Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (1)");
+			Db.Run("INSERT INTO CEKT1 (CMEmpCod, CEKT1CodOr, CEKT1TabPr) VALUES (1, 91420, 1)");
+			Db.Run("INSERT INTO CEKT2 (CMEmpCod, CEKT1CodOr, CEKT2CodPr, CEKT2Qtd, CEKT2TotCu, CEKT2TotVd) VALUES (1, 91420, 91421, 4, 80, 120), (1, 91420, 91422, 1, 15, 30)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02h2", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)1, "EMPRESA", 91420L, "KIT TROCA DE OLEO", "", "", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Leave(trn, "edtCEKT1CodOr");
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal(95m, (decimal)Field(trn, "A850CEKT1TotCu"));
+				Assert.Equal(150m, (decimal)Field(trn, "A851CEKT1TotVd"));
+				object line = grid.getElementAt(1);
+				Assert.Equal(91422L, (long)Call(line, "getCEKT2CodPr"));
+				Call(line, "setCEKT2Qtd", 2m);
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.TrueForAll(m => m.Contains("sucesso")), string.Join("|", messages));
+				Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("SELECT CEKT2Qtd FROM CEKT2 WHERE CEKT1CodOr = 91420 AND CEKT2CodPr = 91422")));
+				Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("SELECT CEKT2Qtd FROM CEKT2 WHERE CEKT1CodOr = 91420 AND CEKT2CodPr = 91421")));
+			}
+			finally
+			{
+				com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup();
+				if (company) Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 1");
+			}
+		}
 	}
 }

@@ -1,6 +1,6 @@
 namespace GeneXus.Programs {
    using System;
-   /// <summary>A line of ttce02h1's kit grid (CEKT2): the Z values are the line as loaded.</summary>
+   /// <summary>A line of ttce02h1's kit grid (CEKT2): the Z values are the line as loaded, which isChanged compares; the cells are the grid's columns in order.</summary>
    public class subttce02h1__sf1 : com.genexus.ui.GXSubfileElement {
       public long getCEKT2CodPr() {
          return CEKT2CodPr;
@@ -272,7 +272,7 @@ namespace GeneXus.Programs {
 
       public override int isChanged( )
       {
-         if ( userModified || inserted )
+         if ( userModified || inserted || ZCEKT2TotVd != CEKT2TotVd || ZCEKT2TotCu != CEKT2TotCu || ZCEKT2QTDOr != CEKT2QTDOr || ZCEKT2Qtd != CEKT2Qtd || ZCEKT2PrcCP != CEKT2PrcCP || ZCEKT2PrcCu != CEKT2PrcCu || ZCEKT2Calc != CEKT2Calc )
          {
             return 1 ;
          }
@@ -292,6 +292,33 @@ namespace GeneXus.Programs {
                                       int field )
       {
          switch (field) {
+               case 0 :
+                  cell.setValue( getCEKT2CodPr() );
+                  break;
+               case 1 :
+                  cell.setValue( getCEKT2Des() );
+                  break;
+               case 2 :
+                  cell.setValue( getCEKT2PreCu() );
+                  break;
+               case 3 :
+                  cell.setValue( getCEKT2PreVd() );
+                  break;
+               case 4 :
+                  cell.setValue( getCEKT2Qtd() );
+                  break;
+               case 5 :
+                  cell.setValue( getCEKT2TotCu() );
+                  break;
+               case 6 :
+                  cell.setValue( getCEKT2TotVd() );
+                  break;
+               case 7 :
+                  cell.setValue( getCEKT2Calc() );
+                  break;
+               case 8 :
+                  cell.setValue( getCEKT2QTDOr() );
+                  break;
          }
       }
 
@@ -304,6 +331,33 @@ namespace GeneXus.Programs {
                                      com.genexus.ui.GXComponent value )
       {
          switch (i) {
+               case 0 :
+                  setCEKT2CodPr( value.getLongValue()) ;
+                  break;
+               case 1 :
+                  setCEKT2Des( value.getStringValue()) ;
+                  break;
+               case 2 :
+                  setCEKT2PreCu( value.getDecimalValue()) ;
+                  break;
+               case 3 :
+                  setCEKT2PreVd( value.getDecimalValue()) ;
+                  break;
+               case 4 :
+                  setCEKT2Qtd( value.getDecimalValue()) ;
+                  break;
+               case 5 :
+                  setCEKT2TotCu( value.getDecimalValue()) ;
+                  break;
+               case 6 :
+                  setCEKT2TotVd( value.getDecimalValue()) ;
+                  break;
+               case 7 :
+                  setCEKT2Calc( value.getShortValue()) ;
+                  break;
+               case 8 :
+                  setCEKT2QTDOr( value.getDecimalValue()) ;
+                  break;
          }
       }
 
@@ -311,6 +365,33 @@ namespace GeneXus.Programs {
                                      com.genexus.ui.GXSubfileElement element )
       {
          switch (i) {
+               case 0 :
+                  setCEKT2CodPr( ((subttce02h1__sf1)element).getCEKT2CodPr()) ;
+                  break;
+               case 1 :
+                  setCEKT2Des( ((subttce02h1__sf1)element).getCEKT2Des()) ;
+                  break;
+               case 2 :
+                  setCEKT2PreCu( ((subttce02h1__sf1)element).getCEKT2PreCu()) ;
+                  break;
+               case 3 :
+                  setCEKT2PreVd( ((subttce02h1__sf1)element).getCEKT2PreVd()) ;
+                  break;
+               case 4 :
+                  setCEKT2Qtd( ((subttce02h1__sf1)element).getCEKT2Qtd()) ;
+                  break;
+               case 5 :
+                  setCEKT2TotCu( ((subttce02h1__sf1)element).getCEKT2TotCu()) ;
+                  break;
+               case 6 :
+                  setCEKT2TotVd( ((subttce02h1__sf1)element).getCEKT2TotVd()) ;
+                  break;
+               case 7 :
+                  setCEKT2Calc( ((subttce02h1__sf1)element).getCEKT2Calc()) ;
+                  break;
+               case 8 :
+                  setCEKT2QTDOr( ((subttce02h1__sf1)element).getCEKT2QTDOr()) ;
+                  break;
          }
       }
 

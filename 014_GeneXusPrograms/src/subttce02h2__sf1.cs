@@ -1,6 +1,6 @@
 namespace GeneXus.Programs {
    using System;
-   /// <summary>A line of ttce02h2's kit grid (CEKT2): the Z values are the line as loaded.</summary>
+   /// <summary>A line of ttce02h2's kit grid (CEKT2): the Z values are the line as loaded, which isChanged compares; the cells are the grid's columns in order.</summary>
    public class subttce02h2__sf1 : com.genexus.ui.GXSubfileElement {
       public long getCEKT2CodPr() {
          return CEKT2CodPr;
@@ -272,7 +272,7 @@ namespace GeneXus.Programs {
 
       public override int isChanged( )
       {
-         if ( userModified || inserted )
+         if ( userModified || inserted || ZCEKT2TotVd != CEKT2TotVd || ZCEKT2TotCu != CEKT2TotCu || ZCEKT2QTDOr != CEKT2QTDOr || ZCEKT2Qtd != CEKT2Qtd || ZCEKT2PrcCP != CEKT2PrcCP || ZCEKT2PrcCu != CEKT2PrcCu || ZCEKT2Calc != CEKT2Calc )
          {
             return 1 ;
          }
@@ -292,6 +292,18 @@ namespace GeneXus.Programs {
                                       int field )
       {
          switch (field) {
+               case 0 :
+                  cell.setValue( getCEKT2CodPr() );
+                  break;
+               case 1 :
+                  cell.setValue( getCEKT2Des() );
+                  break;
+               case 2 :
+                  cell.setValue( getCEKT2Qtd() );
+                  break;
+               case 3 :
+                  cell.setValue( getCEKT2QTDOr() );
+                  break;
          }
       }
 
@@ -304,6 +316,18 @@ namespace GeneXus.Programs {
                                      com.genexus.ui.GXComponent value )
       {
          switch (i) {
+               case 0 :
+                  setCEKT2CodPr( value.getLongValue()) ;
+                  break;
+               case 1 :
+                  setCEKT2Des( value.getStringValue()) ;
+                  break;
+               case 2 :
+                  setCEKT2Qtd( value.getDecimalValue()) ;
+                  break;
+               case 3 :
+                  setCEKT2QTDOr( value.getDecimalValue()) ;
+                  break;
          }
       }
 
@@ -311,6 +335,18 @@ namespace GeneXus.Programs {
                                      com.genexus.ui.GXSubfileElement element )
       {
          switch (i) {
+               case 0 :
+                  setCEKT2CodPr( ((subttce02h2__sf1)element).getCEKT2CodPr()) ;
+                  break;
+               case 1 :
+                  setCEKT2Des( ((subttce02h2__sf1)element).getCEKT2Des()) ;
+                  break;
+               case 2 :
+                  setCEKT2Qtd( ((subttce02h2__sf1)element).getCEKT2Qtd()) ;
+                  break;
+               case 3 :
+                  setCEKT2QTDOr( ((subttce02h2__sf1)element).getCEKT2QTDOr()) ;
+                  break;
          }
       }
 
