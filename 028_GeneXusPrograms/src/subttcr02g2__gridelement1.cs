@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using com.genexus.ui;
-using GeneXus.Resources;
 using GeneXus.Http;
-using com.genexus.db;
 /// <summary>
 /// Holds one dependent row of the grid. The screen copies its row variables in and out of this
 /// object, so the grid shows whatever was last stored here.

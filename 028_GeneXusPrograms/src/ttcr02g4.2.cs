@@ -1,24 +1,9 @@
  using GeneXus.Application;
- using GeneXus.Controls;
  using GeneXus.Data;
  using GeneXus.Data.NTier;
  using GeneXus.Data.NTier.ADO;
- using GeneXus.Intranet;
- using GeneXus.Messaging;
  using GeneXus.Metadata;
- using GeneXus.Mime;
- using GeneXus.Reorg;
- using GeneXus.Reports;
- using GeneXus.Reports.PDF;
- using GeneXus.Resources;
- using GeneXus.Search;
- using GeneXus.Security;
- using GeneXus.Services;
- using GeneXus.Theme;
  using GeneXus.Utils;
- using GeneXus.Web;
- using GeneXus.Web.Application;
- using GeneXus.Web.Controls;
  using System.Security;
 
 namespace GeneXus.Programs {

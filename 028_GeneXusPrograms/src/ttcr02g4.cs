@@ -1,16 +1,8 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Controls.GXGrid;
-using GeneXus.Controls;
-using GeneXus.Controls.GXExpression;
 using System;
-using GeneXus.Cryptography;
-using GeneXus.Messages;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Events;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using com.genexus;

@@ -1,17 +1,10 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using System.Data.SqlTypes;
 using System.Drawing.Printing;
@@ -35,10 +28,6 @@ namespace GeneXus.Programs {
       {
          // Only the non-key fields are reset, so the key stays as entered.
          InitializeNonKey6L181( ) ;
-      }
-
-      public override void enableDisable( )
-      {
       }
 
       protected void AfterTrn( )

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

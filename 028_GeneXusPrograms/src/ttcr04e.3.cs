@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Procedure;
@@ -8,8 +7,6 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Http;
-using GeneXus.WebControls;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Data.ADO;
 using System.Data.SqlTypes;

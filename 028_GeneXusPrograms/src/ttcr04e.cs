@@ -2,20 +2,13 @@ namespace GeneXus.Programs
 {
    using GeneXus.Application;
    using GeneXus.Data;
-   using GeneXus.Data.Database;
    using GeneXus.Data.NTier;
    using GeneXus.Procedure;
-   using GeneXus.Reorg;
    using GeneXus.Utils;
-   using GeneXus.WebControls;
-   using GeneXus.WebComponents;
    using System.Data.SqlTypes;
    using System;
    using System.Xml.Serialization;
    using GeneXus.Data.NTier.ADO;
-   using GxClasses.Web;
-   using GeneXus.Http.Server;
-   using GeneXus.Web.Security;
    using System.Data.Common;
    public partial class ttcr04e : com.genexus.ui.GXTransaction
    {

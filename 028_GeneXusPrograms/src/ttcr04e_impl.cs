@@ -3,27 +3,17 @@ using System;
    using System.Drawing.Imaging;
    using GeneXus.Programs;
    using com.genexus;
-   using GeneXus.Data.Cursor;
    using com.genexus.ui;
    using com.genexus.uifactory;
    using GeneXus.Windows;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Application;
-   using com.genexus.reports;
-   using com.genexus.webpanels;
-   using com.genexus.db.view;
-   using com.genexus.grid;
    using GeneXus.Data;
    using GeneXus.Procedure;
    using GeneXus.XML;
    using GeneXus.Http;
-   using System.ServiceModel;
    using GeneXus.Http.Client;
    using System.Xml.Serialization;
-   using GeneXus.Encryption;
-   using GeneXus.Http.Server;
-   using GeneXus.Search;
 
 namespace GeneXus.Programs
 {

@@ -4,22 +4,11 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus ;
 using GeneXus.Application ;
-using GeneXus.Controls ;
 using GeneXus.Data ;
-using GeneXus.Db ;
 using GeneXus.Procedure ;
 using GeneXus.Utils ;
-using GeneXus.Web ;
-using GeneXus.WebControls ;
 using GeneXus.Http ;
 using GeneXus.Http.Client ;
-using GeneXus.Html ;
-using GeneXus.Security ;
-using GeneXus.Encryption ;
-using GeneXus.Search;
-using Artech.Connectors.CSharp;
-using Artech.Connectors.Entities;
-using Artech.Janus.Application;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class ttcr05b : GXTransaction

@@ -3,9 +3,6 @@ using System;
 namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Gui;
-   using GeneXus.Reorg;
-   using GeneXus.Db;
    using GeneXus.Data;
 
    /// <summary>

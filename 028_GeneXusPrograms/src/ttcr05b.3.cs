@@ -4,8 +4,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Graphics;
 using GeneXus.XML;
 namespace GeneXus.Programs {
    using System.Windows.Forms;
@@ -13,8 +11,6 @@ namespace GeneXus.Programs {
    using GeneXus.Windows;
    using com.genexus.ui;
    using com.genexus;
-   using com.genexus.db;
-   using com.genexus.webpanels;
    using com.genexus.uifactory;
    /// <summary>
    /// ttcr05b is a generated GeneXus transaction form; this partial shows only its screen layout.

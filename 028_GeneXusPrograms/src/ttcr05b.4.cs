@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Gotham;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcr05b : GXTransaction

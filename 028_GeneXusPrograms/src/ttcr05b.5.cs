@@ -1,11 +1,8 @@
 using System;
-using com.genexus.reports;
 using System.Data.SqlClient;
 using GeneXus.Application;
-using com.genexus.db.service;
 using GeneXus.Data.ADO;
 using GeneXus.Data;
-using GeneXus.Images;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {

@@ -1,6 +1,5 @@
 namespace GeneXus.Programs {
    using System;
-   using GeneXus.Reorg;
    using GeneXus.Procedure;
    using GeneXus.XML;
    using GeneXus.Application;

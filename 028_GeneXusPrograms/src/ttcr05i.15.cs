@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using com.genexus.ui;

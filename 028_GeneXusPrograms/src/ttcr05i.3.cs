@@ -6,8 +6,6 @@ using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Security;
 namespace GeneXus.Programs {
 public partial class ttcr05i : com.genexus.ui.GXTransaction
 {

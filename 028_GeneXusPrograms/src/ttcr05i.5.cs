@@ -5,8 +5,6 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reorg;
 using Connection = GeneXus.Data.GxConnection;
 using GeneXus.Programs;
 using com.genexus.ui;

@@ -2,11 +2,7 @@ using System;
 using com.genexus;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using com.genexus.reports;
-using com.genexus.webpanels;
 using GeneXus.Application;
-using com.genexus.db;
-using com.genexus.SpecificImplementation;
 using System.Data.SqlTypes;
 
 namespace GeneXus.Programs {

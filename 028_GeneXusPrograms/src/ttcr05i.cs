@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.Cryptography;
 namespace GeneXus.Programs
 {
    public partial class ttcr05i : com.genexus.ui.GXTransaction

@@ -2,7 +2,6 @@ namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Data;
 using GeneXus.Application;
-using GeneXus.Attributes;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using System.Xml.Serialization;

@@ -1,7 +1,7 @@
 // Stand-in for the GeneXus runtime, part 028 (fldcrtrn2): the decimal helpers the receivables transactions call
 // (DecimalUtil.decToDouble, DecimalUtil.compareTo, DecimalUtil.round) and the listener a panel is cast to when it adds a context action
 // to a grid column (com.genexus.uifactory.IContextMenuListener; every work panel is one, the action goes to its
-// contextItemDispatch), and a grid column's context action.
+// contextItemDispatch), a grid column's context action, and the alignment names an edit field takes (HorizontalAlign).
 using System;
 
 namespace GeneXus.Utils
@@ -21,6 +21,12 @@ namespace GeneXus.Utils
 
 namespace com.genexus.uifactory
 {
+	/// <summary>Horizontal text alignments by the names ttcr03b gives GXEdit.setAlignment (the values of GXHorizontalAlignment).</summary>
+	public static class HorizontalAlign
+	{
+		public const int LEFT = GXHorizontalAlignment.LEFT, RIGHT = GXHorizontalAlignment.RIGHT, CENTER = GXHorizontalAlignment.CENTER;
+	}
+
 	/// <summary>What a grid column's context action is sent to (a work panel, through contextItemDispatch).</summary>
 	public partial interface IContextMenuListener { }
 }
