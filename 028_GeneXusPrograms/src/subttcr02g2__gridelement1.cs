@@ -6,7 +6,7 @@ using GeneXus.Http;
 /// Holds one dependent row of the grid. The screen copies its row variables in and out of this
 /// object, so the grid shows whatever was last stored here.
 /// </summary>
-public class subttcr02g2__gridelement1 : com.genexus.ui.GXSubfileElement
+public partial class subttcr02g2__gridelement1 : com.genexus.ui.GXSubfileElement
 {
 	private short _CRDepIda;
 	private String _CRDepNom;
@@ -81,7 +81,7 @@ public class subttcr02g2__gridelement1 : com.genexus.ui.GXSubfileElement
          _CR=value;
       }
 	}
-	public com.genexus.ui.IGXButton imgprompt_3327;
+	public com.genexus.uifactory.IGXButton imgprompt_3327;
 	public com.genexus.ui.GXEdit edtavCrdepida;
 	public com.genexus.ui.GXEdit edtCRDepNom;
 	public GXDateControl edtCRDepDtaNs;
@@ -102,7 +102,7 @@ public class subttcr02g2__gridelement1 : com.genexus.ui.GXSubfileElement
 	/// The internal-name setters and getters only record the names handed in; nothing here checks
 	/// that a name matches a control.
 	/// </summary>
-	public void setImgprompt_3327Prop(com.genexus.ui.IGXButton ctrl)
+	public void setImgprompt_3327Prop(com.genexus.uifactory.IGXButton ctrl)
 	{
 		  imgprompt_3327 = ctrl;
 	}

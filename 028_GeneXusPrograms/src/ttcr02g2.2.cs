@@ -3,6 +3,9 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Data.Odbc;
+using com.genexus;
+using com.genexus.ui;
+using com.genexus.uifactory;
 namespace GeneXus.Programs
 {
 	public partial class ttcr02g2 : GXTransaction

@@ -1,7 +1,8 @@
 // Stand-in for the GeneXus runtime, part 028 (fldcrtrn2): the decimal helpers the receivables transactions call
 // (DecimalUtil.decToDouble, DecimalUtil.compareTo, DecimalUtil.round) and the listener a panel is cast to when it adds a context action
 // to a grid column (com.genexus.uifactory.IContextMenuListener; every work panel is one, the action goes to its
-// contextItemDispatch), a grid column's context action, and the alignment names an edit field takes (HorizontalAlign).
+// contextItemDispatch), a grid column's context action, the alignment names an edit field takes (HorizontalAlign), and a grid line's
+// date field (GXDateControl).
 using System;
 
 namespace GeneXus.Utils
@@ -33,5 +34,11 @@ namespace com.genexus.uifactory
 
 namespace com.genexus.ui
 {
+	/// <summary>A date field (ttcr02g2's grid line holds one for the date of birth): an edit field that takes a date picture.</summary>
+	public partial class GXDateControl : GXEdit
+	{
+		public GXDateControl(int length, string picture, int type) : base(length, picture, type) { }
+	}
+
 	public abstract partial class GXWorkpanel : com.genexus.uifactory.IContextMenuListener { }
 }
