@@ -1,21 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
-using GeneXus.Attributes;
-using GeneXus.Db;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Security;
-using GeneXus.Web.Security;
-using GeneXus.WebControls;
-using GeneXus.Associations;
-using GeneXus.Webservice;
-using GeneXus.Encryption;
-using com.genexus.webpanels;
 using com.genexus.ui;
-using com.genexus.db;
 namespace GeneXus.Programs {
    public partial class ttcr02m : GXTransaction {
       protected void E136G2( )

@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Configuration;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
-using GeneXus.Db;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;

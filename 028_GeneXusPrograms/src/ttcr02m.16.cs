@@ -3,10 +3,8 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Data.NTier;
    using GeneXus.Utils;
-   using GeneXus.Web;
    using GeneXus.Procedure;
    using GeneXus.Http;
-   using GeneXus.PDF;
    using com.genexus.ui;
 	public partial class ttcr02m : GXTransaction
 	{

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 using com.genexus;
-using com.genexus.db;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;

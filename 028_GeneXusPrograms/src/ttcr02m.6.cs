@@ -1,15 +1,8 @@
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Reports;
-using GeneXus.Reorg;
-using GeneXus.Storage;
-using GeneXus.Transaction;
 using GeneXus.Utils;
 using GeneXus.XML;
 using System.Drawing.Imaging;

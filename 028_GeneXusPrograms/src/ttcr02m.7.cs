@@ -1,20 +1,15 @@
 using System;
 using System.Data.SqlClient;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Data;
 				using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.WebControls;
 using com.genexus;
-using com.genexus.db.tables;
-using com.genexus.webpanels;
 using com.genexus.ui;
 
 namespace GeneXus.Programs {

@@ -5,9 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using System;
 using System.Xml.Serialization;
-using java.sql;
 using com.genexus.ui;
-using com.genexus.db.driver;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
 	public partial class ttcr02m : GXTransaction {
