@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRCliTel1E",SqlDbType.Char,15,0} ,
 				new Object[] {"@CRCliTel2E",SqlDbType.Char,15,0} ,
 				new Object[] {"@CRCliTel3E",SqlDbType.Char,15,0} ,
-				new Object[] {"@CRCliComE",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CRCliComE",SqlDbType.VarChar,60,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMCEPCod",SqlDbType.Int,9,0}
 				};
@@ -141,7 +141,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRCliTel1E",SqlDbType.Char,15,0} ,
 				new Object[] {"@CRCliTel2E",SqlDbType.Char,15,0} ,
 				new Object[] {"@CRCliTel3E",SqlDbType.Char,15,0} ,
-				new Object[] {"@CRCliComE",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CRCliComE",SqlDbType.VarChar,60,0} ,
 				new Object[] {"@CMCEPCod",SqlDbType.Int,9,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRCliCod",SqlDbType.Decimal,19,0}
