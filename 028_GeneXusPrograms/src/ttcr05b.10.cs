@@ -10,6 +10,8 @@ using GeneXus.Utils ;
 using GeneXus.Http ;
 using GeneXus.Http.Client ;
 using System.Xml.Serialization;
+using com.genexus;
+using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcr05b : GXTransaction
    {

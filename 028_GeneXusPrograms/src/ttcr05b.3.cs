@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
    /// Each control is bound to a program variable by the last string argument of its GUIObject
    /// wrapper, so renaming a control here without renaming that binding name breaks the data link.
    /// </summary>
-   public class ttcr05b : GXTransaction
+   public partial class ttcr05b : GXTransaction
    {
       /// <summary>
       /// Builds every control in a fixed order and then registers the tab order. The order of the

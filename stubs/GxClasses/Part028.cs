@@ -2,7 +2,7 @@
 // (DecimalUtil.decToDouble, DecimalUtil.compareTo, DecimalUtil.round) and the listener a panel is cast to when it adds a context action
 // to a grid column (com.genexus.uifactory.IContextMenuListener; every work panel is one, the action goes to its
 // contextItemDispatch), a grid column's context action, the alignment names an edit field takes (HorizontalAlign), and a grid line's
-// date field (GXDateControl).
+// date field (GXDateControl), a combo variable's removeAllItems and a label's mouse listener (ttcr05b).
 using System;
 
 namespace GeneXus.Utils
@@ -22,6 +22,9 @@ namespace GeneXus.Utils
 
 namespace com.genexus.uifactory
 {
+	/// <summary>A label that raises an event when clicked (ttcr05b's "(09)" tag): GXLabel takes the listener as every control does.</summary>
+	public partial interface ILabel { void addMouseListener(object l); }
+
 	/// <summary>Horizontal text alignments by the names ttcr03b gives GXEdit.setAlignment (the values of GXHorizontalAlignment).</summary>
 	public static class HorizontalAlign
 	{
@@ -41,4 +44,11 @@ namespace com.genexus.ui
 	}
 
 	public abstract partial class GXWorkpanel : com.genexus.uifactory.IContextMenuListener { }
+
+	public abstract partial class GUIObject
+	{
+		/// <summary>Empties the combo this variable is shown in (a dynamic list before it is filled again, ttcr05b).</summary>
+		public void removeAllItems() => ((GXComboBox)component).removeAllItems();
+	}
+
 }
