@@ -8,7 +8,7 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>028, receivables transactions and prompts: the finance charges of a rate (ttcr11b, tables CRTX2/CRTX3 under CRTX1)
-	/// as its work panel opens it, a customer's purchase history with its month lines (ttcr10a, CRHCL1/CRHCL2), the payment
+	/// as its work panel opens it, a client's dependant entered (ttcr02g4, CRDep), a customer's purchase history with its month lines (ttcr10a, CRHCL1/CRHCL2), the payment
 	/// of an agreement's instalment (ttcr04b, CRTipV), and a prompt listing the months of a branch (gx0592w, table CRRCxM).</summary>
 	public class Part028Tests
 	{
@@ -23,6 +23,7 @@ namespace Belnovo.Tests
 				case decimal d: c.setValue(d); break;
 				case short n: c.setValue(n); break;
 				case long n: c.setValue(n); break;
+				case DateTime d: c.setValue(d); break;
 			}
 			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
 		}
@@ -80,6 +81,34 @@ namespace Belnovo.Tests
 				Assert.Equal("", row());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		/// <summary>A client's dependant entered in the dependants transaction (ttcr02g4): the row is written under the client
+		/// with the name and the date of birth typed.</summary>
+		[Fact]
+		public void DependantIsInsertedUnderItsClient()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRDep WHERE CMEmpCod = 1 AND CRCliCod = 2802");
+				Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 1 AND CRCliCod = 2802");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (1, 2802, 'CLIENTE 2802')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Connect();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr02g4", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)1, "EMPRESA", 2802L, "CLIENTE 2802", "MARIA", "INS", (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRDepNom", "MARIA");
+				Type(trn, "edtCRDepDtaNs", new DateTime(2010, 5, 10));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("MARIA 2010-05-10", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CRDepNom), ' ', DATE_FORMAT(CRDepDtaNs, '%Y-%m-%d')) FROM CRDep WHERE CMEmpCod = 1 AND CRCliCod = 2802")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
 		/// <summary>A customer's purchase history opens with its month lines in order, and the header's total is the sum
