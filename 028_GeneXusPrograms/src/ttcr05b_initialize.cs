@@ -304,6 +304,8 @@ namespace GeneXus.Programs {
             new Object[] {T006R21_A25CMEmpCod, T006R21_A26CMFilCod, T006R21_A2773CRCCrCod, T006R21_A3151CRCCrDes}
          });
 
+         gxdynajaxctrlcodr = new GeneXus.Utils.GxStringCollection();
+         gxdynajaxctrldescr = new GeneXus.Utils.GxStringCollection();
          AV66Pgmname = "TTCR05B";
          edtavPgmname.setValue(AV66Pgmname);
          Gx_date = DateTimeUtil.Today( context);
