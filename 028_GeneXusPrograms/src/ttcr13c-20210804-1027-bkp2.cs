@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.ui.grid;
 using com.genexus.uifactory;
 using GeneXus.Data.ADO;
 using GeneXus.XML;

@@ -1,18 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Reports;
 using com.genexus.ui;
 using com.genexus.uifactory;
 

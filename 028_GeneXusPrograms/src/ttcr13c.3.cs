@@ -4,15 +4,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using System.Xml.Serialization;
-using com.genexus.reports;
-using Artech.eGovernmentDotNet.genexus;
 using com.genexus;
-using com.genexus.distributed;
 using com.genexus.ui;
 using GeneXus.Programs;
 namespace GeneXus.Programs

@@ -1,16 +1,13 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Controls.SecurityAccess;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.webpanels;
 using java.lang;
-using java.sql;
 namespace GeneXus.Programs
 {
    public partial class ttcr13c : GXTransaction
