@@ -4,8 +4,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Graphics;
 using GeneXus.XML;
 namespace GeneXus.Programs {
    using System.Windows.Forms;
@@ -13,15 +11,13 @@ namespace GeneXus.Programs {
    using GeneXus.Windows;
    using com.genexus.ui;
    using com.genexus;
-   using com.genexus.db;
-   using com.genexus.webpanels;
    using com.genexus.uifactory;
    /// <summary>
    /// ttcr05b is a generated GeneXus transaction form; this partial shows only its screen layout.
    /// Each control is bound to a program variable by the last string argument of its GUIObject
    /// wrapper, so renaming a control here without renaming that binding name breaks the data link.
    /// </summary>
-   public class ttcr05b : GXTransaction
+   public partial class ttcr05b : GXTransaction
    {
       /// <summary>
       /// Builds every control in a fixed order and then registers the tab order. The order of the

@@ -1,7 +1,8 @@
 // Stand-in for the GeneXus runtime, part 028 (fldcrtrn2): the decimal helpers the receivables transactions call
 // (DecimalUtil.decToDouble, DecimalUtil.compareTo, DecimalUtil.round) and the listener a panel is cast to when it adds a context action
 // to a grid column (com.genexus.uifactory.IContextMenuListener; every work panel is one, the action goes to its
-// contextItemDispatch), and a grid column's context action.
+// contextItemDispatch), a grid column's context action, the alignment names an edit field takes (HorizontalAlign), and a grid line's
+// date field (GXDateControl), a combo variable's removeAllItems and a label's mouse listener (ttcr05b).
 using System;
 
 namespace GeneXus.Utils
@@ -21,11 +22,33 @@ namespace GeneXus.Utils
 
 namespace com.genexus.uifactory
 {
+	/// <summary>A label that raises an event when clicked (ttcr05b's "(09)" tag): GXLabel takes the listener as every control does.</summary>
+	public partial interface ILabel { void addMouseListener(object l); }
+
+	/// <summary>Horizontal text alignments by the names ttcr03b gives GXEdit.setAlignment (the values of GXHorizontalAlignment).</summary>
+	public static class HorizontalAlign
+	{
+		public const int LEFT = GXHorizontalAlignment.LEFT, RIGHT = GXHorizontalAlignment.RIGHT, CENTER = GXHorizontalAlignment.CENTER;
+	}
+
 	/// <summary>What a grid column's context action is sent to (a work panel, through contextItemDispatch).</summary>
 	public partial interface IContextMenuListener { }
 }
 
 namespace com.genexus.ui
 {
+	/// <summary>A date field (ttcr02g2's grid line holds one for the date of birth): an edit field that takes a date picture.</summary>
+	public partial class GXDateControl : GXEdit
+	{
+		public GXDateControl(int length, string picture, int type) : base(length, picture, type) { }
+	}
+
 	public abstract partial class GXWorkpanel : com.genexus.uifactory.IContextMenuListener { }
+
+	public abstract partial class GUIObject
+	{
+		/// <summary>Empties the combo this variable is shown in (a dynamic list before it is filled again, ttcr05b).</summary>
+		public void removeAllItems() => ((GXComboBox)component).removeAllItems();
+	}
+
 }
