@@ -12,6 +12,7 @@ namespace GeneXus.Programs
    using System.Runtime.CompilerServices;
    using GeneXus.Metadata;
    using com.genexus;
+   using com.genexus.ui;
    /// <summary>
    /// P Pedidos de Compras
    /// </summary>

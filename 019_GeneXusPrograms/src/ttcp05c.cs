@@ -575,7 +575,6 @@ namespace GeneXus.Programs
 		protected IGXButton bttBtn_enter1;
 		protected IGXButton bttBtn_delete;
 		protected IGXButton bttBtn_help1;
-		protected IGXButton bttButtonelement4;
 		protected IGXButton bttButtonelement3;
 		protected IGXButton bttButtonelement2;
 		protected IGXButton bttButtonelement1;
