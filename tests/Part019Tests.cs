@@ -186,5 +186,68 @@ namespace Belnovo.Tests
 				"(SELECT GROUP_CONCAT(CPMovSeq) FROM CPMov3 WHERE CMEmpCod = 19), '|', (SELECT GROUP_CONCAT(CPMovSeq) FROM CPMov4 WHERE CMEmpCod = 19), '|', " +
 				"(SELECT GROUP_CONCAT(CPCliCod) FROM CPTPF WHERE CMEmpCod = 19))")));
 		}
+
+		/// <summary>ttcp05c, a purchase order's item line, opened by its keys and mode as the program loads it (fldcp): a line
+		/// typed in INS mode is saved with its product, quantity and cost, changed in UPD mode, and refused for a product
+		/// that does not exist.</summary>
+		[Fact]
+		public void OrderItemLineIsInsertedChangedAndRefusedForAMissingProduct()
+		{
+			foreach (var table in new[] { "CPMov2", "CPMov4", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 19 AND CEProCod = 1905");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (19)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (19, 1)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (19, 1905, 'OLEO DIESEL S10')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC) VALUES (19, 1, '2026-11-03', 7, 1901)");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				var loader = Context(out var context);
+				// Its Start event (E11AT2) runs the program-permission check evlavo39a (015, left out there): the test starts
+				// behind it, with the transaction's screen, data stores, keys and mode, as GXStart sets them before that event.
+				Func<int, string, object> open = (item, mode) =>
+				{
+					object t = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05c", loader);
+					var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+					t.GetType().GetProperty("Form", flags).GetValue(t);
+					foreach (var m in new[] { "screen", "initialize" })
+						t.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(t, null);
+					foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)),
+						("A682CPMovSeq", 7), ("A2666CPMov4Ite", item), ("Gx_mode", mode), ("AV17UsuNom", "TESTE") })
+						t.GetType().GetField(kv.Item1, flags).SetValue(t, kv.Item2);
+					foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+						t.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(t, null);
+					return t;
+				};
+				Action<object, string, object> type = (trn, control, value) =>
+				{
+					var c = (com.genexus.ui.GUIObject)Field(trn, control);
+					if (value is long l) c.setValue(l); else c.setValue((decimal)value);
+					((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+				};
+				Action<object> enter = trn => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Func<string> lines = () => Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov4Ite, ':', CEProCod, ':', CAST(CPMov4ProQ AS DECIMAL(10,2))) ORDER BY CPMov4Ite) FROM CPMov4 WHERE CMEmpCod = 19"));
+
+				object trn1 = open(1, "INS");
+				type(trn1, "edtCEProCod", 1905L);
+				type(trn1, "edtCPMov4ProQ", 10m);
+				enter(trn1);
+				Assert.Equal("1:1905:10.00", lines());
+
+				trn1 = open(1, "UPD");
+				type(trn1, "edtCPMov4ProQ", 12m);
+				enter(trn1);
+				Assert.Equal("1:1905:12.00", lines());
+
+				trn1 = open(2, "INS");
+				type(trn1, "edtCEProCod", 999905L);
+				type(trn1, "edtCPMov4ProQ", 3m);
+				enter(trn1);
+				Assert.Equal("1:1905:12.00", lines());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
 	}
 }
