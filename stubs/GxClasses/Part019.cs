@@ -1,5 +1,6 @@
 // Stand-in for the GeneXus runtime, part 019 (fldcp): the exported-DLL mark of the Windows host wrappers and the
-// parameter types of the ADO cursors (GeneXus.Data.GxDbType), the data helpers' connection hook (conditionalConnect).
+// parameter types of the ADO cursors (GeneXus.Data.GxDbType), the data helpers' connection hook (conditionalConnect),
+// text alignments by the names wcp02r1's screen gives them (com.genexus.Alignment).
 using System;
 
 namespace GeneXus.Windows
@@ -33,5 +34,16 @@ namespace GeneXus.Data.NTier
 		/// <summary>The hook a helper overrides to open its connection before its cursors run (rrcp01a's does nothing);
 		/// the provider's data store opens the connection on first use, so the base does nothing either.</summary>
 		public virtual void conditionalConnect() { }
+	}
+}
+
+namespace com.genexus
+{
+	/// <summary>Text alignments by the names wcp02r1's screen gives them (com.genexus.Alignment.CENTER ...), as GXEdit.setAlignment
+	/// takes them.</summary>
+	public static class Alignment
+	{
+		public const int LEFT = com.genexus.uifactory.AlignmentConstants.LEFT, RIGHT = com.genexus.uifactory.AlignmentConstants.RIGHT,
+			CENTER = com.genexus.uifactory.AlignmentConstants.CENTER;
 	}
 }
