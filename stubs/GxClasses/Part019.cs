@@ -1,6 +1,6 @@
 // Stand-in for the GeneXus runtime, part 019 (fldcp): the exported-DLL mark of the Windows host wrappers and the
 // parameter types of the ADO cursors (GeneXus.Data.GxDbType), the data helpers' connection hook (conditionalConnect),
-// text alignments by the names wcp02r1's screen gives them (com.genexus.Alignment).
+// text alignments by the names wcp02r1's and wcr01c4c's screens give them (com.genexus.Alignment, com.genexus.ui.ParentObject).
 using System;
 
 namespace GeneXus.Windows
@@ -45,5 +45,16 @@ namespace com.genexus
 	{
 		public const int LEFT = com.genexus.uifactory.AlignmentConstants.LEFT, RIGHT = com.genexus.uifactory.AlignmentConstants.RIGHT,
 			CENTER = com.genexus.uifactory.AlignmentConstants.CENTER;
+	}
+}
+
+namespace com.genexus.ui
+{
+	/// <summary>Text alignments by the names wcr01c4c's screen gives them (ParentObject.Left ...), as GXEdit.setAlignment takes
+	/// them.</summary>
+	public static class ParentObject
+	{
+		public const int Left = com.genexus.uifactory.AlignmentConstants.LEFT, Right = com.genexus.uifactory.AlignmentConstants.RIGHT,
+			Center = com.genexus.uifactory.AlignmentConstants.CENTER;
 	}
 }
