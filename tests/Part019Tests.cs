@@ -249,5 +249,57 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
+
+		/// <summary>ttcp03a, a supplier and its product price table on the line grid, opened on the supplier as the program
+		/// loads it (fldcp): the supplier's price lines of the branch are loaded as grid lines; a line's price changed in the
+		/// grid is saved.</summary>
+		[Fact]
+		public void SupplierPriceTableLoadsItsLinesOnTheGridAndSavesAChangedPrice()
+		{
+			foreach (var table in new[] { "CPCli", "CPTPF", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (19)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (19, 1)");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (19, 1901, 'DISTRIBUIDORA A')");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 19 AND CEProCod IN (190501, 190502)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (19, 190501, 'OLEO DIESEL S10'), (19, 190502, 'GASOLINA')");
+			Db.Run("INSERT INTO CPTPF (CMEmpCod, CMFilCod, CPCliCod, CPTPFProCo, CPTPFProDe, CPTPFVlr) VALUES " +
+				"(19, 1, 1901, 190501, 'OLEO DIESEL S10', 5.899), (19, 1, 1901, 190502, 'GASOLINA', 6.1), (19, 2, 1901, 190503, 'OUTRA FILIAL', 4.2)");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				var loader = Context(out var context);
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp03a", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("AV12UsuNom", "TESTE") })
+				{
+					var fi = trn.GetType().GetField(kv.Item1, flags);
+					if (fi != null) fi.SetValue(trn, kv.Item2);
+				}
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				var key = (com.genexus.ui.GUIObject)Field(trn, "edtCPCliCod");
+				key.setValue(1901L);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(key);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(key);
+				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subSfl_1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp03a__sfl_1)e.nextElement();
+					if (row.getCPTPFProCo() != 0) rows.Add(row.getCPTPFProCo() + " " + row.getCPTPFProDe().Trim());
+				}
+				Assert.Equal(new[] { "190501 OLEO DIESEL S10", "190502 GASOLINA" }, rows);
+				((GeneXus.Programs.subttcp03a__sfl_1)((com.genexus.ui.GXSubfileTRN)grid).getElementAt(1)).setCPTPFVlr(6.25m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("190501:5.899|190502:6.250", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPTPFProCo, ':', CAST(CPTPFVlr AS DECIMAL(10,3))) ORDER BY CPTPFProCo SEPARATOR '|') FROM CPTPF WHERE CMEmpCod = 19 AND CMFilCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
 	}
 }

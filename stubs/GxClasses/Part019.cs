@@ -1,6 +1,7 @@
 // Stand-in for the GeneXus runtime, part 019 (fldcp): the exported-DLL mark of the Windows host wrappers and the
 // parameter types of the ADO cursors (GeneXus.Data.GxDbType), the data helpers' connection hook (conditionalConnect),
-// text alignments by the names wcp02r1's and wcr01c4c's screens give them (com.genexus.Alignment, com.genexus.ui.ParentObject).
+// text alignments by the names wcp02r1's and wcr01c4c's screens give them (com.genexus.Alignment, com.genexus.ui.ParentObject),
+// a grid cell as the focusable control a transaction's line check hands to setNextFocus (ttcp03a).
 using System;
 
 namespace GeneXus.Windows
@@ -56,5 +57,16 @@ namespace com.genexus.ui
 	{
 		public const int Left = com.genexus.uifactory.AlignmentConstants.LEFT, Right = com.genexus.uifactory.AlignmentConstants.RIGHT,
 			Center = com.genexus.uifactory.AlignmentConstants.CENTER;
+	}
+}
+
+namespace com.genexus.ui
+{
+	/// <summary>A grid cell is the focusable control a line's check hands to setNextFocus ((IFocusableControl)new GXSubfileCell(...),
+	/// ttcp03a); the grid itself carries the mouse and focus listeners, so the cell keeps none of its own.</summary>
+	public partial class GXSubfileCell : IFocusableControl
+	{
+		public void addMouseListener(object l) { }
+		public void addFocusListener(object l) { }
 	}
 }
