@@ -1,5 +1,7 @@
 // Stand-in for the GeneXus runtime, part 019 (fldcp): the exported-DLL mark of the Windows host wrappers and the
-// parameter types of the ADO cursors (GeneXus.Data.GxDbType), the data helpers' connection hook (conditionalConnect).
+// parameter types of the ADO cursors (GeneXus.Data.GxDbType), the data helpers' connection hook (conditionalConnect),
+// text alignments by the names wcp02r1's and wcr01c4c's screens give them (com.genexus.Alignment, com.genexus.ui.ParentObject),
+// a grid cell as the focusable control a transaction's line check hands to setNextFocus (ttcp03a).
 using System;
 
 namespace GeneXus.Windows
@@ -33,5 +35,38 @@ namespace GeneXus.Data.NTier
 		/// <summary>The hook a helper overrides to open its connection before its cursors run (rrcp01a's does nothing);
 		/// the provider's data store opens the connection on first use, so the base does nothing either.</summary>
 		public virtual void conditionalConnect() { }
+	}
+}
+
+namespace com.genexus
+{
+	/// <summary>Text alignments by the names wcp02r1's screen gives them (com.genexus.Alignment.CENTER ...), as GXEdit.setAlignment
+	/// takes them.</summary>
+	public static class Alignment
+	{
+		public const int LEFT = com.genexus.uifactory.AlignmentConstants.LEFT, RIGHT = com.genexus.uifactory.AlignmentConstants.RIGHT,
+			CENTER = com.genexus.uifactory.AlignmentConstants.CENTER;
+	}
+}
+
+namespace com.genexus.ui
+{
+	/// <summary>Text alignments by the names wcr01c4c's screen gives them (ParentObject.Left ...), as GXEdit.setAlignment takes
+	/// them.</summary>
+	public static class ParentObject
+	{
+		public const int Left = com.genexus.uifactory.AlignmentConstants.LEFT, Right = com.genexus.uifactory.AlignmentConstants.RIGHT,
+			Center = com.genexus.uifactory.AlignmentConstants.CENTER;
+	}
+}
+
+namespace com.genexus.ui
+{
+	/// <summary>A grid cell is the focusable control a line's check hands to setNextFocus ((IFocusableControl)new GXSubfileCell(...),
+	/// ttcp03a); the grid itself carries the mouse and focus listeners, so the cell keeps none of its own.</summary>
+	public partial class GXSubfileCell : IFocusableControl
+	{
+		public void addMouseListener(object l) { }
+		public void addFocusListener(object l) { }
 	}
 }
