@@ -6,7 +6,7 @@ namespace GeneXus.Programs {
    /// folded into the header totals, the OO field is the confirmed snapshot restored before saving,
    /// and the Z field is the value read from the database for the concurrency check.
    /// </summary>
-   public class subttpo014__sf1 : GXSubfileElement
+   public partial class subttpo014__sf1 : GXSubfileElement
    {
       public subttpo014__sf1( )
       {
