@@ -37,10 +37,10 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmP01022;
 				prmP01022 = new Object[] {
-				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CxCxaDta",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@CxCxaCheOu",SqlDbType.SmallInt,4,0}
+				new Object[] {"@AV19CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV20CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV14PODtaMov",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@AV13POCxaPer",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP01023;
 				prmP01023 = new Object[] {
@@ -123,13 +123,13 @@ namespace GeneXus.Programs {
 				new Object[] {"@CxCxaDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@CxCxaCheOu",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CXCxDSeq",SqlDbType.Int,9,0} ,
-				new Object[] {"@CXCxDObs",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CXCxDOrg",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CXCxDVlr",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@CXCxDDC",SqlDbType.VarChar,255,0}
+				new Object[] {"@CXCxDObs",SqlDbType.VarChar,60,0} ,
+				new Object[] {"@CXCxDOrg",SqlDbType.Char,2,0} ,
+				new Object[] {"@CXCxDVlr",SqlDbType.Decimal,12,2} ,
+				new Object[] {"@CXCxDDC",SqlDbType.Char,1,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P01022", "DELETE FROM [CXCXD]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CxCxaDta] = @CxCxaDta AND [CxCxaCheOu] = @CxCxaCheOu", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01022)
+					new CursorDef("P01022", "DELETE FROM [CXCXD]  WHERE [CMEmpCod] = @AV19CMEmpCod AND [CMFilCod] = @AV20CMFilCod AND [CxCxaDta] = @AV14PODtaMov AND [CxCxaCheOu] = @AV13POCxaPer", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01022)
 					,new CursorDef("P01023", "SELECT [POCxaPer], [PODtaMov], [POEmpCod], [POCxa1DCx] FROM [POCxa1] WITH (NOLOCK) WHERE [POEmpCod] = @AV19CMEmpCod and [PODtaMov] = @AV14PODtaMov and [POCxaPer] = @AV13POCxaPer ORDER BY [POEmpCod], [PODtaMov], [POCxaPer]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01023,1,0,false,false )
 					,new CursorDef("P01024", "SELECT T1.[CRMov2CodC], T1.[CRMovSeq], T1.[CRMovDta], T1.[CMFilCod], T1.[CMEmpCod], T1.[CRMov2NroC], T1.[CRMov2DCx], T1.[CRMov2CheO], T1.[CRMov2Sit], T1.[CRMov2VlrO], T1.[CRMov2VlrD], T1.[CRCCrCod], T2.[CRCCrTip], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC] FROM ([CRMov2] T1 WITH (NOLOCK) LEFT JOIN [crccr] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRCCrCod] = T1.[CRCCrCod]) WHERE T1.[CRMov2DCx] = @AV17POCxa1DCx and T1.[CRMov2Sit] = @AV26V1 and T1.[CMEmpCod] = @AV19CMEmpCod and T1.[CMFilCod] = @AV20CMFilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01024,100,0,false,false )
 					,new CursorDef("P01025", "SELECT [CEGrpCod], [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEGrpCom], [CRMov4VlrA], [CEProCod], [CRMov4VlrU], [CRMov4Qtd], [CRMov4ArrT], [CRMov4Ite] FROM [CRMov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite]",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01025,100,0,false,false )

@@ -225,7 +225,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("T009X24", "SELECT [POBomDes], [POBomVlrUn] FROM [pobom] WITH (NOLOCK) WHERE [POEmpCod] = @POEmpCod and [POBomCod] = @POBomCod",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT009X24,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T009X25", "SELECT [POEmpCod], [PODtaMov], [POVel1Per], [POBomCod] FROM [povel2] WITH (NOLOCK) WHERE [POEmpCod] = @POEmpCod and [PODtaMov] = @PODtaMov and [POVel1Per] = @POVel1Per ORDER BY [POEmpCod], [PODtaMov], [POVel1Per], [POBomCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT009X25,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T009X26", "SELECT [POEmpCod], [POEmpDes] FROM [poemp] WITH (NOLOCK)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT009X26,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T009X27", "SELECT [POEmpCod], [POPerCod], [POPerDes] FROM [poper] WITH (NOLOCK) WHERE [POEmpCod] = @POEmpCod",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT009X27,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T009X27", "SELECT [POEmpCod], [POPerCod], [POPerDes] FROM [poper] WITH (NOLOCK) WHERE [POEmpCod] = @POEmpCod ORDER BY [POEmpCod], [POPerCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT009X27,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
