@@ -9,7 +9,8 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
-	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a).</summary>
+	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -128,6 +129,41 @@ namespace Belnovo.Tests
 				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(edit);
 				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
 				Assert.Equal(180m, Convert.ToDecimal(Db.Scalar("SELECT POCF2CofVl FROM POCF2 WHERE POEmpCod = 942")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ttpo016a enters a new cash voucher (POVal) with one Enter, and refuses one whose value is zero.</summary>
+		[Fact]
+		public void VoucherIsEnteredAndAZeroOneRefused()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POVal WHERE POEmpCod = 942"); Db.Run("DELETE FROM POEmp WHERE POEmpCod = 942"); };
+			cleanup();
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod) VALUES (942)");
+				Func<long, decimal, int> enter = (code, value) =>
+				{
+					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo016a", new object[] { Context(), -1, null });
+					object[] args = { (short)942, (short)1, "POSTO", code, (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+					var wp = (com.genexus.ui.GXWorkpanel)trn;
+					Action<string, object> set = (name, v) =>
+					{
+						var edit = (com.genexus.ui.GUIObject)trn.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+						edit.setValue(v);
+						wp.updateAttributes(edit);
+					};
+					set("cmbPOValCreDe", "C");
+					set("edtPOValCli", "CLIENTE 942");
+					set("edtPOValVlr", value);
+					wp.actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+					return Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM POVal WHERE POEmpCod = 942 AND POValCod = " + code));
+				};
+				Assert.Equal(1, enter(7, 50m));
+				Assert.Equal(50m, Convert.ToDecimal(Db.Scalar("SELECT POValVlr FROM POVal WHERE POEmpCod = 942 AND POValCod = 7")));
+				Assert.Equal(0, enter(8, 0m));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
