@@ -543,11 +543,11 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 1 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
 					return;
 				case 2 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					if ( (bool)parms[1] )
 					{
 						stmt.setNull( 2 , SqlDbType.SmallInt );
@@ -558,93 +558,93 @@ namespace GeneXus.Programs {
 					}
 					return;
 				case 3 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
 					return;
 				case 4 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
 					return;
 				case 5 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 6 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 7 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 8 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 9 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 10 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 11 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 12 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 13 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 14 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 15 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 16 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 17 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 18 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 19 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 20 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 21 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 22 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 23 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 24 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 25 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 26 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 27 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
 					return;
 				case 28 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
 					return;
 				case 29 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (DateTime)parms[0]);
 					if ( (bool)parms[1] )
 					{
 						stmt.setNull( 2 , SqlDbType.Int );
@@ -710,8 +710,8 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(10, (short)parms[17]);
 					}
-					stmt.SetParameter(11, (string)parms[18]);
-					stmt.SetParameter(12, (string)parms[19]);
+					stmt.SetParameter(11, (short)parms[18]);
+					stmt.SetParameter(12, (short)parms[19]);
 					return;
 				case 30 :
 					if ( (bool)parms[0] )
@@ -779,21 +779,21 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(9, (short)parms[16]);
 					}
-					stmt.SetParameter(10, (string)parms[17]);
-					stmt.SetParameter(11, (string)parms[18]);
-					stmt.SetParameter(12, (string)parms[19]);
+					stmt.SetParameter(10, (short)parms[17]);
+					stmt.SetParameter(11, (DateTime)parms[18]);
+					stmt.SetParameter(12, (short)parms[19]);
 					return;
 				case 31 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
 					return;
 				case 32 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
 					return;
 				case 33 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameter(1, (short)parms[0]);
 					if ( (bool)parms[1] )
 					{
 						stmt.setNull( 2 , SqlDbType.SmallInt );
@@ -804,18 +804,18 @@ namespace GeneXus.Programs {
 					}
 					return;
 				case 34 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
 					return;
 				case 35 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
 					return;
 				case 36 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (DateTime)parms[1]);
 					return;
 			}
 		}
