@@ -282,7 +282,7 @@ namespace GeneXus.Programs {
 
 		public override void btn_select( )
 		{
-			gx08b0w lgx08b0w_wwp = new gx08b0w(context,remoteHandle,context);
+			gx08b0w lgx08b0w_wwp = new gx08b0w(context,remoteHandle,base.context);
 			// The prompt hands back the chosen key through the out parameters, and that key is
 			// then fetched.
 			lgx08b0w_wwp.execute( out A5018POEmpCod, out A5111POTCMAn );
