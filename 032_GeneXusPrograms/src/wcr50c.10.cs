@@ -1,11 +1,7 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
-using GeneXus.Services;
 using GeneXus.Programs;
 using com.genexus;
 using com.genexus.ui;

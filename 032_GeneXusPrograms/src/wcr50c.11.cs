@@ -1,17 +1,12 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Http;
 using System;
 using GeneXus.Programs;
-using com.genexus.distributed;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.Reports;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
    public partial class wcr50c : com.genexus.ui.GXWorkpanel {
       /// <summary>

@@ -1,23 +1,13 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Controls.WebConsole;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
-using GeneXus.Save;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using GeneXus.Http;
 using GeneXus.XML;
-using GeneXus.Printer.GXGraphics;
-using GeneXus.Storage;
-using GeneXus.WebControls;
-using Excel;
 using com.genexus;
 using com.genexus.ui;
 

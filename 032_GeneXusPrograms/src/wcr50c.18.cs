@@ -1,12 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Metadata;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using System.Xml.Serialization;
 using System.Xml.XPath;
@@ -14,7 +12,6 @@ using System.Xml.Xsl;
 using System.Data.SqlClient;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reports;
 namespace GeneXus.Programs {
    public partial class wcr50c : GXWorkpanel {
       /// <summary>

@@ -1,13 +1,10 @@
 using System;
-using System.Web.Services;
 using System.Xml.Serialization;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Services;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Encryption;
 using GeneXus.Http;
 namespace GeneXus.Programs
 {

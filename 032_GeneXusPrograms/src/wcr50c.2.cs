@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 namespace GeneXus.Programs {
    public partial class wcr50c : com.genexus.ui.GXWorkpanel

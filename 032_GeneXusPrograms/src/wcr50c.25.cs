@@ -1,13 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Configuration;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using System.Xml.Serialization;
 using com.genexus.ui;

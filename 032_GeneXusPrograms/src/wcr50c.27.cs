@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Metadata;

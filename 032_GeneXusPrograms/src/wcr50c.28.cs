@@ -4,10 +4,8 @@ namespace GeneXus.Programs {
    using GeneXus.Utils;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus.WebControls;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Encryption;
    using GeneXus.Http.Client;
    using GeneXus.Http;
    using System.Xml.Serialization;

@@ -5,7 +5,7 @@ using System;
 
 namespace GeneXus.Programs
 {
-	public partial class wcr50c : GXWorkpanel
+	public partial class wcr50c : com.genexus.ui.GXWorkpanel
 	{
 		/// <summary>
 		/// Exchange action: checks the user's right to program "TCR13A", then runs the exchange

@@ -2,16 +2,13 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
-	public partial class wcr50c : GXWorkpanel
+	public partial class wcr50c : com.genexus.ui.GXWorkpanel
 	{
 		/// <summary>
 		/// Card-check routine: rejects sale types 15 and 18, validates the card code when one is

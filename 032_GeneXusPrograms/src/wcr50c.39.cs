@@ -3,16 +3,11 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mail;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using System.Data.SqlTypes;
-using GeneXus.Http.Server;
 using GeneXus.XML;
-using GeneXus.Search;
 namespace GeneXus.Programs {
 	public partial class wcr50c : com.genexus.ui.GXWorkpanel {
 		protected void E151VFY2( )

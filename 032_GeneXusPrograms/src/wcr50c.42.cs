@@ -2,10 +2,6 @@ using System;
 using System.Drawing.Printing;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.search;
-using com.genexus.xml;
-using com.genexus.reports;
-using com.genexus.db;
 using com.genexus.ui;
 
 namespace GeneXus.Programs {

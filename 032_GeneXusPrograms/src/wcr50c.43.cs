@@ -1,9 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using com.genexus;
 using com.genexus.ui;

@@ -1,7 +1,4 @@
 using com.genexus;
-using com.genexus.xml;
-using com.genexus.msl;
-using com.genexus.reports;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class wcr50c : GXWorkpanel

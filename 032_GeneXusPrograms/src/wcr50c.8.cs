@@ -4,7 +4,6 @@ using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Programs.genexussecurity;
 using GeneXus.Programs;
 using com.genexus;
 using com.genexus.ui;

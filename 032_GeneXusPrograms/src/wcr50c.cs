@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Storage;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs
