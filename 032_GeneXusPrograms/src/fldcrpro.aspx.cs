@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.Security;
 using System.Xml.Linq;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Programs;

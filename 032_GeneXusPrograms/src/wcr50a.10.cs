@@ -7,25 +7,15 @@ using System.Xml.Serialization;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
-using GeneXus.Deploy;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.WebControls;
-using GeneXus.WebServices.WSDL;
 using GeneXus.XML;
-using GeneXus.XMLSchema;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class wcr50a : GXWorkpanel

@@ -1,17 +1,12 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using System.Web.Services;
 using System.Xml.Serialization;
-using System.Web.Services.Protocols;
 using GeneXus.Programs;
-using GeneXus.Http.Server;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

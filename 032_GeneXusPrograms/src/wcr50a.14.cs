@@ -1,13 +1,11 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Web.Security;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class wcr50a : com.genexus.ui.GXWorkpanel

@@ -4,7 +4,6 @@ using GeneXus.Windows;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Getmessage;
 using GeneXus.Metadata;
 using com.genexus;
 

@@ -5,7 +5,6 @@ using GeneXus.Utils;
 using GeneXus.Metadata;
 using com.genexus;
 using com.genexus.ui;
-using DbR = GeneXus.Data.RecordContext;
 namespace GeneXus.Programs {
    public partial class wcr50a : GXWorkpanel
    {

@@ -2,21 +2,17 @@ using GeneXus.Application;
 using System;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reports;
 using System.Runtime;
 using GeneXus.Programs;
 using GeneXus.Data;
 using System.Xml.Serialization;
-using com.genexus.distributed;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.ADO;
-using GeneXus.Xml;
 using System.Resources;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using System.Security.Principal;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    public partial class wcr50a : com.genexus.ui.GXWorkpanel
    {

@@ -2,17 +2,15 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GxClasses.Web;
 using GeneXus.Http;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
-   public partial class wcr50a : GXWorkpanel
+   public partial class wcr50a : com.genexus.ui.GXWorkpanel
    {
       /// <summary>
       /// Appends the current item to the sale: recalculates its total and cost, builds the receipt

@@ -1,16 +1,12 @@
 using System;
 using GeneXus.XML;
 using GeneXus.Data;
-using GeneXus.Data.Cursor;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Windows;
-using GeneXus.Reports.URL;
 using com.genexus;
-using com.genexus.distributed;
 namespace GeneXus.Programs {
    public partial class wcr50a : com.genexus.ui.GXWorkpanel
    {

@@ -7,12 +7,9 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs

@@ -2,9 +2,7 @@ using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Web;
 using com.genexus;
 using com.genexus.ui;
 

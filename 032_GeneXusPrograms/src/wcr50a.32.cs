@@ -3,9 +3,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Metadata;
-using GeneXus.Cache;
 using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class wcr50a : GXWorkpanel

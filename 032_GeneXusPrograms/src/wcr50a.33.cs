@@ -2,7 +2,6 @@ using GeneXus.Procedure;
 using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Resources;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

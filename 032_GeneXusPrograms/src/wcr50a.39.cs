@@ -1,14 +1,10 @@
 using Microsoft.VisualBasic;
 using System;
-using java.sql;
 using GeneXus.Application;
-using GeneXus.Reorg;
 using GeneXus.XML;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using GeneXus.Http.Client;
 using GeneXus.Programs;
 using GeneXus.Windows;

@@ -2,7 +2,7 @@ using System;
 using com.genexus.ui;
 
 namespace GeneXus.Programs {
-	public class wcr50a : com.genexus.ui.GXWorkpanel {
+	public partial class wcr50a : com.genexus.ui.GXWorkpanel {
 		protected decimal AV60CRMov2VlrOrg;
 		protected bool returnInSub;
 		protected com.genexus.ui.GUIObjectString edtavProcha;

@@ -3,17 +3,14 @@ using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Security;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Printer;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Encryption;
 namespace GeneXus.Programs
 {
 	public partial class wcr50a : com.genexus.ui.GXWorkpanel

@@ -1,12 +1,8 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;

@@ -4,14 +4,12 @@ using com.genexus ;
 using com.genexus.ui ;
 using GeneXus.Windows ;
 using GeneXus.Configuration ;
-using java.awt;
 using com.genexus.uifactory;
 using GeneXus.Application;
 using GeneXus.Metadata ;
 using System.Data.SqlTypes;
 using GeneXus.Data ;
 using GeneXus.Data.ADO ;
-using GeneXus.Reorg;
 using GeneXus.Utils ;
 using GeneXus.Programs ;
 namespace GeneXus.Programs {

@@ -9,11 +9,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Storage;
-using GeneXus.WebJobs;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

@@ -1,19 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Programs.Common;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.WebPanels;
 using GeneXus.XML;
-using GeneXus.Http.Server;
-using GeneXus.Templates;
-using GeneXus.Rest;
 using System.Drawing.Printing;
 namespace GeneXus.Programs
 {

@@ -1,7 +1,5 @@
 using System;
 using com.genexus;
-using java.sql;
-using com.genexus.xml;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {

@@ -4,9 +4,7 @@ using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Properties;
 using GeneXus.Programs;
-using com.genexus.reports;
 using GeneXus.Windows;
 using GeneXus.XML;
 namespace GeneXus.Programs

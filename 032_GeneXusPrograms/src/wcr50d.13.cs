@@ -1,14 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -1,17 +1,13 @@
 using GeneXus.Application;
-using GeneXus.Data.Events;
-using GeneXus.Forms;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Volant;
 using GeneXus.Windows;
 using System;
 
 namespace GeneXus.Programs
 {
-	public partial class wcr50d : GXWorkpanel
+	public partial class wcr50d : com.genexus.ui.GXWorkpanel
 	{
 		protected void S342( )
 		{

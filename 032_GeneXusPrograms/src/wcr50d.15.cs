@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Mime;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 namespace GeneXus.Programs

@@ -9,10 +9,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
-using GxClasses.Web;
-using com.genexus.webpanels;
 using com.genexus.ui;
 
 namespace GeneXus.Programs {

@@ -5,11 +5,9 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application;
-using GeneXus.Attributes;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using com.genexus.reports;
 using com.genexus;
 using com.genexus.ui;
    public partial class wcr50d : GXWorkpanel

@@ -5,7 +5,6 @@ using GeneXus.Metadata;
 using GeneXus.Application;
 
 using System;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;

@@ -2,24 +2,15 @@ using System;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using System.Web;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Secure;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class wcr50d : GXWorkpanel
    {

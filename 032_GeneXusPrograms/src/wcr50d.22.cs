@@ -1,5 +1,4 @@
 using System;
-using java.sql;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Metadata;

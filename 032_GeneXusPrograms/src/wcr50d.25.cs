@@ -12,8 +12,6 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class wcr50d : GXWorkpanel
    {
-      protected short AV17CMEmpCod ;
-      protected short AV18CMFilCod ;
       protected short A26CMFilCod ;
       protected short A25CMEmpCod ;
       protected short AV571CMEmpDec ;
@@ -23,7 +21,6 @@ namespace GeneXus.Programs {
       protected short AV545CRMov4IDEPCN ;
       protected short A1232CETM2PCNID ;
       protected int A1218CETm2QtdC ;
-      protected long AV38CRCliCod ;
       protected long AV885CRMov4Regis ;
       protected long A424CEProCod ;
       protected long A7243CETM2Nro01 ;
@@ -36,12 +33,8 @@ namespace GeneXus.Programs {
       protected decimal AV283CRMov4VlrAtoVda ;
       protected decimal AV33CEProPrcCo ;
       protected decimal AV274CEProPre1TabDes ;
-      protected decimal AV27CRMov2VlrProd ;
       protected decimal AV26TotPro ;
-      protected decimal AV60CRMov2VlrOrg ;
-      protected decimal AV69CRMov2VlrDesc ;
       protected decimal AV257CRMov4PerDes ;
-      protected decimal AV270VltTotProSemDsc ;
       protected decimal AV313CRMov4VlrCom ;
       protected decimal AV587CRMov4PreTabAtoVda ;
       protected decimal AV255CRMov4VlrDes ;
@@ -62,7 +55,6 @@ namespace GeneXus.Programs {
       protected string[] AV82VLista ;
       protected string[] AV107VListaAux ;
       protected string[] AV544VListaAux2 ;
-      protected string AV126PreVisPrz ;
       protected string AV654Leu_Abastecimentos_Posto ;
       protected string AV871Start ;
       protected string AV617Refazer_TotPro ;
@@ -75,8 +67,6 @@ namespace GeneXus.Programs {
       protected string AV525CEProLibCon ;
       protected string AV547Cha100_2 ;
       protected string AV452OK2 ;
-      protected string AV39CRCliDes ;
-      protected string AV246CRCliDesAux ;
       protected string AV653CETm2Prg ;
       protected string AV423CRMov4TipPre ;
       protected string AV685Recalcular_Impostos ;
@@ -84,7 +74,6 @@ namespace GeneXus.Programs {
       protected string AV359LocalSaida ;
       protected string A7242CETM2Cha1B ;
       protected string A7241CETM2Cha1A ;
-      protected bool returnInSub ;
       protected bool n424CEProCod ;
       protected string A1229CETm2Idx ;
       protected string A7411CETM2VC01 ;
@@ -120,12 +109,6 @@ namespace GeneXus.Programs {
       protected GUIObjectDecimal2 edtavCepropre1tab ;
       protected GUIObjectDecimal2 edtavCepropre1tabdes ;
       protected GUIObjectDecimal2 edtavCeproprcco ;
-      protected GUIObjectDecimal2 edtavCrmov2vlrprod ;
-      protected GUIObjectDecimal2 edtavCrmov2vlrdesc ;
-      protected GUIObjectDecimal2 edtavCrmov2vlrorg ;
-      protected GUIObjectString edtavCrclidesaux ;
-      protected GUIObjectLong edtavCrclicod ;
-      protected GUIObjectString edtavCrclides ;
 
       protected void S432( )
       {

@@ -5,26 +5,12 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Http.Server.WebState;
-using GeneXus.Mail;
-using GeneXus.Messaging.Common;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Security;
-using GeneXus.Storage;
-using GeneXus.Storage.GXObjectStore;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.WebView;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.Reorg;
-using GeneXus.Encryption;
-using Excel = GeneXus.Excel;
 using System.Data.SqlTypes;
 using GeneXus.Printer;
-using Document = GeneXus.Printer.GxDocument;
 namespace GeneXus.Programs {
 	public partial class wcr50d : com.genexus.ui.GXWorkpanel {
       /// <summary>

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Metadata;
-using GeneXus.Reports;
 using GeneXus.Procedure;
 using System.Xml.Serialization;
 using GeneXus.XML;

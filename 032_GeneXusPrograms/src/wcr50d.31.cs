@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;

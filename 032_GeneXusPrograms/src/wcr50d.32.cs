@@ -3,8 +3,6 @@ using GeneXus;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Procedure.NTier;
-using GeneXus.Reorg;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {

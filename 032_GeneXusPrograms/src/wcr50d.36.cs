@@ -8,22 +8,14 @@ using System.Data.SqlTypes;
 using System.Web.Security;
 using System.Xml.Serialization;
 using System.Web.UI.HtmlControls;
-using Model;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using com.genexus;
-using com.genexus.xml;
-using com.genexus.reports;
-using com.genexus.util;
-using com.genexus.web;
 using com.genexus.ui;
-using com.genexus.gxcrypto;
 using GeneXus.Application;
-using GeneXus.Messages;
 namespace GeneXus.Programs {
    public partial class wcr50d : GXWorkpanel
    {

@@ -7,26 +7,11 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Drawing;
-using GeneXus.HTTP;
-using GeneXus.HTTP.Client;
-using GeneXus.HTTP.Server;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
-using GeneXus.Store;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.XML.Xsd;
-using System.Web.Services;
 
 namespace GeneXus.Programs
 {

@@ -1,13 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -2,8 +2,6 @@ using GeneXus;
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reorg;
 namespace GeneXus.Programs
 {
 	public partial class wcr50d : com.genexus.ui.GXWorkpanel

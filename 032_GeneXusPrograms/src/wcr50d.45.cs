@@ -1,32 +1,17 @@
 using System;
-using System.Web.Services;
-using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using GeneXus.Images;
-using GeneXus.Mail;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Text;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.WebControls;
-using GeneXus.WebServices;
 using GeneXus.XML;
-using GeneXus.Xml;
 using System.Runtime.CompilerServices;
-using GeneXus.Programs.wwpbaseobjects;
-using GeneXus.Programs.robotusingpdf;
 namespace GeneXus.Programs {
 	public partial class wcr50d : com.genexus.ui.GXWorkpanel
 	{

@@ -11,9 +11,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.GXThreadPool;
-using GeneXus.Mail;
-using GeneXus.Storage;
 namespace GeneXus.Programs {
    public partial class wcr50d : com.genexus.ui.GXWorkpanel
    {

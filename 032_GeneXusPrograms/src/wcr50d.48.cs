@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Security;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;

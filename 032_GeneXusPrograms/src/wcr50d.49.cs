@@ -5,16 +5,13 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using GeneXus.Application;
 using GeneXus.Data;
-using com.genexus.reports;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using com.genexus;
-using com.genexus.db.format;
 using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using System.Xml.Serialization;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
    public partial class wcr50d : com.genexus.ui.GXWorkpanel
    {

@@ -1,14 +1,11 @@
 using System;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reports;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using System.Drawing.Printing;
 using GeneXus.Data.NTier;
-using com.genexus.reorg;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>

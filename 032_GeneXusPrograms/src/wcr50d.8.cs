@@ -1,20 +1,13 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.ADO;
 using GeneXus.Programs;
 using System.Xml.Serialization;
-using com.genexus.reports;
-using GeneXus.ReorgUtilities;
-using com.genexus.webpanels;
 using GeneXus.Http;
-using System.Web.Services.Protocols;
-using GeneXus.Reorg;
 namespace GeneXus.Programs {
    public partial class wcr50d : com.genexus.ui.GXWorkpanel
    {

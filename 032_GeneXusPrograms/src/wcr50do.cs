@@ -6,59 +6,18 @@ namespace GeneXus.Programs
 {
 	public partial class wcr50d : com.genexus.ui.GXWorkpanel
 	{
-		protected short AV17CMEmpCod;
-		protected short AV18CMFilCod;
-		protected short AV235CMFilCli;
-		protected short AV57CRMov2Sit;
-		protected short AV136QtdDigBrc;
-		protected short AV183Nro1;
-		protected long AV38CRCliCod;
-		protected decimal AV27CRMov2VlrProd;
-		protected decimal AV60CRMov2VlrOrg;
-		protected decimal AV285CRMov2VlrTrcAux;
-		protected decimal AV289CRMov2VlrOrgAux;
-		protected decimal AV286CRMov2VlrEntPagAux;
-		protected decimal AV69CRMov2VlrDesc;
-		protected decimal AV46CRMov2VlrEntPag;
 		protected decimal AV65CRMov2VlrTrc;
 		protected decimal AV352PrmCRMov2VlrDesc;
-		protected string AV228UsuNom;
-		protected string AV912Pgmname;
-		protected string AV100OK;
-		protected string AV663Debug;
 		protected string AV333MosCRMov2VlrOrg;
-		protected string AV630Controlar_Venda_Tabela_Preco;
-		protected string AV696Permitir_Codigo_1;
 		protected string AV377OK1;
 		protected string AV487CMFiAVdaBri;
-		protected string AV862CMPM1PerVda;
-		protected string AV140ImpRecCup;
-		protected string AV15ProCha;
-		protected string AV126PreVisPrz;
-		protected string AV39CRCliDes;
-		protected string AV246CRCliDesAux;
 		protected string AV204CRMov2Obs6;
-		protected string AV48CRMov2Obs1;
-		protected string AV49CRMov2Obs2;
 		protected string AV205CRMov2Obs5;
 		protected string AV6Mensagem;
 		protected string AV297AbrPorSer;
-		protected bool returnInSub;
-		protected GeneXus.Application.IGxContext context;
 
-		protected object[] args;
 
-		protected com.genexus.ui.GUIObjectShort edtavCmempcod;
-		protected com.genexus.ui.GUIObjectShort edtavCmfilcod;
-		protected com.genexus.ui.GUIObjectString edtavUsunom;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtavCrmov2vlrprod;
-		protected com.genexus.ui.GUIObjectShort cmbavCrmov2sit;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtavCrmov2vlrorg;
-		protected com.genexus.ui.GUIObjectString edtavCrclidesaux;
 		protected com.genexus.uifactory.ILabel lblCtotpro;
-		protected com.genexus.ui.GXTabControl tctrlTp1;
-		protected com.genexus.ui.GUIObjectLong edtavCrclicod;
-		protected com.genexus.ui.GUIObjectString edtavCrclides;
 		/// <summary>
 		/// Free-gift sale button: runs the price-table, branch-type and permission checks, relabels
 		/// the customer, then asks for confirmation and notes before handing off to S322 and S572.
