@@ -1,11 +1,9 @@
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.metadata;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {

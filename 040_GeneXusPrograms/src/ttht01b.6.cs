@@ -3,7 +3,6 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
-using com.genexus.db;
 namespace GeneXus.Programs{
 	public partial class ttht01b:com.genexus.ui.GXTransaction
 	{

@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Utils;
-using com.genexus.reports;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;

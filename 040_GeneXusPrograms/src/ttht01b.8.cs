@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Attributes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;

@@ -3,12 +3,9 @@ using System.Resources;
 using System.Windows.Forms;
 using com.genexus;
 using com.genexus.ui;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Configuration;
-using GeneXus.Xml;
-using GeneXus.IO;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	public partial class ttht01e : GXTransaction {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Utils;
-using com.genexus.reports;
 using com.genexus.ui;
 using GeneXus.Metadata;
 using GeneXus.Programs;

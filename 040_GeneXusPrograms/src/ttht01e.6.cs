@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

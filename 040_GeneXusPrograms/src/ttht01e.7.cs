@@ -1,6 +1,5 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Mime;
 using GeneXus.Utils;
 using System;
 using System.Resources;

@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
 	/// record has up to six guest slots, each with a code, a name and a daily rate, plus a total
 	/// and a consumption value.
 	/// </summary>
-	public class ttht01e : GXTransaction
+	public partial class ttht01e : GXTransaction
 	{
 		/// <summary>
 		/// This is the standalone entry. It builds its own context, and loads the data stores into

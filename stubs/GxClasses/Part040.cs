@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 040 (fldout3): the message box of the placeholder objects (com.genexus.PrivateUtilities) and the repaint of a label.
+// Stand-in for the GeneXus runtime, part 040 (fldout3): the message box of the placeholder objects (com.genexus.PrivateUtilities), the repaint of a label, and the key settings a transaction reads from its context (IGxContext.getClientPreferences).
 namespace com.genexus
 {
 	public static partial class PrivateUtilities
@@ -12,4 +12,19 @@ namespace com.genexus.uifactory
 {
 	/// <summary>A label drawn again while its panel is busy (the step counter of a payment screen).</summary>
 	public partial interface ILabel { void repaint(); }
+}
+
+namespace GeneXus.Application
+{
+	public partial interface IGxContext
+	{
+		com.genexus.ClientPreferences getClientPreferences();
+	}
+
+	public partial class GxContext
+	{
+		readonly com.genexus.ClientPreferences clientPreferences = new com.genexus.ClientPreferences();
+		/// <summary>The key settings of the program (the prompt key), as a transaction's key handler reads them from its context.</summary>
+		public com.genexus.ClientPreferences getClientPreferences() => clientPreferences;
+	}
 }
