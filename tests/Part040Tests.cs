@@ -150,6 +150,36 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>ttht01e, the guests of a room's day (HTDAp), opened by name from fldout3 with the room and the day: the
+		/// guest typed is written on the day of that room; for a room not on file nothing is written.</summary>
+		[Fact]
+		public void GuestsOfARoomsDayAreWrittenOnlyForARoomOnFile()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "HTDAp", "HTApt" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 945"); };
+			cleanup();
+			var day = new DateTime(2026, 6, 1);
+			Db.Run("INSERT INTO HTApt (CMEmpCod, CMFilCod, HTAptCod, HTAptDes) VALUES (945, 1, 7, 'QUARTO SETE')");
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<short, string> guest = room =>
+				{
+					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttht01e", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)945, (short)1, "EMPRESA", room, day, "SUPERVISOR" });
+					Enter(trn, "edtHTDAp1HosN", "JOAO DA SILVA");
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+					return Convert.ToString(Db.Scalar("SELECT TRIM(HTDAp1HosN) FROM HTDAp WHERE CMEmpCod = 945 AND CMFilCod = 1 AND HTAptCod = ? AND HTDApDta = ?", room, day));
+				};
+				Assert.Equal("JOAO DA SILVA", guest(7));
+				Assert.Equal("", guest(8));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
 		static void Enter(object trn, string control, object value)
 		{
 			var c = (com.genexus.ui.GUIObject)Field(trn, control);
