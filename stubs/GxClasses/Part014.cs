@@ -61,15 +61,6 @@ namespace com.genexus
 	}
 }
 
-namespace com.genexus
-{
-	/// <summary>ttce02h2 asks its IGxContext for the client preferences by the lower-case name: the same preferences.</summary>
-	public static class GxContextClientPreferencesLower
-	{
-		public static ClientPreferences getClientPreferences(this GeneXus.Application.IGxContext context) => context.GetClientPreferences();
-	}
-}
-
 namespace com.genexus.ui
 {
 	/// <summary>Text alignments by the names ttce02h2's screen gives them (WWConstants), as GXEdit.setAlignment takes them.</summary>

@@ -23,8 +23,8 @@ namespace GeneXus.Application
 
 	public partial class GxContext
 	{
-		readonly com.genexus.ClientPreferences clientPreferences = new com.genexus.ClientPreferences();
-		/// <summary>The key settings of the program (the prompt key), as a transaction's key handler reads them from its context.</summary>
-		public com.genexus.ClientPreferences getClientPreferences() => clientPreferences;
+		/// <summary>The key settings of the program (the prompt key), as a transaction's key handler reads them from its context:
+		/// the same preferences GetClientPreferences gives.</summary>
+		public com.genexus.ClientPreferences getClientPreferences() => com.genexus.GxContextClientPreferences.GetClientPreferences(this);
 	}
 }
