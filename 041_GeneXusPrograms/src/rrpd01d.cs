@@ -1,15 +1,11 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
-using GeneXus.DataAccess;
 using GeneXus.Metadata;
 using GeneXus.Printer;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus;
 using com.genexus.ui;
