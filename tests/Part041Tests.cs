@@ -94,5 +94,34 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>psd04a rebuilds the members' daily entries (SDMA1) of a span from the sale lines: it clears the span's entries,
+		/// then psd04b adds each line's total (quantity times price) into the column of its product's group (3 hair, 1 medicine),
+		/// updating the day's entry or inserting it; lines outside the span are left out.</summary>
+		[Fact]
+		public void DailyEntriesAreRebuiltFromTheSaleLinesOfTheSpan()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "SDMA1", "CRMov4", "CRMov", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 943"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod) VALUES (943, 7, 'CORTE', 3), (943, 8, 'XAROPE', 1)");
+				Db.Run("INSERT INTO CRMov (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC) VALUES " +
+					"(943, 1, '2026-04-01', 1, 55), (943, 1, '2026-04-02', 2, 55), (943, 1, '2026-04-20', 3, 55)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4VlrU, CRMov4Qtd, CRMov4ArrT) VALUES " +
+					"(943, 1, '2026-04-01', 1, 7, 1, 'CORTE', 12.5, 2, 'A'), (943, 1, '2026-04-01', 1, 8, 2, 'XAROPE', 10, 1, 'A'), " +
+					"(943, 1, '2026-04-02', 2, 7, 1, 'CORTE', 5, 1, 'A'), (943, 1, '2026-04-20', 3, 7, 1, 'CORTE', 99, 1, 'A')");
+				Db.Run("INSERT INTO SDMA1 (CMEmpCod, CRCliCod, SDMA1Dta, SDMA1VlrCa, SDMA1VlrRe) VALUES (943, 55, '2026-04-01', 100, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var loader = new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part041Tests))) };
+				object[] args = { (short)943, (short)1, new DateTime(2026, 4, 1), new DateTime(2026, 4, 10) };
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.psd04a", loader, "execute", args);
+				Assert.Equal("01 25.00 10.00,02 5.00 0.00", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(CONCAT(DATE_FORMAT(SDMA1Dta, '%d'), ' ', FORMAT(SDMA1VlrCa, 2), ' ', FORMAT(SDMA1VlrRe, 2)) ORDER BY SDMA1Dta) FROM SDMA1 WHERE CMEmpCod = 943")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
