@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {
     /// <summary>
