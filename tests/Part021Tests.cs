@@ -99,5 +99,32 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 921"); }
 		}
+
+		/// <summary>pcr21r: "I" opens an exchange's trace (CRTrc1) at the given date and hour, with no sale and no item;
+		/// "D" removes that trace with its lines (CRTrc2) and leaves another hour's trace as it was.</summary>
+		[Fact]
+		public void ExchangeTraceIsOpenedThenRemovedWithItsLines()
+		{
+			Db.Run("DELETE FROM CRTrc2 WHERE CMEmpCod = 921");
+			Db.Run("DELETE FROM CRTrc1 WHERE CMEmpCod = 921");
+			try
+			{
+				Db.Run("INSERT INTO CRTrc1 (CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor) VALUES (921, 1, '2026-03-02', '09:00:00')");
+				Db.Run("INSERT INTO CRTrc2 (CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2Item) VALUES (921, 1, '2026-03-02', '09:00:00', 1), (921, 1, '2026-03-02', '10:00:00', 1)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				foreach (string op in new[] { "I", "D" })
+				{
+					object[] args = { (short)921, (short)1, DateTime.MinValue, 0, new DateTime(2026, 3, 2), "10:00:00", "", 0L, 0, op, "E", (short)0, "ANA" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr21r", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					if (op == "I")
+						Assert.Equal("09:00:00,10:00:00:ANA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(TRIM(CRTrc1Hor), IF(TRIM(CRTrc1CUsu) = '', '', CONCAT(':', TRIM(CRTrc1CUsu)))) ORDER BY CRTrc1Hor) FROM CRTrc1 WHERE CMEmpCod = 921")));
+				}
+				Assert.Equal("09:00:00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(TRIM(CRTrc1Hor)) FROM CRTrc1 WHERE CMEmpCod = 921")));
+				Assert.Equal("09:00:00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(TRIM(CRTrc1Hor)) FROM CRTrc2 WHERE CMEmpCod = 921")));
+			}
+			finally { Db.Run("DELETE FROM CRTrc2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRTrc1 WHERE CMEmpCod = 921"); }
+		}
 	}
 }
