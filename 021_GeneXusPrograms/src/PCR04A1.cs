@@ -680,7 +680,7 @@ namespace GeneXus.Programs {
 				// NOLOCK reads may see uncommitted rows, which is acceptable for a display
 				// message.
 				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
-					new GeneXus.Data.NTier.ADO.CursorDef("P00GG2", "SELECT [CMFiACod], [CMEmpCod], [CMFiAMsgGa] FROM [CMFIA] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec and [CMFiACod] = @AV9FilCod ORDER BY [CMEmpCod], [CMFiACod] ",false, GeneXus.Data.GxErrorMask.GX_NOMASK | GeneXus.Data.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00GG2,1, 0 ,false,true )
+					new GeneXus.Data.NTier.ADO.CursorDef("P00GG2", "SELECT [CMFiACod], [CMEmpCod], [CMFiAMsgGa] FROM [CMFIA] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec and [CMFiACod] = @AV9FilCod ORDER BY [CMEmpCod], [CMFiACod] ",false, GeneXus.Data.NTier.GxErrorMask.GX_NOMASK | GeneXus.Data.NTier.GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00GG2,1, 0 ,false,true )
 				};
 			}
 		}

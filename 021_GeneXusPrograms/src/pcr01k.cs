@@ -357,7 +357,7 @@ namespace GeneXus.Programs {
 
 	public class pcr01k__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
