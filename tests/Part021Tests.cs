@@ -126,5 +126,29 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CRTrc2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRTrc1 WHERE CMEmpCod = 921"); }
 		}
+
+		/// <summary>pcr08g7i (its sales cursor is built at run time): given a sale index and no invoice number, it prints
+		/// the items of the sales of that index only.</summary>
+		[Fact]
+		public void SalesOfOneIndexArePrintedAlone()
+		{
+			Db.Run("DELETE FROM CRMov4 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 921");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (921, 'LOJA')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (921, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Idx, CRMov2NroN, CRMov2DesC, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (921, 1, '2026-01-05', 7, 'IDX1', 0, 'ANA COMPRADORA', 'A', 'N', ''), (921, 1, '2026-01-05', 8, 'IDX2', 0, 'BIA OUTRA', 'A', 'N', '')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov4Ite, CEProCod, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU) VALUES (921, 1, '2026-01-05', 7, 1, 11, 'CAMISA', 1, 50), (921, 1, '2026-01-05', 8, 1, 12, 'SAPATO', 1, 90)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)921, (short)1, 0L, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), "IDX1", 0L, (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g7i", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("CAMISA", texts);
+				Assert.DoesNotContain("SAPATO", texts);
+			}
+			finally { Db.Run("DELETE FROM CRMov4 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 921"); }
+		}
 	}
 }
