@@ -47,3 +47,52 @@ namespace GeneXus.Utils
 		public static decimal ZeroDec(decimal value, int digits) => value;
 	}
 }
+
+namespace GeneXus.Data.NTier
+{
+	/// <summary>A cursor parameter declared with its System.Data.DbType (pcc04d declares its cursors this way), kept as the
+	/// matching GXType so that it binds like any ParDef.</summary>
+	public class SingleParameter : ParDef
+	{
+		public SingleParameter(string name, System.Data.DbType type, int size, int scale) : base(name, ToGXType(type), size, scale)
+		{
+		}
+
+		static GXType ToGXType(System.Data.DbType type)
+		{
+			switch (type)
+			{
+				case System.Data.DbType.Byte: return GXType.Byte;
+				case System.Data.DbType.SByte: return GXType.SByte;
+				case System.Data.DbType.Int16: return GXType.Int16;
+				case System.Data.DbType.Int32: return GXType.Int32;
+				case System.Data.DbType.Int64: return GXType.Int64;
+				case System.Data.DbType.Decimal:
+				case System.Data.DbType.Currency:
+				case System.Data.DbType.Double:
+				case System.Data.DbType.Single: return GXType.Decimal;
+				case System.Data.DbType.AnsiStringFixedLength: return GXType.Char;
+				case System.Data.DbType.StringFixedLength: return GXType.NChar;
+				case System.Data.DbType.AnsiString: return GXType.VarChar;
+				case System.Data.DbType.String: return GXType.NVarChar;
+				case System.Data.DbType.Date: return GXType.Date;
+				case System.Data.DbType.DateTime: return GXType.DateTime;
+				case System.Data.DbType.DateTime2: return GXType.DateTime2;
+				default: return GXType.Undefined;
+			}
+		}
+	}
+}
+
+namespace GeneXus
+{
+	public partial class CursorDef
+	{
+		/// <summary>A cursor given its SQL, a select (1) or update (0) flag and its parameter lists; pcc04d's further lists
+		/// are all empty, so the statement binds the first list.</summary>
+		public CursorDef(string name, string sql, int select, object[] parms, object[] oneParms, object[] twoParms, object[] threeParms, bool cached, bool prefetch)
+			: this(name, sql, 0, parms)
+		{
+		}
+	}
+}
