@@ -61,7 +61,7 @@ namespace GeneXus.Programs
 			return "Últimos Lançamentos" ;
 		}
 
-		public override GxMenuBar getMenuBar( )
+		public override GXMenuBar getMenuBar( )
 		{
 			return null ;
 		}
