@@ -96,3 +96,31 @@ namespace GeneXus
 		}
 	}
 }
+
+namespace com.genexus.uifactory
+{
+	/// <summary>The text alignments a panel hands to an edit's setAlignment (0 left, 1 right, 2 centre, as the runtime's
+	/// edit takes them), under both spellings the panels use.</summary>
+	public static partial class ControlAlignment
+	{
+		public const int Left = 0, Right = 1, Center = 2;
+		public const int LEFT = Left, RIGHT = Right, CENTER = Center;
+	}
+}
+
+namespace GeneXus.Utils
+{
+	public partial class GxStringCollection
+	{
+		/// <summary>A transaction's combo lists are GxStringCollections that it counts as a StringCollection
+		/// (ttcc02b's dynamic combo): a copy holding the same strings in the same order.</summary>
+		public static explicit operator System.Collections.Specialized.StringCollection(GxStringCollection items)
+		{
+			var copy = new System.Collections.Specialized.StringCollection();
+			if (items != null)
+				foreach (string item in items)
+					copy.Add(item);
+			return copy;
+		}
+	}
+}
