@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>011, bank accounts (CC): pcc14b, which totals each bank account's movements into its month record (CCMes), pcc04b,
+	/// <summary>011, bank accounts (CC): the movement transaction ttcc02b, pcc14b, which totals each bank account's movements into its month record (CCMes), pcc04b,
 	/// the opening balance of a statement, the prompt gx00e3w of a bank account's statement codes, and the report rrcc01k of
 	/// the cheques paid.</summary>
 	public class Part011Tests
@@ -16,6 +16,68 @@ namespace Belnovo.Tests
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
 
 		static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method).Invoke(o, args);
+
+		static void Type(object trn, string control, object value)
+		{
+			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			switch (value)
+			{
+				case string s: c.setValue(s); break;
+				case decimal d: c.setValue(d); break;
+				case long l: c.setValue(l); break;
+				case DateTime t: c.setValue(t); break;
+			}
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+		}
+
+		/// <summary>The movement transaction as the movement lists open it, on one movement: a changed value without a
+		/// justification is refused, with one it is stored (the original value kept), and a delete is always refused.</summary>
+		[Fact]
+		public void BankMovementIsChangedAndNeverDeleted()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CCBco WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CCTmv WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 911");
+			};
+			cleanup();
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli) VALUES (911, 1, 0)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoEmpDt, CCBcoDtaCo) VALUES (911, 1, 7, 'CONTA MOVIMENTO', '2026-01-01', '2026-01-01')");
+				Db.Run("INSERT INTO CCTmv (CMEmpCod, CMFilCod, CCTmvCod, CCTmvDes, CCTmvDebCr) VALUES (911, 1, 3, 'DEPOSITO', 'C')");
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCTmvCod, CCMovDC, CCMovFlag, CCMovDtaLa, CCMovDtaVc, CCMovNro, CCMovVlr, CCMovVlrOr, CCMovJus) VALUES (911, 1, 7, 1, 3, 'C', ' ', '2026-11-10', '2026-11-10', 0, 100, 100, '')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.ttcc02b", new object[] { context, -1, null });
+					object[] args = { (short)911, (short)1, "EMPRESA", (short)7, 1L, "", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CCMovVlr AS SIGNED), '|', CAST(CCMovVlrOr AS SIGNED), '|', TRIM(CCMovJus)) FROM CCMov WHERE CMEmpCod = 911 AND CCMovSeqLc = 1"));
+				object trn = open();
+				Type(trn, "edtCCMovVlr", 150m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Justificativa"));
+				Assert.Equal("100|100|", row());
+				Type(trn, "edtCCMovJus", "DEPOSITO EM DOBRO");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("150|100|DEPOSITO EM DOBRO", row());
+				com.genexus.GXutil.ConfirmSink = t => true;
+				trn = open();
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				Assert.Contains(messages, m => m.Contains("Deleção Inválida"));
+				Assert.Equal("150|100|DEPOSITO EM DOBRO", row());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 
 		/// <summary>The prompt lists the statement codes of the given account only, by code, with their movement type.</summary>
 		[Fact]
