@@ -1,6 +1,4 @@
 using System;
-using DbTools = GeneXus.DB.ConnectionManager;
-using EmailMessage = GeneXus.SMTP.Message;
 using GeneXus;
 using GeneXus.Configuration;
 using GeneXus.Data;
