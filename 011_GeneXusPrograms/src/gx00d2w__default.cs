@@ -100,7 +100,7 @@ public class gx00d2w__default : DataStoreHelperBase, IDataStoreHelper
       new Object[] {"@AV10pCMEmpCod",SqlDbType.SmallInt,3,0} ,
       new Object[] {"@AV11pCMFilCod",SqlDbType.SmallInt,3,0} ,
       new Object[] {"@AV5cCCTmvCod",SqlDbType.Decimal,10,0} ,
-      new Object[] {"@lV6cCCTmvDebCr",SqlDbType.Char,15,0} ,
+      new Object[] {"@lV6cCCTmvDebCr",SqlDbType.Char,1,0} ,
       new Object[] {"@lV7cCCTmvDes",SqlDbType.Char,30,0} ,
       new Object[] {"@AV8cCCTmvDtaTr",SqlDbType.DateTime,8,0} ,
       new Object[] {"@lV9cCCTmvCUsu",SqlDbType.Char,10,0}
@@ -119,12 +119,12 @@ public class gx00d2w__default : DataStoreHelperBase, IDataStoreHelper
     {
           case 0 :
              ((string[]) buf[0])[0] = rslt.getString(1, 10) ;
-             ((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2) ;
+             ((DateTime[]) buf[1])[0] = rslt.getGXDate(2) ;
              ((short[]) buf[2])[0] = rslt.getShort(3) ;
              ((short[]) buf[3])[0] = rslt.getShort(4) ;
              ((string[]) buf[4])[0] = rslt.getString(5, 8) ;
-             ((string[]) buf[5])[0] = rslt.getString(6, 35) ;
-             ((string[]) buf[6])[0] = rslt.getString(7, 15) ;
+             ((string[]) buf[5])[0] = rslt.getString(6, 30) ;
+             ((string[]) buf[6])[0] = rslt.getString(7, 1) ;
              ((long[]) buf[7])[0] = rslt.getLong(8) ;
              return;
     }

@@ -57,7 +57,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[3])[0] = rslt.getShort(4);
 					((short[]) buf[4])[0] = rslt.getShort(5);
 					((long[]) buf[5])[0] = rslt.getLong(6);
-					((string[]) buf[6])[0] = rslt.getVarchar(7);
+					((string[]) buf[6])[0] = rslt.getString(7, 35);
 					((string[]) buf[7])[0] = rslt.getString(8, 30);
 					return;
 				case 1 :

@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					((string[]) buf[0])[0] = rslt.getVarchar(1);
+					((string[]) buf[0])[0] = rslt.getString(1, 35);
 					((string[]) buf[1])[0] = rslt.getVarchar(2);
 					((string[]) buf[2])[0] = rslt.getVarchar(3);
 					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);

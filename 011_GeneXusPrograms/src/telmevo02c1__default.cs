@@ -56,7 +56,7 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
 					((string[]) buf[3])[0] = rslt.getString(4, 40);
 					((short[]) buf[4])[0] = rslt.getShort(5);
-					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((string[]) buf[5])[0] = rslt.getString(6, 30);
 					((int[]) buf[6])[0] = rslt.getInt(7);
 					((bool[]) buf[7])[0] = rslt.wasNull(7);
 					((long[]) buf[8])[0] = rslt.getLong(8);
@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[15])[0] = rslt.getVarchar(14, 100);
 					((long[]) buf[16])[0] = rslt.getLong(15);
 					((string[]) buf[17])[0] = rslt.getVarchar(16, 15);
-					((string[]) buf[18])[0] = rslt.getVarchar(17);
+					((string[]) buf[18])[0] = rslt.getString(17, 30);
 					((DateTime[]) buf[19])[0] = rslt.getGXDateTime(18);
 					((string[]) buf[20])[0] = rslt.getVarchar(19, 4);
 					((string[]) buf[21])[0] = rslt.getString(20, 1);

@@ -67,10 +67,10 @@ namespace GeneXus.Programs {
 					((string[]) buf[15])[0] = rslt.getVarchar(14, 100);
 					((long[]) buf[16])[0] = rslt.getLong(15);
 					((string[]) buf[17])[0] = rslt.getVarchar(16, 15);
-					((string[]) buf[18])[0] = rslt.getVarchar(17);
+					((string[]) buf[18])[0] = rslt.getString(17, 30);
 					((DateTime[]) buf[19])[0] = rslt.getGXDateTime(18);
 					((string[]) buf[20])[0] = rslt.getVarchar(19, 4);
-					((string[]) buf[21])[0] = rslt.getVarchar(20);
+					((string[]) buf[21])[0] = rslt.getString(20, 30);
 					((string[]) buf[22])[0] = rslt.getString(21, 1);
 					((long[]) buf[23])[0] = rslt.getLong(22);
 					((DateTime[]) buf[24])[0] = rslt.getGXDate(23);

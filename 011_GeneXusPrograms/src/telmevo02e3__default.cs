@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
-					((string[]) buf[3])[0] = rslt.getVarchar(4);
+					((string[]) buf[3])[0] = rslt.getString(4, 35);
 					((string[]) buf[4])[0] = rslt.getString(5, 1);
 					((int[]) buf[5])[0] = rslt.getInt(6);
 					((DateTime[]) buf[6])[0] = rslt.getGXDate(7);

@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[5])[0] = rslt.getString(6, 40);
 					((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
 					((short[]) buf[7])[0] = rslt.getShort(8);
-					((string[]) buf[8])[0] = rslt.getVarchar(9);
+					((string[]) buf[8])[0] = rslt.getString(9, 30);
 					((int[]) buf[9])[0] = rslt.getInt(10);
 					((bool[]) buf[10])[0] = rslt.wasNull(10);
 					((long[]) buf[11])[0] = rslt.getLong(11);
@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[18])[0] = rslt.getVarchar(17, 100);
 					((long[]) buf[19])[0] = rslt.getLong(18);
 					((string[]) buf[20])[0] = rslt.getVarchar(19, 15);
-					((string[]) buf[21])[0] = rslt.getVarchar(20);
+					((string[]) buf[21])[0] = rslt.getString(20, 30);
 					((DateTime[]) buf[22])[0] = rslt.getGXDateTime(21);
 					((DateTime[]) buf[23])[0] = rslt.getGXDate(22);
 					((string[]) buf[24])[0] = rslt.getVarchar(23, 4);

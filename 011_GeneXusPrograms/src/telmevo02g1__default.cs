@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
 					((string[]) buf[4])[0] = rslt.getString(5, 40);
 					((short[]) buf[5])[0] = rslt.getShort(6);
-					((string[]) buf[6])[0] = rslt.getVarchar(7);
+					((string[]) buf[6])[0] = rslt.getString(7, 30);
 					((int[]) buf[7])[0] = rslt.getInt(8);
 					((bool[]) buf[8])[0] = rslt.wasNull(8);
 					((long[]) buf[9])[0] = rslt.getLong(9);
@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[16])[0] = rslt.getVarchar(15, 100);
 					((long[]) buf[17])[0] = rslt.getLong(16);
 					((string[]) buf[18])[0] = rslt.getVarchar(17, 15);
-					((string[]) buf[19])[0] = rslt.getVarchar(18);
+					((string[]) buf[19])[0] = rslt.getString(18, 30);
 					((DateTime[]) buf[20])[0] = rslt.getGXDateTime(19);
 					((DateTime[]) buf[21])[0] = rslt.getGXDate(20);
 					((string[]) buf[22])[0] = rslt.getVarchar(21, 4);

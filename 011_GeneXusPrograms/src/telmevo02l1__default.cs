@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmW00N42;
 				prmW00N42 = new Object[] {
-				new Object[] {"@AV45CCMovStsDev",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV45CCMovStsDev",SqlDbType.Char,1,0} ,
 				new Object[] {"@AV48CCMovDtaDev",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0}
@@ -55,7 +55,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[2])[0] = rslt.getString(3, 1);
 					((int[]) buf[3])[0] = rslt.getInt(4);
 					((bool[]) buf[4])[0] = rslt.wasNull(4);
-					((string[]) buf[5])[0] = rslt.getVarchar(5);
+					((string[]) buf[5])[0] = rslt.getString(5, 30);
 					((long[]) buf[6])[0] = rslt.getLong(6);
 					((bool[]) buf[7])[0] = rslt.wasNull(6);
 					((short[]) buf[8])[0] = rslt.getShort(7);
@@ -66,7 +66,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[13])[0] = rslt.getVarchar(12, 100);
 					((long[]) buf[14])[0] = rslt.getLong(13);
 					((string[]) buf[15])[0] = rslt.getVarchar(14, 15);
-					((string[]) buf[16])[0] = rslt.getVarchar(15);
+					((string[]) buf[16])[0] = rslt.getString(15, 30);
 					((DateTime[]) buf[17])[0] = rslt.getGXDateTime(16);
 					((string[]) buf[18])[0] = rslt.getVarchar(17, 4);
 					((string[]) buf[19])[0] = rslt.getString(18, 1);

@@ -428,7 +428,7 @@ namespace GeneXus.Programs {
 					((long[]) buf[19])[0] = rslt.getLong(20);
 					((string[]) buf[20])[0] = rslt.getVarchar(21, 600);
 					((DateTime[]) buf[21])[0] = rslt.getGXDate(22);
-					((string[]) buf[22])[0] = rslt.getVarchar(23);
+					((string[]) buf[22])[0] = rslt.getString(23, 30);
 					((int[]) buf[23])[0] = rslt.getInt(24);
 					((DateTime[]) buf[24])[0] = rslt.getGXDateTime(25);
 					((DateTime[]) buf[25])[0] = rslt.getGXDateTime(26);
@@ -436,11 +436,11 @@ namespace GeneXus.Programs {
 					((string[]) buf[27])[0] = rslt.getString(28, 1);
 					((decimal[]) buf[28])[0] = rslt.getDecimal(29);
 					((string[]) buf[29])[0] = rslt.getString(30, 60);
-					((string[]) buf[30])[0] = rslt.getVarchar(31);
+					((string[]) buf[30])[0] = rslt.getString(31, 1);
 					((string[]) buf[31])[0] = rslt.getVarchar(32, 15);
 					((string[]) buf[32])[0] = rslt.getVarchar(33, 100);
-					((string[]) buf[33])[0] = rslt.getVarchar(34);
-					((string[]) buf[34])[0] = rslt.getVarchar(35);
+					((string[]) buf[33])[0] = rslt.getString(34, 30);
+					((string[]) buf[34])[0] = rslt.getString(35, 1);
 					((DateTime[]) buf[35])[0] = rslt.getGXDate(36);
 					((string[]) buf[36])[0] = rslt.getString(37, 1);
 					((decimal[]) buf[37])[0] = rslt.getDecimal(38);
