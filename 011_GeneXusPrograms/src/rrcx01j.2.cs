@@ -8,6 +8,7 @@ using GeneXus.XML;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;
+using GeneXus.Windows;
 
 namespace GeneXus.Programs {
    public partial class rrcx01j : GXWinProcedure
