@@ -1070,6 +1070,7 @@ namespace GeneXus.Programs {
    /// </summary>
    public class pcc08c__default : DataStoreHelperBase, IDataStoreHelper
    {
+      private static CursorDef[] def = new CursorDef[10] ;
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
