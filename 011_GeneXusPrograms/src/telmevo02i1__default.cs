@@ -1,0 +1,205 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Data-store helper of telmevo02i1: one cursor for each cursor the class runs, numbered as it numbers them, with
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// </summary>
+	public class telmevo02i1__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			  new ForEachCursor(def[0])
+			, new ForEachCursor(def[1])
+			, new ForEachCursor(def[2])
+			, new ForEachCursor(def[3])
+			, new ForEachCursor(def[4])
+			, new ForEachCursor(def[5])
+			, new ForEachCursor(def[6])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmW000I2;
+				prmW000I2 = new Object[] {
+
+				};
+				Object[] prmW000I3;
+				prmW000I3 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV23UsuNom",SqlDbType.VarChar,255,0}
+				};
+				Object[] prmW000I4;
+				prmW000I4 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV17CcBcoCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A409CCRBBAux1",SqlDbType.Char,20,0}
+				};
+				Object[] prmW000I5;
+				prmW000I5 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV17CcBcoCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A413CCRBBNroDo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@A412CCRBBDta",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@A414CCRBBD_C",SqlDbType.Char,1,0}
+				};
+				Object[] prmW000I6;
+				prmW000I6 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV17CcBcoCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A413CCRBBNroDo",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV48DtaNul",SqlDbType.DateTime,8,5}
+				};
+				Object[] prmW000I7;
+				prmW000I7 = new Object[] {
+				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV46CCTmvCod",SqlDbType.Decimal,10,0}
+				};
+				Object[] prmW000I8;
+				prmW000I8 = new Object[] {
+
+				};
+				def= new CursorDef[] {
+					new CursorDef("W000I2", @"SELECT [CCRBBD_C], [CCRBBDta], [CCRBBNroDo], [CCRBBVlr], [CCRBBAux1], [CCRBBAux2], [CCRBBAux3], [CCRBBDtaIm], [CCRBBDes] FROM [CCRBB] WITH (NOLOCK)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W000I3", @"SELECT [CCBcoUsuRe], [CCBcoCod], [CMFilCod], [CMEmpCod], [CCBcoDes] FROM [CCBco] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [CCBcoUsuRe] = @AV23UsuNom ORDER BY [CMEmpCod], [CMFilCod], [CCBcoCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W000I4", @"SELECT [CCBxMCod], [CCBcoCod], [CMFilCod], [CMEmpCod], [CCBxMTmvCo] FROM [CCBxM] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [CCBcoCod] = @AV17CcBcoCod and [CCBxMCod] = @A409CCRBBAux1 ORDER BY [CMEmpCod], [CMFilCod], [CCBcoCod], [CCBxMCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W000I5", @"SELECT [CCMovNro], [CCMovDtaPg], [CCMovDC], [CCBcoCod], [CMFilCod], [CMEmpCod], [CCMovVlr], [CCMovSeqLc], [CCMovDtaVc], [CCTmvCod], [CCMovFlag], [CCMovObs] FROM [CCMov] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [CCBcoCod] = @AV17CcBcoCod and [CCMovNro] = @A413CCRBBNroDo and [CCMovDtaPg] = @A412CCRBBDta and [CCMovDC] = @A414CCRBBD_C ORDER BY [CMEmpCod], [CMFilCod], [CCBcoCod], [CCMovSeqLc]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W000I6", @"SELECT [CCMovNro], [CCMovDtaPg], [CCBcoCod], [CMFilCod], [CMEmpCod], [CCMovDC], [CCMovFlag], [CCMovVlr], [CCMovSeqLc], [CCMovDtaVc], [CCTmvCod], [CCMovObs] FROM [CCMov] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [CCBcoCod] = @AV17CcBcoCod and [CCMovNro] = @A413CCRBBNroDo and [CCMovDtaPg] = @AV48DtaNul ORDER BY [CMEmpCod], [CMFilCod], [CCBcoCod], [CCMovSeqLc]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W000I7", @"SELECT [CCTmvCod], [CMFilCod], [CMEmpCod], [CCTmvDebCr], [CCTmvDes] FROM [CCTmv] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [CCTmvCod] = @AV46CCTmvCod ORDER BY [CMEmpCod], [CMFilCod], [CCTmvCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W000I8", @"SELECT [CMEmpCod], [CMFilCod], [CCTmvCod], [CCTmvDes] FROM [CCTmv] WITH (NOLOCK) ORDER BY [CCTmvDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW000I8,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((string[]) buf[0])[0] = rslt.getString(1, 1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+					((string[]) buf[4])[0] = rslt.getVarchar(5, 50);
+					((string[]) buf[5])[0] = rslt.getVarchar(6, 50);
+					((string[]) buf[6])[0] = rslt.getString(7, 1);
+					((DateTime[]) buf[7])[0] = rslt.getGXDate(8);
+					((string[]) buf[8])[0] = rslt.getString(9, 30);
+					return;
+				case 1 :
+					((string[]) buf[0])[0] = rslt.getVarchar(1, 255);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((string[]) buf[4])[0] = rslt.getString(5, 80);
+					return;
+				case 2 :
+					((string[]) buf[0])[0] = rslt.getString(1, 20);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((int[]) buf[4])[0] = rslt.getInt(5);
+					return;
+				case 3 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((string[]) buf[2])[0] = rslt.getString(3, 1);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					((long[]) buf[7])[0] = rslt.getLong(8);
+					((DateTime[]) buf[8])[0] = rslt.getGXDate(9);
+					((long[]) buf[9])[0] = rslt.getLong(10);
+					((bool[]) buf[10])[0] = rslt.wasNull(10);
+					((string[]) buf[11])[0] = rslt.getVarchar(11, 4);
+					((string[]) buf[12])[0] = rslt.getVarchar(12, 600);
+					return;
+				case 4 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((short[]) buf[3])[0] = rslt.getShort(4);
+					((short[]) buf[4])[0] = rslt.getShort(5);
+					((string[]) buf[5])[0] = rslt.getString(6, 1);
+					((string[]) buf[6])[0] = rslt.getVarchar(7, 4);
+					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
+					((long[]) buf[8])[0] = rslt.getLong(9);
+					((DateTime[]) buf[9])[0] = rslt.getGXDate(10);
+					((long[]) buf[10])[0] = rslt.getLong(11);
+					((bool[]) buf[11])[0] = rslt.wasNull(11);
+					((string[]) buf[12])[0] = rslt.getVarchar(12, 600);
+					return;
+				case 5 :
+					((long[]) buf[0])[0] = rslt.getLong(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((short[]) buf[2])[0] = rslt.getShort(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 1);
+					((string[]) buf[4])[0] = rslt.getString(5, 30);
+					return;
+				case 6 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((long[]) buf[2])[0] = rslt.getLong(3);
+					((string[]) buf[3])[0] = rslt.getString(4, 30);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (string)parms[2]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (string)parms[3]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					stmt.SetParameter(6, (string)parms[5]);
+					return;
+				case 4 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (short)parms[2]);
+					stmt.SetParameter(4, (long)parms[3]);
+					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
+					return;
+				case 5 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
+					return;
+			}
+		}
+	}
+}
