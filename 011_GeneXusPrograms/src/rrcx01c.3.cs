@@ -4,6 +4,7 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Windows;
 namespace GeneXus.Programs {
 	public partial class rrcx01c : GXWinProcedure
 	{

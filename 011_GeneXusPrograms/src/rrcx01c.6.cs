@@ -88,7 +88,7 @@ namespace GeneXus.Programs {
             // The temporary is needed because pcc17a returns its value through an out parameter.
             // The field is seeded from the temporary before the call and copied back after it.
             GXt_decimal2 = A8005CXCxaCCVlr;
-            new pcc17a(context, remoteHandle, jContext ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A8006CXCxaCCBco, ref  A27CxCxaDta, out  GXt_decimal2) ;
+            new pcc17a(context, remoteHandle, jContext ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A8006CXCxaCCBco, ref  A27CxCxaDta, ref  GXt_decimal2) ;
             A8005CXCxaCCVlr = GXt_decimal2;
             GXt_decimal2 = A4493CXCxaVlrCa;
             // The arguments are boxed with explicit casts because the procedure is loaded by name
