@@ -655,12 +655,12 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
 					((int[]) buf[1])[0] = rslt.getInt(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
-					((string[]) buf[3])[0] = rslt.getLongVarchar(4);
+					((string[]) buf[3])[0] = rslt.getString(4, 1);
 					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
 					((short[]) buf[5])[0] = rslt.getShort(6);
 					((short[]) buf[6])[0] = rslt.getShort(7);
-					((string[]) buf[7])[0] = rslt.getLongVarchar(8);
-					((string[]) buf[8])[0] = rslt.getLongVarchar(9);
+					((string[]) buf[7])[0] = rslt.getVarchar(8, 100);
+					((string[]) buf[8])[0] = rslt.getString(9, 1);
 					((decimal[]) buf[9])[0] = rslt.getDecimal(10);
 					((decimal[]) buf[10])[0] = rslt.getDecimal(11);
 					((decimal[]) buf[11])[0] = rslt.getDecimal(12);
