@@ -6,7 +6,7 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>020, receivables procedures: pcr20b, which records a sale's invoice, pcr20i, which keeps its counter lines,
-	/// pcr07i, which charges the customers' monthly values, pcr60d, which discounts a sale, and the panel wcr60a.</summary>
+	/// pcr07i, which charges the customers' monthly values, pcr60d, which discounts a sale, the panel wcr60a and pcr51z1, which takes the products of the sales web service.</summary>
 	public class Part020Tests
 	{
 		/// <summary>The given number, date and series fill only what the sale lacks; the sale is marked printed ("F").</summary>
@@ -132,6 +132,43 @@ namespace Belnovo.Tests
 				Assert.Equal("BRUNO", ((string)second.GetType().GetMethod("getCRCliDes").Invoke(second, null)).Trim());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>pcr51z1 reads the product list of the sales web service (host and path from the program's settings) and
+		/// records each product with a code and a name, new or known, for the company.</summary>
+		[Fact]
+		public void ProductsOfTheSalesServiceAreRecorded()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 920"); Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 920"); Db.Run("DELETE FROM CMPrF WHERE CMEmpCod = 920"); };
+			cleanup();
+			Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFCmp36, CMPrFCmp37) VALUES (920, 1, 'WCM00A', '127.0.0.1:18120', '/produtos')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (920, 9202, 'NOME ANTIGO')");
+			var listener = new System.Net.HttpListener();
+			listener.Prefixes.Add("http://127.0.0.1:18120/");
+			listener.Start();
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				var served = System.Threading.Tasks.Task.Run(() =>
+				{
+					var request = listener.GetContext();
+					byte[] body = System.Text.Encoding.UTF8.GetBytes("{\"produtos\":[{\"idProduto\":9201,\"nomeProduto\":\"arroz tipo 1\",\"codigoBarras\":789,\"valor\":\"12.50\",\"ncm\":1006,\"cst\":\"00\"},"
+						+ "{\"idProduto\":9202,\"nomeProduto\":\"feijao\",\"codigoBarras\":0,\"valor\":\"8.00\",\"ncm\":713,\"cst\":\"00\"},{\"idProduto\":9203,\"nomeProduto\":\"\"}]}");
+					request.Response.OutputStream.Write(body, 0, body.Length);
+					request.Response.Close();
+					return request.Request.Url.AbsolutePath;
+				});
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)920, (short)1, DateTime.MinValue, 0, "G", "" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr51z1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("/produtos", served.Result);
+				Assert.Equal("ARROZ TIPO 1|789", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CEProDes), '|', CAST(CEProCodBar AS SIGNED)) FROM CEPro WHERE CMEmpCod = 920 AND CEProCod = 9201")));
+				Assert.Equal("FEIJAO", Convert.ToString(Db.Scalar("SELECT TRIM(CEProDes) FROM CEPro WHERE CMEmpCod = 920 AND CEProCod = 9202")));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CEPro WHERE CMEmpCod = 920 AND CEProCod = 9203")));
+			}
+			finally { listener.Stop(); com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 	}
 }

@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
 			// and P02HF12 read without locks.
 			return new Cursor[] {
 				new ForEachCursor("P02HF2", "SELECT [CEProCod], [CMEmpCod], [CEProCodBar], [CEProDes], [CEProDesCom], [CEProPre1Ven], [CEProSitTri], [CEProNCM] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17Ec and [CEProCod] = @AV22UmPro_Idproduto ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0,true )
-				,new UpdateCursor("P02HF3", "UPDATE [CEPro] SET [CEProCodBar]=@CEProCodBa, [CEProDes]=@CEProDes, [CEProDesCom]=@CEProDesCo, [CEProPre1Ven]=@CEProPre1T, [CEProSitTri]=@CEProSitTr, [CEProNCM]=@CEProNCM  WHERE [CEProCod] = @CEProCod and [CMEmpCod] = @CMEmpCod", GxErrorMask.GX_NOMASK)
+				,new UpdateCursor("P02HF3", "UPDATE [CEPro] SET [CEProCodBar]=@CEProCodBa, [CEProDes]=@CEProDes, [CEProDesCom]=@CEProDesCo, [CEProPre1Ven]=@CEProPre1T, [CEProSitTri]=@CEProSitTr, [CEProNCM]=@CEProNCM  WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK)
 				,new UpdateCursor("P02HF4", "INSERT INTO [CEPro]([CMEmpCod], [CEProCod], [CEAgrCod], [CEProDesCom], [CEGrpCod], [CESgrCod], [CEProCPrg], [CEProDes], [CEProCodBar], [CEProPre1Ven], [CEProNomLab], [CEProSitTri], [CERepCod], [CEProNCM]) VALUES(@CMEmpCod, @CEProCod, @CEAgrCod, @CEProDesCo, @CEGrpCod, @CESgrCod, @CEProCPrg, @CEProDes, @CEProCodBa, @CEProPre1T, @CEProNomLa, @CEProSitTr, @CERepCod, @CEProNCM)", GxErrorMask.GX_NOMASK)
 				,new ForEachCursor("P02HF5", "SELECT [CMFilCod], [CMEmpCod], [CMFilBai] FROM [CMFil] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17Ec ORDER BY [CMEmpCod], [CMFilCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0,true )
 				,new ForEachCursor("P02HF6", "SELECT [CEProFilCod] AS CEProFilCo, [CEProCod], [CMEmpCod] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17Ec and [CEProCod] = @AV22UmPro_Idproduto and [CEProFilCod] = @CMFilCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0,true )
@@ -91,6 +91,37 @@ namespace GeneXus.Programs {
 					((short[]) buf[3])[0] = rslt.getShort(3);
 					((short[]) buf[4])[0] = rslt.getShort(4);
 					break;
+			}
+		}
+
+		/// <summary>
+		/// The values bind in the order of the markers; the insert of a product (cursor 2) also gets a null flag before
+		/// each of its three nullable values, which sets that value to NULL.
+		/// </summary>
+		public override void setParameters( int cursor ,
+		                                    IFieldSetter stmt ,
+		                                    Object[] parms )
+		{
+			if ( cursor != 2 )
+			{
+				base.setParameters(cursor, stmt, parms);
+				return;
+			}
+			int ordinal = 0;
+			for ( int i = 0 ; i < parms.Length ; i++ )
+			{
+				ordinal++;
+				if ( i == 2 || i == 11 || i == 14 )
+				{
+					if ( (bool)parms[i] )
+					{
+						stmt.setNull( ordinal , null );
+						i++;
+						continue;
+					}
+					i++;
+				}
+				stmt.SetParameter(ordinal, parms[i]);
 			}
 		}
 

@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 010 (fldapi) and the web-API procedures of other parts: the HTTP client (GxHttpClient), the JSON form of the structured types (ToJSonString/FromJSonString, through Newtonsoft.Json) and DateTimeUtil.AddYr.
+// Stand-in for the GeneXus runtime, part 010 (fldapi) and the web-API procedures of other parts: the HTTP client (GxHttpClient, with the status of its last answer), the JSON form of the structured types (ToJSonString/FromJSonString, through Newtonsoft.Json) and DateTimeUtil.AddYr.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -34,6 +34,8 @@ namespace GeneXus.Http.Client
 		/// <summary>A path put before each request's path (e.g. "/SILWEBDOTNET").</summary>
 		public string BaseURL { get; set; } = "";
 		public int Port { get; set; }
+		/// <summary>The HTTP status of the last answer (200, 404...); 0 when no answer came.</summary>
+		public short StatusCode { get; private set; }
 		public short Secure { get; set; }
 		public short ErrCode { get; private set; }
 		public string ErrDescription { get; private set; } = "";
@@ -52,6 +54,7 @@ namespace GeneXus.Http.Client
 			string sent = body.ToString();
 			body.Clear();
 			response = "";
+			StatusCode = 0;
 			try
 			{
 				var req = (HttpWebRequest)WebRequest.Create(url);
@@ -74,7 +77,7 @@ namespace GeneXus.Http.Client
 				catch (WebException e) when (e.Response is HttpWebResponse r) { resp = r; }
 				using (resp)
 				{
-					short StatusCode = (short)resp.StatusCode;
+					StatusCode = (short)resp.StatusCode;
 					using (var reader = new StreamReader(resp.GetResponseStream(), Encoding.UTF8)) response = reader.ReadToEnd();
 					bool ok = StatusCode >= 200 && StatusCode < 300;
 					ErrCode = ok ? (short)0 : StatusCode;
@@ -148,7 +151,7 @@ namespace GeneXus.Utils
 			{
 				JToken v = obj.GetValue(kv.Key, StringComparison.OrdinalIgnoreCase);
 				var p = kv.Value;
-				if (v == null || v.Type == JTokenType.Null) continue;
+				if (v == null || v.Type == JTokenType.Null || FillCollection(kv.Value, target, v)) continue;
 				if (typeof(GxUserType).IsAssignableFrom(p.PropertyType))
 				{
 					if (v is JObject inner && p.GetValue(target) is GxUserType child) Fill(child, inner);
@@ -156,6 +159,21 @@ namespace GeneXus.Utils
 				else if (p.CanWrite)
 					p.SetValue(target, p.PropertyType == typeof(DateTime) && v.Type == JTokenType.String && string.IsNullOrWhiteSpace((string)v) ? DateTime.MinValue : v.ToObject(p.PropertyType));
 			}
+		}
+
+		/// <summary>Reads a JSON array into a collection of structured items ([ObjectCollection] names the item type).</summary>
+		static bool FillCollection(PropertyInfo p, GxUserType target, JToken v)
+		{
+			var itemType = p.GetCustomAttribute<ObjectCollectionAttribute>()?.ItemType;
+			if (!(v is JArray array) || itemType == null || !(p.GetValue(target) is GxObjectCollection list)) return false;
+			list.Clear();
+			foreach (var o in array.OfType<JObject>())
+			{
+				var item = (GxUserType)Activator.CreateInstance(itemType);
+				Fill(item, o);
+				list.Add(item);
+			}
+			return true;
 		}
 
 		IEnumerable<KeyValuePair<string, PropertyInfo>> JsonProperties()

@@ -109,3 +109,19 @@ namespace java.util
 {
 	public partial class Hashtable : System.Collections.Hashtable { }
 }
+
+namespace GeneXus
+{
+	/// <summary>Cursors made straight from their SQL in pcr51z1's helper (no parameter list: values bind in the order of the markers).</summary>
+	public partial class ForEachCursor
+	{
+		public ForEachCursor(string name, string sql, bool hold, int errMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper parent, int blockSize, bool cached)
+			: this(name, sql, hold, errMask, hasNested, parent, blockSize, 0, cached, false) { }
+	}
+
+	public partial class UpdateCursor
+	{
+		public UpdateCursor(string name, string sql, int errMask)
+			: this(new CursorDef(name, sql, errMask, null)) { }
+	}
+}
