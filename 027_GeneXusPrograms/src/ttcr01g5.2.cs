@@ -251,58 +251,5 @@ namespace GeneXus.Programs {
 			GXi.setControlList(GXo);
 		}
 
-		/// <summary>
-		/// These fields are assigned only in screen(), so they stay null until that method has run.
-		/// </summary>
-		com.genexus.ui.GXPanel GXPanel1;
-		GeneXus.Windows.GUIObjectDatetime edtCRMovDta;
-		com.genexus.ui.GUIObjectInt edtCRMovSeq;
-		GeneXus.Windows.GUIObjectDatetime edtCRMovADtaL;
-		GeneXus.Windows.GUIObjectDecimal2 edtCRMovASeq;
-		com.genexus.ui.GUIObjectShort cmbCRMovATip;
-		com.genexus.ui.GUIObjectString edtavCmempnomfa;
-		com.genexus.ui.GUIObjectString edtCRMov2DesC;
-		com.genexus.ui.GUIObjectString edtCRMovAObs1;
-		com.genexus.ui.GUIObjectString edtCRMovAObs2;
-		com.genexus.ui.GUIObjectString edtCRMovAObs3;
-		com.genexus.ui.GUIObjectString edtCRMovAObs4;
-		com.genexus.ui.GUIObjectString edtCRMovAObs5;
-		com.genexus.ui.GUIObjectString edtCRMovAObs6;
-		com.genexus.ui.GUIObjectString edtCRMovAObs7;
-		com.genexus.ui.GUIObjectString edtCRMovAObs8;
-		com.genexus.ui.GUIObjectString edtCRMovAObs9;
-		com.genexus.ui.GUIObjectString edtCRMovAHis;
-		com.genexus.ui.GUIObjectShort edtavEc;
-		com.genexus.ui.GUIObjectShort edtavFilcod;
-		com.genexus.ui.GUIObjectString edtavUsunom;
-		com.genexus.ui.GUIObjectShort edtavV1;
-		com.genexus.ui.GUIObjectString edtavPgmname;
-		GeneXus.Windows.GUIObjectDatetime edtavToday;
-		com.genexus.ui.GXButton bttBtn_cance1;
-		com.genexus.ui.GXButton bttBtn_enter1;
-		com.genexus.ui.GXButton bttBtn_delete;
-		com.genexus.ui.GXButton bttBtn_help1;
-		com.genexus.ui.GXButton bttButtonelement4;
-		com.genexus.ui.GXButton bttButtonelement3;
-		com.genexus.ui.GXButton bttButtonelement2;
-		com.genexus.ui.GXButton bttButtonelement1;
-		com.genexus.ui.GXImage imgavLogotipo;
-		com.genexus.ui.GXLabel lblDescricao;
-		com.genexus.ui.GXLabel lblLabelelement7;
-		com.genexus.ui.GXLabel lblLabelelement8;
-		com.genexus.ui.GXLabel lblLabelelement6;
-		com.genexus.ui.GXLabel lblLabelelement11;
-		com.genexus.ui.GXLabel lblLabelelement12;
-		com.genexus.ui.GXLabel lblLabelelement10;
-		com.genexus.ui.GXLabel lblLabelelement9;
-		com.genexus.ui.GXLabel lblC6;
-		com.genexus.ui.GXLabel lblLabelelement2;
-		com.genexus.ui.GXLabel lblLabelelement3;
-		com.genexus.ui.GXLabel lblLabelelement1;
-		com.genexus.ui.GXLabel lblLabelelement4;
-		com.genexus.ui.GXLabel lblLabelelement5;
-		com.genexus.ui.GXRectangle rctRectelement3;
-		com.genexus.ui.GXRectangle rctRectelement2;
-		com.genexus.ui.GXRectangle rctRectelement1;
 	}
 }

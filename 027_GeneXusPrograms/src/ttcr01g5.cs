@@ -12,7 +12,7 @@ namespace GeneXus.Programs {
 	/// holds the working value, Z a parallel baseline, K a copy of a key part, i a default used on
 	/// insert, AV a form variable, and each T00EPn_ group one column set of a data-store statement.
 	/// </summary>
-	public class ttcr01g5 : com.genexus.ui.GXTransaction
+	public partial class ttcr01g5 : com.genexus.ui.GXTransaction
 	{
       #region original code
 	   protected short IsConfirmed ;
