@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>027, receivables transactions: the day of sales (ttcr01b, table CRMov1) as the systems menu opens it.</summary>
+	/// <summary>027, receivables transactions: the day of sales (ttcr01b, table CRMov1) as the systems menu opens it, and a note on a sale (ttcr01g5, table CRMovA).</summary>
 	public class Part027Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -109,6 +109,45 @@ namespace Belnovo.Tests
 				Assert.Equal("ACUCAR CRISTAL", ((string)first.GetType().GetMethod("getCRMov4Pro_").Invoke(first, null)).Trim());
 			}
 			finally { cleanup(); }
+		}
+		/// <summary>A note on a sale (ttcr01g5, table CRMovA) is recorded with its text, then deleted.</summary>
+		[Fact]
+		public void NoteOnASaleIsRecordedAndDeleted()
+		{
+			var day = new DateTime(2026, 12, 12);
+			var noted = new DateTime(2026, 12, 13);
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRMovA WHERE CMEmpCod = 1 AND CMFilCod = 27");
+				Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 1 AND CMFilCod = 27 AND CRMovDta = ?", day);
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1 AND CMFilCod = 27");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1, 27)");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (1, 27, ?, 4)", day);
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01g5", new object[] { context, -1, null });
+					object[] args = { (short)1, (short)27, (short)27, "", day, 4, (short)1, noted, 1m, "", "" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				Func<string> obs = () => Convert.ToString(Db.Scalar("SELECT CRMovAObs2 FROM CRMovA WHERE CMEmpCod = 1 AND CMFilCod = 27 AND CRMovDta = ? AND CRMovSeq = 4", day));
+				object trn = open();
+				Type(trn, "edtCRMovAObs2", "CLIENTE PAGA SEXTA");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("CLIENTE PAGA SEXTA", obs().Trim());
+				com.genexus.GXutil.ConfirmSink = t => true;
+				trn = open();
+				Press(trn, "bttBtn_delete");
+				Assert.Equal("", obs());
+			}
+			finally { com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
 	}
 }
