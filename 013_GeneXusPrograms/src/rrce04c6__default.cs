@@ -1,0 +1,80 @@
+using System;
+using System.Data;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// Cursor of rrce04c6 (labels of one purchase movement): the movement's items (CPMov4) in item order,
+	/// each with its product's description, pack and maker (CEPro).
+	/// </summary>
+	public class rrce04c6__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+			  new ForEachCursor(def[0])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP022B2;
+				prmP022B2 = new Object[] {
+				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A26CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A681CPMovDta",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@A682CPMovSeq",SqlDbType.Int,9,0}
+				};
+				def= new CursorDef[] {
+					new CursorDef("P022B2", @"SELECT T1.[CMEmpCod], T1.[CMFilCod], T1.[CPMovDta], T1.[CPMovSeq], T1.[CPMov4DtaT], T1.[CPMov4QtdE], T1.[CEProCod], T2.[CEProDes], T2.[CEProQtdPa], T2.[CEProVlrPa], T2.[CEProFab], T2.[CEProPre1T], T2.[CEProDec], T1.[CPMov4Ite] FROM ([CPMov4] T1 WITH (NOLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @A25CMEmpCod and T1.[CMFilCod] = @A26CMFilCod and T1.[CPMovDta] = @A681CPMovDta and T1.[CPMovSeq] = @A682CPMovSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CPMovDta], T1.[CPMovSeq], T1.[CPMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP022B2,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					((short[]) buf[1])[0] = rslt.getShort(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((decimal[]) buf[5])[0] = rslt.getDecimal(6);
+					((long[]) buf[6])[0] = rslt.getLong(7);
+					((bool[]) buf[7])[0] = rslt.wasNull(7);
+					((string[]) buf[8])[0] = rslt.getVarchar(8);
+					((short[]) buf[9])[0] = rslt.getShort(9);
+					((decimal[]) buf[10])[0] = rslt.getDecimal(10);
+					((string[]) buf[11])[0] = rslt.getVarchar(11);
+					((decimal[]) buf[12])[0] = rslt.getDecimal(12);
+					((short[]) buf[13])[0] = rslt.getShort(13);
+					((int[]) buf[14])[0] = rslt.getInt(14);
+					return;
+			}
+		}
+
+		public void setParameters( int cursor ,
+		                           IFieldSetter stmt ,
+		                           Object[] parms )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (int)parms[3]);
+					return;
+			}
+		}
+	}
+}
