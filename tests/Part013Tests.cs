@@ -1,0 +1,37 @@
+using System;
+using System.Linq;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Metadata;
+using GeneXus.Printer;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>Part 013 (fldcerel, stock reports), through the reports as their callers load them, against MariaDB.</summary>
+	public class Part013Tests
+	{
+		[Fact]
+		public void PurchaseLabelsPrintOneLabelPerUnitOfEachItemWithItsProduct()
+		{
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 113");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 113");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProFab, CEProPre1T, CEProDec, CEProQtdPa, CEProVlrPa) VALUES (113, 501, 'OLEO MOTOR 1L', 'LUBRAX', 29.90, 2, 12, 300.00), (113, 502, 'FILTRO AR', 'TECFIL', 45.00, 2, 1, 0)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4QtdE) VALUES (113, 1, '2026-12-10', 77, 1, 501, 3), (113, 1, '2026-12-10', 77, 2, 502, 1), (113, 1, '2026-12-10', 78, 1, 502, 5)");
+
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			var args = new object[] { (short)113, (short)1, new DateTime(2026, 12, 10), 77 };
+			ClassLoader.Execute("fldcerel", "GeneXus.Programs.rrce04c3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			// 3 labels of item 1 and 1 of item 2 (two rows of two); movement 78 is another movement.
+			Assert.Equal(3, texts.Count(t => t == "OLEO MOTOR 1L"));
+			Assert.Equal(1, texts.Count(t => t == "FILTRO AR"));
+			Assert.Contains("LUBRAX", texts);
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 113");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 113");
+		}
+	}
+}
