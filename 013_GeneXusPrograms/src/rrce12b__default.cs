@@ -71,7 +71,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[5])[0] = rslt.getVarchar(5, 15);
 					((string[]) buf[6])[0] = rslt.getVarchar(6, 1);
 					((decimal[]) buf[7])[0] = rslt.getDecimal(7);
-					((string[]) buf[8])[0] = rslt.getLongVarchar(8);
+					((string[]) buf[8])[0] = rslt.getVarchar(8, 40);
 					((string[]) buf[9])[0] = rslt.getVarchar(9, 50);
 					((long[]) buf[10])[0] = rslt.getLong(10);
 					((short[]) buf[11])[0] = rslt.getShort(11);
