@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
                   A4481CXCxaVlrCC = 0m;
                }
             }
-            // The temporary is needed because pcc17a returns its value through an out parameter.
+            // The temporary is needed because pcc17a returns its value through a ref parameter.
             // The field is seeded from the temporary before the call and copied back after it.
             GXt_decimal2 = A8005CXCxaCCVlr;
             new pcc17a(context, remoteHandle, jContext ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A8006CXCxaCCBco, ref  A27CxCxaDta, ref  GXt_decimal2) ;
