@@ -48,24 +48,48 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmT007K3;
 				prmT007K3 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrcDtaHo",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CROrc2Ite",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrc2ProC",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmT007K4;
 				prmT007K4 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT007K5;
 				prmT007K5 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT007K6;
 				prmT007K6 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrcDtaHo",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmT007K8;
 				prmT007K8 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrcDtaHo",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmT007K10;
 				prmT007K10 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrcDtaHo",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CROrc2Ite",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrc2ProC",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmT007K11;
 				prmT007K11 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrcDtaHo",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@CROrc2Ite",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrc2ProC",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmT007K12;
 				prmT007K12 = new Object[] {
@@ -189,13 +213,13 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("T007K2", "SELECT [CROrc2Ite], [CROrc2ProC], [CROrc2QG25], [CROrc2QG24], [CROrc2QG23], [CROrc2QG22], [CROrc2QG21], [CROrc2QG20], [CROrc2QG19], [CROrc2QG18], [CROrc2QG17], [CROrc2QG16], [CROrc2QG15], [CROrc2QG14], [CROrc2QG13], [CROrc2QG12], [CROrc2QG11], [CROrc2QG10], [CROrc2QG09], [CROrc2QG08], [CROrc2QG07], [CROrc2QG06], [CROrc2QG05], [CROrc2QG04], [CROrc2QG03], [CROrc2QG02], [CROrc2QG01], [CROrc2Qtd], [CROrc2ProD], [CROrc2Aux], [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] = @CROrc2Ite and [CROrc2ProC] = @CROrc2ProC ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007K3", "SELECT [CROrc2Ite], [CROrc2ProC], [CROrc2QG25], [CROrc2QG24], [CROrc2QG23], [CROrc2QG22], [CROrc2QG21], [CROrc2QG20], [CROrc2QG19], [CROrc2QG18], [CROrc2QG17], [CROrc2QG16], [CROrc2QG15], [CROrc2QG14], [CROrc2QG13], [CROrc2QG12], [CROrc2QG11], [CROrc2QG10], [CROrc2QG09], [CROrc2QG08], [CROrc2QG07], [CROrc2QG06], [CROrc2QG05], [CROrc2QG04], [CROrc2QG03], [CROrc2QG02], [CROrc2QG01], [CROrc2Qtd], [CROrc2ProD], [CROrc2Aux], [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc2] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007K4", "SELECT [CMEmpDec], [CMEmpVlrMa] FROM [cmemp] WITH (NOLOCK) ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007K5", "SELECT [CMFilUsaTa], [CMFilOrc1I], [CMFIlOrc1P], [CMFilPrcAc] FROM [cmfil] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007K6", "SELECT T1.[CROrc1Cli], T1.[CROrc1CliC], T1.[CROrc1Obs], T1.[CROrc1Sts], T1.[CROrc1DtaV], T1.[CROrc1Eqp], T1.[CROrc1Tec], T1.[CROrc1End], T1.[CROrc1Cod], T2.[CROrc1Gar], T1.[CROrc1Ite], T1.[CROrc1Plc], T1.[CROrc1Vei], T1.[CROrc1GD01], T1.[CROrc1GD02], T1.[CROrc1GD03], T1.[CROrc1GD04], T1.[CROrc1GD05], T1.[CROrc1GD06], T1.[CROrc1GD07], T1.[CROrc1GD08], T1.[CROrc1GD09], T1.[CROrc1GD10], T1.[CROrc1GD11], T1.[CROrc1GD12], T1.[CROrc1GD13], T1.[CROrc1GD14], T1.[CROrc1GD15], T1.[CROrc1GD16], T1.[CROrc1GD17], T1.[CROrc1GD18], T1.[CROrc1GD19], T1.[CROrc1GD25], T1.[CROrc1GD24], T1.[CROrc1GD23], T1.[CROrc1GD22], T1.[CROrc1GD21], T1.[CROrc1GD20] FROM ([crorc1] T1 WITH (NOLOCK) LEFT JOIN [crrorc2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CROrcDtaHo] = T1.[CROrcDtaHo]) ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007K8", "SELECT [CROrc1TotD], [CROrc1TotP], [CROrc1TotC], [CROrc1Qtd] FROM [crorc1] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K8,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007K10", "SELECT T1.[CROrc2Ite], T1.[CROrc2ProC], T1.[CROrc1Cli], T2.[CMFilUsaTa], T3.[CMEmpDec], T4.[CROrc1CliC], T4.[CROrc1Obs], T2.[CMFilOrc1I], T2.[CMFIlOrc1P], T4.[CROrc1Sts], T4.[CROrc1DtaV], T3.[CMEmpVlrMa], T2.[CMFilPrcAc], T4.[CROrc1Eqp], T4.[CROrc1Tec], T4.[CROrc1End], T4.[CROrc1Cod], T5.[CROrc1Gar], T1.[CROrc1Ite], T1.[CROrc1Plc], T1.[CROrc1Vei], T4.[CROrc1GD01], T4.[CROrc1GD02], T4.[CROrc1GD03], T4.[CROrc1GD04], T4.[CROrc1GD05], T4.[CROrc1GD06], T4.[CROrc1GD07], T4.[CROrc1GD08], T4.[CROrc1GD09], T4.[CROrc1GD10], T4.[CROrc1GD11], T4.[CROrc1GD12], T4.[CROrc1GD13], T4.[CROrc1GD14], T4.[CROrc1GD15], T4.[CROrc1GD16], T4.[CROrc1GD17], T4.[CROrc1GD18], T4.[CROrc1GD19], T4.[CROrc1GD25], T4.[CROrc1GD24], T4.[CROrc1GD23], T4.[CROrc1GD22], T4.[CROrc1GD21], T4.[CROrc1GD20], T1.[CROrc2QG25], T1.[CROrc2QG24], T1.[CROrc2QG23], T1.[CROrc2QG22], T1.[CROrc2QG21], T1.[CROrc2QG20], T1.[CROrc2QG19], T1.[CROrc2QG18], T1.[CROrc2QG17], T1.[CROrc2QG16], T1.[CROrc2QG15], T1.[CROrc2QG14], T1.[CROrc2QG13], T1.[CROrc2QG12], T1.[CROrc2QG11], T1.[CROrc2QG10], T1.[CROrc2QG09], T1.[CROrc2QG08], T1.[CROrc2QG07], T1.[CROrc2QG06], T1.[CROrc2QG05], T1.[CROrc2QG04], T1.[CROrc2QG03], T1.[CROrc2QG02], T1.[CROrc2QG01], T1.[CROrc2Qtd], T1.[CROrc2ProD], T1.[CROrc2Aux], T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo], T4.[CROrc1TotD], T4.[CROrc1TotP], T1.[CROrc1TotC], T1.[CROrc1Qtd] FROM (((([CROrc2] T1 WITH (NOLOCK) LEFT JOIN [cmfil] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [cmemp] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod]) LEFT JOIN [crorc1] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CMFilCod] = T1.[CMFilCod] AND T4.[CROrcDtaHo] = T1.[CROrcDtaHo]) LEFT JOIN [crrorc2] T5 WITH (NOLOCK) ON T5.[CMEmpCod] = T1.[CMEmpCod] AND T5.[CMFilCod] = T1.[CMFilCod] AND T5.[CROrcDtaHo] = T1.[CROrcDtaHo]) ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo], T1.[CROrc2Ite], T1.[CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K10,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007K11", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC] FROM [CROrc2] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K11,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007K3", "SELECT [CROrc2Ite], [CROrc2ProC], [CROrc2QG25], [CROrc2QG24], [CROrc2QG23], [CROrc2QG22], [CROrc2QG21], [CROrc2QG20], [CROrc2QG19], [CROrc2QG18], [CROrc2QG17], [CROrc2QG16], [CROrc2QG15], [CROrc2QG14], [CROrc2QG13], [CROrc2QG12], [CROrc2QG11], [CROrc2QG10], [CROrc2QG09], [CROrc2QG08], [CROrc2QG07], [CROrc2QG06], [CROrc2QG05], [CROrc2QG04], [CROrc2QG03], [CROrc2QG02], [CROrc2QG01], [CROrc2Qtd], [CROrc2ProD], [CROrc2Aux], [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] = @CROrc2Ite and [CROrc2ProC] = @CROrc2ProC ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007K4", "SELECT [CMEmpDec], [CMEmpVlrMa] FROM [cmemp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007K5", "SELECT [CMFilUsaTa], [CMFilOrc1I], [CMFIlOrc1P], [CMFilPrcAc] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007K6", "SELECT T1.[CROrc1Cli], T1.[CROrc1CliC], T1.[CROrc1Obs], T1.[CROrc1Sts], T1.[CROrc1DtaV], T1.[CROrc1Eqp], T1.[CROrc1Tec], T1.[CROrc1End], T1.[CROrc1Cod], T1.[CROrc1Gar], T1.[CROrc1Ite], T1.[CROrc1Plc], T1.[CROrc1Vei], T1.[CROrc1GD01], T1.[CROrc1GD02], T1.[CROrc1GD03], T1.[CROrc1GD04], T1.[CROrc1GD05], T1.[CROrc1GD06], T1.[CROrc1GD07], T1.[CROrc1GD08], T1.[CROrc1GD09], T1.[CROrc1GD10], T1.[CROrc1GD11], T1.[CROrc1GD12], T1.[CROrc1GD13], T1.[CROrc1GD14], T1.[CROrc1GD15], T1.[CROrc1GD16], T1.[CROrc1GD17], T1.[CROrc1GD18], T1.[CROrc1GD19], T1.[CROrc1GD25], T1.[CROrc1GD24], T1.[CROrc1GD23], T1.[CROrc1GD22], T1.[CROrc1GD21], T1.[CROrc1GD20] FROM [crorc1] T1 WITH (NOLOCK) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CROrcDtaHo] = @CROrcDtaHo ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007K8", "SELECT [CROrc1TotD], [CROrc1TotP], [CROrc1TotC], [CROrc1Qtd] FROM [crorc1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K8,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007K10", "SELECT T1.[CROrc2Ite], T1.[CROrc2ProC], T4.[CROrc1Cli], T2.[CMFilUsaTa], T3.[CMEmpDec], T4.[CROrc1CliC], T4.[CROrc1Obs], T2.[CMFilOrc1I], T2.[CMFIlOrc1P], T4.[CROrc1Sts], T4.[CROrc1DtaV], T3.[CMEmpVlrMa], T2.[CMFilPrcAc], T4.[CROrc1Eqp], T4.[CROrc1Tec], T4.[CROrc1End], T4.[CROrc1Cod], T4.[CROrc1Gar], T4.[CROrc1Ite], T4.[CROrc1Plc], T4.[CROrc1Vei], T4.[CROrc1GD01], T4.[CROrc1GD02], T4.[CROrc1GD03], T4.[CROrc1GD04], T4.[CROrc1GD05], T4.[CROrc1GD06], T4.[CROrc1GD07], T4.[CROrc1GD08], T4.[CROrc1GD09], T4.[CROrc1GD10], T4.[CROrc1GD11], T4.[CROrc1GD12], T4.[CROrc1GD13], T4.[CROrc1GD14], T4.[CROrc1GD15], T4.[CROrc1GD16], T4.[CROrc1GD17], T4.[CROrc1GD18], T4.[CROrc1GD19], T4.[CROrc1GD25], T4.[CROrc1GD24], T4.[CROrc1GD23], T4.[CROrc1GD22], T4.[CROrc1GD21], T4.[CROrc1GD20], T1.[CROrc2QG25], T1.[CROrc2QG24], T1.[CROrc2QG23], T1.[CROrc2QG22], T1.[CROrc2QG21], T1.[CROrc2QG20], T1.[CROrc2QG19], T1.[CROrc2QG18], T1.[CROrc2QG17], T1.[CROrc2QG16], T1.[CROrc2QG15], T1.[CROrc2QG14], T1.[CROrc2QG13], T1.[CROrc2QG12], T1.[CROrc2QG11], T1.[CROrc2QG10], T1.[CROrc2QG09], T1.[CROrc2QG08], T1.[CROrc2QG07], T1.[CROrc2QG06], T1.[CROrc2QG05], T1.[CROrc2QG04], T1.[CROrc2QG03], T1.[CROrc2QG02], T1.[CROrc2QG01], T1.[CROrc2Qtd], T1.[CROrc2ProD], T1.[CROrc2Aux], T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo], T4.[CROrc1TotD], T4.[CROrc1TotP], T4.[CROrc1TotC], T4.[CROrc1Qtd] FROM ((([CROrc2] T1 WITH (NOLOCK) LEFT JOIN [cmfil] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [cmemp] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod]) LEFT JOIN [crorc1] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CMFilCod] = T1.[CMFilCod] AND T4.[CROrcDtaHo] = T1.[CROrcDtaHo]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CROrcDtaHo] = @CROrcDtaHo and T1.[CROrc2Ite] = @CROrc2Ite and T1.[CROrc2ProC] = @CROrc2ProC ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo], T1.[CROrc2Ite], T1.[CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K10,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007K11", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC] FROM [CROrc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] = @CROrc2Ite and [CROrc2ProC] = @CROrc2ProC ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K11,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T007K12", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC] FROM [CROrc2] WITH (NOLOCK) WHERE ( [CMEmpCod] > @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] > @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] > @CROrcDtaHo or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] > @CROrc2Ite or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] = @CROrc2Ite and [CROrc2ProC] > @CROrc2ProC) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K12,1, GxCacheFrequency.OFF ,true,true )
 					,new CursorDef("T007K13", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CROrcDtaHo], [CROrc2Ite], [CROrc2ProC] FROM [CROrc2] WITH (NOLOCK) WHERE ( [CMEmpCod] < @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] < @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] < @CROrcDtaHo or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] < @CROrc2Ite or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and [CROrc2Ite] = @CROrc2Ite and [CROrc2ProC] < @CROrc2ProC) ORDER BY [CMEmpCod] DESC, [CMFilCod] DESC, [CROrcDtaHo] DESC, [CROrc2Ite] DESC, [CROrc2ProC] DESC",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007K13,1, GxCacheFrequency.OFF ,true,true )
 					,new CursorDef("C10", "INSERT INTO [CROrc2]([CROrc2Ite], [CROrc2ProC], [CROrc2QG25], [CROrc2QG24], [CROrc2QG23], [CROrc2QG22], [CROrc2QG21], [CROrc2QG20], [CROrc2QG19], [CROrc2QG18], [CROrc2QG17], [CROrc2QG16], [CROrc2QG15], [CROrc2QG14], [CROrc2QG13], [CROrc2QG12], [CROrc2QG11], [CROrc2QG10], [CROrc2QG09], [CROrc2QG08], [CROrc2QG07], [CROrc2QG06], [CROrc2QG05], [CROrc2QG04], [CROrc2QG03], [CROrc2QG02], [CROrc2QG01], [CROrc2Qtd], [CROrc2ProD], [CROrc2Aux], [CMEmpCod], [CMFilCod], [CROrcDtaHo]) VALUES(@CROrc2Ite, @CROrc2ProC, @CROrc2QG25, @CROrc2QG24, @CROrc2QG23, @CROrc2QG22, @CROrc2QG21, @CROrc2QG20, @CROrc2QG19, @CROrc2QG18, @CROrc2QG17, @CROrc2QG16, @CROrc2QG15, @CROrc2QG14, @CROrc2QG13, @CROrc2QG12, @CROrc2QG11, @CROrc2QG10, @CROrc2QG09, @CROrc2QG08, @CROrc2QG07, @CROrc2QG06, @CROrc2QG05, @CROrc2QG04, @CROrc2QG03, @CROrc2QG02, @CROrc2QG01, @CROrc2Qtd, @CROrc2ProD, @CROrc2Aux, @CMEmpCod, @CMFilCod, @CROrcDtaHo)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC10)
@@ -477,6 +501,28 @@ namespace GeneXus.Programs {
 		{
 			switch ( cursor )
 			{
+				case 1 :
+				case 6 :
+				case 7 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (long)parms[4]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
+				case 4 :
+				case 5 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					return;
 				case 0 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);

@@ -44,24 +44,42 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmT007L3;
 				prmT007L3 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrcDtaHo",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmT007L4;
 				prmT007L4 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT007L5;
 				prmT007L5 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT007L6;
 				prmT007L6 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrcDtaHo",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmT007L7;
 				prmT007L7 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrcDtaHo",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmT007L8;
 				prmT007L8 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrcDtaHo",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmT007L9;
 				prmT007L9 = new Object[] {
+				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@CROrcDtaHo",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmT007L10;
 				prmT007L10 = new Object[] {
@@ -155,13 +173,13 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("T007L2", "SELECT [CROrcDtaHo], [CROrc1Cli], [CROrc1CliC], [CROrc1GD01], [CROrc1GD02], [CROrc1GD03], [CROrc1GD04], [CROrc1GD05], [CROrc1GD06], [CROrc1GD07], [CROrc1GD08], [CROrc1GD09], [CROrc1GD10], [CROrc1GD11], [CROrc1GD12], [CROrc1GD13], [CROrc1GD14], [CROrc1GD15], [CROrc1GD16], [CROrc1GD17], [CROrc1GD18], [CROrc1GD19], [CROrc1GD20], [CROrc1GD21], [CROrc1GD22], [CROrc1GD23], [CROrc1GD24], [CROrc1GD25], [CMEmpCod], [CMFilCod] FROM [CROrc1] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007L3", "SELECT [CROrcDtaHo], [CROrc1Cli], [CROrc1CliC], [CROrc1GD01], [CROrc1GD02], [CROrc1GD03], [CROrc1GD04], [CROrc1GD05], [CROrc1GD06], [CROrc1GD07], [CROrc1GD08], [CROrc1GD09], [CROrc1GD10], [CROrc1GD11], [CROrc1GD12], [CROrc1GD13], [CROrc1GD14], [CROrc1GD15], [CROrc1GD16], [CROrc1GD17], [CROrc1GD18], [CROrc1GD19], [CROrc1GD20], [CROrc1GD21], [CROrc1GD22], [CROrc1GD23], [CROrc1GD24], [CROrc1GD25], [CMEmpCod], [CMFilCod] FROM [CROrc1] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007L4", "SELECT [CMEmpDec] FROM [cmcemp] WITH (NOLOCK)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007L5", "SELECT [CMEmpCod] FROM [CROrc1] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007L6", "SELECT T1.[CROrcDtaHo], T1.[CROrc1Cli], T2.[CMEmpDec], T1.[CROrc1CliC], T1.[CROrc1GD01], T1.[CROrc1GD02], T1.[CROrc1GD03], T1.[CROrc1GD04], T1.[CROrc1GD05], T1.[CROrc1GD06], T1.[CROrc1GD07], T1.[CROrc1GD08], T1.[CROrc1GD09], T1.[CROrc1GD10], T1.[CROrc1GD11], T1.[CROrc1GD12], T1.[CROrc1GD13], T1.[CROrc1GD14], T1.[CROrc1GD15], T1.[CROrc1GD16], T1.[CROrc1GD17], T1.[CROrc1GD18], T1.[CROrc1GD19], T1.[CROrc1GD20], T1.[CROrc1GD21], T1.[CROrc1GD22], T1.[CROrc1GD23], T1.[CROrc1GD24], T1.[CROrc1GD25], T1.[CMEmpCod], T1.[CMFilCod] FROM ([CROrc1] T1 WITH (NOLOCK) LEFT JOIN [cmemp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007L7", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc1] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007L8", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc1] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L8,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T007L9", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc1] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L9,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007L3", "SELECT [CROrcDtaHo], [CROrc1Cli], [CROrc1CliC], [CROrc1GD01], [CROrc1GD02], [CROrc1GD03], [CROrc1GD04], [CROrc1GD05], [CROrc1GD06], [CROrc1GD07], [CROrc1GD08], [CROrc1GD09], [CROrc1GD10], [CROrc1GD11], [CROrc1GD12], [CROrc1GD13], [CROrc1GD14], [CROrc1GD15], [CROrc1GD16], [CROrc1GD17], [CROrc1GD18], [CROrc1GD19], [CROrc1GD20], [CROrc1GD21], [CROrc1GD22], [CROrc1GD23], [CROrc1GD24], [CROrc1GD25], [CMEmpCod], [CMFilCod] FROM [CROrc1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007L4", "SELECT [CMEmpDec] FROM [cmemp] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007L5", "SELECT [CMEmpCod] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007L6", "SELECT T1.[CROrcDtaHo], T1.[CROrc1Cli], T2.[CMEmpDec], T1.[CROrc1CliC], T1.[CROrc1GD01], T1.[CROrc1GD02], T1.[CROrc1GD03], T1.[CROrc1GD04], T1.[CROrc1GD05], T1.[CROrc1GD06], T1.[CROrc1GD07], T1.[CROrc1GD08], T1.[CROrc1GD09], T1.[CROrc1GD10], T1.[CROrc1GD11], T1.[CROrc1GD12], T1.[CROrc1GD13], T1.[CROrc1GD14], T1.[CROrc1GD15], T1.[CROrc1GD16], T1.[CROrc1GD17], T1.[CROrc1GD18], T1.[CROrc1GD19], T1.[CROrc1GD20], T1.[CROrc1GD21], T1.[CROrc1GD22], T1.[CROrc1GD23], T1.[CROrc1GD24], T1.[CROrc1GD25], T1.[CMEmpCod], T1.[CMFilCod] FROM ([CROrc1] T1 WITH (NOLOCK) LEFT JOIN [cmemp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CROrcDtaHo] = @CROrcDtaHo ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007L7", "SELECT [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L7,1, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T007L8", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc1] WITH (NOLOCK) WHERE ( [CMEmpCod] > @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] > @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] > @CROrcDtaHo) ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L8,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("T007L9", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CROrcDtaHo] FROM [CROrc1] WITH (NOLOCK) WHERE ( [CMEmpCod] < @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] < @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] < @CROrcDtaHo) ORDER BY [CMEmpCod] DESC, [CMFilCod] DESC, [CROrcDtaHo] DESC",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT007L9,1, GxCacheFrequency.OFF ,true,true )
 					,new CursorDef("T007L10", "INSERT INTO [CROrc1]([CROrcDtaHo], [CROrc1Cli], [CROrc1CliC], [CROrc1GD01], [CROrc1GD02], [CROrc1GD03], [CROrc1GD04], [CROrc1GD05], [CROrc1GD06], [CROrc1GD07], [CROrc1GD08], [CROrc1GD09], [CROrc1GD10], [CROrc1GD11], [CROrc1GD12], [CROrc1GD13], [CROrc1GD14], [CROrc1GD15], [CROrc1GD16], [CROrc1GD17], [CROrc1GD18], [CROrc1GD19], [CROrc1GD20], [CROrc1GD21], [CROrc1GD22], [CROrc1GD23], [CROrc1GD24], [CROrc1GD25], [CMEmpCod], [CMFilCod]) VALUES(@CROrcDtaHo, @CROrc1Cli, @CROrc1CliC, @CROrc1GD01, @CROrc1GD02, @CROrc1GD03, @CROrc1GD04, @CROrc1GD05, @CROrc1GD06, @CROrc1GD07, @CROrc1GD08, @CROrc1GD09, @CROrc1GD10, @CROrc1GD11, @CROrc1GD12, @CROrc1GD13, @CROrc1GD14, @CROrc1GD15, @CROrc1GD16, @CROrc1GD17, @CROrc1GD18, @CROrc1GD19, @CROrc1GD20, @CROrc1GD21, @CROrc1GD22, @CROrc1GD23, @CROrc1GD24, @CROrc1GD25, @CMEmpCod, @CMFilCod)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT007L10)
 					,new CursorDef("T007L11", "UPDATE [CROrc1] SET [CROrc1Cli]=@CROrc1Cli, [CROrc1CliC]=@CROrc1CliC, [CROrc1GD01]=@CROrc1GD01, [CROrc1GD02]=@CROrc1GD02, [CROrc1GD03]=@CROrc1GD03, [CROrc1GD04]=@CROrc1GD04, [CROrc1GD05]=@CROrc1GD05, [CROrc1GD06]=@CROrc1GD06, [CROrc1GD07]=@CROrc1GD07, [CROrc1GD08]=@CROrc1GD08, [CROrc1GD09]=@CROrc1GD09, [CROrc1GD10]=@CROrc1GD10, [CROrc1GD11]=@CROrc1GD11, [CROrc1GD12]=@CROrc1GD12, [CROrc1GD13]=@CROrc1GD13, [CROrc1GD14]=@CROrc1GD14, [CROrc1GD15]=@CROrc1GD15, [CROrc1GD16]=@CROrc1GD16, [CROrc1GD17]=@CROrc1GD17, [CROrc1GD18]=@CROrc1GD18, [CROrc1GD19]=@CROrc1GD19, [CROrc1GD20]=@CROrc1GD20, [CROrc1GD21]=@CROrc1GD21, [CROrc1GD22]=@CROrc1GD22, [CROrc1GD23]=@CROrc1GD23, [CROrc1GD24]=@CROrc1GD24, [CROrc1GD25]=@CROrc1GD25  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CROrcDtaHo] = @CROrcDtaHo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT007L11)
 					,new CursorDef("T007L12", "DELETE FROM [CROrc1]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CROrcDtaHo] = @CROrcDtaHo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmT007L12)
@@ -324,6 +342,22 @@ namespace GeneXus.Programs {
 		{
 			switch ( cursor )
 			{
+				case 1 :
+				case 4 :
+				case 5 :
+				case 6 :
+				case 7 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
+					return;
+				case 2 :
+					stmt.SetParameter(1, (short)parms[0]);
+					return;
+				case 3 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
 				case 0 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
