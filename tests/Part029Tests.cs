@@ -81,5 +81,41 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+			/// <summary>The header fields of a quote (ttcr19a4c, table CROrc1), opened by ttcr19a4a on the quote's key: the quote
+		/// read is the one of that key, and a change is written to it, not taken as a new quote.</summary>
+		[Fact]
+		public void QuoteHeaderFieldsAreReadByTheirKeyAndChanged()
+		{
+			var stamp = new DateTime(2026, 12, 13, 9, 15, 0);
+			var other = new DateTime(2026, 12, 13, 8, 0, 0);
+			bool emp = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM cmemp WHERE CMEmpCod = 1")) == 0;
+			bool fil = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM cmfil WHERE CMEmpCod = 1 AND CMFilCod = 1")) == 0;
+			Action cleanup = () => Db.Run("DELETE FROM CROrc1 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CROrcDtaHo IN (?, ?)", stamp, other);
+			cleanup();
+			if (emp) Db.Run("INSERT INTO cmemp (CMEmpCod, CMEmpDec) VALUES (1, 2)");
+			if (fil) Db.Run("INSERT INTO cmfil (CMEmpCod, CMFilCod) VALUES (1, 1)");
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cli, CROrc1GD01) VALUES (1, 1, ?, 'OUTRO', 'OUTRO')", other);
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cli, CROrc1GD01) VALUES (1, 1, ?, 'OFICINA TESTE', 'AZUL')", stamp);
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr19a4c", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, "EMPRESA", 0L, stamp, "SUPERVISOR" });
+				Assert.Equal("AZUL", ((string)Field(trn, "A3863CROrc1GD01")).Trim());
+				Type(trn, "edtCROrc1GD01", "VERDE");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("VERDE", Convert.ToString(Db.Scalar("SELECT TRIM(CROrc1GD01) FROM CROrc1 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CROrcDtaHo = ?", stamp)));
+				Assert.Equal("OUTRO", Convert.ToString(Db.Scalar("SELECT TRIM(CROrc1GD01) FROM CROrc1 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CROrcDtaHo = ?", other)));
+				Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CROrc1 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CROrcDtaHo IN (?, ?)", stamp, other)));
+			}
+			finally
+			{
+				cleanup();
+				if (emp) Db.Run("DELETE FROM cmemp WHERE CMEmpCod = 1");
+				if (fil) Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 1 AND CMFilCod = 1");
+			}
+		}
 	}
 }

@@ -278,6 +278,14 @@ namespace GeneXus.Programs {
       public override void getEqualNoModal( )
       {
          GetKey7L212( ) ;
+         if ( RcdFound212 == 0 )
+         {
+            Gx_mode = "INS";
+         }
+         else
+         {
+            Gx_mode = "UPD";
+         }
          getByPrimaryKey( ) ;
       }
 
