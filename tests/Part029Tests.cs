@@ -117,5 +117,51 @@ namespace Belnovo.Tests
 				if (fil) Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 1 AND CMFilCod = 1");
 			}
 		}
+			/// <summary>An item of a quote (ttcr19a4b, table CROrc2) as Pcr08g3b opens it: it is written under its quote, and
+		/// refused where no quote of that key stands.</summary>
+		[Fact]
+		public void QuoteItemIsWrittenUnderItsQuoteOnly()
+		{
+			var stamp = new DateTime(2026, 12, 13, 10, 30, 0);
+			var none = new DateTime(2026, 12, 13, 10, 45, 0);
+			bool emp = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM cmemp WHERE CMEmpCod = 1")) == 0;
+			bool fil = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM cmfil WHERE CMEmpCod = 1 AND CMFilCod = 1")) == 0;
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CROrc2 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CROrcDtaHo IN (?, ?)", stamp, none);
+				Db.Run("DELETE FROM CROrc1 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CROrcDtaHo = ?", stamp);
+			};
+			cleanup();
+			if (emp) Db.Run("INSERT INTO cmemp (CMEmpCod, CMEmpDec) VALUES (1, 2)");
+			if (fil) Db.Run("INSERT INTO cmfil (CMEmpCod, CMFilCod) VALUES (1, 1)");
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cli) VALUES (1, 1, ?, 'OFICINA TESTE')", stamp);
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<DateTime, string> item = quote =>
+				{
+					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr19a4b", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, "EMPRESA", quote, (short)1, 92903L, "SUPERVISOR" });
+					Type(trn, "edtCROrc2ProD", "PASTILHA DE FREIO");
+					Type(trn, "edtCROrc2Qtd", 4m);
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+					return Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CROrc2ProD), '|', CAST(CROrc2Qtd AS SIGNED)) FROM CROrc2 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CROrcDtaHo = ? AND CROrc2Ite = 1 AND CROrc2ProC = 92903", quote));
+				};
+				Assert.Equal("PASTILHA DE FREIO|4", item(stamp));
+				Assert.Equal("", item(none));
+				Assert.Contains(messages, m => m.Contains("Orçamento 01"));
+			}
+			finally
+			{
+				com.genexus.GXutil.MessageSink = null;
+				cleanup();
+				if (emp) Db.Run("DELETE FROM cmemp WHERE CMEmpCod = 1");
+				if (fil) Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 1 AND CMFilCod = 1");
+			}
+		}
 	}
 }
