@@ -9,52 +9,8 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 namespace GeneXus.Programs
 {
-   public class ttcr02a : GXTransaction
+   public partial class ttcr02a : GXTransaction
    {
-      protected short A1014CRTipCod ;
-      protected short A25CMEmpCod ;
-      protected short AV24FilCod ;
-      protected short AV22Ec ;
-      protected short AV117Retorno ;
-      protected short GXt_int3 ;
-      protected long A511CRCliCod ;
-      protected string A502CRCliDes ;
-      protected string AV23CMEmpNomFa ;
-      protected string AV18UsuNom ;
-      protected string AV149Pgmname ;
-      protected string AV56CMUsuFun ;
-      protected string AV107CfgAutPrg ;
-      protected string Gx_msg ;
-      protected string AV76OK ;
-      protected string AV69LibLimCre ;
-      protected string AV108SGPrgNom ;
-      protected string AV109Acesso_OK ;
-      protected string AV26UsuNomAux ;
-      protected string AV27AcesOK ;
-      protected string AV105CMUsuNom_Aux ;
-      protected string AV74Descricao ;
-      protected string AV101Liberado ;
-      protected string AV137Doc ;
-      protected string AV124Mensagem1 ;
-      protected bool n511CRCliCod ;
-      protected bool returnInSub ;
-      protected string AV136PathDocumentos ;
-      protected string AV138NomeArquivo ;
-      protected string AV116Arquivo ;
-      protected IGxContext context ;
-      protected GUIObjectLong edtCRCliCod ;
-      protected GUIObjectString edtavCmempnomfa ;
-      protected GUIObjectString edtCRCliTel1 ;
-      protected GUIObjectString edtCRCliTel3 ;
-      protected GUIObjectString edtCRCliTel4 ;
-      protected GUIObjectShort dynCRTipCod ;
-      protected GUIObjectDecimal2 edtCRCliLimCr ;
-      protected GUIObjectString cmbavCmusufun ;
-      protected GUIObjectShort edtavEc ;
-      protected GUIObjectShort edtavFilcod ;
-      protected GUIObjectString edtavUsunom ;
-      protected GUIObjectString edtavPgmname ;
-      protected Object[] args ;
       /// <summary>
       /// This event unlocks the credit limit field. The field opens only on an existing release
       /// flag, a supervisor or "G" login, or passing the screen's permission check.
