@@ -149,5 +149,51 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+		/// <summary>The customer register (ttcr02a) loads a customer by its code, with its type's description through the
+		/// join; a clerk's change of the name is refused, a change of the phone recorded.</summary>
+		[Fact]
+		public void CustomerRegisterRefusesAClerksRenameAndRecordsAPhone()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 27 AND CRCliCod = 2701");
+				Db.Run("DELETE FROM CRTip WHERE CMEmpCod = 27");
+				Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 27");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (27)");
+			Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes, CRTipSts) VALUES (27, 1, 'VAREJO', 'A')");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod, CRCliDes, CRCliDtaNs) VALUES (27, 2701, 1, 'JOAO DA SILVA', ?)", new DateTime(1980, 5, 1));
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr02a", new object[] { context, -1, null });
+					object[] args = { (short)27, (short)1, "EMPRESA", 0L, "", "", 0, "", (short)1, "TESTE" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					Type(t, "edtCRCliCod", 2701);
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Field(t, "edtCRCliCod"));
+					return t;
+				};
+				Func<string, string> column = c => Convert.ToString(Db.Scalar("SELECT " + c + " FROM CRCli WHERE CMEmpCod = 27 AND CRCliCod = 2701")).Trim();
+				object trn = open();
+				Assert.Equal("JOAO DA SILVA", ((string)Field(trn, "A502CRCliDes")).Trim());
+				Assert.Equal("VAREJO", ((string)Field(trn, "A1015CRTipDes")).Trim());
+				Type(trn, "edtCRCliDes", "JOAO DA SILVA SAURO");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("JOAO DA SILVA", column("CRCliDes"));
+				Assert.Contains(messages, m => m.Contains("SUPERVISOR"));
+				trn = open();
+				Type(trn, "edtCRCliTel1", "3333-2701");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("3333-2701", column("CRCliTel1"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
