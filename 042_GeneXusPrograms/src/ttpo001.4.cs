@@ -5,7 +5,7 @@ using com.genexus;
 
 namespace GeneXus.Programs
 {
-	public class ttpo001 : com.genexus.ui.GXTransaction
+	public partial class ttpo001 : com.genexus.ui.GXTransaction
 	{
 		protected void reloadGridRow( )
 		{
@@ -296,7 +296,7 @@ namespace GeneXus.Programs
 		{
 			eventLevelContext();
 			/* 'NovaBomba' Routine */
-			new wpo007(context, remoteHandle, context ).execute( A5018POEmpCod, A5014POBomTnqCo, AV8UsuNom, out  AV39V9) ;
+			new wpo007(context, remoteHandle, base.context ).execute( A5018POEmpCod, A5014POBomTnqCo, AV8UsuNom, out  AV39V9) ;
 			eventLevelResetContext();
 		}
 
@@ -306,7 +306,7 @@ namespace GeneXus.Programs
 			AV11POEMPCOD = A5018POEmpCod ;
 			// Gx_date is passed twice by reference, so it ends up with whatever the called program
 			// wrote last to either of those two parameters.
-			new wpo004(context, remoteHandle, context ).execute( ref  AV11POEMPCOD, ref  AV10FilCod, ref  AV7CMEmpNomFa, ref  Gx_date, ref  Gx_date, ref  AV8UsuNom) ;
+			new wpo004(context, remoteHandle, base.context ).execute( ref  AV11POEMPCOD, ref  AV10FilCod, ref  AV7CMEmpNomFa, ref  Gx_date, ref  Gx_date, ref  AV8UsuNom) ;
 			edtavFilcod.setValue( AV10FilCod );
 			edtavCmempnomfa.setValue( AV7CMEmpNomFa );
 			edtavToday.setValue( Gx_date );
@@ -375,7 +375,7 @@ namespace GeneXus.Programs
 				// "N", so any other outcome leaves the pump in place.
 				if ( StringUtil.StrCmp(StringUtil.Trim( AV20Mensagens[19]), "S") == 0 )
 				{
-					new ppo032(context, remoteHandle, context ).execute( ref  A5018POEmpCod, ref  A5019POBomCod) ;
+					new ppo032(context, remoteHandle, base.context ).execute( ref  A5018POEmpCod, ref  A5019POBomCod) ;
 					dynPOEmpCod.setValue( A5018POEmpCod );
 					if ( ! ( subSfl_1.isLoading() ) )
 					{
@@ -506,7 +506,7 @@ namespace GeneXus.Programs
 		{
 			eventLevelContext();
 			/* 'lista_empresas' Routine */
-			new ttpo023(context, remoteHandle, context ).execute( ref  A5018POEmpCod, ref  AV10FilCod, ref  AV7CMEmpNomFa, ref  AV8UsuNom) ;
+			new ttpo023(context, remoteHandle, base.context ).execute( ref  A5018POEmpCod, ref  AV10FilCod, ref  AV7CMEmpNomFa, ref  AV8UsuNom) ;
 			dynPOEmpCod.setValue( A5018POEmpCod );
 			edtavFilcod.setValue( AV10FilCod );
 			edtavCmempnomfa.setValue( AV7CMEmpNomFa );
@@ -518,7 +518,7 @@ namespace GeneXus.Programs
 		{
 			eventLevelContext();
 			/* 'to_bombas_fluxo_Caixa' Routine */
-			new ttpo025(context, remoteHandle, context ).execute( ref  A5018POEmpCod, ref  AV10FilCod, ref  AV7CMEmpNomFa, ref  A5019POBomCod, ref  AV8UsuNom) ;
+			new ttpo025(context, remoteHandle, base.context ).execute( ref  A5018POEmpCod, ref  AV10FilCod, ref  AV7CMEmpNomFa, ref  A5019POBomCod, ref  AV8UsuNom) ;
 			dynPOEmpCod.setValue( A5018POEmpCod );
 			edtavFilcod.setValue( AV10FilCod );
 			edtavCmempnomfa.setValue( AV7CMEmpNomFa );

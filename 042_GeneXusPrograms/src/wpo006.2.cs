@@ -12,48 +12,6 @@ namespace GeneXus.Programs
 {
 	public partial class wpo006 : GXWorkpanel
 	{
-		protected short AV8FilCod ;
-		protected short AV7Ec ;
-		protected short AV12V1 ;
-		protected short AV32Evento_Retorno ;
-		protected int AV16POVel2Qtd ;
-		protected int GX_I ;
-		protected long[][] AV31M_Valores ;
-		protected decimal A5026POVel2Qtd ;
-		protected decimal A5031POVel2CusT ;
-		protected decimal A5027POVel2VlrT ;
-		protected decimal A7606POVel2LucT ;
-		protected decimal AV18POVel2CusTot ;
-		protected decimal AV17POVel2LucTot ;
-		protected decimal AV15POVel2VlrTot ;
-		protected string AV6UsuNom ;
-		protected string AV39Pgmname ;
-		protected string GXt_char1 ;
-		protected string[] AV33Programa_Autoridade ;
-		protected string[] AV34V_Eventos ;
-		protected DateTime AV10DtaIni ;
-		protected DateTime AV9DtaFin ;
-		protected DateTime A5032PODtaMov ;
-		protected bool returnInSub ;
-		protected bool subGrd_1_mustRepaint ;
-		protected string AV5CMEmpNomFa ;
-		protected IGxContext context ;
-		protected subwpo006__grd_1 subwpo006__grd_1 ;
-		protected IDataStoreProvider pr_default ;
-		protected Object[] args ;
-		protected GUIObjectString edtavCmempnomfa ;
-		protected GUIObjectDatetime edtavDtaini ;
-		protected GUIObjectDatetime edtavDtafin ;
-		protected GUIObjectInt edtavPovel2qtd ;
-		protected GUIObjectDecimal2 edtavPovel2custot ;
-		protected GUIObjectDecimal2 edtavPovel2vlrtot ;
-		protected GUIObjectDecimal2 edtavPovel2luctot ;
-		protected GUIObjectShort edtavEc ;
-		protected GUIObjectShort edtavFilcod ;
-		protected GUIObjectString edtavUsunom ;
-		protected GUIObjectShort edtavV1 ;
-		protected GUIObjectString edtavPgmname ;
-		protected GXSubfile subGrd_1 ;
 
 		protected void E17VJO2( )
 		{

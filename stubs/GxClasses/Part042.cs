@@ -39,6 +39,12 @@ namespace com.genexus.uifactory
 	{
 		string getCaption();
 	}
+
+	/// <summary>A rectangle is a component: the panels ask whether an event came from it (wpo006's focus dispatch).</summary>
+	public partial interface IGXRectangle
+	{
+		bool isEventSource(object source);
+	}
 }
 
 namespace GeneXus.Utils
@@ -52,6 +58,15 @@ namespace GeneXus.Utils
 namespace com.genexus.ui
 {
 	public abstract partial class GXSubfileElement : GeneXus.Utils.IGxSubfileElement
+	{
+	}
+}
+
+namespace GeneXus.Attributes
+{
+	/// <summary>Marks a class as a data-store helper ([GeneXus.Attributes.DataSource] on wpo006__default); it changes nothing at run time.</summary>
+	[System.AttributeUsage(System.AttributeTargets.Class)]
+	public sealed class DataSourceAttribute : System.Attribute
 	{
 	}
 }
