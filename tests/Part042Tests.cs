@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -166,6 +166,30 @@ namespace Belnovo.Tests
 				Assert.Equal(0, enter(8, 0m));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ppo032 deletes one pump with its meter readings, LMC lines and interventions, and leaves the station's other pump.</summary>
+		[Fact]
+		public void PumpIsDeletedWithItsReadingsAndTheOtherStays()
+		{
+			string[] tables = { "POVel2", "POLMC1", "POBIT", "POBom" };
+			Action cleanup = () => { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POTCoCod) VALUES (942, 1, 'BICO 1', 0), (942, 2, 'BICO 2', 0)");
+				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Ini, POVel2Fin) VALUES (942, '2026-12-01', 1, 1, 1000, 1200), (942, '2026-12-01', 1, 2, 20, 60)");
+				Db.Run("INSERT INTO POLMC1 (POEmpCod, PODtaMov, POTnqCod, POBomCod) VALUES (942, '2026-12-01', 1, 1), (942, '2026-12-01', 1, 2)");
+				Db.Run("INSERT INTO POBIT (POEmpCod, POBomCod, POBITNroIn, POBITDta) VALUES (942, 1, 7, '2026-11-20'), (942, 2, 8, '2026-11-21')");
+				object[] args = { (short)942, (short)1 };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo032", new object[] { Context() }, "execute", args);
+				foreach (var t in tables)
+				{
+					Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + t + " WHERE POEmpCod = 942 AND POBomCod = 1")));
+					Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + t + " WHERE POEmpCod = 942 AND POBomCod = 2")));
+				}
+			}
+			finally { cleanup(); }
 		}
 	}
 }
