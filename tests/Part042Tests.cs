@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -190,6 +190,37 @@ namespace Belnovo.Tests
 				}
 			}
 			finally { cleanup(); }
+		}
+
+		/// <summary>ttpo006 (a company's tanks, POTnq lines under POEmp) lists the company's tanks on its grid and saves the
+		/// cost changed on one line with one Enter, leaving the other line as it was.</summary>
+		[Fact]
+		public void TankLinesAreListedAndOneIsChanged()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POTnq", "POLvr", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POLvr (POEmpCod, POLvrCod, POLvrDes) VALUES (942, 1, 'LIVRO 1')");
+				Db.Run("INSERT INTO POTnq (POEmpCod, POTnqCod, POTnqDes, POTnqDesLM, POTnqTipCo, POTnqCusUn, POTnqConSp, POTnqQtd, POLvrCod) VALUES " +
+					"(942, 1, 'TANQUE 1', 1, 0, 5.1, 0, 15000, 1), (942, 2, 'TANQUE 2', 2, 0, 5.2, 0, 30000, 1)");
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo006", new object[] { Context(), -1, null });
+				object[] args = { (short)1, (short)1, "POSTO", (short)0, "SUPERVISOR", (short)942 };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subSfl_1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal("LIVRO 1", ((string)Get(line, "getPOLvrDes")).Trim());
+				line.GetType().GetMethod("setPOTnqCusUn").Invoke(line, new object[] { 5.75m });
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(5.75m, Convert.ToDecimal(Db.Scalar("SELECT POTnqCusUn FROM POTnq WHERE POEmpCod = 942 AND POTnqCod = 2")));
+				Assert.Equal(5.1m, Convert.ToDecimal(Db.Scalar("SELECT POTnqCusUn FROM POTnq WHERE POEmpCod = 942 AND POTnqCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 	}
 }
