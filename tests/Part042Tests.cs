@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -219,6 +219,34 @@ namespace Belnovo.Tests
 				Assert.True(messages.Count == 0, string.Join("|", messages));
 				Assert.Equal(5.75m, Convert.ToDecimal(Db.Scalar("SELECT POTnqCusUn FROM POTnq WHERE POEmpCod = 942 AND POTnqCod = 2")));
 				Assert.Equal(5.1m, Convert.ToDecimal(Db.Scalar("SELECT POTnqCusUn FROM POTnq WHERE POEmpCod = 942 AND POTnqCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ttpo020 opens a cash movement (POCF1) to change it, showing its note, and saves the new note with one Enter
+		/// (its pieces name the movement's fields in two ways, both standing for one field).</summary>
+		[Fact]
+		public void CashMovementNoteIsChangedWithOneEnter()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 942"); Db.Run("DELETE FROM POEmp WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1Usu, POCF1TipMo, POCF1VlrCx, POCF1Obs, POCF1Sts) VALUES (942, '2026-12-10 10:00:00', 1, 'SUPERVISOR', 'C', 10, 'A', 'A')");
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo020", new object[] { Context(), -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 10, 10, 0, 0), 1L, "UPD", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var wp = (com.genexus.ui.GXWorkpanel)trn;
+				var edit = (com.genexus.ui.GUIObject)trn.GetType().GetField("edtPOCF1Obs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				Assert.Equal("A", ((com.genexus.ui.GUIObjectString)edit).getValue().Trim());
+				edit.setValue("TROCO");
+				wp.updateAttributes(edit);
+				wp.actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal("TROCO", Convert.ToString(Db.Scalar("SELECT POCF1Obs FROM POCF1 WHERE POEmpCod = 942")).Trim());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}

@@ -6,11 +6,11 @@ namespace GeneXus.Programs {
 	{
 		/// <summary>
 		/// The names ttpo020's pieces use for fields that ttpo020.cs declares under other names: the movement's company
-		/// (CompanyCode, the key the cursors compare), the branch, the company's trade name, the user and the program
-		/// description as the form shows them, and the three value edits of the box value (A6929POCF1VlrCx), the card
+		/// (CompanyCode, the key the cursors compare), the branch, the company's trade name, the user, the program
+		/// description, the current company (EcCode), the V1 value and its edit, the session answer (OkFlag) and the
+		/// loop counter as the form shows them, and the three value edits of the box value (A6929POCF1VlrCx), the card
 		/// amount (A8892POCF1VlrCC) and the box total (A6965POCF1VlrBo), as isBodyControl pairs them. Each name stands for
-		/// that one field. The current company, the V1 value and its edit, the session answer and a loop counter have
-		/// no other name and are declared here.
+		/// that one field.
 		/// </summary>
 		protected ref short A5018POEmpCod => ref CompanyCode;
 		protected ref short AV10FilCod => ref FilterBranchCode;
@@ -20,10 +20,10 @@ namespace GeneXus.Programs {
 		protected ref GUIObjectDecimal2 edtPOCF1VlrCx => ref BoxValueField;
 		protected ref GUIObjectDecimal2 edtPOCF1VlrCC => ref CardAmountEdit;
 		protected ref GUIObjectDecimal2 edtPOCF1VlrBo => ref BoxTotalValueField;
-		protected short AV9Ec ;
-		protected short AV12V1 ;
-		protected GUIObjectShort edtavV1 ;
-		protected string AV14OK = "" ;
-		protected int GX_I ;
+		protected ref short AV9Ec => ref EcCode;
+		protected ref short AV12V1 => ref AuxiliaryValue;
+		protected ref GUIObjectShort edtavV1 => ref AuxiliaryValueControl;
+		protected ref string AV14OK => ref OkFlag;
+		protected ref int GX_I => ref LoopIndex;
 	}
 }
