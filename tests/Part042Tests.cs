@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -249,6 +249,34 @@ namespace Belnovo.Tests
 				Assert.Equal("TROCO", Convert.ToString(Db.Scalar("SELECT POCF1Obs FROM POCF1 WHERE POEmpCod = 942")).Trim());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>wpo009j lists a company's cash movements between two timestamps, every type when none is given and only
+		/// the given type otherwise.</summary>
+		[Fact]
+		public void CashMovementPanelListsTheRangeByType()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 942");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1TipMo, POCF1VlrCx) VALUES " +
+					"(942, '2026-12-10 08:00:00', 1, 'C', 10), (942, '2026-12-10 09:00:00', 2, 'V', 20), (942, '2026-12-10 10:00:00', 3, 'C', 30), (942, '2026-12-11 08:00:00', 4, 'C', 40)");
+				Func<string, List<long>> list = type =>
+				{
+					var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo009j")));
+					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo009j", new object[] { Context(), -1, model });
+					object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 10), new DateTime(2026, 12, 10, 23, 59, 59), type, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+					var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+					var rows = new List<long>();
+					for (var e = grid.elements(); e.hasMoreElements(); ) rows.Add((long)Get(e.nextElement(), "getPOCF1Regis"));
+					return rows;
+				};
+				Assert.Equal(new long[] { 1, 2, 3 }, list(""));
+				Assert.Equal(new long[] { 1, 3 }, list("C"));
+			}
+			finally { cleanup(); }
 		}
 	}
 }
