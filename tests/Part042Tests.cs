@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -166,6 +166,117 @@ namespace Belnovo.Tests
 				Assert.Equal(0, enter(8, 0m));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ppo032 deletes one pump with its meter readings, LMC lines and interventions, and leaves the station's other pump.</summary>
+		[Fact]
+		public void PumpIsDeletedWithItsReadingsAndTheOtherStays()
+		{
+			string[] tables = { "POVel2", "POLMC1", "POBIT", "POBom" };
+			Action cleanup = () => { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POTCoCod) VALUES (942, 1, 'BICO 1', 0), (942, 2, 'BICO 2', 0)");
+				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Ini, POVel2Fin) VALUES (942, '2026-12-01', 1, 1, 1000, 1200), (942, '2026-12-01', 1, 2, 20, 60)");
+				Db.Run("INSERT INTO POLMC1 (POEmpCod, PODtaMov, POTnqCod, POBomCod) VALUES (942, '2026-12-01', 1, 1), (942, '2026-12-01', 1, 2)");
+				Db.Run("INSERT INTO POBIT (POEmpCod, POBomCod, POBITNroIn, POBITDta) VALUES (942, 1, 7, '2026-11-20'), (942, 2, 8, '2026-11-21')");
+				object[] args = { (short)942, (short)1 };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo032", new object[] { Context() }, "execute", args);
+				foreach (var t in tables)
+				{
+					Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + t + " WHERE POEmpCod = 942 AND POBomCod = 1")));
+					Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + t + " WHERE POEmpCod = 942 AND POBomCod = 2")));
+				}
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>ttpo006 (a company's tanks, POTnq lines under POEmp) lists the company's tanks on its grid and saves the
+		/// cost changed on one line with one Enter, leaving the other line as it was.</summary>
+		[Fact]
+		public void TankLinesAreListedAndOneIsChanged()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POTnq", "POLvr", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POLvr (POEmpCod, POLvrCod, POLvrDes) VALUES (942, 1, 'LIVRO 1')");
+				Db.Run("INSERT INTO POTnq (POEmpCod, POTnqCod, POTnqDes, POTnqDesLM, POTnqTipCo, POTnqCusUn, POTnqConSp, POTnqQtd, POLvrCod) VALUES " +
+					"(942, 1, 'TANQUE 1', 1, 0, 5.1, 0, 15000, 1), (942, 2, 'TANQUE 2', 2, 0, 5.2, 0, 30000, 1)");
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo006", new object[] { Context(), -1, null });
+				object[] args = { (short)1, (short)1, "POSTO", (short)0, "SUPERVISOR", (short)942 };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subSfl_1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal("LIVRO 1", ((string)Get(line, "getPOLvrDes")).Trim());
+				line.GetType().GetMethod("setPOTnqCusUn").Invoke(line, new object[] { 5.75m });
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(5.75m, Convert.ToDecimal(Db.Scalar("SELECT POTnqCusUn FROM POTnq WHERE POEmpCod = 942 AND POTnqCod = 2")));
+				Assert.Equal(5.1m, Convert.ToDecimal(Db.Scalar("SELECT POTnqCusUn FROM POTnq WHERE POEmpCod = 942 AND POTnqCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ttpo020 opens a cash movement (POCF1) to change it, showing its note, and saves the new note with one Enter
+		/// (its pieces name the movement's fields in two ways, both standing for one field).</summary>
+		[Fact]
+		public void CashMovementNoteIsChangedWithOneEnter()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 942"); Db.Run("DELETE FROM POEmp WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1Usu, POCF1TipMo, POCF1VlrCx, POCF1Obs, POCF1Sts) VALUES (942, '2026-12-10 10:00:00', 1, 'SUPERVISOR', 'C', 10, 'A', 'A')");
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo020", new object[] { Context(), -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 10, 10, 0, 0), 1L, "UPD", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var wp = (com.genexus.ui.GXWorkpanel)trn;
+				var edit = (com.genexus.ui.GUIObject)trn.GetType().GetField("edtPOCF1Obs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				Assert.Equal("A", ((com.genexus.ui.GUIObjectString)edit).getValue().Trim());
+				edit.setValue("TROCO");
+				wp.updateAttributes(edit);
+				wp.actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal("TROCO", Convert.ToString(Db.Scalar("SELECT POCF1Obs FROM POCF1 WHERE POEmpCod = 942")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>wpo009j lists a company's cash movements between two timestamps, every type when none is given and only
+		/// the given type otherwise.</summary>
+		[Fact]
+		public void CashMovementPanelListsTheRangeByType()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 942");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1TipMo, POCF1VlrCx) VALUES " +
+					"(942, '2026-12-10 08:00:00', 1, 'C', 10), (942, '2026-12-10 09:00:00', 2, 'V', 20), (942, '2026-12-10 10:00:00', 3, 'C', 30), (942, '2026-12-11 08:00:00', 4, 'C', 40)");
+				Func<string, List<long>> list = type =>
+				{
+					var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo009j")));
+					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo009j", new object[] { Context(), -1, model });
+					object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 10), new DateTime(2026, 12, 10, 23, 59, 59), type, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+					var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+					var rows = new List<long>();
+					for (var e = grid.elements(); e.hasMoreElements(); ) rows.Add((long)Get(e.nextElement(), "getPOCF1Regis"));
+					return rows;
+				};
+				Assert.Equal(new long[] { 1, 2, 3 }, list(""));
+				Assert.Equal(new long[] { 1, 3 }, list("C"));
+			}
+			finally { cleanup(); }
 		}
 	}
 }
