@@ -7,9 +7,7 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.WebControls;
 using GeneXus.Metadata;
-using GeneXus.HttpHandlerFactory;
 using GeneXus.Http;
 
 namespace GeneXus.Programs

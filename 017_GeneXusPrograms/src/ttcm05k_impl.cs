@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Encryption;
 using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
