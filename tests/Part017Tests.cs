@@ -205,5 +205,34 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; Db.Run("DELETE FROM CMFIA WHERE CMEmpCod = 1 AND CMFiACod = 17"); }
 		}
+		/// <summary>An appointment's attendance texts (ttcm05k, CMAge) as ttcm05f opens it: the text typed on the first line
+		/// is saved on the appointment, the other lines stay, and the change is recorded with its user (evlavo05g, CMAgA).</summary>
+		[Fact]
+		public void AppointmentTextTypedIsSavedOnTheAppointment()
+		{
+			Db.Run("DELETE FROM CMAgA WHERE CMEmpCod = 1 AND CMFilCod = 17");
+			Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17");
+			Db.Run("INSERT IGNORE INTO CMFil (CMEmpCod, CMFilCod) VALUES (1, 17)");
+			Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeTOD01, CMAgeTOD02) VALUES (1, 17, 'MEDICO', '2026-12-14', '2026-12-14 09:30:00', 'A', 'B')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm05k", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)17, "EMPRESA", "MEDICO", new DateTime(2026, 12, 14), new DateTime(2026, 12, 14, 9, 30, 0), (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCMAgeTOD01", "DOR DE CABECA");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("DOR DE CABECA|B", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CMAgeTOD01), '|', TRIM(CMAgeTOD02)) FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17")));
+				Assert.Equal("SUPERVISOR", Convert.ToString(Db.Scalar("SELECT TRIM(CMAgeUsuA) FROM CMAgA WHERE CMEmpCod = 1 AND CMFilCod = 17 AND CMAgeUsu = 'MEDICO'")));
+			}
+			finally
+			{
+				com.genexus.GXutil.MessageSink = null;
+				Db.Run("DELETE FROM CMAgA WHERE CMEmpCod = 1 AND CMFilCod = 17");
+				Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17");
+			}
+		}
 	}
 }
