@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[6])[0] = rslt.getVarchar(6, 50);
 					return;
 				case 2 :
-					((string[]) buf[0])[0] = rslt.getString(1, 255);
+					((string[]) buf[0])[0] = rslt.getString(1, 10);
 					((string[]) buf[1])[0] = rslt.getVarchar(2, 10);
 					((long[]) buf[2])[0] = rslt.getLong(3);
 					((string[]) buf[3])[0] = rslt.getString(4, 1);
@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[16])[0] = rslt.getShort(17);
 					return;
 				case 3 :
-					((string[]) buf[0])[0] = rslt.getString(1, 255);
+					((string[]) buf[0])[0] = rslt.getString(1, 10);
 					((string[]) buf[1])[0] = rslt.getVarchar(2, 10);
 					((long[]) buf[2])[0] = rslt.getLong(3);
 					((string[]) buf[3])[0] = rslt.getString(4, 1);

@@ -78,7 +78,7 @@ namespace GeneXus.Programs {
 					((long[]) buf[1])[0] = rslt.getLong(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					((long[]) buf[3])[0] = rslt.getLong(4);
-					((string[]) buf[4])[0] = rslt.getString(5, 255);
+					((string[]) buf[4])[0] = rslt.getString(5, 10);
 					((string[]) buf[5])[0] = rslt.getVarchar(6, 10);
 					((short[]) buf[6])[0] = rslt.getShort(7);
 					((long[]) buf[7])[0] = rslt.getLong(8);

@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
 					((long[]) buf[0])[0] = rslt.getLong(1);
 					((int[]) buf[1])[0] = rslt.getInt(2);
 					((long[]) buf[2])[0] = rslt.getLong(3);
-					((string[]) buf[3])[0] = rslt.getString(4, 255);
+					((string[]) buf[3])[0] = rslt.getString(4, 10);
 					((string[]) buf[4])[0] = rslt.getVarchar(5, 10);
 					((short[]) buf[5])[0] = rslt.getShort(6);
 					((long[]) buf[6])[0] = rslt.getLong(7);
