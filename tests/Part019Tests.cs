@@ -301,5 +301,31 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
+
+		/// <summary>rrcp01e1, the suppliers' open instalments: of the supplier asked, only the open instalments due in the period
+		/// print (not one due later, nor one paid), each with its supplier and value, in the order pcp01g writes (by code).</summary>
+		[Fact]
+		public void SuppliersOpenInstalmentsReportPrintsOnlyThoseDueInThePeriod()
+		{
+			Db.Run("DELETE FROM CPCli WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes, CPCliSts, CPTipCod) VALUES (19, 1901, 'DISTRIBUIDORA A', 'A', 1)");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2NroN, CPMov2CodC, CPMov2Obs) VALUES (19, 1, '2026-11-03', 7, 501, 1901, 'FRETE')");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3CodC, CPMov3DtaV, CPMov3DtaP, CPMov3Flag, CPMov3VlrO, CPMov3Obs) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 1901, '2026-12-03', NULL, 'A', 120.50, 'PARCELA UM'), " +
+				"(19, 1, '2026-11-03', 7, 2, 1901, '2027-01-03', NULL, 'A', 777.70, 'PARCELA FORA'), " +
+				"(19, 1, '2026-11-03', 7, 3, 1901, '2026-12-05', '2026-12-05', 'F', 333.30, 'PARCELA PAGA')");
+
+			var loader = Context(out var context);
+			var args = new object[] { (short)19, (short)1, "EMPRESA", "A", (short)1, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), 1901L, "C", (short)0, "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.rrcp01e1", loader, "execute", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("PARCELA UM", texts);
+			Assert.Contains("120,50", texts);
+			Assert.DoesNotContain("PARCELA FORA", texts);
+			Assert.DoesNotContain("PARCELA PAGA", texts);
+		}
 	}
 }
