@@ -1,16 +1,12 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using com.genexus;
 using GeneXus;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using com.genexus.reports;
 using GeneXus.Data.NTier.ADO;
 using com.genexus.ui;
 using com.genexus.uifactory;

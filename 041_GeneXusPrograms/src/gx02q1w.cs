@@ -1,11 +1,8 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Messaging;
 using GeneXus.Programs;
 using GeneXus.Windows;
 using com.genexus;
