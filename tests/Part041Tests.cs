@@ -123,5 +123,55 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The prompt gx02q1w lists the lines (CLTt2) of the entry it is given, in sequence order, and no other entry's.</summary>
+		[Fact]
+		public void LinePromptListsTheLinesOfItsEntry()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CLTt2 WHERE CLTt1Cod IN (9411, 9412)");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CLTt2 (CLTt1Cod, CLTt2Seq, CLTt2CodCa, CLTt2Sts) VALUES (9411, 2, 'B', 'A'), (9411, 1, 'A', 'A'), (9412, 1, 'C', 'A')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.gx02q1w", new object[] { context, -1, null });
+				object[] args = { 9411L, (short)0 };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				var grid = (com.genexus.ui.GXSubfile)prompt.GetType().GetField("subGrid1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(prompt);
+				Assert.Equal(2, grid.getSize());
+				var first = grid.elements().nextElement();
+				Assert.Equal((short)1, (short)first.GetType().GetMethod("getCLTt2Seq").Invoke(first, null));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>pht06a, as 040's room transactions call it: a room day whose receivable has an instalment still open is
+		/// "A" (open); once every instalment is settled it is "F" (paid).</summary>
+		[Fact]
+		public void RoomDayIsPaidOnlyWhenNoInstalmentIsOpen()
+		{
+			var day = new DateTime(2026, 5, 4);
+			Action cleanup = () => Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 944");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlAb) VALUES (944, 1, ?, 7, 1, 0), (944, 1, ?, 7, 2, 30)", day, day);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<string> status = () =>
+				{
+					object[] args = { (short)944, (short)1, day, 7, "" };
+					GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht06a", new object[] { context, -1, null }, "execute", args);
+					return (string)args[4];
+				};
+				Assert.Equal("A", status());
+				Db.Run("UPDATE CRMov3 SET CRMov3VlAb = 0 WHERE CMEmpCod = 944");
+				Assert.Equal("F", status());
+			}
+			finally { cleanup(); }
+		}
 	}
 }
