@@ -173,5 +173,18 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>prex101, as 011's cheque printing calls it, writes an amount in words (with prex106's groups) and cuts it into
+		/// lines at a word, the rest filled with asterisks.</summary>
+		[Fact]
+		public void AmountIsWrittenInWordsOverTheLines()
+		{
+			IGxContext context = new GxContext();
+			object[] args = { 1234.5m, "", "", "", "", (short)60, (short)60, (short)60 };
+			GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.prex101", new object[] { context, -1, null }, "execute", args);
+			Assert.Equal("MIL DUZENTOS E TRINTA E QUATRO REAIS E CINQUENTA CENTAVOS", System.Text.RegularExpressions.Regex.Replace(((string)args[1]).TrimEnd('*', ' '), " +", " "));
+			Assert.Equal("MIL DUZENTOS E TRINTA E QUATRO REAIS           E CINQUENTA", ((string)args[2]).TrimEnd());
+			Assert.StartsWith(" CENTAVOS ***", (string)args[3]);
+		}
 	}
 }

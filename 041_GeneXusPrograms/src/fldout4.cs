@@ -3,10 +3,8 @@ namespace GeneXus.Programs {
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.Data;
-   using GeneXus.Graphics;
    using GeneXus.Procedure;
    using GeneXus.XML;
-   using GeneXus.Encryption;
    using GeneXus.Http.Client;
    using GeneXus.Windows;
    using System.Threading;
