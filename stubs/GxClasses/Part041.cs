@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper); the error-mask name GX_MASKREFRESHQRS (rrpd01a).
+// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper); the error-mask name GX_MASKREFRESHQRS (rrpd01a); the insert mask GxInsertMask and the error-mask flag GX_HASMESSAGE of pht07a's data helper.
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -59,5 +59,20 @@ namespace GeneXus.Data.NTier
 	{
 		/// <summary>Another mask name a report's cursor carries (rrpd01a); the provider acts on no bit of a cursor's mask.</summary>
 		public const int GX_MASKREFRESHQRS = 262144;
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	/// <summary>Insert masks a cursor definition adds to its error mask (pht07a's data helper: GX_NOMASK, none).</summary>
+	public static class GxInsertMask
+	{
+		public const int GX_NOMASK = 0;
+	}
+
+	public static partial class GxErrorMask
+	{
+		/// <summary>The statement reports its own message (pht07a's insert); a bit of its own, so it masks no error.</summary>
+		public const int GX_HASMESSAGE = 256;
 	}
 }
