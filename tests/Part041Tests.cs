@@ -186,5 +186,31 @@ namespace Belnovo.Tests
 			Assert.Equal("MIL DUZENTOS E TRINTA E QUATRO REAIS           E CINQUENTA", ((string)args[2]).TrimEnd());
 			Assert.StartsWith(" CENTAVOS ***", (string)args[3]);
 		}
+
+		/// <summary>pht02a, as 040's room check-out calls it, closes a stay: the booking on its first day is copied onto each
+		/// day before its final date (that day, written by pht01a, stays uncharged), and each such day is posted as a
+		/// receivable (CRMov2, by 021's pcr08bb) with its instalment from the day's HTDAV, and linked to it.</summary>
+		[Fact]
+		public void StayIsClosedIntoADailyReceivableWithItsInstalment()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "HTDAV", "HTDAp", "HTApt", "CRMov3", "CRMov2", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 945"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli) VALUES (945, 1, 0)");
+				Db.Run("INSERT INTO HTApt (CMEmpCod, CMFilCod, HTAptCod, HTAptDes, HTAptSts, HTAptDtaIn, HTAptDtaFi) VALUES (945, 1, 3, 'SUITE', 'L', '2026-01-01', '2026-12-31')");
+				Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDApDtaFi, HTDApCodCl, HTDApVlrCo, HTDApSts) VALUES (945, 1, 3, '2026-06-01', '2026-06-03', 77, 80, 'O')");
+				Db.Run("INSERT INTO HTDAV (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDAVPar, HTDAVVct, HTDAVVlr) VALUES (945, 1, 3, '2026-06-01', 1, '2026-06-10', 80)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)945, (short)1, "", (short)3, new DateTime(2026, 6, 1), (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht02a", new object[] { context, -1, null }, "execute", args);
+				Assert.Equal("01 80.00 1,02 80.00 1,03 0.00 0", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(CONCAT(DATE_FORMAT(HTDApDta, '%d'), ' ', FORMAT(HTDApVlrCo, 2), ' ', HTDApMovSe > 0 AND HTDApMovDt = HTDApDta) ORDER BY HTDApDta) FROM HTDAp WHERE CMEmpCod = 945")));
+				Assert.Equal("80.00", Convert.ToString(Db.Scalar("SELECT FORMAT(SUM(CRMov3VlAb), 2) FROM CRMov3 WHERE CMEmpCod = 945 AND CRMovDta = '2026-06-01'")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
