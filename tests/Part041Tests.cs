@@ -123,5 +123,94 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The prompt gx02q1w lists the lines (CLTt2) of the entry it is given, in sequence order, and no other entry's.</summary>
+		[Fact]
+		public void LinePromptListsTheLinesOfItsEntry()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CLTt2 WHERE CLTt1Cod IN (9411, 9412)");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CLTt2 (CLTt1Cod, CLTt2Seq, CLTt2CodCa, CLTt2Sts) VALUES (9411, 2, 'B', 'A'), (9411, 1, 'A', 'A'), (9412, 1, 'C', 'A')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.gx02q1w", new object[] { context, -1, null });
+				object[] args = { 9411L, (short)0 };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				var grid = (com.genexus.ui.GXSubfile)prompt.GetType().GetField("subGrid1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(prompt);
+				Assert.Equal(2, grid.getSize());
+				var first = grid.elements().nextElement();
+				Assert.Equal((short)1, (short)first.GetType().GetMethod("getCLTt2Seq").Invoke(first, null));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>pht06a, as 040's room transactions call it: a room day whose receivable has an instalment still open is
+		/// "A" (open); once every instalment is settled it is "F" (paid).</summary>
+		[Fact]
+		public void RoomDayIsPaidOnlyWhenNoInstalmentIsOpen()
+		{
+			var day = new DateTime(2026, 5, 4);
+			Action cleanup = () => Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 944");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlAb) VALUES (944, 1, ?, 7, 1, 0), (944, 1, ?, 7, 2, 30)", day, day);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<string> status = () =>
+				{
+					object[] args = { (short)944, (short)1, day, 7, "" };
+					GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht06a", new object[] { context, -1, null }, "execute", args);
+					return (string)args[4];
+				};
+				Assert.Equal("A", status());
+				Db.Run("UPDATE CRMov3 SET CRMov3VlAb = 0 WHERE CMEmpCod = 944");
+				Assert.Equal("F", status());
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>prex101, as 011's cheque printing calls it, writes an amount in words (with prex106's groups) and cuts it into
+		/// lines at a word, the rest filled with asterisks.</summary>
+		[Fact]
+		public void AmountIsWrittenInWordsOverTheLines()
+		{
+			IGxContext context = new GxContext();
+			object[] args = { 1234.5m, "", "", "", "", (short)60, (short)60, (short)60 };
+			GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.prex101", new object[] { context, -1, null }, "execute", args);
+			Assert.Equal("MIL DUZENTOS E TRINTA E QUATRO REAIS E CINQUENTA CENTAVOS", System.Text.RegularExpressions.Regex.Replace(((string)args[1]).TrimEnd('*', ' '), " +", " "));
+			Assert.Equal("MIL DUZENTOS E TRINTA E QUATRO REAIS           E CINQUENTA", ((string)args[2]).TrimEnd());
+			Assert.StartsWith(" CENTAVOS ***", (string)args[3]);
+		}
+
+		/// <summary>pht02a, as 040's room check-out calls it, closes a stay: the booking on its first day is copied onto each
+		/// day before its final date (that day, written by pht01a, stays uncharged), and each such day is posted as a
+		/// receivable (CRMov2, by 021's pcr08bb) with its instalment from the day's HTDAV, and linked to it.</summary>
+		[Fact]
+		public void StayIsClosedIntoADailyReceivableWithItsInstalment()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "HTDAV", "HTDAp", "HTApt", "CRMov3", "CRMov2", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 945"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli) VALUES (945, 1, 0)");
+				Db.Run("INSERT INTO HTApt (CMEmpCod, CMFilCod, HTAptCod, HTAptDes, HTAptSts, HTAptDtaIn, HTAptDtaFi) VALUES (945, 1, 3, 'SUITE', 'L', '2026-01-01', '2026-12-31')");
+				Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDApDtaFi, HTDApCodCl, HTDApVlrCo, HTDApSts) VALUES (945, 1, 3, '2026-06-01', '2026-06-03', 77, 80, 'O')");
+				Db.Run("INSERT INTO HTDAV (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDAVPar, HTDAVVct, HTDAVVlr) VALUES (945, 1, 3, '2026-06-01', 1, '2026-06-10', 80)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)945, (short)1, "", (short)3, new DateTime(2026, 6, 1), (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht02a", new object[] { context, -1, null }, "execute", args);
+				Assert.Equal("01 80.00 1,02 80.00 1,03 0.00 0", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(CONCAT(DATE_FORMAT(HTDApDta, '%d'), ' ', FORMAT(HTDApVlrCo, 2), ' ', HTDApMovSe > 0 AND HTDApMovDt = HTDApDta) ORDER BY HTDApDta) FROM HTDAp WHERE CMEmpCod = 945")));
+				Assert.Equal("80.00", Convert.ToString(Db.Scalar("SELECT FORMAT(SUM(CRMov3VlAb), 2) FROM CRMov3 WHERE CMEmpCod = 945 AND CRMovDta = '2026-06-01'")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
