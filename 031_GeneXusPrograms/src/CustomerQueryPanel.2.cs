@@ -26,53 +26,53 @@ namespace GeneXus.Programs {
         /// </summary>
         protected void variablesToSubfile14( )
         {
-            this.ClientSubfileRow.setVGrid_CRCliDes( AV270Grid_CRCliDes);
-            this.ClientSubfileRow.setVGrid_CRCliCod( AV269Grid_CRCliCod);
-            this.ClientSubfileRow.setVGrid_CRCliLimCre( AV283Grid_CRCliLimCre);
-            this.ClientSubfileRow.setVGrid_CRCliVlrCreAbe( AV284Grid_CRCliVlrCreAbe);
+            this.subwcr02e4__sf1.setVGrid_CRCliDes( AV270Grid_CRCliDes);
+            this.subwcr02e4__sf1.setVGrid_CRCliCod( AV269Grid_CRCliCod);
+            this.subwcr02e4__sf1.setVGrid_CRCliLimCre( AV283Grid_CRCliLimCre);
+            this.subwcr02e4__sf1.setVGrid_CRCliVlrCreAbe( AV284Grid_CRCliVlrCreAbe);
             // FilterCustomerBranchCode is not one of the Grid_ variables, but it is stored per
             // row, so its value follows whichever row is current.
-            this.ClientSubfileRow.setVCRCliFilCod( FilterCustomerBranchCode);
-            this.ClientSubfileRow.setVGrid_CRCliFilCod( AV285Grid_CRCliFilCod);
-            this.ClientSubfileRow.setVGrid_CMEmpCod( AV275Grid_CMEmpCod);
-            this.ClientSubfileRow.setVGrid_CRCliCon( AV286Grid_CRCliCon);
-            this.ClientSubfileRow.setVGrid_CRCliSpc( AV287Grid_CRCliSpc);
-            this.ClientSubfileRow.setVGrid_CRCliMae( AV288Grid_CRCliMae);
-            this.ClientSubfileRow.setVGrid_CRCliPai( AV289Grid_CRCliPai);
-            this.ClientSubfileRow.setVGrid_CRCliRG( AV290Grid_CRCliRG);
-            this.ClientSubfileRow.setVGrid_CRCliDtaNsc( AV291Grid_CRCliDtaNsc);
-            this.ClientSubfileRow.setVGrid_CRTipCod( AV292Grid_CRTipCod);
-            this.ClientSubfileRow.setVGrid_CRTipDes( AV293Grid_CRTipDes);
-            this.ClientSubfileRow.setVGrid_CRCliObs1( AV294Grid_CRCliObs1);
-            this.ClientSubfileRow.setVGrid_CRCliCPF( AV295Grid_CRCliCPF);
-            this.ClientSubfileRow.setVGrid_CRCliObs3( AV297Grid_CRCliObs3);
-            this.ClientSubfileRow.setVGrid_CRCliObs4( AV306Grid_CRCliObs4);
-            this.ClientSubfileRow.setVGrid_CRCliEnd( AV298Grid_CRCliEnd);
-            this.ClientSubfileRow.setVGrid_CRCliTel1( AV299Grid_CRCliTel1);
-            this.ClientSubfileRow.setVGrid_CRCliCon1( AV300Grid_CRCliCon1);
-            this.ClientSubfileRow.setVGrid_CRCliCon2( AV282Grid_CRCliCon2);
-            this.ClientSubfileRow.setVGrid_CRCliIE1( AV280Grid_CRCliIE1);
-            this.ClientSubfileRow.setVGrid_CRCliCGC1( AV281Grid_CRCliCGC1);
-            this.ClientSubfileRow.setVGrid_CMCEPDes( AV301Grid_CMCEPDes);
-            this.ClientSubfileRow.setVGrid_CRCliDUMov( AV279Grid_CRCliDUMov);
-            this.ClientSubfileRow.setVGrid_CRCliNroCas( AV302Grid_CRCliNroCas);
-            this.ClientSubfileRow.setVGrid_CRCliIda( AV278Grid_CRCliIda);
-            this.ClientSubfileRow.setVGrid_CRCLiAut( AV277Grid_CRCLiAut);
-            this.ClientSubfileRow.setVGrid_CMUFCod( AV303Grid_CMUFCod);
-            this.ClientSubfileRow.setVGrid_CRCliDtaVctLic( AV276Grid_CRCliDtaVctLic);
-            this.ClientSubfileRow.setVGrid_CRCliAti( AV274Grid_CRCliAti);
-            this.ClientSubfileRow.setVGrid_CRCliBai( AV305Grid_CRCliBai);
-            this.ClientSubfileRow.setVGrid_CRCliCom( AV273Grid_CRCliCom);
-            this.ClientSubfileRow.setVGrid_CRCliCPFCGC( AV307Grid_CRCliCPFCGC);
-            this.ClientSubfileRow.setVGrid_CRCliUsuCta( AV308Grid_CRCliUsuCta);
-            this.ClientSubfileRow.setVGrid_CRCliDiaNsc( AV309Grid_CRCliDiaNsc);
-            this.ClientSubfileRow.setVGrid_CRCliMesNsc( AV272Grid_CRCliMesNsc);
-            this.ClientSubfileRow.setVGrid_CRCliImpEtq( AV310Grid_CRCliImpEtq);
-            this.ClientSubfileRow.setVGrid_CRCliCodEmpCon( AV271Grid_CRCliCodEmpCon);
-            this.ClientSubfileRow.setVGrid_CRCliFan( AV311Grid_CRCliFan);
-            this.ClientSubfileRow.setVGrid_CRCliEMa( AV312Grid_CRCliEMa);
-            this.ClientSubfileRow.setVGrid_CRCliEmiCobMes( AV304Grid_CRCliEmiCobMes);
-            this.ClientSubfileRow.setVGrid_CRCliTrbDes( AV313Grid_CRCliTrbDes);
+            this.subwcr02e4__sf1.setVCRCliFilCod( FilterCustomerBranchCode);
+            this.subwcr02e4__sf1.setVGrid_CRCliFilCod( AV285Grid_CRCliFilCod);
+            this.subwcr02e4__sf1.setVGrid_CMEmpCod( AV275Grid_CMEmpCod);
+            this.subwcr02e4__sf1.setVGrid_CRCliCon( AV286Grid_CRCliCon);
+            this.subwcr02e4__sf1.setVGrid_CRCliSpc( AV287Grid_CRCliSpc);
+            this.subwcr02e4__sf1.setVGrid_CRCliMae( AV288Grid_CRCliMae);
+            this.subwcr02e4__sf1.setVGrid_CRCliPai( AV289Grid_CRCliPai);
+            this.subwcr02e4__sf1.setVGrid_CRCliRG( AV290Grid_CRCliRG);
+            this.subwcr02e4__sf1.setVGrid_CRCliDtaNsc( AV291Grid_CRCliDtaNsc);
+            this.subwcr02e4__sf1.setVGrid_CRTipCod( AV292Grid_CRTipCod);
+            this.subwcr02e4__sf1.setVGrid_CRTipDes( AV293Grid_CRTipDes);
+            this.subwcr02e4__sf1.setVGrid_CRCliObs1( AV294Grid_CRCliObs1);
+            this.subwcr02e4__sf1.setVGrid_CRCliCPF( AV295Grid_CRCliCPF);
+            this.subwcr02e4__sf1.setVGrid_CRCliObs3( AV297Grid_CRCliObs3);
+            this.subwcr02e4__sf1.setVGrid_CRCliObs4( AV306Grid_CRCliObs4);
+            this.subwcr02e4__sf1.setVGrid_CRCliEnd( AV298Grid_CRCliEnd);
+            this.subwcr02e4__sf1.setVGrid_CRCliTel1( AV299Grid_CRCliTel1);
+            this.subwcr02e4__sf1.setVGrid_CRCliCon1( AV300Grid_CRCliCon1);
+            this.subwcr02e4__sf1.setVGrid_CRCliCon2( AV282Grid_CRCliCon2);
+            this.subwcr02e4__sf1.setVGrid_CRCliIE1( AV280Grid_CRCliIE1);
+            this.subwcr02e4__sf1.setVGrid_CRCliCGC1( AV281Grid_CRCliCGC1);
+            this.subwcr02e4__sf1.setVGrid_CMCEPDes( AV301Grid_CMCEPDes);
+            this.subwcr02e4__sf1.setVGrid_CRCliDUMov( AV279Grid_CRCliDUMov);
+            this.subwcr02e4__sf1.setVGrid_CRCliNroCas( AV302Grid_CRCliNroCas);
+            this.subwcr02e4__sf1.setVGrid_CRCliIda( AV278Grid_CRCliIda);
+            this.subwcr02e4__sf1.setVGrid_CRCLiAut( AV277Grid_CRCLiAut);
+            this.subwcr02e4__sf1.setVGrid_CMUFCod( AV303Grid_CMUFCod);
+            this.subwcr02e4__sf1.setVGrid_CRCliDtaVctLic( AV276Grid_CRCliDtaVctLic);
+            this.subwcr02e4__sf1.setVGrid_CRCliAti( AV274Grid_CRCliAti);
+            this.subwcr02e4__sf1.setVGrid_CRCliBai( AV305Grid_CRCliBai);
+            this.subwcr02e4__sf1.setVGrid_CRCliCom( AV273Grid_CRCliCom);
+            this.subwcr02e4__sf1.setVGrid_CRCliCPFCGC( AV307Grid_CRCliCPFCGC);
+            this.subwcr02e4__sf1.setVGrid_CRCliUsuCta( AV308Grid_CRCliUsuCta);
+            this.subwcr02e4__sf1.setVGrid_CRCliDiaNsc( AV309Grid_CRCliDiaNsc);
+            this.subwcr02e4__sf1.setVGrid_CRCliMesNsc( AV272Grid_CRCliMesNsc);
+            this.subwcr02e4__sf1.setVGrid_CRCliImpEtq( AV310Grid_CRCliImpEtq);
+            this.subwcr02e4__sf1.setVGrid_CRCliCodEmpCon( AV271Grid_CRCliCodEmpCon);
+            this.subwcr02e4__sf1.setVGrid_CRCliFan( AV311Grid_CRCliFan);
+            this.subwcr02e4__sf1.setVGrid_CRCliEMa( AV312Grid_CRCliEMa);
+            this.subwcr02e4__sf1.setVGrid_CRCliEmiCobMes( AV304Grid_CRCliEmiCobMes);
+            this.subwcr02e4__sf1.setVGrid_CRCliTrbDes( AV313Grid_CRCliTrbDes);
         }
 
         /// <summary>
@@ -80,53 +80,53 @@ namespace GeneXus.Programs {
         /// </summary>
         protected void subfileToVariables14( )
         {
-            AV270Grid_CRCliDes = this.ClientSubfileRow.getVGrid_CRCliDes();
-            AV269Grid_CRCliCod = this.ClientSubfileRow.getVGrid_CRCliCod();
-            AV283Grid_CRCliLimCre = this.ClientSubfileRow.getVGrid_CRCliLimCre();
-            AV284Grid_CRCliVlrCreAbe = this.ClientSubfileRow.getVGrid_CRCliVlrCreAbe();
+            AV270Grid_CRCliDes = this.subwcr02e4__sf1.getVGrid_CRCliDes();
+            AV269Grid_CRCliCod = this.subwcr02e4__sf1.getVGrid_CRCliCod();
+            AV283Grid_CRCliLimCre = this.subwcr02e4__sf1.getVGrid_CRCliLimCre();
+            AV284Grid_CRCliVlrCreAbe = this.subwcr02e4__sf1.getVGrid_CRCliVlrCreAbe();
             // Reading the row overwrites FilterCustomerBranchCode, so any value set before a row
             // is read is replaced by that row's value.
-            FilterCustomerBranchCode = this.ClientSubfileRow.getVCRCliFilCod();
-            AV285Grid_CRCliFilCod = this.ClientSubfileRow.getVGrid_CRCliFilCod();
-            AV275Grid_CMEmpCod = this.ClientSubfileRow.getVGrid_CMEmpCod();
-            AV286Grid_CRCliCon = this.ClientSubfileRow.getVGrid_CRCliCon();
-            AV287Grid_CRCliSpc = this.ClientSubfileRow.getVGrid_CRCliSpc();
-            AV288Grid_CRCliMae = this.ClientSubfileRow.getVGrid_CRCliMae();
-            AV289Grid_CRCliPai = this.ClientSubfileRow.getVGrid_CRCliPai();
-            AV290Grid_CRCliRG = this.ClientSubfileRow.getVGrid_CRCliRG();
-            AV291Grid_CRCliDtaNsc = this.ClientSubfileRow.getVGrid_CRCliDtaNsc();
-            AV292Grid_CRTipCod = this.ClientSubfileRow.getVGrid_CRTipCod();
-            AV293Grid_CRTipDes = this.ClientSubfileRow.getVGrid_CRTipDes();
-            AV294Grid_CRCliObs1 = this.ClientSubfileRow.getVGrid_CRCliObs1();
-            AV295Grid_CRCliCPF = this.ClientSubfileRow.getVGrid_CRCliCPF();
-            AV297Grid_CRCliObs3 = this.ClientSubfileRow.getVGrid_CRCliObs3();
-            AV306Grid_CRCliObs4 = this.ClientSubfileRow.getVGrid_CRCliObs4();
-            AV298Grid_CRCliEnd = this.ClientSubfileRow.getVGrid_CRCliEnd();
-            AV299Grid_CRCliTel1 = this.ClientSubfileRow.getVGrid_CRCliTel1();
-            AV300Grid_CRCliCon1 = this.ClientSubfileRow.getVGrid_CRCliCon1();
-            AV282Grid_CRCliCon2 = this.ClientSubfileRow.getVGrid_CRCliCon2();
-            AV280Grid_CRCliIE1 = this.ClientSubfileRow.getVGrid_CRCliIE1();
-            AV281Grid_CRCliCGC1 = this.ClientSubfileRow.getVGrid_CRCliCGC1();
-            AV301Grid_CMCEPDes = this.ClientSubfileRow.getVGrid_CMCEPDes();
-            AV279Grid_CRCliDUMov = this.ClientSubfileRow.getVGrid_CRCliDUMov();
-            AV302Grid_CRCliNroCas = this.ClientSubfileRow.getVGrid_CRCliNroCas();
-            AV278Grid_CRCliIda = this.ClientSubfileRow.getVGrid_CRCliIda();
-            AV277Grid_CRCLiAut = this.ClientSubfileRow.getVGrid_CRCLiAut();
-            AV303Grid_CMUFCod = this.ClientSubfileRow.getVGrid_CMUFCod();
-            AV276Grid_CRCliDtaVctLic = this.ClientSubfileRow.getVGrid_CRCliDtaVctLic();
-            AV274Grid_CRCliAti = this.ClientSubfileRow.getVGrid_CRCliAti();
-            AV305Grid_CRCliBai = this.ClientSubfileRow.getVGrid_CRCliBai();
-            AV273Grid_CRCliCom = this.ClientSubfileRow.getVGrid_CRCliCom();
-            AV307Grid_CRCliCPFCGC = this.ClientSubfileRow.getVGrid_CRCliCPFCGC();
-            AV308Grid_CRCliUsuCta = this.ClientSubfileRow.getVGrid_CRCliUsuCta();
-            AV309Grid_CRCliDiaNsc = this.ClientSubfileRow.getVGrid_CRCliDiaNsc();
-            AV272Grid_CRCliMesNsc = this.ClientSubfileRow.getVGrid_CRCliMesNsc();
-            AV310Grid_CRCliImpEtq = this.ClientSubfileRow.getVGrid_CRCliImpEtq();
-            AV271Grid_CRCliCodEmpCon = this.ClientSubfileRow.getVGrid_CRCliCodEmpCon();
-            AV311Grid_CRCliFan = this.ClientSubfileRow.getVGrid_CRCliFan();
-            AV312Grid_CRCliEMa = this.ClientSubfileRow.getVGrid_CRCliEMa();
-            AV304Grid_CRCliEmiCobMes = this.ClientSubfileRow.getVGrid_CRCliEmiCobMes();
-            AV313Grid_CRCliTrbDes = this.ClientSubfileRow.getVGrid_CRCliTrbDes();
+            FilterCustomerBranchCode = this.subwcr02e4__sf1.getVCRCliFilCod();
+            AV285Grid_CRCliFilCod = this.subwcr02e4__sf1.getVGrid_CRCliFilCod();
+            AV275Grid_CMEmpCod = this.subwcr02e4__sf1.getVGrid_CMEmpCod();
+            AV286Grid_CRCliCon = this.subwcr02e4__sf1.getVGrid_CRCliCon();
+            AV287Grid_CRCliSpc = this.subwcr02e4__sf1.getVGrid_CRCliSpc();
+            AV288Grid_CRCliMae = this.subwcr02e4__sf1.getVGrid_CRCliMae();
+            AV289Grid_CRCliPai = this.subwcr02e4__sf1.getVGrid_CRCliPai();
+            AV290Grid_CRCliRG = this.subwcr02e4__sf1.getVGrid_CRCliRG();
+            AV291Grid_CRCliDtaNsc = this.subwcr02e4__sf1.getVGrid_CRCliDtaNsc();
+            AV292Grid_CRTipCod = this.subwcr02e4__sf1.getVGrid_CRTipCod();
+            AV293Grid_CRTipDes = this.subwcr02e4__sf1.getVGrid_CRTipDes();
+            AV294Grid_CRCliObs1 = this.subwcr02e4__sf1.getVGrid_CRCliObs1();
+            AV295Grid_CRCliCPF = this.subwcr02e4__sf1.getVGrid_CRCliCPF();
+            AV297Grid_CRCliObs3 = this.subwcr02e4__sf1.getVGrid_CRCliObs3();
+            AV306Grid_CRCliObs4 = this.subwcr02e4__sf1.getVGrid_CRCliObs4();
+            AV298Grid_CRCliEnd = this.subwcr02e4__sf1.getVGrid_CRCliEnd();
+            AV299Grid_CRCliTel1 = this.subwcr02e4__sf1.getVGrid_CRCliTel1();
+            AV300Grid_CRCliCon1 = this.subwcr02e4__sf1.getVGrid_CRCliCon1();
+            AV282Grid_CRCliCon2 = this.subwcr02e4__sf1.getVGrid_CRCliCon2();
+            AV280Grid_CRCliIE1 = this.subwcr02e4__sf1.getVGrid_CRCliIE1();
+            AV281Grid_CRCliCGC1 = this.subwcr02e4__sf1.getVGrid_CRCliCGC1();
+            AV301Grid_CMCEPDes = this.subwcr02e4__sf1.getVGrid_CMCEPDes();
+            AV279Grid_CRCliDUMov = this.subwcr02e4__sf1.getVGrid_CRCliDUMov();
+            AV302Grid_CRCliNroCas = this.subwcr02e4__sf1.getVGrid_CRCliNroCas();
+            AV278Grid_CRCliIda = this.subwcr02e4__sf1.getVGrid_CRCliIda();
+            AV277Grid_CRCLiAut = this.subwcr02e4__sf1.getVGrid_CRCLiAut();
+            AV303Grid_CMUFCod = this.subwcr02e4__sf1.getVGrid_CMUFCod();
+            AV276Grid_CRCliDtaVctLic = this.subwcr02e4__sf1.getVGrid_CRCliDtaVctLic();
+            AV274Grid_CRCliAti = this.subwcr02e4__sf1.getVGrid_CRCliAti();
+            AV305Grid_CRCliBai = this.subwcr02e4__sf1.getVGrid_CRCliBai();
+            AV273Grid_CRCliCom = this.subwcr02e4__sf1.getVGrid_CRCliCom();
+            AV307Grid_CRCliCPFCGC = this.subwcr02e4__sf1.getVGrid_CRCliCPFCGC();
+            AV308Grid_CRCliUsuCta = this.subwcr02e4__sf1.getVGrid_CRCliUsuCta();
+            AV309Grid_CRCliDiaNsc = this.subwcr02e4__sf1.getVGrid_CRCliDiaNsc();
+            AV272Grid_CRCliMesNsc = this.subwcr02e4__sf1.getVGrid_CRCliMesNsc();
+            AV310Grid_CRCliImpEtq = this.subwcr02e4__sf1.getVGrid_CRCliImpEtq();
+            AV271Grid_CRCliCodEmpCon = this.subwcr02e4__sf1.getVGrid_CRCliCodEmpCon();
+            AV311Grid_CRCliFan = this.subwcr02e4__sf1.getVGrid_CRCliFan();
+            AV312Grid_CRCliEMa = this.subwcr02e4__sf1.getVGrid_CRCliEMa();
+            AV304Grid_CRCliEmiCobMes = this.subwcr02e4__sf1.getVGrid_CRCliEmiCobMes();
+            AV313Grid_CRCliTrbDes = this.subwcr02e4__sf1.getVGrid_CRCliTrbDes();
         }
 
         /// <summary>
@@ -139,45 +139,45 @@ namespace GeneXus.Programs {
             {
                 return  ;
             }
-            ((com.genexus.ui.GUIObject)(this.edtavCmempnomfa)).setValue( CompanyTradeName );
+            ((com.genexus.ui.GUIObject)(this.edtavCmempnomfa)).setValue( AV38CMEmpNomFa );
             ((com.genexus.ui.GUIObject)(this.edtavClides)).setValue( AV23Clides );
-            this.edtavVlrabe.setValue( OpenAmount );
-            this.edtavDtapriabe.setValue( FirstOpenDate );
+            this.edtavVlrabe.setValue( AV21VLrAbe );
+            this.edtavDtapriabe.setValue( AV22DtaPriAbe );
             ((com.genexus.ui.GUIObject)(this.edtavConceito_aux)).setValue( AV259Conceito_Aux );
-            this.edtavDtaultcom.setValue( LastPurchaseDate );
-            ((com.genexus.ui.GUIObject)(this.edtavCrclicpf)).setValue( ClientTaxId );
-            ((com.genexus.ui.GUIObject)(this.edtavCrclirg)).setValue( ClientIdCard );
-            ((com.genexus.ui.GUIObject)(this.edtavCrclipai)).setValue( ClientFather );
-            ((com.genexus.ui.GUIObject)(this.edtavCrclimae)).setValue( ClientMother );
-            ((com.genexus.ui.GUIObject)(this.edtavCrtipcod)).setValue( ClientTypeCode );
-            ((com.genexus.ui.GUIObject)(this.edtavCrtipdes)).setValue( ClientTypeDescription );
-            ((com.genexus.ui.GUIObject)(this.edtavCrcliobs1)).setValue( ClientNote1 );
+            this.edtavDtaultcom.setValue( AV40DtaUltCom );
+            ((com.genexus.ui.GUIObject)(this.edtavCrclicpf)).setValue( AV67CRCliCPF );
+            ((com.genexus.ui.GUIObject)(this.edtavCrclirg)).setValue( AV68CRCliRG );
+            ((com.genexus.ui.GUIObject)(this.edtavCrclipai)).setValue( AV69CRCliPai );
+            ((com.genexus.ui.GUIObject)(this.edtavCrclimae)).setValue( AV70CRCliMae );
+            ((com.genexus.ui.GUIObject)(this.edtavCrtipcod)).setValue( AV71CRTipCod );
+            ((com.genexus.ui.GUIObject)(this.edtavCrtipdes)).setValue( AV72CRTipDes );
+            ((com.genexus.ui.GUIObject)(this.edtavCrcliobs1)).setValue( AV75CRCliObs1 );
             ((com.genexus.ui.GUIObject)(this.edtavCrcliend)).setValue( AV85CRCliEnd );
-            ((com.genexus.ui.GUIObject)(this.edtavCrclitel1)).setValue( ClientPhone );
-            ((com.genexus.ui.GUIObject)(this.edtavCrclicon1)).setValue( ClientContact1 );
-            ((com.genexus.ui.GUIObject)(this.edtavCrclicon2)).setValue( ClientContact2 );
-            ((com.genexus.ui.GUIObject)(this.chkavCfgautprg)).setValue( AutoProgramConfig );
-            ((com.genexus.ui.GUIObject)(this.edtavCmcepdes)).setValue( CepDescriptionVar );
-            this.OpenAmountInterestEdit.setValue( OpenAmountInterest );
-            ((com.genexus.ui.GUIObject)(this.edtavCrclinrocas)).setValue( ClientHouseNumber );
-            this.edtavCrclidtans.setValue( ClientBirthDate );
-            ((com.genexus.ui.GUIObject)(this.edtavCrcliida)).setValue( ClientId );
-            ((com.genexus.ui.GUIObject)(this.edtavCrcliaut)).setValue( ClientAuthorization );
-            this.edtavCrclilimcre.setValue( ClientCreditLimit );
+            ((com.genexus.ui.GUIObject)(this.edtavCrclitel1)).setValue( AV86CRCliTel1 );
+            ((com.genexus.ui.GUIObject)(this.edtavCrclicon1)).setValue( AV99CRCliCon1 );
+            ((com.genexus.ui.GUIObject)(this.edtavCrclicon2)).setValue( AV100CRCliCon2 );
+            ((com.genexus.ui.GUIObject)(this.chkavCfgautprg)).setValue( AV101CfgAutPrg );
+            ((com.genexus.ui.GUIObject)(this.edtavCmcepdes)).setValue( AV105CMCepDes );
+            this.edtavVlrabejrs.setValue( AV37VlrAbeJrs );
+            ((com.genexus.ui.GUIObject)(this.edtavCrclinrocas)).setValue( AV118CRCliNroCas );
+            this.edtavCrclidtans.setValue( AV73CRCliDtaNs );
+            ((com.genexus.ui.GUIObject)(this.edtavCrcliida)).setValue( AV120CRCliIda );
+            ((com.genexus.ui.GUIObject)(this.edtavCrcliaut)).setValue( AV134CRCLiAut );
+            this.edtavCrclilimcre.setValue( AV136CRCliLimCre );
             this.edtavSaldo.setValue( AV137Saldo );
-            this.ReceivableTypeValueEdit.setValue( ClientTypeValue );
+            this.edtavCrtipvvlr.setValue( AV141CRTipVVlr );
             ((com.genexus.ui.GUIObject)(this.edtavAutlibvda)).setValue( AV154AutLibVda );
-            this.edtavTotabe.setValue( TotalOpen );
-            ((com.genexus.ui.GUIObject)(this.chkavMostodcli)).setValue( ShowAllClients );
-            ((com.genexus.ui.GUIObject)(this.edtavCrclibai)).setValue( ClientDistrict );
-            ((com.genexus.ui.GUIObject)(this.edtavCrclicom)).setValue( ClientComplement );
-            this.edtavCrmov2vlrcpr.setValue( Movement2PurchaseValue );
-            this.CheckAccountValueEdit.setValue( CheckAccountValue );
+            this.edtavTotabe.setValue( AV158TotAbe );
+            ((com.genexus.ui.GUIObject)(this.chkavMostodcli)).setValue( AV170MosTodCli );
+            ((com.genexus.ui.GUIObject)(this.edtavCrclibai)).setValue( AV178CRCliBai );
+            ((com.genexus.ui.GUIObject)(this.edtavCrclicom)).setValue( AV182CRCliCom );
+            this.edtavCrmov2vlrcpr.setValue( AV183CRMov2VlrCPr );
+            this.edtavCrccvvlr.setValue( AV193CRCCVVlr );
             ((com.genexus.ui.GUIObject)(this.edtavPgmname)).setValue( AV316Pgmname );
-            ((com.genexus.ui.GUIObject)(this.edtavCrclifan)).setValue( ClientTradeName );
-            ((com.genexus.ui.GUIObject)(this.edtavCrcliema)).setValue( ClientEmail );
-            ((com.genexus.ui.GUIObject)(this.cmbavCrclispc1)).setValue( SelectedCustomerSpc1 );
-            ((com.genexus.ui.GUIObject)(this.cmbavCrclispc)).setValue( SelectedCustomerSpc );
+            ((com.genexus.ui.GUIObject)(this.edtavCrclifan)).setValue( AV226CRCliFan );
+            ((com.genexus.ui.GUIObject)(this.edtavCrcliema)).setValue( AV246CRCliEMa );
+            ((com.genexus.ui.GUIObject)(this.cmbavCrclispc1)).setValue( AV211CRCliSPC1 );
+            ((com.genexus.ui.GUIObject)(this.cmbavCrclispc)).setValue( AV142CRCliSPC );
         }
 
         /// <summary>
@@ -191,84 +191,84 @@ namespace GeneXus.Programs {
             {
                 return  ;
             }
-            CompanyTradeName = this.edtavCmempnomfa.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCmempnomfa)).setValue( CompanyTradeName );
+            AV38CMEmpNomFa = this.edtavCmempnomfa.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCmempnomfa)).setValue( AV38CMEmpNomFa );
             AV23Clides = this.edtavClides.getValue();
             ((com.genexus.ui.GUIObject)(this.edtavClides)).setValue( AV23Clides );
-            OpenAmount = this.edtavVlrabe.getValue();
-            this.edtavVlrabe.setValue( OpenAmount );
-            FirstOpenDate = this.edtavDtapriabe.getValue();
-            this.edtavDtapriabe.setValue( FirstOpenDate );
+            AV21VLrAbe = this.edtavVlrabe.getValue();
+            this.edtavVlrabe.setValue( AV21VLrAbe );
+            AV22DtaPriAbe = this.edtavDtapriabe.getValue();
+            this.edtavDtapriabe.setValue( AV22DtaPriAbe );
             AV259Conceito_Aux = this.edtavConceito_aux.getValue();
             ((com.genexus.ui.GUIObject)(this.edtavConceito_aux)).setValue( AV259Conceito_Aux );
-            LastPurchaseDate = this.edtavDtaultcom.getValue();
-            this.edtavDtaultcom.setValue( LastPurchaseDate );
-            ClientTaxId = this.edtavCrclicpf.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrclicpf)).setValue( ClientTaxId );
-            ClientIdCard = this.edtavCrclirg.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrclirg)).setValue( ClientIdCard );
-            ClientFather = this.edtavCrclipai.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrclipai)).setValue( ClientFather );
-            ClientMother = this.edtavCrclimae.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrclimae)).setValue( ClientMother );
-            ClientTypeCode = this.edtavCrtipcod.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrtipcod)).setValue( ClientTypeCode );
-            ClientTypeDescription = this.edtavCrtipdes.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrtipdes)).setValue( ClientTypeDescription );
-            ClientNote1 = this.edtavCrcliobs1.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrcliobs1)).setValue( ClientNote1 );
+            AV40DtaUltCom = this.edtavDtaultcom.getValue();
+            this.edtavDtaultcom.setValue( AV40DtaUltCom );
+            AV67CRCliCPF = this.edtavCrclicpf.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrclicpf)).setValue( AV67CRCliCPF );
+            AV68CRCliRG = this.edtavCrclirg.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrclirg)).setValue( AV68CRCliRG );
+            AV69CRCliPai = this.edtavCrclipai.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrclipai)).setValue( AV69CRCliPai );
+            AV70CRCliMae = this.edtavCrclimae.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrclimae)).setValue( AV70CRCliMae );
+            AV71CRTipCod = this.edtavCrtipcod.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrtipcod)).setValue( AV71CRTipCod );
+            AV72CRTipDes = this.edtavCrtipdes.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrtipdes)).setValue( AV72CRTipDes );
+            AV75CRCliObs1 = this.edtavCrcliobs1.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrcliobs1)).setValue( AV75CRCliObs1 );
             AV85CRCliEnd = this.edtavCrcliend.getValue();
             ((com.genexus.ui.GUIObject)(this.edtavCrcliend)).setValue( AV85CRCliEnd );
-            ClientPhone = this.edtavCrclitel1.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrclitel1)).setValue( ClientPhone );
-            ClientContact1 = this.edtavCrclicon1.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrclicon1)).setValue( ClientContact1 );
-            ClientContact2 = this.edtavCrclicon2.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrclicon2)).setValue( ClientContact2 );
-            AutoProgramConfig = this.chkavCfgautprg.getValue();
-            ((com.genexus.ui.GUIObject)(this.chkavCfgautprg)).setValue( AutoProgramConfig );
-            CepDescriptionVar = this.edtavCmcepdes.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCmcepdes)).setValue( CepDescriptionVar );
-            OpenAmountInterest = this.OpenAmountInterestEdit.getValue();
-            this.OpenAmountInterestEdit.setValue( OpenAmountInterest );
-            ClientHouseNumber = this.edtavCrclinrocas.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrclinrocas)).setValue( ClientHouseNumber );
-            ClientBirthDate = this.edtavCrclidtans.getValue();
-            this.edtavCrclidtans.setValue( ClientBirthDate );
-            ClientId = this.edtavCrcliida.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrcliida)).setValue( ClientId );
-            ClientAuthorization = this.edtavCrcliaut.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrcliaut)).setValue( ClientAuthorization );
-            ClientCreditLimit = this.edtavCrclilimcre.getValue();
-            this.edtavCrclilimcre.setValue( ClientCreditLimit );
+            AV86CRCliTel1 = this.edtavCrclitel1.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrclitel1)).setValue( AV86CRCliTel1 );
+            AV99CRCliCon1 = this.edtavCrclicon1.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrclicon1)).setValue( AV99CRCliCon1 );
+            AV100CRCliCon2 = this.edtavCrclicon2.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrclicon2)).setValue( AV100CRCliCon2 );
+            AV101CfgAutPrg = this.chkavCfgautprg.getValue();
+            ((com.genexus.ui.GUIObject)(this.chkavCfgautprg)).setValue( AV101CfgAutPrg );
+            AV105CMCepDes = this.edtavCmcepdes.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCmcepdes)).setValue( AV105CMCepDes );
+            AV37VlrAbeJrs = this.edtavVlrabejrs.getValue();
+            this.edtavVlrabejrs.setValue( AV37VlrAbeJrs );
+            AV118CRCliNroCas = this.edtavCrclinrocas.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrclinrocas)).setValue( AV118CRCliNroCas );
+            AV73CRCliDtaNs = this.edtavCrclidtans.getValue();
+            this.edtavCrclidtans.setValue( AV73CRCliDtaNs );
+            AV120CRCliIda = this.edtavCrcliida.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrcliida)).setValue( AV120CRCliIda );
+            AV134CRCLiAut = this.edtavCrcliaut.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrcliaut)).setValue( AV134CRCLiAut );
+            AV136CRCliLimCre = this.edtavCrclilimcre.getValue();
+            this.edtavCrclilimcre.setValue( AV136CRCliLimCre );
             AV137Saldo = this.edtavSaldo.getValue();
             this.edtavSaldo.setValue( AV137Saldo );
-            ClientTypeValue = this.ReceivableTypeValueEdit.getValue();
-            this.ReceivableTypeValueEdit.setValue( ClientTypeValue );
+            AV141CRTipVVlr = this.edtavCrtipvvlr.getValue();
+            this.edtavCrtipvvlr.setValue( AV141CRTipVVlr );
             AV154AutLibVda = this.edtavAutlibvda.getValue();
             ((com.genexus.ui.GUIObject)(this.edtavAutlibvda)).setValue( AV154AutLibVda );
-            TotalOpen = this.edtavTotabe.getValue();
-            this.edtavTotabe.setValue( TotalOpen );
-            ShowAllClients = this.chkavMostodcli.getValue();
-            ((com.genexus.ui.GUIObject)(this.chkavMostodcli)).setValue( ShowAllClients );
-            ClientDistrict = this.edtavCrclibai.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrclibai)).setValue( ClientDistrict );
-            ClientComplement = this.edtavCrclicom.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrclicom)).setValue( ClientComplement );
-            Movement2PurchaseValue = this.edtavCrmov2vlrcpr.getValue();
-            this.edtavCrmov2vlrcpr.setValue( Movement2PurchaseValue );
-            CheckAccountValue = this.CheckAccountValueEdit.getValue();
-            this.CheckAccountValueEdit.setValue( CheckAccountValue );
+            AV158TotAbe = this.edtavTotabe.getValue();
+            this.edtavTotabe.setValue( AV158TotAbe );
+            AV170MosTodCli = this.chkavMostodcli.getValue();
+            ((com.genexus.ui.GUIObject)(this.chkavMostodcli)).setValue( AV170MosTodCli );
+            AV178CRCliBai = this.edtavCrclibai.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrclibai)).setValue( AV178CRCliBai );
+            AV182CRCliCom = this.edtavCrclicom.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrclicom)).setValue( AV182CRCliCom );
+            AV183CRMov2VlrCPr = this.edtavCrmov2vlrcpr.getValue();
+            this.edtavCrmov2vlrcpr.setValue( AV183CRMov2VlrCPr );
+            AV193CRCCVVlr = this.edtavCrccvvlr.getValue();
+            this.edtavCrccvvlr.setValue( AV193CRCCVVlr );
             AV316Pgmname = this.edtavPgmname.getValue();
             ((com.genexus.ui.GUIObject)(this.edtavPgmname)).setValue( AV316Pgmname );
-            ClientTradeName = this.edtavCrclifan.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrclifan)).setValue( ClientTradeName );
-            ClientEmail = this.edtavCrcliema.getValue();
-            ((com.genexus.ui.GUIObject)(this.edtavCrcliema)).setValue( ClientEmail );
-            SelectedCustomerSpc1 = this.cmbavCrclispc1.getValue();
-            ((com.genexus.ui.GUIObject)(this.cmbavCrclispc1)).setValue( SelectedCustomerSpc1 );
-            SelectedCustomerSpc = this.cmbavCrclispc.getValue();
-            ((com.genexus.ui.GUIObject)(this.cmbavCrclispc)).setValue( SelectedCustomerSpc );
+            AV226CRCliFan = this.edtavCrclifan.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrclifan)).setValue( AV226CRCliFan );
+            AV246CRCliEMa = this.edtavCrcliema.getValue();
+            ((com.genexus.ui.GUIObject)(this.edtavCrcliema)).setValue( AV246CRCliEMa );
+            AV211CRCliSPC1 = this.cmbavCrclispc1.getValue();
+            ((com.genexus.ui.GUIObject)(this.cmbavCrclispc1)).setValue( AV211CRCliSPC1 );
+            AV142CRCliSPC = this.cmbavCrclispc.getValue();
+            ((com.genexus.ui.GUIObject)(this.cmbavCrclispc)).setValue( AV142CRCliSPC );
         }
 
         /// <summary>
@@ -288,11 +288,11 @@ namespace GeneXus.Programs {
             ControlsToVariables();
             if ( ((com.genexus.ui.GXSubfileBase)subSf1).inValidElement() )
             {
-                this.ClientSubfileRow = (CustomerQuerySubfile)((com.genexus.ui.GXSubfileBase)subSf1).getCurrentElement();
+                this.subwcr02e4__sf1 = (subwcr02e4__sf1)((com.genexus.ui.GXSubfileBase)subSf1).getCurrentElement();
             }
             else
             {
-                this.ClientSubfileRow = new CustomerQuerySubfile();
+                this.subwcr02e4__sf1 = new subwcr02e4__sf1();
             }
             subfileToVariables14();
         }
@@ -304,7 +304,7 @@ namespace GeneXus.Programs {
         protected void eventLevelResetContext( )
         {
             variablesToSubfile14();
-            subSf1.refreshLineValue((com.genexus.ui.GXSubfileElement)(this.ClientSubfileRow));
+            subSf1.refreshLineValue((com.genexus.ui.GXSubfileElement)(this.subwcr02e4__sf1));
         }
 
         /// <summary>
@@ -315,11 +315,11 @@ namespace GeneXus.Programs {
         {
             if ( ((com.genexus.ui.GXSubfileBase)subSf1).inValidElement() )
             {
-                this.ClientSubfileRow = (CustomerQuerySubfile)((com.genexus.ui.GXSubfileBase)subSf1).getCurrentElement();
+                this.subwcr02e4__sf1 = (subwcr02e4__sf1)((com.genexus.ui.GXSubfileBase)subSf1).getCurrentElement();
             }
             else
             {
-                this.ClientSubfileRow = new CustomerQuerySubfile();
+                this.subwcr02e4__sf1 = new subwcr02e4__sf1();
             }
             subfileToVariables14();
         }

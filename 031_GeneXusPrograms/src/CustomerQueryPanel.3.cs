@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
 		public override void initialize( )
 		{
 			// The subfile row object is created first, ahead of the field resets.
-			this.ClientSubfileRow = new CustomerQuerySubfile( ) ;
+			this.subwcr02e4__sf1 = new subwcr02e4__sf1( ) ;
 			CommandBuffer = "" ;
 			lV159Cidade = "" ;
 			lV166CRCliDes_Like = "" ;
@@ -29,59 +29,59 @@ namespace GeneXus.Programs {
 			CustomerDescriptionStart = "" ;
 			CustomerDescriptionEnd = "" ;
 			CustomerActivity = "" ;
-			ShowAllClients = "" ;
+			AV170MosTodCli = "" ;
 			CustomerCompanyCode = "" ;
 			CheckKey2 = "" ;
 			AV188Filtra_Numero = "" ;
-			Query2CepCodes = new int[1] ;
-			// This null flag pairs with Query2CepCodes and follows it directly in the first cursor
+			W00AC2_A1785CMCEPCod = new int[1] ;
+			// This null flag pairs with W00AC2_A1785CMCEPCod and follows it directly in the first cursor
 			// group, so the two must stay adjacent when that group is edited.
-			Query2CepCodeIsNull = new bool[] {false} ;
-			Query2CustomerCreditLimits = new decimal[1] ;
-			Query2CustomerCreditValues = new decimal[1] ;
-			Query2CustomerBranchCodes = new short[1] ;
-			Query2CustomerContractCodes = new short[1] ;
-			Query2CustomerSpcs = new string[] {""} ;
-			Query2CustomerMothers = new string[] {""} ;
-			Query2CustomerFathers = new string[] {""} ;
-			Query2CustomerIdCards = new string[] {""} ;
-			Query2ReceivableTypeCodes = new short[1] ;
-			Query2ReceivableTypeDescriptions = new string[] {""} ;
-			Query2CustomerNotes1 = new string[] {""} ;
-			Query2CustomerTaxIds = new string[] {""} ;
-			Query2CustomerNotes2 = new string[] {""} ;
-			Query2CustomerNotes3 = new string[] {""} ;
+			W00AC2_n1785CMCEPCod = new bool[] {false} ;
+			W00AC2_A3209CRCliLimCr = new decimal[1] ;
+			W00AC2_A3312CRCliVlrCr = new decimal[1] ;
+			W00AC2_A3235CRCliFilCo = new short[1] ;
+			W00AC2_A3198CRCliCon = new short[1] ;
+			W00AC2_A3268CRCliSpc = new string[] {""} ;
+			W00AC2_A3280CRCliMae = new string[] {""} ;
+			W00AC2_A3279CRCliPai = new string[] {""} ;
+			W00AC2_A3121CRCliRG = new string[] {""} ;
+			W00AC2_A1014CRTipCod = new short[1] ;
+			W00AC2_A1015CRTipDes = new string[] {""} ;
+			W00AC2_A3313CRCliObs1 = new string[] {""} ;
+			W00AC2_A3196CRCliCPF = new string[] {""} ;
+			W00AC2_A3314CRCliObs2 = new string[] {""} ;
+			W00AC2_A3315CRCliObs3 = new string[] {""} ;
 			W00AC2_A3182CRCliEnd = new string[] {""} ;
-			Query2CustomerPhones1 = new string[] {""} ;
-			Query2CustomerContacts1 = new string[] {""} ;
-			Query2CustomerContacts2 = new string[] {""} ;
-			Query2CustomerCorporateIds = new string[] {""} ;
-			Query2CustomerStateRegistrations = new string[] {""} ;
-			Query2CepDescriptions = new string[] {""} ;
+			W00AC2_A3191CRCliTel1 = new string[] {""} ;
+			W00AC2_A3255CRCliCon1 = new string[] {""} ;
+			W00AC2_A3256CRCliCon2 = new string[] {""} ;
+			W00AC2_A3178CRCliCGC1 = new string[] {""} ;
+			W00AC2_A3180CRCliIE1 = new string[] {""} ;
+			W00AC2_A1776CMCEPDes = new string[] {""} ;
 			// DateTime.MinValue serves as the empty date throughout, matching the scalar date
 			// fields reset further down.
-			Query2CustomerLastMovementDates = new DateTime[] {DateTime.MinValue} ;
-			Query2CustomerHouseNumbers = new string[] {""} ;
-			Query2CustomerAuthorizations = new string[] {""} ;
-			Query2StateCodes = new string[] {""} ;
-			Query2CustomerDueDates = new DateTime[] {DateTime.MinValue} ;
-			Query2CustomerActivities = new string[] {""} ;
-			Query2CustomerNeighborhoods = new string[] {""} ;
-			Query2CustomerNotes4 = new string[] {""} ;
-			Query2CustomerComplements = new string[] {""} ;
-			Query2CustomerUserAccounts = new string[] {""} ;
-			Query2CustomerBirthDays = new short[1] ;
-			Query2CustomerBirthMonths = new short[1] ;
-			Query2CustomerLabelPrints = new string[] {""} ;
-			Query2CustomerCompanyCodes = new string[] {""} ;
-			Query2CustomerNicknames = new string[] {""} ;
-			Query2CustomerEmails = new string[] {""} ;
-			Query2CustomerBillingMonths = new string[] {""} ;
-			Query2CustomerWorkplaces = new string[] {""} ;
-			Query2CustomerDescriptions = new string[] {""} ;
-			Query2CustomerCodes = new long[1] ;
-			Query2CompanyCodes = new short[1] ;
-			Query2CustomerBirthDates = new DateTime[] {DateTime.MinValue} ;
+			W00AC2_A3225CRCliDUMov = new DateTime[] {DateTime.MinValue} ;
+			W00AC2_A3228CRCliNroCa = new string[] {""} ;
+			W00AC2_A3263CRCLiAut = new string[] {""} ;
+			W00AC2_A944CMUFCod = new string[] {""} ;
+			W00AC2_A3286CRCliDtaVc = new DateTime[] {DateTime.MinValue} ;
+			W00AC2_A5716CRCliAti = new string[] {""} ;
+			W00AC2_A3183CRCliBai = new string[] {""} ;
+			W00AC2_A3316CRCliObs4 = new string[] {""} ;
+			W00AC2_A3230CRCliCom = new string[] {""} ;
+			W00AC2_A6530CRCliUsuCt = new string[] {""} ;
+			W00AC2_A3208CRCliDiaNs = new short[1] ;
+			W00AC2_A3207CRCliMesNs = new short[1] ;
+			W00AC2_A3177CRCliImpEt = new string[] {""} ;
+			W00AC2_A3223CRCliCodEm = new string[] {""} ;
+			W00AC2_A3181CRCliFan = new string[] {""} ;
+			W00AC2_A3221CRCliEMa = new string[] {""} ;
+			W00AC2_A3210CRCliEmiCo = new string[] {""} ;
+			W00AC2_A3241CRCliTrbDe = new string[] {""} ;
+			W00AC2_A502CRCliDes = new string[] {""} ;
+			W00AC2_A511CRCliCod = new long[1] ;
+			W00AC2_A25CMEmpCod = new short[1] ;
+			W00AC2_A3176CRCliDtaNs = new DateTime[] {DateTime.MinValue} ;
 			CustomerSpc = "" ;
 			CustomerMother = "" ;
 			CustomerFather = "" ;
@@ -135,33 +135,33 @@ namespace GeneXus.Programs {
 			AV146TecladoGertec = "" ;
 			AV213LibConceito = "" ;
 			AV227CRMov6TSTPOCF1 = DateTime.MinValue ;
-			AutoProgramConfig = "" ;
-			Query3FileACodes = new short[1] ;
-			Query3CompanyCodes = new short[1] ;
-			Query3FileAllowedNotes = new string[] {""} ;
+			AV101CfgAutPrg = "" ;
+			W00AC3_A2068CMFiACod = new short[1] ;
+			W00AC3_A25CMEmpCod = new short[1] ;
+			W00AC3_A2062CMFiAAleOb = new string[] {""} ;
 			W00AC3_A2091CMFIAPEC = new string[] {""} ;
 			FileAllowedNote = "" ;
 			A2091CMFIAPEC = "" ;
 			FileAllowedNoteVar = "" ;
 			FilePec = "" ;
-			Query4FileCodes = new short[1] ;
-			Query4CompanyCodes = new short[1] ;
-			Query4FileCustomers = new short[1] ;
-			Query4CompanyInfoLines = new string[] {""} ;
-			Query4FileBlockedQtys = new short[1] ;
-			Query4FileNetValues = new decimal[1] ;
-			Query4FileAllowedQtys = new short[1] ;
-			Query4CompanyUsesSellers = new string[] {""} ;
-			Query4FileAllowedFinals = new string[] {""} ;
-			Query4FileTaxImportTypes = new short[1] ;
-			Query4CompanyClosingDates = new string[] {""} ;
-			Query4CompanyReceivablePercents = new decimal[1] ;
-			Query4CompanyReceivableParams = new string[] {""} ;
-			Query4FileUsesTerminals = new string[] {""} ;
-			Query4FileReceivableTypes = new short[1] ;
-			Query4FileMonthQtys = new short[1] ;
-			Query4FileUsesCredits = new string[] {""} ;
-			Query4FilePrintTypes = new string[] {""} ;
+			W00AC4_A26CMFilCod = new short[1] ;
+			W00AC4_A25CMEmpCod = new short[1] ;
+			W00AC4_A993CMFilCli = new short[1] ;
+			W00AC4_A1626CMEmpInfLi = new string[] {""} ;
+			W00AC4_A1838CMFilQtdBl = new short[1] ;
+			W00AC4_A1858CMFilVlrNa = new decimal[1] ;
+			W00AC4_A1837CMFilQtdAl = new short[1] ;
+			W00AC4_A1600CMEmpUsaSe = new string[] {""} ;
+			W00AC4_A1840CMFilAleFi = new string[] {""} ;
+			W00AC4_A1510CMFilTipIm = new short[1] ;
+			W00AC4_A8218CMEmpFecCn = new string[] {""} ;
+			W00AC4_A1606CMEmpCRPrc = new decimal[1] ;
+			W00AC4_A1588CMEmpCRPar = new string[] {""} ;
+			W00AC4_A1879CMFilUsaTe = new string[] {""} ;
+			W00AC4_A1871CMFilCRTip = new short[1] ;
+			W00AC4_A1975CMFilQtdMe = new short[1] ;
+			W00AC4_A1978CMFilUsaCr = new string[] {""} ;
+			W00AC4_A2007CMFilImpPr = new string[] {""} ;
 			CompanyInfoLine = "" ;
 			CompanyUsesSeller = "" ;
 			FileAllowedFinal = "" ;
@@ -199,25 +199,25 @@ namespace GeneXus.Programs {
 			AV248MsgCliCon = "" ;
 			AV260MosRodape = "" ;
 			UserFunctionAux = "" ;
-			ClientTaxId = "" ;
-			ClientTradeName = "" ;
-			ClientBirthDate = DateTime.MinValue ;
-			ClientMother = "" ;
-			ClientFather = "" ;
+			AV67CRCliCPF = "" ;
+			AV226CRCliFan = "" ;
+			AV73CRCliDtaNs = DateTime.MinValue ;
+			AV70CRCliMae = "" ;
+			AV69CRCliPai = "" ;
 			SelectedCustomerBirthDateNsc = DateTime.MinValue ;
-			ClientIdCard = "" ;
-			ClientTypeDescription = "" ;
-			ClientNote1 = "" ;
+			AV68CRCliRG = "" ;
+			AV72CRTipDes = "" ;
+			AV75CRCliObs1 = "" ;
 			AV85CRCliEnd = "" ;
-			ClientComplement = "" ;
-			ClientDistrict = "" ;
-			ClientPhone = "" ;
-			SelectedCustomerSpc = "" ;
-			SelectedCustomerSpc1 = "" ;
-			ClientContact1 = "" ;
-			ClientContact2 = "" ;
-			ClientEmail = "" ;
-			ClientHouseNumber = "" ;
+			AV182CRCliCom = "" ;
+			AV178CRCliBai = "" ;
+			AV86CRCliTel1 = "" ;
+			AV142CRCliSPC = "" ;
+			AV211CRCliSPC1 = "" ;
+			AV99CRCliCon1 = "" ;
+			AV100CRCliCon2 = "" ;
+			AV246CRCliEMa = "" ;
+			AV118CRCliNroCas = "" ;
 			AV307Grid_CRCliCPFCGC = "" ;
 			AV291Grid_CRCliDtaNsc = DateTime.MinValue ;
 			AV288Grid_CRCliMae = "" ;
@@ -238,7 +238,7 @@ namespace GeneXus.Programs {
 			AV302Grid_CRCliNroCas = "" ;
 			AV277Grid_CRCLiAut = "" ;
 			AV259Conceito_Aux = "" ;
-			CepDescriptionVar = "" ;
+			AV105CMCepDes = "" ;
 			AV301Grid_CMCEPDes = "" ;
 			AV303Grid_CMUFCod = "" ;
 			CustomerDescriptionAux = "" ;
@@ -294,8 +294,8 @@ namespace GeneXus.Programs {
 			UserLoginAux = "" ;
 			UserFunction = "" ;
 			Ok2 = "" ;
-			Query5UserFullNames = new string[] {""} ;
-			Query5CompanyCodes = new short[1] ;
+			W00AC5_A848CMUsuNom = new string[] {""} ;
+			W00AC5_A25CMEmpCod = new short[1] ;
 			W00AC5_A7622CMUsuModNF = new string[] {""} ;
 			UserFullName = "" ;
 			A7622CMUsuModNF = "" ;
@@ -303,13 +303,13 @@ namespace GeneXus.Programs {
 			AV155Mensagem1 = "" ;
 			AV180Mensagem2 = "" ;
 			AV181Mensagem3 = "" ;
-			Query6UserFullNames = new string[] {""} ;
-			Query6CompanyCodes = new short[1] ;
+			W00AC6_A848CMUsuNom = new string[] {""} ;
+			W00AC6_A25CMEmpCod = new short[1] ;
 			W00AC6_A7622CMUsuModNF = new string[] {""} ;
 			Movement5PaymentDate = DateTime.MinValue ;
 			SaleConditionOpen = "" ;
-			Query7UserFullNames = new string[] {""} ;
-			Query7CompanyCodes = new short[1] ;
+			W00AC7_A848CMUsuNom = new string[] {""} ;
+			W00AC7_A25CMEmpCod = new short[1] ;
 			W00AC7_A7622CMUsuModNF = new string[] {""} ;
 			CustomerNotes = "" ;
 			ReceivableDueDate = DateTime.MinValue ;
@@ -363,27 +363,27 @@ namespace GeneXus.Programs {
 			pr_default = new DataStoreProvider(context, new wcr02e4__default(),
 				new Object[][] {
 					new Object[] {
-					Query2CepCodes, Query2CepCodeIsNull, Query2CustomerCreditLimits, Query2CustomerCreditValues, Query2CustomerBranchCodes, Query2CustomerContractCodes, Query2CustomerSpcs, Query2CustomerMothers, Query2CustomerFathers, Query2CustomerIdCards,
-					Query2ReceivableTypeCodes, Query2ReceivableTypeDescriptions, Query2CustomerNotes1, Query2CustomerTaxIds, Query2CustomerNotes2, Query2CustomerNotes3, W00AC2_A3182CRCliEnd, Query2CustomerPhones1, Query2CustomerContacts1, Query2CustomerContacts2,
-					Query2CustomerCorporateIds, Query2CustomerStateRegistrations, Query2CepDescriptions, Query2CustomerLastMovementDates, Query2CustomerHouseNumbers, Query2CustomerAuthorizations, Query2StateCodes, Query2CustomerDueDates, Query2CustomerActivities, Query2CustomerNeighborhoods,
-					Query2CustomerNotes4, Query2CustomerComplements, Query2CustomerUserAccounts, Query2CustomerBirthDays, Query2CustomerBirthMonths, Query2CustomerLabelPrints, Query2CustomerCompanyCodes, Query2CustomerNicknames, Query2CustomerEmails, Query2CustomerBillingMonths,
-					Query2CustomerWorkplaces, Query2CustomerDescriptions, Query2CustomerCodes, Query2CompanyCodes, Query2CustomerBirthDates
+					W00AC2_A1785CMCEPCod, W00AC2_n1785CMCEPCod, W00AC2_A3209CRCliLimCr, W00AC2_A3312CRCliVlrCr, W00AC2_A3235CRCliFilCo, W00AC2_A3198CRCliCon, W00AC2_A3268CRCliSpc, W00AC2_A3280CRCliMae, W00AC2_A3279CRCliPai, W00AC2_A3121CRCliRG,
+					W00AC2_A1014CRTipCod, W00AC2_A1015CRTipDes, W00AC2_A3313CRCliObs1, W00AC2_A3196CRCliCPF, W00AC2_A3314CRCliObs2, W00AC2_A3315CRCliObs3, W00AC2_A3182CRCliEnd, W00AC2_A3191CRCliTel1, W00AC2_A3255CRCliCon1, W00AC2_A3256CRCliCon2,
+					W00AC2_A3178CRCliCGC1, W00AC2_A3180CRCliIE1, W00AC2_A1776CMCEPDes, W00AC2_A3225CRCliDUMov, W00AC2_A3228CRCliNroCa, W00AC2_A3263CRCLiAut, W00AC2_A944CMUFCod, W00AC2_A3286CRCliDtaVc, W00AC2_A5716CRCliAti, W00AC2_A3183CRCliBai,
+					W00AC2_A3316CRCliObs4, W00AC2_A3230CRCliCom, W00AC2_A6530CRCliUsuCt, W00AC2_A3208CRCliDiaNs, W00AC2_A3207CRCliMesNs, W00AC2_A3177CRCliImpEt, W00AC2_A3223CRCliCodEm, W00AC2_A3181CRCliFan, W00AC2_A3221CRCliEMa, W00AC2_A3210CRCliEmiCo,
+					W00AC2_A3241CRCliTrbDe, W00AC2_A502CRCliDes, W00AC2_A511CRCliCod, W00AC2_A25CMEmpCod, W00AC2_A3176CRCliDtaNs
 					}
 					, new Object[] {
-					Query3FileACodes, Query3CompanyCodes, Query3FileAllowedNotes, W00AC3_A2091CMFIAPEC
+					W00AC3_A2068CMFiACod, W00AC3_A25CMEmpCod, W00AC3_A2062CMFiAAleOb, W00AC3_A2091CMFIAPEC
 					}
 					, new Object[] {
-					Query4FileCodes, Query4CompanyCodes, Query4FileCustomers, Query4CompanyInfoLines, Query4FileBlockedQtys, Query4FileNetValues, Query4FileAllowedQtys, Query4CompanyUsesSellers, Query4FileAllowedFinals, Query4FileTaxImportTypes,
-					Query4CompanyClosingDates, Query4CompanyReceivablePercents, Query4CompanyReceivableParams, Query4FileUsesTerminals, Query4FileReceivableTypes, Query4FileMonthQtys, Query4FileUsesCredits, Query4FilePrintTypes
+					W00AC4_A26CMFilCod, W00AC4_A25CMEmpCod, W00AC4_A993CMFilCli, W00AC4_A1626CMEmpInfLi, W00AC4_A1838CMFilQtdBl, W00AC4_A1858CMFilVlrNa, W00AC4_A1837CMFilQtdAl, W00AC4_A1600CMEmpUsaSe, W00AC4_A1840CMFilAleFi, W00AC4_A1510CMFilTipIm,
+					W00AC4_A8218CMEmpFecCn, W00AC4_A1606CMEmpCRPrc, W00AC4_A1588CMEmpCRPar, W00AC4_A1879CMFilUsaTe, W00AC4_A1871CMFilCRTip, W00AC4_A1975CMFilQtdMe, W00AC4_A1978CMFilUsaCr, W00AC4_A2007CMFilImpPr
 					}
 					, new Object[] {
-					Query5UserFullNames, Query5CompanyCodes, W00AC5_A7622CMUsuModNF
+					W00AC5_A848CMUsuNom, W00AC5_A25CMEmpCod, W00AC5_A7622CMUsuModNF
 					}
 					, new Object[] {
-					Query6UserFullNames, Query6CompanyCodes, W00AC6_A7622CMUsuModNF
+					W00AC6_A848CMUsuNom, W00AC6_A25CMEmpCod, W00AC6_A7622CMUsuModNF
 					}
 					, new Object[] {
-					Query7UserFullNames, Query7CompanyCodes, W00AC7_A7622CMUsuModNF
+					W00AC7_A848CMUsuNom, W00AC7_A25CMEmpCod, W00AC7_A7622CMUsuModNF
 					}
 				}
 			);
@@ -420,14 +420,14 @@ namespace GeneXus.Programs {
 			edtavCrclicon1.setEnabled( 0 );
 			edtavCrclicon2.setEnabled( 0 );
 			edtavCmcepdes.setEnabled( 0 );
-			OpenAmountInterestEdit.setEnabled( 0 );
+			edtavVlrabejrs.setEnabled( 0 );
 			edtavCrclinrocas.setEnabled( 0 );
 			edtavCrclidtans.setEnabled( 0 );
 			edtavCrcliida.setEnabled( 0 );
 			edtavCrcliaut.setEnabled( 0 );
 			edtavCrclilimcre.setEnabled( 0 );
 			edtavSaldo.setEnabled( 0 );
-			ReceivableTypeValueEdit.setEnabled( 0 );
+			edtavCrtipvvlr.setEnabled( 0 );
 			edtavAutlibvda.setEnabled( 0 );
 			edtavTotabe.setEnabled( 0 );
 			edtavCrclibai.setEnabled( 0 );

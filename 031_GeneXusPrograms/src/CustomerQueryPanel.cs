@@ -44,8 +44,6 @@ namespace GeneXus.Programs {
       protected short AV268Aux_CXCxaCheOut ;
       protected short AV215QtdDiasGerLibVda ;
       protected short AV167Posicao ;
-      protected short ClientTypeCode ;
-      protected short ClientId ;
       protected short AV278Grid_CRCliIda ;
       protected short AV292Grid_CRTipCod ;
       protected short AV286Grid_CRCliCon ;
@@ -68,7 +66,6 @@ namespace GeneXus.Programs {
       protected short Movement3Installment ;
       protected short Movement5Code ;
       protected short AV152QtdRec ;
-      protected short AV197Evento_Retorno ;
       protected int CepCode ;
       protected int CepCodeStart ;
       protected int CepCodeEnd ;
@@ -114,21 +111,13 @@ namespace GeneXus.Programs {
       protected decimal CompanyReceivablePercent ;
       protected decimal FileUnblockedValue ;
       protected decimal DiscountPercent ;
-      protected decimal ClientCreditLimit ;
       protected decimal AV283Grid_CRCliLimCre ;
-      protected decimal AV137Saldo ;
-      protected decimal OpenAmount ;
-      protected decimal OpenAmountInterest ;
-      protected decimal TotalOpen ;
-      protected decimal ClientTypeValue ;
-      protected decimal CheckAccountValue ;
       protected decimal AV284Grid_CRCliVlrCreAbe ;
       protected decimal Movement3OpenAmount ;
       protected decimal ReceivableItemValue ;
       protected decimal AuxAmount ;
       protected decimal AuxDiscountAmount ;
       protected decimal TotalOpenWithInterest ;
-      protected decimal Movement2PurchaseValue ;
       protected decimal Movement6TotalSurcharge ;
       protected decimal PaidAmount ;
       protected decimal SurchargeAmount ;
@@ -149,7 +138,6 @@ namespace GeneXus.Programs {
       protected decimal CheckAmount ;
       protected decimal CheckChangeAmount ;
       protected decimal PrimarySurcharge ;
-      protected string AV23Clides ;
       protected string AV18ClidesPrm ;
       protected string AV39Conceito ;
       protected string AV135Liberada ;
@@ -165,7 +153,6 @@ namespace GeneXus.Programs {
       protected string CustomerDescriptionStart ;
       protected string CustomerDescriptionEnd ;
       protected string CustomerActivity ;
-      protected string ShowAllClients ;
       protected string CustomerCompanyCode ;
       protected string CheckKey2 ;
       protected string AV188Filtra_Numero ;
@@ -190,15 +177,12 @@ namespace GeneXus.Programs {
       protected string CustomerCpfCgc ;
       protected string ShowAllCustomersCopy ;
       protected string Gx_msg ;
-      protected string AV316Pgmname ;
       protected string ProgramDescription ;
       protected string UsesDatabase ;
       protected string Ok ;
-      protected string AV201Debug ;
       protected string[] ComparedPrograms ;
       protected string AV146TecladoGertec ;
       protected string AV213LibConceito ;
-      protected string AutoProgramConfig ;
       protected string FileAllowedNote ;
       protected string A2091CMFIAPEC ;
       protected string FileAllowedNoteVar ;
@@ -221,7 +205,6 @@ namespace GeneXus.Programs {
       protected string[] AV153Vetor ;
       protected string AV265UsarCheOutUsuSenha ;
       protected string AV171Path_Foto ;
-      protected string AV154AutLibVda ;
       protected string RequiresSpcPassword ;
       protected string AV174GerLibVda ;
       protected string AV175Exige_Local_Trabalho ;
@@ -236,19 +219,6 @@ namespace GeneXus.Programs {
       protected string AV248MsgCliCon ;
       protected string AV260MosRodape ;
       protected string UserFunctionAux ;
-      protected string ClientTaxId ;
-      protected string ClientTradeName ;
-      protected string ClientMother ;
-      protected string ClientFather ;
-      protected string ClientIdCard ;
-      protected string ClientTypeDescription ;
-      protected string ClientDistrict ;
-      protected string ClientPhone ;
-      protected string SelectedCustomerSpc ;
-      protected string SelectedCustomerSpc1 ;
-      protected string ClientContact1 ;
-      protected string ClientContact2 ;
-      protected string ClientHouseNumber ;
       protected string AV307Grid_CRCliCPFCGC ;
       protected string AV288Grid_CRCliMae ;
       protected string AV289Grid_CRCliPai ;
@@ -262,8 +232,6 @@ namespace GeneXus.Programs {
       protected string AV300Grid_CRCliCon1 ;
       protected string AV282Grid_CRCliCon2 ;
       protected string AV302Grid_CRCliNroCas ;
-      protected string AV259Conceito_Aux ;
-      protected string CepDescriptionVar ;
       protected string AV301Grid_CMCEPDes ;
       protected string AV303Grid_CMUFCod ;
       protected string CustomerDescriptionAux ;
@@ -273,7 +241,6 @@ namespace GeneXus.Programs {
       protected string AV295Grid_CRCliCPF ;
       protected string AV281Grid_CRCliCGC1 ;
       protected string AV274Grid_CRCliAti ;
-      protected string AV308Grid_CRCliUsuCta ;
       protected string AV310Grid_CRCliImpEtq ;
       protected string AV271Grid_CRCliCodEmpCon ;
       protected string AV304Grid_CRCliEmiCobMes ;
@@ -321,17 +288,12 @@ namespace GeneXus.Programs {
       protected string WriteOffAuth ;
       protected string CheckCustomerTaxId ;
       protected string GXt_char6 ;
-      protected string[] AV198Programa_Autoridade ;
-      protected string[] AV199V_Eventos ;
       protected DateTime GXt_dtime1 ;
       protected DateTime AV227CRMov6TSTPOCF1 ;
       protected DateTime BudgetDateTime ;
-      protected DateTime FirstOpenDate ;
-      protected DateTime LastPurchaseDate ;
       protected DateTime CustomerLastMovementDate ;
       protected DateTime CustomerDueDate ;
       protected DateTime CustomerBirthDate ;
-      protected DateTime ClientBirthDate ;
       protected DateTime SelectedCustomerBirthDateNsc ;
       protected DateTime AV291Grid_CRCliDtaNsc ;
       protected DateTime AV279Grid_CRCliDUMov ;
@@ -352,14 +314,11 @@ namespace GeneXus.Programs {
       /// <summary>
       /// CepCode is an int and cannot hold a database null, so this flag records whether the postal
       /// code is absent. Check it before treating CepCode, including a value of 0, as a real code.
-      /// Query2CepCodeIsNull is the matching query buffer.
+      /// W00AC2_n1785CMCEPCod is the matching query buffer.
       /// </summary>
       protected bool CepCodeIsNull ;
       protected bool gxIsRefreshing ;
-      protected bool returnInSub ;
       protected bool subSf1_mustRepaint ;
-      protected string CompanyTradeName ;
-      protected string ClientAuthorization ;
       protected string MovementNote1 ;
       protected string CustomerNote1 ;
       protected string CustomerNote2 ;
@@ -371,10 +330,6 @@ namespace GeneXus.Programs {
       protected string CustomerEmail ;
       protected string CustomerWorkplace ;
       protected string AV319Logotipo_GXI ;
-      protected string ClientNote1 ;
-      protected string AV85CRCliEnd ;
-      protected string ClientComplement ;
-      protected string ClientEmail ;
       protected string AV312Grid_CRCliEMa ;
       protected string AV294Grid_CRCliObs1 ;
       protected string AV298Grid_CRCliEnd ;
@@ -384,7 +339,6 @@ namespace GeneXus.Programs {
       protected string AV297Grid_CRCliObs3 ;
       protected string AV306Grid_CRCliObs4 ;
       protected string AV313Grid_CRCliTrbDes ;
-      protected string AV252CharDebug ;
       protected string AV327Bitmap_GXI ;
       protected string Movement6Note ;
       protected string CheckName ;
@@ -397,11 +351,9 @@ namespace GeneXus.Programs {
       /// </summary>
       protected IGxDataStore dsFendaRa ;
       protected IGxDataStore dsDefault ;
-      protected IGxContext context ;
-      protected bool IsMain ;
       /// <summary>
       /// Values received from the caller are held here, apart from the working fields of the same
-      /// meaning (FirstOpenDate, LastPurchaseDate, SaleOpenAmount, SessionUserName). This lets a
+      /// meaning (AV22DtaPriAbe, AV40DtaUltCom, SaleOpenAmount, SessionUserName). This lets a
       /// working value change while the panel runs without altering what was passed in.
       /// </summary>
       protected short EcParameter ;
@@ -422,154 +374,111 @@ namespace GeneXus.Programs {
       protected string aP15_Clique ;
       protected short V1Parameter ;
       protected string SessionUserNameParameter ;
-      protected CustomerQuerySubfile ClientSubfileRow ;
       protected IDataStoreProvider pr_default ;
       /// <summary>
       /// Column buffers for the customer query, one array per selected column. Each element type
       /// matches the single-value field of the same meaning declared above.
       /// </summary>
-      protected int[] Query2CepCodes ;
-      protected bool[] Query2CepCodeIsNull ;
-      protected decimal[] Query2CustomerCreditLimits ;
-      protected decimal[] Query2CustomerCreditValues ;
-      protected short[] Query2CustomerBranchCodes ;
-      protected short[] Query2CustomerContractCodes ;
-      protected string[] Query2CustomerSpcs ;
-      protected string[] Query2CustomerMothers ;
-      protected string[] Query2CustomerFathers ;
-      protected string[] Query2CustomerIdCards ;
-      protected short[] Query2ReceivableTypeCodes ;
-      protected string[] Query2ReceivableTypeDescriptions ;
-      protected string[] Query2CustomerNotes1 ;
-      protected string[] Query2CustomerTaxIds ;
-      protected string[] Query2CustomerNotes2 ;
-      protected string[] Query2CustomerNotes3 ;
+      protected int[] W00AC2_A1785CMCEPCod ;
+      protected bool[] W00AC2_n1785CMCEPCod ;
+      protected decimal[] W00AC2_A3209CRCliLimCr ;
+      protected decimal[] W00AC2_A3312CRCliVlrCr ;
+      protected short[] W00AC2_A3235CRCliFilCo ;
+      protected short[] W00AC2_A3198CRCliCon ;
+      protected string[] W00AC2_A3268CRCliSpc ;
+      protected string[] W00AC2_A3280CRCliMae ;
+      protected string[] W00AC2_A3279CRCliPai ;
+      protected string[] W00AC2_A3121CRCliRG ;
+      protected short[] W00AC2_A1014CRTipCod ;
+      protected string[] W00AC2_A1015CRTipDes ;
+      protected string[] W00AC2_A3313CRCliObs1 ;
+      protected string[] W00AC2_A3196CRCliCPF ;
+      protected string[] W00AC2_A3314CRCliObs2 ;
+      protected string[] W00AC2_A3315CRCliObs3 ;
       protected string[] W00AC2_A3182CRCliEnd ;
-      protected string[] Query2CustomerPhones1 ;
-      protected string[] Query2CustomerContacts1 ;
-      protected string[] Query2CustomerContacts2 ;
-      protected string[] Query2CustomerCorporateIds ;
-      protected string[] Query2CustomerStateRegistrations ;
-      protected string[] Query2CepDescriptions ;
-      protected DateTime[] Query2CustomerLastMovementDates ;
-      protected string[] Query2CustomerHouseNumbers ;
-      protected string[] Query2CustomerAuthorizations ;
-      protected string[] Query2StateCodes ;
-      protected DateTime[] Query2CustomerDueDates ;
-      protected string[] Query2CustomerActivities ;
-      protected string[] Query2CustomerNeighborhoods ;
-      protected string[] Query2CustomerNotes4 ;
-      protected string[] Query2CustomerComplements ;
-      protected string[] Query2CustomerUserAccounts ;
-      protected short[] Query2CustomerBirthDays ;
-      protected short[] Query2CustomerBirthMonths ;
-      protected string[] Query2CustomerLabelPrints ;
-      protected string[] Query2CustomerCompanyCodes ;
-      protected string[] Query2CustomerNicknames ;
-      protected string[] Query2CustomerEmails ;
-      protected string[] Query2CustomerBillingMonths ;
-      protected string[] Query2CustomerWorkplaces ;
-      protected string[] Query2CustomerDescriptions ;
-      protected long[] Query2CustomerCodes ;
-      protected short[] Query2CompanyCodes ;
-      protected DateTime[] Query2CustomerBirthDates ;
-      protected object[] args ;
+      protected string[] W00AC2_A3191CRCliTel1 ;
+      protected string[] W00AC2_A3255CRCliCon1 ;
+      protected string[] W00AC2_A3256CRCliCon2 ;
+      protected string[] W00AC2_A3178CRCliCGC1 ;
+      protected string[] W00AC2_A3180CRCliIE1 ;
+      protected string[] W00AC2_A1776CMCEPDes ;
+      protected DateTime[] W00AC2_A3225CRCliDUMov ;
+      protected string[] W00AC2_A3228CRCliNroCa ;
+      protected string[] W00AC2_A3263CRCLiAut ;
+      protected string[] W00AC2_A944CMUFCod ;
+      protected DateTime[] W00AC2_A3286CRCliDtaVc ;
+      protected string[] W00AC2_A5716CRCliAti ;
+      protected string[] W00AC2_A3183CRCliBai ;
+      protected string[] W00AC2_A3316CRCliObs4 ;
+      protected string[] W00AC2_A3230CRCliCom ;
+      protected string[] W00AC2_A6530CRCliUsuCt ;
+      protected short[] W00AC2_A3208CRCliDiaNs ;
+      protected short[] W00AC2_A3207CRCliMesNs ;
+      protected string[] W00AC2_A3177CRCliImpEt ;
+      protected string[] W00AC2_A3223CRCliCodEm ;
+      protected string[] W00AC2_A3181CRCliFan ;
+      protected string[] W00AC2_A3221CRCliEMa ;
+      protected string[] W00AC2_A3210CRCliEmiCo ;
+      protected string[] W00AC2_A3241CRCliTrbDe ;
+      protected string[] W00AC2_A502CRCliDes ;
+      protected long[] W00AC2_A511CRCliCod ;
+      protected short[] W00AC2_A25CMEmpCod ;
+      protected DateTime[] W00AC2_A3176CRCliDtaNs ;
       /// <summary>
       /// Column buffers for a query that returns a file code, a company code and two string
       /// columns.
       /// </summary>
-      protected short[] Query3FileACodes ;
-      protected short[] Query3CompanyCodes ;
-      protected string[] Query3FileAllowedNotes ;
+      protected short[] W00AC3_A2068CMFiACod ;
+      protected short[] W00AC3_A25CMEmpCod ;
+      protected string[] W00AC3_A2062CMFiAAleOb ;
       protected string[] W00AC3_A2091CMFIAPEC ;
       /// <summary>
       /// Column buffers for the query that reads the company and file settings, such as blocked and
       /// allowed quantities, net value, receivable percent and print type.
       /// </summary>
-      protected short[] Query4FileCodes ;
-      protected short[] Query4CompanyCodes ;
-      protected short[] Query4FileCustomers ;
-      protected string[] Query4CompanyInfoLines ;
-      protected short[] Query4FileBlockedQtys ;
-      protected decimal[] Query4FileNetValues ;
-      protected short[] Query4FileAllowedQtys ;
-      protected string[] Query4CompanyUsesSellers ;
-      protected string[] Query4FileAllowedFinals ;
-      protected short[] Query4FileTaxImportTypes ;
-      protected string[] Query4CompanyClosingDates ;
-      protected decimal[] Query4CompanyReceivablePercents ;
-      protected string[] Query4CompanyReceivableParams ;
-      protected string[] Query4FileUsesTerminals ;
-      protected short[] Query4FileReceivableTypes ;
-      protected short[] Query4FileMonthQtys ;
-      protected string[] Query4FileUsesCredits ;
-      protected string[] Query4FilePrintTypes ;
+      protected short[] W00AC4_A26CMFilCod ;
+      protected short[] W00AC4_A25CMEmpCod ;
+      protected short[] W00AC4_A993CMFilCli ;
+      protected string[] W00AC4_A1626CMEmpInfLi ;
+      protected short[] W00AC4_A1838CMFilQtdBl ;
+      protected decimal[] W00AC4_A1858CMFilVlrNa ;
+      protected short[] W00AC4_A1837CMFilQtdAl ;
+      protected string[] W00AC4_A1600CMEmpUsaSe ;
+      protected string[] W00AC4_A1840CMFilAleFi ;
+      protected short[] W00AC4_A1510CMFilTipIm ;
+      protected string[] W00AC4_A8218CMEmpFecCn ;
+      protected decimal[] W00AC4_A1606CMEmpCRPrc ;
+      protected string[] W00AC4_A1588CMEmpCRPar ;
+      protected string[] W00AC4_A1879CMFilUsaTe ;
+      protected short[] W00AC4_A1871CMFilCRTip ;
+      protected short[] W00AC4_A1975CMFilQtdMe ;
+      protected string[] W00AC4_A1978CMFilUsaCr ;
+      protected string[] W00AC4_A2007CMFilImpPr ;
       /// <summary>
       /// Query5, Query6 and Query7 use the same column types: a user full name, a company code and
       /// one more string column. All three therefore return rows of the same shape.
       /// </summary>
-      protected string[] Query5UserFullNames ;
-      protected short[] Query5CompanyCodes ;
+      protected string[] W00AC5_A848CMUsuNom ;
+      protected short[] W00AC5_A25CMEmpCod ;
       protected string[] W00AC5_A7622CMUsuModNF ;
-      protected string[] Query6UserFullNames ;
-      protected short[] Query6CompanyCodes ;
+      protected string[] W00AC6_A848CMUsuNom ;
+      protected short[] W00AC6_A25CMEmpCod ;
       protected string[] W00AC6_A7622CMUsuModNF ;
-      protected string[] Query7UserFullNames ;
-      protected short[] Query7CompanyCodes ;
+      protected string[] W00AC7_A848CMUsuNom ;
+      protected short[] W00AC7_A25CMEmpCod ;
       protected string[] W00AC7_A7622CMUsuModNF ;
       protected GXPanel GXPanel1 ;
-      protected GUIObjectString edtavCmempnomfa ;
-      protected GUIObjectString edtavClides ;
-      protected GUIObjectString cmbavCrclispc1 ;
       /// <summary>
       /// The customer grid. subSf1_mustRepaint and the SF1_ record positions track its repaint
       /// state and paging.
       /// </summary>
-      protected GXSubfile subSf1 ;
-      protected GUIObjectString edtavCrclicpf ;
-      protected GUIObjectString cmbavCrclispc ;
-      protected GUIObjectString edtavCrclipai ;
-      protected GUIObjectString edtavCrclirg ;
-      protected GUIObjectString edtavCrclifan ;
-      protected GUIObjectString edtavCrclimae ;
-      protected GeneXus.Windows.GUIObjectDatetime edtavCrclidtans ;
-      protected GUIObjectShort edtavCrcliida ;
-      protected GUIObjectString edtavCrcliaut ;
-      protected GUIObjectShort edtavCrtipcod ;
-      protected GUIObjectString edtavCrtipdes ;
-      protected GUIObjectString edtavCrclitel1 ;
-      protected GUIObjectString edtavCrcliobs1 ;
-      protected GUIObjectString edtavCrclicon1 ;
-      protected GUIObjectString edtavCrclicon2 ;
-      protected GUIObjectString edtavCrcliend ;
-      protected GUIObjectString edtavCrclinrocas ;
-      protected GUIObjectString edtavCrclibai ;
-      protected GUIObjectString edtavCmcepdes ;
-      protected GUIObjectString edtavCrclicom ;
-      protected GUIObjectString edtavCrcliema ;
       /// <summary>
       /// Money values are shown in decimal edit controls, keeping the decimal type of the fields
       /// behind them.
       /// </summary>
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavVlrabe ;
-      protected GeneXus.Windows.GUIObjectDecimal2 OpenAmountInterestEdit ;
-      protected GeneXus.Windows.GUIObjectDatetime edtavDtapriabe ;
-      protected GUIObjectString edtavConceito_aux ;
-      protected GeneXus.Windows.GUIObjectDatetime edtavDtaultcom ;
-      protected GeneXus.Windows.GUIObjectDecimal2 ReceivableTypeValueEdit ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavCrclilimcre ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavSaldo ;
-      protected GeneXus.Windows.GUIObjectDecimal2 CheckAccountValueEdit ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavCrmov2vlrcpr ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavTotabe ;
-      protected GUIObjectString chkavCfgautprg ;
-      protected GUIObjectString chkavMostodcli ;
-      protected GUIObjectString edtavAutlibvda ;
-      protected GUIObjectString edtavPgmname ;
       protected IGXButton bttBtn_enter1 ;
       protected IGXButton bttBtn_refres ;
       protected IGXButton bttBtn_help1 ;
-      protected IGXButton bttBtn_cance1 ;
       /// <summary>
       /// One button per function-key action, each named after its key. Declaration order does not
       /// follow key order.

@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
          if ( ( DateTimeUtil.Day( Gx_date) == AV309Grid_CRCliDiaNsc ) && ( DateTimeUtil.Month( Gx_date) == AV272Grid_CRCliMesNsc ) )
          {
             /* Execute user subroutine: 'SHOW.ERROR1' */
-            new GeneXus.Programs.wcm08h1(context ).execute(  (short)(97), "", "CLIENTE FAZENDO ANIVERSÁRIO HOJE !!!", "", "", "", "", ref  AV316Pgmname) ;
+            { short GXv_short0 = (short)(97) ; string GXv_string1 = "" ; string GXv_string2 = "CLIENTE FAZENDO ANIVERSÁRIO HOJE !!!" ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
             edtavPgmname.Text = AV316Pgmname;
          }
          AV252CharDebug = StringUtil.Trim( AV316Pgmname) + " DEBUG - LINHA 1252";
@@ -48,14 +48,14 @@ namespace GeneXus.Programs {
          {
             Gx_msg = "Data Vencimento da Licença = " + context.localUtil.DToC( AV276Grid_CRCliDtaVctLic, 4, "/");
             /* Execute user subroutine: 'SHOW.ERROR1' */
-            new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "Data Vencimento", "Da Licença se Encontra Vencido", Gx_msg, "", "(PARÂMETRO 19 DA TELA)", "", ref  AV316Pgmname) ;
+            { short GXv_short0 = (short)(98) ; string GXv_string1 = "Data Vencimento" ; string GXv_string2 = "Da Licença se Encontra Vencido" ; string GXv_string3 = Gx_msg ; string GXv_string4 = "" ; string GXv_string5 = "(PARÂMETRO 19 DA TELA)" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
             edtavPgmname.Text = AV316Pgmname;
             // When the flag is "S", the counter is updated with "V" for an expired licence. The
             // near-expiry branch below passes "M" instead.
             if ( StringUtil.StrCmp(AV229Mos_Lic_Venc, "S") == 0 )
             {
                /* Execute user subroutine: 'UPDATE.QTDEREPETE' */
-               new GeneXus.Programs.pcr04g8(context ).execute(  AV15Ec,  AV269Grid_CRCliCod,  "V",  AV20UsuNom) ;
+               { short GXv_short0 = AV15Ec ; long GXv_long1 = AV269Grid_CRCliCod ; string GXv_string2 = "V" ; string GXv_string3 = AV20UsuNom ; new GeneXus.Programs.pcr04g8(context  ).execute(  ref  GXv_short0, ref  GXv_long1, ref  GXv_string2, ref  GXv_string3) ; }
                // Grid cells are only written back when the grid is not loading, because the
                // current element is not settled during a load. The repaint is postponed until
                // every changed cell has been set, so it happens only once.
@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
             if ( ( StringUtil.StrCmp(AV228Lib_Lic_Venc, "G") == 0 ) || ( StringUtil.StrCmp(AV228Lib_Lic_Venc, "S") == 0 ) )
             {
                /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO2' */
-               new GeneXus.Programs.wcm0a(context ).execute(  AV15Ec,  AV42UsuNomAux, out  AV144CMUsuFun) ;
+               { short GXv_short0 = AV15Ec ; string GXv_string1 = AV42UsuNomAux ; new GeneXus.Programs.wcm0a(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                if ( ( ( StringUtil.StrCmp(AV144CMUsuFun, "G") == 0 ) || ( StringUtil.StrCmp(AV144CMUsuFun, "S") == 0 ) ) && ( StringUtil.StrCmp(AV228Lib_Lic_Venc, "G") == 0 ) || ( StringUtil.StrCmp(AV144CMUsuFun, "S") == 0 ) && ( StringUtil.StrCmp(AV228Lib_Lic_Venc, "S") == 0 ) )
                {
                   /* Do nothing */
@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
                {
                   Gx_msg = "VENDA NÃO PERMITIDA, COM LICENÇA VENCIDA = " + context.localUtil.DToC( AV276Grid_CRCliDtaVctLic, 4, "/");
                   /* Execute user subroutine: 'SHOW.ERROR1' */
-                  new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "SOMENTE GERENTE\\SUPERVISOR", "QUE PODE LIBERAR !!!", Gx_msg, "", "(Parâmetro 57 )", "", ref  AV316Pgmname) ;
+                  { short GXv_short0 = (short)(99) ; string GXv_string1 = "SOMENTE GERENTE\\SUPERVISOR" ; string GXv_string2 = "QUE PODE LIBERAR !!!" ; string GXv_string3 = Gx_msg ; string GXv_string4 = "" ; string GXv_string5 = "(Parâmetro 57 )" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                   edtavPgmname.Text = AV316Pgmname;
                   // This is a hard stop. returnInSub makes the caller stop too, and AV78OK1 keeps
                   // the blank value it was given at the start.
@@ -99,12 +99,12 @@ namespace GeneXus.Programs {
          {
             Gx_msg = "Data Vencimento da Licença = " + context.localUtil.DToC( AV276Grid_CRCliDtaVctLic, 4, "/");
             /* Execute user subroutine: 'SHOW.ERROR1' */
-            new GeneXus.Programs.wcm08h1(context ).execute(  (short)(97), "Data Vencimento", "Da Licença Próximo do Vencimento", Gx_msg, "", "(PARÂMETRO 19 DA TELA)", "", ref  AV316Pgmname) ;
+            { short GXv_short0 = (short)(97) ; string GXv_string1 = "Data Vencimento" ; string GXv_string2 = "Da Licença Próximo do Vencimento" ; string GXv_string3 = Gx_msg ; string GXv_string4 = "" ; string GXv_string5 = "(PARÂMETRO 19 DA TELA)" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
             edtavPgmname.Text = AV316Pgmname;
             if ( StringUtil.StrCmp(AV229Mos_Lic_Venc, "S") == 0 )
             {
                /* Execute user subroutine: 'UPDATE.QTDEREPETE' */
-               new GeneXus.Programs.pcr04g8(context ).execute(  AV15Ec,  AV269Grid_CRCliCod,  "M",  AV20UsuNom) ;
+               { short GXv_short0 = AV15Ec ; long GXv_long1 = AV269Grid_CRCliCod ; string GXv_string2 = "M" ; string GXv_string3 = AV20UsuNom ; new GeneXus.Programs.pcr04g8(context  ).execute(  ref  GXv_short0, ref  GXv_long1, ref  GXv_string2, ref  GXv_string3) ; }
                if ( ! subSf1.isLoading( ) )
                {
                   ((subwcr02e4__sf1)subSf1.getCurrentElement()).setVGrid_CRCliCod( AV269Grid_CRCliCod );
@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
             if ( ( StringUtil.StrCmp(AV294Grid_CRCliObs1, "") != 0 ) || ( StringUtil.StrCmp(AV296Grid_CRCliObs2, "") != 0 ) || ( StringUtil.StrCmp(AV297Grid_CRCliObs3, "") != 0 ) || ( StringUtil.StrCmp(AV306Grid_CRCliObs4, "") != 0 ) )
             {
                /* Execute user subroutine: 'MEN.OBSCRMOV5' */
-               new GeneXus.Programs.wcm08h1i(context ).execute(  AV294Grid_CRCliObs1,  AV296Grid_CRCliObs2,  AV297Grid_CRCliObs3,  AV306Grid_CRCliObs4,  "",  AV316Pgmname) ;
+               { string GXv_string0 = AV294Grid_CRCliObs1 ; string GXv_string1 = AV296Grid_CRCliObs2 ; string GXv_string2 = AV297Grid_CRCliObs3 ; string GXv_string3 = AV306Grid_CRCliObs4 ; string GXv_string4 = "" ; string GXv_string5 = AV316Pgmname ; new GeneXus.Programs.wcm08h1i(context  ).execute(  ref  GXv_string0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5) ; }
                // Only notes 1, 3 and 4 are written back to the grid row. Note 2 is passed to the
                // popup but is not written back.
                if ( ! subSf1.isLoading( ) )
@@ -214,7 +214,7 @@ namespace GeneXus.Programs {
                   {
                      Gx_msg = "SALDO RESTANTE DO CRÉDITO = " + StringUtil.Trim( StringUtil.Str( AV283Grid_CRCliLimCre-AV158TotAbe, 12, 2));
                      /* Execute user subroutine: 'SHOW.ERROR1' */
-                     new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "", Gx_msg, "", "", "", "", ref  AV316Pgmname) ;
+                     { short GXv_short0 = (short)(98) ; string GXv_string1 = "" ; string GXv_string2 = Gx_msg ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                      edtavPgmname.Text = AV316Pgmname;
                   }
                }
@@ -238,7 +238,7 @@ namespace GeneXus.Programs {
                   if ( ( StringUtil.StrCmp(AV287Grid_CRCliSpc, " ") != 0 ) && ( ( AV169CRMov2Sit == 1 ) || ( AV169CRMov2Sit == 5 ) ) )
                   {
                      /* Execute user subroutine: 'SHOW.ERROR1' */
-                     new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "", "CLIENTE NO SPC", "MAS TIPO VENDA = VISTA", "OU CARTÃO DE CRÉDITO !!!", "", "", ref  AV316Pgmname) ;
+                     { short GXv_short0 = (short)(98) ; string GXv_string1 = "" ; string GXv_string2 = "CLIENTE NO SPC" ; string GXv_string3 = "MAS TIPO VENDA = VISTA" ; string GXv_string4 = "OU CARTÃO DE CRÉDITO !!!" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                      edtavPgmname.Text = AV316Pgmname;
                      AV78OK1 = "S";
                   }
@@ -247,10 +247,10 @@ namespace GeneXus.Programs {
                      if ( ( StringUtil.StrCmp(AV287Grid_CRCliSpc, "S") == 0 ) || ( StringUtil.StrCmp(AV287Grid_CRCliSpc, "P") == 0 ) || ( StringUtil.StrCmp(AV287Grid_CRCliSpc, "A") == 0 ) )
                      {
                         /* Execute user subroutine: 'SHOW.ERROR1' */
-                        new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "Cliente S.P.C.\\PROTESTO\\ADVOGADO", "Somente Com a Senha", "Do Supervisor\\Gerente", " Que Essa Venda Pode Ser Liberada !!!", "", "", ref  AV316Pgmname) ;
+                        { short GXv_short0 = (short)(98) ; string GXv_string1 = "Cliente S.P.C.\\PROTESTO\\ADVOGADO" ; string GXv_string2 = "Somente Com a Senha" ; string GXv_string3 = "Do Supervisor\\Gerente" ; string GXv_string4 = " Que Essa Venda Pode Ser Liberada !!!" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                         edtavPgmname.Text = AV316Pgmname;
                         /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO2' */
-                        new GeneXus.Programs.wcm0a(context ).execute(  AV15Ec,  AV42UsuNomAux, out  AV144CMUsuFun) ;
+                        { short GXv_short0 = AV15Ec ; string GXv_string1 = AV42UsuNomAux ; new GeneXus.Programs.wcm0a(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                         /* Using cursor W00AC5 */
                         pr_default.execute(3, new Object[] {AV15Ec, AV42UsuNomAux});
                         // Only the first matching row is read, because of the break. If there are
@@ -271,7 +271,7 @@ namespace GeneXus.Programs {
                         if ( ( StringUtil.StrCmp(AV144CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV144CMUsuFun, "G") != 0 ) && ( StringUtil.StrCmp(AV196CMUsuModNF, "N") != 0 ) )
                         {
                            /* Execute user subroutine: 'SHOW.ERROR1' */
-                           new GeneXus.Programs.wcm08h1(context ).execute(  (short)(6), "", "", "", "", "", "", ref  AV316Pgmname) ;
+                           { short GXv_short0 = (short)(6) ; string GXv_string1 = "" ; string GXv_string2 = "" ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                            edtavPgmname.Text = AV316Pgmname;
                            AV78OK1 = "N";
                         }
@@ -294,7 +294,7 @@ namespace GeneXus.Programs {
                   if ( ( StringUtil.StrCmp(AV287Grid_CRCliSpc, " ") != 0 ) && ( ( AV169CRMov2Sit == 1 ) || ( AV169CRMov2Sit == 5 ) ) )
                   {
                      /* Execute user subroutine: 'SHOW.ERROR1' */
-                     new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "", "CLIENTE NO SPC", "MAS TIPO VENDA = VISTA", "OU CARTÃO DE CRÉDITO !!!", "", "", ref  AV316Pgmname) ;
+                     { short GXv_short0 = (short)(98) ; string GXv_string1 = "" ; string GXv_string2 = "CLIENTE NO SPC" ; string GXv_string3 = "MAS TIPO VENDA = VISTA" ; string GXv_string4 = "OU CARTÃO DE CRÉDITO !!!" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                      edtavPgmname.Text = AV316Pgmname;
                      AV78OK1 = "S";
                   }
@@ -303,14 +303,14 @@ namespace GeneXus.Programs {
                      if ( ( StringUtil.StrCmp(AV287Grid_CRCliSpc, "S") == 0 ) || ( StringUtil.StrCmp(AV287Grid_CRCliSpc, "P") == 0 ) || ( StringUtil.StrCmp(AV287Grid_CRCliSpc, "A") == 0 ) )
                      {
                         /* Execute user subroutine: 'SHOW.ERROR1' */
-                        new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "Cliente S.P.C.\\PROTESTO\\ADVOGADO", "Somente Com a Senha", "Do Supervisor\\Gerente", " Que Essa Venda Pode Ser Liberada !!!", "", "", ref  AV316Pgmname) ;
+                        { short GXv_short0 = (short)(98) ; string GXv_string1 = "Cliente S.P.C.\\PROTESTO\\ADVOGADO" ; string GXv_string2 = "Somente Com a Senha" ; string GXv_string3 = "Do Supervisor\\Gerente" ; string GXv_string4 = " Que Essa Venda Pode Ser Liberada !!!" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                         edtavPgmname.Text = AV316Pgmname;
                         /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO2' */
-                        new GeneXus.Programs.wcm0a(context ).execute(  AV15Ec,  AV42UsuNomAux, out  AV144CMUsuFun) ;
+                        { short GXv_short0 = AV15Ec ; string GXv_string1 = AV42UsuNomAux ; new GeneXus.Programs.wcm0a(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                         if ( ( StringUtil.StrCmp(AV144CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV144CMUsuFun, "G") != 0 ) )
                         {
                            /* Execute user subroutine: 'SHOW.ERROR1' */
-                           new GeneXus.Programs.wcm08h1(context ).execute(  (short)(6), "", "", "", "", "", "", ref  AV316Pgmname) ;
+                           { short GXv_short0 = (short)(6) ; string GXv_string1 = "" ; string GXv_string2 = "" ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                            edtavPgmname.Text = AV316Pgmname;
                            AV78OK1 = "N";
                         }
@@ -333,7 +333,7 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp(AV274Grid_CRCliAti, "D") == 0 )
                {
                   /* Execute user subroutine: 'SHOW.ERROR1' */
-                  new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "", "CLIENTE ESTÁ DESATIVADO", "ENTRAR NO MENU SUSPENSO E ATIVAR O CLIENTE", "", "", "", ref  AV316Pgmname) ;
+                  { short GXv_short0 = (short)(98) ; string GXv_string1 = "" ; string GXv_string2 = "CLIENTE ESTÁ DESATIVADO" ; string GXv_string3 = "ENTRAR NO MENU SUSPENSO E ATIVAR O CLIENTE" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                   edtavPgmname.Text = AV316Pgmname;
                   AV78OK1 = "N";
                }
@@ -349,7 +349,7 @@ namespace GeneXus.Programs {
                   {
                      Gx_msg = "Data Licença = " + context.localUtil.DToC( AV276Grid_CRCliDtaVctLic, 4, "/");
                      /* Execute user subroutine: 'SHOW.ERROR1' */
-                     new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "Data Vencimento", "Da Licença do Cliente Venceu !!!", Gx_msg, "", "", "", ref  AV316Pgmname) ;
+                     { short GXv_short0 = (short)(99) ; string GXv_string1 = "Data Vencimento" ; string GXv_string2 = "Da Licença do Cliente Venceu !!!" ; string GXv_string3 = Gx_msg ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                      edtavPgmname.Text = AV316Pgmname;
                   }
                   else if ( ( AV286Grid_CRCliCon >= 5 ) && ( AV286Grid_CRCliCon != 9 ) )
@@ -358,7 +358,7 @@ namespace GeneXus.Programs {
                      AV180Mensagem2 = AV297Grid_CRCliObs3;
                      AV181Mensagem3 = AV306Grid_CRCliObs4;
                      /* Execute user subroutine: 'SHOW.ERROR1' */
-                     new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "Venda não permitida", "Verifique o Conceito do Cliente !!!", AV155Mensagem1, AV180Mensagem2, AV181Mensagem3, "", ref  AV316Pgmname) ;
+                     { short GXv_short0 = (short)(99) ; string GXv_string1 = "Venda não permitida" ; string GXv_string2 = "Verifique o Conceito do Cliente !!!" ; string GXv_string3 = AV155Mensagem1 ; string GXv_string4 = AV180Mensagem2 ; string GXv_string5 = AV181Mensagem3 ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                      edtavPgmname.Text = AV316Pgmname;
                   }
                   else
@@ -371,10 +371,10 @@ namespace GeneXus.Programs {
                         if ( ( StringUtil.StrCmp(AV47AleFicInc, "X") == 0 ) && ( ( StringUtil.StrCmp(AV298Grid_CRCliEnd, "") == 0 ) || ( StringUtil.StrCmp(AV299Grid_CRCliTel1, "") == 0 ) || ( StringUtil.StrCmp(AV302Grid_CRCliNroCas, "") == 0 ) || ( StringUtil.StrCmp(AV305Grid_CRCliBai, "") == 0 ) || ( StringUtil.StrCmp(AV288Grid_CRCliMae, "") == 0 ) || ( StringUtil.StrCmp(AV289Grid_CRCliPai, "") == 0 ) || ( ( StringUtil.StrCmp(AV295Grid_CRCliCPF, "") == 0 ) && ( StringUtil.StrCmp(AV281Grid_CRCliCGC1, "") == 0 ) ) ) )
                         {
                            /* Execute user subroutine: 'SHOW.ERROR1' */
-                           new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "Ficha de Cliente Imcompleta", "Somente Com a Senha do Supervisor", "Que Essa Venda Pode Ser Liberada !!!", "(PARÂMETRO FILIAL 2º TELA ABA VENDA\\RECEBIMENTO)", "", "", ref  AV316Pgmname) ;
+                           { short GXv_short0 = (short)(98) ; string GXv_string1 = "Ficha de Cliente Imcompleta" ; string GXv_string2 = "Somente Com a Senha do Supervisor" ; string GXv_string3 = "Que Essa Venda Pode Ser Liberada !!!" ; string GXv_string4 = "(PARÂMETRO FILIAL 2º TELA ABA VENDA\\RECEBIMENTO)" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                            edtavPgmname.Text = AV316Pgmname;
                            /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO2' */
-                           new GeneXus.Programs.wcm0a(context ).execute(  AV15Ec,  AV42UsuNomAux, out  AV144CMUsuFun) ;
+                           { short GXv_short0 = AV15Ec ; string GXv_string1 = AV42UsuNomAux ; new GeneXus.Programs.wcm0a(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                            /* Using cursor W00AC6 */
                            pr_default.execute(4, new Object[] {AV15Ec, AV42UsuNomAux});
                            while ( (pr_default.getStatus(4) != 101) )
@@ -393,7 +393,7 @@ namespace GeneXus.Programs {
                            if ( ( StringUtil.StrCmp(AV144CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV196CMUsuModNF, "N") != 0 ) )
                            {
                               /* Execute user subroutine: 'SHOW.ERROR1' */
-                              new GeneXus.Programs.wcm08h1(context ).execute(  (short)(5), "", "", "", "", "", "", ref  AV316Pgmname) ;
+                              { short GXv_short0 = (short)(5) ; string GXv_string1 = "" ; string GXv_string2 = "" ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                               AV78OK1 = "N";
                            }
@@ -412,14 +412,14 @@ namespace GeneXus.Programs {
                         if ( ( StringUtil.StrCmp(AV47AleFicInc, "X") == 0 ) && ( ( StringUtil.StrCmp(AV298Grid_CRCliEnd, "") == 0 ) || ( StringUtil.StrCmp(AV299Grid_CRCliTel1, "") == 0 ) || ( StringUtil.StrCmp(AV302Grid_CRCliNroCas, "") == 0 ) || ( StringUtil.StrCmp(AV305Grid_CRCliBai, "") == 0 ) || ( StringUtil.StrCmp(AV288Grid_CRCliMae, "") == 0 ) || ( StringUtil.StrCmp(AV289Grid_CRCliPai, "") == 0 ) || ( ( StringUtil.StrCmp(AV295Grid_CRCliCPF, "") == 0 ) && ( StringUtil.StrCmp(AV281Grid_CRCliCGC1, "") == 0 ) ) ) )
                         {
                            /* Execute user subroutine: 'SHOW.ERROR1' */
-                           new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "Ficha de Cliente Imcompleta", "Somente Com a Senha do Supervisor", "Que Essa Venda Pode Ser Liberada !!!", "(PARÂMETRO FILIAL 2º TELA ABA VENDA\\RECEBIMENTO)", "", "", ref  AV316Pgmname) ;
+                           { short GXv_short0 = (short)(98) ; string GXv_string1 = "Ficha de Cliente Imcompleta" ; string GXv_string2 = "Somente Com a Senha do Supervisor" ; string GXv_string3 = "Que Essa Venda Pode Ser Liberada !!!" ; string GXv_string4 = "(PARÂMETRO FILIAL 2º TELA ABA VENDA\\RECEBIMENTO)" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                            edtavPgmname.Text = AV316Pgmname;
                            /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO2' */
-                           new GeneXus.Programs.wcm0a(context ).execute(  AV15Ec,  AV42UsuNomAux, out  AV144CMUsuFun) ;
+                           { short GXv_short0 = AV15Ec ; string GXv_string1 = AV42UsuNomAux ; new GeneXus.Programs.wcm0a(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                            if ( StringUtil.StrCmp(AV144CMUsuFun, "S") != 0 )
                            {
                               /* Execute user subroutine: 'SHOW.ERROR1' */
-                              new GeneXus.Programs.wcm08h1(context ).execute(  (short)(5), "", "", "", "", "", "", ref  AV316Pgmname) ;
+                              { short GXv_short0 = (short)(5) ; string GXv_string1 = "" ; string GXv_string2 = "" ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                               AV78OK1 = "N";
                            }
@@ -447,13 +447,13 @@ namespace GeneXus.Programs {
                            if ( StringUtil.StrCmp(AV248MsgCliCon, "N") != 0 )
                            {
                               /* Execute user subroutine: 'SHOW.ERROR1' */
-                              new GeneXus.Programs.wcm08h1(context ).execute(  (short)(97), "", "CLIENTE REGULAR", "MAS TIPO VENDA = VISTA", "OU CARTÃO DE CRÉDITO !!!", "", "", ref  AV316Pgmname) ;
+                              { short GXv_short0 = (short)(97) ; string GXv_string1 = "" ; string GXv_string2 = "CLIENTE REGULAR" ; string GXv_string3 = "MAS TIPO VENDA = VISTA" ; string GXv_string4 = "OU CARTÃO DE CRÉDITO !!!" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                            }
                            else
                            {
                               /* Execute user subroutine: 'SHOW.ERROR1' */
-                              new GeneXus.Programs.wcm08h1(context ).execute(  (short)(97), "", "TIPO VENDA = VISTA", "OU CARTÃO DE CRÉDITO !!!", "", "", "", ref  AV316Pgmname) ;
+                              { short GXv_short0 = (short)(97) ; string GXv_string1 = "" ; string GXv_string2 = "TIPO VENDA = VISTA" ; string GXv_string3 = "OU CARTÃO DE CRÉDITO !!!" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                            }
                         }
@@ -461,20 +461,20 @@ namespace GeneXus.Programs {
                         {
                            if ( StringUtil.StrCmp(AV248MsgCliCon, "N") != 0 )
                            {
-                              new GeneXus.Programs.wcm08h1g(context ).execute(  "CONCEITO DO CLIENTE REGULAR !!!", "PARA PROSSEGUIR INFORMAR SENHA", "SUPERVISOR\\GERENTE A SEGUIR !!!", "", "", ref  AV316Pgmname) ;
+                              { string GXv_string0 = "CONCEITO DO CLIENTE REGULAR !!!" ; string GXv_string1 = "PARA PROSSEGUIR INFORMAR SENHA" ; string GXv_string2 = "SUPERVISOR\\GERENTE A SEGUIR !!!" ; string GXv_string3 = "" ; string GXv_string4 = "" ; new GeneXus.Programs.wcm08h1g(context  ).execute(  ref  GXv_string0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                            }
                            else
                            {
-                              new GeneXus.Programs.wcm08h1g(context ).execute(  "", "PARA PROSSEGUIR INFORMAR A SENHA", "DE SUPERVISOR\\GERENTE A SEGUIR !!!", "", "", ref  AV316Pgmname) ;
+                              { string GXv_string0 = "" ; string GXv_string1 = "PARA PROSSEGUIR INFORMAR A SENHA" ; string GXv_string2 = "DE SUPERVISOR\\GERENTE A SEGUIR !!!" ; string GXv_string3 = "" ; string GXv_string4 = "" ; new GeneXus.Programs.wcm08h1g(context  ).execute(  ref  GXv_string0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                            }
                            /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO2' */
-                           new GeneXus.Programs.wcm0a(context ).execute(  AV15Ec,  AV42UsuNomAux, out  AV144CMUsuFun) ;
+                           { short GXv_short0 = AV15Ec ; string GXv_string1 = AV42UsuNomAux ; new GeneXus.Programs.wcm0a(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                            if ( ( StringUtil.StrCmp(AV144CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV144CMUsuFun, "G") != 0 ) )
                            {
                               /* Execute user subroutine: 'SHOW.ERROR1' */
-                              new GeneXus.Programs.wcm08h1(context ).execute(  (short)(6), "", "", "", "", "", "", ref  AV316Pgmname) ;
+                              { short GXv_short0 = (short)(6) ; string GXv_string1 = "" ; string GXv_string2 = "" ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                               AV213LibConceito = "N";
                            }
@@ -491,13 +491,13 @@ namespace GeneXus.Programs {
                            if ( StringUtil.StrCmp(AV248MsgCliCon, "N") != 0 )
                            {
                               /* Execute user subroutine: 'SHOW.ERROR1' */
-                              new GeneXus.Programs.wcm08h1(context ).execute(  (short)(97), "", "CLIENTE PÉSSIMO", "MAS TIPO VENDA = VISTA", "OU CARTÃO DE CRÉDITO !!!", "", "", ref  AV316Pgmname) ;
+                              { short GXv_short0 = (short)(97) ; string GXv_string1 = "" ; string GXv_string2 = "CLIENTE PÉSSIMO" ; string GXv_string3 = "MAS TIPO VENDA = VISTA" ; string GXv_string4 = "OU CARTÃO DE CRÉDITO !!!" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                            }
                            else
                            {
                               /* Execute user subroutine: 'SHOW.ERROR1' */
-                              new GeneXus.Programs.wcm08h1(context ).execute(  (short)(97), "", "TIPO VENDA = VISTA", "OU CARTÃO DE CRÉDITO !!!", "", "", "", ref  AV316Pgmname) ;
+                              { short GXv_short0 = (short)(97) ; string GXv_string1 = "" ; string GXv_string2 = "TIPO VENDA = VISTA" ; string GXv_string3 = "OU CARTÃO DE CRÉDITO !!!" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                            }
                         }
@@ -505,23 +505,23 @@ namespace GeneXus.Programs {
                         {
                            if ( StringUtil.StrCmp(AV248MsgCliCon, "N") != 0 )
                            {
-                              new GeneXus.Programs.wcm08h1g(context ).execute(  "CONCEITO DO CLIENTE PÉSSIMO !!!", "PARA PROSSEGUIR INFORMAR SENHA A", "DE SUPERVISOR A SEGUIR !!!", "", "", ref  AV316Pgmname) ;
+                              { string GXv_string0 = "CONCEITO DO CLIENTE PÉSSIMO !!!" ; string GXv_string1 = "PARA PROSSEGUIR INFORMAR SENHA A" ; string GXv_string2 = "DE SUPERVISOR A SEGUIR !!!" ; string GXv_string3 = "" ; string GXv_string4 = "" ; new GeneXus.Programs.wcm08h1g(context  ).execute(  ref  GXv_string0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                            }
                            else
                            {
-                              new GeneXus.Programs.wcm08h1g(context ).execute(  "", "PARA PROSSEGUIR INFORMAR A SENHA", " DE SUPERVISOR A SEGUIR !!!", "", "", ref  AV316Pgmname) ;
+                              { string GXv_string0 = "" ; string GXv_string1 = "PARA PROSSEGUIR INFORMAR A SENHA" ; string GXv_string2 = " DE SUPERVISOR A SEGUIR !!!" ; string GXv_string3 = "" ; string GXv_string4 = "" ; new GeneXus.Programs.wcm08h1g(context  ).execute(  ref  GXv_string0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                            }
                            /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO2' */
-                           new GeneXus.Programs.wcm0a(context ).execute(  AV15Ec,  AV42UsuNomAux, out  AV144CMUsuFun) ;
+                           { short GXv_short0 = AV15Ec ; string GXv_string1 = AV42UsuNomAux ; new GeneXus.Programs.wcm0a(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                            // Rating 4 is stricter than rating 3. The user's role must be
                            // supervisor and the checked user must also be named SUPERVISOR. If
                            // either test fails, the sale is refused.
                            if ( ( StringUtil.StrCmp(AV144CMUsuFun, "S") != 0 ) || ( StringUtil.StrCmp(AV42UsuNomAux, "SUPERVISOR") != 0 ) )
                            {
                               /* Execute user subroutine: 'SHOW.ERROR1' */
-                              new GeneXus.Programs.wcm08h1(context ).execute(  (short)(5), "", "", "", "", "", "", ref  AV316Pgmname) ;
+                              { short GXv_short0 = (short)(5) ; string GXv_string1 = "" ; string GXv_string2 = "" ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                               AV213LibConceito = "N";
                            }
@@ -541,7 +541,7 @@ namespace GeneXus.Programs {
                      {
                         AV78OK1 = "";
                         /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO1' */
-                        new GeneXus.Programs.evlavo14g(context ).execute(  AV15Ec,  AV20UsuNom, out  AV144CMUsuFun) ;
+                        { short GXv_short0 = AV15Ec ; string GXv_string1 = AV20UsuNom ; new GeneXus.Programs.evlavo14g(context, remoteHandle, base.context ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                         AV252CharDebug = StringUtil.Trim( AV316Pgmname) + " DEBUG - LINHA 1452";
                         S272 ();
                         if (returnInSub) return;
@@ -566,7 +566,7 @@ namespace GeneXus.Programs {
                                        Gx_msg = " O CLIENTE EXCEDEU O LIMITE DE ATRASO, DIAS ATRASO = " + StringUtil.Str( (decimal)(AV133QtdDiaAtr), 6, 0);
                                        AV155Mensagem1 = "MAS O VALOR EM ATRASO É MENOR QUE : " + StringUtil.Trim( StringUtil.Str( AV116CMFilVlrNaoBlq, 12, 2));
                                        /* Execute user subroutine: 'SHOW.ERROR1' */
-                                       new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "", Gx_msg, AV155Mensagem1, "* * *    VENDA SERÁ PERMITIDA !!!  * * *", "", "", ref  AV316Pgmname) ;
+                                       { short GXv_short0 = (short)(98) ; string GXv_string1 = "" ; string GXv_string2 = Gx_msg ; string GXv_string3 = AV155Mensagem1 ; string GXv_string4 = "* * *    VENDA SERÁ PERMITIDA !!!  * * *" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                        edtavPgmname.Text = AV316Pgmname;
                                     }
                                     else
@@ -583,7 +583,7 @@ namespace GeneXus.Programs {
                                           AV224VlrAux = AV284Grid_CRCliVlrCreAbe-AV158TotAbe;
                                           Gx_msg = "CRÉDITO: " + StringUtil.Trim( StringUtil.Str( AV284Grid_CRCliVlrCreAbe, 12, 2)) + " - DÍVIDA: " + StringUtil.Trim( StringUtil.Str( AV158TotAbe, 12, 2)) + " = SALDO: " + StringUtil.Trim( StringUtil.Str( AV224VlrAux, 12, 2));
                                           /* Execute user subroutine: 'MEN.OBSCRMOV5' */
-                                          new GeneXus.Programs.wcm08h1i(context ).execute(  "CLIENTE BLOQUEADO PORÉM COM VALOR DO CRÉDITO MAIOR QUE DÍVIDA !!!", Gx_msg, "VENDA SERÁ LIBERADA AUTOMATICAMENTE", "PARAMETRO 56 DESTA TELA !!!", "",  AV316Pgmname) ;
+                                          { string GXv_string0 = "CLIENTE BLOQUEADO PORÉM COM VALOR DO CRÉDITO MAIOR QUE DÍVIDA !!!" ; string GXv_string1 = Gx_msg ; string GXv_string2 = "VENDA SERÁ LIBERADA AUTOMATICAMENTE" ; string GXv_string3 = "PARAMETRO 56 DESTA TELA !!!" ; string GXv_string4 = "" ; string GXv_string5 = AV316Pgmname ; new GeneXus.Programs.wcm08h1i(context  ).execute(  ref  GXv_string0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5) ; }
                                           edtavPgmname.Text = AV316Pgmname;
                                           // AV42UsuNomAux is set back to the logged-in user after
                                           // every automatic or confirmed release, so later role
@@ -622,7 +622,7 @@ namespace GeneXus.Programs {
                                           if ( ( ( AV221CRMov5DtaPgto != DateTime.MinValue ) && ( AV221CRMov5DtaPgto == Gx_date ) && ( AV222Dias == 0 ) ) || ( ( AV222Dias > 0 ) && ( AV222Dias < 30 ) ) )
                                           {
                                              /* Execute user subroutine: 'MEN.OBSCRMOV5' */
-                                             new GeneXus.Programs.wcm08h1i(context ).execute(  "CLIENTE EM ATRASO PORÉM CONTÉM UM PAGAMENTO Á MENOS DE 30 DIAS", "VENDA SERÁ LIBERADA AUTOMATICAMENTE", "PARAMETRO 55 DESTA TELA !!!", "", "",  AV316Pgmname) ;
+                                             { string GXv_string0 = "CLIENTE EM ATRASO PORÉM CONTÉM UM PAGAMENTO Á MENOS DE 30 DIAS" ; string GXv_string1 = "VENDA SERÁ LIBERADA AUTOMATICAMENTE" ; string GXv_string2 = "PARAMETRO 55 DESTA TELA !!!" ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = AV316Pgmname ; new GeneXus.Programs.wcm08h1i(context  ).execute(  ref  GXv_string0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5) ; }
                                              edtavPgmname.Text = AV316Pgmname;
                                              AV42UsuNomAux = AV20UsuNom;
                                           }
@@ -652,7 +652,7 @@ namespace GeneXus.Programs {
                                                 if ( com.genexus.GXutil.Confirmed )
                                                 {
                                                    /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO2' */
-                                                   new GeneXus.Programs.wcm0a(context ).execute(  AV15Ec,  AV42UsuNomAux, out  AV144CMUsuFun) ;
+                                                   { short GXv_short0 = AV15Ec ; string GXv_string1 = AV42UsuNomAux ; new GeneXus.Programs.wcm0a(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                                                    AV252CharDebug = StringUtil.Trim( AV316Pgmname) + " DEBUG - LINHA 1491";
                                                    S272 ();
                                                    if (returnInSub) return;
@@ -665,13 +665,13 @@ namespace GeneXus.Programs {
                                                       if ( StringUtil.StrCmp(AV154AutLibVda, "") != 0 )
                                                       {
                                                          /* Execute user subroutine: 'VERIF.ACESSO.USUARIO' */
-                                                         new GeneXus.Programs.evlavo07g(context ).execute(  AV15Ec,  AV154AutLibVda,  AV42UsuNomAux, out  AV25AcesOk) ;
+                                                         { short GXv_short0 = AV15Ec ; string GXv_string1 = AV154AutLibVda ; string GXv_string2 = AV42UsuNomAux ; new GeneXus.Programs.evlavo07g(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref AV25AcesOk) ; }
                                                          edtavAutlibvda.Text = AV154AutLibVda;
                                                          if ( StringUtil.StrCmp(AV25AcesOk, "N") == 0 )
                                                          {
                                                             Gx_msg = "Ou Usuario com Autoridade = " + AV154AutLibVda;
                                                             /* Execute user subroutine: 'SHOW.ERROR1' */
-                                                            new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "Usuário Inválido", "SUPERVISOR pode Liberar !!!", Gx_msg, "", "", "", ref  AV316Pgmname) ;
+                                                            { short GXv_short0 = (short)(99) ; string GXv_string1 = "Usuário Inválido" ; string GXv_string2 = "SUPERVISOR pode Liberar !!!" ; string GXv_string3 = Gx_msg ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                                             edtavPgmname.Text = AV316Pgmname;
                                                             returnInSub = true;
                                                             if (true) return;
@@ -681,7 +681,7 @@ namespace GeneXus.Programs {
                                                       {
                                                          Gx_msg = "VENDA NÃO PERMITIDA, CLIENTE EM ATRASO, DIAS ATRASO = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV133QtdDiaAtr), 6, 0));
                                                          /* Execute user subroutine: 'SHOW.ERROR1' */
-                                                         new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "Usuário Inválido", "SUPERVISOR pode Liberar !!!", Gx_msg, "", "", "", ref  AV316Pgmname) ;
+                                                         { short GXv_short0 = (short)(99) ; string GXv_string1 = "Usuário Inválido" ; string GXv_string2 = "SUPERVISOR pode Liberar !!!" ; string GXv_string3 = Gx_msg ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                                          edtavPgmname.Text = AV316Pgmname;
                                                          returnInSub = true;
                                                          if (true) return;
@@ -728,7 +728,7 @@ namespace GeneXus.Programs {
                                     Gx_msg = " O CLIENTE EXCEDEU O LIMITE DE ATRASO, DIAS ATRASO = " + StringUtil.Str( (decimal)(AV133QtdDiaAtr), 6, 0);
                                     AV155Mensagem1 = "MAS O VALOR EM ATRASO É MENOR QUE : " + StringUtil.Trim( StringUtil.Str( AV116CMFilVlrNaoBlq, 12, 2));
                                     /* Execute user subroutine: 'SHOW.ERROR1' */
-                                    new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "", Gx_msg, AV155Mensagem1, "* * *    VENDA SERÁ PERMITIDA !!!  * * *", "", "", ref  AV316Pgmname) ;
+                                    { short GXv_short0 = (short)(98) ; string GXv_string1 = "" ; string GXv_string2 = Gx_msg ; string GXv_string3 = AV155Mensagem1 ; string GXv_string4 = "* * *    VENDA SERÁ PERMITIDA !!!  * * *" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                     edtavPgmname.Text = AV316Pgmname;
                                  }
                                  else
@@ -741,7 +741,7 @@ namespace GeneXus.Programs {
                                        AV224VlrAux = AV284Grid_CRCliVlrCreAbe-AV158TotAbe;
                                        Gx_msg = "CRÉDITO: " + StringUtil.Trim( StringUtil.Str( AV284Grid_CRCliVlrCreAbe, 12, 2)) + " - DÍVIDA: " + StringUtil.Trim( StringUtil.Str( AV158TotAbe, 12, 2)) + " = SALDO: " + StringUtil.Trim( StringUtil.Str( AV224VlrAux, 12, 2));
                                        /* Execute user subroutine: 'MEN.OBSCRMOV5' */
-                                       new GeneXus.Programs.wcm08h1i(context ).execute(  "CLIENTE BLOQUEADO PORÉM COM VALOR DO CRÉDITO MAIOR QUE DÍVIDA !!!", Gx_msg, "VENDA SERÁ LIBERADA AUTOMATICAMENTE", "PARAMETRO 56 DESTA TELA !!!", "",  AV316Pgmname) ;
+                                       { string GXv_string0 = "CLIENTE BLOQUEADO PORÉM COM VALOR DO CRÉDITO MAIOR QUE DÍVIDA !!!" ; string GXv_string1 = Gx_msg ; string GXv_string2 = "VENDA SERÁ LIBERADA AUTOMATICAMENTE" ; string GXv_string3 = "PARAMETRO 56 DESTA TELA !!!" ; string GXv_string4 = "" ; string GXv_string5 = AV316Pgmname ; new GeneXus.Programs.wcm08h1i(context  ).execute(  ref  GXv_string0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5) ; }
                                        edtavPgmname.Text = AV316Pgmname;
                                        AV42UsuNomAux = AV20UsuNom;
                                     }
@@ -770,7 +770,7 @@ namespace GeneXus.Programs {
                                        if ( ( ( AV221CRMov5DtaPgto != DateTime.MinValue ) && ( AV221CRMov5DtaPgto == Gx_date ) && ( AV222Dias == 0 ) ) || ( ( AV222Dias > 0 ) && ( AV222Dias < 30 ) ) )
                                        {
                                           /* Execute user subroutine: 'MEN.OBSCRMOV5' */
-                                          new GeneXus.Programs.wcm08h1i(context ).execute(  "CLIENTE EM ATRASO PORÉM CONTÉM UM PAGAMENTO Á MENOS DE 30 DIAS", "VENDA SERÁ LIBERADA AUTOMATICAMENTE", "PARAMETRO 55 DESTA TELA !!!", "", "",  AV316Pgmname) ;
+                                          { string GXv_string0 = "CLIENTE EM ATRASO PORÉM CONTÉM UM PAGAMENTO Á MENOS DE 30 DIAS" ; string GXv_string1 = "VENDA SERÁ LIBERADA AUTOMATICAMENTE" ; string GXv_string2 = "PARAMETRO 55 DESTA TELA !!!" ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = AV316Pgmname ; new GeneXus.Programs.wcm08h1i(context  ).execute(  ref  GXv_string0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5) ; }
                                           edtavPgmname.Text = AV316Pgmname;
                                           AV42UsuNomAux = AV20UsuNom;
                                        }
@@ -793,7 +793,7 @@ namespace GeneXus.Programs {
                                              if ( com.genexus.GXutil.Confirmed )
                                              {
                                                 /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO2' */
-                                                new GeneXus.Programs.wcm0a(context ).execute(  AV15Ec,  AV42UsuNomAux, out  AV144CMUsuFun) ;
+                                                { short GXv_short0 = AV15Ec ; string GXv_string1 = AV42UsuNomAux ; new GeneXus.Programs.wcm0a(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                                                 // Unlike the manager-days branch above, this
                                                 // condition also lets a supervisor release directly.
                                                 if ( ( StringUtil.StrCmp(AV144CMUsuFun, "S") != 0 ) && ( ( StringUtil.StrCmp(AV144CMUsuFun, "G") != 0 ) || ( ( StringUtil.StrCmp(AV144CMUsuFun, "G") == 0 ) && ( StringUtil.StrCmp(AV174GerLibVda, "S") != 0 ) ) ) )
@@ -801,13 +801,13 @@ namespace GeneXus.Programs {
                                                    if ( StringUtil.StrCmp(AV154AutLibVda, "") != 0 )
                                                    {
                                                       /* Execute user subroutine: 'VERIF.ACESSO.USUARIO' */
-                                                      new GeneXus.Programs.evlavo07g(context ).execute(  AV15Ec,  AV154AutLibVda,  AV42UsuNomAux, out  AV25AcesOk) ;
+                                                      { short GXv_short0 = AV15Ec ; string GXv_string1 = AV154AutLibVda ; string GXv_string2 = AV42UsuNomAux ; new GeneXus.Programs.evlavo07g(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref AV25AcesOk) ; }
                                                       edtavAutlibvda.Text = AV154AutLibVda;
                                                       if ( StringUtil.StrCmp(AV25AcesOk, "N") == 0 )
                                                       {
                                                          Gx_msg = "Ou Usuario com Autoridade = " + AV154AutLibVda;
                                                          /* Execute user subroutine: 'SHOW.ERROR1' */
-                                                         new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "Usuário Inválido", "SUPERVISOR pode Liberar !!!", Gx_msg, "", "", "", ref  AV316Pgmname) ;
+                                                         { short GXv_short0 = (short)(99) ; string GXv_string1 = "Usuário Inválido" ; string GXv_string2 = "SUPERVISOR pode Liberar !!!" ; string GXv_string3 = Gx_msg ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                                          edtavPgmname.Text = AV316Pgmname;
                                                          returnInSub = true;
                                                          if (true) return;
@@ -817,7 +817,7 @@ namespace GeneXus.Programs {
                                                    {
                                                       Gx_msg = "VENDA NÃO PERMITIDA, CLIENTE EM ATRASO, DIAS ATRASO = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV133QtdDiaAtr), 6, 0));
                                                       /* Execute user subroutine: 'SHOW.ERROR1' */
-                                                      new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "Usuário Inválido", "SUPERVISOR pode Liberar !!!", Gx_msg, "", "", "", ref  AV316Pgmname) ;
+                                                      { short GXv_short0 = (short)(99) ; string GXv_string1 = "Usuário Inválido" ; string GXv_string2 = "SUPERVISOR pode Liberar !!!" ; string GXv_string3 = Gx_msg ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                                       edtavPgmname.Text = AV316Pgmname;
                                                       returnInSub = true;
                                                       if (true) return;
@@ -850,14 +850,14 @@ namespace GeneXus.Programs {
                         {
                            Gx_msg = "DIAS ATRASO = " + StringUtil.Str( (decimal)(AV133QtdDiaAtr), 6, 0);
                            /* Execute user subroutine: 'SHOW.ERROR1' */
-                           new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "", "Cliente com parcelas atrasadas, verifique !!!", Gx_msg, "", "", "", ref  AV316Pgmname) ;
+                           { short GXv_short0 = (short)(98) ; string GXv_string1 = "" ; string GXv_string2 = "Cliente com parcelas atrasadas, verifique !!!" ; string GXv_string3 = Gx_msg ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                            edtavPgmname.Text = AV316Pgmname;
                         }
                         if ( ( AV133QtdDiaAtr > AV44QtdDiaBlq ) && ( AV44QtdDiaBlq != 0 ) && ( ( AV286Grid_CRCliCon == 1 ) || ( AV286Grid_CRCliCon == 9 ) ) )
                         {
                            Gx_msg = "CONCEITO = ÓTIMO , DIAS ATRASO = " + StringUtil.Str( (decimal)(AV133QtdDiaAtr), 6, 0);
                            /* Execute user subroutine: 'SHOW.ERROR1' */
-                           new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "VENDA PERMITIDA", "MAS CLIENTE EXCEDEU O LIMITE DE ATRASO !!!", Gx_msg, "", "", "", ref  AV316Pgmname) ;
+                           { short GXv_short0 = (short)(98) ; string GXv_string1 = "VENDA PERMITIDA" ; string GXv_string2 = "MAS CLIENTE EXCEDEU O LIMITE DE ATRASO !!!" ; string GXv_string3 = Gx_msg ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                            edtavPgmname.Text = AV316Pgmname;
                         }
                         AV252CharDebug = StringUtil.Trim( AV316Pgmname) + " DEBUG - LINHA 1592";
@@ -898,7 +898,7 @@ namespace GeneXus.Programs {
                               AV162Mensagens[19] = "N";
                               refreshArray("Mensagens");
                               /* Execute user subroutine: 'SHOW.ERROR3' */
-                              new GeneXus.Programs.wcm08h2(context ).execute(  AV162Mensagens) ;
+                              { string[] GXv_strings0 = AV162Mensagens ; new GeneXus.Programs.wcm08h2(context  ).execute(  ref  GXv_strings0) ; }
                               if ( StringUtil.StrCmp(StringUtil.Trim( AV162Mensagens[19]), "S") == 0 )
                               {
                                  AV48Ok = "S";
@@ -906,7 +906,7 @@ namespace GeneXus.Programs {
                               else
                               {
                                  /* Execute user subroutine: 'SHOW.ERROR1' */
-                                 new GeneXus.Programs.wcm08h1(context ).execute(  (short)(2), "", "", "", "", "", "", ref  AV316Pgmname) ;
+                                 { short GXv_short0 = (short)(2) ; string GXv_string1 = "" ; string GXv_string2 = "" ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                  edtavPgmname.Text = AV316Pgmname;
                               }
                            }
@@ -917,7 +917,7 @@ namespace GeneXus.Programs {
                         {
                            AV78OK1 = "S";
                            /* Execute user subroutine: 'VENDA.CONDICIONAL.ABERTO' */
-                           new GeneXus.Programs.pcr28a(context ).execute(  AV275Grid_CMEmpCod,  AV16FilCod,  AV269Grid_CRCliCod, out  AV19V1, out  AV50VdaConAbe) ;
+                           { short GXv_short0 = AV275Grid_CMEmpCod ; short GXv_short1 = AV16FilCod ; long GXv_long2 = AV269Grid_CRCliCod ; new GeneXus.Programs.pcr28a(context  ).execute(  ref  GXv_short0, ref  GXv_short1, ref  GXv_long2, ref AV19V1, ref AV50VdaConAbe) ; }
                            if ( ! subSf1.isLoading( ) )
                            {
                               ((subwcr02e4__sf1)subSf1.getCurrentElement()).setVGrid_CMEmpCod( AV275Grid_CMEmpCod );
@@ -968,7 +968,7 @@ namespace GeneXus.Programs {
                                  AV162Mensagens[19] = "N";
                                  refreshArray("Mensagens");
                                  /* Execute user subroutine: 'SHOW.ERROR3' */
-                                 new GeneXus.Programs.wcm08h2(context ).execute(  AV162Mensagens) ;
+                                 { string[] GXv_strings0 = AV162Mensagens ; new GeneXus.Programs.wcm08h2(context  ).execute(  ref  GXv_strings0) ; }
                                  if ( StringUtil.StrCmp(StringUtil.Trim( AV162Mensagens[19]), "S") == 0 )
                                  {
                                     AV48Ok = "S";
@@ -976,7 +976,7 @@ namespace GeneXus.Programs {
                                  else
                                  {
                                     /* Execute user subroutine: 'SHOW.ERROR1' */
-                                    new GeneXus.Programs.wcm08h1(context ).execute(  (short)(2), "", "", "", "", "", "", ref  AV316Pgmname) ;
+                                    { short GXv_short0 = (short)(2) ; string GXv_string1 = "" ; string GXv_string2 = "" ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                     edtavPgmname.Text = AV316Pgmname;
                                  }
                               }
@@ -984,14 +984,14 @@ namespace GeneXus.Programs {
                            else if ( ( StringUtil.StrCmp(AV49AleVdaConA, "S") == 0 ) && ( AV169CRMov2Sit == 4 ) )
                            {
                               /* Execute user subroutine: 'SHOW.ERROR1' */
-                              new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "TENTANDO PASSAR UMA VENDA CONDICIONAL !!!", "Somente o Supervisor\\Gerente", " Que Essa Venda Pode Ser Liberada !!!", "", "(Parâmetro 15 Dessa Tela)", "", ref  AV316Pgmname) ;
+                              { short GXv_short0 = (short)(98) ; string GXv_string1 = "TENTANDO PASSAR UMA VENDA CONDICIONAL !!!" ; string GXv_string2 = "Somente o Supervisor\\Gerente" ; string GXv_string3 = " Que Essa Venda Pode Ser Liberada !!!" ; string GXv_string4 = "" ; string GXv_string5 = "(Parâmetro 15 Dessa Tela)" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                               edtavPgmname.Text = AV316Pgmname;
                               /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO2' */
-                              new GeneXus.Programs.wcm0a(context ).execute(  AV15Ec,  AV42UsuNomAux, out  AV144CMUsuFun) ;
+                              { short GXv_short0 = AV15Ec ; string GXv_string1 = AV42UsuNomAux ; new GeneXus.Programs.wcm0a(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                               if ( ( StringUtil.StrCmp(AV144CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV144CMUsuFun, "G") != 0 ) )
                               {
                                  /* Execute user subroutine: 'SHOW.ERROR1' */
-                                 new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "", "Usuário Não é´", "O SUPERVISOR\\GERENTE  !!!", "", "", "", ref  AV316Pgmname) ;
+                                 { short GXv_short0 = (short)(99) ; string GXv_string1 = "" ; string GXv_string2 = "Usuário Não é´" ; string GXv_string3 = "O SUPERVISOR\\GERENTE  !!!" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                  edtavPgmname.Text = AV316Pgmname;
                                  // A refused release sets AV78OK1 to "N". This skips the final
                                  // steps, but returnInSub is not set.
@@ -1007,10 +1007,10 @@ namespace GeneXus.Programs {
                               if ( AV113CMFilCli == 27 )
                               {
                                  /* Execute user subroutine: 'SHOW.ERROR1' */
-                                 new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "Cliente com Venda Condicional em Aberto !!!", "Somente o Supervisor\\Gerente", " Que Essa Venda Pode Ser Liberada !!!", "", "(Parâmetro 15 Dessa Tela)", "", ref  AV316Pgmname) ;
+                                 { short GXv_short0 = (short)(98) ; string GXv_string1 = "Cliente com Venda Condicional em Aberto !!!" ; string GXv_string2 = "Somente o Supervisor\\Gerente" ; string GXv_string3 = " Que Essa Venda Pode Ser Liberada !!!" ; string GXv_string4 = "" ; string GXv_string5 = "(Parâmetro 15 Dessa Tela)" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                  edtavPgmname.Text = AV316Pgmname;
                                  /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO2' */
-                                 new GeneXus.Programs.wcm0a(context ).execute(  AV15Ec,  AV42UsuNomAux, out  AV144CMUsuFun) ;
+                                 { short GXv_short0 = AV15Ec ; string GXv_string1 = AV42UsuNomAux ; new GeneXus.Programs.wcm0a(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                                  /* Using cursor W00AC7 */
                                  pr_default.execute(5, new Object[] {AV15Ec, AV42UsuNomAux});
                                  while ( (pr_default.getStatus(5) != 101) )
@@ -1026,7 +1026,7 @@ namespace GeneXus.Programs {
                                  if ( ( StringUtil.StrCmp(AV144CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV144CMUsuFun, "G") != 0 ) && ( StringUtil.StrCmp(AV196CMUsuModNF, "N") != 0 ) )
                                  {
                                     /* Execute user subroutine: 'SHOW.ERROR1' */
-                                    new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "", "Usuário Não é´", "O SUPERVISOR\\GERENTE  !!!", "", "", "", ref  AV316Pgmname) ;
+                                    { short GXv_short0 = (short)(99) ; string GXv_string1 = "" ; string GXv_string2 = "Usuário Não é´" ; string GXv_string3 = "O SUPERVISOR\\GERENTE  !!!" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                     edtavPgmname.Text = AV316Pgmname;
                                     AV78OK1 = "N";
                                  }
@@ -1038,14 +1038,14 @@ namespace GeneXus.Programs {
                               else
                               {
                                  /* Execute user subroutine: 'SHOW.ERROR1' */
-                                 new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "Cliente com Venda Condicional em Aberto !!!", "Somente o Supervisor\\Gerente", " Que Essa Venda Pode Ser Liberada !!!", "", "(Parâmetro 15 Dessa Tela)", "", ref  AV316Pgmname) ;
+                                 { short GXv_short0 = (short)(98) ; string GXv_string1 = "Cliente com Venda Condicional em Aberto !!!" ; string GXv_string2 = "Somente o Supervisor\\Gerente" ; string GXv_string3 = " Que Essa Venda Pode Ser Liberada !!!" ; string GXv_string4 = "" ; string GXv_string5 = "(Parâmetro 15 Dessa Tela)" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                  edtavPgmname.Text = AV316Pgmname;
                                  /* Execute user subroutine: 'CHECAR.FUNCAO.DO.USUARIO2' */
-                                 new GeneXus.Programs.wcm0a(context ).execute(  AV15Ec,  AV42UsuNomAux, out  AV144CMUsuFun) ;
+                                 { short GXv_short0 = AV15Ec ; string GXv_string1 = AV42UsuNomAux ; new GeneXus.Programs.wcm0a(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref AV144CMUsuFun) ; }
                                  if ( ( StringUtil.StrCmp(AV144CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV144CMUsuFun, "G") != 0 ) )
                                  {
                                     /* Execute user subroutine: 'SHOW.ERROR1' */
-                                    new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "", "Usuário Não é´", "O SUPERVISOR\\GERENTE  !!!", "", "", "", ref  AV316Pgmname) ;
+                                    { short GXv_short0 = (short)(99) ; string GXv_string1 = "" ; string GXv_string2 = "Usuário Não é´" ; string GXv_string3 = "O SUPERVISOR\\GERENTE  !!!" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                     edtavPgmname.Text = AV316Pgmname;
                                     AV78OK1 = "N";
                                  }
@@ -1096,7 +1096,7 @@ namespace GeneXus.Programs {
                                  {
                                     Gx_msg = "DESDE " + context.localUtil.DToC( AV279Grid_CRCliDUMov, 4, "/");
                                     /* Execute user subroutine: 'SHOW.ERROR1' */
-                                    new GeneXus.Programs.wcm08h1(context ).execute(  (short)(98), "CLIENTE ESTA COM A FICHA DESATUALIZADA", Gx_msg, "FAVOR ATUALIZAR O CADASTRO", " PARA LIBERAR A VENDA !!!", "", "", ref  AV316Pgmname) ;
+                                    { short GXv_short0 = (short)(98) ; string GXv_string1 = "CLIENTE ESTA COM A FICHA DESATUALIZADA" ; string GXv_string2 = Gx_msg ; string GXv_string3 = "FAVOR ATUALIZAR O CADASTRO" ; string GXv_string4 = " PARA LIBERAR A VENDA !!!" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                     edtavPgmname.Text = AV316Pgmname;
                                     AV78OK1 = "N";
                                  }
@@ -1114,7 +1114,7 @@ namespace GeneXus.Programs {
                               if ( ( StringUtil.StrCmp(AV175Exige_Local_Trabalho, "S") == 0 ) && ( StringUtil.StrCmp(AV313Grid_CRCliTrbDes, "") == 0 ) )
                               {
                                  /* Execute user subroutine: 'SHOW.ERROR1' */
-                                 new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "NÃO INFORMADO O LOCAL DE TRABALHO", "NO CADASTRO DO CLIENTE", "", "", "", "", ref  AV316Pgmname) ;
+                                 { short GXv_short0 = (short)(99) ; string GXv_string1 = "NÃO INFORMADO O LOCAL DE TRABALHO" ; string GXv_string2 = "NO CADASTRO DO CLIENTE" ; string GXv_string3 = "" ; string GXv_string4 = "" ; string GXv_string5 = "" ; string GXv_string6 = "" ; new GeneXus.Programs.wcm08h1(context  ).execute(  ref  GXv_short0, ref  GXv_string1, ref  GXv_string2, ref  GXv_string3, ref  GXv_string4, ref  GXv_string5, ref  GXv_string6, ref  AV316Pgmname) ; }
                                  edtavPgmname.Text = AV316Pgmname;
                                  AV78OK1 = "N";
                               }

@@ -336,7 +336,7 @@ namespace GeneXus.Programs
 							com.genexus.GXutil.confirm( me(), "Foto Não Associada Para Cliente, Deseja Associar ?", false);
 							if ( com.genexus.GXutil.Confirmed )
 							{
-								GeneXus.Windows.GxCommonDialogs.GxSelFile(out AV138Foto, "C:\\", "*", "Selecionar Foto", "Selecionar", 1);
+								GeneXus.Utils.GxCommonDialogs.GxSelFile(out AV138Foto, "C:\\", "*", "Selecionar Foto", "Selecionar", 1);
 								// An empty selection leaves the photo unchanged and skips the
 								// copy.
 								if ( StringUtil.StrCmp(AV138Foto, "") != 0 )

@@ -16,7 +16,6 @@ namespace GeneXus.Programs  {
 		protected short AV197Evento_Retorno ;
 		protected int GX_I ;
 		protected String AV20UsuNom ;
-		protected String AV316Pgmname ;
 		protected String AV48Ok ;
 		protected String AV201Debug ;
 		protected String AV308Grid_CRCliUsuCta ;
@@ -25,12 +24,8 @@ namespace GeneXus.Programs  {
 		protected string[] AV198Programa_Autoridade ;
 		protected string[] AV199V_Eventos ;
 		protected bool returnInSub;
-		protected String AV38CMEmpNomFa ;
 		protected String AV252CharDebug ;
-		protected GeneXus.Application.IGxContext context ;
 		protected Object[] args ;
-		protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
-		protected com.genexus.ui.GUIObjectString edtavPgmname ;
 		protected void S192( )
 		{
 			/* 'VERIFICA AUTORIZAÇÃO' Routine */

@@ -138,7 +138,7 @@ public partial class wcr02e4 : com.genexus.ui.GXWorkpanel
                if ( ! subSf1.isLoading() )
                {
                   ((subwcr02e4__sf1)subSf1.getCurrentElement()).setVGrid_CRCliCod( AV269Grid_CRCliCod );
-                  subSf1.refreshLineValue((short)(subSf1.getSelectedElement()));
+                  subSf1.refreshLineValue(subSf1.getSelectedElement());
                   subSf1_mustRepaint = true ;
                }
                if ( subSf1_mustRepaint )
@@ -212,20 +212,20 @@ public partial class wcr02e4 : com.genexus.ui.GXWorkpanel
                   if ( ! subSf1.isLoading() )
                   {
                      ((subwcr02e4__sf1)subSf1.getCurrentElement()).setVGrid_CMEmpCod( AV275Grid_CMEmpCod );
-                     subSf1.refreshLineValue((short)(subSf1.getSelectedElement()));
+                     subSf1.refreshLineValue(subSf1.getSelectedElement());
                      subSf1_mustRepaint = true ;
                   }
                   edtavCmempnomfa.setValue( AV38CMEmpNomFa );
                   if ( ! subSf1.isLoading() )
                   {
                      ((subwcr02e4__sf1)subSf1.getCurrentElement()).setVGrid_CRCliCod( AV269Grid_CRCliCod );
-                     subSf1.refreshLineValue((short)(subSf1.getSelectedElement()));
+                     subSf1.refreshLineValue(subSf1.getSelectedElement());
                      subSf1_mustRepaint = true ;
                   }
                   if ( ! subSf1.isLoading() )
                   {
                      ((subwcr02e4__sf1)subSf1.getCurrentElement()).setVGrid_CRCliDes( AV270Grid_CRCliDes );
-                     subSf1.refreshLineValue((short)(subSf1.getSelectedElement()));
+                     subSf1.refreshLineValue(subSf1.getSelectedElement());
                      subSf1_mustRepaint = true ;
                   }
                   if ( subSf1_mustRepaint )
@@ -308,7 +308,7 @@ public partial class wcr02e4 : com.genexus.ui.GXWorkpanel
                if ( ! subSf1.isLoading() )
                {
                   ((subwcr02e4__sf1)subSf1.getCurrentElement()).setVGrid_CMEmpCod( AV275Grid_CMEmpCod );
-                  subSf1.refreshLineValue((short)(subSf1.getSelectedElement()));
+                  subSf1.refreshLineValue(subSf1.getSelectedElement());
                   subSf1_mustRepaint = true ;
                }
                if ( subSf1_mustRepaint )
@@ -345,13 +345,13 @@ public partial class wcr02e4 : com.genexus.ui.GXWorkpanel
                      if ( ! subSf1.isLoading() )
                      {
                         ((subwcr02e4__sf1)subSf1.getCurrentElement()).setVGrid_CMEmpCod( AV275Grid_CMEmpCod );
-                        subSf1.refreshLineValue((short)(subSf1.getSelectedElement()));
+                        subSf1.refreshLineValue(subSf1.getSelectedElement());
                         subSf1_mustRepaint = true ;
                      }
                      if ( ! subSf1.isLoading() )
                      {
                         ((subwcr02e4__sf1)subSf1.getCurrentElement()).setVGrid_CRCliCod( AV269Grid_CRCliCod );
-                        subSf1.refreshLineValue((short)(subSf1.getSelectedElement()));
+                        subSf1.refreshLineValue(subSf1.getSelectedElement());
                         subSf1_mustRepaint = true ;
                      }
                      // The open value returned by pcr09d is shown whether or not it reported an
@@ -454,7 +454,7 @@ public partial class wcr02e4 : com.genexus.ui.GXWorkpanel
                if ( ! subSf1.isLoading() )
                {
                   ((subwcr02e4__sf1)subSf1.getCurrentElement()).setVGrid_CMEmpCod( AV275Grid_CMEmpCod );
-                  subSf1.refreshLineValue((short)(subSf1.getSelectedElement()));
+                  subSf1.refreshLineValue(subSf1.getSelectedElement());
                   subSf1_mustRepaint = true ;
                }
                if ( subSf1_mustRepaint )
@@ -487,13 +487,13 @@ public partial class wcr02e4 : com.genexus.ui.GXWorkpanel
                      if ( ! subSf1.isLoading() )
                      {
                         ((subwcr02e4__sf1)subSf1.getCurrentElement()).setVGrid_CMEmpCod( AV275Grid_CMEmpCod );
-                        subSf1.refreshLineValue((short)(subSf1.getSelectedElement()));
+                        subSf1.refreshLineValue(subSf1.getSelectedElement());
                         subSf1_mustRepaint = true ;
                      }
                      if ( ! subSf1.isLoading() )
                      {
                         ((subwcr02e4__sf1)subSf1.getCurrentElement()).setVGrid_CRCliCod( AV269Grid_CRCliCod );
-                        subSf1.refreshLineValue((short)(subSf1.getSelectedElement()));
+                        subSf1.refreshLineValue(subSf1.getSelectedElement());
                         subSf1_mustRepaint = true ;
                      }
                      edtavVlrabe.setValue( AV21VLrAbe );

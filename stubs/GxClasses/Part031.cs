@@ -121,3 +121,18 @@ namespace GeneXus.Utils
 		public static System.DateTime DAdd(System.DateTime d, double days) => DAdd(d, (int)days);
 	}
 }
+
+namespace com.genexus.ui
+{
+	public partial class GUIObjectString
+	{
+		/// <summary>The text the control shows, as wcr02e4 sets it directly (edtavPgmname.Text = ...); the same text setValue and getValue keep.</summary>
+		public new string Text { get => base.Text; set => base.Text = value; }
+	}
+
+	public abstract partial class GUIObject
+	{
+		/// <summary>The help topic of the control (wcr02e6 sets it on each field), kept by its component.</summary>
+		public void setHelpId(string id) => component.setHelpId(id);
+	}
+}
