@@ -7,6 +7,9 @@ namespace GeneXus.Programs {
 	/// <summary>
 	/// Data-store helper of wcr02d: one cursor for each cursor the class runs, numbered as it numbers them, with
 	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// W009Z2: the customer's instalments (CRMov3 with their sale, CRMov2) whose status is one of the four flags pcr17a
+	/// gives for the kind of query, due in the period, of the branch (0: all) and movement type (0: all), by due date;
+	/// the V1 setting compares with the sale's number, as the part's other cursors do. W009Z3: the company's card interest.
 	/// </summary>
 	public class wcr02d__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -14,7 +17,7 @@ namespace GeneXus.Programs {
 		{
 			cursorDefinitions();
 			return new Cursor[] {
-			 new ForEachCursor(def[0])
+			  new ForEachCursor(def[0])
 			, new ForEachCursor(def[1])
 			};
 		}
@@ -27,14 +30,14 @@ namespace GeneXus.Programs {
 				Object[] prmW009Z2;
 				prmW009Z2 = new Object[] {
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV31CodCli",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@AV31CodCli",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@AV17V1",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV36Flag1",SqlDbType.Char,1,0} ,
-				new Object[] {"@AV37Flag2",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV38Flag3",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV35Flag4",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV50DatIni",SqlDbType.DateTime,8,5} ,
+				new Object[] {"@AV37Flag2",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV38Flag3",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV35Flag4",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV50DatIni",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV51DatFim",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV54CRTMVCod",SqlDbType.Int,9,0}
 				};
@@ -43,8 +46,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W009Z2", "SELECT T1.[CCBcoCod], T2.[CRMov2TMVC], T1.[CRMov2DesC], T1.[CRMov3Obs], T1.[CRMov3PrxC], T1.[CRMov3CodC], T2.[CRMov2Obs2], T2.[CRMov2Obs1], T1.[CRMov2Obs], T1.[CRMovDta], T1.[CRMov3FunP], T1.[CRMov3Flag], T1.[CRMov3VlAb], T1.[CRMov3VlrO], T1.[CRMov3Par], T1.[CRMov2NroC], T1.[CRMov3DtaV], T1.[CRMovSeq], T1.[CRMov3CodB], T1.[CRMov3BasN], T1.[CRMov3BolA], T1.[CRMov3BcoC], T1.[CMFilCod], T1.[CMEmpCod], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC] FROM ([crmov3] T1 WITH (NOLOCK) LEFT JOIN [crmov] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CMFilCod] = @AV31CodCli and T1.[CRMovSeq] = @AV17V1 and T1.[FilCod] = @AV16FilCod and T1.[Flag] = @AV36Flag1 and T1.[Flag2] = @AV37Flag2 and T1.[Flag3] = @AV38Flag3 and T1.[Flag4] = @AV35Flag4 and T1.[CRMovDta] >= @AV50DatIni and T1.[DatFim] = @AV51DatFim and T1.[CRMov3Par] = @AV54CRTMVCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovSeq], T1.[FilCod], T1.[Flag], T1.[Flag2], T1.[Flag3], T1.[Flag4], T1.[DatFim], T1.[CRMov3Par], T1.[CRMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW009Z2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W009Z3", "SELECT [CMEmpCod], [CMEmpCarJr] FROM [cmnempfil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW009Z3,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W009Z2", @"SELECT T1.[CCBcoCod], T2.[CRMov2TMVC], T2.[CRMov2DesC], T1.[CRMov3Obs], T1.[CRMov3PrxC], T1.[CRMov3CodC], T2.[CRMov2Obs2], T2.[CRMov2Obs1], T2.[CRMov2Obs], T1.[CRMovDta], T1.[CRMov3FunP], T1.[CRMov3Flag], T1.[CRMov3VlAb], T1.[CRMov3VlrO], T1.[CRMov3Par], T2.[CRMov2NroC], T1.[CRMov3DtaV], T1.[CRMovSeq], T1.[CRMov3CodB], T1.[CRMov3BasN], T1.[CRMov3BolA], T1.[CRMov3BcoC], T1.[CMFilCod], T1.[CMEmpCod], T2.[CRMov2ComV], T2.[CRMov2Flag], T2.[CRMov2VdaC] FROM ([CRMov3] T1 WITH (NOLOCK) INNER JOIN [CRMov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) WHERE (T1.[CMEmpCod] = @AV15Ec and T1.[CRMov3CodC] = @AV31CodCli) AND (T2.[CRMov2NroC] >= @AV17V1) AND (T1.[CMFilCod] = @AV16FilCod or @AV16FilCod = 0) AND (T1.[CRMov3Flag] = @AV36Flag1 or T1.[CRMov3Flag] = @AV37Flag2 or T1.[CRMov3Flag] = @AV38Flag3 or T1.[CRMov3Flag] = @AV35Flag4) AND (T1.[CRMov3DtaV] >= @AV50DatIni and T1.[CRMov3DtaV] <= @AV51DatFim) AND (T2.[CRMov2TMVC] = @AV54CRTMVCod or @AV54CRTMVCod = 0) ORDER BY T1.[CMEmpCod], T1.[CRMov3CodC], T1.[CRMov3DtaV]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW009Z2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W009Z3", @"SELECT [CMEmpCod], [CMEmpCarJr] FROM [CmEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW009Z3,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
@@ -62,12 +65,12 @@ namespace GeneXus.Programs {
 					((string[]) buf[3])[0] = rslt.getLongVarchar(4);
 					((short[]) buf[4])[0] = rslt.getShort(5);
 					((long[]) buf[5])[0] = rslt.getLong(6);
-					((string[]) buf[6])[0] = rslt.getString(7, 50);
-					((string[]) buf[7])[0] = rslt.getString(8, 50);
-					((string[]) buf[8])[0] = rslt.getVarchar(9);
+					((string[]) buf[6])[0] = rslt.getVarchar(7);
+					((string[]) buf[7])[0] = rslt.getVarchar(8);
+					((string[]) buf[8])[0] = rslt.getLongVarchar(9);
 					((DateTime[]) buf[9])[0] = rslt.getGXDateTime(10);
 					((string[]) buf[10])[0] = rslt.getString(11, 1);
-					((string[]) buf[11])[0] = rslt.getVarchar(12);
+					((string[]) buf[11])[0] = rslt.getVarchar(12, 255);
 					((decimal[]) buf[12])[0] = rslt.getDecimal(13);
 					((decimal[]) buf[13])[0] = rslt.getDecimal(14);
 					((short[]) buf[14])[0] = rslt.getShort(15);
@@ -108,7 +111,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(7, (string)parms[6]);
 					stmt.SetParameter(8, (string)parms[7]);
 					stmt.SetParameterDatetime(9, (DateTime)parms[8]);
-					stmt.SetParameter(10, (DateTime)parms[9]);
+					stmt.SetParameterDatetime(10, (DateTime)parms[9]);
 					stmt.SetParameter(11, (int)parms[10]);
 					return;
 				case 1 :
@@ -117,5 +120,4 @@ namespace GeneXus.Programs {
 			}
 		}
 	}
-
 }
