@@ -166,5 +166,42 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+			/// <summary>wcr02eh, the customers' credit panel of the group wcr02e7 opens, opened by name from fldcrwp1: it lists the
+		/// company's customers with a credit limit whose name starts with the typed text, by name; a customer without limit,
+		/// another company's customer, or a name that only contains the text, is not listed.</summary>
+		[Fact]
+		public void CreditPanelListsTheCustomersByNamePrefix()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRCli WHERE CMEmpCod IN (938, 939)");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliLimCr, CRCliVlrCr, CRCliCon) VALUES (938, 702, 'MARIA SOUZA', 500, 0, 1), (938, 701, 'MARCOS LIMA', 300, 0, 1), (938, 703, 'ANA MARIA', 100, 0, 1), (938, 705, 'MARIO SEM LIMITE', 0, 0, 1), (939, 704, 'MARTA', 100, 0, 1)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02eh", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02eh))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("AV15Ec", flags).SetValue(panel, (short)938);
+				panel.GetType().GetField("AV42CRCliDes", flags).SetValue(panel, "MAR");
+				panel.GetType().GetField("AV38MosTodCli", flags).SetValue(panel, "N");
+				panel.GetType().GetField("AV43Operacao", flags).SetValue(panel, "");
+				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02eh__sf1)e.nextElement();
+					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim());
+				}
+				Assert.Equal(new[] { "701 MARCOS LIMA", "702 MARIA SOUZA" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
