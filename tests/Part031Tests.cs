@@ -203,5 +203,41 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+			/// <summary>wcr02e6, the customer selection wcr02e7 opens, built with the group of wcr02e4 and opened by name from
+		/// fldcrwp1: it lists the company's customers whose name lies in the range typed, by name; names outside the range and
+		/// another company's customers are not listed.</summary>
+		[Fact]
+		public void SelectionPanelListsTheCustomersInTheNameRange()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRCli WHERE CMEmpCod IN (940, 941)");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod) VALUES (940, 802, 'CARLA', 1), (940, 801, 'BRUNO', 1), (940, 803, 'ANA', 1), (940, 804, 'DANI', 1), (941, 805, 'BETO', 1)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02e6", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02e6))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("AV15Ec", flags).SetValue(panel, (short)940);
+				panel.GetType().GetField("AV69CRCliDes_INI", flags).SetValue(panel, "B");
+				panel.GetType().GetField("AV70CRCliDes_Fin", flags).SetValue(panel, "CZ");
+				panel.GetType().GetMethod("runLoad_load68").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02e6__sf1)e.nextElement();
+					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim());
+				}
+				Assert.Equal(new[] { "801 BRUNO", "802 CARLA" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
