@@ -46,11 +46,11 @@ namespace GeneXus.Programs {
 				Object[] prmW00A84;
 				prmW00A84 = new Object[] {
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@lV114Telefone",SqlDbType.Char,35,0}
+				new Object[] {"@lV114Telefone",SqlDbType.Char,30,0}
 				};
 				Object[] prmW00A85;
 				prmW00A85 = new Object[] {
-				new Object[] {"@AV23Clides",SqlDbType.Char,40,0} ,
+				new Object[] {"@AV23Clides",SqlDbType.Char,15,0} ,
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmW00A86;
