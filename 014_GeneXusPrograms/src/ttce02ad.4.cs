@@ -1,13 +1,9 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Web.Security;
-using java.sql;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
 using java.util;
 using com.genexus;

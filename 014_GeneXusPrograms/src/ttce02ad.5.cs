@@ -5,9 +5,7 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.SubmitThread;
 using GeneXus.Data.NTier;
-using GeneXus.Search;
 namespace GeneXus.Programs {
    public partial class ttce02ad : com.genexus.ui.GXTransaction
    {

@@ -2,13 +2,10 @@ using System;
 using System.Xml.Serialization;
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.WebControls;
-using GeneXus.Encryption;
 
 namespace GeneXus.Programs
 {

@@ -69,3 +69,16 @@ namespace com.genexus.ui
 		public const int LEFT = com.genexus.uifactory.AlignmentConstants.LEFT, RIGHT = com.genexus.uifactory.AlignmentConstants.RIGHT, CENTER = com.genexus.uifactory.AlignmentConstants.CENTER;
 	}
 }
+
+namespace com.genexus.ui
+{
+	/// <summary>A color as the product screen of ttce02ad casts it, (WinGXColor) UIFactory.getColor(n), before handing it to a
+	/// control: the same ARGB value the controls take as an int.</summary>
+	public struct WinGXColor
+	{
+		private readonly int argb;
+		private WinGXColor(int argb) { this.argb = argb; }
+		public static explicit operator WinGXColor(int argb) => new WinGXColor(argb);
+		public static implicit operator int(WinGXColor color) => color.argb;
+	}
+}
