@@ -238,5 +238,60 @@ namespace Belnovo.Tests
 				if (company) Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 1");
 			}
 		}
+
+		/// <summary>The product register ttce02ad as wcm00g opens it: a product typed with its group is inserted and pce11a
+		/// registers it at the company's branches (CEProF); its delete is refused while a branch holds it, and goes through
+		/// once none does.</summary>
+		[Fact]
+		public void ProductIsInsertedAndItsDeleteIsRefusedWhileABranchHoldsIt()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 1 AND CEProCod = 91411");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1 AND CEProCod = 91411");
+				Db.Run("DELETE FROM CESgr WHERE CMEmpCod = 1 AND CEGrpCod = 91");
+				Db.Run("DELETE FROM CEGrp WHERE CMEmpCod = 1 AND CEGrpCod = 91");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1 AND CMFilCod = 915");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1, 915)");
+			Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes, CEGrpDesCo) VALUES (1, 91, 'LUBRIFICANTES', 'LUBRIFICANTES')");
+			Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (1, 91, 0, 'GERAL')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02ad", new object[] { context, -1, null });
+					object[] args = { (short)1, (short)1, 0L, "EMPRESA", (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				Func<object> row = () => Db.Scalar("SELECT CONCAT(TRIM(CEProDes), '/', CEGrpCod) FROM CEPro WHERE CMEmpCod = 1 AND CEProCod = 91411");
+				object trn = open();
+				Type(trn, "edtCEProCod", 91411L);
+				Leave(trn, "edtCEProCod");
+				Type(trn, "edtCEProDes", "OLEO 20W50");
+				Type(trn, "dynCEGrpCod", (short)91);
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("OLEO 20W50/91", Convert.ToString(row()));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CEProF WHERE CMEmpCod = 1 AND CEProCod = 91411 AND CEProFilCo = 915")));
+				trn = open();
+				Type(trn, "edtCEProCod", 91411L);
+				Leave(trn, "edtCEProCod");
+				Press(trn, "bttBtn_delete");
+				Assert.Equal("OLEO 20W50/91", Convert.ToString(row()));
+				Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 1 AND CEProCod = 91411");
+				trn = open();
+				Type(trn, "edtCEProCod", 91411L);
+				Leave(trn, "edtCEProCod");
+				Press(trn, "bttBtn_delete");
+				Assert.Null(row());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }

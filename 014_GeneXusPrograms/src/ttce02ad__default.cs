@@ -421,7 +421,7 @@ namespace GeneXus.Programs {
 				,new CursorDef("T00GQ44", "SELECT CMEmpCod, CMFilCod, CEProCod, CEAno FROM CEAno WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GQ44,1,0,true,false)
 				,new CursorDef("T00GQ45", "SELECT CMEmpCod, CEProCod, CEPrUUF FROM CEPrU WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GQ45,1,0,true,false)
 				,new CursorDef("T00GQ46", "SELECT CMEmpCod, CEProCod, CEProCCod FROM CEProC WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GQ46,1,0,true,false)
-				,new CursorDef("T00GQ47", "SELECT CMEmpCod, CEProCod, CEProFilCo FROM CEPro WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GQ47,1,0,true,false)
+				,new CursorDef("T00GQ47", "SELECT CMEmpCod, CEProCod, CEProFilCo FROM CEProF WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GQ47,1,0,true,false)
 				,new CursorDef("T00GQ48", "SELECT CMEmpCod, CEProOCod, CEProOLin FROM CEProO WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GQ48,1,0,true,false)
 				,new CursorDef("T00GQ49", "SELECT CMEmpCod, CMFilCod, CECdxDta, CECdx2Seq FROM CECdx WHERE CMEmpCod = ? AND CEProCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GQ49,1,0,true,false)
 				,new CursorDef("T00GQ50", "SELECT CMEmpCod, CEProCod FROM CEPro WITH (NOLOCK) WHERE CMEmpCod = ? ORDER BY CMEmpCod, CEProCod ",true, GxErrorMask.GX_NOMASK, false, this,prmT00GQ50,100,0,true,false)
