@@ -1,11 +1,7 @@
 namespace GeneXus.Programs {
 	using GeneXus.Application;
-	using GeneXus.Resources;
-	using GeneXus.Cache;
 	using GeneXus.Metadata;
 	using com.genexus;
-	using com.genexus.db;
-	using com.genexus.db.decorator;
 	using com.genexus.ui;
 	using System.Xml.Serialization;
 	public partial class ttce02a4 : com.genexus.ui.GXTransaction

@@ -371,21 +371,6 @@ namespace GeneXus.Programs {
 			EndLevel0O22( ) ;
 			Gx_mode = sMode22;
 		}
-
-		protected short IsConfirmed;
-		protected short nKeyPressed;
-		protected short A25CMEmpCod;
-		protected short RcdFound22;
-		protected decimal A731CMEmpVlrMa;
-		protected decimal Z731CMEmpVlrMa;
-		protected String sMode22;
-		protected GeneXus.Data.IGxDataStore dsDefault ;
-		protected GeneXus.Application.IGxContext context ;
-		protected GUIObjectString edtavCmempnomfa ;
-		protected GXSubfileTRN subGridelement1 ;
-		protected GeneXus.Data.NTier.IDataStoreProvider pr_default ;
-		protected decimal[] T000O4_A731CMEmpVlrMa ;
-		protected subttce02a4__gridelement1 subttce02a4__gridelement1 ;
 	}
 
 }

@@ -3,10 +3,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;using System;
 using System.Windows.Forms;
 using GeneXus.Application;
-using com.genexus.distributed;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttce02a4 : com.genexus.ui.GXTransaction
