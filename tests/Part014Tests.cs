@@ -293,5 +293,40 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>Products with labour (ttce02a4: company CMEmp with its labour value, product lines on the line grid): each
+		/// line's price with labour is its price plus its labour index times the company's labour value; a changed index is
+		/// saved.</summary>
+		[Fact]
+		public void ProductLinesShowThePriceWithLabourAndAChangedIndexIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 916");
+				Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 916");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpVlrMa) VALUES (916, 2)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEProIndMa) VALUES (916, 1, 'FILTRO DE OLEO', 10, 3), (916, 2, 'PALHETA', 5, 0)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02a4", new object[] { context, -1, null });
+				object[] args = { (short)916, (short)1, "EMPRESA", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(0);
+				Assert.Equal(16m, (decimal)Call(line, "getCEProVlrMa"));
+				Call(line, "setCEProIndMa", 4m);
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("SELECT CEProIndMa FROM CEPro WHERE CMEmpCod = 916 AND CEProCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
