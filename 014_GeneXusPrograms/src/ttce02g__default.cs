@@ -733,7 +733,7 @@ namespace GeneXus.Programs {
 				,new CursorDef("T000Y71", "SELECT CMEmpCod, CEProACod FROM CEProA WHERE CMEmpCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Y71,1,0,true,false)
 				,new CursorDef("T000Y72", "SELECT CMEmpCod, CEKT1CodOr FROM CEKT1 WHERE CMEmpCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Y72,1,0,true,false)
 				,new CursorDef("T000Y73", "SELECT CMEmpCod, CEProCod, CEProCCod FROM CEProC WHERE CMEmpCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Y73,1,0,true,false)
-				,new CursorDef("T000Y74", "SELECT CMEmpCod, CEProCod, CEProFilCo FROM CEPro WHERE CMEmpCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Y74,1,0,true,false)
+				,new CursorDef("T000Y74", "SELECT CMEmpCod, CEProCod, CEProFilCo FROM CEProF WHERE CMEmpCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Y74,1,0,true,false)
 				,new CursorDef("T000Y75", "SELECT CMEmpCod, CEAgrCod FROM CEAgr WHERE CMEmpCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Y75,1,0,true,false)
 				,new CursorDef("T000Y76", "SELECT CMEmpCod, CEProOCod, CEProOLin FROM CEProO WHERE CMEmpCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Y76,1,0,true,false)
 				,new CursorDef("T000Y77", "SELECT CMEmpCod, CRCliCod, CEPecProCo FROM CEPec WHERE CMEmpCod = ? ",true, GxErrorMask.GX_NOMASK, false, this,prmT000Y77,1,0,true,false)
