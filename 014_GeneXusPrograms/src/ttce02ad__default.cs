@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
 			Object[] prmT00GQ8 ;
 			prmT00GQ8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProNomLa",SqlDbType.VarChar,40,0}
+				new Object[] {"@CEProNomLa",SqlDbType.Char,20,0}
 			} ;
 			Object[] prmT00GQ9 ;
 			prmT00GQ9 = new Object[] {
