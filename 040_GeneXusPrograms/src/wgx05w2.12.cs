@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Metadata;
 using com.genexus.ui;
 namespace GeneXus.Programs

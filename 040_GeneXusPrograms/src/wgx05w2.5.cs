@@ -1,10 +1,7 @@
 using System;
 		using GeneXus.Application;
-		using GeneXus.Resources;
-		using GeneXus.Controls;
 		using GeneXus.Http;
 		using GeneXus.Utils;
-		using GeneXus.Web.Security;
 		using GeneXus.Metadata;
 
 namespace GeneXus.Programs {

@@ -4,9 +4,7 @@ using System.Web.UI;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
-using GeneXus.UI;
 
 namespace GeneXus.Programs {
 	public partial class wgx05w2 : com.genexus.ui.GXWorkpanel

@@ -3,18 +3,14 @@ namespace GeneXus.Programs
 	using System;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Menus;
 using System.Xml.Serialization;
 	using GeneXus.Application ;
 	using GeneXus.Metadata ;
 	using GeneXus.Utils ;
 	using com.genexus.ui;
-	using com.genexus.reports;
 	using com.genexus;
-	using PDFReportMercury;
 		using System.Drawing.Printing;
 		using System.Web;
-		using GeneXus.Http.Server ;
 	using System.Security.Permissions;
 	public partial class wgx05w2 : GXWorkpanel
 	{

@@ -1,5 +1,4 @@
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System;
 using GeneXus.Data;
 using GeneXus.XML;
@@ -7,7 +6,6 @@ using GeneXus.Http;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.MultiThreading;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 using GeneXus.Utils;

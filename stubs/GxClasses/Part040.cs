@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 040 (fldout3): the message box of the placeholder objects (com.genexus.PrivateUtilities), the repaint of a label, and the key settings a transaction reads from its context (IGxContext.getClientPreferences).
+// Stand-in for the GeneXus runtime, part 040 (fldout3): the message box of the placeholder objects (com.genexus.PrivateUtilities), the repaint of a label, the alignment names of an edit (Alignment), and the key settings a transaction reads from its context (IGxContext.getClientPreferences).
 namespace com.genexus
 {
 	public static partial class PrivateUtilities
@@ -12,6 +12,13 @@ namespace com.genexus.uifactory
 {
 	/// <summary>A label drawn again while its panel is busy (the step counter of a payment screen).</summary>
 	public partial interface ILabel { void repaint(); }
+
+	/// <summary>The text alignments a panel hands to an edit's setAlignment under the name Alignment (wgx05w2): the same
+	/// values as AlignmentConstants.</summary>
+	public static class Alignment
+	{
+		public const int LEFT = AlignmentConstants.LEFT, RIGHT = AlignmentConstants.RIGHT, CENTER = AlignmentConstants.CENTER;
+	}
 }
 
 namespace GeneXus.Application
