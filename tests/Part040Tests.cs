@@ -150,6 +150,26 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>pcr45t, which the quote panels (wgx05w3) load by name from fldcrpro3 for each ticked quote, tags that quote
+		/// with the batch identifier and leaves the company's other quotes as they were.</summary>
+		[Fact]
+		public void TickedQuoteIsTaggedWithTheBatch()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CROrc1 WHERE CMEmpCod = 947");
+			cleanup();
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cod, CROrc1Idx) VALUES (947, 1, '2026-04-01 10:00:00', 1, ''), (947, 1, '2026-04-02 10:00:00', 2, '')");
+			try
+			{
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var args = new object[] { (short)947, (short)1, new DateTime(2026, 4, 2, 10, 0, 0), "14/12/2026 03:00:00" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45t", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CROrc1Cod) FROM CROrc1 WHERE CMEmpCod = 947 AND CROrc1Idx = ?", "14/12/2026 03:00:00")));
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>ttht01e, the guests of a room's day (HTDAp), opened by name from fldout3 with the room and the day: the
 		/// guest typed is written on the day of that room; for a room not on file nothing is written.</summary>
 		[Fact]
