@@ -1167,7 +1167,7 @@ namespace GeneXus.Programs {
 				AV634CMPM1MVend = A6739CMPM1MVend;
 				AV724CMPM1ScUsa = A8902CMPM1ScUsa;
 				AV737CMPM1ScMos = A9051CMPM1ScMos;
-				AV858CMPM1PerVda = (decimal)(A9709CMPM1PerVd);
+				AV858CMPM1PerVda = A9709CMPM1PerVd;
 				break;
 			}
 			pr_default.close(3);

@@ -350,7 +350,7 @@ namespace GeneXus.Programs {
             refreshArray("Vlistaaux");
             AV541VListaAux2[AV83PosVet-1] = AV540Cha100_2;
             refreshArray("Vlistaaux2");
-            AV83PosVet = (int)(AV83PosVet+1);
+            AV83PosVet = (short)(AV83PosVet+1);
             // The warning fires once, on the exact step where the item count reaches the
             // parameter. A parameter of 0 disables it.
             if ( ( AV347CMFilQtdIteMsg == AV83PosVet ) && ( AV347CMFilQtdIteMsg != 0 ) )

@@ -1,6 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
+using com.genexus;
 using System;
 
 namespace GeneXus.Programs

@@ -71,7 +71,7 @@ namespace GeneXus.Programs {
 								AV380Cnt = 21;
 							}
 						}
-						AV380Cnt = (int)(AV380Cnt+1);
+						AV380Cnt = (short)(AV380Cnt+1);
 					}
 					S1042( ) ;
 					if (returnInSub) return;
@@ -493,7 +493,7 @@ namespace GeneXus.Programs {
 					// Setting the counter to 500 ends the loop after the increment below.
 					AV380Cnt = 500;
 				}
-				AV380Cnt = (int)(AV380Cnt+1);
+				AV380Cnt = (short)(AV380Cnt+1);
 			}
 		}
 

@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
          this.refreshArray("Vlistaaux2");
          // Advance only after the three slots are filled, so the next item goes to the following
          // slot.
-         AV83PosVet = (int)(AV83PosVet+1);
+         AV83PosVet = (short)(AV83PosVet+1);
          // The item total is added to both the product total and the original sale total. Both
          // screen fields are refreshed so they show the new sums.
          AV27CRMov2VlrProd = (decimal)(AV27CRMov2VlrProd+AV26TotPro);
