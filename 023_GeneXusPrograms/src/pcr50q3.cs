@@ -282,13 +282,13 @@ namespace GeneXus.Programs {
 			GXt_char2 = "C" ;
 			// Each branch tax ID goes through pcr51y2 in mode "C" before being inserted. GXt_char1
 			// and GXt_char2 only carry the result, so swapping them between calls has no effect.
-			new GeneXus.Programs.pcr51y2(context, remoteHandle, jContext ).execute( ref  GXt_char2, ref  AV33CMFilCgc, out  GXt_char1) ;
+			new GeneXus.Programs.pcr51y2(context, remoteHandle, jContext ).execute( ref  GXt_char2, ref  AV33CMFilCgc, ref  GXt_char1) ;
 			AV27DadosVenda = AV27DadosVenda + GXt_char1 ;
 			AV27DadosVenda = AV27DadosVenda + "</CNPJ>" ;
 			AV27DadosVenda = AV27DadosVenda + "<IE>" ;
 			GXt_char2 = AV27DadosVenda ;
 			GXt_char1 = "C" ;
-			new GeneXus.Programs.pcr51y2(context, remoteHandle, jContext ).execute( ref  GXt_char1, ref  AV34CMFilInsEst, out  GXt_char2) ;
+			new GeneXus.Programs.pcr51y2(context, remoteHandle, jContext ).execute( ref  GXt_char1, ref  AV34CMFilInsEst, ref  GXt_char2) ;
 			AV27DadosVenda = AV27DadosVenda + GXt_char2 ;
 			AV27DadosVenda = AV27DadosVenda + "</IE>" ;
 			// The IM element is emitted only when the municipal registration is non-blank after
@@ -298,7 +298,7 @@ namespace GeneXus.Programs {
 				AV27DadosVenda = AV27DadosVenda + "<IM>" ;
 				GXt_char2 = AV27DadosVenda ;
 				GXt_char1 = "C" ;
-				new GeneXus.Programs.pcr51y2(context, remoteHandle, jContext ).execute( ref  GXt_char1, ref  AV35CMFilInsMun, out  GXt_char2) ;
+				new GeneXus.Programs.pcr51y2(context, remoteHandle, jContext ).execute( ref  GXt_char1, ref  AV35CMFilInsMun, ref  GXt_char2) ;
 				AV27DadosVenda = AV27DadosVenda + GXt_char2 ;
 				AV27DadosVenda = AV27DadosVenda + "</IM>" ;
 			}
@@ -363,7 +363,7 @@ namespace GeneXus.Programs {
 					AV43AuxC200 = GXt_char2 ;
 					GXt_char2 = AV43AuxC200 ;
 					GXt_char1 = "T" ;
-					new GeneXus.Programs.pcr51y2(context, remoteHandle, jContext ).execute( ref  GXt_char1, ref  AV43AuxC200, out  GXt_char2) ;
+					new GeneXus.Programs.pcr51y2(context, remoteHandle, jContext ).execute( ref  GXt_char1, ref  AV43AuxC200, ref  GXt_char2) ;
 					AV43AuxC200 = GXt_char2 ;
 					AV43AuxC200 = StringUtil.StringReplace( AV43AuxC200, "\\", " ") ;
 					AV27DadosVenda = AV27DadosVenda + "<xProd>" ;
