@@ -6,7 +6,7 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>023, receivables procedures: pcr45ea, which reads a sale item's quantity of one product for the
-	/// prescription forms (ttcr02m, pcr45e8).</summary>
+	/// prescription forms (ttcr02m, pcr45e8); pcr47a, which releases a client's credit and logs it.</summary>
 	public class Part023Tests
 	{
 		/// <summary>The quantity of the product asked on the item comes back; a product the item lacks leaves the given value.</summary>
@@ -29,6 +29,29 @@ namespace Belnovo.Tests
 				};
 				Assert.Equal(3m, qty(501, 0));
 				Assert.Equal(5m, qty(0, 502));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>A release writes the client's release date and days and logs one entry, due after the days given.</summary>
+		[Fact]
+		public void CreditReleaseUpdatesTheClientAndLogsIt()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRCLO WHERE CMEmpCod = 923"); Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliQtdDi, CRCliImpTo) VALUES (923, 47, 0, 'S')");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var day = new DateTime(2026, 12, 10);
+				object[] args = { (short)923, (short)1, 47L, (short)10, "RES", "LIBERADO", "", "A", "S", (short)3, "ANA", "ANA", "", "", "", "CREDITO", day, day };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr47a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(10, Convert.ToInt32(Db.Scalar("SELECT CRCliQtdDi FROM CRCli WHERE CMEmpCod = 923 AND CRCliCod = 47")));
+				Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT CRCliImpTo FROM CRCli WHERE CMEmpCod = 923 AND CRCliCod = 47")));
+				Assert.Equal(new DateTime(2026, 12, 20), Convert.ToDateTime(Db.Scalar("SELECT CRClODtaPr FROM CRCLO WHERE CMEmpCod = 923 AND CMFilCod = 1 AND CRCliCod = 47")));
+				Assert.Equal("1", Convert.ToString(Db.Scalar("SELECT CRCloAviTe FROM CRCLO WHERE CMEmpCod = 923 AND CRCliCod = 47")));
 			}
 			finally { cleanup(); }
 		}
