@@ -211,11 +211,3 @@ namespace GeneXus.Utils
 	}
 }
 
-namespace GeneXus.Utils
-{
-	public static partial class GXUtil
-	{
-		/// <summary>A message to the user under the capitalised name wcr50c's card check calls (as msg shows it).</summary>
-		public static void Msg(object source, string text) => com.genexus.GXutil.msg(source, text);
-	}
-}

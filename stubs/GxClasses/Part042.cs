@@ -39,12 +39,6 @@ namespace com.genexus.uifactory
 	{
 		string getCaption();
 	}
-
-	/// <summary>A rectangle is a component: the panels ask whether an event came from it (wpo006's focus dispatch).</summary>
-	public partial interface IGXRectangle
-	{
-		bool isEventSource(object source);
-	}
 }
 
 namespace GeneXus.Utils
@@ -62,11 +56,3 @@ namespace com.genexus.ui
 	}
 }
 
-namespace GeneXus.Attributes
-{
-	/// <summary>Marks a class as a data-store helper ([GeneXus.Attributes.DataSource] on wpo006__default); it changes nothing at run time.</summary>
-	[System.AttributeUsage(System.AttributeTargets.Class)]
-	public sealed class DataSourceAttribute : System.Attribute
-	{
-	}
-}
