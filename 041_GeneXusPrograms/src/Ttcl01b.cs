@@ -4,8 +4,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.XML;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using System.Data.SqlTypes;
  using GeneXus.Programs;
 using com.genexus;
