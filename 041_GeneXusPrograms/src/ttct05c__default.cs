@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
 				prmT00FQ2 = new Object[] {
 				new Object[] {"@A6806CT05EmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A6807CT05FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A9150CT05CodCtb",SqlDbType.VarChar,255,0}
+				new Object[] {"@A9150CT05CodCtb",SqlDbType.Char,20,0}
 				};
 				Object[] prmT00FQ3;
 				prmT00FQ3 = new Object[] {
@@ -68,14 +68,14 @@ namespace GeneXus.Programs {
 				prmT00FQ5 = new Object[] {
 				new Object[] {"@A6806CT05EmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A6807CT05FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A9152CT05TipoPC",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@A9152CT05TipoPC",SqlDbType.Char,1,0} ,
 				new Object[] {"@A9153CT05CSTPC",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT00FQ6;
 				prmT00FQ6 = new Object[] {
 				new Object[] {"@A6806CT05EmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A6807CT05FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A9152CT05TipoPC",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@A9152CT05TipoPC",SqlDbType.Char,1,0} ,
 				new Object[] {"@A9153CT05CSTPC",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT00FQ7;
@@ -87,33 +87,33 @@ namespace GeneXus.Programs {
 				prmT00FQ8 = new Object[] {
 				new Object[] {"@A6806CT05EmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A6807CT05FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A9152CT05TipoPC",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@A9152CT05TipoPC",SqlDbType.Char,1,0} ,
 				new Object[] {"@A9153CT05CSTPC",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT00FQ9;
 				prmT00FQ9 = new Object[] {
 				new Object[] {"@A6806CT05EmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A6807CT05FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A9152CT05TipoPC",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@A9152CT05TipoPC",SqlDbType.Char,1,0} ,
 				new Object[] {"@A9153CT05CSTPC",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT00FQ10;
 				prmT00FQ10 = new Object[] {
 				new Object[] {"@A6806CT05EmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A6807CT05FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A9152CT05TipoPC",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@A9152CT05TipoPC",SqlDbType.Char,1,0} ,
 				new Object[] {"@A9153CT05CSTPC",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT00FQ11;
 				prmT00FQ11 = new Object[] {
 				new Object[] {"@A6806CT05EmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A6807CT05FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A9152CT05TipoPC",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@A9152CT05TipoPC",SqlDbType.Char,1,0} ,
 				new Object[] {"@A9153CT05CSTPC",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT00FQ12;
 				prmT00FQ12 = new Object[] {
-				new Object[] {"@CT05TipoPC",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CT05TipoPC",SqlDbType.Char,1,0} ,
 				new Object[] {"@CT05CSTPC",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CT05EmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CT05FilCod",SqlDbType.SmallInt,4,0}
@@ -122,14 +122,14 @@ namespace GeneXus.Programs {
 				prmT00FQ13 = new Object[] {
 				new Object[] {"@CT05EmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CT05FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CT05TipoPC",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CT05TipoPC",SqlDbType.Char,1,0} ,
 				new Object[] {"@CT05CSTPC",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT00FQ14;
 				prmT00FQ14 = new Object[] {
 				new Object[] {"@A6806CT05EmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A6807CT05FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A9152CT05TipoPC",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@A9152CT05TipoPC",SqlDbType.Char,1,0} ,
 				new Object[] {"@A9153CT05CSTPC",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT00FQ15;
@@ -178,7 +178,7 @@ namespace GeneXus.Programs {
 				prmT00FQ20 = new Object[] {
 				new Object[] {"@A6806CT05EmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A6807CT05FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A9150CT05CodCtb",SqlDbType.VarChar,255,0}
+				new Object[] {"@A9150CT05CodCtb",SqlDbType.Char,20,0}
 				};
 				Object[] prmT00FQ21;
 				prmT00FQ21 = new Object[] {
