@@ -9,6 +9,117 @@ namespace Belnovo.Tests
 	/// <summary>041, other modules of fldout4, run as their callers load them (ClassLoader, assembly fldout4) against MariaDB.</summary>
 	public class Part041Tests
 	{
+		static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
+
+		static void Type(object trn, string control, string value)
+		{
+			((com.genexus.ui.GUIObject)Field(trn, control)).setValue(value);
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+		}
+
+		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, button));
+
+		static IGxContext Context()
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return context;
+		}
+
+		/// <summary>The employee transaction ttcf02b (CFFun): an employee is inserted, changed and deleted; one entered without saying
+		/// whether the employee is registered (S/N) is refused and nothing is saved.</summary>
+		[Fact]
+		public void EmployeeIsInsertedChangedDeletedAndRefusedWithoutItsRegistration()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CFFun WHERE CMEmpCod = 94"); Db.Run("DELETE FROM CFTip WHERE CMEmpCod = 94"); };
+			cleanup();
+			Db.Run("INSERT INTO CFTip (CMEmpCod, CFTipCod, CFTipDes) VALUES (94, 0, 'GERAL')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf02b", new object[] { context, -1, null });
+					object[] args = { (short)94, (short)1, "EMPRESA", 91401, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				Func<string> name = () => Convert.ToString(Db.Scalar("SELECT TRIM(CFFunDes) FROM CFFun WHERE CMEmpCod = 94 AND CFFunCod = 91401"));
+				object trn = open();
+				Type(trn, "edtCFFunDes", "JOAO DA SILVA");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("", name());
+				Type(trn, "cmbCFFunReg", "S");
+				Press(trn, "bttBtn_enter1");
+				Assert.True("JOAO DA SILVA" == name(), string.Join("|", messages));
+				trn = open();
+				Assert.Equal("JOAO DA SILVA", ((string)Field(trn, "A1436CFFunDes")).Trim());
+				Type(trn, "edtCFFunDes", "JOAO SILVA");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("JOAO SILVA", name());
+				com.genexus.GXutil.ConfirmSink = t => true;
+				trn = open();
+				Press(trn, "bttBtn_delete");
+				Assert.Equal("", name());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		/// <summary>ttct05c (SPED PIS/COFINS, header CT05C, lines CT05D on the line grid): the revenue natures of a tax situation
+		/// load as lines with their account's description from the accounts plan (CT06A); a line changed to another account of
+		/// the plan is saved, one changed to an account not in the plan is refused.</summary>
+		[Fact]
+		public void RevenueNatureLinesShowTheirAccountAndOnlyAnAccountOfThePlanIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CT05D WHERE CT05EmpCod = 94");
+				Db.Run("DELETE FROM CT05C WHERE CT05EmpCod = 94");
+				Db.Run("DELETE FROM CT05A WHERE CT05EmpCod = 94");
+				Db.Run("DELETE FROM CT06A WHERE CMEmpCod = 94");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CT05A (CT05EmpCod, CT05FilCod) VALUES (94, 1)");
+			Db.Run("INSERT INTO CT06A (CMEmpCod, CMFilCod, CT06CodCtb, CT06DesCtb) VALUES (94, 1, '3.1.1', 'RECEITA DE VENDAS')");
+			Db.Run("INSERT INTO CT05C (CT05EmpCod, CT05FilCod, CT05TipoPC, CT05CSTPC) VALUES (94, 1, 'P', 4)");
+			Db.Run("INSERT INTO CT05D (CT05EmpCod, CT05FilCod, CT05TipoPC, CT05CSTPC, CT05NatRec, CT05CodCtb) VALUES (94, 1, 'P', 4, 201, '3.1.1'), (94, 1, 'P', 4, 101, '3.1.1')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttct05c", new object[] { context, -1, null });
+					object[] args = { (short)94, (short)1, "EMPRESA", "P", (short)4, (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				Func<string> account = () => Convert.ToString(Db.Scalar("SELECT TRIM(CT05CodCtb) FROM CT05D WHERE CT05EmpCod = 94 AND CT05NatRec = 201"));
+				object trn = open();
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal((short)201, line.GetType().GetMethod("getCT05NatRec").Invoke(line, null));
+				Assert.Equal("RECEITA DE VENDAS", ((string)line.GetType().GetMethod("getCT05DscCtb").Invoke(line, null)).Trim());
+				line.GetType().GetMethod("setCT05CodCtb").Invoke(line, new object[] { "9.9.9" });
+				Press(trn, "bttButtoncontrol7");
+				Assert.Equal("3.1.1", account());
+				Assert.Contains(messages, m => m.Contains("inválida"));
+				Db.Run("UPDATE CT06A SET CT06CodCtb = '3.1.2', CT06DesCtb = 'RECEITA ISENTA' WHERE CMEmpCod = 94");
+				trn = open();
+				line = ((com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1")).getElementAt(1);
+				line.GetType().GetMethod("setCT05CodCtb").Invoke(line, new object[] { "3.1.2" });
+				Press(trn, "bttButtoncontrol7");
+				Assert.Equal("3.1.2", account());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+
 		/// <summary>pht01a writes a day of each room over the span: a missing day is inserted with the room's status (blank outside
 		/// the room's validity), a day held ("O") is kept, any other day takes the room's status.</summary>
 		[Fact]

@@ -146,6 +146,16 @@ namespace GeneXus.Programs
 			}
 		}
 
+		/// <summary>Changed when the user touched the line, when it is new, or when a value differs from the line as loaded (Z).</summary>
+		public override int isChanged( )
+		{
+			if ( userModified || inserted || ZCLTt3DtaIn != CLTt3DtaIn || ZCLTt3DtaFi != CLTt3DtaFi || GeneXus.Utils.StringUtil.StrCmp(ZCLTt3Mot1, CLTt3Mot1) != 0 || GeneXus.Utils.StringUtil.StrCmp(ZCLTt3Mot2, CLTt3Mot2) != 0 )
+			{
+				return 1 ;
+			}
+			return 0 ;
+		}
+
 		public override bool isEmpty( )
 		{
 			return (getCLTt3Seq() == 0) && (getCLTt3DtaIn() == DateTime.MinValue) && (getCLTt3DtaFi() == DateTime.MinValue) && (StringUtil.StrCmp(getCLTt3Mot1(), "") == 0) && (StringUtil.StrCmp(getCLTt3Mot2(), "") == 0);

@@ -82,6 +82,16 @@ namespace GeneXus.Programs
 			}
 		}
 
+		/// <summary>Changed when the user touched the line, when it is new, or when a value differs from the line as loaded (Z).</summary>
+		public override int isChanged( )
+		{
+			if ( userModified || inserted || GeneXus.Utils.StringUtil.StrCmp(ZCT05CodCtb, CT05CodCtb) != 0 )
+			{
+				return 1 ;
+			}
+			return 0 ;
+		}
+
 		public override bool isEmpty( )
 		{
 			return (getCT05NatRec() == 0) && (StringUtil.StrCmp(getCT05CodCtb(), "") == 0) && (StringUtil.StrCmp(getCT05DscCtb(), "") == 0);
