@@ -120,6 +120,33 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 
+		/// <summary>psd02a, as 040's ttsd01a runs it after saving a member: the member's registration (CRCla) is copied into the
+		/// client register (CRCli, company 1) under the member's code, made the first time and changed the next.</summary>
+		[Fact]
+		public void MemberIsCopiedIntoTheClientRegisterMadeThenChanged()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRCla WHERE CMEmpCod = 94"); Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 1 AND CRCliCod = 9410001"); };
+			cleanup();
+			Db.Run("INSERT INTO CRCla (CMEmpCod, CRClaCod, CRClaNom, CRClaEndCl, CRCLATel2, CRCLAMen, CRClaFil, CRClaDtaNa) VALUES (94, 9410001, 'MARIA SOUZA', 'RUA A, 10', '3333-1111', 45.50, 2, '1980-05-17')");
+			try
+			{
+				Action run = () =>
+				{
+					var context = new GxContext();
+					DataStoreUtil.LoadDataStores(context);
+					StartTestsConnection.Connect(context);
+					object[] args = { (short)94, (short)2, "EMPRESA", 9410001L, "S", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.psd02a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				};
+				run();
+				Assert.Equal("MARIA SOUZA|RUA A, 10|3333-1111|45.50|2|1980-05-17", Convert.ToString(Db.Scalar("SELECT CONCAT_WS('|', TRIM(CRCliDes), TRIM(CRCliEnd), TRIM(CRCliTel3), CRCliVlrAt, CRCliFilCo, DATE(CRCliDtaNs)) FROM CRCli WHERE CMEmpCod = 1 AND CRCliCod = 9410001")));
+				Db.Run("UPDATE CRCla SET CRClaNom = 'MARIA SOUZA LIMA' WHERE CMEmpCod = 94");
+				run();
+				Assert.Equal("1|MARIA SOUZA LIMA", Convert.ToString(Db.Scalar("SELECT CONCAT(COUNT(*), '|', MAX(TRIM(CRCliDes))) FROM CRCli WHERE CRCliCod = 9410001")));
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>pht01a writes a day of each room over the span: a missing day is inserted with the room's status (blank outside
 		/// the room's validity), a day held ("O") is kept, any other day takes the room's status.</summary>
 		[Fact]
