@@ -147,6 +147,36 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>prcm04b, the receivables check that 034's ttcx01a runs: of a branch's sale headers (CRMov2) in the span, the one
+		/// whose instalments (CRMov3) do not add up to its original value is printed with that fault; one that adds up is not.</summary>
+		[Fact]
+		public void SaleWhoseInstalmentsDoNotAddUpIsListed()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov3", "CRMov2", "CRCli", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 94"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId) VALUES (94, 'T')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilBai) VALUES (94, 1, 'CENTRO')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (94, 9410002, 'JOSE')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2VlrO, CRMov2VlrA, CRMov2NroP, CRMov2Sit, CRMov2CodC) VALUES " +
+					"(94, 1, '2026-03-02', 1, 'A', 100, 100, 2, 1, 9410002), (94, 1, '2026-03-03', 2, 'A', 100, 100, 2, 1, 9410002)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlrO, CRMov3VlAb) VALUES " +
+					"(94, 1, '2026-03-02', 1, 1, 'A', 60, 60), (94, 1, '2026-03-02', 1, 2, 'A', 40, 40), (94, 1, '2026-03-03', 2, 1, 'A', 60, 60), (94, 1, '2026-03-03', 2, 2, 'A', 10, 10)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var loader = new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part041Tests))) };
+				object[] args = { (short)94, (short)1, (short)1, "N", new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "N", "", "", "" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.prcm04b", loader, "execute", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(x => x.Trim()).ToList();
+				Assert.Single(texts, "VALOR ORIGINAL CRMOV2VLRORG <> DAS PARCELAS");
+				Assert.Contains("03/03/26", texts);
+				Assert.DoesNotContain("02/03/26", texts);
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>pht01a writes a day of each room over the span: a missing day is inserted with the room's status (blank outside
 		/// the room's validity), a day held ("O") is kept, any other day takes the room's status.</summary>
 		[Fact]
