@@ -177,6 +177,37 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>The work panel wht04a (room days of a span, HTDAp), as the front desk opens it: it lists the days of the span of
+		/// every room, with their client's name, and only the given room's days when a room is given.</summary>
+		[Fact]
+		public void RoomDaysOfTheSpanAreListedForEveryRoomOrTheGivenOne()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM HTDAp WHERE CMEmpCod = 94"); Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 94"); };
+			cleanup();
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (94, 9410003, 'ANA')");
+			Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDApSts, HTDApCodCl, HTDApVlrCo) VALUES " +
+				"(94, 1, 1, '2026-03-02', 'O', 9410003, 120), (94, 1, 2, '2026-03-03', '', 0, 0), (94, 1, 1, '2026-04-01', 'O', 9410003, 120)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Context();
+				Func<short, com.genexus.ui.GXSubfileBase> open = room =>
+				{
+					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.wht04a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object[] args = { (short)94, (short)1, "EMPRESA", room, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "S", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+					return (com.genexus.ui.GXSubfileBase)Field(panel, "subGrd_1");
+				};
+				Assert.Equal(2, open(0).getItemCount());
+				var grid = open(1);
+				Assert.Equal(1, grid.getItemCount());
+				object row = grid.getElementAt(0);
+				Assert.Equal("ANA", ((string)row.GetType().GetMethod("getHTDApDesCl").Invoke(row, null)).Trim());
+				Assert.Equal(new DateTime(2026, 3, 2), row.GetType().GetMethod("getHTDApDta").Invoke(row, null));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 		/// <summary>pht01a writes a day of each room over the span: a missing day is inserted with the room's status (blank outside
 		/// the room's validity), a day held ("O") is kept, any other day takes the room's status.</summary>
 		[Fact]
