@@ -9,6 +9,205 @@ namespace Belnovo.Tests
 	/// <summary>041, other modules of fldout4, run as their callers load them (ClassLoader, assembly fldout4) against MariaDB.</summary>
 	public class Part041Tests
 	{
+		static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
+
+		static void Type(object trn, string control, string value)
+		{
+			((com.genexus.ui.GUIObject)Field(trn, control)).setValue(value);
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+		}
+
+		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, button));
+
+		static IGxContext Context()
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return context;
+		}
+
+		/// <summary>The employee transaction ttcf02b (CFFun): an employee is inserted, changed and deleted; one entered without saying
+		/// whether the employee is registered (S/N) is refused and nothing is saved.</summary>
+		[Fact]
+		public void EmployeeIsInsertedChangedDeletedAndRefusedWithoutItsRegistration()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CFFun WHERE CMEmpCod = 94"); Db.Run("DELETE FROM CFTip WHERE CMEmpCod = 94"); };
+			cleanup();
+			Db.Run("INSERT INTO CFTip (CMEmpCod, CFTipCod, CFTipDes) VALUES (94, 0, 'GERAL')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf02b", new object[] { context, -1, null });
+					object[] args = { (short)94, (short)1, "EMPRESA", 91401, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				Func<string> name = () => Convert.ToString(Db.Scalar("SELECT TRIM(CFFunDes) FROM CFFun WHERE CMEmpCod = 94 AND CFFunCod = 91401"));
+				object trn = open();
+				Type(trn, "edtCFFunDes", "JOAO DA SILVA");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("", name());
+				Type(trn, "cmbCFFunReg", "S");
+				Press(trn, "bttBtn_enter1");
+				Assert.True("JOAO DA SILVA" == name(), string.Join("|", messages));
+				trn = open();
+				Assert.Equal("JOAO DA SILVA", ((string)Field(trn, "A1436CFFunDes")).Trim());
+				Type(trn, "edtCFFunDes", "JOAO SILVA");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("JOAO SILVA", name());
+				com.genexus.GXutil.ConfirmSink = t => true;
+				trn = open();
+				Press(trn, "bttBtn_delete");
+				Assert.Equal("", name());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		/// <summary>ttct05c (SPED PIS/COFINS, header CT05C, lines CT05D on the line grid): the revenue natures of a tax situation
+		/// load as lines with their account's description from the accounts plan (CT06A); a line changed to another account of
+		/// the plan is saved, one changed to an account not in the plan is refused.</summary>
+		[Fact]
+		public void RevenueNatureLinesShowTheirAccountAndOnlyAnAccountOfThePlanIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CT05D WHERE CT05EmpCod = 94");
+				Db.Run("DELETE FROM CT05C WHERE CT05EmpCod = 94");
+				Db.Run("DELETE FROM CT05A WHERE CT05EmpCod = 94");
+				Db.Run("DELETE FROM CT06A WHERE CMEmpCod = 94");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CT05A (CT05EmpCod, CT05FilCod) VALUES (94, 1)");
+			Db.Run("INSERT INTO CT06A (CMEmpCod, CMFilCod, CT06CodCtb, CT06DesCtb) VALUES (94, 1, '3.1.1', 'RECEITA DE VENDAS')");
+			Db.Run("INSERT INTO CT05C (CT05EmpCod, CT05FilCod, CT05TipoPC, CT05CSTPC) VALUES (94, 1, 'P', 4)");
+			Db.Run("INSERT INTO CT05D (CT05EmpCod, CT05FilCod, CT05TipoPC, CT05CSTPC, CT05NatRec, CT05CodCtb) VALUES (94, 1, 'P', 4, 201, '3.1.1'), (94, 1, 'P', 4, 101, '3.1.1')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttct05c", new object[] { context, -1, null });
+					object[] args = { (short)94, (short)1, "EMPRESA", "P", (short)4, (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				Func<string> account = () => Convert.ToString(Db.Scalar("SELECT TRIM(CT05CodCtb) FROM CT05D WHERE CT05EmpCod = 94 AND CT05NatRec = 201"));
+				object trn = open();
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal((short)201, line.GetType().GetMethod("getCT05NatRec").Invoke(line, null));
+				Assert.Equal("RECEITA DE VENDAS", ((string)line.GetType().GetMethod("getCT05DscCtb").Invoke(line, null)).Trim());
+				line.GetType().GetMethod("setCT05CodCtb").Invoke(line, new object[] { "9.9.9" });
+				Press(trn, "bttButtoncontrol7");
+				Assert.Equal("3.1.1", account());
+				Assert.Contains(messages, m => m.Contains("inválida"));
+				Db.Run("UPDATE CT06A SET CT06CodCtb = '3.1.2', CT06DesCtb = 'RECEITA ISENTA' WHERE CMEmpCod = 94");
+				trn = open();
+				line = ((com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1")).getElementAt(1);
+				line.GetType().GetMethod("setCT05CodCtb").Invoke(line, new object[] { "3.1.2" });
+				Press(trn, "bttButtoncontrol7");
+				Assert.Equal("3.1.2", account());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+
+		/// <summary>psd02a, as 040's ttsd01a runs it after saving a member: the member's registration (CRCla) is copied into the
+		/// client register (CRCli, company 1) under the member's code, made the first time and changed the next.</summary>
+		[Fact]
+		public void MemberIsCopiedIntoTheClientRegisterMadeThenChanged()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRCla WHERE CMEmpCod = 94"); Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 1 AND CRCliCod = 9410001"); };
+			cleanup();
+			Db.Run("INSERT INTO CRCla (CMEmpCod, CRClaCod, CRClaNom, CRClaEndCl, CRCLATel2, CRCLAMen, CRClaFil, CRClaDtaNa) VALUES (94, 9410001, 'MARIA SOUZA', 'RUA A, 10', '3333-1111', 45.50, 2, '1980-05-17')");
+			try
+			{
+				Action run = () =>
+				{
+					var context = new GxContext();
+					DataStoreUtil.LoadDataStores(context);
+					StartTestsConnection.Connect(context);
+					object[] args = { (short)94, (short)2, "EMPRESA", 9410001L, "S", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.psd02a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				};
+				run();
+				Assert.Equal("MARIA SOUZA|RUA A, 10|3333-1111|45.50|2|1980-05-17", Convert.ToString(Db.Scalar("SELECT CONCAT_WS('|', TRIM(CRCliDes), TRIM(CRCliEnd), TRIM(CRCliTel3), CRCliVlrAt, CRCliFilCo, DATE(CRCliDtaNs)) FROM CRCli WHERE CMEmpCod = 1 AND CRCliCod = 9410001")));
+				Db.Run("UPDATE CRCla SET CRClaNom = 'MARIA SOUZA LIMA' WHERE CMEmpCod = 94");
+				run();
+				Assert.Equal("1|MARIA SOUZA LIMA", Convert.ToString(Db.Scalar("SELECT CONCAT(COUNT(*), '|', MAX(TRIM(CRCliDes))) FROM CRCli WHERE CRCliCod = 9410001")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>prcm04b, the receivables check that 034's ttcx01a runs: of a branch's sale headers (CRMov2) in the span, the one
+		/// whose instalments (CRMov3) do not add up to its original value is printed with that fault; one that adds up is not.</summary>
+		[Fact]
+		public void SaleWhoseInstalmentsDoNotAddUpIsListed()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov3", "CRMov2", "CRCli", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 94"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId) VALUES (94, 'T')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilBai) VALUES (94, 1, 'CENTRO')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (94, 9410002, 'JOSE')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2VlrO, CRMov2VlrA, CRMov2NroP, CRMov2Sit, CRMov2CodC) VALUES " +
+					"(94, 1, '2026-03-02', 1, 'A', 100, 100, 2, 1, 9410002), (94, 1, '2026-03-03', 2, 'A', 100, 100, 2, 1, 9410002)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlrO, CRMov3VlAb) VALUES " +
+					"(94, 1, '2026-03-02', 1, 1, 'A', 60, 60), (94, 1, '2026-03-02', 1, 2, 'A', 40, 40), (94, 1, '2026-03-03', 2, 1, 'A', 60, 60), (94, 1, '2026-03-03', 2, 2, 'A', 10, 10)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var loader = new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part041Tests))) };
+				object[] args = { (short)94, (short)1, (short)1, "N", new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "N", "", "", "" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.prcm04b", loader, "execute", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(x => x.Trim()).ToList();
+				Assert.Single(texts, "VALOR ORIGINAL CRMOV2VLRORG <> DAS PARCELAS");
+				Assert.Contains("03/03/26", texts);
+				Assert.DoesNotContain("02/03/26", texts);
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>The work panel wht04a (room days of a span, HTDAp), as the front desk opens it: it lists the days of the span of
+		/// every room, with their client's name, and only the given room's days when a room is given.</summary>
+		[Fact]
+		public void RoomDaysOfTheSpanAreListedForEveryRoomOrTheGivenOne()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM HTDAp WHERE CMEmpCod = 94"); Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 94"); };
+			cleanup();
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (94, 9410003, 'ANA')");
+			Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDApSts, HTDApCodCl, HTDApVlrCo) VALUES " +
+				"(94, 1, 1, '2026-03-02', 'O', 9410003, 120), (94, 1, 2, '2026-03-03', '', 0, 0), (94, 1, 1, '2026-04-01', 'O', 9410003, 120)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Context();
+				Func<short, com.genexus.ui.GXSubfileBase> open = room =>
+				{
+					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.wht04a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object[] args = { (short)94, (short)1, "EMPRESA", room, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "S", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+					return (com.genexus.ui.GXSubfileBase)Field(panel, "subGrd_1");
+				};
+				Assert.Equal(2, open(0).getItemCount());
+				var grid = open(1);
+				Assert.Equal(1, grid.getItemCount());
+				object row = grid.getElementAt(0);
+				Assert.Equal("ANA", ((string)row.GetType().GetMethod("getHTDApDesCl").Invoke(row, null)).Trim());
+				Assert.Equal(new DateTime(2026, 3, 2), row.GetType().GetMethod("getHTDApDta").Invoke(row, null));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 		/// <summary>pht01a writes a day of each room over the span: a missing day is inserted with the room's status (blank outside
 		/// the room's validity), a day held ("O") is kept, any other day takes the room's status.</summary>
 		[Fact]
