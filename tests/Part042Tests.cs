@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -277,6 +277,68 @@ namespace Belnovo.Tests
 				Assert.Equal(new long[] { 1, 3 }, list("C"));
 			}
 			finally { cleanup(); }
+		}
+
+		/// <summary>ttpo025 (a pump's interventions, POBIT lines under POBom; opened from ttpo001) lists the pump's interventions
+		/// and saves the reason changed on one with one Enter, leaving the other as it was.</summary>
+		[Fact]
+		public void PumpInterventionsAreListedAndOneIsChanged()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POBIT", "POBom", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes) VALUES (942, 1, 'BOMBA 1')");
+				Db.Run("INSERT INTO POBIT (POEmpCod, POBomCod, POBITNroIn, POBITDta, POBITNom, POBITCNPJ, POBITCPF, POBITMot) VALUES " +
+					"(942, 1, 7, '2026-11-20', 'TECNICO A', '', '', 'LACRE'), (942, 1, 8, '2026-11-21', 'TECNICO B', '', '', 'BICO')");
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo025", new object[] { Context(), -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subGrd_1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal("TECNICO B", ((string)Get(line, "getPOBITNom")).Trim());
+				line.GetType().GetMethod("setPOBITMot").Invoke(line, new object[] { "TROCA DE BICO" });
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal("TROCA DE BICO", Convert.ToString(Db.Scalar("SELECT POBITMot FROM POBIT WHERE POEmpCod = 942 AND POBomCod = 1 AND POBITNroIn = 8")));
+				Assert.Equal("LACRE", Convert.ToString(Db.Scalar("SELECT POBITMot FROM POBIT WHERE POEmpCod = 942 AND POBomCod = 1 AND POBITNroIn = 7")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ttpo001 (the company's pumps, POBom lines under POEmp; reached from uwcm00a) lists the pumps with their
+		/// tank's name and saves the unit price changed on one with one Enter, leaving the other as it was.</summary>
+		[Fact]
+		public void PumpsAreListedAndOneIsChanged()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POBom", "POTnq", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POTnq (POEmpCod, POTnqCod, POTnqDes) VALUES (942, 1, 'TANQUE GASOLINA')");
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POBomTnqCo, POBomVlrUn, POBomCusUn, POTCoCod) VALUES " +
+					"(942, 1, 'BICO 1', 1, 6.1, 5, 0), (942, 2, 'BICO 2', 1, 6.2, 5, 0)");
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo001", new object[] { Context(), -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("SubfileControl", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(trn);
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal("TANQUE GASOLINA", ((string)Get(line, "getPOBomTnqDe")).Trim());
+				line.GetType().GetMethod("setPOBomVlrUn").Invoke(line, new object[] { 6.49m });
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(6.49m, Convert.ToDecimal(Db.Scalar("SELECT POBomVlrUn FROM POBom WHERE POEmpCod = 942 AND POBomCod = 2")));
+				Assert.Equal(6.1m, Convert.ToDecimal(Db.Scalar("SELECT POBomVlrUn FROM POBom WHERE POEmpCod = 942 AND POBomCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 	}
 }

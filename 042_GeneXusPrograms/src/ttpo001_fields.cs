@@ -6,10 +6,11 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Fields ttpo001's pieces use and no piece declares: the pump grid, which ttpo001.2.cs builds as subSfl_1
 		/// and the other pieces drive as SubfileControl (one grid, so subSfl_1 stands for that field), the company
-		/// combo, the grid line counter and the pump code as read.
+		/// combo (built as dynPOEmpCod, driven as PoEmpCodCombo: one combo, so dynPOEmpCod stands for that field),
+		/// the grid line counter and the pump code as read.
 		/// </summary>
 		protected ref GXSubfileTRN subSfl_1 => ref SubfileControl;
-		protected GUIObjectShort dynPOEmpCod ;
+		protected ref GUIObjectShort dynPOEmpCod => ref PoEmpCodCombo;
 		protected int GX_I ;
 		protected short Z5019POBomCod ;
 	}
