@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -339,6 +339,35 @@ namespace Belnovo.Tests
 				Assert.Equal(6.1m, Convert.ToDecimal(Db.Scalar("SELECT POBomVlrUn FROM POBom WHERE POEmpCod = 942 AND POBomCod = 1")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ppo025b prints a cashier's closing slip: the card and Pix total summed from the closing's payment-type
+		/// lines (credit 'C', debit '6', Pix '5'; cash 'V' not in it), the closing total of all lines, the expenses of that
+		/// closing; and it counts the print on the closing.</summary>
+		[Fact]
+		public void CashClosingSlipPrintsItsTotalsAndExpensesAndCountsThePrint()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCF3", "POCF2", "POCF1" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POCF2 (POEmpCod, POCF2Usu, POCF2Tst, POCF2Sts, POCF2ImpCx) VALUES (942, 'FRENT942', '2026-12-10 18:00:00', 'C', 0)");
+				Db.Run("INSERT INTO POCF3 (POEmpCod, POCF2Usu, POCF2Tst, POCF3TipMo, POCF3VlrFi) VALUES " +
+					"(942, 'FRENT942', '2026-12-10 18:00:00', 'C', 100), (942, 'FRENT942', '2026-12-10 18:00:00', '6', 20), " +
+					"(942, 'FRENT942', '2026-12-10 18:00:00', '5', 30), (942, 'FRENT942', '2026-12-10 18:00:00', 'V', 500)");
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1TipMo, POCF1Sts, POCF1TstFe, POCF1Usu, POCF1VlrCx, POCF1Obs) VALUES " +
+					"(942, '2026-12-10 10:00:00', 1, 'D', 'F', '2026-12-10 18:00:00', 'FRENT942', 12.5, 'GELO'), " +
+					"(942, '2026-12-10 11:00:00', 2, 'D', 'F', '2026-12-09 18:00:00', 'FRENT942', 99, 'OUTRO DIA')");
+				object[] args = { (short)942, (short)1, "POSTO", "FRENT942", new DateTime(2026, 12, 10, 18, 0, 0), "SCR", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo025b", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("150,00", texts);
+				Assert.Contains("650,00", texts);
+				Assert.Contains(texts, t => t.StartsWith("GELO") && t.EndsWith("12.50"));
+				Assert.DoesNotContain(texts, t => t.StartsWith("OUTRO DIA"));
+				Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT POCF2ImpCx FROM POCF2 WHERE POEmpCod = 942")));
+			}
+			finally { cleanup(); }
 		}
 	}
 }
