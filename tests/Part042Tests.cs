@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -368,6 +368,44 @@ namespace Belnovo.Tests
 				Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT POCF2ImpCx FROM POCF2 WHERE POEmpCod = 942")));
 			}
 			finally { cleanup(); }
+		}
+
+		/// <summary>ttpo004 (the station companies, POEmp) enters a company with its name, address and date in use (today),
+		/// and refuses one without a name.</summary>
+		[Fact]
+		public void StationCompanyIsEnteredAndOneWithoutNameRefused()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM POEmp WHERE POEmpCod IN (942, 943)");
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Func<short, string, long> enter = (code, name) =>
+				{
+					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo004", new object[] { Context(), -1, null });
+					object[] args = { (short)1, (short)1, "POSTO", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+					var wp = (com.genexus.ui.GXWorkpanel)trn;
+					Func<string, com.genexus.ui.GUIObject> edit = n => (com.genexus.ui.GUIObject)trn.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+					edit("edtPOEmpCod").setValue((long)code);
+					wp.updateAttributes(edit("edtPOEmpCod"));
+					wp.focusEventDispatch(edit("edtPOEmpCod"));
+					foreach (var f in new (string, object)[] { ("edtPOEmpDes", name), ("edtPoEmpEnd", "RUA DO POSTO, 942"), ("edtPOEmpDtaUs", DateTime.Today) })
+					{
+						edit(f.Item1).setValue(f.Item2);
+						wp.updateAttributes(edit(f.Item1));
+					}
+					wp.actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+					return Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM POEmp WHERE POEmpCod = " + code));
+				};
+				Assert.Equal(1L, enter(942, "POSTO 942"));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal("RUA DO POSTO, 942", Convert.ToString(Db.Scalar("SELECT PoEmpEnd FROM POEmp WHERE POEmpCod = 942")));
+				Assert.Equal(0L, enter(943, ""));
+				Assert.Contains("Nome da Empresa Inválido !!!", messages);
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 	}
 }
