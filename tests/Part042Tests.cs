@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -406,6 +406,27 @@ namespace Belnovo.Tests
 				Assert.Contains("Nome da Empresa Inválido !!!", messages);
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>gx07w0w (the pick list of station companies, opened by ttpo004's select) lists the companies in code order
+		/// with their name and date in use.</summary>
+		[Fact]
+		public void CompanyPromptListsTheCompaniesInCodeOrder()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM POEmp WHERE POEmpCod IN (942, 943)");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes, POEmpDtaUs) VALUES (943, 'POSTO B', '2026-12-02'), (942, 'POSTO A', '2026-12-01')");
+				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.gx07w0w", new object[] { Context(), -1, null });
+				object[] args = { null };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)prompt.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(prompt);
+				var rows = Enumerable.Range(0, grid.getItemCount()).Select(i => grid.getElementAt(i)).Where(r => (short)Get(r, "getPOEmpCod") >= 942 && (short)Get(r, "getPOEmpCod") <= 943).ToList();
+				Assert.Equal(new[] { "POSTO A", "POSTO B" }, rows.Select(r => ((string)Get(r, "getPOEmpDes")).Trim()).ToArray());
+				Assert.Equal(new DateTime(2026, 12, 2), (DateTime)Get(rows[1], "getPOEmpDtaUs"));
+			}
+			finally { cleanup(); }
 		}
 	}
 }
