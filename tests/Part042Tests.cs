@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -275,6 +275,156 @@ namespace Belnovo.Tests
 				};
 				Assert.Equal(new long[] { 1, 2, 3 }, list(""));
 				Assert.Equal(new long[] { 1, 3 }, list("C"));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>ttpo025 (a pump's interventions, POBIT lines under POBom; opened from ttpo001) lists the pump's interventions
+		/// and saves the reason changed on one with one Enter, leaving the other as it was.</summary>
+		[Fact]
+		public void PumpInterventionsAreListedAndOneIsChanged()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POBIT", "POBom", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes) VALUES (942, 1, 'BOMBA 1')");
+				Db.Run("INSERT INTO POBIT (POEmpCod, POBomCod, POBITNroIn, POBITDta, POBITNom, POBITCNPJ, POBITCPF, POBITMot) VALUES " +
+					"(942, 1, 7, '2026-11-20', 'TECNICO A', '', '', 'LACRE'), (942, 1, 8, '2026-11-21', 'TECNICO B', '', '', 'BICO')");
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo025", new object[] { Context(), -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subGrd_1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal("TECNICO B", ((string)Get(line, "getPOBITNom")).Trim());
+				line.GetType().GetMethod("setPOBITMot").Invoke(line, new object[] { "TROCA DE BICO" });
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal("TROCA DE BICO", Convert.ToString(Db.Scalar("SELECT POBITMot FROM POBIT WHERE POEmpCod = 942 AND POBomCod = 1 AND POBITNroIn = 8")));
+				Assert.Equal("LACRE", Convert.ToString(Db.Scalar("SELECT POBITMot FROM POBIT WHERE POEmpCod = 942 AND POBomCod = 1 AND POBITNroIn = 7")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ttpo001 (the company's pumps, POBom lines under POEmp; reached from uwcm00a) lists the pumps with their
+		/// tank's name and saves the unit price changed on one with one Enter, leaving the other as it was.</summary>
+		[Fact]
+		public void PumpsAreListedAndOneIsChanged()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POBom", "POTnq", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POTnq (POEmpCod, POTnqCod, POTnqDes) VALUES (942, 1, 'TANQUE GASOLINA')");
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POBomTnqCo, POBomVlrUn, POBomCusUn, POTCoCod) VALUES " +
+					"(942, 1, 'BICO 1', 1, 6.1, 5, 0), (942, 2, 'BICO 2', 1, 6.2, 5, 0)");
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo001", new object[] { Context(), -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("SubfileControl", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(trn);
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal("TANQUE GASOLINA", ((string)Get(line, "getPOBomTnqDe")).Trim());
+				line.GetType().GetMethod("setPOBomVlrUn").Invoke(line, new object[] { 6.49m });
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(6.49m, Convert.ToDecimal(Db.Scalar("SELECT POBomVlrUn FROM POBom WHERE POEmpCod = 942 AND POBomCod = 2")));
+				Assert.Equal(6.1m, Convert.ToDecimal(Db.Scalar("SELECT POBomVlrUn FROM POBom WHERE POEmpCod = 942 AND POBomCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ppo025b prints a cashier's closing slip: the card and Pix total summed from the closing's payment-type
+		/// lines (credit 'C', debit '6', Pix '5'; cash 'V' not in it), the closing total of all lines, the expenses of that
+		/// closing; and it counts the print on the closing.</summary>
+		[Fact]
+		public void CashClosingSlipPrintsItsTotalsAndExpensesAndCountsThePrint()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCF3", "POCF2", "POCF1" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POCF2 (POEmpCod, POCF2Usu, POCF2Tst, POCF2Sts, POCF2ImpCx) VALUES (942, 'FRENT942', '2026-12-10 18:00:00', 'C', 0)");
+				Db.Run("INSERT INTO POCF3 (POEmpCod, POCF2Usu, POCF2Tst, POCF3TipMo, POCF3VlrFi) VALUES " +
+					"(942, 'FRENT942', '2026-12-10 18:00:00', 'C', 100), (942, 'FRENT942', '2026-12-10 18:00:00', '6', 20), " +
+					"(942, 'FRENT942', '2026-12-10 18:00:00', '5', 30), (942, 'FRENT942', '2026-12-10 18:00:00', 'V', 500)");
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1TipMo, POCF1Sts, POCF1TstFe, POCF1Usu, POCF1VlrCx, POCF1Obs) VALUES " +
+					"(942, '2026-12-10 10:00:00', 1, 'D', 'F', '2026-12-10 18:00:00', 'FRENT942', 12.5, 'GELO'), " +
+					"(942, '2026-12-10 11:00:00', 2, 'D', 'F', '2026-12-09 18:00:00', 'FRENT942', 99, 'OUTRO DIA')");
+				object[] args = { (short)942, (short)1, "POSTO", "FRENT942", new DateTime(2026, 12, 10, 18, 0, 0), "SCR", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo025b", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("150,00", texts);
+				Assert.Contains("650,00", texts);
+				Assert.Contains(texts, t => t.StartsWith("GELO") && t.EndsWith("12.50"));
+				Assert.DoesNotContain(texts, t => t.StartsWith("OUTRO DIA"));
+				Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT POCF2ImpCx FROM POCF2 WHERE POEmpCod = 942")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>ttpo004 (the station companies, POEmp) enters a company with its name, address and date in use (today),
+		/// and refuses one without a name.</summary>
+		[Fact]
+		public void StationCompanyIsEnteredAndOneWithoutNameRefused()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM POEmp WHERE POEmpCod IN (942, 943)");
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Func<short, string, long> enter = (code, name) =>
+				{
+					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo004", new object[] { Context(), -1, null });
+					object[] args = { (short)1, (short)1, "POSTO", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+					var wp = (com.genexus.ui.GXWorkpanel)trn;
+					Func<string, com.genexus.ui.GUIObject> edit = n => (com.genexus.ui.GUIObject)trn.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+					edit("edtPOEmpCod").setValue((long)code);
+					wp.updateAttributes(edit("edtPOEmpCod"));
+					wp.focusEventDispatch(edit("edtPOEmpCod"));
+					foreach (var f in new (string, object)[] { ("edtPOEmpDes", name), ("edtPoEmpEnd", "RUA DO POSTO, 942"), ("edtPOEmpDtaUs", DateTime.Today) })
+					{
+						edit(f.Item1).setValue(f.Item2);
+						wp.updateAttributes(edit(f.Item1));
+					}
+					wp.actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+					return Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM POEmp WHERE POEmpCod = " + code));
+				};
+				Assert.Equal(1L, enter(942, "POSTO 942"));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal("RUA DO POSTO, 942", Convert.ToString(Db.Scalar("SELECT PoEmpEnd FROM POEmp WHERE POEmpCod = 942")));
+				Assert.Equal(0L, enter(943, ""));
+				Assert.Contains("Nome da Empresa Inválido !!!", messages);
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>gx07w0w (the pick list of station companies, opened by ttpo004's select) lists the companies in code order
+		/// with their name and date in use.</summary>
+		[Fact]
+		public void CompanyPromptListsTheCompaniesInCodeOrder()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM POEmp WHERE POEmpCod IN (942, 943)");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes, POEmpDtaUs) VALUES (943, 'POSTO B', '2026-12-02'), (942, 'POSTO A', '2026-12-01')");
+				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.gx07w0w", new object[] { Context(), -1, null });
+				object[] args = { null };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)prompt.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(prompt);
+				var rows = Enumerable.Range(0, grid.getItemCount()).Select(i => grid.getElementAt(i)).Where(r => (short)Get(r, "getPOEmpCod") >= 942 && (short)Get(r, "getPOEmpCod") <= 943).ToList();
+				Assert.Equal(new[] { "POSTO A", "POSTO B" }, rows.Select(r => ((string)Get(r, "getPOEmpDes")).Trim()).ToArray());
+				Assert.Equal(new DateTime(2026, 12, 2), (DateTime)Get(rows[1], "getPOEmpDtaUs"));
 			}
 			finally { cleanup(); }
 		}
