@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>022, receivables procedures: pcr08gi2, which prints a payment receipt in the form the branch's receipt type
+	/// <summary>022, receivables procedures: pcr10a (a month's results) and pcr08gi2, which prints a payment receipt in the form the branch's receipt type
 	/// asks for (here pcr08gi1, the 80-column text receipt).</summary>
 	public class Part022Tests
 	{
@@ -36,9 +36,36 @@ namespace Belnovo.Tests
 			finally { Clean(); }
 		}
 
+		/// <summary>pcr10a, as wds02f5 runs it for a month: the till's open days are counted, a cash sale lands in the cash total
+		/// and in a new daily row, and its item's cost is written back to the sale.</summary>
+		[Fact]
+		public void MonthResultsSumACashSaleIntoTheDayAndItsCost()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu) VALUES (922, 1, '2026-03-02', 1), (922, 1, '2026-03-03', 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Sit, CRMov2VlrO, CRMov2VlrD, CRMov2Flag, CRMov2VdaC, CRMov2ComV, CRMov2CodC, CRMov2NroP) VALUES (922, 1, '2026-03-02', 1, 1, 100, 0, 'C', 'N', 'D', 5, 1)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4CusP, CRMov4Qtd, CRMov4VlrU, CRMov4ProP) VALUES (922, 1, '2026-03-02', 1, 77, 1, 4.5, 2, 50, 'N')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var args = new object[52];
+				args[0] = (short)922; args[1] = (short)1; args[2] = new DateTime(2026, 3, 1); args[3] = new DateTime(2026, 3, 31);
+				for (int i = 4; i <= 50; i++) args[i] = 0m;
+				args[51] = (short)0;
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr10a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(100m, (decimal)args[6]);
+				Assert.Equal((short)2, (short)args[51]);
+				Assert.Equal("100.00|1", Db.Scalar("SELECT CONCAT(DSRMDVlrVd, '|', DSRMDVdaQt) FROM DSRMD WHERE CMEmpCod = 922 AND DSRAnAno = 2026 AND DSRMeMes = 3 AND DSRMDDia = 2"));
+				Assert.Equal(9m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2VlrC FROM CRMov2 WHERE CMEmpCod = 922")));
+			}
+			finally { Clean(); }
+		}
+
 		static void Clean()
 		{
-			foreach (var t in new[] { "CRMov5", "CRMov3", "CRMov2", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
+			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
 		}
 	}
 }
