@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
 				prmP00M92 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@Pgmname",SqlDbType.VarChar,255,0}
+				new Object[] {"@Pgmname",SqlDbType.VarChar,129,0}
 				};
 				Object[] prmP00M93;
 				prmP00M93 = new Object[] {
@@ -56,9 +56,9 @@ namespace GeneXus.Programs {
 				prmP00M95 = new Object[] {
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV46FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV47CRMov4Pro_Des",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV47CRMov4Pro_Des",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV48CEProCodAux",SqlDbType.BigInt,18,0} ,
-				new Object[] {"@AV55Pgmname",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV55Pgmname",SqlDbType.VarChar,129,0} ,
 				new Object[] {"@A424CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP00M96;
@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
 				prmP00M98 = new Object[] {
 				new Object[] {"@AV12CMEmpCOd",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV13CMFilCOd",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV55Pgmname",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV55Pgmname",SqlDbType.VarChar,129,0}
 				};
 				Object[] prmP00M99;
 				prmP00M99 = new Object[] {
