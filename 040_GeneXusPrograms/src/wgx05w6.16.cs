@@ -3,9 +3,7 @@ using System.Windows.Forms;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.db;
 using GeneXus.Data.NTier;
-using com.genexus.reports;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Metadata;
@@ -278,40 +276,6 @@ namespace GeneXus.Programs {
 			// reached by focus.
 			this.focusManager.setControlList(new IFocusableControl[] {edtavCmempnomfa, edtavC2370, edtavCrorc1cod, dynavCrorc1sts, chkavCfgautprg, subSf1, edtavQtdorc, edtavEc, edtavFilcod, edtavUsunom, edtavV1, edtavPgmname, edtavToday, bttBtn_enter1, bttBtn_refres, bttBtn_help1, bttBtn_cance1, bttButtonelement10, bttButtoncontrol1, bttButtonelement9, bttButtonelement7, bttButtonelement4, bttButtonelement8, bttBtn_alterar, bttBtn_incluir, bttBtn_producao, bttBtn_faturamento, bttBtf12, bttBtn_cancela, bttButtonelement3, bttButtonelement2, bttButtonelement1});
 		}
-
-		GXSubfile subSf1;
-		GUIObjectString edtavCmempnomfa;
-		GUIObjectString edtavC2370;
-		GUIObjectLong edtavCrorc1cod;
-		GUIObjectString dynavCrorc1sts;
-		private GUIObjectString chkavCfgautprg;
-		private GUIObjectLong edtavQtdorc;
-		private GUIObjectShort edtavEc;
-		private GUIObjectShort edtavFilcod;
-		private GUIObjectString edtavUsunom;
-		private GUIObjectShort edtavV1;
-		private GUIObjectString edtavPgmname;
-		private GUIObjectDatetime edtavToday;
-		private GXButton bttBtn_enter1;
-		private GXButton bttBtn_refres;
-		private GXButton bttBtn_help1;
-		private GXButton bttBtn_cance1;
-		private GXButton bttButtonelement10;
-		private GXButton bttButtoncontrol1;
-		private GXButton bttButtonelement9;
-		private GXButton bttButtonelement7;
-		private GXButton bttButtonelement4;
-		private GXButton bttButtonelement8;
-		private GXButton bttBtn_alterar;
-		private GXButton bttBtn_incluir;
-		private GXButton bttBtn_producao;
-		private GXButton bttBtn_faturamento;
-		private GXButton bttBtf12;
-		private GXButton bttBtn_cancela;
-		private GXButton bttButtonelement3;
-		private GXButton bttButtonelement2;
-		private GXButton bttButtonelement1;
-		private GXImage imgavLogotipo;
 	}
 
 }

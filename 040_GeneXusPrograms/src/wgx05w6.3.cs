@@ -1,11 +1,7 @@
 using System;
-using com.genexus.reports;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.webpanels;
 
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs

@@ -9,7 +9,6 @@ using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Storage;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs

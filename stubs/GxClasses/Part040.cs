@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 040 (fldout3): the message box of the placeholder objects (com.genexus.PrivateUtilities), the repaint of a label, the alignment names of an edit (Alignment), and the key settings a transaction reads from its context (IGxContext.getClientPreferences).
+// Stand-in for the GeneXus runtime, part 040 (fldout3): the message box of the placeholder objects (com.genexus.PrivateUtilities), the repaint of a label, the alignment names of an edit (Alignment), and the key settings a transaction reads from its context (IGxContext.getClientPreferences), the event source test of a rectangle (IGXRectangle.isEventSource).
 namespace com.genexus
 {
 	public static partial class PrivateUtilities
@@ -12,6 +12,9 @@ namespace com.genexus.uifactory
 {
 	/// <summary>A label drawn again while its panel is busy (the step counter of a payment screen).</summary>
 	public partial interface ILabel { void repaint(); }
+
+	/// <summary>A rectangle is a component: a panel asks whether a focus event came from it (wgx05w6's focus dispatch).</summary>
+	public partial interface IGXRectangle { bool isEventSource(object source); }
 
 	/// <summary>The text alignments a panel hands to an edit's setAlignment under the name Alignment (wgx05w2): the same
 	/// values as AlignmentConstants.</summary>
