@@ -1,13 +1,8 @@
  using System;
 using GeneXus.Application;
 
-using GeneXus.Mail;
-using GeneXus.Mail.Model;
 using GeneXus.Utils;
-using GeneXus.Data.RecordsSet;
-using com.genexus.reports;
 using GeneXus.Printer;
-using GeneXus.Drawing;
 namespace GeneXus.Programs
 {
 	public partial class wgx05w1 : com.genexus.ui.GXWorkpanel

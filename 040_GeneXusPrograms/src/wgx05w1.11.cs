@@ -2,11 +2,8 @@ using System;
 using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Artech.Security;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -1,17 +1,9 @@
 using System;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.reorg;
-using com.genexus.util;
-using com.genexus.xml;
-using com.genexus.webpanels;
-using java.sql;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Programs;
-using GeneXus.Mail;
-using GeneXus.Mail.Protocol;
-using GeneXus.Mail.Message;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Metadata;

@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Windows;
 using com.genexus.ui;

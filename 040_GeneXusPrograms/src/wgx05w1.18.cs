@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Http.Server;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {

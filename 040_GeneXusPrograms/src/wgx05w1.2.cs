@@ -2,17 +2,13 @@ using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
-using GeneXus.Sort;
 using System.Data.SqlClient;
-using com.genexus.reports;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
 using System.Security;
 namespace GeneXus.Programs {
    public partial class wgx05w1 : GXWorkpanel

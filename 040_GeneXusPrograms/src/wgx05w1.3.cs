@@ -5,7 +5,6 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Reorg;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

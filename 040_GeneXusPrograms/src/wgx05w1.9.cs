@@ -2,10 +2,8 @@ using System;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class wgx05w1 : com.genexus.ui.GXWorkpanel
