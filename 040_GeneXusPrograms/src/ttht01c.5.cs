@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
          AV24LARGURA = (long)(getWidth());
          // evlavo68a may return a saved position. A height of zero or less means none is stored, so
          // the form keeps its default top and left.
-         new evlavo68a(context ).execute(  "C", ref  AV23ALTURA, ref  AV24LARGURA) ;
+         { Object[] a = new Object[] {"C", AV23ALTURA, AV24LARGURA}; GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo68a", new Object[] {context, remoteHandle, base.context}, "execute", a); AV23ALTURA = (long)(a[1]); AV24LARGURA = (long)(a[2]); }
          if ( AV23ALTURA > 0 )
          {
             setTop((int)(AV23ALTURA));
@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
          // evlavo57a fills in company, branch, user and logo path, and sets AV15OK. If it leaves "N",
          // the screen closes before any field is shown. The logo path comes back in Gx_msg, which
          // is why Gx_msg is cleared after the logo is loaded.
-         new evlavo57a(context ).execute( ref  AV7Ec, ref  AV10FilCod, ref  AV8CMEmpNomFa, ref  Gx_msg, ref  AV27Pgmname, ref  AV29Pgmdesc,  "",  "",  "",  "",  "", ref  AV15OK, ref  AV16V1, ref  AV9UsuNom) ;
+         { Object[] a = new Object[] {AV7Ec, AV10FilCod, AV8CMEmpNomFa, Gx_msg, AV27Pgmname, AV29Pgmdesc, "", "", "", "", "", AV15OK, AV16V1, AV9UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, base.context}, "execute", a); AV7Ec = (short)(a[0]); AV10FilCod = (short)(a[1]); AV8CMEmpNomFa = (string)(a[2]); Gx_msg = (string)(a[3]); AV27Pgmname = (string)(a[4]); AV29Pgmdesc = (string)(a[5]); AV15OK = (string)(a[11]); AV16V1 = (short)(a[12]); AV9UsuNom = (string)(a[13]); }
          edtavEc.setValue( (long)(AV7Ec));
          edtavFilcod.setValue( (long)(AV10FilCod));
          edtavCmempnomfa.setValue( AV8CMEmpNomFa);
@@ -68,7 +68,7 @@ namespace GeneXus.Programs {
          // not the letter "O". An unchanged "O" record therefore still passes this test.
          if ( ( StringUtil.StrCmp(A4941HTDApSts, "O") == 0 ) && ( StringUtil.StrCmp(O4941HTDApSts, "0") != 0 ) )
          {
-            new pht02a(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  AV8CMEmpNomFa, ref  A4932HTAptCod, ref  AV22HTDApDta, ref  AV11CXCxaCheOut, ref  AV9UsuNom) ;
+            { Object[] a = new Object[] {A25CMEmpCod, A26CMFilCod, AV8CMEmpNomFa, A4932HTAptCod, AV22HTDApDta, AV11CXCxaCheOut, AV9UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht02a", new Object[] {context, remoteHandle, base.context}, "execute", a); A25CMEmpCod = (short)(a[0]); A26CMFilCod = (short)(a[1]); AV8CMEmpNomFa = (string)(a[2]); A4932HTAptCod = (short)(a[3]); AV22HTDApDta = (DateTime)(a[4]); AV11CXCxaCheOut = (short)(a[5]); AV9UsuNom = (string)(a[6]); }
             edtavCmempnomfa.setValue( AV8CMEmpNomFa);
             edtHTAptCod.setValue( (long)(A4932HTAptCod));
             edtavUsunom.setValue( AV9UsuNom);
@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
          eventLevelContext();
          if ( StringUtil.StrCmp(A4941HTDApSts, "O") != 0 )
          {
-            new wcm08h1(context ).execute(  99,  "",  "QUARTO NÃO ESTÁ MARCADO !!!",  "",  "",  "",  "", ref  AV27Pgmname) ;
+            { Object[] a = new Object[] {(short)99, "", "QUARTO NÃO ESTÁ MARCADO !!!", "", "", "", "", AV27Pgmname}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", a); AV27Pgmname = (string)(a[7]); }
             edtavPgmname.setValue( AV27Pgmname);
          }
          else
@@ -101,7 +101,7 @@ namespace GeneXus.Programs {
                // If the user declines, nothing is released and the event just resets its context.
                if ( com.genexus.GXutil.Confirmed )
                {
-                  new pht02b(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A4932HTAptCod, ref  AV22HTDApDta, ref  AV11CXCxaCheOut, ref  Gx_msg, ref  AV9UsuNom) ;
+                  { Object[] a = new Object[] {A25CMEmpCod, A26CMFilCod, A4932HTAptCod, AV22HTDApDta, AV11CXCxaCheOut, Gx_msg, AV9UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht02b", new Object[] {context, remoteHandle, base.context}, "execute", a); A25CMEmpCod = (short)(a[0]); A26CMFilCod = (short)(a[1]); A4932HTAptCod = (short)(a[2]); AV22HTDApDta = (DateTime)(a[3]); AV11CXCxaCheOut = (short)(a[4]); Gx_msg = (string)(a[5]); AV9UsuNom = (string)(a[6]); }
                   edtHTAptCod.setValue( (long)(A4932HTAptCod));
                   edtavUsunom.setValue( AV9UsuNom);
                   // pht02b reports problems through Gx_msg. A message made only of blanks is
@@ -121,7 +121,7 @@ namespace GeneXus.Programs {
             else
             {
                Gx_msg = "DATA INÍCIO : " + context.localUtil.DToC( A5427HTDApDtaIn, 4, "/");
-               new wcm08h1(context ).execute(  99,  "",  "NÃO FOI ESCOLHIDO O INÍCIO",  "DO PERÍODO", ref  Gx_msg,  "",  "", ref  AV27Pgmname) ;
+               { Object[] a = new Object[] {(short)99, "", "NÃO FOI ESCOLHIDO O INÍCIO", "DO PERÍODO", Gx_msg, "", "", AV27Pgmname}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", a); Gx_msg = (string)(a[4]); AV27Pgmname = (string)(a[7]); }
                edtavPgmname.setValue( AV27Pgmname);
                Gx_msg = "";
             }
@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
          {
             // pht01b may change the end date, which is why that field is refreshed. A non-blank
             // Gx_msg stops the event and closes the screen before the past-date check runs.
-            new pht01b(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A4932HTAptCod, ref  AV22HTDApDta, ref  A4953HTDApDtaFi, ref  Gx_msg) ;
+            { Object[] a = new Object[] {A25CMEmpCod, A26CMFilCod, A4932HTAptCod, AV22HTDApDta, A4953HTDApDtaFi, Gx_msg}; GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht01b", new Object[] {context, remoteHandle, base.context}, "execute", a); A25CMEmpCod = (short)(a[0]); A26CMFilCod = (short)(a[1]); A4932HTAptCod = (short)(a[2]); AV22HTDApDta = (DateTime)(a[3]); A4953HTDApDtaFi = (DateTime)(a[4]); Gx_msg = (string)(a[5]); }
             edtHTAptCod.setValue( (long)(A4932HTAptCod));
             edtHTDApDtaFi.setValue( A4953HTDApDtaFi);
             if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) ) )
@@ -180,7 +180,7 @@ namespace GeneXus.Programs {
                AV14Mensagens[19] = "N" ;
                refreshArray("Mensagens");
                AV15OK = "N";
-               new wcm08h2(context ).execute( ref  AV14Mensagens) ;
+               { Object[] a = new Object[] {AV14Mensagens}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h2", new Object[] {context, remoteHandle, base.context}, "execute", a); AV14Mensagens = (String[])(a[0]); }
                // From here AV15OK holds the user's answer, not the login result set in E12AI2.
                // Anything other than "N" is treated as continue.
                AV15OK = StringUtil.Trim( AV14Mensagens[19]);
@@ -206,7 +206,7 @@ namespace GeneXus.Programs {
          // client is refused.
          if ( A4933HTDApCodCl == 0 )
          {
-            new wcr02e6(context ).execute( ref  AV7Ec, ref  AV10FilCod, ref  AV8CMEmpNomFa, ref  A4933HTDApCodCl,  "",  "",  (short)(0), ref  AV9UsuNom) ;
+            { Object[] a = new Object[] {AV7Ec, AV10FilCod, AV8CMEmpNomFa, A4933HTDApCodCl, "", "", (short)(0), AV9UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldcrwp1", "GeneXus.Programs.wcr02e6", new Object[] {context, remoteHandle, base.context}, "execute", a); AV7Ec = (short)(a[0]); AV10FilCod = (short)(a[1]); AV8CMEmpNomFa = (string)(a[2]); A4933HTDApCodCl = (long)(a[3]); AV9UsuNom = (string)(a[7]); }
             edtavEc.setValue( (long)(AV7Ec));
             edtavFilcod.setValue( (long)(AV10FilCod));
             edtavCmempnomfa.setValue( AV8CMEmpNomFa);
@@ -216,7 +216,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            new wcm08h1(context ).execute(  99,  "",  "JÁ EXISTE CLIENTE LANÇADO !!!",  "",  "",  "",  "", ref  AV27Pgmname) ;
+            { Object[] a = new Object[] {(short)99, "", "JÁ EXISTE CLIENTE LANÇADO !!!", "", "", "", "", AV27Pgmname}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", a); AV27Pgmname = (string)(a[7]); }
             edtavPgmname.setValue( AV27Pgmname);
          }
          eventLevelResetContext();
@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
          eventLevelContext();
          if ( StringUtil.StrCmp(A4941HTDApSts, "O") != 0 )
          {
-            new wcm08h1(context ).execute(  99,  "",  "OPERAÇÃO PERMITIDA APENAS",  "SE O QUARTO ESTIVER OCUPADO !!!",  "",  "",  "", ref  AV27Pgmname) ;
+            { Object[] a = new Object[] {(short)99, "", "OPERAÇÃO PERMITIDA APENAS", "SE O QUARTO ESTIVER OCUPADO !!!", "", "", "", AV27Pgmname}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", a); AV27Pgmname = (string)(a[7]); }
             edtavPgmname.setValue( AV27Pgmname);
          }
          else
@@ -237,7 +237,7 @@ namespace GeneXus.Programs {
             // informational.
             if ( (0==A4935HTDApCliMa) || ( A4935HTDApCliMa == A4933HTDApCodCl ) )
             {
-               new wcm08h1(context ).execute(  98,  "",  "SOMENTE NECESSÁRIO CONFIRMAR",  "A DIÁRIA, CASO O CLIENTE",  "DO DIA ANTERIOR SEJA",  "UM HOSPEDE DIFERENTE !!!",  "", ref  AV27Pgmname) ;
+               { Object[] a = new Object[] {(short)98, "", "SOMENTE NECESSÁRIO CONFIRMAR", "A DIÁRIA, CASO O CLIENTE", "DO DIA ANTERIOR SEJA", "UM HOSPEDE DIFERENTE !!!", "", AV27Pgmname}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", a); AV27Pgmname = (string)(a[7]); }
                edtavPgmname.setValue( AV27Pgmname);
             }
             else
@@ -246,7 +246,7 @@ namespace GeneXus.Programs {
                com.genexus.GXutil.confirm( me( ), Gx_msg, true);
                if ( com.genexus.GXutil.Confirmed )
                {
-                  new pht05a(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A4932HTAptCod, ref  AV22HTDApDta, ref  AV9UsuNom) ;
+                  { Object[] a = new Object[] {A25CMEmpCod, A26CMFilCod, A4932HTAptCod, AV22HTDApDta, AV9UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht05a", new Object[] {context, remoteHandle, base.context}, "execute", a); A25CMEmpCod = (short)(a[0]); A26CMFilCod = (short)(a[1]); A4932HTAptCod = (short)(a[2]); AV22HTDApDta = (DateTime)(a[3]); AV9UsuNom = (string)(a[4]); }
                   edtHTAptCod.setValue( (long)(A4932HTAptCod));
                   edtavUsunom.setValue( AV9UsuNom);
                   // Gx_msg still holds the confirmation question here unless pht05a overwrites it.
@@ -265,7 +265,7 @@ namespace GeneXus.Programs {
                {
                   // On refusal, consumption stays charged to the previous day's client, whose
                   // description is shown.
-                  new wcm08h1(context ).execute(  99,  "",  "ENTRADA NÃO CONFIRMADA",  "O CONSUMO SERÁ LANÇADO PARA O CLIENTE", ref  A4936HTDApDesMa,  "",  "", ref  AV27Pgmname) ;
+                  { Object[] a = new Object[] {(short)99, "", "ENTRADA NÃO CONFIRMADA", "O CONSUMO SERÁ LANÇADO PARA O CLIENTE", A4936HTDApDesMa, "", "", AV27Pgmname}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", a); A4936HTDApDesMa = (string)(a[4]); AV27Pgmname = (string)(a[7]); }
                   edtHTDApDesMa.setValue( A4936HTDApDesMa);
                   edtavPgmname.setValue( AV27Pgmname);
                }
@@ -280,7 +280,7 @@ namespace GeneXus.Programs {
          // This only warns. A zero charge on an occupied room is still accepted.
          if ( ( A4947HTDApVlrCo == Convert.ToDecimal( 0 )) && ( StringUtil.StrCmp(A4941HTDApSts, "O") == 0 ) )
          {
-            new wcm08h1(context ).execute(  98,  "",  "",  "VALOR COBRADO ESTÁ = 0 !!!",  "",  "",  "",  "") ;
+            { Object[] a = new Object[] {(short)98, "", "", "VALOR COBRADO ESTÁ = 0 !!!", "", "", "", ""}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", a); }
          }
       }
 
@@ -357,7 +357,7 @@ namespace GeneXus.Programs {
          refreshArray("V_eventos");
          AV21V_Eventos[21] = "" ;
          refreshArray("V_eventos");
-         new wmodelo4(context ).execute( ref  AV7Ec, ref  AV10FilCod, ref  AV8CMEmpNomFa, ref  AV21V_Eventos, ref  AV20Programa_Autoridade, ref  AV27Pgmname, ref  AV19Evento_Retorno, ref  AV16V1, ref  AV9UsuNom) ;
+         { Object[] a = new Object[] {AV7Ec, AV10FilCod, AV8CMEmpNomFa, AV21V_Eventos, AV20Programa_Autoridade, AV27Pgmname, AV19Evento_Retorno, AV16V1, AV9UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.wmodelo4", new Object[] {context, remoteHandle, base.context}, "execute", a); AV7Ec = (short)(a[0]); AV10FilCod = (short)(a[1]); AV8CMEmpNomFa = (string)(a[2]); AV21V_Eventos = (String[])(a[3]); AV20Programa_Autoridade = (String[])(a[4]); AV27Pgmname = (string)(a[5]); AV19Evento_Retorno = (short)(a[6]); AV16V1 = (short)(a[7]); AV9UsuNom = (string)(a[8]); }
          edtavEc.setValue( (long)(AV7Ec));
          edtavFilcod.setValue( (long)(AV10FilCod));
          edtavCmempnomfa.setValue( AV8CMEmpNomFa);

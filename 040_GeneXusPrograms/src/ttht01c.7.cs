@@ -1,10 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
-using GeneXus.Search;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using System.Xml.Serialization;

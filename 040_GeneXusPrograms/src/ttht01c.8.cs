@@ -13,7 +13,6 @@ using System;
 
  using GeneXus.Data.NTier;
 
- using GeneXus.Resources;
 
  using GeneXus.Procedure;
 
@@ -21,17 +20,13 @@ using System;
 
  using GeneXus.Metadata;
 
- using GeneXus.Utils.Collections;
 
  using GeneXus.Http;
 
  using GeneXus.Http.Client;
 
- using GeneXus.Http.Server;
 
- using GeneXus.Http.Interfaces;
 
- using GeneXus.Store;
 
  using com.genexus.ui;
 

@@ -1,6 +1,4 @@
 using System;
-using GeneXus.Reflection;
-using GeneXus.Builtin;
 using GeneXus.Http;
 using GeneXus.Configuration;
 using GeneXus.Application;
@@ -10,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Programs;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
-using GeneXus.Programs.Common;
 namespace GeneXus.Programs {
 	public partial class ttht01c : com.genexus.ui.GXTransaction
 	{
