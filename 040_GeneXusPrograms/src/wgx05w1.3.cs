@@ -26,13 +26,13 @@ namespace GeneXus.Programs
             {
                // Reads the current user's function code into AV26CMUsuFun. Only "S" or "G" may go
                // on in this branch.
-               new GeneXus.Programs.wcm0a(context ).execute( out  AV74Ec, out  AV110UsrNomAux, out  AV26CMUsuFun) ;
+               { Object[] a = new Object[] {AV74Ec, AV110UsrNomAux, AV26CMUsuFun}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm0a", new Object[] {context, remoteHandle, base.context}, "execute", a); AV74Ec = (short)(a[0]); AV110UsrNomAux = (string)(a[1]); AV26CMUsuFun = (string)(a[2]); }
                edtavEc.setValue( AV74Ec );
                if ( ( StringUtil.StrCmp(AV26CMUsuFun, "S") == 0 ) || ( StringUtil.StrCmp(AV26CMUsuFun, "G") == 0 ) )
                {
                   // The password prompt is shown only after the function check has passed. Any
                   // other function gets the rejection message further down instead.
-                  new GeneXus.Programs.wcm08h1g(context ).execute(  "ORÇAMENTO JA POSSUI VENDA REALIZADA",  "FAVOR INFORMAR SENHA DE SUPERVISOR/GERENTE",  "PARA ALTERAR ORÇAMENTO !",  "",  "",  "WGx05W2") ;
+                  { Object[] a = new Object[] {"ORÇAMENTO JA POSSUI VENDA REALIZADA", "FAVOR INFORMAR SENHA DE SUPERVISOR/GERENTE", "PARA ALTERAR ORÇAMENTO !", "", "", "WGx05W2"}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1g", new Object[] {context, remoteHandle, base.context}, "execute", a); }
                   // Program name checked by evlavo07a for editing. New-quote and status-update events
                   // use different names, so each action is authorised separately.
                   AV106SGPrgNom = "TTCR19A_A";
@@ -40,7 +40,7 @@ namespace GeneXus.Programs
                   // user is told, and nothing is called.
                   if ( A3566CROrcDtaHo == DateTime.MinValue )
                   {
-                     new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99),  "",  "Não Existe Orçamento !!!",  "",  "",  "",  "",  ref  AV97Programa) ;
+                     { Object[] a = new Object[] {(short)(99), "", "Não Existe Orçamento !!!", "", "", "", "", AV97Programa}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", a); AV97Programa = (string)(a[7]); }
                   }
                   else
                   {
@@ -65,7 +65,7 @@ namespace GeneXus.Programs
                      {
                         // The ref arguments may be rewritten by evlavo07a. The screen fields are
                         // reloaded from them right after, so the display matches.
-                        new GeneXus.Programs.evlavo07a(context ).execute( ref  AV74Ec, ref  AV106SGPrgNom, ref  AV111UsuNom, out  AV5Acesso_OK) ;
+                        { Object[] a = new Object[] {AV74Ec, AV106SGPrgNom, AV111UsuNom, AV5Acesso_OK}; GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07a", new Object[] {context, remoteHandle, base.context}, "execute", a); AV74Ec = (short)(a[0]); AV106SGPrgNom = (string)(a[1]); AV111UsuNom = (string)(a[2]); AV5Acesso_OK = (string)(a[3]); }
                         edtavEc.setValue( AV74Ec );
                         edtavUsunom.setValue( AV111UsuNom );
                         if ( StringUtil.StrCmp(AV5Acesso_OK, "S") == 0 )
@@ -96,7 +96,7 @@ namespace GeneXus.Programs
                                  // "UPD" makes pcr08g3b work on the existing quote identified by
                                  // A3795CROrc1Cod, A26CMFilCod and A3566CROrcDtaHo.
                                  String modoOperacao = "UPD";
-                                 new GeneXus.Programs.pcr08g3b(context ).execute( ref  AV74Ec, ref  AV78FilCod, ref  AV20CMEmpNomFa, ref  A3795CROrc1Cod, ref  A26CMFilCod, ref  A3566CROrcDtaHo, ref  semCliCod, ref  semCliDes, ref  AV50CROrc1Tip, ref  modoOperacao, ref  AV111UsuNom) ;
+                                 { Object[] a = new Object[] {AV74Ec, AV78FilCod, AV20CMEmpNomFa, A3795CROrc1Cod, A26CMFilCod, A3566CROrcDtaHo, semCliCod, semCliDes, AV50CROrc1Tip, modoOperacao, AV111UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g3b", new Object[] {context, remoteHandle, base.context}, "execute", a); AV74Ec = (short)(a[0]); AV78FilCod = (short)(a[1]); AV20CMEmpNomFa = (string)(a[2]); A3795CROrc1Cod = (long)(a[3]); A26CMFilCod = (short)(a[4]); A3566CROrcDtaHo = (DateTime)(a[5]); semCliCod = (long)(a[6]); semCliDes = (string)(a[7]); AV50CROrc1Tip = (string)(a[8]); modoOperacao = (string)(a[9]); AV111UsuNom = (string)(a[10]); }
                                  edtavEc.setValue( AV74Ec );
                                  edtavFilcod.setValue( AV78FilCod );
                                  edtavCmempnomfa.setValue( AV20CMEmpNomFa );
@@ -143,7 +143,7 @@ namespace GeneXus.Programs
                }
                else
                {
-                  new GeneXus.Programs.wcm08h1h(context ).execute(  "USUÁRIO INFORMADO NÃO É SUPERVIDOR/GERENTE !",  "",  "",  "",  "",  "WGx05W2") ;
+                  { Object[] a = new Object[] {"USUÁRIO INFORMADO NÃO É SUPERVIDOR/GERENTE !", "", "", "", "", "WGx05W2"}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1h", new Object[] {context, remoteHandle, base.context}, "execute", a); }
                }
             }
             else
@@ -153,7 +153,7 @@ namespace GeneXus.Programs
                AV106SGPrgNom = "TTCR19A_A";
                if ( A3566CROrcDtaHo == DateTime.MinValue )
                {
-                  new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99),  "",  "Não Existe Orçamento !!!",  "",  "",  "",  "",  ref  AV97Programa) ;
+                  { Object[] a = new Object[] {(short)(99), "", "Não Existe Orçamento !!!", "", "", "", "", AV97Programa}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", a); AV97Programa = (string)(a[7]); }
                }
                else
                {
@@ -172,7 +172,7 @@ namespace GeneXus.Programs
                   }
                   else
                   {
-                     new GeneXus.Programs.evlavo07a(context ).execute( ref  AV74Ec, ref  AV106SGPrgNom, ref  AV111UsuNom, out  AV5Acesso_OK) ;
+                     { Object[] a = new Object[] {AV74Ec, AV106SGPrgNom, AV111UsuNom, AV5Acesso_OK}; GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07a", new Object[] {context, remoteHandle, base.context}, "execute", a); AV74Ec = (short)(a[0]); AV106SGPrgNom = (string)(a[1]); AV111UsuNom = (string)(a[2]); AV5Acesso_OK = (string)(a[3]); }
                      edtavEc.setValue( AV74Ec );
                      edtavUsunom.setValue( AV111UsuNom );
                      if ( StringUtil.StrCmp(AV5Acesso_OK, "S") == 0 )
@@ -199,7 +199,7 @@ namespace GeneXus.Programs
                               // not accepted here.
                               if ( StringUtil.StrCmp(AV105SenAltOrc, "S") == 0 )
                               {
-                                 new GeneXus.Programs.wcm0a(context ).execute( out  AV74Ec, out  AV110UsrNomAux, out  AV26CMUsuFun) ;
+                                 { Object[] a = new Object[] {AV74Ec, AV110UsrNomAux, AV26CMUsuFun}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm0a", new Object[] {context, remoteHandle, base.context}, "execute", a); AV74Ec = (short)(a[0]); AV110UsrNomAux = (string)(a[1]); AV26CMUsuFun = (string)(a[2]); }
                                  edtavEc.setValue( AV74Ec );
                                  if ( ( StringUtil.StrCmp(AV111UsuNom, "SUPERVISOR") == 0 ) || ( StringUtil.StrCmp(AV26CMUsuFun, "S") == 0 ) )
                                  {
@@ -207,7 +207,7 @@ namespace GeneXus.Programs
                                  }
                                  else
                                  {
-                                    new GeneXus.Programs.wcm08h1a(context ).execute(  "APENAS SUPERVISOR TEM AUTORIDADE",  "PARA ALTERAR O ORÇAMENTO !!!",  "") ;
+                                    { Object[] a = new Object[] {"APENAS SUPERVISOR TEM AUTORIDADE", "PARA ALTERAR O ORÇAMENTO !!!", ""}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1a", new Object[] {context, remoteHandle, base.context}, "execute", a); }
                                  }
                               }
                               else
@@ -221,7 +221,7 @@ namespace GeneXus.Programs
                                  long semCliCod = 0;
                                  String semCliDes = "";
                                  String modoOperacao = "UPD";
-                                 new GeneXus.Programs.pcr08g3b(context ).execute( ref  AV74Ec, ref  AV78FilCod, ref  AV20CMEmpNomFa, ref  A3795CROrc1Cod, ref  A26CMFilCod, ref  A3566CROrcDtaHo, ref  semCliCod, ref  semCliDes, ref  AV50CROrc1Tip, ref  modoOperacao, ref  AV111UsuNom) ;
+                                 { Object[] a = new Object[] {AV74Ec, AV78FilCod, AV20CMEmpNomFa, A3795CROrc1Cod, A26CMFilCod, A3566CROrcDtaHo, semCliCod, semCliDes, AV50CROrc1Tip, modoOperacao, AV111UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g3b", new Object[] {context, remoteHandle, base.context}, "execute", a); AV74Ec = (short)(a[0]); AV78FilCod = (short)(a[1]); AV20CMEmpNomFa = (string)(a[2]); A3795CROrc1Cod = (long)(a[3]); A26CMFilCod = (short)(a[4]); A3566CROrcDtaHo = (DateTime)(a[5]); semCliCod = (long)(a[6]); semCliDes = (string)(a[7]); AV50CROrc1Tip = (string)(a[8]); modoOperacao = (string)(a[9]); AV111UsuNom = (string)(a[10]); }
                                  edtavEc.setValue( AV74Ec );
                                  edtavFilcod.setValue( AV78FilCod );
                                  edtavCmempnomfa.setValue( AV20CMEmpNomFa );
@@ -286,7 +286,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            new GeneXus.Programs.evlavo07a(context ).execute( ref  AV74Ec, ref  AV106SGPrgNom, ref  AV111UsuNom, out  AV5Acesso_OK) ;
+            { Object[] a = new Object[] {AV74Ec, AV106SGPrgNom, AV111UsuNom, AV5Acesso_OK}; GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07a", new Object[] {context, remoteHandle, base.context}, "execute", a); AV74Ec = (short)(a[0]); AV106SGPrgNom = (string)(a[1]); AV111UsuNom = (string)(a[2]); AV5Acesso_OK = (string)(a[3]); }
             edtavEc.setValue( AV74Ec );
             edtavUsunom.setValue( AV111UsuNom );
             if ( StringUtil.StrCmp(AV5Acesso_OK, "S") == 0 )
@@ -296,7 +296,7 @@ namespace GeneXus.Programs
                String modoOperacao = "INS";
                // AV57CROrcDtaHor, AV30CRCliCod and AV31CRCliDes carry the new quote's key and
                // customer into and out of the call.
-               new GeneXus.Programs.pcr08g3b(context ).execute( ref  AV74Ec, ref  AV78FilCod, ref  AV20CMEmpNomFa, ref  AV39CrOrc1Cod, ref  AV78FilCod, ref  AV57CROrcDtaHor, ref  AV30CRCliCod, ref  AV31CRCliDes, ref  AV50CROrc1Tip, ref  modoOperacao, ref  AV111UsuNom) ;
+               { Object[] a = new Object[] {AV74Ec, AV78FilCod, AV20CMEmpNomFa, AV39CrOrc1Cod, AV78FilCod, AV57CROrcDtaHor, AV30CRCliCod, AV31CRCliDes, AV50CROrc1Tip, modoOperacao, AV111UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g3b", new Object[] {context, remoteHandle, base.context}, "execute", a); AV74Ec = (short)(a[0]); AV78FilCod = (short)(a[1]); AV20CMEmpNomFa = (string)(a[2]); AV39CrOrc1Cod = (long)(a[3]); AV78FilCod = (short)(a[4]); AV57CROrcDtaHor = (DateTime)(a[5]); AV30CRCliCod = (long)(a[6]); AV31CRCliDes = (string)(a[7]); AV50CROrc1Tip = (string)(a[8]); modoOperacao = (string)(a[9]); AV111UsuNom = (string)(a[10]); }
                edtavEc.setValue( AV74Ec );
                edtavFilcod.setValue( AV78FilCod );
                edtavCmempnomfa.setValue( AV20CMEmpNomFa );
@@ -339,7 +339,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            new GeneXus.Programs.evlavo07a(context ).execute( ref  AV74Ec, ref  AV106SGPrgNom, ref  AV111UsuNom, out  AV5Acesso_OK) ;
+            { Object[] a = new Object[] {AV74Ec, AV106SGPrgNom, AV111UsuNom, AV5Acesso_OK}; GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07a", new Object[] {context, remoteHandle, base.context}, "execute", a); AV74Ec = (short)(a[0]); AV106SGPrgNom = (string)(a[1]); AV111UsuNom = (string)(a[2]); AV5Acesso_OK = (string)(a[3]); }
             edtavEc.setValue( AV74Ec );
             edtavUsunom.setValue( AV111UsuNom );
             if ( StringUtil.StrCmp(AV5Acesso_OK, "S") == 0 )
@@ -351,7 +351,7 @@ namespace GeneXus.Programs
                   AV7Aux_CROrc1Ven = "TODAFILIAL";
                   String opcao1 = "S";
                   String opcao2 = "X";
-                  new GeneXus.Programs.wcr01ca(context ).execute( ref  AV74Ec, ref  AV78FilCod, ref  opcao1, ref  opcao2, ref  AV7Aux_CROrc1Ven) ;
+                  { Object[] a = new Object[] {AV74Ec, AV78FilCod, opcao1, opcao2, AV7Aux_CROrc1Ven}; GeneXus.Metadata.ClassLoader.Execute("fldcrwp1", "GeneXus.Programs.wcr01ca", new Object[] {context, remoteHandle, base.context}, "execute", a); AV74Ec = (short)(a[0]); AV78FilCod = (short)(a[1]); opcao1 = (string)(a[2]); opcao2 = (string)(a[3]); AV7Aux_CROrc1Ven = (string)(a[4]); }
                   edtavEc.setValue( AV74Ec );
                   edtavFilcod.setValue( AV78FilCod );
                   AV51CROrc1Ven = AV7Aux_CROrc1Ven;
@@ -362,7 +362,7 @@ namespace GeneXus.Programs
                {
                   if ( A3566CROrcDtaHo == DateTime.MinValue )
                   {
-                     new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99),  "",  "Não Existe Orçamento !!!",  "",  "",  "",  "",  ref  AV97Programa) ;
+                     { Object[] a = new Object[] {(short)(99), "", "Não Existe Orçamento !!!", "", "", "", "", AV97Programa}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", a); AV97Programa = (string)(a[7]); }
                   }
                   else
                   {
@@ -392,7 +392,7 @@ namespace GeneXus.Programs
                            subfileToVariables62( );
                            if ( StringUtil.StrCmp(AV103Sel, "S") == 0 )
                            {
-                              new GeneXus.Programs.pcr45t(context ).execute( ref  AV74Ec, ref  A26CMFilCod, ref  A3566CROrcDtaHo, ref  AV43CROrc1Idx) ;
+                              { Object[] a = new Object[] {AV74Ec, A26CMFilCod, A3566CROrcDtaHo, AV43CROrc1Idx}; GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45t", new Object[] {context, remoteHandle, base.context}, "execute", a); AV74Ec = (short)(a[0]); A26CMFilCod = (short)(a[1]); A3566CROrcDtaHo = (DateTime)(a[2]); AV43CROrc1Idx = (string)(a[3]); }
                            }
                            // The variables are written back and the row is refreshed on every
                            // pass, including rows that are not marked.
@@ -407,7 +407,7 @@ namespace GeneXus.Programs
                         String auxVazio2 = "";
                         // Receives AV46CROrc1Sts and the shared AV43CROrc1Idx, so the status is
                         // applied to the batch tagged above.
-                        new GeneXus.Programs.pcr45f(context ).execute( ref  AV74Ec, ref  AV78FilCod, ref  A26CMFilCod, ref  A3566CROrcDtaHo, ref  AV46CROrc1Sts, ref  AV43CROrc1Idx, ref  auxVazio1, ref  auxVazio2, ref  AV111UsuNom) ;
+                        { Object[] a = new Object[] {AV74Ec, AV78FilCod, A26CMFilCod, A3566CROrcDtaHo, AV46CROrc1Sts, AV43CROrc1Idx, auxVazio1, auxVazio2, AV111UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45f", new Object[] {context, remoteHandle, base.context}, "execute", a); AV74Ec = (short)(a[0]); AV78FilCod = (short)(a[1]); A26CMFilCod = (short)(a[2]); A3566CROrcDtaHo = (DateTime)(a[3]); AV46CROrc1Sts = (string)(a[4]); AV43CROrc1Idx = (string)(a[5]); auxVazio1 = (string)(a[6]); auxVazio2 = (string)(a[7]); AV111UsuNom = (string)(a[8]); }
                         edtavEc.setValue( AV74Ec );
                         edtavFilcod.setValue( AV78FilCod );
                         if ( ! subSf1.isLoading() )
