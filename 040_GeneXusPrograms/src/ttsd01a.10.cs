@@ -1,19 +1,13 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GxClasses.Web;
 using GeneXus.Programs;
-using GeneXus.Security.Model;
 using GeneXus.Metadata;
 using System;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.db;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
    public partial class ttsd01a : GXTransaction
    {

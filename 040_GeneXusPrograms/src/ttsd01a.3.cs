@@ -2,11 +2,7 @@ using System;
 using System.Resources;
 using GeneXus.Application;
 using GeneXus.Utils;
-using com.genexus.coreobjects;
 using com.genexus.ui;
-using Model;
-using com.genexus.localization;
-using com.genexus.xml;
 using com.genexus;
 using GeneXus.XML;
 namespace GeneXus.Programs

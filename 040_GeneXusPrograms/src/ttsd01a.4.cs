@@ -1,16 +1,11 @@
 using System ;
 using com.genexus;
 using GeneXus.Application;
-using GeneXus.Forms ;
 using com.genexus.uifactory;
 using System.Windows.Forms;
-using GeneXus.Cryptography;
-using GeneXus.Security;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.Printer;
 using GeneXus.Utils;
-using GeneXus.Mail;
 namespace GeneXus.Programs
 {
 	public partial class ttsd01a : com.genexus.ui.GXTransaction

@@ -1,8 +1,6 @@
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using System;
@@ -118,7 +116,7 @@ namespace GeneXus.Programs {
          edtCRCLANumPr.setValue( A5169CRCLANumPr );
          A5170CRCLAENDC = edtCRCLAENDC.getValue();
          edtCRCLAENDC.setValue( A5170CRCLAENDC );
-         A5193SDUsiCod = (int)(dynSDUsiCod.getValue());
+         A5193SDUsiCod = (short)(dynSDUsiCod.getValue());
          dynSDUsiCod.setValue( (long)(A5193SDUsiCod) );
          n5193SDUsiCod = false;
          // A plant code of 0 is treated as null, which matches the zero check in Valid_Sdusicod.
@@ -149,7 +147,7 @@ namespace GeneXus.Programs {
          edtCRCLATel1.setValue( A5175CRCLATel1 );
          A5184CRClADtaFi = edtCRClADtaFi.getValue();
          edtCRClADtaFi.setValue( A5184CRClADtaFi );
-         A5185CRClAUsiCo = (int)(dynCRClAUsiCo.getValue());
+         A5185CRClAUsiCo = (short)(dynCRClAUsiCo.getValue());
          dynCRClAUsiCo.setValue( (long)(A5185CRClAUsiCo) );
          A5171CRCLAEndCo = edtCRCLAEndCo.getValue();
          edtCRCLAEndCo.setValue( A5171CRCLAEndCo );
@@ -635,7 +633,7 @@ namespace GeneXus.Programs {
       {
          if ( ! ( ( this.GXCursor("A3405CRClaCod") ) && ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) ) )
          {
-            new wgx0782(context, remoteHandle, base.context ).execute(  A25CMEmpCod,  AV10FilCod, out  A5193SDUsiCod) ;
+            { Object[] a = new Object[] {A25CMEmpCod, AV10FilCod, A5193SDUsiCod}; GeneXus.Metadata.ClassLoader.Execute("fldout3", "GeneXus.Programs.wgx0782", new Object[] {context, remoteHandle, base.context}, "execute", a); A5193SDUsiCod = (short)(a[2]); }
             dynSDUsiCod.setValue( (long)(A5193SDUsiCod) );
             n5193SDUsiCod = false;
          }

@@ -1,13 +1,10 @@
 using System;
-using GeneXus.Cryptography;
 using GeneXus.Configuration;
 using GeneXus.XML;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using com.genexus;
-using com.genexus.IPCBackport;
 using com.genexus.ui;
-using com.genexus.ui.viewcontrols;
 namespace GeneXus.Programs {
    public partial class ttsd01a : com.genexus.ui.GXTransaction
    {
@@ -17,7 +14,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S142( )
       {
-         new GeneXus.Programs.wcm0b(context ).execute( "N", out  AV17UsrNomAux, out  Gx_msg) ;
+         { Object[] a = new Object[] {"N", AV17UsrNomAux, Gx_msg}; GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm0b", new Object[] {context, remoteHandle, base.context}, "execute", a); AV17UsrNomAux = (string)(a[1]); Gx_msg = (string)(a[2]); }
          if ( StringUtil.StrCmp(AV17UsrNomAux, "SUPERVISOR") != 0 )
          {
             GXutil.msg( this, Gx_msg);
@@ -27,7 +24,7 @@ namespace GeneXus.Programs {
             // psd02b writes the company code straight into A25CMEmpCod, the record attribute, not
             // a working variable. The branch and user name it returns are then pushed back to
             // their screen fields.
-            new GeneXus.Programs.psd02b(context ).execute( out  A25CMEmpCod, out  AV10FilCod, out  AV7UsuNom) ;
+            { Object[] a = new Object[] {A25CMEmpCod, AV10FilCod, AV7UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.psd02b", new Object[] {context, remoteHandle, base.context}, "execute", a); A25CMEmpCod = (short)(a[0]); AV10FilCod = (short)(a[1]); AV7UsuNom = (string)(a[2]); }
             edtavFilcod.setValue( (decimal)(AV10FilCod) );
             edtavUsunom.setValue( AV7UsuNom );
          }
@@ -41,7 +38,7 @@ namespace GeneXus.Programs {
          // A5180CRCLARG.
          AV22CRCLACPF1 = A5183CRCLACPF;
          AV21CRCLARG1 = A5180CRCLARG;
-         new GeneXus.Programs.psd05a(context ).execute( ref  AV9Ec, ref  AV10FilCod, ref  AV8CMEmpNomFa, out  A3405CRClaCod, ref  AV22CRCLACPF1, ref  AV21CRCLARG1, out  AV23Erro, ref  AV7UsuNom) ;
+         { Object[] a = new Object[] {AV9Ec, AV10FilCod, AV8CMEmpNomFa, A3405CRClaCod, AV22CRCLACPF1, AV21CRCLARG1, AV23Erro, AV7UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.psd05a", new Object[] {context, remoteHandle, base.context}, "execute", a); AV9Ec = (short)(a[0]); AV10FilCod = (short)(a[1]); AV8CMEmpNomFa = (string)(a[2]); A3405CRClaCod = (long)(a[3]); AV22CRCLACPF1 = (string)(a[4]); AV21CRCLARG1 = (string)(a[5]); AV23Erro = (string)(a[6]); AV7UsuNom = (string)(a[7]); }
          edtavEc.setValue( (decimal)(AV9Ec) );
          edtavFilcod.setValue( (decimal)(AV10FilCod) );
          edtavCmempnomfa.setValue( AV8CMEmpNomFa );
@@ -103,7 +100,7 @@ namespace GeneXus.Programs {
          // wmodelo4 gets the event list and authority array by ref and reports the chosen action
          // in AV27Evento_Retorno. Any value other than 1, 2 or 3 runs no action and only resets
          // the event context.
-         new GeneXus.Programs.wmodelo4(context ).execute( ref  AV9Ec, ref  AV10FilCod, ref  AV8CMEmpNomFa, ref  AV29V_Eventos, ref  AV28Programa_Autoridade, ref  AV42Pgmname, ref  AV27Evento_Retorno, ref  AV24V1, ref  AV7UsuNom) ;
+         { Object[] a = new Object[] {AV9Ec, AV10FilCod, AV8CMEmpNomFa, AV29V_Eventos, AV28Programa_Autoridade, AV42Pgmname, AV27Evento_Retorno, AV24V1, AV7UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.wmodelo4", new Object[] {context, remoteHandle, base.context}, "execute", a); AV9Ec = (short)(a[0]); AV10FilCod = (short)(a[1]); AV8CMEmpNomFa = (string)(a[2]); AV29V_Eventos = (string[])(a[3]); AV28Programa_Autoridade = (string[])(a[4]); AV42Pgmname = (string)(a[5]); AV27Evento_Retorno = (short)(a[6]); AV24V1 = (short)(a[7]); AV7UsuNom = (string)(a[8]); }
          edtavEc.setValue( (decimal)(AV9Ec) );
          edtavFilcod.setValue( (decimal)(AV10FilCod) );
          edtavCmempnomfa.setValue( AV8CMEmpNomFa );
@@ -160,7 +157,7 @@ namespace GeneXus.Programs {
          // An empty or all-space name leaves the company and user fields unchanged.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV39SGPrgNom)) )
          {
-            new GeneXus.Programs.evlavo07d(context ).execute( ref  AV9Ec, ref  AV39SGPrgNom, ref  AV7UsuNom) ;
+            { Object[] a = new Object[] {AV9Ec, AV39SGPrgNom, AV7UsuNom}; GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07d", new Object[] {context, remoteHandle, base.context}, "execute", a); AV9Ec = (short)(a[0]); AV39SGPrgNom = (string)(a[1]); AV7UsuNom = (string)(a[2]); }
             edtavEc.setValue( (decimal)(AV9Ec) );
             edtavUsunom.setValue( AV7UsuNom );
          }

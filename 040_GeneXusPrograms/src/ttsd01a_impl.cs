@@ -1,6 +1,5 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Metadata;
@@ -10,8 +9,6 @@ using GeneXus.XML;
 using GeneXus.Windows;
 using System.Xml.Serialization;
 using com.genexus;
-using com.genexus.xml;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
