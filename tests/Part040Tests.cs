@@ -259,5 +259,34 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>ttsd01a, the union's members (CRCla), opened by name from fldout3 as wsd0 opens it: a member's delete is refused
+		/// while the member has monthly movements (SDMV2). (A delete or insert taken ends in psd02a of fldout4, which no file
+		/// holds, after the commit.)</summary>
+		[Fact]
+		public void MembersDeleteIsRefusedWhileItHasMonthlyMovements()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "SDMV2", "CRCla", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 948"); };
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (948)");
+			Db.Run("INSERT INTO CRCla (CMEmpCod, CRClaCod, CRClaNom) VALUES (948, 12, 'MARIA SOUZA')");
+			Db.Run("INSERT INTO SDMV2 (CMEmpCod, CMFilCod, SDMV1AME, CRClaCod) VALUES (948, 1, 202605, 12)");
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttsd01a", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)948, (short)1, "EMPRESA", 0L, "SUPERVISOR" });
+				Enter(trn, "edtCRClaCod", 12L);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRClaCod"));
+				Assert.Equal("MARIA SOUZA", ((string)((com.genexus.ui.GUIObject)Field(trn, "edtCRClaNom")).getValue()).Trim());
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRCla WHERE CMEmpCod = 948 AND CRClaCod = 12")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
