@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Windows;
 using GeneXus.Programs;

@@ -3,13 +3,10 @@ using System.Drawing.Printing;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reports;
+using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db.Handlers;
-using GeneXus.Data.NTier.ADO.Handlers;
-using GeneXus.Storage;
 
 namespace GeneXus.Programs
 {
@@ -191,35 +188,35 @@ namespace GeneXus.Programs
          // The installment count (018-000) is sent only for installment types 2 and 3.
          if ( ( AV114TEF_TipoParcelamento == 2 ) || ( AV114TEF_TipoParcelamento == 3 ) )
          {
-            AV15Idx = (int)(AV15Idx+1);
+            AV15Idx = (short)(AV15Idx+1);
             AV14Comandos[AV15Idx-1] = "018-000 = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV115TEF_QtdParcelas), 3, 0));
          }
-         AV15Idx = (int)(AV15Idx+1);
+         AV15Idx = (short)(AV15Idx+1);
          AV14Comandos[AV15Idx-1] = "706-000 = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV116TEF_CapacidadeAC), 10, 0));
          // Field 707-000 is sent only when the original value differs from the transaction value.
          // It carries the original value in cents.
          if ( AV107TEF_ValorOriginal != AV108TEF_ValorTransacao )
          {
-            AV15Idx = (int)(AV15Idx+1);
+            AV15Idx = (short)(AV15Idx+1);
             AV33AuxN15 = (long)(AV107TEF_ValorOriginal*100);
             AV14Comandos[AV15Idx-1] = "707-000 = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV33AuxN15), 15, 0));
          }
          // Change (708-000) and discount (709-000) are sent only when greater than zero.
          if ( AV109TEF_ValorTroco > 0 )
          {
-            AV15Idx = (int)(AV15Idx+1);
+            AV15Idx = (short)(AV15Idx+1);
             AV33AuxN15 = (long)(AV109TEF_ValorTroco*100);
             AV14Comandos[AV15Idx-1] = "708-000 = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV33AuxN15), 15, 0));
          }
          if ( AV110TEF_ValorDesconto > 0 )
          {
-            AV15Idx = (int)(AV15Idx+1);
+            AV15Idx = (short)(AV15Idx+1);
             AV33AuxN15 = (long)(AV110TEF_ValorDesconto*100);
             AV14Comandos[AV15Idx-1] = "709-000 = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV33AuxN15), 15, 0));
          }
-         AV15Idx = (int)(AV15Idx+1);
+         AV15Idx = (short)(AV15Idx+1);
          AV14Comandos[AV15Idx-1] = "716-000 = " + StringUtil.Trim( AV34BELNOVO_Nome);
-         AV15Idx = (int)(AV15Idx+1);
+         AV15Idx = (short)(AV15Idx+1);
          AV14Comandos[AV15Idx-1] = "717-000 = ";
          GXt_char1 = "";
          // The transaction timestamp is formatted by evlavo60q using the pattern "AAMMDDHHMMSS".
@@ -231,21 +228,21 @@ namespace GeneXus.Programs
             GXt_char1 = (String)(args[2]) ;
          }
          AV14Comandos[AV15Idx-1] = AV14Comandos[AV15Idx-1] + GXt_char1;
-         AV15Idx = (int)(AV15Idx+1);
+         AV15Idx = (short)(AV15Idx+1);
          AV14Comandos[AV15Idx-1] = "730-000 = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV54CRMovTOperacao), 2, 0));
-         AV15Idx = (int)(AV15Idx+1);
+         AV15Idx = (short)(AV15Idx+1);
          AV14Comandos[AV15Idx-1] = "731-000 = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV113TEF_TipoCartao), 2, 0));
-         AV15Idx = (int)(AV15Idx+1);
+         AV15Idx = (short)(AV15Idx+1);
          AV14Comandos[AV15Idx-1] = "732-000 = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV114TEF_TipoParcelamento), 3, 0));
-         AV15Idx = (int)(AV15Idx+1);
+         AV15Idx = (short)(AV15Idx+1);
          AV14Comandos[AV15Idx-1] = "733-000 = " + StringUtil.Trim( AV35BELNOVO_Interface);
-         AV15Idx = (int)(AV15Idx+1);
+         AV15Idx = (short)(AV15Idx+1);
          AV14Comandos[AV15Idx-1] = "735-000 = " + StringUtil.Trim( AV36BELNOVO_SIL3000);
-         AV15Idx = (int)(AV15Idx+1);
+         AV15Idx = (short)(AV15Idx+1);
          AV14Comandos[AV15Idx-1] = "736-000 = " + StringUtil.Trim( AV37BELNOVO_Versao);
-         AV15Idx = (int)(AV15Idx+1);
+         AV15Idx = (short)(AV15Idx+1);
          AV14Comandos[AV15Idx-1] = "738-000 = " + StringUtil.Trim( AV92CMPM1CerTEF);
-         AV15Idx = (int)(AV15Idx+1);
+         AV15Idx = (short)(AV15Idx+1);
          // The 999-999 line closes the request and must stay the last command added.
          AV14Comandos[AV15Idx-1] = "999-999 = 0";
          /* Execute user subroutine: S131 */
@@ -317,7 +314,7 @@ namespace GeneXus.Programs
             AV15Idx = 0;
             while ( AV15Idx < AV28QtdRet )
             {
-               AV15Idx = (int)(AV15Idx+1);
+               AV15Idx = (short)(AV15Idx+1);
                if ( ( StringUtil.StrCmp(AV27Retornos[AV15Idx-1][0], "000-000") == 0 ) && ( StringUtil.StrCmp(AV27Retornos[AV15Idx-1][1], AV68LiteralT) == 0 ) )
                {
                   AV38Flag = "X";
@@ -370,7 +367,7 @@ namespace GeneXus.Programs
                   // line. Every 713-xxx line is appended as the next customer receipt line.
                   if ( StringUtil.StrCmp(StringUtil.Substring( AV27Retornos[AV15Idx-1][0], 1, 3), "029") == 0 )
                   {
-                     AV41Ide = (int)(AV41Ide+1);
+                     AV41Ide = (short)(AV41Ide+1);
                      AV39ReciboEstab[AV41Ide-1] = StringUtil.Trim( AV27Retornos[AV15Idx-1][1]);
                   }
                   if ( StringUtil.StrCmp(AV27Retornos[AV15Idx-1][0], "030-000") == 0 )
@@ -379,7 +376,7 @@ namespace GeneXus.Programs
                   }
                   if ( StringUtil.StrCmp(StringUtil.Substring( AV27Retornos[AV15Idx-1][0], 1, 3), "713") == 0 )
                   {
-                     AV42Idc = (int)(AV42Idc+1);
+                     AV42Idc = (short)(AV42Idc+1);
                      AV40ReciboCliente[AV42Idc-1] = StringUtil.Trim( AV27Retornos[AV15Idx-1][1]);
                   }
                   if ( StringUtil.StrCmp(AV27Retornos[AV15Idx-1][0], "729-000") == 0 )
@@ -416,7 +413,7 @@ namespace GeneXus.Programs
                // this again adds no duplicates.
                while ( AV15Idx < AV41Ide )
                {
-                  AV15Idx = (int)(AV15Idx+1);
+                  AV15Idx = (short)(AV15Idx+1);
                   // Double quotes are removed from each receipt line before it is stored.
                   AV63CRMovRTexto = StringUtil.StringReplace( AV39ReciboEstab[AV15Idx-1], "\"", "");
                   AV140GXLvl798 = 0;
@@ -474,7 +471,7 @@ namespace GeneXus.Programs
                AV15Idx = 0;
                while ( AV15Idx < AV42Idc )
                {
-                  AV15Idx = (int)(AV15Idx+1);
+                  AV15Idx = (short)(AV15Idx+1);
                   AV63CRMovRTexto = StringUtil.StringReplace( AV40ReciboCliente[AV15Idx-1], "\"", "");
                   AV141GXLvl822 = 0;
                   context.Gx_ope = "Fetch";

@@ -1,4 +1,5 @@
-// Stand-in for the GeneXus runtime, part 040 (fldout3): the message box of the placeholder objects (com.genexus.PrivateUtilities), the repaint of a label, the alignment names of an edit (Alignment), and the key settings a transaction reads from its context (IGxContext.getClientPreferences), the event source test of a rectangle (IGXRectangle.isEventSource).
+// Stand-in for the GeneXus runtime, part 040 (fldout3): the message box of the placeholder objects (com.genexus.PrivateUtilities), the repaint of a label, the alignment names of an edit (Alignment), and the key settings a transaction reads from its context (IGxContext.getClientPreferences), the event source test of a rectangle (IGXRectangle.isEventSource), the position of an image and the width of a label
+// (IGXImage.getTop/getLeft, ILabel.getWidth, GXComponent.getWidth).
 namespace com.genexus
 {
 	public static partial class PrivateUtilities
@@ -15,6 +16,10 @@ namespace com.genexus.uifactory
 
 	/// <summary>A rectangle is a component: a panel asks whether a focus event came from it (wgx05w6's focus dispatch).</summary>
 	public partial interface IGXRectangle { bool isEventSource(object source); }
+
+	/// <summary>A panel places a label beside an image and a combo after the label (wwap026's card controls).</summary>
+	public partial interface IGXImage { int getTop(); int getLeft(); }
+	public partial interface ILabel { int getWidth(); }
 
 	/// <summary>The text alignments a panel hands to an edit's setAlignment under the name Alignment (wgx05w2): the same
 	/// values as AlignmentConstants.</summary>
@@ -36,5 +41,14 @@ namespace GeneXus.Application
 		/// <summary>The key settings of the program (the prompt key), as a transaction's key handler reads them from its context:
 		/// the same preferences GetClientPreferences gives.</summary>
 		public com.genexus.ClientPreferences getClientPreferences() => com.genexus.GxContextClientPreferences.GetClientPreferences(this);
+	}
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXComponent
+	{
+		/// <summary>The control's width on its panel.</summary>
+		public int getWidth() => Control.Width;
 	}
 }
