@@ -3,10 +3,7 @@
 using System;
 using System.Data;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.distributed;
 using com.genexus.ui;
-using com.genexus.webpanels;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
