@@ -23,7 +23,6 @@ namespace GeneXus.Programs {
          this.subgx0d23_1_2w__grid1 = new subgx0d23_1_2w__grid1();
          scmdbuf = "";
          A5006PDPDNNro = "";
-         AV11pPDPDNNro = "";
          A5009PDPDBDta = DateTime.MinValue;
          AV6cPDPDBDta = DateTime.MinValue;
          cV6cPDPDBDta = DateTime.MinValue;
