@@ -6,9 +6,9 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data-store helper of the member transaction ttsd01a (table CRCla, key company and member code), written from its
-	/// code: the member's company doctor (SDUsi), lock and plain reads by key, the company (CMEmp), load, existence, next
+	/// code: the member's plant (SDUsi), lock and plain reads by key, the company (CMEmp), load, existence, next
 	/// and previous member of the company, insert, update, delete, the prescriptions (CRClr) and monthly movements (SDMV2)
-	/// that forbid a delete, the scan of the company's members and the doctors' lists.
+	/// that forbid a delete, the scan of the company's members and the plants' lists.
 	/// </summary>
 	public class ttsd01a__default : DataStoreHelperBase, IDataStoreHelper
 	{
