@@ -46,20 +46,20 @@ namespace GeneXus.Programs {
 				Object[] prmT009K2 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDiItem",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT009K3 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDiItem",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PDPDNNro",SqlDbType.Char,15,0}
 				};
 				Object[] prmT009K4 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDiItem",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PDPDNNro",SqlDbType.Char,15,0} ,
 				new Object[] {"@PDPDBNroNo",SqlDbType.Int,9,0}
@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
 				Object[] prmT009K5 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDiItem",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PDPDNNro",SqlDbType.Char,15,0} ,
 				new Object[] {"@PDPDBNroNo",SqlDbType.Int,9,0}
@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
 				Object[] prmT009K6 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0}
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmT009K7 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
@@ -95,7 +95,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PDPDCCliCo",SqlDbType.Decimal,14,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDRprCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PDRepCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PDPDCDta",SqlDbType.DateTime,8,0} ,
@@ -107,14 +107,14 @@ namespace GeneXus.Programs {
 				new Object[] {"@PDPDBDta",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@PDPDBNroNo",SqlDbType.Int,9,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDiItem",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PDPDNNro",SqlDbType.Char,15,0}
 				};
 				Object[] prmT009K18 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDiItem",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PDPDNNro",SqlDbType.Char,15,0} ,
 				new Object[] {"@PDPDBNroNo",SqlDbType.Int,9,0}
@@ -125,7 +125,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@PDPDBNroNo",SqlDbType.Int,9,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDNNro",SqlDbType.Char,15,0}
 				};
 				Object[] prmT009K20 = new Object[] {
@@ -134,7 +134,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@PDPDBNroNo",SqlDbType.Int,9,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDNNro",SqlDbType.Char,15,0}
 				};
 				Object[] prmT009K21 = new Object[] {
@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@PDPDBQtdEn",SqlDbType.Int,9,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDiItem",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PDPDNNro",SqlDbType.Char,15,0}
 				};
@@ -154,7 +154,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@PDPDBQtdEn",SqlDbType.Int,9,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDiItem",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PDPDNNro",SqlDbType.Char,15,0} ,
 				new Object[] {"@PDPDBNroNo",SqlDbType.Int,9,0}
@@ -162,7 +162,7 @@ namespace GeneXus.Programs {
 				Object[] prmT009K23 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDiItem",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PDPDNNro",SqlDbType.Char,15,0} ,
 				new Object[] {"@PDPDBNroNo",SqlDbType.Int,9,0}
@@ -170,13 +170,13 @@ namespace GeneXus.Programs {
 				Object[] prmT009K24 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDiItem",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmT009K25 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDiItem",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PDPDNNro",SqlDbType.Char,15,0}
 				};
@@ -185,7 +185,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@PDPDBNroNo",SqlDbType.Int,9,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@PDPDCNro",SqlDbType.Decimal,10,0} ,
+				new Object[] {"@PDPDCNro",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@PDPDNNro",SqlDbType.Char,15,0}
 				};
 				def= new CursorDef[] {
