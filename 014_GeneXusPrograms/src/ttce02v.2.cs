@@ -1,15 +1,11 @@
 using System;
-using java.sql;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

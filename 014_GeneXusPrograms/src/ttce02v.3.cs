@@ -1,6 +1,5 @@
 using System;
-using Microsoft.CSharp.RuntimeBinder;
-using System.Collections.Generic;using com.genexus.usercontrols;
+using System.Collections.Generic;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class ttce02v : com.genexus.ui.GXTransaction

@@ -1,9 +1,7 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Management;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using com.genexus.ui;
