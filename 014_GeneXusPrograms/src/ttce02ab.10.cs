@@ -4,13 +4,9 @@ using System.ComponentModel.Design;
 using com.genexus;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Media;
-using com.genexus.webpanels;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Http.Server;
 using GeneXus.Programs;
-using GeneXus.Db;
 using com.genexus.ui;
 using GeneXus.Data.NTier;
 

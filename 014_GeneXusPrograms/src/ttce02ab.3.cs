@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

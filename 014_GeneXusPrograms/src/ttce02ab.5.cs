@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
          eventLevelContext();
          // The arguments are passed by ref, so the product code and the other screen values may
          // come back changed and are pushed back to the fields.
-         new ttce02v(context, remoteHandle, context ).execute( ref  AV9Ec, ref  AV10FilCod, ref  A424CEProCod, ref  A514CEProDes, ref  AV7UsuNom) ;
+         new ttce02v(context, remoteHandle, base.context ).execute( ref  AV9Ec, ref  AV10FilCod, ref  A424CEProCod, ref  A514CEProDes, ref  AV7UsuNom) ;
          edtavEc.setValue( (short)(AV9Ec) );
          edtavFilcod.setValue( (short)(AV10FilCod) );
          edtCEProCod.setValue( A424CEProCod );

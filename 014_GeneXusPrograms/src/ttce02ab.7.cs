@@ -3,16 +3,12 @@ using System.Web;
 using System.Web.Services;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.DataAccess;
-using com.genexus.reports;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using com.genexus.sd;
 using com.genexus;
 using com.genexus.ui;
-using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
    public partial class ttce02ab : GXTransaction

@@ -8,12 +8,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using com.genexus.distributed;
-using GeneXus.Encryption;
 using GeneXus.Metadata;
-using com.genexus.coldfusion;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public partial class ttce02ab : com.genexus.ui.GXTransaction
 	{
