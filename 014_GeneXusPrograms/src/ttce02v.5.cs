@@ -212,7 +212,7 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T00EH9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EH9_A424CEProCod[0] != A424CEProCod ) )
+            if ( (pr_default.getStatus(7) != 101) && ( T00EH9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EH9_A424CEProCod[0] == A424CEProCod ) )
             {
                RcdFound20 = 1;
             }
@@ -233,7 +233,7 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T00EH10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EH10_A424CEProCod[0] != A424CEProCod ) )
+            if ( (pr_default.getStatus(8) != 101) && ( T00EH10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EH10_A424CEProCod[0] == A424CEProCod ) )
             {
                RcdFound20 = 1;
             }
