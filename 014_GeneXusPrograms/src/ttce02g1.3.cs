@@ -4,7 +4,8 @@ using System.Web.Services;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
+using com.genexus.ui;
+using com.genexus.uifactory;
 
 using GeneXus.Metadata;
 
@@ -33,39 +34,39 @@ namespace GeneXus.Programs
 
 			// The company name heads the form. It is the only edit here built with the large Arial
 			// size-16 font and centred with alignment 2.
-			edtavCmempnomfa = new GUIObjectString(new GXEdit(25, "", UIFactory.getFont("Arial", 3, 16), 157, 16, 360, 27, GXPanel1, false, 2, GeneXus.Data.GXTypeConstants.CHAR, false , true) , GXPanel1, 157, 16, 360, 27, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Arial", 3, 16), false, "AV19CMEmpNomFa");
+			edtavCmempnomfa = new GUIObjectString(new GXEdit(25, "", UIFactory.getFont("Arial", 3, 16), 157, 16, 360, 27, GXPanel1, false, 2, com.genexus.GXTypeConstants.CHAR, false , true) , GXPanel1, 157, 16, 360, 27, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Arial", 3, 16), false, "AV19CMEmpNomFa");
 			((GXEdit)((GUIObject)edtavCmempnomfa).getGXComponent()).setAlignment(2);
 			((GUIObject)edtavCmempnomfa).addFocusListener(this);
 			((GUIObject)edtavCmempnomfa).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The footer edits all sit on the grey strip at y 607, along with the labels Empresa,
 			// Filial, Usuário, Data Dia and Programa. Their x positions have to stay between those
 			// labels.
-			edtavEc = new GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont("Arial", 1, 9), 58, 611, 27, 17, GXPanel1, false, 0, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , GXPanel1, 58, 611, 27, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(0, 0, 192), UIFactory.getFont("Arial", 1, 9), false, "AV18Ec");
+			edtavEc = new GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont("Arial", 1, 9), 58, 611, 27, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false , true) , GXPanel1, 58, 611, 27, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(0, 0, 192), UIFactory.getFont("Arial", 1, 9), false, "AV18Ec");
 			((GXEdit)((GUIObject)edtavEc).getGXComponent()).setAlignment(0);
 			((GUIObject)edtavEc).addFocusListener(this);
 			((GUIObject)edtavEc).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtavFilcod = new GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont("Arial", 1, 9), 136, 611, 39, 16, GXPanel1, false, 0, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , GXPanel1, 136, 611, 39, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(0, 64, 0), UIFactory.getFont("Arial", 1, 9), false, "AV20FilCod");
+			edtavFilcod = new GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont("Arial", 1, 9), 136, 611, 39, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false , true) , GXPanel1, 136, 611, 39, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(0, 64, 0), UIFactory.getFont("Arial", 1, 9), false, "AV20FilCod");
 			((GXEdit)((GUIObject)edtavFilcod).getGXComponent()).setAlignment(0);
 			((GUIObject)edtavFilcod).addFocusListener(this);
 			((GUIObject)edtavFilcod).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtavUsunom = new GUIObjectString(new GXEdit(10, "", UIFactory.getFont("Courier New", 0, 9), 256, 611, 76, 17, GXPanel1, false, 0, GeneXus.Data.GXTypeConstants.CHAR, false , true) , GXPanel1, 256, 611, 76, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "AV16UsuNom");
+			edtavUsunom = new GUIObjectString(new GXEdit(10, "", UIFactory.getFont("Courier New", 0, 9), 256, 611, 76, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.CHAR, false , true) , GXPanel1, 256, 611, 76, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "AV16UsuNom");
 			((GXEdit)((GUIObject)edtavUsunom).getGXComponent()).setAlignment(0);
 			((GUIObject)edtavUsunom).addFocusListener(this);
 			((GUIObject)edtavUsunom).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The mask Z9 limits this value to two digits, 0 to 99.
-			edtavV1 = new GUIObjectShort(new GXEdit(2, "Z9", UIFactory.getFont("Courier New", 0, 9), 348, 611, 20, 17, GXPanel1, false, 0, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , GXPanel1, 348, 611, 20, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "AV21V1");
+			edtavV1 = new GUIObjectShort(new GXEdit(2, "Z9", UIFactory.getFont("Courier New", 0, 9), 348, 611, 20, 17, GXPanel1, false, 0, com.genexus.GXTypeConstants.NUMERIC, false , true) , GXPanel1, 348, 611, 20, 17, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "AV21V1");
 			((GXEdit)((GUIObject)edtavV1).getGXComponent()).setAlignment(1);
 			((GUIObject)edtavV1).addFocusListener(this);
 			((GUIObject)edtavV1).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The program name allows 129 characters but is drawn only 88 pixels wide, so long
 			// names are clipped.
-			edtavPgmname = new GUIObjectString(new GXEdit(129, "", UIFactory.getFont("Arial", 0, 9), 905, 611, 88, 16, GXPanel1, false, 0, GeneXus.Data.GXTypeConstants.CHAR, true , true) , GXPanel1, 905, 611, 88, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 9), false, "AV42Pgmname");
+			edtavPgmname = new GUIObjectString(new GXEdit(129, "", UIFactory.getFont("Arial", 0, 9), 905, 611, 88, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.CHAR, true , true) , GXPanel1, 905, 611, 88, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 9), false, "AV42Pgmname");
 			((GXEdit)((GUIObject)edtavPgmname).getGXComponent()).setAlignment(0);
 			((GUIObject)edtavPgmname).addFocusListener(this);
 			((GUIObject)edtavPgmname).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The date uses the mask 99/99/99, which shows a two-digit year. It is bound to
 			// Gx_date rather than to a variable of its own.
-			edtavToday = new GUIObjectDatetime(new GXEdit(8, "99/99/99", UIFactory.getFont("Arial", 0, 8), 492, 612, 48, 16, GXPanel1, false, 0, GeneXus.Data.GXTypeConstants.DATE, true , true) , GXPanel1, 492, 612, 48, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 8), false, "Gx_date");
+			edtavToday = new GUIObjectDatetime(new GXEdit(8, "99/99/99", UIFactory.getFont("Arial", 0, 8), 492, 612, 48, 16, GXPanel1, false, 0, com.genexus.GXTypeConstants.DATE, true , true) , GXPanel1, 492, 612, 48, 16, UIFactory.getColor(224,224,224), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 8), false, "Gx_date");
 			((GXEdit)((GUIObject)edtavToday).getGXComponent()).setAlignment(0);
 			((GUIObject)edtavToday).addFocusListener(this);
 			((GUIObject)edtavToday).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
@@ -127,15 +128,15 @@ namespace GeneXus.Programs
 			tpageTabpageelement1 = new GXTabPage(tctrlTabelement1, "Dados Fiscais", 5, 29, 976, 458, UIFactory.getColor(15), UIFactory.getColor(0,0,0), 0, 0 );
 			// The product code allows up to 18 digits, which is why it uses GUIObjectLong rather
 			// than a narrower numeric type.
-			edtCEProCod = new GUIObjectLong(new GXEdit(18, "ZZZZZZZZZZZZZZZZZ9", UIFactory.getFont("Courier New", 0, 9), 144, 18, 136, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 144, 18, 136, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A424CEProCod");
+			edtCEProCod = new GUIObjectLong(new GXEdit(18, "ZZZZZZZZZZZZZZZZZ9", UIFactory.getFont("Courier New", 0, 9), 144, 18, 136, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 144, 18, 136, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A424CEProCod");
 			((GXEdit)((GUIObject)edtCEProCod).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProCod).addFocusListener(this);
 			((GUIObject)edtCEProCod).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtCEProDes = new GUIObjectString(new GXEdit(35, "@!", UIFactory.getFont("Courier New", 0, 9), 292, 18, 255, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.CHAR, false , true) , tpageTabpageelement1.getGXPanel(), 292, 18, 255, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A514CEProDes");
+			edtCEProDes = new GUIObjectString(new GXEdit(35, "@!", UIFactory.getFont("Courier New", 0, 9), 292, 18, 255, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.CHAR, false , true) , tpageTabpageelement1.getGXPanel(), 292, 18, 255, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A514CEProDes");
 			((GXEdit)((GUIObject)edtCEProDes).getGXComponent()).setAlignment(0);
 			((GUIObject)edtCEProDes).addFocusListener(this);
 			((GUIObject)edtCEProDes).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtCEProDesCo = new GUIObjectString(new GXEdit(120, "@!", UIFactory.getFont("Courier New", 0, 9), 144, 45, 430, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.VARCHAR, false , true) , tpageTabpageelement1.getGXPanel(), 144, 45, 430, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A517CEProDesCo");
+			edtCEProDesCo = new GUIObjectString(new GXEdit(120, "@!", UIFactory.getFont("Courier New", 0, 9), 144, 45, 430, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.VARCHAR, false , true) , tpageTabpageelement1.getGXPanel(), 144, 45, 430, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A517CEProDesCo");
 			((GXEdit)((GUIObject)edtCEProDesCo).getGXComponent()).setAlignment(0);
 			((GUIObject)edtCEProDesCo).addFocusListener(this);
 			((GUIObject)edtCEProDesCo).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
@@ -172,27 +173,27 @@ namespace GeneXus.Programs
 			((GUIObject)cmbCEProSitTr).getGXComponent().setHelpId("HLP_ACEProSitTr.htm");
 			// The mask ZZ9.99 allows 0.00 to 999.99, so a percentage over 100 is not blocked by
 			// the mask.
-			edtCEProPerAl = new GUIObjectDecimal2(new GXEdit(6, "ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 144, 139, 52, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, true , true) , tpageTabpageelement1.getGXPanel(), 144, 139, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A566CEProPerAl");
+			edtCEProPerAl = new GUIObjectDecimal2(new GXEdit(6, "ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 144, 139, 52, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, true , true) , tpageTabpageelement1.getGXPanel(), 144, 139, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A566CEProPerAl");
 			((GXEdit)((GUIObject)edtCEProPerAl).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProPerAl).addFocusListener(this);
 			((GUIObject)edtCEProPerAl).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtCEProPrcIV = new GUIObjectDecimal2(new GXEdit(6, "ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 407, 139, 52, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 407, 139, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A831CEProPrcIV");
+			edtCEProPrcIV = new GUIObjectDecimal2(new GXEdit(6, "ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 407, 139, 52, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 407, 139, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A831CEProPrcIV");
 			((GXEdit)((GUIObject)edtCEProPrcIV).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProPrcIV).addFocusListener(this);
 			((GUIObject)edtCEProPrcIV).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The base reduction keeps four decimals (ZZ9.9999), while the other ICMS percentages
 			// on this row keep two.
-			edtCEProPerRe = new GUIObjectDecimal2(new GXEdit(8, "ZZ9.9999", UIFactory.getFont("Courier New", 0, 9), 144, 171, 66, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 144, 171, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A565CEProPerRe");
+			edtCEProPerRe = new GUIObjectDecimal2(new GXEdit(8, "ZZ9.9999", UIFactory.getFont("Courier New", 0, 9), 144, 171, 66, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 144, 171, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A565CEProPerRe");
 			((GXEdit)((GUIObject)edtCEProPerRe).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProPerRe).addFocusListener(this);
 			((GUIObject)edtCEProPerRe).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtCEPro_PerA = new GUIObjectDecimal2(new GXEdit(6, "ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 407, 171, 52, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 407, 171, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A619CEPro_PerA");
+			edtCEPro_PerA = new GUIObjectDecimal2(new GXEdit(6, "ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 407, 171, 52, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 407, 171, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A619CEPro_PerA");
 			((GXEdit)((GUIObject)edtCEPro_PerA).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEPro_PerA).addFocusListener(this);
 			((GUIObject)edtCEPro_PerA).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The attribute name A9269CEProPRedB has one more digit than its neighbours. Use it
 			// exactly as written.
-			edtCEProPRedB = new GUIObjectDecimal2(new GXEdit(6, "ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 692, 171, 52, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, true , true) , tpageTabpageelement1.getGXPanel(), 692, 171, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A9269CEProPRedB");
+			edtCEProPRedB = new GUIObjectDecimal2(new GXEdit(6, "ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 692, 171, 52, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, true , true) , tpageTabpageelement1.getGXPanel(), 692, 171, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A9269CEProPRedB");
 			((GXEdit)((GUIObject)edtCEProPRedB).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProPRedB).addFocusListener(this);
 			((GUIObject)edtCEProPRedB).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
@@ -234,48 +235,48 @@ namespace GeneXus.Programs
 			// The group code takes three digits, up to 999, and its edit is only 17 pixels wide.
 			// The F4 button at x 134 and the BROWSE context action added after the last label both
 			// work on it.
-			edtCEGrpCod = new GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont("Courier New", 0, 9), 93, 251, 17, 20, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 93, 251, 17, 20, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A519CEGrpCod");
+			edtCEGrpCod = new GUIObjectShort(new GXEdit(3, "ZZ9", UIFactory.getFont("Courier New", 0, 9), 93, 251, 17, 20, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 93, 251, 17, 20, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A519CEGrpCod");
 			((GXEdit)((GUIObject)edtCEGrpCod).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEGrpCod).addFocusListener(this);
 			((GUIObject)edtCEGrpCod).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtCEGrpDes = new GUIObjectString(new GXEdit(30, "@!", UIFactory.getFont("Courier New", 0, 9), 159, 251, 220, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.CHAR, false , true) , tpageTabpageelement1.getGXPanel(), 159, 251, 220, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A635CEGrpDes");
+			edtCEGrpDes = new GUIObjectString(new GXEdit(30, "@!", UIFactory.getFont("Courier New", 0, 9), 159, 251, 220, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.CHAR, false , true) , tpageTabpageelement1.getGXPanel(), 159, 251, 220, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A635CEGrpDes");
 			((GXEdit)((GUIObject)edtCEGrpDes).getGXComponent()).setAlignment(0);
 			((GUIObject)edtCEGrpDes).addFocusListener(this);
 			((GUIObject)edtCEGrpDes).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The subgroup code takes four digits (ZZZ9), one more than the group code.
-			edtCESgrCod = new GUIObjectShort(new GXEdit(4, "ZZZ9", UIFactory.getFont("Courier New", 0, 9), 93, 277, 38, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 93, 277, 38, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A520CESgrCod");
+			edtCESgrCod = new GUIObjectShort(new GXEdit(4, "ZZZ9", UIFactory.getFont("Courier New", 0, 9), 93, 277, 38, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 93, 277, 38, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A520CESgrCod");
 			((GXEdit)((GUIObject)edtCESgrCod).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCESgrCod).addFocusListener(this);
 			((GUIObject)edtCESgrCod).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtCESgrDes = new GUIObjectString(new GXEdit(30, "@!", UIFactory.getFont("Courier New", 0, 9), 159, 277, 220, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.CHAR, false , true) , tpageTabpageelement1.getGXPanel(), 159, 277, 220, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A634CESgrDes");
+			edtCESgrDes = new GUIObjectString(new GXEdit(30, "@!", UIFactory.getFont("Courier New", 0, 9), 159, 277, 220, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.CHAR, false , true) , tpageTabpageelement1.getGXPanel(), 159, 277, 220, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A634CESgrDes");
 			((GXEdit)((GUIObject)edtCESgrDes).getGXComponent()).setAlignment(0);
 			((GUIObject)edtCESgrDes).addFocusListener(this);
 			((GUIObject)edtCESgrDes).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The subgroup NCM is edited as eight plain digits. The product NCM at line 218 has
 			// the same length but shows the grouping ZZZZ-ZZ-Z9, so 12345678 displays as
 			// 1234-56-78.
-			edtCESgrNCM = new GUIObjectInt(new GXEdit(8, "ZZZZZZZ9", UIFactory.getFont("Courier New", 0, 9), 482, 278, 66, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false, true), tpageTabpageelement1.getGXPanel(), 482, 278, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A847CESgrNCM");
+			edtCESgrNCM = new GUIObjectInt(new GXEdit(8, "ZZZZZZZ9", UIFactory.getFont("Courier New", 0, 9), 482, 278, 66, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false, true), tpageTabpageelement1.getGXPanel(), 482, 278, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A847CESgrNCM");
 			((GXEdit)((GUIObject)edtCESgrNCM).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCESgrNCM).addFocusListener(this);
 			((GUIObject)edtCESgrNCM).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtCESgrNCMDe = new GUIObjectString(new GXEdit(130, "@!", UIFactory.getFont("Courier New", 0, 9), 553, 278, 168, 20, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.VARCHAR, false , true) , tpageTabpageelement1.getGXPanel(), 553, 278, 168, 20, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A846CESgrNCMDe");
+			edtCESgrNCMDe = new GUIObjectString(new GXEdit(130, "@!", UIFactory.getFont("Courier New", 0, 9), 553, 278, 168, 20, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.VARCHAR, false , true) , tpageTabpageelement1.getGXPanel(), 553, 278, 168, 20, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A846CESgrNCMDe");
 			((GXEdit)((GUIObject)edtCESgrNCMDe).getGXComponent()).setAlignment(0);
 			((GUIObject)edtCESgrNCMDe).addFocusListener(this);
 			((GUIObject)edtCESgrNCMDe).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtCEProNCM = new GUIObjectInt(new GXEdit(8, "ZZZZ-ZZ-Z9", UIFactory.getFont("Courier New", 0, 9), 92, 308, 80, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 92, 308, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A821CEProNCM");
+			edtCEProNCM = new GUIObjectInt(new GXEdit(8, "ZZZZ-ZZ-Z9", UIFactory.getFont("Courier New", 0, 9), 92, 308, 80, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 92, 308, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A821CEProNCM");
 			((GXEdit)((GUIObject)edtCEProNCM).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProNCM).addFocusListener(this);
 			((GUIObject)edtCEProNCM).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtCEProNCMDe = new GUIObjectString(new GXEdit(130, "@!", UIFactory.getFont("Courier New", 0, 9), 198, 308, 489, 20, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.VARCHAR, false , true) , tpageTabpageelement1.getGXPanel(), 198, 308, 489, 20, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A799CEProNCMDe");
+			edtCEProNCMDe = new GUIObjectString(new GXEdit(130, "@!", UIFactory.getFont("Courier New", 0, 9), 198, 308, 489, 20, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.VARCHAR, false , true) , tpageTabpageelement1.getGXPanel(), 198, 308, 489, 20, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A799CEProNCMDe");
 			((GXEdit)((GUIObject)edtCEProNCMDe).getGXComponent()).setAlignment(0);
 			((GUIObject)edtCEProNCMDe).addFocusListener(this);
 			((GUIObject)edtCEProNCMDe).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// CEST is stored as a numeric of up to 10 digits, so leading zeros are not kept.
-			edtCEProCCES = new GUIObjectLong(new GXEdit(10, "ZZZZZZZZZ9", UIFactory.getFont("Courier New", 0, 9), 92, 342, 80, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 92, 342, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A8519CEProCCES");
+			edtCEProCCES = new GUIObjectLong(new GXEdit(10, "ZZZZZZZZZ9", UIFactory.getFont("Courier New", 0, 9), 92, 342, 80, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 92, 342, 80, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A8519CEProCCES");
 			((GXEdit)((GUIObject)edtCEProCCES).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProCCES).addFocusListener(this);
 			((GUIObject)edtCEProCCES).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtCEProDCES = new GUIObjectString(new GXEdit(50, "@!", UIFactory.getFont("Courier New", 0, 9), 184, 342, 534, 20, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.VARCHAR, false , true) , tpageTabpageelement1.getGXPanel(), 184, 342, 534, 20, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A8520CEProDCES");
+			edtCEProDCES = new GUIObjectString(new GXEdit(50, "@!", UIFactory.getFont("Courier New", 0, 9), 184, 342, 534, 20, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.VARCHAR, false , true) , tpageTabpageelement1.getGXPanel(), 184, 342, 534, 20, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), false, "A8520CEProDCES");
 			((GXEdit)((GUIObject)edtCEProDCES).getGXComponent()).setAlignment(0);
 			((GUIObject)edtCEProDCES).addFocusListener(this);
 			((GUIObject)edtCEProDCES).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
@@ -286,13 +287,13 @@ namespace GeneXus.Programs
 			((GUIObject)chkCEProRedOp).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The reduction percent sits under the checkbox and is labelled as applying only when
 			// the operation's tax situation permits a reduction.
-			edtCEProRedPe = new GUIObjectDecimal2(new GXEdit(6, "ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 558, 397, 52, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 558, 397, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A5402CEProRedPe");
+			edtCEProRedPe = new GUIObjectDecimal2(new GXEdit(6, "ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 558, 397, 52, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 558, 397, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A5402CEProRedPe");
 			((GXEdit)((GUIObject)edtCEProRedPe).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProRedPe).addFocusListener(this);
 			((GUIObject)edtCEProRedPe).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// This IVA percent is labelled for entry invoices only. The red label next to it says
 			// it is not used when issuing an NF-e.
-			edtCEProPrcEn = new GUIObjectDecimal2(new GXEdit(6, "ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 558, 422, 52, 21, tpageTabpageelement1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 558, 422, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A7531CEProPrcEn");
+			edtCEProPrcEn = new GUIObjectDecimal2(new GXEdit(6, "ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 558, 422, 52, 21, tpageTabpageelement1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement1.getGXPanel(), 558, 422, 52, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A7531CEProPrcEn");
 			((GXEdit)((GUIObject)edtCEProPrcEn).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProPrcEn).addFocusListener(this);
 			((GUIObject)edtCEProPrcEn).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
@@ -387,7 +388,7 @@ namespace GeneXus.Programs
 			((GUIObject)cmbCEProCSEPi).addItemListener(this);
 			((GUIObject)cmbCEProCSEPi).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The entry rates use four decimals, 0.0000 to 999.9999.
-			edtCEProPeEPi = new GUIObjectDecimal2(new GXEdit(8, "ZZ9.9999", UIFactory.getFont("Courier New", 0, 9), 172, 51, 66, 21, tpageTabpageelement2.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement2.getGXPanel(), 172, 51, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A5821CEProPeEPi");
+			edtCEProPeEPi = new GUIObjectDecimal2(new GXEdit(8, "ZZ9.9999", UIFactory.getFont("Courier New", 0, 9), 172, 51, 66, 21, tpageTabpageelement2.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement2.getGXPanel(), 172, 51, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A5821CEProPeEPi");
 			((GXEdit)((GUIObject)edtCEProPeEPi).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProPeEPi).addFocusListener(this);
 			((GUIObject)edtCEProPeEPi).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
@@ -418,7 +419,7 @@ namespace GeneXus.Programs
 			((GUIObject)cmbCEProCSECo).addFocusListener(this);
 			((GUIObject)cmbCEProCSECo).addItemListener(this);
 			((GUIObject)cmbCEProCSECo).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtCEProPeECo = new GUIObjectDecimal2(new GXEdit(8, "ZZ9.9999", UIFactory.getFont("Courier New", 0, 9), 172, 144, 66, 21, tpageTabpageelement2.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement2.getGXPanel(), 172, 144, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A5822CEProPeECo");
+			edtCEProPeECo = new GUIObjectDecimal2(new GXEdit(8, "ZZ9.9999", UIFactory.getFont("Courier New", 0, 9), 172, 144, 66, 21, tpageTabpageelement2.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement2.getGXPanel(), 172, 144, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A5822CEProPeECo");
 			((GXEdit)((GUIObject)edtCEProPeECo).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProPeECo).addFocusListener(this);
 			((GUIObject)edtCEProPeECo).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
@@ -442,11 +443,11 @@ namespace GeneXus.Programs
 			((GUIObject)cmbCEProPisCo).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The red labels beside these rates say they can be left empty when the standard rate
 			// applies.
-			edtCEProAlqPi = new GUIObjectDecimal2(new GXEdit(8, "ZZ9.9999", UIFactory.getFont("Courier New", 0, 9), 101, 260, 66, 21, tpageTabpageelement2.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement2.getGXPanel(), 101, 260, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A841CEProAlqPi");
+			edtCEProAlqPi = new GUIObjectDecimal2(new GXEdit(8, "ZZ9.9999", UIFactory.getFont("Courier New", 0, 9), 101, 260, 66, 21, tpageTabpageelement2.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement2.getGXPanel(), 101, 260, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A841CEProAlqPi");
 			((GXEdit)((GUIObject)edtCEProAlqPi).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProAlqPi).addFocusListener(this);
 			((GUIObject)edtCEProAlqPi).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
-			edtCEProAlqCo = new GUIObjectDecimal2(new GXEdit(8, "ZZ9.9999", UIFactory.getFont("Courier New", 0, 9), 101, 292, 66, 21, tpageTabpageelement2.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement2.getGXPanel(), 101, 292, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A840CEProAlqCo");
+			edtCEProAlqCo = new GUIObjectDecimal2(new GXEdit(8, "ZZ9.9999", UIFactory.getFont("Courier New", 0, 9), 101, 292, 66, 21, tpageTabpageelement2.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, false , true) , tpageTabpageelement2.getGXPanel(), 101, 292, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A840CEProAlqCo");
 			((GXEdit)((GUIObject)edtCEProAlqCo).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProAlqCo).addFocusListener(this);
 			((GUIObject)edtCEProAlqCo).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
@@ -461,18 +462,18 @@ namespace GeneXus.Programs
 			lblC21a21 = UIFactory.getLabel( tpageTabpageelement2.getGXPanel() , "Não é Necessário Informar o % Pis/Cofins Caso Seja o % Padrão", 0, int.MaxValue, UIFactory.getColor(255, 0, 0), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false , 0, 172, 296, 366, 13);
 			tpageTabpagecontrol1 = new GXTabPage(tctrlTabelement1, "ANVISA", 5, 29, 976, 458, UIFactory.getColor(15), UIFactory.getColor(0,0,0), 0, 0 );
 			// The ANVISA code is up to 13 characters, forced to upper case by the @! mask.
-			edtCEProCodAn = new GUIObjectString(new GXEdit(13, "@!", UIFactory.getFont("Courier New", 0, 9), 252, 155, 101, 21, tpageTabpagecontrol1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.CHAR, false , true) , tpageTabpagecontrol1.getGXPanel(), 252, 155, 101, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A9730CEProCodAn");
+			edtCEProCodAn = new GUIObjectString(new GXEdit(13, "@!", UIFactory.getFont("Courier New", 0, 9), 252, 155, 101, 21, tpageTabpagecontrol1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.CHAR, false , true) , tpageTabpagecontrol1.getGXPanel(), 252, 155, 101, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A9730CEProCodAn");
 			((GXEdit)((GUIObject)edtCEProCodAn).getGXComponent()).setAlignment(0);
 			((GUIObject)edtCEProCodAn).addFocusListener(this);
 			((GUIObject)edtCEProCodAn).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The exemption reason is a free-text field of up to 255 characters in an
 			// 87-pixel-high box. Its label says it is only for when the code is ISENTO.
-			edtCEProMotAn = new GUIObjectString(new GXEdit(255, "", UIFactory.getFont("Courier New", 0, 9), 252, 183, 430, 87, tpageTabpagecontrol1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.VARCHAR, false , true) , tpageTabpagecontrol1.getGXPanel(), 252, 183, 430, 87, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A9731CEProMotAn");
+			edtCEProMotAn = new GUIObjectString(new GXEdit(255, "", UIFactory.getFont("Courier New", 0, 9), 252, 183, 430, 87, tpageTabpagecontrol1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.VARCHAR, false , true) , tpageTabpagecontrol1.getGXPanel(), 252, 183, 430, 87, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A9731CEProMotAn");
 			((GXEdit)((GUIObject)edtCEProMotAn).getGXComponent()).setAlignment(0);
 			((GUIObject)edtCEProMotAn).addFocusListener(this);
 			((GUIObject)edtCEProMotAn).getGXComponent().setHelpId("HLP_TTCE02G1.htm");
 			// The maximum consumer price allows up to 999,999,999.99.
-			edtCEProPmcAn = new GUIObjectDecimal2(new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 252, 277, 108, 21, tpageTabpagecontrol1.getGXPanel(), false, 2, GeneXus.Data.GXTypeConstants.NUMERIC, true , true) , tpageTabpagecontrol1.getGXPanel(), 252, 277, 108, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A9732CEProPmcAn");
+			edtCEProPmcAn = new GUIObjectDecimal2(new GXEdit(12, "ZZZ,ZZZ,ZZ9.99", UIFactory.getFont("Courier New", 0, 9), 252, 277, 108, 21, tpageTabpagecontrol1.getGXPanel(), false, 2, com.genexus.GXTypeConstants.NUMERIC, true , true) , tpageTabpagecontrol1.getGXPanel(), 252, 277, 108, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Courier New", 0, 9), true, "A9732CEProPmcAn");
 			((GXEdit)((GUIObject)edtCEProPmcAn).getGXComponent()).setAlignment(1);
 			((GUIObject)edtCEProPmcAn).addFocusListener(this);
 			((GUIObject)edtCEProPmcAn).getGXComponent().setHelpId("HLP_TTCE02G1.htm");

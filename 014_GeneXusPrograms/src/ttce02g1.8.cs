@@ -1,18 +1,12 @@
 using System;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Attributes;
-using GeneXus.Cryptography;
 using GeneXus.Data;
-using GeneXus.Deploy;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Win;
 using GeneXus.XML;
 
 namespace GeneXus.Programs

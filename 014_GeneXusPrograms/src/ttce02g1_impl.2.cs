@@ -1,13 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
-using GeneXus.Reorg;
+using com.genexus.ui;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Data.NTier;
 using System.Data.SqlTypes;
 using GeneXus.Programs;
