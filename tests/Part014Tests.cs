@@ -328,5 +328,56 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>A product's fiscal settings by state (ttce02v, lines CEProU on the line grid, the state's name from CMUF) as
+		/// ttce02ab opens it: the lines load with their state's name, a changed rate is saved; a line typed for a state that is
+		/// not registered is refused and not saved.</summary>
+		[Fact]
+		public void ProductStateSettingsLoadWithTheStateNameAndALineForAnUnknownStateIsRefused()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEProU WHERE CMEmpCod = 1 AND CEProCod = 91430");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1 AND CEProCod = 91430");
+				Db.Run("DELETE FROM CMUF WHERE CMUFCod IN ('XA', 'XB')");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (1, 91430, 'OLEO DIESEL S10')");
+			Db.Run("INSERT INTO CMUF (CMUFCod, CMUFDes) VALUES ('XA', 'ESTADO A'), ('XB', 'ESTADO B')");
+			Db.Run("INSERT INTO CEProU (CMEmpCod, CEProCod, CEProUF, CEProIVA) VALUES (1, 91430, 'XA', 10), (1, 91430, 'XB', 20)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02v", new object[] { context, -1, null });
+					object[] args = { (short)1, (short)1, 91430L, "OLEO DIESEL S10", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				object trn = open();
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal("ESTADO A", ((string)Call(grid.getElementAt(0), "getCEProUFDes")).Trim());
+				Call(grid.getElementAt(1), "setCEProIVA", 25m);
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.TrueForAll(m => m.Contains("sucesso")), string.Join("|", messages));
+				Assert.Equal(25m, Convert.ToDecimal(Db.Scalar("SELECT CEProIVA FROM CEProU WHERE CEProCod = 91430 AND CEProUF = 'XB'")));
+				trn = open();
+				grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				var rows = (List<com.genexus.ui.GXSubfileElement>)typeof(com.genexus.ui.GXSubfileBase).GetField("rows", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+				object line = rows[rows.Count - 1];
+				Call(line, "setCEProUF", "XZ");
+				Call(line, "setCEProIVA", 5m);
+				typeof(com.genexus.ui.GXSubfileElement).GetMethod("MarkEdited", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(line, null);
+				Press(trn, "bttBtn_enter1");
+				Assert.Contains(messages, m => m.Contains("Estado N"));
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CEProU WHERE CMEmpCod = 1 AND CEProCod = 91430")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
