@@ -1,6 +1,4 @@
 using System;
-using GeneXus.Reports;
-using GeneXus.Window;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
@@ -8,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
-using GeneXus.Security;
 using GeneXus.Programs;
 using com.genexus;
 namespace GeneXus.Programs {

@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
    using System;
    using GeneXus.Data;
-   using GeneXus.Services;
    using GeneXus.Application;
    using GeneXus.Utils;
    using GeneXus.Metadata;

@@ -3,12 +3,9 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Http;
 using com.genexus;
-using com.genexus.db ;
 namespace GeneXus.Programs {
    public partial class ttce02f : com.genexus.ui.GXTransaction
    {

@@ -5,11 +5,10 @@ using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 namespace GeneXus.Programs
 {
-	public class ttce02f : com.genexus.ui.GXTransaction
+	public partial class ttce02f : com.genexus.ui.GXTransaction
 	{
 		/// <summary>
 		/// Copies field values into their Z-prefixed twins, according to the job code passed in.

@@ -3,12 +3,11 @@ using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Data.NTier.ADO;
+using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class ttce02f : GXTransaction {
 		/// <summary>

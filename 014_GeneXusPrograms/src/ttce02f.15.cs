@@ -3,10 +3,8 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using GeneXus.PDF;
 using GeneXus.Printer;
 using GeneXus.XML;
-using GeneXus.Xslt;
 using GeneXus.Http;
 using com.genexus.ui;
 

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Search;
 using System.Xml.Serialization;
 using System.Security;
 using GeneXus.Procedure;

@@ -2,7 +2,6 @@ namespace GeneXus.Programs {
    using System;
    using GeneXus.Application;
    using GeneXus.Utils;
-   using GeneXus.Cryptography;
    public partial class ttce02f : com.genexus.ui.GXTransaction
    {
       public override void setFocusFirst( )

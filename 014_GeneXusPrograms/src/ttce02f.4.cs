@@ -1,13 +1,9 @@
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Reorg;
 using GeneXus.XML;
-using GeneXus.Search;
-using Artech.Security;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -1,17 +1,13 @@
 using System;
-using java.sql;
 using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.XML;
 using GeneXus.Utils;
-using com.genexus.db.driver;
 using com.genexus.ui;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Security;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs
 {
    public partial class ttce02f : GXTransaction

@@ -1,5 +1,4 @@
 using System ;
-using GeneXus.Xml;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;

@@ -1,13 +1,11 @@
 using System;
 using System.Data.SqlTypes;
-using GeneXus.DB;
 using GeneXus.Application;
 
 using GeneXus.Utils;
         using System.Security.Principal;
 using GeneXus.Data.ADO;
 using GeneXus.Metadata;
-using java.sql;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 
