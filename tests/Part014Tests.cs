@@ -379,5 +379,40 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>The product NFe register ttce02ab: a new product typed there is saved with the tax situation and outbound
+		/// code a new product takes (S, 60), and its extra description line is kept by pce55b on the product's observation
+		/// line 1 (CEProO).</summary>
+		[Fact]
+		public void NewNfeProductIsSavedWithItsDefaultsAndItsExtraDescriptionLine()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEProO WHERE CMEmpCod = 1 AND CEProOCod = 91460");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1 AND CEProCod = 91460");
+				Db.Run("DELETE FROM CESgr WHERE CMEmpCod = 1 AND CEGrpCod = 1 AND CESgrCod = 1 AND CESgrDes = 'GERAL 91460'");
+			};
+			cleanup();
+			bool subgroup = Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CESgr WHERE CMEmpCod = 1 AND CEGrpCod = 1 AND CESgrCod = 1")) == 0;
+			if (subgroup) Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (1, 1, 1, 'GERAL 91460')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02ab", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)1, "EMPRESA", 0L, "", 0m, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEProCod", 91460L);
+				Leave(trn, "edtCEProCod");
+				Type(trn, "edtCEProDesCo", "ARLA 32 GRANEL");
+				Type(trn, "edtavCeprooobs3", "BALDE 20 LITROS");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("ARLA 32 GRANEL/S/60", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CEProDesCo), '/', CEProSitTr, '/', CEProCSTOu) FROM CEPro WHERE CMEmpCod = 1 AND CEProCod = 91460")));
+				Assert.Equal("BALDE 20 LITROS", Convert.ToString(Db.Scalar("SELECT TRIM(CEProOObs3) FROM CEProO WHERE CMEmpCod = 1 AND CEProOCod = 91460 AND CEProOLin = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
