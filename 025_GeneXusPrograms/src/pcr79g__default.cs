@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP00UK4;
 				prmP00UK4 = new Object[] {
-				new Object[] {"@CRMov3VlrOrg",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMov3VlrOrg",SqlDbType.Decimal,12,2} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
