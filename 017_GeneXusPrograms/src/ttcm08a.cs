@@ -1,0 +1,2388 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Metadata;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Utils;
+using GeneXus.Windows;
+using GeneXus.Programs;
+using com.genexus;
+using com.genexus.ui;
+using com.genexus.uifactory;
+namespace GeneXus.Programs
+{
+	public class ttcm08a : GXTransaction
+	{
+		/// <summary>
+		/// This constructor is for stand-alone start: it builds its own context and loads the
+		/// datastores, and closing the form also closes the connections.
+		/// </summary>
+		public ttcm08a( int hnd ,
+						ModelContext jContext ) : base(hnd, jContext, "")
+		{
+			context = new GxContext() ;
+			DataStoreUtil.LoadDataStores( context)  ;
+			dsFendaRa = context.GetDataStore( "FendaRa") ;
+			dsDefault = context.GetDataStore( "Default") ;
+			IsMain = true;
+			context.SetDefaultTheme("GeneXusXEv2");
+		}
+
+		/// <summary>
+		/// These constructors are for calls from another program: the caller's context is shared,
+		/// and the caller keeps its connections.
+		/// </summary>
+		public ttcm08a( IGxContext context ) : base(-1, (ModelContext) null, "")
+		{
+			this.context = context;
+			IsMain = false;
+			dsFendaRa = context.GetDataStore( "FendaRa") ;
+			dsDefault = context.GetDataStore( "Default") ;
+		}
+
+		public ttcm08a( IGxContext context ,
+							int hnd ,
+							ModelContext jContext ) : base(hnd, jContext, "")
+		{
+			this.context = context;
+			IsMain = false;
+			dsFendaRa = context.GetDataStore( "FendaRa") ;
+			dsDefault = context.GetDataStore( "Default") ;
+		}
+
+		/// <summary>
+		/// Clears the non-key fields and their snapshots together, so that isModified reports no
+		/// change right after a reset.
+		/// </summary>
+		protected void InitializeNonKey3J112( )
+		{
+			A1770CMUFDtaTrs = DateTime.MinValue;
+			A1768CMUFCDta = DateTime.MinValue;
+			A1767CMUFCHor = "";
+			A1766CMUFCUsu = "";
+			A1769CMUFCPrg = "";
+			A945CMUFDes = "";
+			A1765CMUFAlqIcm = 0;
+			A1771CMUFFlaDel = "";
+			Z1770CMUFDtaTrs = DateTime.MinValue;
+			Z1768CMUFCDta = DateTime.MinValue;
+			Z1767CMUFCHor = "";
+			Z1766CMUFCUsu = "";
+			Z1769CMUFCPrg = "";
+			Z945CMUFDes = "";
+			Z1765CMUFAlqIcm = 0;
+			Z1771CMUFFlaDel = "";
+		}
+
+		/// <summary>
+		/// Clearing the key also sets geteqAfterKey, which forces a fresh lookup the next time the
+		/// key field is left.
+		/// </summary>
+		protected void InitAll3J112( )
+		{
+			A944CMUFCod = "";
+			K944CMUFCod = A944CMUFCod;
+			geteqAfterKey = 1;
+			clear();
+			InitializeNonKey3J112( ) ;
+		}
+
+		/// <summary>
+		/// This restores the start-up date and time captured in standaloneStartupServer, so a new
+		/// record gets the values from when the form opened.
+		/// </summary>
+		protected void StandaloneModalInsert( )
+		{
+			A1770CMUFDtaTrs = i1770CMUFDtaTrs;
+			A1768CMUFCDta = i1768CMUFCDta;
+			A1767CMUFCHor = i1767CMUFCHor;
+		}
+
+		protected void ResetCaption3J0( )
+		{
+		}
+
+		public override void standaloneStartup( )
+		{
+			standaloneStartupServer( ) ;
+			disable_std_buttons( ) ;
+			enableDisable();
+		}
+
+		public override String getObjectName( )
+		{
+			return "TTCM08A";
+		}
+
+		public override String getFrmTitle( )
+		{
+			return "Cadastro de UF";
+		}
+
+		public override GXMenuBar getMenuBar( )
+		{
+			return null;
+		}
+
+		public override int getFrmTop( )
+		{
+			return 0;
+		}
+
+		public override int getFrmLeft( )
+		{
+			return 0;
+		}
+
+		public override int getFrmWidth( )
+		{
+			return 1002;
+		}
+
+		public override int getFrmHeight( )
+		{
+			return 632;
+		}
+
+		public override String getHelpId( )
+		{
+			return "HLP_TTCM08A.htm";
+		}
+
+		public override int getFrmBackground( )
+		{
+			return UIFactory.getColor(11);
+		}
+
+		public override int getFrmForeground( )
+		{
+			return UIFactory.getColor(8);
+		}
+
+		public override bool isMainProgram( )
+		{
+			return IsMain;
+		}
+
+		public override bool isModal( )
+		{
+			return true;
+		}
+
+		protected bool hasDBAccess( )
+		{
+			return true;
+		}
+
+		public override int getRefreshTimeout( )
+		{
+			return 0;
+		}
+
+		public override bool getRefreshTimeoutAlways( )
+		{
+			return true;
+		}
+
+		public override bool getPaintAfterStart( )
+		{
+			return true;
+		}
+
+		public override int getBorderStyle( )
+		{
+			return 2;
+		}
+
+		public override bool getMaxButton( )
+		{
+			return true;
+		}
+
+		public override bool getMinButton( )
+		{
+			return true;
+		}
+
+		public override bool getCtrlBox( )
+		{
+			return true;
+		}
+
+		public override bool getShowInTaskbar( )
+		{
+			return true;
+		}
+
+		public override String getFormIcon( )
+		{
+			return "";
+		}
+
+		public override bool getAutocenter( )
+		{
+			return false;
+		}
+
+		/// <summary>
+		/// Called as ttcm08b (F2, "INS") and wcm02p ("UPD", "DLT" with the UF chosen) call it: the
+		/// session values, the UF code and the mode, all passed back to the caller.
+		/// </summary>
+		public void execute( ref short aP0_Ec ,
+							 ref short aP1_FilCod ,
+							 ref String aP2_CMEmpNomFa ,
+							 ref String aP3_CMUFCod ,
+							 ref String aP4_Gx_mode ,
+							 ref String aP5_UsuNom )
+		{
+			this.AV18Ec = aP0_Ec;
+			this.AV20FilCod = aP1_FilCod;
+			this.AV19CMEmpNomFa = aP2_CMEmpNomFa;
+			this.AV16CMUFCod = aP3_CMUFCod;
+			this.Gx_mode = aP4_Gx_mode;
+			this.AV17UsuNom = aP5_UsuNom;
+			executePrivate();
+			aP0_Ec=this.AV18Ec;
+			aP1_FilCod=this.AV20FilCod;
+			aP2_CMEmpNomFa=this.AV19CMEmpNomFa;
+			aP3_CMUFCod=this.AV16CMUFCod;
+			aP4_Gx_mode=this.Gx_mode;
+			aP5_UsuNom=this.AV17UsuNom;
+		}
+
+		private void executePrivate( )
+		{
+			start();
+		}
+
+		public override void screen( )
+		{
+			GXPanel1 = new GXPanel(this, 0, 0, 1002, 632);
+			setIBackground( UIFactory.getColor( 11));
+			setIForeground( UIFactory.getColor( 8));
+			GXPanel1.setPixelsPerInch(96, 96);
+			GXPanel1.refreshFrame();
+			// The key is two characters and the "@!" picture upper-cases the entry.
+			edtCMUFCod = new GUIObjectString ((GXComponent) (new GXEdit(2, "@!", UIFactory.getFont( "Courier New", 0, 9), 260, 139, 24, 21, GXPanel1, false, 2, GXTypeConstants.CHAR, false, true)), GXPanel1 , 260, 139, 24, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A944CMUFCod");
+			((GXEdit)((GUIObject) edtCMUFCod).getGXComponent()).setAlignment(0);
+			((GUIObject)edtCMUFCod).addFocusListener(this);
+			((GUIObject)edtCMUFCod).getGXComponent().setHelpId("HLP_TTCM08A.htm");
+			edtavCmempnomfa = new GUIObjectString ((GXComponent) (new GXEdit(25, "", UIFactory.getFont( "Arial", 3, 16), 157, 16, 360, 27, GXPanel1, false, 2, GXTypeConstants.CHAR, false, true)), GXPanel1 , 157, 16, 360, 27, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Arial", 3, 16), false, "AV19CMEmpNomFa");
+			((GXEdit)((GUIObject) edtavCmempnomfa).getGXComponent()).setAlignment(2);
+			((GUIObject)edtavCmempnomfa).addFocusListener(this);
+			((GUIObject)edtavCmempnomfa).getGXComponent().setHelpId("HLP_TTCM08A.htm");
+			edtCMUFDes = new GUIObjectString ((GXComponent) (new GXEdit(30, "@!", UIFactory.getFont( "Courier New", 0, 9), 308, 139, 349, 20, GXPanel1, false, 2, GXTypeConstants.CHAR, false, true)), GXPanel1 , 308, 139, 349, 20, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A945CMUFDes");
+			((GXEdit)((GUIObject) edtCMUFDes).getGXComponent()).setAlignment(0);
+			((GUIObject)edtCMUFDes).addFocusListener(this);
+			((GUIObject)edtCMUFDes).getGXComponent().setHelpId("HLP_TTCM08A.htm");
+			// The ICMS rate accepts up to three integer digits and two decimals (for example 18.00).
+			edtCMUFAlqIcm = new GUIObjectDecimal2 ((GXComponent) (new GXEdit(8, "ZZ9.99", UIFactory.getFont( "Courier New", 0, 9), 260, 181, 66, 21, GXPanel1, false, 2, GXTypeConstants.NUMERIC, false, true)), GXPanel1 , 260, 181, 66, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "A1765CMUFAlqIcm");
+			((GXEdit)((GUIObject) edtCMUFAlqIcm).getGXComponent()).setAlignment(1);
+			((GUIObject)edtCMUFAlqIcm).addFocusListener(this);
+			((GUIObject)edtCMUFAlqIcm).getGXComponent().setHelpId("HLP_TTCM08A.htm");
+			edtavEc = new GUIObjectShort ((GXComponent) (new GXEdit(3, "ZZ9", UIFactory.getFont( "Arial", 1, 9), 58, 611, 27, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, true)), GXPanel1 , 58, 611, 27, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(0, 0, 192), UIFactory.getFont( "Arial", 1, 9), false, "AV18Ec");
+			((GXEdit)((GUIObject) edtavEc).getGXComponent()).setAlignment(0);
+			((GUIObject)edtavEc).addFocusListener(this);
+			((GUIObject)edtavEc).getGXComponent().setHelpId("HLP_TTCM08A.htm");
+			edtavFilcod = new GUIObjectShort ((GXComponent) (new GXEdit(3, "ZZ9", UIFactory.getFont( "Arial", 1, 9), 136, 611, 39, 16, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, true)), GXPanel1 , 136, 611, 39, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(0, 64, 0), UIFactory.getFont( "Arial", 1, 9), false, "AV20FilCod");
+			((GXEdit)((GUIObject) edtavFilcod).getGXComponent()).setAlignment(0);
+			((GUIObject)edtavFilcod).addFocusListener(this);
+			((GUIObject)edtavFilcod).getGXComponent().setHelpId("HLP_TTCM08A.htm");
+			edtavUsunom = new GUIObjectString ((GXComponent) (new GXEdit(10, "", UIFactory.getFont( "Courier New", 0, 9), 256, 611, 76, 17, GXPanel1, false, 0, GXTypeConstants.CHAR, false, true)), GXPanel1 , 256, 611, 76, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "AV17UsuNom");
+			((GXEdit)((GUIObject) edtavUsunom).getGXComponent()).setAlignment(0);
+			((GUIObject)edtavUsunom).addFocusListener(this);
+			((GUIObject)edtavUsunom).getGXComponent().setHelpId("HLP_TTCM08A.htm");
+			edtavV1 = new GUIObjectShort ((GXComponent) (new GXEdit(1, "9", UIFactory.getFont( "Courier New", 0, 9), 348, 611, 13, 17, GXPanel1, false, 0, GXTypeConstants.NUMERIC, false, true)), GXPanel1 , 348, 611, 13, 17, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), false, "AV22V1");
+			((GXEdit)((GUIObject) edtavV1).getGXComponent()).setAlignment(1);
+			((GUIObject)edtavV1).addFocusListener(this);
+			((GUIObject)edtavV1).getGXComponent().setHelpId("HLP_TTCM08A.htm");
+			edtavPgmname = new GUIObjectString ((GXComponent) (new GXEdit(129, "", UIFactory.getFont( "Arial", 0, 9), 905, 611, 88, 16, GXPanel1, false, 0, GXTypeConstants.CHAR, true, true)), GXPanel1 , 905, 611, 88, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 9), false, "AV30Pgmname");
+			((GXEdit)((GUIObject) edtavPgmname).getGXComponent()).setAlignment(0);
+			((GUIObject)edtavPgmname).addFocusListener(this);
+			((GUIObject)edtavPgmname).getGXComponent().setHelpId("HLP_TTCM08A.htm");
+			edtavToday = new GUIObjectDatetime ((GXComponent) (new GXEdit(8, "99/99/99", UIFactory.getFont( "Arial", 0, 8), 492, 612, 48, 16, GXPanel1, false, 0, GXTypeConstants.DATE, true, true)), GXPanel1 , 492, 612, 48, 16, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), UIFactory.getFont( "Arial", 0, 8), false, "Gx_date");
+			((GXEdit)((GUIObject) edtavToday).getGXComponent()).setAlignment(0);
+			((GUIObject)edtavToday).addFocusListener(this);
+			((GUIObject)edtavToday).getGXComponent().setHelpId("HLP_TTCM08A.htm");
+			// The close button and the X shortcut call cleanup directly, so closing works even
+			// while an error is pending.
+			bttBtn_cance1 = UIFactory.getGXButton( GXPanel1 , context.GetImagePath( "b8223d87-4653-0061-210d-238561f3dd3a", "", context.GetTheme( )) , 933, 12, 64, 35  );
+			bttBtn_cance1.setTooltip("Fechar");
+			bttBtn_cance1.addActionListener(this);
+			bttBtn_cance1.setFiresEvents(false);
+			bttBtn_enter1 = UIFactory.getGXButton( GXPanel1 , context.GetImagePath( "33c09a7a-7717-391d-8ef6-825f2a9c4851", "", context.GetTheme( )) , 583, 13, 33, 33  );
+			bttBtn_enter1.setTooltip("S");
+			bttBtn_enter1.addActionListener(this);
+			bttBtn_delete = UIFactory.getGXButton( GXPanel1 , context.GetImagePath( "1fd872b2-b58f-80f5-3df1-f84e6759ef73", "", context.GetTheme( )) , 702, 13, 93, 32  );
+			bttBtn_delete.setTooltip("Eliminar");
+			bttBtn_delete.addActionListener(this);
+			bttBtn_help1 = UIFactory.getGXButton( GXPanel1 , context.GetImagePath( "10988c31-0b0e-6e3b-d5eb-8e605ca9194e", "", context.GetTheme( )) , 895, 13, 32, 32  );
+			bttBtn_help1.setTooltip("Ações");
+			bttBtn_help1.addActionListener(this);
+			bttBtn_help1.setFiresEvents(false);
+			bttButtonelement4 = UIFactory.getGXButton( GXPanel1, "&D", 389, 617, 5, 5, UIFactory.getFont( "Microsoft Sans Serif", 0, 8));
+			bttButtonelement4.setTooltip("D");
+			bttButtonelement4.addActionListener(this);
+			bttButtonelement3 = UIFactory.getGXButton( GXPanel1, "&X", 402, 617, 5, 5, UIFactory.getFont( "Microsoft Sans Serif", 0, 8));
+			bttButtonelement3.setTooltip("X");
+			bttButtonelement3.addActionListener(this);
+			bttButtonelement3.setFiresEvents(false);
+			bttButtonelement2 = UIFactory.getGXButton( GXPanel1, "&S", 412, 617, 5, 5, UIFactory.getFont( "Microsoft Sans Serif", 0, 8));
+			bttButtonelement2.setTooltip("S");
+			bttButtonelement2.addActionListener(this);
+			bttButtonelement1 = UIFactory.getGXButton( GXPanel1, "&A", 423, 617, 5, 5, UIFactory.getFont( "Microsoft Sans Serif", 0, 8));
+			bttButtonelement1.setTooltip("A");
+			bttButtonelement1.addActionListener(this);
+			bttButtonelement1.setFiresEvents(false);
+			imgavLogotipo = UIFactory.getGXImage( GXPanel1 , "" ,  4, 0, 140, 56 );
+			// Labels with a maximum-value color argument appear to use no explicit background.
+			lblLabelelement6 = UIFactory.getLabel( GXPanel1, "UF", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont( "Microsoft Sans Serif", 1, 8), false, 0, 229, 143, 16, 13);
+			lblLabelelement7 = UIFactory.getLabel( GXPanel1, "Alíquota ICMS da UF", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont( "Microsoft Sans Serif", 1, 8), false, 0, 125, 185, 120, 13);
+			lblLabelelement2 = UIFactory.getLabel( GXPanel1, "Empresa", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont( "Microsoft Sans Serif", 1, 8), false, 0, 5, 613, 48, 13);
+			lblLabelelement3 = UIFactory.getLabel( GXPanel1, "Filial", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont( "Microsoft Sans Serif", 1, 8), false, 0, 106, 613, 26, 13);
+			lblLabelelement1 = UIFactory.getLabel( GXPanel1, "Usuário", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont( "Microsoft Sans Serif", 1, 8), false, 0, 209, 613, 43, 13);
+			lblLabelelement4 = UIFactory.getLabel( GXPanel1, "Data Dia", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont( "Microsoft Sans Serif", 1, 8), false, 0, 437, 613, 50, 13);
+			lblLabelelement5 = UIFactory.getLabel( GXPanel1, "Programa", 0, Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont( "Microsoft Sans Serif", 1, 8), false, 0, 845, 613, 53, 13);
+			rctRectelement2 = UIFactory.getGXRectangle( GXPanel1, 2, 2, 607, 998, 25, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), 1);
+			rctRectelement1 = UIFactory.getGXRectangle( GXPanel1, 2, 2, 0, 998, 59, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), 1);
+			// This list sets the tab order; the close button comes last.
+			focusManager.setControlList( new IFocusableControl[]{
+				edtCMUFCod,
+				edtavCmempnomfa,
+				edtCMUFDes,
+				edtCMUFAlqIcm,
+				edtavEc,
+				edtavFilcod,
+				edtavUsunom,
+				edtavV1,
+				edtavPgmname,
+				edtavToday,
+				bttBtn_enter1,
+				bttBtn_delete,
+				bttBtn_help1,
+				bttButtonelement4,
+				bttButtonelement3,
+				bttButtonelement2,
+				bttButtonelement1,
+				bttBtn_cance1});
+		}
+
+		public override void setFocusFirst( )
+		{
+			setFocus(edtCMUFCod, true);
+		}
+
+		public override void reloadDynamicLists( int id )
+		{
+		}
+
+		public override void clear( )
+		{
+			InitializeNonKey3J112( ) ;
+		}
+
+		/// <summary>
+		/// trnEnded is set only by a successful commit. It is consumed here exactly once, so the
+		/// modal defaults are re-applied only after a real save.
+		/// </summary>
+		protected void AfterTrn( )
+		{
+			if ( ( trnEnded == 1 ) )
+			{
+				trnEnded = 0;
+				if ( ! cleanedUp )
+				{
+					standaloneNotModal( ) ;
+					standaloneModal( ) ;
+					// After a completed insert, the form is reset to a blank key so the next entry
+					// starts clean.
+					if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+					{
+						InitAll3J112( ) ;
+						standaloneNotModal( ) ;
+						standaloneModal( ) ;
+					}
+				}
+			}
+		}
+
+		public override String ToString( )
+		{
+			return "" ;
+		}
+
+		public GxContentInfo GetContentInfo( )
+		{
+			return null;
+		}
+
+		protected void disable_std_buttons( )
+		{
+		}
+
+		/// <summary>
+		/// The delete, enter and their shortcut buttons are switched off for display mode, and
+		/// every field is made read-only.
+		/// </summary>
+		protected void disable_std_buttons_dsp( )
+		{
+			bttBtn_delete.setGXEnabled( 0 );
+			bttButtonelement4.setGXEnabled( 0 );
+			bttBtn_delete.setGXEnabled( 0 );
+			bttButtonelement4.setGXEnabled( 0 );
+			bttBtn_enter1.setGXEnabled( 0 );
+			bttButtonelement2.setGXEnabled( 0 );
+			DisableAttributes3J112( ) ;
+		}
+
+		/// <summary>
+		/// The caption order matters: a pending confirmation without errors wins over the
+		/// mode-specific add, update or delete captions.
+		/// </summary>
+		public override void set_caption( )
+		{
+			if ( ( IsConfirmed == 1 ) && ( AnyError == 0 ) )
+			{
+				if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					base.context.msgStatus( context.GetMessage( "GXM_confdelete", new Object[] {}));
+				}
+				else
+				{
+					base.context.msgStatus( context.GetMessage( "GXM_mustconfirm", new Object[] {}));
+				}
+				bttBtn_enter1.setBitmap( context.GetImagePath( "6f51d721-a2c0-4f61-a087-97f3e2fdbaa8", "", context.GetTheme( )));
+				bttBtn_enter1.setTooltip( context.GetMessage( "GXM_captionconfirm", new Object[] {}));
+			}
+			else if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+			{
+				bttBtn_enter1.setBitmap( context.GetImagePath( "429b3a58-af68-4143-bd10-de9adb36bd84", "", context.GetTheme( )));
+				bttBtn_enter1.setTooltip( context.GetMessage( "GXM_captionadd", new Object[] {}));
+			}
+			else if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			{
+				bttBtn_enter1.setBitmap( context.GetImagePath( "1d924cf2-f606-4bd3-9a66-7dc1bf7bf586", "", context.GetTheme( )));
+				bttBtn_enter1.setTooltip( context.GetMessage( "GXM_captionupdate", new Object[] {}));
+			}
+			else if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+			{
+				bttBtn_enter1.setBitmap( context.GetImagePath( "aa1ab5fc-b1c8-4d23-9ba5-98ca435ab24c", "", context.GetTheme( )));
+				bttBtn_enter1.setTooltip( context.GetMessage( "GXM_captiondelete", new Object[] {}));
+			}
+		}
+
+		public override bool hasStatusBar( )
+		{
+			return true;
+		}
+
+		public void refreshArray( String array )
+		{
+			if ( StringUtil.StrCmp(array, "Programa_autoridade") == 0 )
+			{
+			}
+			if ( StringUtil.StrCmp(array, "V_eventos") == 0 )
+			{
+			}
+		}
+
+		public void refreshSDT( String name )
+		{
+		}
+
+		public override void GXEnter( )
+		{
+			btn_enter( ) ;
+			if ( ! cleanedUp )
+			{
+				VariablesToControls();
+				set_caption();
+			}
+		}
+
+		public override void GXStart( )
+		{
+			standaloneStartup( ) ;
+			VariablesToControls() ;
+			E113J2 ();
+		}
+
+		public override void actionEventDispatch( Object eventSource )
+		{
+			lastAnyError = AnyError;
+			AnyError = 0;
+			if ( ( bttBtn_cance1.isEventSource(eventSource) ) )
+			{
+				if ( canCleanup() ) cleanup();
+			}
+			else if ( ( bttButtonelement3.isEventSource(eventSource) ) )
+			{
+				if ( canCleanup() ) cleanup();
+			}
+			else if ( ( bttBtn_help1.isEventSource(eventSource) ) )
+			{
+				if ( lastAnyError != 0 )
+				{
+					return;
+				}
+				E123J2 ();
+				if ( ! cleanedUp )
+				{
+					VariablesToControls();
+				}
+			}
+			else if ( ( bttBtn_delete.isEventSource(eventSource) ) )
+			{
+				if ( lastAnyError != 0 )
+				{
+					return;
+				}
+				btn_delete( ) ;
+				if ( ! cleanedUp )
+				{
+					VariablesToControls();
+					set_caption();
+				}
+			}
+			else if ( ( bttBtn_enter1.isEventSource(eventSource) ) )
+			{
+				if ( lastAnyError != 0 )
+				{
+					return;
+				}
+				btn_enter( ) ;
+				if ( ! cleanedUp )
+				{
+					VariablesToControls();
+					set_caption();
+				}
+			}
+			else if ( ( bttButtonelement1.isEventSource(eventSource) ) )
+			{
+				if ( lastAnyError != 0 )
+				{
+					return;
+				}
+				E123J2 ();
+				if ( ! cleanedUp )
+				{
+					VariablesToControls();
+				}
+			}
+			else if ( ( bttButtonelement2.isEventSource(eventSource) ) )
+			{
+				if ( lastAnyError != 0 )
+				{
+					return;
+				}
+				btn_enter( ) ;
+				if ( ! cleanedUp )
+				{
+					VariablesToControls();
+					set_caption();
+				}
+			}
+			else if ( ( bttButtonelement4.isEventSource(eventSource) ) )
+			{
+				if ( lastAnyError != 0 )
+				{
+					return;
+				}
+				btn_delete( ) ;
+				if ( ! cleanedUp )
+				{
+					VariablesToControls();
+					set_caption();
+				}
+			}
+		}
+
+		public override void setCurrentGXCursor( Object eventSource )
+		{
+			if ( ( ((GUIObject) edtavCmempnomfa).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtavCmempnomfa).getGXCursor() );
+			}
+			else if ( ( ((GUIObject) edtavUsunom).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtavUsunom).getGXCursor() );
+			}
+			else if ( ( ((GUIObject) edtavToday).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtavToday).getGXCursor() );
+			}
+			else if ( ( ((GUIObject) edtavV1).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtavV1).getGXCursor() );
+			}
+			else if ( ( ((GUIObject) edtavEc).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtavEc).getGXCursor() );
+			}
+			else if ( ( ((GUIObject) edtavFilcod).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtavFilcod).getGXCursor() );
+			}
+			else if ( ( ((GUIObject) edtavPgmname).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtavPgmname).getGXCursor() );
+			}
+			else if ( ( ((GUIObject) edtCMUFCod).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtCMUFCod).getGXCursor() );
+			}
+			else if ( ( ((GUIObject) edtCMUFCod).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtCMUFCod).getGXCursor() );
+			}
+			else if ( ( ((GUIObject) edtCMUFDes).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtCMUFDes).getGXCursor() );
+			}
+			else if ( ( ((GUIObject) edtCMUFDes).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtCMUFDes).getGXCursor() );
+			}
+			else if ( ( ((GUIObject) edtCMUFAlqIcm).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtCMUFAlqIcm).getGXCursor() );
+			}
+			else if ( ( ((GUIObject) edtCMUFAlqIcm).isEventSource(eventSource)) )
+			{
+				setGXCursor( ((GUIObject) edtCMUFAlqIcm).getGXCursor() );
+			}
+		}
+
+		public override void gotFocusEventDispatch( Object eventSource )
+		{
+		}
+
+		/// <summary>
+		/// AnyError is cleared before validation on leaving the key field, so a stale error does
+		/// not block the lookup in Valid_Cmufcod.
+		/// </summary>
+		public override void focusEventDispatch( Object eventSource )
+		{
+			AnyError = 0;
+			if ( ( ((GUIObject) edtCMUFCod).isEventSource(eventSource)) )
+			{
+				Valid_Cmufcod ();
+			}
+		}
+
+		public override void updateAttributes( Object eventSource )
+		{
+			if ( ( ((GUIObject) edtavCmempnomfa).isEventSource(eventSource)) )
+			{
+				AV19CMEmpNomFa = edtavCmempnomfa.getValue();
+			}
+			else if ( ( ((GUIObject) edtavUsunom).isEventSource(eventSource)) )
+			{
+				AV17UsuNom = edtavUsunom.getValue();
+			}
+			else if ( ( ((GUIObject) edtavToday).isEventSource(eventSource)) )
+			{
+				Gx_date = edtavToday.getValue();
+			}
+			else if ( ( ((GUIObject) edtavV1).isEventSource(eventSource)) )
+			{
+				AV22V1 = edtavV1.getValue();
+			}
+			else if ( ( ((GUIObject) edtavEc).isEventSource(eventSource)) )
+			{
+				AV18Ec = edtavEc.getValue();
+			}
+			else if ( ( ((GUIObject) edtavFilcod).isEventSource(eventSource)) )
+			{
+				AV20FilCod = edtavFilcod.getValue();
+			}
+			else if ( ( ((GUIObject) edtavPgmname).isEventSource(eventSource)) )
+			{
+				AV30Pgmname = edtavPgmname.getValue();
+			}
+			else if ( ( ((GUIObject) edtCMUFCod).isEventSource(eventSource)) )
+			{
+				A944CMUFCod = edtCMUFCod.getValue();
+			}
+			else if ( ( ((GUIObject) edtCMUFCod).isEventSource(eventSource)) )
+			{
+				A944CMUFCod = edtCMUFCod.getValue();
+			}
+			else if ( ( ((GUIObject) edtCMUFDes).isEventSource(eventSource)) )
+			{
+				A945CMUFDes = edtCMUFDes.getValue();
+			}
+			else if ( ( ((GUIObject) edtCMUFDes).isEventSource(eventSource)) )
+			{
+				A945CMUFDes = edtCMUFDes.getValue();
+			}
+			else if ( ( ((GUIObject) edtCMUFAlqIcm).isEventSource(eventSource)) )
+			{
+				A1765CMUFAlqIcm = edtCMUFAlqIcm.getValue();
+			}
+			else if ( ( ((GUIObject) edtCMUFAlqIcm).isEventSource(eventSource)) )
+			{
+				A1765CMUFAlqIcm = edtCMUFAlqIcm.getValue();
+			}
+		}
+
+		public override void itemEventDispatch( Object eventSource )
+		{
+		}
+
+		public override void mouseEventDispatch( Object eventSource , int modifier )
+		{
+		}
+
+		/// <summary>
+		/// F1 and F13 are handled before the Enter check, so those keys never trigger a save.
+		/// Returning true marks a key as consumed.
+		/// </summary>
+		public override bool keyEventDispatch( Object eventSource ,
+		int keyCode )
+		{
+			if ( keyCode == UIFactory.getKeyCodes().getF1() )
+			{
+				/* Execute user event: E163J2 */
+				E163J2 ();
+				if ( ! cleanedUp )
+				{
+					VariablesToControls();
+				}
+				return true ;
+			}
+			else if ( keyCode == UIFactory.getKeyCodes().getF13() )
+			{
+				/* Execute user event: E123J2 */
+				E123J2 ();
+				if ( ! cleanedUp )
+				{
+					VariablesToControls();
+				}
+				return true ;
+			}
+			else if ( triggerEventEnter(eventSource, keyCode) )
+			{
+				// Enter clears AnyError before saving, unlike the buttons, so it is not held back
+				// by an error from the previous action.
+				AnyError = 0;
+				btn_enter( ) ;
+				if ( ! cleanedUp )
+				{
+					VariablesToControls();
+					set_caption();
+				}
+				return true;
+			}
+			else if ( keyCode == getContext().getClientPreferences().getKEY_PROMPT() )
+			{
+				return promptHandler(eventSource);
+			}
+			return false;
+		}
+
+		public override bool contextItemDispatch( Object eventSource , String action )
+		{
+			return false;
+		}
+
+		/// <summary>
+		/// The key field counts as a key control only when its text differs from A944CMUFCod, that
+		/// is, when leaving it would fetch a new record.
+		/// </summary>
+		public override bool isKeyControl( Object eventSource )
+		{
+			if ( ( ((GUIObject) edtCMUFCod).isEventSource(eventSource)) && StringUtil.StrCmp(A944CMUFCod, edtCMUFCod.getValue()) != 0 )
+			{
+				return true ;
+			}
+			return false ;
+		}
+
+		/// <summary>
+		/// The editable fields count as body controls only when their shown value differs from
+		/// the variable, so an unchanged field does not mark the record as edited.
+		/// </summary>
+		public override bool isBodyControl( Object eventSource )
+		{
+			if ( ( ((GUIObject) edtCMUFDes).isEventSource(eventSource)) && StringUtil.StrCmp(A945CMUFDes, edtCMUFDes.getValue()) != 0 )
+			{
+				return true ;
+			}
+			if ( ( ((GUIObject) edtCMUFAlqIcm).isEventSource(eventSource)) && A1765CMUFAlqIcm != edtCMUFAlqIcm.getValue() )
+			{
+				return true ;
+			}
+			return false ;
+		}
+
+		public override bool menuActionPerformed( String action )
+		{
+			return false ;
+		}
+
+		public override void resetCaption( )
+		{
+			ResetCaption3J0( ) ;
+		}
+
+		public override void setAddCaption( )
+		{
+			bttBtn_enter1.setBitmap( context.GetImagePath( "429b3a58-af68-4143-bd10-de9adb36bd84", "", context.GetTheme( )));
+			bttBtn_enter1.setTooltip( context.GetMessage( "GXM_captionadd", new Object[] {}));
+		}
+
+		public override IGXButton getCancelButton( )
+		{
+			return bttBtn_cance1;
+		}
+
+		public override IGXButton getConfirmButton( )
+		{
+			return bttBtn_enter1;
+		}
+
+		public override IGXButton getDeleteButton( )
+		{
+			return bttBtn_delete;
+		}
+
+		public bool promptHandler( Object eventSource )
+		{
+			return false ;
+		}
+
+		public override void deleteLineHandler( Object eventSource )
+		{
+		}
+
+		public override void VariablesToControls( )
+		{
+			edtavCmempnomfa.setValue( AV19CMEmpNomFa);
+			edtavUsunom.setValue( AV17UsuNom);
+			edtavToday.setValue( Gx_date);
+			edtavV1.setValue( AV22V1);
+			edtavEc.setValue( AV18Ec);
+			edtavFilcod.setValue( AV20FilCod);
+			edtavPgmname.setValue( AV30Pgmname);
+			edtCMUFCod.setValue( A944CMUFCod);
+			edtCMUFDes.setValue( A945CMUFDes);
+			edtCMUFAlqIcm.setValue( A1765CMUFAlqIcm);
+		}
+
+		/// <summary>
+		/// Each value is read from its control and written straight back, so the control shows the
+		/// value as the variable stored it.
+		/// </summary>
+		public override void ControlsToVariables( )
+		{
+			AV19CMEmpNomFa = edtavCmempnomfa.getValue();
+			edtavCmempnomfa.setValue( AV19CMEmpNomFa);
+			AV17UsuNom = edtavUsunom.getValue();
+			edtavUsunom.setValue( AV17UsuNom);
+			Gx_date = edtavToday.getValue();
+			edtavToday.setValue( Gx_date);
+			AV22V1 = edtavV1.getValue();
+			edtavV1.setValue( AV22V1);
+			AV18Ec = edtavEc.getValue();
+			edtavEc.setValue( AV18Ec);
+			AV20FilCod = edtavFilcod.getValue();
+			edtavFilcod.setValue( AV20FilCod);
+			AV30Pgmname = edtavPgmname.getValue();
+			edtavPgmname.setValue( AV30Pgmname);
+			A944CMUFCod = edtCMUFCod.getValue();
+			edtCMUFCod.setValue( A944CMUFCod);
+			A945CMUFDes = edtCMUFDes.getValue();
+			edtCMUFDes.setValue( A945CMUFDes);
+			A1765CMUFAlqIcm = edtCMUFAlqIcm.getValue();
+			edtCMUFAlqIcm.setValue( A1765CMUFAlqIcm);
+		}
+
+		/// <summary>
+		/// Both context methods pull the controls into the variables before an event runs, so event
+		/// code sees what the user typed.
+		/// </summary>
+		protected void eventNoLevelContext( )
+		{
+			ControlsToVariables();
+		}
+
+		public override void eventLevelContext( )
+		{
+			ControlsToVariables();
+		}
+
+		protected void eventLevelResetContext( )
+		{
+		}
+
+		protected void reloadGridRow( )
+		{
+		}
+
+		protected void Valid_Cmufcod( )
+		{
+			// The record is looked up again only when the key text differs from the last key
+			// fetched (K944CMUFCod), or when geteqAfterKey asks for it. geteqAfterKey starts at 1,
+			// so the first exit from the key field always fetches, even for an empty key.
+			if ( ( StringUtil.StrCmp(A944CMUFCod, K944CMUFCod) != 0 ) || ( geteqAfterKey == 1 ) )
+			{
+				if ( AnyError == 0 )
+				{
+					K944CMUFCod = A944CMUFCod;
+					getEqualNoModal();
+					VariablesToControls();
+				}
+				// geteqAfterKey stays 1 after a failed lookup, so leaving the key field again
+				// retries even if the key text has not changed.
+				if ( AnyError == 0 )
+				{
+					geteqAfterKey = 0;
+				}
+				else
+				{
+					geteqAfterKey = 1;
+				}
+			}
+			// Editing the key drops any pending confirmation. The enter button caption then goes
+			// back to add, update or delete instead of confirm.
+			IsConfirmed = 0;
+			set_caption();
+		}
+
+		protected void Validv_Usunom( )
+		{
+		}
+
+		protected void Validv_Pgmname( )
+		{
+		}
+
+		/// <summary>
+		/// This is the start event. It positions the window, loads the session data, and closes the
+		/// form when the session check answers "N".
+		/// </summary>
+		protected void E113J2( )
+		{
+			/* Start Routine */
+			eventNoLevelContext();
+			AV28ALTURA = this.getHeight();
+			AV29LARGURA = this.getWidth();
+			// evlavo68a receives "C" together with the current height and width, and may return new
+			// values in the same slots. A positive returned height is taken as an instruction to
+			// move the form; zero or less leaves it where it is.
+			args = new Object[] {"C", AV28ALTURA, AV29LARGURA} ;
+			ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo68a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			// Results are read back only if the callee left an array of the expected length.
+			// Otherwise the values sent are kept.
+			if ( ( args != null ) && ( args.Length == 3 ) )
+			{
+				AV28ALTURA = (long)(args[1]) ;
+				AV29LARGURA = (long)(args[2]) ;
+			}
+			if ( AV28ALTURA > 0 )
+			{
+				// The returned height and width are used as top and left coordinates. Values above
+				// int range would be truncated by the cast.
+				this.setTop((int)(AV28ALTURA));
+				this.setLeft((int)(AV29LARGURA));
+			}
+			// evlavo57a takes 14 slots. Only slots 0 to 5 and 11 to 13 are read back; slots 6 to 10
+			// are passed as empty strings and ignored on return.
+			args = new Object[] {AV18Ec, AV20FilCod, AV19CMEmpNomFa, Gx_msg, AV30Pgmname, AV33Pgmdesc, "", "", "", "", "", AV24OK, AV22V1, AV17UsuNom} ;
+			ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( ( args != null ) && ( args.Length == 14 ) )
+			{
+				AV18Ec = (short)(args[0]) ;
+				AV20FilCod = (short)(args[1]) ;
+				AV19CMEmpNomFa = (String)(args[2]) ;
+				Gx_msg = (String)(args[3]) ;
+				AV30Pgmname = (String)(args[4]) ;
+				AV33Pgmdesc = (String)(args[5]) ;
+				AV24OK = (String)(args[11]) ;
+				AV22V1 = (short)(args[12]) ;
+				AV17UsuNom = (String)(args[13]) ;
+			}
+			edtavEc.setValue( AV18Ec );
+			edtavFilcod.setValue( AV20FilCod );
+			edtavCmempnomfa.setValue( AV19CMEmpNomFa );
+			edtavPgmname.setValue( AV30Pgmname );
+			edtavV1.setValue( AV22V1 );
+			edtavUsunom.setValue( AV17UsuNom );
+			// An OK value of "N" ends the form at once. returnInSub marks that the routine
+			// finished through cleanup.
+			if ( StringUtil.StrCmp(AV24OK, "N") == 0 )
+			{
+				if ( canCleanup() )
+				{
+					returnInSub = true;
+					cleanup();
+				}
+			}
+			else
+			{
+				// On success, Gx_msg carries the logo path rather than a message, so it is used
+				// for the image and then cleared.
+				imgavLogotipo.setBitmap( Gx_msg);
+				AV34Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+				Gx_msg = "";
+			}
+		}
+
+
+
+
+		/// <summary>
+		/// F1 handler. It closes the form if cleanup is allowed.
+		/// </summary>
+		protected void E163J2( )
+		{
+			eventLevelContext();
+			if ( canCleanup() )
+			{
+				returnInSub = true;
+				cleanup();
+			}
+		}
+
+		/// <summary>
+		/// Help and actions menu, reached by the actions button, the A shortcut or F13. Both
+		/// 100-slot arrays are blanked before wmodelo4 is called, and the menu can replace them.
+		/// </summary>
+		protected void E123J2( )
+		{
+			eventLevelContext();
+			/* 'Ajuda' Routine */
+			GX_I = 1;
+			while ( GX_I <= 100 )
+			{
+				AV26Programa_Autoridade[GX_I-1] = "";
+				refreshArray("Programa_autoridade");
+				GX_I = (int)(GX_I+1);
+			}
+			GX_I = 1;
+			while ( GX_I <= 100 )
+			{
+				AV27V_Eventos[GX_I-1] = "";
+				refreshArray("V_eventos");
+				GX_I = (int)(GX_I+1);
+			}
+			// The first 22 event slots are blanked again. The full 100-slot pass above already
+			// covers them.
+			for ( int idxEvento = 0 ; idxEvento < 22 ; idxEvento++ )
+			{
+				AV27V_Eventos[idxEvento] = "";
+				refreshArray("V_eventos");
+			}
+			// wmodelo4 takes 9 slots, and the arrays travel by reference in slots 3 and 4.
+			// AV25Evento_Retorno comes back in slot 6.
+			args = new Object[] {AV18Ec, AV20FilCod, AV19CMEmpNomFa, AV27V_Eventos, AV26Programa_Autoridade, AV30Pgmname, AV25Evento_Retorno, AV22V1, AV17UsuNom} ;
+			ClassLoader.Execute("fldout4", "GeneXus.Programs.wmodelo4", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( ( args != null ) && ( args.Length == 9 ) )
+			{
+				AV18Ec = (short)(args[0]) ;
+				AV20FilCod = (short)(args[1]) ;
+				AV19CMEmpNomFa = (String)(args[2]) ;
+				AV27V_Eventos = (String[])(args[3]) ;
+				AV26Programa_Autoridade = (String[])(args[4]) ;
+				AV30Pgmname = (String)(args[5]) ;
+				AV25Evento_Retorno = (short)(args[6]) ;
+				AV22V1 = (short)(args[7]) ;
+				AV17UsuNom = (String)(args[8]) ;
+			}
+			edtavEc.setValue( AV18Ec );
+			edtavFilcod.setValue( AV20FilCod );
+			edtavCmempnomfa.setValue( AV19CMEmpNomFa );
+			edtavPgmname.setValue( AV30Pgmname );
+			edtavV1.setValue( AV22V1 );
+			edtavUsunom.setValue( AV17UsuNom );
+			eventLevelResetContext();
+		}
+
+		/// <summary>
+		/// The mode is the caller's. Outside insert the UF passed in is loaded; one that does not
+		/// exist is reported and marked as an error.
+		/// </summary>
+		public override void standaloneStartupServer( )
+		{
+			if ( AnyError == 0 )
+			{
+				standaloneNotModal();
+				standaloneModal();
+				if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+				{
+					getByPrimaryKey( ) ;
+					if ( RcdFound112 != 1 )
+					{
+						pushError( context.GetMessage( "GXM_noinsert", new Object[] {}));
+						AnyError = 1;
+						setNextFocus( edtCMUFCod);
+					}
+				}
+				if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+				{
+					i1770CMUFDtaTrs = A1770CMUFDtaTrs;
+					i1768CMUFCDta = A1768CMUFCDta;
+					i1767CMUFCHor = A1767CMUFCHor;
+				}
+			}
+			set_caption( ) ;
+			PreviousBitmap = bttBtn_enter1.getBitmap();
+		}
+
+		/// <summary>
+		/// Returns 1 when any editable field differs from the Z snapshot. The audit columns and the
+		/// key are not compared.
+		/// </summary>
+		public int isModified( )
+		{
+			if ( StringUtil.StrCmp(A945CMUFDes, Z945CMUFDes) != 0 )
+			{
+				return 1;
+			}
+			if ( A1765CMUFAlqIcm != Z1765CMUFAlqIcm )
+			{
+				return 1;
+			}
+			return 0;
+		}
+
+		/// <summary>
+		/// This fills the Z snapshot used by isModified and by the concurrency check. 14 or 0 take
+		/// the row just read by cursor T003J3 outside insert mode, or the current values in insert
+		/// mode. -14 copies the current A values, including the key, after Load3J112.
+		/// </summary>
+		protected void ZM3J112( short GX_JID )
+		{
+			if ( ( GX_JID == 14 ) || ( GX_JID == 0 ) )
+			{
+				if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+				{
+					Z1770CMUFDtaTrs = T003J3_A1770CMUFDtaTrs[0];
+					Z1768CMUFCDta = T003J3_A1768CMUFCDta[0];
+					Z1767CMUFCHor = T003J3_A1767CMUFCHor[0];
+					Z1766CMUFCUsu = T003J3_A1766CMUFCUsu[0];
+					Z1769CMUFCPrg = T003J3_A1769CMUFCPrg[0];
+					Z945CMUFDes = T003J3_A945CMUFDes[0];
+					Z1765CMUFAlqIcm = T003J3_A1765CMUFAlqIcm[0];
+					Z1771CMUFFlaDel = T003J3_A1771CMUFFlaDel[0];
+				}
+				else
+				{
+					Z1770CMUFDtaTrs = A1770CMUFDtaTrs;
+					Z1768CMUFCDta = A1768CMUFCDta;
+					Z1767CMUFCHor = A1767CMUFCHor;
+					Z1766CMUFCUsu = A1766CMUFCUsu;
+					Z1769CMUFCPrg = A1769CMUFCPrg;
+					Z945CMUFDes = A945CMUFDes;
+					Z1765CMUFAlqIcm = A1765CMUFAlqIcm;
+					Z1771CMUFFlaDel = A1771CMUFFlaDel;
+				}
+			}
+			if ( GX_JID == -14 )
+			{
+				Z944CMUFCod = A944CMUFCod;
+				Z1770CMUFDtaTrs = A1770CMUFDtaTrs;
+				Z1768CMUFCDta = A1768CMUFCDta;
+				Z1767CMUFCHor = A1767CMUFCHor;
+				Z1766CMUFCUsu = A1766CMUFCUsu;
+				Z1769CMUFCPrg = A1769CMUFCPrg;
+				Z945CMUFDes = A945CMUFDes;
+				Z1765CMUFAlqIcm = A1765CMUFAlqIcm;
+				Z1771CMUFFlaDel = A1771CMUFFlaDel;
+			}
+		}
+
+		/// <summary>
+		/// The session fields at the bottom of the form are display-only, so they are disabled
+		/// every time. The date shown is refreshed to today.
+		/// </summary>
+		public override void standaloneNotModal( )
+		{
+			edtavCmempnomfa.setEnabled( 0 );
+			edtavUsunom.setEnabled( 0 );
+			edtavV1.setEnabled( 0 );
+			edtavEc.setEnabled( 0 );
+			edtavFilcod.setEnabled( 0 );
+			edtavPgmname.setEnabled( 0 );
+			Gx_date = DateTimeUtil.Today( context);
+			edtavToday.setValue( Gx_date);
+		}
+
+		public override void standaloneModal( )
+		{
+			// The transaction and change dates, and the change time, are stamped with today's
+			// values on every modal pass. A saved row always carries the moment of the last save,
+			// not the moment of loading.
+			A1770CMUFDtaTrs = DateTimeUtil.Today( context);
+			A1768CMUFCDta = DateTimeUtil.Today( context);
+			A1767CMUFCHor = context.localUtil.Time( );
+			// In update and delete the UF is the one the caller passed, and its code stays fixed.
+			if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+			{
+				edtCMUFCod.setEnabled( 0);
+				A944CMUFCod = AV16CMUFCod;
+				edtCMUFCod.setValue( A944CMUFCod);
+			}
+			else
+			{
+				edtCMUFCod.setEnabled( 1);
+			}
+			// The audit columns take the program name and user from the variables on every modal
+			// pass. They must be set before Insert3J112 or Update3J112 builds its parameter list.
+			A1769CMUFCPrg = AV30Pgmname;
+			A1766CMUFCUsu = AV17UsuNom;
+			// Gx_BScreen is set to 1 only by CheckExtendedTable3J112. The program name and
+			// description are therefore reset only on the first, screen-driven pass in insert
+			// mode, not during validation.
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( Gx_BScreen == 0 ) )
+			{
+				AV33Pgmdesc = "Cadastro de UF";
+				AV30Pgmname = "TTCM08A";
+				edtavPgmname.setValue( AV30Pgmname );
+			}
+		}
+
+		protected void Load3J112( )
+		{
+			/* Using cursor T003J4 */
+			pr_default.execute(2, new Object[] {A944CMUFCod});
+			// Status 101 is treated as "no row". In that case the fields keep their current values
+			// and RcdFound112 is left unchanged.
+			if ( (pr_default.getStatus(2) != 101) )
+			{
+				RcdFound112 = 1;
+				A1770CMUFDtaTrs = T003J4_A1770CMUFDtaTrs[0];
+				A1768CMUFCDta = T003J4_A1768CMUFCDta[0];
+				A1767CMUFCHor = T003J4_A1767CMUFCHor[0];
+				A1766CMUFCUsu = T003J4_A1766CMUFCUsu[0];
+				A1769CMUFCPrg = T003J4_A1769CMUFCPrg[0];
+				A945CMUFDes = T003J4_A945CMUFDes[0];
+				A1765CMUFAlqIcm = T003J4_A1765CMUFAlqIcm[0];
+				A1771CMUFFlaDel = T003J4_A1771CMUFFlaDel[0];
+				ZM3J112( -14) ;
+			}
+			// OnLoadActions3J112 runs even when no row was found, so the program name is always
+			// re-shown after a load.
+			pr_default.close(2);
+			OnLoadActions3J112( ) ;
+		}
+
+		protected void OnLoadActions3J112( )
+		{
+			AV33Pgmdesc = "Cadastro de UF";
+			AV30Pgmname = "TTCM08A";
+			edtavPgmname.setValue( AV30Pgmname );
+		}
+
+		protected void CheckExtendedTable3J112( )
+		{
+			Gx_BScreen = 1;
+			standaloneModal( ) ;
+			AV33Pgmdesc = "Cadastro de UF";
+			AV30Pgmname = "TTCM08A";
+			edtavPgmname.setValue( AV30Pgmname );
+		}
+
+		protected void CloseExtendedTableCursors3J112( )
+		{
+		}
+
+		protected void enableDisable( )
+		{
+		}
+
+		protected void GetKey3J112( )
+		{
+			/* Using cursor T003J5 */
+			pr_default.execute(3, new Object[] {A944CMUFCod});
+			if ( (pr_default.getStatus(3) != 101) )
+			{
+				RcdFound112 = 1;
+			}
+			else
+			{
+				RcdFound112 = 0;
+			}
+			pr_default.close(3);
+		}
+
+		public override void getByPrimaryKey( )
+		{
+			/* Using cursor T003J3 */
+			pr_default.execute(1, new Object[] {A944CMUFCod});
+			if ( (pr_default.getStatus(1) != 101) )
+			{
+				// ZM3J112(14) has to run before the A fields are overwritten, because in
+				// non-insert mode it reads the cursor buffers directly. The snapshot then matches
+				// exactly what the database returned.
+				ZM3J112( 14) ;
+				RcdFound112 = 1;
+				A944CMUFCod = T003J3_A944CMUFCod[0];
+				A1770CMUFDtaTrs = T003J3_A1770CMUFDtaTrs[0];
+				A1768CMUFCDta = T003J3_A1768CMUFCDta[0];
+				A1767CMUFCHor = T003J3_A1767CMUFCHor[0];
+				A1766CMUFCUsu = T003J3_A1766CMUFCUsu[0];
+				A1769CMUFCPrg = T003J3_A1769CMUFCPrg[0];
+				A945CMUFDes = T003J3_A945CMUFDes[0];
+				A1765CMUFAlqIcm = T003J3_A1765CMUFAlqIcm[0];
+				A1771CMUFFlaDel = T003J3_A1771CMUFFlaDel[0];
+				Z944CMUFCod = A944CMUFCod;
+				// The caller's mode is saved and "DSP" is used while loading, so standaloneModal
+				// does not put back the caller's key during a plain read. The saved mode is
+				// restored below.
+				sMode112 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal( ) ;
+				Load3J112( ) ;
+				// If loading raised an error, the record is treated as not found and its non-key
+				// fields are cleared. The form must not show a half-loaded row.
+				if ( AnyError == 1 )
+				{
+					RcdFound112 = 0;
+					InitializeNonKey3J112( ) ;
+				}
+				Gx_mode = sMode112;
+			}
+			else
+			{
+				RcdFound112 = 0;
+				InitializeNonKey3J112( ) ;
+				sMode112 = Gx_mode;
+				Gx_mode = "DSP";
+				standaloneModal( ) ;
+				Gx_mode = sMode112;
+			}
+			// K944CMUFCod records the key just fetched. Valid_Cmufcod uses it to skip a repeat
+			// lookup for the same key.
+			K944CMUFCod = A944CMUFCod;
+			pr_default.close(1);
+		}
+
+		/// <summary>
+		/// The mode follows existence: "UPD" when the key is in the table, otherwise "INS". In
+		/// "INS" the form then refuses to save, because inserts are not allowed.
+		/// </summary>
+		public override void getEqualNoModal( )
+		{
+			GetKey3J112( ) ;
+			if ( RcdFound112 == 0 )
+			{
+				Gx_mode = "INS";
+			}
+			else
+			{
+				Gx_mode = "UPD";
+			}
+			getByPrimaryKey( ) ;
+		}
+
+		/// <summary>
+		/// Cursor 4 is positioned at or after the current key. Rows are skipped while their key
+		/// sorts below the current one, and only a strictly greater key is accepted. At the last
+		/// row, RcdFound112 stays 0 and the key is unchanged.
+		/// </summary>
+		protected void move_next( )
+		{
+			RcdFound112 = 0;
+			/* Using cursor T003J6 */
+			pr_default.execute(4, new Object[] {A944CMUFCod});
+			if ( (pr_default.getStatus(4) != 101) )
+			{
+				while ( (pr_default.getStatus(4) != 101) && ( ( StringUtil.StrCmp(T003J6_A944CMUFCod[0], A944CMUFCod) < 0 ) ) )
+				{
+					pr_default.readNext(4);
+				}
+				if ( (pr_default.getStatus(4) != 101) && ( ( StringUtil.StrCmp(T003J6_A944CMUFCod[0], A944CMUFCod) > 0 ) ) )
+				{
+					A944CMUFCod = T003J6_A944CMUFCod[0];
+					RcdFound112 = 1;
+				}
+			}
+			pr_default.close(4);
+		}
+
+		/// <summary>
+		/// This mirrors move_next through cursor 5. Only a strictly smaller key is accepted, so the
+		/// first row gives RcdFound112 = 0.
+		/// </summary>
+		protected void move_previous( )
+		{
+			RcdFound112 = 0;
+			/* Using cursor T003J7 */
+			pr_default.execute(5, new Object[] {A944CMUFCod});
+			if ( (pr_default.getStatus(5) != 101) )
+			{
+				while ( (pr_default.getStatus(5) != 101) && ( ( StringUtil.StrCmp(T003J7_A944CMUFCod[0], A944CMUFCod) > 0 ) ) )
+				{
+					pr_default.readNext(5);
+				}
+				if ( (pr_default.getStatus(5) != 101) && ( ( StringUtil.StrCmp(T003J7_A944CMUFCod[0], A944CMUFCod) < 0 ) ) )
+				{
+					A944CMUFCod = T003J7_A944CMUFCod[0];
+					RcdFound112 = 1;
+				}
+			}
+			pr_default.close(5);
+		}
+
+		public override void btn_enter( )
+		{
+			// In delete mode (as wcm02p opens it) the confirm button deletes the UF shown.
+			if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+			{
+				btn_delete( ) ;
+				if ( loopOnce ) cleanup();
+				return;
+			}
+			nKeyPressed = 1;
+			GetKey3J112( ) ;
+			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
+			{
+				/* Insert record */
+				setNextFocus(edtCMUFCod);
+				Insert3J112( ) ;
+			}
+			else
+			{
+				// Z944CMUFCod holds the key of the loaded row. If the key field now shows a
+				// different existing key, the update is refused and the field is reverted. Saving
+				// over a row that was never loaded would bypass the concurrency snapshot.
+				if ( RcdFound112 == 1 )
+				{
+					if ( StringUtil.StrCmp(A944CMUFCod, Z944CMUFCod) != 0 )
+					{
+						A944CMUFCod = Z944CMUFCod;
+						edtCMUFCod.setValue(A944CMUFCod);
+						pushError( context.GetMessage( "GXM_getbeforeupd", new Object[] {}));
+						AnyError = 1;
+						setNextFocus(edtCMUFCod);
+					}
+					else
+					{
+						/* Update record */
+						Gx_mode = "UPD";
+						Update3J112( ) ;
+						setNextFocus(edtCMUFCod);
+					}
+				}
+				else
+				{
+						// The typed key is not in the table, so the path falls through to Insert3J112.
+					if ( StringUtil.StrCmp(A944CMUFCod, Z944CMUFCod) != 0 )
+					{
+						Gx_mode = "INS";
+						setNextFocus(edtCMUFCod);
+						/* Insert record */
+						Insert3J112( ) ;
+					}
+					else
+					{
+						// The row was loaded for update but has since vanished, so the user gets
+						// GXM_recdeleted instead of an attempt to re-create it.
+						if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
+						{
+							pushError( context.GetMessage( "GXM_recdeleted", new Object[] {}));
+							AnyError = 1;
+							setNextFocus(edtCMUFCod);
+						}
+						else
+						{
+							Gx_mode = "INS";
+							setNextFocus(edtCMUFCod);
+							/* Insert record */
+							Insert3J112( ) ;
+						}
+					}
+				}
+			}
+			// handleErrors runs before AfterTrn so that errors raised by the save are shown first.
+			// It runs again afterwards, unless sanomodError is set, to show anything AfterTrn
+			// added.
+			handleErrors();
+			AfterTrn( );
+			if ( sanomodError == 0 )
+			{
+				handleErrors();
+			}
+			setFocusNext();
+			// AnyError is cleared at the end so that the next button press in actionEventDispatch
+			// is not blocked. That method looks at the error left by the previous action.
+			AnyError = 0;
+			if ( loopOnce ) cleanup();
+		}
+
+		public override void btn_delete( )
+		{
+			// Delete is refused and the key is reverted when the key field no longer matches the
+			// loaded row. This rule mirrors the one in btn_enter.
+			if ( StringUtil.StrCmp(A944CMUFCod, Z944CMUFCod) != 0 )
+			{
+				A944CMUFCod = Z944CMUFCod;
+				edtCMUFCod.setValue(A944CMUFCod);
+				pushError( context.GetMessage( "GXM_getbeforedlt", new Object[] {}));
+				AnyError = 1;
+				setNextFocus(edtCMUFCod);
+			}
+			else
+			{
+				GXutil.confirm( me(), context.GetMessage( "GXM_deleinfo", new Object[] {}), true);
+				// Nothing is deleted unless the user answers the confirmation dialog. If the user
+				// cancels, the record is simply reloaded below.
+				if ( GXutil.Confirmed )
+				{
+					delete( ) ;
+					handleErrors();
+					AfterTrn( );
+					setNextFocus(edtCMUFCod);
+				}
+			}
+			// After a failed delete the form stays in update mode on the same row. After a
+			// success, getByPrimaryKey refreshes from whatever key delete() left in A944CMUFCod.
+			if ( AnyError != 0 )
+			{
+				Gx_mode = "UPD";
+			}
+			else
+			{
+				getByPrimaryKey( ) ;
+			}
+			if ( sanomodError == 0 )
+			{
+				handleErrors();
+			}
+			setFocusNext();
+			CloseOpenCursors();
+		}
+
+		public override void btn_get( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			getEqualNoModal( ) ;
+			if ( RcdFound112 == 0 )
+			{
+				pushError( context.GetMessage( "GXM_keynfound", new Object[] {}));
+				AnyError = 1;
+				setNextFocus(edtCMUFCod);
+			}
+			setNextFocus(edtavCmempnomfa);
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+			if ( sanomodError == 0 )
+			{
+				handleErrors();
+			}
+			setFocusNext();
+		}
+
+		public override void btn_first( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			ScanStart3J112( ) ;
+			if ( RcdFound112 == 0 )
+			{
+				base.context.msgStatus( context.GetMessage( "GXM_norectobrow", new Object[] {}));
+			}
+			else
+			{
+				Gx_mode = "UPD";
+			}
+			setNextFocus(edtavCmempnomfa);
+			ScanEnd3J112( ) ;
+			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+			if ( sanomodError == 0 )
+			{
+				handleErrors();
+			}
+			setFocusNext();
+		}
+
+		public override void btn_previous( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			move_previous( ) ;
+			if ( RcdFound112 == 0 )
+			{
+				base.context.msgStatus( context.GetMessage( "GXM_norectobrow", new Object[] {}));
+			}
+			else
+			{
+				Gx_mode = "UPD";
+			}
+			setNextFocus(edtavCmempnomfa);
+			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+			if ( sanomodError == 0 )
+			{
+				handleErrors();
+			}
+			setFocusNext();
+		}
+
+		public override void btn_next( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			move_next( ) ;
+			if ( RcdFound112 == 0 )
+			{
+				base.context.msgStatus( context.GetMessage( "GXM_norectobrow", new Object[] {}));
+			}
+			else
+			{
+				Gx_mode = "UPD";
+			}
+			setNextFocus(edtavCmempnomfa);
+			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+			if ( sanomodError == 0 )
+			{
+				handleErrors();
+			}
+			setFocusNext();
+		}
+
+		public override void btn_last( )
+		{
+			nKeyPressed = 2;
+			IsConfirmed = 0;
+			// With no rows at all, A944CMUFCod keeps its previous value. getByPrimaryKey below
+			// then reloads or clears based on that value.
+			ScanStart3J112( ) ;
+			if ( RcdFound112 == 0 )
+			{
+				base.context.msgStatus( context.GetMessage( "GXM_norectobrow", new Object[] {}));
+			}
+			else
+			{
+				// The last row is found by reading the whole scan cursor to the end. A944CMUFCod
+				// keeps the last key read, because ScanNext3J112 overwrites it only when a row
+				// comes back.
+				while ( RcdFound112 != 0 )
+				{
+					ScanNext3J112( ) ;
+				}
+				Gx_mode = "UPD";
+			}
+			setNextFocus(edtavCmempnomfa);
+			ScanEnd3J112( ) ;
+			getByPrimaryKey( ) ;
+			standaloneNotModal( ) ;
+			standaloneModal( ) ;
+			if ( sanomodError == 0 )
+			{
+				handleErrors();
+			}
+			setFocusNext();
+		}
+
+		public override void btn_select( )
+		{
+			getEqualNoModal( ) ;
+		}
+
+		/// <summary>
+		/// This is an optimistic concurrency check. The row is re-read with cursor 0 and every
+		/// column is compared with the Z snapshot taken when the row was loaded. Any difference, or
+		/// a missing row (status 101), aborts with GXM_waschg. Status 103 is reported as a lock.
+		/// </summary>
+		protected void CheckOptimisticConcurrency3J112( )
+		{
+			if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+			{
+				/* Using cursor T003J2 */
+				pr_default.execute(0, new Object[] {A944CMUFCod});
+				if ( (pr_default.getStatus(0) == 103) )
+				{
+					pushError( context.GetMessage( "GXM_lock", new Object[] {"CMUF"}));
+					AnyError = 1;
+					keepFocus();
+				}
+				else
+				{
+					// Gx_longc must be reset here. A true value left over from an earlier check
+					// would raise the changed-by-another-user error on every save.
+					Gx_longc = false;
+					// The comparison is split over two conditions, and Gx_longc carries the result
+					// forward. Any one mismatch is enough to trigger the error in the last one.
+					if ( (pr_default.getStatus(0) == 101) || ( Z1770CMUFDtaTrs != T003J2_A1770CMUFDtaTrs[0] ) || ( Z1768CMUFCDta != T003J2_A1768CMUFCDta[0] ) || ( StringUtil.StrCmp(Z1767CMUFCHor, T003J2_A1767CMUFCHor[0]) != 0 ) || ( StringUtil.StrCmp(Z1766CMUFCUsu, T003J2_A1766CMUFCUsu[0]) != 0 ) || ( StringUtil.StrCmp(Z1769CMUFCPrg, T003J2_A1769CMUFCPrg[0]) != 0 ) )
+					{
+						Gx_longc = true;
+					}
+					if ( Gx_longc || ( StringUtil.StrCmp(Z945CMUFDes, T003J2_A945CMUFDes[0]) != 0 ) || ( Z1765CMUFAlqIcm != T003J2_A1765CMUFAlqIcm[0] ) || ( StringUtil.StrCmp(Z1771CMUFFlaDel, T003J2_A1771CMUFFlaDel[0]) != 0 ) )
+					{
+						pushError( context.GetMessage( "GXM_waschg", new Object[] {"CMUF"}));
+						AnyError = 1;
+						keepFocus();
+					}
+				}
+			}
+		}
+
+		protected void Insert3J112( )
+		{
+			BeforeValidate3J112( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable3J112( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				ZM3J112( 0) ;
+				CheckOptimisticConcurrency3J112( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm3J112( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeInsert3J112( ) ;
+						if ( AnyError == 0 )
+						{
+							// The parameter order must match the column order of insert cursor 6
+							// in ttcm08a__default. Update cursor 7 takes the key last because it
+							// is the WHERE argument.
+							pr_default.execute(6, new Object[] {A944CMUFCod, A1770CMUFDtaTrs, A1768CMUFCDta, A1767CMUFCHor, A1766CMUFCUsu, A1769CMUFCPrg, A945CMUFDes, A1765CMUFAlqIcm, A1771CMUFFlaDel});
+							pr_default.close(6);
+							// The cached reads of table CMUF are marked stale right after the
+							// write, before the status is checked, so later queries do not return
+							// old rates.
+							dsDefault.SmartCacheProvider.SetUpdated("CMUF");
+							// Status 1 from the insert cursor is reported as GXM_noupdate.
+							if ( (pr_default.getStatus(6) == 1) )
+							{
+								pushError( context.GetMessage( "GXM_noupdate", new Object[] {}));
+								AnyError = 1;
+								keepFocus();
+							}
+							if ( AnyError == 0 )
+							{
+								if ( AnyError == 0 )
+								{
+									base.context.msgStatus( context.GetMessage( "GXM_sucadded", new Object[] {}));
+									ResetCaption3J0( ) ;
+								}
+							}
+						}
+						else
+						{
+							pushError( context.GetMessage( "GXM_unexp", new Object[] {}));
+							AnyError = 1;
+							keepFocus();
+						}
+					}
+				}
+				else
+				{
+					// When the concurrency check fails, the row is reloaded so the user sees the
+					// current database values.
+					Load3J112( ) ;
+				}
+				EndLevel3J112( ) ;
+			}
+			CloseExtendedTableCursors3J112( ) ;
+		}
+
+		protected void Update3J112( )
+		{
+			BeforeValidate3J112( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckExtendedTable3J112( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency3J112( ) ;
+				if ( AnyError == 0 )
+				{
+					AfterConfirm3J112( ) ;
+					if ( AnyError == 0 )
+					{
+						BeforeUpdate3J112( ) ;
+						if ( AnyError == 0 )
+						{
+							pr_default.execute(7, new Object[] {A1770CMUFDtaTrs, A1768CMUFCDta, A1767CMUFCHor, A1766CMUFCUsu, A1769CMUFCPrg, A945CMUFDes, A1765CMUFAlqIcm, A1771CMUFFlaDel, A944CMUFCod});
+							pr_default.close(7);
+							dsDefault.SmartCacheProvider.SetUpdated("CMUF");
+							// Status 103 on the update is reported as a lock by another session.
+							if ( (pr_default.getStatus(7) == 103) )
+							{
+								pushError( context.GetMessage( "GXM_lock", new Object[] {"CMUF"}));
+								AnyError = 1;
+								keepFocus();
+							}
+							DeferredUpdate3J112( ) ;
+							if ( AnyError == 0 )
+							{
+								if ( AnyError == 0 )
+								{
+									// The row is re-read after the update so that the Z snapshot
+									// matches the stored row. Without this, a second save would
+									// fail the concurrency check.
+									getByPrimaryKey( ) ;
+									base.context.msgStatus( context.GetMessage( "GXM_sucupdated", new Object[] {}));
+									loopOnce = true;
+									ResetCaption3J0( ) ;
+								}
+							}
+							else
+							{
+								pushError( context.GetMessage( "GXM_unexp", new Object[] {}));
+								AnyError = 1;
+								keepFocus();
+							}
+						}
+					}
+				}
+				EndLevel3J112( ) ;
+			}
+			CloseExtendedTableCursors3J112( ) ;
+		}
+
+		protected void DeferredUpdate3J112( )
+		{
+		}
+
+		/// <summary>
+		/// The mode is forced to "DLT" before validation. OnDeleteControls3J112 refuses the delete
+		/// while a CEP, a branch parameter row or a city still names the UF.
+		/// </summary>
+		public override void delete( )
+		{
+			Gx_mode = "DLT";
+			BeforeValidate3J112( ) ;
+			if ( AnyError == 0 )
+			{
+				CheckOptimisticConcurrency3J112( ) ;
+			}
+			if ( AnyError == 0 )
+			{
+				OnDeleteControls3J112( ) ;
+				AfterConfirm3J112( ) ;
+				if ( AnyError == 0 )
+				{
+					BeforeDelete3J112( ) ;
+					if ( AnyError == 0 )
+					{
+						pr_default.execute(8, new Object[] {A944CMUFCod});
+						pr_default.close(8);
+						dsDefault.SmartCacheProvider.SetUpdated("CMUF");
+						if ( AnyError == 0 )
+						{
+							if ( AnyError == 0 )
+							{
+								// After a delete, the form moves to the next key in order. If
+								// there is none, it clears to an empty insert form.
+								move_next( ) ;
+								if ( RcdFound112 == 0 )
+								{
+									InitAll3J112( ) ;
+									Gx_mode = "INS";
+								}
+								else
+								{
+									getByPrimaryKey( ) ;
+									Gx_mode = "UPD";
+								}
+								base.context.msgStatus( context.GetMessage( "GXM_sucdeleted", new Object[] {}));
+								loopOnce = true;
+								ResetCaption3J0( ) ;
+							}
+						}
+						else
+						{
+							pushError( context.GetMessage( "GXM_unexp", new Object[] {}));
+							AnyError = 1;
+							keepFocus();
+						}
+					}
+				}
+			}
+			// EndLevel3J112 is run under "DLT" so that it closes the concurrency cursor 0. The
+			// mode chosen above is then restored.
+			sMode112 = Gx_mode;
+			Gx_mode = "DLT";
+			EndLevel3J112( ) ;
+			Gx_mode = sMode112;
+		}
+
+		protected void OnDeleteControls3J112( )
+		{
+			standaloneModal( ) ;
+			if ( AnyError == 0 )
+			{
+				AV33Pgmdesc = "Cadastro de UF";
+				AV30Pgmname = "TTCM08A";
+				edtavPgmname.setValue( AV30Pgmname );
+			}
+			if ( AnyError == 0 )
+			{
+				/* Using cursor T003J11 */
+				pr_default.execute(9, new Object[] {A944CMUFCod});
+				if ( (pr_default.getStatus(9) != 101) )
+				{
+					pushError( context.GetMessage( "GXM_del", new Object[] {"CEP"}));
+					AnyError = 1;
+					keepFocus();
+				}
+				pr_default.close(9);
+			}
+			if ( AnyError == 0 )
+			{
+				/* Using cursor T003J12 */
+				pr_default.execute(10, new Object[] {A944CMUFCod});
+				if ( (pr_default.getStatus(10) != 101) )
+				{
+					pushError( context.GetMessage( "GXM_del", new Object[] {"Parâmetros da UF por Filial"}));
+					AnyError = 1;
+					keepFocus();
+				}
+				pr_default.close(10);
+			}
+			if ( AnyError == 0 )
+			{
+				/* Using cursor T003J13 */
+				pr_default.execute(11, new Object[] {A944CMUFCod});
+				if ( (pr_default.getStatus(11) != 101) )
+				{
+					pushError( context.GetMessage( "GXM_del", new Object[] {"Municípios"}));
+					AnyError = 1;
+					keepFocus();
+				}
+				pr_default.close(11);
+			}
+		}
+
+		/// <summary>
+		/// This is the single commit point. If AnyError and sanomodError are both 0, all datastores
+		/// are committed under the name "TTCM08A" and trnEnded is raised for AfterTrn. Otherwise
+		/// everything is rolled back.
+		/// </summary>
+		protected void EndLevel3J112( )
+		{
+			// Cursor 0 is opened only by the concurrency check, which is skipped in insert mode,
+			// so it is closed only outside insert mode.
+			if ( StringUtil.StrCmp(Gx_mode, "INS") != 0 )
+			{
+				pr_default.close(0);
+			}
+			if ( AnyError == 0 )
+			{
+				BeforeComplete3J112( ) ;
+			}
+			if ( AnyError == 0 && sanomodError == 0 )
+			{
+				pr_default.close(1);
+				context.CommitDataStores( "TTCM08A");
+				trnEnded = 1;
+			}
+			else
+			{
+				pr_default.close(1);
+				context.RollbackDataStores( "TTCM08A");
+			}
+			IsModified = 0;
+		}
+
+		/// <summary>
+		/// Scan cursor 12 stays open between ScanStart3J112 and ScanEnd3J112, so callers must always
+		/// end the scan.
+		/// </summary>
+		public void ScanStart3J112( )
+		{
+			pr_default.execute(12);
+			RcdFound112 = 0;
+			if ( (pr_default.getStatus(12) != 101) )
+			{
+				RcdFound112 = 1;
+				A944CMUFCod = T003J14_A944CMUFCod[0];
+			}
+		}
+
+		protected void ScanNext3J112( )
+		{
+			pr_default.readNext(12);
+			RcdFound112 = 0;
+			if ( (pr_default.getStatus(12) != 101) )
+			{
+				RcdFound112 = 1;
+				A944CMUFCod = T003J14_A944CMUFCod[0];
+			}
+		}
+
+		protected void ScanEnd3J112( )
+		{
+			pr_default.close(12);
+		}
+
+		protected void AfterConfirm3J112( )
+		{
+		}
+
+		protected void BeforeInsert3J112( )
+		{
+		}
+
+		protected void BeforeUpdate3J112( )
+		{
+		}
+
+		protected void BeforeDelete3J112( )
+		{
+		}
+
+		protected void BeforeComplete3J112( )
+		{
+		}
+
+		protected void BeforeValidate3J112( )
+		{
+		}
+
+		protected void DisableAttributes3J112( )
+		{
+			edtavCmempnomfa.setEnabled( 0 );
+			edtavUsunom.setEnabled( 0 );
+			edtavToday.setEnabled( 0 );
+			edtavV1.setEnabled( 0 );
+			edtavEc.setEnabled( 0 );
+			edtavFilcod.setEnabled( 0 );
+			edtavPgmname.setEnabled( 0 );
+			edtCMUFCod.setEnabled( 0 );
+			edtCMUFDes.setEnabled( 0 );
+			edtCMUFAlqIcm.setEnabled( 0 );
+		}
+
+		/// <summary>
+		/// Validation without saving. When it passes, IsConfirmed becomes 1 and set_caption shows
+		/// the confirm caption and bitmap.
+		/// </summary>
+		protected void CONFIRM_3J0( )
+		{
+			BeforeValidate3J112( ) ;
+			if ( AnyError == 0 )
+			{
+				if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
+				{
+					OnDeleteControls3J112( ) ;
+				}
+				else
+				{
+					CheckExtendedTable3J112( ) ;
+					CloseExtendedTableCursors3J112( ) ;
+				}
+			}
+			if ( AnyError == 0 && sanomodError == 0 )
+			{
+				PreviousBitmap = bttBtn_enter1.getBitmap();
+				PreviousTooltip = bttBtn_enter1.getTooltip();
+				IsConfirmed = 1;
+			}
+		}
+
+		/// <summary>
+		/// Connections are closed only when this form is the main program; an embedded call leaves
+		/// them to its caller.
+		/// </summary>
+		public override void cleanup( )
+		{
+			if ( ! exitExecuted )
+			{
+				exitExecuted = true;
+			}
+			CloseOpenCursors();
+			com.genexus.Application.cleanup(base.context, this, remoteHandle);
+			base.cleanup();
+			if ( IsMain )
+			{
+				context.CloseConnections();
+			}
+		}
+
+		/// <summary>
+		/// Only cursor 1 is closed here. The other cursors are closed at the point where they are
+		/// used.
+		/// </summary>
+		protected void CloseOpenCursors( )
+		{
+			pr_default.close(1);
+		}
+
+		public override void initialize( )
+		{
+			PreviousTooltip = "";
+			PreviousBitmap = "";
+			A1770CMUFDtaTrs = DateTime.MinValue;
+			A1768CMUFCDta = DateTime.MinValue;
+			A1767CMUFCHor = "";
+			A1766CMUFCUsu = "";
+			A1769CMUFCPrg = "";
+			A945CMUFDes = "";
+			A1771CMUFFlaDel = "";
+			Z1770CMUFDtaTrs = DateTime.MinValue;
+			Z1768CMUFCDta = DateTime.MinValue;
+			Z1767CMUFCHor = "";
+			Z1766CMUFCUsu = "";
+			Z1769CMUFCPrg = "";
+			Z945CMUFDes = "";
+			Z1771CMUFFlaDel = "";
+			A944CMUFCod = "";
+			K944CMUFCod = "";
+			i1770CMUFDtaTrs = DateTime.MinValue;
+			i1768CMUFCDta = DateTime.MinValue;
+			i1767CMUFCHor = "";
+			Gx_date = DateTime.MinValue;
+			AV30Pgmname = "";
+			Gx_msg = "";
+			AV33Pgmdesc = "";
+			AV24OK = "";
+			AV23Logotipo = "";
+			AV34Logotipo_GXI = "";
+			AV16CMUFCod = "";
+			// Both menu arrays hold exactly 100 slots, matching the loops in E123J2.
+			AV26Programa_Autoridade = new String[100] ;
+			GX_I = 1;
+			while ( GX_I <= 100 )
+			{
+				AV26Programa_Autoridade[GX_I-1] = "";
+				GX_I = (int)(GX_I+1);
+			}
+			AV27V_Eventos = new String[100] ;
+			GX_I = 1;
+			while ( GX_I <= 100 )
+			{
+				AV27V_Eventos[GX_I-1] = "";
+				GX_I = (int)(GX_I+1);
+			}
+			scmdbuf = "";
+			Z944CMUFCod = "";
+			T003J4_A944CMUFCod = new String[] {""} ;
+			T003J4_A1770CMUFDtaTrs = new DateTime[] {DateTime.MinValue} ;
+			T003J4_A1768CMUFCDta = new DateTime[] {DateTime.MinValue} ;
+			T003J4_A1767CMUFCHor = new String[] {""} ;
+			T003J4_A1766CMUFCUsu = new String[] {""} ;
+			T003J4_A1769CMUFCPrg = new String[] {""} ;
+			T003J4_A945CMUFDes = new String[] {""} ;
+			T003J4_A1765CMUFAlqIcm = new decimal[1] ;
+			T003J4_A1771CMUFFlaDel = new String[] {""} ;
+			T003J5_A944CMUFCod = new String[] {""} ;
+			T003J3_A944CMUFCod = new String[] {""} ;
+			T003J3_A1770CMUFDtaTrs = new DateTime[] {DateTime.MinValue} ;
+			T003J3_A1768CMUFCDta = new DateTime[] {DateTime.MinValue} ;
+			T003J3_A1767CMUFCHor = new String[] {""} ;
+			T003J3_A1766CMUFCUsu = new String[] {""} ;
+			T003J3_A1769CMUFCPrg = new String[] {""} ;
+			T003J3_A945CMUFDes = new String[] {""} ;
+			T003J3_A1765CMUFAlqIcm = new decimal[1] ;
+			T003J3_A1771CMUFFlaDel = new String[] {""} ;
+			sMode112 = "";
+			T003J6_A944CMUFCod = new String[] {""} ;
+			T003J7_A944CMUFCod = new String[] {""} ;
+			T003J2_A944CMUFCod = new String[] {""} ;
+			T003J2_A1770CMUFDtaTrs = new DateTime[] {DateTime.MinValue} ;
+			T003J2_A1768CMUFCDta = new DateTime[] {DateTime.MinValue} ;
+			T003J2_A1767CMUFCHor = new String[] {""} ;
+			T003J2_A1766CMUFCUsu = new String[] {""} ;
+			T003J2_A1769CMUFCPrg = new String[] {""} ;
+			T003J2_A945CMUFDes = new String[] {""} ;
+			T003J2_A1765CMUFAlqIcm = new decimal[1] ;
+			T003J2_A1771CMUFFlaDel = new String[] {""} ;
+			T003J11_A1785CMCEPCod = new int[1] ;
+			T003J12_A944CMUFCod = new String[] {""} ;
+			T003J12_A9668CMUFFilCod = new short[1] ;
+			T003J13_A944CMUFCod = new String[] {""} ;
+			T003J13_A2405CMMunIBGE = new int[1] ;
+			T003J14_A944CMUFCod = new String[] {""} ;
+			// The buffer arrays must follow the cursor order of ttcm08a__default. Slots 6 to 8 are
+			// the insert, update and delete statements, which return no columns.
+			pr_default = new DataStoreProvider(context, new ttcm08a__default(),
+				new Object[][] {
+					new Object[] {
+					T003J2_A944CMUFCod, T003J2_A1770CMUFDtaTrs, T003J2_A1768CMUFCDta, T003J2_A1767CMUFCHor, T003J2_A1766CMUFCUsu, T003J2_A1769CMUFCPrg, T003J2_A945CMUFDes, T003J2_A1765CMUFAlqIcm, T003J2_A1771CMUFFlaDel, 
+					}
+					, new Object[] {
+					T003J3_A944CMUFCod, T003J3_A1770CMUFDtaTrs, T003J3_A1768CMUFCDta, T003J3_A1767CMUFCHor, T003J3_A1766CMUFCUsu, T003J3_A1769CMUFCPrg, T003J3_A945CMUFDes, T003J3_A1765CMUFAlqIcm, T003J3_A1771CMUFFlaDel, 
+					}
+					, new Object[] {
+					T003J4_A944CMUFCod, T003J4_A1770CMUFDtaTrs, T003J4_A1768CMUFCDta, T003J4_A1767CMUFCHor, T003J4_A1766CMUFCUsu, T003J4_A1769CMUFCPrg, T003J4_A945CMUFDes, T003J4_A1765CMUFAlqIcm, T003J4_A1771CMUFFlaDel, 
+					}
+					, new Object[] {
+					T003J5_A944CMUFCod
+					}
+					, new Object[] {
+					T003J6_A944CMUFCod
+					}
+					, new Object[] {
+					T003J7_A944CMUFCod
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					}
+					, new Object[] {
+					T003J11_A1785CMCEPCod
+					}
+					, new Object[] {
+					T003J12_A944CMUFCod, T003J12_A9668CMUFFilCod
+					}
+					, new Object[] {
+					T003J13_A944CMUFCod, T003J13_A2405CMMunIBGE
+					}
+					, new Object[] {
+					T003J14_A944CMUFCod
+					}
+				}
+			);
+			reloadDynamicLists(0);
+			AV33Pgmdesc = "Cadastro de UF";
+			Gx_date = DateTimeUtil.Today( context);
+			edtavToday.setValue( Gx_date);
+			AV30Pgmname = "TTCM08A";
+			edtavPgmname.setValue( AV30Pgmname);
+		}
+
+		private short IsConfirmed ;
+		private short IsModified ;
+		private short nKeyPressed ;
+		private short AV18Ec ;
+		private short AV20FilCod ;
+		private short AV22V1 ;
+		private short AV25Evento_Retorno ;
+		private short GX_JID ;
+		private short Gx_BScreen ;
+		private short RcdFound112 ;
+		private short hasData ;
+		private short geteqAfterKey = 1 ;
+		private int trnEnded ;
+		private int lastAnyError ;
+		private int GX_I ;
+		private long AV28ALTURA ;
+		private long AV29LARGURA ;
+		private decimal A1765CMUFAlqIcm ;
+		private decimal Z1765CMUFAlqIcm ;
+		private String PreviousTooltip ;
+		private String PreviousBitmap ;
+		private String A1767CMUFCHor ;
+		private String A1766CMUFCUsu ;
+		private String A1769CMUFCPrg ;
+		private String A945CMUFDes ;
+		private String A1771CMUFFlaDel ;
+		private String Z1767CMUFCHor ;
+		private String Z1766CMUFCUsu ;
+		private String Z1769CMUFCPrg ;
+		private String Z945CMUFDes ;
+		private String Z1771CMUFFlaDel ;
+		private String A944CMUFCod ;
+		private String K944CMUFCod ;
+		private String i1767CMUFCHor ;
+		private String AV19CMEmpNomFa ;
+		private String AV17UsuNom ;
+		private String AV30Pgmname ;
+		private String Gx_msg ;
+		private String AV33Pgmdesc ;
+		private String AV24OK ;
+		private String AV16CMUFCod ;
+		private String[] AV26Programa_Autoridade ;
+		private String[] AV27V_Eventos ;
+		private String scmdbuf ;
+		private String Z944CMUFCod ;
+		private String sMode112 ;
+		private DateTime A1770CMUFDtaTrs ;
+		private DateTime A1768CMUFCDta ;
+		private DateTime Z1770CMUFDtaTrs ;
+		private DateTime Z1768CMUFCDta ;
+		private DateTime i1770CMUFDtaTrs ;
+		private DateTime i1768CMUFCDta ;
+		private DateTime Gx_date ;
+		private bool returnInSub ;
+		private bool Gx_longc ;
+		private String AV34Logotipo_GXI ;
+		private String AV23Logotipo ;
+		private IGxDataStore dsFendaRa ;
+		private IGxDataStore dsDefault ;
+		protected IGxContext context ;
+		protected bool IsMain ;
+		private short aP0_Ec ;
+		private short aP1_FilCod ;
+		private String aP2_CMEmpNomFa ;
+		private String aP3_CMUFCod ;
+		private String aP4_Gx_mode ;
+		private String aP5_UsuNom ;
+		private GXPanel GXPanel1 ;
+		private GUIObjectString edtCMUFCod ;
+		private GUIObjectString edtavCmempnomfa ;
+		private GUIObjectString edtCMUFDes ;
+		private GUIObjectDecimal2 edtCMUFAlqIcm ;
+		private GUIObjectShort edtavEc ;
+		private GUIObjectShort edtavFilcod ;
+		private GUIObjectString edtavUsunom ;
+		private GUIObjectShort edtavV1 ;
+		private GUIObjectString edtavPgmname ;
+		private GUIObjectDatetime edtavToday ;
+		private IGXButton bttBtn_cance1 ;
+		private IGXButton bttBtn_enter1 ;
+		private IGXButton bttBtn_delete ;
+		private IGXButton bttBtn_help1 ;
+		private IGXButton bttButtonelement4 ;
+		private IGXButton bttButtonelement3 ;
+		private IGXButton bttButtonelement2 ;
+		private IGXButton bttButtonelement1 ;
+		private IGXImage imgavLogotipo ;
+		private ILabel lblLabelelement6 ;
+		private ILabel lblLabelelement7 ;
+		private ILabel lblLabelelement2 ;
+		private ILabel lblLabelelement3 ;
+		private ILabel lblLabelelement1 ;
+		private ILabel lblLabelelement4 ;
+		private ILabel lblLabelelement5 ;
+		private IGXRectangle rctRectelement2 ;
+		private IGXRectangle rctRectelement1 ;
+		private Object[] args ;
+		private IDataStoreProvider pr_default ;
+		private String[] T003J4_A944CMUFCod ;
+		private DateTime[] T003J4_A1770CMUFDtaTrs ;
+		private DateTime[] T003J4_A1768CMUFCDta ;
+		private String[] T003J4_A1767CMUFCHor ;
+		private String[] T003J4_A1766CMUFCUsu ;
+		private String[] T003J4_A1769CMUFCPrg ;
+		private String[] T003J4_A945CMUFDes ;
+		private decimal[] T003J4_A1765CMUFAlqIcm ;
+		private String[] T003J4_A1771CMUFFlaDel ;
+		private String[] T003J5_A944CMUFCod ;
+		private String[] T003J3_A944CMUFCod ;
+		private DateTime[] T003J3_A1770CMUFDtaTrs ;
+		private DateTime[] T003J3_A1768CMUFCDta ;
+		private String[] T003J3_A1767CMUFCHor ;
+		private String[] T003J3_A1766CMUFCUsu ;
+		private String[] T003J3_A1769CMUFCPrg ;
+		private String[] T003J3_A945CMUFDes ;
+		private decimal[] T003J3_A1765CMUFAlqIcm ;
+		private String[] T003J3_A1771CMUFFlaDel ;
+		private String[] T003J6_A944CMUFCod ;
+		private String[] T003J7_A944CMUFCod ;
+		private String[] T003J2_A944CMUFCod ;
+		private DateTime[] T003J2_A1770CMUFDtaTrs ;
+		private DateTime[] T003J2_A1768CMUFCDta ;
+		private String[] T003J2_A1767CMUFCHor ;
+		private String[] T003J2_A1766CMUFCUsu ;
+		private String[] T003J2_A1769CMUFCPrg ;
+		private String[] T003J2_A945CMUFDes ;
+		private decimal[] T003J2_A1765CMUFAlqIcm ;
+		private String[] T003J2_A1771CMUFFlaDel ;
+		private int[] T003J11_A1785CMCEPCod ;
+		private String[] T003J12_A944CMUFCod ;
+		private short[] T003J12_A9668CMUFFilCod ;
+		private String[] T003J13_A944CMUFCod ;
+		private int[] T003J13_A2405CMMunIBGE ;
+		private String[] T003J14_A944CMUFCod ;
+	}
+
+}
