@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>017, common transactions and prompts: an operation nature (ttcm10a, table CMNOp) as wcm02o opens it, a chart
+	/// <summary>017, common transactions and prompts: an operation nature (ttcm10a, table CMNOp) as wcm02o opens it, a UF (ttcm08a) and its branch registration (ttcm08c), a chart
 	/// with its bars (ttcm44a), a generic table with its note lines (ttcm40a), a company's printing settings (ttcm12d).</summary>
 	public class Part017Tests
 	{
@@ -233,6 +233,34 @@ namespace Belnovo.Tests
 				Db.Run("DELETE FROM CMAgA WHERE CMEmpCod = 1 AND CMFilCod = 17");
 				Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17");
 			}
+		}
+		/// <summary>A UF (ttcm08a, CMUF) as wcm02p opens it to delete: refused while a city names it (CMMun). Its State
+		/// registration for the branch (ttcm08c, CMUFF), as ttcm08b's F6 opens it, is saved for the UF and branch.</summary>
+		[Fact]
+		public void UfDeletionIsRefusedWhileACityNamesItAndItsBranchRegistrationIsSaved()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMUFF WHERE CMUFCod = 'ZZ'"); Db.Run("DELETE FROM CMMun WHERE CMUFCod = 'ZZ'"); Db.Run("DELETE FROM CMUF WHERE CMUFCod = 'ZZ'"); };
+			cleanup();
+			Db.Run("INSERT INTO CMUF (CMUFCod, CMUFDes) VALUES ('ZZ', 'ESTADO DE TESTE')");
+			Db.Run("INSERT INTO CMMun (CMUFCod, CMMunIBGE) VALUES ('ZZ', 9999999)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm08a", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, "EMPRESA", "ZZ", "DLT", "SUPERVISOR" });
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMUF WHERE CMUFCod = 'ZZ'")));
+				Assert.Contains(messages, m => m.Contains("Munic"));
+				trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm08c", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, "ZZ", "EMPRESA", "SUPERVISOR" });
+				Type(trn, "edtCMUFFInscE", "123456789");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("123456789", Convert.ToString(Db.Scalar("SELECT TRIM(CMUFFInscE) FROM CMUFF WHERE CMUFCod = 'ZZ' AND CMUFFilCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
 	}
 }

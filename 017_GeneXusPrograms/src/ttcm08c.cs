@@ -1956,7 +1956,6 @@ namespace GeneXus.Programs
 			AV24OK = "";
 			AV23Logotipo = "";
 			AV34Logotipo_GXI = "";
-			AV16CMUFCod = "";
 			// Both menu arrays hold exactly 100 slots, matching the loops in E123L2.
 			AV26Programa_Autoridade = new String[100] ;
 			GX_I = 1;
