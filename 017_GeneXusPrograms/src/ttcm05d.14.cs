@@ -1,8 +1,5 @@
 using System;
-using GeneXus.Mime;
 using GeneXus.Application;
-using GeneXus.Notifications;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

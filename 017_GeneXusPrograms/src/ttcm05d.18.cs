@@ -6,14 +6,11 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using System.Xml.Serialization;
 using System.Security;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs {
    public partial class ttcm05d : com.genexus.ui.GXTransaction
    {

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.SD;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using com.genexus;

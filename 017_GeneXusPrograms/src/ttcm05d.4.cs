@@ -2,9 +2,6 @@ using System;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
-using com.genexus.db;
-using GeneXus.DataAccess;
 using GeneXus.Utils;
 using System.Web;
 using System.Web.SessionState;
@@ -14,7 +11,6 @@ using java = java;
 using GeneXus.Windows;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.RDBMS;
 namespace GeneXus.Programs {
    public partial class ttcm05d : com.genexus.ui.GXTransaction
    {

@@ -1,7 +1,6 @@
 using System;
 namespace GeneXus.Programs {
     using GeneXus.Utils;
-    using GeneXus.Resources;
     using GeneXus.Application;
     using GeneXus.Metadata;
     using GeneXus.Data;
