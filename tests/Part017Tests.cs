@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -261,6 +262,50 @@ namespace Belnovo.Tests
 				Assert.Equal("123456789", Convert.ToString(Db.Scalar("SELECT TRIM(CMUFFInscE) FROM CMUFF WHERE CMUFCod = 'ZZ' AND CMUFFilCod = 1")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+		/// <summary>An appointment (ttcm05d, CMAge) as wcr02j5 opens it: the professional (CMUsu), the sale reason (CRTMV), the
+		/// payment type (CRTip) and the total of its procedures (CMAgx) are shown; opened to delete, it is refused while a
+		/// procedure stands on it.</summary>
+		[Fact]
+		public void AppointmentShowsItsLookupsAndIsNotDeletedWhileAProcedureStandsOnIt()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CMAgx WHERE CMEmpCod = 1 AND CMFilCod = 17"); Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17");
+				Db.Run("DELETE FROM CMUsu WHERE CMEmpCod = 1 AND CMUsuNom = 'MEDICO17'");
+				Db.Run("DELETE FROM CRTMV WHERE CMEmpCod = 1 AND CRTMVCod = 1701"); Db.Run("DELETE FROM CRTip WHERE CMEmpCod = 1 AND CRTipCod = 1701");
+			};
+			cleanup();
+			Db.Run("INSERT IGNORE INTO CMFil (CMEmpCod, CMFilCod) VALUES (1, 17)");
+			Db.Run("INSERT INTO CMUsu (CMEmpCod, CMUsuNom, CMUsuNomCo, CMUsuCRM) VALUES (1, 'MEDICO17', 'DRA. ANA SOUZA', '12345')");
+			Db.Run("INSERT INTO CRTMV (CMEmpCod, CMFilCod, CRMov3PCod, CRTMVCod, CRTMVDes) VALUES (1, 17, 1701, 1701, 'CONSULTA')");
+			Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (1, 1701, 'PARTICULAR')");
+			Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeCliDe, CMAgeFlg, CMAgeCodMo, CMAgeCRTip, CMAgeVend, CMAgeUsuIn) " +
+				"VALUES (1, 17, 'MEDICO17', '2026-12-15', '2026-12-15 09:30:00', 'JOSE DA SILVA', 'A', 1701, 1701, 'VENDEDOR', 'SUPERVISOR')");
+			Db.Run("INSERT INTO CMAgx (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgxSeqEx, CMAgxVenda) VALUES (1, 17, 'MEDICO17', '2026-12-15', '2026-12-15 09:30:00', 1, 150)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				Func<string, object> open = mode =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm05d", new object[] { context, -1, null });
+					object[] args = { (short)1, (short)17, "EMPRESA", "MEDICO17", new DateTime(2026, 12, 15), new DateTime(2026, 12, 15, 9, 30, 0), "", "", mode, (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				object trn = open("UPD");
+				Assert.Equal("DRA. ANA SOUZA|12345|CONSULTA|PARTICULAR", string.Join("|", new[] { "A7840CMAgeNomM", "A7847CMAgeCRM", "A7843CMAgeDesMo", "A7711CMAgeCRTiD" }.Select(f => ((string)Field(trn, f)).Trim())));
+				Assert.Equal(150m, (decimal)Field(trn, "AV129CMAgeVlrPrc"));
+				trn = open("DLT");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17")));
+				Assert.Contains(messages, m => m.Contains("Atendimento - Exames"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 	}
 }

@@ -525,7 +525,7 @@ namespace GeneXus.Programs {
             pr_default.execute(20, new Object[] {A25CMEmpCod, A26CMFilCod, A7550CMAgeUsu, A1739CMAgeDta, A1740CMAgeHra});
             if ( (pr_default.getStatus(20) != 101) )
             {
-               pushError(context.GetMessage( "GXM_del", "Produtos da Agenda de Compromisso"));
+               pushError(context.GetMessage( "GXM_del", new Object[] {"Produtos da Agenda de Compromisso"}));
                AnyError = 1;
                keepFocus();
             }
@@ -534,7 +534,7 @@ namespace GeneXus.Programs {
             pr_default.execute(21, new Object[] {A25CMEmpCod, A26CMFilCod, A7550CMAgeUsu, A1739CMAgeDta, A1740CMAgeHra});
             if ( (pr_default.getStatus(21) != 101) )
             {
-               pushError(context.GetMessage( "GXM_del", "Agendamento Alterações por Usuário"));
+               pushError(context.GetMessage( "GXM_del", new Object[] {"Agendamento Alterações por Usuário"}));
                AnyError = 1;
                keepFocus();
             }
@@ -543,7 +543,7 @@ namespace GeneXus.Programs {
             pr_default.execute(22, new Object[] {A25CMEmpCod, A26CMFilCod, A7550CMAgeUsu, A1739CMAgeDta, A1740CMAgeHra});
             if ( (pr_default.getStatus(22) != 101) )
             {
-               pushError(context.GetMessage( "GXM_del", "Atendimento - Exames"));
+               pushError(context.GetMessage( "GXM_del", new Object[] {"Atendimento - Exames"}));
                AnyError = 1;
                keepFocus();
             }

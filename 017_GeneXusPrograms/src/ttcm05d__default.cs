@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
 	/// Data-store helper of ttcm05d (an appointment, CMAge), written from its cursors: the appointment by its key
 	/// (company, branch, professional, date, time), its lookups (the client's SUS card, phones, SPC note and birth date
 	/// in CRCli; the payment type's description and consultation value in CRTip; the sale reason in CRTMV; the
-	/// professional's name and CRM in CMUsu; the total of its procedure lines in CMAgP; its sale status in CMAgX), and
+	/// professional's name and CRM in CMUsu; the total of its procedures in CMAgX, as pca01e1 sums them; their sale status there), and
 	/// the rows that keep it from being deleted (CMAgP, CMAgA, CMAgX). Cursor indexes match ttcm05d's execute calls.
 	/// </summary>
 	public class ttcm05d__default : DataStoreHelperBase, IDataStoreHelper
@@ -356,8 +356,8 @@ namespace GeneXus.Programs {
 					,new CursorDef("T00DK8", "SELECT [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgeFlg], [CMAgeCDta], [CMAgeCHor], [CMAgeCPrg], [CMAgeCUsu], [CMAgeCliCo], [CMAgeCPF], [CMAgeProfi], [CMAgeTel1], [CMAgeTel2], [CMAgeDtaNs], [CMAgeCaSUS], [CMAgeTit], [CMAgeTex], [CMAgeObs1], [CMAgeObs2], [CMAgeObs3], [CMAgeObs4], [CMAgeObs5], [CMAgeCliDe], [CMAgeDesPa], [CMAgeDtaDe], [CMAgeCPFDe], [CMAgeCon], [CMAgeTip], [CMAgeQReag], [CMAgeTel3], [CMAgeObsM1], [CMAgeObsM2], [CMAgeObsM3], [CMAgeDataC], [CMAgeHoraC], [CMAgePrior], [CMAgePMais], [CMAgeDataF], [CMAgeHoraF], [CMAgeCRTip], [CMAgeCodMo], [CMAgenConf], [CMAgeMReag], [CMAgeOReag], [CMAgeDesis], [CMAgeDesiM], [CMAgeDataD], [CMAgeHoraD], [CMAgeVend], [CMAgeUConf], [CMAgeUsuIn], [CMAgeUsuRe], [CMAgeDtaFi], [CMAgeMedPr], [CMAgeIdx], [CMAgeQtdGu], [CMAgeNroPr], [CMAgeChvRe], [CMAgeQueix], [CMAgeDataA], [CMAgeHoraA], [CMAgeUsuaA], [CMAgeTitDe], [CMAgeDataR], [CMAgeHoraR], [CMAgeUsuaR], [CMAgeVda], [CMEmpCod], [CMFilCod] FROM [CMAge] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DK8,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T00DK9", "SELECT [CMEmpCod] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DK9,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T00DK10", "SELECT [CMUsuNomCo], [CMUsuCRM] FROM [CMUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @CMAgeUsu",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DK10,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T00DK12", "SELECT COALESCE(SUM([CMAgPQtd] * [CMAgPVlrUn]), 0) FROM [CMAgP] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DK12,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T00DK14", "SELECT T2.[CRTMVCod], T3.[CRTipCod], T4.[CRCliCod], T5.[CMUsuNom], T1.[CMAgeUsu], T1.[CMAgeDta], T1.[CMAgeHra], T1.[CMAgeFlg], T1.[CMAgeCDta], T1.[CMAgeCHor], T1.[CMAgeCPrg], T1.[CMAgeCUsu], T1.[CMAgeCliCo], T1.[CMAgeCPF], T1.[CMAgeProfi], T1.[CMAgeTel1], T1.[CMAgeTel2], T1.[CMAgeDtaNs], T1.[CMAgeCaSUS], T1.[CMAgeTit], T1.[CMAgeTex], T1.[CMAgeObs1], T1.[CMAgeObs2], T1.[CMAgeObs3], T1.[CMAgeObs4], T1.[CMAgeObs5], T1.[CMAgeCliDe], T1.[CMAgeDesPa], T1.[CMAgeDtaDe], T1.[CMAgeCPFDe], T1.[CMAgeCon], T1.[CMAgeTip], T1.[CMAgeQReag], T1.[CMAgeTel3], T1.[CMAgeObsM1], T1.[CMAgeObsM2], T1.[CMAgeObsM3], T1.[CMAgeDataC], T1.[CMAgeHoraC], T1.[CMAgePrior], T1.[CMAgePMais], T1.[CMAgeDataF], T1.[CMAgeHoraF], T1.[CMAgeCRTip], T1.[CMAgeCodMo], T1.[CMAgenConf], T1.[CMAgeMReag], T1.[CMAgeOReag], T1.[CMAgeDesis], T1.[CMAgeDesiM], T1.[CMAgeDataD], T1.[CMAgeHoraD], T1.[CMAgeVend], T1.[CMAgeUConf], T1.[CMAgeUsuIn], T1.[CMAgeUsuRe], T1.[CMAgeDtaFi], T1.[CMAgeMedPr], T1.[CMAgeIdx], T1.[CMAgeQtdGu], T1.[CMAgeNroPr], T1.[CMAgeChvRe], T1.[CMAgeQueix], T1.[CMAgeDataA], T1.[CMAgeHoraA], T1.[CMAgeUsuaA], T1.[CMAgeTitDe], T1.[CMAgeDataR], T1.[CMAgeHoraR], T1.[CMAgeUsuaR], T1.[CMAgeVda], T1.[CMEmpCod], T1.[CMFilCod], T5.[CMUsuNomCo], T5.[CMUsuCRM], T3.[CRTipDes], T4.[CRCliCaSUS], T2.[CRTMVDes], T3.[CRTipVrCon], T4.[CRCliTel1], T4.[CRCliTel2], T4.[CRCliTel3], T4.[CRCliSpc], T4.[CRCliDtaNs], (SELECT COALESCE(SUM(T6.[CMAgPQtd] * T6.[CMAgPVlrUn]), 0) FROM [CMAgP] T6 WITH (NOLOCK) WHERE T6.[CMEmpCod] = T1.[CMEmpCod] AND T6.[CMFilCod] = T1.[CMFilCod] AND T6.[CMAgeUsu] = T1.[CMAgeUsu] AND T6.[CMAgeDta] = T1.[CMAgeDta] AND T6.[CMAgeHra] = T1.[CMAgeHra]) FROM (((([CMAge] T1 WITH (NOLOCK) LEFT JOIN [CRTMV] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CRTMVCod] = T1.[CMAgeCodMo]) LEFT JOIN [CRTip] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CRTipCod] = T1.[CMAgeCRTip]) LEFT JOIN [CRCli] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CRCliCod] = T1.[CMAgeCliCo]) LEFT JOIN [CMUsu] T5 WITH (NOLOCK) ON T5.[CMEmpCod] = T1.[CMEmpCod] AND T5.[CMUsuNom] = T1.[CMAgeUsu]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CMAgeUsu] = @CMAgeUsu and T1.[CMAgeDta] = @CMAgeDta and T1.[CMAgeHra] = @CMAgeHra ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CMAgeUsu], T1.[CMAgeDta], T1.[CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DK14,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00DK12", "SELECT COALESCE(SUM([CMAgxVenda]), 0) FROM [CMAgx] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DK12,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T00DK14", "SELECT T2.[CRTMVCod], T3.[CRTipCod], T4.[CRCliCod], T5.[CMUsuNom], T1.[CMAgeUsu], T1.[CMAgeDta], T1.[CMAgeHra], T1.[CMAgeFlg], T1.[CMAgeCDta], T1.[CMAgeCHor], T1.[CMAgeCPrg], T1.[CMAgeCUsu], T1.[CMAgeCliCo], T1.[CMAgeCPF], T1.[CMAgeProfi], T1.[CMAgeTel1], T1.[CMAgeTel2], T1.[CMAgeDtaNs], T1.[CMAgeCaSUS], T1.[CMAgeTit], T1.[CMAgeTex], T1.[CMAgeObs1], T1.[CMAgeObs2], T1.[CMAgeObs3], T1.[CMAgeObs4], T1.[CMAgeObs5], T1.[CMAgeCliDe], T1.[CMAgeDesPa], T1.[CMAgeDtaDe], T1.[CMAgeCPFDe], T1.[CMAgeCon], T1.[CMAgeTip], T1.[CMAgeQReag], T1.[CMAgeTel3], T1.[CMAgeObsM1], T1.[CMAgeObsM2], T1.[CMAgeObsM3], T1.[CMAgeDataC], T1.[CMAgeHoraC], T1.[CMAgePrior], T1.[CMAgePMais], T1.[CMAgeDataF], T1.[CMAgeHoraF], T1.[CMAgeCRTip], T1.[CMAgeCodMo], T1.[CMAgenConf], T1.[CMAgeMReag], T1.[CMAgeOReag], T1.[CMAgeDesis], T1.[CMAgeDesiM], T1.[CMAgeDataD], T1.[CMAgeHoraD], T1.[CMAgeVend], T1.[CMAgeUConf], T1.[CMAgeUsuIn], T1.[CMAgeUsuRe], T1.[CMAgeDtaFi], T1.[CMAgeMedPr], T1.[CMAgeIdx], T1.[CMAgeQtdGu], T1.[CMAgeNroPr], T1.[CMAgeChvRe], T1.[CMAgeQueix], T1.[CMAgeDataA], T1.[CMAgeHoraA], T1.[CMAgeUsuaA], T1.[CMAgeTitDe], T1.[CMAgeDataR], T1.[CMAgeHoraR], T1.[CMAgeUsuaR], T1.[CMAgeVda], T1.[CMEmpCod], T1.[CMFilCod], T5.[CMUsuNomCo], T5.[CMUsuCRM], T3.[CRTipDes], T4.[CRCliCaSUS], T2.[CRTMVDes], T3.[CRTipVrCon], T4.[CRCliTel1], T4.[CRCliTel2], T4.[CRCliTel3], T4.[CRCliSpc], T4.[CRCliDtaNs], (SELECT COALESCE(SUM(T6.[CMAgxVenda]), 0) FROM [CMAgx] T6 WITH (NOLOCK) WHERE T6.[CMEmpCod] = T1.[CMEmpCod] AND T6.[CMFilCod] = T1.[CMFilCod] AND T6.[CMAgeUsu] = T1.[CMAgeUsu] AND T6.[CMAgeDta] = T1.[CMAgeDta] AND T6.[CMAgeHra] = T1.[CMAgeHra]) FROM (((([CMAge] T1 WITH (NOLOCK) LEFT JOIN [CRTMV] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CRTMVCod] = T1.[CMAgeCodMo]) LEFT JOIN [CRTip] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CRTipCod] = T1.[CMAgeCRTip]) LEFT JOIN [CRCli] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CRCliCod] = T1.[CMAgeCliCo]) LEFT JOIN [CMUsu] T5 WITH (NOLOCK) ON T5.[CMEmpCod] = T1.[CMEmpCod] AND T5.[CMUsuNom] = T1.[CMAgeUsu]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and T1.[CMAgeUsu] = @CMAgeUsu and T1.[CMAgeDta] = @CMAgeDta and T1.[CMAgeHra] = @CMAgeHra ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CMAgeUsu], T1.[CMAgeDta], T1.[CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DK14,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T00DK15", "SELECT [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra] FROM [CMAge] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] = @CMAgeHra",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DK15,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T00DK16", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra] FROM [CMAge] WITH (NOLOCK) WHERE ( [CMEmpCod] > @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] > @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] > @CMAgeUsu or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] > @CMAgeDta or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] > @CMAgeHra) ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DK16,1, GxCacheFrequency.OFF ,true,true )
 					,new CursorDef("T00DK17", "SELECT TOP 1 [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra] FROM [CMAge] WITH (NOLOCK) WHERE ( [CMEmpCod] < @CMEmpCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] < @CMFilCod or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] < @CMAgeUsu or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] < @CMAgeDta or [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMAgeUsu] = @CMAgeUsu and [CMAgeDta] = @CMAgeDta and [CMAgeHra] < @CMAgeHra) ORDER BY [CMEmpCod] DESC, [CMFilCod] DESC, [CMAgeUsu] DESC, [CMAgeDta] DESC, [CMAgeHra] DESC",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00DK17,1, GxCacheFrequency.OFF ,true,true )
@@ -393,7 +393,7 @@ namespace GeneXus.Programs {
 					((bool[]) buf[7])[0] = rslt.wasNull(4);
 					((string[]) buf[8])[0] = rslt.getVarchar(5);
 					((bool[]) buf[9])[0] = rslt.wasNull(5);
-					((DateTime[]) buf[10])[0] = rslt.getGXDate(6);
+					((DateTime[]) buf[10])[0] = rslt.getGXDateTime(6);
 					((bool[]) buf[11])[0] = rslt.wasNull(6);
 					return;
 				case 1 :
@@ -412,8 +412,8 @@ namespace GeneXus.Programs {
 					return;
 				case 4 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
-					((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((string[]) buf[3])[0] = rslt.getVarchar(4);
 					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
 					((string[]) buf[5])[0] = rslt.getVarchar(6);
@@ -445,11 +445,11 @@ namespace GeneXus.Programs {
 					((string[]) buf[31])[0] = rslt.getVarchar(32);
 					((string[]) buf[32])[0] = rslt.getVarchar(33);
 					((DateTime[]) buf[33])[0] = rslt.getGXDate(34);
-					((DateTime[]) buf[34])[0] = rslt.getGXDate(35);
+					((DateTime[]) buf[34])[0] = rslt.getGXDateTime(35);
 					((long[]) buf[35])[0] = rslt.getLong(36);
 					((string[]) buf[36])[0] = rslt.getVarchar(37);
 					((DateTime[]) buf[37])[0] = rslt.getGXDate(38);
-					((DateTime[]) buf[38])[0] = rslt.getGXDate(39);
+					((DateTime[]) buf[38])[0] = rslt.getGXDateTime(39);
 					((short[]) buf[39])[0] = rslt.getShort(40);
 					((int[]) buf[40])[0] = rslt.getInt(41);
 					((string[]) buf[41])[0] = rslt.getVarchar(42);
@@ -458,7 +458,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[44])[0] = rslt.getShort(45);
 					((string[]) buf[45])[0] = rslt.getVarchar(46);
 					((DateTime[]) buf[46])[0] = rslt.getGXDate(47);
-					((DateTime[]) buf[47])[0] = rslt.getGXDate(48);
+					((DateTime[]) buf[47])[0] = rslt.getGXDateTime(48);
 					((string[]) buf[48])[0] = rslt.getVarchar(49);
 					((string[]) buf[49])[0] = rslt.getVarchar(50);
 					((string[]) buf[50])[0] = rslt.getVarchar(51);
@@ -471,7 +471,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[57])[0] = rslt.getVarchar(58);
 					((string[]) buf[58])[0] = rslt.getVarchar(59);
 					((DateTime[]) buf[59])[0] = rslt.getGXDate(60);
-					((DateTime[]) buf[60])[0] = rslt.getGXDate(61);
+					((DateTime[]) buf[60])[0] = rslt.getGXDateTime(61);
 					((string[]) buf[61])[0] = rslt.getVarchar(62);
 					((string[]) buf[62])[0] = rslt.getVarchar(63);
 					((DateTime[]) buf[63])[0] = rslt.getGXDate(64);
@@ -483,8 +483,8 @@ namespace GeneXus.Programs {
 					return;
 				case 5 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
-					((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
+					((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
+					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((string[]) buf[3])[0] = rslt.getVarchar(4);
 					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
 					((string[]) buf[5])[0] = rslt.getVarchar(6);
@@ -516,11 +516,11 @@ namespace GeneXus.Programs {
 					((string[]) buf[31])[0] = rslt.getVarchar(32);
 					((string[]) buf[32])[0] = rslt.getVarchar(33);
 					((DateTime[]) buf[33])[0] = rslt.getGXDate(34);
-					((DateTime[]) buf[34])[0] = rslt.getGXDate(35);
+					((DateTime[]) buf[34])[0] = rslt.getGXDateTime(35);
 					((long[]) buf[35])[0] = rslt.getLong(36);
 					((string[]) buf[36])[0] = rslt.getVarchar(37);
 					((DateTime[]) buf[37])[0] = rslt.getGXDate(38);
-					((DateTime[]) buf[38])[0] = rslt.getGXDate(39);
+					((DateTime[]) buf[38])[0] = rslt.getGXDateTime(39);
 					((short[]) buf[39])[0] = rslt.getShort(40);
 					((int[]) buf[40])[0] = rslt.getInt(41);
 					((string[]) buf[41])[0] = rslt.getVarchar(42);
@@ -529,7 +529,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[44])[0] = rslt.getShort(45);
 					((string[]) buf[45])[0] = rslt.getVarchar(46);
 					((DateTime[]) buf[46])[0] = rslt.getGXDate(47);
-					((DateTime[]) buf[47])[0] = rslt.getGXDate(48);
+					((DateTime[]) buf[47])[0] = rslt.getGXDateTime(48);
 					((string[]) buf[48])[0] = rslt.getVarchar(49);
 					((string[]) buf[49])[0] = rslt.getVarchar(50);
 					((string[]) buf[50])[0] = rslt.getVarchar(51);
@@ -542,7 +542,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[57])[0] = rslt.getVarchar(58);
 					((string[]) buf[58])[0] = rslt.getVarchar(59);
 					((DateTime[]) buf[59])[0] = rslt.getGXDate(60);
-					((DateTime[]) buf[60])[0] = rslt.getGXDate(61);
+					((DateTime[]) buf[60])[0] = rslt.getGXDateTime(61);
 					((string[]) buf[61])[0] = rslt.getVarchar(62);
 					((string[]) buf[62])[0] = rslt.getVarchar(63);
 					((DateTime[]) buf[63])[0] = rslt.getGXDate(64);
@@ -571,8 +571,8 @@ namespace GeneXus.Programs {
 					((long[]) buf[2])[0] = rslt.getLong(3);
 					((string[]) buf[3])[0] = rslt.getVarchar(4);
 					((string[]) buf[4])[0] = rslt.getVarchar(5);
-					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
-					((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
+					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+					((DateTime[]) buf[6])[0] = rslt.getGXDateTime(7);
 					((string[]) buf[7])[0] = rslt.getVarchar(8);
 					((DateTime[]) buf[8])[0] = rslt.getGXDate(9);
 					((string[]) buf[9])[0] = rslt.getVarchar(10);
@@ -604,11 +604,11 @@ namespace GeneXus.Programs {
 					((string[]) buf[35])[0] = rslt.getVarchar(36);
 					((string[]) buf[36])[0] = rslt.getVarchar(37);
 					((DateTime[]) buf[37])[0] = rslt.getGXDate(38);
-					((DateTime[]) buf[38])[0] = rslt.getGXDate(39);
+					((DateTime[]) buf[38])[0] = rslt.getGXDateTime(39);
 					((long[]) buf[39])[0] = rslt.getLong(40);
 					((string[]) buf[40])[0] = rslt.getVarchar(41);
 					((DateTime[]) buf[41])[0] = rslt.getGXDate(42);
-					((DateTime[]) buf[42])[0] = rslt.getGXDate(43);
+					((DateTime[]) buf[42])[0] = rslt.getGXDateTime(43);
 					((short[]) buf[43])[0] = rslt.getShort(44);
 					((int[]) buf[44])[0] = rslt.getInt(45);
 					((string[]) buf[45])[0] = rslt.getVarchar(46);
@@ -617,7 +617,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[48])[0] = rslt.getShort(49);
 					((string[]) buf[49])[0] = rslt.getVarchar(50);
 					((DateTime[]) buf[50])[0] = rslt.getGXDate(51);
-					((DateTime[]) buf[51])[0] = rslt.getGXDate(52);
+					((DateTime[]) buf[51])[0] = rslt.getGXDateTime(52);
 					((string[]) buf[52])[0] = rslt.getVarchar(53);
 					((string[]) buf[53])[0] = rslt.getVarchar(54);
 					((string[]) buf[54])[0] = rslt.getVarchar(55);
@@ -630,7 +630,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[61])[0] = rslt.getVarchar(62);
 					((string[]) buf[62])[0] = rslt.getVarchar(63);
 					((DateTime[]) buf[63])[0] = rslt.getGXDate(64);
-					((DateTime[]) buf[64])[0] = rslt.getGXDate(65);
+					((DateTime[]) buf[64])[0] = rslt.getGXDateTime(65);
 					((string[]) buf[65])[0] = rslt.getVarchar(66);
 					((string[]) buf[66])[0] = rslt.getVarchar(67);
 					((DateTime[]) buf[67])[0] = rslt.getGXDate(68);
@@ -659,7 +659,7 @@ namespace GeneXus.Programs {
 					((bool[]) buf[90])[0] = rslt.wasNull(82);
 					((string[]) buf[91])[0] = rslt.getVarchar(83);
 					((bool[]) buf[92])[0] = rslt.wasNull(83);
-					((DateTime[]) buf[93])[0] = rslt.getGXDate(84);
+					((DateTime[]) buf[93])[0] = rslt.getGXDateTime(84);
 					((bool[]) buf[94])[0] = rslt.wasNull(84);
 					((decimal[]) buf[95])[0] = rslt.getDecimal(85);
 					((bool[]) buf[96])[0] = rslt.wasNull(85);
@@ -668,22 +668,22 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((string[]) buf[2])[0] = rslt.getVarchar(3);
-					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
-					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
 					return;
 				case 11 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((string[]) buf[2])[0] = rslt.getVarchar(3);
-					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
-					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
 					return;
 				case 12 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((string[]) buf[2])[0] = rslt.getVarchar(3);
-					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
-					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
 					return;
 				case 16 :
 					((long[]) buf[0])[0] = rslt.getLong(1);
@@ -696,7 +696,7 @@ namespace GeneXus.Programs {
 					((bool[]) buf[7])[0] = rslt.wasNull(4);
 					((string[]) buf[8])[0] = rslt.getVarchar(5);
 					((bool[]) buf[9])[0] = rslt.wasNull(5);
-					((DateTime[]) buf[10])[0] = rslt.getGXDate(6);
+					((DateTime[]) buf[10])[0] = rslt.getGXDateTime(6);
 					((bool[]) buf[11])[0] = rslt.wasNull(6);
 					return;
 				case 17 :
@@ -717,8 +717,8 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((string[]) buf[2])[0] = rslt.getVarchar(3);
-					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
-					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
 					((short[]) buf[5])[0] = rslt.getShort(6);
 					return;
 				case 21 :
@@ -726,23 +726,23 @@ namespace GeneXus.Programs {
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((string[]) buf[2])[0] = rslt.getVarchar(3);
 					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
-					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
-					((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
 					return;
 				case 22 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((string[]) buf[2])[0] = rslt.getVarchar(3);
 					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
-					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
 					((int[]) buf[5])[0] = rslt.getInt(6);
 					return;
 				case 23 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((string[]) buf[2])[0] = rslt.getVarchar(3);
-					((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
-					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
 					return;
 			}
 		}
