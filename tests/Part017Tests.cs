@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -7,7 +8,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>017, common transactions and prompts: an operation nature (ttcm10a, table CMNOp) as wcm02o opens it, a chart
+	/// <summary>017, common transactions and prompts: an operation nature (ttcm10a, table CMNOp) as wcm02o opens it, a UF (ttcm08a) and its branch registration (ttcm08c), a chart
 	/// with its bars (ttcm44a), a generic table with its note lines (ttcm40a), a company's printing settings (ttcm12d).</summary>
 	public class Part017Tests
 	{
@@ -233,6 +234,78 @@ namespace Belnovo.Tests
 				Db.Run("DELETE FROM CMAgA WHERE CMEmpCod = 1 AND CMFilCod = 17");
 				Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17");
 			}
+		}
+		/// <summary>A UF (ttcm08a, CMUF) as wcm02p opens it to delete: refused while a city names it (CMMun). Its State
+		/// registration for the branch (ttcm08c, CMUFF), as ttcm08b's F6 opens it, is saved for the UF and branch.</summary>
+		[Fact]
+		public void UfDeletionIsRefusedWhileACityNamesItAndItsBranchRegistrationIsSaved()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMUFF WHERE CMUFCod = 'ZZ'"); Db.Run("DELETE FROM CMMun WHERE CMUFCod = 'ZZ'"); Db.Run("DELETE FROM CMUF WHERE CMUFCod = 'ZZ'"); };
+			cleanup();
+			Db.Run("INSERT INTO CMUF (CMUFCod, CMUFDes) VALUES ('ZZ', 'ESTADO DE TESTE')");
+			Db.Run("INSERT INTO CMMun (CMUFCod, CMMunIBGE) VALUES ('ZZ', 9999999)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm08a", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, "EMPRESA", "ZZ", "DLT", "SUPERVISOR" });
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMUF WHERE CMUFCod = 'ZZ'")));
+				Assert.Contains(messages, m => m.Contains("Munic"));
+				trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm08c", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, "ZZ", "EMPRESA", "SUPERVISOR" });
+				Type(trn, "edtCMUFFInscE", "123456789");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("123456789", Convert.ToString(Db.Scalar("SELECT TRIM(CMUFFInscE) FROM CMUFF WHERE CMUFCod = 'ZZ' AND CMUFFilCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+		/// <summary>An appointment (ttcm05d, CMAge) as wcr02j5 opens it: the professional (CMUsu), the sale reason (CRTMV), the
+		/// payment type (CRTip) and the total of its procedures (CMAgx) are shown; opened to delete, it is refused while a
+		/// procedure stands on it.</summary>
+		[Fact]
+		public void AppointmentShowsItsLookupsAndIsNotDeletedWhileAProcedureStandsOnIt()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CMAgx WHERE CMEmpCod = 1 AND CMFilCod = 17"); Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17");
+				Db.Run("DELETE FROM CMUsu WHERE CMEmpCod = 1 AND CMUsuNom = 'MEDICO17'");
+				Db.Run("DELETE FROM CRTMV WHERE CMEmpCod = 1 AND CRTMVCod = 1701"); Db.Run("DELETE FROM CRTip WHERE CMEmpCod = 1 AND CRTipCod = 1701");
+			};
+			cleanup();
+			Db.Run("INSERT IGNORE INTO CMFil (CMEmpCod, CMFilCod) VALUES (1, 17)");
+			Db.Run("INSERT INTO CMUsu (CMEmpCod, CMUsuNom, CMUsuNomCo, CMUsuCRM) VALUES (1, 'MEDICO17', 'DRA. ANA SOUZA', '12345')");
+			Db.Run("INSERT INTO CRTMV (CMEmpCod, CMFilCod, CRMov3PCod, CRTMVCod, CRTMVDes) VALUES (1, 17, 1701, 1701, 'CONSULTA')");
+			Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (1, 1701, 'PARTICULAR')");
+			Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeCliDe, CMAgeFlg, CMAgeCodMo, CMAgeCRTip, CMAgeVend, CMAgeUsuIn) " +
+				"VALUES (1, 17, 'MEDICO17', '2026-12-15', '2026-12-15 09:30:00', 'JOSE DA SILVA', 'A', 1701, 1701, 'VENDEDOR', 'SUPERVISOR')");
+			Db.Run("INSERT INTO CMAgx (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgxSeqEx, CMAgxVenda) VALUES (1, 17, 'MEDICO17', '2026-12-15', '2026-12-15 09:30:00', 1, 150)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				Func<string, object> open = mode =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm05d", new object[] { context, -1, null });
+					object[] args = { (short)1, (short)17, "EMPRESA", "MEDICO17", new DateTime(2026, 12, 15), new DateTime(2026, 12, 15, 9, 30, 0), "", "", mode, (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				object trn = open("UPD");
+				Assert.Equal("DRA. ANA SOUZA|12345|CONSULTA|PARTICULAR", string.Join("|", new[] { "A7840CMAgeNomM", "A7847CMAgeCRM", "A7843CMAgeDesMo", "A7711CMAgeCRTiD" }.Select(f => ((string)Field(trn, f)).Trim())));
+				Assert.Equal(150m, (decimal)Field(trn, "AV129CMAgeVlrPrc"));
+				trn = open("DLT");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17")));
+				Assert.Contains(messages, m => m.Contains("Atendimento - Exames"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 	}
 }
