@@ -14,6 +14,13 @@ namespace GeneXus.Programs {
 		string[] P014G2_A1622CMUsuFun ;
 		IDataStoreProvider pr_default ;
 
+		/// <summary>Called from another program with its context only (ttcr13a): no handle, no model context.</summary>
+		public evlavo14g( IGxContext context ) : base( -1 , (com.genexus.ModelContext)null )
+		{
+			this.context = context;
+			IsMain = false ;
+		}
+
 		public evlavo14g( IGxContext context ,
 						int hnd ,
 						com.genexus.ModelContext jContext ) : base( hnd , jContext )
