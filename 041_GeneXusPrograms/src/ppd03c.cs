@@ -12,6 +12,14 @@ namespace GeneXus.Programs {
    /// message in Gx_msg. Written from those callers, like ppd03a and ppd03b beside it.
    /// </summary>
    public class ppd03c : GXWinProcedure {
+      /// <summary>Called from another program with its context only (ttcr13a's client check).</summary>
+      public ppd03c( GeneXus.Application.IGxContext context ) : base(-1, (com.genexus.ModelContext)null)
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
+
       public ppd03c( GeneXus.Application.IGxContext context ,
                      int hnd,
                      com.genexus.ModelContext jContext ) : base(hnd, jContext)
