@@ -6,7 +6,6 @@ using GeneXus.Utils;
 namespace GeneXus.Programs{
 	public partial class ttcr13a : GXTransaction
 	{
-		protected decimal A3723CRTrc2Qtd ;
 		/// <summary>
 		/// Handles deleting a product line. An empty product code only shows a message. Otherwise
 		/// the user confirms, and on confirmation the routine sets the "E" flag and the product

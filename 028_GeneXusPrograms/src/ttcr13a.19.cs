@@ -6,7 +6,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Windows.Reorg;
 using System.Windows.Forms;
 namespace GeneXus.Programs {
    public partial class ttcr13a : GXTransaction

@@ -1,8 +1,5 @@
 namespace GeneXus.Programs {
 	using com.genexus.ui;
-	using com.isi;
-	using com.isi.db;
-	using com.isi.data;
 	using com.genexus;
 	public partial class ttcr13a : GXTransaction
 	{

@@ -1,11 +1,9 @@
 namespace GeneXus.Programs {
    using System;
    using com.genexus;
-   using com.genexus.db;
    using com.genexus.ui;
    using com.genexus.uifactory;
    using GeneXus.Procedure;
-   using GeneXus.Http.Server;
    using GeneXus.XML;
    using GeneXus.Utils;
    public partial class ttcr13a : GXTransaction

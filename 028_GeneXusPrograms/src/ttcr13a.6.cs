@@ -211,9 +211,9 @@ namespace GeneXus.Programs {
          edtavToday.setValue( Gx_date );
          AV27V1 = (short)(edtavV1.getValue());
          edtavV1.setValue( (long)(AV27V1) );
-         AV9Ec = (int)(edtavEc.getValue());
+         AV9Ec = (short)(edtavEc.getValue());
          edtavEc.setValue( (long)(AV9Ec) );
-         AV10FilCod = (int)(edtavFilcod.getValue());
+         AV10FilCod = (short)(edtavFilcod.getValue());
          edtavFilcod.setValue( (long)(AV10FilCod) );
          AV168Pgmname = edtavPgmname.getValue();
          edtavPgmname.setValue( AV168Pgmname );

@@ -12,7 +12,6 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class ttcr13a : GXTransaction
    {
-      protected int O3709CRTrc1Item ;
       protected void Valid_Crtrc2ents( )
       {
          // For sale type "I" a line may only be an exit ("S"), and for type "D" only an entry. Any
@@ -272,7 +271,7 @@ namespace GeneXus.Programs {
          // copied back only when the call hands back all 9 of them. If not, the previous values
          // stay.
          args = new object[] {A25CMEmpCod,AV10FilCod,AV12CEProCodB,AV75CEProCodBar,AV89CEProCod,A8440CRTrc2CodC,AV73CEPCNCor,AV74CEPCNNro,AV88CRTrc2IDEPCN} ;
-         GeneXus.Metadata.ClassLoader.Execute("fldcrpro4","GeneXus.Programs.pcr13k", new Object[] {(IGxContext)context,(IRemoteHandle)remoteHandle,base.context}, "execute", args);
+         GeneXus.Metadata.ClassLoader.Execute("fldcrpro4","GeneXus.Programs.pcr13k", new Object[] {(IGxContext)context,remoteHandle,base.context}, "execute", args);
          if ( args != null && args.Length == 9 )
          {
             A25CMEmpCod = (short)(args[0]);
@@ -378,7 +377,7 @@ namespace GeneXus.Programs {
             // conditional-sale check below depends on that value, so this call must come before
             // it.
             args = new object[] {A25CMEmpCod,A26CMFilCod,A3702CRTrc1MovD,A3703CRTrc1MovS,AV35CRMov2VdaC} ;
-            GeneXus.Metadata.ClassLoader.Execute("fldcrpro4","GeneXus.Programs.pcr21i", new Object[] {(IGxContext)context,(IRemoteHandle)remoteHandle,base.context}, "execute", args);
+            GeneXus.Metadata.ClassLoader.Execute("fldcrpro4","GeneXus.Programs.pcr21i", new Object[] {(IGxContext)context,remoteHandle,base.context}, "execute", args);
             if ( args != null && args.Length == 5 )
             {
                A25CMEmpCod = (short)(args[0]);
@@ -439,7 +438,7 @@ namespace GeneXus.Programs {
          // to the grid.
          GXt_char1 = A7965CRTrc2DesP;
          args = new object[] {A25CMEmpCod,A424CEProCod,A26CMFilCod,A3735CRTrc2IDEP,GXt_char1} ;
-         GeneXus.Metadata.ClassLoader.Execute("fldcepro","GeneXus.Programs.pce64e3", new Object[] {(IGxContext)context,(IRemoteHandle)remoteHandle,base.context}, "execute", args);
+         GeneXus.Metadata.ClassLoader.Execute("fldcepro","GeneXus.Programs.pce64e3", new Object[] {(IGxContext)context,remoteHandle,base.context}, "execute", args);
          if ( args != null && args.Length == 5 )
          {
             A25CMEmpCod = (short)(args[0]);

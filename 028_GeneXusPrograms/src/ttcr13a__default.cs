@@ -5,7 +5,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.XML;
-using GeneXus.Security;
 namespace GeneXus.Programs {
    /// <summary>
    /// Data-store helper for the exchange screen. Each cursor lives at one index, and that index
