@@ -1,7 +1,6 @@
 namespace GeneXus.Programs {
    using com.genexus;
    using com.genexus.ui;
-   using com.genexus.ui.cover;
    using com.genexus.uifactory;
    using GeneXus.Windows;
    public partial class ttcr05a : com.genexus.ui.GXTransaction

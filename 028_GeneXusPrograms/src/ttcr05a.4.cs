@@ -1,15 +1,14 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Management;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Programs.crp;
 using GeneXus.Utils;
+using com.genexus.ui;
+using com.genexus;
 namespace GeneXus.Programs {
    public partial class ttcr05a : GXTransaction
    {

@@ -1,16 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using com.genexus.internet;
-using com.genexus.xml;
-using com.genexus.db.distributed;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcr05a : GXTransaction

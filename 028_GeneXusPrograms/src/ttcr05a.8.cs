@@ -3,11 +3,9 @@ using GeneXus.XML ;
 using System.Web;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Encryption;
 using System.Windows.Forms;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.DataAccess;
 using GeneXus.Procedure ;
 using com.genexus.ui;
 
