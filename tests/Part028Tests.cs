@@ -9,7 +9,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>028, receivables transactions and prompts: the finance charges of a rate (ttcr11b, tables CRTX2/CRTX3 under CRTX1)
 	/// as its work panel opens it, a client's dependant entered (ttcr02g4, CRDep), a customer's purchase history with its month lines (ttcr10a, CRHCL1/CRHCL2), the payment
-	/// of an agreement's instalment (ttcr04b, CRTipV), and a prompt listing the months of a branch (gx0592w, table CRRCxM).</summary>
+	/// of an agreement's instalment (ttcr04b, CRTipV), a prompt listing the months of a branch (gx0592w, table CRRCxM), and a sale template with its product lines (ttcr05a, CRPtm2/CRPtm4).</summary>
 	public class Part028Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -205,6 +205,38 @@ namespace Belnovo.Tests
 				Assert.Equal(new[] { "2025/12", "2026/2", "2026/11" }, rows);
 			}
 			finally { cleanup(); }
+		}
+
+		/// <summary>A sale template (ttcr05a, CRPtm2) opens on its key with its product lines (CRPtm4) in item order.</summary>
+		[Fact]
+		public void SaleTemplateOpensWithItsLinesInOrder()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRPtm4 WHERE CMEmpCod = 1 AND CRPTmCod = 2805");
+				Db.Run("DELETE FROM CRPtm2 WHERE CMEmpCod = 1 AND CRPTmCod = 2805");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CRPtm2 (CMEmpCod, CRPTmCod, CMFilCod, CRPtm2DspV, CRPtm2PrxI) VALUES (1, 2805, 1, 0, 3)");
+			Db.Run("INSERT INTO CRPtm4 (CMEmpCod, CRPTmCod, CRPtm4IteA, CEProCod, CRPtm4Item, CRPtm4Pro_, CRPTm4Qtd, CRPTm4VlrU) VALUES (1, 2805, 2, 502, 2, 'CAMISA', 1, 30), (1, 2805, 1, 501, 1, 'CALCA', 2, 50)");
+			IGxContext context = null;
+			try
+			{
+				context = Connect();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr05a", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)1, "EMPRESA", (short)0, (short)1, " ", "V", "N", "N", "N", "N", "N", "N", "N", 0m, DateTime.Today, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRPTmCod", (short)2805);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRPTmCod"));
+				var lines = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1")).elements(); e.hasMoreElements(); )
+				{
+					var line = (GeneXus.Programs.subttcr05a__gridelement1)e.nextElement();
+					if (line.getCEProCod() != 0) lines.Add(line.getCRPtm4Item() + " " + line.getCRPtm4Pro_().Trim());
+				}
+				Assert.Equal(new[] { "1 CALCA", "2 CAMISA" }, lines);
+			}
+			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 	}
 }
