@@ -61,7 +61,9 @@ namespace GeneXus.Windows
 		protected GxErrorHandler ErrorHandler = new GxErrorHandler();
 
 		public GXWinProcedure() { }
-		public GXWinProcedure(int hnd, ModelContext jContext) { remoteHandle = hnd; this.jContext = jContext; }
+		/// <summary>A procedure called with its caller's context only (new X(context)) gets a model context of its own, as
+		/// the handle constructor gives one: its status messages (jContext.msgStatus) have somewhere to go.</summary>
+		public GXWinProcedure(int hnd, ModelContext jContext) { remoteHandle = hnd; this.jContext = jContext ?? new ModelContext(java.lang.Class.FromType(GetType())); }
 
 		public virtual void initialize() { }
 		public virtual void cleanup() { }
