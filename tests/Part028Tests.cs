@@ -9,7 +9,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>028, receivables transactions and prompts: the finance charges of a rate (ttcr11b, tables CRTX2/CRTX3 under CRTX1)
 	/// as its work panel opens it, a client's dependant entered (ttcr02g4, CRDep), a customer's purchase history with its month lines (ttcr10a, CRHCL1/CRHCL2), the payment
-	/// of an agreement's instalment (ttcr04b, CRTipV), a prompt listing the months of a branch (gx0592w, table CRRCxM), and a sale template with its product lines (ttcr05a, CRPtm2/CRPtm4).</summary>
+	/// of an agreement's instalment (ttcr04b, CRTipV), a prompt listing the months of a branch (gx0592w, table CRRCxM), a sale template with its product lines (ttcr05a, CRPtm2/CRPtm4), and an exchange of goods with its item lines (ttcr13a, CRTrc1/CRTrc2).</summary>
 	public class Part028Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -235,6 +235,40 @@ namespace Belnovo.Tests
 					if (line.getCEProCod() != 0) lines.Add(line.getCRPtm4Item() + " " + line.getCRPtm4Pro_().Trim());
 				}
 				Assert.Equal(new[] { "1 CALCA", "2 CAMISA" }, lines);
+			}
+			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+
+		/// <summary>An exchange of goods (ttcr13a, CRTrc1) opens on its key with its item lines (CRTrc2) in item order.</summary>
+		[Fact]
+		public void ExchangeOpensWithItsItemLines()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRTrc2 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CRTrc1Hor = '28:13:01'");
+				Db.Run("DELETE FROM CRTrc1 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CRTrc1Hor = '28:13:01'");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CRTrc1 (CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc1Item, CRTrc1Obs) VALUES (1, 1, '2026-12-01', '28:13:01', 2, 'TROCA DE TAMANHO')");
+			Db.Run("INSERT INTO CRTrc2 (CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2Item, CEProCod, CRTrc2ProD, CRTrc2EntS, CRTrc2Qtd, CRTrc2PreT) VALUES (1, 1, '2026-12-01', '28:13:01', 2, 502, 'CAMISA M', 'S', 1, 30), (1, 1, '2026-12-01', '28:13:01', 1, 501, 'CAMISA P', 'E', 1, 30)");
+			IGxContext context = null;
+			try
+			{
+				context = Connect();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr13a", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)1, (short)1, "EMPRESA", DateTime.MinValue, "", DateTime.MinValue, 0L, " ", "N", "N", 0L, 0, (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRTrc1Dta", new DateTime(2026, 12, 1));
+				Type(trn, "edtCRTrc1Hor", "28:13:01");
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRTrc1Hor"));
+				var lines = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(trn, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var line = (GeneXus.Programs.subttcr13a__sf1)e.nextElement();
+					if (line.getCEProCod() != 0) lines.Add(line.getCRTrc2Item() + " " + line.getCRTrc2ProD().Trim() + " " + line.getCRTrc2EntS());
+				}
+				Assert.Equal(new[] { "1 CAMISA P E", "2 CAMISA M S" }, lines);
+				Assert.Equal("TROCA DE TAMANHO", ((string)Field(trn, "A3697CRTrc1Obs")).Trim());
 			}
 			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}

@@ -119,7 +119,7 @@ namespace GeneXus.Programs {
          // "XX" stays and Cliente_Cdx is not "S", so the Cdx fields are hidden in S131.
          AV59Vetor[49] = "XX";
          refreshArray("Vetor");
-         new evlavo07e(context ).execute(  AV9Ec,  AV10FilCod,  "CR-TROCAS", out  AV59Vetor) ;
+         new evlavo07e(context ).execute(  AV9Ec,  AV10FilCod,  "CR-TROCAS", ref  AV59Vetor) ;
          edtavEc.setValue( (long)AV9Ec );
          edtavFilcod.setValue( (long)AV10FilCod );
          AV58PerTrcCar = AV59Vetor[9];
@@ -274,7 +274,7 @@ namespace GeneXus.Programs {
             AV51PreTab = 1;
             cmbavPretab.setValue( AV51PreTab );
          }
-         new evlavo39a(context ).execute(  AV9Ec,  "WCR50A", out  AV54CMPrgCmp, out  AV7UsuNom) ;
+         new evlavo39a(context ).execute(  AV9Ec,  "WCR50A", ref  AV54CMPrgCmp, ref  AV7UsuNom) ;
          edtavEc.setValue( (long)AV9Ec );
          edtavUsunom.setValue( AV7UsuNom );
          // Index 13-1 reads the 13th entry of a zero-based array; "N" there forces the till

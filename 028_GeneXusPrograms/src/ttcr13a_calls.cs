@@ -18,12 +18,11 @@ namespace GeneXus.Programs {
          obj.execute( ref p0, ref p1, ref a2, ref a3 );
       }
       // ttcr13a.9.cs:122
-      internal static void execute( this evlavo07e obj, short a0, short a1, String a2, out String[] a3 )
+      internal static void execute( this evlavo07e obj, short a0, short a1, String a2, ref String[] a3 )
       {
          short p0 = a0;
          short p1 = a1;
          String p2 = a2;
-         a3 = default(String[]);
          obj.execute( ref p0, ref p1, ref p2, ref a3 );
       }
       // ttcr13a.9.cs:354
@@ -60,12 +59,10 @@ namespace GeneXus.Programs {
          obj.execute( ref p0, ref p1, ref a2 );
       }
       // ttcr13a.9.cs:277
-      internal static void execute( this evlavo39a obj, short a0, string a1, out string[] a2, out string a3 )
+      internal static void execute( this evlavo39a obj, short a0, string a1, ref string[] a2, ref string a3 )
       {
          short p0 = a0;
          string p1 = a1;
-         a2 = default(string[]);
-         a3 = default(string);
          obj.execute( ref p0, ref p1, ref a2, ref a3 );
       }
       // ttcr13a.9.cs:356
