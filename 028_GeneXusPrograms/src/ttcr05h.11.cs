@@ -8,7 +8,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
-	public class ttcr05h : GXTransaction
+	public partial class ttcr05h : GXTransaction
 	{
       /// <summary>
       /// Copies the grid row at nGXsfl_25_idx into the line variables and moves the index on by

@@ -6,6 +6,8 @@ using GeneXus.Utils;
  using GeneXus.Application;
  using GeneXus.Metadata;
 using GeneXus.Data;
+using com.genexus.ui;
+using com.genexus;
 namespace GeneXus.Programs {
 	public partial class ttcr05h : GXTransaction
 	{
