@@ -5,43 +5,8 @@ using GeneXus.Programs;
 using System;
 namespace GeneXus.Programs
 {
-   public class ttcr05f : com.genexus.ui.GXTransaction
+   public partial class ttcr05f : com.genexus.ui.GXTransaction
    {
-      protected short IsConfirmed ;
-      protected short A3504CRPtm4FilS ;
-      protected short A25CMEmpCod ;
-      protected short AV69Qtd ;
-      protected short OV69Qtd ;
-      protected short RcdFound186 ;
-      protected short sV69Qtd ;
-      protected int A3488CRPtm2PrxI ;
-      protected int O3488CRPtm2PrxI ;
-      protected int s3488CRPtm2PrxI ;
-      protected int gxdynajaxindex ;
-      protected long O3564CRPtm2TotQ ;
-      protected long A3564CRPtm2TotQ ;
-      protected long s3564CRPtm2TotQ ;
-      protected decimal A3485CRPTm2VlrP ;
-      protected decimal O3486CRPtm2AuxV ;
-      protected decimal A3486CRPtm2AuxV ;
-      protected decimal O3485CRPTm2VlrP ;
-      protected decimal s3486CRPtm2AuxV ;
-      protected decimal s3485CRPTm2VlrP ;
-      protected string PreviousTooltip ;
-      protected string PreviousBitmap ;
-      protected bool n3564CRPtm2TotQ ;
-      protected GeneXus.Utils.GxStringCollection gxdynajaxctrlcodr ;
-      protected GeneXus.Utils.GxStringCollection gxdynajaxctrldescr ;
-      protected GeneXus.Application.IGxContext context ;
-      protected bool IsMain ;
-      protected com.genexus.ui.GUIObjectShort edtCRPTmCod ;
-      protected com.genexus.ui.GXSubfileTRN subSf1 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;
-      protected subttcr05f__sf1 subttcr05f__sf1 ;
-      protected IDataStoreProvider pr_default ;
-      protected short[] T006V28_A26CMFilCod ;
-      protected string[] T006V28_A790CMFilNomFa ;
-      protected short nGXsfl_63_idx ;
       /// <summary>
       /// Validates every grid row against the stored records and sets IsConfirmed only when a new
       /// or changed row passes with no error. A row that is neither loaded nor changed is skipped.

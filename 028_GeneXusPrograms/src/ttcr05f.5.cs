@@ -266,11 +266,11 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void variablesToSubfile63( )
 		{
-			this.subttcr05f__sf1.setCRPtm4IteA( ( decimal )(A3511CRPtm4IteA) );
+			this.subttcr05f__sf1.setCRPtm4IteA( ( short )(A3511CRPtm4IteA) );
 			this.subttcr05f__sf1.setCEProCod( ( long )(A424CEProCod) );
-			this.subttcr05f__sf1.setCRPtm4Item( ( decimal )(A3512CRPtm4Item) );
+			this.subttcr05f__sf1.setCRPtm4Item( ( int )(A3512CRPtm4Item) );
 			this.subttcr05f__sf1.setCRPtm4Pro_( ( String )(A3493CRPtm4Pro_) );
-			this.subttcr05f__sf1.setCRPtm4FilS( ( String )(A3504CRPtm4FilS) );
+			this.subttcr05f__sf1.setCRPtm4FilS( ( short )(A3504CRPtm4FilS) );
 			this.subttcr05f__sf1.setCRPTm4Qtd( ( decimal )(A1744CRPTm4Qtd) );
 			this.subttcr05f__sf1.setCRPTm4VlrU( ( decimal )(A3499CRPTm4VlrU) );
 			this.subttcr05f__sf1.setCRPTm4VlrP( ( decimal )(A3489CRPTm4VlrP) );
@@ -280,15 +280,15 @@ namespace GeneXus.Programs {
 			this.subttcr05f__sf1.setCRPtm4ProN( ( String )(A3498CRPtm4ProN) );
 			this.subttcr05f__sf1.setCRPtm4NroS( ( String )(A3506CRPtm4NroS) );
 			this.subttcr05f__sf1.setCRPtm4PreT( ( long )(A3505CRPtm4PreT) );
-			this.subttcr05f__sf1.setVLibVda( ( bool )(AV112LibVda) );
-			this.subttcr05f__sf1.setVEstOK( ( bool )(AV109EstOK) );
+			this.subttcr05f__sf1.setVLibVda( ( string )(AV112LibVda) );
+			this.subttcr05f__sf1.setVEstOK( ( string )(AV109EstOK) );
 			this.subttcr05f__sf1.setVQtdEst( ( decimal )(AV79QtdEst) );
 			this.subttcr05f__sf1.setVCEProQtdDep( ( decimal )(AV107CEProQtdDep) );
 			this.subttcr05f__sf1.setVCEProFQtdAtu( ( decimal )(AV108CEProFQtdAtu) );
-			this.subttcr05f__sf1.setVCMUsuFun( ( short )(AV115CMUsuFun) );
+			this.subttcr05f__sf1.setVCMUsuFun( ( string )(AV115CMUsuFun) );
 			this.subttcr05f__sf1.setVUsrNomAux( ( String )(AV104UsrNomAux) );
-			this.subttcr05f__sf1.setVFilOk( ( bool )(AV50FilOk) );
-			this.subttcr05f__sf1.setVVlrNulo( ( String )(AV101VlrNulo) );
+			this.subttcr05f__sf1.setVFilOk( ( string )(AV50FilOk) );
+			this.subttcr05f__sf1.setVVlrNulo( ( decimal )(AV101VlrNulo) );
 			this.subttcr05f__sf1.setCRPtm4CusP( ( decimal )(A3491CRPtm4CusP) );
 			this.subttcr05f__sf1.setCRPtm4ProD( ( String )(A3492CRPtm4ProD) );
 			this.subttcr05f__sf1.setCRPtm4PerD( ( decimal )(A3494CRPtm4PerD) );
@@ -296,8 +296,8 @@ namespace GeneXus.Programs {
 			this.subttcr05f__sf1.setCRPtm4Pro( ( String )(A3496CRPtm4Pro) );
 			this.subttcr05f__sf1.setCRPtm4ReaP( ( String )(A3500CRPtm4ReaP) );
 			this.subttcr05f__sf1.setCRPtm4QtdC( ( decimal )(A3501CRPtm4QtdC) );
-			this.subttcr05f__sf1.setCRPtm4AceQ( ( decimal )(A3502CRPtm4AceQ) );
-			this.subttcr05f__sf1.setCRPtm4AceP( ( decimal )(A3503CRPtm4AceP) );
+			this.subttcr05f__sf1.setCRPtm4AceQ( ( string )(A3502CRPtm4AceQ) );
+			this.subttcr05f__sf1.setCRPtm4AceP( ( string )(A3503CRPtm4AceP) );
 			this.subttcr05f__sf1.setCRPtm4PerC( ( decimal )(A3565CRPtm4PerC) );
 			this.subttcr05f__sf1.setCRPtm4VU2( ( decimal )(A3508CRPtm4VU2) );
 			this.subttcr05f__sf1.setCRPtm4PT2( ( decimal )(A3509CRPtm4PT2) );
@@ -307,7 +307,7 @@ namespace GeneXus.Programs {
 			this.subttcr05f__sf1.setOOCRPTm4Qtd( ( decimal )(X1744CRPTm4Qtd) );
 			this.subttcr05f__sf1.setZCRPtm4PreT( ( long )(Z3505CRPtm4PreT) );
 			this.subttcr05f__sf1.setZCRPTm4Qtd( ( decimal )(Z1744CRPTm4Qtd) );
-			this.subttcr05f__sf1.setZCRPtm4FilS( ( String )(Z3504CRPtm4FilS) );
+			this.subttcr05f__sf1.setZCRPtm4FilS( ( short )(Z3504CRPtm4FilS) );
 			this.subttcr05f__sf1.setZCRPtm4MrgP( ( decimal )(Z3490CRPtm4MrgP) );
 			this.subttcr05f__sf1.setZCRPtm4CusP( ( decimal )(Z3491CRPtm4CusP) );
 			this.subttcr05f__sf1.setZCRPtm4ProD( ( String )(Z3492CRPtm4ProD) );
@@ -320,8 +320,8 @@ namespace GeneXus.Programs {
 			this.subttcr05f__sf1.setZCRPTm4VlrU( ( decimal )(Z3499CRPTm4VlrU) );
 			this.subttcr05f__sf1.setZCRPtm4ReaP( ( String )(Z3500CRPtm4ReaP) );
 			this.subttcr05f__sf1.setZCRPtm4QtdC( ( decimal )(Z3501CRPtm4QtdC) );
-			this.subttcr05f__sf1.setZCRPtm4AceQ( ( decimal )(Z3502CRPtm4AceQ) );
-			this.subttcr05f__sf1.setZCRPtm4AceP( ( decimal )(Z3503CRPtm4AceP) );
+			this.subttcr05f__sf1.setZCRPtm4AceQ( ( string )(Z3502CRPtm4AceQ) );
+			this.subttcr05f__sf1.setZCRPtm4AceP( ( string )(Z3503CRPtm4AceP) );
 			this.subttcr05f__sf1.setZCRPtm4NroS( ( String )(Z3506CRPtm4NroS) );
 			this.subttcr05f__sf1.setZCRPtm4PreV( ( decimal )(Z3507CRPtm4PreV) );
 			this.subttcr05f__sf1.setZCRPtm4PerC( ( decimal )(Z3565CRPtm4PerC) );
