@@ -452,7 +452,7 @@ namespace GeneXus.Programs {
 				case 24 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
+					((string[]) buf[2])[0] = rslt.getVarchar(3);
 					return;
 			}
 		}
