@@ -5,7 +5,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-	public class wcr02b2 : com.genexus.ui.GXWorkpanel {
+	public partial class wcr02b2 : com.genexus.ui.GXWorkpanel {
 		protected short AV15Ec ;
 		protected short AV22FilCod ;
 		protected short AV25CxCxaCheOut ;
@@ -478,20 +478,20 @@ namespace GeneXus.Programs {
 				if ( ( A3099CRMov3BcoC == 748 ) && ( A9828CRMov3BasN > 0 ) )
 				{
 					GXt_char2 = A9052CRMov3BolD;
-					new GeneXus.Programs.pcr72a6(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A3099CRMov3BcoC, ref  A9702CRMov3BolA, ref  A9703CRMov3BolC, ref  A9828CRMov3BasN, out  GXt_char2) ;
+					new GeneXus.Programs.pcr72a6(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A3099CRMov3BcoC, ref  A9702CRMov3BolA, ref  A9703CRMov3BolC, ref  A9828CRMov3BasN, ref  GXt_char2) ;
 					A9052CRMov3BolD = GXt_char2;
 				}
 				else
 				{
 					GXt_char2 = A9052CRMov3BolD;
-					new GeneXus.Programs.pcr72a6(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A3099CRMov3BcoC, ref  A9702CRMov3BolA, ref  A9703CRMov3BolC, ref  A2807CRMov3CodB, out  GXt_char2) ;
+					new GeneXus.Programs.pcr72a6(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A3099CRMov3BcoC, ref  A9702CRMov3BolA, ref  A9703CRMov3BolC, ref  A2807CRMov3CodB, ref  GXt_char2) ;
 					A9052CRMov3BolD = GXt_char2;
 				}
 				GXt_char2 = A5617CRMov2X;
 				// pcr70f turns three sale flags into A5617CRMov2X. Only rows whose result is "S"
 				// or "P" go on to the load routine. Every other row is skipped, so it is neither
 				// totalled nor shown.
-				new GeneXus.Programs.pcr70f(context ).execute( ref  A2767CRMov2VdaC, ref  A2748CRMov2Flag, ref  A2794CRMov2ComV, out  GXt_char2) ;
+				new GeneXus.Programs.pcr70f(context ).execute( ref  A2767CRMov2VdaC, ref  A2748CRMov2Flag, ref  A2794CRMov2ComV, ref  GXt_char2) ;
 				A5617CRMov2X = GXt_char2;
 				if ( ( StringUtil.StrCmp(A5617CRMov2X, "S") == 0 ) || ( StringUtil.StrCmp(A5617CRMov2X, "P") == 0 ) )
 				{
@@ -656,7 +656,7 @@ namespace GeneXus.Programs {
 			AV37LARGURA = (long)(getWidth()) ;
 			// evlavo68a may change the size values. A position is applied only when the returned
 			// height is positive. Otherwise the window keeps its default position.
-			new GeneXus.Programs.evlavo68a(context ).execute( "C", ref  AV36ALTURA, ref  AV37LARGURA) ;
+			new GeneXus.Programs.evlavo68a(context ).execute( ref GXv_Operacao, ref  AV36ALTURA, ref  AV37LARGURA) ;
 			if ( AV36ALTURA > 0 )
 			{
 				setTop((int)(AV36ALTURA));
@@ -684,7 +684,7 @@ namespace GeneXus.Programs {
 			GXRefresh();
 			// evlavo57a checks access and returns the company name, the program name and the logo
 			// path in Gx_msg. An "N" in AV32OK closes the window before anything else is shown.
-			new GeneXus.Programs.evlavo57a(context ).execute( ref  AV15Ec, ref  AV22FilCod, out  AV21CMEmpNomFa, out  Gx_msg, out  AV53Pgmname, out  AV57Pgmdesc, "", "", "", "", "", out  AV32OK, ref  AV16V1, ref  AV17UsuNom) ;
+			new GeneXus.Programs.evlavo57a(context ).execute( ref  AV15Ec, ref  AV22FilCod, ref  AV21CMEmpNomFa, ref  Gx_msg, ref  AV53Pgmname, ref  AV57Pgmdesc, ref GXv_Cha01, ref GXv_Cha02, ref GXv_Cha03, ref GXv_Cha04, ref GXv_Cha05, ref  AV32OK, ref  AV16V1, ref  AV17UsuNom) ;
 			((com.genexus.ui.GUIObject)edtavEc).setValue( (long)(AV15Ec) );
 			((com.genexus.ui.GUIObject)edtavFilcod).setValue( (long)(AV22FilCod) );
 			((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue( AV21CMEmpNomFa );
@@ -916,7 +916,7 @@ namespace GeneXus.Programs {
 			refreshArray("V_eventos");
 			// wmodelo4 receives the identification values by reference. They are shown again on
 			// screen afterwards in case the call changed them.
-			new GeneXus.Programs.wmodelo4(context ).execute( ref  AV15Ec, ref  AV22FilCod, ref  AV21CMEmpNomFa, ref  AV35V_Eventos, ref  AV34Programa_Autoridade, ref  AV53Pgmname, out  AV33Evento_Retorno, ref  AV16V1, ref  AV17UsuNom) ;
+			new GeneXus.Programs.wmodelo4(context ).execute( ref  AV15Ec, ref  AV22FilCod, ref  AV21CMEmpNomFa, ref  AV35V_Eventos, ref  AV34Programa_Autoridade, ref  AV53Pgmname, ref  AV33Evento_Retorno, ref  AV16V1, ref  AV17UsuNom) ;
 			((com.genexus.ui.GUIObject)edtavEc).setValue( (long)(AV15Ec) );
 			((com.genexus.ui.GUIObject)edtavFilcod).setValue( (long)(AV22FilCod) );
 			((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue( AV21CMEmpNomFa );
