@@ -20,56 +20,56 @@ namespace GeneXus.Programs {
       {
          // This must stay the exact mirror of subfileToVariables25. A column added to one and not
          // the other is silently lost on the round trip between grid and variables.
-         CurrentRow.setCRCliDes( ClientDescription );
-         CurrentRow.setVSelecionar( AV28Selecionar );
-         CurrentRow.setCRCliFilCo( ClientBranchCode );
-         CurrentRow.setCRCliFan( ClientFantasyName );
-         CurrentRow.setCRCliTel1( ClientPhone1 );
-         CurrentRow.setCRCliTel2( ClientPhone2 );
-         CurrentRow.setCRCliRazSo( ClientCompanyName );
-         CurrentRow.setCRCliCod( ClientCode );
-         CurrentRow.setCRTipDes( ClientTypeDescription );
-         CurrentRow.setCRTipCod( ClientTypeCode );
-         CurrentRow.setCRCliCon1( ClientContact1 );
-         CurrentRow.setCRCliCon2( ClientContact2 );
-         CurrentRow.setCMEmpCod( CompanyCode );
-         CurrentRow.setCRCliCon( ClientContact );
-         CurrentRow.setCRCliTel3( ClientPhone3 );
-         CurrentRow.setCRCliTel4( ClientPhone4 );
-         CurrentRow.setCRCliSenDr( ClientDropdownKey );
-         CurrentRow.setCRCliRelWa( ClientReportName );
-         CurrentRow.setCRCliEndCo( A3229CRCliEndCo );
-         CurrentRow.setCMCEPDesCo( CepDescriptionFull );
-         CurrentRow.setCRCliVen( ClientSalesperson );
-         CurrentRow.setCRCLICPC( A3367CRCLICPC );
+         subwcr02ek__sf1.setCRCliDes( A502CRCliDes );
+         subwcr02ek__sf1.setVSelecionar( AV28Selecionar );
+         subwcr02ek__sf1.setCRCliFilCo( A3235CRCliFilCo );
+         subwcr02ek__sf1.setCRCliFan( A3181CRCliFan );
+         subwcr02ek__sf1.setCRCliTel1( A3191CRCliTel1 );
+         subwcr02ek__sf1.setCRCliTel2( A3192CRCliTel2 );
+         subwcr02ek__sf1.setCRCliRazSo( A3216CRCliRazSo );
+         subwcr02ek__sf1.setCRCliCod( A511CRCliCod );
+         subwcr02ek__sf1.setCRTipDes( A1015CRTipDes );
+         subwcr02ek__sf1.setCRTipCod( A1014CRTipCod );
+         subwcr02ek__sf1.setCRCliCon1( A3255CRCliCon1 );
+         subwcr02ek__sf1.setCRCliCon2( A3256CRCliCon2 );
+         subwcr02ek__sf1.setCMEmpCod( A25CMEmpCod );
+         subwcr02ek__sf1.setCRCliCon( A3198CRCliCon );
+         subwcr02ek__sf1.setCRCliTel3( A3194CRCliTel3 );
+         subwcr02ek__sf1.setCRCliTel4( A3195CRCliTel4 );
+         subwcr02ek__sf1.setCRCliSenDr( A8786CRCliSenDr );
+         subwcr02ek__sf1.setCRCliRelWa( A8318CRCliRelWa );
+         subwcr02ek__sf1.setCRCliEndCo( A3229CRCliEndCo );
+         subwcr02ek__sf1.setCMCEPDesCo( A1783CMCEPDesCo );
+         subwcr02ek__sf1.setCRCliVen( A3222CRCliVen );
+         subwcr02ek__sf1.setCRCLICPC( A3367CRCLICPC );
       }
 
       protected void subfileToVariables25( )
       {
          // Reverse of variablesToSubfile25. It fills the panel variables from whichever row
          // CurrentRow points at.
-         ClientDescription = CurrentRow.getCRCliDes();
-         AV28Selecionar = CurrentRow.getVSelecionar();
-         ClientBranchCode = CurrentRow.getCRCliFilCo();
-         ClientFantasyName = CurrentRow.getCRCliFan();
-         ClientPhone1 = CurrentRow.getCRCliTel1();
-         ClientPhone2 = CurrentRow.getCRCliTel2();
-         ClientCompanyName = CurrentRow.getCRCliRazSo();
-         ClientCode = CurrentRow.getCRCliCod();
-         ClientTypeDescription = CurrentRow.getCRTipDes();
-         ClientTypeCode = CurrentRow.getCRTipCod();
-         ClientContact1 = CurrentRow.getCRCliCon1();
-         ClientContact2 = CurrentRow.getCRCliCon2();
-         CompanyCode = CurrentRow.getCMEmpCod();
-         ClientContact = CurrentRow.getCRCliCon();
-         ClientPhone3 = CurrentRow.getCRCliTel3();
-         ClientPhone4 = CurrentRow.getCRCliTel4();
-         ClientDropdownKey = CurrentRow.getCRCliSenDr();
-         ClientReportName = CurrentRow.getCRCliRelWa();
-         A3229CRCliEndCo = CurrentRow.getCRCliEndCo();
-         CepDescriptionFull = CurrentRow.getCMCEPDesCo();
-         ClientSalesperson = CurrentRow.getCRCliVen();
-         A3367CRCLICPC = CurrentRow.getCRCLICPC();
+         A502CRCliDes = subwcr02ek__sf1.getCRCliDes();
+         AV28Selecionar = subwcr02ek__sf1.getVSelecionar();
+         A3235CRCliFilCo = subwcr02ek__sf1.getCRCliFilCo();
+         A3181CRCliFan = subwcr02ek__sf1.getCRCliFan();
+         A3191CRCliTel1 = subwcr02ek__sf1.getCRCliTel1();
+         A3192CRCliTel2 = subwcr02ek__sf1.getCRCliTel2();
+         A3216CRCliRazSo = subwcr02ek__sf1.getCRCliRazSo();
+         A511CRCliCod = subwcr02ek__sf1.getCRCliCod();
+         A1015CRTipDes = subwcr02ek__sf1.getCRTipDes();
+         A1014CRTipCod = subwcr02ek__sf1.getCRTipCod();
+         A3255CRCliCon1 = subwcr02ek__sf1.getCRCliCon1();
+         A3256CRCliCon2 = subwcr02ek__sf1.getCRCliCon2();
+         A25CMEmpCod = subwcr02ek__sf1.getCMEmpCod();
+         A3198CRCliCon = subwcr02ek__sf1.getCRCliCon();
+         A3194CRCliTel3 = subwcr02ek__sf1.getCRCliTel3();
+         A3195CRCliTel4 = subwcr02ek__sf1.getCRCliTel4();
+         A8786CRCliSenDr = subwcr02ek__sf1.getCRCliSenDr();
+         A8318CRCliRelWa = subwcr02ek__sf1.getCRCliRelWa();
+         A3229CRCliEndCo = subwcr02ek__sf1.getCRCliEndCo();
+         A1783CMCEPDesCo = subwcr02ek__sf1.getCMCEPDesCo();
+         A3222CRCliVen = subwcr02ek__sf1.getCRCliVen();
+         A3367CRCLICPC = subwcr02ek__sf1.getCRCLICPC();
       }
 
       public override void VariablesToControls( )
@@ -79,21 +79,21 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         chkavCfgautprg.setValue( AutoProgramConfig );
-         edtavCmempnomfa.setValue( CompanyFantasyName );
-         edtavUsunom.setValue( UserName );
+         chkavCfgautprg.setValue( AV86CfgAutPrg );
+         edtavCmempnomfa.setValue( AV22CMEmpNomFa );
+         edtavUsunom.setValue( AV19UsuNom );
          edtavPgmname.setValue( AV90Pgmname );
          edtavToday.setValue( Gx_date);
-         ModeOptionEdit.setValue( ModeOption);
-         edtavEc.setValue( EcCode);
-         edtavFilcod.setValue( BranchCode);
+         edtavV1.setValue( AV36V1);
+         edtavEc.setValue( AV15Ec);
+         edtavFilcod.setValue( AV16FilCod);
          edtavPesquisa.setValue( AV29Pesquisa );
-         edtavTotcli.setValue( TotalClients);
-         edtavTotclipgt.setValue( TotalClientsPaid);
-         chkavMostodcli.setValue( ShowAllClients );
+         edtavTotcli.setValue( AV30TotCli);
+         edtavTotclipgt.setValue( AV31TotCliPgt);
+         chkavMostodcli.setValue( AV33MosTodCli );
          chkavMostrar_apenas_0.setValue( AV42Mostrar_Apenas_0 );
          chkavBusca_avancado.setValue( AV45Busca_Avancado );
-         cmbavCrtipcod.setValue( SelectedClientType);
+         cmbavCrtipcod.setValue( AV25CRTipCod);
          edtavCrclisendrop.setValue( AV62CRCliSenDrop );
       }
 
@@ -106,38 +106,38 @@ namespace GeneXus.Programs {
          // Each value is read and then written straight back to its control. The numeric casts can
          // narrow what the control returned, and the write-back makes the control show the same
          // value the variable now holds.
-         AutoProgramConfig = chkavCfgautprg.getValue();
-         chkavCfgautprg.setValue( AutoProgramConfig );
-         CompanyFantasyName = edtavCmempnomfa.getValue();
-         edtavCmempnomfa.setValue( CompanyFantasyName );
-         UserName = edtavUsunom.getValue();
-         edtavUsunom.setValue( UserName );
+         AV86CfgAutPrg = chkavCfgautprg.getValue();
+         chkavCfgautprg.setValue( AV86CfgAutPrg );
+         AV22CMEmpNomFa = edtavCmempnomfa.getValue();
+         edtavCmempnomfa.setValue( AV22CMEmpNomFa );
+         AV19UsuNom = edtavUsunom.getValue();
+         edtavUsunom.setValue( AV19UsuNom );
          AV90Pgmname = edtavPgmname.getValue();
          edtavPgmname.setValue( AV90Pgmname );
          Gx_date = edtavToday.getValue();
          edtavToday.setValue( Gx_date);
-         ModeOption = (short)(ModeOptionEdit.getValue());
-         ModeOptionEdit.setValue(ModeOption);
-         EcCode = (short)(edtavEc.getValue());
-         edtavEc.setValue(EcCode);
-         BranchCode = (short)(edtavFilcod.getValue());
-         edtavFilcod.setValue(BranchCode);
+         AV36V1 = (short)(edtavV1.getValue());
+         edtavV1.setValue(AV36V1);
+         AV15Ec = (short)(edtavEc.getValue());
+         edtavEc.setValue(AV15Ec);
+         AV16FilCod = (short)(edtavFilcod.getValue());
+         edtavFilcod.setValue(AV16FilCod);
          AV29Pesquisa = edtavPesquisa.getValue();
          edtavPesquisa.setValue( AV29Pesquisa );
-         TotalClients = (int)(edtavTotcli.getValue());
-         edtavTotcli.setValue(TotalClients);
-         TotalClientsPaid = (int)(edtavTotclipgt.getValue());
-         edtavTotclipgt.setValue(TotalClientsPaid);
-         ShowAllClients = chkavMostodcli.getValue();
-         chkavMostodcli.setValue( ShowAllClients );
+         AV30TotCli = (int)(edtavTotcli.getValue());
+         edtavTotcli.setValue(AV30TotCli);
+         AV31TotCliPgt = (int)(edtavTotclipgt.getValue());
+         edtavTotclipgt.setValue(AV31TotCliPgt);
+         AV33MosTodCli = chkavMostodcli.getValue();
+         chkavMostodcli.setValue( AV33MosTodCli );
          AV42Mostrar_Apenas_0 = chkavMostrar_apenas_0.getValue();
          chkavMostrar_apenas_0.setValue( AV42Mostrar_Apenas_0 );
          AV45Busca_Avancado = chkavBusca_avancado.getValue();
          chkavBusca_avancado.setValue( AV45Busca_Avancado );
-         SelectedClientType = (short)(cmbavCrtipcod.getValue());
+         AV25CRTipCod = (short)(cmbavCrtipcod.getValue());
          // The combo takes a long, so the short variable is widened again before it is written
          // back.
-         cmbavCrtipcod.setValue( (long)(SelectedClientType));
+         cmbavCrtipcod.setValue( (long)(AV25CRTipCod));
          AV62CRCliSenDrop = edtavCrclisendrop.getValue();
          edtavCrclisendrop.setValue( AV62CRCliSenDrop );
       }
@@ -156,11 +156,11 @@ namespace GeneXus.Programs {
          // never reads a null row, and the row variables get that empty row's values.
          if ( subSf1.inValidElement() )
          {
-            this.CurrentRow = (subwcr02ek__sf1)subSf1.getCurrentElement();
+            this.subwcr02ek__sf1 = (subwcr02ek__sf1)subSf1.getCurrentElement();
          }
          else
          {
-            this.CurrentRow = new subwcr02ek__sf1();
+            this.subwcr02ek__sf1 = new subwcr02ek__sf1();
          }
          subfileToVariables25( ) ;
       }
@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
          // The variables are copied into CurrentRow before the grid line is refreshed. Reversing
          // the order would redraw the line with the values it had before the event.
          this.variablesToSubfile25();
-         subSf1.refreshLineValue(this.CurrentRow);
+         subSf1.refreshLineValue(this.subwcr02ek__sf1);
       }
 
       protected void reloadGridRow( )
@@ -178,11 +178,11 @@ namespace GeneXus.Programs {
          // Same row loading as eventLevelContext, but the header controls are not read first.
          if ( subSf1.inValidElement() )
          {
-            this.CurrentRow = (subwcr02ek__sf1)subSf1.getCurrentElement();
+            this.subwcr02ek__sf1 = (subwcr02ek__sf1)subSf1.getCurrentElement();
          }
          else
          {
-            this.CurrentRow = new subwcr02ek__sf1();
+            this.subwcr02ek__sf1 = new subwcr02ek__sf1();
          }
          subfileToVariables25( ) ;
       }
@@ -225,27 +225,27 @@ namespace GeneXus.Programs {
          else if ( bttButtonelement2.isEventSource(eventSource) )
          {
          }
-         else if ( FunctionKey4Button.isEventSource(eventSource) )
+         else if ( bttBtf4.isEventSource(eventSource) )
          {
             E15VAW2 ();
          }
-         else if ( FunctionKey5Button.isEventSource(eventSource) )
+         else if ( bttBtf5.isEventSource(eventSource) )
          {
             E16VAW2 ();
          }
-         else if ( FunctionKey6Button.isEventSource(eventSource) )
+         else if ( bttBtf6.isEventSource(eventSource) )
          {
             E20VAW2 ();
          }
-         else if ( FunctionKey7Button.isEventSource(eventSource) )
+         else if ( bttBtf7.isEventSource(eventSource) )
          {
             E17VAW2 ();
          }
-         else if ( FunctionKey8Button.isEventSource(eventSource) )
+         else if ( bttBtf8.isEventSource(eventSource) )
          {
             E18VAW2 ();
          }
-         else if ( FunctionKey9Button.isEventSource(eventSource) )
+         else if ( bttBtf9.isEventSource(eventSource) )
          {
             E22VAW2 ();
          }
@@ -257,7 +257,7 @@ namespace GeneXus.Programs {
          {
             E28VAW2 ();
          }
-         else if ( FunctionKey10Button.isEventSource(eventSource) )
+         else if ( bttBtf10.isEventSource(eventSource) )
          {
             E29VAW2 ();
          }
@@ -265,7 +265,7 @@ namespace GeneXus.Programs {
          {
             E19VAW2 ();
          }
-         else if ( FunctionKey11Button.isEventSource(eventSource) )
+         else if ( bttBtf11.isEventSource(eventSource) )
          {
             E31VAW2 ();
          }
@@ -277,11 +277,11 @@ namespace GeneXus.Programs {
          {
             E33VAW2 ();
          }
-         else if ( FunctionKey12Button.isEventSource(eventSource) )
+         else if ( bttBtf12.isEventSource(eventSource) )
          {
             E25VAW2 ();
          }
-         else if ( FunctionKey13Button.isEventSource(eventSource) )
+         else if ( bttBtf13.isEventSource(eventSource) )
          {
             E34VAW2 ();
          }
@@ -289,15 +289,15 @@ namespace GeneXus.Programs {
          {
             E35VAW2 ();
          }
-         else if ( FunctionKey15Button.isEventSource(eventSource) )
+         else if ( bttBtf15.isEventSource(eventSource) )
          {
             E24VAW2 ();
          }
-         else if ( FunctionKey16Button.isEventSource(eventSource) )
+         else if ( bttBtf16.isEventSource(eventSource) )
          {
             E36VAW2 ();
          }
-         else if ( FunctionKey17Button.isEventSource(eventSource) )
+         else if ( bttBtf17.isEventSource(eventSource) )
          {
             E37VAW2 ();
          }
@@ -330,9 +330,9 @@ namespace GeneXus.Programs {
          {
             setGXCursor( edtavToday.getGXCursor() );
          }
-         else if ( ModeOptionEdit.isEventSource(eventSource) )
+         else if ( edtavV1.isEventSource(eventSource) )
          {
-            setGXCursor( ModeOptionEdit.getGXCursor() );
+            setGXCursor( edtavV1.getGXCursor() );
          }
          else if ( edtavEc.isEventSource(eventSource) )
          {
@@ -391,15 +391,15 @@ namespace GeneXus.Programs {
          // every control.
          if ( chkavCfgautprg.isEventSource(eventSource) )
          {
-            AutoProgramConfig = chkavCfgautprg.getValue();
+            AV86CfgAutPrg = chkavCfgautprg.getValue();
          }
          else if ( edtavCmempnomfa.isEventSource(eventSource) )
          {
-            CompanyFantasyName = edtavCmempnomfa.getValue();
+            AV22CMEmpNomFa = edtavCmempnomfa.getValue();
          }
          else if ( edtavUsunom.isEventSource(eventSource) )
          {
-            UserName = edtavUsunom.getValue();
+            AV19UsuNom = edtavUsunom.getValue();
          }
          else if ( edtavPgmname.isEventSource(eventSource) )
          {
@@ -409,17 +409,17 @@ namespace GeneXus.Programs {
          {
             Gx_date = edtavToday.getValue();
          }
-         else if ( ModeOptionEdit.isEventSource(eventSource) )
+         else if ( edtavV1.isEventSource(eventSource) )
          {
-            ModeOption = (short)(ModeOptionEdit.getValue());
+            AV36V1 = (short)(edtavV1.getValue());
          }
          else if ( edtavEc.isEventSource(eventSource) )
          {
-            EcCode = (short)(edtavEc.getValue());
+            AV15Ec = (short)(edtavEc.getValue());
          }
          else if ( edtavFilcod.isEventSource(eventSource) )
          {
-            BranchCode = (short)(edtavFilcod.getValue());
+            AV16FilCod = (short)(edtavFilcod.getValue());
          }
          else if ( edtavPesquisa.isEventSource(eventSource) )
          {
@@ -427,15 +427,15 @@ namespace GeneXus.Programs {
          }
          else if ( edtavTotcli.isEventSource(eventSource) )
          {
-            TotalClients = (int)(edtavTotcli.getValue());
+            AV30TotCli = (int)(edtavTotcli.getValue());
          }
          else if ( edtavTotclipgt.isEventSource(eventSource) )
          {
-            TotalClientsPaid = (int)(edtavTotclipgt.getValue());
+            AV31TotCliPgt = (int)(edtavTotclipgt.getValue());
          }
          else if ( chkavMostodcli.isEventSource(eventSource) )
          {
-            ShowAllClients = chkavMostodcli.getValue();
+            AV33MosTodCli = chkavMostodcli.getValue();
          }
          else if ( chkavMostrar_apenas_0.isEventSource(eventSource) )
          {
@@ -447,7 +447,7 @@ namespace GeneXus.Programs {
          }
          else if ( cmbavCrtipcod.isEventSource(eventSource) )
          {
-            SelectedClientType = (short)(cmbavCrtipcod.getValue());
+            AV25CRTipCod = (short)(cmbavCrtipcod.getValue());
          }
          else if ( edtavCrclisendrop.isEventSource(eventSource) )
          {
@@ -462,9 +462,9 @@ namespace GeneXus.Programs {
             // E14VAW2 may move CurrentRow to another grid line, so the row in use before the event
             // is saved here and put back afterwards. Later handlers then still see the line that
             // raised the event.
-            subwcr02ek__sf1 i = this.CurrentRow;
+            subwcr02ek__sf1 i = this.subwcr02ek__sf1;
             E14VAW2 ();
-            this.CurrentRow = i;
+            this.subwcr02ek__sf1 = i;
          }
          else if ( subSf1.getColumn(1).isEventSource(eventSource) )
          {

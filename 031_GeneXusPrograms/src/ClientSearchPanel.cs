@@ -15,107 +15,107 @@ using com.genexus.uifactory;
 namespace GeneXus.Programs {
    public partial class wcr02ek : GXWorkpanel
    {
-      protected short EcCode ;
-      protected short BranchCode ;
+      protected short AV15Ec ;
+      protected short AV16FilCod ;
       protected short ClientTypeParam ;
-      protected short SelectedClientType ;
-      protected short ClientContact ;
-      protected short CompanyCode ;
-      protected short ClientTypeCode ;
-      protected short ClientBranchCode ;
+      protected short AV25CRTipCod ;
+      protected short A3198CRCliCon ;
+      protected short A25CMEmpCod ;
+      protected short A1014CRTipCod ;
+      protected short A3235CRCliFilCo ;
       protected short PrevEcCode ;
       protected short PrevBranchCode ;
       protected short PrevClientTypeCode ;
       protected short ClientBranch ;
-      protected short ModeOption ;
+      protected short AV36V1 ;
       protected short AV38Relatorio ;
-      protected short TempShort2 ;
-      protected short TempShort3 ;
+      protected short GXt_int2 ;
+      protected short GXt_int3 ;
       protected short AV57Evento_Retorno ;
-      protected int CepCode ;
-      protected int TotalClients ;
-      protected int TotalClientsPaid ;
-      protected int LoopIndex ;
-      protected long ClientCodeParam ;
-      protected long ClientCode ;
+      protected int A1785CMCEPCod ;
+      protected int AV30TotCli ;
+      protected int AV31TotCliPgt ;
+      protected int GX_I ;
+      protected long AV27CRCliCod ;
+      protected long A511CRCliCod ;
       protected long AV60ALTURA ;
       protected long AV61LARGURA ;
       protected long SF1_nFirstRecordOnPage ;
       protected long SF1_nCurrentRecord ;
       protected long A6920CMEMPReorg ;
       protected long AV47CMEMPReorg ;
-      protected long ClientCodeAux ;
-      protected string ClientDescriptionParam ;
+      protected long AV51CRCliCod_Aux ;
+      protected string AV26CRCliDes ;
       protected string AV41Retornar ;
-      protected string UserName ;
-      protected string CommandBuffer ;
-      protected string ClientDescriptionFrom ;
-      protected string ShowAllClients ;
-      protected string ClientDescriptionTo ;
-      protected string ClientActivity ;
+      protected string AV19UsuNom ;
+      protected string scmdbuf ;
+      protected string AV43CRCliDes_INI ;
+      protected string AV33MosTodCli ;
+      protected string AV44CRCliDes_FIN ;
+      protected string A5716CRCliAti ;
       protected string A3367CRCLICPC ;
-      protected string ClientSalesperson ;
-      protected string ClientReportName ;
-      protected string ClientPhone4 ;
-      protected string ClientPhone3 ;
-      protected string ClientContact2 ;
-      protected string ClientContact1 ;
-      protected string ClientTypeDescription ;
-      protected string ClientPhone2 ;
-      protected string ClientPhone1 ;
-      protected string ClientFantasyName ;
-      protected string ClientDescription ;
-      protected string ClientAddressNumber ;
-      protected string StateCode ;
-      protected string CepDescription ;
-      protected string ClientDropdownKey ;
+      protected string A3222CRCliVen ;
+      protected string A8318CRCliRelWa ;
+      protected string A3195CRCliTel4 ;
+      protected string A3194CRCliTel3 ;
+      protected string A3256CRCliCon2 ;
+      protected string A3255CRCliCon1 ;
+      protected string A1015CRTipDes ;
+      protected string A3192CRCliTel2 ;
+      protected string A3191CRCliTel1 ;
+      protected string A3181CRCliFan ;
+      protected string A502CRCliDes ;
+      protected string A3228CRCliNroCa ;
+      protected string A944CMUFCod ;
+      protected string A1776CMCEPDes ;
+      protected string A8786CRCliSenDr ;
       protected string GXt_char1 ;
-      protected string CepDescriptionFull ;
-      protected string PrevShowAllClients ;
+      protected string A1783CMCEPDesCo ;
+      protected string cV33MosTodCli ;
       protected string Gx_msg ;
       protected string AV90Pgmname ;
-      protected string ProgramDescription ;
-      protected string UsesDatabase ;
-      protected string OkFlag ;
+      protected string AV93Pgmdesc ;
+      protected string AV63UsaBD ;
+      protected string AV24OK ;
       protected string AV42Mostrar_Apenas_0 ;
       protected string AV45Busca_Avancado ;
       protected string AV50Senha_Tcha ;
       protected string[] AV75V_belnovoXML ;
       protected string AV74Instancia ;
       protected string AV73DB_Name ;
-      protected string AutoProgramConfig ;
+      protected string AV86CfgAutPrg ;
       protected string AV28Selecionar ;
       protected string AV46Fazer_Load ;
-      protected string ClientDescriptionAux ;
+      protected string AV48CliDesAux ;
       protected string AV29Pesquisa ;
       protected string AV62CRCliSenDrop ;
-      protected string ClientDescriptionAux2 ;
+      protected string AV52CRCliDes_Aux ;
       protected string[] AV39V_Conteudo ;
-      protected string CompanyUserName ;
+      protected string AV32CMUsuNom ;
       protected string[] AV35VParametros ;
-      protected string CompanyUserNameAux ;
-      protected string SecurityProgramName ;
+      protected string AV49CMUsuNomAux ;
+      protected string AV78SGPrgNom ;
       protected string AV87Acesso_OK ;
       protected string AV68CRCLOUSU ;
       protected string[] AV58Programa_Autoridade ;
       protected string[] AV59V_Eventos ;
       protected string AV70Senha_BELNOVO ;
       protected string[] AV56Mensagens ;
-      protected string CompanyUserNameAux2 ;
+      protected string AV72CMUsuNom_Aux ;
       protected string[] AV71V_FendaRa ;
-      protected DateTime ClientDate ;
+      protected DateTime AV69CRClODta ;
       protected DateTime A3317CRCliDtaIn ;
       protected DateTime Gx_date ;
-      protected bool CepCodeIsNull ;
+      protected bool n1785CMCEPCod ;
       protected bool gxIsRefreshing ;
       protected bool returnInSub ;
       protected bool subSf1_mustRepaint ;
-      protected string CompanyFantasyName ;
-      protected string ClientCompanyName ;
+      protected string AV22CMEmpNomFa ;
+      protected string A3216CRCliRazSo ;
       protected string A3182CRCliEnd ;
       protected string A3229CRCliEndCo ;
       protected string AV94Logotipo_GXI ;
-      protected string ClientObservation4 ;
+      protected string AV66CRCliObs4 ;
       protected string AV37Logotipo ;
       protected IGxDataStore dsFendaRa ;
       protected IGxDataStore dsDefault ;
@@ -129,43 +129,43 @@ namespace GeneXus.Programs {
       protected short ParamClientTypeCode ;
       protected string aP6_Retornar ;
       protected string ParamUserName ;
-      protected subwcr02ek__sf1 CurrentRow ;
+      protected subwcr02ek__sf1 subwcr02ek__sf1 ;
       protected IDataStoreProvider pr_default ;
-      protected int[] MainCepCodes ;
-      protected bool[] MainCepCodeNulls ;
-      protected string[] MainClientActivities ;
-      protected DateTime[] MainClientStartDates ;
+      protected int[] W00AW2_A1785CMCEPCod ;
+      protected bool[] W00AW2_n1785CMCEPCod ;
+      protected string[] W00AW2_A5716CRCliAti ;
+      protected DateTime[] W00AW2_A3317CRCliDtaIn ;
       protected string[] W00AW2_A3367CRCLICPC ;
-      protected string[] MainClientSellers ;
-      protected string[] MainClientReportNames ;
-      protected string[] MainClientPhones4 ;
-      protected string[] MainClientPhones3 ;
-      protected short[] MainClientContactCodes ;
-      protected short[] MainCompanyCodes ;
-      protected string[] MainClientContacts2 ;
-      protected string[] MainClientContacts1 ;
-      protected short[] MainClientTypeCodes ;
-      protected string[] MainClientTypeDescriptions ;
-      protected string[] MainClientCompanyNames ;
-      protected string[] MainClientPhones2 ;
-      protected string[] MainClientPhones1 ;
-      protected string[] MainClientTradeNames ;
-      protected short[] MainClientBranchCodes ;
-      protected string[] MainClientDescriptions ;
-      protected long[] MainClientCodes ;
-      protected string[] MainClientAddressNumbers ;
+      protected string[] W00AW2_A3222CRCliVen ;
+      protected string[] W00AW2_A8318CRCliRelWa ;
+      protected string[] W00AW2_A3195CRCliTel4 ;
+      protected string[] W00AW2_A3194CRCliTel3 ;
+      protected short[] W00AW2_A3198CRCliCon ;
+      protected short[] W00AW2_A25CMEmpCod ;
+      protected string[] W00AW2_A3256CRCliCon2 ;
+      protected string[] W00AW2_A3255CRCliCon1 ;
+      protected short[] W00AW2_A1014CRTipCod ;
+      protected string[] W00AW2_A1015CRTipDes ;
+      protected string[] W00AW2_A3216CRCliRazSo ;
+      protected string[] W00AW2_A3192CRCliTel2 ;
+      protected string[] W00AW2_A3191CRCliTel1 ;
+      protected string[] W00AW2_A3181CRCliFan ;
+      protected short[] W00AW2_A3235CRCliFilCo ;
+      protected string[] W00AW2_A502CRCliDes ;
+      protected long[] W00AW2_A511CRCliCod ;
+      protected string[] W00AW2_A3228CRCliNroCa ;
       protected string[] W00AW2_A3182CRCliEnd ;
-      protected string[] MainStateCodes ;
-      protected string[] MainCepDescriptions ;
+      protected string[] W00AW2_A944CMUFCod ;
+      protected string[] W00AW2_A1776CMCEPDes ;
       protected Object[] args ;
-      protected short[] CompanyListCodes ;
+      protected short[] W00AW3_A25CMEmpCod ;
       protected long[] W00AW3_A6920CMEMPReorg ;
-      protected short[] TypeListCompanyCodes ;
-      protected string[] TypeListDescriptions ;
-      protected short[] TypeListCodes ;
-      protected long[] ClientListCodes ;
-      protected short[] ClientListCompanyCodes ;
-      protected string[] ClientListDescriptions ;
+      protected short[] W00AW4_A25CMEmpCod ;
+      protected string[] W00AW4_A1015CRTipDes ;
+      protected short[] W00AW4_A1014CRTipCod ;
+      protected long[] W00AW5_A511CRCliCod ;
+      protected short[] W00AW5_A25CMEmpCod ;
+      protected string[] W00AW5_A502CRCliDes ;
       protected GXPanel GXPanel1 ;
       protected GUIObjectString edtavCmempnomfa ;
       protected GUIObjectString edtavPesquisa ;
@@ -181,42 +181,42 @@ namespace GeneXus.Programs {
       protected GUIObjectShort edtavEc ;
       protected GUIObjectShort edtavFilcod ;
       protected GUIObjectString edtavUsunom ;
-      protected GUIObjectShort ModeOptionEdit ;
+      protected GUIObjectShort edtavV1 ;
       protected GUIObjectString edtavPgmname ;
       protected GUIObjectDatetime edtavToday ;
       protected IGXButton bttBtn_enter1 ;
       protected IGXButton bttBtn_refres ;
       protected IGXButton bttBtn_help1 ;
       protected IGXButton bttBtn_cance1 ;
-      protected IGXButton FunctionKey9Button ;
+      protected IGXButton bttBtf9 ;
       protected IGXButton bttButtonelement7 ;
       protected IGXButton bttButtonelement9 ;
-      protected IGXButton FunctionKey12Button ;
-      protected IGXButton FunctionKey13Button ;
-      protected IGXButton FunctionKey17Button ;
-      protected IGXButton FunctionKey4Button ;
-      protected IGXButton FunctionKey5Button ;
-      protected IGXButton FunctionKey7Button ;
-      protected IGXButton FunctionKey8Button ;
+      protected IGXButton bttBtf12 ;
+      protected IGXButton bttBtf13 ;
+      protected IGXButton bttBtf17 ;
+      protected IGXButton bttBtf4 ;
+      protected IGXButton bttBtf5 ;
+      protected IGXButton bttBtf7 ;
+      protected IGXButton bttBtf8 ;
       protected IGXButton bttButtonelement6 ;
-      protected IGXButton FunctionKey6Button ;
-      protected IGXButton FunctionKey16Button ;
+      protected IGXButton bttBtf6 ;
+      protected IGXButton bttBtf16 ;
       protected IGXButton bttButtonelement4 ;
       protected IGXButton bttButtonelement5 ;
-      protected IGXButton FunctionKey10Button ;
-      protected IGXButton FunctionKey11Button ;
+      protected IGXButton bttBtf10 ;
+      protected IGXButton bttBtf11 ;
       protected IGXButton bttButtonelement8 ;
-      protected IGXButton FunctionKey15Button ;
+      protected IGXButton bttBtf15 ;
       protected IGXButton bttButtonelement3 ;
       protected IGXButton bttButtonelement2 ;
       protected IGXButton bttButtonelement1 ;
       protected IGXImage imgavLogotipo ;
       protected ILabel lblLabelelement6 ;
-      protected ILabel ClientCaptionB1 ;
+      protected ILabel lblC02b1 ;
       protected ILabel lblLabelelement7 ;
-      protected ILabel ClientCaption2 ;
-      protected ILabel ClientCaption1 ;
-      protected ILabel ClientCaption02 ;
+      protected ILabel lblC2 ;
+      protected ILabel lblC01 ;
+      protected ILabel lblC02 ;
       protected ILabel lblLabelelement3 ;
       protected ILabel lblLabelelement4 ;
       protected ILabel lblLabelelement1 ;
@@ -393,23 +393,23 @@ namespace GeneXus.Programs {
                            ref string aP6_Retornar ,
                            ref string aP7_UsuNom )
       {
-         this.EcCode = aP0_Ec;
-         this.BranchCode = aP1_FilCod;
-         this.CompanyFantasyName = aP2_CMEmpNomFa;
-         this.ClientCodeParam = aP3_CRCliCod;
-         this.ClientDescriptionParam = aP4_CRCliDes;
+         this.AV15Ec = aP0_Ec;
+         this.AV16FilCod = aP1_FilCod;
+         this.AV22CMEmpNomFa = aP2_CMEmpNomFa;
+         this.AV27CRCliCod = aP3_CRCliCod;
+         this.AV26CRCliDes = aP4_CRCliDes;
          this.ClientTypeParam = aP5_CRTipCodPRM;
          this.AV41Retornar = aP6_Retornar;
-         this.UserName = aP7_UsuNom;
+         this.AV19UsuNom = aP7_UsuNom;
          executePrivate();
-         aP0_Ec=this.EcCode;
-         aP1_FilCod=this.BranchCode;
-         aP2_CMEmpNomFa=this.CompanyFantasyName;
-         aP3_CRCliCod=this.ClientCodeParam;
-         aP4_CRCliDes=this.ClientDescriptionParam;
+         aP0_Ec=this.AV15Ec;
+         aP1_FilCod=this.AV16FilCod;
+         aP2_CMEmpNomFa=this.AV22CMEmpNomFa;
+         aP3_CRCliCod=this.AV27CRCliCod;
+         aP4_CRCliDes=this.AV26CRCliDes;
          aP5_CRTipCodPRM=this.ClientTypeParam;
          aP6_Retornar=this.AV41Retornar;
-         aP7_UsuNom=this.UserName;
+         aP7_UsuNom=this.AV19UsuNom;
       }
 
       void executePrivate( )
@@ -431,73 +431,73 @@ namespace GeneXus.Programs {
          }
          // Start the load with a fresh row so values from an earlier load are not carried into the
          // grid.
-         this.CurrentRow = new subwcr02ek__sf1();
+         this.subwcr02ek__sf1 = new subwcr02ek__sf1();
          // Cursor 0 takes the grid filters: company, name lower bound, client type, branch, the
          // show-all flag and the name upper bound. Changing the order breaks the bound parameters.
-         pr_default.execute(0, new Object[] {EcCode, ClientDescriptionFrom, SelectedClientType, BranchCode, ShowAllClients, ClientDescriptionTo});
+         pr_default.execute(0, new Object[] {AV15Ec, AV43CRCliDes_INI, AV25CRTipCod, AV16FilCod, AV33MosTodCli, AV44CRCliDes_FIN});
          // Reading stops at end of data (status 101) or when the grid holds 100000 rows, whichever
          // comes first.
          while ( (pr_default.getStatus(0) != 101) && ( ((GXSubfileBase)(subSf1)).getSize() < 100000 ) )
          {
             // Each readNext refills these buffer arrays, so the current row is always at index 0.
-            CepCode = MainCepCodes[0];
-            CepCodeIsNull = MainCepCodeNulls[0];
-            ClientActivity = MainClientActivities[0];
-            A3317CRCliDtaIn = MainClientStartDates[0];
+            A1785CMCEPCod = W00AW2_A1785CMCEPCod[0];
+            n1785CMCEPCod = W00AW2_n1785CMCEPCod[0];
+            A5716CRCliAti = W00AW2_A5716CRCliAti[0];
+            A3317CRCliDtaIn = W00AW2_A3317CRCliDtaIn[0];
             A3367CRCLICPC = W00AW2_A3367CRCLICPC[0];
-            ClientSalesperson = MainClientSellers[0];
-            ClientReportName = MainClientReportNames[0];
-            ClientPhone4 = MainClientPhones4[0];
-            ClientPhone3 = MainClientPhones3[0];
-            ClientContact = MainClientContactCodes[0];
-            CompanyCode = MainCompanyCodes[0];
-            ClientContact2 = MainClientContacts2[0];
-            ClientContact1 = MainClientContacts1[0];
-            ClientTypeCode = MainClientTypeCodes[0];
-            ClientTypeDescription = MainClientTypeDescriptions[0];
-            ClientCompanyName = MainClientCompanyNames[0];
-            ClientPhone2 = MainClientPhones2[0];
-            ClientPhone1 = MainClientPhones1[0];
-            ClientFantasyName = MainClientTradeNames[0];
-            ClientBranchCode = MainClientBranchCodes[0];
-            ClientDescription = MainClientDescriptions[0];
-            ClientCode = MainClientCodes[0];
-            ClientAddressNumber = MainClientAddressNumbers[0];
+            A3222CRCliVen = W00AW2_A3222CRCliVen[0];
+            A8318CRCliRelWa = W00AW2_A8318CRCliRelWa[0];
+            A3195CRCliTel4 = W00AW2_A3195CRCliTel4[0];
+            A3194CRCliTel3 = W00AW2_A3194CRCliTel3[0];
+            A3198CRCliCon = W00AW2_A3198CRCliCon[0];
+            A25CMEmpCod = W00AW2_A25CMEmpCod[0];
+            A3256CRCliCon2 = W00AW2_A3256CRCliCon2[0];
+            A3255CRCliCon1 = W00AW2_A3255CRCliCon1[0];
+            A1014CRTipCod = W00AW2_A1014CRTipCod[0];
+            A1015CRTipDes = W00AW2_A1015CRTipDes[0];
+            A3216CRCliRazSo = W00AW2_A3216CRCliRazSo[0];
+            A3192CRCliTel2 = W00AW2_A3192CRCliTel2[0];
+            A3191CRCliTel1 = W00AW2_A3191CRCliTel1[0];
+            A3181CRCliFan = W00AW2_A3181CRCliFan[0];
+            A3235CRCliFilCo = W00AW2_A3235CRCliFilCo[0];
+            A502CRCliDes = W00AW2_A502CRCliDes[0];
+            A511CRCliCod = W00AW2_A511CRCliCod[0];
+            A3228CRCliNroCa = W00AW2_A3228CRCliNroCa[0];
             A3182CRCliEnd = W00AW2_A3182CRCliEnd[0];
-            StateCode = MainStateCodes[0];
-            CepDescription = MainCepDescriptions[0];
-            StateCode = MainStateCodes[0];
-            CepDescription = MainCepDescriptions[0];
-            ClientTypeDescription = MainClientTypeDescriptions[0];
+            A944CMUFCod = W00AW2_A944CMUFCod[0];
+            A1776CMCEPDes = W00AW2_A1776CMCEPDes[0];
+            A944CMUFCod = W00AW2_A944CMUFCod[0];
+            A1776CMCEPDes = W00AW2_A1776CMCEPDes[0];
+            A1015CRTipDes = W00AW2_A1015CRTipDes[0];
             // The third slot is in and out. Its result is written back to A3229CRCliEndCo only
             // through the temporary, after the call.
             GXt_char1 = A3229CRCliEndCo;
-            args = new Object[] {A3182CRCliEnd,ClientAddressNumber,GXt_char1} ;
+            args = new Object[] {A3182CRCliEnd,A3228CRCliNroCa,GXt_char1} ;
             ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr18n", new Object[] {context,remoteHandle,base.context}, "execute", args);
             // If the called program does not hand back exactly three slots, the address fields
             // keep their values from the cursor.
             if ( args != null && args.Length == 3 )
             {
                A3182CRCliEnd = (string)args[0] ;
-               ClientAddressNumber = (string)args[1] ;
+               A3228CRCliNroCa = (string)args[1] ;
                GXt_char1 = (string)args[2] ;
             }
             A3229CRCliEndCo = GXt_char1;
-            GXt_char1 = ClientDropdownKey;
+            GXt_char1 = A8786CRCliSenDr;
             // ClientCode is passed as an int and read back as an int, then widened to long.
-            args = new Object[] {(int)ClientCode,GXt_char1} ;
+            args = new Object[] {(int)A511CRCliCod,GXt_char1} ;
             ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo50d", new Object[] {context,remoteHandle,base.context}, "execute", args);
             if ( args != null && args.Length == 2 )
             {
                // Unboxing needs the exact type. If the callee leaves anything but a boxed int in
                // slot 0, this throws InvalidCastException.
-               ClientCode = (int)(long)((int)args[0]) ;
+               A511CRCliCod = (int)(long)((int)args[0]) ;
                GXt_char1 = (string)args[1] ;
             }
-            ClientDropdownKey = GXt_char1;
+            A8786CRCliSenDr = GXt_char1;
             // Trim removes surrounding blanks before the state is appended. For example, "
             // Campinas " and "SP" give "Campinas-SP".
-            CepDescriptionFull = StringUtil.Trim( CepDescription) + "-" + StateCode;
+            A1783CMCEPDesCo = StringUtil.Trim( A1776CMCEPDes) + "-" + A944CMUFCod;
             E11VAW2 ();
             pr_default.readNext(0);
          }
@@ -547,7 +547,7 @@ namespace GeneXus.Programs {
          // The grid reloads when any filter differs from its value at the last load.
          // isLoadAtStartup_flow25 always returns false, so the first call with loadedFirstTime
          // false also reloads.
-         if ( ( EcCode != PrevEcCode || BranchCode != PrevBranchCode || StringUtil.StrCmp(ShowAllClients, PrevShowAllClients) != 0 || SelectedClientType != PrevClientTypeCode ) || ( (!loadedFirstTime) && !( isLoadAtStartup_flow25() ) ) )
+         if ( ( AV15Ec != PrevEcCode || AV16FilCod != PrevBranchCode || StringUtil.StrCmp(AV33MosTodCli, cV33MosTodCli) != 0 || AV25CRTipCod != PrevClientTypeCode ) || ( (!loadedFirstTime) && !( isLoadAtStartup_flow25() ) ) )
          {
             subfile.refresh();
             resetSubfileConditions_flow25();
@@ -562,10 +562,10 @@ namespace GeneXus.Programs {
       public void resetSubfileConditions_flow25( )
       {
          // These snapshots let autoRefresh_flow25 skip a reload when no filter has changed.
-         PrevEcCode = EcCode;
-         PrevBranchCode = BranchCode;
-         PrevShowAllClients = ShowAllClients;
-         PrevClientTypeCode = SelectedClientType;
+         PrevEcCode = AV15Ec;
+         PrevBranchCode = AV16FilCod;
+         cV33MosTodCli = AV33MosTodCli;
+         PrevClientTypeCode = AV25CRTipCod;
       }
 
       public void resetSearchConditions_flow25( bool defaults )
@@ -648,60 +648,60 @@ namespace GeneXus.Programs {
          }
          // Branch 1 starts with all clients shown. Any other branch forces "N" and locks the
          // checkbox.
-         if ( BranchCode == 1 )
+         if ( AV16FilCod == 1 )
          {
-            ShowAllClients = "S";
-            ((GUIObject)chkavMostodcli).setValue(ShowAllClients);
+            AV33MosTodCli = "S";
+            ((GUIObject)chkavMostodcli).setValue(AV33MosTodCli);
          }
          else
          {
-            ShowAllClients = "N";
-            ((GUIObject)chkavMostodcli).setValue(ShowAllClients);
+            AV33MosTodCli = "N";
+            ((GUIObject)chkavMostodcli).setValue(AV33MosTodCli);
             ((GUIObject)chkavMostodcli).setEnabled(0);
          }
          // evlavo48c may overwrite the company, the branch and ClientBranch. The fourth slot is not
          // read back.
-         args = new Object[] {EcCode,BranchCode,ClientBranch,""} ;
+         args = new Object[] {AV15Ec,AV16FilCod,ClientBranch,""} ;
          ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo48c", new Object[] {context,remoteHandle,base.context}, "execute", args);
          if ( args != null && args.Length == 4 )
          {
             // Each slot must hold a boxed short, or the cast throws InvalidCastException.
-            EcCode = (short)(long)((short)args[0]) ;
-            BranchCode = (short)(long)((short)args[1]) ;
+            AV15Ec = (short)(long)((short)args[0]) ;
+            AV16FilCod = (short)(long)((short)args[1]) ;
             ClientBranch = (short)(long)((short)args[2]) ;
          }
-         ((GUIObject)edtavEc).setValue(EcCode);
-         ((GUIObject)edtavFilcod).setValue(BranchCode);
+         ((GUIObject)edtavEc).setValue(AV15Ec);
+         ((GUIObject)edtavFilcod).setValue(AV16FilCod);
          // The button behind FunctionKey16Button stays visible only when ClientBranch is 3.
          if ( ClientBranch != 3 )
          {
-            FunctionKey16Button.setGXVisible(0);
+            bttBtf16.setGXVisible(0);
          }
          // evlavo57a takes fourteen slots in a fixed order. Slots 6 to 9 go in empty and are ignored
          // on return. OkFlag in slot 11 decides whether the panel may open.
-         args = new Object[] {EcCode,BranchCode,CompanyFantasyName,Gx_msg,AV90Pgmname,ProgramDescription,"","","","",UsesDatabase,OkFlag,ModeOption,UserName} ;
+         args = new Object[] {AV15Ec,AV16FilCod,AV22CMEmpNomFa,Gx_msg,AV90Pgmname,AV93Pgmdesc,"","","","",AV63UsaBD,AV24OK,AV36V1,AV19UsuNom} ;
          ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context,remoteHandle,base.context}, "execute", args);
          if ( args != null && args.Length == 14 )
          {
-            EcCode = (short)(long)((short)args[0]) ;
-            BranchCode = (short)(long)((short)args[1]) ;
-            CompanyFantasyName = (string)args[2] ;
+            AV15Ec = (short)(long)((short)args[0]) ;
+            AV16FilCod = (short)(long)((short)args[1]) ;
+            AV22CMEmpNomFa = (string)args[2] ;
             Gx_msg = (string)args[3] ;
             AV90Pgmname = (string)args[4] ;
-            ProgramDescription = (string)args[5] ;
-            UsesDatabase = (string)args[10] ;
-            OkFlag = (string)args[11] ;
-            ModeOption = (short)(long)((short)args[12]) ;
-            UserName = (string)args[13] ;
+            AV93Pgmdesc = (string)args[5] ;
+            AV63UsaBD = (string)args[10] ;
+            AV24OK = (string)args[11] ;
+            AV36V1 = (short)(long)((short)args[12]) ;
+            AV19UsuNom = (string)args[13] ;
          }
-         ((GUIObject)edtavEc).setValue(EcCode);
-         ((GUIObject)edtavFilcod).setValue(BranchCode);
-         ((GUIObject)edtavCmempnomfa).setValue(CompanyFantasyName);
+         ((GUIObject)edtavEc).setValue(AV15Ec);
+         ((GUIObject)edtavFilcod).setValue(AV16FilCod);
+         ((GUIObject)edtavCmempnomfa).setValue(AV22CMEmpNomFa);
          ((GUIObject)edtavPgmname).setValue(AV90Pgmname);
-         ((GUIObject)ModeOptionEdit).setValue(ModeOption);
-         ((GUIObject)edtavUsunom).setValue(UserName);
+         ((GUIObject)edtavV1).setValue(AV36V1);
+         ((GUIObject)edtavUsunom).setValue(AV19UsuNom);
          // An OkFlag of "N" closes the panel before any settings or client types are loaded.
-         if ( StringUtil.StrCmp(OkFlag, "N") == 0 )
+         if ( StringUtil.StrCmp(AV24OK, "N") == 0 )
          {
             if ( canCleanup() )
             {
@@ -714,7 +714,7 @@ namespace GeneXus.Programs {
          {
             // When UsesDatabase is "S", grid column 1 is disabled, shrunk to zero width and
             // hidden.
-            if ( StringUtil.StrCmp(UsesDatabase, "S") == 0 )
+            if ( StringUtil.StrCmp(AV63UsaBD, "S") == 0 )
             {
                ((GXSubfileBase)(subSf1)).getColumn(1).setEnabled(0);
                ((GXSubfileBase)(subSf1)).getColumn(1).setWidth(0);
@@ -731,10 +731,10 @@ namespace GeneXus.Programs {
             ((GUIObject)chkavBusca_avancado).setValue(AV45Busca_Avancado);
             // Only the first row of cursor 1 is read, because of the break. With no row,
             // AV47CMEMPReorg keeps its previous value.
-            pr_default.execute(1, new Object[] {EcCode});
+            pr_default.execute(1, new Object[] {AV15Ec});
             while ( (pr_default.getStatus(1) != 101) )
             {
-               CompanyCode = CompanyListCodes[0];
+               A25CMEmpCod = W00AW3_A25CMEmpCod[0];
                A6920CMEMPReorg = W00AW3_A6920CMEMPReorg[0];
                AV47CMEMPReorg = A6920CMEMPReorg;
                break;
@@ -743,13 +743,13 @@ namespace GeneXus.Programs {
             AV50Senha_Tcha = "N";
             // Every client type of the company is added to the combo, in the order cursor 2
             // returns them.
-            pr_default.execute(2, new Object[] {EcCode});
+            pr_default.execute(2, new Object[] {AV15Ec});
             while ( (pr_default.getStatus(2) != 101) )
             {
-               CompanyCode = TypeListCompanyCodes[0];
-               ClientTypeDescription = TypeListDescriptions[0];
-               ClientTypeCode = TypeListCodes[0];
-               ((GXComboBox)((GUIObject)cmbavCrtipcod).getGXComponent()).addItem(ClientTypeCode, ClientTypeDescription, 0);
+               A25CMEmpCod = W00AW4_A25CMEmpCod[0];
+               A1015CRTipDes = W00AW4_A1015CRTipDes[0];
+               A1014CRTipCod = W00AW4_A1014CRTipCod[0];
+               ((GXComboBox)((GUIObject)cmbavCrtipcod).getGXComponent()).addItem(A1014CRTipCod, A1015CRTipDes, 0);
                pr_default.readNext(2);
             }
             pr_default.close(2);
@@ -758,16 +758,16 @@ namespace GeneXus.Programs {
             // changed here.
             if ( ClientTypeParam != 0 )
             {
-               SelectedClientType = ClientTypeParam;
-               ((GUIObject)cmbavCrtipcod).setValue(SelectedClientType);
-               ShowAllClients = "N";
-               ((GUIObject)chkavMostodcli).setValue(ShowAllClients);
+               AV25CRTipCod = ClientTypeParam;
+               ((GUIObject)cmbavCrtipcod).setValue(AV25CRTipCod);
+               AV33MosTodCli = "N";
+               ((GUIObject)chkavMostodcli).setValue(AV33MosTodCli);
                GXRefresh();
             }
             else
             {
-               SelectedClientType = BranchCode;
-               ((GUIObject)cmbavCrtipcod).setValue(SelectedClientType);
+               AV25CRTipCod = AV16FilCod;
+               ((GUIObject)cmbavCrtipcod).setValue(AV25CRTipCod);
             }
             ((GUIObject)cmbavCrtipcod).setEnabled(0);
             // The array returned in slot 1 is indexed at 0 and 1 below. It must come back with at
@@ -780,11 +780,11 @@ namespace GeneXus.Programs {
             }
             AV74Instancia = (string)(AV75V_belnovoXML[0]);
             AV73DB_Name = (string)(AV75V_belnovoXML[1]);
-            AutoProgramConfig = "N";
-            ((GUIObject)chkavCfgautprg).setValue(AutoProgramConfig);
+            AV86CfgAutPrg = "N";
+            ((GUIObject)chkavCfgautprg).setValue(AV86CfgAutPrg);
             // Only the user name "SUPERVISOR" can change the auto program configuration checkbox.
             // For everyone else it stays disabled at "N".
-            if ( StringUtil.StrCmp(UserName, "SUPERVISOR") == 0 )
+            if ( StringUtil.StrCmp(AV19UsuNom, "SUPERVISOR") == 0 )
             {
                ((GUIObject)chkavCfgautprg).setEnabled(1);
             }
@@ -799,11 +799,11 @@ namespace GeneXus.Programs {
       {
          // The row being read is saved and restored. Building a buffered row here then does not
          // replace the CurrentRow used by the load loop.
-         subwcr02ek__sf1 previousRow = this.CurrentRow;
-         this.CurrentRow = new subwcr02ek__sf1();
+         subwcr02ek__sf1 previousRow = this.subwcr02ek__sf1;
+         this.subwcr02ek__sf1 = new subwcr02ek__sf1();
          variablesToSubfile25( ) ;
-         ((GXSubfileBase)(subSf1)).addElement(this.CurrentRow);
-         this.CurrentRow = previousRow;
+         ((GXSubfileBase)(subSf1)).addElement(this.subwcr02ek__sf1);
+         this.subwcr02ek__sf1 = previousRow;
       }
 
    }

@@ -136,3 +136,12 @@ namespace com.genexus.ui
 		public void setHelpId(string id) => component.setHelpId(id);
 	}
 }
+
+namespace com.genexus.ui
+{
+	public abstract partial class GXWorkpanel
+	{
+		/// <summary>The panel's focus order (wcr02ek's screen sets its control list through it).</summary>
+		public FocusManager getFocusManager() => focusManager;
+	}
+}
