@@ -239,5 +239,43 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+		/// <summary>wcr02ek, the customers-by-type panel (its English-named pieces joined to the generated ones), opened by
+		/// name from fldcrwp1: with one type chosen and "show all" off it lists the company's active customers of that type in
+		/// the name range, by name, with the type's description; another type, a deactivated customer and another company's
+		/// customer are not listed.</summary>
+		[Fact]
+		public void CustomersByTypePanelListsTheActiveCustomersOfTheType()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CRCli WHERE CMEmpCod IN (942, 943)"); Db.Run("DELETE FROM CRTip WHERE CMEmpCod IN (942, 943)"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (942, 1, 'VAREJO'), (942, 2, 'ATACADO'), (943, 1, 'VAREJO')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliAti) VALUES (942, 902, 'JOSE', 1, 'A'), (942, 901, 'LUCAS', 1, 'A'), (942, 903, 'JOAO', 2, 'A'), (942, 904, 'JULIA', 1, 'D'), (943, 905, 'JAIME', 1, 'A')");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02ek", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02ek))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV15Ec", (short)942, "AV16FilCod", (short)2, "AV25CRTipCod", (short)1, "AV33MosTodCli", "N", "AV43CRCliDes_INI", "J", "AV44CRCliDes_FIN", "LZ" };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				panel.GetType().GetMethod("runLoad_load25").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02ek__sf1)e.nextElement();
+					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim() + " " + row.getCRTipDes().Trim());
+				}
+				Assert.Equal(new[] { "902 JOSE VAREJO", "901 LUCAS VAREJO" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
