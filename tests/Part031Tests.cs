@@ -277,5 +277,41 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+			/// <summary>wcr02ef2, the billing schedule panel (its English-named piece joined), opened by name from fldcrwp1: with
+		/// "only with a monthly fee" and "show all" on it lists the company's customers of the type range in the name range
+		/// that have a current monthly value, by name; a customer without one, of another type or another company is not listed.</summary>
+		[Fact]
+		public void BillingPanelListsTheCustomersWithAMonthlyFee()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRCli WHERE CMEmpCod IN (944, 945)");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliVlrAt, CRCliAti, CRCliCPF, CRCliCGC1) VALUES (944, 912, 'PEDRO', 3, 80, 'A', '', ''), (944, 911, 'PAULA', 3, 50, 'A', '', ''), (944, 913, 'PAULO', 3, 0, 'A', '', ''), (944, 914, 'PIETRO', 4, 90, 'A', '', ''), (945, 915, 'PAMELA', 3, 70, 'A', '', '')");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02ef2", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02ef2))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV15Ec", (short)944, "AV26MosSomVlr", "S", "AV25MosTotCli", "S", "AV65CRCliDes_INI", "P", "AV66CRCliDes_FIN", "PZ", "AV61CRTipCodIni", (short)3, "AV62CRTipCodFin", (short)3, "AV103TipImp", "R" };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				panel.GetType().GetMethod("runLoad_load65").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02ef2__sf1)e.nextElement();
+					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim());
+				}
+				Assert.Equal(new[] { "911 PAULA", "912 PEDRO" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }

@@ -245,11 +245,11 @@ namespace GeneXus.Programs
 			{
 				// The current element is cast to PaymentSubfileRow, so subSf1 is expected to hold
 				// only rows of that type.
-				this.subwcr02ef2__sf1 =  (PaymentSubfileRow) subSf1.getCurrentElement();
+				this.subwcr02ef2__sf1 =  (subwcr02ef2__sf1) subSf1.getCurrentElement();
 			}
 			else
 			{
-				this.subwcr02ef2__sf1 = new PaymentSubfileRow();
+				this.subwcr02ef2__sf1 = new subwcr02ef2__sf1();
 			}
 			subfileToVariables65( ) ;
 		}
@@ -272,11 +272,11 @@ namespace GeneXus.Programs
 		{
 			if ( subSf1.inValidElement() )
 			{
-				this.subwcr02ef2__sf1 =  (PaymentSubfileRow) subSf1.getCurrentElement();
+				this.subwcr02ef2__sf1 =  (subwcr02ef2__sf1) subSf1.getCurrentElement();
 			}
 			else
 			{
-				this.subwcr02ef2__sf1 = new PaymentSubfileRow();
+				this.subwcr02ef2__sf1 = new subwcr02ef2__sf1();
 			}
 			subfileToVariables65( ) ;
 		}

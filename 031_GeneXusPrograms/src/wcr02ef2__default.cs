@@ -6,7 +6,10 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data-store helper of wcr02ef2: one cursor for each cursor the class runs, numbered as it numbers them, with
-	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names. The customers
+	/// cursor takes the company, the name range and the type range, and "only with a monthly fee" (a current value);
+	/// "show all" is the load event's own test (last due date), and the typed name and print type filter nothing
+	/// there, as nothing in the panel shows them as conditions.
 	/// </summary>
 	public class wcr02ef2__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -68,12 +71,12 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV118CRMovDta_Ini",SqlDbType.DateTime,8,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W010Y2", "SELECT [CRCliAti], [CRCliTel4], [CRCliTel3], [CRCliTel2], [CRCliTel1], [CRCliVlrUl], [CRCliCGC1], [CRCliCPF], [CRCliDtaIn], [CRTipCod], [CRCliFecMe], [CMEmpCod], [CRCliRazSo], [CRCliCod], [CRCliVlrAt], [CRCliTipBo], [CRCliDes] FROM [crcli] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [MosSomVlr] = @AV26MosSomVlr and [MosTotCli] = @AV25MosTotCli and [CRCliDes] >= @AV65CRCliDes_INI and [CRCliDes_FIN] = @AV66CRCliDes_FIN and [CRCliDes] = @AV53CRCliDes and [CRTipCod] >= @AV61CRTipCodIni and [CRTipCod] <= @AV62CRTipCodFin and [TipImp] = @AV103TipImp ORDER BY [CMEmpCod], [MosSomVlr], [MosTotCli], [CRCliDes_FIN], [CRCliDes], [TipImp], [CRCliCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010Y2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W010Y3", "SELECT [CMFilCod], [CMEmpCod], [CMFilPrxCo], [CMFilModBo] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [FilCod] = @AV16FilCod ORDER BY [CMEmpCod], [FilCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010Y3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W010Y4", "SELECT [CMFiACod], [CMEmpCod], [CMFiAObs1B], [CMFiAObs2B], [CMFiAObs3B], [CMFiAObs4B] FROM [cmfia] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod ORDER BY [CMEmpCod], [CMFilCod], [CMFiACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010Y4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W010Y5", "SELECT [CMEmpCod], [CRTipDes], [CRTipCod] FROM [crtipvenda] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod], [CRTipCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010Y5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W010Y6", "SELECT [CCBcoCod], [CMFilCod], [CMEmpCod], [CCBCoBNr] FROM [ccbco] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV91FilCedente and [CCBcoCod] = @AV79CCBcoCod ORDER BY [CMEmpCod], [CMFilCod], [CCBcoCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010Y6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W010Y7", "SELECT [CRMovDta], [CRMov2CodC], [CMEmpCod], [CMFilCod], [CRMovSeq] FROM [centralregressiva2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CRMov2CodC] = @AV117CRMov2CodCliFor and [CRMovDta] <= @AV119CRMovDta_Final and [CRMovDta_Ini] = @AV118CRMovDta_Ini ORDER BY [CMEmpCod], [CRMov2CodC], [CRMovDta_Ini], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010Y7,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W010Y2", "SELECT [CRCliAti], [CRCliTel4], [CRCliTel3], [CRCliTel2], [CRCliTel1], [CRCliVlrUl], [CRCliCGC1], [CRCliCPF], [CRCliDtaIn], [CRTipCod], [CRCliFecMe], [CMEmpCod], [CRCliRazSo], [CRCliCod], [CRCliVlrAt], [CRCliTipBo], [CRCliDes] FROM [CRCli] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV15Ec and [CRCliDes] >= @AV65CRCliDes_INI) AND ([CRCliDes] <= @AV66CRCliDes_FIN) AND ([CRTipCod] >= @AV61CRTipCodIni and [CRTipCod] <= @AV62CRTipCodFin) AND (@AV26MosSomVlr <> 'S' or [CRCliVlrAt] > 0) ORDER BY [CMEmpCod], [CRCliDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010Y2,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W010Y3", "SELECT TOP 1 [CMFilCod], [CMEmpCod], [CMFilPrxCo], [CMFilModBo] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010Y3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W010Y4", "SELECT TOP 1 [CMFiACod], [CMEmpCod], [CMFiAObs1B], [CMFiAObs2B], [CMFiAObs3B], [CMFiAObs4B] FROM [CMFiA] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFiACod] = @AV16FilCod ORDER BY [CMEmpCod], [CMFiACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010Y4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W010Y5", "SELECT [CMEmpCod], [CRTipDes], [CRTipCod] FROM [CRTip] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod], [CRTipCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010Y5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W010Y6", "SELECT TOP 1 [CCBcoCod], [CMFilCod], [CMEmpCod], [CCBCoBNr] FROM [CCBco] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV91FilCedente and [CCBcoCod] = @AV79CCBcoCod ORDER BY [CMEmpCod], [CMFilCod], [CCBcoCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010Y6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W010Y7", "SELECT TOP 1 [CRMovDta], [CRMov2CodC], [CMEmpCod], [CMFilCod], [CRMovSeq] FROM [CRMov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CRMov2CodC] = @AV117CRMov2CodCliFor and [CRMovDta] >= @AV118CRMovDta_Ini and [CRMovDta] <= @AV119CRMovDta_Final ORDER BY [CMEmpCod], [CRMov2CodC], [CRMovDta], [CMFilCod], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW010Y7,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

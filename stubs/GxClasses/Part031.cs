@@ -145,3 +145,34 @@ namespace com.genexus.ui
 		public FocusManager getFocusManager() => focusManager;
 	}
 }
+
+namespace com.genexus.uifactory
+{
+	public partial interface IGXButton
+	{
+		void setFontSize(int size); void setFontBold(int bold);
+	}
+
+	public static partial class UIFactory
+	{
+		/// <summary>A text alignment by its name ("LEFT", "RIGHT", "CENTER"), as GXEdit.setAlignment takes it (wcr02ef2's screen).</summary>
+		public static int getHorizontalAlignment(string name)
+		{
+			switch ((name ?? "").Trim().ToUpperInvariant())
+			{
+				case "RIGHT": return TextAlignment.RIGHT;
+				case "CENTER": return TextAlignment.CENTER;
+				default: return TextAlignment.LEFT;
+			}
+		}
+	}
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXButton
+	{
+		/// <summary>The button's text size in points (wcr02ef2 enlarges its renumber button).</summary>
+		public void setFontSize(int size) { var f = Control.Font; Control.Font = new System.Drawing.Font(f.FontFamily, size, f.Style); }
+	}
+}
