@@ -14,7 +14,7 @@ using GeneXus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs{
-   public partial class ReceivablesInstallmentsPanel : GXWorkpanel
+   public partial class wcr01c5 : GXWorkpanel
    {
       public override void reloadDynamicLists( int id )
       {
@@ -26,30 +26,30 @@ namespace GeneXus.Programs{
       /// </summary>
       protected void variablesToSubfile25( )
       {
-         CurrentRow.setVParcela( AV46Parcela );
-         CurrentRow.setCRMov3DtaV( Movement3DueDate );
-         CurrentRow.setCRMov3DtaP( Movement3PaymentDate );
-         CurrentRow.setCRMov3DifD( Movement3DifferenceDays );
-         CurrentRow.setCRMov3VlrO( Movement3OriginalAmount );
-         CurrentRow.setCRMov3VlAb( Movement3OpenAmount );
-         CurrentRow.setVCRMovDat( MovementFilterDate );
-         CurrentRow.setCMFilCod( CompanyBranchCode );
-         CurrentRow.setCRMov3Flag( A2847CRMov3Flag );
-         CurrentRow.setVVlrJrs( InterestAmount );
-         CurrentRow.setVDiasAtr( AV95DiasAtr );
-         CurrentRow.setCRMov3FunP( Movement3PaymentFund );
-         CurrentRow.setCRMov3BolD( Movement3BulletinCode );
-         CurrentRow.setCRMov3CCrC( Movement3CreditAccountCode );
-         CurrentRow.setVCRCCrDes( CreditAccountDescription );
-         CurrentRow.setCRMov3PrxC( Movement3NextCreditCode );
-         CurrentRow.setCRMov3BxaB( Movement3SettlementBatch );
-         CurrentRow.setCRMov3Par( Movement3Parcel );
-         CurrentRow.setCRMov2NroP( Movement2InstallmentNumber );
-         CurrentRow.setCMEmpCod( CompanyCode );
-         CurrentRow.setCRMovDta( MovementDate );
-         CurrentRow.setCRMov3DtaO( Movement3OriginalDate );
-         CurrentRow.setCRMov3BcoC( Movement3CreditBankCode );
-         CurrentRow.setCRMov3CodB( Movement3BillCode );
+         subwcr01c5__sf1.setVParcela( AV46Parcela );
+         subwcr01c5__sf1.setCRMov3DtaV( A2844CRMov3DtaV );
+         subwcr01c5__sf1.setCRMov3DtaP( A2845CRMov3DtaP );
+         subwcr01c5__sf1.setCRMov3DifD( A6858CRMov3DifD );
+         subwcr01c5__sf1.setCRMov3VlrO( A2842CRMov3VlrO );
+         subwcr01c5__sf1.setCRMov3VlAb( A2843CRMov3VlAb );
+         subwcr01c5__sf1.setVCRMovDat( AV17CRMovDat );
+         subwcr01c5__sf1.setCMFilCod( A26CMFilCod );
+         subwcr01c5__sf1.setCRMov3Flag( A2847CRMov3Flag );
+         subwcr01c5__sf1.setVVlrJrs( AV94VlrJrs );
+         subwcr01c5__sf1.setVDiasAtr( AV95DiasAtr );
+         subwcr01c5__sf1.setCRMov3FunP( A3101CRMov3FunP );
+         subwcr01c5__sf1.setCRMov3BolD( A9052CRMov3BolD );
+         subwcr01c5__sf1.setCRMov3CCrC( A2861CRMov3CCrC );
+         subwcr01c5__sf1.setVCRCCrDes( AV34CRCCrDes );
+         subwcr01c5__sf1.setCRMov3PrxC( A2852CRMov3PrxC );
+         subwcr01c5__sf1.setCRMov3BxaB( A2865CRMov3BxaB );
+         subwcr01c5__sf1.setCRMov3Par( A2877CRMov3Par );
+         subwcr01c5__sf1.setCRMov2NroP( A2759CRMov2NroP );
+         subwcr01c5__sf1.setCMEmpCod( A25CMEmpCod );
+         subwcr01c5__sf1.setCRMovDta( A2802CRMovDta );
+         subwcr01c5__sf1.setCRMov3DtaO( A3026CRMov3DtaO );
+         subwcr01c5__sf1.setCRMov3BcoC( A3099CRMov3BcoC );
+         subwcr01c5__sf1.setCRMov3CodB( A2807CRMov3CodB );
       }
 
       /// <summary>
@@ -58,30 +58,30 @@ namespace GeneXus.Programs{
       /// </summary>
       protected void subfileToVariables25( )
       {
-         AV46Parcela = (String)(CurrentRow.getVParcela());
-         Movement3DueDate = (DateTime)(CurrentRow.getCRMov3DtaV());
-         Movement3PaymentDate = (DateTime)(CurrentRow.getCRMov3DtaP());
-         Movement3DifferenceDays = CurrentRow.getCRMov3DifD();
-         Movement3OriginalAmount = CurrentRow.getCRMov3VlrO();
-         Movement3OpenAmount = CurrentRow.getCRMov3VlAb();
-         MovementFilterDate = (DateTime)(CurrentRow.getVCRMovDat());
-         CompanyBranchCode = CurrentRow.getCMFilCod();
-         A2847CRMov3Flag = (String)(CurrentRow.getCRMov3Flag());
-         InterestAmount = CurrentRow.getVVlrJrs();
-         AV95DiasAtr = CurrentRow.getVDiasAtr();
-         Movement3PaymentFund = (String)(CurrentRow.getCRMov3FunP());
-         Movement3BulletinCode = (String)(CurrentRow.getCRMov3BolD());
-         Movement3CreditAccountCode = CurrentRow.getCRMov3CCrC();
-         CreditAccountDescription = (String)(CurrentRow.getVCRCCrDes());
-         Movement3NextCreditCode = CurrentRow.getCRMov3PrxC();
-         Movement3SettlementBatch = (String)(CurrentRow.getCRMov3BxaB());
-         Movement3Parcel = CurrentRow.getCRMov3Par();
-         Movement2InstallmentNumber = CurrentRow.getCRMov2NroP();
-         CompanyCode = CurrentRow.getCMEmpCod();
-         MovementDate = (DateTime)(CurrentRow.getCRMovDta());
-         Movement3OriginalDate = (DateTime)(CurrentRow.getCRMov3DtaO());
-         Movement3CreditBankCode = CurrentRow.getCRMov3BcoC();
-         Movement3BillCode = CurrentRow.getCRMov3CodB();
+         AV46Parcela = (String)(subwcr01c5__sf1.getVParcela());
+         A2844CRMov3DtaV = (DateTime)(subwcr01c5__sf1.getCRMov3DtaV());
+         A2845CRMov3DtaP = (DateTime)(subwcr01c5__sf1.getCRMov3DtaP());
+         A6858CRMov3DifD = subwcr01c5__sf1.getCRMov3DifD();
+         A2842CRMov3VlrO = subwcr01c5__sf1.getCRMov3VlrO();
+         A2843CRMov3VlAb = subwcr01c5__sf1.getCRMov3VlAb();
+         AV17CRMovDat = (DateTime)(subwcr01c5__sf1.getVCRMovDat());
+         A26CMFilCod = subwcr01c5__sf1.getCMFilCod();
+         A2847CRMov3Flag = (String)(subwcr01c5__sf1.getCRMov3Flag());
+         AV94VlrJrs = subwcr01c5__sf1.getVVlrJrs();
+         AV95DiasAtr = subwcr01c5__sf1.getVDiasAtr();
+         A3101CRMov3FunP = (String)(subwcr01c5__sf1.getCRMov3FunP());
+         A9052CRMov3BolD = (String)(subwcr01c5__sf1.getCRMov3BolD());
+         A2861CRMov3CCrC = subwcr01c5__sf1.getCRMov3CCrC();
+         AV34CRCCrDes = (String)(subwcr01c5__sf1.getVCRCCrDes());
+         A2852CRMov3PrxC = subwcr01c5__sf1.getCRMov3PrxC();
+         A2865CRMov3BxaB = (String)(subwcr01c5__sf1.getCRMov3BxaB());
+         A2877CRMov3Par = subwcr01c5__sf1.getCRMov3Par();
+         A2759CRMov2NroP = subwcr01c5__sf1.getCRMov2NroP();
+         A25CMEmpCod = subwcr01c5__sf1.getCMEmpCod();
+         A2802CRMovDta = (DateTime)(subwcr01c5__sf1.getCRMovDta());
+         A3026CRMov3DtaO = (DateTime)(subwcr01c5__sf1.getCRMov3DtaO());
+         A3099CRMov3BcoC = subwcr01c5__sf1.getCRMov3BcoC();
+         A2807CRMov3CodB = subwcr01c5__sf1.getCRMov3CodB();
       }
 
       /// <summary>
@@ -94,26 +94,26 @@ namespace GeneXus.Programs{
          {
             return  ;
          }
-         edtavCmempnomfa.setValue( CompanyTradeName );
-         edtavUsunom.setValue( UserName );
+         edtavCmempnomfa.setValue( AV30CMEmpNomFa );
+         edtavUsunom.setValue( AV15UsuNom );
          edtavPgmname.setValue( AV100Pgmname );
          edtavToday.setValue( Gx_date );
          // Numeric variables are widened to long because the numeric controls take that type.
-         OptionField.setValue( (long)(SelectedOption) );
-         edtavEc.setValue( (long)(EcCode) );
-         edtavFilcod.setValue( (long)(BranchCode) );
+         edtavV1.setValue( (long)(AV48V1) );
+         edtavEc.setValue( (long)(AV20Ec) );
+         edtavFilcod.setValue( (long)(AV32FilCod) );
          edtavTotalaber.setValue( AV16TotalAber );
          edtavTotal.setValue( AV31Total );
-         cmbavCrclitipbol.setValue( CustomerBulletinType );
+         cmbavCrclitipbol.setValue( AV41CRCliTipBol );
          edtCRMovSeq.setValue( (long)(A2803CRMovSeq) );
          edtavCrmov2desclifor.setValue( AV42CRMOV2DESCLIFOR );
-         NotesField.setValue( Movement3Notes );
-         edtavQtdpar.setValue( InstallmentCount );
+         edtCRMov3Obs.setValue( A2846CRMov3Obs );
+         edtavQtdpar.setValue( AV54QtdPar );
          edtavMedia.setValue( AV56Media );
-         chkavTel_imp.setValue( PrintOnScreen );
-         TotalInterestField.setValue( TotalInterestAmount );
+         chkavTel_imp.setValue( AV75Tel_Imp );
+         edtavTotvlrjrs.setValue( AV96TotVlrJrs );
          edtavTotdiasatr.setValue( AV97TotDiasAtr );
-         cmbavCrclispc.setValue( CustomerSpcFlag );
+         cmbavCrclispc.setValue( AV67CRCliSPC );
       }
 
       /// <summary>
@@ -128,44 +128,44 @@ namespace GeneXus.Programs{
          }
          // Each value is written back right after it is read, so the control shows what the
          // variable holds after the cast.
-         CompanyTradeName = (String)(edtavCmempnomfa.getValue());
-         edtavCmempnomfa.setValue( CompanyTradeName );
-         UserName = (String)(edtavUsunom.getValue());
-         edtavUsunom.setValue( UserName );
+         AV30CMEmpNomFa = (String)(edtavCmempnomfa.getValue());
+         edtavCmempnomfa.setValue( AV30CMEmpNomFa );
+         AV15UsuNom = (String)(edtavUsunom.getValue());
+         edtavUsunom.setValue( AV15UsuNom );
          AV100Pgmname = (String)(edtavPgmname.getValue());
          edtavPgmname.setValue( AV100Pgmname );
          Gx_date = edtavToday.getValue();
          edtavToday.setValue( Gx_date );
-         SelectedOption = OptionField.getValue();
-         OptionField.setValue( (long)(SelectedOption) );
-         EcCode = edtavEc.getValue();
-         edtavEc.setValue( (long)(EcCode) );
-         BranchCode = edtavFilcod.getValue();
-         edtavFilcod.setValue( (long)(BranchCode) );
+         AV48V1 = edtavV1.getValue();
+         edtavV1.setValue( (long)(AV48V1) );
+         AV20Ec = edtavEc.getValue();
+         edtavEc.setValue( (long)(AV20Ec) );
+         AV32FilCod = edtavFilcod.getValue();
+         edtavFilcod.setValue( (long)(AV32FilCod) );
          AV16TotalAber = (decimal)(edtavTotalaber.getValue());
          edtavTotalaber.setValue( AV16TotalAber );
          AV31Total = (decimal)(edtavTotal.getValue());
          edtavTotal.setValue( AV31Total );
-         CustomerBulletinType = (String)(cmbavCrclitipbol.getValue());
-         cmbavCrclitipbol.setValue( CustomerBulletinType );
+         AV41CRCliTipBol = (String)(cmbavCrclitipbol.getValue());
+         cmbavCrclitipbol.setValue( AV41CRCliTipBol );
          A2803CRMovSeq = edtCRMovSeq.getValue();
          edtCRMovSeq.setValue( (long)(A2803CRMovSeq) );
          AV42CRMOV2DESCLIFOR = (String)(edtavCrmov2desclifor.getValue());
          edtavCrmov2desclifor.setValue( AV42CRMOV2DESCLIFOR );
-         Movement3Notes = (String)(NotesField.getValue());
-         NotesField.setValue( Movement3Notes );
-         InstallmentCount = edtavQtdpar.getValue();
-         edtavQtdpar.setValue( InstallmentCount );
+         A2846CRMov3Obs = (String)(edtCRMov3Obs.getValue());
+         edtCRMov3Obs.setValue( A2846CRMov3Obs );
+         AV54QtdPar = edtavQtdpar.getValue();
+         edtavQtdpar.setValue( AV54QtdPar );
          AV56Media = (decimal)(edtavMedia.getValue());
          edtavMedia.setValue( AV56Media );
-         PrintOnScreen = (String)(chkavTel_imp.getValue());
-         chkavTel_imp.setValue( PrintOnScreen );
-         TotalInterestAmount = (decimal)(TotalInterestField.getValue());
-         TotalInterestField.setValue( TotalInterestAmount );
+         AV75Tel_Imp = (String)(chkavTel_imp.getValue());
+         chkavTel_imp.setValue( AV75Tel_Imp );
+         AV96TotVlrJrs = (decimal)(edtavTotvlrjrs.getValue());
+         edtavTotvlrjrs.setValue( AV96TotVlrJrs );
          AV97TotDiasAtr = edtavTotdiasatr.getValue();
          edtavTotdiasatr.setValue( AV97TotDiasAtr );
-         CustomerSpcFlag = (String)(cmbavCrclispc.getValue());
-         cmbavCrclispc.setValue( CustomerSpcFlag );
+         AV67CRCliSPC = (String)(cmbavCrclispc.getValue());
+         cmbavCrclispc.setValue( AV67CRCliSPC );
       }
 
       protected void eventNoLevelContext( )
@@ -183,11 +183,11 @@ namespace GeneXus.Programs{
          ControlsToVariables();
          if ( subSf1.inValidElement() )
          {
-            CurrentRow = (ReceivablesInstallmentsSubfile)(subSf1.getCurrentElement());
+            subwcr01c5__sf1 = (subwcr01c5__sf1)(subSf1.getCurrentElement());
          }
          else
          {
-            CurrentRow = new ReceivablesInstallmentsSubfile();
+            subwcr01c5__sf1 = new subwcr01c5__sf1();
          }
          subfileToVariables25();
       }
@@ -199,7 +199,7 @@ namespace GeneXus.Programs{
       protected void eventLevelResetContext( )
       {
          variablesToSubfile25();
-         subSf1.refreshLineValue(CurrentRow);
+         subSf1.refreshLineValue(subwcr01c5__sf1);
       }
 
       /// <summary>
@@ -210,11 +210,11 @@ namespace GeneXus.Programs{
       {
          if ( subSf1.inValidElement() )
          {
-            CurrentRow = (ReceivablesInstallmentsSubfile)(subSf1.getCurrentElement());
+            subwcr01c5__sf1 = (subwcr01c5__sf1)(subSf1.getCurrentElement());
          }
          else
          {
-            CurrentRow = new ReceivablesInstallmentsSubfile();
+            subwcr01c5__sf1 = new subwcr01c5__sf1();
          }
          subfileToVariables25();
       }
@@ -302,8 +302,8 @@ namespace GeneXus.Programs{
          else if ( edtavToday.isEventSource(eventSource) ) {
             setGXCursor( edtavToday.getGXCursor() );
          }
-         else if ( OptionField.isEventSource(eventSource) ) {
-            setGXCursor( OptionField.getGXCursor() );
+         else if ( edtavV1.isEventSource(eventSource) ) {
+            setGXCursor( edtavV1.getGXCursor() );
          }
          else if ( edtavEc.isEventSource(eventSource) ) {
             setGXCursor( edtavEc.getGXCursor() );
@@ -326,8 +326,8 @@ namespace GeneXus.Programs{
          else if ( edtavCrmov2desclifor.isEventSource(eventSource) ) {
             setGXCursor( edtavCrmov2desclifor.getGXCursor() );
          }
-         else if ( NotesField.isEventSource(eventSource) ) {
-            setGXCursor( NotesField.getGXCursor() );
+         else if ( edtCRMov3Obs.isEventSource(eventSource) ) {
+            setGXCursor( edtCRMov3Obs.getGXCursor() );
          }
          else if ( edtavQtdpar.isEventSource(eventSource) ) {
             setGXCursor( edtavQtdpar.getGXCursor() );
@@ -338,8 +338,8 @@ namespace GeneXus.Programs{
          else if ( chkavTel_imp.isEventSource(eventSource) ) {
             setGXCursor( chkavTel_imp.getGXCursor() );
          }
-         else if ( TotalInterestField.isEventSource(eventSource) ) {
-            setGXCursor( TotalInterestField.getGXCursor() );
+         else if ( edtavTotvlrjrs.isEventSource(eventSource) ) {
+            setGXCursor( edtavTotvlrjrs.getGXCursor() );
          }
          else if ( edtavTotdiasatr.isEventSource(eventSource) ) {
             setGXCursor( edtavTotdiasatr.getGXCursor() );
@@ -364,10 +364,10 @@ namespace GeneXus.Programs{
       public override void updateAttributes( Object eventSource )
       {
          if ( edtavCmempnomfa.isEventSource(eventSource) ) {
-            CompanyTradeName = (String)(edtavCmempnomfa.getValue());
+            AV30CMEmpNomFa = (String)(edtavCmempnomfa.getValue());
          }
          else if ( edtavUsunom.isEventSource(eventSource) ) {
-            UserName = (String)(edtavUsunom.getValue());
+            AV15UsuNom = (String)(edtavUsunom.getValue());
          }
          else if ( edtavPgmname.isEventSource(eventSource) ) {
             AV100Pgmname = (String)(edtavPgmname.getValue());
@@ -375,14 +375,14 @@ namespace GeneXus.Programs{
          else if ( edtavToday.isEventSource(eventSource) ) {
             Gx_date = edtavToday.getValue();
          }
-         else if ( OptionField.isEventSource(eventSource) ) {
-            SelectedOption = OptionField.getValue();
+         else if ( edtavV1.isEventSource(eventSource) ) {
+            AV48V1 = edtavV1.getValue();
          }
          else if ( edtavEc.isEventSource(eventSource) ) {
-            EcCode = edtavEc.getValue();
+            AV20Ec = edtavEc.getValue();
          }
          else if ( edtavFilcod.isEventSource(eventSource) ) {
-            BranchCode = edtavFilcod.getValue();
+            AV32FilCod = edtavFilcod.getValue();
          }
          else if ( edtavTotalaber.isEventSource(eventSource) ) {
             AV16TotalAber = (decimal)(edtavTotalaber.getValue());
@@ -391,7 +391,7 @@ namespace GeneXus.Programs{
             AV31Total = (decimal)(edtavTotal.getValue());
          }
          else if ( cmbavCrclitipbol.isEventSource(eventSource) ) {
-            CustomerBulletinType = (String)(cmbavCrclitipbol.getValue());
+            AV41CRCliTipBol = (String)(cmbavCrclitipbol.getValue());
          }
          else if ( edtCRMovSeq.isEventSource(eventSource) ) {
             A2803CRMovSeq = edtCRMovSeq.getValue();
@@ -399,26 +399,26 @@ namespace GeneXus.Programs{
          else if ( edtavCrmov2desclifor.isEventSource(eventSource) ) {
             AV42CRMOV2DESCLIFOR = (String)(edtavCrmov2desclifor.getValue());
          }
-         else if ( NotesField.isEventSource(eventSource) ) {
-            Movement3Notes = (String)(NotesField.getValue());
+         else if ( edtCRMov3Obs.isEventSource(eventSource) ) {
+            A2846CRMov3Obs = (String)(edtCRMov3Obs.getValue());
          }
          else if ( edtavQtdpar.isEventSource(eventSource) ) {
-            InstallmentCount = edtavQtdpar.getValue();
+            AV54QtdPar = edtavQtdpar.getValue();
          }
          else if ( edtavMedia.isEventSource(eventSource) ) {
             AV56Media = (decimal)(edtavMedia.getValue());
          }
          else if ( chkavTel_imp.isEventSource(eventSource) ) {
-            PrintOnScreen = (String)(chkavTel_imp.getValue());
+            AV75Tel_Imp = (String)(chkavTel_imp.getValue());
          }
-         else if ( TotalInterestField.isEventSource(eventSource) ) {
-            TotalInterestAmount = (decimal)(TotalInterestField.getValue());
+         else if ( edtavTotvlrjrs.isEventSource(eventSource) ) {
+            AV96TotVlrJrs = (decimal)(edtavTotvlrjrs.getValue());
          }
          else if ( edtavTotdiasatr.isEventSource(eventSource) ) {
             AV97TotDiasAtr = edtavTotdiasatr.getValue();
          }
          else if ( cmbavCrclispc.isEventSource(eventSource) ) {
-            CustomerSpcFlag = (String)(cmbavCrclispc.getValue());
+            AV67CRCliSPC = (String)(cmbavCrclispc.getValue());
          }
       }
 
