@@ -313,5 +313,43 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+			/// <summary>wcr01c5, a sale's instalments panel (its English-named dispatch piece joined), opened by name from fldcrwp1:
+		/// for one sale it lists its instalments, open ones before paid ones and by due date, with their values; another sale's
+		/// instalments are not listed.</summary>
+		[Fact]
+		public void InstalmentsPanelListsTheSalesInstalments()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov3" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 946"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (946, 1, '2026-03-01', 7, 0, 'VENDA'), (946, 1, '2026-03-01', 8, 0, 'OUTRA')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag, CRMov3BcoC) VALUES "
+					+ "(946, 1, '2026-03-01', 7, 2, '2026-05-01', 60, 60, 'A', 0), (946, 1, '2026-03-01', 7, 1, '2026-04-01', 50, 0, 'F', 0), (946, 1, '2026-03-01', 7, 3, '2026-06-01', 70, 70, 'A', 0), (946, 1, '2026-03-01', 8, 1, '2026-04-01', 99, 99, 'A', 0)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr01c5", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr01c5))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV20Ec", (short)946, "AV45CMFilCod", (short)1, "AV43CRMovDta", new DateTime(2026, 3, 1), "AV44CRMovSeq", 7 };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				panel.GetType().GetMethod("runLoad_load25").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr01c5__sf1)e.nextElement();
+					rows.Add(row.getCRMov3Par() + " " + row.getCRMov3VlrO().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "2 60", "3 70", "1 50" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
