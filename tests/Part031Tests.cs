@@ -351,5 +351,45 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+			/// <summary>wcr01b1, the agreement closing panel (its English-named pieces joined), opened by name from fldcrwp1: for one
+		/// agreement it lists the closings of the two flags chosen that are not a customer's own line, with their value and the
+		/// total paid (paid plus partial); another flag, a customer's line and another agreement are not listed.</summary>
+		[Fact]
+		public void AgreementClosingPanelListsTheAgreementsClosings()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CRTipV WHERE CMEmpCod = 947"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 947"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (947)");
+				Db.Run("INSERT INTO CRTipV (CMEmpCod, CRTipCod, CRTipVDta, CRTipVCodC, CRTipVPar, CRTipVFil, CRTipVFlg, CRTipVVlr, CRTipVVlrP, CRTipVVlPa) VALUES "
+					+ "(947, 5, '2026-02-01', 0, 1, 1, 'A', 300, 100, 20), (947, 5, '2026-03-01', 0, 1, 1, 'F', 400, 400, 0), (947, 5, '2026-04-01', 0, 1, 1, 'X', 500, 0, 0), "
+					+ "(947, 5, '2026-02-01', 77, 1, 1, 'A', 90, 0, 0), (947, 6, '2026-02-01', 0, 1, 1, 'A', 60, 0, 0)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr01b1", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr01b1))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV20Ec", (short)947, "AV26CRTipCod", (short)5, "AV24CRTipVFlg1", "A", "AV25CRTipVFlg2", "F" };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				panel.GetType().GetMethod("runLoad_load37").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr01b1__sf1)e.nextElement();
+					rows.Add(row.getCRTipVDta().ToString("MM") + " " + row.getCRTipVVlr().ToString("0", System.Globalization.CultureInfo.InvariantCulture) + " " + row.getCRTipVTotP().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				rows.Sort();
+				Assert.Equal(new[] { "02 300 120", "03 400 400" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }

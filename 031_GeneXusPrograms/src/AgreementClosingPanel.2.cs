@@ -13,10 +13,10 @@ namespace GeneXus.Programs {
       {
          // Each W0091x buffer below is a one-element array that the data store overwrites with
          // every fetched row. Element [0] always holds the current row.
-         this.CurrentSubfileRow = new subwcr01b1__sf1() ;
+         this.subwcr01b1__sf1 = new subwcr01b1__sf1() ;
          scmdbuf = "" ;
-         FilterFlag1 = "" ;
-         FilterFlag2 = "" ;
+         AV24CRTipVFlg1 = "" ;
+         AV25CRTipVFlg2 = "" ;
          W00912_A1560CMEmpJrsMe = new decimal[1] ;
          W00912_A6450CRTipVPar = new short[1] ;
          W00912_A5613CRTipVFecM = new string[] {""} ;
@@ -45,36 +45,36 @@ namespace GeneXus.Programs {
          W00912_A3465CRTipVVlrP = new decimal[1] ;
          W00912_A3459CRTipVDtaV = new DateTime[] {DateTime.MinValue} ;
          W00912_A3458CRTipVDtaP = new DateTime[] {DateTime.MinValue} ;
-         VoucherModifiedDate = "";
-         VoucherOpenDate = (DateTime)(DateTime.MinValue);
-         VoucherNotes = "";
-         VoucherUserReceived = "";
-         VoucherTimestampReceived = (DateTime)(DateTime.MinValue);
-         VoucherUserFinal = "";
-         VoucherTimestampFinal = (DateTime)(DateTime.MinValue);
-         VoucherDescription = "";
-         VoucherFlag = "";
-         VoucherPostingMode = "";
-         VoucherDate = (DateTime)(DateTime.MinValue);
-         VoucherDueDate = (DateTime)(DateTime.MinValue);
-         VoucherPayDate = (DateTime)(DateTime.MinValue);
+         A5613CRTipVFecM = "";
+         A3461CRTipVDtaO = (DateTime)(DateTime.MinValue);
+         A3460CRTipVObs = "";
+         A3475CRTipVUsuR = "";
+         A3477CRTipVTSTR = (DateTime)(DateTime.MinValue);
+         A3476CRTipVUsuF = "";
+         A3478CRTipVTSTF = (DateTime)(DateTime.MinValue);
+         A3472CRTipVDesC = "";
+         A3457CRTipVFlg = "";
+         A3462CRTipVLctM = "";
+         A3480CRTipVDta = (DateTime)(DateTime.MinValue);
+         A3459CRTipVDtaV = (DateTime)(DateTime.MinValue);
+         A3458CRTipVDtaP = (DateTime)(DateTime.MinValue);
          cV24CRTipVFlg1 = "";
          cV25CRTipVFlg2 = "";
-         NullDate = DateTime.MinValue;
-         SelectedVoucherDate = DateTime.MinValue;
-         SelectedDueDate = DateTime.MinValue;
+         AV27DtaNul = DateTime.MinValue;
+         AV23CRTipVDta = DateTime.MinValue;
+         AV33CRTipVDtaVct = DateTime.MinValue;
          Gx_date = DateTime.MinValue;
          W00913_A25CMEmpCod = new short[1] ;
          W00913_A26CMFilCod = new short[1] ;
          W00913_A1969CMFilFecCn = new string[] {""} ;
          A1969CMFilFecCn = "";
-         ConversionDateParam = "";
+         AV30CMFilFecCnvVdaPar = "";
          AV36CRTipVDesCli = "";
          AV55VariosConv = "";
          Gx_msg = "";
          AV62Pgmname = "";
-         ProgramDescription = "";
-         Confirmed = "";
+         AV66Pgmdesc = "";
+         AV45OK = "";
          AV43Logotipo = "";
          AV67Logotipo_GXI = "";
          // The loop runs GX_I from 1 to 100 and writes index GX_I-1, so slots 0 to 99 start as ""
@@ -87,14 +87,14 @@ namespace GeneXus.Programs {
             GX_I = (int)(GX_I+1);
          }
          AV46Tratar_Vendas_Fechadas = "";
-         SelectedNotes = "";
-         CrTypeDescription = "";
-         OperationType = "";
+         AV44CRTipVObs = "";
+         AV32CRTipDes = "";
+         AV22TipOpe = "";
          AV28TIpOk = "";
          AV37ConPgt = "";
          AV29ImpTodCli = "";
-         StartDate = DateTime.MinValue;
-         EndDate = DateTime.MinValue;
+         AV49DatIni = DateTime.MinValue;
+         AV48DatFim = DateTime.MinValue;
          GXt_char1 = "";
          W00914_A1014CRTipCod = new short[1] ;
          W00914_A25CMEmpCod = new short[1] ;
@@ -109,7 +109,7 @@ namespace GeneXus.Programs {
          AV39Emitente = "";
          AV38CPF_CGC = "";
          AV40RG_IE = "";
-         UserNameAux = "";
+         AV34UsrNomAux = "";
          AV51Programa_Autoridade = new string [100] ;
          GX_I = 1;
          while ( GX_I <= 100 )
@@ -143,12 +143,12 @@ namespace GeneXus.Programs {
             }
          );
          reloadDynamicLists(0);
-         ProgramDescription = "Fechamento de Convênios";
+         AV66Pgmdesc = "Fechamento de Convênios";
          Gx_date = DateTimeUtil.Today( context) ;
          edtavToday.setValue( Gx_date );
          AV62Pgmname = "WCR01B1";
          edtavPgmname.setValue( AV62Pgmname );
-         ProgramDescription = "Fechamento de Convênios";
+         AV66Pgmdesc = "Fechamento de Convênios";
          Gx_date = DateTimeUtil.Today( context) ;
          edtavToday.setValue( Gx_date );
          AV62Pgmname = "WCR01B1";
@@ -160,7 +160,7 @@ namespace GeneXus.Programs {
          edtavCmempnomfa.setEnabled( 0 );
          edtavUsunom.setEnabled( 0 );
          edtavPgmname.setEnabled( 0 );
-         V1Field.setEnabled( 0 );
+         edtavV1.setEnabled( 0 );
          edtavFilcod.setEnabled( 0 );
          edtavCrtipvobs.setEnabled( 0 );
          edtavCrtipdes.setEnabled( 0 );

@@ -30,69 +30,69 @@ namespace GeneXus.Programs
 		{
 			// This must stay a field-for-field mirror of subfileToVariables37; a column added to
 			// only one of the two is either lost or left stale on the round trip.
-			CurrentSubfileRow.setCRTipVFil( VoucherBranch );
-			CurrentSubfileRow.setCRTipVDta( VoucherDate );
-			CurrentSubfileRow.setCRTipVDtaP( VoucherPayDate );
-			CurrentSubfileRow.SetAmount( VoucherAmount );
-			CurrentSubfileRow.SetPaidAmount( VoucherPaidAmount );
-			CurrentSubfileRow.setCRTipVTotP( VoucherTotalPaid );
-			CurrentSubfileRow.SetPendingAmount( VoucherPartialAmount );
-			CurrentSubfileRow.setCRTipVLctM( VoucherPostingMode );
-			CurrentSubfileRow.setCRTipVFlg( VoucherFlag );
-			CurrentSubfileRow.setCRTipVNroF( VoucherInvoiceNumber );
-			CurrentSubfileRow.SetDiscountAmount( VoucherAmountD );
-			CurrentSubfileRow.setCRTipCod( CrTypeId );
-			CurrentSubfileRow.setCRTipVDtaV( VoucherDueDate );
-			CurrentSubfileRow.setCRTipVDifD( VoucherDiffDays );
-			CurrentSubfileRow.SetAdjustmentAmount( VoucherAmountA );
-			CurrentSubfileRow.setCRTipVCodC( VoucherCodeC );
-			CurrentSubfileRow.setCRTipVDesC( VoucherDescription );
-			CurrentSubfileRow.setCRTipVFilF( VoucherBranchFinal );
-			CurrentSubfileRow.setCRTipVTSTF( VoucherTimestampFinal );
-			CurrentSubfileRow.setCRTipVUsuF( VoucherUserFinal );
-			CurrentSubfileRow.setCRTipVFilR( VoucherBranchReceived );
-			CurrentSubfileRow.setCRTipVTSTR( VoucherTimestampReceived );
-			CurrentSubfileRow.setCRTipVUsuR( VoucherUserReceived );
-			CurrentSubfileRow.setCMEmpCod( CompanyCode );
-			CurrentSubfileRow.setCRTipVObs( VoucherNotes );
-			CurrentSubfileRow.setCRTipVDtaO( VoucherOpenDate );
-			CurrentSubfileRow.setCRTipVCodB( VoucherCodeB );
-			CurrentSubfileRow.setCRTipVFecM( VoucherModifiedDate );
-			CurrentSubfileRow.setCRTipVPar( VoucherInstallment );
+			subwcr01b1__sf1.setCRTipVFil( A8217CRTipVFil );
+			subwcr01b1__sf1.setCRTipVDta( A3480CRTipVDta );
+			subwcr01b1__sf1.setCRTipVDtaP( A3458CRTipVDtaP );
+			subwcr01b1__sf1.setCRTipVVlr( A3456CRTipVVlr );
+			subwcr01b1__sf1.SetPaidAmount( A3465CRTipVVlrP );
+			subwcr01b1__sf1.setCRTipVTotP( A8008CRTipVTotP );
+			subwcr01b1__sf1.SetPendingAmount( A8007CRTipVVlPa );
+			subwcr01b1__sf1.setCRTipVLctM( A3462CRTipVLctM );
+			subwcr01b1__sf1.setCRTipVFlg( A3457CRTipVFlg );
+			subwcr01b1__sf1.setCRTipVNroF( A5999CRTipVNroF );
+			subwcr01b1__sf1.SetDiscountAmount( A3463CRTipVVlrD );
+			subwcr01b1__sf1.setCRTipCod( A1014CRTipCod );
+			subwcr01b1__sf1.setCRTipVDtaV( A3459CRTipVDtaV );
+			subwcr01b1__sf1.setCRTipVDifD( A3469CRTipVDifD );
+			subwcr01b1__sf1.SetAdjustmentAmount( A3464CRTipVVlrA );
+			subwcr01b1__sf1.setCRTipVCodC( A3481CRTipVCodC );
+			subwcr01b1__sf1.setCRTipVDesC( A3472CRTipVDesC );
+			subwcr01b1__sf1.setCRTipVFilF( A3474CRTipVFilF );
+			subwcr01b1__sf1.setCRTipVTSTF( A3478CRTipVTSTF );
+			subwcr01b1__sf1.setCRTipVUsuF( A3476CRTipVUsuF );
+			subwcr01b1__sf1.setCRTipVFilR( A3473CRTipVFilR );
+			subwcr01b1__sf1.setCRTipVTSTR( A3477CRTipVTSTR );
+			subwcr01b1__sf1.setCRTipVUsuR( A3475CRTipVUsuR );
+			subwcr01b1__sf1.setCMEmpCod( A25CMEmpCod );
+			subwcr01b1__sf1.setCRTipVObs( A3460CRTipVObs );
+			subwcr01b1__sf1.setCRTipVDtaO( A3461CRTipVDtaO );
+			subwcr01b1__sf1.setCRTipVCodB( A3471CRTipVCodB );
+			subwcr01b1__sf1.setCRTipVFecM( A5613CRTipVFecM );
+			subwcr01b1__sf1.setCRTipVPar( A6450CRTipVPar );
 		}
 
 		protected void subfileToVariables37( )
 		{
 			// Mirror of variablesToSubfile37; keep both lists in the same order and complete.
-			VoucherBranch = CurrentSubfileRow.getCRTipVFil();
-			VoucherDate = CurrentSubfileRow.getCRTipVDta();
-			VoucherPayDate = CurrentSubfileRow.getCRTipVDtaP();
-			VoucherAmount = CurrentSubfileRow.GetAmount();
-			VoucherPaidAmount = CurrentSubfileRow.GetPaidAmount();
-			VoucherTotalPaid = CurrentSubfileRow.getCRTipVTotP();
-			VoucherPartialAmount = CurrentSubfileRow.GetPendingAmount();
-			VoucherPostingMode = CurrentSubfileRow.getCRTipVLctM();
-			VoucherFlag = CurrentSubfileRow.getCRTipVFlg();
-			VoucherInvoiceNumber = CurrentSubfileRow.getCRTipVNroF();
-			VoucherAmountD = CurrentSubfileRow.GetDiscountAmount();
-			CrTypeId = CurrentSubfileRow.getCRTipCod();
-			VoucherDueDate = CurrentSubfileRow.getCRTipVDtaV();
-			VoucherDiffDays = CurrentSubfileRow.getCRTipVDifD();
-			VoucherAmountA = CurrentSubfileRow.GetAdjustmentAmount();
-			VoucherCodeC = CurrentSubfileRow.getCRTipVCodC();
-			VoucherDescription = CurrentSubfileRow.getCRTipVDesC();
-			VoucherBranchFinal = CurrentSubfileRow.getCRTipVFilF();
-			VoucherTimestampFinal = CurrentSubfileRow.getCRTipVTSTF();
-			VoucherUserFinal = CurrentSubfileRow.getCRTipVUsuF();
-			VoucherBranchReceived = CurrentSubfileRow.getCRTipVFilR();
-			VoucherTimestampReceived = CurrentSubfileRow.getCRTipVTSTR();
-			VoucherUserReceived = CurrentSubfileRow.getCRTipVUsuR();
-			CompanyCode = CurrentSubfileRow.getCMEmpCod();
-			VoucherNotes = CurrentSubfileRow.getCRTipVObs();
-			VoucherOpenDate = CurrentSubfileRow.getCRTipVDtaO();
-			VoucherCodeB = CurrentSubfileRow.getCRTipVCodB();
-			VoucherModifiedDate = CurrentSubfileRow.getCRTipVFecM();
-			VoucherInstallment = CurrentSubfileRow.getCRTipVPar();
+			A8217CRTipVFil = subwcr01b1__sf1.getCRTipVFil();
+			A3480CRTipVDta = subwcr01b1__sf1.getCRTipVDta();
+			A3458CRTipVDtaP = subwcr01b1__sf1.getCRTipVDtaP();
+			A3456CRTipVVlr = subwcr01b1__sf1.getCRTipVVlr();
+			A3465CRTipVVlrP = subwcr01b1__sf1.GetPaidAmount();
+			A8008CRTipVTotP = subwcr01b1__sf1.getCRTipVTotP();
+			A8007CRTipVVlPa = subwcr01b1__sf1.GetPendingAmount();
+			A3462CRTipVLctM = subwcr01b1__sf1.getCRTipVLctM();
+			A3457CRTipVFlg = subwcr01b1__sf1.getCRTipVFlg();
+			A5999CRTipVNroF = subwcr01b1__sf1.getCRTipVNroF();
+			A3463CRTipVVlrD = subwcr01b1__sf1.GetDiscountAmount();
+			A1014CRTipCod = subwcr01b1__sf1.getCRTipCod();
+			A3459CRTipVDtaV = subwcr01b1__sf1.getCRTipVDtaV();
+			A3469CRTipVDifD = subwcr01b1__sf1.getCRTipVDifD();
+			A3464CRTipVVlrA = subwcr01b1__sf1.GetAdjustmentAmount();
+			A3481CRTipVCodC = subwcr01b1__sf1.getCRTipVCodC();
+			A3472CRTipVDesC = subwcr01b1__sf1.getCRTipVDesC();
+			A3474CRTipVFilF = subwcr01b1__sf1.getCRTipVFilF();
+			A3478CRTipVTSTF = subwcr01b1__sf1.getCRTipVTSTF();
+			A3476CRTipVUsuF = subwcr01b1__sf1.getCRTipVUsuF();
+			A3473CRTipVFilR = subwcr01b1__sf1.getCRTipVFilR();
+			A3477CRTipVTSTR = subwcr01b1__sf1.getCRTipVTSTR();
+			A3475CRTipVUsuR = subwcr01b1__sf1.getCRTipVUsuR();
+			A25CMEmpCod = subwcr01b1__sf1.getCMEmpCod();
+			A3460CRTipVObs = subwcr01b1__sf1.getCRTipVObs();
+			A3461CRTipVDtaO = subwcr01b1__sf1.getCRTipVDtaO();
+			A3471CRTipVCodB = subwcr01b1__sf1.getCRTipVCodB();
+			A5613CRTipVFecM = subwcr01b1__sf1.getCRTipVFecM();
+			A6450CRTipVPar = subwcr01b1__sf1.getCRTipVPar();
 		}
 
 		public override void VariablesToControls( )
@@ -105,22 +105,22 @@ namespace GeneXus.Programs
 			}
 			/*VariablesToControls utility function*/
 			{
-					((GUIObject) edtavCmempnomfa).setValue( CompanyName );
-					((GUIObject) edtavUsunom).setValue( UserName );
+					((GUIObject) edtavCmempnomfa).setValue( AV19CMEmpNomFa );
+					((GUIObject) edtavUsunom).setValue( AV16UsuNom );
 					((GUIObject) edtavPgmname).setValue( AV62Pgmname );
 					edtavToday.setValue(Gx_date);
-					((GUIObject) V1Field).setValue( (long) V1Value );
-					((GUIObject) edtavEc).setValue( (long) EcCode );
-					((GUIObject) edtavFilcod).setValue( (long) BranchCode );
-					((GUIObject) cmbavTipope).setValue(OperationType);
-					edtavCrtipvdta.setValue(SelectedVoucherDate);
-					((GUIObject) edtavCrtipcod).setValue( (long) CrTypeCode );
-					((GUIObject) edtavCrtipvobs).setValue(SelectedNotes);
-					((GUIObject) edtavCrtipdes).setValue(CrTypeDescription);
-					((GUIObject) cmbavCrtipvflg1).setValue(FilterFlag1);
-					((GUIObject) cmbavCrtipvflg2).setValue(FilterFlag2);
-					edtavCrtipvdtavct.setValue(SelectedDueDate);
-					((GUIObject) cmbavCmfilfeccnvvdapar).setValue(ConversionDateParam);
+					((GUIObject) edtavV1).setValue( (long) AV42V1 );
+					((GUIObject) edtavEc).setValue( (long) AV20Ec );
+					((GUIObject) edtavFilcod).setValue( (long) AV21FilCod );
+					((GUIObject) cmbavTipope).setValue(AV22TipOpe);
+					edtavCrtipvdta.setValue(AV23CRTipVDta);
+					((GUIObject) edtavCrtipcod).setValue( (long) AV26CRTipCod );
+					((GUIObject) edtavCrtipvobs).setValue(AV44CRTipVObs);
+					((GUIObject) edtavCrtipdes).setValue(AV32CRTipDes);
+					((GUIObject) cmbavCrtipvflg1).setValue(AV24CRTipVFlg1);
+					((GUIObject) cmbavCrtipvflg2).setValue(AV25CRTipVFlg2);
+					edtavCrtipvdtavct.setValue(AV33CRTipVDtaVct);
+					((GUIObject) cmbavCmfilfeccnvvdapar).setValue(AV30CMFilFecCnvVdaPar);
 					((GUIObject) chkavVariosconv).setValue(AV55VariosConv);
 			}
 		}
@@ -134,10 +134,10 @@ namespace GeneXus.Programs
 			{
 					// Controls are read before any row is loaded, so header and filter values are
 					// current when the row's variables are filled in.
-					CompanyName =  edtavCmempnomfa.getValue();
-					((GUIObject) edtavCmempnomfa).setValue(CompanyName);
-					UserName =  edtavUsunom.getValue();
-					((GUIObject) edtavUsunom).setValue(UserName);
+					AV19CMEmpNomFa =  edtavCmempnomfa.getValue();
+					((GUIObject) edtavCmempnomfa).setValue(AV19CMEmpNomFa);
+					AV16UsuNom =  edtavUsunom.getValue();
+					((GUIObject) edtavUsunom).setValue(AV16UsuNom);
 					AV62Pgmname =  edtavPgmname.getValue();
 					((GUIObject) edtavPgmname).setValue(AV62Pgmname);
 					Gx_date =  edtavToday.getValue();
@@ -145,30 +145,30 @@ namespace GeneXus.Programs
 					 // Each value is written back to its control right after it is read, so the
 					 // control shows the value as converted; a number outside the short range does
 					 // not survive the cast intact.
-					 V1Value = (short)(  V1Field.getValue() );
-					((GUIObject) V1Field).setValue( (long) V1Value );
-					 EcCode = (short)(  edtavEc.getValue() );
-					((GUIObject) edtavEc).setValue( (long) EcCode );
-					 BranchCode = (short)(  edtavFilcod.getValue() );
-					((GUIObject) edtavFilcod).setValue( (long) BranchCode );
-					OperationType =  cmbavTipope.getValue();
-					((GUIObject) cmbavTipope).setValue(OperationType);
-					SelectedVoucherDate =  edtavCrtipvdta.getValue();
-					edtavCrtipvdta.setValue(SelectedVoucherDate);
-					 CrTypeCode = (short)(  edtavCrtipcod.getValue() );
-					((GUIObject) edtavCrtipcod).setValue( (long) CrTypeCode );
-					SelectedNotes =  edtavCrtipvobs.getValue();
-					((GUIObject) edtavCrtipvobs).setValue(SelectedNotes);
-					CrTypeDescription =  edtavCrtipdes.getValue();
-					((GUIObject) edtavCrtipdes).setValue(CrTypeDescription);
-					FilterFlag1 =  cmbavCrtipvflg1.getValue();
-					((GUIObject) cmbavCrtipvflg1).setValue(FilterFlag1);
-					FilterFlag2 =  cmbavCrtipvflg2.getValue();
-					((GUIObject) cmbavCrtipvflg2).setValue(FilterFlag2);
-					SelectedDueDate =  edtavCrtipvdtavct.getValue();
-					edtavCrtipvdtavct.setValue(SelectedDueDate);
-					ConversionDateParam =  cmbavCmfilfeccnvvdapar.getValue();
-					((GUIObject) cmbavCmfilfeccnvvdapar).setValue(ConversionDateParam);
+					 AV42V1 = (short)(  edtavV1.getValue() );
+					((GUIObject) edtavV1).setValue( (long) AV42V1 );
+					 AV20Ec = (short)(  edtavEc.getValue() );
+					((GUIObject) edtavEc).setValue( (long) AV20Ec );
+					 AV21FilCod = (short)(  edtavFilcod.getValue() );
+					((GUIObject) edtavFilcod).setValue( (long) AV21FilCod );
+					AV22TipOpe =  cmbavTipope.getValue();
+					((GUIObject) cmbavTipope).setValue(AV22TipOpe);
+					AV23CRTipVDta =  edtavCrtipvdta.getValue();
+					edtavCrtipvdta.setValue(AV23CRTipVDta);
+					 AV26CRTipCod = (short)(  edtavCrtipcod.getValue() );
+					((GUIObject) edtavCrtipcod).setValue( (long) AV26CRTipCod );
+					AV44CRTipVObs =  edtavCrtipvobs.getValue();
+					((GUIObject) edtavCrtipvobs).setValue(AV44CRTipVObs);
+					AV32CRTipDes =  edtavCrtipdes.getValue();
+					((GUIObject) edtavCrtipdes).setValue(AV32CRTipDes);
+					AV24CRTipVFlg1 =  cmbavCrtipvflg1.getValue();
+					((GUIObject) cmbavCrtipvflg1).setValue(AV24CRTipVFlg1);
+					AV25CRTipVFlg2 =  cmbavCrtipvflg2.getValue();
+					((GUIObject) cmbavCrtipvflg2).setValue(AV25CRTipVFlg2);
+					AV33CRTipVDtaVct =  edtavCrtipvdtavct.getValue();
+					edtavCrtipvdtavct.setValue(AV33CRTipVDtaVct);
+					AV30CMFilFecCnvVdaPar =  cmbavCmfilfeccnvvdapar.getValue();
+					((GUIObject) cmbavCmfilfeccnvvdapar).setValue(AV30CMFilFecCnvVdaPar);
 					AV55VariosConv =  chkavVariosconv.getValue();
 					((GUIObject) chkavVariosconv).setValue(AV55VariosConv);
 			}
@@ -188,13 +188,13 @@ namespace GeneXus.Programs
 			{
 			// The cast through object is needed because the subfile returns its base element type;
 			// each element of subSf1 is expected to be a subwcr01b1__sf1.
-			this.CurrentSubfileRow = ((subwcr01b1__sf1) (object) (((GXSubfileBase) subSf1).getCurrentElement()));
+			this.subwcr01b1__sf1 = ((subwcr01b1__sf1) (object) (((GXSubfileBase) subSf1).getCurrentElement()));
 			}
 			else
 			{
 			// With no valid current row, a fresh empty row is used, so the voucher variables are
 			// reset to defaults rather than keeping the previous row's values.
-			this.CurrentSubfileRow = new subwcr01b1__sf1();
+			this.subwcr01b1__sf1 = new subwcr01b1__sf1();
 			}
 			subfileToVariables37();
 		}
@@ -204,18 +204,18 @@ namespace GeneXus.Programs
 			// The variables are copied back into the row before the line is refreshed, so the grid
 			// shows any values the event changed.
 			variablesToSubfile37();
-			subSf1.refreshLineValue((GXSubfileElement) this.CurrentSubfileRow);
+			subSf1.refreshLineValue((GXSubfileElement) this.subwcr01b1__sf1);
 		}
 
 		protected void reloadGridRow( )
 		{
 			if (((GXSubfileBase) subSf1).inValidElement())
 			{
-			this.CurrentSubfileRow = ((subwcr01b1__sf1) (object) (((GXSubfileBase) subSf1).getCurrentElement()));
+			this.subwcr01b1__sf1 = ((subwcr01b1__sf1) (object) (((GXSubfileBase) subSf1).getCurrentElement()));
 			}
 			else
 			{
-			this.CurrentSubfileRow = new subwcr01b1__sf1();
+			this.subwcr01b1__sf1 = new subwcr01b1__sf1();
 			}
 			subfileToVariables37();
 		}
@@ -255,35 +255,35 @@ namespace GeneXus.Programs
 			if ( bttButtonelement2.isEventSource(eventSource) ) {
 				return;
 			}
-			if ( F2Button.isEventSource(eventSource) ) {
+			if ( bttBtf2.isEventSource(eventSource) ) {
 				E17V912 ();
 				return;
 			}
-			if ( F6Button.isEventSource(eventSource) ) {
+			if ( bttBtf6.isEventSource(eventSource) ) {
 				E18V912 ();
 				return;
 			}
-			if ( F8Button.isEventSource(eventSource) ) {
+			if ( bttBtf8.isEventSource(eventSource) ) {
 				E19V912 ();
 				return;
 			}
-			if ( F7Button.isEventSource(eventSource) ) {
+			if ( bttBtf7.isEventSource(eventSource) ) {
 				E20V912 ();
 				return;
 			}
-			if ( F9Button.isEventSource(eventSource) ) {
+			if ( bttBtf9.isEventSource(eventSource) ) {
 				E22V912 ();
 				return;
 			}
-			if ( F10Button.isEventSource(eventSource) ) {
+			if ( bttBtf10.isEventSource(eventSource) ) {
 				E23V912 ();
 				return;
 			}
-			if ( F11Button.isEventSource(eventSource) ) {
+			if ( bttBtf11.isEventSource(eventSource) ) {
 				E25V912 ();
 				return;
 			}
-			if ( F12Button.isEventSource(eventSource) ) {
+			if ( bttBtf12.isEventSource(eventSource) ) {
 				E26V912 ();
 				return;
 			}
@@ -316,9 +316,9 @@ namespace GeneXus.Programs
 				setGXCursor( edtavToday.getGXCursor() );
 				return;
 			}
-			if ( V1Field.isEventSource(eventSource) )
+			if ( edtavV1.isEventSource(eventSource) )
 			{
-				setGXCursor( V1Field.getGXCursor() );
+				setGXCursor( edtavV1.getGXCursor() );
 				return;
 			}
 			if ( edtavEc.isEventSource(eventSource) )
@@ -411,12 +411,12 @@ namespace GeneXus.Programs
 		{
 			if ( edtavCmempnomfa.isEventSource(eventSource) )
 			{
-				CompanyName =  edtavCmempnomfa.getValue();
+				AV19CMEmpNomFa =  edtavCmempnomfa.getValue();
 				return;
 			}
 			if ( edtavUsunom.isEventSource(eventSource) )
 			{
-				UserName =  edtavUsunom.getValue();
+				AV16UsuNom =  edtavUsunom.getValue();
 				return;
 			}
 			if ( edtavPgmname.isEventSource(eventSource) )
@@ -429,64 +429,64 @@ namespace GeneXus.Programs
 				Gx_date =  edtavToday.getValue();
 				return;
 			}
-			if ( V1Field.isEventSource(eventSource) )
+			if ( edtavV1.isEventSource(eventSource) )
 			{
-				 V1Value = (short)(  V1Field.getValue() );
+				 AV42V1 = (short)(  edtavV1.getValue() );
 				return;
 			}
 			if ( edtavEc.isEventSource(eventSource) )
 			{
-				 EcCode = (short)(  edtavEc.getValue() );
+				 AV20Ec = (short)(  edtavEc.getValue() );
 				return;
 			}
 			if ( edtavFilcod.isEventSource(eventSource) )
 			{
-				 BranchCode = (short)(  edtavFilcod.getValue() );
+				 AV21FilCod = (short)(  edtavFilcod.getValue() );
 				return;
 			}
 			if ( cmbavTipope.isEventSource(eventSource) )
 			{
-				OperationType =  cmbavTipope.getValue();
+				AV22TipOpe =  cmbavTipope.getValue();
 				return;
 			}
 			if ( edtavCrtipvdta.isEventSource(eventSource) )
 			{
-				SelectedVoucherDate =  edtavCrtipvdta.getValue();
+				AV23CRTipVDta =  edtavCrtipvdta.getValue();
 				return;
 			}
 			if ( edtavCrtipcod.isEventSource(eventSource) )
 			{
-				 CrTypeCode = (short)(  edtavCrtipcod.getValue() );
+				 AV26CRTipCod = (short)(  edtavCrtipcod.getValue() );
 				return;
 			}
 			if ( edtavCrtipvobs.isEventSource(eventSource) )
 			{
-				SelectedNotes =  edtavCrtipvobs.getValue();
+				AV44CRTipVObs =  edtavCrtipvobs.getValue();
 				return;
 			}
 			if ( edtavCrtipdes.isEventSource(eventSource) )
 			{
-				CrTypeDescription =  edtavCrtipdes.getValue();
+				AV32CRTipDes =  edtavCrtipdes.getValue();
 				return;
 			}
 			if ( cmbavCrtipvflg1.isEventSource(eventSource) )
 			{
-				FilterFlag1 =  cmbavCrtipvflg1.getValue();
+				AV24CRTipVFlg1 =  cmbavCrtipvflg1.getValue();
 				return;
 			}
 			if ( cmbavCrtipvflg2.isEventSource(eventSource) )
 			{
-				FilterFlag2 =  cmbavCrtipvflg2.getValue();
+				AV25CRTipVFlg2 =  cmbavCrtipvflg2.getValue();
 				return;
 			}
 			if ( edtavCrtipvdtavct.isEventSource(eventSource) )
 			{
-				SelectedDueDate =  edtavCrtipvdtavct.getValue();
+				AV33CRTipVDtaVct =  edtavCrtipvdtavct.getValue();
 				return;
 			}
 			if ( cmbavCmfilfeccnvvdapar.isEventSource(eventSource) )
 			{
-				ConversionDateParam =  cmbavCmfilfeccnvvdapar.getValue();
+				AV30CMFilFecCnvVdaPar =  cmbavCmfilfeccnvvdapar.getValue();
 				return;
 			}
 			if ( chkavVariosconv.isEventSource(eventSource) )
@@ -503,9 +503,9 @@ namespace GeneXus.Programs
 				// The current row is saved before E13V912 runs and put back afterwards, so the
 				// handler can move across the grid without leaving the panel on a different row
 				// than the one the user acted on.
-				subwcr01b1__sf1 sIndexBackUp = this.CurrentSubfileRow;
+				subwcr01b1__sf1 sIndexBackUp = this.subwcr01b1__sf1;
 				E13V912 ();
-				this.CurrentSubfileRow = sIndexBackUp;
+				this.subwcr01b1__sf1 = sIndexBackUp;
 				return;
 			}
 			// A change of operation type runs E15V912, while its focus event runs E16V912.

@@ -53,12 +53,12 @@ namespace GeneXus.Programs {
 		}
 
 		DateTime CRTipVDtaP ;
-		public decimal GetAmount( )
+		public decimal getCRTipVVlr( )
 		{
 			return CRTipVVlr ;
 		}
 
-		public void SetAmount( decimal value )
+		public void setCRTipVVlr( decimal value )
 		{
 			this.CRTipVVlr = value;
 		}
@@ -455,8 +455,8 @@ namespace GeneXus.Programs {
 				{
 					// Example: an amount of 10.50 against 7.25 gives 1, and 7.25 against 7.25
 					// gives 0.
-					if (GetAmount() > ((subwcr01b1__sf1) element).GetAmount()) return 1;
-					if (GetAmount() < ((subwcr01b1__sf1) element).GetAmount()) return -1;
+					if (getCRTipVVlr() > ((subwcr01b1__sf1) element).getCRTipVVlr()) return 1;
+					if (getCRTipVVlr() < ((subwcr01b1__sf1) element).getCRTipVVlr()) return -1;
 					return 0;
 				}
 				case 4 : 
@@ -606,7 +606,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override bool isEmpty( )
 		{
-			return (getCRTipVFil() == 0) && (getCRTipVDta() == DateTime.MinValue) && (getCRTipVDtaP() == DateTime.MinValue) && (GetAmount() == Convert.ToDecimal(0)) && (GetPaidAmount() == Convert.ToDecimal(0)) && (getCRTipVTotP() == Convert.ToDecimal(0)) && (GetPendingAmount() == Convert.ToDecimal(0)) && (StringUtil.StrCmp(getCRTipVLctM(), "") == 0) && (StringUtil.StrCmp(getCRTipVFlg(), "") == 0) && (getCRTipVNroF() == 0) && (GetDiscountAmount() == Convert.ToDecimal(0)) && (getCRTipCod() == 0) && (getCRTipVDtaV() == DateTime.MinValue) && (getCRTipVDifD() == 0) && (GetAdjustmentAmount() == Convert.ToDecimal(0)) && (getCRTipVCodC() == 0) && (StringUtil.StrCmp(getCRTipVDesC(), "") == 0) && (getCRTipVFilF() == 0) && (getCRTipVTSTF() == DateTime.MinValue) && (StringUtil.StrCmp(getCRTipVUsuF(), "") == 0) && (getCRTipVFilR() == 0) && (getCRTipVTSTR() == DateTime.MinValue) && (StringUtil.StrCmp(getCRTipVUsuR(), "") == 0) && (getCMEmpCod() == 0) && (StringUtil.StrCmp(getCRTipVObs(), "") == 0) && (getCRTipVDtaO() == DateTime.MinValue) && (getCRTipVCodB() == 0) && (StringUtil.StrCmp(getCRTipVFecM(), "") == 0) && (getCRTipVPar() == 0);
+			return (getCRTipVFil() == 0) && (getCRTipVDta() == DateTime.MinValue) && (getCRTipVDtaP() == DateTime.MinValue) && (getCRTipVVlr() == Convert.ToDecimal(0)) && (GetPaidAmount() == Convert.ToDecimal(0)) && (getCRTipVTotP() == Convert.ToDecimal(0)) && (GetPendingAmount() == Convert.ToDecimal(0)) && (StringUtil.StrCmp(getCRTipVLctM(), "") == 0) && (StringUtil.StrCmp(getCRTipVFlg(), "") == 0) && (getCRTipVNroF() == 0) && (GetDiscountAmount() == Convert.ToDecimal(0)) && (getCRTipCod() == 0) && (getCRTipVDtaV() == DateTime.MinValue) && (getCRTipVDifD() == 0) && (GetAdjustmentAmount() == Convert.ToDecimal(0)) && (getCRTipVCodC() == 0) && (StringUtil.StrCmp(getCRTipVDesC(), "") == 0) && (getCRTipVFilF() == 0) && (getCRTipVTSTF() == DateTime.MinValue) && (StringUtil.StrCmp(getCRTipVUsuF(), "") == 0) && (getCRTipVFilR() == 0) && (getCRTipVTSTR() == DateTime.MinValue) && (StringUtil.StrCmp(getCRTipVUsuR(), "") == 0) && (getCMEmpCod() == 0) && (StringUtil.StrCmp(getCRTipVObs(), "") == 0) && (getCRTipVDtaO() == DateTime.MinValue) && (getCRTipVCodB() == 0) && (StringUtil.StrCmp(getCRTipVFecM(), "") == 0) && (getCRTipVPar() == 0);
 		}
 
 		/// <summary>
@@ -614,7 +614,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public  bool isRealEmpty( )
 		{
-			return (getCRTipVFil() == 0) && (getCRTipVDta() == DateTime.MinValue) && (getCRTipVDtaP() == DateTime.MinValue) && (GetAmount() == Convert.ToDecimal(0)) && (GetPaidAmount() == Convert.ToDecimal(0)) && (getCRTipVTotP() == Convert.ToDecimal(0)) && (GetPendingAmount() == Convert.ToDecimal(0)) && (StringUtil.StrCmp(getCRTipVLctM(), "") == 0) && (StringUtil.StrCmp(getCRTipVFlg(), "") == 0) && (getCRTipVNroF() == 0) && (GetDiscountAmount() == Convert.ToDecimal(0)) && (getCRTipCod() == 0) && (getCRTipVDtaV() == DateTime.MinValue) && (getCRTipVDifD() == 0) && (GetAdjustmentAmount() == Convert.ToDecimal(0)) && (getCRTipVCodC() == 0) && (StringUtil.StrCmp(getCRTipVDesC(), "") == 0) && (getCRTipVFilF() == 0) && (getCRTipVTSTF() == DateTime.MinValue) && (StringUtil.StrCmp(getCRTipVUsuF(), "") == 0) && (getCRTipVFilR() == 0) && (getCRTipVTSTR() == DateTime.MinValue) && (StringUtil.StrCmp(getCRTipVUsuR(), "") == 0) && (getCMEmpCod() == 0) && (StringUtil.StrCmp(getCRTipVObs(), "") == 0) && (getCRTipVDtaO() == DateTime.MinValue) && (getCRTipVCodB() == 0) && (StringUtil.StrCmp(getCRTipVFecM(), "") == 0) && (getCRTipVPar() == 0);
+			return (getCRTipVFil() == 0) && (getCRTipVDta() == DateTime.MinValue) && (getCRTipVDtaP() == DateTime.MinValue) && (getCRTipVVlr() == Convert.ToDecimal(0)) && (GetPaidAmount() == Convert.ToDecimal(0)) && (getCRTipVTotP() == Convert.ToDecimal(0)) && (GetPendingAmount() == Convert.ToDecimal(0)) && (StringUtil.StrCmp(getCRTipVLctM(), "") == 0) && (StringUtil.StrCmp(getCRTipVFlg(), "") == 0) && (getCRTipVNroF() == 0) && (GetDiscountAmount() == Convert.ToDecimal(0)) && (getCRTipCod() == 0) && (getCRTipVDtaV() == DateTime.MinValue) && (getCRTipVDifD() == 0) && (GetAdjustmentAmount() == Convert.ToDecimal(0)) && (getCRTipVCodC() == 0) && (StringUtil.StrCmp(getCRTipVDesC(), "") == 0) && (getCRTipVFilF() == 0) && (getCRTipVTSTF() == DateTime.MinValue) && (StringUtil.StrCmp(getCRTipVUsuF(), "") == 0) && (getCRTipVFilR() == 0) && (getCRTipVTSTR() == DateTime.MinValue) && (StringUtil.StrCmp(getCRTipVUsuR(), "") == 0) && (getCMEmpCod() == 0) && (StringUtil.StrCmp(getCRTipVObs(), "") == 0) && (getCRTipVDtaO() == DateTime.MinValue) && (getCRTipVCodB() == 0) && (StringUtil.StrCmp(getCRTipVFecM(), "") == 0) && (getCRTipVPar() == 0);
 		}
 
 		/// <summary>
@@ -648,7 +648,7 @@ namespace GeneXus.Programs {
 				{
 					// Decimals go to the cell as J# decimals through GxConvert. setField turns
 					// them back with AnyDecimalToDecimal.
-					cell.setValue( GeneXus.Windows.GxConvert.AnyDecimalToJDecimal(GetAmount()) );
+					cell.setValue( GeneXus.Windows.GxConvert.AnyDecimalToJDecimal(getCRTipVVlr()) );
 					break;
 				}
 				case 4 : 
@@ -830,7 +830,7 @@ namespace GeneXus.Programs {
 				}
 				case 3 : 
 				{
-					return (((GUIObjectDecimal2) cell).getValue() == GetAmount());
+					return (((GUIObjectDecimal2) cell).getValue() == getCRTipVVlr());
 				}
 				case 4 : 
 				{
@@ -964,7 +964,7 @@ namespace GeneXus.Programs {
 				}
 				case 3 : 
 				{
-					SetAmount( GeneXus.Windows.GxConvert.AnyDecimalToDecimal(value.getDecimalValue()) );
+					setCRTipVVlr( GeneXus.Windows.GxConvert.AnyDecimalToDecimal(value.getDecimalValue()) );
 					break;
 				}
 				case 4 : 
@@ -1125,7 +1125,7 @@ namespace GeneXus.Programs {
 				}
 				case 3 : 
 				{
-					SetAmount( ((subwcr01b1__sf1) element).GetAmount() );
+					setCRTipVVlr( ((subwcr01b1__sf1) element).getCRTipVVlr() );
 					break;
 				}
 				case 4 : 
