@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
       {
          if ( ((com.genexus.ui.GUIObject)chkavCfgautprg).isEventSource(eventSource) )
          {
-            ConfigAuthProgram = chkavCfgautprg.getValue() ;
+            AV106CfgAutPrg = chkavCfgautprg.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavCrclrfascodfin).isEventSource(eventSource) )
          {
@@ -33,11 +33,11 @@ namespace GeneXus.Programs {
          }
          else if ( ((com.genexus.ui.GUIObject)edtavCmempnomfa).isEventSource(eventSource) )
          {
-            CompanyFantasyName = edtavCmempnomfa.getValue() ;
+            AV28CMEmpNomFa = edtavCmempnomfa.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavUsunom).isEventSource(eventSource) )
          {
-            UserName = edtavUsunom.getValue() ;
+            AV12UsuNom = edtavUsunom.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavPgmname).isEventSource(eventSource) )
          {
@@ -47,17 +47,17 @@ namespace GeneXus.Programs {
          {
             Gx_date = edtavToday.getValue() ;
          }
-         else if ( ((com.genexus.ui.GUIObject)Value1Field).isEventSource(eventSource) )
+         else if ( ((com.genexus.ui.GUIObject)edtavV1).isEventSource(eventSource) )
          {
-            Value1 = Value1Field.getValue() ;
+            AV10V1 = edtavV1.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavEc).isEventSource(eventSource) )
          {
-            EntityCode = edtavEc.getValue() ;
+            AV5Ec = edtavEc.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavFilcod).isEventSource(eventSource) )
          {
-            BranchCode = edtavFilcod.getValue() ;
+            AV29FilCod = edtavFilcod.getValue() ;
          }
          else if ( ((com.genexus.ui.GUIObject)edtavDatini).isEventSource(eventSource) )
          {
@@ -191,9 +191,9 @@ namespace GeneXus.Programs {
          {
             // Keep the current row reference across E26V1GN2 so that whatever the handler does to
             // MovementSubfileRowField, the panel still points at the same row afterwards.
-            MovementSubfileRow sSf1 = MovementSubfileRowField;
+            subwcr02b6__sf1 sSf1 = subwcr02b6__sf1;
             E26V1GN2( );
-            MovementSubfileRowField = sSf1;
+            subwcr02b6__sf1 = sSf1;
          }
          else if ( ((com.genexus.ui.GUIObject)chkavMosfas).isEventSource(eventSource) )
          {
@@ -374,7 +374,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public override void initialize( )
       {
-         MovementSubfileRowField = new MovementSubfileRow();
+         subwcr02b6__sf1 = new subwcr02b6__sf1();
          scmdbuf = "" ;
          A2748CRMov2Flag = "" ;
          A5617CRMov2X = "" ;
@@ -462,7 +462,7 @@ namespace GeneXus.Programs {
          W01GN2_A2767CRMov2VdaC = new String[] {""} ;
          A3216CRCliRazSo = "" ;
          A8886CRMov3UsuC = "" ;
-         MovementDescription = "" ;
+         A1420CRMov2DesC = "" ;
          A5989CRMov2OrcD = DateTime.MinValue ;
          A3195CRCliTel4 = "" ;
          A3194CRCliTel3 = "" ;
@@ -502,11 +502,11 @@ namespace GeneXus.Programs {
          // LoopIndex is shared by all the fill loops and must be reset to 1 before each one. It
          // counts from 1, so the index is LoopIndex-1. For example, 100 passes fill AV69Vetor[0]
          // through AV69Vetor[99].
-         LoopIndex = 1;
-         while ( LoopIndex <= 100 )
+         GX_I = 1;
+         while ( GX_I <= 100 )
          {
-            AV69Vetor[LoopIndex-1] = "";
-            LoopIndex = (int)(LoopIndex+1);
+            AV69Vetor[GX_I-1] = "";
+            GX_I = (int)(GX_I+1);
          }
          AV108Data_NContabilizar = DateTime.MinValue ;
          Gx_date = DateTime.MinValue ;
@@ -537,26 +537,26 @@ namespace GeneXus.Programs {
          AV38DtaIni = DateTime.MinValue ;
          AV68CMUsuNom_Aux = "" ;
          AV66Mensagens = new String[20] ;
-         LoopIndex = 1;
-         while ( LoopIndex <= 20 )
+         GX_I = 1;
+         while ( GX_I <= 20 )
          {
-            AV66Mensagens[LoopIndex-1] = "";
-            LoopIndex = (int)(LoopIndex+1);
+            AV66Mensagens[GX_I-1] = "";
+            GX_I = (int)(GX_I+1);
          }
          GXt_char3 = "" ;
          GXt_char2 = "" ;
          GXt_char5 = "" ;
          GXt_char6 = "" ;
-         ProgramName = "" ;
-         ConfigAuthProgram = "" ;
+         AV105SGPrgNom = "" ;
+         AV106CfgAutPrg = "" ;
          AV109Acesso_OK = "" ;
          AV53Planilha = "" ;
          AV96V_Conteudo = new String[99] ;
-         LoopIndex = 1;
-         while ( LoopIndex <= 99 )
+         GX_I = 1;
+         while ( GX_I <= 99 )
          {
-            AV96V_Conteudo[LoopIndex-1] = "";
-            LoopIndex = (int)(LoopIndex+1);
+            AV96V_Conteudo[GX_I-1] = "";
+            GX_I = (int)(GX_I+1);
          }
          AV56PExcell = new GeneXus.Office.ExcelDocumentI();
          AV103CRCliTel1Aux = "" ;
@@ -580,18 +580,18 @@ namespace GeneXus.Programs {
          AV112DtaIniAux = DateTime.MinValue ;
          AV113DtaFinAux = DateTime.MinValue ;
          AV86Programa_Autoridade = new String[100] ;
-         LoopIndex = 1;
-         while ( LoopIndex <= 100 )
+         GX_I = 1;
+         while ( GX_I <= 100 )
          {
-            AV86Programa_Autoridade[LoopIndex-1] = "";
-            LoopIndex = (int)(LoopIndex+1);
+            AV86Programa_Autoridade[GX_I-1] = "";
+            GX_I = (int)(GX_I+1);
          }
          AV87V_Eventos = new String[100] ;
-         LoopIndex = 1;
-         while ( LoopIndex <= 100 )
+         GX_I = 1;
+         while ( GX_I <= 100 )
          {
-            AV87V_Eventos[LoopIndex-1] = "";
-            LoopIndex = (int)(LoopIndex+1);
+            AV87V_Eventos[GX_I-1] = "";
+            GX_I = (int)(GX_I+1);
          }
          // The provider is given these very array objects and fills element 0 of each on every
          // fetch. If one of these fields is later given a new array, the panel reads a copy the
@@ -633,7 +633,7 @@ namespace GeneXus.Programs {
          ((com.genexus.ui.GUIObject)edtavCmempnomfa).setEnabled(  0 );
          ((com.genexus.ui.GUIObject)edtavUsunom).setEnabled(  0 );
          ((com.genexus.ui.GUIObject)edtavPgmname).setEnabled(  0 );
-         ((com.genexus.ui.GUIObject)Value1Field).setEnabled(  0 );
+         ((com.genexus.ui.GUIObject)edtavV1).setEnabled(  0 );
          ((com.genexus.ui.GUIObject)edtavEc).setEnabled(  0 );
          ((com.genexus.ui.GUIObject)edtavFilcod).setEnabled(  0 );
          ((com.genexus.ui.GUIObject)edtavCrmov3codbolbco).setEnabled(  0 );

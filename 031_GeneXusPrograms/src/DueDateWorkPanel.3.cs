@@ -27,39 +27,39 @@ namespace GeneXus.Programs
       /// </summary>
       protected void variablesToSubfile02( )
       {
-         MovementSubfileRowField.setCMFilCod(A26CMFilCod);
-         MovementSubfileRowField.setCRMov3DtaV(A2844CRMov3DtaV);
-         MovementSubfileRowField.setCRMov3DtaP(A2845CRMov3DtaP);
-         MovementSubfileRowField.setCRMov3Par(A2877CRMov3Par);
-         MovementSubfileRowField.setCRMov2NroC(A2742CRMov2NroC);
-         MovementSubfileRowField.setCRMov2CodC(A2747CRMov2CodC);
-         MovementSubfileRowField.setVSel(AV67Sel);
-         MovementSubfileRowField.setVCRCliRazSoc(AV81CRCliRazSoc);
-         MovementSubfileRowField.setVCRClrFasCod(AV130CRClrFasCod);
-         MovementSubfileRowField.setVVlr(AV13Vlr);
-         MovementSubfileRowField.setCRMov2VlrA(A2755CRMov2VlrA);
-         MovementSubfileRowField.setCRMov2VlrV(A2776CRMov2VlrV);
-         MovementSubfileRowField.setCRMov3Flag(A2847CRMov3Flag);
-         MovementSubfileRowField.setCRMov3FunP(A3101CRMov3FunP);
-         MovementSubfileRowField.setCRMov3CodB(A2807CRMov3CodB);
-         MovementSubfileRowField.setCRMov3BolD(A9052CRMov3BolD);
-         MovementSubfileRowField.setCRMovDta(A2802CRMovDta);
-         MovementSubfileRowField.setCRMovSeq(A2803CRMovSeq);
-         MovementSubfileRowField.setCRCCrCod(A2773CRCCrCod);
-         MovementSubfileRowField.setCRMov3CCrC(A2861CRMov3CCrC);
-         MovementSubfileRowField.setCRCliTel1(A3191CRCliTel1);
-         MovementSubfileRowField.setCRCliTel2(A3192CRCliTel2);
-         MovementSubfileRowField.setCRCliTel3(A3194CRCliTel3);
-         MovementSubfileRowField.setCRCliTel4(A3195CRCliTel4);
-         MovementSubfileRowField.setCRMov2DesS(A2835CRMov2DesS);
-         MovementSubfileRowField.setCRMov2Sit(MovementStatus);
-         MovementSubfileRowField.setCMEmpCod(A25CMEmpCod);
-         MovementSubfileRowField.setCRCliSpc(A3268CRCliSpc);
-         MovementSubfileRowField.setCRMov2Vend(A2731CRMov2Vend);
-         MovementSubfileRowField.setCRMov2OrcD(A5989CRMov2OrcD);
-         MovementSubfileRowField.setCRMov2DesC(MovementDescription);
-         MovementSubfileRowField.setCRMov3UsuC(A8886CRMov3UsuC);
-         MovementSubfileRowField.setCRMov3CodC(MovementCode);
+         subwcr02b6__sf1.setCMFilCod(A26CMFilCod);
+         subwcr02b6__sf1.setCRMov3DtaV(A2844CRMov3DtaV);
+         subwcr02b6__sf1.setCRMov3DtaP(A2845CRMov3DtaP);
+         subwcr02b6__sf1.setCRMov3Par(A2877CRMov3Par);
+         subwcr02b6__sf1.setCRMov2NroC(A2742CRMov2NroC);
+         subwcr02b6__sf1.setCRMov2CodC(A2747CRMov2CodC);
+         subwcr02b6__sf1.setVSel(AV67Sel);
+         subwcr02b6__sf1.setVCRCliRazSoc(AV81CRCliRazSoc);
+         subwcr02b6__sf1.setVCRClrFasCod(AV130CRClrFasCod);
+         subwcr02b6__sf1.setVVlr(AV13Vlr);
+         subwcr02b6__sf1.setCRMov2VlrA(A2755CRMov2VlrA);
+         subwcr02b6__sf1.setCRMov2VlrV(A2776CRMov2VlrV);
+         subwcr02b6__sf1.setCRMov3Flag(A2847CRMov3Flag);
+         subwcr02b6__sf1.setCRMov3FunP(A3101CRMov3FunP);
+         subwcr02b6__sf1.setCRMov3CodB(A2807CRMov3CodB);
+         subwcr02b6__sf1.setCRMov3BolD(A9052CRMov3BolD);
+         subwcr02b6__sf1.setCRMovDta(A2802CRMovDta);
+         subwcr02b6__sf1.setCRMovSeq(A2803CRMovSeq);
+         subwcr02b6__sf1.setCRCCrCod(A2773CRCCrCod);
+         subwcr02b6__sf1.setCRMov3CCrC(A2861CRMov3CCrC);
+         subwcr02b6__sf1.setCRCliTel1(A3191CRCliTel1);
+         subwcr02b6__sf1.setCRCliTel2(A3192CRCliTel2);
+         subwcr02b6__sf1.setCRCliTel3(A3194CRCliTel3);
+         subwcr02b6__sf1.setCRCliTel4(A3195CRCliTel4);
+         subwcr02b6__sf1.setCRMov2DesS(A2835CRMov2DesS);
+         subwcr02b6__sf1.setCRMov2Sit(A2746CRMov2Sit);
+         subwcr02b6__sf1.setCMEmpCod(A25CMEmpCod);
+         subwcr02b6__sf1.setCRCliSpc(A3268CRCliSpc);
+         subwcr02b6__sf1.setCRMov2Vend(A2731CRMov2Vend);
+         subwcr02b6__sf1.setCRMov2OrcD(A5989CRMov2OrcD);
+         subwcr02b6__sf1.setCRMov2DesC(A1420CRMov2DesC);
+         subwcr02b6__sf1.setCRMov3UsuC(A8886CRMov3UsuC);
+         subwcr02b6__sf1.setCRMov3CodC(A2841CRMov3CodC);
       }
 
       /// <summary>
@@ -68,12 +68,12 @@ namespace GeneXus.Programs
       /// </summary>
       protected void subfileToVariables02( )
       {
-         A26CMFilCod = MovementSubfileRowField.getCMFilCod();
-         A2844CRMov3DtaV = MovementSubfileRowField.getCRMov3DtaV();
-         A2845CRMov3DtaP = MovementSubfileRowField.getCRMov3DtaP();
-         A2877CRMov3Par = MovementSubfileRowField.getCRMov3Par();
-         A2742CRMov2NroC = MovementSubfileRowField.getCRMov2NroC();
-         A2747CRMov2CodC = MovementSubfileRowField.getCRMov2CodC();
+         A26CMFilCod = subwcr02b6__sf1.getCMFilCod();
+         A2844CRMov3DtaV = subwcr02b6__sf1.getCRMov3DtaV();
+         A2845CRMov3DtaP = subwcr02b6__sf1.getCRMov3DtaP();
+         A2877CRMov3Par = subwcr02b6__sf1.getCRMov3Par();
+         A2742CRMov2NroC = subwcr02b6__sf1.getCRMov2NroC();
+         A2747CRMov2CodC = subwcr02b6__sf1.getCRMov2CodC();
          // A null indicator is only cleared when the value read is non-zero or non-empty. A zero
          // code or an empty text never sets it back to true here, so it keeps whatever state it
          // had before.
@@ -81,59 +81,59 @@ namespace GeneXus.Programs
          {
             n2747CRMov2CodC = false;
          }
-         AV67Sel = MovementSubfileRowField.getVSel();
-         AV81CRCliRazSoc = MovementSubfileRowField.getVCRCliRazSoc();
-         AV130CRClrFasCod = MovementSubfileRowField.getVCRClrFasCod();
-         AV13Vlr = MovementSubfileRowField.getVVlr();
-         A2755CRMov2VlrA = MovementSubfileRowField.getCRMov2VlrA();
-         A2776CRMov2VlrV = MovementSubfileRowField.getCRMov2VlrV();
-         A2847CRMov3Flag = MovementSubfileRowField.getCRMov3Flag();
-         A3101CRMov3FunP = MovementSubfileRowField.getCRMov3FunP();
-         A2807CRMov3CodB = MovementSubfileRowField.getCRMov3CodB();
-         A9052CRMov3BolD = MovementSubfileRowField.getCRMov3BolD();
-         A2802CRMovDta = MovementSubfileRowField.getCRMovDta();
-         A2803CRMovSeq = MovementSubfileRowField.getCRMovSeq();
-         A2773CRCCrCod = MovementSubfileRowField.getCRCCrCod();
+         AV67Sel = subwcr02b6__sf1.getVSel();
+         AV81CRCliRazSoc = subwcr02b6__sf1.getVCRCliRazSoc();
+         AV130CRClrFasCod = subwcr02b6__sf1.getVCRClrFasCod();
+         AV13Vlr = subwcr02b6__sf1.getVVlr();
+         A2755CRMov2VlrA = subwcr02b6__sf1.getCRMov2VlrA();
+         A2776CRMov2VlrV = subwcr02b6__sf1.getCRMov2VlrV();
+         A2847CRMov3Flag = subwcr02b6__sf1.getCRMov3Flag();
+         A3101CRMov3FunP = subwcr02b6__sf1.getCRMov3FunP();
+         A2807CRMov3CodB = subwcr02b6__sf1.getCRMov3CodB();
+         A9052CRMov3BolD = subwcr02b6__sf1.getCRMov3BolD();
+         A2802CRMovDta = subwcr02b6__sf1.getCRMovDta();
+         A2803CRMovSeq = subwcr02b6__sf1.getCRMovSeq();
+         A2773CRCCrCod = subwcr02b6__sf1.getCRCCrCod();
          if ( A2773CRCCrCod != 0 )
          {
             n2773CRCCrCod = false;
          }
-         A2861CRMov3CCrC = MovementSubfileRowField.getCRMov3CCrC();
-         A3191CRCliTel1 = MovementSubfileRowField.getCRCliTel1();
+         A2861CRMov3CCrC = subwcr02b6__sf1.getCRMov3CCrC();
+         A3191CRCliTel1 = subwcr02b6__sf1.getCRCliTel1();
          // Same rule for the phone and credit fields below: compared against the empty string, the
          // indicator is cleared only for non-empty text.
          if ( StringUtil.StrCmp(A3191CRCliTel1, "") != 0 )
          {
             n3191CRCliTel1 = false;
          }
-         A3192CRCliTel2 = MovementSubfileRowField.getCRCliTel2();
+         A3192CRCliTel2 = subwcr02b6__sf1.getCRCliTel2();
          if ( StringUtil.StrCmp(A3192CRCliTel2, "") != 0 )
          {
             n3192CRCliTel2 = false;
          }
-         A3194CRCliTel3 = MovementSubfileRowField.getCRCliTel3();
+         A3194CRCliTel3 = subwcr02b6__sf1.getCRCliTel3();
          if ( StringUtil.StrCmp(A3194CRCliTel3, "") != 0 )
          {
             n3194CRCliTel3 = false;
          }
-         A3195CRCliTel4 = MovementSubfileRowField.getCRCliTel4();
+         A3195CRCliTel4 = subwcr02b6__sf1.getCRCliTel4();
          if ( StringUtil.StrCmp(A3195CRCliTel4, "") != 0 )
          {
             n3195CRCliTel4 = false;
          }
-         A2835CRMov2DesS = MovementSubfileRowField.getCRMov2DesS();
-         MovementStatus = MovementSubfileRowField.getCRMov2Sit();
-         A25CMEmpCod = MovementSubfileRowField.getCMEmpCod();
-         A3268CRCliSpc = MovementSubfileRowField.getCRCliSpc();
+         A2835CRMov2DesS = subwcr02b6__sf1.getCRMov2DesS();
+         A2746CRMov2Sit = subwcr02b6__sf1.getCRMov2Sit();
+         A25CMEmpCod = subwcr02b6__sf1.getCMEmpCod();
+         A3268CRCliSpc = subwcr02b6__sf1.getCRCliSpc();
          if ( StringUtil.StrCmp(A3268CRCliSpc, "") != 0 )
          {
             n3268CRCliSpc = false;
          }
-         A2731CRMov2Vend = MovementSubfileRowField.getCRMov2Vend();
-         A5989CRMov2OrcD = MovementSubfileRowField.getCRMov2OrcD();
-         MovementDescription = MovementSubfileRowField.getCRMov2DesC();
-         A8886CRMov3UsuC = MovementSubfileRowField.getCRMov3UsuC();
-         MovementCode = MovementSubfileRowField.getCRMov3CodC();
+         A2731CRMov2Vend = subwcr02b6__sf1.getCRMov2Vend();
+         A5989CRMov2OrcD = subwcr02b6__sf1.getCRMov2OrcD();
+         A1420CRMov2DesC = subwcr02b6__sf1.getCRMov2DesC();
+         A8886CRMov3UsuC = subwcr02b6__sf1.getCRMov3UsuC();
+         A2841CRMov3CodC = subwcr02b6__sf1.getCRMov3CodC();
       }
 
       /// <summary>
@@ -147,16 +147,16 @@ namespace GeneXus.Programs
          {
             return  ;
          }
-         chkavCfgautprg.setValue(ConfigAuthProgram);
+         chkavCfgautprg.setValue(AV106CfgAutPrg);
          edtavCrclrfascodfin.setValue(AV129CRClrFasCodFin);
          edtavCrclrfascodini.setValue(AV128CRClrFasCodINI);
-         edtavCmempnomfa.setValue(CompanyFantasyName);
-         edtavUsunom.setValue(UserName);
+         edtavCmempnomfa.setValue(AV28CMEmpNomFa);
+         edtavUsunom.setValue(AV12UsuNom);
          edtavPgmname.setValue(AV135Pgmname);
          edtavToday.setValue(Gx_date);
-         Value1Field.setValue(Value1);
-         edtavEc.setValue(EntityCode);
-         edtavFilcod.setValue(BranchCode);
+         edtavV1.setValue(AV10V1);
+         edtavEc.setValue(AV5Ec);
+         edtavFilcod.setValue(AV29FilCod);
          edtavDatini.setValue(AV8DatIni);
          edtavDatfim.setValue(AV9DatFim);
          edtavFilini.setValue(AV6FilIni);
@@ -200,26 +200,26 @@ namespace GeneXus.Programs
          {
             return  ;
          }
-         ConfigAuthProgram = chkavCfgautprg.getValue();
-         chkavCfgautprg.setValue(ConfigAuthProgram);
+         AV106CfgAutPrg = chkavCfgautprg.getValue();
+         chkavCfgautprg.setValue(AV106CfgAutPrg);
          AV129CRClrFasCodFin = edtavCrclrfascodfin.getValue();
          edtavCrclrfascodfin.setValue(AV129CRClrFasCodFin);
          AV128CRClrFasCodINI = edtavCrclrfascodini.getValue();
          edtavCrclrfascodini.setValue(AV128CRClrFasCodINI);
-         CompanyFantasyName = edtavCmempnomfa.getValue();
-         edtavCmempnomfa.setValue(CompanyFantasyName);
-         UserName = edtavUsunom.getValue();
-         edtavUsunom.setValue(UserName);
+         AV28CMEmpNomFa = edtavCmempnomfa.getValue();
+         edtavCmempnomfa.setValue(AV28CMEmpNomFa);
+         AV12UsuNom = edtavUsunom.getValue();
+         edtavUsunom.setValue(AV12UsuNom);
          AV135Pgmname = edtavPgmname.getValue();
          edtavPgmname.setValue(AV135Pgmname);
          Gx_date = edtavToday.getValue();
          edtavToday.setValue(Gx_date);
-         Value1 = Value1Field.getValue();
-         Value1Field.setValue(Value1);
-         EntityCode = edtavEc.getValue();
-         edtavEc.setValue(EntityCode);
-         BranchCode = edtavFilcod.getValue();
-         edtavFilcod.setValue(BranchCode);
+         AV10V1 = edtavV1.getValue();
+         edtavV1.setValue(AV10V1);
+         AV5Ec = edtavEc.getValue();
+         edtavEc.setValue(AV5Ec);
+         AV29FilCod = edtavFilcod.getValue();
+         edtavFilcod.setValue(AV29FilCod);
          AV8DatIni = edtavDatini.getValue();
          edtavDatini.setValue(AV8DatIni);
          AV9DatFim = edtavDatfim.getValue();
@@ -301,11 +301,11 @@ namespace GeneXus.Programs
          // take that row's defaults rather than keeping the values of the row visited last.
          if ( subSf1.inValidElement() )
          {
-            MovementSubfileRowField = (MovementSubfileRow)(subSf1.getCurrentElement());
+            subwcr02b6__sf1 = (subwcr02b6__sf1)(subSf1.getCurrentElement());
          }
          else
          {
-            MovementSubfileRowField = new MovementSubfileRow();
+            subwcr02b6__sf1 = new subwcr02b6__sf1();
          }
          subfileToVariables02( ) ;
       }
@@ -317,7 +317,7 @@ namespace GeneXus.Programs
       protected void eventLevelResetContext( )
       {
          variablesToSubfile02();
-         subSf1.refreshLineValue(MovementSubfileRowField);
+         subSf1.refreshLineValue(subwcr02b6__sf1);
       }
 
       /// <summary>
@@ -328,11 +328,11 @@ namespace GeneXus.Programs
       {
          if ( subSf1.inValidElement() )
          {
-            MovementSubfileRowField = (MovementSubfileRow)(subSf1.getCurrentElement());
+            subwcr02b6__sf1 = (subwcr02b6__sf1)(subSf1.getCurrentElement());
          }
          else
          {
-            MovementSubfileRowField = new MovementSubfileRow();
+            subwcr02b6__sf1 = new subwcr02b6__sf1();
          }
          subfileToVariables02( ) ;
       }
@@ -469,8 +469,8 @@ namespace GeneXus.Programs
          else if ( edtavToday.isEventSource(eventSource) ) {
             setGXCursor( edtavToday.getGXCursor() );
          }
-         else if ( Value1Field.isEventSource(eventSource) ) {
-            setGXCursor( Value1Field.getGXCursor() );
+         else if ( edtavV1.isEventSource(eventSource) ) {
+            setGXCursor( edtavV1.getGXCursor() );
          }
          else if ( edtavEc.isEventSource(eventSource) ) {
             setGXCursor( edtavEc.getGXCursor() );

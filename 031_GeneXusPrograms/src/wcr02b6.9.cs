@@ -5,8 +5,11 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
+using com.genexus;
+using com.genexus.ui;
+using com.genexus.uifactory;
 namespace GeneXus.Programs {
-public partial class wcr02b6 :GXWorkpanel
+public partial class wcr02b6 :com.genexus.ui.GXWorkpanel
 {
    /// <summary>
    /// Builds the whole form: the filter fields across the top, the instalment grid, the phone
