@@ -225,6 +225,9 @@ namespace Belnovo.Tests
 				panel.GetType().GetField("AV15Ec", flags).SetValue(panel, (short)940);
 				panel.GetType().GetField("AV69CRCliDes_INI", flags).SetValue(panel, "B");
 				panel.GetType().GetField("AV70CRCliDes_Fin", flags).SetValue(panel, "CZ");
+				// Search by name ("N") with no typed text: the load event keeps every row of the range.
+				panel.GetType().GetField("AV59TipCon", flags).SetValue(panel, "N");
+				panel.GetType().GetField("AV72Load_CRCliDes", flags).SetValue(panel, "");
 				panel.GetType().GetMethod("runLoad_load68").Invoke(panel, null);
 				var rows = new List<string>();
 				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
