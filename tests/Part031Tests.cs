@@ -225,6 +225,9 @@ namespace Belnovo.Tests
 				panel.GetType().GetField("AV15Ec", flags).SetValue(panel, (short)940);
 				panel.GetType().GetField("AV69CRCliDes_INI", flags).SetValue(panel, "B");
 				panel.GetType().GetField("AV70CRCliDes_Fin", flags).SetValue(panel, "CZ");
+				// Search by name ("N") with no typed text: the load event keeps every row of the range.
+				panel.GetType().GetField("AV59TipCon", flags).SetValue(panel, "N");
+				panel.GetType().GetField("AV72Load_CRCliDes", flags).SetValue(panel, "");
 				panel.GetType().GetMethod("runLoad_load68").Invoke(panel, null);
 				var rows = new List<string>();
 				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
@@ -233,6 +236,158 @@ namespace Belnovo.Tests
 					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim());
 				}
 				Assert.Equal(new[] { "801 BRUNO", "802 CARLA" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
+		/// <summary>wcr02ek, the customers-by-type panel (its English-named pieces joined to the generated ones), opened by
+		/// name from fldcrwp1: with one type chosen and "show all" off it lists the company's active customers of that type in
+		/// the name range, by name, with the type's description; another type, a deactivated customer and another company's
+		/// customer are not listed.</summary>
+		[Fact]
+		public void CustomersByTypePanelListsTheActiveCustomersOfTheType()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CRCli WHERE CMEmpCod IN (942, 943)"); Db.Run("DELETE FROM CRTip WHERE CMEmpCod IN (942, 943)"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (942, 1, 'VAREJO'), (942, 2, 'ATACADO'), (943, 1, 'VAREJO')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliAti) VALUES (942, 902, 'JOSE', 1, 'A'), (942, 901, 'LUCAS', 1, 'A'), (942, 903, 'JOAO', 2, 'A'), (942, 904, 'JULIA', 1, 'D'), (943, 905, 'JAIME', 1, 'A')");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02ek", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02ek))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV15Ec", (short)942, "AV16FilCod", (short)2, "AV25CRTipCod", (short)1, "AV33MosTodCli", "N", "AV43CRCliDes_INI", "J", "AV44CRCliDes_FIN", "LZ" };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				panel.GetType().GetMethod("runLoad_load25").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02ek__sf1)e.nextElement();
+					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim() + " " + row.getCRTipDes().Trim());
+				}
+				Assert.Equal(new[] { "902 JOSE VAREJO", "901 LUCAS VAREJO" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
+			/// <summary>wcr02ef2, the billing schedule panel (its English-named piece joined), opened by name from fldcrwp1: with
+		/// "only with a monthly fee" and "show all" on it lists the company's customers of the type range in the name range
+		/// that have a current monthly value, by name; a customer without one, of another type or another company is not listed.</summary>
+		[Fact]
+		public void BillingPanelListsTheCustomersWithAMonthlyFee()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRCli WHERE CMEmpCod IN (944, 945)");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliVlrAt, CRCliAti, CRCliCPF, CRCliCGC1) VALUES (944, 912, 'PEDRO', 3, 80, 'A', '', ''), (944, 911, 'PAULA', 3, 50, 'A', '', ''), (944, 913, 'PAULO', 3, 0, 'A', '', ''), (944, 914, 'PIETRO', 4, 90, 'A', '', ''), (945, 915, 'PAMELA', 3, 70, 'A', '', '')");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02ef2", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02ef2))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV15Ec", (short)944, "AV26MosSomVlr", "S", "AV25MosTotCli", "S", "AV65CRCliDes_INI", "P", "AV66CRCliDes_FIN", "PZ", "AV61CRTipCodIni", (short)3, "AV62CRTipCodFin", (short)3, "AV103TipImp", "R" };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				panel.GetType().GetMethod("runLoad_load65").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02ef2__sf1)e.nextElement();
+					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim());
+				}
+				Assert.Equal(new[] { "911 PAULA", "912 PEDRO" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
+			/// <summary>wcr01c5, a sale's instalments panel (its English-named dispatch piece joined), opened by name from fldcrwp1:
+		/// for one sale it lists its instalments, open ones before paid ones and by due date, with their values; another sale's
+		/// instalments are not listed.</summary>
+		[Fact]
+		public void InstalmentsPanelListsTheSalesInstalments()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov3" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 946"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (946, 1, '2026-03-01', 7, 0, 'VENDA'), (946, 1, '2026-03-01', 8, 0, 'OUTRA')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag, CRMov3BcoC) VALUES "
+					+ "(946, 1, '2026-03-01', 7, 2, '2026-05-01', 60, 60, 'A', 0), (946, 1, '2026-03-01', 7, 1, '2026-04-01', 50, 0, 'F', 0), (946, 1, '2026-03-01', 7, 3, '2026-06-01', 70, 70, 'A', 0), (946, 1, '2026-03-01', 8, 1, '2026-04-01', 99, 99, 'A', 0)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr01c5", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr01c5))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV20Ec", (short)946, "AV45CMFilCod", (short)1, "AV43CRMovDta", new DateTime(2026, 3, 1), "AV44CRMovSeq", 7 };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				panel.GetType().GetMethod("runLoad_load25").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr01c5__sf1)e.nextElement();
+					rows.Add(row.getCRMov3Par() + " " + row.getCRMov3VlrO().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "2 60", "3 70", "1 50" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
+			/// <summary>wcr01b1, the agreement closing panel (its English-named pieces joined), opened by name from fldcrwp1: for one
+		/// agreement it lists the closings of the two flags chosen that are not a customer's own line, with their value and the
+		/// total paid (paid plus partial); another flag, a customer's line and another agreement are not listed.</summary>
+		[Fact]
+		public void AgreementClosingPanelListsTheAgreementsClosings()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CRTipV WHERE CMEmpCod = 947"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 947"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (947)");
+				Db.Run("INSERT INTO CRTipV (CMEmpCod, CRTipCod, CRTipVDta, CRTipVCodC, CRTipVPar, CRTipVFil, CRTipVFlg, CRTipVVlr, CRTipVVlrP, CRTipVVlPa) VALUES "
+					+ "(947, 5, '2026-02-01', 0, 1, 1, 'A', 300, 100, 20), (947, 5, '2026-03-01', 0, 1, 1, 'F', 400, 400, 0), (947, 5, '2026-04-01', 0, 1, 1, 'X', 500, 0, 0), "
+					+ "(947, 5, '2026-02-01', 77, 1, 1, 'A', 90, 0, 0), (947, 6, '2026-02-01', 0, 1, 1, 'A', 60, 0, 0)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr01b1", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr01b1))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV20Ec", (short)947, "AV26CRTipCod", (short)5, "AV24CRTipVFlg1", "A", "AV25CRTipVFlg2", "F" };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				panel.GetType().GetMethod("runLoad_load37").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr01b1__sf1)e.nextElement();
+					rows.Add(row.getCRTipVDta().ToString("MM") + " " + row.getCRTipVVlr().ToString("0", System.Globalization.CultureInfo.InvariantCulture) + " " + row.getCRTipVTotP().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				rows.Sort();
+				Assert.Equal(new[] { "02 300 120", "03 400 400" }, rows);
 			}
 			finally
 			{
