@@ -150,5 +150,50 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CRMov4 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 921"); }
 		}
+
+		/// <summary>pcr08g7f: a customer's open sales are printed from the sale number given on (V1), those of another
+		/// customer or below that number are not.</summary>
+		[Fact]
+		public void CustomerSalesArePrintedFromTheGivenNumberOn()
+		{
+			Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 921");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (921, 'LOJA')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (921, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2NroC, CRMov2NroN, CRMov2VlrA, CRMov2DesC, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (921, 1, '2026-01-05', 7, 5, 10, 0, 111.11, 'ANA', 'A', 'S', ''), (921, 1, '2026-01-05', 8, 5, 2, 0, 222.22, 'ANA', 'A', 'S', ''), (921, 1, '2026-01-05', 9, 6, 10, 0, 333.33, 'BIA', 'A', 'S', '')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)921, (short)1, 5L, "", 0L, (short)5, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g7f", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("111,11", texts);
+				Assert.DoesNotContain("222,22", texts);
+				Assert.DoesNotContain("333,33", texts);
+			}
+			finally { Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 921"); }
+		}
+
+		/// <summary>pcr01cg: "MU" marks a customer's wall flag, inserting the customer's row (item 999.98) when there is
+		/// none; "CO" then reads the flag back.</summary>
+		[Fact]
+		public void WallFlagIsMarkedThenReadBack()
+		{
+			Db.Run("DELETE FROM CRCLD WHERE CMEmpCod = 921");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] mark = { (short)921, (short)1, 5L, "", "", "CAIXA", "MU", "CAIXA" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr01cg", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", mark);
+				Assert.Equal("5:999.98:S:CAIXA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(CRCliCod AS SIGNED), ':', CRCLDIte, ':', CRCLDCon, ':', TRIM(CRCLDUSU))) FROM CRCLD WHERE CMEmpCod = 921")));
+				object[] read = { (short)921, (short)1, 5L, "", "", "", "CO", "CAIXA" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr01cg", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", read);
+				Assert.Equal("S", Convert.ToString(read[3]).Trim());
+			}
+			finally { Db.Run("DELETE FROM CRCLD WHERE CMEmpCod = 921"); }
+		}
 	}
 }

@@ -160,10 +160,27 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(2, (short)parms[1]);
 					return;
 				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (long)parms[3]);
+					short iIdx = 0;
+					if ( (short)parms[0] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[4]);
+					}
+					if ( (short)parms[1] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (long)parms[5]);
+					}
+					if ( (short)parms[2] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[6]);
+					}
+					if ( (short)parms[3] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (long)parms[7]);
+					}
 					return;
 				case 2 :
 					stmt.SetParameter(1, (short)parms[0]);

@@ -171,11 +171,32 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(1, (short)parms[0]);
 					return;
 				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (long)parms[4]);
+					short iIdx = 0;
+					if ( (short)parms[0] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[5]);
+					}
+					if ( (short)parms[1] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (long)parms[6]);
+					}
+					if ( (short)parms[2] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[7]);
+					}
+					if ( (short)parms[3] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[8]);
+					}
+					if ( (short)parms[4] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (long)parms[9]);
+					}
 					return;
 				case 2 :
 					stmt.SetParameter(1, (short)parms[0]);
