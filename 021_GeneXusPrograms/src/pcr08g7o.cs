@@ -19,7 +19,7 @@ namespace GeneXus.Programs {
       {
          // Standalone entry: it owns a new context, so cleanup closes its connections.
          IsMain = true;
-         context = new Application.GxContext();
+         context = new GeneXus.Application.GxContext();
          DataStoreUtil.LoadDataStores( context);
          context.SetDefaultTheme("GeneXusXEv2");
          dsFendaRa = this.context.GetDataStore("FendaRa");
@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
 
       public pcr08g7o( )
       {
-         context = new Application.GxContext();
+         context = new GeneXus.Application.GxContext();
          DataStoreUtil.LoadDataStores( context);
          dsFendaRa = this.context.GetDataStore("FendaRa");
          dsDefault = this.context.GetDataStore("Default");
