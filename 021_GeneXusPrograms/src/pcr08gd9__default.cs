@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP01JM9;
 				prmP01JM9 = new Object[] {
-				new Object[] {"@AV66CROrc1Plc",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV66CROrc1Plc",SqlDbType.Char,10,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01JM2", @"SELECT T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov2CUsu], T1.[CRMov2OrcD], T1.[CRMov2CodC], T2.[CMFilSisId], T3.[CMEmpSisId], T4.[CRCliCGC1], T4.[CRCliIE1], T1.[CRMov2Obs1], T4.[CRCliCPF], T4.[CRCliRG], T1.[CRMov2VlrO], T2.[CMFilCgc], T5.[CMUFCod], T5.[CMCEPDes], T4.[CRCliLog], T4.[CMCEPCod], T4.[CRCliNroCa], T4.[CRCliEnd], T4.[CRCliTel4], T4.[CRCliTel3], T4.[CRCliTel1], T4.[CRCliBai], T2.[CMFilTel1], T2.[CMFilURL], T2.[CMFilEMa], T2.[CMFilBai], T2.[CMFilCep], T2.[CMFilRazSo], T2.[CMFilEndNr], T2.[CMFilEnd], T2.[CMFilUF], T2.[CMFilCid] FROM (((([CRMov2] T1 WITH (NOLOCK) INNER JOIN [CMFil] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) INNER JOIN [CMEmp] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod]) LEFT JOIN [CRCli] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CRCliCod] = T1.[CRMov2CodC]) LEFT JOIN [CMCEP] T5 WITH (NOLOCK) ON T5.[CMCEPCod] = T4.[CMCEPCod]) WHERE T1.[CMEmpCod] = @A25CMEmpCod and T1.[CMFilCod] = @A26CMFilCod and T1.[CRMovDta] = @A2802CRMovDta and T1.[CRMovSeq] = @A2803CRMovSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JM2,100, GxCacheFrequency.OFF ,true,false )
