@@ -195,5 +195,26 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CRCLD WHERE CMEmpCod = 921"); }
 		}
+
+		/// <summary>pcr08c: a pending title's instalments are rebuilt from its header: without a payment condition the
+		/// first instalment takes the header's first value and the rest of the final value is split over the others, one month
+		/// apart from the first due date; the rows it had before are gone.</summary>
+		[Fact]
+		public void PendingTitleInstalmentsAreRebuiltMonthly()
+		{
+			Db.Run("DELETE FROM CRPtm3 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRPtm2 WHERE CMEmpCod = 921");
+			try
+			{
+				Db.Run("INSERT INTO CRPtm2 (CMEmpCod, CRPTmCod, CMFilCod, CRPTm2NroP, CRPTm2VlrF, CRPTm2Vlr1, CRPTm2Vct1, CRPtm2NFiF, CRPtm2NFiD, CRptm2NFiS) VALUES (921, 4, 1, 3, 300, 60, '2026-02-10', 0, 0, 0)");
+				Db.Run("INSERT INTO CRPtm3 (CMEmpCod, CRPTmCod, CRPtm3NroP, CRPtm3Vlr, CRPtm3DtaV) VALUES (921, 4, 9, 1, '2020-01-01')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)921, (short)4, (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08c", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("1:2026-02-10:60.0000,2:2026-03-10:120.0000,3:2026-04-10:120.0000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRPtm3NroP, ':', DATE_FORMAT(CRPtm3DtaV, '%Y-%m-%d'), ':', CRPtm3Vlr) ORDER BY CRPtm3NroP) FROM CRPtm3 WHERE CMEmpCod = 921")));
+			}
+			finally { Db.Run("DELETE FROM CRPtm3 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRPtm2 WHERE CMEmpCod = 921"); }
+		}
 	}
 }
