@@ -308,10 +308,10 @@ namespace GeneXus.Programs {
          // stock 3, the totals grow by 0, 5 and 3, and Itens grows by 1.
          if ( StringUtil.StrCmp(AV32OK, "S") == 0 )
          {
-            AV18DSRFDQtdVda = (long)(AV18DSRFDQtdVda+A4863DSRFDQtdVd);
-            AV21DSRFDQtdCom = (long)(AV21DSRFDQtdCom+A4862DSRFDQtdCo);
-            AV22DSRFDQtdEst = (long)(AV22DSRFDQtdEst+A4864DSRFDQtdEs);
-            AV69Itens = (long)(AV69Itens+1);
+            AV18DSRFDQtdVda = (int)(AV18DSRFDQtdVda+A4863DSRFDQtdVd);
+            AV21DSRFDQtdCom = (int)(AV21DSRFDQtdCom+A4862DSRFDQtdCo);
+            AV22DSRFDQtdEst = (int)(AV22DSRFDQtdEst+A4864DSRFDQtdEs);
+            AV69Itens = (int)(AV69Itens+1);
             subSf1.loadCommand();
          }
       }
@@ -490,7 +490,7 @@ namespace GeneXus.Programs {
             {
                // After the update, wcm08h1 is called with code 10; if the user declines, it is
                // called with code 2.
-               new pds22a(context, remoteHandle, this.context ).execute(  ref  AV7Ec) ;
+               new pds22a(context, remoteHandle, base.context ).execute(  ref  AV7Ec) ;
                ((com.genexus.ui.GUIObject)edtavEc).setValue((Int64)(AV7Ec));
                this.args = new Object[] {(Object)((short)10),(Object)(""),(Object)(""),(Object)(""),(Object)(""),(Object)(""),(Object)(""),(Object)(AV72Pgmname)} ;
                GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,this.context}, "execute", args);
