@@ -51,5 +51,39 @@ namespace Belnovo.Tests
 				Clear();
 			}
 		}
+
+		/// <summary>The panel of a client's products for a month (wds02j2, as wds02j opens it) lists the products of that client,
+		/// branch and month that moved (sold, bought or in stock), of the client's own supply when asked, and sums their
+		/// quantities.</summary>
+		[Fact]
+		public void ClientProductsPanelListsTheMonthsMovedProducts()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM dsrfd WHERE CMEmpCod = 936"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 936"); };
+			cleanup();
+			Db.Run("INSERT INTO dsrfd (CMEmpCod, CMFilCod, CPCliCod, DSRFAANO, DSRFMMES, DSRFDCOD, DSRFDDES, DSRFDQtdVd, DSRFDQtdCo, DSRFDQtdEs) VALUES " +
+				"(936, 1, 5, 2026, 12, 101, 'OLEO', 3, 0, 1), (936, 1, 5, 2026, 12, 102, 'FILTRO', 0, 0, 0), (936, 1, 5, 2026, 12, 103, 'GRAXA', 0, 2, 0), " +
+				"(936, 1, 5, 2026, 12, 104, 'ADITIVO', 0, 0, 4), (936, 1, 5, 2026, 11, 105, 'PNEU', 9, 0, 0)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCodFo) VALUES (936, 101, 5), (936, 102, 5), (936, 103, 7), (936, 104, 5), (936, 105, 5)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Connected();
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.wds02j2", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)936, (short)1, (short)1, "EMPRESA", 5L, "", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), (short)2026, (short)12,
+					(short)0, "", (short)0, "", "SUPERVISOR", "S", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subSf1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(panel);
+				var listed = new System.Collections.Generic.List<long>();
+				for (int i = 0; i < grid.getItemCount(); i++)
+				{
+					object row = grid.getElementAt(i);
+					listed.Add((long)row.GetType().GetMethod("getDSRFDCOD").Invoke(row, null));
+				}
+				Assert.Equal(new long[] { 101, 104 }, listed.ToArray());
+				Func<string, object> total = name => panel.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(panel);
+				Assert.Equal("3 5", total("AV18DSRFDQtdVda") + " " + total("AV22DSRFDQtdEst"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
