@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.Printer;
 using Xunit;
 
 namespace Belnovo.Tests
@@ -84,6 +86,29 @@ namespace Belnovo.Tests
 				Assert.Equal("3 5", total("AV18DSRFDQtdVda") + " " + total("AV22DSRFDQtdEst"));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+			/// <summary>The expense list (rrds02b, from the DS menu) prints the company's expenses in order of description, each
+		/// with its kind and its group and subgroup codes, and none of another company.</summary>
+		[Fact]
+		public void ExpenseListPrintsTheCompanysExpensesByDescription()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "DSDsp", "DSSgr", "DSGrp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod IN (936, 937)"); };
+			cleanup();
+			Db.Run("INSERT INTO DSGrp (CMEmpCod, DSGrpCod, DSGrpDes) VALUES (936, 1, 'OCUPACAO'), (937, 1, 'OUTRA')");
+			Db.Run("INSERT INTO DSSgr (CMEmpCod, DSGrpCod, DSSgrCod, DSSgrDes) VALUES (936, 1, 2, 'PREDIO'), (937, 1, 2, 'OUTRA')");
+			Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSGrpCod, DSSgrCod, DSDspFixVa) VALUES " +
+				"(936, 10, 'ENERGIA', 1, 2, 'V'), (936, 11, 'ALUGUEL', 1, 2, 'F'), (937, 12, 'AGUA', 1, 2, 'F')");
+			try
+			{
+				IGxContext context = Connected();
+				object[] args = { (short)936, (short)1, "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.rrds02b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.True(texts.IndexOf("ALUGUEL") >= 0 && texts.IndexOf("ALUGUEL") < texts.IndexOf("ENERGIA"));
+				Assert.Contains("F", texts);
+				Assert.DoesNotContain("AGUA", texts);
+			}
+			finally { cleanup(); }
 		}
 	}
 }
