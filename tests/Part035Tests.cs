@@ -110,5 +110,53 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+			/// <summary>The DS chart of accounts (ttds10a, DSCta): an account typed with its four levels is saved, a blank description
+		/// is refused, and the account is deleted.</summary>
+		[Fact]
+		public void AccountIsSavedRefusesABlankDescriptionAndIsDeleted()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM DSCta WHERE CMEmpCod = 936");
+			cleanup();
+			Db.Run("INSERT IGNORE INTO CmEmp (CMEmpCod) VALUES (936)");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Connected();
+				Func<string, object> open = description =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.ttds10a", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)936, (short)1, "EMPRESA", "SUPERVISOR" });
+					Type(t, "edtDSCtaNiv01", (short)1);
+					Type(t, "edtDSCtaNiv02", (short)2);
+					Type(t, "edtDSCtaNiv03", (short)0);
+					Type(t, "edtDSCtaNiv04", (short)0);
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Field(t, "edtDSCtaNiv04"));
+					if (description != null) Type(t, "edtDSCtaDes", description);
+					return t;
+				};
+				Func<object> saved = () => Db.Scalar("SELECT TRIM(DSCtaDes) FROM DSCta WHERE CMEmpCod = 936 AND DSCtaNiv01 = 1 AND DSCtaNiv02 = 2");
+				Press(open("CAIXA"), "bttBtn_enter1");
+				Assert.Equal("CAIXA", Convert.ToString(saved()));
+				Press(open(" "), "bttBtn_enter1");
+				Assert.Contains(messages, m => m.Contains("Descricao Invalida"));
+				Assert.Equal("CAIXA", Convert.ToString(saved()));
+				com.genexus.GXutil.ConfirmSink = t => true;
+				Press(open(null), "bttBtn_delete");
+				Assert.Null(saved());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		static object Field(object panel, string name) => panel.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(panel);
+
+		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, button));
+
+		static void Type(object trn, string control, object value)
+		{
+			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			if (value is string s) c.setValue(s); else c.setValue((short)value);
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+		}
 	}
 }
