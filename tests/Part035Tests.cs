@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.Printer;
 using Xunit;
 
 namespace Belnovo.Tests
@@ -50,6 +52,111 @@ namespace Belnovo.Tests
 			{
 				Clear();
 			}
+		}
+
+		/// <summary>The panel of a client's products for a month (wds02j2, as wds02j opens it) lists the products of that client,
+		/// branch and month that moved (sold, bought or in stock), of the client's own supply when asked, and sums their
+		/// quantities.</summary>
+		[Fact]
+		public void ClientProductsPanelListsTheMonthsMovedProducts()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM dsrfd WHERE CMEmpCod = 936"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 936"); };
+			cleanup();
+			Db.Run("INSERT INTO dsrfd (CMEmpCod, CMFilCod, CPCliCod, DSRFAANO, DSRFMMES, DSRFDCOD, DSRFDDES, DSRFDQtdVd, DSRFDQtdCo, DSRFDQtdEs) VALUES " +
+				"(936, 1, 5, 2026, 12, 101, 'OLEO', 3, 0, 1), (936, 1, 5, 2026, 12, 102, 'FILTRO', 0, 0, 0), (936, 1, 5, 2026, 12, 103, 'GRAXA', 0, 2, 0), " +
+				"(936, 1, 5, 2026, 12, 104, 'ADITIVO', 0, 0, 4), (936, 1, 5, 2026, 11, 105, 'PNEU', 9, 0, 0)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCodFo) VALUES (936, 101, 5), (936, 102, 5), (936, 103, 7), (936, 104, 5), (936, 105, 5)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Connected();
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.wds02j2", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)936, (short)1, (short)1, "EMPRESA", 5L, "", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), (short)2026, (short)12,
+					(short)0, "", (short)0, "", "SUPERVISOR", "S", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subSf1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(panel);
+				var listed = new System.Collections.Generic.List<long>();
+				for (int i = 0; i < grid.getItemCount(); i++)
+				{
+					object row = grid.getElementAt(i);
+					listed.Add((long)row.GetType().GetMethod("getDSRFDCOD").Invoke(row, null));
+				}
+				Assert.Equal(new long[] { 101, 104 }, listed.ToArray());
+				Func<string, object> total = name => panel.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(panel);
+				Assert.Equal("3 5", total("AV18DSRFDQtdVda") + " " + total("AV22DSRFDQtdEst"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+			/// <summary>The expense list (rrds02b, from the DS menu) prints the company's expenses in order of description, each
+		/// with its kind and its group and subgroup codes, and none of another company.</summary>
+		[Fact]
+		public void ExpenseListPrintsTheCompanysExpensesByDescription()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "DSDsp", "DSSgr", "DSGrp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod IN (936, 937)"); };
+			cleanup();
+			Db.Run("INSERT INTO DSGrp (CMEmpCod, DSGrpCod, DSGrpDes) VALUES (936, 1, 'OCUPACAO'), (937, 1, 'OUTRA')");
+			Db.Run("INSERT INTO DSSgr (CMEmpCod, DSGrpCod, DSSgrCod, DSSgrDes) VALUES (936, 1, 2, 'PREDIO'), (937, 1, 2, 'OUTRA')");
+			Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSGrpCod, DSSgrCod, DSDspFixVa) VALUES " +
+				"(936, 10, 'ENERGIA', 1, 2, 'V'), (936, 11, 'ALUGUEL', 1, 2, 'F'), (937, 12, 'AGUA', 1, 2, 'F')");
+			try
+			{
+				IGxContext context = Connected();
+				object[] args = { (short)936, (short)1, "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.rrds02b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.True(texts.IndexOf("ALUGUEL") >= 0 && texts.IndexOf("ALUGUEL") < texts.IndexOf("ENERGIA"));
+				Assert.Contains("F", texts);
+				Assert.DoesNotContain("AGUA", texts);
+			}
+			finally { cleanup(); }
+		}
+			/// <summary>The DS chart of accounts (ttds10a, DSCta): an account typed with its four levels is saved, a blank description
+		/// is refused, and the account is deleted.</summary>
+		[Fact]
+		public void AccountIsSavedRefusesABlankDescriptionAndIsDeleted()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM DSCta WHERE CMEmpCod = 936");
+			cleanup();
+			Db.Run("INSERT IGNORE INTO CmEmp (CMEmpCod) VALUES (936)");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Connected();
+				Func<string, object> open = description =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.ttds10a", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)936, (short)1, "EMPRESA", "SUPERVISOR" });
+					Type(t, "edtDSCtaNiv01", (short)1);
+					Type(t, "edtDSCtaNiv02", (short)2);
+					Type(t, "edtDSCtaNiv03", (short)0);
+					Type(t, "edtDSCtaNiv04", (short)0);
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Field(t, "edtDSCtaNiv04"));
+					if (description != null) Type(t, "edtDSCtaDes", description);
+					return t;
+				};
+				Func<object> saved = () => Db.Scalar("SELECT TRIM(DSCtaDes) FROM DSCta WHERE CMEmpCod = 936 AND DSCtaNiv01 = 1 AND DSCtaNiv02 = 2");
+				Press(open("CAIXA"), "bttBtn_enter1");
+				Assert.Equal("CAIXA", Convert.ToString(saved()));
+				Press(open(" "), "bttBtn_enter1");
+				Assert.Contains(messages, m => m.Contains("Descricao Invalida"));
+				Assert.Equal("CAIXA", Convert.ToString(saved()));
+				com.genexus.GXutil.ConfirmSink = t => true;
+				Press(open(null), "bttBtn_delete");
+				Assert.Null(saved());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		static object Field(object panel, string name) => panel.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(panel);
+
+		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, button));
+
+		static void Type(object trn, string control, object value)
+		{
+			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			if (value is string s) c.setValue(s); else c.setValue((short)value);
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
 		}
 	}
 }
