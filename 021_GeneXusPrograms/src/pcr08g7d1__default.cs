@@ -14,13 +14,13 @@ namespace GeneXus.Programs {
 	public class pcr08g7d1__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		protected Object[] conditional_P02OQ2( IGxContext context ,
-		                                       Object[] dc )
+		                                       long dc0 )
 		{
 			String scmdbuf;
 			short[] GXv_int1 = new short[7] ;
 			Object[] GXv_Object2 = new Object[2 ];
 			scmdbuf = "SELECT T1.[CEProCod], T1.[CRMovDta], T1.[CMFilCod], T2.[CRMov2CodC], T2.[CRMov2NroC], T1.[CMEmpCod], T1.[CRMov4PreV], T1.[CRMov4VlrU], T1.[CRMovSeq], T1.[CRMov4Pro_], T2.[CRMov2Med], T1.[CRMov4CusP], T1.[CRMov4Qtd], T2.[CRMov2ComV], T2.[CRMov2Flag], T2.[CRMov2VdaC], T1.[CRMov4Ite] FROM ([CRMov4] T1 WITH (NOLOCK) INNER JOIN [CRMov2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[CRMovDta] = T1.[CRMovDta] AND T2.[CRMovSeq] = T1.[CRMovSeq]) WHERE (T1.[CMEmpCod] = @AV8Ec and T1.[CMFilCod] = @AV9FilCod and T1.[CRMovDta] >= @AV26DtaIni) AND (T2.[CRMov2CodC] = @AV10CRCliCod) AND (T2.[CRMov2NroC] >= @AV13V1) AND (T1.[CRMovDta] <= @AV27DtaFin)" ;
-			if ( ! (0==(long)dc[0]) )
+			if ( ! (0==dc0) )
 			{
 				scmdbuf = scmdbuf + " and (T1.[CEProCod] = @AV51CEProCod)" ;
 			}
@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					return conditional_P02OQ2(context, dynConstraints );
+					return conditional_P02OQ2(context, (long)dynConstraints[0] );
 			}
 			return base.getDynamicStatement(cursor, context, dynConstraints);
 		}

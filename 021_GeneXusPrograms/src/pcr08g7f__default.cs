@@ -14,13 +14,13 @@ namespace GeneXus.Programs {
 	public class pcr08g7f__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		protected Object[] conditional_P00HX3( IGxContext context ,
-		                                       Object[] dc )
+		                                       long dc0 )
 		{
 			String scmdbuf;
 			short[] GXv_int1 = new short[4] ;
 			Object[] GXv_Object2 = new Object[2 ];
 			scmdbuf = "SELECT T1.[CRMovSeq], T1.[CRMovDta], T1.[CMFilCod], T1.[CMEmpCod], T1.[CRMov2NroN], T1.[CRMov2CodC], T1.[CRMov2NroC], T2.[CMFilImpPr], T2.[CMFilNroLi], T1.[CRMov2DesC], T2.[CMFilCid], T2.[CMFilEnd], T3.[CMEmpSisId], T4.[CRCliNroCa], T4.[CRCliEnd], T4.[CRCliTel1], T4.[CRCliLog], T5.[CMUFCod], T5.[CMCEPDes], T4.[CMCEPCod], T4.[CRCliBai], T1.[CRMov2VlrO], T1.[CRMov2VlrA], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC] FROM (((([CRMov2] T1 WITH (NOLOCK) INNER JOIN [CMFil] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) INNER JOIN [CMEmp] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod]) LEFT JOIN [CRCli] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CRCliCod] = T1.[CRMov2CodC]) LEFT JOIN [CMCEP] T5 WITH (NOLOCK) ON T5.[CMCEPCod] = T4.[CMCEPCod]) WHERE (T1.[CMEmpCod] = @AV15Ec and T1.[CRMov2CodC] = @AV17CRCliCod) AND (T1.[CRMov2NroC] >= @AV19V1)" ;
-			if ( ! (0==(long)dc[0]) )
+			if ( ! (0==dc0) )
 			{
 				scmdbuf = scmdbuf + " and (T1.[CRMov2NroN] = @AV60CRMov2NroNf)" ;
 			}
@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 1 :
-					return conditional_P00HX3(context, dynConstraints );
+					return conditional_P00HX3(context, (long)dynConstraints[0] );
 			}
 			return base.getDynamicStatement(cursor, context, dynConstraints);
 		}

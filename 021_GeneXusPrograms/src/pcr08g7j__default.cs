@@ -15,13 +15,13 @@ namespace GeneXus.Programs {
 	public class pcr08g7j__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		protected Object[] conditional_P00I24( IGxContext context ,
-		                                       Object[] dc )
+		                                       long dc0 )
 		{
 			String scmdbuf;
 			short[] GXv_int1 = new short[8] ;
 			Object[] GXv_Object2 = new Object[2 ];
 			scmdbuf = "SELECT T1.[CRMov2Obs1], T1.[CRMov2PlcV], T1.[CRMov2VlrA], T1.[CRMov2VlrO], T1.[CRMovSeq], T1.[CRMovDta], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMov2NroN], T1.[CRMov2CodC], T1.[CRMov2NroC], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC] FROM [CRMov2] T1 WITH (NOLOCK) WHERE (T1.[CMEmpCod] = @AV15Ec and T1.[CRMov2CodC] = @AV17CRCliCod) AND (T1.[CRMov2NroC] >= @AV20V1) AND (T1.[CRMovDta] >= @AV47DtaIni and T1.[CRMovDta] <= @AV48DtaFin) AND (T1.[CRMov2Flag] = 'A' or @AV46ImpFec = 'S') AND (T1.[CMFilCod] = @AV16FilCod)" ;
-			if ( ! (0==(long)dc[0]) )
+			if ( ! (0==dc0) )
 			{
 				scmdbuf = scmdbuf + " and (T1.[CRMov2NroN] = @AV72CRMov2NroNf)" ;
 			}
@@ -42,7 +42,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 2 :
-					return conditional_P00I24(context, dynConstraints );
+					return conditional_P00I24(context, (long)dynConstraints[0] );
 			}
 			return base.getDynamicStatement(cursor, context, dynConstraints);
 		}

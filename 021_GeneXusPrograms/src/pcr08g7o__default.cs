@@ -15,13 +15,13 @@ namespace GeneXus.Programs {
 	public class pcr08g7o__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		protected Object[] conditional_P01CG3( IGxContext context ,
-		                                       Object[] dc )
+		                                       long dc0 )
 		{
 			String scmdbuf;
 			short[] GXv_int1 = new short[8] ;
 			Object[] GXv_Object2 = new Object[2 ];
 			scmdbuf = "SELECT T1.[CRMovDta], T1.[CRMov2NroN], T1.[CMFilCod], T1.[CRMov2CodC], T1.[CRMov2NroC], T1.[CMEmpCod], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC], T1.[CRMov2VlDs], T1.[CRMov2VlVa], T1.[CRMov2TxaT], T1.[CRMov2VlrI], T1.[CRMov2NFiS], T1.[CRMov2NFiD], T1.[CRMov2NFiF], T1.[CRMov2VAV], T1.[CRMov2VAF], T1.[CRMov2VlrU], T1.[CRMov2VlrO], T1.[CRMovSeq] FROM [CRMov2] T1 WITH (NOLOCK) WHERE (T1.[CMEmpCod] = @AV15Ec and T1.[CRMov2CodC] = @AV17CRCliCod) AND (T1.[CRMov2NroC] >= @AV18V1) AND (T1.[CRMovDta] >= @AV27DtaIni and T1.[CRMovDta] <= @AV28DtaFin) AND (T1.[CRMov2Flag] = 'A' or @AV26ImpFec = 'S') AND (T1.[CMFilCod] = @AV16FilCod)" ;
-			if ( ! (0==(long)dc[0]) )
+			if ( ! (0==dc0) )
 			{
 				scmdbuf = scmdbuf + " and (T1.[CRMov2NroN] = @AV40CRMov2NroNf)" ;
 			}
@@ -42,7 +42,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 1 :
-					return conditional_P01CG3(context, dynConstraints );
+					return conditional_P01CG3(context, (long)dynConstraints[0] );
 			}
 			return base.getDynamicStatement(cursor, context, dynConstraints);
 		}

@@ -14,13 +14,13 @@ namespace GeneXus.Programs {
 	public class pcr08g7q__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		protected Object[] conditional_P01VG3( IGxContext context ,
-		                                       Object[] dc )
+		                                       long dc0 )
 		{
 			String scmdbuf;
 			short[] GXv_int1 = new short[5] ;
 			Object[] GXv_Object2 = new Object[2 ];
 			scmdbuf = "SELECT T1.[CRMov2DesC], T4.[CMUFCod], T4.[CMCEPDes], T2.[CRCliTel4], T2.[CRCliTel1], T2.[CRCliLog], T2.[CMCEPCod], T2.[CRCliBai], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov2NroN], T1.[CRMov2CodC], T1.[CRMov2NroC], T3.[CMFilImpPr], T1.[CRMov2ComV], T1.[CRMov2Flag], T1.[CRMov2VdaC] FROM ((([CRMov2] T1 WITH (NOLOCK) LEFT JOIN [CRCli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CRCliCod] = T1.[CRMov2CodC]) INNER JOIN [CMFil] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod]) LEFT JOIN [CMCEP] T4 WITH (NOLOCK) ON T4.[CMCEPCod] = T2.[CMCEPCod]) WHERE (T1.[CMEmpCod] = @AV15Ec and T1.[CRMov2CodC] = @AV17CRCliCod) AND (T1.[CRMov2NroC] >= @AV20V1) AND (T1.[CMFilCod] = @AV16FilCod)" ;
-			if ( ! (0==(long)dc[0]) )
+			if ( ! (0==dc0) )
 			{
 				scmdbuf = scmdbuf + " and (T1.[CRMov2NroN] = @AV69CRMov2NroNf)" ;
 			}
@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 1 :
-					return conditional_P01VG3(context, dynConstraints );
+					return conditional_P01VG3(context, (long)dynConstraints[0] );
 			}
 			return base.getDynamicStatement(cursor, context, dynConstraints);
 		}
