@@ -6,7 +6,8 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>023, receivables procedures: pcr45ea, which reads a sale item's quantity of one product for the
-	/// prescription forms (ttcr02m, pcr45e8); pcr47a, which releases a client's credit and logs it.</summary>
+	/// prescription forms (ttcr02m, pcr45e8); pcr47a, which releases a client's credit and logs it; pcr40d, which splits a sale's receivable in two
+	/// instalments when the amount paid on the spot differs from the sale's.</summary>
 	public class Part023Tests
 	{
 		/// <summary>The quantity of the product asked on the item comes back; a product the item lacks leaves the given value.</summary>
@@ -52,6 +53,32 @@ namespace Belnovo.Tests
 				Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT CRCliImpTo FROM CRCli WHERE CMEmpCod = 923 AND CRCliCod = 47")));
 				Assert.Equal(new DateTime(2026, 12, 20), Convert.ToDateTime(Db.Scalar("SELECT CRClODtaPr FROM CRCLO WHERE CMEmpCod = 923 AND CMFilCod = 1 AND CRCliCod = 47")));
 				Assert.Equal("1", Convert.ToString(Db.Scalar("SELECT CRCloAviTe FROM CRCLO WHERE CMEmpCod = 923 AND CRCliCod = 47")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>A sale of 100 with 40 set apart keeps 60 in the first instalment (settled on the sale day) and
+		/// adds a second of 40, due on the date given; the sale then counts two instalments and takes the seller given.</summary>
+		[Fact]
+		public void SaleSplitsIntoTwoInstalments()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 923"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrO, CRMov2VlrA, CRMov2NroP, CRMov2CodV) VALUES (923, 1, '2026-12-10', 7, 47, 100, 40, 1, 0)");
+			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3Flag) VALUES (923, 1, '2026-12-10', 7, 1, 100, 'A')");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 7, new DateTime(2026, 12, 20), 5L };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr40d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(60m, Convert.ToDecimal(Db.Scalar("SELECT CRMov3VlrO FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 1")));
+				Assert.Equal("F", Convert.ToString(Db.Scalar("SELECT CRMov3Flag FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 1")));
+				Assert.Equal(40m, Convert.ToDecimal(Db.Scalar("SELECT CRMov3VlrO FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 2")));
+				Assert.Equal(new DateTime(2026, 12, 20), Convert.ToDateTime(Db.Scalar("SELECT CRMov3DtaV FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 2")));
+				Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT CRMov2NroP FROM CRMov2 WHERE CMEmpCod = 923")));
+				Assert.Equal(5L, Convert.ToInt64(Db.Scalar("SELECT CRMov2CodV FROM CRMov2 WHERE CMEmpCod = 923")));
 			}
 			finally { cleanup(); }
 		}
