@@ -7,7 +7,8 @@ namespace Belnovo.Tests
 {
 	/// <summary>023, receivables procedures: pcr45ea, which reads a sale item's quantity of one product for the
 	/// prescription forms (ttcr02m, pcr45e8); pcr47a, which releases a client's credit and logs it; pcr40d, which splits a sale's receivable in two
-	/// instalments when the amount paid on the spot differs from the sale's.</summary>
+	/// instalments when the amount paid on the spot differs from the sale's; pcr45p, which lists a quote item's kit
+	/// components.</summary>
 	public class Part023Tests
 	{
 		/// <summary>The quantity of the product asked on the item comes back; a product the item lacks leaves the given value.</summary>
@@ -79,6 +80,35 @@ namespace Belnovo.Tests
 				Assert.Equal(new DateTime(2026, 12, 20), Convert.ToDateTime(Db.Scalar("SELECT CRMov3DtaV FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 2")));
 				Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT CRMov2NroP FROM CRMov2 WHERE CMEmpCod = 923")));
 				Assert.Equal(5L, Convert.ToInt64(Db.Scalar("SELECT CRMov2CodV FROM CRMov2 WHERE CMEmpCod = 923")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>A quote item of a kit product gets one CROrc5 row per component: quantity per kit times the items,
+		/// the component's cost and sale price; a second run adds none.</summary>
+		[Fact]
+		public void KitItemListsItsComponentsOnce()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CROrc5", "CROrc2", "CROrc1", "CEKT2", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo) VALUES (923, 1, '2026-12-10 09:30:00')");
+			Db.Run("INSERT INTO CROrc2 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2Ite, CROrc2ProC, CROrc2Qtd) VALUES (923, 1, '2026-12-10 09:30:00', 1, 700, 3)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProPAg, CEProDes) VALUES (923, 700, 'S', 'KIT')");
+			Db.Run("INSERT INTO CEKT2 (CMEmpCod, CEKT1CodOr, CEKT2CodPr, CEKT2Qtd, CEKT2PreCu, CEKT2PreVd) VALUES (923, 700, 801, 2, 1.5, 4)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				for (int run = 0; run < 2; run++)
+				{
+					object[] args = { (short)923, (short)1, "LOJA", new DateTime(2026, 12, 10, 9, 30, 0), (short)1, 700L, "N", "ANA" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45p", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				}
+				Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CROrc5 WHERE CMEmpCod = 923")));
+				Assert.Equal(6m, Convert.ToDecimal(Db.Scalar("SELECT CROrc5Qtd FROM CROrc5 WHERE CMEmpCod = 923 AND CROrc5ProK = 801 AND CROrc5Tip = 16")));
+				Assert.Equal(1.5m, Convert.ToDecimal(Db.Scalar("SELECT CROrc5CusU FROM CROrc5 WHERE CMEmpCod = 923")));
+				Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("SELECT CROrc5VdaU FROM CROrc5 WHERE CMEmpCod = 923")));
 			}
 			finally { cleanup(); }
 		}
