@@ -68,5 +68,26 @@ namespace Belnovo.Tests
 				Db.Run("DELETE FROM CFMov WHERE CMEmpCod = 938");
 			}
 		}
+			/// <summary>rca06r: the eye-drop prescription of one appointment (CMAge, by its key) prints the physician (CMUsu) as code and
+		/// full name, the patient as client code and name when no patient description is kept, and the prescription lines.</summary>
+		[Fact]
+		public void EyeDropPrescriptionPrintsThePhysicianThePatientAndTheLines()
+		{
+			Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 938"); Db.Run("DELETE FROM CMUsu WHERE CMEmpCod = 938");
+			DateTime day = new DateTime(2026, 11, 10), hour = new DateTime(1753, 1, 1, 14, 30, 0);
+			try
+			{
+				Db.Run("INSERT INTO CMUsu (CMEmpCod, CMUsuNom, CMUsuNomCo, CMUsuCodPr) VALUES (938, 'DR038', 'CARLOS OLHOS', 4321)");
+				Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeDesPa, CMAgeCliCo, CMAgeCliDe, CMAgeCol01, CMAgeCol02) VALUES (938, 1, 'DR038', ?, ?, '', 5678, 'JOSE PACIENTE', 'COLIRIO A 2X AO DIA', 'COLIRIO B A NOITE')", day, hour);
+				object[] args = { (short)938, (short)1, "EMPRESA", "DR038", day, hour, (short)0, "SUPERVISOR" };
+				ClassLoader.Execute("fldout1", "GeneXus.Programs.rca06r", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", System.Linq.Enumerable.SelectMany(GeneXus.Printer.GxReportPrinter.Last.Pages, pg => pg.Texts));
+				Assert.Contains("4321 - CARLOS OLHOS", texts);
+				Assert.Contains("5678 - JOSE PACIENTE", texts);
+				Assert.Contains("COLIRIO A 2X AO DIA", texts);
+				Assert.Contains("COLIRIO B A NOITE", texts);
+			}
+			finally { Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 938"); Db.Run("DELETE FROM CMUsu WHERE CMEmpCod = 938"); }
+		}
 	}
 }
