@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV19CLTt1Tip",SqlDbType.Char,1,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W00S72", "SELECT T1.[CLTt1Cod], T1.[CLTt2Seq], T2.[CLTt1Sts], T2.[CLTt1Tip], T1.[CLTt2NomDe], T2.[CLTt1NomTi], T1.[CLTt2ColNr] FROM ([cltt2] T1 WITH (NOLOCK) LEFT JOIN [cltt1] T2 WITH (NOLOCK) ON T2.[CLTt1Cod] = T1.[CLTt1Cod]) WHERE T1.[CLTt1Sts] = @AV18CLTt1Sts and T1.[CLTt1Tip] = @AV19CLTt1Tip ORDER BY T1.[CLTt1Sts], T1.[CLTt1Tip], T1.[CLTt1Cod], T1.[CLTt2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00S72,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W00S72", "SELECT T1.[CLTt1Cod], T1.[CLTt2Seq], T2.[CLTt1Sts], T2.[CLTt1Tip], T1.[CLTt2NomDe], T2.[CLTt1NomTi], T1.[CLTt2ColNr] FROM ([cltt2] T1 WITH (NOLOCK) LEFT JOIN [cltt1] T2 WITH (NOLOCK) ON T2.[CLTt1Cod] = T1.[CLTt1Cod]) WHERE T2.[CLTt1Sts] = @AV18CLTt1Sts and T2.[CLTt1Tip] = @AV19CLTt1Tip ORDER BY T2.[CLTt1Sts], T2.[CLTt1Tip], T1.[CLTt1Cod], T1.[CLTt2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00S72,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
