@@ -89,5 +89,39 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 938"); Db.Run("DELETE FROM CMUsu WHERE CMEmpCod = 938"); }
 		}
+			/// <summary>wcl008 lists the club's members (CLTt2, each with its holder in CLTt1) of the status and holder type chosen,
+		/// whose member or holder name starts with the text given, and counts holders (sequence 1) and dependents apart.</summary>
+		[Fact]
+		public void MembersListShowsTheChosenStatusAndTypeAndCountsHoldersAndDependents()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CLTt2 WHERE CLTt1Cod IN (938001, 938002)"); Db.Run("DELETE FROM CLTt1 WHERE CLTt1Cod IN (938001, 938002)"); };
+			cleanup();
+			Db.Run("INSERT INTO CLTt1 (CLTt1Cod, CLTt1NomTi, CLTt1Sts, CLTt1Tip) VALUES (938001, 'T038 TITULAR A', 'L', 'S'), (938002, 'T038 TITULAR B', 'B', 'S')");
+			Db.Run("INSERT INTO CLTt2 (CLTt1Cod, CLTt2Seq, CLTt2NomDe, CLTt2ColNr) VALUES (938001, 1, 'T038 TITULAR A', 12345), (938001, 2, 'T038 DEPENDENTE A', 12346), (938002, 1, 'T038 TITULAR B', 12347)");
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				object panel = ClassLoader.GetInstance("fldout1", "GeneXus.Programs.wcl008", new object[] { Connected(), -1, null });
+				object[] args = { (short)1, (short)1, "EMPRESA", (short)0, "SUPERVISOR" };
+				ClassLoader.Execute(panel, "execute", args);
+				((com.genexus.ui.GUIObject)Field(panel, "cmbavCltt1sts")).setValue("L");
+				((com.genexus.ui.GUIObject)Field(panel, "cmbavCltt1tip")).setValue("S");
+				((com.genexus.ui.GUIObject)Field(panel, "edtavCltt2nomdep")).setValue("T038");
+				((com.genexus.ui.GXWorkpanel)panel).GXRefresh();
+				// the window is gone once execute returns (no display): the grid's own load runs as its refresh would run it
+				Call(panel, "runLoad_load24");
+				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal("T038 DEPENDENTE A", ((string)Call(grid.getElementAt(1), "getCLTt2NomDe")).Trim());
+				Assert.Equal("000012346", Call(grid.getElementAt(1), "getCLTt2ColCh"));
+				Assert.Equal(1, Convert.ToInt32(Field(panel, "AV16Total_titulares")));
+				Assert.Equal(1, Convert.ToInt32(Field(panel, "AV17Total_Dependentes")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
+
+		static object Call(object o, string method) => o.GetType().GetMethod(method).Invoke(o, null);
 	}
 }
