@@ -68,5 +68,60 @@ namespace Belnovo.Tests
 				Db.Run("DELETE FROM CFMov WHERE CMEmpCod = 938");
 			}
 		}
+			/// <summary>rca06r: the eye-drop prescription of one appointment (CMAge, by its key) prints the physician (CMUsu) as code and
+		/// full name, the patient as client code and name when no patient description is kept, and the prescription lines.</summary>
+		[Fact]
+		public void EyeDropPrescriptionPrintsThePhysicianThePatientAndTheLines()
+		{
+			Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 938"); Db.Run("DELETE FROM CMUsu WHERE CMEmpCod = 938");
+			DateTime day = new DateTime(2026, 11, 10), hour = new DateTime(1753, 1, 1, 14, 30, 0);
+			try
+			{
+				Db.Run("INSERT INTO CMUsu (CMEmpCod, CMUsuNom, CMUsuNomCo, CMUsuCodPr) VALUES (938, 'DR038', 'CARLOS OLHOS', 4321)");
+				Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeDesPa, CMAgeCliCo, CMAgeCliDe, CMAgeCol01, CMAgeCol02) VALUES (938, 1, 'DR038', ?, ?, '', 5678, 'JOSE PACIENTE', 'COLIRIO A 2X AO DIA', 'COLIRIO B A NOITE')", day, hour);
+				object[] args = { (short)938, (short)1, "EMPRESA", "DR038", day, hour, (short)0, "SUPERVISOR" };
+				ClassLoader.Execute("fldout1", "GeneXus.Programs.rca06r", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", System.Linq.Enumerable.SelectMany(GeneXus.Printer.GxReportPrinter.Last.Pages, pg => pg.Texts));
+				Assert.Contains("4321 - CARLOS OLHOS", texts);
+				Assert.Contains("5678 - JOSE PACIENTE", texts);
+				Assert.Contains("COLIRIO A 2X AO DIA", texts);
+				Assert.Contains("COLIRIO B A NOITE", texts);
+			}
+			finally { Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 938"); Db.Run("DELETE FROM CMUsu WHERE CMEmpCod = 938"); }
+		}
+			/// <summary>wcl008 lists the club's members (CLTt2, each with its holder in CLTt1) of the status and holder type chosen,
+		/// whose member or holder name starts with the text given, and counts holders (sequence 1) and dependents apart.</summary>
+		[Fact]
+		public void MembersListShowsTheChosenStatusAndTypeAndCountsHoldersAndDependents()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CLTt2 WHERE CLTt1Cod IN (938001, 938002)"); Db.Run("DELETE FROM CLTt1 WHERE CLTt1Cod IN (938001, 938002)"); };
+			cleanup();
+			Db.Run("INSERT INTO CLTt1 (CLTt1Cod, CLTt1NomTi, CLTt1Sts, CLTt1Tip) VALUES (938001, 'T038 TITULAR A', 'L', 'S'), (938002, 'T038 TITULAR B', 'B', 'S')");
+			Db.Run("INSERT INTO CLTt2 (CLTt1Cod, CLTt2Seq, CLTt2NomDe, CLTt2ColNr) VALUES (938001, 1, 'T038 TITULAR A', 12345), (938001, 2, 'T038 DEPENDENTE A', 12346), (938002, 1, 'T038 TITULAR B', 12347)");
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				object panel = ClassLoader.GetInstance("fldout1", "GeneXus.Programs.wcl008", new object[] { Connected(), -1, null });
+				object[] args = { (short)1, (short)1, "EMPRESA", (short)0, "SUPERVISOR" };
+				ClassLoader.Execute(panel, "execute", args);
+				((com.genexus.ui.GUIObject)Field(panel, "cmbavCltt1sts")).setValue("L");
+				((com.genexus.ui.GUIObject)Field(panel, "cmbavCltt1tip")).setValue("S");
+				((com.genexus.ui.GUIObject)Field(panel, "edtavCltt2nomdep")).setValue("T038");
+				((com.genexus.ui.GXWorkpanel)panel).GXRefresh();
+				// the window is gone once execute returns (no display): the grid's own load runs as its refresh would run it
+				Call(panel, "runLoad_load24");
+				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal("T038 DEPENDENTE A", ((string)Call(grid.getElementAt(1), "getCLTt2NomDe")).Trim());
+				Assert.Equal("000012346", Call(grid.getElementAt(1), "getCLTt2ColCh"));
+				Assert.Equal(1, Convert.ToInt32(Field(panel, "AV16Total_titulares")));
+				Assert.Equal(1, Convert.ToInt32(Field(panel, "AV17Total_Dependentes")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
+
+		static object Call(object o, string method) => o.GetType().GetMethod(method).Invoke(o, null);
 	}
 }
