@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmW00J52;
 				prmW00J52 = new Object[] {
-				new Object[] {"@lV5C2552",SqlDbType.VarChar,40,0} ,
+				new Object[] {"@lV5C2552",SqlDbType.Char,40,0} ,
 				new Object[] {"@AV24Tipo",SqlDbType.VarChar,255,0}
 				};
 				def= new CursorDef[] {

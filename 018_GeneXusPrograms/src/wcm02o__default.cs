@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmW00J82;
 				prmW00J82 = new Object[] {
-				new Object[] {"@lV6C675",SqlDbType.VarChar,60,0}
+				new Object[] {"@lV6C675",SqlDbType.Char,60,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("W00J82", @"SELECT [CMEmpCod], [CMFilCod], [CT06CodCtb], [CMNOpCtbAn], [CMNOpEnt], [CMNOpDes], [CMNOpCod], [CMNOpCtbDs] FROM [CMNOp] WITH (NOLOCK) WHERE [CMNOpDes] like @lV6C675 ORDER BY [CMNOpDes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00J82,100, GxCacheFrequency.OFF ,true,false )

@@ -26,9 +26,9 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmW00MC2;
 				prmW00MC2 = new Object[] {
-				new Object[] {"@lV5C2619",SqlDbType.VarChar,20,0} ,
+				new Object[] {"@lV5C2619",SqlDbType.Char,20,0} ,
 				new Object[] {"@lV6C2620",SqlDbType.VarChar,40,0} ,
-				new Object[] {"@lV7C2621",SqlDbType.VarChar,1,0}
+				new Object[] {"@lV7C2621",SqlDbType.Char,1,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("W00MC2", @"SELECT [CMTMSSTS], [CMTMSDes], [CMTMSCod] FROM [CMTMS] WITH (NOLOCK) WHERE ([CMTMSCod] like @lV5C2619) AND ([CMTMSDes] like @lV6C2620) AND ([CMTMSSTS] like @lV7C2621) ORDER BY [CMTMSCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00MC2,100, GxCacheFrequency.OFF ,true,false )
