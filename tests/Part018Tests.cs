@@ -71,5 +71,19 @@ namespace Belnovo.Tests
 			Assert.Equal("SUPERVISOR|USUÁRIO SUPERVISOR SEM PERMISSÃO PARA ESSA OPÇÃO !!!", confirm("123"));
 			Assert.StartsWith("JOAO|", confirm("456"));
 		}
+
+		/// <summary>wcm02o, the operation natures panel: with no filter its grid lists every nature (CMNOp), one row each.</summary>
+		[Fact]
+		public void OperationNaturesPanelListsTheNatures()
+		{
+			OneBranch();
+			Db.Run("DELETE FROM CMNOp");
+			Db.Run("INSERT INTO CMNOp (CMNOpCod, CMEmpCod, CMFilCod, CMNOpDes, CMNOpEnt) VALUES (5102, 1, 1, 'VENDA DE MERCADORIA', 1102)");
+			Db.Run("INSERT INTO CMNOp (CMNOpCod, CMEmpCod, CMFilCod, CMNOpDes, CMNOpEnt) VALUES (1102, 1, 1, 'COMPRA PARA COMERCIALIZACAO', 5102)");
+			var panel = (com.genexus.ui.GXWorkpanel)ClassLoader.GetInstance("fldcmwp", "GeneXus.Programs.wcm02o", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			object[] args = { (short)1, (short)1, "EMPRESA", (short)0, (short)0, "SUPERVISOR" };
+			ClassLoader.Execute(panel, "execute", args);
+			Assert.Equal(2, ((com.genexus.ui.GXSubfile)Field(panel, "subGrd_1")).getSize());
+		}
 	}
 }
