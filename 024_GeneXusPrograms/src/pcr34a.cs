@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
