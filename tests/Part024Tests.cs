@@ -32,5 +32,30 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+			/// <summary>pcr31d gives a movement's instalments its cost centre: only an instalment with none (0) whose due date
+		/// differs from the movement date takes it (with a trace note); the others keep theirs, and the movement is flagged.</summary>
+		[Fact]
+		public void InstalmentsWithoutCostCentreTakeTheMovements()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 924"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 924"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRCCrCod, CRMov2CCrP) VALUES (924, 1, '2026-12-01', 4, 33, 'N')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3CCrC) VALUES " +
+					"(924, 1, '2026-12-01', 4, 1, '2026-12-01', 0), (924, 1, '2026-12-01', 4, 2, '2027-01-01', 0), (924, 1, '2026-12-01', 4, 3, '2027-02-01', 12)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr31d", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)924, (short)1, new DateTime(2026, 12, 1), 4 });
+				Func<int, string> par = n => Convert.ToString(Db.Scalar("SELECT CONCAT(CRMov3CCrC, '|', IFNULL(CRMov3Dbg1, '') <> '') FROM CRMov3 WHERE CMEmpCod = 924 AND CRMov3Par = " + n));
+				Assert.Equal("0|0", par(1));
+				Assert.Equal("33|1", par(2));
+				Assert.Equal("12|0", par(3));
+				Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CRMov2CCrP FROM CRMov2 WHERE CMEmpCod = 924")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
