@@ -35,5 +35,28 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pct01q, Tipo 1, seeds CT07A on a date for the company's products of one group: the balance is the product's
+		/// last CECdx2 balance up to that date, the unit value its cost; a row already there keeps its values, other groups get none.</summary>
+		[Fact]
+		public void SeedingTakesLastBalanceAndCostForTheGroup()
+		{
+			Action clean = () => { foreach (var t in new[] { "CT07A", "CECdx2", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEGrpCod, CEPro1Cus, CEProDes) VALUES (939, 1, 5, 2.5, 'A'), (939, 2, 6, 3, 'B'), (939, 3, 5, 4, 'C')");
+				Db.Run("INSERT INTO CECdx2 (CMEmpCod, CMFilCod, CEProCod, CECdxDta, CECdx2Seq, CECdx2Sal) VALUES (939, 1, 1, '2026-11-20', 1, 10), (939, 1, 1, '2026-12-05', 2, 99)");
+				Db.Run("INSERT INTO CT07A (CMEmpCod, CMFilCod, CEProCod, CT07ADta, CT07ASal, CT07AVlrUn) VALUES (939, 1, 3, '2026-12-01', 1, 7)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)939, (short)1, 0L, new DateTime(2026, 12, 1), 0m, 0m, 0, "", (short)1, (short)5 };
+				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pct01q", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				context.CommitDataStores();
+				Assert.Equal("1:10.0000:2.5000,3:1.0000:7.0000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CEProCod, ':', CT07ASal, ':', CT07AVlrUn) ORDER BY CEProCod) FROM CT07A WHERE CMEmpCod = 939")));
+			}
+			finally { clean(); }
+		}
 	}
 }

@@ -184,5 +184,28 @@ namespace GeneXus.Programs {
                 return;
        }
     }
+    /// <summary>Binds the dynamic cursor 0: parms starts with the flags of conditional_P02PG2, a flag of 1 leaves its value out.</summary>
+    public void setParameters( int cursor ,
+                               IFieldSetter stmt ,
+                               Object[] parms )
+    {
+       short iIdx;
+       switch ( cursor )
+       {
+             case 0 :
+                iIdx = 0;
+                if ( (short)parms[0] == 0 )
+                {
+                   iIdx = (short)(iIdx+1);
+                   stmt.SetParameter(iIdx, (short)parms[2]);
+                }
+                if ( (short)parms[1] == 0 )
+                {
+                   iIdx = (short)(iIdx+1);
+                   stmt.SetParameter(iIdx, (short)parms[3]);
+                }
+                return;
+       }
+    }
  }
 }
