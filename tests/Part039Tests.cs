@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
@@ -55,6 +56,32 @@ namespace Belnovo.Tests
 				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pct01q", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
 				context.CommitDataStores();
 				Assert.Equal("1:10.0000:2.5000,3:1.0000:7.0000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CEProCod, ':', CT07ASal, ':', CT07AVlrUn) ORDER BY CEProCod) FROM CT07A WHERE CMEmpCod = 939")));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>pfc03a prints the cash flow of the period from the opening balance stored in FCMov1 and writes the day's
+		/// opening and closing balance back to FCMov1.</summary>
+		[Fact]
+		public void CashFlowReportPrintsBalanceAndStoresTheDay()
+		{
+			Action clean = () => { foreach (var t in new[] { "FCMov2", "FCMov1", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId) VALUES (939, 'T')");
+				Db.Run("INSERT INTO FCMov1 (CMEmpCod, CMFilCod, FCMovDta, FCMov1SalI, FCMov1SalF) VALUES (939, 0, '2026-11-02', 100, 0)");
+				Db.Run("INSERT INTO FCMov2 (CMEmpCod, CMFilCod, FCMovDta, FCMovSeq, FCMov2DebC, FCMov2VlrT, FCMov2Sit, FCMov2DesC) VALUES (939, 0, '2026-11-02', 1, 'D', 30, 0, 'ALUGUEL')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)939, (short)0, new DateTime(2026, 11, 2), new DateTime(2026, 11, 30), 0m, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pfc03a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				context.CommitDataStores();
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(x => x.Trim()).ToList();
+				Assert.Contains("SALDO INICIAL", texts);
+				Assert.Contains("70,00", texts);
+				Assert.Equal("100.00/100.00", Convert.ToString(Db.Scalar("SELECT CONCAT(FCMov1SalI, '/', FCMov1SalF) FROM FCMov1 WHERE CMEmpCod = 939")));
 			}
 			finally { clean(); }
 		}
