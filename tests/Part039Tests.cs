@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>039, fiscal counters (CT): pct01m clears one month of the imported CT04B/C/D lines before wct01i imports again.</summary>
+	/// <summary>039, fiscal counters (CT) and cash flow (FC): pct01m clears a month of CT04B/C/D, pct01q seeds CT07A, pfc03a prints the cash flow.</summary>
 	public class Part039Tests
 	{
 		/// <summary>pct01m, loaded from fldout2 as wct01i runs it, deletes the given month of the branch in CT04B, CT04C and
