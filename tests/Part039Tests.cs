@@ -1,11 +1,12 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>039, fiscal counters (CT): pct01m clears one month of the imported CT04B/C/D lines before wct01i imports again.</summary>
+	/// <summary>039, fiscal counters (CT) and cash flow (FC): pct01m clears a month of CT04B/C/D, pct01q seeds CT07A, pfc03a prints the cash flow.</summary>
 	public class Part039Tests
 	{
 		/// <summary>pct01m, loaded from fldout2 as wct01i runs it, deletes the given month of the branch in CT04B, CT04C and
@@ -32,6 +33,55 @@ namespace Belnovo.Tests
 				context.CommitDataStores();
 				foreach (var t in tables)
 					Assert.Equal("1/11,2/12", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CMFilCod, '/', CT04Mes) ORDER BY CMFilCod, CT04Mes) FROM " + t + " WHERE CMEmpCod = 939")));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>pct01q, Tipo 1, seeds CT07A on a date for the company's products of one group: the balance is the product's
+		/// last CECdx2 balance up to that date, the unit value its cost; a row already there keeps its values, other groups get none.</summary>
+		[Fact]
+		public void SeedingTakesLastBalanceAndCostForTheGroup()
+		{
+			Action clean = () => { foreach (var t in new[] { "CT07A", "CECdx2", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEGrpCod, CEPro1Cus, CEProDes) VALUES (939, 1, 5, 2.5, 'A'), (939, 2, 6, 3, 'B'), (939, 3, 5, 4, 'C')");
+				Db.Run("INSERT INTO CECdx2 (CMEmpCod, CMFilCod, CEProCod, CECdxDta, CECdx2Seq, CECdx2Sal) VALUES (939, 1, 1, '2026-11-20', 1, 10), (939, 1, 1, '2026-12-05', 2, 99)");
+				Db.Run("INSERT INTO CT07A (CMEmpCod, CMFilCod, CEProCod, CT07ADta, CT07ASal, CT07AVlrUn) VALUES (939, 1, 3, '2026-12-01', 1, 7)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)939, (short)1, 0L, new DateTime(2026, 12, 1), 0m, 0m, 0, "", (short)1, (short)5 };
+				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pct01q", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				context.CommitDataStores();
+				Assert.Equal("1:10.0000:2.5000,3:1.0000:7.0000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CEProCod, ':', CT07ASal, ':', CT07AVlrUn) ORDER BY CEProCod) FROM CT07A WHERE CMEmpCod = 939")));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>pfc03a prints the cash flow of the period from the opening balance stored in FCMov1 and writes the day's
+		/// opening and closing balance back to FCMov1.</summary>
+		[Fact]
+		public void CashFlowReportPrintsBalanceAndStoresTheDay()
+		{
+			Action clean = () => { foreach (var t in new[] { "FCMov2", "FCMov1", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId) VALUES (939, 'T')");
+				Db.Run("INSERT INTO FCMov1 (CMEmpCod, CMFilCod, FCMovDta, FCMov1SalI, FCMov1SalF) VALUES (939, 0, '2026-11-02', 100, 0)");
+				Db.Run("INSERT INTO FCMov2 (CMEmpCod, CMFilCod, FCMovDta, FCMovSeq, FCMov2DebC, FCMov2VlrT, FCMov2Sit, FCMov2DesC) VALUES (939, 0, '2026-11-02', 1, 'D', 30, 0, 'ALUGUEL')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)939, (short)0, new DateTime(2026, 11, 2), new DateTime(2026, 11, 30), 0m, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pfc03a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				context.CommitDataStores();
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(x => x.Trim()).ToList();
+				Assert.Contains("SALDO INICIAL", texts);
+				Assert.Contains("70,00", texts);
+				Assert.Equal("100.00/100.00", Convert.ToString(Db.Scalar("SELECT CONCAT(FCMov1SalI, '/', FCMov1SalF) FROM FCMov1 WHERE CMEmpCod = 939")));
 			}
 			finally { clean(); }
 		}
