@@ -2,7 +2,6 @@ using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 namespace GeneXus.Programs
 {
    public partial class ttcm05f : com.genexus.ui.GXTransaction

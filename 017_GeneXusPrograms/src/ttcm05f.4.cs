@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using com.genexus.ui;
 using com.genexus.uifactory;
 

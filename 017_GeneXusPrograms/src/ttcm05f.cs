@@ -2,14 +2,10 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Basic;
 using GeneXus.Configuration;
-using GeneXus.Management;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data.ADO;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {
 	public partial class ttcm05f : com.genexus.ui.GXTransaction

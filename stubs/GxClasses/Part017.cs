@@ -6,6 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using com.genexus.uifactory;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldcmtrn")]
+
 namespace com.genexus.ui
 {
 	/// <summary>
@@ -522,5 +524,20 @@ namespace com.genexus.ui
 		/// gives, or, with byName, the name of the variable the control shows.</summary>
 		public bool IsEventSource(string source, bool byName) =>
 			source != null && (source == getGXComponent()?.ToString() || byName && string.Equals(source, VarName, StringComparison.OrdinalIgnoreCase));
+	}
+}
+
+
+namespace GeneXus.Windows
+{
+	/// <summary>
+	/// The file dialog under the name ttcm05f calls it by (GeneXus.Windows.GxCommonDialogs); it is the one of GeneXus.Utils.
+	/// Internal, seen by fldcmtrn only: the many files elsewhere that use both namespaces keep one GxCommonDialogs.
+	/// </summary>
+	internal static partial class GxCommonDialogs
+	{
+		/// <summary>Lets the user pick a file: the file chosen, or "" when cancelled or without a display.</summary>
+		internal static void GxSelFile(out string file, string folder, string extension, string title, string button, int flags)
+			=> GeneXus.Utils.GxCommonDialogs.GxSelFile(out file, folder, extension, title, button, flags);
 	}
 }
