@@ -307,5 +307,31 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+		/// <summary>An appointment's notes for the receptionist (ttcm05f, CMAge) as wca01a opens it: the professional's full name
+		/// is read from CMUsu, and the note typed on the first line is saved on the appointment.</summary>
+		[Fact]
+		public void ReceptionistNoteIsSavedOnTheAppointment()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17"); Db.Run("DELETE FROM CMUsu WHERE CMEmpCod = 1 AND CMUsuNom = 'MEDICO17'"); };
+			cleanup();
+			Db.Run("INSERT IGNORE INTO CMFil (CMEmpCod, CMFilCod) VALUES (1, 17)");
+			Db.Run("INSERT INTO CMUsu (CMEmpCod, CMUsuNom, CMUsuNomCo) VALUES (1, 'MEDICO17', 'DRA. ANA SOUZA')");
+			Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeCliDe, CMAgeObsR2) VALUES (1, 17, 'MEDICO17', '2026-12-16', '2026-12-16 10:00:00', 'JOSE DA SILVA', 'B')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm05f", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)17, "EMPRESA", "MEDICO17", new DateTime(2026, 12, 16), new DateTime(2026, 12, 16, 10, 0, 0), (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Assert.Equal("DRA. ANA SOUZA", ((string)Field(trn, "A7840CMAgeNomM")).Trim());
+				Type(trn, "edtCMAgeObsR1", "TRAZER OS EXAMES");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("TRAZER OS EXAMES|B", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CMAgeObsR1), '|', TRIM(CMAgeObsR2)) FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }

@@ -532,7 +532,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(13, (string)parms[12]);
 					stmt.SetParameter(14, (string)parms[13]);
 					stmt.SetParameter(15, (string)parms[14]);
-					stmt.SetParameter(16, (decimal)parms[15]);
+					stmt.SetParameter(16, (long)parms[15]);
 					stmt.SetParameter(17, (string)parms[16]);
 					stmt.SetParameter(18, (short)parms[17]);
 					stmt.SetParameter(19, (short)parms[18]);
@@ -575,7 +575,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(10, (string)parms[9]);
 					stmt.SetParameter(11, (string)parms[10]);
 					stmt.SetParameter(12, (string)parms[11]);
-					stmt.SetParameter(13, (decimal)parms[12]);
+					stmt.SetParameter(13, (long)parms[12]);
 					stmt.SetParameter(14, (string)parms[13]);
 					stmt.SetParameter(15, (short)parms[14]);
 					stmt.SetParameter(16, (short)parms[15]);
