@@ -33,5 +33,36 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr92a keeps which product a supplier's invoice reference stands for (CERPF): "I" adds the pair once,
+		/// "U" changes its conversion, "A" adds another product for the same reference, "R" drops the whole reference.</summary>
+		[Fact]
+		public void SupplierReferenceIsAddedChangedAndDropped()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CERPF WHERE CMEmpCod = 925");
+			cleanup();
+			try
+			{
+				Action<long, short, string> run = (pro, fat, funcao) =>
+				{
+					var context = new GxContext();
+					DataStoreUtil.LoadDataStores(context);
+					StartTestsConnection.Connect(context);
+					object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr92a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, 4321L, pro, "AB-1", "CAIXA 12", fat, 12m, "CX", 7891000L, funcao });
+				};
+				Func<string> rows = () => Convert.ToString(Db.Scalar("SELECT CONCAT(COUNT(*), '|', COALESCE(SUM(CERPFFatCn), 0)) FROM CERPF WHERE CMEmpCod = 925 AND CPCliCod = 4321 AND CERPFRef = 'AB-1'"));
+				run(77, 1, "I");
+				run(77, 2, "I");
+				Assert.Equal("1|1", rows());
+				run(77, 3, "U");
+				Assert.Equal("1|3", rows());
+				run(78, 5, "A");
+				Assert.Equal("2|8", rows());
+				run(0, 0, "R");
+				Assert.Equal("0|0", rows());
+			}
+			finally { cleanup(); }
+		}
 	}
 }
