@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
@@ -61,6 +62,32 @@ namespace Belnovo.Tests
 				Assert.Equal("2|8", rows());
 				run(0, 0, "R");
 				Assert.Equal("0|0", rows());
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>pcr05l, mode 3: the staged items (CETm2) marked for the printer asked for (C, the kitchen) are recorded on the sale
+		/// (CRMovA, marked COZINHA) and printed when their product is a kitchen one; every staged row read is dropped, the counter's (B) stays.</summary>
+		[Fact]
+		public void StagedKitchenItemsArePrintedAndRecorded()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CETm2", "CRMovA", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 925"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CETm2 (CMEmpCod, CMFilCod, CETm2DesPr, CETm2Prg, CETM2CodBa, CETm2ProCo, CETM2Cha1B, CETm2Idx, CETM2VC01) VALUES " +
+					"(925, 1, 'PORCAO FRITAS', 'T05L', 111, 11, 'C', '', 'MESA 4'), (925, 1, 'REFRIGERANTE', 'T05L', 222, 22, 'B', '', 'MESA 4')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProImpLi) VALUES (925, 11, 'C'), (925, 22, 'B')");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr05l", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, (short)1, new DateTime(2026, 12, 14), 7, DateTime.MinValue, "BAR", "T05L", "COZINHA", "", "3", 0L, "", "ANA" });
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("PORCAO FRITAS", texts);
+				Assert.DoesNotContain("REFRIGERANTE", texts);
+				Assert.Equal("111|COZINHA", Convert.ToString(Db.Scalar("SELECT CONCAT(GROUP_CONCAT(CAST(CRMovASeq AS SIGNED)), '|', MAX(CRMovAUsu1)) FROM CRMovA WHERE CMEmpCod = 925")));
+				Assert.Equal("222", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CETM2CodBa) FROM CETm2 WHERE CMEmpCod = 925")));
 			}
 			finally { cleanup(); }
 		}

@@ -375,25 +375,88 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(4, (int)parms[3]);
 					return;
 				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (long)parms[4]);
-					stmt.SetParameter(6, (long)parms[5]);
+					short iIdx = 0;
+					if ( (short)parms[0] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[6]);
+					}
+					if ( (short)parms[1] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[7]);
+					}
+					if ( (short)parms[2] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameterDatetime(iIdx, (DateTime)parms[8]);
+					}
+					if ( (short)parms[3] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (int)parms[9]);
+					}
+					if ( (short)parms[4] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (long)parms[10]);
+					}
+					if ( (short)parms[5] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (long)parms[11]);
+					}
 					return;
 				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (long)parms[3]);
-					stmt.SetParameter(5, (long)parms[4]);
+					iIdx = 0;
+					if ( (short)parms[0] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[5]);
+					}
+					if ( (short)parms[1] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[6]);
+					}
+					if ( (short)parms[2] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameterDatetime(iIdx, (DateTime)parms[7]);
+					}
+					if ( (short)parms[3] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (long)parms[8]);
+					}
+					if ( (short)parms[4] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (long)parms[9]);
+					}
 					return;
 				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
+					iIdx = 0;
+					if ( (short)parms[0] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[4]);
+					}
+					if ( (short)parms[1] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[5]);
+					}
+					if ( (short)parms[2] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (string)parms[6]);
+					}
+					if ( (short)parms[3] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (string)parms[7]);
+					}
 					return;
 				case 4 :
 					stmt.SetParameter(1, (short)parms[0]);
@@ -453,8 +516,17 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(6, (long)parms[5]);
 					return;
 				case 9 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
+					iIdx = 0;
+					if ( (short)parms[0] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[2]);
+					}
+					if ( (short)parms[1] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (long)parms[3]);
+					}
 					return;
 			}
 		}
