@@ -7,3 +7,12 @@ namespace GeneXus.Data.NTier
 		public const int OFF_NEVER = 3, OFF_MAYBE_MULTIPLE = 4;
 	}
 }
+
+namespace GeneXus.Utils
+{
+	public static partial class DecimalUtil
+	{
+		/// <summary>Compares two decimals: below zero, zero or above zero as the first is smaller, equal or greater (pcr22i).</summary>
+		public static int Compare(decimal a, decimal b) => decimal.Compare(a, b);
+	}
+}
