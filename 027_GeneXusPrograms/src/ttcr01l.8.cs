@@ -82,13 +82,13 @@ namespace GeneXus.Programs
 			if ( ( A3099CRMov3BcoC == 748 ) && ( A9828CRMov3BasN > 0 ) )
 			{
 				GXt_char3 = A9052CRMov3BolD;
-				new GeneXus.Programs.pcr72a6(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A3099CRMov3BcoC, ref  A9702CRMov3BolA, ref  A9703CRMov3BolC, ref  A9828CRMov3BasN, out  GXt_char3) ;
+				new GeneXus.Programs.pcr72a6(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A3099CRMov3BcoC, ref  A9702CRMov3BolA, ref  A9703CRMov3BolC, ref  A9828CRMov3BasN, ref  GXt_char3) ;
 				A9052CRMov3BolD = GXt_char3;
 			}
 			else
 			{
 				GXt_char3 = A9052CRMov3BolD;
-				new GeneXus.Programs.pcr72a6(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A3099CRMov3BcoC, ref  A9702CRMov3BolA, ref  A9703CRMov3BolC, ref  A2807CRMov3CodB, out  GXt_char3) ;
+				new GeneXus.Programs.pcr72a6(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A3099CRMov3BcoC, ref  A9702CRMov3BolA, ref  A9703CRMov3BolC, ref  A2807CRMov3CodB, ref  GXt_char3) ;
 				A9052CRMov3BolD = GXt_char3;
 			}
 			// Column 5 is hidden when AV19ChePre is not exactly "S" or when no bank is set. The
@@ -152,13 +152,13 @@ namespace GeneXus.Programs
 			if ( ( A3099CRMov3BcoC == 748 ) && ( A9828CRMov3BasN > 0 ) )
 			{
 				GXt_char3 = A9052CRMov3BolD;
-				new GeneXus.Programs.pcr72a6(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A3099CRMov3BcoC, ref  A9702CRMov3BolA, ref  A9703CRMov3BolC, ref  A9828CRMov3BasN, out  GXt_char3) ;
+				new GeneXus.Programs.pcr72a6(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A3099CRMov3BcoC, ref  A9702CRMov3BolA, ref  A9703CRMov3BolC, ref  A9828CRMov3BasN, ref  GXt_char3) ;
 				A9052CRMov3BolD = GXt_char3;
 			}
 			else
 			{
 				GXt_char3 = A9052CRMov3BolD;
-				new GeneXus.Programs.pcr72a6(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A3099CRMov3BcoC, ref  A9702CRMov3BolA, ref  A9703CRMov3BolC, ref  A2807CRMov3CodB, out  GXt_char3) ;
+				new GeneXus.Programs.pcr72a6(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A3099CRMov3BcoC, ref  A9702CRMov3BolA, ref  A9703CRMov3BolC, ref  A2807CRMov3CodB, ref  GXt_char3) ;
 				A9052CRMov3BolD = GXt_char3;
 			}
 			if ( StringUtil.StrCmp(AV19ChePre, "S") != 0 || (A3099CRMov3BcoC==0) )
