@@ -1,15 +1,12 @@
 using System;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcr01a : GXTransaction

@@ -1,11 +1,9 @@
-using Model;
 using System.Windows.Forms;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Db;
 using GeneXus.Data;
 using GeneXus.Windows;
 using GeneXus.Procedure;

@@ -1,11 +1,8 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Metadata;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using System.Security;
-using GeneXus.XMLSerializer;
 using com.genexus.uifactory;
 
 namespace GeneXus.Programs

@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
 				{
 					// The casts only fix the buffer element to the declared Z* type; columns
 					// assigned without a cast already share the field's type.
-					Z2777CRMov2CheO = (int)(T00577_A2777CRMov2CheO[0]);
+					Z2777CRMov2CheO = (short)(T00577_A2777CRMov2CheO[0]);
 					Z2760CRMov2DtaT = (DateTime)(T00577_A2760CRMov2DtaT[0]);
 					Z1420CRMov2DesC = (String)(T00577_A1420CRMov2DesC[0]);
 					Z2738CRMov2CDta = T00577_A2738CRMov2CDta[0];
@@ -30,20 +30,20 @@ namespace GeneXus.Programs {
 					Z2741CRMov2CPrg = T00577_A2741CRMov2CPrg[0];
 					Z2755CRMov2VlrA = (decimal)(T00577_A2755CRMov2VlrA[0]);
 					Z9680CRMov2CnfM = T00577_A9680CRMov2CnfM[0];
-					Z9676CRMov2Enc = (short)(T00577_A9676CRMov2Enc[0]);
-					Z9525CRMov2CenT = (decimal)(T00577_A9525CRMov2CenT[0]);
-					Z9267CRMov2FiSa = (String)(T00577_A9267CRMov2FiSa[0]);
-					Z9264CRMov2TnSc = (String)(T00577_A9264CRMov2TnSc[0]);
+					Z9676CRMov2Enc = (string)(T00577_A9676CRMov2Enc[0]);
+					Z9525CRMov2CenT = (string)(T00577_A9525CRMov2CenT[0]);
+					Z9267CRMov2FiSa = (short)(T00577_A9267CRMov2FiSa[0]);
+					Z9264CRMov2TnSc = (long)(T00577_A9264CRMov2TnSc[0]);
 					Z9263CRMov2StSc = T00577_A9263CRMov2StSc[0];
 					Z9053CRMov2EnSc = T00577_A9053CRMov2EnSc[0];
-					Z8955CRMov2VenO = (decimal)(T00577_A8955CRMov2VenO[0]);
+					Z8955CRMov2VenO = (string)(T00577_A8955CRMov2VenO[0]);
 					Z8937CRMov2ApSc = T00577_A8937CRMov2ApSc[0];
 					Z8888CRMov2RPS = T00577_A8888CRMov2RPS[0];
-					Z8766CRMov2CQR2 = (decimal)(T00577_A8766CRMov2CQR2[0]);
-					Z8765CRMov2CQR1 = (decimal)(T00577_A8765CRMov2CQR1[0]);
-					Z8764CRMov2CQRC = (decimal)(T00577_A8764CRMov2CQRC[0]);
-					Z8752CRMov2QR2A = (decimal)(T00577_A8752CRMov2QR2A[0]);
-					Z8751CRMov2QR1A = (decimal)(T00577_A8751CRMov2QR1A[0]);
+					Z8766CRMov2CQR2 = (string)(T00577_A8766CRMov2CQR2[0]);
+					Z8765CRMov2CQR1 = (string)(T00577_A8765CRMov2CQR1[0]);
+					Z8764CRMov2CQRC = (string)(T00577_A8764CRMov2CQRC[0]);
+					Z8752CRMov2QR2A = (string)(T00577_A8752CRMov2QR2A[0]);
+					Z8751CRMov2QR1A = (string)(T00577_A8751CRMov2QR1A[0]);
 					Z8714CRMov2VrAp = (decimal)(T00577_A8714CRMov2VrAp[0]);
 					Z8681CRMov2QRCo = T00577_A8681CRMov2QRCo[0];
 					Z8414CRMov2SitF = (short)(T00577_A8414CRMov2SitF[0]);
@@ -53,9 +53,9 @@ namespace GeneXus.Programs {
 					Z8315CRMov2ExcS = (String)(T00577_A8315CRMov2ExcS[0]);
 					Z8314CRMov2ArqC = (String)(T00577_A8314CRMov2ArqC[0]);
 					Z8313CRMov2ChCa = (String)(T00577_A8313CRMov2ChCa[0]);
-					Z8312CRMov2ModI = (String)(T00577_A8312CRMov2ModI[0]);
+					Z8312CRMov2ModI = (short)(T00577_A8312CRMov2ModI[0]);
 					Z8311CRMov2ArqS = (String)(T00577_A8311CRMov2ArqS[0]);
-					Z8309CRMov2ExtS = (short)(T00577_A8309CRMov2ExtS[0]);
+					Z8309CRMov2ExtS = (string)(T00577_A8309CRMov2ExtS[0]);
 					Z8308CRMov2SerS = (String)(T00577_A8308CRMov2SerS[0]);
 					Z8307CRMov2DhCa = T00577_A8307CRMov2DhCa[0];
 					Z8306CRMov2DhEm = (DateTime)(T00577_A8306CRMov2DhEm[0]);
@@ -66,35 +66,35 @@ namespace GeneXus.Programs {
 					Z6684CRMov2TrcO = T00577_A6684CRMov2TrcO[0];
 					Z5989CRMov2OrcD = T00577_A5989CRMov2OrcD[0];
 					Z5807CRMov2VDV = (decimal)(T00577_A5807CRMov2VDV[0]);
-					Z2800CRMov2BcoC = (int)(T00577_A2800CRMov2BcoC[0]);
+					Z2800CRMov2BcoC = (short)(T00577_A2800CRMov2BcoC[0]);
 					Z2799CRMov2VlrR = (decimal)(T00577_A2799CRMov2VlrR[0]);
 					Z2798CRMov2CCV = T00577_A2798CRMov2CCV[0];
 					Z2797CRMov2ChaC = T00577_A2797CRMov2ChaC[0];
 					Z2796CRMov2TMVC = T00577_A2796CRMov2TMVC[0];
 					Z2795CRMov2ImpN = T00577_A2795CRMov2ImpN[0];
-					Z2794CRMov2ComV = (decimal)(T00577_A2794CRMov2ComV[0]);
+					Z2794CRMov2ComV = (string)(T00577_A2794CRMov2ComV[0]);
 					Z2793CRMov2MedP = T00577_A2793CRMov2MedP[0];
 					Z2792CRMov2Mrg = T00577_A2792CRMov2Mrg[0];
 					Z2789CRMov2Per_ = T00577_A2789CRMov2Per_[0];
 					Z2787CRMov2ResO = T00577_A2787CRMov2ResO[0];
 					Z2785CRMov2ConV = T00577_A2785CRMov2ConV[0];
-					Z2784CRMov2TipC = (int)(T00577_A2784CRMov2TipC[0]);
+					Z2784CRMov2TipC = (short)(T00577_A2784CRMov2TipC[0]);
 					Z2783CRMov2DtaE = (DateTime)(T00577_A2783CRMov2DtaE[0]);
-					Z2782CRMov2CotS = (decimal)(T00577_A2782CRMov2CotS[0]);
-					Z2781CRMov2CotD = (decimal)(T00577_A2781CRMov2CotD[0]);
+					Z2782CRMov2CotS = (int)(T00577_A2782CRMov2CotS[0]);
+					Z2781CRMov2CotD = (DateTime)(T00577_A2781CRMov2CotD[0]);
 					Z2780CRMov2DspV = (decimal)(T00577_A2780CRMov2DspV[0]);
 					Z2779CRMov2VlrE = (decimal)(T00577_A2779CRMov2VlrE[0]);
 					Z2778CRMov2VlrT = (decimal)(T00577_A2778CRMov2VlrT[0]);
 					Z2775CRMov2VlrU = (decimal)(T00577_A2775CRMov2VlrU[0]);
 					Z2774CRMov2MotC = T00577_A2774CRMov2MotC[0];
-					Z2772CRMov2LctH = (short)(T00577_A2772CRMov2LctH[0]);
+					Z2772CRMov2LctH = (string)(T00577_A2772CRMov2LctH[0]);
 					Z2771CRMov2PerC = T00577_A2771CRMov2PerC[0];
 					Z2769CRMov2TotV = (decimal)(T00577_A2769CRMov2TotV[0]);
 					Z2768CRMov2CCuC = T00577_A2768CRMov2CCuC[0];
-					Z2767CRMov2VdaC = (decimal)(T00577_A2767CRMov2VdaC[0]);
-					Z2766CRMov2ImpC = (decimal)(T00577_A2766CRMov2ImpC[0]);
-					Z2765CRMov2CanC = (decimal)(T00577_A2765CRMov2CanC[0]);
-					Z2764CRMov2SaiO = (decimal)(T00577_A2764CRMov2SaiO[0]);
+					Z2767CRMov2VdaC = (string)(T00577_A2767CRMov2VdaC[0]);
+					Z2766CRMov2ImpC = (string)(T00577_A2766CRMov2ImpC[0]);
+					Z2765CRMov2CanC = (string)(T00577_A2765CRMov2CanC[0]);
+					Z2764CRMov2SaiO = (string)(T00577_A2764CRMov2SaiO[0]);
 					Z2762CRMov2NOpC = (short)(T00577_A2762CRMov2NOpC[0]);
 					Z2761CRMov2FlaD = T00577_A2761CRMov2FlaD[0];
 					Z2759CRMov2NroP = T00577_A2759CRMov2NroP[0];
@@ -116,7 +116,7 @@ namespace GeneXus.Programs {
 					Z2736CRMov2VlrI = (decimal)(T00577_A2736CRMov2VlrI[0]);
 					Z2735CRMov2VlrC = (decimal)(T00577_A2735CRMov2VlrC[0]);
 					Z2734CRMov2VlrO = (decimal)(T00577_A2734CRMov2VlrO[0]);
-					Z2733CRMov2Fil = (int)(T00577_A2733CRMov2Fil[0]);
+					Z2733CRMov2Fil = (short)(T00577_A2733CRMov2Fil[0]);
 					Z2732CRMov2DtaC = (DateTime)(T00577_A2732CRMov2DtaC[0]);
 					Z2731CRMov2Vend = T00577_A2731CRMov2Vend[0];
 					Z2730CRMov2SenB = T00577_A2730CRMov2SenB[0];
@@ -127,17 +127,17 @@ namespace GeneXus.Programs {
 					Z9866CRMov2RecB = T00577_A9866CRMov2RecB[0];
 					Z2831CRMov2VAF = (decimal)(T00577_A2831CRMov2VAF[0]);
 					Z3164CRMov2VAV = (decimal)(T00577_A3164CRMov2VAV[0]);
-					Z2983CRMov2NFiF = (String)(T00577_A2983CRMov2NFiF[0]);
-					Z2984CRMov2NFiD = (DateTime)(T00577_A2984CRMov2NFiD[0]);
-					Z2985CRMov2NFiS = (String)(T00577_A2985CRMov2NFiS[0]);
-					Z3020CRMov2TxaT = (String)(T00577_A3020CRMov2TxaT[0]);
+					Z2983CRMov2NFiF = (decimal)(T00577_A2983CRMov2NFiF[0]);
+					Z2984CRMov2NFiD = (decimal)(T00577_A2984CRMov2NFiD[0]);
+					Z2985CRMov2NFiS = (decimal)(T00577_A2985CRMov2NFiS[0]);
+					Z3020CRMov2TxaT = (decimal)(T00577_A3020CRMov2TxaT[0]);
 					// The foreign key values are snapshotted with the data columns so that moving
 					// the record to another customer, account or transaction type also counts as a
 					// change.
 					Z8419CRMov2VlDs = T00577_A8419CRMov2VlDs[0];
 					Z2747CRMov2CodC = (int)(T00577_A2747CRMov2CodC[0]);
 					Z2773CRCCrCod = (int)(T00577_A2773CRCCrCod[0]);
-					Z2362CMTraCod = (int)(T00577_A2362CMTraCod[0]);
+					Z2362CMTraCod = (short)(T00577_A2362CMTraCod[0]);
 				}
 				else
 				{

@@ -1,11 +1,8 @@
 using System;
-using com.genexus.win.common;
 using com.genexus;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
-using Model;
 using System.Windows.Forms;
 
 namespace GeneXus.Programs

@@ -27,7 +27,7 @@ namespace GeneXus.Programs
 			cursorDefinitions();
 			// The array size must equal the number of CursorDef entries in def. A def shorter than
 			// 30 would throw IndexOutOfRangeException in the lines below.
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[30];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[30];
 			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
 			cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);

@@ -2,28 +2,18 @@ using System;
 using System.Xml.Serialization;
 using GeneXus.Application ;
 using GeneXus.Http ;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Utils ;
 using GeneXus.Configuration ;
-using GeneXus.Reorg;
 using System.Web;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GxClasses.Web ;
-using GeneXus.WebControls;
 using GeneXus.Data;
 using GeneXus.Data.NTier ;
 using GeneXus.Data.NTier.ADO ;
-using GeneXus.WebServices;
-using GeneXus.Mail;
 using GeneXus.Metadata;
-using GeneXus.Data.Patterns;
-using GeneXus.Security;
-using GxClasses.Web;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

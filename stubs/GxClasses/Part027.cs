@@ -1,7 +1,7 @@
 // Stand-in for the GeneXus runtime, part 027 (fldcrtrn1): what the receivables transactions of this part call and the
 // runtime lacked: IGXObject (GeneXus.Windows.Forms), the interface a control's component is cast to before its edit;
 // DecimalUtil.DoubleToDec (a double constant of a prompt's filter as a decimal); GXMenuBarDefaultTRN, the default menu bar of a
-// transaction.
+// transaction; SetIBackground/SetIForeground, a window's colours as ttcr01a's screen names them.
 using System;
 
 namespace GeneXus.Windows.Forms
@@ -54,5 +54,16 @@ namespace com.genexus.ui
 				}
 			};
 		}
+	}
+}
+
+namespace com.genexus.ui
+{
+	public abstract partial class GXWorkpanel
+	{
+		/// <summary>The window's background colour (ttcr01a's screen calls it so; setIBackground).</summary>
+		public void SetIBackground(int color) => setIBackground(color);
+		/// <summary>The window's text colour (ttcr01a's screen calls it so; setIForeground).</summary>
+		public void SetIForeground(int color) => setIForeground(color);
 	}
 }
