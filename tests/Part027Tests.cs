@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>027, receivables transactions: the day of sales (ttcr01b, table CRMov1) as the systems menu opens it, and a note on a sale (ttcr01g5, table CRMovA).</summary>
+	/// <summary>027, receivables transactions: the day of sales (ttcr01b, table CRMov1) as the systems menu opens it, a note on a sale (ttcr01g5, table CRMovA), and the instalments of a sale on their line grid (ttcr01l, table CRMov3).</summary>
 	public class Part027Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -194,6 +194,47 @@ namespace Belnovo.Tests
 				Assert.Equal("3333-2701", column("CRCliTel1"));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+		/// <summary>The instalments of a sale (ttcr01l, table CRMov3) load into its line grid, each with its value as of today
+		/// (pcr05f); a change of an instalment's due date is recorded.</summary>
+		[Fact]
+		public void InstalmentsOfASaleLoadAndADueDateChanges()
+		{
+			var day = new DateTime(2026, 12, 10);
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 1 AND CMFilCod = 27 AND CRMovDta = ?", day);
+				Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 1 AND CMFilCod = 27 AND CRMovDta = ?", day);
+				Db.Run("DELETE FROM CRMov1 WHERE CMEmpCod = 1 AND CMFilCod = 27 AND CRMovDta = ?", day);
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1 AND CMFilCod = 27");
+			};
+			cleanup();
+			bool addEmp = Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CMEmp WHERE CMEmpCod = 1")) == 0;
+			if (addEmp) Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (1)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1, 27)");
+			Db.Run("INSERT INTO CRMov1 (CMEmpCod, CMFilCod, CRMovDta) VALUES (1, 27, ?)", day);
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC, CRMov2VlrO, CRMov2NroP) VALUES (1, 27, ?, 5, 'VENDA A PRAZO', 300, 2)", day);
+			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag) VALUES (1, 27, ?, 5, 1, ?, 100, 100, 'A')", day, new DateTime(2027, 1, 10));
+			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag) VALUES (1, 27, ?, 5, 2, ?, 200, 200, 'A')", day, new DateTime(2027, 2, 10));
+			IGxContext context = new GxContext();
+			try
+			{
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01l", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)27, "EMPRESA", day, 5, "N", (short)1, "", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfile)Field(trn, "subGridelement1");
+				object first = grid.getElementAt(0), second = grid.getElementAt(1);
+				Assert.Equal((short)1, (short)first.GetType().GetMethod("getCRMov3Par").Invoke(first, null));
+				Assert.Equal(200m, (decimal)second.GetType().GetMethod("getCRMov3VlrO").Invoke(second, null));
+				Assert.Equal(200m, (decimal)second.GetType().GetMethod("getCRMov3_Vlr").Invoke(second, null));
+				second.GetType().GetMethod("setCRMov3DtaV").Invoke(second, new object[] { new DateTime(2027, 2, 20) });
+				Press(trn, "bttBtn_enter1");
+				context.CommitDataStores("ttcr01a"); // ttcr01l commits nothing itself: its caller, the sale (ttcr01a), does
+				Assert.Equal(new DateTime(2027, 2, 20), Convert.ToDateTime(Db.Scalar("SELECT CRMov3DtaV FROM CRMov3 WHERE CMEmpCod = 1 AND CMFilCod = 27 AND CRMovDta = ? AND CRMovSeq = 5 AND CRMov3Par = 2", day)));
+			}
+			finally { context.CloseConnections(); cleanup(); if (addEmp) Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 1"); }
 		}
 	}
 }
