@@ -1,8 +1,9 @@
 using System;
 using GeneXus.Data.NTier;
+using GeneXus.Utils;
 namespace GeneXus.Programs
 {
-   /// <summary>ttcr01a's initialize and the controls' enabled states (edt*_Enabled), which no piece holds: its text fields start as "", its cursors' buffers (as its
+   /// <summary>ttcr01a's initialize and the controls' enabled states (edt*_Enabled), which no piece holds: its text fields start as "", its text vectors (sizes as its siblings') and combo lists are made, its cursors' buffers (as its
    /// pieces declare them, in the order of ttcr01a__default's cursors) go to its data provider.</summary>
    public partial class ttcr01a
    {
@@ -656,6 +657,22 @@ namespace GeneXus.Programs
          T005733_A25CMEmpCod = new short[] {0} ;
          T005733_A2808CRTMVCod = new int[] {0} ;
          T005733_A2809CRTMVDes = new string[] {""} ;
+         AV41Vetor = new string[100] ;
+         AV54CMPrgCmp = new string[60] ;
+         AV49Programa_Autoridade = new string[100] ;
+         AV50V_Eventos = new string[100] ;
+         for ( int i = 0 ; i < 100 ; i++ )
+         {
+            AV41Vetor[i] = "";
+            AV49Programa_Autoridade[i] = "";
+            AV50V_Eventos[i] = "";
+            if ( i < 60 )
+            {
+               AV54CMPrgCmp[i] = "";
+            }
+         }
+         gxdynajaxctrlcodr = new GxStringCollection();
+         gxdynajaxctrldescr = new GxStringCollection();
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.ttcr01a__default(),
             new Object[][] {
                 new Object[] {
