@@ -11,55 +11,6 @@ namespace GeneXus.Programs
 {
 	public partial class ttcr01c : GXTransaction
 	{
-		protected short A2746CRMov2Sit ;
-		protected short A9702CRMov3BolA ;
-		protected short A3099CRMov3BcoC ;
-		protected short A2877CRMov3Par ;
-		protected short A25CMEmpCod ;
-		protected short A26CMFilCod ;
-		protected int A6858CRMov3DifD ;
-		protected int A2861CRMov3CCrC ;
-		protected int O2861CRMov3CCrC ;
-		protected long A2747CRMov2CodC ;
-		protected long A2841CRMov3CodC ;
-		protected long A2807CRMov3CodB ;
-		protected long A9703CRMov3BolC ;
-		protected long A9828CRMov3BasN ;
-		protected decimal A2875CRCCrPerDe ;
-		protected decimal A2789CRMov2Per_ ;
-		protected decimal A2876CRCCr_PerD ;
-		protected decimal A2843CRMov3VlAb ;
-		protected decimal A2856CRMov3VLrR ;
-		protected decimal A2860CRMov3Vlr_ ;
-		protected decimal A5601CRMov3VlrJ ;
-		protected decimal A5562CRMov3Vl_L ;
-		protected decimal A5533CRMov3VlrL ;
-		protected decimal A5532CRMov3VDB ;
-		protected decimal A5600CRMov3_Vlr ;
-		protected decimal A5561CRMov3VAF ;
-		protected decimal A2842CRMov3VlrO ;
-		protected decimal A9689CRMov3PerC ;
-		protected decimal A2981CRMov3VCC ;
-		protected decimal O2842CRMov3VlrO ;
-		protected decimal A3106CRMov3VAC ;
-		protected decimal A3107CRMov3VDC ;
-		protected string A2828CRMov2AltV ;
-		protected string A9052CRMov3BolD ;
-		protected string A2847CRMov3Flag ;
-		protected string AV47Senha_Tcha ;
-		protected string AV64BlqDtaVctPgt ;
-		protected string AV29Liberado ;
-		protected string AV68Pgmname ;
-		protected string O2828CRMov2AltV ;
-		protected string GXt_char1 ;
-		protected DateTime A2844CRMov3DtaV ;
-		protected DateTime A2845CRMov3DtaP ;
-		protected bool subSf1_mustRepaint ;
-		protected string A9811CRMov3Dbg1 ;
-		protected IGxContext context ;
-		protected GXSubfileTRN subSf1 ;
-		protected subttcr01c__sf1 subttcr01c__sf1 ;
-		protected Object[] args ;
 		protected void Valid_Crmov3vlro( )
 		{
 			// Each derived value is pushed into the grid row only when the grid is not loading
@@ -356,9 +307,9 @@ namespace GeneXus.Programs
 			// against to detect changes.
 			reloadGridRow();
 			O2842CRMov3VlrO = A2842CRMov3VlrO;
-			(((subttcr01c__sf1)(((GXSubfileBase)subSf1).getCurrentElement())).setOCRMov3VlrO(O2842CRMov3VlrO));
+			((subttcr01c__sf1)(((GXSubfileBase)subSf1).getCurrentElement())).setOCRMov3VlrO(O2842CRMov3VlrO);
 			O2861CRMov3CCrC = A2861CRMov3CCrC;
-			(((subttcr01c__sf1)(((GXSubfileBase)subSf1).getCurrentElement())).setOCRMov3CCrC(O2861CRMov3CCrC));
+			((subttcr01c__sf1)(((GXSubfileBase)subSf1).getCurrentElement())).setOCRMov3CCrC(O2861CRMov3CCrC);
 			O2828CRMov2AltV = A2828CRMov2AltV;
 		}
 	}
