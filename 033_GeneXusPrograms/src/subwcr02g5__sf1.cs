@@ -1,9 +1,6 @@
 using System;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.db.driver;
 using com.genexus.ui;
-using com.genexus.reports;
 using GeneXus.Utils;
 using GeneXus.Windows;
 

@@ -8,7 +8,7 @@ namespace GeneXus.Programs
 	/// isFieldChanged and both setField overloads, so adding or moving a field means editing every
 	/// switch with the same index.
 	/// </summary>
-	public class subwcr02j2__sf1 : com.genexus.ui.GXSubfileElement
+	public partial class subwcr02j2__sf1 : com.genexus.ui.GXSubfileElement
 	{
 		private int CRMov4Ite;
 		private short CMFilCod;
