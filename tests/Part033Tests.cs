@@ -115,6 +115,42 @@ namespace Belnovo.Tests
 			}
 		}
 
+		/// <summary>wcr02k, the receivables ageing panel (ClassLoader, fldcrwp4): each open instalment of the branches asked
+		/// for goes to one bucket by its days overdue (over 30 to 60, up to 30) or, not yet due, by its days ahead; an
+		/// instalment of the staff (CRMov3FunP "S") only adds to its own total, and another branch's is not counted.</summary>
+		[Fact]
+		public void AgeingPanelPutsEachInstalmentInOneBucket()
+		{
+			foreach (var t in new[] { "CRMov2", "CRMov3", "CRCli" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939");
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod) VALUES (939, 77, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2NroC, CRMov2CodC, CRMov2ComV, CRMov2Flag, CRMov2VdaC) VALUES " +
+					"(939, 1, ?, 1, 1, 77, '', 'A', ''), (939, 2, ?, 2, 1, 77, '', 'A', '')", today, today);
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3FunP, CRMov3DtaV, CRMov3VlAb) VALUES " +
+					"(939, 1, ?, 1, 1, 'A', 'N', ?, 100), (939, 1, ?, 1, 2, 'A', 'N', ?, 20), (939, 1, ?, 1, 3, 'A', 'N', ?, 50), " +
+					"(939, 1, ?, 1, 4, 'A', 'S', ?, 7), (939, 2, ?, 2, 1, 'A', 'N', ?, 900)",
+					today, today.AddDays(-45), today, today.AddDays(-30), today, today.AddDays(10), today, today.AddDays(-45), today, today.AddDays(-45));
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02k", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02k))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)939, (short)1, "", (short)1, (short)1, (short)0, (short)9, (short)0, "SUPERVISOR" });
+				Assert.Equal(100m, (decimal)Field(panel, "AV40Ven30_60"));
+				Assert.Equal(20m, (decimal)Field(panel, "AV41Ven00_30"));
+				Assert.Equal(50m, (decimal)Field(panel, "AV46Abe00_30"));
+				Assert.Equal(7m, (decimal)Field(panel, "AV82TotFunPer"));
+				Assert.Equal(170m, (decimal)Field(panel, "AV19Total"));
+			}
+			finally
+			{
+				foreach (var t in new[] { "CRMov2", "CRMov3", "CRCli" })
+					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939");
+			}
+		}
+
 		/// <summary>Opens wcr02j2e1 for company 935, types the requisition number and refreshes, as the user does.</summary>
 		static object Requisition(long seq)
 		{
