@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using com.genexus;
 using com.genexus.ui;

@@ -1,5 +1,4 @@
 using com.genexus;
-using com.genexus.webpanels;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Procedure;

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Windows;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Programs;

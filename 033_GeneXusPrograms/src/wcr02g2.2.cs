@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Metadata;

@@ -1,12 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Programs;
-using GeneXus.Theme;
 using com.genexus;
 using com.genexus.ui;
 using System.Xml.Serialization;

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Views;
 using GeneXus.Windows;
 using GeneXus.Procedure;
 

@@ -1,21 +1,16 @@
 namespace GeneXus.Programs {
    using System.Web.UI;
-   using Artech.Reporting;
    using GeneXus.Application;
    using GeneXus.Procedure;
    using GeneXus.XML;
    using GeneXus.Utils;
    using GeneXus.Configuration;
    using GeneXus.Metadata;
-   using GeneXus.Resources;
-   using Artech.Reporting;
    using GeneXus.Windows;
    using System.Web.UI.HtmlControls;
    using System.Drawing.Printing;
    using GeneXus.Data;
-   using GeneXus.WebControls;
    using System.Web.SessionState;
-   using GeneXus.Test;
    using StructSdtMessages_Message = GeneXus.Programs.StructSdtMessages_Message;
    using StructSdtMessages_Messagecollection_Message = GeneXus.Programs.StructSdtMessages_Messagecollection_Message;
    public partial class wcr02g2 : GXWorkpanel

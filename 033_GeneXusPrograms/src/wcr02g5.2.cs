@@ -1,17 +1,14 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.util;
 namespace GeneXus.Programs
 {
 	public partial class wcr02g5 : GXWorkpanel

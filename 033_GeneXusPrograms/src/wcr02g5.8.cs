@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Http.Server;
 using GeneXus.Http;
 using GeneXus.Utils;
 using GeneXus.Application;

@@ -1,24 +1,14 @@
 using System;
-using com.genexus.debug;
 using com.genexus.ui;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.XML;
-using GeneXus.Processes;
-using GeneXus.Storage;
-using GeneXus.WebControls;
-using GeneXus.Programs.Common;
-using GeneXus.Management;
-using GeneXus.Security;
 using System.Xml.Serialization;
-using GeneXus.Http.Server;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 namespace GeneXus.Programs {
 	public partial class wcr02g5 : com.genexus.ui.GXWorkpanel
 	{

@@ -1,12 +1,9 @@
 using System;
-using com.genexus.reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 
 namespace GeneXus.Programs {
 	public partial class wcr02g5 : com.genexus.ui.GXWorkpanel {

@@ -2,15 +2,8 @@ using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
-using GeneXus.Messaging.Common;
-using GeneXus.Utils.Printer;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using System.Net.Security;
-using GeneXus.Email;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
-using GxClasses.Web;
 using GeneXus.Http.Client;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -7,21 +7,13 @@ using GeneXus.Data;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Reports;
-using com.genexus.reports;
 using GeneXus.Data.NTier;
 using System.IO.Compression;
 using System.Security.Cryptography;
 using GeneXus.Configuration;
 using com.genexus.ui;
-using GeneXus.Programs.Common;
-using GeneXus.Exceptions;
-using GeneXus.Services;
 using System.Web.Services;
-using GeneXus.WebControls;
 using System.Xml.Serialization;
-using GeneXus.Security;
-using GeneXus.Windows.SpecificImplementation;
 namespace GeneXus.Programs
 {
 	public partial class wcr02h : GXWorkpanel

@@ -1,23 +1,14 @@
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Genexus.SpreadSheet;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Data.Factory;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.HttpUtils;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using Graphs;
-using java.io;
-using java.sql;
 using java.util;
 
 

@@ -3,8 +3,6 @@ using System.Drawing.Printing;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using com.genexus;
-using com.genexus.xml;
-using com.genexus.db;
 using com.genexus.ui;
 
 namespace GeneXus.Programs {

@@ -1,12 +1,9 @@
 using System;
 using com.genexus;
-using com.genexus.webpanels;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs

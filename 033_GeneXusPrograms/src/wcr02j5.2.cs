@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
 namespace GeneXus.Programs {
    public partial class wcr02j5 : com.genexus.ui.GXWorkpanel
    {

@@ -1,6 +1,5 @@
 using System;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Metadata;
 using GeneXus.Utils;

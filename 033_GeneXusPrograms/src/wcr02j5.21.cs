@@ -2,13 +2,9 @@ using System;
 using com.genexus;
 using GeneXus.Utils;
 
-using GeneXus.WebControls;
-using GeneXus.Mime;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
-using GeneXus.Security;
 using GeneXus.Http;
 using com.genexus.ui;
 namespace GeneXus.Programs {

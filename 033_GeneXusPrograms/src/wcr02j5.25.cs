@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using java.sql;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Metadata;
 using GeneXus.Utils;

@@ -2,7 +2,6 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using GeneXus.Builder;
 using GeneXus.Http;
 using GeneXus.Application;
 using System.Data.SqlClient;
@@ -11,9 +10,7 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.Serialization;
-using GeneXus.Encryption;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 namespace GeneXus.Programs {

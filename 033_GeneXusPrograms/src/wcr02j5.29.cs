@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Webstyle;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class wcr02j5 : GXWorkpanel

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing.Printing;
-using com.genexus.i18n;
-using com.genexus.db;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Configuration;
 using GeneXus.Metadata;

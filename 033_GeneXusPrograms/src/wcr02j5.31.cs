@@ -1,16 +1,12 @@
 using System;
     using System.Web.UI;
     using GeneXus.Utils;
-    using GeneXus.Properties;
     using GeneXus.Data;
     using GeneXus.Data.NTier;
     using GeneXus.Data.NTier.ADO;
     using System.Web.UI.WebControls;
-    using GeneXus.Localization ;
-    using GeneXus.Messages;
     using com.genexus ;
     using com.genexus.ui ;
-    using GeneXus.WebControls ;
   namespace GeneXus.Programs
 {
 	public partial class wcr02j5 : GXWorkpanel

@@ -2,16 +2,10 @@ using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using System.Drawing.Drawing2D;
-using GeneXus.XMLSerialize.WorkPanel;
-using com.genexus.uifactory.htmlcontrols;
-using com.genexus.uifactory.colortranslator;
-using com.genexus.uifactory.iservice;
 using com.genexus.uifactory;
-using GeneXus.Porting;
 namespace GeneXus.Programs {
    public partial class wcr02j5 : com.genexus.ui.GXWorkpanel
    {

@@ -3,7 +3,6 @@ namespace GeneXus.Programs {
 	using com.genexus;
 	using com.genexus.ui;
 	using com.genexus.uifactory;
-	using com.genexus.internet;
 	
 	public partial class wcr02j5 : GXWorkpanel {
 		/// <summary>

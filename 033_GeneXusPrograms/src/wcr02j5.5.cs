@@ -1,8 +1,6 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

@@ -2,7 +2,6 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Windows.Forms;
-using com.genexus.util;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Metadata;

@@ -2,12 +2,10 @@ using System;
 using System.Windows.Forms;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.webpanels;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 

@@ -1,10 +1,7 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Cryptography;
 using GeneXus.Http;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using com.genexus.ui;
 
 namespace GeneXus.Programs {

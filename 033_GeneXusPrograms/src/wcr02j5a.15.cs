@@ -1,6 +1,5 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Controls;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using System;

@@ -1,7 +1,5 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;

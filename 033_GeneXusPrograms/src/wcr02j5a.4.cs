@@ -3,15 +3,11 @@ using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Runtime;
-using GeneXus.Attributes;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Windows;
 using GeneXus.Metadata;
-using GeneXus.Resources;
-using GeneXus.Programs.Common;
 namespace GeneXus.Programs {
 	public partial class wcr02j5a : GXWorkpanel {
 		private void E11VBK2 ( )

@@ -1,8 +1,5 @@
 using System;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.util;
-using com.genexus.webpanels;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -1,15 +1,11 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Mime;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
-using GeneXus.Security.Claims;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -2,13 +2,11 @@ using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Metadata;
-using GeneXus.Security;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class wcr02j5a : com.genexus.ui.GXWorkpanel

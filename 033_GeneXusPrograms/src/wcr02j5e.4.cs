@@ -1,14 +1,11 @@
 using System;
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.db;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using com.genexus.reports;
 using GeneXus.Programs;
 using com.genexus.ui;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
 	public partial class wcr02j5e : GXWorkpanel {
 		/// <summary>

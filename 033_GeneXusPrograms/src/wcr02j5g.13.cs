@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.reports;
-using com.genexus.webpanels;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;

@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Expressions;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.SqlExpressions;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Programs;

@@ -1,9 +1,7 @@
 using System;
 using GeneXus.Programs;
 using com.genexus;
-using GeneXus.Db;
 using GeneXus.XML;
-using GeneXus.Optimizer;
 using GeneXus.Http;
 using GeneXus.Application;
 using GeneXus.Http.Client;

@@ -2,15 +2,12 @@ using System;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Transactions;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

@@ -1,7 +1,6 @@
 using GeneXus.Application;
 using GeneXus.Office;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System;

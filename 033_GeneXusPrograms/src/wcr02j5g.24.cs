@@ -1,15 +1,10 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
-using GeneXus.Mail;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
 using GeneXus.XML;
-using GeneXus.Encryption;
 namespace GeneXus.Programs {
 public partial class wcr02j5g : com.genexus.ui.GXWorkpanel
 {

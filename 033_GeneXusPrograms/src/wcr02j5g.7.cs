@@ -1,11 +1,9 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
-using GeneXus.Web.Security;
 using com.genexus;
 namespace GeneXus.Programs {
    public partial class wcr02j5g : com.genexus.ui.GXWorkpanel

@@ -1,16 +1,9 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Application;
-using GeneXus.Messages;
-using GeneXus.SOAPClient;
 using GeneXus.XML;
-using podio.dbaccess;
 using System;
-using com.genexus.reports;
 using GeneXus.Programs;
-using PodiumWeb;
 using com.genexus.ui;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

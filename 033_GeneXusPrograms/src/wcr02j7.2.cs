@@ -4,7 +4,6 @@ using System.Web.Services.Protocols;
 using GeneXus.XML;
 using com.genexus;
 using com.genexus.ui;
-using com.genexus.webpanels;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.SessionState;

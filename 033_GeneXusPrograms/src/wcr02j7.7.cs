@@ -1,7 +1,5 @@
 using System;
 using com.genexus;
-using com.genexus.reports;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Programs;
 using com.genexus.uifactory;

@@ -1,11 +1,7 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reports;
-using GeneXus.Resources;
-using GeneXus.Management;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Printer;
 using GeneXus.Utils;

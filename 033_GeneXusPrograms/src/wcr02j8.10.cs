@@ -1,7 +1,5 @@
 using System;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.webpanels;
 using com.genexus.ui;
 using GeneXus.Programs;
 using GeneXus.Data.NTier;

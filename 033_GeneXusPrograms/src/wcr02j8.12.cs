@@ -1,13 +1,10 @@
-using GeneXus.Logging;
 using System;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using System.Resources;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Web.Security;
 using GeneXus.Utils;
 using GeneXus.Programs;
 using com.genexus.ui;

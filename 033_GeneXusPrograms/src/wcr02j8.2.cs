@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Http;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
 	public partial class wcr02j8 : com.genexus.ui.GXWorkpanel {

@@ -4,17 +4,11 @@ using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Db;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Search;
 using GeneXus.Programs;
-using GeneXus.WebControls;
-using GeneXus.Encryption;
-using GeneXus.Web.Security;
 using com.genexus.ui;
 
 namespace GeneXus.Programs {

@@ -7,9 +7,6 @@ using GeneXus.Data.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GxClasses.Web;
 namespace GeneXus.Programs
 {
    public partial class wcr02j8 : GXWorkpanel

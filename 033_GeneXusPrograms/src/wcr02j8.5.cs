@@ -1,21 +1,14 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Configuration;
-using GeneXus.Mail;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
 using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 
 namespace GeneXus.Programs
 {

@@ -1,5 +1,4 @@
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;

@@ -1,8 +1,5 @@
 using System;
 using com.genexus;
-using com.genexus.reports;
-using com.genexus.db;
-using com.genexus.webpanels;
 
 
 namespace GeneXus.Programs
