@@ -10,9 +10,10 @@ namespace GeneXus.Programs {
    using System.Web.UI.HtmlControls;
    using System.Drawing.Printing;
    using GeneXus.Data;
+   using com.genexus.ui;
+   using com.genexus;
+   using com.genexus.uifactory;
    using System.Web.SessionState;
-   using StructSdtMessages_Message = GeneXus.Programs.StructSdtMessages_Message;
-   using StructSdtMessages_Messagecollection_Message = GeneXus.Programs.StructSdtMessages_Messagecollection_Message;
    public partial class wcr02g2 : GXWorkpanel
    {
       public override void screen()

@@ -1,4 +1,4 @@
-using System;using System.Drawing;using com.genexus.webpanels;using com.genexus;using System.Collections.Generic;using System.Data;using GeneXus.Application;using System.Windows.Forms;namespace GeneXus.Programs{
+using System;using System.Drawing;using com.genexus;using System.Collections.Generic;using System.Data;using GeneXus.Application;using System.Windows.Forms;namespace GeneXus.Programs{
    public partial class wcr02j5e:com.genexus.ui.GXWorkpanel
    {
       public override void screen()
