@@ -1,5 +1,5 @@
 // Stand-in for the GeneXus runtime, part 033 (fldcrwp4): combos filled through their variable's control, name compares of the control that has the cursor, the screen calls of wcr02j2k (panel, image buttons, image, alignments),
-// font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag (and their capitalised row calls), image buttons with style and event numbers, a grid column's cell control as a property, edits made without the border flag.
+// font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag, image buttons with style and event numbers, a grid column's cell control as a property, edits made without the border flag.
 using System;
 using System.Drawing;
 
@@ -89,13 +89,6 @@ namespace com.genexus.ui
 		/// <summary>A grid as the 12-argument form makes it; the fifth argument (paging) is not acted on: all rows load.</summary>
 		public GXSubfile(ILoadProducer producer, GXSubfileFlow flow, bool loadOnActive, GXColumnDefinition[] columns, bool paging, int rowsShown, int titleHeight, GXPanel panel, int x, int y, int w, int h, int rowHeight)
 			: this(producer, flow, loadOnActive, columns, rowsShown, titleHeight, panel, x, y, w, h, rowHeight) { }
-
-		/// <summary>The grid calls as wcr02j2's kit routine writes them (capitalised): loading, the row the cursor is on,
-		/// showing a changed row again, redrawing.</summary>
-		public bool IsLoading() => isLoading();
-		public GXSubfileElement SelectedLine => getSelectedElement();
-		public void RefreshLineValue(GXSubfileElement element) => refreshLineValue(element);
-		public void Repaint() => repaint();
 	}
 }
 
