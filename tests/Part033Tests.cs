@@ -117,7 +117,7 @@ namespace Belnovo.Tests
 
 		/// <summary>wcr02k, the receivables ageing panel (ClassLoader, fldcrwp4): each open instalment of the branches asked
 		/// for goes to one bucket by its days overdue (over 30 to 60, up to 30) or, not yet due, by its days ahead; an
-		/// instalment of the staff (CRMov3FunP "S") only adds to its own total, and another branch's is not counted.</summary>
+		/// instalment flagged CRMov3FunP "S" only adds to its own total (TotFunPer), and another branch's is not counted.</summary>
 		[Fact]
 		public void AgeingPanelPutsEachInstalmentInOneBucket()
 		{
