@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -148,6 +149,37 @@ namespace Belnovo.Tests
 			{
 				foreach (var t in new[] { "CRMov2", "CRMov3", "CRCli" })
 					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939");
+			}
+		}
+
+		/// <summary>wcr02j8c, sales by period as the systems menu opens it (ClassLoader, fldcrwp4, "wcr02j8c"): from the start
+		/// month on, each of the twelve month slots takes that month's receipts, expenses and card takings from the monthly
+		/// summary (dsrme) of the company's branch; a month with no summary stays 0 and another branch's is not read.</summary>
+		[Fact]
+		public void SalesByPeriodFillsOneSlotPerMonth()
+		{
+			Db.Run("DELETE FROM dsrme WHERE CMEmpCod = 940");
+			try
+			{
+				var start = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-3);
+				var third = start.AddMonths(2);
+				Db.Run("INSERT INTO dsrme (CMEmpCod, CMFilCod, DSRAnAno, DSRMeMes, DSRMeVlrPa, DSRMeVlrDs, DSRMeRecCC) VALUES " +
+					"(940, 1, ?, ?, 100, 30, 40), (940, 1, ?, ?, 55, 0, 0), (940, 2, ?, ?, 999, 999, 999)",
+					start.Year, start.Month, third.Year, third.Month, start.Year, start.Month);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02j8c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)940, (short)1, "", start, DateTime.Today, "SUPERVISOR" });
+				var rec = (decimal[])Field(panel, "AV44VetorRec");
+				Assert.Equal(new[] { 100m, 0m, 55m }, rec.Take(3).ToArray());
+				Assert.Equal(30m, ((decimal[])Field(panel, "AV43VetorDesp"))[0]);
+				Assert.Equal(40m, ((decimal[])Field(panel, "AV45VetorTotalCartao"))[0]);
+				Assert.Equal(start.AddMonths(1), ((DateTime[])Field(panel, "AV42VetorDataIni"))[1]);
+			}
+			finally
+			{
+				Db.Run("DELETE FROM dsrme WHERE CMEmpCod = 940");
 			}
 		}
 

@@ -2,7 +2,7 @@ using System;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-	public class uwcr02j8c : com.genexus.ui.GXWorkpanel {
+	public class wcr02j8c : com.genexus.ui.GXWorkpanel {
 		protected short AV12Ec ;
 		protected short AV13FilCod ;
 		protected short AV48V1 ;
@@ -186,9 +186,9 @@ namespace GeneXus.Programs {
 			try
 			{
 				var al = new System.Collections.ArrayList(); foreach (var s in args) { if (s.StartsWith( "\\config:" ) ) GeneXus.Configuration.Config.ConfigFileName = s.Substring( 8 ); else al.Add( s ); }; args = (string[]) al.ToArray(typeof( string ));
-				var t = java.lang.Class.FromType(System.Type.GetType("GeneXus.Programs.uwcr02j8c"));
+				var t = java.lang.Class.FromType(System.Type.GetType("GeneXus.Programs.wcr02j8c"));
 				com.genexus.Application.init(t);
-				var m = new uwcr02j8c( -1, new com.genexus.ModelContext( t ));
+				var m = new wcr02j8c( -1, new com.genexus.ModelContext( t ));
 				com.genexus.Application.realMainProgram = m;
 				m.executeCmdLine(args);
 				return 0;
@@ -270,7 +270,7 @@ namespace GeneXus.Programs {
 		/// Standalone constructor. Creates its own context and data stores and marks itself as the
 		/// owner, so that cleanup closes the connections.
 		/// </summary>
-		public uwcr02j8c( int remoteHandle ,
+		public wcr02j8c( int remoteHandle ,
 						  com.genexus.ModelContext ctx ) : base( remoteHandle , ctx )
 		{
 			this.context = new GeneXus.Application.GxContext();
@@ -284,7 +284,7 @@ namespace GeneXus.Programs {
 		/// <summary>
 		/// Embedded constructor. Uses the caller's context and does not own the connections.
 		/// </summary>
-		public uwcr02j8c( GeneXus.Application.IGxContext context )
+		public wcr02j8c( GeneXus.Application.IGxContext context )
 			: base( -1 , (com.genexus.ModelContext) null )
 		{
 			this.context = context;
@@ -292,7 +292,7 @@ namespace GeneXus.Programs {
 			dsFendaRa = context.GetDataStore("FendaRa");
 			dsDefault = context.GetDataStore("Default");
 		}
-		public uwcr02j8c( GeneXus.Application.IGxContext context ,
+		public wcr02j8c( GeneXus.Application.IGxContext context ,
 		                  int remoteHandle ,
 		                  com.genexus.ModelContext ctx )
 			: base( remoteHandle , ctx )

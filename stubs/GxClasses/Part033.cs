@@ -143,6 +143,6 @@ namespace com.genexus.uifactory
 
 namespace com.genexus.ui
 {
-	/// <summary>A label takes mouse and focus listeners like the other controls (uwcr02j8c adds one to each month label).</summary>
+	/// <summary>A label takes mouse and focus listeners like the other controls (wcr02j8c, in uwcr02j8c.cs, adds one to each month label).</summary>
 	public partial class GXLabel : IFocusableControl { }
 }
