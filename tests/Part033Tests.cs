@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -112,6 +113,73 @@ namespace Belnovo.Tests
 			{
 				foreach (var t in new[] { "CRClr", "CEPro", "CPCR3" })
 					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 935");
+			}
+		}
+
+		/// <summary>wcr02k, the receivables ageing panel (ClassLoader, fldcrwp4): each open instalment of the branches asked
+		/// for goes to one bucket by its days overdue (over 30 to 60, up to 30) or, not yet due, by its days ahead; an
+		/// instalment flagged CRMov3FunP "S" only adds to its own total (TotFunPer), and another branch's is not counted.</summary>
+		[Fact]
+		public void AgeingPanelPutsEachInstalmentInOneBucket()
+		{
+			foreach (var t in new[] { "CRMov2", "CRMov3", "CRCli" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939");
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod) VALUES (939, 77, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2NroC, CRMov2CodC, CRMov2ComV, CRMov2Flag, CRMov2VdaC) VALUES " +
+					"(939, 1, ?, 1, 1, 77, '', 'A', ''), (939, 2, ?, 2, 1, 77, '', 'A', '')", today, today);
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3FunP, CRMov3DtaV, CRMov3VlAb) VALUES " +
+					"(939, 1, ?, 1, 1, 'A', 'N', ?, 100), (939, 1, ?, 1, 2, 'A', 'N', ?, 20), (939, 1, ?, 1, 3, 'A', 'N', ?, 50), " +
+					"(939, 1, ?, 1, 4, 'A', 'S', ?, 7), (939, 2, ?, 2, 1, 'A', 'N', ?, 900)",
+					today, today.AddDays(-45), today, today.AddDays(-30), today, today.AddDays(10), today, today.AddDays(-45), today, today.AddDays(-45));
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02k", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02k))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)939, (short)1, "", (short)1, (short)1, (short)0, (short)9, (short)0, "SUPERVISOR" });
+				Assert.Equal(100m, (decimal)Field(panel, "AV40Ven30_60"));
+				Assert.Equal(20m, (decimal)Field(panel, "AV41Ven00_30"));
+				Assert.Equal(50m, (decimal)Field(panel, "AV46Abe00_30"));
+				Assert.Equal(7m, (decimal)Field(panel, "AV82TotFunPer"));
+				Assert.Equal(170m, (decimal)Field(panel, "AV19Total"));
+			}
+			finally
+			{
+				foreach (var t in new[] { "CRMov2", "CRMov3", "CRCli" })
+					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939");
+			}
+		}
+
+		/// <summary>wcr02j8c, sales by period as the systems menu opens it (ClassLoader, fldcrwp4, "wcr02j8c"): from the start
+		/// month on, each of the twelve month slots takes that month's receipts, expenses and card takings from the monthly
+		/// summary (dsrme) of the company's branch; a month with no summary stays 0 and another branch's is not read.</summary>
+		[Fact]
+		public void SalesByPeriodFillsOneSlotPerMonth()
+		{
+			Db.Run("DELETE FROM dsrme WHERE CMEmpCod = 940");
+			try
+			{
+				var start = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-3);
+				var third = start.AddMonths(2);
+				Db.Run("INSERT INTO dsrme (CMEmpCod, CMFilCod, DSRAnAno, DSRMeMes, DSRMeVlrPa, DSRMeVlrDs, DSRMeRecCC) VALUES " +
+					"(940, 1, ?, ?, 100, 30, 40), (940, 1, ?, ?, 55, 0, 0), (940, 2, ?, ?, 999, 999, 999)",
+					start.Year, start.Month, third.Year, third.Month, start.Year, start.Month);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02j8c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)940, (short)1, "", start, DateTime.Today, "SUPERVISOR" });
+				var rec = (decimal[])Field(panel, "AV44VetorRec");
+				Assert.Equal(new[] { 100m, 0m, 55m }, rec.Take(3).ToArray());
+				Assert.Equal(30m, ((decimal[])Field(panel, "AV43VetorDesp"))[0]);
+				Assert.Equal(40m, ((decimal[])Field(panel, "AV45VetorTotalCartao"))[0]);
+				Assert.Equal(start.AddMonths(1), ((DateTime[])Field(panel, "AV42VetorDataIni"))[1]);
+			}
+			finally
+			{
+				Db.Run("DELETE FROM dsrme WHERE CMEmpCod = 940");
 			}
 		}
 
