@@ -6,7 +6,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-   public partial class CashierDetailPanel : GXWorkpanel
+   public partial class wpo009b : GXWorkpanel
    {
       public override void initialize( )
       {
@@ -217,9 +217,9 @@ namespace GeneXus.Programs
       /// </summary>
       public class WPO009B_load63 : GXLoadProducerAll
       {
-         private CashierDetailPanel _sf;
+         private wpo009b _sf;
 
-         public WPO009B_load63( CashierDetailPanel uType )
+         public WPO009B_load63( wpo009b uType )
          {
             _sf = uType;
          }
@@ -251,9 +251,9 @@ namespace GeneXus.Programs
       /// </summary>
       public class WPO009B_flow63 : GXSubfileFlow
       {
-         private CashierDetailPanel _sf;
+         private wpo009b _sf;
 
-         public WPO009B_flow63( CashierDetailPanel uType )
+         public WPO009B_flow63( wpo009b uType )
          {
             _sf = uType;
          }

@@ -7,13 +7,13 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {
-   public partial class CashierDetailPanel : com.genexus.ui.GXWorkpanel {
+   public partial class wpo009b : com.genexus.ui.GXWorkpanel {
       /// <summary>
       /// This constructor is used when the panel runs as the main program. It creates its own
       /// context, loads the data stores into it and applies the theme before looking up the
       /// FendaRa and Default stores.
       /// </summary>
-      public CashierDetailPanel( int hnd ,
+      public wpo009b( int hnd ,
                                  com.genexus.ModelContext jContext ) : base( hnd , jContext )
       {
          context = new GxContext();
@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
       /// This constructor and the next one share the caller's context, so they load no data stores
       /// and set no theme. They mark the panel as not main.
       /// </summary>
-      public CashierDetailPanel( IGxContext context ) : base( -1 , (com.genexus.ModelContext)null )
+      public wpo009b( IGxContext context ) : base( -1 , (com.genexus.ModelContext)null )
       {
          this.context = context ;
          IsMain = false ;
@@ -36,7 +36,7 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public CashierDetailPanel( IGxContext context ,
+      public wpo009b( IGxContext context ,
                                  int hnd ,
                                  com.genexus.ModelContext jContext ) : base( hnd , jContext )
       {
@@ -341,7 +341,7 @@ namespace GeneXus.Programs {
                // reference. The result is copied back into the row field only after the call
                // returns.
                GXt_char1 = A9724POCF1DesTi;
-               new MovementDescriptionProcedure(context, remoteHandle, base.context).execute( ref A6935POCF1TipMo, ref GXt_char1) ;
+               new ppo026a(context, remoteHandle, base.context).execute( ref A6935POCF1TipMo, ref GXt_char1) ;
                A9724POCF1DesTi = GXt_char1;
                // This per-row event runs only after the cost, profit and description for the
                // current row are set. It also runs before readNext replaces the buffers with the

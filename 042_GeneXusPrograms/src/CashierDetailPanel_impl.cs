@@ -9,7 +9,7 @@ namespace GeneXus.Programs {
    using com.genexus.ui;
    using com.genexus.uifactory;
    using com.genexus;
-   public partial class CashierDetailPanel : GXWorkpanel
+   public partial class wpo009b : GXWorkpanel
    {
       /// <summary>
       /// On opening, focus goes to the movements grid rather than to the first header field.

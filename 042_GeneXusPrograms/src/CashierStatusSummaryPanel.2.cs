@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    using System.Xml.Serialization;
    using GeneXus.Utils;
    using GeneXus.Application;
-   public partial class CashierStatusSummaryPanel : com.genexus.ui.GXWorkpanel
+   public partial class wpo009a : com.genexus.ui.GXWorkpanel
    {
       /// <summary>
       /// Gives every field a non-null default (empty strings, DateTime.MinValue for dates, zero for
@@ -201,8 +201,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public class WPO009A_load24 : com.genexus.ui.GXLoadProducerAll
       {
-         private CashierStatusSummaryPanel _sf;
-         public WPO009A_load24( CashierStatusSummaryPanel uType)
+         private wpo009a _sf;
+         public WPO009A_load24( wpo009a uType)
          {
             _sf = uType;
          }
@@ -228,8 +228,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public class WPO009A_flow24 : com.genexus.ui.GXSubfileFlow
       {
-         private CashierStatusSummaryPanel _sf;
-         public WPO009A_flow24( CashierStatusSummaryPanel uType)
+         private wpo009a _sf;
+         public WPO009A_flow24( wpo009a uType)
          {
             _sf = uType;
          }

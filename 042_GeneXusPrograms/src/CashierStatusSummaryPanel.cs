@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    using GeneXus.Data;
    using GeneXus.Metadata;
    using GeneXus.Data.NTier;
-   public partial class CashierStatusSummaryPanel : GXWorkpanel
+   public partial class wpo009a : GXWorkpanel
    {
       protected void CloseOpenCursors( )
       {

@@ -9,7 +9,6 @@ using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GxClassR=GeneXus.Utils.GxClassR;
 
 namespace GeneXus.Programs
 {

@@ -15,7 +15,7 @@ namespace GeneXus.Programs
 	/// company, movement date, cash period and product category. Callers pass company, branch and
 	/// user context through execute.
 	/// </summary>
-	public class ttpo012b : GXTransaction
+	public partial class ttpo012b : GXTransaction
 	{
 		public ttpo012b( int remoteHandle ,
 							   ModelContext context )

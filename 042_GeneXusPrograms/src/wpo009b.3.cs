@@ -12,53 +12,19 @@ namespace GeneXus.Programs {
    /// shared args array, so each call must rebuild args and read results back only when the
    /// returned length matches what was sent.
    /// </summary>
-   public class wpo009b : GXWorkpanel {
+   public partial class wpo009b : GXWorkpanel {
       protected short AV7Ec ;
       protected short AV8FilCod ;
       protected short AV10V1 ;
       protected int GX_I ;
-      protected long A7047POCF1Regis ;
-      protected decimal A6929POCF1VlrCx ;
       protected decimal AV50Vlr01 ;
       protected decimal AV51Vlr02 ;
-      protected decimal GXt_decimal3 ;
-      protected string AV20POCF1Usu ;
       protected string AV6UsuNom ;
-      protected string A6935POCF1TipMo ;
-      protected string AV33POCF1TipMov ;
-      protected string AV34Todos_Tipos ;
-      protected string A9726POCF1CarCn ;
-      protected string Gx_msg ;
-      protected string AV70Pgmname ;
       protected string AV12OK ;
-      protected string AV42Senha_BELNOVO ;
-      protected string[] AV18Mensagens ;
       protected string AV32UsrNomAux ;
-      protected string AV22POCF1UsuCan ;
-      protected string GXt_char5 ;
-      protected string GXt_char4 ;
-      protected string GXt_char1 ;
-      protected DateTime A6945POCF1Tst ;
-      protected DateTime AV21POCF2Tst ;
       protected DateTime AV44DtaNul ;
-      protected bool returnInSub ;
-      protected bool subGrid1_mustRepaint ;
       protected string AV5CMEmpNomFa ;
-      protected string A6938POCF1Obs ;
-      protected string AV31POCF1Obs ;
-      protected IGxContext context ;
-      protected subwpo009b__grid1 subwpo009b__grid1 ;
-      protected Object[] args ;
-      protected GUIObjectString edtavCmempnomfa ;
-      protected GUIObjectString edtavPocf1usu ;
-      protected GUIObjectString edtavPocf1tipmov ;
-      protected GUIObjectShort edtavEc ;
-      protected GUIObjectShort edtavFilcod ;
-      protected GUIObjectString edtavUsunom ;
       protected GUIObjectShort edtavV1 ;
-      protected GUIObjectString edtavPgmname ;
-      protected ILabel lblCtipo ;
-      protected GXSubfile subGrid1 ;
       protected void E21VSB2( )
       {
          /* 'DoCartaopagdinheiro' Routine */
