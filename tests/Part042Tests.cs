@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -427,6 +427,31 @@ namespace Belnovo.Tests
 				Assert.Equal(new DateTime(2026, 12, 2), (DateTime)Get(rows[1], "getPOEmpDtaUs"));
 			}
 			finally { cleanup(); }
+		}
+	
+
+		/// <summary>ppo029 recalculates a month's summary (DSRMe); its previous balance is the month before's available assets
+		/// (stock + bank - payables + receivables + cash..., as ppo029b sums them), given by ppo029a.</summary>
+		[Fact]
+		public void MonthSummaryTakesThePreviousMonthsAssetsAsItsPreviousBalance()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM DSRMe WHERE CMEmpCod = 942");
+			cleanup();
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				Db.Run("INSERT INTO DSRMe (CMEmpCod, CMFilCod, DSRAnAno, DSRMeMes, DSRMeVlrEs, DSRMeSalBc, DSRMeVlrCP, DSRMeVlrCR, DSRMeVlrCx) VALUES " +
+					"(942, 1, 2026, 11, 1000, 200, 300, 100, 50), (942, 1, 2026, 12, 0, 0, 0, 0, 0), (942, 1, 2025, 12, 9, 9, 9, 9, 9)");
+				Func<int, int, decimal> previous = (year, month) =>
+				{
+					object[] args = { (short)942, (short)1, "POSTO", new DateTime(year, month, 1), new DateTime(year, month, 1).AddMonths(1).AddDays(-1), "C", (short)1, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo029", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+					return Convert.ToDecimal(Db.Scalar("SELECT DSRMeVlrAn FROM DSRMe WHERE CMEmpCod = 942 AND DSRAnAno = ? AND DSRMeMes = ?", year, month));
+				};
+				Assert.Equal(1050m, previous(2026, 12));
+				Assert.Equal(0m, previous(2026, 11));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 	}
 }
