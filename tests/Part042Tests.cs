@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -452,6 +452,35 @@ namespace Belnovo.Tests
 				Assert.Equal(0m, previous(2026, 11));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+	
+
+		/// <summary>wpo001b lists a company's fuel-type sales averages (POCxa2) over a date range: each shift that sold, with the
+		/// figures of the same type and period on its month date beside its own; a shift that sold nothing is not listed.</summary>
+		[Fact]
+		public void SalesAveragesPanelListsTheShiftsThatSoldWithTheirMonthDatesFigures()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POCxa2 WHERE POEmpCod = 942"); Db.Run("DELETE FROM POTCo WHERE POTCoCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POTCo (POTCoCod, POTCoDes) VALUES (942, 'GASOLINA 942')");
+				Db.Run("INSERT INTO POCxa2 (POEmpCod, PODtaMov, POCxaPer, POTCoCod, POCxa2Qtd, POCxa2MDM1, POCxa2DtaM) VALUES " +
+					"(942, '2026-12-10', 1, 942, 100, 33, '2026-11-10'), (942, '2026-12-11', 1, 942, 0, 0, NULL), (942, '2026-11-10', 1, 942, 90, 30, NULL)");
+				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo001b")));
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo001b", new object[] { Context(), -1, model });
+				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subSf1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+				var rows = new List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var r = e.nextElement();
+					rows.Add(string.Format("{0:dd/MM} {1:0} {2} {3}", Get(r, "getPODtaMov"), Get(r, "getPOCxa2Qtd"), Get(r, "getPOCxa2MDM1"), Get(r, "getPOCxa2MDM2")));
+				}
+				Assert.Equal(new[] { "10/12 100 33 30" }, rows);
+			}
+			finally { cleanup(); }
 		}
 	}
 }
