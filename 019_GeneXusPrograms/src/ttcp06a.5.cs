@@ -1,3 +1,4 @@
+using com.genexus.ui;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;

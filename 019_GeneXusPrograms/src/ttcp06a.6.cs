@@ -692,7 +692,7 @@ namespace GeneXus.Programs
 			// index minus one for the row just read.
 			subttcp06a__gridelement1 = (subttcp06a__gridelement1)subGridelement1.getElementAt(nGXsfl_27_idx);
 			subfileToVariables27( ) ;
-			nGXsfl_27_idx = (int)(nGXsfl_27_idx+1);
+			nGXsfl_27_idx = (short)(nGXsfl_27_idx+1);
 		}
 
 		/// <summary>
