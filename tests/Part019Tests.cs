@@ -327,5 +327,52 @@ namespace Belnovo.Tests
 			Assert.DoesNotContain("PARCELA FORA", texts);
 			Assert.DoesNotContain("PARCELA PAGA", texts);
 		}
+
+		/// <summary>ttcp06a, a branch's cards on the line grid, opened on the company and branch as the program loads it (fldcp):
+		/// the branch's cards are loaded as grid lines (not another branch's); a card typed on a new line is saved.</summary>
+		[Fact]
+		public void BranchCardsLoadOnTheGridAndANewCardIsSaved()
+		{
+			foreach (var table in new[] { "CPCCr", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (19)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (19, 1), (19, 2)");
+			Db.Run("INSERT INTO CPCCr (CMEmpCod, CMFilCod, CPCCrCod, CPCCrDes, CPCCrBcoDe, CPCCrTip) VALUES " +
+				"(19, 1, 1, 'VISA EMPRESA', 0, 'D'), (19, 1, 2, 'MASTER FROTA', 0, 'C'), (19, 2, 3, 'OUTRA FILIAL', 0, 'D')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				var loader = Context(out var context);
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp06a", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("AV17UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp06a__gridelement1)e.nextElement();
+					if (row.getCPCCrCod() != 0) rows.Add(row.getCPCCrCod() + " " + row.getCPCCrDes().Trim());
+				}
+				Assert.Equal(new[] { "1 VISA EMPRESA", "2 MASTER FROTA" }, rows);
+				// The grid's empty line for the next entry, typed into as the user does.
+				var lines = (System.Collections.Generic.List<com.genexus.ui.GXSubfileElement>)typeof(com.genexus.ui.GXSubfileBase).GetField("rows", flags).GetValue(grid);
+				var line = (GeneXus.Programs.subttcp06a__gridelement1)lines[lines.Count - 1];
+				typeof(com.genexus.ui.GXSubfileElement).GetMethod("MarkEdited", flags).Invoke(line, null);
+				line.setCPCCrCod(4);
+				line.setCPCCrDes("ELO COMBUSTIVEL");
+				line.setCPCCrTip("D");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("1:VISA EMPRESA|2:MASTER FROTA|4:ELO COMBUSTIVEL", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPCCrCod, ':', CPCCrDes) ORDER BY CPCCrCod SEPARATOR '|') FROM CPCCr WHERE CMEmpCod = 19 AND CMFilCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
 	}
 }
