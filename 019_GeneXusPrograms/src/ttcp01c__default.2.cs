@@ -723,7 +723,7 @@ namespace GeneXus.Programs {
 			{
 				case 0 :
 					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (decimal)parms[1]);
+					stmt.SetParameter(2, (long)parms[1]);
 					return;
 				case 1 :
 					stmt.SetParameter(1, (short)parms[0]);
@@ -783,7 +783,7 @@ namespace GeneXus.Programs {
 					return;
 				case 9 :
 					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (decimal)parms[1]);
+					stmt.SetParameter(2, (long)parms[1]);
 					return;
 				case 10 :
 					stmt.SetParameter(1, (short)parms[0]);
@@ -889,7 +889,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (decimal)parms[1]);
 					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (decimal)parms[3]);
+					stmt.SetParameter(4, (long)parms[3]);
 					stmt.SetParameter(5, (string)parms[4]);
 					stmt.SetParameterDatetime(6, (DateTime)parms[5]);
 					stmt.SetParameterDatetime(7, (DateTime)parms[6]);
@@ -951,7 +951,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(63, (string)parms[62]);
 					stmt.SetParameterDatetime(64, (DateTime)parms[63]);
 					stmt.SetParameter(65, (short)parms[64]);
-					stmt.SetParameter(66, (decimal)parms[65]);
+					stmt.SetParameter(66, (long)parms[65]);
 					stmt.SetParameter(67, (decimal)parms[66]);
 					stmt.SetParameter(68, (decimal)parms[67]);
 					stmt.SetParameter(69, (decimal)parms[68]);
@@ -976,7 +976,7 @@ namespace GeneXus.Programs {
 						stmt.SetParameter(75, (short)parms[76]);
 					}
 					stmt.SetParameterDatetime(76, (DateTime)parms[77]);
-					stmt.SetParameter(77, (decimal)parms[78]);
+					stmt.SetParameter(77, (long)parms[78]);
 					if ( (bool)parms[79] )
 					{
 						stmt.setNull( 78 , SqlDbType.Int );
@@ -989,7 +989,7 @@ namespace GeneXus.Programs {
 				case 29 :
 					stmt.SetParameter(1, (decimal)parms[0]);
 					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (decimal)parms[2]);
+					stmt.SetParameter(3, (long)parms[2]);
 					stmt.SetParameter(4, (string)parms[3]);
 					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
 					stmt.SetParameterDatetime(6, (DateTime)parms[5]);
@@ -1051,7 +1051,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(62, (string)parms[61]);
 					stmt.SetParameterDatetime(63, (DateTime)parms[62]);
 					stmt.SetParameter(64, (short)parms[63]);
-					stmt.SetParameter(65, (decimal)parms[64]);
+					stmt.SetParameter(65, (long)parms[64]);
 					stmt.SetParameter(66, (decimal)parms[65]);
 					stmt.SetParameter(67, (decimal)parms[66]);
 					stmt.SetParameter(68, (decimal)parms[67]);
@@ -1073,7 +1073,7 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(72, (short)parms[73]);
 					}
-					stmt.SetParameter(73, (decimal)parms[74]);
+					stmt.SetParameter(73, (long)parms[74]);
 					if ( (bool)parms[75] )
 					{
 						stmt.setNull( 74 , SqlDbType.Int );
@@ -1095,7 +1095,7 @@ namespace GeneXus.Programs {
 					return;
 				case 31 :
 					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (decimal)parms[1]);
+					stmt.SetParameter(2, (long)parms[1]);
 					return;
 				case 32 :
 					stmt.SetParameter(1, (short)parms[0]);
@@ -1131,7 +1131,7 @@ namespace GeneXus.Programs {
 					return;
 				case 38 :
 					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (decimal)parms[1]);
+					stmt.SetParameter(2, (long)parms[1]);
 					return;
 				case 39 :
 					stmt.SetParameter(1, (short)parms[0]);
@@ -1183,7 +1183,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(3, (short)parms[2]);
 					stmt.SetParameter(4, (string)parms[3]);
 					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-					stmt.SetParameter(6, (decimal)parms[5]);
+					stmt.SetParameter(6, (long)parms[5]);
 					stmt.SetParameterDatetime(7, (DateTime)parms[6]);
 					stmt.SetParameter(8, (string)parms[7]);
 					stmt.SetParameter(9, (string)parms[8]);
@@ -1194,14 +1194,14 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(14, (short)parms[13]);
 					stmt.SetParameterDatetime(15, (DateTime)parms[14]);
 					stmt.SetParameter(16, (string)parms[15]);
-					stmt.SetParameter(17, (decimal)parms[16]);
+					stmt.SetParameter(17, (long)parms[16]);
 					stmt.SetParameter(18, (decimal)parms[17]);
 					stmt.SetParameter(19, (decimal)parms[18]);
 					stmt.SetParameter(20, (decimal)parms[19]);
 					stmt.SetParameterDatetime(21, (DateTime)parms[20]);
 					stmt.SetParameterDatetime(22, (DateTime)parms[21]);
 					stmt.SetParameter(23, (string)parms[22]);
-					stmt.SetParameter(24, (decimal)parms[23]);
+					stmt.SetParameter(24, (long)parms[23]);
 					stmt.SetParameter(25, (int)parms[24]);
 					stmt.SetParameter(26, (string)parms[25]);
 					stmt.SetParameter(27, (decimal)parms[26]);
@@ -1223,7 +1223,7 @@ namespace GeneXus.Programs {
 				case 47 :
 					stmt.SetParameter(1, (string)parms[0]);
 					stmt.SetParameterDatetime(2, (DateTime)parms[1]);
-					stmt.SetParameter(3, (decimal)parms[2]);
+					stmt.SetParameter(3, (long)parms[2]);
 					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
 					stmt.SetParameter(5, (string)parms[4]);
 					stmt.SetParameter(6, (string)parms[5]);
@@ -1234,14 +1234,14 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(11, (short)parms[10]);
 					stmt.SetParameterDatetime(12, (DateTime)parms[11]);
 					stmt.SetParameter(13, (string)parms[12]);
-					stmt.SetParameter(14, (decimal)parms[13]);
+					stmt.SetParameter(14, (long)parms[13]);
 					stmt.SetParameter(15, (decimal)parms[14]);
 					stmt.SetParameter(16, (decimal)parms[15]);
 					stmt.SetParameter(17, (decimal)parms[16]);
 					stmt.SetParameterDatetime(18, (DateTime)parms[17]);
 					stmt.SetParameterDatetime(19, (DateTime)parms[18]);
 					stmt.SetParameter(20, (string)parms[19]);
-					stmt.SetParameter(21, (decimal)parms[20]);
+					stmt.SetParameter(21, (long)parms[20]);
 					stmt.SetParameter(22, (int)parms[21]);
 					stmt.SetParameter(23, (string)parms[22]);
 					stmt.SetParameter(24, (decimal)parms[23]);

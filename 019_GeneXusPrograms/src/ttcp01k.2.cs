@@ -1,3 +1,6 @@
+using com.genexus;
+using com.genexus.uifactory;
+using com.genexus.ui;
 using System;
 using System.Xml.Serialization;
 using System.Drawing.Printing;
@@ -119,58 +122,58 @@ namespace GeneXus.Programs
 			((GUIObject) edtavToday).getGXComponent().setHelpId("HLP_TTCP01K.htm");
 			// Button images are looked up by identifier in the current theme, so a missing entry
 			// in the theme changes the look but not the action wiring.
-			bttBtn_cance1 = UIFactory.getGXButton((GXWorkpanel) GXPanel1, context.GetImagePath("b8223d87-4653-0061-210d-238561f3dd3a", "", context.GetTheme()), 933, 12, 64, 35);
+			bttBtn_cance1 = UIFactory.getGXButton(GXPanel1, context.GetImagePath("b8223d87-4653-0061-210d-238561f3dd3a", "", context.GetTheme()), 933, 12, 64, 35);
 			bttBtn_cance1.setTooltip("Fechar");
 			bttBtn_cance1.addActionListener(this);
 			// Close and actions are set not to fire events, unlike the enter and delete buttons,
 			// which keep the default behaviour.
 			bttBtn_cance1.setFiresEvents(false);
-			bttBtn_enter1 = UIFactory.getGXButton((GXWorkpanel) GXPanel1, context.GetImagePath("33c09a7a-7717-391d-8ef6-825f2a9c4851", "", context.GetTheme()), 583, 13, 33, 33);
+			bttBtn_enter1 = UIFactory.getGXButton(GXPanel1, context.GetImagePath("33c09a7a-7717-391d-8ef6-825f2a9c4851", "", context.GetTheme()), 583, 13, 33, 33);
 			bttBtn_enter1.setTooltip("S");
 			bttBtn_enter1.addActionListener(this);
-			bttBtn_delete = UIFactory.getGXButton((GXWorkpanel) GXPanel1, context.GetImagePath("1fd872b2-b58f-80f5-3df1-f84e6759ef73", "", context.GetTheme()), 702, 13, 93, 32);
+			bttBtn_delete = UIFactory.getGXButton(GXPanel1, context.GetImagePath("1fd872b2-b58f-80f5-3df1-f84e6759ef73", "", context.GetTheme()), 702, 13, 93, 32);
 			bttBtn_delete.setTooltip("Eliminar");
 			bttBtn_delete.addActionListener(this);
-			bttBtn_help1 = UIFactory.getGXButton((GXWorkpanel) GXPanel1, context.GetImagePath("10988c31-0b0e-6e3b-d5eb-8e605ca9194e", "", context.GetTheme()), 895, 13, 32, 32);
+			bttBtn_help1 = UIFactory.getGXButton(GXPanel1, context.GetImagePath("10988c31-0b0e-6e3b-d5eb-8e605ca9194e", "", context.GetTheme()), 895, 13, 32, 32);
 			bttBtn_help1.setTooltip("Ações");
 			bttBtn_help1.addActionListener(this);
 			bttBtn_help1.setFiresEvents(false);
 			// These four buttons are 5x5 pixels, so they are effectively hidden; their "&D", "&X",
 			// "&S" and "&A" captions give keyboard accelerators, and moving or resizing them does
 			// not change what the keys trigger.
-			bttButtonelement4 = UIFactory.getGXButton((GXWorkpanel) GXPanel1, "&D", 389, 617, 5, 5, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
+			bttButtonelement4 = UIFactory.getGXButton(GXPanel1, "&D", 389, 617, 5, 5, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
 			bttButtonelement4.setTooltip("D");
 			bttButtonelement4.addActionListener(this);
-			bttButtonelement3 = UIFactory.getGXButton((GXWorkpanel) GXPanel1, "&X", 402, 617, 5, 5, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
+			bttButtonelement3 = UIFactory.getGXButton(GXPanel1, "&X", 402, 617, 5, 5, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
 			bttButtonelement3.setTooltip("X");
 			bttButtonelement3.addActionListener(this);
 			// Like the close and actions buttons, this one is set not to fire events, while the
 			// "&D" and "&S" buttons keep the default.
 			bttButtonelement3.setFiresEvents(false);
-			bttButtonelement2 = UIFactory.getGXButton((GXWorkpanel) GXPanel1, "&S", 412, 617, 5, 5, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
+			bttButtonelement2 = UIFactory.getGXButton(GXPanel1, "&S", 412, 617, 5, 5, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
 			bttButtonelement2.setTooltip("S");
 			bttButtonelement2.addActionListener(this);
-			bttButtonelement1 = UIFactory.getGXButton((GXWorkpanel) GXPanel1, "&A", 423, 617, 5, 5, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
+			bttButtonelement1 = UIFactory.getGXButton(GXPanel1, "&A", 423, 617, 5, 5, UIFactory.getFont("Microsoft Sans Serif", 0, 8));
 			bttButtonelement1.setTooltip("A");
 			bttButtonelement1.addActionListener(this);
 			bttButtonelement1.setFiresEvents(false);
-			imgavLogotipo = UIFactory.getGXImage((GXWorkpanel) GXPanel1, "", 4, 0, 140, 56);
+			imgavLogotipo = UIFactory.getGXImage(GXPanel1, "", 4, 0, 140, 56);
 			// Labels are placed independently of the edits they caption; moving an edit means
 			// moving its label by hand.
-			lblLabelelement6 = UIFactory.getLabel((GXWorkpanel) GXPanel1, "Fornecedor", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 16), false, 0, 90, 81, 120, 25);
-			lblLabelelement8 = UIFactory.getLabel((GXWorkpanel) GXPanel1, "Data/Sequência:", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 12), false, 0, 315, 116, 134, 20);
-			lblLabelelement9 = UIFactory.getLabel((GXWorkpanel) GXPanel1, "Quantidade Total da Nota", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 154, 567, 147, 13);
-			lblLabelelement10 = UIFactory.getLabel((GXWorkpanel) GXPanel1, "Valor", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 445, 567, 29, 13);
-			lblLabelelement7 = UIFactory.getLabel((GXWorkpanel) GXPanel1, "Total Requisições", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 653, 567, 102, 13);
-			lblLabelelement2 = UIFactory.getLabel((GXWorkpanel) GXPanel1, "Empresa", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 5, 613, 48, 13);
-			lblLabelelement3 = UIFactory.getLabel((GXWorkpanel) GXPanel1, "Filial", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 106, 613, 26, 13);
-			lblLabelelement1 = UIFactory.getLabel((GXWorkpanel) GXPanel1, "Usuário", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 209, 613, 43, 13);
-			lblLabelelement4 = UIFactory.getLabel((GXWorkpanel) GXPanel1, "Data Dia", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 437, 613, 50, 13);
-			lblLabelelement5 = UIFactory.getLabel((GXWorkpanel) GXPanel1, "Programa", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 845, 613, 53, 13);
+			lblLabelelement6 = UIFactory.getLabel(GXPanel1, "Fornecedor", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 16), false, 0, 90, 81, 120, 25);
+			lblLabelelement8 = UIFactory.getLabel(GXPanel1, "Data/Sequência:", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 12), false, 0, 315, 116, 134, 20);
+			lblLabelelement9 = UIFactory.getLabel(GXPanel1, "Quantidade Total da Nota", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 154, 567, 147, 13);
+			lblLabelelement10 = UIFactory.getLabel(GXPanel1, "Valor", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 445, 567, 29, 13);
+			lblLabelelement7 = UIFactory.getLabel(GXPanel1, "Total Requisições", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 653, 567, 102, 13);
+			lblLabelelement2 = UIFactory.getLabel(GXPanel1, "Empresa", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 5, 613, 48, 13);
+			lblLabelelement3 = UIFactory.getLabel(GXPanel1, "Filial", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 106, 613, 26, 13);
+			lblLabelelement1 = UIFactory.getLabel(GXPanel1, "Usuário", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 209, 613, 43, 13);
+			lblLabelelement4 = UIFactory.getLabel(GXPanel1, "Data Dia", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 437, 613, 50, 13);
+			lblLabelelement5 = UIFactory.getLabel(GXPanel1, "Programa", 0, System.Int32.MaxValue, UIFactory.getColor(8), UIFactory.getFont("Microsoft Sans Serif", 1, 8), false, 0, 845, 613, 53, 13);
 			// The two rectangles form the grey header and footer bands behind the title and the
 			// status fields.
-			rctRectelement2 = UIFactory.getGXRectangle((GXWorkpanel) GXPanel1, 2, 2, 607, 998, 25, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), 1);
-			rctRectelement1 = UIFactory.getGXRectangle((GXWorkpanel) GXPanel1, 2, 2, 0, 998, 59, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), 1);
+			rctRectelement2 = UIFactory.getGXRectangle(GXPanel1, 2, 2, 607, 998, 25, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), 1);
+			rctRectelement1 = UIFactory.getGXRectangle(GXPanel1, 2, 2, 0, 998, 59, UIFactory.getColor(224, 224, 224), UIFactory.getColor(8), 1);
 			((GUIObject) edtCPMov2CodC).addContextAction(this, "BROWSE", context.GetMessage("GXM_toolbrowsedata", ""));
 			// Tab order follows this array, not the order controls were built above; a control
 			// built but left out here is skipped by keyboard focus, and the "&X"-style accelerator

@@ -925,7 +925,7 @@ namespace GeneXus.Programs
 		{
 			// The lookup is limited to the current company and writes the chosen code straight
 			// into A2443CPMov2CodC. The control is then refreshed and focus is returned to it.
-			new gx04b1w(context ,remoteHandle, context).execute( A25CMEmpCod ,
+			new gx04b1w(context ,remoteHandle, base.context).execute( A25CMEmpCod ,
 			                                                     out  A2443CPMov2CodC ) ;
 			edtCPMov2CodC.setValue( A2443CPMov2CodC);
 			setFocus( edtCPMov2CodC) ;

@@ -1,6 +1,4 @@
 namespace GeneXus.Programs {
-   using Excel = Microsoft.Office.Interop.Excel;
-   using SmartPhoneLite = com.genexus.celljphone.wrappers.SProperties;
    using GeneXus.Data.ADO;
    using GeneXus.Data;
    using System;
