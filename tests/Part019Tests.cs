@@ -374,5 +374,52 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
+
+		/// <summary>ttcp01k, an entry with its requisition products on the line grid, opened on the entry as the program loads it
+		/// (fldcp): the entry's requisition lines load (not another entry's), and a line typed on the grid's empty line is saved.</summary>
+		[Fact]
+		public void EntryRequisitionLinesLoadOnTheGridAndANewLineIsSaved()
+		{
+			foreach (var table in new[] { "CPMovR", "CPMov2", "CPMov1", "CPCli" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (19, 1901, 'DISTRIBUIDORA A')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (19, 1, '2026-11-03')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2DesC) VALUES (19, 1, '2026-11-03', 7, 1901, 'DISTRIBUIDORA A'), (19, 1, '2026-11-03', 8, 1901, 'DISTRIBUIDORA A')");
+			Db.Run("INSERT INTO CPMovR (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMovRReq, CPMovRPro, CPMovRUsu) VALUES " +
+				"(19, 1, '2026-11-03', 7, 501, 190501, 'TESTE'), (19, 1, '2026-11-03', 8, 502, 190502, 'OUTRA ENTRADA')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				var loader = Context(out var context);
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01k", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV18UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp01k__grd_1)e.nextElement();
+					if (row.getCPMovRReq() != 0) rows.Add(row.getCPMovRReq() + " " + row.getCPMovRPro());
+				}
+				Assert.Equal(new[] { "501 190501" }, rows);
+				// The grid's empty line for the next entry, typed into as the user does.
+				var lines = (System.Collections.Generic.List<com.genexus.ui.GXSubfileElement>)typeof(com.genexus.ui.GXSubfileBase).GetField("rows", flags).GetValue(grid);
+				var line = (GeneXus.Programs.subttcp01k__grd_1)lines[lines.Count - 1];
+				typeof(com.genexus.ui.GXSubfileElement).GetMethod("MarkEdited", flags).Invoke(line, null);
+				line.setCPMovRReq(503);
+				line.setCPMovRPro(190503);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("501:190501|503:190503", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovRReq, ':', CPMovRPro) ORDER BY CPMovRReq SEPARATOR '|') FROM CPMovR WHERE CMEmpCod = 19 AND CPMovSeq = 7")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
 	}
 }
