@@ -421,5 +421,50 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
+
+		/// <summary>ttcp01f, an entry with its instalments on the line grid, opened on the entry as the program loads it (fldcp):
+		/// the entry's instalments load (not another entry's), and an instalment's value changed on the grid is saved.</summary>
+		[Fact]
+		public void EntryInstalmentsLoadOnTheGridAndAChangedValueIsSaved()
+		{
+			foreach (var table in new[] { "CPMov3", "CPMov2", "CPMov1", "CPCli", "CMFil" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (19, 1)");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (19, 1901, 'DISTRIBUIDORA A')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (19, 1, '2026-11-03')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2DesC, CPMov2VlrT) VALUES (19, 1, '2026-11-03', 7, 1901, 'DISTRIBUIDORA A', 200), (19, 1, '2026-11-03', 8, 1901, 'DISTRIBUIDORA A', 50)");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3CodC, CPMov3DtaV, CPMov3Flag, CPMov3VlrO, CPMov3Obs) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 1901, '2026-12-03', 'A', 120.50, 'PARCELA UM'), (19, 1, '2026-11-03', 7, 2, 1901, '2027-01-03', 'A', 79.50, 'PARCELA DOIS'), " +
+				"(19, 1, '2026-11-03', 8, 1, 1901, '2026-12-08', 'A', 50, 'OUTRA ENTRADA')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				var loader = Context(out var context);
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01f", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV18UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp01f__gridelement1)e.nextElement();
+					if (row.getCPMov3Par() != 0) rows.Add(row.getCPMov3Par() + " " + row.getCPMov3Obs().Trim());
+				}
+				Assert.Equal(new[] { "1 PARCELA UM", "2 PARCELA DOIS" }, rows);
+				((GeneXus.Programs.subttcp01f__gridelement1)grid.getElementAt(1)).setCPMov3VlrO(80m);
+				// Its save is the hidden "&S" button (bttButtonelement2); its bttBtn_enter1 runs the 'Cancel' routine.
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttButtonelement2"));
+				Assert.Equal("1:120.50|2:80.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov3Par, ':', CPMov3VlrO) ORDER BY CPMov3Par SEPARATOR '|') FROM CPMov3 WHERE CMEmpCod = 19 AND CPMovSeq = 7")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
 	}
 }
