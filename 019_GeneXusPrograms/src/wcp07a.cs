@@ -2100,7 +2100,7 @@ namespace GeneXus.Programs
 		}
 
 		public override void getResults( int cursor ,
-                                          IFieldSetter rslt ,
+                                          IFieldGetter rslt ,
                                           Object[] buf )
 		{
 			switch ( cursor )

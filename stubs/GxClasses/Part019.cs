@@ -1,7 +1,9 @@
 // Stand-in for the GeneXus runtime, part 019 (fldcp): the exported-DLL mark of the Windows host wrappers and the
 // parameter types of the ADO cursors (GeneXus.Data.GxDbType), the data helpers' connection hook (conditionalConnect),
 // text alignments by the names wcp02r1's and wcr01c4c's screens give them (com.genexus.Alignment, com.genexus.ui.ParentObject),
-// a grid cell as the focusable control a transaction's line check hands to setNextFocus (ttcp03a).
+// a grid cell as the focusable control a transaction's line check hands to setNextFocus (ttcp03a), and the web-form hooks of a
+// work panel (webExecute, webEvent, webCAF, wcpOnClick: wcp07a), which a Windows work panel has and never calls, and wcp07a's
+// cursor form (its fields' list with a second flag, the nullable flags and the parameters' indexes; values bind in marker order).
 using System;
 
 namespace GeneXus.Windows
@@ -68,5 +70,38 @@ namespace com.genexus.ui
 	{
 		public void addMouseListener(object l) { }
 		public void addFocusListener(object l) { }
+	}
+}
+
+namespace com.genexus.ui
+{
+	/// <summary>The web-form hooks a generated panel may override (wcp07a); a Windows work panel runs no web form, so nothing calls them.</summary>
+	public abstract partial class GXWorkpanel
+	{
+		public virtual void webExecute() { }
+		public virtual void webEvent(string sEvt) { }
+		public virtual void webCAF() { }
+		public virtual void wcpOnClick() { }
+	}
+}
+
+namespace GeneXus
+{
+	using GeneXus.Data.NTier;
+
+	/// <summary>A field of wcp07a's cursors, with a second flag after its nullable one (kept, as the first one is).</summary>
+	public partial class CursorFieldInfo
+	{
+		public bool Flag2 { get; }
+		public CursorFieldInfo(string name, GXType type, int length, int decimals, bool nullable, bool flag2)
+			: this(name, type, length, decimals, nullable) { Flag2 = flag2; }
+	}
+
+	/// <summary>wcp07a's cursor form: its updates, fields, the parameters' nullable flags and indexes; the values bind in the
+	/// order of the SQL's markers, as the other forms without a parameter list.</summary>
+	public partial class CursorDef
+	{
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, UpdateCursor[] updates, CursorFieldInfo[] fields, bool[] nullable, int[] parmIndexes)
+			: this(name, sql, hold, errMask, hasNested, parent, null, 0, 0, false, false) { }
 	}
 }
