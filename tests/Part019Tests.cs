@@ -376,7 +376,8 @@ namespace Belnovo.Tests
 		}
 
 		/// <summary>ttcp01k, an entry with its requisition products on the line grid, opened on the entry as the program loads it
-		/// (fldcp): the entry's requisition lines load (not another entry's), and a line typed on the grid's empty line is saved.</summary>
+		/// (fldcp): the entry's requisition lines load (not another entry's), a line typed on the grid's empty line is saved, and a
+		/// supplier that is not registered is refused.</summary>
 		[Fact]
 		public void EntryRequisitionLinesLoadOnTheGridAndANewLineIsSaved()
 		{
@@ -418,6 +419,13 @@ namespace Belnovo.Tests
 				line.setCPMovRPro(190503);
 				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
 				Assert.Equal("501:190501|503:190503", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovRReq, ':', CPMovRPro) ORDER BY CPMovRReq SEPARATOR '|') FROM CPMovR WHERE CMEmpCod = 19 AND CPMovSeq = 7")));
+				// A supplier that is not registered is refused: the entry keeps its supplier.
+				var supplier = (com.genexus.ui.GUIObject)Field(trn, "edtCPMov2CodC");
+				supplier.setValue(1999L);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(supplier);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Não existe 'CPMov2 Cod Cli For'."));
+				Assert.Equal(1901L, Convert.ToInt64(Db.Scalar("SELECT CPMov2CodC FROM CPMov2 WHERE CMEmpCod = 19 AND CPMovSeq = 7")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
