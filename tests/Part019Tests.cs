@@ -327,5 +327,152 @@ namespace Belnovo.Tests
 			Assert.DoesNotContain("PARCELA FORA", texts);
 			Assert.DoesNotContain("PARCELA PAGA", texts);
 		}
+
+		/// <summary>ttcp06a, a branch's cards on the line grid, opened on the company and branch as the program loads it (fldcp):
+		/// the branch's cards are loaded as grid lines (not another branch's); a card typed on a new line is saved.</summary>
+		[Fact]
+		public void BranchCardsLoadOnTheGridAndANewCardIsSaved()
+		{
+			foreach (var table in new[] { "CPCCr", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (19)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (19, 1), (19, 2)");
+			Db.Run("INSERT INTO CPCCr (CMEmpCod, CMFilCod, CPCCrCod, CPCCrDes, CPCCrBcoDe, CPCCrTip) VALUES " +
+				"(19, 1, 1, 'VISA EMPRESA', 0, 'D'), (19, 1, 2, 'MASTER FROTA', 0, 'C'), (19, 2, 3, 'OUTRA FILIAL', 0, 'D')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				var loader = Context(out var context);
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp06a", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("AV17UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp06a__gridelement1)e.nextElement();
+					if (row.getCPCCrCod() != 0) rows.Add(row.getCPCCrCod() + " " + row.getCPCCrDes().Trim());
+				}
+				Assert.Equal(new[] { "1 VISA EMPRESA", "2 MASTER FROTA" }, rows);
+				// The grid's empty line for the next entry, typed into as the user does.
+				var lines = (System.Collections.Generic.List<com.genexus.ui.GXSubfileElement>)typeof(com.genexus.ui.GXSubfileBase).GetField("rows", flags).GetValue(grid);
+				var line = (GeneXus.Programs.subttcp06a__gridelement1)lines[lines.Count - 1];
+				typeof(com.genexus.ui.GXSubfileElement).GetMethod("MarkEdited", flags).Invoke(line, null);
+				line.setCPCCrCod(4);
+				line.setCPCCrDes("ELO COMBUSTIVEL");
+				line.setCPCCrTip("D");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("1:VISA EMPRESA|2:MASTER FROTA|4:ELO COMBUSTIVEL", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPCCrCod, ':', CPCCrDes) ORDER BY CPCCrCod SEPARATOR '|') FROM CPCCr WHERE CMEmpCod = 19 AND CMFilCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
+
+		/// <summary>ttcp01k, an entry with its requisition products on the line grid, opened on the entry as the program loads it
+		/// (fldcp): the entry's requisition lines load (not another entry's), a line typed on the grid's empty line is saved, and a
+		/// supplier that is not registered is refused.</summary>
+		[Fact]
+		public void EntryRequisitionLinesLoadOnTheGridAndANewLineIsSaved()
+		{
+			foreach (var table in new[] { "CPMovR", "CPMov2", "CPMov1", "CPCli" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (19, 1901, 'DISTRIBUIDORA A')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (19, 1, '2026-11-03')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2DesC) VALUES (19, 1, '2026-11-03', 7, 1901, 'DISTRIBUIDORA A'), (19, 1, '2026-11-03', 8, 1901, 'DISTRIBUIDORA A')");
+			Db.Run("INSERT INTO CPMovR (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMovRReq, CPMovRPro, CPMovRUsu) VALUES " +
+				"(19, 1, '2026-11-03', 7, 501, 190501, 'TESTE'), (19, 1, '2026-11-03', 8, 502, 190502, 'OUTRA ENTRADA')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				var loader = Context(out var context);
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01k", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV18UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp01k__grd_1)e.nextElement();
+					if (row.getCPMovRReq() != 0) rows.Add(row.getCPMovRReq() + " " + row.getCPMovRPro());
+				}
+				Assert.Equal(new[] { "501 190501" }, rows);
+				// The grid's empty line for the next entry, typed into as the user does.
+				var lines = (System.Collections.Generic.List<com.genexus.ui.GXSubfileElement>)typeof(com.genexus.ui.GXSubfileBase).GetField("rows", flags).GetValue(grid);
+				var line = (GeneXus.Programs.subttcp01k__grd_1)lines[lines.Count - 1];
+				typeof(com.genexus.ui.GXSubfileElement).GetMethod("MarkEdited", flags).Invoke(line, null);
+				line.setCPMovRReq(503);
+				line.setCPMovRPro(190503);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("501:190501|503:190503", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovRReq, ':', CPMovRPro) ORDER BY CPMovRReq SEPARATOR '|') FROM CPMovR WHERE CMEmpCod = 19 AND CPMovSeq = 7")));
+				// A supplier that is not registered is refused: the entry keeps its supplier.
+				var supplier = (com.genexus.ui.GUIObject)Field(trn, "edtCPMov2CodC");
+				supplier.setValue(1999L);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(supplier);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Não existe 'CPMov2 Cod Cli For'."));
+				Assert.Equal(1901L, Convert.ToInt64(Db.Scalar("SELECT CPMov2CodC FROM CPMov2 WHERE CMEmpCod = 19 AND CPMovSeq = 7")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
+
+		/// <summary>ttcp01f, an entry with its instalments on the line grid, opened on the entry as the program loads it (fldcp):
+		/// the entry's instalments load (not another entry's), and an instalment's value changed on the grid is saved.</summary>
+		[Fact]
+		public void EntryInstalmentsLoadOnTheGridAndAChangedValueIsSaved()
+		{
+			foreach (var table in new[] { "CPMov3", "CPMov2", "CPMov1", "CPCli", "CMFil" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (19, 1)");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (19, 1901, 'DISTRIBUIDORA A')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (19, 1, '2026-11-03')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2DesC, CPMov2VlrT) VALUES (19, 1, '2026-11-03', 7, 1901, 'DISTRIBUIDORA A', 200), (19, 1, '2026-11-03', 8, 1901, 'DISTRIBUIDORA A', 50)");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3CodC, CPMov3DtaV, CPMov3Flag, CPMov3VlrO, CPMov3Obs) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 1901, '2026-12-03', 'A', 120.50, 'PARCELA UM'), (19, 1, '2026-11-03', 7, 2, 1901, '2027-01-03', 'A', 79.50, 'PARCELA DOIS'), " +
+				"(19, 1, '2026-11-03', 8, 1, 1901, '2026-12-08', 'A', 50, 'OUTRA ENTRADA')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				var loader = Context(out var context);
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01f", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV18UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp01f__gridelement1)e.nextElement();
+					if (row.getCPMov3Par() != 0) rows.Add(row.getCPMov3Par() + " " + row.getCPMov3Obs().Trim());
+				}
+				Assert.Equal(new[] { "1 PARCELA UM", "2 PARCELA DOIS" }, rows);
+				((GeneXus.Programs.subttcp01f__gridelement1)grid.getElementAt(1)).setCPMov3VlrO(80m);
+				// Its save is the hidden "&S" button (bttButtonelement2); its bttBtn_enter1 runs the 'Cancel' routine.
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttButtonelement2"));
+				Assert.Equal("1:120.50|2:80.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov3Par, ':', CPMov3VlrO) ORDER BY CPMov3Par SEPARATOR '|') FROM CPMov3 WHERE CMEmpCod = 19 AND CPMovSeq = 7")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
 	}
 }
