@@ -1604,7 +1604,7 @@ namespace GeneXus.Programs {
 	/// One grid line. It holds the same fields as the A variables, copied in by
 	/// variablesToSubfile24 and out by subfileToVariables24.
 	/// </summary>
-	public class subwsd02c__grd_1 : com.genexus.ui.GXSubfileElement
+	public partial class subwsd02c__grd_1 : com.genexus.ui.GXSubfileElement
 	{
 		public subwsd02c__grd_1()
 		{

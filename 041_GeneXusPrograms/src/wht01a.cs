@@ -5,7 +5,6 @@ using com.genexus.uifactory;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using SpecialType = GeneXus.Data.NTier.SpecialType;
 
 namespace GeneXus.Programs {
    /// <summary>

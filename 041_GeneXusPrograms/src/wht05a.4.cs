@@ -7,7 +7,8 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using com.genexus;
 using com.genexus.ui;
-using GeneXus.Forms;
+using GeneXus.Data.NTier;
+using com.genexus.uifactory;
 namespace GeneXus.Programs {
    public partial class wht05a : com.genexus.ui.GXWorkpanel
    {

@@ -1,17 +1,9 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Application.Reports;
 using GeneXus.Procedure;
-using GeneXus.Forms;
-using GeneXus.Session;
-using GeneXus.WebControls;
-using GeneXus.UI;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Windows;
 
 namespace GeneXus.Programs

@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper); the error-mask name GX_MASKREFRESHQRS (rrpd01a); the insert mask GxInsertMask and the error-mask flag GX_HASMESSAGE of pht07a's data helper.
+// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper); the error-mask name GX_MASKREFRESHQRS (rrpd01a); the insert mask GxInsertMask and the error-mask flag GX_HASMESSAGE of pht07a's data helper; an image's tooltip (wht01a).
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -23,6 +23,9 @@ namespace com.genexus.uifactory
 {
 	/// <summary>A rectangle the panel hides or shows (GXComponent.setGXVisible).</summary>
 	public partial interface IGXRectangle { void setGXVisible(int on); }
+
+	/// <summary>An image's tooltip (wht01a's room images); GXImage takes it from GXComponent.setTooltip.</summary>
+	public partial interface IGXImage { void setTooltip(string text); }
 
 	public static partial class UIFactory
 	{
