@@ -9,6 +9,7 @@ using com.genexus;
 using com.genexus.ui;
 using GeneXus.Data.NTier;
 using com.genexus.uifactory;
+using Cursor = GeneXus.Data.NTier.Cursor;
 namespace GeneXus.Programs {
    public partial class wht05a : com.genexus.ui.GXWorkpanel
    {
