@@ -1,22 +1,15 @@
 using System;
-using System.Drawing.Printing;
-using com.genexus.reports;
 using System.Windows.Forms;
 using GeneXus.Printer;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.XML;
-using com.genexus.diagnostics;
-using java.sql;
 using com.genexus;
-using com.genexus.db;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-	public partial class AnnualCalendarPanel : com.genexus.ui.GXWorkpanel
+	public partial class wht05a : com.genexus.ui.GXWorkpanel
 	{
 
 		public override void setFocusFirst( )

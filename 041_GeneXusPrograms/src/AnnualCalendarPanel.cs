@@ -1,7 +1,8 @@
 using com.genexus;
 using com.genexus.ui;
 
-public partial class AnnualCalendarPanel : GXWorkpanel
+namespace GeneXus.Programs {
+public partial class wht05a : GXWorkpanel
 {
    /// <summary>
    /// Shows the help text stored at row 4, column 7 of AV27Mensagens. Each handler in this group
@@ -1280,4 +1281,5 @@ public partial class AnnualCalendarPanel : GXWorkpanel
       GXutil.msg( me(), Gx_msg);
       eventLevelResetContext();
    }
+}
 }

@@ -6,9 +6,13 @@ using GeneXus.Windows;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
+using GXLabel = com.genexus.uifactory.ILabel;
+using GXButton = com.genexus.uifactory.IGXButton;
+using GXImage = com.genexus.uifactory.IGXImage;
+using GXRectangle = com.genexus.uifactory.IGXRectangle;
 namespace GeneXus.Programs
 {
-	partial class AnnualCalendarPanel
+	partial class wht05a
 	{
 		public override void screen( )
 		{
