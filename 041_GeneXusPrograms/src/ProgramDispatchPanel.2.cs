@@ -5,7 +5,7 @@ using GeneXus.Utils;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {
-	public partial class ProgramDispatchPanel : GXWorkpanel
+	public partial class wpd00 : GXWorkpanel
 	{
 		/// <summary>
 		/// Runs when the panel closes. The window state is reset before returnInSub is looked at,
@@ -543,7 +543,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				new ProgramPanel02A(context, remoteHandle, base.context).execute( ref  CompanyCode, ref  BranchCode, ref  CompanyFantasyName, ref  ClientSupplierFilter, ref  SelectedValue, ref  UserName) ;
+				new wpd02a(context, remoteHandle, base.context).execute( ref  CompanyCode, ref  BranchCode, ref  CompanyFantasyName, ref  ClientSupplierFilter, ref  SelectedValue, ref  UserName) ;
 			}
 			eventLevelResetContext();
 		}
@@ -991,7 +991,7 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				new ProgramPanel02D(context, remoteHandle, base.context).execute( ref  CompanyCode, ref  BranchCode, ref  CompanyFantasyName, ref  SelectedValue, ref  UserName) ;
+				new wpd02d(context, remoteHandle, base.context).execute( ref  CompanyCode, ref  BranchCode, ref  CompanyFantasyName, ref  SelectedValue, ref  UserName) ;
 			}
 			eventLevelResetContext();
 		}

@@ -3,9 +3,9 @@ using GeneXus.Data;
 using com.genexus.ui;
 using com.genexus.uifactory;
 namespace GeneXus.Programs {
-   public partial class ProgramDispatchPanel : GXWorkpanel
+   public partial class wpd00 : GXWorkpanel
    {
-      public ProgramDispatchPanel( int hnd ,
+      public wpd00( int hnd ,
                                    com.genexus.ModelContext jContext ) : base( hnd , jContext)
       {
          // Only this constructor builds its own context. The data stores have to be loaded into it
@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
       /// Reuses the caller's context and marks the panel as not the main program. No data stores
       /// are loaded here; both stores come from the passed context as it already stands.
       /// </summary>
-      public ProgramDispatchPanel( IGxContext context )
+      public wpd00( IGxContext context )
          : base( -1 , null )
       {
          this.context = context;
@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
       /// Same as the context-only constructor, but also passes the window handle and model context
       /// on to the base panel.
       /// </summary>
-      public ProgramDispatchPanel( IGxContext context ,
+      public wpd00( IGxContext context ,
                                    int hnd ,
                                    com.genexus.ModelContext jContext ) : base( hnd , jContext)
       {

@@ -1,11 +1,7 @@
 using GeneXus.Application;
-using GeneXus.Caching;
-using GeneXus.DB;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using System;
 namespace GeneXus.Programs
 {
