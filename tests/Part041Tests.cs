@@ -411,5 +411,65 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>wsd02c, the members' daily entries (SDMA1) of the month to date, as 041's wsd0 opens it: with no member given
+		/// it lists every member's entries of the span with the member's name; given a member, only that member's.</summary>
+		[Fact]
+		public void DailyEntriesOfTheMonthAreListedForEveryMemberOrTheGivenOne()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM SDMA1 WHERE CMEmpCod = 946"); Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 946"); };
+			cleanup();
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (946, 1, 'ANA'), (946, 2, 'RUI')");
+				Db.Run("INSERT INTO SDMA1 (CMEmpCod, CRCliCod, SDMA1Dta, SDMA1VlrCa) VALUES (946, 1, CURDATE(), 10), (946, 2, CURDATE(), 20), " +
+					"(946, 2, CURDATE() - INTERVAL 40 DAY, 30)");
+				IGxContext context = Context();
+				Func<long, com.genexus.ui.GXSubfileBase> open = member =>
+				{
+					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.wsd02c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object[] args = { (short)946, (short)1, "EMPRESA", member, (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+					return (com.genexus.ui.GXSubfileBase)Field(panel, "subGrd_1");
+				};
+				Assert.Equal(2, open(0).getSize());
+				var grid = open(2);
+				Assert.Equal(1, grid.getSize());
+				var row = (GeneXus.Programs.subwsd02c__grd_1)grid.elements().nextElement();
+				Assert.Equal("RUI 20", row.getCRCliDes().Trim() + " " + row.getSDMA1VlrCa().ToString("0"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>wht05a, a room's reservations by year, as the room boards wht01a/wht01b open it: it shows the room's short
+		/// description, each day of the year has its text, and 29 February is there (and its cell shown) only in a leap year.</summary>
+		[Fact]
+		public void YearOfTheRoomHasItsDaysAndTheLeapDayOnlyInALeapYear()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM HTApt WHERE CMEmpCod = 947");
+			cleanup();
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Db.Run("INSERT INTO HTApt (CMEmpCod, CMFilCod, HTAptCod, HTAptDes, HTAptDesRe) VALUES (947, 1, 5, 'SUITE MASTER', 'SUITE')");
+				IGxContext context = Context();
+				Func<short, object> open = year =>
+				{
+					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.wht05a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object[] args = { (short)947, (short)1, "EMPRESA", (short)5, year, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+					return panel;
+				};
+				object leap = open(2024), common = open(2026);
+				Assert.Equal("SUITE", ((string)Field(leap, "AV31HTAptDesRes")).Trim());
+				Assert.EndsWith(" 29 De Fevereiro De 2024", ((string[][])Field(leap, "AV27Mensagens"))[1][28]);
+				Assert.Equal(1, ((com.genexus.uifactory.ILabel)Field(leap, "lblL02c29")).getGXVisible());
+				Assert.Equal("", ((string[][])Field(common, "AV27Mensagens"))[1][28]);
+				Assert.EndsWith(" 31 De Dezembro De 2026", ((string[][])Field(common, "AV27Mensagens"))[11][30]);
+				Assert.Equal(0, ((com.genexus.uifactory.ILabel)Field(common, "lblL02c29")).getGXVisible());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
