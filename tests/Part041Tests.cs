@@ -471,5 +471,29 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>The orders menu wpd00, as 018's menu bar uwcm00a opens it: at the start it takes the branch's client or
+		/// supplier setting (CMFIA), which its orders button hands to wpd02a; a branch without that row leaves it blank.</summary>
+		[Fact]
+		public void OrdersMenuTakesTheBranchsClientOrSupplierSetting()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CMFIA WHERE CMEmpCod = 948");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFIA (CMEmpCod, CMFiACod, CMFiAPDCli) VALUES (948, 1, 'F')");
+				IGxContext context = Context();
+				Func<short, string> open = branch =>
+				{
+					object menu = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.wpd00", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object[] args = { (short)948, branch, "EMPRESA", (short)0, "N", (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(menu, "execute", args);
+					return ((string)Field(menu, "ClientSupplierFilter") ?? "").Trim();
+				};
+				Assert.Equal("F", open(1));
+				Assert.Equal("", open(2));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
