@@ -495,5 +495,40 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The club members' transaction ttcl01a (a title, CLTt1, with its holders, CLTt2), as 038's club menu opens it:
+		/// a title is inserted, loaded again by its code with what was saved, and deleted.</summary>
+		[Fact]
+		public void ClubTitleIsInsertedLoadedAndDeleted()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CLTt2 WHERE CLTt1Cod = 949001"); Db.Run("DELETE FROM CLTt1 WHERE CLTt1Cod = 949001"); };
+			cleanup();
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcl01a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object[] args = { (short)94, (short)1, "EMPRESA", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					Type(t, "MemberCodeEdit", "949001");
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Field(t, "MemberCodeEdit"));
+					return t;
+				};
+				Func<string> name = () => Convert.ToString(Db.Scalar("SELECT TRIM(CLTt1NomTi) FROM CLTt1 WHERE CLTt1Cod = 949001"));
+				object trn = open();
+				Type(trn, "MemberTitleNameEdit", "JOSE SOCIO");
+				Press(trn, "bttBtn_enter1");
+				Assert.True("JOSE SOCIO" == name(), string.Join("|", messages));
+				trn = open();
+				Assert.Equal("JOSE SOCIO", ((string)Field(trn, "MemberTitleName")).Trim());
+				com.genexus.GXutil.ConfirmSink = t => true;
+				Press(trn, "bttBtn_delete");
+				Assert.Equal("", name());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }

@@ -6,11 +6,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Programs;
 using System.Xml.Serialization;
-using GeneXus.Db;
-public partial class ClubMemberForm : com.genexus.ui.GXTransaction
+namespace GeneXus.Programs {
+public partial class ttcl01a : com.genexus.ui.GXTransaction
 {
 	public override void initialize( )
 	{
@@ -253,8 +252,8 @@ public partial class ClubMemberForm : com.genexus.ui.GXTransaction
 	/// </summary>
 	public class TTCL01A_flow33 : com.genexus.ui.GXSubfileFlow
 	{
-		private ClubMemberForm _sf;
-		public TTCL01A_flow33( ClubMemberForm uType )
+		private ttcl01a _sf;
+		public TTCL01A_flow33( ttcl01a uType )
 		{
 			_sf = uType;
 		}
@@ -321,5 +320,7 @@ public partial class ClubMemberForm : com.genexus.ui.GXTransaction
 		}
 
 	}
+
+}
 
 }

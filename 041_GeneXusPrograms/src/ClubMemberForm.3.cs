@@ -7,19 +7,18 @@ using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 
 namespace GeneXus.Programs
 {
-	public partial class ClubMemberForm : GXTransaction
+	public partial class ttcl01a : GXTransaction
 	{
    /// <summary>
    /// Runs inside the caller's context, so the form shares that caller's data stores and is not
    /// treated as the main program.
    /// </summary>
-   public ClubMemberForm( IGxContext context ) : base( -1 , (ModelContext)null , "" )
+   public ttcl01a( IGxContext context ) : base( -1 , (ModelContext)null , "" )
    {
       this.context = context;
       IsMain = false ;
@@ -30,7 +29,7 @@ namespace GeneXus.Programs
     /// Used when the form is the entry point. It builds its own context instead of borrowing one,
     /// and it is the only constructor that sets IsMain to true and applies a theme.
     /// </summary>
-    public ClubMemberForm(int hnd, ModelContext jContext) : base(hnd, jContext, "")
+    public ttcl01a(int hnd, ModelContext jContext) : base(hnd, jContext, "")
 		{
       context = (GeneXus.Application.IGxContext)new GeneXus.Application.GxContext() ;
       // The data stores are loaded into the fresh context before the two lookups below read from
@@ -46,7 +45,7 @@ namespace GeneXus.Programs
    /// Same as the context-only constructor, but it also hands a window handle and a model context
    /// to the base form.
    /// </summary>
-   public ClubMemberForm(IGxContext context, int hnd, ModelContext jContext) : base(hnd, jContext, "")
+   public ttcl01a(IGxContext context, int hnd, ModelContext jContext) : base(hnd, jContext, "")
    {
       this.context = context;
       IsMain = false ;

@@ -1,29 +1,18 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Procedure;
-using GeneXus.Cryptography;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
-using GeneXus.Webservice;
-using GeneXus.WebControls;
-using GeneXus.Security;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Management;
 using GeneXus.Printer;
 using System.Xml.Serialization;
-using com.genexus.distributed;
-using GeneXus.SOAP;
-using GeneXus.SOAP.Messages;
 using GeneXus.Programs;
 
-public partial class ClubMemberForm : com.genexus.ui.GXTransaction
+namespace GeneXus.Programs {
+public partial class ttcl01a : com.genexus.ui.GXTransaction
 {
 	public override void setFocusFirst( )
 	{
@@ -1096,5 +1085,7 @@ public partial class ClubMemberForm : com.genexus.ui.GXTransaction
 		MemberTypeCombo.setValue( MemberType );
 		MemberEntryDateEdit.setValue( MemberEntryDate );
 	}
+
+}
 
 }
