@@ -189,5 +189,29 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The cash closing report of a checkout adds the sales of earlier days cancelled on the cash day at that
+		/// checkout (pcx01d) under their own line, leaving out those cancelled at another checkout.</summary>
+		[Fact]
+		public void CashClosingReportCountsEarlierSalesCancelledThatDay()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 911");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CheO, CRMov2DtaC, CRMov2Flag, CRMov2VlrO, CRMov2VlrU) VALUES " +
+					"(911, 1, '2026-11-05', 1, 2, '2026-11-10', 'C', 80, 0), (911, 1, '2026-11-06', 2, 2, '2026-11-10', 'C', 30, 5), (911, 1, '2026-11-06', 3, 3, '2026-11-10', 'C', 999, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)911, (short)1, new DateTime(2026, 11, 10), (short)2, "S", "S", "S", "S", "S", "S", "S", "S", "S", "S", "S", "S", (short)0, "SUPERVISOR", "" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.rrcx01h", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part011Tests))) }, "execute", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("VENDAS NAO CADASTRADAS HOJE !!!", texts);
+				Assert.Contains("105,00", texts);
+				Assert.DoesNotContain(texts, t => t.Contains("999"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
