@@ -577,497 +577,71 @@ namespace GeneXus.Programs {
       /// Current values of the numeric record columns. Initialize assigns none of them except
       /// A8682CCBcoModBo, set to 1, so the rest start at zero.
       /// </summary>
-      protected short A340CCBcoCod ;
-      protected short A343CCBCoBNC ;
-      protected short A344CCBcoBCr ;
-      protected short A346CCBCoBMd ;
-      protected short A347CCBcoBMo ;
-      protected short A348CCBCoBFV ;
-      protected short A349CCBCoBIB ;
-      protected short A366CCBCoBAg ;
-      protected short A7942CCBcoBolPr ;
-      protected short A7962CCBcoBolCB ;
-      protected short A8682CCBcoModBo ;
-      protected short A8712CCBcoCarRe ;
       /// <summary>
       /// Shared loop counter for both 100-slot list fills. It holds 101 when each loop ends, so
       /// code after the loops must not use it as an index.
       /// </summary>
-      protected int GX_I ;
       /// <summary>
       /// Z copies of the numeric columns. Only Z340CCBcoCod, Z26CMFilCod, Z25CMEmpCod and
       /// Z8682CCBcoModBo are assigned in initialize; the others keep the default zero.
       /// </summary>
-      protected short Z340CCBcoCod ;
-      protected short Z343CCBCoBNC ;
-      protected short Z344CCBcoBCr ;
-      protected short Z346CCBCoBMd ;
-      protected short Z347CCBcoBMo ;
-      protected short Z348CCBCoBFV ;
-      protected short Z349CCBCoBIB ;
-      protected short Z366CCBCoBAg ;
-      protected short Z7942CCBcoBolPr ;
-      protected short Z7962CCBcoBolCB ;
-      protected short Z8682CCBcoModBo ;
-      protected short Z8712CCBcoCarRe ;
-      protected short Z26CMFilCod ;
-      protected short Z25CMEmpCod ;
       /// <summary>
       /// Starting value of CCBcoModBo, set to 1 in initialize together with its A and Z copies.
       /// </summary>
-      protected short i8682CCBcoModBo ;
-      protected short A25CMEmpCod ;
-      protected short A26CMFilCod ;
       protected short A7981CRRMCTip ;
-      protected short RcdFound10 ;
       protected short nBlankRcdCount10 ;
       protected int Z682CPMovSeq ;
       protected int A682CPMovSeq ;
-      protected String PreviousTooltip ;
-      protected String PreviousBitmap ;
-      protected String scmdbuf ;
-      protected String sMode10 ;
       /// <summary>
       /// Z8393CCBcoPerMu and Z8394CCBcoPerJu sit apart from the other decimal Z fields. Like
       /// A8393CCBcoPerMu and A8394CCBcoPerJu, initialize does not assign them, so they start at 0.
       /// </summary>
-      protected decimal Z8393CCBcoPerMu ;
-      protected decimal Z8394CCBcoPerJu ;
       protected DateTime Z6469CCExtDta ;
       protected DateTime Z681CPMovDta ;
-      protected DateTime Gx_date ;
       protected DateTime A6469CCExtDta ;
       protected DateTime A681CPMovDta ;
       /// <summary>
       /// Decimal columns, read through decimal[1] buffers so values pass between buffer and field
       /// without conversion. They start at 0 because initialize does not assign them.
       /// </summary>
-      protected decimal A7940CCBcoBolJu ;
-      protected decimal A7941CCBCOBolMu ;
-      protected decimal A8393CCBcoPerMu ;
-      protected decimal A8394CCBcoPerJu ;
-      protected decimal Z7940CCBcoBolJu ;
-      protected decimal Z7941CCBCOBolMu ;
       /// <summary>
       /// Long columns whose buffers are long[] in T000B2, T000B3 and T000B5. A buffer of a narrower
       /// type would not match the field it is copied into.
       /// </summary>
-      protected long A342CCBCoBNr ;
-      protected long A7944CCBcoBolIn ;
-      protected long A7945CCBcoBolFi ;
-      protected long A7963CCBcoBolSe ;
       protected long A7979CCRMCCod ;
-      protected long Z342CCBCoBNr ;
-      protected long Z7944CCBcoBolIn ;
-      protected long Z7945CCBcoBolFi ;
-      protected long Z7963CCBcoBolSe ;
       protected long Z7979CCRMCCod ;
       protected long A393CCMovSeqLc ;
       protected String Dummy ;
       protected String Gx_mode ;
-      protected String AV24Pgmname ;
-      protected String Gx_msg ;
-      protected String AV26Pgmdesc ;
-      protected String AV13OK ;
-      protected String AV12Logotipo ;
-      protected String AV27Logotipo_GXI ;
-      protected String AV14Arquivo ;
-      protected String A7954CCBcoDirIm ;
-      protected String A7955CCBcoDirRe ;
-      protected String A341CCBcoBCl ;
-      protected String A345CCBCoBDC ;
-      protected String A351CCBCOBED ;
-      protected String A352CCBCoBAC ;
-      protected String A353CCBCoBAce ;
-      protected String A6420CCBCoDigAg ;
-      protected String A7943CCBcoBolMs ;
-      protected String A7946CCBcoBolTi ;
-      protected String A7947CCBcoBolRe ;
-      protected String A7948CCBcoBolLa ;
-      protected String A7949CCBcoArqLi ;
-      protected String A7950CCBcoBol2D ;
-      protected String A7951CCBcoBol3D ;
-      protected String A7952CCBcoBol4D ;
-      protected String A7953CCBcoBol5D ;
-      protected String A8622CCBcoConv ;
-      protected String A350CCBCoBEM ;
-      protected String A6416CCBCoCedCC ;
-      protected String A6417CCBCoCedDC ;
-      protected String A6418CCBCoInst1 ;
-      protected String A6419CCBCoInst2 ;
-      protected String A7956CCBcoLog ;
-      protected String A364CCBCoBNB ;
-      protected String A365CCBCoBCB ;
-      protected String A8623CCBcoRemTe ;
-      protected String A362CCBCoBLP ;
-      protected String A363CCBCoBCE ;
-      protected String A7957CCBcoBol1O ;
-      protected String A7958CCBcoBol2O ;
-      protected String A7959CCBcoBol1I ;
-      protected String A7960CCBcoBolDe ;
-      protected String A354CCBCoOb1 ;
-      protected String A355CCBCoOb2 ;
-      protected String A356CCBCoOb3 ;
-      protected String A357CCBCoOb4 ;
-      protected String A358CCBCoOb5 ;
-      protected String A359CCBCoOb6 ;
-      protected String A360CCBCoOb7 ;
-      protected String A361CCBCoOb8 ;
-      protected String A8686CCBcoRazFa ;
-      protected String A8687CCBcoSacRF ;
-      protected String A9047CCBcoJurPV ;
-      protected String A9084CCBcoMovRe ;
-      protected String A9687CCBcoCodPr ;
-      protected String A9688CCBcoDiasP ;
-      protected String A9736CCBcoPosto ;
-      protected String A9912CCBcoPthCe ;
-      protected String A9913CCBcoPthSe ;
-      protected String A9914CCBcoCliID ;
-      protected String A9943CCBcoCNPJ ;
-      protected String Z341CCBcoBCl ;
-      protected String Z345CCBCoBDC ;
-      protected String Z351CCBCOBED ;
-      protected String Z352CCBCoBAC ;
-      protected String Z353CCBCoBAce ;
-      protected String Z6420CCBCoDigAg ;
-      protected String Z7943CCBcoBolMs ;
-      protected String Z7946CCBcoBolTi ;
-      protected String Z7947CCBcoBolRe ;
-      protected String Z7948CCBcoBolLa ;
-      protected String Z7949CCBcoArqLi ;
-      protected String Z7950CCBcoBol2D ;
-      protected String Z7951CCBcoBol3D ;
-      protected String Z7952CCBcoBol4D ;
-      protected String Z7953CCBcoBol5D ;
-      protected String Z7954CCBcoDirIm ;
-      protected String Z7955CCBcoDirRe ;
-      protected String Z8622CCBcoConv ;
-      protected String Z350CCBCoBEM ;
-      protected String Z6416CCBCoCedCC ;
-      protected String Z6417CCBCoCedDC ;
-      protected String Z6418CCBCoInst1 ;
-      protected String Z6419CCBCoInst2 ;
-      protected String Z7956CCBcoLog ;
-      protected String Z364CCBCoBNB ;
-      protected String Z365CCBCoBCB ;
-      protected String Z8623CCBcoRemTe ;
-      protected String Z362CCBCoBLP ;
-      protected String Z363CCBCoBCE ;
-      protected String Z7957CCBcoBol1O ;
-      protected String Z7958CCBcoBol2O ;
-      protected String Z7959CCBcoBol1I ;
-      protected String Z7960CCBcoBolDe ;
-      protected String Z354CCBCoOb1 ;
-      protected String Z355CCBCoOb2 ;
-      protected String Z356CCBCoOb3 ;
-      protected String Z357CCBCoOb4 ;
-      protected String Z358CCBCoOb5 ;
-      protected String Z359CCBCoOb6 ;
-      protected String Z360CCBCoOb7 ;
-      protected String Z361CCBCoOb8 ;
-      protected String Z8686CCBcoRazFa ;
-      protected String Z8687CCBcoSacRF ;
-      protected String Z9047CCBcoJurPV ;
-      protected String Z9084CCBcoMovRe ;
-      protected String Z9687CCBcoCodPr ;
-      protected String Z9688CCBcoDiasP ;
-      protected String Z9736CCBcoPosto ;
-      protected String Z9912CCBcoPthCe ;
-      protected String Z9913CCBcoPthSe ;
-      protected String Z9914CCBcoCliID ;
-      protected String Z9943CCBcoCNPJ ;
-      protected bool returnInSub ;
       /// <summary>
       /// Fixed lists of 100 entries, allocated and emptied in initialize. Code that indexes them
       /// must stay within 0 to 99.
       /// </summary>
-      protected String[] AV18V_Eventos ;
-      protected String[] AV17Programa_Autoridade ;
       protected IGxSession AV11WebSession ;
       /// <summary>
       /// Result buffers shared by reference with pr_default. Each buffer's element type must match
       /// the column it receives. For example, T000B5_A342CCBCoBNr is long[] while most numeric
       /// columns use short[], and the interest and fine columns use decimal[].
       /// </summary>
-      protected String[] T000B5_A341CCBcoBCl ;
-      protected String[] T000B5_A345CCBCoBDC ;
-      protected String[] T000B5_A350CCBCoBEM ;
-      protected String[] T000B5_A351CCBCOBED ;
-      protected String[] T000B5_A352CCBCoBAC ;
-      protected String[] T000B5_A353CCBCoBAce ;
-      protected String[] T000B5_A354CCBCoOb1 ;
-      protected String[] T000B5_A355CCBCoOb2 ;
-      protected String[] T000B5_A356CCBCoOb3 ;
-      protected String[] T000B5_A357CCBCoOb4 ;
-      protected String[] T000B5_A358CCBCoOb5 ;
-      protected String[] T000B5_A359CCBCoOb6 ;
-      protected String[] T000B5_A360CCBCoOb7 ;
-      protected String[] T000B5_A361CCBCoOb8 ;
-      protected String[] T000B5_A362CCBCoBLP ;
-      protected String[] T000B5_A363CCBCoBCE ;
-      protected String[] T000B5_A364CCBCoBNB ;
-      protected String[] T000B5_A365CCBCoBCB ;
-      protected String[] T000B5_A6416CCBCoCedCC ;
-      protected String[] T000B5_A6417CCBCoCedDC ;
-      protected String[] T000B5_A6418CCBCoInst1 ;
-      protected String[] T000B5_A6419CCBCoInst2 ;
-      protected String[] T000B5_A6420CCBCoDigAg ;
-      protected String[] T000B5_A7943CCBcoBolMs ;
-      protected String[] T000B5_A7946CCBcoBolTi ;
-      protected String[] T000B5_A7947CCBcoBolRe ;
-      protected String[] T000B5_A7948CCBcoBolLa ;
-      protected String[] T000B5_A7949CCBcoArqLi ;
-      protected String[] T000B5_A7950CCBcoBol2D ;
-      protected String[] T000B5_A7951CCBcoBol3D ;
-      protected String[] T000B5_A7952CCBcoBol4D ;
-      protected String[] T000B5_A7953CCBcoBol5D ;
-      protected String[] T000B5_A7954CCBcoDirIm ;
-      protected String[] T000B5_A7955CCBcoDirRe ;
-      protected String[] T000B5_A7956CCBcoLog ;
-      protected String[] T000B5_A7957CCBcoBol1O ;
-      protected String[] T000B5_A7958CCBcoBol2O ;
-      protected String[] T000B5_A7959CCBcoBol1I ;
-      protected String[] T000B5_A7960CCBcoBolDe ;
-      protected String[] T000B5_A8622CCBcoConv ;
-      protected String[] T000B5_A8623CCBcoRemTe ;
-      protected String[] T000B5_A8686CCBcoRazFa ;
-      protected String[] T000B5_A8687CCBcoSacRF ;
-      protected String[] T000B5_A9047CCBcoJurPV ;
-      protected String[] T000B5_A9084CCBcoMovRe ;
-      protected String[] T000B5_A9687CCBcoCodPr ;
-      protected String[] T000B5_A9688CCBcoDiasP ;
-      protected String[] T000B5_A9736CCBcoPosto ;
-      protected String[] T000B5_A9912CCBcoPthCe ;
-      protected String[] T000B5_A9913CCBcoPthSe ;
-      protected String[] T000B5_A9914CCBcoCliID ;
-      protected String[] T000B5_A9943CCBcoCNPJ ;
       /// <summary>
       /// The only buffer for T000B4, which returns CMEmpCod alone. Its provider row therefore has a
       /// single entry.
       /// </summary>
-      protected short[] T000B4_A25CMEmpCod ;
-      protected short[] T000B5_A340CCBcoCod ;
-      protected long[] T000B5_A342CCBCoBNr ;
-      protected short[] T000B5_A343CCBCoBNC ;
-      protected short[] T000B5_A344CCBcoBCr ;
-      protected short[] T000B5_A346CCBCoBMd ;
-      protected short[] T000B5_A347CCBcoBMo ;
-      protected short[] T000B5_A348CCBCoBFV ;
-      protected short[] T000B5_A349CCBCoBIB ;
-      protected short[] T000B5_A366CCBCoBAg ;
-      protected decimal[] T000B5_A7940CCBcoBolJu ;
-      protected decimal[] T000B5_A7941CCBCOBolMu ;
-      protected short[] T000B5_A7942CCBcoBolPr ;
-      protected long[] T000B5_A7944CCBcoBolIn ;
-      protected long[] T000B5_A7945CCBcoBolFi ;
-      protected short[] T000B5_A7962CCBcoBolCB ;
-      protected long[] T000B5_A7963CCBcoBolSe ;
-      protected decimal[] T000B5_A8393CCBcoPerMu ;
-      protected decimal[] T000B5_A8394CCBcoPerJu ;
-      protected short[] T000B5_A8682CCBcoModBo ;
-      protected short[] T000B5_A8712CCBcoCarRe ;
-      protected short[] T000B5_A25CMEmpCod ;
-      protected short[] T000B5_A26CMFilCod ;
-      protected short[] T000B6_A25CMEmpCod ;
-      protected short[] T000B6_A26CMFilCod ;
-      protected short[] T000B6_A340CCBcoCod ;
-      protected short[] T000B3_A340CCBcoCod ;
-      protected String[] T000B3_A341CCBcoBCl ;
-      protected long[] T000B3_A342CCBCoBNr ;
-      protected short[] T000B3_A343CCBCoBNC ;
-      protected short[] T000B3_A344CCBcoBCr ;
-      protected String[] T000B3_A345CCBCoBDC ;
-      protected short[] T000B3_A346CCBCoBMd ;
-      protected short[] T000B3_A347CCBcoBMo ;
-      protected short[] T000B3_A348CCBCoBFV ;
-      protected short[] T000B3_A349CCBCoBIB ;
-      protected String[] T000B3_A350CCBCoBEM ;
-      protected String[] T000B3_A351CCBCOBED ;
-      protected String[] T000B3_A352CCBCoBAC ;
-      protected String[] T000B3_A353CCBCoBAce ;
-      protected String[] T000B3_A354CCBCoOb1 ;
-      protected String[] T000B3_A355CCBCoOb2 ;
-      protected String[] T000B3_A356CCBCoOb3 ;
-      protected String[] T000B3_A357CCBCoOb4 ;
-      protected String[] T000B3_A358CCBCoOb5 ;
-      protected String[] T000B3_A359CCBCoOb6 ;
-      protected String[] T000B3_A360CCBCoOb7 ;
-      protected String[] T000B3_A361CCBCoOb8 ;
-      protected String[] T000B3_A362CCBCoBLP ;
-      protected String[] T000B3_A363CCBCoBCE ;
-      protected String[] T000B3_A364CCBCoBNB ;
-      protected String[] T000B3_A365CCBCoBCB ;
-      protected short[] T000B3_A366CCBCoBAg ;
-      protected String[] T000B3_A6416CCBCoCedCC ;
-      protected String[] T000B3_A6417CCBCoCedDC ;
-      protected String[] T000B3_A6418CCBCoInst1 ;
-      protected String[] T000B3_A6419CCBCoInst2 ;
-      protected String[] T000B3_A6420CCBCoDigAg ;
-      protected decimal[] T000B3_A7940CCBcoBolJu ;
-      protected decimal[] T000B3_A7941CCBCOBolMu ;
-      protected short[] T000B3_A7942CCBcoBolPr ;
-      protected String[] T000B3_A7943CCBcoBolMs ;
-      protected long[] T000B3_A7944CCBcoBolIn ;
-      protected long[] T000B3_A7945CCBcoBolFi ;
-      protected String[] T000B3_A7946CCBcoBolTi ;
-      protected String[] T000B3_A7947CCBcoBolRe ;
-      protected String[] T000B3_A7948CCBcoBolLa ;
-      protected String[] T000B3_A7949CCBcoArqLi ;
-      protected String[] T000B3_A7950CCBcoBol2D ;
-      protected String[] T000B3_A7951CCBcoBol3D ;
-      protected String[] T000B3_A7952CCBcoBol4D ;
-      protected String[] T000B3_A7953CCBcoBol5D ;
-      protected String[] T000B3_A7954CCBcoDirIm ;
-      protected String[] T000B3_A7955CCBcoDirRe ;
-      protected String[] T000B3_A7956CCBcoLog ;
-      protected String[] T000B3_A7957CCBcoBol1O ;
-      protected String[] T000B3_A7958CCBcoBol2O ;
-      protected String[] T000B3_A7959CCBcoBol1I ;
-      protected String[] T000B3_A7960CCBcoBolDe ;
-      protected short[] T000B3_A7962CCBcoBolCB ;
-      protected long[] T000B3_A7963CCBcoBolSe ;
-      protected decimal[] T000B3_A8393CCBcoPerMu ;
-      protected decimal[] T000B3_A8394CCBcoPerJu ;
-      protected String[] T000B3_A8622CCBcoConv ;
-      protected String[] T000B3_A8623CCBcoRemTe ;
-      protected short[] T000B3_A8682CCBcoModBo ;
-      protected String[] T000B3_A8686CCBcoRazFa ;
-      protected String[] T000B3_A8687CCBcoSacRF ;
-      protected short[] T000B3_A8712CCBcoCarRe ;
-      protected String[] T000B3_A9047CCBcoJurPV ;
-      protected String[] T000B3_A9084CCBcoMovRe ;
-      protected String[] T000B3_A9687CCBcoCodPr ;
-      protected String[] T000B3_A9688CCBcoDiasP ;
-      protected String[] T000B3_A9736CCBcoPosto ;
-      protected String[] T000B3_A9912CCBcoPthCe ;
-      protected String[] T000B3_A9913CCBcoPthSe ;
-      protected String[] T000B3_A9914CCBcoCliID ;
-      protected String[] T000B3_A9943CCBcoCNPJ ;
-      protected short[] T000B3_A25CMEmpCod ;
-      protected short[] T000B3_A26CMFilCod ;
-      protected short[] T000B7_A25CMEmpCod ;
-      protected short[] T000B7_A26CMFilCod ;
-      protected short[] T000B7_A340CCBcoCod ;
-      protected short[] T000B8_A25CMEmpCod ;
-      protected short[] T000B8_A26CMFilCod ;
-      protected short[] T000B8_A340CCBcoCod ;
       /// <summary>
       /// T000B2 buffers are row 0 of the provider, ahead of T000B3 and T000B4, even though they are
       /// declared last of the three full-record sets.
       /// </summary>
-      protected short[] T000B2_A340CCBcoCod ;
-      protected String[] T000B2_A341CCBcoBCl ;
-      protected long[] T000B2_A342CCBCoBNr ;
-      protected short[] T000B2_A343CCBCoBNC ;
-      protected short[] T000B2_A344CCBcoBCr ;
-      protected String[] T000B2_A345CCBCoBDC ;
-      protected short[] T000B2_A346CCBCoBMd ;
-      protected short[] T000B2_A347CCBcoBMo ;
-      protected short[] T000B2_A348CCBCoBFV ;
-      protected short[] T000B2_A349CCBCoBIB ;
-      protected String[] T000B2_A350CCBCoBEM ;
-      protected String[] T000B2_A351CCBCOBED ;
-      protected String[] T000B2_A352CCBCoBAC ;
-      protected String[] T000B2_A353CCBCoBAce ;
-      protected String[] T000B2_A354CCBCoOb1 ;
-      protected String[] T000B2_A355CCBCoOb2 ;
-      protected String[] T000B2_A356CCBCoOb3 ;
-      protected String[] T000B2_A357CCBCoOb4 ;
-      protected String[] T000B2_A358CCBCoOb5 ;
-      protected String[] T000B2_A359CCBCoOb6 ;
-      protected String[] T000B2_A360CCBCoOb7 ;
-      protected String[] T000B2_A361CCBCoOb8 ;
-      protected String[] T000B2_A362CCBCoBLP ;
-      protected String[] T000B2_A363CCBCoBCE ;
-      protected String[] T000B2_A364CCBCoBNB ;
-      protected String[] T000B2_A365CCBCoBCB ;
-      protected short[] T000B2_A366CCBCoBAg ;
-      protected String[] T000B2_A6416CCBCoCedCC ;
-      protected String[] T000B2_A6417CCBCoCedDC ;
-      protected String[] T000B2_A6418CCBCoInst1 ;
-      protected String[] T000B2_A6419CCBCoInst2 ;
-      protected String[] T000B2_A6420CCBCoDigAg ;
-      protected decimal[] T000B2_A7940CCBcoBolJu ;
-      protected decimal[] T000B2_A7941CCBCOBolMu ;
-      protected short[] T000B2_A7942CCBcoBolPr ;
-      protected String[] T000B2_A7943CCBcoBolMs ;
-      protected long[] T000B2_A7944CCBcoBolIn ;
-      protected long[] T000B2_A7945CCBcoBolFi ;
-      protected String[] T000B2_A7946CCBcoBolTi ;
-      protected String[] T000B2_A7947CCBcoBolRe ;
-      protected String[] T000B2_A7948CCBcoBolLa ;
-      protected String[] T000B2_A7949CCBcoArqLi ;
-      protected String[] T000B2_A7950CCBcoBol2D ;
-      protected String[] T000B2_A7951CCBcoBol3D ;
-      protected String[] T000B2_A7952CCBcoBol4D ;
-      protected String[] T000B2_A7953CCBcoBol5D ;
-      protected String[] T000B2_A7954CCBcoDirIm ;
-      protected String[] T000B2_A7955CCBcoDirRe ;
-      protected String[] T000B2_A7956CCBcoLog ;
-      protected String[] T000B2_A7957CCBcoBol1O ;
-      protected String[] T000B2_A7958CCBcoBol2O ;
-      protected String[] T000B2_A7959CCBcoBol1I ;
-      protected String[] T000B2_A7960CCBcoBolDe ;
-      protected short[] T000B2_A7962CCBcoBolCB ;
-      protected long[] T000B2_A7963CCBcoBolSe ;
-      protected decimal[] T000B2_A8393CCBcoPerMu ;
-      protected decimal[] T000B2_A8394CCBcoPerJu ;
-      protected String[] T000B2_A8622CCBcoConv ;
-      protected String[] T000B2_A8623CCBcoRemTe ;
-      protected short[] T000B2_A8682CCBcoModBo ;
-      protected String[] T000B2_A8686CCBcoRazFa ;
-      protected String[] T000B2_A8687CCBcoSacRF ;
-      protected short[] T000B2_A8712CCBcoCarRe ;
-      protected String[] T000B2_A9047CCBcoJurPV ;
-      protected String[] T000B2_A9084CCBcoMovRe ;
-      protected String[] T000B2_A9687CCBcoCodPr ;
-      protected String[] T000B2_A9688CCBcoDiasP ;
-      protected String[] T000B2_A9736CCBcoPosto ;
-      protected String[] T000B2_A9912CCBcoPthCe ;
-      protected String[] T000B2_A9913CCBcoPthSe ;
-      protected String[] T000B2_A9914CCBcoCliID ;
-      protected String[] T000B2_A9943CCBcoCNPJ ;
-      protected short[] T000B2_A25CMEmpCod ;
-      protected short[] T000B2_A26CMFilCod ;
       /// <summary>
       /// Buffers for T000B12 to T000B18, provider rows 10 to 16. Rows 7 to 9 between T000B8 and
       /// T000B12 have no buffers.
       /// </summary>
-      protected short[] T000B12_A25CMEmpCod ;
-      protected short[] T000B12_A26CMFilCod ;
-      protected short[] T000B12_A340CCBcoCod ;
-      protected short[] T000B12_A7981CRRMCTip ;
-      protected long[] T000B12_A7979CCRMCCod ;
-      protected short[] T000B13_A25CMEmpCod ;
-      protected short[] T000B13_A26CMFilCod ;
-      protected short[] T000B13_A340CCBcoCod ;
-      protected DateTime[] T000B13_A6469CCExtDta ;
-      protected short[] T000B14_A25CMEmpCod ;
-      protected short[] T000B14_A26CMFilCod ;
-      protected short[] T000B14_A340CCBcoCod ;
-      protected short[] T000B14_A5776CCAnoAno ;
-      protected short[] T000B15_A25CMEmpCod ;
-      protected short[] T000B15_A26CMFilCod ;
-      protected DateTime[] T000B15_A681CPMovDta ;
-      protected int[] T000B15_A682CPMovSeq ;
-      protected short[] T000B16_A25CMEmpCod ;
-      protected short[] T000B16_A26CMFilCod ;
-      protected short[] T000B16_A340CCBcoCod ;
-      protected String[] T000B16_A423CCBxMCod ;
-      protected short[] T000B17_A25CMEmpCod ;
-      protected short[] T000B17_A26CMFilCod ;
-      protected short[] T000B17_A340CCBcoCod ;
       /// <summary>
       /// T000B17 returns CCMovSeqLc as long. Its counterpart field A393CCMovSeqLc is also long, so
       /// the value fits without narrowing.
       /// </summary>
-      protected long[] T000B17_A393CCMovSeqLc ;
-      protected short[] T000B18_A25CMEmpCod ;
-      protected short[] T000B18_A26CMFilCod ;
       /// <summary>
       /// T000B18 returns only the three key columns and is the last provider row, index 16.
       /// </summary>
-      protected short[] T000B18_A340CCBcoCod ;
    }
 
 }

@@ -11,7 +11,7 @@ namespace GeneXus.Programs {
 	/// Modal data-entry transaction for one bank's payment-slip settings, keyed by company, branch
 	/// and bank.
 	/// </summary>
-	public class ttcc01c : GXTransaction {
+	public partial class ttcc01c : GXTransaction {
 		public ttcc01c( int remoteHandle ,
 							ModelContext context ) : base( remoteHandle , context , "")
 		{
@@ -389,177 +389,14 @@ namespace GeneXus.Programs {
 			start();
 		}
 
-		/// <summary>
-		/// These fields are short, so codes and counts kept in them must stay within -32768 to
-		/// 32767.
-		/// </summary>
-		protected short
-			A343CCBCoBNC,
-			A344CCBcoBCr,
-			A346CCBCoBMd,
-			A347CCBcoBMo,
-			A348CCBCoBFV,
-			A349CCBCoBIB,
-			A366CCBCoBAg,
-			A7942CCBcoBolPr,
-			A7962CCBcoBolCB,
-			A8712CCBcoCarRe,
-			A8682CCBcoModBo;
 		protected short geteqAfterKey = 1 ;
-		protected short Z343CCBCoBNC ;
-		protected short Z344CCBcoBCr ;
-		protected short Z346CCBCoBMd ;
-		protected short Z347CCBcoBMo ;
-		protected short Z348CCBCoBFV ;
-		protected short Z349CCBCoBIB ;
-		protected short Z366CCBCoBAg ;
-		protected short Z7942CCBcoBolPr ;
-		protected short Z7962CCBcoBolCB ;
-		protected short Z8682CCBcoModBo ;
-		protected short Z8712CCBcoCarRe ;
-		protected short i8682CCBcoModBo ;
-		protected short A25CMEmpCod ;
-		protected short A26CMFilCod ;
-		protected short A340CCBcoCod ;
 		/// <summary>
 		/// Slip numbers and ranges are long, unlike the short codes above.
 		/// </summary>
-		protected long A342CCBCoBNr ;
-		protected long A7944CCBcoBolIn ;
-		protected long A7945CCBcoBolFi ;
-		protected long A7963CCBcoBolSe ;
-		protected long Z342CCBCoBNr ;
-		protected long Z7944CCBcoBolIn ;
-		protected long Z7945CCBcoBolFi ;
-		protected long Z7963CCBcoBolSe ;
 		/// <summary>
 		/// Interest, fine and percentage values use decimal so amounts keep exact fractional
 		/// digits.
 		/// </summary>
-		protected decimal A7940CCBcoBolJu ;
-		protected decimal A7941CCBCOBolMu ;
-		protected decimal A8393CCBcoPerMu ;
-		protected decimal A8394CCBcoPerJu ;
-		protected decimal Z7940CCBcoBolJu ;
-		protected decimal Z7941CCBCOBolMu ;
-		protected decimal Z8393CCBcoPerMu ;
-		protected decimal Z8394CCBcoPerJu ;
-		protected string A341CCBcoBCl ;
-		protected string A345CCBCoBDC ;
-		protected string A350CCBCoBEM ;
-		protected string A351CCBCOBED ;
-		protected string A352CCBCoBAC ;
-		protected string A353CCBCoBAce ;
-		protected string A364CCBCoBNB ;
-		protected string A365CCBCoBCB ;
-		protected string A6416CCBCoCedCC ;
-		protected string A6417CCBCoCedDC ;
-		protected string A6418CCBCoInst1 ;
-		protected string A6419CCBCoInst2 ;
-		protected string A6420CCBCoDigAg ;
-		protected string A7946CCBcoBolTi ;
-		protected string A7947CCBcoBolRe ;
-		protected string A7948CCBcoBolLa ;
-		protected string A7950CCBcoBol2D ;
-		protected string A7951CCBcoBol3D ;
-		protected string A7952CCBcoBol4D ;
-		protected string A7953CCBcoBol5D ;
-		protected string A7957CCBcoBol1O ;
-		protected string A7958CCBcoBol2O ;
-		protected string A8622CCBcoConv ;
-		protected string A8623CCBcoRemTe ;
-		protected string A8686CCBcoRazFa ;
-		protected string A8687CCBcoSacRF ;
-		protected string A9047CCBcoJurPV ;
-		protected string A9084CCBcoMovRe ;
-		protected string A9687CCBcoCodPr ;
-		protected string A9688CCBcoDiasP ;
-		protected string A9736CCBcoPosto ;
-		protected string A9943CCBcoCNPJ ;
-		protected string Z341CCBcoBCl ;
-		protected string Z345CCBCoBDC ;
-		protected string Z350CCBCoBEM ;
-		protected string Z351CCBCOBED ;
-		protected string Z352CCBCoBAC ;
-		protected string Z353CCBCoBAce ;
-		protected string Z364CCBCoBNB ;
-		protected string Z365CCBCoBCB ;
-		protected string Z6416CCBCoCedCC ;
-		protected string Z6417CCBCoCedDC ;
-		protected string Z6418CCBCoInst1 ;
-		protected string Z6419CCBCoInst2 ;
-		protected string Z6420CCBCoDigAg ;
-		protected string Z7946CCBcoBolTi ;
-		protected string Z7947CCBcoBolRe ;
-		protected string Z7948CCBcoBolLa ;
-		protected string Z7950CCBcoBol2D ;
-		protected string Z7951CCBcoBol3D ;
-		protected string Z7952CCBcoBol4D ;
-		protected string Z7953CCBcoBol5D ;
-		protected string Z7957CCBcoBol1O ;
-		protected string Z7958CCBcoBol2O ;
-		protected string Z8622CCBcoConv ;
-		protected string Z8623CCBcoRemTe ;
-		protected string Z8686CCBcoRazFa ;
-		protected string Z8687CCBcoSacRF ;
-		protected string Z9047CCBcoJurPV ;
-		protected string Z9084CCBcoMovRe ;
-		protected string Z9687CCBcoCodPr ;
-		protected string Z9688CCBcoDiasP ;
-		protected string Z9736CCBcoPosto ;
-		protected string Z9943CCBcoCNPJ ;
-		protected string AV8CMEmpNomFa ;
-		protected string AV7UsuNom ;
-		protected string A354CCBCoOb1 ;
-		protected string A355CCBCoOb2 ;
-		protected string A356CCBCoOb3 ;
-		protected string A357CCBCoOb4 ;
-		protected string A358CCBCoOb5 ;
-		protected string A359CCBCoOb6 ;
-		protected string A360CCBCoOb7 ;
-		protected string A361CCBCoOb8 ;
-		protected string A362CCBCoBLP ;
-		protected string A363CCBCoBCE ;
-		protected string A7943CCBcoBolMs ;
-		protected string A7949CCBcoArqLi ;
-		protected string A7954CCBcoDirIm ;
-		protected string A7955CCBcoDirRe ;
-		protected string A7956CCBcoLog ;
-		protected string A7959CCBcoBol1I ;
-		protected string A7960CCBcoBolDe ;
-		protected string A9912CCBcoPthCe ;
-		protected string A9913CCBcoPthSe ;
-		protected string A9914CCBcoCliID ;
-		protected string Z354CCBCoOb1 ;
-		protected string Z355CCBCoOb2 ;
-		protected string Z356CCBCoOb3 ;
-		protected string Z357CCBCoOb4 ;
-		protected string Z358CCBCoOb5 ;
-		protected string Z359CCBCoOb6 ;
-		protected string Z360CCBCoOb7 ;
-		protected string Z361CCBCoOb8 ;
-		protected string Z362CCBCoBLP ;
-		protected string Z363CCBCoBCE ;
-		protected string Z7943CCBcoBolMs ;
-		protected string Z7949CCBcoArqLi ;
-		protected string Z7954CCBcoDirIm ;
-		protected string Z7955CCBcoDirRe ;
-		protected string Z7956CCBcoLog ;
-		protected string Z7959CCBcoBol1I ;
-		protected string Z7960CCBcoBolDe ;
-		protected string Z9912CCBcoPthCe ;
-		protected string Z9913CCBcoPthSe ;
-		protected string Z9914CCBcoCliID ;
-		protected IGxDataStore dsFendaRa ;
-		protected IGxDataStore dsDefault ;
-		protected IGxContext context;
-		protected bool IsMain ;
-		protected short aP0_CMEmpCod ;
-		protected short aP1_CMFilCod ;
-		protected short aP2_CCBcoCod ;
-		protected string aP3_CMEmpNomFa ;
-		protected string aP4_UsuNom ;
-		protected GUIObjectShort cmbCCBcoModBo ;
 	}
 
 }

@@ -303,172 +303,24 @@ namespace GeneXus.Programs
 		/// its control type, its comparison in isBodyControl and its cast in VariablesToControls
 		/// together.
 		/// </summary>
-		protected short A343CCBCoBNC ;
-		protected short A344CCBcoBCr ;
-		protected short A346CCBCoBMd ;
-		protected short A347CCBcoBMo ;
-		protected short A348CCBCoBFV ;
-		protected short A349CCBCoBIB ;
-		protected short A366CCBCoBAg ;
-		protected short A7962CCBcoBolCB ;
-		protected short A8712CCBcoCarRe ;
-		protected short A8682CCBcoModBo ;
 		/// <summary>
 		/// These three variables fill short controls but are never compared in isBodyControl.
 		/// </summary>
-		protected short AV11V1 ;
-		protected short AV9Ec ;
-		protected short AV10FilCod ;
 		/// <summary>
 		/// Long attributes pair with GUIObjectLong controls and are passed to setValue without a
 		/// cast.
 		/// </summary>
-		protected long A342CCBCoBNr ;
-		protected long A7944CCBcoBolIn ;
-		protected long A7945CCBcoBolFi ;
-		protected long A7963CCBcoBolSe ;
 		/// <summary>
 		/// Decimal attributes pair with GUIObjectDecimal2 controls, set directly on that type in
 		/// VariablesToControls.
 		/// </summary>
-		protected decimal A7941CCBCOBolMu ;
-		protected decimal A8393CCBcoPerMu ;
-		protected decimal A8394CCBcoPerJu ;
 		/// <summary>
 		/// String attributes, including check-box and combo values, are compared with
 		/// StringUtil.StrCmp in isBodyControl.
 		/// </summary>
-		protected String A341CCBcoBCl ;
-		protected String A345CCBCoBDC ;
-		protected String A350CCBCoBEM ;
-		protected String A351CCBCOBED ;
-		protected String A352CCBCoBAC ;
-		protected String A353CCBCoBAce ;
-		protected String A364CCBCoBNB ;
-		protected String A365CCBCoBCB ;
-		protected String A6416CCBCoCedCC ;
-		protected String A6417CCBCoCedDC ;
-		protected String A6418CCBCoInst1 ;
-		protected String A6419CCBCoInst2 ;
-		protected String A6420CCBCoDigAg ;
-		protected String A7946CCBcoBolTi ;
-		protected String A7947CCBcoBolRe ;
-		protected String A7948CCBcoBolLa ;
-		protected String A7950CCBcoBol2D ;
-		protected String A7951CCBcoBol3D ;
-		protected String A7952CCBcoBol4D ;
-		protected String A7953CCBcoBol5D ;
-		protected String A7957CCBcoBol1O ;
-		protected String A7958CCBcoBol2O ;
-		protected String A8622CCBcoConv ;
-		protected String A8623CCBcoRemTe ;
-		protected String A8686CCBcoRazFa ;
-		protected String A8687CCBcoSacRF ;
-		protected String A9047CCBcoJurPV ;
-		protected String A9084CCBcoMovRe ;
-		protected String A9687CCBcoCodPr ;
-		protected String A9688CCBcoDiasP ;
-		protected String A9736CCBcoPosto ;
-		protected String A9943CCBcoCNPJ ;
 		/// <summary>
 		/// These variables and Gx_date only fill controls; isBodyControl never compares them, so
 		/// editing their controls never reports a body change.
 		/// </summary>
-		protected String AV8CMEmpNomFa ;
-		protected String AV7UsuNom ;
-		protected String AV24Pgmname ;
-		protected DateTime Gx_date;
-		protected String A354CCBCoOb1 ;
-		protected String A355CCBCoOb2 ;
-		protected String A356CCBCoOb3 ;
-		protected String A357CCBCoOb4 ;
-		protected String A358CCBCoOb5 ;
-		protected String A359CCBCoOb6 ;
-		protected String A360CCBCoOb7 ;
-		protected String A361CCBCoOb8 ;
-		protected String A362CCBCoBLP ;
-		protected String A363CCBCoBCE ;
-		protected String A7949CCBcoArqLi ;
-		protected String A7954CCBcoDirIm ;
-		protected String A7955CCBcoDirRe ;
-		protected String A7956CCBcoLog ;
-		protected String A7959CCBcoBol1I ;
-		protected String A7960CCBcoBolDe ;
-		protected IGxContext context ;
-		protected GUIObjectString edtavCmempnomfa ;
-		protected GUIObjectShort edtavEc ;
-		protected GUIObjectShort edtavFilcod ;
-		protected GUIObjectString edtavUsunom ;
-		protected GUIObjectShort edtavV1 ;
-		protected GUIObjectString edtavPgmname ;
-		protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
-		protected com.genexus.uifactory.IGXButton bttBtn_cance1 ;
-		protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;
-		protected com.genexus.uifactory.IGXButton bttBtn_delete ;
-		protected GUIObjectString edtCCBCoBNB ;
-		protected GUIObjectString edtCCBCoBCB ;
-		protected GUIObjectString edtCCBCoBLP ;
-		protected GUIObjectString edtCCBCoBCE ;
-		protected GUIObjectString edtCCBCOBED ;
-		protected GUIObjectString edtCCBcoCNPJ ;
-		protected GUIObjectShort edtCCBcoBCr ;
-		protected GUIObjectString edtCCBCoBAce ;
-		protected GUIObjectString edtCCBCoBDC ;
-		protected GUIObjectShort edtCCBCoBMd ;
-		protected GUIObjectShort edtCCBCoBIB ;
-		protected GUIObjectString edtCCBCoBEM ;
-		protected GUIObjectString edtCCBCoInst1 ;
-		protected GUIObjectString edtCCBCoInst2 ;
-		protected GUIObjectString edtCCBcoCodPr ;
-		protected GUIObjectShort edtCCBCoBFV ;
-		protected GUIObjectString edtCCBcoDiasP ;
-		protected GUIObjectShort edtCCBcoBMo ;
-		protected GUIObjectShort edtCCBCoBNC ;
-		protected GUIObjectShort edtCCBCoBAg ;
-		protected GUIObjectString edtCCBcoBolTi ;
-		protected GUIObjectString cmbCCBcoBolRe ;
-		protected GUIObjectLong edtCCBCoBNr ;
-		protected GUIObjectString cmbCCBcoBolLa ;
-		protected GUIObjectLong edtCCBcoBolIn ;
-		protected GUIObjectLong edtCCBcoBolFi ;
-		protected GUIObjectString edtCCBCoBAC ;
-		protected GUIObjectString edtCCBCoDigAg ;
-		protected GUIObjectShort cmbCCBcoModBo ;
-		protected GUIObjectString edtCCBCoCedCC ;
-		protected GUIObjectString edtCCBCoCedDC ;
-		protected GUIObjectString cmbCCBcoRazFa ;
-		protected GUIObjectString edtCCBcoBCl ;
-		protected GUIObjectString edtCCBcoPosto ;
-		protected GUIObjectString cmbCCBcoSacRF ;
-		protected GUIObjectString edtCCBcoConv ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCCBcoPerMu ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCCBcoPerJu ;
-		protected GUIObjectString cmbCCBcoJurPV ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtCCBCOBolMu ;
-		protected GUIObjectLong edtCCBcoBolSe ;
-		protected GUIObjectString chkCCBcoMovRe ;
-		protected GUIObjectString edtCCBcoDirRe ;
-		protected GUIObjectShort edtCCBcoCarRe ;
-		protected GUIObjectString chkCCBcoRemTe ;
-		protected GUIObjectShort cmbCCBcoBolCB ;
-		protected GUIObjectString edtCCBcoArqLi ;
-		protected GUIObjectString chkCCBcoBol2D ;
-		protected GUIObjectString edtCCBcoBol1O ;
-		protected GUIObjectString chkCCBcoBol3D ;
-		protected GUIObjectString edtCCBcoBol2O ;
-		protected GUIObjectString chkCCBcoBol4D ;
-		protected GUIObjectString chkCCBcoBol5D ;
-		protected GUIObjectString edtCCBcoDirIm ;
-		protected GUIObjectString edtCCBcoLog ;
-		protected GUIObjectString edtCCBcoBol1I ;
-		protected GUIObjectString edtCCBcoBolDe ;
-		protected GUIObjectString edtCCBCoOb1 ;
-		protected GUIObjectString edtCCBCoOb2 ;
-		protected GUIObjectString edtCCBCoOb3 ;
-		protected GUIObjectString edtCCBCoOb4 ;
-		protected GUIObjectString edtCCBCoOb5 ;
-		protected GUIObjectString edtCCBCoOb6 ;
-		protected GUIObjectString edtCCBCoOb7 ;
-		protected GUIObjectString edtCCBCoOb8 ;
 	}
 }

@@ -124,3 +124,12 @@ namespace GeneXus.Utils
 		}
 	}
 }
+
+namespace GeneXus.Application
+{
+	/// <summary>The web session a GeneXus object may hold (ttcc01c declares one it never uses); a Windows program has no
+	/// web session, so the type names the field only.</summary>
+	public interface IGxSession
+	{
+	}
+}
