@@ -10,7 +10,8 @@ namespace Belnovo.Tests
 {
 	/// <summary>011, bank accounts (CC): the movement transaction ttcc02b, pcc14b, which totals each bank account's movements into its month record (CCMes), pcc04b,
 	/// the opening balance of a statement, the prompt gx00e3w of a bank account's statement codes, and the report rrcc01k of
-	/// the cheques paid.</summary>
+	/// the cheques paid, the cash closing report rrcx01h with the earlier sales cancelled that day (pcx01d) and the bank
+	/// accounts of a branch (ttcc01a).</summary>
 	public class Part011Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -212,6 +213,39 @@ namespace Belnovo.Tests
 				Assert.DoesNotContain(texts, t => t.Contains("999"));
 			}
 			finally { cleanup(); }
+		}
+
+		/// <summary>The bank accounts of a branch (ttcc01a, as telmevo02e opens it) open as its lines, by code, each with its
+		/// description.</summary>
+		[Fact]
+		public void BranchOpensWithItsBankAccountsAsLines()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CCBco WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 911");
+			};
+			cleanup();
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (911)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli, CMFilModBo) VALUES (911, 1, 0, 1)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoFlaDe, CCBcoPrxSe) VALUES (911, 1, 8, 'CONTA B', 'A', 1), (911, 1, 7, 'CONTA A', 'A', 1)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.ttcc01a", new object[] { context, -1, null });
+				object[] args = { (short)911, (short)1, "EMPRESA", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal((short)7, Call(grid.getElementAt(0), "getCCBcoCod"));
+				Assert.Equal("CONTA B", ((string)Call(grid.getElementAt(1), "getCCBcoDes")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 	}
 }
