@@ -1,3 +1,4 @@
+using System;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
