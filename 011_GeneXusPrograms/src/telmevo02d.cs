@@ -5,7 +5,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web .Security;
 using GeneXus.Windows ;
 using GeneXus.XML;
 using System.Xml.Serialization;

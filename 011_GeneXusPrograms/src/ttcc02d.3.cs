@@ -1,5 +1,5 @@
 namespace GeneXus.Programs {
-   public class ttcc02d : com.genexus.ui.GXTransaction
+   public partial class ttcc02d : com.genexus.ui.GXTransaction
    {
       /// <summary>
       /// Builds the whole form in one pass: the panel, then each input control, then the buttons,
