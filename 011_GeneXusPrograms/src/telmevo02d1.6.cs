@@ -11,6 +11,8 @@ using System.Xml.Serialization;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using GeneXus.Programs;
+using com.genexus.ui;
+using com.genexus.uifactory;
 namespace GeneXus.Programs {
    public partial class telmevo02d1 : GXWorkpanel
    {
@@ -677,7 +679,7 @@ namespace GeneXus.Programs {
          }
          stopThreads();
          CloseOpenCursors();
-         Application.cleanup(context, this, remoteHandle);
+         com.genexus.Application.cleanup(context, this, remoteHandle);
          base.cleanup();
          // Only the main panel closes the context's connections. A panel opened from another
          // leaves them open for its caller, which shares the same context.

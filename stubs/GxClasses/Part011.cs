@@ -133,3 +133,13 @@ namespace GeneXus.Application
 	{
 	}
 }
+
+namespace com.genexus.uifactory
+{
+	/// <summary>The text alignments ttcc02d hands to an edit's setAlignment under this name: the same values as
+	/// ControlAlignment (0 left, 1 right, 2 centre).</summary>
+	public static partial class LabelAlignment
+	{
+		public const int LEFT = ControlAlignment.Left, RIGHT = ControlAlignment.Right, CENTER = ControlAlignment.Center;
+	}
+}
