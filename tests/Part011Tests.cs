@@ -10,8 +10,8 @@ namespace Belnovo.Tests
 {
 	/// <summary>011, bank accounts (CC): the movement transaction ttcc02b, pcc14b, which totals each bank account's movements into its month record (CCMes), pcc04b,
 	/// the opening balance of a statement, the prompt gx00e3w of a bank account's statement codes, and the report rrcc01k of
-	/// the cheques paid, the cash closing report rrcx01h with the earlier sales cancelled that day (pcx01d) and the bank
-	/// accounts of a branch (ttcc01a).</summary>
+	/// the cheques paid, the cash closing report rrcx01h with the earlier sales cancelled that day (pcx01d) the bank
+	/// accounts of a branch (ttcc01a) and the summarised bank account report rrcc01i.</summary>
 	public class Part011Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -246,6 +246,31 @@ namespace Belnovo.Tests
 				Assert.Equal("CONTA B", ((string)Call(grid.getElementAt(1), "getCCBcoDes")).Trim());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>The summarised bank account report (rrcc01i) ends with the opening balance given, the credits and debits
+		/// at value plus interest less discount, and the final balance, which it gives back.</summary>
+		[Fact]
+		public void SummarisedAccountReportGivesTheFinalBalance()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 911");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovFlag, CCMovDtaVc, CCMovVlr, CCMovVlrJr, CCMovVlrDs) VALUES " +
+					"(911, 1, 7, 1, 'C', '', '2026-11-10', 100, 5, 2), (911, 1, 7, 2, 'D', '', '2026-11-11', 40, 0, 0), (911, 1, 8, 3, 'C', '', '2026-11-11', 999, 0, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)911, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)7, "CONTA A", 1000m, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.rrcc01i", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part011Tests))) }, "execute", args);
+				Assert.Equal(1063m, (decimal)args[6]);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("103,00", texts);
+				Assert.Contains("40,00", texts);
+				Assert.Contains("1.063,00", texts);
+			}
+			finally { cleanup(); }
 		}
 	}
 }

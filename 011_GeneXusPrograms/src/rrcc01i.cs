@@ -199,7 +199,7 @@ namespace GeneXus.Programs {
 					cleanup();
 					return  ;
 				}
-				getPrinter().GxSetDocName("Relatório Conta Corrente Sem Saldo") ;
+				getPrinter().GxSetDocName("Relatório Resumido Conta Corrente") ;
 				getPrinter().setModal(true) ;
 				P_lines = (int)(gxYPage-lineHeight);
 				Gx_line = (int)(P_lines+1);
@@ -426,7 +426,7 @@ namespace GeneXus.Programs {
 
 		private bool doAsk( )
 		{
-			com.genexus.ui.GXAsk asker = new com.genexus.ui.GXAsk ("Relatório Conta Corrente Sem Saldo", true, new com.genexus.ui.GXAskObject[0]) ;
+			com.genexus.ui.GXAsk asker = new com.genexus.ui.GXAsk ("Relatório Resumido Conta Corrente", true, new com.genexus.ui.GXAskObject[0]) ;
 			Gx_out = asker.getOutput() ;
 			return asker.getConfirmed() ;
 		}
@@ -500,12 +500,12 @@ namespace GeneXus.Programs {
 			);
 			Gx_date = DateTimeUtil.Today( context);
 			Gx_time = context.localUtil.Time( );
-			AV39Pgmdesc = "Relatório Conta Corrente Sem Saldo";
+			AV39Pgmdesc = "Relatório Resumido Conta Corrente";
 			AV38Pgmname = "RRCC01I";
 			Gx_line = (int)(0);
 			Gx_date = DateTimeUtil.Today( context);
 			Gx_time = context.localUtil.Time( );
-			AV39Pgmdesc = "Relatório Conta Corrente Sem Saldo";
+			AV39Pgmdesc = "Relatório Resumido Conta Corrente";
 			AV38Pgmname = "RRCC01I";
 			context.Gx_err = 0;
 			if ( StringUtil.StrCmp(Gx_dev, "S") == 0 )
