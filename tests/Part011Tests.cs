@@ -10,7 +10,8 @@ namespace Belnovo.Tests
 {
 	/// <summary>011, bank accounts (CC): the movement transaction ttcc02b, pcc14b, which totals each bank account's movements into its month record (CCMes), pcc04b,
 	/// the opening balance of a statement, the prompt gx00e3w of a bank account's statement codes, and the report rrcc01k of
-	/// the cheques paid.</summary>
+	/// the cheques paid, the cash closing report rrcx01h with the earlier sales cancelled that day (pcx01d) the bank
+	/// accounts of a branch (ttcc01a) and the summarised bank account report rrcc01i.</summary>
 	public class Part011Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -186,6 +187,88 @@ namespace Belnovo.Tests
 				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc04b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
 				Assert.Equal(1140m, (decimal)args[3]);
 				Assert.Equal(new DateTime(2026, 11, 10), (DateTime)args[5]);
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>The cash closing report of a checkout adds the sales of earlier days cancelled on the cash day at that
+		/// checkout (pcx01d) under their own line, leaving out those cancelled at another checkout.</summary>
+		[Fact]
+		public void CashClosingReportCountsEarlierSalesCancelledThatDay()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 911");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CheO, CRMov2DtaC, CRMov2Flag, CRMov2VlrO, CRMov2VlrU) VALUES " +
+					"(911, 1, '2026-11-05', 1, 2, '2026-11-10', 'C', 80, 0), (911, 1, '2026-11-06', 2, 2, '2026-11-10', 'C', 30, 5), (911, 1, '2026-11-06', 3, 3, '2026-11-10', 'C', 999, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)911, (short)1, new DateTime(2026, 11, 10), (short)2, "S", "S", "S", "S", "S", "S", "S", "S", "S", "S", "S", "S", (short)0, "SUPERVISOR", "" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.rrcx01h", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part011Tests))) }, "execute", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("VENDAS NAO CADASTRADAS HOJE !!!", texts);
+				Assert.Contains("105,00", texts);
+				Assert.DoesNotContain(texts, t => t.Contains("999"));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>The bank accounts of a branch (ttcc01a, as telmevo02e opens it) open as its lines, by code, each with its
+		/// description.</summary>
+		[Fact]
+		public void BranchOpensWithItsBankAccountsAsLines()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CCBco WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 911");
+			};
+			cleanup();
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (911)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli, CMFilModBo) VALUES (911, 1, 0, 1)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoFlaDe, CCBcoPrxSe) VALUES (911, 1, 8, 'CONTA B', 'A', 1), (911, 1, 7, 'CONTA A', 'A', 1)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.ttcc01a", new object[] { context, -1, null });
+				object[] args = { (short)911, (short)1, "EMPRESA", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal((short)7, Call(grid.getElementAt(0), "getCCBcoCod"));
+				Assert.Equal("CONTA B", ((string)Call(grid.getElementAt(1), "getCCBcoDes")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>The summarised bank account report (rrcc01i) ends with the opening balance given, the credits and debits
+		/// at value plus interest less discount, and the final balance, which it gives back.</summary>
+		[Fact]
+		public void SummarisedAccountReportGivesTheFinalBalance()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 911");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovFlag, CCMovDtaVc, CCMovVlr, CCMovVlrJr, CCMovVlrDs) VALUES " +
+					"(911, 1, 7, 1, 'C', '', '2026-11-10', 100, 5, 2), (911, 1, 7, 2, 'D', '', '2026-11-11', 40, 0, 0), (911, 1, 8, 3, 'C', '', '2026-11-11', 999, 0, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)911, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)7, "CONTA A", 1000m, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.rrcc01i", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part011Tests))) }, "execute", args);
+				Assert.Equal(1063m, (decimal)args[6]);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("103,00", texts);
+				Assert.Contains("40,00", texts);
+				Assert.Contains("1.063,00", texts);
 			}
 			finally { cleanup(); }
 		}

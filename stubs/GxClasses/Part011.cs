@@ -124,3 +124,22 @@ namespace GeneXus.Utils
 		}
 	}
 }
+
+namespace GeneXus.Application
+{
+	/// <summary>The web session a GeneXus object may hold (ttcc01c declares one it never uses); a Windows program has no
+	/// web session, so the type names the field only.</summary>
+	public interface IGxSession
+	{
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	/// <summary>The text alignments ttcc02d hands to an edit's setAlignment under this name: the same values as
+	/// ControlAlignment (0 left, 1 right, 2 centre).</summary>
+	public static partial class LabelAlignment
+	{
+		public const int LEFT = ControlAlignment.Left, RIGHT = ControlAlignment.Right, CENTER = ControlAlignment.Center;
+	}
+}
