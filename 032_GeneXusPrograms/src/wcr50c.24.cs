@@ -9,6 +9,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Programs;
+using GeneXus.Metadata;
 
 using System.Diagnostics.CodeAnalysis; 
 namespace GeneXus.Programs
@@ -24,11 +25,18 @@ namespace GeneXus.Programs
 				{
 					AV518MsgTeclado1 = "FAVOR INFORMAR O CPF/CNPJ ";
 					AV519MsgTeclado2 = "";
-					new GeneXus.Programs.wwap025(context ).execute(  7, ref  AV518MsgTeclado1, ref  AV519MsgTeclado2) ;
+					this.args = new Object[] {(short)(7), AV518MsgTeclado1, AV519MsgTeclado2} ;
+					ClassLoader.Execute("fldout3","GeneXus.Programs.wwap025", new Object[] {context, remoteHandle, base.context}, "execute", args);
+					if ( args != null && args.Length == 3 )
+					{
+					   AV518MsgTeclado1 = (string)(this.args[1]) ;
+					   AV519MsgTeclado2 = (string)(this.args[2]) ;
+					}
 				}
 				// evlavo67a is called with 3 before the prompt and 2 after it, bracketing the
 				// customer dialog.
-				new GeneXus.Programs.evlavo67a(context ).execute(  3,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+				this.args = new Object[] {(short)(3), "", "", "", "", "", "", "", "", "", ""} ;
+				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
 				new GeneXus.Programs.wcm08k(context ).execute( ref  AV17CMEmpCod, ref  AV18CMFilCod, ref  AV31CMEmpNomFa, ref  AV38CRCliCod, ref  AV335CRMov2CPF, ref  AV42VlrVdaAbe, ref  AV228UsuNom) ;
 				edtavCrclicod.setValue( AV38CRCliCod );
 				edtavVlrvdaabe.setValue( AV42VlrVdaAbe );
@@ -43,7 +51,8 @@ namespace GeneXus.Programs
 					AV246CRCliDesAux = StringUtil.Trim( StringUtil.Str( AV38CRCliCod, 14, 0)) + ":" + AV39CRCliDes;
 					edtavCrclidesaux.setValue( AV246CRCliDesAux );
 				}
-				new GeneXus.Programs.evlavo67a(context ).execute(  2,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+				this.args = new Object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""} ;
+				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
 			}
 			// Operation 2 opens the receipt with the tax ID in slot 0 and the serial port number
 			// in slot 1.
@@ -51,7 +60,14 @@ namespace GeneXus.Programs
 			refreshArray("Vparametros");
 			AV312VParametros[1] = StringUtil.Str( AV145CMFilPorSer, 10, 0);
 			refreshArray("Vparametros");
-			new GeneXus.Programs.pimpfis01(context ).execute(  2, ref  AV312VParametros, ref  AV142CMFilModImpFis, ref  AV147Retorno) ;
+			this.args = new Object[] {(short)(2), AV312VParametros, AV142CMFilModImpFis, AV147Retorno} ;
+			ClassLoader.Execute("fldout4","GeneXus.Programs.pimpfis01", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV312VParametros = (string[])(this.args[1]) ;
+			   AV142CMFilModImpFis = (short)(this.args[2]) ;
+			   AV147Retorno = (short)(this.args[3]) ;
+			}
 			if ( StringUtil.StrCmp(AV312VParametros[14], "ERRO") == 0 )
 			{
 				/* Execute user subroutine: 'ERRONOIMPRESSORCUPOM' */
@@ -228,7 +244,13 @@ namespace GeneXus.Programs
 					AV312VParametros[12] = AV312VParametros[12] + "#";
 					refreshArray("Vparametros");
 					GXt_char3 = "";
-					new GeneXus.Programs.evlavo60b(context ).execute( ref  AV712CEProCCES,  (short)(7), ref  GXt_char3) ;
+					this.args = new Object[] {AV712CEProCCES, (short)(7), GXt_char3} ;
+					ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60b", new Object[] {context, remoteHandle, base.context}, "execute", args);
+					if ( args != null && args.Length == 3 )
+					{
+					   AV712CEProCCES = (long)(this.args[0]) ;
+					   GXt_char3 = (string)(this.args[2]) ;
+					}
 					AV312VParametros[12] = AV312VParametros[12] + GXt_char3;
 					refreshArray("Vparametros");
 				}
@@ -240,7 +262,13 @@ namespace GeneXus.Programs
 					// The NCM is widened to long for evlavo60b's ref parameter and narrowed back
 					// afterwards, since the call may change it.
 					long GXt_int8 = (long)AV713CEProNCM;
-					new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int8,  (short)(8), ref  GXt_char3) ;
+					this.args = new Object[] {GXt_int8, (short)(8), GXt_char3} ;
+					ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60b", new Object[] {context, remoteHandle, base.context}, "execute", args);
+					if ( args != null && args.Length == 3 )
+					{
+					   GXt_int8 = (long)(this.args[0]) ;
+					   GXt_char3 = (string)(this.args[2]) ;
+					}
 					AV713CEProNCM = Convert.ToInt32( GXt_int8);
 					AV312VParametros[12] = AV312VParametros[12] + GXt_char3;
 					refreshArray("Vparametros");
@@ -248,7 +276,14 @@ namespace GeneXus.Programs
 				AV312VParametros[12] = AV312VParametros[12] + "#";
 				refreshArray("Vparametros");
 			}
-			new GeneXus.Programs.pimpfis01(context ).execute(  3, ref  AV312VParametros, ref  AV142CMFilModImpFis, ref  AV147Retorno) ;
+			this.args = new Object[] {(short)(3), AV312VParametros, AV142CMFilModImpFis, AV147Retorno} ;
+			ClassLoader.Execute("fldout4","GeneXus.Programs.pimpfis01", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV312VParametros = (string[])(this.args[1]) ;
+			   AV142CMFilModImpFis = (short)(this.args[2]) ;
+			   AV147Retorno = (short)(this.args[3]) ;
+			}
 			// Slot 14 is where pimpfis01 reports failure; after operation 3 the printer's error is
 			// queried first, then the cupom error routine runs.
 			if ( StringUtil.StrCmp(AV312VParametros[14], "ERRO") == 0 )
@@ -331,7 +366,14 @@ namespace GeneXus.Programs
 			refreshArray("Vparametros");
 			AV312VParametros[4] = StringUtil.Str( AV68CRMov2VlAcre, 12, 2);
 			refreshArray("Vparametros");
-			new GeneXus.Programs.pimpfis01(context ).execute(  4, ref  AV312VParametros, ref  AV142CMFilModImpFis, ref  AV147Retorno) ;
+			this.args = new Object[] {(short)(4), AV312VParametros, AV142CMFilModImpFis, AV147Retorno} ;
+			ClassLoader.Execute("fldout4","GeneXus.Programs.pimpfis01", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV312VParametros = (string[])(this.args[1]) ;
+			   AV142CMFilModImpFis = (short)(this.args[2]) ;
+			   AV147Retorno = (short)(this.args[3]) ;
+			}
 			/* Execute user subroutine: 'IMPOUTFORPAG' */
 			S842 ();
 			if (returnInSub) return;
@@ -355,11 +397,28 @@ namespace GeneXus.Programs
 				}
 				AV312VParametros[9] = AV385CMFilMsg04CF;
 				refreshArray("Vparametros");
-				new GeneXus.Programs.pimpfis01(context ).execute(  6, ref  AV312VParametros, ref  AV142CMFilModImpFis, ref  AV147Retorno) ;
+				this.args = new Object[] {(short)(6), AV312VParametros, AV142CMFilModImpFis, AV147Retorno} ;
+				ClassLoader.Execute("fldout4","GeneXus.Programs.pimpfis01", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 4 )
+				{
+				   AV312VParametros = (string[])(this.args[1]) ;
+				   AV142CMFilModImpFis = (short)(this.args[2]) ;
+				   AV147Retorno = (short)(this.args[3]) ;
+				}
 			}
 			if ( AV57CRMov2Sit == 8 )
 			{
-				new GeneXus.Programs.pcr80e(context ).execute( ref  AV17CMEmpCod, ref  AV18CMFilCod, ref  AV31CMEmpNomFa, ref  AV475CRFPPPCS, ref  AV142CMFilModImpFis,  "", ref  AV228UsuNom) ;
+				this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV31CMEmpNomFa, AV475CRFPPPCS, AV142CMFilModImpFis, "", AV228UsuNom} ;
+				ClassLoader.Execute("fldcrpro5","GeneXus.Programs.pcr80e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 7 )
+				{
+				   AV17CMEmpCod = (short)(this.args[0]) ;
+				   AV18CMFilCod = (short)(this.args[1]) ;
+				   AV31CMEmpNomFa = (string)(this.args[2]) ;
+				   AV475CRFPPPCS = (int)(this.args[3]) ;
+				   AV142CMFilModImpFis = (short)(this.args[4]) ;
+				   AV228UsuNom = (string)(this.args[6]) ;
+				}
 			}
 		}
 
@@ -368,7 +427,14 @@ namespace GeneXus.Programs
 			/* 'ERROIMPRESSOR' Routine */
 			AV312VParametros[0] = StringUtil.Str( AV145CMFilPorSer, 10, 0);
 			refreshArray("Vparametros");
-			new GeneXus.Programs.pimpfis01(context ).execute(  10, ref  AV312VParametros, ref  AV142CMFilModImpFis, ref  AV147Retorno) ;
+			this.args = new Object[] {(short)(10), AV312VParametros, AV142CMFilModImpFis, AV147Retorno} ;
+			ClassLoader.Execute("fldout4","GeneXus.Programs.pimpfis01", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV312VParametros = (string[])(this.args[1]) ;
+			   AV142CMFilModImpFis = (short)(this.args[2]) ;
+			   AV147Retorno = (short)(this.args[3]) ;
+			}
 		}
 
 		protected void S912( )

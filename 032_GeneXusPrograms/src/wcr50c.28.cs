@@ -10,6 +10,7 @@ namespace GeneXus.Programs {
    using GeneXus.Http;
    using System.Xml.Serialization;
    using com.genexus;
+   using GeneXus.Metadata;
    using com.genexus.ui;
 
    public partial class wcr50c : GXWorkpanel
@@ -19,7 +20,8 @@ protected void S1042( )
    /* 'DEFINE_DADOS_ROT' Routine */
    if( StringUtil.StrCmp(AV787ZerarDesc, "S") == 0 )
    {
-      new pcr08d2( context ).execute(  AV17CMEmpCod,  AV18CMFilCod,  AV239CROrcDtaHor) ;
+      this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV239CROrcDtaHor} ;
+      ClassLoader.Execute("fldcrpro","GeneXus.Programs.pcr08d2", new Object[] {context, remoteHandle, base.context}, "execute", args);
    }
    // A card number set means the customer comes from the card routine; otherwise the default cash
    // customer is used.
@@ -453,7 +455,8 @@ protected void S212( )
    edtavCrclides.setValue( AV39CRCliDes );
    AV511CROrc1Ven = "";
    // Runs before the seller read below, which sees any change pcr45j makes.
-   new pcr45j( context ).execute(  AV17CMEmpCod,  AV18CMFilCod,  AV458CROrc1OSR,  AV239CROrcDtaHor,  AV461OSR,  "",  0) ;
+   this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV458CROrc1OSR, AV239CROrcDtaHor, AV461OSR, "", (decimal)(0)} ;
+   ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr45j", new Object[] {context, remoteHandle, base.context}, "execute", args);
    /* Using cursor W00FY28 */
    pr_default.execute(25, new Object[] {AV17CMEmpCod, AV18CMFilCod, AV239CROrcDtaHor});
    while ( (pr_default.getStatus(25) != 101) )
@@ -479,7 +482,12 @@ protected void S202( )
    // The alternative card call runs only when the option is on and no alternative code is set yet.
    if ( StringUtil.StrCmp(AV667Cartao_Alternativo, "S") == 0 && StringUtil.StrCmp(AV668CRCM1CodAlt, "") == 0 )
    {
-      new pcr77e( context ).execute(  AV17CMEmpCod,  AV18CMFilCod,  AV458CROrc1OSR,  AV668CRCM1CodAlt,  "A", ref  AV100OK) ;
+      this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV458CROrc1OSR, AV668CRCM1CodAlt, "A", AV100OK} ;
+      ClassLoader.Execute("fldcrpro5","GeneXus.Programs.pcr77e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+      if ( args != null && args.Length == 6 )
+      {
+         AV100OK = (string)(this.args[5]) ;
+      }
       AV463CRCM1Cod = AV458CROrc1OSR;
    }
    // Marks whether a card row was found; no row leaves AV448OK2 "N".
@@ -536,7 +544,12 @@ protected void S202( )
          // zeros do not matter.
          while ( StringUtil.StrCmp(AV448OK2, "N") == 0 )
          {
-            new wcm08c1(remoteHandle, context).execute( out  AV446Nro );
+            this.args = new Object[] {AV446Nro} ;
+            ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08c1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+            if ( args != null && args.Length == 1 )
+            {
+               AV446Nro = (string)(this.args[0]) ;
+            }
             if ( StringUtil.StrCmp(AV446Nro, "") != 0 )
             {
                if ( NumberUtil.Val( AV458CROrc1OSR, ".") != NumberUtil.Val( AV446Nro, ".") )

@@ -4,6 +4,7 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;
+using GeneXus.Metadata;
 
 namespace GeneXus.Programs {
 	public partial class wcr50c : GXWorkpanel
@@ -16,14 +17,27 @@ namespace GeneXus.Programs {
 			// height of 0 or less keeps the default placement.
 			AV709ALTURA = getHeight();
 			AV710LARGURA = getWidth();
-			new GeneXus.Programs.evlavo68a(context ).execute(  "C", out  AV709ALTURA, out  AV710LARGURA) ;
+			this.args = new Object[] {"C", AV709ALTURA, AV710LARGURA} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo68a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 3 )
+			{
+			   AV709ALTURA = (long)(this.args[1]) ;
+			   AV710LARGURA = (long)(this.args[2]) ;
+			}
 			if ( AV709ALTURA > 0 )
 			{
 				// The window's top is placed 5 pixels above the saved position.
 				setTop((int)(AV709ALTURA-5));
 				setLeft((int)(AV710LARGURA));
 			}
-			new GeneXus.Programs.evlavo48c(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod, out  AV235CMFilCli,  "") ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV235CMFilCli, ""} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo48c", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV235CMFilCli = (short)(this.args[2]) ;
+			}
 			// && binds tighter than ||, so this tests branch client 19 or a branch code from 502
 			// to 599.
 			if ( ( AV235CMFilCli == 19 ) || ( AV18CMFilCod > 501 ) && ( AV18CMFilCod <= 599 ) )
@@ -33,7 +47,21 @@ namespace GeneXus.Programs {
 			{
 				Gx_msg = "TELAVENDA";
 			}
-			new GeneXus.Programs.evlavo57a(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod, out  AV31CMEmpNomFa, out  Gx_msg, ref  AV908Pgmname, ref  AV909Pgmdesc,  "",  "",  "",  "", out  AV772UsaBD, out  AV100OK, out  AV32V1, out  AV228UsuNom) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV31CMEmpNomFa, Gx_msg, AV908Pgmname, AV909Pgmdesc, "", "", "", "", AV772UsaBD, AV100OK, AV32V1, AV228UsuNom} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 14 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV31CMEmpNomFa = (string)(this.args[2]) ;
+			   Gx_msg = (string)(this.args[3]) ;
+			   AV908Pgmname = (string)(this.args[4]) ;
+			   AV909Pgmdesc = (string)(this.args[5]) ;
+			   AV772UsaBD = (string)(this.args[10]) ;
+			   AV100OK = (string)(this.args[11]) ;
+			   AV32V1 = (short)(this.args[12]) ;
+			   AV228UsuNom = (string)(this.args[13]) ;
+			}
 			// "N" from the login/setup check closes the screen right away.
 			if ( StringUtil.StrCmp(AV100OK, "N") == 0 )
 			{
@@ -50,8 +78,24 @@ namespace GeneXus.Programs {
 			AV910Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
 			Gx_msg = "";
 			AV659Debug = "N";
-			new GeneXus.Programs.evlavo00e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod, out  Gx_date, out  AV662Dia_Liberado,  "") ;
-			new GeneXus.Programs.evlavo07c(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod, out  Gx_msg, out  AV228UsuNom) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, Gx_date, AV662Dia_Liberado, ""} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo00e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 5 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   Gx_date = (DateTime)(this.args[2]) ;
+			   AV662Dia_Liberado = (string)(this.args[3]) ;
+			}
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, Gx_msg, AV228UsuNom} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07c", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   Gx_msg = (string)(this.args[2]) ;
+			   AV228UsuNom = (string)(this.args[3]) ;
+			}
 			// A non-empty message from the user or date check is shown, and the screen closes.
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( Gx_msg)) )
 			{
@@ -63,8 +107,15 @@ namespace GeneXus.Programs {
 				}
 				if (true) return;
 			}
-			new GeneXus.Programs.evlavo67a(context ).execute(  1,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
-			new GeneXus.Programs.evlavo39a(context ).execute( out  AV17CMEmpCod,  "WCR50A", out  AV243CMPrgCmp,  "BUSCARPRM") ;
+			this.args = new Object[] {(short)(1), "", "", "", "", "", "", "", "", "", ""} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			this.args = new Object[] {AV17CMEmpCod, "WCR50A", AV243CMPrgCmp, "BUSCARPRM"} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo39a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV243CMPrgCmp = (string[])(this.args[2]) ;
+			}
 			AV331MosCRMov2VlrOrg = "S";
 			// Any non-blank first flag hides the original-value field and its label.
 			if ( StringUtil.StrCmp(AV243CMPrgCmp[0], " ") != 0 )
@@ -99,9 +150,12 @@ namespace GeneXus.Programs {
 			if ( StringUtil.StrCmp(AV243CMPrgCmp[3], "N") == 0 )
 			{
 				AV517TecladoGertec = "S";
-				new GeneXus.Programs.wwap025(context ).execute( 0,  "",  "") ;
-				new GeneXus.Programs.wwap025(context ).execute( 1,  "",  "") ;
-				new GeneXus.Programs.wwap025(context ).execute( 2,  "",  "") ;
+				this.args = new Object[] {(short)(0), "", ""} ;
+				ClassLoader.Execute("fldout3","GeneXus.Programs.wwap025", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				this.args = new Object[] {(short)(1), "", ""} ;
+				ClassLoader.Execute("fldout3","GeneXus.Programs.wwap025", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				this.args = new Object[] {(short)(2), "", ""} ;
+				ClassLoader.Execute("fldout3","GeneXus.Programs.wwap025", new Object[] {context, remoteHandle, base.context}, "execute", args);
 			}
 			else
 			{
@@ -128,49 +182,119 @@ namespace GeneXus.Programs {
 			// a value carried over from the profile read before it.
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "WCM01A", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "WCM01A", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV903Banco = (short)(NumberUtil.Val( StringUtil.Trim( AV582Vetor[5]), "."));
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "TCE02D", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "TCE02D", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV843UsaQtdDecLot = StringUtil.Trim( AV582Vetor[12]);
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "MARIA_DB", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "MARIA_DB", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV833SalvarPorProcTRN = StringUtil.Trim( AV582Vetor[9]);
 			AV834PerguntaPauseFinalizar = StringUtil.Trim( AV582Vetor[12]);
 			AV838TrocaPorWP = StringUtil.Trim( AV582Vetor[49]);
 			AV888UsarTelOrcPorWWP = StringUtil.Trim( AV582Vetor[50]);
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "WCR03E2", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "WCR03E2", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV800TelSimplEnt = StringUtil.Trim( AV582Vetor[11]);
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "TTCR19E", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "TTCR19E", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV797UsuAceTTCR19E_01 = StringUtil.Trim( AV582Vetor[0]);
 			AV798UsuAceTTCR19E_02 = StringUtil.Trim( AV582Vetor[1]);
 			AV799UsuAceTTCR19E_03 = StringUtil.Trim( AV582Vetor[2]);
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "RECIBOS", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "RECIBOS", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV796PriteTix = StringUtil.Trim( AV582Vetor[63]);
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "WCR03H", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "WCR03H", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV793RetDigCom = StringUtil.Trim( AV582Vetor[9]);
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "ORÇAMENTO", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "ORÇAMENTO", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV887Descricao_Completa = StringUtil.Trim( AV582Vetor[51]);
 			AV787ZerarDesc = StringUtil.Trim( AV582Vetor[64]);
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "WCM00A", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "WCM00A", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV774API_JSON = StringUtil.Trim( AV582Vetor[10]);
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "CONF.VENDA", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "CONF.VENDA", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			// Every sale is a delivery only when WCR50A parameter 7 is "N" and the CONF.VENDA flag
 			// is not "N".
 			if ( ( StringUtil.StrCmp(AV243CMPrgCmp[7], "N") == 0 ) && ( StringUtil.StrCmp(StringUtil.Trim( AV582Vetor[2]), "N") != 0 ) )
@@ -386,7 +510,12 @@ namespace GeneXus.Programs {
 			// Only a warning when both stock-drop options are set together. Startup carries on.
 			if ( ( StringUtil.StrCmp(AV614Bxa_Est_Vda_Orcamento, "S") == 0 ) && ( StringUtil.StrCmp(AV584BxaProCon, "S") == 0 ) )
 			{
-				new GeneXus.Programs.wcm08h1(context ).execute(  98,  "ESTÁ MARCADO NOS PARÂMETROS (31)",  "PARA BAIXAR ESTOQUE APENAS APÓS",  "CONFIRMAR A VENDA E TAMBÉM",  "BAIXAR ESTOQUE APÓS GRAVAR",  "NAS TABELAS CRMOVS !!!",  "",  ref  AV908Pgmname) ;
+				this.args = new Object[] {(short)(98), "ESTÁ MARCADO NOS PARÂMETROS (31)", "PARA BAIXAR ESTOQUE APENAS APÓS", "CONFIRMAR A VENDA E TAMBÉM", "BAIXAR ESTOQUE APÓS GRAVAR", "NAS TABELAS CRMOVS !!!", "", AV908Pgmname} ;
+				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 8 )
+				{
+				   AV908Pgmname = (string)(this.args[7]) ;
+				}
 			}
 			if ( ( StringUtil.StrCmp(AV578MosVlrPrz, "N") == 0 ) )
 			{
@@ -468,7 +597,13 @@ namespace GeneXus.Programs {
 			// From here on the parameter array holds the WCR50AAUX parameters in place of the
 			// WCR50A ones. Every index read below refers to that program's list until the array is
 			// reloaded.
-			new GeneXus.Programs.evlavo39a(context ).execute( out  AV17CMEmpCod,  "WCR50AAUX", out  AV243CMPrgCmp,  "BUSCARPRM") ;
+			this.args = new Object[] {AV17CMEmpCod, "WCR50AAUX", AV243CMPrgCmp, "BUSCARPRM"} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo39a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV243CMPrgCmp = (string[])(this.args[2]) ;
+			}
 			AV693Menu00 = AV243CMPrgCmp[1];
 			AV699Fil_Abre_2_Vendedor = AV243CMPrgCmp[3];
 			AV704Abre_Tel_Dep = "N";
@@ -489,7 +624,16 @@ namespace GeneXus.Programs {
 			// its label.
 			if ( ( StringUtil.StrCmp(AV243CMPrgCmp[10], "N") == 0 ) )
 			{
-				new GeneXus.Programs.pcr08g6h3(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod, out  Gx_date, out  AV730ValorN, ref  AV228UsuNom) ;
+				this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, Gx_date, AV730ValorN, AV228UsuNom} ;
+				ClassLoader.Execute("fldcrpro","GeneXus.Programs.pcr08g6h3", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 5 )
+				{
+				   AV17CMEmpCod = (short)(this.args[0]) ;
+				   AV18CMFilCod = (short)(this.args[1]) ;
+				   Gx_date = (DateTime)(this.args[2]) ;
+				   AV730ValorN = (decimal)(this.args[3]) ;
+				   AV228UsuNom = (string)(this.args[4]) ;
+				}
 				edtavValorn.setValue( AV730ValorN);
 			}
 			else
@@ -630,11 +774,28 @@ namespace GeneXus.Programs {
 			}
 			if ( ( StringUtil.StrCmp(AV740Controlar2Telas, "S") == 0 ) )
 			{
-				new GeneXus.Programs.wcm08h1(context ).execute(  99,  "ESTÁ CONFIGURADO NO PARMÂMETRO 14",  "DA 2° TELA QUE ",  "NÃO É PERMITIDO ABRIR 2 TELAS DE VENDA AO MESMO TEMPO",  "FAVOR INFORMAR A SENHA DO SUPERVISOR !!!",  "",  "",  ref  AV908Pgmname) ;
-				new GeneXus.Programs.wcm0a(context ).execute( out  AV17CMEmpCod, out  AV372UsrNomAux, out  AV508CMUsuFun) ;
+				this.args = new Object[] {(short)(99), "ESTÁ CONFIGURADO NO PARMÂMETRO 14", "DA 2° TELA QUE ", "NÃO É PERMITIDO ABRIR 2 TELAS DE VENDA AO MESMO TEMPO", "FAVOR INFORMAR A SENHA DO SUPERVISOR !!!", "", "", AV908Pgmname} ;
+				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 8 )
+				{
+				   AV908Pgmname = (string)(this.args[7]) ;
+				}
+				this.args = new Object[] {AV17CMEmpCod, AV372UsrNomAux, AV508CMUsuFun} ;
+				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 3 )
+				{
+				   AV17CMEmpCod = (short)(this.args[0]) ;
+				   AV372UsrNomAux = (string)(this.args[1]) ;
+				   AV508CMUsuFun = (string)(this.args[2]) ;
+				}
 				if ( ( StringUtil.StrCmp(AV508CMUsuFun, "S") != 0 ) )
 				{
-					new GeneXus.Programs.wcm08h1(context ).execute(  99,  "USUÁRIO NÃO É UM SUPERVISOR !!!",  "",  "",  "",  "",  "",  ref  AV908Pgmname) ;
+					this.args = new Object[] {(short)(99), "USUÁRIO NÃO É UM SUPERVISOR !!!", "", "", "", "", "", AV908Pgmname} ;
+					ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+					if ( args != null && args.Length == 8 )
+					{
+					   AV908Pgmname = (string)(this.args[7]) ;
+					}
 					AV740Controlar2Telas = "X";
 					if ( canCleanup() )
 					{
@@ -651,10 +812,22 @@ namespace GeneXus.Programs {
 				AV740Controlar2Telas = "S";
 				// Reloads the WCR50AAUX array before changing element 13. That way evlavo39b writes
 				// back the current stored values with only that one flag changed.
-				new GeneXus.Programs.evlavo39a(context ).execute( out  AV17CMEmpCod,  "WCR50AAUX", out  AV243CMPrgCmp,  "BUSCARPRM") ;
+				this.args = new Object[] {AV17CMEmpCod, "WCR50AAUX", AV243CMPrgCmp, "BUSCARPRM"} ;
+				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo39a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 4 )
+				{
+				   AV17CMEmpCod = (short)(this.args[0]) ;
+				   AV243CMPrgCmp = (string[])(this.args[2]) ;
+				}
 				AV243CMPrgCmp[13] = "S";
 				refreshArray("Cmprgcmp");
-				new GeneXus.Programs.evlavo39b(context ).execute( ref  AV17CMEmpCod,  "WCR50AAUX", ref  AV243CMPrgCmp) ;
+				this.args = new Object[] {AV17CMEmpCod, "WCR50AAUX", AV243CMPrgCmp} ;
+				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo39b", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 3 )
+				{
+				   AV17CMEmpCod = (short)(this.args[0]) ;
+				   AV243CMPrgCmp = (string[])(this.args[2]) ;
+				}
 			}
 			else
 			{
@@ -689,9 +862,19 @@ namespace GeneXus.Programs {
 			AV695Manter_Preco_Informado_Cartao = "S";
 			// Supplies the workstation number and checkout number used later when reading the
 			// branch and workstation records.
-			new GeneXus.Programs.evlavo09l(context ).execute( out  AV17CMEmpCod, out  AV228UsuNom, out  AV208NroMic, out  AV144CXCxaCheOutAux, out  AV195CMIFiCod, "C") ;
+			this.args = new Object[] {AV17CMEmpCod, AV228UsuNom, AV208NroMic, AV144CXCxaCheOutAux, AV195CMIFiCod, "C"} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo09l", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 6 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV228UsuNom = (string)(this.args[1]) ;
+			   AV208NroMic = (short)(this.args[2]) ;
+			   AV144CXCxaCheOutAux = (short)(this.args[3]) ;
+			   AV195CMIFiCod = (short)(this.args[4]) ;
+			}
 			setWindowState(0);
-			new GeneXus.Programs.evlavo67a(context ).execute(  2,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+			this.args = new Object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
 			AV241MaoObr = "N";
 			chkavMaoobr.setValue( AV241MaoObr);
 			chkavMaoobr.setVisible(0);
@@ -930,7 +1113,12 @@ namespace GeneXus.Programs {
 			// screen closes.
 			if ( ( AV697CMFilModTelIni == 4 ) && ( StringUtil.StrCmp(AV908Pgmname, "WCR50D") != 0 ) )
 			{
-				new GeneXus.Programs.wcm08h1(context ).execute(  99,  "USANDO VERSÃO DO SAT LIGHT",  "NÃO PERMITIDO ACESSAR ESSE PROGRAMA !!!",  "",  "",  "",  "",  ref  AV908Pgmname) ;
+				this.args = new Object[] {(short)(99), "USANDO VERSÃO DO SAT LIGHT", "NÃO PERMITIDO ACESSAR ESSE PROGRAMA !!!", "", "", "", "", AV908Pgmname} ;
+				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 8 )
+				{
+				   AV908Pgmname = (string)(this.args[7]) ;
+				}
 				if ( canCleanup() )
 				{
 					returnInSub = true;
@@ -1173,7 +1361,14 @@ namespace GeneXus.Programs {
 			pr_default.close(3);
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "SCANNTECH", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "SCANNTECH", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV826UsaScanntech = (long)(NumberUtil.Val( StringUtil.Trim( AV582Vetor[18]), "."));
 			// Using the Scanntech API requires both a workstation number and the workstation flag
 			// "A". Either one missing closes the screen before any sale.
@@ -1181,7 +1376,12 @@ namespace GeneXus.Programs {
 			{
 				if ( AV208NroMic == 0 )
 				{
-					new GeneXus.Programs.wcm08h1h(context ).execute(  "PROGRAMA CONFIGURADO PARA USAR SCANNTECH",  "PORÉM NÃO INFORMADO O NÚMERO DO MICRO",  "ACERTAR CONFIGURAÇÕES PARA PROSSEGUIR COM AS VENDAS !!!",  "(CMPRF: SCANNTECH - PARAMETRO: 19)",  "",  ref  AV908Pgmname) ;
+					this.args = new Object[] {"PROGRAMA CONFIGURADO PARA USAR SCANNTECH", "PORÉM NÃO INFORMADO O NÚMERO DO MICRO", "ACERTAR CONFIGURAÇÕES PARA PROSSEGUIR COM AS VENDAS !!!", "(CMPRF: SCANNTECH - PARAMETRO: 19)", "", AV908Pgmname} ;
+					ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context, remoteHandle, base.context}, "execute", args);
+					if ( args != null && args.Length == 6 )
+					{
+					   AV908Pgmname = (string)(this.args[5]) ;
+					}
 					if ( canCleanup() )
 					{
 						returnInSub = true;
@@ -1191,7 +1391,12 @@ namespace GeneXus.Programs {
 				}
 				if ( StringUtil.StrCmp(AV724CMPM1ScUsa, "A") != 0 )
 				{
-					new GeneXus.Programs.wcm08h1h(context ).execute(  "PROGRAMA CONFIGURADO PARA USAR SCANNTECH",  "PORÉM NÃO CONFIGURADO PARA UTILIZAR VERSÃO API",  "ACERTAR CONFIGURAÇÕES PARA PROSSEGUIR COM AS VENDAS !!!",  "(CMPM1 - CMPM1ScUsa: Utiliza Scanntech Versão API)",  "",  ref  AV908Pgmname) ;
+					this.args = new Object[] {"PROGRAMA CONFIGURADO PARA USAR SCANNTECH", "PORÉM NÃO CONFIGURADO PARA UTILIZAR VERSÃO API", "ACERTAR CONFIGURAÇÕES PARA PROSSEGUIR COM AS VENDAS !!!", "(CMPM1 - CMPM1ScUsa: Utiliza Scanntech Versão API)", "", AV908Pgmname} ;
+					ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context, remoteHandle, base.context}, "execute", args);
+					if ( args != null && args.Length == 6 )
+					{
+					   AV908Pgmname = (string)(this.args[5]) ;
+					}
 					if ( canCleanup() )
 					{
 						returnInSub = true;
@@ -1214,7 +1419,14 @@ namespace GeneXus.Programs {
 			{
 				AV236ImpForCon = "N";
 			}
-			new GeneXus.Programs.evlavo09h(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod, out  AV207CMIFi1PrxNroCupFis, "C") ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV207CMIFi1PrxNroCupFis, "C"} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo09h", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV207CMIFi1PrxNroCupFis = (int)(this.args[2]) ;
+			}
 			AV226CMUsuNom = AV228UsuNom;
 			// The printer brand is added to the caption only when manual printer entry is on and a
 			// model is set. Other models in that case leave the caption unchanged.
@@ -1390,7 +1602,14 @@ namespace GeneXus.Programs {
 			lblTxtvnd.setCaption("");
 			// Reloads the array with the WCM08R1 parameters for later use. The element reads above
 			// are finished by this point.
-			new GeneXus.Programs.evlavo39a(context ).execute( out  AV17CMEmpCod,  "WCM08R1", out  AV243CMPrgCmp, out  AV228UsuNom) ;
+			this.args = new Object[] {AV17CMEmpCod, "WCM08R1", AV243CMPrgCmp, AV228UsuNom} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo39a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV243CMPrgCmp = (string[])(this.args[2]) ;
+			   AV228UsuNom = (string)(this.args[3]) ;
+			}
 			edtavTextotroco0.setVisible(0);
 			edtavTextotroco1.setVisible(0);
 			edtavTextotroco2.setVisible(0);
@@ -1427,17 +1646,39 @@ namespace GeneXus.Programs {
 			{
 				// Model 14 first runs pimpfis01 with command 999 and then command 1, with the
 				// serial port number placed in slot 0 between the two calls.
-				new GeneXus.Programs.pimpfis01(context ).execute(  999, ref  AV312VParametros, ref  AV142CMFilModImpFis, out  AV147Retorno) ;
+				this.args = new Object[] {(short)(999), AV312VParametros, AV142CMFilModImpFis, AV147Retorno} ;
+				ClassLoader.Execute("fldout4","GeneXus.Programs.pimpfis01", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 4 )
+				{
+				   AV312VParametros = (string[])(this.args[1]) ;
+				   AV142CMFilModImpFis = (short)(this.args[2]) ;
+				   AV147Retorno = (short)(this.args[3]) ;
+				}
 				AV312VParametros[0] = StringUtil.Str( (decimal)(AV145CMFilPorSer), 10, 0);
 				refreshArray("Vparametros");
-				new GeneXus.Programs.pimpfis01(context ).execute(  1, ref  AV312VParametros, ref  AV142CMFilModImpFis, out  AV147Retorno) ;
+				this.args = new Object[] {(short)(1), AV312VParametros, AV142CMFilModImpFis, AV147Retorno} ;
+				ClassLoader.Execute("fldout4","GeneXus.Programs.pimpfis01", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 4 )
+				{
+				   AV312VParametros = (string[])(this.args[1]) ;
+				   AV142CMFilModImpFis = (short)(this.args[2]) ;
+				   AV147Retorno = (short)(this.args[3]) ;
+				}
 				new GeneXus.Programs.psweda02(context ).execute( ref  AV195CMIFiCod, ref  AV379CMIFi2PrcIcm) ;
 			}
 			// Automatic weight capture through this path happens only when the workstation does
 			// not set APS to "S" and has no scale model.
 			if ( ( StringUtil.StrCmp(AV292CMFilCapAutPesBal, "S") == 0 ) && ( StringUtil.StrCmp(AV398CMPM1APS, "S") != 0 ) && ( AV539CMPM1ModBal == 0 ) )
 			{
-				new GeneXus.Programs.ptoledo(context ).execute(  1, ref  AV294CMPM1PorCOMBal,  0, ref  AV303CMPM1VlcPor, ref  AV307CMPM1BalBit, ref  AV308CMPM1BalPar) ;
+				this.args = new Object[] {(short)(1), AV294CMPM1PorCOMBal, (decimal)(0), AV303CMPM1VlcPor, AV307CMPM1BalBit, AV308CMPM1BalPar} ;
+				ClassLoader.Execute("fldout3","GeneXus.Programs.ptoledo", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 6 )
+				{
+				   AV294CMPM1PorCOMBal = (short)(this.args[1]) ;
+				   AV303CMPM1VlcPor = (short)(this.args[3]) ;
+				   AV307CMPM1BalBit = (short)(this.args[4]) ;
+				   AV308CMPM1BalPar = (short)(this.args[5]) ;
+				}
 			}
 			AV441DscIte = "N";
 			S132 ();
@@ -1456,7 +1697,12 @@ namespace GeneXus.Programs {
 			if ( ( AV539CMPM1ModBal >= 1 ) && ( AV539CMPM1ModBal <= 5 ) )
 			{
 				int modeloBalanca = AV539CMPM1ModBal;
-				new GeneXus.Programs.pfilizola2(context ).execute(  99,  0, ref  modeloBalanca) ;
+				this.args = new Object[] {(short)(99), (decimal)(0), modeloBalanca} ;
+				ClassLoader.Execute("fldout2","GeneXus.Programs.pfilizola2", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 3 )
+				{
+				   modeloBalanca = (int)(this.args[2]) ;
+				}
 				AV539CMPM1ModBal = (short)(modeloBalanca);
 			}
 			AV566CEProDesTel = "CAIXA LIVRE";
@@ -1476,15 +1722,36 @@ namespace GeneXus.Programs {
 			}
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "CAIXA", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "CAIXA", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV781AbrirAoCalcular = StringUtil.Trim( AV582Vetor[61]);
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "TTCR01Q", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "TTCR01Q", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV892AbrirSomenteComEntrega = StringUtil.Trim( AV582Vetor[9]);
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "CONF.VENDA", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "CONF.VENDA", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV703BxaApoConf = StringUtil.Trim( AV582Vetor[10]);
 			AV745GravarDireto = StringUtil.Trim( AV582Vetor[49]);
 			AV698BxaEstCon = StringUtil.Trim( AV582Vetor[50]);
@@ -1512,20 +1779,37 @@ namespace GeneXus.Programs {
 			// switched on after the notice.
 			if ( ( StringUtil.StrCmp(AV514CMFiaMosPerDscIte, "S") != 0 ) && ( StringUtil.StrCmp(AV577ModFinCupFis, "4") == 0 ) )
 			{
-				new GeneXus.Programs.wcm08h1(context ).execute(  98,  "Foi Alterado o Parâmetro",  "Mostrar % Desconto",  "INICIO-FILIAL-F12-PASTA02",  "Para Sim Quando Usar Para Tratar Desconto",  "No Final do Cupom Fiscal !!! (TCM12C2 - PARÂMETRO: 25) ",  "",  ref  AV908Pgmname) ;
+				this.args = new Object[] {(short)(98), "Foi Alterado o Parâmetro", "Mostrar % Desconto", "INICIO-FILIAL-F12-PASTA02", "Para Sim Quando Usar Para Tratar Desconto", "No Final do Cupom Fiscal !!! (TCM12C2 - PARÂMETRO: 25) ", "", AV908Pgmname} ;
+				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 8 )
+				{
+				   AV908Pgmname = (string)(this.args[7]) ;
+				}
 				AV514CMFiaMosPerDscIte = "S";
 			}
 			AV596Cartao_Debito = "X";
 			AV582Vetor[49] = "XX";
 			refreshArray("Vetor");
-			new GeneXus.Programs.evlavo07e(context ).execute( out  AV17CMEmpCod, out  AV18CMFilCod,  "POSTO", ref  AV582Vetor) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, "POSTO", AV582Vetor} ;
+			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV582Vetor = (string[])(this.args[3]) ;
+			}
 			AV652Cxa_Frentista = AV582Vetor[9];
 			AV650Leu_Abastecimentos_Posto = "N";
 			// Stock set to drop only after confirmation cannot work when the branch does not
 			// confirm sales, so the screen closes.
 			if ( ( StringUtil.StrCmp(AV703BxaApoConf, "S") == 0 ) && ( StringUtil.StrCmp(AV321CMFilComVdaAux, "S") != 0 ) )
 			{
-				new GeneXus.Programs.wcm08h1(context ).execute(  99,  "ESTÁ CONFIGURADO NOS PARÂMETROS DA FILIAL",  "QUE NÃO ESTÁ PRA CONFIRMAR VENDAS",  "MAS NA TELA DE CONFIRMAÇÃO",  "ESTÁ MARCADO PRA DAR BAIXA NO ESTOQUE APENAS",  "DEPOIS QUE CONFIRMA A VENDA !!!",  "",  ref  AV908Pgmname) ;
+				this.args = new Object[] {(short)(99), "ESTÁ CONFIGURADO NOS PARÂMETROS DA FILIAL", "QUE NÃO ESTÁ PRA CONFIRMAR VENDAS", "MAS NA TELA DE CONFIRMAÇÃO", "ESTÁ MARCADO PRA DAR BAIXA NO ESTOQUE APENAS", "DEPOIS QUE CONFIRMA A VENDA !!!", "", AV908Pgmname} ;
+				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 8 )
+				{
+				   AV908Pgmname = (string)(this.args[7]) ;
+				}
 				if ( canCleanup() )
 				{
 					returnInSub = true;
@@ -1537,7 +1821,12 @@ namespace GeneXus.Programs {
 			// it.
 			if ( AV142CMFilModImpFis == 39 )
 			{
-				new GeneXus.Programs.wcm08h1(context ).execute(  99,  "SAT 1.0",  "NÃO É MAIS PERMITIDO !",  "ALTERE PARA SAT 2.0 !",  "VERIFIQUE COM O SUPORTE BELNOVO !",  "",  "",  ref  AV908Pgmname) ;
+				this.args = new Object[] {(short)(99), "SAT 1.0", "NÃO É MAIS PERMITIDO !", "ALTERE PARA SAT 2.0 !", "VERIFIQUE COM O SUPORTE BELNOVO !", "", "", AV908Pgmname} ;
+				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 8 )
+				{
+				   AV908Pgmname = (string)(this.args[7]) ;
+				}
 				if ( canCleanup() )
 				{
 					returnInSub = true;
@@ -1550,7 +1839,18 @@ namespace GeneXus.Programs {
 			// error from either one ends startup.
 			if ( StringUtil.StrCmp(AV724CMPM1ScUsa, "S") == 0 )
 			{
-				new GeneXus.Programs.wcr51g(context ).execute( ref  AV17CMEmpCod, ref  AV18CMFilCod, ref  AV31CMEmpNomFa, ref  AV208NroMic, (short)(1), out  AV139Erro, ref  AV32V1, ref  AV228UsuNom) ;
+				this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV31CMEmpNomFa, AV208NroMic, (short)(1), AV139Erro, AV32V1, AV228UsuNom} ;
+				ClassLoader.Execute("fldcrwp4","GeneXus.Programs.wcr51g", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 8 )
+				{
+				   AV17CMEmpCod = (short)(this.args[0]) ;
+				   AV18CMFilCod = (short)(this.args[1]) ;
+				   AV31CMEmpNomFa = (string)(this.args[2]) ;
+				   AV208NroMic = (short)(this.args[3]) ;
+				   AV139Erro = (string)(this.args[5]) ;
+				   AV32V1 = (short)(this.args[6]) ;
+				   AV228UsuNom = (string)(this.args[7]) ;
+				}
 				if ( StringUtil.StrCmp(AV139Erro, "N") == 0 )
 				{
 					AV727ScanntechAtivo = "S";
@@ -1567,7 +1867,28 @@ namespace GeneXus.Programs {
 			}
 			else if ( StringUtil.StrCmp(AV724CMPM1ScUsa, "A") == 0 )
 			{
-				new GeneXus.Programs.pcr50qb(context ).execute( ref  AV17CMEmpCod, ref  AV18CMFilCod, ref  AV31CMEmpNomFa, ref  AV58CRMovDta, ref  AV59CRMovSeq, ref  AV208NroMic, ref  AV82VLista, ref  AV107VListaAux, ref  AV541VListaAux2, ref  AV680M_Produto, ref  AV83PosVet, ref  AV773AcrescimoSc, ref  AV738DescontoSc, ref  AV767SDTScanntech, "C", out  AV139Erro, ref  AV32V1, ref  AV228UsuNom) ;
+				this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV31CMEmpNomFa, AV58CRMovDta, AV59CRMovSeq, AV208NroMic, AV82VLista, AV107VListaAux, AV541VListaAux2, AV680M_Produto, AV83PosVet, AV773AcrescimoSc, AV738DescontoSc, AV767SDTScanntech, "C", AV139Erro, AV32V1, AV228UsuNom} ;
+				ClassLoader.Execute("fldkh","GeneXus.Programs.pcr50qb", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 18 )
+				{
+				   AV17CMEmpCod = (short)(this.args[0]) ;
+				   AV18CMFilCod = (short)(this.args[1]) ;
+				   AV31CMEmpNomFa = (string)(this.args[2]) ;
+				   AV58CRMovDta = (DateTime)(this.args[3]) ;
+				   AV59CRMovSeq = (int)(this.args[4]) ;
+				   AV208NroMic = (short)(this.args[5]) ;
+				   AV82VLista = (string[])(this.args[6]) ;
+				   AV107VListaAux = (string[])(this.args[7]) ;
+				   AV541VListaAux2 = (string[])(this.args[8]) ;
+				   AV680M_Produto = (string[][])(this.args[9]) ;
+				   AV83PosVet = (short)(this.args[10]) ;
+				   AV773AcrescimoSc = (decimal)(this.args[11]) ;
+				   AV738DescontoSc = (decimal)(this.args[12]) ;
+				   AV767SDTScanntech = (SdtSDT_Scanntech)(this.args[13]) ;
+				   AV139Erro = (string)(this.args[15]) ;
+				   AV32V1 = (short)(this.args[16]) ;
+				   AV228UsuNom = (string)(this.args[17]) ;
+				}
 				if ( StringUtil.StrCmp(AV139Erro, "S") == 0 )
 				{
 					if ( canCleanup() )
@@ -1581,7 +1902,15 @@ namespace GeneXus.Programs {
 			// Only a nonzero cash-withdrawal interval calls pcx01g1 for today's checkout.
 			if ( AV742TempoSangria != 0 )
 			{
-				new GeneXus.Programs.pcx01g1(context ).execute( ref  AV17CMEmpCod, ref  AV18CMFilCod, ref  AV258DtaHoj, ref  AV70CXCxaCheOut, "V") ;
+				this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV258DtaHoj, AV70CXCxaCheOut, "V"} ;
+				ClassLoader.Execute("fldcx","GeneXus.Programs.pcx01g1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 5 )
+				{
+				   AV17CMEmpCod = (short)(this.args[0]) ;
+				   AV18CMFilCod = (short)(this.args[1]) ;
+				   AV258DtaHoj = (DateTime)(this.args[2]) ;
+				   AV70CXCxaCheOut = (short)(this.args[3]) ;
+				}
 			}
 			AV760PCR50A = "N";
 			AV790PerVdaUsuFunc = "N";

@@ -75,7 +75,7 @@ namespace GeneXus.Programs
          GXt_decimal7 = 0;
          // wwap028 gets "M" and two zero decimals through temporaries, so any values it writes
          // back into them are thrown away. Only AV60CRMov2VlrOrg is shown again, at 70.
-         new GeneXus.Programs.wwap028(context, remoteHandle, this.context).execute(ref  AV17CMEmpCod, ref  AV18CMFilCod, ref  AV31CMEmpNomFa, ref  AV82VLista, ref  AV107VListaAux, ref  GXt_char3, ref  GXt_decimal1, ref  GXt_decimal7, ref  AV60CRMov2VlrOrg, ref  AV226CMUsuNom );
+         new GeneXus.Programs.wwap028(context, remoteHandle, base.context).execute(ref  AV17CMEmpCod, ref  AV18CMFilCod, ref  AV31CMEmpNomFa, ref  AV82VLista, ref  AV107VListaAux, ref  GXt_char3, ref  GXt_decimal1, ref  GXt_decimal7, ref  AV60CRMov2VlrOrg, ref  AV226CMUsuNom );
          edtavCrmov2vlrorg.setValue( AV60CRMov2VlrOrg );
          this.args=new object[]{(short)(2),"","","","","","","","","",""}; GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a",new Object[]{context,remoteHandle,(Object)(this.context)},"execute", args);
          /*  Sending Event outputs  */

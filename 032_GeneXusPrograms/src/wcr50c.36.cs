@@ -15,7 +15,12 @@ namespace GeneXus.Programs
 		{
 			eventLevelContext();
 			/* 'SAIR' Routine */
-			new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99),  "",  "ROTINA EM DESENVOLVIMENTO !",  "",  "",  "",  "",  ref  AV908Pgmname) ;
+			this.args = new Object[] {(short)(99), "", "ROTINA EM DESENVOLVIMENTO !", "", "", "", "", AV908Pgmname} ;
+			ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 8 )
+			{
+			   AV908Pgmname = (string)(this.args[7]) ;
+			}
 			eventLevelResetContext();
 		}
 
@@ -23,7 +28,12 @@ namespace GeneXus.Programs
 		{
 			eventLevelContext();
 			/* 'ROT_VAZIA' Routine */
-			new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99),  "",  "ROTINA EM DESENVOLVIMENTO !",  "",  "",  "",  "",  ref  AV908Pgmname) ;
+			this.args = new Object[] {(short)(99), "", "ROTINA EM DESENVOLVIMENTO !", "", "", "", "", AV908Pgmname} ;
+			ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 8 )
+			{
+			   AV908Pgmname = (string)(this.args[7]) ;
+			}
 			eventLevelResetContext();
 		}
 
@@ -85,7 +95,15 @@ namespace GeneXus.Programs
 			// Recovery tags the checkout with the "RECUP_PRO" program name through pcr08b6 before
 			// running the recovery; RECUP4 only sets "RECPROVDA" and does not call pcr08b6.
 			AV649CETm2Prg = "RECUP_PRO";
-			new GeneXus.Programs.pcr08b6(context ).execute(  ref  AV17CMEmpCod,  ref  AV18CMFilCod,  ref  AV144CXCxaCheOutAux,  ref  AV649CETm2Prg) ;
+			this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV144CXCxaCheOutAux, AV649CETm2Prg} ;
+			ClassLoader.Execute("fldcrpro1","GeneXus.Programs.pcr08b6", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV18CMFilCod = (short)(this.args[1]) ;
+			   AV144CXCxaCheOutAux = (short)(this.args[2]) ;
+			   AV649CETm2Prg = (string)(this.args[3]) ;
+			}
 			/* Execute user subroutine: 'RECUP' */
 			S432 ();
 			if (returnInSub)
@@ -235,7 +253,8 @@ namespace GeneXus.Programs
 					GXutil.msg( me(), "FULANO 8126  - "+StringUtil.Str( (decimal)(AV38CRCliCod), 14, 0));
 				}
 				// The evlavo67a calls with 3 and 2 bracket the customer lookup window.
-				new GeneXus.Programs.evlavo67a(context ).execute(  (short)3,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+				this.args = new Object[] {(short)(3), "", "", "", "", "", "", "", "", "", ""} ;
+				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
 				AV365CRMov2SitAux = AV57CRMov2Sit;
 				if ( StringUtil.StrCmp(AV659Debug, "C") == 0 )
 				{
@@ -243,7 +262,26 @@ namespace GeneXus.Programs
 				}
 				// The lookup may change the customer code, the description and the open-sale
 				// figures by reference, so the screen fields are reloaded afterwards.
-				new GeneXus.Programs.wcr02e(context ).execute(  ref  AV17CMEmpCod,  ref  AV18CMFilCod,  ref  AV31CMEmpNomFa,  ref  AV38CRCliCod,  ref  AV39CRCliDes,  ref  AV278CRDepNom,  ref  AV42VlrVdaAbe,  ref  AV43Conceito,  ref  AV40DtaPriAbe,  ref  AV41DtaUltCom,  "N",  ref  AV427Liberada,  ref  AV365CRMov2SitAux,  "",  ref  AV846Clique,  ref  AV32V1,  ref  AV226CMUsuNom) ;
+				this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV31CMEmpNomFa, AV38CRCliCod, AV39CRCliDes, AV278CRDepNom, AV42VlrVdaAbe, AV43Conceito, AV40DtaPriAbe, AV41DtaUltCom, "N", AV427Liberada, AV365CRMov2SitAux, "", AV846Clique, AV32V1, AV226CMUsuNom} ;
+				ClassLoader.Execute("fldcrwp1","GeneXus.Programs.wcr02e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 17 )
+				{
+				   AV17CMEmpCod = (short)(this.args[0]) ;
+				   AV18CMFilCod = (short)(this.args[1]) ;
+				   AV31CMEmpNomFa = (string)(this.args[2]) ;
+				   AV38CRCliCod = (long)(this.args[3]) ;
+				   AV39CRCliDes = (string)(this.args[4]) ;
+				   AV278CRDepNom = (string)(this.args[5]) ;
+				   AV42VlrVdaAbe = (decimal)(this.args[6]) ;
+				   AV43Conceito = (string)(this.args[7]) ;
+				   AV40DtaPriAbe = (DateTime)(this.args[8]) ;
+				   AV41DtaUltCom = (DateTime)(this.args[9]) ;
+				   AV427Liberada = (string)(this.args[11]) ;
+				   AV365CRMov2SitAux = (short)(this.args[12]) ;
+				   AV846Clique = (string)(this.args[14]) ;
+				   AV32V1 = (short)(this.args[15]) ;
+				   AV226CMUsuNom = (string)(this.args[16]) ;
+				}
 				edtavCrclicod.setValue( AV38CRCliCod );
 				edtavCrclides.setValue( AV39CRCliDes );
 				edtavVlrvdaabe.setValue( AV42VlrVdaAbe );
@@ -259,7 +297,12 @@ namespace GeneXus.Programs
 					// Concept 5 means blocked: the sale falls back to the default cash customer 1.
 					if ( AV601CRCliCon == 5 )
 					{
-						new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99),  "",  "CLIENTE BLOQUEADO PARA COMPRA !!!",  "",  "",  "(Parãmetro: 26)",  "",  ref  AV908Pgmname) ;
+						this.args = new Object[] {(short)(99), "", "CLIENTE BLOQUEADO PARA COMPRA !!!", "", "", "(Parãmetro: 26)", "", AV908Pgmname} ;
+						ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+						if ( args != null && args.Length == 8 )
+						{
+						   AV908Pgmname = (string)(this.args[7]) ;
+						}
 						AV38CRCliCod = 1;
 						edtavCrclicod.setValue( AV38CRCliCod );
 						if ( StringUtil.StrCmp(AV659Debug, "S") == 0 )
@@ -290,7 +333,8 @@ namespace GeneXus.Programs
 				// Shown as "code:description", e.g. "1:VENDA A VISTA - 03".
 				AV246CRCliDesAux = StringUtil.Trim( StringUtil.Str( (decimal)(AV38CRCliCod), 14, 0))+":"+AV39CRCliDes;
 				edtavCrclidesaux.setValue( AV246CRCliDesAux );
-				new GeneXus.Programs.evlavo67a(context ).execute(  (short)2,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+				this.args = new Object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""} ;
+				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
 				edtavCrclides.repaint();
 				edtavCrclidesaux.repaint();
 				edtavCrclicod.repaint();
@@ -302,7 +346,12 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99),  "",  "Somente Venda a Vista",  "Que Pode Utilzar dessa Opção !!!",  "",  "",  "",  ref  AV908Pgmname) ;
+				this.args = new Object[] {(short)(99), "", "Somente Venda a Vista", "Que Pode Utilzar dessa Opção !!!", "", "", "", AV908Pgmname} ;
+				ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 8 )
+				{
+				   AV908Pgmname = (string)(this.args[7]) ;
+				}
 			}
 		}
 
@@ -330,7 +379,19 @@ namespace GeneXus.Programs
 				// after an empty selection; in that case an empty lot is stored.
 				while ( StringUtil.StrCmp(AV374OK1, "N") == 0 )
 				{
-					new GeneXus.Programs.wce20bn1(context ).execute(  ref  AV17CMEmpCod,  ref  AV18CMFilCod,  ref  AV9CEProCod,  ref  AV410CRMov4Lot,  ref  AV682CRMov4LotVct,  ref  AV13CRMov4Qtd,  ref  AV411CEPrLQtd,  ref  AV702V_CEPrLLot) ;
+					this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV9CEProCod, AV410CRMov4Lot, AV682CRMov4LotVct, AV13CRMov4Qtd, AV411CEPrLQtd, AV702V_CEPrLLot} ;
+					ClassLoader.Execute("fldcewp","GeneXus.Programs.wce20bn1", new Object[] {context, remoteHandle, base.context}, "execute", args);
+					if ( args != null && args.Length == 8 )
+					{
+					   AV17CMEmpCod = (short)(this.args[0]) ;
+					   AV18CMFilCod = (short)(this.args[1]) ;
+					   AV9CEProCod = (long)(this.args[2]) ;
+					   AV410CRMov4Lot = (string)(this.args[3]) ;
+					   AV682CRMov4LotVct = (DateTime)(this.args[4]) ;
+					   AV13CRMov4Qtd = (decimal)(this.args[5]) ;
+					   AV411CEPrLQtd = (int)(this.args[6]) ;
+					   AV702V_CEPrLLot = (string[])(this.args[7]) ;
+					}
 					edtavCrmov4qtd.setValue( AV13CRMov4Qtd );
 					if ( StringUtil.StrCmp(AV410CRMov4Lot, "") == 0 )
 					{
@@ -390,7 +451,14 @@ namespace GeneXus.Programs
 		{
 			/* 'CHECA_EMIT_NF' Routine */
 			Gx_msg = AV312VParametros[3-1];
-			new GeneXus.Programs.pimpfis01(context ).execute(  (short)(16),  ref  AV312VParametros, ref  AV142CMFilModImpFis,  out  AV147Retorno) ;
+			this.args = new Object[] {(short)(16), AV312VParametros, AV142CMFilModImpFis, AV147Retorno} ;
+			ClassLoader.Execute("fldout4","GeneXus.Programs.pimpfis01", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 4 )
+			{
+			   AV312VParametros = (string[])(this.args[1]) ;
+			   AV142CMFilModImpFis = (short)(this.args[2]) ;
+			   AV147Retorno = (short)(this.args[3]) ;
+			}
 		}
 
 		protected void S232( )
@@ -410,9 +478,22 @@ namespace GeneXus.Programs
 			{
 				AV518MsgTeclado1 = "INFORMAR SENHA SUPERVISOR";
 				AV519MsgTeclado2 = "";
-				new GeneXus.Programs.wwap025(context ).execute(  (short)7,  ref  AV518MsgTeclado1,  ref  AV519MsgTeclado2) ;
+				this.args = new Object[] {(short)7, AV518MsgTeclado1, AV519MsgTeclado2} ;
+				ClassLoader.Execute("fldout3","GeneXus.Programs.wwap025", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 3 )
+				{
+				   AV518MsgTeclado1 = (string)(this.args[1]) ;
+				   AV519MsgTeclado2 = (string)(this.args[2]) ;
+				}
 			}
-			new GeneXus.Programs.wcm0a(context ).execute(  ref  AV17CMEmpCod,  ref  AV372UsrNomAux,  out  AV508CMUsuFun) ;
+			this.args = new Object[] {AV17CMEmpCod, AV372UsrNomAux, AV508CMUsuFun} ;
+			ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 3 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV372UsrNomAux = (string)(this.args[1]) ;
+			   AV508CMUsuFun = (string)(this.args[2]) ;
+			}
 			if ( ( StringUtil.StrCmp(AV508CMUsuFun, "S") == 0 ) || ( StringUtil.StrCmp(AV508CMUsuFun, "G") == 0 ) )
 			{
 				AV374OK1 = "S";
@@ -424,7 +505,13 @@ namespace GeneXus.Programs
 				{
 					AV518MsgTeclado1 = "* E R R O * Usuário Não é o SUPERVISOR / GERENTE !!!";
 					AV519MsgTeclado2 = "";
-					new GeneXus.Programs.wwap025(context ).execute(  (short)7,  ref  AV518MsgTeclado1,  ref  AV519MsgTeclado2) ;
+					this.args = new Object[] {(short)7, AV518MsgTeclado1, AV519MsgTeclado2} ;
+					ClassLoader.Execute("fldout3","GeneXus.Programs.wwap025", new Object[] {context, remoteHandle, base.context}, "execute", args);
+					if ( args != null && args.Length == 3 )
+					{
+					   AV518MsgTeclado1 = (string)(this.args[1]) ;
+					   AV519MsgTeclado2 = (string)(this.args[2]) ;
+					}
 				}
 			}
 		}
@@ -444,9 +531,22 @@ namespace GeneXus.Programs
 			{
 				AV518MsgTeclado1 = "INFORMAR SENHA SUPERVISOR";
 				AV519MsgTeclado2 = "";
-				new GeneXus.Programs.wwap025(context ).execute(  (short)7,  ref  AV518MsgTeclado1,  ref  AV519MsgTeclado2) ;
+				this.args = new Object[] {(short)7, AV518MsgTeclado1, AV519MsgTeclado2} ;
+				ClassLoader.Execute("fldout3","GeneXus.Programs.wwap025", new Object[] {context, remoteHandle, base.context}, "execute", args);
+				if ( args != null && args.Length == 3 )
+				{
+				   AV518MsgTeclado1 = (string)(this.args[1]) ;
+				   AV519MsgTeclado2 = (string)(this.args[2]) ;
+				}
 			}
-			new GeneXus.Programs.wcm0a(context ).execute(  ref  AV17CMEmpCod,  ref  AV372UsrNomAux,  out  AV508CMUsuFun) ;
+			this.args = new Object[] {AV17CMEmpCod, AV372UsrNomAux, AV508CMUsuFun} ;
+			ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm0a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+			if ( args != null && args.Length == 3 )
+			{
+			   AV17CMEmpCod = (short)(this.args[0]) ;
+			   AV372UsrNomAux = (string)(this.args[1]) ;
+			   AV508CMUsuFun = (string)(this.args[2]) ;
+			}
 			if ( StringUtil.StrCmp(AV508CMUsuFun, "S") == 0 )
 			{
 				AV374OK1 = "S";
@@ -458,7 +558,13 @@ namespace GeneXus.Programs
 				{
 					AV518MsgTeclado1 = "* E R R O * Usuário Não é o SUPERVISOR !!!";
 					AV519MsgTeclado2 = "";
-					new GeneXus.Programs.wwap025(context ).execute(  (short)7,  ref  AV518MsgTeclado1,  ref  AV519MsgTeclado2) ;
+					this.args = new Object[] {(short)7, AV518MsgTeclado1, AV519MsgTeclado2} ;
+					ClassLoader.Execute("fldout3","GeneXus.Programs.wwap025", new Object[] {context, remoteHandle, base.context}, "execute", args);
+					if ( args != null && args.Length == 3 )
+					{
+					   AV518MsgTeclado1 = (string)(this.args[1]) ;
+					   AV519MsgTeclado2 = (string)(this.args[2]) ;
+					}
 				}
 			}
 		}

@@ -211,3 +211,18 @@ namespace GeneXus.Utils
 	}
 }
 
+
+namespace GeneXus.Utils
+{
+	public static partial class GXUtil
+	{
+		/// <summary>A message to the user under the capitalised name wcr50c's card check calls (as msg shows it).</summary>
+		public static void Msg(object source, string text) => com.genexus.GXutil.msg(source, text);
+	}
+
+	public static partial class NumberUtil
+	{
+		/// <summary>A fraction (seconds over 60 in wcr50c's idle check) cut, not rounded, to dec decimals.</summary>
+		public static decimal Trunc(double value, int dec) => Trunc((decimal)value, dec);
+	}
+}
