@@ -4,6 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using System;
+using com.genexus.ui;
 
 namespace GeneXus.Programs
 {

@@ -160,7 +160,8 @@ namespace GeneXus.Programs
 					{
 						// It is called with 3 before each selection and with 2 after it. Keep
 						// these two calls paired.
-						new evlavo67a(context ).execute(  (short)3, "", "", "", "", "", "", "", "", "", "") ;
+						this.args = new Object[] {(short)(3), "", "", "", "", "", "", "", "", "", ""} ;
+						ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
 						AV368CRMov2SitAux = AV57CRMov2Sit;
 						AV38CRCliCod = 0;
 						edtavCrclicod.setValue( AV38CRCliCod );
@@ -172,7 +173,25 @@ namespace GeneXus.Programs
 						{
 							GXutil.msg( me(), AV912Pgmname+" LINHA: 6746");
 						}
-						new wcr02e(context ).execute( ref  AV17CMEmpCod, ref  AV18CMFilCod, ref  AV31CMEmpNomFa, ref  AV38CRCliCod, ref  AV39CRCliDes, ref  AV279CRDepNom, ref  AV42VlrVdaAbe, ref  AV43Conceito, ref  AV40DtaPriAbe, ref  AV41DtaUltCom, "N", ref  AV431Liberada, ref  AV368CRMov2SitAux, "", "N", ref  AV32V1, ref  AV226CMUsuNom) ;
+						this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV31CMEmpNomFa, AV38CRCliCod, AV39CRCliDes, AV279CRDepNom, AV42VlrVdaAbe, AV43Conceito, AV40DtaPriAbe, AV41DtaUltCom, "N", AV431Liberada, AV368CRMov2SitAux, "", "N", AV32V1, AV226CMUsuNom} ;
+						ClassLoader.Execute("fldcrwp1","GeneXus.Programs.wcr02e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+						if ( args != null && args.Length == 17 )
+						{
+						   AV17CMEmpCod = (short)(this.args[0]) ;
+						   AV18CMFilCod = (short)(this.args[1]) ;
+						   AV31CMEmpNomFa = (string)(this.args[2]) ;
+						   AV38CRCliCod = (long)(this.args[3]) ;
+						   AV39CRCliDes = (string)(this.args[4]) ;
+						   AV279CRDepNom = (string)(this.args[5]) ;
+						   AV42VlrVdaAbe = (decimal)(this.args[6]) ;
+						   AV43Conceito = (string)(this.args[7]) ;
+						   AV40DtaPriAbe = (DateTime)(this.args[8]) ;
+						   AV41DtaUltCom = (DateTime)(this.args[9]) ;
+						   AV431Liberada = (string)(this.args[11]) ;
+						   AV368CRMov2SitAux = (short)(this.args[12]) ;
+						   AV32V1 = (short)(this.args[15]) ;
+						   AV226CMUsuNom = (string)(this.args[16]) ;
+						}
 						edtavCmempcod.setValue( AV17CMEmpCod );
 						edtavCmfilcod.setValue( AV18CMFilCod );
 						edtavCmempnomfa.setValue( AV31CMEmpNomFa );
@@ -207,7 +226,18 @@ namespace GeneXus.Programs
 							}
 							else
 							{
-								new wcr01c4(context ).execute( ref  AV17CMEmpCod, ref  AV18CMFilCod, ref  AV31CMEmpNomFa, ref  AV38CRCliCod, ref  AV39CRCliDes, (short)(0), ref  AV32V1, ref  AV226CMUsuNom) ;
+								this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV31CMEmpNomFa, AV38CRCliCod, AV39CRCliDes, (short)(0), AV32V1, AV226CMUsuNom} ;
+								ClassLoader.Execute("fldcrwp1","GeneXus.Programs.wcr01c4", new Object[] {context, remoteHandle, base.context}, "execute", args);
+								if ( args != null && args.Length == 8 )
+								{
+								   AV17CMEmpCod = (short)(this.args[0]) ;
+								   AV18CMFilCod = (short)(this.args[1]) ;
+								   AV31CMEmpNomFa = (string)(this.args[2]) ;
+								   AV38CRCliCod = (long)(this.args[3]) ;
+								   AV39CRCliDes = (string)(this.args[4]) ;
+								   AV32V1 = (short)(this.args[6]) ;
+								   AV226CMUsuNom = (string)(this.args[7]) ;
+								}
 								edtavCmempcod.setValue( AV17CMEmpCod );
 								edtavCmfilcod.setValue( AV18CMFilCod );
 								edtavCmempnomfa.setValue( AV31CMEmpNomFa );
@@ -223,7 +253,8 @@ namespace GeneXus.Programs
 						{
 							AV45Flg = "N";
 						}
-						new evlavo67a(context ).execute(  (short)2, "", "", "", "", "", "", "", "", "", "") ;
+						this.args = new Object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""} ;
+						ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
 					}
 					// The customer fields are cleared after the loop so the last pick is not left
 					// on screen.

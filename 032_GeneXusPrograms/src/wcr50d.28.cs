@@ -30,7 +30,16 @@ namespace GeneXus.Programs {
          {
             if ( StringUtil.StrCmp(AV672CRCM1CodAlt, "") == 0 )
             {
-               new pcr77e(context ).execute( ref  AV17CMEmpCod, ref  AV18CMFilCod, ref  AV462CROrc1OSR, ref  AV672CRCM1CodAlt, "A", ref  AV100OK) ;
+               this.args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV462CROrc1OSR, AV672CRCM1CodAlt, "A", AV100OK} ;
+               ClassLoader.Execute("fldcrpro5","GeneXus.Programs.pcr77e", new Object[] {context, remoteHandle, base.context}, "execute", args);
+               if ( args != null && args.Length == 6 )
+               {
+                  AV17CMEmpCod = (short)(this.args[0]) ;
+                  AV18CMFilCod = (short)(this.args[1]) ;
+                  AV462CROrc1OSR = (string)(this.args[2]) ;
+                  AV672CRCM1CodAlt = (string)(this.args[3]) ;
+                  AV100OK = (string)(this.args[5]) ;
+               }
                edtavCmempcod.setValue( AV17CMEmpCod );
                edtavCmfilcod.setValue( AV18CMFilCod );
                // Keeps the resolved card number as the card code used later on this screen.
@@ -177,7 +186,16 @@ namespace GeneXus.Programs {
             // The promotion description is looked up by product and promotion id through pce64i. A
             // temporary is used because an out argument cannot be a field that is read elsewhere.
             GXt_char3 = A3085CRMov4DesP;
-            new pce64i(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A424CEProCod, ref  A3084CRMov4IDEP, out  GXt_char3) ;
+            this.args = new Object[] {A25CMEmpCod, A26CMFilCod, A424CEProCod, A3084CRMov4IDEP, GXt_char3} ;
+            ClassLoader.Execute("fldcepro","GeneXus.Programs.pce64i", new Object[] {context, remoteHandle, base.context}, "execute", args);
+            if ( args != null && args.Length == 5 )
+            {
+               A25CMEmpCod = (short)(this.args[0]) ;
+               A26CMFilCod = (short)(this.args[1]) ;
+               A424CEProCod = (long)(this.args[2]) ;
+               A3084CRMov4IDEP = (short)(this.args[3]) ;
+               GXt_char3 = (string)(this.args[4]) ;
+            }
             A3085CRMov4DesP = GXt_char3;
             AV246CRCliDesAux = StringUtil.Trim( StringUtil.Str( (decimal)(AV38CRCliCod), 14, 0))+":"+A1420CRMov2DesC;
             edtavCrclidesaux.setValue( AV246CRCliDesAux );
@@ -276,7 +294,7 @@ namespace GeneXus.Programs {
             AV544VListaAux2[AV83PosVet-1] = AV547Cha100_2;
             refreshArray("Vlistaaux2");
             // Moves to the next slot only after all three lists are written for this position.
-            AV83PosVet = (int)(AV83PosVet+1);
+            AV83PosVet = (short)(AV83PosVet+1);
             // Warns once, when the number of lines reaches the branch limit for continuous-form
             // invoices. A limit of 0 means no limit. Because the check is for equality, the
             // warning does not repeat past the limit.
@@ -533,7 +551,8 @@ namespace GeneXus.Programs {
       protected void E45VFZ2( )
       {
          eventLevelContext();
-         new evlavo67a(context ).execute(  3,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+         this.args = new Object[] {(short)(3), "", "", "", "", "", "", "", "", "", ""} ;
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
          S652 ();
          if (returnInSub)
          {
@@ -544,7 +563,8 @@ namespace GeneXus.Programs {
             }
             return;
          }
-         new evlavo67a(context ).execute(  2,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+         this.args = new Object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""} ;
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
       }
 
       protected void E46VFZ2( )
@@ -590,7 +610,8 @@ namespace GeneXus.Programs {
       protected void E48VFZ2( )
       {
          eventLevelContext();
-         new evlavo67a(context ).execute(  3,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+         this.args = new Object[] {(short)(3), "", "", "", "", "", "", "", "", "", ""} ;
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
          AV542TesAbeGav = "N";
          S602 ();
          if (returnInSub)
@@ -602,7 +623,8 @@ namespace GeneXus.Programs {
             }
             return;
          }
-         new evlavo67a(context ).execute(  2,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+         this.args = new Object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""} ;
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
          eventLevelResetContext();
       }
 
@@ -631,13 +653,15 @@ namespace GeneXus.Programs {
       protected void E50VFZ2( )
       {
          eventLevelContext();
-         new evlavo67a(context ).execute(  3,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+         this.args = new Object[] {(short)(3), "", "", "", "", "", "", "", "", "", ""} ;
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
          new pcr83a(context ).execute( ref  AV17CMEmpCod, ref  AV18CMFilCod, ref  AV31CMEmpNomFa, ref  AV228UsuNom) ;
          edtavCmempcod.setValue( AV17CMEmpCod );
          edtavCmfilcod.setValue( AV18CMFilCod );
          edtavCmempnomfa.setValue( AV31CMEmpNomFa );
          edtavUsunom.setValue( AV228UsuNom );
-         new evlavo67a(context ).execute(  2,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+         this.args = new Object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""} ;
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
       }
 
       protected void E51VFZ2( )
@@ -697,7 +721,8 @@ namespace GeneXus.Programs {
       protected void E54VFZ2( )
       {
          eventLevelContext();
-         new evlavo67a(context ).execute(  3,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+         this.args = new Object[] {(short)(3), "", "", "", "", "", "", "", "", "", ""} ;
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
          S662 ();
          if (returnInSub)
          {
@@ -708,7 +733,8 @@ namespace GeneXus.Programs {
             }
             return;
          }
-         new evlavo67a(context ).execute(  2,  "",  "",  "",  "",  "",  "",  "",  "",  "",  "") ;
+         this.args = new Object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""} ;
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, base.context}, "execute", args);
       }
 
       protected void E55VFZ2( )

@@ -328,7 +328,7 @@ namespace GeneXus.Programs
 				refreshArray("Vlistaaux");
 				AV544VListaAux2[AV83PosVet-1] = AV547Cha100_2;
 				refreshArray("Vlistaaux2");
-				AV83PosVet = (int)(AV83PosVet+1);
+				AV83PosVet = (short)(AV83PosVet+1);
 				// The position was already incremented, so the warning fires once when the next
 				// free slot equals the configured limit. For example, a limit of 11 warns after
 				// the 10th item. A limit of 0 turns the warning off.

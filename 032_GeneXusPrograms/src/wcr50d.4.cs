@@ -2264,7 +2264,7 @@ namespace GeneXus.Programs
 												AV204CRMov2Obs6 = "99";
 												args = new Object[] {(short)(3), "", "", "", "", "", "", "", "", "", ""};
 												ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, context}, "execute", args);
-												new wwap022(context, remoteHandle, context ).execute( ref  AV48CRMov2Obs1, ref  AV49CRMov2Obs2, ref  AV205CRMov2Obs5, ref  AV204CRMov2Obs6) ;
+												new wwap022(context, remoteHandle, base.context ).execute( ref  AV48CRMov2Obs1, ref  AV49CRMov2Obs2, ref  AV205CRMov2Obs5, ref  AV204CRMov2Obs6) ;
 												args = new Object[] {(short)(2), "", "", "", "", "", "", "", "", "", ""};
 												ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo67a", new Object[] {context, remoteHandle, context}, "execute", args);
 											}

@@ -226,3 +226,27 @@ namespace GeneXus.Utils
 		public static decimal Trunc(double value, int dec) => Trunc((decimal)value, dec);
 	}
 }
+
+namespace com.genexus.uifactory
+{
+	/// <summary>A label's visibility (1 shown, 0 hidden) and text as properties, as wcr50d reads and sets them.</summary>
+	public partial interface ILabel { int GXVisible { get; set; } string Caption { get; set; } }
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXLabel
+	{
+		public int GXVisible { get => getGXVisible(); set => setGXVisible(value); }
+		public string Caption { get => getCaption(); set => setCaption(value); }
+	}
+}
+
+namespace GeneXus.Utils
+{
+	public static partial class NumberUtil
+	{
+		/// <summary>a divided by b; a zero divisor gives 0 (wcr50d's percentage of a zero total).</summary>
+		public static decimal Div(decimal a, decimal b) => b == 0 ? 0 : a / b;
+	}
+}
