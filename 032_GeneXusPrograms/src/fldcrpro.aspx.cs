@@ -7,6 +7,7 @@ using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Utils;
+using com.genexus;
 
 namespace GeneXus.Programs
 {

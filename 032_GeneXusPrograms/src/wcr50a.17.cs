@@ -145,7 +145,7 @@ namespace GeneXus.Programs {
       {
          /* 'MOSTRA LINHAS' Routine */
          /* Listbox Lista Logic. */
-         ((com.genexus.ui.GXComboBox)(com.genexus.ui.GXListBox)((com.genexus.ui.GUIObject)lstavLista).getGXComponent()).removeAllItems();
+         ((com.genexus.ui.GXListBox)((com.genexus.ui.GUIObject)lstavLista).getGXComponent()).removeAllItems();
          // Walks the list from the last filled position down to 1, so the newest item is added to
          // the list box first. Positions are 1-based, hence the -1 on each array index. Blank
          // entries are skipped.
@@ -195,12 +195,12 @@ namespace GeneXus.Programs {
                      AV302Cha5 = StringUtil.Substring( AV82VLista[AV16PosLis-1], 1, 5);
                      AV371Cha18B = StringUtil.Substring( AV107VListaAux[AV16PosLis-1], 1, 18);
                      AV12Cha100 = AV302Cha5 + StringUtil.Substring( AV371Cha18B, 6, 13) + " - " + AV572Cha50;
-                     ((com.genexus.ui.GXComboBox)(com.genexus.ui.GXListBox)((com.genexus.ui.GUIObject)lstavLista).getGXComponent()).addItem((object)(" "), (object)(AV12Cha100), 0);
+                     ((com.genexus.ui.GXListBox)((com.genexus.ui.GUIObject)lstavLista).getGXComponent()).addItem((object)(" "), (object)(AV12Cha100), 0);
                      AV12Cha100 = StringUtil.Space( 40) + StringUtil.Substring( AV162Char68, 1, 57);
                   }
                   else if ( StringUtil.StrCmp(AV467CMFiaMosCodPro, "4") == 0 )
                   {
-                     ((com.genexus.ui.GXComboBox)(com.genexus.ui.GXListBox)((com.genexus.ui.GUIObject)lstavLista).getGXComponent()).addItem((object)(" "), (object)(AV12Cha100), 0);
+                     ((com.genexus.ui.GXListBox)((com.genexus.ui.GUIObject)lstavLista).getGXComponent()).addItem((object)(" "), (object)(AV12Cha100), 0);
                      AV593AUX_CRMov4VlrDes = NumberUtil.Val( StringUtil.Substring( AV540VListaAux2[AV16PosLis-1], 67, 12), ".");
                      AV12Cha100 = AV107VListaAux[AV16PosLis-1];
                      AV13CRMov4Qtd = NumberUtil.Val( StringUtil.Substring( AV12Cha100, 43, 9), ".");
@@ -228,11 +228,11 @@ namespace GeneXus.Programs {
                      AV302Cha5 = StringUtil.Substring( AV82VLista[AV16PosLis-1], 1, 5);
                      AV371Cha18B = StringUtil.Substring( AV107VListaAux[AV16PosLis-1], 1, 18);
                      AV12Cha100 = AV302Cha5 + AV161Char41;
-                     ((com.genexus.ui.GXComboBox)(com.genexus.ui.GXListBox)((com.genexus.ui.GUIObject)lstavLista).getGXComponent()).addItem((object)(" "), (object)(AV12Cha100), 0);
+                     ((com.genexus.ui.GXListBox)((com.genexus.ui.GUIObject)lstavLista).getGXComponent()).addItem((object)(" "), (object)(AV12Cha100), 0);
                      AV12Cha100 = StringUtil.StringReplace( StringUtil.Substring( AV371Cha18B, 6, 13), " ", "0") + StringUtil.Space( 1) + StringUtil.Substring( AV162Char68, 1, 57);
                   }
                }
-               ((com.genexus.ui.GXComboBox)(com.genexus.ui.GXListBox)((com.genexus.ui.GUIObject)lstavLista).getGXComponent()).addItem((object)(" "), (object)(AV12Cha100), 0);
+               ((com.genexus.ui.GXListBox)((com.genexus.ui.GUIObject)lstavLista).getGXComponent()).addItem((object)(" "), (object)(AV12Cha100), 0);
             }
             AV16PosLis = (short)(AV16PosLis-1);
          }

@@ -377,7 +377,7 @@ namespace GeneXus.Programs {
 								refreshArray("M_produto");
 								AV683M_Produto[AV83PosVet-1][10-1] = A7323CROrc2DesC;
 								refreshArray("M_produto");
-								AV83PosVet = (int)(AV83PosVet+1);
+								AV83PosVet = (short)(AV83PosVet+1);
 								// The warning fires once, when the item count reaches exactly the
 								// configured limit; a limit of 0 disables it.
 								if ( ( AV347CMFilQtdIteMsg == AV83PosVet ) && ( AV347CMFilQtdIteMsg != 0 ) )

@@ -176,7 +176,7 @@ namespace GeneXus.Programs
 				// The counter moves past the slot just filled. With a limit of 20, the notice
 				// fires when the counter reaches 20, that is after the 19th item is loaded; a
 				// limit of 0 turns it off.
-				AV83PosVet = (int)(AV83PosVet+1);
+				AV83PosVet = (short)(AV83PosVet+1);
 				if ( ( AV347CMFilQtdIteMsg == AV83PosVet ) && ( AV347CMFilQtdIteMsg != 0 ) )
 				{
 					GXutil.msg( me(), "* A T E N Ç Ã O * Quantidade Máxima de Itens Atingida se For Imprimir Nota em Formulário Contínuo !!! (TCM12C2 - PARÂMETRO: 11)");

@@ -49,7 +49,7 @@ public partial class wcr50a : GXWorkpanel
       refreshArray("Vlistaaux2");
       // The position advances only after all three arrays have been written at the same index.
       // Moving it earlier would misalign the arrays.
-      AV83PosVet = (int)(AV83PosVet+1);
+      AV83PosVet = (short)(AV83PosVet+1);
       // AV26TotPro is added to both the product total and the original sale value. A line is
       // therefore counted twice if this routine runs twice for it.
       AV27CRMov2VlrProd = (decimal)(AV27CRMov2VlrProd+AV26TotPro);

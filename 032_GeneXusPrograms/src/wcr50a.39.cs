@@ -237,7 +237,7 @@ namespace GeneXus.Programs {
          // The list box covers almost the whole Produtos page (744 x 336 from y=26). It starts
          // with a single entry whose caption is "Produtos" and whose value is an empty string.
          lstavLista = new GUIObjectString((GXComponent) new GXListBox(tpageTabpageelement1.getGXPanel()), tpageTabpageelement1.getGXPanel(), 0, 26, 744, 336, UIFactory.getColor(5), UIFactory.getColor(0, 0, 0), UIFactory.getFont("MS Mincho", 0, 14), true, "AV11Lista");
-         ((GXComboBox)(GXListBox)(Object)((GUIObject)lstavLista).getGXComponent()).addItem((Object)(""), (Object)("Produtos"));
+         ((GXListBox)(Object)((GUIObject)lstavLista).getGXComponent()).addItem((Object)(""), (Object)("Produtos"));
          ((GUIObject)lstavLista).addFocusListener((com.genexus.uifactory.IFocusListener)this);
          ((GUIObject)lstavLista).addItemListener((com.genexus.uifactory.IItemListener)this);
          ((GUIObject)lstavLista).getGXComponent().setHelpId("HLP_WCR50A.htm");

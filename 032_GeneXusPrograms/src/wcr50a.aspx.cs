@@ -396,7 +396,7 @@ namespace GeneXus.Programs {
             this.refreshArray("Vlistaaux");
             AV540VListaAux2[AV83PosVet-1] = AV543Cha100_2;
             this.refreshArray("Vlistaaux2");
-            AV83PosVet = (int)(AV83PosVet+1);
+            AV83PosVet = (short)(AV83PosVet+1);
             if ( ( AV347CMFilQtdIteMsg == AV83PosVet ) && ( AV347CMFilQtdIteMsg != 0 ) )
             {
                GXutil.msg( me(), "* A T E N Ç Ã O * Quantidade Máxima de Itens Atingida se For Imprimir Nota em Formulário Contínuo !!! (TCM12C2 - PARÂMETRO: 11)");

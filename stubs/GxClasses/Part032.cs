@@ -250,3 +250,29 @@ namespace GeneXus.Utils
 		public static decimal Div(decimal a, decimal b) => b == 0 ? 0 : a / b;
 	}
 }
+
+namespace com.genexus.ui
+{
+	public partial class GXListBox
+	{
+		/// <summary>An item whose description is given as an object (wcr50a's product list).</summary>
+		public void addItem(object value, object description) => addItem(value, Convert.ToString(description) ?? "");
+		/// <summary>An item put at position (1-based); 0 or past the end appends, as the combo box does.</summary>
+		public void addItem(object value, object description, int position)
+		{
+			string d = Convert.ToString(description) ?? "";
+			if (position <= 0 || position > items.Count) { addItem(value, d); return; }
+			items.Insert(position - 1, new System.Collections.Generic.KeyValuePair<string, string>(Convert.ToString(value is java.lang.Number n ? (object)n.Value : value, System.Globalization.CultureInfo.InvariantCulture)?.TrimEnd() ?? "", d));
+			box.Items.Insert(position - 1, d);
+		}
+	}
+}
+
+namespace com.genexus.ui
+{
+	public abstract partial class GUIObject
+	{
+		/// <summary>The field redrawn, under the capitalised name wcr50a calls.</summary>
+		public void Repaint() => repaint();
+	}
+}
