@@ -194,7 +194,7 @@ namespace GeneXus.Programs {
 				prmW00FZ29 = new Object[] {
 				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV18CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV458CROrc1OSR",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV458CROrc1OSR",SqlDbType.Char,20,0}
 				};
 				Object[] prmW00FZ30;
 				prmW00FZ30 = new Object[] {
@@ -281,7 +281,7 @@ namespace GeneXus.Programs {
 				prmW00FZ48 = new Object[] {
 				new Object[] {"@AV17CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV853CEProCod_CRMov4",SqlDbType.BigInt,18,0} ,
-				new Object[] {"@AV64CRMov2Vend",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV64CRMov2Vend",SqlDbType.Char,10,0}
 				};
 				Object[] prmW00FZ49;
 				prmW00FZ49 = new Object[] {
