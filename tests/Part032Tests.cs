@@ -137,5 +137,35 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+			/// <summary>wcr50c, the sales screen as pcr08f opens it (ClassLoader, fldcrwp3): it will not start a sale for a branch with
+		/// no parameters (CMFil joined with its company CMEmp); with them it goes on to the cash-day check and stops while the
+		/// company's cash day (CMEmpDtaDi) is not today (evlavo07c).</summary>
+		[Fact]
+		public void SalesScreenNeedsTheBranchParametersAndTodaysCashDay()
+		{
+			Action clean = () => { foreach (var t in new[] { "CMEmp", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 932"); };
+			Func<object> open = () =>
+			{
+				var panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp3", "GeneXus.Programs.wcr50c", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)932, (short)1, "EMPRESA", new DateTime(2026, 3, 10), 0, new DateTime(2026, 4, 10), (short)1, "SUPERVISOR" });
+				return panel;
+			};
+			Func<object, string, object> field = (panel, name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
+			clean();
+			try
+			{
+				Assert.Equal("* E R R O * Não Existe Parâmetros para a Empresa 932 e Filial   1", field(open(), "Gx_msg"));
+				var yesterday = DateTime.Today.AddDays(-1);
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpDtaDi) VALUES (932, ?)", yesterday);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (932, 1)");
+				var opened = open();
+				Assert.StartsWith("* E R R O * SUPERVISOR A Data do Caixa : " + yesterday.ToString("dd/MM/yyyy"), (string)field(opened, "Gx_msg"));
+				Assert.EndsWith("(EVLAVO07C)", (string)field(opened, "Gx_msg"));
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
