@@ -138,8 +138,8 @@ namespace Belnovo.Tests
 			}
 		}
 			/// <summary>wcr50c, the sales screen as pcr08f opens it (ClassLoader, fldcrwp3): it will not start a sale for a branch with
-		/// no parameters (CMFil joined with its company CMEmp); with them it goes on to the cash-day check and stops while the
-		/// company's cash day (CMEmpDtaDi) is not today (evlavo07c).</summary>
+		/// no parameters (its cursor joins CMFil with the company CMEmp and finds none), and it stops before reading them while
+		/// the company's cash day (CMEmpDtaDi) is not today (evlavo07c).</summary>
 		[Fact]
 		public void SalesScreenNeedsTheBranchParametersAndTodaysCashDay()
 		{
