@@ -47,8 +47,9 @@ namespace com.genexus.ui
 
 	public abstract partial class GUIObject
 	{
-		/// <summary>Empties the combo this variable is shown in (a dynamic list before it is filled again, ttcr05b).</summary>
-		public void removeAllItems() => ((GXComboBox)component).removeAllItems();
+		/// <summary>Empties the combo or list box this variable is shown in (a dynamic list before it is filled again, ttcr05b;
+		/// the sale's item list of wcr50c).</summary>
+		public void removeAllItems() { if (component is GXListBox list) list.removeAllItems(); else ((GXComboBox)component).removeAllItems(); }
 	}
 
 }
