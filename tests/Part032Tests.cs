@@ -139,7 +139,8 @@ namespace Belnovo.Tests
 		}
 			/// <summary>wcr50c, the sales screen as pcr08f opens it (ClassLoader, fldcrwp3): it will not start a sale for a branch with
 		/// no parameters (its cursor joins CMFil with the company CMEmp and finds none), and it stops before reading them while
-		/// the company's cash day (CMEmpDtaDi) is not today (evlavo07c).</summary>
+		/// the company's cash day (CMEmpDtaDi) is not today (evlavo07c). On today's cash day it opens: the company's and the
+		/// branch's settings read, a cash sale (situation 1) for customer 1 begun with an empty item list.</summary>
 		[Fact]
 		public void SalesScreenNeedsTheBranchParametersAndTodaysCashDay()
 		{
@@ -161,6 +162,13 @@ namespace Belnovo.Tests
 				var opened = open();
 				Assert.StartsWith("* E R R O * SUPERVISOR A Data do Caixa : " + yesterday.ToString("dd/MM/yyyy"), (string)field(opened, "Gx_msg"));
 				Assert.EndsWith("(EVLAVO07C)", (string)field(opened, "Gx_msg"));
+				clean();
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpDtaDi, CMEmpDec, CMEmpGrd) VALUES (932, ?, 3, 'Q')", DateTime.Today);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilKey) VALUES (932, 1, 'KK')");
+				opened = open();
+				Assert.Equal("", field(opened, "Gx_msg"));
+				Assert.Equal("3 Q KK", field(opened, "AV567CMEmpDec") + " " + field(opened, "AV542CMEmpGrd") + " " + field(opened, "AV813CMFilKey"));
+				Assert.Equal("1 1 1", field(opened, "AV57CRMov2Sit") + " " + field(opened, "AV38CRCliCod") + " " + field(opened, "AV83PosVet"));
 			}
 			finally
 			{
