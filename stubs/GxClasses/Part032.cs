@@ -211,3 +211,68 @@ namespace GeneXus.Utils
 	}
 }
 
+
+namespace GeneXus.Utils
+{
+	public static partial class GXUtil
+	{
+		/// <summary>A message to the user under the capitalised name wcr50c's card check calls (as msg shows it).</summary>
+		public static void Msg(object source, string text) => com.genexus.GXutil.msg(source, text);
+	}
+
+	public static partial class NumberUtil
+	{
+		/// <summary>A fraction (seconds over 60 in wcr50c's idle check) cut, not rounded, to dec decimals.</summary>
+		public static decimal Trunc(double value, int dec) => Trunc((decimal)value, dec);
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	/// <summary>A label's visibility (1 shown, 0 hidden) and text as properties, as wcr50d reads and sets them.</summary>
+	public partial interface ILabel { int GXVisible { get; set; } string Caption { get; set; } }
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXLabel
+	{
+		public int GXVisible { get => getGXVisible(); set => setGXVisible(value); }
+		public string Caption { get => getCaption(); set => setCaption(value); }
+	}
+}
+
+namespace GeneXus.Utils
+{
+	public static partial class NumberUtil
+	{
+		/// <summary>a divided by b; a zero divisor gives 0 (wcr50d's percentage of a zero total).</summary>
+		public static decimal Div(decimal a, decimal b) => b == 0 ? 0 : a / b;
+	}
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXListBox
+	{
+		/// <summary>An item whose description is given as an object (wcr50a's product list).</summary>
+		public void addItem(object value, object description) => addItem(value, Convert.ToString(description) ?? "");
+		/// <summary>An item put at position (1-based); 0 or past the end appends, as the combo box does.</summary>
+		public void addItem(object value, object description, int position)
+		{
+			string d = Convert.ToString(description) ?? "";
+			if (position <= 0 || position > items.Count) { addItem(value, d); return; }
+			items.Insert(position - 1, new System.Collections.Generic.KeyValuePair<string, string>(Convert.ToString(value is java.lang.Number n ? (object)n.Value : value, System.Globalization.CultureInfo.InvariantCulture)?.TrimEnd() ?? "", d));
+			box.Items.Insert(position - 1, d);
+		}
+	}
+}
+
+namespace com.genexus.ui
+{
+	public abstract partial class GUIObject
+	{
+		/// <summary>The field redrawn, under the capitalised name wcr50a calls.</summary>
+		public void Repaint() => repaint();
+	}
+}
