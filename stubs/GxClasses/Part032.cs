@@ -223,7 +223,7 @@ namespace GeneXus.Utils
 	public static partial class NumberUtil
 	{
 		/// <summary>A fraction (seconds over 60 in wcr50c's idle check) cut, not rounded, to dec decimals.</summary>
-		public static decimal Trunc(double value, int dec) => Trunc((decimal)value, dec);
+		public static decimal Trunc(double value, long dec) => Trunc((decimal)value, (int)dec);
 	}
 }
 
