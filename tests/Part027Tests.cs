@@ -243,23 +243,25 @@ namespace Belnovo.Tests
 			var day = new DateTime(2026, 12, 9);
 			Action cleanup = () =>
 			{
-				Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 1 AND CMFilCod = 27 AND CRMovDta = ?", day);
-				Db.Run("DELETE FROM CRMov1 WHERE CMEmpCod = 1 AND CMFilCod = 27 AND CRMovDta = ?", day);
-				Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 1 AND CRCliCod = 2705");
-				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1 AND CMFilCod = 27");
+				Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 927 AND CMFilCod = 27 AND CRMovDta = ?", day);
+				Db.Run("DELETE FROM CRMov1 WHERE CMEmpCod = 927 AND CMFilCod = 27 AND CRMovDta = ?", day);
+				Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 927 AND CRCliCod = 2705");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 927 AND CMFilCod = 27");
+				Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 927");
 			};
 			cleanup();
-			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1, 27)");
-			Db.Run("INSERT INTO CRMov1 (CMEmpCod, CMFilCod, CRMovDta) VALUES (1, 27, ?)", day);
-			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (1, 2705, 'MARIA SOUZA')");
-			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VlrO) VALUES (1, 27, ?, 6, 2705, 'VENDA BALCAO', 150)", day);
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (927)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (927, 27)");
+			Db.Run("INSERT INTO CRMov1 (CMEmpCod, CMFilCod, CRMovDta) VALUES (927, 27, ?)", day);
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (927, 2705, 'MARIA SOUZA')");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VlrO) VALUES (927, 27, ?, 6, 2705, 'VENDA BALCAO', 150)", day);
 			IGxContext context = new GxContext();
 			try
 			{
 				DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
 				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01a", new object[] { context, -1, null });
-				object[] args = { (short)1, (short)27, "EMPRESA", day, 6, "N", (short)1, "S", "N", "TESTE" };
+				object[] args = { (short)927, (short)27, "EMPRESA", day, 6, "N", (short)1, "S", "N", "TESTE" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Assert.Equal(150m, (decimal)Field(trn, "A2734CRMov2VlrO"));
 				Assert.Equal("MARIA SOUZA", ((string)Field(trn, "A502CRCliDes")).Trim());
