@@ -441,7 +441,7 @@ namespace GeneXus.Programs
 		{
 			// The selection list is filtered by the current company; both codes are returned
 			// through out parameters and replace the row values.
-			new gx0141w(context ,remoteHandle, this.context).execute(  A25CMEmpCod , out  A519CEGrpCod , out  A520CESgrCod );
+			new gx0141w(context ,remoteHandle, base.context).execute(  A25CMEmpCod , out  A519CEGrpCod , out  A520CESgrCod );
 			// The returned codes are written back only when the grid is not loading, which keeps
 			// the prompt result from overwriting rows while the grid is being filled.
 			if ( ! subGridelement1.isLoading() )

@@ -1,19 +1,10 @@
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.WebControls;
 using GeneXus.Metadata;
-using GeneXus.Db;
-using GeneXus.Db.DynamicSelect;
-using GeneXus.Reports;
-using GeneXus.Web;
-using GeneXus.Notifications;
 using System.Xml.Serialization;
 namespace GeneXus.Programs
 {
