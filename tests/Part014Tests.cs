@@ -414,5 +414,63 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>An agreement's discounts by group and subgroup (ttce04c: company CMEmp, lines CECGS on the line grid) as
+		/// ttcr04a opens it: the agreement's lines load with their group's and subgroup's names, a changed discount is saved;
+		/// a new line for a subgroup that is not registered is refused and not saved.</summary>
+		[Fact]
+		public void AgreementDiscountLinesLoadWithTheirNamesAndALineForAnUnknownSubgroupIsRefused()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CECGS WHERE CMEmpCod = 917");
+				Db.Run("DELETE FROM CESgr WHERE CMEmpCod = 917");
+				Db.Run("DELETE FROM CEGrp WHERE CMEmpCod = 917");
+				Db.Run("DELETE FROM CRTip WHERE CMEmpCod = 917");
+				Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 917");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (917)");
+			Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (917, 3, 'CONVENIO PREFEITURA')");
+			Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (917, 1, 'LUBRIFICANTES')");
+			Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (917, 1, 1, 'OLEOS'), (917, 1, 2, 'GRAXAS')");
+			Db.Run("INSERT INTO CECGS (CMEmpCod, CECGSCod, CEGrpCod, CESgrCod, CECGSPerVd, CECGSPrcDs) VALUES (917, 3, 1, 1, '', 5), (917, 3, 1, 2, 'N', 2)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce04c", new object[] { context, -1, null });
+					object[] args = { (short)917, (short)1, (short)3, "EMPRESA", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				object trn = open();
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal("LUBRIFICANTES", ((string)Call(grid.getElementAt(0), "getCEGrpDes")).Trim());
+				Assert.Equal("GRAXAS", ((string)Call(grid.getElementAt(1), "getCESgrDes")).Trim());
+				Call(grid.getElementAt(0), "setCECGSPrcDs", 7.5m);
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.TrueForAll(m => m.Contains("sucesso")), string.Join("|", messages));
+				Assert.Equal(7.5m, Convert.ToDecimal(Db.Scalar("SELECT CECGSPrcDs FROM CECGS WHERE CMEmpCod = 917 AND CESgrCod = 1")));
+				Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("SELECT CECGSPrcDs FROM CECGS WHERE CMEmpCod = 917 AND CESgrCod = 2")));
+				trn = open();
+				grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				var rows = (List<com.genexus.ui.GXSubfileElement>)typeof(com.genexus.ui.GXSubfileBase).GetField("rows", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+				object line = rows[rows.Count - 1];
+				Call(line, "setCEGrpCod", (short)1);
+				Call(line, "setCESgrCod", (short)9);
+				Call(line, "setCECGSPrcDs", 3m);
+				typeof(com.genexus.ui.GXSubfileElement).GetMethod("MarkEdited", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(line, null);
+				Press(trn, "bttBtn_enter1");
+				Assert.Contains(messages, m => m.Contains("Sub-Grupo"));
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CECGS WHERE CMEmpCod = 917")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
