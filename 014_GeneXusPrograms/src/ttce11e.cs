@@ -2,9 +2,11 @@ using System;
 
 using GeneXus.Utils;
 
+using GeneXus.Resources;
 
 using GeneXus.Application;
 
+using GeneXus.Http.Server;
 
 
 using System.Data.Common;
