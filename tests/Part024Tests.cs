@@ -57,5 +57,30 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+			/// <summary>pcr21d copies a sale's lines into an exchange as its returned items (021's pcr21r loads it): each line
+		/// becomes an exchange item numbered from 1, priced at its net value over the quantity; a second run adds no line.</summary>
+		[Fact]
+		public void ExchangeTakesTheSaleLinesOnce()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRTrc2", "CRMov4", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 924"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPAg) VALUES (924, 501, 'CAMISA', 'N'), (924, 502, 'CALCA', 'N')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU, CRMov4PreT, CRMov4PerD, CRMov4ModT, CRMov4ArrT, CRMov4Ent) VALUES " +
+					"(924, 1, '2026-12-01', 8, 501, 1, 'CAMISA', 3, 30, 30, 10, 0, 'A', 'N'), (924, 1, '2026-12-01', 8, 502, 2, 'CALCA', 1, 80, 80, 0, 0, 'A', 'N')");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<object[]> args = () => new object[] { (short)924, (short)1, new DateTime(2026, 12, 2), "10:00:00", new DateTime(2026, 12, 1), 8, 0, "", new DateTime(2026, 12, 2), "10:00:00", 0L, 0, "E", "N", "TESTE" };
+				for (int run = 0; run < 2; run++)
+				{
+					object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr21d", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", args());
+				}
+				Assert.Equal("1|501|3.000|27.0000|E;2|502|1.000|80.0000|E", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRTrc2Item, '|', CEProCod, '|', CRTrc2QtdO, '|', CRTrc2PreT, '|', CRTrc2EntS) ORDER BY CRTrc2Item SEPARATOR ';') FROM CRTrc2 WHERE CMEmpCod = 924")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
