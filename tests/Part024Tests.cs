@@ -82,5 +82,28 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+			/// <summary>pcr18k2 gives a sale its loyalty points where the branch grants them on the sale value ('S'): the
+		/// branch's percentage of the sale's net value, shared over its lines by their value, the last line taking what is left.</summary>
+		[Fact]
+		public void SalePointsAreSharedOverItsLines()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov4", "CRMov2", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 924"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilPrcPo, CMFilUsaPo) VALUES (924, 1, 10, 'S')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2VlrO) VALUES (924, 1, '2026-12-01', 9, 90)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4ArrT) VALUES " +
+					"(924, 1, '2026-12-01', 9, 501, 1, 1, 60, 'A'), (924, 1, '2026-12-01', 9, 502, 2, 1, 30, 'A')");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr18k2", new object[] { context });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)924, (short)1, new DateTime(2026, 12, 1), 9 });
+				Assert.Equal(9m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2PonF FROM CRMov2 WHERE CMEmpCod = 924")));
+				Assert.Equal("6.0;3.0", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMov4PonF ORDER BY CRMov4Ite SEPARATOR ';') FROM CRMov4 WHERE CMEmpCod = 924")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
