@@ -105,5 +105,31 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+			/// <summary>pcr36a gathers a period's sales by product into the work table CETM1 that 011's rrcx01* reports print
+		/// (they load it through ClassLoader): the quantities of a product's lines add up into one row, and a sale of another
+		/// company or outside the period counts nothing.</summary>
+		[Fact]
+		public void PeriodSalesAddUpByProduct()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CETM1", "CETm2", "CRMov4", "CRMov2", "CEProF", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod IN (924, 925)"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProCodFo) VALUES (924, 501, 'CAMISA', 5), (925, 501, 'CAMISA', 5)");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (924, 501, 1, 10), (925, 501, 1, 10)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2NroC, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES " +
+					"(924, 1, '2026-12-01', 1, 1, 'A', 'N', 'V'), (924, 1, '2026-12-03', 2, 2, 'A', 'N', 'V'), (925, 1, '2026-12-01', 1, 1, 'A', 'N', 'V')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4PreT, CRMov4ArrT) VALUES " +
+					"(924, 1, '2026-12-01', 1, 501, 1, 2, 30, 30, 'A'), (924, 1, '2026-12-01', 1, 501, 2, 1, 30, 30, 'A'), " +
+					"(924, 1, '2026-12-03', 2, 501, 1, 7, 30, 30, 'A'), (925, 1, '2026-12-01', 1, 501, 1, 4, 30, 30, 'A')");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr36a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)924, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), 0L, 99999999999999L, 0, "S", 0L, (short)0, "", "N", "N", (short)0, 0, "", "", "S", "TESTE" });
+				Assert.Equal("501|3.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CEProCod, '|', CETm1QtdVd)) FROM CETM1 WHERE CMEmpCod = 924")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
