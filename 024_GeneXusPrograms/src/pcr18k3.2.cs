@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
