@@ -131,5 +131,28 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+			/// <summary>pcr18d and pcr18e, as 028's ttcr02e and 033's wcr02el2 load them, count and add up a customer's pending
+		/// payments: the instalments still open ('A') of that customer in that company, over its branches; settled ones do not count.</summary>
+		[Fact]
+		public void PendingPaymentsAreTheOpenInstalments()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 924"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 924"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC) VALUES (924, 1, '2026-12-01', 5, 77), (924, 2, '2026-12-02', 6, 77), (924, 1, '2026-12-01', 7, 78)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodC, CRMov3Flag, CRMov3VlrO) VALUES " +
+					"(924, 1, '2026-12-01', 5, 1, 77, 'A', 100), (924, 2, '2026-12-02', 6, 1, 77, 'A', 50.5), (924, 1, '2026-12-01', 5, 2, 77, 'F', 100), (924, 1, '2026-12-01', 7, 1, 78, 'A', 9)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] count = { (short)924, 77L, 0 }, value = { (short)924, 77L, 0m };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr18d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", count);
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr18e", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", value);
+				Assert.Equal(2, (int)count[2]);
+				Assert.Equal(150.5m, (decimal)value[2]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }

@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP015U4;
 				prmP015U4 = new Object[] {
-				new Object[] {"@A5730CRMov2PonF",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@A5730CRMov2PonF",SqlDbType.Decimal,8,1} ,
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A26CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A2802CRMovDta",SqlDbType.DateTime,8,0} ,
@@ -80,7 +80,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP015U8;
 				prmP015U8 = new Object[] {
-				new Object[] {"@A5731CRMov4PonF",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@A5731CRMov4PonF",SqlDbType.Decimal,7,1} ,
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A26CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A2802CRMovDta",SqlDbType.DateTime,8,0} ,
@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP015U10;
 				prmP015U10 = new Object[] {
-				new Object[] {"@A5731CRMov4PonF",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@A5731CRMov4PonF",SqlDbType.Decimal,7,1} ,
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A26CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A2802CRMovDta",SqlDbType.DateTime,8,0} ,
@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP015U11;
 				prmP015U11 = new Object[] {
-				new Object[] {"@AV23CRMov2PonFid",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@AV23CRMov2PonFid",SqlDbType.Decimal,8,1} ,
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A26CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A2802CRMovDta",SqlDbType.DateTime,8,0} ,
@@ -129,7 +129,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP015U14;
 				prmP015U14 = new Object[] {
-				new Object[] {"@A5731CRMov4PonF",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@A5731CRMov4PonF",SqlDbType.Decimal,7,1} ,
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A26CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A2802CRMovDta",SqlDbType.DateTime,8,0} ,
@@ -139,7 +139,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP015U15;
 				prmP015U15 = new Object[] {
-				new Object[] {"@AV23CRMov2PonFid",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@AV23CRMov2PonFid",SqlDbType.Decimal,8,1} ,
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A26CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A2802CRMovDta",SqlDbType.DateTime,8,0} ,

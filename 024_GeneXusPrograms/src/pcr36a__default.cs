@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
 				Object[] prmP00Q23;
 				prmP00Q23 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@UsuNom",SqlDbType.VarChar,255,0}
+				new Object[] {"@UsuNom",SqlDbType.VarChar,100,0}
 				};
 				Object[] prmP00Q24;
 				prmP00Q24 = new Object[] {
@@ -178,7 +178,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@A424CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV29CRMov4FilSai",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV30UsuNom",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV30UsuNom",SqlDbType.VarChar,100,0}
 				};
 				Object[] prmP00Q33;
 				prmP00Q33 = new Object[] {
