@@ -57,5 +57,102 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+			/// <summary>pcr21d copies a sale's lines into an exchange as its returned items (021's pcr21r loads it): each line
+		/// becomes an exchange item numbered from 1, priced at its net value over the quantity; a second run adds no line.</summary>
+		[Fact]
+		public void ExchangeTakesTheSaleLinesOnce()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRTrc2", "CRMov4", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 924"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPAg) VALUES (924, 501, 'CAMISA', 'N'), (924, 502, 'CALCA', 'N')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU, CRMov4PreT, CRMov4PerD, CRMov4ModT, CRMov4ArrT, CRMov4Ent) VALUES " +
+					"(924, 1, '2026-12-01', 8, 501, 1, 'CAMISA', 3, 30, 30, 10, 0, 'A', 'N'), (924, 1, '2026-12-01', 8, 502, 2, 'CALCA', 1, 80, 80, 0, 0, 'A', 'N')");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<object[]> args = () => new object[] { (short)924, (short)1, new DateTime(2026, 12, 2), "10:00:00", new DateTime(2026, 12, 1), 8, 0, "", new DateTime(2026, 12, 2), "10:00:00", 0L, 0, "E", "N", "TESTE" };
+				for (int run = 0; run < 2; run++)
+				{
+					object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr21d", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", args());
+				}
+				Assert.Equal("1|501|3.000|27.0000|E;2|502|1.000|80.0000|E", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRTrc2Item, '|', CEProCod, '|', CRTrc2QtdO, '|', CRTrc2PreT, '|', CRTrc2EntS) ORDER BY CRTrc2Item SEPARATOR ';') FROM CRTrc2 WHERE CMEmpCod = 924")));
+			}
+			finally { cleanup(); }
+		}
+			/// <summary>pcr18k2 gives a sale its loyalty points where the branch grants them on the sale value ('S'): the
+		/// branch's percentage of the sale's net value, shared over its lines by their value, the last line taking what is left.</summary>
+		[Fact]
+		public void SalePointsAreSharedOverItsLines()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov4", "CRMov2", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 924"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilPrcPo, CMFilUsaPo) VALUES (924, 1, 10, 'S')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2VlrO) VALUES (924, 1, '2026-12-01', 9, 90)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4ArrT) VALUES " +
+					"(924, 1, '2026-12-01', 9, 501, 1, 1, 60, 'A'), (924, 1, '2026-12-01', 9, 502, 2, 1, 30, 'A')");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr18k2", new object[] { context });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)924, (short)1, new DateTime(2026, 12, 1), 9 });
+				Assert.Equal(9m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2PonF FROM CRMov2 WHERE CMEmpCod = 924")));
+				Assert.Equal("6.0;3.0", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMov4PonF ORDER BY CRMov4Ite SEPARATOR ';') FROM CRMov4 WHERE CMEmpCod = 924")));
+			}
+			finally { cleanup(); }
+		}
+			/// <summary>pcr36a gathers a period's sales by product into the work table CETM1 that 011's rrcx01* reports print
+		/// (they load it through ClassLoader): the quantities of a product's lines add up into one row, and a sale of another
+		/// company or outside the period counts nothing.</summary>
+		[Fact]
+		public void PeriodSalesAddUpByProduct()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CETM1", "CETm2", "CRMov4", "CRMov2", "CEProF", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod IN (924, 925)"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProCodFo) VALUES (924, 501, 'CAMISA', 5), (925, 501, 'CAMISA', 5)");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (924, 501, 1, 10), (925, 501, 1, 10)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2NroC, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES " +
+					"(924, 1, '2026-12-01', 1, 1, 'A', 'N', 'V'), (924, 1, '2026-12-03', 2, 2, 'A', 'N', 'V'), (925, 1, '2026-12-01', 1, 1, 'A', 'N', 'V')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4PreT, CRMov4ArrT) VALUES " +
+					"(924, 1, '2026-12-01', 1, 501, 1, 2, 30, 30, 'A'), (924, 1, '2026-12-01', 1, 501, 2, 1, 30, 30, 'A'), " +
+					"(924, 1, '2026-12-03', 2, 501, 1, 7, 30, 30, 'A'), (925, 1, '2026-12-01', 1, 501, 1, 4, 30, 30, 'A')");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr36a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)924, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), 0L, 99999999999999L, 0, "S", 0L, (short)0, "", "N", "N", (short)0, 0, "", "", "S", "TESTE" });
+				Assert.Equal("501|3.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CEProCod, '|', CETm1QtdVd)) FROM CETM1 WHERE CMEmpCod = 924")));
+			}
+			finally { cleanup(); }
+		}
+			/// <summary>pcr18d and pcr18e, as 028's ttcr02e and 033's wcr02el2 load them, count and add up a customer's pending
+		/// payments: the instalments still open ('A') of that customer in that company, over its branches; settled ones do not count.</summary>
+		[Fact]
+		public void PendingPaymentsAreTheOpenInstalments()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 924"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 924"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC) VALUES (924, 1, '2026-12-01', 5, 77), (924, 2, '2026-12-02', 6, 77), (924, 1, '2026-12-01', 7, 78)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodC, CRMov3Flag, CRMov3VlrO) VALUES " +
+					"(924, 1, '2026-12-01', 5, 1, 77, 'A', 100), (924, 2, '2026-12-02', 6, 1, 77, 'A', 50.5), (924, 1, '2026-12-01', 5, 2, 77, 'F', 100), (924, 1, '2026-12-01', 7, 1, 78, 'A', 9)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] count = { (short)924, 77L, 0 }, value = { (short)924, 77L, 0m };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr18d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", count);
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr18e", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", value);
+				Assert.Equal(2, (int)count[2]);
+				Assert.Equal(150.5m, (decimal)value[2]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
