@@ -63,9 +63,30 @@ namespace Belnovo.Tests
 			finally { Clean(); }
 		}
 
+		/// <summary>pcr09gd, as 042's ppo023a runs it for a cashier's day: a receipt linked to its cash-flow entry finds it by the
+		/// link's timestamp and the client, and the entry's empty cash value is filled from its amount, discount and addition.</summary>
+		[Fact]
+		public void ReceiptLinkedToItsCashFlowEntryFillsTheEntrysCashValue()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov6 (CMEmpCod, CMFilCod, CRMov6Seq, CRMov6DtaL, CRMov6CUsu, CRMov6CliC, CRMov6TSTP, CRMov6DesC, CRMov6VLrE, CRMov6VLrD, CRMov6VlrA, CRMov6Obs) VALUES (922, 1, 1, '2026-04-01', 'CAIXA1', 5, '2026-04-01 10:00:00', 'ANA', 100, 0, 0, '')");
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1VlrMo, POCF1VlrDs, POCF1VlrAc, POCF1VlrCx) VALUES (922, '2026-04-01 10:00:00', 5, 100, 5, 2, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)922, (short)1, new DateTime(2026, 4, 1), "CAIXA1" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr09gd", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("97.00|PCR09GD", Db.Scalar("SELECT CONCAT(FORMAT(POCF1VlrCx, 2), '|', POCF1Prg) FROM POCF1 WHERE POEmpCod = 922"));
+			}
+			finally { Clean(); }
+		}
+
 		static void Clean()
 		{
-			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
+			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
+			Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 922");
 		}
 	}
 }
