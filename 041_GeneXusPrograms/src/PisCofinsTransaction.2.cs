@@ -1,11 +1,11 @@
 using System;
 using GeneXus.Data.NTier;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-	public partial class PisCofinsTransaction : GXTransaction
+namespace GeneXus.Programs {
+	public partial class ttct05b : GXTransaction
 	{
 		/// <summary>
 		/// Copies only the control that raised the event into its field. A source that matches no
@@ -510,3 +510,5 @@ using com.genexus.uifactory;
 		}
 
 	}
+
+}

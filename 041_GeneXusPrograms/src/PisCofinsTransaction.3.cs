@@ -2,18 +2,14 @@ using System;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.Http;
-using GeneXus.Management;
 
-public partial class PisCofinsTransaction : com.genexus.ui.GXTransaction {
+namespace GeneXus.Programs {
+public partial class ttct05b : com.genexus.ui.GXTransaction {
 	public override void  btn_delete( )
 	{
 		// The key on screen must still match the key of the last retrieved record. Otherwise the
@@ -787,4 +783,6 @@ public partial class PisCofinsTransaction : com.genexus.ui.GXTransaction {
 		pr_default.close(29);
 		pr_default.close(31);
 	}
+}
+
 }

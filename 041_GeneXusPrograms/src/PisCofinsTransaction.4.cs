@@ -1,7 +1,8 @@
 using System;
 using com.genexus.ui;
 
-public partial class PisCofinsTransaction : com.genexus.ui.GXTransaction
+namespace GeneXus.Programs {
+public partial class ttct05b : com.genexus.ui.GXTransaction
 {
 	/// <summary>
 	/// Runs when the screen opens. Every buffer handed to pr_default must be allocated before the
@@ -365,4 +366,6 @@ public partial class PisCofinsTransaction : com.genexus.ui.GXTransaction
 		Gx_date = GeneXus.Utils.DateTimeUtil.Today( context);
 		edtavToday.setValue( Gx_date );
 	}
+}
+
 }

@@ -1,6 +1,5 @@
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Utils;
 using System;
@@ -10,13 +9,14 @@ using GeneXus.Windows;
 using com.genexus.uifactory;
 using com.genexus;
 using com.genexus.ui;
-public partial class PisCofinsTransaction : GXTransaction
+namespace GeneXus.Programs {
+public partial class ttct05b : GXTransaction
 {
    /// <summary>
    /// Standalone entry point. It builds a fresh context and loads its data stores, so no caller
    /// state is shared. The modelContext argument goes only to the base constructor.
    /// </summary>
-   public PisCofinsTransaction( int remoteHandle ,
+   public ttct05b( int remoteHandle ,
                                 ModelContext context ) : base(remoteHandle, context, "")
    {
       this.context = new GxContext();
@@ -33,7 +33,7 @@ public partial class PisCofinsTransaction : GXTransaction
    /// Embedded use. The caller's context is reused as is and LoadDataStores is not called, so
    /// FendaRa and Default are looked up in whatever the caller has already loaded.
    /// </summary>
-   public PisCofinsTransaction( IGxContext context ) : base(-1, null, "")
+   public ttct05b( IGxContext context ) : base(-1, null, "")
    {
       this.context = context;
       IsMain = false;
@@ -45,7 +45,7 @@ public partial class PisCofinsTransaction : GXTransaction
    /// Same as the embedded constructor above, but it also forwards remoteHandle and modelContext to
    /// the base.
    /// </summary>
-   public PisCofinsTransaction( IGxContext context ,
+   public ttct05b( IGxContext context ,
                                 int remoteHandle ,
                                 ModelContext modelContext ) : base(remoteHandle, modelContext, "")
    {
@@ -664,4 +664,6 @@ public partial class PisCofinsTransaction : GXTransaction
    /// The initial value here must match the reset in InitAllFP388, which sets it back to 1.
    /// </summary>
    protected short geteqAfterKey=1 ;
+}
+
 }

@@ -1,12 +1,11 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
-using GeneXus.Security;
 using GeneXus.Utils;
 
-public partial class PisCofinsTransaction : com.genexus.ui.GXTransaction
+namespace GeneXus.Programs {
+public partial class ttct05b : com.genexus.ui.GXTransaction
 {
 	/// <summary>
 	/// Focus starts on the PIS credit account for code 04.
@@ -590,4 +589,6 @@ public partial class PisCofinsTransaction : com.genexus.ui.GXTransaction
 			return;
 		}
 	}
+}
+
 }

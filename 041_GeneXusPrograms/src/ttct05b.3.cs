@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlTypes;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Cryptography;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
