@@ -1,23 +1,15 @@
 using GeneXus.Application;
-using GeneXus.Files;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Printer;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using System;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.reports;
 namespace GeneXus.Programs {
-public partial class EmployeeRegistration : GXTransaction
+public partial class ttcf02a : GXTransaction
 {
    public override bool keyEventDispatch( Object eventSource ,
                                           int keyCode )

@@ -3,7 +3,8 @@ using com.genexus.ui;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 
-public partial class EmployeeRegistration : com.genexus.ui.GXTransaction
+namespace GeneXus.Programs {
+public partial class ttcf02a : com.genexus.ui.GXTransaction
 {
 	protected void Load2O93()
 	{
@@ -642,7 +643,7 @@ public partial class EmployeeRegistration : com.genexus.ui.GXTransaction
 	{
 		// The selection procedure returns the chosen code through the out parameter, and that
 		// record is then loaded.
-		new EmployeeSelectProcedure(context, remoteHandle, base.context ).execute(  A25CMEmpCod, out  FunctionCode) ;
+		new gx02l1w(context, remoteHandle, base.context ).execute(  A25CMEmpCod, out  FunctionCode) ;
 		((GUIObject)edtCFFunCod).setValue( (long)FunctionCode);
 		getEqualNoModal( ) ;
 	}
@@ -702,4 +703,6 @@ public partial class EmployeeRegistration : com.genexus.ui.GXTransaction
 			}
 		}
 	}
+}
+
 }

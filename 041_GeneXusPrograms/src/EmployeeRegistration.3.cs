@@ -6,7 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using com.genexus.ui;
 namespace GeneXus.Programs {
-   public partial class EmployeeRegistration : GXTransaction
+   public partial class ttcf02a : GXTransaction
    {
       /// <summary>
       /// Puts the form back into its starting state. Every field, old-value copy and lookup buffer

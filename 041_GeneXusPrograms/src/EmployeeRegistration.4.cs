@@ -7,14 +7,14 @@ namespace GeneXus.Programs {
    using GeneXus.Data;
    using GeneXus.Data.NTier;
    using GeneXus.Windows;
-   public partial class EmployeeRegistration : GXTransaction
+   public partial class ttcf02a : GXTransaction
    {
       /// <summary>
       /// Standalone entry point. It builds its own context and loads the data stores before looking
       /// up FendaRa and Default, so those two lookups run against stores that are already loaded.
       /// Only this constructor marks the form as the main program and sets the theme.
       /// </summary>
-      public EmployeeRegistration( int remoteHandle ,
+      public ttcf02a( int remoteHandle ,
                                    ModelContext modelContext ) : base( remoteHandle, modelContext, "" )
       {
          context = new GxContext( );
@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
       /// Embedded use. It reuses the caller's context, so no stores are loaded and no theme is set
       /// here. The caller's context must already hold FendaRa and Default.
       /// </summary>
-      public EmployeeRegistration( IGxContext context ) : base( -1, null, "" )
+      public ttcf02a( IGxContext context ) : base( -1, null, "" )
       {
          this.context = context;
          IsMain = false;
@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
       /// Same as the embedded constructor, but it also passes the remote handle and model context
       /// to the base class.
       /// </summary>
-      public EmployeeRegistration( IGxContext context ,
+      public ttcf02a( IGxContext context ,
                                    int remoteHandle ,
                                    ModelContext modelContext ) : base( remoteHandle, modelContext, "" )
       {

@@ -3,29 +3,18 @@ using System.Drawing.Printing;
 using System.Data.OleDb;
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Server;
-using GeneXus.Internet;
-using GeneXus.Mail;
-using GeneXus.Mime;
 using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Programs;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.WebServices;
-using GeneXus.Xml;
 using com.genexus.ui;
 
-public partial class EmployeeRegistration : GXTransaction
+namespace GeneXus.Programs {
+public partial class ttcf02a : GXTransaction
 {
 	/// <summary>
 	/// The employee code field gets focus first because it is the record key.
@@ -1027,5 +1016,7 @@ public partial class EmployeeRegistration : GXTransaction
 	int modifier )
 	{
 	}
+
+}
 
 }

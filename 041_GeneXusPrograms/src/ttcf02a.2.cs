@@ -15,7 +15,7 @@ public partial class ttcf02a : GXTransaction
    /// </summary>
    protected void E112O2( )
    {
-      new ttcf02b(context, remoteHandle, context).execute(ref  A25CMEmpCod, ref  AV25FilCod, ref  AV24CMEmpNomFa, ref  A1460CFFunCod, ref  AV18UsuNom) ;
+      new ttcf02b(context, remoteHandle, base.context).execute(ref  A25CMEmpCod, ref  AV25FilCod, ref  AV24CMEmpNomFa, ref  A1460CFFunCod, ref  AV18UsuNom) ;
       edtavFilcod.setValue( AV25FilCod);
       edtavCmempnomfa.setValue( AV24CMEmpNomFa);
       edtCFFunCod.setValue( A1460CFFunCod);
@@ -141,7 +141,7 @@ public partial class ttcf02a : GXTransaction
    protected void E152O2( )
    {
       eventLevelContext();
-      new ttcf02c(context, remoteHandle, context).execute(ref  A25CMEmpCod, ref  AV25FilCod, ref  AV24CMEmpNomFa, ref  A1460CFFunCod) ;
+      new ttcf02c(context, remoteHandle, base.context).execute(ref  A25CMEmpCod, ref  AV25FilCod, ref  AV24CMEmpNomFa, ref  A1460CFFunCod) ;
       edtavFilcod.setValue( AV25FilCod);
       edtavCmempnomfa.setValue( AV24CMEmpNomFa);
       edtCFFunCod.setValue( A1460CFFunCod);
@@ -280,7 +280,7 @@ public partial class ttcf02a : GXTransaction
       refreshArray("V_eventos");
       // wmodelo4 can change the company, branch, user and program name, so those fields are
       // redisplayed afterwards.
-      new wmodelo4(context, remoteHandle, context).execute(ref  AV23Ec, ref  AV25FilCod, ref  AV24CMEmpNomFa, ref  AV33V_Eventos, ref  AV32Programa_Autoridade, ref  AV41Pgmname, ref  AV31Evento_Retorno, ref  AV28V1, ref  AV18UsuNom) ;
+      new wmodelo4(context, remoteHandle, base.context).execute(ref  AV23Ec, ref  AV25FilCod, ref  AV24CMEmpNomFa, ref  AV33V_Eventos, ref  AV32Programa_Autoridade, ref  AV41Pgmname, ref  AV31Evento_Retorno, ref  AV28V1, ref  AV18UsuNom) ;
       edtavEc.setValue( AV23Ec);
       edtavFilcod.setValue( AV25FilCod);
       edtavCmempnomfa.setValue( AV24CMEmpNomFa);

@@ -2,10 +2,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using GeneXus.Configuration;
-using GeneXus.Cleanup;
-using GeneXus.Http.Server;
 using GeneXus.Application;
-using GeneXus.Skins;
 namespace GeneXus.Programs
 {
    public partial class ttcf02a : com.genexus.ui.GXTransaction
