@@ -64,7 +64,7 @@ namespace GeneXus.Programs {
 				Object[] prmT002O5;
 				prmT002O5 = new Object[] {
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A5634CFFunForCo",SqlDbType.Decimal,14,0}
+				new Object[] {"@A5634CFFunForCo",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmT002O6;
 				prmT002O6 = new Object[] {
@@ -105,14 +105,14 @@ namespace GeneXus.Programs {
 				prmT002O13 = new Object[] {
 				new Object[] {"@CFFunCod",SqlDbType.Int,9,0} ,
 				new Object[] {"@CFFunDtaTr",SqlDbType.Date,8,0} ,
-				new Object[] {"@CFFunAti",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CFFunReg",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CFFunImpRV",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CFFunAti",SqlDbType.Char,1,0} ,
+				new Object[] {"@CFFunReg",SqlDbType.Char,1,0} ,
+				new Object[] {"@CFFunImpRV",SqlDbType.Char,1,0} ,
 				new Object[] {"@CFFunCDta",SqlDbType.Date,8,0} ,
 				new Object[] {"@CFFunCHor",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunCUsu",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CFFunFan",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CFFunDes",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CFFunFan",SqlDbType.Char,20,0} ,
+				new Object[] {"@CFFunDes",SqlDbType.Char,60,0} ,
 				new Object[] {"@CFFunEnd",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunBai",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunCid",SqlDbType.VarChar,255,0} ,
@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CFFunFax",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunTel3",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunTel4",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CFFunCIC",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CFFunCIC",SqlDbType.Char,14,0} ,
 				new Object[] {"@CFFunRG",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunRes1",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunRes2",SqlDbType.VarChar,255,0} ,
@@ -130,7 +130,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CFFunCar2",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunFlaDe",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunXXX",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CFFunForCo",SqlDbType.Decimal,14,0} ,
+				new Object[] {"@CFFunForCo",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@CFFunCliCo",SqlDbType.Decimal,14,0} ,
 				new Object[] {"@CFFunDta_C",SqlDbType.Date,8,0} ,
 				new Object[] {"@CFFunSeq_C",SqlDbType.Int,9,0} ,
@@ -143,14 +143,14 @@ namespace GeneXus.Programs {
 				Object[] prmT002O14;
 				prmT002O14 = new Object[] {
 				new Object[] {"@CFFunDtaTr",SqlDbType.Date,8,0} ,
-				new Object[] {"@CFFunAti",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CFFunReg",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CFFunImpRV",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CFFunAti",SqlDbType.Char,1,0} ,
+				new Object[] {"@CFFunReg",SqlDbType.Char,1,0} ,
+				new Object[] {"@CFFunImpRV",SqlDbType.Char,1,0} ,
 				new Object[] {"@CFFunCDta",SqlDbType.Date,8,0} ,
 				new Object[] {"@CFFunCHor",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunCUsu",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CFFunFan",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CFFunDes",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CFFunFan",SqlDbType.Char,20,0} ,
+				new Object[] {"@CFFunDes",SqlDbType.Char,60,0} ,
 				new Object[] {"@CFFunEnd",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunBai",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunCid",SqlDbType.VarChar,255,0} ,
@@ -160,7 +160,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CFFunFax",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunTel3",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunTel4",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CFFunCIC",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CFFunCIC",SqlDbType.Char,14,0} ,
 				new Object[] {"@CFFunRG",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunRes1",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunRes2",SqlDbType.VarChar,255,0} ,
@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CFFunCar2",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunFlaDe",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@CFFunXXX",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CFFunForCo",SqlDbType.Decimal,14,0} ,
+				new Object[] {"@CFFunForCo",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@CFFunCliCo",SqlDbType.Decimal,14,0} ,
 				new Object[] {"@CFFunDta_C",SqlDbType.Date,8,0} ,
 				new Object[] {"@CFFunSeq_C",SqlDbType.Int,9,0} ,
@@ -197,7 +197,7 @@ namespace GeneXus.Programs {
 				Object[] prmT002O18;
 				prmT002O18 = new Object[] {
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A5634CFFunForCo",SqlDbType.Decimal,14,0}
+				new Object[] {"@A5634CFFunForCo",SqlDbType.BigInt,18,0}
 				};
 				Object[] prmT002O19;
 				prmT002O19 = new Object[] {

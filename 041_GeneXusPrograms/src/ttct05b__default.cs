@@ -511,7 +511,7 @@ namespace GeneXus.Programs {
 					((bool[]) buf[1])[0] = rslt.wasNull(1);
 					return;
 				case 33 :
-					((string[]) buf[0])[0] = rslt.getString(1, 2);
+					((string[]) buf[0])[0] = rslt.getString(1, 1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					return;
 				case 34 :
