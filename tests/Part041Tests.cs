@@ -530,5 +530,40 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>ttct05b (SPED PIS/COFINS accounts of a company and branch, CT05A), as 039's uwct01e opens it: an account
+		/// not in the accounts plan (CT06A) is refused and nothing is saved; one of the plan is saved and loads with its
+		/// description.</summary>
+		[Fact]
+		public void PisCofinsAccountsAreSavedOnlyWhenInThePlan()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CT05A WHERE CT05EmpCod = 94"); Db.Run("DELETE FROM CT06A WHERE CMEmpCod = 94"); };
+			cleanup();
+			Db.Run("INSERT INTO CT06A (CMEmpCod, CMFilCod, CT06CodCtb, CT06DesCtb) VALUES (94, 1, '3.1.1', 'RECEITA DE VENDAS')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttct05b", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)94, (short)1 });
+					return t;
+				};
+				Func<string> account = () => Convert.ToString(Db.Scalar("SELECT TRIM(CT05CPIS04) FROM CT05A WHERE CT05EmpCod = 94 AND CT05FilCod = 1"));
+				object trn = open();
+				Type(trn, "edtCT05CPIS04", "9.9.9");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("", account());
+				Assert.Contains(messages, m => m.Contains("PIS - CST 04"));
+				Type(trn, "edtCT05CPIS04", "3.1.1");
+				Press(trn, "bttBtn_enter1");
+				Assert.True("3.1.1" == account(), string.Join("|", messages));
+				trn = open();
+				Assert.Equal("RECEITA DE VENDAS", ((string)Field(trn, "A9127CT05DPIS04")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
