@@ -565,5 +565,43 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>ttcf02a (the employee register, CFFun), as 038's wcf00 opens it: an employee of a branch not in CFFil is
+		/// refused and nothing is saved; of a branch in it, saved; another employee under the same name is refused (038's pcf01c).</summary>
+		[Fact]
+		public void EmployeeIsRegisteredInAKnownBranchAndNotUnderAUsedName()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CFFun", "CFTip", "CFFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 94"); };
+			cleanup();
+			Db.Run("INSERT INTO CFTip (CMEmpCod, CFTipCod, CFTipDes) VALUES (94, 1, 'GERAL')");
+			Db.Run("INSERT INTO CFFil (CMEmpCod, CFFilCod) VALUES (94, 1)");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<int, string, short, object> enter = (code, name, branch) =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf02a", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)94, (short)1, "EMPRESA", 0, "SUPERVISOR" });
+					Type(t, "edtCFFunCod", code.ToString());
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Field(t, "edtCFFunCod"));
+					Type(t, "edtCFFunDes", name);
+					Type(t, "edtCFFilCod", branch.ToString());
+					Press(t, "bttBtn_enter1");
+					return t;
+				};
+				Func<int, string> name = code => Convert.ToString(Db.Scalar("SELECT TRIM(CFFunDes) FROM CFFun WHERE CMEmpCod = 94 AND CFFunCod = " + code));
+				enter(91402, "ANA LIMA", 7);
+				Assert.Equal("", name(91402));
+				Assert.Contains(messages, m => m.Contains("CFFil"));
+				enter(91402, "ANA LIMA", 1);
+				Assert.True("ANA LIMA" == name(91402), string.Join("|", messages));
+				enter(91403, "ANA LIMA", 1);
+				Assert.Equal("", name(91403));
+				Assert.Contains(messages, m => m.Contains("ja Cadastrado"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
