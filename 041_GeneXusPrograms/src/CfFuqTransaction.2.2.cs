@@ -2,15 +2,14 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Data.NTier.SQL.ADO;
 using GeneXus.Utils;
 using System;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// CfFuqTransaction
+   /// ttcf03b
    /// </summary>
-   public partial class CfFuqTransaction : com.genexus.ui.GXTransaction
+   public partial class ttcf03b : com.genexus.ui.GXTransaction
    {
       /// <summary>
       /// Resets every non-key field to zero or an empty string, both the current and the Original

@@ -1,10 +1,10 @@
 using System;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Programs;
 using GeneXus.Utils;
 
-public partial class CfFuqTransaction : GXTransaction
+namespace GeneXus.Programs {
+public partial class ttcf03b : GXTransaction
 {
 	protected void HandleUnitValue5Changed( )
 	{
@@ -363,5 +363,7 @@ public partial class CfFuqTransaction : GXTransaction
 		if ( ProductCode9 != OriginalProductCode9 ) return 1 ;
 		return 0 ;
 	}
+
+}
 
 }

@@ -1,7 +1,7 @@
 using System;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
-   public partial class CfFuqTransaction : com.genexus.ui.GXTransaction
+   public partial class ttcf03b : com.genexus.ui.GXTransaction
    {
       public override void setFocusFirst( )
       {

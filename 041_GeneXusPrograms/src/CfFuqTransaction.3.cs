@@ -1,7 +1,8 @@
 using System;
 using GeneXus.Utils;
 
-public partial class CfFuqTransaction : com.genexus.ui.GXTransaction
+namespace GeneXus.Programs {
+public partial class ttcf03b : com.genexus.ui.GXTransaction
 {
 	protected void SetOriginalValues( short JobId )
 	{
@@ -503,4 +504,6 @@ public partial class CfFuqTransaction : com.genexus.ui.GXTransaction
 		}
 		pr_default.close(14);
 	}
+}
+
 }

@@ -2,7 +2,7 @@ using System;
 namespace GeneXus.Programs {
 	using System;
 	using GeneXus.Utils;
-	public partial class CfFuqTransaction : com.genexus.ui.GXTransaction
+	public partial class ttcf03b : com.genexus.ui.GXTransaction
 	{
 		/// <summary>
 		/// Tells the base transaction whether an event came from a body field whose on-screen value

@@ -3,17 +3,12 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.SQL;
 using System.Xml.Serialization;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Search;
-using com.genexus.reports;
-using GeneXus.WebControls;
-using com.genexus.webpanels;
 using GeneXus.XML;
 namespace GeneXus.Programs {
-   public partial class CfFuqTransaction : com.genexus.ui.GXTransaction
+   public partial class ttcf03b : com.genexus.ui.GXTransaction
    {
       /// <summary>
       /// Loads the row for CompanyCode, FunctionCode, Date and sequence into the screen fields. If

@@ -5,12 +5,10 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
-using GeneXus.WebControls;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {
-	public partial class CfFuqTransaction : GXTransaction
+	public partial class ttcf03b : GXTransaction
 	{
 		/// <summary>
 		/// Resets every buffer, cursor binding and key default of the form to a known state. Every

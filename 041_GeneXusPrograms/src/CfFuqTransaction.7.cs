@@ -1,16 +1,11 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
-using GeneXus.Reorg;
 using GeneXus.Configuration;
 using System;
 using System.Xml.Serialization;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
@@ -19,13 +14,13 @@ using com.genexus.uifactory;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {
-	public partial class CfFuqTransaction : com.genexus.ui.GXTransaction
+	public partial class ttcf03b : com.genexus.ui.GXTransaction
 	{
 		/// <summary>
 		/// Standalone constructor: it builds and owns its own context and marks the screen as the
 		/// main one.
 		/// </summary>
-		public CfFuqTransaction( int remoteHandle ,
+		public ttcf03b( int remoteHandle ,
 								com.genexus.ModelContext context1 )
 			:base( remoteHandle , context1, "")
 		{
@@ -46,7 +41,7 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Embedded constructor: the base gets a remote handle of -1 and no model context.
 		/// </summary>
-		public CfFuqTransaction( IGxContext context )
+		public ttcf03b( IGxContext context )
 			:base( -1 , null , "")
 		{
 			// The caller's context is reused as is. This constructor neither loads data stores nor
@@ -61,7 +56,7 @@ namespace GeneXus.Programs
 		/// Embedded constructor that still passes a remote handle and model context through to the
 		/// base.
 		/// </summary>
-		public CfFuqTransaction( IGxContext context, int remoteHandle, com.genexus.ModelContext context1) : base(remoteHandle, context1, "")
+		public ttcf03b( IGxContext context, int remoteHandle, com.genexus.ModelContext context1) : base(remoteHandle, context1, "")
 		{
 			this.context = context;
 			IsMain = false ;

@@ -3,7 +3,8 @@ using System.Resources;
 using GeneXus.Utils;
 using com.genexus.uifactory;
 
-public partial class CfFuqTransaction : com.genexus.ui.GXTransaction
+namespace GeneXus.Programs {
+public partial class ttcf03b : com.genexus.ui.GXTransaction
 {
       /// <summary>
       /// This runs when a control loses focus. The else-if chain runs at most one branch: the first
@@ -569,4 +570,6 @@ public partial class CfFuqTransaction : com.genexus.ui.GXTransaction
          }
          return false;
       }
+}
+
 }
