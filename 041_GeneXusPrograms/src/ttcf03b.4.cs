@@ -4,7 +4,8 @@ namespace GeneXus.Programs
 	/// <summary>
 	/// The names ttcf03b's pieces (ttcf03b.cs, .2, .3) give the transaction's attributes and variables, which CfFuqTransaction's
 	/// pieces declare under English names (A1460CFFunCod is FunctionCode, A6830CFFuQ1ProC ProductCode1, A7012CFFuQVlr1T
-	/// Item1Value...): the same members, so these are properties that refer to them.
+	/// Item1Value...), and the screen's controls (edtCFFunCod is FunctionCodeField...): the same members, so these are properties
+	/// that refer to them.
 	/// </summary>
 	public partial class ttcf03b
 	{
@@ -81,5 +82,23 @@ namespace GeneXus.Programs
 		protected ref string A6847CFFuQ9ProD => ref Item9ProductDescription ;
 		protected ref bool n6847CFFuQ9ProD => ref ProductDescription9IsNull ;
 		protected ref decimal A7020CFFuQVlr9T => ref Item9Value ;
+		protected ref com.genexus.ui.GUIObjectInt edtCFFunCod => ref FunctionCodeField ;
+		protected ref com.genexus.ui.GUIObjectShort cmbCFFuQSeq => ref ItemSequenceCombo ;
+		protected ref GeneXus.Windows.GUIObjectDatetime edtCFFuQDta => ref ItemDateField ;
+		protected ref com.genexus.ui.GUIObjectString edtCFFunDes => ref FunctionDescriptionField ;
+		protected ref com.genexus.ui.GUIObjectString edtCFFunFan => ref FunctionFantasyNameField ;
+		protected ref com.genexus.ui.GUIObjectLong edtCFFuQ5ProC => ref ProductCodeField5 ;
+		protected ref GeneXus.Windows.GUIObjectDecimal2 edtCFFuQ5VlrU => ref UnitValueField5 ;
+		protected ref com.genexus.ui.GUIObjectLong edtCFFuQ6ProC => ref ProductCodeField6 ;
+		protected ref GeneXus.Windows.GUIObjectDecimal2 edtCFFuQ6VlrU => ref UnitValueField6 ;
+		protected ref com.genexus.ui.GUIObjectLong edtCFFuQ7ProC => ref ProductCodeField7 ;
+		protected ref GeneXus.Windows.GUIObjectDecimal2 edtCFFuQ7VlrU => ref UnitValueField7 ;
+		protected ref com.genexus.ui.GUIObjectLong edtCFFuQ8ProC => ref ProductCodeField8 ;
+		protected ref GeneXus.Windows.GUIObjectDecimal2 edtCFFuQ8VlrU => ref UnitValueField8 ;
+		protected ref com.genexus.ui.GUIObjectLong edtCFFuQ9ProC => ref ProductCodeField9 ;
+		protected ref GeneXus.Windows.GUIObjectDecimal2 edtCFFuQ9VlrU => ref UnitValueField9 ;
+		protected ref com.genexus.ui.GUIObjectInt edtCFFuqQtdTo => ref TotalQuantityField ;
+		protected ref GeneXus.Windows.GUIObjectDecimal2 edtCFFuqVlrTt => ref TotalValueField ;
+		protected ref com.genexus.ui.GUIObjectShort edtavV1 => ref SelectedValueField ;
 	}
 }

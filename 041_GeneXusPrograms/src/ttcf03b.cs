@@ -325,23 +325,5 @@ namespace GeneXus.Programs {
       /// The form creates each of these public controls in screen() and registers every control
       /// except the image, the labels and the rectangles with the focus manager.
       /// </summary>
-      public com.genexus.ui.GUIObjectInt edtCFFunCod;
-      public com.genexus.ui.GUIObjectShort cmbCFFuQSeq;
-      public GeneXus.Windows.GUIObjectDatetime edtCFFuQDta;
-      public com.genexus.ui.GUIObjectString edtCFFunDes;
-      public com.genexus.ui.GUIObjectString edtCFFunFan;
-      public com.genexus.ui.GUIObjectLong edtCFFuQ5ProC;
-      public GeneXus.Windows.GUIObjectDecimal2 edtCFFuQ5VlrU;
-      public com.genexus.ui.GUIObjectLong edtCFFuQ6ProC;
-      public GeneXus.Windows.GUIObjectDecimal2 edtCFFuQ6VlrU;
-      public com.genexus.ui.GUIObjectLong edtCFFuQ7ProC;
-      public GeneXus.Windows.GUIObjectDecimal2 edtCFFuQ7VlrU;
-      public com.genexus.ui.GUIObjectLong edtCFFuQ8ProC;
-      public GeneXus.Windows.GUIObjectDecimal2 edtCFFuQ8VlrU;
-      public com.genexus.ui.GUIObjectLong edtCFFuQ9ProC;
-      public GeneXus.Windows.GUIObjectDecimal2 edtCFFuQ9VlrU;
-      public com.genexus.ui.GUIObjectInt edtCFFuqQtdTo;
-      public GeneXus.Windows.GUIObjectDecimal2 edtCFFuqVlrTt;
-      public com.genexus.ui.GUIObjectShort edtavV1;
    }
 }
