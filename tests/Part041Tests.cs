@@ -603,5 +603,42 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>ttcf03b (an employee's purchase of a day, CFFuQ), as 038's ttcf03a opens it after saving: the purchase's
+		/// products, quantities and unit values are saved, and it loads again with each product's description (CEPro) and the
+		/// purchase's total.</summary>
+		[Fact]
+		public void EmployeePurchaseIsSavedAndLoadsWithItsProductsAndTotal()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CFFuQ", "CFFun", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 94"); };
+			cleanup();
+			Db.Run("INSERT INTO CFFun (CMEmpCod, CFFunCod, CFFunDes, CFFunFan, CFFunAti) VALUES (94, 91404, 'PEDRO ALVES', 'PEDRO', 'S')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (94, 9401, 'CAFE'), (94, 9402, 'PAO')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf03b", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)94, (short)1, "EMPRESA", 91404, new DateTime(2026, 12, 1), (short)1, "SUPERVISOR" });
+					return t;
+				};
+				object trn = open();
+				Type(trn, "edtCFFuQProCo", "9401");
+				Type(trn, "edtCFFuQQtd", "2");
+				Type(trn, "edtCFFuQVlrUn", "3");
+				Type(trn, "edtCFFuQ1ProC", "9402");
+				Type(trn, "edtCFFuQQtd1", "3");
+				Type(trn, "edtCFFuQ1VlrU", "1");
+				Press(trn, "bttBtn_enter1");
+				Assert.True(2 == Convert.ToInt32(Db.Scalar("SELECT CFFuQQtd FROM CFFuQ WHERE CMEmpCod = 94 AND CFFunCod = 91404") ?? 0), string.Join("|", messages));
+				trn = open();
+				Assert.Equal("PAO", ((string)Field(trn, "Item1ProductDescription")).Trim());
+				Assert.Equal(9m, (decimal)Field(trn, "GrandTotalValue"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
