@@ -530,5 +530,115 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>ttct05b (SPED PIS/COFINS accounts of a company and branch, CT05A), as 039's uwct01e opens it: an account
+		/// not in the accounts plan (CT06A) is refused and nothing is saved; one of the plan is saved and loads with its
+		/// description.</summary>
+		[Fact]
+		public void PisCofinsAccountsAreSavedOnlyWhenInThePlan()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CT05A WHERE CT05EmpCod = 94"); Db.Run("DELETE FROM CT06A WHERE CMEmpCod = 94"); };
+			cleanup();
+			Db.Run("INSERT INTO CT06A (CMEmpCod, CMFilCod, CT06CodCtb, CT06DesCtb) VALUES (94, 1, '3.1.1', 'RECEITA DE VENDAS')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttct05b", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)94, (short)1 });
+					return t;
+				};
+				Func<string> account = () => Convert.ToString(Db.Scalar("SELECT TRIM(CT05CPIS04) FROM CT05A WHERE CT05EmpCod = 94 AND CT05FilCod = 1"));
+				object trn = open();
+				Type(trn, "edtCT05CPIS04", "9.9.9");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("", account());
+				Assert.Contains(messages, m => m.Contains("PIS - CST 04"));
+				Type(trn, "edtCT05CPIS04", "3.1.1");
+				Press(trn, "bttBtn_enter1");
+				Assert.True("3.1.1" == account(), string.Join("|", messages));
+				trn = open();
+				Assert.Equal("RECEITA DE VENDAS", ((string)Field(trn, "A9127CT05DPIS04")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ttcf02a (the employee register, CFFun), as 038's wcf00 opens it: an employee of a branch not in CFFil is
+		/// refused and nothing is saved; of a branch in it, saved; another employee under the same name is refused (038's pcf01c).</summary>
+		[Fact]
+		public void EmployeeIsRegisteredInAKnownBranchAndNotUnderAUsedName()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CFFun", "CFTip", "CFFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 94"); };
+			cleanup();
+			Db.Run("INSERT INTO CFTip (CMEmpCod, CFTipCod, CFTipDes) VALUES (94, 1, 'GERAL')");
+			Db.Run("INSERT INTO CFFil (CMEmpCod, CFFilCod) VALUES (94, 1)");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<int, string, short, object> enter = (code, name, branch) =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf02a", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)94, (short)1, "EMPRESA", 0, "SUPERVISOR" });
+					Type(t, "edtCFFunCod", code.ToString());
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Field(t, "edtCFFunCod"));
+					Type(t, "edtCFFunDes", name);
+					Type(t, "edtCFFilCod", branch.ToString());
+					Press(t, "bttBtn_enter1");
+					return t;
+				};
+				Func<int, string> name = code => Convert.ToString(Db.Scalar("SELECT TRIM(CFFunDes) FROM CFFun WHERE CMEmpCod = 94 AND CFFunCod = " + code));
+				enter(91402, "ANA LIMA", 7);
+				Assert.Equal("", name(91402));
+				Assert.Contains(messages, m => m.Contains("CFFil"));
+				enter(91402, "ANA LIMA", 1);
+				Assert.True("ANA LIMA" == name(91402), string.Join("|", messages));
+				enter(91403, "ANA LIMA", 1);
+				Assert.Equal("", name(91403));
+				Assert.Contains(messages, m => m.Contains("ja Cadastrado"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ttcf03b (an employee's purchase of a day, CFFuQ), as 038's ttcf03a opens it after saving: the purchase's
+		/// products, quantities and unit values are saved, and it loads again with each product's description (CEPro) and the
+		/// purchase's total.</summary>
+		[Fact]
+		public void EmployeePurchaseIsSavedAndLoadsWithItsProductsAndTotal()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CFFuQ", "CFFun", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 94"); };
+			cleanup();
+			Db.Run("INSERT INTO CFFun (CMEmpCod, CFFunCod, CFFunDes, CFFunFan, CFFunAti) VALUES (94, 91404, 'PEDRO ALVES', 'PEDRO', 'S')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (94, 9401, 'CAFE'), (94, 9402, 'PAO')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf03b", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)94, (short)1, "EMPRESA", 91404, new DateTime(2026, 12, 1), (short)1, "SUPERVISOR" });
+					return t;
+				};
+				object trn = open();
+				Type(trn, "edtCFFuQProCo", "9401");
+				Type(trn, "edtCFFuQQtd", "2");
+				Type(trn, "edtCFFuQVlrUn", "3");
+				Type(trn, "edtCFFuQ1ProC", "9402");
+				Type(trn, "edtCFFuQQtd1", "3");
+				Type(trn, "edtCFFuQ1VlrU", "1");
+				Press(trn, "bttBtn_enter1");
+				Assert.True(2 == Convert.ToInt32(Db.Scalar("SELECT CFFuQQtd FROM CFFuQ WHERE CMEmpCod = 94 AND CFFunCod = 91404") ?? 0), string.Join("|", messages));
+				trn = open();
+				Assert.Equal("PAO", ((string)Field(trn, "Item1ProductDescription")).Trim());
+				Assert.Equal(9m, (decimal)Field(trn, "GrandTotalValue"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
