@@ -49,13 +49,13 @@ public class subwcm08c4__sf1 : com.genexus.ui.GXSubfileElement
 		CMPrgCHor = value ;
 	}
 
-	private string CMPrgCDta ;
-	public string getCMPrgCDta( )
+	private DateTime CMPrgCDta ;
+	public DateTime getCMPrgCDta( )
 	{
 		return CMPrgCDta ;
 	}
 
-	public void setCMPrgCDta( string value )
+	public void setCMPrgCDta( DateTime value )
 	{
 		CMPrgCDta = value ;
 	}
@@ -77,7 +77,7 @@ public class subwcm08c4__sf1 : com.genexus.ui.GXSubfileElement
 		CMPrgAutNe = "";
 		CMPrgCUsu = "";
 		CMPrgCHor = "";
-		CMPrgCDta = "";
+		CMPrgCDta = DateTime.MinValue;
 		CMPrgdes = "";
 	}
 
@@ -95,7 +95,7 @@ public class subwcm08c4__sf1 : com.genexus.ui.GXSubfileElement
 			case 3 :
 				return String.CompareOrdinal(getCMPrgCHor(), ((subwcm08c4__sf1)element).getCMPrgCHor()) ;
 			case 4 :
-				return String.CompareOrdinal(getCMPrgCDta(), ((subwcm08c4__sf1)element).getCMPrgCDta()) ;
+				return getCMPrgCDta().CompareTo(((subwcm08c4__sf1)element).getCMPrgCDta()) ;
 			case 5 :
 				return String.CompareOrdinal(getCMPrgdes(), ((subwcm08c4__sf1)element).getCMPrgdes()) ;
 		}
@@ -120,7 +120,7 @@ public class subwcm08c4__sf1 : com.genexus.ui.GXSubfileElement
 		{
 			return false ;
 		}
-		if ( GeneXus.Utils.StringUtil.StrCmp(getCMPrgCDta(), "") != 0 )
+		if ( getCMPrgCDta() != DateTime.MinValue )
 		{
 			return false ;
 		}
@@ -180,7 +180,7 @@ public class subwcm08c4__sf1 : com.genexus.ui.GXSubfileElement
 				setCMPrgCHor(value.getStringValue());
 				break;
 			case 4 :
-				setCMPrgCDta(value.getStringValue());
+				setCMPrgCDta(value.getDateValue());
 				break;
 			case 5 :
 				setCMPrgdes(value.getStringValue());
