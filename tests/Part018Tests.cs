@@ -85,5 +85,28 @@ namespace Belnovo.Tests
 			ClassLoader.Execute(panel, "execute", args);
 			Assert.Equal(2, ((com.genexus.ui.GXSubfile)Field(panel, "subGrd_1")).getSize());
 		}
+
+		/// <summary>wcm08c4, the program lookup: with no filter its grid lists every program of the company (CMPrg), itself included; a typed
+		/// description keeps only the programs whose description starts with it.</summary>
+		[Fact]
+		public void ProgramLookupListsTheProgramsWhoseDescriptionStartsWithTheFilter()
+		{
+			OneBranch();
+			Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 1");
+			Db.Run("INSERT INTO CMPrg (CMEmpCod, CMPrgnom, CMPrgdes, CMPrgAutNe) VALUES (1, 'WCM02O', 'CADASTRO DE NATUREZAS', 'S')");
+			Db.Run("INSERT INTO CMPrg (CMEmpCod, CMPrgnom, CMPrgdes, CMPrgAutNe) VALUES (1, 'WCM02U', 'CADASTRO DE EMPRESAS', 'S')");
+			Db.Run("INSERT INTO CMPrg (CMEmpCod, CMPrgnom, CMPrgdes, CMPrgAutNe) VALUES (1, 'RCM01A', 'RELATORIO DE EMPRESAS', 'N')");
+			var panel = (com.genexus.ui.GXWorkpanel)ClassLoader.GetInstance("fldcmwp", "GeneXus.Programs.wcm08c4", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			object[] args = { (short)1, "EMPRESA", "", "SUPERVISOR" };
+			ClassLoader.Execute(panel, "execute", args);
+			// the panel registers itself among the company's programs as it opens (evlavo07e)
+			Assert.Equal(Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CMPrg WHERE CMEmpCod = 1")), ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).getSize());
+			((com.genexus.ui.GUIObject)Field(panel, "edtavCmprgdes")).setValue("CADASTRO");
+			panel.GXRefresh();
+			// the window is gone once execute returns (no display): the grid's own load runs as its refresh would run it
+			panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
+			Assert.Equal(2, ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).getSize());
+			Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 1");
+		}
 	}
 }
