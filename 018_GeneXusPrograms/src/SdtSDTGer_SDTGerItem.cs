@@ -6,7 +6,8 @@ namespace GeneXus.Programs
    /// <summary>
    /// Item of the general-purpose structured type SDTGer ("SDTGer.SDTGerItem"): numbered slots by kind, An18..En18
    /// numbers of 18 digits, Av100/Bv100 texts of 100, Av122/Bv122 values of 12.2, Adta a date, as its callers use
-   /// them (wwap021a; also wcm02g1, pcr11i3, wcr02eg1, evlavo99b of other parts).
+   /// them (wwap021a; also wcm02g1, pcr11i3, wcr02eg1, evlavo99b of other parts). It stands in 018, below 032 and
+   /// wcm02g1's part, so that both reach it without a reference cycle.
    /// </summary>
    public class SdtSDTGer_SDTGerItem : GxUserType
    {
