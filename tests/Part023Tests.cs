@@ -6,7 +6,7 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>023, receivables procedures: pcr45ea, which reads a sale item's quantity of one product for the
-	/// prescription forms (ttcr02m, pcr45e8); pcr47a, which releases a client's credit and logs it; pcr40d, which splits a sale's receivable in two
+	/// prescription forms (ttcr02m, pcr45e8); pcr45r, which moves a quote to another branch; pcr47a, which releases a client's credit and logs it; pcr40d, which splits a sale's receivable in two
 	/// instalments when the amount paid on the spot differs from the sale's; pcr45p, which lists a quote item's kit
 	/// components.</summary>
 	public class Part023Tests
@@ -109,6 +109,31 @@ namespace Belnovo.Tests
 				Assert.Equal(6m, Convert.ToDecimal(Db.Scalar("SELECT CROrc5Qtd FROM CROrc5 WHERE CMEmpCod = 923 AND CROrc5ProK = 801 AND CROrc5Tip = 16")));
 				Assert.Equal(1.5m, Convert.ToDecimal(Db.Scalar("SELECT CROrc5CusU FROM CROrc5 WHERE CMEmpCod = 923")));
 				Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("SELECT CROrc5VdaU FROM CROrc5 WHERE CMEmpCod = 923")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>A quote moved to branch 2 leaves branch 1 and keeps its item and its log under the new header.</summary>
+		[Fact]
+		public void QuoteMovesToAnotherBranchWithItsItemsAndLog()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CROrc4", "CROrc2", "CROrc1" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cli) VALUES (923, 1, '2026-12-10 09:30:00', 47)");
+			Db.Run("INSERT INTO CROrc2 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2Ite, CROrc2ProC, CROrc2Qtd) VALUES (923, 1, '2026-12-10 09:30:00', 1, 700, 3)");
+			Db.Run("INSERT INTO CROrc4 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc4Nom, CROrc4TSTL) VALUES (923, 1, '2026-12-10 09:30:00', 'ANA', '2026-12-10 09:31:00')");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10, 9, 30, 0), (short)2 };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45r", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CROrc1 WHERE CMEmpCod = 923 AND CMFilCod = 1")));
+				Assert.Equal(47L, Convert.ToInt64(Db.Scalar("SELECT CROrc1Cli FROM CROrc1 WHERE CMEmpCod = 923 AND CMFilCod = 2")));
+				Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("SELECT CROrc2Qtd FROM CROrc2 c2 JOIN CROrc1 c1 ON c1.CMEmpCod = c2.CMEmpCod AND c1.CMFilCod = c2.CMFilCod AND c1.CROrcDtaHo = c2.CROrcDtaHo WHERE c2.CMEmpCod = 923 AND c2.CMFilCod = 2 AND c2.CROrc2ProC = 700")));
+				Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CROrc2 WHERE CMEmpCod = 923 AND CMFilCod = 1")));
+				Assert.Equal("ANA", Convert.ToString(Db.Scalar("SELECT CROrc4Nom FROM CROrc4 WHERE CMEmpCod = 923 AND CMFilCod = 2")).Trim());
 			}
 			finally { cleanup(); }
 		}

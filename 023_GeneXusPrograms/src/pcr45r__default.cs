@@ -178,13 +178,13 @@ namespace GeneXus.Programs {
 				new Object[] {"@CROrc2Vda",SqlDbType.Char,1,0} ,
 				new Object[] {"@CRORc2Tec",SqlDbType.Char,30,0} ,
 				new Object[] {"@CROrc2Cor",SqlDbType.Char,10,0} ,
-				new Object[] {"@CROrc2Sil1",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CROrc2Sil1",SqlDbType.Char,24,0} ,
 				new Object[] {"@CRORC2Cor1",SqlDbType.Char,20,0} ,
-				new Object[] {"@CROrc2Sil2",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CROrc2Sil2",SqlDbType.Char,24,0} ,
 				new Object[] {"@CRORC2Cor2",SqlDbType.Char,10,0} ,
-				new Object[] {"@CROrc2Sil3",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CROrc2Sil3",SqlDbType.Char,24,0} ,
 				new Object[] {"@CRORC2Cor3",SqlDbType.Char,10,0} ,
-				new Object[] {"@CROrc2Sil4",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CROrc2Sil4",SqlDbType.Char,24,0} ,
 				new Object[] {"@CRORC2Cor4",SqlDbType.Char,10,0} ,
 				new Object[] {"@CROrc2Bor",SqlDbType.Char,24,0} ,
 				new Object[] {"@CROrc2CorB",SqlDbType.Char,10,0} ,
@@ -624,13 +624,13 @@ namespace GeneXus.Programs {
 					((string[]) buf[57])[0] = rslt.getString(58, 10);
 					((string[]) buf[58])[0] = rslt.getString(59, 24);
 					((string[]) buf[59])[0] = rslt.getString(60, 10);
-					((string[]) buf[60])[0] = rslt.getVarchar(61);
+					((string[]) buf[60])[0] = rslt.getString(61, 24);
 					((string[]) buf[61])[0] = rslt.getString(62, 10);
-					((string[]) buf[62])[0] = rslt.getVarchar(63);
+					((string[]) buf[62])[0] = rslt.getString(63, 24);
 					((string[]) buf[63])[0] = rslt.getString(64, 10);
-					((string[]) buf[64])[0] = rslt.getVarchar(65);
+					((string[]) buf[64])[0] = rslt.getString(65, 24);
 					((string[]) buf[65])[0] = rslt.getString(66, 20);
-					((string[]) buf[66])[0] = rslt.getVarchar(67);
+					((string[]) buf[66])[0] = rslt.getString(67, 24);
 					((string[]) buf[67])[0] = rslt.getString(68, 10);
 					((string[]) buf[68])[0] = rslt.getString(69, 30);
 					((string[]) buf[69])[0] = rslt.getString(70, 1);

@@ -398,7 +398,7 @@ namespace GeneXus.Programs {
 				case 26 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((long[]) buf[1])[0] = rslt.getLong(2);
-					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
+					((string[]) buf[2])[0] = rslt.getString(3, 1);
 					((int[]) buf[3])[0] = rslt.getInt(4);
 					((decimal[]) buf[4])[0] = rslt.getDecimal(5);
 					((short[]) buf[5])[0] = rslt.getShort(6);
