@@ -137,5 +137,34 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A prescription refreshed alone or with all of its company takes the customer's name and, as its
+		/// supplier, the supplier of its first product (CEPro.CEProCodFo) with that supplier's name.</summary>
+		[Fact]
+		public void PrescriptionTakesTheSupplierOfItsProduct()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRClr", "CEPro", "CPCLI", "CRCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CRClr (CMEmpCod, CRClrMovFi, CRClrMovDt, CRClrMovSe, CRClRSeq, CRClrCliCo, CRClRPro1C) VALUES (923, 1, '2026-12-10', 7, 1, 47, 700)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCodFo, CEProDes) VALUES (923, 700, 55, 'LENTE')");
+			Db.Run("INSERT INTO CPCLI (CMEmpCod, CPCliCod, CPCliDes) VALUES (923, 55, 'LAB')");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (923, 47, 'JOAO')");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				foreach (long seq in new long[] { 1, 0 })
+				{
+					Db.Run("UPDATE CRClr SET CRClrCliNo = '', CRClrForCo = 0 WHERE CMEmpCod = 923");
+					object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 7, seq, "S" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45e8", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Assert.Equal("JOAO", Convert.ToString(Db.Scalar("SELECT CRClrCliNo FROM CRClr WHERE CMEmpCod = 923")).Trim());
+					Assert.Equal(55L, Convert.ToInt64(Db.Scalar("SELECT CRClrForCo FROM CRClr WHERE CMEmpCod = 923")));
+					Assert.Equal("LAB", Convert.ToString(Db.Scalar("SELECT CRClrForDe FROM CRClr WHERE CMEmpCod = 923")).Trim());
+				}
+			}
+			finally { cleanup(); }
+		}
 	}
 }
