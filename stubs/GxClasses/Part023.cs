@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 023 (fldcrpro3): a decimal parameter binder, a bool-to-text helper and an age in years the receivables procedures call.
+// Stand-in for the GeneXus runtime, part 023 (fldcrpro3): a decimal parameter binder, a BLOB column read into a file, a bool-to-text helper and an age in years the receivables procedures call.
 using System;
 
 namespace GeneXus.Data.NTier
@@ -12,6 +12,30 @@ namespace GeneXus.Data.NTier
 	{
 		/// <summary>A Decimal(precision, scale) parameter: bound as its value.</summary>
 		public void setDecimal(int ordinal, decimal value, int precision, int scale) => SetParameter(ordinal, value);
+	}
+
+	public partial interface IFieldGetter
+	{
+		string getBLOBFile(int i, string extension, string name);
+	}
+
+	partial class FieldGetter
+	{
+		/// <summary>
+		/// A BLOB column as a file: its bytes written to a new file in the temporary folder, named from the name and
+		/// extension given, and that file's path; a column that holds text (a path) gives that text; a null or empty one, "".
+		/// </summary>
+		public string getBLOBFile(int i, string extension, string name)
+		{
+			var v = V(i);
+			if (Null(v)) return "";
+			if (!(v is byte[] bytes)) return Convert.ToString(v);
+			if (bytes.Length == 0) return "";
+			string ext = (extension ?? "").Trim(), stem = (name ?? "").Trim();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), (stem.Length > 0 ? stem : "blob") + "_" + Guid.NewGuid().ToString("N") + (ext.Length > 0 ? "." + ext : ""));
+			System.IO.File.WriteAllBytes(file, bytes);
+			return file;
+		}
 	}
 }
 
