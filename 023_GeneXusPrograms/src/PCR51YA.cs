@@ -14,9 +14,9 @@ namespace GeneXus.Programs {
    public class pcr51ya : GXWinProcedure
    {
       public pcr51ya( int remoteHandle ,
-                      ModelContext context )
+                      ModelContext jContext )
          : base( remoteHandle ,
-                 context )
+                 jContext )
       {
          // A main instance creates its own context and data stores. cleanup closes its connections
          // only when IsMain is true.
