@@ -166,5 +166,34 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A summary sale undone (pcr40f) is deleted with its links; the sale folded into it is open again with the
+		/// value it had open then, and so is its instalment that was open; an instalment paid before stays paid.</summary>
+		[Fact]
+		public void SummarySaleUndoneReopensTheSaleFoldedIntoIt()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRmov8", "CRMov3", "CRMov2", "CMAud", "CMUSP" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2ComV, CRMov2Flag, CRMov2VlrA) VALUES (923, 1, '2026-12-10', 900, 'R', 'A', 80)");
+			Db.Run("INSERT INTO CRmov8 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov8DtaO, CRMov8SeqO) VALUES (923, 1, '2026-12-10', 900, '2026-12-01', 5)");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2ComV, CRMov2Flag, CRMov2VlrA, CRMov2ConV) VALUES (923, 1, '2026-12-01', 5, 'G', 'F', 0, 80)");
+			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlAb, CRMov3ConV, CRMov3DtaP) VALUES (923, 1, '2026-12-01', 5, 1, 'F', 0, 80, '2026-12-10'), (923, 1, '2026-12-01', 5, 2, 'F', 0, 0, '2026-12-05')");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 900, "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr40f", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 900")));
+				Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CRmov8 WHERE CMEmpCod = 923")));
+				Assert.Equal("A", Convert.ToString(Db.Scalar("SELECT CRMov2Flag FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 5")));
+				Assert.Equal(80m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2VlrA FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 5")));
+				Assert.Equal("A", Convert.ToString(Db.Scalar("SELECT CRMov3Flag FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 1")));
+				Assert.Equal(80m, Convert.ToDecimal(Db.Scalar("SELECT CRMov3VlAb FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 1")));
+				Assert.Equal("F", Convert.ToString(Db.Scalar("SELECT CRMov3Flag FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 2")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
