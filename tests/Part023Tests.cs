@@ -8,7 +8,7 @@ namespace Belnovo.Tests
 	/// <summary>023, receivables procedures: pcr45ea, which reads a sale item's quantity of one product for the
 	/// prescription forms (ttcr02m, pcr45e8); pcr45r, which moves a quote to another branch; pcr47a, which releases a client's credit and logs it; pcr40d, which splits a sale's receivable in two
 	/// instalments when the amount paid on the spot differs from the sale's; pcr45p, which lists a quote item's kit
-	/// components.</summary>
+	/// components; pcr45e8, which refreshes a prescription's names; pcr40f, which undoes a summary sale.</summary>
 	public class Part023Tests
 	{
 		/// <summary>The quantity of the product asked on the item comes back; a product the item lacks leaves the given value.</summary>
