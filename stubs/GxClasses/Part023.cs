@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 023 (fldcrpro3): a decimal parameter binder, a BLOB column read into a file, a bool-to-text helper and an age in years the receivables procedures call.
+// Stand-in for the GeneXus runtime, part 023 (fldcrpro3): a decimal parameter binder, a BLOB column read into a file, the GX_MASKNOEXPAND error mask, a bool-to-text helper and an age in years the receivables procedures call.
 using System;
 
 namespace GeneXus.Data.NTier
@@ -12,6 +12,12 @@ namespace GeneXus.Data.NTier
 	{
 		/// <summary>A Decimal(precision, scale) parameter: bound as its value.</summary>
 		public void setDecimal(int ordinal, decimal value, int precision, int scale) => SetParameter(ordinal, value);
+	}
+
+	public static partial class GxErrorMask
+	{
+		/// <summary>A cursor's mask asking that its SQL not be expanded; it changes nothing in how the cursor runs here.</summary>
+		public const int GX_MASKNOEXPAND = 8388608;
 	}
 
 	public partial interface IFieldGetter
