@@ -177,7 +177,7 @@ namespace GeneXus.Programs{
 			context.Gx_ope = "Fetch";
 			context.Gx_etb = "CPMov4";
 			/* Using cursor P01ES2 */
-			pr_default.execute(0, new Object[] {A25CMEmpCod, A26CMFilCod, AV29CPMovDta, AV30CPMovSeq});
+			pr_default.execute(0, new Object[] {AV10Ec, AV15FilCod, AV29CPMovDta, AV30CPMovSeq});
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A682CPMovSeq = P01ES2_A682CPMovSeq[0];
