@@ -6,9 +6,9 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>023, receivables procedures: pcr45ea, which reads a sale item's quantity of one product for the
-	/// prescription forms (ttcr02m, pcr45e8); pcr47a, which releases a client's credit and logs it; pcr40d, which splits a sale's receivable in two
+	/// prescription forms (ttcr02m, pcr45e8); pcr45r, which moves a quote to another branch; pcr47a, which releases a client's credit and logs it; pcr40d, which splits a sale's receivable in two
 	/// instalments when the amount paid on the spot differs from the sale's; pcr45p, which lists a quote item's kit
-	/// components.</summary>
+	/// components; pcr45e8, which refreshes a prescription's names; pcr40f, which undoes a summary sale.</summary>
 	public class Part023Tests
 	{
 		/// <summary>The quantity of the product asked on the item comes back; a product the item lacks leaves the given value.</summary>
@@ -109,6 +109,89 @@ namespace Belnovo.Tests
 				Assert.Equal(6m, Convert.ToDecimal(Db.Scalar("SELECT CROrc5Qtd FROM CROrc5 WHERE CMEmpCod = 923 AND CROrc5ProK = 801 AND CROrc5Tip = 16")));
 				Assert.Equal(1.5m, Convert.ToDecimal(Db.Scalar("SELECT CROrc5CusU FROM CROrc5 WHERE CMEmpCod = 923")));
 				Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("SELECT CROrc5VdaU FROM CROrc5 WHERE CMEmpCod = 923")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>A quote moved to branch 2 leaves branch 1 and keeps its item and its log under the new header.</summary>
+		[Fact]
+		public void QuoteMovesToAnotherBranchWithItsItemsAndLog()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CROrc4", "CROrc2", "CROrc1" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cli) VALUES (923, 1, '2026-12-10 09:30:00', 47)");
+			Db.Run("INSERT INTO CROrc2 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2Ite, CROrc2ProC, CROrc2Qtd) VALUES (923, 1, '2026-12-10 09:30:00', 1, 700, 3)");
+			Db.Run("INSERT INTO CROrc4 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc4Nom, CROrc4TSTL) VALUES (923, 1, '2026-12-10 09:30:00', 'ANA', '2026-12-10 09:31:00')");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10, 9, 30, 0), (short)2 };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45r", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CROrc1 WHERE CMEmpCod = 923 AND CMFilCod = 1")));
+				Assert.Equal(47L, Convert.ToInt64(Db.Scalar("SELECT CROrc1Cli FROM CROrc1 WHERE CMEmpCod = 923 AND CMFilCod = 2")));
+				Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("SELECT CROrc2Qtd FROM CROrc2 c2 JOIN CROrc1 c1 ON c1.CMEmpCod = c2.CMEmpCod AND c1.CMFilCod = c2.CMFilCod AND c1.CROrcDtaHo = c2.CROrcDtaHo WHERE c2.CMEmpCod = 923 AND c2.CMFilCod = 2 AND c2.CROrc2ProC = 700")));
+				Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CROrc2 WHERE CMEmpCod = 923 AND CMFilCod = 1")));
+				Assert.Equal("ANA", Convert.ToString(Db.Scalar("SELECT CROrc4Nom FROM CROrc4 WHERE CMEmpCod = 923 AND CMFilCod = 2")).Trim());
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>A prescription refreshed alone or with all of its company takes the customer's name and, as its
+		/// supplier, the supplier of its first product (CEPro.CEProCodFo) with that supplier's name.</summary>
+		[Fact]
+		public void PrescriptionTakesTheSupplierOfItsProduct()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRClr", "CEPro", "CPCLI", "CRCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CRClr (CMEmpCod, CRClrMovFi, CRClrMovDt, CRClrMovSe, CRClRSeq, CRClrCliCo, CRClRPro1C) VALUES (923, 1, '2026-12-10', 7, 1, 47, 700)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCodFo, CEProDes) VALUES (923, 700, 55, 'LENTE')");
+			Db.Run("INSERT INTO CPCLI (CMEmpCod, CPCliCod, CPCliDes) VALUES (923, 55, 'LAB')");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (923, 47, 'JOAO')");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				foreach (long seq in new long[] { 1, 0 })
+				{
+					Db.Run("UPDATE CRClr SET CRClrCliNo = '', CRClrForCo = 0 WHERE CMEmpCod = 923");
+					object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 7, seq, "S" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45e8", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Assert.Equal("JOAO", Convert.ToString(Db.Scalar("SELECT CRClrCliNo FROM CRClr WHERE CMEmpCod = 923")).Trim());
+					Assert.Equal(55L, Convert.ToInt64(Db.Scalar("SELECT CRClrForCo FROM CRClr WHERE CMEmpCod = 923")));
+					Assert.Equal("LAB", Convert.ToString(Db.Scalar("SELECT CRClrForDe FROM CRClr WHERE CMEmpCod = 923")).Trim());
+				}
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>A summary sale undone (pcr40f) is deleted with its links; the sale folded into it is open again with the
+		/// value it had open then, and so is its instalment that was open; an instalment paid before stays paid.</summary>
+		[Fact]
+		public void SummarySaleUndoneReopensTheSaleFoldedIntoIt()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRmov8", "CRMov3", "CRMov2", "CMAud", "CMUSP" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2ComV, CRMov2Flag, CRMov2VlrA) VALUES (923, 1, '2026-12-10', 900, 'R', 'A', 80)");
+			Db.Run("INSERT INTO CRmov8 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov8DtaO, CRMov8SeqO) VALUES (923, 1, '2026-12-10', 900, '2026-12-01', 5)");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2ComV, CRMov2Flag, CRMov2VlrA, CRMov2ConV) VALUES (923, 1, '2026-12-01', 5, 'G', 'F', 0, 80)");
+			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlAb, CRMov3ConV, CRMov3DtaP) VALUES (923, 1, '2026-12-01', 5, 1, 'F', 0, 80, '2026-12-10'), (923, 1, '2026-12-01', 5, 2, 'F', 0, 0, '2026-12-05')");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 900, "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr40f", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 900")));
+				Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CRmov8 WHERE CMEmpCod = 923")));
+				Assert.Equal("A", Convert.ToString(Db.Scalar("SELECT CRMov2Flag FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 5")));
+				Assert.Equal(80m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2VlrA FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 5")));
+				Assert.Equal("A", Convert.ToString(Db.Scalar("SELECT CRMov3Flag FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 1")));
+				Assert.Equal(80m, Convert.ToDecimal(Db.Scalar("SELECT CRMov3VlAb FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 1")));
+				Assert.Equal("F", Convert.ToString(Db.Scalar("SELECT CRMov3Flag FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 2")));
 			}
 			finally { cleanup(); }
 		}
