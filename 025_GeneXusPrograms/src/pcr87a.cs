@@ -588,6 +588,9 @@ namespace GeneXus.Programs
 			};
 		}
 
+		private static CursorDef[] def ;
+		private static bool IsFirst = true ;
+
 		public void cursorDefinitions( )
 		{
 			// Double-checked lock, so cursor definitions are built once per helper instance even
@@ -653,6 +656,7 @@ namespace GeneXus.Programs
 							,new CursorDef("P00VI6", "UPDATE CRMov2 SET CRMov2CanC=@CRMov2CanC  WHERE CMEmpCod = @CMEmpCod AND CMFilCod = @CMFilCod AND CRMovDta = @CRMovDta AND CRMovSeq = @CRMovSeq", GxErrorMask.GX_NOMASK,prmP00VI6)
 							,new CursorDef("P00VI7", "UPDATE CRMov2 SET CRMov2CCV=@AV28CRCCVCod  WHERE CMEmpCod = @AV20CMEmpCod AND CMFilCod = @AV21CMFilCod AND CRMovDta = @AV22CRMovDta AND CRMovSeq = @AV23CRMovSeq", GxErrorMask.GX_NOMASK,prmP00VI7)
 						};
+						IsFirst = false;
 					}
 				}
 			}
