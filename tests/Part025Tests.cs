@@ -91,5 +91,52 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr79m4 prints a container voucher (CRCCV) on the text printer: each container slot with a quantity prints the
+		/// container's name, which pcr79n finds by its code among the company's containers (CEVasil).</summary>
+		[Fact]
+		public void ContainerVoucherPrintsTheContainerNames()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRCCV", "CEVasil", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 925"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (925)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (925, 1)");
+				Db.Run("INSERT INTO CEVasil (CMEmpCod, CEVasCod, CEVasNom) VALUES (925, 'P13', 'BOTIJAO P13'), (925, 'P45', 'BOTIJAO P45')");
+				Db.Run("INSERT INTO CRCCV (CMEmpCod, CMFilCod, CRCCVCod, CRCCVPro1Q, CRCCVCon1V, CRCCVPro2Q, CRCCVCon2V) VALUES (925, 1, 55, 3, 'P13', 0, 'P45')");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr79m4", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, (short)1, 55L, (short)0, "ANA" });
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("BOTIJAO P13", texts);
+				Assert.DoesNotContain("BOTIJAO P45", texts);
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>pcr90c1c gives an assistance entry (CRMovA) a code, through pcr90c1b: one above the highest code of the branch's
+		/// entries of that type.</summary>
+		[Fact]
+		public void AssistanceEntryGetsTheNextCode()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRMovA WHERE CMEmpCod = 925");
+			cleanup();
+			try
+			{
+				var dta = new DateTime(2026, 12, 14);
+				Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovASeq, CRMovACod) VALUES " +
+					"(925, 1, ?, 1, 5, ?, 1, 41), (925, 1, ?, 2, 5, ?, 1, 0), (925, 1, ?, 3, 6, ?, 1, 90)", dta, dta, dta, dta, dta, dta);
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr90c1c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, (short)1, dta, 2, (short)5, dta, 1m, "ANA" });
+				Assert.Equal("42", Convert.ToString(Db.Scalar("SELECT CAST(CRMovACod AS SIGNED) FROM CRMovA WHERE CMEmpCod = 925 AND CRMovSeq = 2")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
