@@ -506,7 +506,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S321( )
 		{
-			AV84CPMov3Par = (int)(AV84CPMov3Par+1);
+			AV84CPMov3Par = (short)(AV84CPMov3Par+1);
 			AV248GXLvl3322 = 0;
 			context.Gx_ope = "Fetch";
 			context.Gx_etb = "CPMov3";

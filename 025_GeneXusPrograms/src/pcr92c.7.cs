@@ -536,31 +536,6 @@ namespace GeneXus.Programs
 				if (returnInSub) return;
 			}
 		}
-
-		private short AV14ItemNF ;
-		private short AV64ErroTip ;
-		private short AV221Linha ;
-		private long AV55Idx ;
-		private decimal[] AV104TabBasIPI ;
-		private decimal[] AV105TabPerIPI ;
-		private decimal[] AV106TabVlrIPI ;
-		private decimal[] AV109TabBasPIS ;
-		private decimal[] AV110TabPerPIS ;
-		private decimal[] AV111TabVlrPIS ;
-		private decimal[] AV112TabBasCOF ;
-		private decimal[] AV113TabPerCOF ;
-		private decimal[] AV114TabVlrCOF ;
-		private decimal[] AV54Totais ;
-		private decimal GXt_decimal4 ;
-		private string AV164Debug ;
-		private string[] AV116TabCstIPI ;
-		private string[] AV108TabCstPIS ;
-		private string[] AV115TabCstCOF ;
-		private string AV20ErroDsc ;
-		private string AV211CharAux ;
-		private bool returnInSub ;
-		private Object[] args ;
-		private GeneXus.XML.GXXMLReader AV9XMLReader ;
 	}
 
 }

@@ -3,6 +3,9 @@ using System;
 using System.IO;
 using System.Text;
 
+// pcr92c copies the invoice file through GeneXus.Windows.GxCommonDialogs, the file dialogs' name seen by fldcmtrn only.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldcrpro5")]
+
 namespace GeneXus.Data.NTier
 {
 	/// <summary>Raw column reader a data helper's getRawResults receives (the helpers of this part read nothing through it).</summary>
@@ -72,5 +75,23 @@ namespace GeneXus.XML
 			var text = new StreamReader(path, enc, false);
 			reader = System.Xml.XmlReader.Create(text, new System.Xml.XmlReaderSettings { IgnoreWhitespace = true, IgnoreComments = true, DtdProcessing = System.Xml.DtdProcessing.Ignore });
 		}
+	}
+}
+
+namespace GeneXus.Windows
+{
+	internal static partial class GxCommonDialogs
+	{
+		/// <summary>Copies a file over the target under the name pcr92c calls (GeneXus.Windows): the one of GeneXus.Utils.</summary>
+		internal static int GxCopyFile(string source, string target) => GeneXus.Utils.GxCommonDialogs.GxCopyFile(source, target);
+	}
+}
+
+namespace com.genexus
+{
+	public static partial class GXutil
+	{
+		/// <summary>A message to the user under the capitalised name pcr92c's debug notes call (as msg shows it).</summary>
+		public static void Msg(object source, string text) => msg(source, text);
 	}
 }
