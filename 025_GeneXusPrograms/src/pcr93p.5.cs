@@ -4,6 +4,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Metadata;
+using GeneXus.Utils;
 using System.Xml.Serialization;
 using GeneXus.Programs;
 namespace GeneXus.Programs {

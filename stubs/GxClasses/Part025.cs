@@ -64,6 +64,14 @@ namespace GeneXus.XML
 
 	public partial class GXXMLReader
 	{
+		/// <summary>The value of the named attribute of the element read last ("" when it has none of that name).</summary>
+		public string GetAttributeByName(string name)
+		{
+			foreach (var a in attributes)
+				if (a.Key == name) return a.Value;
+			return "";
+		}
+
 		/// <summary>Reads the file just opened in that encoding (whatever its declaration says); once reading has begun it changes nothing.</summary>
 		public void SetDocumentEncoding(string encoding)
 		{
