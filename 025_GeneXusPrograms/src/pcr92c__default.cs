@@ -593,7 +593,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CPMov4Ite",SqlDbType.Int,9,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P00VX2", @"DELETE FROM [CMTxt]  WHERE ", GxErrorMask.GX_NOMASK,prmP00VX2)
+					new CursorDef("P00VX2", @"DELETE FROM [CMTxt]", GxErrorMask.GX_NOMASK,prmP00VX2)
 					,new CursorDef("P00VX3", @"SELECT [CMFilCod], [CMEmpCod], [CMFilCgc] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV25Ec and [CMFilCod] = @AV26FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00VX3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P00VX4", @"SELECT [CPMovIOrg], [CPMovSeq], [CPMovDta], [CMFilCod], [CMEmpCod], [CPMovIVlr], [CPMovICod] FROM [CPMovI] WITH (NOLOCK) WHERE [CMEmpCod] = @AV25Ec and [CMFilCod] = @AV26FilCod and [CPMovDta] = @AV82CPMovDta and [CPMovSeq] = @AV83CPMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CPMovDta], [CPMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00VX4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P00VX5", @"UPDATE [CPMov2] SET [CPMov2NOpC]=@CPMov2NOpCod  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CPMovDta] = @CPMovDta AND [CPMovSeq] = @CPMovSeq", GxErrorMask.GX_NOMASK,prmP00VX5)
