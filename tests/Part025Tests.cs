@@ -138,5 +138,27 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr92c imports a supplier's NFe XML; a file whose issuer has no CNPJ tag is refused and the fault is logged in CMTxt,
+		/// the list wcr92a shows, and counted under its type.</summary>
+		[Fact]
+		public void NfeWithoutIssuerIsLoggedInCMTxt()
+		{
+			string xml = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p025_nfe.xml");
+			System.IO.File.WriteAllText(xml, "<?xml version=\"1.0\" encoding=\"ISO-8859-1\"?><nfeProc><NFe><infNFe Id=\"NFe1\"><ide><nNF>12</nNF></ide></infNFe></NFe></nfeProc>");
+			try
+			{
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr92c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var erros = new long[5];
+				var args = new object[] { (short)925, (short)1, (short)0, "ANA", "", xml, "", 0L, (short)1, DateTime.MinValue, 0, "N", erros };
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", args);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMTxt WHERE CMTxtAux1 LIKE 'A Tag do CNPJ do emitente%'")));
+				Assert.Equal(1L, ((long[])args[12])[0]);
+			}
+			finally { System.IO.File.Delete(xml); Db.Run("DELETE FROM CMTxt WHERE CMTxtAux1 LIKE 'A Tag do CNPJ do emitente%'"); }
+		}
 	}
 }
