@@ -103,3 +103,12 @@ namespace com.genexus
 		public static void Msg(object source, string text) => msg(source, text);
 	}
 }
+
+namespace GeneXus.Data.NTier
+{
+	public abstract partial class Cursor
+	{
+		/// <summary>A cursor made from its SQL stands for its definition where a helper lists it among its definitions (pcr79l).</summary>
+		public static implicit operator GeneXus.CursorDef(Cursor cursor) => cursor?.Def;
+	}
+}
