@@ -160,5 +160,24 @@ namespace Belnovo.Tests
 			}
 			finally { System.IO.File.Delete(xml); Db.Run("DELETE FROM CMTxt WHERE CMTxtAux1 LIKE 'A Tag do CNPJ do emitente%'"); }
 		}
+
+		/// <summary>pcr79l takes a quantity of one container off a voucher (CRCCV): it adds to the written-off quantity of the slot holding that container.</summary>
+		[Fact]
+		public void ContainerIsWrittenOffItsSlot()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRCCV WHERE CMEmpCod = 925");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRCCV (CMEmpCod, CMFilCod, CRCCVCod, CRCCVCon1V, CRCCVBxa1Q, CRCCVCon2V, CRCCVBxa2Q) VALUES (925, 1, 77, 'P13', 0, 'P45', 1)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr79l", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, (short)1, "LOJA", 77L, "P45", (short)2, "", "ANA" });
+				Assert.Equal("0|3", Convert.ToString(Db.Scalar("SELECT CONCAT(CRCCVBxa1Q, '|', CRCCVBxa2Q) FROM CRCCV WHERE CMEmpCod = 925 AND CRCCVCod = 77")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
