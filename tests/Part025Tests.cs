@@ -91,5 +91,93 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr79m4 prints a container voucher (CRCCV) on the text printer: each container slot with a quantity prints the
+		/// container's name, which pcr79n finds by its code among the company's containers (CEVasil).</summary>
+		[Fact]
+		public void ContainerVoucherPrintsTheContainerNames()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRCCV", "CEVasil", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 925"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (925)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (925, 1)");
+				Db.Run("INSERT INTO CEVasil (CMEmpCod, CEVasCod, CEVasNom) VALUES (925, 'P13', 'BOTIJAO P13'), (925, 'P45', 'BOTIJAO P45')");
+				Db.Run("INSERT INTO CRCCV (CMEmpCod, CMFilCod, CRCCVCod, CRCCVPro1Q, CRCCVCon1V, CRCCVPro2Q, CRCCVCon2V) VALUES (925, 1, 55, 3, 'P13', 0, 'P45')");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr79m4", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, (short)1, 55L, (short)0, "ANA" });
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("BOTIJAO P13", texts);
+				Assert.DoesNotContain("BOTIJAO P45", texts);
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>pcr90c1c gives an assistance entry (CRMovA) a code, through pcr90c1b: one above the highest code of the branch's
+		/// entries of that type.</summary>
+		[Fact]
+		public void AssistanceEntryGetsTheNextCode()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRMovA WHERE CMEmpCod = 925");
+			cleanup();
+			try
+			{
+				var dta = new DateTime(2026, 12, 14);
+				Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovASeq, CRMovACod) VALUES " +
+					"(925, 1, ?, 1, 5, ?, 1, 41), (925, 1, ?, 2, 5, ?, 1, 0), (925, 1, ?, 3, 6, ?, 1, 90)", dta, dta, dta, dta, dta, dta);
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr90c1c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, (short)1, dta, 2, (short)5, dta, 1m, "ANA" });
+				Assert.Equal("42", Convert.ToString(Db.Scalar("SELECT CAST(CRMovACod AS SIGNED) FROM CRMovA WHERE CMEmpCod = 925 AND CRMovSeq = 2")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>pcr92c imports a supplier's NFe XML; a file whose issuer has no CNPJ tag is refused and the fault is logged in CMTxt,
+		/// the list wcr92a shows, and counted under its type.</summary>
+		[Fact]
+		public void NfeWithoutIssuerIsLoggedInCMTxt()
+		{
+			string xml = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p025_nfe.xml");
+			System.IO.File.WriteAllText(xml, "<?xml version=\"1.0\" encoding=\"ISO-8859-1\"?><nfeProc><NFe><infNFe Id=\"NFe1\"><ide><nNF>12</nNF></ide></infNFe></NFe></nfeProc>");
+			try
+			{
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr92c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var erros = new long[5];
+				var args = new object[] { (short)925, (short)1, (short)0, "ANA", "", xml, "", 0L, (short)1, DateTime.MinValue, 0, "N", erros };
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", args);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMTxt WHERE CMTxtAux1 LIKE 'A Tag do CNPJ do emitente%'")));
+				Assert.Equal(1L, ((long[])args[12])[0]);
+			}
+			finally { System.IO.File.Delete(xml); Db.Run("DELETE FROM CMTxt WHERE CMTxtAux1 LIKE 'A Tag do CNPJ do emitente%'"); }
+		}
+
+		/// <summary>pcr79l takes a quantity of one container off a voucher (CRCCV): it adds to the written-off quantity of the slot holding that container.</summary>
+		[Fact]
+		public void ContainerIsWrittenOffItsSlot()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRCCV WHERE CMEmpCod = 925");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRCCV (CMEmpCod, CMFilCod, CRCCVCod, CRCCVCon1V, CRCCVBxa1Q, CRCCVCon2V, CRCCVBxa2Q) VALUES (925, 1, 77, 'P13', 0, 'P45', 1)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr79l", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, (short)1, "LOJA", 77L, "P45", (short)2, "", "ANA" });
+				Assert.Equal("0|3", Convert.ToString(Db.Scalar("SELECT CONCAT(CRCCVBxa1Q, '|', CRCCVBxa2Q) FROM CRCCV WHERE CMEmpCod = 925 AND CRCCVCod = 77")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }

@@ -3,6 +3,9 @@ using System;
 using System.IO;
 using System.Text;
 
+// pcr92c copies the invoice file through GeneXus.Windows.GxCommonDialogs, the file dialogs' name seen by fldcmtrn only.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldcrpro5")]
+
 namespace GeneXus.Data.NTier
 {
 	/// <summary>Raw column reader a data helper's getRawResults receives (the helpers of this part read nothing through it).</summary>
@@ -61,6 +64,14 @@ namespace GeneXus.XML
 
 	public partial class GXXMLReader
 	{
+		/// <summary>The value of the named attribute of the element read last ("" when it has none of that name).</summary>
+		public string GetAttributeByName(string name)
+		{
+			foreach (var a in attributes)
+				if (a.Key == name) return a.Value;
+			return "";
+		}
+
 		/// <summary>Reads the file just opened in that encoding (whatever its declaration says); once reading has begun it changes nothing.</summary>
 		public void SetDocumentEncoding(string encoding)
 		{
@@ -72,5 +83,32 @@ namespace GeneXus.XML
 			var text = new StreamReader(path, enc, false);
 			reader = System.Xml.XmlReader.Create(text, new System.Xml.XmlReaderSettings { IgnoreWhitespace = true, IgnoreComments = true, DtdProcessing = System.Xml.DtdProcessing.Ignore });
 		}
+	}
+}
+
+namespace GeneXus.Windows
+{
+	internal static partial class GxCommonDialogs
+	{
+		/// <summary>Copies a file over the target under the name pcr92c calls (GeneXus.Windows): the one of GeneXus.Utils.</summary>
+		internal static int GxCopyFile(string source, string target) => GeneXus.Utils.GxCommonDialogs.GxCopyFile(source, target);
+	}
+}
+
+namespace com.genexus
+{
+	public static partial class GXutil
+	{
+		/// <summary>A message to the user under the capitalised name pcr92c's debug notes call (as msg shows it).</summary>
+		public static void Msg(object source, string text) => msg(source, text);
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	public abstract partial class Cursor
+	{
+		/// <summary>A cursor made from its SQL stands for its definition where a helper lists it among its definitions (pcr79l).</summary>
+		public static implicit operator GeneXus.CursorDef(Cursor cursor) => cursor?.Def;
 	}
 }
