@@ -216,5 +216,24 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CRPtm3 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRPtm2 WHERE CMEmpCod = 921"); }
 		}
+
+		/// <summary>pcr08g7o2: a customer's sales of the range are totalled into the user's work rows, one per month, one
+		/// for the year and a grand total; another customer's sale counts nowhere.</summary>
+		[Fact]
+		public void CustomerSalesAreTotalledPerMonthAndYear()
+		{
+			Db.Run("DELETE FROM CMTM2 WHERE CMTM2Emp = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921");
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2NroC, CRMov2VlrO, CRMov2VlrA, CRMov2DesC, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (921, 1, '2026-01-05', 7, 5, 1, 100, 40, 'ANA', 'A', 'S', ''), (921, 1, '2026-01-20', 8, 5, 1, 50, 0, 'ANA', 'A', 'S', ''), (921, 1, '2026-02-03', 9, 5, 1, 30, 30, 'ANA', 'A', 'S', ''), (921, 1, '2026-01-10', 10, 6, 1, 999, 0, 'BIA', 'A', 'S', '')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)921, (short)1, "LOJA", 5L, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g7o2", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("2026:3:180.00:70.00,9797397:1:30.00:30.00,9797398:2:150.00:40.00,999999999999:3:180.00:70.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(CMTM2CHV01 AS SIGNED), ':', CAST(CMTM2NRO01 AS SIGNED), ':', CMTM2VLR01, ':', CMTM2VLR02) ORDER BY CMTM2CHV01) FROM CMTM2 WHERE CMTM2Emp = 921 AND CMTM2Usu = 'TESTE' AND CMTM2Prg = 'PCR08G7O2'")));
+			}
+			finally { Db.Run("DELETE FROM CMTM2 WHERE CMTM2Emp = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); }
+		}
 	}
 }
