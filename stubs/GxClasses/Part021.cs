@@ -1,5 +1,6 @@
 // Stand-in for the GeneXus runtime, part 021 (fldcrpro1): the members its receivables procedures call that no other stub file gives.
 using System.IO;
+using System.Linq;
 
 namespace GeneXus.Data.NTier
 {
@@ -22,5 +23,13 @@ namespace GeneXus.Utils
 	{
 		/// <summary>The folder's full path (pcr98f, pcr98h write their debug files under it).</summary>
 		public string GetAbsoluteName() => Path.GetFullPath(Local);
+	}
+
+	public static partial class GxCollectionJson
+	{
+		/// <summary>JSON array of a collection (pcr72a9 sends its bank slips so): each structured item in its own JSON
+		/// form, any other item as Newtonsoft.Json writes it.</summary>
+		public static string ToJSonString(this IGxCollection c, bool includeState) =>
+			"[" + string.Join(",", c.Cast<object>().Select(i => i is GxUserType u ? u.ToJSonString(includeState) : Newtonsoft.Json.JsonConvert.SerializeObject(i))) + "]";
 	}
 }
