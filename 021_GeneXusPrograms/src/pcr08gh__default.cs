@@ -127,7 +127,7 @@ namespace GeneXus.Programs {
 				Object[] prmP00J217;
 				prmP00J217 = new Object[] {
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV76CRCliCodAUX",SqlDbType.BigInt,18,0}
+				new Object[] {"@AV76CRCliCodAUX",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmP00J218;
 				prmP00J218 = new Object[] {
