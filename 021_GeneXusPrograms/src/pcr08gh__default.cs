@@ -296,9 +296,9 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
 					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
-					((string[]) buf[5])[0] = rslt.getString(6, 20);
+					((string[]) buf[5])[0] = rslt.getLongVarchar(6);
 					((long[]) buf[6])[0] = rslt.getLong(7);
-					((string[]) buf[7])[0] = rslt.getLongVarchar(8);
+					((string[]) buf[7])[0] = rslt.getVarchar(8, 20);
 					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
 					((string[]) buf[9])[0] = rslt.getLongVarchar(10);
 					((decimal[]) buf[10])[0] = rslt.getDecimal(11);
