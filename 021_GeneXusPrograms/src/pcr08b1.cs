@@ -25,6 +25,14 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
+      public pcr08b1( IGxContext context )
+         : base( -1 , (ModelContext)null)
+      {
+         this.context = context ;
+         IsMain = false ;
+         dsDefault = context.GetDataStore("Default");
+      }
+
       public pcr08b1( IGxContext context ,
                       int hnd ,
                       ModelContext jContext )
