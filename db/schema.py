@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 """Derive db/schema.sql (MariaDB) from the cursors of all parts: python3 db/schema.py [--worktree]
 
-Reads every NNN_*/**.cs as the first (root) commit has it (--worktree: as on disk): `new CursorDef(name,
+Reads every NNN_*/**.cs as the first (root) commit has it (--worktree: as on disk, the files a project compiles): `new CursorDef(name,
 sql, .., prm)`, the parameter arrays (`{"@P",SqlDbType.T,len,dec}`, `ParDef(..)`), SQL built at run time
 (`conditional_<name>`, `cmdBuffer<name>`) and getResults (case N = N-th cursor, read i = i-th SELECT item).
 Types: parameters of INSERT/UPDATE SET > parameters compared in WHERE/ON > getResults reads > INSERT
@@ -10,7 +10,7 @@ a column it is joined to, else the C# type of the `A<n><name>` fields, else VARC
 Keys: the columns an UPDATE/DELETE/locking select finds a row by (`[A] = @A AND [B] = @B`), else a plain
 select doing so, else the columns a JOIN .. ON matches; the widest, most frequent set.
 """
-import os, re, sys, glob, subprocess
+import os, re, sys, glob, json, subprocess
 from collections import Counter, defaultdict
 
 ROOT = os.path.dirname(os.path.dirname(os.path.abspath(__file__)))
@@ -155,8 +155,24 @@ def sources(worktree):
                 yield n, blobs[pos:pos + int(head[2])].decode('utf-8', 'replace'); pos += int(head[2]) + 1
             return
         except (OSError, subprocess.CalledProcessError): print('no git history: reading the files on disk', file=sys.stderr)
+    keep = built()
     for fn in sorted(glob.glob(os.path.join(ROOT, '[0-9][0-9][0-9]_*', '**', '*.cs'), recursive=True)):
+        if keep is not None and os.path.relpath(fn, ROOT) not in keep: continue
         with open(fn, encoding='utf-8', errors='replace') as fh: yield os.path.relpath(fn, ROOT), fh.read()
+
+def built():
+    """The first commit's files and those a project compiles: a draft no project builds shapes no table."""
+    from concurrent.futures import ThreadPoolExecutor
+    def items(proj):
+        out = subprocess.run(('dotnet', 'msbuild', proj, '-getItem:Compile'), stdout=subprocess.PIPE, check=True).stdout
+        return [os.path.relpath(i['FullPath'], ROOT) for i in json.loads(out)['Items']['Compile']]
+    try:
+        rev = subprocess.run(('git', '-C', ROOT, 'rev-list', '--max-parents=0', 'HEAD'), stdout=subprocess.PIPE, check=True).stdout.split()[0]
+        keep = set(subprocess.run(('git', '-C', ROOT, 'ls-tree', '-r', '--name-only', rev), stdout=subprocess.PIPE, check=True).stdout.decode().splitlines())
+        with ThreadPoolExecutor(8) as pool:
+            for names in pool.map(items, glob.glob(os.path.join(ROOT, '[0-9][0-9][0-9]_*', '*.csproj'))): keep.update(names)
+        return keep
+    except (OSError, subprocess.CalledProcessError): return None
 
 # ---------------------------------------------------------------- SQL analysis
 def tokens(sql):
