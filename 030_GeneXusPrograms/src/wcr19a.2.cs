@@ -215,8 +215,8 @@ namespace GeneXus.Programs
 				// remaining rows.
 				if (returnInSub) return;
 				/*  Sending Event outputs  */
-				/* Execute user subroutine: 'LOAD' */
-				S142 ();
+				/* Execute user event: e11V1FP2 - Load */
+				E11V1FP2 ();
 				if (returnInSub) return;
 				pr_default.readNext(2);
 			}

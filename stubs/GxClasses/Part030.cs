@@ -36,5 +36,7 @@ namespace com.genexus.ui
 			var font = Form.Font;
 			Form.Font = new System.Drawing.Font(font, on ? font.Style | style : font.Style & ~style);
 		}
+		/// <summary>The text of a message of the runtime's list (e.g. "mlmax") with its arguments.</summary>
+		protected string msg(string id, object[] args) => localUtil.getMessages().getMessage(id, args);
 	}
 }

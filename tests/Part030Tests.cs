@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>030 (fldcrwp): the quote lines panel wcr19a, opened by name as 021's pcr08g3b opens it, lists the lines of the
+	/// quote it is given, each with its total (quantity times price), and no line of another quote.</summary>
+	public class Part030Tests
+	{
+		static List<string> Lines(DateTime quote)
+		{
+			// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the panel's
+			// screen, the quote's key as execute gives it, and the grid's load as its refresh runs it.
+			var context = new GeneXus.Application.GxContext();
+			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp", "GeneXus.Programs.wcr19a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+			var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+			foreach (var m in new[] { "screen", "initialize" })
+				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			panel.GetType().GetField("A25CMEmpCod", flags).SetValue(panel, (short)961);
+			panel.GetType().GetField("A26CMFilCod", flags).SetValue(panel, (short)1);
+			panel.GetType().GetField("A3566CROrcDtaHo", flags).SetValue(panel, quote);
+			panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+			var rows = new List<string>();
+			for (var e = ((com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subSf1", flags).GetValue(panel)).elements(); e.hasMoreElements(); )
+			{
+				object row = e.nextElement();
+				Func<string, object> get = name => row.GetType().GetMethod(name).Invoke(row, null);
+				rows.Add(get("getCROrc2ProC") + " " + ((decimal)get("getCROrc2TotP")).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+			}
+			return rows;
+		}
+
+		[Fact]
+		public void QuoteLinesPanelListsTheQuotesLinesWithTheirTotals()
+		{
+			Action clean = () => { foreach (var t in new[] { "CMEmp", "CMFil", "CROrc1", "CROrc2", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 961"); };
+			clean();
+			try
+			{
+				var quote = new DateTime(2026, 12, 1, 10, 30, 0);
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpVlrMa) VALUES (961, 0)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (961, 1)");
+				Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cli, CROrc1TotP) VALUES (961, 1, ?, 'ANA', 62.5)", quote);
+				Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cli) VALUES (961, 1, ?, 'OUTRO')", quote.AddHours(1));
+				Db.Run("INSERT INTO CROrc2 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2Ite, CROrc2ProC, CROrc2Qtd, CROrc2Pre1) VALUES (961, 1, ?, 1, 501, 3, 12.5), (961, 1, ?, 2, 502, 1, 25), (961, 1, ?, 1, 503, 9, 1)", quote, quote, quote.AddHours(1));
+				Assert.Equal(new[] { "501 37.50", "502 25.00" }, Lines(quote));
+			}
+			finally { clean(); }
+		}
+	}
+}
