@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
@@ -8,11 +7,7 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Windows;
 using GeneXus.XML;
 using com.genexus.ui;
