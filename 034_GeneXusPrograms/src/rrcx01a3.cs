@@ -8,7 +8,6 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
 using GeneXus;
-using GeneXus.Security;
 namespace GeneXus.Programs {
  public class rrcx01a3 : GXWinProcedure
  {
