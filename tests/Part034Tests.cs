@@ -114,5 +114,32 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcx01k writes a register's card receipts of the period anew into CXCxC: the old ones go, each card
+		/// credit of the register (CRMov6) comes in under the next sequence, and their sum is handed back.</summary>
+		[Fact]
+		public void CardReceiptsOfTheRegisterAreWrittenAnew()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CXCxC", "CRMov6", "CxCxa", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli) VALUES (934, 1, 1)");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu) VALUES (934, 1, '2026-12-10', 5)");
+			Db.Run("INSERT INTO CXCxC (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CXCxCSeq, CXCxCVlr) VALUES (934, 1, '2026-12-10', 5, 9, 999)");
+			Db.Run("INSERT INTO CRMov6 (CMEmpCod, CMFilCod, CRMov6Seq, CRMov6DtaL, CRMov6CheO, CRMov6VlrE, CRMov6DesC, CRMov6CCrC) VALUES "
+				+ "(934, 1, 1, '2026-12-10', 5, 80, 'CLIENTE A', 3), (934, 1, 2, '2026-12-10', 6, 55, 'OUTRO CAIXA', 3)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var args = new object[] { (short)934, (short)1, "", new DateTime(2026, 12, 10), new DateTime(2026, 12, 10), (short)5, 0m, "N", new DateTime(2026, 12, 10), "N", 0m, (short)0 };
+				GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.pcx01k", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(80m, (decimal)args[6]);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CXCxC WHERE CMEmpCod = 934")));
+				Assert.Equal(80m, Convert.ToDecimal(Db.Scalar("SELECT CXCxCVlr FROM CXCxC WHERE CMEmpCod = 934 AND CxCxaCheOu = 5 AND CXCxCSeq = 1")));
+				Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT CXCxCCCRCo FROM CXCxC WHERE CMEmpCod = 934")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
