@@ -1,16 +1,14 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Http;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
-public class wcx08h__default : DataStoreHelperBase, IDataStoreHelper
+public partial class wcx08h__default : DataStoreHelperBase, IDataStoreHelper
 {
    public void getResults( int cursor ,
                            IFieldGetter rslt ,
@@ -27,13 +25,13 @@ public class wcx08h__default : DataStoreHelperBase, IDataStoreHelper
       }
    }
 
-   public Object[] getCursorDef( int cursor )
+   public Object getCursorDef( int cursor )
    {
       Object[] def;
       def = new Object[] {
           new ForEachCursor("W00GG2", "SELECT TOP 1 CMFilCod, CMEmpCod, CMFilLctCx, CMFIlFecCx FROM CADMOVFIL WHERE (CMEmpCod = :AV19Ec) AND (CMFilCod = :AV21FilCod) ORDER BY CMFilCod ASC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,true,false )
           };
-      return (Object[]) def[cursor];
+      return def[cursor];
    }
 
 }

@@ -45,3 +45,14 @@ namespace GeneXus
 			: this(name, sql, errMask, parms) { }
 	}
 }
+
+namespace GeneXus
+{
+	/// <summary>A cursor made from its SQL with neither block size nor parameter list (wcx08h's helper): values bind in
+	/// the order of the markers.</summary>
+	public partial class ForEachCursor
+	{
+		public ForEachCursor(string name, string sql, bool hold, int errMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper parent, bool cached, bool prefetch)
+			: this(new CursorDef(name, sql, hold, errMask, hasNested, parent, null, 0, 0, cached, prefetch)) { }
+	}
+}
