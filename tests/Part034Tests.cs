@@ -141,5 +141,30 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcx01a opens a register's next four days with the opening change given (the closing change too where
+		/// the branch carries it); a day already open keeps its closing change once it has sales; the sales summary gets
+		/// its year, month and day rows.</summary>
+		[Fact]
+		public void OpeningACashDayOpensTheNextDaysOfTheRegister()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa", "CMFil", "CRRCxA", "CRRCxM", "CRRCxD" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilLctTr, CMFIlFecCx, CMFilCli) VALUES (934, 1, 'S', 'S', 1)");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaFlag, CxCxaTrcIn, CxCxaTrcFi, CxCxaTotVi) VALUES (934, 1, '2026-12-22', 5, 'A', 0, 7, 10)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var args = new object[] { (short)934, (short)1, new DateTime(2026, 12, 20), (short)5, 50m, 0m, "A", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.pcx01a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(4L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaCheOu = 5 AND CxCxaFlag = 'A' AND CxCxaTrcIn = 50 AND CxCxaDta BETWEEN '2026-12-21' AND '2026-12-24'")));
+				Assert.Equal(50m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaTrcFi FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-21'")));
+				Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaTrcFi FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-22'")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRRCxD WHERE CMEmpCod = 934 AND CRRCxAno = 2026 AND CRRCxMes = 12 AND CRRCxDia = 20")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
