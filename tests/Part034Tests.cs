@@ -166,5 +166,38 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>ttcx01e enters a register day's closing change (and, through pcx01a, opens the days after it); a day
+		/// that has withdrawals (CxCxa1) can't be deleted.</summary>
+		[Fact]
+		public void ClosingChangeIsEnteredAndADayWithWithdrawalsIsNotDeleted()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa1", "CxCxa", "CMFil", "CRRCxA", "CRRCxM", "CRRCxD" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (934, 1)");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaTrcIn, CxCxaTrcFi) VALUES (934, 1, '2026-12-10', 5, 10, 0)");
+			Db.Run("INSERT INTO CxCxa1 (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxa1Seq, CxCxa1Vlr) VALUES (934, 1, '2026-12-10', 5, 1, 20)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.ttcx01e", new object[] { context, -1, null });
+				object[] args = { (short)934, (short)1, "EMPRESA", new DateTime(2026, 12, 10), (short)5, "EMPRESA", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var panel = (com.genexus.ui.GXWorkpanel)trn;
+				panel.focusEventDispatch(Field(trn, "edtCxCxaCheOu"));
+				((com.genexus.ui.GUIObject)Field(trn, "edtCxCxaTrcFi")).setValue(33m);
+				panel.updateAttributes(Field(trn, "edtCxCxaTrcFi"));
+				panel.actionEventDispatch(Field(trn, "bttButtonelement1"));
+				Assert.Equal(33m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaTrcFi FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-10'")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-11' AND CxCxaCheOu = 5")));
+				com.genexus.GXutil.ConfirmSink = t => true;
+				trn.GetType().GetMethod("btn_delete").Invoke(trn, null);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-10'")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
