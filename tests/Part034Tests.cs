@@ -114,5 +114,90 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcx01k writes a register's card receipts of the period anew into CXCxC: the old ones go, each card
+		/// credit of the register (CRMov6) comes in under the next sequence, and their sum is handed back.</summary>
+		[Fact]
+		public void CardReceiptsOfTheRegisterAreWrittenAnew()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CXCxC", "CRMov6", "CxCxa", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli) VALUES (934, 1, 1)");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu) VALUES (934, 1, '2026-12-10', 5)");
+			Db.Run("INSERT INTO CXCxC (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CXCxCSeq, CXCxCVlr) VALUES (934, 1, '2026-12-10', 5, 9, 999)");
+			Db.Run("INSERT INTO CRMov6 (CMEmpCod, CMFilCod, CRMov6Seq, CRMov6DtaL, CRMov6CheO, CRMov6VlrE, CRMov6DesC, CRMov6CCrC) VALUES "
+				+ "(934, 1, 1, '2026-12-10', 5, 80, 'CLIENTE A', 3), (934, 1, 2, '2026-12-10', 6, 55, 'OUTRO CAIXA', 3)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var args = new object[] { (short)934, (short)1, "", new DateTime(2026, 12, 10), new DateTime(2026, 12, 10), (short)5, 0m, "N", new DateTime(2026, 12, 10), "N", 0m, (short)0 };
+				GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.pcx01k", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(80m, (decimal)args[6]);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CXCxC WHERE CMEmpCod = 934")));
+				Assert.Equal(80m, Convert.ToDecimal(Db.Scalar("SELECT CXCxCVlr FROM CXCxC WHERE CMEmpCod = 934 AND CxCxaCheOu = 5 AND CXCxCSeq = 1")));
+				Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT CXCxCCCRCo FROM CXCxC WHERE CMEmpCod = 934")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>pcx01a opens a register's next four days with the opening change given (the closing change too where
+		/// the branch carries it); a day already open keeps its closing change once it has sales; the sales summary gets
+		/// its year, month and day rows.</summary>
+		[Fact]
+		public void OpeningACashDayOpensTheNextDaysOfTheRegister()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa", "CMFil", "CRRCxA", "CRRCxM", "CRRCxD" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilLctTr, CMFIlFecCx, CMFilCli) VALUES (934, 1, 'S', 'S', 1)");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaFlag, CxCxaTrcIn, CxCxaTrcFi, CxCxaTotVi) VALUES (934, 1, '2026-12-22', 5, 'A', 0, 7, 10)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var args = new object[] { (short)934, (short)1, new DateTime(2026, 12, 20), (short)5, 50m, 0m, "A", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.pcx01a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(4L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaCheOu = 5 AND CxCxaFlag = 'A' AND CxCxaTrcIn = 50 AND CxCxaDta BETWEEN '2026-12-21' AND '2026-12-24'")));
+				Assert.Equal(50m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaTrcFi FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-21'")));
+				Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaTrcFi FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-22'")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRRCxD WHERE CMEmpCod = 934 AND CRRCxAno = 2026 AND CRRCxMes = 12 AND CRRCxDia = 20")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>ttcx01e enters a register day's closing change (and, through pcx01a, opens the days after it); a day
+		/// that has withdrawals (CxCxa1) can't be deleted.</summary>
+		[Fact]
+		public void ClosingChangeIsEnteredAndADayWithWithdrawalsIsNotDeleted()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa1", "CxCxa", "CMFil", "CRRCxA", "CRRCxM", "CRRCxD" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (934, 1)");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaTrcIn, CxCxaTrcFi) VALUES (934, 1, '2026-12-10', 5, 10, 0)");
+			Db.Run("INSERT INTO CxCxa1 (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxa1Seq, CxCxa1Vlr) VALUES (934, 1, '2026-12-10', 5, 1, 20)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.ttcx01e", new object[] { context, -1, null });
+				object[] args = { (short)934, (short)1, "EMPRESA", new DateTime(2026, 12, 10), (short)5, "EMPRESA", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var panel = (com.genexus.ui.GXWorkpanel)trn;
+				panel.focusEventDispatch(Field(trn, "edtCxCxaCheOu"));
+				((com.genexus.ui.GUIObject)Field(trn, "edtCxCxaTrcFi")).setValue(33m);
+				panel.updateAttributes(Field(trn, "edtCxCxaTrcFi"));
+				panel.actionEventDispatch(Field(trn, "bttButtonelement1"));
+				Assert.Equal(33m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaTrcFi FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-10'")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-11' AND CxCxaCheOu = 5")));
+				com.genexus.GXutil.ConfirmSink = t => true;
+				trn.GetType().GetMethod("btn_delete").Invoke(trn, null);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-10'")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
