@@ -1,0 +1,36 @@
+using System;
+using GeneXus.Programs;
+using GeneXus.Utils;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>036 (fldkh): evlavo99b, as 018's wcm02g1 runs it (operation 2), counts the company's customers of the type
+	/// and year asked who have no open or paid instalment of a valid sale due in the month: a customer with one is not
+	/// counted, nor one of another year.</summary>
+	public class Part036Tests
+	{
+		[Fact]
+		public void CustomerCheckCountsTheCustomersWithoutAnInstalmentInTheMonth()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRCli", "CRMov2", "CRMov3" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 962"); };
+			clean();
+			try
+			{
+				var first = new DateTime(2026, 12, 1);
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod, CRCliVlrAt, CRCliCRCP1) VALUES (962, 701, 1, 10, 2026), (962, 702, 1, 10, 2026), (962, 703, 1, 10, 2025)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (962, 1, ?, 1, 701, 'A', 'N', '')", first);
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3Flag) VALUES (962, 1, ?, 1, 1, ?, 'A')", first, first.AddDays(9));
+				var context = new GeneXus.Application.GxContext();
+				IGxCollection request = new GxObjectCollection(context, "SDTGer.SDTGerItem", "SIL3000EV3092018", "SdtSDTGer_SDTGerItem", "GeneXus.Programs");
+				request.Add(new SdtSDTGer_SDTGerItem { gxTpr_An18 = 2, gxTpr_Bn18 = 2026, gxTpr_Cmempcod = 962, gxTpr_Cmfilcod = 1, gxTpr_Dn18 = 1, gxTpr_Adta = first, gxTpr_Bdta = first.AddMonths(1).AddDays(-1) }, 0);
+				var args = new object[] { request };
+				GeneXus.Metadata.ClassLoader.Execute("fldkh", "GeneXus.Programs.evlavo99b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var result = (IGxCollection)args[0];
+				Assert.Equal(1, result.Count);
+				Assert.Equal(1L, ((SdtSDTGer_SDTGerItem)result.Item(1)).gxTpr_An18);
+			}
+			finally { clean(); }
+		}
+	}
+}
