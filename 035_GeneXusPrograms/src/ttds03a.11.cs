@@ -560,7 +560,7 @@ namespace GeneXus.Programs {
                         /* Start of After( insert) rules */
                         if ( A4798DSMov2CCuC != 0 )
                         {
-                           new pds08a(context, remoteHandle, context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A4815DSMov2Dta, ref  A4782DSMov2DspD, ref  A4816DSMov2Seq, ref  A382DSDspCod, ref  A4787DSMov2Vlr, ref  A2541DSMov2Obs, ref  A4798DSMov2CCuC, ref  A4795DSMov2BcoC, ref  A4796DSMov2NroC, ref  A4797DSMov2DtaV, ref  AV16UsuNom) ;
+                           new pds08a(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A4815DSMov2Dta, ref  A4782DSMov2DspD, ref  A4816DSMov2Seq, ref  A382DSDspCod, ref  A4787DSMov2Vlr, ref  A2541DSMov2Obs, ref  A4798DSMov2CCuC, ref  A4795DSMov2BcoC, ref  A4796DSMov2NroC, ref  A4797DSMov2DtaV, ref  AV16UsuNom) ;
                            edtCMFilCod.setValue( (long)A26CMFilCod) ;
                            edtDSMov2Dta.setValue( A4815DSMov2Dta) ;
                            edtDSMov2DspD.setValue( A4782DSMov2DspD) ;
