@@ -148,6 +148,54 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
 
+		/// <summary>The expense entry (ttds03a, as pds19a opens it to add an entry): an expense typed with its value is saved as
+		/// the day's entry under its sequence, with the expense's group and subgroup; an unknown expense is refused.</summary>
+		[Fact]
+		public void ExpenseEntryIsSavedWithItsExpensesGroupAndAnUnknownOneIsRefused()
+		{
+			Action cleanup = () => { Clear(); foreach (var t in new[] { "DSSgr", "DSGrp", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936"); };
+			cleanup();
+			Db.Run("INSERT IGNORE INTO CmEmp (CMEmpCod) VALUES (936)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilDtaVa) VALUES (936, 1, '2026-01-01')");
+			Db.Run("INSERT INTO DSGrp (CMEmpCod, DSGrpCod, DSGrpDes) VALUES (936, 3, 'OCUPACAO')");
+			Db.Run("INSERT INTO DSSgr (CMEmpCod, DSGrpCod, DSSgrCod, DSSgrDes) VALUES (936, 3, 4, 'PREDIO')");
+			Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSGrpCod, DSSgrCod, DSDspFil, DSDspRecDs, DSDspFixVa) VALUES (936, 10, 'ALUGUEL', 3, 4, 1, 'D', 'F')");
+			DateTime today = DateTime.Today;
+			Db.Run("INSERT INTO DSMov1 (CMEmpCod, CMFilCod, DSMov2Dta) VALUES (936, 1, ?)", today);
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = Connected();
+				Func<int, object> open = code =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.ttds03a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)936, (short)1, "EMPRESA", today, 1, today, "S", "SUPERVISOR" });
+					var c = (com.genexus.ui.GUIObject)Field(t, "edtDSDspCod");
+					c.setValue(code);
+					((com.genexus.ui.GXWorkpanel)t).updateAttributes(c);
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(c);
+					var v = (GeneXus.Windows.GUIObjectDecimal2)Field(t, "edtDSMov2Vlr");
+					v.setValue(150.25m);
+					((com.genexus.ui.GXWorkpanel)t).updateAttributes(v);
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(v);
+					var o = (com.genexus.ui.GUIObject)Field(t, "edtDSMov2Obs");
+					o.setValue("ALUGUEL DE DEZEMBRO");
+					((com.genexus.ui.GXWorkpanel)t).updateAttributes(o);
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(o);
+					return t;
+				};
+				Press(open(10), "bttBtn_enter1");
+				Assert.Equal("10 150.25 3 4", Convert.ToString(Db.Scalar("SELECT CONCAT(DSDspCod, ' ', DSMov2Vlr, ' ', DSMov2GrpC, ' ', DSMov2SgrC) FROM DSMov2 WHERE CMEmpCod = 936 AND CMFilCod = 1 AND DSMov2Dta = ? AND DSMov2Seq = 1", today)));
+				messages.Clear();
+				Press(open(77), "bttBtn_enter1");
+				Assert.Contains(messages, m => m.Contains("Não existe 'Despesas'"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM DSMov2 WHERE CMEmpCod = 936")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
 		static object Field(object panel, string name) => panel.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(panel);
 
 		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, button));
