@@ -12,6 +12,9 @@ namespace GeneXus.Data.NTier
 	{
 		/// <summary>The error mode a helper passes where its cursor keeps no reset behaviour: errors go to the handler as usual.</summary>
 		protected const int GxNoResetMode = GxErrorMask.GX_NOMASK;
+		/// <summary>The result kind a helper names where its cursor reads any number of rows (wds02f4's, in the slot of
+		/// the cursor's timeout): the provider reads every cursor's rows alike, with no timeout.</summary>
+		protected const int RESULT_MULTIPLE = 0;
 	}
 }
 
