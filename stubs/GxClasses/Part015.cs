@@ -58,7 +58,11 @@ namespace GeneXus.Data.NTier
 	/// </summary>
 	public partial class DataStoreHelperBase
 	{
-		public virtual ICursor[] getCursors() => new ICursor[0];
+		public virtual ICursor[] getCursors() =>
+			// A helper that lists its cursors by getCursorDefinitions (wds02f4's, wcx08g's) has them made from that list.
+			(GetType().GetMethod("getCursorDefinitions", Type.EmptyTypes)?.Invoke(this, null) as GeneXus.CursorDef[])?
+				.Select(d => d.Sql.TrimStart().StartsWith("SELECT", StringComparison.OrdinalIgnoreCase) ? (ICursor)new GeneXus.ForEachCursor(d) : new GeneXus.UpdateCursor(d)).ToArray()
+			?? new ICursor[0];
 		public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf) => getResultsForCursor(cursor, rslt, buf);
 		public virtual void getResultsForCursor(int cursor, IFieldGetter rslt, object[] buf) { }
 	}
