@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using Xunit;
@@ -7,7 +9,8 @@ namespace Belnovo.Tests
 {
 	/// <summary>036 (fldkh): evlavo99b, as 018's wcm02g1 runs it (operation 2), counts the company's customers of the type
 	/// and year asked who have no open or paid instalment of a valid sale due in the month: a customer with one is not
-	/// counted, nor one of another year.</summary>
+	/// counted, nor one of another year. The deactivated customers panel wcr02eg3, opened as 018's wcm02g1 opens it, lists the
+	/// company's deactivated customers of the type asked, with the type's name, and no active one nor one of another type.</summary>
 	public class Part036Tests
 	{
 		[Fact]
@@ -29,6 +32,38 @@ namespace Belnovo.Tests
 				var result = (IGxCollection)args[0];
 				Assert.Equal(1, result.Count);
 				Assert.Equal(1L, ((SdtSDTGer_SDTGerItem)result.Item(1)).gxTpr_An18);
+			}
+			finally { clean(); }
+		}
+			[Fact]
+		public void DeactivatedCustomersPanelListsTheTypesDeactivatedCustomers()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRCli", "CRTip" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 963"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (963, 1, 'MENSALISTA'), (963, 2, 'OUTRO')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliAti) VALUES (963, 801, 'ANA', 1, 'D'), (963, 802, 'BIA', 1, ''), (963, 803, 'CAIO', 2, 'D'), (963, 804, 'DORA', 1, 'D')");
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
+				// panel's screen, the company and type as its Start event sets them, and the grid's load as its refresh runs it.
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldkh", "GeneXus.Programs.wcr02eg3", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("AV5Ec", flags).SetValue(panel, (short)963);
+				panel.GetType().GetField("AV42CRTipCod", flags).SetValue(panel, (short)1);
+				panel.GetType().GetMethod("runLoad_load25").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGridcontrol1", flags).GetValue(panel)).elements(); e.hasMoreElements(); )
+				{
+					object row = e.nextElement();
+					Func<string, object> get = name => row.GetType().GetMethod(name).Invoke(row, null);
+					rows.Add(get("getCRCliCod") + " " + get("getCRCliDes") + " " + get("getCRTipDes"));
+				}
+				Assert.Equal(new[] { "801 ANA MENSALISTA", "804 DORA MENSALISTA" }, rows);
 			}
 			finally { clean(); }
 		}
