@@ -10,7 +10,9 @@ namespace Belnovo.Tests
 	/// <summary>036 (fldkh): evlavo99b, as 018's wcm02g1 runs it (operation 2), counts the company's customers of the type
 	/// and year asked who have no open or paid instalment of a valid sale due in the month: a customer with one is not
 	/// counted, nor one of another year. The deactivated customers panel wcr02eg3, opened as 018's wcm02g1 opens it, lists the
-	/// company's deactivated customers of the type asked, with the type's name, and no active one nor one of another type.</summary>
+	/// company's deactivated customers of the type asked, with the type's name, and no active one nor one of another type.
+	/// The panel wcr02eg1 (mode 1, its default) lists the customers of the type and year that have a value and that evlavo99b's
+	/// answer marks with no instalment in the month.</summary>
 	public class Part036Tests
 	{
 		[Fact]
@@ -64,6 +66,39 @@ namespace Belnovo.Tests
 					rows.Add(get("getCRCliCod") + " " + get("getCRCliDes") + " " + get("getCRTipDes"));
 				}
 				Assert.Equal(new[] { "801 ANA MENSALISTA", "804 DORA MENSALISTA" }, rows);
+			}
+			finally { clean(); }
+		}
+			[Fact]
+		public void NoInstalmentPanelListsOnlyTheYearsCustomersEvlavo99bLeftUnmarked()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRCli", "CRTip" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 964"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (964, 1, 'MENSALISTA')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliCRCP1, CRCliVlrAt) VALUES (964, 901, 'ANA', 1, 2026, 10), (964, 902, 'BIA', 1, 2026, 10), (964, 903, 'CAIO', 1, 2026, 0), (964, 904, 'DORA', 1, 2025, 10)");
+				// The Start event runs evlavo57a's checks, then evlavo99b: the test starts behind them with evlavo99b's answer
+				// (customer 902 has an open instalment in the month), as the Start event leaves it.
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldkh", "GeneXus.Programs.wcr02eg1", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Action<string, object> set = (name, value) => panel.GetType().GetField(name, flags).SetValue(panel, value);
+				set("AV15Ec", (short)964);
+				set("AV52CRTipCod", (short)1);
+				set("AV90Ano", (short)2026);
+				set("AV58Mostrar_Todos", "1");
+				var answer = (IGxCollection)panel.GetType().GetField("AV79SdtGer", flags).GetValue(panel);
+				answer.Add(new SdtSDTGer_SDTGerItem { gxTpr_An18 = 902, gxTpr_Ac1 = "A" }, 0);
+				panel.GetType().GetMethod("runLoad_load25").Invoke(panel, null);
+				var rows = new List<long>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subSf1", flags).GetValue(panel)).elements(); e.hasMoreElements(); )
+					rows.Add(((subwcr02eg1__sf1)e.nextElement()).getCRCliCod());
+				Assert.Equal(new[] { 901L }, rows);
 			}
 			finally { clean(); }
 		}
