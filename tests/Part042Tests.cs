@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -275,6 +275,30 @@ namespace Belnovo.Tests
 				};
 				Assert.Equal(new long[] { 1, 2, 3 }, list(""));
 				Assert.Equal(new long[] { 1, 3 }, list("C"));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>wpo009b (one cashier's cash movements; opened from wcr51b by ClassLoader "fldpo") lists, for a closed register,
+		/// the cashier's movements closed at that time, in time order, and none of another cashier or another closing.</summary>
+		[Fact]
+		public void CashierPanelListsTheMovementsOfOneClosing()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 942"); Db.Run("DELETE FROM POCF2 WHERE POEmpCod = 942"); Db.Run("DELETE FROM POCF3 WHERE POEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1Usu, POCF1Sts, POCF1TipMo, POCF1VlrCx, POCF1TstFe) VALUES " +
+					"(942, '2026-12-10 09:00:00', 2, 'FRENT1', 'F', 'V', 20, '2026-12-10 18:00:00'), (942, '2026-12-10 08:00:00', 1, 'FRENT1', 'F', 'C', 10, '2026-12-10 18:00:00'), " +
+					"(942, '2026-12-10 10:00:00', 3, 'FRENT2', 'F', 'C', 30, '2026-12-10 18:00:00'), (942, '2026-12-09 08:00:00', 4, 'FRENT1', 'F', 'C', 40, '2026-12-09 18:00:00')");
+				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo009b")));
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo009b", new object[] { Context(), -1, model });
+				object[] args = { (short)942, (short)1, "POSTO", "FRENT1", "F", new DateTime(2026, 12, 10, 18, 0, 0), "", "C", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+				var rows = new List<decimal>();
+				for (var e = grid.elements(); e.hasMoreElements(); ) rows.Add((decimal)Get(e.nextElement(), "getPOCF1VlrCx"));
+				Assert.Equal(new decimal[] { 10, 20 }, rows);
 			}
 			finally { cleanup(); }
 		}

@@ -449,9 +449,9 @@ namespace GeneXus.Programs {
          return true ;
       }
 
-      protected short CompanyCode ;
-      protected string CompanyName ;
-      protected short BranchCode ;
+      protected ref short CompanyCode => ref AV7Ec;
+      protected ref string CompanyName => ref AV5CMEmpNomFa;
+      protected ref short BranchCode => ref AV8FilCod;
       /// <summary>
       /// This holds the company code of the current row, while CompanyCode is the code passed in by
       /// the caller.
@@ -463,7 +463,7 @@ namespace GeneXus.Programs {
       /// reload.
       /// </summary>
       protected short PreviousCompanyCode ;
-      protected short GridOption ;
+      protected ref short GridOption => ref AV10V1;
       protected short ClientBranchCode ;
       protected short MicroNumber ;
       protected short AV59CXCxaCheOutAux ;
@@ -507,7 +507,7 @@ namespace GeneXus.Programs {
       protected string AV25POCF1Sts ;
       protected string AV43POCF1TipMov_PRM ;
       protected string AV52Tipo_Consulta ;
-      protected string UserName ;
+      protected ref string UserName => ref AV6UsuNom;
       protected string CommandBuffer ;
       protected string A6930POCF1Usu ;
       protected string A6935POCF1TipMo ;
@@ -627,7 +627,7 @@ namespace GeneXus.Programs {
       protected com.genexus.ui.GUIObjectShort edtavEc ;
       protected com.genexus.ui.GUIObjectShort edtavFilcod ;
       protected com.genexus.ui.GUIObjectString edtavUsunom ;
-      protected com.genexus.ui.GUIObjectShort FirstValueField ;
+      protected ref com.genexus.ui.GUIObjectShort FirstValueField => ref edtavV1;
       protected com.genexus.ui.GUIObjectString edtavPgmname ;
       protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
       protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;

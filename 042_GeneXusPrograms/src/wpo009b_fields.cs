@@ -2,13 +2,13 @@ using System;
 namespace GeneXus.Programs {
    /// <summary>
    /// The fields and controls the pieces of wpo009b use and none declares (the company of the grid's current
-   /// row, the permission and parameter values the events exchange with wcm0a and the CM procedures, the
-   /// cash total's edit, the function-key buttons and the screen's frame labels and rectangles).
+   /// row and the cash total, which stand for RecordCompanyCode and CashAmount that CashierDetailPanel.cs names, the permission and parameter values the events exchange with wcm0a and the CM procedures, the
+   /// cash total's edit (the control its screen builds for the CashAmountField its pieces name), the function-key buttons and the screen's frame labels and rectangles).
    /// </summary>
    public partial class wpo009b
    {
-      protected short A5018POEmpCod ;
-      protected decimal AV19POCF1VlrCxa ;
+      protected ref short A5018POEmpCod => ref RecordCompanyCode;
+      protected ref decimal AV19POCF1VlrCxa => ref CashAmount;
       protected string AV23CMUsuFun = "" ;
       protected DateTime AV55Dta ;
       protected short AV56CMFilCli ;
@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
       protected com.genexus.uifactory.IGXButton bttBtf5 ;
       protected com.genexus.uifactory.IGXButton bttBtf6 ;
       protected com.genexus.uifactory.IGXButton bttBtf7 ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtavPocf1vlrcxa ;
+      protected ref GeneXus.Windows.GUIObjectDecimal2 edtavPocf1vlrcxa => ref CashAmountField;
       protected com.genexus.uifactory.ILabel lblDd22 ;
       protected com.genexus.uifactory.ILabel lblDd23 ;
       protected com.genexus.uifactory.ILabel lblDd24 ;
