@@ -16,13 +16,13 @@ namespace GeneXus.Programs {
    /// period and cash-opening time, and routes each button through an access check before it opens
    /// the matching program.
    /// </summary>
-   public class InitialMenu : GXWorkpanel
+   public class wwpo000a : GXWorkpanel
    {
       /// <summary>
       /// Used when this menu runs as the main program. It builds its own context and data stores,
       /// so cleanup must close the connections (see IsMain in cleanup).
       /// </summary>
-      public InitialMenu( int remoteHandle ,
+      public wwpo000a( int remoteHandle ,
                           ModelContext context )
          :base(remoteHandle,context)
       {
@@ -38,7 +38,7 @@ namespace GeneXus.Programs {
       /// Used when a caller passes its own context. IsMain stays false, so cleanup leaves the
       /// caller's connections open.
       /// </summary>
-      public InitialMenu( IGxContext context )
+      public wwpo000a( IGxContext context )
          :base(-1, null)
       {
          this.context = context;
@@ -47,7 +47,7 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public InitialMenu( IGxContext context ,
+      public wwpo000a( IGxContext context ,
                           int remoteHandle ,
                           ModelContext modelContext  )
          :base(remoteHandle, modelContext)
@@ -389,7 +389,7 @@ namespace GeneXus.Programs {
                   return;
                }
                SecondsSinceCashOpen = 0;
-               new MeterReadingEntry(context, remoteHandle, base.context ).execute(  ref  AV6PODtaMov,  ref  AV7POVel1Per) ;
+               new wpo001(context, remoteHandle, base.context ).execute(  ref  AV6PODtaMov,  ref  AV7POVel1Per) ;
                edtavPodtamov.setValue( AV6PODtaMov );
                dynavPovel1per.setValue( AV7POVel1Per );
                // A MinValue opening time means no cash was opened, so no elapsed time is measured
@@ -440,7 +440,7 @@ namespace GeneXus.Programs {
                   // The three steps run in order: update the period, open the readings program,
                   // then post the company period. Each step gets the values the previous one may
                   // have changed, and the controls are refreshed after each.
-                  new PeriodUpdate(context, remoteHandle, base.context ).execute(  ref  AV5POEmpCod,  ref  AV6PODtaMov,  ref  AV7POVel1Per) ;
+                  new ppo001(context, remoteHandle, base.context ).execute(  ref  AV5POEmpCod,  ref  AV6PODtaMov,  ref  AV7POVel1Per) ;
                   dynavPoempcod.setValue( AV5POEmpCod );
                   edtavPodtamov.setValue( AV6PODtaMov );
                   dynavPovel1per.setValue( AV7POVel1Per );
@@ -448,7 +448,7 @@ namespace GeneXus.Programs {
                   dynavPoempcod.setValue( AV5POEmpCod );
                   edtavPodtamov.setValue( AV6PODtaMov );
                   dynavPovel1per.setValue( AV7POVel1Per );
-                  new CompanyPeriodPost(context, remoteHandle, base.context ).execute( ref  CompanyCode, ref  BranchCode, ref  AV6PODtaMov, ref  AV7POVel1Per, ref  AV10CMUsuNom) ;
+                  new ppo006(context, remoteHandle, base.context ).execute( ref  CompanyCode, ref  BranchCode, ref  AV6PODtaMov, ref  AV7POVel1Per, ref  AV10CMUsuNom) ;
                   edtavPodtamov.setValue( AV6PODtaMov );
                   dynavPovel1per.setValue( AV7POVel1Per );
                   edtavCmusunom.setValue( AV10CMUsuNom );
@@ -555,11 +555,11 @@ namespace GeneXus.Programs {
                }
                // MovementDatePost runs both before and after ttpo008, so the posted date matches
                // the ledger date both when the ledger opens and after it changes.
-               new MovementDatePost(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod, ref  MovementDateAux) ;
+               new ppo004(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod, ref  MovementDateAux) ;
                dynavPoempcod.setValue( AV5POEmpCod );
                new ttpo008(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod,  ref  MovementDateAux,  ref  UserName) ;
                dynavPoempcod.setValue( AV5POEmpCod );
-               new MovementDatePost(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod, ref  MovementDateAux) ;
+               new ppo004(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod, ref  MovementDateAux) ;
                dynavPoempcod.setValue( AV5POEmpCod );
             }
          }
@@ -659,7 +659,7 @@ namespace GeneXus.Programs {
                // with AuthorizedReturn "S".
                GXutil.msg( me(), "Período Fechado !!!");
                AuthorizedReturn = "S";
-               new PeriodClose(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod, ref  BranchCode, ref  AV6PODtaMov, ref  AV10CMUsuNom) ;
+               new ppo005(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod, ref  BranchCode, ref  AV6PODtaMov, ref  AV10CMUsuNom) ;
                dynavPoempcod.setValue( AV5POEmpCod );
                edtavPodtamov.setValue( AV6PODtaMov );
                edtavCmusunom.setValue( AV10CMUsuNom );
@@ -744,7 +744,7 @@ namespace GeneXus.Programs {
                      GXutil.msg( me(), Gx_msg);
                   }
                }
-               new CashCalculationPrompt(context, remoteHandle, base.context ).execute(  ref  AV6PODtaMov,  ref  AV7POVel1Per,  ref  CalculateAllCash) ;
+               new wpo002(context, remoteHandle, base.context ).execute(  ref  AV6PODtaMov,  ref  AV7POVel1Per,  ref  CalculateAllCash) ;
                edtavPodtamov.setValue( AV6PODtaMov );
                dynavPovel1per.setValue( AV7POVel1Per );
                if ( StringUtil.StrCmp(CalculateAllCash, "C") == 0 )
@@ -816,7 +816,7 @@ namespace GeneXus.Programs {
                         {
                            // CashCalculation can change the cash-opening time, so the field is
                            // refreshed from its result.
-                           new CashCalculation(context, remoteHandle, base.context ).execute( ref  CompanyCode, ref  BranchCode, ref  AV6PODtaMov, ref  AV7POVel1Per, ref  AV17POCxa1DCx, ref  CalculateAllCash, ref  ModuleFlag, ref  CashCashierFlag, ref  AV10CMUsuNom) ;
+                           new ppo012(context, remoteHandle, base.context ).execute( ref  CompanyCode, ref  BranchCode, ref  AV6PODtaMov, ref  AV7POVel1Per, ref  AV17POCxa1DCx, ref  CalculateAllCash, ref  ModuleFlag, ref  CashCashierFlag, ref  AV10CMUsuNom) ;
                            edtavPodtamov.setValue( AV6PODtaMov );
                            dynavPovel1per.setValue( AV7POVel1Per );
                            edtavPocxa1dcx.setValue( AV17POCxa1DCx );
@@ -904,7 +904,7 @@ namespace GeneXus.Programs {
          if ( DateTime.MinValue == AV17POCxa1DCx )
          {
             GXt_int1 = 1;
-            new CashOpeningDefault(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod, ref  GXt_int1,  ref  AV6PODtaMov,  ref  AV7POVel1Per,  ref  AV10CMUsuNom) ;
+            new ppo015(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod, ref  GXt_int1,  ref  AV6PODtaMov,  ref  AV7POVel1Per,  ref  AV10CMUsuNom) ;
             dynavPoempcod.setValue( AV5POEmpCod );
             edtavPodtamov.setValue( AV6PODtaMov );
             dynavPovel1per.setValue( AV7POVel1Per );
