@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -301,6 +301,51 @@ namespace Belnovo.Tests
 				Assert.Equal(new decimal[] { 10, 20 }, rows);
 			}
 			finally { cleanup(); }
+		}
+
+		/// <summary>ttpo009 (the fuel invoices of a company and day, POENF; opened by the menus) enters an invoice of a tank that has
+		/// its LMC day, with one Enter, and refuses one of a tank without it.</summary>
+		[Fact]
+		public void FuelInvoiceIsEnteredAndOneOfATankWithoutItsLmcDayRefused()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "POENF", "POLMC2", "POTnq", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942");
+				Db.Run("DELETE FROM POFor WHERE POForCod = 942");
+			};
+			cleanup();
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod) VALUES (942)");
+				Db.Run("INSERT INTO POTnq (POEmpCod, POTnqCod, POTnqDes) VALUES (942, 1, 'GASOLINA'), (942, 2, 'DIESEL')");
+				Db.Run("INSERT INTO POLMC2 (POEmpCod, PODtaMov, POTnqCod) VALUES (942, '2026-12-10', 1)");
+				Db.Run("INSERT INTO POFor (POForCod, POForDes) VALUES (942, 'DISTRIBUIDORA')");
+				Func<short, long, int> enter = (tank, number) =>
+				{
+					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo009", new object[] { Context(), -1, null });
+					object[] args = { (short)942, (short)1, "POSTO", (short)0, "SUPERVISOR", (short)942, new DateTime(2026, 12, 10) };
+					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+					var wp = (com.genexus.ui.GXWorkpanel)trn;
+					Action<string, object> set = (name, v) =>
+					{
+						var edit = (com.genexus.ui.GUIObject)trn.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+						edit.setValue(v);
+						wp.updateAttributes(edit);
+					};
+					set("TypeCombo", tank);
+					set("FormCombo", (short)942);
+					set("FormNumberEdit", number);
+					set("EntryQuantityEdit", 5000);
+					set("EntryTotalValueEdit", 29000m);
+					wp.actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+					return Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM POENF WHERE POEmpCod = 942 AND POForNNF = " + number));
+				};
+				Assert.Equal(1, enter(1, 123));
+				Assert.Equal(29000m, Convert.ToDecimal(Db.Scalar("SELECT POENFVlrTo FROM POENF WHERE POEmpCod = 942 AND POForNNF = 123")));
+				Assert.Equal(0, enter(2, 124));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
 		/// <summary>ttpo025 (a pump's interventions, POBIT lines under POBom; opened from ttpo001) lists the pump's interventions
