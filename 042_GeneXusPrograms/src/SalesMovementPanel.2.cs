@@ -2,8 +2,11 @@ using System;
 using com.genexus.ui;
 using GeneXus.Utils;
 
+using CostRowSubfile = GeneXus.Programs.subwpo009k__sf1;
+using ProductTotalsSubfile = GeneXus.Programs.subwpo009k__sf2;
+using MovementTypeSubfile = GeneXus.Programs.subwpo009k__sf3;
 namespace GeneXus.Programs {
-   public partial class SalesMovementPanel : GXWorkpanel {
+   public partial class wpo009k : GXWorkpanel {
       /// <summary>
       /// Initial focus goes to the first grid, not to the date or branch fields above it.
       /// </summary>

@@ -3,7 +3,7 @@ using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
-   public partial class SalesMovementPanel : GXWorkpanel {
+   public partial class wpo009k : GXWorkpanel {
       public override void screen( )
       {
          // Every position on this screen is an absolute pixel offset inside this 1003 by 614 panel

@@ -30,7 +30,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV5cPOTnqCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV6cPOLMC2EIn",SqlDbType.Int,9,0} ,
 				new Object[] {"@AV7cPOLMC2E_S",SqlDbType.Int,9,0} ,
-				new Object[] {"@AV8cPOLMC2CusUnt",SqlDbType.Decimal,13,13} ,
+				new Object[] {"@AV8cPOLMC2CusUnt",SqlDbType.Decimal,10,2} ,
 				new Object[] {"@AV9cPOLMC2VlrUnt",SqlDbType.Decimal,18,4}
 				};
 				def= new CursorDef[] {

@@ -147,7 +147,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmC17;
 				prmC17 = new Object[] {
-				new Object[] {"@POLMC2CusU",SqlDbType.Decimal,13,13} ,
+				new Object[] {"@POLMC2CusU",SqlDbType.Decimal,10,2} ,
 				new Object[] {"@POEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@PODtaMov",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@POTnqCod",SqlDbType.SmallInt,4,0}
