@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -346,6 +346,28 @@ namespace Belnovo.Tests
 				Assert.Equal(0, enter(2, 124));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ppo016a (run from wpo009k and wwpo000) prices each pump sale of the range at its tank's LMC unit cost of the
+		/// sale's day, and leaves a sale whose tank has no LMC day, and one outside the range, as they were.</summary>
+		[Fact]
+		public void SalesCostTakesTheTanksLmcDayCost()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCF1", "POLMC2", "POBom" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomTnqCo) VALUES (942, 1, 1), (942, 2, 2)");
+				Db.Run("INSERT INTO POLMC2 (POEmpCod, PODtaMov, POTnqCod, POLMC2CusU) VALUES (942, '2026-12-10', 1, 5.80), (942, '2026-12-11', 1, 5.90)");
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1BomCo, POCF1Qtd, POCF1CusUn) VALUES " +
+					"(942, '2026-12-10 08:00:00', 1, 1, 10, 1), (942, '2026-12-11 09:00:00', 2, 1, 20, 1), (942, '2026-12-10 10:00:00', 3, 2, 30, 1), (942, '2026-12-12 08:00:00', 4, 1, 40, 1)");
+				object[] args = { (short)942, new DateTime(2026, 12, 10), new DateTime(2026, 12, 11), 0m };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo016a", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Func<int, decimal> cost = regis => Convert.ToDecimal(Db.Scalar("SELECT POCF1CusUn FROM POCF1 WHERE POEmpCod = 942 AND POCF1Regis = " + regis));
+				Assert.Equal(new[] { 5.80m, 5.90m, 1m, 1m }, new[] { cost(1), cost(2), cost(3), cost(4) });
+				Assert.Equal(10 * 5.80m + 20 * 5.90m, (decimal)args[3]);
+			}
+			finally { cleanup(); }
 		}
 
 		/// <summary>ttpo025 (a pump's interventions, POBIT lines under POBom; opened from ttpo001) lists the pump's interventions
