@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -275,6 +275,97 @@ namespace Belnovo.Tests
 				};
 				Assert.Equal(new long[] { 1, 2, 3 }, list(""));
 				Assert.Equal(new long[] { 1, 3 }, list("C"));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>wpo009b (one cashier's cash movements; opened from wcr51b by ClassLoader "fldpo") lists, for a closed register,
+		/// the cashier's movements closed at that time, in time order, and none of another cashier or another closing.</summary>
+		[Fact]
+		public void CashierPanelListsTheMovementsOfOneClosing()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 942"); Db.Run("DELETE FROM POCF2 WHERE POEmpCod = 942"); Db.Run("DELETE FROM POCF3 WHERE POEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1Usu, POCF1Sts, POCF1TipMo, POCF1VlrCx, POCF1TstFe) VALUES " +
+					"(942, '2026-12-10 09:00:00', 2, 'FRENT1', 'F', 'V', 20, '2026-12-10 18:00:00'), (942, '2026-12-10 08:00:00', 1, 'FRENT1', 'F', 'C', 10, '2026-12-10 18:00:00'), " +
+					"(942, '2026-12-10 10:00:00', 3, 'FRENT2', 'F', 'C', 30, '2026-12-10 18:00:00'), (942, '2026-12-09 08:00:00', 4, 'FRENT1', 'F', 'C', 40, '2026-12-09 18:00:00')");
+				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo009b")));
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo009b", new object[] { Context(), -1, model });
+				object[] args = { (short)942, (short)1, "POSTO", "FRENT1", "F", new DateTime(2026, 12, 10, 18, 0, 0), "", "C", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+				var rows = new List<decimal>();
+				for (var e = grid.elements(); e.hasMoreElements(); ) rows.Add((decimal)Get(e.nextElement(), "getPOCF1VlrCx"));
+				Assert.Equal(new decimal[] { 10, 20 }, rows);
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>ttpo009 (the fuel invoices of a company and day, POENF; opened by the menus) enters an invoice of a tank that has
+		/// its LMC day, with one Enter, and refuses one of a tank without it.</summary>
+		[Fact]
+		public void FuelInvoiceIsEnteredAndOneOfATankWithoutItsLmcDayRefused()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "POENF", "POLMC2", "POTnq", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942");
+				Db.Run("DELETE FROM POFor WHERE POForCod = 942");
+			};
+			cleanup();
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod) VALUES (942)");
+				Db.Run("INSERT INTO POTnq (POEmpCod, POTnqCod, POTnqDes) VALUES (942, 1, 'GASOLINA'), (942, 2, 'DIESEL')");
+				Db.Run("INSERT INTO POLMC2 (POEmpCod, PODtaMov, POTnqCod) VALUES (942, '2026-12-10', 1)");
+				Db.Run("INSERT INTO POFor (POForCod, POForDes) VALUES (942, 'DISTRIBUIDORA')");
+				Func<short, long, int> enter = (tank, number) =>
+				{
+					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo009", new object[] { Context(), -1, null });
+					object[] args = { (short)942, (short)1, "POSTO", (short)0, "SUPERVISOR", (short)942, new DateTime(2026, 12, 10) };
+					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+					var wp = (com.genexus.ui.GXWorkpanel)trn;
+					Action<string, object> set = (name, v) =>
+					{
+						var edit = (com.genexus.ui.GUIObject)trn.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+						edit.setValue(v);
+						wp.updateAttributes(edit);
+					};
+					set("TypeCombo", tank);
+					set("FormCombo", (short)942);
+					set("FormNumberEdit", number);
+					set("EntryQuantityEdit", 5000);
+					set("EntryTotalValueEdit", 29000m);
+					wp.actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+					return Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM POENF WHERE POEmpCod = 942 AND POForNNF = " + number));
+				};
+				Assert.Equal(1, enter(1, 123));
+				Assert.Equal(29000m, Convert.ToDecimal(Db.Scalar("SELECT POENFVlrTo FROM POENF WHERE POEmpCod = 942 AND POForNNF = 123")));
+				Assert.Equal(0, enter(2, 124));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ppo016a (run from wpo009k and wwpo000) prices each pump sale of the range at its tank's LMC unit cost of the
+		/// sale's day, and leaves a sale whose tank has no LMC day, and one outside the range, as they were.</summary>
+		[Fact]
+		public void SalesCostTakesTheTanksLmcDayCost()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCF1", "POLMC2", "POBom" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomTnqCo) VALUES (942, 1, 1), (942, 2, 2)");
+				Db.Run("INSERT INTO POLMC2 (POEmpCod, PODtaMov, POTnqCod, POLMC2CusU) VALUES (942, '2026-12-10', 1, 5.80), (942, '2026-12-11', 1, 5.90)");
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1BomCo, POCF1Qtd, POCF1CusUn) VALUES " +
+					"(942, '2026-12-10 08:00:00', 1, 1, 10, 1), (942, '2026-12-11 09:00:00', 2, 1, 20, 1), (942, '2026-12-10 10:00:00', 3, 2, 30, 1), (942, '2026-12-12 08:00:00', 4, 1, 40, 1)");
+				object[] args = { (short)942, new DateTime(2026, 12, 10), new DateTime(2026, 12, 11), 0m };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo016a", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Func<int, decimal> cost = regis => Convert.ToDecimal(Db.Scalar("SELECT POCF1CusUn FROM POCF1 WHERE POEmpCod = 942 AND POCF1Regis = " + regis));
+				Assert.Equal(new[] { 5.80m, 5.90m, 1m, 1m }, new[] { cost(1), cost(2), cost(3), cost(4) });
+				Assert.Equal(10 * 5.80m + 20 * 5.90m, (decimal)args[3]);
 			}
 			finally { cleanup(); }
 		}
