@@ -12,7 +12,9 @@ namespace GeneXus.Programs
       AV31LARGURA = this.getWidth();
       // evlavo68a replaces the current height and width with saved values, which are then used as the
       // window's top and left position rather than as a size.
-      new GeneXus.Programs.evlavo68a(context).execute("C", out  AV30ALTURA , out  AV31LARGURA ) ;
+      args = new Object[] {"C", AV30ALTURA, AV31LARGURA} ;
+      GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo68a", new Object[] {context,remoteHandle,base.context}, "execute", args);
+      if ( args != null && args.Length == 3 ) { AV30ALTURA = (long)args[1]; AV31LARGURA = (long)args[2]; }
       // A zero or negative value means nothing was saved, so the window keeps its default
       // placement.
       if ( AV30ALTURA > 0 )
@@ -22,7 +24,9 @@ namespace GeneXus.Programs
       }
       AV17Ec = A25CMEmpCod;
       ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
-      new GeneXus.Programs.evlavo39a(context).execute(out  AV17Ec, ref  AV46Pgmname, out  AV21CMPrgCmp, out  AV16UsuNom ) ;
+      args = new Object[] {AV17Ec, AV46Pgmname, AV21CMPrgCmp, AV16UsuNom} ;
+      GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo39a", new Object[] {context,remoteHandle,base.context}, "execute", args);
+      if ( args != null && args.Length == 4 ) { AV17Ec = (short)args[0]; AV46Pgmname = (string)args[1]; AV21CMPrgCmp = (string[])args[2]; AV16UsuNom = (string)args[3]; }
       ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
       ((com.genexus.ui.GUIObject)edtavPgmname).setValue( AV46Pgmname );
       ((com.genexus.ui.GUIObject)edtavUsunom).setValue( AV16UsuNom );
@@ -30,7 +34,9 @@ namespace GeneXus.Programs
       // branch fields are never filled in that mode.
       if ( StringUtil.StrCmp(Gx_mode, "DSP") != 0 )
       {
-         new GeneXus.Programs.evlavo57a(context ).execute(out  AV17Ec, out  AV19FilCod, out  AV18CMEmpNomFa, out  Gx_msg, out  AV46Pgmname, out  AV48Pgmdesc, "", "", "", "", "", out  AV26Ok, out  AV24V1, ref  AV16UsuNom) ;
+         args = new Object[] {AV17Ec, AV19FilCod, AV18CMEmpNomFa, Gx_msg, AV46Pgmname, AV48Pgmdesc, "", "", "", "", "", AV26Ok, AV24V1, AV16UsuNom} ;
+         GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context,remoteHandle,base.context}, "execute", args);
+         if ( args != null && args.Length == 14 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; AV18CMEmpNomFa = (string)args[2]; Gx_msg = (string)args[3]; AV46Pgmname = (string)args[4]; AV48Pgmdesc = (string)args[5]; AV26Ok = (string)args[11]; AV24V1 = (short)args[12]; AV16UsuNom = (string)args[13]; }
          ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
          ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
          ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue( AV18CMEmpNomFa );
@@ -58,7 +64,9 @@ namespace GeneXus.Programs
    protected void E13352( )
    {
       eventLevelContext();
-      new GeneXus.Programs.wcf02a(context).execute(out  AV17Ec, out  AV19FilCod, out  AV18CMEmpNomFa, out  A848CMUsuNom, ref  AV16UsuNom) ;
+      args = new Object[] {AV17Ec, AV19FilCod, AV18CMEmpNomFa, A848CMUsuNom, AV16UsuNom} ;
+      GeneXus.Metadata.ClassLoader.Execute("fldout1","GeneXus.Programs.wcf02a", new Object[] {context,remoteHandle,base.context}, "execute", args);
+      if ( args != null && args.Length == 5 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; AV18CMEmpNomFa = (string)args[2]; A848CMUsuNom = (string)args[3]; AV16UsuNom = (string)args[4]; }
       ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
       ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
       ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue( AV18CMEmpNomFa );
@@ -74,7 +82,9 @@ namespace GeneXus.Programs
       // editor, which writes the code for punch 1 and may also change its status.
       if ( StringUtil.StrCmp(A8867CMUsHAts1, "A") == 0 )
       {
-         new GeneXus.Programs.wcm08kl(context).execute(out  AV17Ec, out  AV19FilCod, out  A8878CMUsHCid1, out  A8867CMUsHAts1, ref  AV16UsuNom) ;
+         args = new Object[] {AV17Ec, AV19FilCod, A8878CMUsHCid1, A8867CMUsHAts1, AV16UsuNom} ;
+         GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08kl", new Object[] {context,remoteHandle,base.context}, "execute", args);
+         if ( args != null && args.Length == 5 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; A8878CMUsHCid1 = (string)args[2]; A8867CMUsHAts1 = (string)args[3]; AV16UsuNom = (string)args[4]; }
          ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
          ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
          ((com.genexus.ui.GUIObject)cmbCMUsHAts1).setValue( A8867CMUsHAts1 );
@@ -84,7 +94,9 @@ namespace GeneXus.Programs
       {
          if ( StringUtil.StrCmp(A8867CMUsHAts1, "L") == 0 )
          {
-            new GeneXus.Programs.wcm08kl(context).execute(out  AV17Ec, out  AV19FilCod, out  A8878CMUsHCid1, out  A8867CMUsHAts1, ref  AV16UsuNom) ;
+            args = new Object[] {AV17Ec, AV19FilCod, A8878CMUsHCid1, A8867CMUsHAts1, AV16UsuNom} ;
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08kl", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            if ( args != null && args.Length == 5 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; A8878CMUsHCid1 = (string)args[2]; A8867CMUsHAts1 = (string)args[3]; AV16UsuNom = (string)args[4]; }
             ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
             ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
             ((com.genexus.ui.GUIObject)cmbCMUsHAts1).setValue( A8867CMUsHAts1 );
@@ -94,7 +106,9 @@ namespace GeneXus.Programs
          {
             // Any other status shows a warning and disables this punch's button for the rest of
             // the session.
-            new GeneXus.Programs.wcm08h1h(context ).execute(  "STATUS DO PONTO NÃO É ATESTADO NEM FALTA",  "PARA ALTERAR CID OU JUSTIFICATIVA !!!",  "",  "",  "", out  AV46Pgmname) ;
+            args = new Object[] {"STATUS DO PONTO NÃO É ATESTADO NEM FALTA", "PARA ALTERAR CID OU JUSTIFICATIVA !!!", "", "", "", AV46Pgmname} ;
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            if ( args != null && args.Length == 6 ) { AV46Pgmname = (string)args[5]; }
             ((com.genexus.ui.GUIObject)edtavPgmname).setValue( AV46Pgmname );
             bttBtn_l6.setGXEnabled( 0);
          }
@@ -108,7 +122,9 @@ namespace GeneXus.Programs
       // Same rule as punch 1, applied to punch 2's status, code and button.
       if ( StringUtil.StrCmp(A8868CMUsHAts2, "A") == 0 )
       {
-         new GeneXus.Programs.wcm08kl(context).execute(out  AV17Ec, out  AV19FilCod, out  A8880CMUsHCid2, out  A8868CMUsHAts2, ref  AV16UsuNom) ;
+         args = new Object[] {AV17Ec, AV19FilCod, A8880CMUsHCid2, A8868CMUsHAts2, AV16UsuNom} ;
+         GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08kl", new Object[] {context,remoteHandle,base.context}, "execute", args);
+         if ( args != null && args.Length == 5 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; A8880CMUsHCid2 = (string)args[2]; A8868CMUsHAts2 = (string)args[3]; AV16UsuNom = (string)args[4]; }
          ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
          ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
          ((com.genexus.ui.GUIObject)cmbCMUsHAts2).setValue( A8868CMUsHAts2 );
@@ -118,7 +134,9 @@ namespace GeneXus.Programs
       {
          if ( StringUtil.StrCmp(A8868CMUsHAts2, "L") == 0 )
          {
-            new GeneXus.Programs.wcm08kl(context).execute(out  AV17Ec, out  AV19FilCod, out  A8880CMUsHCid2, out  A8868CMUsHAts2, ref  AV16UsuNom) ;
+            args = new Object[] {AV17Ec, AV19FilCod, A8880CMUsHCid2, A8868CMUsHAts2, AV16UsuNom} ;
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08kl", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            if ( args != null && args.Length == 5 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; A8880CMUsHCid2 = (string)args[2]; A8868CMUsHAts2 = (string)args[3]; AV16UsuNom = (string)args[4]; }
             ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
             ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
             ((com.genexus.ui.GUIObject)cmbCMUsHAts2).setValue( A8868CMUsHAts2 );
@@ -126,7 +144,9 @@ namespace GeneXus.Programs
          }
          else
          {
-            new GeneXus.Programs.wcm08h1h(context ).execute(  "STATUS DO PONTO NÃO É ATESTADO NEM FALTA",  "PARA ALTERAR CID OU JUSTIFICATIVA !!!",  "",  "",  "", out  AV46Pgmname) ;
+            args = new Object[] {"STATUS DO PONTO NÃO É ATESTADO NEM FALTA", "PARA ALTERAR CID OU JUSTIFICATIVA !!!", "", "", "", AV46Pgmname} ;
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            if ( args != null && args.Length == 6 ) { AV46Pgmname = (string)args[5]; }
             ((com.genexus.ui.GUIObject)edtavPgmname).setValue( AV46Pgmname );
             bttBtn_l7.setGXEnabled( 0);
          }
@@ -140,7 +160,9 @@ namespace GeneXus.Programs
       // Same rule as punch 1, applied to punch 3's status, code and button.
       if ( StringUtil.StrCmp(A8869CMUsHAts3, "A") == 0 )
       {
-         new GeneXus.Programs.wcm08kl(context).execute(out  AV17Ec, out  AV19FilCod, out  A8882CMUsHCid3, out  A8869CMUsHAts3, ref  AV16UsuNom) ;
+         args = new Object[] {AV17Ec, AV19FilCod, A8882CMUsHCid3, A8869CMUsHAts3, AV16UsuNom} ;
+         GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08kl", new Object[] {context,remoteHandle,base.context}, "execute", args);
+         if ( args != null && args.Length == 5 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; A8882CMUsHCid3 = (string)args[2]; A8869CMUsHAts3 = (string)args[3]; AV16UsuNom = (string)args[4]; }
          ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
          ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
          ((com.genexus.ui.GUIObject)cmbCMUsHAts3).setValue( A8869CMUsHAts3 );
@@ -150,7 +172,9 @@ namespace GeneXus.Programs
       {
          if ( StringUtil.StrCmp(A8869CMUsHAts3, "L") == 0 )
          {
-            new GeneXus.Programs.wcm08kl(context).execute(out  AV17Ec, out  AV19FilCod, out  A8882CMUsHCid3, out  A8869CMUsHAts3, ref  AV16UsuNom) ;
+            args = new Object[] {AV17Ec, AV19FilCod, A8882CMUsHCid3, A8869CMUsHAts3, AV16UsuNom} ;
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08kl", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            if ( args != null && args.Length == 5 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; A8882CMUsHCid3 = (string)args[2]; A8869CMUsHAts3 = (string)args[3]; AV16UsuNom = (string)args[4]; }
             ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
             ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
             ((com.genexus.ui.GUIObject)cmbCMUsHAts3).setValue( A8869CMUsHAts3 );
@@ -158,7 +182,9 @@ namespace GeneXus.Programs
          }
          else
          {
-            new GeneXus.Programs.wcm08h1h(context ).execute(  "STATUS DO PONTO NÃO É ATESTADO NEM FALTA",  "PARA ALTERAR CID OU JUSTIFICATIVA !!!",  "",  "",  "", out  AV46Pgmname) ;
+            args = new Object[] {"STATUS DO PONTO NÃO É ATESTADO NEM FALTA", "PARA ALTERAR CID OU JUSTIFICATIVA !!!", "", "", "", AV46Pgmname} ;
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            if ( args != null && args.Length == 6 ) { AV46Pgmname = (string)args[5]; }
             ((com.genexus.ui.GUIObject)edtavPgmname).setValue( AV46Pgmname );
             bttBtn_l8.setGXEnabled( 0);
          }
@@ -172,7 +198,9 @@ namespace GeneXus.Programs
       // Same rule as punch 1, applied to punch 4's status, code and button.
       if ( StringUtil.StrCmp(A8870CMUsHAts4, "A") == 0 )
       {
-         new GeneXus.Programs.wcm08kl(context).execute(out  AV17Ec, out  AV19FilCod, out  A8884CMUsHCid4, out  A8870CMUsHAts4, ref  AV16UsuNom) ;
+         args = new Object[] {AV17Ec, AV19FilCod, A8884CMUsHCid4, A8870CMUsHAts4, AV16UsuNom} ;
+         GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08kl", new Object[] {context,remoteHandle,base.context}, "execute", args);
+         if ( args != null && args.Length == 5 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; A8884CMUsHCid4 = (string)args[2]; A8870CMUsHAts4 = (string)args[3]; AV16UsuNom = (string)args[4]; }
          ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
          ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
          ((com.genexus.ui.GUIObject)cmbCMUsHAts4).setValue( A8870CMUsHAts4 );
@@ -182,7 +210,9 @@ namespace GeneXus.Programs
       {
          if ( StringUtil.StrCmp(A8870CMUsHAts4, "L") == 0 )
          {
-            new GeneXus.Programs.wcm08kl(context).execute(out  AV17Ec, out  AV19FilCod, out  A8884CMUsHCid4, out  A8870CMUsHAts4, ref  AV16UsuNom) ;
+            args = new Object[] {AV17Ec, AV19FilCod, A8884CMUsHCid4, A8870CMUsHAts4, AV16UsuNom} ;
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08kl", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            if ( args != null && args.Length == 5 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; A8884CMUsHCid4 = (string)args[2]; A8870CMUsHAts4 = (string)args[3]; AV16UsuNom = (string)args[4]; }
             ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
             ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
             ((com.genexus.ui.GUIObject)cmbCMUsHAts4).setValue( A8870CMUsHAts4 );
@@ -190,7 +220,9 @@ namespace GeneXus.Programs
          }
          else
          {
-            new GeneXus.Programs.wcm08h1h(context ).execute(  "STATUS DO PONTO NÃO É ATESTADO NEM FALTA",  "PARA ALTERAR CID OU JUSTIFICATIVA !!!",  "",  "",  "", out  AV46Pgmname) ;
+            args = new Object[] {"STATUS DO PONTO NÃO É ATESTADO NEM FALTA", "PARA ALTERAR CID OU JUSTIFICATIVA !!!", "", "", "", AV46Pgmname} ;
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            if ( args != null && args.Length == 6 ) { AV46Pgmname = (string)args[5]; }
             ((com.genexus.ui.GUIObject)edtavPgmname).setValue( AV46Pgmname );
             bttBtn_l9.setGXEnabled( 0);
          }
@@ -220,14 +252,18 @@ namespace GeneXus.Programs
       }
       else
       {
-         new GeneXus.Programs.evlavo07a(context).execute(out  AV17Ec, ref  AV34SGPrgNom, out  AV16UsuNom, out  AV35Acesso_OK) ;
+         args = new Object[] {AV17Ec, AV34SGPrgNom, AV16UsuNom, AV35Acesso_OK} ;
+         GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07a", new Object[] {context,remoteHandle,base.context}, "execute", args);
+         if ( args != null && args.Length == 4 ) { AV17Ec = (short)args[0]; AV34SGPrgNom = (string)args[1]; AV16UsuNom = (string)args[2]; AV35Acesso_OK = (string)args[3]; }
          ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
          ((com.genexus.ui.GUIObject)edtavUsunom).setValue( AV16UsuNom );
          // Without "S" from evlavo07a the event ends quietly and changes nothing.
          if ( StringUtil.StrCmp(AV35Acesso_OK, "S") == 0 )
          {
             AV39BTN = 1;
-            new GeneXus.Programs.wcm08kk(context).execute(out  AV17Ec, out  AV19FilCod, out  AV36Tipo, out  AV38Texto, ref  AV16UsuNom) ;
+            args = new Object[] {AV17Ec, AV19FilCod, AV36Tipo, AV38Texto, AV16UsuNom} ;
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08kk", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            if ( args != null && args.Length == 5 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; AV36Tipo = (string)args[2]; AV38Texto = (string)args[3]; AV16UsuNom = (string)args[4]; }
             ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
             ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
             ((com.genexus.ui.GUIObject)edtavUsunom).setValue( AV16UsuNom );
@@ -247,7 +283,9 @@ namespace GeneXus.Programs
             // no stale value is passed to evlavo02a1.
             if ( ( StringUtil.StrCmp(AV36Tipo, "A") == 0 ) || ( StringUtil.StrCmp(AV36Tipo, "L") == 0 ) )
             {
-               new GeneXus.Programs.wcm08kl(context).execute(out  AV17Ec, out  AV19FilCod, out  AV38Texto, out  AV36Tipo, ref  AV16UsuNom) ;
+               args = new Object[] {AV17Ec, AV19FilCod, AV38Texto, AV36Tipo, AV16UsuNom} ;
+               GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08kl", new Object[] {context,remoteHandle,base.context}, "execute", args);
+               if ( args != null && args.Length == 5 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; AV38Texto = (string)args[2]; AV36Tipo = (string)args[3]; AV16UsuNom = (string)args[4]; }
                ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
                ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
                ((com.genexus.ui.GUIObject)edtavUsunom).setValue( AV16UsuNom );
@@ -308,7 +346,9 @@ namespace GeneXus.Programs
             // outcome is cancel.
             AV32Mensagens[19] = "N" ;
             refreshArray("Mensagens");
-            new GeneXus.Programs.wcm08h2(context).execute(ref  AV32Mensagens) ;
+            args = new Object[] {AV32Mensagens} ;
+            GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h2", new Object[] {context,remoteHandle,base.context}, "execute", args);
+            if ( args != null && args.Length == 1 ) { AV32Mensagens = (string[])args[0]; }
             // The answer is trimmed before comparing, so padding around "S" still counts as a yes.
             if ( StringUtil.StrCmp(StringUtil.Trim( AV32Mensagens[19]), "S") == 0 )
             {
@@ -318,13 +358,17 @@ namespace GeneXus.Programs
                // evlavo02a1 takes this value by ref as a short, so it goes through a short temporary
                // and is copied back afterwards.
                short GXt_int1 = (short)(AV39BTN);
-               new GeneXus.Programs.evlavo02a1(context ).execute( ref  AV17Ec, ref  AV19FilCod, ref  A848CMUsuNom, ref  AV40DtaIni, ref  AV41DtaFim, ref  AV36Tipo, ref  AV38Texto, ref  GXt_int1) ;
+               args = new Object[] {AV17Ec, AV19FilCod, A848CMUsuNom, AV40DtaIni, AV41DtaFim, AV36Tipo, AV38Texto, GXt_int1} ;
+               GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo02a1", new Object[] {context,remoteHandle,base.context}, "execute", args);
+               if ( args != null && args.Length == 8 ) { AV17Ec = (short)args[0]; AV19FilCod = (short)args[1]; A848CMUsuNom = (string)args[2]; AV40DtaIni = (DateTime)args[3]; AV41DtaFim = (DateTime)args[4]; AV36Tipo = (string)args[5]; AV38Texto = (string)args[6]; GXt_int1 = (short)args[7]; }
                AV39BTN = GXt_int1;
                ((com.genexus.ui.GUIObject)edtavEc).setValue( AV17Ec );
                ((com.genexus.ui.GUIObject)edtavFilcod).setValue( AV19FilCod );
                ((com.genexus.ui.GUIObject)edtCMUsuNom).setValue( A848CMUsuNom );
                // After a confirmed record a notice is shown and the form closes.
-               new GeneXus.Programs.wcm08h1(context ).execute(  (short)(10),  "",  "",  "",  "",  "",  "", out  AV46Pgmname) ;
+               args = new Object[] {(short)(10), "", "", "", "", "", "", AV46Pgmname} ;
+               GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,base.context}, "execute", args);
+               if ( args != null && args.Length == 8 ) { AV46Pgmname = (string)args[7]; }
                ((com.genexus.ui.GUIObject)edtavPgmname).setValue( AV46Pgmname );
                if ( this.canCleanup() )
                {
@@ -336,7 +380,9 @@ namespace GeneXus.Programs
             else
             {
                // A cancel shows a notice and leaves the form open without recording anything.
-               new GeneXus.Programs.wcm08h1(context ).execute(  (short)(2),  "",  "",  "",  "",  "",  "", out  AV46Pgmname) ;
+               args = new Object[] {(short)(2), "", "", "", "", "", "", AV46Pgmname} ;
+               GeneXus.Metadata.ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,base.context}, "execute", args);
+               if ( args != null && args.Length == 8 ) { AV46Pgmname = (string)args[7]; }
                ((com.genexus.ui.GUIObject)edtavPgmname).setValue( AV46Pgmname );
             }
          }

@@ -1,20 +1,13 @@
 using System;
 using System.Data.SqlTypes;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Http.Server;
-using com.genexus.reference;
 using com.genexus.ui;
-using Artech.Security;
 namespace GeneXus.Programs {
    public partial class ttcm02c : GXTransaction
    {

@@ -1,16 +1,9 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Controls.WebForms;
 using GeneXus.Data.NTier;
-using GeneXus.Forms;
 using GeneXus.Procedure;
-using GeneXus.Service;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Controls;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 using com.genexus.ui;
 
