@@ -1,16 +1,11 @@
 using System;
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.Storage;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;

@@ -4,8 +4,6 @@ using GeneXus.XML;
 using GeneXus.Data.NTier;
 
 
-using com.genexus.cfg;
-using com.genexus.reports;
 using System.Windows.Forms;
 using GeneXus.Windows;
 using GeneXus.Application;

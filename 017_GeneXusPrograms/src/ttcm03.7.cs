@@ -1,24 +1,13 @@
 using System;
 using System.Security;
 using GeneXus.Application;
-using GeneXus.Controller;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
-using GeneXus.Messages;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Search;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.WebControls;
-using GeneXus.WebPanel;
-using GxClassesWrapper;
 
 namespace GeneXus.Programs
 {

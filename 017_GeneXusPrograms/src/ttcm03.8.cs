@@ -19,36 +19,36 @@ namespace GeneXus.Programs {
 
 	private ttcm03 _sf;
 
-	public override bool isLoadAtStartup() {
+	public bool isLoadAtStartup() {
 		return _sf.isLoadAtStartup_flow27();
 	}
-	public override void autoRefresh(GXSubfile subfile, bool loadedFirstTime) {
+	public void autoRefresh(GXSubfile subfile, bool loadedFirstTime) {
 		_sf.autoRefresh_flow27(subfile, loadedFirstTime);
 	}
-	public override bool getSearch() {
+	public bool getSearch() {
 		return _sf.getSearch_flow27();
 	}
-	public override void resetSubfileConditions() {
+	public void resetSubfileConditions() {
 		_sf.resetSubfileConditions_flow27();
 	}
-	public override void resetSearchConditions(bool defaults) {
+	public void resetSearchConditions(bool defaults) {
 		_sf.resetSearchConditions_flow27(defaults);
 	}
-	public override GXSubfileElement getNewSubfileElement() {
+	public GXSubfileElement getNewSubfileElement() {
 		return _sf.getNewSubfileElement_flow27();
 	}
 	/// <summary>
 	/// Refreshing only copies the screen's variables into its controls; reloading the grid rows is
 	/// handled separately by refresh().
 	/// </summary>
-	public override void refreshScreen() {
+	public void refreshScreen() {
 		_sf.VariablesToControls();
 	}
-	public override bool getSearch(GXSubfileElement subfileElement)
+	public bool getSearch(GXSubfileElement subfileElement)
 	{
 		return _sf.getSearch_flow27(subfileElement);
 	}
-	public override void setConditionalColor(GUIObject comp, GXSubfileElement element)
+	public void setConditionalColor(GUIObject comp, GXSubfileElement element)
 	{
 		_sf.setConditionalColor_flow27(comp, element);
 	}
@@ -56,11 +56,11 @@ namespace GeneXus.Programs {
 	/// Returns the screen's decision on whether the given column of this row must refuse input,
 	/// starting from the enabled state passed in.
 	/// </summary>
-	public override bool getNoaccept(int col, GXSubfileElement element, bool enabled)
+	public bool getNoaccept(int col, GXSubfileElement element, bool enabled)
 	{
 		return _sf.getNoaccept_flow27(col, element, enabled);
 	}
-	public override void refresh()
+	public void refresh()
 	{
 		_sf.refresh_flow27();
 	}

@@ -8,9 +8,7 @@ using java.util;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;
-using GeneXus.Graphics;
 using GeneXus.Procedure;
-using GeneXus.Web.Security;
 using GeneXus.Windows;
 			using System.Windows.Forms;
 /// <summary>
