@@ -1,12 +1,9 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
-using com.genexus.distributed;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
    public partial class ttcm12e : com.genexus.ui.GXTransaction
@@ -354,15 +351,15 @@ namespace GeneXus.Programs {
             n26CMFilCod = false ;
          }
          A790CMFilNomFa = subttcm12e__grd_1.getCMFilNomFa();
-         A1859CMFilSisId = (short)(subttcm12e__grd_1.getCMFilSisId());
+         A1859CMFilSisId = subttcm12e__grd_1.getCMFilSisId();
          A2153CMFilPthRe = subttcm12e__grd_1.getCMFilPthRe();
          A2154CMFilPthEn = subttcm12e__grd_1.getCMFilPthEn();
-         A2155CMFilSenSu = (short)(subttcm12e__grd_1.getCMFilSenSu());
+         A2155CMFilSenSu = subttcm12e__grd_1.getCMFilSenSu();
          Z2153CMFilPthRe = subttcm12e__grd_1.getZCMFilPthRe();
          Z2154CMFilPthEn = subttcm12e__grd_1.getZCMFilPthEn();
          Z790CMFilNomFa = subttcm12e__grd_1.getZCMFilNomFa();
-         Z1859CMFilSisId = (short)(subttcm12e__grd_1.getZCMFilSisId());
-         Z2155CMFilSenSu = (short)(subttcm12e__grd_1.getZCMFilSenSu());
+         Z1859CMFilSisId = subttcm12e__grd_1.getZCMFilSisId();
+         Z2155CMFilSenSu = subttcm12e__grd_1.getZCMFilSenSu();
       }
 
       public override void VariablesToControls( )

@@ -2,7 +2,6 @@ using System;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {

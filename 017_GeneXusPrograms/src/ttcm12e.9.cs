@@ -14,28 +14,28 @@ namespace GeneXus.Programs {
          {
             _sf = uType;
          }
-         public override bool isLoadAtStartup( )
+         public bool isLoadAtStartup( )
          {
             return _sf.isLoadAtStartup_flow25() ;
          }
-         public override void autoRefresh( com.genexus.ui.GXSubfile subfile ,
+         public void autoRefresh( com.genexus.ui.GXSubfile subfile ,
                                            bool loadedFirstTime )
          {
             _sf.autoRefresh_flow25( subfile , loadedFirstTime );
          }
-         public override bool getSearch( )
+         public bool getSearch( )
          {
             return _sf.getSearch_flow25() ;
          }
-         public override void resetSubfileConditions( )
+         public void resetSubfileConditions( )
          {
             _sf.resetSubfileConditions_flow25();
          }
-         public override void resetSearchConditions( bool defaults )
+         public void resetSearchConditions( bool defaults )
          {
             _sf.resetSearchConditions_flow25( defaults);
          }
-         public override com.genexus.ui.GXSubfileElement getNewSubfileElement( )
+         public com.genexus.ui.GXSubfileElement getNewSubfileElement( )
          {
             return _sf.getNewSubfileElement_flow25() ;
          }
@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
          /// Unlike the other overrides this does not reload rows; it only copies the screen's
          /// current variable values into its controls.
          /// </summary>
-         public override void refreshScreen( )
+         public void refreshScreen( )
          {
             _sf.VariablesToControls() ;
          }
@@ -51,11 +51,11 @@ namespace GeneXus.Programs {
          /// Per-row overload, distinct from the parameterless search check above; both forward to
          /// separate screen members.
          /// </summary>
-         public override bool getSearch( com.genexus.ui.GXSubfileElement subfileElement )
+         public bool getSearch( com.genexus.ui.GXSubfileElement subfileElement )
          {
             return _sf.getSearch_flow25( subfileElement) ;
          }
-         public override void setConditionalColor( com.genexus.ui.GUIObject comp ,
+         public void setConditionalColor( com.genexus.ui.GUIObject comp ,
                                                    com.genexus.ui.GXSubfileElement element )
          {
             _sf.setConditionalColor_flow25( comp , element );
@@ -64,13 +64,13 @@ namespace GeneXus.Programs {
          /// The enabled flag is passed through unchanged, so the screen decides whether a column is
          /// read-only for this row.
          /// </summary>
-         public override bool getNoaccept( int col ,
+         public bool getNoaccept( int col ,
                                            com.genexus.ui.GXSubfileElement element ,
                                            bool enabled )
          {
             return _sf.getNoaccept_flow25( col , element , enabled ) ;
          }
-         public override void refresh( )
+         public void refresh( )
          {
             _sf.refresh_flow25() ;
          }
