@@ -9,7 +9,7 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>017, common transactions and prompts: an operation nature (ttcm10a, table CMNOp) as wcm02o opens it, a UF (ttcm08a) and its branch registration (ttcm08c), a chart
-	/// with its bars (ttcm44a), a generic table with its note lines (ttcm40a), a company's printing settings (ttcm12d).</summary>
+	/// with its bars (ttcm44a), a generic table with its note lines (ttcm40a), a company's printing settings (ttcm12d), a company's branches (ttcm12e).</summary>
 	public class Part017Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -330,6 +330,53 @@ namespace Belnovo.Tests
 				Type(trn, "edtCMAgeObsR1", "TRAZER OS EXAMES");
 				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
 				Assert.Equal("TRAZER OS EXAMES|B", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CMAgeObsR1), '|', TRIM(CMAgeObsR2)) FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+		/// <summary>A company's branches (ttcm12e, CMFil as lines of CmEmp) as uwcm00a opens it: a branch a user works at
+		/// is not deleted with its line (the check before a branch is deleted reads CmUsu), and once the line is kept the
+		/// name changed on another line is saved.</summary>
+		[Fact]
+		public void BranchWithAUserIsNotDeletedAndARenamedBranchIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CmUsu WHERE CMEmpCod = 91");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 91");
+				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 91");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (91)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomFa) VALUES (91, 1, 'LOJA A'), (91, 2, 'LOJA B')");
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMFilCod) VALUES (91, 'CAIXA91', 2)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm12e", new object[] { context, -1, null });
+				object[] args = { (short)91, (short)1, "EMPRESA 91", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				Assert.Equal(2, grid.getItemCount());
+				const BindingFlags inner = BindingFlags.Instance | BindingFlags.NonPublic;
+				// Ctrl+Delete on the second line marks it deleted (ttcm12e's own line check, validate_on_delete9, checks nothing).
+				var deleted = typeof(com.genexus.ui.GXSubfileElement).GetField("deleted", inner);
+				Action<bool> deleteKey = on => deleted.SetValue(grid.getElementAt(1), on);
+				deleteKey(true);
+				Assert.Equal(1, grid.getElementAt(1).isDeleted());
+				((GeneXus.Programs.subttcm12e__grd_1)grid.getElementAt(0)).setCMFilNomFa("LOJA CENTRO");
+				messages.Clear();
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Usuarios"));
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMFil WHERE CMEmpCod = 91")));
+				deleteKey(false);
+				messages.Clear();
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal("LOJA CENTRO", Convert.ToString(Db.Scalar("SELECT CMFilNomFa FROM CMFil WHERE CMEmpCod = 91 AND CMFilCod = 1")).Trim());
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMFil WHERE CMEmpCod = 91")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
