@@ -1,13 +1,9 @@
 namespace GeneXus.Programs {
    using System;
    using System.Drawing.Printing;
-   using com.genexus.controls;
    using com.genexus;
-   using com.genexus.db;
    using com.genexus.ui;
    using com.genexus.uifactory;
-   using com.genexus.reports;
-   using com.genexus.webpanels;
 public partial class ttcm12b : com.genexus.ui.GXTransaction
 {
    /// <summary>

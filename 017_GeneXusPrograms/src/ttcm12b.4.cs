@@ -3,10 +3,8 @@ using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.XML;
 using GeneXus.Application;
-using GeneXus.Templates;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using java.sql;
 using GXutil = com.genexus.GXutil;
 using GXTransaction = com.genexus.ui.GXTransaction;
 using UIFactory = com.genexus.uifactory.UIFactory;
@@ -721,7 +719,9 @@ namespace GeneXus.Programs {
          {
             // ttcm12c changes the key by reference. The form then closes, so the new company and
             // branch are not loaded into this screen.
-            new ttcm12c(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod) ;
+            args = new Object[] {A25CMEmpCod, A26CMFilCod} ;
+            GeneXus.Metadata.ClassLoader.Execute("fldcmtrn", "GeneXus.Programs.ttcm12c", new Object[] {context, remoteHandle, base.context}, "execute", args);
+            if ( ( args != null ) && ( args.Length == 2 ) ) { A25CMEmpCod = (short)(args[0]) ; A26CMFilCod = (short)(args[1]) ; }
             edtCMEmpCod.setValue( A25CMEmpCod );
             edtCMFilCod.setValue( A26CMFilCod );
             if (canCleanup())

@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
 			eventLevelContext();
 			// ttcm12c2 may replace the company, branch and SNGPC values, and the screen fields are
 			// refreshed from the returned values.
-			new ttcm12c2(context ,remoteHandle, this.context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A1885CMFilSNGPC );
+			new ttcm12c2(context ,remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A1885CMFilSNGPC );
 			((com.genexus.ui.GUIObject)(edtCMEmpCod)).setValue((long)( A25CMEmpCod));
 			((com.genexus.ui.GUIObject)(edtCMFilCod)).setValue((long)( A26CMFilCod));
 			((com.genexus.ui.GUIObject)(cmbCMFilSNGPC)).setValue( A1885CMFilSNGPC);
