@@ -71,7 +71,7 @@ namespace GeneXus.Programs {
 				Object[] prmT003Q9;
 				prmT003Q9 = new Object[] {
 				new Object[] {"@A26CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A1875CMFIlPthIn",SqlDbType.Char,1,0} ,
+				new Object[] {"@A1875CMFIlPthIn",SqlDbType.Char,50,0} ,
 				new Object[] {"@A1870CMFIlOrc1P",SqlDbType.Decimal,7,2} ,
 				new Object[] {"@A1510CMFilTipIm",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A680CMFilFar",SqlDbType.Char,1,0} ,
@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmT003Q10;
 				prmT003Q10 = new Object[] {
-				new Object[] {"@A1875CMFIlPthIn",SqlDbType.Char,1,0} ,
+				new Object[] {"@A1875CMFIlPthIn",SqlDbType.Char,50,0} ,
 				new Object[] {"@A1870CMFIlOrc1P",SqlDbType.Decimal,7,2} ,
 				new Object[] {"@A1510CMFilTipIm",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A680CMFilFar",SqlDbType.Char,1,0} ,
@@ -174,7 +174,7 @@ namespace GeneXus.Programs {
 					return;
 				case 1 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getString(2, 1);
+					((string[]) buf[1])[0] = rslt.getString(2, 50);
 					((decimal[]) buf[2])[0] = rslt.getDecimal(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
 					((string[]) buf[4])[0] = rslt.getString(5, 1);
@@ -208,7 +208,7 @@ namespace GeneXus.Programs {
 					return;
 				case 2 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getString(2, 1);
+					((string[]) buf[1])[0] = rslt.getString(2, 50);
 					((decimal[]) buf[2])[0] = rslt.getDecimal(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
 					((string[]) buf[4])[0] = rslt.getString(5, 1);
@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
 					return;
 				case 3 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getString(2, 1);
+					((string[]) buf[1])[0] = rslt.getString(2, 50);
 					((decimal[]) buf[2])[0] = rslt.getDecimal(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
 					((string[]) buf[4])[0] = rslt.getString(5, 1);
