@@ -537,7 +537,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("T003960", "SELECT [CMEmpCod], [CECrsCod] FROM [cecrs] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CECrsCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003960,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003961", "SELECT [CMEmpCod], [CEProCod], [CETM4FilCo], [CETM4Cor] FROM [cetm4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProCod], [CETM4FilCo], [CETM4Cor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003961,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003962", "SELECT [CMEmpCod], [CETM21CheO] FROM [cetm21] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CETM21CheO]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003962,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T003963", "SELECT [CMEmpCod], [CEProNomLa] FROM [cepro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProNomLa]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003963,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T003963", "SELECT [CMEmpCod], [CEProNomLa] FROM [ceprodulab_cm] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProNomLa]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003963,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003964", "SELECT [CMEmpCod], [CETrs1Dta] FROM [cetrs1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CETrs1Dta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003964,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003965", "SELECT [CMEmpCod], [CEFatCod] FROM [cefat] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEFatCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003965,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003966", "SELECT [CMEmpCod], [CEClaCod] FROM [cecla] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEClaCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003966,100, GxCacheFrequency.OFF ,true,false )
@@ -548,7 +548,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("T003971", "SELECT [CMEmpCod], [CEProACod] FROM [ceproa] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003971,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003972", "SELECT [CMEmpCod], [CEKT1CodOr] FROM [cekt1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEKT1CodOr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003972,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003973", "SELECT [CMEmpCod], [CEProCod], [CEProCCod] FROM [ceproc] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProCod], [CEProCCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003973,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T003974", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo] FROM [ceprofil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003974,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T003974", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo] FROM [ceprof] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003974,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003975", "SELECT [CMEmpCod], [CEAgrCod] FROM [ceagr] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEAgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003975,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003976", "SELECT [CMEmpCod], [CEProOCod], [CEProOLin] FROM [ceproo] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProOCod], [CEProOLin]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003976,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003977", "SELECT [CMEmpCod], [CRCliCod], [CEPecProCo] FROM [cepec] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CRCliCod], [CEPecProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003977,100, GxCacheFrequency.OFF ,true,false )
@@ -863,7 +863,7 @@ namespace GeneXus.Programs {
 					return;
 				case 61 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((string[]) buf[1])[0] = rslt.getString(2, 18);
 					return;
 				case 62 :
 					((short[]) buf[0])[0] = rslt.getShort(1);

@@ -1033,7 +1033,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("T003V60", "SELECT [CMEmpCod], [CECrsCod] FROM [cecrs] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CECrsCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V60,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003V61", "SELECT [CMEmpCod], [CEProCod], [CETM4FilCo], [CETM4Cor] FROM [cetm4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProCod], [CETM4FilCo], [CETM4Cor]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V61,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003V62", "SELECT [CMEmpCod], [CETM21CheO] FROM [cetm21] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CETM21CheO]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V62,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T003V63", "SELECT [CMEmpCod], [CEProNomLa] FROM [cepro] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProNomLa]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V63,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T003V63", "SELECT [CMEmpCod], [CEProNomLa] FROM [ceprodulab_cm] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProNomLa]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V63,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003V64", "SELECT [CMEmpCod], [CETrs1Dta] FROM [cetrs1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CETrs1Dta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V64,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003V65", "SELECT [CMEmpCod], [CEFatCod] FROM [cefat] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEFatCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V65,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003V66", "SELECT [CMEmpCod], [CEClaCod] FROM [cecla] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEClaCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V66,100, GxCacheFrequency.OFF ,true,false )
@@ -1044,7 +1044,7 @@ namespace GeneXus.Programs {
 					,new CursorDef("T003V71", "SELECT [CMEmpCod], [CEProACod] FROM [ceproa] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V71,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003V72", "SELECT [CMEmpCod], [CEKT1CodOr] FROM [cekt1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEKT1CodOr]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V72,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003V73", "SELECT [CMEmpCod], [CEProCod], [CEProCCod] FROM [ceproc] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProCod], [CEProCCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V73,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("T003V74", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo] FROM [ceprofil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V74,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("T003V74", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo] FROM [ceprof] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V74,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003V75", "SELECT [CMEmpCod], [CEAgrCod] FROM [ceagr] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEAgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V75,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003V76", "SELECT [CMEmpCod], [CEProOCod], [CEProOLin] FROM [ceproo] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CEProOCod], [CEProOLin]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V76,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("T003V77", "SELECT [CMEmpCod], [CRCliCod], [CEPecProCo] FROM [cepec] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod ORDER BY [CMEmpCod], [CRCliCod], [CEPecProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT003V77,100, GxCacheFrequency.OFF ,true,false )
@@ -1434,7 +1434,7 @@ namespace GeneXus.Programs {
 					return;
 				case 61 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((string[]) buf[1])[0] = rslt.getVarchar(2);
+					((string[]) buf[1])[0] = rslt.getString(2, 18);
 					return;
 				case 62 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
