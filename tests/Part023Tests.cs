@@ -8,7 +8,8 @@ namespace Belnovo.Tests
 	/// <summary>023, receivables procedures: pcr45ea, which reads a sale item's quantity of one product for the
 	/// prescription forms (ttcr02m, pcr45e8); pcr45r, which moves a quote to another branch; pcr47a, which releases a client's credit and logs it; pcr40d, which splits a sale's receivable in two
 	/// instalments when the amount paid on the spot differs from the sale's; pcr45p, which lists a quote item's kit
-	/// components; pcr45e8, which refreshes a prescription's names; pcr40f, which undoes a summary sale.</summary>
+	/// components; pcr45e8, which refreshes a prescription's names; pcr40f, which undoes a summary sale; pcr50b, which
+	/// writes a sold item and lowers the stock.</summary>
 	public class Part023Tests
 	{
 		/// <summary>The quantity of the product asked on the item comes back; a product the item lacks leaves the given value.</summary>
@@ -192,6 +193,30 @@ namespace Belnovo.Tests
 				Assert.Equal("A", Convert.ToString(Db.Scalar("SELECT CRMov3Flag FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 1")));
 				Assert.Equal(80m, Convert.ToDecimal(Db.Scalar("SELECT CRMov3VlAb FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 1")));
 				Assert.Equal("F", Convert.ToString(Db.Scalar("SELECT CRMov3Flag FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 2")));
+			}
+			finally { cleanup(); }
+		}
+			/// <summary>An item sold (pcr50b, as the sale panels call it) is written on the sale with its quantity and value,
+		/// and the leaving branch's stock of the product goes down by the quantity.</summary>
+		[Fact]
+		public void ItemSoldIsWrittenAndLowersTheBranchStock()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov4", "CRMov2", "CEProF", "CEPro", "CMFil", "CECdx2", "CECdx" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (923, 1)");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2ComV) VALUES (923, 1, '2026-12-10', 7, 'N')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEProReaPr, CEProPAg) VALUES (923, 700, 'PARAFUSO', 2.5, ' ', 'N')");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (923, 700, 1, 10)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var day = new DateTime(2026, 12, 10);
+				object[] args = { (short)923, (short)1, day, 7, 700L, "PARAFUSO", 1, 2.5m, 0m, 0m, 0m, 4m, (short)0, "ANA", 0L, "", day, 0L, 0m, (short)0, "", 0m, 0m, 0m, (short)1, (short)0, DateTime.MinValue, (short)0, "", "", "", "", "", 0m, "", "", (short)0, (short)0, "", 0m, (short)0, "", (short)0, "", "", "", "", "", "", 0m, 0m, "", (short)0, 0L, "", "S", "", new string[60] };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("SELECT CRMov4Qtd FROM CRMov4 WHERE CMEmpCod = 923 AND CEProCod = 700 AND CRMov4Ite = 1")));
+				Assert.Equal(6m, Convert.ToDecimal(Db.Scalar("SELECT CEProFQtdA FROM CEProF WHERE CMEmpCod = 923 AND CEProCod = 700 AND CEProFilCo = 1")));
 			}
 			finally { cleanup(); }
 		}
