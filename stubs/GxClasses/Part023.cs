@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 023 (fldcrpro3): a decimal parameter binder, a BLOB column read into a file, the GX_MASKNOEXPAND error mask, a bool-to-text helper and an age in years the receivables procedures call.
+// Stand-in for the GeneXus runtime, part 023 (fldcrpro3): a decimal parameter binder, a BLOB column read into a file, the GX_MASKNOEXPAND error mask, a bool-to-text helper, an age in years and the seeded random numbers (RSeed, Random) the receivables procedures call.
 using System;
 
 namespace GeneXus.Data.NTier
@@ -62,6 +62,24 @@ namespace GeneXus.Utils
 			int years = now.Year - birth.Year;
 			if (now.Month < birth.Month || (now.Month == birth.Month && now.Day < birth.Day)) years--;
 			return years;
+		}
+	}
+
+	public static partial class NumberUtil
+	{
+		static System.Random random = new System.Random();
+
+		/// <summary>Starts the random numbers over from a seed (its whole part) and gives the seed back.</summary>
+		public static decimal RSeed(decimal seed)
+		{
+			lock (typeof(NumberUtil)) random = new System.Random((int)(Math.Truncate(Math.Abs(seed)) % int.MaxValue));
+			return seed;
+		}
+
+		/// <summary>The next random number, from 0 up to (not including) 1.</summary>
+		public static double Random()
+		{
+			lock (typeof(NumberUtil)) return random.NextDouble();
 		}
 	}
 }
