@@ -1,4 +1,4 @@
-using System;using System.Data;using GeneXus.Procedure;using GeneXus.Structs;using GeneXus.Utils;
+using System;using System.Data;using GeneXus.Procedure;using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class pcr51yc : GeneXus.Windows.GXWinProcedure {
       /// <summary>

@@ -1,5 +1,8 @@
-// Stand-in for the GeneXus runtime, part 023 (fldcrpro3): a decimal parameter binder, a BLOB column read into a file, the GX_MASKNOEXPAND error mask, a bool-to-text helper, an age in years and the seeded random numbers (RSeed, Random) the receivables procedures call.
+// Stand-in for the GeneXus runtime, part 023 (fldcrpro3): a decimal parameter binder, a BLOB column read into a file, the GX_MASKNOEXPAND error mask, a bool-to-text helper, an age in years and the seeded random numbers (RSeed, Random) the receivables procedures call;
+// and the file dialog under both names the fldcrpro3 files use (see GeneXus.GxCommonDialogs below).
 using System;
+
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldcrpro3")]
 
 namespace GeneXus.Data.NTier
 {
@@ -81,5 +84,20 @@ namespace GeneXus.Utils
 		{
 			lock (typeof(NumberUtil)) return random.NextDouble();
 		}
+	}
+}
+
+namespace GeneXus
+{
+	/// <summary>
+	/// fldcrpro3 calls the file dialog both as GeneXus.Windows.GxCommonDialogs (pcr51yc) and unqualified beside the usings
+	/// of GeneXus.Utils and GeneXus.Windows (pcr51yb, pcr51yd). With the GeneXus.Windows class visible to fldcrpro3 (the
+	/// InternalsVisibleTo above), the unqualified name finds this one first (namespace GeneXus encloses the files'
+	/// GeneXus.Programs), so neither call is ambiguous; it is the dialog of GeneXus.Utils.
+	/// </summary>
+	internal static partial class GxCommonDialogs
+	{
+		internal static void GxSelFile(out string file, string folder, string extension, string title, string button, int flags)
+			=> GeneXus.Utils.GxCommonDialogs.GxSelFile(out file, folder, extension, title, button, flags);
 	}
 }
