@@ -9,7 +9,7 @@ namespace Belnovo.Tests
 	/// prescription forms (ttcr02m, pcr45e8); pcr45r, which moves a quote to another branch; pcr47a, which releases a client's credit and logs it; pcr40d, which splits a sale's receivable in two
 	/// instalments when the amount paid on the spot differs from the sale's; pcr45p, which lists a quote item's kit
 	/// components; pcr45e8, which refreshes a prescription's names; pcr40f, which undoes a summary sale; pcr50b, which
-	/// writes a sold item and lowers the stock.</summary>
+	/// writes a sold item and lowers the stock; pcr63b, which writes a sale's average payment term.</summary>
 	public class Part023Tests
 	{
 		/// <summary>The quantity of the product asked on the item comes back; a product the item lacks leaves the given value.</summary>
@@ -217,6 +217,27 @@ namespace Belnovo.Tests
 				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
 				Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("SELECT CRMov4Qtd FROM CRMov4 WHERE CMEmpCod = 923 AND CEProCod = 700 AND CRMov4Ite = 1")));
 				Assert.Equal(6m, Convert.ToDecimal(Db.Scalar("SELECT CEProFQtdA FROM CEProF WHERE CMEmpCod = 923 AND CEProCod = 700 AND CEProFilCo = 1")));
+			}
+			finally { cleanup(); }
+		}
+			/// <summary>A sale's average payment term (pcr63b, with pcr63c) is written on the sale: instalments of 100 due in 30
+		/// days and 300 due in 60 weigh to 53 days.</summary>
+		[Fact]
+		public void SaleTakesItsAveragePaymentTerm()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov3", "CRMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2MedP) VALUES (923, 1, '2026-12-01', 7, 0)");
+			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3DtaV) VALUES (923, 1, '2026-12-01', 7, 1, 100, '2026-12-31'), (923, 1, '2026-12-01', 7, 2, 300, '2027-01-30')");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 1), 7, "" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr63b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(53, Convert.ToInt32(Db.Scalar("SELECT CRMov2MedP FROM CRMov2 WHERE CMEmpCod = 923")));
+				Assert.Equal("N", (string)args[4]);
 			}
 			finally { cleanup(); }
 		}
