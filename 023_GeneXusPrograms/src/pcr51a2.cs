@@ -611,6 +611,7 @@ namespace GeneXus.Programs {
        };
     }
 
+    private static CursorDef[] def ;
     private void cursorDefinitions( )
     {
        // The definitions are built once and reused for later calls.
