@@ -519,6 +519,7 @@ namespace GeneXus.Programs {
        };
      }
 
+     private CursorDef[] def ;
      private void cursorDefinitions( )
      {
         if ( IsFirst( ) )

@@ -1,4 +1,5 @@
 // Stand-in for the GeneXus runtime, part 023 (fldcrpro3): a decimal parameter binder, a BLOB column read into a file, the GX_MASKNOEXPAND error mask, a bool-to-text helper, an age in years and the seeded random numbers (RSeed, Random) the receivables procedures call;
+// the first-call check IsFirst/setFirst and a seven-argument CursorDef (pcr54a);
 // and the file dialog under both names the fldcrpro3 files use (see GeneXus.GxCommonDialogs below).
 using System;
 
@@ -99,5 +100,30 @@ namespace GeneXus
 	{
 		internal static void GxSelFile(out string file, string folder, string extension, string title, string button, int flags)
 			=> GeneXus.Utils.GxCommonDialogs.GxSelFile(out file, folder, extension, title, button, flags);
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	public partial class DataStoreHelperBase
+	{
+		bool firstSet;
+		/// <summary>True until setFirst is called: a helper (pcr54a) builds its cursor definitions on its first call only.</summary>
+		protected bool IsFirst() => !firstSet;
+		/// <summary>Marks the first call as done (the text given is not used).</summary>
+		protected void setFirst(string value) => firstSet = true;
+	}
+}
+
+namespace GeneXus
+{
+	using GeneXus.Data.NTier;
+
+	public partial class CursorDef
+	{
+		/// <summary>Hold flag, mask, helper, cached and prefetch, no parameter list (pcr54a): its values bind in the order of
+		/// the SQL's markers, on the default data store.</summary>
+		public CursorDef(string name, string sql, bool hold, int errMask, IDataStoreHelper parent, bool cached, bool prefetch)
+			: this(name, sql, errMask, null) { }
 	}
 }
