@@ -9,7 +9,8 @@ namespace Belnovo.Tests
 	/// prescription forms (ttcr02m, pcr45e8); pcr45r, which moves a quote to another branch; pcr47a, which releases a client's credit and logs it; pcr40d, which splits a sale's receivable in two
 	/// instalments when the amount paid on the spot differs from the sale's; pcr45p, which lists a quote item's kit
 	/// components; pcr45e8, which refreshes a prescription's names; pcr40f, which undoes a summary sale; pcr50b, which
-	/// writes a sold item and lowers the stock; pcr63b, which writes a sale's average payment term.</summary>
+	/// writes a sold item and lowers the stock; pcr63b, which writes a sale's average payment term;
+	/// pcr54a, which posts a kit item's components.</summary>
 	public class Part023Tests
 	{
 		/// <summary>The quantity of the product asked on the item comes back; a product the item lacks leaves the given value.</summary>
@@ -238,6 +239,29 @@ namespace Belnovo.Tests
 				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr63b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
 				Assert.Equal(53, Convert.ToInt32(Db.Scalar("SELECT CRMov2MedP FROM CRMov2 WHERE CMEmpCod = 923")));
 				Assert.Equal("N", (string)args[4]);
+			}
+			finally { cleanup(); }
+		}
+			/// <summary>A kit item's component not yet posted (pcr54a) is marked posted, and the item takes the components'
+		/// cost: 2 of a component costing 1.5 give 3.</summary>
+		[Fact]
+		public void KitComponentsArePostedAndCostTheItem()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov9", "CRMov4", "CEProF", "CECdx2", "CECdx", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4CusP) VALUES (923, 1, '2026-12-10', 7, 700, 1, 0)");
+			Db.Run("INSERT INTO CRMov9 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov9CodP, CRMov9Qtd, CRMov9MovE, CEPro1Cus) VALUES (923, 1, '2026-12-10', 7, 700, 1, 801, 2, '', 1.5)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (923, 801, 'PECA')");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (923, 801, 1, 10)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 7, 700L, 1, "ANA" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr54a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CRMov9MovE FROM CRMov9 WHERE CMEmpCod = 923")));
+				Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("SELECT CRMov4CusP FROM CRMov4 WHERE CMEmpCod = 923")));
 			}
 			finally { cleanup(); }
 		}
