@@ -1,5 +1,5 @@
 // Stand-in for the GeneXus runtime, part 023 (fldcrpro3): a decimal parameter binder, a BLOB column read into a file, the GX_MASKNOEXPAND error mask, a bool-to-text helper, an age in years and the seeded random numbers (RSeed, Random) the receivables procedures call;
-// the first-call check IsFirst/setFirst and a seven-argument CursorDef (pcr54a);
+// the first-call check IsFirst/setFirst and CursorDef forms of pcr54a and pcr45j;
 // and the file dialog under both names the fldcrpro3 files use (see GeneXus.GxCommonDialogs below).
 using System;
 
@@ -125,5 +125,9 @@ namespace GeneXus
 		/// the SQL's markers, on the default data store.</summary>
 		public CursorDef(string name, string sql, bool hold, int errMask, IDataStoreHelper parent, bool cached, bool prefetch)
 			: this(name, sql, errMask, null) { }
+
+		/// <summary>Mask, cache frequency and parameter list, no helper (pcr45j's updates and deletes).</summary>
+		public CursorDef(string name, string sql, int errMask, int cacheFrequency, object[] parms)
+			: this(name, sql, errMask, parms) { }
 	}
 }
