@@ -463,7 +463,7 @@ namespace GeneXus.Programs{
 		private Object[] args ;
 	}
 
-	public class pcp10b__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class pcp10b__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{

@@ -105,3 +105,32 @@ namespace GeneXus
 			: this(name, sql, hold, errMask, hasNested, parent, null, 0, 0, false, false) { }
 	}
 }
+
+namespace GeneXus.Data.NTier
+{
+	/// <summary>The error handler an update cursor is made with (pcp10b: new UpdateErrorHandler(false)); the flag says whether the
+	/// cursor's errors go to the procedure's own handler. The provider reports an update's errors by its status (1 duplicate,
+	/// 103 locked) or raises them, whatever the flag.</summary>
+	public class UpdateErrorHandler
+	{
+		public bool Handled { get; }
+		public UpdateErrorHandler(bool handled) { Handled = handled; }
+	}
+}
+
+namespace GeneXus
+{
+	public partial class CursorDef
+	{
+		/// <summary>Whether the update is kept out of a batch of updates (pcp10b's def[3]); the provider runs every update when it is
+		/// executed and batches none, so each update runs on its own either way.</summary>
+		public bool SkipAddToBatch { get; set; }
+	}
+
+	public partial class UpdateCursor
+	{
+		/// <summary>An update made straight from its SQL with its error handler (pcp10b): no parameter list, values bind in marker order.</summary>
+		public UpdateCursor(string name, string sql, int errMask, GeneXus.Data.NTier.UpdateErrorHandler handler)
+			: this(new CursorDef(name, sql, errMask, null)) { }
+	}
+}
