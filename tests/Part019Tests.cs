@@ -474,5 +474,35 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
+	
+
+		/// <summary>pcp10b, as ttcp01c calls it when an entry's bank changes: every instalment of the entry takes the bank (another
+		/// entry's stay as they are); an instalment whose cheque is closed in the bank account ("*") refuses the change ("N") and
+		/// leaves the instalments unchanged.</summary>
+		[Fact]
+		public void EntryBankChangeSetsTheBankOnItsInstalmentsAndIsRefusedForAClosedCheque()
+		{
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3Chq, CPMov3BcoC, CPMov3Flag, CPMov3VlrO) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 0, 0, 'A', 100), (19, 1, '2026-11-03', 7, 2, 0, 0, 'A', 50), (19, 1, '2026-11-03', 8, 1, 0, 0, 'A', 70)");
+			Func<string> banks = () => Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovSeq, '/', CPMov3Par, ':', CPMov3BcoC, ':', CPMov3Chq) " +
+				"ORDER BY CPMovSeq, CPMov3Par) FROM CPMov3 WHERE CMEmpCod = 19"));
+
+			var loader = Context(out var context);
+			var args = new object[] { (short)19, (short)1, new DateTime(2026, 11, 3), 7, (short)341, "S", "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp10b", loader, "execute", args);
+			Assert.Equal("S", args[5]);
+			Assert.Equal("7/1:341:0,7/2:341:0,8/1:0:0", banks());
+
+			Db.Run("UPDATE CPMov3 SET CPMov3Chq = 5001, CPMov2BcoC = 341, DSDspCod = 3 WHERE CMEmpCod = 19 AND CPMovSeq = 7 AND CPMov3Par = 1");
+			Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovNro, DSDspCod, CCMovFlag) VALUES (19, 1, 341, 1, 5001, 3, '*')");
+			args = new object[] { (short)19, (short)1, new DateTime(2026, 11, 3), 7, (short)0, "S", "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp10b", loader, "execute", args);
+			Assert.Equal("N", args[5]);
+			Assert.Equal("7/1:341:5001,7/2:341:0,8/1:0:0", banks());
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 19");
+		}
 	}
 }
