@@ -134,3 +134,13 @@ namespace GeneXus
 			: this(new CursorDef(name, sql, errMask, null)) { }
 	}
 }
+
+namespace GeneXus.Data.NTier
+{
+	public static partial class GxErrorMask
+	{
+		/// <summary>A cursor's mask asking that the lock its SELECT ... FOR UPDATE takes on the key be kept (pcp04e's P00F12); the
+		/// lock lasts until the procedure commits, as MariaDB keeps it, so the mask changes nothing in how the cursor runs here.</summary>
+		public const int GX_MASKKEYLOCK = 16777216;
+	}
+}
