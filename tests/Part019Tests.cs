@@ -504,5 +504,23 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
 			Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 19");
 		}
+	
+
+		/// <summary>pcp04e, as the entry's item panel wcp02i1 calls it: the lot is written on the item of an entry with no other
+		/// item, and refused (the line keeps its lot) on an entry whose other items count in its lots.</summary>
+		[Fact]
+		public void ItemLotIsSetOnASingleItemEntryAndRefusedWhereOtherItemsHaveLots()
+		{
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4Lot) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 1905, ''), (19, 1, '2026-11-03', 8, 1, 1905, ''), (19, 1, '2026-11-03', 8, 2, 1906, 'L9')");
+			var loader = Context(out var context);
+			foreach (var seq in new[] { 7, 8 })
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp04e", loader, "execute",
+					new object[] { (short)19, (short)1, new DateTime(2026, 11, 3), seq, 1, "L123" });
+			Assert.Equal("7/1:L123,8/1:,8/2:L9", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovSeq, '/', CPMov4Ite, ':', TRIM(CPMov4Lot)) " +
+				"ORDER BY CPMovSeq, CPMov4Ite) FROM CPMov4 WHERE CMEmpCod = 19")));
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 19");
+		}
 	}
 }
