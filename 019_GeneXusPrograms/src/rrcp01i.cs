@@ -786,7 +786,8 @@ class rrcp01i__default : DataStoreHelperBase, IDataStoreHelper
 	/// 1, 10, 60) limit how many characters are read.
 	/// </summary>
 	public void getResults( int cursor ,
-	                        IFieldGetter rslt )
+	                        IFieldGetter rslt ,
+	                        Object[] buf )
 	{
 		switch ( cursor )
 		{

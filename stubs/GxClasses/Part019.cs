@@ -144,3 +144,21 @@ namespace GeneXus.Data.NTier
 		public const int GX_MASKKEYLOCK = 16777216;
 	}
 }
+
+namespace GeneXus
+{
+	using GeneXus.Data.NTier;
+
+	public partial class CursorDef
+	{
+		/// <summary>A cursor with its (empty) update list, its columns' kinds and its data-store mark, and no parameter list
+		/// (rrcp01i): its values bind to the SQL's @names in the order each name first appears, so a name the SQL repeats takes
+		/// the same value each time.</summary>
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, UpdateCursor[] updates, int[] columnKinds, string mark, bool cached, bool prefetch)
+			: this(name, sql, hold, errMask, hasNested, parent, null, 0, 0, cached, prefetch)
+		{
+			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql, @"(?<![\w@])@([A-Za-z_]\w*)"))
+				if (!ParameterNames.Contains(m.Groups[1].Value)) ParameterNames.Add(m.Groups[1].Value);
+		}
+	}
+}
