@@ -522,5 +522,26 @@ namespace Belnovo.Tests
 				"ORDER BY CPMovSeq, CPMov4Ite) FROM CPMov4 WHERE CMEmpCod = 19")));
 			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 19");
 		}
+	
+
+		/// <summary>rrcp01i, a supplier's entries of a branch in a period (as WCP02L calls it): its cursor names each date twice,
+		/// and each name takes its own value, so only the entries of the supplier, flag and period print.</summary>
+		[Fact]
+		public void SupplierEntriesReportPrintsOnlyThePeriodsEntriesOfTheSupplier()
+		{
+			Db.Run("DELETE FROM CPMOV2 WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMOV2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2Dta, CPMov2Seq, CPMov2Flag, CPMov2CodC, CPMov2Obs, CPMov2VlrT) VALUES " +
+				"(19, 1, '2026-11-03', 7, '2026-11-03', 7, 'A', 1901, 'NOTA DENTRO', 100), " +
+				"(19, 1, '2026-12-03', 8, '2026-12-03', 8, 'A', 1901, 'NOTA DEPOIS', 200), " +
+				"(19, 1, '2026-11-04', 9, '2026-11-04', 9, 'A', 1902, 'OUTRO FORNECEDOR', 300)");
+			var loader = Context(out var context);
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.rrcp01i", loader, "execute", new object[] { (short)19, (short)1, 1901L, "DISTRIBUIDORA A", "A",
+				new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)1, "TESTE" });
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("NOTA DENTRO", texts);
+			Assert.DoesNotContain("NOTA DEPOIS", texts);
+			Assert.DoesNotContain("OUTRO FORNECEDOR", texts);
+			Db.Run("DELETE FROM CPMOV2 WHERE CMEmpCod = 19");
+		}
 	}
 }
