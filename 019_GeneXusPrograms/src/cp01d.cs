@@ -931,7 +931,7 @@ namespace GeneXus.Programs {
       private Object[] args ;
    }
 
-   public class pcp01d__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class pcp01d__default : DataStoreHelperBase, IDataStoreHelper
    {
       /// <summary>
       /// Cursor indices used by pr_default.execute: 0 entry lookup, 1 remark update, 2 entry
