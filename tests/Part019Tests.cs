@@ -543,5 +543,27 @@ namespace Belnovo.Tests
 			Assert.DoesNotContain("OUTRO FORNECEDOR", texts);
 			Db.Run("DELETE FROM CPMOV2 WHERE CMEmpCod = 19");
 		}
+	
+
+		/// <summary>pcp01d, as wcp01d calls it: an entry given no sequence takes the day's counter (which moves on by one) and is
+		/// recorded with its single instalment of the whole value.</summary>
+		[Fact]
+		public void EntryWithoutSequenceTakesTheDaysCounterAndGetsItsInstalment()
+		{
+			foreach (var table in new[] { "CPMov1", "CPMov2", "CPMov3" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta, CPMov1AuxS) VALUES (19, 1, '2026-11-03', 5)");
+			var loader = Context(out var context);
+			var args = new object[] { (short)19, (short)1, new DateTime(2026, 11, 3), 0, 1901L, "DISTRIBUIDORA A", 150.25m, new DateTime(2026, 12, 3), "A",
+				"FRETE", 0, 0, 0, (short)0, "N", (short)0, "TESTE", "WCP01D" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp01d", loader, "execute", args);
+			Assert.Equal(5, args[3]);
+			Assert.Equal(6L, Convert.ToInt64(Db.Scalar("SELECT CPMov1AuxS FROM CPMov1 WHERE CMEmpCod = 19")));
+			Assert.Equal("5|1901|FRETE", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovSeq, '|', CPMov2CodC, '|', CPMov2Obs)) FROM CPMov2 WHERE CMEmpCod = 19")));
+			Assert.Equal("5/1:150.25:2026-12-03:A", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovSeq, '/', CPMov3Par, ':', CPMov3VlrO, ':', CPMov3DtaV, ':', CPMov3Flag)) " +
+				"FROM CPMov3 WHERE CMEmpCod = 19")));
+			foreach (var table in new[] { "CPMov1", "CPMov2", "CPMov3" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+		}
 	}
 }
