@@ -474,5 +474,96 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
+	
+
+		/// <summary>pcp10b, as ttcp01c calls it when an entry's bank changes: every instalment of the entry takes the bank (another
+		/// entry's stay as they are); an instalment whose cheque is closed in the bank account ("*") refuses the change ("N") and
+		/// leaves the instalments unchanged.</summary>
+		[Fact]
+		public void EntryBankChangeSetsTheBankOnItsInstalmentsAndIsRefusedForAClosedCheque()
+		{
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3Chq, CPMov3BcoC, CPMov3Flag, CPMov3VlrO) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 0, 0, 'A', 100), (19, 1, '2026-11-03', 7, 2, 0, 0, 'A', 50), (19, 1, '2026-11-03', 8, 1, 0, 0, 'A', 70)");
+			Func<string> banks = () => Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovSeq, '/', CPMov3Par, ':', CPMov3BcoC, ':', CPMov3Chq) " +
+				"ORDER BY CPMovSeq, CPMov3Par) FROM CPMov3 WHERE CMEmpCod = 19"));
+
+			var loader = Context(out var context);
+			var args = new object[] { (short)19, (short)1, new DateTime(2026, 11, 3), 7, (short)341, "S", "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp10b", loader, "execute", args);
+			Assert.Equal("S", args[5]);
+			Assert.Equal("7/1:341:0,7/2:341:0,8/1:0:0", banks());
+
+			Db.Run("UPDATE CPMov3 SET CPMov3Chq = 5001, CPMov2BcoC = 341, DSDspCod = 3 WHERE CMEmpCod = 19 AND CPMovSeq = 7 AND CPMov3Par = 1");
+			Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovNro, DSDspCod, CCMovFlag) VALUES (19, 1, 341, 1, 5001, 3, '*')");
+			args = new object[] { (short)19, (short)1, new DateTime(2026, 11, 3), 7, (short)0, "S", "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp10b", loader, "execute", args);
+			Assert.Equal("N", args[5]);
+			Assert.Equal("7/1:341:5001,7/2:341:0,8/1:0:0", banks());
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
+			Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 19");
+		}
+	
+
+		/// <summary>pcp04e, as the entry's item panel wcp02i1 calls it: the lot is written on the item of an entry with no other
+		/// item, and refused (the line keeps its lot) on an entry whose other items count in its lots.</summary>
+		[Fact]
+		public void ItemLotIsSetOnASingleItemEntryAndRefusedWhereOtherItemsHaveLots()
+		{
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4Lot) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 1905, ''), (19, 1, '2026-11-03', 8, 1, 1905, ''), (19, 1, '2026-11-03', 8, 2, 1906, 'L9')");
+			var loader = Context(out var context);
+			foreach (var seq in new[] { 7, 8 })
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp04e", loader, "execute",
+					new object[] { (short)19, (short)1, new DateTime(2026, 11, 3), seq, 1, "L123" });
+			Assert.Equal("7/1:L123,8/1:,8/2:L9", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovSeq, '/', CPMov4Ite, ':', TRIM(CPMov4Lot)) " +
+				"ORDER BY CPMovSeq, CPMov4Ite) FROM CPMov4 WHERE CMEmpCod = 19")));
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 19");
+		}
+	
+
+		/// <summary>rrcp01i, a supplier's entries of a branch in a period (as WCP02L calls it): its cursor names each date twice,
+		/// and each name takes its own value, so only the entries of the supplier, flag and period print.</summary>
+		[Fact]
+		public void SupplierEntriesReportPrintsOnlyThePeriodsEntriesOfTheSupplier()
+		{
+			Db.Run("DELETE FROM CPMOV2 WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMOV2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2Dta, CPMov2Seq, CPMov2Flag, CPMov2CodC, CPMov2Obs, CPMov2VlrT) VALUES " +
+				"(19, 1, '2026-11-03', 7, '2026-11-03', 7, 'A', 1901, 'NOTA DENTRO', 100), " +
+				"(19, 1, '2026-12-03', 8, '2026-12-03', 8, 'A', 1901, 'NOTA DEPOIS', 200), " +
+				"(19, 1, '2026-11-04', 9, '2026-11-04', 9, 'A', 1902, 'OUTRO FORNECEDOR', 300)");
+			var loader = Context(out var context);
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.rrcp01i", loader, "execute", new object[] { (short)19, (short)1, 1901L, "DISTRIBUIDORA A", "A",
+				new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)1, "TESTE" });
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("NOTA DENTRO", texts);
+			Assert.DoesNotContain("NOTA DEPOIS", texts);
+			Assert.DoesNotContain("OUTRO FORNECEDOR", texts);
+			Db.Run("DELETE FROM CPMOV2 WHERE CMEmpCod = 19");
+		}
+	
+
+		/// <summary>pcp01d, as wcp01d calls it: an entry given no sequence takes the day's counter (which moves on by one) and is
+		/// recorded with its single instalment of the whole value.</summary>
+		[Fact]
+		public void EntryWithoutSequenceTakesTheDaysCounterAndGetsItsInstalment()
+		{
+			foreach (var table in new[] { "CPMov1", "CPMov2", "CPMov3" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta, CPMov1AuxS) VALUES (19, 1, '2026-11-03', 5)");
+			var loader = Context(out var context);
+			var args = new object[] { (short)19, (short)1, new DateTime(2026, 11, 3), 0, 1901L, "DISTRIBUIDORA A", 150.25m, new DateTime(2026, 12, 3), "A",
+				"FRETE", 0, 0, 0, (short)0, "N", (short)0, "TESTE", "WCP01D" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp01d", loader, "execute", args);
+			Assert.Equal(5, args[3]);
+			Assert.Equal(6L, Convert.ToInt64(Db.Scalar("SELECT CPMov1AuxS FROM CPMov1 WHERE CMEmpCod = 19")));
+			Assert.Equal("5|1901|FRETE", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovSeq, '|', CPMov2CodC, '|', CPMov2Obs)) FROM CPMov2 WHERE CMEmpCod = 19")));
+			Assert.Equal("5/1:150.25:2026-12-03:A", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovSeq, '/', CPMov3Par, ':', CPMov3VlrO, ':', CPMov3DtaV, ':', CPMov3Flag)) " +
+				"FROM CPMov3 WHERE CMEmpCod = 19")));
+			foreach (var table in new[] { "CPMov1", "CPMov2", "CPMov3" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+		}
 	}
 }

@@ -105,3 +105,60 @@ namespace GeneXus
 			: this(name, sql, hold, errMask, hasNested, parent, null, 0, 0, false, false) { }
 	}
 }
+
+namespace GeneXus.Data.NTier
+{
+	/// <summary>The error handler an update cursor is made with (pcp10b: new UpdateErrorHandler(false)); the flag says whether the
+	/// cursor's errors go to the procedure's own handler. The provider reports an update's errors by its status (1 duplicate,
+	/// 103 locked) or raises them, whatever the flag.</summary>
+	public class UpdateErrorHandler
+	{
+		public bool Handled { get; }
+		public UpdateErrorHandler(bool handled) { Handled = handled; }
+	}
+}
+
+namespace GeneXus
+{
+	public partial class CursorDef
+	{
+		/// <summary>Whether the update is kept out of a batch of updates (pcp10b's def[3]); the provider runs every update when it is
+		/// executed and batches none, so each update runs on its own either way.</summary>
+		public bool SkipAddToBatch { get; set; }
+	}
+
+	public partial class UpdateCursor
+	{
+		/// <summary>An update made straight from its SQL with its error handler (pcp10b): no parameter list, values bind in marker order.</summary>
+		public UpdateCursor(string name, string sql, int errMask, GeneXus.Data.NTier.UpdateErrorHandler handler)
+			: this(new CursorDef(name, sql, errMask, null)) { }
+	}
+}
+
+namespace GeneXus.Data.NTier
+{
+	public static partial class GxErrorMask
+	{
+		/// <summary>A cursor's mask asking that the lock its SELECT ... FOR UPDATE takes on the key be kept (pcp04e's P00F12); the
+		/// lock lasts until the procedure commits, as MariaDB keeps it, so the mask changes nothing in how the cursor runs here.</summary>
+		public const int GX_MASKKEYLOCK = 16777216;
+	}
+}
+
+namespace GeneXus
+{
+	using GeneXus.Data.NTier;
+
+	public partial class CursorDef
+	{
+		/// <summary>A cursor with its (empty) update list, its columns' kinds and its data-store mark, and no parameter list
+		/// (rrcp01i): its values bind to the SQL's @names in the order each name first appears, so a name the SQL repeats takes
+		/// the same value each time.</summary>
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, UpdateCursor[] updates, int[] columnKinds, string mark, bool cached, bool prefetch)
+			: this(name, sql, hold, errMask, hasNested, parent, null, 0, 0, cached, prefetch)
+		{
+			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql, @"(?<![\w@])@([A-Za-z_]\w*)"))
+				if (!ParameterNames.Contains(m.Groups[1].Value)) ParameterNames.Add(m.Groups[1].Value);
+		}
+	}
+}
