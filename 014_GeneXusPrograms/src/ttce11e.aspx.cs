@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
    {
       protected short geteqAfterKey = 1 ;
       protected short geteqAfterKey492 = 1 ;
-      protected short nGXsfl_25_idx = 1 ;
+      protected int nGXsfl_25_idx = 1 ;
 
       /// <summary>
       /// Each ref argument is copied into the matching field before the run and copied back

@@ -2,11 +2,9 @@ using System;
 
 using GeneXus.Utils;
 
-using GeneXus.Resources;
 
 using GeneXus.Application;
 
-using GeneXus.Http.Server;
 
 
 using System.Data.Common;
