@@ -472,5 +472,43 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>A branch's stock count process (ttce11e, lines CETm2): its lines load with the difference between the
+		/// counted quantity and the stock, and a changed count is saved.</summary>
+		[Fact]
+		public void StockCountLinesLoadWithTheirDifferenceAndAChangedCountIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CETm2 WHERE CMEmpCod = 918");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 918");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 918");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (918, 2)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (918, 501, 'OLEO 20W50'), (918, 502, 'FILTRO')");
+			Db.Run("INSERT INTO CETm2 (CMEmpCod, CMFilCod, CETm2DesPr, CETm2Prg, CETM2CodBa, CETm2ProCo, CEProCod, CETm2QtdC, CETm2EstAt) VALUES (918, 2, 'OLEO 20W50', 'INV1', 0, 501, 501, 10, 4), (918, 2, 'FILTRO', 'INV1', 0, 502, 502, 3, 5), (918, 2, 'FILTRO', 'INV2', 0, 502, 502, 1, 1)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce11e", new object[] { context, -1, null });
+				object[] args = { (short)918, (short)2, "INV1", DateTime.Today, DateTime.Today, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal("FILTRO", ((string)Call(grid.getElementAt(0), "getCETm2DesPr")).Trim());
+				Assert.Equal(-2, (int)Call(grid.getElementAt(0), "getCETm2DiFEs"));
+				Assert.Equal(6, (int)Call(grid.getElementAt(1), "getCETm2DiFEs"));
+				Call(grid.getElementAt(0), "setCETm2QtdC", 7);
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.TrueForAll(m => m.Contains("sucesso")), string.Join("|", messages));
+				Assert.Equal(7, Convert.ToInt32(Db.Scalar("SELECT CETm2QtdC FROM CETm2 WHERE CMEmpCod = 918 AND CETm2Prg = 'INV1' AND CETm2ProCo = 502")));
+				Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT CETm2QtdC FROM CETm2 WHERE CMEmpCod = 918 AND CETm2Prg = 'INV2'")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }

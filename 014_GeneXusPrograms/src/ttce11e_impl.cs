@@ -406,14 +406,13 @@ namespace GeneXus.Programs
 		{
 		}
 
+		/// <summary>The runtime runs it after execute has set the parameters (company, branch, process, dates, user): those stay.</summary>
 		public override void initialize( )
 		{
 			PreviousTooltip = "";
 			PreviousBitmap = "";
 			AV8CMEmpNomFa = "";
-			AV7UsuNom = "";
 			AV26Pgmname = "";
-			A1234CETm2Prg = "";
 			Z1234CETm2Prg = "";
 			A1233CETm2DesPr = "";
 			Z1233CETm2DesPr = "";
@@ -429,8 +428,6 @@ namespace GeneXus.Programs
 			sMode9 = "";
 			sMode492 = "";
 			Gx_date = DateTime.MinValue;
-			AV17DtaIni = DateTime.MinValue;
-			AV16DtaFin = DateTime.MinValue;
 			subttce11e__gridelement1 = new subttce11e__gridelement1();
 			T001X8_A25CMEmpCod = new short[1];
 			T001X3_A1216CETM2QCA = new int[1];
