@@ -5,7 +5,6 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Utils;
-   using GeneXus.Reorg;
    using GeneXus.Configuration;
    using com.genexus.ui;
    public partial class ttce11g : GXTransaction

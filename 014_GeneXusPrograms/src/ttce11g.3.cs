@@ -1,15 +1,10 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Configuration;
-using GeneXus.Reorganization;
 using GeneXus.XML;
 using GeneXus.Http;
-using GeneXus.Db;
-using GeneXus.WebControls;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

@@ -1,12 +1,9 @@
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Cryptography;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using com.genexus.ui;
