@@ -510,5 +510,36 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>A product's lines of an imported invoice (ttce11g, lines CETm2) as wcr92a opens it, in display mode: the
+		/// lines of that product, bar code and process alone load, with the product's description.</summary>
+		[Fact]
+		public void ImportedInvoiceProductLinesLoadInDisplayMode()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CETm2 WHERE CMEmpCod = 919");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 919");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (919, 3)");
+			Db.Run("INSERT INTO CETm2 (CMEmpCod, CMFilCod, CETm2DesPr, CETm2Prg, CETM2CodBa, CETm2ProCo, CEProCod, CETm2Cor, CETM2VC01) VALUES (919, 3, 'CAMISA P AZUL', 'NF77', 9, 601, 601, 'AZUL', 'P'), (919, 3, 'CAMISA M AZUL', 'NF77', 9, 601, 601, 'AZUL', 'M'), (919, 3, 'CALCA', 'NF77', 9, 602, 602, 'PRET', '40')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce11g", new object[] { context, -1, null });
+				object[] args = { (short)919, (short)3, "NF77", 601L, 9L, "DSP", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal("M", ((string)Call(grid.getElementAt(0), "getCETM2VC01")).Trim());
+				Assert.Equal("CAMISA M AZUL", ((string)Field(trn, "AV25CEProDes")).Trim());
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
