@@ -1,6 +1,4 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Procedure;
 using System;
 using com.genexus.ui;
 using com.genexus.uifactory;
