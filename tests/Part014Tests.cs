@@ -541,5 +541,40 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>A company's laboratory discounts (ttce09a, lines CELab): the lines load, and a laboratory that a product
+		/// names is not deleted.</summary>
+		[Fact]
+		public void LaboratoryLinesLoadAndALaboratoryAProductNamesIsNotDeleted()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CELab WHERE CMEmpCod = 920");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 920");
+				Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 920");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (920)");
+			Db.Run("INSERT INTO CELab (CMEmpCod, CEProNomLa, CELabPerDe) VALUES (920, 'EMS', 10), (920, 'MEDLEY', 5)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProNomLa) VALUES (920, 701, 'DIPIRONA', 'EMS')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce09a", new object[] { context, -1, null });
+				object[] args = { (short)920, (short)1, "EMPRESA", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal(10m, (decimal)Call(grid.getElementAt(0), "getCELabPerDe"));
+				typeof(com.genexus.ui.GXSubfileElement).GetField("deleted", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(grid.getElementAt(0), true);
+				Press(trn, "bttBtn_enter1");
+				Assert.Contains(messages, m => m.Contains("Produtos"));
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CELab WHERE CMEmpCod = 920")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
