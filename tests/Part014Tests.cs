@@ -576,5 +576,41 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>A quotation's supplier (ttce14b, header CECot3, lines CECot4): its quoted products load with the quantity of
+		/// the quotation and the line total, and a changed cost is saved with the supplier's password.</summary>
+		[Fact]
+		public void SupplierQuotationLinesLoadWithTheirTotalAndAChangedCostIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CECot4", "CECot3", "CECot2", "CECot1", "CPCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 921");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CECot1 (CMEmpCod, CMFilCod, CECot1Seq, CECot1Des) VALUES (921, 1, 5, 'COTACAO MAIO')");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes, CPCliSen) VALUES (921, 40, 'DISTRIBUIDORA X', '123')");
+			Db.Run("INSERT INTO CECot3 (CMEmpCod, CMFilCod, CECot1Seq, CPCliCod, CECot3PrcD, CECot3PrcA) VALUES (921, 1, 5, 40, 0, 0)");
+			Db.Run("INSERT INTO CECot2 (CMEmpCod, CMFilCod, CECot1Seq, CEProCod, CECot2ProD, CECot2Qtd) VALUES (921, 1, 5, 801, 'DIPIRONA', 4), (921, 1, 5, 802, 'PARACETAMOL', 2)");
+			Db.Run("INSERT INTO CECot4 (CMEmpCod, CMFilCod, CECot1Seq, CPCliCod, CECot2ProD, CEProCod, CECot4Cus, CECot4CusA, CECot4PrcA) VALUES (921, 1, 5, 40, 'DIPIRONA', 801, 2.5, 2.5, 0), (921, 1, 5, 40, 'PARACETAMOL', 802, 3, 3, 0)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce14b", new object[] { context, -1, null });
+				object[] args = { (short)921, (short)1, 5, 40L, "EMPRESA", (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal(10m, (decimal)Call(grid.getElementAt(0), "getCECot4TotC"));
+				Call(grid.getElementAt(0), "setCECot4Cus", 2m);
+				Type(trn, "edtavCpclisen", "123");
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.TrueForAll(m => m.Contains("sucesso")), string.Join("|", messages));
+				Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("SELECT CECot4Cus FROM CECot4 WHERE CMEmpCod = 921 AND CEProCod = 801")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }

@@ -2,11 +2,8 @@ using System;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
-using GeneXus.Copy;
-using com.genexus.reports;
 namespace GeneXus.Programs {
 	public partial class ttce14b : com.genexus.ui.GXTransaction {
 		protected void E11252( )
@@ -178,7 +175,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				(new ttce14e(context, remoteHandle, this.context)).execute(ref  A25CMEmpCod, ref  A26CMFilCod, ref  A1324CECot1Seq, ref  A685CPCliCod, ref  AV31CMEmpNomFa, ref  AV36V1, ref  AV17UsuNom) ;
+				(new ttce14e(context, remoteHandle, base.context)).execute(ref  A25CMEmpCod, ref  A26CMFilCod, ref  A1324CECot1Seq, ref  A685CPCliCod, ref  AV31CMEmpNomFa, ref  AV36V1, ref  AV17UsuNom) ;
 				edtCECot1Seq.setValue( (long)(A1324CECot1Seq));
 				edtCPCliCod.setValue( A685CPCliCod);
 				edtavCmempnomfa.setValue( AV31CMEmpNomFa );

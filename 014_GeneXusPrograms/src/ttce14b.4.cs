@@ -1,15 +1,10 @@
 using System;
 using com.genexus;
 using GeneXus.Utils;
-using GeneXus.Reports;
-using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.WebControls;
 using Microsoft.CSharp;
 using System.Xml.Serialization;
 namespace GeneXus.Programs

@@ -1,8 +1,6 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
 using com.genexus.ui;
