@@ -472,5 +472,145 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>A branch's stock count process (ttce11e, lines CETm2): its lines load with the difference between the
+		/// counted quantity and the stock, and a changed count is saved.</summary>
+		[Fact]
+		public void StockCountLinesLoadWithTheirDifferenceAndAChangedCountIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CETm2 WHERE CMEmpCod = 918");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 918");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 918");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (918, 2)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (918, 501, 'OLEO 20W50'), (918, 502, 'FILTRO')");
+			Db.Run("INSERT INTO CETm2 (CMEmpCod, CMFilCod, CETm2DesPr, CETm2Prg, CETM2CodBa, CETm2ProCo, CEProCod, CETm2QtdC, CETm2EstAt) VALUES (918, 2, 'OLEO 20W50', 'INV1', 0, 501, 501, 10, 4), (918, 2, 'FILTRO', 'INV1', 0, 502, 502, 3, 5), (918, 2, 'FILTRO', 'INV2', 0, 502, 502, 1, 1)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce11e", new object[] { context, -1, null });
+				object[] args = { (short)918, (short)2, "INV1", DateTime.Today, DateTime.Today, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal("FILTRO", ((string)Call(grid.getElementAt(0), "getCETm2DesPr")).Trim());
+				Assert.Equal(-2, (int)Call(grid.getElementAt(0), "getCETm2DiFEs"));
+				Assert.Equal(6, (int)Call(grid.getElementAt(1), "getCETm2DiFEs"));
+				Call(grid.getElementAt(0), "setCETm2QtdC", 7);
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.TrueForAll(m => m.Contains("sucesso")), string.Join("|", messages));
+				Assert.Equal(7, Convert.ToInt32(Db.Scalar("SELECT CETm2QtdC FROM CETm2 WHERE CMEmpCod = 918 AND CETm2Prg = 'INV1' AND CETm2ProCo = 502")));
+				Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT CETm2QtdC FROM CETm2 WHERE CMEmpCod = 918 AND CETm2Prg = 'INV2'")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+
+		/// <summary>A product's lines of an imported invoice (ttce11g, lines CETm2) as wcr92a opens it, in display mode: the
+		/// lines of that product, bar code and process alone load, with the product's description.</summary>
+		[Fact]
+		public void ImportedInvoiceProductLinesLoadInDisplayMode()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CETm2 WHERE CMEmpCod = 919");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 919");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (919, 3)");
+			Db.Run("INSERT INTO CETm2 (CMEmpCod, CMFilCod, CETm2DesPr, CETm2Prg, CETM2CodBa, CETm2ProCo, CEProCod, CETm2Cor, CETM2VC01) VALUES (919, 3, 'CAMISA P AZUL', 'NF77', 9, 601, 601, 'AZUL', 'P'), (919, 3, 'CAMISA M AZUL', 'NF77', 9, 601, 601, 'AZUL', 'M'), (919, 3, 'CALCA', 'NF77', 9, 602, 602, 'PRET', '40')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce11g", new object[] { context, -1, null });
+				object[] args = { (short)919, (short)3, "NF77", 601L, 9L, "DSP", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal("M", ((string)Call(grid.getElementAt(0), "getCETM2VC01")).Trim());
+				Assert.Equal("CAMISA M AZUL", ((string)Field(trn, "AV25CEProDes")).Trim());
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+
+		/// <summary>A company's laboratory discounts (ttce09a, lines CELab): the lines load, and a laboratory that a product
+		/// names is not deleted.</summary>
+		[Fact]
+		public void LaboratoryLinesLoadAndALaboratoryAProductNamesIsNotDeleted()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CELab WHERE CMEmpCod = 920");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 920");
+				Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 920");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (920)");
+			Db.Run("INSERT INTO CELab (CMEmpCod, CEProNomLa, CELabPerDe) VALUES (920, 'EMS', 10), (920, 'MEDLEY', 5)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProNomLa) VALUES (920, 701, 'DIPIRONA', 'EMS')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce09a", new object[] { context, -1, null });
+				object[] args = { (short)920, (short)1, "EMPRESA", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal(10m, (decimal)Call(grid.getElementAt(0), "getCELabPerDe"));
+				typeof(com.genexus.ui.GXSubfileElement).GetField("deleted", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(grid.getElementAt(0), true);
+				Press(trn, "bttBtn_enter1");
+				Assert.Contains(messages, m => m.Contains("Produtos"));
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CELab WHERE CMEmpCod = 920")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+
+		/// <summary>A quotation's supplier (ttce14b, header CECot3, lines CECot4): its quoted products load with the quantity of
+		/// the quotation and the line total, and a changed cost is saved with the supplier's password.</summary>
+		[Fact]
+		public void SupplierQuotationLinesLoadWithTheirTotalAndAChangedCostIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CECot4", "CECot3", "CECot2", "CECot1", "CPCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 921");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CECot1 (CMEmpCod, CMFilCod, CECot1Seq, CECot1Des) VALUES (921, 1, 5, 'COTACAO MAIO')");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes, CPCliSen) VALUES (921, 40, 'DISTRIBUIDORA X', '123')");
+			Db.Run("INSERT INTO CECot3 (CMEmpCod, CMFilCod, CECot1Seq, CPCliCod, CECot3PrcD, CECot3PrcA) VALUES (921, 1, 5, 40, 0, 0)");
+			Db.Run("INSERT INTO CECot2 (CMEmpCod, CMFilCod, CECot1Seq, CEProCod, CECot2ProD, CECot2Qtd) VALUES (921, 1, 5, 801, 'DIPIRONA', 4), (921, 1, 5, 802, 'PARACETAMOL', 2)");
+			Db.Run("INSERT INTO CECot4 (CMEmpCod, CMFilCod, CECot1Seq, CPCliCod, CECot2ProD, CEProCod, CECot4Cus, CECot4CusA, CECot4PrcA) VALUES (921, 1, 5, 40, 'DIPIRONA', 801, 2.5, 2.5, 0), (921, 1, 5, 40, 'PARACETAMOL', 802, 3, 3, 0)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce14b", new object[] { context, -1, null });
+				object[] args = { (short)921, (short)1, 5, 40L, "EMPRESA", (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal(10m, (decimal)Call(grid.getElementAt(0), "getCECot4TotC"));
+				Call(grid.getElementAt(0), "setCECot4Cus", 2m);
+				Type(trn, "edtavCpclisen", "123");
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.TrueForAll(m => m.Contains("sucesso")), string.Join("|", messages));
+				Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("SELECT CECot4Cus FROM CECot4 WHERE CMEmpCod = 921 AND CEProCod = 801")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
