@@ -491,8 +491,8 @@ namespace GeneXus
 	public partial class CursorDef
 	{
 		public string Name { get; }
-		public string Sql { get; }
-		public object[] Parameters { get; }
+		public string Sql { get; private set; }
+		public object[] Parameters { get; set; }
 		public List<string> ParameterNames { get; }
 		public string DataStoreName { get; } = "Default";
 
