@@ -1,7 +1,8 @@
 // Stand-in for the GeneXus runtime, part 033 (fldcrwp4): combos filled through their variable's control, name compares of the control that has the cursor, the screen calls of wcr02j2k (panel, image buttons, image, alignments),
-// font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag, image buttons with style and event numbers, a grid column's cell control as a property, edits made without the border flag.
+// font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag (and their capitalised row calls), image buttons with style and event numbers, a grid column's cell control as a property, edits made without the border flag.
 using System;
 using System.Drawing;
+using System.Linq;
 
 namespace com.genexus.ui
 {
@@ -89,6 +90,13 @@ namespace com.genexus.ui
 		/// <summary>A grid as the 12-argument form makes it; the fifth argument (paging) is not acted on: all rows load.</summary>
 		public GXSubfile(ILoadProducer producer, GXSubfileFlow flow, bool loadOnActive, GXColumnDefinition[] columns, bool paging, int rowsShown, int titleHeight, GXPanel panel, int x, int y, int w, int h, int rowHeight)
 			: this(producer, flow, loadOnActive, columns, rowsShown, titleHeight, panel, x, y, w, h, rowHeight) { }
+
+		/// <summary>The grid calls as wcr02j2's kit routine writes them (capitalised): loading, the row the cursor is on,
+		/// showing a changed row again, redrawing.</summary>
+		public bool IsLoading() => isLoading();
+		public GXSubfileElement SelectedLine => getSelectedElement();
+		public void RefreshLineValue(GXSubfileElement element) => refreshLineValue(element);
+		public void Repaint() => repaint();
 	}
 }
 
@@ -145,4 +153,33 @@ namespace com.genexus.ui
 {
 	/// <summary>A label takes mouse and focus listeners like the other controls (wcr02j8c, in uwcr02j8c.cs, adds one to each month label).</summary>
 	public partial class GXLabel : IFocusableControl { }
+}
+
+namespace GeneXus
+{
+	/// <summary>A cursor declared in the form pcr21j's helper writes (024): made empty, then given its SQL (Value, with "?"
+	/// markers) and its parameters by count (CursorParameters).</summary>
+	public partial class CursorDef
+	{
+		public CursorDef() : this("", "", 0, null) { }
+
+		/// <summary>The cursor's SQL.</summary>
+		public string Value { get => Sql; set => Sql = value; }
+	}
+
+	/// <summary>A cursor's parameters as pcr21j's helper gives them: their count first, then hints (sizes, cache, the
+	/// result columns' types) that change no outcome. As a cursor's parameter list, one untyped entry per "?" marker, so
+	/// the provider binds the values execute passes in order.</summary>
+	public partial class CursorParameters
+	{
+		public int Count { get; }
+
+		public CursorParameters(int count, int a, int b, int c, int d, int e, int size, int cacheFrequency, bool select, string types, string separator, bool cached)
+		{
+			Count = count;
+		}
+
+		public static implicit operator object[](CursorParameters p)
+			=> Enumerable.Range(0, p.Count).Select(i => (object)new GeneXus.Data.NTier.ParDef("", GeneXus.Data.NTier.GXType.Undefined, 0, 0)).ToArray();
+	}
 }
