@@ -1,4 +1,6 @@
 using System;
+using GeneXus.Application;
+using GeneXus.Metadata;
 namespace GeneXus.Programs {
    /// <summary>
    /// wcr02m2.13.cs calls evlavo07a, wcm08h1h, pcr20b, pce58b, wmodelo4, pcr30e and pcr72c with values (and "out" for the result), as
@@ -43,6 +45,29 @@ namespace GeneXus.Programs {
       {
          erro = "";
          p.execute( ref cmEmpCod, ref cmFilCod, ref crMovDta, ref crMovSeq, ref cmEmpNomFa, ref v1, ref usuNom, ref erro);
+      }
+   }
+   public partial class wcr02m2
+   {
+      /// <summary>
+      /// ttcr20a, the invoice transaction (029, loaded as fldcrtrn3), as wcr02m2.13.cs starts it with values: loaded through
+      /// ClassLoader by its assembly name, its values handed on in the order of its parameters (company, branch, trade name,
+      /// invoice sequence, fiscal printer model, origin, print flag, change, return, user).
+      /// </summary>
+      class ttcr20a
+      {
+         readonly IGxContext context ;
+
+         public ttcr20a( IGxContext context )
+         {
+            this.context = context;
+         }
+
+         public void execute( short cmEmpCod , short cmFilCod , string cmEmpNomFa , long cenfcSeq , short cmFilModImpFis , string cenfcOrg , string impNot , string alteracao , string retornar , string usuNom )
+         {
+            Object[] args = new Object[] {cmEmpCod, cmFilCod, cmEmpNomFa, cenfcSeq, cmFilModImpFis, cenfcOrg, impNot, alteracao, retornar, usuNom};
+            ClassLoader.Execute("fldcrtrn3", "GeneXus.Programs.ttcr20a", new Object[] {context}, "execute", args);
+         }
       }
    }
 }
