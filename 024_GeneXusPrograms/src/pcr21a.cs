@@ -113,7 +113,7 @@ namespace GeneXus.Programs
          {
                case 0 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
-                  ((string[]) buf[1])[0] = rslt.getString(2, 50);
+                  ((string[]) buf[1])[0] = rslt.getString(2, 30);
                   ((short[]) buf[2])[0] = rslt.getShort(3);
                   return;
                case 1 :
