@@ -235,5 +235,40 @@ namespace Belnovo.Tests
 			}
 			return rows.ToArray();
 		}
+		/// <summary>wcr02j2, a sale's items as the sales panels open it (ClassLoader, fldcrwp4): opened on a sale it lists that
+		/// sale's items, in item order, and none of another sale of the same day.</summary>
+		[Fact]
+		public void SaleItemsPanelListsTheSalesItemsOnly()
+		{
+			foreach (var t in new[] { "CRMov2", "CRMov4", "CEPro", "CMFil", "CmEmp" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936");
+			try
+			{
+				var today = DateTime.Today;
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (936)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (936, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (936, 1, ?, 21), (936, 1, ?, 22)", today, today);
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (936, 3101, 'ARROZ'), (936, 3102, 'FEIJAO')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov4Ite, CEProCod, CRMov4Qtd) VALUES " +
+					"(936, 1, ?, 21, 2, 3102, 1), (936, 1, ?, 21, 1, 3101, 5), (936, 1, ?, 22, 1, 3102, 9)", today, today, today);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02j2", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02j2))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)936, (short)1, (short)1, "", today, 21, 0m, 0m, "", "", "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02j2__sf1)e.nextElement();
+					rows.Add(row.getCRMov4Ite() + " " + row.getCEProCod() + " " + row.getCRMov4Qtd().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "1 3101 5", "2 3102 1" }, rows);
+			}
+			finally
+			{
+				foreach (var t in new[] { "CRMov2", "CRMov4", "CEPro", "CMFil", "CmEmp" })
+					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936");
+			}
+		}
 	}
 }
