@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
       protected short AV77CMIfiCod ;
       protected short A2217CMPm1NroMi ;
       protected short A2191CMPM1CRMod ;
-      protected short AV125Cnt ;
+      protected int AV125Cnt ;
       protected short AV98PMCCr ;
       protected short AV189PMPix ;
       protected short AV97PMChq ;
