@@ -6,7 +6,7 @@ namespace GeneXus.Programs
     /// date and sequence, a short code and the user name. It reads and writes two named data
     /// stores, and the caller gets every parameter back after the panel runs.
     /// </summary>
-    public class wcr02j5a : com.genexus.ui.GXWorkpanel
+    public partial class wcr02j5a : com.genexus.ui.GXWorkpanel
     {
         /// <summary>
         /// Panel state. Values passed to execute land in the matching fields below, and whatever
@@ -50,7 +50,7 @@ namespace GeneXus.Programs
         protected short A2191CMPM1CRMod;
         protected short AV83CXCxaCheOu;
         protected short[] AV113CMPM1CheOut;
-        protected short AV120QtdMic;
+        protected int AV120QtdMic;
         protected short AV201Dias_Data_Inicial;
         protected short AV115CRMov2CheOut;
         protected short A519CEGrpCod;
