@@ -50,6 +50,15 @@ namespace GeneXus.Programs {
    public partial class wcr02m2
    {
       /// <summary>
+      /// wcr02j7 creates it with its own context where the model context goes: the panel's own model context stands in
+      /// for it, as ClassLoader does for such calls.
+      /// </summary>
+      public wcr02m2( IGxContext context , int hnd , IGxContext jContext )
+         : this(context, hnd, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02m2))))
+      {
+      }
+
+      /// <summary>
       /// ttcr20a, the invoice transaction (029, loaded as fldcrtrn3), as wcr02m2.13.cs starts it with values: loaded through
       /// ClassLoader by its assembly name, its values handed on in the order of its parameters (company, branch, trade name,
       /// invoice sequence, fiscal printer model, origin, print flag, change, return, user).
