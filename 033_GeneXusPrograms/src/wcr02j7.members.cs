@@ -3,8 +3,8 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// wcr02j7: what no piece holds, written from the pieces' use: initialize (its grid row, the text and date fields it
-	/// reads, the read buffers of its cursors W00BQ2-W00BQ6 in the order its helper, wcr02j7__default, reads them, and its
+	/// wcr02j7: what no piece holds, written from the pieces' use: initialize (its grid row, its text arrays at the sizes
+	/// its siblings give them, the text and date fields it reads, the read buffers of its cursors W00BQ2-W00BQ6 in the order its helper, wcr02j7__default, reads them, and its
 	/// data store) and the grid's loader and flow (WCR02J7_load31, WCR02J7_flow31), which hand each call to the panel's
 	/// own _load31/_flow31 members, as the other panels' do.
 	/// </summary>
@@ -13,6 +13,10 @@ namespace GeneXus.Programs
 		public override void initialize( )
 		{
 			subwcr02j7__sf1 = new subwcr02j7__sf1();
+			AV78Vetor = new string[100] ;
+			AV97Mensagens = new string[20] ;
+			AV81Programa_Autoridade = new string[100] ;
+			AV82V_Eventos = new string[100] ;
 			AV17UsuNom = "";
 			scmdbuf = "";
 			AV70CRMov2Vend = "";
