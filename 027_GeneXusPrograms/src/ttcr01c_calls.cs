@@ -6,7 +6,7 @@ namespace GeneXus.Programs
    /// (events) and the procedures pcr31b, pce58b with values where their execute takes the argument by ref (or out where
    /// it is ref): these are those calls, each passing its values through locals to the execute the class has.
    /// </summary>
-   public static class ttcr01c_calls
+   static class ttcr01c_calls
    {
       public static void execute( this wcm08h1 panel , short aP0_Tipo , string aP1_Mensagem1 , string aP2_Mensagem2 , string aP3_Mensagem3 ,
                                   string aP4_Mensagem4 , string aP5_Mensagem5 , string aP6_Cor , ref string aP7_Programa )
