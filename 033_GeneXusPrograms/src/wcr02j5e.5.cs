@@ -3,6 +3,7 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Programs;
+using GeneXus.Utils;
 namespace GeneXus.Programs {
    public partial class wcr02j5e : GXWorkpanel
    {
