@@ -1,8 +1,11 @@
 // Stand-in for the GeneXus runtime, part 033 (fldcrwp4): combos filled through their variable's control, name compares of the control that has the cursor, the screen calls of wcr02j2k (panel, image buttons, image, alignments),
-// font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag (and their capitalised row calls), image buttons with style and event numbers, a grid column's cell control as a property, edits made without the border flag.
+// font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag (and their capitalised row calls), image buttons with style and event numbers, a grid column's cell control as a property, edits made without the border flag;
+// the folder dialog under the name wcr02j5g calls it by (GeneXus.Windows.GxCommonDialogs, seen by fldcrwp4 only), cursors given their SQL and parameters after they are made (pcr21j).
 using System;
 using System.Drawing;
 using System.Linq;
+
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldcrwp4")]
 
 namespace com.genexus.ui
 {
@@ -181,5 +184,15 @@ namespace GeneXus
 
 		public static implicit operator object[](CursorParameters p)
 			=> Enumerable.Range(0, p.Count).Select(i => (object)new GeneXus.Data.NTier.ParDef("", GeneXus.Data.NTier.GXType.Undefined, 0, 0)).ToArray();
+	}
+}
+
+namespace GeneXus.Windows
+{
+	internal static partial class GxCommonDialogs
+	{
+		/// <summary>The folder dialog under the name wcr02j5g calls (GeneXus.Windows): the one of GeneXus.Utils.</summary>
+		internal static void GxSelDir(out string dir, string folder, string title, out int result)
+			=> GeneXus.Utils.GxCommonDialogs.GxSelDir(out dir, folder, title, out result);
 	}
 }
