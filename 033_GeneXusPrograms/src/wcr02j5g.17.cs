@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// customer, E64V11Y2 opens WCR02J2 for products, and E65V11Y2 runs pcr91a and ttcr01d1. Each
    /// event writes its results back to the current subfile row.
    /// </summary>
-   public class wcr02j5g : com.genexus.ui.GXWorkpanel
+   public partial class wcr02j5g : com.genexus.ui.GXWorkpanel
    {
       protected short AV15Ec ;
       protected short AV64FilCod ;

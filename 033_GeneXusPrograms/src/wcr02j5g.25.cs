@@ -979,7 +979,7 @@ namespace GeneXus.Programs {
          }
          stopThreads();
          CloseOpenCursors();
-         Application.cleanup(context, this, remoteHandle);
+         com.genexus.Application.cleanup(context, this, remoteHandle);
          base.cleanup() ;
          if ( IsMain )
          {
