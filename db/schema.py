@@ -127,6 +127,8 @@ def scan_segment(seg, reads, cursors):
         got = [(x[0], ptype(*x)) for x in PARAM_RE.findall('{' + ','.join(args_of(seg, m.end())) + '}')]
         prms[m.group(1)] = prms.get(m.group(1), []) + got if m.group(2) else got
         for n, t in got: allp.setdefault(n.lstrip('@:').lower(), t)
+    for idx, m in enumerate(re.finditer(r'\b(\w+)\.Value\s*=\s*(%s)\s*;' % LIT, seg)):   # def1.Value = "SELECT .." (pcr21j)
+        cursors.append((m.group(1), unstr(m.group(2)), [], allp, reads.get(idx, {})))
     for idx, m in enumerate(re.finditer(CURSOR_RE, seg)):
         a = args_of(seg, m.end())
         if len(a) < 2: continue
