@@ -35,8 +35,8 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP01FC3;
 				prmP01FC3 = new Object[] {
-				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CMGenCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A6984CMGenCod",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmP01FC4;
 				prmP01FC4 = new Object[] {
@@ -50,9 +50,9 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP01FC6;
 				prmP01FC6 = new Object[] {
-				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CMGenCod",SqlDbType.Decimal,18,0}
+				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A424CEProCod",SqlDbType.Decimal,18,0} ,
+				new Object[] {"@A6984CMGenCod",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmP01FC7;
 				prmP01FC7 = new Object[] {
@@ -62,10 +62,10 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01FC2", @"SELECT [CMEmpCod], [CMGenCod], [CMGenDes] FROM [CMGen] WITH (NOLOCK) WHERE [CMEmpCod] = @A25CMEmpCod and [CMGenCod] = @A6984CMGenCod ORDER BY [CMEmpCod], [CMGenCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FC2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01FC3", @"DELETE FROM [CMGenO]  WHERE [CMEmpCod] = @CMEmpCod AND [CMGenCod] = @CMGenCod", GxErrorMask.GX_NOMASK,prmP01FC3)
+					,new CursorDef("P01FC3", @"DELETE FROM [CMGenO]  WHERE [CMEmpCod] = @A25CMEmpCod AND [CMGenCod] = @A6984CMGenCod", GxErrorMask.GX_NOMASK,prmP01FC3)
 					,new CursorDef("P01FC4", @"DELETE FROM [CMGen]  WHERE [CMEmpCod] = @CMEmpCod AND [CMGenCod] = @CMGenCod", GxErrorMask.GX_NOMASK,prmP01FC4)
 					,new CursorDef("P01FC5", @"SELECT [CMEmpCod], [CMGenCod], [CEProCod], [CEPrgAtivo] FROM [CEPRG] WITH (NOLOCK) WHERE [CMEmpCod] = @A25CMEmpCod and [CMGenCod] = @A6984CMGenCod ORDER BY [CMEmpCod], [CMGenCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01FC5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01FC6", @"DELETE FROM [CEPRI]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CMGenCod] = @CMGenCod", GxErrorMask.GX_NOMASK,prmP01FC6)
+					,new CursorDef("P01FC6", @"DELETE FROM [CEPRI]  WHERE [CMEmpCod] = @A25CMEmpCod AND [CEProCod] = @A424CEProCod AND [CMGenCod] = @A6984CMGenCod", GxErrorMask.GX_NOMASK,prmP01FC6)
 					,new CursorDef("P01FC7", @"DELETE FROM [CEPRG]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CMGenCod] = @CMGenCod", GxErrorMask.GX_NOMASK,prmP01FC7)
 				};
 			}

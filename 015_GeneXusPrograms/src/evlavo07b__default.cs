@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
 				prmP00AC6 = new Object[] {
 				new Object[] {"@AV15EC",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A848CMUsuNom",SqlDbType.Char,10,0} ,
-				new Object[] {"@AV16SGPrmNom",SqlDbType.VarChar,129,0}
+				new Object[] {"@AV16SGPrmNom",SqlDbType.Char,11,0}
 				};
 				Object[] prmP00AC7;
 				prmP00AC7 = new Object[] {

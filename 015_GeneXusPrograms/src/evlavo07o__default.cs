@@ -29,8 +29,8 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmP01JO2;
 				prmP01JO2 = new Object[] {
-				new Object[] {"@CMUsuNom",SqlDbType.Char,10,0} ,
-				new Object[] {"@CMUsuEmp",SqlDbType.SmallInt,4,0}
+				new Object[] {"@AV11CMUsuNom",SqlDbType.Char,10,0} ,
+				new Object[] {"@AV9CMUsuEmp",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmP01JO3;
 				prmP01JO3 = new Object[] {
@@ -57,7 +57,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV10CMUsuFil",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P01JO2", @"DELETE FROM [CMUsF]  WHERE [CMUsuNom] = @CMUsuNom AND [CMUsuEmp] = @CMUsuEmp", GxErrorMask.GX_NOMASK,prmP01JO2)
+					new CursorDef("P01JO2", @"DELETE FROM [CMUsF]  WHERE [CMUsuNom] = @AV11CMUsuNom AND [CMUsuEmp] = @AV9CMUsuEmp", GxErrorMask.GX_NOMASK,prmP01JO2)
 					,new CursorDef("P01JO3", @"SELECT [CMUsuFil], [CMUsuEmp], [CMUsuNom], [CMUsuEntPr] FROM [CMUsF] WITH (NOLOCK) WHERE [CMUsuNom] = @AV11CMUsuNom and [CMUsuEmp] = @AV9CMUsuEmp and [CMUsuFil] = @AV10CMUsuFil ORDER BY [CMUsuNom], [CMUsuEmp], [CMUsuFil]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JO3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01JO4", @"INSERT INTO [CMUsF]([CMUsuNom], [CMUsuEmp], [CMUsuFil], [CMUsuEntPr]) VALUES(@CMUsuNom, @CMUsuEmp, @CMUsuFil, @CMUsuEntPr)", GxErrorMask.GX_NOMASK,prmP01JO4)
 					,new CursorDef("P01JO5", @"SELECT [CMUsuEmp], [CMUsuNom], [CMUsuFil] FROM [CMUsF] WITH (NOLOCK) WHERE [CMUsuNom] = @AV11CMUsuNom and [CMUsuEmp] = @AV9CMUsuEmp ORDER BY [CMUsuNom], [CMUsuEmp], [CMUsuFil]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01JO5,100, GxCacheFrequency.OFF ,true,false )

@@ -34,17 +34,17 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP00AO3;
 				prmP00AO3 = new Object[] {
-				new Object[] {"@BKEMPCOD",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@BKFILCOD",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@BKMOVDTA",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@BKMOVSEQ",SqlDbType.Int,9,0}
+				new Object[] {"@A133BKEMPCOD",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A134BKFILCOD",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A135BKMOVDTA",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@A136BKMOVSEQ",SqlDbType.Int,9,0}
 				};
 				Object[] prmP00AO4;
 				prmP00AO4 = new Object[] {
-				new Object[] {"@BKEMPCOD",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@BKFILCOD",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@BKMOVDTA",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@BKMOVSEQ",SqlDbType.Int,9,0}
+				new Object[] {"@A133BKEMPCOD",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A134BKFILCOD",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A135BKMOVDTA",SqlDbType.DateTime,8,0} ,
+				new Object[] {"@A136BKMOVSEQ",SqlDbType.Int,9,0}
 				};
 				Object[] prmP00AO5;
 				prmP00AO5 = new Object[] {
@@ -60,8 +60,8 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P00AO2", @"SELECT [BKMOVSEQ], [BKMOVDTA], [BKFILCOD], [BKEMPCOD] FROM [BKMOV2] WITH (NOLOCK) WHERE [BKMOVDTA] < @AV8BKMOVDTA or @AV10Apagar_Tudo = 'S' ORDER BY [BKEMPCOD], [BKFILCOD], [BKMOVDTA], [BKMOVSEQ]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00AO2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P00AO3", @"DELETE FROM [BKMOV3]  WHERE [BKEMPCOD] = @BKEMPCOD AND [BKFILCOD] = @BKFILCOD AND [BKMOVDTA] = @BKMOVDTA AND [BKMOVSEQ] = @BKMOVSEQ", GxErrorMask.GX_NOMASK,prmP00AO3)
-					,new CursorDef("P00AO4", @"DELETE FROM [BKMOV4]  WHERE [BKEMPCOD] = @BKEMPCOD AND [BKFILCOD] = @BKFILCOD AND [BKMOVDTA] = @BKMOVDTA AND [BKMOVSEQ] = @BKMOVSEQ", GxErrorMask.GX_NOMASK,prmP00AO4)
+					,new CursorDef("P00AO3", @"DELETE FROM [BKMOV3]  WHERE [BKEMPCOD] = @A133BKEMPCOD AND [BKFILCOD] = @A134BKFILCOD AND [BKMOVDTA] = @A135BKMOVDTA AND [BKMOVSEQ] = @A136BKMOVSEQ", GxErrorMask.GX_NOMASK,prmP00AO3)
+					,new CursorDef("P00AO4", @"DELETE FROM [BKMOV4]  WHERE [BKEMPCOD] = @A133BKEMPCOD AND [BKFILCOD] = @A134BKFILCOD AND [BKMOVDTA] = @A135BKMOVDTA AND [BKMOVSEQ] = @A136BKMOVSEQ", GxErrorMask.GX_NOMASK,prmP00AO4)
 					,new CursorDef("P00AO5", @"DELETE FROM [BKMOV2]  WHERE [BKEMPCOD] = @BKEMPCOD AND [BKFILCOD] = @BKFILCOD AND [BKMOVDTA] = @BKMOVDTA AND [BKMOVSEQ] = @BKMOVSEQ", GxErrorMask.GX_NOMASK,prmP00AO5)
 					,new CursorDef("P00AO6", @"DELETE FROM [BKMOV6] WHERE [BKMOV6DTAL] < @AV8BKMOVDTA or @AV10Apagar_Tudo = 'S'", GxErrorMask.GX_NOMASK,prmP00AO6)
 				};

@@ -34,13 +34,13 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP01P93;
 				prmP01P93 = new Object[] {
-				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
+				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A424CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01P94;
 				prmP01P94 = new Object[] {
-				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
+				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@A424CEProCod",SqlDbType.Decimal,19,0}
 				};
 				Object[] prmP01P95;
 				prmP01P95 = new Object[] {
@@ -59,8 +59,8 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01P92", @"SELECT [CEProCod], [CMEmpCod], [CEProDes] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11Ec ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01P92,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P01P93", @"DELETE FROM [CEProF]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK,prmP01P93)
-					,new CursorDef("P01P94", @"DELETE FROM [CEProO]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK,prmP01P94)
+					,new CursorDef("P01P93", @"DELETE FROM [CEProF]  WHERE [CMEmpCod] = @A25CMEmpCod AND [CEProCod] = @A424CEProCod", GxErrorMask.GX_NOMASK,prmP01P93)
+					,new CursorDef("P01P94", @"DELETE FROM [CEProO]  WHERE [CMEmpCod] = @A25CMEmpCod AND [CEProCod] = @A424CEProCod", GxErrorMask.GX_NOMASK,prmP01P94)
 					,new CursorDef("P01P95", @"DELETE FROM [CEPro]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK,prmP01P95)
 					,new CursorDef("P01P96", @"DELETE FROM [CEProF] WHERE [CEProFilCo] = @AV8CmFilCod_NOVA or ([CEProFilCo] = 999 and @AV9Eliminar_999 = 'S')", GxErrorMask.GX_NOMASK,prmP01P96)
 					,new CursorDef("P01P97", @"DELETE FROM [CMPrF] WHERE [CMPrFFil] = @AV8CmFilCod_NOVA or ([CMPrFFil] = 999 and @AV9Eliminar_999 = 'S')", GxErrorMask.GX_NOMASK,prmP01P97)

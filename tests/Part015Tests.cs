@@ -1,0 +1,43 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>015, common procedures: evlavo07o, which keeps the branches a user may enter (table CMUsF).</summary>
+	public class Part015Tests
+	{
+		/// <summary>Function 2 adds a branch once, 3 lists the user's branches, 4 says whether a branch has no entry
+		/// program, 1 takes all the user's branches of the company away.</summary>
+		[Fact]
+		public void UserBranchesAreAddedOnceListedCheckedAndDeleted()
+		{
+			Db.Run("DELETE FROM CMUsF WHERE CMUsuEmp = 915");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<short, short, object[]> run = (funcao, fil) =>
+				{
+					object[] args = { funcao, "TESTE015", (short)915, fil, "", "N", new short[10] };
+					GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07o", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					return args;
+				};
+				Func<string> rows = () => Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CMUsuFil ORDER BY CMUsuFil) FROM CMUsF WHERE CMUsuEmp = 915 AND CMUsuNom = 'TESTE015'"));
+				run(2, 3);
+				run(2, 1);
+				run(2, 3);
+				Assert.Equal("1,3", rows());
+				var list = (short[])run(3, 0)[6];
+				Assert.Equal(new short[] { 1, 3 }, new[] { list[0], list[1] });
+				Assert.Equal("S", run(4, 3)[5]);
+				Assert.Equal("N", run(4, 2)[5]);
+				run(1, 0);
+				Assert.Equal("", rows());
+			}
+			finally { Db.Run("DELETE FROM CMUsF WHERE CMUsuEmp = 915"); }
+		}
+	}
+}
