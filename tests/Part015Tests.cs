@@ -5,7 +5,8 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>015, common procedures: evlavo07o, which keeps the branches a user may enter (table CMUsF).</summary>
+	/// <summary>015, common procedures: evlavo07o, which keeps the branches a user may enter (table CMUsF), and evlavo08b5,
+	/// which purges the backup copies of movements (BKMOV2/3/4) older than ten days.</summary>
 	public class Part015Tests
 	{
 		/// <summary>Function 2 adds a branch once, 3 lists the user's branches, 4 says whether a branch has no entry
@@ -38,6 +39,29 @@ namespace Belnovo.Tests
 				Assert.Equal("", rows());
 			}
 			finally { Db.Run("DELETE FROM CMUsF WHERE CMUsuEmp = 915"); }
+		}
+
+		/// <summary>As wcm05d calls it (company 1, "N"): a movement copied more than ten days ago goes with its items; one of
+		/// the last ten days stays.</summary>
+		[Fact]
+		public void BackupMovementsOlderThanTenDaysArePurged()
+		{
+			Action clean = () => { foreach (var t in new[] { "BKMOV2", "BKMOV3", "BKMOV4" }) Db.Run("DELETE FROM " + t + " WHERE BKEMPCOD = 915"); };
+			clean();
+			try
+			{
+				DateTime old = DateTime.Today.AddDays(-11), recent = DateTime.Today.AddDays(-3);
+				foreach (var t in new[] { "BKMOV2", "BKMOV3", "BKMOV4" })
+					Db.Run("INSERT INTO " + t + " (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ) VALUES (915, 1, ?, 1), (915, 1, ?, 2)", old, recent);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)1, "N" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo08b5", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				foreach (var t in new[] { "BKMOV2", "BKMOV3", "BKMOV4" })
+					Assert.Equal("2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(BKMOVSEQ) FROM " + t + " WHERE BKEMPCOD = 915")));
+			}
+			finally { clean(); }
 		}
 	}
 }

@@ -60,7 +60,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMPrFNro05",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CMPrFNro06",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CMPrFNro07",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@CMPrFPrint",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@CMPrFPrint",SqlDbType.VarChar,200,0} ,
 				new Object[] {"@CMPrFNro08",SqlDbType.Decimal,12,2} ,
 				new Object[] {"@CMPrFNro09",SqlDbType.Decimal,12,2} ,
 				new Object[] {"@CMPrFNro10",SqlDbType.Decimal,12,2} ,

@@ -31,22 +31,22 @@ namespace GeneXus.Programs {
 				Object[] prmP01U62;
 				prmP01U62 = new Object[] {
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV13UsuParaClone",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV13UsuParaClone",SqlDbType.VarChar,60,0}
 				};
 				Object[] prmP01U63;
 				prmP01U63 = new Object[] {
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV14UsuClonado",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV14UsuClonado",SqlDbType.VarChar,60,0}
 				};
 				Object[] prmP01U64;
 				prmP01U64 = new Object[] {
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV13UsuParaClone",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV13UsuParaClone",SqlDbType.VarChar,60,0}
 				};
 				Object[] prmP01U65;
 				prmP01U65 = new Object[] {
 				new Object[] {"@AV9Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV14UsuClonado",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV14UsuClonado",SqlDbType.VarChar,60,0}
 				};
 				Object[] prmP01U66;
 				prmP01U66 = new Object[] {

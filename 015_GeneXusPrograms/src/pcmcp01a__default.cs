@@ -213,7 +213,7 @@ namespace GeneXus.Programs {
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					((long[]) buf[3])[0] = rslt.getLong(4);
-					((string[]) buf[4])[0] = rslt.getString(5, 20);
+					((string[]) buf[4])[0] = rslt.getString(5, 1);
 					((short[]) buf[5])[0] = rslt.getShort(6);
 					return;
 			}
