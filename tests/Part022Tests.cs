@@ -83,9 +83,30 @@ namespace Belnovo.Tests
 			finally { Clean(); }
 		}
 
+		/// <summary>pcr10g1, as pcr10g runs it for a client and period: the client's two sales of one product are summed into one
+		/// line of the work table (quantity, net value, cost and profit), and another client's sale is left out.</summary>
+		[Fact]
+		public void ClientSalesByProductSumIntoOneLineWithItsProfit()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Flag, CRMov2VdaC, CRMov2ComV, CRMov2Tip, CRMov2NroC) VALUES (922, 1, '2026-04-02', 1, 5, 'A', 'N', 'D', '', 0), (922, 1, '2026-04-03', 2, 5, 'A', 'N', 'D', '', 0), (922, 1, '2026-04-03', 3, 6, 'A', 'N', 'D', '', 0)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU, CRMov4CusP, CRMov4PreT, CRMov4PerD, CRMov4ModT, CRMov4ArrT, CRMov4VDV, CRMov4VAF, CRMov4VlDs) VALUES " +
+					"(922, 1, '2026-04-02', 1, 77, 1, 'PARAFUSO', 2, 10, 4, 10, 0, 0, 'A', 0, 0, 0), (922, 1, '2026-04-03', 2, 77, 1, 'PARAFUSO', 3, 10, 4, 10, 0, 0, 'A', 0, 0, 0), (922, 1, '2026-04-03', 3, 77, 1, 'PARAFUSO', 9, 10, 4, 10, 0, 0, 'A', 0, 0, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)922, (short)1, 5L, "CLIENTE", new DateTime(2026, 4, 1), new DateTime(2026, 4, 30), "", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr10g1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("5|50.00|20.00|30.00", Db.Scalar("SELECT CONCAT(CETm2QtdC, '|', FORMAT(CETm2Pre1, 2), '|', FORMAT(CETm2Pre2, 2), '|', FORMAT(CETm2Pre3, 2)) FROM CETm2 WHERE CMEmpCod = 922 AND CETm2Prg = 'PCR10G1' AND CETm2ProCo = 77"));
+			}
+			finally { Clean(); }
+		}
+
 		static void Clean()
 		{
-			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
+			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
 			Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 922");
 		}
 	}
