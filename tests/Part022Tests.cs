@@ -104,9 +104,31 @@ namespace Belnovo.Tests
 			finally { Clean(); }
 		}
 
+		/// <summary>pcr08gp1, as wcr01c1a runs it for a client: an open sale on credit gives the statement a purchase line and an
+		/// open-balance line of its value.</summary>
+		[Fact]
+		public void ClientStatementListsAnOpenSaleAndItsBalance()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (922, 'LOJA TESTE')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (922, 1)");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliVlrCr) VALUES (922, 5, 0)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Sit, CRMov2Flag, CRMov2VdaC, CRMov2ComV, CRMov2NroC, CRMov2VlrO, CRMov2VlrA, CRMov2TrcO) VALUES (922, 1, '2026-04-02', 1, 5, 2, 'A', 'N', 'D', 0, 100, 0, 'N')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)922, (short)1, "LOJA TESTE", 5L, 100m, "N", (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gp1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("C:100.00|R:100.00", Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRTm1Tip, ':', FORMAT(CRTm1Vlr, 2)) ORDER BY CRTm1SeqLc SEPARATOR '|') FROM CRTM1 WHERE CMEmpCod = 922 AND CRCliCod = 5"));
+			}
+			finally { Clean(); }
+		}
+
 		static void Clean()
 		{
-			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
+			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2", "CRCli", "CRTM1" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
 			Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 922");
 		}
 	}
