@@ -126,9 +126,30 @@ namespace Belnovo.Tests
 			finally { Clean(); }
 		}
 
+		/// <summary>pcr11i3 for a past period: an instalment whose status differs between the stored snapshot of the start date and
+		/// that of the end date is marked in error with both statuses; an unchanged one is left unmarked.</summary>
+		[Fact]
+		public void SnapshotComparisonMarksTheInstalmentWhoseStatusChanged()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovADtaI, CRMovASeq, CRMovASts, CRMovAUsu3) VALUES " +
+					"(922, 1, '2031-05-01', 1, 10, '2031-05-01', '2031-05-01', 1, 'A', ''), (922, 1, '2031-05-01', 2, 10, '2031-05-01', '2031-05-01', 1, 'A', ''), " +
+					"(922, 1, '2031-05-01', 1, 10, '2031-05-02', '2031-05-02', 1, 'B', ''), (922, 1, '2031-05-01', 2, 10, '2031-05-02', '2031-05-02', 1, 'A', '')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)922, (short)1, "LOJA TESTE", (short)0, new DateTime(2031, 5, 1), new DateTime(2031, 5, 2), (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr11i3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("1:ERRO:STATUS ANTERIOR: A STATUS ATUAL: B|2::", Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMovSeq, ':', CRMovAUsu3, ':', CRMovAObs5) ORDER BY CRMovSeq SEPARATOR '|') FROM CRMovA WHERE CMEmpCod = 922 AND CRMovADtaL = '2031-05-01'"));
+			}
+			finally { Clean(); }
+		}
+
 		static void Clean()
 		{
-			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2", "CRCli", "CRTM1" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
+			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2", "CRCli", "CRTM1", "CRMovA" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
 			Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 922");
 		}
 	}

@@ -33,7 +33,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP02HA3;
 				prmP02HA3 = new Object[] {
-				new Object[] {"@CRMovAUsu3",SqlDbType.Char,1,0} ,
+				new Object[] {"@CRMovAUsu3",SqlDbType.Char,20,0} ,
 				new Object[] {"@CRMovAObs5",SqlDbType.VarChar,200,0} ,
 				new Object[] {"@CRMovAObs6",SqlDbType.VarChar,200,0} ,
 				new Object[] {"@CRMovAObs7",SqlDbType.VarChar,200,0} ,
