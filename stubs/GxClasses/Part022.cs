@@ -38,6 +38,11 @@ namespace GeneXus
 		/// <summary>An update without parameter list (pcr09c8): its values bind in the order of the SQL's markers.</summary>
 		public CursorDef(string name, string sql, int errMask, bool hasNested)
 			: this(name, sql, errMask, null) { }
+
+		/// <summary>A select with its block size and cache hint and no parameter list (pcr08gm7): its "?" markers bind in the
+		/// order of the values the class passes.</summary>
+		public CursorDef(string name, string sql, bool hold, int blockSize, short cacheFrequency, bool cached, bool prefetch)
+			: this(name, sql, hold, 0, false, null, null, blockSize, 0, cached, prefetch) { }
 	}
 }
 
