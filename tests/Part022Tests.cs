@@ -83,9 +83,73 @@ namespace Belnovo.Tests
 			finally { Clean(); }
 		}
 
+		/// <summary>pcr10g1, as pcr10g runs it for a client and period: the client's two sales of one product are summed into one
+		/// line of the work table (quantity, net value, cost and profit), and another client's sale is left out.</summary>
+		[Fact]
+		public void ClientSalesByProductSumIntoOneLineWithItsProfit()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Flag, CRMov2VdaC, CRMov2ComV, CRMov2Tip, CRMov2NroC) VALUES (922, 1, '2026-04-02', 1, 5, 'A', 'N', 'D', '', 0), (922, 1, '2026-04-03', 2, 5, 'A', 'N', 'D', '', 0), (922, 1, '2026-04-03', 3, 6, 'A', 'N', 'D', '', 0)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU, CRMov4CusP, CRMov4PreT, CRMov4PerD, CRMov4ModT, CRMov4ArrT, CRMov4VDV, CRMov4VAF, CRMov4VlDs) VALUES " +
+					"(922, 1, '2026-04-02', 1, 77, 1, 'PARAFUSO', 2, 10, 4, 10, 0, 0, 'A', 0, 0, 0), (922, 1, '2026-04-03', 2, 77, 1, 'PARAFUSO', 3, 10, 4, 10, 0, 0, 'A', 0, 0, 0), (922, 1, '2026-04-03', 3, 77, 1, 'PARAFUSO', 9, 10, 4, 10, 0, 0, 'A', 0, 0, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)922, (short)1, 5L, "CLIENTE", new DateTime(2026, 4, 1), new DateTime(2026, 4, 30), "", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr10g1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("5|50.00|20.00|30.00", Db.Scalar("SELECT CONCAT(CETm2QtdC, '|', FORMAT(CETm2Pre1, 2), '|', FORMAT(CETm2Pre2, 2), '|', FORMAT(CETm2Pre3, 2)) FROM CETm2 WHERE CMEmpCod = 922 AND CETm2Prg = 'PCR10G1' AND CETm2ProCo = 77"));
+			}
+			finally { Clean(); }
+		}
+
+		/// <summary>pcr08gp1, as wcr01c1a runs it for a client: an open sale on credit gives the statement a purchase line and an
+		/// open-balance line of its value.</summary>
+		[Fact]
+		public void ClientStatementListsAnOpenSaleAndItsBalance()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (922, 'LOJA TESTE')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (922, 1)");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliVlrCr) VALUES (922, 5, 0)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Sit, CRMov2Flag, CRMov2VdaC, CRMov2ComV, CRMov2NroC, CRMov2VlrO, CRMov2VlrA, CRMov2TrcO) VALUES (922, 1, '2026-04-02', 1, 5, 2, 'A', 'N', 'D', 0, 100, 0, 'N')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)922, (short)1, "LOJA TESTE", 5L, 100m, "N", (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gp1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("C:100.00|R:100.00", Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRTm1Tip, ':', FORMAT(CRTm1Vlr, 2)) ORDER BY CRTm1SeqLc SEPARATOR '|') FROM CRTM1 WHERE CMEmpCod = 922 AND CRCliCod = 5"));
+			}
+			finally { Clean(); }
+		}
+
+		/// <summary>pcr11i3 for a past period: an instalment whose status differs between the stored snapshot of the start date and
+		/// that of the end date is marked in error with both statuses; an unchanged one is left unmarked.</summary>
+		[Fact]
+		public void SnapshotComparisonMarksTheInstalmentWhoseStatusChanged()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovADtaI, CRMovASeq, CRMovASts, CRMovAUsu3) VALUES " +
+					"(922, 1, '2031-05-01', 1, 10, '2031-05-01', '2031-05-01', 1, 'A', ''), (922, 1, '2031-05-01', 2, 10, '2031-05-01', '2031-05-01', 1, 'A', ''), " +
+					"(922, 1, '2031-05-01', 1, 10, '2031-05-02', '2031-05-02', 1, 'B', ''), (922, 1, '2031-05-01', 2, 10, '2031-05-02', '2031-05-02', 1, 'A', '')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)922, (short)1, "LOJA TESTE", (short)0, new DateTime(2031, 5, 1), new DateTime(2031, 5, 2), (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr11i3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("1:ERRO:STATUS ANTERIOR: A STATUS ATUAL: B|2::", Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMovSeq, ':', CRMovAUsu3, ':', CRMovAObs5) ORDER BY CRMovSeq SEPARATOR '|') FROM CRMovA WHERE CMEmpCod = 922 AND CRMovADtaL = '2031-05-01'"));
+			}
+			finally { Clean(); }
+		}
+
 		static void Clean()
 		{
-			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
+			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2", "CRCli", "CRTM1", "CRMovA" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
 			Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 922");
 		}
 	}
