@@ -11,7 +11,7 @@ namespace Belnovo.Tests
 	/// <summary>011, bank accounts (CC): the movement transaction ttcc02b, pcc14b, which totals each bank account's movements into its month record (CCMes), pcc04b,
 	/// the opening balance of a statement, the prompt gx00e3w of a bank account's statement codes, and the report rrcc01k of
 	/// the cheques paid, the cash closing report rrcx01h with the earlier sales cancelled that day (pcx01d) the bank
-	/// accounts of a branch (ttcc01a) and the summarised bank account report rrcc01i.</summary>
+	/// accounts of a branch (ttcc01a), the summarised bank account report rrcc01i and the statement panel telmevo02b1.</summary>
 	public class Part011Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -271,6 +271,39 @@ namespace Belnovo.Tests
 				Assert.Contains("1.063,00", texts);
 			}
 			finally { cleanup(); }
+		}
+
+		/// <summary>The statement of a bank account (telmevo02b1) lists the account's movements paid in the period, by
+		/// payment date; another account's and those outside the period stay out.</summary>
+		[Fact]
+		public void StatementListsTheAccountsMovementsOfThePeriod()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CCBco WHERE CMEmpCod = 911");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 911");
+			};
+			cleanup();
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (911, 1)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes) VALUES (911, 1, 7, 'CONTA A'), (911, 1, 8, 'CONTA B')");
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDtaPg, CCMovDC, CCMovVlr, CCMovFlag) VALUES " +
+					"(911, 1, 7, 1, '2026-03-10', 'C', 50, ''), (911, 1, 7, 2, '2026-03-05', 'D', 20, ''), (911, 1, 7, 3, '2026-04-02', 'C', 9, ''), (911, 1, 8, 4, '2026-03-06', 'C', 7, '')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.telmevo02b1", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)911, (short)1, "EMPRESA", (short)7, 0m, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subSf1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal(20m, Call(grid.getElementAt(0), "getCCMovVlr"));
+				Assert.Equal(50m, Call(grid.getElementAt(1), "getCCMovVlr"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 	}
 }
