@@ -1,5 +1,4 @@
 using System;
-using com.genexus.xml;
 using com.genexus.ui;
 using com.genexus;
 using GeneXus.Utils;
