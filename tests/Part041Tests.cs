@@ -640,5 +640,27 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>The movements prompt gx02o1_1_1_2w lists the company's movements (CFMov) of the given day only, employee by
+		/// employee.</summary>
+		[Fact]
+		public void MovementPromptListsTheMovementsOfTheGivenDayByEmployee()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CFMov WHERE CMEmpCod = 941");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CFMov (CMEmpCod, CFFunCod, CFMovDta, CFVDeCod, CFMovSeq, CFMovVlr, CFMovQtd) VALUES " +
+					"(941, 7, '2026-03-02', 1, 1, 80, 1), (941, 5, '2026-03-02', 1, 1, 20, 1), (941, 5, '2026-03-03', 1, 1, 90, 1)");
+				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.gx02o1_1_1_2w", new object[] { Context(), -1, null });
+				object[] args = { (short)941, 0, new DateTime(2026, 3, 2), (short)0, (short)0 };
+				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
+				var grid = (com.genexus.ui.GXSubfile)Field(prompt, "subGrid1");
+				Assert.Equal(2, grid.getSize());
+				var first = grid.elements().nextElement();
+				Assert.Equal(5, (int)first.GetType().GetMethod("getCFFunCod").Invoke(first, null));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
