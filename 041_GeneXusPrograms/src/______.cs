@@ -4,22 +4,20 @@ namespace GeneXus.Programs {
    using GeneXus.Data.ADO;
    using GeneXus.Data.NTier;
    using GeneXus.Data.NTier.ADO;
-   using GeneXus;
    using GeneXus.Utils;
-   using GeneXus.Web;
    using GeneXus.Procedure;
    using GeneXus.Application;
-   public class ClientChangeReconciliation_wrapper : GeneXus.Windows.GXJWin
+   public class prcm04a_wrapper : GeneXus.Windows.GXJWin
    {
-      public ClientChangeReconciliation_wrapper( int hnd ,  com.genexus.ModelContext jContext ) :base(hnd, jContext)
+      public prcm04a_wrapper( int hnd ,  com.genexus.ModelContext jContext ) :base(hnd, jContext)
       {
       }
 
    }
 
-   public class ClientChangeReconciliation : GeneXus.Windows.GXWinProcedure
+   public class prcm04a : GeneXus.Windows.GXWinProcedure
    {
-      public ClientChangeReconciliation( int hnd  ,  com.genexus.ModelContext jContext ) : base(hnd, jContext)
+      public prcm04a( int hnd  ,  com.genexus.ModelContext jContext ) : base(hnd, jContext)
       {
          this.IsMain = true ;
          // The main constructors create their own context and must load the data stores before
@@ -32,7 +30,7 @@ namespace GeneXus.Programs {
          return  ;
       }
 
-      public ClientChangeReconciliation( )
+      public prcm04a( )
       {
          context = (GeneXus.Application.IGxContext)new GeneXus.Application.GxContext();
          GeneXus.Data.NTier.DataStoreUtil.LoadDataStores( context);
@@ -46,7 +44,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// A nested call shares the caller's context and does not load the data stores again.
       /// </summary>
-      public ClientChangeReconciliation( GeneXus.Application.IGxContext context ) : base(-1, (com.genexus.ModelContext)null)
+      public prcm04a( GeneXus.Application.IGxContext context ) : base(-1, (com.genexus.ModelContext)null)
       {
          this.context = context;
          this.IsMain = false ;
@@ -55,7 +53,7 @@ namespace GeneXus.Programs {
          return  ;
       }
 
-      public ClientChangeReconciliation( GeneXus.Application.IGxContext context ,
+      public prcm04a( GeneXus.Application.IGxContext context ,
                                          int hnd ,
                                          com.genexus.ModelContext jContext ) : base(hnd, jContext)
       {
@@ -134,8 +132,8 @@ namespace GeneXus.Programs {
                                  ref DateTime aP5_DtaFin ,
                                  ref string aP6_ImpDifBxa )
       {
-         ClientChangeReconciliation objClientChangeReconciliation;
-         objClientChangeReconciliation = new ClientChangeReconciliation();
+         prcm04a objClientChangeReconciliation;
+         objClientChangeReconciliation = new prcm04a();
          objClientChangeReconciliation.AV15Ec = aP0_Ec;
          objClientChangeReconciliation.AV16FilIni = aP1_FilIni;
          objClientChangeReconciliation.AV17FilFin = aP2_FilFin;
@@ -164,7 +162,7 @@ namespace GeneXus.Programs {
       {
          try
          {
-            ((ClientChangeReconciliation)stateInfo).executePrivate();
+            ((prcm04a)stateInfo).executePrivate();
          }
          catch ( Exception e )
          {
@@ -188,7 +186,7 @@ namespace GeneXus.Programs {
          // Every argument is passed by ref, so values changed by the report flow back to the
          // caller. The three password fields are not parameters of execute. They come only from
          // the prompt and stay empty when left blank.
-         new GeneXus.Programs.PossibleErrorsReport(context ,remoteHandle, jContext).execute( ref AV15Ec, ref AV16FilIni, ref AV17FilFin, ref AV35ImpMudCli, ref AV42DtaIni, ref AV43DtaFin, ref AV44ImpDifBxa, ref AV46Senha_CRMov2, ref AV48Senha_Geral, ref AV36Senha) ;
+         new GeneXus.Programs.prcm04b(context ,remoteHandle, jContext).execute( ref AV15Ec, ref AV16FilIni, ref AV17FilFin, ref AV35ImpMudCli, ref AV42DtaIni, ref AV43DtaFin, ref AV44ImpDifBxa, ref AV46Senha_CRMov2, ref AV48Senha_Geral, ref AV36Senha) ;
          // The commit runs only after the report returns without throwing. The name passed is the
          // same one initialize gives AV79Pgmname.
          context.CommitDataStores("PRCM04A");
@@ -312,7 +310,7 @@ namespace GeneXus.Programs {
          Gx_msg = "" ;
          AV79Pgmname = "" ;
          // The provider is given no cursors, so this procedure runs no queries of its own.
-         pr_default = new DataStoreProvider(context, new GeneXus.Programs.ClientChangeReconciliation__default(),
+         pr_default = new DataStoreProvider(context, new GeneXus.Programs.prcm04a__default(),
             new Object[][] {
             }
          );
@@ -358,7 +356,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// This helper defines no cursors, so its result and parameter methods have nothing to map.
    /// </summary>
-   public class ClientChangeReconciliation__default : DataStoreHelperBase, IDataStoreHelper
+   public class prcm04a__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -390,7 +388,7 @@ namespace GeneXus.Programs {
       }
 
       private static CursorDef[] def;
-      public ClientChangeReconciliation__default( )
+      public prcm04a__default( )
       {
       }
 
