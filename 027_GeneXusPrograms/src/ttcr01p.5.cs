@@ -605,7 +605,7 @@ namespace GeneXus.Programs
 			set_caption( ) ;
 			// Keeps the confirm button's image as it stands after the caption is set, for later
 			// comparison or restore.
-			PreviousBitmap = (Object)(bttBtn_enter1.getBitmap());
+			PreviousBitmap = (string)(bttBtn_enter1.getBitmap());
 		}
 	}
 }

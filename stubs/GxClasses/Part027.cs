@@ -4,6 +4,8 @@
 // transaction; SetIBackground/SetIForeground, a window's colours as ttcr01a's screen names them.
 using System;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldcrtrn1")]
+
 namespace GeneXus.Windows.Forms
 {
 	/// <summary>A control's component as an object of the window (ttcr01am casts getGXComponent() to it, then to GXEdit).</summary>
@@ -66,4 +68,45 @@ namespace com.genexus.ui
 		/// <summary>The window's text colour (ttcr01a's screen calls it so; setIForeground).</summary>
 		public void SetIForeground(int color) => setIForeground(color);
 	}
+}
+
+// ttcr01p's screen casts the factory's controls to com.genexus.uifactory.GXButton, GXLabel, GXImage, GXRectangle: the controls
+// as that namespace names them. They are internal (seen by fldcrtrn1 only), so the plain GXButton... of files that use both
+// com.genexus.ui and com.genexus.uifactory still names the one control class.
+
+namespace com.genexus.uifactory
+{
+	/// <summary>A button made by the factory (ttcr01p casts getGXButton's result to it).</summary>
+	internal interface GXButton : IGXButton { }
+	/// <summary>A label made by the factory.</summary>
+	internal interface GXLabel : ILabel { }
+	/// <summary>An image made by the factory.</summary>
+	internal interface GXImage : IGXImage { }
+	/// <summary>A rectangle made by the factory.</summary>
+	internal interface GXRectangle : IGXRectangle { }
+
+	/// <summary>A button as ttcr01p's screen pieces see it over properties: event source, enabled state and image.</summary>
+	public partial interface IGXButton { bool IsEventSource(object source); int Enabled { get; set; } string Bitmap { get; set; } }
+	/// <summary>A label as ttcr01p's screen pieces see it: whether an event came from it.</summary>
+	public partial interface ILabel { bool IsEventSource(object source); }
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXButton : com.genexus.uifactory.GXButton
+	{
+		public string Bitmap { get => getBitmap(); set => setBitmap(value); }
+		public bool IsEventSource(object source) => isEventSource(source);
+	}
+	public partial class GXLabel : com.genexus.uifactory.GXLabel { public bool IsEventSource(object source) => isEventSource(source); }
+	public partial class GXImage : com.genexus.uifactory.GXImage { }
+	public partial class GXRectangle : com.genexus.uifactory.GXRectangle { }
+
+	public abstract partial class GUIObject
+	{
+		/// <summary>The control as the window's cursor names it (setGXCursor; GXCursor(name) compares its variable name).</summary>
+		public string GXCursor => getGXCursor();
+	}
+
+	public partial class GUIObjectInt { public int Value { get => getValue(); set => setValue(value); } }
 }
