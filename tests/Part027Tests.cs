@@ -268,5 +268,56 @@ namespace Belnovo.Tests
 			}
 			finally { context.CloseConnections(); cleanup(); }
 		}
+			/// <summary>A sale (ttcr01p, table CRMov2) is loaded on its key and its note changed; its deletion is refused while an
+		/// instalment (CRMov3) stands on it.</summary>
+		[Fact]
+		public void SaleNoteIsChangedAndDeletionRefusedWhileAnInstalmentStands()
+		{
+			var day = new DateTime(2026, 12, 11);
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 27");
+				Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 27");
+				Db.Run("DELETE FROM CRMov1 WHERE CMEmpCod = 27");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 27");
+				Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 27");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (27)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (27, 27)");
+			Db.Run("INSERT INTO CRMov1 (CMEmpCod, CMFilCod, CRMovDta) VALUES (27, 27, ?)", day);
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Obs) VALUES (27, 27, ?, 3, 'A VISTA')", day);
+			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par) VALUES (27, 27, ?, 3, 1)", day);
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01p", new object[] { context, -1, null });
+					object[] args = { (short)27, (short)27, "", day, 3, (short)1, "" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					return t;
+				};
+				Func<string> obs = () => Convert.ToString(Db.Scalar("SELECT CRMov2Obs FROM CRMov2 WHERE CMEmpCod = 27 AND CRMovSeq = 3"));
+				object trn = open();
+				Type(trn, "edtCRMov2Obs", "PAGA NA SEXTA");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("PAGA NA SEXTA", obs().Trim());
+				com.genexus.GXutil.ConfirmSink = t => true;
+				trn = open();
+				Press(trn, "bttBtn_delete");
+				Assert.Equal("PAGA NA SEXTA", obs().Trim());
+				Assert.Contains(messages, m => m.Contains("Parcelas das Vendas"));
+				Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 27");
+				trn = open();
+				Press(trn, "bttBtn_delete");
+				Assert.Equal("", obs());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
