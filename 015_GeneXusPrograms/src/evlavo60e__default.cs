@@ -82,7 +82,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP00EI7;
 				prmP00EI7 = new Object[] {
-				new Object[] {"@AV67Udparg1",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV67Udparg1",SqlDbType.Char,100,0}
 				};
 				Object[] prmP00EI8;
 				prmP00EI8 = new Object[] {
