@@ -63,5 +63,33 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>evlavo54a exports the incoming invoices of the branch in the date range as "R1|" records to the file
+		/// it is given; an invoice outside the range is not written.</summary>
+		[Fact]
+		public void IncomingInvoicesOfThePeriodAreExported()
+		{
+			Action clean = () => { foreach (var t in new[] { "CPMov2", "CPMov4", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 915"); };
+			clean();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "evlavo54a_915.txt");
+			System.IO.File.Delete(file);
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpUF, CMEmpCep) VALUES (915, 'SP', '01001000')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCep) VALUES (915, 1, '01001000')");
+				Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2NroN, CPMov2VlrT) VALUES (915, 1, ?, 1, 4321, 10), (915, 1, ?, 2, 8765, 20)",
+					new DateTime(2026, 3, 10), new DateTime(2026, 5, 10));
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)915, (short)1, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "S", "N", "N", "N", file };
+				GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo54a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				string text = System.IO.File.ReadAllText(file);
+				Assert.Contains("R1|", text);
+				Assert.Contains("|4321|", text);
+				Assert.DoesNotContain("8765", text);
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
 	}
 }
