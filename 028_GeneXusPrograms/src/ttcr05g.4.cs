@@ -2,6 +2,7 @@ using System;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;
+using GeneXus.Metadata;
 
 namespace GeneXus.Programs {
    public partial class ttcr05g : GXTransaction
@@ -10,7 +11,7 @@ namespace GeneXus.Programs {
       {
          // Seed the output holder with the current line total before the call fills it.
          GXt_decimal1 = A3489CRPTm4VlrP;
-         new GeneXus.Programs.pce58b(context ).execute( "T", ref  A1744CRPTm4Qtd, ref  A3499CRPTm4VlrU, out  GXt_decimal1) ;
+         args = new Object[] {"T", A1744CRPTm4Qtd, A3499CRPTm4VlrU, GXt_decimal1} ; ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce58b", new Object[] {context, remoteHandle, context}, "execute", args); if ( ( args != null ) && ( args.Length == 4 ) ) { A1744CRPTm4Qtd = (decimal)(args[1]) ; A3499CRPTm4VlrU = (decimal)(args[2]) ; GXt_decimal1 = (decimal)(args[3]) ; }
          if ( ! subSf1.isLoading( ) )
          {
             ((subttcr05g__sf1)subSf1.getCurrentElement()).setCRPTm4Qtd(A1744CRPTm4Qtd);
@@ -93,7 +94,7 @@ namespace GeneXus.Programs {
          {
             // The branch is looked up only when AV49AceFilSai is "S"; otherwise AV51FilOk keeps
             // whatever value it held before.
-            new GeneXus.Programs.evlavo17c(context ).execute( ref  A25CMEmpCod, ref  A3504CRPtm4FilS, out  AV51FilOk) ;
+            new GeneXus.Programs.evlavo17c(context ).execute( ref  A25CMEmpCod, ref  A3504CRPtm4FilS, ref  AV51FilOk) ;
             if ( ! subSf1.isLoading( ) )
             {
                ((subttcr05g__sf1)subSf1.getCurrentElement()).setCRPtm4FilS(A3504CRPtm4FilS);
@@ -166,7 +167,7 @@ namespace GeneXus.Programs {
             }
             AV67Qtd = 0;
             GXt_decimal1 = A3489CRPTm4VlrP;
-            new GeneXus.Programs.pce58b(context ).execute( "T", ref  A1744CRPTm4Qtd, ref  A3499CRPTm4VlrU, out  GXt_decimal1) ;
+            args = new Object[] {"T", A1744CRPTm4Qtd, A3499CRPTm4VlrU, GXt_decimal1} ; ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce58b", new Object[] {context, remoteHandle, context}, "execute", args); if ( ( args != null ) && ( args.Length == 4 ) ) { A1744CRPTm4Qtd = (decimal)(args[1]) ; A3499CRPTm4VlrU = (decimal)(args[2]) ; GXt_decimal1 = (decimal)(args[3]) ; }
             if ( ! subSf1.isLoading( ) )
             {
                ((subttcr05g__sf1)subSf1.getCurrentElement()).setCRPTm4Qtd(A1744CRPTm4Qtd);
@@ -261,7 +262,7 @@ namespace GeneXus.Programs {
          subSf1.getColumn(0).setGXVisible(0);
          subSf1.getColumn(0).setEnabled(0);
          subSf1.getColumn(0).setWidth(0);
-         new GeneXus.Programs.evlavo57a(context ).execute( ref  AV33Ec, ref  AV38FilCod, out  AV34CMEmpNomFa, out  Gx_msg, out  AV115Pgmname, out  AV117Pgmdesc, "", "", "", "", "", out  AV25OK, ref  AV16V1, ref  AV20UsuNom) ;
+         args = new Object[] {AV33Ec, AV38FilCod, AV34CMEmpNomFa, Gx_msg, AV115Pgmname, AV117Pgmdesc, "", "", "", "", "", AV25OK, AV16V1, AV20UsuNom} ; ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, context}, "execute", args); if ( ( args != null ) && ( args.Length == 14 ) ) { AV33Ec = (short)(args[0]) ; AV38FilCod = (short)(args[1]) ; AV34CMEmpNomFa = (string)(args[2]) ; Gx_msg = (string)(args[3]) ; AV115Pgmname = (string)(args[4]) ; AV117Pgmdesc = (string)(args[5]) ; AV25OK = (string)(args[11]) ; AV16V1 = (short)(args[12]) ; AV20UsuNom = (string)(args[13]) ; }
          edtavEc.setValue( (long)(AV33Ec) );
          edtavFilcod.setValue( (long)(AV38FilCod) );
          edtavCmempnomfa.setValue( AV34CMEmpNomFa );
@@ -285,7 +286,7 @@ namespace GeneXus.Programs {
             imgavLogotipo.setBitmap( Gx_msg );
             AV118Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
             Gx_msg = "";
-            new GeneXus.Programs.evlavo07e(context ).execute( ref  AV33Ec, ref  AV38FilCod, "TELAVDAANT", out  AV88Vetor) ;
+            args = new Object[] {AV33Ec, AV38FilCod, "TELAVDAANT", AV88Vetor} ; ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07e", new Object[] {context, remoteHandle, context}, "execute", args); if ( ( args != null ) && ( args.Length == 4 ) ) { AV33Ec = (short)(args[0]) ; AV38FilCod = (short)(args[1]) ; AV88Vetor = (String[])(args[3]) ; }
             edtavEc.setValue( (long)(AV33Ec) );
             edtavFilcod.setValue( (long)(AV38FilCod) );
             // Takes element 10 of the settings array read under the key "TELAVDAANT".
@@ -300,7 +301,7 @@ namespace GeneXus.Programs {
       {
          eventLevelContext();
          AV26SgPrgNom = "WCR02E";
-         new GeneXus.Programs.evlavo07a(context ).execute( ref  A25CMEmpCod, ref  AV26SgPrgNom, ref  AV20UsuNom, out  AV27AcesOk) ;
+         new GeneXus.Programs.evlavo07a(context ).execute( ref  A25CMEmpCod, ref  AV26SgPrgNom, ref  AV20UsuNom, ref  AV27AcesOk) ;
          edtavUsunom.setValue( AV20UsuNom );
          if ( StringUtil.StrCmp(AV27AcesOk, "S") == 0 )
          {
@@ -309,7 +310,7 @@ namespace GeneXus.Programs {
             // ends the loop.
             while ( StringUtil.StrCmp(AV31Ok1, "S") == 0 )
             {
-               new GeneXus.Programs.wcr02e(context ).execute( ref  A25CMEmpCod, ref  AV38FilCod, ref  AV34CMEmpNomFa, ref  AV29CliCod, ref  AV30CliDes, ref  AV80CRDepNom, ref  AV46VlrVdaAbe, ref  AV55Conceito, ref  AV56DtaPriAbe, ref  AV57DtaUltCom, "S", "", ref  AV90CRMov2Sit, "", "", ref  AV16V1, ref  AV20UsuNom) ;
+               args = new Object[] {A25CMEmpCod, AV38FilCod, AV34CMEmpNomFa, AV29CliCod, AV30CliDes, AV80CRDepNom, AV46VlrVdaAbe, AV55Conceito, AV56DtaPriAbe, AV57DtaUltCom, "S", "", AV90CRMov2Sit, "", "", AV16V1, AV20UsuNom} ; ClassLoader.Execute("fldcrwp1", "GeneXus.Programs.wcr02e", new Object[] {context, remoteHandle, context}, "execute", args); if ( ( args != null ) && ( args.Length == 17 ) ) { A25CMEmpCod = (short)(args[0]) ; AV38FilCod = (short)(args[1]) ; AV34CMEmpNomFa = (string)(args[2]) ; AV29CliCod = (long)(args[3]) ; AV30CliDes = (string)(args[4]) ; AV80CRDepNom = (string)(args[5]) ; AV46VlrVdaAbe = (decimal)(args[6]) ; AV55Conceito = (string)(args[7]) ; AV56DtaPriAbe = (DateTime)(args[8]) ; AV57DtaUltCom = (DateTime)(args[9]) ; AV90CRMov2Sit = (short)(args[12]) ; AV16V1 = (short)(args[15]) ; AV20UsuNom = (string)(args[16]) ; }
                edtavFilcod.setValue( (long)(AV38FilCod) );
                edtavCmempnomfa.setValue( AV34CMEmpNomFa );
                edtavV1.setValue( (long)(AV16V1) );
@@ -318,7 +319,7 @@ namespace GeneXus.Programs {
                {
                   // Each selected customer is opened for settlement, then the search is shown
                   // again.
-                  new GeneXus.Programs.wcr01c4(context ).execute( ref  A25CMEmpCod, ref  AV38FilCod, ref  AV34CMEmpNomFa, ref  AV29CliCod, ref  AV30CliDes, (short)(0), ref  AV16V1, ref  AV20UsuNom) ;
+                  args = new Object[] {A25CMEmpCod, AV38FilCod, AV34CMEmpNomFa, AV29CliCod, AV30CliDes, (short)(0), AV16V1, AV20UsuNom} ; ClassLoader.Execute("fldcrwp1", "GeneXus.Programs.wcr01c4", new Object[] {context, remoteHandle, context}, "execute", args); if ( ( args != null ) && ( args.Length == 8 ) ) { A25CMEmpCod = (short)(args[0]) ; AV38FilCod = (short)(args[1]) ; AV34CMEmpNomFa = (string)(args[2]) ; AV29CliCod = (long)(args[3]) ; AV30CliDes = (string)(args[4]) ; AV16V1 = (short)(args[6]) ; AV20UsuNom = (string)(args[7]) ; }
                   edtavFilcod.setValue( (long)(AV38FilCod) );
                   edtavCmempnomfa.setValue( AV34CMEmpNomFa );
                   edtavV1.setValue( (long)(AV16V1) );

@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 028 (fldcrtrn2): the decimal helpers the receivables transactions call
+// Stand-in for the GeneXus runtime, part 028 (fldcrtrn2): the alignment names ttcr05g gives an edit (ControlConstants), the decimal helpers the receivables transactions call
 // (DecimalUtil.decToDouble, DecimalUtil.compareTo, DecimalUtil.round) and the listener a panel is cast to when it adds a context action
 // to a grid column (com.genexus.uifactory.IContextMenuListener; every work panel is one, the action goes to its
 // contextItemDispatch), a grid column's context action, the alignment names an edit field takes (HorizontalAlign), and a grid line's
@@ -52,4 +52,14 @@ namespace com.genexus.ui
 		public void removeAllItems() { if (component is GXListBox list) list.removeAllItems(); else ((GXComboBox)component).removeAllItems(); }
 	}
 
+}
+
+namespace com.genexus.uifactory
+{
+	/// <summary>The text alignments ttcr05g's screen hands to an edit's setAlignment under this name: the same values as
+	/// ControlAlignment (0 left, 1 right, 2 centre).</summary>
+	public static partial class ControlConstants
+	{
+		public const int ALIGN_LEFT = ControlAlignment.Left, ALIGN_RIGHT = ControlAlignment.Right, ALIGN_CENTER = ControlAlignment.Center;
+	}
 }

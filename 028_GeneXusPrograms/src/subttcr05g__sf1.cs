@@ -1,0 +1,683 @@
+namespace GeneXus.Programs {
+   using System;
+   /// <summary>A line of ttcr05g's grid: CRPtm4IteA, CEProCod, CRPtm4Item, CRPtm4Pro_, CRPTm4Qtd, CRPTm4VlrU, CRPTm4VlrP, CRPtm4MrgP, CRPtm4ProC, CRPtm4ProN, CRPtm4NroS, CRPtm4FilS; written from the members ttcr05g uses (the Z values are the line as loaded).</summary>
+   public class subttcr05g__sf1 : com.genexus.ui.GXSubfileElement {
+      public long getCEProCod() {
+         return CEProCod;
+      }
+
+      public void setCEProCod( long value ) {
+         CEProCod = value;
+      }
+
+      public decimal getCRPTm4Qtd() {
+         return CRPTm4Qtd;
+      }
+
+      public void setCRPTm4Qtd( decimal value ) {
+         CRPTm4Qtd = value;
+      }
+
+      public decimal getCRPTm4VlrP() {
+         return CRPTm4VlrP;
+      }
+
+      public void setCRPTm4VlrP( decimal value ) {
+         CRPTm4VlrP = value;
+      }
+
+      public decimal getCRPTm4VlrU() {
+         return CRPTm4VlrU;
+      }
+
+      public void setCRPTm4VlrU( decimal value ) {
+         CRPTm4VlrU = value;
+      }
+
+      public String getCRPtm4AceP() {
+         return CRPtm4AceP;
+      }
+
+      public void setCRPtm4AceP( String value ) {
+         CRPtm4AceP = value;
+      }
+
+      public String getCRPtm4AceQ() {
+         return CRPtm4AceQ;
+      }
+
+      public void setCRPtm4AceQ( String value ) {
+         CRPtm4AceQ = value;
+      }
+
+      public decimal getCRPtm4CusP() {
+         return CRPtm4CusP;
+      }
+
+      public void setCRPtm4CusP( decimal value ) {
+         CRPtm4CusP = value;
+      }
+
+      public short getCRPtm4FilS() {
+         return CRPtm4FilS;
+      }
+
+      public void setCRPtm4FilS( short value ) {
+         CRPtm4FilS = value;
+      }
+
+      public short getCRPtm4IteA() {
+         return CRPtm4IteA;
+      }
+
+      public void setCRPtm4IteA( short value ) {
+         CRPtm4IteA = value;
+      }
+
+      public int getCRPtm4Item() {
+         return CRPtm4Item;
+      }
+
+      public void setCRPtm4Item( int value ) {
+         CRPtm4Item = value;
+      }
+
+      public decimal getCRPtm4MrgP() {
+         return CRPtm4MrgP;
+      }
+
+      public void setCRPtm4MrgP( decimal value ) {
+         CRPtm4MrgP = value;
+      }
+
+      public String getCRPtm4NroS() {
+         return CRPtm4NroS;
+      }
+
+      public void setCRPtm4NroS( String value ) {
+         CRPtm4NroS = value;
+      }
+
+      public decimal getCRPtm4PT2() {
+         return CRPtm4PT2;
+      }
+
+      public void setCRPtm4PT2( decimal value ) {
+         CRPtm4PT2 = value;
+      }
+
+      public decimal getCRPtm4PerD() {
+         return CRPtm4PerD;
+      }
+
+      public void setCRPtm4PerD( decimal value ) {
+         CRPtm4PerD = value;
+      }
+
+      public decimal getCRPtm4PreT() {
+         return CRPtm4PreT;
+      }
+
+      public void setCRPtm4PreT( decimal value ) {
+         CRPtm4PreT = value;
+      }
+
+      public String getCRPtm4Pro() {
+         return CRPtm4Pro;
+      }
+
+      public void setCRPtm4Pro( String value ) {
+         CRPtm4Pro = value;
+      }
+
+      public String getCRPtm4ProC() {
+         return CRPtm4ProC;
+      }
+
+      public void setCRPtm4ProC( String value ) {
+         CRPtm4ProC = value;
+      }
+
+      public String getCRPtm4ProD() {
+         return CRPtm4ProD;
+      }
+
+      public void setCRPtm4ProD( String value ) {
+         CRPtm4ProD = value;
+      }
+
+      public String getCRPtm4ProN() {
+         return CRPtm4ProN;
+      }
+
+      public void setCRPtm4ProN( String value ) {
+         CRPtm4ProN = value;
+      }
+
+      public String getCRPtm4Pro_() {
+         return CRPtm4Pro_;
+      }
+
+      public void setCRPtm4Pro_( String value ) {
+         CRPtm4Pro_ = value;
+      }
+
+      public decimal getCRPtm4QtdC() {
+         return CRPtm4QtdC;
+      }
+
+      public void setCRPtm4QtdC( decimal value ) {
+         CRPtm4QtdC = value;
+      }
+
+      public String getCRPtm4ReaP() {
+         return CRPtm4ReaP;
+      }
+
+      public void setCRPtm4ReaP( String value ) {
+         CRPtm4ReaP = value;
+      }
+
+      public decimal getCRPtm4VU2() {
+         return CRPtm4VU2;
+      }
+
+      public void setCRPtm4VU2( decimal value ) {
+         CRPtm4VU2 = value;
+      }
+
+      public decimal getCRPtm4VlrD() {
+         return CRPtm4VlrD;
+      }
+
+      public void setCRPtm4VlrD( decimal value ) {
+         CRPtm4VlrD = value;
+      }
+
+      public decimal getOCRPTm4VlrP() {
+         return OCRPTm4VlrP;
+      }
+
+      public void setOCRPTm4VlrP( decimal value ) {
+         OCRPTm4VlrP = value;
+      }
+
+      public decimal getOOCRPTm4VlrP() {
+         return OOCRPTm4VlrP;
+      }
+
+      public void setOOCRPTm4VlrP( decimal value ) {
+         OOCRPTm4VlrP = value;
+      }
+
+      public String getVFilOk() {
+         return VFilOk;
+      }
+
+      public void setVFilOk( String value ) {
+         VFilOk = value;
+      }
+
+      public String getVLibVda() {
+         return VLibVda;
+      }
+
+      public void setVLibVda( String value ) {
+         VLibVda = value;
+      }
+
+      public decimal getZCRPTm4Qtd() {
+         return ZCRPTm4Qtd;
+      }
+
+      public void setZCRPTm4Qtd( decimal value ) {
+         ZCRPTm4Qtd = value;
+      }
+
+      public decimal getZCRPTm4VlrU() {
+         return ZCRPTm4VlrU;
+      }
+
+      public void setZCRPTm4VlrU( decimal value ) {
+         ZCRPTm4VlrU = value;
+      }
+
+      public String getZCRPtm4AceP() {
+         return ZCRPtm4AceP;
+      }
+
+      public void setZCRPtm4AceP( String value ) {
+         ZCRPtm4AceP = value;
+      }
+
+      public String getZCRPtm4AceQ() {
+         return ZCRPtm4AceQ;
+      }
+
+      public void setZCRPtm4AceQ( String value ) {
+         ZCRPtm4AceQ = value;
+      }
+
+      public decimal getZCRPtm4CusP() {
+         return ZCRPtm4CusP;
+      }
+
+      public void setZCRPtm4CusP( decimal value ) {
+         ZCRPtm4CusP = value;
+      }
+
+      public short getZCRPtm4FilS() {
+         return ZCRPtm4FilS;
+      }
+
+      public void setZCRPtm4FilS( short value ) {
+         ZCRPtm4FilS = value;
+      }
+
+      public decimal getZCRPtm4MrgP() {
+         return ZCRPtm4MrgP;
+      }
+
+      public void setZCRPtm4MrgP( decimal value ) {
+         ZCRPtm4MrgP = value;
+      }
+
+      public String getZCRPtm4NroS() {
+         return ZCRPtm4NroS;
+      }
+
+      public void setZCRPtm4NroS( String value ) {
+         ZCRPtm4NroS = value;
+      }
+
+      public decimal getZCRPtm4PT2() {
+         return ZCRPtm4PT2;
+      }
+
+      public void setZCRPtm4PT2( decimal value ) {
+         ZCRPtm4PT2 = value;
+      }
+
+      public decimal getZCRPtm4PerD() {
+         return ZCRPtm4PerD;
+      }
+
+      public void setZCRPtm4PerD( decimal value ) {
+         ZCRPtm4PerD = value;
+      }
+
+      public decimal getZCRPtm4PreT() {
+         return ZCRPtm4PreT;
+      }
+
+      public void setZCRPtm4PreT( decimal value ) {
+         ZCRPtm4PreT = value;
+      }
+
+      public String getZCRPtm4Pro() {
+         return ZCRPtm4Pro;
+      }
+
+      public void setZCRPtm4Pro( String value ) {
+         ZCRPtm4Pro = value;
+      }
+
+      public String getZCRPtm4ProC() {
+         return ZCRPtm4ProC;
+      }
+
+      public void setZCRPtm4ProC( String value ) {
+         ZCRPtm4ProC = value;
+      }
+
+      public String getZCRPtm4ProD() {
+         return ZCRPtm4ProD;
+      }
+
+      public void setZCRPtm4ProD( String value ) {
+         ZCRPtm4ProD = value;
+      }
+
+      public String getZCRPtm4ProN() {
+         return ZCRPtm4ProN;
+      }
+
+      public void setZCRPtm4ProN( String value ) {
+         ZCRPtm4ProN = value;
+      }
+
+      public String getZCRPtm4Pro_() {
+         return ZCRPtm4Pro_;
+      }
+
+      public void setZCRPtm4Pro_( String value ) {
+         ZCRPtm4Pro_ = value;
+      }
+
+      public decimal getZCRPtm4QtdC() {
+         return ZCRPtm4QtdC;
+      }
+
+      public void setZCRPtm4QtdC( decimal value ) {
+         ZCRPtm4QtdC = value;
+      }
+
+      public String getZCRPtm4ReaP() {
+         return ZCRPtm4ReaP;
+      }
+
+      public void setZCRPtm4ReaP( String value ) {
+         ZCRPtm4ReaP = value;
+      }
+
+      public decimal getZCRPtm4VU2() {
+         return ZCRPtm4VU2;
+      }
+
+      public void setZCRPtm4VU2( decimal value ) {
+         ZCRPtm4VU2 = value;
+      }
+
+      public decimal getZCRPtm4VlrD() {
+         return ZCRPtm4VlrD;
+      }
+
+      public void setZCRPtm4VlrD( decimal value ) {
+         ZCRPtm4VlrD = value;
+      }
+
+      public long getECEProCod() {
+         return ECEProCod;
+      }
+
+      public void setECEProCod( long value ) {
+         ECEProCod = value;
+      }
+
+      public String getVQtdEstOk() {
+         return VQtdEstOk;
+      }
+
+      public void setVQtdEstOk( String value ) {
+         VQtdEstOk = value;
+      }
+
+      public override void clear( )
+      {
+         CEProCod = 0;
+         CRPTm4Qtd = 0;
+         CRPTm4VlrP = 0;
+         CRPTm4VlrU = 0;
+         CRPtm4AceP = "";
+         CRPtm4AceQ = "";
+         CRPtm4CusP = 0;
+         CRPtm4FilS = 0;
+         CRPtm4IteA = 0;
+         CRPtm4Item = 0;
+         CRPtm4MrgP = 0;
+         CRPtm4NroS = "";
+         CRPtm4PT2 = 0;
+         CRPtm4PerD = 0;
+         CRPtm4PreT = 0;
+         CRPtm4Pro = "";
+         CRPtm4ProC = "";
+         CRPtm4ProD = "";
+         CRPtm4ProN = "";
+         CRPtm4Pro_ = "";
+         CRPtm4QtdC = 0;
+         CRPtm4ReaP = "";
+         CRPtm4VU2 = 0;
+         CRPtm4VlrD = 0;
+         OCRPTm4VlrP = 0;
+         OOCRPTm4VlrP = 0;
+         VFilOk = "";
+         VLibVda = "";
+         ZCRPTm4Qtd = 0;
+         ZCRPTm4VlrU = 0;
+         ZCRPtm4AceP = "";
+         ZCRPtm4AceQ = "";
+         ZCRPtm4CusP = 0;
+         ZCRPtm4FilS = 0;
+         ZCRPtm4MrgP = 0;
+         ZCRPtm4NroS = "";
+         ZCRPtm4PT2 = 0;
+         ZCRPtm4PerD = 0;
+         ZCRPtm4PreT = 0;
+         ZCRPtm4Pro = "";
+         ZCRPtm4ProC = "";
+         ZCRPtm4ProD = "";
+         ZCRPtm4ProN = "";
+         ZCRPtm4Pro_ = "";
+         ZCRPtm4QtdC = 0;
+         ZCRPtm4ReaP = "";
+         ZCRPtm4VU2 = 0;
+         ZCRPtm4VlrD = 0;
+      }
+
+      public override int compareTo( com.genexus.ui.GXSubfileElement element ,
+                                     int column )
+      {
+         switch (column) {
+               case 0 :
+                  return getCRPtm4IteA().CompareTo(((subttcr05g__sf1)element).getCRPtm4IteA()) ;
+               case 1 :
+                  return getCEProCod().CompareTo(((subttcr05g__sf1)element).getCEProCod()) ;
+               case 2 :
+                  return getCRPtm4Item().CompareTo(((subttcr05g__sf1)element).getCRPtm4Item()) ;
+               case 3 :
+                  return getCRPtm4Pro_().CompareTo(((subttcr05g__sf1)element).getCRPtm4Pro_()) ;
+               case 4 :
+                  return getCRPTm4Qtd().CompareTo(((subttcr05g__sf1)element).getCRPTm4Qtd()) ;
+               case 5 :
+                  return getCRPTm4VlrU().CompareTo(((subttcr05g__sf1)element).getCRPTm4VlrU()) ;
+               case 6 :
+                  return getCRPTm4VlrP().CompareTo(((subttcr05g__sf1)element).getCRPTm4VlrP()) ;
+               case 7 :
+                  return getCRPtm4MrgP().CompareTo(((subttcr05g__sf1)element).getCRPtm4MrgP()) ;
+               case 8 :
+                  return getCRPtm4ProC().CompareTo(((subttcr05g__sf1)element).getCRPtm4ProC()) ;
+               case 9 :
+                  return getCRPtm4ProN().CompareTo(((subttcr05g__sf1)element).getCRPtm4ProN()) ;
+               case 10 :
+                  return getCRPtm4NroS().CompareTo(((subttcr05g__sf1)element).getCRPtm4NroS()) ;               case 11 :
+                  return getCRPtm4FilS().CompareTo(((subttcr05g__sf1)element).getCRPtm4FilS()) ;
+         }
+         return 0 ;
+      }
+
+      public override bool isEmpty( )
+      {
+         if ( getCRPtm4IteA() != 0 || getCEProCod() != 0 || getCRPtm4Item() != 0 || GeneXus.Utils.StringUtil.StrCmp(getCRPtm4Pro_(), "") != 0 || getCRPTm4Qtd() != 0 || getCRPTm4VlrU() != 0 || getCRPTm4VlrP() != 0 || getCRPtm4MrgP() != 0 || GeneXus.Utils.StringUtil.StrCmp(getCRPtm4ProC(), "") != 0 || GeneXus.Utils.StringUtil.StrCmp(getCRPtm4ProN(), "") != 0 || GeneXus.Utils.StringUtil.StrCmp(getCRPtm4NroS(), "") != 0 || getCRPtm4FilS() != 0 )
+         {
+            return false ;
+         }
+         return insertedNotUserModified() ;
+      }
+
+      public override void setColumn( com.genexus.ui.GXComponent cell ,
+                                      int field )
+      {
+         switch (field) {
+               case 0 :
+                  cell.setValue( getCRPtm4IteA() );
+                  break;
+               case 1 :
+                  cell.setValue( getCEProCod() );
+                  break;
+               case 2 :
+                  cell.setValue( getCRPtm4Item() );
+                  break;
+               case 3 :
+                  cell.setValue( getCRPtm4Pro_() );
+                  break;
+               case 4 :
+                  cell.setValue( getCRPTm4Qtd() );
+                  break;
+               case 5 :
+                  cell.setValue( getCRPTm4VlrU() );
+                  break;
+               case 6 :
+                  cell.setValue( getCRPTm4VlrP() );
+                  break;
+               case 7 :
+                  cell.setValue( getCRPtm4MrgP() );
+                  break;
+               case 8 :
+                  cell.setValue( getCRPtm4ProC() );
+                  break;
+               case 9 :
+                  cell.setValue( getCRPtm4ProN() );
+                  break;
+               case 10 :
+                  cell.setValue( getCRPtm4NroS() );
+                  break;               case 11 :
+                  cell.setValue( getCRPtm4FilS() );
+                  break;
+         }
+      }
+
+      public override String getColumn( int field )
+      {
+         return "";
+      }
+
+      public override void setField( int i ,
+                                     com.genexus.ui.GXComponent value )
+      {
+         switch (i) {
+               case 0 :
+                  setCRPtm4IteA( value.getShortValue()) ;
+                  break;
+               case 1 :
+                  setCEProCod( value.getLongValue()) ;
+                  break;
+               case 2 :
+                  setCRPtm4Item( value.getIntValue()) ;
+                  break;
+               case 3 :
+                  setCRPtm4Pro_( value.getStringValue()) ;
+                  break;
+               case 4 :
+                  setCRPTm4Qtd( value.getDecimalValue()) ;
+                  break;
+               case 5 :
+                  setCRPTm4VlrU( value.getDecimalValue()) ;
+                  break;
+               case 6 :
+                  setCRPTm4VlrP( value.getDecimalValue()) ;
+                  break;
+               case 7 :
+                  setCRPtm4MrgP( value.getDecimalValue()) ;
+                  break;
+               case 8 :
+                  setCRPtm4ProC( value.getStringValue()) ;
+                  break;
+               case 9 :
+                  setCRPtm4ProN( value.getStringValue()) ;
+                  break;
+               case 10 :
+                  setCRPtm4NroS( value.getStringValue()) ;
+                  break;               case 11 :
+                  setCRPtm4FilS( value.getShortValue()) ;
+                  break;
+         }
+      }
+
+      public override void setField( int i ,
+                                     com.genexus.ui.GXSubfileElement element )
+      {
+         switch (i) {
+               case 0 :
+                  setCRPtm4IteA( ((subttcr05g__sf1)element).getCRPtm4IteA()) ;
+                  break;
+               case 1 :
+                  setCEProCod( ((subttcr05g__sf1)element).getCEProCod()) ;
+                  break;
+               case 2 :
+                  setCRPtm4Item( ((subttcr05g__sf1)element).getCRPtm4Item()) ;
+                  break;
+               case 3 :
+                  setCRPtm4Pro_( ((subttcr05g__sf1)element).getCRPtm4Pro_()) ;
+                  break;
+               case 4 :
+                  setCRPTm4Qtd( ((subttcr05g__sf1)element).getCRPTm4Qtd()) ;
+                  break;
+               case 5 :
+                  setCRPTm4VlrU( ((subttcr05g__sf1)element).getCRPTm4VlrU()) ;
+                  break;
+               case 6 :
+                  setCRPTm4VlrP( ((subttcr05g__sf1)element).getCRPTm4VlrP()) ;
+                  break;
+               case 7 :
+                  setCRPtm4MrgP( ((subttcr05g__sf1)element).getCRPtm4MrgP()) ;
+                  break;
+               case 8 :
+                  setCRPtm4ProC( ((subttcr05g__sf1)element).getCRPtm4ProC()) ;
+                  break;
+               case 9 :
+                  setCRPtm4ProN( ((subttcr05g__sf1)element).getCRPtm4ProN()) ;
+                  break;
+               case 10 :
+                  setCRPtm4NroS( ((subttcr05g__sf1)element).getCRPtm4NroS()) ;
+                  break;               case 11 :
+                  setCRPtm4FilS( ((subttcr05g__sf1)element).getCRPtm4FilS()) ;
+                  break;
+         }
+      }
+
+      private long CEProCod ;
+      private long ECEProCod ;
+      private String VQtdEstOk ;
+      private decimal CRPTm4Qtd ;
+      private decimal CRPTm4VlrP ;
+      private decimal CRPTm4VlrU ;
+      private String CRPtm4AceP = "" ;
+      private String CRPtm4AceQ = "" ;
+      private decimal CRPtm4CusP ;
+      private short CRPtm4FilS ;
+      private short CRPtm4IteA ;
+      private int CRPtm4Item ;
+      private decimal CRPtm4MrgP ;
+      private String CRPtm4NroS = "" ;
+      private decimal CRPtm4PT2 ;
+      private decimal CRPtm4PerD ;
+      private decimal CRPtm4PreT ;
+      private String CRPtm4Pro = "" ;
+      private String CRPtm4ProC = "" ;
+      private String CRPtm4ProD = "" ;
+      private String CRPtm4ProN = "" ;
+      private String CRPtm4Pro_ = "" ;
+      private decimal CRPtm4QtdC ;
+      private String CRPtm4ReaP = "" ;
+      private decimal CRPtm4VU2 ;
+      private decimal CRPtm4VlrD ;
+      private decimal OCRPTm4VlrP ;
+      private decimal OOCRPTm4VlrP ;
+      private String VCMUsuFun = "" ;
+      private String VEstOK = "" ;
+      private String VFilOk = "" ;
+      private String VLibVda = "" ;
+      private String VUsrNomAux = "" ;
+      private decimal ZCRPTm4Qtd ;
+      private decimal ZCRPTm4VlrU ;
+      private String ZCRPtm4AceP = "" ;
+      private String ZCRPtm4AceQ = "" ;
+      private decimal ZCRPtm4CusP ;
+      private short ZCRPtm4FilS ;
+      private decimal ZCRPtm4MrgP ;
+      private String ZCRPtm4NroS = "" ;
+      private decimal ZCRPtm4PT2 ;
+      private decimal ZCRPtm4PerD ;
+      private decimal ZCRPtm4PreT ;
+      private String ZCRPtm4Pro = "" ;
+      private String ZCRPtm4ProC = "" ;
+      private String ZCRPtm4ProD = "" ;
+      private String ZCRPtm4ProN = "" ;
+      private String ZCRPtm4Pro_ = "" ;
+      private decimal ZCRPtm4QtdC ;
+      private String ZCRPtm4ReaP = "" ;
+      private decimal ZCRPtm4VU2 ;
+      private decimal ZCRPtm4VlrD ;
+   }
+
+}
