@@ -239,6 +239,38 @@ namespace Belnovo.Tests
 			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 
+		/// <summary>The till's order screen (ttcr05g, CRPtm2) opens on its key with its product lines (CRPtm4) in key order.</summary>
+		[Fact]
+		public void TillOrderOpensWithItsLinesInOrder()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRPtm4 WHERE CMEmpCod = 1 AND CRPTmCod = 2806");
+				Db.Run("DELETE FROM CRPtm2 WHERE CMEmpCod = 1 AND CRPTmCod = 2806");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CRPtm2 (CMEmpCod, CRPTmCod, CMFilCod, CRPtm2DspV, CRPtm2PrxI) VALUES (1, 2806, 1, 0, 3)");
+			Db.Run("INSERT INTO CRPtm4 (CMEmpCod, CRPTmCod, CRPtm4IteA, CEProCod, CRPtm4Item, CRPtm4Pro_, CRPTm4Qtd, CRPTm4VlrU) VALUES (1, 2806, 2, 502, 2, 'CAMISA', 1, 30), (1, 2806, 1, 501, 1, 'CALCA', 2, 50)");
+			IGxContext context = null;
+			try
+			{
+				context = Connect();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr05g", new object[] { context, -1, null });
+				object[] args = { (short)1, (short)1, "EMPRESA", (short)0, (short)1, " ", "V", "N", "N", "N", "N", "N", "N", "N", 0m, " ", 0L, (short)0, " ", 0m, DateTime.Today, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRPTmCod", (short)2806);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRPTmCod"));
+				var lines = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(trn, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var line = (GeneXus.Programs.subttcr05g__sf1)e.nextElement();
+					if (line.getCEProCod() != 0) lines.Add(line.getCRPtm4Item() + " " + line.getCRPtm4Pro_().Trim());
+				}
+				Assert.Equal(new[] { "1 CALCA", "2 CAMISA" }, lines);
+			}
+			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+
 		/// <summary>An exchange of goods (ttcr13a, CRTrc1) opens on its key with its item lines (CRTrc2) in item order.</summary>
 		[Fact]
 		public void ExchangeOpensWithItsItemLines()
