@@ -147,9 +147,31 @@ namespace Belnovo.Tests
 			finally { Clean(); }
 		}
 
+		/// <summary>pcr10c in invoice mode (seller "NOTAS_NFE"): an invoice item of a product of group 3, subgroup 4 lands in the
+		/// subgroup row with its value and quantity, and the group and header totals are carried onto it.</summary>
+		[Fact]
+		public void InvoiceItemsSumIntoTheirProductsSubgroupWithTheTotals()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod) VALUES (922, 55, 'PARAFUSO', 3, 4)");
+				Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCDTAEM) VALUES (922, 1, 1, '2026-04-10')");
+				Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPQtd, CENFPVUD, CENFPQtdAu, CENFPVlrUn) VALUES (922, 1, 1, 55, 1, 4, 2.5, 0, 2.5)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)922, (short)1, (short)9, (short)1, (short)1, new DateTime(2026, 4, 1), new DateTime(2026, 4, 30), (short)0, (short)999, 0m, "NOTAS_NFE", (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr10c", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("10.0000|4.0000|10.0000|10.0000", Db.Scalar("SELECT CONCAT(CETM23TotV, '|', CETM23TotQ, '|', CETM23TtzV, '|', CETM23TtzG) FROM CETM23 WHERE CMEmpCod = 922 AND CETM21CheO = 9 AND CEGrpCod = 3 AND CESgrCod = 4"));
+				Assert.Equal("10.0000", Db.Scalar("SELECT CONCAT(CETM22TTzV) FROM CETM22 WHERE CMEmpCod = 922 AND CETM21CheO = 9 AND CEGrpCod = 3"));
+			}
+			finally { Clean(); }
+		}
+
 		static void Clean()
 		{
-			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2", "CRCli", "CRTM1", "CRMovA" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
+			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2", "CRCli", "CRTM1", "CRMovA", "CEPro", "CENFP", "CENFC", "CETM23", "CETM22", "CETM21" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
 			Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 922");
 		}
 	}
