@@ -55,3 +55,18 @@ namespace GeneXus.Data.NTier
 			: this(context, helper, Array.ConvertAll(buffers, b => (object[])b)) { }
 	}
 }
+
+namespace GeneXus.Windows
+{
+	public partial class GXWinProcedure
+	{
+		/// <summary>Duplex given as a flag (pcr08go2b): opens the report's document like the form that takes it as a number.</summary>
+		protected bool initPrinter(string output, int xRes, int yRes, string iniFile, string form, string printerName,
+			int mode, int orientation, int pageSize, int pageLength, int pageWidth, int scale, int copies, int defaultSource,
+			int quality, int color, bool duplex)
+		{
+			return initPrinter(output, xRes, yRes, iniFile, form, printerName, mode, orientation, pageSize, pageLength, pageWidth,
+				scale, copies, defaultSource, quality, color, duplex ? 1 : 0);
+		}
+	}
+}
