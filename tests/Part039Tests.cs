@@ -60,6 +60,32 @@ namespace Belnovo.Tests
 			finally { clean(); }
 		}
 
+		/// <summary>pgrafico04b, as wcr02n6 loads it from fldout2: "CMGR1" makes the chart header and its three summary rows
+		/// (9997..9999, hidden); "CMGR2" then fills the first hidden row in key order (a hidden row is a free slot), shown,
+		/// with its value and fixed colour, and leaves the others hidden.</summary>
+		[Fact]
+		public void ChartHeaderGetsSummaryRowsAndASeries()
+		{
+			Action clean = () => { foreach (var t in new[] { "CMGR2", "CMGR1" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939"); };
+			clean();
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Action<string, string[]> run = (op, v) => {
+					object[] args = { (short)939, (short)1, "VENDAS", v, op, "ANA" };
+					GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pgrafico04b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					context.CommitDataStores();
+				};
+				run("CMGR1", new[] { "T1", "T2", "X", "Y", "/tmp", "R$", "", "", "", "" });
+				run("CMGR2", new[] { "LOJA", "LOJA 1", "150", "", "", "3", "1", "B", "FF0000", "N" });
+				Assert.Equal("1", Convert.ToString(Db.Scalar("SELECT COUNT(*) FROM CMGR1 WHERE CMEmpCod = 939 AND CMGr1Nom = 'VENDAS' AND CMGr1Usu = 'ANA'")));
+				Assert.Equal("9997:S:150:FF0000:S,9998:N:0::,9999:N:0::", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CMGr2Cod, ':', CMGR2MosGr, ':', CMGr2VlrNr, ':', IFNULL(CMGr2Cor, ''), ':', IFNULL(CMGr2FixCo, '')) ORDER BY CMGr2Cod) FROM CMGR2 WHERE CMEmpCod = 939")));
+			}
+			finally { clean(); }
+		}
+
 		/// <summary>pfc03a prints the cash flow of the period from the opening balance stored in FCMov1 and writes the day's
 		/// opening and closing balance back to FCMov1.</summary>
 		[Fact]
