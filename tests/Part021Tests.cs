@@ -235,5 +235,25 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CMTM2 WHERE CMTM2Emp = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); }
 		}
+		/// <summary>pcr08g3a: a branch's next quotation code follows the highest one of that branch only, and starts at 1.</summary>
+		[Fact]
+		public void NextQuotationCodeFollowsTheBranchHighest()
+		{
+			Db.Run("DELETE FROM CROrc1 WHERE CMEmpCod = 921");
+			try
+			{
+				Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cod) VALUES (921, 1, '2026-03-01 10:00:00', 4), (921, 1, '2026-03-01 11:00:00', 9), (921, 2, '2026-03-01 10:00:00', 50)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] first = { (short)921, (short)1, 0L, "I" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g3a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", first);
+				Assert.Equal(10L, (long)first[2]);
+				object[] empty = { (short)921, (short)3, 0L, "I" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g3a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", empty);
+				Assert.Equal(1L, (long)empty[2]);
+			}
+			finally { Db.Run("DELETE FROM CROrc1 WHERE CMEmpCod = 921"); }
+		}
 	}
 }
