@@ -255,5 +255,31 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CROrc1 WHERE CMEmpCod = 921"); }
 		}
+		/// <summary>pcr08m: a sale's route sheet names the customer's routes (only those marked 'S') and the sale's products.</summary>
+		[Fact]
+		public void RouteSheetNamesTheCustomersMarkedRoutes()
+		{
+			string[] tables = { "CRMov2", "CRMov4", "CRCli", "CRCliC", "CRCrt", "CEPro" };
+			foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 921");
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC) VALUES (921, 1, '2026-01-05', 7, 5)");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (921, 5, 'ANA ROTA')");
+				Db.Run("INSERT INTO CRCrt (CMEmpCod, CRCrtCod, CRCrtDes) VALUES (921, 1, 'NORTE'), (921, 2, 'SUL'), (921, 3, 'LESTE')");
+				Db.Run("INSERT INTO CRCliC (CMEmpCod, CRCliCod, CRCrtCod, CRCliCSenA) VALUES (921, 5, 1, 'S'), (921, 5, 2, 'S'), (921, 5, 3, 'N')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CRMov4Pro_) VALUES (921, 44, 'CAFE MOIDO')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov4Ite, CEProCod, CRMov4Qtd, CRMov4PreT) VALUES (921, 1, '2026-01-05', 7, 1, 44, 2, 10)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)921, (short)1, new DateTime(2026, 1, 5), 7, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08m", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("NORTE - SUL|", texts);
+				Assert.DoesNotContain("LESTE", texts);
+				Assert.Contains("CAFE MOIDO", texts);
+			}
+			finally { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 921"); }
+		}
 	}
 }

@@ -751,6 +751,31 @@ namespace GeneXus.Programs
        }
     }
 
+    // Cursors 1 and 2 pass the customer code after its null flag; the flag binds a NULL instead of the code.
+    public override void setParameters( int cursor ,
+                                        IFieldSetter stmt ,
+                                        Object[] parms )
+    {
+       switch ( cursor )
+       {
+             case 1 :
+             case 2 :
+                stmt.SetParameter(1, (short)parms[0]);
+                if ( (bool)parms[1] )
+                {
+                   stmt.setNull( 2 , System.Data.SqlDbType.BigInt );
+                }
+                else
+                {
+                   stmt.SetParameter(2, (long)parms[2]);
+                }
+                return;
+             default :
+                base.setParameters(cursor, stmt, parms);
+                return;
+       }
+    }
+
  }
 
 }

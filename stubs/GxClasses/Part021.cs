@@ -33,3 +33,21 @@ namespace GeneXus.Utils
 			"[" + string.Join(",", c.Cast<object>().Select(i => i is GxUserType u ? u.ToJSonString(includeState) : Newtonsoft.Json.JsonConvert.SerializeObject(i))) + "]";
 	}
 }
+
+namespace GeneXus
+{
+	using GeneXus.Data.NTier;
+
+	public partial class CursorDef
+	{
+		/// <summary>A cursor with its (empty) update list in place of a parameter list, then a flag, its cache frequency and the
+		/// cached/prefetch flags (pcr08m): its values bind to the SQL's @names in the order each name first appears, so a
+		/// name the SQL repeats takes the same value each time.</summary>
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, UpdateCursor[] updates, bool hasParms, int cacheFrequency, bool cached, bool prefetch)
+			: this(name, sql, hold, errMask, hasNested, parent, null, 0, 0, cached, prefetch)
+		{
+			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql, @"(?<![\w@])@([A-Za-z_]\w*)"))
+				if (!ParameterNames.Contains(m.Groups[1].Value)) ParameterNames.Add(m.Groups[1].Value);
+		}
+	}
+}
