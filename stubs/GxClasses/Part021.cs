@@ -15,6 +15,13 @@ namespace GeneXus.Data.NTier
 		/// <summary>A memo (long text) column, read whole (pcr08gf8a).</summary>
 		public static string getMemo(this IFieldGetter rdr, int i) => rdr.getLongVarchar(i);
 	}
+
+	public static partial class FieldSetterExtensions
+	{
+		/// <summary>A text value bound as varchar, with a flag after it (pcr02v1's user name, whose flag is false): the value
+		/// binds as given.</summary>
+		public static void SetParameterVarchar(this IFieldSetter stmt, int ordinal, string value, bool flag) => stmt.SetParameterVarchar(ordinal, value);
+	}
 }
 
 namespace GeneXus.Utils
@@ -49,5 +56,10 @@ namespace GeneXus
 			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql, @"(?<![\w@])@([A-Za-z_]\w*)"))
 				if (!ParameterNames.Contains(m.Groups[1].Value)) ParameterNames.Add(m.Groups[1].Value);
 		}
+
+		/// <summary>The same with no cached/prefetch flags, its SQL marking values ":name" (pcr08g6g): each marker is read as
+		/// the @name the provider binds.</summary>
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, UpdateCursor[] updates, bool hasParms, int cacheFrequency)
+			: this(name, System.Text.RegularExpressions.Regex.Replace(sql, @"(?<![\w:']):([A-Za-z_]\w*)", "@$1"), hold, errMask, hasNested, parent, updates, hasParms, cacheFrequency, false, false) { }
 	}
 }
