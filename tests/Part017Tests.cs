@@ -380,5 +380,39 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>A company (ttcm01a, CmEmp) as wcm02u opens it: deleted when nothing uses it, kept while a branch names it
+		/// (the branches' check read the company itself, so no company could be deleted).</summary>
+		[Fact]
+		public void CompanyIsDeletedUnlessABranchNamesIt()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 949"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 949"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = Context();
+				Action delete = () =>
+				{
+					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm01a", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, 0L, "SUPERVISOR" });
+					Type(trn, "edtCMEmpCod", (short)949);
+					((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCMEmpCod"));
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				};
+				Func<long> count = () => Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CmEmp WHERE CMEmpCod = 949"));
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpRazSo) VALUES (949, 'EMPRESA DE TESTE')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (949, 1)");
+				delete();
+				Assert.Equal(1L, count());
+				Assert.Contains(messages, m => m.Contains("Filiais"));
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 949");
+				delete();
+				Assert.Equal(0L, count());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
