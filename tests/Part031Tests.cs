@@ -394,5 +394,57 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02b6, the due dates panel (DueDateWorkPanel), opened by name from fldcrwp1: its statement, built at run time
+		/// from the filters, lists a company's open instalments due in the range in due-date order, leaves out a cash sale
+		/// (pcr70f) and one due later; given an amount, only the instalment of that amount.</summary>
+		[Fact]
+		public void DueDatesPanelListsTheInstalmentsDueInTheRange()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov3", "CRCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 948"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod, CRCliSpc) VALUES (948, 5, 1, '')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VdaC, CRMov2Flag, CRMov2ComV, CRMov2NroC, CRMov2NroN, CRMov2TMVC, CRMov2Vend) VALUES "
+					+ "(948, 1, '2026-03-01', 7, 5, 'VENDA', '', '', '', 0, 0, 0, ''), (948, 1, '2026-03-01', 8, 5, 'A VISTA', 'S', '', '', 0, 0, 0, '')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag, CRMov3FunP, CRMov3Idx, CRMov3BcoC, CRMov3CCrC) VALUES "
+					+ "(948, 1, '2026-03-01', 7, 2, '2026-05-10', 80, 80, 'A', 'N', '', 0, 0), (948, 1, '2026-03-01', 7, 1, '2026-04-10', 100, 100, 'A', 'N', '', 0, 0), "
+					+ "(948, 1, '2026-03-01', 7, 3, '2026-08-01', 90, 90, 'A', 'N', '', 0, 0), (948, 1, '2026-03-01', 8, 1, '2026-04-20', 70, 70, 'A', 'N', '', 0, 0)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02b6", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02b6))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV5Ec", (short)948, "AV6FilIni", (short)1, "AV7FilFin", (short)999, "AV8DatIni", new DateTime(2026, 4, 1), "AV9DatFim", new DateTime(2026, 6, 30),
+					"AV11TipCon", (short)999, "AV44CRMov3Flag", "", "AV35CRTipCodIni", (short)0, "AV34CRTipCodFin", (short)9999, "AV57CRVenNom", "", "AV62Checar_Dta_Vda", "N",
+					"AV36CRCliSpc", "G", "AV74Filtrar_CRMov3Idx", "N", "AV73CRMov3Idx_Aux", "", "AV25Flag1", "", "AV26Flag2", "", "AV27Flag3", "", "AV24Flag4", "" };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				Func<decimal, List<string>> load = amount =>
+				{
+					panel.GetType().GetField("AV77VlrAux", flags).SetValue(panel, amount);
+					var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subSf1");
+					grid.startLoad();
+					panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+					var rows = new List<string>();
+					for (var e = grid.elements(); e.hasMoreElements(); )
+					{
+						var row = (subwcr02b6__sf1)e.nextElement();
+						rows.Add(row.getCRMovSeq() + "/" + row.getCRMov3Par() + " " + row.getCRMov3DtaV().ToString("MM-dd"));
+					}
+					return rows;
+				};
+				Assert.Equal(new[] { "7/1 04-10", "7/2 05-10" }, load(0));
+				Assert.Equal(new[] { "7/2 05-10" }, load(80));
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
