@@ -446,5 +446,35 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>pcr28a (fldcrpro4), as the customer panel wcr02e9 calls it through ClassLoader: "S" while the customer has a
+		/// conditional sale not cancelled, "N" once it is cancelled or for a plain sale.</summary>
+		[Fact]
+		public void OpenConditionalSaleIsReportedUntilCancelled()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 949");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VdaC, CRMov2Flag, CRMov2NroC) VALUES "
+					+ "(949, 1, '2026-03-01', 1, 5, 'N', '', 1), (949, 1, '2026-03-01', 2, 5, 'S', '', 1)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<string> open = () =>
+				{
+					var args = new object[] { (short)949, (short)1, 5L, (short)0, "" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr28a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					return (string)args[4];
+				};
+				Assert.Equal("S", open());
+				Db.Run("UPDATE CRMov2 SET CRMov2Flag = 'C' WHERE CMEmpCod = 949 AND CRMovSeq = 2");
+				Assert.Equal("N", open());
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
