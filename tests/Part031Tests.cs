@@ -476,5 +476,48 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02b2, the panel of the instalments settled through the bank, opened by name from fldcrwp1: it lists the
+		/// settled instalments of the period paid at the bank ("B"), not one paid at the till nor one settled after the period.</summary>
+		[Fact]
+		public void BankSettlementsPanelListsTheInstalmentsPaidAtTheBank()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov3", "CRMov5" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 950"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VdaC, CRMov2Flag, CRMov2ComV, CRMov2NroC, CRMov2Sit) VALUES "
+					+ "(950, 1, '2026-03-01', 7, 0, 'VENDA', '', '', '', 0, 0)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag, CRMov3BcoC) VALUES "
+					+ "(950, 1, '2026-03-01', 7, 1, '2026-04-01', 50, 0, 'F', 0), (950, 1, '2026-03-01', 7, 2, '2026-05-01', 60, 0, 'F', 0), (950, 1, '2026-03-01', 7, 3, '2026-06-01', 70, 0, 'F', 0)");
+				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5DtaM, CRMov5DtaP, CRMov5VlrT, CRMov5BxaB, CRMov5TipB, CRMov5FilP, CRMov5CheO) VALUES "
+					+ "(950, 1, '2026-03-01', 7, 1, 1, '2026-04-02', '2026-04-02', 50, 'B', 0, 0, 0), (950, 1, '2026-03-01', 7, 2, 1, '2026-04-03', '2026-04-03', 60, 'C', 0, 0, 0), "
+					+ "(950, 1, '2026-03-01', 7, 3, 1, '2026-07-01', '2026-07-01', 70, 'B', 0, 0, 0)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02b2", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02b2))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV15Ec", (short)950, "AV22FilCod", (short)1, "AV48DtaIni", new DateTime(2026, 4, 1), "AV49DtaFim", new DateTime(2026, 4, 30),
+					"AV26CMFilLctCxaUnc", "U", "AV44CMFIlFecCxaDia", "S", "AV39Apenas_Bxa_Bco", "N", "AV38CRTipCod", (short)0 };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02b2__gridelement1)e.nextElement();
+					rows.Add(row.getCRMov3Par() + " " + row.getCRMov5VlrT().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "1 50" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
