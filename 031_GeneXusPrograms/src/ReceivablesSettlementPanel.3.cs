@@ -17,7 +17,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override void initialize( )
 		{
-			this.InstallmentSubfile = new InstallmentSubfilePanel();
+			this.subwcr02b3__sf1 = new subwcr02b3__sf1();
 			CommandBuffer = "";
 			StartDate = DateTime.MinValue;
 			AV28CRMov3Flag = "";

@@ -252,7 +252,6 @@ namespace GeneXus.Programs
 		/// The installment grid is a separate panel object. GridMatrix keeps a string-by-string
 		/// copy, so the grid contents and the matrix are two separate structures.
 		/// </summary>
-		protected InstallmentSubfilePanel InstallmentSubfile ;
 		protected string[][] GridMatrix ;
 		protected short[] Query2CcBankCode ;
 		protected long[] Query2DocumentNumber ;

@@ -8,6 +8,7 @@ namespace GeneXus.Programs
 	using GeneXus.Metadata;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
+	using com.genexus.ui;
 	/// <summary>
 	/// WorkWith
 	/// </summary>

@@ -5,8 +5,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// Data-store helper of wcr00: one cursor for each cursor the class runs, numbered as it numbers them, with
-	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// Data-store helper of wcr00 (in no file; written from the panel's code): the branch (CMFil) and its settings (CMFiA)
+	/// the start event reads, and the first budget (CROrc1) of the branch at the date and time the budget option gives.
 	/// </summary>
 	public class wcr00__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -27,9 +27,13 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmW008T2;
 				prmW008T2 = new Object[] {
+				new Object[] {"@AV11Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV12FilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmW008T3;
 				prmW008T3 = new Object[] {
+				new Object[] {"@AV11Ec",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@AV12FilCod",SqlDbType.SmallInt,4,0}
 				};
 				Object[] prmW008T5;
 				prmW008T5 = new Object[] {
@@ -38,9 +42,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV41CROrcDtaHor",SqlDbType.DateTime,8,5}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W008T2", "SELECT [CMFilCod], [CMEmpCod], [CMFilCli], [CMFilMod_T], [CMFilModTe] FROM [cmfil] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW008T2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W008T3", "SELECT [CMFiACod], [CMEmpCod], [CMFiAHVC], [CMFiaCM1] FROM [cmfia] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFiACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW008T3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W008T5", "SELECT [CROrcDtaHo], [CMFilCod], [CMEmpCod], [CROrc1Sts], [CROrc1TotP] FROM [crorcamento1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11Ec and [CMFilCod] = @AV12FilCod and [CROrcDtaHo] = @AV41CROrcDtaHor ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW008T5,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W008T2", "SELECT TOP 1 [CMFilCod], [CMEmpCod], [CMFilCli], [CMFilMod_T], [CMFilModTe] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11Ec and [CMFilCod] = @AV12FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW008T2,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("W008T3", "SELECT TOP 1 [CMFiACod], [CMEmpCod], [CMFiAHVC], [CMFiaCM1] FROM [CMFiA] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11Ec and [CMFiACod] = @AV12FilCod ORDER BY [CMEmpCod], [CMFiACod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW008T3,1, GxCacheFrequency.OFF ,true,true )
+					,new CursorDef("W008T5", "SELECT TOP 1 [CROrcDtaHo], [CMFilCod], [CMEmpCod], [CROrc1Sts], [CROrc1TotP] FROM [CROrc1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV11Ec and [CMFilCod] = @AV12FilCod and [CROrcDtaHo] = @AV41CROrcDtaHor ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW008T5,1, GxCacheFrequency.OFF ,true,true )
 				};
 			}
 		}
@@ -81,6 +85,11 @@ namespace GeneXus.Programs {
 		{
 			switch ( cursor )
 			{
+				case 0 :
+				case 1 :
+					stmt.SetParameter(1, (short)parms[0]);
+					stmt.SetParameter(2, (short)parms[1]);
+					return;
 				case 2 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
@@ -89,5 +98,4 @@ namespace GeneXus.Programs {
 			}
 		}
 	}
-
 }

@@ -1,0 +1,143 @@
+using System;
+using GeneXus.Application;
+using com.genexus;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// WCR00A, the option bttBt_con10 opens from the menu wcr00 with the company, branch, company name, V1 and user. No file of the first commit
+   /// holds it and nothing shows what it showed: written in the shortest form its caller shows, it takes the values and
+   /// hands them back unchanged.
+   /// </summary>
+   public class wcr00a
+   {
+      public wcr00a( IGxContext context ,
+                 int hnd ,
+                 ModelContext jContext )
+      {
+      }
+
+      public void execute( ref short aP0_Ec ,
+                           ref short aP1_FilCod ,
+                           ref String aP2_CMEmpNomFa ,
+                           ref short aP3_V1 ,
+                           ref String aP4_UsuNom )
+      {
+      }
+   }
+
+   /// <summary>
+   /// WCR00E, the option bttBt_con15 opens from the menu wcr00 with the company, branch, company name, V1 and user. No file of the first commit
+   /// holds it and nothing shows what it showed: written in the shortest form its caller shows, it takes the values and
+   /// hands them back unchanged.
+   /// </summary>
+   public class wcr00e
+   {
+      public wcr00e( IGxContext context ,
+                 int hnd ,
+                 ModelContext jContext )
+      {
+      }
+
+      public void execute( ref short aP0_Ec ,
+                           ref short aP1_FilCod ,
+                           ref String aP2_CMEmpNomFa ,
+                           ref short aP3_V1 ,
+                           ref String aP4_UsuNom )
+      {
+      }
+   }
+
+   /// <summary>
+   /// WCR00F, the option bttBt_cad15 opens from the menu wcr00 with the company, branch, company name, V1 and user. No file of the first commit
+   /// holds it and nothing shows what it showed: written in the shortest form its caller shows, it takes the values and
+   /// hands them back unchanged.
+   /// </summary>
+   public class wcr00f
+   {
+      public wcr00f( IGxContext context ,
+                 int hnd ,
+                 ModelContext jContext )
+      {
+      }
+
+      public void execute( ref short aP0_Ec ,
+                           ref short aP1_FilCod ,
+                           ref String aP2_CMEmpNomFa ,
+                           ref short aP3_V1 ,
+                           ref String aP4_UsuNom )
+      {
+      }
+   }
+
+   /// <summary>
+   /// WCR02EC, the option bttBt_con12 opens from the menu wcr00 with the company, branch, company name, V1 and user. No file of the first commit
+   /// holds it and nothing shows what it showed: written in the shortest form its caller shows, it takes the values and
+   /// hands them back unchanged.
+   /// </summary>
+   public class wcr02ec
+   {
+      public wcr02ec( IGxContext context ,
+                 int hnd ,
+                 ModelContext jContext )
+      {
+      }
+
+      public void execute( ref short aP0_Ec ,
+                           ref short aP1_FilCod ,
+                           ref String aP2_CMEmpNomFa ,
+                           ref short aP3_V1 ,
+                           ref String aP4_UsuNom )
+      {
+      }
+   }
+
+   /// <summary>
+   /// WCR00B, the option bttBt_con16 opens (its piece wcr00b1.cs holds only events and stays out) from the menu wcr00 with the company, branch, company name, four title texts, V1 and user. Its pieces do not
+   /// make a whole class: written in the shortest form its caller shows, it takes the values and hands them back unchanged.
+   /// </summary>
+   public class wcr00b1
+   {
+      public wcr00b1( IGxContext context ,
+                 int hnd ,
+                 ModelContext jContext )
+      {
+      }
+
+      public void execute( ref short aP0_Ec ,
+                           ref short aP1_FilCod ,
+                           ref String aP2_CMEmpNomFa ,
+                           ref String aP3_Titulo1 ,
+                           ref String aP4_Titulo2 ,
+                           ref String aP5_Titulo3 ,
+                           ref String aP6_Titulo4 ,
+                           ref short aP7_V1 ,
+                           ref String aP8_UsuNom )
+      {
+      }
+   }
+
+   /// <summary>
+   /// WCR00D, the option bttBt_rel20 opens (its pieces wcr00d1.cs, ProgramNamePanel.cs, .2 hold no screen and stay out) from the menu wcr00 with the company, branch, company name, four title texts, V1 and user. Its pieces do not
+   /// make a whole class: written in the shortest form its caller shows, it takes the values and hands them back unchanged.
+   /// </summary>
+   public class wcr00d1
+   {
+      public wcr00d1( IGxContext context ,
+                 int hnd ,
+                 ModelContext jContext )
+      {
+      }
+
+      public void execute( ref short aP0_Ec ,
+                           ref short aP1_FilCod ,
+                           ref String aP2_CMEmpNomFa ,
+                           ref String aP3_Titulo1 ,
+                           ref String aP4_Titulo2 ,
+                           ref String aP5_Titulo3 ,
+                           ref String aP6_Titulo4 ,
+                           ref short aP7_V1 ,
+                           ref String aP8_UsuNom )
+      {
+      }
+   }
+
+}
