@@ -519,5 +519,36 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr00, the receivables menu, opened by name from fldcrwp1: its start reads the branch's client code (CMFil)
+		/// and the card-screen setting (CMFiA) of the company and branch it is given, which its options test.</summary>
+		[Fact]
+		public void ReceivablesMenuStartsWithTheBranchSettings()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 951"); Db.Run("DELETE FROM CMFiA WHERE CMEmpCod = 951"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli, CMFilMod_T, CMFilModTe) VALUES (951, 1, 19, 2, 3), (951, 2, 7, 0, 0)");
+				Db.Run("INSERT INTO CMFiA (CMEmpCod, CMFiACod, CMFiAHVC, CMFiaCM1) VALUES (951, 1, 'S', 'C'), (951, 2, 'N', '')");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr00", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr00))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("AV11Ec", flags).SetValue(panel, (short)951);
+				panel.GetType().GetField("AV12FilCod", flags).SetValue(panel, (short)1);
+				panel.GetType().GetMethod("GXStart").Invoke(panel, null);
+				Assert.Equal((short)19, Field(panel, "AV45CMFilCli"));
+				Assert.Equal("C", ((string)Field(panel, "AV63CMFiaCM1")).Trim());
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
