@@ -28,55 +28,55 @@ namespace GeneXus.Programs
 			EndDate = DateTime.MinValue;
 			// Each query buffer is a one-element array. A value column is paired with a bool array
 			// (the Null names and the W009W*_n names), and every pair starts as not null.
-			Query2CcBankCode = new short[1] ;
-			Query2DocumentNumber = new long[1] ;
-			Query2ClientCurrentValue = new decimal[1] ;
-			Query2NullClientCurrentValue = new bool[] {false} ;
-			Query2ClientObs4 = new string[] {""} ;
-			Query2NullClientObs4 = new bool[] {false} ;
-			Query2Movement2CrCp = new short[1] ;
-			Query2Movement3ValueDiscount = new decimal[1] ;
-			Query2Movement3ValueAccrual = new decimal[1] ;
-			Query2CustomerCode = new long[1] ;
-			Query2Movement3FilialP = new short[1] ;
-			Query2ClientQtyPad = new short[1] ;
-			Query2NullClientQtyPad = new bool[] {false} ;
-			Query2ClientReleaseDate = new DateTime[] {DateTime.MinValue} ;
-			Query2NullClientReleaseDate = new bool[] {false} ;
-			Query2ClientQtyDays = new short[1] ;
-			Query2NullClientQtyDays = new bool[] {false} ;
+			W009W2_A340CCBcoCod = new short[1] ;
+			W009W2_A2742CRMov2NroC = new long[1] ;
+			W009W2_A2805CRCliVlrAt = new decimal[1] ;
+			W009W2_n2805CRCliVlrAt = new bool[] {false} ;
+			W009W2_A3316CRCliObs4 = new string[] {""} ;
+			W009W2_n3316CRCliObs4 = new bool[] {false} ;
+			W009W2_A3024CRMov2CRCP = new short[1] ;
+			W009W2_A2863CRMov3VlrD = new decimal[1] ;
+			W009W2_A3106CRMov3VAC = new decimal[1] ;
+			W009W2_A2841CRMov3CodC = new long[1] ;
+			W009W2_A3169CRMov3FilP = new short[1] ;
+			W009W2_A6051CRCliQtdPa = new short[1] ;
+			W009W2_n6051CRCliQtdPa = new bool[] {false} ;
+			W009W2_A3345CRCliDtaLi = new DateTime[] {DateTime.MinValue} ;
+			W009W2_n3345CRCliDtaLi = new bool[] {false} ;
+			W009W2_A3346CRCliQtdDi = new short[1] ;
+			W009W2_n3346CRCliQtdDi = new bool[] {false} ;
 			W009W2_A3259CRCliIdx = new string[] {""} ;
 			W009W2_n3259CRCliIdx = new bool[] {false} ;
-			Query2Movement3EnvelopeDate = new DateTime[] {DateTime.MinValue} ;
-			Query2Movement3NextCharge = new short[1] ;
+			W009W2_A2864CRMov3DtaE = new DateTime[] {DateTime.MinValue} ;
+			W009W2_A2852CRMov3PrxC = new short[1] ;
 			W009W2_A3267CRCliOutRe = new decimal[1] ;
 			W009W2_n3267CRCliOutRe = new bool[] {false} ;
-			Query2Movement2CustomerCode = new long[1] ;
-			Query2NullMovement2CustomerCode = new bool[] {false} ;
-			Query2Movement3FundingP = new string[] {""} ;
-			Query2Movement2CCuC = new short[1] ;
-			Query2Movement3ValueOpen = new decimal[1] ;
-			Query2Movement3ValueOriginal = new decimal[1] ;
-			Query2Movement3DischargeB = new string[] {""} ;
+			W009W2_A2747CRMov2CodC = new long[1] ;
+			W009W2_n2747CRMov2CodC = new bool[] {false} ;
+			W009W2_A3101CRMov3FunP = new string[] {""} ;
+			W009W2_A2768CRMov2CCuC = new short[1] ;
+			W009W2_A2843CRMov3VlAb = new decimal[1] ;
+			W009W2_A2842CRMov3VlrO = new decimal[1] ;
+			W009W2_A2865CRMov3BxaB = new string[] {""} ;
 			W009W2_A2847CRMov3Flag = new string[] {""} ;
-			Query2Movement2Description = new string[] {""} ;
-			Query2Movement3PaymentDate = new DateTime[] {DateTime.MinValue} ;
-			Query2Movement3DueDate = new DateTime[] {DateTime.MinValue} ;
-			Query2ReceivableTypeCode = new short[1] ;
-			Query2NullReceivableTypeCode = new bool[] {false} ;
-			Query2Movement3BoletoCode = new long[1] ;
-			Query2Movement3BaseNumber = new long[1] ;
-			Query2Movement3BoletoA = new short[1] ;
-			Query2NullMovement3BoletoA = new bool[] {false} ;
-			Query2Movement3Installment = new short[1] ;
+			W009W2_A1420CRMov2DesC = new string[] {""} ;
+			W009W2_A2845CRMov3DtaP = new DateTime[] {DateTime.MinValue} ;
+			W009W2_A2844CRMov3DtaV = new DateTime[] {DateTime.MinValue} ;
+			W009W2_A1014CRTipCod = new short[1] ;
+			W009W2_n1014CRTipCod = new bool[] {false} ;
+			W009W2_A2807CRMov3CodB = new long[1] ;
+			W009W2_A9828CRMov3BasN = new long[1] ;
+			W009W2_A9702CRMov3BolA = new short[1] ;
+			W009W2_n9702CRMov3BolA = new bool[] {false} ;
+			W009W2_A2877CRMov3Par = new short[1] ;
 			W009W2_A2803CRMovSeq = new int[1] ;
-			Query2MovementDate = new DateTime[] {DateTime.MinValue} ;
-			Query2Movement3BankCode = new short[1] ;
-			Query2CmBranchCode = new short[1] ;
-			Query2CmCompanyCode = new short[1] ;
-			Query2Movement2Commission = new string[] {""} ;
+			W009W2_A2802CRMovDta = new DateTime[] {DateTime.MinValue} ;
+			W009W2_A3099CRMov3BcoC = new short[1] ;
+			W009W2_A26CMFilCod = new short[1] ;
+			W009W2_A25CMEmpCod = new short[1] ;
+			W009W2_A2794CRMov2ComV = new string[] {""} ;
 			W009W2_A2748CRMov2Flag = new string[] {""} ;
-			Query2Movement2SaleCode = new string[] {""} ;
+			W009W2_A2767CRMov2VdaC = new string[] {""} ;
 			ClientObs4 = "";
 			ClientReleaseDate = DateTime.MinValue;
 			A3259CRCliIdx = "";
@@ -100,10 +100,10 @@ namespace GeneXus.Programs
 			cV51CRMov3DtaEnvCon = DateTime.MinValue;
 			// Placeholder only: Gx_date is replaced with today's date after the provider is built.
 			Gx_date = DateTime.MinValue;
-			Query3CmCompanyCode = new short[1] ;
-			Query3ReceivableTypeDescription = new string[] {""} ;
-			Query3ReceivableTypeCode = new short[1] ;
-			Query3NullReceivableTypeCode = new bool[] {false} ;
+			W009W3_A25CMEmpCod = new short[1] ;
+			W009W3_A1015CRTipDes = new string[] {""} ;
+			W009W3_A1014CRTipCod = new short[1] ;
+			W009W3_n1014CRTipCod = new bool[] {false} ;
 			ReceivableTypeDescription = "";
 			AV61CRCliIdx = "";
 			Gx_msg = "";
@@ -147,15 +147,15 @@ namespace GeneXus.Programs
 			GXt_date4 = DateTime.MinValue;
 			AV83CRCliDtaLibUlt_GRID = DateTime.MinValue;
 			Hrb = "";
-			Query4CmCepCode = new int[1] ;
-			Query4NullCmCepCode = new bool[] {false} ;
-			Query4ClientCode = new long[1] ;
-			Query4CmCompanyCode = new short[1] ;
-			Query4ClientFantasyName = new string[] {""} ;
-			Query4CmCepDescription = new string[] {""} ;
-			Query4ClientPhone4 = new string[] {""} ;
-			Query4ClientPhone3 = new string[] {""} ;
-			Query4ClientPhone1 = new string[] {""} ;
+			W009W4_A1785CMCEPCod = new int[1] ;
+			W009W4_n1785CMCEPCod = new bool[] {false} ;
+			W009W4_A511CRCliCod = new long[1] ;
+			W009W4_A25CMEmpCod = new short[1] ;
+			W009W4_A3181CRCliFan = new string[] {""} ;
+			W009W4_A1776CMCEPDes = new string[] {""} ;
+			W009W4_A3195CRCliTel4 = new string[] {""} ;
+			W009W4_A3194CRCliTel3 = new string[] {""} ;
+			W009W4_A3191CRCliTel1 = new string[] {""} ;
 			ClientFantasyName = "";
 			CmCepDescription = "";
 			ClientPhone4 = "";
@@ -169,13 +169,13 @@ namespace GeneXus.Programs
 			GXt_char6 = "";
 			GXt_char7 = "";
 			GXt_char8 = "";
-			Query5CmCompanyCode = new short[1] ;
-			Query5CmBranchCode = new short[1] ;
-			Query5MovementDate = new DateTime[] {DateTime.MinValue} ;
+			W009W5_A25CMEmpCod = new short[1] ;
+			W009W5_A26CMFilCod = new short[1] ;
+			W009W5_A2802CRMovDta = new DateTime[] {DateTime.MinValue} ;
 			W009W5_A2803CRMovSeq = new int[1] ;
-			Query5Movement3Installment = new short[1] ;
-			Query5Movement5Value = new decimal[1] ;
-			Query5Movement5Code = new short[1] ;
+			W009W5_A2877CRMov3Par = new short[1] ;
+			W009W5_A3071CRMov5Vlr_ = new decimal[1] ;
+			W009W5_A2955CRMov5Cod = new short[1] ;
 			AV35PExcell = new ExcelDocumentI();
 			GXt_dtime12 = (DateTime)(DateTime.MinValue);
 			AuxDate = DateTime.MinValue;
@@ -216,16 +216,16 @@ namespace GeneXus.Programs
 			AV98CRMov3DtaVcto = DateTime.MinValue;
 			ClientNextDueDate = DateTime.MinValue;
 			AV79CRCliDtaLibUlt = DateTime.MinValue;
-			Query6ClientCode = new long[1] ;
-			Query6ClientCurrentValue = new decimal[1] ;
-			Query6NullClientCurrentValue = new bool[] {false} ;
-			Query6ReceivableTypeCode = new short[1] ;
-			Query6NullReceivableTypeCode = new bool[] {false} ;
-			Query6CmCompanyCode = new short[1] ;
+			W009W6_A511CRCliCod = new long[1] ;
+			W009W6_A2805CRCliVlrAt = new decimal[1] ;
+			W009W6_n2805CRCliVlrAt = new bool[] {false} ;
+			W009W6_A1014CRTipCod = new short[1] ;
+			W009W6_n1014CRTipCod = new bool[] {false} ;
+			W009W6_A25CMEmpCod = new short[1] ;
 			W009W6_A3259CRCliIdx = new string[] {""} ;
 			W009W6_n3259CRCliIdx = new bool[] {false} ;
-			Query6ClientCompanyName = new string[] {""} ;
-			Query6ClientDescription = new string[] {""} ;
+			W009W6_A3216CRCliRazSo = new string[] {""} ;
+			W009W6_A502CRCliDes = new string[] {""} ;
 			ClientCompanyName = "";
 			ClientDescription = "";
 			// Same 1-based fill as above, sized to 100 slots; the next array and AV114V_FendaRa
@@ -245,9 +245,9 @@ namespace GeneXus.Programs
 				LoopIndexI = (int)(LoopIndexI+1);
 			}
 			W009W7_A8619CRHRBAge = new short[1] ;
-			Query7HrbCode = new long[1] ;
-			Query7HrbBankCode = new short[1] ;
-			Query7HrbText = new string[] {""} ;
+			W009W7_A8617CRHRBCod = new long[1] ;
+			W009W7_A8618CRHRBBco = new short[1] ;
+			W009W7_A8615CRHRBTBX = new string[] {""} ;
 			HrbText = "";
 			AV109CMCepDesGrid = "";
 			AuxUserNameCm = "";
@@ -265,26 +265,26 @@ namespace GeneXus.Programs
 			pr_default = new DataStoreProvider(context, new wcr02b3__default(),
 				new Object[][] {
 					new Object[] {
-					Query2CcBankCode, Query2DocumentNumber, Query2ClientCurrentValue, Query2NullClientCurrentValue, Query2ClientObs4, Query2NullClientObs4, Query2Movement2CrCp, Query2Movement3ValueDiscount, Query2Movement3ValueAccrual, Query2CustomerCode,
-					Query2Movement3FilialP, Query2ClientQtyPad, Query2NullClientQtyPad, Query2ClientReleaseDate, Query2NullClientReleaseDate, Query2ClientQtyDays, Query2NullClientQtyDays, W009W2_A3259CRCliIdx, W009W2_n3259CRCliIdx, Query2Movement3EnvelopeDate,
-					Query2Movement3NextCharge, W009W2_A3267CRCliOutRe, W009W2_n3267CRCliOutRe, Query2Movement2CustomerCode, Query2NullMovement2CustomerCode, Query2Movement3FundingP, Query2Movement2CCuC, Query2Movement3ValueOpen, Query2Movement3ValueOriginal, Query2Movement3DischargeB,
-					W009W2_A2847CRMov3Flag, Query2Movement2Description, Query2Movement3PaymentDate, Query2Movement3DueDate, Query2ReceivableTypeCode, Query2NullReceivableTypeCode, Query2Movement3BoletoCode, Query2Movement3BaseNumber, Query2Movement3BoletoA, Query2NullMovement3BoletoA,
-					Query2Movement3Installment, W009W2_A2803CRMovSeq, Query2MovementDate, Query2Movement3BankCode, Query2CmBranchCode, Query2CmCompanyCode, Query2Movement2Commission, W009W2_A2748CRMov2Flag, Query2Movement2SaleCode
+					W009W2_A340CCBcoCod, W009W2_A2742CRMov2NroC, W009W2_A2805CRCliVlrAt, W009W2_n2805CRCliVlrAt, W009W2_A3316CRCliObs4, W009W2_n3316CRCliObs4, W009W2_A3024CRMov2CRCP, W009W2_A2863CRMov3VlrD, W009W2_A3106CRMov3VAC, W009W2_A2841CRMov3CodC,
+					W009W2_A3169CRMov3FilP, W009W2_A6051CRCliQtdPa, W009W2_n6051CRCliQtdPa, W009W2_A3345CRCliDtaLi, W009W2_n3345CRCliDtaLi, W009W2_A3346CRCliQtdDi, W009W2_n3346CRCliQtdDi, W009W2_A3259CRCliIdx, W009W2_n3259CRCliIdx, W009W2_A2864CRMov3DtaE,
+					W009W2_A2852CRMov3PrxC, W009W2_A3267CRCliOutRe, W009W2_n3267CRCliOutRe, W009W2_A2747CRMov2CodC, W009W2_n2747CRMov2CodC, W009W2_A3101CRMov3FunP, W009W2_A2768CRMov2CCuC, W009W2_A2843CRMov3VlAb, W009W2_A2842CRMov3VlrO, W009W2_A2865CRMov3BxaB,
+					W009W2_A2847CRMov3Flag, W009W2_A1420CRMov2DesC, W009W2_A2845CRMov3DtaP, W009W2_A2844CRMov3DtaV, W009W2_A1014CRTipCod, W009W2_n1014CRTipCod, W009W2_A2807CRMov3CodB, W009W2_A9828CRMov3BasN, W009W2_A9702CRMov3BolA, W009W2_n9702CRMov3BolA,
+					W009W2_A2877CRMov3Par, W009W2_A2803CRMovSeq, W009W2_A2802CRMovDta, W009W2_A3099CRMov3BcoC, W009W2_A26CMFilCod, W009W2_A25CMEmpCod, W009W2_A2794CRMov2ComV, W009W2_A2748CRMov2Flag, W009W2_A2767CRMov2VdaC
 					}
 					, new Object[] {
-					Query3CmCompanyCode, Query3ReceivableTypeDescription, Query3ReceivableTypeCode
+					W009W3_A25CMEmpCod, W009W3_A1015CRTipDes, W009W3_A1014CRTipCod
 					}
 					, new Object[] {
-					Query4CmCepCode, Query4NullCmCepCode, Query4ClientCode, Query4CmCompanyCode, Query4ClientFantasyName, Query4CmCepDescription, Query4ClientPhone4, Query4ClientPhone3, Query4ClientPhone1
+					W009W4_A1785CMCEPCod, W009W4_n1785CMCEPCod, W009W4_A511CRCliCod, W009W4_A25CMEmpCod, W009W4_A3181CRCliFan, W009W4_A1776CMCEPDes, W009W4_A3195CRCliTel4, W009W4_A3194CRCliTel3, W009W4_A3191CRCliTel1
 					}
 					, new Object[] {
-					Query5CmCompanyCode, Query5CmBranchCode, Query5MovementDate, W009W5_A2803CRMovSeq, Query5Movement3Installment, Query5Movement5Value, Query5Movement5Code
+					W009W5_A25CMEmpCod, W009W5_A26CMFilCod, W009W5_A2802CRMovDta, W009W5_A2803CRMovSeq, W009W5_A2877CRMov3Par, W009W5_A3071CRMov5Vlr_, W009W5_A2955CRMov5Cod
 					}
 					, new Object[] {
-					Query6ClientCode, Query6ClientCurrentValue, Query6ReceivableTypeCode, Query6CmCompanyCode, W009W6_A3259CRCliIdx, Query6ClientCompanyName, Query6ClientDescription
+					W009W6_A511CRCliCod, W009W6_A2805CRCliVlrAt, W009W6_A1014CRTipCod, W009W6_A25CMEmpCod, W009W6_A3259CRCliIdx, W009W6_A3216CRCliRazSo, W009W6_A502CRCliDes
 					}
 					, new Object[] {
-					W009W7_A8619CRHRBAge, Query7HrbCode, Query7HrbBankCode, Query7HrbText
+					W009W7_A8619CRHRBAge, W009W7_A8617CRHRBCod, W009W7_A8618CRHRBBco, W009W7_A8615CRHRBTBX
 					}
 				}
 			) ;
@@ -323,7 +323,7 @@ namespace GeneXus.Programs
 			((com.genexus.ui.GUIObject)edtavCmempnomfa).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavUsunom).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavPgmname).setEnabled(0);
-			((com.genexus.ui.GUIObject)V1Edit).setEnabled(0);
+			((com.genexus.ui.GUIObject)edtavV1).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavEc).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavFilcod).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavTotfec).setEnabled(0);
@@ -331,10 +331,10 @@ namespace GeneXus.Programs
 			((com.genexus.ui.GUIObject)edtavTotabe).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavTotcan).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavVlrabe).setEnabled(0);
-			((com.genexus.ui.GUIObject)ClosedValueEdit).setEnabled(0);
+			((com.genexus.ui.GUIObject)edtavVlrfec).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavTotpgt).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavTotparpro).setEnabled(0);
-			((com.genexus.ui.GUIObject)ProcessedValueEdit).setEnabled(0);
+			((com.genexus.ui.GUIObject)edtavVlrpro).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavTotsempgt).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavTotsembol).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavCrcliidx).setEnabled(0);
@@ -342,7 +342,7 @@ namespace GeneXus.Programs
 			((com.genexus.ui.GUIObject)edtavCrclidtalibult).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavCrcliprxvctsis).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavCrcliqtddialib).setEnabled(0);
-			((com.genexus.ui.GUIObject)QuantityByDischargeTypeEdit).setEnabled(0);
+			((com.genexus.ui.GUIObject)edtavQtd_tipbxa1).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavCrmov3vlrorg_tipbxa1).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavCrmov3vac).setEnabled(0);
 			((com.genexus.ui.GUIObject)edtavCrmov3vlrdspbco).setEnabled(0);

@@ -9,6 +9,7 @@ namespace GeneXus.Programs
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
 	using com.genexus.ui;
+	using com.genexus;
 	/// <summary>
 	/// WorkWith
 	/// </summary>

@@ -4,9 +4,6 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs {
 	public partial class wcr02b3 : com.genexus.ui.GXWorkpanel {
-		protected short AV15Ec ;
-		protected short AV23FilCod ;
-		protected short AV18V1 ;
 		protected short A1014CRTipCod ;
 		protected short A9702CRMov3BolA ;
 		protected short A3099CRMov3BcoC ;
@@ -25,7 +22,6 @@ namespace GeneXus.Programs {
 		protected decimal A2842CRMov3VlrO ;
 		protected decimal AV97TtzVlr ;
 		protected decimal AV74VlrSemBol ;
-		protected string AV19UsuNom ;
 		protected string A9052CRMov3BolD ;
 		protected string AV76Senha_Norsatix ;
 		protected string[] AV91Des_Bxa ;
@@ -36,17 +32,8 @@ namespace GeneXus.Programs {
 		protected DateTime AV77CRCliPrxVctSis ;
 		protected bool n2805CRCliVlrAt ;
 		protected bool n1014CRTipCod ;
-		protected string AV22CMEmpNomFa ;
 		protected string A3216CRCliRazSo ;
 		protected subwcr02b3__sf1 subwcr02b3__sf1 ;
-		protected decimal[] W009W6_A2805CRCliVlrAt ;
-		protected bool[] W009W6_n2805CRCliVlrAt ;
-		protected short[] W009W6_A1014CRTipCod ;
-		protected bool[] W009W6_n1014CRTipCod ;
-		protected short[] W009W6_A25CMEmpCod ;
-		protected string[] W009W6_A3216CRCliRazSo ;
-		protected string[] W009W6_A502CRCliDes ;
-		protected com.genexus.ui.GUIObjectShort edtavV1 ;
 		/// <summary>
 		/// Clears the summary grid and fills it with totals per settlement type, then hands it to
 		/// wcm08h7 for display.

@@ -176,3 +176,24 @@ namespace com.genexus.ui
 		public void setFontSize(int size) { var f = Control.Font; Control.Font = new System.Drawing.Font(f.FontFamily, size, f.Style); }
 	}
 }
+
+namespace com.genexus.ui
+{
+	public partial class GXSubfileBase
+	{
+		/// <summary>The row the cursor is on, as wcr02b3 writes its fields back (null when the grid has none).</summary>
+		public GXSubfileElement CurrentElement => getCurrentElement();
+
+		/// <summary>The index of the row the cursor is on (-1 when none), which wcr02b3 hands to RefreshLine.</summary>
+		public int SelectedIndex
+		{
+			get { var e = getCurrentElement(); return e == null ? -1 : rows.IndexOf(e); }
+		}
+
+		/// <summary>Shows the values of the row at the index again after the program changed them (wcr02b3).</summary>
+		public void RefreshLine(int index)
+		{
+			if (index >= 0 && index < rows.Count) refreshLineValue(rows[index]);
+		}
+	}
+}

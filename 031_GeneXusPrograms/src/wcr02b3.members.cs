@@ -1,0 +1,107 @@
+using System;
+using GeneXus.Application;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// Members of wcr02b3 that its generated pieces use and no piece declares (its English-named pieces hold their own
+   /// names for the same values): typed as the panel's screen binds them, as its buffers hold them or as its code uses them.
+   /// </summary>
+   public partial class wcr02b3
+   {
+      protected string A1015CRTipDes = "" ;
+      protected string A1420CRMov2DesC = "" ;
+      protected string A1776CMCEPDes = "" ;
+      protected int A1785CMCEPCod ;
+      protected short A26CMFilCod ;
+      protected long A2742CRMov2NroC ;
+      protected long A2747CRMov2CodC ;
+      protected string A2767CRMov2VdaC = "" ;
+      protected short A2768CRMov2CCuC ;
+      protected string A2794CRMov2ComV = "" ;
+      protected DateTime A2802CRMovDta ;
+      protected long A2807CRMov3CodB ;
+      protected decimal A2843CRMov3VlAb ;
+      protected DateTime A2845CRMov3DtaP ;
+      protected short A2852CRMov3PrxC ;
+      protected decimal A2863CRMov3VlrD ;
+      protected DateTime A2864CRMov3DtaE ;
+      protected string A2865CRMov3BxaB = "" ;
+      protected decimal A2874CRMov3VlrM ;
+      protected short A2877CRMov3Par ;
+      protected short A2955CRMov5Cod ;
+      protected short A3024CRMov2CRCP ;
+      protected decimal A3071CRMov5Vlr_ ;
+      protected string A3101CRMov3FunP = "" ;
+      protected decimal A3106CRMov3VAC ;
+      protected short A3169CRMov3FilP ;
+      protected string A3181CRCliFan = "" ;
+      protected string A3191CRCliTel1 = "" ;
+      protected string A3194CRCliTel3 = "" ;
+      protected string A3195CRCliTel4 = "" ;
+      protected string A3316CRCliObs4 = "" ;
+      protected DateTime A3345CRCliDtaLi ;
+      protected short A3346CRCliQtdDi ;
+      protected long A511CRCliCod ;
+      protected string A5617CRMov2X = "" ;
+      protected short A6051CRCliQtdPa ;
+      protected string A8615CRHRBTBX = "" ;
+      protected long A8617CRHRBCod ;
+      protected short A8618CRHRBBco ;
+      protected long A9828CRMov3BasN ;
+      protected decimal AV110CRMov3VlrDspBco ;
+      protected decimal AV111CRMov3VAC ;
+      protected string AV112CRHRB = "" ;
+      protected string AV113CRCliObs4 = "" ;
+      protected string AV115CMUsuNom_Aux = "" ;
+      protected string AV131Pgmdesc = "" ;
+      protected short AV133GXLvl297 ;
+      protected short AV142GXLvl907 ;
+      protected DateTime AV16DatIni ;
+      protected DateTime AV17DatFim ;
+      protected decimal AV20Vlr ;
+      protected decimal AV24TotFunPer ;
+      protected int AV27TotFec ;
+      protected int AV29TotPar ;
+      protected int AV30TotAbe ;
+      protected short AV32CRTipCod ;
+      protected string AV33CRMov3BxaBco = "" ;
+      protected long AV37CRCliCod ;
+      protected string AV38CRCliFan = "" ;
+      protected string AV39CMCEPDes = "" ;
+      protected short AV41Ret ;
+      protected short AV42CrMov5Cod ;
+      protected decimal AV43VlrAbe ;
+      protected decimal AV44VlrFec ;
+      protected string AV45CRMov3BxaBcoAux = "" ;
+      protected decimal AV47DPB ;
+      protected decimal AV48DPC ;
+      protected decimal AV49DPM ;
+      protected decimal AV50DP ;
+      protected string AV52Sel = "" ;
+      protected DateTime AV53DtaAux ;
+      protected string AV54OK = "" ;
+      protected int AV55TotParPro ;
+      protected decimal AV56VlrPro ;
+      protected long AV57CRMov3CodCliFor ;
+      protected string AV58Pgt = "" ;
+      protected int AV59TotSemPgt ;
+      protected DateTime AV70CRMov3DtaPgto_INI ;
+      protected DateTime AV71CRMov3DtaPgto_Fin ;
+      protected short AV75CRTipCodAux1 ;
+      protected short GXt_int10 ;
+      protected int GXt_int11 ;
+      protected long GXt_int2 ;
+      protected short GXt_int9 ;
+      protected short cV15Ec ;
+      protected DateTime cV16DatIni ;
+      protected DateTime cV17DatFim ;
+      protected short cV18V1 ;
+      protected string cV33CRMov3BxaBco = "" ;
+      protected bool n1785CMCEPCod ;
+      protected bool n2747CRMov2CodC ;
+      protected bool n3316CRCliObs4 ;
+      protected bool n3345CRCliDtaLi ;
+      protected bool n3346CRCliQtdDi ;
+      protected bool n6051CRCliQtdPa ;
+      protected bool n9702CRMov3BolA ;
+   }
+}
