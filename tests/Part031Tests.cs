@@ -394,5 +394,161 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02b6, the due dates panel (DueDateWorkPanel), opened by name from fldcrwp1: its statement, built at run time
+		/// from the filters, lists a company's open instalments due in the range in due-date order, leaves out a cash sale
+		/// (pcr70f) and one due later; given an amount, only the instalment of that amount.</summary>
+		[Fact]
+		public void DueDatesPanelListsTheInstalmentsDueInTheRange()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov3", "CRCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 948"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod, CRCliSpc) VALUES (948, 5, 1, '')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VdaC, CRMov2Flag, CRMov2ComV, CRMov2NroC, CRMov2NroN, CRMov2TMVC, CRMov2Vend) VALUES "
+					+ "(948, 1, '2026-03-01', 7, 5, 'VENDA', '', '', '', 0, 0, 0, ''), (948, 1, '2026-03-01', 8, 5, 'A VISTA', 'S', '', '', 0, 0, 0, '')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag, CRMov3FunP, CRMov3Idx, CRMov3BcoC, CRMov3CCrC) VALUES "
+					+ "(948, 1, '2026-03-01', 7, 2, '2026-05-10', 80, 80, 'A', 'N', '', 0, 0), (948, 1, '2026-03-01', 7, 1, '2026-04-10', 100, 100, 'A', 'N', '', 0, 0), "
+					+ "(948, 1, '2026-03-01', 7, 3, '2026-08-01', 90, 90, 'A', 'N', '', 0, 0), (948, 1, '2026-03-01', 8, 1, '2026-04-20', 70, 70, 'A', 'N', '', 0, 0)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02b6", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02b6))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV5Ec", (short)948, "AV6FilIni", (short)1, "AV7FilFin", (short)999, "AV8DatIni", new DateTime(2026, 4, 1), "AV9DatFim", new DateTime(2026, 6, 30),
+					"AV11TipCon", (short)999, "AV44CRMov3Flag", "", "AV35CRTipCodIni", (short)0, "AV34CRTipCodFin", (short)9999, "AV57CRVenNom", "", "AV62Checar_Dta_Vda", "N",
+					"AV36CRCliSpc", "G", "AV74Filtrar_CRMov3Idx", "N", "AV73CRMov3Idx_Aux", "", "AV25Flag1", "", "AV26Flag2", "", "AV27Flag3", "", "AV24Flag4", "" };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				Func<decimal, List<string>> load = amount =>
+				{
+					panel.GetType().GetField("AV77VlrAux", flags).SetValue(panel, amount);
+					var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subSf1");
+					grid.startLoad();
+					panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+					var rows = new List<string>();
+					for (var e = grid.elements(); e.hasMoreElements(); )
+					{
+						var row = (subwcr02b6__sf1)e.nextElement();
+						rows.Add(row.getCRMovSeq() + "/" + row.getCRMov3Par() + " " + row.getCRMov3DtaV().ToString("MM-dd"));
+					}
+					return rows;
+				};
+				Assert.Equal(new[] { "7/1 04-10", "7/2 05-10" }, load(0));
+				Assert.Equal(new[] { "7/2 05-10" }, load(80));
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
+		/// <summary>pcr28a (fldcrpro4), as the customer panel wcr02e9 calls it through ClassLoader: "S" while the customer has a
+		/// conditional sale not cancelled, "N" once it is cancelled or for a plain sale.</summary>
+		[Fact]
+		public void OpenConditionalSaleIsReportedUntilCancelled()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 949");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VdaC, CRMov2Flag, CRMov2NroC) VALUES "
+					+ "(949, 1, '2026-03-01', 1, 5, 'N', '', 1), (949, 1, '2026-03-01', 2, 5, 'S', '', 1)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<string> open = () =>
+				{
+					var args = new object[] { (short)949, (short)1, 5L, (short)0, "" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr28a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					return (string)args[4];
+				};
+				Assert.Equal("S", open());
+				Db.Run("UPDATE CRMov2 SET CRMov2Flag = 'C' WHERE CMEmpCod = 949 AND CRMovSeq = 2");
+				Assert.Equal("N", open());
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
+		/// <summary>wcr02b2, the panel of the instalments settled through the bank, opened by name from fldcrwp1: it lists the
+		/// settled instalments of the period paid at the bank ("B"), not one paid at the till nor one settled after the period.</summary>
+		[Fact]
+		public void BankSettlementsPanelListsTheInstalmentsPaidAtTheBank()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov3", "CRMov5" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 950"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VdaC, CRMov2Flag, CRMov2ComV, CRMov2NroC, CRMov2Sit) VALUES "
+					+ "(950, 1, '2026-03-01', 7, 0, 'VENDA', '', '', '', 0, 0)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag, CRMov3BcoC) VALUES "
+					+ "(950, 1, '2026-03-01', 7, 1, '2026-04-01', 50, 0, 'F', 0), (950, 1, '2026-03-01', 7, 2, '2026-05-01', 60, 0, 'F', 0), (950, 1, '2026-03-01', 7, 3, '2026-06-01', 70, 0, 'F', 0)");
+				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5DtaM, CRMov5DtaP, CRMov5VlrT, CRMov5BxaB, CRMov5TipB, CRMov5FilP, CRMov5CheO) VALUES "
+					+ "(950, 1, '2026-03-01', 7, 1, 1, '2026-04-02', '2026-04-02', 50, 'B', 0, 0, 0), (950, 1, '2026-03-01', 7, 2, 1, '2026-04-03', '2026-04-03', 60, 'C', 0, 0, 0), "
+					+ "(950, 1, '2026-03-01', 7, 3, 1, '2026-07-01', '2026-07-01', 70, 'B', 0, 0, 0)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02b2", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02b2))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV15Ec", (short)950, "AV22FilCod", (short)1, "AV48DtaIni", new DateTime(2026, 4, 1), "AV49DtaFim", new DateTime(2026, 4, 30),
+					"AV26CMFilLctCxaUnc", "U", "AV44CMFIlFecCxaDia", "S", "AV39Apenas_Bxa_Bco", "N", "AV38CRTipCod", (short)0 };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02b2__gridelement1)e.nextElement();
+					rows.Add(row.getCRMov3Par() + " " + row.getCRMov5VlrT().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "1 50" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
+		/// <summary>wcr00, the receivables menu, opened by name from fldcrwp1: its start reads the branch's client code (CMFil)
+		/// and the card-screen setting (CMFiA) of the company and branch it is given, which its options test.</summary>
+		[Fact]
+		public void ReceivablesMenuStartsWithTheBranchSettings()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 951"); Db.Run("DELETE FROM CMFiA WHERE CMEmpCod = 951"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli, CMFilMod_T, CMFilModTe) VALUES (951, 1, 19, 2, 3), (951, 2, 7, 0, 0)");
+				Db.Run("INSERT INTO CMFiA (CMEmpCod, CMFiACod, CMFiAHVC, CMFiaCM1) VALUES (951, 1, 'S', 'C'), (951, 2, 'N', '')");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr00", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr00))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("AV11Ec", flags).SetValue(panel, (short)951);
+				panel.GetType().GetField("AV12FilCod", flags).SetValue(panel, (short)1);
+				panel.GetType().GetMethod("GXStart").Invoke(panel, null);
+				Assert.Equal((short)19, Field(panel, "AV45CMFilCli"));
+				Assert.Equal("C", ((string)Field(panel, "AV63CMFiaCM1")).Trim());
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }

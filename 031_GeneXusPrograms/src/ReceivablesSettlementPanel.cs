@@ -26,14 +26,14 @@ namespace GeneXus.Programs
 		/// the caller when the panel finishes. They should only change when the caller is meant to
 		/// see the change.
 		/// </summary>
-		protected short EcCode ;
-		protected short BranchCode ;
-		protected string CompanyName ;
-		protected short AuxReceivableTypeCode ;
+		protected short AV15Ec ;
+		protected short AV23FilCod ;
+		protected string AV22CMEmpNomFa ;
+		protected short AV60CRTipCodAux ;
 		protected string AV72Conta_Corrente ;
 		protected DateTime AV73Data_cc ;
-		protected short V1Code ;
-		protected string UserName ;
+		protected short AV18V1 ;
+		protected string AV19UsuNom ;
 		protected string CommandBuffer ;
 		protected short Movement2CrCp ;
 		protected short Movement3FilialP ;
@@ -252,91 +252,90 @@ namespace GeneXus.Programs
 		/// The installment grid is a separate panel object. GridMatrix keeps a string-by-string
 		/// copy, so the grid contents and the matrix are two separate structures.
 		/// </summary>
-		protected InstallmentSubfilePanel InstallmentSubfile ;
 		protected string[][] GridMatrix ;
-		protected short[] Query2CcBankCode ;
-		protected long[] Query2DocumentNumber ;
-		protected decimal[] Query2ClientCurrentValue ;
-		protected bool[] Query2NullClientCurrentValue ;
-		protected string[] Query2ClientObs4 ;
-		protected bool[] Query2NullClientObs4 ;
-		protected short[] Query2Movement2CrCp ;
-		protected decimal[] Query2Movement3ValueDiscount ;
-		protected decimal[] Query2Movement3ValueAccrual ;
-		protected long[] Query2CustomerCode ;
-		protected short[] Query2Movement3FilialP ;
-		protected short[] Query2ClientQtyPad ;
-		protected bool[] Query2NullClientQtyPad ;
-		protected DateTime[] Query2ClientReleaseDate ;
-		protected bool[] Query2NullClientReleaseDate ;
-		protected short[] Query2ClientQtyDays ;
-		protected bool[] Query2NullClientQtyDays ;
+		protected short[] W009W2_A340CCBcoCod ;
+		protected long[] W009W2_A2742CRMov2NroC ;
+		protected decimal[] W009W2_A2805CRCliVlrAt ;
+		protected bool[] W009W2_n2805CRCliVlrAt ;
+		protected string[] W009W2_A3316CRCliObs4 ;
+		protected bool[] W009W2_n3316CRCliObs4 ;
+		protected short[] W009W2_A3024CRMov2CRCP ;
+		protected decimal[] W009W2_A2863CRMov3VlrD ;
+		protected decimal[] W009W2_A3106CRMov3VAC ;
+		protected long[] W009W2_A2841CRMov3CodC ;
+		protected short[] W009W2_A3169CRMov3FilP ;
+		protected short[] W009W2_A6051CRCliQtdPa ;
+		protected bool[] W009W2_n6051CRCliQtdPa ;
+		protected DateTime[] W009W2_A3345CRCliDtaLi ;
+		protected bool[] W009W2_n3345CRCliDtaLi ;
+		protected short[] W009W2_A3346CRCliQtdDi ;
+		protected bool[] W009W2_n3346CRCliQtdDi ;
 		protected string[] W009W2_A3259CRCliIdx ;
 		protected bool[] W009W2_n3259CRCliIdx ;
-		protected DateTime[] Query2Movement3EnvelopeDate ;
-		protected short[] Query2Movement3NextCharge ;
+		protected DateTime[] W009W2_A2864CRMov3DtaE ;
+		protected short[] W009W2_A2852CRMov3PrxC ;
 		protected decimal[] W009W2_A3267CRCliOutRe ;
 		protected bool[] W009W2_n3267CRCliOutRe ;
-		protected long[] Query2Movement2CustomerCode ;
-		protected bool[] Query2NullMovement2CustomerCode ;
-		protected string[] Query2Movement3FundingP ;
-		protected short[] Query2Movement2CCuC ;
-		protected decimal[] Query2Movement3ValueOpen ;
-		protected decimal[] Query2Movement3ValueOriginal ;
-		protected string[] Query2Movement3DischargeB ;
+		protected long[] W009W2_A2747CRMov2CodC ;
+		protected bool[] W009W2_n2747CRMov2CodC ;
+		protected string[] W009W2_A3101CRMov3FunP ;
+		protected short[] W009W2_A2768CRMov2CCuC ;
+		protected decimal[] W009W2_A2843CRMov3VlAb ;
+		protected decimal[] W009W2_A2842CRMov3VlrO ;
+		protected string[] W009W2_A2865CRMov3BxaB ;
 		protected string[] W009W2_A2847CRMov3Flag ;
-		protected string[] Query2Movement2Description ;
-		protected DateTime[] Query2Movement3PaymentDate ;
-		protected DateTime[] Query2Movement3DueDate ;
-		protected short[] Query2ReceivableTypeCode ;
-		protected bool[] Query2NullReceivableTypeCode ;
-		protected long[] Query2Movement3BoletoCode ;
-		protected long[] Query2Movement3BaseNumber ;
-		protected short[] Query2Movement3BoletoA ;
-		protected bool[] Query2NullMovement3BoletoA ;
-		protected short[] Query2Movement3Installment ;
+		protected string[] W009W2_A1420CRMov2DesC ;
+		protected DateTime[] W009W2_A2845CRMov3DtaP ;
+		protected DateTime[] W009W2_A2844CRMov3DtaV ;
+		protected short[] W009W2_A1014CRTipCod ;
+		protected bool[] W009W2_n1014CRTipCod ;
+		protected long[] W009W2_A2807CRMov3CodB ;
+		protected long[] W009W2_A9828CRMov3BasN ;
+		protected short[] W009W2_A9702CRMov3BolA ;
+		protected bool[] W009W2_n9702CRMov3BolA ;
+		protected short[] W009W2_A2877CRMov3Par ;
 		protected int[] W009W2_A2803CRMovSeq ;
-		protected DateTime[] Query2MovementDate ;
-		protected short[] Query2Movement3BankCode ;
-		protected short[] Query2CmBranchCode ;
-		protected short[] Query2CmCompanyCode ;
-		protected string[] Query2Movement2Commission ;
+		protected DateTime[] W009W2_A2802CRMovDta ;
+		protected short[] W009W2_A3099CRMov3BcoC ;
+		protected short[] W009W2_A26CMFilCod ;
+		protected short[] W009W2_A25CMEmpCod ;
+		protected string[] W009W2_A2794CRMov2ComV ;
 		protected string[] W009W2_A2748CRMov2Flag ;
-		protected string[] Query2Movement2SaleCode ;
-		protected short[] Query3CmCompanyCode ;
-		protected string[] Query3ReceivableTypeDescription ;
-		protected short[] Query3ReceivableTypeCode ;
-		protected bool[] Query3NullReceivableTypeCode ;
-		protected int[] Query4CmCepCode ;
-		protected bool[] Query4NullCmCepCode ;
-		protected long[] Query4ClientCode ;
-		protected short[] Query4CmCompanyCode ;
-		protected string[] Query4ClientFantasyName ;
-		protected string[] Query4CmCepDescription ;
-		protected string[] Query4ClientPhone4 ;
-		protected string[] Query4ClientPhone3 ;
-		protected string[] Query4ClientPhone1 ;
-		protected short[] Query5CmCompanyCode ;
-		protected short[] Query5CmBranchCode ;
-		protected DateTime[] Query5MovementDate ;
+		protected string[] W009W2_A2767CRMov2VdaC ;
+		protected short[] W009W3_A25CMEmpCod ;
+		protected string[] W009W3_A1015CRTipDes ;
+		protected short[] W009W3_A1014CRTipCod ;
+		protected bool[] W009W3_n1014CRTipCod ;
+		protected int[] W009W4_A1785CMCEPCod ;
+		protected bool[] W009W4_n1785CMCEPCod ;
+		protected long[] W009W4_A511CRCliCod ;
+		protected short[] W009W4_A25CMEmpCod ;
+		protected string[] W009W4_A3181CRCliFan ;
+		protected string[] W009W4_A1776CMCEPDes ;
+		protected string[] W009W4_A3195CRCliTel4 ;
+		protected string[] W009W4_A3194CRCliTel3 ;
+		protected string[] W009W4_A3191CRCliTel1 ;
+		protected short[] W009W5_A25CMEmpCod ;
+		protected short[] W009W5_A26CMFilCod ;
+		protected DateTime[] W009W5_A2802CRMovDta ;
 		protected int[] W009W5_A2803CRMovSeq ;
-		protected short[] Query5Movement3Installment ;
-		protected decimal[] Query5Movement5Value ;
-		protected short[] Query5Movement5Code ;
-		protected long[] Query6ClientCode ;
-		protected decimal[] Query6ClientCurrentValue ;
-		protected bool[] Query6NullClientCurrentValue ;
-		protected short[] Query6ReceivableTypeCode ;
-		protected bool[] Query6NullReceivableTypeCode ;
-		protected short[] Query6CmCompanyCode ;
+		protected short[] W009W5_A2877CRMov3Par ;
+		protected decimal[] W009W5_A3071CRMov5Vlr_ ;
+		protected short[] W009W5_A2955CRMov5Cod ;
+		protected long[] W009W6_A511CRCliCod ;
+		protected decimal[] W009W6_A2805CRCliVlrAt ;
+		protected bool[] W009W6_n2805CRCliVlrAt ;
+		protected short[] W009W6_A1014CRTipCod ;
+		protected bool[] W009W6_n1014CRTipCod ;
+		protected short[] W009W6_A25CMEmpCod ;
 		protected string[] W009W6_A3259CRCliIdx ;
 		protected bool[] W009W6_n3259CRCliIdx ;
-		protected string[] Query6ClientCompanyName ;
-		protected string[] Query6ClientDescription ;
+		protected string[] W009W6_A3216CRCliRazSo ;
+		protected string[] W009W6_A502CRCliDes ;
 		protected short[] W009W7_A8619CRHRBAge ;
-		protected long[] Query7HrbCode ;
-		protected short[] Query7HrbBankCode ;
-		protected string[] Query7HrbText ;
+		protected long[] W009W7_A8617CRHRBCod ;
+		protected short[] W009W7_A8618CRHRBBco ;
+		protected string[] W009W7_A8615CRHRBTBX ;
 		/// <summary>
 		/// This is a shared argument array for calls. Any call that fills it overwrites what an
 		/// earlier call left in it.
@@ -360,15 +359,15 @@ namespace GeneXus.Programs
 		protected com.genexus.ui.GUIObjectInt edtavTotcan ;
 		protected GeneXus.Windows.GUIObjectDecimal2 edtavTotal ;
 		protected com.genexus.ui.GUIObjectShort edtavTotsembol ;
-		protected GeneXus.Windows.GUIObjectDecimal2 ProcessedValueEdit ;
+		protected GeneXus.Windows.GUIObjectDecimal2 edtavVlrpro ;
 		protected GeneXus.Windows.GUIObjectDecimal2 edtavVlrabe ;
-		protected GeneXus.Windows.GUIObjectDecimal2 ClosedValueEdit ;
+		protected GeneXus.Windows.GUIObjectDecimal2 edtavVlrfec ;
 		protected com.genexus.ui.GUIObjectInt edtavTotsempgt ;
 		protected GeneXus.Windows.GUIObjectDecimal2 edtavCrmov3vac ;
 		protected GeneXus.Windows.GUIObjectDecimal2 edtavCrmov3vlrdspbco ;
 		protected com.genexus.ui.GUIObjectString edtavCrcliidx ;
 		protected com.genexus.ui.GUIObjectString chkavMostrar_filial_0 ;
-		protected com.genexus.ui.GUIObjectInt QuantityByDischargeTypeEdit ;
+		protected com.genexus.ui.GUIObjectInt edtavQtd_tipbxa1 ;
 		protected GeneXus.Windows.GUIObjectDecimal2 edtavCrmov3vlrorg_tipbxa1 ;
 		protected GeneXus.Windows.GUIObjectDecimal2 edtavCrmov3vlrorg ;
 		protected GeneXus.Windows.GUIObjectDatetime edtavCrclidtalibult ;
@@ -378,7 +377,7 @@ namespace GeneXus.Programs
 		protected com.genexus.ui.GUIObjectShort edtavEc ;
 		protected com.genexus.ui.GUIObjectShort edtavFilcod ;
 		protected com.genexus.ui.GUIObjectString edtavUsunom ;
-		protected com.genexus.ui.GUIObjectShort V1Edit ;
+		protected com.genexus.ui.GUIObjectShort edtavV1 ;
 		protected com.genexus.ui.GUIObjectString edtavPgmname ;
 		protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
 		protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;
@@ -400,17 +399,17 @@ namespace GeneXus.Programs
 		protected com.genexus.uifactory.IGXButton bttButtonelement6 ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement9 ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement4 ;
-		protected com.genexus.uifactory.IGXButton FunctionButton3 ;
-		protected com.genexus.uifactory.IGXButton FunctionButton9 ;
+		protected com.genexus.uifactory.IGXButton bttBtf3 ;
+		protected com.genexus.uifactory.IGXButton bttBtf9 ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement11 ;
 		protected com.genexus.uifactory.IGXButton bttBttotpag ;
-		protected com.genexus.uifactory.IGXButton FunctionButton12 ;
+		protected com.genexus.uifactory.IGXButton bttBtf12 ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement15 ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement10 ;
-		protected com.genexus.uifactory.IGXButton FunctionButton8 ;
+		protected com.genexus.uifactory.IGXButton bttBtf8 ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement7 ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement23 ;
-		protected com.genexus.uifactory.IGXButton FunctionButton10 ;
+		protected com.genexus.uifactory.IGXButton bttBtf10 ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement16 ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement3 ;
 		protected com.genexus.uifactory.IGXButton bttButtonelement2 ;
@@ -418,12 +417,12 @@ namespace GeneXus.Programs
 		protected com.genexus.uifactory.IGXImage imgavLogotipo ;
 		protected com.genexus.uifactory.ILabel lblLabelelement8 ;
 		protected com.genexus.uifactory.ILabel lblLabelelement6 ;
-		protected com.genexus.uifactory.ILabel ReportLabel1 ;
-		protected com.genexus.uifactory.ILabel ReportLabel2 ;
-		protected com.genexus.uifactory.ILabel ReportLabel3 ;
+		protected com.genexus.uifactory.ILabel lblC02b1 ;
+		protected com.genexus.uifactory.ILabel lblC02b2 ;
+		protected com.genexus.uifactory.ILabel lblC02b3 ;
 		protected com.genexus.uifactory.ILabel lblCstatus ;
 		protected com.genexus.uifactory.ILabel lblCstatus1 ;
-		protected com.genexus.uifactory.ILabel ReportLabel4 ;
+		protected com.genexus.uifactory.ILabel lblC02b4 ;
 		protected com.genexus.uifactory.ILabel lblLabelelement15 ;
 		protected com.genexus.uifactory.ILabel lblLabelelement11 ;
 		protected com.genexus.uifactory.ILabel lblLabelelement12 ;
@@ -695,14 +694,14 @@ namespace GeneXus.Programs
 			// The fields must be set before executePrivate runs. The panel reads its company,
 			// branch, receivable type, account, date, V1 and user values from these fields, not
 			// from the arguments.
-			this.EcCode = aP0_Ec;
-			this.BranchCode = aP1_FilCod;
-			this.CompanyName = aP2_CMEmpNomFa;
-			this.AuxReceivableTypeCode = aP3_CRTipCodAux;
+			this.AV15Ec = aP0_Ec;
+			this.AV23FilCod = aP1_FilCod;
+			this.AV22CMEmpNomFa = aP2_CMEmpNomFa;
+			this.AV60CRTipCodAux = aP3_CRTipCodAux;
 			this.AV72Conta_Corrente = aP4_Conta_Corrente;
 			this.AV73Data_cc = aP5_Data_cc;
-			this.V1Code = aP6_V1;
-			this.UserName = aP7_UsuNom;
+			this.AV18V1 = aP6_V1;
+			this.AV19UsuNom = aP7_UsuNom;
 			// This runs the panel through start(). The copy-back below happens only after start()
 			// returns. If the copy-back moved above this call, the caller would get its own inputs
 			// back unchanged.
@@ -710,14 +709,14 @@ namespace GeneXus.Programs
 			// Every argument is written back, including ones the shown code never changes. The
 			// caller's variables always end up holding the field values, whatever they held
 			// before.
-			aP0_Ec=this.EcCode;
-			aP1_FilCod=this.BranchCode;
-			aP2_CMEmpNomFa=this.CompanyName;
-			aP3_CRTipCodAux=this.AuxReceivableTypeCode;
+			aP0_Ec=this.AV15Ec;
+			aP1_FilCod=this.AV23FilCod;
+			aP2_CMEmpNomFa=this.AV22CMEmpNomFa;
+			aP3_CRTipCodAux=this.AV60CRTipCodAux;
 			aP4_Conta_Corrente=this.AV72Conta_Corrente;
 			aP5_Data_cc=this.AV73Data_cc;
-			aP6_V1=this.V1Code;
-			aP7_UsuNom=this.UserName;
+			aP6_V1=this.AV18V1;
+			aP7_UsuNom=this.AV19UsuNom;
 		}
 
 		private void executePrivate( )

@@ -8,6 +8,8 @@ namespace GeneXus.Programs
 	using GeneXus.Metadata;
 	using GeneXus.Procedure;
 	using GeneXus.Utils;
+	using com.genexus.ui;
+	using com.genexus;
 	/// <summary>
 	/// WorkWith
 	/// </summary>
