@@ -13,142 +13,104 @@ namespace GeneXus.Programs {
 	public class rrce01db__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		protected Object[] conditional_P02PB2( IGxContext context ,
-		                                       DateTime AV26DtaIni ,
-		                                       DateTime AV25DtaFin ,
-		                                       String AV32Listar_Todos ,
-		                                       short AV9CEGrpCod ,
-		                                       short AV17CESgrCod )
+			DateTime AV25DtaFin ,
+			String AV32Listar_Todos ,
+			short AV9CEGrpCod ,
+			short AV17CESgrCod ,
+			String AV36Ordem )
 		{
 			short[] GXv_int1 = new short[8] ;
-			String scmdbuf = "SELECT [CEProFilCo], [CESgrCod], [CEGrpCod], [CEPrLVct], [CMEmpCod], [CEProCod], [CEProFQtdA], [CEPrLQtd], [CEProDes], [CEPrLLot], [CEPrLQtdDe], [CEProVct] FROM [cepro] WITH (NOLOCK)" ;
-			String sWhereString = " WHERE [CMEmpCod] = @AV22CMEmpCod" ;
-			if ( ! (DateTime.MinValue==AV26DtaIni) )
+			String scmdbuf = "SELECT T1.[CEProFilCo], T2.[CESgrCod], T2.[CEGrpCod], T1.[CEPrLVct], T1.[CMEmpCod], T1.[CEProCod], T3.[CEProFQtdA], T1.[CEPrLQtd], T2.[CEProDes], T1.[CEPrLLot], T1.[CEPrLQtdDe], T2.[CEProVct] FROM (([CEPrL] T1 WITH (NOLOCK) INNER JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) LEFT JOIN [CEProF] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CEProCod] = T1.[CEProCod] AND T3.[CEProFilCo] = T1.[CEProFilCo]) WHERE T1.[CMEmpCod] = @AV22CMEmpCod" ;
+			// "S" in Listar_Todos lists every expiry date; else the dates from DtaIni to DtaFin.
+			if ( StringUtil.StrCmp(AV32Listar_Todos, "S") != 0 )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([DtaIni] = @AV26DtaIni)" ;
+				scmdbuf = scmdbuf + " and (T1.[CEPrLVct] >= @AV26DtaIni) and (T1.[CEPrLVct] <= @AV25DtaFin)" ;
 			}
 			else
 			{
 				GXv_int1[0] = 1 ;
-			}
-			if ( ! (DateTime.MinValue==AV25DtaFin) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([DtaFin] = @AV25DtaFin)" ;
-			}
-			else
-			{
 				GXv_int1[1] = 1 ;
 			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV32Listar_Todos)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([Listar_Todos] = @AV32Listar_Todos)" ;
-			}
-			else
-			{
-				GXv_int1[2] = 1 ;
-			}
+			GXv_int1[2] = 1 ;
+			// A group and a subgroup, each when given, narrow the list (each is passed twice, the second copy unbound).
 			if ( ! (0==AV9CEGrpCod) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([CEGrpCod] = @AV9CEGrpCod)" ;
+				scmdbuf = scmdbuf + " and (T2.[CEGrpCod] = @AV9CEGrpCod)" ;
 			}
 			else
 			{
 				GXv_int1[3] = 1 ;
 			}
-			if ( ! (0==AV9CEGrpCod) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([CEGrpCod] = @AV9CEGrpCod)" ;
-			}
-			else
-			{
-				GXv_int1[4] = 1 ;
-			}
+			GXv_int1[4] = 1 ;
 			if ( ! (0==AV17CESgrCod) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([CESgrCod] = @AV17CESgrCod)" ;
+				scmdbuf = scmdbuf + " and (T2.[CESgrCod] = @AV17CESgrCod)" ;
 			}
 			else
 			{
 				GXv_int1[5] = 1 ;
 			}
-			if ( ! (0==AV17CESgrCod) )
+			GXv_int1[6] = 1 ;
+			// Order "D" lists by description, any other by expiry date.
+			if ( StringUtil.StrCmp(AV36Ordem, "D") == 0 )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([CESgrCod] = @AV17CESgrCod)" ;
+				scmdbuf = scmdbuf + " ORDER BY T1.[CMEmpCod], T2.[CEProDes], T1.[CEPrLVct]" ;
 			}
 			else
 			{
-				GXv_int1[6] = 1 ;
+				scmdbuf = scmdbuf + " ORDER BY T1.[CMEmpCod], T1.[CEPrLVct], T2.[CEProDes]" ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod]" ;
 			return new Object[] {scmdbuf, GXv_int1} ;
 		}
 
 		protected Object[] conditional_P02PB3( IGxContext context ,
-		                                       DateTime AV26DtaIni ,
-		                                       DateTime AV25DtaFin ,
-		                                       String AV32Listar_Todos ,
-		                                       short AV9CEGrpCod ,
-		                                       short AV17CESgrCod )
+			DateTime AV25DtaFin ,
+			String AV32Listar_Todos ,
+			short AV9CEGrpCod ,
+			short AV17CESgrCod ,
+			String AV36Ordem )
 		{
 			short[] GXv_int1 = new short[8] ;
-			String scmdbuf = "SELECT [CMEmpCod], [CEProDes], [CEProVct], [CEProCod], [CESgrCod], [CEGrpCod], [CEProFlg] FROM [cepro] WITH (NOLOCK)" ;
-			String sWhereString = " WHERE [CMEmpCod] = @AV22CMEmpCod" ;
-			if ( ! (DateTime.MinValue==AV26DtaIni) )
+			String scmdbuf = "SELECT [CMEmpCod], [CEProDes], [CEProVct], [CEProCod], [CESgrCod], [CEGrpCod], [CEProFlg] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV22CMEmpCod" ;
+			// "S" in Listar_Todos lists every expiry date; else the dates from DtaIni to DtaFin.
+			if ( StringUtil.StrCmp(AV32Listar_Todos, "S") != 0 )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([DtaIni] = @AV26DtaIni)" ;
+				scmdbuf = scmdbuf + " and ([CEProVct] >= @AV26DtaIni) and ([CEProVct] <= @AV25DtaFin)" ;
 			}
 			else
 			{
 				GXv_int1[0] = 1 ;
-			}
-			if ( ! (DateTime.MinValue==AV25DtaFin) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([DtaFin] = @AV25DtaFin)" ;
-			}
-			else
-			{
 				GXv_int1[1] = 1 ;
 			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV32Listar_Todos)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([Listar_Todos] = @AV32Listar_Todos)" ;
-			}
-			else
-			{
-				GXv_int1[2] = 1 ;
-			}
+			GXv_int1[2] = 1 ;
+			// A group and a subgroup, each when given, narrow the list (each is passed twice, the second copy unbound).
 			if ( ! (0==AV9CEGrpCod) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([CEGrpCod] = @AV9CEGrpCod)" ;
+				scmdbuf = scmdbuf + " and ([CEGrpCod] = @AV9CEGrpCod)" ;
 			}
 			else
 			{
 				GXv_int1[3] = 1 ;
 			}
-			if ( ! (0==AV9CEGrpCod) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([CEGrpCod] = @AV9CEGrpCod)" ;
-			}
-			else
-			{
-				GXv_int1[4] = 1 ;
-			}
+			GXv_int1[4] = 1 ;
 			if ( ! (0==AV17CESgrCod) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([CESgrCod] = @AV17CESgrCod)" ;
+				scmdbuf = scmdbuf + " and ([CESgrCod] = @AV17CESgrCod)" ;
 			}
 			else
 			{
 				GXv_int1[5] = 1 ;
 			}
-			if ( ! (0==AV17CESgrCod) )
+			GXv_int1[6] = 1 ;
+			// Order "D" lists by description, any other by expiry date.
+			if ( StringUtil.StrCmp(AV36Ordem, "D") == 0 )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([CESgrCod] = @AV17CESgrCod)" ;
+				scmdbuf = scmdbuf + " ORDER BY [CMEmpCod], [CEProDes]" ;
 			}
 			else
 			{
-				GXv_int1[6] = 1 ;
+				scmdbuf = scmdbuf + " ORDER BY [CMEmpCod], [CEProVct], [CEProDes]" ;
 			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod]" ;
 			return new Object[] {scmdbuf, GXv_int1} ;
 		}
 
@@ -159,9 +121,9 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					return conditional_P02PB2(context , (DateTime)dynConstraints[2] , (DateTime)dynConstraints[3] , (String)dynConstraints[4] , (short)dynConstraints[6] , (short)dynConstraints[8] );
+					return conditional_P02PB2(context , (DateTime)dynConstraints[3] , (String)dynConstraints[4] , (short)dynConstraints[6] , (short)dynConstraints[8] , (String)dynConstraints[0] );
 				case 1 :
-					return conditional_P02PB3(context , (DateTime)dynConstraints[2] , (DateTime)dynConstraints[3] , (String)dynConstraints[4] , (short)dynConstraints[7] , (short)dynConstraints[9] );
+					return conditional_P02PB3(context , (DateTime)dynConstraints[3] , (String)dynConstraints[4] , (short)dynConstraints[7] , (short)dynConstraints[9] , (String)dynConstraints[0] );
 			}
 			return base.getDynamicStatement(cursor, context, dynConstraints);
 		}
@@ -250,10 +212,10 @@ namespace GeneXus.Programs {
 					,new CursorDef("P02PB3", @"scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02PB3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02PB4", @"SELECT [CMEmpCod], [CEProCod], [CEProFilCo], [CEProFCodF], [CEProFQtdA] FROM [ceprof] WITH (NOLOCK) WHERE [CMEmpCod] = @A25CMEmpCod and [CEProCod] = @A424CEProCod and [CEProFilCo] = @AV24Cmfilcod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02PB4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02PB5", @"SELECT T1.[CEProCod], T1.[CMFilCod], T1.[CETM2VD31], T1.[CETM2VN11], T2.[CEProDes], T1.[CETm2EstAt], T1.[CETm2Prg], T1.[CETm2DesPr], T1.[CMEmpCod], T1.[CETM2CodBa], T1.[CETm2ProCo] FROM ([cetm2] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV22CMEmpCod and T1.[CMFilCod] = @AV24Cmfilcod and T1.[CETm2Prg] = @AV19CETm2Prg ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CETm2Prg]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02PB5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02PB6", @"SELECT T1.[CEProFilCo], T1.[CEProCod], T1.[CEPrLVct], T1.[CMEmpCod], T2.[CEProFQtdA], T1.[CEPrLQtd], T1.[CEPrLLot], T1.[CEPrLQtdDe] FROM ([ceprl] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV22CMEmpCod and T1.[CETM2VN11] = @A7421CETM2VN11 and T1.[CEProFilCo] = @A26CMFilCod and T1.[CETM2VD31] = @A7441CETM2VD31 ORDER BY T1.[CMEmpCod], T1.[CETM2VN11], T1.[CEProFilCo], T1.[CETM2VD31]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02PB6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02PB6", @"SELECT T1.[CEProFilCo], T1.[CEProCod], T1.[CEPrLVct], T1.[CMEmpCod], T2.[CEProFQtdA], T1.[CEPrLQtd], T1.[CEPrLLot], T1.[CEPrLQtdDe] FROM ([CEPrL] T1 WITH (NOLOCK) LEFT JOIN [CEProF] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod] AND T2.[CEProFilCo] = T1.[CEProFilCo]) WHERE T1.[CMEmpCod] = @AV22CMEmpCod and T1.[CEProCod] = @A7421CETM2VN11 and T1.[CEProFilCo] = @A26CMFilCod and T1.[CEPrLVct] = @A7441CETM2VD31 ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CEProFilCo], T1.[CEPrLLot]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02PB6,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P02PB7", @"SELECT [CEProCod], [CETM2VD31], [CETM2VN11], [CETm2EstAt], [CETm2Prg], [CETm2DesPr], [CMFilCod], [CMEmpCod], [CETM2TotCu], [CETM2CodBa], [CETm2ProCo] FROM [cetm2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV22CMEmpCod and [CMFilCod] = @AV24Cmfilcod and [CETm2Prg] = @AV19CETm2Prg ORDER BY [CMEmpCod], [CMFilCod], [CETm2Prg]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02PB7,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02PB8", @"SELECT T1.[CEProCod], T2.[CEProVct], T1.[CEProFilCo], T1.[CMEmpCod], T1.[CEProFCodF], T1.[CEProFQtdA] FROM ([ceprof] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV22CMEmpCod and T1.[CETM2VN11] = @A7421CETM2VN11 and T1.[CEProFilCo] = @AV24Cmfilcod and T1.[CETM2VD31] = @A7441CETM2VD31 ORDER BY T1.[CMEmpCod], T1.[CETM2VN11], T1.[CEProFilCo], T1.[CETM2VD31]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02PB8,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P02PB9", @"SELECT [CEProCod], [CMEmpCod], [CEProDes] FROM [cepro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV22CMEmpCod and [CETM2VN11] = @AV20CETM2VN11 ORDER BY [CMEmpCod], [CETM2VN11]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02PB9,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02PB8", @"SELECT T1.[CEProCod], T2.[CEProVct], T1.[CEProFilCo], T1.[CMEmpCod], T1.[CEProFCodF], T1.[CEProFQtdA] FROM ([ceprof] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV22CMEmpCod and T1.[CEProCod] = @A7421CETM2VN11 and T1.[CEProFilCo] = @AV24Cmfilcod and T2.[CEProVct] = @A7441CETM2VD31 ORDER BY T1.[CMEmpCod], T1.[CEProCod], T1.[CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02PB8,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P02PB9", @"SELECT [CEProCod], [CMEmpCod], [CEProDes] FROM [cepro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV22CMEmpCod and [CEProCod] = @AV20CETM2VN11 ORDER BY [CMEmpCod], [CEProCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02PB9,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

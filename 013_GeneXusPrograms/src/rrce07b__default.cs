@@ -12,12 +12,20 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class rrce07b__default : DataStoreHelperBase, IDataStoreHelper
 	{
-		protected Object[] conditional_P023V3( IGxContext context )
+		protected Object[] conditional_P023V3( IGxContext context ,
+			String AV66Ordenar )
 		{
 			short[] GXv_int1 = new short[1] ;
-			String scmdbuf = "SELECT [CMEmpCod], [CEGrpDes], [CEGrpCod] FROM [cegrp] WITH (NOLOCK)" ;
-			String sWhereString = " WHERE [CMEmpCod] = @AV15ec" ;
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod]" ;
+			String scmdbuf = "SELECT [CMEmpCod], [CEGrpDes], [CEGrpCod] FROM [CEGrp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec" ;
+			// Ordenar "C" lists the groups by code, any other value by description.
+			if ( StringUtil.StrCmp(AV66Ordenar, "C") == 0 )
+			{
+				scmdbuf = scmdbuf + " ORDER BY [CMEmpCod], [CEGrpCod]" ;
+			}
+			else
+			{
+				scmdbuf = scmdbuf + " ORDER BY [CMEmpCod], [CEGrpDes]" ;
+			}
 			return new Object[] {scmdbuf, GXv_int1} ;
 		}
 
@@ -28,7 +36,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 1 :
-					return conditional_P023V3(context );
+					return conditional_P023V3(context , (String)dynConstraints[0] );
 			}
 			return base.getDynamicStatement(cursor, context, dynConstraints);
 		}
@@ -111,10 +119,10 @@ namespace GeneXus.Programs {
 				def= new CursorDef[] {
 					new CursorDef("P023V2", @"SELECT [CMEmpCod], [CMEmpSisId] FROM [cmemp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP023V2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P023V3", @"scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP023V3,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P023V4", @"SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2Vend], [CRMov2CCuC], [CRMov2PerD], [CRMov2NroC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [DatIni] = @AV25DatIni and [V1] = @AV43V1 and [PerDes] = @AV28PerDes and [CMFilCod] >= @AV42FilIni and [CMFilCod] <= @AV41FilFin and [CCuIni] = @AV40CCuIni and [CCuFin] = @AV39CCuFin and [CRMov2Vend] = @AV49CRMov2Vend and [DatFim] = @AV24DatFim ORDER BY [CMEmpCod], [DatIni], [V1], [PerDes], [CMFilCod], [CCuIni], [CCuFin], [CRMov2Vend], [DatFim]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP023V4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P023V5", @"SELECT T1.[CEProCod], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4GrpC], T1.[CRMov4VlrA], T2.[CEPro1Cus], T2.[CEProCusFi], T2.[CEProCusMe], T1.[CRMov4CusP], T1.[CRMov4PreT], T1.[CRMov4PerD], T1.[CRMov4VlrU], T1.[CRMov4Qtd], T1.[CRMov4ArrT], T1.[CRMov4ModT], T1.[CRMov4VlDs], T1.[CRMov4VAF], T1.[CRMov4VDV], T1.[CRMov4Ite] FROM ([crmov4] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @A25CMEmpCod and T1.[CMFilCod] = @A26CMFilCod and T1.[CRMovDta] = @A2802CRMovDta and T1.[CRMovSeq] = @A2803CRMovSeq and T1.[CEGrpCod] = @AV17CEGrpCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CEGrpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP023V5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P023V6", @"SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2Vend], [CRMov2CCuC], [CRMov2PerD], [CRMov2NroC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [DatIni] = @AV25DatIni and [V1] = @AV43V1 and [PerDes] = @AV28PerDes and [CMFilCod] >= @AV42FilIni and [CMFilCod] <= @AV41FilFin and [CCuIni] = @AV40CCuIni and [CCuFin] = @AV39CCuFin and [CRMov2Vend] = @AV49CRMov2Vend and [DatFim] = @AV24DatFim ORDER BY [CMEmpCod], [DatIni], [V1], [PerDes], [CMFilCod], [CCuIni], [CCuFin], [CRMov2Vend], [DatFim]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP023V6,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P023V7", @"SELECT T1.[CEProCod], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4SgrC], T1.[CRMov4GrpC], T1.[CRMov4VlrA], T2.[CEPro1Cus], T2.[CEProCusFi], T2.[CEProCusMe], T1.[CRMov4CusP], T1.[CRMov4PreT], T1.[CRMov4PerD], T1.[CRMov4VlrU], T1.[CRMov4Qtd], T1.[CRMov4ArrT], T1.[CRMov4ModT], T1.[CRMov4VlDs], T1.[CRMov4VAF], T1.[CRMov4VDV], T1.[CRMov4Ite] FROM ([crmov4] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @A25CMEmpCod and T1.[CMFilCod] = @A26CMFilCod and T1.[CEGrpCod] = @AV17CEGrpCod and T1.[CESgrCod] = @AV37CESgrCod and T1.[CRMovDta] = @A2802CRMovDta and T1.[CRMovSeq] = @A2803CRMovSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CEGrpCod], T1.[CESgrCod], T1.[CRMovDta], T1.[CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP023V7,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P023V4", @"SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2Vend], [CRMov2CCuC], [CRMov2PerD], [CRMov2NroC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [CRMovDta] >= @AV25DatIni and [CRMovDta] <= @AV24DatFim and [CMFilCod] >= @AV42FilIni and [CMFilCod] <= @AV41FilFin and [CRMov2CCuC] >= @AV40CCuIni and [CRMov2CCuC] <= @AV39CCuFin and (@AV49CRMov2Vend = 0 or [CRMov2Vend] = @AV49CRMov2Vend) and (@AV28PerDes = 0 or [CRMov2PerD] >= @AV28PerDes) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP023V4,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P023V5", @"SELECT T1.[CEProCod], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4GrpC], T1.[CRMov4VlrA], T2.[CEPro1Cus], T2.[CEProCusFi], T2.[CEProCusMe], T1.[CRMov4CusP], T1.[CRMov4PreT], T1.[CRMov4PerD], T1.[CRMov4VlrU], T1.[CRMov4Qtd], T1.[CRMov4ArrT], T1.[CRMov4ModT], T1.[CRMov4VlDs], T1.[CRMov4VAF], T1.[CRMov4VDV], T1.[CRMov4Ite] FROM ([crmov4] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @A25CMEmpCod and T1.[CMFilCod] = @A26CMFilCod and T1.[CRMovDta] = @A2802CRMovDta and T1.[CRMovSeq] = @A2803CRMovSeq and T1.[CRMov4GrpC] = @AV17CEGrpCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP023V5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P023V6", @"SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2Vend], [CRMov2CCuC], [CRMov2PerD], [CRMov2NroC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [crmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [CRMovDta] >= @AV25DatIni and [CRMovDta] <= @AV24DatFim and [CMFilCod] >= @AV42FilIni and [CMFilCod] <= @AV41FilFin and [CRMov2CCuC] >= @AV40CCuIni and [CRMov2CCuC] <= @AV39CCuFin and (@AV49CRMov2Vend = 0 or [CRMov2Vend] = @AV49CRMov2Vend) and (@AV28PerDes = 0 or [CRMov2PerD] >= @AV28PerDes) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP023V6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P023V7", @"SELECT T1.[CEProCod], T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4SgrC], T1.[CRMov4GrpC], T1.[CRMov4VlrA], T2.[CEPro1Cus], T2.[CEProCusFi], T2.[CEProCusMe], T1.[CRMov4CusP], T1.[CRMov4PreT], T1.[CRMov4PerD], T1.[CRMov4VlrU], T1.[CRMov4Qtd], T1.[CRMov4ArrT], T1.[CRMov4ModT], T1.[CRMov4VlDs], T1.[CRMov4VAF], T1.[CRMov4VDV], T1.[CRMov4Ite] FROM ([crmov4] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @A25CMEmpCod and T1.[CMFilCod] = @A26CMFilCod and T1.[CRMov4GrpC] = @AV17CEGrpCod and T1.[CRMov4SgrC] = @AV37CESgrCod and T1.[CRMovDta] = @A2802CRMovDta and T1.[CRMovSeq] = @A2803CRMovSeq ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov4Ite]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP023V7,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P023V8", @"SELECT [CEGrpCod], [CMEmpCod], [CESgrCod], [CESgrDes] FROM [cesgr] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [CEGrpCod] = @AV17CEGrpCod ORDER BY [CMEmpCod], [CEGrpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP023V8,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
