@@ -29,10 +29,11 @@ namespace GeneXus.Programs {
 			}
 			if ( ! (0==AV33CEProEstMin) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([CEProEstMin] = @AV33CEProEstMin)" ;
+				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "([CEProFQtdA] <= @AV33CEProEstMin)" ;
 			}
 			else
 			{
+				sWhereString = sWhereString + " and ([CEProFQtdA] <= [CEProFEstM])" ;
 				GXv_int1[3] = 1 ;
 			}
 			scmdbuf = scmdbuf + sWhereString + " ORDER BY [CMEmpCod], [CEProCod]" ;
