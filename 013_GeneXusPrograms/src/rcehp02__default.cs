@@ -13,44 +13,41 @@ namespace GeneXus.Programs {
 	public class rcehp02__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		protected Object[] conditional_P01ZZ2( IGxContext context ,
-		                                       short AV16FilCod ,
-		                                       String AV40MosTodFil ,
-		                                       DateTime AV38DtaIni ,
-		                                       DateTime AV22DtaFin ,
-		                                       String AV39MosAviNul ,
-		                                       DateTime AV37DataNula ,
-		                                       String AV35CRClOTip ,
-		                                       String AV28CRCLOUSU ,
-		                                       String AV18UsuNom ,
-		                                       String AV33CRClOPri ,
-		                                       String AV44VisTod ,
-		                                       DateTime AV42DtaIniAux ,
-		                                       DateTime AV32CRCloDtaCli ,
-		                                       String AV43MosTod ,
-		                                       String AV36CRCloUsuSol )
+			String AV34CRCLOTec ,
+			String AV40MosTodFil ,
+			DateTime AV38DtaIni ,
+			DateTime AV22DtaFin ,
+			String AV35CRClOTip ,
+			String AV28CRCLOUSU ,
+			String AV33CRClOPri ,
+			DateTime AV32CRCloDtaCli ,
+			String AV36CRCloUsuSol )
 		{
 			short[] GXv_int1 = new short[29] ;
-			String scmdbuf = "SELECT T1.[CRCliCod], T1.[CRCloUsuSo], T1.[CRCloDtaCl], T1.[CRClOPri], T1.[CRCLOUSU], T1.[CRClOTip], T1.[CRClODtaSo], T1.[CRClODtaPr], T1.[CMFilCod], T1.[CRClOTec], T1.[CMEmpCod], T1.[CRClODesRe], T2.[CRCliDes], T1.[CRClODta], T1.[CRCloDes1], T1.[CRClODes], T1.[CRClODes3], T1.[CRClODes4], T1.[CRCloDes5], T1.[CRCloDes6], T1.[CRCloDes7], T1.[CRCloDes8] FROM ([crclo] T1 WITH (NOLOCK) LEFT JOIN [crcli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CRCliCod] = T1.[CRCliCod])" ;
-			String sWhereString = " WHERE T1.[CMEmpCod] = @AV15ec and T1.[CRClOTec] = @AV34CRCLOTec and T1.[CRClOTec] = @AV34CRCLOTec" ;
-			if ( ! (0==AV16FilCod) )
+			String scmdbuf = "SELECT T1.[CRCliCod], T1.[CRCloUsuSo], T1.[CRCloDtaCl], T1.[CRClOPri], T1.[CRCLOUSU], T1.[CRClOTip], T1.[CRClODtaSo], T1.[CRClODtaPr], T1.[CMFilCod], T1.[CRClOTec], T1.[CMEmpCod], T1.[CRClODesRe], T2.[CRCliDes], T1.[CRClODta], T1.[CRCloDes1], T1.[CRClODes], T1.[CRClODes3], T1.[CRClODes4], T1.[CRCloDes5], T1.[CRCloDes6], T1.[CRCloDes7], T1.[CRCloDes8] FROM ([crclo] T1 WITH (NOLOCK) LEFT JOIN [crcli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CRCliCod] = T1.[CRCliCod]) WHERE T1.[CMEmpCod] = @AV15ec" ;
+			// Each filter applies when its value is given (the branch unless MosTodFil is "S"); the copies of a value passed more than once stay unbound.
+			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV34CRCLOTec)) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CMFilCod] = @AV16FilCod)" ;
+				scmdbuf = scmdbuf + " and (T1.[CRClOTec] = @AV34CRCLOTec)" ;
+			}
+			else
+			{
+				GXv_int1[1] = 1 ;
+			}
+			GXv_int1[2] = 1 ;
+			if ( StringUtil.StrCmp(AV40MosTodFil, "S") != 0 )
+			{
+				scmdbuf = scmdbuf + " and (T1.[CMFilCod] = @AV16FilCod)" ;
 			}
 			else
 			{
 				GXv_int1[3] = 1 ;
 			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV40MosTodFil)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[MosTodFil] = @AV40MosTodFil)" ;
-			}
-			else
-			{
-				GXv_int1[4] = 1 ;
-			}
+			GXv_int1[4] = 1 ;
+			GXv_int1[18] = 1 ;
 			if ( ! (DateTime.MinValue==AV38DtaIni) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[DtaIni] = @AV38DtaIni)" ;
+				scmdbuf = scmdbuf + " and (T1.[CRClODtaPr] >= @AV38DtaIni)" ;
 			}
 			else
 			{
@@ -58,189 +55,69 @@ namespace GeneXus.Programs {
 			}
 			if ( ! (DateTime.MinValue==AV22DtaFin) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[DtaFin] = @AV22DtaFin)" ;
+				scmdbuf = scmdbuf + " and (T1.[CRClODtaPr] <= @AV22DtaFin)" ;
 			}
 			else
 			{
 				GXv_int1[6] = 1 ;
 			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV39MosAviNul)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[MosAviNul] = @AV39MosAviNul)" ;
-			}
-			else
-			{
-				GXv_int1[7] = 1 ;
-			}
-			if ( ! (DateTime.MinValue==AV37DataNula) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[DataNula] = @AV37DataNula)" ;
-			}
-			else
-			{
-				GXv_int1[8] = 1 ;
-			}
+			GXv_int1[7] = 1 ;
+			GXv_int1[8] = 1 ;
+			GXv_int1[19] = 1 ;
+			GXv_int1[20] = 1 ;
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV35CRClOTip)) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRClOTip] = @AV35CRClOTip)" ;
+				scmdbuf = scmdbuf + " and (T1.[CRClOTip] = @AV35CRClOTip)" ;
 			}
 			else
 			{
 				GXv_int1[9] = 1 ;
 			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV35CRClOTip)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRClOTip] = @AV35CRClOTip)" ;
-			}
-			else
-			{
-				GXv_int1[10] = 1 ;
-			}
+			GXv_int1[10] = 1 ;
+			GXv_int1[21] = 1 ;
+			GXv_int1[22] = 1 ;
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV28CRCLOUSU)) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRCLOUSU] = @AV28CRCLOUSU)" ;
+				scmdbuf = scmdbuf + " and (T1.[CRCLOUSU] = @AV28CRCLOUSU)" ;
 			}
 			else
 			{
 				GXv_int1[11] = 1 ;
 			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV28CRCLOUSU)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRCLOUSU] = @AV28CRCLOUSU)" ;
-			}
-			else
-			{
-				GXv_int1[12] = 1 ;
-			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV18UsuNom)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[UsuNom] = @AV18UsuNom)" ;
-			}
-			else
-			{
-				GXv_int1[13] = 1 ;
-			}
+			GXv_int1[12] = 1 ;
+			GXv_int1[13] = 1 ;
+			GXv_int1[16] = 1 ;
+			GXv_int1[17] = 1 ;
+			GXv_int1[23] = 1 ;
+			GXv_int1[24] = 1 ;
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV33CRClOPri)) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRClOPri] = @AV33CRClOPri)" ;
+				scmdbuf = scmdbuf + " and (T1.[CRClOPri] = @AV33CRClOPri)" ;
 			}
 			else
 			{
 				GXv_int1[14] = 1 ;
 			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV33CRClOPri)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRClOPri] = @AV33CRClOPri)" ;
-			}
-			else
-			{
-				GXv_int1[15] = 1 ;
-			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV44VisTod)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[VisTod] = @AV44VisTod)" ;
-			}
-			else
-			{
-				GXv_int1[16] = 1 ;
-			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV44VisTod)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[VisTod] = @AV44VisTod)" ;
-			}
-			else
-			{
-				GXv_int1[17] = 1 ;
-			}
-			if ( ! (0==AV16FilCod) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CMFilCod] = @AV16FilCod)" ;
-			}
-			else
-			{
-				GXv_int1[18] = 1 ;
-			}
-			if ( ! (DateTime.MinValue==AV42DtaIniAux) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[DtaIniAux] = @AV42DtaIniAux)" ;
-			}
-			else
-			{
-				GXv_int1[19] = 1 ;
-			}
-			if ( ! (DateTime.MinValue==AV22DtaFin) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[DtaFin] = @AV22DtaFin)" ;
-			}
-			else
-			{
-				GXv_int1[20] = 1 ;
-			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV35CRClOTip)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRClOTip] = @AV35CRClOTip)" ;
-			}
-			else
-			{
-				GXv_int1[21] = 1 ;
-			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV35CRClOTip)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRClOTip] = @AV35CRClOTip)" ;
-			}
-			else
-			{
-				GXv_int1[22] = 1 ;
-			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV28CRCLOUSU)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRCLOUSU] = @AV28CRCLOUSU)" ;
-			}
-			else
-			{
-				GXv_int1[23] = 1 ;
-			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV28CRCLOUSU)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRCLOUSU] = @AV28CRCLOUSU)" ;
-			}
-			else
-			{
-				GXv_int1[24] = 1 ;
-			}
+			GXv_int1[15] = 1 ;
 			if ( ! (DateTime.MinValue==AV32CRCloDtaCli) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRCloDtaCli] = @AV32CRCloDtaCli)" ;
+				scmdbuf = scmdbuf + " and (T1.[CRCloDtaCl] = @AV32CRCloDtaCli)" ;
 			}
 			else
 			{
 				GXv_int1[25] = 1 ;
 			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV43MosTod)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[MosTod] = @AV43MosTod)" ;
-			}
-			else
-			{
-				GXv_int1[26] = 1 ;
-			}
+			GXv_int1[26] = 1 ;
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV36CRCloUsuSol)) )
 			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRCloUsuSol] = @AV36CRCloUsuSol)" ;
+				scmdbuf = scmdbuf + " and (T1.[CRCloUsuSo] = @AV36CRCloUsuSol)" ;
 			}
 			else
 			{
 				GXv_int1[27] = 1 ;
 			}
-			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV36CRCloUsuSol)) )
-			{
-				sWhereString = sWhereString + ( String.IsNullOrEmpty(sWhereString) ? " WHERE " : " and " ) + "(T1.[CRCloUsuSol] = @AV36CRCloUsuSol)" ;
-			}
-			else
-			{
-				GXv_int1[28] = 1 ;
-			}
-			scmdbuf = scmdbuf + sWhereString + " ORDER BY T1.[CMEmpCod], T1.[CRClOTec]" ;
+			GXv_int1[28] = 1 ;
+			scmdbuf = scmdbuf + " ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRClODtaPr]" ;
 			return new Object[] {scmdbuf, GXv_int1} ;
 		}
 
@@ -251,7 +128,7 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					return conditional_P01ZZ2(context , (short)dynConstraints[2] , (String)dynConstraints[3] , (DateTime)dynConstraints[5] , (DateTime)dynConstraints[6] , (String)dynConstraints[7] , (DateTime)dynConstraints[9] , (String)dynConstraints[11] , (String)dynConstraints[13] , (String)dynConstraints[14] , (String)dynConstraints[16] , (String)dynConstraints[17] , (DateTime)dynConstraints[18] , (DateTime)dynConstraints[20] , (String)dynConstraints[21] , (String)dynConstraints[23] );
+					return conditional_P01ZZ2(context , (String)dynConstraints[25] , (String)dynConstraints[3] , (DateTime)dynConstraints[5] , (DateTime)dynConstraints[6] , (String)dynConstraints[11] , (String)dynConstraints[13] , (String)dynConstraints[16] , (DateTime)dynConstraints[20] , (String)dynConstraints[23] );
 			}
 			return base.getDynamicStatement(cursor, context, dynConstraints);
 		}
