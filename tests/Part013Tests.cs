@@ -33,5 +33,30 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 113");
 			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 113");
 		}
+			[Fact]
+		public void MinimumStockReportListsOnlyTheBranchRowsAtOrBelowTheirMinimum()
+		{
+			Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 213");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 213");
+			Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 213");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (213, 'T213')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod, CEProCodFo, CEProDtaUl, CEProFlg) VALUES (213, 601, 'OLEO MOTOR 1L', 1, 1, 0, '2026-12-01', ''), (213, 602, 'FILTRO AR', 1, 1, 0, '2026-12-01', '')");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFEstM, CEProFEst_) VALUES (213, 601, 1, 2, 10, 20), (213, 602, 1, 50, 10, 20), (213, 602, 2, 3, 10, 20)");
+
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			// Branch 1, detail mode, every supplier, group, subgroup and description, no minimum given.
+			var args = new object[] { (short)213, (short)1, "A", 0L, 999999L, (short)0, (short)9999, (short)0, (short)9999, "", "ZZZZ", "N", 0m, "TESTE" };
+			ClassLoader.Execute("fldcerel", "GeneXus.Programs.rrce01b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			// 601 has 2 in branch 1 against a minimum of 10; 602 has 50 there (its 3 units are in branch 2).
+			Assert.Contains("OLEO MOTOR 1L", texts);
+			Assert.DoesNotContain("FILTRO AR", texts);
+			Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 213");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 213");
+			Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 213");
+		}
 	}
 }

@@ -175,8 +175,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV28CRCLOUSU",SqlDbType.Char,150,0} ,
 				new Object[] {"@AV32CRCloDtaCli",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV43MosTod",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV36CRCloUsuSol",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV36CRCloUsuSol",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV36CRCloUsuSol",SqlDbType.Char,10,0} ,
+				new Object[] {"@AV36CRCloUsuSol",SqlDbType.Char,10,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P01ZZ2", @"scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01ZZ2,100, GxCacheFrequency.OFF ,true,false )

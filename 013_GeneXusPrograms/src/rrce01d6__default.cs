@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV8CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A7421CETM2VN11",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@A26CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@A7411CETM2VC01",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@A7411CETM2VC01",SqlDbType.Char,50,0} ,
 				new Object[] {"@A7441CETM2VD31",SqlDbType.DateTime,8,0}
 				};
 				Object[] prmP020P7;

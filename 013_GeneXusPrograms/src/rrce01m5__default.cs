@@ -38,7 +38,7 @@ namespace GeneXus.Programs {
 				Object[] prmP02DE3;
 				prmP02DE3 = new Object[] {
 				new Object[] {"@AV10FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV51DtaChar",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV51DtaChar",SqlDbType.VarChar,50,0}
 				};
 				Object[] prmP02DE4;
 				prmP02DE4 = new Object[] {

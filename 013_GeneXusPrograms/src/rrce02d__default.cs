@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV29CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@AV21CEProNCM",SqlDbType.Decimal,10,0} ,
 				new Object[] {"@AV19CEProCST",SqlDbType.Char,3,0} ,
-				new Object[] {"@AV22CEProPisCof",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV22CEProPisCof",SqlDbType.Char,3,0}
 				};
 				def= new CursorDef[] {
 					new CursorDef("P02FI2", @"scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02FI2,100, GxCacheFrequency.OFF ,true,false )

@@ -88,7 +88,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P021L2", @"SELECT [CMFilCod], [CMEmpCod], [CMEmpSisId], [CMFilFar], [CMEmpCusUt] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [CMFilCod] = @AV16FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP021L2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P021L2", @"SELECT T1.[CMFilCod], T1.[CMEmpCod], T1.[CMEmpSisId], T1.[CMFilFar], T2.[CMEmpCusUt] FROM ([CMFil] T1 WITH (NOLOCK) INNER JOIN [CMEmp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod]) WHERE T1.[CMEmpCod] = @AV15ec and T1.[CMFilCod] = @AV16FilCod ORDER BY T1.[CMEmpCod], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP021L2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P021L3", @"scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP021L3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P021L4", @"SELECT [CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA], [CEProFQtdV] FROM [ceprof] WITH (NOLOCK) WHERE [CMEmpCod] = @A25CMEmpCod and [CEProCod] = @A424CEProCod and [CEProFilCo] = @AV16FilCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP021L4,100, GxCacheFrequency.OFF ,true,false )
 				};

@@ -148,7 +148,7 @@ namespace GeneXus.Programs {
 				prmP02DI18 = new Object[] {
 				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV53CETm2DesPro",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV53CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV54CETm2Prg",SqlDbType.VarChar,129,0}
 				};
 				Object[] prmP02DI19;
@@ -169,21 +169,21 @@ namespace GeneXus.Programs {
 				prmP02DI21 = new Object[] {
 				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV53CETm2DesPro",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV53CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV54CETm2Prg",SqlDbType.VarChar,129,0}
 				};
 				Object[] prmP02DI22;
 				prmP02DI22 = new Object[] {
 				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV53CETm2DesPro",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV53CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV54CETm2Prg",SqlDbType.VarChar,129,0}
 				};
 				Object[] prmP02DI23;
 				prmP02DI23 = new Object[] {
 				new Object[] {"@AV15ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV53CETm2DesPro",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV53CETm2DesPro",SqlDbType.VarChar,100,0} ,
 				new Object[] {"@AV54CETm2Prg",SqlDbType.VarChar,129,0}
 				};
 				Object[] prmP02DI24;
