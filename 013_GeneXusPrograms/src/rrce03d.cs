@@ -248,7 +248,7 @@ namespace GeneXus.Programs {
 				getPrinter().setM_bot(M_bot);
 				/* Using coordinates : 100 x 100 */
 				args = new Object[] {AV9Ec, AV10FilCod, AV8CMEmpNomFa, Gx_msg, AV37Pgmname, AV38Pgmdesc, "", "", "", "", "", AV18OK, AV12V1, AV11UsuNom} ;
-				ClassLoader.Execute("rentetix","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
+				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				// Values are copied back only when evlavo57a returned the full 14-element array.
 				// Otherwise the company, logo path, program name and OK flag keep their earlier
 				// values.
