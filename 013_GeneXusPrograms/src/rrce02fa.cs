@@ -625,7 +625,7 @@ namespace GeneXus.Programs {
       private String[] P02E93_A514CEProDes ;
    }
 
-   public class rrce02fa__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class rrce02fa__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {

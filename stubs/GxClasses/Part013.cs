@@ -195,3 +195,28 @@ namespace GeneXus
 		public byte[] intparms, intresult, decimalresult, charresult;
 	}
 }
+
+namespace GeneXus.Data.NTier
+{
+	/// <summary>How a cursor made from its SQL alone compares its key (rce02f1's helper): the rows come as the SQL selects them.</summary>
+	public enum GxComparisonType { EQ, NE, GT, GE, LT, LE }
+
+	/// <summary>Parameters of a helper written for the other cursor interface (rrce02fa): the prm lists carry them.</summary>
+	public partial class GxParameterCollection : System.Collections.Generic.List<object> { }
+
+}
+
+namespace GeneXus
+{
+	public partial class CursorDef
+	{
+		/// <summary>A cursor made from its SQL alone (rce02f1's helper): its values bind in the order of the SQL's markers.</summary>
+		public CursorDef(string name, string sql, bool hold, GeneXus.Data.NTier.GxComparisonType comparison) : this(name, sql, 0, null) { }
+	}
+}
+
+namespace GeneXus.DataAccess
+{
+	/// <summary>Column kinds of the prm lists written for the other cursor interface (rrce02fa's helper).</summary>
+	public enum GXSqlDbType { BigInt, Bit, Char, Date, DateTime, Decimal, Int, Long, LongVarChar, NChar, NVarChar, Short, SmallInt, VarChar }
+}
