@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
 			String AV87OrderQtd )
 		{
 			short[] GXv_int1 = new short[5] ;
-			String scmdbuf = "SELECT T2.[CEGrpCod], T2.[CEProFlg], T1.[CETM1NRO], T1.[CETM1ProDe], T2.[CEProNomLa], T1.[CETm1PreVd], T1.[CETm1EstAt], T1.[CETM1Vlr05], T1.[CETm1PreCu], T1.[CETm1NroCx], T1.[CETM1Fab], T1.[CESgrDes], T2.[CESgrCod], T1.[CETm1UltUs], T1.[CETm1QtdVd], T1.[CMEmpCod], T1.[CEProCod], T1.[CETm1IDEPC], T1.[CETm1Ite] FROM ([cetm1] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV15Ec" ;
+			String scmdbuf = "SELECT T2.[CEGrpCod], T2.[CEProFlg], T1.[CETM1NRO], T1.[CETM1ProDe], T2.[CEProNomLa], T1.[CETm1PreVd], T1.[CETm1EstAt], T1.[CETM1Vlr05], T1.[CETm1PreCu], T1.[CETm1NroCx], T1.[CETM1Fab], T4.[CESgrDes], T2.[CESgrCod], T1.[CETm1UltUs], T1.[CETm1QtdVd], T1.[CMEmpCod], T1.[CEProCod], T1.[CETm1IDEPC], T1.[CETm1Ite] FROM ((([CETM1] T1 WITH (NOLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) LEFT JOIN [CEGrp] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T2.[CMEmpCod] AND T3.[CEGrpCod] = T2.[CEGrpCod]) LEFT JOIN [CESgr] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T2.[CMEmpCod] AND T4.[CEGrpCod] = T2.[CEGrpCod] AND T4.[CESgrCod] = T2.[CESgrCod]) WHERE T1.[CMEmpCod] = @AV15Ec" ;
 			scmdbuf = scmdbuf + " and (T2.[CEGrpCod] = @A519CEGrpCod)" ;
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21ProDes)) )
 			{
@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
 			String AV87OrderQtd )
 		{
 			short[] GXv_int1 = new short[13] ;
-			String scmdbuf = "SELECT T1.[CETM1Cha01], T1.[CETM1NRO], T2.[CESgrCod], T2.[CEGrpCod], T2.[CEProFlg], T1.[CETM1Fab], T1.[CETM1ProDe], T2.[CEProNomLa], T1.[CETm1PreVd], T1.[CETm1EstAt], T1.[CETM1Vlr05], T1.[CETm1PreCu], T1.[CETm1NroCx], T1.[CEGrpDes], T1.[CESgrDes], T1.[CETm1UltUs], T1.[CETm1QtdVd], T1.[CEProCod], T1.[CMEmpCod], T1.[CETm1IDEPC], T1.[CETm1Ite] FROM ([cetm1] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV15Ec" ;
+			String scmdbuf = "SELECT T1.[CETM1Cha01], T1.[CETM1NRO], T2.[CESgrCod], T2.[CEGrpCod], T2.[CEProFlg], T1.[CETM1Fab], T1.[CETM1ProDe], T2.[CEProNomLa], T1.[CETm1PreVd], T1.[CETm1EstAt], T1.[CETM1Vlr05], T1.[CETm1PreCu], T1.[CETm1NroCx], T3.[CEGrpDes], T4.[CESgrDes], T1.[CETm1UltUs], T1.[CETm1QtdVd], T1.[CEProCod], T1.[CMEmpCod], T1.[CETm1IDEPC], T1.[CETm1Ite] FROM ((([CETM1] T1 WITH (NOLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) LEFT JOIN [CEGrp] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T2.[CMEmpCod] AND T3.[CEGrpCod] = T2.[CEGrpCod]) LEFT JOIN [CESgr] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T2.[CMEmpCod] AND T4.[CEGrpCod] = T2.[CEGrpCod] AND T4.[CESgrCod] = T2.[CESgrCod]) WHERE T1.[CMEmpCod] = @AV15Ec" ;
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21ProDes)) )
 			{
 				scmdbuf = scmdbuf + " and (T1.[CETM1ProDe] like @lV21ProDes)" ;
@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
 			String AV87OrderQtd )
 		{
 			short[] GXv_int1 = new short[13] ;
-			String scmdbuf = "SELECT T1.[CETM1Cha01], T1.[CETM1NRO], T2.[CESgrCod], T2.[CEGrpCod], T2.[CEProFlg], T1.[CETM1Fab], T1.[CETM1ProDe], T2.[CEProNomLa], T1.[CETM1Vlr05], T2.[CEProLoc], T2.[CEProFab], T1.[CETm1NroCx], T1.[CETm1EstAt], T1.[CETM1VCEAn], T1.[CETm1PreCu], T1.[CETm1PreVd], T1.[CETm1QtdVd], T1.[CEProCod], T1.[CMEmpCod], T1.[CETm1IDEPC], T1.[CETm1Ite] FROM ([cetm1] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV15Ec" ;
+			String scmdbuf = "SELECT T1.[CETM1Cha01], T1.[CETM1NRO], T2.[CESgrCod], T2.[CEGrpCod], T2.[CEProFlg], T1.[CETM1Fab], T1.[CETM1ProDe], T2.[CEProNomLa], T1.[CETM1Vlr05], T2.[CEProLoc], T2.[CEProFab], T1.[CETm1NroCx], T1.[CETm1EstAt], T1.[CETM1VCEAn], T1.[CETm1PreCu], T1.[CETm1PreVd], T1.[CETm1QtdVd], T1.[CEProCod], T1.[CMEmpCod], T1.[CETm1IDEPC], T1.[CETm1Ite] FROM ((([CETM1] T1 WITH (NOLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) LEFT JOIN [CEGrp] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T2.[CMEmpCod] AND T3.[CEGrpCod] = T2.[CEGrpCod]) LEFT JOIN [CESgr] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T2.[CMEmpCod] AND T4.[CEGrpCod] = T2.[CEGrpCod] AND T4.[CESgrCod] = T2.[CESgrCod]) WHERE T1.[CMEmpCod] = @AV15Ec" ;
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21ProDes)) )
 			{
 				scmdbuf = scmdbuf + " and (T1.[CETM1ProDe] like @lV21ProDes)" ;
@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
 			String AV87OrderQtd )
 		{
 			short[] GXv_int1 = new short[13] ;
-			String scmdbuf = "SELECT T1.[CETM1Cha01], T2.[CESgrCod], T2.[CEGrpCod], T1.[CETM1Fab], T1.[CETM1ProDe], T2.[CEProFlg], T1.[CETM1NRO], T2.[CEProNomLa], T1.[CETM1Vlr05], T2.[CEProLoc], T2.[CEProFab], T1.[CETm1NroCx], T1.[CETm1EstAt], T1.[CETM1VCEAn], T1.[CETm1PreCu], T1.[CETm1PreVd], T1.[CETm1QtdVd], T1.[CEProCod], T1.[CMEmpCod], T1.[CETm1IDEPC], T1.[CETm1Ite] FROM ([cetm1] T1 WITH (NOLOCK) LEFT JOIN [cepro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV15Ec" ;
+			String scmdbuf = "SELECT T1.[CETM1Cha01], T2.[CESgrCod], T2.[CEGrpCod], T1.[CETM1Fab], T1.[CETM1ProDe], T2.[CEProFlg], T1.[CETM1NRO], T2.[CEProNomLa], T1.[CETM1Vlr05], T2.[CEProLoc], T2.[CEProFab], T1.[CETm1NroCx], T1.[CETm1EstAt], T1.[CETM1VCEAn], T1.[CETm1PreCu], T1.[CETm1PreVd], T1.[CETm1QtdVd], T1.[CEProCod], T1.[CMEmpCod], T1.[CETm1IDEPC], T1.[CETm1Ite] FROM ((([CETM1] T1 WITH (NOLOCK) LEFT JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) LEFT JOIN [CEGrp] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T2.[CMEmpCod] AND T3.[CEGrpCod] = T2.[CEGrpCod]) LEFT JOIN [CESgr] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T2.[CMEmpCod] AND T4.[CEGrpCod] = T2.[CEGrpCod] AND T4.[CESgrCod] = T2.[CESgrCod]) WHERE T1.[CMEmpCod] = @AV15Ec" ;
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21ProDes)) )
 			{
 				scmdbuf = scmdbuf + " and (T1.[CETM1ProDe] like @lV21ProDes)" ;
