@@ -1259,7 +1259,7 @@ namespace GeneXus.Programs {
       private bool[] P021N10_n778CEProFDesF ;
    }
 
-   public class rrce03c__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class rrce03c__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -1277,7 +1277,7 @@ namespace GeneXus.Programs {
          };
       }
 
-      private static CursorDef[] def;
+      private static Cursor[] def;
       private void cursorDefinitions( )
       {
          // The cursor definitions are static and built once per process, then shared by all

@@ -220,3 +220,27 @@ namespace GeneXus.DataAccess
 	/// <summary>Column kinds of the prm lists written for the other cursor interface (rrce02fa's helper).</summary>
 	public enum GXSqlDbType { BigInt, Bit, Char, Date, DateTime, Decimal, Int, Long, LongVarChar, NChar, NVarChar, Short, SmallInt, VarChar }
 }
+
+namespace GeneXus.Data.NTier
+{
+	public abstract partial class Cursor
+	{
+		/// <summary>Whether the cursor's rows are read with a lock hint (rrce03c's helper sets it off); the provider reads them as its SQL says.</summary>
+		public bool OnLockingHint { get; set; }
+	}
+
+	public partial class DataStoreHelperBase
+	{
+		/// <summary>The values a cursor binds, converted to its parameters' types (rrce03c's helper overrides it); by default as given.</summary>
+		public virtual Object[] getParameters(int cursor, int FirstIndex, Object[] Parms) => Parms;
+	}
+}
+
+namespace GeneXus
+{
+	public partial class ForEachCursor
+	{
+		/// <summary>A cursor over the definition another cursor was made with (rrce03c's helper keeps its cursors, not their definitions).</summary>
+		public ForEachCursor(GeneXus.Data.NTier.Cursor cursor) : this(cursor.Def) { }
+	}
+}
