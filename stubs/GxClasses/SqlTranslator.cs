@@ -29,6 +29,8 @@ namespace GeneXus.Data.NTier
 			if (Regex.IsMatch(s, @"^\s*SELECT\b.*\bWITH\s*\([^)]*\bUPDLOCK\b", I | RegexOptions.Singleline) && !Regex.IsMatch(s, @"\bFOR\s+UPDATE\b", I))
 				s = s.TrimEnd() + " FOR UPDATE";
 			s = Regex.Replace(s, @"\bWITH\s*\(\s*(NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|READCOMMITTED|READUNCOMMITTED|REPEATABLEREAD|SERIALIZABLE|PAGLOCK|TABLOCKX?|XLOCK|NOWAIT|INDEX|FORCESEEK|FASTFIRSTROW)\b(?:[^()]|\([^()]*\))*\)", "", I);
+			// A join-order hint after a table name ("CEINVLEI FORCEPLAN(ORDERED)") has no MariaDB form: the plan is the server's.
+			s = Regex.Replace(s, @"\bFORCEPLAN\s*\(\s*\w*\s*\)", "", I);
 			// Hints in the older form, without WITH ("table (NOLOCK)", "... ORDER BY a (UPDLOCK)"); UPDLOCK locks what is read.
 			bool updlock = false;
 			s = Regex.Replace(s, @"\s*\(\s*((?:NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|NOWAIT)(?:\s*,\s*(?:NOLOCK|UPDLOCK|READPAST|ROWLOCK|HOLDLOCK|NOWAIT))*)\s*\)",
