@@ -4,7 +4,7 @@ using GeneXus.Metadata;
 using GeneXus.Procedure;
 using System;
 namespace GeneXus.Programs {
-	public partial class CostMovementPanel : com.genexus.ui.GXWorkpanel
+	public partial class wpo009f : com.genexus.ui.GXWorkpanel
 	{
       /// <summary>
       /// The grid takes the first focus, ahead of the filter controls.

@@ -1,7 +1,7 @@
 using com.genexus.ui;
 using GeneXus.Metadata;
-
-public partial class CostMovementPanel : GXWorkpanel
+namespace GeneXus.Programs {
+public partial class wpo009f : GXWorkpanel
 {
    protected void RefreshEventsAndRoute( )
    {
@@ -96,4 +96,5 @@ public partial class CostMovementPanel : GXWorkpanel
       edtavUsunom.setValue(UserName);
       eventLevelResetContext();
    }
+}
 }

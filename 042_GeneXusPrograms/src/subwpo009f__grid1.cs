@@ -1,0 +1,808 @@
+using System;
+using com.genexus;
+using com.genexus.ui;
+using GeneXus.Application;
+using GeneXus.Utils;
+using GeneXus.Windows;
+
+namespace GeneXus.Programs
+{
+	/// <summary>
+	/// One row of the panel's grid: columns POCF1Usu, POCF1Tst, POCF1VlrCx, POCF1VlrDs, POCF1TipMo, POCF1Obs, POCF1ProDe, POCF1Qtd, POCF1BomCo, POCF1PUBom, POCF1VlrBo, POCF1VlrLu, POCF1Mrg, POCF1Regis, POCF1DataA, POCF1TstCo, POCF1HoraA, POCF1Canal, POCF1ProCo, POCF1VlrSa, POCF1Prg, POCF1Can, POCF1SeqMo, POCF1DtaMo, POCF1CusUn, POCF1VlrUn, POCF1TstFe, POCF1DCx, POCF1TipOr, POCF1VelIn, POCF1VelFi (0..30, as the panel's grid defines them).
+	/// </summary>
+	public class subwpo009f__grid1: GXSubfileElement
+	{
+		private DateTime POCF1Tst;
+		private long POCF1Regis;
+		private DateTime POCF1DtaMo;
+		private long POCF1SeqMo;
+		private string POCF1Usu;
+		private decimal POCF1VlrCx;
+		private decimal POCF1VlrDs;
+		private string POCF1TipMo;
+		private string POCF1Obs;
+		private string POCF1ProDe;
+		private decimal POCF1Qtd;
+		private short POCF1BomCo;
+		private decimal POCF1PUBom;
+		private decimal POCF1VlrBo;
+		private decimal POCF1VlrLu;
+		private decimal POCF1Mrg;
+		private DateTime POCF1DataA;
+		private DateTime POCF1TstCo;
+		private string POCF1HoraA;
+		private string POCF1Canal;
+		private long POCF1ProCo;
+		private decimal POCF1VlrSa;
+		private string POCF1Prg;
+		private string POCF1Can;
+		private decimal POCF1CusUn;
+		private decimal POCF1VlrUn;
+		private DateTime POCF1TstFe;
+		private DateTime POCF1DCx;
+		private string POCF1TipOr;
+		private decimal POCF1VelIn;
+		private decimal POCF1VelFi;
+		public DateTime getPOCF1Tst( )
+		{
+			return POCF1Tst;
+		}
+
+		public void setPOCF1Tst( DateTime value )
+		{
+			POCF1Tst = value;
+		}
+
+		public long getPOCF1Regis( )
+		{
+			return POCF1Regis;
+		}
+
+		public void setPOCF1Regis( long value )
+		{
+			POCF1Regis = value;
+		}
+
+		public DateTime getPOCF1DtaMo( )
+		{
+			return POCF1DtaMo;
+		}
+
+		public void setPOCF1DtaMo( DateTime value )
+		{
+			POCF1DtaMo = value;
+		}
+
+		public long getPOCF1SeqMo( )
+		{
+			return POCF1SeqMo;
+		}
+
+		public void setPOCF1SeqMo( long value )
+		{
+			POCF1SeqMo = value;
+		}
+
+		public string getPOCF1Usu( )
+		{
+			return POCF1Usu;
+		}
+
+		public void setPOCF1Usu( string value )
+		{
+			POCF1Usu = value;
+		}
+
+		public decimal getPOCF1VlrCx( )
+		{
+			return POCF1VlrCx;
+		}
+
+		public void setPOCF1VlrCx( decimal value )
+		{
+			POCF1VlrCx = value;
+		}
+
+		public decimal getPOCF1VlrDs( )
+		{
+			return POCF1VlrDs;
+		}
+
+		public void setPOCF1VlrDs( decimal value )
+		{
+			POCF1VlrDs = value;
+		}
+
+		public string getPOCF1TipMo( )
+		{
+			return POCF1TipMo;
+		}
+
+		public void setPOCF1TipMo( string value )
+		{
+			POCF1TipMo = value;
+		}
+
+		public string getPOCF1Obs( )
+		{
+			return POCF1Obs;
+		}
+
+		public void setPOCF1Obs( string value )
+		{
+			POCF1Obs = value;
+		}
+
+		public string getPOCF1ProDe( )
+		{
+			return POCF1ProDe;
+		}
+
+		public void setPOCF1ProDe( string value )
+		{
+			POCF1ProDe = value;
+		}
+
+		public decimal getPOCF1Qtd( )
+		{
+			return POCF1Qtd;
+		}
+
+		public void setPOCF1Qtd( decimal value )
+		{
+			POCF1Qtd = value;
+		}
+
+		public short getPOCF1BomCo( )
+		{
+			return POCF1BomCo;
+		}
+
+		public void setPOCF1BomCo( short value )
+		{
+			POCF1BomCo = value;
+		}
+
+		public decimal getPOCF1PUBom( )
+		{
+			return POCF1PUBom;
+		}
+
+		public void setPOCF1PUBom( decimal value )
+		{
+			POCF1PUBom = value;
+		}
+
+		public decimal getPOCF1VlrBo( )
+		{
+			return POCF1VlrBo;
+		}
+
+		public void setPOCF1VlrBo( decimal value )
+		{
+			POCF1VlrBo = value;
+		}
+
+		public decimal getPOCF1VlrLu( )
+		{
+			return POCF1VlrLu;
+		}
+
+		public void setPOCF1VlrLu( decimal value )
+		{
+			POCF1VlrLu = value;
+		}
+
+		public decimal getPOCF1Mrg( )
+		{
+			return POCF1Mrg;
+		}
+
+		public void setPOCF1Mrg( decimal value )
+		{
+			POCF1Mrg = value;
+		}
+
+		public DateTime getPOCF1DataA( )
+		{
+			return POCF1DataA;
+		}
+
+		public void setPOCF1DataA( DateTime value )
+		{
+			POCF1DataA = value;
+		}
+
+		public DateTime getPOCF1TstCo( )
+		{
+			return POCF1TstCo;
+		}
+
+		public void setPOCF1TstCo( DateTime value )
+		{
+			POCF1TstCo = value;
+		}
+
+		public string getPOCF1HoraA( )
+		{
+			return POCF1HoraA;
+		}
+
+		public void setPOCF1HoraA( string value )
+		{
+			POCF1HoraA = value;
+		}
+
+		public string getPOCF1Canal( )
+		{
+			return POCF1Canal;
+		}
+
+		public void setPOCF1Canal( string value )
+		{
+			POCF1Canal = value;
+		}
+
+		public long getPOCF1ProCo( )
+		{
+			return POCF1ProCo;
+		}
+
+		public void setPOCF1ProCo( long value )
+		{
+			POCF1ProCo = value;
+		}
+
+		public decimal getPOCF1VlrSa( )
+		{
+			return POCF1VlrSa;
+		}
+
+		public void setPOCF1VlrSa( decimal value )
+		{
+			POCF1VlrSa = value;
+		}
+
+		public string getPOCF1Prg( )
+		{
+			return POCF1Prg;
+		}
+
+		public void setPOCF1Prg( string value )
+		{
+			POCF1Prg = value;
+		}
+
+		public string getPOCF1Can( )
+		{
+			return POCF1Can;
+		}
+
+		public void setPOCF1Can( string value )
+		{
+			POCF1Can = value;
+		}
+
+		public decimal getPOCF1CusUn( )
+		{
+			return POCF1CusUn;
+		}
+
+		public void setPOCF1CusUn( decimal value )
+		{
+			POCF1CusUn = value;
+		}
+
+		public decimal getPOCF1VlrUn( )
+		{
+			return POCF1VlrUn;
+		}
+
+		public void setPOCF1VlrUn( decimal value )
+		{
+			POCF1VlrUn = value;
+		}
+
+		public DateTime getPOCF1TstFe( )
+		{
+			return POCF1TstFe;
+		}
+
+		public void setPOCF1TstFe( DateTime value )
+		{
+			POCF1TstFe = value;
+		}
+
+		public DateTime getPOCF1DCx( )
+		{
+			return POCF1DCx;
+		}
+
+		public void setPOCF1DCx( DateTime value )
+		{
+			POCF1DCx = value;
+		}
+
+		public string getPOCF1TipOr( )
+		{
+			return POCF1TipOr;
+		}
+
+		public void setPOCF1TipOr( string value )
+		{
+			POCF1TipOr = value;
+		}
+
+		public decimal getPOCF1VelIn( )
+		{
+			return POCF1VelIn;
+		}
+
+		public void setPOCF1VelIn( decimal value )
+		{
+			POCF1VelIn = value;
+		}
+
+		public decimal getPOCF1VelFi( )
+		{
+			return POCF1VelFi;
+		}
+
+		public void setPOCF1VelFi( decimal value )
+		{
+			POCF1VelFi = value;
+		}
+
+		public override void clear( )
+		{
+			POCF1Tst = DateTime.MinValue;
+			POCF1Regis = 0;
+			POCF1DtaMo = DateTime.MinValue;
+			POCF1SeqMo = 0;
+			POCF1Usu = "";
+			POCF1VlrCx = 0;
+			POCF1VlrDs = 0;
+			POCF1TipMo = "";
+			POCF1Obs = "";
+			POCF1ProDe = "";
+			POCF1Qtd = 0;
+			POCF1BomCo = 0;
+			POCF1PUBom = 0;
+			POCF1VlrBo = 0;
+			POCF1VlrLu = 0;
+			POCF1Mrg = 0;
+			POCF1DataA = DateTime.MinValue;
+			POCF1TstCo = DateTime.MinValue;
+			POCF1HoraA = "";
+			POCF1Canal = "";
+			POCF1ProCo = 0;
+			POCF1VlrSa = 0;
+			POCF1Prg = "";
+			POCF1Can = "";
+			POCF1CusUn = 0;
+			POCF1VlrUn = 0;
+			POCF1TstFe = DateTime.MinValue;
+			POCF1DCx = DateTime.MinValue;
+			POCF1TipOr = "";
+			POCF1VelIn = 0;
+			POCF1VelFi = 0;
+		}
+
+		public override int compareTo( GXSubfileElement element ,
+		                               int column )
+		{
+			switch (column)
+			{
+				case 0:
+					return getPOCF1Usu().CompareTo(((subwpo009f__grid1)element).getPOCF1Usu());
+				case 1:
+					return getPOCF1Tst().CompareTo(((subwpo009f__grid1)element).getPOCF1Tst());
+				case 2:
+					if ( getPOCF1VlrCx() > ((subwpo009f__grid1)element).getPOCF1VlrCx() ) return 1;
+					if ( getPOCF1VlrCx() < ((subwpo009f__grid1)element).getPOCF1VlrCx() ) return - 1;
+					return 0;
+				case 3:
+					if ( getPOCF1VlrDs() > ((subwpo009f__grid1)element).getPOCF1VlrDs() ) return 1;
+					if ( getPOCF1VlrDs() < ((subwpo009f__grid1)element).getPOCF1VlrDs() ) return - 1;
+					return 0;
+				case 4:
+					return getPOCF1TipMo().CompareTo(((subwpo009f__grid1)element).getPOCF1TipMo());
+				case 5:
+					return getPOCF1Obs().CompareTo(((subwpo009f__grid1)element).getPOCF1Obs());
+				case 6:
+					return getPOCF1ProDe().CompareTo(((subwpo009f__grid1)element).getPOCF1ProDe());
+				case 7:
+					if ( getPOCF1Qtd() > ((subwpo009f__grid1)element).getPOCF1Qtd() ) return 1;
+					if ( getPOCF1Qtd() < ((subwpo009f__grid1)element).getPOCF1Qtd() ) return - 1;
+					return 0;
+				case 8:
+					if ( getPOCF1BomCo() > ((subwpo009f__grid1)element).getPOCF1BomCo() ) return 1;
+					if ( getPOCF1BomCo() < ((subwpo009f__grid1)element).getPOCF1BomCo() ) return - 1;
+					return 0;
+				case 9:
+					if ( getPOCF1PUBom() > ((subwpo009f__grid1)element).getPOCF1PUBom() ) return 1;
+					if ( getPOCF1PUBom() < ((subwpo009f__grid1)element).getPOCF1PUBom() ) return - 1;
+					return 0;
+				case 10:
+					if ( getPOCF1VlrBo() > ((subwpo009f__grid1)element).getPOCF1VlrBo() ) return 1;
+					if ( getPOCF1VlrBo() < ((subwpo009f__grid1)element).getPOCF1VlrBo() ) return - 1;
+					return 0;
+				case 11:
+					if ( getPOCF1VlrLu() > ((subwpo009f__grid1)element).getPOCF1VlrLu() ) return 1;
+					if ( getPOCF1VlrLu() < ((subwpo009f__grid1)element).getPOCF1VlrLu() ) return - 1;
+					return 0;
+				case 12:
+					if ( getPOCF1Mrg() > ((subwpo009f__grid1)element).getPOCF1Mrg() ) return 1;
+					if ( getPOCF1Mrg() < ((subwpo009f__grid1)element).getPOCF1Mrg() ) return - 1;
+					return 0;
+				case 13:
+					if ( getPOCF1Regis() > ((subwpo009f__grid1)element).getPOCF1Regis() ) return 1;
+					if ( getPOCF1Regis() < ((subwpo009f__grid1)element).getPOCF1Regis() ) return - 1;
+					return 0;
+				case 14:
+					return getPOCF1DataA().CompareTo(((subwpo009f__grid1)element).getPOCF1DataA());
+				case 15:
+					return getPOCF1TstCo().CompareTo(((subwpo009f__grid1)element).getPOCF1TstCo());
+				case 16:
+					return getPOCF1HoraA().CompareTo(((subwpo009f__grid1)element).getPOCF1HoraA());
+				case 17:
+					return getPOCF1Canal().CompareTo(((subwpo009f__grid1)element).getPOCF1Canal());
+				case 18:
+					if ( getPOCF1ProCo() > ((subwpo009f__grid1)element).getPOCF1ProCo() ) return 1;
+					if ( getPOCF1ProCo() < ((subwpo009f__grid1)element).getPOCF1ProCo() ) return - 1;
+					return 0;
+				case 19:
+					if ( getPOCF1VlrSa() > ((subwpo009f__grid1)element).getPOCF1VlrSa() ) return 1;
+					if ( getPOCF1VlrSa() < ((subwpo009f__grid1)element).getPOCF1VlrSa() ) return - 1;
+					return 0;
+				case 20:
+					return getPOCF1Prg().CompareTo(((subwpo009f__grid1)element).getPOCF1Prg());
+				case 21:
+					return getPOCF1Can().CompareTo(((subwpo009f__grid1)element).getPOCF1Can());
+				case 22:
+					if ( getPOCF1SeqMo() > ((subwpo009f__grid1)element).getPOCF1SeqMo() ) return 1;
+					if ( getPOCF1SeqMo() < ((subwpo009f__grid1)element).getPOCF1SeqMo() ) return - 1;
+					return 0;
+				case 23:
+					return getPOCF1DtaMo().CompareTo(((subwpo009f__grid1)element).getPOCF1DtaMo());
+				case 24:
+					if ( getPOCF1CusUn() > ((subwpo009f__grid1)element).getPOCF1CusUn() ) return 1;
+					if ( getPOCF1CusUn() < ((subwpo009f__grid1)element).getPOCF1CusUn() ) return - 1;
+					return 0;
+				case 25:
+					if ( getPOCF1VlrUn() > ((subwpo009f__grid1)element).getPOCF1VlrUn() ) return 1;
+					if ( getPOCF1VlrUn() < ((subwpo009f__grid1)element).getPOCF1VlrUn() ) return - 1;
+					return 0;
+				case 26:
+					return getPOCF1TstFe().CompareTo(((subwpo009f__grid1)element).getPOCF1TstFe());
+				case 27:
+					return getPOCF1DCx().CompareTo(((subwpo009f__grid1)element).getPOCF1DCx());
+				case 28:
+					return getPOCF1TipOr().CompareTo(((subwpo009f__grid1)element).getPOCF1TipOr());
+				case 29:
+					if ( getPOCF1VelIn() > ((subwpo009f__grid1)element).getPOCF1VelIn() ) return 1;
+					if ( getPOCF1VelIn() < ((subwpo009f__grid1)element).getPOCF1VelIn() ) return - 1;
+					return 0;
+				case 30:
+					if ( getPOCF1VelFi() > ((subwpo009f__grid1)element).getPOCF1VelFi() ) return 1;
+					if ( getPOCF1VelFi() < ((subwpo009f__grid1)element).getPOCF1VelFi() ) return - 1;
+					return 0;
+				default:
+					return 0;
+			}
+		}
+
+		public override bool isEmpty( )
+		{
+			return (StringUtil.StrCmp(getPOCF1Usu(), "") == 0) && (getPOCF1Tst() == DateTime.MinValue) && (getPOCF1VlrCx() == 0) && (getPOCF1VlrDs() == 0) && (StringUtil.StrCmp(getPOCF1TipMo(), "") == 0) && (StringUtil.StrCmp(getPOCF1Obs(), "") == 0) && (StringUtil.StrCmp(getPOCF1ProDe(), "") == 0) && (getPOCF1Qtd() == 0) && (getPOCF1BomCo() == 0) && (getPOCF1PUBom() == 0) && (getPOCF1VlrBo() == 0) && (getPOCF1VlrLu() == 0) && (getPOCF1Mrg() == 0) && (getPOCF1Regis() == 0) && (getPOCF1DataA() == DateTime.MinValue) && (getPOCF1TstCo() == DateTime.MinValue) && (StringUtil.StrCmp(getPOCF1HoraA(), "") == 0) && (StringUtil.StrCmp(getPOCF1Canal(), "") == 0) && (getPOCF1ProCo() == 0) && (getPOCF1VlrSa() == 0) && (StringUtil.StrCmp(getPOCF1Prg(), "") == 0) && (StringUtil.StrCmp(getPOCF1Can(), "") == 0) && (getPOCF1SeqMo() == 0) && (getPOCF1DtaMo() == DateTime.MinValue) && (getPOCF1CusUn() == 0) && (getPOCF1VlrUn() == 0) && (getPOCF1TstFe() == DateTime.MinValue) && (getPOCF1DCx() == DateTime.MinValue) && (StringUtil.StrCmp(getPOCF1TipOr(), "") == 0) && (getPOCF1VelIn() == 0) && (getPOCF1VelFi() == 0);
+		}
+
+		public override void setColumn( GXComponent cell ,
+		                                int field_id )
+		{
+			switch (field_id)
+			{
+				case 0:
+					cell.setValue(getPOCF1Usu());
+					break;
+				case 1:
+					cell.setValue(getPOCF1Tst());
+					break;
+				case 2:
+					cell.setValue(getPOCF1VlrCx());
+					break;
+				case 3:
+					cell.setValue(getPOCF1VlrDs());
+					break;
+				case 4:
+					cell.setValue(getPOCF1TipMo());
+					break;
+				case 5:
+					cell.setValue(getPOCF1Obs());
+					break;
+				case 6:
+					cell.setValue(getPOCF1ProDe());
+					break;
+				case 7:
+					cell.setValue(getPOCF1Qtd());
+					break;
+				case 8:
+					cell.setValue(getPOCF1BomCo());
+					break;
+				case 9:
+					cell.setValue(getPOCF1PUBom());
+					break;
+				case 10:
+					cell.setValue(getPOCF1VlrBo());
+					break;
+				case 11:
+					cell.setValue(getPOCF1VlrLu());
+					break;
+				case 12:
+					cell.setValue(getPOCF1Mrg());
+					break;
+				case 13:
+					cell.setValue(getPOCF1Regis());
+					break;
+				case 14:
+					cell.setValue(getPOCF1DataA());
+					break;
+				case 15:
+					cell.setValue(getPOCF1TstCo());
+					break;
+				case 16:
+					cell.setValue(getPOCF1HoraA());
+					break;
+				case 17:
+					cell.setValue(getPOCF1Canal());
+					break;
+				case 18:
+					cell.setValue(getPOCF1ProCo());
+					break;
+				case 19:
+					cell.setValue(getPOCF1VlrSa());
+					break;
+				case 20:
+					cell.setValue(getPOCF1Prg());
+					break;
+				case 21:
+					cell.setValue(getPOCF1Can());
+					break;
+				case 22:
+					cell.setValue(getPOCF1SeqMo());
+					break;
+				case 23:
+					cell.setValue(getPOCF1DtaMo());
+					break;
+				case 24:
+					cell.setValue(getPOCF1CusUn());
+					break;
+				case 25:
+					cell.setValue(getPOCF1VlrUn());
+					break;
+				case 26:
+					cell.setValue(getPOCF1TstFe());
+					break;
+				case 27:
+					cell.setValue(getPOCF1DCx());
+					break;
+				case 28:
+					cell.setValue(getPOCF1TipOr());
+					break;
+				case 29:
+					cell.setValue(getPOCF1VelIn());
+					break;
+				case 30:
+					cell.setValue(getPOCF1VelFi());
+					break;
+			}
+		}
+
+		public override String getColumn( int field_id )
+		{
+			return "";
+		}
+
+		public override void setField( int i ,
+		                               GXComponent value )
+		{
+			switch ( i )
+			{
+				case 0 :
+					setPOCF1Usu(value.getStringValue());
+					break;
+				case 1 :
+					setPOCF1Tst(value.getDateValue());
+					break;
+				case 2 :
+					setPOCF1VlrCx(value.getDecimalValue());
+					break;
+				case 3 :
+					setPOCF1VlrDs(value.getDecimalValue());
+					break;
+				case 4 :
+					setPOCF1TipMo(value.getStringValue());
+					break;
+				case 5 :
+					setPOCF1Obs(value.getStringValue());
+					break;
+				case 6 :
+					setPOCF1ProDe(value.getStringValue());
+					break;
+				case 7 :
+					setPOCF1Qtd(value.getDecimalValue());
+					break;
+				case 8 :
+					setPOCF1BomCo(value.getShortValue());
+					break;
+				case 9 :
+					setPOCF1PUBom(value.getDecimalValue());
+					break;
+				case 10 :
+					setPOCF1VlrBo(value.getDecimalValue());
+					break;
+				case 11 :
+					setPOCF1VlrLu(value.getDecimalValue());
+					break;
+				case 12 :
+					setPOCF1Mrg(value.getDecimalValue());
+					break;
+				case 13 :
+					setPOCF1Regis(value.getLongValue());
+					break;
+				case 14 :
+					setPOCF1DataA(value.getDateValue());
+					break;
+				case 15 :
+					setPOCF1TstCo(value.getDateValue());
+					break;
+				case 16 :
+					setPOCF1HoraA(value.getStringValue());
+					break;
+				case 17 :
+					setPOCF1Canal(value.getStringValue());
+					break;
+				case 18 :
+					setPOCF1ProCo(value.getLongValue());
+					break;
+				case 19 :
+					setPOCF1VlrSa(value.getDecimalValue());
+					break;
+				case 20 :
+					setPOCF1Prg(value.getStringValue());
+					break;
+				case 21 :
+					setPOCF1Can(value.getStringValue());
+					break;
+				case 22 :
+					setPOCF1SeqMo(value.getLongValue());
+					break;
+				case 23 :
+					setPOCF1DtaMo(value.getDateValue());
+					break;
+				case 24 :
+					setPOCF1CusUn(value.getDecimalValue());
+					break;
+				case 25 :
+					setPOCF1VlrUn(value.getDecimalValue());
+					break;
+				case 26 :
+					setPOCF1TstFe(value.getDateValue());
+					break;
+				case 27 :
+					setPOCF1DCx(value.getDateValue());
+					break;
+				case 28 :
+					setPOCF1TipOr(value.getStringValue());
+					break;
+				case 29 :
+					setPOCF1VelIn(value.getDecimalValue());
+					break;
+				case 30 :
+					setPOCF1VelFi(value.getDecimalValue());
+					break;
+			}
+		}
+
+		public override void setField( int i ,
+		                               GXSubfileElement element )
+		{
+			switch ( i )
+			{
+				case 0 :
+					setPOCF1Usu(((subwpo009f__grid1)element).getPOCF1Usu());
+					break;
+				case 1 :
+					setPOCF1Tst(((subwpo009f__grid1)element).getPOCF1Tst());
+					break;
+				case 2 :
+					setPOCF1VlrCx(((subwpo009f__grid1)element).getPOCF1VlrCx());
+					break;
+				case 3 :
+					setPOCF1VlrDs(((subwpo009f__grid1)element).getPOCF1VlrDs());
+					break;
+				case 4 :
+					setPOCF1TipMo(((subwpo009f__grid1)element).getPOCF1TipMo());
+					break;
+				case 5 :
+					setPOCF1Obs(((subwpo009f__grid1)element).getPOCF1Obs());
+					break;
+				case 6 :
+					setPOCF1ProDe(((subwpo009f__grid1)element).getPOCF1ProDe());
+					break;
+				case 7 :
+					setPOCF1Qtd(((subwpo009f__grid1)element).getPOCF1Qtd());
+					break;
+				case 8 :
+					setPOCF1BomCo(((subwpo009f__grid1)element).getPOCF1BomCo());
+					break;
+				case 9 :
+					setPOCF1PUBom(((subwpo009f__grid1)element).getPOCF1PUBom());
+					break;
+				case 10 :
+					setPOCF1VlrBo(((subwpo009f__grid1)element).getPOCF1VlrBo());
+					break;
+				case 11 :
+					setPOCF1VlrLu(((subwpo009f__grid1)element).getPOCF1VlrLu());
+					break;
+				case 12 :
+					setPOCF1Mrg(((subwpo009f__grid1)element).getPOCF1Mrg());
+					break;
+				case 13 :
+					setPOCF1Regis(((subwpo009f__grid1)element).getPOCF1Regis());
+					break;
+				case 14 :
+					setPOCF1DataA(((subwpo009f__grid1)element).getPOCF1DataA());
+					break;
+				case 15 :
+					setPOCF1TstCo(((subwpo009f__grid1)element).getPOCF1TstCo());
+					break;
+				case 16 :
+					setPOCF1HoraA(((subwpo009f__grid1)element).getPOCF1HoraA());
+					break;
+				case 17 :
+					setPOCF1Canal(((subwpo009f__grid1)element).getPOCF1Canal());
+					break;
+				case 18 :
+					setPOCF1ProCo(((subwpo009f__grid1)element).getPOCF1ProCo());
+					break;
+				case 19 :
+					setPOCF1VlrSa(((subwpo009f__grid1)element).getPOCF1VlrSa());
+					break;
+				case 20 :
+					setPOCF1Prg(((subwpo009f__grid1)element).getPOCF1Prg());
+					break;
+				case 21 :
+					setPOCF1Can(((subwpo009f__grid1)element).getPOCF1Can());
+					break;
+				case 22 :
+					setPOCF1SeqMo(((subwpo009f__grid1)element).getPOCF1SeqMo());
+					break;
+				case 23 :
+					setPOCF1DtaMo(((subwpo009f__grid1)element).getPOCF1DtaMo());
+					break;
+				case 24 :
+					setPOCF1CusUn(((subwpo009f__grid1)element).getPOCF1CusUn());
+					break;
+				case 25 :
+					setPOCF1VlrUn(((subwpo009f__grid1)element).getPOCF1VlrUn());
+					break;
+				case 26 :
+					setPOCF1TstFe(((subwpo009f__grid1)element).getPOCF1TstFe());
+					break;
+				case 27 :
+					setPOCF1DCx(((subwpo009f__grid1)element).getPOCF1DCx());
+					break;
+				case 28 :
+					setPOCF1TipOr(((subwpo009f__grid1)element).getPOCF1TipOr());
+					break;
+				case 29 :
+					setPOCF1VelIn(((subwpo009f__grid1)element).getPOCF1VelIn());
+					break;
+				case 30 :
+					setPOCF1VelFi(((subwpo009f__grid1)element).getPOCF1VelFi());
+					break;
+			}
+		}
+	}
+}
