@@ -56,3 +56,12 @@ namespace com.genexus.ui
 	}
 }
 
+
+namespace GeneXus.Attributes
+{
+	/// <summary>The mark the generator puts on a data helper class ([GeneXus.Attributes.DataSource]); it changes nothing at run time.</summary>
+	[System.AttributeUsage(System.AttributeTargets.Class)]
+	public class DataSourceAttribute : System.Attribute
+	{
+	}
+}
