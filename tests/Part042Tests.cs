@@ -573,5 +573,87 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>ppo008i writes each day's litres sold per fuel type (POLMC3Vda) from the meter readings of that type's pumps:
+		/// an existing LMC line keeps its entries and gets the sales, a day with none gets a line.</summary>
+		[Fact]
+		public void FuelTypeSalesAreRecalculatedFromTheMeterReadings()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POVel2", "POBom", "POLMC3" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POTCoCod) VALUES (942, 1, 1), (942, 2, 1), (942, 3, 2)");
+				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Qtd) VALUES " +
+					"(942, '2026-12-01', 1, 1, 100), (942, '2026-12-01', 2, 2, 50), (942, '2026-12-01', 1, 3, 30), (942, '2026-12-02', 1, 1, 70), (942, '2026-12-03', 1, 1, 999)");
+				Db.Run("INSERT INTO POLMC3 (POEmpCod, PODtaMov, POLMC3TCoC, POLMC3Ein, POLMC3Vda) VALUES (942, '2026-12-01', 1, 5000, 1)");
+				object[] args = { (short)942, new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo008i", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("01 1 5000 150|01 2 0 30|02 1 0 70", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', DATE_FORMAT(PODtaMov, '%d'), POLMC3TCoC, POLMC3Ein, POLMC3Vda) ORDER BY PODtaMov, POLMC3TCoC SEPARATOR '|') FROM POLMC3 WHERE POEmpCod = 942")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>wpo010a, on opening, completes the fuellings read from the pumps (ppo023r, ppo023h: product, description, price and
+		/// cost from their pump) and lists those awaiting confirmation; a confirmed one is not listed.</summary>
+		[Fact]
+		public void PumpFuellingsAwaitingConfirmationAreCompletedAndListed()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCF1", "POBom" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomCodPr, POBomVlrUn, POBomCusUn) VALUES (942, 1, 77, 6.29, 5.10)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (942, 77, 'GASOLINA COMUM')");
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1Sts, POCF1BomCo, POCF1Qtd, POCF1VlrBo) VALUES " +
+					"(942, '2026-12-10 08:00:00', 1, 'A', 1, 10, 62.90), (942, '2026-12-10 09:00:00', 2, 'N', 1, 5, 31.45)");
+				var context = Context();
+				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo010a")));
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo010a", new object[] { context, -1, model });
+				object[] args = { (short)942, (short)1, 0L, "POSTO", "", "N", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var rows = new List<string>();
+				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = e.nextElement();
+					rows.Add(string.Format("{0} {1} {2} {3:0.00}", Get(row, "getPOCF1Regis"), Get(row, "getPOCF1ProCo"), ((string)Get(row, "getPOCF1ProDe")).Trim(), Get(row, "getPOCF1PUBom")));
+				}
+				Assert.Equal(new[] { "1 77 GASOLINA COMUM 6.29" }, rows);
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COALESCE(POCF1ProCo, 0) FROM POCF1 WHERE POEmpCod = 942 AND POCF1Regis = 2")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>ppo020 (which ttpo016 runs when its permission check lets it start) makes each voucher's value its previous value;
+		/// ttpo016 lists the company's vouchers and saves a changed value with one Enter, leaving the other voucher as it was.</summary>
+		[Fact]
+		public void CompanyVouchersAreListedAndOneValueIsChanged()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POVal WHERE POEmpCod = 942"); Db.Run("DELETE FROM POEmp WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POVal (POEmpCod, POValCod, POValVlr, POValVlrAn, POValCreDe, POValCli, POValUsu, POValTST, POValDtaLc) VALUES " +
+					"(942, 1, 40, 0, 'C', 'CLIENTE A', 'SUPERVISOR', '2026-12-10 08:00:00', '2026-12-10'), (942, 2, 25, 0, 'C', 'CLIENTE B', 'SUPERVISOR', '2026-12-10 09:00:00', '2026-12-10')");
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo020", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", new object[] { (short)942 });
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo016", new object[] { Context(), -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subSfl_1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal(25m, (decimal)Get(line, "getPOValVlrAn"));
+				line.GetType().GetMethod("setPOValVlr").Invoke(line, new object[] { 30m });
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("SELECT POValVlr FROM POVal WHERE POEmpCod = 942 AND POValCod = 2")));
+				Assert.Equal(40m, Convert.ToDecimal(Db.Scalar("SELECT POValVlr FROM POVal WHERE POEmpCod = 942 AND POValCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
