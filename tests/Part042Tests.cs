@@ -655,5 +655,36 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>ttpo002 opens a shift's meter readings (POVel1 with a POVel2 line per nozzle) and saves a changed end reading
+		/// with one Enter, leaving the other nozzle's line as it was.</summary>
+		[Fact]
+		public void ShiftMeterReadingIsChangedWithOneEnter()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POVel2", "POVel1", "POBom", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POBomVlrUn) VALUES (942, 1, 'BICO 1', 6), (942, 2, 'BICO 2', 6)");
+				Db.Run("INSERT INTO POVel1 (POEmpCod, PODtaMov, POVel1Per) VALUES (942, '2026-12-10', 1)");
+				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Ini, POVel2Fin, POVel2Qtd) VALUES (942, '2026-12-10', 1, 1, 1000, 1100, 100), (942, '2026-12-10', 1, 2, 500, 520, 20)");
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo002", new object[] { Context(), -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 10), (short)1, "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subSf1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal(520m, (decimal)Get(line, "getPOVel2Fin"));
+				line.GetType().GetMethod("setPOVel2Fin").Invoke(line, new object[] { 530m });
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(530m, Convert.ToDecimal(Db.Scalar("SELECT POVel2Fin FROM POVel2 WHERE POEmpCod = 942 AND POBomCod = 2")));
+				Assert.Equal(1100m, Convert.ToDecimal(Db.Scalar("SELECT POVel2Fin FROM POVel2 WHERE POEmpCod = 942 AND POBomCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
