@@ -6,6 +6,9 @@ using GeneXus.Utils;
 using GeneXus.Windows;
 using System.Xml.Serialization;
 using GeneXus.Programs;
+using com.genexus.ui;
+using com.genexus.uifactory;
+using com.genexus;
 namespace GeneXus.Programs {
    public partial class wpo009e : GXWorkpanel
    {
