@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
       {
          /* 'LOAD EMPRESA' Routine */
          GXt_char1 = "DSP";
-         new ppo025b(context, remoteHandle, context ).execute(  ref  AV7Ec,  ref  AV8FilCod,  ref  AV5CMEmpNomFa,  ref  A6957POCF2Usu,  ref  A6958POCF2Tst,  ref  GXt_char1,  ref  AV6UsuNom ) ;
+         new ppo025b(context, remoteHandle, base.context ).execute(  ref  AV7Ec,  ref  AV8FilCod,  ref  AV5CMEmpNomFa,  ref  A6957POCF2Usu,  ref  A6958POCF2Tst,  ref  GXt_char1,  ref  AV6UsuNom ) ;
          ((com.genexus.ui.GUIObject)edtavEc).setValue( (long)(AV7Ec) );
          ((com.genexus.ui.GUIObject)edtavFilcod).setValue( (long)(AV8FilCod) );
          ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue( AV5CMEmpNomFa );
@@ -126,7 +126,7 @@ namespace GeneXus.Programs {
                   GXt_char1 = "N";
                   // The "N" flag is passed by ref through GXt_char1. AV7Ec may come back changed
                   // and is shown again right away.
-                  new ppo023j(context, remoteHandle, context ).execute(  ref  AV7Ec,  ref  GXt_char1) ;
+                  new ppo023j(context, remoteHandle, base.context ).execute(  ref  AV7Ec,  ref  GXt_char1) ;
                   ((com.genexus.ui.GUIObject)edtavEc).setValue( (long)(AV7Ec) );
                   args = new object[] {(short)(10),(string)"",(string)"",(string)"",(string)"",(string)"",(string)"",AV47Pgmname} ; GeneXus.Metadata.ClassLoader.Execute( "fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,context}, "execute", args);if ( args != null && args.Length == 8 ) { AV47Pgmname = (string)(args[7]); }
                   ((com.genexus.ui.GUIObject)edtavPgmname).setValue( AV47Pgmname );
@@ -149,7 +149,7 @@ namespace GeneXus.Programs {
          eventLevelContext();
          // ttpo021a receives the company, branch, user and timestamp by ref. The screen and the
          // current grid line are updated from whatever comes back.
-         new ttpo021a(context, remoteHandle, context ).execute(  ref  AV7Ec,  ref  AV8FilCod,  ref  AV5CMEmpNomFa,  ref  A6957POCF2Usu,  ref  A6958POCF2Tst,  ref  AV6UsuNom ) ;
+         new ttpo021a(context, remoteHandle, base.context ).execute(  ref  AV7Ec,  ref  AV8FilCod,  ref  AV5CMEmpNomFa,  ref  A6957POCF2Usu,  ref  A6958POCF2Tst,  ref  AV6UsuNom ) ;
          ((com.genexus.ui.GUIObject)edtavEc).setValue( (long)(AV7Ec) );
          ((com.genexus.ui.GUIObject)edtavFilcod).setValue( (long)(AV8FilCod) );
          ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue( AV5CMEmpNomFa );
@@ -179,7 +179,7 @@ namespace GeneXus.Programs {
          /* 'F7 - IMPRIMIR NA TELA' Routine */
          eventLevelContext();
          GXt_char1 = "PRN";
-         new ppo025b(context, remoteHandle, context ).execute(  ref  AV7Ec,  ref  AV8FilCod,  ref  AV5CMEmpNomFa,  ref  A6957POCF2Usu,  ref  A6958POCF2Tst,  ref  GXt_char1,  ref  AV6UsuNom ) ;
+         new ppo025b(context, remoteHandle, base.context ).execute(  ref  AV7Ec,  ref  AV8FilCod,  ref  AV5CMEmpNomFa,  ref  A6957POCF2Usu,  ref  A6958POCF2Tst,  ref  GXt_char1,  ref  AV6UsuNom ) ;
          ((com.genexus.ui.GUIObject)edtavEc).setValue( (long)(AV7Ec) );
          ((com.genexus.ui.GUIObject)edtavFilcod).setValue( (long)(AV8FilCod) );
          ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue( AV5CMEmpNomFa );
@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
       {
          /* 'F8 - FECHAR CX POR OUTRO USUARIO' Routine */
          eventLevelContext();
-         new ttpo021b(context, remoteHandle, context ).execute(  ref  AV7Ec,  ref  AV8FilCod,  ref  AV5CMEmpNomFa,  ref  A6957POCF2Usu,  ref  A6958POCF2Tst,  ref  AV6UsuNom ) ;
+         new ttpo021b(context, remoteHandle, base.context ).execute(  ref  AV7Ec,  ref  AV8FilCod,  ref  AV5CMEmpNomFa,  ref  A6957POCF2Usu,  ref  A6958POCF2Tst,  ref  AV6UsuNom ) ;
          ((com.genexus.ui.GUIObject)edtavEc).setValue( (long)(AV7Ec) );
          ((com.genexus.ui.GUIObject)edtavFilcod).setValue( (long)(AV8FilCod) );
          ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue( AV5CMEmpNomFa );
@@ -329,7 +329,7 @@ namespace GeneXus.Programs {
          // earlier call are not passed to wpo009b.
          GXt_char1 = "";
          GXt_char2 = "C";
-         new wpo009b(context, remoteHandle, context ).execute(  ref  AV7Ec,  ref  AV8FilCod,  ref  AV5CMEmpNomFa,  ref  A6957POCF2Usu,  ref  AV28POCF1Sts,  ref  A6958POCF2Tst,  ref  GXt_char1,  ref  GXt_char2,  ref  AV6UsuNom ) ;
+         new wpo009b(context, remoteHandle, base.context ).execute(  ref  AV7Ec,  ref  AV8FilCod,  ref  AV5CMEmpNomFa,  ref  A6957POCF2Usu,  ref  AV28POCF1Sts,  ref  A6958POCF2Tst,  ref  GXt_char1,  ref  GXt_char2,  ref  AV6UsuNom ) ;
          ((com.genexus.ui.GUIObject)edtavEc).setValue( (long)(AV7Ec) );
          ((com.genexus.ui.GUIObject)edtavFilcod).setValue( (long)(AV8FilCod) );
          ((com.genexus.ui.GUIObject)edtavCmempnomfa).setValue( AV5CMEmpNomFa );
