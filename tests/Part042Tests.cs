@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -685,6 +685,25 @@ namespace Belnovo.Tests
 				Assert.Equal(1100m, Convert.ToDecimal(Db.Scalar("SELECT POVel2Fin FROM POVel2 WHERE POEmpCod = 942 AND POBomCod = 1")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ppo023o notes a missing fuelling on the pump sale whose start reading lies above the end reading of that pump's
+		/// sale before it; a cancelled sale does not count, and each pump is taken on its own.</summary>
+		[Fact]
+		public void MissingFuellingIsNotedOnThePumpsNextSale()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 942");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1BomCo, POCF1VelIn, POCF1VelFi, POCF1Can, POCF1Obs) VALUES " +
+					"(942, '2026-12-10 08:00:00', 1, 1, 100, 150, '', ''), (942, '2026-12-10 09:00:00', 2, 1, 150, 200, '', ''), (942, '2026-12-10 09:30:00', 3, 1, 200, 215, 'S', ''), " +
+					"(942, '2026-12-10 10:00:00', 4, 1, 230, 260, '', ''), (942, '2026-12-10 08:30:00', 5, 2, 500, 510, '', '')");
+				object[] args = { (short)942, new DateTime(2026, 12, 10), new DateTime(2026, 12, 10), "", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo023o", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("4:FALTA ABASTECIMENTO: ENCERRANTE 200.000 A 230.000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(POCF1Regis, ':', POCF1Obs) SEPARATOR '|') FROM POCF1 WHERE POEmpCod = 942 AND POCF1Obs <> ''")));
+			}
+			finally { cleanup(); }
 		}
 	}
 }
