@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -570,6 +570,138 @@ namespace Belnovo.Tests
 					rows.Add(string.Format("{0:dd/MM} {1:0} {2} {3}", Get(r, "getPODtaMov"), Get(r, "getPOCxa2Qtd"), Get(r, "getPOCxa2MDM1"), Get(r, "getPOCxa2MDM2")));
 				}
 				Assert.Equal(new[] { "10/12 100 33 30" }, rows);
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>ppo008i writes each day's litres sold per fuel type (POLMC3Vda) from the meter readings of that type's pumps:
+		/// an existing LMC line keeps its entries and gets the sales, a day with none gets a line.</summary>
+		[Fact]
+		public void FuelTypeSalesAreRecalculatedFromTheMeterReadings()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POVel2", "POBom", "POLMC3" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POTCoCod) VALUES (942, 1, 1), (942, 2, 1), (942, 3, 2)");
+				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Qtd) VALUES " +
+					"(942, '2026-12-01', 1, 1, 100), (942, '2026-12-01', 2, 2, 50), (942, '2026-12-01', 1, 3, 30), (942, '2026-12-02', 1, 1, 70), (942, '2026-12-03', 1, 1, 999)");
+				Db.Run("INSERT INTO POLMC3 (POEmpCod, PODtaMov, POLMC3TCoC, POLMC3Ein, POLMC3Vda) VALUES (942, '2026-12-01', 1, 5000, 1)");
+				object[] args = { (short)942, new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo008i", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("01 1 5000 150|01 2 0 30|02 1 0 70", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', DATE_FORMAT(PODtaMov, '%d'), POLMC3TCoC, POLMC3Ein, POLMC3Vda) ORDER BY PODtaMov, POLMC3TCoC SEPARATOR '|') FROM POLMC3 WHERE POEmpCod = 942")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>wpo010a, on opening, completes the fuellings read from the pumps (ppo023r, ppo023h: product, description, price and
+		/// cost from their pump) and lists those awaiting confirmation; a confirmed one is not listed.</summary>
+		[Fact]
+		public void PumpFuellingsAwaitingConfirmationAreCompletedAndListed()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCF1", "POBom" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomCodPr, POBomVlrUn, POBomCusUn) VALUES (942, 1, 77, 6.29, 5.10)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (942, 77, 'GASOLINA COMUM')");
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1Sts, POCF1BomCo, POCF1Qtd, POCF1VlrBo) VALUES " +
+					"(942, '2026-12-10 08:00:00', 1, 'A', 1, 10, 62.90), (942, '2026-12-10 09:00:00', 2, 'N', 1, 5, 31.45)");
+				var context = Context();
+				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo010a")));
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo010a", new object[] { context, -1, model });
+				object[] args = { (short)942, (short)1, 0L, "POSTO", "", "N", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var rows = new List<string>();
+				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = e.nextElement();
+					rows.Add(string.Format("{0} {1} {2} {3:0.00}", Get(row, "getPOCF1Regis"), Get(row, "getPOCF1ProCo"), ((string)Get(row, "getPOCF1ProDe")).Trim(), Get(row, "getPOCF1PUBom")));
+				}
+				Assert.Equal(new[] { "1 77 GASOLINA COMUM 6.29" }, rows);
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COALESCE(POCF1ProCo, 0) FROM POCF1 WHERE POEmpCod = 942 AND POCF1Regis = 2")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>ppo020 (which ttpo016 runs when its permission check lets it start) makes each voucher's value its previous value;
+		/// ttpo016 lists the company's vouchers and saves a changed value with one Enter, leaving the other voucher as it was.</summary>
+		[Fact]
+		public void CompanyVouchersAreListedAndOneValueIsChanged()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POVal WHERE POEmpCod = 942"); Db.Run("DELETE FROM POEmp WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POVal (POEmpCod, POValCod, POValVlr, POValVlrAn, POValCreDe, POValCli, POValUsu, POValTST, POValDtaLc) VALUES " +
+					"(942, 1, 40, 0, 'C', 'CLIENTE A', 'SUPERVISOR', '2026-12-10 08:00:00', '2026-12-10'), (942, 2, 25, 0, 'C', 'CLIENTE B', 'SUPERVISOR', '2026-12-10 09:00:00', '2026-12-10')");
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo020", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", new object[] { (short)942 });
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo016", new object[] { Context(), -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subSfl_1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal(25m, (decimal)Get(line, "getPOValVlrAn"));
+				line.GetType().GetMethod("setPOValVlr").Invoke(line, new object[] { 30m });
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("SELECT POValVlr FROM POVal WHERE POEmpCod = 942 AND POValCod = 2")));
+				Assert.Equal(40m, Convert.ToDecimal(Db.Scalar("SELECT POValVlr FROM POVal WHERE POEmpCod = 942 AND POValCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ttpo002 opens a shift's meter readings (POVel1 with a POVel2 line per nozzle) and saves a changed end reading
+		/// with one Enter, leaving the other nozzle's line as it was.</summary>
+		[Fact]
+		public void ShiftMeterReadingIsChangedWithOneEnter()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POVel2", "POVel1", "POBom", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POBomVlrUn) VALUES (942, 1, 'BICO 1', 6), (942, 2, 'BICO 2', 6)");
+				Db.Run("INSERT INTO POVel1 (POEmpCod, PODtaMov, POVel1Per) VALUES (942, '2026-12-10', 1)");
+				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Ini, POVel2Fin, POVel2Qtd) VALUES (942, '2026-12-10', 1, 1, 1000, 1100, 100), (942, '2026-12-10', 1, 2, 500, 520, 20)");
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo002", new object[] { Context(), -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 10), (short)1, "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subSf1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				Assert.Equal(2, grid.getItemCount());
+				object line = grid.getElementAt(1);
+				Assert.Equal(520m, (decimal)Get(line, "getPOVel2Fin"));
+				line.GetType().GetMethod("setPOVel2Fin").Invoke(line, new object[] { 530m });
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(trn.GetType().GetField("bttBtn_enter1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(530m, Convert.ToDecimal(Db.Scalar("SELECT POVel2Fin FROM POVel2 WHERE POEmpCod = 942 AND POBomCod = 2")));
+				Assert.Equal(1100m, Convert.ToDecimal(Db.Scalar("SELECT POVel2Fin FROM POVel2 WHERE POEmpCod = 942 AND POBomCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ppo023o notes a missing fuelling on the pump sale whose start reading lies above the end reading of that pump's
+		/// sale before it; a cancelled sale does not count, and each pump is taken on its own.</summary>
+		[Fact]
+		public void MissingFuellingIsNotedOnThePumpsNextSale()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 942");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1BomCo, POCF1VelIn, POCF1VelFi, POCF1Can, POCF1Obs) VALUES " +
+					"(942, '2026-12-10 08:00:00', 1, 1, 100, 150, '', ''), (942, '2026-12-10 09:00:00', 2, 1, 150, 200, '', ''), (942, '2026-12-10 09:30:00', 3, 1, 200, 215, 'S', ''), " +
+					"(942, '2026-12-10 10:00:00', 4, 1, 230, 260, '', ''), (942, '2026-12-10 08:30:00', 5, 2, 500, 510, '', '')");
+				object[] args = { (short)942, new DateTime(2026, 12, 10), new DateTime(2026, 12, 10), "", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo023o", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("4:FALTA ABASTECIMENTO: ENCERRANTE 200.000 A 230.000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(POCF1Regis, ':', POCF1Obs) SEPARATOR '|') FROM POCF1 WHERE POEmpCod = 942 AND POCF1Obs <> ''")));
 			}
 			finally { cleanup(); }
 		}
