@@ -36,7 +36,7 @@ namespace GeneXus.Programs
 			GXt_decimal1 = A5370CPMov4DevQ;
 			// pcp19d fills DevQ through the last ref argument. The item key is passed by ref as
 			// well.
-			new pcp19d(context, remoteHandle, context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2666CPMov4Ite, ref  GXt_decimal1) ;
+			new pcp19d(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2666CPMov4Ite, ref  GXt_decimal1) ;
 			A5370CPMov4DevQ = GXt_decimal1;
 			pr_default.execute(1, new Object[] {A2658CPMov4NCM});
 			// The NCM description is blanked and marked not null when the code has no match.

@@ -20,27 +20,27 @@ namespace GeneXus.Programs
 			{
 				_sf = uType;
 			}
-			public override bool isLoadAtStartup()
+			public bool isLoadAtStartup()
 			{
 				return _sf.isLoadAtStartup_flow174();
 			}
-			public override void autoRefresh(GXSubfile subfile, bool loadedFirstTime)
+			public void autoRefresh(GXSubfile subfile, bool loadedFirstTime)
 			{
 				_sf.autoRefresh_flow174(subfile, loadedFirstTime);
 			}
-			public override bool getSearch()
+			public bool getSearch()
 			{
 				return _sf.getSearch_flow174();
 			}
-			public override void resetSubfileConditions()
+			public void resetSubfileConditions()
 			{
 				_sf.resetSubfileConditions_flow174();
 			}
-			public override void resetSearchConditions(bool defaults)
+			public void resetSearchConditions(bool defaults)
 			{
 				_sf.resetSearchConditions_flow174(defaults);
 			}
-			public override GXSubfileElement getNewSubfileElement()
+			public GXSubfileElement getNewSubfileElement()
 			{
 				return _sf.getNewSubfileElement_flow174();
 			}
@@ -48,23 +48,23 @@ namespace GeneXus.Programs
 			/// Redraws by copying the screen's variables into its controls, casting the owner to
 			/// GXWorkpanel.
 			/// </summary>
-			public override void refreshScreen()
+			public void refreshScreen()
 			{
 				((GXWorkpanel)_sf).VariablesToControls();
 			}
-			public override bool getSearch(GXSubfileElement subfileElement)
+			public bool getSearch(GXSubfileElement subfileElement)
 			{
 				return _sf.getSearch_flow174(subfileElement);
 			}
-			public override void setConditionalColor(GUIObject comp, GXSubfileElement element)
+			public void setConditionalColor(GUIObject comp, GXSubfileElement element)
 			{
 				_sf.setConditionalColor_flow174(comp, element);
 			}
-			public override bool getNoaccept(int col, GXSubfileElement element, bool enabled)
+			public bool getNoaccept(int col, GXSubfileElement element, bool enabled)
 			{
 				return _sf.getNoaccept_flow174(col, element, enabled);
 			}
-			public override void refresh()
+			public void refresh()
 			{
 				_sf.refresh_flow174();
 			}

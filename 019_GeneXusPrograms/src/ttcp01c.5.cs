@@ -375,66 +375,6 @@ namespace GeneXus.Programs {
          }
       }
       
-      /// <summary>
-      /// Holds the screen's transaction mode while Gx_mode is temporarily set to a grid row's mode.
-      /// It is meaningful only between the save and the restore in the grid branches.
-      /// </summary>
-      protected string sMode153 ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCPMovDta ;
-      protected com.genexus.ui.GUIObjectInt edtCPMovSeq ;
-      protected com.genexus.ui.GUIObjectLong edtCPMov2CodC ;
-      protected com.genexus.ui.GUIObjectInt edtCPMov2DspC ;
-      protected com.genexus.ui.GUIObjectInt edtCPMov2GrpD ;
-      protected com.genexus.ui.GUIObjectShort edtCPMov2FilD ;
-      protected com.genexus.ui.GUIObjectInt edtCPMov2SgrD ;
-      protected com.genexus.ui.GUIObjectShort edtCPMov2NOpC ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCPMov2DtaN ;
-      protected com.genexus.ui.GUIObjectString edtCPMov2SerN ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCPMov2DtSp ;
-      /// <summary>
-      /// Bank, bank account, cost-centre and related lookups are dynamic combo controls (dyn
-      /// prefix) holding numeric codes. Their validation runs on focus exit like the plain edit
-      /// fields.
-      /// </summary>
-      protected com.genexus.ui.GUIObjectShort dynCPMov2BcoC ;
-      protected com.genexus.ui.GUIObjectShort edtCMFilBcoCo ;
-      protected com.genexus.ui.GUIObjectShort dynCPMov2CCuC ;
-      protected com.genexus.ui.GUIObjectInt dynCPMov2CCrC ;
-      protected com.genexus.ui.GUIObjectLong edtCPMov2CliC ;
-      /// <summary>
-      /// Monetary fields use the two-decimal control type. Their validations run when focus leaves
-      /// each field, never as a group.
-      /// </summary>
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov2VlrT ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov2VlrV ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCPMov2VctP ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov2VlrP ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov2VlDe ;
-      /// <summary>
-      /// Checkbox stored as a string value. The same applies to chkCPMov2TrtA, chkCPMov2TrtF and
-      /// chkCPMov2TrtS.
-      /// </summary>
-      protected com.genexus.ui.GUIObjectString chkCPMov2TrtD ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCpMov2IcmR ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov2IcmD ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov2VlrI ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov2VlDs ;
-      protected com.genexus.ui.GUIObjectString chkCPMov2TrtA ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov2vSTF ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov2VlrF ;
-      protected com.genexus.ui.GUIObjectString chkCPMov2TrtF ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov2VlrS ;
-      protected com.genexus.ui.GUIObjectString chkCPMov2TrtS ;
-      /// <summary>
-      /// Grid of installment lines. Column indexes used above (0, 1, 2, 3, 5, 6, 8, 10, 11, 14, 16,
-      /// 17, 18) select which row validation runs; columns not listed raise no validation here.
-      /// </summary>
-      protected com.genexus.ui.GXSubfileTRN subSf1 ;
-      /// <summary>
-      /// Current grid row as cloned on the latest grid event. It is overwritten on every grid focus
-      /// change and is only valid for that event.
-      /// </summary>
-      protected GeneXus.Programs.subttcp01c__sf1 subttcp01c__sf1 ;
    }
 
 }

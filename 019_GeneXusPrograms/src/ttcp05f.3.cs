@@ -1,3 +1,4 @@
+using com.genexus.ui;
 using GeneXus.Windows;
 using System.Windows.Forms;
 using System.Resources;

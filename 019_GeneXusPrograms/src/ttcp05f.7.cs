@@ -477,7 +477,7 @@ namespace GeneXus.Programs {
          GXt_decimal1 = A5370CPMov4DevQ;
          // pcp19d fills the quantity in by reference through a temporary variable, which is then
          // copied back into A5370CPMov4DevQ.
-         new pcp19d(context, remoteHandle, context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2666CPMov4Ite, ref  GXt_decimal1) ;
+         new pcp19d(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2666CPMov4Ite, ref  GXt_decimal1) ;
          A5370CPMov4DevQ = GXt_decimal1;
          // Unit value is the value A2646CPMov4VlrI spread over the quantity; a zero quantity gives
          // 0 instead of dividing by zero. For example, 150.00 over 3 units gives 50.00.

@@ -162,3 +162,33 @@ namespace GeneXus
 		}
 	}
 }
+
+namespace GXT
+{
+	using System.Drawing;
+	using com.genexus.uifactory;
+	using F = com.genexus.uifactory.UIFactory;
+
+	/// <summary>The user-interface factory under the name ttcp05f's screen piece gives it (GXT.UIFactory): the runtime's
+	/// com.genexus.uifactory.UIFactory, the same controls with the same arguments.</summary>
+	public static class UIFactory
+	{
+		public static int getColor(int index) => F.getColor(index);
+		public static int getColor(int r, int g, int b) => F.getColor(r, g, b);
+		public static Font getFont(string name, int style, int size) => F.getFont(name, style, size);
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string text, int x, int y, int w, int h) => F.getGXButton(panel, text, x, y, w, h);
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string text, int x, int y, int w, int h, Font font) => F.getGXButton(panel, text, x, y, w, h, font);
+		public static IGXImage getGXImage(com.genexus.ui.GXPanel panel, string path, int x, int y, int w, int h) => F.getGXImage(panel, path, x, y, w, h);
+		public static IGXRectangle getGXRectangle(com.genexus.ui.GXPanel panel, int type, int x, int y, int w, int h, int bg, int fg, int lineWidth) => F.getGXRectangle(panel, type, x, y, w, h, bg, fg, lineWidth);
+		public static ILabel getLabel(com.genexus.ui.GXPanel panel, string text, int align, int bg, int fg, Font font, bool border, int style, int x, int y, int w, int h) => F.getLabel(panel, text, align, bg, fg, font, border, style, x, y, w, h);
+	}
+}
+
+namespace GeneXus.Types
+{
+	/// <summary>The kinds of a screen field's value under the name ttcp05f's screen piece gives them: the runtime's GXTypeConstants.</summary>
+	public static class dataConstants
+	{
+		public const int NUMERIC = com.genexus.GXTypeConstants.NUMERIC, CHAR = com.genexus.GXTypeConstants.CHAR, DATE = com.genexus.GXTypeConstants.DATE, VARCHAR = com.genexus.GXTypeConstants.VARCHAR;
+	}
+}
