@@ -565,5 +565,52 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov1", "CPMov2", "CPMov3" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
 		}
+
+		/// <summary>ttcp05f, as ttcp01c opens it on an entry: the entry's item lines load on the grid with the entry's total cost
+		/// (their costs summed); a line's changed fiscal data (CFOP, total cost) is saved to that line only.</summary>
+		[Fact]
+		public void EntryItemLinesFiscalDataLoadOnTheGridAndAChangeIsSaved()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CEPro", "CMFil" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (19, 1)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (19, 1905, 'OLEO 1L')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (19, 1, '2026-11-03')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) VALUES (19, 1, '2026-11-03', 7)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4ProQ, CPMov4CusP, CPMov4TotC, CPMov4CFOP) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 1905, 'OLEO 1L', 10, 5, 50, 1102), (19, 1, '2026-11-03', 7, 2, 1905, 'OLEO 1L', 2, 5, 10, 1102)");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				var loader = Context(out var context);
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05f", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV16UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Assert.Equal(60m, (decimal)Field(trn, "A2427CPMov2TotC"));
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp05f__sf1)e.nextElement();
+					if (row.getCPMov4Ite() != 0) rows.Add(row.getCPMov4Ite() + " " + row.getCEProCod() + " " + row.getCPMov4TotC());
+				}
+				Assert.Equal(new[] { "1 1905 50.00", "2 1905 10.00" }, rows.Select(r => r.Replace(",", ".")).ToArray());
+				var second = (GeneXus.Programs.subttcp05f__sf1)grid.getElementAt(1);
+				second.setCPMov4CFOP(2102);
+				second.setCPMov4TotC(12m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttButtonelement2"));
+				Assert.Equal("1:1102:50.00|2:2102:12.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov4Ite, ':', CPMov4CFOP, ':', CPMov4TotC) ORDER BY CPMov4Ite SEPARATOR '|') FROM CPMov4 WHERE CMEmpCod = 19")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CEPro", "CMFil" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+		}
 	}
 }

@@ -1312,6 +1312,15 @@ namespace GeneXus.Programs
 			}
 		}
 
+		public override int isChanged( )
+		{
+			if ( userModified || inserted || ZCPMov4TotC != CPMov4TotC || ZCPMov4CusP != CPMov4CusP || ZCPMov4CusF != CPMov4CusF || GeneXus.Utils.StringUtil.StrCmp(ZCPMov4CodC, CPMov4CodC) != 0 || ZCPMov4PerD != CPMov4PerD || GeneXus.Utils.StringUtil.StrCmp(ZCPMov4ProD, CPMov4ProD) != 0 || ZCPMov4ProP != CPMov4ProP || ZCPMov4Pro1 != CPMov4Pro1 || ZCPMov4Pro2 != CPMov4Pro2 || ZCPMov4ProQ != CPMov4ProQ || ZCPMov4DtaT != CPMov4DtaT || GeneXus.Utils.StringUtil.StrCmp(ZCPMov4FlaD, CPMov4FlaD) != 0 || ZCPMov4QtdE != CPMov4QtdE || ZCPMov4EstA != CPMov4EstA || GeneXus.Utils.StringUtil.StrCmp(ZCPMov4EfeL, CPMov4EfeL) != 0 || ZCPMov4CusH != CPMov4CusH || GeneXus.Utils.StringUtil.StrCmp(ZCPMov4Ref, CPMov4Ref) != 0 || ZCPMov4PreG != CPMov4PreG || ZCPMov4VlrI != CPMov4VlrI || ZCPMov4Vct != CPMov4Vct || ZCPMov4VlIC != CPMov4VlIC || ZCPMov4VlrD != CPMov4VlrD || GeneXus.Utils.StringUtil.StrCmp(ZCPMov4CST, CPMov4CST) != 0 || GeneXus.Utils.StringUtil.StrCmp(ZCPMov4CSOS, CPMov4CSOS) != 0 || ZCPMov4CFOP != CPMov4CFOP || ZCPMov4BasI != CPMov4BasI || ZCPMov4BasS != CPMov4BasS || ZCPMov4AliI != CPMov4AliI || ZCPMov4NovP != CPMov4NovP || ZCPMov4Mrg != CPMov4Mrg || ZCPMov4NCM != CPMov4NCM || ZCPMov4Vlr_ != CPMov4Vlr_ || ZCPMov4VlrF != CPMov4VlrF || ZCPMov4AlqI != CPMov4AlqI || ZCPMov4VlDs != CPMov4VlDs || ZCPMov4VlrS != CPMov4VlrS || GeneXus.Utils.StringUtil.StrCmp(ZCPMov4Und, CPMov4Und) != 0 || ZCPMov4CusA != CPMov4CusA || ZCPMov4CusD != CPMov4CusD || ZCPMov4vFCP != CPMov4vFCP || ZCPMov4vSTF != CPMov4vSTF || ZCEProCod != CEProCod )
+			{
+				return 1 ;
+			}
+			return 0 ;
+		}
+
 		public override bool isEmpty( )
 		{
 			return (getCPMov4Ite() == 0) && (StringUtil.StrCmp(getCPMov4CodC(), "") == 0) && (getCEProCod() == 0) && (StringUtil.StrCmp(getCPMov4ProD(), "") == 0) && (getCPMov4NCM() == 0) && (StringUtil.StrCmp(getCPMov4CST(), "") == 0) && (StringUtil.StrCmp(getCPMov4CSOS(), "") == 0) && (getCPMov4CFOP() == 0) && (StringUtil.StrCmp(getCPMov4Und(), "") == 0) && (getCPMov4ProQ() == 0) && (getCPMov4CusP() == 0) && (getCPMov4TotC() == 0) && (getCPMov4AliI() == 0) && (getCPMov4BasI() == 0) && (getCPMov4VlIC() == 0) && (getCPMov4BasS() == 0) && (getCPMov4Vlr_() == 0) && (getCPMov4VlrF() == 0) && (getCPMov4VlrS() == 0) && (getCPMov4VlDs() == 0) && (getCPMov4PerD() == 0) && (getCPMov4VlrD() == 0) && (getCPMov4AlqI() == 0) && (getCPMov4VlrI() == 0) && (getCPMov4VlrU() == 0) && (getCPMov4CusF() == 0) && (getCPMov4CusL() == 0);
