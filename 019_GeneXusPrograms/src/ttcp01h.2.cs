@@ -1,3 +1,6 @@
+using com.genexus.ui;
+using com.genexus;
+using com.genexus.uifactory;
 using GeneXus.Windows;
 using GeneXus.Procedure;
 using GeneXus;

@@ -1,3 +1,5 @@
+using com.genexus.ui;
+using com.genexus.uifactory;
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -732,17 +734,17 @@ namespace GeneXus.Programs {
 			return true ;
 		}
 
-		public override IGxButton getCancelButton( )
+		public override IGXButton getCancelButton( )
 		{
 			return bttBtn_cance1 ;
 		}
 
-		public override IGxButton getConfirmButton( )
+		public override IGXButton getConfirmButton( )
 		{
 			return bttBtn_enter1 ;
 		}
 
-		public override IGxButton getDeleteButton( )
+		public override IGXButton getDeleteButton( )
 		{
 			return bttBtn_delete ;
 		}

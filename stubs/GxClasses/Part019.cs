@@ -192,3 +192,18 @@ namespace GeneXus.Types
 		public const int NUMERIC = com.genexus.GXTypeConstants.NUMERIC, CHAR = com.genexus.GXTypeConstants.CHAR, DATE = com.genexus.GXTypeConstants.DATE, VARCHAR = com.genexus.GXTypeConstants.VARCHAR;
 	}
 }
+
+namespace com.genexus.ui
+{
+	/// <summary>A transaction grid's load and line calls under the names ttcp01h's grid piece gives them (StartLoad, AddElement,
+	/// EndLoad, GetItemCount, GetElementAt, CloneCurrentElement): the runtime's own, the same behaviour.</summary>
+	public partial class GXSubfileBase
+	{
+		public void StartLoad() => startLoad();
+		public void EndLoad() => endLoad();
+		public void AddElement(GXSubfileElement element) => addElement(element);
+		public int GetItemCount() => getItemCount();
+		public GXSubfileElement GetElementAt(int i) => getElementAt(i);
+		public GXSubfileElement CloneCurrentElement() => cloneCurrentElement();
+	}
+}
