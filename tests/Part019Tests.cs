@@ -612,5 +612,52 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CEPro", "CMFil" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
 		}
+
+		/// <summary>ttcp01c, as its callers open it on an entry: the entry's instalments load on the grid; a changed instalment
+		/// value is saved to that instalment only, and the entry's count of instalments (pcp14a) is set to the ones it has.</summary>
+		[Fact]
+		public void EntryInstalmentValueChangedWithItsReasonIsSaved()
+		{
+			foreach (var table in new[] { "CPMov3", "CPMov2", "CPMov1", "CPCli", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (19)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (19, 1)");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (19, 1901, 'DISTRIBUIDORA A')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (19, 1, '2026-11-03')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2DesC, CPMov2VlrT, CPMov2NroP) VALUES (19, 1, '2026-11-03', 7, 1901, 'DISTRIBUIDORA A', 200, 2)");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3CodC, CPMov3DtaV, CPMov3Flag, CPMov3VlrO, CPMov3Obs) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 1901, '2026-12-03', 'A', 120.50, 'PARCELA UM'), (19, 1, '2026-11-03', 7, 2, 1901, '2027-01-03', 'A', 79.50, 'PARCELA DOIS')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				var loader = Context(out var context);
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01c", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV17UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "getEqualNoModal", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp01c__sf1)e.nextElement();
+					if (row.getCPMov3Par() != 0) rows.Add(row.getCPMov3Par() + " " + row.getCPMov3Obs().Trim());
+				}
+				Assert.Equal(new[] { "1 PARCELA UM", "2 PARCELA DOIS" }, rows);
+				var second = (GeneXus.Programs.subttcp01c__sf1)grid.getElementAt(1);
+				second.setCPMov3VlrO(80m);
+				second.setCPMov3AudJ("DESCONTO DO FORNECEDOR");
+				trn.GetType().GetMethod("GXEnter", flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Assert.Equal("1:120.50|2:80.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov3Par, ':', CPMov3VlrO) ORDER BY CPMov3Par SEPARATOR '|') FROM CPMov3 WHERE CMEmpCod = 19")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+			foreach (var table in new[] { "CPMov3", "CPMov2", "CPMov1", "CPCli", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+		}
 	}
 }

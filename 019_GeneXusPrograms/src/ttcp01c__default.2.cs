@@ -806,7 +806,14 @@ namespace GeneXus.Programs {
 				case 13 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (int)parms[2]);
+					if ( (bool)parms[2] )
+					{
+						stmt.setNull( 3 , SqlDbType.Int );
+					}
+					else
+					{
+						stmt.SetParameter(3, (int)parms[3]);
+					}
 					return;
 				case 14 :
 					stmt.SetParameter(1, (short)parms[0]);
