@@ -1328,7 +1328,7 @@ namespace GeneXus.Programs {
 							A424CEProCod = P00RW19_A424CEProCod[0];
 							if ( Convert.ToDecimal( NumberUtil.Int( (long)(A4217CENFPIte)) ) == A4217CENFPIte )
 							{
-								AV100CENFCQtd = (long)(AV100CENFCQtd+1);
+								AV100CENFCQtd = (int)(AV100CENFCQtd+1);
 							}
 							pr_default.readNext(16);
 						}
@@ -1752,7 +1752,7 @@ namespace GeneXus.Programs {
 							A25CMEmpCod = W25CMEmpCod;
 							A26CMFilCod = W26CMFilCod;
 						}
-						AV148CENFVSeq = (long)(AV148CENFVSeq+1);
+						AV148CENFVSeq = (short)(AV148CENFVSeq+1);
 						A25CMEmpCod = W25CMEmpCod;
 						A26CMFilCod = W26CMFilCod;
 						pr_default.readNext(18);
@@ -2809,7 +2809,7 @@ namespace GeneXus.Programs {
 							}
 							if ( StringUtil.StrCmp(AV99LctVol, "Q") != 0 )
 							{
-								AV100CENFCQtd = (long)(AV100CENFCQtd+1);
+								AV100CENFCQtd = (int)(AV100CENFCQtd+1);
 							}
 						}
 						// IPI applies only when the operation allows it and both the product rate
