@@ -123,7 +123,7 @@ namespace GeneXus.Programs {
 			{
 			 Object[] prmP00QQ2;
 			 prmP00QQ2 = new Object[] {
-			 new Object[] {"@CROrc1Sts",SqlDbType.VarChar,1,0} ,
+			 new Object[] {"@CROrc1Sts",SqlDbType.Char,1,0} ,
 			 new Object[] {"@CROrc1DtaV",SqlDbType.DateTime,8,0} ,
 			 new Object[] {"@CROrc1UsuS",SqlDbType.VarChar,20,0} ,
 			 new Object[] {"@AV8CMEmpCod",SqlDbType.SmallInt,4,0} ,
