@@ -265,5 +265,115 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A quote's totals as the quote prints ask pcr45k for them: services (CEProSer "S") and parts apart, their
+		/// discounts, and the cost at the line's cost and at the product's.</summary>
+		[Fact]
+		public void QuoteTotalsByChoice()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CROrc2", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProSer, CEPro1Cus) VALUES (923, 801, 'S', 25), (923, 802, 'N', 6)");
+			Db.Run("INSERT INTO CROrc2 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2Ite, CROrc2ProC, CROrc2Qtd, CROrc2Pre1, CROrc2VlrD, CROrc2CusO) VALUES (923, 1, '2026-12-10 10:00:00', 1, 801, 2, 50, 5, 20), (923, 1, '2026-12-10 10:00:00', 2, 802, 3, 10, 1, 4)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<short, decimal> total = choice =>
+				{
+					object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10, 10, 0, 0), choice, 0m };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45k", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					return (decimal)args[4];
+				};
+				Assert.Equal(52m, total(1));
+				Assert.Equal(100m, total(2));
+				Assert.Equal(30m, total(3));
+				Assert.Equal(5m, total(4));
+				Assert.Equal(1m, total(5));
+				Assert.Equal(68m, total(6));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>A sale made from a quote (pcr50a's pcr45q) marks the quote sold with the sale's date and user; another
+		/// quote of the branch stays as it was.</summary>
+		[Fact]
+		public void SaleMarksItsQuoteSold()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CROrc1 WHERE CMEmpCod = 923");
+			cleanup();
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Sts) VALUES (923, 1, '2026-12-09 09:30:00', ''), (923, 1, '2026-12-09 11:00:00', '')");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 7, new DateTime(2026, 12, 9, 9, 30, 0), "ANA" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45q", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("V", Convert.ToString(Db.Scalar("SELECT CROrc1Sts FROM CROrc1 WHERE CMEmpCod = 923 AND CROrcDtaHo = '2026-12-09 09:30:00'")));
+				Assert.Equal("ANA", Convert.ToString(Db.Scalar("SELECT CROrc1UsuS FROM CROrc1 WHERE CMEmpCod = 923 AND CROrcDtaHo = '2026-12-09 09:30:00'")));
+				Assert.Equal(new DateTime(2026, 12, 10), Convert.ToDateTime(Db.Scalar("SELECT CROrc1DtaV FROM CROrc1 WHERE CMEmpCod = 923 AND CROrcDtaHo = '2026-12-09 09:30:00'")));
+				Assert.Equal("", Convert.ToString(Db.Scalar("SELECT CROrc1Sts FROM CROrc1 WHERE CMEmpCod = 923 AND CROrcDtaHo = '2026-12-09 11:00:00'")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>An invoice's ICMS for the destination state (pcr51d, as ttcr20a calls it) is summed from its lines and
+		/// given back with the header's registration and rates; only mode "G" writes the sums on the header.</summary>
+		[Fact]
+		public void InvoiceDestinationIcmsIsSummedAndWrittenOnlyInModeG()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CENFP", "CENFC" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCIE, CENFCICMDS, CENFCICMOR, CENFCBID, CENFCVID) VALUES (923, 1, 5, 'ISENTO', 18, 12, 0, 0)");
+			Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPBasID, CENFPVICMD) VALUES (923, 1, 5, 801, 1, 100, 18), (923, 1, 5, 802, 2, 50, 9)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<string, object[]> run = mode =>
+				{
+					object[] args = { (short)923, (short)1, 5L, 0m, 0m, "", 0m, 0m, mode };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					return args;
+				};
+				var a = run("A");
+				Assert.Equal(150m, (decimal)a[3]);
+				Assert.Equal(27m, (decimal)a[4]);
+				Assert.Equal("ISENTO", ((string)a[5]).Trim());
+				Assert.Equal(18m, (decimal)a[6]);
+				Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT CENFCBID FROM CENFC WHERE CMEmpCod = 923")));
+				run("G");
+				Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT CENFCBID FROM CENFC WHERE CMEmpCod = 923")));
+				Assert.Equal(27m, Convert.ToDecimal(Db.Scalar("SELECT CENFCVID FROM CENFC WHERE CMEmpCod = 923")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>An invoice written on a summary sale (pcr51a's pcr40j) reaches each sale folded into it: the old coupon
+		/// number kept aside, the invoice's number, series and date, printed "F".</summary>
+		[Fact]
+		public void InvoiceReachesTheSalesOfASummary()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRmov8", "CRMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2NroC, CRMov2NroN, CRMov2ImpC) VALUES (923, 1, '2026-12-08', 3, 4411, 0, ''), (923, 1, '2026-12-09', 4, 0, 0, '')");
+			Db.Run("INSERT INTO CRmov8 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov8DtaO, CRMov8SeqO) VALUES (923, 1, '2026-12-10', 9, '2026-12-08', 3), (923, 1, '2026-12-10', 9, '2026-12-09', 4)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 9, new DateTime(2026, 12, 11), 120L, "1", "", "ANA" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr40j", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("", (string)args[7]);
+				Assert.Equal(4411m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2NroN FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 3")));
+				Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2NroN FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 4")));
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 923 AND CRMov2NroC = 120 AND CRMov2ImpC = 'F' AND CRMov2DtaN = '2026-12-11'")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
