@@ -319,35 +319,30 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
-		/// <summary>An invoice's ICMS for the destination state (pcr51d, as ttcr20a calls it) is summed from its lines and
-		/// given back with the header's registration and rates; only mode "G" writes the sums on the header.</summary>
+		/// <summary>An invoice's taxes worked out again (pcr51d, as ttcr20a calls it, running pcr51d4): a line of 2 at 50
+		/// under CST 000, with an operation that computes ICMS at the origin's rate of 12%, gives a base of 100 and 12 of
+		/// ICMS, written on the line and on the header.</summary>
 		[Fact]
-		public void InvoiceDestinationIcmsIsSummedAndWrittenOnlyInModeG()
+		public void InvoiceIcmsIsWorkedOutFromItsLines()
 		{
-			Action cleanup = () => { foreach (var t in new[] { "CENFP", "CENFC" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			Action cleanup = () => { foreach (var t in new[] { "CENFP", "CENFC", "CEPro", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); Db.Run("DELETE FROM CMTOP WHERE CMTOPCod = 923"); };
 			cleanup();
-			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCIE, CENFCICMDS, CENFCICMOR, CENFCBID, CENFCVID) VALUES (923, 1, 5, 'ISENTO', 18, 12, 0, 0)");
-			Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPBasID, CENFPVICMD) VALUES (923, 1, 5, 801, 1, 100, 18), (923, 1, 5, 802, 2, 50, 9)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (923, 1)");
+			Db.Run("INSERT INTO CMTOP (CMTOPCod, CMTOPICMS, CMTOPAliIn, CMTOPRedBC, CMTOPST, CMTOPSomFr, CMTOPSomIP) VALUES (923, 'S', 'S', 'N', 'N', 'N', 'N')");
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCTOPCo, CENFCD_UF, CENFCO_UF, CENFCICMDS, CENFCICMOR, CENFCBID, CENFCVID) VALUES (923, 1, 5, 923, 'SP', 'SP', 18, 12, 0, 0)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCST, CEProSitTr) VALUES (923, 801, '00', 'T')");
+			Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPQtd, CENFPVUD, CENFPSitTr) VALUES (923, 1, 5, 801, 1, 2, 50, '000')");
 			try
 			{
 				IGxContext context = new GxContext();
 				DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				Func<string, object[]> run = mode =>
-				{
-					object[] args = { (short)923, (short)1, 5L, 0m, 0m, "", 0m, 0m, mode };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
-					return args;
-				};
-				var a = run("A");
-				Assert.Equal(150m, (decimal)a[3]);
-				Assert.Equal(27m, (decimal)a[4]);
-				Assert.Equal("ISENTO", ((string)a[5]).Trim());
-				Assert.Equal(18m, (decimal)a[6]);
-				Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT CENFCBID FROM CENFC WHERE CMEmpCod = 923")));
-				run("G");
-				Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT CENFCBID FROM CENFC WHERE CMEmpCod = 923")));
-				Assert.Equal(27m, Convert.ToDecimal(Db.Scalar("SELECT CENFCVID FROM CENFC WHERE CMEmpCod = 923")));
+				object[] args = { (short)923, (short)1, 5L, 0m, 0m, "", 18m, 12m, "G" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(100m, (decimal)args[3]);
+				Assert.Equal(12m, (decimal)args[4]);
+				Assert.Equal(12m, Convert.ToDecimal(Db.Scalar("SELECT CENFPVlrIC FROM CENFP WHERE CMEmpCod = 923")));
+				Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("SELECT CENFCBID FROM CENFC WHERE CMEmpCod = 923")));
 			}
 			finally { cleanup(); }
 		}
