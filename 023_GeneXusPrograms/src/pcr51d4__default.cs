@@ -63,11 +63,11 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP00S66;
 				prmP00S66 = new Object[] {
-				new Object[] {"@AV133CENFCD_UF",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV133CENFCD_UF",SqlDbType.Char,2,0}
 				};
 				Object[] prmP00S67;
 				prmP00S67 = new Object[] {
-				new Object[] {"@AV132CENFCO_UF",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV132CENFCO_UF",SqlDbType.Char,2,0}
 				};
 				Object[] prmP00S68;
 				prmP00S68 = new Object[] {
@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
 				prmP00S611 = new Object[] {
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A424CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@A4085CENFCD_UF",SqlDbType.VarChar,255,0}
+				new Object[] {"@A4085CENFCD_UF",SqlDbType.Char,2,0}
 				};
 				Object[] prmP00S612;
 				prmP00S612 = new Object[] {
@@ -210,7 +210,7 @@ namespace GeneXus.Programs {
 				prmP00S616 = new Object[] {
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV201CEProCod",SqlDbType.Decimal,18,0} ,
-				new Object[] {"@AV133CENFCD_UF",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV133CENFCD_UF",SqlDbType.Char,2,0}
 				};
 				Object[] prmP00S617;
 				prmP00S617 = new Object[] {
