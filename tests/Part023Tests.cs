@@ -370,5 +370,30 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>Sales put back from the backup (pcr50h3, as the systems menu uwcm00a runs it with every flag "S"): a sale
+		/// missing from CRMov2 comes back from BKMOV2 with its values; a sale still there is left as it is.</summary>
+		[Fact]
+		public void BackedUpSalesArePutBackWhenMissing()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM BKMOV2 WHERE BKEMPCOD = 923"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO BKMOV2 (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ, BKMOV2VLRO, BKMOV2CODC) VALUES (923, 1, '2026-12-01', 1, 150, 47), (923, 1, '2026-12-01', 2, 99, 47)");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2VlrO) VALUES (923, 1, '2026-12-01', 2, 55)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var flags = new string[9];
+				for (int i = 0; i < 9; i++) flags[i] = "S";
+				object[] args = { flags };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50h3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2VlrO FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 1")));
+				Assert.Equal(47m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2CodC FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 1")));
+				Assert.Equal(55m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2VlrO FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 2")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }

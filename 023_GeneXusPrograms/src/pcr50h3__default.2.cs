@@ -16,7 +16,7 @@ namespace GeneXus.Programs
     {
       // Guarding on def makes repeated calls cheap and keeps the definitions that were built
       // first; later calls rebuild nothing.
-      if (this.def == null)
+      if (def == null)
       {
         // The scan of BKMOV2 reads the whole table, so it takes no parameters.
         Object[] prmP01HA2;

@@ -5,7 +5,7 @@ namespace GeneXus.Programs {
 #pragma warning disable 162
 	public partial class pcr50h3__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static CursorDef[] def;
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			// Called before def is read, because every entry below indexes def; def is static, so
