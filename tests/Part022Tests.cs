@@ -169,6 +169,31 @@ namespace Belnovo.Tests
 			finally { Clean(); }
 		}
 
+		/// <summary>A sale's open amount worked out again from its instalments (pcr09c3, as pcr09a, pcr09c9 and the payment
+		/// panels run it): a cancelled instalment does not count, and a sale with nothing open is closed ("F").</summary>
+		[Fact]
+		public void SaleOpenAmountComesFromItsInstalments()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2VlrA) VALUES (922, 1, '2026-04-10', 7, 'A', 0), (922, 1, '2026-04-10', 8, 'A', 50)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlAb) VALUES (922, 1, '2026-04-10', 7, 1, 'A', 30), (922, 1, '2026-04-10', 7, 2, 'C', 20), (922, 1, '2026-04-10', 8, 1, 'F', 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				foreach (var seq in new[] { 7, 8 })
+				{
+					object[] args = { (short)922, (short)1, new DateTime(2026, 4, 10), seq, "" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr09c3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Assert.Equal("", (string)args[4]);
+				}
+				Assert.Equal("30.0000|A", Db.Scalar("SELECT CONCAT(CRMov2VlrA, '|', CRMov2Flag) FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7"));
+				Assert.Equal("0.0000|F", Db.Scalar("SELECT CONCAT(CRMov2VlrA, '|', CRMov2Flag) FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 8"));
+			}
+			finally { Clean(); }
+		}
+
 		static void Clean()
 		{
 			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2", "CRCli", "CRTM1", "CRMovA", "CEPro", "CENFP", "CENFC", "CETM23", "CETM22", "CETM21" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
