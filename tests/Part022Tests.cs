@@ -194,6 +194,33 @@ namespace Belnovo.Tests
 			finally { Clean(); }
 		}
 
+		/// <summary>An instalment deleted (pcr11c3, as the instalments panel wcr01c5 runs it) when its paid date and open
+		/// amount match, the sale's open amount following (pcr09c3); the last instalment of a sale is never deleted.</summary>
+		[Fact]
+		public void InstalmentIsDeletedUnlessItIsTheLast()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2VlrA) VALUES (922, 1, '2026-04-10', 7, 'A', 50), (922, 1, '2026-04-10', 8, 'A', 10)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlAb, CRMov3DtaP) VALUES (922, 1, '2026-04-10', 7, 1, 'A', 30, '2026-04-20'), (922, 1, '2026-04-10', 7, 2, 'A', 20, '2026-04-21'), (922, 1, '2026-04-10', 8, 1, 'A', 10, '2026-04-20')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Action<int, short, DateTime, decimal> del = (seq, par, paid, open) =>
+				{
+					object[] args = { (short)922, (short)1, new DateTime(2026, 4, 10), seq, par, paid, open };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr11c3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				};
+				del(7, 2, new DateTime(2026, 4, 21), 20m);
+				del(8, 1, new DateTime(2026, 4, 20), 10m);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov3 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
+				Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2VlrA FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov3 WHERE CMEmpCod = 922 AND CRMovSeq = 8")));
+			}
+			finally { Clean(); }
+		}
+
 		static void Clean()
 		{
 			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2", "CRCli", "CRTM1", "CRMovA", "CEPro", "CENFP", "CENFC", "CETM23", "CETM22", "CETM21" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
