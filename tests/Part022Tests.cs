@@ -221,6 +221,32 @@ namespace Belnovo.Tests
 			finally { Clean(); }
 		}
 
+		/// <summary>A sale's delivery flag from its items (pcr08go6, as the delivery steps pcr08go6a and pcr08go2a run it):
+		/// "S" with the last delivery date once every item is delivered, "" while one is still pending.</summary>
+		[Fact]
+		public void SaleIsDeliveredOnlyWhenEveryItemIs()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Ent) VALUES (922, 1, '2026-04-10', 7, ''), (922, 1, '2026-04-10', 8, 'S')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Ent, CRMov4DtaE) VALUES (922, 1, '2026-04-10', 7, 55, 1, 'S', '2026-04-12'), (922, 1, '2026-04-10', 7, 56, 2, 'S', '2026-04-14'), (922, 1, '2026-04-10', 8, 55, 1, 'S', '2026-04-12'), (922, 1, '2026-04-10', 8, 56, 2, 'N', NULL)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				foreach (var seq in new[] { 7, 8 })
+				{
+					object[] args = { (short)922, (short)1, new DateTime(2026, 4, 10), seq };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08go6", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				}
+				context.CommitDataStores("PCR08GO6A");
+				Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CRMov2Ent FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
+				Assert.Equal(new DateTime(2026, 4, 14), Convert.ToDateTime(Db.Scalar("SELECT CRMov2DtEn FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
+				Assert.Equal("", Convert.ToString(Db.Scalar("SELECT CRMov2Ent FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 8")));
+			}
+			finally { Clean(); }
+		}
+
 		static void Clean()
 		{
 			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2", "CRCli", "CRTM1", "CRMovA", "CEPro", "CENFP", "CENFC", "CETM23", "CETM22", "CETM21" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
