@@ -169,6 +169,84 @@ namespace Belnovo.Tests
 			finally { Clean(); }
 		}
 
+		/// <summary>A sale's open amount worked out again from its instalments (pcr09c3, as pcr09a, pcr09c9 and the payment
+		/// panels run it): a cancelled instalment does not count, and a sale with nothing open is closed ("F").</summary>
+		[Fact]
+		public void SaleOpenAmountComesFromItsInstalments()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2VlrA) VALUES (922, 1, '2026-04-10', 7, 'A', 0), (922, 1, '2026-04-10', 8, 'A', 50)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlAb) VALUES (922, 1, '2026-04-10', 7, 1, 'A', 30), (922, 1, '2026-04-10', 7, 2, 'C', 20), (922, 1, '2026-04-10', 8, 1, 'F', 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				foreach (var seq in new[] { 7, 8 })
+				{
+					object[] args = { (short)922, (short)1, new DateTime(2026, 4, 10), seq, "" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr09c3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Assert.Equal("", (string)args[4]);
+				}
+				Assert.Equal("30.0000|A", Db.Scalar("SELECT CONCAT(CRMov2VlrA, '|', CRMov2Flag) FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7"));
+				Assert.Equal("0.0000|F", Db.Scalar("SELECT CONCAT(CRMov2VlrA, '|', CRMov2Flag) FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 8"));
+			}
+			finally { Clean(); }
+		}
+
+		/// <summary>An instalment deleted (pcr11c3, as the instalments panel wcr01c5 runs it) when its paid date and open
+		/// amount match, the sale's open amount following (pcr09c3); the last instalment of a sale is never deleted.</summary>
+		[Fact]
+		public void InstalmentIsDeletedUnlessItIsTheLast()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2VlrA) VALUES (922, 1, '2026-04-10', 7, 'A', 50), (922, 1, '2026-04-10', 8, 'A', 10)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlAb, CRMov3DtaP) VALUES (922, 1, '2026-04-10', 7, 1, 'A', 30, '2026-04-20'), (922, 1, '2026-04-10', 7, 2, 'A', 20, '2026-04-21'), (922, 1, '2026-04-10', 8, 1, 'A', 10, '2026-04-20')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Action<int, short, DateTime, decimal> del = (seq, par, paid, open) =>
+				{
+					object[] args = { (short)922, (short)1, new DateTime(2026, 4, 10), seq, par, paid, open };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr11c3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				};
+				del(7, 2, new DateTime(2026, 4, 21), 20m);
+				del(8, 1, new DateTime(2026, 4, 20), 10m);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov3 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
+				Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2VlrA FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov3 WHERE CMEmpCod = 922 AND CRMovSeq = 8")));
+			}
+			finally { Clean(); }
+		}
+
+		/// <summary>A sale's delivery flag from its items (pcr08go6, as the delivery steps pcr08go6a and pcr08go2a run it):
+		/// "S" with the last delivery date once every item is delivered, "" while one is still pending.</summary>
+		[Fact]
+		public void SaleIsDeliveredOnlyWhenEveryItemIs()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Ent) VALUES (922, 1, '2026-04-10', 7, ''), (922, 1, '2026-04-10', 8, 'S')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Ent, CRMov4DtaE) VALUES (922, 1, '2026-04-10', 7, 55, 1, 'S', '2026-04-12'), (922, 1, '2026-04-10', 7, 56, 2, 'S', '2026-04-14'), (922, 1, '2026-04-10', 8, 55, 1, 'S', '2026-04-12'), (922, 1, '2026-04-10', 8, 56, 2, 'N', NULL)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				foreach (var seq in new[] { 7, 8 })
+				{
+					object[] args = { (short)922, (short)1, new DateTime(2026, 4, 10), seq };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08go6", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				}
+				context.CommitDataStores("PCR08GO6A");
+				Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CRMov2Ent FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
+				Assert.Equal(new DateTime(2026, 4, 14), Convert.ToDateTime(Db.Scalar("SELECT CRMov2DtEn FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
+				Assert.Equal("", Convert.ToString(Db.Scalar("SELECT CRMov2Ent FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 8")));
+			}
+			finally { Clean(); }
+		}
+
 		static void Clean()
 		{
 			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2", "CRCli", "CRTM1", "CRMovA", "CEPro", "CENFP", "CENFC", "CETM23", "CETM22", "CETM21" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
