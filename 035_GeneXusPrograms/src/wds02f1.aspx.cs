@@ -652,7 +652,7 @@ namespace GeneXus.Programs {
 		{
 			eventLevelContext();
 			// The station screen uses the same row write-back pattern as the detail screen.
-			new wds02f7(context, remoteHandle, base.context ).execute( ref  AV20Ec, ref  AV15FilCod, ref  A26CMFilCod, ref  AV19CMEmpNomFa, ref  A4713DSRAnAno, ref  AV16UsuNom) ;
+			new uwds02f7(context, remoteHandle, base.context ).execute( ref  AV20Ec, ref  AV15FilCod, ref  A26CMFilCod, ref  AV19CMEmpNomFa, ref  A4713DSRAnAno, ref  AV16UsuNom) ;
 			edtavEc.setValue( AV20Ec );
 			edtavFilcod.setValue( AV15FilCod );
 			if ( ! subSf1.isLoading() )

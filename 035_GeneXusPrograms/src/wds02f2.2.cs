@@ -111,7 +111,7 @@ namespace GeneXus.Programs {
       {
          eventLevelContext();
          /* Start event level prc */
-         new wds02f7(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  AV19FilCod, ref  AV46CMFilCod, ref  AV17CMEmpNomFa, ref  AV22DSRAnAno, ref  AV16UsuNom) ;
+         new uwds02f7(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  AV19FilCod, ref  AV46CMFilCod, ref  AV17CMEmpNomFa, ref  AV22DSRAnAno, ref  AV16UsuNom) ;
          edtavEc.setValue( AV18Ec ) ;
          edtavFilcod.setValue( AV19FilCod ) ;
          edtavCmfilcod.setValue( AV46CMFilCod ) ;
