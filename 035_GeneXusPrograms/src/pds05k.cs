@@ -515,13 +515,29 @@ namespace GeneXus.Programs {
       protected Object[] args ;
    }
 
-   public class pds05k__default : DataStoreHelperMT
+   public class pds05k__default : DataStoreHelperBase, IDataStoreHelper
    {
-      protected override Object[][] PrepareEx( ModelContext context ,
-                                               int cursor ,
-                                               IFieldGetter dynConstraints )
+      private static CursorDef[] def;
+      public ICursor[] getCursors( )
       {
-         CursorDef[] def;
+         cursorDefinitions();
+         return new Cursor[] {
+            new ForEachCursor(def[0])
+            ,new ForEachCursor(def[1])
+            ,new UpdateCursor(def[2])
+            ,new UpdateCursor(def[3])
+            ,new ForEachCursor(def[4])
+            ,new UpdateCursor(def[5])
+            ,new UpdateCursor(def[6])
+         };
+      }
+
+      private void cursorDefinitions( )
+      {
+         if ( def != null )
+         {
+            return ;
+         }
          Object[] prmP018R2;
          prmP018R2 = new Object[] {
          new ParDef("@AV16Ec",GXType.Int16,4,0) ,
@@ -585,7 +601,45 @@ namespace GeneXus.Programs {
              ,new CursorDef("P018R7", "SAVEPOINT gxupdate;UPDATE DSRMe SET DSRMESldIn=@A5921DSRMESldIn, DSRMeVlrEs=@A4582DSRMeVlrEs  WHERE CMEmpCod = @A25CMEmpCod and CMFilCod = @A26CMFilCod and DSRAnAno = @A4713DSRAnAno and DSRMeMes = @A4714DSRMeMes;RELEASE SAVEPOINT gxupdate;",GxErrorMask.GX_NOMASK,prmP018R7)
              ,new CursorDef("P018R8", "INSERT INTO DSRMe(CMEmpCod, CMFilCod, DSRAnAno, DSRMeMes, DSRMeDta, DSRMeVlrEs, DSRMESldIn) VALUES(@A25CMEmpCod, @A26CMFilCod, @A4713DSRAnAno, @A4714DSRMeMes, DATETIME2 '17530101', @A4582DSRMeVlrEs, @A5921DSRMESldIn)",GxErrorMask.GX_NOMASK,prmP018R8)
          };
-         return def ;
+      }
+
+      public void getResults( int cursor ,
+                              IFieldGetter rslt ,
+                              Object[] buf )
+      {
+         switch ( cursor )
+         {
+               case 0 :
+                  ((decimal[]) buf[0])[0] = rslt.getDecimal(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((short[]) buf[3])[0] = rslt.getShort(4);
+                  ((short[]) buf[4])[0] = rslt.getShort(5);
+                  ((decimal[]) buf[5])[0] = rslt.getDecimal(6);
+                  return;
+               case 1 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
+                  ((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
+                  return;
+               case 4 :
+                  ((short[]) buf[0])[0] = rslt.getShort(1);
+                  ((short[]) buf[1])[0] = rslt.getShort(2);
+                  ((short[]) buf[2])[0] = rslt.getShort(3);
+                  ((short[]) buf[3])[0] = rslt.getShort(4);
+                  ((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+                  ((decimal[]) buf[5])[0] = rslt.getDecimal(6);
+                  ((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+                  return;
+         }
+      }
+
+      public void setParameters( int cursor ,
+                                 IFieldSetter stmt ,
+                                 Object[] parms )
+      {
       }
    }
 

@@ -11,9 +11,9 @@ namespace GeneXus.Programs
    /// </summary>
    public class subwds02f2__sf1 : GXSubfileElement
    {
-      private short CMFilCod ;
       private short DSRAnAno ;
       private short DSRMeMes ;
+      private short CMFilCod ;
       private decimal DSRMeVlrVd ;
       private decimal DSRMeVlrCu ;
       private decimal DSRMeResBr ;
@@ -37,7 +37,7 @@ namespace GeneXus.Programs
       private decimal DSRMeVlrRe ;
       private decimal DSRMeVlr_P ;
       private decimal DSRMeVlr_A ;
-      private String DSRMeSts ;
+      private string DSRMeSts ;
       private decimal DSRMeRecCr ;
       private decimal DSRMeVlrRc ;
       private decimal DSRMeVlrAF ;
@@ -46,16 +46,6 @@ namespace GeneXus.Programs
       private decimal DSRMeVdaCr ;
       private decimal DSRMeVdaCh ;
       private decimal DSRMeVdaCa ;
-
-      public short getCMFilCod( )
-      {
-         return CMFilCod ;
-      }
-
-      public void setCMFilCod( short value )
-      {
-         CMFilCod = value;
-      }
 
       public short getDSRAnAno( )
       {
@@ -75,6 +65,16 @@ namespace GeneXus.Programs
       public void setDSRMeMes( short value )
       {
          DSRMeMes = value;
+      }
+
+      public short getCMFilCod( )
+      {
+         return CMFilCod ;
+      }
+
+      public void setCMFilCod( short value )
+      {
+         CMFilCod = value;
       }
 
       public decimal getDSRMeVlrVd( )
@@ -307,12 +307,12 @@ namespace GeneXus.Programs
          DSRMeVlr_A = value;
       }
 
-      public String getDSRMeSts( )
+      public string getDSRMeSts( )
       {
          return DSRMeSts ;
       }
 
-      public void setDSRMeSts( String value )
+      public void setDSRMeSts( string value )
       {
          DSRMeSts = value;
       }
@@ -399,9 +399,9 @@ namespace GeneXus.Programs
 
       public override void clear( )
       {
-         CMFilCod = 0;
          DSRAnAno = 0;
          DSRMeMes = 0;
+         CMFilCod = 0;
          DSRMeVlrVd = 0;
          DSRMeVlrCu = 0;
          DSRMeResBr = 0;
@@ -546,7 +546,7 @@ namespace GeneXus.Programs
                if ( getDSRMeVlr_A() < ((subwds02f2__sf1)element).getDSRMeVlr_A() ) return -1;
                return 0;
             case 26 :
-               return getDSRMeSts().CompareTo(((subwds02f2__sf1)element).getDSRMeSts());
+               return StringUtil.StrCmp(getDSRMeSts(), ((subwds02f2__sf1)element).getDSRMeSts());
             case 27 :
                if ( getDSRMeRecCr() > ((subwds02f2__sf1)element).getDSRMeRecCr() ) return 1;
                if ( getDSRMeRecCr() < ((subwds02f2__sf1)element).getDSRMeRecCr() ) return -1;
@@ -585,7 +585,7 @@ namespace GeneXus.Programs
 
       public override bool isEmpty( )
       {
-         return getCMFilCod() == 0 && getDSRAnAno() == 0 && getDSRMeMes() == 0 && getDSRMeVlrVd() == 0 && getDSRMeVlrCu() == 0 && getDSRMeResBr() == 0 && getDSRMeMrgBr() == 0 && getDSRMeVlrDs() == 0 && getDSRMeResLi() == 0 && getDSRMePerSo() == 0 && getDSRMeResFi() == 0 && getDSRMeMoeCo() == 0 && getDSRMeSalBc() == 0 && getDSRMeVl_Cu() == 0 && getDSRMeVl_Vd() == 0 && getDSRMeVlr_V() == 0 && getDSRMeVlr_C() == 0 && getDSRMeVlrCC() == 0 && getDSRMeVlrCh() == 0 && getDSRMeVlrCP() == 0 && getDSRMeVlrCR() == 0 && getDSRMeVlrEs() == 0 && getDSRMeVlrPr() == 0 && getDSRMeVlrRe() == 0 && getDSRMeVlr_P() == 0 && getDSRMeVlr_A() == 0 && StringUtil.StrCmp(getDSRMeSts(), "") == 0 && getDSRMeRecCr() == 0 && getDSRMeVlrRc() == 0 && getDSRMeVlrAF() == 0 && getDSRMEVlrFF() == 0 && getDSRMeVdaVi() == 0 && getDSRMeVdaCr() == 0 && getDSRMeVdaCh() == 0 && getDSRMeVdaCa() == 0 ;
+         return getDSRAnAno() == 0 && getDSRMeMes() == 0 && getCMFilCod() == 0 && getDSRMeVlrVd() == 0 && getDSRMeVlrCu() == 0 && getDSRMeResBr() == 0 && getDSRMeMrgBr() == 0 && getDSRMeVlrDs() == 0 && getDSRMeResLi() == 0 && getDSRMePerSo() == 0 && getDSRMeResFi() == 0 && getDSRMeMoeCo() == 0 && getDSRMeSalBc() == 0 && getDSRMeVl_Cu() == 0 && getDSRMeVl_Vd() == 0 && getDSRMeVlr_V() == 0 && getDSRMeVlr_C() == 0 && getDSRMeVlrCC() == 0 && getDSRMeVlrCh() == 0 && getDSRMeVlrCP() == 0 && getDSRMeVlrCR() == 0 && getDSRMeVlrEs() == 0 && getDSRMeVlrPr() == 0 && getDSRMeVlrRe() == 0 && getDSRMeVlr_P() == 0 && getDSRMeVlr_A() == 0 && string.IsNullOrEmpty(getDSRMeSts()) && getDSRMeRecCr() == 0 && getDSRMeVlrRc() == 0 && getDSRMeVlrAF() == 0 && getDSRMEVlrFF() == 0 && getDSRMeVdaVi() == 0 && getDSRMeVdaCr() == 0 && getDSRMeVdaCh() == 0 && getDSRMeVdaCa() == 0 ;
       }
 
       public bool isRealEmpty( )
