@@ -4,7 +4,7 @@ namespace GeneXus.Programs {
    using GeneXus.Data;
    using GeneXus.Procedure;
    using GeneXus.Utils;
-   public partial class ttds04a : GXTransaction {
+   public partial class ttds04a : com.genexus.ui.GXTransaction {
       public override void setFocusFirst( )
       {
          // The record code is the first field the user is placed on.

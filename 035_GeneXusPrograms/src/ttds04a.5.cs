@@ -10,7 +10,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-	public partial class ttds04a : GXTransaction
+	public partial class ttds04a : com.genexus.ui.GXTransaction
 	{
 		protected void E11922( )
 		{
@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
 			// The company code is taken from the record before the access check, so the check runs
 			// for that company.
 			AV18Ec = A25CMEmpCod;
-			edtavEc.Value = (long)(AV18Ec);
+			edtavEc.setValue( (long)(AV18Ec));
 			args = new Object[] {AV18Ec,AV21FilCod,AV19CMEmpNomFa,Gx_msg,AV39Pgmname,AV41Pgmdesc,"","","","","",AV30OK,AV24V1,AV17UsuNom};
 			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo57a", new Object[] {context,remoteHandle,context}, "execute", args);
 			if ((args!=null) && (args.Length==14))
@@ -55,7 +55,7 @@ namespace GeneXus.Programs {
 				AV24V1 = (short)(args[12]);
 				AV17UsuNom = (string)(args[13]);
 			}
-			edtavEc.Value = (long)(AV18Ec);
+			edtavEc.setValue( (long)(AV18Ec));
 			edtavFilcod.Value = AV21FilCod;
 			edtavCmempnomfa.Value = AV19CMEmpNomFa;
 			edtavPgmname.Value = AV39Pgmname;
@@ -89,7 +89,7 @@ namespace GeneXus.Programs {
 				AV21FilCod = (short)(args[1]);
 				AV27Vetor = (string[])(args[3]);
 			}
-			edtavEc.Value = (long)(AV18Ec);
+			edtavEc.setValue( (long)(AV18Ec));
 			edtavFilcod.Value = AV21FilCod;
 			// Only the exact value "S" in slot 9, after trimming, keeps the account-classification
 			// fields visible; any other value, including empty, hides all of them.
@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
 				AV21FilCod = (short)(args[1]);
 				AV27Vetor = (string[])(args[3]);
 			}
-			edtavEc.Value = (long)(AV18Ec);
+			edtavEc.setValue( (long)(AV18Ec));
 			edtavFilcod.Value = AV21FilCod;
 			// The list is rebuilt from scratch each time, so entries are never duplicated if this
 			// event runs more than once.
@@ -218,11 +218,11 @@ namespace GeneXus.Programs {
 			eventLevelContext();
 			if ( this.GXCursor("A382DSDspCod") )
 			{
-				new wds02g1(context, remoteHandle, context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  A382DSDspCod, ref  AV20DSDspDes, ref  AV17UsuNom );
-				edtavEc.Value = (long)(AV18Ec);
+				new wds02g1(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  A382DSDspCod, ref  AV20DSDspDes, ref  AV17UsuNom );
+				edtavEc.setValue( (long)(AV18Ec));
 				edtavFilcod.Value = AV21FilCod;
 				edtavCmempnomfa.Value = AV19CMEmpNomFa;
-				edtDSDspCod.Value = (long)(A382DSDspCod);
+				edtDSDspCod.setValue( (long)(A382DSDspCod));
 				// Clearing the null flag marks the returned code as a real value, so it is stored
 				// rather than treated as null.
 				n382DSDspCod = false;
@@ -233,11 +233,11 @@ namespace GeneXus.Programs {
 				// The current group is passed in so the subgroup dialog starts within it.
 				AV22DSGrpCod = A401DSGrpCod;
 				AV23DSGrpDes = A402DSGrpDes;
-				new wds04b(context, remoteHandle, context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  AV22DSGrpCod, ref  AV23DSGrpDes, ref  A403DSSgrCod, ref  A404DSSgrDes, ref  AV17UsuNom );
-				edtavEc.Value = (long)(AV18Ec);
+				new wds04b(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  AV22DSGrpCod, ref  AV23DSGrpDes, ref  A403DSSgrCod, ref  A404DSSgrDes, ref  AV17UsuNom );
+				edtavEc.setValue( (long)(AV18Ec));
 				edtavFilcod.Value = AV21FilCod;
 				edtavCmempnomfa.Value = AV19CMEmpNomFa;
-				edtDSSgrCod.Value = (long)(A403DSSgrCod);
+				edtDSSgrCod.setValue( (long)(A403DSSgrCod));
 				edtDSSgrDes.Value = A404DSSgrDes;
 				edtavUsunom.Value = AV17UsuNom;
 			}
@@ -248,17 +248,17 @@ namespace GeneXus.Programs {
 				// change the others.
 				GXt_int1 = 1;
 				GXt_char2 = "S";
-				new wds02n1(context, remoteHandle, context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  GXt_int1, ref  A5810DSCtaNiv01, ref  A5811DSCtaNiv02, ref  A5812DSCtaNiv03, ref  A5813DSCtaNiv04, ref  GXt_char2, ref  AV17UsuNom );
-				edtavEc.Value = (long)(AV18Ec);
+				new wds02n1(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  GXt_int1, ref  A5810DSCtaNiv01, ref  A5811DSCtaNiv02, ref  A5812DSCtaNiv03, ref  A5813DSCtaNiv04, ref  GXt_char2, ref  AV17UsuNom );
+				edtavEc.setValue( (long)(AV18Ec));
 				edtavFilcod.Value = AV21FilCod;
 				edtavCmempnomfa.Value = AV19CMEmpNomFa;
-				edtDSCtaNiv01.Value = (long)(A5810DSCtaNiv01);
+				edtDSCtaNiv01.setValue( (long)(A5810DSCtaNiv01));
 				n5810DSCtaNiv01 = false;
-				edtDSCtaNiv02.Value = (long)(A5811DSCtaNiv02);
+				edtDSCtaNiv02.setValue( (long)(A5811DSCtaNiv02));
 				n5811DSCtaNiv02 = false;
-				edtDSCtaNiv03.Value = (long)(A5812DSCtaNiv03);
+				edtDSCtaNiv03.setValue( (long)(A5812DSCtaNiv03));
 				n5812DSCtaNiv03 = false;
-				edtDSCtaNiv04.Value = (long)(A5813DSCtaNiv04);
+				edtDSCtaNiv04.setValue( (long)(A5813DSCtaNiv04));
 				n5813DSCtaNiv04 = false;
 				edtavUsunom.Value = AV17UsuNom;
 			}
@@ -266,17 +266,17 @@ namespace GeneXus.Programs {
 			{
 				GXt_int1 = 2;
 				GXt_char2 = "S";
-				new wds02n1(context, remoteHandle, context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  GXt_int1, ref  A5810DSCtaNiv01, ref  A5811DSCtaNiv02, ref  A5812DSCtaNiv03, ref  A5813DSCtaNiv04, ref  GXt_char2, ref  AV17UsuNom );
-				edtavEc.Value = (long)(AV18Ec);
+				new wds02n1(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  GXt_int1, ref  A5810DSCtaNiv01, ref  A5811DSCtaNiv02, ref  A5812DSCtaNiv03, ref  A5813DSCtaNiv04, ref  GXt_char2, ref  AV17UsuNom );
+				edtavEc.setValue( (long)(AV18Ec));
 				edtavFilcod.Value = AV21FilCod;
 				edtavCmempnomfa.Value = AV19CMEmpNomFa;
-				edtDSCtaNiv01.Value = (long)(A5810DSCtaNiv01);
+				edtDSCtaNiv01.setValue( (long)(A5810DSCtaNiv01));
 				n5810DSCtaNiv01 = false;
-				edtDSCtaNiv02.Value = (long)(A5811DSCtaNiv02);
+				edtDSCtaNiv02.setValue( (long)(A5811DSCtaNiv02));
 				n5811DSCtaNiv02 = false;
-				edtDSCtaNiv03.Value = (long)(A5812DSCtaNiv03);
+				edtDSCtaNiv03.setValue( (long)(A5812DSCtaNiv03));
 				n5812DSCtaNiv03 = false;
-				edtDSCtaNiv04.Value = (long)(A5813DSCtaNiv04);
+				edtDSCtaNiv04.setValue( (long)(A5813DSCtaNiv04));
 				n5813DSCtaNiv04 = false;
 				edtavUsunom.Value = AV17UsuNom;
 			}
@@ -284,17 +284,17 @@ namespace GeneXus.Programs {
 			{
 				GXt_int1 = 3;
 				GXt_char2 = "S";
-				new wds02n1(context, remoteHandle, context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  GXt_int1, ref  A5810DSCtaNiv01, ref  A5811DSCtaNiv02, ref  A5812DSCtaNiv03, ref  A5813DSCtaNiv04, ref  GXt_char2, ref  AV17UsuNom );
-				edtavEc.Value = (long)(AV18Ec);
+				new wds02n1(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  GXt_int1, ref  A5810DSCtaNiv01, ref  A5811DSCtaNiv02, ref  A5812DSCtaNiv03, ref  A5813DSCtaNiv04, ref  GXt_char2, ref  AV17UsuNom );
+				edtavEc.setValue( (long)(AV18Ec));
 				edtavFilcod.Value = AV21FilCod;
 				edtavCmempnomfa.Value = AV19CMEmpNomFa;
-				edtDSCtaNiv01.Value = (long)(A5810DSCtaNiv01);
+				edtDSCtaNiv01.setValue( (long)(A5810DSCtaNiv01));
 				n5810DSCtaNiv01 = false;
-				edtDSCtaNiv02.Value = (long)(A5811DSCtaNiv02);
+				edtDSCtaNiv02.setValue( (long)(A5811DSCtaNiv02));
 				n5811DSCtaNiv02 = false;
-				edtDSCtaNiv03.Value = (long)(A5812DSCtaNiv03);
+				edtDSCtaNiv03.setValue( (long)(A5812DSCtaNiv03));
 				n5812DSCtaNiv03 = false;
-				edtDSCtaNiv04.Value = (long)(A5813DSCtaNiv04);
+				edtDSCtaNiv04.setValue( (long)(A5813DSCtaNiv04));
 				n5813DSCtaNiv04 = false;
 				edtavUsunom.Value = AV17UsuNom;
 			}
@@ -302,25 +302,25 @@ namespace GeneXus.Programs {
 			{
 				GXt_int1 = 4;
 				GXt_char2 = "S";
-				new wds02n1(context, remoteHandle, context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  GXt_int1, ref  A5810DSCtaNiv01, ref  A5811DSCtaNiv02, ref  A5812DSCtaNiv03, ref  A5813DSCtaNiv04, ref  GXt_char2, ref  AV17UsuNom );
-				edtavEc.Value = (long)(AV18Ec);
+				new wds02n1(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  GXt_int1, ref  A5810DSCtaNiv01, ref  A5811DSCtaNiv02, ref  A5812DSCtaNiv03, ref  A5813DSCtaNiv04, ref  GXt_char2, ref  AV17UsuNom );
+				edtavEc.setValue( (long)(AV18Ec));
 				edtavFilcod.Value = AV21FilCod;
 				edtavCmempnomfa.Value = AV19CMEmpNomFa;
-				edtDSCtaNiv01.Value = (long)(A5810DSCtaNiv01);
+				edtDSCtaNiv01.setValue( (long)(A5810DSCtaNiv01));
 				n5810DSCtaNiv01 = false;
-				edtDSCtaNiv02.Value = (long)(A5811DSCtaNiv02);
+				edtDSCtaNiv02.setValue( (long)(A5811DSCtaNiv02));
 				n5811DSCtaNiv02 = false;
-				edtDSCtaNiv03.Value = (long)(A5812DSCtaNiv03);
+				edtDSCtaNiv03.setValue( (long)(A5812DSCtaNiv03));
 				n5812DSCtaNiv03 = false;
-				edtDSCtaNiv04.Value = (long)(A5813DSCtaNiv04);
+				edtDSCtaNiv04.setValue( (long)(A5813DSCtaNiv04));
 				n5813DSCtaNiv04 = false;
 				edtavUsunom.Value = AV17UsuNom;
 			}
 			else if ( this.GXCursor("A5936DSDspSetCo") )
 			{
 				GXt_char2 = "";
-				new wds02o1(context, remoteHandle, context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  A5936DSDspSetCo, ref  GXt_char2, ref  AV17UsuNom );
-				edtavEc.Value = (long)(AV18Ec);
+				new wds02o1(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  A5936DSDspSetCo, ref  GXt_char2, ref  AV17UsuNom );
+				edtavEc.setValue( (long)(AV18Ec));
 				edtavFilcod.Value = AV21FilCod;
 				edtavCmempnomfa.Value = AV19CMEmpNomFa;
 				edtDSDspSetCo.Value = A5936DSDspSetCo;
@@ -330,7 +330,7 @@ namespace GeneXus.Programs {
 			}
 			else
 			{
-				GXutil.msg( this.me(), "* E R R O * F4 - Somente com cursor em Código Despesa ou SubGrupo!!!");
+				com.genexus.GXutil.msg( this.me(), "* E R R O * F4 - Somente com cursor em Código Despesa ou SubGrupo!!!");
 			}
 			eventLevelResetContext();
 		}
@@ -344,16 +344,16 @@ namespace GeneXus.Programs {
 			eventLevelContext();
 			if ( AV26DSCtaCla != 0 )
 			{
-				new pds16a(context, remoteHandle, context ).execute( ref  AV18Ec, ref  AV26DSCtaCla, ref  A5810DSCtaNiv01, ref  A5811DSCtaNiv02, ref  A5812DSCtaNiv03, ref  A5813DSCtaNiv04, ref  A5817DSCtaDes) ;
-				edtavEc.Value = (long)(AV18Ec);
+				new pds16a(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  AV26DSCtaCla, ref  A5810DSCtaNiv01, ref  A5811DSCtaNiv02, ref  A5812DSCtaNiv03, ref  A5813DSCtaNiv04, ref  A5817DSCtaDes) ;
+				edtavEc.setValue( (long)(AV18Ec));
 				edtavDsctacla.Value = AV26DSCtaCla;
-				edtDSCtaNiv01.Value = (long)(A5810DSCtaNiv01);
+				edtDSCtaNiv01.setValue( (long)(A5810DSCtaNiv01));
 				n5810DSCtaNiv01 = false;
-				edtDSCtaNiv02.Value = (long)(A5811DSCtaNiv02);
+				edtDSCtaNiv02.setValue( (long)(A5811DSCtaNiv02));
 				n5811DSCtaNiv02 = false;
-				edtDSCtaNiv03.Value = (long)(A5812DSCtaNiv03);
+				edtDSCtaNiv03.setValue( (long)(A5812DSCtaNiv03));
 				n5812DSCtaNiv03 = false;
-				edtDSCtaNiv04.Value = (long)(A5813DSCtaNiv04);
+				edtDSCtaNiv04.setValue( (long)(A5813DSCtaNiv04));
 				n5813DSCtaNiv04 = false;
 				edtDSCtaDes.Value = A5817DSCtaDes;
 				this.setFocus(edtDSCtaNiv01);
@@ -373,11 +373,11 @@ namespace GeneXus.Programs {
 				{
 					GXt_char2 = "";
 					GXt_char3 = "";
-					new wds02o2(context, remoteHandle, context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  A382DSDspCod, ref  A399DSDspDes, ref  GXt_char2, ref  GXt_char3, ref  AV17UsuNom );
-					edtavEc.Value = (long)(AV18Ec);
+					new wds02o2(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  A382DSDspCod, ref  A399DSDspDes, ref  GXt_char2, ref  GXt_char3, ref  AV17UsuNom );
+					edtavEc.setValue( (long)(AV18Ec));
 					edtavFilcod.Value = AV21FilCod;
 					edtavCmempnomfa.Value = AV19CMEmpNomFa;
-					edtDSDspCod.Value = (long)(A382DSDspCod);
+					edtDSDspCod.setValue( (long)(A382DSDspCod));
 					n382DSDspCod = false;
 					edtDSDspDes.Value = A399DSDspDes;
 					edtavUsunom.Value = AV17UsuNom;
@@ -422,16 +422,16 @@ namespace GeneXus.Programs {
 				{
 					// The company is passed by ref here, as A25CMEmpCod, unlike the other dialogs,
 					// which use AV18Ec.
-					new ttds04b(context, remoteHandle, context ).execute( ref  A25CMEmpCod, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  A382DSDspCod, ref  AV34Retornar, ref  AV17UsuNom );
+					new ttds04b(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  AV21FilCod, ref  AV19CMEmpNomFa, ref  A382DSDspCod, ref  AV34Retornar, ref  AV17UsuNom );
 					edtavFilcod.Value = AV21FilCod;
 					edtavCmempnomfa.Value = AV19CMEmpNomFa;
-					edtDSDspCod.Value = (long)(A382DSDspCod);
+					edtDSDspCod.setValue( (long)(A382DSDspCod));
 					n382DSDspCod = false;
 					edtavUsunom.Value = AV17UsuNom;
 					if ( StringUtil.StrCmp(AV34Retornar, "X") == 0 )
 					{
-						new pds23a(context, remoteHandle, context ).execute( ref  A25CMEmpCod, ref  A382DSDspCod) ;
-						edtDSDspCod.Value = (long)(A382DSDspCod);
+						new pds23a(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  A382DSDspCod) ;
+						edtDSDspCod.setValue( (long)(A382DSDspCod));
 						n382DSDspCod = false;
 						break;
 					}
@@ -454,10 +454,10 @@ namespace GeneXus.Programs {
 		protected void E14922( )
 		{
 			eventLevelContext();
-			new ttds08a(context, remoteHandle, context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  A382DSDspCod, ref  AV19CMEmpNomFa, ref  AV17UsuNom );
-			edtavEc.Value = (long)(AV18Ec);
+			new ttds08a(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  AV21FilCod, ref  A382DSDspCod, ref  AV19CMEmpNomFa, ref  AV17UsuNom );
+			edtavEc.setValue( (long)(AV18Ec));
 			edtavFilcod.Value = AV21FilCod;
-			edtDSDspCod.Value = (long)(A382DSDspCod);
+			edtDSDspCod.setValue( (long)(A382DSDspCod));
 			n382DSDspCod = false;
 			edtavCmempnomfa.Value = AV19CMEmpNomFa;
 			edtavUsunom.Value = AV17UsuNom;
@@ -471,9 +471,9 @@ namespace GeneXus.Programs {
 		protected void E19922( )
 		{
 			eventLevelContext();
-			new pds20a(context, remoteHandle, context ).execute( ref  AV18Ec, ref  A382DSDspCod, ref  A5988DSDspIde, ref  AV29Lancado) ;
-			edtavEc.Value = (long)(AV18Ec);
-			edtDSDspCod.Value = (long)(A382DSDspCod);
+			new pds20a(context, remoteHandle, base.context ).execute( ref  AV18Ec, ref  A382DSDspCod, ref  A5988DSDspIde, ref  AV29Lancado) ;
+			edtavEc.setValue( (long)(AV18Ec));
+			edtDSDspCod.setValue( (long)(A382DSDspCod));
 			n382DSDspCod = false;
 			edtDSDspIde.Value = A5988DSDspIde;
 			if ( StringUtil.StrCmp(AV29Lancado, "S") == 0 )

@@ -663,7 +663,7 @@ namespace GeneXus.Programs
 			// Opens a lookup window for the company, and the chosen code is written straight into
 			// the key before the record is loaded.
 			gx0771w V382DSDspCod;
-			 V382DSDspCod = new gx0771w(context, remoteHandle, context ) ;
+			 V382DSDspCod = new gx0771w(context, remoteHandle, base.context ) ;
 			V382DSDspCod.execute(  A25CMEmpCod, out  A382DSDspCod);
 			((GUIObject)edtDSDspCod).setValue((long)A382DSDspCod);
 			n382DSDspCod = false;

@@ -10,7 +10,6 @@ using GeneXus.Windows;
 using GeneXus.Http.Client;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using System.Runtime.Compatibility;
 
 
 namespace GeneXus.Programs {
@@ -20,7 +19,7 @@ namespace GeneXus.Programs {
    /// hold the values as last read, i-prefixed fields hold insert defaults, and AV-prefixed fields
    /// are screen variables.
    /// </summary>
-   public class ttds04a : com.genexus.ui.GXTransaction
+   public partial class ttds04a : com.genexus.ui.GXTransaction
    {
       /// <summary>
       /// Standalone entry point. It builds its own context, loads the data stores and marks the

@@ -64,3 +64,43 @@ namespace GeneXus.Utils
 		public static void msgStatus(this GeneXus.Application.IGxContext context, string text) => new com.genexus.ModelContext(null).msgStatus(text);
 	}
 }
+
+// Part 035 (fldds), ttds04a (the expense item entry): the members of the screen-control forms its pieces use.
+namespace com.genexus
+{
+	public static partial class GXutil
+	{
+		/// <summary>The text without its leading and trailing blanks (combo items of ttds04a).</summary>
+		public static string trim(string text) => (text ?? "").Trim();
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	public partial interface IGXImage { string Bitmap { set; } }
+
+	public static partial class UIFactory
+	{
+		/// <summary>An image with its border, scaling and alignment flags (ttds04a's logo): drawn as the plain image.</summary>
+		public static IGXImage getGXImage(com.genexus.ui.GXPanel panel, string path, int x, int y, int w, int h, int border, int scale, int hAlign, int vAlign, bool transparent)
+			=> getGXImage(panel, path, x, y, w, h);
+	}
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXImage
+	{
+		/// <summary>The picture shown, given as its file path.</summary>
+		public string Bitmap { set => setBitmap(value); }
+	}
+
+	public abstract partial class GUIObject
+	{
+		/// <summary>Shown (1) or hidden (0).</summary>
+		public int Visible { get => component.Visible; set => component.Visible = value; }
+
+		/// <summary>A context-menu action with its icon: the item is shown with its caption only.</summary>
+		public void addContextAction(object listener, string action, string caption, object icon) => addContextAction(listener, action, caption);
+	}
+}
