@@ -53,6 +53,8 @@ namespace GeneXus.Data.NTier
 			s = ReplaceRound(s);
 			s = ReplaceStr(s);
 			s = Regex.Replace(s, @"\bgetdate\s*\(\s*\)", "NOW()", I);
+			// A typed literal DATETIME2 'yyyymmdd' is the literal itself: MariaDB reads the text as the date.
+			s = Regex.Replace(s, @"\bDATETIME2\s+(?=\u0001)", "", I);
 			s = Regex.Replace(s, @"\bRELEASE\s+(?!SAVEPOINT\b)(\w+)\s*(;|$)", "RELEASE SAVEPOINT $1$2", I);
 			s = Regex.Replace(s, @"\bISNULL\s*\(", "IFNULL(", I);
 			s = Regex.Replace(s, @"\bLEN\s*\(", "CHAR_LENGTH(", I);
