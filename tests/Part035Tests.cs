@@ -206,5 +206,28 @@ namespace Belnovo.Tests
 			if (value is string s) c.setValue(s); else c.setValue((short)value);
 			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
 		}
+
+		/// <summary>Carrying a month's result forward (pds05k, as the month's result panel wds02e1 runs it for each month): the
+		/// month opens with the previous month's opening balance plus its income (R) and less its expenses (D), by the expenses'
+		/// dates, and keeps its estimate; January takes December of the year before, whose year row it makes.</summary>
+		[Fact]
+		public void JanuaryOpensWithDecembersBalanceOfTheYearBefore()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "DSRMe", "DSRAn", "DSMov2", "DSDsp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936"); };
+			cleanup();
+			Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSDspRecDs, DSDspDRE) VALUES (936, 10, 'ALUGUEL RECEBIDO', 'R', ''), (936, 11, 'ENERGIA', 'D', '')");
+			Db.Run("INSERT INTO DSMov2 (CMEmpCod, CMFilCod, DSMov2Dta, DSMov2Seq, DSDspCod, DSMov2Vlr, DSMov2DspD) VALUES " +
+				"(936, 1, '2026-12-05', 1, 10, 500, '2026-12-05'), (936, 1, '2026-12-06', 1, 11, 200, '2026-12-06'), (936, 1, '2027-01-03', 1, 11, 90, '2027-01-03')");
+			Db.Run("INSERT INTO DSRMe (CMEmpCod, CMFilCod, DSRAnAno, DSRMeMes, DSRMESldIn, DSRMeVlrEs) VALUES (936, 1, 2026, 12, 1000, 300)");
+			try
+			{
+				IGxContext context = Connected();
+				object[] args = { (short)936, (short)1, new DateTime(2027, 1, 1), new DateTime(2027, 1, 31), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.pds05k", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("1300.00 300.00", Db.Scalar("SELECT CONCAT(DSRMESldIn, ' ', DSRMeVlrEs) FROM DSRMe WHERE CMEmpCod = 936 AND CMFilCod = 1 AND DSRAnAno = 2027 AND DSRMeMes = 1"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM DSRAn WHERE CMEmpCod = 936 AND CMFilCod = 1 AND DSRAnAno = 2026")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
