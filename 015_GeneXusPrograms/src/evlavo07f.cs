@@ -12,7 +12,8 @@ namespace GeneXus.Programs {
    /// Written from its callers (the menus wds00, wcr00, wcm03, telmevo00 ... "PERMISSOES": company, program name, its
    /// description and short description, user, access answer), in no file of the first commit: the access of a user to
    /// one program of the company, with the program's descriptions for the menu button. The access answer is the one
-   /// the access check evlavo07a gives ("S" granted, "N" denied, "X" user blocked); the descriptions are the program's
+   /// the access check evlavo07a gives ("S" granted, "N" denied, "X" user blocked), given the callers' preset
+   /// answer as its own (their "X" asks it to record no use of the program); the descriptions are the program's
    /// record CMPrg (CMPrgdes, CMPrgDesBo), as evlavo07m reads them, and stay as given when the program has no record.
    /// </summary>
    public class evlavo07f : GXWinProcedure
@@ -32,9 +33,7 @@ namespace GeneXus.Programs {
                            ref string aP4_UsuNom ,
                            ref string aP5_AceOK )
       {
-         string AV8AcesOk = "";
-         new evlavo07a(context, remoteHandle, jContext).execute( ref aP0_Ec, ref aP1_CMPrgNom, ref aP4_UsuNom, ref AV8AcesOk) ;
-         aP5_AceOK = AV8AcesOk;
+         new evlavo07a(context, remoteHandle, jContext).execute( ref aP0_Ec, ref aP1_CMPrgNom, ref aP4_UsuNom, ref aP5_AceOK) ;
          P07F2_A568CMPrgdes = new string[] {""} ;
          P07F2_A569CMPrgDesBo = new string[] {""} ;
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.evlavo07f__default(),
