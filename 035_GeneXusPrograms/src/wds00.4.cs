@@ -766,8 +766,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV10CMEmpNomFa = "";
-         AV13UsuNom = "";
          AV18CfgAutPrg = "N";
          AV53Pgmname = "WDS00";
          Gx_date = DateTimeUtil.Today( context);
