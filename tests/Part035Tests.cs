@@ -229,5 +229,35 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The DS menu (wds00, as wcm00f opens it) shows on its registrations page the programs the user may open in a
+		/// company that controls access, titled with the program's description, and hides the others; the next shown button
+		/// takes the place of a hidden one.</summary>
+		[Fact]
+		public void DsMenuShowsOnlyTheProgramsTheUserMayOpen()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMAut", "CMPrg", "CmUsu", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSeg) VALUES (936, 'S')");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilModTe) VALUES (936, 1, 0)");
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuInt, CMUsuFun) VALUES (936, 'JOAO', '', '')");
+			Db.Run("INSERT INTO CMPrg (CMEmpCod, CMPrgnom, CMPrgdes, CMPrgDesBo, CMPrgLib) VALUES (936, 'TDS02A', 'CADASTRO DE GRUPOS', 'Grupos', 'N')");
+			Db.Run("INSERT INTO CMAut (CMEmpCod, CMAutFil, CMAutUsu, CMAutPrg, CMAutNiv) VALUES (936, 0, 'JOAO', 'TDS02A', 9), (936, 0, 'JOAO', 'TDS04A', 0)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Connected();
+				object menu = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.wds00", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)936, (short)1, "EMPRESA", (short)1, "", (short)0, "JOAO" };
+				GeneXus.Metadata.ClassLoader.Execute(menu, "execute", args);
+				Func<string, com.genexus.uifactory.IGXButton> button = name => (com.genexus.uifactory.IGXButton)menu.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(menu);
+				Assert.Equal(0, button("bttBt_cad1").getGXVisible());
+				Assert.Equal(0, button("bttBt_cad2").getGXVisible());
+				Assert.Equal(1, button("bttBt_cad3").getGXVisible());
+				Assert.Equal("TDS02A - CADASTRO DE GRUPOS", ((com.genexus.ui.GXButton)button("bttBt_cad3")).Tooltip);
+				Assert.Equal(133, (int)button("bttBt_cad3").GetType().GetMethod("getTop").Invoke(button("bttBt_cad3"), null));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
