@@ -3,6 +3,8 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Utils;
+using GeneXus.Application;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data-store helper of wds02d2: one cursor for each cursor the class runs, numbered as it numbers them, with
@@ -10,6 +12,88 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class wds02d2__default : DataStoreHelperBase, IDataStoreHelper
 	{
+		/// <summary>
+		/// The statement of W00GQ2 (wds02d2's movement of a group and subgroup), built from the values wds02d2 passes to
+		/// dynParam, in the form of the movement list wds02h3's cursor: the company always; the branch, group, subgroup
+		/// and cost centre when given (0: all); the kinds (fixed, variable, P) and income/expense choices always; the period
+		/// on the due date (VctoPgto "V") or on the expense date (otherwise). Each value not used is flagged 1 and not bound.
+		/// </summary>
+		protected Object[] conditional_W00GQ2( IGxContext context ,
+		                                       string AV65VctoPgto ,
+		                                       short AV16FilCodAux ,
+		                                       int AV17GrpCod ,
+		                                       int AV18SgrCod ,
+		                                       short AV54CMCCuCod )
+		{
+			string scmdbuf;
+			short[] GXv_int1 = new short[16] ;
+			Object[] GXv_Object2 = new Object[2] ;
+			scmdbuf = "SELECT T6.[CMCCuCod], T5.[DSSgrCod], T4.[DSGrpCod], T1.[DSMov2DtaV], T1.[DSMov2OrgC], T1.[DSMov2CCMo], T3.[CMEmpMoeCo], T1.[DSMov2SgrC], T1.[DSMov2GrpC], T1.[DSMov2ObsD], T2.[DSDspFixVa], T1.[DSMov2OrgN], T1.[DSMov2Org_], T1.[DSMov2OrgM], T1.[DSMov2CCuC], T1.[DSMov2NroC], T1.[DSMov2BcoC], T1.[DSMov2Obs], T1.[DSMov2Qtd], T2.[DSDspDes], T1.[DSDspCod], T1.[DSMov2ForC], T1.[DSMov2DspD], COALESCE( T5.[DSSgrDes], '') AS DSMov2SgrD, COALESCE( T4.[DSGrpDes], '') AS DSMov2GrpD, COALESCE( T6.[CMCCuDes], '') AS DSMov2CCuD, T1.[DSMov2Seq], T1.[DSMov2Dta], T1.[CMFilCod], T1.[CMEmpCod], T2.[DSDspRecDs], T1.[DSMov2Vlr] FROM ((((([DSMov2] T1 WITH (NOLOCK) INNER JOIN [DSDsp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[DSDspCod] = T1.[DSDspCod]) INNER JOIN [CmEmp] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod]) LEFT JOIN [DSGrp] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[DSGrpCod] = T1.[DSMov2GrpC]) LEFT JOIN [DSSgr] T5 WITH (NOLOCK) ON T5.[CMEmpCod] = T1.[CMEmpCod] AND T5.[DSGrpCod] = T1.[DSMov2GrpC] AND T5.[DSSgrCod] = T1.[DSMov2SgrC]) LEFT JOIN [CMCCu] T6 WITH (NOLOCK) ON T6.[CMEmpCod] = T1.[CMEmpCod] AND T6.[CMFilCod] = T1.[CMFilCod] AND T6.[CMCCuCod] = T1.[DSMov2CCuC]) WHERE (T1.[CMEmpCod] = @AV15Ec)" ;
+			if ( AV16FilCodAux != 0 )
+			{
+				scmdbuf = scmdbuf + " and (T1.[CMFilCod] = @AV16FilCodAux)" ;
+			}
+			else
+			{
+				GXv_int1[1] = 1 ;
+			}
+			GXv_int1[2] = 1 ;
+			if ( AV17GrpCod != 0 )
+			{
+				scmdbuf = scmdbuf + " and (T1.[DSMov2GrpC] = @AV17GrpCod)" ;
+			}
+			else
+			{
+				GXv_int1[3] = 1 ;
+			}
+			if ( AV18SgrCod != 0 )
+			{
+				scmdbuf = scmdbuf + " and (T1.[DSMov2SgrC] = @AV18SgrCod)" ;
+			}
+			else
+			{
+				GXv_int1[4] = 1 ;
+			}
+			scmdbuf = scmdbuf + " and (T2.[DSDspFixVa] = @AV41TipGrp1 or T2.[DSDspFixVa] = @AV42TipGrp2 or T2.[DSDspFixVa] = @AV44TipGrp3)" ;
+			scmdbuf = scmdbuf + " and (T2.[DSDspRecDs] = @AV39RecDsp01 or T2.[DSDspRecDs] = @AV40RecDsp02)" ;
+			if ( AV54CMCCuCod != 0 )
+			{
+				scmdbuf = scmdbuf + " and (T1.[DSMov2CCuC] = @AV54CMCCuCod)" ;
+			}
+			else
+			{
+				GXv_int1[10] = 1 ;
+			}
+			GXv_int1[11] = 1 ;
+			if ( StringUtil.StrCmp(AV65VctoPgto, "V") == 0 )
+			{
+				GXv_int1[12] = 1 ;
+				GXv_int1[13] = 1 ;
+				scmdbuf = scmdbuf + " and (T1.[DSMov2DtaV] >= @AV20DatIni and T1.[DSMov2DtaV] <= @AV21DatFim) ORDER BY T1.[CMEmpCod], T1.[DSMov2DtaV], T1.[DSMov2Dta], T1.[DSMov2Seq]" ;
+			}
+			else
+			{
+				GXv_int1[14] = 1 ;
+				GXv_int1[15] = 1 ;
+				scmdbuf = scmdbuf + " and (T1.[DSMov2DspD] >= @AV20DatIni and T1.[DSMov2DspD] <= @AV21DatFim) ORDER BY T1.[CMEmpCod], T1.[DSMov2DspD], T1.[DSMov2Dta], T1.[DSMov2Seq]" ;
+			}
+			GXv_Object2[0] = scmdbuf ;
+			GXv_Object2[1] = GXv_int1 ;
+			return GXv_Object2 ;
+		}
+
+		public override Object [] getDynamicStatement( int cursor ,
+		                                               IGxContext context ,
+		                                               Object [] dynConstraints )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					return conditional_W00GQ2(context, (string)dynConstraints[0] , (short)dynConstraints[6] , (int)dynConstraints[8] , (int)dynConstraints[10] , (short)dynConstraints[19] );
+			}
+			return base.getDynamicStatement(cursor, context, dynConstraints);
+		}
+
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
@@ -30,11 +114,11 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV16FilCodAux",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV17GrpCod",SqlDbType.Int,9,0} ,
 				new Object[] {"@AV18SgrCod",SqlDbType.Int,9,0} ,
-				new Object[] {"@AV41TipGrp1",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV42TipGrp2",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV44TipGrp3",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV39RecDsp01",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV40RecDsp02",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV41TipGrp1",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV42TipGrp2",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV44TipGrp3",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV39RecDsp01",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV40RecDsp02",SqlDbType.Char,1,0} ,
 				new Object[] {"@AV54CMCCuCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV54CMCCuCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV20DatIni",SqlDbType.DateTime,8,0} ,
@@ -43,7 +127,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV21DatFim",SqlDbType.DateTime,8,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W00GQ2", "SELECT T2.[CMCCuCod], T2.[DSSgrCod], T3.[DSGrpCod], T1.[DSMov2DtaV], T1.[DSMov2OrgC], T1.[DSMov2CCMo], T4.[CMEmpMoeCo], T1.[DSMov2SgrC], T1.[DSMov2GrpC], T1.[DSMov2ObsD], T5.[DSDspFixVa], T1.[DSMov2OrgN], T1.[DSMov2Org_], T1.[DSMov2OrgM], T1.[DSMov2CCuC], T1.[DSMov2NroC], T1.[DSMov2BcoC], T1.[DSMov2Obs], T1.[DSMov2Qtd], T5.[DSDspDes], T1.[DSDspCod], T1.[DSMov2ForC], T1.[DSMov2DspD], T1.[DSMov2SgrD], T1.[DSMov2GrpD], T6.[DSMov2CCuD], T1.[DSMov2Seq], T1.[DSMov2Dta], T1.[CMFilCod], T1.[CMEmpCod], T1.[DSDspRecDs], T1.[DSMov2Vlr] FROM ((((([dsmov2] T1 WITH (NOLOCK) LEFT JOIN [rds11] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod] AND T2.[DSDspCod] = T1.[DSDspCod]) LEFT JOIN [despesas_movimentos2] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T1.[CMEmpCod] AND T3.[CMFilCod] = T1.[CMFilCod] AND T3.[DSDspCod] = T1.[DSDspCod]) LEFT JOIN [cmemp] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod]) LEFT JOIN [dsdsp] T5 WITH (NOLOCK) ON T5.[CMEmpCod] = T1.[CMEmpCod] AND T5.[DSDspCod] = T1.[DSDspCod]) LEFT JOIN [dsd_movdesrec2] T6 WITH (NOLOCK) ON T6.[CMEmpCod] = T1.[CMEmpCod] AND T6.[CMFilCod] = T1.[CMFilCod] AND T6.[DSDspCod] = T1.[DSDspCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CMFilCod] = @AV16FilCodAux and T1.[DSMov2Seq] = @AV16FilCodAux and T1.[GrpCod] = @AV17GrpCod and T1.[SgrCod] = @AV18SgrCod and T1.[TipGrp1] = @AV41TipGrp1 and T1.[TipGrp2] = @AV42TipGrp2 and T1.[TipGrp3] = @AV44TipGrp3 and T1.[RecDsp01] = @AV39RecDsp01 and T1.[RecDsp02] = @AV40RecDsp02 and T1.[CMCCuCod] = @AV54CMCCuCod and T1.[CMCCuCod] = @AV54CMCCuCod and T1.[DSMov2Dta] >= @AV20DatIni and T1.[DatFim] = @AV21DatFim and T1.[DatIni] = @AV20DatIni and T1.[DatFim] = @AV21DatFim ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[DSMov2Seq], T1.[GrpCod], T1.[SgrCod], T1.[TipGrp1], T1.[TipGrp2], T1.[TipGrp3], T1.[RecDsp01], T1.[RecDsp02], T1.[CMCCuCod], T1.[CMCCuCod], T1.[DatFim], T1.[DatIni], T1.[DatFim], T1.[DSMov2Dta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00GQ2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W00GQ2", "scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00GQ2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
@@ -103,22 +187,87 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameter(9, (string)parms[8]);
-					stmt.SetParameter(10, (string)parms[9]);
-					stmt.SetParameter(11, (short)parms[10]);
-					stmt.SetParameter(12, (short)parms[11]);
-					stmt.SetParameter(13, (DateTime)parms[12]);
-					stmt.SetParameter(14, (DateTime)parms[13]);
-					stmt.SetParameter(15, (DateTime)parms[14]);
-					stmt.SetParameter(16, (DateTime)parms[15]);
+					short iIdx = 0;
+					if ( (short)parms[0] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[16]);
+					}
+					if ( (short)parms[1] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[17]);
+					}
+					if ( (short)parms[2] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[18]);
+					}
+					if ( (short)parms[3] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (int)parms[19]);
+					}
+					if ( (short)parms[4] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (int)parms[20]);
+					}
+					if ( (short)parms[5] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (string)parms[21]);
+					}
+					if ( (short)parms[6] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (string)parms[22]);
+					}
+					if ( (short)parms[7] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (string)parms[23]);
+					}
+					if ( (short)parms[8] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (string)parms[24]);
+					}
+					if ( (short)parms[9] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (string)parms[25]);
+					}
+					if ( (short)parms[10] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[26]);
+					}
+					if ( (short)parms[11] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[27]);
+					}
+					if ( (short)parms[12] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (DateTime)parms[28]);
+					}
+					if ( (short)parms[13] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (DateTime)parms[29]);
+					}
+					if ( (short)parms[14] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (DateTime)parms[30]);
+					}
+					if ( (short)parms[15] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (DateTime)parms[31]);
+					}
 					return;
 			}
 		}
