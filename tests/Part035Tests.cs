@@ -259,5 +259,44 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>The detailed movement of a subgroup (wds02d2, as the movement by subgroup opens it) lists the entries of the
+		/// group and subgroup whose date falls in the period, on the due date when asked for due dates and on the expense
+		/// date otherwise, of the kinds and branch asked, and no other.</summary>
+		[Fact]
+		public void SubgroupMovementListsTheEntriesOfThePeriodOnTheChosenDate()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "DSMov2", "DSDsp", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (936)");
+			Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSDspFixVa, DSDspRecDs) VALUES (936, 10, 'ALUGUEL', 'F', 'D'), (936, 11, 'DIESEL', 'V', 'D')");
+			Db.Run("INSERT INTO DSMov2 (CMEmpCod, CMFilCod, DSMov2Dta, DSMov2Seq, DSDspCod, DSMov2GrpC, DSMov2SgrC, DSMov2Vlr, DSMov2DspD, DSMov2DtaV) VALUES " +
+				"(936, 1, '2026-12-01', 1, 10, 1, 2, 100, '2026-12-01', '2027-01-10'), (936, 1, '2026-12-02', 1, 11, 1, 2, 50, '2026-12-02', '2026-12-20'), " +
+				"(936, 1, '2026-12-03', 1, 10, 1, 3, 70, '2026-12-03', '2026-12-15'), (936, 2, '2026-12-04', 1, 10, 1, 2, 80, '2026-12-04', '2026-12-15')");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Connected();
+				Func<string, string, long[]> listed = (vctoPgto, tipGrp2) =>
+				{
+					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.wds02d2", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object[] args = { (short)936, (short)1, "EMPRESA", 1, "GRUPO", 2, "SUBGRUPO", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "F", tipGrp2, "P",
+						"R", "D", "", (short)1, (short)0, "", vctoPgto, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+					var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGridelement1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(panel);
+					var codes = new System.Collections.Generic.List<long>();
+					for (int i = 0; i < grid.getItemCount(); i++)
+					{
+						object row = grid.getElementAt(i);
+						codes.Add((int)row.GetType().GetMethod("getDSDspCod").Invoke(row, null));
+					}
+					return codes.ToArray();
+				};
+				Assert.Equal(new long[] { 10, 11 }, listed("P", "V"));
+				Assert.Equal(new long[] { 11 }, listed("V", "V"));
+				Assert.Equal(new long[] { 10 }, listed("P", "F"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
