@@ -298,5 +298,33 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>The fixed/variable totals of a period (pds03a, as the summary panel wds02b runs it): income and expenses of
+		/// the period split into fixed and variable, expenses negative, only the kinds and branch asked, on the expense date
+		/// or on the due date as asked.</summary>
+		[Fact]
+		public void PeriodTotalsSplitFixedAndVariableIncomeAndExpenses()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "DSMov2", "DSDsp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936"); };
+			cleanup();
+			Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSDspFixVa, DSDspRecDs, DSDspDRE) VALUES (936, 10, 'ALUGUEL', 'F', 'D', ''), (936, 11, 'DIESEL', 'V', 'D', ''), (936, 12, 'ALUGUEL RECEBIDO', 'F', 'R', '')");
+			Db.Run("INSERT INTO DSMov2 (CMEmpCod, CMFilCod, DSMov2Dta, DSMov2Seq, DSDspCod, DSMov2GrpC, DSMov2SgrC, DSMov2Vlr, DSMov2DspD, DSMov2DtaV) VALUES " +
+				"(936, 1, '2026-12-01', 1, 10, 1, 1, 100, '2026-12-01', '2027-01-10'), (936, 1, '2026-12-02', 1, 11, 1, 1, 50, '2026-12-02', '2026-12-20'), " +
+				"(936, 1, '2026-12-03', 1, 12, 1, 1, 300, '2026-12-03', '2026-12-03'), (936, 2, '2026-12-04', 1, 10, 1, 1, 80, '2026-12-04', '2026-12-04')");
+			try
+			{
+				IGxContext context = Connected();
+				Func<string, string> totals = vctoPgto =>
+				{
+					object[] args = { (short)936, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "F", "V", "P", 0, 999999, 0, 999999, "R", "D",
+						0m, 0m, 0m, 0m, 0m, (short)0, (short)0, vctoPgto };
+					GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.pds03a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					return string.Join(" ", new[] { args[13], args[14], args[15], args[16] }.Select(v => ((decimal)v).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
+				};
+				Assert.Equal("300.00 0.00 -100.00 -50.00", totals("P"));
+				Assert.Equal("300.00 0.00 0.00 -50.00", totals("V"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
