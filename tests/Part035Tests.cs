@@ -206,5 +206,125 @@ namespace Belnovo.Tests
 			if (value is string s) c.setValue(s); else c.setValue((short)value);
 			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
 		}
+
+		/// <summary>Carrying a month's result forward (pds05k, as the month's result panel wds02e1 runs it for each month): the
+		/// month opens with the previous month's opening balance plus its income (R) and less its expenses (D), by the expenses'
+		/// dates, and keeps its estimate; January takes December of the year before, whose year row it makes.</summary>
+		[Fact]
+		public void JanuaryOpensWithDecembersBalanceOfTheYearBefore()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "DSRMe", "DSRAn", "DSMov2", "DSDsp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936"); };
+			cleanup();
+			Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSDspRecDs, DSDspDRE) VALUES (936, 10, 'ALUGUEL RECEBIDO', 'R', ''), (936, 11, 'ENERGIA', 'D', '')");
+			Db.Run("INSERT INTO DSMov2 (CMEmpCod, CMFilCod, DSMov2Dta, DSMov2Seq, DSDspCod, DSMov2Vlr, DSMov2DspD) VALUES " +
+				"(936, 1, '2026-12-05', 1, 10, 500, '2026-12-05'), (936, 1, '2026-12-06', 1, 11, 200, '2026-12-06'), (936, 1, '2027-01-03', 1, 11, 90, '2027-01-03')");
+			Db.Run("INSERT INTO DSRMe (CMEmpCod, CMFilCod, DSRAnAno, DSRMeMes, DSRMESldIn, DSRMeVlrEs) VALUES (936, 1, 2026, 12, 1000, 300)");
+			try
+			{
+				IGxContext context = Connected();
+				object[] args = { (short)936, (short)1, new DateTime(2027, 1, 1), new DateTime(2027, 1, 31), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.pds05k", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("1300.00 300.00", Db.Scalar("SELECT CONCAT(DSRMESldIn, ' ', DSRMeVlrEs) FROM DSRMe WHERE CMEmpCod = 936 AND CMFilCod = 1 AND DSRAnAno = 2027 AND DSRMeMes = 1"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM DSRAn WHERE CMEmpCod = 936 AND CMFilCod = 1 AND DSRAnAno = 2026")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>The DS menu (wds00, as wcm00f opens it) shows on its registrations page the programs the user may open in a
+		/// company that controls access, titled with the program's description, and hides the others; the next shown button
+		/// takes the place of a hidden one.</summary>
+		[Fact]
+		public void DsMenuShowsOnlyTheProgramsTheUserMayOpen()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMAut", "CMPrg", "CmUsu", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSeg) VALUES (936, 'S')");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilModTe) VALUES (936, 1, 0)");
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuInt, CMUsuFun) VALUES (936, 'JOAO', '', '')");
+			Db.Run("INSERT INTO CMPrg (CMEmpCod, CMPrgnom, CMPrgdes, CMPrgDesBo, CMPrgLib) VALUES (936, 'TDS02A', 'CADASTRO DE GRUPOS', 'Grupos', 'N')");
+			Db.Run("INSERT INTO CMAut (CMEmpCod, CMAutFil, CMAutUsu, CMAutPrg, CMAutNiv) VALUES (936, 0, 'JOAO', 'TDS02A', 9), (936, 0, 'JOAO', 'TDS04A', 0)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Connected();
+				object menu = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.wds00", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)936, (short)1, "EMPRESA", (short)1, "", (short)0, "JOAO" };
+				GeneXus.Metadata.ClassLoader.Execute(menu, "execute", args);
+				Func<string, com.genexus.uifactory.IGXButton> button = name => (com.genexus.uifactory.IGXButton)menu.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(menu);
+				Assert.Equal(0, button("bttBt_cad1").getGXVisible());
+				Assert.Equal(0, button("bttBt_cad2").getGXVisible());
+				Assert.Equal(1, button("bttBt_cad3").getGXVisible());
+				Assert.Equal("TDS02A - CADASTRO DE GRUPOS", ((com.genexus.ui.GXButton)button("bttBt_cad3")).Tooltip);
+				Assert.Equal(133, (int)button("bttBt_cad3").GetType().GetMethod("getTop").Invoke(button("bttBt_cad3"), null));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>The detailed movement of a subgroup (wds02d2, as the movement by subgroup opens it) lists the entries of the
+		/// group and subgroup whose date falls in the period, on the due date when asked for due dates and on the expense
+		/// date otherwise, of the kinds and branch asked, and no other.</summary>
+		[Fact]
+		public void SubgroupMovementListsTheEntriesOfThePeriodOnTheChosenDate()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "DSMov2", "DSDsp", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (936)");
+			Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSDspFixVa, DSDspRecDs) VALUES (936, 10, 'ALUGUEL', 'F', 'D'), (936, 11, 'DIESEL', 'V', 'D')");
+			Db.Run("INSERT INTO DSMov2 (CMEmpCod, CMFilCod, DSMov2Dta, DSMov2Seq, DSDspCod, DSMov2GrpC, DSMov2SgrC, DSMov2Vlr, DSMov2DspD, DSMov2DtaV) VALUES " +
+				"(936, 1, '2026-12-01', 1, 10, 1, 2, 100, '2026-12-01', '2027-01-10'), (936, 1, '2026-12-02', 1, 11, 1, 2, 50, '2026-12-02', '2026-12-20'), " +
+				"(936, 1, '2026-12-03', 1, 10, 1, 3, 70, '2026-12-03', '2026-12-15'), (936, 2, '2026-12-04', 1, 10, 1, 2, 80, '2026-12-04', '2026-12-15')");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Connected();
+				Func<string, string, long[]> listed = (vctoPgto, tipGrp2) =>
+				{
+					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.wds02d2", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object[] args = { (short)936, (short)1, "EMPRESA", 1, "GRUPO", 2, "SUBGRUPO", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "F", tipGrp2, "P",
+						"R", "D", "", (short)1, (short)0, "", vctoPgto, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+					var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGridelement1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(panel);
+					var codes = new System.Collections.Generic.List<long>();
+					for (int i = 0; i < grid.getItemCount(); i++)
+					{
+						object row = grid.getElementAt(i);
+						codes.Add((int)row.GetType().GetMethod("getDSDspCod").Invoke(row, null));
+					}
+					return codes.ToArray();
+				};
+				Assert.Equal(new long[] { 10, 11 }, listed("P", "V"));
+				Assert.Equal(new long[] { 11 }, listed("V", "V"));
+				Assert.Equal(new long[] { 10 }, listed("P", "F"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>The fixed/variable totals of a period (pds03a, as the summary panel wds02b runs it): income and expenses of
+		/// the period split into fixed and variable, expenses negative, only the kinds and branch asked, on the expense date
+		/// or on the due date as asked.</summary>
+		[Fact]
+		public void PeriodTotalsSplitFixedAndVariableIncomeAndExpenses()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "DSMov2", "DSDsp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936"); };
+			cleanup();
+			Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSDspFixVa, DSDspRecDs, DSDspDRE) VALUES (936, 10, 'ALUGUEL', 'F', 'D', ''), (936, 11, 'DIESEL', 'V', 'D', ''), (936, 12, 'ALUGUEL RECEBIDO', 'F', 'R', '')");
+			Db.Run("INSERT INTO DSMov2 (CMEmpCod, CMFilCod, DSMov2Dta, DSMov2Seq, DSDspCod, DSMov2GrpC, DSMov2SgrC, DSMov2Vlr, DSMov2DspD, DSMov2DtaV) VALUES " +
+				"(936, 1, '2026-12-01', 1, 10, 1, 1, 100, '2026-12-01', '2027-01-10'), (936, 1, '2026-12-02', 1, 11, 1, 1, 50, '2026-12-02', '2026-12-20'), " +
+				"(936, 1, '2026-12-03', 1, 12, 1, 1, 300, '2026-12-03', '2026-12-03'), (936, 2, '2026-12-04', 1, 10, 1, 1, 80, '2026-12-04', '2026-12-04')");
+			try
+			{
+				IGxContext context = Connected();
+				Func<string, string> totals = vctoPgto =>
+				{
+					object[] args = { (short)936, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "F", "V", "P", 0, 999999, 0, 999999, "R", "D",
+						0m, 0m, 0m, 0m, 0m, (short)0, (short)0, vctoPgto };
+					GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.pds03a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					return string.Join(" ", new[] { args[13], args[14], args[15], args[16] }.Select(v => ((decimal)v).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
+				};
+				Assert.Equal("300.00 0.00 -100.00 -50.00", totals("P"));
+				Assert.Equal("300.00 0.00 0.00 -50.00", totals("V"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
