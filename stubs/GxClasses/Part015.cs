@@ -417,3 +417,15 @@ namespace GeneXus.Utils
 		public static string Decrypt64(string text, string key) => "";
 	}
 }
+
+namespace GeneXus.Encryption
+{
+	/// <summary>
+	/// The runtime's encryption under the name EVLAVO04J (a customer's release file) uses. It is the same stand-in as
+	/// GeneXus.Utils.Crypto: no encoder, it gives empty text, so no release key is made.
+	/// </summary>
+	public static class Crypto
+	{
+		public static string Encrypt64(string text, string key) => GeneXus.Utils.Crypto.Encrypt64(text, key);
+	}
+}
