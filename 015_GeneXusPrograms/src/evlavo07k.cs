@@ -1,0 +1,108 @@
+using System;
+using GeneXus.Application;
+using GeneXus.Data;
+using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Procedure;
+using GeneXus.Utils;
+using GeneXus.Windows;
+namespace GeneXus.Programs {
+   /// <summary>
+   /// A program's other description (CMPrgDesMS, a formula of the program name that evlavo07m prefers to CMPrgDesBo-CMPrgdes
+   /// and wcm02k, wcm03b show beside CMPrgdes). No table of the first commit holds it and nothing shows where it is read:
+   /// the description comes back as it is given (empty from every caller), so callers use the program's own description.
+   /// </summary>
+   public class evlavo07k : GXWinProcedure
+   {
+      public evlavo07k( int hnd ,
+                     com.genexus.ModelContext jContext ) : base(hnd, jContext)
+      {
+         IsMain = true;
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         context.SetDefaultTheme("GeneXusXEv2");
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public evlavo07k( IGxContext context ,
+                     int hnd ,
+                     com.genexus.ModelContext jContext ) : base(hnd, jContext)
+      {
+         this.context = context;
+         IsMain = false;
+         dsDefault = context.GetDataStore("Default");
+      }
+
+      public void execute( ref string aP0_CMPrgnom ,
+                           ref string aP1_CMPrgDesMS )
+      {
+         this.AV8CMPrgnom = aP0_CMPrgnom;
+         this.AV9CMPrgDesMS = aP1_CMPrgDesMS;
+         initialize();
+         executePrivate();
+         aP0_CMPrgnom=this.AV8CMPrgnom;
+         aP1_CMPrgDesMS=this.AV9CMPrgDesMS;
+      }
+
+      void executePrivate( )
+      {
+         AV9CMPrgDesMS = StringUtil.RTrim( AV9CMPrgDesMS);
+         cleanup();
+      }
+
+      protected void S111( )
+      {
+         Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
+         GXt_int1 = context.Gx_eop;
+         new GeneXus.Programs.evlavo70b(context, remoteHandle, jContext ).execute( ref GXt_int1) ;
+         context.Gx_eop = GXt_int1;
+         GXt_char1 = "";
+         GXt_char2 = "";
+         GXt_char3 = "";
+         GXt_char4 = "SUPERVISOR";
+         new GeneXus.Programs.evlavo70a(context, remoteHandle, jContext ).execute( ref Gx_msg, ref AV99Pgmname, ref GXt_char1, ref GXt_char2, ref GXt_char3, ref GXt_char4) ;
+         Gx_msg = "";
+      }
+
+      public override int getOutputType( )
+      {
+         return GxReportUtils.OUTPUT_RVIEWER_DLL;
+      }
+
+      public override void cleanup( )
+      {
+         if ( IsMain )
+         {
+            context.CloseConnections();
+         }
+         exitApplication();
+      }
+
+      public override void initialize( )
+      {
+         ErrorHandler = new GxErrorHandler(null, context.ErrorHandlerInfo) ;
+         Gx_msg = "";
+         GXt_char1 = "";
+         GXt_char2 = "";
+         GXt_char3 = "";
+         GXt_char4 = "";
+
+
+         AV99Pgmname = "EVLAVO07K";
+         context.Gx_err = 0;
+      }
+
+      private short GXt_int1 ;
+      private string Gx_msg ;
+      private string AV99Pgmname ;
+      private string GXt_char1 ;
+      private string GXt_char2 ;
+      private string GXt_char3 ;
+      private string GXt_char4 ;
+      private IGxDataStore dsDefault ;
+      private GxErrorHandler ErrorHandler ;
+      private string AV8CMPrgnom ;
+      private string AV9CMPrgDesMS ;
+   }
+
+}
