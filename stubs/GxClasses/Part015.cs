@@ -8,6 +8,9 @@ using System.IO;
 using System.Linq;
 using System.Text;
 
+// EVLAVO05I calls the file dialog as GeneXus.Windows.GxCommonDialogs.GxSelFile, the internal one of Part017.cs.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldcmpro")]
+
 namespace GeneXus.Data.ADO
 {
 	/// <summary>
@@ -427,5 +430,18 @@ namespace GeneXus.Encryption
 	public static class Crypto
 	{
 		public static string Encrypt64(string text, string key) => GeneXus.Utils.Crypto.Encrypt64(text, key);
+	}
+}
+
+namespace GeneXus
+{
+	/// <summary>
+	/// With the internal GxCommonDialogs visible to fldcmpro (for EVLAVO05I's GeneXus.Windows.GxCommonDialogs.GxSelFile), the
+	/// unqualified name in fldcmpro's files finds this one (namespace GeneXus encloses GeneXus.Programs): the file copy
+	/// they call through it is the one of GeneXus.Utils.
+	/// </summary>
+	internal static partial class GxCommonDialogs
+	{
+		internal static int GxCopyFile(string source, string target) => GeneXus.Utils.GxCommonDialogs.GxCopyFile(source, target);
 	}
 }
