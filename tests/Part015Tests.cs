@@ -91,5 +91,29 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>evlavo15l keeps the day's total of each ledger in CMTM2 (key CHV05 the ledger, CHV06 the day): asked
+		/// for column 1, the CCMOV row holds the sum of the bank movements, and a second run updates it, adding no row.</summary>
+		[Fact]
+		public void LedgerTotalsOfTheDayAreKept()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 915"); Db.Run("DELETE FROM CMTM2 WHERE CMTM2CHV06 = ?", DateTime.Today); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovVlr) VALUES (915, 1, 1, 1, 100.25), (915, 1, 1, 2, 50)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Action run = () => GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo15l", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", new object[] { 1L });
+				run();
+				Db.Run("UPDATE CCMov SET CCMovVlr = 70 WHERE CMEmpCod = 915 AND CCMovSeqLc = 2");
+				run();
+				decimal total = Convert.ToDecimal(Db.Scalar("SELECT SUM(CCMovVlr) FROM CCMov"));
+				Assert.Equal(total, Convert.ToDecimal(Db.Scalar("SELECT CMTM2VLR01 FROM CMTM2 WHERE CMTM2CHV05 = 'CCMOV' AND CMTM2CHV06 = ?", DateTime.Today)));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMTM2 WHERE CMTM2CHV05 = 'CCMOV' AND CMTM2CHV06 = ?", DateTime.Today)));
+			}
+			finally { clean(); }
+		}
 	}
 }
