@@ -115,5 +115,25 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>evlavo08a purges a branch's receivables up to the cutoff date: a closed sale before it goes, one after
+		/// it stays.</summary>
+		[Fact]
+		public void SalesUpToTheCutoffArePurged()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 915");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag) VALUES (915, 1, '2020-01-05', 1, 'F'), (915, 1, '2021-02-01', 2, 'F')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)915, (short)1, new DateTime(2021, 1, 1), "T", "N", "N", "N", "N", "N", "N", "S", "N", "N", "N" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo08a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMovSeq) FROM CRMov2 WHERE CMEmpCod = 915")));
+			}
+			finally { clean(); }
+		}
 	}
 }
