@@ -91,5 +91,49 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>evlavo15l keeps the day's total of each ledger in CMTM2 (key CHV05 the ledger, CHV06 the day): asked
+		/// for column 1, the CCMOV row holds the sum of the bank movements, and a second run updates it, adding no row.</summary>
+		[Fact]
+		public void LedgerTotalsOfTheDayAreKept()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 915"); Db.Run("DELETE FROM CMTM2 WHERE CMTM2CHV06 = ?", DateTime.Today); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovVlr) VALUES (915, 1, 1, 1, 100.25), (915, 1, 1, 2, 50)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Action run = () => GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo15l", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", new object[] { 1L });
+				run();
+				Db.Run("UPDATE CCMov SET CCMovVlr = 70 WHERE CMEmpCod = 915 AND CCMovSeqLc = 2");
+				run();
+				decimal total = Convert.ToDecimal(Db.Scalar("SELECT SUM(CCMovVlr) FROM CCMov"));
+				Assert.Equal(total, Convert.ToDecimal(Db.Scalar("SELECT CMTM2VLR01 FROM CMTM2 WHERE CMTM2CHV05 = 'CCMOV' AND CMTM2CHV06 = ?", DateTime.Today)));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMTM2 WHERE CMTM2CHV05 = 'CCMOV' AND CMTM2CHV06 = ?", DateTime.Today)));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>evlavo08a purges a branch's receivables up to the cutoff date: a closed sale before it goes, one after
+		/// it stays.</summary>
+		[Fact]
+		public void SalesUpToTheCutoffArePurged()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 915");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag) VALUES (915, 1, '2020-01-05', 1, 'F'), (915, 1, '2021-02-01', 2, 'F')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)915, (short)1, new DateTime(2021, 1, 1), "T", "N", "N", "N", "N", "N", "N", "S", "N", "N", "N" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo08a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMovSeq) FROM CRMov2 WHERE CMEmpCod = 915")));
+			}
+			finally { clean(); }
+		}
 	}
 }

@@ -8,6 +8,9 @@ using System.IO;
 using System.Linq;
 using System.Text;
 
+// EVLAVO05I calls the file dialog as GeneXus.Windows.GxCommonDialogs.GxSelFile, the internal one of Part017.cs.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldcmpro")]
+
 namespace GeneXus.Data.ADO
 {
 	/// <summary>
@@ -415,5 +418,30 @@ namespace GeneXus.Utils
 	{
 		public static string Encrypt64(string text, string key) => "";
 		public static string Decrypt64(string text, string key) => "";
+	}
+}
+
+namespace GeneXus.Encryption
+{
+	/// <summary>
+	/// The runtime's encryption under the name EVLAVO04J (a customer's release file) uses. It is the same stand-in as
+	/// GeneXus.Utils.Crypto: no encoder, it gives empty text, so no release key is made.
+	/// </summary>
+	public static class Crypto
+	{
+		public static string Encrypt64(string text, string key) => GeneXus.Utils.Crypto.Encrypt64(text, key);
+	}
+}
+
+namespace GeneXus
+{
+	/// <summary>
+	/// With the internal GxCommonDialogs visible to fldcmpro (for EVLAVO05I's GeneXus.Windows.GxCommonDialogs.GxSelFile), the
+	/// unqualified name in fldcmpro's files finds this one (namespace GeneXus encloses GeneXus.Programs): the file copy
+	/// they call through it is the one of GeneXus.Utils.
+	/// </summary>
+	internal static partial class GxCommonDialogs
+	{
+		internal static int GxCopyFile(string source, string target) => GeneXus.Utils.GxCommonDialogs.GxCopyFile(source, target);
 	}
 }
