@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
    /// One grid line. It holds the row's stored order fields and the per-line edit values for
    /// selection, arrived quantity, cancel quantity and cancel note.
    /// </summary>
-   public class subwgp01b__sf1 : GXSubfileElement
+   public partial class subwgp01b__sf1 : GXSubfileElement
    {
       protected long A424CEProCod ;
       protected string A686CPMov4Ref ;

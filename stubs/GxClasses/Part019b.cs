@@ -1,0 +1,24 @@
+// Stands in for the GeneXus runtime members that part 019's work panels and prompts (second helper) use:
+// a grid row's initialize (its strings and dates set to their empty values) and hasSameKey (whether two rows
+// stand for the same line).
+using System;
+
+namespace com.genexus.ui
+{
+	public abstract partial class GXSubfileElement
+	{
+		/// <summary>Sets the row's values to their empty values; a row class overrides it with its own.</summary>
+		public virtual void initialize() { clear(); }
+		/// <summary>Whether the element stands for the same line as this row; a row class compares its key columns.</summary>
+		public virtual bool hasSameKey(GXSubfileElement element) { return ReferenceEquals(this, element); }
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	/// <summary>A text control's horizontal alignment, as GXEdit.setAlignment takes it (0 left, 1 right, 2 center).</summary>
+	public static class EAlignment
+	{
+		public const int LEFT = 0, RIGHT = 1, CENTER = 2;
+	}
+}
