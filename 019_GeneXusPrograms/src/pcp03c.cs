@@ -44,6 +44,7 @@ namespace GeneXus.Programs {
 			pr_default.execute(0, new Object[] {aP0_CMEmpCod, aP1_CMFilCod, aP2_CPMovDta, aP3_CPMovSeq});
 			pr_default.close(0);
 			dsDefault.SmartCacheProvider.SetUpdated("CPMov2");
+			context.CommitDataStores( "PCP03C");
 			cleanup();
 		}
 

@@ -1,0 +1,107 @@
+using System;
+using System.Linq;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Metadata;
+using GeneXus.Printer;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>Part 019 (fldcp), accounts payable, second helper's classes: run against MariaDB as their callers load them.</summary>
+	public class Part019bTests
+	{
+		static object[] Context(out IGxContext context)
+		{
+			context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part019bTests))) };
+		}
+
+		/// <summary>pcp08a1 (as ttcp01d's settlement posts a paid instalment): the instalment's expense is posted through
+		/// pcp08a as a movement of its expense branch on its payment date, worth its value plus additions less discounts, with
+		/// its note; an instalment whose movement already stands posts nothing.</summary>
+		[Fact]
+		public void PaidInstalmentPostsItsExpenseMovementOnce()
+		{
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM DSMov2 WHERE CMEmpCod = 119");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2DesC, CPMov2LctA, CPMov2Obs, CPMov2GrpD, CPMov2SgrD) VALUES " +
+				"(119, 1, '2026-11-03', 7, 'DISTRIBUIDORA A', 'N', '', 3, 4)");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3CodC, CPMov3DspC, CPMov3VlrO, CPMov3VlrA, CPMov3VlrD, CPMov3VlrB, " +
+				"CPMov3Obs, CPMov3FilD, CPMov3DtaP, CPMov3DtaV, CPMov3DtaL, CPMov3SeqL) VALUES " +
+				"(119, 1, '2026-11-03', 7, 1, 1901, 55, 100, 10, 5, 0, 'FRETE NOV', 1, '2026-11-20', '2026-11-30', NULL, 0), " +
+				"(119, 1, '2026-11-03', 7, 2, 1901, 55, 80, 0, 0, 0, 'FRETE DEZ', 1, '2026-12-20', '2026-12-30', '2026-12-20', 9)");
+			Db.Run("INSERT INTO DSMov2 (CMEmpCod, CMFilCod, DSMov2Dta, DSMov2Seq, DSDspCod, DSMov2Vlr) VALUES (119, 1, '2026-12-20', 9, 55, 80)");
+
+			var loader = Context(out var context);
+			for (short par = 1; par <= 2; par++)
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp08a1", loader, "execute",
+					new object[] { (short)119, (short)1, new DateTime(2026, 11, 3), 7, par, 1901L, "TESTE" });
+
+			Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM DSMov2 WHERE CMEmpCod = 119")));
+			Assert.Equal("55|105.00|FRETE NOV|3|4", Convert.ToString(Db.Scalar(
+				"SELECT CONCAT(DSDspCod, '|', DSMov2Vlr, '|', DSMov2Obs, '|', DSMov2GrpC, '|', DSMov2SgrC) FROM DSMov2 WHERE CMEmpCod = 119 AND CMFilCod = 1 AND DSMov2Dta = '2026-11-20' AND DSMov2Seq = 1")));
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM DSMov2 WHERE CMEmpCod = 119");
+		}
+
+		/// <summary>rrcp01l (the products of the period's entries): each product of the entries in both date ranges prints once
+		/// with its quantities summed, and the total adds them; an entry outside the range adds nothing.</summary>
+		[Fact]
+		public void PeriodProductsReportSumsEachProductsQuantity()
+		{
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM CPCli WHERE CMEmpCod = 119");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes, CPTipCod) VALUES (119, 1901, 'DISTRIBUIDORA A', 1)");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2DesC, CPMov2NroN, CPMov2DtaN) VALUES " +
+				"(119, 1, '2026-11-03', 7, 1901, 'DISTRIBUIDORA A', 501, '2026-11-02'), (119, 1, '2026-11-10', 2, 1901, 'DISTRIBUIDORA A', 502, '2026-11-09'), " +
+				"(119, 1, '2026-10-03', 5, 1901, 'DISTRIBUIDORA A', 499, '2026-10-02')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4ProQ) VALUES " +
+				"(119, 1, '2026-11-03', 7, 1, 1905, 'OLEO DIESEL S10', 10), (119, 1, '2026-11-03', 7, 2, 1906, 'ARLA 32', 2), " +
+				"(119, 1, '2026-11-10', 2, 1, 1905, 'OLEO DIESEL S10', 5), (119, 1, '2026-10-03', 5, 1, 1907, 'FORA DO PERIODO', 99)");
+
+			var loader = Context(out var context);
+			var args = new object[] { (short)119, (short)1, (short)1, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30),
+				new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)0, (short)9999, "", (short)1, 0L, "", (short)0, "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.rrcp01l", loader, "execute", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("OLEO DIESEL S10", texts);
+			Assert.Contains("15,000", texts);
+			Assert.Contains("2,000", texts);
+			Assert.Contains("17,000", texts);
+			Assert.DoesNotContain("FORA DO PERIODO", texts);
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM CPCli WHERE CMEmpCod = 119");
+		}
+
+		/// <summary>pcp03c (as pcp03a, ttcp01d and wcp02i call it after a payment): an entry is settled only when none of its
+		/// instalments is open, an entry with one open instalment is open again, and a cancelled entry keeps its status.</summary>
+		[Fact]
+		public void EntryStatusFollowsItsInstalmentsUnlessCancelled()
+		{
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 119");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2Flag) VALUES " +
+				"(119, 1, '2026-11-03', 1, 'A'), (119, 1, '2026-11-03', 2, 'F'), (119, 1, '2026-11-03', 3, 'C')");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3Flag) VALUES " +
+				"(119, 1, '2026-11-03', 1, 1, 'F'), (119, 1, '2026-11-03', 1, 2, 'F'), (119, 1, '2026-11-03', 2, 1, 'F'), (119, 1, '2026-11-03', 2, 2, 'A'), " +
+				"(119, 1, '2026-11-03', 3, 1, 'F')");
+
+			var loader = Context(out var context);
+			for (int seq = 1; seq <= 3; seq++)
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp03c", loader, "execute",
+					new object[] { (short)119, (short)1, new DateTime(2026, 11, 3), seq, "TESTE" });
+
+			Assert.Equal("F,A,C", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CPMov2Flag ORDER BY CPMovSeq) FROM CPMov2 WHERE CMEmpCod = 119")));
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 119");
+		}
+	}
+}
