@@ -103,5 +103,34 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 119");
 			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 119");
 		}
+
+		static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
+
+		/// <summary>wcp02i4 (a branch's entries of a period that hold a product): it lists the entries of the branch in the period
+		/// with a line of the product, not one without it, nor one of another branch or outside the period.</summary>
+		[Fact]
+		public void EntriesOfAProductPanelListsThePeriodsEntriesHoldingIt()
+		{
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 119");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2DesC, CPMov2NroN) VALUES " +
+				"(119, 1, '2026-11-03', 7, 'DISTRIBUIDORA A', 501), (119, 1, '2026-11-04', 1, 'SEM O PRODUTO', 502), " +
+				"(119, 2, '2026-11-05', 3, 'OUTRA FILIAL', 503), (119, 1, '2026-10-03', 5, 'FORA DO PERIODO', 499)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4QtdE) VALUES " +
+				"(119, 1, '2026-11-03', 7, 1, 1905, 10), (119, 1, '2026-11-04', 1, 1, 1906, 1), (119, 2, '2026-11-05', 3, 1, 1905, 1), (119, 1, '2026-10-03', 5, 1, 1905, 1)");
+
+			Context(out var context);
+			var panel = (GeneXus.Programs.wcp02i4)ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp02i4", new object[] { -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part019bTests))) });
+			short ec = 119, fil = 1, v1 = 0; string nome = "EMPRESA", usu = "TESTE"; long pro = 1905;
+			DateTime ini = new DateTime(2026, 11, 1), fim = new DateTime(2026, 11, 30);
+			panel.execute(ref ec, ref fil, ref nome, ref pro, ref ini, ref fim, ref v1, ref usu);
+			var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGridelement1");
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = grid.elements(); e.hasMoreElements(); )
+				rows.Add(((GeneXus.Programs.subwcp02i4__gridelement1)e.nextElement()).getCPMov2DesC().Trim());
+			Assert.Equal(new[] { "DISTRIBUIDORA A" }, rows);
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 119");
+		}
 	}
 }

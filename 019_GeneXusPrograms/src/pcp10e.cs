@@ -85,7 +85,7 @@ namespace GeneXus.Programs {
 			{
 				Object[] prmP010E2;
 				prmP010E2 = new Object[] {
-				new Object[] {"@CPMov4QtdE",SqlDbType.Decimal,15,4} ,
+				new Object[] {"@CPMov4QtdE",SqlDbType.Decimal,9,3} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
