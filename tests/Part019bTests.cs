@@ -132,5 +132,30 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 119");
 			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 119");
 		}
+
+		/// <summary>pcp03b (as the entry screens call it to delete an entry): the entry, its instalments and its item lines are
+		/// deleted; another entry of the same day stays.</summary>
+		[Fact]
+		public void EntryDeleteProcedureRemovesTheEntryWithItsLinesOnly()
+		{
+			foreach (var t in new[] { "CPMov2", "CPMov3", "CPMov4", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 119");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilSNGPC) VALUES (119, 1, 'N')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2DesC, CPMov2_Fil, CPMov2EfeL) VALUES " +
+				"(119, 1, '2026-11-03', 7, 'DISTRIBUIDORA A', 1, 'N'), (119, 1, '2026-11-03', 8, 'OUTRA NOTA', 1, 'N')");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3VlrO, CPMov3Flag) VALUES " +
+				"(119, 1, '2026-11-03', 7, 1, 100, 'A'), (119, 1, '2026-11-03', 7, 2, 100, 'A'), (119, 1, '2026-11-03', 8, 1, 50, 'A')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProQ) VALUES " +
+				"(119, 1, '2026-11-03', 7, 1, 1905, 10), (119, 1, '2026-11-03', 8, 1, 1905, 1)");
+
+			var loader = Context(out var context);
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp03b", loader, "execute", new object[] { (short)119, (short)1, new DateTime(2026, 11, 3), 7, "TESTE" });
+
+			Assert.Equal("8", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CPMovSeq) FROM CPMov2 WHERE CMEmpCod = 119")));
+			Assert.Equal("8", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CPMovSeq) FROM CPMov3 WHERE CMEmpCod = 119")));
+			Assert.Equal("8", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CPMovSeq) FROM CPMov4 WHERE CMEmpCod = 119")));
+			foreach (var t in new[] { "CPMov2", "CPMov3", "CPMov4", "CMFil" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 119");
+		}
 	}
 }
