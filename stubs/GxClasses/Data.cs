@@ -312,7 +312,14 @@ namespace GeneXus.Data.NTier
 			if (allParms.Length > 0 || def.Parameters.Length > 0)
 				helper.setParameters(cursor, setter, allParms);
 			if (!dynamic && def.Parameters.Length > 0 && def.Parameters.All(x => x is ParDef))
+			{
+				// A nullable ParDef takes two of the execute's values (its null flag, then the value) when the helper
+				// binds by the default, positional setParameters.
+				if (allParms.Length > def.Parameters.Length && def.Parameters.Any(x => ((ParDef)x).Nullable)
+					&& helper.GetType().GetMethod("setParameters", new[] { typeof(int), typeof(IFieldSetter), typeof(object[]) })?.DeclaringType == typeof(DataStoreHelperBase))
+					setter.BindNullablePairs(def.Parameters.Cast<ParDef>().ToArray(), allParms);
 				setter.BindParDefs(allParms, def.Parameters.Length);
+			}
 			string sql = dynamic ? c.DynamicSql : def.Sql;
 			List<string> boundNames = null;
 			if (dynamic && c.DynamicFlags != null && c.DynamicFlags.Length == def.ParameterNames.Count)
@@ -414,6 +421,21 @@ namespace GeneXus.Data.NTier
 		public object Value(int ordinal) => values.TryGetValue(ordinal, out var v) ? v : DBNull.Value;
 		/// <summary>Helpers declared with ParDef number their parameters from 0 and leave out the cursors whose
 		/// parameters bind as given: those are taken from the execute's values, in order.</summary>
+		internal void BindNullablePairs(ParDef[] defs, object[] parms)
+		{
+			values.Clear();
+			int j = 0;
+			for (int i = 0; i < defs.Length && j < parms.Length; i++)
+			{
+				if (defs[i].Nullable && parms[j] is bool isNull && parms.Length - j > defs.Length - i && j + 1 < parms.Length)
+				{
+					SetParameter(i + 1, isNull ? null : parms[j + 1]);
+					j += 2;
+				}
+				else
+					SetParameter(i + 1, parms[j++]);
+			}
+		}
 		internal void BindParDefs(object[] parms, int count)
 		{
 			if (values.ContainsKey(0))
