@@ -157,5 +157,32 @@ namespace Belnovo.Tests
 			foreach (var t in new[] { "CPMov2", "CPMov3", "CPMov4", "CMFil" })
 				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 119");
 		}
+
+		/// <summary>pcp03a (as the payment screens settle an instalment, operation "B"): the instalment is settled on the payment
+		/// date with its discount, and its entry is settled only once its last open instalment is.</summary>
+		[Fact]
+		public void SettlingTheLastOpenInstalmentSettlesTheEntry()
+		{
+			foreach (var t in new[] { "CPMov2", "CPMov3", "CMFil" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 119");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (119, 1)");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2DesC, CPMov2Flag) VALUES (119, 1, '2026-11-03', 7, 'DISTRIBUIDORA A', 'A')");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3VlrO, CPMov3Flag) VALUES " +
+				"(119, 1, '2026-11-03', 7, 1, 100, 'A'), (119, 1, '2026-11-03', 7, 2, 100, 'A')");
+
+			var loader = Context(out var context);
+			Func<string> entry = () => Convert.ToString(Db.Scalar("SELECT CPMov2Flag FROM CPMov2 WHERE CMEmpCod = 119"));
+			for (short par = 1; par <= 2; par++)
+			{
+				Assert.Equal("A", entry());
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp03a", loader, "execute", new object[] { (short)119, (short)1, new DateTime(2026, 11, 3), 7, par,
+					0m, 5m, new DateTime(2026, 12, 1), (short)0, "B", (short)0, 0L, 0, "", "TESTE" });
+			}
+			Assert.Equal("F", entry());
+			Assert.Equal("F|5.00|2026-12-01", Convert.ToString(Db.Scalar(
+				"SELECT CONCAT(CPMov3Flag, '|', CPMov3VlrD, '|', CPMov3DtaP) FROM CPMov3 WHERE CMEmpCod = 119 AND CPMov3Par = 1")));
+			foreach (var t in new[] { "CPMov2", "CPMov3", "CMFil" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 119");
+		}
 	}
 }
