@@ -419,7 +419,7 @@ def collect(worktree=False):
     segs, db, reads, cursors = [], Db(), {}, []
     for fn, text in sources(worktree):
         for m in ATTR_RE.finditer(text): db.attrs[m.group(2).lower()][m.group(1).lower()] += 1
-        if 'CursorDef' not in text and 'getResults' not in text and 'Cursor("' not in text: continue
+        if 'CursorDef' not in text and 'getResults' not in text and not re.search(r'Cursor\(\s*@?"', text): continue
         text = CODE_RE.sub(lambda m: m.group(0) if m.group(0)[0] in '"@\'' else ' ', text)
         starts = list(re.finditer(r'\bclass\s+(\w+)', text))
         segs += [(os.path.dirname(fn), a.group(1), text[a.start(): b.start() if b else len(text)]) for a, b in zip(starts, starts[1:] + [None])]

@@ -36,10 +36,10 @@ namespace GeneXus.Programs {
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((short[]) buf[2])[0] = rslt.getShort(3);
 					((short[]) buf[3])[0] = rslt.getShort(4);
-					((string[]) buf[4])[0] = rslt.getLongVarchar(5);
-					((string[]) buf[5])[0] = rslt.getLongVarchar(6);
-					((string[]) buf[6])[0] = rslt.getVarchar(7);
-					((string[]) buf[7])[0] = rslt.getVarchar(8);
+					((string[]) buf[4])[0] = rslt.getString(5, 60);
+					((string[]) buf[5])[0] = rslt.getString(6, 30);
+					((string[]) buf[6])[0] = rslt.getVarchar(7, 100);
+					((string[]) buf[7])[0] = rslt.getVarchar(8, 100);
 					((long[]) buf[8])[0] = rslt.getLong(9);
 					((bool[]) buf[9])[0] = rslt.wasNull(9);
 					((string[]) buf[10])[0] = rslt.getVarchar(10);
@@ -74,10 +74,10 @@ namespace GeneXus.Programs {
 				case 7 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
-					((string[]) buf[2])[0] = rslt.getLongVarchar(3);
-					((string[]) buf[3])[0] = rslt.getLongVarchar(4);
-					((string[]) buf[4])[0] = rslt.getVarchar(5);
-					((string[]) buf[5])[0] = rslt.getVarchar(6);
+					((string[]) buf[2])[0] = rslt.getString(3, 60);
+					((string[]) buf[3])[0] = rslt.getString(4, 30);
+					((string[]) buf[4])[0] = rslt.getVarchar(5, 100);
+					((string[]) buf[5])[0] = rslt.getVarchar(6, 100);
 					((long[]) buf[6])[0] = rslt.getLong(7);
 					((bool[]) buf[7])[0] = rslt.wasNull(7);
 					((string[]) buf[8])[0] = rslt.getVarchar(8);
