@@ -351,6 +351,12 @@ namespace GeneXus.Programs {
          ControlsToVariables ();
       }
 
+      public override void GXStart( )
+      {
+         /* Start event, in no piece: as in gx0090w it only names the list in the caption */
+         setCaption(getFrmTitle());
+      }
+
       public override void GXEnter( )
       {
          /* Execute user event: Gx_enter */
