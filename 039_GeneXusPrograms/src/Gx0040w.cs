@@ -374,6 +374,11 @@ namespace GeneXus.Programs {
 			this.subgx0040w__grd_1 = currSubfileElement;
 		}
 
+		public override void GXStart( )
+		{
+			/* Start event, in no piece: the period and the user come from the caller (wgx0050), so nothing is set here */
+		}
+
 		/// <summary>
 		/// Load routine, run once per fetched row. It adds the row's received amount to the running
 		/// total and then asks the grid to load the row. Example: rows of 150.00 and 49.90 after a
