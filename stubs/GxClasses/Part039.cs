@@ -2,3 +2,37 @@
 // GeneXus.Windows.GxCommonDialogs.GxSelFile (declared internal in Part017.cs, the one of GeneXus.Utils).
 
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldout2")]
+
+namespace com.genexus.ui
+{
+	/// <summary>Grid settings wfc02b1 makes when it builds its grid.</summary>
+	public partial class GXSubfile
+	{
+		int pageSize;
+		bool showFooter;
+		/// <summary>The grid's paging: -1, the grid scrolls through all its rows (no pages).</summary>
+		public int getPagingType() => -1;
+		/// <summary>Rows per page, kept for a paged grid.</summary>
+		public void setPageSize(int size) => pageSize = size;
+		/// <summary>Whether a totals footer is shown; the grid has no footer row, so it is only kept.</summary>
+		public void setShowFooter(bool show) => showFooter = show;
+		/// <summary>Shows or hides the column titles.</summary>
+		public void setShowHeader(bool show) => View.ColumnHeadersVisible = show;
+		/// <summary>Keeps the first n columns in place while the grid scrolls sideways.</summary>
+		public void setFixedColumns(int n)
+		{
+			for (int i = 0; i < View.Columns.Count; i++) View.Columns[i].Frozen = i < n;
+		}
+		/// <summary>The grid's data area.</summary>
+		public GXGridDataBlock getGridDataBlock() => new GXGridDataBlock(View);
+	}
+
+	/// <summary>The data area of a grid: its scroll bars.</summary>
+	public class GXGridDataBlock
+	{
+		readonly System.Windows.Forms.DataGridView view;
+		internal GXGridDataBlock(System.Windows.Forms.DataGridView view) { this.view = view; }
+		/// <summary>0 none, 1 horizontal, 2 vertical, 3 both.</summary>
+		public void setScrollBars(int bars) => view.ScrollBars = (System.Windows.Forms.ScrollBars)bars;
+	}
+}
