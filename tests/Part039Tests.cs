@@ -111,5 +111,59 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		static object Field(object panel, string name) => panel.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(panel);
+
+		static IGxContext Connected()
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return context;
+		}
+
+		/// <summary>gx0040w, the lookup wgx0050 opens: its grid lists the instalments received (BKMOV5) in the period, with their
+		/// customer (BKMOV2), and totals what was received; one received after the period is left out.</summary>
+		[Fact]
+		public void ReceivedInstalmentsLookupListsThePeriodAndTotalsIt()
+		{
+			Action clean = () => { Db.Run("DELETE FROM BKMOV5 WHERE BKEMPCOD = 939"); Db.Run("DELETE FROM BKMOV2 WHERE BKEMPCOD = 939"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO BKMOV2 (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ, BKMOV2DESC) VALUES (939, 1, '2026-11-01', 7, 'MARIA')");
+				Db.Run("INSERT INTO BKMOV5 (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ, BKMOV3PAR, BKMov5Cod, BKMov5VlrT, BKMov5DtaM) VALUES (939, 1, '2026-11-01', 7, 1, 1, 150.00, '2026-11-10')");
+				Db.Run("INSERT INTO BKMOV5 (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ, BKMOV3PAR, BKMov5Cod, BKMov5VlrT, BKMov5DtaM) VALUES (939, 1, '2026-11-01', 7, 2, 1, 49.90, '2026-11-20')");
+				Db.Run("INSERT INTO BKMOV5 (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ, BKMOV3PAR, BKMov5Cod, BKMov5VlrT, BKMov5DtaM) VALUES (939, 1, '2026-11-01', 7, 3, 1, 80.00, '2026-12-05')");
+				var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldout2", "GeneXus.Programs.gx0040w", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)0, (short)0, "EMPRESA", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				Assert.Equal(2, ((com.genexus.ui.GXSubfile)Field(panel, "subGrd_1")).getSize());
+				Assert.Equal(199.90m, (decimal)Field(panel, "AV26BKMov5VlrTot"));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>wct01c, the stock inventory of a date (CT07A): its grid lists the branch's products of that date, each line's
+		/// total being the balance times the unit value.</summary>
+		[Fact]
+		public void InventoryPanelListsTheDateWithBalanceTimesUnitValue()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CT07A WHERE CMEmpCod = 939"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 939"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (939, 101, 'ARROZ 5KG')");
+				Db.Run("INSERT INTO CT07A (CMEmpCod, CMFilCod, CEProCod, CT07ADta, CT07ASal, CT07AVlrUn) VALUES (939, 1, 101, '2026-11-30', 12.5, 3.20)");
+				Db.Run("INSERT INTO CT07A (CMEmpCod, CMFilCod, CEProCod, CT07ADta, CT07ASal, CT07AVlrUn) VALUES (939, 1, 101, '2026-10-31', 4, 3.00)");
+				var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldout2", "GeneXus.Programs.wct01c", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)939, (short)1, new DateTime(2026, 11, 30), "EMPRESA", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGridcontrol1");
+				Assert.Equal(1, grid.getSize());
+				Assert.Equal(40.00m, ((GeneXus.Programs.subwct01c__gridcontrol1)grid.getElementAt(0)).getCT07AVlrTo());
+			}
+			finally { clean(); }
+		}
 	}
 }
