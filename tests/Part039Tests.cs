@@ -165,5 +165,33 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>WCT01J, the purchases of a SPED period: all entry types list the branch's effective notes of the period (by SPED
+		/// date, or by entry date where there is none), not one moved by its SPED date to the next month; type 1 (block C100)
+		/// keeps only the goods notes (model 55), not the energy bill (model 06).</summary>
+		[Fact]
+		public void SpedPurchasesListThePeriodAndTheBlocksModels()
+		{
+			Action clean = () => Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 939");
+			clean();
+			try
+			{
+				string insert = "INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2ModN, CPMov2NroN, CPMov2Ped, CPMov2EfeL, CPMov2DtaS, CPMov2DtSp, CPMov2VlrT) VALUES ";
+				Db.Run(insert + "(939, 1, '2026-11-05', 1, '55', 101, 'N', 'S', '2026-11-05', NULL, 100.00)");
+				Db.Run(insert + "(939, 1, '2026-11-06', 1, '06', 102, 'N', 'S', '2026-11-06', NULL, 50.00)");
+				Db.Run(insert + "(939, 1, '2026-11-28', 1, '55', 103, 'N', 'S', '2026-11-28', '2026-12-01', 70.00)");
+				var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldout2", "GeneXus.Programs.wct01j", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)939, (short)1, "EMPRESA", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGridcontrol1");
+				Assert.Equal(2, grid.getSize());
+				((com.genexus.ui.GUIObject)Field(panel, "cmbavModent")).setValue((short)1);
+				panel.GXRefresh();
+				panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+				Assert.Equal(1, grid.getSize());
+				Assert.Equal(101L, ((GeneXus.Programs.subwct01j__gridcontrol1)grid.getElementAt(0)).getCPMov2NroN());
+			}
+			finally { clean(); }
+		}
 	}
 }
