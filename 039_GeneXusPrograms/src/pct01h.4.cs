@@ -252,7 +252,7 @@ namespace GeneXus.Programs {
                         else
                         {
                            Gx_msg = "problema -- CENFPSitTri  " + A4149CENFPSitTr;
-                           GXutil.msg( this, Gx_msg);
+                           com.genexus.GXutil.msg( this, Gx_msg);
                         }
                      }
                      else
@@ -291,7 +291,7 @@ namespace GeneXus.Programs {
                         else
                         {
                            Gx_msg = "problema -- CENFPSitTri  " + A4149CENFPSitTr;
-                           GXutil.msg( this, Gx_msg);
+                           com.genexus.GXutil.msg( this, Gx_msg);
                         }
                      }
                      else

@@ -271,15 +271,15 @@ public partial class pct01h : GeneXus.Windows.GXWinProcedure
    short AV48Ano ;
    short A5683CMTM2Fil ;
    short A5682CMTM2Emp ;
-   short AV33Idx ;
+   int AV33Idx ;
    short[] AV22TabCFOP ;
    short[][] AV78TabOrig ;
-   short AV54QtdCFOP ;
+   int AV54QtdCFOP ;
    short A2652CPMov4CFOP ;
    short AV77CMNOpEnt ;
    short A1802CMNOpCod ;
    short A1800CMNOpEnt ;
-   short AV34Idy ;
+   int AV34Idy ;
    short AV91QtdPar ;
    short cV91QtdPar ;
    short A4177CENFPCFOP ;
