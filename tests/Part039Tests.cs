@@ -193,5 +193,28 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pct01h, the fiscal text file wct01g asks for, with every gathering step asked for on a period with no
+		/// movements: it empties the company's participant and product work tables (CT03A, CT03B) and leaves another company's.</summary>
+		[Fact]
+		public void FiscalFileEmptiesTheCompanysWorkTables()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod IN (939, 938)"); Db.Run("DELETE FROM CT03A WHERE CMEmpCod IN (939, 938)"); Db.Run("DELETE FROM CT03B WHERE CMEmpCod IN (939, 938)"); };
+			clean();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pct01h_939.txt");
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRazSo, CMFilCgc, CMFilUF) VALUES (939, 1, 'POSTO TESTE', '12345678000199', 'SP')");
+				Db.Run("INSERT INTO CT03A (CMEmpCod, CT03TipPar, CT03CodPar, CT03NomPar) VALUES (939, 'F', 57, 'FORNECEDOR'), (938, 'F', 57, 'FORNECEDOR')");
+				Db.Run("INSERT INTO CT03B (CMEmpCod, CT03CodPro, CT03DesPro) VALUES (939, 101, 'ARROZ'), (938, 101, 'ARROZ')");
+				object[] args = { (short)939, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "S", "S", "S", (short)5, (short)2, (short)1, file, "SUPERVISOR" };
+				var context = Connected();
+				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pct01h", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				context.CommitDataStores();
+				Assert.Equal("938", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CMEmpCod) FROM CT03A WHERE CMEmpCod IN (939, 938)")));
+				Assert.Equal("938", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CMEmpCod) FROM CT03B WHERE CMEmpCod IN (939, 938)")));
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
 	}
 }
