@@ -111,5 +111,110 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		static object Field(object panel, string name) => panel.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(panel);
+
+		static IGxContext Connected()
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return context;
+		}
+
+		/// <summary>gx0040w, the lookup wgx0050 opens: its grid lists the instalments received (BKMOV5) in the period, with their
+		/// customer (BKMOV2), and totals what was received; one received after the period is left out.</summary>
+		[Fact]
+		public void ReceivedInstalmentsLookupListsThePeriodAndTotalsIt()
+		{
+			Action clean = () => { Db.Run("DELETE FROM BKMOV5 WHERE BKEMPCOD = 939"); Db.Run("DELETE FROM BKMOV2 WHERE BKEMPCOD = 939"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO BKMOV2 (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ, BKMOV2DESC) VALUES (939, 1, '2026-11-01', 7, 'MARIA')");
+				Db.Run("INSERT INTO BKMOV5 (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ, BKMOV3PAR, BKMov5Cod, BKMov5VlrT, BKMov5DtaM) VALUES (939, 1, '2026-11-01', 7, 1, 1, 150.00, '2026-11-10')");
+				Db.Run("INSERT INTO BKMOV5 (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ, BKMOV3PAR, BKMov5Cod, BKMov5VlrT, BKMov5DtaM) VALUES (939, 1, '2026-11-01', 7, 2, 1, 49.90, '2026-11-20')");
+				Db.Run("INSERT INTO BKMOV5 (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ, BKMOV3PAR, BKMov5Cod, BKMov5VlrT, BKMov5DtaM) VALUES (939, 1, '2026-11-01', 7, 3, 1, 80.00, '2026-12-05')");
+				var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldout2", "GeneXus.Programs.gx0040w", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)0, (short)0, "EMPRESA", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				Assert.Equal(2, ((com.genexus.ui.GXSubfile)Field(panel, "subGrd_1")).getSize());
+				Assert.Equal(199.90m, (decimal)Field(panel, "AV26BKMov5VlrTot"));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>wct01c, the stock inventory of a date (CT07A): its grid lists the branch's products of that date, each line's
+		/// total being the balance times the unit value.</summary>
+		[Fact]
+		public void InventoryPanelListsTheDateWithBalanceTimesUnitValue()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CT07A WHERE CMEmpCod = 939"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 939"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (939, 101, 'ARROZ 5KG')");
+				Db.Run("INSERT INTO CT07A (CMEmpCod, CMFilCod, CEProCod, CT07ADta, CT07ASal, CT07AVlrUn) VALUES (939, 1, 101, '2026-11-30', 12.5, 3.20)");
+				Db.Run("INSERT INTO CT07A (CMEmpCod, CMFilCod, CEProCod, CT07ADta, CT07ASal, CT07AVlrUn) VALUES (939, 1, 101, '2026-10-31', 4, 3.00)");
+				var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldout2", "GeneXus.Programs.wct01c", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)939, (short)1, new DateTime(2026, 11, 30), "EMPRESA", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGridcontrol1");
+				Assert.Equal(1, grid.getSize());
+				Assert.Equal(40.00m, ((GeneXus.Programs.subwct01c__gridcontrol1)grid.getElementAt(0)).getCT07AVlrTo());
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>WCT01J, the purchases of a SPED period: all entry types list the branch's effective notes of the period (by SPED
+		/// date, or by entry date where there is none), not one moved by its SPED date to the next month; type 1 (block C100)
+		/// keeps only the goods notes (model 55), not the energy bill (model 06).</summary>
+		[Fact]
+		public void SpedPurchasesListThePeriodAndTheBlocksModels()
+		{
+			Action clean = () => Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 939");
+			clean();
+			try
+			{
+				string insert = "INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2ModN, CPMov2NroN, CPMov2Ped, CPMov2EfeL, CPMov2DtaS, CPMov2DtSp, CPMov2VlrT) VALUES ";
+				Db.Run(insert + "(939, 1, '2026-11-05', 1, '55', 101, 'N', 'S', '2026-11-05', NULL, 100.00)");
+				Db.Run(insert + "(939, 1, '2026-11-06', 1, '06', 102, 'N', 'S', '2026-11-06', NULL, 50.00)");
+				Db.Run(insert + "(939, 1, '2026-11-28', 1, '55', 103, 'N', 'S', '2026-11-28', '2026-12-01', 70.00)");
+				var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldout2", "GeneXus.Programs.wct01j", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)939, (short)1, "EMPRESA", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGridcontrol1");
+				Assert.Equal(2, grid.getSize());
+				((com.genexus.ui.GUIObject)Field(panel, "cmbavModent")).setValue((short)1);
+				panel.GXRefresh();
+				panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+				Assert.Equal(1, grid.getSize());
+				Assert.Equal(101L, ((GeneXus.Programs.subwct01j__gridcontrol1)grid.getElementAt(0)).getCPMov2NroN());
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>pct01h, the fiscal text file wct01g asks for, with every gathering step asked for on a period with no
+		/// movements: it empties the company's participant and product work tables (CT03A, CT03B) and leaves another company's.</summary>
+		[Fact]
+		public void FiscalFileEmptiesTheCompanysWorkTables()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod IN (939, 938)"); Db.Run("DELETE FROM CT03A WHERE CMEmpCod IN (939, 938)"); Db.Run("DELETE FROM CT03B WHERE CMEmpCod IN (939, 938)"); };
+			clean();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pct01h_939.txt");
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRazSo, CMFilCgc, CMFilUF) VALUES (939, 1, 'POSTO TESTE', '12345678000199', 'SP')");
+				Db.Run("INSERT INTO CT03A (CMEmpCod, CT03TipPar, CT03CodPar, CT03NomPar) VALUES (939, 'F', 57, 'FORNECEDOR'), (938, 'F', 57, 'FORNECEDOR')");
+				Db.Run("INSERT INTO CT03B (CMEmpCod, CT03CodPro, CT03DesPro) VALUES (939, 101, 'ARROZ'), (938, 101, 'ARROZ')");
+				object[] args = { (short)939, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "S", "S", "S", (short)5, (short)2, (short)1, file, "SUPERVISOR" };
+				var context = Connected();
+				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pct01h", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				context.CommitDataStores();
+				Assert.Equal("938", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CMEmpCod) FROM CT03A WHERE CMEmpCod IN (939, 938)")));
+				Assert.Equal("938", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CMEmpCod) FROM CT03B WHERE CMEmpCod IN (939, 938)")));
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
 	}
 }
