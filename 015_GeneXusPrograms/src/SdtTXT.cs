@@ -22,22 +22,23 @@ namespace GeneXus.Programs {
       {
       }
 
-      /// <summary>Creates the file empty (replacing it) for writing; 0 when it can't be created.</summary>
+      /// <summary>Creates the file empty (replacing it) for writing; 0 when it can't be created. Files open shared, as the
+      /// C runtime opens them (pct01h creates its file through evlavo04i2 and again itself).</summary>
       public short fcreate( string name )
       {
-         return Open( name, path => new TextFile { Writer = new StreamWriter( path, false) });
+         return Open( name, path => new TextFile { Writer = new StreamWriter( new FileStream( path, FileMode.Create, FileAccess.Write, FileShare.ReadWrite)) });
       }
 
       /// <summary>Opens an existing file for reading; 0 when it isn't there.</summary>
       public short fopen( string name )
       {
-         return Open( name, path => File.Exists( path) ? new TextFile { Reader = new StreamReader( path) } : null);
+         return Open( name, path => File.Exists( path) ? new TextFile { Reader = new StreamReader( new FileStream( path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)) } : null);
       }
 
       /// <summary>Opens an existing file for writing at its end; 0 when it isn't there.</summary>
       public short fappend( string name )
       {
-         return Open( name, path => File.Exists( path) ? new TextFile { Writer = new StreamWriter( path, true) } : null);
+         return Open( name, path => File.Exists( path) ? new TextFile { Writer = new StreamWriter( new FileStream( path, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)) } : null);
       }
 
       /// <summary>Writes the text as one line.</summary>
