@@ -98,3 +98,51 @@ namespace GeneXus.Data.NTier
 	{
 	}
 }
+
+// Stand-in for the Word automation library (COM, GXOFFICE2Lib) that pcl14a drives to fill and print its letters: a
+// document is the text of its file; Replace changes every occurrence of a placeholder; PrintOut writes the filled text,
+// as a printed copy, into the report output folder (<document name>_<n>.txt); Close drops the document.
+namespace Interop.GXOFFICE2Lib
+{
+	public interface WordDocument
+	{
+		void Open(string file);
+		void Replace(string find, string replaceWith, int matchCase, int wholeWord);
+		void PrintOut(int from, int to);
+		void Close();
+	}
+
+	public class WordDocumentClass : WordDocument
+	{
+		static readonly System.Text.Encoding Latin1 = System.Text.Encoding.GetEncoding(28591);
+		string file;
+		string text;
+
+		public void Open(string file)
+		{
+			this.file = file;
+			text = System.IO.File.Exists(file) ? System.IO.File.ReadAllText(file, Latin1) : "";
+		}
+
+		public void Replace(string find, string replaceWith, int matchCase, int wholeWord)
+		{
+			if (text == null || string.IsNullOrEmpty(find)) return;
+			text = matchCase != 0 ? text.Replace(find, replaceWith ?? "")
+				: System.Text.RegularExpressions.Regex.Replace(text, System.Text.RegularExpressions.Regex.Escape(find),
+					(replaceWith ?? "").Replace("$", "$$"), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+		}
+
+		public void PrintOut(int from, int to)
+		{
+			if (text == null) return;
+			string folder = GeneXus.Printer.GxReportPrinter.DefaultOutputFolder();
+			System.IO.Directory.CreateDirectory(folder);
+			string name = System.IO.Path.GetFileNameWithoutExtension(file);
+			int n = 1;
+			while (System.IO.File.Exists(System.IO.Path.Combine(folder, name + "_" + n + ".txt"))) n++;
+			System.IO.File.WriteAllText(System.IO.Path.Combine(folder, name + "_" + n + ".txt"), text, Latin1);
+		}
+
+		public void Close() { text = null; file = null; }
+	}
+}
