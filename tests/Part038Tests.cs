@@ -123,5 +123,34 @@ namespace Belnovo.Tests
 		static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
 
 		static object Call(object o, string method) => o.GetType().GetMethod(method).Invoke(o, null);
+
+		/// <summary>pcl14a, as ttcl01a calls it with sequence 0, fills the letter template for every dependent of the title
+		/// (CLTt2) with the dependent's name, card number, holder and the holder's city (CRCli, CMCEP), one printed letter each.</summary>
+		[Fact]
+		public void TitleLettersArePrintedForEveryDependentWithTheHoldersCity()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CLTt2 WHERE CLTt1Cod = 938003"); Db.Run("DELETE FROM CLTt1 WHERE CLTt1Cod = 938003"); Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 938"); Db.Run("DELETE FROM CMCEP WHERE CMCEPCod = 93800"); };
+			string folder = GeneXus.Printer.GxReportPrinter.DefaultOutputFolder();
+			System.IO.Directory.CreateDirectory(folder);
+			foreach (var f in System.IO.Directory.GetFiles(folder, "TEMPORARIOCARTAASSOCIADO_*.txt")) System.IO.File.Delete(f);
+			cleanup();
+			System.IO.File.WriteAllText("CARTAASSOCIADO.DOC", "#CIDADE#, #DATA#|#ASSOCIADO# #CARTEIRINHA#|#TITULAR#");
+			try
+			{
+				Db.Run("INSERT INTO CLTt1 (CLTt1Cod, CLTt1NomTi) VALUES (938003, 'ANA TITULAR')");
+				Db.Run("INSERT INTO CLTt2 (CLTt1Cod, CLTt2Seq, CLTt2NomDe, CLTt2ColNr, CLTt2Sts) VALUES (938003, 1, 'BIA DEPENDENTE', 12345, 'A'), (938003, 2, 'CAIO DEPENDENTE', 678, 'A')");
+				Db.Run("INSERT INTO CMCEP (CMCEPCod, CMCEPDes, CMUFCod) VALUES (93800, 'PELOTAS', 'RS')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliLog, CMCEPCod) VALUES (938, 938003, 'RUA UM', 93800)");
+				object[] args = { (short)938, 938003L, (short)0 };
+				ClassLoader.Execute("fldout1", "GeneXus.Programs.pcl14a", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var letters = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(System.IO.Directory.GetFiles(folder, "TEMPORARIOCARTAASSOCIADO_*.txt"), System.IO.File.ReadAllText));
+				Assert.Equal(2, letters.Count);
+				Assert.Contains(letters, l => l.Contains("|BIA DEPENDENTE 000012345|ANA TITULAR"));
+				Assert.Contains(letters, l => l.Contains("|CAIO DEPENDENTE 000000678|ANA TITULAR"));
+				Assert.All(letters, l => Assert.StartsWith("93800-RUA UM  PELOTAS-RS, ", l));
+				Assert.False(System.IO.File.Exists("TEMPORARIOCARTAASSOCIADO.DOC"));
+			}
+			finally { cleanup(); System.IO.File.Delete("CARTAASSOCIADO.DOC"); }
+		}
 	}
 }
