@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Controls;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
@@ -8,67 +7,66 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using System;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 
 namespace GeneXus.Programs
 {
-	public partial class InitialMenuPanel : com.genexus.ui.GXWorkpanel
+	public partial class wsd0 : com.genexus.ui.GXWorkpanel
 	{
-		short ExtCode ;
-		short BranchCode ;
-		short Option ;
-		short CmBranchCode ;
-		short CmCompanyCode ;
-		short CmBranchClientCode ;
-		short BranchClient ;
+		short AV11Ec ;
+		short AV12FilCod ;
+		short AV21V1 ;
+		short A26CMFilCod ;
+		short A25CMEmpCod ;
+		short A993CMFilCli ;
+		short AV29CMFilCli ;
 		short CashierNumber ;
 		short Line ;
 		short Column ;
-		short LevelCounter ;
-		short CashierCheckOut ;
-		short UnionUserCode ;
-		int MovementSequence ;
+		short AV53GXLvl1072 ;
+		short AV24CXCxaCheOut ;
+		short AV27SDUsiCod ;
+		int AV32CRMovSeq ;
 		long Height ;
 		long Width ;
-		long NextClientNumber ;
-		long TempInt ;
-		string UserName ;
-		string Message ;
-		string ProgramName ;
-		string Message1 ;
-		string CommandBuffer ;
-		string CloseFlag ;
-		string AutoRunProgramConfig ;
-		string CmProgramName ;
-		string AcceptedFlag ;
-		string CmProgramDescription ;
-		string CmProgramDescriptionBox ;
-		string UnionUnitCode ;
-		string ConfirmFlag ;
-		string FinishedFlag ;
-		string BranchUsesGroup ;
-		string BranchUsesUnitGroup ;
-		string ModuleName ;
-		string UserNameAux ;
-		string TempChar2 ;
-		string TempChar3 ;
-		string CmUserFunction ;
-		DateTime MovementDate ;
-		DateTime NullDate ;
-		DateTime Today ;
-		DateTime NullDateValue ;
-		DateTime StartDate ;
-		DateTime EndDate ;
-		DateTime DueDate ;
-		DateTime InitialDate ;
-		DateTime FinalDate ;
+		long AV22CMFilCRPrxCli ;
+		long GXt_int1 ;
+		string AV13UsuNom ;
+		string Gx_msg ;
+		string AV51Pgmname ;
+		string AV43Mensagem1 ;
+		string scmdbuf ;
+		string AV19Fechar ;
+		string AV18CfgAutPrg ;
+		string AV16CMPrgNom ;
+		string AV17AceOK ;
+		string AV14CMPrgDes ;
+		string AV15CMPrgDesBo ;
+		string A5226SDUsiBaiCo ;
+		string AV30OK ;
+		string AV25Termino ;
+		string A992CMFilUsaSG ;
+		string AV26CMFilUsaSGrUni ;
+		string AV35Modulo ;
+		string AV36UsuNomAux ;
+		string GXt_char2 ;
+		string GXt_char3 ;
+		string AV41CMUsuFun ;
+		DateTime AV31CRMovDta ;
+		DateTime AV37DtaNul ;
+		DateTime Gx_date ;
+		DateTime AV42DtaNula ;
+		DateTime AV39DtaIni ;
+		DateTime AV40DtaFin ;
+		DateTime AV38DtaVct ;
+		DateTime AV46DatIni ;
+		DateTime AV47DatFin ;
 		bool returnInSub ;
-		string CompanyName ;
-		string BranchShortName ;
-		string CompanyFantasyName ;
-		string BranchShortNameValue ;
+		string AV10CMEmpNomFa ;
+		string AV28CMFilNomSin ;
+		string A29CMEmpNomFa ;
+		string A1857CMFilNomSi ;
 		IGxDataStore dsFendaRa ;
 		IGxDataStore dsDefault ;
 		IGxContext context ;
@@ -80,18 +78,18 @@ namespace GeneXus.Programs
 		string UserNameParam ;
 		Object[] args ;
 		IDataStoreProvider pr_default ;
-		short[] LoadedBranchCodes ;
-		short[] LoadedCompanyCodes ;
-		string[] LoadedBranchShortNames ;
-		string[] LoadedCompanyNames ;
-		short[] LoadedBranchClientCodes ;
-		short[] LoadedUnionCompanyCodes ;
-		short[] LoadedUnionUserCodes ;
-		string[] LoadedUnionUnitCodes ;
-		short[] LoadedGroupCompanyCodes ;
-		short[] LoadedGroupBranchCodes ;
-		string[] LoadedGroupUsageFlags ;
-		short[] LoadedGroupClientCodes ;
+		short[] W00LD2_A26CMFilCod ;
+		short[] W00LD2_A25CMEmpCod ;
+		string[] W00LD2_A1857CMFilNomSi ;
+		string[] W00LD2_A29CMEmpNomFa ;
+		short[] W00LD2_A993CMFilCli ;
+		short[] W00LD3_A25CMEmpCod ;
+		short[] W00LD3_A5193SDUsiCod ;
+		string[] W00LD3_A5226SDUsiBaiCo ;
+		short[] W00LD4_A25CMEmpCod ;
+		short[] W00LD4_A26CMFilCod ;
+		string[] W00LD4_A992CMFilUsaSG ;
+		short[] W00LD4_A993CMFilCli ;
 		GXPanel GXPanel1 ;
 		GXTabControl tctrlTab1 ;
 		GXTabPage tpageTabpageelement1 ;
@@ -99,59 +97,59 @@ namespace GeneXus.Programs
 		GXTabPage tpageTabpageelement2 ;
 		GUIObjectString edtavCmfilnomsin ;
 		GUIObjectString chkavCfgautprg ;
-		IGXButton ConsultButton1 ;
-		IGXButton ReportButton1 ;
-		IGXButton RegisterButton1 ;
-		IGXButton ConsultButton2 ;
-		IGXButton ReportButton2 ;
-		IGXButton RegisterButton2 ;
-		IGXButton ConsultButton3 ;
-		IGXButton ReportButton3 ;
-		IGXButton RegisterButton3 ;
-		IGXButton ConsultButton4 ;
-		IGXButton ReportButton4 ;
-		IGXButton RegisterButton4 ;
-		IGXButton ConsultButton5 ;
-		IGXButton ReportButton5 ;
-		IGXButton RegisterButton5 ;
-		IGXButton ConsultButton6 ;
-		IGXButton ReportButton6 ;
-		IGXButton RegisterButton6 ;
-		IGXButton ConsultButton7 ;
-		IGXButton ReportButton7 ;
-		IGXButton RegisterButton7 ;
-		IGXButton ConsultButton8 ;
-		IGXButton ReportButton8 ;
-		IGXButton RegisterButton8 ;
-		IGXButton ConsultButton9 ;
-		IGXButton ReportButton9 ;
-		IGXButton RegisterButton9 ;
-		IGXButton ConsultButton10 ;
-		IGXButton ReportButton10 ;
-		IGXButton RegisterButton10 ;
-		IGXButton ConsultButton11 ;
-		IGXButton ReportButton11 ;
-		IGXButton RegisterButton11 ;
-		IGXButton ConsultButton12 ;
-		IGXButton ReportButton12 ;
-		IGXButton RegisterButton12 ;
-		IGXButton ConsultButton13 ;
-		IGXButton ReportButton13 ;
-		IGXButton RegisterButton13 ;
-		IGXButton ConsultButton14 ;
-		IGXButton ReportButton14 ;
-		IGXButton RegisterButton14 ;
-		IGXButton ConsultButton15 ;
-		IGXButton ReportButton15 ;
-		IGXButton RegisterButton15 ;
-		IGXButton ConsultButton16 ;
-		IGXButton ConsultButton17 ;
-		IGXButton ConsultButton18 ;
-		IGXButton ConsultButton19 ;
-		IGXButton ReportConsultButton3 ;
-		IGXButton ConsultButton20 ;
-		IGXButton ConsultButton21 ;
-		IGXButton ConsultButton22 ;
+		IGXButton bttBt_con1 ;
+		IGXButton bttBt_rel1 ;
+		IGXButton bttBt_cad1 ;
+		IGXButton bttBt_con2 ;
+		IGXButton bttBt_rel2 ;
+		IGXButton bttBt_cad2 ;
+		IGXButton bttBt_con3 ;
+		IGXButton bttBt_rel3 ;
+		IGXButton bttBt_cad3 ;
+		IGXButton bttBt_con4 ;
+		IGXButton bttBt_rel4 ;
+		IGXButton bttBt_cad4 ;
+		IGXButton bttBt_con5 ;
+		IGXButton bttBt_rel5 ;
+		IGXButton bttBt_cad5 ;
+		IGXButton bttBt_con6 ;
+		IGXButton bttBt_rel6 ;
+		IGXButton bttBt_cad6 ;
+		IGXButton bttBt_con7 ;
+		IGXButton bttBt_rel7 ;
+		IGXButton bttBt_cad7 ;
+		IGXButton bttBt_con8 ;
+		IGXButton bttBt_rel8 ;
+		IGXButton bttBt_cad8 ;
+		IGXButton bttBt_con9 ;
+		IGXButton bttBt_rel9 ;
+		IGXButton bttBt_cad9 ;
+		IGXButton bttBt_con10 ;
+		IGXButton bttBt_rel10 ;
+		IGXButton bttBt_cad10 ;
+		IGXButton bttBt_con11 ;
+		IGXButton bttBt_rel11 ;
+		IGXButton bttBt_cad11 ;
+		IGXButton bttBt_con12 ;
+		IGXButton bttBt_rel12 ;
+		IGXButton bttBt_cad12 ;
+		IGXButton bttBt_con13 ;
+		IGXButton bttBt_rel13 ;
+		IGXButton bttBt_cad13 ;
+		IGXButton bttBt_con14 ;
+		IGXButton bttBt_rel14 ;
+		IGXButton bttBt_cad14 ;
+		IGXButton bttBt_con15 ;
+		IGXButton bttBt_rel15 ;
+		IGXButton bttBt_cad15 ;
+		IGXButton bttBt_con16 ;
+		IGXButton bttBt_con17 ;
+		IGXButton bttBt_con18 ;
+		IGXButton bttBt_con19 ;
+		IGXButton bttBt_rel_co3 ;
+		IGXButton bttBt_con20 ;
+		IGXButton bttBt_con21 ;
+		IGXButton bttBt_con22 ;
 		IGXImage imgImageelement1 ;
 
 		/// <summary>
@@ -159,7 +157,7 @@ namespace GeneXus.Programs
 		/// store and sets the theme. The other constructors reuse the caller's context and skip
 		/// both steps.
 		/// </summary>
-		public InitialMenuPanel( int hnd ,
+		public wsd0( int hnd ,
 		                         ModelContext jContext )
 			: base( hnd, jContext )
 		{
@@ -177,7 +175,7 @@ namespace GeneXus.Programs
 		/// Used when another program calls this panel in-process. There is no window handle or
 		/// model context, so -1 and null are passed to the base.
 		/// </summary>
-		public InitialMenuPanel( IGxContext context )
+		public wsd0( IGxContext context )
 			: base( -1, (ModelContext)null )
 		{
 			this.context = context;
@@ -186,7 +184,7 @@ namespace GeneXus.Programs
 			dsDefault = context.GetDataStore( "Default");
 		}
 
-		public InitialMenuPanel( IGxContext context ,
+		public wsd0( IGxContext context ,
 						  int hnd ,
 						  ModelContext jContext )
 			: base( hnd, jContext )
@@ -334,17 +332,17 @@ namespace GeneXus.Programs
 		                     ref short OptionParam ,
 		                     ref string UserNameParam )
 		{
-			this.ExtCode = ExtCodeParam;
-			this.BranchCode = BranchCodeParam;
-			this.CompanyName = CompanyNameParam;
-			this.Option = OptionParam;
-			this.UserName = UserNameParam;
+			this.AV11Ec = ExtCodeParam;
+			this.AV12FilCod = BranchCodeParam;
+			this.AV10CMEmpNomFa = CompanyNameParam;
+			this.AV21V1 = OptionParam;
+			this.AV13UsuNom = UserNameParam;
 			executePrivate();
-			ExtCodeParam=this.ExtCode;
-			BranchCodeParam=this.BranchCode;
-			CompanyNameParam=this.CompanyName;
-			OptionParam=this.Option;
-			UserNameParam=this.UserName;
+			ExtCodeParam=this.AV11Ec;
+			BranchCodeParam=this.AV12FilCod;
+			CompanyNameParam=this.AV10CMEmpNomFa;
+			OptionParam=this.AV21V1;
+			UserNameParam=this.AV13UsuNom;
 		}
 
 		private void executePrivate( )

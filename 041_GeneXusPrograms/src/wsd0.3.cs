@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.db;
 using GeneXus.Programs;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;

@@ -2,13 +2,9 @@ using System;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Service;
-using GeneXus.Storage;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using log4net;
+using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class wsd0 : GXWorkpanel
    {
