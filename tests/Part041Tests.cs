@@ -662,5 +662,32 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The members module's menu wsd0, as 015's evlavo00bkh opens it: at the start it shows the branch's union
+		/// name, read with its company from CMFil and CMEmp; a branch that is not registered shows none.</summary>
+		[Fact]
+		public void MembersMenuShowsTheBranchsUnionName()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 952"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 952"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpNomFa) VALUES (952, 'EMPRESA')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomSi, CMFilCli) VALUES (952, 1, 'SINDICATO RURAL', 3)");
+				IGxContext context = Context();
+				Func<short, object> open = branch =>
+				{
+					object menu = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.wsd0", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object[] args = { (short)952, branch, "EMPRESA", (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(menu, "execute", args);
+					return menu;
+				};
+				object known = open(1), unknown = open(2);
+				Assert.Equal("SINDICATO RURAL", ((string)Field(known, "AV28CMFilNomSin")).Trim());
+				Assert.Equal((short)3, (short)Field(known, "AV29CMFilCli"));
+				Assert.Equal("", ((string)Field(unknown, "AV28CMFilNomSin") ?? "").Trim());
+			}
+			finally { cleanup(); }
+		}
 	}
 }

@@ -178,6 +178,7 @@ namespace GeneXus.Programs {
             AV29CMFilCli = A993CMFilCli;
          }
          pr_default.close(0);
+         VariablesToControls();
       }
    }
 }
