@@ -1,6 +1,5 @@
 using System;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
@@ -8,10 +7,7 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
    public class wcx03a : GXWorkpanel
@@ -1397,168 +1393,221 @@ namespace GeneXus.Programs {
    }
 
    /// <summary>
-   /// A single grid row. Each property reads its column's component by position, so columns 0 to 6
-   /// must stay in the order defined in screen().
+   /// A single grid row; columns 0 to 6 stay in the order defined in screen().
    /// </summary>
    public class subwcx03a__gridelement1 : com.genexus.ui.GXSubfileElement
    {
-      public subwcx03a__gridelement1( ) : base()
-      {
-         ClassName = "" ;
-         cellCxCxaDta_Objectcall = "" ;
-         cellCxCxaCheOu_Objectcall = "" ;
-         cellCXCxDOrg_Objectcall = "" ;
-         cellCXCxDDC_Objectcall = "" ;
-         cellCXCxDVlr_Objectcall = "" ;
-         cellCXCxDObs_Objectcall = "" ;
-         cellCXCxDSeq_Objectcall = "" ;
-      }
-
-      public com.genexus.ui.GUIObject edtCxCxaDta
-      {
-         get {
-            return (com.genexus.ui.GUIObject)getColumn(0).getGXComponent();
-         }
-
-      }
-
-      public com.genexus.ui.GUIObject edtCxCxaCheOu
-      {
-         get {
-            return (com.genexus.ui.GUIObject)getColumn(1).getGXComponent();
-         }
-
-      }
-
-      public com.genexus.ui.GUIObject edtCXCxDOrg
-      {
-         get {
-            return (com.genexus.ui.GUIObject)getColumn(2).getGXComponent();
-         }
-
-      }
-
-      public com.genexus.ui.GUIObject edtCXCxDDC
-      {
-         get {
-            return (com.genexus.ui.GUIObject)getColumn(3).getGXComponent();
-         }
-
-      }
-
-      public com.genexus.ui.GUIObject edtCXCxDVlr
-      {
-         get {
-            return (com.genexus.ui.GUIObject)getColumn(4).getGXComponent();
-         }
-
-      }
-
-      public com.genexus.ui.GUIObject edtCXCxDObs
-      {
-         get {
-            return (com.genexus.ui.GUIObject)getColumn(5).getGXComponent();
-         }
-
-      }
-
-      public com.genexus.ui.GUIObject edtCXCxDSeq
-      {
-         get {
-            return (com.genexus.ui.GUIObject)getColumn(6).getGXComponent();
-         }
-
-      }
-
+      // The row keeps its values itself: the runtime's cells give their values as text.
+      private DateTime CxCxaDta = DateTime.MinValue ;
+      private short CxCxaCheOu = 0 ;
+      private String CXCxDOrg = "" ;
+      private String CXCxDDC = "" ;
+      private decimal CXCxDVlr = 0 ;
+      private String CXCxDObs = "" ;
+      private int CXCxDSeq = 0 ;
       public DateTime getCxCxaDta( )
       {
-         return (DateTime)edtCxCxaDta.getValue();
+         return CxCxaDta;
       }
 
-      /// <summary>
-      /// Each setter stores the cell's saved value next to the value it writes. The other setters
-      /// follow the same pattern.
-      /// </summary>
       public void setCxCxaDta( DateTime aValue )
       {
-         edtCxCxaDta.setValue(aValue);
-         cellCxCxaDta_Objectcall = edtCxCxaDta.getSavedValue();
+         CxCxaDta = aValue;
       }
 
       public short getCxCxaCheOu( )
       {
-         return (short)edtCxCxaCheOu.getValue();
+         return CxCxaCheOu;
       }
 
       public void setCxCxaCheOu( short aValue )
       {
-         edtCxCxaCheOu.setValue(aValue);
-         cellCxCxaCheOu_Objectcall = edtCxCxaCheOu.getSavedValue();
+         CxCxaCheOu = aValue;
       }
 
       public String getCXCxDOrg( )
       {
-         return (String)edtCXCxDOrg.getValue();
+         return CXCxDOrg;
       }
 
       public void setCXCxDOrg( String aValue )
       {
-         edtCXCxDOrg.setValue(aValue);
-         cellCXCxDOrg_Objectcall = edtCXCxDOrg.getSavedValue();
+         CXCxDOrg = aValue;
       }
 
       public String getCXCxDDC( )
       {
-         return (String)edtCXCxDDC.getValue();
+         return CXCxDDC;
       }
 
       public void setCXCxDDC( String aValue )
       {
-         edtCXCxDDC.setValue(aValue);
-         cellCXCxDDC_Objectcall = edtCXCxDDC.getSavedValue();
+         CXCxDDC = aValue;
       }
 
       public decimal getCXCxDVlr( )
       {
-         return (decimal)edtCXCxDVlr.getValue();
+         return CXCxDVlr;
       }
 
       public void setCXCxDVlr( decimal aValue )
       {
-         edtCXCxDVlr.setValue(aValue);
-         cellCXCxDVlr_Objectcall = edtCXCxDVlr.getSavedValue();
+         CXCxDVlr = aValue;
       }
 
       public String getCXCxDObs( )
       {
-         return (String)edtCXCxDObs.getValue();
+         return CXCxDObs;
       }
 
       public void setCXCxDObs( String aValue )
       {
-         edtCXCxDObs.setValue(aValue);
-         cellCXCxDObs_Objectcall = edtCXCxDObs.getSavedValue();
+         CXCxDObs = aValue;
       }
 
       public int getCXCxDSeq( )
       {
-         return (int)edtCXCxDSeq.getValue();
+         return CXCxDSeq;
       }
 
       public void setCXCxDSeq( int aValue )
       {
-         edtCXCxDSeq.setValue(aValue);
-         cellCXCxDSeq_Objectcall = edtCXCxDSeq.getSavedValue();
+         CXCxDSeq = aValue;
       }
 
-      private string ClassName ;
-      private string cellCxCxaDta_Objectcall ;
-      private string cellCxCxaCheOu_Objectcall ;
-      private string cellCXCxDOrg_Objectcall ;
-      private string cellCXCxDDC_Objectcall ;
-      private string cellCXCxDVlr_Objectcall ;
-      private string cellCXCxDObs_Objectcall ;
-      private string cellCXCxDSeq_Objectcall ;
+      public override void clear( )
+      {
+         CxCxaDta = DateTime.MinValue ;
+         CxCxaCheOu = 0 ;
+         CXCxDOrg = "" ;
+         CXCxDDC = "" ;
+         CXCxDVlr = 0 ;
+         CXCxDObs = "" ;
+         CXCxDSeq = 0 ;
+      }
+
+      public override int compareTo( GXSubfileElement element ,
+                                     int column )
+      {
+         subwcx03a__gridelement1 o = (subwcx03a__gridelement1)element;
+         switch (column)
+         {
+            case 0:
+               return CxCxaDta.CompareTo(o.CxCxaDta);
+            case 1:
+               return CxCxaCheOu.CompareTo(o.CxCxaCheOu);
+            case 2:
+               return StringUtil.StrCmp(CXCxDOrg, o.CXCxDOrg);
+            case 3:
+               return StringUtil.StrCmp(CXCxDDC, o.CXCxDDC);
+            case 4:
+               return CXCxDVlr.CompareTo(o.CXCxDVlr);
+            case 5:
+               return StringUtil.StrCmp(CXCxDObs, o.CXCxDObs);
+            case 6:
+               return CXCxDSeq.CompareTo(o.CXCxDSeq);
+         }
+         return 0;
+      }
+
+      public override bool isEmpty( )
+      {
+         return (CxCxaDta == DateTime.MinValue) && (CxCxaCheOu == 0) && (StringUtil.StrCmp(CXCxDOrg, "") == 0) && (StringUtil.StrCmp(CXCxDDC, "") == 0) && (CXCxDVlr == 0) && (StringUtil.StrCmp(CXCxDObs, "") == 0) && (CXCxDSeq == 0);
+      }
+
+      public override void setColumn( GXComponent cell ,
+                                      int field_id )
+      {
+         switch (field_id)
+         {
+            case 0:
+               cell.setValue(CxCxaDta);
+               break;
+            case 1:
+               cell.setValue(CxCxaCheOu);
+               break;
+            case 2:
+               cell.setValue(CXCxDOrg);
+               break;
+            case 3:
+               cell.setValue(CXCxDDC);
+               break;
+            case 4:
+               cell.setValue(CXCxDVlr);
+               break;
+            case 5:
+               cell.setValue(CXCxDObs);
+               break;
+            case 6:
+               cell.setValue(CXCxDSeq);
+               break;
+         }
+      }
+
+      public override String getColumn( int field_id )
+      {
+         return "";
+      }
+
+      public override void setField( int i ,
+                                     GXComponent value )
+      {
+         switch ( i )
+         {
+            case 0 :
+               CxCxaDta = value.getDateValue();
+               break;
+            case 1 :
+               CxCxaCheOu = value.getShortValue();
+               break;
+            case 2 :
+               CXCxDOrg = value.getStringValue();
+               break;
+            case 3 :
+               CXCxDDC = value.getStringValue();
+               break;
+            case 4 :
+               CXCxDVlr = value.getDecimalValue();
+               break;
+            case 5 :
+               CXCxDObs = value.getStringValue();
+               break;
+            case 6 :
+               CXCxDSeq = value.getIntValue();
+               break;
+         }
+      }
+
+      public override void setField( int i ,
+                                     GXSubfileElement element )
+      {
+         subwcx03a__gridelement1 o = (subwcx03a__gridelement1)element;
+         switch ( i )
+         {
+            case 0 :
+               CxCxaDta = o.CxCxaDta;
+               break;
+            case 1 :
+               CxCxaCheOu = o.CxCxaCheOu;
+               break;
+            case 2 :
+               CXCxDOrg = o.CXCxDOrg;
+               break;
+            case 3 :
+               CXCxDDC = o.CXCxDDC;
+               break;
+            case 4 :
+               CXCxDVlr = o.CXCxDVlr;
+               break;
+            case 5 :
+               CXCxDObs = o.CXCxDObs;
+               break;
+            case 6 :
+               CXCxDSeq = o.CXCxDSeq;
+               break;
+         }
+      }
+
    }
 
 }
