@@ -1,8 +1,6 @@
 using System;
 using System.Drawing.Printing;
 using com.genexus;
-using com.genexus.reports;
-using GeneXus.SQL;
 using GeneXus.Windows;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
