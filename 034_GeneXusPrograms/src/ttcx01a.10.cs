@@ -4,11 +4,9 @@ using GeneXus.Procedure;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Programs;
 using com.genexus;
 using com.genexus.ui;
-using GeneXus.XMLSerializer;
 namespace GeneXus.Programs {
 public partial class ttcx01a : GXTransaction
 {

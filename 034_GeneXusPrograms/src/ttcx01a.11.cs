@@ -2,24 +2,14 @@ using System;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Http.Client;
-using GeneXus.Webpanels;
-using GeneXus.Services;
 using GeneXus.Data;
-using GeneXus.Diagnostics;
-using GeneXus.Search;
-using GeneXus.Mime;
 using GeneXus.Printer;
 using System.Xml.Serialization;
-using GeneXus.Xml;
 using GeneXus.Encryption;
 using GeneXus.Data.ADO;
-using GeneXus.Mail;
-using GeneXus.Serialization;
 namespace GeneXus.Programs {
    public partial class ttcx01a : com.genexus.ui.GXTransaction
    {

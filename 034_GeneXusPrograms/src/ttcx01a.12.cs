@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
    public partial class ttcx01a : com.genexus.ui.GXTransaction
    {

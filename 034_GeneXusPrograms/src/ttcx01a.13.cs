@@ -1,52 +1,25 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Xml.Serialization;
 using GeneXus.XML;
-using GeneXus.Search;
-using GeneXus.Storage;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {
 	public partial class ttcx01a : com.genexus.ui.GXTransaction
 	{
-		protected short A28CxCxaCheOu;
-		protected short AV16V1 ;
-		protected short AV18Ec ;
-		protected short AV22FilCod ;
-		protected string AV19CMEmpNomFa ;
-		protected string AV17UsuNom ;
 		protected string A1873CMFilLctCx ;
-		protected string AV45CfgAutPrg ;
-		protected string A2038CMFIlFecCx ;
-		protected string AV46SGPrgNom ;
-		protected string AV47AcesOK ;
-		protected DateTime A4484CXCxaDCx ;
 		protected DateTime A27CxCxaDta ;
-		protected DateTime AV84CxCxaDta_Aux ;
-		protected DateTime AV42CxCxaDta ;
-		protected bool returnInSub;
-		protected IGxContext context ;
 		protected GUIObjectDatetime edtCxCxaDta;
-		protected GUIObjectShort edtCxCxaCheOu;
-		protected GUIObjectString edtavCmempnomfa;
 		protected GUIObjectString cmbCMFilLctCx;
-		protected GUIObjectDatetime edtCXCxaDCx;
-		protected GUIObjectShort edtavEc;
-		protected GUIObjectShort edtavFilcod;
-		protected GUIObjectString edtavUsunom;
-		protected GUIObjectShort edtavV1;
 		protected GXTabControl tctrlTp1;
-		protected object[] args;
 
 		/// <summary>
 		/// Opens the cash-box report behind program WCR02B1 after the access check. Every value the

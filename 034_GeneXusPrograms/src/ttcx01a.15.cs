@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.reports;
 using com.genexus.ui;
 using GeneXus.Application;
 using GeneXus.Metadata;

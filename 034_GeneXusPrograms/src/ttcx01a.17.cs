@@ -2,9 +2,7 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.Programs;
-using com.genexus.reports;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs

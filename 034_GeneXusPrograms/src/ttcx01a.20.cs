@@ -2,12 +2,8 @@ using System;
 using GeneXus.Data.NTier;
 using System.Resources;
 using GeneXus.Application;
-using GeneXus.Controls;
-using GeneXus.Search;
-using GeneXus.Export;
 using GeneXus.Utils;
 
-using com.genexus.db.driver;
 
 namespace GeneXus.Programs {
    public partial class ttcx01a : com.genexus.ui.GXTransaction

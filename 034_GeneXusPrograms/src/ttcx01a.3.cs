@@ -4,13 +4,9 @@ using System.Xml.Serialization;
 using GeneXus.XML;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Artech;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
-using GeneXus.Reorg;
 using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class ttcx01a : com.genexus.ui.GXTransaction

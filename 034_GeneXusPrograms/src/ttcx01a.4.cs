@@ -2,7 +2,6 @@ using System;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
    public partial class ttcx01a : com.genexus.ui.GXTransaction
@@ -24,7 +23,6 @@ namespace GeneXus.Programs {
       /// The transfer amount. Its sign selects the colour in setConditionalColor.
       /// </summary>
       protected decimal A4467CxCxaVlrTr ;
-      protected GeneXus.Application.IGxContext context ;
       protected com.genexus.ui.GUIObjectString edtCXCxaUSU ;
       protected com.genexus.uifactory.IGXButton bttBtn_cance1 ;
       protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;

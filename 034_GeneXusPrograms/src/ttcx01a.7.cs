@@ -6,19 +6,11 @@ using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Graphics;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using com.genexus.reports;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
-using GeneXus.Web.Security;
-using GeneXus.Web.UI;
-using GeneXus.WebControls;
-using GeneXus.Cache;
 using GeneXus.XML;
-using GeneXus.Services;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
    public partial class ttcx01a : com.genexus.ui.GXTransaction

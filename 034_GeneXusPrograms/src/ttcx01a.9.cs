@@ -3,14 +3,11 @@ using System.Windows.Forms;
 using java.lang;
 using com.genexus.ui;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
 using GeneXus.Programs;
-using GeneXus.Storage;
 using GeneXus.Procedure;
 using GeneXus.Metadata;
 using GeneXus.Utils;
@@ -18,7 +15,6 @@ using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.XML;
 using GeneXus.Encryption;
-using GeneXus.Resources;
 namespace GeneXus.Programs {
    public partial class ttcx01a : GXTransaction
    {

@@ -4,7 +4,6 @@ using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using com.genexus.reports;
 namespace GeneXus.Programs {
 	public partial class ttcx01a : com.genexus.ui.GXTransaction
 	{

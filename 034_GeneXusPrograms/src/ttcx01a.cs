@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
@@ -10,13 +9,10 @@ using GeneXus.Application;
 using com.genexus.ui;
 using GeneXus.Windows;
 using System.Windows.Forms;
-using com.genexus.reports;
-using com.genexus.diagnostics;
 using System.Data.OleDb;
 namespace GeneXus.Programs {
    public partial class ttcx01a : com.genexus.ui.GXTransaction
    {
-      protected short IsConfirmed ;
       protected short IsModified ;
       protected short nKeyPressed ;
       /// <summary>
@@ -53,17 +49,11 @@ namespace GeneXus.Programs {
       /// Because A26CMFilCod and A28CxCxaCheOu are short, values above 32,767 cannot be held. Their
       /// K, Z and aP copies share the same limit.
       /// </summary>
-      protected short A26CMFilCod ;
       protected short K28CxCxaCheOu ;
-      protected short A28CxCxaCheOu ;
       /// <summary>
       /// A25CMEmpCod is short like the other key codes, so its Z copy, aP0_CMEmpCod and every T008O
       /// array for it must stay short as well.
       /// </summary>
-      protected short A25CMEmpCod ;
-      protected short AV16V1 ;
-      protected short AV18Ec ;
-      protected short AV22FilCod ;
       protected short AV67CXCxaFilBcoDia ;
       protected short AV66CCBcoCod ;
       protected short A8554CMFilFilBc ;
@@ -95,8 +85,6 @@ namespace GeneXus.Programs {
       protected short Gx_BScreen ;
       protected short RcdFound245 ;
       protected short hasData ;
-      protected int trnEnded ;
-      protected int lastAnyError ;
       protected int GX_I ;
       /// <summary>
       /// These two are the only long columns of the record. Their Z copies and their T008O2, T008O3
@@ -147,11 +135,9 @@ namespace GeneXus.Programs {
       protected decimal A4464CxCxaEntCr ;
       protected decimal A4465CXCxaEntMa ;
       protected decimal A4466CxCxaSaiCr ;
-      protected decimal A4467CxCxaVlrTr ;
       protected decimal A4468CxCxaTotDe ;
       protected decimal A9537CXCxaTotAc ;
       protected decimal A4469CxCxaVlrRe ;
-      protected decimal A4470CxCxaTotCC ;
       protected decimal A4471CxCxaTotCr ;
       protected decimal A4472CxCxaVlr_R ;
       protected decimal A4473CxCxaTotRe ;
@@ -313,13 +299,9 @@ namespace GeneXus.Programs {
       /// </summary>
       protected string i4458CxCxaCHor ;
       protected string i4461CxCxaFlag ;
-      protected string AV19CMEmpNomFa ;
       protected string AV49VoltaTela ;
-      protected string AV17UsuNom ;
       protected string AV124Pgmname ;
-      protected string A1873CMFilLctCx ;
       protected string AV41CheBoxVlrFim ;
-      protected string AV45CfgAutPrg ;
       protected string A1981CMFilAltCx ;
       protected string A1979CMFilRecCC ;
       protected string A2024CMFilRecCh ;
@@ -329,7 +311,6 @@ namespace GeneXus.Programs {
       protected string Gx_msg ;
       protected string AV127Pgmdesc ;
       protected string AV59OK ;
-      protected string A2038CMFIlFecCx ;
       protected string AV57CMUsuFun ;
       /// <summary>
       /// Array fields are null until created, and they keep the length they are created with.
@@ -343,9 +324,6 @@ namespace GeneXus.Programs {
       protected string AV123ContarCxa ;
       protected string AV53UsuNomAux ;
       protected string AV110CMUsuNom ;
-      protected string AV119Chamar_TTCX01C ;
-      protected string AV46SGPrgNom ;
-      protected string AV47AcesOK ;
       protected string AV118CRMov5Est ;
       protected string A1945CMFilImpCx ;
       protected string AV89CETm2Prg ;
@@ -373,7 +351,6 @@ namespace GeneXus.Programs {
       /// DateTime is a value type and can never be null. A field here that was never assigned holds
       /// default(DateTime), the minimum value the type allows.
       /// </summary>
-      protected DateTime A4484CXCxaDCx ;
       protected DateTime A7887CXCxaTstFi ;
       protected DateTime A9066CXCxaTstSa ;
       protected DateTime Z4484CXCxaDCx ;
@@ -387,21 +364,16 @@ namespace GeneXus.Programs {
       protected DateTime Z4459CxCxaCDta ;
       protected DateTime Z7886CXCxaDtaFi ;
       protected DateTime K27CxCxaDta ;
-      protected DateTime A27CxCxaDta ;
       protected DateTime i4462CxCxaDtaTr ;
       protected DateTime i4459CxCxaCDta ;
       protected DateTime Gx_date ;
-      protected DateTime AV84CxCxaDta_Aux ;
-      protected DateTime AV42CxCxaDta ;
       /// <summary>
       /// AV48DtaNul and AV121DtaNull are separate fields of the same type. Both hold
       /// default(DateTime) until something assigns them.
       /// </summary>
-      protected DateTime AV48DtaNul ;
       protected DateTime AV121DtaNull ;
       protected DateTime AV21AuxDta ;
       protected DateTime Z27CxCxaDta ;
-      protected bool returnInSub ;
       protected bool Gx_longc ;
       /// <summary>
       /// Notes are kept in three separate string columns, each with its own Z copy and its own
@@ -421,7 +393,6 @@ namespace GeneXus.Programs {
       /// </summary>
       protected GeneXus.Data.IGxDataStore dsFendaRa ;
       protected GeneXus.Data.IGxDataStore dsDefault ;
-      protected GeneXus.Application.IGxContext context ;
       protected bool IsMain ;
       /// <summary>
       /// The types of aP0 to aP3 follow the four columns held by T008O6: CMEmpCod short, CMFilCod
@@ -442,35 +413,8 @@ namespace GeneXus.Programs {
       /// decimal columns use GUIObjectDecimal2, and dates use GUIObjectDatetime, so retyping a
       /// column also means changing its control type.
       /// </summary>
-      protected com.genexus.ui.GUIObjectShort edtCMFilCod ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCxCxaDta ;
-      protected com.genexus.ui.GUIObjectShort edtCxCxaCheOu ;
-      protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
-      protected com.genexus.ui.GUIObjectString cmbCMFilLctCx ;
-      protected com.genexus.ui.GUIObjectString edtCXCxaUSU ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCXCxaDCx ;
-      protected com.genexus.ui.GUIObjectShort edtavEc ;
-      protected com.genexus.ui.GUIObjectShort edtavFilcod ;
-      protected com.genexus.ui.GUIObjectString edtavUsunom ;
-      protected com.genexus.ui.GUIObjectShort edtavV1 ;
       protected com.genexus.ui.GUIObjectString edtavPgmname ;
       protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
-      protected com.genexus.uifactory.IGXButton bttBtn_cance1 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_enter1 ;
-      protected com.genexus.uifactory.IGXButton bttBtn_delete ;
-      protected com.genexus.uifactory.IGXButton bttBtn_help1 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement12 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement5 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement6 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement8 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement9 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement10 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement11 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement7 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement4 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement3 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement2 ;
-      protected com.genexus.uifactory.IGXButton bttButtonelement1 ;
       protected com.genexus.uifactory.IGXImage imgavLogotipo ;
       protected com.genexus.uifactory.ILabel lblLabelelement6 ;
       protected com.genexus.uifactory.ILabel lblLabelelement7 ;
@@ -485,7 +429,6 @@ namespace GeneXus.Programs {
       /// tctrlTp1 is the only tab control field. Two tab pages are declared, tpageTabpageelement1
       /// and tpageTabpageelement2.
       /// </summary>
-      protected com.genexus.ui.GXTabControl tctrlTp1 ;
       protected com.genexus.uifactory.IGXRectangle rctRectelement2 ;
       protected com.genexus.uifactory.IGXRectangle rctRectelement1 ;
       protected com.genexus.ui.GXTabPage tpageTabpageelement1 ;
@@ -500,7 +443,6 @@ namespace GeneXus.Programs {
       protected GeneXus.Windows.GUIObjectDecimal2 edtavCxcxaccvlrd ;
       protected com.genexus.ui.GUIObjectShort edtCXCxaCCBco ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtavCxcxaccvlrc ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCxCxaVlrTr ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCXCxaVlRec ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCxCxaTotVd ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtCXCxaVlChq ;
@@ -550,36 +492,6 @@ namespace GeneXus.Programs {
       /// </summary>
       protected com.genexus.ui.GUIObjectString chkavCheboxvlrfim ;
       protected com.genexus.ui.GUIObjectString chkavCfgautprg ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxavlrtrcmer1 ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxavlrtrcmer2 ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxavlrtrcmer ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxavlrec ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxatotchq ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxavlrdsp3 ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxavlrdsp2 ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxavlrdsp ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxavlrdsp1 ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxasaicrecli ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxasaicrecli1 ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxaentmancrecli ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxavlrchqtrc ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxavlr_reccon ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxarecpartrs ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxatotest ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxatotrpa ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxatotrecccr ;
-      protected com.genexus.uifactory.IGXButton bttBtdet13 ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxatotcp ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxaccv ;
-      protected com.genexus.uifactory.IGXButton bttBtrecchqdev ;
-      protected com.genexus.uifactory.IGXButton bttBtf2 ;
-      protected com.genexus.uifactory.IGXButton bttBtf4 ;
-      protected com.genexus.uifactory.IGXButton bttBtf8 ;
-      protected com.genexus.uifactory.IGXButton bttBtf9 ;
-      protected com.genexus.uifactory.IGXButton bttBtnpf ;
-      protected com.genexus.uifactory.IGXButton bttBtf3 ;
-      protected com.genexus.uifactory.IGXButton bttBtf7 ;
-      protected com.genexus.uifactory.IGXButton bttBtf5 ;
       protected com.genexus.uifactory.ILabel lblDcxcxaccv1 ;
       protected com.genexus.uifactory.ILabel lblLabelelement19 ;
       protected com.genexus.uifactory.ILabel lblLabelelement10 ;
@@ -664,16 +576,6 @@ namespace GeneXus.Programs {
       protected GeneXus.Windows.GUIObjectDecimal2 edtCXCxaCCVD ;
       protected com.genexus.ui.GUIObjectString edtCxCxaMovCx ;
       protected com.genexus.ui.GUIObjectString cmbCMFilAltCx ;
-      protected com.genexus.uifactory.IGXButton bttBtdet1 ;
-      protected com.genexus.uifactory.IGXButton bttBtdet5 ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxatotrpa1 ;
-      protected com.genexus.uifactory.IGXButton bttBcxcxaentmancrecli1 ;
-      protected com.genexus.uifactory.IGXButton bttBtdet14 ;
-      protected com.genexus.uifactory.IGXButton bttBtnc ;
-      protected com.genexus.uifactory.IGXButton bttBtnd ;
-      protected com.genexus.uifactory.IGXButton bttBtnp ;
-      protected com.genexus.uifactory.IGXButton bttBtdet15 ;
-      protected com.genexus.uifactory.IGXButton bttBtdet16 ;
       protected com.genexus.uifactory.ILabel lblC03a ;
       protected com.genexus.uifactory.ILabel lblC04a ;
       protected com.genexus.uifactory.ILabel lblC03 ;
@@ -709,7 +611,6 @@ namespace GeneXus.Programs {
       /// Elements of an object[] are boxed. A boxed short must be unboxed as short:
       /// (int)(object)(short)5 throws InvalidCastException.
       /// </summary>
-      protected object[] args ;
       protected GeneXus.Data.NTier.IDataStoreProvider pr_default ;
       /// <summary>
       /// T008O4 holds only the eleven CMFil columns, from A993CMFilCli to A1979CMFilRecCC. The same

@@ -10,7 +10,6 @@ namespace GeneXus.Programs
 	using GeneXus.Metadata;
 	using GeneXus.Utils;
 	
-	using GeneXus.Resources;
 	
 	public partial class wcx02a : com.genexus.ui.GXWorkpanel
 	{

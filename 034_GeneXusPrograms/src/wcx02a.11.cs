@@ -1,20 +1,12 @@
 using System;
-using GeneXus.Procedures;
-using GeneXus.Services;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reports;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Xml;
-using GeneXus.Web.Security;
-using GeneXus.Data.NTier.ADO.MetaDataRepository;
-using GeneXus.Management;
 using GeneXus.Metadata;
 namespace GeneXus.Programs
 {
-	public class wcx02a: com.genexus.ui.GXWorkpanel
+	public partial class wcx02a: com.genexus.ui.GXWorkpanel
 	{
 		protected short AV15Ec ;
 		protected short AV16FilCod ;

@@ -1,7 +1,6 @@
 using System.Resources;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Programs;
 using com.genexus;
 using com.genexus.ui;

@@ -1,10 +1,7 @@
 using System;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Programs;
-using com.genexus.reports;
-using com.genexus.diagnostics;
 using com.genexus.uifactory;
 
 namespace GeneXus.Programs
@@ -557,13 +554,8 @@ namespace GeneXus.Programs
       {
       }
 
-      protected short AV15Ec ;
-      protected short AV16FilCod ;
-      protected short AV17V1 ;
       protected short AV27CheOutIni ;
       protected short AV28CheOutFin ;
-      protected short AV21FilIni ;
-      protected short AV22FilFin ;
       protected short AV58CMFilCodAux ;
       protected short AV59CxCxaCheOutAux ;
       protected short AV141Aux_CRTipCod ;
@@ -592,30 +584,18 @@ namespace GeneXus.Programs
       protected decimal[] AV80V_CxCxa1Vlr ;
       protected decimal AV139Aux_CxCxaCreAtu ;
       protected decimal AV140Aux_CxCxaCreNov ;
-      protected String AV18UsuNom ;
       protected String AV138FixOK ;
       protected String AV52CMFilResCxaUnc ;
-      protected String AV161Pgmname ;
       protected String AV64MosTodCxa ;
       protected String AV86CXCxaUSU ;
-      protected String AV122CfgAutPrg ;
       protected DateTime AV119CXCxaDCx ;
-      protected DateTime AV19DatIni ;
-      protected DateTime AV20DatFim ;
       protected DateTime AV125CxCxaDta1 ;
       protected DateTime Gx_date ;
       protected DateTime AV126CxCxaDta2 ;
       protected DateTime AV127CXCxaDta3 ;
       protected DateTime AV60CxCxaDtaAux ;
-      protected String AV24CMEmpNomFa ;
-      protected GeneXus.Application.IGxContext context;
       protected bool IsMain;
-      protected subwcx02a__sf1 subwcx02a__sf1;
-      protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
-      protected GeneXus.Windows.GUIObjectDatetime edtavDatini ;
       protected GeneXus.Windows.GUIObjectDatetime edtavDatfim ;
-      protected com.genexus.ui.GUIObjectShort edtavFilini ;
-      protected com.genexus.ui.GUIObjectShort edtavFilfin ;
       protected com.genexus.ui.GUIObjectShort edtavCheoutini ;
       protected com.genexus.ui.GUIObjectShort edtavCheoutfin ;
       protected com.genexus.ui.GUIObjectInt edtavTotdiatrb ;
@@ -626,14 +606,8 @@ namespace GeneXus.Programs
       protected com.genexus.ui.GUIObjectShort edtavCmfilcodaux ;
       protected com.genexus.ui.GUIObjectShort edtavCxcxacheoutaux ;
       protected GeneXus.Windows.GUIObjectDatetime edtavCxcxadtaaux ;
-      protected com.genexus.ui.GUIObjectShort edtavEc ;
-      protected com.genexus.ui.GUIObjectShort edtavFilcod ;
-      protected com.genexus.ui.GUIObjectString edtavUsunom ;
-      protected com.genexus.ui.GUIObjectShort edtavV1 ;
-      protected com.genexus.ui.GUIObjectString edtavPgmname ;
       protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
       protected com.genexus.uifactory.IGXButton bttBtn_cance1 ;
-      protected com.genexus.ui.GXSubfile subSf1 ;
       protected GeneXus.Windows.GUIObjectDatetime edtavCxcxadta3 ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtavV2 ;
       protected GeneXus.Windows.GUIObjectDecimal2 edtavV11 ;

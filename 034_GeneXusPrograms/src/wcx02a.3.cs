@@ -1,13 +1,10 @@
 using GeneXus.Metadata;
-using GeneXus.Cryptography;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using System;
 using GeneXus.Http.Client;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Application;
 using com.genexus;
 using com.genexus.ui;

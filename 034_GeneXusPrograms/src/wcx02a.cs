@@ -14,7 +14,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Application ;
 using GeneXus.Utils ;
-using GeneXus.Cryptography;
  
 namespace GeneXus.Programs
 {
@@ -27,16 +26,6 @@ namespace GeneXus.Programs
       /// of 40000 needs an explicit cast, and (short)40000 in an unchecked context gives -25536
       /// rather than failing.
       /// </summary>
-      protected short AV15Ec ;
-      protected short AV16FilCod ;
-      protected short AV17V1 ;
-      protected short A28CxCxaCheOu ;
-      protected short AV27CheOutIni ;
-      protected short AV28CheOutFin ;
-      protected short AV21FilIni ;
-      protected short A25CMEmpCod ;
-      protected short A26CMFilCod ;
-      protected short AV22FilFin ;
       protected short A8006CXCxaCCBco ;
       /// <summary>
       /// The cV fields have the same types as AV15Ec, AV21FilIni, AV22FilFin, AV27CheOutIni,
@@ -52,8 +41,6 @@ namespace GeneXus.Programs
       protected short AV44CMFilCli ;
       protected short A993CMFilCli ;
       protected short AV67CxCxaCheOut ;
-      protected short AV58CMFilCodAux ;
-      protected short AV59CxCxaCheOutAux ;
       protected short GXt_int2 ;
       protected short GXt_int7 ;
       /// <summary>
@@ -61,18 +48,14 @@ namespace GeneXus.Programs
       /// Read and write the two together, or a null branch code will be read as 0. A25CMEmpCod has
       /// no such flag beside it.
       /// </summary>
-      protected bool n26CMFilCod ;
       protected short A4525CXCxa1Tip ;
-      protected short AV117Ano ;
       protected short AV130CRTipCod ;
       protected short AV133CRMovATip ;
-      protected short AV141Aux_CRTipCod ;
       protected short AV101Evento_Retorno ;
       protected short GXt_int8 ;
       /// <summary>
       /// AV43TotDiaTrb is int rather than short, so counts above 32767 still fit.
       /// </summary>
-      protected int AV43TotDiaTrb ;
       protected int GX_I ;
       protected long AV103ALTURA ;
       protected long AV104LARGURA ;
@@ -146,28 +129,10 @@ namespace GeneXus.Programs
       protected decimal A4481CXCxaVlrCC ;
       protected decimal A4482CXCxaVlChq ;
       protected decimal A4449CxCxaVlrFi ;
-      protected decimal AV25VlrFin ;
-      protected decimal AV87CxCxaCreAtu ;
-      protected decimal AV88CxCxaCreNov ;
-      protected decimal AV89CxCxaCrePgt ;
-      protected decimal AV142CxCxaTotEst ;
-      protected decimal AV93CxCxaCreAnt ;
-      protected decimal AV90CxCxaCreDif ;
-      protected decimal AV91CxCxaCreSld ;
-      protected decimal AV92CXCxaRecBol ;
-      protected decimal AV94CXCxaCreCanAbe ;
-      protected decimal AV131CxCxaTotDesRecPar ;
-      protected decimal AV132CXCxaTotAcrRecPar ;
       protected decimal A4514CxCxa1Vlr ;
-      protected decimal AV139Aux_CxCxaCreAtu ;
-      protected decimal AV140Aux_CxCxaCreNov ;
       protected decimal AV156V122 ;
-      protected string AV114Retornar ;
-      protected string AV18UsuNom ;
       protected string scmdbuf ;
-      protected string AV138FixOK ;
       protected string A8801CxCxaAudOK ;
-      protected string AV116CxCxaAudOK ;
       protected string A4474CxCxaAbrLo ;
       protected string A6311CXCxaCECdx ;
       protected string A4461CxCxaFlag ;
@@ -181,31 +146,21 @@ namespace GeneXus.Programs
       protected string A2032CMFilResCx ;
       protected string A2038CMFIlFecCx ;
       protected string A1873CMFilLctCx ;
-      protected string AV52CMFilResCxaUnc ;
-      protected string AV55CMFIlFecCxaDia ;
       protected string AV69CMFilLctCxaUnc ;
       protected string A848CMUsuNom ;
-      protected string AV161Pgmname ;
       protected string A8420CMUsuInt ;
       protected string AV153CMUsuInt ;
       protected string Gx_msg ;
       protected string AV167Pgmdesc ;
       protected string AV75OK ;
       protected string AV63CMUsuFun ;
-      protected string AV64MosTodCxa ;
       protected string AV71AssCheOutBxa ;
       protected string AV105Atu_Usu_Chk ;
-      protected string AV86CXCxaUSU ;
       protected string AV72Recalcular_Varios_Caixas ;
       protected string AV157CriarCxSemMov ;
       protected string AV118Informou_Senha_Tcha ;
-      protected string AV146Debug ;
-      protected string AV123SGPrgNom ;
-      protected string AV122CfgAutPrg ;
-      protected string AV41AcesOK ;
       protected string AV83CMUSUSTS ;
       protected string AV82CMUSPSegPrg ;
-      protected string AV47VoltaTela ;
       protected string AV42CxCxaAbrLoj ;
       protected string GXt_char4 ;
       protected string GXt_char3 ;
@@ -217,8 +172,6 @@ namespace GeneXus.Programs
       protected string A4516CxCxa1EntS ;
       protected string AV144CMPrgNom ;
       protected string AV151CharAux ;
-      protected string GXt_char5 ;
-      protected string GXt_char6 ;
       protected string AV152DifAud ;
       protected string AV50CMUsuSomCxa ;
       /// <summary>
@@ -227,25 +180,13 @@ namespace GeneXus.Programs
       /// DateTime value, never against null.
       /// </summary>
       protected DateTime A7887CXCxaTstFi ;
-      protected DateTime A4484CXCxaDCx ;
-      protected DateTime AV119CXCxaDCx ;
       protected DateTime GXt_dtime9 ;
       protected DateTime AV149CXCxaDCxIni ;
       protected DateTime AV150CXCxaDCxFim ;
-      protected DateTime A27CxCxaDta ;
-      protected DateTime AV19DatIni ;
-      protected DateTime AV20DatFim ;
-      protected DateTime AV125CxCxaDta1 ;
       protected DateTime cV19DatIni ;
       protected DateTime cV20DatFim ;
       protected DateTime cV125CxCxaDta1 ;
       protected DateTime AV68CxCxaDta ;
-      protected DateTime Gx_date ;
-      protected DateTime AV126CxCxaDta2 ;
-      protected DateTime AV127CXCxaDta3 ;
-      protected DateTime AV60CxCxaDtaAux ;
-      protected DateTime AV147DtaNull ;
-      protected DateTime AV115CXCxaDta_9999 ;
       protected DateTime AV134I_Dta ;
       protected DateTime AV135F_Dta ;
       protected DateTime AV145Aux_CxCxaDta ;
@@ -255,9 +196,6 @@ namespace GeneXus.Programs
       /// Like all bool fields, these start false until set.
       /// </summary>
       protected bool gxIsRefreshing ;
-      protected bool returnInSub ;
-      protected bool subSf1_mustRepaint ;
-      protected string AV24CMEmpNomFa ;
       protected string A4511CxCxaObs9 ;
       protected string A4510CxCxaObs8 ;
       protected string A4509CxCxaObs7 ;
@@ -274,16 +212,13 @@ namespace GeneXus.Programs
       /// These arrays are declared without a length and are null until allocated. Indexing one
       /// before that throws NullReferenceException.
       /// </summary>
-      protected decimal[] AV78V_Valores ;
       protected decimal[] AV154V_Excell ;
       protected string[] AV45CMPrgCmp ;
       protected string[] AV70Vetor ;
       protected string[] AV73Mensagens ;
       protected string[] AV100Programa_Autoridade ;
       protected string[] AV102V_Eventos ;
-      protected decimal[] AV80V_CxCxa1Vlr ;
       protected GXPanel GXPanel1 ;
-      protected GXSubfile subSf1 ;
       protected GXTabControl tctrlTabelement1 ;
       protected IGXRectangle rctRectelement2 ;
       protected IGXRectangle rctRectelement1 ;
@@ -386,26 +321,15 @@ namespace GeneXus.Programs
       protected IGXRectangle rctRectcontrol1 ;
       protected IGXRectangle rctDd17 ;
       protected IGXRectangle rctDd01 ;
-      protected GUIObjectString edtavCmempnomfa ;
-      protected GUIObjectString edtavCxcxausu ;
-      protected GUIObjectString edtavCmfilrescxaunc ;
       /// <summary>
       /// Each editor's GUIObject type matches the type of the variable it is named after.
       /// GUIObjectDatetime goes with DateTime, GUIObjectShort with short, GUIObjectInt with the int
       /// AV43TotDiaTrb, and GUIObjectDecimal2 with decimal amounts. Changing a variable's type
       /// means swapping its editor type as well.
       /// </summary>
-      protected GUIObjectDatetime edtavDatini ;
-      protected GUIObjectDatetime edtavDatfim ;
-      protected GUIObjectShort edtavFilini ;
-      protected GUIObjectShort edtavFilfin ;
-      protected GUIObjectShort edtavCheoutini ;
-      protected GUIObjectShort edtavCheoutfin ;
-      protected GUIObjectInt edtavTotdiatrb ;
       protected IGXButton bttBtn_enter1 ;
       protected IGXButton bttBtn_refres ;
       protected IGXButton bttBtn_help1 ;
-      protected IGXButton bttBtn_cance1 ;
       protected IGXButton bttButtonelement9 ;
       protected IGXButton bttButtonelement10 ;
       protected IGXButton bttButtonelement8 ;
@@ -433,14 +357,11 @@ namespace GeneXus.Programs
       protected IGXButton bttButtonelement2 ;
       protected IGXButton bttButtonelement1 ;
       protected IGXButton bttButtonelement13 ;
-      protected GUIObjectDecimal2 edtavVlrfin ;
       /// <summary>
       /// Check boxes are GUIObjectString, matching the string variables they are named after:
       /// AV64MosTodCxa, AV122CfgAutPrg and AV138FixOK. Their state is held as a string value, not a
       /// bool.
       /// </summary>
-      protected GUIObjectString chkavMostodcxa ;
-      protected GUIObjectString chkavCfgautprg ;
       protected IGXButton bttButtoncontrol6 ;
       protected IGXButton bttButtoncontrol7 ;
       protected IGXButton bttButtoncontrol14 ;
@@ -450,55 +371,6 @@ namespace GeneXus.Programs
       protected IGXButton bttButtoncontrol10 ;
       protected IGXButton bttButtoncontrol13 ;
       protected IGXButton bttButtoncontrol9 ;
-      protected GUIObjectDatetime edtavCxcxadta3 ;
-      protected GUIObjectDecimal2 edtavV2 ;
-      protected GUIObjectDecimal2 edtavV11 ;
-      protected GUIObjectDecimal2 edtavV21 ;
-      protected GUIObjectDecimal2 edtavV12 ;
-      protected GUIObjectDecimal2 edtavV_valores ;
-      protected GUIObjectDecimal2 edtavV17 ;
-      protected GUIObjectDecimal2 edtavV13 ;
-      protected GUIObjectDecimal2 edtavV5 ;
-      protected GUIObjectDecimal2 edtavV14 ;
-      protected GUIObjectDecimal2 edtavV24 ;
-      protected GUIObjectDecimal2 edtavV6 ;
-      protected GUIObjectDecimal2 edtavV15 ;
-      protected GUIObjectDecimal2 edtavV25 ;
-      protected GUIObjectDecimal2 edtavV7 ;
-      protected GUIObjectDecimal2 edtavV16 ;
-      protected GUIObjectDecimal2 edtavV26 ;
-      protected GUIObjectDecimal2 edtavV8 ;
-      protected GUIObjectDecimal2 edtavV27 ;
-      protected GUIObjectDecimal2 edtavV9 ;
-      protected GUIObjectDecimal2 edtavV18 ;
-      protected GUIObjectDecimal2 edtavV28 ;
-      protected GUIObjectDecimal2 edtavV10 ;
-      protected GUIObjectDecimal2 edtavV19 ;
-      protected GUIObjectDecimal2 edtavV29 ;
-      protected GUIObjectDecimal2 edtavV20 ;
-      protected GUIObjectDecimal2 edtavV30 ;
-      protected GUIObjectDatetime edtavCxcxadta2 ;
-      protected GUIObjectDecimal2 edtavV_cxcxa1vlr5 ;
-      protected GUIObjectDecimal2 edtavV_cxcxa1vlr1 ;
-      protected GUIObjectDecimal2 edtavV_cxcxa1vlr2 ;
-      protected GUIObjectDecimal2 edtavV_cxcxa1vlr3 ;
-      protected GUIObjectDecimal2 edtavV_cxcxa1vlr4 ;
-      protected GUIObjectDatetime edtavCxcxadta1 ;
-      protected GUIObjectString chkavFixok ;
-      protected GUIObjectDecimal2 edtavCxcxacreant ;
-      protected GUIObjectDecimal2 edtavCxcxacreatu ;
-      protected GUIObjectDecimal2 edtavCxcxacrenov ;
-      protected GUIObjectDecimal2 edtavCxcxacredif ;
-      protected GUIObjectDecimal2 edtavCxcxacrepgt ;
-      protected GUIObjectDecimal2 edtavCxcxarecbol ;
-      protected GUIObjectDecimal2 edtavCxcxacrecanabe ;
-      protected GUIObjectShort edtavAux_crtipcod ;
-      protected GUIObjectDecimal2 edtavCxcxatotdesrecpar ;
-      protected GUIObjectDecimal2 edtavAux_cxcxacreatu ;
-      protected GUIObjectDecimal2 edtavCxcxatotest ;
-      protected GUIObjectDecimal2 edtavAux_cxcxacrenov ;
-      protected GUIObjectDecimal2 edtavCxcxatotacrrecpar ;
-      protected GUIObjectDecimal2 edtavCxcxacresld ;
       protected IGXButton bttBtmenos ;
       protected IGXButton bttBtmais ;
       protected IGXButton bttButtoncontrol1 ;
@@ -507,17 +379,7 @@ namespace GeneXus.Programs
       protected IGXButton bttButtonelement12 ;
       protected IGXButton bttButtoncontrol2 ;
       protected IGXButton bttButtoncontrol3 ;
-      protected GUIObjectShort edtavEc ;
-      protected GUIObjectShort edtavFilcod ;
-      protected GUIObjectString edtavUsunom ;
-      protected GUIObjectDatetime edtavCxcxadcx ;
-      protected GUIObjectShort edtavCmfilcodaux ;
-      protected GUIObjectShort edtavCxcxacheoutaux ;
-      protected GUIObjectDatetime edtavCxcxadtaaux ;
-      protected GUIObjectShort edtavV1 ;
-      protected GUIObjectString edtavPgmname ;
       protected IGXImage imgavLogotipo ;
-      protected GUIObjectDatetime edtavToday ;
       /// <summary>
       /// Each W00G52 array has the same element type as the scalar field with the same suffix:
       /// string for A4474CxCxaAbrLo and the Obs fields, decimal for the totals, short for codes,
@@ -602,7 +464,6 @@ namespace GeneXus.Programs
       /// </summary>
       protected bool[] W00G52_n26CMFilCod ;
       protected short[] W00G52_A25CMEmpCod ;
-      protected object[] args ;
       /// <summary>
       /// The W00G53, W00G54 and W00G55 groups follow the same rule as the W00G52 arrays. Each
       /// repeats A25CMEmpCod alongside the columns it carries, with element types matching the
@@ -639,9 +500,6 @@ namespace GeneXus.Programs
       protected IDataStoreProvider pr_default ;
       protected IGxDataStore dsFendaRa ;
       protected IGxDataStore dsDefault ;
-      protected subwcx02a__sf1 subwcx02a__sf1 ;
-      protected IGxContext context ;
-      protected bool IsMain ;
       /// <summary>
       /// This is an interface reference, so it stays null until a document object is assigned.
       /// Calling through it before that throws NullReferenceException.
