@@ -199,5 +199,66 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>wcx03a lists one register day's entries (CXCxD) by sequence, and its balance adds the credits ("C")
+		/// and takes off every other entry; entries of another register are not listed.</summary>
+		[Fact]
+		public void DayEntriesPanelListsTheRegistersEntriesWithTheirBalance()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CXCxD", "CxCxa" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu) VALUES (934, 1, '2026-12-10', 5), (934, 1, '2026-12-10', 6)");
+			Db.Run("INSERT INTO CXCxD (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CXCxDSeq, CXCxDDC, CXCxDVlr, CXCxDObs) VALUES "
+				+ "(934, 1, '2026-12-10', 5, 2, 'D', 30, 'SANGRIA'), (934, 1, '2026-12-10', 5, 1, 'C', 100, 'SUPRIMENTO'), (934, 1, '2026-12-10', 6, 1, 'C', 999, 'OUTRO')");
+			try
+			{
+				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
+				// panel's screen, the register's key as execute gives it, and the grid's load as its refresh runs it.
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.wcx03a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				foreach (var kv in new (string, object)[] { ("AV7Ec", (short)934), ("AV8FilCod", (short)1), ("AV11CxCxaDta", new DateTime(2026, 12, 10)), ("AV12CxCxaCheOut", (short)5) })
+					panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
+				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
+				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subwcx03a__gridelement1)e.nextElement();
+					rows.Add(row.getCXCxDSeq() + " " + row.getCXCxDDC() + " " + row.getCXCxDVlr().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "1 C 100.00", "2 D 30.00" }, rows);
+				Assert.Equal(70m, (decimal)Field(panel, "AV14Saldo"));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>pcx01f, opening a register ("A") on a branch that closes its cash by day, makes the register's day
+		/// open ("A", its stock count not done) once; a second opening finds it and adds none.</summary>
+		[Fact]
+		public void OpeningARegisterMakesItsDayOnce()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFIlFecCx) VALUES (934, 1, 'S')");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				for (int i = 0; i < 2; i++)
+				{
+					var args = new object[] { (short)934, (short)1, new DateTime(2026, 12, 10), (short)5, "N", "A", "TESTE", "MARIA" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.pcx01f", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				}
+				Assert.Equal("A N MARIA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CxCxaFlag, ' ', CXCxaCEDia, ' ', CxCxaCUsu)) FROM CxCxa WHERE CMEmpCod = 934 AND CMFilCod = 1 AND CxCxaDta = '2026-12-10' AND CxCxaCheOu = 5")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
