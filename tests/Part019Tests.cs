@@ -659,5 +659,46 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov3", "CPMov2", "CPMov1", "CPCli", "CMFil", "CMEmp" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
 		}
+
+		/// <summary>wcp01a, the screen that mends entries made twice, opened on the company and branch as the program loads it
+		/// (fldcp): of the period's item lines of the product asked for, it lists those whose invoice has more than one stock
+		/// movement of the product, with their count; a line whose invoice moved once, and another product's, are not listed.</summary>
+		[Fact]
+		public void RepeatedEntriesPanelListsTheLinesWhoseInvoiceMovedTheProductTwice()
+		{
+			foreach (var table in new[] { "CECdx2", "CPMov4", "CPMov2", "CEPro" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			var today = DateTime.Today;
+			var d = today.ToString("yyyy-MM-dd");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (19, 190601, 'OLEO DIESEL'), (19, 190602, 'GASOLINA')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2NroN, CPMov2SerN, CPMov2DtaN, CPMov2EfeL) VALUES " +
+				"(19, 1, '" + d + "', 1901, 555, '1', '" + d + "', 'N'), (19, 1, '" + d + "', 1902, 556, '1', '" + d + "', 'N'), (19, 1, '" + d + "', 1903, 557, '1', '" + d + "', 'N')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod) VALUES " +
+				"(19, 1, '" + d + "', 1901, 1, 190601), (19, 1, '" + d + "', 1902, 1, 190601), (19, 1, '" + d + "', 1903, 1, 190602)");
+			Db.Run("INSERT INTO CECdx2 (CMEmpCod, CMFilCod, CECdxDta, CECdx2Seq, CECdx2DtaN, CECdx2NroN, CECdx2SerN, CEProCod) VALUES " +
+				"(19, 1, '" + d + "', 1, '" + d + "', 555, '1', 190601), (19, 1, '" + d + "', 2, '" + d + "', 555, '1', 190601), (19, 1, '" + d + "', 3, '" + d + "', 556, '1', 190601), " +
+				"(19, 1, '" + d + "', 4, '" + d + "', 557, '1', 190602), (19, 1, '" + d + "', 5, '" + d + "', 557, '1', 190602)");
+			var loader = Context(out var context);
+			// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
+			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp01a", loader);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			panel.GetType().GetProperty("Form", flags).GetValue(panel);
+			foreach (var m in new[] { "screen", "initialize" })
+				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			foreach (var kv in new (string, object)[] { ("AV14Ec", (short)19), ("AV16FilCod", (short)1), ("AV13DtaIni", today), ("AV12DtaFim", today.AddDays(7)), ("AV25CEProCod", 190601L) })
+				panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
+			panel.GetType().GetMethod("VariablesToControls", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			((com.genexus.ui.GXWorkpanel)panel).GXRefresh();
+			var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGridcontrol1");
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = grid.elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subwcp01a__gridcontrol1)e.nextElement();
+				rows.Add(row.getCPMovSeq() + " " + row.getVQtdRegistros());
+			}
+			Assert.Equal(new[] { "1901 2" }, rows);
+			foreach (var table in new[] { "CECdx2", "CPMov4", "CPMov2", "CEPro" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+		}
 	}
 }
