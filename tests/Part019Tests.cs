@@ -700,5 +700,24 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CECdx2", "CPMov4", "CPMov2", "CEPro" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
 		}
+
+		/// <summary>pcp06e, as the entry's instalments panel wcp02i2 calls it: option 1 copies an instalment under the entry's next
+		/// free number, option 2 sets an instalment's due date and original value, option 3 deletes it; the others stay.</summary>
+		[Fact]
+		public void InstalmentIsDuplicatedChangedAndDeleted()
+		{
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3VlrO, CPMov3DtaV, CPMov3Flag, CPMov3Obs) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 100.50, '2026-12-03', 'A', 'PRIMEIRA'), (19, 1, '2026-11-03', 7, 3, 80, '2027-01-03', 'A', 'TERCEIRA')");
+			var loader = Context(out var context);
+			object[] Args(short par, short option) => new object[] { (short)19, (short)1, new DateTime(2026, 11, 3), 7, par, new DateTime(2027, 2, 3), 55.25m, "AJUSTE", option };
+			// Two instalments: the next number, 3, is taken, so the copy of 1 is number 4.
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp06e", loader, "execute", Args(1, 1));
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp06e", loader, "execute", Args(3, 2));
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp06e", loader, "execute", Args(1, 3));
+			Assert.Equal("3:55.25:2027-02-03:TERCEIRA|4:100.50:2026-12-03:PRIMEIRA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov3Par, ':', " +
+				"CPMov3VlrO, ':', DATE(CPMov3DtaV), ':', CPMov3Obs) ORDER BY CPMov3Par SEPARATOR '|') FROM CPMov3 WHERE CMEmpCod = 19")));
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
+		}
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data-store helper for the CPMov3 installment table. Cursor numbers 0 to 5 are shared by
@@ -20,7 +21,7 @@ namespace GeneXus.Programs {
 			// Must run before the def array is indexed below, or def is still null on the first
 			// call.
 			cursorDefinitions();
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[6];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[6];
 			// Indexes 0 to 2 are read cursors that return rows. Indexes 3 to 5 are write
 			// statements that return no rows.
 			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
