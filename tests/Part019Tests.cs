@@ -659,5 +659,65 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov3", "CPMov2", "CPMov1", "CPCli", "CMFil", "CMEmp" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
 		}
+
+		/// <summary>wcp01a, the screen that mends entries made twice, opened on the company and branch as the program loads it
+		/// (fldcp): of the period's item lines of the product asked for, it lists those whose invoice has more than one stock
+		/// movement of the product, with their count; a line whose invoice moved once, and another product's, are not listed.</summary>
+		[Fact]
+		public void RepeatedEntriesPanelListsTheLinesWhoseInvoiceMovedTheProductTwice()
+		{
+			foreach (var table in new[] { "CECdx2", "CPMov4", "CPMov2", "CEPro" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			var today = DateTime.Today;
+			var d = today.ToString("yyyy-MM-dd");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (19, 190601, 'OLEO DIESEL'), (19, 190602, 'GASOLINA')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2NroN, CPMov2SerN, CPMov2DtaN, CPMov2EfeL) VALUES " +
+				"(19, 1, '" + d + "', 1901, 555, '1', '" + d + "', 'N'), (19, 1, '" + d + "', 1902, 556, '1', '" + d + "', 'N'), (19, 1, '" + d + "', 1903, 557, '1', '" + d + "', 'N')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod) VALUES " +
+				"(19, 1, '" + d + "', 1901, 1, 190601), (19, 1, '" + d + "', 1902, 1, 190601), (19, 1, '" + d + "', 1903, 1, 190602)");
+			Db.Run("INSERT INTO CECdx2 (CMEmpCod, CMFilCod, CECdxDta, CECdx2Seq, CECdx2DtaN, CECdx2NroN, CECdx2SerN, CEProCod) VALUES " +
+				"(19, 1, '" + d + "', 1, '" + d + "', 555, '1', 190601), (19, 1, '" + d + "', 2, '" + d + "', 555, '1', 190601), (19, 1, '" + d + "', 3, '" + d + "', 556, '1', 190601), " +
+				"(19, 1, '" + d + "', 4, '" + d + "', 557, '1', 190602), (19, 1, '" + d + "', 5, '" + d + "', 557, '1', 190602)");
+			var loader = Context(out var context);
+			// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
+			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp01a", loader);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			panel.GetType().GetProperty("Form", flags).GetValue(panel);
+			foreach (var m in new[] { "screen", "initialize" })
+				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			foreach (var kv in new (string, object)[] { ("AV14Ec", (short)19), ("AV16FilCod", (short)1), ("AV13DtaIni", today), ("AV12DtaFim", today.AddDays(7)), ("AV25CEProCod", 190601L) })
+				panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
+			panel.GetType().GetMethod("VariablesToControls", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			((com.genexus.ui.GXWorkpanel)panel).GXRefresh();
+			var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGridcontrol1");
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = grid.elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subwcp01a__gridcontrol1)e.nextElement();
+				rows.Add(row.getCPMovSeq() + " " + row.getVQtdRegistros());
+			}
+			Assert.Equal(new[] { "1901 2" }, rows);
+			foreach (var table in new[] { "CECdx2", "CPMov4", "CPMov2", "CEPro" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+		}
+
+		/// <summary>pcp06e, as the entry's instalments panel wcp02i2 calls it: option 1 copies an instalment under the entry's next
+		/// free number, option 2 sets an instalment's due date and original value, option 3 deletes it; the others stay.</summary>
+		[Fact]
+		public void InstalmentIsDuplicatedChangedAndDeleted()
+		{
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3VlrO, CPMov3DtaV, CPMov3Flag, CPMov3Obs) VALUES " +
+				"(19, 1, '2026-11-03', 7, 1, 100.50, '2026-12-03', 'A', 'PRIMEIRA'), (19, 1, '2026-11-03', 7, 3, 80, '2027-01-03', 'A', 'TERCEIRA')");
+			var loader = Context(out var context);
+			object[] Args(short par, short option) => new object[] { (short)19, (short)1, new DateTime(2026, 11, 3), 7, par, new DateTime(2027, 2, 3), 55.25m, "AJUSTE", option };
+			// Two instalments: the next number, 3, is taken, so the copy of 1 is number 4.
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp06e", loader, "execute", Args(1, 1));
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp06e", loader, "execute", Args(3, 2));
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp06e", loader, "execute", Args(1, 3));
+			Assert.Equal("3:55.25:2027-02-03:TERCEIRA|4:100.50:2026-12-03:PRIMEIRA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov3Par, ':', " +
+				"CPMov3VlrO, ':', DATE(CPMov3DtaV), ':', CPMov3Obs) ORDER BY CPMov3Par SEPARATOR '|') FROM CPMov3 WHERE CMEmpCod = 19")));
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
+		}
 	}
 }
