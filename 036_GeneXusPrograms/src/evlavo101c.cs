@@ -224,7 +224,7 @@ namespace GeneXus.Programs
 		private short A1871CMFilCRTip ;
 		private short AV129CMFilCRTipCarRec ;
 		private short A2190CMPM1CRTip ;
-		private short AV140CMNHDSeq ;
+		private int AV140CMNHDSeq ;
 		private short cV140CMNHDSeq ;
 		private short GXT2GF14 ;
 		private short A8976CMPULCodMs ;

@@ -3,6 +3,7 @@ using System.Data;
 using GeneXus;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
@@ -97,7 +98,7 @@ namespace GeneXus.Programs {
 			cursorDefinitions();
 			// The cursor kind at each position must fit its statement: ForEachCursor for a SELECT
 			// and UpdateCursor for an UPDATE, INSERT or DELETE. The order must match def.
-			return new GeneXus.Data.NTier.ADO.Cursor[] {
+			return new GeneXus.Data.NTier.Cursor[] {
 				new GeneXus.Data.NTier.ADO.ForEachCursor(def[0])
 				,new GeneXus.Data.NTier.ADO.UpdateCursor(def[1])
 				,new GeneXus.Data.NTier.ADO.UpdateCursor(def[2])
