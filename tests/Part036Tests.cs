@@ -102,5 +102,33 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+		[Fact]
+		public void KhLinkSendsTheUnsynchronisedCustomerToKhAndMarksItSent()
+		{
+			// evlavo101c operation "C" for customer 901, as kh001a calls it: the customer not yet sent (CRCliKHSts "S") goes
+			// into KHCli with its names; with no payment on record its status is "N"; it is then marked sent ("N").
+			Action clean = () => { Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 964"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 964"); Db.Run("DELETE FROM KHCli WHERE KHEmpEmp = 964"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (964)");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliRazSo, CRCliFan, CRTipCod, CRCliKHSts) VALUES (964, 901, 'ANA', 'ANA LTDA', 'ANINHA', 1, 'S'), (964, 902, 'BIA', 'BIA SA', 'BIBI', 1, 'S')");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				var v = new string[100];
+				for (int i = 0; i < v.Length; i++) v[i] = "";
+				v[1] = "901";
+				var args = new object[] { "C", (short)964, (short)1, "", v, (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldkh", "GeneXus.Programs.evlavo101c", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				context.CommitDataStores("TESTE"); // operation "C" leaves the commit to its caller
+				Assert.Equal("S", ((string[])args[4])[99]);
+				Assert.Equal("ANA LTDA", Convert.ToString(Db.Scalar("SELECT KHCliMSRaz FROM KHCli WHERE KHEmpEmp = 964 AND KHCliCod = 901")));
+				Assert.Equal("ANINHA", Convert.ToString(Db.Scalar("SELECT KHCliMSFan FROM KHCli WHERE KHEmpEmp = 964 AND KHCliCod = 901")));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM KHCli WHERE KHEmpEmp = 964 AND KHCliCod = 902")));
+				Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT CRCliKHSts FROM CRCli WHERE CMEmpCod = 964 AND CRCliCod = 901")));
+				Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CRCliKHSts FROM CRCli WHERE CMEmpCod = 964 AND CRCliCod = 902")));
+			}
+			finally { clean(); }
+		}
 	}
 }
