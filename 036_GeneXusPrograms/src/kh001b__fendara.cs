@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
 				Object[] prmW01D92;
 				prmW01D92 = new Object[] {
 				new Object[] {"@AV28Ec",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV46KHParSts",SqlDbType.VarChar,255,0}
+				new Object[] {"@AV46KHParSts",SqlDbType.Char,1,0}
 				};
 				Object[] prmW01D93;
 				prmW01D93 = new Object[] {

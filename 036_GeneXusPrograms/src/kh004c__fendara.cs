@@ -90,9 +90,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV15FTst",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV41CRCliCod",SqlDbType.BigInt,18,0} ,
 				new Object[] {"@lV43Aux_CRCliDes",SqlDbType.VarChar,60,0} ,
-				new Object[] {"@lV43Aux_CRCliDes1",SqlDbType.VarChar,60,0} ,
+				new Object[] {"@lV43Aux_CRCliDes1",SqlDbType.VarChar,40,0} ,
 				new Object[] {"@lV43Aux_CRCliDes2",SqlDbType.VarChar,60,0} ,
-				new Object[] {"@lV43Aux_CRCliDes3",SqlDbType.VarChar,60,0} ,
+				new Object[] {"@lV43Aux_CRCliDes3",SqlDbType.VarChar,40,0} ,
 				new Object[] {"@AV47KHClHTst74",SqlDbType.DateTime,8,0}
 				};
 				def= new CursorDef[] {
