@@ -12,7 +12,8 @@ namespace Belnovo.Tests
 	/// counted, nor one of another year. The deactivated customers panel wcr02eg3, opened as 018's wcm02g1 opens it, lists the
 	/// company's deactivated customers of the type asked, with the type's name, and no active one nor one of another type.
 	/// The panel wcr02eg1 (mode 1, its default) lists the customers of the type and year that have a value and that evlavo99b's
-	/// answer marks with no instalment in the month.</summary>
+	/// answer marks with no instalment in the month. The KH link evlavo101c (operation "C") sends the customers not yet
+	/// sent to KHCli and marks them sent; kh001c lists the KH customers of the search and status chosen.</summary>
 	public class Part036Tests
 	{
 		[Fact]
@@ -127,6 +128,35 @@ namespace Belnovo.Tests
 				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM KHCli WHERE KHEmpEmp = 964 AND KHCliCod = 902")));
 				Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT CRCliKHSts FROM CRCli WHERE CMEmpCod = 964 AND CRCliCod = 901")));
 				Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CRCliKHSts FROM CRCli WHERE CMEmpCod = 964 AND CRCliCod = 902")));
+			}
+			finally { clean(); }
+		}
+		[Fact]
+		public void KhCustomersPanelListsTheCustomersOfTheSearchAndStatus()
+		{
+			// kh001c's grid as its refresh loads it: the company's KH customers whose names start with the text searched,
+			// of the status chosen ("B", blocked); another name or another status is not listed.
+			Action clean = () => Db.Run("DELETE FROM KHCli WHERE KHEmpEmp = 965");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO KHCli (KHEmpEmp, KHCliCod, KHCliMSFan, KHCliMSRaz, KHCliSts, KHCliTipCo) VALUES (965, 1, 'ALFA', 'ALFA SA', 'B', 1), (965, 2, 'BETA', 'BETA SA', 'B', 1), (965, 3, 'ALMA', 'ALMA SA', 'B', 2), (965, 4, 'ALVO', 'ALVO SA', 'L', 1)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldkh", "GeneXus.Programs.kh001c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("AV19Ec", flags).SetValue(panel, (short)965);
+				panel.GetType().GetField("AV51Pesquisa", flags).SetValue(panel, "AL");
+				panel.GetType().GetField("AV55KHCliSts", flags).SetValue(panel, "B");
+				panel.GetType().GetMethod("runLoad_load07").Invoke(panel, null);
+				var rows = new List<long>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGridcontrol1", flags).GetValue(panel)).elements(); e.hasMoreElements(); )
+					rows.Add(((subkh001c__gridcontrol1)e.nextElement()).getKHCliCod());
+				rows.Sort();
+				Assert.Equal(new[] { 1L, 3L }, rows);
 			}
 			finally { clean(); }
 		}
