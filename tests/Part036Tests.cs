@@ -12,7 +12,8 @@ namespace Belnovo.Tests
 	/// counted, nor one of another year. The deactivated customers panel wcr02eg3, opened as 018's wcm02g1 opens it, lists the
 	/// company's deactivated customers of the type asked, with the type's name, and no active one nor one of another type.
 	/// The panel wcr02eg1 (mode 1, its default) lists the customers of the type and year that have a value and that evlavo99b's
-	/// answer marks with no instalment in the month.</summary>
+	/// answer marks with no instalment in the month. The KH link evlavo101c (operation "C") sends the customers not yet
+	/// sent to KHCli and marks them sent; kh001c lists the KH customers of the search and status chosen.</summary>
 	public class Part036Tests
 	{
 		[Fact]
@@ -99,6 +100,63 @@ namespace Belnovo.Tests
 				for (var e = ((com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subSf1", flags).GetValue(panel)).elements(); e.hasMoreElements(); )
 					rows.Add(((subwcr02eg1__sf1)e.nextElement()).getCRCliCod());
 				Assert.Equal(new[] { 901L }, rows);
+			}
+			finally { clean(); }
+		}
+		[Fact]
+		public void KhLinkSendsTheUnsynchronisedCustomerToKhAndMarksItSent()
+		{
+			// evlavo101c operation "C" for customer 901, as kh001a calls it: the customer not yet sent (CRCliKHSts "S") goes
+			// into KHCli with its names; with no payment on record its status is "N"; it is then marked sent ("N").
+			Action clean = () => { Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 964"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 964"); Db.Run("DELETE FROM KHCli WHERE KHEmpEmp = 964"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (964)");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliRazSo, CRCliFan, CRTipCod, CRCliKHSts) VALUES (964, 901, 'ANA', 'ANA LTDA', 'ANINHA', 1, 'S'), (964, 902, 'BIA', 'BIA SA', 'BIBI', 1, 'S')");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				var v = new string[100];
+				for (int i = 0; i < v.Length; i++) v[i] = "";
+				v[1] = "901";
+				var args = new object[] { "C", (short)964, (short)1, "", v, (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldkh", "GeneXus.Programs.evlavo101c", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				context.CommitDataStores("TESTE"); // operation "C" leaves the commit to its caller
+				Assert.Equal("S", ((string[])args[4])[99]);
+				Assert.Equal("ANA LTDA", Convert.ToString(Db.Scalar("SELECT KHCliMSRaz FROM KHCli WHERE KHEmpEmp = 964 AND KHCliCod = 901")));
+				Assert.Equal("ANINHA", Convert.ToString(Db.Scalar("SELECT KHCliMSFan FROM KHCli WHERE KHEmpEmp = 964 AND KHCliCod = 901")));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM KHCli WHERE KHEmpEmp = 964 AND KHCliCod = 902")));
+				Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT CRCliKHSts FROM CRCli WHERE CMEmpCod = 964 AND CRCliCod = 901")));
+				Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CRCliKHSts FROM CRCli WHERE CMEmpCod = 964 AND CRCliCod = 902")));
+			}
+			finally { clean(); }
+		}
+		[Fact]
+		public void KhCustomersPanelListsTheCustomersOfTheSearchAndStatus()
+		{
+			// kh001c's grid as its refresh loads it: the company's KH customers whose names start with the text searched,
+			// of the status chosen ("B", blocked); another name or another status is not listed.
+			Action clean = () => Db.Run("DELETE FROM KHCli WHERE KHEmpEmp = 965");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO KHCli (KHEmpEmp, KHCliCod, KHCliMSFan, KHCliMSRaz, KHCliSts, KHCliTipCo) VALUES (965, 1, 'ALFA', 'ALFA SA', 'B', 1), (965, 2, 'BETA', 'BETA SA', 'B', 1), (965, 3, 'ALMA', 'ALMA SA', 'B', 2), (965, 4, 'ALVO', 'ALVO SA', 'L', 1)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldkh", "GeneXus.Programs.kh001c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("AV19Ec", flags).SetValue(panel, (short)965);
+				panel.GetType().GetField("AV51Pesquisa", flags).SetValue(panel, "AL");
+				panel.GetType().GetField("AV55KHCliSts", flags).SetValue(panel, "B");
+				panel.GetType().GetMethod("runLoad_load07").Invoke(panel, null);
+				var rows = new List<long>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGridcontrol1", flags).GetValue(panel)).elements(); e.hasMoreElements(); )
+					rows.Add(((subkh001c__gridcontrol1)e.nextElement()).getKHCliCod());
+				rows.Sort();
+				Assert.Equal(new[] { 1L, 3L }, rows);
 			}
 			finally { clean(); }
 		}
