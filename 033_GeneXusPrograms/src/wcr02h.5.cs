@@ -11,6 +11,7 @@ using GeneXus.Data.NTier;
 using System.IO.Compression;
 using System.Security.Cryptography;
 using GeneXus.Configuration;
+using com.genexus.uifactory;
 using com.genexus.ui;
 using System.Web.Services;
 using System.Xml.Serialization;
