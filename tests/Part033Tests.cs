@@ -270,5 +270,38 @@ namespace Belnovo.Tests
 					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936");
 			}
 		}
+		/// <summary>wcr02h, a customer's payments as the receivables panels open it (ClassLoader, fldcrwp4): opened on a customer
+		/// it marks that customer's payments with the day's index (pcr44a) and lists them, and not another customer's.</summary>
+		[Fact]
+		public void CustomerPaymentsPanelListsThatCustomersPaymentsOnly()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov5", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 938"); };
+			clean();
+			try
+			{
+				var day = DateTime.Today.AddDays(-3);
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpBOF) VALUES (938, 'S')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (938, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Flag) VALUES (938, 1, ?, 11, 77, 'A'), (938, 1, ?, 12, 78, 'A')", day, day);
+				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5FilP, CRMov5VlrT) VALUES (938, 1, ?, 11, 1, 1, 1, 40), (938, 1, ?, 12, 1, 1, 1, 70)", day, day);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02h", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02h))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)938, (short)1, "", 77L, "CLIENTE", (short)1, (short)2, 0m, "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02h__sf1)e.nextElement();
+					rows.Add(row.getCRMovSeq() + " " + row.getCRMov5VlrT().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "11 40.00" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
 	}
 }
