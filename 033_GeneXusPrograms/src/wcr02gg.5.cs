@@ -2,6 +2,9 @@ using GeneXus ;
 using GeneXus.Procedure;
 using System;
 using GeneXus.Windows;
+using com.genexus.ui;
+using com.genexus;
+using com.genexus.uifactory;
 namespace GeneXus.Programs {
 	public partial class wcr02gg : GXWorkpanel {
 		public override void screen()
@@ -360,7 +363,7 @@ namespace GeneXus.Programs {
 			// The header band is 1000 wide inside the 1003-pixel panel and covers the logo at 5,3
 			// and the top buttons at y 14.
 			rctRectelement1 = UIFactory.getGXRectangle(GXPanel1, 2, 2, 1, 1000, 58, UIFactory.getColor(224,224,224), UIFactory.getColor(8), (int)(1));
-			GeneXus.Windows.FocusManager wcr02gg_focusManager = this.focusManager;
+			com.genexus.ui.FocusManager wcr02gg_focusManager = this.focusManager;
 			// The array length must equal the number of entries filled below, 49 here (indices 0
 			// to 48). Adding a control without growing it throws IndexOutOfRangeException; growing
 			// it without filling the new slot leaves a null in the list passed to setControlList.

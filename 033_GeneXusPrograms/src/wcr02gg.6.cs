@@ -109,7 +109,7 @@ namespace GeneXus.Programs
 			edtavCrrbbdtaim.setValue( AV32CRRBBDtaIm );
 			edtavVlrbco.setValue( AV39VlrBco );
 			edtavVlrms.setValue( AV40VlrMS );
-			chkavMossomabe.setValue((bool)( AV41MosSomAbe  ));
+			chkavMossomabe.setValue(( AV41MosSomAbe ));
 			edtavTotfec.setValue( AV44TotFec );
 			edtavTotabe.setValue( AV45TotAbe );
 			edtavTotregpla.setValue( (long)(AV47TotRegPla) );
@@ -117,16 +117,16 @@ namespace GeneXus.Programs
 			cmbavCrrbb1tbx1.setValue( AV49CRRBB1TBX1 );
 			edtavCrrbb1dtp.setValue( AV56CRRBB1DTP );
 			edtavCrrbb1dtv.setValue( AV57CRRBB1DTV );
-			chkavMosbxamanual.setValue((bool)( AV58MosBxaManual  ));
+			chkavMosbxamanual.setValue(( AV58MosBxaManual ));
 			edtavNomdir.setValue( AV53NomDir );
 			edtavCrrbb1cod.setValue( AV64CRRBB1Cod );
 			edtavCmfilcod_tela.setValue( (long)(AV66CMFilCod_Tela) );
-			chkavGerar_arquivo.setValue((bool)( AV80Gerar_Arquivo  ));
+			chkavGerar_arquivo.setValue(( AV80Gerar_Arquivo ));
 			edtavDes_erro.setValue( AV84Des_Erro );
 			edtavCrrbb1jrs.setValue( AV87CRRBB1Jrs );
 			edtavCrrbb1tarvlr.setValue( AV88CRRBB1TarVlr );
 			cmbavCcbcocod.setValue( (long)(AV89CCBcoCod) );
-			chkavTodasfiliais.setValue((bool)( AV100TodasFiliais  ));
+			chkavTodasfiliais.setValue(( AV100TodasFiliais ));
 		}
 
 		/// <summary>
@@ -164,7 +164,7 @@ namespace GeneXus.Programs
 			AV40VlrMS = edtavVlrms.getValue();
 			edtavVlrms.setValue( AV40VlrMS);
 			AV41MosSomAbe = chkavMossomabe.getValue();
-			chkavMossomabe.setValue((bool)( AV41MosSomAbe ));
+			chkavMossomabe.setValue(( AV41MosSomAbe ));
 			AV44TotFec = edtavTotfec.getValue();
 			edtavTotfec.setValue( AV44TotFec);
 			AV45TotAbe = edtavTotabe.getValue();
@@ -180,7 +180,7 @@ namespace GeneXus.Programs
 			AV57CRRBB1DTV = edtavCrrbb1dtv.getValue();
 			edtavCrrbb1dtv.setValue( AV57CRRBB1DTV);
 			AV58MosBxaManual = chkavMosbxamanual.getValue();
-			chkavMosbxamanual.setValue((bool)( AV58MosBxaManual ));
+			chkavMosbxamanual.setValue(( AV58MosBxaManual ));
 			AV53NomDir = edtavNomdir.getValue();
 			edtavNomdir.setValue( AV53NomDir);
 			AV64CRRBB1Cod = edtavCrrbb1cod.getValue();
@@ -188,7 +188,7 @@ namespace GeneXus.Programs
 			AV66CMFilCod_Tela = edtavCmfilcod_tela.getValue();
 			edtavCmfilcod_tela.setValue( (long)(AV66CMFilCod_Tela));
 			AV80Gerar_Arquivo = chkavGerar_arquivo.getValue();
-			chkavGerar_arquivo.setValue((bool)( AV80Gerar_Arquivo ));
+			chkavGerar_arquivo.setValue(( AV80Gerar_Arquivo ));
 			AV84Des_Erro = edtavDes_erro.getValue();
 			edtavDes_erro.setValue( AV84Des_Erro);
 			AV87CRRBB1Jrs = edtavCrrbb1jrs.getValue();
@@ -198,7 +198,7 @@ namespace GeneXus.Programs
 			AV89CCBcoCod = cmbavCcbcocod.getValue();
 			cmbavCcbcocod.setValue( (long)(AV89CCBcoCod));
 			AV100TodasFiliais = chkavTodasfiliais.getValue();
-			chkavTodasfiliais.setValue((bool)( AV100TodasFiliais ));
+			chkavTodasfiliais.setValue(( AV100TodasFiliais ));
 		}
 
 		protected void eventNoLevelContext( )

@@ -442,7 +442,7 @@ namespace GeneXus.Programs {
       protected short AV71Evento_Retorno ;
       protected int AV28CRMovSeq ;
       protected int A2803CRMovSeq ;
-      protected int AV48TotPar ;
+      protected long AV48TotPar ;
       protected int AV47TotRegPla ;
       protected int GX_I ;
       protected int GXt_int2 ;
