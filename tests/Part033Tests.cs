@@ -303,5 +303,44 @@ namespace Belnovo.Tests
 			}
 		}
 
+		/// <summary>wcr02gg, the bank's returned slips as the menus open it (ClassLoader, fldcrwp4): each returned slip is listed
+		/// with the status of the instalment it pays (open, or closed by the bank); an instalment the bank paid but that was
+		/// closed by hand in the system is shown as an error; the open total adds up the open ones.</summary>
+		[Fact]
+		public void ReturnedSlipsPanelShowsEachInstalmentsStatus()
+		{
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "CRMov2", "CRMov3" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939");
+				Db.Run("DELETE FROM CRRBB1 WHERE CRRBB1Cod IN (939000001, 939000002, 939000003)");
+			};
+			clean();
+			try
+			{
+				var day = DateTime.Today.AddDays(-5);
+				Db.Run("INSERT INTO CRRBB1 (CRRBB1Cod, CRRBBSts, CRRBB1Vlr, CRRBB1TBX) VALUES (939000001, 'Y', 50, 'B'), (939000002, 'Y', 30, 'B'), (939000003, 'Y', 20, 'B')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (939, 1, ?, 5), (939, 1, ?, 6), (939, 1, ?, 7)", day, day, day);
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodB, CRMov3Flag, CRMov3BxaB, CRMov3VlrO) VALUES " +
+					"(939, 1, ?, 5, 1, 939000001, 'A', '', 50), (939, 1, ?, 6, 1, 939000002, 'F', 'B', 30), (939, 1, ?, 7, 1, 939000003, 'F', '', 20)", day, day, day);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02gg", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02gg))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)939, (short)1, "", (short)1, (short)1, "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02gg__sf1)e.nextElement();
+					rows.Add(row.getCRRBB1Cod() + " " + row.getVStatus().Trim());
+				}
+				Assert.Equal(new[] { "939000001 ABERTA", "939000002 FECHADA", "939000003 ERRO" }, rows);
+				Assert.Equal(50m, (decimal)Field(panel, "AV45TotAbe"));
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
 	}
 }
