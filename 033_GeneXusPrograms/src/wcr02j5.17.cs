@@ -334,7 +334,7 @@ namespace  GeneXus.Programs {
             // The print call takes the sale keys by reference. Each key is copied back into the
             // current grid line only while the grid is not loading, and the grid is repainted once
             // at the end.
-            new pcr08grd(context ).execute(  ref A25CMEmpCod,  ref A26CMFilCod,  ref A2802CRMovDta,  ref A2803CRMovSeq,  0,  ref AV22UsuNom) ;
+            GXt_int3 = 0; new pcr08grd(context ).execute(  ref A25CMEmpCod,  ref A26CMFilCod,  ref A2802CRMovDta,  ref A2803CRMovSeq,  ref GXt_int3,  ref AV22UsuNom) ;
             if ( ! subSf1.isLoading() )
             {
                ((subwcr02j5__sf1)subSf1.getCurrentElement()).setCMEmpCod( A25CMEmpCod );
