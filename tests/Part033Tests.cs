@@ -342,5 +342,37 @@ namespace Belnovo.Tests
 			}
 		}
 
+		/// <summary>wcr02j5, a period's sales as the sales menus open it (ClassLoader, fldcrwp4): given a branch range and a period
+		/// it lists the company's sales of those branches in that period, and not a sale of another branch or before it.</summary>
+		[Fact]
+		public void PeriodSalesPanelListsTheSalesOfTheBranchesAndPeriod()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 940"); };
+			clean();
+			try
+			{
+				var day = DateTime.Today.AddDays(-2);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (940, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2CheO, CRMov2VlrO) VALUES " +
+					"(940, 1, ?, 1, 'A', 0, 100), (940, 2, ?, 2, 'A', 0, 70), (940, 1, ?, 3, 'A', 0, 50)", day, day, day.AddDays(-40));
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02j5", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02j5))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)940, (short)1, "", (short)1, (short)1, day.AddDays(-5), day, (short)0, (short)999, 0m, "X", 0, (short)1, "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02j5__sf1)e.nextElement();
+					rows.Add(row.getCMFilCod() + " " + row.getCRMovSeq());
+				}
+				Assert.Equal(new[] { "1 1" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
 	}
 }
