@@ -1,6 +1,6 @@
 // Stand-in for the GeneXus runtime, part 033 (fldcrwp4): combos filled through their variable's control, name compares of the control that has the cursor, the screen calls of wcr02j2k (panel, image buttons, image, alignments),
 // font styles by name, rectangles resized at run time (bar charts), grids given with a paging flag (and their capitalised row calls), image buttons with style and event numbers, a grid column's cell control as a property, edits made without the border flag;
-// the folder dialog under the name wcr02j5g calls it by (GeneXus.Windows.GxCommonDialogs, seen by fldcrwp4 only), cursors given their SQL and parameters after they are made (pcr21j).
+// the folder dialog under the name wcr02j5g calls it by (GeneXus.Windows.GxCommonDialogs, seen by fldcrwp4 only), cursors given their SQL and parameters after they are made (pcr21j); the controls wcr02g8 makes with their panel first and its edit form.
 using System;
 using System.Drawing;
 using System.Linq;
@@ -20,12 +20,52 @@ namespace com.genexus.ui
 		/// <summary>An edit made without the border flag (WCR98D): a bordered one, as the project's edits mostly are.</summary>
 		public GXEdit(int length, string picture, Font font, int x, int y, int w, int h, GXPanel panel, bool password, int readOnlyMode, int type, bool multiline)
 			: this(length, picture, font, x, y, w, h, panel, password, readOnlyMode, type, multiline, true) { }
+
+		/// <summary>The edit form wcr02g8 builds its controls with: its kind (GXTypeConstants) and border flag; the count,
+		/// flag, mode and key filter after them are not acted on.</summary>
+		public GXEdit(int length, string picture, Font font, int x, int y, int w, int h, GXPanel panel, bool password, int readOnlyMode, int kind, int count, bool multiline, bool border, int mode, string keyFilter)
+			: this(length, picture, font, x, y, w, h, panel, password, readOnlyMode, kind, multiline, border) { }
+	}
+
+	// Controls made with the panel that owns them first (wcr02g8): the same controls, the panel taken from the component's.
+	public partial class GUIObjectString
+	{
+		public GUIObjectString(GXWorkpanel owner, GXComponent c, GXPanel panel, int x, int y, int w, int h, int bg, int fg, Font font, bool enabled, string varName)
+			: this(c, panel, x, y, w, h, bg, fg, font, enabled, varName) { }
+	}
+
+	public partial class GUIObjectShort
+	{
+		public GUIObjectShort(GXWorkpanel owner, GXComponent c, GXPanel panel, int x, int y, int w, int h, int bg, int fg, Font font, bool enabled, string varName)
+			: this(c, panel, x, y, w, h, bg, fg, font, enabled, varName) { }
+	}
+
+	public partial class GUIObjectLong
+	{
+		public GUIObjectLong(GXWorkpanel owner, GXComponent c, GXPanel panel, int x, int y, int w, int h, int bg, int fg, Font font, bool enabled, string varName)
+			: this(c, panel, x, y, w, h, bg, fg, font, enabled, varName) { }
+	}
+
+	public partial class GUIObjectInt
+	{
+		public GUIObjectInt(GXWorkpanel owner, GXComponent c, GXPanel panel, int x, int y, int w, int h, int bg, int fg, Font font, bool enabled, string varName)
+			: this(c, panel, x, y, w, h, bg, fg, font, enabled, varName) { }
 	}
 
 	public abstract partial class GUIObject
 	{
 		/// <summary>An item of the combo this variable is shown in, put at position (1-based; 0 appends).</summary>
 		public void addItem(object value, object description, int position) => ((GXComboBox)component).addItem(value, description, position);
+	}
+}
+
+namespace GeneXus.Windows
+{
+	public partial class GUIObjectDatetime
+	{
+		/// <summary>A date control made with the panel that owns it first (wcr02g8).</summary>
+		public GUIObjectDatetime(com.genexus.ui.GXWorkpanel owner, com.genexus.ui.GXComponent c, com.genexus.ui.GXPanel panel, int x, int y, int w, int h, int bg, int fg, Font font, bool enabled, string varName)
+			: this(c, panel, x, y, w, h, bg, fg, font, enabled, varName) { }
 	}
 }
 
