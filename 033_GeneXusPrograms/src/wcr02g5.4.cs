@@ -602,7 +602,7 @@ public partial class wcr02g5 : com.genexus.ui.GXWorkpanel {
       }
       if ( StringUtil.StrCmp(AV88AchouErro, "S") == 0 )
       {
-         new GeneXus.Programs.wcr02g8(context, remoteHandle, this.context ).execute( ref  AV15Ec, ref  AV21FilCod, ref  AV20CMEmpNomFa, ref  AV86V_CRCliCod, ref  AV16V1, ref  AV17UsuNom) ;
+         new GeneXus.Programs.wcr02g8(context, remoteHandle, base.context ).execute( ref  AV15Ec, ref  AV21FilCod, ref  AV20CMEmpNomFa, ref  AV86V_CRCliCod, ref  AV16V1, ref  AV17UsuNom) ;
          edtavEc.setValue( AV15Ec );
          edtavFilcod.setValue( AV21FilCod );
          edtavCmempnomfa.setValue( AV20CMEmpNomFa );
