@@ -270,5 +270,109 @@ namespace Belnovo.Tests
 					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 936");
 			}
 		}
+		/// <summary>wcr02h, a customer's payments as the receivables panels open it (ClassLoader, fldcrwp4): opened on a customer
+		/// it marks that customer's payments with the day's index (pcr44a) and lists them, and not another customer's.</summary>
+		[Fact]
+		public void CustomerPaymentsPanelListsThatCustomersPaymentsOnly()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov5", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 938"); };
+			clean();
+			try
+			{
+				var day = DateTime.Today.AddDays(-3);
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpBOF) VALUES (938, 'S')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (938, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Flag) VALUES (938, 1, ?, 11, 77, 'A'), (938, 1, ?, 12, 78, 'A')", day, day);
+				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5FilP, CRMov5VlrT) VALUES (938, 1, ?, 11, 1, 1, 1, 40), (938, 1, ?, 12, 1, 1, 1, 70)", day, day);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02h", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02h))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)938, (short)1, "", 77L, "CLIENTE", (short)1, (short)2, 0m, "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02h__sf1)e.nextElement();
+					rows.Add(row.getCRMovSeq() + " " + row.getCRMov5VlrT().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "11 40.00" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
+		/// <summary>wcr02gg, the bank's returned slips as the menus open it (ClassLoader, fldcrwp4): each returned slip is listed
+		/// with the status of the instalment it pays (open, or closed by the bank); an instalment the bank paid but that was
+		/// closed by hand in the system is shown as an error; the open total adds up the open ones.</summary>
+		[Fact]
+		public void ReturnedSlipsPanelShowsEachInstalmentsStatus()
+		{
+			Action clean = () =>
+			{
+				foreach (var t in new[] { "CRMov2", "CRMov3" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 939");
+				Db.Run("DELETE FROM CRRBB1 WHERE CRRBB1Cod IN (939000001, 939000002, 939000003)");
+			};
+			clean();
+			try
+			{
+				var day = DateTime.Today.AddDays(-5);
+				Db.Run("INSERT INTO CRRBB1 (CRRBB1Cod, CRRBBSts, CRRBB1Vlr, CRRBB1TBX) VALUES (939000001, 'Y', 50, 'B'), (939000002, 'Y', 30, 'B'), (939000003, 'Y', 20, 'B')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (939, 1, ?, 5), (939, 1, ?, 6), (939, 1, ?, 7)", day, day, day);
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodB, CRMov3Flag, CRMov3BxaB, CRMov3VlrO) VALUES " +
+					"(939, 1, ?, 5, 1, 939000001, 'A', '', 50), (939, 1, ?, 6, 1, 939000002, 'F', 'B', 30), (939, 1, ?, 7, 1, 939000003, 'F', '', 20)", day, day, day);
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02gg", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02gg))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)939, (short)1, "", (short)1, (short)1, "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02gg__sf1)e.nextElement();
+					rows.Add(row.getCRRBB1Cod() + " " + row.getVStatus().Trim());
+				}
+				Assert.Equal(new[] { "939000001 ABERTA", "939000002 FECHADA", "939000003 ERRO" }, rows);
+				Assert.Equal(50m, (decimal)Field(panel, "AV45TotAbe"));
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
+		/// <summary>wcr02j5, a period's sales as the sales menus open it (ClassLoader, fldcrwp4): given a branch range and a period
+		/// it lists the company's sales of those branches in that period, and not a sale of another branch or before it.</summary>
+		[Fact]
+		public void PeriodSalesPanelListsTheSalesOfTheBranchesAndPeriod()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 940"); };
+			clean();
+			try
+			{
+				var day = DateTime.Today.AddDays(-2);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (940, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2CheO, CRMov2VlrO) VALUES " +
+					"(940, 1, ?, 1, 'A', 0, 100), (940, 2, ?, 2, 'A', 0, 70), (940, 1, ?, 3, 'A', 0, 50)", day, day, day.AddDays(-40));
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02j5", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02j5))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)940, (short)1, "", (short)1, (short)1, day.AddDays(-5), day, (short)0, (short)999, 0m, "X", 0, (short)1, "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02j5__sf1)e.nextElement();
+					rows.Add(row.getCMFilCod() + " " + row.getCRMovSeq());
+				}
+				Assert.Equal(new[] { "1 1" }, rows);
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
 	}
 }
