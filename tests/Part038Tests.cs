@@ -120,6 +120,29 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>wcf01b, as ttcf02a opens it for a type that does not exist, lists the company's employee types (CFTip) in
+		/// code order, and none of another company; closed with nothing picked, the caller's type comes back unchanged.</summary>
+		[Fact]
+		public void EmployeeTypesListShowsTheCompanysTypesInCodeOrder()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CFTip WHERE CMEmpCod IN (938, 939)");
+			cleanup();
+			Db.Run("INSERT INTO CFTip (CMEmpCod, CFTipCod, CFTipDes) VALUES (938, 7, 'T038 GERENTE'), (938, 2, 'T038 CAIXA'), (939, 1, 'T038 OUTRA')");
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				object panel = ClassLoader.GetInstance("fldout1", "GeneXus.Programs.wcf01b", new object[] { Connected(), -1, null });
+				object[] args = { (short)938, (short)1, "EMPRESA", (short)5, "SUPERVISOR" };
+				ClassLoader.Execute(panel, "execute", args);
+				Assert.Equal((short)5, args[3]);
+				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subGrid1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal((short)2, Call(grid.getElementAt(0), "getCFTipCod"));
+				Assert.Equal("T038 GERENTE", ((string)Call(grid.getElementAt(1), "getCFTipDes")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 		static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
 
 		static object Call(object o, string method) => o.GetType().GetMethod(method).Invoke(o, null);
