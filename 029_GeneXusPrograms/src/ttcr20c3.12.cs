@@ -110,7 +110,16 @@ namespace GeneXus.Programs
       {
          eventLevelContext();
          GXt_char2 = "DSP";
-         new ttcr22b(context, remoteHandle, base.context).execute( ref AV34Ec, ref AV36FilCod, ref AV24CMEmpNomFa, ref A4123CMTOPCod, ref GXt_char2, ref AV51UsuNom);
+         args = new Object[] {AV34Ec, AV36FilCod, AV24CMEmpNomFa, A4123CMTOPCod, GXt_char2, AV51UsuNom} ;
+         GeneXus.Metadata.ClassLoader.Execute("fldcrtrn3", "GeneXus.Programs.ttcr22b", new Object[] {context, remoteHandle, base.context}, "execute", args);
+         if ( ( args != null ) && ( args.Length == 6 ) )
+         {
+            AV34Ec = (short)(args[0]) ;
+            AV36FilCod = (short)(args[1]) ;
+            AV24CMEmpNomFa = (string)(args[2]) ;
+            A4123CMTOPCod = (short)(args[3]) ;
+            AV51UsuNom = (string)(args[5]) ;
+         }
          edtavEc.setValue( AV34Ec );
          edtavFilcod.setValue( AV36FilCod );
          edtavCmempnomfa.setValue( AV24CMEmpNomFa );

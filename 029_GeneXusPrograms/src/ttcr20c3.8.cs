@@ -224,7 +224,7 @@ namespace GeneXus.Programs
 		protected void Valid_Cenfpqtd( )
 		{
 			GXt_char2 = A4145CENFPPQA;
-			new GeneXus.Programs.pce56a(context ).execute( ref  A25CMEmpCod, ref  A4144CENFPQtd, out  GXt_char2) ;
+			new GeneXus.Programs.pce56a(context ).execute( ref  A25CMEmpCod, ref  A4144CENFPQtd, ref  GXt_char2) ;
 			if ( ! subSf1.isLoading() )
 			{
 				((subttcr20c3__sf1)((subttcr20c3__sf1)subSf1.getCurrentElement())).setCENFPQtd( A4144CENFPQtd );
