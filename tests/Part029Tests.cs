@@ -163,5 +163,44 @@ namespace Belnovo.Tests
 				if (fil) Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 1 AND CMFilCod = 1");
 			}
 		}
+
+		/// <summary>An invoice line (ttcr20c3) takes its income-tax withholding rate for the customer and product (pcr20m) and,
+		/// inserted with no price, the product's table price with its source and table (pcr51d8), called by name as it calls
+		/// them; a customer with no rate gets 0 and an unknown product leaves the price as it was.</summary>
+		[Fact]
+		public void InvoiceLineTakesItsWithholdingRateAndPrice()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRIRR WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 929");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRIRR (CMEmpCod, CRIRRFilCo, CRIRRCliCo, CEProCod, CRIRRPerRe) VALUES (929, 0, 5001, 77, 1.5)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T) VALUES (929, 77, 'OLEO DIESEL', 6.35)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<long, decimal> rate = cli =>
+				{
+					object[] args = { (short)929, (short)0, cli, 77L, 9m };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr20m", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					return (decimal)args[4];
+				};
+				Assert.Equal(1.5m, rate(5001L));
+				Assert.Equal(0m, rate(5002L));
+				Func<long, string> price = pro =>
+				{
+					object[] args = { (short)929, (short)1, 10L, pro, 0m, "", "" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51d8", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					return ((decimal)args[4]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "|" + args[5] + "|" + args[6];
+				};
+				Assert.Equal("6.35|P|1", price(77L));
+				Assert.Equal("0.00||", price(78L));
+			}
+			finally { cleanup(); }
+		}
 	}
 }

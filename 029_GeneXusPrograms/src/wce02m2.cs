@@ -11,7 +11,7 @@ using com.genexus.uifactory;
 namespace GeneXus.Programs {
    /// <summary>
    /// wce02m2 stands in no file of the first commit (its assembly, fldcewp, in no part); written in its shortest form
-   /// from its caller ttcr20c3 (directly and by name), in that caller's part, as wce02m2 is in part 028: the choice of a
+   /// from its caller ttcr20c3 (directly and by name), in that caller's part, as wce02bm4 is in part 028: the choice of a
    /// product (CEPro) of the company in a modal list, opened when the code typed on an invoice line finds no product.
    /// Company, branch, company name, product code, a flag (0 from the caller) and user in; the confirmed line gives back
    /// its product code (CEProCod); closing without a choice gives back what came in.
