@@ -38,7 +38,7 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P028I2", "SELECT [CMEmpCod], [CMEmpSisId], [CMEmpMoeCo], [CMEmpMoeDe] FROM [cmp_cadempresa] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028I2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P028I3", "SELECT T1.[DSDspCod], T1.[DSMov2CCuC], T1.[CMFilCod], T1.[DSMov2DspD], T1.[CMEmpCod], T2.[DSDspFixVa], T1.[DSDspRecDs], T1.[DSMov2Vlr], T1.[DSMov2Dta], T1.[DSMov2Seq] FROM ([dsmov2] T1 WITH (NOLOCK) LEFT JOIN [dsdsp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[DSDspCod] = T1.[DSDspCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[DSMov2Dta] >= @AV18DatIni and T1.[CMFilCod] = @AV35FilCodAux and T1.[DSMov2Seq] = @AV36CMCCuCod and T1.[DatFim] = @AV19DatFim ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[DSMov2Seq], T1.[DatFim], T1.[DSMov2Dta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028I3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P028I3", "SELECT T1.[DSDspCod], T1.[DSMov2CCuC], T1.[CMFilCod], T1.[DSMov2DspD], T1.[CMEmpCod], T2.[DSDspFixVa], T2.[DSDspRecDs], T1.[DSMov2Vlr], T1.[DSMov2Dta], T1.[DSMov2Seq] FROM ([dsmov2] T1 WITH (NOLOCK) LEFT JOIN [dsdsp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[DSDspCod] = T1.[DSDspCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[DSMov2Dta] >= @AV18DatIni and T1.[CMFilCod] = @AV35FilCodAux and T1.[DSMov2CCuC] = @AV36CMCCuCod and T1.[DSMov2Dta] <= @AV19DatFim ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[DSMov2Dta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028I3,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
