@@ -50,8 +50,8 @@ namespace GeneXus.Programs {
 				prmP028J6 = new Object[] {
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV18DatIni",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@AV37DSDspFixVar1",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV38DSDspFixVar2",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV37DSDspFixVar1",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV38DSDspFixVar2",SqlDbType.Char,1,0} ,
 				new Object[] {"@AV39CMCCuCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV25GrpCod",SqlDbType.Int,9,0} ,
 				new Object[] {"@AV21FilCod",SqlDbType.SmallInt,4,0} ,

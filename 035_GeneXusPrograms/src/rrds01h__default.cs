@@ -48,8 +48,8 @@ namespace GeneXus.Programs {
 				prmP028G6 = new Object[] {
 				new Object[] {"@AV8Ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV13DatIni",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@AV32Flag1",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV33Flag2",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV32Flag1",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV33Flag2",SqlDbType.Char,1,0} ,
 				new Object[] {"@AV40ImpRec",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@AV10CMCCuCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
