@@ -44,8 +44,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV15Ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV16DatIni",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV43FilCodAux",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV33RecDsp01",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV34RecDsp02",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV33RecDsp01",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV34RecDsp02",SqlDbType.Char,1,0} ,
 				new Object[] {"@AV37DSDspCodIni",SqlDbType.Int,9,0} ,
 				new Object[] {"@AV36DSDspCodFin",SqlDbType.Int,9,0} ,
 				new Object[] {"@AV48CMCCuCod",SqlDbType.SmallInt,4,0} ,
@@ -57,7 +57,7 @@ namespace GeneXus.Programs {
 					new CursorDef("P028M2", "SELECT [CMEmpCod], [CMEmpSisId], [CMEmpMoeCo], [CMEmpMoeDe] FROM [cmp_cadempresa] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028M2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P028M3", "SELECT [CMEmpCod], [DSGrpCod], [DSGrpDes] FROM [fddesgrp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod], [DSGrpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028M3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P028M4", "SELECT [DSGrpCod], [CMEmpCod], [DSSgrCod], [DSSgrDes] FROM [fddessgr] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [DSGrpCod] = @AV23GrpCod ORDER BY [CMEmpCod], [DSGrpCod], [DSSgrCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028M4,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P028M5", "SELECT T1.[DSMov2CCuC], T1.[DSDspCod], T1.[DSMov2SgrC], T1.[DSMov2GrpC], T1.[CMFilCod], T1.[DSMov2DspD], T1.[CMEmpCod], T1.[DSMov2Obs], T2.[DSDspDes], T1.[DSMov2Seq], T1.[DSMov2Dta], T1.[DSMov2Qtd], T1.[DSMov2DtaV], T1.[DSMov2NroC], T1.[DSMov2BcoC], T1.[DSDspRecDs], T1.[DSMov2Vlr] FROM ([dsmov2] T1 WITH (NOLOCK) LEFT JOIN [dsdsp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[DSDspCod] = T1.[DSDspCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[DSMov2Dta] >= @AV16DatIni and T1.[CMFilCod] = @AV43FilCodAux and T1.[RecDsp01] = @AV33RecDsp01 and T1.[RecDsp02] = @AV34RecDsp02 and T1.[DSDspCod] >= @AV37DSDspCodIni and T1.[DSDspCod] <= @AV36DSDspCodFin and T1.[DSMov2Seq] = @AV48CMCCuCod and T1.[GrpCod] = @AV23GrpCod and T1.[SgrCod] = @AV25SgrCod and T1.[DatFim] = @AV17DatFim ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[RecDsp01], T1.[RecDsp02], T1.[DSMov2Seq], T1.[GrpCod], T1.[SgrCod], T1.[DatFim], T1.[DSMov2Dta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028M5,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P028M5", "SELECT T1.[DSMov2CCuC], T1.[DSDspCod], T1.[DSMov2SgrC], T1.[DSMov2GrpC], T1.[CMFilCod], T1.[DSMov2DspD], T1.[CMEmpCod], T1.[DSMov2Obs], T2.[DSDspDes], T1.[DSMov2Seq], T1.[DSMov2Dta], T1.[DSMov2Qtd], T1.[DSMov2DtaV], T1.[DSMov2NroC], T1.[DSMov2BcoC], T2.[DSDspRecDs], T1.[DSMov2Vlr] FROM ([dsmov2] T1 WITH (NOLOCK) LEFT JOIN [dsdsp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[DSDspCod] = T1.[DSDspCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[DSMov2Dta] >= @AV16DatIni and T1.[CMFilCod] = @AV43FilCodAux and (T2.[DSDspRecDs] = @AV33RecDsp01 or T2.[DSDspRecDs] = @AV34RecDsp02) and T1.[DSDspCod] >= @AV37DSDspCodIni and T1.[DSDspCod] <= @AV36DSDspCodFin and T1.[DSMov2CCuC] = @AV48CMCCuCod and T1.[DSMov2GrpC] = @AV23GrpCod and T1.[DSMov2SgrC] = @AV25SgrCod and T1.[DSMov2Dta] <= @AV17DatFim ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[DSMov2Dta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028M5,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -48,8 +48,8 @@ namespace GeneXus.Programs {
 				prmP028G6 = new Object[] {
 				new Object[] {"@AV8Ec",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV13DatIni",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@AV32Flag1",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV33Flag2",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV32Flag1",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV33Flag2",SqlDbType.Char,1,0} ,
 				new Object[] {"@AV40ImpRec",SqlDbType.VarChar,255,0} ,
 				new Object[] {"@AV10CMCCuCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV16FilCod",SqlDbType.SmallInt,4,0} ,
@@ -57,11 +57,11 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV14DatFim",SqlDbType.DateTime,8,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("P028G2", "SELECT [CMFilCod], [CMEmpCod], [CMFilNomFa] FROM [controlemensal_filial] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec and [CMFilCod] = @AV16FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028G2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P028G2", "SELECT [CMFilCod], [CMEmpCod], [CMFilNomFa] FROM [cmfil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec and [CMFilCod] = @AV16FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028G2,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P028G3", "SELECT [CMEmpCod], [CMEmpSisId], [CMEmpMoeCo], [CMEmpMoeDe] FROM [cmp_cadempresa] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028G3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P028G4", "SELECT [CMEmpCod], [DSDspCod], [DSDspDes], [DSDspRecDs] FROM [dsdsp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec ORDER BY [CMEmpCod], [DSDspCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028G4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P028G5", "SELECT [CETm2Prg], [CEProCod], [CETm2DesPr], [CETm2Cor], [CETM2TotCu], [CETm2Idx], [CMEmpCod], [CMFilCod], [CETM2CodBa], [CETm2ProCo] FROM [cetm2] WITH (NOLOCK) WHERE [CETm2Prg] = @AV49CETm2Prg ORDER BY [CETm2Prg], [CMEmpCod], [CMFilCod], [CETm2DesPr], [CETM2CodBa], [CETm2ProCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028G5,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P028G6", "SELECT [DSMov2CCuC], [DSDspCod], [CMFilCod], [DSMov2DspD], [CMEmpCod], [DSMov2Qtd], [DSDspRecDs], [DSMov2Vlr], [DSMov2Dta], [DSMov2Seq] FROM [dsmov2] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec and [DSMov2Dta] >= @AV13DatIni and [Flag1] = @AV32Flag1 and [Flag2] = @AV33Flag2 and [ImpRec] = @AV40ImpRec and [CMFilCod] = @AV10CMCCuCod and [CMFilCod] = @AV16FilCod and [DSDspCod] = @AV38DSDspCod and [DatFim] = @AV14DatFim ORDER BY [CMEmpCod], [Flag1], [Flag2], [ImpRec], [CMFilCod], [CMFilCod], [DSDspCod], [DatFim], [DSMov2Dta], [DSMov2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028G6,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P028G6", "SELECT T1.[DSMov2CCuC], T1.[DSDspCod], T1.[CMFilCod], T1.[DSMov2DspD], T1.[CMEmpCod], T1.[DSMov2Qtd], T2.[DSDspRecDs], T1.[DSMov2Vlr], T1.[DSMov2Dta], T1.[DSMov2Seq] FROM ([dsmov2] T1 WITH (NOLOCK) LEFT JOIN [dsdsp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[DSDspCod] = T1.[DSDspCod]) WHERE T1.[CMEmpCod] = @AV8Ec and T1.[DSMov2Dta] >= @AV13DatIni and (T2.[DSDspRecDs] = @AV32Flag1 or T2.[DSDspRecDs] = @AV33Flag2) and (T2.[DSDspRecDs] <> 'R' or @AV40ImpRec = 'S') and T1.[DSMov2CCuC] = @AV10CMCCuCod and T1.[CMFilCod] = @AV16FilCod and T1.[DSDspCod] = @AV38DSDspCod and T1.[DSMov2Dta] <= @AV14DatFim ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[DSDspCod], T1.[DSMov2Dta], T1.[DSMov2Seq]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP028G6,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
