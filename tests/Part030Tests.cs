@@ -51,5 +51,40 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>The bank slips panel wcr02g6, as 033's wcr02g5 opens it, lists the period's slips of the branch and bank
+		/// whose remittance is still to send ("A"), with their total, and not those sent ("F") or of another bank.</summary>
+		[Fact]
+		public void BankSlipsPanelListsTheSlipsStillToSend()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMovA", "CRMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 950"); };
+			clean();
+			try
+			{
+				var day = new DateTime(2026, 11, 10);
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2BcoC, CRMov2CodC, CRMov2DesC) VALUES (950, 1, ?, 1, 237, 7, 'ANA'), (950, 1, ?, 2, 237, 8, 'BIA'), (950, 1, ?, 3, 341, 9, 'CAIO')", day, day, day);
+				Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovASeq, CRMovASts, CRMovAVlr1) VALUES (950, 1, ?, 1, 0, ?, 1, 'A', 100), (950, 1, ?, 2, 0, ?, 1, 'F', 50), (950, 1, ?, 3, 0, ?, 1, 'A', 70)", day, day, day, day, day, day);
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp", "GeneXus.Programs.wcr02g6", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Action<string, object> set = (name, value) => panel.GetType().GetField(name, flags).SetValue(panel, value);
+				set("AV7Ec", (short)950); set("AV8FilCod", (short)1); set("AV19DtaIni", day.AddDays(-1)); set("AV20DtaFin", day);
+				set("AV28Remessa", "A"); set("AV21CCBcoCod", (short)237); set("AV55CRTipCod", (short)9999);
+				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGridelement1", flags).GetValue(panel)).elements(); e.hasMoreElements(); )
+				{
+					object row = e.nextElement();
+					rows.Add(((string)row.GetType().GetMethod("getCRMov2DesC").Invoke(row, null)).Trim());
+				}
+				Assert.Equal(new[] { "ANA" }, rows);
+				Assert.Equal(100m, (decimal)panel.GetType().GetField("AV58Total", flags).GetValue(panel));
+			}
+			finally { clean(); }
+		}
 	}
 }
