@@ -86,5 +86,41 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>wcr20a, as 029's ttcr20a opens it for an invoice batch, lists the batch's receipt numbers (COO), each with
+		/// the customer's sale of that number: its product and its value, the sum of its lines.</summary>
+		[Fact]
+		public void ReceiptNumbersPanelShowsEachReceiptsSale()
+		{
+			Action clean = () => { foreach (var t in new[] { "CMEmp", "CENFV", "CRMov2", "CRMov4" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 951"); };
+			clean();
+			try
+			{
+				var day = new DateTime(2026, 11, 10);
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpDec) VALUES (951, 2)");
+				Db.Run("INSERT INTO CENFV (CMEmpCod, CMFilCod, CENFCSeq, CENFVSeq, CENFVCOO) VALUES (951, 1, 5, 1, 4711), (951, 1, 6, 1, 4712)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2NroC, CRMov2NroN) VALUES (951, 1, ?, 1, 7, 4711, 4711), (951, 1, ?, 2, 8, 4711, 4711)", day, day);
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4Pro_) VALUES (951, 1, ?, 1, 501, 1, 2, 3.5, 'OLEO'), (951, 1, ?, 1, 502, 2, 1, 5, 'FILTRO'), (951, 1, ?, 2, 503, 1, 9, 9, 'OUTRO')", day, day, day);
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp", "GeneXus.Programs.wcr20a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Action<string, object> set = (name, value) => panel.GetType().GetField(name, flags).SetValue(panel, value);
+				set("AV8Ec", (short)951); set("AV10FilCod", (short)1); set("AV5CENFCSeq", 5L); set("AV24CRCliCod", 7L);
+				panel.GetType().GetMethod("runLoad_load05").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGridcontrol1", flags).GetValue(panel)).elements(); e.hasMoreElements(); )
+				{
+					object row = e.nextElement();
+					Func<string, object> get = name => row.GetType().GetMethod(name).Invoke(row, null);
+					rows.Add(get("getVCENFVCOO") + " " + get("getVCEProCod") + " " + ((decimal)get("getVCENFPVlrTot")).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "4711 502 12.00" }, rows);
+			}
+			finally { clean(); }
+		}
 	}
 }
