@@ -170,5 +170,31 @@ namespace Belnovo.Tests
 			}
 			finally { listener.Stop(); com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>pcr51z3, as the systems menu runs it, writes the company's products with stock at the branch to
+		/// PRODUTOS.CSV (layout 1: group, subgroup, product, price, stock), leaving out those without stock when asked.</summary>
+		[Fact]
+		public void ProductsWithStockAreExportedToTheCsv()
+		{
+			Action clean = () => { foreach (var t in new[] { "CM_Empresa", "CE_Produto", "CE_Grupo", "CE_Subgrupo", "CE_Produto_Filial" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 952"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CM_Empresa (CMEmpCod) VALUES (952)");
+				Db.Run("INSERT INTO CE_Grupo (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (952, 1, 'OLEOS')");
+				Db.Run("INSERT INTO CE_Subgrupo (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (952, 1, 2, 'MOTOR')");
+				Db.Run("INSERT INTO CE_Produto (CMEmpCod, CEProCod, CEGrpCod, CESgrCod, CEProDes, CEProPre1T) VALUES (952, 7, 1, 2, 'OLEO 20W', 25.5), (952, 8, 1, 2, 'OLEO 40W', 30)");
+				Db.Run("INSERT INTO CE_Produto_Filial (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFQtdV) VALUES (952, 7, 1, 4, 4), (952, 8, 1, 0, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)952, (short)1, DateTime.MinValue, (short)1, "S", (short)1, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr51z3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var lines = System.IO.File.ReadAllLines(GeneXus.Utils.LocalPath.Map("C:\\TEMP\\PRODUTOS.CSV"));
+				Assert.Equal(2, lines.Length);
+				Assert.StartsWith("001;OLEOS;0002;MOTOR;000000000000000007;OLEO 20W;25,5000;4,0000;", lines[1]);
+			}
+			finally { clean(); }
+		}
 	}
 }

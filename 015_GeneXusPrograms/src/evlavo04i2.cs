@@ -90,6 +90,12 @@ namespace GeneXus.Programs
 			aP4_Gx_msg=this.Gx_msg;
 		}
 
+		/// <summary>The form pcr51z3 calls it in: operation, file, line size and text given by value.</summary>
+		public void execute( string aP0_Prm_Operacao , string aP1_Prm_Arquivo , ref short aP2_Prm_File , int aP3_Prm_Tamanho_Linha , string aP4_Gx_msg )
+		{
+			execute(ref aP0_Prm_Operacao, ref aP1_Prm_Arquivo, ref aP2_Prm_File, ref aP3_Prm_Tamanho_Linha, ref aP4_Gx_msg);
+		}
+
 		/// <summary>
 		/// Unlike execute, this variant has no message argument. The text to write starts from the
 		/// aP4_Gx_msg field, and the text read or left behind comes back as the return value.

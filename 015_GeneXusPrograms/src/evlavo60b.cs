@@ -63,6 +63,13 @@ namespace GeneXus.Programs {
          aP2_Retorno=this.AV10Retorno;
       }
 
+      /// <summary>The form pcr51z3 calls it in: number and size given, the text handed back.</summary>
+      public void execute( long aP0_Numero , short aP1_Tamanho , out string aP2_Retorno )
+      {
+         aP2_Retorno = "";
+         execute(ref aP0_Numero, ref aP1_Tamanho, ref aP2_Retorno);
+      }
+
       public String executeUdp( ref long aP0_Numero ,
                                 ref short aP1_Tamanho )
       {

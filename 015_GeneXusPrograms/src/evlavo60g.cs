@@ -70,6 +70,13 @@ namespace GeneXus.Programs {
          aP2_RetornoX=this.AV10RetornoX;
       }
 
+      /// <summary>The form pcr51z3 calls it in: value and format given, the text handed back.</summary>
+      public void execute( decimal aP0_Valor , String aP1_Formato , out String aP2_RetornoX )
+      {
+         aP2_RetornoX = "";
+         execute(ref aP0_Valor, ref aP1_Formato, ref aP2_RetornoX);
+      }
+
       public String executeUdp( ref decimal aP0_Valor ,
                                 ref String aP1_Formato )
       {

@@ -587,7 +587,7 @@ namespace GeneXus.Programs {
 			/* 'GXERRORHANDLER' Routine */
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0)+context.Gx_dbt;
 			GXt_int1 = (short)(context.Gx_eop) ;
-			new GeneXus.Programs.evlavo70b(context ).execute(  out  GXt_int1) ;
+			new GeneXus.Programs.evlavo70b(context ).execute( ref  GXt_int1) ;
 			context.Gx_eop = (short)(GXt_int1) ;
 			new GeneXus.Programs.evlavo70a(context ).execute(  Gx_msg,  AV43Pgmname,  "",  "",  "",  "SUPERVISOR") ;
 			Gx_msg = "";

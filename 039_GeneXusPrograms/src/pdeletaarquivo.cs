@@ -75,6 +75,12 @@ namespace GeneXus.Programs
          aP1_Ret=this.AV8Ret;
       }
 
+      /// <summary>The form pcr51z3 calls it in: the file and the flag given by value.</summary>
+      public void execute( string aP0_Gx_msg , short aP1_Ret )
+      {
+         execute(ref aP0_Gx_msg, ref aP1_Ret);
+      }
+
       public short executeUdp( ref string aP0_Gx_msg )
       {
          // Passes the aP1_Ret field, not a caller value, so Ret enters as the field's default of

@@ -57,7 +57,9 @@ namespace GeneXus.Metadata
 		/// <summary>Calls the method; by-reference arguments come back in parms.</summary>
 		public static object ExecuteRef(object instance, string methodName, object[] parms)
 		{
-			var m = instance.GetType().GetMethods().FirstOrDefault(x => string.Equals(x.Name, methodName, StringComparison.OrdinalIgnoreCase) && x.GetParameters().Length == parms.Length);
+			// Where a class has a by-value calling form beside its by-reference execute, the by-reference one is called, so
+			// that the values come back in parms.
+			var m = instance.GetType().GetMethods().OrderByDescending(x => x.GetParameters().Count(p => p.ParameterType.IsByRef)).FirstOrDefault(x => string.Equals(x.Name, methodName, StringComparison.OrdinalIgnoreCase) && x.GetParameters().Length == parms.Length);
 			if (m == null) throw new MissingMethodException(instance.GetType().FullName, methodName);
 			try { return m.Invoke(instance, parms); }
 			catch (TargetInvocationException e) when (e.InnerException != null) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); throw; }
