@@ -108,5 +108,18 @@ namespace Belnovo.Tests
 			Assert.Equal(2, ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).getSize());
 			Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 1");
 		}
+
+		/// <summary>wcm03, the common module's menu as 041's wmodulos opens it, starts by reading the branch's daily cash closing
+		/// setting (CMFIlFecCx), which decides whether its cash desk option closes the day's cash first.</summary>
+		[Fact]
+		public void CommonMenuReadsTheBranchsCashClosingSetting()
+		{
+			OneBranch();
+			Db.Run("UPDATE CMFil SET CMFIlFecCx = 'N' WHERE CMEmpCod = 1 AND CMFilCod = 1");
+			var panel = (com.genexus.ui.GXWorkpanel)ClassLoader.GetInstance("fldcmwp", "GeneXus.Programs.wcm03", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			object[] args = { (short)1, (short)1, "EMPRESA", (short)0, "N", (short)0, "SUPERVISOR" };
+			ClassLoader.Execute(panel, "execute", args);
+			Assert.Equal("N", Field(panel, "AV41CMFIlFecCxaDia"));
+		}
 	}
 }
