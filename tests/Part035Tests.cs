@@ -326,5 +326,28 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The month's summary pds03b (as wds02m1 runs it) keeps one row per group, subgroup and expense of the month
+		/// (DSRS3 to DSRS5) with its receipts and expenses; summarising the period again gives the same rows and totals, each
+		/// row updated under its own keys.</summary>
+		[Fact]
+		public void MonthSummaryKeepsEachGroupsTotalsWhenRunAgain()
+		{
+			Action clean = () => { foreach (var t in new[] { "DSMov2", "DSDsp", "DSRS1", "DSRS2", "DSRS3", "DSRS4", "DSRS5" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 953"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes, DSDspRecDs) VALUES (953, 10, 'ALUGUEL', 'D'), (953, 20, 'VENDAS', 'R')");
+				Db.Run("INSERT INTO DSMov2 (CMEmpCod, CMFilCod, DSMov2Dta, DSMov2Seq, DSMov2DspD, DSDspCod, DSMov2GrpC, DSMov2SgrC, DSMov2Vlr) VALUES (953, 1, '2026-11-05', 1, '2026-11-05', 10, 1, 1, 100), (953, 1, '2026-11-06', 2, '2026-11-06', 20, 2, 1, 50)");
+				for (int run = 0; run < 2; run++)
+				{
+					object[] args = { (short)953, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "TESTE" };
+					GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.pds03b", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				}
+				Assert.Equal("1/1/10:0.00/-100.00|2/1/20:50.00/0.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(DSRS3GrpCo, '/', DSRS4SgrCo, '/', DSRS5DspCo, ':', FORMAT(DSRS5Rec, 2), '/', FORMAT(DSRS5Dsp, 2)) ORDER BY DSRS3GrpCo SEPARATOR '|') FROM DSRS5 WHERE CMEmpCod = 953 AND DSRS1ANO = 2026 AND DSRS2Mes = 11")));
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM DSRS3 WHERE CMEmpCod = 953")));
+			}
+			finally { clean(); }
+		}
 	}
 }

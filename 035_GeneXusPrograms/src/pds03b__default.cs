@@ -243,7 +243,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@DSRS1ANO",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@DSRS2Mes",SqlDbType.SmallInt,4,0}
+				new Object[] {"@DSRS2Mes",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DSRS3GrpCo",SqlDbType.Int,9,0} ,
+				new Object[] {"@DSRS4SgrCo",SqlDbType.Int,9,0}
 				};
 				Object[] prmP015B36;
 				prmP015B36 = new Object[] {
@@ -273,7 +275,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@DSRS1ANO",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@DSRS2Mes",SqlDbType.SmallInt,4,0}
+				new Object[] {"@DSRS2Mes",SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@DSRS3GrpCo",SqlDbType.Int,9,0}
 				};
 				Object[] prmP015B44;
 				prmP015B44 = new Object[] {
@@ -336,27 +339,27 @@ namespace GeneXus.Programs {
 					,new CursorDef("C5", "INSERT INTO [DSRS2]([CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes]) VALUES(@CMEmpCod, @CMFilCod, @DSRS1ANO, @DSRS2Mes)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC5)
 					,new CursorDef("P015B15", "SELECT [DSRS3GrpCo], [DSRS2Mes], [DSRS1ANO], [CMFilCod], [CMEmpCod], [DSRS3GrpDe] FROM [DSRS3] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [DSRS1ANO] = @AV20Ano and [DSRS2Mes] = @AV21Mes and [DSRS3GrpCo] = @DSMov2GrpC ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes], [DSRS3GrpCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B15,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P015B18", "SELECT [DSRS3Dsp] FROM [DSRS3] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes and [DSRS3GrpCo] = @DSRS3GrpCo ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes], [DSRS3GrpCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B18,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("C8", "UPDATE [DSRS3] SET [DSRS3GrpDe]=@DSRS3GrpDe, [DSRS3GrpCo]=@DSRS3GrpCo  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [DSRS1ANO] = @DSRS1ANO AND [DSRS2Mes] = @DSRS2Mes", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC8)
+					,new CursorDef("C8", "UPDATE [DSRS3] SET [DSRS3GrpDe]=@DSRS3GrpDe  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [DSRS1ANO] = @DSRS1ANO AND [DSRS2Mes] = @DSRS2Mes AND [DSRS3GrpCo] = @DSRS3GrpCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC8)
 					,new CursorDef("C9", "INSERT INTO [DSRS3]([CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes], [DSRS3GrpCo], [DSRS3GrpDe]) VALUES(@CMEmpCod, @CMFilCod, @DSRS1ANO, @DSRS2Mes, @DSRS3GrpCo, @DSRS3GrpDe)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC9)
 					,new CursorDef("P015B21", "SELECT [DSRS3GrpCo], [DSRS4SgrCo], [DSRS2Mes], [DSRS1ANO], [CMFilCod], [CMEmpCod], [DSRS4SgrDe] FROM [DSRS4] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [DSRS1ANO] = @AV20Ano and [DSRS2Mes] = @AV21Mes and [DSRS3GrpCo] = @DSMov2GrpC and [DSRS4SgrCo] = @DSMov2SgrC ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes], [DSRS3GrpCo], [DSRS4SgrCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B21,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P015B23", "SELECT [DSRS4Dsp] FROM [DSRS4] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes and [DSRS3GrpCo] = @DSRS3GrpCo and [DSRS4SgrCo] = @DSRS4SgrCo ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes], [DSRS3GrpCo], [DSRS4SgrCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B23,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("C12", "UPDATE [DSRS4] SET [DSRS4SgrDe]=@DSRS4SgrDe, [DSRS3GrpCo]=@DSRS3GrpCo, [DSRS4SgrCo]=@DSRS4SgrCo  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [DSRS1ANO] = @DSRS1ANO AND [DSRS2Mes] = @DSRS2Mes", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC12)
+					,new CursorDef("C12", "UPDATE [DSRS4] SET [DSRS4SgrDe]=@DSRS4SgrDe  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [DSRS1ANO] = @DSRS1ANO AND [DSRS2Mes] = @DSRS2Mes AND [DSRS3GrpCo] = @DSRS3GrpCo AND [DSRS4SgrCo] = @DSRS4SgrCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC12)
 					,new CursorDef("C13", "INSERT INTO [DSRS4]([CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes], [DSRS3GrpCo], [DSRS4SgrCo], [DSRS4SgrDe]) VALUES(@CMEmpCod, @CMFilCod, @DSRS1ANO, @DSRS2Mes, @DSRS3GrpCo, @DSRS4SgrCo, @DSRS4SgrDe)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC13)
 					,new CursorDef("P015B26", "SELECT [DSRS3GrpCo], [DSRS4SgrCo], [DSRS5DspCo], [DSRS2Mes], [DSRS1ANO], [CMFilCod], [CMEmpCod], [DSRS5Rec], [DSRS5Dsp], [DSRS5DtaIn], [DSRS5DspDe] FROM [DSRS5] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [DSRS1ANO] = @AV20Ano and [DSRS2Mes] = @AV21Mes and [DSRS3GrpCo] = @DSMov2GrpC and [DSRS4SgrCo] = @DSMov2SgrC and [DSRS5DspCo] = @DSDspCod ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes], [DSRS3GrpCo], [DSRS4SgrCo], [DSRS5DspCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B26,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("C15", "UPDATE [DSRS5] SET [DSRS5Rec]=@DSRS5Rec, [DSRS5Dsp]=@DSRS5Dsp, [DSRS5DtaIn]=@DSRS5DtaIn, [DSRS5DspDe]=@DSRS5DspDe, [DSRS3GrpCo]=@DSRS3GrpCo, [DSRS4SgrCo]=@DSRS4SgrCo, [DSRS5DspCo]=@DSRS5DspCo  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [DSRS1ANO] = @DSRS1ANO AND [DSRS2Mes] = @DSRS2Mes", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC15)
+					,new CursorDef("C15", "UPDATE [DSRS5] SET [DSRS5Rec]=@DSRS5Rec, [DSRS5Dsp]=@DSRS5Dsp, [DSRS5DtaIn]=@DSRS5DtaIn, [DSRS5DspDe]=@DSRS5DspDe  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [DSRS1ANO] = @DSRS1ANO AND [DSRS2Mes] = @DSRS2Mes AND [DSRS3GrpCo] = @DSRS3GrpCo AND [DSRS4SgrCo] = @DSRS4SgrCo AND [DSRS5DspCo] = @DSRS5DspCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC15)
 					,new CursorDef("C16", "INSERT INTO [DSRS5]([CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes], [DSRS3GrpCo], [DSRS4SgrCo], [DSRS5DspCo], [DSRS5DspDe], [DSRS5Rec], [DSRS5Dsp], [DSRS5DtaIn]) VALUES(@CMEmpCod, @CMFilCod, @DSRS1ANO, @DSRS2Mes, @DSRS3GrpCo, @DSRS4SgrCo, @DSRS5DspCo, @DSRS5DspDe, @DSRS5Rec, @DSRS5Dsp, @DSRS5DtaIn)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC16)
 					,new CursorDef("C17", "DELETE FROM [DSRS5]  WHERE [CMEmpCod] = @AV15Ec AND [CMFilCod] = @AV16FilCod AND [DSRS5DtaIn] >= @AV17DatINi AND [DSRS5DtaIn] <= @AV18DatFim AND [DSRS5Rec] = 0 AND [DSRS5Dsp] = 0", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC17)
 					,new CursorDef("P015B30", "SELECT [DSRS3GrpCo], [DSRS4SgrCo], [DSRS2Mes], [DSRS1ANO], [CMFilCod], [CMEmpCod] FROM [DSRS4] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [DSRS1ANO] = @AV20Ano and [DSRS2Mes] = @AV21Mes ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B30,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P015B32", "SELECT [DSRS4Rec] FROM [DSRS4] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes and [DSRS3GrpCo] = @DSRS3GrpCo and [DSRS4SgrCo] = @DSRS4SgrCo ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes], [DSRS3GrpCo], [DSRS4SgrCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B32,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P015B34", "SELECT [DSRS4Dsp] FROM [DSRS4] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes and [DSRS3GrpCo] = @DSRS3GrpCo and [DSRS4SgrCo] = @DSRS4SgrCo ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes], [DSRS3GrpCo], [DSRS4SgrCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B34,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("C21", "DELETE FROM [DSRS4]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [DSRS1ANO] = @DSRS1ANO AND [DSRS2Mes] = @DSRS2Mes", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC21)
+					,new CursorDef("P015B32", "SELECT SUM([DSRS5Rec]) AS DSRS4Rec FROM [DSRS5] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes and [DSRS3GrpCo] = @DSRS3GrpCo and [DSRS4SgrCo] = @DSRS4SgrCo",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B32,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P015B34", "SELECT SUM([DSRS5Dsp]) AS DSRS4Dsp FROM [DSRS5] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes and [DSRS3GrpCo] = @DSRS3GrpCo and [DSRS4SgrCo] = @DSRS4SgrCo",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B34,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C21", "DELETE FROM [DSRS4]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [DSRS1ANO] = @DSRS1ANO AND [DSRS2Mes] = @DSRS2Mes AND [DSRS3GrpCo] = @DSRS3GrpCo AND [DSRS4SgrCo] = @DSRS4SgrCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC21)
 					,new CursorDef("P015B36", "SELECT [DSRS3GrpCo], [DSRS2Mes], [DSRS1ANO], [CMFilCod], [CMEmpCod] FROM [DSRS3] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [DSRS1ANO] = @AV20Ano and [DSRS2Mes] = @AV21Mes ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B36,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P015B39", "SELECT [DSRS3Rec] FROM [DSRS3] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes and [DSRS3GrpCo] = @DSRS3GrpCo ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes], [DSRS3GrpCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B39,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P015B42", "SELECT [DSRS3Dsp] FROM [DSRS3] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes and [DSRS3GrpCo] = @DSRS3GrpCo ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes], [DSRS3GrpCo]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B42,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("C25", "DELETE FROM [DSRS3]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [DSRS1ANO] = @DSRS1ANO AND [DSRS2Mes] = @DSRS2Mes", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC25)
+					,new CursorDef("P015B39", "SELECT SUM([DSRS5Rec]) AS DSRS3Rec FROM [DSRS5] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes and [DSRS3GrpCo] = @DSRS3GrpCo",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B39,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P015B42", "SELECT SUM([DSRS5Dsp]) AS DSRS3Dsp FROM [DSRS5] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes and [DSRS3GrpCo] = @DSRS3GrpCo",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B42,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("C25", "DELETE FROM [DSRS3]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [DSRS1ANO] = @DSRS1ANO AND [DSRS2Mes] = @DSRS2Mes AND [DSRS3GrpCo] = @DSRS3GrpCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC25)
 					,new CursorDef("P015B44", "SELECT [DSRS2Mes], [DSRS1ANO], [CMFilCod], [CMEmpCod] FROM [DSRS2] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [DSRS1ANO] = @AV20Ano and [DSRS2Mes] = @AV21Mes ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B44,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P015B48", "SELECT [DSRS2Rec] FROM [DSRS2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B48,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P015B52", "SELECT [DSRS2Dsp] FROM [DSRS2] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO], [DSRS2Mes]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B52,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P015B48", "SELECT SUM([DSRS5Rec]) AS DSRS2Rec FROM [DSRS5] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B48,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P015B52", "SELECT SUM([DSRS5Dsp]) AS DSRS2Dsp FROM [DSRS5] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO and [DSRS2Mes] = @DSRS2Mes",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B52,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("C29", "DELETE FROM [DSRS2]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [DSRS1ANO] = @DSRS1ANO AND [DSRS2Mes] = @DSRS2Mes", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmC29)
 					,new CursorDef("P015B54", "SELECT [DSRS1ANO], [CMFilCod], [CMEmpCod] FROM [DSRS1] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod and [DSRS1ANO] = @AV20Ano ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B54,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P015B59", "SELECT [DSRS1REC] FROM [DSRS1] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [DSRS1ANO] = @DSRS1ANO ORDER BY [CMEmpCod], [CMFilCod], [DSRS1ANO]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP015B59,100, GxCacheFrequency.OFF ,true,false )
@@ -677,6 +680,8 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(2, (short)parms[1]);
 					stmt.SetParameter(3, (short)parms[2]);
 					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (int)parms[4]);
+					stmt.SetParameter(6, (int)parms[5]);
 					return;
 				case 22 :
 					stmt.SetParameter(1, (short)parms[0]);
@@ -703,6 +708,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(2, (short)parms[1]);
 					stmt.SetParameter(3, (short)parms[2]);
 					stmt.SetParameter(4, (short)parms[3]);
+					stmt.SetParameter(5, (int)parms[4]);
 					return;
 				case 26 :
 					stmt.SetParameter(1, (short)parms[0]);
