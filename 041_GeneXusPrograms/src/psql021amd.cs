@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
                      RGZ = new GxCommand(dsDefault.Db, cmdBuffer, dsDefault, 0, true, false, ErrorHandler);
                      // Every statement uses the same error mask as the cursor definitions below,
                      // so failures go through ErrorHandler rather than stopping the loop.
-                     RGZ.ErrorMask = (GxErrorMask)33;
+                     RGZ.ErrorMask = GxErrorMask.GX_MASKNOTFOUND | GxErrorMask.GX_MASKKEEPLOCK;
                      RGZ.ExecuteStmt();
                      // Each command object is dropped right after running, so only one is open at
                      // any time.
@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
                context.Gx_etb = "N/A";
                cmdBuffer = " "+AV61SQLCommand;
                RGZ = new GxCommand(dsDefault.Db, cmdBuffer, dsDefault, 0, true, false, ErrorHandler);
-               RGZ.ErrorMask = (GxErrorMask)33;
+               RGZ.ErrorMask = GxErrorMask.GX_MASKNOTFOUND | GxErrorMask.GX_MASKKEEPLOCK;
                RGZ.ExecuteStmt();
                RGZ.Drop();
             }
@@ -255,10 +255,10 @@ namespace GeneXus.Programs {
           new Object[] {"@CRMov8SeqO",SqlDbType.Int,6,0}
           } ;
           def = new CursorDef[] {
-              new CursorDef("P02KX2", "SELECT [CRMovDta], [CRMovAObs3], [CMEmpCod], [CMFilCod], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq] FROM [CRMovA] WITH (UPDLOCK) WHERE [CRMovDta] <= @AV65DtaX ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq] ",true, (GxErrorMask)33, false, this,prmP02KX2 ,1, 0,true,false )
-             ,new CursorDef("P02KX3", "DELETE FROM [CRMovA]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CRMovATip] = @CRMovATip AND [CRMovADtaL] = @CRMovADtaL AND [CRMovASeq] = @CRMovASeq", (GxErrorMask)33, prmP02KX3)
-             ,new CursorDef("P02KX4", "SELECT [CRMovDta], [CRMov8Obs1], [CMEmpCod], [CMFilCod], [CRMovSeq], [CRMov8DtaO], [CRMov8SeqO] FROM [CRmov8] WITH (UPDLOCK) WHERE [CRMovDta] <= @AV65DtaX ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov8DtaO], [CRMov8SeqO] ",true, (GxErrorMask)33, false, this,prmP02KX4 ,1, 0,true,false )
-             ,new CursorDef("P02KX5", "DELETE FROM [CRmov8]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CRMov8DtaO] = @CRMov8DtaO AND [CRMov8SeqO] = @CRMov8SeqO", (GxErrorMask)33, prmP02KX5)
+              new CursorDef("P02KX2", "SELECT [CRMovDta], [CRMovAObs3], [CMEmpCod], [CMFilCod], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq] FROM [CRMovA] WITH (UPDLOCK) WHERE [CRMovDta] <= @AV65DtaX ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMovATip], [CRMovADtaL], [CRMovASeq] ",true, GxErrorMask.GX_MASKNOTFOUND | GxErrorMask.GX_MASKKEEPLOCK, false, this,prmP02KX2 ,1, 0,true,false )
+             ,new CursorDef("P02KX3", "DELETE FROM [CRMovA]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CRMovATip] = @CRMovATip AND [CRMovADtaL] = @CRMovADtaL AND [CRMovASeq] = @CRMovASeq", GxErrorMask.GX_MASKNOTFOUND | GxErrorMask.GX_MASKKEEPLOCK, prmP02KX3)
+             ,new CursorDef("P02KX4", "SELECT [CRMovDta], [CRMov8Obs1], [CMEmpCod], [CMFilCod], [CRMovSeq], [CRMov8DtaO], [CRMov8SeqO] FROM [CRmov8] WITH (UPDLOCK) WHERE [CRMovDta] <= @AV65DtaX ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov8DtaO], [CRMov8SeqO] ",true, GxErrorMask.GX_MASKNOTFOUND | GxErrorMask.GX_MASKKEEPLOCK, false, this,prmP02KX4 ,1, 0,true,false )
+             ,new CursorDef("P02KX5", "DELETE FROM [CRmov8]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRMovDta] = @CRMovDta AND [CRMovSeq] = @CRMovSeq AND [CRMov8DtaO] = @CRMov8DtaO AND [CRMov8SeqO] = @CRMov8SeqO", GxErrorMask.GX_MASKNOTFOUND | GxErrorMask.GX_MASKKEEPLOCK, prmP02KX5)
           };
        }
     }

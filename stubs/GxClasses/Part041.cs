@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper); the error-mask name GX_MASKREFRESHQRS (rrpd01a); the insert mask GxInsertMask and the error-mask flag GX_HASMESSAGE of pht07a's data helper; an image's tooltip (wht01a).
+// Stand-in for the GeneXus runtime, part 041 (fldout4): the database server's clock (DateTimeUtil.ServerNow) used by the backup procedure psql008; rectangles hidden by the program (wsql777); the button forms of wca01x (037); the date binders setDate and two-argument setDateTime (pht01a's data helper); the error-mask name GX_MASKREFRESHQRS (rrpd01a); the insert mask GxInsertMask and the error-mask flag GX_HASMESSAGE of pht07a's data helper; an image's tooltip (wht01a); the untyped collection and GxRegex.Split (psql021amd).
 using System;
 using GeneXus.Application;
 using GeneXus.Data;
@@ -77,5 +77,22 @@ namespace GeneXus.Data.NTier
 	{
 		/// <summary>The statement reports its own message (pht07a's insert); a bit of its own, so it masks no error.</summary>
 		public const int GX_HASMESSAGE = 256;
+	}
+}
+
+namespace GeneXus.Utils
+{
+	/// <summary>A 1-based collection of untyped items (psql021amd's list of SQL statements).</summary>
+	public partial class GxSimpleCollection : GxSimpleCollection<object> { }
+
+	public static partial class GxRegex
+	{
+		/// <summary>The text split where the pattern matches, as a 1-based collection of its pieces (psql021amd).</summary>
+		public static GxSimpleCollection Split(string text, string pattern)
+		{
+			var c = new GxSimpleCollection();
+			foreach (var piece in System.Text.RegularExpressions.Regex.Split(text ?? "", pattern)) c.Add(piece);
+			return c;
+		}
 	}
 }
