@@ -8,7 +8,6 @@ using GeneXus.Programs;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.Programs.winmenu;
 using GeneXus.Procedure;
 
 namespace GeneXus.Programs {

@@ -5,13 +5,10 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Windows;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Threading;
-using GeneXus.Notifications;
 using com.genexus;
 namespace GeneXus.Programs
 {
