@@ -6,9 +6,6 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Utils;
-using GeneXus.Drawing;
-using GeneXus.Resources;
-using GeneXus.Drawing.Imaging;
 using System.Threading;
 namespace GeneXus.Programs {
   public class pimpfis05 : GXWinProcedure
