@@ -2,7 +2,7 @@ namespace GeneXus.Programs
 {
     using System;
 
-    public partial class CashFlowMovementForm : com.genexus.ui.GXTransaction
+    public partial class ttcf05a : com.genexus.ui.GXTransaction
     {
         /// <summary>
         /// Resets every non-key field, plus the Original* and Z* copies, to zero, an empty string

@@ -1,7 +1,7 @@
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
-   public partial class CashFlowMovementForm : com.genexus.ui.GXTransaction
+   public partial class ttcf05a : com.genexus.ui.GXTransaction
    {
       /// <summary>
       /// Copies the value of the one control that raised the event into its bound variable. The

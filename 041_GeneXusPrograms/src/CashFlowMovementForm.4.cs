@@ -1,6 +1,6 @@
 using System;
 namespace GeneXus.Programs {
-	public partial class CashFlowMovementForm : com.genexus.ui.GXTransaction
+	public partial class ttcf05a : com.genexus.ui.GXTransaction
 	{
 		/// <summary>
 		/// Enables or disables only the control that raised the event, based on Gx_mode and a few

@@ -1,21 +1,17 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
-using GeneXus.Mime;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using GeneXus.XML;
 using com.genexus;
 namespace GeneXus.Programs
 {
-	public partial class CashFlowMovementForm : com.genexus.ui.GXTransaction
+	public partial class ttcf05a : com.genexus.ui.GXTransaction
 	{
 		/// <summary>
 		/// Resets every form field, lookup buffer and control to an empty state, then binds the

@@ -2,14 +2,12 @@ using System;
 using System.Resources;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Forms;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
-	public partial class CashFlowMovementForm : com.genexus.ui.GXTransaction
+	public partial class ttcf05a : com.genexus.ui.GXTransaction
    {
       /// <summary>
       /// Apart from geteqAfterKey, no field has an initialiser. Until assigned, numbers are 0,
@@ -654,7 +652,7 @@ namespace GeneXus.Programs {
       /// Standalone entry point. It builds its own context, so only this constructor loads the data
       /// stores, applies a theme and sets IsMain to true.
       /// </summary>
-      public CashFlowMovementForm( int hnd, com.genexus.ModelContext jContext ) : base( hnd, jContext, "" )
+      public ttcf05a( int hnd, com.genexus.ModelContext jContext ) : base( hnd, jContext, "" )
       {
          context = new GeneXus.Application.GxContext();
          // Loading has to come before the two GetDataStore calls below, because they look the
@@ -673,7 +671,7 @@ namespace GeneXus.Programs {
       /// data stores are loaded here, so the caller's context must already supply the stores named
       /// FendaRa and Default.
       /// </summary>
-      public CashFlowMovementForm( GeneXus.Application.IGxContext context) : base(-1, (com.genexus.ModelContext) null, "")
+      public ttcf05a( GeneXus.Application.IGxContext context) : base(-1, (com.genexus.ModelContext) null, "")
       {
          // The parameter named context hides this field inside the constructor. The GetDataStore
          // calls below therefore read the parameter, and their order relative to this assignment
@@ -688,7 +686,7 @@ namespace GeneXus.Programs {
       /// Same as the constructor above, except the handle and ModelContext are passed through to
       /// the base instead of -1 and null.
       /// </summary>
-      public CashFlowMovementForm(GeneXus.Application.IGxContext context, int hnd, com.genexus.ModelContext jContext) : base(hnd, jContext, "")
+      public ttcf05a(GeneXus.Application.IGxContext context, int hnd, com.genexus.ModelContext jContext) : base(hnd, jContext, "")
       {
          this.context = context;
          IsMain = false;

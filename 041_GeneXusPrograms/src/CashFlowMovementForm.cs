@@ -1,4 +1,5 @@
-public partial class CashFlowMovementForm : com.genexus.ui.GXTransaction {
+namespace GeneXus.Programs {
+public partial class ttcf05a : com.genexus.ui.GXTransaction {
    public override void setFocusFirst( )
    {
       // The function code field gets the initial focus.
@@ -590,4 +591,5 @@ public partial class CashFlowMovementForm : com.genexus.ui.GXTransaction {
          Valid_Cfmovsgrds ();
       }
    }
+}
 }
