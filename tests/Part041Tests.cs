@@ -689,5 +689,58 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>ttcf05a (an employee's cash-flow movement, CFMov), as 038's wcf02d1 opens it to insert: a movement of a negative
+		/// value is refused and nothing is saved; one of a positive value is saved under the employee, date, code and sequence,
+		/// negated since its code is a deduction (D).</summary>
+		[Fact]
+		public void EmployeeMovementIsSavedAndANegativeValueRefused()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CFMov", "CFFun", "CFVDe", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 94"); };
+			cleanup();
+			Db.Run("INSERT INTO CFFun (CMEmpCod, CFFunCod, CFFunDes, CFFilCod) VALUES (94, 91501, 'JOAO', 1)");
+			Db.Run("INSERT INTO CFVDe (CMEmpCod, CFVDeCod, CFVDeDes, CFVDeD_C) VALUES (94, 7, 'VALE', 'D')");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (94, 1)");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf05a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)94, (short)1, "EMPRESA", 91501, DateTime.Today, (short)7, (short)1, "INS", "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Func<object> value = () => Db.Scalar("SELECT CFMovVlr FROM CFMov WHERE CMEmpCod = 94 AND CFFunCod = 91501 AND CFVDeCod = 7 AND CFMovSeq = 1");
+				Type(trn, "VoucherCodeEdit", "7");
+				Type(trn, "MovementValueEdit", "-5");
+				Press(trn, "bttBtn_enter1");
+				Assert.Null(value());
+				Type(trn, "MovementValueEdit", "12,5");
+				Press(trn, "bttBtn_enter1");
+				Assert.True(value() != null, string.Join("|", messages));
+				Assert.Equal(-12.5m, Convert.ToDecimal(value()));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>psql021a purges the receivables' movement notes (CRMovA, CRmov8) dated up to the date it is given; later ones stay.</summary>
+		[Fact]
+		public void MovementNotesUpToTheDateArePurged()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRMovA WHERE CMEmpCod = 94"); Db.Run("DELETE FROM CRmov8 WHERE CMEmpCod = 94"); };
+			cleanup();
+			foreach (var d in new[] { "2020-01-10", "2020-01-20" })
+			{
+				Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovASeq) VALUES (94, 1, ?, 1, 1, ?, 1)", d, d);
+				Db.Run("INSERT INTO CRmov8 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov8DtaO, CRMov8SeqO) VALUES (94, 1, ?, 1, ?, 1)", d, d);
+			}
+			try
+			{
+				object[] args = { new DateTime(2020, 1, 15) };
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.psql021a", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				foreach (var t in new[] { "CRMovA", "CRmov8" })
+					Assert.Equal("2020-01-20", Convert.ToDateTime(Db.Scalar("SELECT GROUP_CONCAT(CRMovDta) FROM " + t + " WHERE CMEmpCod = 94")).ToString("yyyy-MM-dd"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }

@@ -39,7 +39,7 @@ namespace GeneXus.Programs
 					new Object[] {"@AV9FilCod",SqlDbType.SmallInt,4,0} ,
 					new Object[] {"@AV10CERPSTipo",SqlDbType.SmallInt,4,0} ,
 					new Object[] {"@AV11CERPSSerie",SqlDbType.Char,5,0} ,
-					new Object[] {"@AV12CERPSNum",SqlDbType.Decimal,18,0}
+					new Object[] {"@AV12CERPSNum",SqlDbType.BigInt,18,0}
 				};
 				def = new CursorDef[] {
 					new CursorDef("P00P02", "UPDATE [CERPS1] SET [CERPSStatu]=1  WHERE [CMEmpCod] = @AV8Ec AND [CMFilCod] = @AV9FilCod", GxErrorMask.GX_NOMASK,prmP00P02)
