@@ -1,13 +1,10 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using System.Xml.Serialization;
 using GeneXus.Encryption;
-using com.genexus.reports;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public partial class wlibera : com.genexus.ui.GXWorkpanel
 	{

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using GeneXus.Configuration;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Reorg;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Utils;
@@ -11,7 +10,6 @@ using GeneXus.Metadata;
 using System.Web;
 using System.Data.Common;
 using GeneXus.XML;
-using GeneXus.Search;
 
 namespace GeneXus.Programs
 {

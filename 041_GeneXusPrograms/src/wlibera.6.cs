@@ -4,12 +4,9 @@ using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using System.Web.UI;
-using com.genexus.diagnostics;
 using GeneXus.Application;
 using GeneXus.Data;
-using GeneXus.Db;
 using GeneXus.Windows;
-using com.genexus.win.ibc;
 namespace GeneXus.Programs {
    public partial class wlibera : GXWorkpanel
    {

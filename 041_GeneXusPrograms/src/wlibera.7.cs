@@ -1,6 +1,5 @@
 using System;
 using com.genexus;
-using com.genexus.util;
 using GeneXus.Application;
 
 namespace GeneXus.Programs {
