@@ -6,7 +6,8 @@ using GeneXus.Data.NTier;
 using GeneXus.Windows;
 using GeneXus.Programs;
 
-public partial class DatabaseBackupProcedure : GXWinProcedure
+namespace GeneXus.Programs {
+public partial class psql021 : GXWinProcedure
 {
 	/// <summary>
 	/// Runs before the procedure body. It gives every field a non-null starting value and builds
@@ -446,7 +447,7 @@ public partial class DatabaseBackupProcedure : GXWinProcedure
 				, new Object[] {
 				}
 				, new Object[] {
-				BatchDateThirtyNine, P01UO39_A8861CEPxFObs, P01UO39_A25CMEmpCod, P01UO39_A26CMFilCod, P01UO39_A424CEProCod
+				BatchDateThirtyNine, P01UO39_A8861CEPxFObs, P01UO39_A25CMEmpCod, P01UO39_A26CMFilCod, P01UO39_A424CEProCod, P01UO39_n424CEProCod
 				}
 				, new Object[] {
 				}
@@ -469,4 +470,5 @@ public partial class DatabaseBackupProcedure : GXWinProcedure
 		// or from earlier use of the context.
 		context.Gx_err = 0;
 	}
+}
 }
