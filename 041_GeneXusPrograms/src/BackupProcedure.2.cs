@@ -1,27 +1,20 @@
 using System;
 using GeneXus;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Db;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Search;
-using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Windows;
-using GeneXus.WebControls;
 using GeneXus.XML;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;
-using GeneXus.Mail;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-   public partial class BackupProcedure : GXWinProcedure
+   public partial class psql021md : GXWinProcedure
    {
       /// <summary>
       /// Puts the job into a known starting state and binds every database statement to its result
@@ -469,7 +462,7 @@ namespace GeneXus.Programs {
                , new Object[] {
                }
                , new Object[] {
-               query39Dates, query39Observations, query39CompanyCodes, query39BranchCodes, query39ProductCodes
+               query39Dates, query39Observations, query39CompanyCodes, query39BranchCodes, query39ProductCodes, query39ProductCodeNulls
                }
                , new Object[] {
                }

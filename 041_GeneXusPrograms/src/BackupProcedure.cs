@@ -4,12 +4,12 @@ using GeneXus.Procedure;
 using System;
 
 namespace GeneXus.Programs {
-	public partial class BackupProcedure : GeneXus.Windows.GXWinProcedure {
+	public partial class psql021md : GeneXus.Windows.GXWinProcedure {
 		/// <summary>
 		/// Top-level constructor. It builds its own context and loads its own data stores instead
 		/// of sharing a caller's.
 		/// </summary>
-		public BackupProcedure(int hnd, com.genexus.ModelContext jContext):base(hnd, jContext)
+		public psql021md(int hnd, com.genexus.ModelContext jContext):base(hnd, jContext)
 		{
 			// Marks this instance as the main program. The constructors that take a caller's
 			// context set this to false.
@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
 		/// Same set-up as the handle-based constructor without a handle. executeSubmit uses it to
 		/// give each queued run its own context.
 		/// </summary>
-		public BackupProcedure()
+		public psql021md()
 		{
 			context = new GeneXus.Application.GxContext();
 			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
 		/// Runs inside a caller's context. LoadDataStores is not called here, so "FendaRa" and
 		/// "Default" come from whatever that context has already loaded.
 		/// </summary>
-		public BackupProcedure(GeneXus.Application.IGxContext context):base(-1, null)
+		public psql021md(GeneXus.Application.IGxContext context):base(-1, null)
 		{
 			this.context= context;
 			IsMain = false;
@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
 		/// Like the context-only constructor, but also passes the caller's handle and model context
 		/// to the base class.
 		/// </summary>
-		public BackupProcedure(GeneXus.Application.IGxContext context, int hnd, com.genexus.ModelContext jContext):base(hnd, jContext)
+		public psql021md(GeneXus.Application.IGxContext context, int hnd, com.genexus.ModelContext jContext):base(hnd, jContext)
 		{
 			this.context=context;
 			IsMain = false;
@@ -119,10 +119,10 @@ namespace GeneXus.Programs {
 									 ref string aP2_Fazer_Backup ,
 									 ref long aP3_CMEMPReorg_PRM )
 		{
-			BackupProcedure objBackupProcedure;
+			psql021md objBackupProcedure;
 			// The parameterless constructor gives the worker its own context, data stores and
 			// IsMain = true, apart from the caller's context.
-			objBackupProcedure = new BackupProcedure();
+			objBackupProcedure = new psql021md();
 			objBackupProcedure.AV44DB_Name = aP0_DB_Name;
 			objBackupProcedure.AV50Instancia = aP1_Instancia;
 			objBackupProcedure.AV47Fazer_Backup = aP2_Fazer_Backup;
@@ -145,14 +145,14 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Thread-pool entry point. stateInfo must be the BackupProcedure passed to
+		/// Thread-pool entry point. stateInfo must be the psql021md passed to
 		/// QueueUserWorkItem; any other object fails the cast.
 		/// </summary>
 		private void executePrivateCatch(object stateInfo)
 		{
 			try
 			{
-				((BackupProcedure)stateInfo).executePrivate();
+				((psql021md)stateInfo).executePrivate();
 			}
 			catch ( Exception e )
 			{
