@@ -742,5 +742,28 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pca02i (037, loaded from fldout4 as 038's wca01a runs it) writes to PCA02I.XLSX the clients with an appointment
+		/// of the type and period who bought in the last two years, one row per phone; a client with no sale is left out.</summary>
+		[Fact]
+		public void AppointmentClientsWithASaleGoToTheSpreadsheet()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRTMV", "CMAge", "CRMov2", "CRCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 954"); };
+			clean();
+			try
+			{
+				var day = DateTime.Today.AddDays(-10);
+				Db.Run("INSERT INTO CRTMV (CMEmpCod, CMFilCod, CRMov3PCod, CRTMVCod) VALUES (954, 1, 1, 3)");
+				Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeCodMo, CMAgeCliCo, CMAgeCliDe) VALUES (954, 1, 'ANA', ?, NULL, 3, 77, 'CLIENTE COM VENDA'), (954, 1, 'BIA', ?, NULL, 3, 78, 'CLIENTE SEM VENDA')", day, day);
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliTel1) VALUES (954, 77, '1133334444'), (954, 78, '1155556666')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC) VALUES (954, 1, ?, 1, 77)", day);
+				object[] args = { (short)954, (short)1, (short)1, day.AddDays(-1), day.AddDays(1), 3, "S", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pca02i", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				string sheet = System.IO.File.ReadAllText(GeneXus.Utils.LocalPath.Map("PCA02I.XLSX"));
+				Assert.Contains("CLIENTE COM VENDA", sheet);
+				Assert.DoesNotContain("CLIENTE SEM VENDA", sheet);
+			}
+			finally { clean(); }
+		}
 	}
 }

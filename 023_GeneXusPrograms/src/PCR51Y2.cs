@@ -62,6 +62,13 @@ namespace GeneXus.Programs {
 			aP2_Retorno=this.AV9Retorno;
 		}
 
+		/// <summary>The form pca02i (037) calls it in: the option and the text given by value, the result handed back.</summary>
+		public void execute( string aP0_Opc , string aP1_VarC250 , out string aP2_Retorno )
+		{
+			aP2_Retorno = "";
+			execute(ref aP0_Opc, ref aP1_VarC250, ref aP2_Retorno);
+		}
+
 		/// <summary>
 		/// aP2_Retorno here is the unset field, not a parameter, so the result starts from it until
 		/// executePrivate overwrites it.

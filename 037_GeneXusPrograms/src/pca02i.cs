@@ -183,7 +183,7 @@ namespace GeneXus.Programs
             GXt_int1 = (short)(AV61Ret);
             // Any existing file with the same name is deleted before Open, so each run starts an
             // empty workbook. The return code goes to AV61Ret and is not checked.
-            new GeneXus.Programs.pdeletaarquivo(context).execute(ref AV60Planilha,out  GXt_int1 );
+            new GeneXus.Programs.pdeletaarquivo(context).execute(ref AV60Planilha,ref  GXt_int1 );
             AV61Ret = GXt_int1;
             AV52Excel.Open(AV60Planilha);
             // Clear runs after Open so the sheet is empty even if the file was not removed.
@@ -266,7 +266,7 @@ namespace GeneXus.Programs
                             GXt_char2 = A5617CRMov2X;
                             // pcr70f decides per sale row whether it counts. Only an "S" result
                             // marks the appointment as having a sale.
-                            new GeneXus.Programs.pcr70f(context ).execute(  A2767CRMov2VdaC, ref  A2748CRMov2Flag, ref  A2794CRMov2ComV, out  GXt_char2) ;
+                            new GeneXus.Programs.pcr70f(context ).execute( ref A2767CRMov2VdaC, ref  A2748CRMov2Flag, ref  A2794CRMov2ComV, ref  GXt_char2) ;
                             A5617CRMov2X = GXt_char2;
                             // Every qualifying sale overwrites the date and branch, so the values
                             // written are those of the last qualifying row in cursor order, not
@@ -696,7 +696,7 @@ namespace GeneXus.Programs
             // text.
             Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
             GXt_int1 = context.Gx_eop;
-            new GeneXus.Programs.evlavo70b(context ).execute( out  GXt_int1) ;
+            new GeneXus.Programs.evlavo70b(context ).execute( ref  GXt_int1) ;
             context.Gx_eop = GXt_int1;
             new GeneXus.Programs.evlavo70a(context ).execute(  Gx_msg,  AV64Pgmname,  "",  "",  "",  "SUPERVISOR") ;
             Gx_msg = "";
