@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using GeneXus.Web;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {

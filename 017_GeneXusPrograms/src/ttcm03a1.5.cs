@@ -3,7 +3,6 @@ using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Programs;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -1,15 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Mail;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Resources;
 using com.genexus.ui;
 namespace GeneXus.Programs
 {

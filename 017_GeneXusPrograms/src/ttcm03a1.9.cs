@@ -3,12 +3,9 @@ using System.Data.SqlClient;
 using System.Data.Odbc;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
-using GeneXus.Db;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Search;
-using com.genexus.reports;
 namespace GeneXus.Programs {
    public partial class ttcm03a1 : com.genexus.ui.GXTransaction
    {
