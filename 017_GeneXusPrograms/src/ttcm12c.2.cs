@@ -3,11 +3,7 @@ using GeneXus.Data;
 using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Http;
-using GeneXus.Storage;
-using GeneXus.WebControls;
-using GeneXus.WebSockets;
 
 namespace GeneXus.Programs {
 	public partial class ttcm12c : com.genexus.ui.GXTransaction

@@ -6,12 +6,7 @@ using GeneXus.Procedure;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Storage;
-using GeneXus.Security;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Reorg;
-using GeneXus.Data.NTier.ADO.MetaData;
 
 namespace GeneXus.Programs {
 /// <summary>

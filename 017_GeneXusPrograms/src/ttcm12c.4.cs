@@ -1,7 +1,6 @@
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Db;
 using GeneXus.Data;
 using com.genexus.ui;
 namespace GeneXus.Programs {

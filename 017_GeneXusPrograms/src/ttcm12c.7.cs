@@ -3,13 +3,9 @@ using GeneXus.Application;
 using GeneXus.Data.NTier;
 using GeneXus.Encryption;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.Web.Security;
 using com.genexus;
 using com.genexus.ui;
 

@@ -4,7 +4,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
 using GeneXus.Programs;
 using GeneXus.Windows;
 using com.genexus.ui;

@@ -1,5 +1,4 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;

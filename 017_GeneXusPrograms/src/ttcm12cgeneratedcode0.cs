@@ -1,27 +1,19 @@
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Images;
-using GeneXus.Mail;
 using GeneXus.Metadata;
 using GeneXus.Programs;
 using GeneXus.Procedure;
 using GeneXus.Printer;
-using GeneXus.Resources;
 using GeneXus.Encryption;
-using GeneXus.WebControls;
 using GeneXus.Http;
-using GeneXus.Http.Server;
 using System.Xml.Serialization;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Xml.XPath;
 using GeneXus.Data.ADO;
-using GeneXus.WrapperWebService;
 namespace GeneXus.Programs
 {
    public partial class ttcm12c
