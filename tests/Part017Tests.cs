@@ -414,5 +414,80 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>Opens a transaction of this part by name as its callers load it and starts it behind its Start event
+		/// (the user and program checks of 015's evlavo57a), with the key given.</summary>
+		static object Open(IGxContext context, string name, params (string, object)[] key) => Open(context, name, new[] { "standaloneStartup", "VariablesToControls" }, key);
+
+		static object Open(IGxContext context, string name, string[] start, params (string, object)[] key)
+		{
+			object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs." + name, new object[] { context, -1, null });
+			var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+			trn.GetType().GetProperty("Form", flags).GetValue(trn);
+			foreach (var m in new[] { "screen", "initialize" })
+				trn.GetType().GetMethod(m, flags, null, System.Type.EmptyTypes, null).Invoke(trn, null);
+			foreach (var kv in key) trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+			foreach (var m in start)
+				trn.GetType().GetMethod(m, flags, null, System.Type.EmptyTypes, null).Invoke(trn, null);
+			return trn;
+		}
+
+		/// <summary>A program's parameters for a branch (ttcm03a1, CMPrF) as 018's wcm08t2 loads it: for CONFIG-NFE an NF-e
+		/// version other than 3 or 4 is refused, version 4 is saved, and a changed version is saved over it.</summary>
+		[Fact]
+		public void ProgramParametersOfABranchRefuseAnNFeVersionOtherThan3Or4()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMPrF WHERE CMEmpCod = 917"); Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 917"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 917"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (917)");
+			Db.Run("INSERT INTO CMPrg (CMEmpCod, CMPrgnom) VALUES (917, 'CONFIG-NFE')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<object> open = () => Open(context, "ttcm03a1", ("A25CMEmpCod", (short)917), ("A1729CMPrFFil", (short)1), ("A568CMPrgnom", "CONFIG-NFE"));
+				Func<string> version = () => Convert.ToString(Db.Scalar("SELECT TRIM(CMPrFCmp13) FROM CMPrF WHERE CMEmpCod = 917 AND CMPrFFil = 1 AND CMPrgnom = 'CONFIG-NFE'"));
+				object trn = open();
+				Type(trn, "edtCMPrFCmp13", "5");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Versão Da NFe"));
+				Assert.Equal("", version());
+				Type(trn, "edtCMPrFCmp13", "4");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("4", version());
+				trn = open();
+				Assert.Equal("4", ((com.genexus.ui.GUIObjectString)Field(trn, "edtCMPrFCmp13")).getValue().Trim());
+				Type(trn, "edtCMPrFCmp13", "3");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("3", version());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>A branch's settings (ttcm12c, CMFil) as ttcm12b opens them: the branch is read with its company's flags
+		/// and a changed corporate name is saved without touching its other columns.</summary>
+		[Fact]
+		public void BranchSettingsAreReadAndAChangedNameIsSaved()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 918"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 918"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (918)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRazSo, CMFilNomFa, CMFilCECor) VALUES (918, 1, 'LOJA VELHA', 'FANTASIA', 'N')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				// Its mode-free setup runs the branch's validity check (015's evlavo00f): the test starts behind it, reading the key.
+				object trn = Open(context, "ttcm12c", new[] { "getEqualNoModal", "VariablesToControls" }, ("A25CMEmpCod", (short)918), ("A26CMFilCod", (short)1));
+				Assert.Equal("LOJA VELHA", ((com.genexus.ui.GUIObjectString)Field(trn, "edtCMFilRazSo")).getValue().Trim());
+				Type(trn, "edtCMFilRazSo", "LOJA NOVA");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.True(Convert.ToString(Db.Scalar("SELECT TRIM(CMFilRazSo) FROM CMFil WHERE CMEmpCod = 918 AND CMFilCod = 1")) == "LOJA NOVA", string.Join("|", messages));
+				Assert.Equal("FANTASIA", Convert.ToString(Db.Scalar("SELECT TRIM(CMFilNomFa) FROM CMFil WHERE CMEmpCod = 918 AND CMFilCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
