@@ -489,5 +489,37 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>A company's branch (ttcm12a, CMFil) as 018's wcm02c opens it: kept while a user works at it, deleted once
+		/// none does.</summary>
+		[Fact]
+		public void BranchIsDeletedOnlyWhenNoUserWorksAtIt()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CmUsu WHERE CMEmpCod = 919"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 919"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 919"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (919)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomFa) VALUES (919, 2, 'LOJA 2')");
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMFilCod) VALUES (919, 'CAIXA919', 2)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = Context();
+				Func<long> count = () => Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMFil WHERE CMEmpCod = 919"));
+				Action delete = () =>
+				{
+					object trn = Open(context, "ttcm12a", ("A25CMEmpCod", (short)919), ("A26CMFilCod", (short)2), ("AV16UsuNom", "SUPERVISOR"));
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				};
+				delete();
+				Assert.Contains(messages, m => m.Contains("Usuarios"));
+				Assert.Equal(1L, count());
+				Db.Run("DELETE FROM CmUsu WHERE CMEmpCod = 919");
+				delete();
+				Assert.Equal(0L, count());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
