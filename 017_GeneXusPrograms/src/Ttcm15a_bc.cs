@@ -1,13 +1,9 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Data.GXType;
 using GeneXus.Data.NTier;
 using GeneXus.Application;
-using GeneXus.Mime;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using com.genexus;
 using com.genexus.ui;
 

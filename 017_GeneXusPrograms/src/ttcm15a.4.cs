@@ -2,14 +2,10 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using GeneXus.Application;
-using GeneXus.Resources;
-using GeneXus.Grids;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using com.genexus.distributed;
 using com.genexus.ui;
 using GeneXus.Programs;
-using GeneXus.Storage;
 using GeneXus.Metadata;
 
 namespace GeneXus.Programs {

@@ -8,8 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Procedures;
-using com.genexus.distributed;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttcm15a : GXTransaction

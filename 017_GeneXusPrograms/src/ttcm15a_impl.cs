@@ -1,11 +1,7 @@
 namespace GeneXus.Programs {
-    using GeneXus.IO;
-    using GeneXus.Messages;
     using GeneXus.Metadata;
-    using GeneXus.Security;
     using GeneXus.Utils;
     using com.genexus.ui;
-    using java.sql;
     using com.genexus;
     
     public partial class ttcm15a : GXTransaction {
