@@ -521,5 +521,32 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>A terminal's settings (ttcm15a, CMPm1) as 018's wcm02h opens them: a receipt model that does not match the
+		/// branch's is refused, a matching one saved with the terminal.</summary>
+		[Fact]
+		public void TerminalSettingsRefuseAReceiptModelTheBranchDoesNotUse()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi = 917");
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				object trn = Open(context, "ttcm15a", ("A2217CMPm1NroMi", (short)917), ("AV12CMFilCRTipCarRec", (short)0), ("AV9UsuNom", "SUPERVISOR"));
+				Func<long> count = () => Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMPm1 WHERE CMPm1NroMi = 917"));
+				Type(trn, "cmbCMPM1CRTip", (short)2);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Incompatíveis"));
+				Assert.Equal(0L, count());
+				Type(trn, "cmbCMPM1CRTip", (short)0);
+				Type(trn, "edtCMPM1CompN", "CAIXA 17");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.True(count() == 1, string.Join("|", messages));
+				Assert.Equal("CAIXA 17", Convert.ToString(Db.Scalar("SELECT TRIM(CMPM1CompN) FROM CMPm1 WHERE CMPm1NroMi = 917")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
