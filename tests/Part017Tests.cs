@@ -414,5 +414,139 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>Opens a transaction of this part by name as its callers load it and starts it behind its Start event
+		/// (the user and program checks of 015's evlavo57a), with the key given.</summary>
+		static object Open(IGxContext context, string name, params (string, object)[] key) => Open(context, name, new[] { "standaloneStartup", "VariablesToControls" }, key);
+
+		static object Open(IGxContext context, string name, string[] start, params (string, object)[] key)
+		{
+			object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs." + name, new object[] { context, -1, null });
+			var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+			trn.GetType().GetProperty("Form", flags).GetValue(trn);
+			foreach (var m in new[] { "screen", "initialize" })
+				trn.GetType().GetMethod(m, flags, null, System.Type.EmptyTypes, null).Invoke(trn, null);
+			foreach (var kv in key) trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+			foreach (var m in start)
+				trn.GetType().GetMethod(m, flags, null, System.Type.EmptyTypes, null).Invoke(trn, null);
+			return trn;
+		}
+
+		/// <summary>A program's parameters for a branch (ttcm03a1, CMPrF) as 018's wcm08t2 loads it: for CONFIG-NFE an NF-e
+		/// version other than 3 or 4 is refused, version 4 is saved, and a changed version is saved over it.</summary>
+		[Fact]
+		public void ProgramParametersOfABranchRefuseAnNFeVersionOtherThan3Or4()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMPrF WHERE CMEmpCod = 917"); Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 917"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 917"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (917)");
+			Db.Run("INSERT INTO CMPrg (CMEmpCod, CMPrgnom) VALUES (917, 'CONFIG-NFE')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				Func<object> open = () => Open(context, "ttcm03a1", ("A25CMEmpCod", (short)917), ("A1729CMPrFFil", (short)1), ("A568CMPrgnom", "CONFIG-NFE"));
+				Func<string> version = () => Convert.ToString(Db.Scalar("SELECT TRIM(CMPrFCmp13) FROM CMPrF WHERE CMEmpCod = 917 AND CMPrFFil = 1 AND CMPrgnom = 'CONFIG-NFE'"));
+				object trn = open();
+				Type(trn, "edtCMPrFCmp13", "5");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Versão Da NFe"));
+				Assert.Equal("", version());
+				Type(trn, "edtCMPrFCmp13", "4");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("4", version());
+				trn = open();
+				Assert.Equal("4", ((com.genexus.ui.GUIObjectString)Field(trn, "edtCMPrFCmp13")).getValue().Trim());
+				Type(trn, "edtCMPrFCmp13", "3");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("3", version());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>A branch's settings (ttcm12c, CMFil) as ttcm12b opens them: the branch is read with its company's flags
+		/// and a changed corporate name is saved without touching its other columns.</summary>
+		[Fact]
+		public void BranchSettingsAreReadAndAChangedNameIsSaved()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 918"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 918"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (918)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRazSo, CMFilNomFa, CMFilCECor) VALUES (918, 1, 'LOJA VELHA', 'FANTASIA', 'N')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				// Its mode-free setup runs the branch's validity check (015's evlavo00f): the test starts behind it, reading the key.
+				object trn = Open(context, "ttcm12c", new[] { "getEqualNoModal", "VariablesToControls" }, ("A25CMEmpCod", (short)918), ("A26CMFilCod", (short)1));
+				Assert.Equal("LOJA VELHA", ((com.genexus.ui.GUIObjectString)Field(trn, "edtCMFilRazSo")).getValue().Trim());
+				Type(trn, "edtCMFilRazSo", "LOJA NOVA");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.True(Convert.ToString(Db.Scalar("SELECT TRIM(CMFilRazSo) FROM CMFil WHERE CMEmpCod = 918 AND CMFilCod = 1")) == "LOJA NOVA", string.Join("|", messages));
+				Assert.Equal("FANTASIA", Convert.ToString(Db.Scalar("SELECT TRIM(CMFilNomFa) FROM CMFil WHERE CMEmpCod = 918 AND CMFilCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>A company's branch (ttcm12a, CMFil) as 018's wcm02c opens it: kept while a user works at it, deleted once
+		/// none does.</summary>
+		[Fact]
+		public void BranchIsDeletedOnlyWhenNoUserWorksAtIt()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CmUsu WHERE CMEmpCod = 919"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 919"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 919"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (919)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomFa) VALUES (919, 2, 'LOJA 2')");
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMFilCod) VALUES (919, 'CAIXA919', 2)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = Context();
+				Func<long> count = () => Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMFil WHERE CMEmpCod = 919"));
+				Action delete = () =>
+				{
+					object trn = Open(context, "ttcm12a", ("A25CMEmpCod", (short)919), ("A26CMFilCod", (short)2), ("AV16UsuNom", "SUPERVISOR"));
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				};
+				delete();
+				Assert.Contains(messages, m => m.Contains("Usuarios"));
+				Assert.Equal(1L, count());
+				Db.Run("DELETE FROM CmUsu WHERE CMEmpCod = 919");
+				delete();
+				Assert.Equal(0L, count());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		/// <summary>A terminal's settings (ttcm15a, CMPm1) as 018's wcm02h opens them: a receipt model that does not match the
+		/// branch's is refused, a matching one saved with the terminal.</summary>
+		[Fact]
+		public void TerminalSettingsRefuseAReceiptModelTheBranchDoesNotUse()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi = 917");
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Context();
+				object trn = Open(context, "ttcm15a", ("A2217CMPm1NroMi", (short)917), ("AV12CMFilCRTipCarRec", (short)0), ("AV9UsuNom", "SUPERVISOR"));
+				Func<long> count = () => Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMPm1 WHERE CMPm1NroMi = 917"));
+				Type(trn, "cmbCMPM1CRTip", (short)2);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Incompatíveis"));
+				Assert.Equal(0L, count());
+				Type(trn, "cmbCMPM1CRTip", (short)0);
+				Type(trn, "edtCMPM1CompN", "CAIXA 17");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.True(count() == 1, string.Join("|", messages));
+				Assert.Equal("CAIXA 17", Convert.ToString(Db.Scalar("SELECT TRIM(CMPM1CompN) FROM CMPm1 WHERE CMPm1NroMi = 917")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
