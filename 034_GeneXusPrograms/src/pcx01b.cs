@@ -115,7 +115,7 @@ namespace GeneXus.Programs
 			this.AV48GerCxaRes = aP4_GerCxaRes;
 			this.AV76Operacao = aP5_Operacao;
 			this.AV17V1 = aP6_V1;
-			this.AV18UsuNom = aP7_UsuNom;
+			this.AV18UsuNom = "" ;
 			initialize();
 			executePrivate();
 			aP0_Ec=this.AV15Ec;
@@ -125,7 +125,6 @@ namespace GeneXus.Programs
 			aP4_GerCxaRes=this.AV48GerCxaRes;
 			aP5_Operacao=this.AV76Operacao;
 			aP6_V1=this.AV17V1;
-			aP7_UsuNom=this.AV18UsuNom;
 			return AV18UsuNom ;
 		}
 

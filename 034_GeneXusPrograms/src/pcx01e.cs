@@ -2,7 +2,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Reorg;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Windows;

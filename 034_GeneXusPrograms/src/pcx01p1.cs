@@ -1,14 +1,13 @@
 using System;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Services;
-using GeneXus.Reorg;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using com.genexus;
+using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	public class pcx01p1 : GXWinProcedure

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using com.genexus.uifactory;
 using GeneXus.Application;
