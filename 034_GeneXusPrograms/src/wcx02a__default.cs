@@ -3,6 +3,8 @@ using System.Data;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
+using GeneXus.Utils;
+using GeneXus.Application;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data-store helper of wcx02a: one cursor for each cursor the class runs, numbered as it numbers them, with
@@ -10,6 +12,51 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class wcx02a__default : DataStoreHelperBase, IDataStoreHelper
 	{
+		/// <summary>
+		/// W00G52, the registers of the period: company, branch range, check-out range, the audit mark (any while it is
+		/// "X") always; with the fix box ticked ("S") the one day AV125CxCxaDta1, otherwise the dates AV19DatIni to AV20DatFim.
+		/// The flags mark the parameters the statement leaves out.
+		/// </summary>
+		protected Object[] conditional_W00G52( IGxContext context ,
+		                                       string AV138FixOK ,
+		                                       DateTime A27CxCxaDta ,
+		                                       DateTime AV19DatIni ,
+		                                       DateTime AV20DatFim ,
+		                                       DateTime AV125CxCxaDta1 )
+		{
+			String scmdbuf;
+			short[] GXv_int1 = new short[10] ;
+			Object[] GXv_Object2 = new Object[2 ];
+			scmdbuf = "SELECT T1.[CxCxaAbrLo], T1.[CxCxaObs9], T1.[CxCxaObs8], T1.[CxCxaObs7], T1.[CxCxaObs6], T1.[CxCxaObs5], T1.[CxCxaObs4], T1.[CXCxaTstFi], T1.[CxCxaAudVF], T1.[CxCxaAudTI], T1.[CxCxaAudTF], T1.[CxCxaAudOK], T1.[CxCxaObs3], T1.[CxCxaObs2], T1.[CxCxaObs1], T1.[CxCxaTotFi], T1.[CXCxaDCx], T1.[CXCxaVLrV1], T1.[CXCxaCECdx], T1.[CXCxaRecOu], T1.[CxCxaTotCV], T1.[CxCxaEntCr], T1.[CxCxaFlag], T1.[CXCxaUSU], T1.[CXCxaCCBco], T1.[CXCxaDscPi], T1.[CxCxaDepCf], T1.[CxCxaTotBB], T1.[CxCxaCreAt], T2.[CMFilRecCh], T1.[CxCxaTotCh], T2.[CMFilRecCC], T1.[CXCxaTotCD], T1.[CxCxaTotCC], T1.[CxCxaTotVd], T1.[CXCxaRecCh], T1.[CXCxaCCV], T1.[CXCxaVlRec], T1.[CXCxaVlrCh], T1.[CXCxaAcrVd], T1.[CXCxaTotCP], T1.[CXCxaPVV], T1.[CxCxaPgtFu], T1.[CxCxaDscRe], T1.[CXCxaEntMa], T1.[CxCxaTotRe], T1.[CxCxaVlr_R], T1.[CxCxaVlrTr], T1.[CxCxaSaiCr], T1.[CxCxaDinDe], T1.[CxCxaVlrDs], T1.[CxCxaDepPr], T1.[CxCxaDepDi], T1.[CxCxaEntOu], T1.[CxCxaTotCr], T1.[CxCxaTotVi], T1.[CxCxaTotRP], T1.[CxCxaTrcIn], T1.[CxCxaTrcFi], T1.[CxCxaSaiOu], T1.[CxCxaCheOu], T1.[CxCxaTotEs], T1.[CXCxaTotAc], T1.[CxCxaTotDe], T1.[CXCxaCreCa], T1.[CXCxaRecBo], T1.[CxCxaCrePg], T1.[CxCxaCreNo], T1.[CxCxaCreAn], T1.[CxCxaDta], T1.[CMFilCod], T1.[CMEmpCod] FROM ([CxCxa] T1 WITH (NOLOCK) INNER JOIN [CMFil] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMFilCod] = T1.[CMFilCod]) WHERE (T1.[CMEmpCod] = @AV15Ec and T1.[CMFilCod] >= @AV21FilIni) AND (T1.[CxCxaCheOu] >= @AV27CheOutIni) AND (T1.[CxCxaCheOu] <= @AV28CheOutFin) AND (T1.[CxCxaAudOK] = @AV116CxCxaAudOK or @AV116CxCxaAudOK1 = 'X') AND (T1.[CMFilCod] <= @AV22FilFin)" ;
+			if ( StringUtil.StrCmp(AV138FixOK, "S") == 0 )
+			{
+				scmdbuf = scmdbuf + " and (T1.[CxCxaDta] = @AV125CxCxaDta1)" ;
+				GXv_int1[7] = 1 ;
+				GXv_int1[8] = 1 ;
+			}
+			else
+			{
+				scmdbuf = scmdbuf + " and (T1.[CxCxaDta] >= @AV19DatIni and T1.[CxCxaDta] <= @AV20DatFim)" ;
+				GXv_int1[9] = 1 ;
+			}
+			scmdbuf = scmdbuf + " ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CxCxaDta], T1.[CxCxaCheOu]" ;
+			GXv_Object2[0] = scmdbuf ;
+			GXv_Object2[1] = GXv_int1 ;
+			return GXv_Object2 ;
+		}
+
+		public override Object [] getDynamicStatement( int cursor ,
+		                                               IGxContext context ,
+		                                               Object [] dynConstraints )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					return conditional_W00G52(context, (string)dynConstraints[0] , (DateTime)dynConstraints[1] , (DateTime)dynConstraints[2] , (DateTime)dynConstraints[3] , (DateTime)dynConstraints[4] );
+			}
+			return base.getDynamicStatement(cursor, context, dynConstraints);
+		}
+
 		public ICursor[] getCursors( )
 		{
 			cursorDefinitions();
@@ -33,8 +80,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV21FilIni",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV27CheOutIni",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV28CheOutFin",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@AV116CxCxaAudOK",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV116CxCxaAudOK",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV116CxCxaAudOK",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV116CxCxaAudOK1",SqlDbType.Char,1,0} ,
 				new Object[] {"@AV22FilFin",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV19DatIni",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV20DatFim",SqlDbType.DateTime,8,0} ,
@@ -66,11 +113,11 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV22FilFin",SqlDbType.SmallInt,4,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W00G52", @"SELECT [CxCxaAbrLo], [CxCxaObs9], [CxCxaObs8], [CxCxaObs7], [CxCxaObs6], [CxCxaObs5], [CxCxaObs4], [CXCxaTstFi], [CxCxaAudVF], [CxCxaAudTI], [CxCxaAudTF], [CxCxaAudOK], [CxCxaObs3], [CxCxaObs2], [CxCxaObs1], [CxCxaTotFi], [CXCxaDCx], [CXCxaVLrV1], [CXCxaCECdx], [CXCxaRecOu], [CxCxaTotCV], [CxCxaEntCr], [CxCxaFlag], [CXCxaUSU], [CXCxaCCBco], [CXCxaDscPi], [CxCxaDepCf], [CxCxaTotBB], [CxCxaCreAt], [CMFilRecCh], [CxCxaTotCh], [CMFilRecCC], [CXCxaTotCD], [CxCxaTotCC], [CxCxaTotVd], [CXCxaRecCh], [CXCxaCCV], [CXCxaVlRec], [CXCxaVlrCh], [CXCxaAcrVd], [CXCxaTotCP], [CXCxaPVV], [CxCxaPgtFu], [CxCxaDscRe], [CXCxaEntMa], [CxCxaTotRe], [CxCxaVlr_R], [CxCxaVlrTr], [CxCxaSaiCr], [CxCxaDinDe], [CxCxaVlrDs], [CxCxaDepPr], [CxCxaDepDi], [CxCxaEntOu], [CxCxaTotCr], [CxCxaTotVi], [CxCxaTotRP], [CxCxaTrcIn], [CxCxaTrcFi], [CxCxaSaiOu], [CxCxaCheOu], [CxCxaTotEs], [CXCxaTotAc], [CxCxaTotDe], [CXCxaCreCa], [CXCxaRecBo], [CxCxaCrePg], [CxCxaCreNo], [CxCxaCreAn], [CxCxaDta], [CMFilCod], [CMEmpCod] FROM [CxCxa] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [FilIni] = @AV21FilIni and [CheOutIni] = @AV27CheOutIni and [CheOutFin] = @AV28CheOutFin and [CxCxaAudOK] = @AV116CxCxaAudOK and [CxCxaAudOK] = @AV116CxCxaAudOK and [FilFin] = @AV22FilFin and [DatIni] = @AV19DatIni and [DatFim] = @AV20DatFim and [CxCxaDta1] = @AV125CxCxaDta1 ORDER BY [CMEmpCod], [FilIni], [CheOutIni], [CheOutFin], [CxCxaAudOK], [CxCxaAudOK], [FilFin], [DatIni], [DatFim], [CxCxaDta1]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G52,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00G53", @"SELECT [CMFilCod], [CMEmpCod], [CMFilImpCx], [CMFilCli], [CMFilResCx], [CMFIlFecCx], [CMFilLctCx] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [FilCod] = @AV16FilCod ORDER BY [CMEmpCod], [FilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G53,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00G54", @"SELECT [CMUsuNom], [CMEmpCod], [CMFilCod] FROM [CmUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [UsuNom] = @AV18UsuNom ORDER BY [CMEmpCod], [UsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G54,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00G55", @"SELECT [CMUsuInt], [CMUsuNom], [CMEmpCod] FROM [CmUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [UsuNom] = @AV18UsuNom ORDER BY [CMEmpCod], [UsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G55,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("W00G56", @"SELECT [CxCxa1Seq], [CxCxa1EntS], [CxCxaCheOu], [CxCxaDta], [CMFilCod], [CMEmpCod], [CXCxa1Tip], [CxCxa1Vlr] FROM [CxCxa1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [FilIni] = @AV21FilIni and [DatIni] = @AV19DatIni and [CheOutIni] = @AV27CheOutIni and [DatFim] = @AV20DatFim and [CheOutFin] = @AV28CheOutFin and [FilFin] = @AV22FilFin ORDER BY [CMEmpCod], [FilIni], [DatIni], [CheOutIni], [DatFim], [CheOutFin], [FilFin]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G56,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W00G52", "scmdbuf",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G52,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00G53", @"SELECT [CMFilCod], [CMEmpCod], [CMFilImpCx], [CMFilCli], [CMFilResCx], [CMFIlFecCx], [CMFilLctCx] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV16FilCod ORDER BY [CMEmpCod], [CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G53,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00G54", @"SELECT [CMUsuNom], [CMEmpCod], [CMFilCod] FROM [CmUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMUsuNom] = @AV18UsuNom ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G54,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00G55", @"SELECT [CMUsuInt], [CMUsuNom], [CMEmpCod] FROM [CmUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMUsuNom] = @AV18UsuNom ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G55,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("W00G56", @"SELECT [CxCxa1Seq], [CxCxa1EntS], [CxCxaCheOu], [CxCxaDta], [CMFilCod], [CMEmpCod], [CXCxa1Tip], [CxCxa1Vlr] FROM [CxCxa1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] >= @AV21FilIni and [CxCxaDta] >= @AV19DatIni and [CxCxaCheOu] >= @AV27CheOutIni and [CxCxaDta] <= @AV20DatFim and [CxCxaCheOu] <= @AV28CheOutFin and [CMFilCod] <= @AV22FilFin ORDER BY [CMEmpCod], [CMFilCod], [CxCxaDta], [CxCxaCheOu]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00G56,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}
@@ -195,16 +242,57 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (short)parms[6]);
-					stmt.SetParameterDatetime(8, (DateTime)parms[7]);
-					stmt.SetParameterDatetime(9, (DateTime)parms[8]);
-					stmt.SetParameterDatetime(10, (DateTime)parms[9]);
+					short iIdx = 0;
+					if ( (short)parms[0] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[10]);
+					}
+					if ( (short)parms[1] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[11]);
+					}
+					if ( (short)parms[2] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[12]);
+					}
+					if ( (short)parms[3] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[13]);
+					}
+					if ( (short)parms[4] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (string)parms[14]);
+					}
+					if ( (short)parms[5] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (string)parms[15]);
+					}
+					if ( (short)parms[6] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameter(iIdx, (short)parms[16]);
+					}
+					if ( (short)parms[7] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameterDatetime(iIdx, (DateTime)parms[17]);
+					}
+					if ( (short)parms[8] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameterDatetime(iIdx, (DateTime)parms[18]);
+					}
+					if ( (short)parms[9] == 0 )
+					{
+						iIdx = (short)(iIdx+1);
+						stmt.SetParameterDatetime(iIdx, (DateTime)parms[19]);
+					}
 					return;
 				case 1 :
 					stmt.SetParameter(1, (short)parms[0]);
