@@ -260,5 +260,59 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>wcx02a lists the company's registers of the period it opens on (the month so far), one row a register;
+		/// a register of another company or before the period is not listed.</summary>
+		[Fact]
+		public void PeriodPanelListsTheRegistersOfTheMonth()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa", "CMFil", "CmUsu" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod IN (934, 935)"); };
+			cleanup();
+			DateTime today = DateTime.Today, first = new DateTime(today.Year, today.Month, 1);
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilImpCx, CMFIlFecCx) VALUES (934, 1, 'S', 'S')");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaFlag, CxCxaTrcIn) VALUES (934, 1, ?, 5, 'A', 10), (934, 1, ?, 6, 'F', 20), (934, 1, ?, 5, 'F', 30), (935, 1, ?, 5, 'A', 40)",
+				first, first, first.AddDays(-1), first);
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.wcx02a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)934, (short)1, "EMPRESA", "N", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subSf1");
+				Assert.Equal(2, grid.getItemCount());
+				object row = grid.getElementAt(1);
+				Assert.Equal((short)6, row.GetType().GetMethod("getCxCxaCheOu").Invoke(row, null));
+				Assert.Equal(20m, row.GetType().GetMethod("getCxCxaTrcIn").Invoke(row, null));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>pcx01b works out a register's day anew: its entries and exits (CxCxa1) not waiting for confirmation go to
+		/// the register's other entries and exits, an exit waiting for confirmation is left out.</summary>
+		[Fact]
+		public void RegisterDayIsWorkedOutFromItsEntriesAndExits()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa1", "CxCxa", "CMFil", "CXCXD", "CRRCxA", "CRRCxM", "CRRCxD" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFIlFecCx, CMFilLctCx) VALUES (934, 1, 'S', 'N')");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaFlag, CXCxaDCx) VALUES (934, 1, '2026-12-10', 5, 'A', '2026-12-10')");
+			Db.Run("INSERT INTO CxCxa1 (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxa1Seq, CxCxa1EntS, CxCxa1Vlr, CxCxa1CnfE) VALUES "
+				+ "(934, 1, '2026-12-10', 5, 1, 'E', 100, ''), (934, 1, '2026-12-10', 5, 2, 'S', 30, ''), (934, 1, '2026-12-10', 5, 3, 'S', 7, 'MARIA')");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var args = new object[] { (short)934, (short)1, new DateTime(2026, 12, 10), (short)5, "N", "", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.pcx01b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaEntOu FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-10' AND CxCxaCheOu = 5")));
+				Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaSaiOu FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-10' AND CxCxaCheOu = 5")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }

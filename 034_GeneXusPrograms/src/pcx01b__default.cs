@@ -382,7 +382,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@A25CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A26CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@A3513CRTrc1Dta",SqlDbType.DateTime,8,0} ,
-				new Object[] {"@A3514CRTrc1Hor",SqlDbType.VarChar,255,0}
+				new Object[] {"@A3514CRTrc1Hor",SqlDbType.Char,10,0}
 				};
 				Object[] prmP00WJ39;
 				prmP00WJ39 = new Object[] {
@@ -2219,7 +2219,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(2, (short)parms[1]);
 					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
+					stmt.SetParameter(5, Convert.ToInt32(parms[4]));
 					return;
 				case 77 :
 					stmt.SetParameter(1, (short)parms[0]);

@@ -1056,7 +1056,6 @@ namespace GeneXus.Programs
 			A848CMUsuNom = "" ;
 			AV107CXCxaDCx = DateTime.MinValue ;
 			AV108CXCxaDtaFin = DateTime.MinValue ;
-			AV109CxCxaDta = DateTime.MinValue ;
 			AV110DtaAux = DateTime.MinValue ;
 			AV112CMEmpNomFan = "" ;
 			AV116DtaAmanha = DateTime.MinValue ;
@@ -1094,7 +1093,7 @@ namespace GeneXus.Programs
 			AV71CMEmpCxFecDif = "" ;
 			AV75CMFIlFecCxaDia = "" ;
 			AV82CMFilCxaDesTrc = "" ;
-			AV84Vetor = new string[] {""} ;
+			AV84Vetor = new string [100] ;
 			AV85SomChqAvu = "" ;
 			AV90CMFilAbrCxaUsu = "" ;
 			AV91AssCheOutBxa = "" ;

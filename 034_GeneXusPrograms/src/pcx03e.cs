@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CxCxaCUsu",System.Data.SqlDbType.Char,20,0}
 				} ;
 				def= new CursorDef[] {
-					new CursorDef("PCX03E1", "INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaCUsu, CxCxaFlag) SELECT @CMEmpCod, @CMFilCod, @CxCxaDta, @CxCxaCheOu, @CxCxaCUsu, 'A' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM CxCxa WHERE CMEmpCod = @CMEmpCod AND CMFilCod = @CMFilCod AND CxCxaDta = @CxCxaDta AND CxCxaCheOu = @CxCxaCheOu)", GxErrorMask.GX_NOMASK,prm)
+					new CursorDef("PCX03E1", "INSERT IGNORE INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaCUsu, CxCxaFlag) VALUES (@CMEmpCod, @CMFilCod, @CxCxaDta, @CxCxaCheOu, @CxCxaCUsu, 'A')", GxErrorMask.GX_NOMASK,prm)
 				};
 			}
 		}
