@@ -11,6 +11,7 @@ namespace GeneXus.Programs {
 	/// </summary>
 	public class pcx03e : GXWinProcedure {
 		IDataStoreProvider pr_default ;
+		short[] P03E2_A25CMEmpCod ;
 
 		public pcx03e( IGxContext context ,
 				int hnd ,
@@ -27,18 +28,29 @@ namespace GeneXus.Programs {
 						ref string aP4_UsuNom )
 		{
 			initialize();
-			context.Gx_ope = "Insert";
+			context.Gx_ope = "Fetch";
 			context.Gx_etb = "CxCxa";
-			pr_default.execute(0, new Object[] {aP0_Ec, aP1_FilCod, aP2_CxCxaDta, aP3_CxCxaCheOu, aP4_UsuNom});
+			pr_default.execute(0, new Object[] {aP0_Ec, aP1_FilCod, aP2_CxCxaDta, aP3_CxCxaCheOu});
+			bool found = (pr_default.getStatus(0) != 101);
 			pr_default.close(0);
+			if ( ! found )
+			{
+				context.Gx_ope = "Insert";
+				pr_default.execute(1, new Object[] {aP0_Ec, aP1_FilCod, aP2_CxCxaDta, aP3_CxCxaCheOu, aP4_UsuNom});
+				pr_default.close(1);
+			}
 			context.CommitDataStores( "PCX03E");
 		}
 
 		public override void initialize( )
 		{
+			P03E2_A25CMEmpCod = new short[1] ;
 			pr_default = new DataStoreProvider(context, new pcx03e__default(),
 				new Object[][] {
 					new Object[] {
+					P03E2_A25CMEmpCod
+					}
+					, new Object[] {
 					}
 				}
 			);
@@ -51,7 +63,8 @@ namespace GeneXus.Programs {
 		{
 			cursorDefinitions();
 			return new Cursor[] {
-			  new UpdateCursor(def[0])
+			  new ForEachCursor(def[0])
+			, new UpdateCursor(def[1])
 			};
 		}
 
@@ -60,8 +73,15 @@ namespace GeneXus.Programs {
 		{
 			if ( def == null )
 			{
-				Object[] prm;
-				prm = new Object[] {
+				Object[] prmP03E2;
+				prmP03E2 = new Object[] {
+				new Object[] {"@aP0_Ec",System.Data.SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@aP1_FilCod",System.Data.SqlDbType.SmallInt,4,0} ,
+				new Object[] {"@aP2_CxCxaDta",System.Data.SqlDbType.DateTime,8,0} ,
+				new Object[] {"@aP3_CxCxaCheOu",System.Data.SqlDbType.SmallInt,3,0}
+				} ;
+				Object[] prmP03E3;
+				prmP03E3 = new Object[] {
 				new Object[] {"@CMEmpCod",System.Data.SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",System.Data.SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CxCxaDta",System.Data.SqlDbType.DateTime,8,0} ,
@@ -69,7 +89,8 @@ namespace GeneXus.Programs {
 				new Object[] {"@CxCxaCUsu",System.Data.SqlDbType.Char,20,0}
 				} ;
 				def= new CursorDef[] {
-					new CursorDef("PCX03E1", "INSERT IGNORE INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaCUsu, CxCxaFlag) VALUES (@CMEmpCod, @CMFilCod, @CxCxaDta, @CxCxaCheOu, @CxCxaCUsu, 'A')", GxErrorMask.GX_NOMASK,prm)
+					new CursorDef("P03E2", "SELECT [CMEmpCod] FROM [CxCxa] WITH (NOLOCK) WHERE [CMEmpCod] = @aP0_Ec and [CMFilCod] = @aP1_FilCod and [CxCxaDta] = @aP2_CxCxaDta and [CxCxaCheOu] = @aP3_CxCxaCheOu ORDER BY [CMEmpCod], [CMFilCod], [CxCxaDta], [CxCxaCheOu]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP03E2,1, GxCacheFrequency.OFF ,false,true )
+					,new CursorDef("P03E3", "INSERT INTO [CxCxa]([CMEmpCod], [CMFilCod], [CxCxaDta], [CxCxaCheOu], [CxCxaCUsu], [CxCxaFlag]) VALUES(@CMEmpCod, @CMFilCod, @CxCxaDta, @CxCxaCheOu, @CxCxaCUsu, 'A')", GxErrorMask.GX_NOMASK,prmP03E3)
 				};
 			}
 		}
@@ -78,6 +99,12 @@ namespace GeneXus.Programs {
 		                        IFieldGetter rslt ,
 		                        Object[] buf )
 		{
+			switch ( cursor )
+			{
+				case 0 :
+					((short[]) buf[0])[0] = rslt.getShort(1);
+					return;
+			}
 		}
 
 		public void setParameters( int cursor ,
@@ -88,7 +115,10 @@ namespace GeneXus.Programs {
 			stmt.SetParameter(2, (short)parms[1]);
 			stmt.SetParameterDatetime(3, (DateTime)parms[2]);
 			stmt.SetParameter(4, (short)parms[3]);
-			stmt.SetParameter(5, (string)parms[4]);
+			if ( cursor == 1 )
+			{
+				stmt.SetParameter(5, (string)parms[4]);
+			}
 		}
 	}
 }
