@@ -314,5 +314,35 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>ttcx01a, a register's cash day, loads the register of the key it is given and keeps the day's cash
+		/// deposit entered on it.</summary>
+		[Fact]
+		public void CashDayKeepsTheDepositEntered()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CxCxa", "CMFil", "CmUsu" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 934"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFIlFecCx) VALUES (934, 1, 'S')");
+			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaFlag, CxCxaTrcIn, CxCxaDepDi) VALUES (934, 1, '2026-12-10', 5, 'A', 10, 0)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.ttcx01a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object[] args = { (short)934, (short)1, new DateTime(2026, 12, 10), (short)5, "EMPRESA", "N", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var panel = (com.genexus.ui.GXWorkpanel)trn;
+				panel.focusEventDispatch(Field(trn, "edtCxCxaCheOu"));
+				Assert.Equal(10m, (decimal)Field(trn, "A4441CxCxaTrcIn"));
+				((com.genexus.ui.GUIObject)Field(trn, "edtCxCxaDepDi")).setValue(250m);
+				panel.updateAttributes(Field(trn, "edtCxCxaDepDi"));
+				panel.focusEventDispatch(Field(trn, "edtCxCxaDepDi"));
+				panel.actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal(250m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaDepDi FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-10' AND CxCxaCheOu = 5")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
