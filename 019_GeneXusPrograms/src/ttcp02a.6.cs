@@ -430,7 +430,7 @@ namespace GeneXus.Programs {
             GXt_char1 = "N";
             // GXt_char1 is a by-ref temporary, so the literal "N" can be passed where a variable
             // is required.
-            new wcp02e(context, remoteHandle, this.context).execute( ref  AV21Ec, ref  AV23FilCod, ref  AV22CMEmpNomFa, ref  A685CPCliCod, ref  GXt_char1, ref  AV17UsuNom) ;
+            new wcp02e(context, remoteHandle, base.context).execute( ref  AV21Ec, ref  AV23FilCod, ref  AV22CMEmpNomFa, ref  A685CPCliCod, ref  GXt_char1, ref  AV17UsuNom) ;
             edtavEc.setValue((long)AV21Ec);
             edtavFilcod.setValue((long)AV23FilCod);
             edtavCmempnomfa.setValue(AV22CMEmpNomFa);
@@ -495,7 +495,7 @@ namespace GeneXus.Programs {
          edtavUsunom.setValue(AV17UsuNom);
          if ( StringUtil.StrCmp(AV20Deletar, "S") == 0 )
          {
-            new pcp04b(context, remoteHandle, this.context).execute( ref  A25CMEmpCod, ref  A685CPCliCod, ref  AV24DelOk) ;
+            new pcp04b(context, remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  A685CPCliCod, ref  AV24DelOk) ;
             edtCPCliCod.setValue(A685CPCliCod);
             n685CPCliCod = false;
             if ( StringUtil.StrCmp(AV24DelOk, "S") == 0 )
@@ -550,7 +550,7 @@ namespace GeneXus.Programs {
          GXutil.confirm( me(), "* A T E N Ç Ã O * Adiantar o Código do Fornecedor ?", false);
          if ( GXutil.Confirmed )
          {
-            new pcp01b(context, remoteHandle, this.context).execute( ref  A25CMEmpCod) ;
+            new pcp01b(context, remoteHandle, base.context).execute( ref  A25CMEmpCod) ;
             if (canCleanup())
             {
                returnInSub = true;
@@ -568,7 +568,7 @@ namespace GeneXus.Programs {
       protected void E154Z2( )
       {
          eventLevelContext();
-         new wcp01b(context, remoteHandle, this.context).execute( ref  AV21Ec, ref  AV23FilCod, ref  AV22CMEmpNomFa, ref  AV26CPPrxTipCl, ref  AV17UsuNom) ;
+         new wcp01b(context, remoteHandle, base.context).execute( ref  AV21Ec, ref  AV23FilCod, ref  AV22CMEmpNomFa, ref  AV26CPPrxTipCl, ref  AV17UsuNom) ;
          edtavEc.setValue((long)AV21Ec);
          edtavFilcod.setValue((long)AV23FilCod);
          edtavCmempnomfa.setValue(AV22CMEmpNomFa);
@@ -616,7 +616,7 @@ namespace GeneXus.Programs {
       protected void E164Z2( )
       {
          eventLevelContext();
-         new pcp06c(context, remoteHandle, this.context).execute( ref  AV21Ec, ref  AV16CliCod) ;
+         new pcp06c(context, remoteHandle, base.context).execute( ref  AV21Ec, ref  AV16CliCod) ;
          edtavEc.setValue((long)AV21Ec);
          args = new object[]{AV16CliCod, A685CPCliCod};
          GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo45a", new object[] {context, remoteHandle, this.context}, "execute", args);

@@ -207,3 +207,13 @@ namespace com.genexus.ui
 		public GXSubfileElement CloneCurrentElement() => cloneCurrentElement();
 	}
 }
+
+namespace com.genexus.ui
+{
+	/// <summary>A transaction made with no arguments (ttcp02a's own constructor of the first commit): the runtime's own, on no
+	/// handle and a context of its own, as a main program's.</summary>
+	public abstract partial class GXTransaction
+	{
+		protected GXTransaction() : this(-1, null, "") { }
+	}
+}
