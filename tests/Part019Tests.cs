@@ -719,5 +719,72 @@ namespace Belnovo.Tests
 				"CPMov3VlrO, ':', DATE(CPMov3DtaV), ':', CPMov3Obs) ORDER BY CPMov3Par SEPARATOR '|') FROM CPMov3 WHERE CMEmpCod = 19")));
 			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 19");
 		}
+	
+
+		/// <summary>ttcp02a, the supplier transaction, as wcp02e opens it (F8, a new supplier): a supplier keyed in is saved with
+		/// its name and the company's defaults (status "A", type 1, invoice model "55"); a second code with the same name is
+		/// refused ("Cliente ja Cadastrado", pcp01c) and not saved.</summary>
+		[Fact]
+		public void SupplierTransactionSavesANewSupplierAndRefusesARepeatedName()
+		{
+			foreach (var table in new[] { "CPCli", "CPTip", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (19)");
+			// pcp01b, run after the insert, moves on the company's next supplier code kept on its branch 1.
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCPPrx) VALUES (19, 1, 1904)");
+			Db.Run("INSERT INTO CPTip (CMEmpCod, CPTipCod, CPTipDes) VALUES (19, 1, 'DISTRIBUIDORES')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				foreach (var (code, name) in new[] { (1905L, "POSTO NOVO"), (1906L, "POSTO NOVO") })
+				{
+					var loader = Context(out var context);
+					// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
+					object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp02a", loader);
+					var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+					object F(string n) => trn.GetType().GetField(n, flags).GetValue(trn);
+					trn.GetType().GetProperty("Form", flags).GetValue(trn);
+					foreach (var m in new[] { "screen", "initialize" })
+						trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+					trn.GetType().GetField("A25CMEmpCod", flags).SetValue(trn, (short)19);
+					trn.GetType().GetField("AV17UsuNom", flags).SetValue(trn, "TESTE");
+					// wcp02e passes the next code (pcp06a) as the supplier's; the user keys 0 for a new one.
+					trn.GetType().GetField("AV16CliCod", flags).SetValue(trn, code);
+					foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+						trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+					var key = (com.genexus.ui.GUIObject)F("edtCPCliCod");
+					key.setValue(0L);
+					((com.genexus.ui.GXWorkpanel)trn).updateAttributes(key);
+					((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(key);
+					var des = (com.genexus.ui.GUIObject)F("edtCPCliDes");
+					des.setValue(name);
+					((com.genexus.ui.GXWorkpanel)trn).updateAttributes(des);
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(F("bttBtn_enter1"));
+				}
+				Assert.Equal("1905:POSTO NOVO:A:1:55", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPCliCod, ':', CPCliDes, ':', CPCliSts, ':', CPTipCod, ':', CPCliModNf)) FROM CPCli WHERE CMEmpCod = 19")));
+				Assert.Contains(messages, m => m.Contains("Cliente ja Cadastrado"));
+			}
+			finally
+			{
+				com.genexus.GXutil.MessageSink = null;
+				foreach (var table in new[] { "CPCli", "CPTip", "CMFil", "CMEmp" })
+					Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			}
+		}
+
+		/// <summary>pcp01a, as wgp01a and the entry transactions call it: the day's next sequence (CPMov1AuxS) of the company and
+		/// branch moves on by one; a day without its row gets one at 1; another day is left as it is.</summary>
+		[Fact]
+		public void DaysNextSequenceMovesOnByOne()
+		{
+			Db.Run("DELETE FROM CPMov1 WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta, CPMov1AuxS) VALUES (19, 1, '2026-12-01', 7)");
+			var loader = Context(out var context);
+			foreach (var day in new[] { new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), new DateTime(2026, 12, 2) })
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp01a", loader, "execute", new object[] { (short)19, (short)1, day });
+			Assert.Equal("2026-12-01:8|2026-12-02:2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovDta, ':', CPMov1AuxS) ORDER BY CPMovDta SEPARATOR '|') FROM CPMov1 WHERE CMEmpCod = 19")));
+			Db.Run("DELETE FROM CPMov1 WHERE CMEmpCod = 19");
+		}
 	}
 }

@@ -48,7 +48,7 @@ namespace GeneXus.Programs {
          {
             Object[] prmT004Y2 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,19,0}
             };
             Object[] prmT004Y3 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
@@ -108,21 +108,21 @@ namespace GeneXus.Programs {
             };
             Object[] prmT004Y13 = new Object[] {
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0} ,
-            new Object[] {"@CPMov2NroN",SqlDbType.Decimal,18,0} ,
-            new Object[] {"@CPMov2SerN",SqlDbType.Char,2,0} ,
+            new Object[] {"@CPMov2NroN",SqlDbType.Decimal,15,0} ,
+            new Object[] {"@CPMov2SerN",SqlDbType.Char,15,0} ,
             new Object[] {"@CPMov2CDta",SqlDbType.DateTime,8,0} ,
             new Object[] {"@CPMov2CHor",SqlDbType.Char,8,0} ,
             new Object[] {"@CPMov2CUsu",SqlDbType.VarChar,30,0} ,
             new Object[] {"@CPMov2CPrg",SqlDbType.VarChar,10,0} ,
-            new Object[] {"@CPMov2EfeL",SqlDbType.Char,1,0} ,
-            new Object[] {"@CPMov2Flag",SqlDbType.VarChar,15,0} ,
-            new Object[] {"@CPMov2DesC",SqlDbType.VarChar,40,0} ,
-            new Object[] {"@CPMov2VlrT",SqlDbType.Decimal,18,4} ,
+            new Object[] {"@CPMov2EfeL",SqlDbType.VarChar,10,0} ,
+            new Object[] {"@CPMov2Flag",SqlDbType.Char,1,0} ,
+            new Object[] {"@CPMov2DesC",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@CPMov2VlrT",SqlDbType.Decimal,15,2} ,
             new Object[] {"@CPMov2DtaN",SqlDbType.DateTime,8,0} ,
             new Object[] {"@CPMov2NroP",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CPMov2Sit",SqlDbType.Char,1,0} ,
-            new Object[] {"@CPMov2VlrP",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov2VlrV",SqlDbType.Decimal,18,4} ,
+            new Object[] {"@CPMov2VlrP",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov2VlrV",SqlDbType.Decimal,12,2} ,
             new Object[] {"@CPMov2PrxI",SqlDbType.Int,9,0} ,
             new Object[] {"@CPMov2DtaS",SqlDbType.DateTime,8,0} ,
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
@@ -130,30 +130,30 @@ namespace GeneXus.Programs {
             new Object[] {"@CPMov2BcoC",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CPMov2CCuC",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,19,0} ,
             new Object[] {"@CPMov2CCrC",SqlDbType.Int,9,0}
             };
             Object[] prmT004Y14 = new Object[] {
-            new Object[] {"@CPMov2NroN",SqlDbType.Decimal,18,0} ,
-            new Object[] {"@CPMov2SerN",SqlDbType.Char,2,0} ,
+            new Object[] {"@CPMov2NroN",SqlDbType.Decimal,15,0} ,
+            new Object[] {"@CPMov2SerN",SqlDbType.Char,15,0} ,
             new Object[] {"@CPMov2CDta",SqlDbType.DateTime,8,0} ,
             new Object[] {"@CPMov2CHor",SqlDbType.Char,8,0} ,
             new Object[] {"@CPMov2CUsu",SqlDbType.VarChar,30,0} ,
             new Object[] {"@CPMov2CPrg",SqlDbType.VarChar,10,0} ,
-            new Object[] {"@CPMov2EfeL",SqlDbType.Char,1,0} ,
-            new Object[] {"@CPMov2Flag",SqlDbType.VarChar,15,0} ,
-            new Object[] {"@CPMov2DesC",SqlDbType.VarChar,40,0} ,
-            new Object[] {"@CPMov2VlrT",SqlDbType.Decimal,18,4} ,
+            new Object[] {"@CPMov2EfeL",SqlDbType.VarChar,10,0} ,
+            new Object[] {"@CPMov2Flag",SqlDbType.Char,1,0} ,
+            new Object[] {"@CPMov2DesC",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@CPMov2VlrT",SqlDbType.Decimal,15,2} ,
             new Object[] {"@CPMov2DtaN",SqlDbType.DateTime,8,0} ,
             new Object[] {"@CPMov2NroP",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CPMov2Sit",SqlDbType.Char,1,0} ,
-            new Object[] {"@CPMov2VlrP",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov2VlrV",SqlDbType.Decimal,18,4} ,
+            new Object[] {"@CPMov2VlrP",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov2VlrV",SqlDbType.Decimal,12,2} ,
             new Object[] {"@CPMov2PrxI",SqlDbType.Int,9,0} ,
             new Object[] {"@CPMov2DtaS",SqlDbType.DateTime,8,0} ,
             new Object[] {"@CPMov2BcoC",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CPMov2CCuC",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,19,0} ,
             new Object[] {"@CPMov2CCrC",SqlDbType.Int,9,0} ,
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
             };
             Object[] prmT004Y16 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,19,0}
             };
             Object[] prmT004Y17 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
@@ -239,19 +239,19 @@ namespace GeneXus.Programs {
          switch ( cursor )
          {
                case 0 :
-                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[0])[0] = rslt.getString(1, 50);
                   ((bool[]) buf[1])[0] = rslt.wasNull(1);
                   return;
                case 1 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
                   ((long[]) buf[1])[0] = rslt.getLong(2);
-                  ((string[]) buf[2])[0] = rslt.getString(3, 2);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 15);
                   ((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
                   ((string[]) buf[4])[0] = rslt.getString(5, 8);
                   ((string[]) buf[5])[0] = rslt.getVarchar(6);
                   ((string[]) buf[6])[0] = rslt.getVarchar(7);
-                  ((string[]) buf[7])[0] = rslt.getString(8, 1);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(9);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(8);
+                  ((string[]) buf[8])[0] = rslt.getString(9, 1);
                   ((string[]) buf[9])[0] = rslt.getVarchar(10);
                   ((decimal[]) buf[10])[0] = rslt.getDecimal(11);
                   ((DateTime[]) buf[11])[0] = rslt.getGXDate(12);
@@ -275,13 +275,13 @@ namespace GeneXus.Programs {
                case 2 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
                   ((long[]) buf[1])[0] = rslt.getLong(2);
-                  ((string[]) buf[2])[0] = rslt.getString(3, 2);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 15);
                   ((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
                   ((string[]) buf[4])[0] = rslt.getString(5, 8);
                   ((string[]) buf[5])[0] = rslt.getVarchar(6);
                   ((string[]) buf[6])[0] = rslt.getVarchar(7);
-                  ((string[]) buf[7])[0] = rslt.getString(8, 1);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(9);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(8);
+                  ((string[]) buf[8])[0] = rslt.getString(9, 1);
                   ((string[]) buf[9])[0] = rslt.getVarchar(10);
                   ((decimal[]) buf[10])[0] = rslt.getDecimal(11);
                   ((DateTime[]) buf[11])[0] = rslt.getGXDate(12);
@@ -317,16 +317,16 @@ namespace GeneXus.Programs {
                case 7 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
                   ((long[]) buf[1])[0] = rslt.getLong(2);
-                  ((string[]) buf[2])[0] = rslt.getString(3, 2);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 15);
                   ((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
                   ((string[]) buf[4])[0] = rslt.getString(5, 8);
                   ((string[]) buf[5])[0] = rslt.getVarchar(6);
                   ((string[]) buf[6])[0] = rslt.getVarchar(7);
-                  ((string[]) buf[7])[0] = rslt.getString(8, 1);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(9);
+                  ((string[]) buf[7])[0] = rslt.getVarchar(8);
+                  ((string[]) buf[8])[0] = rslt.getString(9, 1);
                   ((string[]) buf[9])[0] = rslt.getVarchar(10);
                   ((decimal[]) buf[10])[0] = rslt.getDecimal(11);
-                  ((string[]) buf[11])[0] = rslt.getVarchar(12);
+                  ((string[]) buf[11])[0] = rslt.getString(12, 50);
                   ((bool[]) buf[12])[0] = rslt.wasNull(12);
                   ((DateTime[]) buf[13])[0] = rslt.getGXDate(13);
                   ((short[]) buf[14])[0] = rslt.getShort(14);
@@ -366,7 +366,7 @@ namespace GeneXus.Programs {
                   ((int[]) buf[3])[0] = rslt.getInt(4);
                   return;
                case 14 :
-                  ((string[]) buf[0])[0] = rslt.getVarchar(1);
+                  ((string[]) buf[0])[0] = rslt.getString(1, 50);
                   ((bool[]) buf[1])[0] = rslt.wasNull(1);
                   return;
                case 15 :

@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
             };
             Object[] prmT004Z7 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPCliRelCo",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPCliRelCo",SqlDbType.BigInt,18,0}
             };
             Object[] prmT004Z8 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
@@ -129,7 +129,7 @@ namespace GeneXus.Programs {
             new Object[] {"@CPCliDesRe",SqlDbType.Char,5,0} ,
             new Object[] {"@CPCLiCodAu",SqlDbType.Decimal,18,0} ,
             new Object[] {"@CPCliFun",SqlDbType.Char,1,0} ,
-            new Object[] {"@CPCliRelCo",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CPCliRelCo",SqlDbType.BigInt,18,0} ,
             new Object[] {"@CPCliSts",SqlDbType.Char,1,0} ,
             new Object[] {"@CPCliCPF",SqlDbType.Char,14,0} ,
             new Object[] {"@CPCliRazSo",SqlDbType.Char,60,0} ,
@@ -173,7 +173,7 @@ namespace GeneXus.Programs {
             new Object[] {"@CPCliDesRe",SqlDbType.Char,5,0} ,
             new Object[] {"@CPCLiCodAu",SqlDbType.Decimal,18,0} ,
             new Object[] {"@CPCliFun",SqlDbType.Char,1,0} ,
-            new Object[] {"@CPCliRelCo",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CPCliRelCo",SqlDbType.BigInt,18,0} ,
             new Object[] {"@CPCliSts",SqlDbType.Char,1,0} ,
             new Object[] {"@CPCliCPF",SqlDbType.Char,14,0} ,
             new Object[] {"@CPCliRazSo",SqlDbType.Char,60,0} ,
@@ -289,7 +289,7 @@ namespace GeneXus.Programs {
                   ((string[]) buf[1])[0] = rslt.getString(2, 30);
                   return;
                case 1 :
-                  ((string[]) buf[0])[0] = rslt.getString(1, 40);
+                  ((string[]) buf[0])[0] = rslt.getString(1, 30);
                   return;
                case 2 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
@@ -428,7 +428,7 @@ namespace GeneXus.Programs {
                   ((string[]) buf[32])[0] = rslt.getString(33, 1);
                   ((string[]) buf[33])[0] = rslt.getString(34, 10);
                   ((string[]) buf[34])[0] = rslt.getVarchar(35);
-                  ((string[]) buf[35])[0] = rslt.getString(36, 40);
+                  ((string[]) buf[35])[0] = rslt.getString(36, 30);
                   ((string[]) buf[36])[0] = rslt.getString(37, 5);
                   ((long[]) buf[37])[0] = rslt.getLong(38);
                   ((string[]) buf[38])[0] = rslt.getString(39, 1);
@@ -462,7 +462,7 @@ namespace GeneXus.Programs {
                   ((string[]) buf[1])[0] = rslt.getString(2, 30);
                   return;
                case 14 :
-                  ((string[]) buf[0])[0] = rslt.getString(1, 40);
+                  ((string[]) buf[0])[0] = rslt.getString(1, 30);
                   return;
                case 15 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
@@ -497,7 +497,7 @@ namespace GeneXus.Programs {
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
                   ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
-                  ((string[]) buf[3])[0] = rslt.getString(4, 8);
+                  ((string[]) buf[3])[0] = rslt.getString(4, 4);
                   return;
                case 21 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);

@@ -47,47 +47,47 @@ namespace GeneXus.Programs {
          {
             Object[] prmT00CP2 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF2Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF2Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP3 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0} ,
-            new Object[] {"@CPGF2Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0} ,
+            new Object[] {"@CPGF2Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP4 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0} ,
-            new Object[] {"@CPGF2Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0} ,
+            new Object[] {"@CPGF2Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP5 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP6 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP7 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
             };
             Object[] prmT00CP8 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP9 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP10 = new Object[] {
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0} ,
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
             };
             Object[] prmT00CP11 = new Object[] {
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0} ,
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
             };
             Object[] prmT00CP12 = new Object[] {
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0} ,
             new Object[] {"@CPGF1Des",SqlDbType.VarChar,40,0} ,
             new Object[] {"@CPGF1STS",SqlDbType.Char,1,0} ,
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
@@ -96,49 +96,49 @@ namespace GeneXus.Programs {
             new Object[] {"@CPGF1Des",SqlDbType.VarChar,40,0} ,
             new Object[] {"@CPGF1STS",SqlDbType.Char,1,0} ,
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP14 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP15 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0}
             };
             Object[] prmT00CP16 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0} ,
-            new Object[] {"@CPGF2Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0} ,
+            new Object[] {"@CPGF2Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP17 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0} ,
-            new Object[] {"@CPGF2Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0} ,
+            new Object[] {"@CPGF2Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP18 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0} ,
-            new Object[] {"@CPGF2Cod",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0} ,
+            new Object[] {"@CPGF2Cod",SqlDbType.BigInt,18,0} ,
             new Object[] {"@CPGF2STS",SqlDbType.VarChar,40,0}
             };
             Object[] prmT00CP19 = new Object[] {
             new Object[] {"@CPGF2STS",SqlDbType.VarChar,40,0} ,
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0} ,
-            new Object[] {"@CPGF2Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0} ,
+            new Object[] {"@CPGF2Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP20 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0} ,
-            new Object[] {"@CPGF2Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0} ,
+            new Object[] {"@CPGF2Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP21 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF2Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF2Cod",SqlDbType.BigInt,18,0}
             };
             Object[] prmT00CP22 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPGF1Cod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPGF1Cod",SqlDbType.BigInt,18,0}
             };
             def= new CursorDef[] {
                 new CursorDef("T00CP2", "SELECT [CPCliDes] AS [CPGF2Des] FROM [CPCli] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod AND [CPCliCod] = @CPGF2Cod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmT00CP2,1,0,true,true )
