@@ -103,8 +103,8 @@ namespace com.genexus.ui
 		public void setHelpId(string id) { HelpId = id; }
 		public void setEnabled(bool on) => Control.Enabled = on;
 		public void setEnabled(int on) => Control.Enabled = on != 0;
-		public void setVisible(bool on) => Control.Visible = on;
-		public void setVisible(int on) => Control.Visible = on != 0;
+		public void setVisible(bool on) => setGXVisible(on ? 1 : 0);
+		public void setVisible(int on) => setGXVisible(on);
 		public bool isEventSource(object source) => ReferenceEquals(source, this) || ReferenceEquals(source, Control);
 		public void setTooltip(string text) { Panel?.Owner.ToolTips.SetToolTip(Control, text); }
 		public void setIBackground(int color) { if (Colors.IsSet(color)) Control.BackColor = Colors.Of(color); }
