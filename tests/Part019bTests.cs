@@ -184,5 +184,75 @@ namespace Belnovo.Tests
 			foreach (var t in new[] { "CPMov2", "CPMov3", "CMFil" })
 				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 119");
 		}
+
+		/// <summary>ttcp01d (an instalment's settlement, as wcp02i2 opens it on an entry's instalment, loaded by fldcp): the
+		/// instalment typed on its key is loaded with its entry's supplier; its payment date and note are saved; a credit account
+		/// that does not exist is refused and nothing is saved.</summary>
+		[Fact]
+		public void InstalmentSettlementLoadsOnItsKeySavesAndRefusesAnUnknownCreditAccount()
+		{
+			foreach (var t in new[] { "CPMov2", "CPMov3", "CPCli", "CPCCr", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 119");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (119)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomFa) VALUES (119, 1, 'FILIAL UM')");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (119, 1901, 'DISTRIBUIDORA A')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2DesC, CPMov2Ped) VALUES (119, 1, '2026-11-03', 7, 1901, 'DISTRIBUIDORA A', 'N')");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3CodC, CPMov3VlrO, CPMov3Flag, CPMov3DtaV, CPMov3Obs, CPMov3FilD) VALUES " +
+				"(119, 1, '2026-11-03', 7, 1, 1901, 100, 'A', '2026-12-03', '', 1)");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				var loader = Context(out var context);
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01d", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)119), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV16UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				var wp = (com.genexus.ui.GXWorkpanel)trn;
+				// Its Start event (E124S2) runs the user checks of evlavo09l and hides the partial-payment field: the test starts behind them.
+				((com.genexus.ui.GUIObject)Field(trn, "edtCPMov3VlrB")).setVisible(0);
+				void type(string control, object value) { var c = (com.genexus.ui.GUIObject)Field(trn, control); c.setValue(value); wp.updateAttributes(c); wp.focusEventDispatch(c); }
+				type("edtCPMov3Par", 1L);
+				Assert.Equal(100m, (decimal)Field(trn, "A2509CPMov3VlrO"));
+				Assert.Equal("DISTRIBUIDORA A", ((string)Field(trn, "A963CPCliDes")).Trim());
+				type("edtCPMov3Obs", "PAGO NO CAIXA");
+				type("edtCPMov3DtaP", new DateTime(2026, 12, 3));
+				wp.actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("PAGO NO CAIXA|2026-12-03", Convert.ToString(Db.Scalar("SELECT CONCAT(CPMov3Obs, '|', CPMov3DtaP) FROM CPMov3 WHERE CMEmpCod = 119 AND CPMov3Par = 1")));
+
+				type("edtCPMov3Par", 1L);
+				type("edtCPMov3Obs", "COM CARTAO");
+				((com.genexus.ui.GUIObject)Field(trn, "dynCPMov3CCrC")).setValue(77L);
+				wp.updateAttributes((com.genexus.ui.GUIObject)Field(trn, "dynCPMov3CCrC"));
+				wp.actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("CPMov3 CCr Cod"));
+				Assert.Equal("PAGO NO CAIXA", Convert.ToString(Db.Scalar("SELECT CPMov3Obs FROM CPMov3 WHERE CMEmpCod = 119 AND CPMov3Par = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+			foreach (var t in new[] { "CPMov2", "CPMov3", "CPCli", "CPCCr", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 119");
+		}
+
+		/// <summary>pcp03a1 (as ttcp01d runs it after an instalment paid in part): what stays unpaid becomes the entry's next
+		/// instalment, due on the same date; an instalment paid in full adds none.</summary>
+		[Fact]
+		public void PartlyPaidInstalmentLeavesTheRestAsTheNextInstalment()
+		{
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 119");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3CodC, CPMov3VlrO, CPMov3VlrB, CPMov3Flag, CPMov3DtaV) VALUES " +
+				"(119, 1, '2026-11-03', 7, 1, 1901, 100, 60, 'F', '2026-12-03'), (119, 1, '2026-11-03', 7, 2, 1901, 50, 0, 'A', '2027-01-03'), " +
+				"(119, 1, '2026-11-03', 8, 1, 1901, 40, 40, 'F', '2026-12-03')");
+			var loader = Context(out var context);
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp03a1", loader, "execute", new object[] { (short)119, (short)1, new DateTime(2026, 11, 3), 7, (short)1, "TESTE" });
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp03a1", loader, "execute", new object[] { (short)119, (short)1, new DateTime(2026, 11, 3), 8, (short)1, "TESTE" });
+			Assert.Equal("7:1:100.00|7:2:50.00|7:3:40.00:2026-12-03|8:1:40.00", Convert.ToString(Db.Scalar(
+				"SELECT GROUP_CONCAT(CONCAT_WS(':', CPMovSeq, CPMov3Par, CPMov3VlrO, IF(CPMov3Par = 3, CPMov3DtaV, NULL)) ORDER BY CPMovSeq, CPMov3Par SEPARATOR '|') FROM CPMov3 WHERE CMEmpCod = 119")));
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 119");
+		}
 	}
 }
