@@ -11,7 +11,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Web;
 using System.Web.UI;
-using System.Web.HttpHandlers;
 using System.Web.SessionState;
 using System.Security;
 using System.Xml.Serialization;
