@@ -202,5 +202,54 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A fiscal operation type (ttcr22b, table CMTOP) as ttcr20a opens it: inserted with its description and type,
+		/// changed, and a Simples Nacional sale refused for a branch that is not a Simples Nacional company (OSN).</summary>
+		[Fact]
+		public void FiscalOperationTypeIsInsertedChangedAndRefusedForSimplesSale()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CMTOP WHERE CMTOPCod = 9291");
+				Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM cmemp WHERE CMEmpCod = 929");
+			};
+			cleanup();
+			Db.Run("INSERT INTO cmemp (CMEmpCod, CMEmpDec) VALUES (929, 2)");
+			Db.Run("INSERT INTO cmfil (CMEmpCod, CMFilCod) VALUES (929, 1)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<string, object> open = mode =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr22b", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)929, (short)1, "EMPRESA", (short)9291, mode, "SUPERVISOR" });
+					return t;
+				};
+				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CMTOPDes), '|', CMTopTip, '|', IFNULL(CMTopVdaSi, '')) FROM CMTOP WHERE CMTOPCod = 9291"));
+				object trn = open("INS");
+				Type(trn, "edtCMTOPDes", "VENDA DE MERCADORIA");
+				Type(trn, "cmbCMTopTip", "S");
+				Type(trn, "cmbCMTOPFinNF", 1L);
+				foreach (var cst in new[] { "00", "10", "20", "30", "40", "41", "50", "51", "60", "61", "70", "90", "SE" })
+					Type(trn, "edtCMTOPCST" + cst, 5102L);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("VENDA DE MERCADORIA|S|N", row());
+				trn = open("UPD");
+				Type(trn, "edtCMTOPDes", "VENDA A CONSUMIDOR");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("VENDA A CONSUMIDOR|S|N", row());
+				trn = open("UPD");
+				Type(trn, "chkCMTopVdaSi", "S");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("OPTANTE DO SIMPLES NACIONAL"));
+				Assert.Equal("VENDA A CONSUMIDOR|S|N", row());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
