@@ -251,5 +251,40 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>An invoice's header (ttcr20a, table CENFC) as pcr51a opens it after making the invoice: it reads the invoice
+		/// of the key given, and a note typed on it is written to that invoice.</summary>
+		[Fact]
+		public void InvoiceHeaderOpensOnItsKeyAndKeepsANote()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CENFC WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM cmemp WHERE CMEmpCod = 929");
+			};
+			cleanup();
+			Db.Run("INSERT INTO cmemp (CMEmpCod, CMEmpDec) VALUES (929, 2)");
+			Db.Run("INSERT INTO cmfil (CMEmpCod, CMFilCod) VALUES (929, 1)");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliRazSo) VALUES (929, 5001, 'CLIENTE', 'CLIENTE TESTE')");
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCNroNF, CRCliCod, CENFCRazSo, CENFCSts, CENFCSer, CENFCQtd, CENFCDTAEM, CENFCDTASA, CENFCTSTSA, CENFCIndPr) VALUES (929, 1, 7, '000123', 5001, 'CLIENTE TESTE', 'X', '1', 1, CURDATE(), CURDATE(), NOW(), 1)");
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCNroNF, CRCliCod, CENFCRazSo, CENFCSts, CENFCSer, CENFCQtd, CENFCDTAEM, CENFCDTASA, CENFCTSTSA, CENFCIndPr) VALUES (929, 1, 8, '000124', 5001, 'CLIENTE TESTE', 'X', '1', 1, CURDATE(), CURDATE(), NOW(), 1)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr20a", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)929, (short)1, "EMPRESA", 7L, (short)0, "CR", "N", "", "N", "SUPERVISOR" });
+				Assert.Equal("CLIENTE TESTE", ((string)Field(trn, "A4025CENFCRazSo")).Trim());
+				Type(trn, "edtCENFCOBS1", "ENTREGAR PELA MANHA");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("ENTREGAR PELA MANHA|", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CENFCOBS1), '|', IFNULL(TRIM((SELECT CENFCOBS1 FROM CENFC WHERE CMEmpCod = 929 AND CENFCSeq = 8)), '')) FROM CENFC WHERE CMEmpCod = 929 AND CMFilCod = 1 AND CENFCSeq = 7")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
