@@ -90,7 +90,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV11Tipo = "";
          P51D92_A2000CENFPQtd = new decimal[1];
          P51D92_A2001CENFPVlrUn = new decimal[1];
          P51D92_A2002CEProOrg = new short[1];

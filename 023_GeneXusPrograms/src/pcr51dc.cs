@@ -64,8 +64,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV9UsuNom = "";
-         AV10CMUsuModNF = "";
          P51DC2_A7622CMUsuModNF = new string[] {""};
          pr_default = new DataStoreProvider(context, new pcr51dc__default(),
             new Object[][] {
