@@ -69,8 +69,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         AV10CENFCNroNF = "";
-         AV11CENFCProST = "";
          P02SB2_A3000CENFPPerST = new decimal[1];
          pr_default = new DataStoreProvider(context, new pce02sb__default(),
             new Object[][] {
