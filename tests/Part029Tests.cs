@@ -286,5 +286,38 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>An invoice's approximate-tax totals (pcr51d9) as ttcr20c3 and ttcr20a ask for them by name: each item adds its
+		/// quantity times unit price times its product's NCM rate, the state rate for "E", the national or, for an imported
+		/// product, the imported rate for "F".</summary>
+		[Fact]
+		public void InvoiceApproximateTaxTotalsFollowTheItemsNcmRates()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CENFP WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM CMNCM WHERE CMNCMNBM IN ('9290TEST1', '9290TEST2')");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMNCM (CMNCMNBM, CMNCMAlEst, CMNCMAlNac, CMNCMAlImp) VALUES ('9290TEST1', 18, 4.2, 10), ('9290TEST2', 12, 5, 8)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProNBM) VALUES (929, 1, 'OLEO', '9290TEST1'), (929, 2, 'FILTRO', '9290TEST2')");
+				Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPQtd, CENFPVlrUn, CEProOrg) VALUES (929, 1, 7, 1, 1, 2, 10, 0), (929, 1, 7, 2, 2, 1, 50, 1), (929, 1, 8, 1, 1, 5, 10, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<string, decimal> total = kind =>
+				{
+					object[] args = { (short)929, (short)1, 7L, kind, 0m };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51d9", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					return (decimal)args[4];
+				};
+				Assert.Equal(9.60m, total("E"));
+				Assert.Equal(4.84m, total("F"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
