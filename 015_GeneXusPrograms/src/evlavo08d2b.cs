@@ -10,7 +10,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// evlavo08d2b stands in no file of the first commit; written in its shortest form from its caller ttcr20c3 (by name from
    /// fldcmpro), which gives it an invoice line's key (company, branch, invoice, product, item) with the description and
-   /// the two detail lines its editing screen returned: they are written to that line (CENFP.CENFPProDes, CENFPDP1,
+   /// the two detail lines its editing screen returned: they are written to that line (CENFP.CENFPProDe, CENFPDP1,
    /// CENFPDP2).
    /// </summary>
    public class evlavo08d2b : GeneXus.Windows.GXWinProcedure
@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
          {
             Object[] prmP08D2B2;
             prmP08D2B2 = new Object[] {
-            new Object[] {"@CENFPProDes",SqlDbType.VarChar,120,0} ,
+            new Object[] {"@CENFPProDe",SqlDbType.VarChar,120,0} ,
             new Object[] {"@CENFPDP1",SqlDbType.VarChar,60,0} ,
             new Object[] {"@CENFPDP2",SqlDbType.VarChar,60,0} ,
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
@@ -115,7 +115,7 @@ namespace GeneXus.Programs {
             new Object[] {"@CENFPIte",SqlDbType.Decimal,7,2}
             };
             def= new CursorDef[] {
-                new CursorDef("P08D2B2", "UPDATE [CENFP] SET [CENFPProDes]=@CENFPProDes, [CENFPDP1]=@CENFPDP1, [CENFPDP2]=@CENFPDP2  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CENFCSeq] = @CENFCSeq AND [CEProCod] = @CEProCod AND [CENFPIte] = @CENFPIte", GxErrorMask.GX_NOMASK,prmP08D2B2)
+                new CursorDef("P08D2B2", "UPDATE [CENFP] SET [CENFPProDe]=@CENFPProDe, [CENFPDP1]=@CENFPDP1, [CENFPDP2]=@CENFPDP2  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CENFCSeq] = @CENFCSeq AND [CEProCod] = @CEProCod AND [CENFPIte] = @CENFPIte", GxErrorMask.GX_NOMASK,prmP08D2B2)
             };
          }
       }
