@@ -202,5 +202,122 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A fiscal operation type (ttcr22b, table CMTOP) as ttcr20a opens it: inserted with its description and type,
+		/// changed, and a Simples Nacional sale refused for a branch that is not a Simples Nacional company (OSN).</summary>
+		[Fact]
+		public void FiscalOperationTypeIsInsertedChangedAndRefusedForSimplesSale()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CMTOP WHERE CMTOPCod = 9291");
+				Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM cmemp WHERE CMEmpCod = 929");
+			};
+			cleanup();
+			Db.Run("INSERT INTO cmemp (CMEmpCod, CMEmpDec) VALUES (929, 2)");
+			Db.Run("INSERT INTO cmfil (CMEmpCod, CMFilCod) VALUES (929, 1)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<string, object> open = mode =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr22b", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)929, (short)1, "EMPRESA", (short)9291, mode, "SUPERVISOR" });
+					return t;
+				};
+				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CMTOPDes), '|', CMTopTip, '|', IFNULL(CMTopVdaSi, '')) FROM CMTOP WHERE CMTOPCod = 9291"));
+				object trn = open("INS");
+				Type(trn, "edtCMTOPDes", "VENDA DE MERCADORIA");
+				Type(trn, "cmbCMTopTip", "S");
+				Type(trn, "cmbCMTOPFinNF", 1L);
+				foreach (var cst in new[] { "00", "10", "20", "30", "40", "41", "50", "51", "60", "61", "70", "90", "SE" })
+					Type(trn, "edtCMTOPCST" + cst, 5102L);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("VENDA DE MERCADORIA|S|N", row());
+				trn = open("UPD");
+				Type(trn, "edtCMTOPDes", "VENDA A CONSUMIDOR");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("VENDA A CONSUMIDOR|S|N", row());
+				trn = open("UPD");
+				Type(trn, "chkCMTopVdaSi", "S");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("OPTANTE DO SIMPLES NACIONAL"));
+				Assert.Equal("VENDA A CONSUMIDOR|S|N", row());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>An invoice's header (ttcr20a, table CENFC) as pcr51a opens it after making the invoice: it reads the invoice
+		/// of the key given, and a note typed on it is written to that invoice.</summary>
+		[Fact]
+		public void InvoiceHeaderOpensOnItsKeyAndKeepsANote()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CENFC WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM cmemp WHERE CMEmpCod = 929");
+			};
+			cleanup();
+			Db.Run("INSERT INTO cmemp (CMEmpCod, CMEmpDec) VALUES (929, 2)");
+			Db.Run("INSERT INTO cmfil (CMEmpCod, CMFilCod) VALUES (929, 1)");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliRazSo) VALUES (929, 5001, 'CLIENTE', 'CLIENTE TESTE')");
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCNroNF, CRCliCod, CENFCRazSo, CENFCSts, CENFCSer, CENFCQtd, CENFCDTAEM, CENFCDTASA, CENFCTSTSA, CENFCIndPr) VALUES (929, 1, 7, '000123', 5001, 'CLIENTE TESTE', 'X', '1', 1, CURDATE(), CURDATE(), NOW(), 1)");
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCNroNF, CRCliCod, CENFCRazSo, CENFCSts, CENFCSer, CENFCQtd, CENFCDTAEM, CENFCDTASA, CENFCTSTSA, CENFCIndPr) VALUES (929, 1, 8, '000124', 5001, 'CLIENTE TESTE', 'X', '1', 1, CURDATE(), CURDATE(), NOW(), 1)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr20a", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)929, (short)1, "EMPRESA", 7L, (short)0, "CR", "N", "", "N", "SUPERVISOR" });
+				Assert.Equal("CLIENTE TESTE", ((string)Field(trn, "A4025CENFCRazSo")).Trim());
+				Type(trn, "edtCENFCOBS1", "ENTREGAR PELA MANHA");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("ENTREGAR PELA MANHA|", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CENFCOBS1), '|', IFNULL(TRIM((SELECT CENFCOBS1 FROM CENFC WHERE CMEmpCod = 929 AND CENFCSeq = 8)), '')) FROM CENFC WHERE CMEmpCod = 929 AND CMFilCod = 1 AND CENFCSeq = 7")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>An invoice's approximate-tax totals (pcr51d9) as ttcr20c3 and ttcr20a ask for them by name: each item adds its
+		/// quantity times unit price times its product's NCM rate, the state rate for "E", the national or, for an imported
+		/// product, the imported rate for "F".</summary>
+		[Fact]
+		public void InvoiceApproximateTaxTotalsFollowTheItemsNcmRates()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CENFP WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 929");
+				Db.Run("DELETE FROM CMNCM WHERE CMNCMNBM IN ('9290TEST1', '9290TEST2')");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMNCM (CMNCMNBM, CMNCMAlEst, CMNCMAlNac, CMNCMAlImp) VALUES ('9290TEST1', 18, 4.2, 10), ('9290TEST2', 12, 5, 8)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProNBM) VALUES (929, 1, 'OLEO', '9290TEST1'), (929, 2, 'FILTRO', '9290TEST2')");
+				Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPQtd, CENFPVlrUn, CEProOrg) VALUES (929, 1, 7, 1, 1, 2, 10, 0), (929, 1, 7, 2, 2, 1, 50, 1), (929, 1, 8, 1, 1, 5, 10, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<string, decimal> total = kind =>
+				{
+					object[] args = { (short)929, (short)1, 7L, kind, 0m };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51d9", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					return (decimal)args[4];
+				};
+				Assert.Equal(9.60m, total("E"));
+				Assert.Equal(4.84m, total("F"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
