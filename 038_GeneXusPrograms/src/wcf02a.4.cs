@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
 			/* 'MANUTENCAO TIPO STA PONTO' Routine */
 			if ( StringUtil.StrCmp(AV9CMUsuNom, "") == 0 )
 			{
-				new wcm08h1h(context ).execute(  "NÃO INFORMADO PARA QUAL USUÁRIO",  "VAI REALIZAR O PROCEDIMENTO !!!",  "",  "",  "",  out  AV70Pgmname) ;
+				GXt_s1 = "NÃO INFORMADO PARA QUAL USUÁRIO"; GXt_s2 = "VAI REALIZAR O PROCEDIMENTO !!!"; GXt_s3 = ""; GXt_s4 = ""; GXt_s5 = ""; new wcm08h1h(context ).execute( ref  GXt_s1, ref  GXt_s2, ref  GXt_s3, ref  GXt_s4, ref  GXt_s5, ref  AV70Pgmname) ;
 				edtavPgmname.setValue( AV70Pgmname);
 			}
 			else
@@ -32,11 +32,11 @@ namespace GeneXus.Programs {
 				// copies keep AV10DtaIni and AV11DtaFin as the user typed them.
 				AV51DataAuxIni = AV10DtaIni;
 				AV56DataFimAux = AV11DtaFin;
-				new wcm08k2(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV51DataAuxIni,  AV56DataFimAux,  1,  AV6UsuNom) ;
+				GXt_i1 = 1; new wcm08k2(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV51DataAuxIni, ref  AV56DataFimAux, ref  GXt_i1, ref  AV6UsuNom) ;
 				edtavEc.setValue( AV7Ec);
 				edtavFilcod.setValue( AV8FilCod);
 				edtavUsunom.setValue( AV6UsuNom);
-				new wcm08ko(context ).execute( ref  AV7Ec, ref  AV8FilCod,  AV5CMEmpNomFa,  AV54Horario,  AV6UsuNom) ;
+				new wcm08ko(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  AV54Horario, ref  AV6UsuNom) ;
 				edtavEc.setValue( AV7Ec);
 				edtavFilcod.setValue( AV8FilCod);
 				// Each call below takes AV7Ec, AV8FilCod and AV6UsuNom by reference and may change
@@ -44,7 +44,7 @@ namespace GeneXus.Programs {
 				// keep the form in step with the variables.
 				edtavCmempnomfa.setValue( AV5CMEmpNomFa);
 				edtavUsunom.setValue( AV6UsuNom);
-				new wcm08kk(context ).execute( ref  AV7Ec, ref  AV8FilCod, out  AV52Tipo,  "",  AV6UsuNom) ;
+				GXt_s1 = ""; new wcm08kk(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV52Tipo, ref  GXt_s1, ref  AV6UsuNom) ;
 				edtavEc.setValue( AV7Ec);
 				edtavFilcod.setValue( AV8FilCod);
 				edtavUsunom.setValue( AV6UsuNom);
@@ -52,7 +52,7 @@ namespace GeneXus.Programs {
 				// with empty text.
 				if ( ( StringUtil.StrCmp(AV52Tipo, "A") == 0 ) || ( StringUtil.StrCmp(AV52Tipo, "L") == 0 ) )
 				{
-					new wcm08kl(context ).execute( ref  AV7Ec, ref  AV8FilCod, out  AV53Texto,  AV52Tipo,  AV6UsuNom) ;
+					new wcm08kl(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV53Texto, ref  AV52Tipo, ref  AV6UsuNom) ;
 					edtavEc.setValue( AV7Ec);
 					edtavFilcod.setValue( AV8FilCod);
 					edtavUsunom.setValue( AV6UsuNom);
@@ -66,17 +66,17 @@ namespace GeneXus.Programs {
 				com.genexus.GXutil.confirm( me(), "Confirmar Lançamento de Status do Ponto ?", true);
 				if ( com.genexus.GXutil.Confirmed )
 				{
-					new evlavo02a1(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV9CMUsuNom, ref  AV51DataAuxIni, ref  AV56DataFimAux,  AV52Tipo,  AV53Texto,  AV54Horario) ;
+					new evlavo02a1(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV9CMUsuNom, ref  AV51DataAuxIni, ref  AV56DataFimAux, ref  AV52Tipo, ref  AV53Texto, ref  AV54Horario) ;
 					edtavEc.setValue( AV7Ec);
 					edtavFilcod.setValue( AV8FilCod);
 					edtavCmusunom.setValue( AV9CMUsuNom);
-					new wcm08h1e(context ).execute(  "",  out  AV70Pgmname) ;
+					GXt_s1 = ""; new wcm08h1e(context ).execute( ref  GXt_s1, ref  AV70Pgmname) ;
 					edtavPgmname.setValue( AV70Pgmname);
 					GXRefresh();
 				}
 				else
 				{
-					new wcm08h1g(context ).execute(  "PROCESSAMENTO NÃO REALIZADO !!!",  "",  "",  "",  "",  out  AV70Pgmname) ;
+					GXt_s1 = "PROCESSAMENTO NÃO REALIZADO !!!"; GXt_s2 = ""; GXt_s3 = ""; GXt_s4 = ""; GXt_s5 = ""; new wcm08h1g(context ).execute( ref  GXt_s1, ref  GXt_s2, ref  GXt_s3, ref  GXt_s4, ref  GXt_s5, ref  AV70Pgmname) ;
 					edtavPgmname.setValue( AV70Pgmname);
 				}
 			}
@@ -85,29 +85,29 @@ namespace GeneXus.Programs {
 		protected void S142( )
 		{
 			/* 'EXCLUIR CARTOES REALIZADOS' Routine */
-			new wcm0b(context ).execute(  "N", ref  AV21UsuNomAux, out  Gx_msg) ;
+			GXt_s1 = "N"; new wcm0b(context ).execute( ref  GXt_s1, ref  AV21UsuNomAux, ref  Gx_msg) ;
 			// Deletion goes ahead only when the name returned from the password prompt is exactly
 			// "SUPERVISOR". Any other result shows an error and stops the routine before anything
 			// is deleted.
 			if ( StringUtil.StrCmp(AV21UsuNomAux, "SUPERVISOR") != 0 )
 			{
-				new wcm08h1(context ).execute(  (short)(99),  "",  "Senha Informada Está Errada !!!",  "O Processo de Exclusão",  "Não Foi Realizado !!!",  "",  "",  out  AV70Pgmname) ;
+				GXt_i1 = (short)(99); GXt_s1 = ""; GXt_s2 = "Senha Informada Está Errada !!!"; GXt_s3 = "O Processo de Exclusão"; GXt_s4 = "Não Foi Realizado !!!"; GXt_s5 = ""; GXt_s6 = ""; new wcm08h1(context ).execute( ref  GXt_i1, ref  GXt_s1, ref  GXt_s2, ref  GXt_s3, ref  GXt_s4, ref  GXt_s5, ref  GXt_s6, ref  AV70Pgmname) ;
 				edtavPgmname.setValue( AV70Pgmname);
 				return  ;
 			}
 			// This reuses AV51DataAuxIni and AV56DataFimAux as they were left by earlier code on
 			// this screen. If the status posting has not run first, they still hold their initial
 			// values.
-			new wcm08k2(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV51DataAuxIni,  AV56DataFimAux,  1,  AV6UsuNom) ;
+			GXt_i1 = 1; new wcm08k2(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV51DataAuxIni, ref  AV56DataFimAux, ref  GXt_i1, ref  AV6UsuNom) ;
 			edtavEc.setValue( AV7Ec);
 			edtavFilcod.setValue( AV8FilCod);
 			edtavUsunom.setValue( AV6UsuNom);
-			new pcf01d(context ).execute( ref  AV7Ec, ref  AV8FilCod, out  Gx_date, ref  AV51DataAuxIni, ref  AV56DataFimAux,  "",  "D",  AV6UsuNom) ;
+			GXt_s1 = ""; GXt_s2 = "D"; new pcf01d(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  Gx_date, ref  AV51DataAuxIni, ref  AV56DataFimAux, ref  GXt_s1, ref  GXt_s2, ref  AV6UsuNom) ;
 			edtavEc.setValue( AV7Ec);
 			edtavFilcod.setValue( AV8FilCod);
 			edtavToday.setValue( Gx_date);
 			edtavUsunom.setValue( AV6UsuNom);
-			new wcm08h1(context ).execute(  (short)(10),  "",  "",  "",  "",  "",  "",  out  AV70Pgmname) ;
+			GXt_i1 = (short)(10); GXt_s1 = ""; GXt_s2 = ""; GXt_s3 = ""; GXt_s4 = ""; GXt_s5 = ""; GXt_s6 = ""; new wcm08h1(context ).execute( ref  GXt_i1, ref  GXt_s1, ref  GXt_s2, ref  GXt_s3, ref  GXt_s4, ref  GXt_s5, ref  GXt_s6, ref  AV70Pgmname) ;
 			edtavPgmname.setValue( AV70Pgmname);
 		}
 
@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
 				// never appear.
 				if ( StringUtil.StrCmp(AV12OK, "S") == 0 )
 				{
-					new wcm08kk(context ).execute( ref  AV7Ec, ref  AV8FilCod, out  AV52Tipo,  "",  AV6UsuNom) ;
+					GXt_s1 = ""; new wcm08kk(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV52Tipo, ref  GXt_s1, ref  AV6UsuNom) ;
 					edtavEc.setValue( AV7Ec);
 					edtavFilcod.setValue( AV8FilCod);
 					edtavUsunom.setValue( AV6UsuNom);
@@ -162,25 +162,25 @@ namespace GeneXus.Programs {
 								// of the range, so each selected user is posted for that single
 								// day only. Empty text and a zero schedule are passed instead of
 								// the form's values.
-								new evlavo02a1(context ).execute( ref  AV8FilCod, ref  AV7Ec, ref  A848CMUsuNom, ref  A1674CMUsHDta, ref  A1674CMUsHDta,  AV52Tipo,  "",  (short)(0)) ;
+								GXt_s1 = ""; GXt_i1 = 0; new evlavo02a1(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  A848CMUsuNom, ref  A1674CMUsHDta, ref  A1674CMUsHDta, ref  AV52Tipo, ref  GXt_s1, ref  GXt_i1) ;
 							}
 							variablesToSubfile27( ) ;
 							subGrd_1.refreshLineValueFEL(subwcf02a__grd_1) ;
 						}
 						eventLevelContext();
-						new wcm08h1e(context ).execute(  "",  out  AV70Pgmname) ;
+						GXt_s1 = ""; new wcm08h1e(context ).execute( ref  GXt_s1, ref  AV70Pgmname) ;
 						edtavPgmname.setValue( AV70Pgmname);
 						GXRefresh();
 					}
 					else
 					{
-						new wcm08h1g(context ).execute(  "PROCESSAMENTO NÃO CONFIRMADO !!!",  "",  "",  "",  "",  out  AV70Pgmname) ;
+						GXt_s1 = "PROCESSAMENTO NÃO CONFIRMADO !!!"; GXt_s2 = ""; GXt_s3 = ""; GXt_s4 = ""; GXt_s5 = ""; new wcm08h1g(context ).execute( ref  GXt_s1, ref  GXt_s2, ref  GXt_s3, ref  GXt_s4, ref  GXt_s5, ref  AV70Pgmname) ;
 						edtavPgmname.setValue( AV70Pgmname);
 					}
 				}
 				else
 				{
-					new wcm08h1h(context ).execute(  "NENHUM USUÁRIO SELECIONADO !!!",  "",  "",  "",  "",  out  AV70Pgmname) ;
+					GXt_s1 = "NENHUM USUÁRIO SELECIONADO !!!"; GXt_s2 = ""; GXt_s3 = ""; GXt_s4 = ""; GXt_s5 = ""; new wcm08h1h(context ).execute( ref  GXt_s1, ref  GXt_s2, ref  GXt_s3, ref  GXt_s4, ref  GXt_s5, ref  AV70Pgmname) ;
 					edtavPgmname.setValue( AV70Pgmname);
 				}
 			}
@@ -274,7 +274,7 @@ namespace GeneXus.Programs {
 			refreshArray("V_eventos");
 			AV29V_Eventos[21] = "";
 			refreshArray("V_eventos");
-			new wmodelo4(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV5CMEmpNomFa,  AV29V_Eventos, ref  AV28Programa_Autoridade,  "HORÁRIOS", out  AV27Evento_Retorno, out  AV16V1, ref  AV6UsuNom) ;
+			GXt_s1 = "HORÁRIOS"; new wmodelo4(context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  AV29V_Eventos, ref  AV28Programa_Autoridade, ref  GXt_s1, ref  AV27Evento_Retorno, ref  AV16V1, ref  AV6UsuNom) ;
 			edtavEc.setValue( AV7Ec);
 			edtavFilcod.setValue( AV8FilCod);
 			edtavCmempnomfa.setValue( AV5CMEmpNomFa);
