@@ -153,7 +153,14 @@ namespace GeneXus.Application
 			if (string.IsNullOrWhiteSpace(s)) return DateTime.MinValue;
 			var parts = s.Trim().Split(new[] { ' ', 'T' }, 2, StringSplitOptions.RemoveEmptyEntries);
 			var dp = parts[0].Split('/', '-', '.');
-			if (dp.Length != 3) return DateTime.MinValue;
+			if (dp.Length != 3)
+			{
+				// A time alone ("hh:mm[:ss]") is that time on the empty date, as ResetDate keeps it.
+				var tt = parts[0].Split(':'); int th, tm, ts = 0;
+				if (parts.Length == 1 && tt.Length >= 2 && int.TryParse(tt[0], out th) && int.TryParse(tt[1], out tm) && (tt.Length < 3 || int.TryParse(tt[2], out ts)) && th < 24 && tm < 60 && ts < 60)
+					return DateTime.MinValue.Add(new TimeSpan(th, tm, ts));
+				return DateTime.MinValue;
+			}
 			int a, b, c;
 			if (!int.TryParse(dp[0], out a) || !int.TryParse(dp[1], out b) || !int.TryParse(dp[2], out c)) return DateTime.MinValue;
 			int day, month, year;
