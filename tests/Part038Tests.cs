@@ -143,6 +143,37 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>wcf02a, as the CF menu wcf00 opens it, lists the day records (CMUsH) of the user and period chosen, with each
+		/// shift's hours and the day's total worked out from its entry and exit; other users and days outside the period stay out.</summary>
+		[Fact]
+		public void TimeCardsListTheUsersDaysOfThePeriodWithTheirHours()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMUsH WHERE CMEmpCod = 938"); Db.Run("DELETE FROM CMUsu WHERE CMEmpCod = 938"); };
+			cleanup();
+			DateTime day = new DateTime(2026, 11, 10);
+			Db.Run("INSERT INTO CMUsu (CMEmpCod, CMUsuNom, CMUsuFun) VALUES (938, 'T038A', 'S'), (938, 'T038B', 'S')");
+			foreach (var r in new object[][] { new object[] { "T038A", day, 8, 12 }, new object[] { "T038A", day.AddDays(1), 13, 18 }, new object[] { "T038A", day.AddDays(20), 8, 9 }, new object[] { "T038B", day, 8, 10 } })
+				Db.Run("INSERT INTO CMUsH (CMEmpCod, CMUsuNom, CMUsHDta, CMUsHEnt1, CMUsHSai1) VALUES (938, ?, ?, ?, ?)", r[0], r[1], ((DateTime)r[1]).AddHours((int)r[2]), ((DateTime)r[1]).AddHours((int)r[3]));
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				object panel = ClassLoader.GetInstance("fldout1", "GeneXus.Programs.wcf02a", new object[] { Connected(), -1, null });
+				object[] args = { (short)938, (short)1, "EMPRESA", "", "SUPERVISOR" };
+				ClassLoader.Execute(panel, "execute", args);
+				panel.GetType().GetField("AV9CMUsuNom", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(panel, "T038A");
+				panel.GetType().GetField("AV10DtaIni", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(panel, day);
+				panel.GetType().GetField("AV11DtaFin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(panel, day.AddDays(5));
+				Call(panel, "runLoad_load27");
+				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subGrd_1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal(day.AddDays(1), Call(grid.getElementAt(1), "getCMUsHDta"));
+				Assert.Equal(day.AddHours(8), Call(grid.getElementAt(0), "getCMUsHEnt1"));
+				Assert.Equal(4m, Call(grid.getElementAt(0), "getCMUsHQtd1"));
+				Assert.Equal(5m, Call(grid.getElementAt(1), "getCMUsHQtdDi"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 		static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
 
 		static object Call(object o, string method) => o.GetType().GetMethod(method).Invoke(o, null);
