@@ -92,7 +92,7 @@ namespace GeneXus.Programs
             // zero, skips the reload. This keeps typed-in phones and dates from being overwritten.
             if ( ( AV242Old_CMAgeCliCod == 0 ) && ( AV21CMAgeCliCod != 0 ) || ( AV242Old_CMAgeCliCod > 0 ) && ( AV21CMAgeCliCod != AV242Old_CMAgeCliCod ) )
             {
-               new pca01a(context, remoteHandle, context ).execute( ref  AV107Ec, ref  AV64CMFilCod, ref  AV63CMEmpNomFa, ref  AV21CMAgeCliCod, ref  AV23CMAgeCliDes, ref  AV25CMAgeCPF, ref  AV205V1, ref  AV190UsuNom) ;
+               new pca01a(context, remoteHandle, base.context ).execute( ref  AV107Ec, ref  AV64CMFilCod, ref  AV63CMEmpNomFa, ref  AV21CMAgeCliCod, ref  AV23CMAgeCliDes, ref  AV25CMAgeCPF, ref  AV205V1, ref  AV190UsuNom) ;
                edtavEc.setValue( AV107Ec );
                edtavCmempnomfa.setValue( AV63CMEmpNomFa );
                edtavCmageclicod.setValue( AV21CMAgeCliCod );
@@ -206,7 +206,7 @@ namespace GeneXus.Programs
                GXt_decimal7 = 0;
                GXt_int8 = 0;
                GXt_char5 = "S";
-               new GeneXus.Programs.pca01e1(context, remoteHandle, context ).execute( ref  AV107Ec, ref  AV64CMFilCod, ref  AV55CMAgeUsu, ref  AV32CMAgeDta, ref  AV39CMAgeHra, ref  GXt_int6, ref  GXt_decimal7, ref  AV208ValorProcedimentos, ref  GXt_int8, ref  GXt_char5) ;
+               new GeneXus.Programs.pca01e1(context, remoteHandle, base.context ).execute( ref  AV107Ec, ref  AV64CMFilCod, ref  AV55CMAgeUsu, ref  AV32CMAgeDta, ref  AV39CMAgeHra, ref  GXt_int6, ref  GXt_decimal7, ref  AV208ValorProcedimentos, ref  GXt_int8, ref  GXt_char5) ;
                edtavEc.setValue( AV107Ec );
                edtavCmagedta.setValue( AV32CMAgeDta );
                edtavCmagehra.setValue( AV39CMAgeHra );
@@ -231,7 +231,7 @@ namespace GeneXus.Programs
                GXt_decimal9 = 0;
                GXt_int6 = 0;
                GXt_char5 = "D";
-               new GeneXus.Programs.pca01e1(context, remoteHandle, context ).execute( ref  AV107Ec, ref  AV64CMFilCod, ref  AV55CMAgeUsu, ref  AV32CMAgeDta, ref  AV39CMAgeHra, ref  GXt_int8, ref  GXt_decimal7, ref  GXt_decimal9, ref  GXt_int6, ref  GXt_char5) ;
+               new GeneXus.Programs.pca01e1(context, remoteHandle, base.context ).execute( ref  AV107Ec, ref  AV64CMFilCod, ref  AV55CMAgeUsu, ref  AV32CMAgeDta, ref  AV39CMAgeHra, ref  GXt_int8, ref  GXt_decimal7, ref  GXt_decimal9, ref  GXt_int6, ref  GXt_char5) ;
                edtavEc.setValue( AV107Ec );
                edtavCmagedta.setValue( AV32CMAgeDta );
                edtavCmagehra.setValue( AV39CMAgeHra );
@@ -398,7 +398,7 @@ namespace GeneXus.Programs
                   GXt_decimal9 = 0;
                   GXt_int6 = 0;
                   GXt_char5 = "S";
-                  new GeneXus.Programs.pca01e1(context, remoteHandle, context ).execute( ref  AV107Ec, ref  AV64CMFilCod, ref  AV55CMAgeUsu, ref  AV32CMAgeDta, ref  AV39CMAgeHra, ref  GXt_int8, ref  GXt_decimal9, ref  AV208ValorProcedimentos, ref  GXt_int6, ref  GXt_char5) ;
+                  new GeneXus.Programs.pca01e1(context, remoteHandle, base.context ).execute( ref  AV107Ec, ref  AV64CMFilCod, ref  AV55CMAgeUsu, ref  AV32CMAgeDta, ref  AV39CMAgeHra, ref  GXt_int8, ref  GXt_decimal9, ref  AV208ValorProcedimentos, ref  GXt_int6, ref  GXt_char5) ;
                   edtavEc.setValue( AV107Ec );
                   edtavCmagedta.setValue( AV32CMAgeDta );
                   edtavCmagehra.setValue( AV39CMAgeHra );
@@ -421,7 +421,7 @@ namespace GeneXus.Programs
                   GXt_decimal7 = 0;
                   GXt_int6 = 0;
                   GXt_char5 = "D";
-                  new GeneXus.Programs.pca01e1(context, remoteHandle, context ).execute( ref  AV107Ec, ref  AV64CMFilCod, ref  AV55CMAgeUsu, ref  AV32CMAgeDta, ref  AV39CMAgeHra, ref  GXt_int8, ref  GXt_decimal9, ref  GXt_decimal7, ref  GXt_int6, ref  GXt_char5) ;
+                  new GeneXus.Programs.pca01e1(context, remoteHandle, base.context ).execute( ref  AV107Ec, ref  AV64CMFilCod, ref  AV55CMAgeUsu, ref  AV32CMAgeDta, ref  AV39CMAgeHra, ref  GXt_int8, ref  GXt_decimal9, ref  GXt_decimal7, ref  GXt_int6, ref  GXt_char5) ;
                   edtavEc.setValue( AV107Ec );
                   edtavCmagedta.setValue( AV32CMAgeDta );
                   edtavCmagehra.setValue( AV39CMAgeHra );

@@ -13,7 +13,7 @@ public partial class wca01a1 : GXWorkpanel
    public override void VariablesToControls( )
    {
       this.edtavCmageqreag.setValue((long)(AV46CMAgeQReag));
-      this.chkavCmagenconf.setValue((bool)(AV43CMAgenConf));
+      this.chkavCmagenconf.setValue((string)(AV43CMAgenConf));
       this.edtavCmageusuinc.setValue((string)(AV57CMAgeUsuInc));
       this.edtavCmageuconf.setValue((string)(AV54CMAgeUConf));
       this.edtavCmageusureag.setValue((string)(AV58CMAgeUsuReag));
@@ -47,7 +47,7 @@ public partial class wca01a1 : GXWorkpanel
       this.edtavCmagedespac.setValue((string)(AV31CMAgeDesPac));
       this.edtavCmagedtanscpac.setValue(AV35CMAgeDtaNscPac);
       this.edtavCmagedtadepnsc.setValue(AV278CMAgeDtaDepNsc);
-      this.edtavCmageclicod.setValue((string)(AV21CMAgeCliCod));
+      this.edtavCmageclicod.setValue((long)(AV21CMAgeCliCod));
       this.edtavCmageclides.setValue((string)(AV23CMAgeCliDes));
       this.edtavCmagedta.setValue(AV32CMAgeDta);
       this.edtavCmagehra.setValue(AV39CMAgeHra);
@@ -63,8 +63,8 @@ public partial class wca01a1 : GXWorkpanel
       this.edtavValorprocedimentos.setValue(AV208ValorProcedimentos);
       // The holder and dependant check boxes are set independently; nothing here keeps them
       // exclusive.
-      this.chkavTitular.setValue((bool)(AV276Titular));
-      this.chkavDep.setValue((bool)(AV277Dep));
+      this.chkavTitular.setValue((string)(AV276Titular));
+      this.chkavDep.setValue((string)(AV277Dep));
       this.edtavIdadep.setValue((long)(AV282IdaDep));
       this.edtavCmagecpfdep.setValue(AV284CMAgeCPFDep);
       this.edtavCmagedatar.setValue(AV286CMAgeDataR);
@@ -82,7 +82,7 @@ public partial class wca01a1 : GXWorkpanel
       this.AV46CMAgeQReag = edtavCmageqreag.getValue();
       this.edtavCmageqreag.setValue((long)(AV46CMAgeQReag));
       this.AV43CMAgenConf = chkavCmagenconf.getValue();
-      this.chkavCmagenconf.setValue((bool)(AV43CMAgenConf));
+      this.chkavCmagenconf.setValue((string)(AV43CMAgenConf));
       this.AV57CMAgeUsuInc = edtavCmageusuinc.getValue();
       this.edtavCmageusuinc.setValue((string)(AV57CMAgeUsuInc));
       this.AV54CMAgeUConf = edtavCmageuconf.getValue();
@@ -146,7 +146,7 @@ public partial class wca01a1 : GXWorkpanel
       this.AV278CMAgeDtaDepNsc = edtavCmagedtadepnsc.getValue();
       this.edtavCmagedtadepnsc.setValue(AV278CMAgeDtaDepNsc);
       this.AV21CMAgeCliCod = edtavCmageclicod.getValue();
-      this.edtavCmageclicod.setValue((string)(AV21CMAgeCliCod));
+      this.edtavCmageclicod.setValue((long)(AV21CMAgeCliCod));
       this.AV23CMAgeCliDes = edtavCmageclides.getValue();
       this.edtavCmageclides.setValue((string)(AV23CMAgeCliDes));
       this.AV32CMAgeDta = edtavCmagedta.getValue();
@@ -173,9 +173,9 @@ public partial class wca01a1 : GXWorkpanel
       this.AV208ValorProcedimentos = edtavValorprocedimentos.getValue();
       this.edtavValorprocedimentos.setValue(AV208ValorProcedimentos);
       this.AV276Titular = chkavTitular.getValue();
-      this.chkavTitular.setValue((bool)(AV276Titular));
+      this.chkavTitular.setValue((string)(AV276Titular));
       this.AV277Dep = chkavDep.getValue();
-      this.chkavDep.setValue((bool)(AV277Dep));
+      this.chkavDep.setValue((string)(AV277Dep));
       this.AV282IdaDep = edtavIdadep.getValue();
       this.edtavIdadep.setValue((long)(AV282IdaDep));
       this.AV284CMAgeCPFDep = edtavCmagecpfdep.getValue();

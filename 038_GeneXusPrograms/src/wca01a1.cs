@@ -412,45 +412,45 @@ namespace GeneXus.Programs {
          AV31CMAgeDesPac = A8145CMAgeDesPa;
          edtavCmagedespac.Value = AV31CMAgeDesPac;
          AV35CMAgeDtaNscPac = A8415CMAgeDtaNs;
-         edtavCmagedtanscpac.Value = GXutil.DToC( AV35CMAgeDtaNscPac, 2);
+         edtavCmagedtanscpac.setValue( AV35CMAgeDtaNscPac);
          AV45CMAgeProfi = A7646CMAgeProfi;
          edtavCmageprofi.Value = AV45CMAgeProfi;
          AV52CMAgeTip = A7559CMAgeTip;
          // Numeric codes are shown as trimmed text, at most 4 digits wide, so they can match the
          // combo's item values. For example, 12 becomes "12".
-         cmbavCmagetip.Value = StringUtil.Trim( StringUtil.Str( (decimal)(AV52CMAgeTip), 4, 0));
+         cmbavCmagetip.setValue( AV52CMAgeTip);
          AV34CMAgeDtaFixLis = A8577CMAgeDtaFi;
-         edtavCmagedtafixlis.Value = GXutil.DToC( AV34CMAgeDtaFixLis, 2);
+         edtavCmagedtafixlis.setValue( AV34CMAgeDtaFixLis);
          AV20CMAgeCaSUS = A7839CMAgeCaSUS;
          edtavCmagecasus.Value = AV20CMAgeCaSUS;
          AV42CMAgeMedPron = A8578CMAgeMedPr;
          edtavCmagemedpron.Value = AV42CMAgeMedPron;
          AV28CMAgeDataC = A7665CMAgeDataC;
-         edtavCmagedatac.Value = GXutil.DToC( AV28CMAgeDataC, 2);
+         edtavCmagedatac.setValue( AV28CMAgeDataC);
          AV37CMAgeHoraC = A7666CMAgeHoraC;
-         edtavCmagehorac.Value = context.localUtil.TToC( AV37CMAgeHoraC, 8, 5, 0, 3, "/", ":", " ");
+         edtavCmagehorac.setValue( AV37CMAgeHoraC);
          AV29CMAgeDataF = A7701CMAgeDataF;
-         edtavCmagedataf.Value = GXutil.DToC( AV29CMAgeDataF, 2);
+         edtavCmagedataf.setValue( AV29CMAgeDataF);
          AV38CMAgeHoraF = A7702CMAgeHoraF;
-         edtavCmagehoraf.Value = context.localUtil.TToC( AV38CMAgeHoraF, 8, 5, 0, 3, "/", ":", " ");
+         edtavCmagehoraf.setValue( AV38CMAgeHoraF);
          AV232CMAgeDataA = A9838CMAgeDataA;
-         edtavCmagedataa.Value = GXutil.DToC( AV232CMAgeDataA, 2);
+         edtavCmagedataa.setValue( AV232CMAgeDataA);
          AV233CMAgeHoraA = A9839CMAgeHoraA;
-         edtavCmagehoraa.Value = context.localUtil.TToC( AV233CMAgeHoraA, 8, 5, 0, 3, "/", ":", " ");
+         edtavCmagehoraa.setValue( AV233CMAgeHoraA);
          AV239CMAgeUsuaA = A9841CMAgeUsuaA;
          edtavCmageusuaa.Value = AV239CMAgeUsuaA;
          AV286CMAgeDataR = A9867CMAgeDataR;
-         edtavCmagedatar.Value = GXutil.DToC( AV286CMAgeDataR, 2);
+         edtavCmagedatar.setValue( AV286CMAgeDataR);
          AV287CMAgeHoraR = A9868CMAgeHoraR;
-         edtavCmagehorar.Value = context.localUtil.TToC( AV287CMAgeHoraR, 8, 5, 0, 3, "/", ":", " ");
+         edtavCmagehorar.setValue( AV287CMAgeHoraR);
          AV288CMAgeUsuaR = A9869CMAgeUsuaR;
          edtavCmageusuar.Value = AV288CMAgeUsuaR;
          AV59CMAgeVend = A7927CMAgeVend;
-         cmbavCmagevend.Value = StringUtil.Trim( StringUtil.Str( (decimal)(AV59CMAgeVend), 4, 0));
+         cmbavCmagevend.setValue( AV59CMAgeVend);
          AV26CMAgeCRTip = A7710CMAgeCRTip;
-         cmbavCmagecrtip.Value = StringUtil.Trim( StringUtil.Str( (decimal)(AV26CMAgeCRTip), 4, 0));
+         cmbavCmagecrtip.setValue( AV26CMAgeCRTip);
          AV210Aux_CMAgeCodMo = A7842CMAgeCodMo;
-         cmbavAux_cmagecodmo.Value = StringUtil.Trim( StringUtil.Str( (decimal)(AV210Aux_CMAgeCodMo), 4, 0));
+         cmbavAux_cmagecodmo.setValue( AV210Aux_CMAgeCodMo);
          AV57CMAgeUsuInc = A8423CMAgeUsuIn;
          edtavCmageusuinc.Value = AV57CMAgeUsuInc;
          AV54CMAgeUConf = A7961CMAgeUConf;
@@ -460,13 +460,13 @@ namespace GeneXus.Programs {
          AV58CMAgeUsuReag = A8644CMAgeUsuRe;
          edtavCmageusureag.Value = AV58CMAgeUsuReag;
          AV46CMAgeQReag = A7644CMAgeQReag;
-         edtavCmageqreag.Value = StringUtil.Trim( StringUtil.Str( (decimal)(AV46CMAgeQReag), 4, 0));
+         edtavCmageqreag.setValue( AV46CMAgeQReag);
          AV43CMAgenConf = A7845CMAgenConf;
          chkavCmagenconf.Value = AV43CMAgenConf;
          AV81CRCliSPC = A9759CMAgeTCadS;
          cmbavCrclispc.Value = AV81CRCliSPC;
          AV278CMAgeDtaDepNsc = A9849CMAgeDtaDe;
-         edtavCmagedtadepnsc.Value = GXutil.DToC( AV278CMAgeDtaDepNsc, 2);
+         edtavCmagedtadepnsc.setValue( AV278CMAgeDtaDepNsc);
          AV281CMAgeTitDep = A9850CMAgeTitDe;
          AV284CMAgeCPFDep = A9853CMAgeCPFDe;
          edtavCmagecpfdep.Value = AV284CMAgeCPFDep;
@@ -495,7 +495,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(A7555CMAgeObs5, "") != 0 )
          {
             AV129HraFix = context.localUtil.CToT( A7555CMAgeObs5, 4);
-            edtavHrafix.Value = context.localUtil.TToC( AV129HraFix, 8, 5, 0, 3, "/", ":", " ");
+            edtavHrafix.setValue( AV129HraFix);
          }
          AV234CMAgeTCad1 = A8203CMAgeTCad1;
          AV235CMAgeTCad2 = A8204CMAgeTCad2;
@@ -538,7 +538,7 @@ namespace GeneXus.Programs {
          // The dependant's age starts at 0 and is shown as 0 when no birth date is stored, that
          // is, when it equals DateTime.MinValue.
          AV282IdaDep = 0;
-         edtavIdadep.Value = StringUtil.Trim( StringUtil.Str( (decimal)(AV282IdaDep), 2, 0));
+         edtavIdadep.setValue( AV282IdaDep);
          if ( ! (DateTime.MinValue==AV278CMAgeDtaDepNsc) )
          {
             // The birth date is taken at midnight and its age counted up to now. Someone whose
@@ -546,7 +546,7 @@ namespace GeneXus.Programs {
             // years.
             GXt_dtime1 = DateTimeUtil.ResetTime(AV278CMAgeDtaDepNsc) ;
             AV282IdaDep = (short)(DateTimeUtil.Age( GXt_dtime1, DateTimeUtil.Now( context)));
-            edtavIdadep.Value = StringUtil.Trim( StringUtil.Str( (decimal)(AV282IdaDep), 2, 0));
+            edtavIdadep.setValue( AV282IdaDep);
          }
          // S152 runs after every field is filled, and can end the load through returnInSub.
          S152 ();

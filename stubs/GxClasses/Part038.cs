@@ -146,3 +146,15 @@ namespace Interop.GXOFFICE2Lib
 		public void Close() { text = null; file = null; }
 	}
 }
+
+namespace GeneXus.Utils
+{
+	/// <summary>A panel's message list (GX_msglist): each message added is kept, in order, and shown as GXutil.msg shows one.</summary>
+	public partial class msglist
+	{
+		readonly System.Collections.Generic.List<string> items = new System.Collections.Generic.List<string>();
+		public void addItem(string text) { items.Add(text); com.genexus.GXutil.msg(text); }
+		public int getItemCount() => items.Count;
+		public string getItemText(int i) => items[i - 1];
+	}
+}
