@@ -18,7 +18,7 @@ namespace Belnovo.Tests
 			switch (value)
 			{
 				case string s: c.setValue(s); break;
-				case decimal d: c.setValue(d); break;
+				case decimal d: if (c is GeneXus.Windows.GUIObjectDecimal2 g) g.setValue(d); else c.setValue(d); break;
 				case long l: c.setValue(l); break;
 				case short h: c.setValue(h); break;
 				case DateTime t: c.setValue(t); break;
@@ -611,6 +611,53 @@ namespace Belnovo.Tests
 				Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("SELECT CECot4Cus FROM CECot4 WHERE CMEmpCod = 921 AND CEProCod = 801")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+
+		/// <summary>The product register by fields ttce02f, as wcr92a opens it on a product: the product loads with its
+		/// description, a base product that does not exist is refused, an existing one is saved with the product's weight and
+		/// its name shown.</summary>
+		[Fact]
+		public void ProductFieldsLoadAndAnUnknownBaseProductIsRefused()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 914");
+				Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 914");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpNomFa) VALUES (914, 'EMPRESA')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (914, 91450, 'GASOLINA ADITIVADA'), (914, 91451, 'GASOLINA COMUM')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02f", new object[] { context, -1, null });
+					object[] args = { (short)914, (short)1, "EMPRESA", 91450L, "N", (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					Leave(t, "edtCEProCod");
+					return t;
+				};
+				Func<object> row = () => Db.Scalar("SELECT CONCAT(CEProBasCo, '/', CEProPes) FROM CEPro WHERE CMEmpCod = 914 AND CEProCod = 91450");
+				object trn = open();
+				Assert.Equal("GASOLINA ADITIVADA", Convert.ToString(((com.genexus.ui.GUIObject)Field(trn, "edtCEProDes")).getValue()).Trim());
+				Type(trn, "edtCEProBasCo", 91459L);
+				Press(trn, "bttBtn_enter1");
+				Assert.Contains(messages, m => m.Contains("Produto Base Inv"));
+				Assert.Equal("0/0.000", Convert.ToString(row()));
+				trn = open();
+				Type(trn, "edtCEProBasCo", 91451L);
+				Type(trn, "edtCEProPes", 2.5m);
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("91451/2.500", Convert.ToString(row()));
+				trn = open();
+				Assert.Equal("GASOLINA COMUM", Convert.ToString(((com.genexus.ui.GUIObject)Field(trn, "edtCEProBasDe")).getValue()).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
 	}
 }
