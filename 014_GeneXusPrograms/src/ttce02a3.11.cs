@@ -1,8 +1,6 @@
 using System;
-using com.genexus.reorg;
 
 using com.genexus;
-using com.genexus.data;
 using com.genexus.ui;
 using GeneXus.Utils;
 using GeneXus.Metadata;

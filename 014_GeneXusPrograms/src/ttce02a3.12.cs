@@ -1,5 +1,4 @@
 using System;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data.NTier;

@@ -2,23 +2,17 @@ namespace GeneXus.Programs
 {
 	using GeneXus.Application;
 	using System.Data.SqlTypes;
-	using Alchemy.GxRemote;
-	using Alchemy.GxRemote.GxProvider;
 	using GeneXus.Data;
-	using GeneXus.Resources;
 	using GeneXus.Metadata;
 	using GeneXus.Procedure;
 	using GeneXus.XML;
 	using GeneXus.Utils;
 	using GeneXus.Http;
-	using GeneXus.Http.Server;
 	using GeneXus.Encryption;
-	using GeneXus.WebControls;
 	using GeneXus.Windows;
 	using com.genexus;
 	using com.genexus.ui;
 	using com.genexus.uifactory;
-	using Alchemy.Controls;
 	public partial class ttce02a3 : GXTransaction
 	{
 		public override void screen( )

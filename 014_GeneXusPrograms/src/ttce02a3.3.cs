@@ -1,14 +1,13 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Controls;
 using GeneXus.Windows;
 using GeneXus.Http;
 using System.Data.SqlTypes;
 using GeneXus.Data;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
+using com.genexus.ui;
 namespace GeneXus.Programs {
 	public partial class ttce02a3 : GXTransaction
    {

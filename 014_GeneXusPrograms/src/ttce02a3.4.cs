@@ -1,7 +1,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using System.Xml.Serialization;
 namespace GeneXus.Programs {
 	public partial class ttce02a3 : com.genexus.ui.GXTransaction
@@ -11,96 +10,11 @@ namespace GeneXus.Programs {
 	/// the screen's own variables. updateAttributes copies a control's value into these fields, and
 	/// VariablesToControls copies all of them back to the controls declared below.
 	/// </summary>
-	protected short A537CEProQtdPa ;
-	protected short A519CEGrpCod ;
-	protected short A520CESgrCod ;
-	protected short AV34FilCod ;
-	protected short AV35V1 ;
-	protected short AV31Ec ;
-	protected int A582CERepCod ;
-	protected int A821CEProNCM ;
-	protected long A513CEProCodBa ;
-	protected long A516CEAgrCod ;
-	protected long A424CEProCod ;
-	protected decimal AV45CEProEstMi ;
-	protected decimal AV46CEProEstMa ;
-	protected decimal AV27CEProFQtdA ;
-	protected decimal A538CEPro1Cus ;
-	protected decimal A554CEProPre1T ;
-	protected decimal A536CEProMrgLu ;
-	protected decimal A559CEProVlrPa ;
-	protected decimal A547CEProMrg1A ;
-	protected decimal A585CEProPreGe ;
-	protected decimal A566CEProPerAl ;
-	protected string A514CEProDes ;
-	protected string A634CESgrDes ;
-	protected string A552CEProNro ;
-	protected string A563CEProNomLa ;
-	protected string A571CEProSitTr ;
-	protected string A515CEProFab ;
-	protected string A551CEProCor ;
-	protected string A580CEProPre_C ;
-	protected string A518CEProFlg ;
-	protected string AV32CMEmpNomFa ;
-	protected string AV18UsuNom ;
-	protected string AV90Pgmname ;
-	protected DateTime A524CEProDta_U ;
-	protected DateTime Gx_date ;
 	/// <summary>
 	/// When one of these flags is true, the matching attribute is held as null rather than as its
 	/// value. updateAttributes sets them from the value alone: a zero code or a blank name means
 	/// null.
 	/// </summary>
-	protected bool n516CEAgrCod ;
-	protected bool n563CEProNomLa ;
-	protected bool n582CERepCod ;
-	protected string A517CEProDesCo ;
-	protected string A799CEProNCMDe ;
-	protected string A581CEProObs ;
-	protected string A672CERepNom ;
-	protected GeneXus.Application.IGxContext context ;
-	protected com.genexus.ui.GUIObjectLong edtCEProCod ;
-	protected com.genexus.ui.GUIObjectString edtavCmempnomfa ;
-	protected com.genexus.ui.GUIObjectString edtCEProDes ;
-	protected com.genexus.ui.GUIObjectString cmbCEProFlg ;
-	protected com.genexus.ui.GUIObjectString edtCEProDesCo ;
-	protected com.genexus.ui.GUIObjectLong dynCEAgrCod ;
-	protected com.genexus.ui.GUIObjectString edtCEProFab ;
-	protected com.genexus.ui.GUIObjectShort dynCEGrpCod ;
-	protected com.genexus.ui.GUIObjectShort edtCESgrCod ;
-	protected com.genexus.ui.GUIObjectString edtCESgrDes ;
-	protected GeneXus.Windows.GUIObjectDecimal2 edtCEPro1Cus ;
-	protected GeneXus.Windows.GUIObjectDecimal2 edtCEProPerAl ;
-	protected com.genexus.ui.GUIObjectString cmbCEProSitTr ;
-	protected GeneXus.Windows.GUIObjectDecimal2 edtCEProMrgLu ;
-	protected GeneXus.Windows.GUIObjectDecimal2 edtCEProMrg1A ;
-	protected GeneXus.Windows.GUIObjectDatetime edtCEProDta_U ;
-	protected GeneXus.Windows.GUIObjectDecimal2 edtCEProPre1T ;
-	protected com.genexus.ui.GUIObjectShort edtCEProQtdPa ;
-	protected GeneXus.Windows.GUIObjectDecimal2 edtCEProVlrPa ;
-	protected GeneXus.Windows.GUIObjectDecimal2 edtCEProPreGe ;
-	protected GeneXus.Windows.GUIObjectDecimal2 edtavCeprofqtda ;
-	protected com.genexus.ui.GUIObjectString dynCEProNomLa ;
-	protected GeneXus.Windows.GUIObjectDecimal2 edtavCeproestmi ;
-	protected GeneXus.Windows.GUIObjectDecimal2 edtavCeproestma ;
-	protected com.genexus.ui.GUIObjectLong edtCEProCodBa ;
-	protected com.genexus.ui.GUIObjectString dynCEProCor ;
-	protected com.genexus.ui.GUIObjectString edtCEProNro ;
-	protected com.genexus.ui.GUIObjectString edtCEProPre_C ;
-	protected com.genexus.ui.GUIObjectString edtCEProObs ;
-	protected com.genexus.ui.GUIObjectInt edtCERepCod ;
-	protected com.genexus.ui.GUIObjectString edtCERepNom ;
-	protected com.genexus.ui.GUIObjectInt edtCEProNCM ;
-	protected com.genexus.ui.GUIObjectString edtCEProNCMDe ;
-	protected com.genexus.ui.GUIObjectShort edtavEc ;
-	protected com.genexus.ui.GUIObjectShort edtavFilcod ;
-	protected com.genexus.ui.GUIObjectString edtavUsunom ;
-	protected com.genexus.ui.GUIObjectShort edtavV1 ;
-	protected com.genexus.ui.GUIObjectString edtavPgmname ;
-	protected GeneXus.Windows.GUIObjectDatetime edtavToday ;
-	protected com.genexus.uifactory.IGXButton bttBtn_cance1;
-	protected com.genexus.uifactory.IGXButton bttBtn_enter1;
-	protected com.genexus.uifactory.IGXButton bttBtn_delete;
 	/// <summary>
 	/// Copies the value of the one control that raised the event into its field. The first branch
 	/// that matches returns, so each call changes at most one field. An event source that matches

@@ -88,7 +88,7 @@ namespace GeneXus.Programs {
 			{
 				if ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 )
 				{
-					new ttce02f(context, remoteHandle, context ).execute( ref  A25CMEmpCod, ref  AV34FilCod, ref  AV32CMEmpNomFa, ref  A424CEProCod, ref  AV37CMFilFar, ref  AV35V1, ref  AV18UsuNom) ;
+					new ttce02f(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  AV34FilCod, ref  AV32CMEmpNomFa, ref  A424CEProCod, ref  AV37CMFilFar, ref  AV35V1, ref  AV18UsuNom) ;
 					edtavFilcod.setValue( AV34FilCod) ;
 					edtavCmempnomfa.setValue( AV32CMEmpNomFa) ;
 					edtCEProCod.setValue( A424CEProCod) ;
@@ -254,7 +254,7 @@ namespace GeneXus.Programs {
 			eventLevelContext();
 			if ( ! string.IsNullOrEmpty(StringUtil.RTrim( A514CEProDes)) || ( A424CEProCod <= 0 ) )
 			{
-				new ttce02e(context, remoteHandle, context ).execute( ref  A25CMEmpCod, ref  AV34FilCod, ref  AV32CMEmpNomFa, ref  A424CEProCod, ref  AV35V1, ref  AV18UsuNom) ;
+				new ttce02e(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  AV34FilCod, ref  AV32CMEmpNomFa, ref  A424CEProCod, ref  AV35V1, ref  AV18UsuNom) ;
 				edtavFilcod.setValue( AV34FilCod) ;
 				edtavCmempnomfa.setValue( AV32CMEmpNomFa) ;
 				edtCEProCod.setValue( A424CEProCod) ;
@@ -357,7 +357,7 @@ namespace GeneXus.Programs {
 						// This temporary is reset before it is passed by reference, so no value
 						// from an earlier call is handed on.
 						GXt_decimal1 = 0;
-						new ttce02j(context, remoteHandle, context ).execute( ref  A25CMEmpCod, ref  AV34FilCod, ref  AV32CMEmpNomFa, ref  A424CEProCod, ref  A538CEPro1Cus, ref  A600CEProCusFi, ref  GXt_decimal1, ref  AV35V1, ref  AV18UsuNom) ;
+						new ttce02j(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  AV34FilCod, ref  AV32CMEmpNomFa, ref  A424CEProCod, ref  A538CEPro1Cus, ref  A600CEProCusFi, ref  GXt_decimal1, ref  AV35V1, ref  AV18UsuNom) ;
 						edtavFilcod.setValue( AV34FilCod) ;
 						edtavCmempnomfa.setValue( AV32CMEmpNomFa) ;
 						edtCEProCod.setValue( A424CEProCod) ;

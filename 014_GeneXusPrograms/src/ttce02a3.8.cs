@@ -94,7 +94,7 @@ namespace GeneXus.Programs
 				GXt_decimal1 = (decimal)(args[2]);
 			}
 			A601CEProCusUt = GXt_decimal1;
-			if ( ( A424CEProCod <= Convert.ToInt64(0)) && (StringUtil.StrCmp(A675CMEmpECad, "S")==0) )
+			if ( ( A424CEProCod <= Convert.ToInt64(0)) && (StringUtil.StrCmp(A675CMEmpCECad, "S")==0) )
 			{
 				args = new Object[] {A25CMEmpCod, A424CEProCod};
 				ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce04a", new Object[] {context, remoteHandle, base.context}, "execute", args);

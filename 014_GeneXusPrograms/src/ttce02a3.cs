@@ -1,15 +1,12 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data.NTier;
 using GeneXus.Data;
 using GeneXus.Utils;
 using GeneXus.Programs;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using GeneXus.Configuration;
-using GeneXus.Web.Security;
 namespace GeneXus.Programs {
    public partial class ttce02a3 : com.genexus.ui.GXTransaction
    {
