@@ -659,5 +659,51 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>The product register ttce02a3, as the menu uwcm00a opens it (groups not in use: group and subgroup 1): a
+		/// product loads with its subgroup's name, a
+		/// changed description is saved, and its delete is refused while a branch holds it.</summary>
+		[Fact]
+		public void ProductRegisterSavesAChangedDescriptionAndRefusesTheDeleteOfAHeldProduct()
+		{
+			Action cleanup = () =>
+			{
+				foreach (string t in new[] { "CEProF", "CEPro", "CESgr", "CEGrp", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 914");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpNomFa) VALUES (914, 'EMPRESA')");
+			Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (914, 1, 'LUBRIFICANTES')");
+			Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (914, 1, 1, 'OLEOS')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod, CEPro1Cus, CEProMrgLu, CEProPre1T) VALUES (914, 91460, 'OLEO 20W50', 1, 1, 10, 50, 15)");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (914, 91460, 1, 3)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02a3", new object[] { context, -1, null });
+					object[] args = { (short)914, (short)1, "EMPRESA", 0L, "N", DateTime.MinValue, 0, "", "N", (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					Type(t, "edtCEProCod", 91460L);
+					Leave(t, "edtCEProCod");
+					return t;
+				};
+				Func<object> row = () => Db.Scalar("SELECT TRIM(CEProDes) FROM CEPro WHERE CMEmpCod = 914 AND CEProCod = 91460");
+				object trn = open();
+				Assert.Equal("OLEOS", Convert.ToString(((com.genexus.ui.GUIObject)Field(trn, "edtCESgrDes")).getValue()).Trim());
+				Type(trn, "edtCEProDes", "OLEO 15W40");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("OLEO 15W40", Convert.ToString(row()));
+				trn = open();
+				Press(trn, "bttBtn_delete");
+				Assert.Contains(messages, m => m.Contains("Produtos da Filial"));
+				Assert.Equal("OLEO 15W40", Convert.ToString(row()));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }

@@ -154,15 +154,15 @@ namespace GeneXus.Programs {
 				Object[] prmT000N18 ;
 				prmT000N18 = new Object[] {
 					new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
-					new Object[] {"@CEProDtaCa",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProDtaCa",SqlDbType.DateTime,8,0} ,
 					new Object[] {"@CEProDesCo",SqlDbType.VarChar,120,0} ,
 					new Object[] {"@CEProDes",SqlDbType.VarChar,2097152,0} ,
 					new Object[] {"@CEPro1Cus",SqlDbType.Decimal,19,4} ,
 					new Object[] {"@CEProPre1T",SqlDbType.Decimal,20,6} ,
 					new Object[] {"@CEProQtdPa",SqlDbType.SmallInt,4,0} ,
 					new Object[] {"@CEProMrgLu",SqlDbType.Decimal,12,2} ,
-					new Object[] {"@CEProDtaTr",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@CEProCDta",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProDtaTr",SqlDbType.DateTime,8,5} ,
+					new Object[] {"@CEProCDta",SqlDbType.DateTime,8,5} ,
 					new Object[] {"@CEProCHor",SqlDbType.Char,10,0} ,
 					new Object[] {"@CEProCPrg",SqlDbType.Char,10,0} ,
 					new Object[] {"@CEProCUsu",SqlDbType.VarChar,20,0} ,
@@ -175,16 +175,16 @@ namespace GeneXus.Programs {
 					new Object[] {"@CEProFab",SqlDbType.VarChar,2097152,0} ,
 					new Object[] {"@CEProQtdV1",SqlDbType.Decimal,15,3} ,
 					new Object[] {"@CEProQtdUl",SqlDbType.Decimal,21,3} ,
-					new Object[] {"@CEProDta_U",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@CEProDtaUl",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@CEProDtaPe",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProDta_U",SqlDbType.DateTime,8,0} ,
+					new Object[] {"@CEProDtaUl",SqlDbType.DateTime,8,0} ,
+					new Object[] {"@CEProDtaPe",SqlDbType.DateTime,8,0} ,
 					new Object[] {"@CEProFlaDe",SqlDbType.Char,1,0} ,
 					new Object[] {"@CEProPorFa",SqlDbType.Char,10,0} ,
-					new Object[] {"@CEProVigFa",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProVigFa",SqlDbType.DateTime,8,0} ,
 					new Object[] {"@CEProPreVd",SqlDbType.Decimal,14,3} ,
 					new Object[] {"@CEProPreCu",SqlDbType.Decimal,14,3} ,
 					new Object[] {"@CEProPartF",SqlDbType.Char,20,0} ,
-					new Object[] {"@CEProDtCad",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProDtCad",SqlDbType.DateTime,8,0} ,
 					new Object[] {"@CEProPerDe",SqlDbType.Decimal,10,4} ,
 					new Object[] {"@CEProReaPr",SqlDbType.VarChar,15,0} ,
 					new Object[] {"@CEProCor",SqlDbType.VarChar,40,0} ,
@@ -194,9 +194,9 @@ namespace GeneXus.Programs {
 					new Object[] {"@CEProPre3T",SqlDbType.Decimal,15,4} ,
 					new Object[] {"@CEProPre4T",SqlDbType.Decimal,14,4} ,
 					new Object[] {"@CEProPreGe",SqlDbType.Decimal,18,5} ,
-					new Object[] {"@CEProDta1T",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@CEProDta2T",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@CEProDta3T",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProDta1T",SqlDbType.DateTime,8,5} ,
+					new Object[] {"@CEProDta2T",SqlDbType.DateTime,8,0} ,
+					new Object[] {"@CEProDta3T",SqlDbType.DateTime,8,0} ,
 					new Object[] {"@CEPro3Cus",SqlDbType.Decimal,18,3} ,
 					new Object[] {"@CEPro2Cus",SqlDbType.Decimal,18,3} ,
 					new Object[] {"@CEProPrcCo",SqlDbType.Decimal,10,4} ,
@@ -208,8 +208,8 @@ namespace GeneXus.Programs {
 					new Object[] {"@CEProEnvPr",SqlDbType.Char,3,0} ,
 					new Object[] {"@CEProTecAc",SqlDbType.SmallInt,4,0} ,
 					new Object[] {"@CEProSitTr",SqlDbType.Char,3,0} ,
-					new Object[] {"@CEProDtaIn",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@CEProDtaFi",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProDtaIn",SqlDbType.DateTime,8,5} ,
+					new Object[] {"@CEProDtaFi",SqlDbType.DateTime,8,5} ,
 					new Object[] {"@CEProProVi",SqlDbType.Decimal,12,4} ,
 					new Object[] {"@CEProProPr",SqlDbType.Decimal,12,4} ,
 					new Object[] {"@CEProImpLi",SqlDbType.Char,1,0} ,
@@ -226,15 +226,15 @@ namespace GeneXus.Programs {
 				} ;
 				Object[] prmT000N19 ;
 				prmT000N19 = new Object[] {
-					new Object[] {"@CEProDtaCa",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProDtaCa",SqlDbType.DateTime,8,0} ,
 					new Object[] {"@CEProDesCo",SqlDbType.VarChar,120,0} ,
 					new Object[] {"@CEProDes",SqlDbType.VarChar,2097152,0} ,
 					new Object[] {"@CEPro1Cus",SqlDbType.Decimal,19,4} ,
 					new Object[] {"@CEProPre1T",SqlDbType.Decimal,20,6} ,
 					new Object[] {"@CEProQtdPa",SqlDbType.SmallInt,4,0} ,
 					new Object[] {"@CEProMrgLu",SqlDbType.Decimal,12,2} ,
-					new Object[] {"@CEProDtaTr",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@CEProCDta",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProDtaTr",SqlDbType.DateTime,8,5} ,
+					new Object[] {"@CEProCDta",SqlDbType.DateTime,8,5} ,
 					new Object[] {"@CEProCHor",SqlDbType.Char,10,0} ,
 					new Object[] {"@CEProCPrg",SqlDbType.Char,10,0} ,
 					new Object[] {"@CEProCUsu",SqlDbType.VarChar,20,0} ,
@@ -247,16 +247,16 @@ namespace GeneXus.Programs {
 					new Object[] {"@CEProFab",SqlDbType.VarChar,2097152,0} ,
 					new Object[] {"@CEProQtdV1",SqlDbType.Decimal,15,3} ,
 					new Object[] {"@CEProQtdUl",SqlDbType.Decimal,21,3} ,
-					new Object[] {"@CEProDta_U",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@CEProDtaUl",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@CEProDtaPe",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProDta_U",SqlDbType.DateTime,8,0} ,
+					new Object[] {"@CEProDtaUl",SqlDbType.DateTime,8,0} ,
+					new Object[] {"@CEProDtaPe",SqlDbType.DateTime,8,0} ,
 					new Object[] {"@CEProFlaDe",SqlDbType.Char,1,0} ,
 					new Object[] {"@CEProPorFa",SqlDbType.Char,10,0} ,
-					new Object[] {"@CEProVigFa",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProVigFa",SqlDbType.DateTime,8,0} ,
 					new Object[] {"@CEProPreVd",SqlDbType.Decimal,14,3} ,
 					new Object[] {"@CEProPreCu",SqlDbType.Decimal,14,3} ,
 					new Object[] {"@CEProPartF",SqlDbType.Char,20,0} ,
-					new Object[] {"@CEProDtCad",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProDtCad",SqlDbType.DateTime,8,0} ,
 					new Object[] {"@CEProPerDe",SqlDbType.Decimal,10,4} ,
 					new Object[] {"@CEProReaPr",SqlDbType.VarChar,15,0} ,
 					new Object[] {"@CEProCor",SqlDbType.VarChar,40,0} ,
@@ -266,9 +266,9 @@ namespace GeneXus.Programs {
 					new Object[] {"@CEProPre3T",SqlDbType.Decimal,15,4} ,
 					new Object[] {"@CEProPre4T",SqlDbType.Decimal,14,4} ,
 					new Object[] {"@CEProPreGe",SqlDbType.Decimal,18,5} ,
-					new Object[] {"@CEProDta1T",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@CEProDta2T",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@CEProDta3T",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProDta1T",SqlDbType.DateTime,8,5} ,
+					new Object[] {"@CEProDta2T",SqlDbType.DateTime,8,0} ,
+					new Object[] {"@CEProDta3T",SqlDbType.DateTime,8,0} ,
 					new Object[] {"@CEPro3Cus",SqlDbType.Decimal,18,3} ,
 					new Object[] {"@CEPro2Cus",SqlDbType.Decimal,18,3} ,
 					new Object[] {"@CEProPrcCo",SqlDbType.Decimal,10,4} ,
@@ -280,8 +280,8 @@ namespace GeneXus.Programs {
 					new Object[] {"@CEProEnvPr",SqlDbType.Char,3,0} ,
 					new Object[] {"@CEProTecAc",SqlDbType.SmallInt,4,0} ,
 					new Object[] {"@CEProSitTr",SqlDbType.Char,3,0} ,
-					new Object[] {"@CEProDtaIn",SqlDbType.VarChar,40,0} ,
-					new Object[] {"@CEProDtaFi",SqlDbType.VarChar,40,0} ,
+					new Object[] {"@CEProDtaIn",SqlDbType.DateTime,8,5} ,
+					new Object[] {"@CEProDtaFi",SqlDbType.DateTime,8,5} ,
 					new Object[] {"@CEProProVi",SqlDbType.Decimal,12,4} ,
 					new Object[] {"@CEProProPr",SqlDbType.Decimal,12,4} ,
 					new Object[] {"@CEProImpLi",SqlDbType.Char,1,0} ,
@@ -1251,15 +1251,15 @@ namespace GeneXus.Programs {
 					{
 						stmt.SetParameter(1, (long)parms[1]);
 					}
-					stmt.SetParameter(2, (string)parms[2]);
+					stmt.SetParameterDatetime(2, (DateTime)parms[2]);
 					stmt.SetParameter(3, (string)parms[3]);
 					stmt.SetParameter(4, (string)parms[4]);
 					stmt.SetParameter(5, (decimal)parms[5]);
 					stmt.SetParameter(6, (decimal)parms[6]);
 					stmt.SetParameter(7, (short)parms[7]);
 					stmt.SetParameter(8, (decimal)parms[8]);
-					stmt.SetParameter(9, (string)parms[9]);
-					stmt.SetParameter(10, (string)parms[10]);
+					stmt.SetParameterDatetime(9, (DateTime)parms[9]);
+					stmt.SetParameterDatetime(10, (DateTime)parms[10]);
 					stmt.SetParameter(11, (string)parms[11]);
 					stmt.SetParameter(12, (string)parms[12]);
 					stmt.SetParameter(13, (string)parms[13]);
@@ -1272,16 +1272,16 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(20, (string)parms[20]);
 					stmt.SetParameter(21, (decimal)parms[21]);
 					stmt.SetParameter(22, (decimal)parms[22]);
-					stmt.SetParameter(23, (string)parms[23]);
-					stmt.SetParameter(24, (string)parms[24]);
-					stmt.SetParameter(25, (string)parms[25]);
+					stmt.SetParameterDatetime(23, (DateTime)parms[23]);
+					stmt.SetParameterDatetime(24, (DateTime)parms[24]);
+					stmt.SetParameterDatetime(25, (DateTime)parms[25]);
 					stmt.SetParameter(26, (string)parms[26]);
 					stmt.SetParameter(27, (string)parms[27]);
-					stmt.SetParameter(28, (string)parms[28]);
+					stmt.SetParameterDatetime(28, (DateTime)parms[28]);
 					stmt.SetParameter(29, (decimal)parms[29]);
 					stmt.SetParameter(30, (decimal)parms[30]);
 					stmt.SetParameter(31, (string)parms[31]);
-					stmt.SetParameter(32, (string)parms[32]);
+					stmt.SetParameterDatetime(32, (DateTime)parms[32]);
 					stmt.SetParameter(33, (decimal)parms[33]);
 					stmt.SetParameter(34, (string)parms[34]);
 					stmt.SetParameter(35, (string)parms[35]);
@@ -1291,9 +1291,9 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(39, (decimal)parms[39]);
 					stmt.SetParameter(40, (decimal)parms[40]);
 					stmt.SetParameter(41, (decimal)parms[41]);
-					stmt.SetParameter(42, (string)parms[42]);
-					stmt.SetParameter(43, (string)parms[43]);
-					stmt.SetParameter(44, (string)parms[44]);
+					stmt.SetParameterDatetime(42, (DateTime)parms[42]);
+					stmt.SetParameterDatetime(43, (DateTime)parms[43]);
+					stmt.SetParameterDatetime(44, (DateTime)parms[44]);
 					stmt.SetParameter(45, (decimal)parms[45]);
 					stmt.SetParameter(46, (decimal)parms[46]);
 					stmt.SetParameter(47, (decimal)parms[47]);
@@ -1305,8 +1305,8 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(53, (string)parms[53]);
 					stmt.SetParameter(54, (short)parms[54]);
 					stmt.SetParameter(55, (string)parms[55]);
-					stmt.SetParameter(56, (string)parms[56]);
-					stmt.SetParameter(57, (string)parms[57]);
+					stmt.SetParameterDatetime(56, (DateTime)parms[56]);
+					stmt.SetParameterDatetime(57, (DateTime)parms[57]);
 					stmt.SetParameter(58, (decimal)parms[58]);
 					stmt.SetParameter(59, (decimal)parms[59]);
 					stmt.SetParameter(60, (string)parms[60]);
@@ -1343,15 +1343,15 @@ namespace GeneXus.Programs {
 					}
 					return;
 				case 15 :
-					stmt.SetParameter(1, (string)parms[0]);
+					stmt.SetParameterDatetime(1, (DateTime)parms[0]);
 					stmt.SetParameter(2, (string)parms[1]);
 					stmt.SetParameter(3, (string)parms[2]);
 					stmt.SetParameter(4, (decimal)parms[3]);
 					stmt.SetParameter(5, (decimal)parms[4]);
 					stmt.SetParameter(6, (short)parms[5]);
 					stmt.SetParameter(7, (decimal)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameter(9, (string)parms[8]);
+					stmt.SetParameterDatetime(8, (DateTime)parms[7]);
+					stmt.SetParameterDatetime(9, (DateTime)parms[8]);
 					stmt.SetParameter(10, (string)parms[9]);
 					stmt.SetParameter(11, (string)parms[10]);
 					stmt.SetParameter(12, (string)parms[11]);
@@ -1364,16 +1364,16 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(19, (string)parms[18]);
 					stmt.SetParameter(20, (decimal)parms[19]);
 					stmt.SetParameter(21, (decimal)parms[20]);
-					stmt.SetParameter(22, (string)parms[21]);
-					stmt.SetParameter(23, (string)parms[22]);
-					stmt.SetParameter(24, (string)parms[23]);
+					stmt.SetParameterDatetime(22, (DateTime)parms[21]);
+					stmt.SetParameterDatetime(23, (DateTime)parms[22]);
+					stmt.SetParameterDatetime(24, (DateTime)parms[23]);
 					stmt.SetParameter(25, (string)parms[24]);
 					stmt.SetParameter(26, (string)parms[25]);
-					stmt.SetParameter(27, (string)parms[26]);
+					stmt.SetParameterDatetime(27, (DateTime)parms[26]);
 					stmt.SetParameter(28, (decimal)parms[27]);
 					stmt.SetParameter(29, (decimal)parms[28]);
 					stmt.SetParameter(30, (string)parms[29]);
-					stmt.SetParameter(31, (string)parms[30]);
+					stmt.SetParameterDatetime(31, (DateTime)parms[30]);
 					stmt.SetParameter(32, (decimal)parms[31]);
 					stmt.SetParameter(33, (string)parms[32]);
 					stmt.SetParameter(34, (string)parms[33]);
@@ -1383,9 +1383,9 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(38, (decimal)parms[37]);
 					stmt.SetParameter(39, (decimal)parms[38]);
 					stmt.SetParameter(40, (decimal)parms[39]);
-					stmt.SetParameter(41, (string)parms[40]);
-					stmt.SetParameter(42, (string)parms[41]);
-					stmt.SetParameter(43, (string)parms[42]);
+					stmt.SetParameterDatetime(41, (DateTime)parms[40]);
+					stmt.SetParameterDatetime(42, (DateTime)parms[41]);
+					stmt.SetParameterDatetime(43, (DateTime)parms[42]);
 					stmt.SetParameter(44, (decimal)parms[43]);
 					stmt.SetParameter(45, (decimal)parms[44]);
 					stmt.SetParameter(46, (decimal)parms[45]);
@@ -1397,8 +1397,8 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(52, (string)parms[51]);
 					stmt.SetParameter(53, (short)parms[52]);
 					stmt.SetParameter(54, (string)parms[53]);
-					stmt.SetParameter(55, (string)parms[54]);
-					stmt.SetParameter(56, (string)parms[55]);
+					stmt.SetParameterDatetime(55, (DateTime)parms[54]);
+					stmt.SetParameterDatetime(56, (DateTime)parms[55]);
 					stmt.SetParameter(57, (decimal)parms[56]);
 					stmt.SetParameter(58, (decimal)parms[57]);
 					stmt.SetParameter(59, (string)parms[58]);
