@@ -239,55 +239,5 @@ namespace GeneXus.Programs
          O518CEProFlg = A518CEProFlg;
       }
 
-      protected short A537CEProQtdPa ;
-      protected short O537CEProQtdPa ;
-      protected short A25CMEmpCod ;
-      protected int A582CERepCod ;
-      protected long A513CEProCodBa ;
-      protected long A593CEProCPF ;
-      protected long A424CEProCod ;
-      protected decimal A559CEProVlrPa ;
-      protected decimal A538CEPro1Cus ;
-      protected decimal A554CEProPre1T ;
-      protected decimal O554CEProPre1T ;
-      protected decimal O538CEPro1Cus ;
-      protected decimal O559CEProVlrPa ;
-      protected string AV29BarOk ;
-      protected string A594CEProCPFDe ;
-      protected string A514CEProDes ;
-      protected string A552CEProNro ;
-      protected string A563CEProNomLa ;
-      protected string A518CEProFlg ;
-      protected string A551CEProCor ;
-      protected string O518CEProFlg ;
-      protected string AV32CMEmpNomFa ;
-      protected string AV18UsuNom ;
-      protected string A625CMEmpCodBa ;
-      protected string AV36UsaCorNro ;
-      protected string AV37CMFilFar ;
-      protected DateTime A607CEProVct ;
-      protected bool n594CEProCPFDe ;
-      protected bool n563CEProNomLa ;
-      protected bool n582CERepCod ;
-      protected bool n593CEProCPF ;
-      protected bool n424CEProCod ;
-      protected string A617CEProCorNr ;
-      protected string A672CERepNom ;
-      protected GeneXus.Application.IGxContext context ;
-      protected GUIObjectLong edtCEProCod ;
-      protected GUIObjectString edtavCmempnomfa ;
-      protected GUIObjectLong edtCEProCodBa ;
-      protected GUIObjectString dynCEProCor ;
-      protected GUIObjectString dynCEProNomLa ;
-      protected GUIObjectInt dynCERepCod ;
-      protected GeneXus.Windows.GUIObjectDatetime edtCEProVct ;
-      protected GUIObjectLong edtCEProCPF ;
-      protected GUIObjectString edtCEProCPFDe ;
-      protected GUIObjectString edtavUsunom ;
-      protected IDataStoreProvider pr_default ;
-      protected object[] args ;
-      protected string[] T000L11_A672CERepNom ;
-      protected string[] T000L12_A594CEProCPFDe ;
-      protected bool[] T000L12_n594CEProCPFDe ;
    }
 }

@@ -1,19 +1,14 @@
 using System;
 using System.Drawing.Printing;
 using GeneXus.Application;
-using GeneXus.Db;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.ADO;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.Messaging;
 using GeneXus.Metadata;
 using GeneXus.Http;
 using GeneXus.Http.Client;
 using GeneXus.Utils;
-using GeneXus.Xml;
-using GeneXus.Mail;
-using GeneXus.Reorg;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    public partial class ttce02a1 : GXTransaction

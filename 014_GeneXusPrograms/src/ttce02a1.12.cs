@@ -3,7 +3,6 @@ using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.Http;
 using GeneXus.Metadata;
-using GeneXus.Db;
 namespace GeneXus.Programs
 {
    public partial class ttce02a1 : com.genexus.ui.GXTransaction

@@ -1,16 +1,11 @@
 namespace GeneXus.Programs {
 using System;
-   using com.genexus.db;
    using GeneXus.Application;
-   using com.genexus.xml;
    using GeneXus.Programs;
-   using java.sql;
    using GeneXus.Http.Client;
    using GeneXus.Metadata;
    using GeneXus.Utils;
-   using GeneXus.Resources;
    using GeneXus.Http;
-   using GeneXus.Http.Server;
 public partial class ttce02a1 : com.genexus.ui.GXTransaction
 {
    protected void E210L2( )

@@ -1,17 +1,11 @@
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.DataAccess;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
-using GeneXus.Resources;
-using GeneXus.Mail;
 using GeneXus.Utils;
-using GeneXus.Web;
 using GeneXus.Encryption;
 using System.Xml.Serialization;
-using GeneXus.WebControls;
 using GeneXus.Http;
 namespace GeneXus.Programs {
    public partial class ttce02a1 : com.genexus.ui.GXTransaction

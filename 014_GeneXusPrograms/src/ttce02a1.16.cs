@@ -3,11 +3,8 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Web.Security;
 using GeneXus.XML;
-using GeneXus.Reports;
 using GeneXus.Metadata;
-using Artech.Security;
 using GeneXus.Application;
 using com.genexus;
 namespace GeneXus.Programs {

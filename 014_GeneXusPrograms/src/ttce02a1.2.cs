@@ -3,18 +3,9 @@ using System.Resources;
 using com.genexus;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.db.view;
 using GeneXus.Application;
 using GeneXus.Data;
-using Model;
-using GeneXus.Programs.criticas.loja;
-using land.dados;
-using GeneXus.Programs.land.dados;
-using GeneXus.Programs.nf;
-using GeneXus.Programs.weldatec;
 using GeneXus.Programs;
-using com.genexus.indexes;
-using com.genexus.webpanels;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs

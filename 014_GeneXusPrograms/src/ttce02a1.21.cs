@@ -2,12 +2,8 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Messages;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Utils;
-using GeneXus.Resources;
-using GeneXus.Search;
 using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs

@@ -3,7 +3,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 

@@ -1,36 +1,25 @@
 namespace GeneXus.Programs {
    using System;
    using System.Drawing.Printing;
-   using Model;
    using GeneXus.Procedure;
    using GeneXus.Utils;
    using GeneXus.XML;
-   using GeneXus.Web;
    using GeneXus.Http;
    using GeneXus.Data;
    using GeneXus.Data.NTier;
-   using GeneXus.WebControls;
    using GeneXus.Application;
-   using GeneXus.Security.Client;
    using System.Data.SqlTypes;
    using System.Web.UI.WebControls;
    using System.Web.UI;
    using GeneXus.Data.NTier.ADO;
    using GeneXus.Windows;
-   using GeneXus.Security;
-   using GeneXus.Http.Server;
    using GeneXus.Http.Client;
    using GeneXus.Encryption;
-   using GeneXus.Sockets;
-   using GeneXus.Xml;
-   using GeneXus.Search;
    using System.Data.Common;
-   using GeneXus.Mail;
-   using GeneXus.Diagnostics;
    using GeneXus.Metadata;
    using System.Xml.Serialization;
-   using System.ServiceModel;
    using System.Runtime.Serialization.Json;
+   using com.genexus.ui;
 
    public partial class ttce02a1 : GXTransaction
    {

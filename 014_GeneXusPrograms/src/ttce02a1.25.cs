@@ -2,13 +2,10 @@ using System;
 using com.genexus;
 using com.genexus.ui;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Procedure;
-using GeneXus.Search;
 
 namespace GeneXus.Programs {
    public partial class ttce02a1 : GXTransaction

@@ -5,7 +5,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Utils;
 using GeneXus.Procedure;
-using GeneXus.Reorg;
 using GeneXus.Programs;
 using GeneXus.Application;
 using com.genexus.ui;

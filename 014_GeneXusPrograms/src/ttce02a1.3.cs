@@ -1,16 +1,11 @@
 using System;
 using GeneXus.Data;
-using GeneXus.Data.Types;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Procedure;
 using GeneXus.Application;
 using System.Timers;
 using System.Windows.Forms;
-using com.genexus.reports;
 using com.genexus;
-using com.genexus.webpanels;
-using com.genexus.controls;
 namespace GeneXus.Programs
 {
    public partial class ttce02a1 : com.genexus.ui.GXTransaction

@@ -1,17 +1,10 @@
 using System;
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
-using GeneXus.WebControls;
-using GeneXus.SOAP;
-using GeneXus.SOAP.MessageMetadata;
-using Artech.Security;
-using GeneXus.Http.Server;
-using GeneXus.XMLSerializer;
 using GeneXus.Programs;
 using com.genexus.ui;
 namespace GeneXus.Programs

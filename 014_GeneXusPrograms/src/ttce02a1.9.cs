@@ -1,11 +1,9 @@
 using GeneXus.Programs;
 using System;
 using GeneXus.Application;
-using GeneXus.Cache;
 using GeneXus.Data;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
-using GeneXus.Resources;
 using GeneXus.Utils;
 using com.genexus;
 using com.genexus.ui;

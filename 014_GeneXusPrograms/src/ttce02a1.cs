@@ -2,7 +2,6 @@ using System;
 using GeneXus.Configuration;
 using GeneXus.Utils;
 using GeneXus.Application;
-using GeneXus.Resources;
 using GeneXus.Metadata;
 using com.genexus.ui;
 using com.genexus.uifactory;
