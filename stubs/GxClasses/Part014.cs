@@ -82,3 +82,12 @@ namespace com.genexus.ui
 		public static implicit operator int(WinGXColor color) => color.argb;
 	}
 }
+
+namespace com.genexus.ui
+{
+	public partial class GUIObject
+	{
+		/// <summary>Draws the control again (ttce02a1 after it fills a combo's list).</summary>
+		public void refresh() => component.Control.Refresh();
+	}
+}
