@@ -705,5 +705,46 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>The product register ttce02a1, as the menu uwcm00a opens it for the branches without colour and number: a
+		/// product loads with its description and a changed description is saved.</summary>
+		[Fact]
+		public void ProductRegisterOfTheOtherBranchesSavesAChangedDescription()
+		{
+			Action cleanup = () =>
+			{
+				foreach (string t in new[] { "CEProF", "CEPro", "CESgr", "CEGrp", "CPCli", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 914");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpNomFa) VALUES (914, 'EMPRESA')");
+			Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (914, 1, 'LUBRIFICANTES')");
+			Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (914, 1, 1, 'OLEOS')");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (914, 9140, 'DISTRIBUIDORA')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod, CEPro1Cus, CEProMrgLu, CEProPre1T, CEProCodFo) VALUES (914, 91470, 'OLEO 20W50', 1, 1, 10, 50, 15, 9140)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02a1", new object[] { context, -1, null });
+					object[] args = { (short)914, (short)1, "EMPRESA", 0L, "N", DateTime.MinValue, 0, "", 0m, "N", 0L, (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+					Type(t, "edtCEProCod", 91470L);
+					Leave(t, "edtCEProCod");
+					return t;
+				};
+				Func<object> row = () => Db.Scalar("SELECT TRIM(CEProDes) FROM CEPro WHERE CMEmpCod = 914 AND CEProCod = 91470");
+				object trn = open();
+				Assert.Equal("OLEO 20W50", Convert.ToString(((com.genexus.ui.GUIObject)Field(trn, "edtCEProDes")).getValue()).Trim());
+				Type(trn, "edtCEProDes", "OLEO 15W40");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("OLEO 15W40", Convert.ToString(row()));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }

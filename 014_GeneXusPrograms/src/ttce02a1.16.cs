@@ -441,7 +441,7 @@ namespace GeneXus.Programs {
                }
                edtavFilcod.setValue( (long)(AV34FilCod) );
                edtavUsunom.setValue( AV18UsuNom );
-               new ttce02h(context, remoteHandle, this.context ).execute( ref  A25CMEmpCod, ref  AV34FilCod, ref  AV55CEProCodAux, ref  A514CEProDes, ref  A538CEPro1Cus, ref  A554CEProPre1T, ref  AV32CMEmpNomFa, ref  AV83Retornar, ref  AV35V1, ref  AV18UsuNom) ;
+               new ttce02h(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  AV34FilCod, ref  AV55CEProCodAux, ref  A514CEProDes, ref  A538CEPro1Cus, ref  A554CEProPre1T, ref  AV32CMEmpNomFa, ref  AV83Retornar, ref  AV35V1, ref  AV18UsuNom) ;
                edtavFilcod.setValue( (long)(AV34FilCod) );
                edtCEProDes.setValue( A514CEProDes );
                edtCEPro1Cus.setValue( A538CEPro1Cus );
@@ -476,7 +476,7 @@ namespace GeneXus.Programs {
     {
       /* 'CEPRO_LOTE_LIMPAR_PRECO' Routine */
       eventLevelContext();
-      new ttce02d(context, remoteHandle, this.context ).execute( ref  A25CMEmpCod, ref  AV34FilCod, ref  AV32CMEmpNomFa, ref  A424CEProCod, ref  AV18UsuNom) ;
+      new ttce02d(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  AV34FilCod, ref  AV32CMEmpNomFa, ref  A424CEProCod, ref  AV18UsuNom) ;
       edtavFilcod.setValue( (long)(AV34FilCod) );
       edtavCmempnomfa.setValue( AV32CMEmpNomFa );
       edtCEProCod.setValue( A424CEProCod );

@@ -287,12 +287,12 @@ namespace GeneXus.Programs
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( A519CEGrpCod == 0 ) && ( Gx_BScreen == 0 ) )
 			{
 				A519CEGrpCod = E519CEGrpCod;
-				dynCEGrpCod.Value = (long)(A519CEGrpCod);
+				dynCEGrpCod.Value = A519CEGrpCod;
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( A520CESgrCod == 0 ) && ( Gx_BScreen == 0 ) )
 			{
 				A520CESgrCod = E520CESgrCod;
-				edtCESgrCod.Value = (long)(A520CESgrCod);
+				edtCESgrCod.Value = A520CESgrCod;
 			}
 			if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A571CEProSitTr)) && ( Gx_BScreen == 0 ) )
 			{

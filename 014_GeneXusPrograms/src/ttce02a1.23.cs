@@ -511,7 +511,7 @@ namespace GeneXus.Programs {
          // before the price per unit below, which divides by it.
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( A537CEProQtdPa == 0 ) )
          {
-            A537CEProQtdPa = (int)(A637CMEmpCEQtd);
+            A537CEProQtdPa = (short)(A637CMEmpCEQtd);
             ((GUIObject) edtCEProQtdPa).setValue( (long)A537CEProQtdPa );
          }
          // The per-unit price is derived only when it is still zero and the quantity or price

@@ -193,10 +193,10 @@ namespace GeneXus.Programs {
             setNextFocus( cmbCEProFlg );
          }
          GXt_char3 = A613CEProDesCl;
-         new GeneXus.Programs.pce25c(context ).execute(  A25CMEmpCod,  A424CEProCod,  out  GXt_char3) ;
+         new GeneXus.Programs.pce25c(context ).execute( ref A25CMEmpCod, ref A424CEProCod, ref GXt_char3) ;
          A613CEProDesCl = GXt_char3;
          GXt_decimal2 = A601CEProCusUt;
-         new GeneXus.Programs.pce54a(context ).execute(  A25CMEmpCod,  A424CEProCod,  out  GXt_decimal2) ;
+         new GeneXus.Programs.pce54a(context ).execute( ref A25CMEmpCod, ref A424CEProCod, ref GXt_decimal2) ;
          A601CEProCusUt = GXt_decimal2;
          edtCEProCusUt.setValue( A601CEProCusUt );
          // Markup of the first price over the last cost, as a percentage. For example, a price of
@@ -238,7 +238,7 @@ namespace GeneXus.Programs {
          }
          if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) )
          {
-            new GeneXus.Programs.pce16d(context ).execute(  ref  A25CMEmpCod,  ref  AV34FilCod,  ref  A424CEProCod,  ref  AV45CEProEstMi,  ref  AV46CEProEstMa,  ref  AV27CEProFQtdA,  ref  AV65CEProQtdAtu,  "C",  ref  AV47CPagar) ;
+            GXt_char5 = "C"; new GeneXus.Programs.pce16d(context ).execute(  ref  A25CMEmpCod,  ref  AV34FilCod,  ref  A424CEProCod,  ref  AV45CEProEstMi,  ref  AV46CEProEstMa,  ref  AV27CEProFQtdA,  ref  AV65CEProQtdAtu,  ref GXt_char5,  ref  AV47CPagar) ;
          }
          // Automatic barcode generation applies only when the company parameter is "S" and the
          // product code is below 100000000. The result must then have exactly 13 digits, that is,
@@ -315,7 +315,7 @@ namespace GeneXus.Programs {
          }
          // AV74CMEmpGrd is reloaded here. Checks before this point, including the PCN visibility
          // check above, used the earlier value, while the quantity checks below use the new one.
-         new GeneXus.Programs.evlavo56a(context ).execute(  AV31Ec,  ref  AV34FilCod,  (short)(0),  ref  AV74CMEmpGrd,  "") ;
+         GXt_int4 = 0; GXt_char5 = ""; new GeneXus.Programs.evlavo56a(context ).execute( ref AV31Ec,  ref  AV34FilCod, ref GXt_int4,  ref  AV74CMEmpGrd, ref GXt_char5) ;
          // A description must be non-empty and must not start with a space.
          if ( ( String.IsNullOrEmpty(StringUtil.RTrim( A514CEProDes)) ) || ( StringUtil.StrCmp(StringUtil.Substring( A514CEProDes, 1, 1), " ") == 0 ) )
          {
@@ -485,7 +485,7 @@ namespace GeneXus.Programs {
             setNextFocus( edtCEProMrgLu );
          }
          GXt_char3 = A621CEProPVU1;
-         new GeneXus.Programs.evlavo61a(context ).execute(  A620CEProDec,  A554CEProPre1T, out  GXt_char3) ;
+         new GeneXus.Programs.evlavo61a(context ).execute( ref A620CEProDec, ref A554CEProPre1T, ref GXt_char3) ;
          A621CEProPVU1 = GXt_char3;
          // Percentage below or above the table price A591CEProPreTa. For example, a table price of
          // 20 with a price of 15 gives a discount of 25 and an increase of 0. A table price of 0
@@ -568,7 +568,7 @@ namespace GeneXus.Programs {
             AnyError = 1;
             setNextFocus( edtavCmempgrd );
          }
-         new GeneXus.Programs.pce16d(context ).execute(  ref  A25CMEmpCod,  ref  AV34FilCod,  ref  A424CEProCod,  ref  AV45CEProEstMi,  ref  AV46CEProEstMa,  ref  AV27CEProFQtdA,  ref  AV65CEProQtdAtu,  "A",  ref  AV47CPagar) ;
+         GXt_char5 = "A"; new GeneXus.Programs.pce16d(context ).execute(  ref  A25CMEmpCod,  ref  AV34FilCod,  ref  A424CEProCod,  ref  AV45CEProEstMi,  ref  AV46CEProEstMa,  ref  AV27CEProFQtdA,  ref  AV65CEProQtdAtu,  ref GXt_char5,  ref  AV47CPagar) ;
          // The barcode falls back to the product code when it is empty, or always when the company
          // parameter A625CMEmpCodBa is "S".
          if ( ( ( A513CEProCodBa == 0 ) && ( A424CEProCod != 0 ) ) || ( StringUtil.StrCmp(A625CMEmpCodBa, "S") == 0 ) )
@@ -576,7 +576,7 @@ namespace GeneXus.Programs {
             A513CEProCodBa = A424CEProCod;
             edtCEProCodBa.setValue( A513CEProCodBa );
          }
-         new GeneXus.Programs.pce15a(context ).execute(  ref  A25CMEmpCod,  ref  AV32CMEmpNomFa,  ref  A424CEProCod,  ref  A513CEProCodBa,  "",  "",  ref  AV29BarOk,  ref  AV18UsuNom) ;
+         GXt_char5 = ""; GXt_char6 = ""; new GeneXus.Programs.pce15a(context ).execute(  ref  A25CMEmpCod,  ref  AV32CMEmpNomFa,  ref  A424CEProCod,  ref  A513CEProCodBa, ref GXt_char5, ref GXt_char6,  ref  AV29BarOk,  ref  AV18UsuNom) ;
          // AV29BarOk is shared by the barcode and fractional-code checks. The second check below
          // also tests the same conditions that caused pce15g to run, so a stale "N" left by the
          // barcode step is not read without them.

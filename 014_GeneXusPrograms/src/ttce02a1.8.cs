@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
       {
          // The subgroup lookup is limited to the current company and the group chosen in
          // dynCEGrpCod. Its result goes straight into the subgroup field.
-         new gx0142w(context ,remoteHandle, context).execute(  A25CMEmpCod,  A519CEGrpCod, out  A520CESgrCod) ;
+         new gx0142w(context ,remoteHandle, base.context).execute(  A25CMEmpCod,  A519CEGrpCod, out  A520CESgrCod) ;
          ((GUIObject)edtCESgrCod).setValue((long)(A520CESgrCod));
          this.setFocus((IFocusableControl)edtCESgrCod);
          ResetCaption0L0( ) ;
