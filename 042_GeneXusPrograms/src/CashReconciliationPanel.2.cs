@@ -4,7 +4,7 @@ using com.genexus.uifactory;
 using Integer = GeneXus.Windows.Integer;
 
 namespace GeneXus.Programs {
-	public partial class CashReconciliationPanel : GXWorkpanel {
+	public partial class wpo001a : GXWorkpanel {
 		/// <summary>
 		/// Builds every control of the panel, wires each one's events back to this panel, and
 		/// finally sets the focus order. No data is read here; the fields only get their values

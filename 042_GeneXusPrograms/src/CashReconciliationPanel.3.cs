@@ -1,3 +1,4 @@
+using PocCashSubfileRow = GeneXus.Programs.subwpo001a__sf1;
 using GeneXus.Utils;
 using GeneXus.Application;
 using System;
@@ -8,7 +9,7 @@ using System.Xml.Serialization;
 using GeneXus.Metadata;
 namespace GeneXus.Programs
 {
-   public partial class CashReconciliationPanel : com.genexus.ui.GXWorkpanel
+   public partial class wpo001a : com.genexus.ui.GXWorkpanel
    {
       public override void setFocusFirst( )
       {

@@ -1,7 +1,8 @@
+using PocCashSubfileRow = GeneXus.Programs.subwpo001a__sf1;
 using System;
 
 namespace GeneXus.Programs {
-	public partial class CashReconciliationPanel : com.genexus.ui.GXWorkpanel
+	public partial class wpo001a : com.genexus.ui.GXWorkpanel
 	{
 		/// <summary>
 		/// Move the GeneXus cursor to the field that raised the event. Each field is tested in turn

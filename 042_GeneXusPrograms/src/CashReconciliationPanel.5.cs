@@ -1,3 +1,4 @@
+using PocCashSubfileRow = GeneXus.Programs.subwpo001a__sf1;
 using System;
 using GeneXus.Application;
 using GeneXus.Utils;
@@ -10,7 +11,7 @@ using GeneXus.Data.NTier;
 using com.genexus;
 using GeneXus.Programs;
 namespace GeneXus.Programs {
-   public partial class CashReconciliationPanel : com.genexus.ui.GXWorkpanel
+   public partial class wpo001a : com.genexus.ui.GXWorkpanel
    {
       public override void initialize( )
       {
@@ -267,8 +268,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public class WPO001A_load43 : com.genexus.ui.GXLoadProducerAll
       {
-         private CashReconciliationPanel panel ;
-         public  WPO001A_load43(CashReconciliationPanel uType )
+         private wpo001a panel ;
+         public  WPO001A_load43(wpo001a uType )
          {
             panel = uType;
          }
@@ -306,8 +307,8 @@ namespace GeneXus.Programs {
       /// </summary>
       public class WPO001A_flow43 : com.genexus.ui.GXSubfileFlow
       {
-         private CashReconciliationPanel panel ;
-         public  WPO001A_flow43(CashReconciliationPanel uType )
+         private wpo001a panel ;
+         public  WPO001A_flow43(wpo001a uType )
          {
             panel = uType;
          }

@@ -1,3 +1,4 @@
+using PocCashSubfileRow = GeneXus.Programs.subwpo001a__sf1;
 using System;
 using com.genexus;
 using com.genexus.ui;
@@ -7,12 +8,12 @@ using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Windows;
 namespace GeneXus.Programs {
-	public partial class CashReconciliationPanel : GXWorkpanel {
+	public partial class wpo001a : GXWorkpanel {
 		/// <summary>
 		/// This constructor makes the panel the standalone entry point. It builds and loads its own
 		/// context instead of borrowing one.
 		/// </summary>
-		public CashReconciliationPanel( int remoteHandle ,
+		public wpo001a( int remoteHandle ,
 		                ModelContext context )
 			: base( remoteHandle , context )
 		{
@@ -40,7 +41,7 @@ namespace GeneXus.Programs {
 		/// data stores. No theme is set here, so whatever theme that context already carries stays
 		/// in effect.
 		/// </summary>
-		public CashReconciliationPanel( IGxContext context )
+		public wpo001a( IGxContext context )
 			:base(-1,(ModelContext)null)
 		{
 			this.context = context;
@@ -52,7 +53,7 @@ namespace GeneXus.Programs {
 		/// This works like the constructor above, but the caller's remote handle and ModelContext
 		/// are kept for the base class.
 		/// </summary>
-		public CashReconciliationPanel(IGxContext context, int remoteHandle, ModelContext mContext)
+		public wpo001a(IGxContext context, int remoteHandle, ModelContext mContext)
 			: base( remoteHandle , mContext )
 		{
 			this.context = context;

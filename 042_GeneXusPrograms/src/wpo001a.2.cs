@@ -140,7 +140,7 @@ namespace GeneXus.Programs
          // wpo009e may change A5018POEmpCod and A5074POCxa1DCx by ref. The new values are pushed
          // into the current grid row only while the grid is not loading, and the grid is repainted
          // once at the end.
-         new GeneXus.Programs.wpo009e(context, remoteHandle, context ).execute( ref  A5018POEmpCod, ref  GXt_int6, ref  AV5CMEmpNomFa, ref  A5074POCxa1DCx, ref  AV6UsuNom) ;
+         new GeneXus.Programs.wpo009e(context, remoteHandle, base.context ).execute( ref  A5018POEmpCod, ref  GXt_int6, ref  AV5CMEmpNomFa, ref  A5074POCxa1DCx, ref  AV6UsuNom) ;
          if ( ! subSf1.isLoading() )
          {
             ((subwpo001a__sf1)subSf1.getCurrentElement()).setPOEmpCod(A5018POEmpCod );
@@ -184,7 +184,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            new GeneXus.Programs.ttpo012a(context, remoteHandle, context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  A5018POEmpCod, ref  A5032PODtaMov, ref  A5093POCxaPer, ref  AV6UsuNom) ;
+            new GeneXus.Programs.ttpo012a(context, remoteHandle, base.context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  A5018POEmpCod, ref  A5032PODtaMov, ref  A5093POCxaPer, ref  AV6UsuNom) ;
             edtavEc.setValue( AV7Ec );
             edtavFilcod.setValue( AV8FilCod );
             edtavCmempnomfa.setValue( AV5CMEmpNomFa );
@@ -239,7 +239,7 @@ namespace GeneXus.Programs
          {
             // The report gets an empty string in this slot, while E25VL92 passes "A" to wpo003a.
             GXt_char7 = "";
-            new GeneXus.Programs.wpo011a(context, remoteHandle, context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  AV10DtaIni, ref  AV11DtaFin, ref  GXt_char7, ref  AV6UsuNom) ;
+            new GeneXus.Programs.wpo011a(context, remoteHandle, base.context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  AV10DtaIni, ref  AV11DtaFin, ref  GXt_char7, ref  AV6UsuNom) ;
             edtavEc.setValue( AV7Ec );
             edtavFilcod.setValue( AV8FilCod );
             edtavCmempnomfa.setValue( AV5CMEmpNomFa );
@@ -255,7 +255,7 @@ namespace GeneXus.Programs
       {
          eventLevelContext();
          GXt_char8 = "A";
-         new GeneXus.Programs.wpo003a(context, remoteHandle, context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  AV10DtaIni, ref  AV11DtaFin, ref  GXt_char8, ref  AV6UsuNom) ;
+         new GeneXus.Programs.wpo003a(context, remoteHandle, base.context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  AV10DtaIni, ref  AV11DtaFin, ref  GXt_char8, ref  AV6UsuNom) ;
          edtavEc.setValue( AV7Ec );
          edtavFilcod.setValue( AV8FilCod );
          edtavCmempnomfa.setValue( AV5CMEmpNomFa );
@@ -363,7 +363,7 @@ namespace GeneXus.Programs
                // also differ in their second line. Keep the code and the text paired when changing
                // either.
                GXt_char8 = "0";
-               new GeneXus.Programs.ppo023m(context, remoteHandle, context ).execute( ref  AV7Ec, ref  AV10DtaIni, ref  AV11DtaFin, ref  GXt_char8, ref  AV6UsuNom) ;
+               new GeneXus.Programs.ppo023m(context, remoteHandle, base.context ).execute( ref  AV7Ec, ref  AV10DtaIni, ref  AV11DtaFin, ref  GXt_char8, ref  AV6UsuNom) ;
                edtavEc.setValue( AV7Ec );
                edtavDtaini.setValue( AV10DtaIni );
                edtavDtafin.setValue( AV11DtaFin );
@@ -459,7 +459,7 @@ namespace GeneXus.Programs
             if ( StringUtil.StrCmp(StringUtil.Trim( AV32Mensagens[19]), "S") == 0 )
             {
                GXt_char8 = "A";
-               new GeneXus.Programs.ppo023m(context, remoteHandle, context ).execute( ref  AV7Ec, ref  AV10DtaIni, ref  AV11DtaFin, ref  GXt_char8, ref  AV6UsuNom) ;
+               new GeneXus.Programs.ppo023m(context, remoteHandle, base.context ).execute( ref  AV7Ec, ref  AV10DtaIni, ref  AV11DtaFin, ref  GXt_char8, ref  AV6UsuNom) ;
                edtavEc.setValue( AV7Ec );
                edtavDtaini.setValue( AV10DtaIni );
                edtavDtafin.setValue( AV11DtaFin );
@@ -506,7 +506,7 @@ namespace GeneXus.Programs
       {
          // Opens its screen with AV13POEmpCod rather than AV7Ec. The returned AV13POEmpCod is not
          // shown in any field, unlike the other values written back below.
-         new GeneXus.Programs.wpo001b(context, remoteHandle, context ).execute( ref  AV13POEmpCod, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  AV10DtaIni, ref  AV11DtaFin, ref  AV6UsuNom) ;
+         new GeneXus.Programs.wpo001b(context, remoteHandle, base.context ).execute( ref  AV13POEmpCod, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  AV10DtaIni, ref  AV11DtaFin, ref  AV6UsuNom) ;
          edtavFilcod.setValue( AV8FilCod );
          edtavCmempnomfa.setValue( AV5CMEmpNomFa );
          edtavDtaini.setValue( AV10DtaIni );
@@ -533,7 +533,7 @@ namespace GeneXus.Programs
       protected void S152( )
       {
          GXt_char8 = "";
-         new GeneXus.Programs.wpo009f(context, remoteHandle, context ).execute( ref  AV13POEmpCod, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  GXt_char8, ref  AV10DtaIni, ref  AV11DtaFin, ref  AV6UsuNom) ;
+         new GeneXus.Programs.wpo009f(context, remoteHandle, base.context ).execute( ref  AV13POEmpCod, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  GXt_char8, ref  AV10DtaIni, ref  AV11DtaFin, ref  AV6UsuNom) ;
          edtavFilcod.setValue( AV8FilCod );
          edtavCmempnomfa.setValue( AV5CMEmpNomFa );
          edtavDtaini.setValue( AV10DtaIni );
@@ -631,7 +631,7 @@ namespace GeneXus.Programs
       protected void S162( )
       {
          GXt_int6 = 0;
-         new GeneXus.Programs.wpo006(context, remoteHandle, context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  AV10DtaIni, ref  AV11DtaFin, ref  GXt_int6, ref  AV6UsuNom) ;
+         new GeneXus.Programs.wpo006(context, remoteHandle, base.context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV5CMEmpNomFa, ref  AV10DtaIni, ref  AV11DtaFin, ref  GXt_int6, ref  AV6UsuNom) ;
          edtavEc.setValue( AV7Ec );
          edtavFilcod.setValue( AV8FilCod );
          edtavCmempnomfa.setValue( AV5CMEmpNomFa );
