@@ -670,7 +670,7 @@ namespace GeneXus.Programs {
 			// are read in order.
 			this.subttpo012__sfl_1 = (subttpo012__sfl_1)(subSfl_1.getElementAt((int)(nGXsfl_124_idx)));
 			subfileToVariables124( ) ;
-			nGXsfl_124_idx = (int)(nGXsfl_124_idx+1);
+			nGXsfl_124_idx = (short)(nGXsfl_124_idx+1);
 		}
 	}
 }
