@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o); a shift cash summary opened with its fuel total and changed (transaction ttpo012c).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -704,6 +704,35 @@ namespace Belnovo.Tests
 				Assert.Equal("4:FALTA ABASTECIMENTO: ENCERRANTE 200.000 A 230.000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(POCF1Regis, ':', POCF1Obs) SEPARATOR '|') FROM POCF1 WHERE POEmpCod = 942 AND POCF1Obs <> ''")));
 			}
 			finally { cleanup(); }
+		}
+
+		/// <summary>ttpo012c opens a shift's cash summary on its key with the fuel-sales total summed from the shift's lines
+		/// (POCxa2), and saves a changed cash amount with one Enter.</summary>
+		[Fact]
+		public void ShiftCashSummaryOpensWithItsFuelTotalAndSavesAChange()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCxa2", "POCxa1", "POPer", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POPer (POEmpCod, POPerCod, POPerDes) VALUES (942, 1, 'MANHA')");
+				Db.Run("INSERT INTO POCxa1 (POEmpCod, PODtaMov, POCxaPer, POCxa1DinC, POCxa1TrcA) VALUES (942, '2026-12-10', 1, 100, 0)");
+				Db.Run("INSERT INTO POCxa2 (POEmpCod, PODtaMov, POCxaPer, POTCoCod, POCxa2Vlr) VALUES (942, '2026-12-10', 1, 1, 300), (942, '2026-12-10', 1, 2, 200)");
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo012c", new object[] { Context(), -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", (short)942, new DateTime(2026, 12, 10), (short)1, "", (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Func<string, object> field = n => trn.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				Assert.Equal(500m, (decimal)field("A5069POCxa1TotC"));
+				Assert.Equal(100m, (decimal)field("A5063POCxa1DinC"));
+				((GeneXus.Windows.GUIObjectDecimal2)field("edtPOCxa1DinC")).setValue(150m);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(field("edtPOCxa1DinC"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(field("bttBtn_enter"));
+				Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT POCxa1DinC FROM POCxa1 WHERE POEmpCod = 942 AND POCxaPer = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 	}
 }

@@ -128,8 +128,8 @@ namespace GeneXus.Programs {
 		protected String AV43Pgmname ;
 		protected String AV45Pgmdesc ;
 		protected string CommandBuffer ;
-		protected GxStringCollection DynamicAjaxCodes ;
-		protected GxStringCollection DynamicAjaxDescriptions ;
+		protected GxStringCollection DynamicAjaxCodes { get { return gxdynajaxctrlcodr; } set { gxdynajaxctrlcodr = value; } }
+		protected GxStringCollection DynamicAjaxDescriptions { get { return gxdynajaxctrldescr; } set { gxdynajaxctrldescr = value; } }
 		protected com.genexus.ui.GXPanel GXPanel1 ;
 		protected int GX_I ;
 		protected string GXt_char7 ;

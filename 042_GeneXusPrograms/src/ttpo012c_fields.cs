@@ -83,8 +83,8 @@ namespace GeneXus.Programs {
 		protected DateTime AV29DtaNull ;
 		protected String AV32Pgmname ;
 		protected String AV34Pgmdesc ;
-		protected GeneXus.Utils.GxStringCollection DynAjaxCodeControls ;
-		protected GeneXus.Utils.GxStringCollection DynAjaxDescriptionControls ;
+		protected GxStringCollection DynAjaxCodeControls { get { return gxdynajaxctrlcodr; } set { gxdynajaxctrlcodr = value; } }
+		protected GxStringCollection DynAjaxDescriptionControls { get { return gxdynajaxctrldescr; } set { gxdynajaxctrldescr = value; } }
 		protected com.genexus.ui.GXPanel GXPanel1 ;
 		protected int GX_I ;
 		protected string GXt_char7 ;
