@@ -184,13 +184,13 @@ namespace GeneXus.Programs {
 		}
 
 		protected short AV13POEmpCod ;
-		protected short FilterBranchCode ;
-		protected short CashPeriod ;
+		protected short FilterBranchCode { get { return AV8FilCod; } set { AV8FilCod = value; } }
+		protected short CashPeriod { get { return A5093POCxaPer; } set { A5093POCxaPer = value; } }
 		protected long AV61ALTURA ;
 		protected long AV62LARGURA ;
 		protected short	CompanyCode ;
 		protected short	TempShort2 ;
-		protected short EcId ;
+		protected short EcId { get { return AV7Ec; } set { AV7Ec = value; } }
 		protected short FirstValue ;
 		protected long SF1_nFirstRecordOnPage ;
 		protected short A26CMFilCod ;
@@ -214,8 +214,8 @@ namespace GeneXus.Programs {
 		protected decimal CashReturnValue ;
 		protected decimal CashValueCard ;
 		protected decimal CashDiffCard ;
-		protected decimal CashValueOther ;
-		protected decimal CashTermDays ;
+		protected decimal CashValueOther { get { return A7312POCxa1Vlr_; } set { A7312POCxa1Vlr_ = value; } }
+		protected decimal CashTermDays { get { return A7620POCxa1PrzD; } set { A7620POCxa1PrzD = value; } }
 		protected decimal CashDisburseDebit ;
 		protected decimal CashProfitOther ;
 		protected decimal CashProfitCommission ;
@@ -229,7 +229,7 @@ namespace GeneXus.Programs {
 		protected decimal A9156POCxa1TrsL ;
 		protected decimal A5067POCxa1Lub ;
 		protected decimal CashDisburseValue ;
-		protected decimal CashCofValue ;
+		protected decimal CashCofValue { get { return A7311POCxa1CofV; } set { A7311POCxa1CofV = value; } }
 		protected decimal A5079POCxa1VlrR ;
 		protected decimal A5082POCxa1VlrV ;
 		protected decimal A5071POCxa1Cad ;
@@ -250,8 +250,8 @@ namespace GeneXus.Programs {
 		protected decimal GXt_decimal1 ;
 		protected decimal A9946POCxa1DscP ;
 		protected decimal GXt_decimal5 ;
-		protected decimal CashTotal2 ;
-		protected decimal CashTotal1 ;
+		protected decimal CashTotal2 { get { return A5072POCxa1Tot2; } set { A5072POCxa1Tot2 = value; } }
+		protected decimal CashTotal1 { get { return A5068POCxa1Tot1; } set { A5068POCxa1Tot1 = value; } }
 		protected decimal CashDifference ;
 		protected decimal CashProfitTotal ;
 		protected decimal CashCofinancingValue ;
@@ -290,7 +290,7 @@ namespace GeneXus.Programs {
 		protected decimal A7408POCF1CusTo ;
 		protected decimal A7409POCF1VlrLu ;
 		protected decimal AV25POCxa1LucOut ;
-		protected string UserName ;
+		protected string UserName { get { return AV6UsuNom; } set { AV6UsuNom = value; } }
 		protected string CommandBuffer ;
 		protected string AV20Mostrar_Todos ;
 		protected string cV20Mostrar_Todos ;
@@ -307,15 +307,15 @@ namespace GeneXus.Programs {
 		protected string AV28UsrNomAux ;
 		protected string GXt_char7 ;
 		protected string GXt_char8 ;
-		protected DateTime CashDateCx ;
+		protected DateTime CashDateCx { get { return A5074POCxa1DCx; } set { A5074POCxa1DCx = value; } }
 		protected DateTime AV40POCF1Tst_INI ;
 		protected DateTime AV41POCF1Tst_FIN ;
 		protected DateTime A6945POCF1Tst ;
 		protected DateTime AV76PRM_DtaIni ;
 		protected DateTime AV77PRM_DtaFin ;
-		protected DateTime DateStart ;
-		protected DateTime DateEnd ;
-		protected DateTime MovementDate ;
+		protected DateTime DateStart { get { return AV10DtaIni; } set { AV10DtaIni = value; } }
+		protected DateTime DateEnd { get { return AV11DtaFin; } set { AV11DtaFin = value; } }
+		protected DateTime MovementDate { get { return A5032PODtaMov; } set { A5032PODtaMov = value; } }
 		protected DateTime DateEndCopy ;
 		protected DateTime DateStartCopy ;
 		protected DateTime Gx_date ;
@@ -357,7 +357,7 @@ namespace GeneXus.Programs {
 		protected bool n6959POCF1Qtd ;
 		protected bool n6965POCF1VlrBo ;
 		protected bool n6929POCF1VlrCx ;
-		protected string CompanyName ;
+		protected string CompanyName { get { return AV5CMEmpNomFa; } set { AV5CMEmpNomFa = value; } }
 		protected string A7454POCxa1Msg5 ;
 		protected string A7453POCxa1Msg4 ;
 		protected string A7452POCxa1Msg3 ;
