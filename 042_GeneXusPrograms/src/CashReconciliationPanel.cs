@@ -191,7 +191,7 @@ namespace GeneXus.Programs {
 		protected short	CompanyCode ;
 		protected short	TempShort2 ;
 		protected short EcId { get { return AV7Ec; } set { AV7Ec = value; } }
-		protected short FirstValue ;
+		protected short FirstValue { get { return AV9V1; } set { AV9V1 = value; } }
 		protected long SF1_nFirstRecordOnPage ;
 		protected short A26CMFilCod ;
 		protected short A25CMEmpCod ;

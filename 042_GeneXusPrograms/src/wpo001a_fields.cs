@@ -30,9 +30,9 @@ namespace GeneXus.Programs {
 		protected short GXt_int6 ;
 		protected DateTime cV10DtaIni ;
 		protected DateTime cV11DtaFin ;
-		protected GeneXus.Windows.GUIObjectDecimal2 edtavPocxa1vlrpgtbol ;
-		protected GUIObjectShort edtavV1 ;
-		protected decimal AV44POCxa1VlrPgtBol ;
+		protected GeneXus.Windows.GUIObjectDecimal2 edtavPocxa1vlrpgtbol { get { return CashBoletoPaymentField; } set { CashBoletoPaymentField = value; } }
+		protected GUIObjectShort edtavV1 { get { return FirstValueField; } set { FirstValueField = value; } }
+		protected decimal AV44POCxa1VlrPgtBol { get { return CashBoletoPaymentValue; } set { CashBoletoPaymentValue = value; } }
 		// The names the GeneXus pieces give the fields the English pieces declare under English names.
 		protected decimal AV17POCxa1Vlr_Cof { get { return CashCofinancingValue; } set { CashCofinancingValue = value; } }
 		protected decimal A5069POCxa1TotC { get { return CashTotalCard; } set { CashTotalCard = value; } }
