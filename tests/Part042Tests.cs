@@ -760,5 +760,37 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>ttpo012 opens a shift's cash summary with its lines per fuel type (POCxa2, with the fuel's description) and
+		/// their total, and saves a changed cash amount with one Enter.</summary>
+		[Fact]
+		public void ShiftCashSummaryWithFuelLinesOpensAndSavesAChange()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCxa2", "POCxa1", "POPer", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); Db.Run("DELETE FROM POTCo WHERE POTCoCod = 942"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POPer (POEmpCod, POPerCod, POPerDes) VALUES (942, 1, 'MANHA')");
+				Db.Run("INSERT INTO POTCo (POTCoCod, POTCoDes) VALUES (942, 'GASOLINA 942')");
+				Db.Run("INSERT INTO POCxa1 (POEmpCod, PODtaMov, POCxaPer, POCxa1DinC) VALUES (942, '2026-12-10', 1, 100)");
+				Db.Run("INSERT INTO POCxa2 (POEmpCod, PODtaMov, POCxaPer, POTCoCod, POCxa2Qtd, POCxa2Vlr) VALUES (942, '2026-12-10', 1, 942, 50, 300)");
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo012", new object[] { Context(), -1, null });
+				object[] args = { (short)942, (short)1, "POSTO", (short)942, new DateTime(2026, 12, 10), (short)1, "", (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Func<string, object> field = n => trn.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				var grid = (com.genexus.ui.GXSubfileTRN)field("subSfl_1");
+				Assert.Equal(1, grid.getItemCount());
+				Assert.Equal("GASOLINA 942", ((string)Get(grid.getElementAt(0), "getPOTCoDes")).Trim());
+				Assert.Equal(300m, (decimal)field("A5069POCxa1TotC"));
+				((GeneXus.Windows.GUIObjectDecimal2)field("edtPOCxa1DinC")).setValue(150m);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(field("edtPOCxa1DinC"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(field("bttBtn_enter"));
+				Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT POCxa1DinC FROM POCxa1 WHERE POEmpCod = 942 AND POCxaPer = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }

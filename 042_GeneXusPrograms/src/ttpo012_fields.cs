@@ -150,7 +150,6 @@ namespace GeneXus.Programs {
 		protected short K5093POCxaPer ;
 		protected String PreviousCaption ;
 		protected String PreviousTooltip ;
-		protected short[] Query2CompanyCodes ;
 		protected short RcdFound295 ;
 		protected short RcdFound296 ;
 		protected decimal[] T009V12_A5069POCxa1TotC ;
@@ -1292,11 +1291,8 @@ namespace GeneXus.Programs {
 		protected decimal s5069POCxa1TotC ;
 		protected decimal s5072POCxa1Tot2 ;
 		protected decimal s5073POCxa1Dif ;
-		protected string[] Query2CompanyDescriptions ;
 		protected bool[] Query2CompanyDescriptionIsNull ;
-		protected string[] Query30CompanyDescriptions ;
 		protected bool[] Query30CompanyDescriptionIsNull ;
-		protected string[] Query3AccountTypeDescriptions ;
 		protected bool[] Query3AccountTypeDescriptionIsNull ;
 		protected ILabel lblAtencao01 ;
 		protected ILabel lblTxtcartaocredito ;
@@ -1306,25 +1302,6 @@ namespace GeneXus.Programs {
 		protected IGXRectangle rctAtencao03 ;
 		protected decimal AV40POCXA2QTD ;
 		protected decimal AV41POCXA2VLR ;
-		protected GXSubfile subSf1 ;
-		protected decimal[] Query7CashSecondQuantities ;
-		protected bool[] Query7CashSecondQuantityIsNull ;
-		protected decimal[] Query7CashSecondValues ;
-		protected bool[] Query7CashSecondValueIsNull ;
-		protected int[] Query7SecondMonthDebit1 ;
-		protected bool[] Query7SecondMonthDebit1IsNull ;
-		protected int[] Query7SecondMonthDay1 ;
-		protected bool[] Query7SecondMonthDay1IsNull ;
-		protected int[] Query7SecondQtyLimitMonth1 ;
-		protected bool[] Query7SecondQtyLimitMonth1IsNull ;
-		protected int[] Query7SecondQtyLimitAmount1 ;
-		protected bool[] Query7SecondQtyLimitAmount1IsNull ;
-		protected DateTime[] Query7SecondMovementDates ;
-		protected bool[] Query7SecondMovementDateIsNull ;
-		protected decimal[] Query7SecondUnitValues ;
-		protected bool[] Query7SecondUnitValueIsNull ;
-		protected decimal[] Query7SecondUnitCosts ;
-		protected bool[] Query7SecondUnitCostIsNull ;
 		protected decimal CashDifference { get { return A5073POCxa1Dif; } set { A5073POCxa1Dif = value; } }
 		protected short CashPeriod { get { return A5093POCxaPer; } set { A5093POCxaPer = value; } }
 		protected short CompanyCode { get { return A5018POEmpCod; } set { A5018POEmpCod = value; } }
@@ -1346,10 +1323,32 @@ namespace GeneXus.Programs {
 		protected decimal CashSecondQuantityParameter { get { return AV40POCXA2QTD; } set { AV40POCXA2QTD = value; } }
 		protected decimal CashSecondValueParameter { get { return AV41POCXA2VLR; } set { AV41POCXA2VLR = value; } }
 		protected decimal OriginalCashSecondValue { get { return O5092POCxa2Vlr; } set { O5092POCxa2Vlr = value; } }
-		protected GXSubfile CashSubfile { get { return subSf1; } set { subSf1 = value; } }
+		protected com.genexus.ui.GXSubfileTRN CashSubfile { get { return subSfl_1; } set { subSfl_1 = value; } }
 		protected ILabel CashTermLabel { get { return lblTxtprazocaixa; } set { lblTxtprazocaixa = value; } }
 		protected short hasData ;
 		protected short nKeyPressed ;
+		protected short[] Query2CompanyCodes { get { return T009V2_A5018POEmpCod; } set { T009V2_A5018POEmpCod = value; } }
+		protected string[] Query2CompanyDescriptions { get { return T009V2_A5020POEmpDes; } set { T009V2_A5020POEmpDes = value; } }
+		protected string[] Query3AccountTypeDescriptions { get { return T009V3_A5021POTCoDes; } set { T009V3_A5021POTCoDes = value; } }
+		protected decimal[] Query7CashSecondQuantities { get { return T009V7_A5091POCxa2Qtd; } set { T009V7_A5091POCxa2Qtd = value; } }
+		protected decimal[] Query7CashSecondValues { get { return T009V7_A5092POCxa2Vlr; } set { T009V7_A5092POCxa2Vlr = value; } }
+		protected bool[] Query7CashSecondValueIsNull { get { return T009V7_n5092POCxa2Vlr; } set { T009V7_n5092POCxa2Vlr = value; } }
+		protected int[] Query7SecondMonthDebit1 { get { return T009V7_A7484POCxa2MDM1; } set { T009V7_A7484POCxa2MDM1 = value; } }
+		protected bool[] Query7SecondMonthDebit1IsNull { get { return T009V7_n7484POCxa2MDM1; } set { T009V7_n7484POCxa2MDM1 = value; } }
+		protected int[] Query7SecondMonthDay1 { get { return T009V7_A7486POCxa2MDA1; } set { T009V7_A7486POCxa2MDA1 = value; } }
+		protected bool[] Query7SecondMonthDay1IsNull { get { return T009V7_n7486POCxa2MDA1; } set { T009V7_n7486POCxa2MDA1 = value; } }
+		protected int[] Query7SecondQtyLimitMonth1 { get { return T009V7_A7490POCxa2QLM1; } set { T009V7_A7490POCxa2QLM1 = value; } }
+		protected bool[] Query7SecondQtyLimitMonth1IsNull { get { return T009V7_n7490POCxa2QLM1; } set { T009V7_n7490POCxa2QLM1 = value; } }
+		protected int[] Query7SecondQtyLimitAmount1 { get { return T009V7_A7491POCxa2QLA1; } set { T009V7_A7491POCxa2QLA1 = value; } }
+		protected bool[] Query7SecondQtyLimitAmount1IsNull { get { return T009V7_n7491POCxa2QLA1; } set { T009V7_n7491POCxa2QLA1 = value; } }
+		protected DateTime[] Query7SecondMovementDates { get { return T009V7_A7494POCxa2DtaM; } set { T009V7_A7494POCxa2DtaM = value; } }
+		protected bool[] Query7SecondMovementDateIsNull { get { return T009V7_n7494POCxa2DtaM; } set { T009V7_n7494POCxa2DtaM = value; } }
+		protected decimal[] Query7SecondUnitValues { get { return T009V7_A7496POCxa2VlrU; } set { T009V7_A7496POCxa2VlrU = value; } }
+		protected bool[] Query7SecondUnitValueIsNull { get { return T009V7_n7496POCxa2VlrU; } set { T009V7_n7496POCxa2VlrU = value; } }
+		protected decimal[] Query7SecondUnitCosts { get { return T009V7_A7497POCxa2CusU; } set { T009V7_A7497POCxa2CusU = value; } }
+		protected bool[] Query7SecondUnitCostIsNull { get { return T009V7_n7497POCxa2CusU; } set { T009V7_n7497POCxa2CusU = value; } }
+		protected string[] Query30CompanyDescriptions { get { return T009V30_A5020POEmpDes; } set { T009V30_A5020POEmpDes = value; } }
+		protected bool[] Query7CashSecondQuantityIsNull { get { return T009V7_n5091POCxa2Qtd; } set { T009V7_n5091POCxa2Qtd = value; } }
 		protected IGxContext context ;
 	}
 }
