@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o); a shift cash summary opened with its fuel total and changed (transaction ttpo012c); the shift cash summaries of a range (work panel wpo001a).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o); a shift cash summary opened with its fuel total and changed (transaction ttpo012c); the shift cash summaries of a range (work panel wpo001a); a cash date's closings summed per movement type (ppo012b).</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -791,6 +791,27 @@ namespace Belnovo.Tests
 				Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT POCxa1DinC FROM POCxa1 WHERE POEmpCod = 942 AND POCxaPer = 1")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ppo012b sums the cashiers' closings of a cash date into the summary closing ("RESUMO") per movement type and
+		/// writes the closings' total to the shift's cash summary.</summary>
+		[Fact]
+		public void CashDateClosingsAreSummedPerMovementType()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCF3", "POCF2", "POCxa2", "POCxa1", "POPer", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 942"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
+				Db.Run("INSERT INTO POCxa1 (POEmpCod, PODtaMov, POCxaPer, POCxa1DinC) VALUES (942, '2026-12-10', 1, 100)");
+				Db.Run("INSERT INTO POCF2 (POEmpCod, POCF2Usu, POCF2Tst, POCF2DCx, POCF2VlrFi) VALUES (942, 'JOAO', '2026-12-10 20:00:00', '2026-12-10 22:00:00', 100), (942, 'MARIA', '2026-12-10 20:00:00', '2026-12-10 22:00:00', 30)");
+				Db.Run("INSERT INTO POCF3 (POEmpCod, POCF2Usu, POCF2Tst, POCF3TipMo, POCF3VlrFi) VALUES (942, 'JOAO', '2026-12-10 20:00:00', '1', 60), (942, 'JOAO', '2026-12-10 20:00:00', 'D', 40), (942, 'MARIA', '2026-12-10 20:00:00', '1', 30)");
+				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 10), (short)1, new DateTime(2026, 12, 10, 22, 0, 0), (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo012b", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("1:90|D:40", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(POCF3TipMo, ':', ROUND(POCF3VlrFi)) ORDER BY POCF3TipMo SEPARATOR '|') FROM POCF3 WHERE POEmpCod = 942 AND POCF2Usu = 'RESUMO'")));
+				Assert.Equal(130m, Convert.ToDecimal(Db.Scalar("SELECT POCxa1VFF FROM POCxa1 WHERE POEmpCod = 942 AND POCxaPer = 1")));
+			}
+			finally { cleanup(); }
 		}
 	}
 }

@@ -223,7 +223,7 @@ namespace GeneXus.Programs {
 					A7237POCF3TipMo = P01LQ5_A7237POCF3TipMo[0] ;
 					A7236POCF3VlrFi = P01LQ5_A7236POCF3VlrFi[0] ;
 					n7236POCF3VlrFi = P01LQ5_n7236POCF3VlrFi[0] ;
-					AV38POCF3TipMov3 = A7237POCF3TipMo ;
+					AV21POCF3TipMov = A7237POCF3TipMo ;
 					AV22POCF3VlrFin = A7236POCF3VlrFi ;
 					// Each movement-type value is merged into the "RESUMO" rows for the same
 					// timestamp. An existing row is increased and a missing one is inserted, so
