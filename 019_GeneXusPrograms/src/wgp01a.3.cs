@@ -1,4 +1,4 @@
- using java.sql;using GeneXus.Application;using System;
+ using GeneXus.Application;using System;
 using System.Data;using System.Data.SqlClient;
 using GeneXus.Utils;using GeneXus.Metadata;using com.genexus.ui;
 namespace GeneXus.Programs {

@@ -217,3 +217,22 @@ namespace com.genexus.ui
 		protected GXTransaction() : this(-1, null, "") { }
 	}
 }
+
+namespace com.genexus.uifactory
+{
+	public static partial class UIFactory
+	{
+		/// <summary>The alignment an edit's setAlignment takes for the name a panel's screen gives (wcp02d: "LEFT",
+		/// "RIGHT", "CENTER"): ControlAlignment's values; any other name is left.</summary>
+		public static int getHorzTextAlign(string name)
+		{
+			switch ((name ?? "").Trim().ToUpperInvariant())
+			{
+				case "RIGHT": return ControlAlignment.Right;
+				case "CENTER":
+				case "CENTRE": return ControlAlignment.Center;
+				default: return ControlAlignment.Left;
+			}
+		}
+	}
+}
