@@ -786,5 +786,49 @@ namespace Belnovo.Tests
 			Assert.Equal("2026-12-01:8|2026-12-02:2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovDta, ':', CPMov1AuxS) ORDER BY CPMovDta SEPARATOR '|') FROM CPMov1 WHERE CMEmpCod = 19")));
 			Db.Run("DELETE FROM CPMov1 WHERE CMEmpCod = 19");
 		}
+	
+		/// <summary>wcp02d, the instalments panel, opened on a company as the program loads it (fldcp), listing the open
+		/// instalments ("A") of one supplier without fixed dates: it lists from the earliest due date of that supplier's open
+		/// instalments (pcp08f) to the end date, so the supplier's two open instalments are listed, not a paid one or another
+		/// supplier's.</summary>
+		[Fact]
+		public void InstalmentsPanelListsTheSuppliersOpenInstalmentsFromTheEarliestDueDate()
+		{
+			foreach (var table in new[] { "CPMov3", "CPMov2" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			var today = DateTime.Today;
+			var d = today.ToString("yyyy-MM-dd");
+			Func<int, string> day = n => today.AddDays(n).ToString("yyyy-MM-dd");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2NroN, CPMov2Ped, CPMov2EfeL) VALUES " +
+				"(19, 1, '" + d + "', 1911, 1901, 700, 'N', 'S'), (19, 1, '" + d + "', 1912, 1902, 701, 'N', 'S')");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3CodC, CPMov3Flag, CPMov3DtaV, CPMov3VlrO, CPMov3Rec, CPMov3NroB) VALUES " +
+				"(19, 1, '" + d + "', 1911, 1, 1901, 'A', '" + day(-20) + "', 10, 'N', ''), (19, 1, '" + d + "', 1911, 2, 1901, 'A', '" + day(10) + "', 20, 'N', ''), " +
+				"(19, 1, '" + d + "', 1911, 3, 1901, 'F', '" + day(-30) + "', 30, 'N', ''), (19, 1, '" + d + "', 1912, 1, 1902, 'A', '" + day(-40) + "', 40, 'N', '')");
+			var loader = Context(out var context);
+			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp02d", loader);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			panel.GetType().GetProperty("Form", flags).GetValue(panel);
+			foreach (var m in new[] { "screen", "initialize" })
+				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			foreach (var kv in new (string, object)[] { ("AV15Ec", (short)19), ("AV39FilCod", (short)1), ("AV16FilIni", (short)1), ("AV17FilFin", (short)1),
+				("AV18TipIni", (short)0), ("AV19TipFin", (short)999), ("AV20CPMov3Flag", "A"), ("AV56CPCliCod", 1901L), ("AV58CPMov3Rec", "A"),
+				("AV59CPMov3NroBol", ""), ("AV97FixaDta", "N"), ("AV28DatIni", today), ("AV29DatFim", today.AddDays(30)), ("AV50PrmDtaFin", today.AddDays(30)) })
+				panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
+			panel.GetType().GetMethod("VariablesToControls", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			// The grid's Refresh event (the supplier and flag ranges of its query), then its load, as the grid runs them.
+			panel.GetType().GetMethod("refresh_flow30", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			((com.genexus.ui.GXWorkpanel)panel).GXRefresh();
+			var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGrid1");
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = grid.elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subwcp02d__grid1)e.nextElement();
+				rows.Add(row.getCPMovSeq() + "/" + row.getCPMov3Par());
+			}
+			Assert.Equal(new[] { "1911/1", "1911/2" }, rows);
+			Assert.Equal(today.AddDays(-20), (DateTime)panel.GetType().GetField("AV28DatIni", flags).GetValue(panel));
+			foreach (var table in new[] { "CPMov3", "CPMov2" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+		}
 	}
 }
