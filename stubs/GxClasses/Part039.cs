@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 039 (fldout2): lets fldout2 see the file dialog under the name WCT01D calls it by,
+// Stand-in for the GeneXus runtime, part 039 (fldout2): StringUtil.StringsAreEqual (pdarumafrmk); lets fldout2 see the file dialog under the name WCT01D calls it by,
 // GeneXus.Windows.GxCommonDialogs.GxSelFile (declared internal in Part017.cs, the one of GeneXus.Utils).
 
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldout2")]
@@ -34,5 +34,14 @@ namespace com.genexus.ui
 		internal GXGridDataBlock(System.Windows.Forms.DataGridView view) { this.view = view; }
 		/// <summary>0 none, 1 horizontal, 2 vertical, 3 both.</summary>
 		public void setScrollBars(int bars) => view.ScrollBars = (System.Windows.Forms.ScrollBars)bars;
+	}
+}
+
+namespace GeneXus.Utils
+{
+	/// <summary>String comparison pdarumafrmk uses (the runtime's exact equality; a null is an empty string).</summary>
+	public static partial class StringUtil
+	{
+		public static bool StringsAreEqual(string a, string b) => string.Equals(a ?? "", b ?? "", System.StringComparison.Ordinal);
 	}
 }
