@@ -1,7 +1,7 @@
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The edit types under the name wfc02b1 uses (GeneXus.Programs.GXTypeConstants): the runtime's com.genexus.GXTypeConstants.
+	/// The edit types under the name wfc02b1 (and wcv01b, whose alias of them gives way to this) uses (GeneXus.Programs.GXTypeConstants): the runtime's com.genexus.GXTypeConstants.
 	/// </summary>
 	internal static class GXTypeConstants
 	{

@@ -3,7 +3,6 @@ namespace GeneXus.Programs {
    using com.genexus.ui;
    using com.genexus.uifactory;
    using GXutil = com.genexus.GXutil;
-   using GXTypeConstants = com.genexus.GXTypeConstants;
    using StringUtil = GeneXus.Utils.StringUtil;
    using FileUtil = GeneXus.Utils.FileUtil;
    using GXDbFile = GeneXus.Utils.GXDbFile;

@@ -45,3 +45,34 @@ namespace GeneXus.Utils
 		public static bool StringsAreEqual(string a, string b) => string.Equals(a ?? "", b ?? "", System.StringComparison.Ordinal);
 	}
 }
+
+namespace com.genexus.ui
+{
+	/// <summary>
+	/// A list box filled as a combo box (wcv01b casts its field list to GXComboBox to fill it): the first cast makes the
+	/// list's combo, whose list, shown open, takes the list box's place; the list's value and item event are the combo's.
+	/// </summary>
+	public partial class GXListBox
+	{
+		GXComboBox asCombo;
+		public static explicit operator GXComboBox(GXListBox list)
+		{
+			if (list == null) return null;
+			if (list.asCombo == null)
+			{
+				var combo = new GXComboBox((GXPanel)null);
+				combo.Box.DropDownStyle = System.Windows.Forms.ComboBoxStyle.Simple;
+				var host = (ValueHost)list.Control;
+				var comboHost = (ValueHost)combo.Control;
+				host.Controls.Clear();
+				host.Controls.Add(combo.Box);
+				host.Get = () => comboHost.Get();
+				host.Set = v => comboHost.Set(v);
+				combo.Box.Font = host.Font;
+				combo.Box.SelectedIndexChanged += (s, e) => Events.Item(list);
+				list.asCombo = combo;
+			}
+			return list.asCombo;
+		}
+	}
+}
