@@ -216,5 +216,30 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>pcv20d, wcv01b's import of layout 4 (code, observation), loaded from fldout2: each row of the spreadsheet
+		/// (as pcv20k exports it) becomes the code's next observation line in CEProO of the company, committed.</summary>
+		[Fact]
+		public void ObservationImportAddsEachRowAsTheCodesNextLine()
+		{
+			Action clean = () => Db.Run("DELETE FROM CEProO WHERE CMEmpCod = 937");
+			clean();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcv20d_937.xml");
+			try
+			{
+				var excel = new GeneXus.Office.ExcelDocumentI();
+				excel.Open(file);
+				excel.get_Cells(1, 1, 1, 1).Text = "Código"; excel.get_Cells(1, 2, 1, 1).Text = "Observações";
+				excel.get_Cells(2, 1, 1, 1).Number = 501; excel.get_Cells(2, 2, 1, 1).Text = "LINHA UM";
+				excel.get_Cells(3, 1, 1, 1).Number = 502; excel.get_Cells(3, 2, 1, 1).Text = "OUTRA";
+				excel.get_Cells(4, 1, 1, 1).Number = 501; excel.get_Cells(4, 2, 1, 1).Text = "LINHA DOIS";
+				excel.Save(); excel.Close();
+				object[] args = { (short)937, (short)1, "", 4L, file };
+				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pcv20d", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("501/1/LINHA UM;501/2/LINHA DOIS;502/1/OUTRA", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(CONCAT(CEProOCod, '/', CEProOLin, '/', CEProOObs) ORDER BY CEProOCod, CEProOLin SEPARATOR ';') FROM CEProO WHERE CMEmpCod = 937")));
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
 	}
 }
