@@ -241,5 +241,23 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>wcv01b, the import/export panel, loaded from fldout2: it opens on layout 1 with that layout's 26 spreadsheet
+		/// columns in its field list; choosing layout 4 lists its two (code, observations).</summary>
+		[Fact]
+		public void ImportPanelListsTheColumnsOfTheChosenLayout()
+		{
+			var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldout2", "GeneXus.Programs.wcv01b", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			object[] args = { (short)937, (short)1, "EMPRESA", (short)0, "SUPERVISOR" };
+			GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+			var campos = (com.genexus.ui.GUIObject)Field(panel, "lstavCampos");
+			var list = (com.genexus.ui.GXComboBox)(com.genexus.ui.GXListBox)campos.getGXComponent();
+			Assert.Equal(26, list.getItemCount());
+			((com.genexus.ui.GUIObject)Field(panel, "cmbavLayout")).setValue(4L);
+			panel.GetType().GetMethod("E15VPR2", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(panel, null);
+			Assert.Equal(2, list.getItemCount());
+			campos.setValue("B");
+			Assert.Equal("B - Observações", list.getDescription());
+		}
 	}
 }
