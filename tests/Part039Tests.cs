@@ -216,5 +216,48 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>pcv20d, wcv01b's import of layout 4 (code, observation), loaded from fldout2: each row of the spreadsheet
+		/// (as pcv20k exports it) becomes the code's next observation line in CEProO of the company, committed.</summary>
+		[Fact]
+		public void ObservationImportAddsEachRowAsTheCodesNextLine()
+		{
+			Action clean = () => Db.Run("DELETE FROM CEProO WHERE CMEmpCod = 937");
+			clean();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcv20d_937.xml");
+			try
+			{
+				var excel = new GeneXus.Office.ExcelDocumentI();
+				excel.Open(file);
+				excel.get_Cells(1, 1, 1, 1).Text = "Código"; excel.get_Cells(1, 2, 1, 1).Text = "Observações";
+				excel.get_Cells(2, 1, 1, 1).Number = 501; excel.get_Cells(2, 2, 1, 1).Text = "LINHA UM";
+				excel.get_Cells(3, 1, 1, 1).Number = 502; excel.get_Cells(3, 2, 1, 1).Text = "OUTRA";
+				excel.get_Cells(4, 1, 1, 1).Number = 501; excel.get_Cells(4, 2, 1, 1).Text = "LINHA DOIS";
+				excel.Save(); excel.Close();
+				object[] args = { (short)937, (short)1, "", 4L, file };
+				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pcv20d", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("501/1/LINHA UM;501/2/LINHA DOIS;502/1/OUTRA", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(CONCAT(CEProOCod, '/', CEProOLin, '/', CEProOObs) ORDER BY CEProOCod, CEProOLin SEPARATOR ';') FROM CEProO WHERE CMEmpCod = 937")));
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
+
+		/// <summary>wcv01b, the import/export panel, loaded from fldout2: it opens on layout 1 with that layout's 26 spreadsheet
+		/// columns in its field list; choosing layout 4 lists its two (code, observations).</summary>
+		[Fact]
+		public void ImportPanelListsTheColumnsOfTheChosenLayout()
+		{
+			var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldout2", "GeneXus.Programs.wcv01b", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			object[] args = { (short)937, (short)1, "EMPRESA", (short)0, "SUPERVISOR" };
+			GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+			var campos = (com.genexus.ui.GUIObject)Field(panel, "lstavCampos");
+			var list = (com.genexus.ui.GXComboBox)(com.genexus.ui.GXListBox)campos.getGXComponent();
+			Assert.Equal(26, list.getItemCount());
+			((com.genexus.ui.GUIObject)Field(panel, "cmbavLayout")).setValue(4L);
+			panel.GetType().GetMethod("E15VPR2", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(panel, null);
+			Assert.Equal(2, list.getItemCount());
+			campos.setValue("B");
+			Assert.Equal("B - Observações", list.getDescription());
+		}
 	}
 }

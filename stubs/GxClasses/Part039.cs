@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 039 (fldout2): lets fldout2 see the file dialog under the name WCT01D calls it by,
+// Stand-in for the GeneXus runtime, part 039 (fldout2): StringUtil.StringsAreEqual (pdarumafrmk); lets fldout2 see the file dialog under the name WCT01D calls it by,
 // GeneXus.Windows.GxCommonDialogs.GxSelFile (declared internal in Part017.cs, the one of GeneXus.Utils).
 
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldout2")]
@@ -34,5 +34,45 @@ namespace com.genexus.ui
 		internal GXGridDataBlock(System.Windows.Forms.DataGridView view) { this.view = view; }
 		/// <summary>0 none, 1 horizontal, 2 vertical, 3 both.</summary>
 		public void setScrollBars(int bars) => view.ScrollBars = (System.Windows.Forms.ScrollBars)bars;
+	}
+}
+
+namespace GeneXus.Utils
+{
+	/// <summary>String comparison pdarumafrmk uses (the runtime's exact equality; a null is an empty string).</summary>
+	public static partial class StringUtil
+	{
+		public static bool StringsAreEqual(string a, string b) => string.Equals(a ?? "", b ?? "", System.StringComparison.Ordinal);
+	}
+}
+
+namespace com.genexus.ui
+{
+	/// <summary>
+	/// A list box filled as a combo box (wcv01b casts its field list to GXComboBox to fill it): the first cast makes the
+	/// list's combo, whose list, shown open, takes the list box's place; the list's value and item event are the combo's.
+	/// </summary>
+	public partial class GXListBox
+	{
+		GXComboBox asCombo;
+		public static explicit operator GXComboBox(GXListBox list)
+		{
+			if (list == null) return null;
+			if (list.asCombo == null)
+			{
+				var combo = new GXComboBox((GXPanel)null);
+				combo.Box.DropDownStyle = System.Windows.Forms.ComboBoxStyle.Simple;
+				var host = (ValueHost)list.Control;
+				var comboHost = (ValueHost)combo.Control;
+				host.Controls.Clear();
+				host.Controls.Add(combo.Box);
+				host.Get = () => comboHost.Get();
+				host.Set = v => comboHost.Set(v);
+				combo.Box.Font = host.Font;
+				combo.Box.SelectedIndexChanged += (s, e) => Events.Item(list);
+				list.asCombo = combo;
+			}
+			return list.asCombo;
+		}
 	}
 }
