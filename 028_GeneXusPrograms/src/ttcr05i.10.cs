@@ -187,7 +187,7 @@ namespace GeneXus.Programs {
 					if ( ! subSf1.isLoading() )
 					{
 						((subttcr05i__sf1)(object)subSf1.getCurrentElement()).setCEProCod(A424CEProCod);
-						subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+						subSf1.refreshLineValue(subSf1.getSelectedElement());
 						subSf1_mustRepaint = true;
 					}
 					((com.genexus.ui.GUIObject)(edtavUsunom)).setValue( AV21UsuNom );
@@ -258,7 +258,7 @@ namespace GeneXus.Programs {
 				if ( ! subSf1.isLoading() )
 				{
 					((subttcr05i__sf1)(object)subSf1.getCurrentElement()).setCRPtm4ProC(A3497CRPtm4ProC);
-					subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+					subSf1.refreshLineValue(subSf1.getSelectedElement());
 					subSf1_mustRepaint = true;
 				}
 				((com.genexus.ui.GUIObject)(edtavCecrsdes)).setValue( AV78CECrsDes );
@@ -288,7 +288,7 @@ namespace GeneXus.Programs {
 			if ( ! subSf1.isLoading() )
 			{
 				((subttcr05i__sf1)(object)subSf1.getCurrentElement()).setCEProCod(A424CEProCod);
-				subSf1.refreshLineValue((int)(subSf1.getSelectedElement()));
+				subSf1.refreshLineValue(subSf1.getSelectedElement());
 				subSf1_mustRepaint = true;
 			}
 			((com.genexus.ui.GUIObject)(edtavCeproobs)).setValue( AV114CEProObs );

@@ -7,52 +7,8 @@ using GeneXus.Application;
 using GeneXus.Metadata;
 using com.genexus.ui;
 namespace GeneXus.Programs {
-   public class ttcr05i : GXTransaction
+   public partial class ttcr05i : GXTransaction
    {
-      protected short O3570CRMov2TotI ;
-      protected short A3570CRMov2TotI ;
-      protected short AV70Qtd ;
-      protected long O3564CRPtm2TotQ ;
-      protected long A3564CRPtm2TotQ ;
-      protected long A424CEProCod ;
-      protected decimal O3568CRPtm2Com ;
-      protected decimal A3568CRPtm2Com ;
-      protected decimal A3505CRPtm4PreT ;
-      protected decimal A3499CRPTm4VlrU ;
-      protected decimal AV84CRPtm4PerDes ;
-      protected decimal A3565CRPtm4PerC ;
-      protected decimal A1744CRPTm4Qtd ;
-      protected decimal A3571CRPtm4Com ;
-      protected decimal A3572CRPtm4Des ;
-      protected decimal A3489CRPTm4VlrP ;
-      protected decimal A3494CRPtm4PerD ;
-      protected decimal A3501CRPtm4QtdC ;
-      protected decimal O3494CRPtm4PerD ;
-      protected decimal O3572CRPtm4Des ;
-      protected decimal O3571CRPtm4Com ;
-      protected decimal O3489CRPTm4VlrP ;
-      protected decimal O1744CRPTm4Qtd ;
-      protected decimal AV52PreTabAtoV ;
-      protected decimal A1605CMEmpCRSen ;
-      protected decimal GXt_decimal1 ;
-      protected string AV23QtdEstOk ;
-      protected string AV101Supervisor ;
-      protected string A3493CRPtm4Pro_ ;
-      protected string A3496CRPtm4Pro ;
-      protected string A3500CRPtm4ReaP ;
-      protected string A3503CRPtm4AceP ;
-      protected string AV20CMFilCRAlt ;
-      protected string AV37PerEstNeg ;
-      protected string AV48AceNroSer ;
-      protected string AV49AceFilSai ;
-      protected string AV68AcePreVdaC ;
-      protected string AV72InsUpd ;
-      protected IGxContext context ;
-      protected GXSubfileTRN subSf1 ;
-      protected GeneXus.Windows.GUIObjectDecimal2 edtCRPtm2Com ;
-      protected GUIObjectLong edtCRPtm2TotQ ;
-      protected GUIObjectShort edtCRMov2TotI ;
-      protected Object[] args ;
       protected void OnLoadActions6Y186( )
       {
          // Each column below is locked whenever the product code is blank, whatever the permission

@@ -497,7 +497,7 @@ namespace GeneXus.Programs
 			// the last grid item.
 			this.subttcr05i__sf1 = (subttcr05i__sf1)(((com.genexus.ui.GXSubfileBase)subSf1).getElementAt((int) (nGXsfl_25_idx)));
 			subfileToVariables25( ) ;
-			nGXsfl_25_idx = (int)(nGXsfl_25_idx+1);
+			nGXsfl_25_idx = (short)(nGXsfl_25_idx+1);
 		}
 
 		protected void CONFIRM_6Y0( )

@@ -1,7 +1,5 @@
 using System;
-using Asx = GeneXus.Utils.Asx;
 using GeneXus.Data;
-using String = GeneXus.Utils.GxString;
 using GeneXus.Utils;
 using GeneXus.Http;
 using GeneXus.Procedure;

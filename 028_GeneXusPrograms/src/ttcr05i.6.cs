@@ -50,7 +50,7 @@ namespace GeneXus.Programs {
          ((GUIObject)(edtavCeprodes)).setValue( AV36CEProDes );
          AV59CEProPre1T = edtavCepropre1t.getValue() ;
          edtavCepropre1t.setValue(  AV59CEProPre1T );
-         A3510CRPTmCod = (long)( edtCRPTmCod.getValue() ) ;
+         A3510CRPTmCod = (short)( edtCRPTmCod.getValue() ) ;
          ((GUIObject)(edtCRPTmCod)).setValue( (long)( A3510CRPTmCod ) );
          AV73CRPtm4ProN = edtavCrptm4pron.getValue() ;
          ((GUIObject)(edtavCrptm4pron)).setValue( AV73CRPtm4ProN );
@@ -88,9 +88,9 @@ namespace GeneXus.Programs {
          ((GUIObject)(edtCRMov2TotI)).setValue( (long)( A3570CRMov2TotI ) );
          AV114CEProObs = edtavCeproobs.getValue() ;
          ((GUIObject)(edtavCeproobs)).setValue( AV114CEProObs );
-         AV127CEGrpCod = (long)( edtavCegrpcod.getValue() ) ;
+         AV127CEGrpCod = (short)( edtavCegrpcod.getValue() ) ;
          ((GUIObject)(edtavCegrpcod)).setValue( (long)( AV127CEGrpCod ) );
-         AV130PRMCEGrpCod = (long)( edtavPrmcegrpcod.getValue() ) ;
+         AV130PRMCEGrpCod = (short)( edtavPrmcegrpcod.getValue() ) ;
          ((GUIObject)(edtavPrmcegrpcod)).setValue( (long)( AV130PRMCEGrpCod ) );
       }
 
