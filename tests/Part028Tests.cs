@@ -9,7 +9,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>028, receivables transactions and prompts: the finance charges of a rate (ttcr11b, tables CRTX2/CRTX3 under CRTX1)
 	/// as its work panel opens it, a client's dependant entered (ttcr02g4, CRDep), a customer's purchase history with its month lines (ttcr10a, CRHCL1/CRHCL2), the payment
-	/// of an agreement's instalment (ttcr04b, CRTipV), a prompt listing the months of a branch (gx0592w, table CRRCxM), a sale template with its product lines (ttcr05a, CRPtm2/CRPtm4), and an exchange of goods with its item lines (ttcr13a, CRTrc1/CRTrc2).</summary>
+	/// of an agreement's instalment (ttcr04b, CRTipV), a prompt listing the months of a branch (gx0592w, table CRRCxM), a sale template with its product lines (ttcr05a, CRPtm2/CRPtm4) and with its totals (ttcr05i), and an exchange of goods with its item lines (ttcr13a, CRTrc1/CRTrc2).</summary>
 	public class Part028Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -267,6 +267,38 @@ namespace Belnovo.Tests
 					if (line.getCEProCod() != 0) lines.Add(line.getCRPtm4Item() + " " + line.getCRPtm4Pro_().Trim());
 				}
 				Assert.Equal(new[] { "1 CALCA", "2 CAMISA" }, lines);
+			}
+			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+
+		/// <summary>A sale template with commission (ttcr05i, CRPtm2) opens on its key with its totals: quantity and line count
+		/// summed from its lines (CRPtm4).</summary>
+		[Fact]
+		public void CommissionTemplateOpensWithItsTotals()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRPtm4 WHERE CMEmpCod = 2807");
+				Db.Run("DELETE FROM CRPtm2 WHERE CMEmpCod = 2807");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 2807");
+				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 2807");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (2807)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod) VALUES (2807, 501), (2807, 502)");
+			Db.Run("INSERT INTO CRPtm2 (CMEmpCod, CRPTmCod, CRPtm2DspV, CRPtm2PrxI) VALUES (2807, 1, 0, 3)");
+			Db.Run("INSERT INTO CRPtm4 (CMEmpCod, CRPTmCod, CRPtm4IteA, CEProCod, CRPtm4Item, CRPtm4Pro_, CRPTm4Qtd, CRPTm4VlrU) VALUES (2807, 1, 1, 501, 1, 'CALCA', 2, 50), (2807, 1, 2, 502, 2, 'CAMISA', 1, 30)");
+			IGxContext context = null;
+			try
+			{
+				context = Connect();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr05i", new object[] { context, -1, null });
+				object[] args = { (short)2807, (short)1, "EMPRESA", (short)0, (short)1, " ", "V", "N", "N", "N", "N", "N", "N", "N", 0m, " ", 0L, " ", " ", (short)0, " ", 0m, 0m, DateTime.Today, (short)0, " ", 0L, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRPTmCod", (short)1);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRPTmCod"));
+				Assert.Equal(3L, Field(trn, "A3564CRPtm2TotQ"));
+				Assert.Equal((short)2, Field(trn, "A3570CRMov2TotI"));
 			}
 			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
