@@ -4,7 +4,6 @@ using GeneXus.Utils;
 using System.Threading;
 using System.Xml.Serialization;
 using System.Data.Common;
-using GxClassR = GeneXus.Gx.GxClassRWin;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Procedure;
