@@ -269,8 +269,8 @@ namespace GeneXus.Programs
        protected short A1883CMFilModTe ;
        protected short AV23CMFilCli ;
        protected short AV27CMFilModTelIni ;
-       protected short AV7Linha ;
-       protected short AV8Coluna ;
+       protected int AV7Linha ;
+       protected int AV8Coluna ;
        protected short GXt_int1 ;
        protected long AV29ALTURA ;
        protected long AV30LARGURA ;
