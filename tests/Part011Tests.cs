@@ -11,7 +11,8 @@ namespace Belnovo.Tests
 	/// <summary>011, bank accounts (CC): the movement transaction ttcc02b, pcc14b, which totals each bank account's movements into its month record (CCMes), pcc04b,
 	/// the opening balance of a statement, the prompt gx00e3w of a bank account's statement codes, and the report rrcc01k of
 	/// the cheques paid, the cash closing report rrcx01h with the earlier sales cancelled that day (pcx01d) the bank
-	/// accounts of a branch (ttcc01a), the summarised bank account report rrcc01i and the statement panel telmevo02b1.</summary>
+	/// accounts of a branch (ttcc01a), the summarised bank account report rrcc01i, the statement panel telmevo02b1 and the statement import's cheque match
+	/// (pcc06e, called by pcc06c).</summary>
 	public class Part011Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -304,6 +305,36 @@ namespace Belnovo.Tests
 				Assert.Equal(50m, Call(grid.getElementAt(1), "getCCMovVlr"));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>The statement import's cheque line (pcc06e, as pcc06c calls it): the account's open cheque of that
+		/// number and value gets the statement's payment date and line id; the same line again finds no open cheque and
+		/// answers "X", so the import posts it itself.</summary>
+		[Fact]
+		public void StatementChequeLineClearsTheOpenChequeOnce()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 911");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovFlag, CCMovNro, CCMovVlr) VALUES " +
+					"(911, 1, 7, 1, 'D', '', 555, 80), (911, 1, 7, 2, 'D', '', 555, 90), (911, 1, 8, 3, 'D', '', 555, 80)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Func<string> line = () =>
+				{
+					object[] args = { (short)911, (short)1, "EMPRESA", (short)7, 555L, "555-00012", 80m, new DateTime(2026, 11, 20), "", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc06e", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					context.CommitDataStores("PCC06C");
+					return (string)args[8];
+				};
+				Assert.Equal("S", line());
+				Assert.Equal("1|2026-11-20|555-00012", Convert.ToString(Db.Scalar("SELECT CONCAT(CCMovSeqLc, '|', DATE(CCMovDtaPg), '|', CCMovIdeEx) FROM CCMov WHERE CMEmpCod = 911 AND CCMovDtaPg IS NOT NULL")));
+				Assert.Equal("X", line());
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CCMov WHERE CMEmpCod = 911 AND CCMovDtaPg IS NOT NULL")));
+			}
+			finally { cleanup(); }
 		}
 	}
 }
