@@ -174,6 +174,41 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>wca01a, the agenda: its list reads the bookings (CMAge) of the company in the period and branch range, each filter
+		/// applied only when given (status "T" is all); a missed booking reopened through pca03c is booked again ("R").</summary>
+		[Fact]
+		public void AgendaListsThePeriodsBookingsOfTheChosenStatusAndReopensAMissedOne()
+		{
+			Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 938");
+			DateTime day = new DateTime(2026, 11, 10), h = new DateTime(1753, 1, 1, 9, 0, 0);
+			Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeFlg, CMAgeCliCo, CMAgeCliDe, CMAgeVend) VALUES (938, 1, 'DR038', ?, ?, 'R', 1, 'A', 'V1'), (938, 1, 'DR038', ?, ?, 'N', 2, 'B', 'V2'), (938, 1, 'DR038', ?, ?, 'R', 3, 'C', 'V1'), (938, 2, 'DR038', ?, ?, 'R', 4, 'D', 'V1')",
+				day, h, day, h.AddHours(1), day.AddDays(1), h, day, h);
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				object panel = ClassLoader.GetInstance("fldout1", "GeneXus.Programs.wca01a", new object[] { Connected(), -1, null });
+				object[] args = { (short)938, (short)1, "EMPRESA", "SUPERVISOR", (short)1, day, DateTime.MinValue, 0, (short)0, "SUPERVISOR" };
+				ClassLoader.Execute(panel, "execute", args);
+				Set(panel, "AV15Ec", (short)938); Set(panel, "AV115Fil_Ini", (short)1); Set(panel, "AV116Fil_Fim", (short)1);
+				Set(panel, "AV62PeriodoIni", day); Set(panel, "AV63PeriodoFin", day); Set(panel, "AV25CMAgeUsu", "");
+				Set(panel, "AV35FiltrarSts", "T"); Set(panel, "AV44Confirmacao", "T"); Set(panel, "AV69Especifico", "N"); Set(panel, "AV108CMAgeVend", ""); Set(panel, "AV187CartaoSus", "");
+				Set(panel, "exitExecuted", false);   // the window closed when execute returned (no display)
+				Set(panel, "AV211FilCliVda", "N"); Set(panel, "AV174FilCRCliSPC", "9");   // no sales filter, every client credit status
+				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subSf1");
+				// the window is gone once execute returns (no display): the grid's own load runs as its refresh would run it
+				Call(panel, "runLoad_load83");
+				Assert.Equal(2, grid.getItemCount());
+				Set(panel, "AV35FiltrarSts", "N");
+				Call(panel, "runLoad_load83");   // adds its rows after the first load's two
+				Assert.Equal(3, grid.getItemCount());
+				Assert.Equal(2L, Call(grid.getElementAt(2), "getCMAgeCliCo"));
+				object[] key = { (short)938, (short)1, day, h.AddHours(1) };
+				ClassLoader.Execute("fldout1", "GeneXus.Programs.pca03c", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", key);
+				Assert.Equal("R", Db.Scalar("SELECT CMAgeFlg FROM CMAge WHERE CMEmpCod = 938 AND CMAgeCliCo = 2").ToString().Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 938"); }
+		}
+		static void Set(object o, string name, object v) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(o, v);
 		static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
 
 		static object Call(object o, string method) => o.GetType().GetMethod(method).Invoke(o, null);

@@ -142,7 +142,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV8CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@AV9CMFilCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@AV11CMAgeDta",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@AV13CRCliCod",SqlDbType.BigInt,18,0}
+            new Object[] {"@AV13CRCliCod",SqlDbType.Decimal,18,0}
             };
             def= new CursorDef[] {
                 new CursorDef("P0TE2", "SELECT [CRMovSeq] FROM [CRMov] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod AND [CMFilCod] = @AV9CMFilCod AND [CRMovDta] = @AV11CMAgeDta AND [CRCliCod] = @AV13CRCliCod ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP0TE2,1, GxCacheFrequency.OFF ,false,true )

@@ -6,7 +6,10 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Data-store helper of wca01a: one cursor for each cursor the class runs, numbered as it numbers them, with
-	/// the columns its buffers read, the parameters in the order it passes them and the table it names.
+	/// the columns its buffers read, the parameters in the order it passes them and the table it names. The list
+	/// (W00TH3) applies each filter only when given, as the panel's combos show: status "T" is all and "X" is booked
+	/// or rebooked (R, E); type 4 is all and 3 is consultation or return (0, 1); an empty user, seller, card, sale
+	/// reason (0), agreement (0) or sale sequence (0) is all; the time only when "Especifico" is "S".
 	/// </summary>
 	public class wca01a__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -42,9 +45,9 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV187CartaoSus",SqlDbType.VarChar,20,0} ,
 				new Object[] {"@AV162CMAgeDataF",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV161CMAgeSeqMo",SqlDbType.Int,9,0} ,
-				new Object[] {"@AV35FiltrarSts",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV44Confirmacao",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@AV69Especifico",SqlDbType.VarChar,255,0} ,
+				new Object[] {"@AV35FiltrarSts",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV44Confirmacao",SqlDbType.Char,1,0} ,
+				new Object[] {"@AV69Especifico",SqlDbType.Char,1,0} ,
 				new Object[] {"@AV70Hora",SqlDbType.DateTime,8,0} ,
 				new Object[] {"@AV180CMAgeTip",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@AV193CMAgeCRTip",SqlDbType.SmallInt,4,0} ,
@@ -88,7 +91,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@AV200Aux_CRMovSeq",SqlDbType.Int,9,0}
 				};
 				def= new CursorDef[] {
-					new CursorDef("W00TH3", @"SELECT T2.[CRTMVCod], T1.[CMAgeCodMo], T1.[CMAgeTel3], T1.[CMAgeCPFDe], T1.[CMAgeVda], T1.[CMAgeTitDe], T1.[CMAgeTip], T1.[CMAgeNroPr], T1.[CMAgeTel2], T1.[CMAgeTel1], T1.[CMAgeSeqMo], T1.[CMAgeDataF], T1.[CMAgeCPF], T1.[CMAgeUsu], T1.[CMAgeChvRe], T1.[CMEmpCod], T1.[CMAgeQtdGu], T1.[CMAgeObs4], T1.[CMAgeObs3], T1.[CMAgeObs2], T1.[CMAgeObs1], T1.[CMAgeCaSUS], T1.[CMAgeCUsu], T1.[CMAgeVend], T1.[CMAgeCRTip], T1.[CMAgeDta], T1.[CMAgeDesPa], T1.[CMAgeCliDe], T1.[CMAgeCliCo], T1.[CMAgeHra], T1.[CMFilCod], T1.[CMAgeVlrPr], T2.[CRTMVDes] AS [CMAgeDesMo], T1.[CMAgenConf], T1.[CMAgeQReag], T1.[CMAgeFlg] FROM ([CMAge] T1 WITH (NOLOCK) LEFT JOIN [CRTMV] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CRTMVCod] = T1.[CMAgeCodMo]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CMAgeDta] >= @AV62PeriodoIni and T1.[CMAgeDta] <= @AV63PeriodoFin and T1.[CMFilCod] >= @AV115Fil_Ini and T1.[CMFilCod] <= @AV116Fil_Fim and (@AV25CMAgeUsu = '' or T1.[CMAgeUsu] = @AV25CMAgeUsu) and (@AV99MotivoVenda = 0 or T1.[CMAgeCodMo] = @AV99MotivoVenda) and (@AV108CMAgeVend = '' or T1.[CMAgeVend] = @AV108CMAgeVend) and (@AV187CartaoSus = '' or T1.[CMAgeCaSUS] = @AV187CartaoSus) and (@AV161CMAgeSeqMo = 0 or (T1.[CMAgeDataF] = @AV162CMAgeDataF and T1.[CMAgeSeqMo] = @AV161CMAgeSeqMo)) and (@AV35FiltrarSts = 'T' or T1.[CMAgeFlg] = @AV35FiltrarSts) and (@AV44Confirmacao = 'T' or T1.[CMAgenConf] = @AV44Confirmacao) and (@AV69Especifico <> 'S' or T1.[CMAgeHra] = @AV70Hora) and (@AV180CMAgeTip = 0 or T1.[CMAgeTip] = @AV180CMAgeTip) and (@AV193CMAgeCRTip = 0 or T1.[CMAgeCRTip] = @AV193CMAgeCRTip) ORDER BY T1.[CMEmpCod], T1.[CMAgeDta], T1.[CMAgeHra], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TH3,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("W00TH3", @"SELECT T2.[CRTMVCod], T1.[CMAgeCodMo], T1.[CMAgeTel3], T1.[CMAgeCPFDe], T1.[CMAgeVda], T1.[CMAgeTitDe], T1.[CMAgeTip], T1.[CMAgeNroPr], T1.[CMAgeTel2], T1.[CMAgeTel1], T1.[CMAgeSeqMo], T1.[CMAgeDataF], T1.[CMAgeCPF], T1.[CMAgeUsu], T1.[CMAgeChvRe], T1.[CMEmpCod], T1.[CMAgeQtdGu], T1.[CMAgeObs4], T1.[CMAgeObs3], T1.[CMAgeObs2], T1.[CMAgeObs1], T1.[CMAgeCaSUS], T1.[CMAgeCUsu], T1.[CMAgeVend], T1.[CMAgeCRTip], T1.[CMAgeDta], T1.[CMAgeDesPa], T1.[CMAgeCliDe], T1.[CMAgeCliCo], T1.[CMAgeHra], T1.[CMFilCod], T1.[CMAgeVlrPr], T2.[CRTMVDes] AS [CMAgeDesMo], T1.[CMAgenConf], T1.[CMAgeQReag], T1.[CMAgeFlg] FROM ([CMAge] T1 WITH (NOLOCK) LEFT JOIN [CRTMV] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CRTMVCod] = T1.[CMAgeCodMo]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CMAgeDta] >= @AV62PeriodoIni and T1.[CMAgeDta] <= @AV63PeriodoFin and T1.[CMFilCod] >= @AV115Fil_Ini and T1.[CMFilCod] <= @AV116Fil_Fim and (@AV25CMAgeUsu = '' or T1.[CMAgeUsu] = @AV25CMAgeUsu) and (@AV99MotivoVenda = 0 or T1.[CMAgeCodMo] = @AV99MotivoVenda) and (@AV108CMAgeVend = '' or T1.[CMAgeVend] = @AV108CMAgeVend) and (@AV187CartaoSus = '' or T1.[CMAgeCaSUS] = @AV187CartaoSus) and (@AV161CMAgeSeqMo = 0 or (T1.[CMAgeDataF] = @AV162CMAgeDataF and T1.[CMAgeSeqMo] = @AV161CMAgeSeqMo)) and (@AV35FiltrarSts = 'T' or T1.[CMAgeFlg] = @AV35FiltrarSts or (@AV35FiltrarSts = 'X' and T1.[CMAgeFlg] IN ('R', 'E'))) and (@AV44Confirmacao = 'T' or T1.[CMAgenConf] = @AV44Confirmacao) and (@AV69Especifico <> 'S' or T1.[CMAgeHra] = @AV70Hora) and (@AV180CMAgeTip = 4 or T1.[CMAgeTip] = @AV180CMAgeTip or (@AV180CMAgeTip = 3 and T1.[CMAgeTip] <= 1)) and (@AV193CMAgeCRTip = 0 or T1.[CMAgeCRTip] = @AV193CMAgeCRTip) ORDER BY T1.[CMEmpCod], T1.[CMAgeDta], T1.[CMAgeHra], T1.[CMFilCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TH3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00TH4", @"SELECT [CMUsuFun], [CMEmpCod], [CMUsuNomCo], [CMUsuNom] FROM [CMUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TH4,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00TH5", @"SELECT [CMEmpCod], [CRTMVDes], [CRTMVCod] FROM [CRTMV] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec ORDER BY [CMEmpCod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TH5,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("W00TH6", @"SELECT [CMUsuNom], [CMEmpCod], [CMUsuNomCo] FROM [CMUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMUsuNom] = @AV120CMAgeUsuAux ORDER BY [CMEmpCod], [CMUsuNom]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW00TH6,100, GxCacheFrequency.OFF ,true,false )
