@@ -1,6 +1,5 @@
 using System;
 using GeneXus.Application;
-using Genexus.Common;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;

@@ -17,18 +17,18 @@ namespace GeneXus.Programs {
 				_sf = uType;
 			}
 
-			public override bool isLoadAtStartup( )
+			public bool isLoadAtStartup( )
 			{
 				return _sf.isLoadAtStartup_flow27();
 			}
 
-			public override void autoRefresh( GXSubfile subfile ,
+			public void autoRefresh( GXSubfile subfile ,
 					bool loadedFirstTime )
 			{
 				_sf.autoRefresh_flow27(subfile,loadedFirstTime);
 			}
 
-			public override bool getSearch( )
+			public bool getSearch( )
 			{
 				return _sf.getSearch_flow27();
 			}
@@ -38,12 +38,12 @@ namespace GeneXus.Programs {
 				_sf.resetSubfileConditions_flow27( );
 			}
 
-			public override void resetSearchConditions( bool defaults )
+			public void resetSearchConditions( bool defaults )
 			{
 				_sf.resetSearchConditions_flow27(defaults);
 			}
 
-			public override com.genexus.ui.GXSubfileElement getNewSubfileElement( )
+			public com.genexus.ui.GXSubfileElement getNewSubfileElement( )
 			{
 				return _sf.getNewSubfileElement_flow27();
 			}
@@ -60,22 +60,22 @@ namespace GeneXus.Programs {
 			/// <summary>
 			/// Per-row overload: decides whether the given grid row satisfies the current search.
 			/// </summary>
-			public override bool getSearch( GXSubfileElement subfileElement )
+			public bool getSearch( GXSubfileElement subfileElement )
 			{
 				return _sf.getSearch_flow27(subfileElement);
 			}
 
-			public override void setConditionalColor( GUIObject comp ,  GXSubfileElement element )
+			public void setConditionalColor( GUIObject comp ,  GXSubfileElement element )
 			{
 				_sf.setConditionalColor_flow27(comp, element);
 			}
 
-			public override bool getNoaccept( int col ,  GXSubfileElement element ,  bool enabled )
+			public bool getNoaccept( int col ,  GXSubfileElement element ,  bool enabled )
 			{
 				return _sf.getNoaccept_flow27(col,element,enabled);
 			}
 
-			public override void refresh( )
+			public void refresh( )
 			{
 				_sf.refresh_flow27();
 			}
