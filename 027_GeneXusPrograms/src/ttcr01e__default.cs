@@ -95,7 +95,7 @@ namespace GeneXus.Programs {
 				Object[] prmT005F8;
 				prmT005F8 = new Object[] {
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CRMov2CodC",SqlDbType.Decimal,19,0}
+				new Object[] {"@CRMov2CodC",SqlDbType.Decimal,18,0}
 				};
 				Object[] prmT005F9;
 				prmT005F9 = new Object[] {
@@ -143,12 +143,12 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRMovSeq",SqlDbType.Int,9,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-				new Object[] {"@CRMov2CodC",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CRMov2CodC",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5}
 				};
 				Object[] prmT005F18;
 				prmT005F18 = new Object[] {
-				new Object[] {"@CRMov2CodC",SqlDbType.Decimal,19,0} ,
+				new Object[] {"@CRMov2CodC",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
@@ -192,15 +192,15 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
 				new Object[] {"@CRMov4Ite",SqlDbType.Int,9,0} ,
 				new Object[] {"@CRMov4Pro_",SqlDbType.VarChar,255,0} ,
-				new Object[] {"@CRMov4QtdD",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@CRMov4PrcC",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@CRMov4PerD",SqlDbType.Decimal,18,4}
+				new Object[] {"@CRMov4QtdD",SqlDbType.Decimal,13,3} ,
+				new Object[] {"@CRMov4PrcC",SqlDbType.Decimal,6,2} ,
+				new Object[] {"@CRMov4PerD",SqlDbType.Decimal,14,4}
 				};
 				Object[] prmT005F24;
 				prmT005F24 = new Object[] {
-				new Object[] {"@CRMov4QtdD",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@CRMov4PrcC",SqlDbType.Decimal,18,4} ,
-				new Object[] {"@CRMov4PerD",SqlDbType.Decimal,18,4} ,
+				new Object[] {"@CRMov4QtdD",SqlDbType.Decimal,13,3} ,
+				new Object[] {"@CRMov4PrcC",SqlDbType.Decimal,6,2} ,
+				new Object[] {"@CRMov4PerD",SqlDbType.Decimal,14,4} ,
 				new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 				new Object[] {"@CRMovDta",SqlDbType.DateTime,8,5} ,
@@ -293,7 +293,7 @@ namespace GeneXus.Programs {
 					((decimal[]) buf[22])[0] = rslt.getDecimal(23);
 					((decimal[]) buf[23])[0] = rslt.getDecimal(24);
 					((decimal[]) buf[24])[0] = rslt.getDecimal(25);
-					((DateTime[]) buf[25])[0] = rslt.getGXDateTime(26);
+					((DateTime[]) buf[25])[0] = rslt.getGXDate(26);
 					((DateTime[]) buf[26])[0] = rslt.getGXDateTime(27);
 					((short[]) buf[27])[0] = rslt.getShort(28);
 					((string[]) buf[28])[0] = rslt.getVarchar(29);
@@ -322,7 +322,7 @@ namespace GeneXus.Programs {
 					((decimal[]) buf[51])[0] = rslt.getDecimal(52);
 					((string[]) buf[52])[0] = rslt.getVarchar(53);
 					((string[]) buf[53])[0] = rslt.getVarchar(54);
-					((DateTime[]) buf[54])[0] = rslt.getGXDateTime(55);
+					((DateTime[]) buf[54])[0] = rslt.getGXDate(55);
 					((long[]) buf[55])[0] = rslt.getLong(56);
 					((decimal[]) buf[56])[0] = rslt.getDecimal(57);
 					((decimal[]) buf[57])[0] = rslt.getDecimal(58);
@@ -409,7 +409,7 @@ namespace GeneXus.Programs {
 					((decimal[]) buf[19])[0] = rslt.getDecimal(20);
 					((decimal[]) buf[20])[0] = rslt.getDecimal(21);
 					((decimal[]) buf[21])[0] = rslt.getDecimal(22);
-					((DateTime[]) buf[22])[0] = rslt.getGXDateTime(23);
+					((DateTime[]) buf[22])[0] = rslt.getGXDate(23);
 					((DateTime[]) buf[23])[0] = rslt.getGXDateTime(24);
 					((short[]) buf[24])[0] = rslt.getShort(25);
 					((string[]) buf[25])[0] = rslt.getVarchar(26);
@@ -438,7 +438,7 @@ namespace GeneXus.Programs {
 					((decimal[]) buf[48])[0] = rslt.getDecimal(49);
 					((string[]) buf[49])[0] = rslt.getVarchar(50);
 					((string[]) buf[50])[0] = rslt.getVarchar(51);
-					((DateTime[]) buf[51])[0] = rslt.getGXDateTime(52);
+					((DateTime[]) buf[51])[0] = rslt.getGXDate(52);
 					((long[]) buf[52])[0] = rslt.getLong(53);
 					((decimal[]) buf[53])[0] = rslt.getDecimal(54);
 					((decimal[]) buf[54])[0] = rslt.getDecimal(55);
