@@ -319,5 +319,37 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+		/// <summary>A sale's lines (ttcr01e, return of products, tables CRMov2/CRMov4) load on its grid; a returned quantity typed on a line is saved on it.</summary>
+		[Fact]
+		public void ReturnOfASaleLineIsRecorded()
+		{
+			var day = new DateTime(2026, 12, 11);
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRMov4 WHERE CMEmpCod = 27 AND CMFilCod = 28 AND CRMovDta = ?", day);
+				Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 27 AND CMFilCod = 28 AND CRMovDta = ?", day);
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 27 AND CEProCod = 4711");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod) VALUES (27, 4711)");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (27, 28, ?, 9)", day);
+			Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU) VALUES (27, 28, ?, 9, 4711, 1, 'ARROZ', 5, 10)", day);
+			IGxContext context = new GxContext();
+			try
+			{
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01e", new object[] { context, -1, null });
+				object[] args = { (short)27, (short)28, "EMPRESA", day, 9, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfile)Field(trn, "subGridelement1");
+				object line = grid.getElementAt(0);
+				Assert.Equal("ARROZ", (string)line.GetType().GetMethod("getCRMov4Pro_").Invoke(line, null));
+				line.GetType().GetMethod("setCRMov4QtdD").Invoke(line, new object[] { 2m });
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("SELECT CRMov4QtdD FROM CRMov4 WHERE CMEmpCod = 27 AND CMFilCod = 28 AND CRMovDta = ? AND CRMovSeq = 9 AND CRMov4Ite = 1", day)));
+			}
+			finally { context.CloseConnections(); cleanup(); }
+		}
 	}
 }

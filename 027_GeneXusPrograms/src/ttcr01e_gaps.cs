@@ -102,7 +102,7 @@ namespace GeneXus.Programs {
 		{
 			standaloneStartup( ) ;
 			VariablesToControls();
-			getByPrimaryKey( ) ;
+			getEqualNoModal( ) ;
 		}
 
 		protected void ZM5F161( short GX_JID )
