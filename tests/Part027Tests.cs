@@ -319,7 +319,7 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
-		/// <summary>A sale's lines (ttcr01e, return of products, tables CRMov2/CRMov4) load on its grid; a returned quantity typed on a line is saved on it.</summary>
+		/// <summary>A sale's lines (ttcr01e2 as 033 wcr02j2 opens it, on ttcr01e, tables CRMov2/CRMov4) load on its grid; a returned quantity typed on a line is saved on it.</summary>
 		[Fact]
 		public void ReturnOfASaleLineIsRecorded()
 		{
@@ -339,7 +339,7 @@ namespace Belnovo.Tests
 			{
 				DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01e", new object[] { context, -1, null });
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01e2", new object[] { context, -1, null });
 				object[] args = { (short)27, (short)28, "EMPRESA", day, 9, "TESTE" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				var grid = (com.genexus.ui.GXSubfile)Field(trn, "subGridelement1");
