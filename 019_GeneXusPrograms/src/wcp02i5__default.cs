@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 
 namespace GeneXus.Programs {
 	/// <summary>
@@ -20,7 +21,7 @@ namespace GeneXus.Programs {
 			cursorDefinitions( );
 			// The array index is the cursor number used by getResults and setParameters, so the
 			// order here must match the order of def.
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[7];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[7];
 			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
 			cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
