@@ -254,5 +254,29 @@ namespace Belnovo.Tests
 				"SELECT GROUP_CONCAT(CONCAT_WS(':', CPMovSeq, CPMov3Par, CPMov3VlrO, IF(CPMov3Par = 3, CPMov3DtaV, NULL)) ORDER BY CPMovSeq, CPMov3Par SEPARATOR '|') FROM CPMov3 WHERE CMEmpCod = 119")));
 			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 119");
 		}
+
+		/// <summary>wcp02m1 (as wcp02m opens it with its filters): it counts and sums the company's open credit-card instalments
+		/// of the branches, supplier types, due dates and cost centres asked for, not a closed one, nor one of another card.</summary>
+		[Fact]
+		public void CreditCardInstalmentsPanelCountsTheOpenInstalmentsItsFiltersSelect()
+		{
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM CPCli WHERE CMEmpCod = 119");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPTipCod) VALUES (119, 1901, 1), (119, 1902, 5)");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPCliCod, CPMov3VlrO, CPMov3Flag, CPMov3DtaV, CPMov3CCrC, CPMov3CCuC) VALUES " +
+				"(119, 1, '2026-11-03', 7, 1, 1901, 100, 'A', '2026-12-03', 3, 1), (119, 1, '2026-11-03', 7, 2, 1901, 50, 'P', '2026-12-10', 3, 1), " +
+				"(119, 1, '2026-11-03', 7, 3, 1901, 70, 'F', '2026-12-11', 3, 1), (119, 1, '2026-11-03', 8, 1, 1901, 40, 'A', '2026-12-03', 4, 1), " +
+				"(119, 1, '2026-11-03', 9, 1, 1902, 30, 'A', '2026-12-03', 3, 1)");
+			Context(out var context);
+			var panel = (GeneXus.Programs.wcp02m1)ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp02m1", new object[] { -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part019bTests))) });
+			short ec = 119, fil = 1, filIni = 1, filFin = 9, tipIni = 0, tipFin = 2, ccuIni = 0, ccuFin = 9, v1 = 0; int card = 3;
+			string nome = "EMPRESA", abeFec = "A", usu = "TESTE";
+			DateTime ini = new DateTime(2026, 12, 1), fim = new DateTime(2026, 12, 31);
+			panel.execute(ref ec, ref fil, ref nome, ref filIni, ref filFin, ref tipIni, ref tipFin, ref ini, ref fim, ref ccuIni, ref ccuFin, ref card, ref abeFec, ref v1, ref usu);
+			Assert.Equal(2L, (long)Field(panel, "AV12Qtd"));
+			Assert.Equal(150m, (decimal)Field(panel, "AV13VlrO"));
+			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 119");
+			Db.Run("DELETE FROM CPCli WHERE CMEmpCod = 119");
+		}
 	}
 }

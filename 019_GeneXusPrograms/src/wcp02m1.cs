@@ -173,11 +173,26 @@ namespace GeneXus.Programs
          AV12Qtd = 0;
          AV13VlrO = 0;
          /* Using cursor W00M12 */
-         pr_default.execute(0, new Object[] {AV5Ec, AV14FilIni, AV15FilFin, AV18DatIni, AV19DatFim, AV20CCuIni, AV21CCuFin, AV22CPCCrCod, AV22CPCCrCod, AV23AbeFec, AV23AbeFec, AV16TipIni, AV17TipFin});
-         if ( pr_default.getStatus(0) != 101 )
+         pr_default.execute(0, new Object[] {AV5Ec, AV14FilIni, AV15FilFin, AV18DatIni, AV19DatFim, AV20CCuIni, AV21CCuFin});
+         while ( pr_default.getStatus(0) != 101 )
          {
-            AV12Qtd = W00M12_AQtd[0];
-            AV13VlrO = W00M12_ACPMov3VlrO[0];
+            A1CPMov3VlrO = W00M12_A1CPMov3VlrO[0];
+            A2CPMov3CCrC = W00M12_A2CPMov3CCrC[0];
+            A3CPMov3Flag = W00M12_A3CPMov3Flag[0];
+            A4CPTipCod = W00M12_A4CPTipCod[0];
+            if ( ( AV22CPCCrCod == 99999 ) || ( A2CPMov3CCrC == AV22CPCCrCod ) )
+            {
+               if ( ( A4CPTipCod >= AV16TipIni ) && ( A4CPTipCod <= AV17TipFin ) )
+               {
+                  AV25Aberta = ( ( StringUtil.StrCmp(A3CPMov3Flag, "A") == 0 ) || ( StringUtil.StrCmp(A3CPMov3Flag, "P") == 0 ) );
+                  if ( ( AV25Aberta && ( StringUtil.StrCmp(AV23AbeFec, "A") == 0 ) ) || ( ! AV25Aberta && ( StringUtil.StrCmp(AV23AbeFec, "F") == 0 ) ) )
+                  {
+                     AV12Qtd = (long)(AV12Qtd+1);
+                     AV13VlrO = (decimal)(AV13VlrO+A1CPMov3VlrO);
+                  }
+               }
+            }
+            pr_default.readNext(0);
          }
          pr_default.close(0);
          VariablesToControls();
@@ -315,13 +330,15 @@ namespace GeneXus.Programs
 
       public override void initialize( )
       {
-         AV23AbeFec = "" ;
-         W00M12_AQtd = new long[1] ;
-         W00M12_ACPMov3VlrO = new decimal[1] ;
+         A3CPMov3Flag = "" ;
+         W00M12_A1CPMov3VlrO = new decimal[1] ;
+         W00M12_A2CPMov3CCrC = new int[1] ;
+         W00M12_A3CPMov3Flag = new String[] {""} ;
+         W00M12_A4CPTipCod = new short[1] ;
          pr_default = new DataStoreProvider(context, new wcp02m1__default(),
             new Object[][] {
                 new Object[] {
-               W00M12_AQtd, W00M12_ACPMov3VlrO
+               W00M12_A1CPMov3VlrO, W00M12_A2CPMov3CCrC, W00M12_A3CPMov3Flag, W00M12_A4CPTipCod
                }
             }
          );
@@ -345,8 +362,15 @@ namespace GeneXus.Programs
       private short AV24V1 ;
       private long AV12Qtd ;
       private decimal AV13VlrO ;
-      private long[] W00M12_AQtd ;
-      private decimal[] W00M12_ACPMov3VlrO ;
+      private bool AV25Aberta ;
+      private decimal A1CPMov3VlrO ;
+      private int A2CPMov3CCrC ;
+      private String A3CPMov3Flag ;
+      private short A4CPTipCod ;
+      private decimal[] W00M12_A1CPMov3VlrO ;
+      private int[] W00M12_A2CPMov3CCrC ;
+      private String[] W00M12_A3CPMov3Flag ;
+      private short[] W00M12_A4CPTipCod ;
       private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
@@ -383,16 +407,10 @@ namespace GeneXus.Programs
             new Object[] {"@AV18DatIni",System.Data.SqlDbType.DateTime,8,0} ,
             new Object[] {"@AV19DatFim",System.Data.SqlDbType.DateTime,8,0} ,
             new Object[] {"@AV20CCuIni",System.Data.SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@AV21CCuFin",System.Data.SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@AV22CPCCrCod",System.Data.SqlDbType.Int,9,0} ,
-            new Object[] {"@AV22CPCCrCod1",System.Data.SqlDbType.Int,9,0} ,
-            new Object[] {"@AV23AbeFec",System.Data.SqlDbType.Char,1,0} ,
-            new Object[] {"@AV23AbeFec1",System.Data.SqlDbType.Char,1,0} ,
-            new Object[] {"@AV16TipIni",System.Data.SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@AV17TipFin",System.Data.SqlDbType.SmallInt,4,0}
+            new Object[] {"@AV21CCuFin",System.Data.SqlDbType.SmallInt,4,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("W00M12", "SELECT COUNT(*), COALESCE( SUM(T1.[CPMov3VlrO]), 0) FROM ([CPMov3] T1 WITH (NOLOCK) LEFT JOIN [CPCli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CPCliCod] = T1.[CPCliCod]) WHERE T1.[CMEmpCod] = @AV5Ec and T1.[CMFilCod] >= @AV14FilIni and T1.[CMFilCod] <= @AV15FilFin and T1.[CPMov3DtaV] >= @AV18DatIni and T1.[CPMov3DtaV] <= @AV19DatFim and T1.[CPMov3CCuC] >= @AV20CCuIni and T1.[CPMov3CCuC] <= @AV21CCuFin and (@AV22CPCCrCod = 99999 or T1.[CPMov3CCrC] = @AV22CPCCrCod1) and ((@AV23AbeFec = 'A' and (T1.[CPMov3Flag] = 'A' or T1.[CPMov3Flag] = 'P')) or (@AV23AbeFec1 = 'F' and T1.[CPMov3Flag] <> 'A' and T1.[CPMov3Flag] <> 'P')) and COALESCE( T2.[CPTipCod], 0) >= @AV16TipIni and COALESCE( T2.[CPTipCod], 0) <= @AV17TipFin ", false, GxErrorMask.GX_NOMASK, false, this,prmW00M12, 1,0, true, false )
+                new CursorDef("W00M12", "SELECT T1.[CPMov3VlrO], T1.[CPMov3CCrC], T1.[CPMov3Flag], COALESCE( T2.[CPTipCod], 0) AS CPTipCod FROM ([CPMov3] T1 WITH (NOLOCK) LEFT JOIN [CPCli] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CPCliCod] = T1.[CPCliCod]) WHERE T1.[CMEmpCod] = @AV5Ec and T1.[CMFilCod] >= @AV14FilIni and T1.[CMFilCod] <= @AV15FilFin and T1.[CPMov3DtaV] >= @AV18DatIni and T1.[CPMov3DtaV] <= @AV19DatFim and T1.[CPMov3CCuC] >= @AV20CCuIni and T1.[CPMov3CCuC] <= @AV21CCuFin ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CPMovDta], T1.[CPMovSeq], T1.[CPMov3Par] ", false, GxErrorMask.GX_NOMASK, false, this,prmW00M12, 100,0, true, false )
             };
          }
       }
@@ -404,8 +422,10 @@ namespace GeneXus.Programs
          switch ( cursor )
          {
                case 0 :
-                  ((long[]) buf[0])[0] = rslt.getLong(1);
-                  ((decimal[]) buf[1])[0] = rslt.getDecimal(2);
+                  ((decimal[]) buf[0])[0] = rslt.getDecimal(1);
+                  ((int[]) buf[1])[0] = rslt.getInt(2);
+                  ((String[]) buf[2])[0] = rslt.getString(3, 1);
+                  ((short[]) buf[3])[0] = rslt.getShort(4);
                   return;
          }
       }
@@ -424,12 +444,6 @@ namespace GeneXus.Programs
                   stmt.SetParameterDatetime(5, (DateTime)parms[4]);
                   stmt.SetParameter(6, (short)parms[5]);
                   stmt.SetParameter(7, (short)parms[6]);
-                  stmt.SetParameter(8, (int)parms[7]);
-                  stmt.SetParameter(9, (int)parms[8]);
-                  stmt.SetParameter(10, (String)parms[9]);
-                  stmt.SetParameter(11, (String)parms[10]);
-                  stmt.SetParameter(12, (short)parms[11]);
-                  stmt.SetParameter(13, (short)parms[12]);
                   return;
          }
       }
