@@ -435,5 +435,84 @@ namespace GeneXus.Programs
       protected decimal AV59CPMov2FVICM ;
       protected decimal AV60CPMov2FVST ;
       protected decimal AV67CPMov2FFCPST ;
+
+      // The panel's entry, in the form of its sibling wcp02i2: its callers (wcp02i, WCP02L, ttcp05e, ttcp05g) open it on an
+      // entry (company, branch code, company name, the entry's branch, date and sequence, V1, user); standAlone reads the
+      // entry by AV49CMFilCod.
+      public wcp02i5( int hnd ,
+                      ModelContext jContext ) : base( hnd , jContext )
+      {
+         context = new GxContext( );
+         DataStoreUtil.LoadDataStores( context);
+         IsMain = true;
+         context.SetDefaultTheme("GeneXusXEv2");
+      }
+
+      public wcp02i5( IGxContext context ) : base( -1 , (ModelContext)null)
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public wcp02i5( IGxContext context ,
+                      int hnd ,
+                      ModelContext jContext ) : base( hnd , jContext )
+      {
+         this.context = context;
+         IsMain = false;
+      }
+
+      public override String getObjectName( )
+      {
+         return "WCP02I5" ;
+      }
+
+      public override bool isMainProgram( )
+      {
+         return IsMain;
+      }
+
+      public override bool isModal( )
+      {
+         return true;
+      }
+
+      public override int getFrmWidth( )
+      {
+         return 1003 ;
+      }
+
+      public override int getFrmHeight( )
+      {
+         return 614 ;
+      }
+
+      public void execute( ref short aP0_Ec ,
+                           ref short aP1_FilCod ,
+                           ref string aP2_CMEmpNomFa ,
+                           ref short aP3_CMFilCod ,
+                           ref DateTime aP4_CPMovDta ,
+                           ref int aP5_CPMovSeq ,
+                           ref short aP6_V1 ,
+                           ref string aP7_UsuNom )
+      {
+         this.AV15Ec = aP0_Ec;
+         this.AV34FilCod = aP1_FilCod;
+         this.AV30CMEmpNomFa = aP2_CMEmpNomFa;
+         this.AV49CMFilCod = aP3_CMFilCod;
+         this.A681CPMovDta = aP4_CPMovDta;
+         this.A682CPMovSeq = aP5_CPMovSeq;
+         this.AV22V1 = aP6_V1;
+         this.AV23UsuNom = aP7_UsuNom;
+         start();
+         aP0_Ec=this.AV15Ec;
+         aP1_FilCod=this.AV34FilCod;
+         aP2_CMEmpNomFa=this.AV30CMEmpNomFa;
+         aP3_CMFilCod=this.AV49CMFilCod;
+         aP4_CPMovDta=this.A681CPMovDta;
+         aP5_CPMovSeq=this.A682CPMovSeq;
+         aP6_V1=this.AV22V1;
+         aP7_UsuNom=this.AV23UsuNom;
+      }
    }
 }
