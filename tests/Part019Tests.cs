@@ -830,5 +830,25 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov3", "CPMov2" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
 		}
+
+		/// <summary>pcp19a, a purchase return, as wcp02i5 calls it: it asks first (wcm08h2) and, with no "S" answer, records
+		/// no return (CPDevC, CPDevP) and leaves the entry as it stands.</summary>
+		[Fact]
+		public void PurchaseReturnRecordsNothingUnlessConfirmed()
+		{
+			foreach (var table in new[] { "CPMov2", "CPMov4", "CPDevC", "CPDevP" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2EfeL, CPMov2NroN) VALUES (19, 1, '2026-11-03', 7, 1901, 'S', 555)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProQ, CPMov4TotC) VALUES (19, 1, '2026-11-03', 7, 1, 1905, 5, 100)");
+
+			var loader = Context(out var context);
+			var args = new object[] { (short)19, (short)1, (short)1, "EMPRESA 19", new DateTime(2026, 11, 3), 7, (short)1, "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp19a", loader, "execute", args);
+
+			Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT (SELECT COUNT(*) FROM CPDevC WHERE CMEmpCod = 19) + (SELECT COUNT(*) FROM CPDevP WHERE CMEmpCod = 19)")));
+			Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CPMov2EfeL FROM CPMov2 WHERE CMEmpCod = 19 AND CPMovSeq = 7")));
+			foreach (var table in new[] { "CPMov4", "CPMov2" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
+		}
 	}
 }
