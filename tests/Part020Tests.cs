@@ -185,6 +185,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CE_Subgrupo (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (952, 1, 2, 'MOTOR')");
 				Db.Run("INSERT INTO CE_Produto (CMEmpCod, CEProCod, CEGrpCod, CESgrCod, CEProDes, CEProPre1T) VALUES (952, 7, 1, 2, 'OLEO 20W', 25.5), (952, 8, 1, 2, 'OLEO 40W', 30)");
 				Db.Run("INSERT INTO CE_Produto_Filial (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFQtdV) VALUES (952, 7, 1, 4, 4), (952, 8, 1, 0, 0)");
+				System.IO.Directory.CreateDirectory(GeneXus.Utils.LocalPath.Map("C:\\TEMP")); // the machine's temporary folder, where the CSV goes
 				IGxContext context = new GxContext();
 				DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
