@@ -40,10 +40,10 @@ namespace GeneXus.Programs {
             // wcp08 fills AV27Operacao by reference with the operation the user picked. The
             // branches below compare it against single letters, and any other value falls through
             // to the reset at the end.
-            new wcp08(context ,remoteHandle, context).execute( ref  AV27Operacao) ;
+            new wcp08(context ,remoteHandle, base.context).execute( ref  AV27Operacao) ;
             if ( StringUtil.StrCmp(AV27Operacao, "D") == 0 )
             {
-               new wcp02n(context ,remoteHandle, context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  AV34CMEmpNomFa, ref  A681CPMovDta, ref  A682CPMovSeq, ref  AV22V1, ref  AV23UsuNom) ;
+               new wcp02n(context ,remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  AV34CMEmpNomFa, ref  A681CPMovDta, ref  A682CPMovSeq, ref  AV22V1, ref  AV23UsuNom) ;
                // Key values changed by the called screen are written back to the current grid row
                // only while the grid is not loading. Each write only marks the grid for repaint,
                // so it is repainted once after all fields are set instead of once per field.
@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
             }
             else if ( StringUtil.StrCmp(AV27Operacao, "A") == 0 )
             {
-               new ttcp01c(context ,remoteHandle, context).execute( ref  A25CMEmpCod, ref  AV38FilCod, ref  A26CMFilCod, ref  AV34CMEmpNomFa, ref  A681CPMovDta, ref  A682CPMovSeq, ref  AV22V1, ref  AV23UsuNom) ;
+               new ttcp01c(context ,remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  AV38FilCod, ref  A26CMFilCod, ref  AV34CMEmpNomFa, ref  A681CPMovDta, ref  A682CPMovSeq, ref  AV22V1, ref  AV23UsuNom) ;
                if ( ! subSf1.isLoading() )
                {
                   ((subwcp02b1__sf1)(subSf1.getCurrentElement())).setCMEmpCod( A25CMEmpCod );
@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
                      // Each mode letter goes in a fresh temporary because it is passed by
                      // reference and the callee may change it.
                      GXt_char2 = "D" ;
-                     new pcp21c(context ,remoteHandle, context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  AV71CPMov2Idx, ref  GXt_char2) ;
+                     new pcp21c(context ,remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  AV71CPMov2Idx, ref  GXt_char2) ;
                      variablesToSubfile58( ) ;
                      subSf1.refreshLineValueFEL(subwcp02b1__sf1);
                   }
@@ -180,7 +180,7 @@ namespace GeneXus.Programs {
                      subwcp02b1__sf1 = (subwcp02b1__sf1)(rows.nextElement());
                      subfileToVariables58( ) ;
                      GXt_char3 = "I" ;
-                     new pcp21c(context ,remoteHandle, context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  AV71CPMov2Idx, ref  GXt_char3) ;
+                     new pcp21c(context ,remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  AV71CPMov2Idx, ref  GXt_char3) ;
                      variablesToSubfile58( ) ;
                      subSf1.refreshLineValueFEL(subwcp02b1__sf1);
                   }
@@ -190,13 +190,13 @@ namespace GeneXus.Programs {
                   // the same places. The letter passed is the only difference between the two
                   // report paths.
                   GXt_char4 = "D" ;
-                  new pcp21d(context ,remoteHandle, context).execute( ref  AV15Ec, ref  AV38FilCod, ref  AV20DatIni, ref  AV21DatFim, ref  AV71CPMov2Idx, ref  GXt_char4) ;
+                  new pcp21d(context ,remoteHandle, base.context).execute( ref  AV15Ec, ref  AV38FilCod, ref  AV20DatIni, ref  AV21DatFim, ref  AV71CPMov2Idx, ref  GXt_char4) ;
                   edtavEc.setValue( (long)(AV15Ec) );
                   edtavFilcod.setValue( (long)(AV38FilCod) );
                   edtavDatini.setValue( AV20DatIni );
                   edtavDatfim.setValue( AV21DatFim );
                   GXt_char5 = "D" ;
-                  new rrcp01a3(context ,remoteHandle, context).execute( ref  AV15Ec, ref  AV38FilCod, ref  AV20DatIni, ref  AV21DatFim, ref  AV71CPMov2Idx, ref  GXt_char5, ref  AV22V1, ref  AV23UsuNom) ;
+                  new rrcp01a3(context ,remoteHandle, base.context).execute( ref  AV15Ec, ref  AV38FilCod, ref  AV20DatIni, ref  AV21DatFim, ref  AV71CPMov2Idx, ref  GXt_char5, ref  AV22V1, ref  AV23UsuNom) ;
                   edtavEc.setValue( (long)(AV15Ec) );
                   edtavFilcod.setValue( (long)(AV38FilCod) );
                   edtavDatini.setValue( AV20DatIni );
@@ -221,7 +221,7 @@ namespace GeneXus.Programs {
                      subwcp02b1__sf1 = (subwcp02b1__sf1)(rows.nextElement());
                      subfileToVariables58( ) ;
                      GXt_char5 = "D" ;
-                     new pcp21c(context ,remoteHandle, context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  AV71CPMov2Idx, ref  GXt_char5) ;
+                     new pcp21c(context ,remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  AV71CPMov2Idx, ref  GXt_char5) ;
                      variablesToSubfile58( ) ;
                      subSf1.refreshLineValueFEL(subwcp02b1__sf1);
                   }
@@ -232,20 +232,20 @@ namespace GeneXus.Programs {
                      subwcp02b1__sf1 = (subwcp02b1__sf1)(rows.nextElement());
                      subfileToVariables58( ) ;
                      GXt_char4 = "I" ;
-                     new pcp21c(context ,remoteHandle, context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  AV71CPMov2Idx, ref  GXt_char4) ;
+                     new pcp21c(context ,remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  AV71CPMov2Idx, ref  GXt_char4) ;
                      variablesToSubfile58( ) ;
                      subSf1.refreshLineValueFEL(subwcp02b1__sf1);
                   }
                   eventLevelContext();
                   context.msgStatus( "* I M P R I M I N D O *" );
                   GXt_char3 = "F" ;
-                  new pcp21d(context ,remoteHandle, context).execute( ref  AV15Ec, ref  AV38FilCod, ref  AV20DatIni, ref  AV21DatFim, ref  AV71CPMov2Idx, ref  GXt_char3) ;
+                  new pcp21d(context ,remoteHandle, base.context).execute( ref  AV15Ec, ref  AV38FilCod, ref  AV20DatIni, ref  AV21DatFim, ref  AV71CPMov2Idx, ref  GXt_char3) ;
                   edtavEc.setValue( (long)(AV15Ec) );
                   edtavFilcod.setValue( (long)(AV38FilCod) );
                   edtavDatini.setValue( AV20DatIni );
                   edtavDatfim.setValue( AV21DatFim );
                   GXt_char2 = "F" ;
-                  new rrcp01a3(context ,remoteHandle, context).execute( ref  AV15Ec, ref  AV38FilCod, ref  AV20DatIni, ref  AV21DatFim, ref  AV71CPMov2Idx, ref  GXt_char2, ref  AV22V1, ref  AV23UsuNom) ;
+                  new rrcp01a3(context ,remoteHandle, base.context).execute( ref  AV15Ec, ref  AV38FilCod, ref  AV20DatIni, ref  AV21DatFim, ref  AV71CPMov2Idx, ref  GXt_char2, ref  AV22V1, ref  AV23UsuNom) ;
                   edtavEc.setValue( (long)(AV15Ec) );
                   edtavFilcod.setValue( (long)(AV38FilCod) );
                   edtavDatini.setValue( AV20DatIni );
@@ -280,7 +280,7 @@ namespace GeneXus.Programs {
             {
                // ttcp01e also returns the installment number by reference, so that field is
                // written back to the grid as well.
-               new ttcp01e(context ,remoteHandle, context).execute( ref  A25CMEmpCod, ref  AV38FilCod, ref  A26CMFilCod, ref  AV34CMEmpNomFa, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  AV22V1, ref  AV23UsuNom) ;
+               new ttcp01e(context ,remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  AV38FilCod, ref  A26CMFilCod, ref  AV34CMEmpNomFa, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  AV22V1, ref  AV23UsuNom) ;
                if ( ! subSf1.isLoading() )
                {
                   ((subwcp02b1__sf1)(subSf1.getCurrentElement())).setCMEmpCod( A25CMEmpCod );
@@ -324,7 +324,7 @@ namespace GeneXus.Programs {
             else if ( StringUtil.StrCmp(AV27Operacao, "P") == 0 )
             {
                // ttcp01g does not return V1, so only the user name is shown again afterwards.
-               new ttcp01g(context ,remoteHandle, context).execute( ref  A25CMEmpCod, ref  AV38FilCod, ref  A26CMFilCod, ref  AV34CMEmpNomFa, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  AV23UsuNom) ;
+               new ttcp01g(context ,remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  AV38FilCod, ref  A26CMFilCod, ref  AV34CMEmpNomFa, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  AV23UsuNom) ;
                if ( ! subSf1.isLoading() )
                {
                   ((subwcp02b1__sf1)(subSf1.getCurrentElement())).setCMEmpCod( A25CMEmpCod );
@@ -388,7 +388,7 @@ namespace GeneXus.Programs {
                      GXt_decimal7 = (decimal)(0) ;
                      GXt_int1 = 0 ;
                      GXt_char5 = "" ;
-                     new pcp03a(context ,remoteHandle, context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  GXt_decimal6, ref  GXt_decimal7, ref  AV31DatPgto, ref  GXt_int1, ref  AV27Operacao, ref  AV62CPMov3BcoCod, ref  AV39CPMov3Chq, ref  A2536CPMov3CCrC, ref  GXt_char5, ref  AV23UsuNom) ;
+                     new pcp03a(context ,remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  GXt_decimal6, ref  GXt_decimal7, ref  AV31DatPgto, ref  GXt_int1, ref  AV27Operacao, ref  AV62CPMov3BcoCod, ref  AV39CPMov3Chq, ref  A2536CPMov3CCrC, ref  GXt_char5, ref  AV23UsuNom) ;
                      if ( ! subSf1.isLoading() )
                      {
                         ((subwcp02b1__sf1)(subSf1.getCurrentElement())).setCMEmpCod( A25CMEmpCod );
@@ -474,7 +474,7 @@ namespace GeneXus.Programs {
                      GXt_int1 = 0 ;
                      GXt_char5 = "E" ;
                      GXt_char4 = "" ;
-                     new pcp03a(context ,remoteHandle, context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  GXt_decimal7, ref  GXt_decimal6, ref  AV31DatPgto, ref  GXt_int1, ref  GXt_char5, ref  AV62CPMov3BcoCod, ref  AV39CPMov3Chq, ref  A2536CPMov3CCrC, ref  GXt_char4, ref  AV23UsuNom) ;
+                     new pcp03a(context ,remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2532CPMov3Par, ref  GXt_decimal7, ref  GXt_decimal6, ref  AV31DatPgto, ref  GXt_int1, ref  GXt_char5, ref  AV62CPMov3BcoCod, ref  AV39CPMov3Chq, ref  A2536CPMov3CCrC, ref  GXt_char4, ref  AV23UsuNom) ;
                      if ( ! subSf1.isLoading() )
                      {
                         ((subwcp02b1__sf1)(subSf1.getCurrentElement())).setCMEmpCod( A25CMEmpCod );

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using Strings = GeneXus.Images.Resources;
 
 namespace GeneXus.Programs {
    public partial class wcp02b1 : com.genexus.ui.GXWorkpanel

@@ -748,7 +748,7 @@ namespace GeneXus.Programs {
          // running thread still uses them.
          stopThreads();
          CloseOpenCursors();
-         Application.cleanup(context, this, remoteHandle);
+         com.genexus.Application.cleanup(base.context, this, remoteHandle);
          base.cleanup( ) ;
          if ( IsMain )
          {
