@@ -850,5 +850,43 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov4", "CPMov2" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
 		}
+			/// <summary>wcp02b1, the instalments by expected payment date, as wcp02j1 opens it: it lists the period's effective entries'
+		/// instalments that are not cancelled, from the earliest date, and totals them by their flag (open, paid).</summary>
+		[Fact]
+		public void InstalmentsByPaymentDatePanelListsThePeriodsInstalmentsWithTheirTotals()
+		{
+			foreach (var table in new[] { "CPMov3", "CPMov2", "CPCli" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 955");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPTipCod) VALUES (955, 95501, 1)");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2NroN, CPMov2Ped, CPMov2EfeL, CPMov2DesC) VALUES (955, 1, '2026-11-01', 1, 95501, 10, 'N', 'S', 'FORNECEDOR 955')");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3Flag, CPMov3DtPr, CPMov3DtaV, CPMov3VlrO, CPMov3VlrD) VALUES " +
+				"(955, 1, '2026-11-01', 1, 1, 'F', '2026-11-10', '2026-11-10', 100, 10), (955, 1, '2026-11-01', 1, 2, 'A', '2026-11-05', '2026-11-05', 40, 0), " +
+				"(955, 1, '2026-11-01', 1, 3, 'C', '2026-11-06', '2026-11-06', 70, 0), (955, 1, '2026-11-01', 1, 4, 'A', '2026-12-20', '2026-12-20', 30, 0)");
+			var loader = Context(out var context);
+			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp02b1", loader);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			panel.GetType().GetProperty("Form", flags).GetValue(panel);
+			foreach (var m in new[] { "screen", "initialize" })
+				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			foreach (var kv in new (string, object)[] { ("AV15Ec", (short)955), ("AV38FilCod", (short)1), ("AV16FilIni", (short)1), ("AV17FilFin", (short)1),
+				("AV18TipIni", (short)0), ("AV19TipFin", (short)999), ("AV36CCuIni", (short)0), ("AV37CCuFin", (short)999), ("AV45MosIncPed", "N"),
+				("AV43CPMov3Flag", ""), ("AV20DatIni", new DateTime(2026, 11, 1)), ("AV21DatFim", new DateTime(2026, 11, 30)) })
+				panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
+			panel.GetType().GetMethod("VariablesToControls", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			panel.GetType().GetMethod("refresh_flow58", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			((com.genexus.ui.GXWorkpanel)panel).GXRefresh();
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subwcp02b1__sf1)e.nextElement();
+				rows.Add(row.getCPMov3Par() + row.getCPMov3Flag());
+			}
+			Assert.Equal(new[] { "2A", "1F" }, rows);
+			Assert.Equal(40m, (decimal)Field(panel, "AV26TotAberto"));
+			Assert.Equal(90m, (decimal)Field(panel, "AV35TotPago"));
+			Assert.Equal(140m, (decimal)Field(panel, "AV25Total"));
+			foreach (var table in new[] { "CPMov3", "CPMov2", "CPCli" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 955");
+		}
 	}
 }

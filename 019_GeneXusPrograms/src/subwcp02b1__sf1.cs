@@ -8,7 +8,7 @@ using GeneXus.Windows;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// One row of wcp02b1 (a branch's instalments by due date, with their entries): columns CMFilCod, CPMov3DtaV, CPMov3DtPr, CPMov3Par, VCPMov2DesC, VSel, VCPMov3VlrOrg, CPMov3Flag, CPMov3VlrP, CPMov3DtaP, CPMov3VlrA, CPMov3VlrD, CPMov3BcoC, CPMov3Chq, CPMov3DspC, CPMov3DspD, CPMov3DtaL, CPMov3Obs, CPMov3FlgC, CPMov3CCuC, CPMov3VlrV, CPMov2NroN, CPMov2DtaN, CPMov3CCrC, CPMov3SeqL, CPMov2Ped, CMEmpCod, CPMovDta, CPMovSeq, CPMov2Obs, CPMov2Obs2, CPMov2Obs3, CPMov3Rec, CPMov2GrpD, CPMov2Grp_, CPMov2SgrD, CPMov2Sgr_, CPMov2Idx, CPMov3FlaD, CPMov3Idx (0..39, as the grid defines them).
+	/// One row of wcp02b1 (the instalments by expected payment date, with their entries): columns CMFilCod, CPMov3DtaV, CPMov3DtPr, CPMov3Par, VCPMov2DesC, VSel, VCPMov3VlrOrg, CPMov3Flag, CPMov3VlrP, CPMov3DtaP, CPMov3VlrA, CPMov3VlrD, CPMov3BcoC, CPMov3Chq, CPMov3DspC, CPMov3DspD, CPMov3DtaL, CPMov3Obs, CPMov3FlgC, CPMov3CCuC, CPMov3VlrV, CPMov2NroN, CPMov2DtaN, CPMov3CCrC, CPMov3SeqL, CPMov2Ped, CMEmpCod, CPMovDta, CPMovSeq, CPMov2Obs, CPMov2Obs2, CPMov2Obs3, CPMov3Rec, CPMov2GrpD, CPMov2Grp_, CPMov2SgrD, CPMov2Sgr_, CPMov2Idx, CPMov3FlaD, CPMov3Idx (0..39, as the grid defines them).
 	/// </summary>
 	public class subwcp02b1__sf1: GXSubfileElement
 	{

@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
 			((GXEdit)((GUIObject)edtavCpmov3chq).getGXComponent()).setAlignment(1);
 			((GUIObject)edtavCpmov3chq).addFocusListener(this);
 			((GUIObject)edtavCpmov3chq).getGXComponent().setHelpId("HLP_WCP02B1.htm");
-			chkavCpmov3flag = new GUIObjectString(new GXCheckBox(GXPanel1, "Somente Abertas", "A", "T"),GXPanel1, 435, 91, 126, 21, GeneXus.Windows.Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "AV43CPMov3Flag");
+			chkavCpmov3flag = new GUIObjectString(new GXCheckBox(GXPanel1, "Somente Abertas", "A", ""),GXPanel1, 435, 91, 126, 21, GeneXus.Windows.Integer.MAX_VALUE, UIFactory.getColor(8), UIFactory.getFont( "Courier New", 0, 9), true, "AV43CPMov3Flag");
 			((GUIObject)chkavCpmov3flag).addFocusListener(this);
 			((GUIObject)chkavCpmov3flag).addItemListener(this);
 			((GUIObject)chkavCpmov3flag).getGXComponent().setHelpId("HLP_WCP02B1.htm");
