@@ -5,6 +5,7 @@ namespace GeneXus.Programs {
    using GeneXus.Data.NTier;
    using GeneXus.Utils;
    using GeneXus.Windows;
+   using com.genexus.ui;
    public partial class ttcp05e : GXTransaction
    {
       protected void LoadBB158( )

@@ -8,7 +8,6 @@ using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using GeneXus.Configuration;
 using GeneXus.Metadata;
-using Model = GeneXus.Application.Model;
 namespace GeneXus.Programs {
    public partial class ttcp05e : com.genexus.ui.GXTransaction
    {

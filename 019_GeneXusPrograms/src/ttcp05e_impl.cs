@@ -44,7 +44,6 @@ namespace GeneXus.Programs
         protected IGXButton bttButtonelement2;
         protected subttcp05e__sf1 subttcp05e__sf1;
         protected IDataStoreProvider pr_default;
-        protected short nGXsfl_27_idx;
         protected void CONFIRM_BB158( )
         {
           // Save the old-value fields before the loop, because each checked row overwrites them.
