@@ -63,3 +63,17 @@ namespace com.genexus.uifactory
 		public const int ALIGN_LEFT = ControlAlignment.Left, ALIGN_RIGHT = ControlAlignment.Right, ALIGN_CENTER = ControlAlignment.Center;
 	}
 }
+
+namespace com.genexus.uifactory
+{
+	public static partial class UIFactory
+	{
+		/// <summary>A text button with its border style, two image paths, font, two flags and its fore and back colours (ttcr03a).</summary>
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string caption, int x, int y, int w, int h, string border, string image,
+			string image2, string a, System.Drawing.Font font, string b, bool c, bool d, int foreColor, int backColor)
+			=> getGXButton(panel, caption, x, y, w, h, font);
+		/// <summary>An image with two flags (ttcr03a's logo).</summary>
+		public static IGXImage getGXImage(com.genexus.ui.GXPanel panel, string path, int x, int y, int w, int h, bool a, bool b)
+			=> getGXImage(panel, path, x, y, w, h);
+	}
+}
