@@ -336,5 +336,27 @@ namespace Belnovo.Tests
 			}
 			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>A loose cheque entered in its transaction (ttcr03a, CRChA): the row is written under the branch with the
+		/// issuer and value typed.</summary>
+		[Fact]
+		public void LooseChequeIsInserted()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRChA WHERE CMEmpCod = 959");
+			cleanup();
+			try
+			{
+				IGxContext context = Connect();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr03a", new object[] { context, -1, null });
+				object[] args = { (short)959, (short)1, "EMPRESA", 0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRChACod", 95901L);
+				Type(trn, "edtCRChANom", "EMITENTE 959");
+				Type(trn, "edtCRChAVlr", 150m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("EMITENTE 959 150.00", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CRChANom), ' ', CRChAVlr) FROM CRChA WHERE CMEmpCod = 959 AND CMFilCod = 1 AND CRChACod = 95901")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
