@@ -110,6 +110,9 @@ namespace Interop.GXOFFICE2Lib
 		void Replace(string find, string replaceWith, int matchCase, int wholeWord);
 		void PrintOut(int from, int to);
 		void Close();
+		int ReadOnly { get; set; }
+		void Show();
+		void UnBind();
 	}
 
 	public class WordDocumentClass : WordDocument
@@ -131,6 +134,13 @@ namespace Interop.GXOFFICE2Lib
 				: System.Text.RegularExpressions.Regex.Replace(text, System.Text.RegularExpressions.Regex.Escape(find),
 					(replaceWith ?? "").Replace("$", "$$"), System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 		}
+
+		// Opened read-only: the stand-in never writes the document file back, so the flag is only kept.
+		public int ReadOnly { get; set; }
+		// Shows the filled document: written, like a printed copy, into the report output folder.
+		public void Show() => PrintOut(0, 0);
+		// Leaves the shown document to the user: the object lets go of it.
+		public void UnBind() { text = null; file = null; }
 
 		public void PrintOut(int from, int to)
 		{
