@@ -247,6 +247,33 @@ namespace Belnovo.Tests
 			finally { Clean(); }
 		}
 
+		/// <summary>pcr08go5, the delivery step of the loading map's write-off (wcr03eg F4): an item not yet delivered gets its
+		/// write-off row through pcr08go6a, and the item and its sale are marked delivered on the date given.</summary>
+		[Fact]
+		public void DeliveryMarksTheItemAndTheSaleDeliveredWithAWriteOffRow()
+		{
+			Clean960();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2EntF, CRMov2Ent, CRMov2EntB) VALUES (960, 1, '2026-05-04', 3, 'N', '', '')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4Ent) VALUES (960, 1, '2026-05-04', 3, 55, 1, 2, 'N')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)960, (short)1, new DateTime(2026, 5, 4), 3, new DateTime(2026, 5, 6), "L1", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08go5", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("BAIXA PARCIAL DO PRODUTO !!!|2.0000", Db.Scalar("SELECT CONCAT(CRMovEObs, '|', CRMovEQtd) FROM CRMovE WHERE CMEmpCod = 960"));
+				Assert.Equal("S|2026-05-06", Db.Scalar("SELECT CONCAT(CRMov4Ent, '|', CRMov4DtaE) FROM CRMov4 WHERE CMEmpCod = 960"));
+				Assert.Equal("S|2026-05-06|L1", Db.Scalar("SELECT CONCAT(TRIM(CRMov2Ent), '|', CRMov2DtEn, '|', CRMov2EntB) FROM CRMov2 WHERE CMEmpCod = 960"));
+			}
+			finally { Clean960(); }
+		}
+
+		static void Clean960()
+		{
+			foreach (var t in new[] { "CRMovE", "CRMov4", "CRMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 960");
+		}
+
 		static void Clean()
 		{
 			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2", "CRCli", "CRTM1", "CRMovA", "CEPro", "CENFP", "CENFC", "CETM23", "CETM22", "CETM21" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
