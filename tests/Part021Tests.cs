@@ -281,5 +281,30 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 921"); }
 		}
+
+		/// <summary>pcr083g, a lot's contract: the Word template beside the program gets the client's and the lot's fields, and
+		/// the shown document is written by the runtime's Word stand-in into the reports folder.</summary>
+		[Fact]
+		public void ContractTemplateGetsTheClientAndTheLot()
+		{
+			const string template = "Contrato.docx";
+			var before = System.IO.Directory.Exists("reports") ? System.IO.Directory.GetFiles("reports", "Contrato_*.txt") : new string[0];
+			Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 960"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 960");
+			try
+			{
+				System.IO.File.WriteAllText(template, "COMPRADOR #CRCliDes# LOTE #NomeLoteamento# PARCELAS #QtdParcelas#");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (960, 8, 'BRUNO COMPRADOR')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDesCo, CEProTecAc) VALUES (960, 31, 'JARDIM DAS FLORES', 24)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)960, (short)1, 8L, 31L, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr083g", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var shown = System.IO.Directory.GetFiles("reports", "Contrato_*.txt").Except(before).Single();
+				Assert.Equal("COMPRADOR BRUNO COMPRADOR LOTE JARDIM DAS FLORES PARCELAS 24", System.IO.File.ReadAllText(shown));
+				System.IO.File.Delete(shown);
+			}
+			finally { System.IO.File.Delete(template); Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 960"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 960"); }
+		}
 	}
 }
