@@ -813,5 +813,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The suppliers list gx0860w that the menu wwpo000 opens through ttpo011 ("Fornecedores") lists the
+		/// suppliers (POFor).</summary>
+		[Fact]
+		public void SuppliersListShowsTheSuppliers()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM POFor WHERE POForCod = 964");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POFor (POForCod, POForDes) VALUES (964, 'FORNECEDOR 964')");
+				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.gx0860w")));
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.gx0860w", new object[] { Context(), -1, model });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)0 });
+				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+				var rows = new List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); ) { var row = e.nextElement(); rows.Add(Get(row, "getPOForCod") + " " + Get(row, "getPOForDes")); }
+				Assert.Contains("964 FORNECEDOR 964", rows);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
