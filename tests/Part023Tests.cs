@@ -395,5 +395,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr50q2 (wcr51a's check of a sale before its SAT coupon) refuses a checkout whose SAT layout is below 1:
+		/// the error flag comes back "S".</summary>
+		[Fact]
+		public void SatCouponRefusedForOldLayout()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 963"); Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi = 963"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilPerIc) VALUES (963, 1, 'OSN')");
+				Db.Run("INSERT INTO CMPm1 (CMPm1NroMi, CMPm1NroMic, CMPM1OpeFi, CMPM1SatVe) VALUES (963, 963, 5, 0)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)963, (short)1, new DateTime(2026, 12, 1), 1, (short)963, (short)1, "N" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50q2", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("S", args[6]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }

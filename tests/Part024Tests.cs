@@ -154,5 +154,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+	
+
+		/// <summary>pcr30b (wcr02j5's day run) clears a day's coupon numbers and sets 1 on its first sale.</summary>
+		[Fact]
+		public void DaysCouponNumbersAreRenumbered()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 963");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2NroC, CRMov2VlrO) VALUES " +
+					"(963, 1, '2026-12-01', 1, 5, 10), (963, 1, '2026-12-01', 2, 6, 20), (963, 1, '2026-12-02', 1, 7, 30)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr30b", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)963, (short)1, new DateTime(2026, 12, 1) });
+				Assert.Equal("1,0,7", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMov2NroC ORDER BY CRMovDta, CRMovSeq) FROM CRMov2 WHERE CMEmpCod = 963")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }

@@ -330,7 +330,7 @@ namespace GeneXus.Programs
 
 	public class pcr30b__default : DataStoreHelperBase, IDataStoreHelper
 	{
-		private static GeneXus.Data.NTier.ADO.CursorDef[] def;
+		private static CursorDef[] def;
 
 		public ICursor[] getCursors( )
 		{
