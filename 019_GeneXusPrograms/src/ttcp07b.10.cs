@@ -333,7 +333,7 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(0) == 101) )
 			{
 				GXt_char1 = "S" ;
-				new wcp02e(context, remoteHandle, context ).execute( ref  A25CMEmpCod, ref  AV54FilCod, ref  AV29CMEmpNomFa, ref  A2443CPMov2CodC, ref  GXt_char1, ref  AV75UsuNom) ;
+				new wcp02e(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  AV54FilCod, ref  AV29CMEmpNomFa, ref  A2443CPMov2CodC, ref  GXt_char1, ref  AV75UsuNom) ;
 				pr_default.execute(0, new Object[] {A25CMEmpCod, A2443CPMov2CodC});
 				if ( (pr_default.getStatus(0) == 101) )
 				{

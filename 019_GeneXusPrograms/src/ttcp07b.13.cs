@@ -341,7 +341,7 @@ namespace GeneXus.Programs
                         // pushed back to the screen and the current grid row.
                         if ( StringUtil.StrCmp(AV58Lct_Impostos, "S") == 0 )
                         {
-                           new GeneXus.Programs.ttcp05d(context, remoteHandle, context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  AV29CMEmpNomFa, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2666CPMov4Ite, ref  AV33CPMov2CodCliFor, ref  AV68Retornar, ref  AV60LctPreVda, ref  AV80V1, ref  AV75UsuNom ) ;
+                           new GeneXus.Programs.ttcp05d(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  AV29CMEmpNomFa, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2666CPMov4Ite, ref  AV33CPMov2CodCliFor, ref  AV68Retornar, ref  AV60LctPreVda, ref  AV80V1, ref  AV75UsuNom ) ;
                            edtCMFilCod.setValue( (long)(A26CMFilCod) );
                            edtavCmempnomfa.setValue( AV29CMEmpNomFa );
                            edtCPMovDta.setValue( A681CPMovDta );

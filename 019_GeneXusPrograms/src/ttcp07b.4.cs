@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
 					Gx_date = edtavToday.getValue();
 				}
 				else if ( edtavV1.isEventSource(eventSource) ) {
-					AV80V1 = (String)(edtavV1.getValue());
+					AV80V1 = edtavV1.getValue();
 				}
 				else if ( edtavEc.isEventSource(eventSource) ) {
 					AV50Ec = edtavEc.getValue();
@@ -33,10 +33,10 @@ namespace GeneXus.Programs {
 					AV111Pgmname = (String)(edtavPgmname.getValue());
 				}
 				else if ( edtCPMovSeq.isEventSource(eventSource) ) {
-					A682CPMovSeq = (String)(edtCPMovSeq.getValue());
+					A682CPMovSeq = edtCPMovSeq.getValue();
 				}
 				else if ( edtCPMov2CodC.isEventSource(eventSource) ) {
-					A2443CPMov2CodC = (String)(edtCPMov2CodC.getValue());
+					A2443CPMov2CodC = edtCPMov2CodC.getValue();
 				}
 				else if ( edtCPMov2DesC.isEventSource(eventSource) ) {
 					A2444CPMov2DesC = (String)(edtCPMov2DesC.getValue());
