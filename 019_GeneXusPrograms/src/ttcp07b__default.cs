@@ -62,36 +62,36 @@ namespace GeneXus.Programs {
          {
             Object[] prmT00GM2 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,19,0}
             };
             Object[] prmT00GM3 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0} ,
             new Object[] {"@CPMov4Ite",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM4 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0} ,
             new Object[] {"@CPMov4Ite",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM5 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
             };
             Object[] prmT00GM6 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM7 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM8 = new Object[] {
@@ -117,112 +117,112 @@ namespace GeneXus.Programs {
             Object[] prmT00GM13 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM15 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM16 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM17 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM18 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM19 = new Object[] {
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0} ,
             new Object[] {"@CPMov2CDta",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@CPMov2CHor",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2CUsu",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2CPrg",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2EfeL",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2DesC",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2Ped",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2CMPr",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2TpPe",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2Flag",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2VlDu",SqlDbType.Decimal,18,4} ,
+            new Object[] {"@CPMov2CHor",SqlDbType.Char,8,0} ,
+            new Object[] {"@CPMov2CUsu",SqlDbType.VarChar,30,0} ,
+            new Object[] {"@CPMov2CPrg",SqlDbType.VarChar,10,0} ,
+            new Object[] {"@CPMov2EfeL",SqlDbType.VarChar,10,0} ,
+            new Object[] {"@CPMov2DesC",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@CPMov2Ped",SqlDbType.Char,255,0} ,
+            new Object[] {"@CPMov2CMPr",SqlDbType.VarChar,11,0} ,
+            new Object[] {"@CPMov2TpPe",SqlDbType.Char,2,0} ,
+            new Object[] {"@CPMov2Flag",SqlDbType.Char,1,0} ,
+            new Object[] {"@CPMov2VlDu",SqlDbType.Decimal,12,2} ,
             new Object[] {"@CPMov2NroP",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CPMov2Fil",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMov2VlrT",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov2Obs",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2Obs3",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2Obs2",SqlDbType.VarChar,255,0} ,
+            new Object[] {"@CPMov2VlrT",SqlDbType.Decimal,15,2} ,
+            new Object[] {"@CPMov2Obs",SqlDbType.Text,2097152,0} ,
+            new Object[] {"@CPMov2Obs3",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@CPMov2Obs2",SqlDbType.VarChar,100,0} ,
             new Object[] {"@CPMov2PrxI",SqlDbType.Int,9,0} ,
             new Object[] {"@CPMov2DtaN",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@CPMov2EfeD",SqlDbType.VarChar,255,0} ,
+            new Object[] {"@CPMov2EfeD",SqlDbType.Char,1,0} ,
             new Object[] {"@CPMov2VctP",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@CPMov2CodP",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2ProV",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2NroN",SqlDbType.Decimal,18,0} ,
-            new Object[] {"@CPMov2SerN",SqlDbType.VarChar,255,0} ,
+            new Object[] {"@CPMov2CodP",SqlDbType.Char,20,0} ,
+            new Object[] {"@CPMov2ProV",SqlDbType.Char,1,0} ,
+            new Object[] {"@CPMov2NroN",SqlDbType.Decimal,15,0} ,
+            new Object[] {"@CPMov2SerN",SqlDbType.Char,15,0} ,
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CPMov2BcoC",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CPMov2CCuC",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
+            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,19,0} ,
             new Object[] {"@CPMov2CCrC",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM20 = new Object[] {
             new Object[] {"@CPMov2CDta",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@CPMov2CHor",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2CUsu",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2CPrg",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2EfeL",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2DesC",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2Ped",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2CMPr",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2TpPe",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2Flag",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2VlDu",SqlDbType.Decimal,18,4} ,
+            new Object[] {"@CPMov2CHor",SqlDbType.Char,8,0} ,
+            new Object[] {"@CPMov2CUsu",SqlDbType.VarChar,30,0} ,
+            new Object[] {"@CPMov2CPrg",SqlDbType.VarChar,10,0} ,
+            new Object[] {"@CPMov2EfeL",SqlDbType.VarChar,10,0} ,
+            new Object[] {"@CPMov2DesC",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@CPMov2Ped",SqlDbType.Char,255,0} ,
+            new Object[] {"@CPMov2CMPr",SqlDbType.VarChar,11,0} ,
+            new Object[] {"@CPMov2TpPe",SqlDbType.Char,2,0} ,
+            new Object[] {"@CPMov2Flag",SqlDbType.Char,1,0} ,
+            new Object[] {"@CPMov2VlDu",SqlDbType.Decimal,12,2} ,
             new Object[] {"@CPMov2NroP",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CPMov2Fil",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMov2VlrT",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov2Obs",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2Obs3",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2Obs2",SqlDbType.VarChar,255,0} ,
+            new Object[] {"@CPMov2VlrT",SqlDbType.Decimal,15,2} ,
+            new Object[] {"@CPMov2Obs",SqlDbType.Text,2097152,0} ,
+            new Object[] {"@CPMov2Obs3",SqlDbType.VarChar,100,0} ,
+            new Object[] {"@CPMov2Obs2",SqlDbType.VarChar,100,0} ,
             new Object[] {"@CPMov2PrxI",SqlDbType.Int,9,0} ,
             new Object[] {"@CPMov2DtaN",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@CPMov2EfeD",SqlDbType.VarChar,255,0} ,
+            new Object[] {"@CPMov2EfeD",SqlDbType.Char,1,0} ,
             new Object[] {"@CPMov2VctP",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@CPMov2CodP",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2ProV",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov2NroN",SqlDbType.Decimal,18,0} ,
-            new Object[] {"@CPMov2SerN",SqlDbType.VarChar,255,0} ,
+            new Object[] {"@CPMov2CodP",SqlDbType.Char,20,0} ,
+            new Object[] {"@CPMov2ProV",SqlDbType.Char,1,0} ,
+            new Object[] {"@CPMov2NroN",SqlDbType.Decimal,15,0} ,
+            new Object[] {"@CPMov2SerN",SqlDbType.Char,15,0} ,
             new Object[] {"@CPMov2BcoC",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CPMov2CCuC",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,19,0} ,
             new Object[] {"@CPMov2CCrC",SqlDbType.Int,9,0} ,
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM21 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM22 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,18,0}
+            new Object[] {"@CPMov2CodC",SqlDbType.Decimal,19,0}
             };
             Object[] prmT00GM23 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
@@ -257,85 +257,85 @@ namespace GeneXus.Programs {
             Object[] prmT00GM28 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM29 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0} ,
             new Object[] {"@CPMov4Ite",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM30 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0} ,
             new Object[] {"@CPMov4Ite",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM31 = new Object[] {
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0} ,
             new Object[] {"@CPMov4Ite",SqlDbType.Int,9,0} ,
-            new Object[] {"@CPMov4ProQ",SqlDbType.Decimal,18,4} ,
+            new Object[] {"@CPMov4ProQ",SqlDbType.Decimal,17,5} ,
             new Object[] {"@CPMov4DtaT",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@CPMov4TotC",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4QtdP",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4CodC",SqlDbType.VarChar,255,0} ,
+            new Object[] {"@CPMov4TotC",SqlDbType.Decimal,18,2} ,
+            new Object[] {"@CPMov4QtdP",SqlDbType.Decimal,17,5} ,
+            new Object[] {"@CPMov4CodC",SqlDbType.Char,20,0} ,
             new Object[] {"@CPMov4ProD",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov4CusP",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4QtdC",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4CusF",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4EstA",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4EstK",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov4ObsC",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov4VlrI",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4VlrD",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4VlrF",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4VlDs",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4Vlr_",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4CusD",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4VlrS",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4vFCP",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4vSTF",SqlDbType.Decimal,18,4} ,
+            new Object[] {"@CPMov4CusP",SqlDbType.Decimal,21,5} ,
+            new Object[] {"@CPMov4QtdC",SqlDbType.Decimal,9,3} ,
+            new Object[] {"@CPMov4CusF",SqlDbType.Decimal,21,5} ,
+            new Object[] {"@CPMov4EstA",SqlDbType.Decimal,23,5} ,
+            new Object[] {"@CPMov4EstK",SqlDbType.Char,1,0} ,
+            new Object[] {"@CPMov4ObsC",SqlDbType.VarChar,50,0} ,
+            new Object[] {"@CPMov4VlrI",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4VlrD",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4VlrF",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4VlDs",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4Vlr_",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4CusD",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4VlrS",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4vFCP",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4vSTF",SqlDbType.Decimal,12,2} ,
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
+            new Object[] {"@CEProCod",SqlDbType.Decimal,19,0}
             };
             Object[] prmT00GM32 = new Object[] {
-            new Object[] {"@CPMov4ProQ",SqlDbType.Decimal,18,4} ,
+            new Object[] {"@CPMov4ProQ",SqlDbType.Decimal,17,5} ,
             new Object[] {"@CPMov4DtaT",SqlDbType.DateTime,8,0} ,
-            new Object[] {"@CPMov4TotC",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4QtdP",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4CodC",SqlDbType.VarChar,255,0} ,
+            new Object[] {"@CPMov4TotC",SqlDbType.Decimal,18,2} ,
+            new Object[] {"@CPMov4QtdP",SqlDbType.Decimal,17,5} ,
+            new Object[] {"@CPMov4CodC",SqlDbType.Char,20,0} ,
             new Object[] {"@CPMov4ProD",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov4CusP",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4QtdC",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4CusF",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4EstA",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4EstK",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov4ObsC",SqlDbType.VarChar,255,0} ,
-            new Object[] {"@CPMov4VlrI",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4VlrD",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4VlrF",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4VlDs",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4Vlr_",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4CusD",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4VlrS",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4vFCP",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CPMov4vSTF",SqlDbType.Decimal,18,4} ,
-            new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
+            new Object[] {"@CPMov4CusP",SqlDbType.Decimal,21,5} ,
+            new Object[] {"@CPMov4QtdC",SqlDbType.Decimal,9,3} ,
+            new Object[] {"@CPMov4CusF",SqlDbType.Decimal,21,5} ,
+            new Object[] {"@CPMov4EstA",SqlDbType.Decimal,23,5} ,
+            new Object[] {"@CPMov4EstK",SqlDbType.Char,1,0} ,
+            new Object[] {"@CPMov4ObsC",SqlDbType.VarChar,50,0} ,
+            new Object[] {"@CPMov4VlrI",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4VlrD",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4VlrF",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4VlDs",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4Vlr_",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4CusD",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4VlrS",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4vFCP",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CPMov4vSTF",SqlDbType.Decimal,12,2} ,
+            new Object[] {"@CEProCod",SqlDbType.Decimal,19,0} ,
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0} ,
             new Object[] {"@CPMov4Ite",SqlDbType.Int,9,0}
             };
             Object[] prmT00GM33 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0} ,
             new Object[] {"@CPMov4Ite",SqlDbType.Int,9,0}
             };
@@ -363,7 +363,7 @@ namespace GeneXus.Programs {
             Object[] prmT00GM37 = new Object[] {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
             new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
-            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,0} ,
+            new Object[] {"@CPMovDta",SqlDbType.DateTime,8,5} ,
             new Object[] {"@CPMovSeq",SqlDbType.Int,9,0}
             };
             def= new CursorDef[] {
@@ -421,16 +421,16 @@ namespace GeneXus.Programs {
                   ((int[]) buf[2])[0] = rslt.getInt(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
                   ((decimal[]) buf[4])[0] = rslt.getDecimal(5);
-                  ((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+                  ((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
                   ((decimal[]) buf[6])[0] = rslt.getDecimal(7);
                   ((decimal[]) buf[7])[0] = rslt.getDecimal(8);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(9);
+                  ((string[]) buf[8])[0] = rslt.getString(9, 20);
                   ((string[]) buf[9])[0] = rslt.getVarchar(10);
                   ((decimal[]) buf[10])[0] = rslt.getDecimal(11);
                   ((decimal[]) buf[11])[0] = rslt.getDecimal(12);
                   ((decimal[]) buf[12])[0] = rslt.getDecimal(13);
                   ((decimal[]) buf[13])[0] = rslt.getDecimal(14);
-                  ((string[]) buf[14])[0] = rslt.getVarchar(15);
+                  ((string[]) buf[14])[0] = rslt.getString(15, 1);
                   ((string[]) buf[15])[0] = rslt.getVarchar(16);
                   ((decimal[]) buf[16])[0] = rslt.getDecimal(17);
                   ((decimal[]) buf[17])[0] = rslt.getDecimal(18);
@@ -451,16 +451,16 @@ namespace GeneXus.Programs {
                   ((int[]) buf[2])[0] = rslt.getInt(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
                   ((decimal[]) buf[4])[0] = rslt.getDecimal(5);
-                  ((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+                  ((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
                   ((decimal[]) buf[6])[0] = rslt.getDecimal(7);
                   ((decimal[]) buf[7])[0] = rslt.getDecimal(8);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(9);
+                  ((string[]) buf[8])[0] = rslt.getString(9, 20);
                   ((string[]) buf[9])[0] = rslt.getVarchar(10);
                   ((decimal[]) buf[10])[0] = rslt.getDecimal(11);
                   ((decimal[]) buf[11])[0] = rslt.getDecimal(12);
                   ((decimal[]) buf[12])[0] = rslt.getDecimal(13);
                   ((decimal[]) buf[13])[0] = rslt.getDecimal(14);
-                  ((string[]) buf[14])[0] = rslt.getVarchar(15);
+                  ((string[]) buf[14])[0] = rslt.getString(15, 1);
                   ((string[]) buf[15])[0] = rslt.getVarchar(16);
                   ((decimal[]) buf[16])[0] = rslt.getDecimal(17);
                   ((decimal[]) buf[17])[0] = rslt.getDecimal(18);
@@ -480,17 +480,17 @@ namespace GeneXus.Programs {
                   return;
                case 4 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
-                  ((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
-                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 8);
                   ((string[]) buf[3])[0] = rslt.getVarchar(4);
                   ((string[]) buf[4])[0] = rslt.getVarchar(5);
                   ((string[]) buf[5])[0] = rslt.getVarchar(6);
                   ((string[]) buf[6])[0] = rslt.getVarchar(7);
-                  ((string[]) buf[7])[0] = rslt.getVarchar(8);
+                  ((string[]) buf[7])[0] = rslt.getString(8, 255);
                   ((string[]) buf[8])[0] = rslt.getVarchar(9);
                   ((bool[]) buf[9])[0] = rslt.wasNull(9);
-                  ((string[]) buf[10])[0] = rslt.getVarchar(10);
-                  ((string[]) buf[11])[0] = rslt.getVarchar(11);
+                  ((string[]) buf[10])[0] = rslt.getString(10, 2);
+                  ((string[]) buf[11])[0] = rslt.getString(11, 1);
                   ((decimal[]) buf[12])[0] = rslt.getDecimal(12);
                   ((short[]) buf[13])[0] = rslt.getShort(13);
                   ((short[]) buf[14])[0] = rslt.getShort(14);
@@ -499,13 +499,13 @@ namespace GeneXus.Programs {
                   ((string[]) buf[17])[0] = rslt.getVarchar(17);
                   ((string[]) buf[18])[0] = rslt.getVarchar(18);
                   ((int[]) buf[19])[0] = rslt.getInt(19);
-                  ((DateTime[]) buf[20])[0] = rslt.getGXDateTime(20);
-                  ((string[]) buf[21])[0] = rslt.getVarchar(21);
-                  ((DateTime[]) buf[22])[0] = rslt.getGXDateTime(22);
-                  ((string[]) buf[23])[0] = rslt.getVarchar(23);
-                  ((string[]) buf[24])[0] = rslt.getVarchar(24);
+                  ((DateTime[]) buf[20])[0] = rslt.getGXDate(20);
+                  ((string[]) buf[21])[0] = rslt.getString(21, 1);
+                  ((DateTime[]) buf[22])[0] = rslt.getGXDate(22);
+                  ((string[]) buf[23])[0] = rslt.getString(23, 20);
+                  ((string[]) buf[24])[0] = rslt.getString(24, 1);
                   ((long[]) buf[25])[0] = rslt.getLong(25);
-                  ((string[]) buf[26])[0] = rslt.getVarchar(26);
+                  ((string[]) buf[26])[0] = rslt.getString(26, 15);
                   ((short[]) buf[27])[0] = rslt.getShort(27);
                   ((short[]) buf[28])[0] = rslt.getShort(28);
                   ((short[]) buf[29])[0] = rslt.getShort(29);
@@ -519,17 +519,17 @@ namespace GeneXus.Programs {
                   return;
                case 5 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
-                  ((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
-                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 8);
                   ((string[]) buf[3])[0] = rslt.getVarchar(4);
                   ((string[]) buf[4])[0] = rslt.getVarchar(5);
                   ((string[]) buf[5])[0] = rslt.getVarchar(6);
                   ((string[]) buf[6])[0] = rslt.getVarchar(7);
-                  ((string[]) buf[7])[0] = rslt.getVarchar(8);
+                  ((string[]) buf[7])[0] = rslt.getString(8, 255);
                   ((string[]) buf[8])[0] = rslt.getVarchar(9);
                   ((bool[]) buf[9])[0] = rslt.wasNull(9);
-                  ((string[]) buf[10])[0] = rslt.getVarchar(10);
-                  ((string[]) buf[11])[0] = rslt.getVarchar(11);
+                  ((string[]) buf[10])[0] = rslt.getString(10, 2);
+                  ((string[]) buf[11])[0] = rslt.getString(11, 1);
                   ((decimal[]) buf[12])[0] = rslt.getDecimal(12);
                   ((short[]) buf[13])[0] = rslt.getShort(13);
                   ((short[]) buf[14])[0] = rslt.getShort(14);
@@ -538,13 +538,13 @@ namespace GeneXus.Programs {
                   ((string[]) buf[17])[0] = rslt.getVarchar(17);
                   ((string[]) buf[18])[0] = rslt.getVarchar(18);
                   ((int[]) buf[19])[0] = rslt.getInt(19);
-                  ((DateTime[]) buf[20])[0] = rslt.getGXDateTime(20);
-                  ((string[]) buf[21])[0] = rslt.getVarchar(21);
-                  ((DateTime[]) buf[22])[0] = rslt.getGXDateTime(22);
-                  ((string[]) buf[23])[0] = rslt.getVarchar(23);
-                  ((string[]) buf[24])[0] = rslt.getVarchar(24);
+                  ((DateTime[]) buf[20])[0] = rslt.getGXDate(20);
+                  ((string[]) buf[21])[0] = rslt.getString(21, 1);
+                  ((DateTime[]) buf[22])[0] = rslt.getGXDate(22);
+                  ((string[]) buf[23])[0] = rslt.getString(23, 20);
+                  ((string[]) buf[24])[0] = rslt.getString(24, 1);
                   ((long[]) buf[25])[0] = rslt.getLong(25);
-                  ((string[]) buf[26])[0] = rslt.getVarchar(26);
+                  ((string[]) buf[26])[0] = rslt.getString(26, 15);
                   ((short[]) buf[27])[0] = rslt.getShort(27);
                   ((short[]) buf[28])[0] = rslt.getShort(28);
                   ((short[]) buf[29])[0] = rslt.getShort(29);
@@ -575,20 +575,20 @@ namespace GeneXus.Programs {
                   return;
                case 11 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
-                  ((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
-                  ((string[]) buf[2])[0] = rslt.getVarchar(3);
+                  ((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+                  ((string[]) buf[2])[0] = rslt.getString(3, 8);
                   ((string[]) buf[3])[0] = rslt.getVarchar(4);
                   ((string[]) buf[4])[0] = rslt.getVarchar(5);
                   ((string[]) buf[5])[0] = rslt.getVarchar(6);
                   ((string[]) buf[6])[0] = rslt.getVarchar(7);
-                  ((string[]) buf[7])[0] = rslt.getVarchar(8);
+                  ((string[]) buf[7])[0] = rslt.getString(8, 255);
                   ((string[]) buf[8])[0] = rslt.getVarchar(9);
                   ((bool[]) buf[9])[0] = rslt.wasNull(9);
-                  ((string[]) buf[10])[0] = rslt.getVarchar(10);
-                  ((string[]) buf[11])[0] = rslt.getVarchar(11);
+                  ((string[]) buf[10])[0] = rslt.getString(10, 2);
+                  ((string[]) buf[11])[0] = rslt.getString(11, 1);
                   ((decimal[]) buf[12])[0] = rslt.getDecimal(12);
                   ((short[]) buf[13])[0] = rslt.getShort(13);
-                  ((string[]) buf[14])[0] = rslt.getVarchar(14);
+                  ((string[]) buf[14])[0] = rslt.getString(14, 50);
                   ((bool[]) buf[15])[0] = rslt.wasNull(14);
                   ((short[]) buf[16])[0] = rslt.getShort(15);
                   ((decimal[]) buf[17])[0] = rslt.getDecimal(16);
@@ -596,13 +596,13 @@ namespace GeneXus.Programs {
                   ((string[]) buf[19])[0] = rslt.getVarchar(18);
                   ((string[]) buf[20])[0] = rslt.getVarchar(19);
                   ((int[]) buf[21])[0] = rslt.getInt(20);
-                  ((DateTime[]) buf[22])[0] = rslt.getGXDateTime(21);
-                  ((string[]) buf[23])[0] = rslt.getVarchar(22);
-                  ((DateTime[]) buf[24])[0] = rslt.getGXDateTime(23);
-                  ((string[]) buf[25])[0] = rslt.getVarchar(24);
-                  ((string[]) buf[26])[0] = rslt.getVarchar(25);
+                  ((DateTime[]) buf[22])[0] = rslt.getGXDate(21);
+                  ((string[]) buf[23])[0] = rslt.getString(22, 1);
+                  ((DateTime[]) buf[24])[0] = rslt.getGXDate(23);
+                  ((string[]) buf[25])[0] = rslt.getString(24, 20);
+                  ((string[]) buf[26])[0] = rslt.getString(25, 1);
                   ((long[]) buf[27])[0] = rslt.getLong(26);
-                  ((string[]) buf[28])[0] = rslt.getVarchar(27);
+                  ((string[]) buf[28])[0] = rslt.getString(27, 15);
                   ((short[]) buf[29])[0] = rslt.getShort(28);
                   ((short[]) buf[30])[0] = rslt.getShort(29);
                   ((short[]) buf[31])[0] = rslt.getShort(30);
@@ -642,7 +642,7 @@ namespace GeneXus.Programs {
                case 19 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
                   ((long[]) buf[4])[0] = rslt.getLong(5);
                   ((long[]) buf[5])[0] = rslt.getLong(6);
@@ -650,14 +650,14 @@ namespace GeneXus.Programs {
                case 20 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
                   ((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
                   return;
                case 21 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
                   ((int[]) buf[4])[0] = rslt.getInt(5);
                   ((string[]) buf[5])[0] = rslt.getVarchar(6);
@@ -666,7 +666,7 @@ namespace GeneXus.Programs {
                case 22 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
                   ((string[]) buf[4])[0] = rslt.getVarchar(5);
                   ((short[]) buf[5])[0] = rslt.getShort(6);
@@ -674,7 +674,7 @@ namespace GeneXus.Programs {
                case 23 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
                   ((short[]) buf[4])[0] = rslt.getShort(5);
                   return;
@@ -690,16 +690,16 @@ namespace GeneXus.Programs {
                   ((int[]) buf[2])[0] = rslt.getInt(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
                   ((decimal[]) buf[4])[0] = rslt.getDecimal(5);
-                  ((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+                  ((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
                   ((decimal[]) buf[6])[0] = rslt.getDecimal(7);
                   ((decimal[]) buf[7])[0] = rslt.getDecimal(8);
-                  ((string[]) buf[8])[0] = rslt.getVarchar(9);
+                  ((string[]) buf[8])[0] = rslt.getString(9, 20);
                   ((string[]) buf[9])[0] = rslt.getVarchar(10);
                   ((decimal[]) buf[10])[0] = rslt.getDecimal(11);
                   ((decimal[]) buf[11])[0] = rslt.getDecimal(12);
                   ((decimal[]) buf[12])[0] = rslt.getDecimal(13);
                   ((decimal[]) buf[13])[0] = rslt.getDecimal(14);
-                  ((string[]) buf[14])[0] = rslt.getVarchar(15);
+                  ((string[]) buf[14])[0] = rslt.getString(15, 1);
                   ((string[]) buf[15])[0] = rslt.getVarchar(16);
                   ((decimal[]) buf[16])[0] = rslt.getDecimal(17);
                   ((decimal[]) buf[17])[0] = rslt.getDecimal(18);
@@ -724,15 +724,15 @@ namespace GeneXus.Programs {
                case 30 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
                   ((int[]) buf[4])[0] = rslt.getInt(5);
-                  ((string[]) buf[5])[0] = rslt.getVarchar(6);
+                  ((string[]) buf[5])[0] = rslt.getString(6, 20);
                   return;
                case 31 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
                   ((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
                   ((int[]) buf[5])[0] = rslt.getInt(6);
@@ -740,7 +740,7 @@ namespace GeneXus.Programs {
                case 32 :
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
+                  ((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
                   ((int[]) buf[3])[0] = rslt.getInt(4);
                   ((int[]) buf[4])[0] = rslt.getInt(5);
                   ((string[]) buf[5])[0] = rslt.getVarchar(6);
