@@ -336,5 +336,41 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The movement types of a branch (ttcc04a, as telmevo00 opens it) open as its lines; a changed description is
+		/// stored with the day's stamp and the program's name.</summary>
+		[Fact]
+		public void MovementTypesOfABranchAreChangedAsLines()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CCTmv WHERE CMEmpCod = 958");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 958");
+				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 958");
+			};
+			cleanup();
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (958)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (958, 1)");
+				Db.Run("INSERT INTO CCTmv (CMEmpCod, CMFilCod, CCTmvCod, CCTmvDes, CCTmvDebCr, CCTmvFlg) VALUES (958, 1, 5, 'TARIFA', 'D', ''), (958, 1, 2, 'DEPOSITO', 'C', '')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.ttcc04a", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)958, (short)1, "EMPRESA", "SUPERVISOR" });
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Assert.Equal(2L, Call(grid.getElementAt(0), "getCCTmvCod"));
+				Call(grid.getElementAt(1), "setCCTmvDes", "TARIFA BANCARIA");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal("TARIFA BANCARIA", Db.Scalar("SELECT CCTmvDes FROM CCTmv WHERE CMEmpCod = 958 AND CCTmvCod = 5"));
+				Assert.Equal("TTCC04A", Db.Scalar("SELECT CCTmvCPrg FROM CCTmv WHERE CMEmpCod = 958 AND CCTmvCod = 5"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
