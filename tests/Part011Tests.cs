@@ -372,5 +372,28 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>The bank accounts module menu (telmevo00, as wmodulos opens it) shows the supervisor the button of the bank
+		/// accounts (ttcc01a), named as the menu names it when the program has no record of its own.</summary>
+		[Fact]
+		public void ModuleMenuShowsTheBankAccountsButton()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 958"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 958"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (958)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli, CMFilModTe) VALUES (958, 1, 0, 0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object menu = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.telmevo00", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(menu, "execute", new object[] { (short)958, (short)1, "EMPRESA", (short)0, "", (short)0, "SUPERVISOR" });
+				object button = Field(menu, "bttBt_cad1");
+				Assert.Equal(1, Call(button, "getGXVisible"));
+				Assert.Equal("Bancos", Call(button, "getCaption"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
