@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using GeneXus.Application;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs
