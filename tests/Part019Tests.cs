@@ -850,5 +850,25 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov4", "CPMov2" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
 		}
+
+		/// <summary>pcp06d, as wcp02i's "Duplicar Nota como um Pedido" calls it: the entry is copied under today's next free
+		/// sequence of the day as an order, with its instalment and item line.</summary>
+		[Fact]
+		public void EntryDuplicatedAsAnOrderUnderTodaysNextSequence()
+		{
+			foreach (var table in new[] { "CPMov1", "CPMov2", "CPMov3", "CPMov4" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 957");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2NroN, CPMov2VlrT, CPMov2Ped) VALUES (957, 1, '2026-11-03', 7, 1901, 555, 100, 'N')");
+			Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3VlrO) VALUES (957, 1, '2026-11-03', 7, 1, 100)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProQ, CPMov4TotC) VALUES (957, 1, '2026-11-03', 7, 1, 1905, 5, 100)");
+
+			var loader = Context(out var context);
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp06d", loader, "execute", new object[] { (short)957, (short)1, new DateTime(2026, 11, 3), 7 });
+
+			Assert.Equal("1|555|S|100.00|100.00", Convert.ToString(Db.Scalar("SELECT CONCAT(m2.CPMovSeq, '|', m2.CPMov2NroN, '|', m2.CPMov2Ped, '|', m3.CPMov3VlrO, '|', m4.CPMov4TotC) FROM CPMov2 m2 " +
+				"JOIN CPMov3 m3 USING (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) JOIN CPMov4 m4 USING (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) WHERE m2.CMEmpCod = 957 AND m2.CPMovDta = CURDATE()")));
+			foreach (var table in new[] { "CPMov1", "CPMov2", "CPMov3", "CPMov4" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 957");
+		}
 	}
 }
