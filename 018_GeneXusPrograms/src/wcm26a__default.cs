@@ -40,7 +40,7 @@ namespace GeneXus.Programs
             new Object[] {"@AV43Listar_CPG",SqlDbType.Char,1,0}
             } ;
             Object[] prmW010A3 = new Object[] {
-            new Object[] {"@CMXmlNom",SqlDbType.VarChar,80,0}
+            new Object[] {"@CMXmlNom",SqlDbType.Char,80,0}
             } ;
             Object[] prmW010A4 = new Object[] {
             new Object[] {"@AV19Ano",SqlDbType.SmallInt,4,0} ,
