@@ -121,5 +121,23 @@ namespace Belnovo.Tests
 			ClassLoader.Execute(panel, "execute", args);
 			Assert.Equal("N", Field(panel, "AV41CMFIlFecCxaDia"));
 		}
+
+		/// <summary>wcm26a, as 042's ttpo017 opens it: its list of the month's XML notes keeps, with "Listar Apenas Contas a
+		/// Pagar" ticked, only the accounts-payable notes (origin CPG).</summary>
+		[Fact]
+		public void XmlNotesCheckListsOnlyThePayablesNotesWhenAsked()
+		{
+			OneBranch();
+			Db.Run("DELETE FROM CMXML WHERE CMXMLEmp = 957");
+			Db.Run("INSERT INTO CMXML (CMXmlNom, CMXMLEmp, CMXMLAno, CMXMLMes, CMXMLDtaEm, CMXMLNro, CMXMLVlr, CMXmlOrg) VALUES " +
+				"('N957A', 957, YEAR(CURDATE()), MONTH(CURDATE()), CURDATE(), 1, 10, 'CPG'), ('N957B', 957, YEAR(CURDATE()), MONTH(CURDATE()), CURDATE(), 2, 20, 'SAT')");
+			var panel = (com.genexus.ui.GXWorkpanel)ClassLoader.GetInstance("fldcmwp", "GeneXus.Programs.wcm26a", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			ClassLoader.Execute(panel, "execute", new object[] { (short)1, (short)1, "EMPRESA", (short)0, "SUPERVISOR" });
+			((com.genexus.ui.GUIObject)Field(panel, "chkavListar_cpg")).setValue("S");
+			panel.GXRefresh();
+			panel.GetType().GetMethod("runLoad_load54").Invoke(panel, null);
+			Assert.Equal(1, ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).getSize());
+			Db.Run("DELETE FROM CMXML WHERE CMXMLEmp = 957");
+		}
 	}
 }

@@ -7,7 +7,7 @@ namespace GeneXus.Programs
 {
    /// <summary>
    /// Data helper of wcm26a (the XML notes of a month, CMXML, checked against their files), written from the panel's own
-   /// code: the notes of the year and month and of the emission-date range, the number only when given, the value range only
+   /// code: the notes of the year and month, the emission-date range (set by F6), the number, the value range only
    /// when a value is given, and only the accounts-payable notes (origin "CPG", as evlavo26j writes them) when "Listar
    /// Apenas Contas a Pagar" is ticked; a note's taxes (CMXMLI); the first note of a year and month.
    /// </summary>
@@ -47,7 +47,7 @@ namespace GeneXus.Programs
             new Object[] {"@AV20Mes",SqlDbType.SmallInt,2,0}
             } ;
             def= new CursorDef[] {
-                new CursorDef("W010A2", "SELECT [CMXmlNom], [CMXmlObs], [CMXMLFil], [CMXMLEmp], [CMXMLDocCl], [CMXmlCon], [CMXMLCNPJE], [CMXMLCan], [CMXMLMovSe], [CMXmlMovDt], [CMXMLTip], [CMXMLCnf], [CMXmlOrg], [CMXMLNro], [CMXMLMes], [CMXMLAno], [CMXMLDtaEm], [CMXmlArqVl], [CMXMLVlr], [CMXMLMovVl] FROM [CMXML] WITH (NOLOCK) WHERE [CMXMLAno] = @AV19Ano and [CMXMLMes] = @AV20Mes and (@AV34CMXMLNro = 0 or [CMXMLNro] = @AV34CMXMLNro) and (@AV35CMXMLVlr_1 = 0 or [CMXMLVlr] >= @AV36CMXMLVlrIni and [CMXMLVlr] <= @AV37CMXMLVlrFin) and [CMXMLDtaEm] >= @AV40DtaIni and [CMXMLDtaEm] <= @AV41DtaFin and (@AV43Listar_CPG <> 'S' or [CMXmlOrg] = 'CPG') ORDER BY [CMXmlNom] ", false, GxErrorMask.GX_NOMASK, false, this,prmW010A2, 100,0, true, false )
+                new CursorDef("W010A2", "SELECT [CMXmlNom], [CMXmlObs], [CMXMLFil], [CMXMLEmp], [CMXMLDocCl], [CMXmlCon], [CMXMLCNPJE], [CMXMLCan], [CMXMLMovSe], [CMXmlMovDt], [CMXMLTip], [CMXMLCnf], [CMXmlOrg], [CMXMLNro], [CMXMLMes], [CMXMLAno], [CMXMLDtaEm], [CMXmlArqVl], [CMXMLVlr], [CMXMLMovVl] FROM [CMXML] WITH (NOLOCK) WHERE [CMXMLAno] = @AV19Ano and [CMXMLMes] = @AV20Mes and (@AV34CMXMLNro = 0 or [CMXMLNro] = @AV34CMXMLNro) and (@AV35CMXMLVlr_1 = 0 or [CMXMLVlr] >= @AV36CMXMLVlrIni and [CMXMLVlr] <= @AV37CMXMLVlrFin) and (@AV40DtaIni <= '17530101' or [CMXMLDtaEm] >= @AV40DtaIni) and (@AV41DtaFin <= '17530101' or [CMXMLDtaEm] <= @AV41DtaFin) and (@AV43Listar_CPG <> 'S' or [CMXmlOrg] = 'CPG') ORDER BY [CMXmlNom] ", false, GxErrorMask.GX_NOMASK, false, this,prmW010A2, 100,0, true, false )
                ,new CursorDef("W010A3", "SELECT [CMXmlNom], [CMXmlImp], [CMXmlIVlrI] FROM [CMXMLI] WITH (NOLOCK) WHERE [CMXmlNom] = @CMXmlNom ORDER BY [CMXmlNom], [CMXmlImp] ", false, GxErrorMask.GX_NOMASK, false, this,prmW010A3, 100,0, true, false )
                ,new CursorDef("W010A4", "SELECT TOP 1 [CMXmlNom], [CMXMLMes], [CMXMLAno], [CMXMLNro] FROM [CMXML] WITH (NOLOCK) WHERE [CMXMLAno] = @AV19Ano and [CMXMLMes] = @AV20Mes ", false, GxErrorMask.GX_NOMASK, false, this,prmW010A4, 1,0, true, true )
             };
