@@ -8,16 +8,16 @@ using GeneXus.Metadata;
 namespace GeneXus.Programs {
 public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	/// <summary>
-	/// Acts only when AutoProgramConfig compares equal to "S". For any other value, the event
+	/// Acts only when AV18CfgAutPrg compares equal to "S". For any other value, the event
 	/// context is opened and reset and nothing else changes.
 	/// </summary>
 	protected void ClearAutoProgramName49( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			// If the delete step has set returnInSub, cleanup runs when allowed. The method then
 			// returns without calling eventLevelResetContext.
 			if ( returnInSub )
@@ -44,10 +44,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName50( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -70,10 +70,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName51( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -96,10 +96,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName52( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -122,10 +122,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName53( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -148,10 +148,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName54( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -174,10 +174,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName55( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -200,10 +200,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName56( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -226,10 +226,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName57( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -252,10 +252,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName58( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -278,10 +278,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName59( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -304,10 +304,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName60( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -330,10 +330,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName61( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -356,10 +356,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName62( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -382,10 +382,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName63( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -408,10 +408,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName64( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -434,10 +434,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName65( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -460,10 +460,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName66( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -486,10 +486,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName67( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -512,10 +512,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName68( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -538,10 +538,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName69( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -564,10 +564,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName70( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -590,10 +590,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName71( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -616,10 +616,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName72( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -642,10 +642,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName73( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -668,10 +668,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName74( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -694,10 +694,10 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 	protected void ClearAutoProgramName75( )
 	{
 		eventLevelContext();
-		if ( StringUtil.StrCmp(AutoProgramConfig, "S") == 0 )
+		if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 		{
-			CompanyProgramName = "";
-			DeleteProgramForUser ();
+			AV16CMPrgNom = "";
+			S122 ();
 			if ( returnInSub )
 			{
 				if ( canCleanup( ) )
@@ -714,27 +714,27 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 		eventLevelResetContext();
 	}
 
-	protected void AcceptProgram( )
+	protected void S112( )
 	{
 		// RTrim makes a name of only trailing spaces count as empty, so such a name is never sent.
-		if ( String.IsNullOrEmpty(StringUtil.RTrim( CompanyProgramName)) )
+		if ( String.IsNullOrEmpty(StringUtil.RTrim( AV16CMPrgNom)) )
 		{
 			// In this branch no program is called, and "N" is the flag left for the caller.
-			AcceptFlag = "N";
+			AV17AceOK = "N";
 		}
 		else
 		{
 			// "X" is sent in slot 5, and the called program may return a different flag.
-			AcceptFlag = "X";
+			AV17AceOK = "X";
 		   // The slot order is what the called program works with, and the same indexes are read
 		   // back below. Changing the order on one side only swaps fields.
 		   Object[] GXv_char3 = new Object[6];
-		   GXv_char3[0] = ErrorCode;
-		   GXv_char3[1] = CompanyProgramName;
-		   GXv_char3[2] = CompanyProgramDesc;
-		   GXv_char3[3] = CompanyProgramDescBo;
-		   GXv_char3[4] = UserName;
-		   GXv_char3[5] = AcceptFlag;
+		   GXv_char3[0] = AV11Ec;
+		   GXv_char3[1] = AV16CMPrgNom;
+		   GXv_char3[2] = AV14CMPrgDes;
+		   GXv_char3[3] = AV15CMPrgDesBo;
+		   GXv_char3[4] = AV13UsuNom;
+		   GXv_char3[5] = AV17AceOK;
 		   args = GXv_char3;
 		   ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07f", new Object[] {context, remoteHandle, base.context} , "execute", args);
 			// Values are copied back only when the array still has six slots. Otherwise every
@@ -743,33 +743,33 @@ public partial class wcr00d1 : com.genexus.ui.GXWorkpanel {
 			{
 				// Unboxing needs args[0] to hold a boxed short. Any other numeric type throws
 				// InvalidCastException.
-				ErrorCode = (short)(args[0]);
-				CompanyProgramName = (string)(args[1]);
-				CompanyProgramDesc = (string)(args[2]);
-				CompanyProgramDescBo = (string)(args[3]);
-				UserName = (string)(args[4]);
-				AcceptFlag = (string)(args[5]);
+				AV11Ec = (short)(args[0]);
+				AV16CMPrgNom = (string)(args[1]);
+				AV14CMPrgDes = (string)(args[2]);
+				AV15CMPrgDesBo = (string)(args[3]);
+				AV13UsuNom = (string)(args[4]);
+				AV17AceOK = (string)(args[5]);
 			}
 	   }
 	}
 
-	protected void DeleteProgramForUser( )
+	protected void S122( )
 	{
-		// With a blank name the call is skipped, and ErrorCode and UserName stay as they were.
-		if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( CompanyProgramName)) ) )
+		// With a blank name the call is skipped, and AV11Ec and AV13UsuNom stay as they were.
+		if ( ! ( String.IsNullOrEmpty(StringUtil.RTrim( AV16CMPrgNom)) ) )
 		{
 		   Object[] GXv_char4 = new Object[3];
-		   GXv_char4[0] = ErrorCode;
-		   GXv_char4[1] = CompanyProgramName;
-		   GXv_char4[2] = UserName;
+		   GXv_char4[0] = AV11Ec;
+		   GXv_char4[1] = AV16CMPrgNom;
+		   GXv_char4[2] = AV13UsuNom;
 		   args = GXv_char4;
 		   ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07d", new Object[] {context, remoteHandle, base.context} , "execute", args);
-			// Same copy-back rule as in AcceptProgram, with three slots.
+			// Same copy-back rule as in S112, with three slots.
 			if ( args != null && args.Length == 3 )
 			{
-				ErrorCode = (short)(args[0]);
-				CompanyProgramName = (string)(args[1]);
-				UserName = (string)(args[2]);
+				AV11Ec = (short)(args[0]);
+				AV16CMPrgNom = (string)(args[1]);
+				AV13UsuNom = (string)(args[2]);
 			}
 	   }
 	}

@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
 
 		public override void VariablesToControls( )
 		{
-			((com.genexus.ui.GUIObject)chkavCfgautprg).setValue( AutoProgramConfig );
+			((com.genexus.ui.GUIObject)chkavCfgautprg).setValue( AV18CfgAutPrg );
 			((com.genexus.ui.GUIObject)edtavCabecalho).setValue( AV22Cabecalho );
 			((com.genexus.ui.GUIObject)edtavColuna3).setValue( AV23Coluna3 );
 			((com.genexus.ui.GUIObject)edtavColuna2).setValue( AV24Coluna2 );
@@ -35,8 +35,8 @@ namespace GeneXus.Programs {
 		{
 			// Each value is read from its control and then written back, so the control shows the
 			// value exactly as the variable stores it.
-			AutoProgramConfig = chkavCfgautprg.getValue();
-			((com.genexus.ui.GUIObject)chkavCfgautprg).setValue( AutoProgramConfig );
+			AV18CfgAutPrg = chkavCfgautprg.getValue();
+			((com.genexus.ui.GUIObject)chkavCfgautprg).setValue( AV18CfgAutPrg );
 			AV22Cabecalho = edtavCabecalho.getValue();
 			((com.genexus.ui.GUIObject)edtavCabecalho).setValue( AV22Cabecalho );
 			AV23Coluna3 = edtavColuna3.getValue();
@@ -361,7 +361,7 @@ namespace GeneXus.Programs {
 			// Only the control that raised the event is copied into its variable; the other
 			// variables keep their values.
 			if ( ((com.genexus.ui.GUIObject)chkavCfgautprg).isEventSource(eventSource) ) {
-				AutoProgramConfig = chkavCfgautprg.getValue();
+				AV18CfgAutPrg = chkavCfgautprg.getValue();
 			}
 			else if ( ((com.genexus.ui.GUIObject)edtavCabecalho).isEventSource(eventSource) ) {
 				AV22Cabecalho = edtavCabecalho.getValue();
@@ -461,33 +461,33 @@ namespace GeneXus.Programs {
 			// value is left over from an earlier run of the panel.
 			AV40Pgmname = "";
 			ProgramDescription = "";
-			AutoProgramConfig = "";
-			CompanyProgramName = "";
-			AcceptFlag = "";
-			CompanyProgramDesc = "";
-			CompanyProgramDescBo = "";
-			DateStart = DateTime.MinValue;
-			DateEnd = DateTime.MinValue;
-			Ok = "";
-			DateOk = "";
-			CustomerPrintDate = DateTime.MinValue;
-			CustomerPrintTime = "";
-			CustomerSpc = "";
+			AV18CfgAutPrg = "";
+			AV16CMPrgNom = "";
+			AV17AceOK = "";
+			AV14CMPrgDes = "";
+			AV15CMPrgDesBo = "";
+			AV33DtaIni = DateTime.MinValue;
+			AV32DtaFin = DateTime.MinValue;
+			AV27OK = "";
+			AV26DtaOK = "";
+			AV29CRCliDtaImpEtq = DateTime.MinValue;
+			AV30CRCliHorImpEtq = "";
+			AV31CRCliSPC = "";
 			commandBuffer = "";
 			// The arrays have length 1 because getResults writes only index 0.
-			CustomerCodes = new long[1] ;
-			CompanyCodes = new short[1] ;
-			CustomerNames = new string[] {""} ;
-			CustomerDescription = "";
-			CustomerStart = "";
-			CustomerEnd = "";
+			W00PN2_A511CRCliCod = new long[1] ;
+			W00PN2_A25CMEmpCod = new short[1] ;
+			W00PN2_A502CRCliDes = new string[] {""} ;
+			A502CRCliDes = "";
+			AV35CliIni = "";
+			AV34CliFin = "";
 			// The three one-element arrays are the row buffers for cursor 0. Their order must
 			// match buf[0], buf[1] and buf[2] in wcr00d1__default.getResults. Each fetched row
 			// overwrites element 0, so only the current row is ever held.
 			pr_default = new DataStoreProvider(context, new wcr00d1__default(),
 				new Object[][] {
 					new Object[] {
-					CustomerCodes, CompanyCodes, CustomerNames
+					W00PN2_A511CRCliCod, W00PN2_A25CMEmpCod, W00PN2_A502CRCliDes
 					}
 				}
 			);

@@ -115,29 +115,4 @@ namespace GeneXus.Programs {
       }
    }
 
-   /// <summary>
-   /// WCR00D, the option bttBt_rel20 opens (its pieces wcr00d1.cs, ProgramNamePanel.cs, .2 hold no screen and stay out) from the menu wcr00 with the company, branch, company name, four title texts, V1 and user. Its pieces do not
-   /// make a whole class: written in the shortest form its caller shows, it takes the values and hands them back unchanged.
-   /// </summary>
-   public class wcr00d1
-   {
-      public wcr00d1( IGxContext context ,
-                 int hnd ,
-                 ModelContext jContext )
-      {
-      }
-
-      public void execute( ref short aP0_Ec ,
-                           ref short aP1_FilCod ,
-                           ref String aP2_CMEmpNomFa ,
-                           ref String aP3_Titulo1 ,
-                           ref String aP4_Titulo2 ,
-                           ref String aP5_Titulo3 ,
-                           ref String aP6_Titulo4 ,
-                           ref short aP7_V1 ,
-                           ref String aP8_UsuNom )
-      {
-      }
-   }
-
 }
