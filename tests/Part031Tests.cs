@@ -550,5 +550,36 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr00d1, the other reports panel the menu wcr00 opens, opened by name from fldcrwp1: with "configure authority"
+		/// ticked, an option records its program through evlavo07d (015), which grants it to the users flagged for it (CMAut).</summary>
+		[Fact]
+		public void OtherReportsPanelGrantsAnOptionsProgramInConfigureMode()
+		{
+			Action clean = () => { foreach (var t in new[] { "CMAut", "CmUsu" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 965"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuChcAu) VALUES (965, 'CAIXA', 'S'), (965, 'JOAO', 'N')");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr00d1", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr00d1))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("AV11Ec", flags).SetValue(panel, (short)965);
+				panel.GetType().GetField("AV13UsuNom", flags).SetValue(panel, "SUPERVISOR");
+				panel.GetType().GetField("AV18CfgAutPrg", flags).SetValue(panel, "S");
+				panel.GetType().GetMethod("VariablesToControls").Invoke(panel, null);
+				((com.genexus.ui.GXWorkpanel)panel).actionEventDispatch(Field(panel, "bttBt_con2"));
+				Assert.Equal("CAIXA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(TRIM(CMAutUsu)) FROM CMAut WHERE CMEmpCod = 965 AND CMAutPrg = 'RRCR01B3'")));
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
