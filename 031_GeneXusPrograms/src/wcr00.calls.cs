@@ -91,12 +91,13 @@ namespace GeneXus.Programs {
    }
 
    /// <summary>
-   /// WCR00B, the option bttBt_con16 opens (its piece wcr00b1.cs holds only events and stays out) from the menu wcr00 with the company, branch, company name, four title texts, V1 and user. Its pieces do not
-   /// make a whole class: written in the shortest form its caller shows, it takes the values and hands them back unchanged.
+   /// WCR02EJ2, the option bttBt_con12 of wcr00b1 (the other queries) opens with the company, branch, company name, V1
+   /// and user (beside wcr02ej and wcr02ej1, the customers' purchases). No file of the first commit holds it and nothing
+   /// shows what it showed: written in the shortest form its caller shows, it takes the values and hands them back unchanged.
    /// </summary>
-   public class wcr00b1
+   public class wcr02ej2
    {
-      public wcr00b1( IGxContext context ,
+      public wcr02ej2( IGxContext context ,
                  int hnd ,
                  ModelContext jContext )
       {
@@ -105,12 +106,8 @@ namespace GeneXus.Programs {
       public void execute( ref short aP0_Ec ,
                            ref short aP1_FilCod ,
                            ref String aP2_CMEmpNomFa ,
-                           ref String aP3_Titulo1 ,
-                           ref String aP4_Titulo2 ,
-                           ref String aP5_Titulo3 ,
-                           ref String aP6_Titulo4 ,
-                           ref short aP7_V1 ,
-                           ref String aP8_UsuNom )
+                           ref short aP3_V1 ,
+                           ref String aP4_UsuNom )
       {
       }
    }
