@@ -551,10 +551,13 @@ namespace Belnovo.Tests
 			}
 		}
 
-		/// <summary>wcr00d1, the other reports panel the menu wcr00 opens, opened by name from fldcrwp1: with "configure authority"
-		/// ticked, an option records its program through evlavo07d (015), which grants it to the users flagged for it (CMAut).</summary>
-		[Fact]
-		public void OtherReportsPanelGrantsAnOptionsProgramInConfigureMode()
+		/// <summary>wcr00d1 and wcr00b1, the other reports and queries panels the menu wcr00 opens, opened by name from fldcrwp1: with
+		/// "configure authority" ticked, an option records its program through evlavo07d (015), which grants it to the users
+		/// flagged for it (CMAut).</summary>
+		[Theory]
+		[InlineData("wcr00d1", "bttBt_con2", "RRCR01B3")]
+		[InlineData("wcr00b1", "bttBt", "WCR02EH")]
+		public void OtherReportsAndQueriesPanelsGrantAnOptionsProgramInConfigureMode(string name, string button, string program)
 		{
 			Action clean = () => { foreach (var t in new[] { "CMAut", "CmUsu" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 965"); };
 			clean();
@@ -564,7 +567,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr00d1", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr00d1))) });
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs." + name, new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr00d1))) });
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
 				foreach (var m in new[] { "screen", "initialize" })
@@ -573,8 +576,8 @@ namespace Belnovo.Tests
 				panel.GetType().GetField("AV13UsuNom", flags).SetValue(panel, "SUPERVISOR");
 				panel.GetType().GetField("AV18CfgAutPrg", flags).SetValue(panel, "S");
 				panel.GetType().GetMethod("VariablesToControls").Invoke(panel, null);
-				((com.genexus.ui.GXWorkpanel)panel).actionEventDispatch(Field(panel, "bttBt_con2"));
-				Assert.Equal("CAIXA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(TRIM(CMAutUsu)) FROM CMAut WHERE CMEmpCod = 965 AND CMAutPrg = 'RRCR01B3'")));
+				((com.genexus.ui.GXWorkpanel)panel).actionEventDispatch(Field(panel, button) is Array options ? options.GetValue(21) : Field(panel, button));
+				Assert.Equal("CAIXA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(TRIM(CMAutUsu)) FROM CMAut WHERE CMEmpCod = 965 AND CMAutPrg = ?", program)));
 			}
 			finally
 			{
