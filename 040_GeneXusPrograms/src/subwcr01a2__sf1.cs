@@ -1,7 +1,4 @@
 using System;
-using GeneXus.Time;
-using GeneXus.Mail;
-using GeneXus.Xml;
 using GeneXus.Printer;
 using GeneXus.Encryption;
 using GeneXus.Application;
@@ -15,7 +12,7 @@ namespace GeneXus.Programs {
    /// </summary>
    [XmlRoot(ElementName="SubfileRecord")]
    [Serializable]
-   public class subwcr01a2__sf1 : GXSubfileElement
+   public partial class subwcr01a2__sf1 : GXSubfileElement
    {
       public override void Copy( GXSubfileElement element )
       {

@@ -1,7 +1,4 @@
 using System;
-using GeneXus.Time;
-using GeneXus.Mail;
-using GeneXus.Xml;
 using GeneXus.Printer;
 using GeneXus.Encryption;
 using GeneXus.Application;
@@ -14,7 +11,7 @@ namespace GeneXus.Programs {
    /// </summary>
    [XmlRoot(ElementName="SubfileRecord")]
    [Serializable]
-   public class subwcr01a2__sf2 : GXSubfileElement
+   public partial class subwcr01a2__sf2 : GXSubfileElement
    {
       public override void Copy( GXSubfileElement element )
       {

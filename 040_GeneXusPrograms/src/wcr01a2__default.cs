@@ -4,18 +4,14 @@ using System.Web.UI;
 using System.Data.OleDb;
 using System.Xml.Serialization;
 using System.Data.SqlTypes;
-using System.Web.Services.Protocols;
 using System.Web.SessionState;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.Types;
 using GeneXus.Application;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.XML;
-using GeneXus.Search;
 using System.Data.SqlClient;
 using System.Web.Security;
 using GeneXus.Encryption;
@@ -24,7 +20,7 @@ namespace GeneXus.Programs {
    /// Maps the screen's three cursors: 0 reads order items, 1 reads kit components, 2 reads one
    /// product.
    /// </summary>
-   public class wcr01a2__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class wcr01a2__default : DataStoreHelperBase, IDataStoreHelper
    {
       public void getResults( int cursor ,
                               IFieldGetter rslt ,

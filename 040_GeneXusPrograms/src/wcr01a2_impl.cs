@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
    using GeneXus.Windows;
    using GeneXus.Programs;
 
-   public class wcr01a2__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
+   public partial class wcr01a2__default : GeneXus.Data.NTier.DataStoreHelperBase, GeneXus.Data.NTier.IDataStoreHelper
    {
       /// <summary>
       /// Cursor indices 0, 1 and 2 must follow the order of def. getResults and setParameters
@@ -81,85 +81,6 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>
-      /// Each buf slot must have the array type the cast expects. The slot order follows the SELECT
-      /// column order of the cursor, starting at column 1.
-      /// </summary>
-      public void getResults( int cursor ,
-                              IFieldGetter rslt ,
-                              Object[] buf )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  ((long[]) buf[0])[0] = rslt.getLong(1);
-                  ((string[]) buf[1])[0] = rslt.getString(2, 35);
-                  ((short[]) buf[2])[0] = rslt.getShort(3);
-                  ((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
-                  ((short[]) buf[4])[0] = rslt.getShort(5);
-                  ((short[]) buf[5])[0] = rslt.getShort(6);
-                  break;
-               // Slot 11 takes the null indicator of column 11, the COALESCE description. It is
-               // read after getString on that same column.
-               case 1 :
-                  ((long[]) buf[0])[0] = rslt.getLong(1);
-                  ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((long[]) buf[2])[0] = rslt.getLong(3);
-                  ((short[]) buf[3])[0] = rslt.getShort(4);
-                  ((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
-                  ((short[]) buf[5])[0] = rslt.getShort(6);
-                  ((short[]) buf[6])[0] = rslt.getShort(7);
-                  ((string[]) buf[7])[0] = rslt.getVarchar(8);
-                  ((long[]) buf[8])[0] = rslt.getLong(9);
-                  ((decimal[]) buf[9])[0] = rslt.getDecimal(10);
-                  ((string[]) buf[10])[0] = rslt.getString(11, 35);
-                  ((bool[]) buf[11])[0] = rslt.wasNull(11);
-                  break;
-               // The description is read as 35 characters and the CEProPAg flag as a single
-               // character.
-               case 2 :
-                  ((long[]) buf[0])[0] = rslt.getLong(1);
-                  ((short[]) buf[1])[0] = rslt.getShort(2);
-                  ((string[]) buf[2])[0] = rslt.getString(3, 35);
-                  ((string[]) buf[3])[0] = rslt.getString(4, 1);
-                  break;
-         }
-      }
-
-      /// <summary>
-      /// Parameter positions are 1-based and follow the @ placeholders in order. The casts require
-      /// the caller to pass parms boxed as short, long or DateTime exactly.
-      /// </summary>
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-                  break;
-               case 1 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-                  stmt.SetParameter(4, (short)parms[3]);
-                  // A decimal product code is passed as long, matching the long read back by
-                  // getLong in getResults.
-                  stmt.SetParameter(5, (long)parms[4]);
-                  stmt.SetParameter(6, (short)parms[5]);
-                  stmt.SetParameter(7, (short)parms[6]);
-                  stmt.SetParameterDatetime(8, (DateTime)parms[7]);
-                  break;
-               case 2 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
-                  break;
-         }
-      }
-
    }
 
    /// <summary>
@@ -167,50 +88,17 @@ namespace GeneXus.Programs {
    /// Column numbers 0 to 2 mean the same field in compareTo, setColumn, isFieldChanged and both
    /// setField overloads.
    /// </summary>
-   public class subwcr01a2__sf2 : GXSubfileElement
+   public partial class subwcr01a2__sf2 : GXSubfileElement
    {
-      public long getVCROrc5ProKitCod( )
-      {
-         return VCROrc5ProKitCod ;
-      }
-
-      public void setVCROrc5ProKitCod( long value )
-      {
-         VCROrc5ProKitCod = value;
-      }
-
-      private long VCROrc5ProKitCod ;
-      public string getVCROrc5KitDesPro( )
-      {
-         return VCROrc5KitDesPro ;
-      }
-
-      public void setVCROrc5KitDesPro( string value )
-      {
-         VCROrc5KitDesPro = value;
-      }
-
-      private string VCROrc5KitDesPro ;
-      public decimal getVCROrc5Qtd( )
-      {
-         return VCROrc5Qtd ;
-      }
-
-      public void setVCROrc5Qtd( decimal value )
-      {
-         VCROrc5Qtd = value;
-      }
-
-      private decimal VCROrc5Qtd ;
       /// <summary>
       /// These reset values are exactly the ones isEmpty tests for, so a cleared row counts as
       /// empty.
       /// </summary>
       public override void clear( )
       {
-         VCROrc5ProKitCod = 0 ;
-         VCROrc5KitDesPro = "" ;
-         VCROrc5Qtd = 0 ;
+         setVCROrc5ProKitCod( 0 );
+         setVCROrc5KitDesPro( "" );
+         setVCROrc5Qtd( 0 );
       }
 
       public override int compareTo( GXSubfileElement element ,
@@ -350,83 +238,17 @@ namespace GeneXus.Programs {
    /// product code, plus the product description. Column numbers 0 to 5 are shared by every switch
    /// in this class.
    /// </summary>
-   public class subwcr01a2__sf1 : GXSubfileElement
+   public partial class subwcr01a2__sf1 : GXSubfileElement
    {
-      public short getCMEmpCod( )
-      {
-         return CMEmpCod ;
-      }
-
-      public void setCMEmpCod( short value )
-      {
-         CMEmpCod = value;
-      }
-
-      private short CMEmpCod ;
-      public short getCMFilCod( )
-      {
-         return CMFilCod ;
-      }
-
-      public void setCMFilCod( short value )
-      {
-         CMFilCod = value;
-      }
-
-      private short CMFilCod ;
-      public DateTime getCROrcDtaHo( )
-      {
-         return CROrcDtaHo ;
-      }
-
-      public void setCROrcDtaHo( DateTime value )
-      {
-         CROrcDtaHo = value;
-      }
-
-      private DateTime CROrcDtaHo ;
-      public short getCROrc2Ite( )
-      {
-         return CROrc2Ite ;
-      }
-
-      public void setCROrc2Ite( short value )
-      {
-         CROrc2Ite = value;
-      }
-
-      private short CROrc2Ite ;
-      public long getCROrc2ProC( )
-      {
-         return CROrc2ProC ;
-      }
-
-      public void setCROrc2ProC( long value )
-      {
-         CROrc2ProC = value;
-      }
-
-      private long CROrc2ProC ;
-      public string getCROrc2ProD( )
-      {
-         return CROrc2ProD ;
-      }
-
-      public void setCROrc2ProD( string value )
-      {
-         CROrc2ProD = value;
-      }
-
-      private string CROrc2ProD ;
       public override void clear( )
       {
-         CMEmpCod = 0 ;
-         CMFilCod = 0 ;
+         setCMEmpCod( 0 );
+         setCMFilCod( 0 );
          // DateTime.MinValue stands for "no date" here, and isEmpty relies on it.
-         CROrcDtaHo = DateTime.MinValue;
-         CROrc2Ite = 0 ;
-         CROrc2ProC = 0 ;
-         CROrc2ProD = "" ;
+         setCROrcDtaHo( DateTime.MinValue );
+         setCROrc2Ite( 0 );
+         setCROrc2ProC( 0 );
+         setCROrc2ProD( "" );
       }
 
       public override int compareTo( GXSubfileElement element ,

@@ -52,3 +52,17 @@ namespace com.genexus.ui
 		public int getWidth() => Control.Width;
 	}
 }
+
+namespace com.genexus.ui
+{
+	/// <summary>A grid row of the serializable form (wcr01a2's rows): Copy hands the row to the other row's load, which takes
+	/// its fields; IsEquals compares fields; a row offers no selection column unless it says so.</summary>
+	public abstract partial class GXSubfileElement
+	{
+		public virtual void Copy(GXSubfileElement element) => element.load(this);
+		public virtual void load(GXSubfileElement element) { }
+		public virtual bool IsEquals(GXSubfileElement element) => ReferenceEquals(this, element);
+		public virtual short GetAllowSelection() => 0;
+		public virtual string GetSelectionPicture() => "";
+	}
+}
