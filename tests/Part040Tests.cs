@@ -288,5 +288,32 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+		/// <summary>ttht01d, a stay's rent instalments, opened by name from fldout3 as pht07a opens it with the room and the day:
+		/// it shows the stay's instalments (HTDAV) in its grid, with their count and total; another day's are not shown.</summary>
+		[Fact]
+		public void StaysInstalmentsAreShownWithTheirCountAndTotal()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "HTDAV", "HTDAp", "HTApt", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 966"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (966, 1)");
+			Db.Run("INSERT INTO HTApt (CMEmpCod, CMFilCod, HTAptCod, HTAptDes) VALUES (966, 1, 7, 'QUARTO SETE')");
+			Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDApDtaFi) VALUES (966, 1, 7, '2026-06-01', '2026-06-05')");
+			Db.Run("INSERT INTO HTDAV (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDAVPar, HTDAVVct, HTDAVVlr) VALUES " +
+				"(966, 1, 7, '2026-06-01', 1, '2026-06-10', 100), (966, 1, 7, '2026-06-01', 2, '2026-07-10', 50.5), (966, 1, 7, '2026-06-02', 1, '2026-06-10', 9)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttht01d", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)966, (short)1, "EMPRESA", (short)7, new DateTime(2026, 6, 1), "N", "SUPERVISOR" });
+				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				Assert.Equal(50.5m, Call(grid.getElementAt(1), "getHTDAVVlr"));
+				Assert.Equal((short)2, Field(trn, "A5432HTDapTotPa"));
+				Assert.Equal(150.5m, Field(trn, "A5431HTDapTotVl"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
