@@ -221,7 +221,7 @@ namespace GeneXus.Programs {
 			{
 				GXt_int1 = (short)((short)args[0]);
 			}
-			context.Gx_eop = (int)(GXt_int1) ;
+			context.Gx_eop = (short)(GXt_int1) ;
 			args = new Object[ ]{ Gx_msg, AV20Pgmname, "", "", "", "SUPERVISOR"} ;
 			ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 			if ( args.Length == 6 )
