@@ -30,5 +30,26 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 912"); }
 		}
+
+		/// <summary>pce21d copies the shelf-label template EtiquetaGondola.doc to etiqueta.doc and shows it with the five lines in
+		/// place of Linha01 to Linha05 (shown through the Word stand-in: the filled text in the reports folder).</summary>
+		[Fact]
+		public void ShelfLabelLinesFillTheTemplateCopy()
+		{
+			string folder = GeneXus.Printer.GxReportPrinter.DefaultOutputFolder();
+			System.IO.Directory.CreateDirectory(folder);
+			foreach (var f in System.IO.Directory.GetFiles(folder, "Etiqueta_*.txt")) System.IO.File.Delete(f);
+			System.IO.File.WriteAllText("EtiquetaGondola.doc", "Linha01|Linha02|Linha03|Linha04|Linha05");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { "ARROZ 5KG", "R$ 21,90", "COD 967", "", "OFERTA" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce21d", new object[] { context, -1, null }, "execute", args);
+				Assert.Equal("ARROZ 5KG|R$ 21,90|COD 967||OFERTA", System.IO.File.ReadAllText(System.IO.Directory.GetFiles(folder, "Etiqueta_*.txt")[0]));
+			}
+			finally { System.IO.File.Delete("EtiquetaGondola.doc"); System.IO.File.Delete("etiqueta.doc"); }
+		}
 	}
 }

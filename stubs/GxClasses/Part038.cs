@@ -100,7 +100,7 @@ namespace GeneXus.Data.NTier
 }
 
 // Stand-in for the Word automation library (COM, GXOFFICE2Lib) that pcl14a drives to fill and print its letters: a
-// document is the text of its file; Replace changes every occurrence of a placeholder; PrintOut writes the filled text,
+// document is the text of its file (a Windows name, found as the runtime finds files); Replace changes every occurrence of a placeholder; PrintOut writes the filled text,
 // as a printed copy, into the report output folder (<document name>_<n>.txt); Close drops the document.
 namespace Interop.GXOFFICE2Lib
 {
@@ -124,6 +124,7 @@ namespace Interop.GXOFFICE2Lib
 		public void Open(string file)
 		{
 			this.file = file;
+			file = GeneXus.Utils.LocalPath.Map(file);
 			text = System.IO.File.Exists(file) ? System.IO.File.ReadAllText(file, Latin1) : "";
 		}
 
