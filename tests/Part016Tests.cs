@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Belnovo.Tests
 {
-	/// <summary>016, common reports: rcm53v, a user's hours of a period, as wcf00 calls it.</summary>
+	/// <summary>016, common reports: rcm53v, a user's hours of a period, as wcf00 calls it; rrcm02a, the audit report.</summary>
 	public class Part016Tests
 	{
 		/// <summary>Only the days of the period are printed, each period code with its label.</summary>
@@ -34,6 +34,34 @@ namespace Belnovo.Tests
 				Assert.DoesNotContain("30/10/2026", texts);
 				Assert.Equal(new[] { "ATESTADO", "ATESTADO", "ATESTADO", "ATESTADO", "FOLGA", "TRABALHANDO", "FALTA", "TRABALHANDO" },
 					texts.Where(t => t == "ATESTADO" || t == "FOLGA" || t == "FALTA" || t == "TRABALHANDO").ToArray());
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>The audit report lists the sales cancelled in the period and, always, the sales dated after today.</summary>
+		[Fact]
+		public void AuditReportListsCancelledAndFutureDatedSales()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov2", "CMFil", "CmEmp" }) Db.Run($"DELETE FROM {t} WHERE CMEmpCod = 969"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (969)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRazSo) VALUES (969, 1, 'FILIAL AUDITORIA')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC, CRMov2VdaC, CRMov2DtaC, CRMov2VlrO) VALUES " +
+					"(969, 1, '2026-12-01', 1, 'CLIENTE CANCELADO', 'S', '2026-12-02', 10), (969, 1, '2026-12-03', 2, 'CLIENTE NORMAL', 'N', NULL, 20), " +
+					"(969, 1, '2030-01-01', 3, 'CLIENTE FUTURO', 'N', NULL, 30)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var args = new object[] { (short)969, (short)1, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 5), "N", "N", "N", "N", "N", "N", "S", "N", "N",
+					0m, 0m, 0m, 0m, "N", "N", "N", "N", "SUPERVISOR" };
+				ClassLoader.Execute("fldcmrel", "GeneXus.Programs.rrcm02a", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part016Tests))) }, "execute", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("Vendas Canceladas", texts);
+				Assert.Contains("CLIENTE CANCELADO", texts);
+				Assert.Contains("CLIENTE FUTURO", texts);
+				Assert.DoesNotContain("CLIENTE NORMAL", texts);
 			}
 			finally { cleanup(); }
 		}
