@@ -122,5 +122,39 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>The income tax panel wcr20d, as 027's ttcr02a opens it, lists the customer's products with their retained
+		/// percentage, within the group range given, and not another customer's.</summary>
+		[Fact]
+		public void IncomeTaxPanelListsTheCustomersProducts()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRIRR", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 968"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod) VALUES (968, 501, 'OLEO', 1, 1), (968, 502, 'FILTRO', 5, 1)");
+				Db.Run("INSERT INTO CRIRR (CMEmpCod, CRIRRFilCo, CRIRRCliCo, CEProCod, CRIRRPerRe) VALUES (968, 1, 7, 501, 1.5), (968, 1, 7, 502, 2), (968, 1, 8, 501, 3)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp", "GeneXus.Programs.wcr20d", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Action<string, object> set = (name, value) => panel.GetType().GetField(name, flags).SetValue(panel, value);
+				set("AV20Ec", (short)968); set("AV23FilCod", (short)1); set("AV15CRIRRCliCod", 7L);
+				set("AV38Ini_CEGrpCod", (short)0); set("AV39Fin_CEGrpCod", (short)3); set("AV40Ini_CESgrCod", (short)0); set("AV41Fin_CESgrCod", (short)9);
+				panel.GetType().GetMethod("runLoad_load04").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subSf1", flags).GetValue(panel)).elements(); e.hasMoreElements(); )
+				{
+					object row = e.nextElement();
+					Func<string, object> get = name => row.GetType().GetMethod(name).Invoke(row, null);
+					rows.Add(get("getCEProCod") + " " + get("getCEProDes") + " " + ((decimal)get("getCRIRRPerRe")).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "501 OLEO 1.50" }, rows);
+			}
+			finally { clean(); }
+		}
 	}
 }
