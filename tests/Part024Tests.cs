@@ -175,5 +175,28 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr22g, run by wcr02ek4 with option "A", counts this year's new customers (value and closing flag set)
+		/// and adds their values by customer type into the yearly row of CMMSA.</summary>
+		[Fact]
+		public void CustomerStatisticsCountThisYearsNewCustomers()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 972"); Db.Run("DELETE FROM CMMSA WHERE CMEmpCod = 972"); };
+			cleanup();
+			try
+			{
+				int year = DateTime.Today.Year;
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod, CRCliCRCP1, CRCliVlrAt, CRCliFecMe) VALUES " +
+					"(972, 1, 2, " + year + ", 7, 'S'), (972, 2, 2, " + year + ", 0, 'S'), (972, 3, 2, 2025, 10, 'S')");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)972, (short)1, "", "S", (short)1, "A", "/tmp/", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr22g", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				context.CommitDataStores("WCR02EK4"); // option "A" leaves the commit to its caller
+				Assert.Equal("1:7.00", Convert.ToString(Db.Scalar("SELECT CONCAT(CMMSAQtdNo, ':', CMMSAVlrNo) FROM CMMSA WHERE CMEmpCod = 972 AND CMFilCod = 2 AND CMMSAAno = " + year)));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
