@@ -315,5 +315,38 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>ttpd02a, the represented firms, opened by name from fldout3 as ProgramDispatchPanel opens it: a firm shows its
+		/// commission lines (PDRProdCom) with the represented companies' names and their total; its delete is refused while an
+		/// order (PDPDC) stands for it.</summary>
+		[Fact]
+		public void FirmsCommissionLinesAreShownAndItsDeleteRefusedWhileItHasOrders()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "PDPDC", "PDRProdCom", "PDRepre", "PDRpr", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 971"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (971, 1)");
+			Db.Run("INSERT INTO PDRpr (CMEmpCod, CMFilCod, PDRprCod, PDRprNom, PDRprSts) VALUES (971, 1, 5, 'FIRMA CINCO', 'A')");
+			Db.Run("INSERT INTO PDRepre (CMEmpCod, CMFilCod, PDRCoCod, PDRCoNom) VALUES (971, 1, 1, 'ALFA'), (971, 1, 2, 'BETA')");
+			Db.Run("INSERT INTO PDRProdCom (CMEmpCod, CMFilCod, PDRprCod, PDRCoCod, PDPCRPrc) VALUES (971, 1, 5, 1, 2.5), (971, 1, 5, 2, 3)");
+			Db.Run("INSERT INTO PDPDC (CMEmpCod, CMFilCod, PDPDCNro, PDRprCod) VALUES (971, 1, 88, 5)");
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttpd02a", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)971, (short)1, "EMPRESA", "SUPERVISOR" });
+				Enter(trn, "edtPDRprCod", 5L);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtPDRprCod"));
+				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGrd_1");
+				Assert.Equal("BETA", ((string)Call(grid.getElementAt(1), "getPDRCoNom")).Trim());
+				Assert.Equal(5.5m, Field(trn, "A4967PDRprTotPr"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PDRpr WHERE CMEmpCod = 971")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
