@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
 			// Fills def on first use. It must run before def is indexed below, or the first call
 			// would fail on a null array.
 			cursorDefinitions() ;
-			GeneXus.Data.NTier.ADO.Cursor[] cursors = new GeneXus.Data.NTier.ADO.Cursor[9];
+			GeneXus.Data.NTier.Cursor[] cursors = new GeneXus.Data.NTier.Cursor[9];
 			cursors[0] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[0]);
 			cursors[1] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[1]);
 			cursors[2] = new GeneXus.Data.NTier.ADO.ForEachCursor(def[2]);
