@@ -135,5 +135,28 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>As wcm08u saves its settings: a program's first save inserts its 35 values, the next one changes them.</summary>
+		[Fact]
+		public void ProgramSettingsAreInsertedThenChanged()
+		{
+			Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 981");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				Action<string> save = v =>
+				{
+					var values = new string[44];
+					for (int i = 0; i < values.Length; i++) values[i] = v + (i % 10);
+					GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo39b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", new object[] { (short)981, "WCM08U", values });
+				};
+				save("A");
+				save("B");
+				Assert.Equal("B0|B4|1", Convert.ToString(Db.Scalar("SELECT CONCAT(MAX(CMPrgCmp01), '|', MAX(CMPrgCmp35), '|', COUNT(*)) FROM CMPrg WHERE CMEmpCod = 981")));
+			}
+			finally { Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 981"); }
+		}
 	}
 }

@@ -575,7 +575,7 @@ namespace GeneXus.Programs {
    /// Holds the SQL for the three cursors used by evlavo39b: 0 fetches, 1 updates, 2 inserts. The
    /// indexes are the numbers passed to pr_default.execute and close.
    /// </summary>
-   public class evlavo39b__default : DataStoreHelperBase, IDataStoreHelper
+   public partial class evlavo39b__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
@@ -698,7 +698,7 @@ namespace GeneXus.Programs {
 
       public override GeneXus.Utils.GxError handleDBErrors( ref ICursor cursor ,
                                                             GeneXus.Data.ErrorHandler handler ,
-                                                            ref GeneXus.Utils.GxErrorMask GX_msglist ,
+                                                            ref GeneXus.Utils.msglist GX_msglist ,
                                                             ref int GX_NoMatch )
       {
          // All three cursors send database errors through the duplicate handler with the same

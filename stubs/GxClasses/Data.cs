@@ -236,11 +236,18 @@ namespace GeneXus.Data.NTier
 	{
 		public virtual object[] getDynamicStatement(int cursor, IGxContext context, object[] dynConstraints) => null;
 		public virtual string getDataStoreName() => "DEFAULT";
+		/// <summary>A helper's own handling of a cursor's database error: the provider already reports a duplicate key as
+		/// status 1 on every cursor and sends other errors to the program's error routine, so no helper's choice is asked.</summary>
+		public virtual GeneXus.Utils.GxError handleDBErrors(ref ICursor cursor, GeneXus.Data.ErrorHandler handler, ref GeneXus.Utils.msglist GX_msglist, ref int GX_NoMatch) => GeneXus.Utils.GxError.Default;
+		/// <summary>The cursors named report a duplicate key as their status, which the provider does for every cursor.</summary>
+		protected GeneXus.Utils.GxError handleDBErrorsDuplicates(ref ICursor cursor, GeneXus.Data.ErrorHandler handler, ref GeneXus.Utils.msglist GX_msglist, ref int GX_NoMatch, int[] cursors) => GeneXus.Utils.GxError.Status;
 	}
 
 	public partial interface ICursor
 	{
 		CursorDef Def { get; }
+		/// <summary>The cursor's number in its helper.</summary>
+		int Cursor { get; }
 	}
 
 	public abstract partial class Cursor : ICursor
@@ -253,6 +260,8 @@ namespace GeneXus.Data.NTier
 		internal int Affected;
 		internal string DynamicSql;
 		internal short[] DynamicFlags;
+		internal int Number;
+		int ICursor.Cursor => Number;
 	}
 
 	public partial interface IDataStoreProvider
@@ -281,6 +290,7 @@ namespace GeneXus.Data.NTier
 			this.helper = helper;
 			this.buffers = buffers;
 			cursors = helper.getCursors();
+			for (int i = 0; i < cursors.Length; i++) if (cursors[i] is Cursor c) c.Number = i;
 		}
 
 		public DataStoreProvider(IGxContext context, IDataStoreHelper helper, object[][] buffers, bool noCache) : this(context, helper, buffers) { }
@@ -506,6 +516,12 @@ namespace GeneXus.Data.NTier
 /// code finds them by their short names whichever of GeneXus.Data.NTier and GeneXus.Data.NTier.ADO it imports; the
 /// same names under GeneXus.Data.NTier.ADO serve its fully qualified uses.
 /// </summary>
+namespace GeneXus.Utils
+{
+	/// <summary>What a helper's handling of a database error asks: the provider's own handling, or the error as the cursor's status.</summary>
+	public enum GxError { Default, Status }
+}
+
 namespace GeneXus
 {
 	using GeneXus.Data.NTier;
