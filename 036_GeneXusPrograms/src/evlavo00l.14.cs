@@ -7,6 +7,7 @@ namespace GeneXus.Programs
    using GeneXus.Utils;
    using GeneXus.Printer;
    using GeneXus.Windows;
+   using GeneXus.Http.Client;
 
    using System.Xml.Serialization;
    using System.Data.SqlClient;
