@@ -19,7 +19,7 @@ namespace GeneXus.Programs
             case 0 :
                ((short[]) buf[0])[0] = rslt.getShort(1);
                ((short[]) buf[1])[0] = rslt.getShort(2);
-               ((string[]) buf[2])[0] = rslt.getString(3, 50);
+               ((string[]) buf[2])[0] = rslt.getVarchar(3);
                return;
             case 1 :
                ((long[]) buf[0])[0] = rslt.getLong(1);
@@ -112,20 +112,20 @@ namespace GeneXus.Programs
                ((DateTime[]) buf[7])[0] = rslt.getGXDate(8);
                return;
             case 21 :
-               ((string[]) buf[0])[0] = rslt.getString(1, 20);
+               ((string[]) buf[0])[0] = rslt.getString(1, 40);
                ((short[]) buf[1])[0] = rslt.getShort(2);
                ((long[]) buf[2])[0] = rslt.getLong(3);
-               ((string[]) buf[3])[0] = rslt.getString(4, 60);
+               ((string[]) buf[3])[0] = rslt.getLongVarchar(4);
                return;
             case 22 :
                ((short[]) buf[0])[0] = rslt.getShort(1);
-               ((string[]) buf[1])[0] = rslt.getString(2, 60);
+               ((string[]) buf[1])[0] = rslt.getLongVarchar(2);
                ((long[]) buf[2])[0] = rslt.getLong(3);
                return;
             case 23 :
                ((long[]) buf[0])[0] = rslt.getLong(1);
                ((short[]) buf[1])[0] = rslt.getShort(2);
-               ((string[]) buf[2])[0] = rslt.getString(3, 60);
+               ((string[]) buf[2])[0] = rslt.getLongVarchar(3);
                return;
             case 26 :
                ((string[]) buf[0])[0] = rslt.getString(1, 50);
@@ -350,24 +350,24 @@ namespace GeneXus.Programs
                ((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
                ((short[]) buf[2])[0] = rslt.getShort(3);
                ((short[]) buf[3])[0] = rslt.getShort(4);
-               ((string[]) buf[4])[0] = rslt.getString(5, 1);
+               ((string[]) buf[4])[0] = rslt.getLongVarchar(5);
                return;
             case 57 :
                ((int[]) buf[0])[0] = rslt.getInt(1);
                ((DateTime[]) buf[1])[0] = rslt.getGXDateTime(2);
                ((short[]) buf[2])[0] = rslt.getShort(3);
                ((short[]) buf[3])[0] = rslt.getShort(4);
-               ((string[]) buf[4])[0] = rslt.getString(5, 1);
+               ((string[]) buf[4])[0] = rslt.getLongVarchar(5);
                return;
             case 58 :
                ((long[]) buf[0])[0] = rslt.getLong(1);
                ((short[]) buf[1])[0] = rslt.getShort(2);
                ((string[]) buf[2])[0] = rslt.getLongVarchar(3);
-               ((string[]) buf[3])[0] = rslt.getString(4, 70);
+               ((string[]) buf[3])[0] = rslt.getVarchar(4);
                ((short[]) buf[4])[0] = rslt.getShort(5);
-               ((string[]) buf[5])[0] = rslt.getLongVarchar(6);
+               ((string[]) buf[5])[0] = rslt.getString(6, 100);
                ((short[]) buf[6])[0] = rslt.getShort(7);
-               ((string[]) buf[7])[0] = rslt.getLongVarchar(8);
+               ((string[]) buf[7])[0] = rslt.getString(8, 100);
                ((bool[]) buf[8])[0] = rslt.wasNull(8);
                return;
             case 59 :

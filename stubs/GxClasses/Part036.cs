@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 036 (fldkh): a statement run straight from its text (GxCommand on a data store's Db).
+// Stand-in for the GeneXus runtime, part 036 (fldkh): a statement run straight from its text (GxCommand on a data store's Db); a 1-based IndexOf of the untyped collection.
 using System;
 using GeneXus.Data.NTier;
 using MySqlConnector;
@@ -77,6 +77,12 @@ namespace GeneXus.Utils
 	{
 		/// <summary>The 1-based item as text.</summary>
 		public string GetString(int i) => Convert.ToString(this[i - 1]);
+	}
+
+	public partial class GxSimpleCollection
+	{
+		/// <summary>The 1-based position of the item; 0 when the collection lacks it (evlavo00l's variation attributes).</summary>
+		public new int IndexOf(object item) => base.IndexOf(item) + 1;
 	}
 }
 
