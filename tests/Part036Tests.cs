@@ -160,5 +160,47 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>evlavo00l, as 033's panels call it, with operation 2 deletes a product's SKU on the marketplace hub (its
+		/// settings in CMPrF of WCR02JI: API key, e-mail): the hub's 2xx answer deletes the branch's SKU row and records the
+		/// time of the synchronisation. The hub is served here through a local proxy.</summary>
+		[Fact]
+		public void SkuDeletedOnTheHubIsDeletedAtTheBranch()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CEPrL WHERE CMEmpCod = 977"); Db.Run("DELETE FROM CMPrF WHERE CMEmpCod = 977 AND CMPrgnom = 'WCR02JI'"); };
+			clean();
+			var hub = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 18977);
+			var proxy = System.Net.WebRequest.DefaultWebProxy;
+			hub.Start();
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFPth01, CMPrFCmp37) VALUES (977, 1, 'WCR02JI', 'CHAVE', 'Loja@Exemplo')");
+				Db.Run("INSERT INTO CEPrL (CMEmpCod, CEProCod, CEProFilCo, CEPrLLot, CEPrLQtd) VALUES (977, 5, 1, 'SKU977', 3)");
+				var served = System.Threading.Tasks.Task.Run(() =>
+				{
+					using (var client = hub.AcceptTcpClient())
+					{
+						var reader = new System.IO.StreamReader(client.GetStream());
+						string request = reader.ReadLine();
+						while (reader.ReadLine().Length > 0) { }
+						byte[] answer = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 204 No Content\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
+						client.GetStream().Write(answer, 0, answer.Length);
+						return request;
+					}
+				});
+				System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:18977/");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)977, (short)1, "EMPRESA", (short)2, 5L, "SKU977", "", DateTime.MinValue, DateTime.MinValue, "", "", "", "", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldkh", "GeneXus.Programs.evlavo00l", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.StartsWith("DELETE http://api.skyhub.com.br/products/SKU977 ", served.Result);
+				Assert.Equal("N", args[12]);
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CEPrL WHERE CMEmpCod = 977")));
+				Assert.NotEqual("", Convert.ToString(Db.Scalar("SELECT TRIM(CMPrFCmp36) FROM CMPrF WHERE CMEmpCod = 977 AND CMPrgnom = 'WCR02JI'")));
+			}
+			finally { System.Net.WebRequest.DefaultWebProxy = proxy; hub.Stop(); com.genexus.GXutil.MessageSink = null; clean(); }
+		}
 	}
 }
