@@ -188,6 +188,22 @@ namespace Belnovo.Tests
 			finally { Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 924"); }
 		}
 
+		/// <summary>024: pcr14b, as WCR02EG3 reactivates a customer: the active mark is cleared with the user and date of the change; another customer stays deactivated.</summary>
+		[Fact]
+		public void DeactivatedCustomerIsActiveAgain()
+		{
+			Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 983");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliAti, CRCliCUsu) VALUES (983, 1, 'D', 'OLD'), (983, 2, 'D', 'OLD')");
+			try
+			{
+				object[] args = { (short)983, (long)1, "", "CRCLIATI", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr14b", new object[] { Connected(), -1, null }, "execute", args);
+				Assert.Equal("|SUPERVISOR|1", Db.Scalar("SELECT CONCAT(CRCliAti, '|', CRCliCUsu, '|', CRCliCDta = CURDATE()) FROM CRCli WHERE CMEmpCod = 983 AND CRCliCod = 1"));
+				Assert.Equal("D", Db.Scalar("SELECT CRCliAti FROM CRCli WHERE CMEmpCod = 983 AND CRCliCod = 2"));
+			}
+			finally { Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 983"); }
+		}
+
 		/// <summary>022: pcr101a, as the loading map's F4 write-off calls it: "Y" sets the status of the rows of the six-part key (any type) and leaves the other rows alone; "R" reads it back.</summary>
 		[Fact]
 		public void WriteOffSetsTheStatusOfTheMapEntryAndReadsItBack()
