@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
          AV170Pgmname = "TTCP05G";
          edtavPgmname.setValue( AV170Pgmname );
          GXt_char11 = A2702CPMov4PQA;
-         new fldcepro(context ).execute( ref  A25CMEmpCod, ref  A2636CPMov4ProQ, out  GXt_char11) ;
+         args = new Object[] {A25CMEmpCod, A2636CPMov4ProQ, GXt_char11}; GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce56a", new Object[] {context, remoteHandle, context}, "execute", args); A2636CPMov4ProQ = (decimal)(args[1]); GXt_char11 = (String)(args[2]);
          A2702CPMov4PQA = GXt_char11;
          // Product code carries over only when inserting.
          if ( ( A424CEProCod != 0 ) && StringUtil.StrCmp(Gx_mode, "INS") == 0 )

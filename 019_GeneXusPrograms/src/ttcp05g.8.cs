@@ -48,7 +48,7 @@ namespace GeneXus.Programs {
 			((com.genexus.ui.GUIObject)cmbavCepropag).setValue( AV48CEProPAg );
 			AV82CEProCST = edtavCeprocst.getValue() ;
 			((com.genexus.ui.GUIObject)edtavCeprocst).setValue( AV82CEProCST );
-			AV94CEProPcn = (decimal)(edtavCepropcn.getValue());
+			AV94CEProPcn = edtavCepropcn.getValue();
 			((com.genexus.ui.GUIObject)edtavCepropcn).setValue( AV94CEProPcn );
 			A2684CPMov4Ind = edtCPMov4Ind.getValue() ;
 			edtCPMov4Ind.setValue( A2684CPMov4Ind );

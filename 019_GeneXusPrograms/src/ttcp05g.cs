@@ -545,26 +545,19 @@ namespace GeneXus.Programs
         /// null until created.
         /// </summary>
         protected com.genexus.ui.GXPanel GXPanel1;
-        protected com.genexus.ui.GUIObjectInt edtCPMov4Ite;
         /// <summary>
         /// Date columns, here and in edtCPMov4Vct, edtCPMov4FabL, edtCPMov2DtaN and edtavToday, use
         /// GUIObjectDatetime, matching their DateTime fields.
         /// </summary>
-        protected GeneXus.Windows.GUIObjectDatetime edtCPMovDta;
-        protected com.genexus.ui.GUIObjectInt edtCPMovSeq;
         protected com.genexus.ui.GUIObjectString edtavCmempnomfa;
-        protected com.genexus.ui.GUIObjectString edtCPMov4CodC;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4EstA;
-        protected com.genexus.ui.GUIObjectLong edtCEProCod;
         protected com.genexus.ui.GUIObjectString edtCPMov4ProD;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4TotF;
-        protected com.genexus.ui.GUIObjectInt edtCPMov4NCM;
         protected com.genexus.ui.GUIObjectString edtCPMov4NCMD;
         protected com.genexus.ui.GUIObjectString cmbavCepropag;
         protected com.genexus.ui.GUIObjectString edtavCepropcn;
         protected com.genexus.ui.GUIObjectString edtavCeprocor;
         protected com.genexus.ui.GUIObjectString edtavCepronro;
-        protected com.genexus.ui.GUIObjectString edtCPMov4CST;
         protected com.genexus.ui.GUIObjectString edtavDescst;
         protected com.genexus.ui.GUIObjectShort edtCPMov4IDEP;
         protected com.genexus.ui.GUIObjectString edtavCepcncor;
@@ -572,66 +565,32 @@ namespace GeneXus.Programs
         protected com.genexus.ui.GUIObjectString edtavCeprocst;
         protected GeneXus.Windows.GUIObjectDecimal2 edtavCpmov4estantent;
         protected com.genexus.ui.GUIObjectString edtavCeprodesfor;
-        protected com.genexus.ui.GUIObjectShort edtCPMov4CFOP;
         /// <summary>
         /// This control is a GUIObjectLong, matching the long type of AV103CEProCodFor.
         /// </summary>
         protected com.genexus.ui.GUIObjectLong edtavCeprocodfor;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4CusF;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4ProQ;
         protected com.genexus.ui.GUIObjectString edtCPMov4Und;
-        protected com.genexus.ui.GUIObjectString edtCPMov4Lot;
-        protected GeneXus.Windows.GUIObjectDatetime edtCPMov4Vct;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4Ind;
         protected GeneXus.Windows.GUIObjectDecimal2 edtavCepro1cus;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4CusP;
-        protected GeneXus.Windows.GUIObjectDatetime edtCPMov4FabL;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4TotC;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4PerD;
         protected com.genexus.ui.GUIObjectString edtCPMov4NroS;
         protected GeneXus.Windows.GUIObjectDatetime edtCPMov2DtaN;
-        protected com.genexus.ui.GUIObjectLong edtCPMov2NroN;
         protected com.genexus.ui.GUIObjectString edtCPMov2SerN;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4VlrD;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4VUnD;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4VlrS;
         protected com.genexus.ui.GUIObjectString edtavCeprofab;
         protected GeneXus.Windows.GUIObjectDecimal2 edtavTela_cpmov4cuspro;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4VlDs;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4VTPi;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4VTCo;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4P_Di;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4DifI;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4CusD;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4PrcF;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4VlrF;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4AliI;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4BasI;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4VlIC;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4CusL;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4AlqS;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4BasS;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4Vlr_;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4CusA;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4AlqI;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4VlrU;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4VlrI;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4CusH;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4Per_;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4IcmD;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov2FDsc;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4Mrg;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4ProP;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4NovP;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4MrgA;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4bFCP;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4pFCP;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4vFCP;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4bSTF;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4pSTF;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4vSTF;
-        protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4Vl_A;
-        protected com.genexus.ui.GUIObjectString edtCPMov4Ref;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4CusE;
         protected com.genexus.ui.GUIObjectString chkavCfgautprg;
         protected com.genexus.ui.GUIObjectShort edtavEc;
