@@ -948,5 +948,56 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov1", "CPMov2", "CPMov3", "CPMov4" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 957");
 		}
+			/// <summary>ttcp05g, an entry's item line, opened by its keys and mode as the program loads it (fldcp): a new line's item
+		/// number 0 becomes the entry's next (pcp05g), the line typed is saved with its product and quantity, and changed in UPD mode.</summary>
+		[Fact]
+		public void EntryItemLineTakesTheNextItemNumberAndIsSaved()
+		{
+			foreach (var table in new[] { "CPMov2", "CPMov4", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 973");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 973");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (973)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (973, 1)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (973, 9735, 'OLEO DIESEL S10')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) VALUES (973, 1, '2026-11-03', 7)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod) VALUES (973, 1, '2026-11-03', 7, 1, 9735)");
+			var loader = Context(out var context);
+			// Its Start event runs the program-permission check evlavo39a (015): the test starts behind it, as ttcp05c's does.
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			Func<int, string, com.genexus.ui.GXWorkpanel> open = (item, mode) =>
+			{
+				object t = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05g", loader);
+				t.GetType().GetProperty("Form", flags).GetValue(t);
+				foreach (var m in new[] { "screen", "initialize" })
+					t.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(t, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)973), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)),
+					("A682CPMovSeq", 7), ("A2666CPMov4Ite", item), ("Gx_mode", mode), ("AV17UsuNom", "TESTE") })
+					t.GetType().GetField(kv.Item1, flags).SetValue(t, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					t.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(t, null);
+				return (com.genexus.ui.GXWorkpanel)t;
+			};
+			Action<com.genexus.ui.GXWorkpanel, string, object> type = (trn, control, value) =>
+			{
+				var c = (com.genexus.ui.GUIObject)Field(trn, control);
+				if (value is long l) c.setValue(l); else if (value is string text) c.setValue(text); else c.setValue((decimal)value);
+				trn.updateAttributes(Field(trn, control));
+			};
+			Func<string> lines = () => Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov4Ite, ':', CEProCod, ':', CAST(CPMov4ProQ AS DECIMAL(10,2))) ORDER BY CPMov4Ite SEPARATOR '|') FROM CPMov4 WHERE CMEmpCod = 973"));
+			var panel = open(0, "INS");
+			panel.focusEventDispatch(Field(panel, "edtCPMov4Ite"));
+			Assert.Equal(2, (int)Field(panel, "A2666CPMov4Ite"));
+			type(panel, "edtCEProCod", 9735L);
+			type(panel, "edtCPMov4ProD", "OLEO DIESEL S10");
+			type(panel, "edtCPMov4ProQ", 4m);
+			panel.actionEventDispatch(Field(panel, "bttBtn_enter1"));
+			Assert.Equal("1:9735:0.00|2:9735:4.00", lines());
+
+			panel = open(2, "UPD");
+			panel.focusEventDispatch(Field(panel, "edtCPMovSeq"));
+			type(panel, "edtCPMov4ProQ", 5m);
+			panel.actionEventDispatch(Field(panel, "bttBtn_enter1"));
+			Assert.Equal("1:9735:0.00|2:9735:5.00", lines());
+		}
 	}
 }
