@@ -549,6 +549,7 @@ namespace GeneXus.Programs
         /// Date columns, here and in edtCPMov4Vct, edtCPMov4FabL, edtCPMov2DtaN and edtavToday, use
         /// GUIObjectDatetime, matching their DateTime fields.
         /// </summary>
+        protected GeneXus.Windows.GUIObjectDatetime edtCPMovDta;
         protected com.genexus.ui.GUIObjectString edtavCmempnomfa;
         protected GeneXus.Windows.GUIObjectDecimal2 edtCPMov4EstA;
         protected com.genexus.ui.GUIObjectString edtCPMov4ProD;

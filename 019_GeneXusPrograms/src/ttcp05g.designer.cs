@@ -13,10 +13,6 @@ namespace GeneXus.Programs {
         /// </summary>
         protected com.genexus.ui.GUIObjectInt edtCPMov4Ite;
         /// <summary>
-        /// (Generated) Designer variable for <see cref="edtCPMovDta"/>.
-        /// </summary>
-        protected GeneXus.Windows.GUIObjectDatetime edtCPMovDta;
-        /// <summary>
         /// (Generated) Designer variable for <see cref="edtCPMovSeq"/>.
         /// </summary>
         protected com.genexus.ui.GUIObjectInt edtCPMovSeq;
