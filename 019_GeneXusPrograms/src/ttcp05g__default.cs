@@ -365,100 +365,11 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
+				case 16 :
 					((string[]) buf[0])[0] = rslt.getVarchar(1);
 					((bool[]) buf[1])[0] = rslt.wasNull(1);
 					break;
 				case 1 :
-					((decimal[]) buf[0])[0] = rslt.getDecimal(1);
-					((short[]) buf[1])[0] = rslt.getShort(2);
-					((decimal[]) buf[2])[0] = rslt.getDecimal(3);
-					((string[]) buf[3])[0] = rslt.getString(4, 5);
-					((string[]) buf[4])[0] = rslt.getString(5, 3);
-					((decimal[]) buf[5])[0] = rslt.getDecimal(6);
-					((string[]) buf[6])[0] = rslt.getString(7, 4);
-					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
-					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
-					((decimal[]) buf[9])[0] = rslt.getDecimal(10);
-					((decimal[]) buf[10])[0] = rslt.getDecimal(11);
-					((decimal[]) buf[11])[0] = rslt.getDecimal(12);
-					((decimal[]) buf[12])[0] = rslt.getDecimal(13);
-					((decimal[]) buf[13])[0] = rslt.getDecimal(14);
-					((decimal[]) buf[14])[0] = rslt.getDecimal(15);
-					((decimal[]) buf[15])[0] = rslt.getDecimal(16);
-					((decimal[]) buf[16])[0] = rslt.getDecimal(17);
-					((decimal[]) buf[17])[0] = rslt.getDecimal(18);
-					((decimal[]) buf[18])[0] = rslt.getDecimal(19);
-					((decimal[]) buf[19])[0] = rslt.getDecimal(20);
-					((decimal[]) buf[20])[0] = rslt.getDecimal(21);
-					((decimal[]) buf[21])[0] = rslt.getDecimal(22);
-					((DateTime[]) buf[22])[0] = rslt.getGXDate(23);
-					((short[]) buf[23])[0] = rslt.getShort(24);
-					((short[]) buf[24])[0] = rslt.getShort(25);
-					((long[]) buf[25])[0] = rslt.getLong(26);
-					((bool[]) buf[26])[0] = rslt.wasNull(26);
-					((DateTime[]) buf[27])[0] = rslt.getGXDate(27);
-					((int[]) buf[28])[0] = rslt.getInt(28);
-					((int[]) buf[29])[0] = rslt.getInt(29);
-					((short[]) buf[30])[0] = rslt.getShort(30);
-					((decimal[]) buf[31])[0] = rslt.getDecimal(31);
-					((decimal[]) buf[32])[0] = rslt.getDecimal(32);
-					((decimal[]) buf[33])[0] = rslt.getDecimal(33);
-					((decimal[]) buf[34])[0] = rslt.getDecimal(34);
-					((decimal[]) buf[35])[0] = rslt.getDecimal(35);
-					((decimal[]) buf[36])[0] = rslt.getDecimal(36);
-					((decimal[]) buf[37])[0] = rslt.getDecimal(37);
-					((string[]) buf[38])[0] = rslt.getVarchar(38);
-					((DateTime[]) buf[39])[0] = rslt.getGXDate(39);
-					((decimal[]) buf[40])[0] = rslt.getDecimal(40);
-					((short[]) buf[41])[0] = rslt.getShort(41);
-					((decimal[]) buf[42])[0] = rslt.getDecimal(42);
-					((decimal[]) buf[43])[0] = rslt.getDecimal(43);
-					((decimal[]) buf[44])[0] = rslt.getDecimal(44);
-					((decimal[]) buf[45])[0] = rslt.getDecimal(45);
-					((string[]) buf[46])[0] = rslt.getString(46, 20);
-					((decimal[]) buf[47])[0] = rslt.getDecimal(47);
-					((decimal[]) buf[48])[0] = rslt.getDecimal(48);
-					((decimal[]) buf[49])[0] = rslt.getDecimal(49);
-					((decimal[]) buf[50])[0] = rslt.getDecimal(50);
-					((decimal[]) buf[51])[0] = rslt.getDecimal(51);
-					((decimal[]) buf[52])[0] = rslt.getDecimal(52);
-					((decimal[]) buf[53])[0] = rslt.getDecimal(53);
-					((string[]) buf[54])[0] = rslt.getVarchar(54);
-					((decimal[]) buf[55])[0] = rslt.getDecimal(55);
-					((string[]) buf[56])[0] = rslt.getString(56, 1);
-					((decimal[]) buf[57])[0] = rslt.getDecimal(57);
-					((decimal[]) buf[58])[0] = rslt.getDecimal(58);
-					((string[]) buf[59])[0] = rslt.getString(59, 30);
-					((string[]) buf[60])[0] = rslt.getString(60, 20);
-					((decimal[]) buf[61])[0] = rslt.getDecimal(61);
-					((string[]) buf[62])[0] = rslt.getString(62, 20);
-					((decimal[]) buf[63])[0] = rslt.getDecimal(63);
-					((decimal[]) buf[64])[0] = rslt.getDecimal(64);
-					((decimal[]) buf[65])[0] = rslt.getDecimal(65);
-					((decimal[]) buf[66])[0] = rslt.getDecimal(66);
-					((decimal[]) buf[67])[0] = rslt.getDecimal(67);
-					((DateTime[]) buf[68])[0] = rslt.getGXDateTime(68);
-					((string[]) buf[69])[0] = rslt.getString(69, 3);
-					((decimal[]) buf[70])[0] = rslt.getDecimal(70);
-					((decimal[]) buf[71])[0] = rslt.getDecimal(71);
-					((int[]) buf[72])[0] = rslt.getInt(72);
-					((decimal[]) buf[73])[0] = rslt.getDecimal(73);
-					((decimal[]) buf[74])[0] = rslt.getDecimal(74);
-					((string[]) buf[75])[0] = rslt.getString(75, 3);
-					((string[]) buf[76])[0] = rslt.getVarchar(76);
-					((decimal[]) buf[77])[0] = rslt.getDecimal(77);
-					((decimal[]) buf[78])[0] = rslt.getDecimal(78);
-					((decimal[]) buf[79])[0] = rslt.getDecimal(79);
-					((decimal[]) buf[80])[0] = rslt.getDecimal(80);
-					((short[]) buf[81])[0] = rslt.getShort(81);
-					((short[]) buf[82])[0] = rslt.getShort(82);
-					((string[]) buf[83])[0] = rslt.getString(83, 2);
-					((string[]) buf[84])[0] = rslt.getString(84, 2);
-					((string[]) buf[85])[0] = rslt.getString(85, 2);
-					((decimal[]) buf[86])[0] = rslt.getDecimal(86);
-					((decimal[]) buf[87])[0] = rslt.getDecimal(87);
-					((short[]) buf[88])[0] = rslt.getShort(88);
-					break;
 				case 2 :
 					((decimal[]) buf[0])[0] = rslt.getDecimal(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
@@ -749,29 +660,14 @@ namespace GeneXus.Programs {
 					((short[]) buf[137])[0] = rslt.getShort(134);
 					break;
 				case 10 :
-					((short[]) buf[0])[0] = rslt.getShort(1);
-					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
-					((int[]) buf[3])[0] = rslt.getInt(4);
-					((int[]) buf[4])[0] = rslt.getInt(5);
-					break;
 				case 11 :
-					((short[]) buf[0])[0] = rslt.getShort(1);
-					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
-					((int[]) buf[3])[0] = rslt.getInt(4);
-					((int[]) buf[4])[0] = rslt.getInt(5);
-					break;
 				case 12 :
+				case 20 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((short[]) buf[1])[0] = rslt.getShort(2);
 					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
 					((int[]) buf[3])[0] = rslt.getInt(4);
 					((int[]) buf[4])[0] = rslt.getInt(5);
-					break;
-				case 16 :
-					((string[]) buf[0])[0] = rslt.getVarchar(1);
-					((bool[]) buf[1])[0] = rslt.wasNull(1);
 					break;
 				case 17 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -798,13 +694,6 @@ namespace GeneXus.Programs {
 					((string[]) buf[5])[0] = rslt.getVarchar(6);
 					((string[]) buf[6])[0] = rslt.getVarchar(7);
 					break;
-				case 20 :
-					((short[]) buf[0])[0] = rslt.getShort(1);
-					((short[]) buf[1])[0] = rslt.getShort(2);
-					((DateTime[]) buf[2])[0] = rslt.getGXDate(3);
-					((int[]) buf[3])[0] = rslt.getInt(4);
-					((int[]) buf[4])[0] = rslt.getInt(5);
-					break;
 			}
 		}
 
@@ -815,16 +704,17 @@ namespace GeneXus.Programs {
 			switch ( cursor )
 			{
 				case 0 :
+				case 16 :
 					stmt.SetParameter(1, (int)parms[0]);
 					break;
 				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					break;
 				case 2 :
+				case 9 :
+				case 10 :
+				case 15 :
+				case 17 :
+				case 18 :
+				case 19 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
 					stmt.SetParameter(3, (DateTime)parms[2]);
@@ -835,6 +725,7 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(1, (short)parms[0]);
 					break;
 				case 4 :
+				case 8 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
 					break;
@@ -850,42 +741,14 @@ namespace GeneXus.Programs {
 					}
 					break;
 				case 6 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					break;
 				case 7 :
+				case 20 :
 					stmt.SetParameter(1, (short)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
 					stmt.SetParameter(3, (DateTime)parms[2]);
 					stmt.SetParameter(4, (int)parms[3]);
-					break;
-				case 8 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					break;
-				case 9 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					break;
-				case 10 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
 					break;
 				case 11 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					break;
 				case 12 :
 					stmt.SetParameter(1, (int)parms[0]);
 					stmt.SetParameter(2, (short)parms[1]);
@@ -1086,43 +949,6 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(86, (DateTime)parms[86]);
 					stmt.SetParameter(87, (int)parms[87]);
 					stmt.SetParameter(88, (int)parms[88]);
-					break;
-				case 15 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					break;
-				case 16 :
-					stmt.SetParameter(1, (int)parms[0]);
-					break;
-				case 17 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					break;
-				case 18 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					break;
-				case 19 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					break;
-				case 20 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
 					break;
 			}
 		}
