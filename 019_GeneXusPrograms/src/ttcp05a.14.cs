@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
          GXt_decimal1 = A5370CPMov4DevQ;
          // pcp19d takes its last argument by ref, so the value goes through the GXt_decimal1
          // temporary and is then stored in A5370CPMov4DevQ.
-         new GeneXus.Programs.pcp19d(context, remoteHandle, context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2666CPMov4Ite, ref  GXt_decimal1) ;
+         new GeneXus.Programs.pcp19d(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  A2666CPMov4Ite, ref  GXt_decimal1) ;
          A5370CPMov4DevQ = GXt_decimal1;
          if ( ( A424CEProCod != 0 ) && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) )
          {

@@ -8,6 +8,7 @@ using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Metadata;
 using System.Xml.Serialization;
+using com.genexus.ui;
 namespace GeneXus.Programs
 {
 	public partial class ttcp05a : GXTransaction

@@ -236,3 +236,32 @@ namespace com.genexus.uifactory
 		}
 	}
 }
+
+namespace com.genexus.ui
+{
+	/// <summary>ttcp05a's screen pieces over properties and capitalised names: a grid column's enabled and visible state, the
+	/// window's size and place.</summary>
+	public partial class GXSubfileColumn
+	{
+		public int Enabled { get => getEnabled(); set => setEnabled(value); }
+		public int Visible { get => getGXVisible(); set => setGXVisible(value); }
+	}
+	public abstract partial class GXWorkpanel
+	{
+		public int GetHeight() => getHeight();
+		public int GetWidth() => getWidth();
+		public void SetTop(int top) => setTop(top);
+		public void SetLeft(int left) => setLeft(left);
+	}
+}
+
+namespace com.genexus.uifactory
+{
+	/// <summary>A button as ttcp05a's pieces see it: its visibility (the component's) and its tooltip set.</summary>
+	public partial interface IGXButton { int Visible { get; set; } void SetTooltip(string text); }
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXButton { public void SetTooltip(string text) => setTooltip(text); }
+}
