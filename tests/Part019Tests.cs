@@ -948,5 +948,105 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov1", "CPMov2", "CPMov3", "CPMov4" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 957");
 		}
+
+		/// <summary>ttcp05a, opened on an entry as ttcp05d's callers open theirs: the entry's item lines load on the grid with the
+		/// entry's totals; a changed line is saved to that line only.</summary>
+		[Fact]
+		public void EntryItemLinesLoadOnTheGridAndAChangedLineIsSaved()
+		{
+			var tables = new[] { "CPMov4", "CPMov2", "CPMov1", "CEPro", "CMFil", "CmEmp" };
+			foreach (var table in tables)
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 975");
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (975)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (975, 1)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (975, 97501, 'OLEO 1L')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (975, 1, '2026-11-03')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) VALUES (975, 1, '2026-11-03', 7)");
+			Db.Run("REPLACE INTO CENCM (CENCMCod, CENCMDes) VALUES (97597501, 'OLEOS')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4ProQ, CPMov4CusP, CPMov4TotC, CPMov4CFOP, CPMov4NCM) VALUES " +
+				"(975, 1, '2026-11-03', 7, 1, 97501, 'OLEO 1L', 10, 5, 50, 1102, 97597501), (975, 1, '2026-11-03', 7, 2, 97501, 'OLEO 1L', 2, 5, 10, 1102, 97597501)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				var loader = Context(out var context);
+				// Its Start event runs the user and program checks (evlavo57a, 015): the test starts behind them.
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05a", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)975), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV17UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Assert.Equal(60m, (decimal)Field(trn, "A2427CPMov2TotC"));
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp05a__sf1)e.nextElement();
+					if (row.getCPMov4Ite() != 0) rows.Add(row.getCPMov4Ite() + " " + row.getCEProCod() + " " + row.getCPMov4TotC());
+				}
+				Assert.Equal(new[] { "1 97501 50.00", "2 97501 10.00" }, rows.Select(r => r.Replace(",", ".")).ToArray());
+				var second = (GeneXus.Programs.subttcp05a__sf1)grid.getElementAt(1);
+				second.setCPMov4CFOP(2102);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttButtonelement2"));
+				Assert.Equal("1:1102|2:2102", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov4Ite, ':', CPMov4CFOP) ORDER BY CPMov4Ite SEPARATOR '|') FROM CPMov4 WHERE CMEmpCod = 975")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+			foreach (var table in tables)
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 975");
+			Db.Run("DELETE FROM CENCM WHERE CENCMCod = 97597501");
+		}
+
+		/// <summary>ttcp01l, the quick entry of an entry's products: the entry's product lines load on the grid with the
+		/// entry's totals; a changed line is saved to that line only.</summary>
+		[Fact]
+		public void QuickEntryProductLinesLoadOnTheGridAndAChangedLineIsSaved()
+		{
+			var tables = new[] { "CPMov4", "CPMov2", "CPMov1", "CEPro", "CPCli", "CMFil", "CmEmp" };
+			foreach (var table in tables)
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 975");
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (975)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (975, 1)");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (975, 97501, 'DISTRIBUIDORA L')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (975, 97501, 'OLEO 1L')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (975, 1, '2026-11-03')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2PrxI) VALUES (975, 1, '2026-11-03', 7, 97501, 3)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4ProQ, CPMov4CusP, CPMov4TotC) VALUES " +
+				"(975, 1, '2026-11-03', 7, 1, 97501, 'OLEO 1L', 10, 5, 50), (975, 1, '2026-11-03', 7, 2, 97501, 'OLEO 1L', 2, 5, 10)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				var loader = Context(out var context);
+				// Its Start event runs the user and program checks (evlavo57a, 015): the test starts behind them.
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01l", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)975), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("AV96CPMovSeq", 7), ("AV17UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Assert.Equal(60m, (decimal)Field(trn, "A2427CPMov2TotC"));
+				Assert.Equal("DISTRIBUIDORA L", ((string)Field(trn, "A963CPCliDes")).Trim());
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp01l__sf1)e.nextElement();
+					if (row.getCPMov4Ite() != 0) rows.Add(row.getCPMov4Ite() + " " + row.getCEProCod() + " " + row.getCPMov4TotC().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "1 97501 50.00", "2 97501 10.00" }, rows);
+				var second = (GeneXus.Programs.subttcp01l__sf1)grid.getElementAt(1);
+				second.setCPMov4NroS("LOTE 9");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttButtonelement2"));
+				Assert.Equal("1:|2:LOTE 9", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov4Ite, ':', TRIM(CPMov4NroS)) ORDER BY CPMov4Ite SEPARATOR '|') FROM CPMov4 WHERE CMEmpCod = 975")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+			foreach (var table in tables)
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 975");
+		}
 	}
 }
