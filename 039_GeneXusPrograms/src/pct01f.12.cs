@@ -25,7 +25,7 @@ namespace GeneXus.Programs {
          // AV36Idx-1.
          while ( AV36Idx < 999 )
          {
-            AV36Idx = (int)(AV36Idx+1);
+            AV36Idx = (short)(AV36Idx+1);
             if ( StringUtil.StrCmp(AV219TabAchou490[AV36Idx-1], "N") == 0 )
             {
                AV219TabAchou490[AV36Idx-1] = "S";
@@ -342,7 +342,7 @@ namespace GeneXus.Programs {
          // When all 999 slots are full and none match, the unit is not recorded at all.
          while ( AV37Idy < 999 )
          {
-            AV37Idy = (int)(AV37Idy+1);
+            AV37Idy = (short)(AV37Idy+1);
             // The code is matched before the empty-slot test, so a known unit ends the search
             // without being added again.
             if ( StringUtil.StrCmp(AV59TabCodUnd[AV37Idy-1], AV62CodUnd) == 0 )

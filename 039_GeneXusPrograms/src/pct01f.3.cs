@@ -386,7 +386,7 @@ namespace GeneXus.Programs
                   {
                      AV376OK = "N";
                   }
-                  AV36Idx = (int)(AV36Idx+1);
+                  AV36Idx = (short)(AV36Idx+1);
                }
                // A plain 44-character key is accepted only if its characters 4..47 are digits. For
                // a 44-character value that covers characters 4..44, so its first three characters
@@ -826,7 +826,7 @@ namespace GeneXus.Programs
                      if (true) return;
                   }
                   AV19Linha = "|C170|";
-                  AV87SeqItem = (long)(AV87SeqItem+1);
+                  AV87SeqItem = (int)(AV87SeqItem+1);
                   // The sequence is a running counter. It is not A2666, so numbering stays
                   // contiguous even when items are skipped or missing.
                   AV19Linha = AV19Linha + StringUtil.Trim( StringUtil.Str( (decimal)(AV87SeqItem), 6, 0));
@@ -1075,7 +1075,7 @@ namespace GeneXus.Programs
                            // new codes are no longer reported.
                            while ( ( AV36Idx < 999 ) )
                            {
-                              AV36Idx = (int)(AV36Idx+1);
+                              AV36Idx = (short)(AV36Idx+1);
                               if ( AV130ErrosCFOP[AV36Idx-1] == AV104CMNOpEnt )
                               {
                                  /* Exit For each command. Update data (if necessary), close cursors & exit. */
@@ -1381,7 +1381,7 @@ namespace GeneXus.Programs
                         AV36Idx = 0;
                         while ( ( AV36Idx < 999 ) )
                         {
-                           AV36Idx = (int)(AV36Idx+1);
+                           AV36Idx = (short)(AV36Idx+1);
                            if ( StringUtil.Len( StringUtil.Trim( AV324TabCodCtb[AV36Idx-1])) == 0 )
                            {
                               AV324TabCodCtb[AV36Idx-1] = StringUtil.Trim( AV321CMNOpCtbAn);
@@ -1421,7 +1421,7 @@ namespace GeneXus.Programs
                      AV36Idx = 0;
                      while ( ( AV36Idx < 999 ) )
                      {
-                        AV36Idx = (int)(AV36Idx+1);
+                        AV36Idx = (short)(AV36Idx+1);
                         if ( ( StringUtil.StrCmp(AV26TabCST[AV36Idx-1], AV135CST) == 0 ) && ( AV24TabAliq[AV36Idx-1] == AV314CPMov4AliIcms ) && ( AV25TabCFOP[AV36Idx-1] == AV104CMNOpEnt ) )
                         {
                            // The operation value is cost total minus discount plus the other

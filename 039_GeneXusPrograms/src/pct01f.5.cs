@@ -406,7 +406,7 @@ namespace GeneXus.Programs
 									AV36Idx = 0;
 									while ( AV36Idx < 999 )
 									{
-										AV36Idx = (int)(AV36Idx+1);
+										AV36Idx = (short)(AV36Idx+1);
 										if ( AV130ErrosCFOP[AV36Idx-1] == AV104CMNOpEnt )
 										{
 											if (true) break;
@@ -435,7 +435,7 @@ namespace GeneXus.Programs
 							AV36Idx = 0;
 							while ( AV36Idx < 999 )
 							{
-								AV36Idx = (int)(AV36Idx+1);
+								AV36Idx = (short)(AV36Idx+1);
 								// Entries are grouped by the key (situation code, item rate,
 								// operation code). The scan stops at the first matching slot or
 								// the first empty slot. Filled slots are never cleared inside a
@@ -520,7 +520,7 @@ namespace GeneXus.Programs
 					AV36Idx = 0;
 					while ( AV36Idx < 999 )
 					{
-						AV36Idx = (int)(AV36Idx+1);
+						AV36Idx = (short)(AV36Idx+1);
 						if ( StringUtil.StrCmp(AV26TabCST[AV36Idx-1], "") == 0 )
 						{
 							if (true) break;

@@ -443,7 +443,7 @@ namespace GeneXus.Programs {
                            AV36Idx = 0;
                            while ( AV36Idx < 999 )
                            {
-                              AV36Idx = (int)(AV36Idx+1);
+                              AV36Idx = (short)(AV36Idx+1);
                               if ( AV130ErrosCFOP[AV36Idx-1] == AV104CMNOpEnt )
                               {
                                  if (true) break;
@@ -476,7 +476,7 @@ namespace GeneXus.Programs {
                      AV36Idx = 0;
                      while ( AV36Idx < 999 )
                      {
-                        AV36Idx = (int)(AV36Idx+1);
+                        AV36Idx = (short)(AV36Idx+1);
                         if ( ( StringUtil.StrCmp(AV26TabCST[AV36Idx-1], AV135CST) == 0 ) && ( AV24TabAliq[AV36Idx-1] == A2655CPMov4AliI ) && ( AV25TabCFOP[AV36Idx-1] == AV104CMNOpEnt ) )
                         {
                            // The operation value is TotC - VlrD + VlDs + VlrI + Vlr_. Example: 100
@@ -550,7 +550,7 @@ namespace GeneXus.Programs {
                AV36Idx = 0;
                while ( AV36Idx < 999 )
                {
-                  AV36Idx = (int)(AV36Idx+1);
+                  AV36Idx = (short)(AV36Idx+1);
                   if ( StringUtil.StrCmp(AV26TabCST[AV36Idx-1], "") == 0 )
                   {
                      if (true) break;

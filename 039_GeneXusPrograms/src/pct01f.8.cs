@@ -234,7 +234,7 @@ namespace GeneXus.Programs
 									// ends the search.
 									while ( AV36Idx < 999 )
 									{
-										AV36Idx = (int)(AV36Idx+1);
+										AV36Idx = (short)(AV36Idx+1);
 										if ( ( StringUtil.StrCmp(AV26TabCST[(int)((AV36Idx))-1], AV135CST) == 0 ) && ( AV24TabAliq[(int)((AV36Idx))-1] == AV208AliqICMS ) && ( AV25TabCFOP[(int)((AV36Idx))-1] == AV63CFOP ) )
 										{
 											AV33TabVrOp[(int)((AV36Idx))-1] = (decimal)(AV33TabVrOp[(int)((AV36Idx))-1]+AV311vItem);
@@ -829,7 +829,7 @@ namespace GeneXus.Programs
 								AV36Idx = 0;
 								while ( AV36Idx < 999 )
 								{
-									AV36Idx = (int)(AV36Idx+1);
+									AV36Idx = (short)(AV36Idx+1);
 									if ( StringUtil.StrCmp(AV26TabCST[(int)((AV36Idx))-1], "") == 0 )
 									{
 										if (true) break;

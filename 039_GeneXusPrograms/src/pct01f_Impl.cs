@@ -444,7 +444,7 @@ namespace GeneXus.Programs
                            AV36Idx = 0;
                            while ( AV36Idx < 999 )
                            {
-                              AV36Idx = (int)(AV36Idx+1);
+                              AV36Idx = (short)(AV36Idx+1);
                               if ( AV130ErrosCFOP[AV36Idx-1] == AV104CMNOpEnt )
                               {
                                  if (true) break;
@@ -475,7 +475,7 @@ namespace GeneXus.Programs
                      AV36Idx = 0;
                      while ( AV36Idx < 999 )
                      {
-                        AV36Idx = (int)(AV36Idx+1);
+                        AV36Idx = (short)(AV36Idx+1);
                         if ( ( StringUtil.StrCmp(AV26TabCST[AV36Idx-1], AV135CST) == 0 ) && ( AV24TabAliq[AV36Idx-1] == A2655CPMov4AliI ) && ( AV25TabCFOP[AV36Idx-1] == AV104CMNOpEnt ) )
                         {
                            // Operation value = item total − VlrD + VlDs + VlrI + Vlr_. For
@@ -551,7 +551,7 @@ namespace GeneXus.Programs
                AV36Idx = 0;
                while ( AV36Idx < 999 )
                {
-                  AV36Idx = (int)(AV36Idx+1);
+                  AV36Idx = (short)(AV36Idx+1);
                   if ( StringUtil.StrCmp(AV26TabCST[AV36Idx-1], "") == 0 )
                   {
                      if (true) break;
@@ -968,8 +968,8 @@ namespace GeneXus.Programs
                }
                // Both counters advance for every invoice that reaches this point, whatever the
                // layout value.
-               AV65Qtd_Bloco_C = (decimal)(AV65Qtd_Bloco_C+1);
-               AV272Registros_C500 = (decimal)(AV272Registros_C500+1);
+               AV65Qtd_Bloco_C = (long)(AV65Qtd_Bloco_C+1);
+               AV272Registros_C500 = (long)(AV272Registros_C500+1);
                if ( AV48Layout == 1 )
                {
                   // Only layout 1 passes the supplier state to S4131, which runs after the record
