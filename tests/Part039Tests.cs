@@ -259,5 +259,31 @@ namespace Belnovo.Tests
 			campos.setValue("B");
 			Assert.Equal("B - Observações", list.getDescription());
 		}
+			/// <summary>pct01f, loaded from fldout2 as uwct01e runs it, writes a new text file with the inventory section (Bloco H)
+		/// asked for: H001, H005 with the month's last day and the stock value (balances of CT07A, kind 3), one H010 per product
+		/// of the group while that value is above zero, H990, then the closed block K of a 2026 period.</summary>
+		[Fact]
+		public void TextFileHoldsTheInventoryBlockOfTheProductsWithStock()
+		{
+			Action clean = () => { foreach (var t in new[] { "CT07A", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 978"); };
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pct01f_978.txt");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEGrpCod, CEProDes, CEProUnd) VALUES (978, 7, 5, 'OLEO', 'LT'), (978, 8, 5, 'FILTRO', 'UN')");
+				Db.Run("INSERT INTO CT07A (CMEmpCod, CMFilCod, CEProCod, CT07ADta, CT07ASal, CT07AVlrUn) VALUES (978, 1, 7, '2026-11-30', 10, 2.5)");
+				object[] args = { (short)978, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)1, new[] { "N", "N", "N", "N", "N", "S", "N", "N" },
+					(short)2026, (short)11, (short)5, "N", (short)1, (short)1, (short)1, (short)1, "A", (short)3, (short)1, "A", 0L, "", "", file, "", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pct01f", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var lines = System.IO.File.ReadAllLines(file);
+				Assert.Equal("|H001|0|", lines[0]);
+				Assert.Equal("|H005|30112026|25,00|01|", lines[1]);
+				Assert.Equal("|H010|7|LT|10,000|2,500000|25,00|0|||1||", lines[2]);
+				Assert.Equal("|H010|8|UN|0,000|0,000000|0,00|0|||1||", lines[3]);
+				Assert.Equal("|H990|5|", lines[4]);
+				Assert.Equal(new[] { "|K001|1|", "|K990|2|" }, lines.Skip(5));
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
 	}
 }
