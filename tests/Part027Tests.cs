@@ -351,5 +351,38 @@ namespace Belnovo.Tests
 			}
 			finally { context.CloseConnections(); cleanup(); }
 		}
+		/// <summary>A sale's instalments (ttcr01i as 031 wcr01c4 and 033 wcr02m7 open it, tables CRMov2/CRMov3) load on its grid; a due date changed on a line is saved on it.</summary>
+		[Fact]
+		public void InstalmentDueDateIsChanged()
+		{
+			var day = new DateTime(2026, 12, 10);
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CRMov3", "CRMov2", "CRMov1", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 976");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (976)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (976, 1)");
+			Db.Run("INSERT INTO CRMov1 (CMEmpCod, CMFilCod, CRMovDta) VALUES (976, 1, ?)", day);
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag) VALUES (976, 1, ?, 5, 'A')", day);
+			for (int par = 1; par <= 2; par++)
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3DtaV, CRMov3Flag) VALUES (976, 1, ?, 5, ?, 50, ?, 'A')", day, par, day.AddMonths(par));
+			IGxContext context = new GxContext();
+			try
+			{
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01i", new object[] { context, -1, null });
+				object[] args = { (short)976, (short)1, day, 5, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfile)Field(trn, "subGridelement1");
+				object line = grid.getElementAt(1);
+				Assert.Equal((short)2, (short)line.GetType().GetMethod("getCRMov3Par").Invoke(line, null));
+				line.GetType().GetMethod("setCRMov3DtaV").Invoke(line, new object[] { new DateTime(2027, 3, 15) });
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal(new DateTime(2027, 3, 15), Convert.ToDateTime(Db.Scalar("SELECT CRMov3DtaV FROM CRMov3 WHERE CMEmpCod = 976 AND CRMov3Par = 2")));
+			}
+			finally { context.CloseConnections(); cleanup(); }
+		}
 	}
 }
