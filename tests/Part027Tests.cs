@@ -384,5 +384,38 @@ namespace Belnovo.Tests
 			}
 			finally { context.CloseConnections(); cleanup(); }
 		}
+		/// <summary>A sale item's prescription record (ttcr01m1, SNGPC 2.0, as 012 pce12i4 opens it, table CRSNG) loads and its document number is changed.</summary>
+		[Fact]
+		public void PrescriptionDocumentIsChanged()
+		{
+			var day = new DateTime(2026, 12, 9);
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CRSNG", "CRMov4", "CRMov2", "CEPro", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 976");
+				Db.Run("DELETE FROM CMPro WHERE CMProCod = 976");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (976)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (976, 1)");
+			Db.Run("INSERT INTO CMPro (CMProCod, CMProTip, CMProDes, CMProSts) VALUES (976, 'CRM', 'DRA. ANA', 'A')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCon) VALUES (976, 4711, 'S')");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (976, 1, ?, 6)", day);
+			Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd) VALUES (976, 1, ?, 6, 4711, 1, 1)", day);
+			Db.Run("INSERT INTO CRSNG (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRSNGAux, CMProCod, CMProTip, CRSNGDtaPr, CRSNGDTp, CRSNGDNr, CRSNGDOE, CRSNGMEs, CRSNGCRT, CRSNGRec, CRSNGClaTe, CRSNGTipUs, CRSNGPacSe, CRSNGPacUn, CRSNGInsUn, CRSNGUndFa, CRSNGMedUn, CRSNGTipBa, CRSNGPacNo, CRSNGPacId) " +
+				"VALUES (976, 1, ?, 6, 4711, 1, 0, 976, 'CRM', ?, '2', '111', 'SSP', 'S', '', '1', 1, 1, 1, 1, 1, 1, 1, 'N', 'JOAO', 40)", day, day);
+			IGxContext context = new GxContext();
+			try
+			{
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01m1", new object[] { context, -1, null });
+				object[] args = { (short)976, (short)1, "EMPRESA", day, 6, 4711L, 1, (short)0, "", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCRSNGDNr", "222");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("222", Convert.ToString(Db.Scalar("SELECT CRSNGDNr FROM CRSNG WHERE CMEmpCod = 976")).Trim());
+			}
+			finally { context.CloseConnections(); cleanup(); }
+		}
 	}
 }
