@@ -33,41 +33,41 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void variablesToSubfile02(  )
       {
-         this.Subfile1State.setCMFilCod( (int)(BranchCode) );
-         this.Subfile1State.setCRMov3DtaV( (DateTime)(Mov3DueDate) );
-         this.Subfile1State.setCRMov3DtaP( (DateTime)(Mov3PaymentDate) );
-         this.Subfile1State.setCRMov3Par( (int)(Mov3Installment) );
-         this.Subfile1State.setCRMov2NroC( (double)(Mov2NumberC) );
-         this.Subfile1State.setCRMov2CodC( (long)(Mov2CreditCode) );
-         this.Subfile1State.setVSel( (bool)(Selection) );
-         this.Subfile1State.setVCRCliRazSoc( (String)(ClientCorporateNameValue) );
-         this.Subfile1State.setVVlr( (decimal)(Value) );
-         this.Subfile1State.setCRMov2VlrA( (decimal)(Mov2ValueA) );
-         this.Subfile1State.setCRMov2VlrV( (decimal)(Mov2ValueV) );
-         this.Subfile1State.setCRMov3Flag( (short)(A2847CRMov3Flag) );
-         this.Subfile1State.setCRMov3VDB( (DateTime)(Mov3ValueDB) );
-         this.Subfile1State.setVVlrAcr( (decimal)(ValueAccrued) );
-         this.Subfile1State.setVVlrRec( (decimal)(AV126VlrRec) );
-         this.Subfile1State.setCRMov3FunP( (decimal)(Mov3FunctionPayment) );
-         this.Subfile1State.setCRMov3CodB( (String)(Mov3BoletoCode) );
-         this.Subfile1State.setCRMov3BolD( (DateTime)(Mov3BoletoDate) );
-         this.Subfile1State.setCRMovDta( (DateTime)(MovementDate) );
-         this.Subfile1State.setCRMovSeq( (int)(A2803CRMovSeq) );
-         this.Subfile1State.setCRCCrCod( (long)(CreditCardCode) );
-         this.Subfile1State.setCRMov3CCrC( (long)(Mov3CreditCardCode) );
-         this.Subfile1State.setCRCliTel1( (String)(ClientPhone1) );
-         this.Subfile1State.setCRCliTel2( (String)(ClientPhone2) );
-         this.Subfile1State.setCRCliTel3( (String)(ClientPhone3) );
-         this.Subfile1State.setCRCliTel4( (String)(ClientPhone4) );
-         this.Subfile1State.setCRMov2DesS( (String)(Mov2DiscountS) );
-         this.Subfile1State.setCRMov2Sit( (short)(Mov2Situation) );
-         this.Subfile1State.setCMEmpCod( (int)(CompanyCode) );
-         this.Subfile1State.setCRCliSpc( (String)(ClientSpecialtyRecord) );
-         this.Subfile1State.setCRMov2Vend( (long)(A2731CRMov2Vend) );
-         this.Subfile1State.setCRMov2OrcD( (DateTime)(Mov2BudgetDate) );
-         this.Subfile1State.setCRMov2DesC( (String)(Mov2DescriptionC) );
-         this.Subfile1State.setCRMov2NroP( (String)(Mov2ParcelNumber) );
-         this.Subfile1State.setCRTipCod( (int)(ReceivableTypeCode) );
+         this.subwcr02b__sf1.setCMFilCod( (short)(A26CMFilCod) );
+         this.subwcr02b__sf1.setCRMov3DtaV( (DateTime)(A2844CRMov3DtaV) );
+         this.subwcr02b__sf1.setCRMov3DtaP( (DateTime)(A2845CRMov3DtaP) );
+         this.subwcr02b__sf1.setCRMov3Par( (short)(A2877CRMov3Par) );
+         this.subwcr02b__sf1.setCRMov2NroC( (long)(A2742CRMov2NroC) );
+         this.subwcr02b__sf1.setCRMov2CodC( (long)(A2747CRMov2CodC) );
+         this.subwcr02b__sf1.setVSel( (String)(AV77Sel) );
+         this.subwcr02b__sf1.setVCRCliRazSoc( (String)(AV91CRCliRazSoc) );
+         this.subwcr02b__sf1.setVVlr( (decimal)(AV23Vlr) );
+         this.subwcr02b__sf1.setCRMov2VlrA( (decimal)(A2755CRMov2VlrA) );
+         this.subwcr02b__sf1.setCRMov2VlrV( (decimal)(A2776CRMov2VlrV) );
+         this.subwcr02b__sf1.setCRMov3Flag( (String)(A2847CRMov3Flag) );
+         this.subwcr02b__sf1.setCRMov3VDB( (decimal)(A5532CRMov3VDB) );
+         this.subwcr02b__sf1.setVVlrAcr( (decimal)(AV123VlrAcr) );
+         this.subwcr02b__sf1.setVVlrRec( (decimal)(AV126VlrRec) );
+         this.subwcr02b__sf1.setCRMov3FunP( (String)(A3101CRMov3FunP) );
+         this.subwcr02b__sf1.setCRMov3CodB( (long)(A2807CRMov3CodB) );
+         this.subwcr02b__sf1.setCRMov3BolD( (String)(A9052CRMov3BolD) );
+         this.subwcr02b__sf1.setCRMovDta( (DateTime)(A2802CRMovDta) );
+         this.subwcr02b__sf1.setCRMovSeq( (int)(A2803CRMovSeq) );
+         this.subwcr02b__sf1.setCRCCrCod( (int)(A2773CRCCrCod) );
+         this.subwcr02b__sf1.setCRMov3CCrC( (int)(A2861CRMov3CCrC) );
+         this.subwcr02b__sf1.setCRCliTel1( (String)(A3191CRCliTel1) );
+         this.subwcr02b__sf1.setCRCliTel2( (String)(A3192CRCliTel2) );
+         this.subwcr02b__sf1.setCRCliTel3( (String)(A3194CRCliTel3) );
+         this.subwcr02b__sf1.setCRCliTel4( (String)(A3195CRCliTel4) );
+         this.subwcr02b__sf1.setCRMov2DesS( (String)(A2835CRMov2DesS) );
+         this.subwcr02b__sf1.setCRMov2Sit( (short)(A2746CRMov2Sit) );
+         this.subwcr02b__sf1.setCMEmpCod( (short)(A25CMEmpCod) );
+         this.subwcr02b__sf1.setCRCliSpc( (String)(A3268CRCliSpc) );
+         this.subwcr02b__sf1.setCRMov2Vend( (String)(A2731CRMov2Vend) );
+         this.subwcr02b__sf1.setCRMov2OrcD( (DateTime)(A5989CRMov2OrcD) );
+         this.subwcr02b__sf1.setCRMov2DesC( (String)(A1420CRMov2DesC) );
+         this.subwcr02b__sf1.setCRMov2NroP( (short)(A2759CRMov2NroP) );
+         this.subwcr02b__sf1.setCRTipCod( (short)(A1014CRTipCod) );
       }
 
       /// <summary>
@@ -76,85 +76,85 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void subfileToVariables02(  )
       {
-         BranchCode = this.Subfile1State.getCMFilCod() ;
-         Mov3DueDate = this.Subfile1State.getCRMov3DtaV() ;
-         Mov3PaymentDate = this.Subfile1State.getCRMov3DtaP() ;
-         Mov3Installment = this.Subfile1State.getCRMov3Par() ;
-         Mov2NumberC = this.Subfile1State.getCRMov2NroC() ;
-         Mov2CreditCode = this.Subfile1State.getCRMov2CodC() ;
+         A26CMFilCod = this.subwcr02b__sf1.getCMFilCod() ;
+         A2844CRMov3DtaV = this.subwcr02b__sf1.getCRMov3DtaV() ;
+         A2845CRMov3DtaP = this.subwcr02b__sf1.getCRMov3DtaP() ;
+         A2877CRMov3Par = this.subwcr02b__sf1.getCRMov3Par() ;
+         A2742CRMov2NroC = this.subwcr02b__sf1.getCRMov2NroC() ;
+         A2747CRMov2CodC = this.subwcr02b__sf1.getCRMov2CodC() ;
          // Null flags are only ever cleared in this method, never set. A non-zero code marks the
          // column as present, and a zero leaves whatever IsNull state was there before. For
          // example, reading a row with code 5 and then a row with code 0 leaves
          // Mov2CreditCodeIsNull false for the second row.
-         if ( Mov2CreditCode != 0 )
+         if ( A2747CRMov2CodC != 0 )
          {
-            Mov2CreditCodeIsNull = false;
+            n2747CRMov2CodC = false;
          }
-         Selection = this.Subfile1State.getVSel() ;
-         ClientCorporateNameValue = this.Subfile1State.getVCRCliRazSoc() ;
-         Value = this.Subfile1State.getVVlr() ;
-         Mov2ValueA = this.Subfile1State.getCRMov2VlrA() ;
-         Mov2ValueV = this.Subfile1State.getCRMov2VlrV() ;
-         A2847CRMov3Flag = this.Subfile1State.getCRMov3Flag() ;
-         Mov3ValueDB = this.Subfile1State.getCRMov3VDB() ;
-         ValueAccrued = this.Subfile1State.getVVlrAcr() ;
-         AV126VlrRec = this.Subfile1State.getVVlrRec() ;
-         Mov3FunctionPayment = this.Subfile1State.getCRMov3FunP() ;
-         Mov3BoletoCode = this.Subfile1State.getCRMov3CodB() ;
-         Mov3BoletoDate = this.Subfile1State.getCRMov3BolD() ;
-         MovementDate = this.Subfile1State.getCRMovDta() ;
-         A2803CRMovSeq = this.Subfile1State.getCRMovSeq() ;
-         CreditCardCode = this.Subfile1State.getCRCCrCod() ;
+         AV77Sel = this.subwcr02b__sf1.getVSel() ;
+         AV91CRCliRazSoc = this.subwcr02b__sf1.getVCRCliRazSoc() ;
+         AV23Vlr = this.subwcr02b__sf1.getVVlr() ;
+         A2755CRMov2VlrA = this.subwcr02b__sf1.getCRMov2VlrA() ;
+         A2776CRMov2VlrV = this.subwcr02b__sf1.getCRMov2VlrV() ;
+         A2847CRMov3Flag = this.subwcr02b__sf1.getCRMov3Flag() ;
+         A5532CRMov3VDB = this.subwcr02b__sf1.getCRMov3VDB() ;
+         AV123VlrAcr = this.subwcr02b__sf1.getVVlrAcr() ;
+         AV126VlrRec = this.subwcr02b__sf1.getVVlrRec() ;
+         A3101CRMov3FunP = this.subwcr02b__sf1.getCRMov3FunP() ;
+         A2807CRMov3CodB = this.subwcr02b__sf1.getCRMov3CodB() ;
+         A9052CRMov3BolD = this.subwcr02b__sf1.getCRMov3BolD() ;
+         A2802CRMovDta = this.subwcr02b__sf1.getCRMovDta() ;
+         A2803CRMovSeq = this.subwcr02b__sf1.getCRMovSeq() ;
+         A2773CRCCrCod = this.subwcr02b__sf1.getCRCCrCod() ;
          // Same rule as Mov2CreditCode: only a non-zero card code clears CreditCardCodeIsNull, and
          // a zero keeps the previous flag.
-         if ( CreditCardCode != 0 )
+         if ( A2773CRCCrCod != 0 )
          {
-            CreditCardCodeIsNull = false;
+            n2773CRCCrCod = false;
          }
          // Copied without touching any null flag, unlike CreditCardCode just above.
-         Mov3CreditCardCode = this.Subfile1State.getCRMov3CCrC() ;
-         ClientPhone1 = this.Subfile1State.getCRCliTel1() ;
+         A2861CRMov3CCrC = this.subwcr02b__sf1.getCRMov3CCrC() ;
+         A3191CRCliTel1 = this.subwcr02b__sf1.getCRCliTel1() ;
          // Only a non-empty phone clears ClientPhone1IsNull, and an empty one keeps the earlier
          // flag state. The same rule applies to the other three phones.
-         if ( StringUtil.StrCmp(ClientPhone1, "") != 0 )
+         if ( StringUtil.StrCmp(A3191CRCliTel1, "") != 0 )
          {
-            ClientPhone1IsNull = false;
+            n3191CRCliTel1 = false;
          }
-         ClientPhone2 = this.Subfile1State.getCRCliTel2() ;
-         if ( StringUtil.StrCmp(ClientPhone2, "") != 0 )
+         A3192CRCliTel2 = this.subwcr02b__sf1.getCRCliTel2() ;
+         if ( StringUtil.StrCmp(A3192CRCliTel2, "") != 0 )
          {
-            ClientPhone2IsNull = false;
+            n3192CRCliTel2 = false;
          }
-         ClientPhone3 = this.Subfile1State.getCRCliTel3() ;
-         if ( StringUtil.StrCmp(ClientPhone3, "") != 0 )
+         A3194CRCliTel3 = this.subwcr02b__sf1.getCRCliTel3() ;
+         if ( StringUtil.StrCmp(A3194CRCliTel3, "") != 0 )
          {
-            ClientPhone3IsNull = false;
+            n3194CRCliTel3 = false;
          }
-         ClientPhone4 = this.Subfile1State.getCRCliTel4() ;
-         if ( StringUtil.StrCmp(ClientPhone4, "") != 0 )
+         A3195CRCliTel4 = this.subwcr02b__sf1.getCRCliTel4() ;
+         if ( StringUtil.StrCmp(A3195CRCliTel4, "") != 0 )
          {
-            ClientPhone4IsNull = false;
+            n3195CRCliTel4 = false;
          }
-         Mov2DiscountS = this.Subfile1State.getCRMov2DesS() ;
-         Mov2Situation = this.Subfile1State.getCRMov2Sit() ;
-         CompanyCode = this.Subfile1State.getCMEmpCod() ;
-         ClientSpecialtyRecord = this.Subfile1State.getCRCliSpc() ;
+         A2835CRMov2DesS = this.subwcr02b__sf1.getCRMov2DesS() ;
+         A2746CRMov2Sit = this.subwcr02b__sf1.getCRMov2Sit() ;
+         A25CMEmpCod = this.subwcr02b__sf1.getCMEmpCod() ;
+         A3268CRCliSpc = this.subwcr02b__sf1.getCRCliSpc() ;
          // A non-empty specialty clears ClientSpecialtyIsNull, and an empty one leaves it as it
          // was.
-         if ( StringUtil.StrCmp(ClientSpecialtyRecord, "") != 0 )
+         if ( StringUtil.StrCmp(A3268CRCliSpc, "") != 0 )
          {
-            ClientSpecialtyIsNull = false;
+            n3268CRCliSpc = false;
          }
-         A2731CRMov2Vend = this.Subfile1State.getCRMov2Vend() ;
-         Mov2BudgetDate = this.Subfile1State.getCRMov2OrcD() ;
-         Mov2DescriptionC = this.Subfile1State.getCRMov2DesC() ;
-         Mov2ParcelNumber = this.Subfile1State.getCRMov2NroP() ;
-         ReceivableTypeCode = this.Subfile1State.getCRTipCod() ;
+         A2731CRMov2Vend = this.subwcr02b__sf1.getCRMov2Vend() ;
+         A5989CRMov2OrcD = this.subwcr02b__sf1.getCRMov2OrcD() ;
+         A1420CRMov2DesC = this.subwcr02b__sf1.getCRMov2DesC() ;
+         A2759CRMov2NroP = this.subwcr02b__sf1.getCRMov2NroP() ;
+         A1014CRTipCod = this.subwcr02b__sf1.getCRTipCod() ;
          // A receivable type of 0 keeps the previous ReceivableTypeIsNull, and any other value,
          // for example 3, clears it.
-         if ( ReceivableTypeCode != 0 )
+         if ( A1014CRTipCod != 0 )
          {
-            ReceivableTypeIsNull = false;
+            n1014CRTipCod = false;
          }
       }
 
@@ -169,46 +169,46 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         radavTipimp.setValue( PrintType );
-         edtavCrcliobs2.setValue( (String)(ClientObservation2) );
-         edtavCrcliobs1.setValue( (String)(ClientObservation1) );
-         edtavCmempnomfa.setValue( (String)(CompanyFantasyName) );
-         edtavUsunom.setValue( (String)(UserName) );
+         radavTipimp.setValue( AV128TipImp );
+         edtavCrcliobs2.setValue( (String)(AV120CRCliObs2) );
+         edtavCrcliobs1.setValue( (String)(AV119CRCliObs1) );
+         edtavCmempnomfa.setValue( (String)(AV38CMEmpNomFa) );
+         edtavUsunom.setValue( (String)(AV22UsuNom) );
          edtavPgmname.setValue( (String)(AV166Pgmname) );
          edtavToday.setValue( Gx_date );
-         V1Field.setValue( (long)(FirstValue) );
-         edtavEc.setValue( (long)(EcCode) );
-         edtavFilcod.setValue( (long)(BranchCode2) );
-         edtavDatini.setValue( StartDate );
-         edtavDatfim.setValue( EndDate );
-         edtavFilini.setValue( (long)(BranchStart) );
-         edtavFilfin.setValue( (long)(BranchEnd) );
+         edtavV1.setValue( (long)(AV20V1) );
+         edtavEc.setValue( (long)(AV15Ec) );
+         edtavFilcod.setValue( (long)(AV39FilCod) );
+         edtavDatini.setValue( AV18DatIni );
+         edtavDatfim.setValue( AV19DatFim );
+         edtavFilini.setValue( (long)(AV16FilIni) );
+         edtavFilfin.setValue( (long)(AV17FilFin) );
          edtavTotal.setValue( AV25Total );
-         edtavCrtipcodini.setValue( (long)(ReceivableTypeStart) );
-         edtavCrtipcodfin.setValue( (long)(ReceivableTypeEnd) );
-         edtavCrmov3codbolbco.setValue( (String)(Mov3BoletoBankCode) );
-         edtavTotfec.setValue( (long)(TotalClosed) );
+         edtavCrtipcodini.setValue( (long)(AV45CRTipCodIni) );
+         edtavCrtipcodfin.setValue( (long)(AV44CRTipCodFin) );
+         edtavCrmov3codbolbco.setValue( AV47CRMov3CodBolBco );
+         edtavTotfec.setValue( (long)(AV53TotFec) );
          cmbavCrmov3flag.setValue( (String)(AV54CRMov3Flag) );
-         edtavTotpar.setValue( (long)(TotalPartial) );
-         edtavTotabe.setValue( (long)(TotalOpen) );
+         edtavTotpar.setValue( (long)(AV55TotPar) );
+         edtavTotabe.setValue( (long)(AV56TotAbe) );
          edtavTotcan.setValue( (long)(AV57TotCan) );
-         cmbavCrtmvcod.setValue( (long)(MovementTypeCode) );
-         chkavMosccr.setValue( ShowCreditCard );
-         edtavCrvennom.setValue( (String)(SellerName) );
-         edtavCrmovdta_ini.setValue( MovementDateStart );
-         edtavCrmovdta_fin.setValue( MovementDateEnd );
+         cmbavCrtmvcod.setValue( (long)(AV58CRTMVCod) );
+         chkavMosccr.setValue( AV60MosCCr );
+         edtavCrvennom.setValue( (String)(AV67CRVenNom) );
+         edtavCrmovdta_ini.setValue( AV70CRMovDta_Ini );
+         edtavCrmovdta_fin.setValue( AV71CRMovDta_Fin );
          chkavChecar_dta_vda.setValue( AV72Checar_Dta_Vda );
-         edtavCrmov2nronf.setValue( Mov2InvoiceNumber );
+         edtavCrmov2nronf.setValue( AV85CRMov2NroNf );
          chkavFiltrar_crmov3idx.setValue( AV84Filtrar_CRMov3Idx );
-         AuxAmountField.setValue( AuxAmount );
+         edtavVlraux.setValue( AV87VlrAux );
          edtavCrmov2vlraberto.setValue( AV93CRMov2VlrAberto );
-         edtavCrmov2vlrvdaliq.setValue( Mov2NetSalesValue );
-         edtavCrclitel1.setValue( (String)(ClientPhone1Value) );
-         edtavCrclitel2.setValue( (String)(ClientPhone2Value) );
-         edtavCrclitel3.setValue( (String)(ClientPhone3Value) );
-         edtavCrclitel4.setValue( (String)(ClientPhone4Value) );
-         cmbavCrclispc.setValue( (String)(ClientSpecialty) );
-         edtavCrclides.setValue( (String)(ClientDescription) );
+         edtavCrmov2vlrvdaliq.setValue( AV92CRMov2VlrVdaLiq );
+         edtavCrclitel1.setValue( (String)(AV101CRCliTel1) );
+         edtavCrclitel2.setValue( (String)(AV102CRCliTel2) );
+         edtavCrclitel3.setValue( (String)(AV103CRCliTel3) );
+         edtavCrclitel4.setValue( (String)(AV104CRCliTel4) );
+         cmbavCrclispc.setValue( (String)(AV46CRCliSpc) );
+         edtavCrclides.setValue( (String)(AV121CRCliDes) );
       }
 
       /// <summary>
@@ -223,86 +223,86 @@ namespace GeneXus.Programs {
          {
             return  ;
          }
-         PrintType = radavTipimp.getValue();
-         radavTipimp.setValue( PrintType );
-         ClientObservation2 = edtavCrcliobs2.getValue();
-         edtavCrcliobs2.setValue( (String)(ClientObservation2) );
-         ClientObservation1 = edtavCrcliobs1.getValue();
-         edtavCrcliobs1.setValue( (String)(ClientObservation1) );
-         CompanyFantasyName = edtavCmempnomfa.getValue();
-         edtavCmempnomfa.setValue( (String)(CompanyFantasyName) );
-         UserName = edtavUsunom.getValue();
-         edtavUsunom.setValue( (String)(UserName) );
+         AV128TipImp = radavTipimp.getValue();
+         radavTipimp.setValue( AV128TipImp );
+         AV120CRCliObs2 = edtavCrcliobs2.getValue();
+         edtavCrcliobs2.setValue( (String)(AV120CRCliObs2) );
+         AV119CRCliObs1 = edtavCrcliobs1.getValue();
+         edtavCrcliobs1.setValue( (String)(AV119CRCliObs1) );
+         AV38CMEmpNomFa = edtavCmempnomfa.getValue();
+         edtavCmempnomfa.setValue( (String)(AV38CMEmpNomFa) );
+         AV22UsuNom = edtavUsunom.getValue();
+         edtavUsunom.setValue( (String)(AV22UsuNom) );
          AV166Pgmname = edtavPgmname.getValue();
          edtavPgmname.setValue( (String)(AV166Pgmname) );
          Gx_date = edtavToday.getValue();
          edtavToday.setValue( Gx_date );
-         FirstValue = V1Field.getValue();
-         V1Field.setValue( (long)(FirstValue) );
-         EcCode = edtavEc.getValue();
-         edtavEc.setValue( (long)(EcCode) );
-         BranchCode2 = edtavFilcod.getValue();
-         edtavFilcod.setValue( (long)(BranchCode2) );
-         StartDate = edtavDatini.getValue();
-         edtavDatini.setValue( StartDate );
-         EndDate = edtavDatfim.getValue();
-         edtavDatfim.setValue( EndDate );
-         BranchStart = edtavFilini.getValue();
-         edtavFilini.setValue( (long)(BranchStart) );
-         BranchEnd = edtavFilfin.getValue();
-         edtavFilfin.setValue( (long)(BranchEnd) );
+         AV20V1 = edtavV1.getValue();
+         edtavV1.setValue( (long)(AV20V1) );
+         AV15Ec = edtavEc.getValue();
+         edtavEc.setValue( (long)(AV15Ec) );
+         AV39FilCod = edtavFilcod.getValue();
+         edtavFilcod.setValue( (long)(AV39FilCod) );
+         AV18DatIni = edtavDatini.getValue();
+         edtavDatini.setValue( AV18DatIni );
+         AV19DatFim = edtavDatfim.getValue();
+         edtavDatfim.setValue( AV19DatFim );
+         AV16FilIni = edtavFilini.getValue();
+         edtavFilini.setValue( (long)(AV16FilIni) );
+         AV17FilFin = edtavFilfin.getValue();
+         edtavFilfin.setValue( (long)(AV17FilFin) );
          AV25Total = edtavTotal.getValue();
          edtavTotal.setValue( AV25Total );
-         ReceivableTypeStart = edtavCrtipcodini.getValue();
-         edtavCrtipcodini.setValue( (long)(ReceivableTypeStart) );
-         ReceivableTypeEnd = edtavCrtipcodfin.getValue();
-         edtavCrtipcodfin.setValue( (long)(ReceivableTypeEnd) );
-         Mov3BoletoBankCode = edtavCrmov3codbolbco.getValue();
-         edtavCrmov3codbolbco.setValue( (String)(Mov3BoletoBankCode) );
-         TotalClosed = edtavTotfec.getValue();
-         edtavTotfec.setValue( (long)(TotalClosed) );
+         AV45CRTipCodIni = edtavCrtipcodini.getValue();
+         edtavCrtipcodini.setValue( (long)(AV45CRTipCodIni) );
+         AV44CRTipCodFin = edtavCrtipcodfin.getValue();
+         edtavCrtipcodfin.setValue( (long)(AV44CRTipCodFin) );
+         AV47CRMov3CodBolBco = edtavCrmov3codbolbco.getValue();
+         edtavCrmov3codbolbco.setValue( AV47CRMov3CodBolBco );
+         AV53TotFec = edtavTotfec.getValue();
+         edtavTotfec.setValue( (long)(AV53TotFec) );
          AV54CRMov3Flag = cmbavCrmov3flag.getValue();
          cmbavCrmov3flag.setValue( (String)(AV54CRMov3Flag) );
-         TotalPartial = edtavTotpar.getValue();
-         edtavTotpar.setValue( (long)(TotalPartial) );
-         TotalOpen = edtavTotabe.getValue();
-         edtavTotabe.setValue( (long)(TotalOpen) );
+         AV55TotPar = edtavTotpar.getValue();
+         edtavTotpar.setValue( (long)(AV55TotPar) );
+         AV56TotAbe = edtavTotabe.getValue();
+         edtavTotabe.setValue( (long)(AV56TotAbe) );
          AV57TotCan = edtavTotcan.getValue();
          edtavTotcan.setValue( (long)(AV57TotCan) );
-         MovementTypeCode = cmbavCrtmvcod.getValue();
-         cmbavCrtmvcod.setValue( (long)(MovementTypeCode) );
-         ShowCreditCard = chkavMosccr.getValue();
-         chkavMosccr.setValue( ShowCreditCard );
-         SellerName = edtavCrvennom.getValue();
-         edtavCrvennom.setValue( (String)(SellerName) );
-         MovementDateStart = edtavCrmovdta_ini.getValue();
-         edtavCrmovdta_ini.setValue( MovementDateStart );
-         MovementDateEnd = edtavCrmovdta_fin.getValue();
-         edtavCrmovdta_fin.setValue( MovementDateEnd );
+         AV58CRTMVCod = cmbavCrtmvcod.getValue();
+         cmbavCrtmvcod.setValue( (long)(AV58CRTMVCod) );
+         AV60MosCCr = chkavMosccr.getValue();
+         chkavMosccr.setValue( AV60MosCCr );
+         AV67CRVenNom = edtavCrvennom.getValue();
+         edtavCrvennom.setValue( (String)(AV67CRVenNom) );
+         AV70CRMovDta_Ini = edtavCrmovdta_ini.getValue();
+         edtavCrmovdta_ini.setValue( AV70CRMovDta_Ini );
+         AV71CRMovDta_Fin = edtavCrmovdta_fin.getValue();
+         edtavCrmovdta_fin.setValue( AV71CRMovDta_Fin );
          AV72Checar_Dta_Vda = chkavChecar_dta_vda.getValue();
          chkavChecar_dta_vda.setValue( AV72Checar_Dta_Vda );
-         Mov2InvoiceNumber = edtavCrmov2nronf.getValue();
-         edtavCrmov2nronf.setValue( Mov2InvoiceNumber );
+         AV85CRMov2NroNf = edtavCrmov2nronf.getValue();
+         edtavCrmov2nronf.setValue( AV85CRMov2NroNf );
          AV84Filtrar_CRMov3Idx = chkavFiltrar_crmov3idx.getValue();
          chkavFiltrar_crmov3idx.setValue( AV84Filtrar_CRMov3Idx );
-         AuxAmount = AuxAmountField.getValue();
-         AuxAmountField.setValue( AuxAmount );
+         AV87VlrAux = edtavVlraux.getValue();
+         edtavVlraux.setValue( AV87VlrAux );
          AV93CRMov2VlrAberto = edtavCrmov2vlraberto.getValue();
          edtavCrmov2vlraberto.setValue( AV93CRMov2VlrAberto );
-         Mov2NetSalesValue = edtavCrmov2vlrvdaliq.getValue();
-         edtavCrmov2vlrvdaliq.setValue( Mov2NetSalesValue );
-         ClientPhone1Value = edtavCrclitel1.getValue();
-         edtavCrclitel1.setValue( (String)(ClientPhone1Value) );
-         ClientPhone2Value = edtavCrclitel2.getValue();
-         edtavCrclitel2.setValue( (String)(ClientPhone2Value) );
-         ClientPhone3Value = edtavCrclitel3.getValue();
-         edtavCrclitel3.setValue( (String)(ClientPhone3Value) );
-         ClientPhone4Value = edtavCrclitel4.getValue();
-         edtavCrclitel4.setValue( (String)(ClientPhone4Value) );
-         ClientSpecialty = cmbavCrclispc.getValue();
-         cmbavCrclispc.setValue( (String)(ClientSpecialty) );
-         ClientDescription = edtavCrclides.getValue();
-         edtavCrclides.setValue( (String)(ClientDescription) );
+         AV92CRMov2VlrVdaLiq = edtavCrmov2vlrvdaliq.getValue();
+         edtavCrmov2vlrvdaliq.setValue( AV92CRMov2VlrVdaLiq );
+         AV101CRCliTel1 = edtavCrclitel1.getValue();
+         edtavCrclitel1.setValue( (String)(AV101CRCliTel1) );
+         AV102CRCliTel2 = edtavCrclitel2.getValue();
+         edtavCrclitel2.setValue( (String)(AV102CRCliTel2) );
+         AV103CRCliTel3 = edtavCrclitel3.getValue();
+         edtavCrclitel3.setValue( (String)(AV103CRCliTel3) );
+         AV104CRCliTel4 = edtavCrclitel4.getValue();
+         edtavCrclitel4.setValue( (String)(AV104CRCliTel4) );
+         AV46CRCliSpc = cmbavCrclispc.getValue();
+         cmbavCrclispc.setValue( (String)(AV46CRCliSpc) );
+         AV121CRCliDes = edtavCrclides.getValue();
+         edtavCrclides.setValue( (String)(AV121CRCliDes) );
       }
 
       /// <summary>
@@ -318,30 +318,30 @@ namespace GeneXus.Programs {
          // Controls are read first so a row-level handler sees the current filter fields together
          // with the selected grid row.
          ControlsToVariables( ) ;
-         // When no grid row is current, a fresh ReceiptMovementRow is used instead. Without it,
-         // Subfile1State would still hold some earlier row, and its values would leak into the
+         // When no grid row is current, a fresh subwcr02b__sf1 is used instead. Without it,
+         // subwcr02b__sf1 would still hold some earlier row, and its values would leak into the
          // variables.
          if ( ((GXSubfileBase)subSf1).inValidElement() )
          {
-            this.Subfile1State = (ReceiptMovementRow)((GXSubfileBase)subSf1).getCurrentElement();
+            this.subwcr02b__sf1 = (subwcr02b__sf1)((GXSubfileBase)subSf1).getCurrentElement();
          }
          else
          {
-            this.Subfile1State = new ReceiptMovementRow();
+            this.subwcr02b__sf1 = new subwcr02b__sf1();
          }
-         // Must follow the choice of Subfile1State, because it copies whichever row object was
+         // Must follow the choice of subwcr02b__sf1, because it copies whichever row object was
          // picked above.
          subfileToVariables02( ) ;
       }
 
       /// <summary>
-      /// Writes the row variables back into Subfile1State before refreshing the line. Swapping
+      /// Writes the row variables back into subwcr02b__sf1 before refreshing the line. Swapping
       /// these two steps would redraw the old values.
       /// </summary>
       protected void eventLevelResetContext( )
       {
          variablesToSubfile02( ) ;
-         subSf1.refreshLineValue(this.Subfile1State);
+         subSf1.refreshLineValue(this.subwcr02b__sf1);
       }
 
       /// <summary>
@@ -352,11 +352,11 @@ namespace GeneXus.Programs {
       {
          if ( ((GXSubfileBase)subSf1).inValidElement() )
          {
-            this.Subfile1State = (ReceiptMovementRow)((GXSubfileBase)subSf1).getCurrentElement();
+            this.subwcr02b__sf1 = (subwcr02b__sf1)((GXSubfileBase)subSf1).getCurrentElement();
          }
          else
          {
-            this.Subfile1State = new ReceiptMovementRow();
+            this.subwcr02b__sf1 = new subwcr02b__sf1();
          }
          subfileToVariables02( ) ;
       }
@@ -397,10 +397,10 @@ namespace GeneXus.Programs {
          }
          else if ( bttButtonelement2.isEventSource(eventSource) ) {
          }
-         else if ( F2Button.isEventSource(eventSource) ) {
+         else if ( bttBtf2.isEventSource(eventSource) ) {
             E14V9S2 ();
          }
-         else if ( F7Button.isEventSource(eventSource) ) {
+         else if ( bttF7.isEventSource(eventSource) ) {
             E18V9S2 ();
          }
          else if ( bttButtonelement4.isEventSource(eventSource) ) {
@@ -470,8 +470,8 @@ namespace GeneXus.Programs {
          else if ( edtavToday.isEventSource(eventSource) ) {
             setGXCursor( edtavToday.getGXCursor() );
          }
-         else if ( V1Field.isEventSource(eventSource) ) {
-            setGXCursor( V1Field.getGXCursor() );
+         else if ( edtavV1.isEventSource(eventSource) ) {
+            setGXCursor( edtavV1.getGXCursor() );
          }
          else if ( edtavEc.isEventSource(eventSource) ) {
             setGXCursor( edtavEc.getGXCursor() );
@@ -542,8 +542,8 @@ namespace GeneXus.Programs {
          else if ( chkavFiltrar_crmov3idx.isEventSource(eventSource) ) {
             setGXCursor( chkavFiltrar_crmov3idx.getGXCursor() );
          }
-         else if ( AuxAmountField.isEventSource(eventSource) ) {
-            setGXCursor( AuxAmountField.getGXCursor() );
+         else if ( edtavVlraux.isEventSource(eventSource) ) {
+            setGXCursor( edtavVlraux.getGXCursor() );
          }
          else if ( edtavCrmov2vlraberto.isEventSource(eventSource) ) {
             setGXCursor( edtavCrmov2vlraberto.getGXCursor() );

@@ -13,19 +13,19 @@ namespace GeneXus.Programs {
 		/// </summary>
 		public override void updateAttributes(object eventSource) {
 			if ( ((GUIObject) radavTipimp).isEventSource(eventSource) ) {
-				PrintType = radavTipimp.getValue() ;
+				AV128TipImp = radavTipimp.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrcliobs2).isEventSource(eventSource) ) {
-				ClientObservation2 = edtavCrcliobs2.getValue() ;
+				AV120CRCliObs2 = edtavCrcliobs2.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrcliobs1).isEventSource(eventSource) ) {
-				ClientObservation1 = edtavCrcliobs1.getValue() ;
+				AV119CRCliObs1 = edtavCrcliobs1.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCmempnomfa).isEventSource(eventSource) ) {
-				CompanyFantasyName = edtavCmempnomfa.getValue() ;
+				AV38CMEmpNomFa = edtavCmempnomfa.getValue() ;
 			} else
 			if ( ((GUIObject) edtavUsunom).isEventSource(eventSource) ) {
-				UserName = edtavUsunom.getValue() ;
+				AV22UsuNom = edtavUsunom.getValue() ;
 			} else
 			if ( ((GUIObject) edtavPgmname).isEventSource(eventSource) ) {
 				AV166Pgmname = edtavPgmname.getValue() ;
@@ -33,104 +33,104 @@ namespace GeneXus.Programs {
 			if ( ((GUIObject) edtavToday).isEventSource(eventSource) ) {
 				Gx_date = edtavToday.getValue() ;
 			} else
-			if ( ((GUIObject) V1Field).isEventSource(eventSource) ) {
-				FirstValue = V1Field.getValue() ;
+			if ( ((GUIObject) edtavV1).isEventSource(eventSource) ) {
+				AV20V1 = edtavV1.getValue() ;
 			} else
 			if ( ((GUIObject) edtavEc).isEventSource(eventSource) ) {
-				EcCode = edtavEc.getValue() ;
+				AV15Ec = edtavEc.getValue() ;
 			} else
 			if ( ((GUIObject) edtavFilcod).isEventSource(eventSource) ) {
-				BranchCode2 = edtavFilcod.getValue() ;
+				AV39FilCod = edtavFilcod.getValue() ;
 			} else
 			if ( ((GUIObject) edtavDatini).isEventSource(eventSource) ) {
-				StartDate = edtavDatini.getValue() ;
+				AV18DatIni = edtavDatini.getValue() ;
 			} else
 			if ( ((GUIObject) edtavDatfim).isEventSource(eventSource) ) {
-				EndDate = edtavDatfim.getValue() ;
+				AV19DatFim = edtavDatfim.getValue() ;
 			} else
 			if ( ((GUIObject) edtavFilini).isEventSource(eventSource) ) {
-				BranchStart = edtavFilini.getValue() ;
+				AV16FilIni = edtavFilini.getValue() ;
 			} else
 			if ( ((GUIObject) edtavFilfin).isEventSource(eventSource) ) {
-				BranchEnd = edtavFilfin.getValue() ;
+				AV17FilFin = edtavFilfin.getValue() ;
 			} else
 			if ( ((GUIObject) edtavTotal).isEventSource(eventSource) ) {
 				AV25Total = edtavTotal.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrtipcodini).isEventSource(eventSource) ) {
-				ReceivableTypeStart = edtavCrtipcodini.getValue() ;
+				AV45CRTipCodIni = edtavCrtipcodini.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrtipcodfin).isEventSource(eventSource) ) {
-				ReceivableTypeEnd = edtavCrtipcodfin.getValue() ;
+				AV44CRTipCodFin = edtavCrtipcodfin.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrmov3codbolbco).isEventSource(eventSource) ) {
-				Mov3BoletoBankCode = edtavCrmov3codbolbco.getValue() ;
+				AV47CRMov3CodBolBco = edtavCrmov3codbolbco.getValue() ;
 			} else
 			if ( ((GUIObject) edtavTotfec).isEventSource(eventSource) ) {
-				TotalClosed = edtavTotfec.getValue() ;
+				AV53TotFec = edtavTotfec.getValue() ;
 			} else
 			if ( ((GUIObject) cmbavCrmov3flag).isEventSource(eventSource) ) {
 				AV54CRMov3Flag = cmbavCrmov3flag.getValue() ;
 			} else
 			if ( ((GUIObject) edtavTotpar).isEventSource(eventSource) ) {
-				TotalPartial = edtavTotpar.getValue() ;
+				AV55TotPar = edtavTotpar.getValue() ;
 			} else
 			if ( ((GUIObject) edtavTotabe).isEventSource(eventSource) ) {
-				TotalOpen = edtavTotabe.getValue() ;
+				AV56TotAbe = edtavTotabe.getValue() ;
 			} else
 			if ( ((GUIObject) edtavTotcan).isEventSource(eventSource) ) {
 				AV57TotCan = edtavTotcan.getValue() ;
 			} else
 			if ( ((GUIObject) cmbavCrtmvcod).isEventSource(eventSource) ) {
-				MovementTypeCode = cmbavCrtmvcod.getValue() ;
+				AV58CRTMVCod = cmbavCrtmvcod.getValue() ;
 			} else
 			if ( ((GUIObject) chkavMosccr).isEventSource(eventSource) ) {
-				ShowCreditCard = chkavMosccr.getValue() ;
+				AV60MosCCr = chkavMosccr.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrvennom).isEventSource(eventSource) ) {
-				SellerName = edtavCrvennom.getValue() ;
+				AV67CRVenNom = edtavCrvennom.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrmovdta_ini).isEventSource(eventSource) ) {
-				MovementDateStart = edtavCrmovdta_ini.getValue() ;
+				AV70CRMovDta_Ini = edtavCrmovdta_ini.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrmovdta_fin).isEventSource(eventSource) ) {
-				MovementDateEnd = edtavCrmovdta_fin.getValue() ;
+				AV71CRMovDta_Fin = edtavCrmovdta_fin.getValue() ;
 			} else
 			if ( ((GUIObject) chkavChecar_dta_vda).isEventSource(eventSource) ) {
 				AV72Checar_Dta_Vda = chkavChecar_dta_vda.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrmov2nronf).isEventSource(eventSource) ) {
-				Mov2InvoiceNumber = edtavCrmov2nronf.getValue() ;
+				AV85CRMov2NroNf = edtavCrmov2nronf.getValue() ;
 			} else
 			if ( ((GUIObject) chkavFiltrar_crmov3idx).isEventSource(eventSource) ) {
 				AV84Filtrar_CRMov3Idx = chkavFiltrar_crmov3idx.getValue() ;
 			} else
-			if ( ((GUIObject) AuxAmountField).isEventSource(eventSource) ) {
-				AuxAmount = AuxAmountField.getValue() ;
+			if ( ((GUIObject) edtavVlraux).isEventSource(eventSource) ) {
+				AV87VlrAux = edtavVlraux.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrmov2vlraberto).isEventSource(eventSource) ) {
 				AV93CRMov2VlrAberto = edtavCrmov2vlraberto.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrmov2vlrvdaliq).isEventSource(eventSource) ) {
-				Mov2NetSalesValue = edtavCrmov2vlrvdaliq.getValue() ;
+				AV92CRMov2VlrVdaLiq = edtavCrmov2vlrvdaliq.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrclitel1).isEventSource(eventSource) ) {
-				ClientPhone1Value = edtavCrclitel1.getValue() ;
+				AV101CRCliTel1 = edtavCrclitel1.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrclitel2).isEventSource(eventSource) ) {
-				ClientPhone2Value = edtavCrclitel2.getValue() ;
+				AV102CRCliTel2 = edtavCrclitel2.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrclitel3).isEventSource(eventSource) ) {
-				ClientPhone3Value = edtavCrclitel3.getValue() ;
+				AV103CRCliTel3 = edtavCrclitel3.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrclitel4).isEventSource(eventSource) ) {
-				ClientPhone4Value = edtavCrclitel4.getValue() ;
+				AV104CRCliTel4 = edtavCrclitel4.getValue() ;
 			} else
 			if ( ((GUIObject) cmbavCrclispc).isEventSource(eventSource) ) {
-				ClientSpecialty = cmbavCrclispc.getValue() ;
+				AV46CRCliSpc = cmbavCrclispc.getValue() ;
 			} else
 			if ( ((GUIObject) edtavCrclides).isEventSource(eventSource) ) {
-				ClientDescription = edtavCrclides.getValue() ;
+				AV121CRCliDes = edtavCrclides.getValue() ;
 			}
 		}
 
@@ -139,10 +139,10 @@ namespace GeneXus.Programs {
 			// column 6 test, so reordering these branches changes which handler runs.
 			if ( ((GXSubfileBase) subSf1).isEventSource(eventSource) ) {
 				// Keeps the row state from before E27V9S2 and puts it back afterwards, so whatever
-				// the handler does to Subfile1State does not last past the call.
-				ReceiptMovementRow temp = Subfile1State;
+				// the handler does to subwcr02b__sf1 does not last past the call.
+				subwcr02b__sf1 temp = subwcr02b__sf1;
 				E27V9S2 ();
-				Subfile1State = temp;
+				subwcr02b__sf1 = temp;
 			} else
 			if ( ((GUIObject) chkavMosccr).isEventSource(eventSource) ) {
 				E24V9S2 ();

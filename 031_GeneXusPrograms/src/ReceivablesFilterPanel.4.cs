@@ -20,18 +20,18 @@ namespace GeneXus.Programs
 		/// </summary>
 		public override void initialize( )
 		{
-			Subfile1State = new ReceiptMovementRow();
-			CommandBuffer = "";
-			ClientDescriptionTemp = "";
-			UsesTreasury = "";
-			ShowCreditCard = "";
+			subwcr02b__sf1 = new subwcr02b__sf1();
+			scmdbuf = "";
+			lV121CRCliDes = "";
+			AV122UsaTre = "";
+			AV60MosCCr = "";
 			AV90Mostrar_Razao = "";
-			ClientCorporateName = "";
+			A3216CRCliRazSo = "";
 			A2731CRMov2Vend = "";
-			SellerName = "";
-			ClientSeller = "";
-			ClientDescription = "";
-			Mov2DescriptionC = "";
+			AV67CRVenNom = "";
+			A3222CRCliVen = "";
+			AV121CRCliDes = "";
+			A1420CRMov2DesC = "";
 			A2748CRMov2Flag = "";
 			A2847CRMov3Flag = "";
 			AV35Flag1 = "";
@@ -40,176 +40,176 @@ namespace GeneXus.Programs
 			AV34Flag4 = "";
 			AV54CRMov3Flag = "";
 			// DateTime.MinValue stands for "no date" in the date filters and the fetch buffers.
-			MovementDate = DateTime.MinValue;
-			MovementDateStart = DateTime.MinValue;
-			MovementDateEnd = DateTime.MinValue;
+			A2802CRMovDta = DateTime.MinValue;
+			AV70CRMovDta_Ini = DateTime.MinValue;
+			AV71CRMovDta_Fin = DateTime.MinValue;
 			AV72Checar_Dta_Vda = "";
-			ClientSpecialtyRecord = "";
+			A3268CRCliSpc = "";
 			A2862CRMov3Idx = "";
 			AV83CRMov3Idx_Aux = "";
 			AV84Filtrar_CRMov3Idx = "";
-			Mov3FunctionPayment = "";
-			Mov2XValue = "";
-			Mov2XRecord = "";
-			PrintType = "";
-			ClientBoletoType = "";
-			Mov3DueDate = DateTime.MinValue;
+			A3101CRMov3FunP = "";
+			AV118CRMov2X = "";
+			A5617CRMov2X = "";
+			AV128TipImp = "";
+			A2806CRCliTipBo = "";
+			A2844CRMov3DtaV = DateTime.MinValue;
 			// The fetch buffers are one-element arrays, because a cursor returns one row at a time
 			// into slot 0.
-			Query2CreditBankCode = new short[1] ;
-			Query2ReceivableTypeCode = new short[1] ;
+			W009S2_A340CCBcoCod = new short[1] ;
+			W009S2_A1014CRTipCod = new short[1] ;
 			// Every IsNull flag sits right after the value array it belongs to. Clear the two as a
 			// pair, or a stale null flag will hide a fresh value.
-			Query2ReceivableTypeIsNull = new bool[] {false} ;
-			Query2ClientSpecialtyRecord = new String[] {""} ;
-			Query2ClientSpecialtyIsNull = new bool[] {false} ;
-			Query2Mov2MovementType = new int[1] ;
-			Query2Mov2ValueA = new decimal[1] ;
+			W009S2_n1014CRTipCod = new bool[] {false} ;
+			W009S2_A3268CRCliSpc = new String[] {""} ;
+			W009S2_n3268CRCliSpc = new bool[] {false} ;
+			W009S2_A2796CRMov2TMVC = new int[1] ;
+			W009S2_A2755CRMov2VlrA = new decimal[1] ;
 			W009S2_A2731CRMov2Vend = new String[] {""} ;
-			Query2ClientSeller = new String[] {""} ;
-			Query2ClientSellerIsNull = new bool[] {false} ;
-			Query2Mov2CreditCode = new long[1] ;
-			Query2Mov2CreditCodeIsNull = new bool[] {false} ;
-			Query2ClientCorporateName = new String[] {""} ;
-			Query2ClientCorporateNameIsNull = new bool[] {false} ;
-			Query2Mov2DescriptionC = new String[] {""} ;
-			Query2ClientBoletoType = new String[] {""} ;
-			Query2ClientBoletoTypeIsNull = new bool[] {false} ;
-			Query2Mov3ValueOriginal = new decimal[1] ;
-			Query2Mov3OpenValue = new decimal[1] ;
+			W009S2_A3222CRCliVen = new String[] {""} ;
+			W009S2_n3222CRCliVen = new bool[] {false} ;
+			W009S2_A2747CRMov2CodC = new long[1] ;
+			W009S2_n2747CRMov2CodC = new bool[] {false} ;
+			W009S2_A3216CRCliRazSo = new String[] {""} ;
+			W009S2_n3216CRCliRazSo = new bool[] {false} ;
+			W009S2_A1420CRMov2DesC = new String[] {""} ;
+			W009S2_A2806CRCliTipBo = new String[] {""} ;
+			W009S2_n2806CRCliTipBo = new bool[] {false} ;
+			W009S2_A2842CRMov3VlrO = new decimal[1] ;
+			W009S2_A2843CRMov3VlAb = new decimal[1] ;
 			W009S2_A2862CRMov3Idx = new String[] {""} ;
-			Query2Mov3NextCode = new short[1] ;
-			Query2BranchReceivableType = new short[1] ;
-			Query2Mov2ParcelNumber = new short[1] ;
-			Query2Mov2BudgetDate = new DateTime[] {DateTime.MinValue} ;
-			Query2ClientPhone4 = new String[] {""} ;
-			Query2ClientPhone4IsNull = new bool[] {false} ;
-			Query2ClientPhone3 = new String[] {""} ;
-			Query2ClientPhone3IsNull = new bool[] {false} ;
-			Query2ClientPhone2 = new String[] {""} ;
-			Query2ClientPhone2IsNull = new bool[] {false} ;
-			Query2ClientPhone1 = new String[] {""} ;
-			Query2ClientPhone1IsNull = new bool[] {false} ;
-			Query2Mov3CreditCardCode = new int[1] ;
-			Query2CreditCardCode = new int[1] ;
-			Query2CreditCardCodeIsNull = new bool[] {false} ;
-			Query2Mov3FunctionPayment = new String[] {""} ;
+			W009S2_A2852CRMov3PrxC = new short[1] ;
+			W009S2_A1871CMFilCRTip = new short[1] ;
+			W009S2_A2759CRMov2NroP = new short[1] ;
+			W009S2_A5989CRMov2OrcD = new DateTime[] {DateTime.MinValue} ;
+			W009S2_A3195CRCliTel4 = new String[] {""} ;
+			W009S2_n3195CRCliTel4 = new bool[] {false} ;
+			W009S2_A3194CRCliTel3 = new String[] {""} ;
+			W009S2_n3194CRCliTel3 = new bool[] {false} ;
+			W009S2_A3192CRCliTel2 = new String[] {""} ;
+			W009S2_n3192CRCliTel2 = new bool[] {false} ;
+			W009S2_A3191CRCliTel1 = new String[] {""} ;
+			W009S2_n3191CRCliTel1 = new bool[] {false} ;
+			W009S2_A2861CRMov3CCrC = new int[1] ;
+			W009S2_A2773CRCCrCod = new int[1] ;
+			W009S2_n2773CRCCrCod = new bool[] {false} ;
+			W009S2_A3101CRMov3FunP = new String[] {""} ;
 			W009S2_A2847CRMov3Flag = new String[] {""} ;
-			Query2Mov2NumberC = new long[1] ;
-			Query2Mov3PaymentDate = new DateTime[] {DateTime.MinValue} ;
-			Query2Mov3DueDate = new DateTime[] {DateTime.MinValue} ;
-			Query2Mov2DiscountValue = new decimal[1] ;
-			Query2Mov2ValueVa = new decimal[1] ;
-			Query2Mov2TaxTotal = new decimal[1] ;
-			Query2Mov2ValueI = new decimal[1] ;
-			Query2Mov2FineS = new decimal[1] ;
-			Query2Mov2FineD = new decimal[1] ;
-			Query2Mov2FineF = new decimal[1] ;
-			Query2Mov2ValueAV = new decimal[1] ;
-			Query2Mov2ValueAF = new decimal[1] ;
-			Query2Mov2ValueU = new decimal[1] ;
-			Query2Mov2ValueO = new decimal[1] ;
-			Query2Mov3Installment = new short[1] ;
+			W009S2_A2742CRMov2NroC = new long[1] ;
+			W009S2_A2845CRMov3DtaP = new DateTime[] {DateTime.MinValue} ;
+			W009S2_A2844CRMov3DtaV = new DateTime[] {DateTime.MinValue} ;
+			W009S2_A8419CRMov2VlDs = new decimal[1] ;
+			W009S2_A8270CRMov2VlVa = new decimal[1] ;
+			W009S2_A3020CRMov2TxaT = new decimal[1] ;
+			W009S2_A2736CRMov2VlrI = new decimal[1] ;
+			W009S2_A2985CRMov2NFiS = new decimal[1] ;
+			W009S2_A2984CRMov2NFiD = new decimal[1] ;
+			W009S2_A2983CRMov2NFiF = new decimal[1] ;
+			W009S2_A3164CRMov2VAV = new decimal[1] ;
+			W009S2_A2831CRMov2VAF = new decimal[1] ;
+			W009S2_A2775CRMov2VlrU = new decimal[1] ;
+			W009S2_A2734CRMov2VlrO = new decimal[1] ;
+			W009S2_A2877CRMov3Par = new short[1] ;
 			W009S2_A2803CRMovSeq = new int[1] ;
-			Query2MovementDate = new DateTime[] {DateTime.MinValue} ;
-			Query2Mov3BoletoCode = new long[1] ;
-			Query2Mov3BaseNumber = new long[1] ;
-			Query2Mov3BoletoFlagA = new short[1] ;
-			Query2Mov3BoletoFlagAIsNull = new bool[] {false} ;
-			Query2Mov3BankCode = new short[1] ;
-			Query2BranchCode = new short[1] ;
-			Query2CompanyCode = new short[1] ;
-			Query2Mov2Situation = new short[1] ;
-			Query2Mov2Commission = new String[] {""} ;
+			W009S2_A2802CRMovDta = new DateTime[] {DateTime.MinValue} ;
+			W009S2_A2807CRMov3CodB = new long[1] ;
+			W009S2_A9828CRMov3BasN = new long[1] ;
+			W009S2_A9702CRMov3BolA = new short[1] ;
+			W009S2_n9702CRMov3BolA = new bool[] {false} ;
+			W009S2_A3099CRMov3BcoC = new short[1] ;
+			W009S2_A26CMFilCod = new short[1] ;
+			W009S2_A25CMEmpCod = new short[1] ;
+			W009S2_A2746CRMov2Sit = new short[1] ;
+			W009S2_A2794CRMov2ComV = new String[] {""} ;
 			W009S2_A2748CRMov2Flag = new String[] {""} ;
-			Query2Mov2SaleCode = new String[] {""} ;
-			Mov2BudgetDate = DateTime.MinValue;
-			ClientPhone4 = "";
-			ClientPhone3 = "";
-			ClientPhone2 = "";
-			ClientPhone1 = "";
-			Mov3PaymentDate = DateTime.MinValue;
-			Mov2Commission = "";
-			Mov2SaleCode = "";
-			Mov3BoletoDate = "";
-			Mov2DiscountS = "";
-			CachedPrintType = "";
-			CachedStartDate = DateTime.MinValue;
-			CachedEndDate = DateTime.MinValue;
+			W009S2_A2767CRMov2VdaC = new String[] {""} ;
+			A5989CRMov2OrcD = DateTime.MinValue;
+			A3195CRCliTel4 = "";
+			A3194CRCliTel3 = "";
+			A3192CRCliTel2 = "";
+			A3191CRCliTel1 = "";
+			A2845CRMov3DtaP = DateTime.MinValue;
+			A2794CRMov2ComV = "";
+			A2767CRMov2VdaC = "";
+			A9052CRMov3BolD = "";
+			A2835CRMov2DesS = "";
+			cV128TipImp = "";
+			cV18DatIni = DateTime.MinValue;
+			cV19DatFim = DateTime.MinValue;
 			cV54CRMov3Flag = "";
-			CachedShowCreditCard = "";
-			CachedSellerName = "";
-			CachedMovementDateStart = DateTime.MinValue;
-			CachedMovementDateEnd = DateTime.MinValue;
+			cV60MosCCr = "";
+			cV67CRVenNom = "";
+			cV70CRMovDta_Ini = DateTime.MinValue;
+			cV71CRMovDta_Fin = DateTime.MinValue;
 			cV72Checar_Dta_Vda = "";
 			cV84Filtrar_CRMov3Idx = "";
-			CachedClientSpecialty = "";
-			CachedClientDescription = "";
+			cV46CRCliSpc = "";
+			cV121CRCliDes = "";
 			Gx_msg = "";
 			AV166Pgmname = "";
-			ProgramDescription = "";
-			Confirmed = "";
+			AV169Pgmdesc = "";
+			AV59OK = "";
 			AV68Logotipo = "";
 			AV170Logotipo_GXI = "";
-			ProgramComponents = new String[60] ;
-			LoopIndex = 1;
+			AV124CMPrgCmp = new String[60] ;
+			GX_I = 1;
 			// LoopIndex runs from 1 to 60 and is shifted to a 0-based slot, so LoopIndex 60 fills
 			// ProgramComponents[59]. Every slot starts as "" rather than null. The same LoopIndex
 			// is reused by the later loops, and each of them sets it back to 1 first.
-			while ( LoopIndex <= 60 )
+			while ( GX_I <= 60 )
 			{
-				ProgramComponents[LoopIndex-1] = "";
-				LoopIndex += 1;
+				AV124CMPrgCmp[GX_I-1] = "";
+				GX_I += 1;
 			}
-			Query3BranchCode = new short[1] ;
-			Query3CompanyCode = new short[1] ;
-			Query3BranchNextCode = new long[1] ;
-			Query3BranchClient = new short[1] ;
+			W009S3_A26CMFilCod = new short[1] ;
+			W009S3_A25CMEmpCod = new short[1] ;
+			W009S3_A1904CMFilPrxCo = new long[1] ;
+			W009S3_A993CMFilCli = new short[1] ;
 			W009S3_A1883CMFilModTe = new short[1] ;
 			W009S3_A1976CMFilModBo = new short[1] ;
 			AV63Planilha = "";
 			AV79Vetor = new String[100] ;
 			// This fills all 100 slots, from AV79Vetor[0] to AV79Vetor[99]. The bound has to stay
 			// equal to the array size, or the write past the end throws.
-			LoopIndex = 1;
-			while ( LoopIndex <= 100 )
+			GX_I = 1;
+			while ( GX_I <= 100 )
 			{
-				AV79Vetor[LoopIndex-1] = "";
-				LoopIndex += 1;
+				AV79Vetor[GX_I-1] = "";
+				GX_I += 1;
 			}
 			AV80Usar_F12 = "";
 			AV89Filtra_por_Valor = "";
-			Selection = "";
+			AV77Sel = "";
 			AV52Carregar = "";
-			ClientCorporateNameValue = "";
-			Query4Mov5Code = new short[1] ;
-			Query4CompanyCode = new short[1] ;
-			Query4BranchCode = new short[1] ;
-			Query4MovementDate = new DateTime[] {DateTime.MinValue} ;
+			AV91CRCliRazSoc = "";
+			W009S4_A2955CRMov5Cod = new short[1] ;
+			W009S4_A25CMEmpCod = new short[1] ;
+			W009S4_A26CMFilCod = new short[1] ;
+			W009S4_A2802CRMovDta = new DateTime[] {DateTime.MinValue} ;
 			W009S4_A2803CRMovSeq = new int[1] ;
-			Query4Mov3Installment = new short[1] ;
+			W009S4_A2877CRMov3Par = new short[1] ;
 			W009S4_A3048CRMov5Idx = new long[1] ;
-			Query4Mov5ValueA = new decimal[1] ;
+			W009S4_A2957CRMov5VlrA = new decimal[1] ;
 			AV26Operacao = "";
-			ProFunPer = "";
-			CepDescription = "";
-			ProRap = "";
+			AV61ProFunPer = "";
+			AV127CMCEPDes = "";
+			AV62ProRap = "";
 			AV115Mensagem1 = "";
 			AV116Mensagem2 = "";
 			AV117Mensagem3 = "";
 			AV162Programa = "";
-			Mov3Observation = "";
-			Mov5WriteOffBank = "";
-			WriteOffAuto = "";
+			AV43CRMov3Obs = "";
+			AV50CRMov5BxaBco = "";
+			AV51BxaAut = "";
 			Gx_date = DateTime.MinValue;
-			UserNameAux = "";
+			AV78CMUsuNom_Aux = "";
 			AV76Mensagens = new String[20] ;
 			// The bound is 20 because AV76Mensagens was sized to 20 on the line above.
-			LoopIndex = 1;
-			while ( LoopIndex <= 20 )
+			GX_I = 1;
+			while ( GX_I <= 20 )
 			{
-				AV76Mensagens[LoopIndex-1] = "";
-				LoopIndex += 1;
+				AV76Mensagens[GX_I-1] = "";
+				GX_I += 1;
 			}
 			GXt_char5 = "";
 			GXt_char3 = "";
@@ -218,81 +218,81 @@ namespace GeneXus.Programs
 			GXt_char8 = "";
 			AV106V_Conteudo = new String[99] ;
 			// The bound is 99, not 100, because AV106V_Conteudo was allocated with 99 slots.
-			LoopIndex = 1;
-			while ( LoopIndex <= 99 )
+			GX_I = 1;
+			while ( GX_I <= 99 )
 			{
-				AV106V_Conteudo[LoopIndex-1] = "";
-				LoopIndex += 1;
+				AV106V_Conteudo[GX_I-1] = "";
+				GX_I += 1;
 			}
 			// The spreadsheet document is created up front so the export can use it without a null
 			// check.
 			AV66PExcell = new ExcelDocumentI();
 			AV139crmovdta = DateTime.MinValue;
-			ClientTaxId = "";
-			ProductPercentage = "";
-			ProductLastSaleUser = "";
-			ClientPhone1Aux = "";
-			ClientPhone2Aux = "";
-			ClientPhone3Aux = "";
-			ClientPhone4Aux = "";
+			AV131CRCliCPF = "";
+			AV130CEProPorFar = "";
+			AV132CEProUltUsuVda = "";
+			AV154CRCliTel1Aux = "";
+			AV155CRCliTel2Aux = "";
+			AV156CRCliTel3Aux = "";
+			AV157CRCliTel4Aux = "";
 			GXt_dtime9 = (DateTime)(DateTime.MinValue);
-			Query5CompanyCode = new short[1] ;
-			Query5BranchCode = new short[1] ;
-			Query5MovementDate = new DateTime[] {DateTime.MinValue} ;
+			W009S5_A25CMEmpCod = new short[1] ;
+			W009S5_A26CMFilCod = new short[1] ;
+			W009S5_A2802CRMovDta = new DateTime[] {DateTime.MinValue} ;
 			W009S5_A2803CRMovSeq = new int[1] ;
-			Query5Mov3Installment = new short[1] ;
+			W009S5_A2877CRMov3Par = new short[1] ;
 			W009S5_A3048CRMov5Idx = new long[1] ;
-			Query5Mov5Code = new short[1] ;
-			Query6ClientCode = new long[1] ;
-			Query6CompanyCode = new short[1] ;
-			Query6ClientTaxId = new String[] {""} ;
-			ClientTaxIdRecord = "";
-			Query7Mov4Item = new int[1] ;
+			W009S5_A2955CRMov5Cod = new short[1] ;
+			W009S6_A511CRCliCod = new long[1] ;
+			W009S6_A25CMEmpCod = new short[1] ;
+			W009S6_A3196CRCliCPF = new String[] {""} ;
+			A3196CRCliCPF = "";
+			W009S7_A2950CRMov4Ite = new int[1] ;
 			W009S7_A2803CRMovSeq = new int[1] ;
-			Query7MovementDate = new DateTime[] {DateTime.MinValue} ;
-			Query7BranchCode = new short[1] ;
-			Query7CompanyCode = new short[1] ;
-			Query7Mov4Endorsement = new String[] {""} ;
-			Query7ProductCode = new long[1] ;
-			Mov4Endorsement = "";
-			Query8ProductCode = new long[1] ;
-			Query8CompanyCode = new short[1] ;
-			Query8ProductDescription = new String[] {""} ;
-			Query8ProductPercentageFar = new String[] {""} ;
-			Query8ProductLastUser = new String[] {""} ;
-			ProductDescription = "";
-			ProductPercentageFar = "";
-			ProductLastUser = "";
-			Query10Mov3Installment = new short[1] ;
+			W009S7_A2802CRMovDta = new DateTime[] {DateTime.MinValue} ;
+			W009S7_A26CMFilCod = new short[1] ;
+			W009S7_A25CMEmpCod = new short[1] ;
+			W009S7_A9677CRMov4Enc = new String[] {""} ;
+			W009S7_A424CEProCod = new long[1] ;
+			A9677CRMov4Enc = "";
+			W009S8_A424CEProCod = new long[1] ;
+			W009S8_A25CMEmpCod = new short[1] ;
+			W009S8_A514CEProDes = new String[] {""} ;
+			W009S8_A539CEProPorFa = new String[] {""} ;
+			W009S8_A589CEProUltUs = new String[] {""} ;
+			A514CEProDes = "";
+			A539CEProPorFa = "";
+			A589CEProUltUs = "";
+			W009S10_A2877CRMov3Par = new short[1] ;
 			W009S10_A2803CRMovSeq = new int[1] ;
-			Query10MovementDate = new DateTime[] {DateTime.MinValue} ;
-			Query10BranchCode = new short[1] ;
-			Query10CompanyCode = new short[1] ;
-			Query10Mov3ValueOriginal = new decimal[1] ;
-			Query10RowCount = new int[1] ;
-			Query10RowCountIsNull = new bool[] {false} ;
+			W009S10_A2802CRMovDta = new DateTime[] {DateTime.MinValue} ;
+			W009S10_A26CMFilCod = new short[1] ;
+			W009S10_A25CMEmpCod = new short[1] ;
+			W009S10_A2842CRMov3VlrO = new decimal[1] ;
+			W009S10_A40000GXC1 = new int[1] ;
+			W009S10_n40000GXC1 = new bool[] {false} ;
 			AV82CRMov3Idx = "";
-			ClientPhone1Value = "";
-			ClientPhone2Value = "";
-			ClientPhone4Value = "";
-			ClientObservation1 = "";
-			ClientObservation2 = "";
+			AV101CRCliTel1 = "";
+			AV102CRCliTel2 = "";
+			AV104CRCliTel4 = "";
+			AV119CRCliObs1 = "";
+			AV120CRCliObs2 = "";
 			AV94DescMotVend = "";
 			AV96Programa_Autoridade = new String[100] ;
-			LoopIndex = 1;
-			while ( LoopIndex <= 100 )
+			GX_I = 1;
+			while ( GX_I <= 100 )
 			{
-				AV96Programa_Autoridade[LoopIndex-1] = "";
-				LoopIndex += 1;
+				AV96Programa_Autoridade[GX_I-1] = "";
+				GX_I += 1;
 			}
 			AV97V_Eventos = new String[100] ;
-			LoopIndex = 1;
-			while ( LoopIndex <= 100 )
+			GX_I = 1;
+			while ( GX_I <= 100 )
 			{
-				AV97V_Eventos[LoopIndex-1] = "";
-				LoopIndex += 1;
+				AV97V_Eventos[GX_I-1] = "";
+				GX_I += 1;
 			}
-			ClientPhone3Value = "";
+			AV103CRCliTel3 = "";
 			// Each inner array holds one cursor's output buffers, and they are passed by position.
 			// Adding, removing or reordering a buffer here has to match the cursor definitions in
 			// wcr02b__default, or values land in the wrong fields. The cursors run in the same
@@ -301,48 +301,48 @@ namespace GeneXus.Programs
 			pr_default = new DataStoreProvider(context, new wcr02b__default(),
 				new Object[][] {
 					new Object[] {
-					Query2CreditBankCode, Query2ReceivableTypeCode, Query2ReceivableTypeIsNull, Query2ClientSpecialtyRecord, Query2ClientSpecialtyIsNull, Query2Mov2MovementType, Query2Mov2ValueA, W009S2_A2731CRMov2Vend, Query2ClientSeller, Query2ClientSellerIsNull,
-					Query2Mov2CreditCode, Query2Mov2CreditCodeIsNull, Query2ClientCorporateName, Query2ClientCorporateNameIsNull, Query2Mov2DescriptionC, Query2ClientBoletoType, Query2ClientBoletoTypeIsNull, Query2Mov3ValueOriginal, Query2Mov3OpenValue, W009S2_A2862CRMov3Idx,
-					Query2Mov3NextCode, Query2BranchReceivableType, Query2Mov2ParcelNumber, Query2Mov2BudgetDate, Query2ClientPhone4, Query2ClientPhone4IsNull, Query2ClientPhone3, Query2ClientPhone3IsNull, Query2ClientPhone2, Query2ClientPhone2IsNull,
-					Query2ClientPhone1, Query2ClientPhone1IsNull, Query2Mov3CreditCardCode, Query2CreditCardCode, Query2CreditCardCodeIsNull, Query2Mov3FunctionPayment, W009S2_A2847CRMov3Flag, Query2Mov2NumberC, Query2Mov3PaymentDate, Query2Mov3DueDate,
-					Query2Mov2DiscountValue, Query2Mov2ValueVa, Query2Mov2TaxTotal, Query2Mov2ValueI, Query2Mov2FineS, Query2Mov2FineD, Query2Mov2FineF, Query2Mov2ValueAV, Query2Mov2ValueAF, Query2Mov2ValueU,
-					Query2Mov2ValueO, Query2Mov3Installment, W009S2_A2803CRMovSeq, Query2MovementDate, Query2Mov3BoletoCode, Query2Mov3BaseNumber, Query2Mov3BoletoFlagA, Query2Mov3BoletoFlagAIsNull, Query2Mov3BankCode, Query2BranchCode,
-					Query2CompanyCode, Query2Mov2Situation, Query2Mov2Commission, W009S2_A2748CRMov2Flag, Query2Mov2SaleCode
+					W009S2_A340CCBcoCod, W009S2_A1014CRTipCod, W009S2_n1014CRTipCod, W009S2_A3268CRCliSpc, W009S2_n3268CRCliSpc, W009S2_A2796CRMov2TMVC, W009S2_A2755CRMov2VlrA, W009S2_A2731CRMov2Vend, W009S2_A3222CRCliVen, W009S2_n3222CRCliVen,
+					W009S2_A2747CRMov2CodC, W009S2_n2747CRMov2CodC, W009S2_A3216CRCliRazSo, W009S2_n3216CRCliRazSo, W009S2_A1420CRMov2DesC, W009S2_A2806CRCliTipBo, W009S2_n2806CRCliTipBo, W009S2_A2842CRMov3VlrO, W009S2_A2843CRMov3VlAb, W009S2_A2862CRMov3Idx,
+					W009S2_A2852CRMov3PrxC, W009S2_A1871CMFilCRTip, W009S2_A2759CRMov2NroP, W009S2_A5989CRMov2OrcD, W009S2_A3195CRCliTel4, W009S2_n3195CRCliTel4, W009S2_A3194CRCliTel3, W009S2_n3194CRCliTel3, W009S2_A3192CRCliTel2, W009S2_n3192CRCliTel2,
+					W009S2_A3191CRCliTel1, W009S2_n3191CRCliTel1, W009S2_A2861CRMov3CCrC, W009S2_A2773CRCCrCod, W009S2_n2773CRCCrCod, W009S2_A3101CRMov3FunP, W009S2_A2847CRMov3Flag, W009S2_A2742CRMov2NroC, W009S2_A2845CRMov3DtaP, W009S2_A2844CRMov3DtaV,
+					W009S2_A8419CRMov2VlDs, W009S2_A8270CRMov2VlVa, W009S2_A3020CRMov2TxaT, W009S2_A2736CRMov2VlrI, W009S2_A2985CRMov2NFiS, W009S2_A2984CRMov2NFiD, W009S2_A2983CRMov2NFiF, W009S2_A3164CRMov2VAV, W009S2_A2831CRMov2VAF, W009S2_A2775CRMov2VlrU,
+					W009S2_A2734CRMov2VlrO, W009S2_A2877CRMov3Par, W009S2_A2803CRMovSeq, W009S2_A2802CRMovDta, W009S2_A2807CRMov3CodB, W009S2_A9828CRMov3BasN, W009S2_A9702CRMov3BolA, W009S2_n9702CRMov3BolA, W009S2_A3099CRMov3BcoC, W009S2_A26CMFilCod,
+					W009S2_A25CMEmpCod, W009S2_A2746CRMov2Sit, W009S2_A2794CRMov2ComV, W009S2_A2748CRMov2Flag, W009S2_A2767CRMov2VdaC
 					}
 					, new Object[] {
-					Query3BranchCode, Query3CompanyCode, Query3BranchNextCode, Query3BranchClient, W009S3_A1883CMFilModTe, W009S3_A1976CMFilModBo
+					W009S3_A26CMFilCod, W009S3_A25CMEmpCod, W009S3_A1904CMFilPrxCo, W009S3_A993CMFilCli, W009S3_A1883CMFilModTe, W009S3_A1976CMFilModBo
 					}
 					, new Object[] {
-					Query4Mov5Code, Query4CompanyCode, Query4BranchCode, Query4MovementDate, W009S4_A2803CRMovSeq, Query4Mov3Installment, W009S4_A3048CRMov5Idx, Query4Mov5ValueA
+					W009S4_A2955CRMov5Cod, W009S4_A25CMEmpCod, W009S4_A26CMFilCod, W009S4_A2802CRMovDta, W009S4_A2803CRMovSeq, W009S4_A2877CRMov3Par, W009S4_A3048CRMov5Idx, W009S4_A2957CRMov5VlrA
 					}
 					, new Object[] {
-					Query5CompanyCode, Query5BranchCode, Query5MovementDate, W009S5_A2803CRMovSeq, Query5Mov3Installment, W009S5_A3048CRMov5Idx, Query5Mov5Code
+					W009S5_A25CMEmpCod, W009S5_A26CMFilCod, W009S5_A2802CRMovDta, W009S5_A2803CRMovSeq, W009S5_A2877CRMov3Par, W009S5_A3048CRMov5Idx, W009S5_A2955CRMov5Cod
 					}
 					, new Object[] {
-					Query6ClientCode, Query6CompanyCode, Query6ClientTaxId
+					W009S6_A511CRCliCod, W009S6_A25CMEmpCod, W009S6_A3196CRCliCPF
 					}
 					, new Object[] {
-					Query7Mov4Item, W009S7_A2803CRMovSeq, Query7MovementDate, Query7BranchCode, Query7CompanyCode, Query7Mov4Endorsement, Query7ProductCode
+					W009S7_A2950CRMov4Ite, W009S7_A2803CRMovSeq, W009S7_A2802CRMovDta, W009S7_A26CMFilCod, W009S7_A25CMEmpCod, W009S7_A9677CRMov4Enc, W009S7_A424CEProCod
 					}
 					, new Object[] {
-					Query8ProductCode, Query8CompanyCode, Query8ProductDescription, Query8ProductPercentageFar, Query8ProductLastUser
+					W009S8_A424CEProCod, W009S8_A25CMEmpCod, W009S8_A514CEProDes, W009S8_A539CEProPorFa, W009S8_A589CEProUltUs
 					}
 					, new Object[] {
-					Query10Mov3Installment, W009S10_A2803CRMovSeq, Query10MovementDate, Query10BranchCode, Query10CompanyCode, Query10Mov3ValueOriginal, Query10RowCount, Query10RowCountIsNull
+					W009S10_A2877CRMov3Par, W009S10_A2803CRMovSeq, W009S10_A2802CRMovDta, W009S10_A26CMFilCod, W009S10_A25CMEmpCod, W009S10_A2842CRMov3VlrO, W009S10_A40000GXC1, W009S10_n40000GXC1
 					}
 				}
 			);
 			// This runs only after pr_default has been created, so the data store already exists
 			// when it is called.
 			reloadDynamicLists(0);
-			ProgramDescription = "Data Vencimento";
+			AV169Pgmdesc = "Data Vencimento";
 			// Gx_date comes from the context's today, not from the machine clock directly.
 			// edtavToday shows that same value.
 			Gx_date = DateTimeUtil.Today(context);
 			edtavToday.setValue(Gx_date);
 			AV166Pgmname = "WCR02B";
 			edtavPgmname.setValue(AV166Pgmname);
-			ProgramDescription = "Data Vencimento";
+			AV169Pgmdesc = "Data Vencimento";
 			Gx_date = DateTimeUtil.Today(context);
 			edtavToday.setValue(Gx_date);
 			AV166Pgmname = "WCR02B";
@@ -359,7 +359,7 @@ namespace GeneXus.Programs
 			edtavCmempnomfa.setEnabled(0);
 			edtavUsunom.setEnabled(0);
 			edtavPgmname.setEnabled(0);
-			V1Field.setEnabled(0);
+			edtavV1.setEnabled(0);
 			edtavEc.setEnabled(0);
 			edtavFilcod.setEnabled(0);
 			edtavCrmov3codbolbco.setEnabled(0);

@@ -7,20 +7,20 @@ namespace GeneXus.Programs {
       {
          // Paired with eventLevelResetContext at the end; keep both around all the work.
          eventLevelContext();
-         LoopIndex = 1;
+         GX_I = 1;
          // LoopIndex runs 1 to 100 while the array is zero-based, so this clears slots 0 to 99.
-         while ( LoopIndex <= 100 )
+         while ( GX_I <= 100 )
          {
-            AV96Programa_Autoridade[LoopIndex-1] = "";
+            AV96Programa_Autoridade[GX_I-1] = "";
             refreshArray("Programa_autoridade");
-            LoopIndex = (int)(LoopIndex+1);
+            GX_I = (int)(GX_I+1);
          }
-         LoopIndex = 1;
-         while ( LoopIndex <= 100 )
+         GX_I = 1;
+         while ( GX_I <= 100 )
          {
-            AV97V_Eventos[LoopIndex-1] = "";
+            AV97V_Eventos[GX_I-1] = "";
             refreshArray("V_eventos");
-            LoopIndex = (int)(LoopIndex+1);
+            GX_I = (int)(GX_I+1);
          }
          AV97V_Eventos[0] = "";
          refreshArray("V_eventos");
@@ -66,7 +66,7 @@ namespace GeneXus.Programs {
          refreshArray("V_eventos");
          AV97V_Eventos[21] = "";
          refreshArray("V_eventos");
-         args = new Object[]{ EcCode, BranchCode2, CompanyFantasyName, AV97V_Eventos, AV96Programa_Autoridade, "CONTASRECEB", AV95Evento_Retorno, FirstValue, UserName} ;
+         args = new Object[]{ AV15Ec, AV39FilCod, AV38CMEmpNomFa, AV97V_Eventos, AV96Programa_Autoridade, "CONTASRECEB", AV95Evento_Retorno, AV20V1, AV22UsuNom} ;
          // The dialog is loaded by name at run time and returns its results by writing into the
          // same args array.
          GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.wmodelo4", new Object[]{ context, remoteHandle, base.context}, "execute", args);
@@ -75,21 +75,21 @@ namespace GeneXus.Programs {
          // never read back.
          if ( args != null && args.Length == 9 )
          {
-            EcCode = (short)(args[0]) ;
-            BranchCode2 = (short)(args[1]) ;
-            CompanyFantasyName = (string)(args[2]) ;
+            AV15Ec = (short)(args[0]) ;
+            AV39FilCod = (short)(args[1]) ;
+            AV38CMEmpNomFa = (string)(args[2]) ;
             AV97V_Eventos = (string[])(args[3]) ;
             AV96Programa_Autoridade = (string[])(args[4]) ;
             AV95Evento_Retorno = (short)(args[6]) ;
-            FirstValue = (short)(args[7]) ;
-            UserName = (string)(args[8]) ;
+            AV20V1 = (short)(args[7]) ;
+            AV22UsuNom = (string)(args[8]) ;
          }
          // The short values are widened to long for setValue.
-         edtavEc.setValue( (long)(EcCode) );
-         edtavFilcod.setValue( (long)(BranchCode2) );
-         edtavCmempnomfa.setValue( CompanyFantasyName );
-         V1Field.setValue( (long)(FirstValue) );
-         edtavUsunom.setValue( UserName );
+         edtavEc.setValue( (long)(AV15Ec) );
+         edtavFilcod.setValue( (long)(AV39FilCod) );
+         edtavCmempnomfa.setValue( AV38CMEmpNomFa );
+         edtavV1.setValue( (long)(AV20V1) );
+         edtavUsunom.setValue( AV22UsuNom );
          eventLevelResetContext();
       }
 
