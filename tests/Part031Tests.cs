@@ -584,5 +584,61 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>wcr02b, the receivables by due date (ReceivablesFilterPanel), opened by name from fldcrwp1 as wcr02p1 (033) opens it:
+		/// its statement, built at run time from the filters, lists a company's instalments due in the range in due-date order,
+		/// leaves out a cash sale (pcr70f) and one due later; each row's amount to receive adds its write-offs' surcharge and
+		/// takes off their discount (pcr09k1); given a customer name, only that customer's sales.</summary>
+		[Fact]
+		public void ReceivablesPanelListsTheInstalmentsDueWithTheirAmountToReceive()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov2", "CRMov3", "CRMov5", "CRCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 980"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod, CRCliSpc, CRCliRazSo) VALUES (980, 5, 1, '', ''), (980, 6, 1, '', '')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VdaC, CRMov2Flag, CRMov2ComV, CRMov2NroC, CRMov2NroN, CRMov2TMVC, CRMov2Vend, CRMov2VlrO) VALUES "
+					+ "(980, 1, '2026-03-01', 7, 5, 'VENDA', '', '', '', 0, 0, 0, '', 270), (980, 1, '2026-03-01', 8, 5, 'A VISTA', 'S', '', '', 0, 0, 0, '', 70), "
+					+ "(980, 1, '2026-03-01', 9, 6, 'OUTRO', '', '', '', 0, 0, 0, '', 50)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag, CRMov3FunP, CRMov3Idx, CRMov3BcoC, CRMov3CCrC) VALUES "
+					+ "(980, 1, '2026-03-01', 7, 2, '2026-05-10', 80, 80, 'A', 'N', '', 0, 0), (980, 1, '2026-03-01', 7, 1, '2026-04-10', 100, 100, 'A', 'N', '', 0, 0), "
+					+ "(980, 1, '2026-03-01', 7, 3, '2026-08-01', 90, 90, 'A', 'N', '', 0, 0), (980, 1, '2026-03-01', 8, 1, '2026-04-20', 70, 70, 'A', 'N', '', 0, 0), "
+					+ "(980, 1, '2026-03-01', 9, 1, '2026-04-15', 50, 50, 'A', 'N', '', 0, 0)");
+				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5VlrA, CRMov5VlrD) VALUES (980, 1, '2026-03-01', 7, 1, 1, 5, 10)");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02b", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02b))) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				var v = new object[] { "AV15Ec", (short)980, "AV16FilIni", (short)1, "AV17FilFin", (short)999, "AV18DatIni", new DateTime(2026, 4, 1), "AV19DatFim", new DateTime(2026, 6, 30),
+					"AV21TipCon", (short)999, "AV54CRMov3Flag", "", "AV45CRTipCodIni", (short)0, "AV44CRTipCodFin", (short)9999, "AV67CRVenNom", "", "AV72Checar_Dta_Vda", "N",
+					"AV46CRCliSpc", "G", "AV84Filtrar_CRMov3Idx", "N", "AV83CRMov3Idx_Aux", "", "AV128TipImp", "A", "AV122UsaTre", "", "AV90Mostrar_Razao", "", "AV118CRMov2X", "" };
+				for (int i = 0; i < v.Length; i += 2)
+					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
+				Func<string, List<string>> load = name =>
+				{
+					panel.GetType().GetField("AV121CRCliDes", flags).SetValue(panel, name);
+					var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subSf1");
+					grid.startLoad();
+					panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
+					var rows = new List<string>();
+					for (var e = grid.elements(); e.hasMoreElements(); )
+					{
+						var row = (subwcr02b__sf1)e.nextElement();
+						rows.Add(row.getCRMovSeq() + "/" + row.getCRMov3Par() + " " + row.getCRMov3DtaV().ToString("MM-dd") + " " + row.getVVlrRec().ToString("0"));
+					}
+					return rows;
+				};
+				Assert.Equal(new[] { "7/1 04-10 95", "9/1 04-15 0", "7/2 05-10 80" }, load(""));
+				Assert.Equal(new[] { "7/1 04-10 95", "7/2 05-10 80" }, load("VEN"));
+			}
+			finally
+			{
+				clean();
+			}
+		}
 	}
 }
