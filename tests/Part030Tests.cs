@@ -156,5 +156,40 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>wcr02er, the plate search 031's Wcr02e opens by name (F3): it lists the company's customers owning a vehicle of
+		/// the plate it is given, and no other customer.</summary>
+		[Fact]
+		public void PlateSearchListsTheCustomersWithTheVehicle()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 980"); Db.Run("DELETE FROM CRVEI WHERE CRVeiPlc IN ('ZZT9801', 'ZZT9802')"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (980, 5, 'ANA'), (980, 6, 'BETO')");
+				Db.Run("INSERT INTO CRVEI (CRVeiPlc, CMEmpCod, CRVeiCliCo, CRVeiChas) VALUES ('ZZT9801', 980, 5, ''), ('ZZT9802', 980, 6, '')");
+				var context = new GeneXus.Application.GxContext();
+				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp", "GeneXus.Programs.wcr02er", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				panel.GetType().GetProperty("Form", flags).GetValue(panel);
+				foreach (var m in new[] { "screen", "initialize" })
+					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				panel.GetType().GetField("AV15Ec", flags).SetValue(panel, (short)980);
+				panel.GetType().GetField("AV25CRVeiPlc", flags).SetValue(panel, "ZZT9801");
+				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subSf1", flags).GetValue(panel);
+				grid.startLoad();
+				panel.GetType().GetMethod("runLoad").Invoke(panel, null);
+				var rows = new List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subwcr02er__sf1)e.nextElement();
+					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim());
+				}
+				Assert.Equal(new[] { "5 ANA" }, rows);
+			}
+			finally { clean(); }
+		}
 	}
 }
