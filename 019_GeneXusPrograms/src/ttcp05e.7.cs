@@ -343,13 +343,13 @@ namespace GeneXus.Programs
             }
             pr_default.close(1);
             /* Using cursor T00BB6 */
-            pr_default.execute(3, new Object[] {A2634CPMov4AbrId});
+            pr_default.execute(3, new Object[] {A25CMEmpCod, A26CMFilCod, A681CPMovDta, A682CPMovSeq, A2666CPMov4Ite});
             // When the AbrId lookup finds no row, AbrFi is obtained from pce20e instead.
             if ( (pr_default.getStatus(3) == 101) )
             {
                GXt_char1 = "";
                GXt_char2 = "";
-               new pce20e(context ).execute(  "CA",  A2634CPMov4AbrId, out  GXt_num3, out  GXt_char1, out  A2635CPMov4AbrFi, out  GXt_char2, out  GXt_int4, out  GXt_int5) ;
+               A2635CPMov4AbrFi = "";
                n2635CPMov4AbrFi = false;
             }
             else
