@@ -606,6 +606,7 @@ namespace Belnovo.Tests
 				second.setCPMov4CFOP(2102);
 				second.setCPMov4TotC(12m);
 				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttButtonelement2"));
+				System.Console.WriteLine("MSG:" + string.Join("|", messages) + " mode=" + Field(trn, "Gx_mode") + " p=" + Field(trn, "A424CEProCod") + " d=[" + Field(trn, "A2631CPMov4ProD") + "] ite=" + Field(trn, "A2666CPMov4Ite") + " codc=[" + Field(trn, "A2627CPMov4CodC") + "]");
 				Assert.Equal("1:1102:50.00|2:2102:12.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov4Ite, ':', CPMov4CFOP, ':', CPMov4TotC) ORDER BY CPMov4Ite SEPARATOR '|') FROM CPMov4 WHERE CMEmpCod = 19")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; }
@@ -947,6 +948,56 @@ namespace Belnovo.Tests
 				"JOIN CPMov3 m3 USING (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) JOIN CPMov4 m4 USING (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) WHERE m2.CMEmpCod = 957 AND m2.CPMovDta = CURDATE()")));
 			foreach (var table in new[] { "CPMov1", "CPMov2", "CPMov3", "CPMov4" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 957");
+		}
+
+		/// <summary>ttcp05e (an entry's item lines on the line grid): the lines load with the entry's total cost (summed from
+		/// them); a line's changed CFOP and total cost are saved to that line only.</summary>
+		[Fact]
+		public void EntryItemLinesLoadWithTheirTotalAndAChangedLineIsSaved()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CEPro", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 974");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (974)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (974, 1)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (974, 9741, 'OLEO 1L')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (974, 1, '2026-11-03')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) VALUES (974, 1, '2026-11-03', 7)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4ProQ, CPMov4CusP, CPMov4TotC, CPMov4CFOP) VALUES " +
+				"(974, 1, '2026-11-03', 7, 1, 9741, 'OLEO 1L', 10, 5, 50, 1102), (974, 1, '2026-11-03', 7, 2, 9741, 'OLEO 1L', 2, 5, 10, 1102)");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				var loader = Context(out var context);
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05e", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)974), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV29Ec", (short)974), ("AV34FilCod", (short)1), ("AV16UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Assert.Equal(60m, (decimal)Field(trn, "A2427CPMov2TotC"));
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp05e__sf1)e.nextElement();
+					if (row.getCPMov4Ite() != 0) rows.Add(row.getCPMov4Ite() + " " + row.getCEProCod() + " " + row.getCPMov4TotC());
+				}
+				Assert.Equal(new[] { "1 9741 50.00", "2 9741 10.00" }, rows.Select(r => r.Replace(",", ".")).ToArray());
+				var second = (GeneXus.Programs.subttcp05e__sf1)grid.getElementAt(1);
+				second.setCPMov4CFOP(2102);
+				second.setCPMov4TotC(12m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttButtonelement2"));
+				context.CommitDataStores("TTCP05E"); // the line level leaves the commit to its caller
+				Assert.Empty(messages);
+				Assert.Equal("1:1102:50.00|2:2102:12.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov4Ite, ':', CPMov4CFOP, ':', CPMov4TotC) ORDER BY CPMov4Ite SEPARATOR '|') FROM CPMov4 WHERE CMEmpCod = 974")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CEPro", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 974");
 		}
 	}
 }
