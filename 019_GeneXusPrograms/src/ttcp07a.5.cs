@@ -10,7 +10,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-    public class ttcp07a : GXTransaction
+    public partial class ttcp07a : GXTransaction
     {
       /// <summary>
       /// Recomputes the order totals and the landed cost as if the current item line were being

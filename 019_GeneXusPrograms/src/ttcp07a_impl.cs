@@ -94,7 +94,7 @@ public partial class ttcp07a : com.genexus.ui.GXTransaction
       this.edtavFilcod.setValue((long)(this.AV28FilCod));
       this.edtavPgmname.setValue((String)(this.AV119Pgmname));
       this.edtCPMovSeq.setValue((long)(this.A682CPMovSeq));
-      this.edtCPMov2CodC.setValue((String)(this.A2443CPMov2CodC));
+      this.edtCPMov2CodC.setValue(this.A2443CPMov2CodC);
       this.edtCPMov2DesC.setValue((String)(this.A2444CPMov2DesC));
       this.edtCPMov2Obs.setValue((String)(this.A2440CPMov2Obs));
       this.edtCPMovDta.setValue(this.A681CPMovDta);
@@ -142,7 +142,7 @@ public partial class ttcp07a : com.genexus.ui.GXTransaction
       this.A682CPMovSeq = this.edtCPMovSeq.getValue() ;
       this.edtCPMovSeq.setValue((long)(this.A682CPMovSeq));
       this.A2443CPMov2CodC = this.edtCPMov2CodC.getValue() ;
-      this.edtCPMov2CodC.setValue((String)(this.A2443CPMov2CodC));
+      this.edtCPMov2CodC.setValue(this.A2443CPMov2CodC);
       this.A2444CPMov2DesC = this.edtCPMov2DesC.getValue() ;
       this.edtCPMov2DesC.setValue((String)(this.A2444CPMov2DesC));
       this.A2440CPMov2Obs = this.edtCPMov2Obs.getValue() ;
@@ -230,8 +230,8 @@ public partial class ttcp07a : com.genexus.ui.GXTransaction
    {
       // The picked code replaces the current one, and focus returns to its field so the field's
       // own validation follows.
-      new gx04b1w(this.context, this.remoteHandle, this.context).execute( A25CMEmpCod, out  A2443CPMov2CodC) ;
-      this.edtCPMov2CodC.setValue((String)(A2443CPMov2CodC));
+      new gx04b1w(this.context, this.remoteHandle, base.context).execute( A25CMEmpCod, out  A2443CPMov2CodC) ;
+      this.edtCPMov2CodC.setValue(A2443CPMov2CodC);
       this.setFocus(this.edtCPMov2CodC);
       this.ResetCaption550( ) ;
    }
@@ -297,10 +297,10 @@ public partial class ttcp07a : com.genexus.ui.GXTransaction
       if ( (pr_default.getStatus(0) == 101) )
       {
          GXt_char1 = "S";
-         new wcp02e(this.context, this.remoteHandle, this.context).execute(ref  A25CMEmpCod, ref  AV28FilCod, ref  AV25CMEmpNomFa, ref  A2443CPMov2CodC, ref  GXt_char1, ref  AV17UsuNom) ;
+         new wcp02e(this.context, this.remoteHandle, base.context).execute(ref  A25CMEmpCod, ref  AV28FilCod, ref  AV25CMEmpNomFa, ref  A2443CPMov2CodC, ref  GXt_char1, ref  AV17UsuNom) ;
          this.edtavFilcod.setValue((long)(AV28FilCod));
          this.edtavCmempnomfa.setValue((String)(AV25CMEmpNomFa));
-         this.edtCPMov2CodC.setValue((String)(A2443CPMov2CodC));
+         this.edtCPMov2CodC.setValue(A2443CPMov2CodC);
          this.edtavUsunom.setValue((String)(AV17UsuNom));
          pr_default.execute(0, new Object[] {A25CMEmpCod, A2443CPMov2CodC});
          if ( (pr_default.getStatus(0) == 101) )
