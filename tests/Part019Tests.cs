@@ -929,6 +929,46 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
 
+		/// <summary>ttcp07a, the supplier order with its items on the line grid (ttcp07b's sibling), opened on the order as the
+		/// program loads it (fldcp): the order's items load (not another order's), with the supplier's name read through its data helper.</summary>
+		[Fact]
+		public void SupplierOrderOfTtcp07aLoadsItsItemsOnTheGrid()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CPCli", "CMFil" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 982");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (982, 1)");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (982, 98201, 'DISTRIBUIDORA A')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (982, 1, '2026-11-03')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC) VALUES (982, 1, '2026-11-03', 7, 98201), (982, 1, '2026-11-03', 8, 98201)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4ProQ) VALUES " +
+				"(982, 1, '2026-11-03', 7, 1, 1, 'OLEO', 2), (982, 1, '2026-11-03', 7, 2, 2, 'FILTRO', 3), (982, 1, '2026-11-03', 8, 1, 3, 'OUTRO', 1)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				var loader = Context(out var context);
+				// Its Start event runs the user and program checks (evlavo57a, 015): the test starts behind them.
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp07a", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)982), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV17UsuNom", "TESTE"), ("Gx_mode", "UPD") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp07a__sf1)e.nextElement();
+					if (row.getCPMov4Ite() != 0) rows.Add(row.getCPMov4Ite() + " " + row.getCEProCod() + " " + row.getCPMov4ProD().Trim());
+				}
+				Assert.Equal(new[] { "1 1 OLEO", "2 2 FILTRO" }, rows);
+				Assert.Equal("DISTRIBUIDORA A", ((string)Field(trn, "A963CPCliDes")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
+
 		/// <summary>pcp06d, as wcp02i's "Duplicar Nota como um Pedido" calls it: the entry is copied under today's next free
 		/// sequence of the day as an order, with its instalment and item line.</summary>
 		[Fact]
