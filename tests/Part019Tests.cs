@@ -969,6 +969,27 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
 
+		/// <summary>pcp07c, a goods-return order saved through ttcp07a (which runs with no window here and hands back "N"): the
+		/// order of today's key that has item lines is marked effective (CPMov2EfeD "S").</summary>
+		[Fact]
+		public void ReturnOrderWithItemsIsMarkedEffective()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 982");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2EfeD) VALUES (982, 1, CURDATE(), 5, 'N')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProQ) VALUES (982, 1, CURDATE(), 5, 1, 1, 2)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				var loader = Context(out var context);
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp07c", loader, "execute", new object[] { (short)982, (short)1, DateTime.Today, 5, "", (short)0, "TESTE", "" });
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+			Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CPMov2EfeD FROM CPMov2 WHERE CMEmpCod = 982 AND CPMovSeq = 5")));
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 982");
+		}
+
 		/// <summary>pcp06d, as wcp02i's "Duplicar Nota como um Pedido" calls it: the entry is copied under today's next free
 		/// sequence of the day as an order, with its instalment and item line.</summary>
 		[Fact]
