@@ -222,7 +222,7 @@ namespace Belnovo.Tests
 		}
 
 		/// <summary>A sale's delivery flag from its items (pcr08go6, as the delivery steps pcr08go6a and pcr08go2a run it):
-		/// "S" with the last delivery date once every item is delivered, "" while one is still pending.</summary>
+		/// "S" with the last delivery date once every item is delivered, "N" while one is still pending.</summary>
 		[Fact]
 		public void SaleIsDeliveredOnlyWhenEveryItemIs()
 		{
@@ -242,7 +242,7 @@ namespace Belnovo.Tests
 				context.CommitDataStores("PCR08GO6A");
 				Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CRMov2Ent FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
 				Assert.Equal(new DateTime(2026, 4, 14), Convert.ToDateTime(Db.Scalar("SELECT CRMov2DtEn FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
-				Assert.Equal("", Convert.ToString(Db.Scalar("SELECT CRMov2Ent FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 8")));
+				Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT CRMov2Ent FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 8")));
 			}
 			finally { Clean(); }
 		}
@@ -267,6 +267,41 @@ namespace Belnovo.Tests
 				Assert.Equal("S|2026-05-06|L1", Db.Scalar("SELECT CONCAT(TRIM(CRMov2Ent), '|', CRMov2DtEn, '|', CRMov2EntB) FROM CRMov2 WHERE CMEmpCod = 960"));
 			}
 			finally { Clean960(); }
+		}
+
+		/// <summary>pcr08go2a, the delivery slip pcr08go prints: the client and the item still to deliver are printed, and with
+		/// reprint control on (RECIBOS item 66) the first print is recorded in CRMovA (type 13) and a reprint counts up.</summary>
+		[Fact]
+		public void DeliverySlipPrintsThePendingItemAndCountsItsPrints()
+		{
+			Clean979();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCid) VALUES (979, 1, 'CURITIBA')");
+				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFCmp66) VALUES (979, 1, 'RECIBOS', 'S')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliRazSo, CRCliEnd) VALUES (979, 44, 'ANA ENTREGA', 'RUA DAS FLORES')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Sit, CRMov2Ent) VALUES (979, 1, '2026-06-01', 5, 44, 1, 'N')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProUnd, CEProDesCo) VALUES (979, 77, 'UN', 'CADEIRA DE PINUS')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4Ent, CRMov4Pro_) VALUES (979, 1, '2026-06-01', 5, 77, 1, 2, 'N', 'CADEIRA DE PINUS')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				for (int i = 0; i < 2; i++)
+				{
+					object[] args = { (short)979, (short)1, "LOJA", new DateTime(2026, 6, 1), 5, (short)1, (short)1, (short)0, "SUPERVISOR", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08go2a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				}
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("ANA ENTREGA", texts);
+				Assert.Contains("CADEIRA DE PINUS", texts);
+				Assert.Equal("2|PCR08GO2A", Db.Scalar("SELECT CONCAT(CRMovAProC, '|', CRMovAObs1) FROM CRMovA WHERE CMEmpCod = 979 AND CRMovATip = 13"));
+			}
+			finally { Clean979(); }
+		}
+
+		static void Clean979()
+		{
+			foreach (var t in new[] { "CRMovA", "CRMov4", "CRMov2", "CEPro", "CRCli", "CMPrF", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 979");
 		}
 
 		static void Clean960()

@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
 	/// pcr08go6 (in no file of the first commit; written from its callers pcr08go6a, which runs it on a sale after marking
 	/// one of its items delivered (CRMov4Ent "S", CRMov4DtaE) or pending, and pcr08go2a, the delivery receipt, before it
 	/// prints): the sale's delivery flag (CRMov2Ent) from its items, "S" with the last item's delivery date (CRMov2DtEn)
-	/// once every item is delivered, "" while any is not.
+	/// once every item is delivered, "N" (to deliver, as pcr08go7 leaves it) while any is not.
 	/// </summary>
 	public class pcr08go6 : GXWinProcedure
 	{
@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
 			else
 			{
 				/* Using cursor P00G64 */
-				pr_default.execute(2, new Object[] {"", AV8CMEmpCod, AV9CMFilCod, AV10CRMovDta, AV11CRMovSeq});
+				pr_default.execute(2, new Object[] {"N", AV8CMEmpCod, AV9CMFilCod, AV10CRMovDta, AV11CRMovSeq});
 				pr_default.close(2);
 			}
 			dsDefault.SmartCacheProvider.SetUpdated("CRMov2") ;
