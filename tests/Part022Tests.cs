@@ -299,6 +299,29 @@ namespace Belnovo.Tests
 			finally { Clean979(); }
 		}
 
+		/// <summary>pcr08go, as the sales panels run it at the sale (operation "V"): the branch's slip layout 8 (RECIBOS item 37)
+		/// prints through pcr08go1a the sale's client and its items, every one when no delivery date is given.</summary>
+		[Fact]
+		public void DeliverySlipOfLayoutEightListsTheSalesItems()
+		{
+			Clean979();
+			try
+			{
+				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFCmp37) VALUES (979, 1, 'RECIBOS', '8')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (979, 1, '2026-06-02', 6, 45, 'BIA MONTAGEM')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4Pro_) VALUES (979, 1, '2026-06-02', 6, 78, 1, 1, 'MESA REDONDA')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)979, (short)1, new DateTime(2026, 6, 2), 6, "S", "V", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08go", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("BIA MONTAGEM", texts);
+				Assert.Contains("MESA REDONDA", texts);
+			}
+			finally { Clean979(); }
+		}
+
 		static void Clean979()
 		{
 			foreach (var t in new[] { "CRMovA", "CRMov4", "CRMov2", "CEPro", "CRCli", "CMPrF", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 979");
