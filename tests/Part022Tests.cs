@@ -322,9 +322,36 @@ namespace Belnovo.Tests
 			finally { Clean979(); }
 		}
 
+		/// <summary>pcr11i1, the audit of a branch's instalments: "I" records the open instalment (CRMovA type 1, under the audit's
+		/// date, type 18); "C" finds it still open though its payment wrote off its whole value (through pcr09k) and prints so.</summary>
+		[Fact]
+		public void InstalmentAuditFindsAnOpenInstalmentAlreadyWrittenOff()
+		{
+			Clean979();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (979, 1, '2026-06-03', 9, 46, 'CAIO AUDITADO')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlrO, CRMov3DtaV) VALUES (979, 1, '2026-06-03', 9, 1, 'A', 100, '2026-07-03')");
+				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5VlrO, CRMov5VlrT) VALUES (979, 1, '2026-06-03', 9, 1, 1, 100, 100)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				foreach (var op in new[] { "I", "C" })
+				{
+					object[] args = { (short)979, (short)1, "LOJA", op, (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr11i1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				}
+				Assert.Equal("1|100.0000", Db.Scalar("SELECT CONCAT(COUNT(*), '|', MAX(CRMovAVlr1)) FROM CRMovA WHERE CMEmpCod = 979 AND CRMovATip = 1"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMovA WHERE CMEmpCod = 979 AND CRMovATip = 18")));
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("4°:PARCELA AINDA ABERTA", texts);
+			}
+			finally { Clean979(); }
+		}
+
 		static void Clean979()
 		{
-			foreach (var t in new[] { "CRMovA", "CRMov4", "CRMov2", "CEPro", "CRCli", "CMPrF", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 979");
+			foreach (var t in new[] { "CRMovA", "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CEPro", "CRCli", "CMPrF", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 979");
 		}
 
 		static void Clean960()
