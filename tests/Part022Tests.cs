@@ -349,9 +349,33 @@ namespace Belnovo.Tests
 			finally { Clean979(); }
 		}
 
+		/// <summary>pcr09b2, as 033's sales panels and 023's pcr40p1 run it: a sale moves to a new date under the next sequence
+		/// pcr08b1 gives, with its instalment and item, and nothing stays under the old key.</summary>
+		[Fact]
+		public void SaleMovesToANewDateWithItsInstalmentAndItem()
+		{
+			Clean979();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCid) VALUES (979, 1, 'CURITIBA')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VlrO) VALUES (979, 1, '2026-06-04', 11, 47, 'DORA MUDANCA', 80)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlrO) VALUES (979, 1, '2026-06-04', 11, 1, 'A', 80)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4Pro_) VALUES (979, 1, '2026-06-04', 11, 79, 1, 1, 'BANCO')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)979, (short)1, new DateTime(2026, 6, 4), 11, new DateTime(2026, 6, 10), 0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr09b2", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("DORA MUDANCA|80.0000", Db.Scalar("SELECT CONCAT(CRMov2DesC, '|', CRMov2VlrO) FROM CRMov2 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-10'"));
+				Assert.Equal("1|1", Db.Scalar("SELECT CONCAT((SELECT COUNT(*) FROM CRMov3 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-10'), '|', (SELECT COUNT(*) FROM CRMov4 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-10'))"));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT (SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-04') + (SELECT COUNT(*) FROM CRMov3 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-04')")));
+			}
+			finally { Clean979(); }
+		}
+
 		static void Clean979()
 		{
-			foreach (var t in new[] { "CRMovA", "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CEPro", "CRCli", "CMPrF", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 979");
+			foreach (var t in new[] { "CRMovA", "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CRMov1", "CEPro", "CRCli", "CMPrF", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 979");
 		}
 
 		static void Clean960()
