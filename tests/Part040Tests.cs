@@ -348,5 +348,36 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>ttpd03a, a branch's commission receivers, opened by name from fldout3 as ProgramDispatchPanel opens it: its
+		/// receivers are its lines, a changed name is stored, and deleting them is refused while a represented firm's line names
+		/// one.</summary>
+		[Fact]
+		public void CommissionReceiversAreChangedAsLinesAndKeptWhileAFirmNamesThem()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "PDRProdCom", "PDRCo", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 984"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (984, 1)");
+			Db.Run("INSERT INTO PDRCo (CMEmpCod, CMFilCod, PDRCoCod, PDRCoNom) VALUES (984, 1, 1, 'ALFA'), (984, 1, 2, 'BETA')");
+			Db.Run("INSERT INTO PDRProdCom (CMEmpCod, CMFilCod, PDRprCod, PDRCoCod, PDPCRPrc) VALUES (984, 1, 5, 1, 2.5)");
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttpd03a", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)984, (short)1, "EMPRESA", "SUPERVISOR" });
+				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				Assert.Equal(2, grid.getItemCount());
+				Call(grid.getElementAt(1), "setPDRCoNom", "BETA NOVA");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("BETA NOVA", ((string)Db.Scalar("SELECT PDRCoNom FROM PDRCo WHERE CMEmpCod = 984 AND PDRCoCod = 2")).Trim());
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PDRCo WHERE CMEmpCod = 984")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
