@@ -66,3 +66,30 @@ namespace com.genexus.ui
 		public virtual string GetSelectionPicture() => "";
 	}
 }
+
+namespace com.genexus.uifactory
+{
+	/// <summary>The factory's calls as ttpd01a's screen makes them, with named trailing arguments: a font that is no
+	/// leader-dots font (isldrfont), controls with no anchoring to the panel's sides (anchorings 0, the factory's own
+	/// placement). The image takes its anchoring as a long: an int in that place is the image style of another call form.</summary>
+	public static partial class UIFactory
+	{
+		public static System.Drawing.Font getFont(string name, int style, int size, bool isldrfont) => getFont(name, style, size);
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string image, int x, int y, int w, int h, int anchorings) => getGXButton(panel, image, x, y, w, h);
+		public static IGXButton getGXButton(com.genexus.ui.GXPanel panel, string text, int x, int y, int w, int h, System.Drawing.Font font, int anchorings) => getGXButton(panel, text, x, y, w, h, font);
+		public static IGXImage getGXImage(com.genexus.ui.GXPanel panel, string path, int x, int y, int w, int h, long anchorings) => getGXImage(panel, path, x, y, w, h);
+		public static IGXRectangle getGXRectangle(com.genexus.ui.GXPanel panel, int type, int x, int y, int w, int h, int bg, int fg, int lineWidth, int anchorings) => getGXRectangle(panel, type, x, y, w, h, bg, fg, lineWidth);
+		public static ILabel getLabel(com.genexus.ui.GXPanel panel, string text, int align, int bg, int fg, System.Drawing.Font font, bool border, int style, int x, int y, int w, int h, int anchorings) => getLabel(panel, text, align, bg, fg, font, border, style, x, y, w, h);
+	}
+
+	/// <summary>A button's enabled state as a property (ttpd01a): the same as getGXEnabled/setGXEnabled.</summary>
+	public partial interface IGXButton { int GXEnabled { get; set; } }
+}
+
+namespace com.genexus.ui
+{
+	public partial class GXButton
+	{
+		public int GXEnabled { get => getGXEnabled(); set => setGXEnabled(value); }
+	}
+}
