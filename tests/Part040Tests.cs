@@ -379,5 +379,35 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>ttpd01a, a branch's representatives, opened by name from fldout3 as ProgramDispatchPanel opens it: a changed
+		/// status is stored, and their delete is refused while an order names one.</summary>
+		[Fact]
+		public void RepresentativesAreChangedAsLinesAndKeptWhileAnOrderNamesThem()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "PDPDC", "PDRep", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 984"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (984, 1)");
+			Db.Run("INSERT INTO PDRep (CMEmpCod, CMFilCod, PDRepCod, PDRepNom, PDRepSts) VALUES (984, 1, 1, 'JOAO', ''), (984, 1, 2, 'MARIA', '')");
+			Db.Run("INSERT INTO PDPDC (CMEmpCod, CMFilCod, PDPDCNro, PDRepCod) VALUES (984, 1, 88, 1)");
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttpd01a", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)984, (short)1, "EMPRESA", "SUPERVISOR" });
+				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				Assert.Equal("MARIA", ((string)Call(grid.getElementAt(1), "getPDRepNom")).Trim());
+				Call(grid.getElementAt(1), "setPDRepSts", "I");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("I", Db.Scalar("SELECT PDRepSts FROM PDRep WHERE CMEmpCod = 984 AND PDRepCod = 2"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PDRep WHERE CMEmpCod = 984")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
