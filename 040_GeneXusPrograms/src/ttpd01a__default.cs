@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      /// <summary>The company, the branch (null flag, value), the receiver's code; the update binds the name and status
+      /// <summary>The company, the branch (null flag, value), the representative's code; the update binds the name and status
       /// first, the insert last.</summary>
       public void setParameters( int cursor , IFieldSetter stmt , Object[] parms )
       {

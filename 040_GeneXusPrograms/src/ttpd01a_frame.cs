@@ -166,7 +166,7 @@ namespace GeneXus.Programs {
          standaloneModal( ) ;
       }
 
-      /// <summary>The branch, then its commission receivers as the grid's lines, with a blank line after them.</summary>
+      /// <summary>The branch, then its representatives as the grid's lines, with a blank line after them.</summary>
       public override void getByPrimaryKey( )
       {
          pr_default.execute(3, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
@@ -233,8 +233,8 @@ namespace GeneXus.Programs {
          AnyError = 0;
       }
 
-      /// <summary>After the user confirms, every commission receiver of the branch is deleted (each refused while a
-      /// represented firm's line still names it), and the branch's lines are read again.</summary>
+      /// <summary>After the user confirms, every representative of the branch is deleted (each refused while an
+      /// order still names it), and the branch's lines are read again.</summary>
       public override void btn_delete( )
       {
          GXutil.confirm( me(), context.GetMessage( "GXM_deleinfo", new Object[] {}), true);
