@@ -306,5 +306,28 @@ namespace Belnovo.Tests
 			}
 			finally { System.IO.File.Delete(template); Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 960"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 960"); }
 		}
+
+		/// <summary>pcr02r1: the sales of the period and branch range, each with its instalments, go into the XML file, their
+		/// sequence shifted by the offset given.</summary>
+		[Fact]
+		public void PeriodSalesGoIntoTheXmlWithTheirInstalments()
+		{
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcr02r1_986.xml");
+			Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 986"); Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 986");
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (986, 1, '2026-04-10', 15), (986, 5, '2026-04-10', 16), (986, 1, '2026-05-10', 17)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO) VALUES (986, 1, '2026-04-10', 15, 1, 250)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)986, (short)1, (short)2, new DateTime(2026, 4, 1), new DateTime(2026, 4, 30), 1000, 0L, "N", file };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr02r1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var xml = new System.Xml.XmlDocument(); xml.Load(file);
+				Assert.Equal("1015", string.Join(",", xml.SelectNodes("/XMLVENDASPERIODO/CRMOV2/CRMovSeq").Cast<System.Xml.XmlNode>().Select(n => n.InnerText.Trim())));
+				Assert.Equal("250.00", xml.SelectSingleNode("//CRMOV2/CRMOV3/CRMov3VlrOrg").InnerText.Trim());
+			}
+			finally { System.IO.File.Delete(file); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 986"); Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 986"); }
+		}
 	}
 }

@@ -491,8 +491,6 @@ namespace GeneXus.Programs
 			A845CEProCof = "";
 			A866CEProEmtCo = "";
 			A9245CRMov4FabL = DateTime.MinValue;
-			AV10DtaFim = DateTime.MinValue;
-			AV9DtaIni = DateTime.MinValue;
 			P01P02_A3014CRMov2FPCC = new int[1] ;
 			P01P02_A3016CRMov2EntB = new string[] {""} ;
 			P01P02_A3017CRMov2EntT = new DateTime[] {DateTime.MinValue} ;
