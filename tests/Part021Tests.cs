@@ -329,5 +329,27 @@ namespace Belnovo.Tests
 			}
 			finally { System.IO.File.Delete(file); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 986"); Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 986"); }
 		}
+
+		/// <summary>pcr01c4: a sale with its instalment and item moves to the chosen branch of the company and leaves its own.</summary>
+		[Fact]
+		public void SaleMovesToTheChosenBranch()
+		{
+			string[] tables = { "CRMov2", "CRMov3", "CRMov4", "CMFil" };
+			foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 986");
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRazSo) VALUES (986, 1, 'LOJA 1'), (986, 2, 'LOJA 2')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Obs1) VALUES (986, 1, '2026-04-10', 15, 'VENDA')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO) VALUES (986, 1, '2026-04-10', 15, 1, 250)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd) VALUES (986, 1, '2026-04-10', 15, 31, 1, 2)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)986, (short)1, new DateTime(2026, 4, 10), 15, (short)2 };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr01c4", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("2:VENDA|2:250.0000|2:2.0000", Convert.ToString(Db.Scalar("SELECT CONCAT((SELECT GROUP_CONCAT(CMFilCod, ':', CRMov2Obs1) FROM CRMov2 WHERE CMEmpCod = 986), '|', (SELECT GROUP_CONCAT(CMFilCod, ':', CRMov3VlrO) FROM CRMov3 WHERE CMEmpCod = 986), '|', (SELECT GROUP_CONCAT(CMFilCod, ':', CRMov4Qtd) FROM CRMov4 WHERE CMEmpCod = 986))")));
+			}
+			finally { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 986"); }
+		}
 	}
 }
