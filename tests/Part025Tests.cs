@@ -179,5 +179,41 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+			/// <summary>pcr93a, as pcr51k loads it, writes the NFe XML of a stored invoice (CENFC) into the sending folder under the one
+		/// the branch's NFe numbering row names (CMPNF), named by the access key it makes (state code from CMMun by the branch's
+		/// postal code, month, CNPJ, model, series, number, sequence, check digit); in the program's development mode
+		/// (prototype.txt) it stops there, before sending, and commits nothing.</summary>
+		[Fact]
+		public void NfeXmlIsWrittenUnderItsKey()
+		{
+			string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p025nfe");
+			var context = new GxContext();
+			Action cleanup = () =>
+			{
+				context.RollbackDataStores();
+				foreach (var t in new[] { "CENFC", "CMFil", "CMPNF" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 989");
+				Db.Run("DELETE FROM CMMun WHERE CMMunIBGE = 3550308");
+				System.IO.File.Delete("prototype.txt");
+				if (System.IO.Directory.Exists(dir)) System.IO.Directory.Delete(dir, true);
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCep, CMFilUF, CMFilNFEMo, CMFilCgc, CMFilRazSo) VALUES (989, 1, '01001000', 'SP', 1, '12345678000199', 'LOJA')");
+				Db.Run("INSERT INTO CMMun (CMUFCod, CMMunIBGE, CMMunCepIn, CMMunCepFi, CMMunDes) VALUES ('SP', 3550308, 1000000, 5999999, 'SAO PAULO')");
+				Db.Run("INSERT INTO CMPNF (CMEmpCod, CMFilCod, CMPNFCod, CMPNFNota, CMPNFSerie, CMPNFSta, CMFILNFECa) VALUES (989, 1, 1, 41, 1, '1', ?)", dir);
+				Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENfcModNo, CENFCNroNF, CENFCSer, CENFCDTAEM, CENFCD_UF, CENFCChvNF) VALUES (989, 1, 7, '55', '000000041', '1', '2026-12-01', 'SP', '')");
+				System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "SIP_NFe", "Emp_001", "envio"));
+				System.IO.File.WriteAllText("prototype.txt", "");
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro5", "GeneXus.Programs.pcr93a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute",
+					new object[] { (short)989, (short)1, "LOJA", 7L, (short)55, "ANA" });
+				string xml = System.IO.File.ReadAllText(System.IO.Path.Combine(dir, "SIP_NFe", "Emp_001", "envio", "35261212345678000199550010000000411000000070-nfe.xml"));
+				Assert.Contains("NFe35261212345678000199550010000000411000000070", xml);
+				Assert.Contains("<nNF>41</nNF>", xml);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
