@@ -162,9 +162,11 @@ namespace GeneXus.Utils
 		}
 
 		/// <summary>Reads a JSON array into a collection of structured items ([ObjectCollection] names the item type).</summary>
+		internal static void Fill(GxUserType target, string json) => Fill(target, JObject.Parse(json));
+
 		static bool FillCollection(PropertyInfo p, GxUserType target, JToken v)
 		{
-			var itemType = p.GetCustomAttribute<ObjectCollectionAttribute>()?.ItemType;
+			var itemType = p.GetCustomAttribute<ObjectCollectionAttribute>()?.ItemType ?? (p.GetValue(target) as GxObjectCollection)?.ItemType;
 			if (!(v is JArray array) || itemType == null || !(p.GetValue(target) is GxObjectCollection list)) return false;
 			list.Clear();
 			foreach (var o in array.OfType<JObject>())

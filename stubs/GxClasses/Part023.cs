@@ -1,6 +1,8 @@
 // Stand-in for the GeneXus runtime, part 023 (fldcrpro3): a decimal parameter binder, a BLOB column read into a file, the GX_MASKNOEXPAND error mask, a bool-to-text helper, an age in years and the seeded random numbers (RSeed, Random) the receivables procedures call;
 // the first-call check IsFirst/setFirst and CursorDef forms of pcr54a and pcr45j;
-// and the file dialog under both names the fldcrpro3 files use (see GeneXus.GxCommonDialogs below).
+// and the file dialog under both names the fldcrpro3 files use (see GeneXus.GxCommonDialogs below);
+// the structured-type collection's item type, 1-based IndexOf, Sort by a member and JSON reading, a structured type's XML form, the typed
+// simple collection's Add at a position and JSON form, a file opened for reading, raw XML text and an HTTP answer saved to a file (pcr50q9).
 using System;
 
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldcrpro3")]
@@ -129,5 +131,105 @@ namespace GeneXus
 		/// <summary>Mask, cache frequency and parameter list, no helper (pcr45j's updates and deletes).</summary>
 		public CursorDef(string name, string sql, int errMask, int cacheFrequency, object[] parms)
 			: this(name, sql, errMask, parms) { }
+	}
+}
+
+namespace GeneXus.Utils
+{
+	using System.Linq;
+
+	public partial class GxObjectCollection
+	{
+		readonly string itemTypeName;
+
+		/// <summary>The item type the collection was made for (null when it was not named).</summary>
+		public Type ItemType => itemTypeName == null ? null
+			: AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(itemTypeName)).FirstOrDefault(t => t != null);
+
+		/// <summary>The 1-based position of the item; 0 when the collection lacks it.</summary>
+		public new int IndexOf(object item) => base.IndexOf(item) + 1;
+
+		/// <summary>Sorts the items by a member, ascending (stable); "Priority" is the item's gxTpr_Priority.</summary>
+		public void Sort(string member)
+		{
+			var p = ItemType?.GetProperty("gxTpr_" + member.Trim());
+			if (p == null || Count == 0) return;
+			var sorted = this.Cast<object>().OrderBy(i => p.GetValue(i)).ToList();
+			Clear();
+			AddRange(sorted);
+		}
+
+		/// <summary>Replaces the items with those of a JSON array of the item type; text that is no array leaves it empty.</summary>
+		public void FromJSonString(string s)
+		{
+			Clear();
+			try
+			{
+				if (ItemType == null || !(Newtonsoft.Json.Linq.JToken.Parse(s ?? "") is Newtonsoft.Json.Linq.JArray array)) return;
+				foreach (var o in array.OfType<Newtonsoft.Json.Linq.JObject>())
+				{
+					var item = (GxUserType)Activator.CreateInstance(ItemType);
+					GxUserType.Fill(item, o.ToString());
+					Add(item);
+				}
+			}
+			catch (Newtonsoft.Json.JsonReaderException) { }
+		}
+	}
+
+	public partial class GxUserType
+	{
+		/// <summary>The XML form of the structured type (its [XmlRoot] name, members by their [XmlElement] names), without
+		/// the XML declaration unless includeHeader; name and nameSpace, when given, replace the root's.</summary>
+		public string ToXml(bool includeHeader, bool includeState, string name, string nameSpace)
+		{
+			var root = string.IsNullOrEmpty(name) ? null : new System.Xml.Serialization.XmlRootAttribute(name) { Namespace = nameSpace };
+			var ser = new System.Xml.Serialization.XmlSerializer(GetType(), root);
+			var ns = new System.Xml.Serialization.XmlSerializerNamespaces();
+			ns.Add("", "");
+			var sw = new System.IO.StringWriter();
+			using (var w = System.Xml.XmlWriter.Create(sw, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = !includeHeader }))
+				ser.Serialize(w, this, ns);
+			return sw.ToString();
+		}
+	}
+}
+
+namespace GeneXus.Utils
+{
+	public partial class GxSimpleCollection<T>
+	{
+		/// <summary>Inserts at the 1-based position; 0 or past the end appends.</summary>
+		public void Add(T item, int index)
+		{
+			if (index <= 0 || index > Count) Add(item); else Insert(index - 1, item);
+		}
+
+		/// <summary>The items as a JSON array.</summary>
+		public string ToJSonString(bool includeState) => Newtonsoft.Json.JsonConvert.SerializeObject(this);
+	}
+
+	public partial class GxFile
+	{
+		/// <summary>Opens the file for reading: ErrCode 1 when it can't be read.</summary>
+		public void OpenRead(string encoding) => Run(() => System.IO.File.OpenRead(Local).Dispose());
+	}
+}
+
+namespace GeneXus.XML
+{
+	public partial class GXXMLWriter
+	{
+		/// <summary>Text written as it stands, markup included.</summary>
+		public short WriteRawText(string text) { if (writer == null) return 1; writer.WriteRaw(text ?? ""); return 0; }
+	}
+}
+
+namespace GeneXus.Http.Client
+{
+	public partial class GxHttpClient
+	{
+		/// <summary>The body of the last answer written to a file.</summary>
+		public void ToFile(string file) => System.IO.File.WriteAllText(GeneXus.Utils.LocalPath.Map((file ?? "").Trim()), response);
 	}
 }

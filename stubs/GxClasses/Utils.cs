@@ -308,7 +308,8 @@ namespace GeneXus.Utils
 	public partial class GxObjectCollection : ArrayList, IGxCollection
 	{
 		public GxObjectCollection() { }
-		public GxObjectCollection(object context, string type, string nameSpace, string className, string assembly) { }
+		/// <summary>A collection of the structured type className in the namespace given last (its items when read from JSON).</summary>
+		public GxObjectCollection(object context, string type, string nameSpace, string className, string assembly) { itemTypeName = assembly + "." + className; }
 		public void Add(object item, int index)
 		{
 			if (index <= 0 || index > Count) base.Add(item); else Insert(index - 1, item);
