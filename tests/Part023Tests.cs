@@ -416,5 +416,52 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr50q9, as 036's uwcr51g3 runs it, with operation 10 asks the promotions service (here through a local
+		/// proxy) which sales it wants again: the sales of the day and till it names get state 3, another till's stay.</summary>
+		[Fact]
+		public void ServiceRequestMarksTheTillsSalesOfTheDayToBeSentAgain()
+		{
+			string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcr50q9-985") + "/";
+			Action clean = () => { Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 985"); if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true); };
+			clean();
+			System.IO.Directory.CreateDirectory(folder);
+			var hub = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 18985);
+			var proxy = System.Net.WebRequest.DefaultWebProxy;
+			hub.Start();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2NroM, CRMov2StSc) VALUES (985, 1, '2026-12-10', 1, 3, 2), (985, 1, '2026-12-10', 2, 4, 2)");
+				var served = System.Threading.Tasks.Task.Run(() =>
+				{
+					using (var client = hub.AcceptTcpClient())
+					{
+						var reader = new System.IO.StreamReader(client.GetStream());
+						string request = reader.ReadLine();
+						while (reader.ReadLine().Length > 0) { }
+						string body = "[{\"fecha\":\"2026-12-10\",\"codigoCaja\":3}]";
+						byte[] answer = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n" + body);
+						client.GetStream().Write(answer, 0, answer.Length);
+						return request;
+					}
+				});
+				System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:18985/");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var sdt = new GeneXus.Programs.SdtSDT_Scanntech();
+				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Empresa = 31817;
+				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Local = 2;
+				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Pastas.gxTpr_Base = folder;
+				sdt.gxTpr_Parametros.gxTpr_Hosts.Add(new GeneXus.Programs.SdtSDT_Scanntech_Parametros_HostsItem { gxTpr_Priority = 1, gxTpr_Endpoint = "br.homo.apipdv.scanntech.com" }, 0);
+				sdt.gxTpr_Operacao.gxTpr_Tipo = 10;
+				object[] args = { (short)985, (short)1, sdt };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50q9", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.StartsWith("GET http://br.homo.apipdv.scanntech.com/api-minoristas/api/v2/minoristas/31817/locales/2/solicitudes/movimientos", served.Result);
+				Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT CRMov2StSc FROM CRMov2 WHERE CMEmpCod = 985 AND CRMovSeq = 1")));
+				Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT CRMov2StSc FROM CRMov2 WHERE CMEmpCod = 985 AND CRMovSeq = 2")));
+			}
+			finally { System.Net.WebRequest.DefaultWebProxy = proxy; hub.Stop(); clean(); }
+		}
 	}
 }

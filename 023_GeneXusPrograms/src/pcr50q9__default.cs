@@ -115,7 +115,7 @@ namespace GeneXus.Programs {
 				};
 				Object[] prmP01WB8 = new Object[] {
 					new Object[] {"@CRMov2StSc",SqlDbType.SmallInt,4,0} ,
-					new Object[] {"@CRMov2TnSc",SqlDbType.Decimal,18,0} ,
+					new Object[] {"@CRMov2TnSc",SqlDbType.Decimal,10,0} ,
 					new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 					new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
 					new Object[] {"@CRMovDta",SqlDbType.DateTime,8,0} ,
