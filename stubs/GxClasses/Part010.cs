@@ -161,9 +161,9 @@ namespace GeneXus.Utils
 			}
 		}
 
-		/// <summary>Reads a JSON array into a collection of structured items ([ObjectCollection] names the item type).</summary>
 		internal static void Fill(GxUserType target, string json) => Fill(target, JObject.Parse(json));
 
+		/// <summary>Reads a JSON array into a collection of structured items ([ObjectCollection] or the collection names the item type).</summary>
 		static bool FillCollection(PropertyInfo p, GxUserType target, JToken v)
 		{
 			var itemType = p.GetCustomAttribute<ObjectCollectionAttribute>()?.ItemType ?? (p.GetValue(target) as GxObjectCollection)?.ItemType;
