@@ -511,7 +511,7 @@ namespace GeneXus.Programs
 			// pcp05d receives the record key (company, branch, date, sequence) by reference. The
 			// shown date and sequence are refreshed from what it hands back, and Existe_CPMov3 is
 			// set by it and read below.
-			new pcp05d(context, remoteHandle, context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  AV52Existe_CPMov3, ref  AV17UsuNom ) ;
+			new pcp05d(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A681CPMovDta, ref  A682CPMovSeq, ref  AV52Existe_CPMov3, ref  AV17UsuNom ) ;
 			edtCPMovDta.setValue( A681CPMovDta );
 			((com.genexus.ui.GUIObject)edtCPMovSeq).setValue( A682CPMovSeq );
 			((com.genexus.ui.GUIObject)edtavUsunom).setValue( AV17UsuNom );

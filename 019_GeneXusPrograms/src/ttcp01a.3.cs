@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Transaction form for the supplier invoice record. This part builds only its screen layout.
    /// </summary>
-   public class ttcp01a : GXTransaction
+   public partial class ttcp01a : GXTransaction
    {
       /// <summary>
       /// Creates every control with absolute coordinates on the main panel or on one of the two tab
