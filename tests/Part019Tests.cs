@@ -1149,5 +1149,49 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CEPro", "CMFil", "CMEmp" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 974");
 		}
+
+		/// <summary>ttcp01a, the purchase entry, as wgp01a opens it (fldcp): the entry is read by its key with its supplier's
+		/// name and its items' total through its data helper's joins, and a changed invoice number is saved.</summary>
+		[Fact]
+		public void PurchaseEntryLoadsWithItsSupplierAndItemsTotalAndSavesAChange()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CPCli", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 987");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (987)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (987, 1)");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (987, 98701, 'ATACADO C')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (987, 1, '2026-11-05')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2DesC, CPMov2NroN, CPMov2SerN, CPMov2DtaN, CPMov2NOpC, CPMov2VlrP, CPMov2VlrT) " +
+				"VALUES (987, 1, '2026-11-05', 3, 98701, 'ATACADO C', 1234, '1', '2026-11-04', 9871, 42.5, 42.5)");
+			Db.Run("DELETE FROM CMNOP WHERE CMNOpCod = 9871");
+			Db.Run("INSERT INTO CMNOP (CMNOpCod, CMNOpDes) VALUES (9871, 'COMPRA')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProQ, CPMov4TotC) VALUES " +
+				"(987, 1, '2026-11-05', 3, 1, 1, 2, 30), (987, 1, '2026-11-05', 3, 2, 2, 1, 12.5)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				var loader = Context(out var context);
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01a", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				Action<string> call = m => trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				call("screen"); call("initialize");
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)987), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 5)), ("A682CPMovSeq", 3), ("Gx_mode", "UPD") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				call("standaloneStartup"); call("getByPrimaryKey");
+				Assert.Equal("ATACADO C", ((string)Field(trn, "A963CPCliDes")).Trim());
+				Assert.Equal(1234L, (long)Field(trn, "A2436CPMov2NroN"));
+				Assert.Equal(42.5m, (decimal)Field(trn, "A2427CPMov2TotC"));
+				trn.GetType().GetField("A2436CPMov2NroN", flags).SetValue(trn, 5678L);
+				trn.GetType().GetField("Gx_mode", flags).SetValue(trn, "UPD");
+				call("Update4P151");
+				context.CommitDataStores("ttcp01a");
+				Assert.Equal(5678L, Convert.ToInt64(Db.Scalar("SELECT CPMov2NroN FROM CPMov2 WHERE CMEmpCod = 987 AND CPMovSeq = 3")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CPCli", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 987");
+			Db.Run("DELETE FROM CMNOP WHERE CMNOpCod = 9871");
+		}
 	}
 }

@@ -39,6 +39,8 @@ namespace GeneXus.Programs {
          Z5975CPMov2FilE = ""; GXt_char1 = ""; sMode151 = ""; A2440CPMov2Obs = ""; A2441CPMov2Obs3 = ""; A2442CPMov2Obs2 = "";
          Z2440CPMov2Obs = ""; Z2441CPMov2Obs3 = ""; Z2442CPMov2Obs2 = ""; AV84Logotipo_GXI = ""; AV38Logotipo = ""; aP2_CMEmpNomFa = "";
          aP5_FimOk = ""; aP6_Era_Pedido = ""; aP7_OK = ""; aP9_CPMOV3REC = ""; aP10_Usar_Condicao_Pagamento = ""; aP12_UsuNom = "";
+         gxdynajaxctrlcodr = new GxStringCollection();
+         gxdynajaxctrldescr = new GxStringCollection();
          T004P2_A963CPCliDes = new string[] {""} ;
          T004P2_n963CPCliDes = new bool[] {false} ;
          T004P2_A6526CPCliSts = new string[] {""} ;
