@@ -374,5 +374,37 @@ namespace Belnovo.Tests
 			}
 		}
 
+		/// <summary>wcr02el2, the commission payments as 031's panels open it (ClassLoader, fldcrwp4): for a salesperson, no
+		/// customer and status "1", it lists the company's commission instalments of that status whose customer the
+		/// salesperson serves, and adds the unpaid ones to the open total; another status or another seller's customer is not listed.</summary>
+		[Fact]
+		public void CommissionPanelListsTheSalespersonsOpenInstalments()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRCLD", "CRCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 990"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliVen) VALUES (990, 1, 'ANA CLIENTE', 'ANA'), (990, 2, 'BIA CLIENTE', 'BIA')");
+				Db.Run("INSERT INTO CRCLD (CMEmpCod, CRCliCod, CRCLDIte, CRCLDSts, CRCLDVlr01) VALUES (990, 1, 1, '1', 100), (990, 1, 2, '2', 30), (990, 2, 1, '1', 70)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02el2", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02el2))) });
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)990, (short)1, "", 0L, "ANA", (short)0, "B", "SUPERVISOR" });
+				var rows = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGrd_1")).elements(); e.hasMoreElements(); )
+				{
+					var row = (subwcr02el2__grd_1)e.nextElement();
+					rows.Add(row.getCRCliCod() + " " + row.getCRCLDIte().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "1 1" }, rows);
+				Assert.Equal(100m, (decimal)Field(panel, "AV35Total_Aberto"));
+			}
+			finally
+			{
+				clean();
+			}
+		}
+
 	}
 }
