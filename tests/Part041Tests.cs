@@ -120,6 +120,38 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 
+		/// <summary>ttcf01a (a company's credit and deduction codes, CFVDe, on the line grid, as 038's wcf00 opens it): the codes load
+		/// as lines with their expense type's name (DSDsp); a changed description is saved with the program's stamp.</summary>
+		[Fact]
+		public void CreditAndDeductionCodesLoadWithTheirExpenseTypeAndAChangeIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CFVDe WHERE CMEmpCod = 991");
+				Db.Run("DELETE FROM DSDsp WHERE CMEmpCod = 991");
+				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 991");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (991)");
+			Db.Run("INSERT INTO DSDsp (CMEmpCod, DSDspCod, DSDspDes) VALUES (991, 7, 'COMBUSTIVEL')");
+			Db.Run("INSERT INTO CFVDe (CMEmpCod, CFVDeCod, CFVDeDes, CFVDeDesRe, CFVDeD_C, CFVDeRec, CFVdeDspCo) VALUES (991, 12, 'VALE', 'VALE', 'D', 'N', 7)");
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf01a", new object[] { context, -1, null });
+				object[] args = { (short)991, (short)1, "EMPRESA", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(t, "subGridelement1");
+				object line = grid.getElementAt(0);
+				Assert.Equal("COMBUSTIVEL", ((string)line.GetType().GetMethod("getCFVDeDspDe").Invoke(line, null)).Trim());
+				line.GetType().GetMethod("setCFVDeDes").Invoke(line, new object[] { "VALE TRANSPORTE" });
+				Press(t, "bttBtn_enter1");
+				Assert.Equal("VALE TRANSPORTE|TCF01A", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CFVDeDes), '|', TRIM(CFVDeCPrg)) FROM CFVDe WHERE CMEmpCod = 991 AND CFVDeCod = 12")));
+			}
+			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+
 		/// <summary>psd02a, as 040's ttsd01a runs it after saving a member: the member's registration (CRCla) is copied into the
 		/// client register (CRCli, company 1) under the member's code, made the first time and changed the next.</summary>
 		[Fact]

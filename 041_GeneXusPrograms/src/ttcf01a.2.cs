@@ -1,16 +1,11 @@
 namespace GeneXus.Programs {
    using System;
    using com.genexus;
-   using com.genexus.util;
    using GeneXus.Application;
-   using GeneXus.Messages;
-   using GeneXus.Services;
-   using GeneXus.Storage;
    using GeneXus.Utils;
    using GeneXus.Data;
    using GeneXus.Procedure;
    using GeneXus.Programs;
-   using com.genexus.reports;
 
 
 

@@ -7,7 +7,6 @@ using GeneXus.Data.NTier.ADO;
 using GeneXus.Metadata;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 namespace GeneXus.Programs {
 	public partial class ttcf01a : com.genexus.ui.GXTransaction
 	{
