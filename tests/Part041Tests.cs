@@ -152,6 +152,44 @@ namespace Belnovo.Tests
 			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 
+		/// <summary>ttct06a (the accounts plan CT06A of a branch, on the line grid, as 039's uwct01e opens it): the branch's
+		/// accounts load as lines; a changed description is saved, a nature outside the combo's values is refused.</summary>
+		[Fact]
+		public void AccountsOfThePlanLoadAndAChangeIsSavedOnlyWithAKnownNature()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CT06A WHERE CMEmpCod = 991");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 991");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (991, 1)");
+			Db.Run("INSERT INTO CT06A (CMEmpCod, CMFilCod, CT06CodCtb, CT06DesCtb, CT06CodRFB, CT06NatCtb) VALUES (991, 1, '1.1.1', 'CAIXA', '1.01', 1)");
+			IGxContext context = null;
+			try
+			{
+				context = Context();
+				Func<object> open = () =>
+				{
+					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttct06a", new object[] { context, -1, null });
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)991, (short)1, "EMPRESA", (short)0, "SUPERVISOR" });
+					return t;
+				};
+				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CT06DesCtb), '|', CT06NatCtb) FROM CT06A WHERE CMEmpCod = 991 AND CT06CodCtb = '1.1.1'"));
+				object trn = open();
+				object line = ((com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1")).getElementAt(0);
+				line.GetType().GetMethod("setCT06NatCtb").Invoke(line, new object[] { (short)7 });
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("CAIXA|1", row());
+				trn = open();
+				line = ((com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1")).getElementAt(0);
+				line.GetType().GetMethod("setCT06DesCtb").Invoke(line, new object[] { "CAIXA GERAL" });
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("CAIXA GERAL|1", row());
+			}
+			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+
 		/// <summary>psd02a, as 040's ttsd01a runs it after saving a member: the member's registration (CRCla) is copied into the
 		/// client register (CRCli, company 1) under the member's code, made the first time and changed the next.</summary>
 		[Fact]

@@ -3,7 +3,6 @@ namespace GeneXus.Programs {
 	using GeneXus.Http;
 	using GeneXus.Application;
 	using GeneXus.Data.NTier;
-	using GeneXus.Http.Server;
 	using GeneXus.Data.NTier.ADO;
 	using com.genexus;
 	using com.genexus.ui;

@@ -1,20 +1,14 @@
 using GeneXus.Utils;
-using GeneXus.Resources;
 using GeneXus.Http;
 using GeneXus.Procedure;
 using GeneXus.Http.Client;
 using GeneXus.Application;
-using com.genexus.reports;
 using System.Web;
 using System;
 using System.Xml.Serialization;
 using com.genexus;
-using com.genexus.db;
-using com.genexus.internet;
-using com.genexus.xml;
 using com.genexus.ui;
 using com.genexus.uifactory;
-using com.genexus.webpanels;
 namespace GeneXus.Programs {
    public partial class ttct06a : GXTransaction
    {
