@@ -65,5 +65,31 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The daily maturities ("G") list each chosen account's cheques of the day under the bank.</summary>
+		[Fact]
+		public void MaturitiesReportListsTheChequesOfTheDayUnderTheirBank()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMVen", "CCBco", "CMFil", "CmEmp" }) Db.Run($"DELETE FROM {t} WHERE CMEmpCod = 999"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (999)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRazSo) VALUES (999, 1, 'FILIAL VENC')");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoNroCt) VALUES (999, 1, 7, 'BANCO VENC', '123-4')");
+				Db.Run("INSERT INTO CMVen (CMEmpCod, CMVenSeq, CMVenFil, CMVenNroBc, CMVenDta, CMVenVlr, CMVenObs, CMVenNroCh) VALUES (999, 1, 1, 7, '2026-12-10', 150, 'CHEQUE VENC', 555)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				var day = new DateTime(2026, 12, 10);
+				var args = new object[] { (short)999, (short)1, "S", "S", "N", day, day, (short)0, "G", (short)1, "SUPERVISOR" };
+				ClassLoader.Execute("fldcmrel", "GeneXus.Programs.rrcm03a", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part016Tests))) }, "execute", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("BANCO VENC", texts);
+				Assert.Contains("CHEQUE VENC", texts);
+				Assert.Contains("555", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
