@@ -351,5 +351,35 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 986"); }
 		}
+	
+
+		/// <summary>pcr08gd: the 80-column receipt prints the sale's customer, its item with its serial number and the instalment.</summary>
+		[Fact]
+		public void ReceiptPrintsCustomerItemSerialAndInstalment()
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRMov2", "CRMov3", "CRMov4", "CRMov7", "CRCli", "CEPro" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (995, 'LOJA')"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (995, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (995, 1, '2026-01-05', 7, 44, 'X')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (995, 44, 'BRUNO CLIENTE')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDesCo) VALUES (995, 501, 'PARAFUSO SEXTAVADO')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4PreT) VALUES (995, 1, '2026-01-05', 7, 501, 1, 2, 5, 10)");
+				Db.Run("INSERT INTO CRMov7 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov7Item, CRMov7NroS) VALUES (995, 1, '2026-01-05', 7, 501, 1, 'SN-778')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3DtaV) VALUES (995, 1, '2026-01-05', 7, 1, 321.09, '2026-02-05')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)995, (short)1, new DateTime(2026, 1, 5), 7, (short)3, (short)3, "S", 1L, "N", "", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08gd", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("BRUNO CLIENTE", texts);
+				Assert.Contains("PARAFUSO SEXTAVADO", texts);
+				Assert.Contains("SN-778", texts);
+				Assert.Contains("321,09", texts);
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
+		}
 	}
 }
