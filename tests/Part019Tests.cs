@@ -1254,5 +1254,26 @@ namespace Belnovo.Tests
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 987");
 			Db.Run("DELETE FROM CMNOP WHERE CMNOpCod = 9871");
 		}
+
+		/// <summary>wcp00, the payables menu, as wmodulos opens it by name from fldcp: its start reads the client code and
+		/// start-screen setting of the company and branch it is given (CMFil), not another branch's.</summary>
+		[Fact]
+		public void PayablesMenuStartsWithTheBranchSettings()
+		{
+			Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 992");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli, CMFilModTe) VALUES (992, 1, 19, 3), (992, 2, 7, 0)");
+			var loader = Context(out var context);
+			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp00", loader);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			panel.GetType().GetProperty("Form", flags).GetValue(panel);
+			foreach (var m in new[] { "screen", "initialize" })
+				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			panel.GetType().GetField("AV11Ec", flags).SetValue(panel, (short)992);
+			panel.GetType().GetField("AV12FilCod", flags).SetValue(panel, (short)1);
+			panel.GetType().GetMethod("GXStart").Invoke(panel, null);
+			Assert.Equal((short)19, Field(panel, "AV27CMFilCli"));
+			Assert.Equal((short)3, Field(panel, "AV43CMFilModTelIni"));
+			Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 992");
+		}
 	}
 }
