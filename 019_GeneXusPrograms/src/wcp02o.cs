@@ -1,0 +1,24 @@
+using System;
+using GeneXus.Application;
+namespace GeneXus.Programs {
+	/// <summary>
+	/// wcp02o is in no file of the first commit. The instalments query wcp02j1 opens it for its option "$" ("Por Valor") with the values shown; nothing
+	/// shows what it reads or writes. Written in the shortest form that shows: the values come back as given.
+	/// </summary>
+	public class wcp02o
+	{
+		public wcp02o( IGxContext context ,
+		               int hnd ,
+		               com.genexus.ModelContext jContext )
+		{
+		}
+
+		public void execute( ref short aP0_Ec ,
+		                     ref short aP1_FilCod ,
+		                     ref string aP2_CMEmpNomFa ,
+		                     ref short aP3_V1 ,
+		                     ref string aP4_UsuNom )
+		{
+		}
+	}
+}
