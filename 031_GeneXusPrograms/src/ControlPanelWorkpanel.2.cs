@@ -5,7 +5,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Programs
 {
-	public partial class ControlPanelWorkpanel : com.genexus.ui.GXWorkpanel
+	public partial class wcp00 : com.genexus.ui.GXWorkpanel
 	{
 		/// <summary>
 		/// The five ClearProgramNameOnAutoConfig methods are identical; a change to one belongs in
@@ -173,10 +173,6 @@ namespace GeneXus.Programs
 				returnInSub = true;
 				cleanup();
 			}
-		}
-
-		protected void nextLoad()
-		{
 		}
 
 		protected void HandleNextLoad()
