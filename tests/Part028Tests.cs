@@ -358,5 +358,34 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A company's client characteristics (ttcr12a, CRCrt) open on the company with their lines in code order.</summary>
+		[Fact]
+		public void CharacteristicsOpenWithTheirLinesInOrder()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRCrt WHERE CMEmpCod = 993");
+				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 993");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (993)");
+			Db.Run("INSERT INTO CRCrt (CMEmpCod, CRCrtCod, CRCrtDes) VALUES (993, 2, 'VIP'), (993, 1, 'ATACADO')");
+			try
+			{
+				IGxContext context = Connect();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr12a", new object[] { context, -1, null });
+				object[] args = { (short)993, (short)1, "EMPRESA", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var lines = new List<string>();
+				for (var e = ((com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1")).elements(); e.hasMoreElements(); )
+				{
+					var line = (GeneXus.Programs.subttcr12a__gridelement1)e.nextElement();
+					if (line.getCRCrtCod() != 0) lines.Add(line.getCRCrtCod() + " " + line.getCRCrtDes().Trim());
+				}
+				Assert.Equal(new[] { "1 ATACADO", "2 VIP" }, lines);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
