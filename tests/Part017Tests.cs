@@ -548,5 +548,28 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>A branch's pharmacist fields (ttcm12f, CMFil) as 018's uwcm00a opens them: the technician's CPF is read and a
+		/// changed one is saved without touching the branch's other columns.</summary>
+		[Fact]
+		public void BranchPharmacistCpfIsReadAndSaved()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 998"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 998"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (998)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRTeSN, CMFilNomFa) VALUES (998, 1, '11111111111', 'FARMACIA')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				object trn = Open(Context(), "ttcm12f", ("A25CMEmpCod", (short)998), ("A26CMFilCod", (short)1));
+				Assert.Equal("11111111111", ((com.genexus.ui.GUIObjectString)Field(trn, "edtCMFilRTeSN")).getValue().Trim());
+				Type(trn, "edtCMFilRTeSN", "22222222222");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.True(Convert.ToString(Db.Scalar("SELECT TRIM(CMFilRTeSN) FROM CMFil WHERE CMEmpCod = 998 AND CMFilCod = 1")) == "22222222222", string.Join("|", messages));
+				Assert.Equal("FARMACIA", Convert.ToString(Db.Scalar("SELECT TRIM(CMFilNomFa) FROM CMFil WHERE CMEmpCod = 998 AND CMFilCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }

@@ -1,12 +1,8 @@
 using System;
-using com.genexus.reports;
-using com.genexus.xml;
 using GeneXus.Http;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
 using GeneXus.Utils;
-using com.genexus.webpanels;
 
 namespace GeneXus.Programs
 {

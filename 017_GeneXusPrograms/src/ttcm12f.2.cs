@@ -2,15 +2,11 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using com.genexus;
-using com.genexus.db;
 using com.genexus.ui;
-using GeneXus.Services;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Deploy;
 using GeneXus.Procedure;
-using GeneXus.Win;
 namespace GeneXus.Programs {
    public partial class ttcm12f : GXTransaction
    {
