@@ -74,14 +74,13 @@ namespace GeneXus.Programs {
          T003W3_A2004CMFilDUESN = new DateTime[] {DateTime.MinValue}; T003W3_A1834CMFilCgc = new string[] {""}; T003W3_A25CMEmpCod = new short[1];
          T003W4_A25CMEmpCod = new short[1];
          T003W97_A25CMEmpCod = new short[1]; T003W97_A26CMFilCod = new short[1];
-         pr_default = new DataStoreProvider(context, new GeneXus.Programs.ttcm12f__default(),
-            new Object[][] {
-                new Object[] {T003W2_A26CMFilCod, T003W2_A2156CMFilRTeSN, T003W2_A2157CMFilSenRT, T003W2_A2004CMFilDUESN, T003W2_A1834CMFilCgc, T003W2_A25CMEmpCod}
-               ,new Object[] {T003W3_A26CMFilCod, T003W3_A2156CMFilRTeSN, T003W3_A2157CMFilSenRT, T003W3_A2004CMFilDUESN, T003W3_A1834CMFilCgc, T003W3_A25CMEmpCod}
-               ,new Object[] {T003W4_A25CMEmpCod}
-               ,new Object[] {}
-            }
-         );
+         Object[][] buffers = new Object[96][];
+         buffers[0] = new Object[] {T003W2_A26CMFilCod, T003W2_A2156CMFilRTeSN, T003W2_A2157CMFilSenRT, T003W2_A2004CMFilDUESN, T003W2_A1834CMFilCgc, T003W2_A25CMEmpCod};
+         buffers[1] = new Object[] {T003W3_A26CMFilCod, T003W3_A2156CMFilRTeSN, T003W3_A2157CMFilSenRT, T003W3_A2004CMFilDUESN, T003W3_A1834CMFilCgc, T003W3_A25CMEmpCod};
+         buffers[2] = new Object[] {T003W4_A25CMEmpCod};
+         buffers[3] = new Object[] {};
+         buffers[95] = new Object[] {T003W97_A25CMEmpCod, T003W97_A26CMFilCod};
+         pr_default = new DataStoreProvider(context, new GeneXus.Programs.ttcm12f__default(), buffers);
          AV45Pgmname = "TTCM12F";
          Gx_date = DateTimeUtil.Today( context);
       }
