@@ -198,5 +198,27 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr37i (031's wcr02d3 loads it for a model-11 slip) adds the slip's instalment to the customer's pending entry
+		/// (dated 31/12/9999): the next number, the slip's value, the commission of the instalments tied to the slip; the entry takes the slip.</summary>
+		[Fact]
+		public void SlipInstalmentGoesOnThePendingEntry()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 996"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 996"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2CodV) VALUES (996, 1, '9999-12-31', 5, 7, 0)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodC, CRMov3CodB, CRMov3VlrC) VALUES " +
+					"(996, 1, '9999-12-31', 5, 1, 7, 0, 9), (996, 1, '2026-12-01', 1, 1, 7, 555, 2.5), (996, 1, '2026-12-01', 1, 2, 7, 555, 1.5)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr37i", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)996, (short)1, "EMP", 7L, "JOAO", new DateTime(2027, 1, 10), 100m, 555L, "USER" });
+				Assert.Equal("100.00|4.00|2027-01-10|555", Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CRMov3VlrO AS DECIMAL(12,2)), '|', CRMov3VlrC, '|', DATE(CRMov3DtaV), '|', CRMov3CodB) FROM CRMov3 WHERE CMEmpCod = 996 AND CRMovSeq = 5 AND CRMov3Par = 2")));
+				Assert.Equal("555", Convert.ToString(Db.Scalar("SELECT CRMov2CodV FROM CRMov2 WHERE CMEmpCod = 996")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
