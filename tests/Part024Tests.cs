@@ -220,5 +220,25 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr37l (a customer type's closing) marks the type's customers through pcr37m and pcr37n and writes a history line
+		/// (CRTipH) for each marked customer with a sale of the type; a customer of another type, marked before, is passed over.</summary>
+		[Fact]
+		public void TypeClosingWritesHistoryForTheTypesCustomers()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRTipH", "CRMov3", "CRMov2", "CRCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 996"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliIdx) VALUES (996, 7, 'A', 3, ''), (996, 8, 'B', 4, 'TESTE 29-01-2016')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrA) VALUES (996, 1, '2026-12-01', 1, 7, 0), (996, 1, '2026-12-01', 2, 8, 0)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr37l", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)996, (short)1, (short)3, (short)1, new DateTime(2026, 12, 10), "", DateTime.MinValue, 0m, "USER" });
+				Assert.Equal("7", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRTipHCodC) FROM CRTipH WHERE CMEmpCod = 996 AND CRTipCod = 3")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
