@@ -65,5 +65,23 @@ namespace Belnovo.Tests
 			Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CROrcF WHERE CMEmpCod = 26 AND CMFilCod = 1 AND CROrcFCod = 5")));
 			Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CROrcF WHERE CMEmpCod = 26")));
 		}
+
+		[Fact]
+		public void SixBySixteenLabelSheetPrintsEachProductFromThePositionAsked()
+		{
+			var loader = Context(out var context);
+			var cod = new long[96]; var des = new string[96]; var pre = new string[96]; var fab = new string[96]; var cus = new string[96];
+			for (int i = 0; i < 96; i++) { des[i] = pre[i] = fab[i] = cus[i] = ""; }
+			cod[0] = 994; des[0] = "CANETA AZUL"; pre[0] = " 2,50 "; fab[0] = "bic"; cus[0] = "XKZ";
+			var args = new object[] { cod, des, pre, fab, cus, (short)5 };
+			ClassLoader.Execute("fldcrrel", "GeneXus.Programs.rrce04cb1", loader, "execute", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Equal(1, texts.Count(t => t == "CANETA AZUL"));
+			Assert.Contains("Código : 0000994", texts);
+			Assert.Contains("A VISTA - 2,50", texts);
+			Assert.Contains("BIC", texts);
+			Assert.Contains("XKZ", texts);
+		}
 	}
 }
