@@ -99,5 +99,21 @@ namespace Belnovo.Tests
 			Assert.Contains("CANETA AZUL", texts);
 			Assert.Contains("A VISTA - 2,50", texts);
 		}
+
+		[Fact]
+		public void FiveByFifteenBarcodeSheetPrintsTheMakerOfEachProduct()
+		{
+			var loader = Context(out var context);
+			var cod = new long[96]; var des = new string[96]; var pre = new string[96]; var fab = new string[96];
+			for (int i = 0; i < 96; i++) { des[i] = pre[i] = fab[i] = ""; }
+			cod[0] = 994; des[0] = "CANETA AZUL"; pre[0] = "2,50"; fab[0] = "bic";
+			var args = new object[] { cod, des, pre, fab, (short)1 };
+			ClassLoader.Execute("fldcrrel", "GeneXus.Programs.rrce04cb4", loader, "execute", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("*0000994*", texts);
+			Assert.Contains("BIC", texts);
+			Assert.Contains("A VISTA - 2,50", texts);
+		}
 	}
 }
