@@ -6,10 +6,7 @@ namespace GeneXus.Programs
 {
 	public partial class rrcx01a : GXWinProcedure
 	{
-		private short AV15Ec ;
-		private short AV16FilCod ;
 		private string AV74CMFilLctCxaUnc ;
-		private DateTime AV17CxCxaDat ;
 		private short AV38CXCxaCheOu ;
 		private string AV75ImpCab ;
 		private String[] P028B6_A1505CFMovCxa ;
@@ -24,13 +21,10 @@ namespace GeneXus.Programs
 		private short[] P028B6_A1431CFVDeCod ;
 		private String[] P028B6_A1426CFVDeD_C ;
 		private short[] P028B6_A1509CFMovSeq ;
-		private IDataStoreProvider pr_default ;
-		private short A25CMEmpCod ;
 		private short A5551CFMovFilCo ;
 		private short A1507CFMovCheOu ;
 		private short A1431CFVDeCod ;
 		private short A1509CFMovSeq ;
-		private int Gx_OldLine ;
 		private String A1505CFMovCxa ;
 		private int A1460CFFunCod ;
 		private DateTime A1508CFMovDta ;
