@@ -395,5 +395,31 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The cash closing report in graphic mode (rrcx01a, as wcx08g runs it) lists, when asked for the transfers,
+		/// the products the branch received from (S401) and sent to (S411) another branch that day, not those of another day.</summary>
+		[Fact]
+		public void GraphicCashClosingListsTheDaysTransfersIn()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CECdx2 WHERE CMEmpCod = 997"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 997"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (997, 41, 'PRODUTO RECEBIDO'), (997, 42, 'PRODUTO ENVIADO'), (997, 43, 'OUTRO DIA')");
+				Db.Run("INSERT INTO CECdx2 (CMEmpCod, CMFilCod, CECdxDta, CECdx2Seq, CECdx2TipM, CEProCod, CECdx2Qtd, CECdx2FilO, CECdx2FilD) VALUES " +
+					"(997, 1, '2026-11-10', 1, 'ETR', 41, 3, 2, 1), (997, 1, '2026-11-10', 2, 'STR', 42, 5, 1, 2), (997, 1, '2026-11-09', 3, 'ETR', 43, 1, 2, 1)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)997, (short)1, new DateTime(2026, 11, 10), (short)1, "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N",
+					"S", "N", "N", "N", "N", "N", "SUPERVISOR", (short)0, "SUPERVISOR", "N", "N", "N", "N" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.rrcx01a", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part011Tests))) }, "execute", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(x => x.Trim()).ToList();
+				Assert.Contains("PRODUTO RECEBIDO", texts);
+				Assert.Contains("PRODUTO ENVIADO", texts);
+				Assert.DoesNotContain("OUTRO DIA", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
