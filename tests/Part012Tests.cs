@@ -51,5 +51,28 @@ namespace Belnovo.Tests
 			}
 			finally { System.IO.File.Delete("EtiquetaGondola.doc"); System.IO.File.Delete("etiqueta.doc"); }
 		}
+
+		/// <summary>pce10f4 writes one label block per CETm2 row of the branch's program into the label file, quantity in ^PQ.</summary>
+		[Fact]
+		public void LabelRunWritesTheProgramRowsToTheLabelFile()
+		{
+			Db.Run("DELETE FROM cetm2 WHERE CMEmpCod = 930");
+			try
+			{
+				Db.Run("INSERT INTO cetm2 (CMEmpCod, CMFilCod, CETm2DesPr, CETm2Prg, CETM2CodBa, CETm2ProCo, CETm2EstAt, CETm2Pre1) VALUES (930, 1, 'ARROZ 5KG', 'ETIQ-PRO', 7891000100103, 1, 3, 21.9), (930, 2, 'FEIJAO', 'ETIQ-PRO', 7891000100110, 2, 5, 8.5)");
+				string file = GeneXus.Utils.LocalPath.Map("C:\\TXTETIQUETAS.TXT");
+				System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)930, (short)1, (short)1, "", "ETIQ-PRO", (short)0, (short)0, "", (short)1, 3L };
+				GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce10f4", new object[] { context, -1, null }, "execute", args);
+				string text = System.IO.File.ReadAllText(file);
+				Assert.Contains("^FDARROZ 5KG^FS", text);
+				Assert.Contains("^PQ3,0,1,Y^XZ", text);
+				Assert.DoesNotContain("FEIJAO", text);
+			}
+			finally { Db.Run("DELETE FROM cetm2 WHERE CMEmpCod = 930"); }
+		}
 	}
 }
