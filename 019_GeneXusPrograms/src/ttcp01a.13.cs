@@ -373,8 +373,7 @@ namespace GeneXus.Programs
       }
       /* Using cursor T004P49 */
       pr_default.execute(43, new Object[] {A25CMEmpCod, A26CMFilCod});
-      // Status 101 means no row was found; the branch-level flag then falls back to the string "0"
-      // so the calculation below always gets a value.
+      // Status 101 means no row was found; the branch-level flag then falls back to the string "0".
       if ((pr_default.getStatus(43) != 101))
       {
         A1995CMFilAltCC = T004P49_A1995CMFilAltCC[0];
@@ -384,10 +383,10 @@ namespace GeneXus.Programs
         A1995CMFilAltCC = "0";
       }
       pr_default.close(43);
-      // The net payable comes back through an out parameter; the temporary holds the current value
+      // The net payable comes back through the last parameter; the temporary holds the current value
       // before the call and is then copied back to the field and the screen.
       GXt_decimal2 = A2492CPMov2FVlr;
-      // Every argument except the last is passed by ref, so pcp20a may change any of them; the
+      // Every argument is passed by ref, so pcp20a may change any of them; the
       // ICMS reduction, discount and surcharge fields read after this call may no longer hold
       // their loaded values.
       new pcp20a(context ).execute( ref  A2488CPMov2VlrP, ref  A2481CpMov2IcmR, ref  A9249CPMov2vSTF, ref  A2429CPMov2VlrI, ref  A2490CPMov2TrtA, ref  A2482CPMov2VlDs, ref  A2489CPMov2TrtD, ref  A2471CPMov2VlDe, ref  A2491CPMov2TrtF, ref  A2470CPMov2VlrF, ref  A5823CPMov2TrtS, ref  A5824CPMov2VlrS, ref  A8285CPMov2IcmD, ref  GXt_decimal2) ;
