@@ -1275,5 +1275,24 @@ namespace Belnovo.Tests
 			Assert.Equal((short)3, Field(panel, "AV43CMFilModTelIni"));
 			Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 992");
 		}
+			/// <summary>pcc08c3, the vault reconciliation (loaded by name from fldcp): "I" copies the branch's vault movement and the
+		/// given bank's movement of the period into CETm2 (CONF.COFRE), numbered; "C" marks each row "F" with the number of the
+		/// row pcc08c4 matches within one unit of its value.</summary>
+		[Fact]
+		public void VaultReconciliationCopiesThePeriodsMovementsAndMarksTheMatches()
+		{
+			foreach (var table in new[] { "CETm2", "CCMov", "CMFil" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 886");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilBcoCof, CMFilBcoCo) VALUES (886, 1, 9, 7)");
+			Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovVlr, CCMovObs, CCMovNro, CCMovDtaVc, CCMovDtaPg) VALUES " +
+				"(886, 1, 9, 1, 'C', 100.00, 'SAQUE', 11, '2026-11-05', NULL), (886, 1, 5, 1, 'C', 100.40, 'DEPOSITO', 12, NULL, '2026-11-06'), " +
+				"(886, 1, 5, 2, 'C', 300.00, 'FORA', 13, NULL, '2026-12-20')");
+			var loader = Context(out var context);
+			foreach (var op in new[] { "I", "C" })
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcc08c3", loader, "execute", new object[] { (short)886, (short)1, "", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)5, op, (short)1, "TESTE" });
+			Assert.Equal("COFRE:2:F:3,BRADESCO:3:F:2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(TRIM(CETm2DesPr), ':', CETM2CodBa, ':', CETM2Cha1A, ':', CETM2Nro03) ORDER BY CETM2CodBa) FROM CETm2 WHERE CMEmpCod = 886 AND CETm2Prg = 'CONF.COFRE'")));
+			foreach (var table in new[] { "CETm2", "CCMov", "CMFil" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 886");
+		}
 	}
 }
