@@ -1294,5 +1294,29 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CETm2", "CCMov", "CMFil" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 886");
 		}
+	
+		/// <summary>pcp04a, as wcr92a calls it for an entry it made ("XMLDIRETO"): the item whose product has a linked component
+		/// posts that component's exit (-4) to the stock ledger from the entry's branch; the item keeps the balance left (10 - 4),
+		/// the entry its branch.</summary>
+		[Fact]
+		public void QuickEntryPostsTheLinkedComponentsExitAndKeepsTheBalanceOnTheItem()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CEProF", "CEPro", "CECdx2", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 886");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpCECus) VALUES (886, 'N')");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCECor) VALUES (886, 1, 'N')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2_Fil, CPMov2NroN, CPMov2CodC) VALUES (886, 1, '2026-11-10', 5, 0, 777, 3)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProQ) VALUES (886, 1, '2026-11-10', 5, 1, 88600, 4)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCPC, CEProReaPr, CEProFlg, CEProCusMe, CEPro1Cus) VALUES (886, 88600, 88601, 'N', 'X', 2.5, 2), (886, 88601, 0, 'N', '', 1, 1)");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (886, 88601, 1, 10)");
+			var loader = Context(out var context);
+			var args = new object[] { (short)886, (short)1, "", new DateTime(2026, 11, 10), 5, "XMLDIRETO", (short)1, "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp04a", loader, "execute", args);
+			Assert.Equal(6m, Convert.ToDecimal(Db.Scalar("SELECT CPMov4EstA FROM CPMov4 WHERE CMEmpCod = 886 AND CPMovSeq = 5")));
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT CPMov2_Fil FROM CPMov2 WHERE CMEmpCod = 886 AND CPMovSeq = 5")));
+			Assert.Equal(-4m, Convert.ToDecimal(Db.Scalar("SELECT SUM(CECdx2Qtd) FROM CECdx2 WHERE CMEmpCod = 886 AND CEProCod = 88601")));
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CEProF", "CEPro", "CECdx2", "CECdx1", "CMFIA", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 886");
+		}
 	}
 }
