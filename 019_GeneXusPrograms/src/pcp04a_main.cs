@@ -5,11 +5,12 @@ namespace GeneXus.Programs {
    {
       /// <summary>
       /// pcp04a's main routine stands in no piece; written in the shortest form its subroutines and callers show. It reads
-      /// the company's and branch's settings (cursor 1: the next proposal number, the branch's store and price settings and
-      /// its colour/number setting that S171 reads). A quick entry (every mode but "XMLDIRETO", whose caller gives the key of
-      /// the entry it made) takes today when no date is given, asks the supplier and makes the entry's header at the first
-      /// free sequence ('CONSULTA CLIENTE'), then takes its products and quantities through the proposal ('CRIA
-      /// PRODUTO/QUANTIDADE NA PROPOSTA'). With the colour/number setting "S" the entry's grade is stored and checked
+      /// the company's and branch's settings (cursor 1: the company's next product code, the branch's store and price settings
+      /// and its colour/number setting, which S171 reads). A quick entry (every mode but "XMLDIRETO", whose caller gives the key
+      /// of the entry it made) takes today when no date is given, asks the supplier and makes the entry's header at the first
+      /// free sequence ('CONSULTA CLIENTE'), then opens the product transaction in payables mode with the entry's key ('CRIA
+      /// PRODUTO/QUANTIDADE NA PROPOSTA': ttce02a1, or ttce02a3 with the colour/number setting "S"), where its products and
+      /// quantities are given. With the colour/number setting "S" the entry's grade is stored and checked
       /// ('ARMAZENAMENTO COR/GRADE'); a grade in error ends the run. Then the linked components' exits are posted ('GERA
       /// SAIDA EM CONTAS') and the work is committed.
       /// </summary>
