@@ -1275,5 +1275,48 @@ namespace Belnovo.Tests
 			Assert.Equal((short)3, Field(panel, "AV43CMFilModTelIni"));
 			Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 992");
 		}
+			/// <summary>pcc08c3, the vault reconciliation (loaded by name from fldcp): "I" copies the branch's vault movement and the
+		/// given bank's movement of the period into CETm2 (CONF.COFRE), numbered; "C" marks each row "F" with the number of the
+		/// row pcc08c4 matches within one unit of its value.</summary>
+		[Fact]
+		public void VaultReconciliationCopiesThePeriodsMovementsAndMarksTheMatches()
+		{
+			foreach (var table in new[] { "CETm2", "CCMov", "CMFil" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 886");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilBcoCof, CMFilBcoCo) VALUES (886, 1, 9, 7)");
+			Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovVlr, CCMovObs, CCMovNro, CCMovDtaVc, CCMovDtaPg) VALUES " +
+				"(886, 1, 9, 1, 'C', 100.00, 'SAQUE', 11, '2026-11-05', NULL), (886, 1, 5, 1, 'C', 100.40, 'DEPOSITO', 12, NULL, '2026-11-06'), " +
+				"(886, 1, 5, 2, 'C', 300.00, 'FORA', 13, NULL, '2026-12-20')");
+			var loader = Context(out var context);
+			foreach (var op in new[] { "I", "C" })
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcc08c3", loader, "execute", new object[] { (short)886, (short)1, "", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)5, op, (short)1, "TESTE" });
+			Assert.Equal("COFRE:2:F:3,BRADESCO:3:F:2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(TRIM(CETm2DesPr), ':', CETM2CodBa, ':', CETM2Cha1A, ':', CETM2Nro03) ORDER BY CETM2CodBa) FROM CETm2 WHERE CMEmpCod = 886 AND CETm2Prg = 'CONF.COFRE'")));
+			foreach (var table in new[] { "CETm2", "CCMov", "CMFil" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 886");
+		}
+	
+		/// <summary>pcp04a, as wcr92a calls it for an entry it made ("XMLDIRETO"): the item whose product has a linked component
+		/// posts that component's exit (-4) to the stock ledger from the entry's branch; the item keeps the balance left (10 - 4),
+		/// the entry its branch.</summary>
+		[Fact]
+		public void QuickEntryPostsTheLinkedComponentsExitAndKeepsTheBalanceOnTheItem()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CEProF", "CEPro", "CECdx2", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 886");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpCECus) VALUES (886, 'N')");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCECor) VALUES (886, 1, 'N')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2_Fil, CPMov2NroN, CPMov2CodC) VALUES (886, 1, '2026-11-10', 5, 0, 777, 3)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProQ) VALUES (886, 1, '2026-11-10', 5, 1, 88600, 4)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCPC, CEProReaPr, CEProFlg, CEProCusMe, CEPro1Cus) VALUES (886, 88600, 88601, 'N', 'X', 2.5, 2), (886, 88601, 0, 'N', '', 1, 1)");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (886, 88601, 1, 10)");
+			var loader = Context(out var context);
+			var args = new object[] { (short)886, (short)1, "", new DateTime(2026, 11, 10), 5, "XMLDIRETO", (short)1, "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp04a", loader, "execute", args);
+			Assert.Equal(6m, Convert.ToDecimal(Db.Scalar("SELECT CPMov4EstA FROM CPMov4 WHERE CMEmpCod = 886 AND CPMovSeq = 5")));
+			Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT CPMov2_Fil FROM CPMov2 WHERE CMEmpCod = 886 AND CPMovSeq = 5")));
+			Assert.Equal(-4m, Convert.ToDecimal(Db.Scalar("SELECT SUM(CECdx2Qtd) FROM CECdx2 WHERE CMEmpCod = 886 AND CEProCod = 88601")));
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CEProF", "CEPro", "CECdx2", "CECdx1", "CMFIA", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 886");
+		}
 	}
 }
