@@ -9,7 +9,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>028, receivables transactions and prompts: the finance charges of a rate (ttcr11b, tables CRTX2/CRTX3 under CRTX1)
 	/// as its work panel opens it, a client's dependant entered (ttcr02g4, CRDep), a customer's purchase history with its month lines (ttcr10a, CRHCL1/CRHCL2), the payment
-	/// of an agreement's instalment (ttcr04b, CRTipV), a prompt listing the months of a branch (gx0592w, table CRRCxM), a sale template with its product lines (ttcr05a, CRPtm2/CRPtm4) and with its totals (ttcr05i), and an exchange of goods with its item lines (ttcr13a, CRTrc1/CRTrc2).</summary>
+	/// of an agreement's instalment (ttcr04b, CRTipV), a prompt listing the months of a branch (gx0592w, table CRRCxM), a sale template with its product lines (ttcr05a, CRPtm2/CRPtm4) and with its totals (ttcr05i), an exchange of goods with its item lines (ttcr13a, CRTrc1/CRTrc2), and a client's instalments of a customer type (ttcr04e, CRTipV).</summary>
 	public class Part028Tests
 	{
 		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -384,6 +384,43 @@ namespace Belnovo.Tests
 					if (line.getCRCrtCod() != 0) lines.Add(line.getCRCrtCod() + " " + line.getCRCrtDes().Trim());
 				}
 				Assert.Equal(new[] { "1 ATACADO", "2 VIP" }, lines);
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>A client's instalments of a customer type (ttcr04e, CRTipV) open in instalment order, and a value changed
+		/// on a line is saved with the line's close stamp (flag F, the user).</summary>
+		[Fact]
+		public void InstalmentsOpenInOrderAndAChangedValueIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRTipV WHERE CMEmpCod = 885");
+				Db.Run("DELETE FROM CRTip WHERE CMEmpCod = 885");
+				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 885");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (885)");
+			Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (885, 1, 'CONVENIO')");
+			Db.Run("INSERT INTO CRTipV (CMEmpCod, CRTipCod, CRTipVDta, CRTipVCodC, CRTipVPar, CRTipVFil, CRTipVDesC, CRTipVVlr, CRTipVDtaV) VALUES " +
+				"(885, 1, '2026-12-01', 88501, 2, 1, 'CLIENTE 885', 60, '2027-01-10'), (885, 1, '2026-12-01', 88501, 1, 1, 'CLIENTE 885', 40, '2026-12-10')");
+			try
+			{
+				IGxContext context = Connect();
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr04e", new object[] { context, -1, null });
+				object[] args = { (short)885, (short)1, "EMPRESA", (short)1, 88501L, "CLIENTE 885", new DateTime(2026, 12, 1), (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				var lines = new List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var line = (GeneXus.Programs.subttcr04e__gridelement1)e.nextElement();
+					if (line.getCRTipVPar() != 0) lines.Add(line.getCRTipVPar() + " " + line.getCRTipVVlr().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+				}
+				Assert.Equal(new[] { "1 40.00", "2 60.00" }, lines);
+				((GeneXus.Programs.subttcr04e__gridelement1)grid.getElementAt(1)).setCRTipVVlr(65m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("65.00 F SUPERVISOR", Convert.ToString(Db.Scalar("SELECT CONCAT(FORMAT(CRTipVVlr, 2), ' ', CRTipVFlg, ' ', CRTipVUsuF) FROM CRTipV WHERE CMEmpCod = 885 AND CRTipVPar = 2")));
 			}
 			finally { cleanup(); }
 		}
