@@ -409,5 +409,44 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>A company's products (ttsdpro1, CEPro, as wsd0 opens it) are its grid's lines in code order, and a price
+		/// changed on a line is saved with the code it keeps as CEProCodBa.</summary>
+		[Fact]
+		public void ProductsOpenInOrderAndAChangedPriceIsSaved()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 885");
+				Db.Run("DELETE FROM CESgr WHERE CMEmpCod = 885");
+				Db.Run("DELETE FROM CEGrp WHERE CMEmpCod = 885");
+				Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 885");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (885)");
+			Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (885, 3, 'BEBIDAS')");
+			Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod) VALUES (885, 3, 1)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEGrpCod, CESgrCod) VALUES (885, 88502, 'SUCO', 4, 3, 1), (885, 88501, 'AGUA', 2, 3, 1)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttsdpro1", new object[] { context, -1, null });
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)885, (short)1, "EMPRESA", "SUPERVISOR" });
+				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				var lines = "";
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var line = (GeneXus.Programs.subttsdpro1__gridelement1)e.nextElement();
+					if (line.getCEProCod() != 0) lines += line.getCEProCod() + " " + line.getCEProDes().Trim() + ";";
+				}
+				Assert.Equal("88501 AGUA;88502 SUCO;", lines);
+				((GeneXus.Programs.subttsdpro1__gridelement1)grid.getElementAt(1)).setCEProPre1T(4.5m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				Assert.Equal("4.50 88502", Convert.ToString(Db.Scalar("SELECT CONCAT(FORMAT(CEProPre1T, 2), ' ', CEProCodBa) FROM CEPro WHERE CMEmpCod = 885 AND CEProCod = 88502")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
