@@ -172,10 +172,12 @@ namespace GeneXus.Programs {
 			// "XX" is put in slot 49 before each evlavo07e call, so a slot the call does not fill
 			// still holds a known value.
 			AV62Vetor[49] = "XX" ;
-			new GeneXus.Programs.evlavo07e(context ).execute( ref  AV16CMEmpCod, ref  AV18CMFilCod,  "WCM00C", ref  AV62Vetor) ;
+			GXt_char1 = "WCM00C" ;
+			new GeneXus.Programs.evlavo07e(context ).execute( ref  AV16CMEmpCod, ref  AV18CMFilCod, ref  GXt_char1, ref  AV62Vetor) ;
 			AV61MultEmp = StringUtil.Trim( AV62Vetor[49]) ;
 			AV62Vetor[49] = "XX" ;
-			new GeneXus.Programs.evlavo07e(context ).execute( ref  AV16CMEmpCod, ref  AV18CMFilCod,  "CONFIG-NFE", ref  AV62Vetor) ;
+			GXt_char1 = "CONFIG-NFE" ;
+			new GeneXus.Programs.evlavo07e(context ).execute( ref  AV16CMEmpCod, ref  AV18CMFilCod, ref  GXt_char1, ref  AV62Vetor) ;
 			AV78HorarioVerao = StringUtil.Trim( AV62Vetor[61]) ;
 			AV85EmpEspecifica = StringUtil.Trim( AV62Vetor[65]) ;
 			jContext.msgStatus( "* AGUARDE * - Verificando Status do DANFE... "+AV88Pgmname );
@@ -228,19 +230,19 @@ namespace GeneXus.Programs {
 				AV57CENFCDhCCe = StringUtil.Substring( AV51Aux_C, 7, 4) + "-" + StringUtil.Substring( AV51Aux_C, 4, 2) + "-" + StringUtil.Substring( AV51Aux_C, 1, 2) + "T" ;
 				GXt_char1 = AV57CENFCDhCCe;
 				GXt_int3 = AV58Horas;
-				new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  2, out  GXt_char1) ;
+				new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  2, out  GXt_char1) ;
 				AV58Horas = (short)(GXt_int3) ;
 				AV57CENFCDhCCe += GXt_char1;
 				AV57CENFCDhCCe += ":" ;
 				GXt_char1 = AV57CENFCDhCCe;
 				GXt_int3 = AV59Minutos;
-				new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  2, out  GXt_char1) ;
+				new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  2, out  GXt_char1) ;
 				AV59Minutos = (short)(GXt_int3) ;
 				AV57CENFCDhCCe += GXt_char1;
 				AV57CENFCDhCCe += ":" ;
 				GXt_char1 = AV57CENFCDhCCe;
 				GXt_int3 = AV60Segundos;
-				new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  2, out  GXt_char1) ;
+				new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  2, out  GXt_char1) ;
 				AV60Segundos = (short)(GXt_int3) ;
 				AV57CENFCDhCCe += GXt_char1;
 				// The UTC offset is hard-coded. When the CONFIG-NFE flag in slot 61 is "S" it is
@@ -330,7 +332,7 @@ namespace GeneXus.Programs {
 					AV22Empresa += "90" ;
 					GXt_char1 = AV22Empresa;
 					GXt_int3 = AV18CMFilCod;
-					new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  1, out  GXt_char1) ;
+					new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  1, out  GXt_char1) ;
 					AV18CMFilCod = (short)(GXt_int3) ;
 					AV22Empresa += GXt_char1;
 				}
@@ -340,7 +342,7 @@ namespace GeneXus.Programs {
 					{
 						GXt_char1 = AV22Empresa;
 						GXt_int3 = AV16CMEmpCod;
-						new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  3, out  GXt_char1) ;
+						new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  3, out  GXt_char1) ;
 						AV16CMEmpCod = (short)(GXt_int3) ;
 						AV22Empresa += GXt_char1;
 					}
@@ -348,7 +350,7 @@ namespace GeneXus.Programs {
 					{
 						GXt_char1 = AV22Empresa;
 						GXt_int3 = AV18CMFilCod;
-						new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  3, out  GXt_char1) ;
+						new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  3, out  GXt_char1) ;
 						AV18CMFilCod = (short)(GXt_int3) ;
 						AV22Empresa += GXt_char1;
 					}
@@ -359,7 +361,7 @@ namespace GeneXus.Programs {
 				AV41CENFCNroNFi = A4028CENFCNroNF ;
 				AV42Ano = (short)(((decimal)(DateTimeUtil.Year( A4029CENFCDTAEM)))) ;
 				GXt_char1 = AV43CMFilCgc;
-				new GeneXus.Programs.pcr51y2(context ).execute(  "C", ref  A1834CMFilCgc, out  GXt_char1) ;
+				new GeneXus.Programs.pcr51y2(context ).execute(  "C",  A1834CMFilCgc, out  GXt_char1) ;
 				AV43CMFilCgc = GXt_char1;
 				AV44N_CGC = (long)(NumberUtil.Val( StringUtil.Trim( AV43CMFilCgc), ".")) ;
 				// An empty model field defaults to model 55.
@@ -372,7 +374,7 @@ namespace GeneXus.Programs {
 					AV36CENfcModNot = A4108CENfcModNo ;
 				}
 				GXt_char1 = AV51Aux_C;
-				new GeneXus.Programs.pcr51y2(context ).execute(  "C", ref  A1829CMFilCep, out  GXt_char1) ;
+				new GeneXus.Programs.pcr51y2(context ).execute(  "C",  A1829CMFilCep, out  GXt_char1) ;
 				AV51Aux_C = GXt_char1;
 				AV38CEP = (int)(NumberUtil.Val( StringUtil.Trim( AV51Aux_C), ".")) ;
 				S141 ();
@@ -422,7 +424,7 @@ namespace GeneXus.Programs {
 					AV46ID_CCe += StringUtil.Trim( AV33CENFCChvNFE) ;
 					GXt_char1 = AV46ID_CCe;
 					GXt_int3 = AV56CENFO2SeqCCe;
-					new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  2, out  GXt_char1) ;
+					new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  2, out  GXt_char1) ;
 					AV56CENFO2SeqCCe = (short)(GXt_int3) ;
 					AV46ID_CCe += GXt_char1;
 					S131 ();
@@ -441,7 +443,7 @@ namespace GeneXus.Programs {
 					AV9Arquivo2 += "-" ;
 					GXt_char1 = AV9Arquivo2;
 					GXt_int3 = AV56CENFO2SeqCCe;
-					new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  2, out  GXt_char1) ;
+					new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  2, out  GXt_char1) ;
 					AV56CENFO2SeqCCe = (short)(GXt_int3) ;
 					AV9Arquivo2 += GXt_char1;
 					AV9Arquivo2 += "-env-cce.xml" ;
@@ -453,7 +455,8 @@ namespace GeneXus.Programs {
 					AV48xCondUso += "II - a correcao de dados cadastrais que implique mudanca do remetente ou do destinatario; " ;
 					AV48xCondUso += "III - a data de emissao ou de saida." ;
 					GXt_char1 = AV45Aux_CNJP;
-					new GeneXus.Programs.pcr51y3(context ).execute( ref  AV44N_CGC,  14, out  GXt_char1) ;
+					GXt_int2 = 14 ;
+					new GeneXus.Programs.pcr51y3(context ).execute( ref  AV44N_CGC, ref  GXt_int2, ref  GXt_char1) ;
 					AV45Aux_CNJP = GXt_char1;
 					AV30XML_NFe_W.Open( AV9Arquivo2);
 					AV30XML_NFe_W.WriteStartDocument( "UTF-8", 0);
@@ -468,7 +471,7 @@ namespace GeneXus.Programs {
 					AV30XML_NFe_W.WriteElement( "cOrgao", StringUtil.Trim( StringUtil.Str( (decimal)(AV40IBGE_Emp), 10, 0)));
 					AV30XML_NFe_W.WriteElement( "tpAmb", AV26tpAmb);
 					GXt_char1 = AV51Aux_C;
-					new GeneXus.Programs.pcr51y2(context ).execute(  "C", ref  A1834CMFilCgc, out  GXt_char1) ;
+					new GeneXus.Programs.pcr51y2(context ).execute(  "C",  A1834CMFilCgc, out  GXt_char1) ;
 					AV51Aux_C = GXt_char1;
 					AV30XML_NFe_W.WriteElement( "CNPJ", StringUtil.Trim( AV51Aux_C));
 					AV30XML_NFe_W.WriteElement( "chNFe", AV33CENFCChvNFE);
@@ -492,7 +495,7 @@ namespace GeneXus.Programs {
 					AV9Arquivo2 += "-" ;
 					GXt_char1 = AV9Arquivo2;
 					GXt_int3 = AV56CENFO2SeqCCe;
-					new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  2, out  GXt_char1) ;
+					new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  2, out  GXt_char1) ;
 					AV56CENFO2SeqCCe = (short)(GXt_int3) ;
 					AV9Arquivo2 += GXt_char1;
 					AV9Arquivo2 += "-ret-env-cce.xml" ;
@@ -501,7 +504,7 @@ namespace GeneXus.Programs {
 					AV10Arquivo3 += "-" ;
 					GXt_char1 = AV10Arquivo3;
 					GXt_int3 = AV56CENFO2SeqCCe;
-					new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  2, out  GXt_char1) ;
+					new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  2, out  GXt_char1) ;
 					AV56CENFO2SeqCCe = (short)(GXt_int3) ;
 					AV10Arquivo3 += GXt_char1;
 					AV10Arquivo3 += "-ret-env-cce.err" ;
@@ -515,14 +518,14 @@ namespace GeneXus.Programs {
 					while ( AV32y < 3 )
 					{
 						GXt_int2 = AV25ret;
-						new GeneXus.Programs.pexistearq(context ).execute( ref  AV9Arquivo2, out  GXt_int2) ;
+						new GeneXus.Programs.pexistearq(context ).execute( ref  AV9Arquivo2, ref  GXt_int2) ;
 						AV25ret = GXt_int2;
 						if ( AV25ret == 1 )
 						{
 							if (true) break;
 						}
 						GXt_int2 = AV25ret;
-						new GeneXus.Programs.pexistearq(context ).execute( ref  AV10Arquivo3, out  GXt_int2) ;
+						new GeneXus.Programs.pexistearq(context ).execute( ref  AV10Arquivo3, ref  GXt_int2) ;
 						AV25ret = GXt_int2;
 						if ( AV25ret == 1 )
 						{
@@ -550,7 +553,7 @@ namespace GeneXus.Programs {
 							AV65Mensagem3 = "Aguarde alguns minutos e click em consultar novamente!" ;
 							AV66Mensagem4 = "" ;
 							AV67Mensagem5 = "" ;
-							new GeneXus.Programs.wcm08h1(context ).execute(  99, ref  AV63Mensagem1, ref  AV64Mensagem2, ref  AV65Mensagem3, ref  AV66Mensagem4, ref  AV67Mensagem5,  "", ref  AV88Pgmname) ;
+							new GeneXus.Programs.wcm08h1(context ).execute(  99,  AV63Mensagem1,  AV64Mensagem2,  AV65Mensagem3,  AV66Mensagem4,  AV67Mensagem5,  "",  AV88Pgmname) ;
 						}
 					}
 					else
@@ -591,7 +594,7 @@ namespace GeneXus.Programs {
 							AV65Mensagem3 = StringUtil.Substring( AV31xMotivo, 1, 100);
 							AV66Mensagem4 = StringUtil.Substring( AV31xMotivo, 101, 100);
 							AV67Mensagem5 = "";
-							new GeneXus.Programs.wcm08h1(context ).execute(  98, ref  AV63Mensagem1, ref  AV64Mensagem2, ref  AV65Mensagem3, ref  AV66Mensagem4, ref  AV67Mensagem5,  "", ref  AV88Pgmname) ;
+							new GeneXus.Programs.wcm08h1(context ).execute(  98,  AV63Mensagem1,  AV64Mensagem2,  AV65Mensagem3,  AV66Mensagem4,  AV67Mensagem5,  "",  AV88Pgmname) ;
 						}
 						context.Gx_ope = "Fetch" ;
 						context.Gx_etb = "CENFO2" ;
@@ -626,10 +629,10 @@ namespace GeneXus.Programs {
 					// Both the reply and the error file are deleted after processing, including on
 					// a timeout. Nothing reached that point in that case.
 					GXt_int2 = AV25ret;
-					new GeneXus.Programs.pdeletaarquivo(context ).execute( ref  AV9Arquivo2, out  GXt_int2) ;
+					new GeneXus.Programs.pdeletaarquivo(context ).execute( ref  AV9Arquivo2, ref  GXt_int2) ;
 					AV25ret = GXt_int2;
 					GXt_int2 = AV25ret;
-					new GeneXus.Programs.pdeletaarquivo(context ).execute( ref  AV10Arquivo3, out  GXt_int2) ;
+					new GeneXus.Programs.pdeletaarquivo(context ).execute( ref  AV10Arquivo3, ref  GXt_int2) ;
 					AV25ret = GXt_int2;
 				}
 				context.Gx_ope = "Update" ;
@@ -676,7 +679,7 @@ namespace GeneXus.Programs {
 				AV22Empresa += "90" ;
 				GXt_char1 = AV22Empresa;
 				GXt_int3 = AV18CMFilCod;
-				new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  1, out  GXt_char1) ;
+				new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  1, out  GXt_char1) ;
 				AV18CMFilCod = (short)(GXt_int3) ;
 				AV22Empresa += GXt_char1;
 			}
@@ -686,7 +689,7 @@ namespace GeneXus.Programs {
 				{
 					GXt_char1 = AV22Empresa;
 					GXt_int3 = AV16CMEmpCod;
-					new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  3, out  GXt_char1) ;
+					new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  3, out  GXt_char1) ;
 					AV16CMEmpCod = (short)(GXt_int3) ;
 					AV22Empresa += GXt_char1;
 				}
@@ -694,7 +697,7 @@ namespace GeneXus.Programs {
 				{
 					GXt_char1 = AV22Empresa;
 					GXt_int3 = AV18CMFilCod;
-					new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  3, out  GXt_char1) ;
+					new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  3, out  GXt_char1) ;
 					AV18CMFilCod = (short)(GXt_int3) ;
 					AV22Empresa += GXt_char1;
 				}
@@ -705,7 +708,7 @@ namespace GeneXus.Programs {
 			AV8Arquivo += "-" ;
 			GXt_char1 = AV8Arquivo;
 			GXt_int3 = AV56CENFO2SeqCCe;
-			new GeneXus.Programs.evlavo60b(context ).execute( ref  GXt_int3,  2, out  GXt_char1) ;
+			new GeneXus.Programs.evlavo60b(context ).execute(  GXt_int3,  2, out  GXt_char1) ;
 			AV56CENFO2SeqCCe = (short)(GXt_int3) ;
 			AV8Arquivo += GXt_char1;
 			AV8Arquivo += "-ret-env-cce.xml" ;
@@ -911,7 +914,7 @@ namespace GeneXus.Programs {
 			}
 			AV10Arquivo3 = "C:\\unimake\\unidanfe\\unidanfe.exe" ;
 			GXt_int2 = AV25ret;
-			new GeneXus.Programs.pexistearq(context ).execute( ref  AV10Arquivo3, out  GXt_int2) ;
+			new GeneXus.Programs.pexistearq(context ).execute( ref  AV10Arquivo3, ref  GXt_int2) ;
 			AV25ret = GXt_int2;
 			if ( AV25ret == 0 )
 			{
@@ -972,7 +975,7 @@ namespace GeneXus.Programs {
 				AV68Comando = StringUtil.Trim( AV68Comando) + " " + "Visualizar=\"1\"" ;
 				AV8Arquivo = StringUtil.Trim( AV11Caminho_NFe) + "\\SIP_NFe\\" + AV22Empresa + "\\Logo.jpg" ;
 				GXt_int2 = AV25ret;
-				new GeneXus.Programs.pexistearq(context ).execute( ref  AV8Arquivo, out  GXt_int2) ;
+				new GeneXus.Programs.pexistearq(context ).execute( ref  AV8Arquivo, ref  GXt_int2) ;
 				AV25ret = GXt_int2;
 				if ( AV25ret == 1 )
 				{
@@ -1004,9 +1007,9 @@ namespace GeneXus.Programs {
 			/* 'DO ERROR ROUTINE' Routine */
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
 			GXt_int2 = context.Gx_eop;
-			new GeneXus.Programs.evlavo70b(context ).execute(  out  GXt_int2) ;
+			new GeneXus.Programs.evlavo70b(context ).execute(  ref  GXt_int2) ;
 			context.Gx_eop = GXt_int2;
-			new GeneXus.Programs.evlavo70a(context ).execute( ref  Gx_msg, ref  AV88Pgmname,  "",  "",  "",  "SUPERVISOR") ;
+			new GeneXus.Programs.evlavo70a(context ).execute(  Gx_msg,  AV88Pgmname,  "",  "",  "",  "SUPERVISOR") ;
 			Gx_msg = "" ;
 		}
 
