@@ -215,5 +215,42 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr93l sends a stored invoice's correction letter (CENFO2) to UniNFe: it numbers the letter after the invoice's
+		/// last event (CENFCULEVE), writes the event XML into the sending folder and, when UniNFe's reply is accepted (cStat 135),
+		/// stores its status and the reply's file (pce02se) on the letter.</summary>
+		[Fact]
+		public void CorrectionLetterIsSentAndItsReplyRecorded()
+		{
+			string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "p025cce"), key = "33261212345678000199550010000000411000000070";
+			string emp = System.IO.Path.Combine(dir, "SIP_NFe", "Emp_001");
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CENFC", "CENFO2", "CMPNF" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 884");
+				Db.Run("DELETE FROM CMMun WHERE CMMunIBGE = 3304557");
+				if (System.IO.Directory.Exists(dir)) System.IO.Directory.Delete(dir, true);
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMMun (CMUFCod, CMMunIBGE, CMMunCepIn, CMMunCepFi, CMMunDes) VALUES ('RJ', 3304557, 20000000, 23799999, 'RIO DE JANEIRO')");
+				Db.Run("INSERT INTO CMPNF (CMEmpCod, CMFilCod, CMPNFCod, CMPNFSta, CMFILNFECa) VALUES (884, 1, 1, 'H', ?)", dir);
+				Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCULEVE, CENFCChvNF, CMFilNFEMo, CENFCSer, CENFCNroNF, CENFCDTAEM, CMFilCgc, CMFilCep) VALUES (884, 1, 5, 2, ?, 1, '1', '000000041', '2026-12-01', '12345678000199', '20040020')", key);
+				Db.Run("INSERT INTO CENFO2 (CMEmpCod, CMFilCod, CENFCSeq, CENFO1TST, CENFO2COD, CENFO2Obs, CENFO2ObsR) VALUES (884, 1, 5, '2026-12-01 10:00:00', 1, 'RUA NOVA, 10', 'ENDERECO')");
+				System.IO.Directory.CreateDirectory(System.IO.Path.Combine(emp, "envio"));
+				System.IO.Directory.CreateDirectory(System.IO.Path.Combine(emp, "retorno"));
+				System.IO.File.WriteAllText(System.IO.Path.Combine(emp, "retorno", key + "-03-ret-env-cce.xml"),
+					"<retEnvEvento><retEvento versao=\"1.00\"><infEvento><cStat>135</cStat><xMotivo>Evento registrado</xMotivo></infEvento></retEvento></retEnvEvento>");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro5", "GeneXus.Programs.pcr93l", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute",
+					new object[] { (short)884, (short)1, "LOJA", "ANA", 5L, new DateTime(2026, 12, 1, 10, 0, 0), (short)1, "" });
+				Assert.Contains("<xCorrecao>ENDERECO - RUA NOVA, 10</xCorrecao>", System.IO.File.ReadAllText(System.IO.Path.Combine(emp, "envio", key + "-03-env-cce.xml")));
+				Assert.Equal("3|135|3", Convert.ToString(Db.Scalar("SELECT CONCAT(CENFO2SeqC, '|', CENFO2RetC, '|', (SELECT CENFCULEVE FROM CENFC WHERE CMEmpCod = 884)) FROM CENFO2 WHERE CMEmpCod = 884")));
+				Assert.EndsWith("\\enviado\\Autorizados\\202612\\" + key + "-03-ret-env-cce.xml", Convert.ToString(Db.Scalar("SELECT CENFO2ArqR FROM CENFO2 WHERE CMEmpCod = 884")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }

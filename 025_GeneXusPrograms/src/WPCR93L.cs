@@ -1612,6 +1612,7 @@ namespace GeneXus.Programs {
 					break;
 					case 10 :
 					stmt.SetParameter(1, (int)parms[0]);
+					stmt.SetParameter(2, (int)parms[0]);
 					break;
 					case 11 :
 					stmt.SetParameter(1, (short)parms[0]);
