@@ -1149,5 +1149,25 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CEPro", "CMFil", "CMEmp" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 974");
 		}
+
+		/// <summary>pgp04, as WGP01B calls it: the order's line references are added to CERPF under the order's supplier
+		/// once; a line without a reference and a second run add nothing.</summary>
+		[Fact]
+		public void OrderReferencesProcedureRecordsEachLineReferenceUnderTheSupplier()
+		{
+			Db.Run("DELETE FROM CERPF WHERE CMEmpCod = 988");
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 988");
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 988");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC) VALUES (988, 1, '2026-12-01', 5, 7001)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4Ref) VALUES " +
+				"(988, 1, '2026-12-01', 5, 1, 41, 'AB-100'), (988, 1, '2026-12-01', 5, 2, 42, ''), (988, 1, '2026-12-01', 6, 1, 43, 'OUTRO')");
+
+			var loader = Context(out var context);
+			for (int run = 0; run < 2; run++)
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pgp04", loader, "execute",
+					new object[] { (short)988, (short)1, new DateTime(2026, 12, 1), 5 });
+
+			Assert.Equal("7001 AB-100 41", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPCliCod, ' ', CERPFRef, ' ', CERPFCodPr)) FROM CERPF WHERE CMEmpCod = 988")));
+		}
 	}
 }
