@@ -929,6 +929,67 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
 
+		/// <summary>ttcp07a, the supplier order with its items on the line grid (ttcp07b's sibling), opened on the order as the
+		/// program loads it (fldcp): the order's items load (not another order's), with the supplier's name read through its data helper.</summary>
+		[Fact]
+		public void SupplierOrderOfTtcp07aLoadsItsItemsOnTheGrid()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CPCli", "CMFil" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 982");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (982, 1)");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (982, 98201, 'DISTRIBUIDORA A')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (982, 1, '2026-11-03')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC) VALUES (982, 1, '2026-11-03', 7, 98201), (982, 1, '2026-11-03', 8, 98201)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4ProQ) VALUES " +
+				"(982, 1, '2026-11-03', 7, 1, 1, 'OLEO', 2), (982, 1, '2026-11-03', 7, 2, 2, 'FILTRO', 3), (982, 1, '2026-11-03', 8, 1, 3, 'OUTRO', 1)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				var loader = Context(out var context);
+				// Its Start event runs the user and program checks (evlavo57a, 015): the test starts behind them.
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp07a", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				foreach (var m in new[] { "screen", "initialize" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)982), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV17UsuNom", "TESTE"), ("Gx_mode", "UPD") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				var rows = new System.Collections.Generic.List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subttcp07a__sf1)e.nextElement();
+					if (row.getCPMov4Ite() != 0) rows.Add(row.getCPMov4Ite() + " " + row.getCEProCod() + " " + row.getCPMov4ProD().Trim());
+				}
+				Assert.Equal(new[] { "1 1 OLEO", "2 2 FILTRO" }, rows);
+				Assert.Equal("DISTRIBUIDORA A", ((string)Field(trn, "A963CPCliDes")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
+
+		/// <summary>pcp07c, a goods-return order saved through ttcp07a (which runs with no window here and hands back "N"): the
+		/// order of today's key that has item lines is marked effective (CPMov2EfeD "S").</summary>
+		[Fact]
+		public void ReturnOrderWithItemsIsMarkedEffective()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 982");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2EfeD) VALUES (982, 1, CURDATE(), 5, 'N')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProQ) VALUES (982, 1, CURDATE(), 5, 1, 1, 2)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				var loader = Context(out var context);
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp07c", loader, "execute", new object[] { (short)982, (short)1, DateTime.Today, 5, "", (short)0, "TESTE", "" });
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+			Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CPMov2EfeD FROM CPMov2 WHERE CMEmpCod = 982 AND CPMovSeq = 5")));
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 982");
+		}
+
 		/// <summary>pcp06d, as wcp02i's "Duplicar Nota como um Pedido" calls it: the entry is copied under today's next free
 		/// sequence of the day as an order, with its instalment and item line.</summary>
 		[Fact]
@@ -1168,6 +1229,69 @@ namespace Belnovo.Tests
 					new object[] { (short)988, (short)1, new DateTime(2026, 12, 1), 5 });
 
 			Assert.Equal("7001 AB-100 41", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPCliCod, ' ', CERPFRef, ' ', CERPFCodPr)) FROM CERPF WHERE CMEmpCod = 988")));
+		/// <summary>ttcp01a, the purchase entry, as wgp01a opens it (fldcp): the entry is read by its key with its supplier's
+		/// name and its items' total through its data helper's joins, and a changed invoice number is saved.</summary>
+		[Fact]
+		public void PurchaseEntryLoadsWithItsSupplierAndItemsTotalAndSavesAChange()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CPCli", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 987");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (987)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (987, 1)");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (987, 98701, 'ATACADO C')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (987, 1, '2026-11-05')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2DesC, CPMov2NroN, CPMov2SerN, CPMov2DtaN, CPMov2NOpC, CPMov2VlrP, CPMov2VlrT) " +
+				"VALUES (987, 1, '2026-11-05', 3, 98701, 'ATACADO C', 1234, '1', '2026-11-04', 9871, 42.5, 42.5)");
+			Db.Run("DELETE FROM CMNOP WHERE CMNOpCod = 9871");
+			Db.Run("INSERT INTO CMNOP (CMNOpCod, CMNOpDes) VALUES (9871, 'COMPRA')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProQ, CPMov4TotC) VALUES " +
+				"(987, 1, '2026-11-05', 3, 1, 1, 2, 30), (987, 1, '2026-11-05', 3, 2, 2, 1, 12.5)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				var loader = Context(out var context);
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01a", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				Action<string> call = m => trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				trn.GetType().GetProperty("Form", flags).GetValue(trn);
+				call("screen"); call("initialize");
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)987), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 5)), ("A682CPMovSeq", 3), ("Gx_mode", "UPD") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				call("standaloneStartup"); call("getByPrimaryKey");
+				Assert.Equal("ATACADO C", ((string)Field(trn, "A963CPCliDes")).Trim());
+				Assert.Equal(1234L, (long)Field(trn, "A2436CPMov2NroN"));
+				Assert.Equal(42.5m, (decimal)Field(trn, "A2427CPMov2TotC"));
+				trn.GetType().GetField("A2436CPMov2NroN", flags).SetValue(trn, 5678L);
+				trn.GetType().GetField("Gx_mode", flags).SetValue(trn, "UPD");
+				call("Update4P151");
+				context.CommitDataStores("ttcp01a");
+				Assert.Equal(5678L, Convert.ToInt64(Db.Scalar("SELECT CPMov2NroN FROM CPMov2 WHERE CMEmpCod = 987 AND CPMovSeq = 3")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CPCli", "CMFil", "CMEmp" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 987");
+			Db.Run("DELETE FROM CMNOP WHERE CMNOpCod = 9871");
+		}
+
+		/// <summary>wcp00, the payables menu, as wmodulos opens it by name from fldcp: its start reads the client code and
+		/// start-screen setting of the company and branch it is given (CMFil), not another branch's.</summary>
+		[Fact]
+		public void PayablesMenuStartsWithTheBranchSettings()
+		{
+			Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 992");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli, CMFilModTe) VALUES (992, 1, 19, 3), (992, 2, 7, 0)");
+			var loader = Context(out var context);
+			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp00", loader);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			panel.GetType().GetProperty("Form", flags).GetValue(panel);
+			foreach (var m in new[] { "screen", "initialize" })
+				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			panel.GetType().GetField("AV11Ec", flags).SetValue(panel, (short)992);
+			panel.GetType().GetField("AV12FilCod", flags).SetValue(panel, (short)1);
+			panel.GetType().GetMethod("GXStart").Invoke(panel, null);
+			Assert.Equal((short)19, Field(panel, "AV27CMFilCli"));
+			Assert.Equal((short)3, Field(panel, "AV43CMFilModTelIni"));
+			Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 992");
 		}
 	}
 }

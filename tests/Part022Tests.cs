@@ -222,7 +222,7 @@ namespace Belnovo.Tests
 		}
 
 		/// <summary>A sale's delivery flag from its items (pcr08go6, as the delivery steps pcr08go6a and pcr08go2a run it):
-		/// "S" with the last delivery date once every item is delivered, "" while one is still pending.</summary>
+		/// "S" with the last delivery date once every item is delivered, "N" while one is still pending.</summary>
 		[Fact]
 		public void SaleIsDeliveredOnlyWhenEveryItemIs()
 		{
@@ -242,7 +242,7 @@ namespace Belnovo.Tests
 				context.CommitDataStores("PCR08GO6A");
 				Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CRMov2Ent FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
 				Assert.Equal(new DateTime(2026, 4, 14), Convert.ToDateTime(Db.Scalar("SELECT CRMov2DtEn FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
-				Assert.Equal("", Convert.ToString(Db.Scalar("SELECT CRMov2Ent FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 8")));
+				Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT CRMov2Ent FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 8")));
 			}
 			finally { Clean(); }
 		}
@@ -267,6 +267,115 @@ namespace Belnovo.Tests
 				Assert.Equal("S|2026-05-06|L1", Db.Scalar("SELECT CONCAT(TRIM(CRMov2Ent), '|', CRMov2DtEn, '|', CRMov2EntB) FROM CRMov2 WHERE CMEmpCod = 960"));
 			}
 			finally { Clean960(); }
+		}
+
+		/// <summary>pcr08go2a, the delivery slip pcr08go prints: the client and the item still to deliver are printed, and with
+		/// reprint control on (RECIBOS item 66) the first print is recorded in CRMovA (type 13) and a reprint counts up.</summary>
+		[Fact]
+		public void DeliverySlipPrintsThePendingItemAndCountsItsPrints()
+		{
+			Clean979();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCid) VALUES (979, 1, 'CURITIBA')");
+				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFCmp66) VALUES (979, 1, 'RECIBOS', 'S')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliRazSo, CRCliEnd) VALUES (979, 44, 'ANA ENTREGA', 'RUA DAS FLORES')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Sit, CRMov2Ent) VALUES (979, 1, '2026-06-01', 5, 44, 1, 'N')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProUnd, CEProDesCo) VALUES (979, 77, 'UN', 'CADEIRA DE PINUS')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4Ent, CRMov4Pro_) VALUES (979, 1, '2026-06-01', 5, 77, 1, 2, 'N', 'CADEIRA DE PINUS')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				for (int i = 0; i < 2; i++)
+				{
+					object[] args = { (short)979, (short)1, "LOJA", new DateTime(2026, 6, 1), 5, (short)1, (short)1, (short)0, "SUPERVISOR", "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08go2a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				}
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("ANA ENTREGA", texts);
+				Assert.Contains("CADEIRA DE PINUS", texts);
+				Assert.Equal("2|PCR08GO2A", Db.Scalar("SELECT CONCAT(CRMovAProC, '|', CRMovAObs1) FROM CRMovA WHERE CMEmpCod = 979 AND CRMovATip = 13"));
+			}
+			finally { Clean979(); }
+		}
+
+		/// <summary>pcr08go, as the sales panels run it at the sale (operation "V"): the branch's slip layout 8 (RECIBOS item 37)
+		/// prints through pcr08go1a the sale's client and its items, every one when no delivery date is given.</summary>
+		[Fact]
+		public void DeliverySlipOfLayoutEightListsTheSalesItems()
+		{
+			Clean979();
+			try
+			{
+				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFCmp37) VALUES (979, 1, 'RECIBOS', '8')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (979, 1, '2026-06-02', 6, 45, 'BIA MONTAGEM')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4Pro_) VALUES (979, 1, '2026-06-02', 6, 78, 1, 1, 'MESA REDONDA')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)979, (short)1, new DateTime(2026, 6, 2), 6, "S", "V", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08go", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("BIA MONTAGEM", texts);
+				Assert.Contains("MESA REDONDA", texts);
+			}
+			finally { Clean979(); }
+		}
+
+		/// <summary>pcr11i1, the audit of a branch's instalments: "I" records the open instalment (CRMovA type 1, under the audit's
+		/// date, type 18); "C" finds it still open though its payment wrote off its whole value (through pcr09k) and prints so.</summary>
+		[Fact]
+		public void InstalmentAuditFindsAnOpenInstalmentAlreadyWrittenOff()
+		{
+			Clean979();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (979, 1, '2026-06-03', 9, 46, 'CAIO AUDITADO')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlrO, CRMov3DtaV) VALUES (979, 1, '2026-06-03', 9, 1, 'A', 100, '2026-07-03')");
+				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5VlrO, CRMov5VlrT) VALUES (979, 1, '2026-06-03', 9, 1, 1, 100, 100)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				foreach (var op in new[] { "I", "C" })
+				{
+					object[] args = { (short)979, (short)1, "LOJA", op, (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr11i1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				}
+				Assert.Equal("1|100.0000", Db.Scalar("SELECT CONCAT(COUNT(*), '|', MAX(CRMovAVlr1)) FROM CRMovA WHERE CMEmpCod = 979 AND CRMovATip = 1"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMovA WHERE CMEmpCod = 979 AND CRMovATip = 18")));
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("4°:PARCELA AINDA ABERTA", texts);
+			}
+			finally { Clean979(); }
+		}
+
+		/// <summary>pcr09b2, as 033's sales panels and 023's pcr40p1 run it: a sale moves to a new date under the next sequence
+		/// pcr08b1 gives, with its instalment and item, and nothing stays under the old key.</summary>
+		[Fact]
+		public void SaleMovesToANewDateWithItsInstalmentAndItem()
+		{
+			Clean979();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCid) VALUES (979, 1, 'CURITIBA')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VlrO) VALUES (979, 1, '2026-06-04', 11, 47, 'DORA MUDANCA', 80)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlrO) VALUES (979, 1, '2026-06-04', 11, 1, 'A', 80)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4Pro_) VALUES (979, 1, '2026-06-04', 11, 79, 1, 1, 'BANCO')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)979, (short)1, new DateTime(2026, 6, 4), 11, new DateTime(2026, 6, 10), 0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr09b2", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("DORA MUDANCA|80.0000", Db.Scalar("SELECT CONCAT(CRMov2DesC, '|', CRMov2VlrO) FROM CRMov2 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-10'"));
+				Assert.Equal("1|1", Db.Scalar("SELECT CONCAT((SELECT COUNT(*) FROM CRMov3 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-10'), '|', (SELECT COUNT(*) FROM CRMov4 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-10'))"));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT (SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-04') + (SELECT COUNT(*) FROM CRMov3 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-04')")));
+			}
+			finally { Clean979(); }
+		}
+
+		static void Clean979()
+		{
+			foreach (var t in new[] { "CRMovA", "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CRMov1", "CEPro", "CRCli", "CMPrF", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 979");
 		}
 
 		static void Clean960()
