@@ -196,6 +196,7 @@ namespace GeneXus.Programs {
       private decimal AV29CPMov4QtdCan ;
       private string AV21Origem ;
       private string AV30UsuNom ;
+      /// <summary>executeUdp reads and sets aP13_UsuNom, which is not its parameter (it returns the user): this field.</summary>
       private string aP13_UsuNom ;
       private int AV26CPMov4Ite ;
       private string AV27OK ;
