@@ -108,7 +108,7 @@ namespace Belnovo.Tests
 					foreach (var cursor in helper.getCursors())
 					{
 						// A helper keeps empty the places of cursors whose statements no file holds (nothing runs them).
-						if (cursor == null) continue;
+						if (cursor == null || cursor.Def == null) continue;
 						var def = cursor.Def;
 						string sql = def.Sql;
 						List<string> names = def.ParameterNames;

@@ -1229,6 +1229,8 @@ namespace Belnovo.Tests
 					new object[] { (short)988, (short)1, new DateTime(2026, 12, 1), 5 });
 
 			Assert.Equal("7001 AB-100 41", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPCliCod, ' ', CERPFRef, ' ', CERPFCodPr)) FROM CERPF WHERE CMEmpCod = 988")));
+		}
+
 		/// <summary>ttcp01a, the purchase entry, as wgp01a opens it (fldcp): the entry is read by its key with its supplier's
 		/// name and its items' total through its data helper's joins, and a changed invoice number is saved.</summary>
 		[Fact]
@@ -1292,6 +1294,29 @@ namespace Belnovo.Tests
 			Assert.Equal((short)19, Field(panel, "AV27CMFilCli"));
 			Assert.Equal((short)3, Field(panel, "AV43CMFilModTelIni"));
 			Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 992");
+		}
+
+		/// <summary>pgp02, as wgp01a's "Efetuar Compra" calls it (mode "C"): the order's open quantities become a purchase entry
+		/// under today's next sequence, given back to the caller, with its lines' total; nothing is left open on the order.</summary>
+		[Fact]
+		public void OrderPurchaseCopiesTheOpenQuantitiesIntoANewEntry()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2DesC, CPMov2Ped, CPMov2Flag) VALUES (887, 1, '2026-11-02', 4, 88701, 'ATACADO D', 'S', 'A')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4CusP, CPMov4ProQ, CPMov4QtdP) VALUES " +
+				"(887, 1, '2026-11-02', 4, 1, 11, 'OLEO', 7.5, 5, 2), (887, 1, '2026-11-02', 4, 2, 12, 'FILTRO', 3, 4, 0)");
+			var loader = Context(out var context);
+			var args = new object[] { (short)887, (short)1, new DateTime(2026, 11, 2), 4, DateTime.MinValue, 0, "C", "S", 0L, 0m, "", 0m, "C", "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pgp02", loader, "execute", args);
+			Assert.Equal(DateTime.Today, (DateTime)args[4]);
+			string entry = " FROM CPMov2 T2 JOIN CPMov4 T4 USING (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) WHERE CMEmpCod = 887 AND CPMovDta = ? AND CPMovSeq = ?";
+			Assert.Equal("N ATACADO D 11 OLEO", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(T2.CPMov2Ped, ' ', T2.CPMov2DesC, ' ', T4.CEProCod, ' ', T4.CPMov4ProD))" + entry, args[4], args[5])));
+			Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("SELECT SUM(T4.CPMov4ProQ)" + entry, args[4], args[5])));
+			Assert.Equal(15m, Convert.ToDecimal(Db.Scalar("SELECT MAX(T2.CPMov2TotC)" + entry, args[4], args[5])));
+			Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT SUM(CPMov4QtdP) FROM CPMov4 WHERE CMEmpCod = 887 AND CPMovSeq = 4")));
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
 		}
 	}
 }

@@ -11,13 +11,16 @@ namespace GeneXus.Programs {
    /// with each line's open quantity, which leaves the order, "O" with its whole quantity, open again; "P" and "D" book a line's
    /// arrived and cancelled quantities with the cancel note on the order, and when a purchase is made (LctDup "S") add the
    /// arrived quantity to the target; "X" cancels what is open on the line; "V" sets the line's quantity to receive. Each new
-   /// line takes the target's next free item number (S111); the target's total is summed from its lines.
+   /// line takes the target's next free item number (S111); the target's total is summed from its lines. S121 (its piece) is the
+   /// data-store error routine, as in its siblings (pcp03a2, pcp19a).
    /// </summary>
    public partial class pgp02
    {
       protected void executePrivate( )
       {
          AV67Pgmname = "PGP02";
+         // S121 is the data-store error routine for every cursor call below.
+         ErrorHandler.SetRoutine(new GeneXus.Data.ErrorHandler(S121));
          context.Gx_ope = "Update";
          if ( StringUtil.StrCmp(AV14Tipo, "1") == 0 )
          {
@@ -91,8 +94,6 @@ namespace GeneXus.Programs {
             dsDefault.SmartCacheProvider.SetUpdated("CPMov2");
          }
          context.CommitDataStores( "PGP02");
-         /* Execute user subroutine: 'PROCESS FINISH-SUCCESSFUL' */
-         S121 ();
          cleanup();
       }
 
@@ -146,6 +147,7 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
+         ErrorHandler = new GeneXus.Data.GxErrorHandler((GeneXus.Data.ErrorHandler)null, context.ErrorHandlerInfo);
          Gx_msg = "";
          AV67Pgmname = "";
          AV27OK = "";
@@ -180,6 +182,7 @@ namespace GeneXus.Programs {
          buffers[63] = new Object[] {P00YS65_A2427CPMov2TotC};
          buffers[69] = new Object[] {P00YS71_A2666CPMov4Ite, P00YS71_A424CEProCod, P00YS71_n424CEProCod, P00YS71_A682CPMovSeq, P00YS71_A681CPMovDta, P00YS71_A26CMFilCod, P00YS71_A25CMEmpCod, P00YS71_A2658CPMov4NCM};
          pr_default = new DataStoreProvider(context, new GeneXus.Programs.pgp02__default(), buffers);
+         pr_default.setErrorHandler(ErrorHandler);
       }
 
       private short AV8CMEmpCod ;
@@ -233,5 +236,6 @@ namespace GeneXus.Programs {
       private GeneXus.Data.IGxDataStore dsFendaRa ;
       private GeneXus.Data.IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
+      private GeneXus.Data.GxErrorHandler ErrorHandler ;
    }
 }
