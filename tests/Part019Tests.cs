@@ -1318,5 +1318,68 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
 		}
+
+		/// <summary>WGP01B, an order's lines to receive, as wgp01a opens it (fldcp): the lines with a quantity left to receive
+		/// load on the grid, not a received line nor another order's.</summary>
+		[Fact]
+		public void OrderLinesToReceiveLoadOnTheGrid()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2TpPe) VALUES (887, 1, '2026-11-02', 4, 88701, 'P'), (887, 1, '2026-11-02', 5, 88701, 'P')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4ProQ, CPMov4QtdP) VALUES " +
+				"(887, 1, '2026-11-02', 4, 1, 11, 'OLEO', 5, 2), (887, 1, '2026-11-02', 4, 2, 12, 'FILTRO', 4, 0), (887, 1, '2026-11-02', 5, 1, 13, 'OUTRO', 1, 1)");
+			var loader = Context(out var context);
+			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wgp01b", loader);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			panel.GetType().GetProperty("Form", flags).GetValue(panel);
+			foreach (var m in new[] { "screen", "initialize" })
+				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			foreach (var kv in new (string, object)[] { ("AV7Ec", (short)887), ("AV8FilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 2)), ("A682CPMovSeq", 4), ("AV19MosTodPro", "N") })
+				panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
+			panel.GetType().GetMethod("VariablesToControls", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			((com.genexus.ui.GXWorkpanel)panel).GXRefresh();
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subwgp01b__sf1)e.nextElement();
+				rows.Add(row.getCEProCod() + " " + row.getCPMov4ProD().Trim());
+			}
+			Assert.Equal(new[] { "11 OLEO" }, rows);
+			foreach (var table in new[] { "CPMov4", "CPMov2" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
+		}
+
+		/// <summary>wgp01a, the supplier orders of a period, as the program loads it (fldcp): the branch's orders of the type in
+		/// the period load with their supplier's name, not those of another date, type or branch.</summary>
+		[Fact]
+		public void SupplierOrdersOfThePeriodLoadOnTheGrid()
+		{
+			foreach (var table in new[] { "CPMov2", "CPCli" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (887, 88701, 'ATACADO D')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2TpPe, CPMov2Ped, CPMov2Flag, CPMov2TotC) VALUES " +
+				"(887, 1, '2026-11-02', 4, 88701, 'P', 'S', 'A', 15), (887, 1, '2026-10-02', 5, 88701, 'P', 'S', 'A', 1), (887, 1, '2026-11-03', 6, 88701, 'D', 'S', 'A', 2), (887, 2, '2026-11-04', 7, 88701, 'P', 'S', 'A', 3)");
+			var loader = Context(out var context);
+			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wgp01a", loader);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			panel.GetType().GetProperty("Form", flags).GetValue(panel);
+			foreach (var m in new[] { "screen", "initialize" })
+				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			foreach (var kv in new (string, object)[] { ("AV7Ec", (short)887), ("AV8FilCod", (short)1), ("AV10DtaIni", new DateTime(2026, 11, 1)), ("AV11DtaFim", new DateTime(2026, 11, 30)),
+				("AV31CPMov2TpPed", "P"), ("AV32Todas_Filiais", "N"), ("AV12Status", ""), ("AV21CPCliDes", "") })
+				panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
+			panel.GetType().GetMethod("VariablesToControls", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			((com.genexus.ui.GXWorkpanel)panel).GXRefresh();
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subwgp01a__sf1)e.nextElement();
+				rows.Add(row.getCPMovSeq() + " " + row.getCPCliDes().Trim());
+			}
+			Assert.Equal(new[] { "4 ATACADO D" }, rows);
+			foreach (var table in new[] { "CPMov2", "CPCli" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
+		}
 	}
 }
