@@ -1211,6 +1211,26 @@ namespace Belnovo.Tests
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 974");
 		}
 
+		/// <summary>pgp04, as WGP01B calls it: the order's line references are added to CERPF under the order's supplier
+		/// once; a line without a reference and a second run add nothing.</summary>
+		[Fact]
+		public void OrderReferencesProcedureRecordsEachLineReferenceUnderTheSupplier()
+		{
+			Db.Run("DELETE FROM CERPF WHERE CMEmpCod = 988");
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 988");
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 988");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC) VALUES (988, 1, '2026-12-01', 5, 7001)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4Ref) VALUES " +
+				"(988, 1, '2026-12-01', 5, 1, 41, 'AB-100'), (988, 1, '2026-12-01', 5, 2, 42, ''), (988, 1, '2026-12-01', 6, 1, 43, 'OUTRO')");
+
+			var loader = Context(out var context);
+			for (int run = 0; run < 2; run++)
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pgp04", loader, "execute",
+					new object[] { (short)988, (short)1, new DateTime(2026, 12, 1), 5 });
+
+			Assert.Equal("7001 AB-100 41", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPCliCod, ' ', CERPFRef, ' ', CERPFCodPr)) FROM CERPF WHERE CMEmpCod = 988")));
+		}
+
 		/// <summary>ttcp01a, the purchase entry, as wgp01a opens it (fldcp): the entry is read by its key with its supplier's
 		/// name and its items' total through its data helper's joins, and a changed invoice number is saved.</summary>
 		[Fact]
@@ -1275,7 +1295,8 @@ namespace Belnovo.Tests
 			Assert.Equal((short)3, Field(panel, "AV43CMFilModTelIni"));
 			Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 992");
 		}
-			/// <summary>pcc08c3, the vault reconciliation (loaded by name from fldcp): "I" copies the branch's vault movement and the
+
+		/// <summary>pcc08c3, the vault reconciliation (loaded by name from fldcp): "I" copies the branch's vault movement and the
 		/// given bank's movement of the period into CETm2 (CONF.COFRE), numbered; "C" marks each row "F" with the number of the
 		/// row pcc08c4 matches within one unit of its value.</summary>
 		[Fact]
@@ -1294,7 +1315,7 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CETm2", "CCMov", "CMFil" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 886");
 		}
-	
+
 		/// <summary>pcp04a, as wcr92a calls it for an entry it made ("XMLDIRETO"): the item whose product has a linked component
 		/// posts that component's exit (-4) to the stock ledger from the entry's branch; the item keeps the balance left (10 - 4),
 		/// the entry its branch.</summary>
@@ -1317,6 +1338,92 @@ namespace Belnovo.Tests
 			Assert.Equal(-4m, Convert.ToDecimal(Db.Scalar("SELECT SUM(CECdx2Qtd) FROM CECdx2 WHERE CMEmpCod = 886 AND CEProCod = 88601")));
 			foreach (var table in new[] { "CPMov4", "CPMov2", "CEProF", "CEPro", "CECdx2", "CECdx1", "CMFIA", "CMFil", "CMEmp" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 886");
+		}
+
+		/// <summary>pgp02, as wgp01a's "Efetuar Compra" calls it (mode "C"): the order's open quantities become a purchase entry
+		/// under today's next sequence, given back to the caller, with its lines' total; nothing is left open on the order.</summary>
+		[Fact]
+		public void OrderPurchaseCopiesTheOpenQuantitiesIntoANewEntry()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2DesC, CPMov2Ped, CPMov2Flag) VALUES (887, 1, '2026-11-02', 4, 88701, 'ATACADO D', 'S', 'A')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4CusP, CPMov4ProQ, CPMov4QtdP) VALUES " +
+				"(887, 1, '2026-11-02', 4, 1, 11, 'OLEO', 7.5, 5, 2), (887, 1, '2026-11-02', 4, 2, 12, 'FILTRO', 3, 4, 0)");
+			var loader = Context(out var context);
+			var args = new object[] { (short)887, (short)1, new DateTime(2026, 11, 2), 4, DateTime.MinValue, 0, "C", "S", 0L, 0m, "", 0m, "C", "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pgp02", loader, "execute", args);
+			Assert.Equal(DateTime.Today, (DateTime)args[4]);
+			string entry = " FROM CPMov2 T2 JOIN CPMov4 T4 USING (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) WHERE CMEmpCod = 887 AND CPMovDta = ? AND CPMovSeq = ?";
+			Assert.Equal("N ATACADO D 11 OLEO", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(T2.CPMov2Ped, ' ', T2.CPMov2DesC, ' ', T4.CEProCod, ' ', T4.CPMov4ProD))" + entry, args[4], args[5])));
+			Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("SELECT SUM(T4.CPMov4ProQ)" + entry, args[4], args[5])));
+			Assert.Equal(15m, Convert.ToDecimal(Db.Scalar("SELECT MAX(T2.CPMov2TotC)" + entry, args[4], args[5])));
+			Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT SUM(CPMov4QtdP) FROM CPMov4 WHERE CMEmpCod = 887 AND CPMovSeq = 4")));
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
+		}
+
+		/// <summary>WGP01B, an order's lines to receive, as wgp01a opens it (fldcp): the lines with a quantity left to receive
+		/// load on the grid, not a received line nor another order's.</summary>
+		[Fact]
+		public void OrderLinesToReceiveLoadOnTheGrid()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2TpPe) VALUES (887, 1, '2026-11-02', 4, 88701, 'P'), (887, 1, '2026-11-02', 5, 88701, 'P')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4ProQ, CPMov4QtdP) VALUES " +
+				"(887, 1, '2026-11-02', 4, 1, 11, 'OLEO', 5, 2), (887, 1, '2026-11-02', 4, 2, 12, 'FILTRO', 4, 0), (887, 1, '2026-11-02', 5, 1, 13, 'OUTRO', 1, 1)");
+			var loader = Context(out var context);
+			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wgp01b", loader);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			panel.GetType().GetProperty("Form", flags).GetValue(panel);
+			foreach (var m in new[] { "screen", "initialize" })
+				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			foreach (var kv in new (string, object)[] { ("AV7Ec", (short)887), ("AV8FilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 2)), ("A682CPMovSeq", 4), ("AV19MosTodPro", "N") })
+				panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
+			panel.GetType().GetMethod("VariablesToControls", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			((com.genexus.ui.GXWorkpanel)panel).GXRefresh();
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subwgp01b__sf1)e.nextElement();
+				rows.Add(row.getCEProCod() + " " + row.getCPMov4ProD().Trim());
+			}
+			Assert.Equal(new[] { "11 OLEO" }, rows);
+			foreach (var table in new[] { "CPMov4", "CPMov2" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
+		}
+
+		/// <summary>wgp01a, the supplier orders of a period, as the program loads it (fldcp): the branch's orders of the type in
+		/// the period load with their supplier's name, not those of another date, type or branch.</summary>
+		[Fact]
+		public void SupplierOrdersOfThePeriodLoadOnTheGrid()
+		{
+			foreach (var table in new[] { "CPMov2", "CPCli" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (887, 88701, 'ATACADO D')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2TpPe, CPMov2Ped, CPMov2Flag, CPMov2TotC) VALUES " +
+				"(887, 1, '2026-11-02', 4, 88701, 'P', 'S', 'A', 15), (887, 1, '2026-10-02', 5, 88701, 'P', 'S', 'A', 1), (887, 1, '2026-11-03', 6, 88701, 'D', 'S', 'A', 2), (887, 2, '2026-11-04', 7, 88701, 'P', 'S', 'A', 3)");
+			var loader = Context(out var context);
+			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wgp01a", loader);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			panel.GetType().GetProperty("Form", flags).GetValue(panel);
+			foreach (var m in new[] { "screen", "initialize" })
+				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			foreach (var kv in new (string, object)[] { ("AV7Ec", (short)887), ("AV8FilCod", (short)1), ("AV10DtaIni", new DateTime(2026, 11, 1)), ("AV11DtaFim", new DateTime(2026, 11, 30)),
+				("AV31CPMov2TpPed", "P"), ("AV32Todas_Filiais", "N"), ("AV12Status", ""), ("AV21CPCliDes", "") })
+				panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
+			panel.GetType().GetMethod("VariablesToControls", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			((com.genexus.ui.GXWorkpanel)panel).GXRefresh();
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subwgp01a__sf1)e.nextElement();
+				rows.Add(row.getCPMovSeq() + " " + row.getCPCliDes().Trim());
+			}
+			Assert.Equal(new[] { "4 ATACADO D" }, rows);
+			foreach (var table in new[] { "CPMov2", "CPCli" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
 		}
 	}
 }
