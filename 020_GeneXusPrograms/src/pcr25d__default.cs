@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
 	public class pcr25d__default : DataStoreHelperBase, IDataStoreHelper

@@ -330,6 +330,8 @@ namespace GeneXus.Data.NTier
 					setter.BindNullablePairs(def.Parameters.Cast<ParDef>().ToArray(), allParms);
 				setter.BindParDefs(allParms, def.Parameters.Length);
 			}
+			else
+				setter.FromZero();
 			string sql = dynamic ? c.DynamicSql : def.Sql;
 			List<string> boundNames = null;
 			if (dynamic && c.DynamicFlags != null && c.DynamicFlags.Length == def.ParameterNames.Count)
@@ -448,14 +450,17 @@ namespace GeneXus.Data.NTier
 		}
 		internal void BindParDefs(object[] parms, int count)
 		{
-			if (values.ContainsKey(0))
-			{
-				var shifted = values.ToDictionary(kv => kv.Key + 1, kv => kv.Value);
-				values.Clear();
-				foreach (var kv in shifted) values[kv.Key] = kv.Value;
-			}
+			FromZero();
 			for (int i = 1; i <= count && i <= parms.Length; i++)
 				if (!values.ContainsKey(i)) SetParameter(i, parms[i - 1]);
+		}
+		/// <summary>Values a helper numbered from 0 move to the markers' numbers, which start at 1.</summary>
+		internal void FromZero()
+		{
+			if (!values.ContainsKey(0)) return;
+			var shifted = values.ToDictionary(kv => kv.Key + 1, kv => kv.Value);
+			values.Clear();
+			foreach (var kv in shifted) values[kv.Key] = kv.Value;
 		}
 		public void SetParameter(int ordinal, object value)
 		{

@@ -117,6 +117,10 @@ namespace GeneXus
 	{
 		public ForEachCursor(string name, string sql, bool hold, int errMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper parent, int blockSize, bool cached)
 			: this(name, sql, hold, errMask, hasNested, parent, blockSize, 0, cached, false) { }
+
+		/// <summary>pcr25d's helper: a cursor from its SQL, with neither nesting flag nor block size.</summary>
+		public ForEachCursor(string name, string sql, bool hold, int errMask, GeneXus.Data.NTier.IDataStoreHelper parent, bool cached, bool prefetch)
+			: this(name, sql, hold, errMask, false, parent, 0, 0, cached, prefetch) { }
 	}
 
 	public partial class UpdateCursor
