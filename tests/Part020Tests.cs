@@ -197,5 +197,26 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pcr25d records an invoice's first label print in CENFK: detail 9999, three labels, printed once, the
+		/// date and user who printed.</summary>
+		[Fact]
+		public void FirstLabelPrintIsRecorded()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CENFK WHERE CMEmpCod = 882");
+			cleanup();
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)882, (short)1, 7L, "", "ANA" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr25d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("S", (string)args[3]);
+				Assert.Equal("9999|3|1", Convert.ToString(Db.Scalar("SELECT CONCAT(CENFKDet, '|', CENFKItCar, '|', CENFKBandC) FROM CENFK WHERE CMEmpCod = 882 AND CMFilCod = 1 AND CENFCSeq = 7")));
+				Assert.EndsWith("ANA", Convert.ToString(Db.Scalar("SELECT TRIM(CENFKAutCa) FROM CENFK WHERE CMEmpCod = 882")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }

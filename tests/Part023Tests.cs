@@ -463,5 +463,48 @@ namespace Belnovo.Tests
 			}
 			finally { System.Net.WebRequest.DefaultWebProxy = proxy; hub.Stop(); clean(); }
 		}
+
+		/// <summary>An invoice that moves no physical stock moves the V1 stock of the branch: each line's quantity with its
+		/// extra units goes out on an outgoing operation ("S").</summary>
+		[Fact]
+		public void InvoiceLinesLeaveTheV1Stock()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CENFP WHERE CMEmpCod = 882"); Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 882"); };
+			cleanup();
+			Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPQtd, CENFPQtdAu) VALUES (882, 1, 5, 11, 1, 3, 1), (882, 1, 5, 12, 2, 2, 0)");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdV) VALUES (882, 11, 1, 10), (882, 12, 1, 10), (882, 11, 2, 10)");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)882, (short)1, 5L, "S" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51g2", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("6|8|10", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CAST(CEProFQtdV AS SIGNED) ORDER BY CEProFilCo, CEProCod SEPARATOR '|') FROM CEProF WHERE CMEmpCod = 882")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>pcr51e, as wcm00c starts it, reads the NFe settings and the branch, then asks for the fiscal operation
+		/// (wcr03k): with no window to choose in, the choice is cancelled and no invoice is written.</summary>
+		[Fact]
+		public void InvoiceEntryWithoutAnOperationWritesNothing()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMPrF", "CMFil", "CMTOP", "CENFC" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 882"); };
+			cleanup();
+			Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFCmp13) VALUES (882, 1, 'CONFIG-NFE', '4')");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilModIm, CMFilSaiPr) VALUES (882, 1, 98, 'S')");
+			Db.Run("INSERT INTO CMTOP (CMTOPCod, CMEmpCod, CMTOPDes, CMTOPE_S) VALUES (8821, 882, 'VENDA', 'S')");
+			try
+			{
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)882, (short)1, "EMPRESA", "", (short)1, "ANA" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51e", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CENFC WHERE CMEmpCod = 882")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }

@@ -3235,7 +3235,7 @@ namespace GeneXus.Programs {
 	/// Cursor definitions. Each array position is the cursor number passed to pr_default.execute,
 	/// so reordering them breaks every call.
 	/// </summary>
-	public class pcr51e__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class pcr51e__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{
