@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 020 (fldcrpro): the key/value properties read from a JSON answer (GXProperties), line-by-line file writing, procedures submitted to run in the background, one more cursor mask; the control forms of the panel wcr60a (an edit without read-only mode, buttons and an image with their web-form properties, the justified alignment).
+// Stand-in for the GeneXus runtime, part 020 (fldcrpro): the key/value properties read from a JSON answer (GXProperties), line-by-line file writing, procedures submitted to run in the background, one more cursor mask, the cursors pcr51z1 and pcr25d make from their SQL; the control forms of the panel wcr60a (an edit without read-only mode, buttons and an image with their web-form properties, the justified alignment).
 using System;
 using System.Collections.Generic;
 using System.IO;
