@@ -253,7 +253,6 @@ namespace GeneXus.Programs {
       public override void initialize( )
       {
          subwcr03k__grid1 = new subwcr03k__grid1();
-         AV8MosSomVda = "" ;
          AV11CMTOPE_S = "" ;
          A4124CMTOPDes = "" ;
          A4125CMTOPE_S = "" ;
