@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 020 (fldcrpro): the key/value properties read from a JSON answer (GXProperties), line-by-line file writing, procedures submitted to run in the background, one more cursor mask; the control forms of the panel wcr60a (an edit without read-only mode, buttons and an image with their web-form properties, the justified alignment).
+// Stand-in for the GeneXus runtime, part 020 (fldcrpro): the key/value properties read from a JSON answer (GXProperties), line-by-line file writing, procedures submitted to run in the background, one more cursor mask, the cursors pcr51z1 and pcr25d make from their SQL; the control forms of the panel wcr60a (an edit without read-only mode, buttons and an image with their web-form properties, the justified alignment).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -117,6 +117,10 @@ namespace GeneXus
 	{
 		public ForEachCursor(string name, string sql, bool hold, int errMask, bool hasNested, GeneXus.Data.NTier.IDataStoreHelper parent, int blockSize, bool cached)
 			: this(name, sql, hold, errMask, hasNested, parent, blockSize, 0, cached, false) { }
+
+		/// <summary>pcr25d's helper: a cursor from its SQL, with neither nesting flag nor block size.</summary>
+		public ForEachCursor(string name, string sql, bool hold, int errMask, GeneXus.Data.NTier.IDataStoreHelper parent, bool cached, bool prefetch)
+			: this(name, sql, hold, errMask, false, parent, 0, 0, cached, prefetch) { }
 	}
 
 	public partial class UpdateCursor
