@@ -409,5 +409,54 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>The scheduled backup: wcm05d as uwtsbackup opens it (automatic) for the first branch. With no backup path its
+		/// start-up check stops it and nothing is archived; with one, psql008 dumps the database through its batch file
+		/// (mysqldump), wcm05d archives the dump (ARJ32), deletes it and copies the archive to the path.</summary>
+		[Fact]
+		public void ScheduledBackupArchivesTheDatabaseDumpIntoTheBranchsBackupPath()
+		{
+			string folder = GeneXus.Utils.LocalPath.Map("C:\\BACKUP889");
+			bool host = !System.IO.File.Exists("BELNOVO.EXE");   // the host program, not rebuilt: the backup only checks that it stands
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 0");
+				Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 0");
+				if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpNomFa) VALUES (0, 'EMPRESA')");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomFa) VALUES (0, 1, 'LOJA')");
+			if (host) System.IO.File.WriteAllText("BELNOVO.EXE", "");
+			com.genexus.GXutil.MessageSink = t => { };
+			var first = new GxContext();
+			DataStoreUtil.LoadDataStores(first);
+			StartTestsConnection.Connect(first);
+			var connection = ((GeneXus.Data.ADO.GxDataStore)first.GetDataStore("Default")).Connection;
+			string data = connection.Data;   // the backup's own connect (evlavo00d) writes its MARIADB keys into the shared settings
+			Action run = () =>
+			{
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm05d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", new object[] { "N", "S" });
+			};
+			try
+			{
+				run();
+				Assert.False(System.IO.Directory.Exists(folder));
+				Db.Run("UPDATE CMFil SET CMFilPth1B = ? WHERE CMEmpCod = 0", "C:\\BACKUP889\\");
+				run();
+				Assert.NotEmpty(System.IO.Directory.GetFiles(folder, "*.ARJ"));
+				Assert.False(System.IO.File.Exists("DADOS.BKP"));
+			}
+			finally
+			{
+				com.genexus.GXutil.MessageSink = null;
+				connection.Data = data;
+				if (host) System.IO.File.Delete("BELNOVO.EXE");
+				foreach (string archive in System.IO.Directory.GetFiles(".", "*.arj")) System.IO.File.Delete(archive);
+				cleanup();
+			}
+		}
 	}
 }

@@ -2,6 +2,7 @@
 // code, run on MariaDB through MySqlConnector. The SQL of the project stays as written; SqlTranslator turns
 // SQL Server syntax into MariaDB syntax when a cursor runs, and parameters are always bound.
 using System;
+using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -108,7 +109,11 @@ namespace GeneXus.Data
 
 		string ConnectionString()
 		{
-			var b = new MySqlConnectionStringBuilder(Data ?? "");
+			string data = Data ?? "";
+			// The MARIADB model's keys (evlavo00d): Location names the server and Data Source the database.
+			if (Regex.IsMatch(data, @"(^|;)\s*Location\s*=", RegexOptions.IgnoreCase))
+				data = Regex.Replace(Regex.Replace(data, @"(^|;)\s*Data Source\s*=", "$1Database=", RegexOptions.IgnoreCase), @"(^|;)\s*Location\s*=", "$1Server=", RegexOptions.IgnoreCase);
+			var b = new MySqlConnectionStringBuilder(data);
 			if (!string.IsNullOrEmpty(UserId)) b.UserID = UserId;
 			if (!string.IsNullOrEmpty(UserPassword)) b.Password = UserPassword;
 			b.ConvertZeroDateTime = true;

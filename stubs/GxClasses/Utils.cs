@@ -148,7 +148,8 @@ namespace GeneXus.Utils
 		/// a batch file (.BAT, .CMD) runs through the command interpreter, CMD.exe. Mode 1 waits until the command ends and answers its exit code.</summary>
 		public static int Shell(string command, int mode) => Shell(command, mode, mode == 1);
 
-		public static int Shell(string command, int mode, bool wait)
+		/// <summary>Runs command; with output (CMD's "> file"), its standard output goes to that file.</summary>
+		public static int Shell(string command, int mode, bool wait, string output = null)
 		{
 			var (file, args) = SplitCommand(command);
 			if (file.EndsWith(".bat", StringComparison.OrdinalIgnoreCase) || file.EndsWith(".cmd", StringComparison.OrdinalIgnoreCase))
@@ -157,7 +158,7 @@ namespace GeneXus.Utils
 			foreach (var name in new[] { Path.GetFileName(mapped), Path.GetFileName(mapped) + ".exe" })
 				if (!File.Exists(mapped) && File.Exists(Path.Combine(Config.ProgramFolder, name)))
 					mapped = Path.Combine(Config.ProgramFolder, name);
-			var psi = new ProcessStartInfo { UseShellExecute = false };
+			var psi = new ProcessStartInfo { UseShellExecute = false, RedirectStandardOutput = output != null };
 			if (Environment.OSVersion.Platform == PlatformID.Unix && mapped.EndsWith(".exe", StringComparison.OrdinalIgnoreCase) && File.Exists(mapped))
 			{
 				psi.FileName = "mono";
@@ -166,11 +167,13 @@ namespace GeneXus.Utils
 			else
 			{
 				psi.FileName = File.Exists(mapped) ? mapped : file;
-				psi.Arguments = args;
+				psi.Arguments = Environment.OSVersion.Platform == PlatformID.Unix ? UnixQuoted(args, true) : args;
 			}
 			try
 			{
 				var p = Process.Start(psi);
+				if (output != null)
+					using (var f = File.Create(LocalPath.Map(output))) p.StandardOutput.BaseStream.CopyTo(f);
 				if (wait) { p.WaitForExit(); return p.ExitCode; }
 				return 0;
 			}
@@ -181,12 +184,14 @@ namespace GeneXus.Utils
 			}
 		}
 
-		/// <summary>Windows arguments (blanks split, quotes group, backslashes literal) quoted for Mono's own splitting.</summary>
-		static string UnixQuoted(string args)
+		/// <summary>Windows arguments (blanks split, quotes group, backslashes literal) quoted for Mono's own splitting (a native program's paths mapped).</summary>
+		static string UnixQuoted(string args, bool mapPaths = false)
 		{
 			var tokens = System.Text.RegularExpressions.Regex.Matches(args ?? "", "\"([^\"]*)\"|(\\S+)");
 			return string.Join(" ", tokens.Cast<System.Text.RegularExpressions.Match>()
-				.Select(m => "\"" + (m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value).Replace("\\", "\\\\") + "\""));
+				.Select(m => m.Groups[1].Success ? m.Groups[1].Value : m.Groups[2].Value)
+				.Select(v => mapPaths && System.Text.RegularExpressions.Regex.IsMatch(v, "\\\\|^[A-Za-z]:") ? LocalPath.Map(v) : v)   // a native program gets Windows paths mapped
+				.Select(v => "\"" + v.Replace("\\", "\\\\") + "\""));
 		}
 
 		static (string, string) SplitCommand(string command)

@@ -1,5 +1,5 @@
 // Stand-in for the Windows command interpreter (CMD /C file.BAT), for the batch files the program writes and shells:
-// ECHO OFF, CLS, a drive letter, CD, FOR %%V IN (files) DO command, and programs, which GXUtil.Shell finds by their
+// ECHO OFF, CLS, a drive letter, CD, FOR %%V IN (files) DO command, and programs (their output to a file with > file), which GXUtil.Shell finds by their
 // path, in the current folder or in the program folder. Windows paths map into the program's fs/ folder.
 using System;
 using System.IO;
@@ -35,6 +35,7 @@ static class Cmd
 				level = Run(Regex.Replace(m.Groups[3].Value, "%%?" + m.Groups[1].Value, item.Replace("$", "$$")), level);
 			return level;
 		}
+		if ((m = Regex.Match(line, "^(.+?)\\s*>\\s*\"?([^\">]+?)\"?$")).Success) return GXUtil.Shell(m.Groups[1].Value, 1, true, m.Groups[2].Value);
 		return GXUtil.Shell(line, 1);
 	}
 
