@@ -432,8 +432,6 @@ namespace Belnovo.Tests
 			var first = new GxContext();
 			DataStoreUtil.LoadDataStores(first);
 			StartTestsConnection.Connect(first);
-			var connection = ((GeneXus.Data.ADO.GxDataStore)first.GetDataStore("Default")).Connection;
-			string data = connection.Data;   // the backup's own connect (evlavo00d) writes its MARIADB keys into the shared settings
 			Action run = () =>
 			{
 				var context = new GxContext();
@@ -452,7 +450,6 @@ namespace Belnovo.Tests
 			finally
 			{
 				com.genexus.GXutil.MessageSink = null;
-				connection.Data = data;
 				if (host) System.IO.File.Delete("BELNOVO.EXE");
 				foreach (string archive in System.IO.Directory.GetFiles(".", "*.arj")) System.IO.File.Delete(archive);
 				cleanup();

@@ -10,13 +10,17 @@ namespace Belnovo.Tests
 	/// <summary>Connects a context as the program's start does: evlavo00c reads BELNOVO.XML and sets the connection.</summary>
 	static class StartTestsConnection
 	{
-		public static void Connect(IGxContext context)
+		public static string[] Connect(IGxContext context)
 		{
 			var settings = new string[50];
 			for (int i = 0; i < 50; i++) settings[i] = "";
 			settings[49] = "N";
 			string operation = "L";
+			// Each test starts as the program does, from the configured connection: the MARIADB model's keys (Location, Data
+			// Source) that a procedure's own connect (015's evlavo00d) writes stay in the process's settings otherwise.
+			((GeneXus.Data.ADO.GxDataStore)context.GetDataStore("Default")).Connection.Data = GeneXus.Configuration.Config.GetValueOf("Connection-Default-Data", "");
 			new evlavo00c(context, -1, null).execute(ref operation, ref settings);
+			return settings;
 		}
 	}
 
@@ -27,11 +31,7 @@ namespace Belnovo.Tests
 		{
 			IGxContext context = new GxContext();
 			DataStoreUtil.LoadDataStores(context);
-			settings = new string[50];
-			for (int i = 0; i < 50; i++) settings[i] = "";
-			settings[49] = "N";
-			string operation = "L";
-			new evlavo00c(context, -1, null).execute(ref operation, ref settings);
+			settings = StartTestsConnection.Connect(context);
 			return context;
 		}
 
