@@ -469,13 +469,11 @@ namespace Belnovo.Tests
 			var first = new GxContext();
 			DataStoreUtil.LoadDataStores(first);
 			StartTestsConnection.Connect(first);
-			var connection = ((GeneXus.Data.ADO.GxDataStore)first.GetDataStore("Default")).Connection;
-			string data = connection.Data;   // the backup's own connect (evlavo00d) writes its MARIADB keys into the shared settings
-			// Earlier tests' contexts, left open, hold their transactions' table locks, which the dump's LOCK TABLES would wait for.
-			foreach (string id in Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(trx_mysql_thread_id) FROM information_schema.innodb_trx")).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
-				Db.Run("KILL " + id);
 			Action run = () =>
 			{
+				// Earlier tests' contexts, left open, hold their transactions' table locks, which the dump's LOCK TABLES would wait for.
+				foreach (string id in Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(trx_mysql_thread_id) FROM information_schema.innodb_trx")).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+					Db.Run("KILL " + id);
 				var context = new GxContext();
 				DataStoreUtil.LoadDataStores(context);
 				GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm05d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", new object[] { "N", "S" });
@@ -492,7 +490,6 @@ namespace Belnovo.Tests
 			finally
 			{
 				com.genexus.GXutil.MessageSink = null;
-				connection.Data = data;
 				if (host) System.IO.File.Delete("BELNOVO.EXE");
 				foreach (string archive in System.IO.Directory.GetFiles(".", "*.arj")) System.IO.File.Delete(archive);
 				cleanup();
