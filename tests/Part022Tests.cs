@@ -373,6 +373,33 @@ namespace Belnovo.Tests
 			finally { Clean979(); }
 		}
 
+		/// <summary>pcr08gof, "P": a sale item moves to the phase pce68a gives as the next one, and the move is written to the
+		/// item's history with the old and the new phase.</summary>
+		[Fact]
+		public void SaleItemMovesToTheNextPhaseWithAHistoryRow()
+		{
+			Clean881();
+			try
+			{
+				Db.Run("INSERT INTO CEFas (CMEmpCod, CEFasCod, CEFasDes) VALUES (881, 1.0, 'PEDIDO'), (881, 2.0, 'CORTE')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (881, 1, '2026-07-01', 3)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4FasC) VALUES (881, 1, '2026-07-01', 3, 55, 1, 1.0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)881, (short)1, new DateTime(2026, 7, 1), 3, 55L, 1, "P", "ANA" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gof", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("2.0", Db.Scalar("SELECT CRMov4FasC FROM CRMov4 WHERE CMEmpCod = 881").ToString());
+				Assert.Equal("ANA|PASSOU DA FASE :  1.0 PARA A FASE :  2.0-CORTE", Db.Scalar("SELECT CONCAT(CRMovHUsu, '|', CRMovHObs) FROM CRMovH WHERE CMEmpCod = 881 AND CRMovHCod = 55 AND CRMovHSeqE = 1"));
+			}
+			finally { Clean881(); }
+		}
+
+		static void Clean881()
+		{
+			foreach (var t in new[] { "CRMovH", "CRMov4", "CRMov2", "CEFas" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 881");
+		}
+
 		static void Clean979()
 		{
 			foreach (var t in new[] { "CRMovA", "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CRMov1", "CEPro", "CRCli", "CMPrF", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 979");

@@ -218,7 +218,14 @@ namespace GeneXus.Programs
 						// pce68a returns, as a decimal, the phase that follows the given phase
 						// code for this company. Only the first CEFas row is used.
 						GXt_decimal1 = A5298CEFasPrx;
-						new GeneXus.Programs.pce68a(context ).execute( ref  A25CMEmpCod, ref  A5296CEFasCod, out  GXt_decimal1) ;
+						args = new Object[] {A25CMEmpCod, A5296CEFasCod, GXt_decimal1} ;
+						GeneXus.Metadata.ClassLoader.Execute("fldcepro","GeneXus.Programs.pce68a", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+						if ( ( args != null ) && ( args.Length == 3 ) )
+						{
+							A25CMEmpCod = (short)(args[0]) ;
+							A5296CEFasCod = (decimal)(args[1]) ;
+							GXt_decimal1 = (decimal)(args[2]) ;
+						}
 						A5298CEFasPrx = GXt_decimal1;
 						AV13CEFasPrx = A5298CEFasPrx ;
 						OV5 = false;
@@ -262,7 +269,14 @@ namespace GeneXus.Programs
 							// this step cannot complete without a receiver.
 							while ( StringUtil.StrCmp(AV21CMUsuNom, "") == 0 )
 							{
-								new GeneXus.Programs.wcr01ca(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod,  "S",  "X",  out  AV21CMUsuNom) ;
+								args = new Object[] {A25CMEmpCod, A26CMFilCod, "S", "X", AV21CMUsuNom} ;
+								GeneXus.Metadata.ClassLoader.Execute("fldcrwp1","GeneXus.Programs.wcr01ca", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+								if ( ( args != null ) && ( args.Length == 5 ) )
+								{
+									A25CMEmpCod = (short)(args[0]) ;
+									A26CMFilCod = (short)(args[1]) ;
+									AV21CMUsuNom = (string)(args[4]) ;
+								}
 							}
 							A2989CRMov2DtEn = Gx_date ;
 							A3016CRMov2EntB = AV21CMUsuNom ;
@@ -401,7 +415,14 @@ namespace GeneXus.Programs
 						A5297CEFasDes = P012B11_A5297CEFasDes[0];
 						A5296CEFasCod = P012B11_A5296CEFasCod[0];
 						GXt_decimal1 = A5298CEFasPrx;
-						new GeneXus.Programs.pce68a(context ).execute( ref  A25CMEmpCod, ref  A5296CEFasCod, out  GXt_decimal1) ;
+						args = new Object[] {A25CMEmpCod, A5296CEFasCod, GXt_decimal1} ;
+						GeneXus.Metadata.ClassLoader.Execute("fldcepro","GeneXus.Programs.pce68a", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+						if ( ( args != null ) && ( args.Length == 3 ) )
+						{
+							A25CMEmpCod = (short)(args[0]) ;
+							A5296CEFasCod = (decimal)(args[1]) ;
+							GXt_decimal1 = (decimal)(args[2]) ;
+						}
 						A5298CEFasPrx = GXt_decimal1;
 						if ( A5298CEFasPrx == A5299CRMov4FasC )
 						{
@@ -534,7 +555,14 @@ namespace GeneXus.Programs
 					// returned.
 					while ( StringUtil.StrCmp(AV21CMUsuNom, "") == 0 )
 					{
-						new GeneXus.Programs.wcr01ca(context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod,  "S",  "X",  out  AV21CMUsuNom) ;
+						args = new Object[] {A25CMEmpCod, A26CMFilCod, "S", "X", AV21CMUsuNom} ;
+						GeneXus.Metadata.ClassLoader.Execute("fldcrwp1","GeneXus.Programs.wcr01ca", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+						if ( ( args != null ) && ( args.Length == 5 ) )
+						{
+							A25CMEmpCod = (short)(args[0]) ;
+							A26CMFilCod = (short)(args[1]) ;
+							AV21CMUsuNom = (string)(args[4]) ;
+						}
 					}
 					// The delivery date comes from Gx_date, which is fixed when initialize runs.
 					// The timestamp is taken at this moment.
@@ -648,9 +676,20 @@ namespace GeneXus.Programs
 			Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt ;
 			GXt_int2 = context.Gx_eop;
 			// evlavo70b supplies the value stored in context.Gx_eop before the message is logged.
-			new GeneXus.Programs.evlavo70b(context ).execute(  out  GXt_int2) ;
+			args = new Object[] {GXt_int2} ;
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+			if ( ( args != null ) && ( args.Length == 1 ) )
+			{
+				GXt_int2 = (short)(args[0]) ;
+			}
 			context.Gx_eop = GXt_int2;
-			new GeneXus.Programs.evlavo70a(context ).execute( ref  Gx_msg, ref  AV34Pgmname,  "",  "",  "",  "SUPERVISOR") ;
+			args = new Object[] {Gx_msg, AV34Pgmname, "", "", "", "SUPERVISOR"} ;
+			GeneXus.Metadata.ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {context ,remoteHandle, jContext }, "execute", args);
+			if ( ( args != null ) && ( args.Length == 6 ) )
+			{
+				Gx_msg = (string)(args[0]) ;
+				AV34Pgmname = (string)(args[1]) ;
+			}
 			// The message is cleared after logging so that a later call does not repeat it.
 			Gx_msg = "" ;
 		}
