@@ -31,6 +31,7 @@ namespace Belnovo.Tests
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("ANA PAGADORA", texts);
 				Assert.Contains("210,75", texts);
+				System.Console.WriteLine(texts);
 				Assert.Contains("CURITIBA", texts);
 			}
 			finally { Clean(); }
@@ -395,9 +396,34 @@ namespace Belnovo.Tests
 			finally { Clean881(); }
 		}
 
+		/// <summary>pcr08gre, the half-page receipt pcr08gg prints: its cursors, declared with their result columns, fill the
+		/// sale's items and instalments onto the page.</summary>
+		[Fact]
+		public void HalfPageReceiptPrintsTheSalesItemAndInstalment()
+		{
+			Clean881();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (881, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2VlrO) VALUES (881, 1, '2026-07-02', 4, 150)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO) VALUES (881, 1, '2026-07-02', 4, 1, '2026-08-02', 150)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4Pro_) VALUES (881, 1, '2026-07-02', 4, 56, 1, 1, 150, 'MESA REDONDA')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)881, (short)1, "LOJA", new DateTime(2026, 7, 2), 4, (short)1, (short)1, (short)0, "P", "N", "", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gre", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("MESA REDONDA", texts);
+				Assert.Contains("02/08/2026", texts);
+				Assert.Contains("150,00", texts);
+			}
+			finally { Clean881(); }
+		}
+
 		static void Clean881()
 		{
-			foreach (var t in new[] { "CRMovH", "CRMov4", "CRMov2", "CEFas" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 881");
+			foreach (var t in new[] { "CRMovH", "CRMov4", "CRMov3", "CRMov2", "CEFas", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 881");
 		}
 
 		static void Clean979()

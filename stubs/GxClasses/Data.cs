@@ -409,7 +409,10 @@ namespace GeneXus.Data.NTier
 			var c = C(cursor);
 			if (c.Rows == null || c.Position >= c.Rows.Count) { c.Status = 101; return; }
 			c.Status = 0;
-			helper.getResults(cursor, new FieldGetter(c.Rows[c.Position]), buffers[cursor]);
+			var rslt = new FieldGetter(c.Rows[c.Position]);
+			helper.getResults(cursor, rslt, buffers[cursor]);
+			// A cursor that declares its result columns (UserDefParm) has its buffers filled from them.
+			if (c.Def.Results != null) UserDefParm.Fill(c.Def.Results, rslt, buffers[cursor]);
 			c.Position++;
 		}
 

@@ -146,6 +146,7 @@ namespace GeneXus.Data.NTier
 		/// </summary>
 		public virtual void setParameters(int cursor, IFieldSetter stmt, object[] parms)
 		{
+			current = parms;
 			for (int i = 0; i < parms.Length; i++)
 				stmt.SetParameter(i + 1, parms[i]);
 		}

@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 022 (fldcrpro2): the cursor hints and the CursorDef argument list the receivables procedures use.
+// Stand-in for the GeneXus runtime, part 022 (fldcrpro2): the cursor hints and the CursorDef argument lists the receivables procedures use.
 using System;
 using GeneXus.Application;
 
@@ -43,11 +43,53 @@ namespace GeneXus
 		/// order of the values the class passes.</summary>
 		public CursorDef(string name, string sql, bool hold, int blockSize, short cacheFrequency, bool cached, bool prefetch)
 			: this(name, sql, hold, 0, false, null, null, blockSize, 0, cached, prefetch) { }
+
+		/// <summary>The columns the cursor reads, declared with UserDefParm (pcr08gre): the provider fills the buffers from them.</summary>
+		public UserDefParm[] Results { get; }
+
+		/// <summary>A select that declares its result columns before its ParDef list and an unused list (pcr08gre).</summary>
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, UserDefParm[] results, object[] parms, object[] unused)
+			: this(name, sql, hold, errMask, hasNested, parent, parms, 0, 0, false, false) { Results = results; }
 	}
 }
 
 namespace GeneXus.Data.NTier
 {
+	/// <summary>A result column a cursor declares (pcr08gre): its name, type and length.</summary>
+	public partial class UserDefParm
+	{
+		public string Name { get; }
+		public GXType Type { get; }
+		public int Size { get; }
+		public UserDefParm(string name, GXType type, int size, int scale, string a, string b, string c, string d, string e, string position = "")
+		{
+			Name = name; Type = type; Size = size;
+		}
+
+		/// <summary>Fills a row's buffers from the declared columns in order; a bool[] buffer after a column takes whether it was NULL.</summary>
+		internal static void Fill(UserDefParm[] columns, IFieldGetter rslt, object[] buf)
+		{
+			int col = 0;
+			foreach (Array a in buf)
+			{
+				var t = a.GetType().GetElementType();
+				if (t == typeof(bool) && col > 0) { a.SetValue(rslt.wasNull(col), 0); continue; }
+				if (++col > columns.Length) return;
+				var c = columns[col - 1];
+				a.SetValue(t == typeof(string) ? (c.Type == GXType.Char ? rslt.getString(col, c.Size) : rslt.getVarchar(col))
+					: t == typeof(DateTime) ? (c.Type == GXType.Date ? rslt.getGXDate(col) : rslt.getGXDateTime(col))
+					: Convert.ChangeType(rslt.getDecimal(col), t), 0);
+			}
+		}
+	}
+
+	public partial class DataStoreHelperBase
+	{
+		object[] current;
+		/// <summary>The i-th value (from 0) of the cursor the helper binds last (pcr08gre's getParameters).</summary>
+		protected object getParameter(int i) => current[i];
+	}
+
 	public partial class DataStoreProvider
 	{
 		/// <summary>Buffers handed as a plain object array of per-cursor arrays (pcr08gp2).</summary>
