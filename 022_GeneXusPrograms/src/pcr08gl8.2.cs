@@ -26,7 +26,7 @@ namespace GeneXus.Programs {
          args[2] = AV8File;
          args[3] = (int)(0);
          args[4] = "";
-         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo04i2", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo04i2", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
          if ( args != null && args.Length == 5 )
          {
             this.AV58ArquivoTXT = (string)(args[1]);
@@ -42,7 +42,7 @@ namespace GeneXus.Programs {
          args[2] = AV8File;
          args[3] = (int)(0);
          args[4] = "";
-         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo04i2", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo04i2", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
          if ( args != null && args.Length == 5 )
          {
             this.AV8File = (short)(args[2]);
@@ -51,7 +51,7 @@ namespace GeneXus.Programs {
          args = new Object[2] ;
          args[0] = AV15ArquivoSai;
          args[1] = GXt_int1;
-         ClassLoader.Execute("fldout2","GeneXus.Programs.pexistearq", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldout2","GeneXus.Programs.pexistearq", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
          if ( args != null && args.Length == 2 )
          {
             this.AV15ArquivoSai = (string)(args[0]);
@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
             args = new Object[2] ;
             args[0] = AV15ArquivoSai;
             args[1] = (short)(AV12Ret);
-            ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+            ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
             if ( args != null && args.Length == 2 )
             {
                this.AV15ArquivoSai = (string)(args[0]);
@@ -76,7 +76,7 @@ namespace GeneXus.Programs {
          args[0] = AV16ArquivoTmp;
          args[1] = AV14ArquivoEnt;
          args[2] = "";
-         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo27a", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo27a", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
          if ( args != null && args.Length == 3 )
          {
             this.AV16ArquivoTmp = (string)(args[0]);
@@ -95,7 +95,7 @@ namespace GeneXus.Programs {
             args = new Object[2] ;
             args[0] = AV15ArquivoSai;
             args[1] = GXt_int1;
-            ClassLoader.Execute("fldout2","GeneXus.Programs.pexistearq", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+            ClassLoader.Execute("fldout2","GeneXus.Programs.pexistearq", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
             if ( args != null && args.Length == 2 )
             {
                this.AV15ArquivoSai = (string)(args[0]);
@@ -115,7 +115,7 @@ namespace GeneXus.Programs {
                args[2] = AV8File;
                args[3] = (int)(0);
                args[4] = "";
-               ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo04i2", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+               ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo04i2", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
                if ( args != null && args.Length == 5 )
                {
                   this.AV58ArquivoTXT = (string)(args[1]);
@@ -131,7 +131,7 @@ namespace GeneXus.Programs {
                   args[2] = AV8File;
                   args[3] = (int)(300);
                   args[4] = AV10Linha;
-                  ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo04i2", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+                  ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo04i2", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
                   if ( args != null && args.Length == 5 )
                   {
                      this.AV58ArquivoTXT = (string)(args[1]);
@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
                args[2] = AV8File;
                args[3] = (int)(0);
                args[4] = "";
-               ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo04i2", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+               ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo04i2", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
                if ( args != null && args.Length == 5 )
                {
                   this.AV8File = (short)(args[2]);
@@ -208,7 +208,7 @@ namespace GeneXus.Programs {
                AV50Mensagens[19] = "N";
                args = new Object[1] ;
                args[0] = AV50Mensagens;
-               ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h2", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+               ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h2", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
                if ( args != null && args.Length == 1 )
                {
                   AV50Mensagens = (String[])(args[0]);
@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
                args[0] = AV43AguardeS;
                args[1] = (short)(2);
                args[2] = GXt_char5;
-               ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60b", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+               ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60b", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
                if ( args != null && args.Length == 3 )
                {
                   this.AV43AguardeS = (long)((long)(args[0]));
@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
             args[1] = AV95cmfilcod;
             args[2] = "BOLETO";
             args[3] = AV96Vetor;
-            ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+            ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo07e", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
             if ( args != null && args.Length == 4 )
             {
                this.AV19Ec = (short)(args[0]);
@@ -319,7 +319,7 @@ namespace GeneXus.Programs {
                args[0] = (long)(AV95cmfilcod);
                args[1] = (short)(3);
                args[2] = GXt_char5;
-               ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51y3", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+               ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51y3", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
                if ( args != null && args.Length == 3 )
                {
                   this.AV95cmfilcod = Convert.ToInt16(args[0]);
@@ -330,7 +330,7 @@ namespace GeneXus.Programs {
                args[0] = AV23CRMovDta;
                args[1] = "AAAA-MM-DD";
                args[2] = GXt_char4;
-               ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60c", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+               ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60c", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
                if ( args != null && args.Length == 3 )
                {
                   this.AV23CRMovDta = (DateTime)(args[0]);
@@ -357,7 +357,7 @@ namespace GeneXus.Programs {
          args[2] = AV8File;
          args[3] = (int)(1000);
          args[4] = AV10Linha;
-         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo04i2", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo04i2", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
          if ( args != null && args.Length == 5 )
          {
             this.AV8File = (short)(args[2]);
@@ -378,7 +378,7 @@ namespace GeneXus.Programs {
          GXt_int1 = context.Gx_eop;
          args = new Object[1] ;
          args[0] = GXt_int1;
-         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70b", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
          if ( args != null && args.Length == 1 )
          {
             this.GXt_int1 = (short)(args[0]);
@@ -391,7 +391,7 @@ namespace GeneXus.Programs {
          args[3] = "";
          args[4] = "";
          args[5] = "SUPERVISOR";
-         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {(IGxContext) context,(IGxProcedure) remoteHandle, jContext}, "execute", args);
+         ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo70a", new Object[] {(IGxContext) context,remoteHandle, jContext}, "execute", args);
          if ( args != null && args.Length == 6 )
          {
             this.Gx_msg = (string)(args[0]);
