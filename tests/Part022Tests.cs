@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
@@ -421,9 +423,52 @@ namespace Belnovo.Tests
 			finally { Clean881(); }
 		}
 
+		/// <summary>pcr08gl8, 2: a bank's remittance goes through the slip program (here a stand-in that answers each command file
+		/// with "OK:" and writes the remittance on GerarRemessa); its lines land in the bank's remittance folder, named on the batch.</summary>
+		[Fact]
+		public void BankRemittanceIsCopiedToTheBanksFolderAndNamedOnTheBatch()
+		{
+			Clean881();
+			string dir = GeneXus.Utils.LocalPath.Map(@"C:\ACBrMonitor");
+			Directory.CreateDirectory(dir);
+			Directory.CreateDirectory(GeneXus.Utils.LocalPath.Map(@"C:\REM881"));
+			bool done = false;
+			var monitor = new Thread(() =>
+			{
+				while (!done)
+				{
+					var ent = Directory.GetFiles(dir).FirstOrDefault(f => string.Equals(Path.GetFileName(f), "ENT.TXT", StringComparison.OrdinalIgnoreCase));
+					if (ent != null)
+					{
+						string command = File.ReadAllText(ent);
+						File.Delete(ent);
+						if (command.Contains("GerarRemessa")) File.WriteAllText(Path.Combine(dir, "REMESSA.REM"), "01REMESSA TESTE\r\n");
+						File.WriteAllText(Path.Combine(dir, "SAI.TXT"), "OK:\r\n");
+					}
+					Thread.Sleep(100);
+				}
+			});
+			monitor.Start();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (881, 1)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBCoBCB, CCBcoDirRe) VALUES (881, 1, 341, '341', 'C:\\\\REM881')");
+				Db.Run("INSERT INTO CCRMC (CMEmpCod, CMFilCod, CCBcoCod, CCRMCCod) VALUES (881, 1, 341, 5)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)881, (short)1, (short)341, 5L, new short[99999], new DateTime[99999], new int[99999], new short[99999], (short)2 };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gl8", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				string file = Convert.ToString(Db.Scalar("SELECT CCRMCArq FROM CCRMC WHERE CMEmpCod = 881")).Trim();
+				Assert.StartsWith(@"C:\REM881\", file);
+				Assert.Contains("01REMESSA TESTE", File.ReadAllText(GeneXus.Utils.LocalPath.Map(file)));
+			}
+			finally { done = true; Clean881(); Directory.Delete(GeneXus.Utils.LocalPath.Map(@"C:\REM881"), true); }
+		}
+
 		static void Clean881()
 		{
-			foreach (var t in new[] { "CRMovH", "CRMov4", "CRMov3", "CRMov2", "CEFas", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 881");
+			foreach (var t in new[] { "CRMovH", "CRMov4", "CRMov3", "CRMov2", "CEFas", "CMFil", "CCBco", "CCRMC" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 881");
 		}
 
 		static void Clean979()
