@@ -1,4 +1,4 @@
-// Stand-in for the GeneXus runtime, part 022 (fldcrpro2): the cursor hints and the CursorDef argument lists the receivables procedures use.
+// Stand-in for the GeneXus runtime, part 022 (fldcrpro2): the cursor hints and the CursorDef argument list the receivables procedures use.
 using System;
 using GeneXus.Application;
 
