@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
@@ -31,6 +33,7 @@ namespace Belnovo.Tests
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("ANA PAGADORA", texts);
 				Assert.Contains("210,75", texts);
+				System.Console.WriteLine(texts);
 				Assert.Contains("CURITIBA", texts);
 			}
 			finally { Clean(); }
@@ -371,6 +374,101 @@ namespace Belnovo.Tests
 				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT (SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-04') + (SELECT COUNT(*) FROM CRMov3 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-04')")));
 			}
 			finally { Clean979(); }
+		}
+
+		/// <summary>pcr08gof, "P": a sale item moves to the phase pce68a gives as the next one, and the move is written to the
+		/// item's history with the old and the new phase.</summary>
+		[Fact]
+		public void SaleItemMovesToTheNextPhaseWithAHistoryRow()
+		{
+			Clean881();
+			try
+			{
+				Db.Run("INSERT INTO CEFas (CMEmpCod, CEFasCod, CEFasDes) VALUES (881, 1.0, 'PEDIDO'), (881, 2.0, 'CORTE')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (881, 1, '2026-07-01', 3)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4FasC) VALUES (881, 1, '2026-07-01', 3, 55, 1, 1.0)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)881, (short)1, new DateTime(2026, 7, 1), 3, 55L, 1, "P", "ANA" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gof", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("2.0", Db.Scalar("SELECT CRMov4FasC FROM CRMov4 WHERE CMEmpCod = 881").ToString());
+				Assert.Equal("ANA|PASSOU DA FASE :  1.0 PARA A FASE :  2.0-CORTE", Db.Scalar("SELECT CONCAT(CRMovHUsu, '|', CRMovHObs) FROM CRMovH WHERE CMEmpCod = 881 AND CRMovHCod = 55 AND CRMovHSeqE = 1"));
+			}
+			finally { Clean881(); }
+		}
+
+		/// <summary>pcr08gre, the half-page receipt pcr08gg prints: its cursors, declared with their result columns, fill the
+		/// sale's items and instalments onto the page.</summary>
+		[Fact]
+		public void HalfPageReceiptPrintsTheSalesItemAndInstalment()
+		{
+			Clean881();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (881, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2VlrO) VALUES (881, 1, '2026-07-02', 4, 150)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO) VALUES (881, 1, '2026-07-02', 4, 1, '2026-08-02', 150)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4Pro_) VALUES (881, 1, '2026-07-02', 4, 56, 1, 1, 150, 'MESA REDONDA')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)881, (short)1, "LOJA", new DateTime(2026, 7, 2), 4, (short)1, (short)1, (short)0, "P", "N", "", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gre", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("MESA REDONDA", texts);
+				Assert.Contains("02/08/2026", texts);
+				Assert.Contains("150,00", texts);
+			}
+			finally { Clean881(); }
+		}
+
+		/// <summary>pcr08gl8, 2: a bank's remittance goes through the slip program (here a stand-in that answers each command file
+		/// with "OK:" and writes the remittance on GerarRemessa); its lines land in the bank's remittance folder, named on the batch.</summary>
+		[Fact]
+		public void BankRemittanceIsCopiedToTheBanksFolderAndNamedOnTheBatch()
+		{
+			Clean881();
+			string dir = GeneXus.Utils.LocalPath.Map(@"C:\ACBrMonitor");
+			Directory.CreateDirectory(dir);
+			Directory.CreateDirectory(GeneXus.Utils.LocalPath.Map(@"C:\REM881"));
+			bool done = false;
+			var monitor = new Thread(() =>
+			{
+				while (!done)
+				{
+					var ent = Directory.GetFiles(dir).FirstOrDefault(f => string.Equals(Path.GetFileName(f), "ENT.TXT", StringComparison.OrdinalIgnoreCase));
+					if (ent != null)
+					{
+						string command = File.ReadAllText(ent);
+						File.Delete(ent);
+						if (command.Contains("GerarRemessa")) File.WriteAllText(Path.Combine(dir, "REMESSA.REM"), "01REMESSA TESTE\r\n");
+						File.WriteAllText(Path.Combine(dir, "SAI.TXT"), "OK:\r\n");
+					}
+					Thread.Sleep(100);
+				}
+			});
+			monitor.Start();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (881, 1)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBCoBCB, CCBcoDirRe) VALUES (881, 1, 341, '341', 'C:\\\\REM881')");
+				Db.Run("INSERT INTO CCRMC (CMEmpCod, CMFilCod, CCBcoCod, CCRMCCod) VALUES (881, 1, 341, 5)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)881, (short)1, (short)341, 5L, new short[99999], new DateTime[99999], new int[99999], new short[99999], (short)2 };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gl8", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				string file = Convert.ToString(Db.Scalar("SELECT CCRMCArq FROM CCRMC WHERE CMEmpCod = 881")).Trim();
+				Assert.StartsWith(@"C:\REM881\", file);
+				Assert.Contains("01REMESSA TESTE", File.ReadAllText(GeneXus.Utils.LocalPath.Map(file)));
+			}
+			finally { done = true; Clean881(); Directory.Delete(GeneXus.Utils.LocalPath.Map(@"C:\REM881"), true); }
+		}
+
+		static void Clean881()
+		{
+			foreach (var t in new[] { "CRMovH", "CRMov4", "CRMov3", "CRMov2", "CEFas", "CMFil", "CCBco", "CCRMC" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 881");
 		}
 
 		static void Clean979()
