@@ -447,6 +447,8 @@ namespace Belnovo.Tests
 				Assert.Equal("4.50 88502", Convert.ToString(Db.Scalar("SELECT CONCAT(FORMAT(CEProPre1T, 2), ' ', CEProCodBa) FROM CEPro WHERE CMEmpCod = 885 AND CEProCod = 88502")));
 			}
 			finally { cleanup(); }
+		}
+
 		/// <summary>The scheduled backup: wcm05d as uwtsbackup opens it (automatic) for the first branch. With no backup path its
 		/// start-up check stops it and nothing is archived; with one, psql008 dumps the database through its batch file
 		/// (mysqldump), wcm05d archives the dump (ARJ32), deletes it and copies the archive to the path.</summary>
