@@ -44,6 +44,10 @@ namespace GeneXus.Utils
 		/// form, any other item as Newtonsoft.Json writes it.</summary>
 		public static string ToJSonString(this IGxCollection c, bool includeState) =>
 			"[" + string.Join(",", c.Cast<object>().Select(i => i is GxUserType u ? u.ToJSonString(includeState) : Newtonsoft.Json.JsonConvert.SerializeObject(i))) + "]";
+
+		/// <summary>Replaces a collection's items with those of a JSON array (pcr08y3 reads its instalments so), as the
+		/// structured-item collection does.</summary>
+		public static void FromJSonString(this IGxCollection c, string s) => ((GxObjectCollection)c).FromJSonString(s);
 	}
 }
 

@@ -1,0 +1,26 @@
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Utils;
+using Xunit;
+
+namespace Belnovo.Tests
+{
+	/// <summary>010, API procedures: pcr08y3, which fills the caller's instalments from the API once pcr08y0 has its token.</summary>
+	public class Part010Tests
+	{
+		/// <summary>Without the API's token (no route to its host here) pcr08y3 asks nothing and leaves the collection as given.</summary>
+		[Fact]
+		public void InstalmentsStayAsGivenWithoutTheApiToken()
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			var given = new GxObjectCollection(context, "SDTWBMVP.SDTWBMVPItem", "SIL3000EV3092018", "SdtSDTWBMVP_SDTWBMVPItem", "GeneXus.Programs");
+			var item = new GeneXus.Programs.SdtSDTWBMVP_SDTWBMVPItem();
+			given.Add(item, 0);
+			object[] args = { given };
+			GeneXus.Metadata.ClassLoader.Execute("fldapi", "GeneXus.Programs.pcr08y3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+			Assert.Same(item, Assert.Single((GxObjectCollection)args[0]));
+		}
+	}
+}
