@@ -381,5 +381,33 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
 		}
+	
+
+		/// <summary>pcr08gg, as the sales panels run it: the branch's receipt model 10 prints, through pcr08gf1, pcr08gf's
+		/// receipt of the sale with its customer and item.</summary>
+		[Fact]
+		public void ReceiptModelTenPrintsTheSalesReceipt()
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRMov2", "CRMov3", "CRMov4", "CRCli", "CEPro" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 880");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (880, 'LOJA')"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCRTip) VALUES (880, 1, 10)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2Sit) VALUES (880, 1, '2026-01-05', 7, 44, 'CARLA RECIBO', 1)");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (880, 44, 'CARLA RECIBO')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDesCo) VALUES (880, 501, 'ARRUELA LISA')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4PreT, CRMov4Pro_) VALUES (880, 1, '2026-01-05', 7, 501, 1, 2, 5, 10, 'ARRUELA LISA')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)880, (short)1, "LOJA", new DateTime(2026, 1, 5), 7, (short)99, "N", "", "", (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08gg", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Equal((short)10, (short)args[5]);
+				Assert.Contains("CARLA RECIBO", texts);
+				Assert.Contains("ARRUELA LISA", texts);
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 880"); }
+		}
 	}
 }
