@@ -409,5 +409,32 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 880"); }
 		}
+	
+
+		/// <summary>pcr08ba, as pcr08f runs it at a sale's close: a cash draft (header and one item) is posted as the sale of
+		/// the day with its item, and the branch's stock of the product goes down by the quantity sold.</summary>
+		[Fact]
+		public void DraftSaleIsPostedAndLowersTheBranchStock()
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRPtm2", "CRPtm3", "CRPTM4", "CRMov2", "CRMov4", "CEPro", "CEProF", "CRCli" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 880");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (880)"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilUsaTe) VALUES (880, 1, 'N')");
+				Db.Run("INSERT INTO CRPtm2 (CMEmpCod, CRPTmCod, CRPTm2CodC, CRPTm2DesC, CRPTm2VlrF, CRPtm2CUsu) VALUES (880, 3, 44, 'DORA BALCAO', 30, 'TESTE')");
+				Db.Run("INSERT INTO CRPTM4 (CMEmpCod, CRPTmCod, CRPtm4IteA, CEProCod, CRPtm4Item, CRPTm4Qtd, CRPTm4VlrU, CRPtm4PreT, CRPtm4Pro_) VALUES (880, 3, 1, 501, 1, 3, 10, 10, 'TRINCO')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (880, 501, 'TRINCO')");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (880, 501, 1, 10)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)880, (short)1, (short)3, 1, "VIS", "N", 0m, (short)0, "N", "N", "N", "N", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08ba", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("1|30.0000|1|DORA BALCAO", Db.Scalar("SELECT CONCAT_WS('|', CRMovSeq, CRMov2VlrO, CRMov2Sit, CRMov2DesC) FROM CRMov2 WHERE CMEmpCod = 880 AND CRMovDta = CURDATE()"));
+				Assert.Equal("501|3.0000", Db.Scalar("SELECT CONCAT_WS('|', CEProCod, CRMov4Qtd) FROM CRMov4 WHERE CMEmpCod = 880"));
+				Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT CEProFQtdA FROM CEProF WHERE CMEmpCod = 880")));
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 880"); }
+		}
 	}
 }

@@ -1226,6 +1226,7 @@ namespace GeneXus.Programs {
 								A424CEProCod = P00H424_A424CEProCod[0];
 								A25CMEmpCod = P00H424_A25CMEmpCod[0];
 								A730CEProFQtdA = P00H424_A730CEProFQtdA[0];
+								AV57Ok1 = "S";
 								AV43Qtd = (decimal)(A1744CRPTm4Qtd*-1);
 								if ( StringUtil.StrCmp(AV55CRMov2VdaC, "S") == 0 )
 								{
