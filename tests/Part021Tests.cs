@@ -381,5 +381,60 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
 		}
+	
+
+		/// <summary>pcr08gg, as the sales panels run it: the branch's receipt model 10 prints, through pcr08gf1, pcr08gf's
+		/// receipt of the sale with its customer and item.</summary>
+		[Fact]
+		public void ReceiptModelTenPrintsTheSalesReceipt()
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRMov2", "CRMov3", "CRMov4", "CRCli", "CEPro" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 880");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (880, 'LOJA')"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCRTip) VALUES (880, 1, 10)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2Sit) VALUES (880, 1, '2026-01-05', 7, 44, 'CARLA RECIBO', 1)");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (880, 44, 'CARLA RECIBO')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDesCo) VALUES (880, 501, 'ARRUELA LISA')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4PreT, CRMov4Pro_) VALUES (880, 1, '2026-01-05', 7, 501, 1, 2, 5, 10, 'ARRUELA LISA')");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)880, (short)1, "LOJA", new DateTime(2026, 1, 5), 7, (short)99, "N", "", "", (short)0, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08gg", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Equal((short)10, (short)args[5]);
+				Assert.Contains("CARLA RECIBO", texts);
+				Assert.Contains("ARRUELA LISA", texts);
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 880"); }
+		}
+	
+
+		/// <summary>pcr08ba, as pcr08f runs it at a sale's close: a cash draft (header and one item) is posted as the sale of
+		/// the day with its item, and the branch's stock of the product goes down by the quantity sold.</summary>
+		[Fact]
+		public void DraftSaleIsPostedAndLowersTheBranchStock()
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRPtm2", "CRPtm3", "CRPTM4", "CRMov2", "CRMov4", "CEPro", "CEProF", "CRCli" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 880");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (880)"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilUsaTe) VALUES (880, 1, 'N')");
+				Db.Run("INSERT INTO CRPtm2 (CMEmpCod, CRPTmCod, CRPTm2CodC, CRPTm2DesC, CRPTm2VlrF, CRPtm2CUsu) VALUES (880, 3, 44, 'DORA BALCAO', 30, 'TESTE')");
+				Db.Run("INSERT INTO CRPTM4 (CMEmpCod, CRPTmCod, CRPtm4IteA, CEProCod, CRPtm4Item, CRPTm4Qtd, CRPTm4VlrU, CRPtm4PreT, CRPtm4Pro_) VALUES (880, 3, 1, 501, 1, 3, 10, 10, 'TRINCO')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (880, 501, 'TRINCO')");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (880, 501, 1, 10)");
+				IGxContext context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)880, (short)1, (short)3, 1, "VIS", "N", 0m, (short)0, "N", "N", "N", "N", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08ba", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("1|30.0000|1|DORA BALCAO", Db.Scalar("SELECT CONCAT_WS('|', CRMovSeq, CRMov2VlrO, CRMov2Sit, CRMov2DesC) FROM CRMov2 WHERE CMEmpCod = 880 AND CRMovDta = CURDATE()"));
+				Assert.Equal("501|3.0000", Db.Scalar("SELECT CONCAT_WS('|', CEProCod, CRMov4Qtd) FROM CRMov4 WHERE CMEmpCod = 880"));
+				Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT CEProFQtdA FROM CEProF WHERE CMEmpCod = 880")));
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 880"); }
+		}
 	}
 }
