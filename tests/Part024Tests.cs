@@ -240,5 +240,33 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr37c (031's wcr01b6 runs it) marks an agreement's closing paid ("P") and, for the whole agreement (customer 0) of
+		/// a branch closing by receivable ("1"), runs pcr37k: each receivable of the type's customers due on the closing date is
+		/// closed with its instalments, paid on the date given; one due on another day stays open.</summary>
+		[Fact]
+		public void AgreementPaymentClosesTheReceivablesDueThatDay()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRTipV", "CRMov3", "CRMov2", "CRCli", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 883"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpFecCn) VALUES (883, 'N')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilFecCn, CMFilLctCx) VALUES (883, 1, '1', 'U')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod) VALUES (883, 7, 'JOAO', 5)");
+				Db.Run("INSERT INTO CRTipV (CMEmpCod, CRTipCod, CRTipVDta, CRTipVCodC, CRTipVPar, CRTipVFil, CRTipVFlg, CRTipVVlr) VALUES (883, 5, '2026-12-10', 0, 0, 0, 'F', 150)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DtaE, CRMov2VlrA, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES " +
+					"(883, 1, '2026-11-20', 1, 7, '2026-12-10', 100, 'A', 'N', 'D'), (883, 1, '2026-11-21', 2, 7, '2026-12-11', 50, 'A', 'N', 'D')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlAb) VALUES (883, 1, '2026-11-20', 1, 1, 'A', 100), (883, 1, '2026-11-21', 2, 1, 'A', 50)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr37c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)883, (short)1, (short)5, new DateTime(2026, 12, 10), new DateTime(2026, 12, 12), "P", 0L, "TESTE" });
+				Assert.Equal("P|TESTE|2026-12-12", Convert.ToString(Db.Scalar("SELECT CONCAT(CRTipVFlg, '|', CRTipVUsuR, '|', DATE(CRTipVDtaP)) FROM CRTipV WHERE CMEmpCod = 883")));
+				Assert.Equal("1|F|0.0000;2|A|50.0000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMovSeq, '|', CRMov2Flag, '|', CRMov2VlrA) ORDER BY CRMovSeq SEPARATOR ';') FROM CRMov2 WHERE CMEmpCod = 883")));
+				Assert.Equal("1|F|2026-12-12;2|A|", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMovSeq, '|', CRMov3Flag, '|', IFNULL(DATE(CRMov3DtaP), '')) ORDER BY CRMovSeq SEPARATOR ';') FROM CRMov3 WHERE CMEmpCod = 883")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }

@@ -680,7 +680,7 @@ namespace GeneXus.Programs {
 	/// Holds the statements used by pcr37k. A cursor's index is its position in def and in
 	/// getCursors, and the execute calls rely on these numbers.
 	/// </summary>
-	public class pcr37k__default : DataStoreHelperBase, IDataStoreHelper
+	public partial class pcr37k__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		public ICursor[] getCursors( )
 		{
@@ -726,13 +726,13 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((long[]) buf[1])[0] = rslt.getLong(2);
 					((bool[]) buf[2])[0] = rslt.wasNull(2);
-					((int[]) buf[3])[0] = rslt.getInt(3);
-					((DateTime[]) buf[4])[0] = rslt.getGXDate(4);
-					((short[]) buf[5])[0] = rslt.getShort(5);
-					((decimal[]) buf[6])[0] = rslt.getDecimal(6);
-					((String[]) buf[7])[0] = rslt.getString(7, 1);
-					((String[]) buf[8])[0] = rslt.getString(8, 1);
-					((String[]) buf[9])[0] = rslt.getString(9, 1);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					((decimal[]) buf[6])[0] = rslt.getDecimal(7);
+					((String[]) buf[7])[0] = rslt.getString(8, 1);
+					((String[]) buf[8])[0] = rslt.getString(9, 1);
+					((String[]) buf[9])[0] = rslt.getString(10, 1);
 					break;
 				case 3 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
@@ -755,14 +755,14 @@ namespace GeneXus.Programs {
 					((short[]) buf[0])[0] = rslt.getShort(1);
 					((long[]) buf[1])[0] = rslt.getLong(2);
 					((bool[]) buf[2])[0] = rslt.wasNull(2);
-					((int[]) buf[3])[0] = rslt.getInt(3);
-					((DateTime[]) buf[4])[0] = rslt.getGXDate(4);
-					((short[]) buf[5])[0] = rslt.getShort(5);
-					((DateTime[]) buf[6])[0] = rslt.getGXDate(6);
-					((decimal[]) buf[7])[0] = rslt.getDecimal(7);
-					((String[]) buf[8])[0] = rslt.getString(8, 1);
-					((String[]) buf[9])[0] = rslt.getString(9, 1);
-					((String[]) buf[10])[0] = rslt.getString(10, 1);
+					((int[]) buf[3])[0] = rslt.getInt(4);
+					((DateTime[]) buf[4])[0] = rslt.getGXDate(5);
+					((short[]) buf[5])[0] = rslt.getShort(6);
+					((DateTime[]) buf[6])[0] = rslt.getGXDate(7);
+					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
+					((String[]) buf[8])[0] = rslt.getString(9, 1);
+					((String[]) buf[9])[0] = rslt.getString(10, 1);
+					((String[]) buf[10])[0] = rslt.getString(11, 1);
 					break;
 			}
 		}

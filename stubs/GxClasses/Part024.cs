@@ -16,3 +16,23 @@ namespace GeneXus.Utils
 		public static int Compare(decimal a, decimal b) => decimal.Compare(a, b);
 	}
 }
+
+namespace GeneXus.Data.NTier
+{
+	public partial class DataStoreHelperBase
+	{
+		/// <summary>The rows a cursor fetches at a time for update (pcr37k's cursors give it); the provider reads all rows at once.</summary>
+		public int UpdateIncrement { get; set; }
+	}
+}
+
+namespace GeneXus
+{
+	public partial class CursorDef
+	{
+		/// <summary>A select with no parameter list (pcr37k's): its values bind in the order of the SQL's markers; the fetch
+		/// increment, block and cache settings change nothing, as the provider reads all rows at once.</summary>
+		public CursorDef(string name, string sql, bool hold, bool scrollable, int updateIncrement, bool hasNested, bool keepLocks, int cacheFrequency, bool cached, bool prefetch)
+			: this(name, sql, hold, 0, hasNested, null, null, 0, cacheFrequency, cached, prefetch) { }
+	}
+}
