@@ -268,5 +268,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr16a (a counter sale: 031's wcr00, 018's wcm00a1 run it) takes the day's next sale number through pcr08b1 and
+		/// opens the sale (ttcr01a); a sale neither confirmed nor cancelled there leaves no rows, only the number taken.</summary>
+		[Fact]
+		public void CounterSaleTakesTheDaysNextNumber()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov2", "CRMov1", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 883"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (883, 1)");
+				Db.Run("INSERT INTO CRMov1 (CMEmpCod, CMFilCod, CRMovDta, CRMov1AuxS) VALUES (883, 1, CURDATE(), 41)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)883, (short)1, "EMPRESA", (short)1, (short)0, "", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr16a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(42, Convert.ToInt32(Db.Scalar("SELECT CRMov1AuxS FROM CRMov1 WHERE CMEmpCod = 883")));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 883")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }

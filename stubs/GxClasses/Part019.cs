@@ -111,7 +111,7 @@ namespace GeneXus.Data.NTier
 	/// <summary>The error handler an update cursor is made with (pcp10b: new UpdateErrorHandler(false)); the flag says whether the
 	/// cursor's errors go to the procedure's own handler. The provider reports an update's errors by its status (1 duplicate,
 	/// 103 locked) or raises them, whatever the flag.</summary>
-	public class UpdateErrorHandler
+	public partial class UpdateErrorHandler
 	{
 		public bool Handled { get; }
 		public UpdateErrorHandler(bool handled) { Handled = handled; }

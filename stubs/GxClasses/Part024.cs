@@ -36,3 +36,40 @@ namespace GeneXus
 			: this(name, sql, hold, 0, hasNested, null, null, 0, cacheFrequency, cached, prefetch) { }
 	}
 }
+
+namespace GeneXus.Data.NTier
+{
+	public partial class UpdateErrorHandler
+	{
+		/// <summary>A handler named after its cursor (pcr16a's "P00NJ2_SDT"); the provider reports the cursor's errors as for any other.</summary>
+		public UpdateErrorHandler(string name) { }
+	}
+
+	/// <summary>The audit key a cursor is made with (pcr16a's "P00NJ2_AKT"); no audit trail is kept.</summary>
+	public class UpdateAuditKey
+	{
+		public string Name { get; }
+		public UpdateAuditKey(string name) { Name = name; }
+	}
+
+	public static partial class GxDataStoreUtil
+	{
+		/// <summary>Error mask bit of pcr16a's cursors for connections with several open result sets; each cursor's rows are read at once here.</summary>
+		public const int MARS_NOMASK = 256;
+	}
+}
+
+namespace GeneXus
+{
+	using GeneXus.Data.NTier;
+
+	public partial class CursorDef
+	{
+		/// <summary>pcr16a's select, given its error handler and audit key: no parameter list, values bind in marker order.</summary>
+		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, GeneXus.Data.NTier.UpdateErrorHandler handler, GeneXus.Data.NTier.UpdateAuditKey key)
+			: this(name, sql, hold, errMask, hasNested, parent, null, 0, 0, false, false) { }
+		/// <summary>pcr16a's update or delete, given its error handler and audit key.</summary>
+		public CursorDef(string name, string sql, int errMask, GeneXus.Data.NTier.UpdateErrorHandler handler, GeneXus.Data.NTier.UpdateAuditKey key)
+			: this(name, sql, errMask, (object[])null) { }
+	}
+}
