@@ -289,5 +289,30 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr37a (031's wcr02ef runs it) closes a customer's agreement period by instalment ("P"): an instalment due by the
+		/// closing date is sent whole (its agreement value), a later one is not, the receivable's open value becomes what was sent,
+		/// and the closing (CRTipV) records the total sent, the first due date and its number from pcr37j.</summary>
+		[Fact]
+		public void AgreementClosingSendsTheInstalmentsDue()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRTipV", "CRMov3", "CRMov2", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 883"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpFecCn) VALUES (883, 'S')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilFecCn) VALUES (883, 1, 'P')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrA, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (883, 1, '2026-11-20', 1, 7, 180, 'A', 'N', 'D')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3Flag, CRMov3VlAb) VALUES (883, 1, '2026-11-20', 1, 1, '2026-12-05', 'A', 100), (883, 1, '2026-11-20', 1, 2, '2027-01-05', 'A', 80)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)883, (short)1, (short)5, new DateTime(2026, 12, 10), new DateTime(2026, 12, 20), 7L, "JOAO", "S", 0L, "", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr37a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("1|100.00|100.00|2026-12-05|F|1", Convert.ToString(Db.Scalar("SELECT CONCAT(CRTipVFil, '|', CAST(CRTipVVlr AS DECIMAL(12,2)), '|', CAST(CRTipVVlrO AS DECIMAL(12,2)), '|', CRTipVDPA, '|', CRTipVFlg, '|', CRTipVNroF) FROM CRTipV WHERE CMEmpCod = 883")));
+				Assert.Equal("A|100.00|5", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMov2Flag, '|', CAST(CRMov2VlrA AS DECIMAL(12,2)), '|', CRMov2TipC) FROM CRMov2 WHERE CMEmpCod = 883")));
+				Assert.Equal("1|A|100.00|100.00;2|A|80.00|0.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMov3Par, '|', CRMov3Flag, '|', CAST(CRMov3VlAb AS DECIMAL(12,2)), '|', CAST(CRMov3ConV AS DECIMAL(12,2))) ORDER BY CRMov3Par SEPARATOR ';') FROM CRMov3 WHERE CMEmpCod = 883")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
