@@ -314,5 +314,25 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr29a1 (033's wcr02m7 runs it) asks for an instalment's new due date (018's wcm08s1); with none given it says so
+		/// (wcm08h1) and the instalment keeps its date.</summary>
+		[Fact]
+		public void InstalmentKeepsItsDueDateWhenNoneIsGiven()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov3", "CRMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 883"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC) VALUES (883, 1, '2026-11-20', 1, 'JOAO')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO) VALUES (883, 1, '2026-11-20', 1, 1, '2027-01-05', 100)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)883, (short)1, new DateTime(2026, 11, 20), 1, (short)1, 0L, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr29a1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(new DateTime(2027, 1, 5), Convert.ToDateTime(Db.Scalar("SELECT CRMov3DtaV FROM CRMov3 WHERE CMEmpCod = 883")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
