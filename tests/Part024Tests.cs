@@ -334,5 +334,23 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr15i stamps a sale with its commission payment date (CRMov2Dta2).</summary>
+		[Fact]
+		public void SaleTakesItsCommissionPaymentDate()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 883");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (883, 1, '2026-11-20', 1)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)883, (short)1, new DateTime(2026, 11, 20), 1, new DateTime(2026, 12, 14), "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr15i", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(new DateTime(2026, 12, 14), Convert.ToDateTime(Db.Scalar("SELECT CRMov2Dta2 FROM CRMov2 WHERE CMEmpCod = 883")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }

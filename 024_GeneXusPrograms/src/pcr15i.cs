@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
       DateTime[] P00NC2_A3174CRMov2Dta2 ;
       Object[] args ;
       public pcr15i( int hnd ,
-                     com.genexus.ModelContext context )  : base( hnd , context)
+                     com.genexus.ModelContext jContext )  : base( hnd , jContext)
       {
          // The standalone constructors create their own context and set IsMain, so cleanup later
          // closes connections. Instances built from a caller's context leave closing to the
