@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
@@ -349,6 +350,31 @@ namespace Belnovo.Tests
 				object[] args = { (short)883, (short)1, new DateTime(2026, 11, 20), 1, new DateTime(2026, 12, 14), "TESTE" };
 				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr15i", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
 				Assert.Equal(new DateTime(2026, 12, 14), Convert.ToDateTime(Db.Scalar("SELECT CRMov2Dta2 FROM CRMov2 WHERE CMEmpCod = 883")));
+			}
+			finally { cleanup(); }
+		}
+		/// <summary>pcr36b sets a product's minimum and maximum stock from a period's sales (past its prompt, whose answers are set here):
+		/// 7 sold, divided by 2 and rounded up, gives a minimum of 4; times 3, a maximum of 12.</summary>
+		[Fact]
+		public void StockLimitsFollowThePeriodsSales()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CETm2", "CRMov40", "CRMov20", "CEProF" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 883"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov20 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2ComV, CRMov2Flag, CRMov2VdaC) VALUES (883, 1, '2026-12-01', 1, 'R', 'A', 'N')");
+				Db.Run("INSERT INTO CRMov40 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Qtd, CRMov4Ite) VALUES (883, 1, '2026-12-01', 1, 501, 7, 1)");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo) VALUES (883, 501, 1)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr36b", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance;
+				pgm.GetType().GetMethod("initialize", f).Invoke(pgm, null);
+				foreach (var v in new object[] { "AV17Ec", (short)883, "AV16FilCod", (short)1, "AV9UsuNom", "TESTE", "AV10DtaIni", new DateTime(2026, 12, 1), "AV11DtaFin", new DateTime(2026, 12, 31), "AV13Dividir", (short)2, "AV14Multiplicar", (short)3 }.Select((x, i) => new { x, i }).GroupBy(p => p.i / 2, p => p.x))
+					pgm.GetType().GetField((string)v.First(), f).SetValue(pgm, v.Last());
+				pgm.GetType().GetMethod("executePrivate", f).Invoke(pgm, null);
+				Assert.Equal("4|12", Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CEProFEstM AS SIGNED), '|', CAST(CEProFEst_ AS SIGNED)) FROM CEProF WHERE CMEmpCod = 883")));
 			}
 			finally { cleanup(); }
 		}

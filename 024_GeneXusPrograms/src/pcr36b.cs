@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Procedure;
@@ -743,7 +742,7 @@ namespace GeneXus.Programs {
 			 new ForEachCursor(def[0])
 			,new ForEachCursor(def[1])
 			,new ForEachCursor(def[2])
-			,new UpdateCursor(def[3])
+			,new ForEachCursor(def[3])
 			,new UpdateCursor(def[4])
 			,new UpdateCursor(def[5])
 			,new ForEachCursor(def[6])
@@ -815,13 +814,13 @@ namespace GeneXus.Programs {
 					case 6 :
 						((long[]) buf[0])[0] = rslt.getLong(1);
 						((bool[]) buf[1])[0] = rslt.wasNull(1);
-						((short[]) buf[2])[0] = rslt.getShort(2);
-						((int[]) buf[3])[0] = rslt.getInt(3);
-						((long[]) buf[4])[0] = rslt.getLong(4);
-						((String[]) buf[5])[0] = rslt.getString(5, 50);
-						((String[]) buf[6])[0] = rslt.getString(6, 10);
-						((short[]) buf[7])[0] = rslt.getShort(7);
-						((long[]) buf[8])[0] = rslt.getLong(8);
+						((short[]) buf[2])[0] = rslt.getShort(3);
+						((int[]) buf[3])[0] = rslt.getInt(4);
+						((long[]) buf[4])[0] = rslt.getLong(5);
+						((String[]) buf[5])[0] = rslt.getString(6, 50);
+						((String[]) buf[6])[0] = rslt.getString(7, 10);
+						((short[]) buf[7])[0] = rslt.getShort(8);
+						((long[]) buf[8])[0] = rslt.getLong(2);
 						return;
 					case 7 :
 						((short[]) buf[0])[0] = rslt.getShort(1);

@@ -73,3 +73,14 @@ namespace GeneXus
 			: this(name, sql, errMask, (object[])null) { }
 	}
 }
+
+namespace GeneXus
+{
+	public partial class CursorDef
+	{
+		/// <summary>pcr36b's selects: a parameter list, block size, timeout, cache and prefetch flags and a hold flag; the provider
+		/// reads every row at once and keeps no cache, so only the statement and its parameters count.</summary>
+		public CursorDef(string name, string sql, int errMask, object[] parms, int blockSize, int timeout, bool cached, bool prefetch, bool hold)
+			: this(name, sql, errMask, parms) { }
+	}
+}
