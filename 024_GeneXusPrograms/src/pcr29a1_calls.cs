@@ -5,7 +5,7 @@ namespace GeneXus.Programs {
    /// pcr29a1 calls 018's wcm08s1 and wcm08h1 and 015's evlavo57b, evlavo70a and evlavo70b with values and out arguments where
    /// their execute takes every argument by reference: each call here hands its values to that execute.
    /// </summary>
-   public static class pcr29a1_calls
+   internal static class pcr29a1_calls
    {
       public static void execute( this wcm08s1 pgm , out DateTime aP0_DtaPrm , string aP1_Operacao , string aP2_Mensagem , string aP3_Programa )
       {
