@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
@@ -237,6 +238,143 @@ namespace Belnovo.Tests
 				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr37l", new object[] { context, -1, new com.genexus.ModelContext(null) });
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)996, (short)1, (short)3, (short)1, new DateTime(2026, 12, 10), "", DateTime.MinValue, 0m, "USER" });
 				Assert.Equal("7", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRTipHCodC) FROM CRTipH WHERE CMEmpCod = 996 AND CRTipCod = 3")));
+			}
+			finally { cleanup(); }
+		}
+		/// <summary>pcr37c (031's wcr01b6 runs it) marks an agreement's closing paid ("P") and, for the whole agreement (customer 0) of
+		/// a branch closing by receivable ("1"), runs pcr37k: each receivable of the type's customers due on the closing date is
+		/// closed with its instalments, paid on the date given; one due on another day stays open.</summary>
+		[Fact]
+		public void AgreementPaymentClosesTheReceivablesDueThatDay()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRTipV", "CRMov3", "CRMov2", "CRCli", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 883"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpFecCn) VALUES (883, 'N')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilFecCn, CMFilLctCx) VALUES (883, 1, '1', 'U')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod) VALUES (883, 7, 'JOAO', 5)");
+				Db.Run("INSERT INTO CRTipV (CMEmpCod, CRTipCod, CRTipVDta, CRTipVCodC, CRTipVPar, CRTipVFil, CRTipVFlg, CRTipVVlr) VALUES (883, 5, '2026-12-10', 0, 0, 0, 'F', 150)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DtaE, CRMov2VlrA, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES " +
+					"(883, 1, '2026-11-20', 1, 7, '2026-12-10', 100, 'A', 'N', 'D'), (883, 1, '2026-11-21', 2, 7, '2026-12-11', 50, 'A', 'N', 'D')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlAb) VALUES (883, 1, '2026-11-20', 1, 1, 'A', 100), (883, 1, '2026-11-21', 2, 1, 'A', 50)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr37c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)883, (short)1, (short)5, new DateTime(2026, 12, 10), new DateTime(2026, 12, 12), "P", 0L, "TESTE" });
+				Assert.Equal("P|TESTE|2026-12-12", Convert.ToString(Db.Scalar("SELECT CONCAT(CRTipVFlg, '|', CRTipVUsuR, '|', DATE(CRTipVDtaP)) FROM CRTipV WHERE CMEmpCod = 883")));
+				Assert.Equal("1|F|0.0000;2|A|50.0000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMovSeq, '|', CRMov2Flag, '|', CRMov2VlrA) ORDER BY CRMovSeq SEPARATOR ';') FROM CRMov2 WHERE CMEmpCod = 883")));
+				Assert.Equal("1|F|2026-12-12;2|A|", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMovSeq, '|', CRMov3Flag, '|', IFNULL(DATE(CRMov3DtaP), '')) ORDER BY CRMovSeq SEPARATOR ';') FROM CRMov3 WHERE CMEmpCod = 883")));
+			}
+			finally { cleanup(); }
+		}
+		/// <summary>pcr16a (a counter sale: 031's wcr00, 018's wcm00a1 run it) takes the day's next sale number through pcr08b1 and
+		/// opens the sale (ttcr01a); a sale neither confirmed nor cancelled there leaves no rows, only the number taken.</summary>
+		[Fact]
+		public void CounterSaleTakesTheDaysNextNumber()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov2", "CRMov1", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 883"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (883, 1)");
+				Db.Run("INSERT INTO CRMov1 (CMEmpCod, CMFilCod, CRMovDta, CRMov1AuxS) VALUES (883, 1, CURDATE(), 41)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)883, (short)1, "EMPRESA", (short)1, (short)0, "", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr16a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(42, Convert.ToInt32(Db.Scalar("SELECT CRMov1AuxS FROM CRMov1 WHERE CMEmpCod = 883")));
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 883")));
+			}
+			finally { cleanup(); }
+		}
+		/// <summary>pcr37a (031's wcr02ef runs it) closes a customer's agreement period by instalment ("P"): an instalment due by the
+		/// closing date is sent whole (its agreement value), a later one is not, the receivable's open value becomes what was sent,
+		/// and the closing (CRTipV) records the total sent, the first due date and its number from pcr37j.</summary>
+		[Fact]
+		public void AgreementClosingSendsTheInstalmentsDue()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRTipV", "CRMov3", "CRMov2", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 883"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpFecCn) VALUES (883, 'S')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilFecCn) VALUES (883, 1, 'P')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrA, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (883, 1, '2026-11-20', 1, 7, 180, 'A', 'N', 'D')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3Flag, CRMov3VlAb) VALUES (883, 1, '2026-11-20', 1, 1, '2026-12-05', 'A', 100), (883, 1, '2026-11-20', 1, 2, '2027-01-05', 'A', 80)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)883, (short)1, (short)5, new DateTime(2026, 12, 10), new DateTime(2026, 12, 20), 7L, "JOAO", "S", 0L, "", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr37a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal("1|100.00|100.00|2026-12-05|F|1", Convert.ToString(Db.Scalar("SELECT CONCAT(CRTipVFil, '|', CAST(CRTipVVlr AS DECIMAL(12,2)), '|', CAST(CRTipVVlrO AS DECIMAL(12,2)), '|', CRTipVDPA, '|', CRTipVFlg, '|', CRTipVNroF) FROM CRTipV WHERE CMEmpCod = 883")));
+				Assert.Equal("A|100.00|5", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMov2Flag, '|', CAST(CRMov2VlrA AS DECIMAL(12,2)), '|', CRMov2TipC) FROM CRMov2 WHERE CMEmpCod = 883")));
+				Assert.Equal("1|A|100.00|100.00;2|A|80.00|0.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMov3Par, '|', CRMov3Flag, '|', CAST(CRMov3VlAb AS DECIMAL(12,2)), '|', CAST(CRMov3ConV AS DECIMAL(12,2))) ORDER BY CRMov3Par SEPARATOR ';') FROM CRMov3 WHERE CMEmpCod = 883")));
+			}
+			finally { cleanup(); }
+		}
+		/// <summary>pcr29a1 (033's wcr02m7 runs it) asks for an instalment's new due date (018's wcm08s1); with none given it says so
+		/// (wcm08h1) and the instalment keeps its date.</summary>
+		[Fact]
+		public void InstalmentKeepsItsDueDateWhenNoneIsGiven()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov3", "CRMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 883"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC) VALUES (883, 1, '2026-11-20', 1, 'JOAO')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO) VALUES (883, 1, '2026-11-20', 1, 1, '2027-01-05', 100)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)883, (short)1, new DateTime(2026, 11, 20), 1, (short)1, 0L, "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr29a1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(new DateTime(2027, 1, 5), Convert.ToDateTime(Db.Scalar("SELECT CRMov3DtaV FROM CRMov3 WHERE CMEmpCod = 883")));
+			}
+			finally { cleanup(); }
+		}
+		/// <summary>pcr15i stamps a sale with its commission payment date (CRMov2Dta2).</summary>
+		[Fact]
+		public void SaleTakesItsCommissionPaymentDate()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 883");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (883, 1, '2026-11-20', 1)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object[] args = { (short)883, (short)1, new DateTime(2026, 11, 20), 1, new DateTime(2026, 12, 14), "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr15i", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Assert.Equal(new DateTime(2026, 12, 14), Convert.ToDateTime(Db.Scalar("SELECT CRMov2Dta2 FROM CRMov2 WHERE CMEmpCod = 883")));
+			}
+			finally { cleanup(); }
+		}
+		/// <summary>pcr36b sets a product's minimum and maximum stock from a period's sales (past its prompt, whose answers are set here):
+		/// 7 sold, divided by 2 and rounded up, gives a minimum of 4; times 3, a maximum of 12.</summary>
+		[Fact]
+		public void StockLimitsFollowThePeriodsSales()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CETm2", "CRMov40", "CRMov20", "CEProF" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 883"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov20 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2ComV, CRMov2Flag, CRMov2VdaC) VALUES (883, 1, '2026-12-01', 1, 'R', 'A', 'N')");
+				Db.Run("INSERT INTO CRMov40 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Qtd, CRMov4Ite) VALUES (883, 1, '2026-12-01', 1, 501, 7, 1)");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo) VALUES (883, 501, 1)");
+				var context = new GxContext();
+				DataStoreUtil.LoadDataStores(context);
+				StartTestsConnection.Connect(context);
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr36b", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance;
+				pgm.GetType().GetMethod("initialize", f).Invoke(pgm, null);
+				foreach (var v in new object[] { "AV17Ec", (short)883, "AV16FilCod", (short)1, "AV9UsuNom", "TESTE", "AV10DtaIni", new DateTime(2026, 12, 1), "AV11DtaFin", new DateTime(2026, 12, 31), "AV13Dividir", (short)2, "AV14Multiplicar", (short)3 }.Select((x, i) => new { x, i }).GroupBy(p => p.i / 2, p => p.x))
+					pgm.GetType().GetField((string)v.First(), f).SetValue(pgm, v.Last());
+				pgm.GetType().GetMethod("executePrivate", f).Invoke(pgm, null);
+				Assert.Equal("4|12", Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CEProFEstM AS SIGNED), '|', CAST(CEProFEst_ AS SIGNED)) FROM CEProF WHERE CMEmpCod = 883")));
 			}
 			finally { cleanup(); }
 		}
