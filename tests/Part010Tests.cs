@@ -8,7 +8,7 @@ namespace Belnovo.Tests
 	/// <summary>010, API procedures: pcr08y3, which fills the caller's instalments from the API once pcr08y0 has its token.</summary>
 	public class Part010Tests
 	{
-		/// <summary>Without the API's token (no route to its host here) pcr08y3 asks nothing and leaves the collection as given.</summary>
+		/// <summary>Without the API's token (its host gives no answer) pcr08y3 asks nothing and leaves the collection as given.</summary>
 		[Fact]
 		public void InstalmentsStayAsGivenWithoutTheApiToken()
 		{
@@ -19,7 +19,10 @@ namespace Belnovo.Tests
 			var item = new GeneXus.Programs.SdtSDTWBMVP_SDTWBMVPItem();
 			given.Add(item, 0);
 			object[] args = { given };
-			GeneXus.Metadata.ClassLoader.Execute("fldapi", "GeneXus.Programs.pcr08y3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+			var proxy = System.Net.WebRequest.DefaultWebProxy;
+			System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:9/");   // the API's host is not asked from a test: no answer comes
+			try { GeneXus.Metadata.ClassLoader.Execute("fldapi", "GeneXus.Programs.pcr08y3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args); }
+			finally { System.Net.WebRequest.DefaultWebProxy = proxy; }
 			Assert.Same(item, Assert.Single((GxObjectCollection)args[0]));
 		}
 	}
