@@ -107,7 +107,7 @@ namespace Belnovo.Tests
 					var helper = (IDataStoreHelper)Activator.CreateInstance(type);
 					foreach (var cursor in helper.getCursors())
 					{
-						// A helper keeps empty the places of cursors whose statements no file holds (nothing runs them).
+						// A helper keeps empty (no cursor, or a cursor without its definition) the places of cursors whose statements no file holds (nothing runs them).
 						if (cursor == null || cursor.Def == null) continue;
 						var def = cursor.Def;
 						string sql = def.Sql;

@@ -33,7 +33,6 @@ namespace Belnovo.Tests
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("ANA PAGADORA", texts);
 				Assert.Contains("210,75", texts);
-				System.Console.WriteLine(texts);
 				Assert.Contains("CURITIBA", texts);
 			}
 			finally { Clean(); }

@@ -259,9 +259,10 @@ namespace Belnovo.Tests
 			campos.setValue("B");
 			Assert.Equal("B - Observações", list.getDescription());
 		}
-			/// <summary>pct01f, loaded from fldout2 as uwct01e runs it, writes a new text file with the inventory section (Bloco H)
+
+		/// <summary>pct01f, loaded from fldout2 as uwct01e runs it, writes a new text file with the inventory section (Bloco H)
 		/// asked for: H001, H005 with the month's last day and the stock value (balances of CT07A, kind 3), one H010 per product
-		/// of the group while that value is above zero, H990, then the closed block K of a 2026 period.</summary>
+		/// of the group while the block's stock value is above zero, H990, then the closed block K of a 2026 period.</summary>
 		[Fact]
 		public void TextFileHoldsTheInventoryBlockOfTheProductsWithStock()
 		{

@@ -468,7 +468,7 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomFa) VALUES (0, 1, 'LOJA')");
 			if (host) System.IO.File.WriteAllText("BELNOVO.EXE", "");
 			com.genexus.GXutil.MessageSink = t => { };
-			var first = new GxContext();
+			var first = new GxContext();   // connected as the program's start does, before the backup's own connect
 			DataStoreUtil.LoadDataStores(first);
 			StartTestsConnection.Connect(first);
 			Action run = () =>

@@ -2,7 +2,7 @@ using System;
 using GeneXus.Application;
 namespace GeneXus.Programs {
 	/// <summary>
-	/// pcp04q is in no file of the first commit. Its callers (pcp07c, and wgp01a, out) run it on an order's key before each pass
+	/// pcp04q is in no file of the first commit. Its callers (pcp07c and wgp01a) run it on an order's key before each pass
 	/// of the order transaction ttcp07a, and read the key back; nothing shows what it reads or writes. Written in the shortest
 	/// form that shows, as pcp04o: the values come back as given.
 	/// </summary>

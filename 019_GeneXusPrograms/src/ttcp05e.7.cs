@@ -344,7 +344,7 @@ namespace GeneXus.Programs
             pr_default.close(1);
             /* Using cursor T00BB6 */
             pr_default.execute(3, new Object[] {A25CMEmpCod, A26CMFilCod, A681CPMovDta, A682CPMovSeq, A2666CPMov4Ite});
-            // When the AbrId lookup finds no row, AbrFi is obtained from pce20e instead.
+            // When the line has no row, AbrFi is left blank.
             if ( (pr_default.getStatus(3) == 101) )
             {
                GXt_char1 = "";

@@ -261,12 +261,7 @@ namespace GeneXus.Programs
             GXt_char1 = "";
             // GXt_int2 and GXt_char1 are reset before the call because they are passed by ref and
             // may hold values from a previous call.
-            args = new Object[] {AV11Ec,AV12FilCod,AV10CMEmpNomFa,Gx_date,GXt_int2,GXt_char1,AV21V1,AV13UsuNom} ;
-            ClassLoader.Execute( "fldcp", "GeneXus.Programs.pcp04a", new Object[] {context,remoteHandle,base.context}, "execute", args) ;
-            if ( ( args != null ) && ( args.Length == 8 ) )
-            {
-               AV11Ec = (short)(args[0]) ; AV12FilCod = (short)(args[1]) ; AV10CMEmpNomFa = (string)(args[2]) ; Gx_date = (DateTime)(args[3]) ; AV21V1 = (short)(args[6]) ; AV13UsuNom = (string)(args[7]) ;
-            }
+            new pcp04a(context, remoteHandle, base.context ).execute( ref  AV11Ec, ref  AV12FilCod, ref  AV10CMEmpNomFa, ref  Gx_date, ref  GXt_int2, ref  GXt_char1, ref  AV21V1, ref  AV13UsuNom) ;
          }
          eventLevelResetContext();
       }

@@ -507,7 +507,7 @@ namespace GeneXus.Programs {
 						if ( AV39CMTopCod == 0 )
 						{
 							args = new Object[] {AV115Ec, AV117FilCod, AV12CMEmpNomFan, AV39CMTopCod, AV75Cancelar, AV150MostrarTodosTipOp, "", AV11CMUsuNom};
-							ClassLoader.Execute("fldcrwp2", "GeneXus.Programs.wcr03k", new Object[] {context, remoteHandle, jContext}, "execute", args);
+							ClassLoader.Execute("fldcrwp", "GeneXus.Programs.wcr03k", new Object[] {context, remoteHandle, jContext}, "execute", args);
 							if ( ( args != null ) && ( args.Length == 8 ) )
 							{
 								AV115Ec = (short)(args[0]);
@@ -523,7 +523,7 @@ namespace GeneXus.Programs {
 					else
 					{
 						args = new Object[] {AV115Ec, AV117FilCod, AV12CMEmpNomFan, AV39CMTopCod, AV75Cancelar, AV150MostrarTodosTipOp, "", AV11CMUsuNom};
-						ClassLoader.Execute("fldcrwp2", "GeneXus.Programs.wcr03k", new Object[] {context, remoteHandle, jContext}, "execute", args);
+						ClassLoader.Execute("fldcrwp", "GeneXus.Programs.wcr03k", new Object[] {context, remoteHandle, jContext}, "execute", args);
 						if ( ( args != null ) && ( args.Length == 8 ) )
 						{
 							AV115Ec = (short)(args[0]);

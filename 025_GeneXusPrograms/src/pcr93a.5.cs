@@ -164,7 +164,7 @@ namespace GeneXus.Programs {
                // The error file is handed to wce02s3 before it is deleted. Deleting it first would
                // leave nothing to report.
                args = new Object[] {AV16CMEmpCod, AV19CMFilCod, AV106CMEmpNomFa, AV107UsuNom, AV87Arquivo3};
-               ClassLoader.Execute("fldcewp", "GeneXus.Programs.wce02s3", new Object[] {context, remoteHandle, jContext}, "execute", args);
+               ClassLoader.Execute("fldcrpro5", "GeneXus.Programs.wce02s3", new Object[] {context, remoteHandle, jContext}, "execute", args);
                if ( ( args != null ) && ( args.Length == 5 ) )
                {
                   AV16CMEmpCod = (short)(args[0]);

@@ -460,7 +460,7 @@ namespace GeneXus.Programs
 							GXutil.msg( this, Gx_msg );
 							AV8Erro = "S";
 							args = new Object[] {AV24CMEmpCod,AV23CMFilCod,AV32CMEmpNomFa,AV33UsuNom,AV28Arquivo3} ;
-							ClassLoader.Execute("fldcewp","GeneXus.Programs.wce02s3", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+							ClassLoader.Execute("fldcrpro5","GeneXus.Programs.wce02s3", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 							if ( ( args != null ) && ( args.Length == 5 ) )
 							{
 								AV24CMEmpCod = (short)(args[0]) ;
@@ -539,7 +539,7 @@ namespace GeneXus.Programs
 				if ( AV15ret == 9 )
 				{
 					args = new Object[] {AV24CMEmpCod,AV23CMFilCod,AV32CMEmpNomFa,AV33UsuNom,AV28Arquivo3} ;
-					ClassLoader.Execute("fldcewp","GeneXus.Programs.wce02s3", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+					ClassLoader.Execute("fldcrpro5","GeneXus.Programs.wce02s3", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 					if ( ( args != null ) && ( args.Length == 5 ) )
 					{
 						AV24CMEmpCod = (short)(args[0]) ;

@@ -490,7 +490,7 @@ namespace GeneXus.Programs {
                      // The error file path is handed to wce02s3, which runs before the file is
                      // deleted below.
                      args = new Object[] {(short)AV17CMEmpCod,(short)AV19CMFilCod,(string)AV18CMEmpNomFa,(string)AV28UsuNom,(string)AV11Arquivo3} ;
-                     ClassLoader.Execute("fldcewp","GeneXus.Programs.wce02s3", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+                     ClassLoader.Execute("fldcrpro5","GeneXus.Programs.wce02s3", new Object[] {context ,remoteHandle, jContext}, "execute", args);
                      if ( ( args != null ) && ( args.Length == 5 ) )
                      {
                         AV17CMEmpCod = (short)(args[0]) ;

@@ -468,7 +468,7 @@ namespace GeneXus.Programs {
                      jContext.msgStatus("* ERRO * - Processando Protocolo de retorno...");
                      args = new Object[] {(short)AV17CMEmpCod,(short)AV19CMFilCod,(string)AV18CMEmpNomFa,(string)AV28UsuNom,(string)AV11Arquivo3} ;
                      // wce02s3 shows the contents of the error file to the user.
-                     ClassLoader.Execute("fldcewp","GeneXus.Programs.wce02s3", new Object[] {context, remoteHandle, jContext}, "execute", args);
+                     ClassLoader.Execute("fldcrpro5","GeneXus.Programs.wce02s3", new Object[] {context, remoteHandle, jContext}, "execute", args);
                      if ( ( args != null ) && ( args.Length == 5 ) )
                      {
                         AV17CMEmpCod = (short)(args[0]) ;

@@ -438,7 +438,7 @@ namespace GeneXus.Programs
                   }
                   // After the message, wce02s3 shows the content of the error file to the user.
                   args = new Object[] {(short)AV11CMEmpCod,(short)AV13CMFilCod,(string)AV12CMEmpNomFa,(string)AV21UsuNom,(string)AV69ArquivoErr} ;
-                  ClassLoader.Execute("fldcewp","GeneXus.Programs.wce02s3", new Object[] {context, remoteHandle, jContext }, "execute", args);
+                  ClassLoader.Execute("fldcrpro5","GeneXus.Programs.wce02s3", new Object[] {context, remoteHandle, jContext }, "execute", args);
                   if ( ( args != null ) && ( args.Length == 5 ) )
                   {
                      AV11CMEmpCod = (short)(args[0]) ;

@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
                      // The error file path is passed on so its content can be shown after the user
                      // confirms the message.
                      args = new Object[] {(short)AV11CMEmpCod,(short)AV13CMFilCod,(string)AV12CMEmpNomFa,(string)AV21UsuNom,(string)AV69ArquivoErr} ;
-                     ClassLoader.Execute("fldcewp","GeneXus.Programs.wce02s3", new Object[] {context, remoteHandle, jContext}, "execute", args);
+                     ClassLoader.Execute("fldcrpro5","GeneXus.Programs.wce02s3", new Object[] {context, remoteHandle, jContext}, "execute", args);
                      if ( ( args != null ) && ( args.Length == 5 ) )
                      {
                         AV11CMEmpCod = (short)(args[0]) ;

@@ -346,7 +346,7 @@ namespace GeneXus.Programs {
                      AV183Pgmname = (string)(args[7]) ;
                   }
                   args = new Object[] {AV11CMEmpCod, AV13CMFilCod, AV12CMEmpNomFa, AV21UsuNom, AV69ArquivoErr} ;
-                  ClassLoader.Execute("fldcewp", "GeneXus.Programs.wce02s3", new Object[] {context, remoteHandle, jContext}, "execute", args);
+                  ClassLoader.Execute("fldcrpro5", "GeneXus.Programs.wce02s3", new Object[] {context, remoteHandle, jContext}, "execute", args);
                   if ( ( args != null ) && ( args.Length == 5 ) )
                   {
                      AV11CMEmpCod = (short)(args[0]) ;

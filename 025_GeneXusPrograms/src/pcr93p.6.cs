@@ -487,7 +487,7 @@ namespace GeneXus.Programs
 						// After the message, the error file path is passed on so the error can be
 						// displayed.
 						args = new Object[] {AV11CMEmpCod, AV13CMFilCod, AV12CMEmpNomFa, AV21UsuNom, AV69ArquivoErr} ;
-						ClassLoader.Execute("fldcewp", "GeneXus.Programs.wce02s3", new Object[] {context, remoteHandle, jContext}, "execute", args);
+						ClassLoader.Execute("fldcrpro5", "GeneXus.Programs.wce02s3", new Object[] {context, remoteHandle, jContext}, "execute", args);
 						if ( ( args != null ) && ( args.Length == 5 ) )
 						{
 							AV11CMEmpCod = (short)(args[0]) ;

@@ -42,7 +42,7 @@ namespace GeneXus.Programs {
                while ( AV75CMTOPCod == 0 )
                {
                   args = new Object[] {A25CMEmpCod, A26CMFilCod, AV8CMEmpNomFa, AV75CMTOPCod, AV77Cancelar, "T", "", AV7UsuNom} ;
-                  ClassLoader.Execute("fldcrwp2", "GeneXus.Programs.wcr03k", new Object[] {context, remoteHandle, base.context}, "execute", args) ;
+                  ClassLoader.Execute("fldcrwp", "GeneXus.Programs.wcr03k", new Object[] {context, remoteHandle, base.context}, "execute", args) ;
                   if ( ( args != null ) && ( args.Length == 8 ) )
                   {
                      A25CMEmpCod = (short)(args[0]) ;

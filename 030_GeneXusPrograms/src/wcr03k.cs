@@ -23,7 +23,6 @@ namespace GeneXus.Programs {
       {
          this.context = context;
          IsMain = false;
-         dsDefault = context.GetDataStore("Default");
       }
 
       public wcr03k( IGxContext context ,
@@ -32,7 +31,6 @@ namespace GeneXus.Programs {
       {
          this.context = context;
          IsMain = false;
-         dsDefault = context.GetDataStore("Default");
       }
 
       public override string getObjectName( ) { return "wcr03k"; }
@@ -307,10 +305,7 @@ namespace GeneXus.Programs {
       protected short A4123CMTOPCod ;
       protected string A4124CMTOPDes ;
       protected string A4125CMTOPE_S ;
-      protected bool returnInSub ;
-      protected IGxDataStore dsDefault ;
-      protected IGxContext context ;
-      protected bool IsMain ;
+      protected new IGxContext context ;
       protected subwcr03k__grid1 subwcr03k__grid1 ;
       protected IDataStoreProvider pr_default ;
       protected short[] W03K2_A4123CMTOPCod ;

@@ -1160,7 +1160,7 @@ namespace GeneXus.Programs {
                   // The issuing branch is passed in and can come back changed from the lookup.
                   // Both it and the chosen operation are written into the grid row.
                   args = new Object[] {AV9Ec,AV39NF_CMFilCod,AV7CMEmpNomFa,AV49CMTOPCod,"","T","",AV19UsuNom} ;
-                  ClassLoader.Execute("fldcrwp2","GeneXus.Programs.wcr03k", new Object[] {context, remoteHandle, base.context}, "execute", args);
+                  ClassLoader.Execute("fldcrwp","GeneXus.Programs.wcr03k", new Object[] {context, remoteHandle, base.context}, "execute", args);
                   if ( ( args != null ) && ( args.Length == 8 ) )
                   {
                      AV9Ec = (short)(args[0]);

@@ -85,11 +85,6 @@ namespace GeneXus.Utils
 	/// <summary>A 1-based collection of untyped items (psql021amd's list of SQL statements; psql021md keeps it as an IGxCollection).</summary>
 	public partial class GxSimpleCollection : GxSimpleCollection<object>, IGxCollection
 	{
-		/// <summary>Inserts at the 1-based position; 0 or past the end appends.</summary>
-		public void Add(object item, int index)
-		{
-			if (index <= 0 || index > Count) base.Add(item); else Insert(index - 1, item);
-		}
 
 		/// <summary>Removes the item at the 1-based position.</summary>
 		public void RemoveItem(int i) => RemoveAt(i - 1);
