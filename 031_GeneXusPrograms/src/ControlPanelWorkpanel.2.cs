@@ -1,11 +1,13 @@
 using System;
 using System.Drawing.Imaging;
 using System.Data.SqlTypes;
+using GeneXus.DB;
 using GeneXus.Utils;
+using GeneXus.Web.Security;
 
 namespace GeneXus.Programs
 {
-	public partial class wcp00 : com.genexus.ui.GXWorkpanel
+	public partial class ControlPanelWorkpanel : com.genexus.ui.GXWorkpanel
 	{
 		/// <summary>
 		/// The five ClearProgramNameOnAutoConfig methods are identical; a change to one belongs in
@@ -173,6 +175,10 @@ namespace GeneXus.Programs
 				returnInSub = true;
 				cleanup();
 			}
+		}
+
+		protected void nextLoad()
+		{
 		}
 
 		protected void HandleNextLoad()

@@ -6,8 +6,28 @@ using GeneXus.Utils;
 using com.genexus.ui;
 
 namespace GeneXus.Programs {
-   public partial class wcp00 : GXWorkpanel
+   public partial class ControlPanelWorkpanel : GXWorkpanel
    {
+      /// <summary>
+      /// Exit hook. It re-runs the window-start routine first, so the window state is set again
+      /// even while the panel is closing.
+      /// </summary>
+      public override void GXExit( )
+      {
+         // Called before the returnInSub test, so it runs whatever value that flag holds.
+         OnWindowStart();
+         // If a subroutine has asked to return, this leaves early. Nothing after this block runs
+         // in that case.
+         if (returnInSub)
+         {
+            if (canCleanup( ))
+            {
+               returnInSub = true;
+            }
+            return;
+         }
+      }
+
       /// <summary>
       /// Shared start routine, called both when the window opens and from GXExit. The pair of
       /// eventLevel calls brackets the state change the same way each menu handler brackets its

@@ -153,8 +153,8 @@ namespace GeneXus.Programs
 			AV170Logotipo_GXI = "";
 			AV124CMPrgCmp = new String[60] ;
 			GX_I = 1;
-			// LoopIndex runs from 1 to 60 and is shifted to a 0-based slot, so LoopIndex 60 fills
-			// ProgramComponents[59]. Every slot starts as "" rather than null. The same LoopIndex
+			// GX_I runs from 1 to 60 and is shifted to a 0-based slot, so GX_I 60 fills
+			// AV124CMPrgCmp[59]. Every slot starts as "" rather than null. The same GX_I
 			// is reused by the later loops, and each of them sets it back to 1 first.
 			while ( GX_I <= 60 )
 			{
@@ -296,8 +296,8 @@ namespace GeneXus.Programs
 			// Each inner array holds one cursor's output buffers, and they are passed by position.
 			// Adding, removing or reordering a buffer here has to match the cursor definitions in
 			// wcr02b__default, or values land in the wrong fields. The cursors run in the same
-			// order as the arrays: Query2, Query3, Query4, Query5, Query6, Query7, Query8, then
-			// Query10.
+			// order as the arrays: W009S2, W009S3, W009S4, W009S5, W009S6, W009S7, W009S8, then
+			// W009S10.
 			pr_default = new DataStoreProvider(context, new wcr02b__default(),
 				new Object[][] {
 					new Object[] {

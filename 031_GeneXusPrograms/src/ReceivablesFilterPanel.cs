@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
          // Paired with eventLevelResetContext at the end; keep both around all the work.
          eventLevelContext();
          GX_I = 1;
-         // LoopIndex runs 1 to 100 while the array is zero-based, so this clears slots 0 to 99.
+         // GX_I runs 1 to 100 while the array is zero-based, so this clears slots 0 to 99.
          while ( GX_I <= 100 )
          {
             AV96Programa_Autoridade[GX_I-1] = "";

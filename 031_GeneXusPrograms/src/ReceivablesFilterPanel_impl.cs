@@ -262,8 +262,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// These fields back the ref arguments of execute: EcCode, BranchCode2, BranchStart,
-      /// BranchEnd, ReceivableTypeStart, ReceivableTypeEnd, FirstValue and ContractType, together
+      /// These fields back the ref arguments of execute: AV15Ec, AV39FilCod, AV16FilIni,
+      /// AV17FilFin, AV45CRTipCodIni, AV44CRTipCodFin, AV20V1 and AV21TipCon, together
       /// with the fields declared further down.
       /// </summary>
       short AV15Ec ;
@@ -381,7 +381,7 @@ namespace GeneXus.Programs
       decimal AV93CRMov2VlrAberto ;
       decimal AV92CRMov2VlrVdaLiq ;
       /// <summary>
-      /// ClientSpecialty and UserName are the two string filters that go back through execute.
+      /// AV46CRCliSpc and AV22UsuNom are the two string filters that go back through execute.
       /// </summary>
       string AV46CRCliSpc ;
       string AV22UsuNom ;
@@ -513,7 +513,7 @@ namespace GeneXus.Programs
       bool subSf1_mustRepaint ;
       bool n40000GXC1 ;
       /// <summary>
-      /// CompanyFantasyName is the third string passed through execute, which makes fourteen
+      /// AV38CMEmpNomFa is the third string passed through execute, which makes fourteen
       /// round-tripped fields in all.
       /// </summary>
       string AV38CMEmpNomFa ;
