@@ -1,4 +1,7 @@
 using System;
+using System.Reflection;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
 using MySqlConnector;
 
 namespace Belnovo.Tests
@@ -20,6 +23,27 @@ namespace Belnovo.Tests
 				}
 			}
 		}
+
+		/// <summary>A context connected as the program's start connects (StartTestsConnection).</summary>
+		public static IGxContext Connect()
+		{
+			IGxContext context = new GxContext();
+			DataStoreUtil.LoadDataStores(context);
+			StartTestsConnection.Connect(context);
+			return context;
+		}
+
+		/// <summary>A class of the program, made as ClassLoader makes it when a caller loads it from its part.</summary>
+		public static object Open(IGxContext context, string assembly, string name) =>
+			GeneXus.Metadata.ClassLoader.GetInstance(assembly, "GeneXus.Programs." + name, new object[] { context, -1, new com.genexus.ModelContext(null) });
+
+		/// <summary>Runs a class's execute as its callers do through ClassLoader; args hands back what it changed.</summary>
+		public static void Call(IGxContext context, string assembly, string name, object[] args) =>
+			GeneXus.Metadata.ClassLoader.Execute(Open(context, assembly, name), "execute", args);
+
+		/// <summary>A field of a panel or procedure, public or not.</summary>
+		public static object Field(object o, string name) =>
+			o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
 		public static object Scalar(string sql, params object[] values)
 		{
