@@ -16,15 +16,7 @@ namespace Belnovo.Tests
 	/// <summary>The modules' jobs: API billing (010, 025), bank accounts (011), stock (012), receivables (020, 022, 023, 024), containers voucher (029), loading maps (030), Pix sales (031), cash (034), expense labels (035), the Scanntech monitor (036), the agenda purge (038), purchases (039), user history (037/041), the fuel station's cashier summary (042).</summary>
 	public class ModuleTests
 	{
-		static IGxContext Connected()
-		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			return context;
-		}
 
-		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
 
 		/// <summary>010 and 025: the stored month (a year back, not the open month) is posted as {"sdtApi":...} with the sales that
 		/// pcr70f (fldcrpro5) classes as such: cash sales, commission code "D", flag "C" with codes blank/2/R/S and the listed codes
@@ -56,7 +48,7 @@ namespace Belnovo.Tests
 					return request.Request.HttpMethod + " " + request.Request.Url.AbsolutePath + " " + body;
 				});
 				var client = new GxHttpClient { Host = "127.0.0.1", Port = 18111 };
-				new pcr08y11(Connected(), -1, null).execute(912, stored, 4321, client);
+				new pcr08y11(Db.Connect(), -1, null).execute(912, stored, 4321, client);
 				Assert.Equal(0, client.ErrCode);
 				Assert.Equal("POST /APICLIENTES/FaturamentoCliente {\"sdtApi\":{\"An18\":4321,\"Bn18\":121,\"Cn18\":0,\"Dn18\":" + stored.Year + ",\"En18\":" + stored.Month + ",\"Av100\":\"\"} }", served.Result);
 				Assert.Equal(stored.AddMonths(1), Convert.ToDateTime(Db.Scalar("SELECT CMEmpUltEn FROM CmEmp WHERE CMEmpCod = 912")));
@@ -80,11 +72,11 @@ namespace Belnovo.Tests
 				"(911,1,7,4,'2026-12-13','X','C',500),(911,1,7,5,'2026-12-12','','C',70),(911,1,8,6,'2026-12-13','','C',9),(911,1,7,7,'2026-12-13','','D',10)");
 			try
 			{
-				var context = Connected();
+				var context = Db.Connect();
 				object[] credits = { (short)911, (short)1, (short)7, new DateTime(2026, 12, 13), "C", 999m };
-				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc17a1", new object[] { context, -1, null }, "execute", credits);
+				Db.Call(context, "fldcc", "pcc17a1", credits);
 				object[] debits = { (short)911, (short)1, (short)7, new DateTime(2026, 12, 13), "D", 999m };
-				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc17a1", new object[] { context, -1, null }, "execute", debits);
+				Db.Call(context, "fldcc", "pcc17a1", debits);
 				Assert.Equal(125m, (decimal)credits[5]);
 				Assert.Equal(50m, (decimal)debits[5]);
 			}
@@ -99,12 +91,12 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CEProA WHERE CMEmpCod = 912");
 			try
 			{
-				IGxContext context = Connected();
+				IGxContext context = Db.Connect();
 				foreach (var step in new[] { new[] { "S", "S" }, new[] { "N", "N" }, new[] { "X", "N" } })
 				{
 					string flag = step[0], stored = step[1];
 					object[] args = { (short)912, 555L, flag, "SUPERVISOR" };
-					GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce16i1", new object[] { context, -1, null }, "execute", args);
+					Db.Call(context, "fldcepro", "pce16i1", args);
 					Assert.Equal(0, context.Gx_err);
 					Assert.Equal(stored, (string)Db.Scalar("SELECT CEProAPesA FROM CEProA WHERE CMEmpCod = 912 AND CEProACod = 555"));
 				}
@@ -123,7 +115,7 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CRMovG WHERE CMEmpCod = 920");
 			try
 			{
-				var context = Connected();
+				var context = Db.Connect();
 				string oper = "G", commit = "S", contract = "CONTRATO 77", mark = "X", program = "PCR102A";
 				short company = 920, branch = 1, key = 3;
 				DateTime day = new DateTime(2026, 12, 13), due = new DateTime(2026, 12, 20);
@@ -155,7 +147,7 @@ namespace Belnovo.Tests
 			try
 			{
 				object[] args = { (short)923, (short)1, 923001L };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51de", new object[] { Connected(), -1, null }, "execute", args);
+				Db.Call(Db.Connect(), "fldcrpro3", "pcr51de", args);
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CENFK WHERE CMEmpCod = 923")));
 				Assert.Equal("1 V 1 100.00 99", Convert.ToString(Db.Scalar(
 					"SELECT CONCAT_WS(' ', CENFKDet, CENFKInd, CENFKtPag, CENFKvPag, CENFKBandC) FROM CENFK WHERE CMEmpCod = 923 AND CMFilCod = 1 AND CENFCSeq = 923001")));
@@ -178,7 +170,7 @@ namespace Belnovo.Tests
 			try
 			{
 				object[] args = { (short)924, (long)924001, "BOL", "", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr14d", new object[] { Connected(), -1, null }, "execute", args);
+				Db.Call(Db.Connect(), "fldcrpro4", "pcr14d", args);
 				Assert.Equal("BOL", args[3]);
 				const string first = " FROM CRCli WHERE CMEmpCod = 924 AND CRCliCod = 924001";
 				Assert.Equal(("BOL", "SUPERVISOR"), ((string)Db.Scalar("SELECT CRCliTipBo" + first), (string)Db.Scalar("SELECT CRCliCUsu" + first)));
@@ -197,7 +189,7 @@ namespace Belnovo.Tests
 			try
 			{
 				object[] args = { (short)983, (long)1, "", "CRCLIATI", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr14b", new object[] { Connected(), -1, null }, "execute", args);
+				Db.Call(Db.Connect(), "fldcrpro4", "pcr14b", args);
 				Assert.Equal("|SUPERVISOR|1", Db.Scalar("SELECT CONCAT(CRCliAti, '|', CRCliCUsu, '|', CRCliCDta = CURDATE()) FROM CRCli WHERE CMEmpCod = 983 AND CRCliCod = 1"));
 				Assert.Equal("D", Db.Scalar("SELECT CRCliAti FROM CRCli WHERE CMEmpCod = 983 AND CRCliCod = 2"));
 			}
@@ -213,9 +205,9 @@ namespace Belnovo.Tests
 				"(1, 1, CURDATE(), 922001, 5, CURDATE(), 3.00, 'A'), (1, 1, CURDATE(), 922001, 5, CURDATE(), 4.00, 'A'), (1, 2, CURDATE(), 922001, 5, CURDATE(), 3.00, 'A')");
 			try
 			{
-				IGxContext context = Connected();
+				IGxContext context = Db.Connect();
 				object[] args = { (short)1, (short)1, DateTime.Today, 922001, DateTime.Today, 3m, "F", "", "", DateTime.Now, 0, "Y" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr101a", new object[] { context, -1, null }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr101a", args);
 				Assert.Equal("F", Db.Scalar("SELECT CRMovASts FROM CRMovA WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CRMovSeq = 922001 AND CRMovASeq = 3"));
 				Assert.Equal("A", Db.Scalar("SELECT CRMovASts FROM CRMovA WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CRMovSeq = 922001 AND CRMovASeq = 4"));
 				Assert.Equal("A", Db.Scalar("SELECT CRMovASts FROM CRMovA WHERE CMEmpCod = 1 AND CMFilCod = 2 AND CRMovSeq = 922001"));
@@ -246,7 +238,7 @@ namespace Belnovo.Tests
 			try
 			{
 				object[] args = { (short)1, (short)1, DateTime.Today, 922101, "REFAZER" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr09b1", new object[] { Connected(), -1, null }, "execute", args);
+				Db.Call(Db.Connect(), "fldcrpro2", "pcr09b1", args);
 				foreach (var t in tables)
 					Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + t + " WHERE CMEmpCod = 1 AND CRMovSeq = 922101")));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 1 AND CRMovSeq = 922102")));
@@ -271,19 +263,19 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRCCV (CMEmpCod, CMFilCod, CRCCVCod, CEProCod, CRCCVProCo, CRCCVORG, CRCCVUSU, CRCCVPRG) VALUES (929, 1, 929001, 92901, 92901, 'V', 'TESTE', 'PCR79A')");
 			try
 			{
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr26b", new object[] { Connected(), -1, null });
+				object trn = Db.Open(Db.Connect(), "fldcrtrn3", "ttcr26b");
 				object[] args = { (short)929, (short)1, "", 929001L, "", "V", "", "" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Assert.Equal("N", (string)args[4]);
 				var panel = (com.genexus.ui.GXWorkpanel)trn;
-				((com.genexus.ui.GUIObject)Field(trn, "dynCRCCVCon1V")).setValue("VAS1");
-				((com.genexus.ui.GUIObject)Field(trn, "edtCRCCVPro1Q")).setValue((short)3);
-				((com.genexus.ui.GUIObject)Field(trn, "edtCRCCVNroAu")).setValue(4455667788L);
-				((com.genexus.ui.GUIObject)Field(trn, "edtCRCCVObs")).setValue("TESTE 029");
+				((com.genexus.ui.GUIObject)Db.Field(trn, "dynCRCCVCon1V")).setValue("VAS1");
+				((com.genexus.ui.GUIObject)Db.Field(trn, "edtCRCCVPro1Q")).setValue((short)3);
+				((com.genexus.ui.GUIObject)Db.Field(trn, "edtCRCCVNroAu")).setValue(4455667788L);
+				((com.genexus.ui.GUIObject)Db.Field(trn, "edtCRCCVObs")).setValue("TESTE 029");
 				foreach (string control in new[] { "dynCRCCVCon1V", "edtCRCCVPro1Q", "edtCRCCVNroAu", "edtCRCCVObs" })
-					panel.updateAttributes(Field(trn, control));
-				panel.actionEventDispatch(Field(trn, "bttBtn_enter1"));
-				Assert.Equal("S", (string)Field(trn, "AV11EftLct"));
+					panel.updateAttributes(Db.Field(trn, control));
+				panel.actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.Equal("S", (string)Db.Field(trn, "AV11EftLct"));
 				Assert.Equal("VAS1|3|4455667788|TESTE 029", Db.Scalar("SELECT CONCAT(TRIM(CRCCVCon1V), '|', CRCCVPro1Q, '|', CRCCVNroAu, '|', CRCCVObs) FROM CRCCV WHERE CMEmpCod = 929 AND CMFilCod = 1 AND CRCCVCod = 929001"));
 			}
 			finally { cleanup(); }
@@ -305,7 +297,7 @@ namespace Belnovo.Tests
 				string name = "", user = "SUPERVISOR";
 				panel.execute(ref company, ref branch, ref name, ref v1, ref user);
 				var maps = new SortedDictionary<int, int>();
-				for (var rows = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1")).elements(); rows.hasMoreElements(); )
+				for (var rows = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGridelement1")).elements(); rows.hasMoreElements(); )
 				{
 					var row = (subwcr03eg__gridelement1)rows.nextElement();
 					if (row.getCRMovSeq() >= 930001 && row.getCRMovSeq() <= 930009) maps[row.getCRMovSeq()] = row.getVNroAux();
@@ -334,14 +326,14 @@ namespace Belnovo.Tests
 				string name = "", user = "SUPERVISOR";
 				panel.execute(ref company, ref branch, ref name, ref user);
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGridcontrol1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGridcontrol1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02es__gridcontrol1)e.nextElement();
 					rows.Add(row.getVTabela().Trim() + " " + row.getVCRMov2CodCliFor() + " " + row.getVCRMov2PixVlr().ToString("0.00") + "/" + row.getVCRMov2VlrOrg().ToString("0.00"));
 				}
 				Assert.Equal(new[] { "CRMOV2 501 40.00/100.00", "CRMOV6 601 25.50/25.50" }, rows);
-				Assert.Equal(125.50m, (decimal)Field(panel, "AV190VlrTot"));
-				Assert.Equal(65.50m, (decimal)Field(panel, "AV193VlrPix"));
+				Assert.Equal(125.50m, (decimal)Db.Field(panel, "AV190VlrTot"));
+				Assert.Equal(65.50m, (decimal)Db.Field(panel, "AV193VlrPix"));
 			}
 			finally
 			{
@@ -356,7 +348,7 @@ namespace Belnovo.Tests
 		{
 			Db.Run("DELETE FROM CxCxa WHERE CMEmpCod = 934");
 			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaFlag) VALUES (934,1,'2026-12-13',1,'F'),(934,1,'2026-12-13',2,'F'),(934,1,'2026-12-12',1,'F')");
-			var context = Connected();
+			var context = Db.Connect();
 			short company = 934, branch = 1, register = 1;
 			DateTime day = new DateTime(2026, 12, 13);
 			string flag = "", operation = "A", user = "OPERADOR";
@@ -380,11 +372,11 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO DSSgr (CMEmpCod, DSGrpCod, DSSgrCod, DSSgrDes) VALUES (935, 12, 3, 'DIESEL')");
 			try
 			{
-				IGxContext context = Connected();
+				IGxContext context = Db.Connect();
 				Func<int, int, string, string> label = (group, subgroup, model) =>
 				{
 					object[] args = { (short)935, group, subgroup, "INICIAL", model };
-					GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.pds07e", new object[] { context, -1, null }, "execute", args);
+					Db.Call(context, "fldds", "pds07e", args);
 					return (string)args[3];
 				};
 				Assert.Equal("DESPESA - GRUPO: 12 - COMBUSTIVEL SUBGRUPO: 3DIESEL", label(12, 3, "C"));
@@ -438,9 +430,9 @@ namespace Belnovo.Tests
 			}
 			try
 			{
-				IGxContext context = Connected();
+				IGxContext context = Db.Connect();
 				object[] args = { (short)938, (short)505, "", DateTime.Today, DateTime.Today, DateTime.Today, DateTime.Today, "4", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldout1", "GeneXus.Programs.pca11r", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldout1", "pca11r", args);
 				Assert.Equal(3L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMAge WHERE CMEmpCod = 938")));
 				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMAge WHERE CMEmpCod = 938 AND CMFilCod = 505 AND CMAgeFlg = 'A' AND CMAgeDta = ?", old)));
 				foreach (var t in new[] { "CMAgA", "CMAgP", "CMAgx" })
@@ -470,15 +462,15 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CPMovI (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) VALUES (939,1,?,78)", day);
 			try
 			{
-				IGxContext context = Connected();
+				IGxContext context = Db.Connect();
 				object[] args = { (short)939, (short)1, day, 77, "C" };
-				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pgp01", new object[] { context, -1, null }, "execute", args);
+				Db.Call(context, "fldout2", "pgp01", args);
 				Assert.Equal("C", Db.Scalar("SELECT CPMov2Flag FROM CPMov2 WHERE CMEmpCod = 939 AND CPMovSeq = 77"));
 				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CPMov3 WHERE CMEmpCod = 939 AND CPMovSeq = 77 AND CPMov3Flag = 'C'")));
 				Assert.Equal(12.5m, Convert.ToDecimal(Db.Scalar("SELECT CPMov4QtdC FROM CPMov4 WHERE CMEmpCod = 939 AND CPMovSeq = 77")));
 				Assert.Equal("A", Db.Scalar("SELECT CPMov2Flag FROM CPMov2 WHERE CMEmpCod = 939 AND CPMovSeq = 78"));
 				args = new object[] { (short)939, (short)1, day, 78, "X" };
-				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pgp01", new object[] { context, -1, null }, "execute", args);
+				Db.Call(context, "fldout2", "pgp01", args);
 				foreach (var t in new[] { "CPMov2", "CPMov3", "CPMov4", "CPMovI" })
 					Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + t + " WHERE CMEmpCod = 939 AND CPMovSeq = 78")));
 			}
@@ -488,7 +480,7 @@ namespace Belnovo.Tests
 		static object[] UserHistory(IGxContext context, DateTime day, DateTime entry, string op)
 		{
 			object[] args = {(short)914, "TESTE41", day, entry, op};
-			GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pcf01e", new object[] {context, -1, null}, "execute", args);
+			Db.Call(context, "fldout4", "pcf01e", args);
 			return args;
 		}
 
@@ -502,7 +494,7 @@ namespace Belnovo.Tests
 			DateTime day = new DateTime(2026, 12, 13), first = new DateTime(1753, 1, 1, 8, 0, 0);
 			try
 			{
-				var context = Connected();
+				var context = Db.Connect();
 				UserHistory(context, day, first, "I");
 				UserHistory(context, day, first, "I");
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMUsH WHERE CMEmpCod = 914 AND CMUsuNom = 'TESTE41' AND CMUsHDta = ?", day)));
@@ -533,7 +525,7 @@ namespace Belnovo.Tests
 				string name = "", user = "SUPERVISOR";
 				DateTime day = new DateTime(2026, 12, 13);
 				panel.execute(ref company, ref branch, ref name, ref day, ref user);
-				Assert.Equal(470.50m, ((GeneXus.Windows.GUIObjectDecimal2)Field(panel, "edtavPocf3vlrfin")).getValue());
+				Assert.Equal(470.50m, ((GeneXus.Windows.GUIObjectDecimal2)Db.Field(panel, "edtavPocf3vlrfin")).getValue());
 			}
 			finally
 			{

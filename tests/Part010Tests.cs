@@ -12,16 +12,14 @@ namespace Belnovo.Tests
 		[Fact]
 		public void InstalmentsStayAsGivenWithoutTheApiToken()
 		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
+			IGxContext context = Db.Connect();
 			var given = new GxObjectCollection(context, "SDTWBMVP.SDTWBMVPItem", "SIL3000EV3092018", "SdtSDTWBMVP_SDTWBMVPItem", "GeneXus.Programs");
 			var item = new GeneXus.Programs.SdtSDTWBMVP_SDTWBMVPItem();
 			given.Add(item, 0);
 			object[] args = { given };
 			var proxy = System.Net.WebRequest.DefaultWebProxy;
 			System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:9/");   // the API's host is not asked from a test: no answer comes
-			try { GeneXus.Metadata.ClassLoader.Execute("fldapi", "GeneXus.Programs.pcr08y3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args); }
+			try { Db.Call(context, "fldapi", "pcr08y3", args); }
 			finally { System.Net.WebRequest.DefaultWebProxy = proxy; }
 			Assert.Same(item, Assert.Single((GxObjectCollection)args[0]));
 		}

@@ -15,13 +15,12 @@ namespace Belnovo.Tests
 	/// (pcc06e, called by pcc06c).</summary>
 	public class Part011Tests
 	{
-		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
 
 		static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method).Invoke(o, args);
 
 		static void Type(object trn, string control, object value)
 		{
-			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			var c = (com.genexus.ui.GUIObject)Db.Field(trn, control);
 			switch (value)
 			{
 				case string s: c.setValue(s); break;
@@ -29,7 +28,7 @@ namespace Belnovo.Tests
 				case long l: c.setValue(l); break;
 				case DateTime t: c.setValue(t); break;
 			}
-			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Db.Field(trn, control));
 		}
 
 		/// <summary>The movement transaction as the movement lists open it, on one movement: a changed value without a
@@ -53,12 +52,10 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoEmpDt, CCBcoDtaCo) VALUES (911, 1, 7, 'CONTA MOVIMENTO', '2026-01-01', '2026-01-01')");
 				Db.Run("INSERT INTO CCTmv (CMEmpCod, CMFilCod, CCTmvCod, CCTmvDes, CCTmvDebCr) VALUES (911, 1, 3, 'DEPOSITO', 'C')");
 				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCTmvCod, CCMovDC, CCMovFlag, CCMovDtaLa, CCMovDtaVc, CCMovNro, CCMovVlr, CCMovVlrOr, CCMovJus) VALUES (911, 1, 7, 1, 3, 'C', ' ', '2026-11-10', '2026-11-10', 0, 100, 100, '')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.ttcc02b", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcc", "ttcc02b");
 					object[] args = { (short)911, (short)1, "EMPRESA", (short)7, 1L, "", "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
@@ -66,15 +63,15 @@ namespace Belnovo.Tests
 				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CCMovVlr AS SIGNED), '|', CAST(CCMovVlrOr AS SIGNED), '|', TRIM(CCMovJus)) FROM CCMov WHERE CMEmpCod = 911 AND CCMovSeqLc = 1"));
 				object trn = open();
 				Type(trn, "edtCCMovVlr", 150m);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Contains(messages, m => m.Contains("Justificativa"));
 				Assert.Equal("100|100|", row());
 				Type(trn, "edtCCMovJus", "DEPOSITO EM DOBRO");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("150|100|DEPOSITO EM DOBRO", row());
 				com.genexus.GXutil.ConfirmSink = t => true;
 				trn = open();
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
 				Assert.Contains(messages, m => m.Contains("Deleção Inválida"));
 				Assert.Equal("150|100|DEPOSITO EM DOBRO", row());
 			}
@@ -91,13 +88,11 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.gx00e3w", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object prompt = Db.Open(context, "fldcc", "gx00e3w");
 				object[] args = { (short)911, (short)1, (short)7, null };
 				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileBase)Field(prompt, "subGrid1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(prompt, "subGrid1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal("DEP", ((string)Call(grid.getElementAt(0), "getCCBxMCod")).Trim());
 				Assert.Equal(12, Call(grid.getElementAt(1), "getCCBxMTmvCo"));
@@ -125,11 +120,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovFlag, CCMovDtaVc, CCMovVlr, CCMovVlrJr, CCMovVlrDs) VALUES " +
 					"(911, 1, 7, 1, 'C', '', ?, 100, 0, 0), (911, 1, 7, 2, 'D', '', ?, 30, 3, 1), (911, 1, 7, 3, 'C', '', ?, 50, 0, 0), (911, 1, 7, 4, 'C', '*', ?, 70, 0, 0)", today, today, next, today);
 				Db.Run("INSERT INTO CCMes (CMEmpCod, CMFilCod, CCBcoCod, CCAnoAno, CCMesMes, CCMesACM, CCMesADM) VALUES (911, 1, 7, ?, ?, 999, 999)", today.Year, today.Month);
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)911, (short)1, "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc14b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcc", "pcc14b", args);
 				Assert.Equal("100.0000|32.0000|150.0000|32.0000", Convert.ToString(Db.Scalar("SELECT CONCAT(CCMesACM, '|', CCMesADM, '|', CCMesACG, '|', CCMesADG) FROM CCMes WHERE CMEmpCod = 911 AND CCAnoAno = ? AND CCMesMes = ?", today.Year, today.Month)));
 			}
 			finally { cleanup(); }
@@ -151,11 +144,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3BcoC, CPMov3Chq, CPMov3VlrV, CPMov3DtaV, CPMov3DtaP) VALUES " +
 					"(911, 1, '2026-11-02', 1, 1, 7, 850101, 1234.5, '2026-11-30', '2026-11-29'), (911, 1, '2026-11-02', 1, 2, 9, 990202, 77, '2026-12-30', '2026-12-29')");
 				Db.Run("INSERT INTO CRChA (CMEmpCod, CMFilCod, CRChACod, CRChaCPDta, CRChaCPSeq, CRChaCPPar, CRChANom) VALUES (911, 1, 1, '2026-11-02', 1, 1, 'MARIA EMITENTE')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)911, (short)1, 0L, (short)1, (short)8 };
-				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.rrcc01k", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part011Tests))) }, "execute", args);
+				Db.Call(context, "fldcc", "rrcc01k", args);
 				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 				Assert.Contains("850101", texts);
 				Assert.Contains("1.234,50", texts);
@@ -181,11 +172,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CCExt (CMEmpCod, CMFilCod, CCBcoCod, CCExtDta, CCExtVlrIn) VALUES (911, 1, 7, '2026-11-03', 500), (911, 1, 7, '2026-11-10', 1000), (911, 1, 7, '2026-11-20', 9000)");
 				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovFlag, CCMovDtaPg, CCMovVlr, CCMovVlrJr, CCMovVlrDs) VALUES " +
 					"(911, 1, 7, 1, 'C', '*', '2026-11-10', 250, 0, 0), (911, 1, 7, 2, 'D', '*', '2026-11-10', 100, 12, 2), (911, 1, 7, 3, 'C', '', '2026-11-10', 999, 0, 0), (911, 1, 7, 4, 'D', '*', '2026-11-11', 40, 0, 0)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)911, (short)1, (short)7, 0m, new DateTime(2026, 11, 15), DateTime.MinValue, "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc04b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcc", "pcc04b", args);
 				Assert.Equal(1140m, (decimal)args[3]);
 				Assert.Equal(new DateTime(2026, 11, 10), (DateTime)args[5]);
 			}
@@ -203,11 +192,9 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CheO, CRMov2DtaC, CRMov2Flag, CRMov2VlrO, CRMov2VlrU) VALUES " +
 					"(911, 1, '2026-11-05', 1, 2, '2026-11-10', 'C', 80, 0), (911, 1, '2026-11-06', 2, 2, '2026-11-10', 'C', 30, 5), (911, 1, '2026-11-06', 3, 3, '2026-11-10', 'C', 999, 0)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)911, (short)1, new DateTime(2026, 11, 10), (short)2, "S", "S", "S", "S", "S", "S", "S", "S", "S", "S", "S", "S", (short)0, "SUPERVISOR", "" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.rrcx01h", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part011Tests))) }, "execute", args);
+				Db.Call(context, "fldcc", "rrcx01h", args);
 				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 				Assert.Contains("VENDAS NAO CADASTRADAS HOJE !!!", texts);
 				Assert.Contains("105,00", texts);
@@ -235,13 +222,11 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (911)");
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli, CMFilModBo) VALUES (911, 1, 0, 1)");
 				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoFlaDe, CCBcoPrxSe) VALUES (911, 1, 8, 'CONTA B', 'A', 1), (911, 1, 7, 'CONTA A', 'A', 1)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.ttcc01a", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcc", "ttcc01a");
 				object[] args = { (short)911, (short)1, "EMPRESA", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(trn, "subGridelement1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal((short)7, Call(grid.getElementAt(0), "getCCBcoCod"));
 				Assert.Equal("CONTA B", ((string)Call(grid.getElementAt(1), "getCCBcoDes")).Trim());
@@ -260,11 +245,9 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovFlag, CCMovDtaVc, CCMovVlr, CCMovVlrJr, CCMovVlrDs) VALUES " +
 					"(911, 1, 7, 1, 'C', '', '2026-11-10', 100, 5, 2), (911, 1, 7, 2, 'D', '', '2026-11-11', 40, 0, 0), (911, 1, 8, 3, 'C', '', '2026-11-11', 999, 0, 0)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)911, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)7, "CONTA A", 1000m, "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.rrcc01i", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part011Tests))) }, "execute", args);
+				Db.Call(context, "fldcc", "rrcc01i", args);
 				Assert.Equal(1063m, (decimal)args[6]);
 				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 				Assert.Contains("103,00", texts);
@@ -293,13 +276,11 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes) VALUES (911, 1, 7, 'CONTA A'), (911, 1, 8, 'CONTA B')");
 				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDtaPg, CCMovDC, CCMovVlr, CCMovFlag) VALUES " +
 					"(911, 1, 7, 1, '2026-03-10', 'C', 50, ''), (911, 1, 7, 2, '2026-03-05', 'D', 20, ''), (911, 1, 7, 3, '2026-04-02', 'C', 9, ''), (911, 1, 8, 4, '2026-03-06', 'C', 7, '')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.telmevo02b1", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcc", "telmevo02b1");
 				object[] args = { (short)911, (short)1, "EMPRESA", (short)7, 0m, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subSf1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal(20m, Call(grid.getElementAt(0), "getCCMovVlr"));
 				Assert.Equal(50m, Call(grid.getElementAt(1), "getCCMovVlr"));
@@ -319,13 +300,11 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovFlag, CCMovNro, CCMovVlr) VALUES " +
 					"(911, 1, 7, 1, 'D', '', 555, 80), (911, 1, 7, 2, 'D', '', 555, 90), (911, 1, 8, 3, 'D', '', 555, 80)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<string> line = () =>
 				{
 					object[] args = { (short)911, (short)1, "EMPRESA", (short)7, 555L, "555-00012", 80m, new DateTime(2026, 11, 20), "", "SUPERVISOR" };
-					GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.pcc06e", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcc", "pcc06e", args);
 					context.CommitDataStores("PCC06C");
 					return (string)args[8];
 				};
@@ -356,16 +335,14 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (958)");
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (958, 1)");
 				Db.Run("INSERT INTO CCTmv (CMEmpCod, CMFilCod, CCTmvCod, CCTmvDes, CCTmvDebCr, CCTmvFlg) VALUES (958, 1, 5, 'TARIFA', 'D', ''), (958, 1, 2, 'DEPOSITO', 'C', '')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.ttcc04a", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcc", "ttcc04a");
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)958, (short)1, "EMPRESA", "SUPERVISOR" });
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGridelement1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal(2L, Call(grid.getElementAt(0), "getCCTmvCod"));
 				Call(grid.getElementAt(1), "setCCTmvDes", "TARIFA BANCARIA");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.True(messages.Count == 0, string.Join("|", messages));
 				Assert.Equal("TARIFA BANCARIA", Db.Scalar("SELECT CCTmvDes FROM CCTmv WHERE CMEmpCod = 958 AND CCTmvCod = 5"));
 				Assert.Equal("TTCC04A", Db.Scalar("SELECT CCTmvCPrg FROM CCTmv WHERE CMEmpCod = 958 AND CCTmvCod = 5"));
@@ -384,12 +361,10 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (958)");
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli, CMFilModTe) VALUES (958, 1, 0, 0)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object menu = GeneXus.Metadata.ClassLoader.GetInstance("fldcc", "GeneXus.Programs.telmevo00", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object menu = Db.Open(context, "fldcc", "telmevo00");
 				GeneXus.Metadata.ClassLoader.Execute(menu, "execute", new object[] { (short)958, (short)1, "EMPRESA", (short)0, "", (short)0, "SUPERVISOR" });
-				object button = Field(menu, "bttBt_cad1");
+				object button = Db.Field(menu, "bttBt_cad1");
 				Assert.Equal(1, Call(button, "getGXVisible"));
 				Assert.Equal("Bancos", Call(button, "getCaption"));
 			}
@@ -408,12 +383,10 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (997, 41, 'PRODUTO RECEBIDO'), (997, 42, 'PRODUTO ENVIADO'), (997, 43, 'OUTRO DIA')");
 				Db.Run("INSERT INTO CECdx2 (CMEmpCod, CMFilCod, CECdxDta, CECdx2Seq, CECdx2TipM, CEProCod, CECdx2Qtd, CECdx2FilO, CECdx2FilD) VALUES " +
 					"(997, 1, '2026-11-10', 1, 'ETR', 41, 3, 2, 1), (997, 1, '2026-11-10', 2, 'STR', 42, 5, 1, 2), (997, 1, '2026-11-09', 3, 'ETR', 43, 1, 2, 1)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)997, (short)1, new DateTime(2026, 11, 10), (short)1, "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N",
 					"S", "N", "N", "N", "N", "N", "SUPERVISOR", (short)0, "SUPERVISOR", "N", "N", "N", "N" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcc", "GeneXus.Programs.rrcx01a", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part011Tests))) }, "execute", args);
+				Db.Call(context, "fldcc", "rrcx01a", args);
 				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(x => x.Trim()).ToList();
 				Assert.Contains("PRODUTO RECEBIDO", texts);
 				Assert.Contains("PRODUTO ENVIADO", texts);

@@ -16,13 +16,11 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFQtdV) VALUES (912, 101, 1, 40, 12), (912, 102, 1, 25, 30), (912, 101, 2, 10, 3)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<string, long, short, decimal, string> run = (operation, product, branch, value) =>
 				{
 					object[] args = { (short)912, branch, operation, product, value };
-					GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce63a", new object[] { context, -1, null }, "execute", args);
+					Db.Call(context, "fldcepro", "pce63a", args);
 					return Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CAST(CEProFQtdV AS SIGNED) ORDER BY CEProFilCo, CEProCod SEPARATOR ' ') FROM CEProF WHERE CMEmpCod = 912"));
 				};
 				Assert.Equal("7 30 3", run("2", 101, 1, 7m));
@@ -42,11 +40,9 @@ namespace Belnovo.Tests
 			System.IO.File.WriteAllText("EtiquetaGondola.doc", "Linha01|Linha02|Linha03|Linha04|Linha05");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { "ARROZ 5KG", "R$ 21,90", "COD 967", "", "OFERTA" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce21d", new object[] { context, -1, null }, "execute", args);
+				Db.Call(context, "fldcepro", "pce21d", args);
 				Assert.Equal("ARROZ 5KG|R$ 21,90|COD 967||OFERTA", System.IO.File.ReadAllText(System.IO.Directory.GetFiles(folder, "Etiqueta_*.txt")[0]));
 			}
 			finally { System.IO.File.Delete("EtiquetaGondola.doc"); System.IO.File.Delete("etiqueta.doc"); }
@@ -62,11 +58,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO cetm2 (CMEmpCod, CMFilCod, CETm2DesPr, CETm2Prg, CETM2CodBa, CETm2ProCo, CETm2EstAt, CETm2Pre1) VALUES (930, 1, 'ARROZ 5KG', 'ETIQ-PRO', 7891000100103, 1, 3, 21.9), (930, 2, 'FEIJAO', 'ETIQ-PRO', 7891000100110, 2, 5, 8.5)");
 				string file = GeneXus.Utils.LocalPath.Map("C:\\TXTETIQUETAS.TXT");
 				System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)930, (short)1, (short)1, "", "ETIQ-PRO", (short)0, (short)0, "", (short)1, 3L };
-				GeneXus.Metadata.ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce10f4", new object[] { context, -1, null }, "execute", args);
+				Db.Call(context, "fldcepro", "pce10f4", args);
 				string text = System.IO.File.ReadAllText(file);
 				Assert.Contains("^FDARROZ 5KG^FS", text);
 				Assert.Contains("^PQ3,0,1,Y^XZ", text);

@@ -19,11 +19,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProFab, CEProPre1T, CEProDec, CEProQtdPa, CEProVlrPa) VALUES (113, 501, 'OLEO MOTOR 1L', 'LUBRAX', 29.90, 2, 12, 300.00), (113, 502, 'FILTRO AR', 'TECFIL', 45.00, 2, 1, 0)");
 			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4QtdE) VALUES (113, 1, '2026-12-10', 77, 1, 501, 3), (113, 1, '2026-12-10', 77, 2, 502, 1), (113, 1, '2026-12-10', 78, 1, 502, 5)");
 
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
+			IGxContext context = Db.Connect();
 			var args = new object[] { (short)113, (short)1, new DateTime(2026, 12, 10), 77 };
-			ClassLoader.Execute("fldcerel", "GeneXus.Programs.rrce04c3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+			Db.Call(context, "fldcerel", "rrce04c3", args);
 
 			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 			// 3 labels of item 1 and 1 of item 2 (two rows of two); movement 78 is another movement.
@@ -43,12 +41,10 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod, CEProCodFo, CEProDtaUl, CEProFlg) VALUES (213, 601, 'OLEO MOTOR 1L', 1, 1, 0, '2026-12-01', ''), (213, 602, 'FILTRO AR', 1, 1, 0, '2026-12-01', '')");
 			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFEstM, CEProFEst_) VALUES (213, 601, 1, 2, 10, 20), (213, 602, 1, 50, 10, 20), (213, 602, 2, 3, 10, 20)");
 
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
+			IGxContext context = Db.Connect();
 			// Branch 1, detail mode, every supplier, group, subgroup and description, no minimum given.
 			var args = new object[] { (short)213, (short)1, "A", 0L, 999999L, (short)0, (short)9999, (short)0, (short)9999, "", "ZZZZ", "N", 0m, "TESTE" };
-			ClassLoader.Execute("fldcerel", "GeneXus.Programs.rrce01b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+			Db.Call(context, "fldcerel", "rrce01b", args);
 
 			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 			// 601 has 2 in branch 1 against a minimum of 10; 602 has 50 there (its 3 units are in branch 2).

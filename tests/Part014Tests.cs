@@ -10,11 +10,10 @@ namespace Belnovo.Tests
 	/// <summary>014, stock transactions, run as their callers load them (ClassLoader, assembly fldcetrn) against MariaDB.</summary>
 	public class Part014Tests
 	{
-		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
 
 		static void Type(object trn, string control, object value)
 		{
-			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			var c = (com.genexus.ui.GUIObject)Db.Field(trn, control);
 			switch (value)
 			{
 				case string s: c.setValue(s); break;
@@ -23,23 +22,16 @@ namespace Belnovo.Tests
 				case short h: c.setValue(h); break;
 				case DateTime t: c.setValue(t); break;
 			}
-			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Db.Field(trn, control));
 		}
 
 		/// <summary>Focus leaves the control: its validation runs (a key field loads its row).</summary>
-		static void Leave(object trn, string control) => ((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, control));
+		static void Leave(object trn, string control) => ((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, control));
 
 		static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method).Invoke(o, args);
 
-		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, button));
+		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, button));
 
-		static IGxContext Context()
-		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			return context;
-		}
 
 		/// <summary>The product's observation lines (ttce02a5, table CEProO) as pce03g opens them: a line is added, changed
 		/// and deleted; for a product that does not exist no line is saved.</summary>
@@ -57,10 +49,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<long, object> open = product =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02a5", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcetrn", "ttce02a5");
 					object[] args = { (short)1, (short)1, product, "EMPRESA", "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
@@ -114,13 +106,13 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02d", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce02d");
 				object[] args = { (short)1, (short)14, "EMPRESA", 91403L, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGrd_1");
 				Assert.Equal(2, grid.getItemCount());
-				Assert.Equal(12, Convert.ToInt32(Field(trn, "A791CEProFTotL")));
+				Assert.Equal(12, Convert.ToInt32(Db.Field(trn, "A791CEProFTotL")));
 				object line = grid.getElementAt(1);
 				Assert.Equal("L2", ((string)Call(line, "getCEPrLLot")).Trim());
 				Call(line, "setCEPrLQtd", 9);
@@ -142,11 +134,11 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = Context();
-				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.gx00k1w", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object prompt = Db.Open(context, "fldcetrn", "gx00k1w");
 				object[] args = { (short)914, 0L };
 				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileBase)Field(prompt, "subGrid1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(prompt, "subGrid1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal(10L, Call(grid.getElementAt(0), "getCEProCod"));
 				Assert.Equal("FABRICANTE B", ((string)Call(grid.getElementAt(1), "getCEProFab")).Trim());
@@ -174,11 +166,11 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce028", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce028");
 				object[] args = { (short)1, (short)1, 91410L, "EMPRESA", (short)0, (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGrd_1");
 				Assert.Equal(2, grid.getItemCount());
 				object line = grid.getElementAt(1);
 				Assert.Equal("GASOLINA COMUM", ((string)Call(line, "getCEPecProDe")).Trim());
@@ -215,15 +207,15 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02h2", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce02h2");
 				object[] args = { (short)1, (short)1, "EMPRESA", 91420L, "KIT TROCA DE OLEO", "", "", (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Leave(trn, "edtCEKT1CodOr");
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subSf1");
 				Assert.Equal(2, grid.getItemCount());
-				Assert.Equal(95m, (decimal)Field(trn, "A850CEKT1TotCu"));
-				Assert.Equal(150m, (decimal)Field(trn, "A851CEKT1TotVd"));
+				Assert.Equal(95m, (decimal)Db.Field(trn, "A850CEKT1TotCu"));
+				Assert.Equal(150m, (decimal)Db.Field(trn, "A851CEKT1TotVd"));
 				object line = grid.getElementAt(1);
 				Assert.Equal(91422L, (long)Call(line, "getCEKT2CodPr"));
 				Call(line, "setCEKT2Qtd", 2m);
@@ -262,10 +254,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.ConfirmSink = t => true;
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02ad", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcetrn", "ttce02ad");
 					object[] args = { (short)1, (short)1, 0L, "EMPRESA", (short)0, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
@@ -313,11 +305,11 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02a4", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce02a4");
 				object[] args = { (short)916, (short)1, "EMPRESA", (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGridelement1");
 				Assert.Equal(2, grid.getItemCount());
 				object line = grid.getElementAt(0);
 				Assert.Equal(16m, (decimal)Call(line, "getCEProVlrMa"));
@@ -350,16 +342,16 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
+				context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02v", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcetrn", "ttce02v");
 					object[] args = { (short)1, (short)1, 91430L, "OLEO DIESEL S10", "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
 				};
 				object trn = open();
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGrd_1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal("ESTADO A", ((string)Call(grid.getElementAt(0), "getCEProUFDes")).Trim());
 				Call(grid.getElementAt(1), "setCEProIVA", 25m);
@@ -367,7 +359,7 @@ namespace Belnovo.Tests
 				Assert.True(messages.TrueForAll(m => m.Contains("sucesso")), string.Join("|", messages));
 				Assert.Equal(25m, Convert.ToDecimal(Db.Scalar("SELECT CEProIVA FROM CEProU WHERE CEProCod = 91430 AND CEProUF = 'XB'")));
 				trn = open();
-				grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGrd_1");
 				var rows = (List<com.genexus.ui.GXSubfileElement>)typeof(com.genexus.ui.GXSubfileBase).GetField("rows", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
 				object line = rows[rows.Count - 1];
 				Call(line, "setCEProUF", "XZ");
@@ -400,8 +392,8 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02ab", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce02ab");
 				object[] args = { (short)1, (short)1, "EMPRESA", 0L, "", 0m, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Type(trn, "edtCEProCod", 91460L);
@@ -440,16 +432,16 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
+				context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce04c", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcetrn", "ttce04c");
 					object[] args = { (short)917, (short)1, (short)3, "EMPRESA", "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
 				};
 				object trn = open();
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGridelement1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal("LUBRIFICANTES", ((string)Call(grid.getElementAt(0), "getCEGrpDes")).Trim());
 				Assert.Equal("GRAXAS", ((string)Call(grid.getElementAt(1), "getCESgrDes")).Trim());
@@ -459,7 +451,7 @@ namespace Belnovo.Tests
 				Assert.Equal(7.5m, Convert.ToDecimal(Db.Scalar("SELECT CECGSPrcDs FROM CECGS WHERE CMEmpCod = 917 AND CESgrCod = 1")));
 				Assert.Equal(2m, Convert.ToDecimal(Db.Scalar("SELECT CECGSPrcDs FROM CECGS WHERE CMEmpCod = 917 AND CESgrCod = 2")));
 				trn = open();
-				grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGridelement1");
 				var rows = (List<com.genexus.ui.GXSubfileElement>)typeof(com.genexus.ui.GXSubfileBase).GetField("rows", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
 				object line = rows[rows.Count - 1];
 				Call(line, "setCEGrpCod", (short)1);
@@ -493,11 +485,11 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce11e", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce11e");
 				object[] args = { (short)918, (short)2, "INV1", DateTime.Today, DateTime.Today, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGridelement1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal("FILTRO", ((string)Call(grid.getElementAt(0), "getCETm2DesPr")).Trim());
 				Assert.Equal(-2, (int)Call(grid.getElementAt(0), "getCETm2DiFEs"));
@@ -529,14 +521,14 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce11g", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce11g");
 				object[] args = { (short)919, (short)3, "NF77", 601L, 9L, "DSP", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGridelement1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal("M", ((string)Call(grid.getElementAt(0), "getCETM2VC01")).Trim());
-				Assert.Equal("CAMISA M AZUL", ((string)Field(trn, "AV25CEProDes")).Trim());
+				Assert.Equal("CAMISA M AZUL", ((string)Db.Field(trn, "AV25CEProDes")).Trim());
 				Assert.True(messages.Count == 0, string.Join("|", messages));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
@@ -562,11 +554,11 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce09a", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce09a");
 				object[] args = { (short)920, (short)1, "EMPRESA", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGridelement1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal(10m, (decimal)Call(grid.getElementAt(0), "getCELabPerDe"));
 				typeof(com.genexus.ui.GXSubfileElement).GetField("deleted", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(grid.getElementAt(0), true);
@@ -597,11 +589,11 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce14b", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce14b");
 				object[] args = { (short)921, (short)1, 5, 40L, "EMPRESA", (short)1, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subSf1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal(10m, (decimal)Call(grid.getElementAt(0), "getCECot4TotC"));
 				Call(grid.getElementAt(0), "setCECot4Cus", 2m);
@@ -633,10 +625,10 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
+				context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02f", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcetrn", "ttce02f");
 					object[] args = { (short)914, (short)1, "EMPRESA", 91450L, "N", (short)0, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					Leave(t, "edtCEProCod");
@@ -644,7 +636,7 @@ namespace Belnovo.Tests
 				};
 				Func<object> row = () => Db.Scalar("SELECT CONCAT(CEProBasCo, '/', CEProPes) FROM CEPro WHERE CMEmpCod = 914 AND CEProCod = 91450");
 				object trn = open();
-				Assert.Equal("GASOLINA ADITIVADA", Convert.ToString(((com.genexus.ui.GUIObject)Field(trn, "edtCEProDes")).getValue()).Trim());
+				Assert.Equal("GASOLINA ADITIVADA", Convert.ToString(((com.genexus.ui.GUIObject)Db.Field(trn, "edtCEProDes")).getValue()).Trim());
 				Type(trn, "edtCEProBasCo", 91459L);
 				Press(trn, "bttBtn_enter1");
 				Assert.Contains(messages, m => m.Contains("Produto Base Inv"));
@@ -655,7 +647,7 @@ namespace Belnovo.Tests
 				Press(trn, "bttBtn_enter1");
 				Assert.Equal("91451/2.500", Convert.ToString(row()));
 				trn = open();
-				Assert.Equal("GASOLINA COMUM", Convert.ToString(((com.genexus.ui.GUIObject)Field(trn, "edtCEProBasDe")).getValue()).Trim());
+				Assert.Equal("GASOLINA COMUM", Convert.ToString(((com.genexus.ui.GUIObject)Db.Field(trn, "edtCEProBasDe")).getValue()).Trim());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
@@ -682,10 +674,10 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
+				context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02a3", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcetrn", "ttce02a3");
 					object[] args = { (short)914, (short)1, "EMPRESA", 0L, "N", DateTime.MinValue, 0, "", "N", (short)0, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					Type(t, "edtCEProCod", 91460L);
@@ -694,7 +686,7 @@ namespace Belnovo.Tests
 				};
 				Func<object> row = () => Db.Scalar("SELECT TRIM(CEProDes) FROM CEPro WHERE CMEmpCod = 914 AND CEProCod = 91460");
 				object trn = open();
-				Assert.Equal("OLEOS", Convert.ToString(((com.genexus.ui.GUIObject)Field(trn, "edtCESgrDes")).getValue()).Trim());
+				Assert.Equal("OLEOS", Convert.ToString(((com.genexus.ui.GUIObject)Db.Field(trn, "edtCESgrDes")).getValue()).Trim());
 				Type(trn, "edtCEProDes", "OLEO 15W40");
 				Press(trn, "bttBtn_enter1");
 				Assert.Equal("OLEO 15W40", Convert.ToString(row()));
@@ -727,10 +719,10 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
+				context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcetrn", "GeneXus.Programs.ttce02a1", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcetrn", "ttce02a1");
 					object[] args = { (short)914, (short)1, "EMPRESA", 0L, "N", DateTime.MinValue, 0, "", 0m, "N", 0L, (short)0, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					Type(t, "edtCEProCod", 91470L);
@@ -739,7 +731,7 @@ namespace Belnovo.Tests
 				};
 				Func<object> row = () => Db.Scalar("SELECT TRIM(CEProDes) FROM CEPro WHERE CMEmpCod = 914 AND CEProCod = 91470");
 				object trn = open();
-				Assert.Equal("OLEO 20W50", Convert.ToString(((com.genexus.ui.GUIObject)Field(trn, "edtCEProDes")).getValue()).Trim());
+				Assert.Equal("OLEO 20W50", Convert.ToString(((com.genexus.ui.GUIObject)Db.Field(trn, "edtCEProDes")).getValue()).Trim());
 				Type(trn, "edtCEProDes", "OLEO 15W40");
 				Press(trn, "bttBtn_enter1");
 				Assert.Equal("OLEO 15W40", Convert.ToString(row()));

@@ -17,13 +17,11 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CMUsF WHERE CMUsuEmp = 915");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<short, short, object[]> run = (funcao, fil) =>
 				{
 					object[] args = { funcao, "TESTE015", (short)915, fil, "", "N", new short[10] };
-					GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo07o", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcmpro", "evlavo07o", args);
 					return args;
 				};
 				Func<string> rows = () => Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CMUsuFil ORDER BY CMUsuFil) FROM CMUsF WHERE CMUsuEmp = 915 AND CMUsuNom = 'TESTE015'"));
@@ -53,11 +51,9 @@ namespace Belnovo.Tests
 				DateTime old = DateTime.Today.AddDays(-11), recent = DateTime.Today.AddDays(-3);
 				foreach (var t in new[] { "BKMOV2", "BKMOV3", "BKMOV4" })
 					Db.Run("INSERT INTO " + t + " (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ) VALUES (915, 1, ?, 1), (915, 1, ?, 2)", old, recent);
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)1, "N" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo08b5", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcmpro", "evlavo08b5", args);
 				foreach (var t in new[] { "BKMOV2", "BKMOV3", "BKMOV4" })
 					Assert.Equal("2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(BKMOVSEQ) FROM " + t + " WHERE BKEMPCOD = 915")));
 			}
@@ -79,11 +75,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCep) VALUES (915, 1, '01001000')");
 				Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2NroN, CPMov2VlrT) VALUES (915, 1, ?, 1, 4321, 10), (915, 1, ?, 2, 8765, 20)",
 					new DateTime(2026, 3, 10), new DateTime(2026, 5, 10));
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)915, (short)1, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "S", "N", "N", "N", file };
-				GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo54a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcmpro", "evlavo54a", args);
 				string text = System.IO.File.ReadAllText(file);
 				Assert.Contains("R1|", text);
 				Assert.Contains("|4321|", text);
@@ -102,10 +96,8 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovVlr) VALUES (915, 1, 1, 1, 100.25), (915, 1, 1, 2, 50)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				Action run = () => GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo15l", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", new object[] { 1L });
+				IGxContext context = Db.Connect();
+				Action run = () => Db.Call(context, "fldcmpro", "evlavo15l", new object[] { 1L });
 				run();
 				Db.Run("UPDATE CCMov SET CCMovVlr = 70 WHERE CMEmpCod = 915 AND CCMovSeqLc = 2");
 				run();
@@ -126,11 +118,9 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag) VALUES (915, 1, '2020-01-05', 1, 'F'), (915, 1, '2021-02-01', 2, 'F')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)915, (short)1, new DateTime(2021, 1, 1), "T", "N", "N", "N", "N", "N", "N", "S", "N", "N", "N" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo08a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcmpro", "evlavo08a", args);
 				Assert.Equal("2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMovSeq) FROM CRMov2 WHERE CMEmpCod = 915")));
 			}
 			finally { clean(); }
@@ -143,14 +133,12 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 981");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Action<string> save = v =>
 				{
 					var values = new string[44];
 					for (int i = 0; i < values.Length; i++) values[i] = v + (i % 10);
-					GeneXus.Metadata.ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo39b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", new object[] { (short)981, "WCM08U", values });
+					Db.Call(context, "fldcmpro", "evlavo39b", new object[] { (short)981, "WCM08U", values });
 				};
 				save("A");
 				save("B");

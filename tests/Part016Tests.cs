@@ -21,11 +21,9 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CMUsu (CMEmpCod, CMUsuNom, CMUsuCntHo) VALUES (916, 'ANA PONTO', 'H1')");
 				Db.Run("INSERT INTO CMUsH (CMEmpCod, CMUsuNom, CMUsHDta, CMUsHAts1, CMUsHAts2, CMUsHAts3, CMUsHAts4) VALUES (916, 'ANA PONTO', '2026-11-03', 'A', 'A', 'A', 'A'), (916, 'ANA PONTO', '2026-11-04', 'F', '', 'L', ''), (916, 'ANA PONTO', '2026-10-30', 'F', 'F', 'F', 'F')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var args = new object[] { (short)916, (short)1, "ANA PONTO", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "S", "SUPERVISOR" };
-				ClassLoader.Execute("fldcmrel", "GeneXus.Programs.rcm53v", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part016Tests))) }, "execute", args);
+				Db.Call(context, "fldcmrel", "rcm53v", args);
 				var printed = GxReportPrinter.Last;
 				Assert.Equal("rcm53v", printed.ReportName);
 				var texts = printed.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
@@ -51,12 +49,10 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC, CRMov2VdaC, CRMov2DtaC, CRMov2VlrO) VALUES " +
 					"(969, 1, '2026-12-01', 1, 'CLIENTE CANCELADO', 'S', '2026-12-02', 10), (969, 1, '2026-12-03', 2, 'CLIENTE NORMAL', 'N', NULL, 20), " +
 					"(969, 1, '2030-01-01', 3, 'CLIENTE FUTURO', 'N', NULL, 30)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var args = new object[] { (short)969, (short)1, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 5), "N", "N", "N", "N", "N", "N", "S", "N", "N",
 					0m, 0m, 0m, 0m, "N", "N", "N", "N", "SUPERVISOR" };
-				ClassLoader.Execute("fldcmrel", "GeneXus.Programs.rrcm02a", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part016Tests))) }, "execute", args);
+				Db.Call(context, "fldcmrel", "rrcm02a", args);
 				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 				Assert.Contains("Vendas Canceladas", texts);
 				Assert.Contains("CLIENTE CANCELADO", texts);
@@ -78,12 +74,10 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRazSo) VALUES (999, 1, 'FILIAL VENC')");
 				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoNroCt) VALUES (999, 1, 7, 'BANCO VENC', '123-4')");
 				Db.Run("INSERT INTO CMVen (CMEmpCod, CMVenSeq, CMVenFil, CMVenNroBc, CMVenDta, CMVenVlr, CMVenObs, CMVenNroCh) VALUES (999, 1, 1, 7, '2026-12-10', 150, 'CHEQUE VENC', 555)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var day = new DateTime(2026, 12, 10);
 				var args = new object[] { (short)999, (short)1, "S", "S", "N", day, day, (short)0, "G", (short)1, "SUPERVISOR" };
-				ClassLoader.Execute("fldcmrel", "GeneXus.Programs.rrcm03a", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part016Tests))) }, "execute", args);
+				Db.Call(context, "fldcmrel", "rrcm03a", args);
 				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 				Assert.Contains("BANCO VENC", texts);
 				Assert.Contains("CHEQUE VENC", texts);

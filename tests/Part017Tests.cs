@@ -12,27 +12,19 @@ namespace Belnovo.Tests
 	/// with its bars (ttcm44a), a generic table with its note lines (ttcm40a), a company's printing settings (ttcm12d), a company's branches (ttcm12e).</summary>
 	public class Part017Tests
 	{
-		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
 
 		static void Type(object trn, string control, object value)
 		{
-			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			var c = (com.genexus.ui.GUIObject)Db.Field(trn, control);
 			switch (value)
 			{
 				case string s: c.setValue(s); break;
 				case short n: c.setValue(n); break;
 				case long l: c.setValue(l); break;
 			}
-			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Db.Field(trn, control));
 		}
 
-		static IGxContext Context()
-		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			return context;
-		}
 
 		/// <summary>Each mode as wcm02o passes it: a nature of four digits is inserted, a code of three digits refused,
 		/// the description changed, and the nature deleted.</summary>
@@ -44,10 +36,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<string, short, object> open = (mode, code) =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm10a", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcmtrn", "ttcm10a");
 					object[] args = { (short)1, (short)1, "EMPRESA", code, mode, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
@@ -56,20 +48,20 @@ namespace Belnovo.Tests
 				object trn = open("INS", 0);
 				Type(trn, "edtCMNOpCod", (short)999);
 				Type(trn, "edtCMNOpDes", "VENDA DE MERCADORIA");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Contains(messages, m => m.Contains("4 Digitos"));
 				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMNOp WHERE CMNOpCod = 999")));
 				Type(trn, "edtCMNOpCod", (short)1701);
 				Type(trn, "edtCMNOpDes", "VENDA DE MERCADORIA");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("VENDA DE MERCADORIA", row());
 				trn = open("UPD", 1701);
 				Type(trn, "edtCMNOpDes", "VENDA A PRAZO");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("VENDA A PRAZO", row());
 				com.genexus.GXutil.ConfirmSink = t => true;
 				trn = open("DLT", 1701);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("", row());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; Db.Run("DELETE FROM CMNOp WHERE CMNOpCod IN (1701, 999)"); }
@@ -84,12 +76,12 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CMTra (CMTraCod, CMTraRazSo) VALUES (1702, 'TRANSPORTES BETA'), (1701, 'TRANSPORTES ALFA')");
 			try
 			{
-				IGxContext context = Context();
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.gx03w0w", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcmtrn", "gx03w0w");
 				object[] args = { (short)0 };
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGrid1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGrid1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (GeneXus.Programs.subgx03w0w__grid1)e.nextElement();
 					if (row.getCMTraCod() >= 1701 && row.getCMTraCod() <= 1702) rows.Add(row.getCMTraCod() + " " + row.getCMTraRazSo().Trim());
@@ -120,16 +112,16 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm44a", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm44a");
 				object[] args = { (short)1, (short)17, "EMPRESA", "VENDAS POR MES", "SUPERVISOR", "N", (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGrd_1");
 				Assert.Equal(2, grid.getItemCount());
 				var bar = (GeneXus.Programs.subttcm44a__grd_1)grid.getElementAt(1);
 				Assert.Equal("FEV", bar.getCMGr2Des().Trim());
 				bar.setCMGr2VlrNr(450);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.True(messages.Count == 0, string.Join("|", messages));
 				Assert.Equal(450L, Convert.ToInt64(Db.Scalar("SELECT CMGr2VlrNr FROM CMGR2 WHERE CMEmpCod = 1 AND CMFilCod = 17 AND CMGr2Cod = 2")));
 				Assert.Equal(100L, Convert.ToInt64(Db.Scalar("SELECT CMGr2VlrNr FROM CMGR2 WHERE CMEmpCod = 1 AND CMFilCod = 17 AND CMGr2Cod = 1")));
@@ -154,30 +146,30 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
+				context = Db.Connect();
 				Func<string, object> open = mode =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm40a", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcmtrn", "ttcm40a");
 					object[] args = { (short)1, (short)1, "EMPRESA", (short)3, 1701L, mode, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
 				};
 				object trn = open("INS");
-				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCMGenCod"));
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCMGenCod"));
 				Type(trn, "edtCMGenDes", "CORES");
-				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGrd_1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(trn, "subGrd_1");
 				var rows = (List<com.genexus.ui.GXSubfileElement>)typeof(com.genexus.ui.GXSubfileBase).GetField("rows", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
 				var line = (GeneXus.Programs.subttcm40a__grd_1)rows[rows.Count - 1];
 				line.setCMGenSeq(1);
 				line.setCMGenObs("AZUL");
 				typeof(com.genexus.ui.GXSubfileElement).GetMethod("MarkEdited", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(line, null);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("CORES", Convert.ToString(Db.Scalar("SELECT TRIM(CMGenDes) FROM CMGen WHERE CMEmpCod = 1 AND CMGenCod = 1701")));
 				Assert.Equal("AZUL", Convert.ToString(Db.Scalar("SELECT TRIM(CMGenObs) FROM CMGenO WHERE CMEmpCod = 1 AND CMGenCod = 1701 AND CMGenSeq = 1")));
 				Db.Run("INSERT INTO CEPRG (CMEmpCod, CEProCod, CMGenCod) VALUES (1, 17, 1701)");
 				com.genexus.GXutil.ConfirmSink = t => true;
 				trn = open("DLT");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Contains(messages, m => m.Contains("Tabelas Gen"));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMGen WHERE CMEmpCod = 1 AND CMGenCod = 1701")));
 			}
@@ -194,14 +186,14 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm12d", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm12d");
 				object[] args = { (short)1, (short)17, "EMPRESA", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var line = (com.genexus.ui.GUIObjectString)Field(trn, "edtCMFiAObs1F");
+				var line = (com.genexus.ui.GUIObjectString)Db.Field(trn, "edtCMFiAObs1F");
 				line.setValue("OBRIGADO PELA PREFERENCIA");
 				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(line.getGXComponent());
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("OBRIGADO PELA PREFERENCIA|B", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CMFiAObs1F), '|', TRIM(CMFiAObs2F)) FROM CMFIA WHERE CMEmpCod = 1 AND CMFiACod = 17")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; Db.Run("DELETE FROM CMFIA WHERE CMEmpCod = 1 AND CMFiACod = 17"); }
@@ -219,12 +211,12 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm05k", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm05k");
 				object[] args = { (short)1, (short)17, "EMPRESA", "MEDICO", new DateTime(2026, 12, 14), new DateTime(2026, 12, 14, 9, 30, 0), (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Type(trn, "edtCMAgeTOD01", "DOR DE CABECA");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("DOR DE CABECA|B", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CMAgeTOD01), '|', TRIM(CMAgeTOD02)) FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17")));
 				Assert.Equal("SUPERVISOR", Convert.ToString(Db.Scalar("SELECT TRIM(CMAgeUsuA) FROM CMAgA WHERE CMEmpCod = 1 AND CMFilCod = 17 AND CMAgeUsu = 'MEDICO'")));
 			}
@@ -249,16 +241,16 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.ConfirmSink = t => true;
 			try
 			{
-				IGxContext context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm08a", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm08a");
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, "EMPRESA", "ZZ", "DLT", "SUPERVISOR" });
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMUF WHERE CMUFCod = 'ZZ'")));
 				Assert.Contains(messages, m => m.Contains("Munic"));
-				trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm08c", new object[] { context, -1, null });
+				trn = Db.Open(context, "fldcmtrn", "ttcm08c");
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, "ZZ", "EMPRESA", "SUPERVISOR" });
 				Type(trn, "edtCMUFFInscE", "123456789");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("123456789", Convert.ToString(Db.Scalar("SELECT TRIM(CMUFFInscE) FROM CMUFF WHERE CMUFCod = 'ZZ' AND CMUFFilCod = 1")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
@@ -289,19 +281,19 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
+				context = Db.Connect();
 				Func<string, object> open = mode =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm05d", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcmtrn", "ttcm05d");
 					object[] args = { (short)1, (short)17, "EMPRESA", "MEDICO17", new DateTime(2026, 12, 15), new DateTime(2026, 12, 15, 9, 30, 0), "", "", mode, (short)0, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
 				};
 				object trn = open("UPD");
-				Assert.Equal("DRA. ANA SOUZA|12345|CONSULTA|PARTICULAR", string.Join("|", new[] { "A7840CMAgeNomM", "A7847CMAgeCRM", "A7843CMAgeDesMo", "A7711CMAgeCRTiD" }.Select(f => ((string)Field(trn, f)).Trim())));
-				Assert.Equal(150m, (decimal)Field(trn, "AV129CMAgeVlrPrc"));
+				Assert.Equal("DRA. ANA SOUZA|12345|CONSULTA|PARTICULAR", string.Join("|", new[] { "A7840CMAgeNomM", "A7847CMAgeCRM", "A7843CMAgeDesMo", "A7711CMAgeCRTiD" }.Select(f => ((string)Db.Field(trn, f)).Trim())));
+				Assert.Equal(150m, (decimal)Db.Field(trn, "AV129CMAgeVlrPrc"));
 				trn = open("DLT");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17")));
 				Assert.Contains(messages, m => m.Contains("Atendimento - Exames"));
 			}
@@ -322,13 +314,13 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm05f", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm05f");
 				object[] args = { (short)1, (short)17, "EMPRESA", "MEDICO17", new DateTime(2026, 12, 16), new DateTime(2026, 12, 16, 10, 0, 0), (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				Assert.Equal("DRA. ANA SOUZA", ((string)Field(trn, "A7840CMAgeNomM")).Trim());
+				Assert.Equal("DRA. ANA SOUZA", ((string)Db.Field(trn, "A7840CMAgeNomM")).Trim());
 				Type(trn, "edtCMAgeObsR1", "TRAZER OS EXAMES");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("TRAZER OS EXAMES|B", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CMAgeObsR1), '|', TRIM(CMAgeObsR2)) FROM CMAge WHERE CMEmpCod = 1 AND CMFilCod = 17")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
@@ -354,11 +346,11 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm12e", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm12e");
 				object[] args = { (short)91, (short)1, "EMPRESA 91", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGrd_1");
 				Assert.Equal(2, grid.getItemCount());
 				const BindingFlags inner = BindingFlags.Instance | BindingFlags.NonPublic;
 				// Ctrl+Delete on the second line marks it deleted (ttcm12e's own line check, validate_on_delete9, checks nothing).
@@ -368,12 +360,12 @@ namespace Belnovo.Tests
 				Assert.Equal(1, grid.getElementAt(1).isDeleted());
 				((GeneXus.Programs.subttcm12e__grd_1)grid.getElementAt(0)).setCMFilNomFa("LOJA CENTRO");
 				messages.Clear();
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Contains(messages, m => m.Contains("Usuarios"));
 				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMFil WHERE CMEmpCod = 91")));
 				deleteKey(false);
 				messages.Clear();
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.True(messages.Count == 0, string.Join("|", messages));
 				Assert.Equal("LOJA CENTRO", Convert.ToString(Db.Scalar("SELECT CMFilNomFa FROM CMFil WHERE CMEmpCod = 91 AND CMFilCod = 1")).Trim());
 				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMFil WHERE CMEmpCod = 91")));
@@ -393,14 +385,14 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.ConfirmSink = t => true;
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Action delete = () =>
 				{
-					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs.ttcm01a", new object[] { context, -1, null });
+					object trn = Db.Open(context, "fldcmtrn", "ttcm01a");
 					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, 0L, "SUPERVISOR" });
 					Type(trn, "edtCMEmpCod", (short)949);
-					((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCMEmpCod"));
-					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+					((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCMEmpCod"));
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
 				};
 				Func<long> count = () => Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CmEmp WHERE CMEmpCod = 949"));
 				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpRazSo) VALUES (949, 'EMPRESA DE TESTE')");
@@ -445,21 +437,21 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<object> open = () => Open(context, "ttcm03a1", ("A25CMEmpCod", (short)917), ("A1729CMPrFFil", (short)1), ("A568CMPrgnom", "CONFIG-NFE"));
 				Func<string> version = () => Convert.ToString(Db.Scalar("SELECT TRIM(CMPrFCmp13) FROM CMPrF WHERE CMEmpCod = 917 AND CMPrFFil = 1 AND CMPrgnom = 'CONFIG-NFE'"));
 				object trn = open();
 				Type(trn, "edtCMPrFCmp13", "5");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Contains(messages, m => m.Contains("Versão Da NFe"));
 				Assert.Equal("", version());
 				Type(trn, "edtCMPrFCmp13", "4");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("4", version());
 				trn = open();
-				Assert.Equal("4", ((com.genexus.ui.GUIObjectString)Field(trn, "edtCMPrFCmp13")).getValue().Trim());
+				Assert.Equal("4", ((com.genexus.ui.GUIObjectString)Db.Field(trn, "edtCMPrFCmp13")).getValue().Trim());
 				Type(trn, "edtCMPrFCmp13", "3");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("3", version());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
@@ -478,12 +470,12 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				// Its mode-free setup runs the branch's validity check (015's evlavo00f): the test starts behind it, reading the key.
 				object trn = Open(context, "ttcm12c", new[] { "getEqualNoModal", "VariablesToControls" }, ("A25CMEmpCod", (short)918), ("A26CMFilCod", (short)1));
-				Assert.Equal("LOJA VELHA", ((com.genexus.ui.GUIObjectString)Field(trn, "edtCMFilRazSo")).getValue().Trim());
+				Assert.Equal("LOJA VELHA", ((com.genexus.ui.GUIObjectString)Db.Field(trn, "edtCMFilRazSo")).getValue().Trim());
 				Type(trn, "edtCMFilRazSo", "LOJA NOVA");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.True(Convert.ToString(Db.Scalar("SELECT TRIM(CMFilRazSo) FROM CMFil WHERE CMEmpCod = 918 AND CMFilCod = 1")) == "LOJA NOVA", string.Join("|", messages));
 				Assert.Equal("FANTASIA", Convert.ToString(Db.Scalar("SELECT TRIM(CMFilNomFa) FROM CMFil WHERE CMEmpCod = 918 AND CMFilCod = 1")));
 			}
@@ -505,12 +497,12 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.ConfirmSink = t => true;
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<long> count = () => Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMFil WHERE CMEmpCod = 919"));
 				Action delete = () =>
 				{
 					object trn = Open(context, "ttcm12a", ("A25CMEmpCod", (short)919), ("A26CMFilCod", (short)2), ("AV16UsuNom", "SUPERVISOR"));
-					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
 				};
 				delete();
 				Assert.Contains(messages, m => m.Contains("Usuarios"));
@@ -533,16 +525,16 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				object trn = Open(context, "ttcm15a", ("A2217CMPm1NroMi", (short)917), ("AV12CMFilCRTipCarRec", (short)0), ("AV9UsuNom", "SUPERVISOR"));
 				Func<long> count = () => Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMPm1 WHERE CMPm1NroMi = 917"));
 				Type(trn, "cmbCMPM1CRTip", (short)2);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Contains(messages, m => m.Contains("Incompatíveis"));
 				Assert.Equal(0L, count());
 				Type(trn, "cmbCMPM1CRTip", (short)0);
 				Type(trn, "edtCMPM1CompN", "CAIXA 17");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.True(count() == 1, string.Join("|", messages));
 				Assert.Equal("CAIXA 17", Convert.ToString(Db.Scalar("SELECT TRIM(CMPM1CompN) FROM CMPm1 WHERE CMPm1NroMi = 917")));
 			}
@@ -562,10 +554,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				object trn = Open(Context(), "ttcm12f", ("A25CMEmpCod", (short)998), ("A26CMFilCod", (short)1));
-				Assert.Equal("11111111111", ((com.genexus.ui.GUIObjectString)Field(trn, "edtCMFilRTeSN")).getValue().Trim());
+				object trn = Open(Db.Connect(), "ttcm12f", ("A25CMEmpCod", (short)998), ("A26CMFilCod", (short)1));
+				Assert.Equal("11111111111", ((com.genexus.ui.GUIObjectString)Db.Field(trn, "edtCMFilRTeSN")).getValue().Trim());
 				Type(trn, "edtCMFilRTeSN", "22222222222");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.True(Convert.ToString(Db.Scalar("SELECT TRIM(CMFilRTeSN) FROM CMFil WHERE CMEmpCod = 998 AND CMFilCod = 1")) == "22222222222", string.Join("|", messages));
 				Assert.Equal("FARMACIA", Convert.ToString(Db.Scalar("SELECT TRIM(CMFilNomFa) FROM CMFil WHERE CMEmpCod = 998 AND CMFilCod = 1")));
 			}

@@ -10,13 +10,6 @@ namespace Belnovo.Tests
 	/// <summary>018, common work panels: the systems menu uwcm00a as wcm00a opens it, and what lies behind its licence check.</summary>
 	public class Part018Tests
 	{
-		static IGxContext Connected()
-		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			return context;
-		}
 
 		static void OneBranch()
 		{
@@ -38,18 +31,17 @@ namespace Belnovo.Tests
 			OneBranch();
 			Db.Run("DELETE FROM CMPrF WHERE CMPrgnom = 'SCANNTECH'");
 			object[] args = { (short)1, (short)1, "EMPRESA", (short)1, "N", DateTime.MinValue, DateTime.MinValue, "127.0.0.1", "belnovo", (short)0, "SUPERVISOR" };
-			ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm00a", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+			Db.Call(Db.Connect(), "fldcmwp", "wcm00a", args);
 			Assert.Equal("S", (string)args[4]);
 
-			IGxContext context = Connected();
-			var menu = (com.genexus.ui.GXWorkpanel)ClassLoader.GetInstance("fldcmwp", "GeneXus.Programs.uwcm00a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+			IGxContext context = Db.Connect();
+			var menu = (com.genexus.ui.GXWorkpanel)Db.Open(context, "fldcmwp", "uwcm00a");
 			args = new object[] { (short)1, (short)1, "EMPRESA", (short)1, "N", DateTime.MinValue, DateTime.MinValue, "127.0.0.1", "belnovo", (short)0, "SUPERVISOR" };
 			ClassLoader.Execute(menu, "execute", args);
 			Assert.True(menu.menuActionPerformed("menu79"));
 			Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMPrF WHERE CMEmpCod = 1 AND CMPrFFil = 1 AND CMPrgnom = 'SCANNTECH'")));
 		}
 	
-		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
 
 		/// <summary>wcm0b, the user check the menu's guarded items run: a password that is no user's gives no name and the
 		/// message; SUPERVISOR's password gives his name, the only one those items go on with.</summary>
@@ -58,14 +50,14 @@ namespace Belnovo.Tests
 		{
 			OneBranch();
 			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuSen, CMUsuCheOu) VALUES (1, 'JOAO', '456', 1)");
-			var check = (com.genexus.ui.GXWorkpanel)ClassLoader.GetInstance("fldcmwp", "GeneXus.Programs.wcm0b", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			var check = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "wcm0b");
 			object[] args = { "N", "", "" };
 			ClassLoader.Execute(check, "execute", args);
 			Func<string, string> confirm = password =>
 			{
-				((com.genexus.ui.GUIObject)Field(check, "edtavSenha")).setValue(password);
-				check.actionEventDispatch(Field(check, "bttBtenter"));
-				return (string)Field(check, "AV6UsrNom") + "|" + (string)Field(check, "AV7Msg");
+				((com.genexus.ui.GUIObject)Db.Field(check, "edtavSenha")).setValue(password);
+				check.actionEventDispatch(Db.Field(check, "bttBtenter"));
+				return (string)Db.Field(check, "AV6UsrNom") + "|" + (string)Db.Field(check, "AV7Msg");
 			};
 			Assert.Equal("|SENHA INVÁLIDA !!!", confirm("999"));
 			Assert.Equal("SUPERVISOR|USUÁRIO SUPERVISOR SEM PERMISSÃO PARA ESSA OPÇÃO !!!", confirm("123"));
@@ -80,10 +72,10 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CMNOp");
 			Db.Run("INSERT INTO CMNOp (CMNOpCod, CMEmpCod, CMFilCod, CMNOpDes, CMNOpEnt) VALUES (5102, 1, 1, 'VENDA DE MERCADORIA', 1102)");
 			Db.Run("INSERT INTO CMNOp (CMNOpCod, CMEmpCod, CMFilCod, CMNOpDes, CMNOpEnt) VALUES (1102, 1, 1, 'COMPRA PARA COMERCIALIZACAO', 5102)");
-			var panel = (com.genexus.ui.GXWorkpanel)ClassLoader.GetInstance("fldcmwp", "GeneXus.Programs.wcm02o", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "wcm02o");
 			object[] args = { (short)1, (short)1, "EMPRESA", (short)0, (short)0, "SUPERVISOR" };
 			ClassLoader.Execute(panel, "execute", args);
-			Assert.Equal(2, ((com.genexus.ui.GXSubfile)Field(panel, "subGrd_1")).getSize());
+			Assert.Equal(2, ((com.genexus.ui.GXSubfile)Db.Field(panel, "subGrd_1")).getSize());
 		}
 
 		/// <summary>wcm08c4, the program lookup: with no filter its grid lists every program of the company (CMPrg), itself included; a typed
@@ -96,16 +88,16 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CMPrg (CMEmpCod, CMPrgnom, CMPrgdes, CMPrgAutNe) VALUES (1, 'WCM02O', 'CADASTRO DE NATUREZAS', 'S')");
 			Db.Run("INSERT INTO CMPrg (CMEmpCod, CMPrgnom, CMPrgdes, CMPrgAutNe) VALUES (1, 'WCM02U', 'CADASTRO DE EMPRESAS', 'S')");
 			Db.Run("INSERT INTO CMPrg (CMEmpCod, CMPrgnom, CMPrgdes, CMPrgAutNe) VALUES (1, 'RCM01A', 'RELATORIO DE EMPRESAS', 'N')");
-			var panel = (com.genexus.ui.GXWorkpanel)ClassLoader.GetInstance("fldcmwp", "GeneXus.Programs.wcm08c4", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "wcm08c4");
 			object[] args = { (short)1, "EMPRESA", "", "SUPERVISOR" };
 			ClassLoader.Execute(panel, "execute", args);
 			// the panel registers itself among the company's programs as it opens (evlavo07e)
-			Assert.Equal(Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CMPrg WHERE CMEmpCod = 1")), ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).getSize());
-			((com.genexus.ui.GUIObject)Field(panel, "edtavCmprgdes")).setValue("CADASTRO");
+			Assert.Equal(Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CMPrg WHERE CMEmpCod = 1")), ((com.genexus.ui.GXSubfile)Db.Field(panel, "subSf1")).getSize());
+			((com.genexus.ui.GUIObject)Db.Field(panel, "edtavCmprgdes")).setValue("CADASTRO");
 			panel.GXRefresh();
 			// the window is gone once execute returns (no display): the grid's own load runs as its refresh would run it
 			panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
-			Assert.Equal(2, ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).getSize());
+			Assert.Equal(2, ((com.genexus.ui.GXSubfile)Db.Field(panel, "subSf1")).getSize());
 			Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 1");
 		}
 
@@ -116,10 +108,10 @@ namespace Belnovo.Tests
 		{
 			OneBranch();
 			Db.Run("UPDATE CMFil SET CMFIlFecCx = 'N' WHERE CMEmpCod = 1 AND CMFilCod = 1");
-			var panel = (com.genexus.ui.GXWorkpanel)ClassLoader.GetInstance("fldcmwp", "GeneXus.Programs.wcm03", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "wcm03");
 			object[] args = { (short)1, (short)1, "EMPRESA", (short)0, "N", (short)0, "SUPERVISOR" };
 			ClassLoader.Execute(panel, "execute", args);
-			Assert.Equal("N", Field(panel, "AV41CMFIlFecCxaDia"));
+			Assert.Equal("N", Db.Field(panel, "AV41CMFIlFecCxaDia"));
 		}
 
 		/// <summary>wcm26a, as 042's ttpo017 opens it: its list of the month's XML notes keeps, with "Listar Apenas Contas a
@@ -131,12 +123,12 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CMXML WHERE CMXMLEmp = 957");
 			Db.Run("INSERT INTO CMXML (CMXmlNom, CMXMLEmp, CMXMLAno, CMXMLMes, CMXMLDtaEm, CMXMLNro, CMXMLVlr, CMXmlOrg) VALUES " +
 				"('N957A', 957, YEAR(CURDATE()), MONTH(CURDATE()), CURDATE(), 1, 10, 'CPG'), ('N957B', 957, YEAR(CURDATE()), MONTH(CURDATE()), CURDATE(), 2, 20, 'SAT')");
-			var panel = (com.genexus.ui.GXWorkpanel)ClassLoader.GetInstance("fldcmwp", "GeneXus.Programs.wcm26a", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "wcm26a");
 			ClassLoader.Execute(panel, "execute", new object[] { (short)1, (short)1, "EMPRESA", (short)0, "SUPERVISOR" });
-			((com.genexus.ui.GUIObject)Field(panel, "chkavListar_cpg")).setValue("S");
+			((com.genexus.ui.GUIObject)Db.Field(panel, "chkavListar_cpg")).setValue("S");
 			panel.GXRefresh();
 			panel.GetType().GetMethod("runLoad_load54").Invoke(panel, null);
-			Assert.Equal(1, ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).getSize());
+			Assert.Equal(1, ((com.genexus.ui.GXSubfile)Db.Field(panel, "subSf1")).getSize());
 			Db.Run("DELETE FROM CMXML WHERE CMXMLEmp = 957");
 		}
 	}

@@ -104,7 +104,6 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 119");
 		}
 
-		static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
 
 		/// <summary>wcp02i4 (a branch's entries of a period that hold a product): it lists the entries of the branch in the period
 		/// with a line of the product, not one without it, nor one of another branch or outside the period.</summary>
@@ -124,7 +123,7 @@ namespace Belnovo.Tests
 			short ec = 119, fil = 1, v1 = 0; string nome = "EMPRESA", usu = "TESTE"; long pro = 1905;
 			DateTime ini = new DateTime(2026, 11, 1), fim = new DateTime(2026, 11, 30);
 			panel.execute(ref ec, ref fil, ref nome, ref pro, ref ini, ref fim, ref v1, ref usu);
-			var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGridelement1");
+			var grid = (com.genexus.ui.GXSubfile)Db.Field(panel, "subGridelement1");
 			var rows = new System.Collections.Generic.List<string>();
 			for (var e = grid.elements(); e.hasMoreElements(); )
 				rows.Add(((GeneXus.Programs.subwcp02i4__gridelement1)e.nextElement()).getCPMov2DesC().Trim());
@@ -215,21 +214,21 @@ namespace Belnovo.Tests
 					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
 				var wp = (com.genexus.ui.GXWorkpanel)trn;
 				// Its Start event (E124S2) runs the user checks of evlavo09l and hides the partial-payment field: the test starts behind them.
-				((com.genexus.ui.GUIObject)Field(trn, "edtCPMov3VlrB")).setVisible(0);
-				void type(string control, object value) { var c = (com.genexus.ui.GUIObject)Field(trn, control); c.setValue(value); wp.updateAttributes(c); wp.focusEventDispatch(c); }
+				((com.genexus.ui.GUIObject)Db.Field(trn, "edtCPMov3VlrB")).setVisible(0);
+				void type(string control, object value) { var c = (com.genexus.ui.GUIObject)Db.Field(trn, control); c.setValue(value); wp.updateAttributes(c); wp.focusEventDispatch(c); }
 				type("edtCPMov3Par", 1L);
-				Assert.Equal(100m, (decimal)Field(trn, "A2509CPMov3VlrO"));
-				Assert.Equal("DISTRIBUIDORA A", ((string)Field(trn, "A963CPCliDes")).Trim());
+				Assert.Equal(100m, (decimal)Db.Field(trn, "A2509CPMov3VlrO"));
+				Assert.Equal("DISTRIBUIDORA A", ((string)Db.Field(trn, "A963CPCliDes")).Trim());
 				type("edtCPMov3Obs", "PAGO NO CAIXA");
 				type("edtCPMov3DtaP", new DateTime(2026, 12, 3));
-				wp.actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				wp.actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("PAGO NO CAIXA|2026-12-03", Convert.ToString(Db.Scalar("SELECT CONCAT(CPMov3Obs, '|', CPMov3DtaP) FROM CPMov3 WHERE CMEmpCod = 119 AND CPMov3Par = 1")));
 
 				type("edtCPMov3Par", 1L);
 				type("edtCPMov3Obs", "COM CARTAO");
-				((com.genexus.ui.GUIObject)Field(trn, "dynCPMov3CCrC")).setValue(77L);
-				wp.updateAttributes((com.genexus.ui.GUIObject)Field(trn, "dynCPMov3CCrC"));
-				wp.actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GUIObject)Db.Field(trn, "dynCPMov3CCrC")).setValue(77L);
+				wp.updateAttributes((com.genexus.ui.GUIObject)Db.Field(trn, "dynCPMov3CCrC"));
+				wp.actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Contains(messages, m => m.Contains("CPMov3 CCr Cod"));
 				Assert.Equal("PAGO NO CAIXA", Convert.ToString(Db.Scalar("SELECT CPMov3Obs FROM CPMov3 WHERE CMEmpCod = 119 AND CPMov3Par = 1")));
 			}
@@ -273,8 +272,8 @@ namespace Belnovo.Tests
 			string nome = "EMPRESA", abeFec = "A", usu = "TESTE";
 			DateTime ini = new DateTime(2026, 12, 1), fim = new DateTime(2026, 12, 31);
 			panel.execute(ref ec, ref fil, ref nome, ref filIni, ref filFin, ref tipIni, ref tipFin, ref ini, ref fim, ref ccuIni, ref ccuFin, ref card, ref abeFec, ref v1, ref usu);
-			Assert.Equal(2L, (long)Field(panel, "AV12Qtd"));
-			Assert.Equal(150m, (decimal)Field(panel, "AV13VlrO"));
+			Assert.Equal(2L, (long)Db.Field(panel, "AV12Qtd"));
+			Assert.Equal(150m, (decimal)Db.Field(panel, "AV13VlrO"));
 			Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 119");
 			Db.Run("DELETE FROM CPCli WHERE CMEmpCod = 119");
 		}

@@ -17,13 +17,11 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2NroC, CRMov2SerN) VALUES (920, 1, '2026-11-02', 1, 0, ''), (920, 1, '2026-11-02', 2, 987, 'B')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<int, string> run = seq =>
 				{
 					object[] args = { (short)920, (short)1, new DateTime(2026, 11, 2), seq, 1234L, new DateTime(2026, 11, 3), "A" };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr20b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro", "pcr20b", args);
 					return Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CRMov2NroC AS SIGNED), '|', DATE_FORMAT(CRMov2DtaN, '%Y-%m-%d'), '|', CRMov2SerN, '|', CRMov2ImpC) FROM CRMov2 WHERE CMEmpCod = 920 AND CRMovSeq = " + seq));
 				};
 				Assert.Equal("1234|2026-11-03|A|F", run(1));
@@ -41,13 +39,11 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CENFV (CMEmpCod, CMFilCod, CENFCSeq, CENFVSeq, CENFVCOO) VALUES (920, 1, 55, 1, 100)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<short, int, short, string> run = (line, counter, operation) =>
 				{
 					object[] args = { (short)920, (short)1, 55L, line, counter, operation };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr20i", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro", "pcr20i", args);
 					return Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CENFVSeq, ':', CENFVCOO) ORDER BY CENFVSeq) FROM CENFV WHERE CMEmpCod = 920"));
 				};
 				Assert.Equal("1:100,2:200", run(0, 200, 1));
@@ -70,11 +66,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CMFilCod, CRCliCod, CRCliDes, CRCliAti, CRCliDiaVc, CRCliVlrAt) VALUES (920, 1, 1, 'UM', 'S', 5, 50), (920, 1, 2, 'DOIS', 'D', 0, 60), (920, 1, 3, 'TRES', 'S', 0, 70)");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC) VALUES (920, 1, ?, 1, 3)", due10);
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV) VALUES (920, 1, ?, 1, 1, ?)", due10, due10);
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)920, (short)1, "", "U", "", "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr07i", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro", "pcr07i", args);
 				Assert.Equal("1:" + due5.ToString("yyyy-MM-dd") + ":50,3:" + due10.ToString("yyyy-MM-dd") + ":0", Convert.ToString(Db.Scalar(
 					"SELECT GROUP_CONCAT(CONCAT(CAST(T2.CRMov2CodC AS SIGNED), ':', DATE_FORMAT(T1.CRMov3DtaV, '%Y-%m-%d'), ':', CAST(IFNULL(T1.CRMov3VlrO, 0) AS SIGNED)) ORDER BY T2.CRMov2CodC) FROM CRMov3 T1 JOIN CRMov2 T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CMFilCod = T1.CMFilCod AND T2.CRMovDta = T1.CRMovDta AND T2.CRMovSeq = T1.CRMovSeq WHERE T1.CMEmpCod = 920")));
 			}
@@ -95,12 +89,10 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod) VALUES (920, 1, 3)");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrA) VALUES (920, 1, ?, 1, 7, 1000)", day);
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodB) VALUES (920, 1, ?, 1, 1, 0), (920, 1, ?, 1, 2, 88)", day, day);
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var dates = new DateTime[3]; var pars = new short[3];
 				object[] args = { (short)920, (short)1, day, 1, 7L, 5m, new short[3], dates, new int[3], pars, (short)3, (short)0, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr60d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro", "pcr60d", args);
 				Assert.Equal("950:6", Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CRMov2VlrA AS SIGNED), ':', CRMov2Sit) FROM CRMov2 WHERE CMEmpCod = 920")));
 				Assert.Equal("1:950:1500,2:950:88", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMov3Par, ':', CAST(CRMov3VlAb AS SIGNED), ':', CAST(CRMov3CodB AS SIGNED)) ORDER BY CRMov3Par) FROM CRMov3 WHERE CMEmpCod = 920")));
 				Assert.Equal(1501L, Convert.ToInt64(Db.Scalar("SELECT CCBCoBNr FROM CCBco WHERE CMEmpCod = 920")));
@@ -120,10 +112,8 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro", "GeneXus.Programs.wcr60a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcrpro", "wcr60a");
 				object[] args = { (short)920, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "EMPRESA", "GRUPO20", (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
 				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGridelement1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(panel);
@@ -158,11 +148,9 @@ namespace Belnovo.Tests
 					request.Response.Close();
 					return request.Request.Url.AbsolutePath;
 				});
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)920, (short)1, DateTime.MinValue, 0, "G", "" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr51z1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro", "pcr51z1", args);
 				Assert.Equal("/produtos", served.Result);
 				Assert.Equal("ARROZ TIPO 1|789", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CEProDes), '|', CAST(CEProCodBar AS SIGNED)) FROM CEPro WHERE CMEmpCod = 920 AND CEProCod = 9201")));
 				Assert.Equal("FEIJAO", Convert.ToString(Db.Scalar("SELECT TRIM(CEProDes) FROM CEPro WHERE CMEmpCod = 920 AND CEProCod = 9202")));
@@ -186,11 +174,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CE_Produto (CMEmpCod, CEProCod, CEGrpCod, CESgrCod, CEProDes, CEProPre1T) VALUES (952, 7, 1, 2, 'OLEO 20W', 25.5), (952, 8, 1, 2, 'OLEO 40W', 30)");
 				Db.Run("INSERT INTO CE_Produto_Filial (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFQtdV) VALUES (952, 7, 1, 4, 4), (952, 8, 1, 0, 0)");
 				System.IO.Directory.CreateDirectory(GeneXus.Utils.LocalPath.Map("C:\\TEMP")); // the machine's temporary folder, where the CSV goes
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)952, (short)1, DateTime.MinValue, (short)1, "S", (short)1, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr51z3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro", "pcr51z3", args);
 				var lines = System.IO.File.ReadAllLines(GeneXus.Utils.LocalPath.Map("C:\\TEMP\\PRODUTOS.CSV"));
 				Assert.Equal(2, lines.Length);
 				Assert.StartsWith("001;OLEOS;0002;MOTOR;000000000000000007;OLEO 20W;25,5000;4,0000;", lines[1]);
@@ -207,11 +193,9 @@ namespace Belnovo.Tests
 			cleanup();
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)882, (short)1, 7L, "", "ANA" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro", "GeneXus.Programs.pcr25d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro", "pcr25d", args);
 				Assert.Equal("S", (string)args[3]);
 				Assert.Equal("9999|3|1", Convert.ToString(Db.Scalar("SELECT CONCAT(CENFKDet, '|', CENFKItCar, '|', CENFKBandC) FROM CENFK WHERE CMEmpCod = 882 AND CMFilCod = 1 AND CENFCSeq = 7")));
 				Assert.EndsWith("ANA", Convert.ToString(Db.Scalar("SELECT TRIM(CENFKAutCa) FROM CENFK WHERE CMEmpCod = 882")));

@@ -18,11 +18,9 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliEtqNo, CRCliAvali, CRCliAvalC) VALUES (921, 5, 'OLD', 'OLD', '1'), (921, 6, 'KEEP', 'KEEP', '2')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)921, 5L, "ANA SILVA", "JOSE SILVA", "12345678901" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08ks", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr08ks", args);
 				Assert.Equal("5:ANA SILVA|JOSE SILVA|12345678901,6:KEEP|KEEP|2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(CRCliCod AS SIGNED), ':', TRIM(CRCliEtqNo), '|', TRIM(CRCliAvali), '|', TRIM(CRCliAvalC)) ORDER BY CRCliCod) FROM CRCli WHERE CMEmpCod = 921")));
 			}
 			finally { Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 921"); }
@@ -38,15 +36,13 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpJrsMe, CMEmpJrsMo) VALUES (921, 3, 2)");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlAb, CRMov3DtaV) VALUES (921, 1, '2026-01-05', 7, 1, 1000, '2026-02-01'), (921, 1, '2026-01-05', 7, 2, 1000, '2026-03-01')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] whole = { (short)921, (short)1, new DateTime(2026, 1, 5), 7, (short)99, new DateTime(2026, 2, 11), 0m, 0m, 0, "" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr05c", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", whole);
+				Db.Call(context, "fldcrpro1", "pcr05c", whole);
 				Assert.Equal(30m, (decimal)whole[6]);
 				Assert.Equal(10, (int)whole[8]);
 				object[] second = { (short)921, (short)1, new DateTime(2026, 1, 5), 7, (short)2, new DateTime(2026, 2, 11), 5m, 0m, 3, "" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr05c", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", second);
+				Db.Call(context, "fldcrpro1", "pcr05c", second);
 				Assert.Equal(0m, (decimal)second[6]);
 				Assert.Equal(0, (int)second[8]);
 			}
@@ -62,14 +58,12 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CRCre1 (CMEmpCod, CRCliCod, CRCre1Dta, CRCre1AuxS) VALUES (921, 5, '2026-03-01', 7)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				int[] seq = new int[2];
 				for (int i = 0; i < 2; i++)
 				{
 					object[] args = { (short)921, (short)3, new DateTime(2026, 3, 2), 5L, 0 };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr01f", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro1", "pcr01f", args);
 					seq[i] = (int)args[4];
 				}
 				Assert.Equal(new[] { 1, 2 }, seq);
@@ -87,11 +81,9 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC, CRMov2CUsu) VALUES (921, 1, '2026-01-05', 7, 'ANA COMPRADORA', 'CAIXA')");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3DtaV) VALUES (921, 1, '2026-01-05', 7, 1, 123.45, '2026-02-05'), (921, 1, '2026-01-05', 7, 2, 678.90, '2026-03-05')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)921, (short)1, new DateTime(2026, 1, 5), 7, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08gd3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr08gd3", args);
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("ANA COMPRADORA", texts);
 				Assert.Contains("123,45", texts);
@@ -111,13 +103,11 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRTrc1 (CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor) VALUES (921, 1, '2026-03-02', '09:00:00')");
 				Db.Run("INSERT INTO CRTrc2 (CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2Item) VALUES (921, 1, '2026-03-02', '09:00:00', 1), (921, 1, '2026-03-02', '10:00:00', 1)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				foreach (string op in new[] { "I", "D" })
 				{
 					object[] args = { (short)921, (short)1, DateTime.MinValue, 0, new DateTime(2026, 3, 2), "10:00:00", "", 0L, 0, op, "E", (short)0, "ANA" };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr21r", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro1", "pcr21r", args);
 					if (op == "I")
 						Assert.Equal("09:00:00,10:00:00:ANA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(TRIM(CRTrc1Hor), IF(TRIM(CRTrc1CUsu) = '', '', CONCAT(':', TRIM(CRTrc1CUsu)))) ORDER BY CRTrc1Hor) FROM CRTrc1 WHERE CMEmpCod = 921")));
 				}
@@ -139,11 +129,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (921, 1)");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Idx, CRMov2NroN, CRMov2DesC, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (921, 1, '2026-01-05', 7, 'IDX1', 0, 'ANA COMPRADORA', 'A', 'N', ''), (921, 1, '2026-01-05', 8, 'IDX2', 0, 'BIA OUTRA', 'A', 'N', '')");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov4Ite, CEProCod, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU) VALUES (921, 1, '2026-01-05', 7, 1, 11, 'CAMISA', 1, 50), (921, 1, '2026-01-05', 8, 1, 12, 'SAPATO', 1, 90)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)921, (short)1, 0L, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), "IDX1", 0L, (short)0, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g7i", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr08g7i", args);
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("CAMISA", texts);
 				Assert.DoesNotContain("SAPATO", texts);
@@ -162,11 +150,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (921, 'LOJA')");
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (921, 1)");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2NroC, CRMov2NroN, CRMov2VlrA, CRMov2DesC, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (921, 1, '2026-01-05', 7, 5, 10, 0, 111.11, 'ANA', 'A', 'S', ''), (921, 1, '2026-01-05', 8, 5, 2, 0, 222.22, 'ANA', 'A', 'S', ''), (921, 1, '2026-01-05', 9, 6, 10, 0, 333.33, 'BIA', 'A', 'S', '')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)921, (short)1, 5L, "", 0L, (short)5, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g7f", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr08g7f", args);
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("111,11", texts);
 				Assert.DoesNotContain("222,22", texts);
@@ -183,14 +169,12 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CRCLD WHERE CMEmpCod = 921");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] mark = { (short)921, (short)1, 5L, "", "", "CAIXA", "MU", "CAIXA" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr01cg", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", mark);
+				Db.Call(context, "fldcrpro1", "pcr01cg", mark);
 				Assert.Equal("5:999.98:S:CAIXA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(CRCliCod AS SIGNED), ':', CRCLDIte, ':', CRCLDCon, ':', TRIM(CRCLDUSU))) FROM CRCLD WHERE CMEmpCod = 921")));
 				object[] read = { (short)921, (short)1, 5L, "", "", "", "CO", "CAIXA" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr01cg", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", read);
+				Db.Call(context, "fldcrpro1", "pcr01cg", read);
 				Assert.Equal("S", Convert.ToString(read[3]).Trim());
 			}
 			finally { Db.Run("DELETE FROM CRCLD WHERE CMEmpCod = 921"); }
@@ -207,11 +191,9 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRPtm2 (CMEmpCod, CRPTmCod, CMFilCod, CRPTm2NroP, CRPTm2VlrF, CRPTm2Vlr1, CRPTm2Vct1, CRPtm2NFiF, CRPtm2NFiD, CRptm2NFiS) VALUES (921, 4, 1, 3, 300, 60, '2026-02-10', 0, 0, 0)");
 				Db.Run("INSERT INTO CRPtm3 (CMEmpCod, CRPTmCod, CRPtm3NroP, CRPtm3Vlr, CRPtm3DtaV) VALUES (921, 4, 9, 1, '2020-01-01')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)921, (short)4, (short)0, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08c", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr08c", args);
 				Assert.Equal("1:2026-02-10:60.0000,2:2026-03-10:120.0000,3:2026-04-10:120.0000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRPtm3NroP, ':', DATE_FORMAT(CRPtm3DtaV, '%Y-%m-%d'), ':', CRPtm3Vlr) ORDER BY CRPtm3NroP) FROM CRPtm3 WHERE CMEmpCod = 921")));
 			}
 			finally { Db.Run("DELETE FROM CRPtm3 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRPtm2 WHERE CMEmpCod = 921"); }
@@ -226,11 +208,9 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2NroC, CRMov2VlrO, CRMov2VlrA, CRMov2DesC, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (921, 1, '2026-01-05', 7, 5, 1, 100, 40, 'ANA', 'A', 'S', ''), (921, 1, '2026-01-20', 8, 5, 1, 50, 0, 'ANA', 'A', 'S', ''), (921, 1, '2026-02-03', 9, 5, 1, 30, 30, 'ANA', 'A', 'S', ''), (921, 1, '2026-01-10', 10, 6, 1, 999, 0, 'BIA', 'A', 'S', '')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)921, (short)1, "LOJA", 5L, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), (short)0, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g7o2", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr08g7o2", args);
 				Assert.Equal("2026:3:180.00:70.00,9797397:1:30.00:30.00,9797398:2:150.00:40.00,999999999999:3:180.00:70.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(CMTM2CHV01 AS SIGNED), ':', CAST(CMTM2NRO01 AS SIGNED), ':', CMTM2VLR01, ':', CMTM2VLR02) ORDER BY CMTM2CHV01) FROM CMTM2 WHERE CMTM2Emp = 921 AND CMTM2Usu = 'TESTE' AND CMTM2Prg = 'PCR08G7O2'")));
 			}
 			finally { Db.Run("DELETE FROM CMTM2 WHERE CMTM2Emp = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); }
@@ -243,14 +223,12 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cod) VALUES (921, 1, '2026-03-01 10:00:00', 4), (921, 1, '2026-03-01 11:00:00', 9), (921, 2, '2026-03-01 10:00:00', 50)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] first = { (short)921, (short)1, 0L, "I" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g3a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", first);
+				Db.Call(context, "fldcrpro1", "pcr08g3a", first);
 				Assert.Equal(10L, (long)first[2]);
 				object[] empty = { (short)921, (short)3, 0L, "I" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08g3a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", empty);
+				Db.Call(context, "fldcrpro1", "pcr08g3a", empty);
 				Assert.Equal(1L, (long)empty[2]);
 			}
 			finally { Db.Run("DELETE FROM CROrc1 WHERE CMEmpCod = 921"); }
@@ -269,11 +247,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRCliC (CMEmpCod, CRCliCod, CRCrtCod, CRCliCSenA) VALUES (921, 5, 1, 'S'), (921, 5, 2, 'S'), (921, 5, 3, 'N')");
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CRMov4Pro_) VALUES (921, 44, 'CAFE MOIDO')");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov4Ite, CEProCod, CRMov4Qtd, CRMov4PreT) VALUES (921, 1, '2026-01-05', 7, 1, 44, 2, 10)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)921, (short)1, new DateTime(2026, 1, 5), 7, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08m", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr08m", args);
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("NORTE - SUL|", texts);
 				Assert.DoesNotContain("LESTE", texts);
@@ -295,11 +271,9 @@ namespace Belnovo.Tests
 				System.IO.File.WriteAllText(template, "COMPRADOR #CRCliDes# LOTE #NomeLoteamento# PARCELAS #QtdParcelas#");
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (960, 8, 'BRUNO COMPRADOR')");
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDesCo, CEProTecAc) VALUES (960, 31, 'JARDIM DAS FLORES', 24)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)960, (short)1, 8L, 31L, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr083g", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr083g", args);
 				var shown = System.IO.Directory.GetFiles("reports", "Contrato_*.txt").Except(before).Single();
 				Assert.Equal("COMPRADOR BRUNO COMPRADOR LOTE JARDIM DAS FLORES PARCELAS 24", System.IO.File.ReadAllText(shown));
 				System.IO.File.Delete(shown);
@@ -318,11 +292,9 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (986, 1, '2026-04-10', 15), (986, 5, '2026-04-10', 16), (986, 1, '2026-05-10', 17)");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO) VALUES (986, 1, '2026-04-10', 15, 1, 250)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)986, (short)1, (short)2, new DateTime(2026, 4, 1), new DateTime(2026, 4, 30), 1000, 0L, "N", file };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr02r1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr02r1", args);
 				var xml = new System.Xml.XmlDocument(); xml.Load(file);
 				Assert.Equal("1015", string.Join(",", xml.SelectNodes("/XMLVENDASPERIODO/CRMOV2/CRMovSeq").Cast<System.Xml.XmlNode>().Select(n => n.InnerText.Trim())));
 				Assert.Equal("250.00", xml.SelectSingleNode("//CRMOV2/CRMOV3/CRMov3VlrOrg").InnerText.Trim());
@@ -342,11 +314,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Obs1) VALUES (986, 1, '2026-04-10', 15, 'VENDA')");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO) VALUES (986, 1, '2026-04-10', 15, 1, 250)");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd) VALUES (986, 1, '2026-04-10', 15, 31, 1, 2)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)986, (short)1, new DateTime(2026, 4, 10), 15, (short)2 };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr01c4", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr01c4", args);
 				Assert.Equal("2:VENDA|2:250.0000|2:2.0000", Convert.ToString(Db.Scalar("SELECT CONCAT((SELECT GROUP_CONCAT(CMFilCod, ':', CRMov2Obs1) FROM CRMov2 WHERE CMEmpCod = 986), '|', (SELECT GROUP_CONCAT(CMFilCod, ':', CRMov3VlrO) FROM CRMov3 WHERE CMEmpCod = 986), '|', (SELECT GROUP_CONCAT(CMFilCod, ':', CRMov4Qtd) FROM CRMov4 WHERE CMEmpCod = 986))")));
 			}
 			finally { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 986"); }
@@ -368,11 +338,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4PreT) VALUES (995, 1, '2026-01-05', 7, 501, 1, 2, 5, 10)");
 				Db.Run("INSERT INTO CRMov7 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov7Item, CRMov7NroS) VALUES (995, 1, '2026-01-05', 7, 501, 1, 'SN-778')");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3DtaV) VALUES (995, 1, '2026-01-05', 7, 1, 321.09, '2026-02-05')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)995, (short)1, new DateTime(2026, 1, 5), 7, (short)3, (short)3, "S", 1L, "N", "", "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08gd", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr08gd", args);
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("BRUNO CLIENTE", texts);
 				Assert.Contains("PARAFUSO SEXTAVADO", texts);
@@ -397,11 +365,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (880, 44, 'CARLA RECIBO')");
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDesCo) VALUES (880, 501, 'ARRUELA LISA')");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4PreT, CRMov4Pro_) VALUES (880, 1, '2026-01-05', 7, 501, 1, 2, 5, 10, 'ARRUELA LISA')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)880, (short)1, "LOJA", new DateTime(2026, 1, 5), 7, (short)99, "N", "", "", (short)0, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08gg", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr08gg", args);
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Equal((short)10, (short)args[5]);
 				Assert.Contains("CARLA RECIBO", texts);
@@ -425,11 +391,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRPTM4 (CMEmpCod, CRPTmCod, CRPtm4IteA, CEProCod, CRPtm4Item, CRPTm4Qtd, CRPTm4VlrU, CRPtm4PreT, CRPtm4Pro_) VALUES (880, 3, 1, 501, 1, 3, 10, 10, 'TRINCO')");
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (880, 501, 'TRINCO')");
 				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (880, 501, 1, 10)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)880, (short)1, (short)3, 1, "VIS", "N", 0m, (short)0, "N", "N", "N", "N", "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr08ba", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro1", "pcr08ba", args);
 				Assert.Equal("1|30.0000|1|DORA BALCAO", Db.Scalar("SELECT CONCAT_WS('|', CRMovSeq, CRMov2VlrO, CRMov2Sit, CRMov2DesC) FROM CRMov2 WHERE CMEmpCod = 880 AND CRMovDta = CURDATE()"));
 				Assert.Equal("501|3.0000", Db.Scalar("SELECT CONCAT_WS('|', CEProCod, CRMov4Qtd) FROM CRMov4 WHERE CMEmpCod = 880"));
 				Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT CEProFQtdA FROM CEProF WHERE CMEmpCod = 880")));

@@ -25,11 +25,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC, CRMov2CodC, CRMov2NroP) VALUES (922, 1, '2026-01-05', 7, 'ANA PAGADORA', 5, 1)");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3Obs) VALUES (922, 1, '2026-01-05', 7, 1, 321.50, '')");
 				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5VlrT, CRMov5VlrD, CRMov5VlrA, CRMov5DtaV, CRMov5DtaP, CRMov5Obs) VALUES (922, 1, '2026-01-05', 7, 1, 1, 210.75, 0, 0, '2026-02-05', '2026-02-03', '')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)922, (short)1, new DateTime(2026, 1, 5), 7, (short)1, (short)1, "S", "", "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gi2", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr08gi2", args);
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("ANA PAGADORA", texts);
 				Assert.Contains("210,75", texts);
@@ -49,14 +47,12 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu) VALUES (922, 1, '2026-03-02', 1), (922, 1, '2026-03-03', 1)");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Sit, CRMov2VlrO, CRMov2VlrD, CRMov2Flag, CRMov2VdaC, CRMov2ComV, CRMov2CodC, CRMov2NroP) VALUES (922, 1, '2026-03-02', 1, 1, 100, 0, 'C', 'N', 'D', 5, 1)");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4CusP, CRMov4Qtd, CRMov4VlrU, CRMov4ProP) VALUES (922, 1, '2026-03-02', 1, 77, 1, 4.5, 2, 50, 'N')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var args = new object[52];
 				args[0] = (short)922; args[1] = (short)1; args[2] = new DateTime(2026, 3, 1); args[3] = new DateTime(2026, 3, 31);
 				for (int i = 4; i <= 50; i++) args[i] = 0m;
 				args[51] = (short)0;
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr10a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr10a", args);
 				Assert.Equal(100m, (decimal)args[6]);
 				Assert.Equal((short)2, (short)args[51]);
 				Assert.Equal("100.00|1", Db.Scalar("SELECT CONCAT(DSRMDVlrVd, '|', DSRMDVdaQt) FROM DSRMD WHERE CMEmpCod = 922 AND DSRAnAno = 2026 AND DSRMeMes = 3 AND DSRMDDia = 2"));
@@ -75,11 +71,9 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRMov6 (CMEmpCod, CMFilCod, CRMov6Seq, CRMov6DtaL, CRMov6CUsu, CRMov6CliC, CRMov6TSTP, CRMov6DesC, CRMov6VLrE, CRMov6VLrD, CRMov6VlrA, CRMov6Obs) VALUES (922, 1, 1, '2026-04-01', 'CAIXA1', 5, '2026-04-01 10:00:00', 'ANA', 100, 0, 0, '')");
 				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1VlrMo, POCF1VlrDs, POCF1VlrAc, POCF1VlrCx) VALUES (922, '2026-04-01 10:00:00', 5, 100, 5, 2, 0)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)922, (short)1, new DateTime(2026, 4, 1), "CAIXA1" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr09gd", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr09gd", args);
 				Assert.Equal("97.00|PCR09GD", Db.Scalar("SELECT CONCAT(FORMAT(POCF1VlrCx, 2), '|', POCF1Prg) FROM POCF1 WHERE POEmpCod = 922"));
 			}
 			finally { Clean(); }
@@ -96,11 +90,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Flag, CRMov2VdaC, CRMov2ComV, CRMov2Tip, CRMov2NroC) VALUES (922, 1, '2026-04-02', 1, 5, 'A', 'N', 'D', '', 0), (922, 1, '2026-04-03', 2, 5, 'A', 'N', 'D', '', 0), (922, 1, '2026-04-03', 3, 6, 'A', 'N', 'D', '', 0)");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU, CRMov4CusP, CRMov4PreT, CRMov4PerD, CRMov4ModT, CRMov4ArrT, CRMov4VDV, CRMov4VAF, CRMov4VlDs) VALUES " +
 					"(922, 1, '2026-04-02', 1, 77, 1, 'PARAFUSO', 2, 10, 4, 10, 0, 0, 'A', 0, 0, 0), (922, 1, '2026-04-03', 2, 77, 1, 'PARAFUSO', 3, 10, 4, 10, 0, 0, 'A', 0, 0, 0), (922, 1, '2026-04-03', 3, 77, 1, 'PARAFUSO', 9, 10, 4, 10, 0, 0, 'A', 0, 0, 0)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)922, (short)1, 5L, "CLIENTE", new DateTime(2026, 4, 1), new DateTime(2026, 4, 30), "", "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr10g1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr10g1", args);
 				Assert.Equal("5|50.00|20.00|30.00", Db.Scalar("SELECT CONCAT(CETm2QtdC, '|', FORMAT(CETm2Pre1, 2), '|', FORMAT(CETm2Pre2, 2), '|', FORMAT(CETm2Pre3, 2)) FROM CETm2 WHERE CMEmpCod = 922 AND CETm2Prg = 'PCR10G1' AND CETm2ProCo = 77"));
 			}
 			finally { Clean(); }
@@ -118,11 +110,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (922, 1)");
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliVlrCr) VALUES (922, 5, 0)");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Sit, CRMov2Flag, CRMov2VdaC, CRMov2ComV, CRMov2NroC, CRMov2VlrO, CRMov2VlrA, CRMov2TrcO) VALUES (922, 1, '2026-04-02', 1, 5, 2, 'A', 'N', 'D', 0, 100, 0, 'N')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)922, (short)1, "LOJA TESTE", 5L, 100m, "N", (short)0, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gp1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr08gp1", args);
 				Assert.Equal("C:100.00|R:100.00", Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRTm1Tip, ':', FORMAT(CRTm1Vlr, 2)) ORDER BY CRTm1SeqLc SEPARATOR '|') FROM CRTM1 WHERE CMEmpCod = 922 AND CRCliCod = 5"));
 			}
 			finally { Clean(); }
@@ -139,11 +129,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovADtaI, CRMovASeq, CRMovASts, CRMovAUsu3) VALUES " +
 					"(922, 1, '2031-05-01', 1, 10, '2031-05-01', '2031-05-01', 1, 'A', ''), (922, 1, '2031-05-01', 2, 10, '2031-05-01', '2031-05-01', 1, 'A', ''), " +
 					"(922, 1, '2031-05-01', 1, 10, '2031-05-02', '2031-05-02', 1, 'B', ''), (922, 1, '2031-05-01', 2, 10, '2031-05-02', '2031-05-02', 1, 'A', '')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)922, (short)1, "LOJA TESTE", (short)0, new DateTime(2031, 5, 1), new DateTime(2031, 5, 2), (short)0, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr11i3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr11i3", args);
 				Assert.Equal("1:ERRO:STATUS ANTERIOR: A STATUS ATUAL: B|2::", Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMovSeq, ':', CRMovAUsu3, ':', CRMovAObs5) ORDER BY CRMovSeq SEPARATOR '|') FROM CRMovA WHERE CMEmpCod = 922 AND CRMovADtaL = '2031-05-01'"));
 			}
 			finally { Clean(); }
@@ -160,11 +148,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod) VALUES (922, 55, 'PARAFUSO', 3, 4)");
 				Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCDTAEM) VALUES (922, 1, 1, '2026-04-10')");
 				Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPQtd, CENFPVUD, CENFPQtdAu, CENFPVlrUn) VALUES (922, 1, 1, 55, 1, 4, 2.5, 0, 2.5)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)922, (short)1, (short)9, (short)1, (short)1, new DateTime(2026, 4, 1), new DateTime(2026, 4, 30), (short)0, (short)999, 0m, "NOTAS_NFE", (short)0, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr10c", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr10c", args);
 				Assert.Equal("10.0000|4.0000|10.0000|10.0000", Db.Scalar("SELECT CONCAT(CETM23TotV, '|', CETM23TotQ, '|', CETM23TtzV, '|', CETM23TtzG) FROM CETM23 WHERE CMEmpCod = 922 AND CETM21CheO = 9 AND CEGrpCod = 3 AND CESgrCod = 4"));
 				Assert.Equal("10.0000", Db.Scalar("SELECT CONCAT(CETM22TTzV) FROM CETM22 WHERE CMEmpCod = 922 AND CETM21CheO = 9 AND CEGrpCod = 3"));
 			}
@@ -181,13 +167,11 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2VlrA) VALUES (922, 1, '2026-04-10', 7, 'A', 0), (922, 1, '2026-04-10', 8, 'A', 50)");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlAb) VALUES (922, 1, '2026-04-10', 7, 1, 'A', 30), (922, 1, '2026-04-10', 7, 2, 'C', 20), (922, 1, '2026-04-10', 8, 1, 'F', 0)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				foreach (var seq in new[] { 7, 8 })
 				{
 					object[] args = { (short)922, (short)1, new DateTime(2026, 4, 10), seq, "" };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr09c3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro2", "pcr09c3", args);
 					Assert.Equal("", (string)args[4]);
 				}
 				Assert.Equal("30.0000|A", Db.Scalar("SELECT CONCAT(CRMov2VlrA, '|', CRMov2Flag) FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7"));
@@ -206,13 +190,11 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2VlrA) VALUES (922, 1, '2026-04-10', 7, 'A', 50), (922, 1, '2026-04-10', 8, 'A', 10)");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlAb, CRMov3DtaP) VALUES (922, 1, '2026-04-10', 7, 1, 'A', 30, '2026-04-20'), (922, 1, '2026-04-10', 7, 2, 'A', 20, '2026-04-21'), (922, 1, '2026-04-10', 8, 1, 'A', 10, '2026-04-20')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Action<int, short, DateTime, decimal> del = (seq, par, paid, open) =>
 				{
 					object[] args = { (short)922, (short)1, new DateTime(2026, 4, 10), seq, par, paid, open };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr11c3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro2", "pcr11c3", args);
 				};
 				del(7, 2, new DateTime(2026, 4, 21), 20m);
 				del(8, 1, new DateTime(2026, 4, 20), 10m);
@@ -233,13 +215,11 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Ent) VALUES (922, 1, '2026-04-10', 7, ''), (922, 1, '2026-04-10', 8, 'S')");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Ent, CRMov4DtaE) VALUES (922, 1, '2026-04-10', 7, 55, 1, 'S', '2026-04-12'), (922, 1, '2026-04-10', 7, 56, 2, 'S', '2026-04-14'), (922, 1, '2026-04-10', 8, 55, 1, 'S', '2026-04-12'), (922, 1, '2026-04-10', 8, 56, 2, 'N', NULL)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				foreach (var seq in new[] { 7, 8 })
 				{
 					object[] args = { (short)922, (short)1, new DateTime(2026, 4, 10), seq };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08go6", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro2", "pcr08go6", args);
 				}
 				context.CommitDataStores("PCR08GO6A");
 				Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CRMov2Ent FROM CRMov2 WHERE CMEmpCod = 922 AND CRMovSeq = 7")));
@@ -259,11 +239,9 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2EntF, CRMov2Ent, CRMov2EntB) VALUES (960, 1, '2026-05-04', 3, 'N', '', '')");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4Ent) VALUES (960, 1, '2026-05-04', 3, 55, 1, 2, 'N')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)960, (short)1, new DateTime(2026, 5, 4), 3, new DateTime(2026, 5, 6), "L1", "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08go5", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr08go5", args);
 				Assert.Equal("BAIXA PARCIAL DO PRODUTO !!!|2.0000", Db.Scalar("SELECT CONCAT(CRMovEObs, '|', CRMovEQtd) FROM CRMovE WHERE CMEmpCod = 960"));
 				Assert.Equal("S|2026-05-06", Db.Scalar("SELECT CONCAT(CRMov4Ent, '|', CRMov4DtaE) FROM CRMov4 WHERE CMEmpCod = 960"));
 				Assert.Equal("S|2026-05-06|L1", Db.Scalar("SELECT CONCAT(TRIM(CRMov2Ent), '|', CRMov2DtEn, '|', CRMov2EntB) FROM CRMov2 WHERE CMEmpCod = 960"));
@@ -285,13 +263,11 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Sit, CRMov2Ent) VALUES (979, 1, '2026-06-01', 5, 44, 1, 'N')");
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProUnd, CEProDesCo) VALUES (979, 77, 'UN', 'CADEIRA DE PINUS')");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4Ent, CRMov4Pro_) VALUES (979, 1, '2026-06-01', 5, 77, 1, 2, 'N', 'CADEIRA DE PINUS')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				for (int i = 0; i < 2; i++)
 				{
 					object[] args = { (short)979, (short)1, "LOJA", new DateTime(2026, 6, 1), 5, (short)1, (short)1, (short)0, "SUPERVISOR", "SUPERVISOR" };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08go2a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro2", "pcr08go2a", args);
 				}
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("ANA ENTREGA", texts);
@@ -312,11 +288,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFCmp37) VALUES (979, 1, 'RECIBOS', '8')");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (979, 1, '2026-06-02', 6, 45, 'BIA MONTAGEM')");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4Pro_) VALUES (979, 1, '2026-06-02', 6, 78, 1, 1, 'MESA REDONDA')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)979, (short)1, new DateTime(2026, 6, 2), 6, "S", "V", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08go", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr08go", args);
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("BIA MONTAGEM", texts);
 				Assert.Contains("MESA REDONDA", texts);
@@ -335,13 +309,11 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (979, 1, '2026-06-03', 9, 46, 'CAIO AUDITADO')");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlrO, CRMov3DtaV) VALUES (979, 1, '2026-06-03', 9, 1, 'A', 100, '2026-07-03')");
 				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5VlrO, CRMov5VlrT) VALUES (979, 1, '2026-06-03', 9, 1, 1, 100, 100)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				foreach (var op in new[] { "I", "C" })
 				{
 					object[] args = { (short)979, (short)1, "LOJA", op, (short)0, "SUPERVISOR" };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr11i1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro2", "pcr11i1", args);
 				}
 				Assert.Equal("1|100.0000", Db.Scalar("SELECT CONCAT(COUNT(*), '|', MAX(CRMovAVlr1)) FROM CRMovA WHERE CMEmpCod = 979 AND CRMovATip = 1"));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMovA WHERE CMEmpCod = 979 AND CRMovATip = 18")));
@@ -363,11 +335,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VlrO) VALUES (979, 1, '2026-06-04', 11, 47, 'DORA MUDANCA', 80)");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlrO) VALUES (979, 1, '2026-06-04', 11, 1, 'A', 80)");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4Pro_) VALUES (979, 1, '2026-06-04', 11, 79, 1, 1, 'BANCO')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)979, (short)1, new DateTime(2026, 6, 4), 11, new DateTime(2026, 6, 10), 0, "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr09b2", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr09b2", args);
 				Assert.Equal("DORA MUDANCA|80.0000", Db.Scalar("SELECT CONCAT(CRMov2DesC, '|', CRMov2VlrO) FROM CRMov2 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-10'"));
 				Assert.Equal("1|1", Db.Scalar("SELECT CONCAT((SELECT COUNT(*) FROM CRMov3 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-10'), '|', (SELECT COUNT(*) FROM CRMov4 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-10'))"));
 				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT (SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-04') + (SELECT COUNT(*) FROM CRMov3 WHERE CMEmpCod = 979 AND CRMovDta = '2026-06-04')")));
@@ -386,11 +356,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CEFas (CMEmpCod, CEFasCod, CEFasDes) VALUES (881, 1.0, 'PEDIDO'), (881, 2.0, 'CORTE')");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (881, 1, '2026-07-01', 3)");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4FasC) VALUES (881, 1, '2026-07-01', 3, 55, 1, 1.0)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)881, (short)1, new DateTime(2026, 7, 1), 3, 55L, 1, "P", "ANA" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gof", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr08gof", args);
 				Assert.Equal("2.0", Db.Scalar("SELECT CRMov4FasC FROM CRMov4 WHERE CMEmpCod = 881").ToString());
 				Assert.Equal("ANA|PASSOU DA FASE :  1.0 PARA A FASE :  2.0-CORTE", Db.Scalar("SELECT CONCAT(CRMovHUsu, '|', CRMovHObs) FROM CRMovH WHERE CMEmpCod = 881 AND CRMovHCod = 55 AND CRMovHSeqE = 1"));
 			}
@@ -409,11 +377,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2VlrO) VALUES (881, 1, '2026-07-02', 4, 150)");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO) VALUES (881, 1, '2026-07-02', 4, 1, '2026-08-02', 150)");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4Pro_) VALUES (881, 1, '2026-07-02', 4, 56, 1, 1, 150, 'MESA REDONDA')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)881, (short)1, "LOJA", new DateTime(2026, 7, 2), 4, (short)1, (short)1, (short)0, "P", "N", "", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gre", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr08gre", args);
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("MESA REDONDA", texts);
 				Assert.Contains("02/08/2026", texts);
@@ -453,11 +419,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (881, 1)");
 				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBCoBCB, CCBcoDirRe) VALUES (881, 1, 341, '341', 'C:\\\\REM881')");
 				Db.Run("INSERT INTO CCRMC (CMEmpCod, CMFilCod, CCBcoCod, CCRMCCod) VALUES (881, 1, 341, 5)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)881, (short)1, (short)341, 5L, new short[99999], new DateTime[99999], new int[99999], new short[99999], (short)2 };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro2", "GeneXus.Programs.pcr08gl8", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro2", "pcr08gl8", args);
 				string file = Convert.ToString(Db.Scalar("SELECT CCRMCArq FROM CCRMC WHERE CMEmpCod = 881")).Trim();
 				Assert.StartsWith(@"C:\REM881\", file);
 				Assert.Contains("01REMESSA TESTE", File.ReadAllText(GeneXus.Utils.LocalPath.Map(file)));

@@ -22,13 +22,11 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd) VALUES (923, 1, '2026-12-10', 7, 501, 1, 3), (923, 1, '2026-12-10', 7, 502, 2, 9)");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<long, long, decimal> qty = (pro1, pro2) =>
 				{
 					object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 7, 1, pro1, pro2, 0L, 0L, 5m };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45ea", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro3", "pcr45ea", args);
 					return (decimal)args[9];
 				};
 				Assert.Equal(3m, qty(501, 0));
@@ -46,12 +44,10 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliQtdDi, CRCliImpTo) VALUES (923, 47, 0, 'S')");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var day = new DateTime(2026, 12, 10);
 				object[] args = { (short)923, (short)1, 47L, (short)10, "RES", "LIBERADO", "", "A", "S", (short)3, "ANA", "ANA", "", "", "", "CREDITO", day, day };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr47a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr47a", args);
 				Assert.Equal(10, Convert.ToInt32(Db.Scalar("SELECT CRCliQtdDi FROM CRCli WHERE CMEmpCod = 923 AND CRCliCod = 47")));
 				Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT CRCliImpTo FROM CRCli WHERE CMEmpCod = 923 AND CRCliCod = 47")));
 				Assert.Equal(new DateTime(2026, 12, 20), Convert.ToDateTime(Db.Scalar("SELECT CRClODtaPr FROM CRCLO WHERE CMEmpCod = 923 AND CMFilCod = 1 AND CRCliCod = 47")));
@@ -71,11 +67,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3Flag) VALUES (923, 1, '2026-12-10', 7, 1, 100, 'A')");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 7, new DateTime(2026, 12, 20), 5L };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr40d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr40d", args);
 				Assert.Equal(60m, Convert.ToDecimal(Db.Scalar("SELECT CRMov3VlrO FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 1")));
 				Assert.Equal("F", Convert.ToString(Db.Scalar("SELECT CRMov3Flag FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 1")));
 				Assert.Equal(40m, Convert.ToDecimal(Db.Scalar("SELECT CRMov3VlrO FROM CRMov3 WHERE CMEmpCod = 923 AND CRMov3Par = 2")));
@@ -99,13 +93,11 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CEKT2 (CMEmpCod, CEKT1CodOr, CEKT2CodPr, CEKT2Qtd, CEKT2PreCu, CEKT2PreVd) VALUES (923, 700, 801, 2, 1.5, 4)");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				for (int run = 0; run < 2; run++)
 				{
 					object[] args = { (short)923, (short)1, "LOJA", new DateTime(2026, 12, 10, 9, 30, 0), (short)1, 700L, "N", "ANA" };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45p", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro3", "pcr45p", args);
 				}
 				Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CROrc5 WHERE CMEmpCod = 923")));
 				Assert.Equal(6m, Convert.ToDecimal(Db.Scalar("SELECT CROrc5Qtd FROM CROrc5 WHERE CMEmpCod = 923 AND CROrc5ProK = 801 AND CROrc5Tip = 16")));
@@ -126,11 +118,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CROrc4 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc4Nom, CROrc4TSTL) VALUES (923, 1, '2026-12-10 09:30:00', 'ANA', '2026-12-10 09:31:00')");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10, 9, 30, 0), (short)2 };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45r", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr45r", args);
 				Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CROrc1 WHERE CMEmpCod = 923 AND CMFilCod = 1")));
 				Assert.Equal(47L, Convert.ToInt64(Db.Scalar("SELECT CROrc1Cli FROM CROrc1 WHERE CMEmpCod = 923 AND CMFilCod = 2")));
 				Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("SELECT CROrc2Qtd FROM CROrc2 c2 JOIN CROrc1 c1 ON c1.CMEmpCod = c2.CMEmpCod AND c1.CMFilCod = c2.CMFilCod AND c1.CROrcDtaHo = c2.CROrcDtaHo WHERE c2.CMEmpCod = 923 AND c2.CMFilCod = 2 AND c2.CROrc2ProC = 700")));
@@ -153,14 +143,12 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (923, 47, 'JOAO')");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				foreach (long seq in new long[] { 1, 0 })
 				{
 					Db.Run("UPDATE CRClr SET CRClrCliNo = '', CRClrForCo = 0 WHERE CMEmpCod = 923");
 					object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 7, seq, "S" };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45e8", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro3", "pcr45e8", args);
 					Assert.Equal("JOAO", Convert.ToString(Db.Scalar("SELECT CRClrCliNo FROM CRClr WHERE CMEmpCod = 923")).Trim());
 					Assert.Equal(55L, Convert.ToInt64(Db.Scalar("SELECT CRClrForCo FROM CRClr WHERE CMEmpCod = 923")));
 					Assert.Equal("LAB", Convert.ToString(Db.Scalar("SELECT CRClrForDe FROM CRClr WHERE CMEmpCod = 923")).Trim());
@@ -182,11 +170,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlAb, CRMov3ConV, CRMov3DtaP) VALUES (923, 1, '2026-12-01', 5, 1, 'F', 0, 80, '2026-12-10'), (923, 1, '2026-12-01', 5, 2, 'F', 0, 0, '2026-12-05')");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 900, "N", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr40f", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr40f", args);
 				Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 900")));
 				Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CRmov8 WHERE CMEmpCod = 923")));
 				Assert.Equal("A", Convert.ToString(Db.Scalar("SELECT CRMov2Flag FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 5")));
@@ -210,12 +196,10 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (923, 700, 1, 10)");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var day = new DateTime(2026, 12, 10);
 				object[] args = { (short)923, (short)1, day, 7, 700L, "PARAFUSO", 1, 2.5m, 0m, 0m, 0m, 4m, (short)0, "ANA", 0L, "", day, 0L, 0m, (short)0, "", 0m, 0m, 0m, (short)1, (short)0, DateTime.MinValue, (short)0, "", "", "", "", "", 0m, "", "", (short)0, (short)0, "", 0m, (short)0, "", (short)0, "", "", "", "", "", "", 0m, 0m, "", (short)0, 0L, "", "S", "", new string[60] };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr50b", args);
 				Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("SELECT CRMov4Qtd FROM CRMov4 WHERE CMEmpCod = 923 AND CEProCod = 700 AND CRMov4Ite = 1")));
 				Assert.Equal(6m, Convert.ToDecimal(Db.Scalar("SELECT CEProFQtdA FROM CEProF WHERE CMEmpCod = 923 AND CEProCod = 700 AND CEProFilCo = 1")));
 			}
@@ -232,11 +216,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3DtaV) VALUES (923, 1, '2026-12-01', 7, 1, 100, '2026-12-31'), (923, 1, '2026-12-01', 7, 2, 300, '2027-01-30')");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 1), 7, "" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr63b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr63b", args);
 				Assert.Equal(53, Convert.ToInt32(Db.Scalar("SELECT CRMov2MedP FROM CRMov2 WHERE CMEmpCod = 923")));
 				Assert.Equal("N", (string)args[4]);
 			}
@@ -255,11 +237,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (923, 801, 1, 10)");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 7, 700L, 1, "ANA" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr54a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr54a", args);
 				Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT CRMov9MovE FROM CRMov9 WHERE CMEmpCod = 923")));
 				Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("SELECT CRMov4CusP FROM CRMov4 WHERE CMEmpCod = 923")));
 			}
@@ -277,13 +257,11 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CROrc2 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2Ite, CROrc2ProC, CROrc2Qtd, CROrc2Pre1, CROrc2VlrD, CROrc2CusO) VALUES (923, 1, '2026-12-10 10:00:00', 1, 801, 2, 50, 5, 20), (923, 1, '2026-12-10 10:00:00', 2, 802, 3, 10, 1, 4)");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<short, decimal> total = choice =>
 				{
 					object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10, 10, 0, 0), choice, 0m };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45k", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro3", "pcr45k", args);
 					return (decimal)args[4];
 				};
 				Assert.Equal(52m, total(1));
@@ -306,11 +284,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Sts) VALUES (923, 1, '2026-12-09 09:30:00', ''), (923, 1, '2026-12-09 11:00:00', '')");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 7, new DateTime(2026, 12, 9, 9, 30, 0), "ANA" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45q", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr45q", args);
 				Assert.Equal("V", Convert.ToString(Db.Scalar("SELECT CROrc1Sts FROM CROrc1 WHERE CMEmpCod = 923 AND CROrcDtaHo = '2026-12-09 09:30:00'")));
 				Assert.Equal("ANA", Convert.ToString(Db.Scalar("SELECT CROrc1UsuS FROM CROrc1 WHERE CMEmpCod = 923 AND CROrcDtaHo = '2026-12-09 09:30:00'")));
 				Assert.Equal(new DateTime(2026, 12, 10), Convert.ToDateTime(Db.Scalar("SELECT CROrc1DtaV FROM CROrc1 WHERE CMEmpCod = 923 AND CROrcDtaHo = '2026-12-09 09:30:00'")));
@@ -334,11 +310,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPQtd, CENFPVUD, CENFPSitTr) VALUES (923, 1, 5, 801, 1, 2, 50, '000')");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)923, (short)1, 5L, 0m, 0m, "", 18m, 12m, "G" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr51d", args);
 				Assert.Equal(100m, (decimal)args[3]);
 				Assert.Equal(12m, (decimal)args[4]);
 				Assert.Equal(12m, Convert.ToDecimal(Db.Scalar("SELECT CENFPVlrIC FROM CENFP WHERE CMEmpCod = 923")));
@@ -358,11 +332,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRmov8 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov8DtaO, CRMov8SeqO) VALUES (923, 1, '2026-12-10', 9, '2026-12-08', 3), (923, 1, '2026-12-10', 9, '2026-12-09', 4)");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)923, (short)1, new DateTime(2026, 12, 10), 9, new DateTime(2026, 12, 11), 120L, "1", "", "ANA" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr40j", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr40j", args);
 				Assert.Equal("", (string)args[7]);
 				Assert.Equal(4411m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2NroN FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 3")));
 				Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2NroN FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 4")));
@@ -382,13 +354,11 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2VlrO) VALUES (923, 1, '2026-12-01', 2, 55)");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var flags = new string[9];
 				for (int i = 0; i < 9; i++) flags[i] = "S";
 				object[] args = { flags };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50h3", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr50h3", args);
 				Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2VlrO FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 1")));
 				Assert.Equal(47m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2CodC FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 1")));
 				Assert.Equal(55m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2VlrO FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 2")));
@@ -407,11 +377,9 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilPerIc) VALUES (963, 1, 'OSN')");
 				Db.Run("INSERT INTO CMPm1 (CMPm1NroMi, CMPm1NroMic, CMPM1OpeFi, CMPM1SatVe) VALUES (963, 963, 5, 0)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object[] args = { (short)963, (short)1, new DateTime(2026, 12, 1), 1, (short)963, (short)1, "N" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50q2", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr50q2", args);
 				Assert.Equal("S", args[6]);
 			}
 			finally { cleanup(); }
@@ -446,9 +414,7 @@ namespace Belnovo.Tests
 					}
 				});
 				System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:18985/");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var sdt = new GeneXus.Programs.SdtSDT_Scanntech();
 				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Empresa = 31817;
 				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Local = 2;
@@ -456,7 +422,7 @@ namespace Belnovo.Tests
 				sdt.gxTpr_Parametros.gxTpr_Hosts.Add(new GeneXus.Programs.SdtSDT_Scanntech_Parametros_HostsItem { gxTpr_Priority = 1, gxTpr_Endpoint = "br.homo.apipdv.scanntech.com" }, 0);
 				sdt.gxTpr_Operacao.gxTpr_Tipo = 10;
 				object[] args = { (short)985, (short)1, sdt };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50q9", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr50q9", args);
 				Assert.StartsWith("GET http://br.homo.apipdv.scanntech.com/api-minoristas/api/v2/minoristas/31817/locales/2/solicitudes/movimientos", served.Result);
 				Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT CRMov2StSc FROM CRMov2 WHERE CMEmpCod = 985 AND CRMovSeq = 1")));
 				Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT CRMov2StSc FROM CRMov2 WHERE CMEmpCod = 985 AND CRMovSeq = 2")));
@@ -475,11 +441,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdV) VALUES (882, 11, 1, 10), (882, 12, 1, 10), (882, 11, 2, 10)");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)882, (short)1, 5L, "S" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51g2", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr51g2", args);
 				Assert.Equal("6|8|10", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CAST(CEProFQtdV AS SIGNED) ORDER BY CEProFilCo, CEProCod SEPARATOR '|') FROM CEProF WHERE CMEmpCod = 882")));
 			}
 			finally { cleanup(); }
@@ -497,11 +461,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CMTOP (CMTOPCod, CMEmpCod, CMTOPDes, CMTOPE_S) VALUES (8821, 882, 'VENDA', 'S')");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)882, (short)1, "EMPRESA", "", (short)1, "ANA" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51e", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr51e", args);
 				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CENFC WHERE CMEmpCod = 882")));
 			}
 			finally { cleanup(); }

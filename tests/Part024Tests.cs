@@ -21,10 +21,8 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (924, 7, 'JOAO DA SILVA'), (924, 8, '')");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Sit, CRMov2DesC) VALUES " +
 					"(924, 1, '2026-12-01', 1, 7, 5, 'X'), (924, 1, '2026-12-01', 2, 7, 1, 'X'), (924, 1, '2026-12-01', 3, 8, 1, 'ANTIGA')");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr27b", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro4", "pcr27b");
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { });
 				Func<int, string> des = seq => Convert.ToString(Db.Scalar("SELECT CRMov2DesC FROM CRMov2 WHERE CMEmpCod = 924 AND CRMovSeq = " + seq));
 				Assert.Equal("CARTAO DE CREDITO", des(1));
@@ -45,10 +43,8 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRCCrCod, CRMov2CCrP) VALUES (924, 1, '2026-12-01', 4, 33, 'N')");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3CCrC) VALUES " +
 					"(924, 1, '2026-12-01', 4, 1, '2026-12-01', 0), (924, 1, '2026-12-01', 4, 2, '2027-01-01', 0), (924, 1, '2026-12-01', 4, 3, '2027-02-01', 12)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr31d", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro4", "pcr31d");
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)924, (short)1, new DateTime(2026, 12, 1), 4 });
 				Func<int, string> par = n => Convert.ToString(Db.Scalar("SELECT CONCAT(CRMov3CCrC, '|', IFNULL(CRMov3Dbg1, '') <> '') FROM CRMov3 WHERE CMEmpCod = 924 AND CRMov3Par = " + n));
 				Assert.Equal("0|0", par(1));
@@ -70,13 +66,11 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPAg) VALUES (924, 501, 'CAMISA', 'N'), (924, 502, 'CALCA', 'N')");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU, CRMov4PreT, CRMov4PerD, CRMov4ModT, CRMov4ArrT, CRMov4Ent) VALUES " +
 					"(924, 1, '2026-12-01', 8, 501, 1, 'CAMISA', 3, 30, 30, 10, 0, 'A', 'N'), (924, 1, '2026-12-01', 8, 502, 2, 'CALCA', 1, 80, 80, 0, 0, 'A', 'N')");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				Func<object[]> args = () => new object[] { (short)924, (short)1, new DateTime(2026, 12, 2), "10:00:00", new DateTime(2026, 12, 1), 8, 0, "", new DateTime(2026, 12, 2), "10:00:00", 0L, 0, "E", "N", "TESTE" };
 				for (int run = 0; run < 2; run++)
 				{
-					object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr21d", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object pgm = Db.Open(context, "fldcrpro4", "pcr21d");
 					GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", args());
 				}
 				Assert.Equal("1|501|3.000|27.0000|E;2|502|1.000|80.0000|E", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRTrc2Item, '|', CEProCod, '|', CRTrc2QtdO, '|', CRTrc2PreT, '|', CRTrc2EntS) ORDER BY CRTrc2Item SEPARATOR ';') FROM CRTrc2 WHERE CMEmpCod = 924")));
@@ -96,9 +90,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2VlrO) VALUES (924, 1, '2026-12-01', 9, 90)");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4ArrT) VALUES " +
 					"(924, 1, '2026-12-01', 9, 501, 1, 1, 60, 'A'), (924, 1, '2026-12-01', 9, 502, 2, 1, 30, 'A')");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr18k2", new object[] { context });
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)924, (short)1, new DateTime(2026, 12, 1), 9 });
 				Assert.Equal(9m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2PonF FROM CRMov2 WHERE CMEmpCod = 924")));
@@ -123,10 +115,8 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4PreT, CRMov4ArrT) VALUES " +
 					"(924, 1, '2026-12-01', 1, 501, 1, 2, 30, 30, 'A'), (924, 1, '2026-12-01', 1, 501, 2, 1, 30, 30, 'A'), " +
 					"(924, 1, '2026-12-03', 2, 501, 1, 7, 30, 30, 'A'), (925, 1, '2026-12-01', 1, 501, 1, 4, 30, 30, 'A')");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr36a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro4", "pcr36a");
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)924, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), 0L, 99999999999999L, 0, "S", 0L, (short)0, "", "N", "N", (short)0, 0, "", "", "S", "TESTE" });
 				Assert.Equal("501|3.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CEProCod, '|', CETm1QtdVd)) FROM CETM1 WHERE CMEmpCod = 924")));
 			}
@@ -144,12 +134,10 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC) VALUES (924, 1, '2026-12-01', 5, 77), (924, 2, '2026-12-02', 6, 77), (924, 1, '2026-12-01', 7, 78)");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodC, CRMov3Flag, CRMov3VlrO) VALUES " +
 					"(924, 1, '2026-12-01', 5, 1, 77, 'A', 100), (924, 2, '2026-12-02', 6, 1, 77, 'A', 50.5), (924, 1, '2026-12-01', 5, 2, 77, 'F', 100), (924, 1, '2026-12-01', 7, 1, 78, 'A', 9)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object[] count = { (short)924, 77L, 0 }, value = { (short)924, 77L, 0m };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr18d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", count);
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr18e", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", value);
+				Db.Call(context, "fldcrpro4", "pcr18d", count);
+				Db.Call(context, "fldcrpro4", "pcr18e", value);
 				Assert.Equal(2, (int)count[2]);
 				Assert.Equal(150.5m, (decimal)value[2]);
 			}
@@ -167,10 +155,8 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2NroC, CRMov2VlrO) VALUES " +
 					"(963, 1, '2026-12-01', 1, 5, 10), (963, 1, '2026-12-01', 2, 6, 20), (963, 1, '2026-12-02', 1, 7, 30)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr30b", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro4", "pcr30b");
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)963, (short)1, new DateTime(2026, 12, 1) });
 				Assert.Equal("1,0,7", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMov2NroC ORDER BY CRMovDta, CRMovSeq) FROM CRMov2 WHERE CMEmpCod = 963")));
 			}
@@ -189,11 +175,9 @@ namespace Belnovo.Tests
 				int year = DateTime.Today.Year;
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRTipCod, CRCliCRCP1, CRCliVlrAt, CRCliFecMe) VALUES " +
 					"(972, 1, 2, " + year + ", 7, 'S'), (972, 2, 2, " + year + ", 0, 'S'), (972, 3, 2, 2025, 10, 'S')");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object[] args = { (short)972, (short)1, "", "S", (short)1, "A", "/tmp/", "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr22g", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro4", "pcr22g", args);
 				context.CommitDataStores("WCR02EK4"); // option "A" leaves the commit to its caller
 				Assert.Equal("1:7.00", Convert.ToString(Db.Scalar("SELECT CONCAT(CMMSAQtdNo, ':', CMMSAVlrNo) FROM CMMSA WHERE CMEmpCod = 972 AND CMFilCod = 2 AND CMMSAAno = " + year)));
 			}
@@ -211,10 +195,8 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2CodV) VALUES (996, 1, '9999-12-31', 5, 7, 0)");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodC, CRMov3CodB, CRMov3VlrC) VALUES " +
 					"(996, 1, '9999-12-31', 5, 1, 7, 0, 9), (996, 1, '2026-12-01', 1, 1, 7, 555, 2.5), (996, 1, '2026-12-01', 1, 2, 7, 555, 1.5)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr37i", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro4", "pcr37i");
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)996, (short)1, "EMP", 7L, "JOAO", new DateTime(2027, 1, 10), 100m, 555L, "USER" });
 				Assert.Equal("100.00|4.00|2027-01-10|555", Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CRMov3VlrO AS DECIMAL(12,2)), '|', CRMov3VlrC, '|', DATE(CRMov3DtaV), '|', CRMov3CodB) FROM CRMov3 WHERE CMEmpCod = 996 AND CRMovSeq = 5 AND CRMov3Par = 2")));
 				Assert.Equal("555", Convert.ToString(Db.Scalar("SELECT CRMov2CodV FROM CRMov2 WHERE CMEmpCod = 996")));
@@ -232,10 +214,8 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliIdx) VALUES (996, 7, 'A', 3, ''), (996, 8, 'B', 4, 'TESTE 29-01-2016')");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrA) VALUES (996, 1, '2026-12-01', 1, 7, 0), (996, 1, '2026-12-01', 2, 8, 0)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr37l", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro4", "pcr37l");
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)996, (short)1, (short)3, (short)1, new DateTime(2026, 12, 10), "", DateTime.MinValue, 0m, "USER" });
 				Assert.Equal("7", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRTipHCodC) FROM CRTipH WHERE CMEmpCod = 996 AND CRTipCod = 3")));
 			}
@@ -258,10 +238,8 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DtaE, CRMov2VlrA, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES " +
 					"(883, 1, '2026-11-20', 1, 7, '2026-12-10', 100, 'A', 'N', 'D'), (883, 1, '2026-11-21', 2, 7, '2026-12-11', 50, 'A', 'N', 'D')");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlAb) VALUES (883, 1, '2026-11-20', 1, 1, 'A', 100), (883, 1, '2026-11-21', 2, 1, 'A', 50)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr37c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro4", "pcr37c");
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)883, (short)1, (short)5, new DateTime(2026, 12, 10), new DateTime(2026, 12, 12), "P", 0L, "TESTE" });
 				Assert.Equal("P|TESTE|2026-12-12", Convert.ToString(Db.Scalar("SELECT CONCAT(CRTipVFlg, '|', CRTipVUsuR, '|', DATE(CRTipVDtaP)) FROM CRTipV WHERE CMEmpCod = 883")));
 				Assert.Equal("1|F|0.0000;2|A|50.0000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMovSeq, '|', CRMov2Flag, '|', CRMov2VlrA) ORDER BY CRMovSeq SEPARATOR ';') FROM CRMov2 WHERE CMEmpCod = 883")));
@@ -280,11 +258,9 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (883, 1)");
 				Db.Run("INSERT INTO CRMov1 (CMEmpCod, CMFilCod, CRMovDta, CRMov1AuxS) VALUES (883, 1, CURDATE(), 41)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object[] args = { (short)883, (short)1, "EMPRESA", (short)1, (short)0, "", "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr16a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro4", "pcr16a", args);
 				Assert.Equal(42, Convert.ToInt32(Db.Scalar("SELECT CRMov1AuxS FROM CRMov1 WHERE CMEmpCod = 883")));
 				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 883")));
 			}
@@ -304,11 +280,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilFecCn) VALUES (883, 1, 'P')");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrA, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (883, 1, '2026-11-20', 1, 7, 180, 'A', 'N', 'D')");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3Flag, CRMov3VlAb) VALUES (883, 1, '2026-11-20', 1, 1, '2026-12-05', 'A', 100), (883, 1, '2026-11-20', 1, 2, '2027-01-05', 'A', 80)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object[] args = { (short)883, (short)1, (short)5, new DateTime(2026, 12, 10), new DateTime(2026, 12, 20), 7L, "JOAO", "S", 0L, "", "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr37a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro4", "pcr37a", args);
 				Assert.Equal("1|100.00|100.00|2026-12-05|F|1", Convert.ToString(Db.Scalar("SELECT CONCAT(CRTipVFil, '|', CAST(CRTipVVlr AS DECIMAL(12,2)), '|', CAST(CRTipVVlrO AS DECIMAL(12,2)), '|', CRTipVDPA, '|', CRTipVFlg, '|', CRTipVNroF) FROM CRTipV WHERE CMEmpCod = 883")));
 				Assert.Equal("A|100.00|5", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMov2Flag, '|', CAST(CRMov2VlrA AS DECIMAL(12,2)), '|', CRMov2TipC) FROM CRMov2 WHERE CMEmpCod = 883")));
 				Assert.Equal("1|A|100.00|100.00;2|A|80.00|0.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMov3Par, '|', CRMov3Flag, '|', CAST(CRMov3VlAb AS DECIMAL(12,2)), '|', CAST(CRMov3ConV AS DECIMAL(12,2))) ORDER BY CRMov3Par SEPARATOR ';') FROM CRMov3 WHERE CMEmpCod = 883")));
@@ -326,11 +300,9 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC) VALUES (883, 1, '2026-11-20', 1, 'JOAO')");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO) VALUES (883, 1, '2026-11-20', 1, 1, '2027-01-05', 100)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object[] args = { (short)883, (short)1, new DateTime(2026, 11, 20), 1, (short)1, 0L, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr29a1", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro4", "pcr29a1", args);
 				Assert.Equal(new DateTime(2027, 1, 5), Convert.ToDateTime(Db.Scalar("SELECT CRMov3DtaV FROM CRMov3 WHERE CMEmpCod = 883")));
 			}
 			finally { cleanup(); }
@@ -344,11 +316,9 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (883, 1, '2026-11-20', 1)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object[] args = { (short)883, (short)1, new DateTime(2026, 11, 20), 1, new DateTime(2026, 12, 14), "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr15i", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro4", "pcr15i", args);
 				Assert.Equal(new DateTime(2026, 12, 14), Convert.ToDateTime(Db.Scalar("SELECT CRMov2Dta2 FROM CRMov2 WHERE CMEmpCod = 883")));
 			}
 			finally { cleanup(); }
@@ -365,10 +335,8 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov20 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2ComV, CRMov2Flag, CRMov2VdaC) VALUES (883, 1, '2026-12-01', 1, 'R', 'A', 'N')");
 				Db.Run("INSERT INTO CRMov40 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Qtd, CRMov4Ite) VALUES (883, 1, '2026-12-01', 1, 501, 7, 1)");
 				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo) VALUES (883, 501, 1)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr36b", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro4", "pcr36b");
 				var f = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance;
 				pgm.GetType().GetMethod("initialize", f).Invoke(pgm, null);
 				foreach (var v in new object[] { "AV17Ec", (short)883, "AV16FilCod", (short)1, "AV9UsuNom", "TESTE", "AV10DtaIni", new DateTime(2026, 12, 1), "AV11DtaFin", new DateTime(2026, 12, 31), "AV13Dividir", (short)2, "AV14Multiplicar", (short)3 }.Select((x, i) => new { x, i }).GroupBy(p => p.i / 2, p => p.x))

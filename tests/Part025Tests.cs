@@ -20,10 +20,8 @@ namespace Belnovo.Tests
 			{
 				Action<string, string> save = (pth01, pth02) =>
 				{
-					var context = new GxContext();
-					DataStoreUtil.LoadDataStores(context);
-					StartTestsConnection.Connect(context);
-					object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr92d", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					var context = Db.Connect();
+					object pgm = Db.Open(context, "fldcrpro5", "pcr92d");
 					GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, (short)2, pth01, pth02, "PCR86F" });
 				};
 				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT CONCAT(COUNT(*), '|', MAX(CMPrFPth01), '|', MAX(CMPrFPth02)) FROM CMPrF WHERE CMEmpCod = 925 AND CMPrFFil = 2 AND CMPrgnom = 'PCR86F'"));
@@ -46,10 +44,8 @@ namespace Belnovo.Tests
 			{
 				Action<long, short, string> run = (pro, fat, funcao) =>
 				{
-					var context = new GxContext();
-					DataStoreUtil.LoadDataStores(context);
-					StartTestsConnection.Connect(context);
-					object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr92a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					var context = Db.Connect();
+					object pgm = Db.Open(context, "fldcrpro5", "pcr92a");
 					GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, 4321L, pro, "AB-1", "CAIXA 12", fat, 12m, "CX", 7891000L, funcao });
 				};
 				Func<string> rows = () => Convert.ToString(Db.Scalar("SELECT CONCAT(COUNT(*), '|', COALESCE(SUM(CERPFFatCn), 0)) FROM CERPF WHERE CMEmpCod = 925 AND CPCliCod = 4321 AND CERPFRef = 'AB-1'"));
@@ -78,10 +74,8 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CETm2 (CMEmpCod, CMFilCod, CETm2DesPr, CETm2Prg, CETM2CodBa, CETm2ProCo, CETM2Cha1B, CETm2Idx, CETM2VC01) VALUES " +
 					"(925, 1, 'PORCAO FRITAS', 'T05L', 111, 11, 'C', '', 'MESA 4'), (925, 1, 'REFRIGERANTE', 'T05L', 222, 22, 'B', '', 'MESA 4')");
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProImpLi) VALUES (925, 11, 'C'), (925, 22, 'B')");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr05l", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro5", "pcr05l");
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, (short)1, new DateTime(2026, 12, 14), 7, DateTime.MinValue, "BAR", "T05L", "COZINHA", "", "3", 0L, "", "ANA" });
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("PORCAO FRITAS", texts);
@@ -105,10 +99,8 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (925, 1)");
 				Db.Run("INSERT INTO CEVasil (CMEmpCod, CEVasCod, CEVasNom) VALUES (925, 'P13', 'BOTIJAO P13'), (925, 'P45', 'BOTIJAO P45')");
 				Db.Run("INSERT INTO CRCCV (CMEmpCod, CMFilCod, CRCCVCod, CRCCVPro1Q, CRCCVCon1V, CRCCVPro2Q, CRCCVCon2V) VALUES (925, 1, 55, 3, 'P13', 0, 'P45')");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr79m4", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro5", "pcr79m4");
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, (short)1, 55L, (short)0, "ANA" });
 				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
 				Assert.Contains("BOTIJAO P13", texts);
@@ -129,10 +121,8 @@ namespace Belnovo.Tests
 				var dta = new DateTime(2026, 12, 14);
 				Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovASeq, CRMovACod) VALUES " +
 					"(925, 1, ?, 1, 5, ?, 1, 41), (925, 1, ?, 2, 5, ?, 1, 0), (925, 1, ?, 3, 6, ?, 1, 90)", dta, dta, dta, dta, dta, dta);
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr90c1c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro5", "pcr90c1c");
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, (short)1, dta, 2, (short)5, dta, 1m, "ANA" });
 				Assert.Equal("42", Convert.ToString(Db.Scalar("SELECT CAST(CRMovACod AS SIGNED) FROM CRMovA WHERE CMEmpCod = 925 AND CRMovSeq = 2")));
 			}
@@ -148,10 +138,8 @@ namespace Belnovo.Tests
 			System.IO.File.WriteAllText(xml, "<?xml version=\"1.0\" encoding=\"ISO-8859-1\"?><nfeProc><NFe><infNFe Id=\"NFe1\"><ide><nNF>12</nNF></ide></infNFe></NFe></nfeProc>");
 			try
 			{
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr92c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro5", "pcr92c");
 				var erros = new long[5];
 				var args = new object[] { (short)925, (short)1, (short)0, "ANA", "", xml, "", 0L, (short)1, DateTime.MinValue, 0, "N", erros };
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", args);
@@ -170,10 +158,8 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CRCCV (CMEmpCod, CMFilCod, CRCCVCod, CRCCVCon1V, CRCCVBxa1Q, CRCCVCon2V, CRCCVBxa2Q) VALUES (925, 1, 77, 'P13', 0, 'P45', 1)");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro5", "GeneXus.Programs.pcr79l", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro5", "pcr79l");
 				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)925, (short)1, "LOJA", 77L, "P45", (short)2, "", "ANA" });
 				Assert.Equal("0|3", Convert.ToString(Db.Scalar("SELECT CONCAT(CRCCVBxa1Q, '|', CRCCVBxa2Q) FROM CRCCV WHERE CMEmpCod = 925 AND CRCCVCod = 77")));
 			}
@@ -241,9 +227,7 @@ namespace Belnovo.Tests
 				System.IO.Directory.CreateDirectory(System.IO.Path.Combine(emp, "retorno"));
 				System.IO.File.WriteAllText(System.IO.Path.Combine(emp, "retorno", key + "-03-ret-env-cce.xml"),
 					"<retEnvEvento><retEvento versao=\"1.00\"><infEvento><cStat>135</cStat><xMotivo>Evento registrado</xMotivo></infEvento></retEvento></retEnvEvento>");
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				GeneXus.Metadata.ClassLoader.Execute("fldcrpro5", "GeneXus.Programs.pcr93l", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute",
 					new object[] { (short)884, (short)1, "LOJA", "ANA", 5L, new DateTime(2026, 12, 1, 10, 0, 0), (short)1, "" });
 				Assert.Contains("<xCorrecao>ENDERECO - RUA NOVA, 10</xCorrecao>", System.IO.File.ReadAllText(System.IO.Path.Combine(emp, "envio", key + "-03-env-cce.xml")));

@@ -10,21 +10,20 @@ namespace Belnovo.Tests
 	/// <summary>027, receivables transactions: the day of sales (ttcr01b, table CRMov1) as the systems menu opens it, a note on a sale (ttcr01g5, table CRMovA), and the instalments of a sale on their line grid (ttcr01l, table CRMov3).</summary>
 	public class Part027Tests
 	{
-		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
 
 		static void Type(object trn, string control, object value)
 		{
-			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			var c = (com.genexus.ui.GUIObject)Db.Field(trn, control);
 			switch (value)
 			{
 				case string s: c.setValue(s); break;
 				case int i: c.setValue(i); break;
 				case DateTime t: c.setValue(t); break;
 			}
-			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Db.Field(trn, control));
 		}
 
-		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, button));
+		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, button));
 
 		/// <summary>A day is recorded for a branch that exists, its counter changed, refused for a branch that does not
 		/// exist and, while a sale stands on it, refused for deletion; then deleted.</summary>
@@ -44,12 +43,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<short, object> open = branch =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01b", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcrtrn1", "ttcr01b");
 					object[] args = { (short)1, branch, day };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
@@ -96,13 +93,11 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4VlrU) VALUES (1, 27, ?, 1, 2701, 1, 'ACUCAR CRISTAL', 4.25)", day);
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.gx04m4w", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object prompt = Db.Open(context, "fldcrtrn1", "gx04m4w");
 				object[] args = { (short)1, (short)27, day, 1, 0L, 0 };
 				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
-				var grid = (com.genexus.ui.GXSubfile)Field(prompt, "subGrid1");
+				var grid = (com.genexus.ui.GXSubfile)Db.Field(prompt, "subGrid1");
 				Assert.Equal(2, grid.getSize());
 				var first = grid.elements().nextElement();
 				Assert.Equal(2701L, (long)first.GetType().GetMethod("getCEProCod").Invoke(first, null));
@@ -127,12 +122,10 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (1, 27, ?, 4)", day);
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01g5", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcrtrn1", "ttcr01g5");
 					object[] args = { (short)1, (short)27, (short)27, "", day, 4, (short)1, noted, 1m, "", "" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
@@ -168,22 +161,20 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr02a", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcrtrn1", "ttcr02a");
 					object[] args = { (short)27, (short)1, "EMPRESA", 0L, "", "", 0, "", (short)1, "TESTE" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					Type(t, "edtCRCliCod", 2701);
-					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Field(t, "edtCRCliCod"));
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Db.Field(t, "edtCRCliCod"));
 					return t;
 				};
 				Func<string, string> column = c => Convert.ToString(Db.Scalar("SELECT " + c + " FROM CRCli WHERE CMEmpCod = 27 AND CRCliCod = 2701")).Trim();
 				object trn = open();
-				Assert.Equal("JOAO DA SILVA", ((string)Field(trn, "A502CRCliDes")).Trim());
-				Assert.Equal("VAREJO", ((string)Field(trn, "A1015CRTipDes")).Trim());
+				Assert.Equal("JOAO DA SILVA", ((string)Db.Field(trn, "A502CRCliDes")).Trim());
+				Assert.Equal("VAREJO", ((string)Db.Field(trn, "A1015CRTipDes")).Trim());
 				Type(trn, "edtCRCliDes", "JOAO DA SILVA SAURO");
 				Press(trn, "bttBtn_enter1");
 				Assert.Equal("JOAO DA SILVA", column("CRCliDes"));
@@ -216,15 +207,13 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC, CRMov2VlrO, CRMov2NroP) VALUES (1, 27, ?, 5, 'VENDA A PRAZO', 300, 2)", day);
 			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag) VALUES (1, 27, ?, 5, 1, ?, 100, 100, 'A')", day, new DateTime(2027, 1, 10));
 			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag) VALUES (1, 27, ?, 5, 2, ?, 200, 200, 'A')", day, new DateTime(2027, 2, 10));
-			IGxContext context = new GxContext();
+			IGxContext context = Db.Connect();
 			try
 			{
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01l", new object[] { context, -1, null });
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr01l");
 				object[] args = { (short)1, (short)27, "EMPRESA", day, 5, "N", (short)1, "", "TESTE" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfile)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfile)Db.Field(trn, "subGridelement1");
 				object first = grid.getElementAt(0), second = grid.getElementAt(1);
 				Assert.Equal((short)1, (short)first.GetType().GetMethod("getCRMov3Par").Invoke(first, null));
 				Assert.Equal(200m, (decimal)second.GetType().GetMethod("getCRMov3VlrO").Invoke(second, null));
@@ -255,16 +244,14 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov1 (CMEmpCod, CMFilCod, CRMovDta) VALUES (927, 27, ?)", day);
 			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (927, 2705, 'MARIA SOUZA')");
 			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VlrO) VALUES (927, 27, ?, 6, 2705, 'VENDA BALCAO', 150)", day);
-			IGxContext context = new GxContext();
+			IGxContext context = Db.Connect();
 			try
 			{
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01a", new object[] { context, -1, null });
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr01a");
 				object[] args = { (short)927, (short)27, "EMPRESA", day, 6, "N", (short)1, "S", "N", "TESTE" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				Assert.Equal(150m, (decimal)Field(trn, "A2734CRMov2VlrO"));
-				Assert.Equal("MARIA SOUZA", ((string)Field(trn, "A502CRCliDes")).Trim());
+				Assert.Equal(150m, (decimal)Db.Field(trn, "A2734CRMov2VlrO"));
+				Assert.Equal("MARIA SOUZA", ((string)Db.Field(trn, "A502CRCliDes")).Trim());
 			}
 			finally { context.CloseConnections(); cleanup(); }
 		}
@@ -292,12 +279,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01p", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcrtrn1", "ttcr01p");
 					object[] args = { (short)27, (short)27, "", day, 3, (short)1, "" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
@@ -334,15 +319,13 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod) VALUES (27, 4711)");
 			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (27, 28, ?, 9)", day);
 			Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU) VALUES (27, 28, ?, 9, 4711, 1, 'ARROZ', 5, 10)", day);
-			IGxContext context = new GxContext();
+			IGxContext context = Db.Connect();
 			try
 			{
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01e2", new object[] { context, -1, null });
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr01e2");
 				object[] args = { (short)27, (short)28, "EMPRESA", day, 9, "TESTE" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfile)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfile)Db.Field(trn, "subGridelement1");
 				object line = grid.getElementAt(0);
 				Assert.Equal("ARROZ", (string)line.GetType().GetMethod("getCRMov4Pro_").Invoke(line, null));
 				line.GetType().GetMethod("setCRMov4QtdD").Invoke(line, new object[] { 2m });
@@ -367,15 +350,13 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag) VALUES (976, 1, ?, 5, 'A')", day);
 			for (int par = 1; par <= 2; par++)
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3DtaV, CRMov3Flag) VALUES (976, 1, ?, 5, ?, 50, ?, 'A')", day, par, day.AddMonths(par));
-			IGxContext context = new GxContext();
+			IGxContext context = Db.Connect();
 			try
 			{
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01i", new object[] { context, -1, null });
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr01i");
 				object[] args = { (short)976, (short)1, day, 5, "TESTE" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfile)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfile)Db.Field(trn, "subGridelement1");
 				object line = grid.getElementAt(1);
 				Assert.Equal((short)2, (short)line.GetType().GetMethod("getCRMov3Par").Invoke(line, null));
 				line.GetType().GetMethod("setCRMov3DtaV").Invoke(line, new object[] { new DateTime(2027, 3, 15) });
@@ -403,12 +384,10 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd) VALUES (976, 1, ?, 6, 4711, 1, 1)", day);
 			Db.Run("INSERT INTO CRSNG (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRSNGAux, CMProCod, CMProTip, CRSNGDtaPr, CRSNGDTp, CRSNGDNr, CRSNGDOE, CRSNGMEs, CRSNGCRT, CRSNGRec, CRSNGClaTe, CRSNGTipUs, CRSNGPacSe, CRSNGPacUn, CRSNGInsUn, CRSNGUndFa, CRSNGMedUn, CRSNGTipBa, CRSNGPacNo, CRSNGPacId) " +
 				"VALUES (976, 1, ?, 6, 4711, 1, 0, 976, 'CRM', ?, '2', '111', 'SSP', 'S', '', '1', 1, 1, 1, 1, 1, 1, 1, 'N', 'JOAO', 40)", day, day);
-			IGxContext context = new GxContext();
+			IGxContext context = Db.Connect();
 			try
 			{
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn1", "GeneXus.Programs.ttcr01m1", new object[] { context, -1, null });
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr01m1");
 				object[] args = { (short)976, (short)1, "EMPRESA", day, 6, 4711L, 1, (short)0, "", "TESTE" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Type(trn, "edtCRSNGDNr", "222");

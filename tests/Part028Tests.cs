@@ -12,11 +12,10 @@ namespace Belnovo.Tests
 	/// of an agreement's instalment (ttcr04b, CRTipV), a prompt listing the months of a branch (gx0592w, table CRRCxM), a sale template with its product lines (ttcr05a, CRPtm2/CRPtm4) and with its totals (ttcr05i), an exchange of goods with its item lines (ttcr13a, CRTrc1/CRTrc2), and a client's instalments of a customer type (ttcr04e, CRTipV).</summary>
 	public class Part028Tests
 	{
-		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
 
 		static void Type(object trn, string control, object value)
 		{
-			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			var c = (com.genexus.ui.GUIObject)Db.Field(trn, control);
 			switch (value)
 			{
 				case string s: c.setValue(s); break;
@@ -25,16 +24,9 @@ namespace Belnovo.Tests
 				case long n: c.setValue(n); break;
 				case DateTime d: c.setValue(d); break;
 			}
-			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Db.Field(trn, control));
 		}
 
-		static IGxContext Connect()
-		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			return context;
-		}
 
 		/// <summary>Each mode as the caller passes it: a charge without description is refused, then inserted, its description
 		/// changed, and deleted.</summary>
@@ -53,10 +45,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Connect();
+				IGxContext context = Db.Connect();
 				Func<string, object> open = mode =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr11b", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcrtrn2", "ttcr11b");
 					object[] args = { (short)1, (short)1, (short)2801, (short)5, "EMPRESA", mode, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
@@ -64,20 +56,20 @@ namespace Belnovo.Tests
 				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT CRTX2Des FROM CRTX2 WHERE CMEmpCod = 1 AND CRTX1Cod = 2801 AND CRTX2Cod = 5"));
 				object trn = open("INS");
 				Type(trn, "edtCRTX2Des", "");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Contains(messages, m => m.Contains("Descrição Inválida"));
 				Assert.Equal("", row());
 				Type(trn, "edtCRTX2Des", "PARCELADO 3X");
 				Type(trn, "edtCRTX2TAC", 2.5m);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("PARCELADO 3X", row());
 				trn = open("UPD");
 				Type(trn, "edtCRTX2Des", "PARCELADO 4X");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("PARCELADO 4X", row());
 				com.genexus.GXutil.ConfirmSink = t => true;
 				trn = open("DLT");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("", row());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
@@ -99,13 +91,13 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Connect();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr02g4", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr02g4");
 				object[] args = { (short)1, (short)1, "EMPRESA", 2802L, "CLIENTE 2802", "MARIA", "INS", (short)1, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Type(trn, "edtCRDepNom", "MARIA");
 				Type(trn, "edtCRDepDtaNs", new DateTime(2010, 5, 10));
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("MARIA 2010-05-10", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CRDepNom), ' ', DATE_FORMAT(CRDepDtaNs, '%Y-%m-%d')) FROM CRDep WHERE CMEmpCod = 1 AND CRCliCod = 2802")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
@@ -126,20 +118,20 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRHCL2 (CMEmpCod, CRHCl1CliC, CRHCl2AnoM, CRHCl2_Tot, CRHCl2TotF, CRHCl2TotC, CRHCl2TotA) VALUES (1, 2810, '2026/11', 150.25, 100, 50.25, 0), (1, 2810, '2026/03', 40, 40, 0, 0)");
 			try
 			{
-				IGxContext context = Connect();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr10a", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr10a");
 				object[] args = { (short)1, (short)1, "EMPRESA", 2810L, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Type(trn, "edtCRHCl1CliC", 2810L);
-				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRHCl1CliC"));
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCRHCl1CliC"));
 				var months = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(trn, "subSfl_1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(trn, "subSfl_1")).elements(); e.hasMoreElements(); )
 				{
 					string month = ((GeneXus.Programs.subttcr10a__sfl_1)e.nextElement()).getCRHCl2AnoM().Trim();
 					if (month != "") months.Add(month);   // the grid ends with an empty line for a new month
 				}
 				Assert.Equal(new[] { "2026/03", "2026/11" }, months);
-				Assert.Equal(190.25m, (decimal)Field(trn, "A3650CRHCl1TotA"));
+				Assert.Equal(190.25m, (decimal)Db.Field(trn, "A3650CRHCl1TotA"));
 			}
 			finally { cleanup(); }
 		}
@@ -165,18 +157,18 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Connect();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr04b", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr04b");
 				object[] args = { (short)1, (short)1, "EMPRESA", (short)28, 2804L, new DateTime(2026, 10, 10), (short)1, (short)1, "S", "N", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRTipVPar"));
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCRTipVPar"));
 				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT CONCAT(CRTipVVlrP, '/', CRTipVVlrS) FROM CRTipV WHERE CMEmpCod = 1 AND CRTipCod = 28"));
 				Type(trn, "edtCRTipVVlrP", 150m);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Contains(messages, m => m.Contains("Saldo Menor que Zero"));
 				Assert.Equal("0.00/100.00", row());
 				Type(trn, "edtCRTipVVlrP", 40m);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("40.00/60.00", row());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
@@ -192,12 +184,12 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRRCxM (CMEmpCod, CMFilCod, CRRCxAno, CRRCxMes, CRRCxMDtaT, CRRCxMFlaD) VALUES (1, 28, 2026, 11, '2026-12-01', ''), (1, 28, 2025, 12, '2026-01-02', ''), (1, 29, 2026, 10, '2026-11-01', ''), (1, 28, 2026, 2, '2026-03-01', '')");
 			try
 			{
-				IGxContext context = Connect();
-				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.gx0592w", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object prompt = Db.Open(context, "fldcrtrn2", "gx0592w");
 				object[] args = { (short)1, (short)28, (short)0, (short)0 };
 				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(prompt, "subGrid1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(prompt, "subGrid1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (GeneXus.Programs.subgx0592w__grid1)e.nextElement();
 					rows.Add(row.getCRRCxAno() + "/" + row.getCRRCxMes());
@@ -222,14 +214,14 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Connect();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr05a", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr05a");
 				object[] args = { (short)1, (short)1, "EMPRESA", (short)0, (short)1, " ", "V", "N", "N", "N", "N", "N", "N", "N", 0m, DateTime.Today, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Type(trn, "edtCRPTmCod", (short)2805);
-				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRPTmCod"));
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCRPTmCod"));
 				var lines = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(trn, "subGridelement1")).elements(); e.hasMoreElements(); )
 				{
 					var line = (GeneXus.Programs.subttcr05a__gridelement1)e.nextElement();
 					if (line.getCEProCod() != 0) lines.Add(line.getCRPtm4Item() + " " + line.getCRPtm4Pro_().Trim());
@@ -254,14 +246,14 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Connect();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr05g", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr05g");
 				object[] args = { (short)1, (short)1, "EMPRESA", (short)0, (short)1, " ", "V", "N", "N", "N", "N", "N", "N", "N", 0m, " ", 0L, (short)0, " ", 0m, DateTime.Today, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Type(trn, "edtCRPTmCod", (short)2806);
-				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRPTmCod"));
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCRPTmCod"));
 				var lines = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(trn, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(trn, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var line = (GeneXus.Programs.subttcr05g__sf1)e.nextElement();
 					if (line.getCEProCod() != 0) lines.Add(line.getCRPtm4Item() + " " + line.getCRPtm4Pro_().Trim());
@@ -291,14 +283,14 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Connect();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr05i", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr05i");
 				object[] args = { (short)2807, (short)1, "EMPRESA", (short)0, (short)1, " ", "V", "N", "N", "N", "N", "N", "N", "N", 0m, " ", 0L, " ", " ", (short)0, " ", 0m, 0m, DateTime.Today, (short)0, " ", 0L, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Type(trn, "edtCRPTmCod", (short)1);
-				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRPTmCod"));
-				Assert.Equal(3L, Field(trn, "A3564CRPtm2TotQ"));
-				Assert.Equal((short)2, Field(trn, "A3570CRMov2TotI"));
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCRPTmCod"));
+				Assert.Equal(3L, Db.Field(trn, "A3564CRPtm2TotQ"));
+				Assert.Equal((short)2, Db.Field(trn, "A3570CRMov2TotI"));
 			}
 			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
@@ -318,21 +310,21 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Connect();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr13a", new object[] { context, -1, null });
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr13a");
 				object[] args = { (short)1, (short)1, (short)1, "EMPRESA", DateTime.MinValue, "", DateTime.MinValue, 0L, " ", "N", "N", 0L, 0, (short)1, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Type(trn, "edtCRTrc1Dta", new DateTime(2026, 12, 1));
 				Type(trn, "edtCRTrc1Hor", "28:13:01");
-				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRTrc1Hor"));
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCRTrc1Hor"));
 				var lines = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(trn, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(trn, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var line = (GeneXus.Programs.subttcr13a__sf1)e.nextElement();
 					if (line.getCEProCod() != 0) lines.Add(line.getCRTrc2Item() + " " + line.getCRTrc2ProD().Trim() + " " + line.getCRTrc2EntS());
 				}
 				Assert.Equal(new[] { "1 CAMISA P E", "2 CAMISA M S" }, lines);
-				Assert.Equal("TROCA DE TAMANHO", ((string)Field(trn, "A3697CRTrc1Obs")).Trim());
+				Assert.Equal("TROCA DE TAMANHO", ((string)Db.Field(trn, "A3697CRTrc1Obs")).Trim());
 			}
 			finally { context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
@@ -346,14 +338,14 @@ namespace Belnovo.Tests
 			cleanup();
 			try
 			{
-				IGxContext context = Connect();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr03a", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr03a");
 				object[] args = { (short)959, (short)1, "EMPRESA", 0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Type(trn, "edtCRChACod", 95901L);
 				Type(trn, "edtCRChANom", "EMITENTE 959");
 				Type(trn, "edtCRChAVlr", 150m);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("EMITENTE 959 150.00", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CRChANom), ' ', CRChAVlr) FROM CRChA WHERE CMEmpCod = 959 AND CMFilCod = 1 AND CRChACod = 95901")));
 			}
 			finally { cleanup(); }
@@ -373,12 +365,12 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRCrt (CMEmpCod, CRCrtCod, CRCrtDes) VALUES (993, 2, 'VIP'), (993, 1, 'ATACADO')");
 			try
 			{
-				IGxContext context = Connect();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr12a", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr12a");
 				object[] args = { (short)993, (short)1, "EMPRESA", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				var lines = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(trn, "subGridelement1")).elements(); e.hasMoreElements(); )
 				{
 					var line = (GeneXus.Programs.subttcr12a__gridelement1)e.nextElement();
 					if (line.getCRCrtCod() != 0) lines.Add(line.getCRCrtCod() + " " + line.getCRCrtDes().Trim());
@@ -406,11 +398,11 @@ namespace Belnovo.Tests
 				"(885, 1, '2026-12-01', 88501, 2, 1, 'CLIENTE 885', 60, '2027-01-10'), (885, 1, '2026-12-01', 88501, 1, 1, 'CLIENTE 885', 40, '2026-12-10')");
 			try
 			{
-				IGxContext context = Connect();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn2", "GeneXus.Programs.ttcr04e", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn2", "ttcr04e");
 				object[] args = { (short)885, (short)1, "EMPRESA", (short)1, 88501L, "CLIENTE 885", new DateTime(2026, 12, 1), (short)1, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(trn, "subGridelement1");
 				var lines = new List<string>();
 				for (var e = grid.elements(); e.hasMoreElements(); )
 				{
@@ -419,7 +411,7 @@ namespace Belnovo.Tests
 				}
 				Assert.Equal(new[] { "1 40.00", "2 60.00" }, lines);
 				((GeneXus.Programs.subttcr04e__gridelement1)grid.getElementAt(1)).setCRTipVVlr(65m);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("65.00 F SUPERVISOR", Convert.ToString(Db.Scalar("SELECT CONCAT(FORMAT(CRTipVVlr, 2), ' ', CRTipVFlg, ' ', CRTipVUsuF) FROM CRTipV WHERE CMEmpCod = 885 AND CRTipVPar = 2")));
 			}
 			finally { cleanup(); }

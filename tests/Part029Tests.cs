@@ -10,11 +10,10 @@ namespace Belnovo.Tests
 	/// <summary>029, receivables transactions: the weighbridge record of a truck (ttcr19d7, table CRVeiH) as wcr51b loads it.</summary>
 	public class Part029Tests
 	{
-		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
 
 		static void Type(object trn, string control, object value)
 		{
-			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			var c = (com.genexus.ui.GUIObject)Db.Field(trn, control);
 			switch (value)
 			{
 				case string s: c.setValue(s); break;
@@ -22,7 +21,7 @@ namespace Belnovo.Tests
 				case long l: c.setValue(l); break;
 				case DateTime t: c.setValue(t); break;
 			}
-			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Db.Field(trn, control));
 		}
 
 		/// <summary>Each mode as the caller passes it: the truck's entry weight is recorded (status A), an exit weight above
@@ -45,13 +44,11 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var stamp = new DateTime(2026, 12, 13, 8, 30, 0);
 				Func<string, object> open = mode =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr19d7", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcrtrn3", "ttcr19d7");
 					object[] args = { (short)1, (short)1, "EMPRESA", mode == "INS" ? "" : "TST2901", stamp, mode, "", "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
@@ -63,20 +60,20 @@ namespace Belnovo.Tests
 				Type(trn, "edtCRVeiHPesP", 92902L);
 				Type(trn, "edtCRVeiHPesE", 14000m);
 				Type(trn, "edtCRVeiHVlrU", 50m);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("14000|0|0|A", row());
 				trn = open("UPD");
 				Type(trn, "radavVaziocheio", "C");
 				Type(trn, "edtCRVeiHPesS", 32000m);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Contains(messages, m => m.Contains("CAMINHÃO CHEIO"));
 				Assert.Equal("14000|0|0|A", row());
 				Type(trn, "radavVaziocheio", "V");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("14000|32000|18000|F", row());
 				com.genexus.GXutil.ConfirmSink = t => true;
 				trn = open("DLT");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("", row());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
@@ -98,14 +95,12 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cli, CROrc1GD01) VALUES (1, 1, ?, 'OFICINA TESTE', 'AZUL')", stamp);
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr19a4c", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn3", "ttcr19a4c");
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, "EMPRESA", 0L, stamp, "SUPERVISOR" });
-				Assert.Equal("AZUL", ((string)Field(trn, "A3863CROrc1GD01")).Trim());
+				Assert.Equal("AZUL", ((string)Db.Field(trn, "A3863CROrc1GD01")).Trim());
 				Type(trn, "edtCROrc1GD01", "VERDE");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("VERDE", Convert.ToString(Db.Scalar("SELECT TRIM(CROrc1GD01) FROM CROrc1 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CROrcDtaHo = ?", stamp)));
 				Assert.Equal("OUTRO", Convert.ToString(Db.Scalar("SELECT TRIM(CROrc1GD01) FROM CROrc1 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CROrcDtaHo = ?", other)));
 				Assert.Equal(2, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CROrc1 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CROrcDtaHo IN (?, ?)", stamp, other)));
@@ -139,16 +134,14 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<DateTime, string> item = quote =>
 				{
-					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr19a4b", new object[] { context, -1, null });
+					object trn = Db.Open(context, "fldcrtrn3", "ttcr19a4b");
 					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, "EMPRESA", quote, (short)1, 92903L, "SUPERVISOR" });
 					Type(trn, "edtCROrc2ProD", "PASTILHA DE FREIO");
 					Type(trn, "edtCROrc2Qtd", 4m);
-					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 					return Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CROrc2ProD), '|', CAST(CROrc2Qtd AS SIGNED)) FROM CROrc2 WHERE CMEmpCod = 1 AND CMFilCod = 1 AND CROrcDtaHo = ? AND CROrc2Ite = 1 AND CROrc2ProC = 92903", quote));
 				};
 				Assert.Equal("PASTILHA DE FREIO|4", item(stamp));
@@ -180,13 +173,11 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRIRR (CMEmpCod, CRIRRFilCo, CRIRRCliCo, CEProCod, CRIRRPerRe) VALUES (929, 0, 5001, 77, 1.5)");
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T) VALUES (929, 77, 'OLEO DIESEL', 6.35)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<long, decimal> rate = cli =>
 				{
 					object[] args = { (short)929, (short)0, cli, 77L, 9m };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro1", "GeneXus.Programs.pcr20m", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro1", "pcr20m", args);
 					return (decimal)args[4];
 				};
 				Assert.Equal(1.5m, rate(5001L));
@@ -194,7 +185,7 @@ namespace Belnovo.Tests
 				Func<long, string> price = pro =>
 				{
 					object[] args = { (short)929, (short)1, 10L, pro, 0m, "", "" };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51d8", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro3", "pcr51d8", args);
 					return ((decimal)args[4]).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + "|" + args[5] + "|" + args[6];
 				};
 				Assert.Equal("6.35|P|1", price(77L));
@@ -221,12 +212,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<string, object> open = mode =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr22b", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcrtrn3", "ttcr22b");
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)929, (short)1, "EMPRESA", (short)9291, mode, "SUPERVISOR" });
 					return t;
 				};
@@ -237,15 +226,15 @@ namespace Belnovo.Tests
 				Type(trn, "cmbCMTOPFinNF", 1L);
 				foreach (var cst in new[] { "00", "10", "20", "30", "40", "41", "50", "51", "60", "61", "70", "90", "SE" })
 					Type(trn, "edtCMTOPCST" + cst, 5102L);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("VENDA DE MERCADORIA|S|N", row());
 				trn = open("UPD");
 				Type(trn, "edtCMTOPDes", "VENDA A CONSUMIDOR");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("VENDA A CONSUMIDOR|S|N", row());
 				trn = open("UPD");
 				Type(trn, "chkCMTopVdaSi", "S");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Contains(messages, m => m.Contains("OPTANTE DO SIMPLES NACIONAL"));
 				Assert.Equal("VENDA A CONSUMIDOR|S|N", row());
 			}
@@ -274,14 +263,12 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcrtrn3", "GeneXus.Programs.ttcr20a", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn3", "ttcr20a");
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)929, (short)1, "EMPRESA", 7L, (short)0, "CR", "N", "", "N", "SUPERVISOR" });
-				Assert.Equal("CLIENTE TESTE", ((string)Field(trn, "A4025CENFCRazSo")).Trim());
+				Assert.Equal("CLIENTE TESTE", ((string)Db.Field(trn, "A4025CENFCRazSo")).Trim());
 				Type(trn, "edtCENFCOBS1", "ENTREGAR PELA MANHA");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("ENTREGAR PELA MANHA|", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CENFCOBS1), '|', IFNULL(TRIM((SELECT CENFCOBS1 FROM CENFC WHERE CMEmpCod = 929 AND CENFCSeq = 8)), '')) FROM CENFC WHERE CMEmpCod = 929 AND CMFilCod = 1 AND CENFCSeq = 7")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
@@ -305,13 +292,11 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMNCM (CMNCMNBM, CMNCMAlEst, CMNCMAlNac, CMNCMAlImp) VALUES ('9290TEST1', 18, 4.2, 10), ('9290TEST2', 12, 5, 8)");
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProNBM) VALUES (929, 1, 'OLEO', '9290TEST1'), (929, 2, 'FILTRO', '9290TEST2')");
 				Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPQtd, CENFPVlrUn, CEProOrg) VALUES (929, 1, 7, 1, 1, 2, 10, 0), (929, 1, 7, 2, 2, 1, 50, 1), (929, 1, 8, 1, 1, 5, 10, 0)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<string, decimal> total = kind =>
 				{
 					object[] args = { (short)929, (short)1, 7L, kind, 0m };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51d9", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro3", "pcr51d9", args);
 					return (decimal)args[4];
 				};
 				Assert.Equal(9.60m, total("E"));

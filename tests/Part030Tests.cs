@@ -16,7 +16,7 @@ namespace Belnovo.Tests
 			var context = new GeneXus.Application.GxContext();
 			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 			StartTestsConnection.Connect(context);
-			object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp", "GeneXus.Programs.wcr19a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+			object panel = Db.Open(context, "fldcrwp", "wcr19a");
 			var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 			foreach (var m in new[] { "screen", "initialize" })
 				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
@@ -67,7 +67,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp", "GeneXus.Programs.wcr02g6", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object panel = Db.Open(context, "fldcrwp", "wcr02g6");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
 					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
@@ -104,7 +104,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp", "GeneXus.Programs.wcr20a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object panel = Db.Open(context, "fldcrwp", "wcr20a");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
 					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
@@ -137,7 +137,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp", "GeneXus.Programs.wcr20d", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object panel = Db.Open(context, "fldcrwp", "wcr20d");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
 					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
@@ -171,7 +171,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp", "GeneXus.Programs.wcr02er", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object panel = Db.Open(context, "fldcrwp", "wcr02er");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
 				foreach (var m in new[] { "screen", "initialize" })

@@ -10,7 +10,6 @@ namespace Belnovo.Tests
 	/// rates (CRTX1) in key order.</summary>
 	public class Part031Tests
 	{
-		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
 
 		static List<string> Rows(object grid)
 		{
@@ -40,7 +39,7 @@ namespace Belnovo.Tests
 				short company = 931, branch = 1, v1 = 0;
 				string name = "", user = "SUPERVISOR";
 				panel.execute(ref company, ref branch, ref name, ref v1, ref user);
-				Assert.Equal(new[] { "1 CARTAO", "2 CREDIARIO" }, Rows(Field(panel, "subSf1")).FindAll(r => r.EndsWith("CARTAO") || r.EndsWith("CREDIARIO")));
+				Assert.Equal(new[] { "1 CARTAO", "2 CREDIARIO" }, Rows(Db.Field(panel, "subSf1")).FindAll(r => r.EndsWith("CARTAO") || r.EndsWith("CREDIARIO")));
 			}
 			finally
 			{
@@ -66,7 +65,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02ej", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02ej))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr02ej");
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
 				// panel's screen and data stores and the starting filter its Start event sets.
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
@@ -83,7 +82,7 @@ namespace Belnovo.Tests
 				}
 				panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02ej__sf1)e.nextElement();
 					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim() + " " + row.getVVlrCom().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + row.getVVLrAbe().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + " " + row.getVVlrPag().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
@@ -115,10 +114,10 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr01b3", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr01b3))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr01b3");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)936, (short)1, "", "C", "SUPERVISOR" });
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr01b3__sf1)e.nextElement();
 					rows.Add(row.getCRTipCod() + " " + row.getCRTipDes().Trim() + " " + row.getCRTipVVlr().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
@@ -146,7 +145,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02e3", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02e3))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr02e3");
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
 				// panel's screen and data stores and the values its caller hands it.
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
@@ -158,8 +157,8 @@ namespace Belnovo.Tests
 					panel.GetType().GetField((string)pairs[k], flags).SetValue(panel, pairs[k + 1]);
 				((wcr02e3)panel).VariablesToControls();
 				((wcr02e3)panel).keyEventDispatch(null, com.genexus.uifactory.UIFactory.getKeyCodes().getF11());
-				Assert.Equal(320m, (decimal)Field(panel, "AV74CRMov2VlrCPr"));
-				Assert.Equal(180m, (decimal)Field(panel, "AV75VlrLuc"));
+				Assert.Equal(320m, (decimal)Db.Field(panel, "AV74CRMov2VlrCPr"));
+				Assert.Equal(180m, (decimal)Db.Field(panel, "AV75VlrLuc"));
 			}
 			finally
 			{
@@ -180,7 +179,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02eh", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02eh))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr02eh");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
 				foreach (var m in new[] { "screen", "initialize" })
@@ -191,7 +190,7 @@ namespace Belnovo.Tests
 				panel.GetType().GetField("AV43Operacao", flags).SetValue(panel, "");
 				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02eh__sf1)e.nextElement();
 					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim());
@@ -217,7 +216,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02e6", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02e6))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr02e6");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
 				foreach (var m in new[] { "screen", "initialize" })
@@ -230,7 +229,7 @@ namespace Belnovo.Tests
 				panel.GetType().GetField("AV72Load_CRCliDes", flags).SetValue(panel, "");
 				panel.GetType().GetMethod("runLoad_load68").Invoke(panel, null);
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02e6__sf1)e.nextElement();
 					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim());
@@ -258,7 +257,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02ek", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02ek))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr02ek");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
 				foreach (var m in new[] { "screen", "initialize" })
@@ -268,7 +267,7 @@ namespace Belnovo.Tests
 					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
 				panel.GetType().GetMethod("runLoad_load25").Invoke(panel, null);
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02ek__sf1)e.nextElement();
 					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim() + " " + row.getCRTipDes().Trim());
@@ -294,7 +293,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02ef2", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02ef2))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr02ef2");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
 				foreach (var m in new[] { "screen", "initialize" })
@@ -304,7 +303,7 @@ namespace Belnovo.Tests
 					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
 				panel.GetType().GetMethod("runLoad_load65").Invoke(panel, null);
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02ef2__sf1)e.nextElement();
 					rows.Add(row.getCRCliCod() + " " + row.getCRCliDes().Trim());
@@ -332,7 +331,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr01c5", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr01c5))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr01c5");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
 				foreach (var m in new[] { "screen", "initialize" })
@@ -342,7 +341,7 @@ namespace Belnovo.Tests
 					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
 				panel.GetType().GetMethod("runLoad_load25").Invoke(panel, null);
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr01c5__sf1)e.nextElement();
 					rows.Add(row.getCRMov3Par() + " " + row.getCRMov3VlrO().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
@@ -371,7 +370,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr01b1", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr01b1))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr01b1");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
 				foreach (var m in new[] { "screen", "initialize" })
@@ -381,7 +380,7 @@ namespace Belnovo.Tests
 					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
 				panel.GetType().GetMethod("runLoad_load37").Invoke(panel, null);
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr01b1__sf1)e.nextElement();
 					rows.Add(row.getCRTipVDta().ToString("MM") + " " + row.getCRTipVVlr().ToString("0", System.Globalization.CultureInfo.InvariantCulture) + " " + row.getCRTipVTotP().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
@@ -414,7 +413,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02b6", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02b6))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr02b6");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
 				foreach (var m in new[] { "screen", "initialize" })
@@ -427,7 +426,7 @@ namespace Belnovo.Tests
 				Func<decimal, List<string>> load = amount =>
 				{
 					panel.GetType().GetField("AV77VlrAux", flags).SetValue(panel, amount);
-					var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subSf1");
+					var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1");
 					grid.startLoad();
 					panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
 					var rows = new List<string>();
@@ -464,7 +463,7 @@ namespace Belnovo.Tests
 				Func<string> open = () =>
 				{
 					var args = new object[] { (short)949, (short)1, 5L, (short)0, "" };
-					GeneXus.Metadata.ClassLoader.Execute("fldcrpro4", "GeneXus.Programs.pcr28a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcrpro4", "pcr28a", args);
 					return (string)args[4];
 				};
 				Assert.Equal("S", open());
@@ -496,7 +495,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02b2", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02b2))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr02b2");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
 				foreach (var m in new[] { "screen", "initialize" })
@@ -507,7 +506,7 @@ namespace Belnovo.Tests
 					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
 				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGridelement1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02b2__gridelement1)e.nextElement();
 					rows.Add(row.getCRMov3Par() + " " + row.getCRMov5VlrT().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
@@ -534,7 +533,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr00", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr00))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr00");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
 				foreach (var m in new[] { "screen", "initialize" })
@@ -542,8 +541,8 @@ namespace Belnovo.Tests
 				panel.GetType().GetField("AV11Ec", flags).SetValue(panel, (short)951);
 				panel.GetType().GetField("AV12FilCod", flags).SetValue(panel, (short)1);
 				panel.GetType().GetMethod("GXStart").Invoke(panel, null);
-				Assert.Equal((short)19, Field(panel, "AV45CMFilCli"));
-				Assert.Equal("C", ((string)Field(panel, "AV63CMFiaCM1")).Trim());
+				Assert.Equal((short)19, Db.Field(panel, "AV45CMFilCli"));
+				Assert.Equal("C", ((string)Db.Field(panel, "AV63CMFiaCM1")).Trim());
 			}
 			finally
 			{
@@ -576,7 +575,7 @@ namespace Belnovo.Tests
 				panel.GetType().GetField("AV13UsuNom", flags).SetValue(panel, "SUPERVISOR");
 				panel.GetType().GetField("AV18CfgAutPrg", flags).SetValue(panel, "S");
 				panel.GetType().GetMethod("VariablesToControls").Invoke(panel, null);
-				((com.genexus.ui.GXWorkpanel)panel).actionEventDispatch(Field(panel, button) is Array options ? options.GetValue(21) : Field(panel, button));
+				((com.genexus.ui.GXWorkpanel)panel).actionEventDispatch(Db.Field(panel, button) is Array options ? options.GetValue(21) : Db.Field(panel, button));
 				Assert.Equal("CAIXA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(TRIM(CMAutUsu)) FROM CMAut WHERE CMEmpCod = 965 AND CMAutPrg = ?", program)));
 			}
 			finally
@@ -608,7 +607,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr02b", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02b))) });
+				object panel = Db.Open(context, "fldcrwp1", "wcr02b");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
 				foreach (var m in new[] { "screen", "initialize" })
@@ -621,7 +620,7 @@ namespace Belnovo.Tests
 				Func<string, List<string>> load = name =>
 				{
 					panel.GetType().GetField("AV121CRCliDes", flags).SetValue(panel, name);
-					var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subSf1");
+					var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1");
 					grid.startLoad();
 					panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
 					var rows = new List<string>();

@@ -11,13 +11,6 @@ namespace Belnovo.Tests
 	/// <summary>Part 032 (fldcrwp3), receivables work panels and pcr90a.</summary>
 	public class Part032Tests
 	{
-		static IGxContext Connected()
-		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			return context;
-		}
 
 		static void Clean()
 		{
@@ -39,7 +32,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4Ent, CRMov4FasC) VALUES (932, 1, ?, 7, 555, 2, 4, 'S', 0)", day);
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProMon, CEProMovVl) VALUES (932, 555, 'S', 12.50)");
 				object[] args = { (short)932, (short)1, day, 7, "N", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrwp3", "GeneXus.Programs.pcr90a", new object[] { Connected(), -1, null }, "execute", args);
+				Db.Call(Db.Connect(), "fldcrwp3", "pcr90a", args);
 				Assert.Equal(50m, Convert.ToDecimal(Db.Scalar("SELECT CRMov7MonV FROM CRMov7 WHERE CMEmpCod = 932 AND CRMov7Item = 2 AND CEProCod = 555")));
 				Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("SELECT CRMov7QtdM FROM CRMov7 WHERE CMEmpCod = 932")));
 				Assert.Equal(new DateTime(2026, 3, 20), Convert.ToDateTime(Db.Scalar("SELECT CRMov7DtaP FROM CRMov7 WHERE CMEmpCod = 932")));
@@ -47,7 +40,7 @@ namespace Belnovo.Tests
 				Assert.Equal("N 1.0", (string)Db.Scalar("SELECT CONCAT(TRIM(CRMov2Ent), ' ', CRMov2FasC) FROM CRMov2 WHERE CMEmpCod = 932"));
 				Assert.Equal(DateTime.Today, Convert.ToDateTime(Db.Scalar("SELECT CRMov2DPrE FROM CRMov2 WHERE CMEmpCod = 932")).Date);
 				args = new object[] { (short)932, (short)1, day, 7, "N", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrwp3", "GeneXus.Programs.pcr90a", new object[] { Connected(), -1, null }, "execute", args);
+				Db.Call(Db.Connect(), "fldcrwp3", "pcr90a", args);
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov7 WHERE CMEmpCod = 932")));
 			}
 			finally
@@ -81,7 +74,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFPth01, CMPrFPth02) VALUES (932, 1, 'CONTASPAGAR', ?, ?)", dir, dir);
 				Db.Run("INSERT INTO CPCLI (CMEmpCod, CPCliCod, CPCliCgc) VALUES (932, 41, '12345678000190')");
 				Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2NroN, CPMov2SerN, CPMov2EfeL) VALUES (932, 1, ?, 1, 41, 4321, '1', 'S')", new DateTime(2026, 3, 10));
-				var panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp3", "GeneXus.Programs.wcr92b", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				var panel = Db.Open(Db.Connect(), "fldcrwp3", "wcr92b");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)932, (short)1, "", "", "", "XML", "", "", "SUPERVISOR" });
 				var rows = new List<string>();
 				var grid = panel.GetType().GetField("subSf1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -120,7 +113,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMTxt (CMTxtGer, CMTxtAux1, CMTxtAux2) VALUES ('002', ?, '')", line);
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEGrpCod, CESgrCod, CEProCod, CEProDes, CEProPre1T) VALUES (932, 1, 1, 555, 'PARAFUSO SEXTAVADO', 4.5)");
 				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (932, 555, 1, 37), (932, 555, 2, 99)");
-				var panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp3", "GeneXus.Programs.wcr92a", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				var panel = Db.Open(Db.Connect(), "fldcrwp3", "wcr92a");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)932, (short)1, "", (short)0, "SUPERVISOR", 0L, new long[999], 4321, "", "", "", "" });
 				var rows = new List<string>();
 				var grid = panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
@@ -147,7 +140,7 @@ namespace Belnovo.Tests
 			Action clean = () => { foreach (var t in new[] { "CMEmp", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 932"); };
 			Func<object> open = () =>
 			{
-				var panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp3", "GeneXus.Programs.wcr50c", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				var panel = Db.Open(Db.Connect(), "fldcrwp3", "wcr50c");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)932, (short)1, "EMPRESA", new DateTime(2026, 3, 10), 0, new DateTime(2026, 4, 10), (short)1, "SUPERVISOR" });
 				return panel;
 			};

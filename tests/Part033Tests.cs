@@ -12,7 +12,6 @@ namespace Belnovo.Tests
 	/// <summary>Part 033 (fldcrwp4), receivables work panels.</summary>
 	public class Part033Tests
 	{
-		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
 
 		static void Clean()
 		{
@@ -34,19 +33,17 @@ namespace Belnovo.Tests
 					"(933, 1, ?, 11, 1, 77, 100.00, 40.00, 'A'), (933, 1, ?, 12, 1, 77, 50.00, 50.00, 'A'), (933, 2, ?, 13, 1, 77, 70.00, 70.00, 'A')", today, today, today);
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag) VALUES (933, 1, ?, 12, 'A')", today);
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (933, 77, 'MARIA DA SILVA')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02f3", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02f3))) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp4", "wcr02f3");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)933, (short)1, "", "SUPERVISOR" });
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGridelement1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02f3__gridelement1)e.nextElement();
 					rows.Add(row.getCRMovSeq() + " " + row.getVCRCliDes().Trim() + " " + row.getCRMov3VlAb().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
 				}
 				Assert.Equal(new[] { "11 MARIA DA SILVA 40.00" }, rows);
-				Assert.Equal(100m, (decimal)Field(panel, "AV22TotalGer"));
+				Assert.Equal(100m, (decimal)Db.Field(panel, "AV22TotalGer"));
 			}
 			finally
 			{
@@ -68,13 +65,11 @@ namespace Belnovo.Tests
 					"(934, 1, 1, 501, 'JOAO', '', ?, NULL, 100), (934, 1, 2, 502, 'JOSE', '', ?, NULL, 80), " +
 					"(934, 1, 3, 503, 'ANA', 'F', ?, ?, 60), (934, 2, 4, 504, 'RUI', '', ?, NULL, 90)",
 					today, today.AddMonths(2), today, today, today);
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02l2", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02l2))) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp4", "wcr02l2");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)934, (short)1, "", (short)0, DateTime.MinValue, 0, (short)0, 0L, "", 0m, 0m, "", "SUPERVISOR" });
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02l2__sf1)e.nextElement();
 					rows.Add(row.getCRChANroCh() + " " + row.getCRChANom().Trim());
@@ -101,13 +96,13 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEPro1Cus) VALUES (935, 2701, 10), (935, 2702, 4)");
 				Db.Run("INSERT INTO CPCR3 (CMEmpCod, CMFilCod, CPCliCod, CPCR2NroRe, CPCR3Ite, CPCR3CodPr) VALUES (935, 1, 9, 55, 1, 2701)");
 				var panel = Requisition(55);
-				Assert.Equal("N", (string)Field(panel, "AV66Sel1"));
-				Assert.Equal("S", (string)Field(panel, "AV67Sel2"));
-				Assert.Equal(8m, (decimal)Field(panel, "AV54CRClrVlrReq"));
+				Assert.Equal("N", (string)Db.Field(panel, "AV66Sel1"));
+				Assert.Equal("S", (string)Db.Field(panel, "AV67Sel2"));
+				Assert.Equal(8m, (decimal)Db.Field(panel, "AV54CRClrVlrReq"));
 				Db.Run("DELETE FROM CPCR3 WHERE CMEmpCod = 935");
 				panel = Requisition(55);
-				Assert.Equal("S", (string)Field(panel, "AV66Sel1"));
-				Assert.Equal(38m, (decimal)Field(panel, "AV54CRClrVlrReq"));
+				Assert.Equal("S", (string)Db.Field(panel, "AV66Sel1"));
+				Assert.Equal(38m, (decimal)Db.Field(panel, "AV54CRClrVlrReq"));
 			}
 			finally
 			{
@@ -134,16 +129,14 @@ namespace Belnovo.Tests
 					"(939, 1, ?, 1, 1, 'A', 'N', ?, 100), (939, 1, ?, 1, 2, 'A', 'N', ?, 20), (939, 1, ?, 1, 3, 'A', 'N', ?, 50), " +
 					"(939, 1, ?, 1, 4, 'A', 'S', ?, 7), (939, 2, ?, 2, 1, 'A', 'N', ?, 900)",
 					today, today.AddDays(-45), today, today.AddDays(-30), today, today.AddDays(10), today, today.AddDays(-45), today, today.AddDays(-45));
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02k", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02k))) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp4", "wcr02k");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)939, (short)1, "", (short)1, (short)1, (short)0, (short)9, (short)0, "SUPERVISOR" });
-				Assert.Equal(100m, (decimal)Field(panel, "AV40Ven30_60"));
-				Assert.Equal(20m, (decimal)Field(panel, "AV41Ven00_30"));
-				Assert.Equal(50m, (decimal)Field(panel, "AV46Abe00_30"));
-				Assert.Equal(7m, (decimal)Field(panel, "AV82TotFunPer"));
-				Assert.Equal(170m, (decimal)Field(panel, "AV19Total"));
+				Assert.Equal(100m, (decimal)Db.Field(panel, "AV40Ven30_60"));
+				Assert.Equal(20m, (decimal)Db.Field(panel, "AV41Ven00_30"));
+				Assert.Equal(50m, (decimal)Db.Field(panel, "AV46Abe00_30"));
+				Assert.Equal(7m, (decimal)Db.Field(panel, "AV82TotFunPer"));
+				Assert.Equal(170m, (decimal)Db.Field(panel, "AV19Total"));
 			}
 			finally
 			{
@@ -166,16 +159,14 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO dsrme (CMEmpCod, CMFilCod, DSRAnAno, DSRMeMes, DSRMeVlrPa, DSRMeVlrDs, DSRMeRecCC) VALUES " +
 					"(940, 1, ?, ?, 100, 30, 40), (940, 1, ?, ?, 55, 0, 0), (940, 2, ?, ?, 999, 999, 999)",
 					start.Year, start.Month, third.Year, third.Month, start.Year, start.Month);
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02j8c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp4", "wcr02j8c");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)940, (short)1, "", start, DateTime.Today, "SUPERVISOR" });
-				var rec = (decimal[])Field(panel, "AV44VetorRec");
+				var rec = (decimal[])Db.Field(panel, "AV44VetorRec");
 				Assert.Equal(new[] { 100m, 0m, 55m }, rec.Take(3).ToArray());
-				Assert.Equal(30m, ((decimal[])Field(panel, "AV43VetorDesp"))[0]);
-				Assert.Equal(40m, ((decimal[])Field(panel, "AV45VetorTotalCartao"))[0]);
-				Assert.Equal(start.AddMonths(1), ((DateTime[])Field(panel, "AV42VetorDataIni"))[1]);
+				Assert.Equal(30m, ((decimal[])Db.Field(panel, "AV43VetorDesp"))[0]);
+				Assert.Equal(40m, ((decimal[])Db.Field(panel, "AV45VetorTotalCartao"))[0]);
+				Assert.Equal(start.AddMonths(1), ((DateTime[])Db.Field(panel, "AV42VetorDataIni"))[1]);
 			}
 			finally
 			{
@@ -186,12 +177,10 @@ namespace Belnovo.Tests
 		/// <summary>Opens wcr02j2e1 for company 935, types the requisition number and refreshes, as the user does.</summary>
 		static object Requisition(long seq)
 		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02j2e1", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02j2e1))) });
+			IGxContext context = Db.Connect();
+			object panel = Db.Open(context, "fldcrwp4", "wcr02j2e1");
 			GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)935, (short)1, "", "SUPERVISOR" });
-			((com.genexus.ui.GUIObjectLong)Field(panel, "edtavCrclrseq")).setValue(seq);
+			((com.genexus.ui.GUIObjectLong)Db.Field(panel, "edtavCrclrseq")).setValue(seq);
 			panel.GetType().GetMethod("GXRefresh").Invoke(panel, null);
 			return panel;
 		}
@@ -222,13 +211,11 @@ namespace Belnovo.Tests
 
 		static string[] PaymentHistory(DateTime day, short instalment)
 		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02j3", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02j3))) });
+			IGxContext context = Db.Connect();
+			object panel = Db.Open(context, "fldcrwp4", "wcr02j3");
 			GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)937, (short)1, "", (short)1, day, 77, instalment, "SUPERVISOR" });
 			var rows = new List<string>();
-			for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1")).elements(); e.hasMoreElements(); )
+			for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGridelement1")).elements(); e.hasMoreElements(); )
 			{
 				var row = (subwcr02j3__gridelement1)e.nextElement();
 				rows.Add(row.getVTabela().Trim() + " " + row.getVCRMov3Par() + " " + row.getVCRMov5VlrTot().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
@@ -251,13 +238,11 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (936, 3101, 'ARROZ'), (936, 3102, 'FEIJAO')");
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov4Ite, CEProCod, CRMov4Qtd) VALUES " +
 					"(936, 1, ?, 21, 2, 3102, 1), (936, 1, ?, 21, 1, 3101, 5), (936, 1, ?, 22, 1, 3102, 9)", today, today, today);
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02j2", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02j2))) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp4", "wcr02j2");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)936, (short)1, (short)1, "", today, 21, 0m, 0m, "", "", "SUPERVISOR" });
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02j2__sf1)e.nextElement();
 					rows.Add(row.getCRMov4Ite() + " " + row.getCEProCod() + " " + row.getCRMov4Qtd().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
@@ -284,13 +269,11 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (938, 1)");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Flag) VALUES (938, 1, ?, 11, 77, 'A'), (938, 1, ?, 12, 78, 'A')", day, day);
 				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5FilP, CRMov5VlrT) VALUES (938, 1, ?, 11, 1, 1, 1, 40), (938, 1, ?, 12, 1, 1, 1, 70)", day, day);
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02h", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02h))) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp4", "wcr02h");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)938, (short)1, "", 77L, "CLIENTE", (short)1, (short)2, 0m, "SUPERVISOR" });
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02h__sf1)e.nextElement();
 					rows.Add(row.getCRMovSeq() + " " + row.getCRMov5VlrT().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
@@ -322,19 +305,17 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (939, 1, ?, 5), (939, 1, ?, 6), (939, 1, ?, 7)", day, day, day);
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodB, CRMov3Flag, CRMov3BxaB, CRMov3VlrO) VALUES " +
 					"(939, 1, ?, 5, 1, 939000001, 'A', '', 50), (939, 1, ?, 6, 1, 939000002, 'F', 'B', 30), (939, 1, ?, 7, 1, 939000003, 'F', '', 20)", day, day, day);
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02gg", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02gg))) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp4", "wcr02gg");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)939, (short)1, "", (short)1, (short)1, "SUPERVISOR" });
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02gg__sf1)e.nextElement();
 					rows.Add(row.getCRRBB1Cod() + " " + row.getVStatus().Trim());
 				}
 				Assert.Equal(new[] { "939000001 ABERTA", "939000002 FECHADA", "939000003 ERRO" }, rows);
-				Assert.Equal(50m, (decimal)Field(panel, "AV45TotAbe"));
+				Assert.Equal(50m, (decimal)Db.Field(panel, "AV45TotAbe"));
 			}
 			finally
 			{
@@ -355,13 +336,11 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (940, 1)");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Flag, CRMov2CheO, CRMov2VlrO) VALUES " +
 					"(940, 1, ?, 1, 'A', 0, 100), (940, 2, ?, 2, 'A', 0, 70), (940, 1, ?, 3, 'A', 0, 50)", day, day, day.AddDays(-40));
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02j5", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02j5))) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp4", "wcr02j5");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)940, (short)1, "", (short)1, (short)1, day.AddDays(-5), day, (short)0, (short)999, 0m, "X", 0, (short)1, "SUPERVISOR" });
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02j5__sf1)e.nextElement();
 					rows.Add(row.getCMFilCod() + " " + row.getCRMovSeq());
@@ -386,19 +365,17 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliVen) VALUES (990, 1, 'ANA CLIENTE', 'ANA'), (990, 2, 'BIA CLIENTE', 'BIA')");
 				Db.Run("INSERT INTO CRCLD (CMEmpCod, CRCliCod, CRCLDIte, CRCLDSts, CRCLDVlr01) VALUES (990, 1, 1, '1', 100), (990, 1, 2, '2', 30), (990, 2, 1, '1', 70)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp4", "GeneXus.Programs.wcr02el2", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr02el2))) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcrwp4", "wcr02el2");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)990, (short)1, "", 0L, "ANA", (short)0, "B", "SUPERVISOR" });
 				var rows = new List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGrd_1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGrd_1")).elements(); e.hasMoreElements(); )
 				{
 					var row = (subwcr02el2__grd_1)e.nextElement();
 					rows.Add(row.getCRCliCod() + " " + row.getCRCLDIte().ToString("0", System.Globalization.CultureInfo.InvariantCulture));
 				}
 				Assert.Equal(new[] { "1 1" }, rows);
-				Assert.Equal(100m, (decimal)Field(panel, "AV35Total_Aberto"));
+				Assert.Equal(100m, (decimal)Db.Field(panel, "AV35Total_Aberto"));
 			}
 			finally
 			{

@@ -22,10 +22,8 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.gx06u4w", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object prompt = Db.Open(context, "fldcx", "gx06u4w");
 				object[] args = { (short)934, (short)1, new DateTime(2026, 12, 10), (short)5, (short)0 };
 				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
 				var grid = (com.genexus.ui.GXSubfileBase)prompt.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(prompt);
@@ -37,7 +35,6 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
-		static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
 
 		/// <summary>A new movement of a register takes the next sequence (pcx03b) and its value goes to the register's
 		/// income total; only a user whose function (evlavo14g) is manager or supervisor may delete it, which takes the
@@ -53,31 +50,29 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<string, short, object> open = (mode, seq) =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.ttcx01c1", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldcx", "ttcx01c1");
 					object[] args = { (short)934, (short)1, "EMPRESA", new DateTime(2026, 12, 10), (short)5, seq, mode, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
 				};
 				object trn = open("INS", 0);
-				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCxCxa1Seq"));
-				((com.genexus.ui.GUIObject)Field(trn, "edtCxCxa1Vlr")).setValue(40m);
-				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, "edtCxCxa1Vlr"));
-				((com.genexus.ui.GUIObject)Field(trn, "cmbCxCxa1EntS")).setValue("E");
-				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, "cmbCxCxa1EntS"));
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCxCxa1Seq"));
+				((com.genexus.ui.GUIObject)Db.Field(trn, "edtCxCxa1Vlr")).setValue(40m);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Db.Field(trn, "edtCxCxa1Vlr"));
+				((com.genexus.ui.GUIObject)Db.Field(trn, "cmbCxCxa1EntS")).setValue("E");
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Db.Field(trn, "cmbCxCxa1EntS"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal(40m, Convert.ToDecimal(Db.Scalar("SELECT CxCxa1Vlr FROM CxCxa1 WHERE CMEmpCod = 934 AND CxCxa1Seq = 2")));
 				Assert.Equal(140m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaEntOu FROM CxCxa WHERE CMEmpCod = 934")));
 				com.genexus.GXutil.ConfirmSink = t => true;
 				Action delete = () =>
 				{
 					trn = open("DLT", 2);
-					((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCxCxa1Seq"));
-					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+					((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCxCxa1Seq"));
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				};
 				delete();
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa1 WHERE CMEmpCod = 934 AND CxCxa1Seq = 2")));
@@ -102,11 +97,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CheO, CRMov2DCx, CRMov2Flag, CRMov2VlrO) VALUES (934, 1, '2026-12-10', 1, 5, '2026-12-10', 'F', 100), (934, 1, '2026-12-10', 2, 5, '2026-12-10', 'A', 37.5)");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var args = new object[] { (short)934, (short)1, new DateTime(2026, 12, 10), (short)5, "", (short)0, (short)0, "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.rrcx01c5", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part034Tests))) }, "execute", args);
+				Db.Call(context, "fldcx", "rrcx01c5", args);
 				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 				Assert.Contains("PEDIDOS", texts);
 				Assert.Contains("37,50", texts);
@@ -129,11 +122,9 @@ namespace Belnovo.Tests
 				+ "(934, 1, 1, '2026-12-10', 5, 80, 'CLIENTE A', 3), (934, 1, 2, '2026-12-10', 6, 55, 'OUTRO CAIXA', 3)");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var args = new object[] { (short)934, (short)1, "", new DateTime(2026, 12, 10), new DateTime(2026, 12, 10), (short)5, 0m, "N", new DateTime(2026, 12, 10), "N", 0m, (short)0 };
-				GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.pcx01k", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcx", "pcx01k", args);
 				Assert.Equal(80m, (decimal)args[6]);
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CXCxC WHERE CMEmpCod = 934")));
 				Assert.Equal(80m, Convert.ToDecimal(Db.Scalar("SELECT CXCxCVlr FROM CXCxC WHERE CMEmpCod = 934 AND CxCxaCheOu = 5 AND CXCxCSeq = 1")));
@@ -154,11 +145,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CxCxaFlag, CxCxaTrcIn, CxCxaTrcFi, CxCxaTotVi) VALUES (934, 1, '2026-12-22', 5, 'A', 0, 7, 10)");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var args = new object[] { (short)934, (short)1, new DateTime(2026, 12, 20), (short)5, 50m, 0m, "A", "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.pcx01a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcx", "pcx01a", args);
 				Assert.Equal(4L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaCheOu = 5 AND CxCxaFlag = 'A' AND CxCxaTrcIn = 50 AND CxCxaDta BETWEEN '2026-12-21' AND '2026-12-24'")));
 				Assert.Equal(50m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaTrcFi FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-21'")));
 				Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaTrcFi FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-22'")));
@@ -180,17 +169,15 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.ttcx01e", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcx", "ttcx01e");
 				object[] args = { (short)934, (short)1, "EMPRESA", new DateTime(2026, 12, 10), (short)5, "EMPRESA", (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				var panel = (com.genexus.ui.GXWorkpanel)trn;
-				panel.focusEventDispatch(Field(trn, "edtCxCxaCheOu"));
-				((com.genexus.ui.GUIObject)Field(trn, "edtCxCxaTrcFi")).setValue(33m);
-				panel.updateAttributes(Field(trn, "edtCxCxaTrcFi"));
-				panel.actionEventDispatch(Field(trn, "bttButtonelement1"));
+				panel.focusEventDispatch(Db.Field(trn, "edtCxCxaCheOu"));
+				((com.genexus.ui.GUIObject)Db.Field(trn, "edtCxCxaTrcFi")).setValue(33m);
+				panel.updateAttributes(Db.Field(trn, "edtCxCxaTrcFi"));
+				panel.actionEventDispatch(Db.Field(trn, "bttButtonelement1"));
 				Assert.Equal(33m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaTrcFi FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-10'")));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-11' AND CxCxaCheOu = 5")));
 				com.genexus.GXutil.ConfirmSink = t => true;
@@ -214,17 +201,15 @@ namespace Belnovo.Tests
 			{
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
 				// panel's screen, the register's key as execute gives it, and the grid's load as its refresh runs it.
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.wcx03a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcx", "wcx03a");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
 					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
 				foreach (var kv in new (string, object)[] { ("AV7Ec", (short)934), ("AV8FilCod", (short)1), ("AV11CxCxaDta", new DateTime(2026, 12, 10)), ("AV12CxCxaCheOut", (short)5) })
 					panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
 				panel.GetType().GetMethod("runLoad_load24").Invoke(panel, null);
-				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGridelement1");
 				var rows = new System.Collections.Generic.List<string>();
 				for (var e = grid.elements(); e.hasMoreElements(); )
 				{
@@ -232,7 +217,7 @@ namespace Belnovo.Tests
 					rows.Add(row.getCXCxDSeq() + " " + row.getCXCxDDC() + " " + row.getCXCxDVlr().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
 				}
 				Assert.Equal(new[] { "1 C 100.00", "2 D 30.00" }, rows);
-				Assert.Equal(70m, (decimal)Field(panel, "AV14Saldo"));
+				Assert.Equal(70m, (decimal)Db.Field(panel, "AV14Saldo"));
 			}
 			finally { cleanup(); }
 		}
@@ -248,13 +233,11 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				for (int i = 0; i < 2; i++)
 				{
 					var args = new object[] { (short)934, (short)1, new DateTime(2026, 12, 10), (short)5, "N", "A", "TESTE", "MARIA" };
-					GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.pcx01f", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldcx", "pcx01f", args);
 				}
 				Assert.Equal("A N MARIA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CxCxaFlag, ' ', CXCxaCEDia, ' ', CxCxaCUsu)) FROM CxCxa WHERE CMEmpCod = 934 AND CMFilCod = 1 AND CxCxaDta = '2026-12-10' AND CxCxaCheOu = 5")));
 			}
@@ -275,13 +258,11 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.wcx02a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcx", "wcx02a");
 				object[] args = { (short)934, (short)1, "EMPRESA", "N", (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subSf1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1");
 				Assert.Equal(2, grid.getItemCount());
 				object row = grid.getElementAt(1);
 				Assert.Equal((short)6, row.GetType().GetMethod("getCxCxaCheOu").Invoke(row, null));
@@ -304,11 +285,9 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var args = new object[] { (short)934, (short)1, new DateTime(2026, 12, 10), (short)5, "N", "", (short)0, "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcx", "GeneXus.Programs.pcx01b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcx", "pcx01b", args);
 				Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaEntOu FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-10' AND CxCxaCheOu = 5")));
 				Assert.Equal(30m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaSaiOu FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-10' AND CxCxaCheOu = 5")));
 			}
@@ -327,19 +306,17 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcx", "GeneXus.Programs.ttcx01a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcx", "ttcx01a");
 				object[] args = { (short)934, (short)1, new DateTime(2026, 12, 10), (short)5, "EMPRESA", "N", (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				var panel = (com.genexus.ui.GXWorkpanel)trn;
-				panel.focusEventDispatch(Field(trn, "edtCxCxaCheOu"));
-				Assert.Equal(10m, (decimal)Field(trn, "A4441CxCxaTrcIn"));
-				((com.genexus.ui.GUIObject)Field(trn, "edtCxCxaDepDi")).setValue(250m);
-				panel.updateAttributes(Field(trn, "edtCxCxaDepDi"));
-				panel.focusEventDispatch(Field(trn, "edtCxCxaDepDi"));
-				panel.actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				panel.focusEventDispatch(Db.Field(trn, "edtCxCxaCheOu"));
+				Assert.Equal(10m, (decimal)Db.Field(trn, "A4441CxCxaTrcIn"));
+				((com.genexus.ui.GUIObject)Db.Field(trn, "edtCxCxaDepDi")).setValue(250m);
+				panel.updateAttributes(Db.Field(trn, "edtCxCxaDepDi"));
+				panel.focusEventDispatch(Db.Field(trn, "edtCxCxaDepDi"));
+				panel.actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal(250m, Convert.ToDecimal(Db.Scalar("SELECT CxCxaDepDi FROM CxCxa WHERE CMEmpCod = 934 AND CxCxaDta = '2026-12-10' AND CxCxaCheOu = 5")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }

@@ -10,13 +10,6 @@ namespace Belnovo.Tests
 	/// <summary>035 (fldds), the DS module.</summary>
 	public class Part035Tests
 	{
-		static IGxContext Connected()
-		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			return context;
-		}
 
 		static void Clear()
 		{
@@ -36,11 +29,11 @@ namespace Belnovo.Tests
 				"(936, 10, 'ALUGUEL', 1, 1, 1, 'F', 2500, 1), (936, 11, 'ENERGIA', 1, 2, 1, 'P', 800, 1), (936, 30, 'DIESEL', 2, 1, 1, 'V', 0, 0)");
 			try
 			{
-				IGxContext context = Connected();
+				IGxContext context = Db.Connect();
 				Action post = () =>
 				{
 					object[] args = { (short)936, (short)1, (short)1, 0, 999999, new DateTime(2026, 12, 1), "SUPERVISOR" };
-					GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.pds06a", new object[] { context, -1, null }, "execute", args);
+					Db.Call(context, "fldds", "pds06a", args);
 				};
 				post();
 				post();
@@ -69,8 +62,8 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = Connected();
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.wds02j2", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldds", "wds02j2");
 				object[] args = { (short)936, (short)1, (short)1, "EMPRESA", 5L, "", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), (short)2026, (short)12,
 					(short)0, "", (short)0, "", "SUPERVISOR", "S", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
@@ -100,9 +93,9 @@ namespace Belnovo.Tests
 				"(936, 10, 'ENERGIA', 1, 2, 'V'), (936, 11, 'ALUGUEL', 1, 2, 'F'), (937, 12, 'AGUA', 1, 2, 'F')");
 			try
 			{
-				IGxContext context = Connected();
+				IGxContext context = Db.Connect();
 				object[] args = { (short)936, (short)1, "N", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.rrds02b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldds", "rrds02b", args);
 				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 				Assert.True(texts.IndexOf("ALUGUEL") >= 0 && texts.IndexOf("ALUGUEL") < texts.IndexOf("ENERGIA"));
 				Assert.Contains("F", texts);
@@ -122,16 +115,16 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Connected();
+				IGxContext context = Db.Connect();
 				Func<string, object> open = description =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.ttds10a", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldds", "ttds10a");
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)936, (short)1, "EMPRESA", "SUPERVISOR" });
 					Type(t, "edtDSCtaNiv01", (short)1);
 					Type(t, "edtDSCtaNiv02", (short)2);
 					Type(t, "edtDSCtaNiv03", (short)0);
 					Type(t, "edtDSCtaNiv04", (short)0);
-					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Field(t, "edtDSCtaNiv04"));
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Db.Field(t, "edtDSCtaNiv04"));
 					if (description != null) Type(t, "edtDSCtaDes", description);
 					return t;
 				};
@@ -167,20 +160,20 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.ConfirmSink = t => true;
 			try
 			{
-				IGxContext context = Connected();
+				IGxContext context = Db.Connect();
 				Func<int, object> open = code =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.ttds03a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object t = Db.Open(context, "fldds", "ttds03a");
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)936, (short)1, "EMPRESA", today, 1, today, "S", "SUPERVISOR" });
-					var c = (com.genexus.ui.GUIObject)Field(t, "edtDSDspCod");
+					var c = (com.genexus.ui.GUIObject)Db.Field(t, "edtDSDspCod");
 					c.setValue(code);
 					((com.genexus.ui.GXWorkpanel)t).updateAttributes(c);
 					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(c);
-					var v = (GeneXus.Windows.GUIObjectDecimal2)Field(t, "edtDSMov2Vlr");
+					var v = (GeneXus.Windows.GUIObjectDecimal2)Db.Field(t, "edtDSMov2Vlr");
 					v.setValue(150.25m);
 					((com.genexus.ui.GXWorkpanel)t).updateAttributes(v);
 					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(v);
-					var o = (com.genexus.ui.GUIObject)Field(t, "edtDSMov2Obs");
+					var o = (com.genexus.ui.GUIObject)Db.Field(t, "edtDSMov2Obs");
 					o.setValue("ALUGUEL DE DEZEMBRO");
 					((com.genexus.ui.GXWorkpanel)t).updateAttributes(o);
 					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(o);
@@ -196,15 +189,14 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
 
-		static object Field(object panel, string name) => panel.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(panel);
 
-		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, button));
+		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, button));
 
 		static void Type(object trn, string control, object value)
 		{
-			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			var c = (com.genexus.ui.GUIObject)Db.Field(trn, control);
 			if (value is string s) c.setValue(s); else c.setValue((short)value);
-			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Db.Field(trn, control));
 		}
 
 		/// <summary>Carrying a month's result forward (pds05k, as the month's result panel wds02e1 runs it for each month): the
@@ -221,9 +213,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO DSRMe (CMEmpCod, CMFilCod, DSRAnAno, DSRMeMes, DSRMESldIn, DSRMeVlrEs) VALUES (936, 1, 2026, 12, 1000, 300)");
 			try
 			{
-				IGxContext context = Connected();
+				IGxContext context = Db.Connect();
 				object[] args = { (short)936, (short)1, new DateTime(2027, 1, 1), new DateTime(2027, 1, 31), "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.pds05k", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldds", "pds05k", args);
 				Assert.Equal("1300.00 300.00", Db.Scalar("SELECT CONCAT(DSRMESldIn, ' ', DSRMeVlrEs) FROM DSRMe WHERE CMEmpCod = 936 AND CMFilCod = 1 AND DSRAnAno = 2027 AND DSRMeMes = 1"));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM DSRAn WHERE CMEmpCod = 936 AND CMFilCod = 1 AND DSRAnAno = 2026")));
 			}
@@ -246,8 +238,8 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = Connected();
-				object menu = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.wds00", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				IGxContext context = Db.Connect();
+				object menu = Db.Open(context, "fldds", "wds00");
 				object[] args = { (short)936, (short)1, "EMPRESA", (short)1, "", (short)0, "JOAO" };
 				GeneXus.Metadata.ClassLoader.Execute(menu, "execute", args);
 				Func<string, com.genexus.uifactory.IGXButton> button = name => (com.genexus.uifactory.IGXButton)menu.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(menu);
@@ -276,10 +268,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = Connected();
+				IGxContext context = Db.Connect();
 				Func<string, string, long[]> listed = (vctoPgto, tipGrp2) =>
 				{
-					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldds", "GeneXus.Programs.wds02d2", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object panel = Db.Open(context, "fldds", "wds02d2");
 					object[] args = { (short)936, (short)1, "EMPRESA", 1, "GRUPO", 2, "SUBGRUPO", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "F", tipGrp2, "P",
 						"R", "D", "", (short)1, (short)0, "", vctoPgto, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
@@ -313,12 +305,12 @@ namespace Belnovo.Tests
 				"(936, 1, '2026-12-03', 1, 12, 1, 1, 300, '2026-12-03', '2026-12-03'), (936, 2, '2026-12-04', 1, 10, 1, 1, 80, '2026-12-04', '2026-12-04')");
 			try
 			{
-				IGxContext context = Connected();
+				IGxContext context = Db.Connect();
 				Func<string, string> totals = vctoPgto =>
 				{
 					object[] args = { (short)936, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "F", "V", "P", 0, 999999, 0, 999999, "R", "D",
 						0m, 0m, 0m, 0m, 0m, (short)0, (short)0, vctoPgto };
-					GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.pds03a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldds", "pds03a", args);
 					return string.Join(" ", new[] { args[13], args[14], args[15], args[16] }.Select(v => ((decimal)v).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
 				};
 				Assert.Equal("300.00 0.00 -100.00 -50.00", totals("P"));
@@ -342,7 +334,7 @@ namespace Belnovo.Tests
 				for (int run = 0; run < 2; run++)
 				{
 					object[] args = { (short)953, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "TESTE" };
-					GeneXus.Metadata.ClassLoader.Execute("fldds", "GeneXus.Programs.pds03b", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(Db.Connect(), "fldds", "pds03b", args);
 				}
 				Assert.Equal("1/1/10:0.00/-100.00|2/1/20:50.00/0.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(DSRS3GrpCo, '/', DSRS4SgrCo, '/', DSRS5DspCo, ':', FORMAT(DSRS5Rec, 2), '/', FORMAT(DSRS5Dsp, 2)) ORDER BY DSRS3GrpCo SEPARATOR '|') FROM DSRS5 WHERE CMEmpCod = 953 AND DSRS1ANO = 2026 AND DSRS2Mes = 11")));
 				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM DSRS3 WHERE CMEmpCod = 953")));

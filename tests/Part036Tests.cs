@@ -31,7 +31,7 @@ namespace Belnovo.Tests
 				IGxCollection request = new GxObjectCollection(context, "SDTGer.SDTGerItem", "SIL3000EV3092018", "SdtSDTGer_SDTGerItem", "GeneXus.Programs");
 				request.Add(new SdtSDTGer_SDTGerItem { gxTpr_An18 = 2, gxTpr_Bn18 = 2026, gxTpr_Cmempcod = 962, gxTpr_Cmfilcod = 1, gxTpr_Dn18 = 1, gxTpr_Adta = first, gxTpr_Bdta = first.AddMonths(1).AddDays(-1) }, 0);
 				var args = new object[] { request };
-				GeneXus.Metadata.ClassLoader.Execute("fldkh", "GeneXus.Programs.evlavo99b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldkh", "evlavo99b", args);
 				var result = (IGxCollection)args[0];
 				Assert.Equal(1, result.Count);
 				Assert.Equal(1L, ((SdtSDTGer_SDTGerItem)result.Item(1)).gxTpr_An18);
@@ -52,7 +52,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldkh", "GeneXus.Programs.wcr02eg3", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object panel = Db.Open(context, "fldkh", "wcr02eg3");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
 					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
@@ -84,7 +84,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldkh", "GeneXus.Programs.wcr02eg1", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object panel = Db.Open(context, "fldkh", "wcr02eg1");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
 					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
@@ -120,7 +120,7 @@ namespace Belnovo.Tests
 				for (int i = 0; i < v.Length; i++) v[i] = "";
 				v[1] = "901";
 				var args = new object[] { "C", (short)964, (short)1, "", v, (short)0, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldkh", "GeneXus.Programs.evlavo101c", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldkh", "evlavo101c", args);
 				context.CommitDataStores("TESTE"); // operation "C" leaves the commit to its caller
 				Assert.Equal("S", ((string[])args[4])[99]);
 				Assert.Equal("ANA LTDA", Convert.ToString(Db.Scalar("SELECT KHCliMSRaz FROM KHCli WHERE KHEmpEmp = 964 AND KHCliCod = 901")));
@@ -144,7 +144,7 @@ namespace Belnovo.Tests
 				var context = new GeneXus.Application.GxContext();
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldkh", "GeneXus.Programs.kh001c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				object panel = Db.Open(context, "fldkh", "kh001c");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
 					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
@@ -194,7 +194,7 @@ namespace Belnovo.Tests
 				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
 				StartTestsConnection.Connect(context);
 				object[] args = { (short)977, (short)1, "EMPRESA", (short)2, 5L, "SKU977", "", DateTime.MinValue, DateTime.MinValue, "", "", "", "", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldkh", "GeneXus.Programs.evlavo00l", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldkh", "evlavo00l", args);
 				Assert.StartsWith("DELETE http://api.skyhub.com.br/products/SKU977 ", served.Result);
 				Assert.Equal("N", args[12]);
 				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CEPrL WHERE CMEmpCod = 977")));

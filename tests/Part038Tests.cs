@@ -9,13 +9,6 @@ namespace Belnovo.Tests
 	/// <summary>Part 038 (fldout1): the agenda's services of a user and the payroll entries, through the classes as ClassLoader loads them.</summary>
 	public class Part038Tests
 	{
-		static IGxContext Connected()
-		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			return context;
-		}
 
 		/// <summary>pca02v with operation "1": a service (CMExA) of the company missing from the user's list (CMUsM) goes in at its
 		/// sale price with no physician share; run again after the price changed, the row takes the new price and keeps its share.</summary>
@@ -28,12 +21,12 @@ namespace Belnovo.Tests
 			try
 			{
 				object[] args = { (short)938, (short)1, "T038", 0L, "1", (short)0, "SUPERVISOR" };
-				ClassLoader.Execute("fldout1", "GeneXus.Programs.pca02v", new object[] { Connected(), -1, null }, "execute", args);
+				Db.Call(Db.Connect(), "fldout1", "pca02v", args);
 				Assert.Equal(120.50m, Convert.ToDecimal(Db.Scalar("SELECT CMUsMVl1 FROM CMUsM WHERE CMEmpCod = 938 AND CMUsuNom = 'T038' AND CMUsMAMe = 71")));
 				Db.Run("UPDATE CMUsM SET CMUsMVl2 = 15 WHERE CMEmpCod = 938");
 				Db.Run("UPDATE CMExA SET CMExAVenda = 130 WHERE CMEmpCod = 938");
 				args = new object[] { (short)938, (short)1, "T038", 0L, "1", (short)0, "SUPERVISOR" };
-				ClassLoader.Execute("fldout1", "GeneXus.Programs.pca02v", new object[] { Connected(), -1, null }, "execute", args);
+				Db.Call(Db.Connect(), "fldout1", "pca02v", args);
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMUsM WHERE CMEmpCod = 938")));
 				Assert.Equal(130m, Convert.ToDecimal(Db.Scalar("SELECT CMUsMVl1 FROM CMUsM WHERE CMEmpCod = 938")));
 				Assert.Equal(15m, Convert.ToDecimal(Db.Scalar("SELECT CMUsMVl2 FROM CMUsM WHERE CMEmpCod = 938")));
@@ -59,7 +52,7 @@ namespace Belnovo.Tests
 			try
 			{
 				object[] args = { (short)938, (short)1, (short)2, 5, 6, (short)1, (short)5, day, day.AddDays(5) };
-				ClassLoader.Execute("fldout1", "GeneXus.Programs.pcf02b", new object[] { Connected(), -1, null }, "execute", args);
+				Db.Call(Db.Connect(), "fldout1", "pcf02b", args);
 				Assert.Equal(4L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CFMov WHERE CMEmpCod = 938")));
 				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CFMov WHERE CMEmpCod = 938 AND CFMovSeq IN (1, 2)")));
 			}
@@ -80,7 +73,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMUsu (CMEmpCod, CMUsuNom, CMUsuNomCo, CMUsuCodPr) VALUES (938, 'DR038', 'CARLOS OLHOS', 4321)");
 				Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeDesPa, CMAgeCliCo, CMAgeCliDe, CMAgeCol01, CMAgeCol02) VALUES (938, 1, 'DR038', ?, ?, '', 5678, 'JOSE PACIENTE', 'COLIRIO A 2X AO DIA', 'COLIRIO B A NOITE')", day, hour);
 				object[] args = { (short)938, (short)1, "EMPRESA", "DR038", day, hour, (short)0, "SUPERVISOR" };
-				ClassLoader.Execute("fldout1", "GeneXus.Programs.rca06r", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldout1", "rca06r", args);
 				var texts = string.Join("|", System.Linq.Enumerable.SelectMany(GeneXus.Printer.GxReportPrinter.Last.Pages, pg => pg.Texts));
 				Assert.Contains("4321 - CARLOS OLHOS", texts);
 				Assert.Contains("5678 - JOSE PACIENTE", texts);
@@ -101,21 +94,21 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = m => { };
 			try
 			{
-				object panel = ClassLoader.GetInstance("fldout1", "GeneXus.Programs.wcl008", new object[] { Connected(), -1, null });
+				object panel = Db.Open(Db.Connect(), "fldout1", "wcl008");
 				object[] args = { (short)1, (short)1, "EMPRESA", (short)0, "SUPERVISOR" };
 				ClassLoader.Execute(panel, "execute", args);
-				((com.genexus.ui.GUIObject)Field(panel, "cmbavCltt1sts")).setValue("L");
-				((com.genexus.ui.GUIObject)Field(panel, "cmbavCltt1tip")).setValue("S");
-				((com.genexus.ui.GUIObject)Field(panel, "edtavCltt2nomdep")).setValue("T038");
+				((com.genexus.ui.GUIObject)Db.Field(panel, "cmbavCltt1sts")).setValue("L");
+				((com.genexus.ui.GUIObject)Db.Field(panel, "cmbavCltt1tip")).setValue("S");
+				((com.genexus.ui.GUIObject)Db.Field(panel, "edtavCltt2nomdep")).setValue("T038");
 				((com.genexus.ui.GXWorkpanel)panel).GXRefresh();
 				// the window is gone once execute returns (no display): the grid's own load runs as its refresh would run it
 				Call(panel, "runLoad_load24");
-				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGridelement1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal("T038 DEPENDENTE A", ((string)Call(grid.getElementAt(1), "getCLTt2NomDe")).Trim());
 				Assert.Equal("000012346", Call(grid.getElementAt(1), "getCLTt2ColCh"));
-				Assert.Equal(1, Convert.ToInt32(Field(panel, "AV16Total_titulares")));
-				Assert.Equal(1, Convert.ToInt32(Field(panel, "AV17Total_Dependentes")));
+				Assert.Equal(1, Convert.ToInt32(Db.Field(panel, "AV16Total_titulares")));
+				Assert.Equal(1, Convert.ToInt32(Db.Field(panel, "AV17Total_Dependentes")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
@@ -131,11 +124,11 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = m => { };
 			try
 			{
-				object panel = ClassLoader.GetInstance("fldout1", "GeneXus.Programs.wcf01b", new object[] { Connected(), -1, null });
+				object panel = Db.Open(Db.Connect(), "fldout1", "wcf01b");
 				object[] args = { (short)938, (short)1, "EMPRESA", (short)5, "SUPERVISOR" };
 				ClassLoader.Execute(panel, "execute", args);
 				Assert.Equal((short)5, args[3]);
-				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subGrid1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGrid1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal((short)2, Call(grid.getElementAt(0), "getCFTipCod"));
 				Assert.Equal("T038 GERENTE", ((string)Call(grid.getElementAt(1), "getCFTipDes")).Trim());
@@ -157,14 +150,14 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = m => { };
 			try
 			{
-				object panel = ClassLoader.GetInstance("fldout1", "GeneXus.Programs.wcf02a", new object[] { Connected(), -1, null });
+				object panel = Db.Open(Db.Connect(), "fldout1", "wcf02a");
 				object[] args = { (short)938, (short)1, "EMPRESA", "", "SUPERVISOR" };
 				ClassLoader.Execute(panel, "execute", args);
 				panel.GetType().GetField("AV9CMUsuNom", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(panel, "T038A");
 				panel.GetType().GetField("AV10DtaIni", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(panel, day);
 				panel.GetType().GetField("AV11DtaFin", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(panel, day.AddDays(5));
 				Call(panel, "runLoad_load27");
-				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subGrd_1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGrd_1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal(day.AddDays(1), Call(grid.getElementAt(1), "getCMUsHDta"));
 				Assert.Equal(day.AddHours(8), Call(grid.getElementAt(0), "getCMUsHEnt1"));
@@ -186,7 +179,7 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = m => { };
 			try
 			{
-				object panel = ClassLoader.GetInstance("fldout1", "GeneXus.Programs.wca01a", new object[] { Connected(), -1, null });
+				object panel = Db.Open(Db.Connect(), "fldout1", "wca01a");
 				object[] args = { (short)938, (short)1, "EMPRESA", "SUPERVISOR", (short)1, day, DateTime.MinValue, 0, (short)0, "SUPERVISOR" };
 				ClassLoader.Execute(panel, "execute", args);
 				Set(panel, "AV15Ec", (short)938); Set(panel, "AV115Fil_Ini", (short)1); Set(panel, "AV116Fil_Fim", (short)1);
@@ -194,7 +187,7 @@ namespace Belnovo.Tests
 				Set(panel, "AV35FiltrarSts", "T"); Set(panel, "AV44Confirmacao", "T"); Set(panel, "AV69Especifico", "N"); Set(panel, "AV108CMAgeVend", ""); Set(panel, "AV187CartaoSus", "");
 				Set(panel, "exitExecuted", false);   // the window closed when execute returned (no display)
 				Set(panel, "AV211FilCliVda", "N"); Set(panel, "AV174FilCRCliSPC", "9");   // no sales filter, every client credit status
-				var grid = (com.genexus.ui.GXSubfileBase)Field(panel, "subSf1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1");
 				// the window is gone once execute returns (no display): the grid's own load runs as its refresh would run it
 				Call(panel, "runLoad_load83");
 				Assert.Equal(2, grid.getItemCount());
@@ -203,13 +196,12 @@ namespace Belnovo.Tests
 				Assert.Equal(3, grid.getItemCount());
 				Assert.Equal(2L, Call(grid.getElementAt(2), "getCMAgeCliCo"));
 				object[] key = { (short)938, (short)1, day, h.AddHours(1) };
-				ClassLoader.Execute("fldout1", "GeneXus.Programs.pca03c", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", key);
+				Db.Call(Db.Connect(), "fldout1", "pca03c", key);
 				Assert.Equal("R", Db.Scalar("SELECT CMAgeFlg FROM CMAge WHERE CMEmpCod = 938 AND CMAgeCliCo = 2").ToString().Trim());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 938"); }
 		}
 		static void Set(object o, string name, object v) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(o, v);
-		static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
 
 		static object Call(object o, string method) => o.GetType().GetMethod(method).Invoke(o, null);
 
@@ -231,7 +223,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CMCEP (CMCEPCod, CMCEPDes, CMUFCod) VALUES (93800, 'PELOTAS', 'RS')");
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliLog, CMCEPCod) VALUES (938, 938003, 'RUA UM', 93800)");
 				object[] args = { (short)938, 938003L, (short)0 };
-				ClassLoader.Execute("fldout1", "GeneXus.Programs.pcl14a", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldout1", "pcl14a", args);
 				var letters = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(System.IO.Directory.GetFiles(folder, "TEMPORARIOCARTAASSOCIADO_*.txt"), System.IO.File.ReadAllText));
 				Assert.Equal(2, letters.Count);
 				Assert.Contains(letters, l => l.Contains("|BIA DEPENDENTE 000012345|ANA TITULAR"));

@@ -25,11 +25,9 @@ namespace Belnovo.Tests
 					Db.Run("INSERT INTO " + t + " (CMEmpCod, CMFilCod, CT04Ano, CT04Mes) VALUES (939, 1, 2026, 12)");
 					Db.Run("INSERT INTO " + t + " (CMEmpCod, CMFilCod, CT04Ano, CT04Mes) VALUES (939, 2, 2026, 12)");
 				}
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)939, (short)1, (short)2026, (short)12 };
-				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pct01m", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldout2", "pct01m", args);
 				context.CommitDataStores();
 				foreach (var t in tables)
 					Assert.Equal("1/11,2/12", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CMFilCod, '/', CT04Mes) ORDER BY CMFilCod, CT04Mes) FROM " + t + " WHERE CMEmpCod = 939")));
@@ -49,11 +47,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEGrpCod, CEPro1Cus, CEProDes) VALUES (939, 1, 5, 2.5, 'A'), (939, 2, 6, 3, 'B'), (939, 3, 5, 4, 'C')");
 				Db.Run("INSERT INTO CECdx2 (CMEmpCod, CMFilCod, CEProCod, CECdxDta, CECdx2Seq, CECdx2Sal) VALUES (939, 1, 1, '2026-11-20', 1, 10), (939, 1, 1, '2026-12-05', 2, 99)");
 				Db.Run("INSERT INTO CT07A (CMEmpCod, CMFilCod, CEProCod, CT07ADta, CT07ASal, CT07AVlrUn) VALUES (939, 1, 3, '2026-12-01', 1, 7)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)939, (short)1, 0L, new DateTime(2026, 12, 1), 0m, 0m, 0, "", (short)1, (short)5 };
-				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pct01q", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldout2", "pct01q", args);
 				context.CommitDataStores();
 				Assert.Equal("1:10.0000:2.5000,3:1.0000:7.0000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CEProCod, ':', CT07ASal, ':', CT07AVlrUn) ORDER BY CEProCod) FROM CT07A WHERE CMEmpCod = 939")));
 			}
@@ -70,12 +66,10 @@ namespace Belnovo.Tests
 			clean();
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Action<string, string[]> run = (op, v) => {
 					object[] args = { (short)939, (short)1, "VENDAS", v, op, "ANA" };
-					GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pgrafico04b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldout2", "pgrafico04b", args);
 					context.CommitDataStores();
 				};
 				run("CMGR1", new[] { "T1", "T2", "X", "Y", "/tmp", "R$", "", "", "", "" });
@@ -98,11 +92,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId) VALUES (939, 'T')");
 				Db.Run("INSERT INTO FCMov1 (CMEmpCod, CMFilCod, FCMovDta, FCMov1SalI, FCMov1SalF) VALUES (939, 0, '2026-11-02', 100, 0)");
 				Db.Run("INSERT INTO FCMov2 (CMEmpCod, CMFilCod, FCMovDta, FCMovSeq, FCMov2DebC, FCMov2VlrT, FCMov2Sit, FCMov2DesC) VALUES (939, 0, '2026-11-02', 1, 'D', 30, 0, 'ALUGUEL')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)939, (short)0, new DateTime(2026, 11, 2), new DateTime(2026, 11, 30), 0m, "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pfc03a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldout2", "pfc03a", args);
 				context.CommitDataStores();
 				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(x => x.Trim()).ToList();
 				Assert.Contains("SALDO INICIAL", texts);
@@ -112,15 +104,7 @@ namespace Belnovo.Tests
 			finally { clean(); }
 		}
 
-		static object Field(object panel, string name) => panel.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(panel);
 
-		static IGxContext Connected()
-		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			return context;
-		}
 
 		/// <summary>gx0040w, the lookup wgx0050 opens: its grid lists the instalments received (BKMOV5) in the period, with their
 		/// customer (BKMOV2), and totals what was received; one received after the period is left out.</summary>
@@ -135,11 +119,11 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO BKMOV5 (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ, BKMOV3PAR, BKMov5Cod, BKMov5VlrT, BKMov5DtaM) VALUES (939, 1, '2026-11-01', 7, 1, 1, 150.00, '2026-11-10')");
 				Db.Run("INSERT INTO BKMOV5 (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ, BKMOV3PAR, BKMov5Cod, BKMov5VlrT, BKMov5DtaM) VALUES (939, 1, '2026-11-01', 7, 2, 1, 49.90, '2026-11-20')");
 				Db.Run("INSERT INTO BKMOV5 (BKEMPCOD, BKFILCOD, BKMOVDTA, BKMOVSEQ, BKMOV3PAR, BKMov5Cod, BKMov5VlrT, BKMov5DtaM) VALUES (939, 1, '2026-11-01', 7, 3, 1, 80.00, '2026-12-05')");
-				var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldout2", "GeneXus.Programs.gx0040w", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldout2", "gx0040w");
 				object[] args = { (short)0, (short)0, "EMPRESA", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
-				Assert.Equal(2, ((com.genexus.ui.GXSubfile)Field(panel, "subGrd_1")).getSize());
-				Assert.Equal(199.90m, (decimal)Field(panel, "AV26BKMov5VlrTot"));
+				Assert.Equal(2, ((com.genexus.ui.GXSubfile)Db.Field(panel, "subGrd_1")).getSize());
+				Assert.Equal(199.90m, (decimal)Db.Field(panel, "AV26BKMov5VlrTot"));
 			}
 			finally { clean(); }
 		}
@@ -156,10 +140,10 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (939, 101, 'ARROZ 5KG')");
 				Db.Run("INSERT INTO CT07A (CMEmpCod, CMFilCod, CEProCod, CT07ADta, CT07ASal, CT07AVlrUn) VALUES (939, 1, 101, '2026-11-30', 12.5, 3.20)");
 				Db.Run("INSERT INTO CT07A (CMEmpCod, CMFilCod, CEProCod, CT07ADta, CT07ASal, CT07AVlrUn) VALUES (939, 1, 101, '2026-10-31', 4, 3.00)");
-				var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldout2", "GeneXus.Programs.wct01c", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldout2", "wct01c");
 				object[] args = { (short)939, (short)1, new DateTime(2026, 11, 30), "EMPRESA", (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
-				var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGridcontrol1");
+				var grid = (com.genexus.ui.GXSubfile)Db.Field(panel, "subGridcontrol1");
 				Assert.Equal(1, grid.getSize());
 				Assert.Equal(40.00m, ((GeneXus.Programs.subwct01c__gridcontrol1)grid.getElementAt(0)).getCT07AVlrTo());
 			}
@@ -180,12 +164,12 @@ namespace Belnovo.Tests
 				Db.Run(insert + "(939, 1, '2026-11-05', 1, '55', 101, 'N', 'S', '2026-11-05', NULL, 100.00)");
 				Db.Run(insert + "(939, 1, '2026-11-06', 1, '06', 102, 'N', 'S', '2026-11-06', NULL, 50.00)");
 				Db.Run(insert + "(939, 1, '2026-11-28', 1, '55', 103, 'N', 'S', '2026-11-28', '2026-12-01', 70.00)");
-				var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldout2", "GeneXus.Programs.wct01j", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldout2", "wct01j");
 				object[] args = { (short)939, (short)1, "EMPRESA", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
-				var grid = (com.genexus.ui.GXSubfile)Field(panel, "subGridcontrol1");
+				var grid = (com.genexus.ui.GXSubfile)Db.Field(panel, "subGridcontrol1");
 				Assert.Equal(2, grid.getSize());
-				((com.genexus.ui.GUIObject)Field(panel, "cmbavModent")).setValue((short)1);
+				((com.genexus.ui.GUIObject)Db.Field(panel, "cmbavModent")).setValue((short)1);
 				panel.GXRefresh();
 				panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
 				Assert.Equal(1, grid.getSize());
@@ -208,8 +192,8 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CT03A (CMEmpCod, CT03TipPar, CT03CodPar, CT03NomPar) VALUES (939, 'F', 57, 'FORNECEDOR'), (938, 'F', 57, 'FORNECEDOR')");
 				Db.Run("INSERT INTO CT03B (CMEmpCod, CT03CodPro, CT03DesPro) VALUES (939, 101, 'ARROZ'), (938, 101, 'ARROZ')");
 				object[] args = { (short)939, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "S", "S", "S", (short)5, (short)2, (short)1, file, "SUPERVISOR" };
-				var context = Connected();
-				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pct01h", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				var context = Db.Connect();
+				Db.Call(context, "fldout2", "pct01h", args);
 				context.CommitDataStores();
 				Assert.Equal("938", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CMEmpCod) FROM CT03A WHERE CMEmpCod IN (939, 938)")));
 				Assert.Equal("938", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CMEmpCod) FROM CT03B WHERE CMEmpCod IN (939, 938)")));
@@ -235,7 +219,7 @@ namespace Belnovo.Tests
 				excel.get_Cells(4, 1, 1, 1).Number = 501; excel.get_Cells(4, 2, 1, 1).Text = "LINHA DOIS";
 				excel.Save(); excel.Close();
 				object[] args = { (short)937, (short)1, "", 4L, file };
-				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pcv20d", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldout2", "pcv20d", args);
 				Assert.Equal("501/1/LINHA UM;501/2/LINHA DOIS;502/1/OUTRA", Convert.ToString(Db.Scalar(
 					"SELECT GROUP_CONCAT(CONCAT(CEProOCod, '/', CEProOLin, '/', CEProOObs) ORDER BY CEProOCod, CEProOLin SEPARATOR ';') FROM CEProO WHERE CMEmpCod = 937")));
 			}
@@ -247,13 +231,13 @@ namespace Belnovo.Tests
 		[Fact]
 		public void ImportPanelListsTheColumnsOfTheChosenLayout()
 		{
-			var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldout2", "GeneXus.Programs.wcv01b", new object[] { Connected(), -1, new com.genexus.ModelContext(null) });
+			var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldout2", "wcv01b");
 			object[] args = { (short)937, (short)1, "EMPRESA", (short)0, "SUPERVISOR" };
 			GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
-			var campos = (com.genexus.ui.GUIObject)Field(panel, "lstavCampos");
+			var campos = (com.genexus.ui.GUIObject)Db.Field(panel, "lstavCampos");
 			var list = (com.genexus.ui.GXComboBox)(com.genexus.ui.GXListBox)campos.getGXComponent();
 			Assert.Equal(26, list.getItemCount());
-			((com.genexus.ui.GUIObject)Field(panel, "cmbavLayout")).setValue(4L);
+			((com.genexus.ui.GUIObject)Db.Field(panel, "cmbavLayout")).setValue(4L);
 			panel.GetType().GetMethod("E15VPR2", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(panel, null);
 			Assert.Equal(2, list.getItemCount());
 			campos.setValue("B");
@@ -275,7 +259,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CT07A (CMEmpCod, CMFilCod, CEProCod, CT07ADta, CT07ASal, CT07AVlrUn) VALUES (978, 1, 7, '2026-11-30', 10, 2.5)");
 				object[] args = { (short)978, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)1, new[] { "N", "N", "N", "N", "N", "S", "N", "N" },
 					(short)2026, (short)11, (short)5, "N", (short)1, (short)1, (short)1, (short)1, "A", (short)3, (short)1, "A", 0L, "", "", file, "", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldout2", "GeneXus.Programs.pct01f", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldout2", "pct01f", args);
 				var lines = System.IO.File.ReadAllLines(file);
 				Assert.Equal("|H001|0|", lines[0]);
 				Assert.Equal("|H005|30112026|25,00|01|", lines[1]);

@@ -9,7 +9,6 @@ namespace Belnovo.Tests
 	/// <summary>040, prompts of fldout3, run as their callers load them (ClassLoader, assembly fldout3) against MariaDB.</summary>
 	public class Part040Tests
 	{
-		static object Field(object panel, string name) => panel.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(panel);
 
 		static object Call(object o, string method, params object[] args) => o.GetType().GetMethod(method).Invoke(o, args);
 
@@ -24,13 +23,11 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.gx0d14w", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object prompt = Db.Open(context, "fldout3", "gx0d14w");
 				object[] args = { (short)940, (short)1, 77L, (short)1, null };
 				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileBase)Field(prompt, "subGrid1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(prompt, "subGrid1");
 				Assert.Equal(2, grid.getItemCount());
 				Assert.Equal("A1", ((string)Call(grid.getElementAt(0), "getPDPDNNro")).Trim());
 				Assert.Equal(3, Call(grid.getElementAt(0), "getPDPDNQtd"));
@@ -54,10 +51,8 @@ namespace Belnovo.Tests
 				sale, new DateTime(2026, 3, 5), sale, new DateTime(2026, 3, 20), sale, new DateTime(2026, 3, 10), sale, new DateTime(2026, 3, 20));
 			try
 			{
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.wgx0bv6", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				var context = Db.Connect();
+				object panel = Db.Open(context, "fldout3", "wgx0bv6");
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
 				// panel's screen and data stores, the sale it is given and the date typed in its filter.
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
@@ -69,7 +64,7 @@ namespace Belnovo.Tests
 				panel.GetType().GetField("AV5CRMovEDta", flags).SetValue(panel, new DateTime(2026, 3, 8));
 				panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
 				var rows = new System.Collections.Generic.List<string>();
-				for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subGrd_1")).elements(); e.hasMoreElements(); )
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGrd_1")).elements(); e.hasMoreElements(); )
 				{
 					object row = e.nextElement();
 					rows.Add(Call(row, "getCEProCod") + " " + ((string)Call(row, "getCEProDes")).Trim() + " " + ((DateTime)Call(row, "getCRMovEDta")).ToString("dd/MM") + " " + ((decimal)Call(row, "getCRMovEQtd")).ToString("0", System.Globalization.CultureInfo.InvariantCulture));
@@ -93,10 +88,8 @@ namespace Belnovo.Tests
 			{
 				Func<short, long> transfer = destination =>
 				{
-					var context = new GxContext();
-					DataStoreUtil.LoadDataStores(context);
-					StartTestsConnection.Connect(context);
-					object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.apcm40b", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					var context = Db.Connect();
+					object pgm = Db.Open(context, "fldout3", "apcm40b");
 					// The branches are what the user types in its prompt (run in initialize, which shows the values it holds).
 					var flags = BindingFlags.Instance | BindingFlags.NonPublic;
 					pgm.GetType().GetField("AV17Origem", flags).SetValue(pgm, (short)1);
@@ -125,10 +118,8 @@ namespace Belnovo.Tests
 			{
 				Func<string, string> list = service =>
 				{
-					var context = new GxContext();
-					DataStoreUtil.LoadDataStores(context);
-					StartTestsConnection.Connect(context);
-					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.wgx05w3", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					var context = Db.Connect();
+					object panel = Db.Open(context, "fldout3", "wgx05w3");
 					// Its Start event runs the checks of evlavo57a (015): the test starts behind them, with the filters the user sets.
 					var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 					panel.GetType().GetProperty("Form", flags).GetValue(panel);
@@ -140,7 +131,7 @@ namespace Belnovo.Tests
 						panel.GetType().GetField((string)pairs[k], flags).SetValue(panel, pairs[k + 1]);
 					panel.GetType().GetMethod("runLoad_load02").Invoke(panel, null);
 					var codes = new System.Collections.Generic.List<string>();
-					for (var e = ((com.genexus.ui.GXSubfileBase)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+					for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
 						codes.Add(Call(e.nextElement(), "getCROrc1Cod").ToString());
 					return string.Join(",", codes);
 				};
@@ -160,11 +151,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cod, CROrc1Idx) VALUES (947, 1, '2026-04-01 10:00:00', 1, ''), (947, 1, '2026-04-02 10:00:00', 2, '')");
 			try
 			{
-				var context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				var args = new object[] { (short)947, (short)1, new DateTime(2026, 4, 2, 10, 0, 0), "14/12/2026 03:00:00" };
-				GeneXus.Metadata.ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr45t", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldcrpro3", "pcr45t", args);
 				Assert.Equal("2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CROrc1Cod) FROM CROrc1 WHERE CMEmpCod = 947 AND CROrc1Idx = ?", "14/12/2026 03:00:00")));
 			}
 			finally { cleanup(); }
@@ -183,15 +172,13 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.ConfirmSink = t => true;
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<short, string> guest = room =>
 				{
-					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttht01e", new object[] { context, -1, null });
+					object trn = Db.Open(context, "fldout3", "ttht01e");
 					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)945, (short)1, "EMPRESA", room, day, "SUPERVISOR" });
 					Enter(trn, "edtHTDAp1HosN", "JOAO DA SILVA");
-					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+					((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 					return Convert.ToString(Db.Scalar("SELECT TRIM(HTDAp1HosN) FROM HTDAp WHERE CMEmpCod = 945 AND CMFilCod = 1 AND HTAptCod = ? AND HTDApDta = ?", room, day));
 				};
 				Assert.Equal("JOAO DA SILVA", guest(7));
@@ -202,14 +189,14 @@ namespace Belnovo.Tests
 
 		static void Enter(object trn, string control, object value)
 		{
-			var c = (com.genexus.ui.GUIObject)Field(trn, control);
+			var c = (com.genexus.ui.GUIObject)Db.Field(trn, control);
 			switch (value)
 			{
 				case string s: c.setValue(s); break;
 				case decimal d: c.setValue(d); break;
 				case long l: c.setValue(l); break;
 			}
-			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Db.Field(trn, control));
 		}
 
 		/// <summary>ttht01a, the rooms of a branch (HTApt), opened by name from fldout3: a free room with no rate is refused, with
@@ -225,12 +212,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.ConfirmSink = t => true;
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttht01a", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldout3", "ttht01a");
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)944, (short)1, "EMPRESA", "SUPERVISOR" });
 					return t;
 				};
@@ -238,23 +223,23 @@ namespace Belnovo.Tests
 				object trn = open();
 				Enter(trn, "edtHTAptCod", 7L);
 				Enter(trn, "edtHTAptDes", "QUARTO SETE");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("", room());
 				Enter(trn, "edtHTAptVlrIn", 150m);
 				Enter(trn, "edtHTAptVlrAp", 200m);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("QUARTO SETE", room());
 				Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta) VALUES (944, 1, 7, '2026-05-01')");
 				trn = open();
 				Enter(trn, "edtHTAptCod", 7L);
-				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtHTAptCod"));
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtHTAptCod"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
 				Assert.Equal("QUARTO SETE", room());
 				Db.Run("DELETE FROM HTDAp WHERE CMEmpCod = 944");
 				trn = open();
 				Enter(trn, "edtHTAptCod", 7L);
-				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtHTAptCod"));
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtHTAptCod"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
 				Assert.Equal("", room());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
@@ -275,15 +260,13 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.ConfirmSink = t => true;
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttsd01a", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldout3", "ttsd01a");
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)948, (short)1, "EMPRESA", 0L, "SUPERVISOR" });
 				Enter(trn, "edtCRClaCod", 12L);
-				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtCRClaCod"));
-				Assert.Equal("MARIA SOUZA", ((string)((com.genexus.ui.GUIObject)Field(trn, "edtCRClaNom")).getValue()).Trim());
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCRClaCod"));
+				Assert.Equal("MARIA SOUZA", ((string)((com.genexus.ui.GUIObject)Db.Field(trn, "edtCRClaNom")).getValue()).Trim());
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRCla WHERE CMEmpCod = 948 AND CRClaCod = 12")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
@@ -303,15 +286,13 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttht01d", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldout3", "ttht01d");
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)966, (short)1, "EMPRESA", (short)7, new DateTime(2026, 6, 1), "N", "SUPERVISOR" });
-				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(trn, "subGridelement1");
 				Assert.Equal(50.5m, Call(grid.getElementAt(1), "getHTDAVVlr"));
-				Assert.Equal((short)2, Field(trn, "A5432HTDapTotPa"));
-				Assert.Equal(150.5m, Field(trn, "A5431HTDapTotVl"));
+				Assert.Equal((short)2, Db.Field(trn, "A5432HTDapTotPa"));
+				Assert.Equal(150.5m, Db.Field(trn, "A5431HTDapTotVl"));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
@@ -333,17 +314,15 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.ConfirmSink = t => true;
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttpd02a", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldout3", "ttpd02a");
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)971, (short)1, "EMPRESA", "SUPERVISOR" });
 				Enter(trn, "edtPDRprCod", 5L);
-				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Field(trn, "edtPDRprCod"));
-				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGrd_1");
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtPDRprCod"));
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(trn, "subGrd_1");
 				Assert.Equal("BETA", ((string)Call(grid.getElementAt(1), "getPDRCoNom")).Trim());
-				Assert.Equal(5.5m, Field(trn, "A4967PDRprTotPr"));
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				Assert.Equal(5.5m, Db.Field(trn, "A4967PDRprTotPr"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PDRpr WHERE CMEmpCod = 971")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
@@ -364,17 +343,15 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.ConfirmSink = t => true;
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttpd03a", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldout3", "ttpd03a");
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)984, (short)1, "EMPRESA", "SUPERVISOR" });
-				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(trn, "subGridelement1");
 				Assert.Equal(2, grid.getItemCount());
 				Call(grid.getElementAt(1), "setPDRCoNom", "BETA NOVA");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("BETA NOVA", ((string)Db.Scalar("SELECT PDRCoNom FROM PDRCo WHERE CMEmpCod = 984 AND PDRCoCod = 2")).Trim());
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
 				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PDRCo WHERE CMEmpCod = 984")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
@@ -394,17 +371,15 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.ConfirmSink = t => true;
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttpd01a", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldout3", "ttpd01a");
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)984, (short)1, "EMPRESA", "SUPERVISOR" });
-				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(trn, "subGridelement1");
 				Assert.Equal("MARIA", ((string)Call(grid.getElementAt(1), "getPDRepNom")).Trim());
 				Call(grid.getElementAt(1), "setPDRepSts", "I");
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("I", Db.Scalar("SELECT PDRepSts FROM PDRep WHERE CMEmpCod = 984 AND PDRepCod = 2"));
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_delete"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
 				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PDRep WHERE CMEmpCod = 984")));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
@@ -429,12 +404,10 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEGrpCod, CESgrCod) VALUES (885, 88502, 'SUCO', 4, 3, 1), (885, 88501, 'AGUA', 2, 3, 1)");
 			try
 			{
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout3", "GeneXus.Programs.ttsdpro1", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldout3", "ttsdpro1");
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)885, (short)1, "EMPRESA", "SUPERVISOR" });
-				var grid = (com.genexus.ui.GXSubfileBase)Field(trn, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(trn, "subGridelement1");
 				var lines = "";
 				for (var e = grid.elements(); e.hasMoreElements(); )
 				{
@@ -443,7 +416,7 @@ namespace Belnovo.Tests
 				}
 				Assert.Equal("88501 AGUA;88502 SUCO;", lines);
 				((GeneXus.Programs.subttsdpro1__gridelement1)grid.getElementAt(1)).setCEProPre1T(4.5m);
-				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttBtn_enter1"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
 				Assert.Equal("4.50 88502", Convert.ToString(Db.Scalar("SELECT CONCAT(FORMAT(CEProPre1T, 2), ' ', CEProCodBa) FROM CEPro WHERE CMEmpCod = 885 AND CEProCod = 88502")));
 			}
 			finally { cleanup(); }
@@ -478,7 +451,7 @@ namespace Belnovo.Tests
 					Db.Run("KILL " + id);
 				var context = new GxContext();
 				DataStoreUtil.LoadDataStores(context);
-				GeneXus.Metadata.ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm05d", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", new object[] { "N", "S" });
+				Db.Call(context, "fldcmwp", "wcm05d", new object[] { "N", "S" });
 			};
 			try
 			{

@@ -9,23 +9,15 @@ namespace Belnovo.Tests
 	/// <summary>041, other modules of fldout4, run as their callers load them (ClassLoader, assembly fldout4) against MariaDB.</summary>
 	public class Part041Tests
 	{
-		static object Field(object o, string name) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(o);
 
 		static void Type(object trn, string control, string value)
 		{
-			((com.genexus.ui.GUIObject)Field(trn, control)).setValue(value);
-			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Field(trn, control));
+			((com.genexus.ui.GUIObject)Db.Field(trn, control)).setValue(value);
+			((com.genexus.ui.GXWorkpanel)trn).updateAttributes(Db.Field(trn, control));
 		}
 
-		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, button));
+		static void Press(object trn, string button) => ((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, button));
 
-		static IGxContext Context()
-		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			return context;
-		}
 
 		/// <summary>The employee transaction ttcf02b (CFFun): an employee is inserted, changed and deleted; one entered without saying
 		/// whether the employee is registered (S/N) is refused and nothing is saved.</summary>
@@ -39,10 +31,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf02b", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldout4", "ttcf02b");
 					object[] args = { (short)94, (short)1, "EMPRESA", 91401, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
@@ -56,7 +48,7 @@ namespace Belnovo.Tests
 				Press(trn, "bttBtn_enter1");
 				Assert.True("JOAO DA SILVA" == name(), string.Join("|", messages));
 				trn = open();
-				Assert.Equal("JOAO DA SILVA", ((string)Field(trn, "A1436CFFunDes")).Trim());
+				Assert.Equal("JOAO DA SILVA", ((string)Db.Field(trn, "A1436CFFunDes")).Trim());
 				Type(trn, "edtCFFunDes", "JOAO SILVA");
 				Press(trn, "bttBtn_enter1");
 				Assert.Equal("JOAO SILVA", name());
@@ -91,17 +83,17 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
+				context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttct05c", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldout4", "ttct05c");
 					object[] args = { (short)94, (short)1, "EMPRESA", "P", (short)4, (short)0, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					return t;
 				};
 				Func<string> account = () => Convert.ToString(Db.Scalar("SELECT TRIM(CT05CodCtb) FROM CT05D WHERE CT05EmpCod = 94 AND CT05NatRec = 201"));
 				object trn = open();
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGrd_1");
 				Assert.Equal(2, grid.getItemCount());
 				object line = grid.getElementAt(1);
 				Assert.Equal((short)201, line.GetType().GetMethod("getCT05NatRec").Invoke(line, null));
@@ -112,7 +104,7 @@ namespace Belnovo.Tests
 				Assert.Contains(messages, m => m.Contains("inválida"));
 				Db.Run("UPDATE CT06A SET CT06CodCtb = '3.1.2', CT06DesCtb = 'RECEITA ISENTA' WHERE CMEmpCod = 94");
 				trn = open();
-				line = ((com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1")).getElementAt(1);
+				line = ((com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGrd_1")).getElementAt(1);
 				line.GetType().GetMethod("setCT05CodCtb").Invoke(line, new object[] { "3.1.2" });
 				Press(trn, "bttButtoncontrol7");
 				Assert.Equal("3.1.2", account());
@@ -138,11 +130,11 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
-				object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf01a", new object[] { context, -1, null });
+				context = Db.Connect();
+				object t = Db.Open(context, "fldout4", "ttcf01a");
 				object[] args = { (short)991, (short)1, "EMPRESA", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
-				var grid = (com.genexus.ui.GXSubfileTRN)Field(t, "subGridelement1");
+				var grid = (com.genexus.ui.GXSubfileTRN)Db.Field(t, "subGridelement1");
 				object line = grid.getElementAt(0);
 				Assert.Equal("COMBUSTIVEL", ((string)line.GetType().GetMethod("getCFVDeDspDe").Invoke(line, null)).Trim());
 				line.GetType().GetMethod("setCFVDeDes").Invoke(line, new object[] { "VALE TRANSPORTE" });
@@ -168,21 +160,21 @@ namespace Belnovo.Tests
 			IGxContext context = null;
 			try
 			{
-				context = Context();
+				context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttct06a", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldout4", "ttct06a");
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)991, (short)1, "EMPRESA", (short)0, "SUPERVISOR" });
 					return t;
 				};
 				Func<string> row = () => Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CT06DesCtb), '|', CT06NatCtb) FROM CT06A WHERE CMEmpCod = 991 AND CT06CodCtb = '1.1.1'"));
 				object trn = open();
-				object line = ((com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1")).getElementAt(0);
+				object line = ((com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGrd_1")).getElementAt(0);
 				line.GetType().GetMethod("setCT06NatCtb").Invoke(line, new object[] { (short)7 });
 				Press(trn, "bttBtn_enter1");
 				Assert.Equal("CAIXA|1", row());
 				trn = open();
-				line = ((com.genexus.ui.GXSubfileTRN)Field(trn, "subGrd_1")).getElementAt(0);
+				line = ((com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGrd_1")).getElementAt(0);
 				line.GetType().GetMethod("setCT06DesCtb").Invoke(line, new object[] { "CAIXA GERAL" });
 				Press(trn, "bttBtn_enter1");
 				Assert.Equal("CAIXA GERAL|1", row());
@@ -202,11 +194,9 @@ namespace Belnovo.Tests
 			{
 				Action run = () =>
 				{
-					var context = new GxContext();
-					DataStoreUtil.LoadDataStores(context);
-					StartTestsConnection.Connect(context);
+					var context = Db.Connect();
 					object[] args = { (short)94, (short)2, "EMPRESA", 9410001L, "S", "SUPERVISOR" };
-					GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.psd02a", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldout4", "psd02a", args);
 				};
 				run();
 				Assert.Equal("MARIA SOUZA|RUA A, 10|3333-1111|45.50|2|1980-05-17", Convert.ToString(Db.Scalar("SELECT CONCAT_WS('|', TRIM(CRCliDes), TRIM(CRCliEnd), TRIM(CRCliTel3), CRCliVlrAt, CRCliFilCo, DATE(CRCliDtaNs)) FROM CRCli WHERE CMEmpCod = 1 AND CRCliCod = 9410001")));
@@ -233,9 +223,7 @@ namespace Belnovo.Tests
 					"(94, 1, '2026-03-02', 1, 'A', 100, 100, 2, 1, 9410002), (94, 1, '2026-03-03', 2, 'A', 100, 100, 2, 1, 9410002)");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlrO, CRMov3VlAb) VALUES " +
 					"(94, 1, '2026-03-02', 1, 1, 'A', 60, 60), (94, 1, '2026-03-02', 1, 2, 'A', 40, 40), (94, 1, '2026-03-03', 2, 1, 'A', 60, 60), (94, 1, '2026-03-03', 2, 2, 'A', 10, 10)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var loader = new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part041Tests))) };
 				object[] args = { (short)94, (short)1, (short)1, "N", new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "N", "", "", "" };
 				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.prcm04b", loader, "execute", args);
@@ -260,13 +248,13 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<short, com.genexus.ui.GXSubfileBase> open = room =>
 				{
-					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.wht04a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object panel = Db.Open(context, "fldout4", "wht04a");
 					object[] args = { (short)94, (short)1, "EMPRESA", room, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), "S", "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
-					return (com.genexus.ui.GXSubfileBase)Field(panel, "subGrd_1");
+					return (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGrd_1");
 				};
 				Assert.Equal(2, open(0).getItemCount());
 				var grid = open(1);
@@ -291,11 +279,9 @@ namespace Belnovo.Tests
 					"(941, 1, 1, 'A', 'L', '2026-01-01', '2026-01-02'), (941, 1, 2, 'B', 'M', '2026-01-01', '2026-12-31')");
 				Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDApSts, HTDApQtdAp) VALUES " +
 					"(941, 1, 2, '2026-01-02', 'O', 3), (941, 1, 2, '2026-01-03', 'X', 2)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)941, (short)1, new DateTime(2026, 1, 1), new DateTime(2026, 1, 3), "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht01a", new object[] { context, -1, null }, "execute", args);
+				Db.Call(context, "fldout4", "pht01a", args);
 				Assert.Equal("1 01 L,1 02 L,1 03 ,2 01 M,2 02 O,2 03 M", Convert.ToString(Db.Scalar(
 					"SELECT GROUP_CONCAT(CONCAT(HTAptCod, ' ', DATE_FORMAT(HTDApDta, '%d'), ' ', TRIM(HTDApSts)) ORDER BY HTAptCod, HTDApDta) FROM HTDAp WHERE CMEmpCod = 941")));
 				Assert.Equal(3m, Convert.ToDecimal(Db.Scalar("SELECT HTDApQtdAp FROM HTDAp WHERE CMEmpCod = 941 AND HTAptCod = 2 AND HTDApDta = '2026-01-02'")));
@@ -316,13 +302,11 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO PDPDC (CMEmpCod, CMFilCod, PDPDCNro, PDRprCod, PDPDCSts) VALUES (942, 1, 500, 3, 'A')");
 				Db.Run("INSERT INTO PDPDN (CMEmpCod, CMFilCod, PDPDCNro, PDPDiItem, PDPDNNro, PDPDNQtd, PDPDNQtdEn, PDPDNQtdCa) VALUES " +
 					"(942, 1, 500, 1, 'N1', 10, 4, 1), (942, 1, 500, 2, 'N2', 5, 5, 0)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Action<string> run = operation =>
 				{
 					object[] args = { operation, (short)942, (short)1, (short)3, 500L };
-					GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.ppd02a", new object[] { context, -1, null }, "execute", args);
+					Db.Call(context, "fldout4", "ppd02a", args);
 				};
 				run("C");
 				run("C");
@@ -347,9 +331,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POPeriodo (POEmpCod, POPerCod, POPerDes) VALUES (41, 2, 'TARDE')");
 				Db.Run("INSERT INTO POCaixa (POEmpCod, POCxaDta, POCxaPer, POCxa1TotC, POCxa1DinC) VALUES " +
 					"(41, '2026-03-01', 2, 100, 130), (41, '2026-03-02', 3, 700, 700), (41, '2026-03-09', 2, 900, 900)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var loader = new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part041Tests))) };
 				object[] args = { (short)41, (short)2, new DateTime(2026, 3, 1), new DateTime(2026, 3, 5) };
 				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.rpo008d", loader, "execute", args);
@@ -381,9 +363,7 @@ namespace Belnovo.Tests
 					"(943, 1, '2026-04-01', 1, 7, 1, 'CORTE', 12.5, 2, 'A'), (943, 1, '2026-04-01', 1, 8, 2, 'XAROPE', 10, 1, 'A'), " +
 					"(943, 1, '2026-04-02', 2, 7, 1, 'CORTE', 5, 1, 'A'), (943, 1, '2026-04-20', 3, 7, 1, 'CORTE', 99, 1, 'A')");
 				Db.Run("INSERT INTO SDMA1 (CMEmpCod, CRCliCod, SDMA1Dta, SDMA1VlrCa, SDMA1VlrRe) VALUES (943, 55, '2026-04-01', 100, 0)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				var loader = new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part041Tests))) };
 				object[] args = { (short)943, (short)1, new DateTime(2026, 4, 1), new DateTime(2026, 4, 10) };
 				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.psd04a", loader, "execute", args);
@@ -402,10 +382,8 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CLTt2 (CLTt1Cod, CLTt2Seq, CLTt2CodCa, CLTt2Sts) VALUES (9411, 2, 'B', 'A'), (9411, 1, 'A', 'A'), (9412, 1, 'C', 'A')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
-				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.gx02q1w", new object[] { context, -1, null });
+				IGxContext context = Db.Connect();
+				object prompt = Db.Open(context, "fldout4", "gx02q1w");
 				object[] args = { 9411L, (short)0 };
 				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
 				var grid = (com.genexus.ui.GXSubfile)prompt.GetType().GetField("subGrid1", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(prompt);
@@ -427,13 +405,11 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlAb) VALUES (944, 1, ?, 7, 1, 0), (944, 1, ?, 7, 2, 30)", day, day);
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Func<string> status = () =>
 				{
 					object[] args = { (short)944, (short)1, day, 7, "" };
-					GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht06a", new object[] { context, -1, null }, "execute", args);
+					Db.Call(context, "fldout4", "pht06a", args);
 					return (string)args[4];
 				};
 				Assert.Equal("A", status());
@@ -450,7 +426,7 @@ namespace Belnovo.Tests
 		{
 			IGxContext context = new GxContext();
 			object[] args = { 1234.5m, "", "", "", "", (short)60, (short)60, (short)60 };
-			GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.prex101", new object[] { context, -1, null }, "execute", args);
+			Db.Call(context, "fldout4", "prex101", args);
 			Assert.Equal("MIL DUZENTOS E TRINTA E QUATRO REAIS E CINQUENTA CENTAVOS", System.Text.RegularExpressions.Regex.Replace(((string)args[1]).TrimEnd('*', ' '), " +", " "));
 			Assert.Equal("MIL DUZENTOS E TRINTA E QUATRO REAIS           E CINQUENTA", ((string)args[2]).TrimEnd());
 			Assert.StartsWith(" CENTAVOS ***", (string)args[3]);
@@ -470,11 +446,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO HTApt (CMEmpCod, CMFilCod, HTAptCod, HTAptDes, HTAptSts, HTAptDtaIn, HTAptDtaFi) VALUES (945, 1, 3, 'SUITE', 'L', '2026-01-01', '2026-12-31')");
 				Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDApDtaFi, HTDApCodCl, HTDApVlrCo, HTDApSts) VALUES (945, 1, 3, '2026-06-01', '2026-06-03', 77, 80, 'O')");
 				Db.Run("INSERT INTO HTDAV (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDAVPar, HTDAVVct, HTDAVVlr) VALUES (945, 1, 3, '2026-06-01', 1, '2026-06-10', 80)");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				object[] args = { (short)945, (short)1, "", (short)3, new DateTime(2026, 6, 1), (short)0, "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pht02a", new object[] { context, -1, null }, "execute", args);
+				Db.Call(context, "fldout4", "pht02a", args);
 				Assert.Equal("01 80.00 1,02 80.00 1,03 0.00 0", Convert.ToString(Db.Scalar(
 					"SELECT GROUP_CONCAT(CONCAT(DATE_FORMAT(HTDApDta, '%d'), ' ', FORMAT(HTDApVlrCo, 2), ' ', HTDApMovSe > 0 AND HTDApMovDt = HTDApDta) ORDER BY HTDApDta) FROM HTDAp WHERE CMEmpCod = 945")));
 				Assert.Equal("80.00", Convert.ToString(Db.Scalar("SELECT FORMAT(SUM(CRMov3VlAb), 2) FROM CRMov3 WHERE CMEmpCod = 945 AND CRMovDta = '2026-06-01'")));
@@ -495,13 +469,13 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (946, 1, 'ANA'), (946, 2, 'RUI')");
 				Db.Run("INSERT INTO SDMA1 (CMEmpCod, CRCliCod, SDMA1Dta, SDMA1VlrCa) VALUES (946, 1, CURDATE(), 10), (946, 2, CURDATE(), 20), " +
 					"(946, 2, CURDATE() - INTERVAL 40 DAY, 30)");
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<long, com.genexus.ui.GXSubfileBase> open = member =>
 				{
-					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.wsd02c", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object panel = Db.Open(context, "fldout4", "wsd02c");
 					object[] args = { (short)946, (short)1, "EMPRESA", member, (short)0, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
-					return (com.genexus.ui.GXSubfileBase)Field(panel, "subGrd_1");
+					return (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGrd_1");
 				};
 				Assert.Equal(2, open(0).getSize());
 				var grid = open(2);
@@ -523,21 +497,21 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO HTApt (CMEmpCod, CMFilCod, HTAptCod, HTAptDes, HTAptDesRe) VALUES (947, 1, 5, 'SUITE MASTER', 'SUITE')");
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<short, object> open = year =>
 				{
-					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.wht05a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object panel = Db.Open(context, "fldout4", "wht05a");
 					object[] args = { (short)947, (short)1, "EMPRESA", (short)5, year, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
 					return panel;
 				};
 				object leap = open(2024), common = open(2026);
-				Assert.Equal("SUITE", ((string)Field(leap, "AV31HTAptDesRes")).Trim());
-				Assert.EndsWith(" 29 De Fevereiro De 2024", ((string[][])Field(leap, "AV27Mensagens"))[1][28]);
-				Assert.Equal(1, ((com.genexus.uifactory.ILabel)Field(leap, "lblL02c29")).getGXVisible());
-				Assert.Equal("", ((string[][])Field(common, "AV27Mensagens"))[1][28]);
-				Assert.EndsWith(" 31 De Dezembro De 2026", ((string[][])Field(common, "AV27Mensagens"))[11][30]);
-				Assert.Equal(0, ((com.genexus.uifactory.ILabel)Field(common, "lblL02c29")).getGXVisible());
+				Assert.Equal("SUITE", ((string)Db.Field(leap, "AV31HTAptDesRes")).Trim());
+				Assert.EndsWith(" 29 De Fevereiro De 2024", ((string[][])Db.Field(leap, "AV27Mensagens"))[1][28]);
+				Assert.Equal(1, ((com.genexus.uifactory.ILabel)Db.Field(leap, "lblL02c29")).getGXVisible());
+				Assert.Equal("", ((string[][])Db.Field(common, "AV27Mensagens"))[1][28]);
+				Assert.EndsWith(" 31 De Dezembro De 2026", ((string[][])Db.Field(common, "AV27Mensagens"))[11][30]);
+				Assert.Equal(0, ((com.genexus.uifactory.ILabel)Db.Field(common, "lblL02c29")).getGXVisible());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
@@ -552,13 +526,13 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CMFIA (CMEmpCod, CMFiACod, CMFiAPDCli) VALUES (948, 1, 'F')");
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<short, string> open = branch =>
 				{
-					object menu = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.wpd00", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object menu = Db.Open(context, "fldout4", "wpd00");
 					object[] args = { (short)948, branch, "EMPRESA", (short)0, "N", (short)0, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(menu, "execute", args);
-					return ((string)Field(menu, "ClientSupplierFilter") ?? "").Trim();
+					return ((string)Db.Field(menu, "ClientSupplierFilter") ?? "").Trim();
 				};
 				Assert.Equal("F", open(1));
 				Assert.Equal("", open(2));
@@ -577,14 +551,14 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcl01a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object t = Db.Open(context, "fldout4", "ttcl01a");
 					object[] args = { (short)94, (short)1, "EMPRESA", "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", args);
 					Type(t, "MemberCodeEdit", "949001");
-					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Field(t, "MemberCodeEdit"));
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Db.Field(t, "MemberCodeEdit"));
 					return t;
 				};
 				Func<string> name = () => Convert.ToString(Db.Scalar("SELECT TRIM(CLTt1NomTi) FROM CLTt1 WHERE CLTt1Cod = 949001"));
@@ -593,7 +567,7 @@ namespace Belnovo.Tests
 				Press(trn, "bttBtn_enter1");
 				Assert.True("JOSE SOCIO" == name(), string.Join("|", messages));
 				trn = open();
-				Assert.Equal("JOSE SOCIO", ((string)Field(trn, "MemberTitleName")).Trim());
+				Assert.Equal("JOSE SOCIO", ((string)Db.Field(trn, "MemberTitleName")).Trim());
 				com.genexus.GXutil.ConfirmSink = t => true;
 				Press(trn, "bttBtn_delete");
 				Assert.Equal("", name());
@@ -614,10 +588,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttct05b", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldout4", "ttct05b");
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)94, (short)1 });
 					return t;
 				};
@@ -631,7 +605,7 @@ namespace Belnovo.Tests
 				Press(trn, "bttBtn_enter1");
 				Assert.True("3.1.1" == account(), string.Join("|", messages));
 				trn = open();
-				Assert.Equal("RECEITA DE VENDAS", ((string)Field(trn, "A9127CT05DPIS04")).Trim());
+				Assert.Equal("RECEITA DE VENDAS", ((string)Db.Field(trn, "A9127CT05DPIS04")).Trim());
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
@@ -649,13 +623,13 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<int, string, short, object> enter = (code, name, branch) =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf02a", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldout4", "ttcf02a");
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)94, (short)1, "EMPRESA", 0, "SUPERVISOR" });
 					Type(t, "edtCFFunCod", code.ToString());
-					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Field(t, "edtCFFunCod"));
+					((com.genexus.ui.GXWorkpanel)t).focusEventDispatch(Db.Field(t, "edtCFFunCod"));
 					Type(t, "edtCFFunDes", name);
 					Type(t, "edtCFFilCod", branch.ToString());
 					Press(t, "bttBtn_enter1");
@@ -688,10 +662,10 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<object> open = () =>
 				{
-					object t = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf03b", new object[] { context, -1, null });
+					object t = Db.Open(context, "fldout4", "ttcf03b");
 					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)94, (short)1, "EMPRESA", 91404, new DateTime(2026, 12, 1), (short)1, "SUPERVISOR" });
 					return t;
 				};
@@ -705,8 +679,8 @@ namespace Belnovo.Tests
 				Press(trn, "bttBtn_enter1");
 				Assert.True(2 == Convert.ToInt32(Db.Scalar("SELECT CFFuQQtd FROM CFFuQ WHERE CMEmpCod = 94 AND CFFunCod = 91404") ?? 0), string.Join("|", messages));
 				trn = open();
-				Assert.Equal("PAO", ((string)Field(trn, "Item1ProductDescription")).Trim());
-				Assert.Equal(9m, (decimal)Field(trn, "GrandTotalValue"));
+				Assert.Equal("PAO", ((string)Db.Field(trn, "Item1ProductDescription")).Trim());
+				Assert.Equal(9m, (decimal)Db.Field(trn, "GrandTotalValue"));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
@@ -722,10 +696,10 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CFMov (CMEmpCod, CFFunCod, CFMovDta, CFVDeCod, CFMovSeq, CFMovVlr, CFMovQtd) VALUES " +
 					"(941, 7, '2026-03-02', 1, 1, 80, 1), (941, 5, '2026-03-02', 1, 1, 20, 1), (941, 5, '2026-03-03', 1, 1, 90, 1)");
-				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.gx02o1_1_1_2w", new object[] { Context(), -1, null });
+				object prompt = Db.Open(Db.Connect(), "fldout4", "gx02o1_1_1_2w");
 				object[] args = { (short)941, 0, new DateTime(2026, 3, 2), (short)0, (short)0 };
 				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
-				var grid = (com.genexus.ui.GXSubfile)Field(prompt, "subGrid1");
+				var grid = (com.genexus.ui.GXSubfile)Db.Field(prompt, "subGrid1");
 				Assert.Equal(2, grid.getSize());
 				var first = grid.elements().nextElement();
 				Assert.Equal(5, (int)first.GetType().GetMethod("getCFFunCod").Invoke(first, null));
@@ -744,18 +718,18 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpNomFa) VALUES (952, 'EMPRESA')");
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomSi, CMFilCli) VALUES (952, 1, 'SINDICATO RURAL', 3)");
-				IGxContext context = Context();
+				IGxContext context = Db.Connect();
 				Func<short, object> open = branch =>
 				{
-					object menu = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.wsd0", new object[] { context, -1, new com.genexus.ModelContext(null) });
+					object menu = Db.Open(context, "fldout4", "wsd0");
 					object[] args = { (short)952, branch, "EMPRESA", (short)0, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(menu, "execute", args);
 					return menu;
 				};
 				object known = open(1), unknown = open(2);
-				Assert.Equal("SINDICATO RURAL", ((string)Field(known, "AV28CMFilNomSin")).Trim());
-				Assert.Equal((short)3, (short)Field(known, "AV29CMFilCli"));
-				Assert.Equal("", ((string)Field(unknown, "AV28CMFilNomSin") ?? "").Trim());
+				Assert.Equal("SINDICATO RURAL", ((string)Db.Field(known, "AV28CMFilNomSin")).Trim());
+				Assert.Equal((short)3, (short)Db.Field(known, "AV29CMFilCli"));
+				Assert.Equal("", ((string)Db.Field(unknown, "AV28CMFilNomSin") ?? "").Trim());
 			}
 			finally { cleanup(); }
 		}
@@ -775,8 +749,8 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => messages.Add(t);
 			try
 			{
-				IGxContext context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldout4", "GeneXus.Programs.ttcf05a", new object[] { context, -1, new com.genexus.ModelContext(null) });
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldout4", "ttcf05a");
 				object[] args = { (short)94, (short)1, "EMPRESA", 91501, DateTime.Today, (short)7, (short)1, "INS", "N", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Func<object> value = () => Db.Scalar("SELECT CFMovVlr FROM CFMov WHERE CMEmpCod = 94 AND CFFunCod = 91501 AND CFVDeCod = 7 AND CFMovSeq = 1");
@@ -806,7 +780,7 @@ namespace Belnovo.Tests
 			try
 			{
 				object[] args = { new DateTime(2020, 1, 15) };
-				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.psql021a", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldout4", "psql021a", args);
 				foreach (var t in new[] { "CRMovA", "CRmov8" })
 					Assert.Equal("2020-01-20", Convert.ToDateTime(Db.Scalar("SELECT GROUP_CONCAT(CRMovDta) FROM " + t + " WHERE CMEmpCod = 94")).ToString("yyyy-MM-dd"));
 			}
@@ -828,7 +802,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliTel1) VALUES (954, 77, '1133334444'), (954, 78, '1155556666')");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC) VALUES (954, 1, ?, 1, 77)", day);
 				object[] args = { (short)954, (short)1, (short)1, day.AddDays(-1), day.AddDays(1), 3, "S", "TESTE" };
-				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.pca02i", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldout4", "pca02i", args);
 				string sheet = System.IO.File.ReadAllText(GeneXus.Utils.LocalPath.Map("PCA02I.XLSX"));
 				Assert.Contains("CLIENTE COM VENDA", sheet);
 				Assert.DoesNotContain("CLIENTE SEM VENDA", sheet);

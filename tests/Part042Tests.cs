@@ -13,13 +13,6 @@ namespace Belnovo.Tests
 	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o); a shift cash summary opened with its fuel total and changed (transaction ttpo012c); the shift cash summaries of a range (work panel wpo001a); a cash date's closings summed per movement type (ppo012b).</summary>
 	public class Part042Tests
 	{
-		static IGxContext Context()
-		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			return context;
-		}
 
 		/// <summary>ppo015 opens a missing period with its closing time, and keeps the time of a period already closed.</summary>
 		[Fact]
@@ -29,7 +22,7 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO POCxa1 (POEmpCod, PODtaMov, POCxaPer, POCxa1DCx) VALUES (942, '2026-12-10', 2, '2026-12-10 22:00:00')");
-				var context = Context();
+				var context = Db.Connect();
 				Action<short> close = period =>
 				{
 					object[] args = { (short)942, (short)1, new DateTime(2026, 12, 10), period, "SUPERVISOR" };
@@ -62,7 +55,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Ini, POVel2Fin) VALUES " +
 					"(942, '2026-12-01', 2, 1, 1200, 1300), (942, '2026-12-01', 1, 1, 1000, 1200), (942, '2026-12-02', 1, 1, 1300, 1450), (942, '2026-12-02', 2, 1, 1450, 1500), " +
 					"(942, '2026-11-30', 1, 2, 10, 20), (942, '2026-12-01', 1, 2, 20, 60)");
-				var context = Context();
+				var context = Db.Connect();
 				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo004")));
 				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo004", new object[] { context, -1, model });
 				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), "SUPERVISOR" };
@@ -94,9 +87,9 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POTCo (POTCoCod, POTCoDes) VALUES (942, 'GASOLINA 942')");
 				Db.Run("INSERT INTO POLMC3 (POEmpCod, POLMC3TCoC, PODtaMov, POLMC3Ein, POLMC3EntN, POLMC3Vda, POLMC3E_S) VALUES " +
 					"(942, 942, '2026-12-01', 1000, 500, 300, -5), (942, 942, '2026-12-02', 1195, 0, 250, 0), (942, 942, '2026-12-03', 945, 0, 100, 0)");
-				var context = Context();
+				var context = Db.Connect();
 				object[] args = { (short)942, new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo008j", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(context, "fldpo", "ppo008j", args);
 				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 				Assert.Contains("01/12/2026", texts);
 				Assert.Contains("1.195", texts);
@@ -119,8 +112,8 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO POEmp (POEmpCod) VALUES (942)");
 				Db.Run("INSERT INTO POCF2 (POEmpCod, POCF2Usu, POCF2Tst, POCF2Sts, POCF2CofVl, POCF2VlrCo) VALUES (942, 'FRENTISTA', '2026-12-10 18:30:00', 'F', 100, 250)");
-				var context = Context();
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo021a", new object[] { context, -1, null });
+				var context = Db.Connect();
+				object trn = Db.Open(context, "fldpo", "ttpo021a");
 				object[] args = { (short)942, (short)1, "POSTO", "FRENTISTA", new DateTime(2026, 12, 10, 18, 30, 0), "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				var field = trn.GetType().GetField("edtPOCF2CofVl", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -145,7 +138,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POEmp (POEmpCod) VALUES (942)");
 				Func<long, decimal, int> enter = (code, value) =>
 				{
-					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo016a", new object[] { Context(), -1, null });
+					object trn = Db.Open(Db.Connect(), "fldpo", "ttpo016a");
 					object[] args = { (short)942, (short)1, "POSTO", code, (short)0, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 					var wp = (com.genexus.ui.GXWorkpanel)trn;
@@ -182,7 +175,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POLMC1 (POEmpCod, PODtaMov, POTnqCod, POBomCod) VALUES (942, '2026-12-01', 1, 1), (942, '2026-12-01', 1, 2)");
 				Db.Run("INSERT INTO POBIT (POEmpCod, POBomCod, POBITNroIn, POBITDta) VALUES (942, 1, 7, '2026-11-20'), (942, 2, 8, '2026-11-21')");
 				object[] args = { (short)942, (short)1 };
-				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo032", new object[] { Context() }, "execute", args);
+				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo032", new object[] { Db.Connect() }, "execute", args);
 				foreach (var t in tables)
 				{
 					Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM " + t + " WHERE POEmpCod = 942 AND POBomCod = 1")));
@@ -207,7 +200,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POLvr (POEmpCod, POLvrCod, POLvrDes) VALUES (942, 1, 'LIVRO 1')");
 				Db.Run("INSERT INTO POTnq (POEmpCod, POTnqCod, POTnqDes, POTnqDesLM, POTnqTipCo, POTnqCusUn, POTnqConSp, POTnqQtd, POLvrCod) VALUES " +
 					"(942, 1, 'TANQUE 1', 1, 0, 5.1, 0, 15000, 1), (942, 2, 'TANQUE 2', 2, 0, 5.2, 0, 30000, 1)");
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo006", new object[] { Context(), -1, null });
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo006");
 				object[] args = { (short)1, (short)1, "POSTO", (short)0, "SUPERVISOR", (short)942 };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subSfl_1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
@@ -236,7 +229,7 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
 				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1Usu, POCF1TipMo, POCF1VlrCx, POCF1Obs, POCF1Sts) VALUES (942, '2026-12-10 10:00:00', 1, 'SUPERVISOR', 'C', 10, 'A', 'A')");
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo020", new object[] { Context(), -1, null });
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo020");
 				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 10, 10, 0, 0), 1L, "UPD", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				var wp = (com.genexus.ui.GXWorkpanel)trn;
@@ -265,7 +258,7 @@ namespace Belnovo.Tests
 				Func<string, List<long>> list = type =>
 				{
 					var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo009j")));
-					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo009j", new object[] { Context(), -1, model });
+					object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo009j", new object[] { Db.Connect(), -1, model });
 					object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 10), new DateTime(2026, 12, 10, 23, 59, 59), type, "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
 					var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
@@ -292,7 +285,7 @@ namespace Belnovo.Tests
 					"(942, '2026-12-10 09:00:00', 2, 'FRENT1', 'F', 'V', 20, '2026-12-10 18:00:00'), (942, '2026-12-10 08:00:00', 1, 'FRENT1', 'F', 'C', 10, '2026-12-10 18:00:00'), " +
 					"(942, '2026-12-10 10:00:00', 3, 'FRENT2', 'F', 'C', 30, '2026-12-10 18:00:00'), (942, '2026-12-09 08:00:00', 4, 'FRENT1', 'F', 'C', 40, '2026-12-09 18:00:00')");
 				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo009b")));
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo009b", new object[] { Context(), -1, model });
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo009b", new object[] { Db.Connect(), -1, model });
 				object[] args = { (short)942, (short)1, "POSTO", "FRENT1", "F", new DateTime(2026, 12, 10, 18, 0, 0), "", "C", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
 				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
@@ -323,7 +316,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POFor (POForCod, POForDes) VALUES (942, 'DISTRIBUIDORA')");
 				Func<short, long, int> enter = (tank, number) =>
 				{
-					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo009", new object[] { Context(), -1, null });
+					object trn = Db.Open(Db.Connect(), "fldpo", "ttpo009");
 					object[] args = { (short)942, (short)1, "POSTO", (short)0, "SUPERVISOR", (short)942, new DateTime(2026, 12, 10) };
 					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 					var wp = (com.genexus.ui.GXWorkpanel)trn;
@@ -362,7 +355,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1BomCo, POCF1Qtd, POCF1CusUn) VALUES " +
 					"(942, '2026-12-10 08:00:00', 1, 1, 10, 1), (942, '2026-12-11 09:00:00', 2, 1, 20, 1), (942, '2026-12-10 10:00:00', 3, 2, 30, 1), (942, '2026-12-12 08:00:00', 4, 1, 40, 1)");
 				object[] args = { (short)942, new DateTime(2026, 12, 10), new DateTime(2026, 12, 11), 0m };
-				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo016a", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldpo", "ppo016a", args);
 				Func<int, decimal> cost = regis => Convert.ToDecimal(Db.Scalar("SELECT POCF1CusUn FROM POCF1 WHERE POEmpCod = 942 AND POCF1Regis = " + regis));
 				Assert.Equal(new[] { 5.80m, 5.90m, 1m, 1m }, new[] { cost(1), cost(2), cost(3), cost(4) });
 				Assert.Equal(10 * 5.80m + 20 * 5.90m, (decimal)args[3]);
@@ -385,7 +378,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes) VALUES (942, 1, 'BOMBA 1')");
 				Db.Run("INSERT INTO POBIT (POEmpCod, POBomCod, POBITNroIn, POBITDta, POBITNom, POBITCNPJ, POBITCPF, POBITMot) VALUES " +
 					"(942, 1, 7, '2026-11-20', 'TECNICO A', '', '', 'LACRE'), (942, 1, 8, '2026-11-21', 'TECNICO B', '', '', 'BICO')");
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo025", new object[] { Context(), -1, null });
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo025");
 				object[] args = { (short)942, (short)1, "POSTO", (short)1, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subGrd_1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
@@ -416,7 +409,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POTnq (POEmpCod, POTnqCod, POTnqDes) VALUES (942, 1, 'TANQUE GASOLINA')");
 				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POBomTnqCo, POBomVlrUn, POBomCusUn, POTCoCod) VALUES " +
 					"(942, 1, 'BICO 1', 1, 6.1, 5, 0), (942, 2, 'BICO 2', 1, 6.2, 5, 0)");
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo001", new object[] { Context(), -1, null });
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo001");
 				object[] args = { (short)942, (short)1, "POSTO", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("SubfileControl", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(trn);
@@ -450,7 +443,7 @@ namespace Belnovo.Tests
 					"(942, '2026-12-10 10:00:00', 1, 'D', 'F', '2026-12-10 18:00:00', 'FRENT942', 12.5, 'GELO'), " +
 					"(942, '2026-12-10 11:00:00', 2, 'D', 'F', '2026-12-09 18:00:00', 'FRENT942', 99, 'OUTRO DIA')");
 				object[] args = { (short)942, (short)1, "POSTO", "FRENT942", new DateTime(2026, 12, 10, 18, 0, 0), "SCR", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo025b", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldpo", "ppo025b", args);
 				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
 				Assert.Contains("150,00", texts);
 				Assert.Contains("650,00", texts);
@@ -474,7 +467,7 @@ namespace Belnovo.Tests
 			{
 				Func<short, string, long> enter = (code, name) =>
 				{
-					object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo004", new object[] { Context(), -1, null });
+					object trn = Db.Open(Db.Connect(), "fldpo", "ttpo004");
 					object[] args = { (short)1, (short)1, "POSTO", "SUPERVISOR" };
 					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 					var wp = (com.genexus.ui.GXWorkpanel)trn;
@@ -509,7 +502,7 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes, POEmpDtaUs) VALUES (943, 'POSTO B', '2026-12-02'), (942, 'POSTO A', '2026-12-01')");
-				object prompt = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.gx07w0w", new object[] { Context(), -1, null });
+				object prompt = Db.Open(Db.Connect(), "fldpo", "gx07w0w");
 				object[] args = { null };
 				GeneXus.Metadata.ClassLoader.Execute(prompt, "execute", args);
 				var grid = (com.genexus.ui.GXSubfileBase)prompt.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(prompt);
@@ -536,7 +529,7 @@ namespace Belnovo.Tests
 				Func<int, int, decimal> previous = (year, month) =>
 				{
 					object[] args = { (short)942, (short)1, "POSTO", new DateTime(year, month, 1), new DateTime(year, month, 1).AddMonths(1).AddDays(-1), "C", (short)1, "SUPERVISOR" };
-					GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo029", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(Db.Connect(), "fldpo", "ppo029", args);
 					return Convert.ToDecimal(Db.Scalar("SELECT DSRMeVlrAn FROM DSRMe WHERE CMEmpCod = 942 AND DSRAnAno = ? AND DSRMeMes = ?", year, month));
 				};
 				Assert.Equal(1050m, previous(2026, 12));
@@ -559,7 +552,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POCxa2 (POEmpCod, PODtaMov, POCxaPer, POTCoCod, POCxa2Qtd, POCxa2MDM1, POCxa2DtaM) VALUES " +
 					"(942, '2026-12-10', 1, 942, 100, 33, '2026-11-10'), (942, '2026-12-11', 1, 942, 0, 0, NULL), (942, '2026-11-10', 1, 942, 90, 30, NULL)");
 				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo001b")));
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo001b", new object[] { Context(), -1, model });
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo001b", new object[] { Db.Connect(), -1, model });
 				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
 				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subSf1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
@@ -588,7 +581,7 @@ namespace Belnovo.Tests
 					"(942, '2026-12-01', 1, 1, 100), (942, '2026-12-01', 2, 2, 50), (942, '2026-12-01', 1, 3, 30), (942, '2026-12-02', 1, 1, 70), (942, '2026-12-03', 1, 1, 999)");
 				Db.Run("INSERT INTO POLMC3 (POEmpCod, PODtaMov, POLMC3TCoC, POLMC3Ein, POLMC3Vda) VALUES (942, '2026-12-01', 1, 5000, 1)");
 				object[] args = { (short)942, new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), "N", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo008i", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldpo", "ppo008i", args);
 				Assert.Equal("01 1 5000 150|01 2 0 30|02 1 0 70", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', DATE_FORMAT(PODtaMov, '%d'), POLMC3TCoC, POLMC3Ein, POLMC3Vda) ORDER BY PODtaMov, POLMC3TCoC SEPARATOR '|') FROM POLMC3 WHERE POEmpCod = 942")));
 			}
 			finally { cleanup(); }
@@ -607,7 +600,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (942, 77, 'GASOLINA COMUM')");
 				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1Sts, POCF1BomCo, POCF1Qtd, POCF1VlrBo) VALUES " +
 					"(942, '2026-12-10 08:00:00', 1, 'A', 1, 10, 62.90), (942, '2026-12-10 09:00:00', 2, 'N', 1, 5, 31.45)");
-				var context = Context();
+				var context = Db.Connect();
 				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo010a")));
 				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo010a", new object[] { context, -1, model });
 				object[] args = { (short)942, (short)1, 0L, "POSTO", "", "N", (short)0, "SUPERVISOR" };
@@ -639,8 +632,8 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (942, 'POSTO 942')");
 				Db.Run("INSERT INTO POVal (POEmpCod, POValCod, POValVlr, POValVlrAn, POValCreDe, POValCli, POValUsu, POValTST, POValDtaLc) VALUES " +
 					"(942, 1, 40, 0, 'C', 'CLIENTE A', 'SUPERVISOR', '2026-12-10 08:00:00', '2026-12-10'), (942, 2, 25, 0, 'C', 'CLIENTE B', 'SUPERVISOR', '2026-12-10 09:00:00', '2026-12-10')");
-				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo020", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", new object[] { (short)942 });
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo016", new object[] { Context(), -1, null });
+				Db.Call(Db.Connect(), "fldpo", "ppo020", new object[] { (short)942 });
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo016");
 				object[] args = { (short)942, (short)1, "POSTO", (short)0, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subSfl_1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
@@ -671,7 +664,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POBomVlrUn) VALUES (942, 1, 'BICO 1', 6), (942, 2, 'BICO 2', 6)");
 				Db.Run("INSERT INTO POVel1 (POEmpCod, PODtaMov, POVel1Per) VALUES (942, '2026-12-10', 1)");
 				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Ini, POVel2Fin, POVel2Qtd) VALUES (942, '2026-12-10', 1, 1, 1000, 1100, 100), (942, '2026-12-10', 1, 2, 500, 520, 20)");
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo002", new object[] { Context(), -1, null });
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo002");
 				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 10), (short)1, "N", "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subSf1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
@@ -700,7 +693,7 @@ namespace Belnovo.Tests
 					"(942, '2026-12-10 08:00:00', 1, 1, 100, 150, '', ''), (942, '2026-12-10 09:00:00', 2, 1, 150, 200, '', ''), (942, '2026-12-10 09:30:00', 3, 1, 200, 215, 'S', ''), " +
 					"(942, '2026-12-10 10:00:00', 4, 1, 230, 260, '', ''), (942, '2026-12-10 08:30:00', 5, 2, 500, 510, '', '')");
 				object[] args = { (short)942, new DateTime(2026, 12, 10), new DateTime(2026, 12, 10), "", "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo023o", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldpo", "ppo023o", args);
 				Assert.Equal("4:FALTA ABASTECIMENTO: ENCERRANTE 200.000 A 230.000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(POCF1Regis, ':', POCF1Obs) SEPARATOR '|') FROM POCF1 WHERE POEmpCod = 942 AND POCF1Obs <> ''")));
 			}
 			finally { cleanup(); }
@@ -721,7 +714,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POPer (POEmpCod, POPerCod, POPerDes) VALUES (942, 1, 'MANHA')");
 				Db.Run("INSERT INTO POCxa1 (POEmpCod, PODtaMov, POCxaPer, POCxa1DinC, POCxa1TrcA) VALUES (942, '2026-12-10', 1, 100, 0)");
 				Db.Run("INSERT INTO POCxa2 (POEmpCod, PODtaMov, POCxaPer, POTCoCod, POCxa2Vlr) VALUES (942, '2026-12-10', 1, 1, 300), (942, '2026-12-10', 1, 2, 200)");
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo012c", new object[] { Context(), -1, null });
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo012c");
 				object[] args = { (short)942, (short)1, "POSTO", (short)942, new DateTime(2026, 12, 10), (short)1, "", (short)1, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Func<string, object> field = n => trn.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
@@ -746,7 +739,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POCxa1 (POEmpCod, PODtaMov, POCxaPer, POCxa1DinC) VALUES (942, '2026-12-10', 1, 100), (942, '2026-12-10', 2, 80), (942, '2026-11-30', 1, 70)");
 				Db.Run("INSERT INTO POCxa2 (POEmpCod, PODtaMov, POCxaPer, POTCoCod, POCxa2Vlr) VALUES (942, '2026-12-10', 1, 1, 300), (942, '2026-12-10', 1, 2, 200), (942, '2026-12-10', 2, 1, 40)");
 				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo001a")));
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo001a", new object[] { Context(), -1, model });
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo001a", new object[] { Db.Connect(), -1, model });
 				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
 				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subSf1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
@@ -777,7 +770,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POTCo (POTCoCod, POTCoDes) VALUES (942, 'GASOLINA 942')");
 				Db.Run("INSERT INTO POCxa1 (POEmpCod, PODtaMov, POCxaPer, POCxa1DinC) VALUES (942, '2026-12-10', 1, 100)");
 				Db.Run("INSERT INTO POCxa2 (POEmpCod, PODtaMov, POCxaPer, POTCoCod, POCxa2Qtd, POCxa2Vlr) VALUES (942, '2026-12-10', 1, 942, 50, 300)");
-				object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.ttpo012", new object[] { Context(), -1, null });
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo012");
 				object[] args = { (short)942, (short)1, "POSTO", (short)942, new DateTime(2026, 12, 10), (short)1, "", (short)1, "SUPERVISOR" };
 				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
 				Func<string, object> field = n => trn.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
@@ -807,7 +800,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO POCF2 (POEmpCod, POCF2Usu, POCF2Tst, POCF2DCx, POCF2VlrFi) VALUES (942, 'JOAO', '2026-12-10 20:00:00', '2026-12-10 22:00:00', 100), (942, 'MARIA', '2026-12-10 20:00:00', '2026-12-10 22:00:00', 30)");
 				Db.Run("INSERT INTO POCF3 (POEmpCod, POCF2Usu, POCF2Tst, POCF3TipMo, POCF3VlrFi) VALUES (942, 'JOAO', '2026-12-10 20:00:00', '1', 60), (942, 'JOAO', '2026-12-10 20:00:00', 'D', 40), (942, 'MARIA', '2026-12-10 20:00:00', '1', 30)");
 				object[] args = { (short)942, (short)1, "POSTO", new DateTime(2026, 12, 10), (short)1, new DateTime(2026, 12, 10, 22, 0, 0), (short)1, "SUPERVISOR" };
-				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo012b", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldpo", "ppo012b", args);
 				Assert.Equal("1:90|D:40", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(POCF3TipMo, ':', ROUND(POCF3VlrFi)) ORDER BY POCF3TipMo SEPARATOR '|') FROM POCF3 WHERE POEmpCod = 942 AND POCF2Usu = 'RESUMO'")));
 				Assert.Equal(130m, Convert.ToDecimal(Db.Scalar("SELECT POCxa1VFF FROM POCxa1 WHERE POEmpCod = 942 AND POCxaPer = 1")));
 			}
@@ -825,7 +818,7 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO POFor (POForCod, POForDes) VALUES (964, 'FORNECEDOR 964')");
 				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.gx0860w")));
-				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.gx0860w", new object[] { Context(), -1, model });
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.gx0860w", new object[] { Db.Connect(), -1, model });
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)0 });
 				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subGrid1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
 				var rows = new List<string>();

@@ -31,13 +31,11 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes) VALUES (943, 1, 7, 'BANCO TESTE')");
 				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFNro07) VALUES (943, 1, 'POSTO', 4301)");
 				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFCmp04) VALUES (943, 1, 'MITEMEX', '127.0.0.1:" + port + "')");
-				IGxContext context = new GxContext();
-				DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				IGxContext context = Db.Connect();
 				Action run = () =>
 				{
 					object[] args = { (short)943, (short)1, (short)7, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)1, (short)1, "SUPERVISOR" };
-					GeneXus.Metadata.ClassLoader.Execute("fldsilweb", "GeneXus.Programs.evlavo72b", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+					Db.Call(context, "fldsilweb", "evlavo72b", args);
 				};
 				run();
 				Assert.Equal(0, connections());

@@ -24,11 +24,9 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrO) VALUES (1, 1, '2026-12-01', 9101, 9101, 150.25)");
 			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrO) VALUES (1, 1, '2026-12-02', 9102, 9101, 1049.75)");
 
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
+			IGxContext context = Db.Connect();
 			var args = new object[] { (short)1, (short)1, (short)41, "CLASSE A", "TESTE" };
-			ClassLoader.Execute("fldcmrel", "GeneXus.Programs.rrcr02a1", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(ReportTests))) }, "execute", args);
+			Db.Call(context, "fldcmrel", "rrcr02a1", args);
 
 			var printed = GxReportPrinter.Last;
 			Assert.Equal("rrcr02a1", printed.ReportName);
@@ -52,14 +50,12 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEGrpCod, CESgrCod, CEProDes, CEProPre1T, CEProDec, CEProFlg, CEProReaPr) VALUES (13, 4711, 7, 3, 'PARAFUSO SEXTAVADO 8MM', 12.99, 2, 'A', 'N')");
 			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEGrpCod, CESgrCod, CEProDes, CEProPre1T, CEProDec, CEProFlg, CEProReaPr) VALUES (13, 4712, 7, 3, 'ARRUELA LISA 8MM', 0.35, 2, 'A', 'N')");
 
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
+			IGxContext context = Db.Connect();
 			var matrix = Enumerable.Range(0, 10).Select(i => Enumerable.Repeat("", 15).ToArray()).ToArray();
 			matrix[9][13] = "0";
 			matrix[9][14] = "0";
 			var args = new object[] { (short)13, (short)1, matrix, "PRN", "TESTE13" };
-			ClassLoader.Execute("fldcerel", "GeneXus.Programs.rrce01h3", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(ReportTests))) }, "execute", args);
+			Db.Call(context, "fldcerel", "rrce01h3", args);
 
 			var printed = GxReportPrinter.Last;
 			Assert.Equal("rrce01h3", printed.ReportName);
@@ -81,11 +77,9 @@ namespace Belnovo.Tests
 				"(26, 7, '2026-11-30', 0, 1, 1, '2026-12-10', 1234.56, 'F'), (26, 8, '2026-11-25', 0, 1, 1, '2026-12-15', 789.10, 'F'), " +
 				"(26, 8, '2026-10-25', 0, 1, 1, '2026-11-15', 555.55, 'F')");
 
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
+			IGxContext context = Db.Connect();
 			var args = new object[] { (short)26, "C", new DateTime(2026, 12, 31), new DateTime(2026, 12, 1), "", 2023.66m, (short)0, "TESTE26" };
-			ClassLoader.Execute("fldcrrel", "GeneXus.Programs.rrcr10d", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(ReportTests))) }, "execute", args);
+			Db.Call(context, "fldcrrel", "rrcr10d", args);
 
 			var printed = GxReportPrinter.Last;
 			Assert.Equal("rrcr10d", printed.ReportName);

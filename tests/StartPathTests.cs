@@ -10,13 +10,6 @@ namespace Belnovo.Tests
 	/// procedure evlavo00 and its menus evlavo00bkh/evlavo00bapi up to the licence check, and the systems menu behind it.</summary>
 	public class StartPathTests
 	{
-		static IGxContext Connected()
-		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
-			return context;
-		}
 
 		static long Revision(int company) => Convert.ToInt64(Db.Scalar("SELECT CMEMPReorg FROM CmEmp WHERE CMEmpCod = ?", company));
 
@@ -29,7 +22,7 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CmEmp");
 			Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEMPReorg) VALUES (1, 0), (2, 7)");
 			object[] args = { "belnovo", "127.0.0.1", "S", 0L };
-			ClassLoader.Execute("fldout4", "GeneXus.Programs.psql021", new object[] { Connected(), -1, null }, "execute", args);
+			Db.Call(Db.Connect(), "fldout4", "psql021", args);
 			Assert.Equal(283L, Revision(1));
 			Assert.Equal(7L, Revision(2));
 		}
@@ -43,11 +36,11 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CmEmp");
 			Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEMPReorg) VALUES (1, 283), (3, 0)");
 			object[] args = { "belnovo", "127.0.0.1", "S", 0L };
-			ClassLoader.Execute("fldout4", "GeneXus.Programs.psql021md", new object[] { Connected(), -1, null }, "execute", args);
+			Db.Call(Db.Connect(), "fldout4", "psql021md", args);
 			Assert.Equal(283L, Revision(1));
 			Assert.Equal(0L, Revision(3));
 			Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 1");
-			ClassLoader.Execute("fldout4", "GeneXus.Programs.psql021md", new object[] { Connected(), -1, null }, "execute", args);
+			Db.Call(Db.Connect(), "fldout4", "psql021md", args);
 			Assert.Equal(0L, Revision(3));
 		}
 	
@@ -73,7 +66,7 @@ namespace Belnovo.Tests
 			try
 			{
 				object[] args = { "127.0.0.1", "belnovo" };
-				ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo00", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldcmpro", "evlavo00", args);
 			}
 			finally { System.IO.File.Delete("prototype.txt"); }
 			Assert.Equal("S", (string)Db.Scalar("SELECT CMUsuSen FROM CmUsu WHERE CMEmpCod = 1 AND CMUsuNom = 'SUPERVISOR'"));
@@ -91,7 +84,7 @@ namespace Belnovo.Tests
 			OneBranch();
 			Db.Run("UPDATE CMFil SET CMFilKey = 'QUFBQUFBQUFBQUFBQUFBQUFBQUFBQUFBQUFB' WHERE CMEmpCod = 1 AND CMFilCod = 1");
 			object[] args = { (short)1, (short)1, DateTime.Today };
-			ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo00f", new object[] { Connected(), -1, null }, "execute", args);
+			Db.Call(Db.Connect(), "fldcmpro", "evlavo00f", args);
 			Assert.Equal(DateTime.MinValue, (DateTime)args[2]);
 		}
 
@@ -104,7 +97,7 @@ namespace Belnovo.Tests
 			OneBranch();
 			Db.Run("DELETE FROM CMCEP");
 			object[] args = { (short)1, (short)1, "127.0.0.1", "belnovo", "SUPERVISOR", (short)0 };
-			ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo00bkh", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+			Db.Call(Db.Connect(), "fldcmpro", "evlavo00bkh", args);
 			Assert.Equal("1 SP PADRÃO", (string)Db.Scalar("SELECT CONCAT_WS(' ', CMCEPCod, CMUFCod, CMCEPDes) FROM CMCEP"));
 		}
 
@@ -125,7 +118,7 @@ namespace Belnovo.Tests
 				var asked = listener.GetContextAsync();
 				var client = new GeneXus.Http.Client.GxHttpClient { Host = "127.0.0.1", Port = 18112 };
 				object[] args = { (short)1, (short)1, "127.0.0.1", "belnovo", "SUPERVISOR", (short)0, "S", (short)1, 4321L, client };
-				ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo00bapi", new object[] { Connected(), -1, new com.genexus.ModelContext(null) }, "execute", args);
+				Db.Call(Db.Connect(), "fldcmpro", "evlavo00bapi", args);
 				Assert.False(asked.Wait(500));
 			}
 			finally { listener.Stop(); }
@@ -149,7 +142,7 @@ namespace Belnovo.Tests
 					return request.Request.HttpMethod + " " + request.Request.Url.AbsolutePath + " " + body;
 				});
 				var client = new GeneXus.Http.Client.GxHttpClient { Host = "127.0.0.1", Port = 18113 };
-				new GeneXus.Programs.pcr08y9(Connected(), -1, null).execute(1, 2, "SUPERVISOR  ", 4321, client);
+				new GeneXus.Programs.pcr08y9(Db.Connect(), -1, null).execute(1, 2, "SUPERVISOR  ", 4321, client);
 				Assert.Equal(0, client.ErrCode);
 				Assert.Equal("POST /APICLIENTES/AcessoUsuario {\"sdtApi\":{\"An18\":4321,\"Bn18\":1,\"Cn18\":2,\"Dn18\":0,\"En18\":0,\"Av100\":\"SUPERVISOR\"} }", served.Result);
 			}

@@ -12,9 +12,7 @@ namespace Belnovo.Tests
 		[Fact]
 		public void TransactionCursorsInsertReadUpdateAndDeleteOneRow()
 		{
-			IGxContext context = new GxContext();
-			DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
+			IGxContext context = Db.Connect();
 			string[] lockName = { "" }, lockDes = { "" }, lockSis = { "" }, lockDesAu = { "" };
 			string[] name = { "" }, des = { "" }, sis = { "" }, desAu = { "" };
 			string[] found = { "" };
