@@ -202,5 +202,30 @@ namespace Belnovo.Tests
 			}
 			finally { System.Net.WebRequest.DefaultWebProxy = proxy; hub.Stop(); com.genexus.GXutil.MessageSink = null; clean(); }
 		}
+	
+
+		/// <summary>wmenukh, the KH menu, called by name from fldkh with the values 018's uwcm00a passes it ("Duplicatas BELNOVO"):
+		/// its start reads the branch's FendaRa code (CMFilCodMS), and its first button, past the access check evlavo07a, opens
+		/// kh001a, whose start records its program and description for the company (CMPrg, through evlavo57a).</summary>
+		[Fact]
+		public void KhMenuFirstButtonOpensTheCustomersInstalmentsPanel()
+		{
+			Action clean = () => { foreach (var t in new[] { "CMFil", "CMPrg", "CMUSP" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 897"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCodMS) VALUES (897, 1, 7002), (897, 2, 7003)");
+				var context = Db.Connect();
+				object menu = Db.Open(context, "fldkh", "wmenukh");
+				var args = new object[] { (short)897, (short)1, "EMPRESA 897", (short)1, "belnovo", "127.0.0.1", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(menu, "execute", args);
+				Assert.Equal(7002, Db.Field(menu, "AV18CMFilCodMS"));
+				((com.genexus.ui.GXWorkpanel)menu).actionEventDispatch(Db.Field(menu, "bttButtonelement1"));
+				Assert.StartsWith("Consulta Parcel", Convert.ToString(Db.Scalar("SELECT CMPrgdes FROM CMPrg WHERE CMEmpCod = 897 AND CMPrgnom = 'KH001A'")));
+				Assert.Equal((short)897, args[0]);
+				Assert.Equal("SUPERVISOR", args[7]);
+			}
+			finally { clean(); }
+		}
 	}
 }
