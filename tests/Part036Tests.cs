@@ -202,5 +202,26 @@ namespace Belnovo.Tests
 			}
 			finally { System.Net.WebRequest.DefaultWebProxy = proxy; hub.Stop(); com.genexus.GXutil.MessageSink = null; clean(); }
 		}
+
+		/// <summary>The test menu uwbelnovotestes, opened as its launcher opens it (fldkh): its start event reads the settings
+		/// and company 1 branch 1, shows the date evlavo00f's licence check gives (none: the key is not decoded), then runs
+		/// fldcrpro1's pcr02a and fldcp's pcp02a with the company and today's date, which both hand back, and reads the saved
+		/// tester last; the menu then stands with company 1, branch 1, SUPERVISOR and today's date.</summary>
+		[Fact]
+		public void TestMenuStartRunsPastPcr02aAndPcp02a()
+		{
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				object menu = Db.Open(Db.Connect(), "fldkh", "uwbelnovotestes");
+				GeneXus.Metadata.ClassLoader.Execute(menu, "execute", new object[0]);
+				Assert.Equal(DateTime.Today, (DateTime)Db.Field(menu, "Gx_date"));
+				Assert.Equal((short)1, (short)Db.Field(menu, "AV11CMEmpCod"));
+				Assert.Equal((short)1, (short)Db.Field(menu, "AV12CMFilCod"));
+				Assert.Equal("SUPERVISOR", (string)Db.Field(menu, "AV10CMUsuNom"));
+				Assert.Equal(DateTime.MinValue, (DateTime)Db.Field(menu, "AV37DtaValUso"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
 	}
 }
