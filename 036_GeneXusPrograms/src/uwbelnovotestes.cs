@@ -902,13 +902,13 @@ namespace GeneXus.Programs
             return;
          }
       }
-      args = new Object[] {(short)(AV11CMEmpCod), AV12CMFilCod, AV18CMEmpNomFa, (short)(0), "", Gx_date, AV23CMFilDtaHorUltBck, AV7Instancia, AV6DB_Name, AV14V1, "SUPERVISOR"} ;
+      args = new Object[] {(short)(AV11CMEmpCod), AV12CMFilCod, AV18CMEmpNomFa, (short)(0), "", AV37DtaValUso, AV23CMFilDtaHorUltBck, AV7Instancia, AV6DB_Name, AV14V1, "SUPERVISOR"} ;
       ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm00a", new Object[] {context, remoteHandle, base.context}, "execute", args);
       if ( args != null && args.Length == 11 ) {
          AV11CMEmpCod = (short)(args[0]);
          AV12CMFilCod = (short)(args[1]);
          AV18CMEmpNomFa = (String)(args[2]);
-         Gx_date = (DateTime)(args[5]);
+         AV37DtaValUso = (DateTime)(args[5]);
          AV23CMFilDtaHorUltBck = (DateTime)(args[6]);
          AV7Instancia = (String)(args[7]);
          AV6DB_Name = (String)(args[8]);
@@ -1030,13 +1030,13 @@ namespace GeneXus.Programs
             return;
          }
       }
-      args = new Object[] {(short)(AV11CMEmpCod), AV12CMFilCod, AV18CMEmpNomFa, (short)(1), "", Gx_date, AV23CMFilDtaHorUltBck, AV7Instancia, AV6DB_Name, AV14V1, AV10CMUsuNom} ;
+      args = new Object[] {(short)(AV11CMEmpCod), AV12CMFilCod, AV18CMEmpNomFa, (short)(1), "", AV37DtaValUso, AV23CMFilDtaHorUltBck, AV7Instancia, AV6DB_Name, AV14V1, AV10CMUsuNom} ;
       ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm00a2", new Object[] {context, remoteHandle, base.context}, "execute", args);
       if ( args != null && args.Length == 11 ) {
          AV11CMEmpCod = (short)(args[0]);
          AV12CMFilCod = (short)(args[1]);
          AV18CMEmpNomFa = (String)(args[2]);
-         Gx_date = (DateTime)(args[5]);
+         AV37DtaValUso = (DateTime)(args[5]);
          AV23CMFilDtaHorUltBck = (DateTime)(args[6]);
          AV7Instancia = (String)(args[7]);
          AV6DB_Name = (String)(args[8]);
