@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o); a shift cash summary opened with its fuel total and changed (transaction ttpo012c); the shift cash summaries of a range (work panel wpo001a); a cash date's closings summed per movement type (ppo012b).</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o); a shift cash summary opened with its fuel total and changed (transaction ttpo012c); the shift cash summaries of a range (work panel wpo001a); a cash date's closings summed per movement type (ppo012b); 041's wmodulos, item PO, opening the fuel-station menu through ppo000.</summary>
 	public class Part042Tests
 	{
 		static IGxContext Context()
@@ -810,6 +810,33 @@ namespace Belnovo.Tests
 				GeneXus.Metadata.ClassLoader.Execute("fldpo", "GeneXus.Programs.ppo012b", new object[] { Context(), -1, new com.genexus.ModelContext(null) }, "execute", args);
 				Assert.Equal("1:90|D:40", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(POCF3TipMo, ':', ROUND(POCF3VlrFi)) ORDER BY POCF3TipMo SEPARATOR '|') FROM POCF3 WHERE POEmpCod = 942 AND POCF2Usu = 'RESUMO'")));
 				Assert.Equal(130m, Convert.ToDecimal(Db.Scalar("SELECT POCxa1VFF FROM POCxa1 WHERE POEmpCod = 942 AND POCxaPer = 1")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>041's module menu wmodulos, item PO, runs ppo000: the company gets its period and its station company
+		/// (POEmp, with the trade name, today and period 1), and the fuel-station menu wwpo000 opens on them: finding no cash
+		/// opening for the day, it opens the period's cash (ppo015). A second PO adds no company or period.</summary>
+		[Fact]
+		public void ModuleMenuPoMakesTheStationCompanyAndOpensItsMenu()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "POEmp", "POPer", "POCxa1", "POCXAVEL" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 894");
+				Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 894");
+			};
+			cleanup();
+			try
+			{
+				var context = Db.Connect();
+				for (int i = 0; i < 2; i++)
+				{
+					object[] args = { (short)894, (short)1, "POSTO 894", (short)0, "", "PO", (short)0, "SUPERVISOR" };
+					GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.wmodulos", new object[] { context, -1, new com.genexus.ModelContext(null) }, "execute", args);
+				}
+				Assert.Equal("POSTO 894|1|1|" + DateTime.Today.ToString("yyyy-MM-dd"), Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(POEmpDes), '|', POEmpPer, '|', POEmpQtdPe, '|', DATE_FORMAT(POEmpDtaUs, '%Y-%m-%d')) FROM POEmp WHERE POEmpCod = 894")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM POPer WHERE POEmpCod = 894 AND POPerCod = 1")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM POCxa1 WHERE POEmpCod = 894 AND PODtaMov = CURDATE() AND POCxaPer = 1 AND POCxa1DCx IS NOT NULL")));
 			}
 			finally { cleanup(); }
 		}
