@@ -384,6 +384,32 @@ namespace Belnovo.Tests
 			}
 			finally { context.CloseConnections(); cleanup(); }
 		}
+		/// <summary>ttcr01j1 as ttcr01i's button "Histórico das Baixas" runs it (fldcrtrn1) on an instalment: it opens the
+		/// instalment's write-off history wcr02j3 for the sale's company (whose start registers program WCR02J3 for that
+		/// company in CMPrg) and hands the key back as given.</summary>
+		[Fact]
+		public void InstalmentHistoryOpensTheWriteOffHistory()
+		{
+			var day = new DateTime(2026, 12, 8);
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CRMov5", "CRMov3", "CMPrg", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 907");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (907)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (907, 1)");
+			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3DtaV, CRMov3Flag) VALUES (907, 1, ?, 5, 2, 50, ?, 'P')", day, day);
+			Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5VlrT) VALUES (907, 1, ?, 5, 2, 1, 50)", day);
+			IGxContext context = Db.Connect();
+			try
+			{
+				object[] args = { (short)907, (short)1, day, 5, (short)2 };
+				Db.Call(context, "fldcrtrn1", "ttcr01j1", args);
+				Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CMPrg WHERE CMEmpCod = 907 AND CMPrgnom = 'WCR02J3'")));
+				Assert.Equal(new object[] { (short)907, (short)1, day, 5, (short)2 }, args);
+			}
+			finally { context.CloseConnections(); cleanup(); }
+		}
 		/// <summary>A sale item's prescription record (ttcr01m1, SNGPC 2.0, as 012 pce12i4 opens it, table CRSNG) loads and its document number is changed.</summary>
 		[Fact]
 		public void PrescriptionDocumentIsChanged()
