@@ -1425,5 +1425,32 @@ namespace Belnovo.Tests
 			foreach (var table in new[] { "CPMov2", "CPCli" })
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 887");
 		}
+			/// <summary>wcp02j as 014's ttce08b and wcp00 open it (ClassLoader "fldcp"): "COM" opens the purchases of the period
+		/// wcp02i and "PAR" the instalments query wcp02j1 (each registers its program for the company in CMPrg when it
+		/// starts); "PD" opens neither and the values come back as given.</summary>
+		[Fact]
+		public void PayablesQueryOpensThePurchasesOrTheInstalmentsQuery()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMPrg", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 908"); };
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (908)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (908, 1)");
+			IGxContext context = Db.Connect();
+			Func<string, int> registered = name => Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CMPrg WHERE CMEmpCod = 908 AND CMPrgnom = ?", name));
+			try
+			{
+				var day = new DateTime(2026, 12, 1);
+				object[] args = { (short)908, (short)1, "", (short)0, day, 0, (short)0, "PD", "SUPERVISOR" };
+				Db.Call(context, "fldcp", "wcp02j", args);
+				Assert.Equal(new object[] { (short)908, (short)1, "", (short)0, day, 0, (short)0, "PD", "SUPERVISOR" }, args);
+				Assert.Equal(0, registered("WCP02I") + registered("WCP02J1"));
+				Db.Call(context, "fldcp", "wcp02j", new object[] { (short)908, (short)1, "", (short)0, day, 0, (short)0, "COM", "SUPERVISOR" });
+				Assert.Equal(1, registered("WCP02I"));
+				Assert.Equal(0, registered("WCP02J1"));
+				Db.Call(context, "fldcp", "wcp02j", new object[] { (short)908, (short)1, "", (short)0, day, 0, (short)0, "PAR", "SUPERVISOR" });
+				Assert.Equal(1, registered("WCP02J1"));
+			}
+			finally { context.CloseConnections(); cleanup(); }
+		}
 	}
 }
