@@ -642,16 +642,17 @@ namespace com.genexus.ui
 
 		// --- the program's calls -------------------------------------------------------------------------------
 
-		/// <summary>Loads the grid again: the rows go, the producer reads them anew, and the panel shows what its load set (totals...).</summary>
+		/// <summary>Loads the grid again: the panel's Refresh event (the flow's refresh) runs first, then the rows go, the producer reads them anew, and the panel shows what its load set (totals...).</summary>
 		public void refresh()
 		{
 			if (loading) return;
 			GXSubfileElement current = getCurrentElement();
 			int currentIndex = View.CurrentCell?.RowIndex ?? -1;
-			rows.Clear();
 			loading = true;
 			try
 			{
+				flow?.refresh();
+				rows.Clear();
 				producer.runLoad();
 			}
 			finally
