@@ -3,15 +3,17 @@ using GeneXus.Application;
 using com.genexus;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The customer picker that wcr02el2 and other parts open (company, branch, company name, customer code, customer
-   /// name, user). No file of the first commit holds it and nothing shows how it picked: written in the shortest form
-   /// its calls show, like its sibling wcr02el3, it takes the values and hands them back unchanged.
+   /// The customer picker that several parts open (company, branch, company name, customer code, customer name,
+   /// user). No file of the first commit holds it: it is 031's customer search wcr02ek under this name, run with the
+   /// two values its callers do not pass (no customer type, so the branch's; the return flag): the customer picked
+   /// from its list comes back in the code and name.
    /// </summary>
-   public class wcr02el
+   public class wcr02el : wcr02ek
    {
       public wcr02el( IGxContext context ,
                       int hnd ,
                       ModelContext jContext )
+         : base( context ,  hnd ,  jContext )
       {
       }
 
@@ -22,6 +24,9 @@ namespace GeneXus.Programs {
                            ref String aP4_CRCliDes ,
                            ref String aP5_UsuNom )
       {
+         short GXt_int1 = 0 ;
+         String GXt_char2 = "" ;
+         execute( ref aP0_Ec, ref aP1_FilCod, ref aP2_CMEmpNomFa, ref aP3_CRCliCod, ref aP4_CRCliDes, ref GXt_int1, ref GXt_char2, ref aP5_UsuNom) ;
       }
 
    }
