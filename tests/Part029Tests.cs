@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -319,5 +320,60 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>ttcr19e's F4, its customer lookup, loads wcr02el from fldcrwp4: the customer search opens in a window on the
+		/// company's customers, the second one is picked with F12 and confirmed, and its code and name come back to the quote.</summary>
+		[Fact]
+		public void QuoteCustomerLookupBringsBackThePickedCustomer()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CRCli", "CRTip", "CMPrg", "CMPrF", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 906");
+			};
+			cleanup();
+			string noWindows = Environment.GetEnvironmentVariable("GX_NO_WINDOWS");
+			var timer = new System.Windows.Forms.Timer { Interval = 200 };
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa) VALUES (906, 'LOJA 906')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (906, 1)");
+				Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (906, 1, 'VAREJO')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliAti) VALUES (906, 9061, 'ANA PEREIRA', 1, 'A'), (906, 9062, 'BRUNO SOUZA', 1, 'A')");
+				var context = Db.Connect();
+				object trn = Db.Open(context, "fldcrtrn3", "ttcr19e");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)906, (short)1, "LOJA 906", DateTime.Now, "N", (short)0, "SUPERVISOR" });
+				string asked = null;
+				com.genexus.GXutil.ConfirmSink = t => { asked = t; return true; };
+				int ticks = 0;
+				timer.Tick += (s, e) =>
+				{
+					var form = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Visible && f.Text.StartsWith("Clientes"));
+					var controls = form == null ? new System.Windows.Forms.Control[0] : All(form).ToArray();
+					var grid = controls.OfType<System.Windows.Forms.DataGridView>().FirstOrDefault();
+					if (grid != null && grid.Rows.Count == 2)
+					{
+						timer.Stop();
+						grid.CurrentCell = grid.Rows[1].Cells[0];
+						controls.OfType<System.Windows.Forms.Button>().First(b => b.Text == "F12 - Selecionar").PerformClick();
+					}
+					else if (++ticks > 150) { timer.Stop(); form?.Close(); }
+				};
+				timer.Start();
+				Environment.SetEnvironmentVariable("GX_NO_WINDOWS", null);
+				((com.genexus.ui.GXWorkpanel)trn).keyEventDispatch(trn, com.genexus.uifactory.UIFactory.getKeyCodes().getF4());
+				Assert.Equal("Selecionar o Cliente : 9062-BRUNO SOUZA?", asked);
+				Assert.Equal(9062L, Field(trn, "A3785CROrc1CliC"));
+				Assert.Equal("BRUNO SOUZA", ((string)Field(trn, "A3783CROrc1Cli")).Trim());
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("GX_NO_WINDOWS", noWindows);
+				timer.Dispose();
+				com.genexus.GXutil.ConfirmSink = null;
+				cleanup();
+			}
+		}
+
+		static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control c) =>
+			c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 	}
 }
