@@ -346,8 +346,8 @@ namespace Belnovo.Tests
 				Environment.SetEnvironmentVariable("GX_NO_WINDOWS", null);
 				((com.genexus.ui.GXWorkpanel)trn).keyEventDispatch(trn, com.genexus.uifactory.UIFactory.getKeyCodes().getF4());
 				Assert.Equal("Selecionar o Cliente : 9062-BRUNO SOUZA?", asked);
-				Assert.Equal(9062L, Field(trn, "A3785CROrc1CliC"));
-				Assert.Equal("BRUNO SOUZA", ((string)Field(trn, "A3783CROrc1Cli")).Trim());
+				Assert.Equal(9062L, Db.Field(trn, "A3785CROrc1CliC"));
+				Assert.Equal("BRUNO SOUZA", ((string)Db.Field(trn, "A3783CROrc1Cli")).Trim());
 			}
 			finally
 			{
