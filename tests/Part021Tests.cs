@@ -7,7 +7,7 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>021, receivables procedures: pcr08ks, which records a customer's label name and guarantor; pcr05c, which
-	/// works out the interest and days overdue of a sale's instalments.</summary>
+	/// works out the interest and days overdue of a sale's instalments; pcr06e, which opens the customer register.</summary>
 	public class Part021Tests
 	{
 		/// <summary>The label name and guarantor fields change on the given customer only, and are committed.</summary>
@@ -435,6 +435,65 @@ namespace Belnovo.Tests
 				Assert.Equal(7m, Convert.ToDecimal(Db.Scalar("SELECT CEProFQtdA FROM CEProF WHERE CMEmpCod = 880")));
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 880"); }
+		}
+
+		/// <summary>The receivables menu wcr00's customer button (TCR02A) runs pcr06e (in no file, written from its callers):
+		/// it opens the customer register ttcr02a with the branch's default postal code (CMFil, through evlavo48b) and the
+		/// company's next customer code (pcr06a); the customer typed there is saved, and the register, which closes itself
+		/// after a save, is opened again on that customer.</summary>
+		[Fact]
+		public void ReceivablesMenuCustomerButtonRegistersACustomerThroughPcr06e()
+		{
+			Action clean = () =>
+			{
+				Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 892");
+				Db.Run("DELETE FROM CRTip WHERE CMEmpCod = 892");
+				Db.Run("DELETE FROM CMCEP WHERE CMEmpCod = 892");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 892");
+				Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 892");
+			};
+			clean();
+			var opened = new System.Collections.Generic.List<string>();
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpCRPrx) VALUES (892, 200)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCep, CMFilAleFi) VALUES (892, 1, '89201-000', '')");
+				Db.Run("INSERT INTO CMCEP (CMCEPCod, CMEmpCod, CMCEPDes) VALUES (89201, 892, 'JOINVILLE')");
+				Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes, CRTipSts) VALUES (892, 1, 'VAREJO', 'A')");
+				IGxContext context = Db.Connect();
+				com.genexus.GXutil.MessageSink = t => { };
+				com.genexus.GXutil.PanelSink = p =>
+				{
+					if (p.GetType().Name != "ttcr02a") return;
+					opened.Add(Db.Field(p, "AV40CMFilCepPad") + " " + Db.Field(p, "AV16CliCod") + " " + Db.Field(p, "A511CRCliCod"));
+					if (opened.Count > 1) return;
+					p.focusEventDispatch(Db.Field(p, "edtCRCliCod"));
+					var name = (com.genexus.ui.GUIObject)Db.Field(p, "edtCRCliDes");
+					name.setValue("CLIENTE NOVO 892");
+					p.updateAttributes(name);
+					p.actionEventDispatch(Db.Field(p, "bttBtn_enter1"));
+				};
+				var type = GeneXus.Metadata.ClassLoader.FindType("fldcrwp1", "GeneXus.Programs.wcr00");
+				object menu = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr00", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(type)) });
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				type.GetProperty("Form", flags).GetValue(menu);
+				foreach (var m in new[] { "screen", "initialize" })
+					type.GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(menu, null);
+				type.GetField("AV11Ec", flags).SetValue(menu, (short)892);
+				type.GetField("AV12FilCod", flags).SetValue(menu, (short)1);
+				type.GetField("AV10CMEmpNomFa", flags).SetValue(menu, "LOJA 892");
+				type.GetField("AV13UsuNom", flags).SetValue(menu, "SUPERVISOR");
+				((com.genexus.ui.GXWorkpanel)menu).GXStart();
+				((com.genexus.ui.GXWorkpanel)menu).actionEventDispatch(Db.Field(menu, "bttBt_cad2"));
+				Assert.Equal(new[] { "89201 200 0", "89201 200 200" }, opened);
+				Assert.Equal("200 CLIENTE NOVO 892", Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CRCliCod AS SIGNED), ' ', TRIM(CRCliDes)) FROM CRCli WHERE CMEmpCod = 892")));
+			}
+			finally
+			{
+				com.genexus.GXutil.PanelSink = null;
+				com.genexus.GXutil.MessageSink = null;
+				clean();
+			}
 		}
 	}
 }

@@ -32,6 +32,9 @@ namespace com.genexus
 	public static partial class GXutil
 	{
 		public static Action<string> MessageSink;
+		/// <summary>Where set and no window can be shown, gets each work panel or transaction once its start has run, in the
+		/// place of the user at its window (as MessageSink takes msg).</summary>
+		public static Action<com.genexus.ui.GXWorkpanel> PanelSink;
 		public static void msg(object source, string text)
 		{
 			if (MessageSink != null) { MessageSink(text); return; }

@@ -398,7 +398,7 @@ namespace com.genexus.ui
 			if (exitExecuted) { DisposeForm(); return; }
 			GXRefresh();
 			if (exitExecuted) { DisposeForm(); return; }
-			if (!GXWindowHost.Interactive) { DisposeForm(); return; }
+			if (!GXWindowHost.Interactive) { GXutil.PanelSink?.Invoke(this); DisposeForm(); return; }
 			shown = true;
 			form.Shown += (s, e) => setFocusFirst();
 			if (isMainProgram() || !System.Windows.Forms.Application.MessageLoop)
