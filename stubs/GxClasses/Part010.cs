@@ -151,8 +151,10 @@ namespace GeneXus.Utils
 			{
 				JToken v = obj.GetValue(kv.Key, StringComparison.OrdinalIgnoreCase);
 				var p = kv.Value;
-				if (v == null || v.Type == JTokenType.Null || FillCollection(kv.Value, target, v)) continue;
-				if (typeof(GxUserType).IsAssignableFrom(p.PropertyType))
+				if (v == null || v.Type == JTokenType.Null) continue;
+				var itemType = p.GetCustomAttribute<ObjectCollectionAttribute>()?.ItemType ?? (p.GetValue(target) as GxObjectCollection)?.ItemType;
+				if (v is JArray array && itemType != null && p.GetValue(target) is GxObjectCollection list) FillCollection(list, itemType, array);
+				else if (typeof(GxUserType).IsAssignableFrom(p.PropertyType))
 				{
 					if (v is JObject inner && p.GetValue(target) is GxUserType child) Fill(child, inner);
 				}
@@ -161,13 +163,10 @@ namespace GeneXus.Utils
 			}
 		}
 
-		internal static void Fill(GxUserType target, string json) => Fill(target, JObject.Parse(json));
-
-		/// <summary>Reads a JSON array into a collection of structured items ([ObjectCollection] or the collection names the item type).</summary>
-		static bool FillCollection(PropertyInfo p, GxUserType target, JToken v)
+		/// <summary>Replaces a collection's items with one structured item of the type given for each object of the JSON array
+		/// (a member's collection, whose [ObjectCollection] or collection names the item type; GxObjectCollection.FromJSonString).</summary>
+		internal static void FillCollection(GxObjectCollection list, Type itemType, JArray array)
 		{
-			var itemType = p.GetCustomAttribute<ObjectCollectionAttribute>()?.ItemType ?? (p.GetValue(target) as GxObjectCollection)?.ItemType;
-			if (!(v is JArray array) || itemType == null || !(p.GetValue(target) is GxObjectCollection list)) return false;
 			list.Clear();
 			foreach (var o in array.OfType<JObject>())
 			{
@@ -175,7 +174,6 @@ namespace GeneXus.Utils
 				Fill(item, o);
 				list.Add(item);
 			}
-			return true;
 		}
 
 		IEnumerable<KeyValuePair<string, PropertyInfo>> JsonProperties()

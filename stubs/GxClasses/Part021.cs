@@ -40,9 +40,9 @@ namespace GeneXus.Utils
 
 	public static partial class GxCollectionJson
 	{
-		/// <summary>JSON array of a collection (pcr72a9 sends its bank slips so): each structured item in its own JSON
-		/// form, any other item as Newtonsoft.Json writes it.</summary>
-		public static string ToJSonString(this IGxCollection c, bool includeState) =>
+		/// <summary>JSON array of a collection (pcr72a9 sends its bank slips so, pcr50q9 writes its error texts so): each
+		/// structured item in its own JSON form, any other item as Newtonsoft.Json writes it.</summary>
+		public static string ToJSonString(this System.Collections.IEnumerable c, bool includeState) =>
 			"[" + string.Join(",", c.Cast<object>().Select(i => i is GxUserType u ? u.ToJSonString(includeState) : Newtonsoft.Json.JsonConvert.SerializeObject(i))) + "]";
 
 		/// <summary>Replaces a collection's items with those of a JSON array (pcr08y3 reads its instalments so), as the

@@ -2,7 +2,7 @@
 // the first-call check IsFirst/setFirst and CursorDef forms of pcr54a and pcr45j;
 // and the file dialog under both names the fldcrpro3 files use (see GeneXus.GxCommonDialogs below);
 // the structured-type collection's item type, 1-based IndexOf, Sort by a member and JSON reading, a structured type's XML form, the typed
-// simple collection's Add at a position and JSON form, a file opened for reading, raw XML text and an HTTP answer saved to a file (pcr50q9).
+// simple collection's Add at a position, a file opened for reading, raw XML text and an HTTP answer saved to a file (pcr50q9).
 using System;
 
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("fldcrpro3")]
@@ -163,16 +163,7 @@ namespace GeneXus.Utils
 		public void FromJSonString(string s)
 		{
 			Clear();
-			try
-			{
-				if (ItemType == null || !(Newtonsoft.Json.Linq.JToken.Parse(s ?? "") is Newtonsoft.Json.Linq.JArray array)) return;
-				foreach (var o in array.OfType<Newtonsoft.Json.Linq.JObject>())
-				{
-					var item = (GxUserType)Activator.CreateInstance(ItemType);
-					GxUserType.Fill(item, o.ToString());
-					Add(item);
-				}
-			}
+			try { if (ItemType != null && Newtonsoft.Json.Linq.JToken.Parse(s ?? "") is Newtonsoft.Json.Linq.JArray array) GxUserType.FillCollection(this, ItemType, array); }
 			catch (Newtonsoft.Json.JsonReaderException) { }
 		}
 	}
@@ -204,9 +195,6 @@ namespace GeneXus.Utils
 		{
 			if (index <= 0 || index > Count) Add(item); else Insert(index - 1, item);
 		}
-
-		/// <summary>The items as a JSON array.</summary>
-		public string ToJSonString(bool includeState) => Newtonsoft.Json.JsonConvert.SerializeObject(this);
 	}
 
 	public partial class GxFile
