@@ -46,12 +46,16 @@ namespace GeneXus.XML
 		public short Read()
 		{
 			if (reader == null || EOF) { EOF = true; return 0; }
-			if (pending) return Replay();
 			try
 			{
-				if (!reader.Read()) { EOF = true; NodeType = 0; Name = ""; Value = ""; return 0; }
-				while (reader.NodeType == XmlNodeType.XmlDeclaration || reader.NodeType == XmlNodeType.ProcessingInstruction || reader.NodeType == XmlNodeType.DocumentType)
-					if (!reader.Read()) { EOF = true; return 0; }
+				// After an element with children the reader already stands on its first child.
+				if (pending) pending = false;
+				else
+				{
+					if (!reader.Read()) { EOF = true; NodeType = 0; Name = ""; Value = ""; return 0; }
+					while (reader.NodeType == XmlNodeType.XmlDeclaration || reader.NodeType == XmlNodeType.ProcessingInstruction || reader.NodeType == XmlNodeType.DocumentType)
+						if (!reader.Read()) { EOF = true; return 0; }
+				}
 				Name = reader.LocalName;
 				Value = "";
 				switch (reader.NodeType)
@@ -93,27 +97,6 @@ namespace GeneXus.XML
 				if (r == 0) return 0;
 				if (NodeType == type && (string.IsNullOrEmpty(name) || Name == name)) return 1;
 			}
-		}
-
-		short Replay()
-		{
-			// The reader already stands on the first child of the element read last.
-			pending = false;
-			Name = reader.LocalName; Value = "";
-			attributes.Clear();
-			if (reader.NodeType == XmlNodeType.Element)
-			{
-				NodeType = ElementType;
-				KeepAttributes();
-				if (!reader.IsEmptyElement)
-				{
-					reader.Read();
-					if (reader.NodeType == XmlNodeType.Text) { Value = reader.Value; reader.Read(); }
-					if (reader.NodeType != XmlNodeType.EndElement) pending = true;
-				}
-			}
-			else NodeType = reader.NodeType == XmlNodeType.EndElement ? EndTagType : TextType;
-			return 1;
 		}
 
 		readonly List<KeyValuePair<string, string>> attributes = new List<KeyValuePair<string, string>>();
