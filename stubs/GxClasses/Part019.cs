@@ -155,11 +155,7 @@ namespace GeneXus
 		/// (rrcp01i): its values bind to the SQL's @names in the order each name first appears, so a name the SQL repeats takes
 		/// the same value each time.</summary>
 		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, UpdateCursor[] updates, int[] columnKinds, string mark, bool cached, bool prefetch)
-			: this(name, sql, hold, errMask, hasNested, parent, null, 0, 0, cached, prefetch)
-		{
-			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql, @"(?<![\w@])@([A-Za-z_]\w*)"))
-				if (!ParameterNames.Contains(m.Groups[1].Value)) ParameterNames.Add(m.Groups[1].Value);
-		}
+			: this(name, sql, hold, errMask, hasNested, parent, updates, false, 0, cached, prefetch) { }
 	}
 }
 

@@ -67,17 +67,13 @@ namespace GeneXus
 				if (!ParameterNames.Contains(m.Groups[1].Value)) ParameterNames.Add(m.Groups[1].Value);
 		}
 
-		/// <summary>The same with no cached/prefetch flags, its SQL marking values ":name" (pcr08g6g): each marker is read as
-		/// the @name the provider binds.</summary>
 		/// <summary>A cursor with no parameter list and no helper named (pcr08bi): hold, its error mask, a number and one or
 		/// two flags; its values bind to the SQL's @names in the order each name first appears.</summary>
 		public CursorDef(string name, string sql, bool hold, int errMask, int blockSize, bool hasNested, bool prefetch = false)
-			: this(name, sql, errMask, (object[])null)
-		{
-			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql, @"(?<![\w@])@([A-Za-z_]\w*)"))
-				if (!ParameterNames.Contains(m.Groups[1].Value)) ParameterNames.Add(m.Groups[1].Value);
-		}
+			: this(name, sql, hold, errMask, hasNested, null, (UpdateCursor[])null, false, 0, false, prefetch) { }
 
+		/// <summary>The same with no cached/prefetch flags, its SQL marking values ":name" (pcr08g6g): each marker is read as
+		/// the @name the provider binds.</summary>
 		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, UpdateCursor[] updates, bool hasParms, int cacheFrequency)
 			: this(name, System.Text.RegularExpressions.Regex.Replace(sql, @"(?<![\w:']):([A-Za-z_]\w*)", "@$1"), hold, errMask, hasNested, parent, updates, hasParms, cacheFrequency, false, false) { }
 	}
