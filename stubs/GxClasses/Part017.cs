@@ -64,7 +64,6 @@ namespace com.genexus.ui
 		public virtual bool isKeyControl(object eventSource) => false;
 		public virtual bool isBodyControl(object eventSource) => false;
 		public virtual void deleteLineHandler(object eventSource) { }
-		public virtual void setNoAccept(object eventSource) { }
 		public virtual IGXButton getConfirmButton() => null;
 		public virtual IGXButton getDeleteButton() => null;
 		/// <summary>True when the caller passes the mode.</summary>

@@ -678,7 +678,6 @@ namespace com.genexus.ui
 		public java.util.Enumeration elements() => new java.util.ListEnumeration(rows.ToList());
 		public GXSubfileColumn getColumn(int i) => new GXSubfileColumn(this, i);
 		public void setSortOnClick(bool on) => sortOnClick = on;
-		public void setFocus() => View.Focus();
 
 		/// <summary>The row the cursor is on; null when the grid has none.</summary>
 		public GXSubfileElement getCurrentElement()
@@ -1121,8 +1120,9 @@ namespace com.genexus.ui
 		public int getGXEnabled() => Control.Enabled ? 1 : 0;
 		public int getTop() => Control.Top;
 		public int getLeft() => Control.Left;
-		public void setWidth(int w) => Control.Width = w;
-		public void setHeight(int h) => Control.Height = h;
+		/// <summary>New width or height in pixels (none below 0); the left side and the top stay where they are.</summary>
+		public void setWidth(int w) => Control.Width = System.Math.Max(0, w);
+		public void setHeight(int h) => Control.Height = System.Math.Max(0, h);
 	}
 
 	public abstract partial class GUIObject

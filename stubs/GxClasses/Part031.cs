@@ -99,7 +99,7 @@ namespace com.genexus.ui
 {
 	public abstract partial class GXWorkpanel
 	{
-		/// <summary>Locks the controls that take no entry after an event (wcr01c4 overrides it, empty); panels lock none.</summary>
+		/// <summary>Locks the controls that take no entry after an event (the transactions and wcr01c4 override it); panels lock none.</summary>
 		public virtual void setNoAccept(object eventSource) { }
 	}
 }

@@ -120,14 +120,6 @@ namespace com.genexus.ui
 		public const int REGULAR = 0, BOLD = 1, ITALIC = 2, BOLDITALIC = 3;
 	}
 
-	public partial class GXRectangle
-	{
-		/// <summary>New height in pixels; the top stays where it is.</summary>
-		public void setHeight(int h) => Control.Height = System.Math.Max(0, h);
-		/// <summary>New width in pixels; the left side stays where it is.</summary>
-		public void setWidth(int w) => Control.Width = System.Math.Max(0, w);
-	}
-
 	public partial class GXSubfile
 	{
 		/// <summary>A grid as the 12-argument form makes it; the fifth argument (paging) is not acted on: all rows load.</summary>

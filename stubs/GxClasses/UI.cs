@@ -224,9 +224,7 @@ namespace com.genexus.ui
 		{
 			Control.Click += (s, e) => panel?.Owner.Dispatch(this);
 		}
-		public void addActionListener(object l) { }
 		public void setFiresEvents(bool on) { }
-		public void setFocus() => Control.Focus();
 	}
 
 	public partial class GXRectangle : GXComponent, IGXRectangle
