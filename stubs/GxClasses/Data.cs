@@ -52,8 +52,6 @@ namespace GeneXus.Data
 		public string Name { get; }
 		public ISmartCacheProvider SmartCacheProvider { get; } = new NoSmartCache();
 		public GxConnection Connection { get; }
-		public int ErrCode => Connection.ErrCode;
-		public string ErrDescription => Connection.ErrDescription;
 		public GxDataStore() : this("Default") { }
 		public GxDataStore(string name) { Name = name; Connection = new GxConnection(name); }
 		public void CloseConnection() => Connection.Disconnect();
