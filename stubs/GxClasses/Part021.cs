@@ -40,9 +40,9 @@ namespace GeneXus.Utils
 
 	public static partial class GxCollectionJson
 	{
-		/// <summary>JSON array of a collection (pcr72a9 sends its bank slips so): each structured item in its own JSON
-		/// form, any other item as Newtonsoft.Json writes it.</summary>
-		public static string ToJSonString(this IGxCollection c, bool includeState) =>
+		/// <summary>JSON array of a collection (pcr72a9 sends its bank slips so, pcr50q9 writes its error texts so): each
+		/// structured item in its own JSON form, any other item as Newtonsoft.Json writes it.</summary>
+		public static string ToJSonString(this System.Collections.IEnumerable c, bool includeState) =>
 			"[" + string.Join(",", c.Cast<object>().Select(i => i is GxUserType u ? u.ToJSonString(includeState) : Newtonsoft.Json.JsonConvert.SerializeObject(i))) + "]";
 
 		/// <summary>Replaces a collection's items with those of a JSON array (pcr08y3 reads its instalments so), as the
@@ -67,17 +67,13 @@ namespace GeneXus
 				if (!ParameterNames.Contains(m.Groups[1].Value)) ParameterNames.Add(m.Groups[1].Value);
 		}
 
-		/// <summary>The same with no cached/prefetch flags, its SQL marking values ":name" (pcr08g6g): each marker is read as
-		/// the @name the provider binds.</summary>
 		/// <summary>A cursor with no parameter list and no helper named (pcr08bi): hold, its error mask, a number and one or
 		/// two flags; its values bind to the SQL's @names in the order each name first appears.</summary>
 		public CursorDef(string name, string sql, bool hold, int errMask, int blockSize, bool hasNested, bool prefetch = false)
-			: this(name, sql, errMask, (object[])null)
-		{
-			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(sql, @"(?<![\w@])@([A-Za-z_]\w*)"))
-				if (!ParameterNames.Contains(m.Groups[1].Value)) ParameterNames.Add(m.Groups[1].Value);
-		}
+			: this(name, sql, hold, errMask, hasNested, null, (UpdateCursor[])null, false, 0, false, prefetch) { }
 
+		/// <summary>The same with no cached/prefetch flags, its SQL marking values ":name" (pcr08g6g): each marker is read as
+		/// the @name the provider binds.</summary>
 		public CursorDef(string name, string sql, bool hold, int errMask, bool hasNested, IDataStoreHelper parent, UpdateCursor[] updates, bool hasParms, int cacheFrequency)
 			: this(name, System.Text.RegularExpressions.Regex.Replace(sql, @"(?<![\w:']):([A-Za-z_]\w*)", "@$1"), hold, errMask, hasNested, parent, updates, hasParms, cacheFrequency, false, false) { }
 	}
