@@ -437,6 +437,7 @@ namespace Belnovo.Tests
 				if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
 			};
 			cleanup();
+			System.IO.Directory.CreateDirectory(GeneXus.Utils.LocalPath.Map("C:\\"));   // the drive the path names, which evlavo67a checks before it creates the folder
 			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpNomFa) VALUES (0, 'EMPRESA')");
 			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomFa) VALUES (0, 1, 'LOJA')");
 			if (host) System.IO.File.WriteAllText("BELNOVO.EXE", "");
