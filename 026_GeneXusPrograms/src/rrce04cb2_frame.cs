@@ -57,7 +57,6 @@ namespace GeneXus.Programs {
 			P_lines = (int)(66-M_bot) ;
 			getPrinter().GxClearAttris() ;
 			lineHeight = 15 ;
-			PrtOffset = 0 ;
 			gxXPage = 100 ;
 			gxYPage = 100 ;
 			try
@@ -142,7 +141,6 @@ namespace GeneXus.Programs {
 				getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
 				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV17CEProPre1Tab[i], "")), x, y+43, x+125, y+57, 2, 0, 0, 0) ;
 			}
-			Gx_OldLine = Gx_line ;
 			Gx_line = (int)(Gx_line+1118) ;
 		}
 
@@ -152,7 +150,6 @@ namespace GeneXus.Programs {
 		private int M_bot ;
 		private int ToSkip ;
 		private int PrtOffset ;
-		private int Gx_OldLine ;
 		private int GX_I ;
 		private long[] AV25PrmCEProCod ;
 		private string[] AV26PrmCEProDes ;

@@ -7,7 +7,7 @@ namespace GeneXus.Programs {
    /// <summary>
    /// Data-store helper of ttpd01a, the representatives (PDRep, key company, branch, representative; name and status) of a
    /// branch (CMFil), in the form of its twin ttpd03a's: locked and plain reads of a representative, the branch locked and
-   /// plain, the branch scan, load, existence, insert, update and delete of a representative, the orders that name it
+   /// plain, the load, existence, insert, update and delete of a representative, the orders that name it
    /// (PDPDC, which block its delete), and the scan of the branch's representatives. The branch takes a null flag.
    /// </summary>
    public class ttpd01a__default : DataStoreHelperBase, IDataStoreHelper
@@ -49,7 +49,6 @@ namespace GeneXus.Programs {
             def[1] = new CursorDef("T009F3", "SELECT [CMEmpCod], [CMFilCod], [PDRepCod], [PDRepNom], [PDRepSts] FROM [PDRep] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [PDRepCod] = @PDRepCod ",true, GxErrorMask.GX_NOMASK, false, this,key3,1, 0,true,false );
             def[2] = new CursorDef("T009F4", "SELECT [CMFilCod], [CMEmpCod] FROM [CMFil] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod ",true, GxErrorMask.GX_NOMASK, false, this,key2,1, 0,true,true );
             def[3] = new CursorDef("T009F5", "SELECT [CMFilCod], [CMEmpCod] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod ",true, GxErrorMask.GX_NOMASK, false, this,key2,1, 0,true,true );
-            def[96] = new CursorDef("T009F98", "SELECT [CMEmpCod], [CMFilCod] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod ORDER BY [CMEmpCod], [CMFilCod] ",true, GxErrorMask.GX_NOMASK, false, this,key2,100, 0,true,true );
             def[97] = new CursorDef("T009F99", "SELECT [CMEmpCod], [CMFilCod], [PDRepCod], [PDRepNom], [PDRepSts] FROM [PDRep] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [PDRepCod] = @PDRepCod ORDER BY [CMEmpCod], [CMFilCod], [PDRepCod] ",true, GxErrorMask.GX_NOMASK, false, this,key3,21, 0,true,false );
             def[98] = new CursorDef("T009F100", "SELECT [CMEmpCod], [CMFilCod], [PDRepCod] FROM [PDRep] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [PDRepCod] = @PDRepCod ",true, GxErrorMask.GX_NOMASK, false, this,key3,1, 0,true,false );
             def[99] = new CursorDef("T009F101", "INSERT INTO [PDRep]([CMEmpCod], [CMFilCod], [PDRepCod], [PDRepNom], [PDRepSts]) VALUES(@CMEmpCod, @CMFilCod, @PDRepCod, @PDRepNom, @PDRepSts)", GxErrorMask.GX_NOMASK, Prm("@CMEmpCod", "@CMFilCod", "@PDRepCod", "@PDRepNom", "@PDRepSts"));

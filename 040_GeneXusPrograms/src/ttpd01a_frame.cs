@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
       protected subttpd01a__gridelement1 subttpd01a__gridelement1;
       // The cursors' buffers, as initialize gives them to the data store (T009Hn is cursor n - 2).
       protected short[] T009F2_A25CMEmpCod, T009F2_A26CMFilCod, T009F2_A4965PDRepCod, T009F3_A25CMEmpCod, T009F3_A26CMFilCod, T009F3_A4965PDRepCod;
-      protected short[] T009F4_A26CMFilCod, T009F4_A25CMEmpCod, T009F5_A26CMFilCod, T009F5_A25CMEmpCod, T009F98_A25CMEmpCod, T009F98_A26CMFilCod;
+      protected short[] T009F4_A26CMFilCod, T009F4_A25CMEmpCod, T009F5_A26CMFilCod, T009F5_A25CMEmpCod;
       protected short[] T009F99_A25CMEmpCod, T009F99_A26CMFilCod, T009F99_A4965PDRepCod, T009F100_A25CMEmpCod, T009F100_A26CMFilCod, T009F100_A4965PDRepCod;
       protected short[] T009F104_A25CMEmpCod, T009F104_A26CMFilCod, T009F104_A4965PDRepCod, T009F105_A25CMEmpCod, T009F105_A26CMFilCod, T009F105_A4965PDRepCod;
       protected String[] T009F2_A4963PDRepNom, T009F3_A4963PDRepNom, T009F99_A4963PDRepNom, T009F2_A4964PDRepSts, T009F3_A4964PDRepSts, T009F99_A4964PDRepSts;
@@ -416,7 +416,6 @@ namespace GeneXus.Programs {
          T009F2_A25CMEmpCod = new short[1]; T009F2_A26CMFilCod = new short[1]; T009F2_A4965PDRepCod = new short[1]; T009F2_A4963PDRepNom = new String[] {""}; T009F2_A4964PDRepSts = new String[] {""};
          T009F3_A25CMEmpCod = new short[1]; T009F3_A26CMFilCod = new short[1]; T009F3_A4965PDRepCod = new short[1]; T009F3_A4963PDRepNom = new String[] {""}; T009F3_A4964PDRepSts = new String[] {""};
          T009F4_A26CMFilCod = new short[1]; T009F4_A25CMEmpCod = new short[1]; T009F5_A26CMFilCod = new short[1]; T009F5_A25CMEmpCod = new short[1];
-         T009F98_A25CMEmpCod = new short[1]; T009F98_A26CMFilCod = new short[1];
          T009F99_A25CMEmpCod = new short[1]; T009F99_A26CMFilCod = new short[1]; T009F99_A4965PDRepCod = new short[1]; T009F99_A4963PDRepNom = new String[] {""}; T009F99_A4964PDRepSts = new String[] {""};
          T009F100_A25CMEmpCod = new short[1]; T009F100_A26CMFilCod = new short[1]; T009F100_A4965PDRepCod = new short[1];
          T009F104_A25CMEmpCod = new short[1]; T009F104_A26CMFilCod = new short[1]; T009F104_A4965PDRepCod = new short[1];
@@ -430,7 +429,6 @@ namespace GeneXus.Programs {
          buffers[1] = new Object[] {T009F3_A25CMEmpCod, T009F3_A26CMFilCod, T009F3_A4965PDRepCod, T009F3_A4963PDRepNom, T009F3_A4964PDRepSts};
          buffers[2] = new Object[] {T009F4_A26CMFilCod, T009F4_A25CMEmpCod};
          buffers[3] = new Object[] {T009F5_A26CMFilCod, T009F5_A25CMEmpCod};
-         buffers[96] = new Object[] {T009F98_A25CMEmpCod, T009F98_A26CMFilCod};
          buffers[97] = new Object[] {T009F99_A25CMEmpCod, T009F99_A26CMFilCod, T009F99_A4965PDRepCod, T009F99_A4963PDRepNom, T009F99_A4964PDRepSts};
          buffers[98] = new Object[] {T009F100_A25CMEmpCod, T009F100_A26CMFilCod, T009F100_A4965PDRepCod};
          buffers[102] = new Object[] {T009F104_A25CMEmpCod, T009F104_A26CMFilCod, T009F104_A4965PDRepCod};
@@ -549,47 +547,6 @@ namespace GeneXus.Programs {
          IsModified = 0;
       }
 
-      public void ScanStart9F9( )
-      {
-         pr_default.execute(96, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
-         RcdFound9 = 0 ;
-         if ( (pr_default.getStatus(96) != 101) )
-         {
-            RcdFound9 = 1 ;
-         }
-      }
-
-      protected void ScanNext9F9( )
-      {
-         pr_default.readNext(96);
-         RcdFound9 = 0 ;
-         if ( (pr_default.getStatus(96) != 101) )
-         {
-            RcdFound9 = 1 ;
-         }
-      }
-
-      protected void ScanEnd9F9( )
-      {
-         pr_default.close(96);
-      }
-
-      protected void AfterConfirm9F9( )
-      {
-      }
-
-      protected void BeforeInsert9F9( )
-      {
-      }
-
-      protected void BeforeUpdate9F9( )
-      {
-      }
-
-      protected void BeforeDelete9F9( )
-      {
-      }
-
       protected void BeforeComplete9F9( )
       {
       }
@@ -679,10 +636,6 @@ namespace GeneXus.Programs {
       }
 
       protected void CloseExtendedTableCursors9F276( )
-      {
-      }
-
-      protected void enableDisable9F276( )
       {
       }
 
@@ -956,18 +909,8 @@ namespace GeneXus.Programs {
       {
       }
 
-      protected void BeforeComplete9F276( )
-      {
-      }
-
       protected void BeforeValidate9F276( )
       {
-      }
-
-      protected void DisableAttributes9F276( )
-      {
-         subGridelement1.getColumn(0).setEnabled( 0 );
-         subGridelement1.getColumn(1).setEnabled( 0 );
       }
 
       protected void AddRow9F276( )

@@ -182,29 +182,8 @@ namespace GeneXus.Programs {
          return "" ;
       }
 
-      public GeneXus.Utils.GxContentInfo GetContentInfo( )
-      {
-         return (GeneXus.Utils.GxContentInfo)(null) ;
-      }
-
       protected void disable_std_buttons( )
       {
-      }
-
-      /// <summary>
-      /// In display mode, confirm and delete are disabled on both the icon buttons and their hidden
-      /// hotkey twins ("S" and "D"). Otherwise a key press could still fire them. The fields are
-      /// disabled as well.
-      /// </summary>
-      protected void disable_std_buttons_dsp( )
-      {
-         bttBtn_delete.setGXEnabled( 0 );
-         bttButtonelement4.setGXEnabled( 0 );
-         bttBtn_delete.setGXEnabled( 0 );
-         bttButtonelement4.setGXEnabled( 0 );
-         bttBtn_enter1.setGXEnabled( 0 );
-         bttButtonelement2.setGXEnabled( 0 );
-         DisableAttributes2N22( ) ;
       }
 
       public override void set_caption( )
@@ -258,20 +237,6 @@ namespace GeneXus.Programs {
       public override bool hasStatusBar( )
       {
          return true ;
-      }
-
-      public void refreshArray(String array)
-      {
-         if ( array.Equals("Programa_autoridade") )
-         {
-         }
-         if ( array.Equals("V_eventos") )
-         {
-         }
-      }
-
-      public void refreshSDT(String name)
-      {
       }
 
       public void loadToBuffer26( )
@@ -579,7 +544,7 @@ namespace GeneXus.Programs {
       protected String A1424CFVDeCUsu, Z1424CFVDeCUsu, A1421CFVDeDes, Z1421CFVDeDes, A1427CFVDeRec, Z1427CFVDeRec, A1430CFVDeFlaDe, Z1430CFVDeFlaDe, A5876CFVDeDspDe, Z5876CFVDeDspDe;
       protected String AV19CMEmpNomFa, AV16UsuNom, AV32Pgmname, AV34Pgmdesc, AV24OK, AV35Logotipo_GXI, Gx_msg, sMode22, sMode92, oldMode, PreviousBitmap, PreviousTooltip;
       protected String[] AV15Programa_Autoridade, AV17V_Eventos;
-      protected bool Gx_longc, n5876CFVDeDspDe, returnInSub, IsMain, exitExecuted, subGridelement1_mustRepaint;
+      protected bool Gx_longc, n5876CFVDeDspDe, returnInSub, IsMain, subGridelement1_mustRepaint;
       protected Object[] args;
       protected IGxContext context;
       protected IGxDataStore dsFendaRa, dsDefault;
