@@ -74,22 +74,5 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (long)parms[4]);
-					stmt.SetParameterDatetime(6, (DateTime)parms[5]);
-					return;
-			}
-		}
 	}
 }

@@ -161,45 +161,5 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (long)parms[3]);
-					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					return;
-				case 4 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (long)parms[3]);
-					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-					return;
-				case 5 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					return;
-			}
-		}
 	}
 }

@@ -139,63 +139,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (decimal)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					stmt.SetParameter(6, (decimal)parms[5]);
-					stmt.SetParameter(7, (decimal)parms[6]);
-					stmt.SetParameter(8, (decimal)parms[7]);
-					stmt.SetParameter(9, (decimal)parms[8]);
-					stmt.SetParameter(10, (short)parms[9]);
-					stmt.SetParameter(11, (long)parms[10]);
-					stmt.SetParameter(12, (string)parms[11]);
-					return;
-				case 4 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (decimal)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					stmt.SetParameter(6, (short)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (short)parms[7]);
-					stmt.SetParameter(9, (decimal)parms[8]);
-					stmt.SetParameter(10, (decimal)parms[9]);
-					stmt.SetParameter(11, (decimal)parms[10]);
-					stmt.SetParameter(12, (decimal)parms[11]);
-					return;
-				case 5 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					return;
-				case 6 :
-					stmt.SetParameter(1, (decimal)parms[0]);
-					stmt.SetParameter(2, (decimal)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (long)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					return;
-			}
-		}
 	}
 
 }

@@ -84,39 +84,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (long)parms[6]);
-					stmt.SetParameter(8, (long)parms[7]);
-					stmt.SetParameter(9, (long)parms[8]);
-					stmt.SetParameter(10, (long)parms[9]);
-					stmt.SetParameterDatetime(11, (DateTime)parms[10]);
-					stmt.SetParameter(12, (string)parms[11]);
-					stmt.SetParameter(13, (string)parms[12]);
-					stmt.SetParameter(14, (string)parms[13]);
-					stmt.SetParameter(15, (short)parms[14]);
-					stmt.SetParameter(16, (short)parms[15]);
-					stmt.SetParameter(17, (long)parms[16]);
-					return;
-			}
-		}
 	}
 
 }

@@ -135,23 +135,6 @@ namespace GeneXus.Programs
          {
          }
       }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
-                  stmt.SetParameter(4, (long)parms[3]);
-                  stmt.SetParameter(5, (DateTime)parms[4]);
-                  stmt.SetParameter(6, (short)parms[5]);
-                  return;
-         }
-      }
    }
 
 }

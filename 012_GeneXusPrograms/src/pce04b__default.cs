@@ -128,62 +128,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (decimal)parms[3]);
-					stmt.SetParameter(5, (decimal)parms[4]);
-					stmt.SetParameter(6, (short)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					return;
-				case 4 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					stmt.SetParameter(4, (decimal)parms[3]);
-					stmt.SetParameter(5, (decimal)parms[4]);
-					stmt.SetParameter(6, (decimal)parms[5]);
-					stmt.SetParameter(7, (decimal)parms[6]);
-					stmt.SetParameter(8, (decimal)parms[7]);
-					stmt.SetParameter(9, (decimal)parms[8]);
-					stmt.SetParameter(10, (short)parms[9]);
-					stmt.SetParameter(11, (decimal)parms[10]);
-					return;
-				case 5 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					stmt.SetParameter(4, (decimal)parms[3]);
-					stmt.SetParameter(5, (decimal)parms[4]);
-					stmt.SetParameter(6, (decimal)parms[5]);
-					stmt.SetParameter(7, (decimal)parms[6]);
-					stmt.SetParameter(8, (decimal)parms[7]);
-					stmt.SetParameter(9, (decimal)parms[8]);
-					stmt.SetParameter(10, (short)parms[9]);
-					stmt.SetParameter(11, (decimal)parms[10]);
-					return;
-			}
-		}
 	}
 
 }

@@ -96,40 +96,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 1 :
-					stmt.SetParameter(1, (DateTime)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (DateTime)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					return;
-				case 4 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (decimal)parms[1]);
-					stmt.SetParameter(3, (decimal)parms[2]);
-					stmt.SetParameter(4, (decimal)parms[3]);
-					stmt.SetParameter(5, (long)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (decimal)parms[6]);
-					stmt.SetParameter(8, (decimal)parms[7]);
-					stmt.SetParameter(9, (decimal)parms[8]);
-					stmt.SetParameter(10, (short)parms[9]);
-					stmt.SetParameter(11, (long)parms[10]);
-					return;
-			}
-		}
 	}
 
 }

@@ -239,40 +239,6 @@ namespace GeneXus.Programs {
                   return;
          }
       }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
-                  stmt.SetParameter(3, (long)parms[2]);
-                  return;
-               case 1 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
-                  return;
-               case 2 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
-                  return;
-               case 3 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
-                  stmt.SetParameter(4, (String)parms[3]);
-                  stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-                  stmt.SetParameterDatetime(6, (DateTime)parms[5]);
-                  stmt.SetParameter(7, (String)parms[6]);
-                  stmt.SetParameter(8, (String)parms[7]);
-                  return;
-         }
-      }
    }
 
 }

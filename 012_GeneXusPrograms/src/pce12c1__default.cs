@@ -68,52 +68,6 @@ namespace GeneXus.Programs {
 			}
 		}
 
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					return;
-				case 4 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					return;
-			}
-		}
 	}
 
 }

@@ -93,51 +93,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					stmt.SetParameter(6, (short)parms[5]);
-					stmt.SetParameter(7, (DateTime)parms[6]);
-					stmt.SetParameter(8, (int)parms[7]);
-					stmt.SetParameter(9, (string)parms[8]);
-					stmt.SetParameter(10, (string)parms[9]);
-					stmt.SetParameter(11, (string)parms[10]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameter(9, (short)parms[8]);
-					stmt.SetParameter(10, (int)parms[9]);
-					stmt.SetParameter(11, (long)parms[10]);
-					return;
-			}
-		}
 	}
 
 }

@@ -152,69 +152,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (decimal)parms[0]);
-					stmt.SetParameter(2, (decimal)parms[1]);
-					stmt.SetParameter(3, (decimal)parms[2]);
-					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameter(9, (short)parms[8]);
-					stmt.SetParameter(10, (long)parms[9]);
-					stmt.SetParameter(11, (short)parms[10]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (decimal)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (decimal)parms[5]);
-					stmt.SetParameter(7, (decimal)parms[6]);
-					stmt.SetParameterDatetime(8, (DateTime)parms[7]);
-					stmt.SetParameterDatetime(9, (DateTime)parms[8]);
-					stmt.SetParameter(10, (string)parms[9]);
-					stmt.SetParameter(11, (string)parms[10]);
-					return;
-				case 5 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					return;
-				case 6 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (decimal)parms[3]);
-					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-					stmt.SetParameterDatetime(6, (DateTime)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					return;
-				case 7 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					return;
-			}
-		}
 	}
 
 }

@@ -103,46 +103,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (int)parms[2]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (int)parms[2]);
-					stmt.SetParameter(4, (long)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (long)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (long)parms[6]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (decimal)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					stmt.SetParameter(6, (int)parms[5]);
-					stmt.SetParameter(7, (long)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					return;
-			}
-		}
 	}
 
 }

@@ -102,50 +102,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (int)parms[2]);
-					stmt.SetParameter(4, (long)parms[3]);
-					stmt.SetParameter(5, (long)parms[4]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (decimal)parms[0]);
-					stmt.SetParameter(2, (decimal)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					stmt.SetParameter(6, (int)parms[5]);
-					stmt.SetParameter(7, (long)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameter(9, (long)parms[8]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (int)parms[2]);
-					stmt.SetParameter(4, (long)parms[3]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (int)parms[2]);
-					stmt.SetParameter(4, (long)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (long)parms[5]);
-					stmt.SetParameter(7, (decimal)parms[6]);
-					stmt.SetParameter(8, (decimal)parms[7]);
-					stmt.SetParameter(9, (long)parms[8]);
-					return;
-			}
-		}
 	}
 
 }

@@ -119,40 +119,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 1 :
-					stmt.SetParameter(1, (long)parms[0]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (int)parms[1]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (long)parms[0]);
-					return;
-				case 4 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (int)parms[1]);
-					return;
-				case 6 :
-					stmt.SetParameter(1, (long)parms[0]);
-					return;
-				case 7 :
-					stmt.SetParameter(1, (long)parms[0]);
-					return;
-				case 8 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					return;
-			}
-		}
 	}
 
 }

@@ -70,34 +70,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (long)parms[3]);
-					stmt.SetParameter(5, (long)parms[4]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					return;
-			}
-		}
 	}
 
 }

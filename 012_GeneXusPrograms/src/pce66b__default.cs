@@ -128,64 +128,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (decimal)parms[3]);
-					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-					stmt.SetParameterDatetime(6, (DateTime)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					return;
-				case 4 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (int)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					stmt.SetParameter(6, (long)parms[5]);
-					stmt.SetParameter(7, (short)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameter(9, (string)parms[8]);
-					return;
-				case 5 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (long)parms[5]);
-					stmt.SetParameter(7, (int)parms[6]);
-					stmt.SetParameter(8, (int)parms[7]);
-					stmt.SetParameter(9, (short)parms[8]);
-					stmt.SetParameter(10, (string)parms[9]);
-					stmt.SetParameter(11, (string)parms[10]);
-					stmt.SetParameterDatetime(12, (DateTime)parms[11]);
-					stmt.SetParameterDatetime(13, (DateTime)parms[12]);
-					stmt.SetParameter(14, (int)parms[13]);
-					return;
-			}
-		}
 	}
 
 }

@@ -128,46 +128,6 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (int)parms[0]);
-					break;
-				case 1 :
-					stmt.SetParameter(1, (int)parms[0]);
-					break;
-				case 2 :
-					stmt.SetParameter(1, (int)parms[0]);
-					break;
-				case 3 :
-					stmt.SetParameter(1, (int)parms[0]);
-					break;
-				case 4 :
-					stmt.SetParameter(1, (int)parms[0]);
-					break;
-				case 5 :
-					stmt.SetParameter(1, (int)parms[0]);
-					break;
-				case 6 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					break;
-				case 7 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (int)parms[2]);
-					break;
-				case 8 :
-					stmt.SetParameter(1, (int)parms[0]);
-					break;
-			}
-		}
-
 	}
 
 }

@@ -163,60 +163,6 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (long)parms[0]);
-					break;
-				case 1 :
-					stmt.SetParameter(1, (long)parms[0]);
-					break;
-				case 2 :
-					stmt.SetParameter(1, (long)parms[0]);
-					break;
-				case 3 :
-					stmt.SetParameter(1, (long)parms[0]);
-					break;
-				case 4 :
-					stmt.SetParameter(1, (long)parms[0]);
-					break;
-				case 5 :
-					stmt.SetParameter(1, (long)parms[0]);
-					break;
-				case 6 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (int)parms[7]);
-					stmt.SetParameter(9, (int)parms[8]);
-					stmt.SetParameter(10, (string)parms[9]);
-					break;
-				case 7 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (int)parms[6]);
-					stmt.SetParameter(8, (int)parms[7]);
-					stmt.SetParameter(9, (string)parms[8]);
-					stmt.SetParameter(10, (long)parms[9]);
-					break;
-				case 8 :
-					stmt.SetParameter(1, (long)parms[0]);
-					break;
-			}
-		}
-
 	}
 
 }

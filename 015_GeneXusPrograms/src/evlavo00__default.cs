@@ -131,43 +131,6 @@ namespace GeneXus.Programs {
          }
       }
 
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 1 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (string)parms[2]);
-                  return;
-               case 3 :
-                  stmt.SetParameter(1, (DateTime)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  return;
-               case 4 :
-                  stmt.SetParameterDatetime(1, (DateTime)parms[0]);
-                  stmt.SetParameter(2, (DateTime)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
-                  stmt.SetParameter(4, (short)parms[3]);
-                  return;
-               case 5 :
-               case 7 :
-               case 9 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  return;
-               case 6 :
-                  stmt.SetParameter(1, (DateTime)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  return;
-               case 8 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  return;
-         }
-      }
-
    }
 
 }

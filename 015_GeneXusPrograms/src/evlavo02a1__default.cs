@@ -93,43 +93,5 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameterDatetime(2, (DateTime)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameterDatetime(7, (DateTime)parms[6]);
-					stmt.SetParameterDatetime(8, (DateTime)parms[7]);
-					stmt.SetParameter(9, (string)parms[8]);
-					stmt.SetParameter(10, (string)parms[9]);
-					stmt.SetParameter(11, (string)parms[10]);
-					stmt.SetParameter(12, (string)parms[11]);
-					stmt.SetParameter(13, (string)parms[12]);
-					stmt.SetParameter(14, (string)parms[13]);
-					stmt.SetParameterDatetime(15, (DateTime)parms[14]);
-					stmt.SetParameterDatetime(16, (DateTime)parms[15]);
-					stmt.SetParameter(17, (string)parms[16]);
-					stmt.SetParameter(18, (string)parms[17]);
-					stmt.SetParameter(19, (short)parms[18]);
-					stmt.SetParameter(20, (string)parms[19]);
-					stmt.SetParameterDatetime(21, (DateTime)parms[20]);
-					return;
-			}
-		}
 	}
 }

@@ -67,31 +67,5 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-					stmt.SetParameterDatetime(6, (DateTime)parms[5]);
-					stmt.SetParameter(7, (short)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					return;
-			}
-		}
 	}
 }

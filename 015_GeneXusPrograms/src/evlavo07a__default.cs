@@ -149,46 +149,6 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		/// <summary>
-		/// Parameters bind by position in the order the procedure passes its values.
-		/// </summary>
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-				case 3 :
-				case 4 :
-				case 5 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					return;
-				case 1 :
-				case 6 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-				case 7 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					return;
-				case 8 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					return;
-			}
-		}
-
 	}
 
 }

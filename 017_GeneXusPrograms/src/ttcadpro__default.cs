@@ -163,61 +163,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					return;
-				case 4 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					return;
-				case 5 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					return;
-				case 6 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					return;
-				case 7 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (long)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					return;
-				case 8 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					return;
-				case 9 :
-					stmt.SetParameter(1, (long)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					return;
-			}
-		}
 	}
 
 }

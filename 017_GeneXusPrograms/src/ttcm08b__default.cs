@@ -181,68 +181,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (string)parms[0]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (string)parms[0]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (string)parms[0]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (string)parms[0]);
-					return;
-				case 4 :
-					stmt.SetParameter(1, (string)parms[0]);
-					return;
-				case 5 :
-					stmt.SetParameter(1, (string)parms[0]);
-					return;
-				case 6 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (DateTime)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (decimal)parms[7]);
-					stmt.SetParameter(9, (string)parms[8]);
-					stmt.SetParameter(10, (decimal)parms[9]);
-					stmt.SetParameter(11, (decimal)parms[10]);
-					stmt.SetParameter(12, (decimal)parms[11]);
-					stmt.SetParameter(13, (decimal)parms[12]);
-					stmt.SetParameter(14, (decimal)parms[13]);
-					return;
-				case 7 :
-					stmt.SetParameter(1, (DateTime)parms[0]);
-					stmt.SetParameter(2, (DateTime)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (decimal)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameter(9, (decimal)parms[8]);
-					stmt.SetParameter(10, (decimal)parms[9]);
-					stmt.SetParameter(11, (decimal)parms[10]);
-					stmt.SetParameter(12, (decimal)parms[11]);
-					stmt.SetParameter(13, (decimal)parms[12]);
-					stmt.SetParameter(14, (string)parms[13]);
-					return;
-				case 8 :
-					stmt.SetParameter(1, (string)parms[0]);
-					return;
-			}
-		}
 	}
 
 }

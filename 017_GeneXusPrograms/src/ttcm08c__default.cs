@@ -124,38 +124,6 @@ namespace GeneXus.Programs
 			}
 		}
 
-		public void setParameters( int cursor ,
-                                           IFieldSetter stmt ,
-                                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-					case 1 :
-					case 2 :
-					case 3 :
-					case 4 :
-					case 5 :
-					case 8 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					return;
-					case 6 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					return;
-					case 7 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					return;
-					case 9 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-			}
-		}
-
 	}
 
 }

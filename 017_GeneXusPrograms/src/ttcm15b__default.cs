@@ -156,61 +156,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-				case 4 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-				case 5 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-				case 6 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (short)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameter(9, (string)parms[8]);
-					return;
-				case 7 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (short)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameter(9, (short)parms[8]);
-					return;
-				case 8 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-				case 9 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-			}
-		}
 	}
 
 }

@@ -245,16 +245,6 @@ namespace GeneXus.Programs {
          }
       }
 
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         for ( int i = 0 ; i < parms.Length ; i++ )
-         {
-            stmt.SetParameter(i+1, parms[i]);
-         }
-      }
-
    }
 
 }

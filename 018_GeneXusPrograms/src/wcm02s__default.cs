@@ -45,16 +45,6 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		public void setParameters( int cursor ,IFieldSetter stmt ,Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (string)parms[0]);
-					return;
-			}
-		}
-
 	}
 
 }

@@ -49,19 +49,6 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		public void setParameters( int cursor ,
-                                        IFieldSetter stmt ,
-                                        Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (string)parms[1]);
-						return;
-			}
-		}
-
 		public wcm03b__default(): base()
 		{
 		}

@@ -56,13 +56,6 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		public void setParameters( int cursor ,IFieldSetter stmt ,Object[] parms )
-		{
-			switch ( cursor )
-			{
-			}
-		}
-
 	}
 
 }

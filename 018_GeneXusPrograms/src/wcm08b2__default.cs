@@ -49,19 +49,6 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		public void setParameters( int cursor ,IFieldSetter stmt ,Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (int)parms[1]);
-					stmt.SetParameter(3, (int)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					return;
-			}
-		}
-
 	}
 
 }

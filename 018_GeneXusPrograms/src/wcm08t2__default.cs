@@ -71,23 +71,6 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		public void setParameters( int cursor ,
-                                        IFieldSetter stmt ,
-                                        Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 1 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (string)parms[1]);
-						return;
-					case 2 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (short)parms[1]);
-						return;
-			}
-		}
-
 		public wcm08t2__default(): base()
 		{
 		}

@@ -44,15 +44,6 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		public void setParameters( int cursor ,
-                                        IFieldSetter stmt ,
-                                        Object[] parms )
-		{
-			switch ( cursor )
-			{
-			}
-		}
-
 		public wcm0b__default(): base()
 		{
 		}

@@ -95,32 +95,5 @@ namespace GeneXus.Programs
                   return;
          }
       }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (long)parms[2]);
-                  stmt.SetParameter(4, (decimal)parms[3]);
-                  stmt.SetParameter(5, (decimal)parms[4]);
-                  stmt.SetParameter(6, (decimal)parms[5]);
-                  stmt.SetParameterDatetime(7, (DateTime)parms[6]);
-                  stmt.SetParameterDatetime(8, (DateTime)parms[7]);
-                  stmt.SetParameter(9, (string)parms[8]);
-                  return;
-               case 1 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  return;
-               case 2 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  return;
-         }
-      }
    }
 }

@@ -134,31 +134,5 @@ namespace GeneXus.Programs {
 		{
 			((int[]) buf[0])[0] = rslt.getInt(1);
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					break;
-				case 1 :
-					stmt.SetParameter(1, (int)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-					break;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					break;
-			}
-		}
 	}
 }

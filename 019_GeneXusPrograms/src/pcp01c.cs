@@ -98,14 +98,5 @@ namespace GeneXus.Programs {
 		{
 			((long[]) buf[0])[0] = rslt.getLong(1);
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			stmt.SetParameter(1, (short)parms[0]);
-			stmt.SetParameter(2, (string)parms[1]);
-			stmt.SetParameter(3, (long)parms[2]);
-		}
 	}
 }

@@ -104,17 +104,5 @@ namespace GeneXus.Programs {
 		{
 			((int[]) buf[0])[0] = rslt.getInt(1);
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			stmt.SetParameter(1, (short)parms[0]);
-			stmt.SetParameter(2, (short)parms[1]);
-			stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-			stmt.SetParameter(4, (int)parms[3]);
-			stmt.SetParameter(5, (long)parms[4]);
-			stmt.SetParameter(6, (int)parms[5]);
-		}
 	}
 }

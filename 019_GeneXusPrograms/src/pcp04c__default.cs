@@ -86,45 +86,5 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                          IFieldSetter stmt ,
-		                          Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					stmt.SetParameter(6, (long)parms[5]);
-					stmt.SetParameter(7, (decimal)parms[6]);
-					stmt.SetParameter(8, (decimal)parms[7]);
-					stmt.SetParameter(9, (string)parms[8]);
-					stmt.SetParameter(10, (int)parms[9]);
-					stmt.SetParameter(11, (string)parms[10]);
-					stmt.SetParameter(12, (short)parms[11]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					return;
-			}
-		}
 	}
 }

@@ -139,14 +139,5 @@ namespace GeneXus.Programs {
 		                        Object[] buf )
 		{
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			stmt.SetParameter(1, (short)parms[0]);
-			stmt.SetParameter(2, (short)parms[1]);
-			stmt.SetParameter(3, (int)parms[2]);
-		}
 	}
 }

@@ -93,12 +93,5 @@ namespace GeneXus.Programs {
 		{
 			((long[]) buf[0])[0] = rslt.getLong(1);
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			stmt.SetParameter(1, (short)parms[0]);
-		}
 	}
 }

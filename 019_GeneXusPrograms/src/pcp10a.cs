@@ -97,16 +97,5 @@ namespace GeneXus.Programs {
 		                        Object[] buf )
 		{
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			stmt.SetParameter(1, (short)parms[0]);
-			stmt.SetParameter(2, (short)parms[1]);
-			stmt.SetParameter(3, (short)parms[2]);
-			stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-			stmt.SetParameter(5, (int)parms[4]);
-		}
 	}
 }

@@ -103,17 +103,5 @@ namespace GeneXus.Programs {
 		                        Object[] buf )
 		{
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			stmt.SetParameter(1, (decimal)parms[0]);
-			stmt.SetParameter(2, (short)parms[1]);
-			stmt.SetParameter(3, (short)parms[2]);
-			stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-			stmt.SetParameter(5, (int)parms[4]);
-			stmt.SetParameter(6, (int)parms[5]);
-		}
 	}
 }

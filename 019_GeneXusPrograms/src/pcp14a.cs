@@ -98,19 +98,5 @@ namespace GeneXus.Programs {
 		                        Object[] buf )
 		{
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			stmt.SetParameter(1, (short)parms[0]);
-			stmt.SetParameter(2, (short)parms[1]);
-			stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-			stmt.SetParameter(4, (int)parms[3]);
-			stmt.SetParameter(5, (short)parms[4]);
-			stmt.SetParameter(6, (short)parms[5]);
-			stmt.SetParameterDatetime(7, (DateTime)parms[6]);
-			stmt.SetParameter(8, (int)parms[7]);
-		}
 	}
 }

@@ -43,14 +43,5 @@ namespace GeneXus.Programs {
 			((short[]) buf[5])[0] = rslt.getShort(6);
 			((string[]) buf[6])[0] = rslt.getString(7, 3);
 		}
-
-		public void setParameters( int cursor , IFieldSetter stmt , Object[] parms )
-		{
-			stmt.SetParameter(1, (short)parms[0]);
-			stmt.SetParameter(2, (short)parms[1]);
-			stmt.SetParameter(3, (long)parms[2]);
-			stmt.SetParameter(4, (DateTime)parms[3]);
-			stmt.SetParameter(5, (int)parms[4]);
-		}
 	}
 }

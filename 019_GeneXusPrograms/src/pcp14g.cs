@@ -124,29 +124,5 @@ namespace GeneXus.Programs {
                return;
          }
       }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-            case 0 :
-               stmt.SetParameter(1, (short)parms[0]);
-               stmt.SetParameter(2, (short)parms[1]);
-               stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-               stmt.SetParameter(4, (int)parms[3]);
-               return;
-            case 1 :
-               stmt.SetParameter(1, (decimal)parms[0]);
-               stmt.SetParameter(2, (short)parms[1]);
-               stmt.SetParameter(3, (short)parms[2]);
-               stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-               stmt.SetParameter(5, (int)parms[4]);
-               stmt.SetParameter(6, (int)parms[5]);
-               stmt.SetParameter(7, (long)parms[6]);
-               return;
-         }
-      }
    }
 }

@@ -56,29 +56,5 @@ namespace GeneXus.Programs {
 			{
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                          IFieldSetter stmt ,
-		                          Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					stmt.SetParameter(6, (short)parms[5]);
-					return;
-			}
-		}
 	}
 }

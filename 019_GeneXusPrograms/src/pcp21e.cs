@@ -126,25 +126,5 @@ namespace GeneXus.Programs {
 		                        Object[] buf )
 		{
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-					stmt.SetParameterDatetime(6, (DateTime)parms[5]);
-					stmt.SetParameter(7, (short)parms[6]);
-					stmt.SetParameter(8, (short)parms[7]);
-					stmt.SetParameter(9, (short)parms[8]);
-					return;
-			}
-		}
 	}
 }

@@ -90,32 +90,5 @@ namespace GeneXus.Programs
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameterDatetime(2, (DateTime)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					stmt.SetParameter(6, (short)parms[5]);
-					stmt.SetParameter(7, (short)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameter(9, (short)parms[8]);
-					stmt.SetParameter(10, (short)parms[9]);
-					stmt.SetParameter(11, (int)parms[10]);
-					stmt.SetParameter(12, (int)parms[11]);
-					stmt.SetParameterDatetime(13, (DateTime)parms[12]);
-					return;
-			}
-		}
 	}
 }

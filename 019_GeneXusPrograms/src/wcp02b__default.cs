@@ -128,34 +128,5 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                          IFieldSetter stmt ,
-		                          Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameterDatetime(2, (DateTime)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					stmt.SetParameter(6, (short)parms[5]);
-					stmt.SetParameter(7, (short)parms[6]);
-					stmt.SetParameter(8, (short)parms[7]);
-					stmt.SetParameter(9, (short)parms[8]);
-					stmt.SetParameter(10, (string)parms[9]);
-					stmt.SetParameter(11, (string)parms[10]);
-					stmt.SetParameter(12, (string)parms[11]);
-					stmt.SetParameter(13, (string)parms[12]);
-					stmt.SetParameterDatetime(14, (DateTime)parms[13]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					return;
-			}
-		}
 	}
 }

@@ -430,24 +430,6 @@ namespace GeneXus.Programs
          }
       }
 
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
-                  stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-                  stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-                  stmt.SetParameter(6, (short)parms[5]);
-                  stmt.SetParameter(7, (short)parms[6]);
-                  return;
-         }
-      }
-
    }
 
 }

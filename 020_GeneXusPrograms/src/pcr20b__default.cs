@@ -71,30 +71,5 @@ namespace GeneXus.Programs
 						return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-								   IFieldSetter stmt ,
-								   Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (short)parms[1]);
-						stmt.SetParameter(3, (DateTime)parms[2]);
-						stmt.SetParameter(4, (int)parms[3]);
-						return;
-					case 1 :
-						stmt.SetParameter(1, (long)parms[0]);
-						stmt.SetParameter(2, (DateTime)parms[1]);
-						stmt.SetParameter(3, (string)parms[2]);
-						stmt.SetParameter(4, (string)parms[3]);
-						stmt.SetParameter(5, (short)parms[4]);
-						stmt.SetParameter(6, (short)parms[5]);
-						stmt.SetParameter(7, (DateTime)parms[6]);
-						stmt.SetParameter(8, (int)parms[7]);
-						return;
-			}
-		}
 	}
 }

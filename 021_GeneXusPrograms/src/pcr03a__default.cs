@@ -94,31 +94,6 @@ namespace GeneXus.Programs {
 			}
 		}
 
-		public void setParameters( int cursor ,
-                                        IFieldSetter stmt ,
-                                        Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (short)parms[1]);
-						return;
-					case 1 :
-					case 2 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (short)parms[1]);
-						stmt.SetParameter(3, (short)parms[2]);
-						return;
-					case 3 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (short)parms[1]);
-						stmt.SetParameter(3, (short)parms[2]);
-						stmt.SetParameter(4, (short)parms[3]);
-						return;
-			}
-		}
-
 		public pcr03a__default(): base()
 		{
 		}

@@ -217,57 +217,5 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					return;
-				case 4 :
-					stmt.SetParameterDatetime(1, (DateTime)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-					stmt.SetParameter(6, (int)parms[5]);
-					stmt.SetParameterDatetime(7, (DateTime)parms[6]);
-					stmt.SetParameter(8, (int)parms[7]);
-					return;
-				case 5 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					return;
-				case 6 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					return;
-			}
-		}
 	}
 }

@@ -45,21 +45,5 @@ namespace GeneXus.Programs
 								Object[] buf )
 		{
 		}
-
-		public void setParameters( int cursor ,
-								   IFieldSetter stmt ,
-								   Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-						stmt.SetParameter(1, (string)parms[0]);
-						stmt.SetParameter(2, (string)parms[1]);
-						stmt.SetParameter(3, (string)parms[2]);
-						stmt.SetParameter(4, (short)parms[3]);
-						stmt.SetParameter(5, (long)parms[4]);
-						return;
-			}
-		}
 	}
 }

@@ -119,44 +119,5 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (decimal)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					stmt.SetParameter(6, (short)parms[5]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (int)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					return;
-				case 4 :
-					stmt.SetParameterDatetime(1, (DateTime)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					stmt.SetParameter(6, (short)parms[5]);
-					return;
-			}
-		}
 	}
 }

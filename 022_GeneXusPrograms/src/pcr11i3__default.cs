@@ -111,38 +111,5 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameterDatetime(2, (DateTime)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (string)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (short)parms[6]);
-					stmt.SetParameter(8, (short)parms[7]);
-					stmt.SetParameterDatetime(9, (DateTime)parms[8]);
-					stmt.SetParameter(10, (int)parms[9]);
-					stmt.SetParameter(11, (short)parms[10]);
-					stmt.SetParameterDatetime(12, (DateTime)parms[11]);
-					stmt.SetParameter(13, (decimal)parms[12]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameterDatetime(2, (DateTime)parms[1]);
-					return;
-			}
-		}
 	}
 }

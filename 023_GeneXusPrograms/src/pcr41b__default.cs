@@ -88,26 +88,5 @@ namespace GeneXus.Programs
 						return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-								   IFieldSetter stmt ,
-								   Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 1 :
-					case 2 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (long)parms[1]);
-						return;
-					case 0 :
-					case 3 :
-					case 4 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (long)parms[1]);
-						stmt.SetParameter(3, (short)parms[2]);
-						return;
-			}
-		}
 	}
 }

@@ -166,40 +166,5 @@ namespace GeneXus.Programs {
 			Object[] buf )
 		{
 		}
-
-		public void setParameters( int cursor ,
-			IFieldSetter stmt ,
-			Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (long)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (decimal)parms[6]);
-					stmt.SetParameter(8, (decimal)parms[7]);
-					stmt.SetParameter(9, (decimal)parms[8]);
-					stmt.SetParameter(10, (decimal)parms[9]);
-					stmt.SetParameter(11, (decimal)parms[10]);
-					return;
-					case 1 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (decimal)parms[1]);
-					stmt.SetParameter(3, (decimal)parms[2]);
-					stmt.SetParameter(4, (decimal)parms[3]);
-					stmt.SetParameter(5, (decimal)parms[4]);
-					stmt.SetParameter(6, (decimal)parms[5]);
-					stmt.SetParameter(7, (short)parms[6]);
-					stmt.SetParameter(8, (short)parms[7]);
-					stmt.SetParameterDatetime(9, (DateTime)parms[8]);
-					stmt.SetParameter(10, (short)parms[9]);
-					stmt.SetParameter(11, (long)parms[10]);
-					return;
-			}
-		}
 	}
 }

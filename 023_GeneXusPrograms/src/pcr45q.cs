@@ -141,22 +141,5 @@ namespace GeneXus.Programs {
 			Object[] buf )
 		{
 		}
-
-		public void setParameters( int cursor ,
-			IFieldSetter stmt ,
-			Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameterDatetime(2, (DateTime)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					stmt.SetParameterDatetime(6, (DateTime)parms[5]);
-					return;
-			}
-		}
 	}
 }

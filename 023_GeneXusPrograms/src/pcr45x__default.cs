@@ -104,49 +104,5 @@ namespace GeneXus.Programs
 						return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-								   IFieldSetter stmt ,
-								   Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (long)parms[1]);
-						return;
-					case 1 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (short)parms[1]);
-						stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-						stmt.SetParameter(4, (int)parms[3]);
-						stmt.SetParameter(5, (short)parms[4]);
-						return;
-					case 2 :
-						stmt.SetParameter(1, (string)parms[0]);
-						stmt.SetParameter(2, (short)parms[1]);
-						stmt.SetParameter(3, (short)parms[2]);
-						stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-						stmt.SetParameter(5, (short)parms[4]);
-						stmt.SetParameter(6, (long)parms[5]);
-						stmt.SetParameter(7, (long)parms[6]);
-						stmt.SetParameter(8, (short)parms[7]);
-						return;
-					case 3 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (short)parms[1]);
-						stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-						stmt.SetParameter(4, (short)parms[3]);
-						stmt.SetParameter(5, (long)parms[4]);
-						stmt.SetParameter(6, (long)parms[5]);
-						stmt.SetParameter(7, (short)parms[6]);
-						stmt.SetParameter(8, (string)parms[7]);
-						stmt.SetParameter(9, (string)parms[8]);
-						stmt.SetParameter(10, (string)parms[9]);
-						stmt.SetParameterDatetime(11, (DateTime)parms[10]);
-						stmt.SetParameter(12, (long)parms[11]);
-						return;
-			}
-		}
 	}
 }

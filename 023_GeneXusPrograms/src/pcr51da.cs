@@ -117,19 +117,5 @@ namespace GeneXus.Programs {
 
          }
       }
-
-      public void setParameters( int cursor , IFieldSetter stmt , Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (decimal)parms[0]);
-                  stmt.SetParameter(2, (decimal)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
-                  stmt.SetParameter(4, (short)parms[3]);
-                  stmt.SetParameter(5, (long)parms[4]);
-                  return;
-         }
-      }
    }
 }

@@ -80,18 +80,6 @@ namespace GeneXus.Programs {
 		{
 		}
 
-		public void setParameters( int cursor ,
-								   IFieldSetter stmt ,
-								   Object[] parms )
-		{
-			stmt.SetParameter(1, (string)parms[0]);
-			stmt.SetParameter(2, (string)parms[1]);
-			stmt.SetParameter(3, (DateTime)parms[2]);
-			stmt.SetParameter(4, (string)parms[3]);
-			stmt.SetParameter(5, (short)parms[4]);
-			stmt.SetParameter(6, (long)parms[5]);
-		}
-
 	}
 
 }

@@ -56,14 +56,6 @@ namespace GeneXus.Programs {
 			aP2_CRCliDPA=this.AV10CRCliDPA;
 		}
 
-		public System.DateTime executeUdp( ref short aP0_CMEmpCod ,
-		                                   ref long aP1_CRMov3CodC )
-		{
-			DateTime aP2_CRCliDPA = DateTime.MinValue;
-			execute(ref aP0_CMEmpCod, ref aP1_CRMov3CodC, ref aP2_CRCliDPA);
-			return aP2_CRCliDPA ;
-		}
-
 		void executePrivate( )
 		{
 			AV10CRCliDPA = DateTime.MinValue;
@@ -145,19 +137,6 @@ namespace GeneXus.Programs {
 			{
 					case 0 :
 					((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
-					return;
-			}
-		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-					case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
 					return;
 			}
 		}

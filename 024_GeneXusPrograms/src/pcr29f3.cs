@@ -59,13 +59,5 @@ namespace GeneXus.Programs {
       {
          ((decimal[]) buf[0])[0] = rslt.getDecimal(1);
       }
-
-      public void setParameters( int cursor , IFieldSetter stmt , Object[] parms )
-      {
-         stmt.SetParameter(1, (short)parms[0]);
-         stmt.SetParameter(2, (short)parms[1]);
-         stmt.SetParameter(3, (long)parms[2]);
-         stmt.SetParameter(4, (long)parms[3]);
-      }
    }
 }

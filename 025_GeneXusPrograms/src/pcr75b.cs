@@ -91,15 +91,5 @@ namespace GeneXus.Programs {
 			((decimal[]) buf[0])[0] = rslt.getDecimal(1);
 			((bool[]) buf[1])[0] = rslt.wasNull(1);
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			stmt.SetParameter(1, (short)parms[0]);
-			stmt.SetParameter(2, (short)parms[1]);
-			stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-			stmt.SetParameter(4, (short)parms[3]);
-		}
 	}
 }

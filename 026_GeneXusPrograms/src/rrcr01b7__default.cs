@@ -156,60 +156,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (int)parms[1]);
-					stmt.SetParameter(3, (int)parms[2]);
-					stmt.SetParameter(4, (int)parms[3]);
-					stmt.SetParameter(5, (int)parms[4]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					stmt.SetParameter(6, (long)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameter(9, (string)parms[8]);
-					stmt.SetParameter(10, (string)parms[9]);
-					stmt.SetParameter(11, (short)parms[10]);
-					stmt.SetParameter(12, (string)parms[11]);
-					stmt.SetParameter(13, (short)parms[12]);
-					stmt.SetParameter(14, (short)parms[13]);
-					stmt.SetParameter(15, (string)parms[14]);
-					stmt.SetParameter(16, (int)parms[15]);
-					stmt.SetParameter(17, (string)parms[16]);
-					stmt.SetParameter(18, (string)parms[17]);
-					stmt.SetParameter(19, (DateTime)parms[18]);
-					stmt.SetParameter(20, (DateTime)parms[19]);
-					stmt.SetParameter(21, (string)parms[20]);
-					stmt.SetParameter(22, (string)parms[21]);
-					stmt.SetParameter(23, (string)parms[22]);
-					stmt.SetParameter(24, (decimal)parms[23]);
-					stmt.SetParameter(25, (decimal)parms[24]);
-					stmt.SetParameter(26, (decimal)parms[25]);
-					stmt.SetParameter(27, (int)parms[26]);
-					stmt.SetParameter(28, (int)parms[27]);
-					stmt.SetParameter(29, (short)parms[28]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (int)parms[1]);
-					return;
-			}
-		}
 	}
 
 }

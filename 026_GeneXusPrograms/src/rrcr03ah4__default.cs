@@ -90,37 +90,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					stmt.SetParameter(6, (decimal)parms[5]);
-					stmt.SetParameter(7, (short)parms[6]);
-					stmt.SetParameter(8, (short)parms[7]);
-					stmt.SetParameter(9, (string)parms[8]);
-					stmt.SetParameter(10, (short)parms[9]);
-					stmt.SetParameterDatetime(11, (DateTime)parms[10]);
-					stmt.SetParameter(12, (string)parms[11]);
-					stmt.SetParameter(13, (int)parms[12]);
-					stmt.SetParameter(14, (string)parms[13]);
-					stmt.SetParameter(15, (int)parms[14]);
-					stmt.SetParameter(16, (short)parms[15]);
-					return;
-			}
-		}
 	}
 
 }

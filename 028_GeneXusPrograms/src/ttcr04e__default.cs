@@ -101,14 +101,5 @@ namespace GeneXus.Programs {
             else ((String[]) buf[i])[0] = rslt.getVarchar(i+1);
          }
       }
-
-      /// <summary>The parameters in the order the class passes them, each bound as it is.</summary>
-      public void setParameters( int cursor , IFieldSetter stmt , Object[] parms )
-      {
-         for ( int i = 0 ; i < parms.Length ; i++ )
-         {
-            stmt.SetParameter(i+1, parms[i]);
-         }
-      }
    }
 }

@@ -375,17 +375,6 @@ namespace GeneXus.Programs {
                return;
          }
       }
-
-      public void setParameters( int cursor , IFieldSetter stmt , Object[] parms )
-      {
-         switch ( cursor )
-         {
-            case 0 :
-               stmt.SetParameter(1, (short)parms[0]);
-               stmt.SetParameter(2, (long)parms[1]);
-               return;
-         }
-      }
    }
 
    /// <summary>A line of wce02bm4's grid: CEPCNCor, CEPCNNro, CEPCNIDE, CEPCNCodBar.</summary>

@@ -94,30 +94,5 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (string)parms[7]);
-					stmt.SetParameterDatetime(9, (DateTime)parms[8]);
-					stmt.SetParameterDatetime(10, (DateTime)parms[9]);
-					stmt.SetParameter(11, (int)parms[10]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					return;
-			}
-		}
 	}
 }

@@ -64,31 +64,6 @@ namespace GeneXus.Programs {
          onMessage((short)cursor, rslt, buf);
       }
 
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (DateTime)parms[2]);
-                  stmt.SetParameter(4, (long)parms[3]);
-                  stmt.SetParameter(5, (short)parms[4]);
-                  stmt.SetParameter(6, (DateTime)parms[5]);
-                  break;
-               // The panel passes the sale's key, the client's null flag and code, its own client and the pcr70f
-               // class; the sum is the sale's, by its key.
-               case 1 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (DateTime)parms[2]);
-                  stmt.SetParameter(4, (int)parms[3]);
-                  break;
-         }
-      }
-
    }
 
 }

@@ -133,59 +133,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (short)parms[5]);
-					stmt.SetParameter(7, (short)parms[6]);
-					stmt.SetParameter(8, (int)parms[7]);
-					stmt.SetParameter(9, (int)parms[8]);
-					stmt.SetParameter(10, (string)parms[9]);
-					stmt.SetParameter(11, (int)parms[10]);
-					stmt.SetParameter(12, (int)parms[11]);
-					stmt.SetParameter(13, (string)parms[12]);
-					stmt.SetParameter(14, (string)parms[13]);
-					stmt.SetParameter(15, (long)parms[14]);
-					stmt.SetParameter(16, (short)parms[15]);
-					stmt.SetParameter(17, (long)parms[16]);
-					stmt.SetParameter(18, (short)parms[17]);
-					stmt.SetParameter(19, (string)parms[18]);
-					stmt.SetParameter(20, (short)parms[19]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					stmt.SetParameter(4, (DateTime)parms[3]);
-					stmt.SetParameter(5, (string)parms[4]);
-					stmt.SetParameter(6, (short)parms[5]);
-					stmt.SetParameter(7, (short)parms[6]);
-					stmt.SetParameter(8, (int)parms[7]);
-					stmt.SetParameter(9, (int)parms[8]);
-					stmt.SetParameter(10, (string)parms[9]);
-					stmt.SetParameter(11, (int)parms[10]);
-					stmt.SetParameter(12, (int)parms[11]);
-					stmt.SetParameter(13, (string)parms[12]);
-					stmt.SetParameter(14, (string)parms[13]);
-					stmt.SetParameter(15, (long)parms[14]);
-					stmt.SetParameter(16, (short)parms[15]);
-					stmt.SetParameter(17, (long)parms[16]);
-					stmt.SetParameter(18, (short)parms[17]);
-					stmt.SetParameter(19, (string)parms[18]);
-					stmt.SetParameter(20, (short)parms[19]);
-					return;
-			}
-		}
 	}
 
 }

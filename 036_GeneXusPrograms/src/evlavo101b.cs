@@ -114,19 +114,6 @@ namespace GeneXus.Programs {
          }
       }
 
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
-                  return;
-         }
-      }
-
       public override string getDataStoreName( )
       {
          return "FENDARA";

@@ -128,19 +128,6 @@ namespace GeneXus.Programs {
          }
       }
 
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (int)parms[0]);
-                  stmt.SetParameter(2, (String)parms[1]);
-                  return;
-         }
-      }
-
       public override string getDataStoreName( )
       {
          return "FENDARA";

@@ -34,10 +34,6 @@ namespace GeneXus.Programs {
          IsMain = false;
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref short aP1_FilCod ,
                            ref string aP2_CMEmpNomFa ,
@@ -157,19 +153,6 @@ namespace GeneXus.Programs {
                case 0 :
                   ((string[]) buf[0])[0] = rslt.getVarchar(1) ;
                   ((string[]) buf[1])[0] = rslt.getString(2, 40) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
                   return;
          }
       }

@@ -38,10 +38,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_CMEmpCod ,
                            ref short aP1_FilCod ,
                            ref string aP2_CMEmpNomFa ,
@@ -168,23 +164,6 @@ new Object[] {
       {
          switch ( cursor )
          {
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (long)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
-                  stmt.SetParameter(4, (string)parms[3]);
-                  stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-                  stmt.SetParameterDatetime(6, (DateTime)parms[5]);
-                  return;
          }
       }
 

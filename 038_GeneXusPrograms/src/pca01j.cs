@@ -38,10 +38,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_CMEmpCod ,
                            ref long aP1_CMAgeCliCod ,
                            ref long aP2_CMAgeCaSUS )
@@ -181,24 +177,6 @@ new Object[] {
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
                   ((short[]) buf[1])[0] = rslt.getShort(2) ;
                   ((long[]) buf[2])[0] = rslt.getLong(3) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
-                  return;
-               case 1 :
-                  stmt.SetParameter(1, (long)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (long)parms[2]);
                   return;
          }
       }

@@ -36,10 +36,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref short aP1_Fil_Ini ,
                            ref short aP2_Fil_Fim ,
@@ -173,22 +169,6 @@ namespace GeneXus.Programs {
                   ((short[]) buf[0])[0] = rslt.getShort(1);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
                   ((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
-                  stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-                  stmt.SetParameter(5, (string)parms[4]);
                   return;
          }
       }

@@ -257,28 +257,6 @@ namespace GeneXus.Programs {
          }
       }
 
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
-                  return;
-               case 1 :
-                  stmt.SetParameter(1, (string)parms[0]);
-                  stmt.SetParameter(2, (string)parms[1]);
-                  stmt.SetParameter(3, (string)parms[2]);
-                  stmt.SetParameter(4, (string)parms[3]);
-                  stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-                  stmt.SetParameter(6, (short)parms[5]);
-                  stmt.SetParameter(7, (long)parms[6]);
-                  return;
-         }
-      }
-
    }
 
 }

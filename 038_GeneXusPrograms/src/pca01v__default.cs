@@ -103,58 +103,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (string)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (long)parms[2]);
-					return;
-				case 2 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-					return;
-				case 3 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (string)parms[2]);
-					stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-					stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-					stmt.SetParameter(6, (string)parms[5]);
-					stmt.SetParameter(7, (string)parms[6]);
-					stmt.SetParameter(8, (long)parms[7]);
-					stmt.SetParameter(9, (string)parms[8]);
-					stmt.SetParameter(10, (short)parms[9]);
-					stmt.SetParameter(11, (string)parms[10]);
-					stmt.SetParameter(12, (string)parms[11]);
-					stmt.SetParameter(13, (string)parms[12]);
-					stmt.SetParameter(14, (short)parms[13]);
-					stmt.SetParameter(15, (long)parms[14]);
-					stmt.SetParameter(16, (int)parms[15]);
-					stmt.SetParameter(17, (string)parms[16]);
-					stmt.SetParameter(18, (string)parms[17]);
-					stmt.SetParameter(19, (DateTime)parms[18]);
-					stmt.SetParameter(20, (string)parms[19]);
-					stmt.SetParameter(21, (DateTime)parms[20]);
-					stmt.SetParameter(22, (string)parms[21]);
-					stmt.SetParameter(23, (DateTime)parms[22]);
-					stmt.SetParameter(24, (string)parms[23]);
-					stmt.SetParameter(25, (string)parms[24]);
-					return;
-			}
-		}
 	}
 
 }

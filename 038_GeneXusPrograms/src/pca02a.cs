@@ -37,10 +37,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_CMEmpCod ,
                            ref short[] aP1_V_Codigo ,
                            ref string[] aP2_V_Desc )
@@ -158,18 +154,6 @@ new Object[] {
                case 0 :
                   ((short[]) buf[0])[0] = rslt.getShort(1) ;
                   ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
                   return;
          }
       }

@@ -37,10 +37,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref short aP1_FilCod ,
                            ref string aP2_CMAgeUsu ,
@@ -151,22 +147,6 @@ namespace GeneXus.Programs {
       {
          switch ( cursor )
          {
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (string)parms[2]);
-                  stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-                  stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-                  return;
          }
       }
 

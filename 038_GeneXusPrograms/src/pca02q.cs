@@ -36,10 +36,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_CMEmpCod ,
                            ref short aP1_CMFilCod ,
                            ref string aP2_CMAgeUsu ,
@@ -166,23 +162,6 @@ new Object[] {
          {
                case 0 :
                   ((short[]) buf[0])[0] = rslt.getShort(1) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (string)parms[2]);
-                  stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-                  stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-                  stmt.SetParameter(6, (string)parms[5]);
                   return;
          }
       }

@@ -37,15 +37,6 @@ namespace GeneXus.Programs {
 			{
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-			}
-		}
 	}
 
 }

@@ -36,10 +36,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref short aP1_CMFilCod ,
                            ref string aP2_CMAgeUsu ,
@@ -158,21 +154,6 @@ namespace GeneXus.Programs {
          {
                case 0 :
                   ((int[]) buf[0])[0] = rslt.getInt(1);
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-                  stmt.SetParameter(4, (long)parms[3]);
                   return;
          }
       }

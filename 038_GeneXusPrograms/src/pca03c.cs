@@ -36,10 +36,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_CMEmpCod ,
                            ref short aP1_CMFilCod ,
                            ref DateTime aP2_CMAgeDta ,
@@ -141,21 +137,6 @@ namespace GeneXus.Programs {
       {
          switch ( cursor )
          {
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-                  stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-                  return;
          }
       }
 

@@ -37,10 +37,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref short aP1_FilIni ,
                            ref short aP2_FilFin ,
@@ -201,26 +197,6 @@ new Object[] {
                   ((short[]) buf[3])[0] = rslt.getShort(4) ;
                   ((short[]) buf[4])[0] = rslt.getShort(5) ;
                   ((short[]) buf[5])[0] = rslt.getShort(6) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameterDatetime(2, (DateTime)parms[1]);
-                  stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-                  stmt.SetParameter(4, (int)parms[3]);
-                  stmt.SetParameter(5, (int)parms[4]);
-                  stmt.SetParameter(6, (short)parms[5]);
-                  stmt.SetParameter(7, (short)parms[6]);
-                  stmt.SetParameter(8, (short)parms[7]);
-                  stmt.SetParameter(9, (short)parms[8]);
                   return;
          }
       }

@@ -36,10 +36,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref int aP1_CFFunCod ,
                            ref DateTime aP2_CFFuQDta ,
@@ -141,21 +137,6 @@ new Object[] {
       {
          switch ( cursor )
          {
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
-                  stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-                  stmt.SetParameter(4, (short)parms[3]);
-                  return;
          }
       }
 

@@ -37,10 +37,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref int aP1_CRCloNroLct ,
                            ref long aP2_CFDes2CliCod )
@@ -147,19 +143,6 @@ new Object[] {
          {
                case 0 :
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (int)parms[1]);
                   return;
          }
       }

@@ -38,10 +38,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_CMEmpCod ,
                            ref long aP1_CLTt1Cod ,
                            ref short aP2_CLTt2Seq ,
@@ -178,20 +174,6 @@ new Object[] {
                   ((DateTime[]) buf[0])[0] = rslt.getGXDate(1) ;
                   ((string[]) buf[1])[0] = rslt.getVarchar(2) ;
                   ((string[]) buf[2])[0] = rslt.getVarchar(3) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
                   return;
          }
       }

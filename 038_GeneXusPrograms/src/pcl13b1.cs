@@ -38,10 +38,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref int aP1_AnoMes ,
                            ref string aP2_Operacao ,
@@ -191,27 +187,6 @@ new Object[] {
          {
                case 0 :
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
-                  stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-                  stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-                  return;
-               case 1 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
-                  stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-                  stmt.SetParameterDatetime(4, (DateTime)parms[3]);
                   return;
          }
       }

@@ -34,10 +34,6 @@ namespace GeneXus.Programs {
          IsMain = false;
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref short aP1_FilCod ,
                            ref string aP2_CMEmpNomFa ,
@@ -142,12 +138,6 @@ namespace GeneXus.Programs {
                   ((long[]) buf[0])[0] = rslt.getLong(1) ;
                   return;
          }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
       }
 
    }

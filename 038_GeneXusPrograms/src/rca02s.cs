@@ -35,10 +35,6 @@ namespace GeneXus.Programs {
          IsMain = false;
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_CMEmpCod ,
                            ref short aP1_CMFilCod ,
                            ref string aP2_CMEmpNomFan ,
@@ -290,21 +286,6 @@ namespace GeneXus.Programs {
                   ((long[]) buf[3])[0] = rslt.getLong(4) ;
                   ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
                   ((string[]) buf[5])[0] = rslt.getString(6, 1) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (string)parms[1]);
-                  stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-                  stmt.SetParameterDatetime(4, (DateTime)parms[3]);
                   return;
          }
       }

@@ -37,10 +37,6 @@ namespace GeneXus.Programs {
          IsMain = false;
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref short aP1_FilCod ,
                            ref string aP2_CMEmpNomFa ,
@@ -279,8 +275,6 @@ namespace GeneXus.Programs {
       private int M_bot ;
       private int ToSkip ;
       private int PrtOffset ;
-      private int Gx_OldLine ;
-      private int AV20Idx ;
       private int GX_I ;
       private int AV17CRMovSeq ;
       private long A7556CMAgeCliCo ;
@@ -351,22 +345,6 @@ namespace GeneXus.Programs {
                   {
                      ((string[]) buf[k])[0] = rslt.getVarchar(k+1) ;
                   }
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (string)parms[2]);
-                  stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-                  stmt.SetParameterDatetime(5, (DateTime)parms[4]);
                   return;
          }
       }

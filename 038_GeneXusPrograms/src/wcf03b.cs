@@ -36,10 +36,6 @@ namespace GeneXus.Programs {
          IsMain = false;
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref short aP1_FilCod ,
                            ref string aP2_CMEmpNomFa ,
@@ -283,19 +279,6 @@ namespace GeneXus.Programs {
                   ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
                   ((string[]) buf[5])[0] = rslt.getVarchar(6) ;
                   ((string[]) buf[6])[0] = rslt.getVarchar(7) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
                   return;
          }
       }

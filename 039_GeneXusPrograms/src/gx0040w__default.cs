@@ -57,19 +57,6 @@ public class gx0040w__default : DataStoreHelperBase , IDataStoreHelper
 	}
 	}
 
-	public void setParameters( int cursor ,
-                                         IFieldSetter stmt ,
-                                         Object[] parms )
-	{
-		switch ( cursor )
-		{
-			case 0 :
-				stmt.SetParameter(1, (DateTime)parms[0]);
-				stmt.SetParameter(2, (DateTime)parms[1]);
-				return;
-}
-}
-
 }
 
 }

@@ -57,20 +57,6 @@ namespace GeneXus.Programs {
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-		                           IFieldSetter stmt ,
-		                           Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (DateTime)parms[0]);
-					stmt.SetParameter(2, (int)parms[1]);
-					stmt.SetParameter(3, (DateTime)parms[2]);
-					return;
-			}
-		}
 	}
 
 }

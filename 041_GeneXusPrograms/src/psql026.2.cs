@@ -33,10 +33,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref string aP0_BancoDestino ,
                            ref string aP1_BancoOrigem )
       {
@@ -127,12 +123,6 @@ namespace GeneXus.Programs {
                               Object[] buf )
       {
          ((string[]) buf[0])[0] = rslt.getVarchar(1);
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
       }
    }
 }

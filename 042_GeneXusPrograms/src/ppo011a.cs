@@ -131,20 +131,6 @@ namespace GeneXus.Programs
                   return;
          }
       }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameterDatetime(2, (DateTime)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
-                  return;
-         }
-      }
    }
 
 }

@@ -87,15 +87,5 @@ namespace GeneXus.Programs {
       public void getResults( int cursor , IFieldGetter rslt , Object[] buf )
       {
       }
-
-      public void setParameters( int cursor , IFieldSetter stmt , Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  return;
-         }
-      }
    }
 }

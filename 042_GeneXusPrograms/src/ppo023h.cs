@@ -196,34 +196,5 @@ namespace GeneXus.Programs {
                   return;
          }
       }
-
-      public void setParameters( int cursor , IFieldSetter stmt , Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (string)parms[1]);
-                  stmt.SetParameter(3, (long)parms[2]);
-                  return;
-               case 1 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  return;
-               case 2 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (long)parms[1]);
-                  return;
-               case 3 :
-                  stmt.SetParameter(1, (long)parms[0]);
-                  stmt.SetParameter(2, (string)parms[1]);
-                  stmt.SetParameter(3, (decimal)parms[2]);
-                  stmt.SetParameter(4, (decimal)parms[3]);
-                  stmt.SetParameter(5, (short)parms[4]);
-                  stmt.SetParameterDatetime(6, (DateTime)parms[5]);
-                  stmt.SetParameter(7, (long)parms[6]);
-                  return;
-         }
-      }
    }
 }

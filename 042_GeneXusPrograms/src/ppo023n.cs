@@ -88,16 +88,5 @@ namespace GeneXus.Programs {
       public void getResults( int cursor , IFieldGetter rslt , Object[] buf )
       {
       }
-
-      public void setParameters( int cursor , IFieldSetter stmt , Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameterDatetime(2, (DateTime)parms[1]);
-                  return;
-         }
-      }
    }
 }
