@@ -89,7 +89,7 @@ namespace GeneXus.Programs
 			aP5_UsuNom = this.AV11UsuNom;
 		}
 
-		/// <summary>The form pcr51z3 calls it in: every text given by value.</summary>
+		/// <summary>The form pcr51z3, pcr51e and pcr29a1 call it in: every text given by value.</summary>
 		public void execute( String aP0_Gx_msg , String aP1_Programa , String aP2_ACha100 , String aP3_BCha100 , String aP4_CCha100 , String aP5_UsuNom )
 		{
 			execute(ref aP0_Gx_msg, ref aP1_Programa, ref aP2_ACha100, ref aP3_BCha100, ref aP4_CCha100, ref aP5_UsuNom);

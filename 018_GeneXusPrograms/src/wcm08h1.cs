@@ -191,7 +191,7 @@ public class wcm08h1 : GXWorkpanel
 			aP7_Programa=this.AV22Programa;
 		}
 
-		/// <summary>The form pcr51z3 calls it in: the kind, the lines, the colour and the program given by value.</summary>
+		/// <summary>The form pcr51z3, pcr51e and pcr29a1 call it in: the kind, the lines, the colour and the program given by value.</summary>
 		public void execute( short aP0_Tipo , String aP1_Mensagem1 , String aP2_Mensagem2 , String aP3_Mensagem3 , String aP4_Mensagem4 , String aP5_Mensagem5 , String aP6_Cor , String aP7_Programa )
 		{
 			execute(ref aP0_Tipo, ref aP1_Mensagem1, ref aP2_Mensagem2, ref aP3_Mensagem3, ref aP4_Mensagem4, ref aP5_Mensagem5, ref aP6_Cor, ref aP7_Programa);

@@ -940,13 +940,13 @@ namespace GeneXus.Programs {
 			{
 				if ( AV112CMTOPAvOpI == 2 )
 				{
-					new wcm08h1(context, remoteHandle, jContext ).execute( 98, "Foi Selecionado uma Operação de Venda Interestadual", "MAS A VENDA É PARA DENTRO DO ESTADO !!!", "A operação NÃO será bloqueada,", "mas tenha certeza que ela está correta.", "", "", ref  AV147Pgmname) ;
+					new wcm08h1(context, remoteHandle, jContext ).execute( 98, "Foi Selecionado uma Operação de Venda Interestadual", "MAS A VENDA É PARA DENTRO DO ESTADO !!!", "A operação NÃO será bloqueada,", "mas tenha certeza que ela está correta.", "", "", AV147Pgmname) ;
 				}
 				else
 				{
 					if ( AV112CMTOPAvOpI == 0 )
 					{
-						new wcm08h1(context, remoteHandle, jContext ).execute( 99, "Foi Selecionado uma Operação de Venda Interestadual", "MAS A VENDA É PARA DENTRO DO ESTADO !!!", "Não é permitido continuar esta operação !", "(Conforme parâmetro da Operação Fiscal)", "", "", ref  AV147Pgmname) ;
+						new wcm08h1(context, remoteHandle, jContext ).execute( 99, "Foi Selecionado uma Operação de Venda Interestadual", "MAS A VENDA É PARA DENTRO DO ESTADO !!!", "Não é permitido continuar esta operação !", "(Conforme parâmetro da Operação Fiscal)", "", "", AV147Pgmname) ;
 						cleanup();
 						if (true) return;
 					}
@@ -956,13 +956,13 @@ namespace GeneXus.Programs {
 			{
 				if ( AV112CMTOPAvOpI == 2 )
 				{
-					new wcm08h1(context, remoteHandle, jContext ).execute( 98, "Foi Selecionado uma Operação de Venda Dentro do Estado", "MAS A VENDA É PARA FORA DO ESTADO !!!", "A operação NÃO será bloqueada,", "mas tenha certeza que ela está correta.", "", "", ref  AV147Pgmname) ;
+					new wcm08h1(context, remoteHandle, jContext ).execute( 98, "Foi Selecionado uma Operação de Venda Dentro do Estado", "MAS A VENDA É PARA FORA DO ESTADO !!!", "A operação NÃO será bloqueada,", "mas tenha certeza que ela está correta.", "", "", AV147Pgmname) ;
 				}
 				else
 				{
 					if ( AV112CMTOPAvOpI == 0 )
 					{
-						new wcm08h1(context, remoteHandle, jContext ).execute( 99, "Foi Selecionado uma Operação de Venda Dentro do Estado", "MAS A VENDA É PARA FORA DO ESTADO !!!", "Não é permitido continuar esta operação !", "(Conforme parâmetro da Operação Fiscal)", "", "", ref  AV147Pgmname) ;
+						new wcm08h1(context, remoteHandle, jContext ).execute( 99, "Foi Selecionado uma Operação de Venda Dentro do Estado", "MAS A VENDA É PARA FORA DO ESTADO !!!", "Não é permitido continuar esta operação !", "(Conforme parâmetro da Operação Fiscal)", "", "", AV147Pgmname) ;
 						cleanup();
 						if (true) return;
 					}
@@ -2154,7 +2154,7 @@ namespace GeneXus.Programs {
 			GXt_int1 = context.Gx_eop;
 			new evlavo70b(context, remoteHandle, jContext ).execute( ref  GXt_int1) ;
 			context.Gx_eop = GXt_int1;
-			new evlavo70a(context, remoteHandle, jContext ).execute( ref  Gx_msg, ref  AV147Pgmname, "", "", "", "SUPERVISOR") ;
+			new evlavo70a(context, remoteHandle, jContext ).execute( Gx_msg, AV147Pgmname, "", "", "", "SUPERVISOR") ;
 			Gx_msg = "";
 		}
 

@@ -4,7 +4,7 @@ using GeneXus.Metadata;
 using com.genexus;
 namespace GeneXus.Programs {
    /// <summary>
-   /// pcr51e calls evlavo07e, evlavo09h, evlavo36a, evlavo49c, evlavo70a (015), wcm08h1 (018) and wcp02e1 (019) with some
+   /// pcr51e calls evlavo07e, evlavo09h, evlavo36a, evlavo49c (015) and wcp02e1 (019) with some
    /// values (constants) where they take every argument by ref. Each call form is written here, once, handing its values
    /// to the callee and its by-ref results back.
    /// </summary>
@@ -28,16 +28,6 @@ namespace GeneXus.Programs {
       public static void execute( this evlavo49c p , ref int cmCEPCod , ref string cmCEPDes , ref string cmUFCod , string cmMunDes , string trnCep , ref string usuNom , ref int cmMunIBGE )
       {
          p.execute( ref cmCEPCod, ref cmCEPDes, ref cmUFCod, ref cmMunDes, ref trnCep, ref usuNom, ref cmMunIBGE);
-      }
-
-      public static void execute( this evlavo70a p , ref string gxMsg , ref string programa , string aCha100 , string bCha100 , string cCha100 , string usuNom )
-      {
-         p.execute( ref gxMsg, ref programa, ref aCha100, ref bCha100, ref cCha100, ref usuNom);
-      }
-
-      public static void execute( this wcm08h1 p , short tipo , string mensagem1 , string mensagem2 , string mensagem3 , string mensagem4 , string mensagem5 , string cor , ref string programa )
-      {
-         p.execute( ref tipo, ref mensagem1, ref mensagem2, ref mensagem3, ref mensagem4, ref mensagem5, ref cor, ref programa);
       }
 
       public static void execute( this wcp02e1 p , ref short ec , ref short filCod , ref string cmEmpNomFa , ref long cpCliCod , string text1 , string text2 , ref string usuNom )

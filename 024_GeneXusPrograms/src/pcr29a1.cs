@@ -178,7 +178,7 @@ namespace GeneXus.Programs {
 			// invalid.
 			if ( (DateTime.MinValue==AV8CRMov3DtaVcto) )
 			{
-				new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "NOVO VENCIMENTO INVÁLIDO !!!", "", "", "", "", "", ref  AV18Pgmname) ;
+				new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "NOVO VENCIMENTO INVÁLIDO !!!", "", "", "", "", "", AV18Pgmname) ;
 				if (true) break;
 			}
 			// DDiff counts the days from the new date up to today. If today is the 20th, the 9th
@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
 			// a negative count and always pass.
 			if ( ( DateTimeUtil.DDiff( Gx_date, AV8CRMov3DtaVcto) > 10 ) )
 			{
-				new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "NOVO VENCIMENTO ESTÁ MENOR QUE ", "10 DIAS A PARTIR DA DATA DE HOJE !!!", "", "", "", "", ref  AV18Pgmname) ;
+				new GeneXus.Programs.wcm08h1(context ).execute(  (short)(99), "NOVO VENCIMENTO ESTÁ MENOR QUE ", "10 DIAS A PARTIR DA DATA DE HOJE !!!", "", "", "", "", AV18Pgmname) ;
 				if (true) break;
 			}
 			// A zero CRMov6 sequence means the installment is in CRMov3, keyed by date, sequence
@@ -281,7 +281,7 @@ namespace GeneXus.Programs {
 			GXt_int1 = context.Gx_eop;
 			new GeneXus.Programs.evlavo70b(context ).execute( out  GXt_int1) ;
 			context.Gx_eop = GXt_int1;
-			new GeneXus.Programs.evlavo70a(context ).execute( ref  Gx_msg, ref  AV18Pgmname,  "",  "",  "",  "SUPERVISOR") ;
+			new GeneXus.Programs.evlavo70a(context ).execute( Gx_msg, AV18Pgmname,  "",  "",  "",  "SUPERVISOR") ;
 			Gx_msg = "";
 		}
 
