@@ -107,11 +107,6 @@ namespace GeneXus.Programs {
          return true ;
       }
 
-      protected bool hasDBAccess( )
-      {
-         return true;
-      }
-
       public override int getRefreshTimeout( )
       {
          return 0;
@@ -590,25 +585,6 @@ namespace GeneXus.Programs {
          subfileToVariables12( ) ;
       }
 
-      protected void eventLevelResetContext( )
-      {
-         variablesToSubfile12();
-         subGrid1.refreshLineValue(this.subgx00d2w__grid1);
-      }
-
-      protected void reloadGridRow( )
-      {
-         if ( subGrid1.inValidElement() )
-         {
-            this.subgx00d2w__grid1 = (subgx00d2w__grid1)(object) subGrid1.getCurrentElement();
-         }
-         else
-         {
-            this.subgx00d2w__grid1 = new subgx00d2w__grid1();
-         }
-         subfileToVariables12( ) ;
-      }
-
       public override void actionEventDispatch( Object eventSource )
       {
          // Fechar closes the dialog without running E13V13J2, so the returned code stays 0.
@@ -710,14 +686,6 @@ namespace GeneXus.Programs {
       public override  IGXButton getCancelButton( )
       {
          return (IGXButton)bttBtn_cancel;
-      }
-
-      public void refreshArray( String array )
-      {
-      }
-
-      public  void refreshSDT( String name )
-      {
       }
 
       public override void cleanup( )
@@ -842,7 +810,6 @@ namespace GeneXus.Programs {
       protected ILabel lblLabelcctmvdes ;
       protected ILabel lblLabelcctmvempdtaval ;
       protected ILabel lblLabelcctmvcusu ;
-      protected long aP2_pCCTmvCod ;
       /// <summary>
       /// Adapts the grid's load callbacks to the numbered methods of the form.
       /// </summary>

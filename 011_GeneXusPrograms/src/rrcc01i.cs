@@ -67,10 +67,6 @@ namespace GeneXus.Programs {
 			dsDefault = context.GetDataStore("Default");
 		}
 
-		public void release( )
-		{
-		}
-
 		/// <summary>
 		/// All parameters are passed by reference and written back after the report runs, so the
 		/// caller sees the final balance and any values changed during the run.
@@ -102,80 +98,6 @@ namespace GeneXus.Programs {
 			aP5_BcoDes=this.AV20BcoDes;
 			aP6_Saldo=this.AV21Saldo;
 			aP7_UsuNom=this.AV22UsuNom;
-		}
-
-		public string executeUdp( ref short aP0_Ec ,
-		                          ref short aP1_FilCod ,
-		                          ref DateTime aP2_DatIni ,
-		                          ref DateTime aP3_DatFim ,
-		                          ref short aP4_BcoCod ,
-		                          ref string aP5_BcoDes ,
-		                          ref decimal aP6_Saldo )
-		{
-			this.AV15Ec = aP0_Ec;
-			this.AV16FilCod = aP1_FilCod;
-			this.AV17DatIni = aP2_DatIni;
-			this.AV18DatFim = aP3_DatFim;
-			this.AV19BcoCod = aP4_BcoCod;
-			this.AV20BcoDes = aP5_BcoDes;
-			this.AV21Saldo = aP6_Saldo;
-			this.AV22UsuNom = aP7_UsuNom;
-			initialize();
-			executePrivate();
-			aP0_Ec=this.AV15Ec;
-			aP1_FilCod=this.AV16FilCod;
-			aP2_DatIni=this.AV17DatIni;
-			aP3_DatFim=this.AV18DatFim;
-			aP4_BcoCod=this.AV19BcoCod;
-			aP5_BcoDes=this.AV20BcoDes;
-			aP6_Saldo=this.AV21Saldo;
-			aP7_UsuNom=this.AV22UsuNom;
-			return AV22UsuNom ;
-		}
-
-		public void executeSubmit( ref short aP0_Ec ,
-							  ref short aP1_FilCod ,
-							  ref DateTime aP2_DatIni ,
-							  ref DateTime aP3_DatFim ,
-							  ref short aP4_BcoCod ,
-							  ref string aP5_BcoDes ,
-							  ref decimal aP6_Saldo ,
-							  ref string aP7_UsuNom )
-		{
-			rrcc01i objrrcc01i;
-			objrrcc01i = new rrcc01i();
-			objrrcc01i.AV15Ec = aP0_Ec;
-			objrrcc01i.AV16FilCod = aP1_FilCod;
-			objrrcc01i.AV17DatIni = aP2_DatIni;
-			objrrcc01i.AV18DatFim = aP3_DatFim;
-			objrrcc01i.AV19BcoCod = aP4_BcoCod;
-			objrrcc01i.AV20BcoDes = aP5_BcoDes;
-			objrrcc01i.AV21Saldo = aP6_Saldo;
-			objrrcc01i.AV22UsuNom = aP7_UsuNom;
-			objrrcc01i.context.SetSubmitInitialConfig(context);
-			objrrcc01i.initialize();
-			System.Threading.ThreadPool.QueueUserWorkItem( GeneXus.Procedure.GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)), objrrcc01i);
-			aP0_Ec=this.AV15Ec;
-			aP1_FilCod=this.AV16FilCod;
-			aP2_DatIni=this.AV17DatIni;
-			aP3_DatFim=this.AV18DatFim;
-			aP4_BcoCod=this.AV19BcoCod;
-			aP5_BcoDes=this.AV20BcoDes;
-			aP6_Saldo=this.AV21Saldo;
-			aP7_UsuNom=this.AV22UsuNom;
-		}
-
-		void executePrivateCatch( Object stateInfo )
-		{
-			try
-			{
-				((rrcc01i)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("SIL3000", e);
-				throw (e) ;
-			}
 		}
 
 		void executePrivate( )
@@ -528,7 +450,6 @@ namespace GeneXus.Programs {
 		private short A26CMFilCod ;
 		private int M_top ;
 		private int M_bot ;
-		private int Line ;
 		private int ToSkip ;
 		private int PrtOffset ;
 		private int Gx_OldLine ;
@@ -540,7 +461,6 @@ namespace GeneXus.Programs {
 		private decimal A376CCMovVlr ;
 		private decimal A6033CCMovVlrFi ;
 		private decimal AV27CCMovVlr ;
-		private decimal AV32ValorTotal ;
 		private decimal AV39SalIni ;
 		private decimal AV40TotCre ;
 		private decimal AV41TotDeb ;
@@ -569,14 +489,6 @@ namespace GeneXus.Programs {
 		private string Logotipo ;
 		private GeneXus.Data.IGxDataStore dsFendaRa ;
 		private GeneXus.Data.IGxDataStore dsDefault ;
-		private short aP0_Ec ;
-		private short aP1_FilCod ;
-		private DateTime aP2_DatIni ;
-		private DateTime aP3_DatFim ;
-		private short aP4_BcoCod ;
-		private string aP5_BcoDes ;
-		private decimal aP6_Saldo ;
-		private string aP7_UsuNom ;
 		private Object[] args ;
 		private IDataStoreProvider pr_default ;
 		private short[] P02B52_A25CMEmpCod ;

@@ -60,10 +60,6 @@ namespace GeneXus.Programs {
          InitializeNonKeyCC10( ) ;
       }
 
-      protected void StandaloneModalInsert( )
-      {
-      }
-
       protected void InitializeNonKeyCC371( )
       {
          A422CCBxMTmvCo = 0;
@@ -76,10 +72,6 @@ namespace GeneXus.Programs {
          K423CCBxMCod = A423CCBxMCod;
          geteqAfterKey371 = 1;
          InitializeNonKeyCC371( ) ;
-      }
-
-      protected void StandaloneModalInsertCC371( )
-      {
       }
 
       protected void ResetCaptionCC0( )
@@ -149,11 +141,6 @@ namespace GeneXus.Programs {
       }
 
       public override bool isModal( )
-      {
-         return true;
-      }
-
-      protected bool hasDBAccess( )
       {
          return true;
       }
@@ -382,24 +369,8 @@ namespace GeneXus.Programs {
          return "";
       }
 
-      public GxContentInfo GetContentInfo( )
-      {
-         return( null );
-      }
-
       protected void disable_std_buttons( )
       {
-      }
-
-      protected void disable_std_buttons_dsp( )
-      {
-         bttBtn_delete.setGXEnabled( 0 );
-         bttButtonelement4.setGXEnabled( 0 );
-         bttBtn_delete.setGXEnabled( 0 );
-         bttButtonelement4.setGXEnabled( 0 );
-         bttBtn_enter1.setGXEnabled( 0 );
-         bttButtonelement2.setGXEnabled( 0 );
-         DisableAttributesCC10( ) ;
       }
 
       public override void set_caption( )
@@ -456,10 +427,6 @@ namespace GeneXus.Programs {
          if ( array == "V_eventos" )
          {
          }
-      }
-
-      public void refreshSDT( String name )
-      {
       }
 
       public void loadToBuffer28( )
@@ -1064,14 +1031,6 @@ namespace GeneXus.Programs {
          set_caption();
       }
 
-      protected void Validv_Usunom( )
-      {
-      }
-
-      protected void Validv_Pgmname( )
-      {
-      }
-
       protected void Valid_Ccbxmcod( )
       {
          if ( ( StringUtil.StrCmp(A423CCBxMCod, K423CCBxMCod) != 0 ) || ( geteqAfterKey371 == 1 ) )
@@ -1293,15 +1252,6 @@ namespace GeneXus.Programs {
          }
          set_caption();
          PreviousBitmap = bttBtn_enter1.getBitmap();
-      }
-
-      public int isModified( )
-      {
-         if ( StringUtil.StrCmp(A328CCBcoDes, Z328CCBcoDes) != 0 )
-         {
-            return 1 ;
-         }
-         return 0 ;
       }
 
       protected void ZMCC10( short GX_JID )
@@ -2156,19 +2106,6 @@ namespace GeneXus.Programs {
       {
       }
 
-      protected void DisableAttributesCC10( )
-      {
-         edtavCmempnomfa.setEnabled( 0 );
-         edtavUsunom.setEnabled( 0 );
-         edtavToday.setEnabled( 0 );
-         edtavV1.setEnabled( 0 );
-         edtavEc.setEnabled( 0 );
-         edtavFilcod.setEnabled( 0 );
-         edtavPgmname.setEnabled( 0 );
-         edtCCBcoCod.setEnabled( 0 );
-         edtCCBcoDes.setEnabled( 0 );
-      }
-
       protected void ZMCC371( short GX_JID )
       {
          if ( ( GX_JID == 16 ) || ( GX_JID == 0 ) )
@@ -2224,10 +2161,6 @@ namespace GeneXus.Programs {
       }
 
       protected void CloseExtendedTableCursorsCC371( )
-      {
-      }
-
-      protected void enableDisableCC371( )
       {
       }
 
@@ -2511,21 +2444,8 @@ namespace GeneXus.Programs {
       {
       }
 
-      protected void BeforeCompleteCC371( )
-      {
-      }
-
       protected void BeforeValidateCC371( )
       {
-      }
-
-      protected void DisableAttributesCC371( )
-      {
-         ((GXSubfileBase)subGrd_1).getColumn(0).setEnabled( 0 );
-         ((GXSubfileBase)subGrd_1).getColumn(1).setEnabled( 0 );
-         ((GXSubfileBase)subGrd_1).getColumn(2).setEnabled( 0 );
-         ((GXSubfileBase)subGrd_1).getColumn(3).setEnabled( 0 );
-         ((GXSubfileBase)subGrd_1).getColumn(4).setEnabled( 0 );
       }
 
       protected void AddRowCC371( )
@@ -2538,121 +2458,6 @@ namespace GeneXus.Programs {
          subttcc05a__grd_1 = (subttcc05a__grd_1) ((GXSubfileBase)subGrd_1).getElementAt((int)nGXsfl_28_idx);
          subfileToVariables28();
          nGXsfl_28_idx = (short)(nGXsfl_28_idx+1);
-      }
-
-      protected void CONFIRM_CC0( )
-      {
-         BeforeValidateCC10( ) ;
-         if ( AnyError == 0 )
-         {
-            if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
-            {
-               OnDeleteControlsCC10( ) ;
-            }
-            else
-            {
-               CheckExtendedTableCC10( ) ;
-               CloseExtendedTableCursorsCC10( ) ;
-            }
-         }
-         if ( ( AnyError == 0 ) && ( sanomodError == 0 ) )
-         {
-            sMode10 = Gx_mode;
-            CONFIRM_CC371( ) ;
-            if ( AnyError == 0 )
-            {
-               Gx_mode = sMode10;
-               PreviousBitmap = bttBtn_enter1.getBitmap();
-               PreviousTooltip = bttBtn_enter1.getTooltip();
-               IsConfirmed = 1;
-            }
-            Gx_mode = sMode10;
-         }
-      }
-
-      protected void CONFIRM_CC371( )
-      {
-         nGXsfl_28_idx = 0;
-         while ( nGXsfl_28_idx < subGrd_1.getItemCount() )
-         {
-            ReadRowCC371( ) ;
-            if ( ( subttcc05a__grd_1.isLoaded() != 0 ) || ( subttcc05a__grd_1.isChanged() != 0 ) )
-            {
-               GetKeyCC371( ) ;
-               if ( ( subttcc05a__grd_1.isLoaded()  == 0 ) && (subttcc05a__grd_1.isDeleted()==0) )
-               {
-                  if ( RcdFound371 == 0 )
-                  {
-                     Gx_mode = "INS";
-                     BeforeValidateCC371( ) ;
-                     if ( AnyError == 0 )
-                     {
-                        CheckExtendedTableCC371( ) ;
-                        CloseExtendedTableCursorsCC371( ) ;
-                        if ( ( AnyError == 0 ) && ( sanomodError == 0 ) )
-                        {
-                           PreviousBitmap = bttBtn_enter1.getBitmap();
-                           PreviousTooltip = bttBtn_enter1.getTooltip();
-                           IsConfirmed = 1;
-                        }
-                     }
-                  }
-                  else
-                  {
-                     pushError(context.GetMessage( "GXM_noupdate", new Object[] {}));
-                     AnyError = 1;
-                     setNextFocus( edtCCBcoCod);
-                  }
-               }
-               else
-               {
-                  if ( RcdFound371 != 0 )
-                  {
-                     if ( subttcc05a__grd_1.isDeleted() != 0 )
-                     {
-                        Gx_mode = "DLT";
-                        getByPrimaryKeyCC371( ) ;
-                        LoadCC371( ) ;
-                        BeforeValidateCC371( ) ;
-                        if ( AnyError == 0 )
-                        {
-                           OnDeleteControlsCC371( ) ;
-                        }
-                     }
-                     else
-                     {
-                        if ( subttcc05a__grd_1.isChanged() != 0 )
-                        {
-                           Gx_mode = "UPD";
-                           BeforeValidateCC371( ) ;
-                           if ( AnyError == 0 )
-                           {
-                              CheckExtendedTableCC371( ) ;
-                              CloseExtendedTableCursorsCC371( ) ;
-                              if ( ( AnyError == 0 ) && ( sanomodError == 0 ) )
-                              {
-                                 PreviousBitmap = bttBtn_enter1.getBitmap();
-                                 PreviousTooltip = bttBtn_enter1.getTooltip();
-                                 IsConfirmed = 1;
-                              }
-                           }
-                        }
-                     }
-                  }
-                  else
-                  {
-                     if ( subttcc05a__grd_1.isDeleted()==0 )
-                     {
-                        /* Record has been deleted. */
-                        pushError(context.GetMessage( "GXM_recdeleted", new Object[] {}));
-                        AnyError = 1;
-                        setNextFocus( edtCCBcoCod);
-                     }
-                  }
-               }
-            }
-         }
-         ((GXSubfileBase)subGrd_1).endLoad();
       }
 
       public override void cleanup( )
@@ -2947,7 +2752,6 @@ namespace GeneXus.Programs {
       protected short AV18Ec ;
       protected short AV19FilCod ;
       protected short AV23Evento_Retorno ;
-      protected short GX_JID ;
       protected short Z340CCBcoCod ;
       protected short Z25CMEmpCod ;
       protected short Z26CMFilCod ;
@@ -2962,7 +2766,6 @@ namespace GeneXus.Programs {
       protected long AV27LARGURA ;
       protected int A422CCBxMTmvCo ;
       protected int Z422CCBxMTmvCo ;
-      protected decimal GXt_decimal1 ;
       protected String PreviousTooltip ;
       protected String PreviousBitmap ;
       protected String A328CCBcoDes ;
@@ -2992,11 +2795,6 @@ namespace GeneXus.Programs {
       protected IGxDataStore dsDefault ;
       protected new IGxContext context ;
       protected bool IsMain ;
-      protected short aP0_CMEmpCod ;
-      protected short aP1_CMFilCod ;
-      protected String aP2_CMEmpNomFa ;
-      protected short aP3_CCBcoCod ;
-      protected String aP4_UsuNom ;
       protected GXPanel GXPanel1 ;
       protected GUIObjectShort edtCCBcoCod ;
       protected GUIObjectString edtavCmempnomfa ;

@@ -154,11 +154,6 @@ namespace GeneXus.Programs {
          return (getCMFilCod()==0) && (getCENFCSeq()==0) && (getCENFCDTAEM()==DateTime.MinValue) && (getCENFO1TST()==DateTime.MinValue) && (GeneXus.Utils.StringUtil.StrCmp(getCENFO2ArqR(),"")==0) && (GeneXus.Utils.StringUtil.StrCmp(getCENFCChvNF(),"")==0) && (getCENFO2SeqC()==0) && (getCMEmpCod()==0) && (getCENFO2COD()==0);
       }
 
-      public bool isRealEmpty( )
-      {
-         return (getCMFilCod()==0) && (getCENFCSeq()==0) && (getCENFCDTAEM()==DateTime.MinValue) && (getCENFO1TST()==DateTime.MinValue) && (GeneXus.Utils.StringUtil.StrCmp(getCENFO2ArqR(),"")==0) && (GeneXus.Utils.StringUtil.StrCmp(getCENFCChvNF(),"")==0) && (getCENFO2SeqC()==0) && (getCMEmpCod()==0) && (getCENFO2COD()==0);
-      }
-
       public override void setColumn( com.genexus.ui.GXComponent cell ,
                                       int field )
       {
@@ -197,33 +192,6 @@ namespace GeneXus.Programs {
       public override string getColumn( int field )
       {
          return "";
-      }
-
-      public bool isFieldChanged( com.genexus.ui.GXComponent cell ,
-                                  int field )
-      {
-         switch ( field )
-         {
-            case 0 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue()==getCMFilCod();
-            case 1 :
-               return ((com.genexus.ui.GUIObjectLong)cell).getValue()==getCENFCSeq();
-            case 2 :
-               return ((GUIObjectDatetime)cell).getValue().Equals((object)GeneXus.Windows.GxConvert.AnyDateToJDate(getCENFCDTAEM()));
-            case 3 :
-               return ((GUIObjectDatetime)cell).getValue().Equals((object)GeneXus.Windows.GxConvert.AnyDateToJDate(getCENFO1TST()));
-            case 4 :
-               return com.genexus.GXutil.strcmp(((com.genexus.ui.GUIObjectString)cell).getValue(),getCENFO2ArqR())==0;
-            case 5 :
-               return com.genexus.GXutil.strcmp(((com.genexus.ui.GUIObjectString)cell).getValue(),getCENFCChvNF())==0;
-            case 6 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue()==getCENFO2SeqC();
-            case 7 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue()==getCMEmpCod();
-            case 8 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue()==getCENFO2COD();
-         }
-         return false ;
       }
 
       public override void setField( int i ,

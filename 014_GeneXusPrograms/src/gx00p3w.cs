@@ -138,11 +138,6 @@ namespace GeneXus.Programs
 			return true ;
 		}
 
-		protected bool hasDBAccess( )
-		{
-			return true ;
-		}
-
 		public override int getRefreshTimeout( )
 		{
 			return 0 ;
@@ -502,25 +497,6 @@ namespace GeneXus.Programs
 			subfileToVariables08();
 		}
 
-		protected void eventLevelResetContext( )
-		{
-			variablesToSubfile08();
-			subGrid1.refreshLineValue(subgx00p3w__grid1);
-		}
-
-		protected void reloadGridRow( )
-		{
-			if ( subGrid1.inValidElement() )
-			{
-				subgx00p3w__grid1 = (subgx00p3w__grid1)subGrid1.getCurrentElement();
-			}
-			else
-			{
-				subgx00p3w__grid1 = new subgx00p3w__grid1();
-			}
-			subfileToVariables08();
-		}
-
 		public override void actionEventDispatch( Object eventSource )
 		{
 			if ( bttBtn_cancel.isEventSource(eventSource) ) {
@@ -605,14 +581,6 @@ namespace GeneXus.Programs
 		public override IGXButton getCancelButton( )
 		{
 			return bttBtn_cancel;
-		}
-
-		public void refreshArray( String array )
-		{
-		}
-
-		public void refreshSDT( String name )
-		{
 		}
 
 		public override void cleanup( )

@@ -57,11 +57,9 @@ namespace GeneXus.Programs
 		protected string oldMode;
 		protected string PreviousBitmap;
 		protected string PreviousTooltip;
-		protected bool subGridelement1_mustRepaint;
 		protected IGxDataStore dsDefault;
 		protected new IGxContext context;
 		protected bool IsMain;
-		protected object[] args;
 		protected IDataStoreProvider pr_default;
 		protected GXPanel GXPanel1;
 		protected GUIObjectString edtavCmempnomfa;
@@ -372,10 +370,6 @@ namespace GeneXus.Programs
 		}
 
 		protected void OnDeleteControls1P22( )
-		{
-		}
-
-		protected void enableDisable( )
 		{
 		}
 

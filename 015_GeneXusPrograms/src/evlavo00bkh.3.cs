@@ -57,10 +57,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_CMEmpCod ,
                            ref short aP1_CMFilCod ,
                            ref string aP2_Instancia ,
@@ -438,12 +434,6 @@ namespace GeneXus.Programs {
       private string scmdbuf ;
       private IGxDataStore dsFendaRa ;
       private IGxDataStore dsDefault ;
-      private short aP0_CMEmpCod ;
-      private short aP1_CMFilCod ;
-      private string aP2_Instancia ;
-      private string aP3_DB_Name ;
-      private string aP4_CMUsuNom ;
-      private short aP5_V1 ;
       private GxErrorHandler ErrorHandler ;
       private Object[] args ;
       private IDataStoreProvider pr_default ;

@@ -16,7 +16,7 @@ namespace GeneXus.Programs {
 		{
 			cursorDefinitions() ;
 			// The array index is the cursor number the procedure passes to execute(), and the same
-			// number selects the case in getResults and setParameters.
+			// number selects the case in getResults.
 			Cursor[] cmds = new Cursor[16] ;
 			cmds[0] = new ForEachCursor(def[0]);
 			cmds[1] = new ForEachCursor(def[1]);

@@ -50,20 +50,6 @@ namespace GeneXus.Programs {
          cleanup();
       }
 
-      protected void S111( )
-      {
-         Gx_msg = StringUtil.Str( (decimal)(context.Gx_err), 3, 0) + context.Gx_dbt;
-         GXt_int1 = context.Gx_eop;
-         new GeneXus.Programs.evlavo70b(context, remoteHandle, jContext ).execute( ref GXt_int1) ;
-         context.Gx_eop = GXt_int1;
-         GXt_char1 = "";
-         GXt_char2 = "";
-         GXt_char3 = "";
-         GXt_char4 = "SUPERVISOR";
-         new GeneXus.Programs.evlavo70a(context, remoteHandle, jContext ).execute( ref Gx_msg, ref AV99Pgmname, ref GXt_char1, ref GXt_char2, ref GXt_char3, ref GXt_char4) ;
-         Gx_msg = "";
-      }
-
       public override int getOutputType( )
       {
          return GxReportUtils.OUTPUT_RVIEWER_DLL;
@@ -92,7 +78,6 @@ namespace GeneXus.Programs {
          context.Gx_err = 0;
       }
 
-      private short GXt_int1 ;
       private string Gx_msg ;
       private string AV99Pgmname ;
       private string GXt_char1 ;

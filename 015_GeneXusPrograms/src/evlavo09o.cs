@@ -45,10 +45,6 @@ namespace GeneXus.Programs {
          IsMain = false ;
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref string aP0_Telefone_BELNOVO )
       {
          this.AV8Telefone_BELNOVO = aP0_Telefone_BELNOVO;

@@ -45,10 +45,6 @@ namespace GeneXus.Programs {
          IsMain = false ;
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref string aP0_Texto ,
                            ref long aP1_Numero )
       {
@@ -58,13 +54,6 @@ namespace GeneXus.Programs {
          executePrivate();
          aP0_Texto=this.AV8Texto;
          aP1_Numero=this.AV9Numero;
-      }
-
-      public long executeUdp( ref string aP0_Texto )
-      {
-         long aP1_Numero = 0;
-         execute(ref aP0_Texto, ref aP1_Numero);
-         return aP1_Numero ;
       }
 
       void executePrivate( )

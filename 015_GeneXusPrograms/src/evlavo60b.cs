@@ -45,10 +45,6 @@ namespace GeneXus.Programs {
          IsMain = false ;
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref long aP0_Numero ,
                            ref short aP1_Tamanho ,
                            ref string aP2_Retorno )

@@ -45,10 +45,6 @@ namespace GeneXus.Programs {
          this.IsMain = false;
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( short aP0_CMEmpCod ,
                            short aP1_CMFilCod ,
                            string aP2_CMUsuNom ,

@@ -87,17 +87,6 @@ namespace GeneXus.Programs
 			InitializeNonKey3J112( ) ;
 		}
 
-		/// <summary>
-		/// This restores the start-up date and time captured in standaloneStartupServer, so a new
-		/// record gets the values from when the form opened.
-		/// </summary>
-		protected void StandaloneModalInsert( )
-		{
-			A1770CMUFDtaTrs = i1770CMUFDtaTrs;
-			A1768CMUFCDta = i1768CMUFCDta;
-			A1767CMUFCHor = i1767CMUFCHor;
-		}
-
 		protected void ResetCaption3J0( )
 		{
 		}
@@ -165,11 +154,6 @@ namespace GeneXus.Programs
 		}
 
 		public override bool isModal( )
-		{
-			return true;
-		}
-
-		protected bool hasDBAccess( )
 		{
 			return true;
 		}
@@ -411,28 +395,8 @@ namespace GeneXus.Programs
 			return "" ;
 		}
 
-		public GxContentInfo GetContentInfo( )
-		{
-			return null;
-		}
-
 		protected void disable_std_buttons( )
 		{
-		}
-
-		/// <summary>
-		/// The delete, enter and their shortcut buttons are switched off for display mode, and
-		/// every field is made read-only.
-		/// </summary>
-		protected void disable_std_buttons_dsp( )
-		{
-			bttBtn_delete.setGXEnabled( 0 );
-			bttButtonelement4.setGXEnabled( 0 );
-			bttBtn_delete.setGXEnabled( 0 );
-			bttButtonelement4.setGXEnabled( 0 );
-			bttBtn_enter1.setGXEnabled( 0 );
-			bttButtonelement2.setGXEnabled( 0 );
-			DisableAttributes3J112( ) ;
 		}
 
 		/// <summary>
@@ -484,10 +448,6 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(array, "V_eventos") == 0 )
 			{
 			}
-		}
-
-		public void refreshSDT( String name )
-		{
 		}
 
 		public override void GXEnter( )
@@ -916,10 +876,6 @@ namespace GeneXus.Programs
 		{
 		}
 
-		protected void reloadGridRow( )
-		{
-		}
-
 		protected void Valid_Cmufcod( )
 		{
 			// The record is looked up again only when the key text differs from the last key
@@ -948,14 +904,6 @@ namespace GeneXus.Programs
 			// back to add, update or delete instead of confirm.
 			IsConfirmed = 0;
 			set_caption();
-		}
-
-		protected void Validv_Usunom( )
-		{
-		}
-
-		protected void Validv_Pgmname( )
-		{
 		}
 
 		/// <summary>
@@ -1128,23 +1076,6 @@ namespace GeneXus.Programs
 			}
 			set_caption( ) ;
 			PreviousBitmap = bttBtn_enter1.getBitmap();
-		}
-
-		/// <summary>
-		/// Returns 1 when any editable field differs from the Z snapshot. The audit columns and the
-		/// key are not compared.
-		/// </summary>
-		public int isModified( )
-		{
-			if ( StringUtil.StrCmp(A945CMUFDes, Z945CMUFDes) != 0 )
-			{
-				return 1;
-			}
-			if ( A1765CMUFAlqIcm != Z1765CMUFAlqIcm )
-			{
-				return 1;
-			}
-			return 0;
 		}
 
 		/// <summary>
@@ -2045,47 +1976,6 @@ namespace GeneXus.Programs
 		{
 		}
 
-		protected void DisableAttributes3J112( )
-		{
-			edtavCmempnomfa.setEnabled( 0 );
-			edtavUsunom.setEnabled( 0 );
-			edtavToday.setEnabled( 0 );
-			edtavV1.setEnabled( 0 );
-			edtavEc.setEnabled( 0 );
-			edtavFilcod.setEnabled( 0 );
-			edtavPgmname.setEnabled( 0 );
-			edtCMUFCod.setEnabled( 0 );
-			edtCMUFDes.setEnabled( 0 );
-			edtCMUFAlqIcm.setEnabled( 0 );
-		}
-
-		/// <summary>
-		/// Validation without saving. When it passes, IsConfirmed becomes 1 and set_caption shows
-		/// the confirm caption and bitmap.
-		/// </summary>
-		protected void CONFIRM_3J0( )
-		{
-			BeforeValidate3J112( ) ;
-			if ( AnyError == 0 )
-			{
-				if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
-				{
-					OnDeleteControls3J112( ) ;
-				}
-				else
-				{
-					CheckExtendedTable3J112( ) ;
-					CloseExtendedTableCursors3J112( ) ;
-				}
-			}
-			if ( AnyError == 0 && sanomodError == 0 )
-			{
-				PreviousBitmap = bttBtn_enter1.getBitmap();
-				PreviousTooltip = bttBtn_enter1.getTooltip();
-				IsConfirmed = 1;
-			}
-		}
-
 		/// <summary>
 		/// Connections are closed only when this form is the main program; an embedded call leaves
 		/// them to its caller.
@@ -2255,10 +2145,8 @@ namespace GeneXus.Programs
 		private short AV20FilCod ;
 		private short AV22V1 ;
 		private short AV25Evento_Retorno ;
-		private short GX_JID ;
 		private short Gx_BScreen ;
 		private short RcdFound112 ;
-		private short hasData ;
 		private short geteqAfterKey = 1 ;
 		private int trnEnded ;
 		private int lastAnyError ;
@@ -2309,12 +2197,6 @@ namespace GeneXus.Programs
 		private IGxDataStore dsDefault ;
 		protected IGxContext context ;
 		protected bool IsMain ;
-		private short aP0_Ec ;
-		private short aP1_FilCod ;
-		private String aP2_CMEmpNomFa ;
-		private String aP3_CMUFCod ;
-		private String aP4_Gx_mode ;
-		private String aP5_UsuNom ;
 		private GXPanel GXPanel1 ;
 		private GUIObjectString edtCMUFCod ;
 		private GUIObjectString edtavCmempnomfa ;

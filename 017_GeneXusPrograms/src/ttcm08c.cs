@@ -73,10 +73,6 @@ namespace GeneXus.Programs
 			InitializeNonKey3L114( ) ;
 		}
 
-		protected void StandaloneModalInsert( )
-		{
-		}
-
 		protected void ResetCaption3L0( )
 		{
 		}
@@ -144,11 +140,6 @@ namespace GeneXus.Programs
 		}
 
 		public override bool isModal( )
-		{
-			return true;
-		}
-
-		protected bool hasDBAccess( )
 		{
 			return true;
 		}
@@ -381,28 +372,8 @@ namespace GeneXus.Programs
 			return "" ;
 		}
 
-		public GxContentInfo GetContentInfo( )
-		{
-			return null;
-		}
-
 		protected void disable_std_buttons( )
 		{
-		}
-
-		/// <summary>
-		/// The delete, enter and their shortcut buttons are switched off for display mode, and
-		/// every field is made read-only.
-		/// </summary>
-		protected void disable_std_buttons_dsp( )
-		{
-			bttBtn_delete.setGXEnabled( 0 );
-			bttButtonelement4.setGXEnabled( 0 );
-			bttBtn_delete.setGXEnabled( 0 );
-			bttButtonelement4.setGXEnabled( 0 );
-			bttBtn_enter1.setGXEnabled( 0 );
-			bttButtonelement2.setGXEnabled( 0 );
-			DisableAttributes3L114( ) ;
 		}
 
 		/// <summary>
@@ -454,10 +425,6 @@ namespace GeneXus.Programs
 			if ( StringUtil.StrCmp(array, "V_eventos") == 0 )
 			{
 			}
-		}
-
-		public void refreshSDT( String name )
-		{
 		}
 
 		public override void GXEnter( )
@@ -863,10 +830,6 @@ namespace GeneXus.Programs
 		{
 		}
 
-		protected void reloadGridRow( )
-		{
-		}
-
 		protected void Valid_Cmufcod( )
 		{
 			// The record is looked up again only when the key text differs from the last key
@@ -895,14 +858,6 @@ namespace GeneXus.Programs
 			// back to add, update or delete instead of confirm.
 			IsConfirmed = 0;
 			set_caption();
-		}
-
-		protected void Validv_Usunom( )
-		{
-		}
-
-		protected void Validv_Pgmname( )
-		{
 		}
 
 		/// <summary>
@@ -1062,19 +1017,6 @@ namespace GeneXus.Programs
 			}
 			set_caption( ) ;
 			PreviousBitmap = bttBtn_enter1.getBitmap();
-		}
-
-		/// <summary>
-		/// Returns 1 when any editable field differs from the Z snapshot. The audit columns and the
-		/// key are not compared.
-		/// </summary>
-		public int isModified( )
-		{
-			if ( StringUtil.StrCmp(A9669CMUFFInscE, Z9669CMUFFInscE) != 0 )
-			{
-				return 1;
-			}
-			return 0;
 		}
 
 		/// <summary>
@@ -1873,46 +1815,6 @@ namespace GeneXus.Programs
 		{
 		}
 
-		protected void DisableAttributes3L114( )
-		{
-			edtavCmempnomfa.setEnabled( 0 );
-			edtavUsunom.setEnabled( 0 );
-			edtavToday.setEnabled( 0 );
-			edtavV1.setEnabled( 0 );
-			edtavEc.setEnabled( 0 );
-			edtavFilcod.setEnabled( 0 );
-			edtavPgmname.setEnabled( 0 );
-			edtCMUFCod.setEnabled( 0 );
-			edtCMUFFInscE.setEnabled( 0 );
-		}
-
-		/// <summary>
-		/// Validation without saving. When it passes, IsConfirmed becomes 1 and set_caption shows
-		/// the confirm caption and bitmap.
-		/// </summary>
-		protected void CONFIRM_3L0( )
-		{
-			BeforeValidate3L114( ) ;
-			if ( AnyError == 0 )
-			{
-				if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
-				{
-					OnDeleteControls3L114( ) ;
-				}
-				else
-				{
-					CheckExtendedTable3L114( ) ;
-					CloseExtendedTableCursors3L114( ) ;
-				}
-			}
-			if ( AnyError == 0 && sanomodError == 0 )
-			{
-				PreviousBitmap = bttBtn_enter1.getBitmap();
-				PreviousTooltip = bttBtn_enter1.getTooltip();
-				IsConfirmed = 1;
-			}
-		}
-
 		/// <summary>
 		/// Connections are closed only when this form is the main program; an embedded call leaves
 		/// them to its caller.
@@ -2035,10 +1937,8 @@ namespace GeneXus.Programs
 		private short AV20FilCod ;
 		private short AV22V1 ;
 		private short AV25Evento_Retorno ;
-		private short GX_JID ;
 		private short Gx_BScreen ;
 		private short RcdFound114 ;
-		private short hasData ;
 		private short geteqAfterKey = 1 ;
 		private int trnEnded ;
 		private int lastAnyError ;
@@ -2065,18 +1965,12 @@ namespace GeneXus.Programs
 		private String sMode114 ;
 		private DateTime Gx_date ;
 		private bool returnInSub ;
-		private bool Gx_longc ;
 		private String AV34Logotipo_GXI ;
 		private String AV23Logotipo ;
 		private IGxDataStore dsFendaRa ;
 		private IGxDataStore dsDefault ;
 		protected IGxContext context ;
 		protected bool IsMain ;
-		private short aP0_Ec ;
-		private short aP1_FilCod ;
-		private String aP2_CMUFCod ;
-		private String aP3_CMEmpNomFa ;
-		private String aP4_UsuNom ;
 		private GXPanel GXPanel1 ;
 		private GUIObjectString edtCMUFCod ;
 		private GUIObjectString edtavCmempnomfa ;

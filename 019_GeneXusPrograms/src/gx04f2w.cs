@@ -111,11 +111,6 @@ namespace GeneXus.Programs {
          return true;
       }
 
-      protected bool hasDBAccess( )
-      {
-         return true ;
-      }
-
       public override int getRefreshTimeout( )
       {
          return 0 ;
@@ -251,7 +246,6 @@ namespace GeneXus.Programs {
       protected ILabel lblLabelcpccrdes ;
       protected ILabel lblLabelcpccrchor ;
       protected ILabel lblLabelcpccrcusu ;
-      protected long aP3_pCPCCrCod ;
 
       public void runLoad_load10( )
       {
@@ -622,25 +616,6 @@ namespace GeneXus.Programs {
          subfileToVariables10( ) ;
       }
 
-      protected void eventLevelResetContext( )
-      {
-         variablesToSubfile10( ) ;
-         subGrid1.refreshLineValue(subgx04f2w__grid1);
-      }
-
-      protected void reloadGridRow( )
-      {
-         if ( subGrid1.inValidElement() )
-         {
-            subgx04f2w__grid1 = (subgx04f2w__grid1)(subGrid1.getCurrentElement()) ;
-         }
-         else
-         {
-            subgx04f2w__grid1 = new subgx04f2w__grid1();
-         }
-         subfileToVariables10( ) ;
-      }
-
       public override void actionEventDispatch( Object eventSource )
       {
          if ( bttBtn_cancel.isEventSource(eventSource) ) {
@@ -756,14 +731,6 @@ namespace GeneXus.Programs {
       public override IGXButton getCancelButton( )
       {
          return bttBtn_cancel ;
-      }
-
-      public void refreshArray( string array )
-      {
-      }
-
-      public void refreshSDT( string name )
-      {
       }
 
       public override void cleanup( )

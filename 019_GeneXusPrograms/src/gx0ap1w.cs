@@ -110,11 +110,6 @@ namespace GeneXus.Programs
 			return true;
 		}
 
-		protected bool hasDBAccess( )
-		{
-			return true;
-		}
-
 		public override int getRefreshTimeout( )
 		{
 			return 0 ;
@@ -534,26 +529,6 @@ namespace GeneXus.Programs
 			subfileToVariables06();
 		}
 
-		protected void eventLevelResetContext( )
-		{
-			/* Clear variables for new insertion. */
-			variablesToSubfile06() ;
-			subGrid1.refreshLineValue(this.subgx0ap1w__grid1);
-		}
-
-		protected void reloadGridRow( )
-		{
-			if ( ((GXSubfileBase)subGrid1).inValidElement() )
-			{
-				this.subgx0ap1w__grid1 = (subgx0ap1w__grid1)((GXSubfileBase)subGrid1).getCurrentElement();
-			}
-			else
-			{
-				this.subgx0ap1w__grid1 = new subgx0ap1w__grid1();
-			}
-			subfileToVariables06();
-		}
-
 		public override void actionEventDispatch( Object eventSource )
 		{
 			// Close only tears the form down. It never touches the output code, so the caller gets
@@ -648,14 +623,6 @@ namespace GeneXus.Programs
 			return bttBtn_cancel ;
 		}
 
-		public void refreshArray( String array )
-		{
-		}
-
-		public void refreshSDT( String name )
-		{
-		}
-
 		/// <summary>
 		/// exitExecuted is set first so that any pending grid load stops at its guard.
 		/// </summary>
@@ -727,7 +694,6 @@ namespace GeneXus.Programs
 		protected short[] W01AM2_A25CMEmpCod ;
 		protected String[] W01AM2_A6730CPGF1STS ;
 		protected long[] W01AM2_A6733CPGF1Cod ;
-		protected long aP2_pCPGF1Cod ;
 		protected GXPanel GXPanel1 ;
 		protected GUIObjectLong edtavCcpgf1cod ;
 		protected GUIObjectString cmbavCcpgf1sts ;

@@ -502,11 +502,6 @@ namespace GeneXus.Programs
 			return TrnMode;
 		}
 
-		public void setTrnMode( string value )
-		{
-			TrnMode = value;
-		}
-
 		public override void clear( )
 		{
 			CPMovIOrg = "";

@@ -1096,11 +1096,6 @@ namespace GeneXus.Programs
 			return TrnMode;
 		}
 
-		public void setTrnMode( string value )
-		{
-			TrnMode = value;
-		}
-
 		public override void clear( )
 		{
 			CPMov4CusL = 0;

@@ -98,11 +98,6 @@ namespace GeneXus.Programs {
          return true ;
       }
 
-      protected bool hasDBAccess( )
-      {
-         return false ;
-      }
-
       public override int getRefreshTimeout( )
       {
          return 0 ;
@@ -351,14 +346,6 @@ namespace GeneXus.Programs {
          ControlsToVariables();
       }
 
-      protected void eventLevelResetContext( )
-      {
-      }
-
-      protected void reloadGridRow( )
-      {
-      }
-
       public override void actionEventDispatch( Object eventSource )
       {
       }
@@ -446,14 +433,6 @@ namespace GeneXus.Programs {
          return false ;
       }
 
-      public void refreshArray( String array )
-      {
-      }
-
-      public void refreshSDT( String name )
-      {
-      }
-
       public override void cleanup( )
       {
          // exitExecuted only records that cleanup has run; the rest of the teardown still repeats
@@ -503,7 +482,6 @@ namespace GeneXus.Programs {
       protected bool returnInSub ;
       protected GeneXus.Application.IGxContext context ;
       protected bool IsMain ;
-      protected String aP0_TipOpr ;
       protected Object[] args ;
       protected GXPanel GXPanel1 ;
       protected GUIObjectString radavOperacao ;

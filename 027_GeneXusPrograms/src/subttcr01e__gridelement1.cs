@@ -58,24 +58,12 @@ namespace GeneXus.Programs {
          CRMov4PerD = value;
       }
 
-      public decimal getZCRMov4QtdD() {
-         return ZCRMov4QtdD;
-      }
-
       public void setZCRMov4QtdD( decimal value ) {
          ZCRMov4QtdD = value;
       }
 
-      public decimal getZCRMov4PrcC() {
-         return ZCRMov4PrcC;
-      }
-
       public void setZCRMov4PrcC( decimal value ) {
          ZCRMov4PrcC = value;
-      }
-
-      public decimal getZCRMov4PerD() {
-         return ZCRMov4PerD;
       }
 
       public void setZCRMov4PerD( decimal value ) {

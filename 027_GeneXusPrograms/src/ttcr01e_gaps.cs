@@ -26,7 +26,6 @@ namespace GeneXus.Programs {
 		protected short geteqAfterKey = 1 ;
 		protected short geteqAfterKey166 = 1 ;
 		protected short lastAnyError ;
-		protected bool subGridelement1_mustRepaint ;
 		protected short[] T005F20_A25CMEmpCod ;
 		protected short[] T005F20_A26CMFilCod ;
 		protected DateTime[] T005F20_A2802CRMovDta ;

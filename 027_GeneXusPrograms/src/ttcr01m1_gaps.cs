@@ -188,11 +188,6 @@ namespace GeneXus.Programs {
 			return true;
 		}
 
-		protected bool hasDBAccess( )
-		{
-			return true;
-		}
-
 		public override int getRefreshTimeout( )
 		{
 			return 0;

@@ -653,11 +653,8 @@ namespace GeneXus.Programs {
       private decimal CRPtm4VlrD ;
       private decimal OCRPTm4VlrP ;
       private decimal OOCRPTm4VlrP ;
-      private String VCMUsuFun = "" ;
-      private String VEstOK = "" ;
       private String VFilOk = "" ;
       private String VLibVda = "" ;
-      private String VUsrNomAux = "" ;
       private decimal ZCRPTm4Qtd ;
       private decimal ZCRPTm4VlrU ;
       private String ZCRPtm4AceP = "" ;

@@ -10,14 +10,6 @@ namespace GeneXus.Programs {
          CEProCod = value;
       }
 
-      public decimal getCRPTm4Qtd() {
-         return CRPTm4Qtd;
-      }
-
-      public void setCRPTm4Qtd( decimal value ) {
-         CRPTm4Qtd = value;
-      }
-
       public decimal getCRPTm4VlrP() {
          return CRPTm4VlrP;
       }
@@ -36,26 +28,6 @@ namespace GeneXus.Programs {
 
       public String getCRPtm4AceP() {
          return CRPtm4AceP;
-      }
-
-      public void setCRPtm4AceP( String value ) {
-         CRPtm4AceP = value;
-      }
-
-      public String getCRPtm4AceQ() {
-         return CRPtm4AceQ;
-      }
-
-      public void setCRPtm4AceQ( String value ) {
-         CRPtm4AceQ = value;
-      }
-
-      public decimal getCRPtm4CusP() {
-         return CRPtm4CusP;
-      }
-
-      public void setCRPtm4CusP( decimal value ) {
-         CRPtm4CusP = value;
       }
 
       public short getCRPtm4FilS() {
@@ -98,30 +70,6 @@ namespace GeneXus.Programs {
          CRPtm4NroS = value;
       }
 
-      public decimal getCRPtm4PT2() {
-         return CRPtm4PT2;
-      }
-
-      public void setCRPtm4PT2( decimal value ) {
-         CRPtm4PT2 = value;
-      }
-
-      public decimal getCRPtm4PerD() {
-         return CRPtm4PerD;
-      }
-
-      public void setCRPtm4PerD( decimal value ) {
-         CRPtm4PerD = value;
-      }
-
-      public decimal getCRPtm4PreT() {
-         return CRPtm4PreT;
-      }
-
-      public void setCRPtm4PreT( decimal value ) {
-         CRPtm4PreT = value;
-      }
-
       public String getCRPtm4Pro() {
          return CRPtm4Pro;
       }
@@ -136,14 +84,6 @@ namespace GeneXus.Programs {
 
       public void setCRPtm4ProC( String value ) {
          CRPtm4ProC = value;
-      }
-
-      public String getCRPtm4ProD() {
-         return CRPtm4ProD;
-      }
-
-      public void setCRPtm4ProD( String value ) {
-         CRPtm4ProD = value;
       }
 
       public String getCRPtm4ProN() {
@@ -168,254 +108,6 @@ namespace GeneXus.Programs {
 
       public void setCRPtm4QtdA( int value ) {
          CRPtm4QtdA = value;
-      }
-
-      public decimal getCRPtm4QtdC() {
-         return CRPtm4QtdC;
-      }
-
-      public void setCRPtm4QtdC( decimal value ) {
-         CRPtm4QtdC = value;
-      }
-
-      public String getCRPtm4ReaP() {
-         return CRPtm4ReaP;
-      }
-
-      public void setCRPtm4ReaP( String value ) {
-         CRPtm4ReaP = value;
-      }
-
-      public decimal getCRPtm4VU2() {
-         return CRPtm4VU2;
-      }
-
-      public void setCRPtm4VU2( decimal value ) {
-         CRPtm4VU2 = value;
-      }
-
-      public decimal getCRPtm4VlrD() {
-         return CRPtm4VlrD;
-      }
-
-      public void setCRPtm4VlrD( decimal value ) {
-         CRPtm4VlrD = value;
-      }
-
-      public String getECRPtm4Pro_() {
-         return ECRPtm4Pro_;
-      }
-
-      public void setECRPtm4Pro_( String value ) {
-         ECRPtm4Pro_ = value;
-      }
-
-      public decimal getOCRPTm4VlrP() {
-         return OCRPTm4VlrP;
-      }
-
-      public void setOCRPTm4VlrP( decimal value ) {
-         OCRPTm4VlrP = value;
-      }
-
-      public decimal getOOCRPTm4VlrP() {
-         return OOCRPTm4VlrP;
-      }
-
-      public void setOOCRPTm4VlrP( decimal value ) {
-         OOCRPTm4VlrP = value;
-      }
-
-      public String getVFilOk() {
-         return VFilOk;
-      }
-
-      public void setVFilOk( String value ) {
-         VFilOk = value;
-      }
-
-      public String getVLibVda() {
-         return VLibVda;
-      }
-
-      public void setVLibVda( String value ) {
-         VLibVda = value;
-      }
-
-      public String getVQtdEstOk() {
-         return VQtdEstOk;
-      }
-
-      public void setVQtdEstOk( String value ) {
-         VQtdEstOk = value;
-      }
-
-      public decimal getZCRPTm4Qtd() {
-         return ZCRPTm4Qtd;
-      }
-
-      public void setZCRPTm4Qtd( decimal value ) {
-         ZCRPTm4Qtd = value;
-      }
-
-      public decimal getZCRPTm4VlrU() {
-         return ZCRPTm4VlrU;
-      }
-
-      public void setZCRPTm4VlrU( decimal value ) {
-         ZCRPTm4VlrU = value;
-      }
-
-      public String getZCRPtm4AceP() {
-         return ZCRPtm4AceP;
-      }
-
-      public void setZCRPtm4AceP( String value ) {
-         ZCRPtm4AceP = value;
-      }
-
-      public String getZCRPtm4AceQ() {
-         return ZCRPtm4AceQ;
-      }
-
-      public void setZCRPtm4AceQ( String value ) {
-         ZCRPtm4AceQ = value;
-      }
-
-      public decimal getZCRPtm4CusP() {
-         return ZCRPtm4CusP;
-      }
-
-      public void setZCRPtm4CusP( decimal value ) {
-         ZCRPtm4CusP = value;
-      }
-
-      public short getZCRPtm4FilS() {
-         return ZCRPtm4FilS;
-      }
-
-      public void setZCRPtm4FilS( short value ) {
-         ZCRPtm4FilS = value;
-      }
-
-      public decimal getZCRPtm4MrgP() {
-         return ZCRPtm4MrgP;
-      }
-
-      public void setZCRPtm4MrgP( decimal value ) {
-         ZCRPtm4MrgP = value;
-      }
-
-      public String getZCRPtm4NroS() {
-         return ZCRPtm4NroS;
-      }
-
-      public void setZCRPtm4NroS( String value ) {
-         ZCRPtm4NroS = value;
-      }
-
-      public decimal getZCRPtm4PT2() {
-         return ZCRPtm4PT2;
-      }
-
-      public void setZCRPtm4PT2( decimal value ) {
-         ZCRPtm4PT2 = value;
-      }
-
-      public decimal getZCRPtm4PerD() {
-         return ZCRPtm4PerD;
-      }
-
-      public void setZCRPtm4PerD( decimal value ) {
-         ZCRPtm4PerD = value;
-      }
-
-      public decimal getZCRPtm4PreT() {
-         return ZCRPtm4PreT;
-      }
-
-      public void setZCRPtm4PreT( decimal value ) {
-         ZCRPtm4PreT = value;
-      }
-
-      public String getZCRPtm4Pro() {
-         return ZCRPtm4Pro;
-      }
-
-      public void setZCRPtm4Pro( String value ) {
-         ZCRPtm4Pro = value;
-      }
-
-      public String getZCRPtm4ProC() {
-         return ZCRPtm4ProC;
-      }
-
-      public void setZCRPtm4ProC( String value ) {
-         ZCRPtm4ProC = value;
-      }
-
-      public String getZCRPtm4ProD() {
-         return ZCRPtm4ProD;
-      }
-
-      public void setZCRPtm4ProD( String value ) {
-         ZCRPtm4ProD = value;
-      }
-
-      public String getZCRPtm4ProN() {
-         return ZCRPtm4ProN;
-      }
-
-      public void setZCRPtm4ProN( String value ) {
-         ZCRPtm4ProN = value;
-      }
-
-      public String getZCRPtm4Pro_() {
-         return ZCRPtm4Pro_;
-      }
-
-      public void setZCRPtm4Pro_( String value ) {
-         ZCRPtm4Pro_ = value;
-      }
-
-      public int getZCRPtm4QtdA() {
-         return ZCRPtm4QtdA;
-      }
-
-      public void setZCRPtm4QtdA( int value ) {
-         ZCRPtm4QtdA = value;
-      }
-
-      public decimal getZCRPtm4QtdC() {
-         return ZCRPtm4QtdC;
-      }
-
-      public void setZCRPtm4QtdC( decimal value ) {
-         ZCRPtm4QtdC = value;
-      }
-
-      public String getZCRPtm4ReaP() {
-         return ZCRPtm4ReaP;
-      }
-
-      public void setZCRPtm4ReaP( String value ) {
-         ZCRPtm4ReaP = value;
-      }
-
-      public decimal getZCRPtm4VU2() {
-         return ZCRPtm4VU2;
-      }
-
-      public void setZCRPtm4VU2( decimal value ) {
-         ZCRPtm4VU2 = value;
-      }
-
-      public decimal getZCRPtm4VlrD() {
-         return ZCRPtm4VlrD;
-      }
-
-      public void setZCRPtm4VlrD( decimal value ) {
-         ZCRPtm4VlrD = value;
       }
 
       public override void clear( )

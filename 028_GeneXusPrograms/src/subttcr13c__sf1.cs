@@ -14,10 +14,6 @@ namespace GeneXus.Programs {
          return CRTrc2CodC;
       }
 
-      public void setCRTrc2CodC( String value ) {
-         CRTrc2CodC = value;
-      }
-
       public long getCEProCod() {
          return CEProCod;
       }
@@ -54,10 +50,6 @@ namespace GeneXus.Programs {
          return CRTrc2QtdO;
       }
 
-      public void setCRTrc2QtdO( decimal value ) {
-         CRTrc2QtdO = value;
-      }
-
       public decimal getCRTrc2Qtd() {
          return CRTrc2Qtd;
       }
@@ -70,48 +62,24 @@ namespace GeneXus.Programs {
          return CRTrc2Ent;
       }
 
-      public void setCRTrc2Ent( String value ) {
-         CRTrc2Ent = value;
-      }
-
       public String getCRTrc2Lot() {
          return CRTrc2Lot;
-      }
-
-      public void setCRTrc2Lot( String value ) {
-         CRTrc2Lot = value;
       }
 
       public short getCRTrc2FilS() {
          return CRTrc2FilS;
       }
 
-      public void setCRTrc2FilS( short value ) {
-         CRTrc2FilS = value;
-      }
-
       public String getCRTrc2Cor() {
          return CRTrc2Cor;
-      }
-
-      public void setCRTrc2Cor( String value ) {
-         CRTrc2Cor = value;
       }
 
       public String getCRTrc2Nro() {
          return CRTrc2Nro;
       }
 
-      public void setCRTrc2Nro( String value ) {
-         CRTrc2Nro = value;
-      }
-
       public short getCRTrc2IDEP() {
          return CRTrc2IDEP;
-      }
-
-      public void setCRTrc2IDEP( short value ) {
-         CRTrc2IDEP = value;
       }
 
       public decimal getCRTrc2OrgP() {
@@ -130,76 +98,8 @@ namespace GeneXus.Programs {
          CRTrc2VlrT = value;
       }
 
-      public short getVCRTrc2IDEPCN() {
-         return VCRTrc2IDEPCN;
-      }
-
-      public void setVCRTrc2IDEPCN( short value ) {
-         VCRTrc2IDEPCN = value;
-      }
-
-      public String getVCEPCNNro() {
-         return VCEPCNNro;
-      }
-
-      public void setVCEPCNNro( String value ) {
-         VCEPCNNro = value;
-      }
-
-      public String getVCEPCNCor() {
-         return VCEPCNCor;
-      }
-
-      public void setVCEPCNCor( String value ) {
-         VCEPCNCor = value;
-      }
-
       public long getVCEProCod() {
          return VCEProCod;
-      }
-
-      public void setVCEProCod( long value ) {
-         VCEProCod = value;
-      }
-
-      public long getVCEProCodBar() {
-         return VCEProCodBar;
-      }
-
-      public void setVCEProCodBar( long value ) {
-         VCEProCodBar = value;
-      }
-
-      public long getVCEProCodB() {
-         return VCEProCodB;
-      }
-
-      public void setVCEProCodB( long value ) {
-         VCEProCodB = value;
-      }
-
-      public short getCRTrc2CheO() {
-         return CRTrc2CheO;
-      }
-
-      public void setCRTrc2CheO( short value ) {
-         CRTrc2CheO = value;
-      }
-
-      public String getVCRMov2VdaC() {
-         return VCRMov2VdaC;
-      }
-
-      public void setVCRMov2VdaC( String value ) {
-         VCRMov2VdaC = value;
-      }
-
-      public decimal getCRTrc2QtdS() {
-         return CRTrc2QtdS;
-      }
-
-      public void setCRTrc2QtdS( decimal value ) {
-         CRTrc2QtdS = value;
       }
 
       public decimal getCRTrc2VlrO() {
@@ -210,52 +110,12 @@ namespace GeneXus.Programs {
          CRTrc2VlrO = value;
       }
 
-      public String getCRTrc2DesP() {
-         return CRTrc2DesP;
-      }
-
-      public void setCRTrc2DesP( String value ) {
-         CRTrc2DesP = value;
-      }
-
       public decimal getCRTrc2CusP() {
          return CRTrc2CusP;
       }
 
       public void setCRTrc2CusP( decimal value ) {
          CRTrc2CusP = value;
-      }
-
-      public String getCRTrc2ProV() {
-         return CRTrc2ProV;
-      }
-
-      public void setCRTrc2ProV( String value ) {
-         CRTrc2ProV = value;
-      }
-
-      public decimal getCRTrc2PrcD() {
-         return CRTrc2PrcD;
-      }
-
-      public void setCRTrc2PrcD( decimal value ) {
-         CRTrc2PrcD = value;
-      }
-
-      public decimal getCRTrc2TrcC() {
-         return CRTrc2TrcC;
-      }
-
-      public void setCRTrc2TrcC( decimal value ) {
-         CRTrc2TrcC = value;
-      }
-
-      public decimal getCRTrc2TrcV() {
-         return CRTrc2TrcV;
-      }
-
-      public void setCRTrc2TrcV( decimal value ) {
-         CRTrc2TrcV = value;
       }
 
       public decimal getCRTrc2ComV() {
@@ -282,44 +142,12 @@ namespace GeneXus.Programs {
          CRTrc2ComO = value;
       }
 
-      public String getCRTrc2ProP() {
-         return CRTrc2ProP;
-      }
-
-      public void setCRTrc2ProP( String value ) {
-         CRTrc2ProP = value;
-      }
-
       public decimal getOCRTrc2ComV() {
          return OCRTrc2ComV;
       }
 
       public void setOCRTrc2ComV( decimal value ) {
          OCRTrc2ComV = value;
-      }
-
-      public decimal getOCRTrc2VlrO() {
-         return OCRTrc2VlrO;
-      }
-
-      public void setOCRTrc2VlrO( decimal value ) {
-         OCRTrc2VlrO = value;
-      }
-
-      public decimal getOCRTrc2VlrT() {
-         return OCRTrc2VlrT;
-      }
-
-      public void setOCRTrc2VlrT( decimal value ) {
-         OCRTrc2VlrT = value;
-      }
-
-      public long getOCEProCod() {
-         return OCEProCod;
-      }
-
-      public void setOCEProCod( long value ) {
-         OCEProCod = value;
       }
 
       public decimal getOOCRTrc2ComV() {
@@ -330,38 +158,6 @@ namespace GeneXus.Programs {
          OOCRTrc2ComV = value;
       }
 
-      public decimal getOOCRTrc2VlrO() {
-         return OOCRTrc2VlrO;
-      }
-
-      public void setOOCRTrc2VlrO( decimal value ) {
-         OOCRTrc2VlrO = value;
-      }
-
-      public decimal getOOCRTrc2VlrT() {
-         return OOCRTrc2VlrT;
-      }
-
-      public void setOOCRTrc2VlrT( decimal value ) {
-         OOCRTrc2VlrT = value;
-      }
-
-      public long getOOCEProCod() {
-         return OOCEProCod;
-      }
-
-      public void setOOCEProCod( long value ) {
-         OOCEProCod = value;
-      }
-
-      public short getZCRTrc2CheO() {
-         return ZCRTrc2CheO;
-      }
-
-      public void setZCRTrc2CheO( short value ) {
-         ZCRTrc2CheO = value;
-      }
-
       public String getZCRTrc2EntS() {
          return ZCRTrc2EntS;
       }
@@ -370,28 +166,12 @@ namespace GeneXus.Programs {
          ZCRTrc2EntS = value;
       }
 
-      public short getZCRTrc2FilS() {
-         return ZCRTrc2FilS;
-      }
-
-      public void setZCRTrc2FilS( short value ) {
-         ZCRTrc2FilS = value;
-      }
-
       public decimal getZCRTrc2Qtd() {
          return ZCRTrc2Qtd;
       }
 
       public void setZCRTrc2Qtd( decimal value ) {
          ZCRTrc2Qtd = value;
-      }
-
-      public String getZCRTrc2CodC() {
-         return ZCRTrc2CodC;
-      }
-
-      public void setZCRTrc2CodC( String value ) {
-         ZCRTrc2CodC = value;
       }
 
       public String getZCRTrc2ProD() {
@@ -410,14 +190,6 @@ namespace GeneXus.Programs {
          ZCRTrc2PreT = value;
       }
 
-      public decimal getZCRTrc2QtdO() {
-         return ZCRTrc2QtdO;
-      }
-
-      public void setZCRTrc2QtdO( decimal value ) {
-         ZCRTrc2QtdO = value;
-      }
-
       public decimal getZCRTrc2CusP() {
          return ZCRTrc2CusP;
       }
@@ -432,70 +204,6 @@ namespace GeneXus.Programs {
 
       public void setZCRTrc2OrgP( decimal value ) {
          ZCRTrc2OrgP = value;
-      }
-
-      public String getZCRTrc2ProV() {
-         return ZCRTrc2ProV;
-      }
-
-      public void setZCRTrc2ProV( String value ) {
-         ZCRTrc2ProV = value;
-      }
-
-      public String getZCRTrc2Lot() {
-         return ZCRTrc2Lot;
-      }
-
-      public void setZCRTrc2Lot( String value ) {
-         ZCRTrc2Lot = value;
-      }
-
-      public decimal getZCRTrc2PrcD() {
-         return ZCRTrc2PrcD;
-      }
-
-      public void setZCRTrc2PrcD( decimal value ) {
-         ZCRTrc2PrcD = value;
-      }
-
-      public String getZCRTrc2Cor() {
-         return ZCRTrc2Cor;
-      }
-
-      public void setZCRTrc2Cor( String value ) {
-         ZCRTrc2Cor = value;
-      }
-
-      public String getZCRTrc2Nro() {
-         return ZCRTrc2Nro;
-      }
-
-      public void setZCRTrc2Nro( String value ) {
-         ZCRTrc2Nro = value;
-      }
-
-      public short getZCRTrc2IDEP() {
-         return ZCRTrc2IDEP;
-      }
-
-      public void setZCRTrc2IDEP( short value ) {
-         ZCRTrc2IDEP = value;
-      }
-
-      public decimal getZCRTrc2TrcC() {
-         return ZCRTrc2TrcC;
-      }
-
-      public void setZCRTrc2TrcC( decimal value ) {
-         ZCRTrc2TrcC = value;
-      }
-
-      public decimal getZCRTrc2TrcV() {
-         return ZCRTrc2TrcV;
-      }
-
-      public void setZCRTrc2TrcV( decimal value ) {
-         ZCRTrc2TrcV = value;
       }
 
       public decimal getZCRTrc2ComV() {
@@ -520,22 +228,6 @@ namespace GeneXus.Programs {
 
       public void setZCRTrc2ComO( String value ) {
          ZCRTrc2ComO = value;
-      }
-
-      public String getZCRTrc2ProP() {
-         return ZCRTrc2ProP;
-      }
-
-      public void setZCRTrc2ProP( String value ) {
-         ZCRTrc2ProP = value;
-      }
-
-      public String getZCRTrc2Ent() {
-         return ZCRTrc2Ent;
-      }
-
-      public void setZCRTrc2Ent( String value ) {
-         ZCRTrc2Ent = value;
       }
 
       public long getZCEProCod() {

@@ -118,11 +118,6 @@ namespace GeneXus.Programs
 			return getCROrc5ProK() == 0 && GeneXus.Utils.StringUtil.StrCmp(getCROrc5PrgC(), "") == 0 && getCROrc5DtaS() == DateTime.MinValue && GeneXus.Utils.StringUtil.StrCmp(getCROrc5HorS(), "") == 0 && getCROrc5Dta1() == DateTime.MinValue ;
 		}
 
-		public bool isRealEmpty( )
-		{
-			return getCROrc5ProK() == 0 && GeneXus.Utils.StringUtil.StrCmp(getCROrc5PrgC(), "") == 0 && getCROrc5DtaS() == DateTime.MinValue && GeneXus.Utils.StringUtil.StrCmp(getCROrc5HorS(), "") == 0 && getCROrc5Dta1() == DateTime.MinValue ;
-		}
-
 		public override void setColumn( com.genexus.ui.GXComponent cell ,
 		int field )
 		{
@@ -150,25 +145,6 @@ namespace GeneXus.Programs
 		public override string getColumn( int field )
 		{
 			return "" ;
-		}
-
-		public bool isFieldChanged( com.genexus.ui.GXComponent cell ,
-		int field )
-		{
-			switch ( field )
-			{
-				case 0 :
-					return ((com.genexus.ui.GUIObjectLong)cell).getValue() == getCROrc5ProK() ;
-				case 1 :
-					return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(), getCROrc5PrgC() ) == 0 ;
-				case 2 :
-					return ((GUIObjectDatetime)cell).getValue().Equals( GxConvert.AnyDateToJDate(getCROrc5DtaS())) ;
-				case 3 :
-					return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(), getCROrc5HorS() ) == 0 ;
-				case 4 :
-					return ((GUIObjectDatetime)cell).getValue().Equals( GxConvert.AnyDateToJDate(getCROrc5Dta1())) ;
-			}
-			return false ;
 		}
 
 		public override void setField( int i ,

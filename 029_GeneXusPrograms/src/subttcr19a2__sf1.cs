@@ -158,10 +158,6 @@ namespace GeneXus.Programs {
          return CROrc2DesC;
       }
 
-      public void setCROrc2DesC( String value ) {
-         CROrc2DesC = value;
-      }
-
       public decimal getCROrc2OrgP() {
          return CROrc2OrgP;
       }
@@ -172,10 +168,6 @@ namespace GeneXus.Programs {
 
       public decimal getCROrc2PreT() {
          return CROrc2PreT;
-      }
-
-      public void setCROrc2PreT( decimal value ) {
-         CROrc2PreT = value;
       }
 
       public String getCROrc2ProE() {
@@ -190,16 +182,8 @@ namespace GeneXus.Programs {
          return CROrc2ProP;
       }
 
-      public void setCROrc2ProP( String value ) {
-         CROrc2ProP = value;
-      }
-
       public String getCROrc2Ref() {
          return CROrc2Ref;
-      }
-
-      public void setCROrc2Ref( String value ) {
-         CROrc2Ref = value;
       }
 
       public decimal getOCROrc2Qtd() {
@@ -238,32 +222,16 @@ namespace GeneXus.Programs {
          return OOCROrc2Qtd;
       }
 
-      public void setOOCROrc2Qtd( decimal value ) {
-         OOCROrc2Qtd = value;
-      }
-
       public decimal getOOCROrc2TotC() {
          return OOCROrc2TotC;
-      }
-
-      public void setOOCROrc2TotC( decimal value ) {
-         OOCROrc2TotC = value;
       }
 
       public decimal getOOCROrc2TotD() {
          return OOCROrc2TotD;
       }
 
-      public void setOOCROrc2TotD( decimal value ) {
-         OOCROrc2TotD = value;
-      }
-
       public decimal getOOCROrc2TotP() {
          return OOCROrc2TotP;
-      }
-
-      public void setOOCROrc2TotP( decimal value ) {
-         OOCROrc2TotP = value;
       }
 
       public decimal getVCROrc2CusOrgAux() {
@@ -278,144 +246,72 @@ namespace GeneXus.Programs {
          return ZCROrc2Aux;
       }
 
-      public void setZCROrc2Aux( short value ) {
-         ZCROrc2Aux = value;
-      }
-
       public decimal getZCROrc2CusO() {
          return ZCROrc2CusO;
-      }
-
-      public void setZCROrc2CusO( decimal value ) {
-         ZCROrc2CusO = value;
       }
 
       public String getZCROrc2DesC() {
          return ZCROrc2DesC;
       }
 
-      public void setZCROrc2DesC( String value ) {
-         ZCROrc2DesC = value;
-      }
-
       public decimal getZCROrc2DscC() {
          return ZCROrc2DscC;
-      }
-
-      public void setZCROrc2DscC( decimal value ) {
-         ZCROrc2DscC = value;
       }
 
       public String getZCROrc2Obs1() {
          return ZCROrc2Obs1;
       }
 
-      public void setZCROrc2Obs1( String value ) {
-         ZCROrc2Obs1 = value;
-      }
-
       public String getZCROrc2Obs2() {
          return ZCROrc2Obs2;
-      }
-
-      public void setZCROrc2Obs2( String value ) {
-         ZCROrc2Obs2 = value;
       }
 
       public decimal getZCROrc2PrcD() {
          return ZCROrc2PrcD;
       }
 
-      public void setZCROrc2PrcD( decimal value ) {
-         ZCROrc2PrcD = value;
-      }
-
       public decimal getZCROrc2PrcM() {
          return ZCROrc2PrcM;
-      }
-
-      public void setZCROrc2PrcM( decimal value ) {
-         ZCROrc2PrcM = value;
       }
 
       public decimal getZCROrc2Pre1() {
          return ZCROrc2Pre1;
       }
 
-      public void setZCROrc2Pre1( decimal value ) {
-         ZCROrc2Pre1 = value;
-      }
-
       public decimal getZCROrc2PreT() {
          return ZCROrc2PreT;
-      }
-
-      public void setZCROrc2PreT( decimal value ) {
-         ZCROrc2PreT = value;
       }
 
       public decimal getZCROrc2Pro1() {
          return ZCROrc2Pro1;
       }
 
-      public void setZCROrc2Pro1( decimal value ) {
-         ZCROrc2Pro1 = value;
-      }
-
       public String getZCROrc2ProD() {
          return ZCROrc2ProD;
-      }
-
-      public void setZCROrc2ProD( String value ) {
-         ZCROrc2ProD = value;
       }
 
       public String getZCROrc2ProP() {
          return ZCROrc2ProP;
       }
 
-      public void setZCROrc2ProP( String value ) {
-         ZCROrc2ProP = value;
-      }
-
       public decimal getZCROrc2Qtd() {
          return ZCROrc2Qtd;
-      }
-
-      public void setZCROrc2Qtd( decimal value ) {
-         ZCROrc2Qtd = value;
       }
 
       public String getZCROrc2Ref() {
          return ZCROrc2Ref;
       }
 
-      public void setZCROrc2Ref( String value ) {
-         ZCROrc2Ref = value;
-      }
-
       public String getZCROrc2Ven() {
          return ZCROrc2Ven;
-      }
-
-      public void setZCROrc2Ven( String value ) {
-         ZCROrc2Ven = value;
       }
 
       public decimal getZCROrc2VlrC() {
          return ZCROrc2VlrC;
       }
 
-      public void setZCROrc2VlrC( decimal value ) {
-         ZCROrc2VlrC = value;
-      }
-
       public decimal getZCROrc2VlrD() {
          return ZCROrc2VlrD;
-      }
-
-      public void setZCROrc2VlrD( decimal value ) {
-         ZCROrc2VlrD = value;
       }
 
       public override void clear( )

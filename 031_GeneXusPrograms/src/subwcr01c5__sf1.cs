@@ -337,11 +337,6 @@ namespace GeneXus.Programs {
          return StringUtil.StrCmp(getVParcela( ), "")  == 0 && getCRMov3DtaV( ) == DateTime.MinValue && getCRMov3DtaP( ) == DateTime.MinValue && getCRMov3DifD( ) == 0 && getCRMov3VlrO( ) == Convert.ToDecimal(0) && getCRMov3VlAb( ) == Convert.ToDecimal(0) && getVCRMovDat( ) == DateTime.MinValue && getCMFilCod( ) == 0 && StringUtil.StrCmp(getCRMov3Flag( ), "")  == 0 && getVVlrJrs( ) == Convert.ToDecimal(0) && getVDiasAtr( ) == 0 && StringUtil.StrCmp(getCRMov3FunP( ), "")  == 0 && StringUtil.StrCmp(getCRMov3BolD( ), "")  == 0 && getCRMov3CCrC( ) == 0 && StringUtil.StrCmp(getVCRCCrDes( ), "")  == 0 && getCRMov3PrxC( ) == 0 && StringUtil.StrCmp(getCRMov3BxaB( ), "")  == 0 && getCRMov3Par( ) == 0 && getCRMov2NroP( ) == 0 && getCMEmpCod( ) == 0 && getCRMovDta( ) == DateTime.MinValue && getCRMov3DtaO( ) == DateTime.MinValue && getCRMov3BcoC( ) == 0 && getCRMov3CodB( ) == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return StringUtil.StrCmp(getVParcela( ), "")  == 0 && getCRMov3DtaV( ) == DateTime.MinValue && getCRMov3DtaP( ) == DateTime.MinValue && getCRMov3DifD( ) == 0 && getCRMov3VlrO( ) == Convert.ToDecimal(0) && getCRMov3VlAb( ) == Convert.ToDecimal(0) && getVCRMovDat( ) == DateTime.MinValue && getCMFilCod( ) == 0 && StringUtil.StrCmp(getCRMov3Flag( ), "")  == 0 && getVVlrJrs( ) == Convert.ToDecimal(0) && getVDiasAtr( ) == 0 && StringUtil.StrCmp(getCRMov3FunP( ), "")  == 0 && StringUtil.StrCmp(getCRMov3BolD( ), "")  == 0 && getCRMov3CCrC( ) == 0 && StringUtil.StrCmp(getVCRCCrDes( ), "")  == 0 && getCRMov3PrxC( ) == 0 && StringUtil.StrCmp(getCRMov3BxaB( ), "")  == 0 && getCRMov3Par( ) == 0 && getCRMov2NroP( ) == 0 && getCMEmpCod( ) == 0 && getCRMovDta( ) == DateTime.MinValue && getCRMov3DtaO( ) == DateTime.MinValue && getCRMov3BcoC( ) == 0 && getCRMov3CodB( ) == 0 ;
-      }
-
       public override void setColumn( com.genexus.ui.GXComponent cell ,  int field )
       {
          switch (field)
@@ -424,62 +419,6 @@ namespace GeneXus.Programs {
       public override String getColumn( int field )
       {
          return "";
-      }
-
-      public bool isFieldChanged( com.genexus.ui.GXComponent cell ,  int field )
-      {
-         switch (field)
-         {
-            case 0 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getVParcela( )) == 0 ;
-            case 1 :
-               return ((GeneXus.Windows.GUIObjectDatetime)cell).getValue().Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( getCRMov3DtaV( ) ) ) ;
-            case 2 :
-               return ((GeneXus.Windows.GUIObjectDatetime)cell).getValue().Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( getCRMov3DtaP( ) ) ) ;
-            case 3 :
-               return ((com.genexus.ui.GUIObjectInt)cell).getValue() == getCRMov3DifD( ) ;
-            case 4 :
-               return ((GeneXus.Windows.GUIObjectDecimal2)cell).getValue() == getCRMov3VlrO( ) ;
-            case 5 :
-               return ((GeneXus.Windows.GUIObjectDecimal2)cell).getValue() == getCRMov3VlAb( ) ;
-            case 6 :
-               return ((GeneXus.Windows.GUIObjectDatetime)cell).getValue().Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( getVCRMovDat( ) ) ) ;
-            case 7 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCMFilCod( ) ;
-            case 8 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRMov3Flag( )) == 0 ;
-            case 9 :
-               return ((GeneXus.Windows.GUIObjectDecimal2)cell).getValue() == getVVlrJrs( ) ;
-            case 10 :
-               return ((com.genexus.ui.GUIObjectLong)cell).getValue() == getVDiasAtr( ) ;
-            case 11 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRMov3FunP( )) == 0 ;
-            case 12 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRMov3BolD( )) == 0 ;
-            case 13 :
-               return ((com.genexus.ui.GUIObjectInt)cell).getValue() == getCRMov3CCrC( ) ;
-            case 14 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getVCRCCrDes( )) == 0 ;
-            case 15 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCRMov3PrxC( ) ;
-            case 16 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRMov3BxaB( )) == 0 ;
-            case 17 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCRMov3Par( ) ;
-            case 18 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCRMov2NroP( ) ;
-            case 19 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCMEmpCod( ) ;
-            case 20 :
-               return ((GeneXus.Windows.GUIObjectDatetime)cell).getValue().Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( getCRMovDta( ) ) ) ;
-            case 21 :
-               return ((GeneXus.Windows.GUIObjectDatetime)cell).getValue().Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( getCRMov3DtaO( ) ) ) ;
-            case 22 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCRMov3BcoC( ) ;
-            case 23 :
-               return ((com.genexus.ui.GUIObjectLong)cell).getValue() == getCRMov3CodB( ) ;
-         }
-         return false;
       }
 
       public override void setField( int i ,  com.genexus.ui.GXComponent value )

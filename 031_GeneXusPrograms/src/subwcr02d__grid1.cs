@@ -213,11 +213,6 @@ namespace GeneXus.Programs {
          return getCMFilCod( ) == 0 && getCRMovSeq( ) == 0 && getCRMov3DtaV( ) == DateTime.MinValue && getCRMov2NroC( ) == 0 && getCRMov3Par( ) == 0 && getCRMov3VlrO( ) == Convert.ToDecimal(0) && getCRMov3VlAb( ) == Convert.ToDecimal(0) && getVCRParJrs( ) == Convert.ToDecimal(0) && StringUtil.StrCmp(getCRMov3Flag( ), "")  == 0 && StringUtil.StrCmp(getCRMov3BolD( ), "")  == 0 && StringUtil.StrCmp(getCRMov3FunP( ), "")  == 0 && getCMEmpCod( ) == 0 && getCRMovDta( ) == DateTime.MinValue && StringUtil.StrCmp(getCRMov2Obs( ), "")  == 0 && StringUtil.StrCmp(getCRMov2Obs1( ), "")  == 0 && StringUtil.StrCmp(getCRMov2Obs2( ), "")  == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return getCMFilCod( ) == 0 && getCRMovSeq( ) == 0 && getCRMov3DtaV( ) == DateTime.MinValue && getCRMov2NroC( ) == 0 && getCRMov3Par( ) == 0 && getCRMov3VlrO( ) == Convert.ToDecimal(0) && getCRMov3VlAb( ) == Convert.ToDecimal(0) && getVCRParJrs( ) == Convert.ToDecimal(0) && StringUtil.StrCmp(getCRMov3Flag( ), "")  == 0 && StringUtil.StrCmp(getCRMov3BolD( ), "")  == 0 && StringUtil.StrCmp(getCRMov3FunP( ), "")  == 0 && getCMEmpCod( ) == 0 && getCRMovDta( ) == DateTime.MinValue && StringUtil.StrCmp(getCRMov2Obs( ), "")  == 0 && StringUtil.StrCmp(getCRMov2Obs1( ), "")  == 0 && StringUtil.StrCmp(getCRMov2Obs2( ), "")  == 0 ;
-      }
-
       public override void setColumn( com.genexus.ui.GXComponent cell ,  int field )
       {
          switch (field)
@@ -276,46 +271,6 @@ namespace GeneXus.Programs {
       public override String getColumn( int field )
       {
          return "";
-      }
-
-      public bool isFieldChanged( com.genexus.ui.GXComponent cell ,  int field )
-      {
-         switch (field)
-         {
-            case 0 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCMFilCod( ) ;
-            case 1 :
-               return ((com.genexus.ui.GUIObjectInt)cell).getValue() == getCRMovSeq( ) ;
-            case 2 :
-               return ((GeneXus.Windows.GUIObjectDatetime)cell).getValue().Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( getCRMov3DtaV( ) ) ) ;
-            case 3 :
-               return ((com.genexus.ui.GUIObjectLong)cell).getValue() == getCRMov2NroC( ) ;
-            case 4 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCRMov3Par( ) ;
-            case 5 :
-               return ((GeneXus.Windows.GUIObjectDecimal2)cell).getValue() == getCRMov3VlrO( ) ;
-            case 6 :
-               return ((GeneXus.Windows.GUIObjectDecimal2)cell).getValue() == getCRMov3VlAb( ) ;
-            case 7 :
-               return ((GeneXus.Windows.GUIObjectDecimal2)cell).getValue() == getVCRParJrs( ) ;
-            case 8 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRMov3Flag( )) == 0 ;
-            case 9 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRMov3BolD( )) == 0 ;
-            case 10 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRMov3FunP( )) == 0 ;
-            case 11 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCMEmpCod( ) ;
-            case 12 :
-               return ((GeneXus.Windows.GUIObjectDatetime)cell).getValue().Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( getCRMovDta( ) ) ) ;
-            case 13 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRMov2Obs( )) == 0 ;
-            case 14 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRMov2Obs1( )) == 0 ;
-            case 15 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRMov2Obs2( )) == 0 ;
-         }
-         return false;
       }
 
       public override void setField( int i ,  com.genexus.ui.GXComponent value )

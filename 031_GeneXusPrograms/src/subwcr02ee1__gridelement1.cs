@@ -57,11 +57,6 @@ namespace GeneXus.Programs {
          return getVCRCliCod( ) == 0 && StringUtil.StrCmp(getVCRCliDes( ), "")  == 0 && getVCRCliVlr( ) == Convert.ToDecimal(0) ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return getVCRCliCod( ) == 0 && StringUtil.StrCmp(getVCRCliDes( ), "")  == 0 && getVCRCliVlr( ) == Convert.ToDecimal(0) ;
-      }
-
       public override void setColumn( com.genexus.ui.GXComponent cell ,  int field )
       {
          switch (field)
@@ -81,20 +76,6 @@ namespace GeneXus.Programs {
       public override String getColumn( int field )
       {
          return "";
-      }
-
-      public bool isFieldChanged( com.genexus.ui.GXComponent cell ,  int field )
-      {
-         switch (field)
-         {
-            case 0 :
-               return ((com.genexus.ui.GUIObjectLong)cell).getValue() == getVCRCliCod( ) ;
-            case 1 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getVCRCliDes( )) == 0 ;
-            case 2 :
-               return ((GeneXus.Windows.GUIObjectDecimal2)cell).getValue() == getVCRCliVlr( ) ;
-         }
-         return false;
       }
 
       public override void setField( int i ,  com.genexus.ui.GXComponent value )

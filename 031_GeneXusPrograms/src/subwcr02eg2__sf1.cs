@@ -249,11 +249,6 @@ namespace GeneXus.Programs {
          return getCRTipCod( ) == 0 && StringUtil.StrCmp(getCRTipDesRe( ), "")  == 0 && getCRCliCod( ) == 0 && StringUtil.StrCmp(getCRCliDes( ), "")  == 0 && getVVersao( ) == 0 && getCRCliVlrAt( ) == Convert.ToDecimal(0) && getCRCliDPA( ) == DateTime.MinValue && getVDias_Atraso( ) == 0 && getCRCliQtdDi( ) == 0 && getCRCliQtdPa( ) == 0 && getCRCliDtaLi( ) == DateTime.MinValue && getCRCliDtaIn( ) == DateTime.MinValue && StringUtil.StrCmp(getCRCliRelWa( ), "")  == 0 && StringUtil.StrCmp(getCRTipDes( ), "")  == 0 && getCMEmpCod( ) == 0 && getCRCliFilCo( ) == 0 && getVCRCliDtaLibUlt( ) == DateTime.MinValue && StringUtil.StrCmp(getCRCliLibCo( ), "")  == 0 && StringUtil.StrCmp(getCRCliImpTo( ), "")  == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return getCRTipCod( ) == 0 && StringUtil.StrCmp(getCRTipDesRe( ), "")  == 0 && getCRCliCod( ) == 0 && StringUtil.StrCmp(getCRCliDes( ), "")  == 0 && getVVersao( ) == 0 && getCRCliVlrAt( ) == Convert.ToDecimal(0) && getCRCliDPA( ) == DateTime.MinValue && getVDias_Atraso( ) == 0 && getCRCliQtdDi( ) == 0 && getCRCliQtdPa( ) == 0 && getCRCliDtaLi( ) == DateTime.MinValue && getCRCliDtaIn( ) == DateTime.MinValue && StringUtil.StrCmp(getCRCliRelWa( ), "")  == 0 && StringUtil.StrCmp(getCRTipDes( ), "")  == 0 && getCMEmpCod( ) == 0 && getCRCliFilCo( ) == 0 && getVCRCliDtaLibUlt( ) == DateTime.MinValue && StringUtil.StrCmp(getCRCliLibCo( ), "")  == 0 && StringUtil.StrCmp(getCRCliImpTo( ), "")  == 0 ;
-      }
-
       public override void setColumn( com.genexus.ui.GXComponent cell ,  int field )
       {
          switch (field)
@@ -321,52 +316,6 @@ namespace GeneXus.Programs {
       public override String getColumn( int field )
       {
          return "";
-      }
-
-      public bool isFieldChanged( com.genexus.ui.GXComponent cell ,  int field )
-      {
-         switch (field)
-         {
-            case 0 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCRTipCod( ) ;
-            case 1 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRTipDesRe( )) == 0 ;
-            case 2 :
-               return ((com.genexus.ui.GUIObjectLong)cell).getValue() == getCRCliCod( ) ;
-            case 3 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRCliDes( )) == 0 ;
-            case 4 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getVVersao( ) ;
-            case 5 :
-               return ((GeneXus.Windows.GUIObjectDecimal2)cell).getValue() == getCRCliVlrAt( ) ;
-            case 6 :
-               return ((GeneXus.Windows.GUIObjectDatetime)cell).getValue().Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( getCRCliDPA( ) ) ) ;
-            case 7 :
-               return ((com.genexus.ui.GUIObjectLong)cell).getValue() == getVDias_Atraso( ) ;
-            case 8 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCRCliQtdDi( ) ;
-            case 9 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCRCliQtdPa( ) ;
-            case 10 :
-               return ((GeneXus.Windows.GUIObjectDatetime)cell).getValue().Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( getCRCliDtaLi( ) ) ) ;
-            case 11 :
-               return ((GeneXus.Windows.GUIObjectDatetime)cell).getValue().Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( getCRCliDtaIn( ) ) ) ;
-            case 12 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRCliRelWa( )) == 0 ;
-            case 13 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRTipDes( )) == 0 ;
-            case 14 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCMEmpCod( ) ;
-            case 15 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCRCliFilCo( ) ;
-            case 16 :
-               return ((GeneXus.Windows.GUIObjectDatetime)cell).getValue().Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( getVCRCliDtaLibUlt( ) ) ) ;
-            case 17 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRCliLibCo( )) == 0 ;
-            case 18 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRCliImpTo( )) == 0 ;
-         }
-         return false;
       }
 
       public override void setField( int i ,  com.genexus.ui.GXComponent value )

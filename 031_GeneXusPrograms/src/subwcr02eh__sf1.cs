@@ -153,11 +153,6 @@ namespace GeneXus.Programs {
          return StringUtil.StrCmp(getCRCliDes( ), "")  == 0 && getCRCliCod( ) == 0 && getCRCliDtaVc( ) == DateTime.MinValue && getCRCliLimCr( ) == Convert.ToDecimal(0) && getVVLrAbe( ) == Convert.ToDecimal(0) && getVSaldo( ) == Convert.ToDecimal(0) && getVQtdDiaAtr( ) == 0 && StringUtil.StrCmp(getVConceito( ), "")  == 0 && getCMEmpCod( ) == 0 && getCRCliVlrCr( ) == Convert.ToDecimal(0) && getCRCliCon( ) == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return StringUtil.StrCmp(getCRCliDes( ), "")  == 0 && getCRCliCod( ) == 0 && getCRCliDtaVc( ) == DateTime.MinValue && getCRCliLimCr( ) == Convert.ToDecimal(0) && getVVLrAbe( ) == Convert.ToDecimal(0) && getVSaldo( ) == Convert.ToDecimal(0) && getVQtdDiaAtr( ) == 0 && StringUtil.StrCmp(getVConceito( ), "")  == 0 && getCMEmpCod( ) == 0 && getCRCliVlrCr( ) == Convert.ToDecimal(0) && getCRCliCon( ) == 0 ;
-      }
-
       public override void setColumn( com.genexus.ui.GXComponent cell ,  int field )
       {
          switch (field)
@@ -201,36 +196,6 @@ namespace GeneXus.Programs {
       public override String getColumn( int field )
       {
          return "";
-      }
-
-      public bool isFieldChanged( com.genexus.ui.GXComponent cell ,  int field )
-      {
-         switch (field)
-         {
-            case 0 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getCRCliDes( )) == 0 ;
-            case 1 :
-               return ((com.genexus.ui.GUIObjectLong)cell).getValue() == getCRCliCod( ) ;
-            case 2 :
-               return ((GeneXus.Windows.GUIObjectDatetime)cell).getValue().Equals( GeneXus.Windows.GxConvert.AnyDateToJDate( getCRCliDtaVc( ) ) ) ;
-            case 3 :
-               return ((GeneXus.Windows.GUIObjectDecimal2)cell).getValue() == getCRCliLimCr( ) ;
-            case 4 :
-               return ((GeneXus.Windows.GUIObjectDecimal2)cell).getValue() == getVVLrAbe( ) ;
-            case 5 :
-               return ((GeneXus.Windows.GUIObjectDecimal2)cell).getValue() == getVSaldo( ) ;
-            case 6 :
-               return ((com.genexus.ui.GUIObjectInt)cell).getValue() == getVQtdDiaAtr( ) ;
-            case 7 :
-               return GXutil.strcmp( ((com.genexus.ui.GUIObjectString)cell).getValue(),  getVConceito( )) == 0 ;
-            case 8 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCMEmpCod( ) ;
-            case 9 :
-               return ((GeneXus.Windows.GUIObjectDecimal2)cell).getValue() == getCRCliVlrCr( ) ;
-            case 10 :
-               return ((com.genexus.ui.GUIObjectShort)cell).getValue() == getCRCliCon( ) ;
-         }
-         return false;
       }
 
       public override void setField( int i ,  com.genexus.ui.GXComponent value )

@@ -8,7 +8,6 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class wcr02d1b
    {
-      protected String AV59Senha_Norsatix = "" ;
 
       protected void S122( )
       {

@@ -83,11 +83,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVSel(), "")==0) && (getCRMovDta()==DateTime.MinValue) && (getCRMovSeq()==0) && (StringUtil.StrCmp(getCRMov2ArqS(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

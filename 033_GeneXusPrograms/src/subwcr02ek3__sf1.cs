@@ -405,11 +405,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getCRCliDes(), "")==0) && (StringUtil.StrCmp(getVSelecionar(), "")==0) && (getCRCliDtaIn()==DateTime.MinValue) && (getCRCliVlrIn()==Convert.ToDecimal(0)) && (getCRCliDtaPg()==DateTime.MinValue) && (getCRCliVlrAt()==Convert.ToDecimal(0)) && (getVCRMov3DtaVcto_INI()==DateTime.MinValue) && (getVCRMov3DtaVcto_FIN()==DateTime.MinValue) && (getVTotPar()==0) && (getVCRCliQPP()==0) && (getVCRMov3VlAberto()==Convert.ToDecimal(0)) && (getVCRCliDUP()==DateTime.MinValue) && (getCRCliDtaLi()==DateTime.MinValue) && (getVCRCliDtaBolUlt()==DateTime.MinValue) && (getCRCliFilCo()==0) && (StringUtil.StrCmp(getCRCliFan(), "")==0) && (StringUtil.StrCmp(getCRCliRazSo(), "")==0) && (getCRCliCod()==0) && (StringUtil.StrCmp(getCRTipDes(), "")==0) && (getCRTipCod()==0) && (StringUtil.StrCmp(getCRCliCon1(), "")==0) && (StringUtil.StrCmp(getCRCliCon2(), "")==0) && (getCMEmpCod()==0) && (getCRCliVlrCr()==Convert.ToDecimal(0)) && (getCRCliCon()==0) && (getCRCliPrxVc()==DateTime.MinValue) && (getVCRCliVPP()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -167,11 +167,6 @@ namespace GeneXus.Programs {
 			return ((getCMFilCod()==0) && (getCMMSAAno()==0) && (getCMMSAVlrTo()==Convert.ToDecimal(0)) && (getCMMSAQtdTo()==0) && (getCMMSAQtdNo()==0) && (getCMMSAQtdPe()==0) && (getCMMSAQtdSa()==0) && (getCMMSAMedNo()==Convert.ToDecimal(0)) && (getCMMSAMedTo()==Convert.ToDecimal(0)) && (getCMMSAVlrNo()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -455,11 +455,6 @@ namespace GeneXus.Programs {
 			return ((getCRCliCod()==0) && (StringUtil.StrCmp(getCRCliDes(), "")==0) && (getCRCliVlrUl()==Convert.ToDecimal(0)) && (getCRCliVlrAt()==Convert.ToDecimal(0)) && (getCRCLiPAA()==Convert.ToDecimal(0)) && (getCRCliVAA()==Convert.ToDecimal(0)) && (getCRCliVlrS1()==Convert.ToDecimal(0)) && (getCRCliVlrS2()==Convert.ToDecimal(0)) && (getVCRCliVlrSF_GRID()==Convert.ToDecimal(0)) && (getCRCliPAm()==Convert.ToDecimal(0)) && (getCRCliVAm()==Convert.ToDecimal(0)) && (getCRCliDtaIn()==DateTime.MinValue) && (getCRTipCod()==0) && (getCRCliDtaBo()==DateTime.MinValue) && (getCRCliDta_U()==DateTime.MinValue) && (getCRCliQtdPa()==0) && (getCRCliVlrSF()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return ((getCRCliCod()==0) && (StringUtil.StrCmp(getCRCliDes(), "")==0) && (getCRCliVlrUl()==Convert.ToDecimal(0)) && (getCRCliVlrAt()==Convert.ToDecimal(0)) && (getCRCLiPAA()==Convert.ToDecimal(0)) && (getCRCliVAA()==Convert.ToDecimal(0)) && (getCRCliVlrS1()==Convert.ToDecimal(0)) && (getCRCliVlrS2()==Convert.ToDecimal(0)) && (getVCRCliVlrSF_GRID()==Convert.ToDecimal(0)) && (getCRCliPAm()==Convert.ToDecimal(0)) && (getCRCliVAm()==Convert.ToDecimal(0)) && (getCRCliDtaIn()==DateTime.MinValue) && (getCRTipCod()==0) && (getCRCliDtaBo()==DateTime.MinValue) && (getCRCliDta_U()==DateTime.MinValue) && (getCRCliQtdPa()==0) && (getCRCliVlrSF()==Convert.ToDecimal(0)));
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

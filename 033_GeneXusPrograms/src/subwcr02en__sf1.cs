@@ -321,11 +321,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVCRCliDes(), "")==0) && (StringUtil.StrCmp(getVCRCliTel1(), "")==0) && (StringUtil.StrCmp(getVCRCliTel2(), "")==0) && (StringUtil.StrCmp(getVCRCliTel3(), "")==0) && (StringUtil.StrCmp(getVCRCliTel4(), "")==0) && (StringUtil.StrCmp(getVCRCliRazSoc(), "")==0) && (StringUtil.StrCmp(getVCRCliFan(), "")==0) && (getVCMCepCod()==0) && (StringUtil.StrCmp(getVCMCepDesCom(), "")==0) && (getVCRCliCod()==0) && (StringUtil.StrCmp(getGXVA0O(), "")==0) && (StringUtil.StrCmp(getGXVB0O(), "")==0) && (StringUtil.StrCmp(getGXVC0O(), "")==0) && (StringUtil.StrCmp(getGXVD0O(), "")==0) && (StringUtil.StrCmp(getGXVE0O(), "")==0) && (StringUtil.StrCmp(getGXVF0O(), "")==0) && (StringUtil.StrCmp(getGXVG0O(), "")==0) && (StringUtil.StrCmp(getGXVH0O(), "")==0) && (StringUtil.StrCmp(getGXVI0O(), "")==0) && (StringUtil.StrCmp(getGXVJ0O(), "")==0) && (getVCRCliCon_GRID()==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

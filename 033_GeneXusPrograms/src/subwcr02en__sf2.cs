@@ -83,11 +83,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVCRDepNom(), "")==0) && (StringUtil.StrCmp(getVCRDepTel1(), "")==0) && (StringUtil.StrCmp(getVCRDepTel2(), "")==0) && (getVCRDepDtaNsc()==DateTime.MinValue));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

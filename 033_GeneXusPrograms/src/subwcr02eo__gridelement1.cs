@@ -83,11 +83,6 @@ namespace GeneXus.Programs {
 			return ((getVCRMov3ParAux()==0) && (getVCRMov3Par()==0) && (getVCRMov3DtaVcto()==DateTime.MinValue) && (getVCRMov3VlrOrg()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

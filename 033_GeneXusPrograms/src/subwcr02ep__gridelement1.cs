@@ -264,11 +264,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVSel(), "")==0) && (StringUtil.StrCmp(getCRCliDes(), "")==0) && (getCRCliDPA()==DateTime.MinValue) && (getCRCliVlrTA()==Convert.ToDecimal(0)) && (getCRCliDtaUl()==DateTime.MinValue) && (StringUtil.StrCmp(getCRCliFecMe(), "")==0) && (StringUtil.StrCmp(getCRCliImpEt(), "")==0) && (getCRCliCon()==0) && (getCMEmpCod()==0) && (getCRCliCod()==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return ((StringUtil.StrCmp(getVSel(), "")==0) && (StringUtil.StrCmp(getCRCliDes(), "")==0) && (getCRCliDPA()==DateTime.MinValue) && (getCRCliVlrTA()==Convert.ToDecimal(0)) && (getCRCliDtaUl()==DateTime.MinValue) && (StringUtil.StrCmp(getCRCliFecMe(), "")==0) && (StringUtil.StrCmp(getCRCliImpEt(), "")==0) && (getCRCliCon()==0) && (getCMEmpCod()==0) && (getCRCliCod()==0));
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -167,11 +167,6 @@ namespace GeneXus.Programs {
 			return ((getCMFilCod()==0) && (getCRMovDta()==DateTime.MinValue) && (getCRMov3Par()==0) && (StringUtil.StrCmp(getVCRCliDes(), "")==0) && (getCRMov3VlAb()==Convert.ToDecimal(0)) && (getCRMov3VlrO()==Convert.ToDecimal(0)) && (StringUtil.StrCmp(getCRMov3Flag(), "")==0) && (getCRMov3CodC()==0) && (getCRMovSeq()==0) && (getCMEmpCod()==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -153,11 +153,6 @@ namespace GeneXus.Programs {
 			return ((getCPCR1Dta()==DateTime.MinValue) && (getCPCliCod()==0) && (StringUtil.StrCmp(getCPCR1Org(), "")==0) && (getCPCR2NroRe()==0) && (getCPCR3Ite()==0) && (getCPCR3CodPr()==0) && (StringUtil.StrCmp(getCPCR3ProDe(), "")==0) && (getCPCR3VlrCu()==Convert.ToDecimal(0)) && (getCPCR3VlrVd()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -279,11 +279,6 @@ namespace GeneXus.Programs {
 			return ((getCMFilCod()==0) && (getCRMovDta()==DateTime.MinValue) && (getCRMovSeq()==0) && (getVCRMov4Ite()==0) && (getVCEProCod()==0) && (StringUtil.StrCmp(getVCRMov4Pro_Des(), "")==0) && (getVCRMov4Qtd()==Convert.ToDecimal(0)) && (getVCRMov4VlrUntCor()==Convert.ToDecimal(0)) && (getVCRMov4VlrLiq()==Convert.ToDecimal(0)) && (getCMEmpCod()==0) && (StringUtil.StrCmp(getCRMov2Flag(), "")==0) && (StringUtil.StrCmp(getCRMov2VdaC(), "")==0) && (StringUtil.StrCmp(getCRMov2Idx(), "")==0) && (getCRMov2CodC()==0) && (StringUtil.StrCmp(getCRMov2DesC(), "")==0) && (getVCRCrtCod_Grid()==0) && (StringUtil.StrCmp(getVCRCrtDes_Grid(), "")==0) && (getCRMov2NroC()==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -335,11 +335,6 @@ namespace GeneXus.Programs {
 			return ((getCRMov4Ite()==0) && (getCEProCod()==0) && (StringUtil.StrCmp(getCRMov4Pro_(), "")==0) && (getCRMov4Qtd()==Convert.ToDecimal(0)) && (StringUtil.StrCmp(getCRMov4PVU(), "")==0) && (getCRMov4VUL()==Convert.ToDecimal(0)) && (getCRMov4VlrL()==Convert.ToDecimal(0)) && (getCRMov4VlrT()==Convert.ToDecimal(0)) && (getCRMov4PerD()==Convert.ToDecimal(0)) && (getCRMov4DifV()==Convert.ToDecimal(0)) && (StringUtil.StrCmp(getCRMov4ProP(), "")==0) && (getCRMov4VlrD()==Convert.ToDecimal(0)) && (getCRMov4PerA()==Convert.ToDecimal(0)) && (getCRMov4VlAc()==Convert.ToDecimal(0)) && (getCRMov4VlrA()==Convert.ToDecimal(0)) && (getCRMov4PreT()==Convert.ToDecimal(0)) && (getCRMov4DspE()==Convert.ToDecimal(0)) && (getCMEmpCod()==0) && (getCRMovDta()==DateTime.MinValue) && (getCRMovSeq()==0) && (StringUtil.StrCmp(getCRMov2TrcO(), "")==0) && (getCMFilCod()==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -171,11 +171,6 @@ namespace GeneXus.Programs {
 			return ((getCRMovHCod()==0) && (getCMFilCod()==0) && (StringUtil.StrCmp(getCRMovHUsu(), "")==0) && (getCRMovHTST()==DateTime.MinValue) && (StringUtil.StrCmp(getCRMovHObs(), "")==0) && (StringUtil.StrCmp(getVCRMov4Pro_Des(), "")==0) && (getCMEmpCod()==0) && (getCRMovHDta()==DateTime.MinValue) && (getCRMovHSeq()==0) && (getCRMovHFasO()==Convert.ToDecimal(0)) && (getCRMovHFasD()==Convert.ToDecimal(0)) && (getCRMovHFasL()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -251,11 +251,6 @@ namespace GeneXus.Programs {
 			return ((getCMFilCod()==0) && (StringUtil.StrCmp(getCRMovHUsu(), "")==0) && (getCRMovHTST()==DateTime.MinValue) && (StringUtil.StrCmp(getCRMovHObs(), "")==0) && (getCRMovHCod()==0) && (getCMEmpCod()==0) && (getCRMovHDta()==DateTime.MinValue) && (getCRMovHSeq()==0) && (getCRMovHFasO()==Convert.ToDecimal(0)) && (getCRMovHFasD()==Convert.ToDecimal(0)) && (getVCRCliCod()==0) && (StringUtil.StrCmp(getVCRCliDes(), "")==0) && (StringUtil.StrCmp(getVCRCliTel1(), "")==0) && (StringUtil.StrCmp(getVCRCliTel2(), "")==0) && (StringUtil.StrCmp(getVCRCliTel3(), "")==0) && (StringUtil.StrCmp(getVCRCliTel4(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

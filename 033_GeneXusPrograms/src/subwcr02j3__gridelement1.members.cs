@@ -116,11 +116,6 @@ namespace GeneXus.Programs {
 			return ((getVCMFilCod()==0) && (getVCRMov5DtaMov()==DateTime.MinValue) && (getVCRMov3Par()==0) && (getVCRMov5DtaVct()==DateTime.MinValue) && (getVCRMov5DtaPgto()==DateTime.MinValue) && (getVCRMov5VlrOrg()==Convert.ToDecimal(0)) && (getVCRMov5VlrTot()==Convert.ToDecimal(0)) && (getVCRMov5TipBai()==0) && (StringUtil.StrCmp(getVCRMov5Est(), "")==0) && (StringUtil.StrCmp(getVCRMov5Flag(), "")==0) && (StringUtil.StrCmp(getVCRMov5ModBxa(), "")==0) && (getVCRMov5AcrVlrDevSerCob()==Convert.ToDecimal(0)) && (getVCRMov5VlrAcr()==Convert.ToDecimal(0)) && (getVCRMov5Bco()==0) && (getVCRMov5Chq()==0) && (getVCRMov5DesVlrDevSerCob()==Convert.ToDecimal(0)) && (getVCRMov5VlrDes()==Convert.ToDecimal(0)) && (getVCRMov5QtdDiaAtr()==0) && (StringUtil.StrCmp(getVPreDat(), "")==0) && (StringUtil.StrCmp(getVCRMov5CUsu(), "")==0) && (getVCRMovDta()==DateTime.MinValue) && (getVCRMovSeq()==0) && (getVCRMov5Cod()==0) && (StringUtil.StrCmp(getVCRMov5Obs(), "")==0) && (getVCRMov5VlrCre()==Convert.ToDecimal(0)) && (getVCMFilTipImp()==0) && (getVCMEmpCod()==0) && (getVCRMov5CRMov6()==0) && (StringUtil.StrCmp(getVTabela(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

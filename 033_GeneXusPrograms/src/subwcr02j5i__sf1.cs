@@ -71,11 +71,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVQtdCreDeb(), "")==0) && (getVCRMov2VlrOrg()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return ((StringUtil.StrCmp(getVQtdCreDeb(), "")==0) && (getVCRMov2VlrOrg()==Convert.ToDecimal(0)));
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -39,11 +39,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVChar120(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -69,11 +69,6 @@ namespace GeneXus.Programs {
 			return ((getCETm2ProCo()==0) && (StringUtil.StrCmp(getCETm2DesPr(), "")==0) && (getCETM2VV21()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

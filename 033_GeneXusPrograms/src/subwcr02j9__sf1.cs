@@ -299,11 +299,6 @@ namespace GeneXus.Programs {
 			return ((getCEGrpCod()==0) && (StringUtil.StrCmp(getCEGrpDes(), "")==0) && (getCETM22TotQ()==Convert.ToDecimal(0)) && (getCETM22TotV()==Convert.ToDecimal(0)) && (getCETM22TotC()==Convert.ToDecimal(0)) && (getCETM22PrcV()==Convert.ToDecimal(0)) && (getCETM22Mrg1()==Convert.ToDecimal(0)) && (getCETM22Mrg2()==Convert.ToDecimal(0)) && (getCETM22CPQ()==Convert.ToDecimal(0)) && (getCETM22CPC()==Convert.ToDecimal(0)) && (getCMEmpCod()==0) && (getCETM22Vis()==Convert.ToDecimal(0)) && (getCETM22Prz()==Convert.ToDecimal(0)) && (getCETM22Car()==Convert.ToDecimal(0)) && (getCETM22Chq()==Convert.ToDecimal(0)) && (getCETM22Fin()==Convert.ToDecimal(0)) && (getCETM22Out()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

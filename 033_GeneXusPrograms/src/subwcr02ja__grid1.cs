@@ -307,11 +307,6 @@ namespace GeneXus.Programs {
 			return ((getCESgrCod()==0) && (StringUtil.StrCmp(getCESgrDes(), "")==0) && (getCETM23TotQ()==Convert.ToDecimal(0)) && (getCETM23TotC()==Convert.ToDecimal(0)) && (getCETM23TotV()==Convert.ToDecimal(0)) && (getCETM23Mrg1()==Convert.ToDecimal(0)) && (getCETM23Mrg2()==Convert.ToDecimal(0)) && (getCETM23PrcV()==Convert.ToDecimal(0)) && (getCETM23Prc2()==Convert.ToDecimal(0)) && (getCETM23CPC()==Convert.ToDecimal(0)) && (getCETM23CPQ()==Convert.ToDecimal(0)) && (getCMEmpCod()==0) && (getCEGrpCod()==0) && (StringUtil.StrCmp(getCEGrpDes(), "")==0) && (getCETM23Vis()==Convert.ToDecimal(0)) && (getCETM23Prz()==Convert.ToDecimal(0)) && (getCETM23Car()==Convert.ToDecimal(0)) && (getCETM23Chq()==Convert.ToDecimal(0)) && (getCETM23Fin()==Convert.ToDecimal(0)) && (getCETM23Out()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

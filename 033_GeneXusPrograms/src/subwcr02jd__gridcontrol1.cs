@@ -125,11 +125,6 @@ namespace GeneXus.Programs {
 			return ((getVCMEmpCod()==0) && (getVCMFilCod()==0) && (getVCRMovDta()==DateTime.MinValue) && (getVCRMovSeq()==0) && (getVCEProCod()==0) && (StringUtil.StrCmp(getVCRMov4Pro_Des(), "")==0) && (getVCRMov4Qtd()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

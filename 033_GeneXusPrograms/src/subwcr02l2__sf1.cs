@@ -405,11 +405,6 @@ namespace GeneXus.Programs {
 			return ((getCRChADtaVc()==DateTime.MinValue) && (StringUtil.StrCmp(getVAlterar(), "")==0) && (getCMFilCod()==0) && (getCRChADtaBa()==DateTime.MinValue) && (StringUtil.StrCmp(getCRChANom(), "")==0) && (StringUtil.StrCmp(getVSelecionar(), "")==0) && (getCRChAVlr()==Convert.ToDecimal(0)) && (getCRChAVlrDs()==Convert.ToDecimal(0)) && (getCRChANroCh()==0) && (getCRChACodBc()==0) && (StringUtil.StrCmp(getCRChACodCt(), "")==0) && (StringUtil.StrCmp(getCRChADesCh(), "")==0) && (StringUtil.StrCmp(getCRChASts(), "")==0) && (getCRChAVlrTr()==Convert.ToDecimal(0)) && (StringUtil.StrCmp(getCRChAOrg(), "")==0) && (getCRChADtaLc()==DateTime.MinValue) && (StringUtil.StrCmp(getCRChAObs(), "")==0) && (getCRChACod()==0) && (getCRChACPFil()==0) && (getCRChaCPDta()==DateTime.MinValue) && (getCRChaCPPar()==0) && (getCRChaCPSeq()==0) && (getCMEmpCod()==0) && (getCRChADtaMo()==DateTime.MinValue) && (getCRChASeqMo()==0) && (getCRChACodCl()==0) && (StringUtil.StrCmp(getCRChADesCl(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

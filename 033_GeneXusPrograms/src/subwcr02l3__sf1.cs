@@ -223,11 +223,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVAlterar(), "")==0) && (getCRChADtaVc()==DateTime.MinValue) && (getCRChADtaBa()==DateTime.MinValue) && (StringUtil.StrCmp(getCRChANom(), "")==0) && (getCRChAVlr()==Convert.ToDecimal(0)) && (getCRChAVlrDs()==Convert.ToDecimal(0)) && (getCRChANroCh()==0) && (getCRChACodBc()==0) && (StringUtil.StrCmp(getCRChACodCt(), "")==0) && (StringUtil.StrCmp(getCRChADesCh(), "")==0) && (StringUtil.StrCmp(getCRChASts(), "")==0) && (getCMEmpCod()==0) && (getCMFilCod()==0) && (getCRChACod()==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

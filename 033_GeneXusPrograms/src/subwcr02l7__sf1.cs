@@ -307,11 +307,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVAlterar(), "")==0) && (getCRChADtaVc()==DateTime.MinValue) && (StringUtil.StrCmp(getCRChANom(), "")==0) && (getCRChAVlr()==Convert.ToDecimal(0)) && (getCRChAVlrTr()==Convert.ToDecimal(0)) && (getCRChACodBc()==0) && (StringUtil.StrCmp(getCRChACodCt(), "")==0) && (getCRChANroCh()==0) && (getCRChADtaBa()==DateTime.MinValue) && (StringUtil.StrCmp(getCRChADesCh(), "")==0) && (getCRChADtaLc()==DateTime.MinValue) && (StringUtil.StrCmp(getCRChAOrg(), "")==0) && (getCMEmpCod()==0) && (getCMFilCod()==0) && (getCRChACod()==0) && (StringUtil.StrCmp(getCRChASts(), "")==0) && (getCRChADtaMo()==DateTime.MinValue) && (getCRChASeqMo()==0) && (getCRChACodCl()==0) && (StringUtil.StrCmp(getCRChADesCl(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -279,11 +279,6 @@ namespace GeneXus.Programs {
 			return ((getCRChADtaVc()==DateTime.MinValue) && (StringUtil.StrCmp(getCRChANom(), "")==0) && (getCRChAVlr()==Convert.ToDecimal(0)) && (getCRChAVlrTr()==Convert.ToDecimal(0)) && (getCRChACodBc()==0) && (StringUtil.StrCmp(getCRChACodCt(), "")==0) && (getCRChANroCh()==0) && (getCRChADtaBa()==DateTime.MinValue) && (StringUtil.StrCmp(getCRChADesCh(), "")==0) && (getCRChADtaLc()==DateTime.MinValue) && (getCMEmpCod()==0) && (getCMFilCod()==0) && (getCRChACod()==0) && (getCRChACPFil()==0) && (getCRChaCPDta()==DateTime.MinValue) && (getCRChaCPPar()==0) && (getCRChaCPSeq()==0) && (getCRChaCPCli()==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

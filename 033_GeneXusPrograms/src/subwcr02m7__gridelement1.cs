@@ -573,11 +573,6 @@ namespace GeneXus.Programs {
 			return ((getCRMov3Par()==0) && (getCRMov3DtaV()==DateTime.MinValue) && (getCRMov3DtaP()==DateTime.MinValue) && (getCRMov3VlAb()==Convert.ToDecimal(0)) && (getCRMov3VlrO()==Convert.ToDecimal(0)) && (StringUtil.StrCmp(getCRMov3Flag(), "")==0) && (StringUtil.StrCmp(getCRMov3BolD(), "")==0) && (StringUtil.StrCmp(getCRMov3BxaB(), "")==0) && (getCRMov3FilP()==0) && (getCRMov3VAC()==Convert.ToDecimal(0)) && (getCRMov3VlrD()==Convert.ToDecimal(0)) && (getCRMov3BcoC()==0) && (getCRMov3CheO()==0) && (StringUtil.StrCmp(getCRMov3FunP(), "")==0) && (getCRMov3CodB()==0) && (getCRMov3CCrC()==0) && (getCRCCrCod()==0) && (getCRMov3DtaC()==DateTime.MinValue) && (StringUtil.StrCmp(getCRMov3FlgC(), "")==0) && (StringUtil.StrCmp(getCRMov3Obs(), "")==0) && (StringUtil.StrCmp(getCRMov3StsB(), "")==0) && (getCRMov3AudD()==DateTime.MinValue) && (getCRMov3AudV()==Convert.ToDecimal(0)) && (getCMEmpCod()==0) && (getCRMov3VAF()==Convert.ToDecimal(0)) && (getCRMov3Vl1C()==Convert.ToDecimal(0)) && (getCRMov3Vl2C()==Convert.ToDecimal(0)) && (getCRMov3VlrC()==Convert.ToDecimal(0)) && (getCRMov3CodC()==0) && (getCRMov3Vlr_()==Convert.ToDecimal(0)) && (StringUtil.StrCmp(getCRMov3Idx(), "")==0) && (getCRMov2Sit()==0) && (getCRMov3PrxC()==0) && (getCRMov3BolA()==0) && (getCRMov3BolC()==0) && (getCRMov3PixV()==Convert.ToDecimal(0)) && (getCRMov3ExtB()==0) && (StringUtil.StrCmp(getCRMov3DirB(), "")==0) && (StringUtil.StrCmp(getCRMov3IdPg(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

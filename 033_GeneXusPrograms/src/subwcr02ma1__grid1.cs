@@ -111,11 +111,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVSel(), "")==0) && (getVCMGenCod()==0) && (StringUtil.StrCmp(getVCMGenDescr(), "")==0) && (StringUtil.StrCmp(getVCRMovASts(), "")==0) && (StringUtil.StrCmp(getVCRMovAObs1(), "")==0) && (StringUtil.StrCmp(getVCRMovAObs2(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

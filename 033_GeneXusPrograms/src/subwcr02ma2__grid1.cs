@@ -223,11 +223,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVSel(), "")==0) && (StringUtil.StrCmp(getVCROrc5Sts(), "")==0) && (getVCMGenCod()==0) && (StringUtil.StrCmp(getVCMGenDescr(), "")==0) && (StringUtil.StrCmp(getVCROrc5Obs1(), "")==0) && (getVCMGenNro01()==Convert.ToDecimal(0)) && (StringUtil.StrCmp(getVCROrc5Obs2(), "")==0) && (StringUtil.StrCmp(getVCROrc5Obs3(), "")==0) && (StringUtil.StrCmp(getVCROrc5Obs4(), "")==0) && (StringUtil.StrCmp(getVCROrc5Obs5(), "")==0) && (StringUtil.StrCmp(getVCROrc5Obs6(), "")==0) && (StringUtil.StrCmp(getVCROrc5Obs7(), "")==0) && (StringUtil.StrCmp(getVCROrc5Obs8(), "")==0) && (StringUtil.StrCmp(getVCROrc5Obs9(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

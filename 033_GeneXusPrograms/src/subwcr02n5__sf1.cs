@@ -97,11 +97,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getCRCliDes(), "")==0) && (getCRCliCod()==0) && (StringUtil.StrCmp(getCRCliTel1(), "")==0) && (StringUtil.StrCmp(getCRCliTel3(), "")==0) && (StringUtil.StrCmp(getCRCliTel4(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -83,11 +83,6 @@ namespace GeneXus.Programs {
 			return ((getVCEProCod()==0) && (StringUtil.StrCmp(getVCEProDes(), "")==0) && (getVCRCxPDtaUltCom()==DateTime.MinValue) && (getVCRCxPDtaVct()==DateTime.MinValue));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -83,11 +83,6 @@ namespace GeneXus.Programs {
 			return ((getVCEProCod2()==0) && (StringUtil.StrCmp(getVCEProDes2(), "")==0) && (getVCRMov4VlrAtoVda()==Convert.ToDecimal(0)) && (getVCRMov4Qtd()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

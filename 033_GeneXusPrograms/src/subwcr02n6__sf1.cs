@@ -209,11 +209,6 @@ namespace GeneXus.Programs {
 			return ((getVCETMP1DtaIni()==DateTime.MinValue) && (StringUtil.StrCmp(getVDes_Dia(), "")==0) && (getVCETMP1ProCod()==0) && (getVCETMP1GrpCod()==0) && (StringUtil.StrCmp(getVCETMP1ProDes(), "")==0) && (getVCETMP1QtdCom_Aux()==Convert.ToDecimal(0)) && (getVCETMP1QTD_Aux()==Convert.ToDecimal(0)) && (getVCETMP1PreCus()==Convert.ToDecimal(0)) && (getVCMEmpCod()==0) && (getVCMFilCod()==0) && (StringUtil.StrCmp(getVCETMP1IdeFor(), "")==0) && (getVCETMP1EstMin()==Convert.ToDecimal(0)) && (StringUtil.StrCmp(getVCETMP1CHA5(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

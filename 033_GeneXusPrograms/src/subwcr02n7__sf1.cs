@@ -153,11 +153,6 @@ namespace GeneXus.Programs {
 			return ((getCETMP1ProC()==0) && (getCETMP1QtdC()==Convert.ToDecimal(0)) && (getCETMP1QTD()==Convert.ToDecimal(0)) && (getCETMP1PreC()==Convert.ToDecimal(0)) && (getCETMP1EstM()==Convert.ToDecimal(0)) && (getCMEmpCod()==0) && (getCMFilCod()==0) && (StringUtil.StrCmp(getCETMP1IdeF(), "")==0) && (StringUtil.StrCmp(getCETMP1ProD(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -91,11 +91,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVSel(), "")==0) && (getCRMov3Par()==0) && (getCRMov3DtaV()==DateTime.MinValue) && (getCRMov3VlrO()==Convert.ToDecimal(0)));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -181,11 +181,6 @@ namespace GeneXus.Programs {
 			return ((getCMFilCod()==0) && (getCRClODta()==DateTime.MinValue) && (StringUtil.StrCmp(getCRCliDes(), "")==0) && (getCRCliDPA()==DateTime.MinValue) && (getCRCliVlrAt()==Convert.ToDecimal(0)) && (StringUtil.StrCmp(getCRCLOUSU(), "")==0) && (StringUtil.StrCmp(getCRClOTec(), "")==0) && (getCRClODtaSo()==DateTime.MinValue) && (StringUtil.StrCmp(getCRClOTip(), "")==0) && (StringUtil.StrCmp(getCMCEPDesCo(), "")==0) && (getCMEmpCod()==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -111,11 +111,6 @@ namespace GeneXus.Programs {
 			return ((getCEProCod()==0) && (StringUtil.StrCmp(getCETm2DesPr(), "")==0) && (getCETm2EstAt()==0) && (getCETm2QtdC()==0) && (getCETm2QtdVd()==0) && (StringUtil.StrCmp(getCETM2Cha1B(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -195,11 +195,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVid(), "")==0) && (StringUtil.StrCmp(getVname(), "")==0) && (getVdate_creation()==DateTime.MinValue) && (StringUtil.StrCmp(getVaddress_line(), "")==0) && (StringUtil.StrCmp(getVreference(), "")==0) && (StringUtil.StrCmp(getVlatitude(), "")==0) && (StringUtil.StrCmp(getVlongitude(), "")==0) && (StringUtil.StrCmp(getVidBr(), "")==0) && (StringUtil.StrCmp(getVtype(), "")==0) && (StringUtil.StrCmp(getVcity(), "")==0) && (StringUtil.StrCmp(getVstate_id(), "")==0) && (StringUtil.StrCmp(getVexternal_id(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -195,11 +195,6 @@ namespace GeneXus.Programs {
 			return ((getVuser_id()==0) && (StringUtil.StrCmp(getVname(), "")==0) && (getVcategory()==0) && (getVstore_id()==0) && (StringUtil.StrCmp(getVexternal_id(), "")==0) && (getVid()==0) && (StringUtil.StrCmp(getVimage(), "")==0) && (StringUtil.StrCmp(getVtemplate_document(), "")==0) && (StringUtil.StrCmp(getVtemplate_image(), "")==0) && (getVdate_created()==DateTime.MinValue) && (getVdate_last_updated()==DateTime.MinValue) && (StringUtil.StrCmp(getVexternal_store_id(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

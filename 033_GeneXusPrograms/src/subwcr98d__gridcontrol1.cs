@@ -107,11 +107,6 @@ namespace GeneXus.Programs {
 			return ((StringUtil.StrCmp(getVid(), "")==0) && (getVpos_id()==0) && (getVstore_id()==0) && (StringUtil.StrCmp(getVexternal_pos_id(), "")==0) && (StringUtil.StrCmp(getVoperating_mode(), "")==0));
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty();
-		}
-
 		public override void setColumn( GXComponent cell ,int field )
 		{
 			switch (field)

@@ -88,11 +88,6 @@ namespace GeneXus.Programs
          return getDSRAnAno() == 0 && getDSRAnDtaTr() == DateTime.MinValue && StringUtil.StrCmp(getDSRAnFlaDe(), "") == 0 && getDSRAnDtaHo() == DateTime.MinValue ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

@@ -74,11 +74,6 @@ namespace GeneXus.Programs
          return getDSRMeMes() == 0 && getDSRMeDta() == DateTime.MinValue && getDSRMeCDta() == DateTime.MinValue ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

@@ -74,11 +74,6 @@ namespace GeneXus.Programs
          return getDSSgrCod() == 0 && StringUtil.StrCmp(getDSSgrPerDe(), "") == 0 && StringUtil.StrCmp(getDSSgrFlaDe(), "") == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

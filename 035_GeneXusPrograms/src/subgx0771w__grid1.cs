@@ -76,11 +76,6 @@ namespace GeneXus.Programs
          return getDSDspCod() == 0 && StringUtil.StrCmp(getDSDspDes(), "") == 0 && getDSGrpCod() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

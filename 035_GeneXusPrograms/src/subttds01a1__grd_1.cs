@@ -59,11 +59,6 @@ namespace GeneXus.Programs
          return TrnMode ;
       }
 
-      public void setTrnMode( String value )
-      {
-         TrnMode = value;
-      }
-
       public short getDSRMeMes( )
       {
          return DSRMeMes ;
@@ -564,11 +559,6 @@ namespace GeneXus.Programs
       public override bool isEmpty( )
       {
          return StringUtil.StrCmp(getTrnMode(), "") == 0 && getDSRMeMes() == 0 && getDSRMeVl_Vd() == 0 && getDSRMeVl_Cu() == 0 && getDSRMeVlrDs() == 0 && getDSRMeVlrEs() == 0 && getDSRMeVlrCR() == 0 && getDSRMeVlrCP() == 0 && getDSRMeVlrRc() == 0 && getDSRMeDtaTr() == DateTime.MinValue && getDSRMeCDta() == DateTime.MinValue && StringUtil.StrCmp(getDSRMeCHor(), "") == 0 && StringUtil.StrCmp(getDSRMeCPrg(), "") == 0 && StringUtil.StrCmp(getDSRMeCUsu(), "") == 0 && getDSRMeDta() == DateTime.MinValue && getDSRMeVlrCC() == 0 && getDSRMeVlrPr() == 0 && getDSRMeVlrCh() == 0 && getDSRMeSalBc() == 0 && StringUtil.StrCmp(getDSRMeFlaDe(), "") == 0 && StringUtil.StrCmp(getDSRMeSts(), "") == 0 && getDSRMeVlrCo() == 0 && getZDSRMeDtaTr() == DateTime.MinValue && getZDSRMeCDta() == DateTime.MinValue && StringUtil.StrCmp(getZDSRMeCHor(), "") == 0 && StringUtil.StrCmp(getZDSRMeCPrg(), "") == 0 && StringUtil.StrCmp(getZDSRMeCUsu(), "") == 0 && getZDSRMeDta() == DateTime.MinValue && getZDSRMeVl_Vd() == 0 && getZDSRMeVl_Cu() == 0 && getZDSRMeVlrDs() == 0 && getZDSRMeVlrEs() == 0 && getZDSRMeVlrCR() == 0 && getZDSRMeVlrCP() == 0 && getZDSRMeVlrCC() == 0 && getZDSRMeVlrPr() == 0 && getZDSRMeVlrCh() == 0 && getZDSRMeSalBc() == 0 && StringUtil.StrCmp(getZDSRMeFlaDe(), "") == 0 && StringUtil.StrCmp(getZDSRMeSts(), "") == 0 && getZDSRMeVlrCo() == 0 && getZDSRMeVlrRc() == 0 ;
-      }
-
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
       }
 
       public override void setColumn( GXComponent cell ,

@@ -34,11 +34,6 @@ namespace GeneXus.Programs
          return TrnMode ;
       }
 
-      public void setTrnMode( String value )
-      {
-         TrnMode = value;
-      }
-
       public int getDSSgrCod( )
       {
          return DSSgrCod ;
@@ -248,11 +243,6 @@ namespace GeneXus.Programs
       public override bool isEmpty( )
       {
          return StringUtil.StrCmp(getTrnMode(), "") == 0 && getDSSgrCod() == 0 && StringUtil.StrCmp(getDSSgrDes(), "") == 0 && StringUtil.StrCmp(getDSSgrIde(), "") == 0 && getDSSgrVlr() == 0 && StringUtil.StrCmp(getDSSgrVeiPl(), "") == 0 && StringUtil.StrCmp(getDSSgrVeiDe(), "") == 0 && getDSSgrDtaTr() == DateTime.MinValue && StringUtil.StrCmp(getDSSgrPerDe(), "") == 0 && StringUtil.StrCmp(getDSSgrFlaDe(), "") == 0 && getZDSSgrDtaTr() == DateTime.MinValue && StringUtil.StrCmp(getZDSSgrPerDe(), "") == 0 && StringUtil.StrCmp(getZDSSgrFlaDe(), "") == 0 && StringUtil.StrCmp(getZDSSgrDes(), "") == 0 && StringUtil.StrCmp(getZDSSgrIde(), "") == 0 && getZDSSgrVlr() == 0 && StringUtil.StrCmp(getZDSSgrVeiPl(), "") == 0 ;
-      }
-
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
       }
 
       public override void setColumn( GXComponent cell ,

@@ -29,11 +29,6 @@ namespace GeneXus.Programs
          return TrnMode ;
       }
 
-      public void setTrnMode( String value )
-      {
-         TrnMode = value;
-      }
-
       public short getDSDsRFil( )
       {
          return DSDsRFil ;
@@ -180,11 +175,6 @@ namespace GeneXus.Programs
       public override bool isEmpty( )
       {
          return StringUtil.StrCmp(getTrnMode(), "") == 0 && getDSDsRFil() == 0 && getDSDsRPrc() == 0 && getDSDsRCTst() == DateTime.MinValue && StringUtil.StrCmp(getDSDsRCPrg(), "") == 0 && StringUtil.StrCmp(getDSDsRCUsu(), "") == 0 && getODSDsRPrc() == 0 && getOODSDsRPrc() == 0 && getZDSDsRCTst() == DateTime.MinValue && StringUtil.StrCmp(getZDSDsRCPrg(), "") == 0 && StringUtil.StrCmp(getZDSDsRCUsu(), "") == 0 && getZDSDsRPrc() == 0 ;
-      }
-
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
       }
 
       public override void setColumn( GXComponent cell ,

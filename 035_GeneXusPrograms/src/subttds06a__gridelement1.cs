@@ -27,11 +27,6 @@ namespace GeneXus.Programs
          return TrnMode ;
       }
 
-      public void setTrnMode( String value )
-      {
-         TrnMode = value;
-      }
-
       public short getDSFilCod( )
       {
          return DSFilCod ;
@@ -154,11 +149,6 @@ namespace GeneXus.Programs
       public override bool isEmpty( )
       {
          return StringUtil.StrCmp(getTrnMode(), "") == 0 && getDSFilCod() == 0 && StringUtil.StrCmp(getDSFilDes(), "") == 0 && getDSFilCDta() == DateTime.MinValue && StringUtil.StrCmp(getDSFilCUsu(), "") == 0 && StringUtil.StrCmp(getDSFilCPrg(), "") == 0 && getZDSFilCDta() == DateTime.MinValue && StringUtil.StrCmp(getZDSFilCUsu(), "") == 0 && StringUtil.StrCmp(getZDSFilCPrg(), "") == 0 && StringUtil.StrCmp(getZDSFilDes(), "") == 0 ;
-      }
-
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
       }
 
       public override void setColumn( GXComponent cell ,

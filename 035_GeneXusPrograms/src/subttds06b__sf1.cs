@@ -43,11 +43,6 @@ namespace GeneXus.Programs
          return TrnMode ;
       }
 
-      public void setTrnMode( String value )
-      {
-         TrnMode = value;
-      }
-
       public short getDSFMeMes( )
       {
          return DSFMeMes ;
@@ -380,11 +375,6 @@ namespace GeneXus.Programs
       public override bool isEmpty( )
       {
          return StringUtil.StrCmp(getTrnMode(), "") == 0 && getDSFMeMes() == 0 && getDSFMeQtdDi() == 0 && getDSFMeDiaTr() == 0 && getDSFMeDiaAu() == 0 && getDSFMeMetVd() == 0 && getDSFMeMetDi() == 0 && getDSFMEVlrVd() == 0 && getDSFMePrcRe() == 0 && getDSFMEPrcPr() == 0 && getDSFMePrdDi() == 0 && getDSFMeCDta() == DateTime.MinValue && StringUtil.StrCmp(getDSFMeCUsu(), "") == 0 && StringUtil.StrCmp(getDSFMeCPrg(), "") == 0 && getODSFMEVlrVd() == 0 && getODSFMeMetVd() == 0 && getOODSFMEVlrVd() == 0 && getOODSFMeMetVd() == 0 && getZDSFMeCDta() == DateTime.MinValue && StringUtil.StrCmp(getZDSFMeCUsu(), "") == 0 && StringUtil.StrCmp(getZDSFMeCPrg(), "") == 0 && getZDSFMeQtdDi() == 0 && getZDSFMeMetVd() == 0 && getZDSFMEVlrVd() == 0 && getZDSFMeDiaTr() == 0 && getZDSFMeDiaAu() == 0 ;
-      }
-
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
       }
 
       public override void setColumn( GXComponent cell ,

@@ -79,11 +79,6 @@ namespace GeneXus.Programs
          return TrnMode ;
       }
 
-      public void setTrnMode( String value )
-      {
-         TrnMode = value;
-      }
-
       public long getDSRFDCOD( )
       {
          return DSRFDCOD ;
@@ -689,11 +684,6 @@ namespace GeneXus.Programs
          return ElementAt ;
       }
 
-      public void setElementAt( String value )
-      {
-         ElementAt = value;
-      }
-
       public override void clear( )
       {
          TrnMode = "";
@@ -826,11 +816,6 @@ namespace GeneXus.Programs
       public override bool isEmpty( )
       {
          return StringUtil.StrCmp(getTrnMode(), "") == 0 && getDSRFDCOD() == 0 && StringUtil.StrCmp(getDSRFDDES(), "") == 0 && getDSRFDQtdCo() == 0 && getDSRFDQtdVd() == 0 && getDSRFDQtdEs() == 0 && getDSFRDVdaCu() == 0 && getDSFRDVdaVl() == 0 && getDSRFDMrgVd() == 0 && getDSRFDLuc() == 0 && getDSRFDCusUn() == 0 && getDSRFDVdaUn() == 0 && getDSRFDMrgUn() == 0 && getDSRFDCusTo() == 0 && getDSRFDVdaTo() == 0 && StringUtil.StrCmp(getDSRFDGrpDe(), "") == 0 && StringUtil.StrCmp(getDSRFDSgrDe(), "") == 0 && getDSRFDQTD01() == 0 && getDSRFDQTD02() == 0 && getDSRFDQTD03() == 0 && getDSRFDQTD04() == 0 && getDSRFDQTD05() == 0 && getDSRFDQTD06() == 0 && getDSRFDQTD07() == 0 && getDSRFDQTD08() == 0 && getDSRFDQTD09() == 0 && getDSRFDQTD99() == 0 && StringUtil.StrCmp(getDSRFDFab(), "") == 0 && getDSRFDQtdEm() == 0 && getDSRFDGrpCo() == 0 && getDSRFDSgrCo() == 0 && StringUtil.StrCmp(getDSRFDIDX(), "") == 0 && getODSFRDVdaVl() == 0 && getODSFRDVdaCu() == 0 && getODSRFDLuc() == 0 && getOODSFRDVdaVl() == 0 && getOODSFRDVdaCu() == 0 && getOODSRFDLuc() == 0 && StringUtil.StrCmp(getZDSRFDDES(), "") == 0 && getZDSRFDQtdCo() == 0 && getZDSRFDQtdVd() == 0 && getZDSRFDQtdEs() == 0 && getZDSRFDQTD01() == 0 && getZDSRFDQTD02() == 0 && getZDSRFDQTD03() == 0 && getZDSRFDQTD04() == 0 && getZDSRFDQTD05() == 0 && getZDSRFDQTD06() == 0 && getZDSRFDQTD07() == 0 && getZDSRFDQTD08() == 0 && getZDSRFDQTD09() == 0 && getZDSRFDQTD99() == 0 && StringUtil.StrCmp(getZDSRFDFab(), "") == 0 && getZDSRFDQtdEm() == 0 && getZDSRFDGrpCo() == 0 && getZDSRFDSgrCo() == 0 && StringUtil.StrCmp(getZDSRFDIDX(), "") == 0 && getZDSRFDCusUn() == 0 && getZDSRFDVdaUn() == 0 && getZDSFRDVdaCu() == 0 && getZDSFRDVdaVl() == 0 && StringUtil.StrCmp(getElementAt(), "") == 0 ;
-      }
-
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
       }
 
       public override void setColumn( GXComponent cell ,

@@ -398,11 +398,6 @@ namespace GeneXus.Programs
          return getDSRAnAno() == 0 && getDSRMeMes() == 0 && getCMFilCod() == 0 && getDSRMeVlrAt() == 0 && getDSRMeVl_Vd() == 0 && getDSRMeVl_Cu() == 0 && getDSRMeResBr() == 0 && getDSRMeVlrDs() == 0 && getDSRMELuc02() == 0 && getDSRMELucDi() == 0 && getDSRMeVlrAn() == 0 && getDSRMeVlrEs() == 0 && getDSRMeVlrCP() == 0 && getDSRMeVlrCR() == 0 && getDSRMeVlCof() == 0 && getDSRMeVlrCx() == 0 && getDSRMeVlrRe() == 0 && getDSRMeVlrAj() == 0 && getDSRMeVlRet() == 0 && getDSRMELuc01() == 0 && getDSRMeVlr_D() == 0 && getDSRMeCusCa() == 0 && getDSRMeVlrDi() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

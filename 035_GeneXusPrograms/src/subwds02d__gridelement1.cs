@@ -156,11 +156,6 @@ namespace GeneXus.Programs
          return getVGrpCod() == 0 && StringUtil.StrCmp(getVGrpDes(), "") == 0 && getVValor() == 0 && getVRecVlrFix() == 0 && getVRecVlrVar() == 0 && getVDspVlrFix() == 0 && getVDspVlrVar() == 0 && getVTotNaoApu() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

@@ -492,11 +492,6 @@ namespace GeneXus.Programs
          return getDSRMGCodGr() == 0 && StringUtil.StrCmp(getVCEGrpDes(), "") == 0 && getDSRAnAno() == 0 && getCMFilCod() == 0 && getDSRMeMes() == 0 && getDSRMGVlrVd() == 0 && getDSRMGVlrCu() == 0 && getDSRMGPerVd() == 0 && getDSRMGMrg1() == 0 && getDSRMGMrg2() == 0 && getDSRMGVisVl() == 0 && getDSRMGVis1M() == 0 && getDSRMGVis2M() == 0 && getDSRMGPerVi() == 0 && getDSRMGPrzVl() == 0 && getDSRMGPrzCu() == 0 && getDSRMGPrz1M() == 0 && getDSRMGPrz2M() == 0 && getDSRMGPerPr() == 0 && getDSRMGChqVl() == 0 && getDSRMGChqCu() == 0 && getDSRMGChq1M() == 0 && getDSRMGChq2M() == 0 && getDSRMGPerCh() == 0 && getDSRMGCarVl() == 0 && getDSRMGCarCu() == 0 && getDSRMGCar1M() == 0 && getDSRMGCar2M() == 0 && getDSRMGPerCa() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

@@ -508,11 +508,6 @@ namespace GeneXus.Programs
          return getCMFilCod() == 0 && getDSRAnAno() == 0 && getDSRMeMes() == 0 && getDSRMSCodSg() == 0 && StringUtil.StrCmp(getVCESgrDes(), "") == 0 && getDSRMSVlrVd() == 0 && getDSRMSVlrCu() == 0 && getDSRMSPerVd() == 0 && getDSRMSMrg1() == 0 && getDSRMSMrg2() == 0 && getDSRMSVisVl() == 0 && getDSRMSVisCu() == 0 && getDSRMSVis1M() == 0 && getDSRMSVis2M() == 0 && getDSRMSPerVi() == 0 && getDSRMSPrzVl() == 0 && getDSRMSPrzCu() == 0 && getDSRMSPrz1M() == 0 && getDSRMSPrz2M() == 0 && getDSRMSPerPr() == 0 && getDSRMSChqVl() == 0 && getDSRMSChqCu() == 0 && getDSRMSChq1M() == 0 && getDSRMSChq2M() == 0 && getDSRMSPerCh() == 0 && getDSRMSCarVl() == 0 && getDSRMSCarCu() == 0 && getDSRMSCar1M() == 0 && getDSRMSCar2M() == 0 && getDSRMSPerCa() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

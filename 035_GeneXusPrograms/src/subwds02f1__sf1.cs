@@ -126,11 +126,6 @@ namespace GeneXus.Programs
          return getCMFilCod() == 0 && getDSRAnAno() == 0 && getDSRAnVlrVd() == 0 && getDSRAnResFi() == 0 && getDSRAnMrgBr() == 0 && getDSRAnPerSo() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

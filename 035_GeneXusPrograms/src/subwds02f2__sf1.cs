@@ -588,11 +588,6 @@ namespace GeneXus.Programs
          return getDSRAnAno() == 0 && getDSRMeMes() == 0 && getCMFilCod() == 0 && getDSRMeVlrVd() == 0 && getDSRMeVlrCu() == 0 && getDSRMeResBr() == 0 && getDSRMeMrgBr() == 0 && getDSRMeVlrDs() == 0 && getDSRMeResLi() == 0 && getDSRMePerSo() == 0 && getDSRMeResFi() == 0 && getDSRMeMoeCo() == 0 && getDSRMeSalBc() == 0 && getDSRMeVl_Cu() == 0 && getDSRMeVl_Vd() == 0 && getDSRMeVlr_V() == 0 && getDSRMeVlr_C() == 0 && getDSRMeVlrCC() == 0 && getDSRMeVlrCh() == 0 && getDSRMeVlrCP() == 0 && getDSRMeVlrCR() == 0 && getDSRMeVlrEs() == 0 && getDSRMeVlrPr() == 0 && getDSRMeVlrRe() == 0 && getDSRMeVlr_P() == 0 && getDSRMeVlr_A() == 0 && string.IsNullOrEmpty(getDSRMeSts()) && getDSRMeRecCr() == 0 && getDSRMeVlrRc() == 0 && getDSRMeVlrAF() == 0 && getDSRMEVlrFF() == 0 && getDSRMeVdaVi() == 0 && getDSRMeVdaCr() == 0 && getDSRMeVdaCh() == 0 && getDSRMeVdaCa() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

@@ -126,11 +126,6 @@ namespace GeneXus.Programs
          return getDSRMDDia() == 0 && getDSRMDQtd() == 0 && getDSRMDVdaQt() == 0 && getDSRMDVlrCu() == 0 && getDSRMDVlrVd() == 0 && getDSRMDMrg1() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

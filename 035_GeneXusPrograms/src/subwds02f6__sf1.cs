@@ -200,11 +200,6 @@ namespace GeneXus.Programs
          return getDSRAnAno() == 0 && getDSRMeMes() == 0 && getCMFilCod() == 0 && StringUtil.StrCmp(getDSRMeSts(), "") == 0 && getDSRMESldIn() == 0 && getDSRMERecTo() == 0 && getDSRMEDspTo() == 0 && getDSRMESldFi() == 0 && getDSRMeVlrEs() == 0 && getDSRMeDtaFi() == DateTime.MinValue && getDSRMeDtaIn() == DateTime.MinValue ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

@@ -178,11 +178,6 @@ namespace GeneXus.Programs
          return StringUtil.StrCmp(getVSel(), "") == 0 && StringUtil.StrCmp(getDSDspDes(), "") == 0 && getDSDspCod() == 0 && StringUtil.StrCmp(getDSDspRecDs(), "") == 0 && getDSGrpCod() == 0 && StringUtil.StrCmp(getDSGrpDes(), "") == 0 && getDSSgrCod() == 0 && StringUtil.StrCmp(getDSSgrDes(), "") == 0 && StringUtil.StrCmp(getDSDspFixVa(), "") == 0 && getCMEmpCod() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

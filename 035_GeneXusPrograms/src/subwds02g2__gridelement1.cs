@@ -136,11 +136,6 @@ namespace GeneXus.Programs
          return getDSDspCod() == 0 && StringUtil.StrCmp(getDSDspDes(), "") == 0 && StringUtil.StrCmp(getDSDspFixVa(), "") == 0 && getDSGrpCod() == 0 && getDSSgrCod() == 0 && StringUtil.StrCmp(getDSDspRecDs(), "") == 0 && getCMEmpCod() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

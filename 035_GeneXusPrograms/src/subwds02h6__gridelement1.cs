@@ -408,11 +408,6 @@ namespace GeneXus.Programs
          return getDSMov2DspD() == DateTime.MinValue && StringUtil.StrCmp(getDSDspDes(), "") == 0 && StringUtil.StrCmp(getDSMov2Obs(), "") == 0 && getDSMov2Vlr() == 0 && getDSMov2Qtd() == 0 && getDSMov2Saf() == 0 && getDSDspCod() == 0 && getDSMov2Dta() == DateTime.MinValue && getDSMov2Seq() == 0 && getDSMov2VlrM() == 0 && StringUtil.StrCmp(getDSDspRecDs(), "") == 0 && getDSMov2BcoC() == 0 && getDSMov2NroC() == 0 && getDSMov2DtaV() == DateTime.MinValue && StringUtil.StrCmp(getDSMov2Cxa(), "") == 0 && getDSMov2CCuC() == 0 && StringUtil.StrCmp(getDSMov2CCuD(), "") == 0 && getDSMov2PerR() == 0 && StringUtil.StrCmp(getDSMov2OrgC(), "") == 0 && getDSMov2OrgM() == DateTime.MinValue && getDSMov2Org_() == 0 && getDSMov2OrgN() == 0 && getCMEmpCod() == 0 && getCMFilCod() == 0 && getDSMov2TSTL() == DateTime.MinValue ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

@@ -60,11 +60,6 @@ namespace GeneXus.Programs
          return StringUtil.StrCmp(getCMUsuNom(), "") == 0 && getVDSRFMVlrVda() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

@@ -390,11 +390,6 @@ namespace GeneXus.Programs
          return getDSRFDCOD() == 0 && StringUtil.StrCmp(getDSRFDDES(), "") == 0 && StringUtil.StrCmp(getVSel(), "") == 0 && StringUtil.StrCmp(getDSRFDFab(), "") == 0 && getDSRFDQtdVd() == 0 && getDSRFDQtdCo() == 0 && getDSRFDQtdEs() == 0 && getDSRFDQTD01() == 0 && getDSRFDQTD02() == 0 && getDSRFDQTD03() == 0 && getDSRFDQTD04() == 0 && getDSRFDQTD05() == 0 && getDSRFDQTD06() == 0 && getDSRFDQTD07() == 0 && getDSRFDQTD08() == 0 && getDSRFDQTD09() == 0 && getDSRFDQTD99() == 0 && getVCEProDta_UltCom() == DateTime.MinValue && getDSRFDQtdEm() == 0 && getVCEPro1Cus() == 0 && getVCEProPre1Tab() == 0 && getDSRFDGrpCo() == 0 && getDSRFDSgrCo() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

@@ -140,11 +140,6 @@ namespace GeneXus.Programs
          return getDSRFDCOD() == 0 && StringUtil.StrCmp(getDSRFDDES(), "") == 0 && getDSRFDQtdCo() == 0 && getDSRFDQtdVd() == 0 && getDSRFDQtdEs() == 0 && getDSRFDCusUn() == 0 && getDSRFDCusTo() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

@@ -314,11 +314,6 @@ namespace GeneXus.Programs
          return getCPTipCod() == 0 && getDSRFAANO() == 0 && getDSRFMMES() == 0 && StringUtil.StrCmp(getVSel(), "") == 0 && StringUtil.StrCmp(getCPCliDes(), "") == 0 && getDSRFMVlrVd() == 0 && getVPrcVlrVda() == 0 && getDSRFMQtdVd() == 0 && getVPrcVda() == 0 && getDSRFMQtdCo() == 0 && getVPrcCom() == 0 && getDSRFMQtdEs() == 0 && getVPrcEst() == 0 && getDSRFMMrgLu() == 0 && getDSRFMCusVd() == 0 && getDSRFMVlrEs() == 0 && getDSRFMVlrCo() == 0 && getCPCliCod() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

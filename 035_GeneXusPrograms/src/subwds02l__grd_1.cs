@@ -76,11 +76,6 @@ namespace GeneXus.Programs
          return getDSRMCCCrCo() == 0 && StringUtil.StrCmp(getVCRCCrDes(), "") == 0 && getDSRMCVlrVd() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

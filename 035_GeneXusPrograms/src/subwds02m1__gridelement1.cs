@@ -108,11 +108,6 @@ namespace GeneXus.Programs
          return getDSRS1Dif() == 0 && getDSRS1ANO() == 0 && getDSRS1REC() == 0 && getDSRS1DSP() == 0 && StringUtil.StrCmp(getVSelecionar(), "") == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

@@ -328,11 +328,6 @@ namespace GeneXus.Programs
          return StringUtil.StrCmp(getVGrdRecDsp(), "") == 0 && getVDSRS1ANO() == 0 && getVNro01() == 0 && getVNro02() == 0 && getVNro03() == 0 && getVNro04() == 0 && getVNro05() == 0 && getVNro06() == 0 && getVNro07() == 0 && getVNro08() == 0 && getVNro09() == 0 && getVNro10() == 0 && getVNro11() == 0 && getVNro12() == 0 && getVNroTot() == 0 && getVDSGRPCOD() == 0 && StringUtil.StrCmp(getVDSRS3GrpDes(), "") == 0 && getVDSSGRCOD() == 0 && StringUtil.StrCmp(getVDSRS4SGRDES(), "") == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

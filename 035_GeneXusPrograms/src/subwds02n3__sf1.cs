@@ -240,11 +240,6 @@ namespace GeneXus.Programs
          return getDSCtaNiv01() == 0 && StringUtil.StrCmp(getVSel(), "") == 0 && getDSCtaNiv02() == 0 && getDSCtaNiv03() == 0 && getDSCtaNiv04() == 0 && StringUtil.StrCmp(getDSCtaDes(), "") == 0 && getVCMTM2VLR01() == 0 && getDSCtaCla() == 0 && StringUtil.StrCmp(getDSCtaRecDs(), "") == 0 && StringUtil.StrCmp(getDSCtaAceLc(), "") == 0 && getCMEmpCod() == 0 && StringUtil.StrCmp(getDSCtaPrg(), "") == 0 && StringUtil.StrCmp(getDSCtaUsu(), "") == 0 && getDSCtaTST() == DateTime.MinValue ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

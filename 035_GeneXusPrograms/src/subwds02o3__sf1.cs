@@ -136,11 +136,6 @@ namespace GeneXus.Programs
          return StringUtil.StrCmp(getDSSetCod(), "") == 0 && StringUtil.StrCmp(getDSSetDes(), "") == 0 && getCMEmpCod() == 0 && StringUtil.StrCmp(getVSel(), "") == 0 && getVDespesa_Setor() == 0 && getVReceita_Setor() == 0 && getVTotal_Setor() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

@@ -136,11 +136,6 @@ namespace GeneXus.Programs
          return StringUtil.StrCmp(getDSDspDes(), "") == 0 && getDSDspCod() == 0 && getDSDspVlrFi() == 0 && StringUtil.StrCmp(getDSDspRecDs(), "") == 0 && StringUtil.StrCmp(getDSDspFixVa(), "") == 0 && getCMEmpCod() == 0 && getDSDspFil() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

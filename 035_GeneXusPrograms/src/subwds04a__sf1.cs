@@ -90,11 +90,6 @@ namespace GeneXus.Programs
          return StringUtil.StrCmp(getVSel(), "") == 0 && getDSGrpCod() == 0 && StringUtil.StrCmp(getDSGrpDes(), "") == 0 && getCMEmpCod() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

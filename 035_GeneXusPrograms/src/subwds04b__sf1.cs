@@ -106,11 +106,6 @@ namespace GeneXus.Programs
          return StringUtil.StrCmp(getVSel(), "") == 0 && getDSSgrCod() == 0 && StringUtil.StrCmp(getDSSgrDes(), "") == 0 && getCMEmpCod() == 0 && getDSGrpCod() == 0 ;
       }
 
-      public bool isRealEmpty( )
-      {
-         return isEmpty() ;
-      }
-
       public override void setColumn( GXComponent cell ,
                                       int field )
       {

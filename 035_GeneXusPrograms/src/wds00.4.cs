@@ -744,10 +744,6 @@ namespace GeneXus.Programs {
          return false ;
       }
 
-      public void refreshArray( string array )
-      {
-      }
-
       public override void cleanup( )
       {
          if ( ! exitExecuted )

@@ -80,11 +80,6 @@ namespace GeneXus.Programs {
          return true;
       }
 
-      protected bool hasDBAccess( )
-      {
-         return false ;
-      }
-
       public override int getRefreshTimeout( )
       {
          return 0;
@@ -220,7 +215,6 @@ namespace GeneXus.Programs {
       protected string AV17CMEmpNomFa;
       protected new IGxContext context;
       protected bool IsMain;
-      protected string aP0_TipOpr;
       protected Object[] args;
       protected GXPanel GXPanel1;
       protected GUIObjectString radavOperacao;
@@ -315,27 +309,6 @@ namespace GeneXus.Programs {
          {
             AV15TipOpr = "X";
          }
-      }
-
-      /// <summary>
-      /// Not wired to any control in this form. It reloads company, branch, program and user
-      /// through wcm08t2, and it copies them back only if all 11 slots come back.
-      /// </summary>
-      protected void E16V52( )
-      {
-         eventLevelContext();
-         args = new Object[] {(short)AV18Ec,(short)AV20FilCod,(string)AV17CMEmpNomFa,(string)AV26Pgmname,(string)"",(string)"",(string)"",(string)"",(string)"",(string)"",(string)AV19UsuNom} ;
-         ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08t2", new Object[] {context ,remoteHandle, base.context}, "execute", args);
-         if ( ( args != null ) && ( args.Length == 11 ) )
-         {
-            AV18Ec = (short)(args[0]) ;
-            AV20FilCod = (short)(args[1]) ;
-            AV17CMEmpNomFa = (string)(args[2]) ;
-            AV26Pgmname = (string)(args[3]) ;
-            AV19UsuNom = (string)(args[10]) ;
-         }
-         ((GUIObject)edtavPgmname).setValue( AV26Pgmname );
-         eventLevelResetContext();
       }
 
       /// <summary>
@@ -440,14 +413,6 @@ namespace GeneXus.Programs {
          ControlsToVariables();
       }
 
-      protected void eventLevelResetContext( )
-      {
-      }
-
-      protected void reloadGridRow( )
-      {
-      }
-
       public override void actionEventDispatch( Object eventSource )
       {
       }
@@ -526,14 +491,6 @@ namespace GeneXus.Programs {
       public override bool menuActionPerformed( string action )
       {
          return false ;
-      }
-
-      public void refreshArray( string array )
-      {
-      }
-
-      public void refreshSDT( string name )
-      {
       }
 
       /// <summary>

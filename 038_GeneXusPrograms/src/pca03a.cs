@@ -35,10 +35,6 @@ namespace GeneXus.Programs {
          IsMain = false;
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref short aP1_FilCod ,
                            ref string aP2_CMAgeUsu ,

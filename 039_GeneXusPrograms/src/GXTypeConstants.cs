@@ -7,6 +7,6 @@ namespace GeneXus.Programs
 	{
 		public const int NUMERIC = com.genexus.GXTypeConstants.NUMERIC, CHAR = com.genexus.GXTypeConstants.CHAR,
 			DATE = com.genexus.GXTypeConstants.DATE, DATETIME = com.genexus.GXTypeConstants.DATETIME,
-			VARCHAR = com.genexus.GXTypeConstants.VARCHAR, LONGVARCHAR = com.genexus.GXTypeConstants.LONGVARCHAR;
+			VARCHAR = com.genexus.GXTypeConstants.VARCHAR;
 	}
 }

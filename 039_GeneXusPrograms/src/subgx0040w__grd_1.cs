@@ -60,11 +60,6 @@ public class subgx0040w__grd_1 : GXSubfileElement
 		return ( getBKMov5DtaM() == DateTime.MinValue ) && ( StringUtil.StrCmp(getBKMOV2DESC(), "") == 0 ) && ( getBKMov5VlrT() == (Decimal)(0) ) && ( getBKMOVDTA() == DateTime.MinValue ) && ( getBKMOVSEQ() == 0 ) && ( getBKMOV3PAR() == 0 ) && ( getBKEMPCOD() == 0 ) && ( getBKFILCOD() == 0 );
 	}
 
-	public bool isRealEmpty()
-	{
-		return isEmpty();
-	}
-
 	public override void setColumn(GXComponent cell, int field)
 	{
 		switch(field)
@@ -91,31 +86,6 @@ public class subgx0040w__grd_1 : GXSubfileElement
 	public override String getColumn(int field)
 	{
 		return "";
-	}
-
-	public bool isFieldChanged(GXComponent cell, int field)
-	{
-		switch(field)
-		{
-			case 0:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getBKMov5DtaM()));
-			case 1:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getBKMOV2DESC()) == 0);
-			case 2:
-				return (((GUIObjectDecimal2)cell).getValue() == getBKMov5VlrT());
-			case 3:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getBKMOVDTA()));
-			case 4:
-				return (((GUIObjectInt)cell).getValue() == getBKMOVSEQ());
-			case 5:
-				return (((GUIObjectShort)cell).getValue() == getBKMOV3PAR());
-			case 6:
-				return (((GUIObjectShort)cell).getValue() == getBKEMPCOD());
-			case 7:
-				return (((GUIObjectShort)cell).getValue() == getBKFILCOD());
-			default:
-				return false;
-		}
 	}
 
 	public override void setField(int i, GXComponent value)

@@ -32,11 +32,6 @@ public class subwct01a__grid1 : GXSubfileElement
 		return ( StringUtil.StrCmp(getVArquivos(), "") == 0 );
 	}
 
-	public bool isRealEmpty()
-	{
-		return isEmpty();
-	}
-
 	public override void setColumn(GXComponent cell, int field)
 	{
 		switch(field)
@@ -49,17 +44,6 @@ public class subwct01a__grid1 : GXSubfileElement
 	public override String getColumn(int field)
 	{
 		return "";
-	}
-
-	public bool isFieldChanged(GXComponent cell, int field)
-	{
-		switch(field)
-		{
-			case 0:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getVArquivos()) == 0);
-			default:
-				return false;
-		}
 	}
 
 	public override void setField(int i, GXComponent value)

@@ -68,11 +68,6 @@ public class subwct01c__gridcontrol1 : GXSubfileElement
 		return ( getCMEmpCod() == 0 ) && ( getCMFilCod() == 0 ) && ( getCEProCod() == 0 ) && ( StringUtil.StrCmp(getCEProDes(), "") == 0 ) && ( StringUtil.StrCmp(getVCEProGerSpd(), "") == 0 ) && ( getVCEProNCM() == 0 ) && ( getVCT07ASal() == (Decimal)(0) ) && ( getVCT07AVlrUnt() == (Decimal)(0) ) && ( getCT07AVlrTo() == (Decimal)(0) ) && ( getCT07ADta() == DateTime.MinValue );
 	}
 
-	public bool isRealEmpty()
-	{
-		return isEmpty();
-	}
-
 	public override void setColumn(GXComponent cell, int field)
 	{
 		switch(field)
@@ -103,35 +98,6 @@ public class subwct01c__gridcontrol1 : GXSubfileElement
 	public override String getColumn(int field)
 	{
 		return "";
-	}
-
-	public bool isFieldChanged(GXComponent cell, int field)
-	{
-		switch(field)
-		{
-			case 0:
-				return (((GUIObjectShort)cell).getValue() == getCMEmpCod());
-			case 1:
-				return (((GUIObjectShort)cell).getValue() == getCMFilCod());
-			case 2:
-				return (((GUIObjectLong)cell).getValue() == getCEProCod());
-			case 3:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getCEProDes()) == 0);
-			case 4:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getVCEProGerSpd()) == 0);
-			case 5:
-				return (((GUIObjectInt)cell).getValue() == getVCEProNCM());
-			case 6:
-				return (((GUIObjectDecimal2)cell).getValue() == getVCT07ASal());
-			case 7:
-				return (((GUIObjectDecimal2)cell).getValue() == getVCT07AVlrUnt());
-			case 8:
-				return (((GUIObjectDecimal2)cell).getValue() == getCT07AVlrTo());
-			case 9:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getCT07ADta()));
-			default:
-				return false;
-		}
 	}
 
 	public override void setField(int i, GXComponent value)

@@ -36,11 +36,6 @@ public class subwct01h1__grid1 : GXSubfileElement
 		return ( getVCT03SeqErr() == 0 ) && ( StringUtil.StrCmp(getVCT03DscErr(), "") == 0 );
 	}
 
-	public bool isRealEmpty()
-	{
-		return isEmpty();
-	}
-
 	public override void setColumn(GXComponent cell, int field)
 	{
 		switch(field)
@@ -55,19 +50,6 @@ public class subwct01h1__grid1 : GXSubfileElement
 	public override String getColumn(int field)
 	{
 		return "";
-	}
-
-	public bool isFieldChanged(GXComponent cell, int field)
-	{
-		switch(field)
-		{
-			case 0:
-				return (((GUIObjectLong)cell).getValue() == getVCT03SeqErr());
-			case 1:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getVCT03DscErr()) == 0);
-			default:
-				return false;
-		}
 	}
 
 	public override void setField(int i, GXComponent value)

@@ -72,11 +72,6 @@ public class subwct01j__gridcontrol1 : GXSubfileElement
 		return ( StringUtil.StrCmp(getVSel(), "") == 0 ) && ( getCMFilCod() == 0 ) && ( getCPMovDta() == DateTime.MinValue ) && ( getCPMovSeq() == 0 ) && ( getCPMov2NroN() == 0 ) && ( getCPMov2DtaN() == DateTime.MinValue ) && ( getCPMov2DtaS() == DateTime.MinValue ) && ( StringUtil.StrCmp(getCPMov2DesC(), "") == 0 ) && ( getCPMov2NOpC() == 0 ) && ( getCPMov2VlrT() == (Decimal)(0) ) && ( getCMEmpCod() == 0 );
 	}
 
-	public bool isRealEmpty()
-	{
-		return isEmpty();
-	}
-
 	public override void setColumn(GXComponent cell, int field)
 	{
 		switch(field)
@@ -109,37 +104,6 @@ public class subwct01j__gridcontrol1 : GXSubfileElement
 	public override String getColumn(int field)
 	{
 		return "";
-	}
-
-	public bool isFieldChanged(GXComponent cell, int field)
-	{
-		switch(field)
-		{
-			case 0:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getVSel()) == 0);
-			case 1:
-				return (((GUIObjectShort)cell).getValue() == getCMFilCod());
-			case 2:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getCPMovDta()));
-			case 3:
-				return (((GUIObjectInt)cell).getValue() == getCPMovSeq());
-			case 4:
-				return (((GUIObjectLong)cell).getValue() == getCPMov2NroN());
-			case 5:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getCPMov2DtaN()));
-			case 6:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getCPMov2DtaS()));
-			case 7:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getCPMov2DesC()) == 0);
-			case 8:
-				return (((GUIObjectShort)cell).getValue() == getCPMov2NOpC());
-			case 9:
-				return (((GUIObjectDecimal2)cell).getValue() == getCPMov2VlrT());
-			case 10:
-				return (((GUIObjectShort)cell).getValue() == getCMEmpCod());
-			default:
-				return false;
-		}
 	}
 
 	public override void setField(int i, GXComponent value)

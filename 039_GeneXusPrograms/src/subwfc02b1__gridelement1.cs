@@ -96,11 +96,6 @@ public class subwfc02b1__gridelement1 : GXSubfileElement
 		return ( getFCMovDta() == DateTime.MinValue ) && ( StringUtil.StrCmp(getFCMov2DesC(), "") == 0 ) && ( getVValor() == (Decimal)(0) ) && ( getVSaldo() == (Decimal)(0) ) && ( StringUtil.StrCmp(getVSituacao(), "") == 0 ) && ( StringUtil.StrCmp(getFCMov2Obs(), "") == 0 ) && ( StringUtil.StrCmp(getFCMov2Obs2(), "") == 0 ) && ( getFCMov2OrgC() == 0 ) && ( getFCMov2OrgD() == DateTime.MinValue ) && ( getFCMov2OrgS() == 0 ) && ( getFCMov2OrgA() == 0 ) && ( getFCMovSeq() == 0 ) && ( getFCMov2DtaT() == DateTime.MinValue ) && ( getFCMov2CDta() == DateTime.MinValue ) && ( StringUtil.StrCmp(getFCMov2CHor(), "") == 0 ) && ( StringUtil.StrCmp(getFCMov2CPrg(), "") == 0 ) && ( StringUtil.StrCmp(getFCMov2CUsu(), "") == 0 );
 	}
 
-	public bool isRealEmpty()
-	{
-		return isEmpty();
-	}
-
 	public override void setColumn(GXComponent cell, int field)
 	{
 		switch(field)
@@ -145,49 +140,6 @@ public class subwfc02b1__gridelement1 : GXSubfileElement
 	public override String getColumn(int field)
 	{
 		return "";
-	}
-
-	public bool isFieldChanged(GXComponent cell, int field)
-	{
-		switch(field)
-		{
-			case 0:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getFCMovDta()));
-			case 1:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getFCMov2DesC()) == 0);
-			case 2:
-				return (((GUIObjectDecimal2)cell).getValue() == getVValor());
-			case 3:
-				return (((GUIObjectDecimal2)cell).getValue() == getVSaldo());
-			case 4:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getVSituacao()) == 0);
-			case 5:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getFCMov2Obs()) == 0);
-			case 6:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getFCMov2Obs2()) == 0);
-			case 7:
-				return (((GUIObjectShort)cell).getValue() == getFCMov2OrgC());
-			case 8:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getFCMov2OrgD()));
-			case 9:
-				return (((GUIObjectLong)cell).getValue() == getFCMov2OrgS());
-			case 10:
-				return (((GUIObjectLong)cell).getValue() == getFCMov2OrgA());
-			case 11:
-				return (((GUIObjectInt)cell).getValue() == getFCMovSeq());
-			case 12:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getFCMov2DtaT()));
-			case 13:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getFCMov2CDta()));
-			case 14:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getFCMov2CHor()) == 0);
-			case 15:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getFCMov2CPrg()) == 0);
-			case 16:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getFCMov2CUsu()) == 0);
-			default:
-				return false;
-		}
 	}
 
 	public override void setField(int i, GXComponent value)

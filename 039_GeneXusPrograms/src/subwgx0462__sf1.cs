@@ -112,11 +112,6 @@ public class subwgx0462__sf1 : GXSubfileElement
 		return ( getCRTipVFil() == 0 ) && ( getCRTipCod() == 0 ) && ( StringUtil.StrCmp(getCRTipDes(), "") == 0 ) && ( getCRTipVDtaP() == DateTime.MinValue ) && ( getCRTipVVlr() == (Decimal)(0) ) && ( getCRTipVVlrD() == (Decimal)(0) ) && ( getCRTipVVlrP() == (Decimal)(0) ) && ( getCRTipVVlPa() == (Decimal)(0) ) && ( getCRTipVTotP() == (Decimal)(0) ) && ( getCRTipVDta() == DateTime.MinValue ) && ( StringUtil.StrCmp(getCRTipVLctM(), "") == 0 ) && ( getCRTipVNroF() == 0 ) && ( StringUtil.StrCmp(getCRTipVFlg(), "") == 0 ) && ( getCRTipVVlrA() == (Decimal)(0) ) && ( getCRTipVFilR() == 0 ) && ( getCRTipVTSTR() == DateTime.MinValue ) && ( StringUtil.StrCmp(getCRTipVUsuR(), "") == 0 ) && ( getCRTipVFilF() == 0 ) && ( getCRTipVTSTF() == DateTime.MinValue ) && ( StringUtil.StrCmp(getCRTipVUsuF(), "") == 0 ) && ( StringUtil.StrCmp(getCRTipVObs(), "") == 0 );
 	}
 
-	public bool isRealEmpty()
-	{
-		return isEmpty();
-	}
-
 	public override void setColumn(GXComponent cell, int field)
 	{
 		switch(field)
@@ -169,57 +164,6 @@ public class subwgx0462__sf1 : GXSubfileElement
 	public override String getColumn(int field)
 	{
 		return "";
-	}
-
-	public bool isFieldChanged(GXComponent cell, int field)
-	{
-		switch(field)
-		{
-			case 0:
-				return (((GUIObjectShort)cell).getValue() == getCRTipVFil());
-			case 1:
-				return (((GUIObjectShort)cell).getValue() == getCRTipCod());
-			case 2:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getCRTipDes()) == 0);
-			case 3:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVDtaP()));
-			case 4:
-				return (((GUIObjectDecimal2)cell).getValue() == getCRTipVVlr());
-			case 5:
-				return (((GUIObjectDecimal2)cell).getValue() == getCRTipVVlrD());
-			case 6:
-				return (((GUIObjectDecimal2)cell).getValue() == getCRTipVVlrP());
-			case 7:
-				return (((GUIObjectDecimal2)cell).getValue() == getCRTipVVlPa());
-			case 8:
-				return (((GUIObjectDecimal2)cell).getValue() == getCRTipVTotP());
-			case 9:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVDta()));
-			case 10:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getCRTipVLctM()) == 0);
-			case 11:
-				return (((GUIObjectLong)cell).getValue() == getCRTipVNroF());
-			case 12:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getCRTipVFlg()) == 0);
-			case 13:
-				return (((GUIObjectDecimal2)cell).getValue() == getCRTipVVlrA());
-			case 14:
-				return (((GUIObjectShort)cell).getValue() == getCRTipVFilR());
-			case 15:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVTSTR()));
-			case 16:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getCRTipVUsuR()) == 0);
-			case 17:
-				return (((GUIObjectShort)cell).getValue() == getCRTipVFilF());
-			case 18:
-				return ((GUIObjectDatetime)cell).getValue().Equals(GeneXus.Windows.GxConvert.AnyDateToJDate(getCRTipVTSTF()));
-			case 19:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getCRTipVUsuF()) == 0);
-			case 20:
-				return (com.genexus.GXutil.strcmp(((GUIObjectString)cell).getValue(), getCRTipVObs()) == 0);
-			default:
-				return false;
-		}
 	}
 
 	public override void setField(int i, GXComponent value)

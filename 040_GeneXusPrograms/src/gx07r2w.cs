@@ -134,11 +134,6 @@ namespace GeneXus.Programs {
          return true;
       }
 
-      protected bool hasDBAccess( )
-      {
-         return true;
-      }
-
       public override int getRefreshTimeout( )
       {
          return 0;
@@ -518,25 +513,6 @@ namespace GeneXus.Programs {
          subfileToVariables08();
       }
 
-      protected void eventLevelResetContext( )
-      {
-         variablesToSubfile08();
-         subGrid1.refreshLineValue(subgx07r2w__grid1);
-      }
-
-      protected void reloadGridRow( )
-      {
-         if ( subGrid1.inValidElement() )
-         {
-            subgx07r2w__grid1 = (subgx07r2w__grid1)subGrid1.getCurrentElement();
-         }
-         else
-         {
-            subgx07r2w__grid1 = new subgx07r2w__grid1();
-         }
-         subfileToVariables08();
-      }
-
       public override void actionEventDispatch( Object eventSource )
       {
          // The cancel button closes without running E13V07R2, so the caller gets an empty number.
@@ -622,14 +598,6 @@ namespace GeneXus.Programs {
       public override IGXButton getCancelButton( )
       {
          return bttBtn_cancel;
-      }
-
-      public void refreshArray( String array )
-      {
-      }
-
-      public void refreshSDT( String name )
-      {
       }
 
       /// <summary>

@@ -141,11 +141,6 @@ namespace GeneXus.Programs {
          return true;
       }
 
-      protected bool hasDBAccess( )
-      {
-         return true;
-      }
-
       public override int getRefreshTimeout( )
       {
          return 0;
@@ -566,25 +561,6 @@ namespace GeneXus.Programs {
          subfileToVariables08();
       }
 
-      protected void eventLevelResetContext( )
-      {
-         variablesToSubfile08();
-         subGrid1.refreshLineValue(subgx0d23_1_2w__grid1);
-      }
-
-      protected void reloadGridRow( )
-      {
-         if ( subGrid1.inValidElement() )
-         {
-            subgx0d23_1_2w__grid1 = (subgx0d23_1_2w__grid1)subGrid1.getCurrentElement();
-         }
-         else
-         {
-            subgx0d23_1_2w__grid1 = new subgx0d23_1_2w__grid1();
-         }
-         subfileToVariables08();
-      }
-
       public override void actionEventDispatch( Object eventSource )
       {
          // The cancel button closes without running E13V18K2, so the caller gets an empty number.
@@ -678,14 +654,6 @@ namespace GeneXus.Programs {
       public override IGXButton getCancelButton( )
       {
          return bttBtn_cancel;
-      }
-
-      public void refreshArray( String array )
-      {
-      }
-
-      public void refreshSDT( String name )
-      {
       }
 
       /// <summary>

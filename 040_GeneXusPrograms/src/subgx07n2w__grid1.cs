@@ -87,11 +87,6 @@ namespace GeneXus.Programs {
 				  StringUtil.StrCmp(getHTPrmPRG(), "") == 0 ;
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty() ;
-		}
-
 		override public void setColumn( GXComponent cell ,
                                  int field )
 		{
@@ -118,24 +113,6 @@ namespace GeneXus.Programs {
 			{
 				default :
 					return "";
-			}
-		}
-
-		public bool isFieldChanged( GXComponent cell ,
-                              int field )
-		{
-			switch ( field )
-			{
-				case 0 :
-					return ((com.genexus.ui.GUIObjectShort) cell).getValue() == getHTPrmCod() ;
-				case 1 :
-					return ((GeneXus.Windows.GUIObjectDatetime) cell).getValue().Equals( GxConvert.AnyDateToJDate(getHTPrmTST())) ;
-				case 2 :
-					return GXutil.strcmp( ((com.genexus.ui.GUIObjectString) cell).getValue(), getHTPrmUSU()) == 0 ;
-				case 3 :
-					return GXutil.strcmp( ((com.genexus.ui.GUIObjectString) cell).getValue(), getHTPrmPRG()) == 0 ;
-				default :
-				 return false;
 			}
 		}
 

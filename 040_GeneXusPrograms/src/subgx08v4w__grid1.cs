@@ -72,11 +72,6 @@ namespace GeneXus.Programs {
 				  getHTDAVVlr() == Convert.ToDecimal(0) ;
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty() ;
-		}
-
 		override public void setColumn( GXComponent cell ,
                                  int field )
 		{
@@ -100,22 +95,6 @@ namespace GeneXus.Programs {
 			{
 				default :
 					return "";
-			}
-		}
-
-		public bool isFieldChanged( GXComponent cell ,
-                              int field )
-		{
-			switch ( field )
-			{
-				case 0 :
-					return ((com.genexus.ui.GUIObjectShort) cell).getValue() == getHTDAVPar() ;
-				case 1 :
-					return ((GeneXus.Windows.GUIObjectDatetime) cell).getValue().Equals( GxConvert.AnyDateToJDate(getHTDAVVct())) ;
-				case 2 :
-					return ((GeneXus.Windows.GUIObjectDecimal2) cell).getValue() == getHTDAVVlr() ;
-				default :
-				 return false;
 			}
 		}
 

@@ -72,11 +72,6 @@ namespace GeneXus.Programs {
 				  getPDPDNVlrUn() == Convert.ToDecimal(0) ;
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty() ;
-		}
-
 		override public void setColumn( GXComponent cell ,
                                  int field )
 		{
@@ -100,22 +95,6 @@ namespace GeneXus.Programs {
 			{
 				default :
 					return "";
-			}
-		}
-
-		public bool isFieldChanged( GXComponent cell ,
-                              int field )
-		{
-			switch ( field )
-			{
-				case 0 :
-					return GXutil.strcmp( ((com.genexus.ui.GUIObjectString) cell).getValue(), getPDPDNNro()) == 0 ;
-				case 1 :
-					return ((com.genexus.ui.GUIObjectInt) cell).getValue() == getPDPDNQtd() ;
-				case 2 :
-					return ((GeneXus.Windows.GUIObjectDecimal2) cell).getValue() == getPDPDNVlrUn() ;
-				default :
-				 return false;
 			}
 		}
 

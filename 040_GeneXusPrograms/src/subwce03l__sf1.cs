@@ -87,11 +87,6 @@ namespace GeneXus.Programs {
 				  StringUtil.StrCmp(getCROrc1Sts(), "") == 0 ;
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty() ;
-		}
-
 		override public void setColumn( GXComponent cell ,
                                  int field )
 		{

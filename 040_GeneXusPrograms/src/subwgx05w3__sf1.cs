@@ -192,11 +192,6 @@ namespace GeneXus.Programs {
 				  StringUtil.StrCmp(getCROrc1Obs(), "") == 0 ;
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty() ;
-		}
-
 		override public void setColumn( GXComponent cell ,
                                  int field )
 		{

@@ -162,11 +162,6 @@ namespace GeneXus.Programs {
 				  getCMEmpCod() == 0 ;
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty() ;
-		}
-
 		override public void setColumn( GXComponent cell ,
                                  int field )
 		{

@@ -222,11 +222,6 @@ namespace GeneXus.Programs {
 				  getCRMovSeq() == 0 ;
 		}
 
-		public bool isRealEmpty( )
-		{
-			return isEmpty() ;
-		}
-
 		override public void setColumn( GXComponent cell ,
                                  int field )
 		{

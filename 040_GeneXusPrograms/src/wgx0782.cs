@@ -135,11 +135,6 @@ namespace GeneXus.Programs {
          return true;
       }
 
-      protected bool hasDBAccess( )
-      {
-         return true;
-      }
-
       public override int getRefreshTimeout( )
       {
          return 0;
@@ -520,25 +515,6 @@ namespace GeneXus.Programs {
          subfileToVariables08();
       }
 
-      protected void eventLevelResetContext( )
-      {
-         variablesToSubfile08();
-         subGrid1.refreshLineValue(subwgx0782__grid1);
-      }
-
-      protected void reloadGridRow( )
-      {
-         if ( subGrid1.inValidElement() )
-         {
-            subwgx0782__grid1 = (subwgx0782__grid1)subGrid1.getCurrentElement();
-         }
-         else
-         {
-            subwgx0782__grid1 = new subwgx0782__grid1();
-         }
-         subfileToVariables08();
-      }
-
       public override void actionEventDispatch( Object eventSource )
       {
          // The cancel button closes without running E13V18K2, so the caller gets an empty number.
@@ -624,14 +600,6 @@ namespace GeneXus.Programs {
       public override IGXButton getCancelButton( )
       {
          return bttBtn_cancel;
-      }
-
-      public void refreshArray( String array )
-      {
-      }
-
-      public void refreshSDT( String name )
-      {
       }
 
       /// <summary>

@@ -162,11 +162,6 @@ namespace GeneXus.Programs {
          return true ;
       }
 
-      protected bool hasDBAccess( )
-      {
-         return true ;
-      }
-
       public override int getRefreshTimeout( )
       {
          return 0 ;
@@ -586,25 +581,6 @@ namespace GeneXus.Programs {
          subfileToVariables06();
       }
 
-      protected void eventLevelResetContext( )
-      {
-         variablesToSubfile06();
-         subGrid1.refreshLineValue(subgx02o1_1_1_2w__grid1);
-      }
-
-      protected void reloadGridRow( )
-      {
-         if ( ((com.genexus.ui.GXSubfileBase)subGrid1).inValidElement() )
-         {
-            subgx02o1_1_1_2w__grid1 = (subgx02o1_1_1_2w__grid1)(((com.genexus.ui.GXSubfileBase)subGrid1).getCurrentElement());
-         }
-         else
-         {
-            subgx02o1_1_1_2w__grid1 = new subgx02o1_1_1_2w__grid1();
-         }
-         subfileToVariables06();
-      }
-
       public override void actionEventDispatch( Object eventSource )
       {
          if ( bttBtn_cancel.isEventSource(eventSource) ) {
@@ -704,14 +680,6 @@ namespace GeneXus.Programs {
       public override com.genexus.uifactory.IGXButton getCancelButton( )
       {
          return bttBtn_cancel;
-      }
-
-      public void refreshArray( String array )
-      {
-      }
-
-      public void refreshSDT( String name )
-      {
       }
 
       public override void cleanup( )

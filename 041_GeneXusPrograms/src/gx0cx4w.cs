@@ -56,7 +56,6 @@ namespace GeneXus.Programs {
       protected com.genexus.uifactory.IGXButton bttBtn_help ;
       protected com.genexus.uifactory.ILabel lblLabelct05codctb ;
       protected com.genexus.uifactory.ILabel lblLabelct05natrec ;
-      protected short aP4_pCT05NatRec ;
       public gx0cx4w( int hnd ,
                       com.genexus.ModelContext jContext )
          : base( hnd , jContext )
@@ -145,11 +144,6 @@ namespace GeneXus.Programs {
       }
 
       public override bool isModal( )
-      {
-         return true ;
-      }
-
-      protected bool hasDBAccess( )
       {
          return true ;
       }
@@ -541,25 +535,6 @@ namespace GeneXus.Programs {
          subfileToVariables06();
       }
 
-      protected void eventLevelResetContext( )
-      {
-         variablesToSubfile06();
-         subGrid1.refreshLineValue(subgx0cx4w__grid1);
-      }
-
-      protected void reloadGridRow( )
-      {
-         if ( ((com.genexus.ui.GXSubfileBase)subGrid1).inValidElement() )
-         {
-            subgx0cx4w__grid1 = (subgx0cx4w__grid1)(((com.genexus.ui.GXSubfileBase)subGrid1).getCurrentElement());
-         }
-         else
-         {
-            subgx0cx4w__grid1 = new subgx0cx4w__grid1();
-         }
-         subfileToVariables06();
-      }
-
       public override void actionEventDispatch( Object eventSource )
       {
          if ( bttBtn_cancel.isEventSource(eventSource) ) {
@@ -641,14 +616,6 @@ namespace GeneXus.Programs {
       public override com.genexus.uifactory.IGXButton getCancelButton( )
       {
          return bttBtn_cancel;
-      }
-
-      public void refreshArray( String array )
-      {
-      }
-
-      public void refreshSDT( String name )
-      {
       }
 
       public override void cleanup( )

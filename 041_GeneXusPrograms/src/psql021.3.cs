@@ -55,10 +55,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref string aP0_DB_Name ,
                            ref string aP1_Instancia ,
                            ref string aP2_Fazer_Backup ,

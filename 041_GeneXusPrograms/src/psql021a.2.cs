@@ -39,10 +39,6 @@ namespace GeneXus.Programs {
          dsDefault = context.GetDataStore("Default");
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref DateTime aP0_DtaX )
       {
          initialize();

@@ -59,10 +59,6 @@ namespace GeneXus.Programs {
 			dsDefault = context.GetDataStore("Default") ;
 		}
 
-		public void release( )
-		{
-		}
-
 		public void execute( ref short aP0_Ec ,
 							 ref short aP1_FilCod ,
 							 ref DateTime aP2_DatIni ,
@@ -87,74 +83,6 @@ namespace GeneXus.Programs {
 			aP4_AtuSal=this.AV19AtuSal;
 			aP5_V1=this.AV20V1;
 			aP6_UsuNom=this.AV21UsuNom;
-		}
-
-		public string executeUdp( ref short aP0_Ec ,
-								  ref short aP1_FilCod ,
-								  ref DateTime aP2_DatIni ,
-								  ref DateTime aP3_DatFim ,
-								  ref string aP4_AtuSal ,
-								  ref short aP5_V1 )
-		{
-			this.AV15Ec = aP0_Ec;
-			this.AV16FilCod = aP1_FilCod;
-			this.AV17DatIni = aP2_DatIni;
-			this.AV18DatFim = aP3_DatFim;
-			this.AV19AtuSal = aP4_AtuSal;
-			this.AV20V1 = aP5_V1;
-			this.AV21UsuNom = aP6_UsuNom;
-			initialize();
-			executePrivate();
-			aP0_Ec=this.AV15Ec;
-			aP1_FilCod=this.AV16FilCod;
-			aP2_DatIni=this.AV17DatIni;
-			aP3_DatFim=this.AV18DatFim;
-			aP4_AtuSal=this.AV19AtuSal;
-			aP5_V1=this.AV20V1;
-			aP6_UsuNom=this.AV21UsuNom;
-			return AV21UsuNom ;
-		}
-
-		public void executeSubmit( ref short aP0_Ec ,
-								   ref short aP1_FilCod ,
-								   ref DateTime aP2_DatIni ,
-								   ref DateTime aP3_DatFim ,
-								   ref string aP4_AtuSal ,
-								   ref short aP5_V1 ,
-								   ref string aP6_UsuNom )
-		{
-			rrfc01a objrrfc01a;
-			objrrfc01a = new rrfc01a();
-			objrrfc01a.AV15Ec = aP0_Ec;
-			objrrfc01a.AV16FilCod = aP1_FilCod;
-			objrrfc01a.AV17DatIni = aP2_DatIni;
-			objrrfc01a.AV18DatFim = aP3_DatFim;
-			objrrfc01a.AV19AtuSal = aP4_AtuSal;
-			objrrfc01a.AV20V1 = aP5_V1;
-			objrrfc01a.AV21UsuNom = aP6_UsuNom;
-			objrrfc01a.context.SetSubmitInitialConfig(context);
-			objrrfc01a.initialize();
-			System.Threading.ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),objrrfc01a);
-			aP0_Ec=this.AV15Ec;
-			aP1_FilCod=this.AV16FilCod;
-			aP2_DatIni=this.AV17DatIni;
-			aP3_DatFim=this.AV18DatFim;
-			aP4_AtuSal=this.AV19AtuSal;
-			aP5_V1=this.AV20V1;
-			aP6_UsuNom=this.AV21UsuNom;
-		}
-
-		private void executePrivateCatch( object stateInfo)
-		{
-			try
-			{
-				((rrfc01a)stateInfo).executePrivate();
-			}
-			catch ( Exception e )
-			{
-				GXUtil.SaveToEventLog("SIL3000", e);
-				throw e;
-			}
 		}
 
 		void executePrivate( )
@@ -567,7 +495,6 @@ namespace GeneXus.Programs {
 		private short AV29Mes ;
 		private int M_top ;
 		private int M_bot ;
-		private int Line ;
 		private int ToSkip ;
 		private int PrtOffset ;
 		private int Gx_OldLine ;
@@ -609,13 +536,6 @@ namespace GeneXus.Programs {
 		private short[] P028W3_A26CMFilCod ;
 		private short[] P028W3_A25CMEmpCod ;
 		private long[] P028W3_A4922CPTmp1Cod ;
-		private short aP0_Ec ;
-		private short aP1_FilCod ;
-		private DateTime aP2_DatIni ;
-		private DateTime aP3_DatFim ;
-		private string aP4_AtuSal ;
-		private short aP5_V1 ;
-		private string aP6_UsuNom ;
 	}
 
 }

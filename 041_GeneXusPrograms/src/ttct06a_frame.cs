@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class ttct06a
    {
-      protected short IsConfirmed, IsModified, nKeyPressed, RcdFound9, RcdFound463, hasData, AV12V1, AV9Ec, AV10FilCod, AV14Evento_Retorno, sanomodError;
+      protected short IsConfirmed, nKeyPressed, AV12V1, AV9Ec, AV10FilCod, AV14Evento_Retorno, sanomodError;
       protected short A25CMEmpCod, A26CMFilCod, A9125CT06NatCtb, Z9125CT06NatCtb;
       protected int trnEnded, lastAnyError, nGXsfl_03_idx, GX_I;
       protected long AV17ALTURA, AV18LARGURA;

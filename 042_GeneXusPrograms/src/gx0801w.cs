@@ -50,7 +50,6 @@ namespace GeneXus.Programs {
       protected com.genexus.uifactory.IGXButton bttBtn_help ;
       protected com.genexus.uifactory.ILabel lblLabelpopercod ;
       protected com.genexus.uifactory.ILabel lblLabelpoperdes ;
-      protected Int16  aP1_pPOLvrCod ;
       /// <summary>
       /// Constructor used when this window runs as the main program: it creates and owns its own
       /// context and data stores, so cleanup() closes the connections.
@@ -144,11 +143,6 @@ namespace GeneXus.Programs {
       }
 
       public override bool isModal( )
-      {
-         return true;
-      }
-
-      protected bool hasDBAccess( )
       {
          return true;
       }
@@ -585,25 +579,6 @@ namespace GeneXus.Programs {
          subfileToVariables06();
       }
 
-      protected void eventLevelResetContext( )
-      {
-         variablesToSubfile06();
-         subGrid1.refreshLineValue(this.subgx0801w__grid1);
-      }
-
-      protected void reloadGridRow( )
-      {
-         if ( ((com.genexus.ui.GXSubfileBase)subGrid1).inValidElement() )
-         {
-            this.subgx0801w__grid1 = (subgx0801w__grid1)((com.genexus.ui.GXSubfileBase)subGrid1).getCurrentElement();
-         }
-         else
-         {
-            this.subgx0801w__grid1 = new subgx0801w__grid1();
-         }
-         subfileToVariables06();
-      }
-
       /// <summary>
       /// Enter, a grid action and the Enter key all run the same confirm event; Cancel closes
       /// without setting a return value.
@@ -707,14 +682,6 @@ namespace GeneXus.Programs {
       public override com.genexus.uifactory.IGXButton getCancelButton( )
       {
          return bttBtn_cancel;
-      }
-
-      public  void refreshArray( String array )
-      {
-      }
-
-      public  void refreshSDT( String name )
-      {
       }
 
       /// <summary>

@@ -108,11 +108,6 @@ namespace GeneXus.Programs
             return true ;
         }
 
-        protected bool hasDBAccess( )
-        {
-            return true ;
-        }
-
         public override int getRefreshTimeout( )
         {
             return 0 ;
@@ -466,25 +461,6 @@ namespace GeneXus.Programs
           subfileToVariables08();
        }
 
-       protected void eventLevelResetContext( )
-       {
-          variablesToSubfile08();
-          subGrid1.refreshLineValue(subGrid1_Current);
-       }
-
-       protected void reloadGridRow( )
-       {
-          if ( ((GXSubfileBase)subGrid1).inValidElement() )
-          {
-             subGrid1_Current = (subgx0860w__grid1)((GXSubfileBase)subGrid1).getCurrentElement();
-          }
-          else
-          {
-             subGrid1_Current = new subgx0860w__grid1();
-          }
-          subfileToVariables08();
-       }
-
        public override void actionEventDispatch( Object eventSource )
        {
           if ( bttBtn_cancel.isEventSource(eventSource) ) {
@@ -572,14 +548,6 @@ namespace GeneXus.Programs
        public override com.genexus.uifactory.IGXButton getCancelButton( )
        {
           return bttBtn_cancel;
-       }
-
-       public void refreshArray( String array )
-       {
-       }
-
-       public void refreshSDT( String name )
-       {
        }
 
        public override void cleanup( )
@@ -751,7 +719,6 @@ namespace GeneXus.Programs
        protected GeneXus.Data.IGxDataStore dsDefault ;
        protected IGxContext context ;
        protected bool IsMain ;
-       protected short aP0_pPOForCod ;
        protected IDataStoreProvider pr_default ;
        protected string[] W01AG2_A5059POForDes ;
        protected bool[] W01AG2_n5059POForDes ;

@@ -15,16 +15,6 @@ namespace GeneXus.Programs {
       private DateTime ZPOLvrDtaIn ;
       private string TrnMode ;
 
-      public string getGXEnabled( )
-      {
-         return GXEnabled ;
-      }
-
-      public void setGXEnabled( string value )
-      {
-         GXEnabled = value;
-      }
-
       public short getPOLvrCod( )
       {
          return POLvrCod ;
@@ -78,11 +68,6 @@ namespace GeneXus.Programs {
       public string getTrnMode( )
       {
          return TrnMode ;
-      }
-
-      public void setTrnMode( string value )
-      {
-         TrnMode = value;
       }
 
       public override void clear( )

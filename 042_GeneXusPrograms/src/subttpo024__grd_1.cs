@@ -14,16 +14,6 @@ namespace GeneXus.Programs {
       private string ItemCount ;
       private string TrnMode ;
 
-      public string getGXEnabled( )
-      {
-         return GXEnabled ;
-      }
-
-      public void setGXEnabled( string value )
-      {
-         GXEnabled = value;
-      }
-
       public string getPOLacNro( )
       {
          return POLacNro ;
@@ -54,24 +44,9 @@ namespace GeneXus.Programs {
          ZPOLacDta = value;
       }
 
-      public string getItemCount( )
-      {
-         return ItemCount ;
-      }
-
-      public void setItemCount( string value )
-      {
-         ItemCount = value;
-      }
-
       public string getTrnMode( )
       {
          return TrnMode ;
-      }
-
-      public void setTrnMode( string value )
-      {
-         TrnMode = value;
       }
 
       public override void clear( )

@@ -82,26 +82,6 @@ namespace GeneXus.Programs {
          POCF1Regis = value;
       }
 
-      public string getTooltip( )
-      {
-         return Tooltip ;
-      }
-
-      public void setTooltip( string value )
-      {
-         Tooltip = value;
-      }
-
-      public string getFiresEvents( )
-      {
-         return FiresEvents ;
-      }
-
-      public void setFiresEvents( string value )
-      {
-         FiresEvents = value;
-      }
-
       public short getPOEmpCod( )
       {
          return POEmpCod ;
@@ -370,16 +350,6 @@ namespace GeneXus.Programs {
       public void setPOCF1TipOr( string value )
       {
          POCF1TipOr = value;
-      }
-
-      public string getGXCursor( )
-      {
-         return GXCursor ;
-      }
-
-      public void setGXCursor( string value )
-      {
-         GXCursor = value;
       }
 
       public override void clear( )

@@ -30,7 +30,6 @@ namespace GeneXus.Programs {
       short AV12V1 ;
       short AV9Ec ;
       short AV28Evento_Retorno ;
-      short GX_JID ;
       short Z5019POBomCod ;
       short Z5018POEmpCod ;
       String PreviousTooltip ;
@@ -76,7 +75,6 @@ namespace GeneXus.Programs {
       String sMode416 ;
       String oldMode ;
       String AV8UsuNom ;
-      int gxdynajaxindex ;
       String sMode419 ;
       short geteqAfterKey=1 ;
       short geteqAfterKey419=1 ;
@@ -159,11 +157,6 @@ namespace GeneXus.Programs {
       short[] T00DP23_A5018POEmpCod ;
       String[] T00DP23_A5020POEmpDes ;
       bool[] T00DP23_n5020POEmpDes ;
-      short aP0_POEmpCod ;
-      short aP1_FilCod ;
-      String aP2_CMEmpNomFa ;
-      short aP3_POBomCod ;
-      String aP4_UsuNom ;
       GXPanel GXPanel1 ;
       GUIObjectShort dynPOEmpCod ;
       GUIObjectShort edtPOBomCod ;
@@ -263,11 +256,6 @@ namespace GeneXus.Programs {
    public override bool isModal( )
    {
       return true ;
-   }
-
-   protected bool hasDBAccess( )
-   {
-      return true;
    }
 
    public override int getRefreshTimeout( )
@@ -608,11 +596,6 @@ namespace GeneXus.Programs {
          return "" ;
       }
 
-      public GxContentInfo GetContentInfo( )
-      {
-            return null ;
-      }
-
       protected void disable_std_buttons( )
       {
       }
@@ -641,17 +624,6 @@ namespace GeneXus.Programs {
       {
          pr_default.close(2);
          pr_default.close(4);
-      }
-
-      protected void disable_std_buttons_dsp( )
-      {
-         bttBtn_delete.setGXEnabled( 0 );
-         bttButtonelement4.setGXEnabled( 0 );
-         bttBtn_delete.setGXEnabled( 0 );
-         bttButtonelement4.setGXEnabled( 0 );
-         bttBtn_enter1.setGXEnabled( 0 );
-         bttButtonelement2.setGXEnabled( 0 );
-         DisableAttributesDP416( ) ;
       }
 
       public override void set_caption( )
@@ -704,10 +676,6 @@ namespace GeneXus.Programs {
          if ( array == "V_eventos" )
          {
          }
-      }
-
-      public void refreshSDT(String name)
-      {
       }
 
       public void loadToBuffer28( )
@@ -1785,15 +1753,6 @@ namespace GeneXus.Programs {
          PreviousBitmap = bttBtn_enter1.getBitmap();
       }
 
-      public int isModified( )
-      {
-         if ( StringUtil.StrCmp(A5011POBomDes, Z5011POBomDes) != 0 )
-         {
-            return 1 ;
-         }
-         return 0 ;
-      }
-
       protected void ZMDP416( short GX_JID )
       {
          if ( ( GX_JID == 8 ) || ( GX_JID == 0 ) )
@@ -1853,14 +1812,6 @@ namespace GeneXus.Programs {
       #endregion
 
       #region Table Level functions
-
-      protected void StandaloneModalInsert( )
-      {
-      }
-
-      protected void StandaloneModalInsertDP419( )
-      {
-      }
 
       protected void LoadDP416( )
       {
@@ -2716,18 +2667,6 @@ namespace GeneXus.Programs {
       {
       }
 
-      protected void DisableAttributesDP416( )
-      {
-         edtavCmempnomfa.setEnabled( 0 );
-         edtavUsunom.setEnabled( 0 );
-         edtavToday.setEnabled( 0 );
-         edtavFilcod.setEnabled( 0 );
-         edtavPgmname.setEnabled( 0 );
-         edtPOBomCod.setEnabled( 0 );
-         edtPOBomDes.setEnabled( 0 );
-         dynPOEmpCod.setEnabled( 0 );
-      }
-
       protected void ZMDP419( short GX_JID )
       {
          if ( ( GX_JID == 10 ) || ( GX_JID == 0 ) )
@@ -2816,10 +2755,6 @@ namespace GeneXus.Programs {
       }
 
       protected void CloseExtendedTableCursorsDP419( )
-      {
-      }
-
-      protected void enableDisableDP419( )
       {
       }
 
@@ -3095,18 +3030,8 @@ namespace GeneXus.Programs {
       {
       }
 
-      protected void BeforeCompleteDP419( )
-      {
-      }
-
       protected void BeforeValidateDP419( )
       {
-      }
-
-      protected void DisableAttributesDP419( )
-      {
-         subGrd_1.getColumn(0).setEnabled( 0 );
-         subGrd_1.getColumn(1).setEnabled( 0 );
       }
 
       protected void AddRowDP419( )
@@ -3126,161 +3051,6 @@ namespace GeneXus.Programs {
       #endregion
 
       #region Main logic
-
-      protected void CONFIRM_DP0( )
-      {
-         BeforeValidateDP416( ) ;
-         if ( AnyError == 0 )
-         {
-            if ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
-            {
-               OnDeleteControlsDP416( ) ;
-            }
-            else
-            {
-               CheckExtendedTableDP416( ) ;
-               CloseExtendedTableCursorsDP416( ) ;
-            }
-         }
-         // The intervention rows are confirmed only when the header passed and a company exists, and the
-         // header mode is restored afterwards.
-         if ( ( AnyError == 0 ) && ( sanomodError == 0 ) )
-         {
-            sMode416 = Gx_mode ;
-            CONFIRM_DP419( ) ;
-            if ( AnyError == 0 )
-            {
-               Gx_mode = sMode416 ;
-               IsConfirmed = 1;
-               PreviousBitmap = bttBtn_enter1.getBitmap();
-               PreviousTooltip = bttBtn_enter1.getTooltip();
-            }
-            /* Restore parent mode. */
-            Gx_mode = sMode416 ;
-         }
-      }
-
-      protected void CONFIRM_DP419( )
-      {
-         // This is a dry run over the grid that validates without writing. It uses the same row
-         // classification as ProcessNestedLevelDP419.
-         nGXsfl_28_idx = 0;
-         while ( nGXsfl_28_idx < subGrd_1.getItemCount() )
-         {
-            ReadRowDP419( ) ;
-            if ( ( this.subttpo025__grd_1.isLoaded() != 0 ) || ( this.subttpo025__grd_1.isChanged() != 0 ) )
-            {
-               GetKeyDP419( ) ;
-               if ( ( this.subttpo025__grd_1.isLoaded() == 0 ) && ( this.subttpo025__grd_1.isDeleted() == 0 ) )
-               {
-                  // A new row whose intervention number already exists under this pump is refused, because
-                  // the intervention number is part of the row's key.
-                  if ( RcdFound419 == 0 )
-                  {
-                     Gx_mode = "INS";
-                     BeforeValidateDP419( ) ;
-                     if ( AnyError == 0 )
-                     {
-                        CheckExtendedTableDP419( ) ;
-                        CloseExtendedTableCursorsDP419( ) ;
-                        if ( ( AnyError == 0 ) && ( sanomodError == 0 ) )
-                        {
-                           IsConfirmed = 1;
-                           PreviousBitmap = bttBtn_enter1.getBitmap();
-                           PreviousTooltip = bttBtn_enter1.getTooltip();
-                        }
-                     }
-                  }
-                  else
-                  {
-                     pushError( context.GetMessage( "GXM_noupdate", new Object[] {}));
-                     AnyError = 1;
-                     setNextFocus( dynPOEmpCod );
-                  }
-               }
-               else
-               {
-                  if ( RcdFound419 != 0 )
-                  {
-                     if ( this.subttpo025__grd_1.isDeleted() != 0 )
-                     {
-                        // For a deleted row the stored values are read first, so the delete checks
-                        // see the row as it is in the table.
-                        Gx_mode = "DLT";
-                        getByPrimaryKeyDP419( ) ;
-                        LoadDP419( ) ;
-                        BeforeValidateDP419( ) ;
-                        if ( AnyError == 0 )
-                        {
-                           OnDeleteControlsDP419( ) ;
-                        }
-                     }
-                     else
-                     {
-                        if ( this.subttpo025__grd_1.isChanged() != 0 )
-                        {
-                           Gx_mode = "UPD";
-                           BeforeValidateDP419( ) ;
-                           if ( AnyError == 0 )
-                           {
-                              CheckExtendedTableDP419( ) ;
-                              CloseExtendedTableCursorsDP419( ) ;
-                              if ( ( AnyError == 0 ) && ( sanomodError == 0 ) )
-                              {
-                                 IsConfirmed = 1;
-                                 PreviousBitmap = bttBtn_enter1.getBitmap();
-                                 PreviousTooltip = bttBtn_enter1.getTooltip();
-                              }
-                           }
-                        }
-                     }
-                  }
-                  else
-                  {
-                     if ( this.subttpo025__grd_1.isDeleted() == 0 )
-                     {
-                        pushError( context.GetMessage( "GXM_recdeleted", new Object[] {}));
-                        AnyError = 1;
-                        setNextFocus( dynPOEmpCod );
-                     }
-                  }
-               }
-            }
-         }
-         subGrd_1.endLoad();
-      }
-
-      protected void GXAPOEMPCOD_htmlDP1( )
-      {
-         short gxdynajaxvalue ;
-         GXDLAPOEMPCOD_dataDP1( ) ;
-         gxdynajaxindex = 1;
-         ((GXComboBox)((GUIObject) dynPOEmpCod).getGXComponent()).removeAllItems();
-         while ( ( gxdynajaxindex <= gxdynajaxctrlcodr.Count ) )
-         {
-            // Company codes are kept as text with no decimals and are converted back to numbers
-            // for the combo items.
-            gxdynajaxvalue = (short)(NumberUtil.Val( gxdynajaxctrlcodr.Item(gxdynajaxindex), "."));
-            ((GXComboBox)((GUIObject) dynPOEmpCod).getGXComponent()).addItem(gxdynajaxvalue, gxdynajaxctrldescr.Item(gxdynajaxindex), 0);
-            gxdynajaxindex = (int)(gxdynajaxindex+1);
-         }
-      }
-
-      protected void GXDLAPOEMPCOD_dataDP1( )
-      {
-         gxdynajaxctrlcodr.Clear();
-         gxdynajaxctrldescr.Clear();
-         /* Using cursor T00DP23 */
-         pr_default.execute(21);
-         while ( (pr_default.getStatus(21) != 101) )
-         {
-            // Codes are formatted with up to 3 digits and left-trimmed, for example 7 becomes "7".
-            gxdynajaxctrlcodr.Add(StringUtil.LTrim( StringUtil.NToC( (decimal)(T00DP23_A5018POEmpCod[0]), 3, 0, ".", "")));
-            gxdynajaxctrldescr.Add(StringUtil.RTrim( T00DP23_A5020POEmpDes[0]));
-            pr_default.readNext(21);
-         }
-         pr_default.close(21);
-      }
 
       protected void ResetCaptionDP0( )
       {
