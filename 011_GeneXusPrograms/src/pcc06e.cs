@@ -21,7 +21,6 @@ namespace GeneXus.Programs {
 		private long AV8CCMovNro ;
 		private long A393CCMovSeqLc ;
 		private decimal AV9CCMovVlr ;
-		private string AV10CMEmpNomFan ;
 		private string AV11CCMovIdeExt ;
 		private string AV12OK ;
 		private string AV13CMUsuNom ;
@@ -54,7 +53,6 @@ namespace GeneXus.Programs {
 		{
 			A25CMEmpCod = aP0_CMEmpCod;
 			A26CMFilCod = aP1_CMFilCod;
-			AV10CMEmpNomFan = aP2_CMEmpNomFan;
 			A340CCBcoCod = aP3_CCBcoCod;
 			AV8CCMovNro = aP4_CCMovNro;
 			AV11CCMovIdeExt = aP5_CCMovIdeExt;

@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class ttcc04a
    {
-      protected short IsConfirmed, IsModified, nKeyPressed, Gx_BScreen, RcdFound9, RcdFound13, hasData, geteqAfterKey, geteqAfterKey13;
+      protected short IsConfirmed, IsModified, Gx_BScreen, RcdFound9, RcdFound13, hasData, geteqAfterKey, geteqAfterKey13;
       protected short A25CMEmpCod, A26CMFilCod, Z25CMEmpCod, Z26CMFilCod, AV18Ec, AV19FilCod, AV21V1;
       protected short A6172CCTmvTip, Z6172CCTmvTip;
       protected int trnEnded, lastAnyError, nGXsfl_25_idx;
@@ -24,7 +24,7 @@ namespace GeneXus.Programs {
       protected String A418CCTmvCHor, A419CCTmvCPrg, A396CCTmvDes, A397CCTmvDebCr, A416CCTmvCUsu, A394CCTmvFlg, A421CCTmvFlaDe, A8705CCTmvFlxCx;
       protected String Z418CCTmvCHor, Z419CCTmvCPrg, Z396CCTmvDes, Z397CCTmvDebCr, Z416CCTmvCUsu, Z394CCTmvFlg, Z421CCTmvFlaDe, Z8705CCTmvFlxCx;
       protected String i418CCTmvCHor, AV17CMEmpNomFa, AV16UsuNom, AV29Pgmname, AV22OK, Gx_msg, sMode9, sMode13, oldMode, PreviousBitmap, PreviousTooltip;
-      protected bool n26CMFilCod, n369CCTmvCod, Gx_longc, returnInSub, IsMain;
+      protected bool n26CMFilCod, n369CCTmvCod, Gx_longc, IsMain;
       protected Object[] args;
       protected IGxContext context;
       protected IGxDataStore dsFendaRa, dsDefault;
@@ -339,7 +339,6 @@ namespace GeneXus.Programs {
          {
             if ( this.canCleanup() )
             {
-               returnInSub = true;
                cleanup();
             }
          }
@@ -449,7 +448,6 @@ namespace GeneXus.Programs {
       /// <summary>Stores the lines; a branch with no row of its own gets one first.</summary>
       public override void btn_enter( )
       {
-         nKeyPressed = 1;
          GetKey0F9( ) ;
          Gx_mode = (RcdFound9 == 0) ? "INS" : "UPD";
          BeforeValidate0F9( ) ;

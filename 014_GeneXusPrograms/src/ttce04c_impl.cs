@@ -219,7 +219,6 @@ namespace GeneXus.Programs
 		{
 		}
 
-		protected short nKeyPressed;
 		protected short hasData;
 		protected string oldMode;
 
@@ -350,7 +349,6 @@ namespace GeneXus.Programs
 
 		public override void btn_enter( )
 		{
-			nKeyPressed = 1;
 			GetKey1G22( ) ;
 			if ( RcdFound22 == 0 )
 			{

@@ -52,8 +52,6 @@ namespace GeneXus.Programs
 		protected int lastAnyError;
 		protected short trnEnded;
 		protected int nGXsfl_39_idx = 1;
-		protected short nKeyPressed;
-		protected short hasData;
 		protected string oldMode;
 		protected string PreviousBitmap;
 		protected string PreviousTooltip;
@@ -425,7 +423,6 @@ namespace GeneXus.Programs
 		public override void getByPrimaryKey( )
 		{
 			GetKey1P22( ) ;
-			hasData = 0;
 			subGridelement1.startLoad();
 			subttce09a__gridelement1 = new subttce09a__gridelement1() ;
 			if ( RcdFound22 == 1 )
@@ -433,7 +430,6 @@ namespace GeneXus.Programs
 				ScanStart1P55( ) ;
 				while ( RcdFound55 != 0 )
 				{
-					hasData = 1 ;
 					getByPrimaryKey1P55( ) ;
 					AddRow1P55( ) ;
 					ScanNext1P55( ) ;
@@ -480,7 +476,6 @@ namespace GeneXus.Programs
 
 		public override void btn_enter( )
 		{
-			nKeyPressed = 1;
 			GetKey1P22( ) ;
 			if ( RcdFound22 == 0 )
 			{

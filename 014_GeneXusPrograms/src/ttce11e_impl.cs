@@ -154,8 +154,6 @@ namespace GeneXus.Programs
 		protected bool Gx_longc;
 		protected int lastAnyError;
 		protected short trnEnded;
-		protected short nKeyPressed;
-		protected short hasData;
 		protected string oldMode;
 		protected string PreviousBitmap;
 		protected string PreviousTooltip;
@@ -230,7 +228,6 @@ namespace GeneXus.Programs
 		{
 			ScanStart1X9( ) ;
 			ScanEnd1X9( ) ;
-			hasData = 0;
 			subGridelement1.startLoad();
 			subttce11e__gridelement1 = new subttce11e__gridelement1() ;
 			if ( RcdFound9 == 1 )
@@ -238,7 +235,6 @@ namespace GeneXus.Programs
 				ScanStart1X492( ) ;
 				while ( RcdFound492 != 0 )
 				{
-					hasData = 1 ;
 					getByPrimaryKey1X492( ) ;
 					AddRow1X492( ) ;
 					ScanNext1X492( ) ;
@@ -288,7 +284,6 @@ namespace GeneXus.Programs
 
 		public override void btn_enter( )
 		{
-			nKeyPressed = 1;
 			GetKey1X9( ) ;
 			if ( RcdFound9 == 0 )
 			{

@@ -495,8 +495,6 @@ namespace GeneXus.Programs
 		protected bool Gx_longc;
 		protected int lastAnyError;
 		protected short trnEnded;
-		protected short nKeyPressed;
-		protected short hasData;
 		protected string oldMode;
 		protected string PreviousBitmap;
 		protected string PreviousTooltip;
@@ -668,7 +666,6 @@ namespace GeneXus.Programs
 		public override void getByPrimaryKey( )
 		{
 			GetKeyH59( ) ;
-			hasData = 0;
 			subGridelement1.startLoad();
 			subttce11g__gridelement1 = new subttce11g__gridelement1() ;
 			if ( RcdFound9 == 1 )
@@ -680,7 +677,6 @@ namespace GeneXus.Programs
 				}
 				while ( RcdFound492 != 0 )
 				{
-					hasData = 1 ;
 					getByPrimaryKeyH5492( ) ;
 					AddRowH5492( ) ;
 					ScanNextH5492( ) ;
@@ -726,7 +722,6 @@ namespace GeneXus.Programs
 
 		public override void btn_enter( )
 		{
-			nKeyPressed = 1;
 			GetKeyH59( ) ;
 			if ( RcdFound9 == 0 )
 			{

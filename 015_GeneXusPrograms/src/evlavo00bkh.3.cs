@@ -130,12 +130,8 @@ namespace GeneXus.Programs {
             AV54CMFilAbrCxaUsu = A1970CMFilAbrCx;
             AV56CMFilBalMesEst = A1983CMFilBalMe;
             AV62CMFIlIndDtaUlt = A2003CMFIlIndDt;
-            AV61CMFIlIndQtdDia = A2002CMFIlIndQt;
-            AV63CMFilModImpFis = A1901CMFilModIm;
             AV75CMFilCodMS = A1850CMFilCodMS;
             AV76CMFilUsuChe = A2037CMFilUsuCh;
-            AV81CMFilCli = A993CMFilCli;
-            AV90CMEmpMSI = A1591CMEmpMSI;
             AV92CMFilBxaCCr = A2049CMFilBxaCC;
             AV116CMFilCmdBat = A8628CMFilCmdBa;
             /* Exiting from a For First loop. */
@@ -188,10 +184,6 @@ namespace GeneXus.Programs {
       private short AV201GXLvl1219 ;
       private short AV47CMEmpCod ;
       private short AV48CMFilCod ;
-      private short AV61CMFIlIndQtdDia ;
-      private short AV63CMFilModImpFis ;
-      private short AV81CMFilCli ;
-      private short AV90CMEmpMSI ;
       private short AV9V1 ;
       private short GXt_int4 ;
       private int A1785CMCEPCod ;

@@ -68,10 +68,6 @@ namespace GeneXus.Programs {
       {
          ErrorHandler = new GxErrorHandler(null, context.ErrorHandlerInfo) ;
          Gx_msg = "";
-         GXt_char1 = "";
-         GXt_char2 = "";
-         GXt_char3 = "";
-         GXt_char4 = "";
 
 
          AV99Pgmname = "EVLAVO07K";
@@ -80,10 +76,6 @@ namespace GeneXus.Programs {
 
       private string Gx_msg ;
       private string AV99Pgmname ;
-      private string GXt_char1 ;
-      private string GXt_char2 ;
-      private string GXt_char3 ;
-      private string GXt_char4 ;
       private IGxDataStore dsDefault ;
       private GxErrorHandler ErrorHandler ;
       private string AV8CMPrgnom ;

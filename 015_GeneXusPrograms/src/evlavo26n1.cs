@@ -82,10 +82,6 @@ namespace GeneXus.Programs {
       {
          ErrorHandler = new GxErrorHandler(null, context.ErrorHandlerInfo) ;
          Gx_msg = "";
-         GXt_char1 = "";
-         GXt_char2 = "";
-         GXt_char3 = "";
-         GXt_char4 = "";
 
 
          AV99Pgmname = "EVLAVO26N1";
@@ -94,10 +90,6 @@ namespace GeneXus.Programs {
 
       private string Gx_msg ;
       private string AV99Pgmname ;
-      private string GXt_char1 ;
-      private string GXt_char2 ;
-      private string GXt_char3 ;
-      private string GXt_char4 ;
       private IGxDataStore dsDefault ;
       private GxErrorHandler ErrorHandler ;
       private short AV8Ec ;

@@ -181,7 +181,6 @@ namespace GeneXus.Programs
             edtavCmfilnomfan.setValue( AV7CMFilNomFan );
             if ( canCleanup( ) )
             {
-               returnInSub = true;
                cleanup();
             }
          }
@@ -338,7 +337,6 @@ namespace GeneXus.Programs
       private short[] W00WI2_A25CMEmpCod ;
       private short[] W00WI2_A26CMFilCod ;
       private String[] W00WI2_A1000CMFilNomFan ;
-      private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
       private IDataStoreProvider pr_default ;

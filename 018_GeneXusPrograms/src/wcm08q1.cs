@@ -188,7 +188,6 @@ namespace GeneXus.Programs
          }
          if ( canCleanup( ) )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -344,7 +343,6 @@ namespace GeneXus.Programs
       private short[] W00783_A25CMEmpCod ;
       private String[] W00783_A1827CMFilBai ;
       private short[] W00783_A26CMFilCod ;
-      private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
       private IDataStoreProvider pr_default ;

@@ -191,7 +191,6 @@ namespace GeneXus.Programs
          edtavUsrnom.setValue( AV6UsrNom );
          if ( canCleanup( ) )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -344,7 +343,6 @@ namespace GeneXus.Programs
       private String AV12Senha ;
       private String A848CMUsuNom ;
       private String A850CMUsuSen ;
-      private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
       private IDataStoreProvider pr_default ;

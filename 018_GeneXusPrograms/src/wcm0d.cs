@@ -197,7 +197,6 @@ namespace GeneXus.Programs
          }
          if ( canCleanup( ) )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -351,7 +350,6 @@ namespace GeneXus.Programs
       private String GXt_char1 ;
       private String A848CMUsuNom ;
       private String A1648CMUsuCri ;
-      private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
       private Object[] args ;

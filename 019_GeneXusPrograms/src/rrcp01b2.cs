@@ -106,7 +106,6 @@ namespace GeneXus.Programs {
 			M_bot = 1;
 			getPrinter().GxClearAttris() ;
 			lineHeight = 15;
-			PrtOffset = 0;
 			gxXPage = 100;
 			gxYPage = 100;
 			try
@@ -147,7 +146,6 @@ namespace GeneXus.Programs {
 					getPrinter().GxDrawText(StringUtil.RTrim( A2444CPMov2DesC), 250, Gx_line + 1, 560, Gx_line + 15, 0, 0, 0, 0) ;
 					getPrinter().GxDrawText(A2515CPMov3Flag, 566, Gx_line + 1, 580, Gx_line + 15, 0, 0, 0, 0) ;
 					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2509CPMov3VlrO, "ZZZ,ZZZ,ZZ9.99")), 600, Gx_line + 1, 700, Gx_line + 15, 2, 0, 0, 0) ;
-					Gx_OldLine = Gx_line;
 					Gx_line = (int)(Gx_line+17);
 					pr_default.readNext(0);
 				}
@@ -156,7 +154,6 @@ namespace GeneXus.Programs {
 				getPrinter().GxAttris("Arial", 10, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
 				getPrinter().GxDrawText("TOTAL", 500, Gx_line + 2, 580, Gx_line + 19, 0, 0, 0, 0) ;
 				getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV90Total, "ZZZ,ZZZ,ZZ9.99")), 600, Gx_line + 2, 700, Gx_line + 19, 2, 0, 0, 0) ;
-				Gx_OldLine = Gx_line;
 				Gx_line = (int)(Gx_line+20);
 				ToSkip = (int)(P_lines+1);
 				H01B0( true, 0) ;
@@ -186,7 +183,6 @@ namespace GeneXus.Programs {
 			{
 				if ( ( Gx_line + Inc < P_lines ) )
 				{
-					PrtOffset = 0;
 					Gx_line = (int)(Gx_line+1);
 					ToSkip = (int)(ToSkip-1);
 				}
@@ -225,7 +221,6 @@ namespace GeneXus.Programs {
 					getPrinter().GxDrawText("Fornecedor", 250, Gx_line + 70, 560, Gx_line + 86, 0, 0, 0, 0) ;
 					getPrinter().GxDrawText("Valor", 600, Gx_line + 70, 700, Gx_line + 86, 2, 0, 0, 0) ;
 					getPrinter().GxDrawLine(0, Gx_line + 88, 780, Gx_line + 88, 1, 0, 0, 0, 0) ;
-					Gx_OldLine = Gx_line;
 					Gx_line = (int)(Gx_line+92);
 					break;
 				}
@@ -306,8 +301,6 @@ namespace GeneXus.Programs {
 		private int M_top ;
 		private int M_bot ;
 		private int ToSkip ;
-		private int PrtOffset ;
-		private int Gx_OldLine ;
 		private decimal AV90Total ;
 		private bool askCanceled ;
 		private DateTime A2512CPMov3DtaV ;

@@ -168,7 +168,6 @@ namespace GeneXus.Programs
          AV13Processar = "S";
          if ( canCleanup( ) )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -303,7 +302,6 @@ namespace GeneXus.Programs
       private DateTime AV12CPDevCTST ;
       private String AV13Processar ;
       private short AV14V1 ;
-      private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
       private GXPanel GXPanel1 ;

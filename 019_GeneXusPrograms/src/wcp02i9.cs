@@ -168,7 +168,6 @@ namespace GeneXus.Programs
          eventLevelContext();
          if ( canCleanup( ) )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -312,7 +311,6 @@ namespace GeneXus.Programs
       private decimal AV13CPMov2VlrT ;
       private long[] W00I92_A2436CPMov2NroN ;
       private decimal[] W00I92_A1327CPMov2VlrT ;
-      private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
       private IDataStoreProvider pr_default ;

@@ -209,7 +209,6 @@ namespace GeneXus.Programs
          eventLevelContext();
          if ( canCleanup( ) )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -371,7 +370,6 @@ namespace GeneXus.Programs
       private int[] W00M12_A2CPMov3CCrC ;
       private String[] W00M12_A3CPMov3Flag ;
       private short[] W00M12_A4CPTipCod ;
-      private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
       private IDataStoreProvider pr_default ;

@@ -158,7 +158,6 @@ namespace GeneXus.Programs
          eventLevelContext();
          if ( canCleanup( ) )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -300,7 +299,6 @@ namespace GeneXus.Programs
       private decimal AV13Total ;
       private long[] W007B2_Count ;
       private decimal[] W007B2_Total ;
-      private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
       private IDataStoreProvider pr_default ;

@@ -146,7 +146,6 @@ namespace GeneXus.Programs {
 				getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
 				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV17CEProPre1Tab[i], "")), x, y+56, x+114, y+70, 2, 0, 0, 0) ;
 			}
-			Gx_OldLine = Gx_line ;
 			Gx_line = (int)(Gx_line+1118) ;
 		}
 
@@ -156,7 +155,6 @@ namespace GeneXus.Programs {
 		private int M_bot ;
 		private int ToSkip ;
 		private int PrtOffset ;
-		private int Gx_OldLine ;
 		private int GX_I ;
 		private long[] AV24PrmCEProCod ;
 		private string[] AV25PrmCEProDes ;

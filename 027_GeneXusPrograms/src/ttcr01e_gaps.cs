@@ -16,7 +16,6 @@ namespace GeneXus.Programs {
 	{
 		protected new IGxContext context ;
 		protected bool IsMain ;
-		protected short IsModified ;
 		protected DateTime Gx_date ;
 		protected short AV16Ec ;
 		protected short AV19FilCod ;
@@ -299,7 +298,6 @@ namespace GeneXus.Programs {
 				pr_default.close(0);
 				context.RollbackDataStores("TTCR01E");
 			}
-			IsModified = 0;
 		}
 
 		public void ScanStart5F161( )

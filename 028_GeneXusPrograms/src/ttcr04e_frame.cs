@@ -16,13 +16,13 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class ttcr04e
    {
-      protected short IsConfirmed, IsModified, nKeyPressed, Gx_BScreen, RcdFound22, RcdFound441, hasData, AV14Evento_Retorno, AV17Ec, AV19FilCod, AV20V1, nGXsfl_30_idx;
+      protected short IsConfirmed, IsModified, Gx_BScreen, RcdFound22, RcdFound441, hasData, AV14Evento_Retorno, AV17Ec, AV19FilCod, AV20V1, nGXsfl_30_idx;
       protected int trnEnded, lastAnyError, GX_I;
       protected long AV28ALTURA, AV29LARGURA;
       protected DateTime Gx_date;
       protected String AV16UsuNom, AV18CMEmpNomFa, AV31Pgmname, AV33Pgmdesc, AV24OK, Gx_msg, sMode22, sMode441, oldMode, PreviousBitmap, PreviousTooltip;
       protected String[] AV15Programa_Autoridade, AV21V_Eventos;
-      protected bool Gx_longc, returnInSub, IsMain, exitExecuted;
+      protected bool Gx_longc, IsMain, exitExecuted;
       protected Object[] args;
       protected IGxContext context;
       protected IGxDataStore dsFendaRa, dsDefault;
@@ -278,7 +278,6 @@ namespace GeneXus.Programs {
       /// <summary>Checks every changed line as its write would (CONFIRM_C90), then writes them and commits.</summary>
       public override void btn_enter( )
       {
-         nKeyPressed = 1;
          Gx_mode = "UPD";
          CONFIRM_C90( ) ;
          IsConfirmed = 0;
@@ -350,7 +349,6 @@ namespace GeneXus.Programs {
          {
             if ( canCleanup() )
             {
-               returnInSub = true;
                cleanup();
             }
          }
@@ -391,7 +389,6 @@ namespace GeneXus.Programs {
       {
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }

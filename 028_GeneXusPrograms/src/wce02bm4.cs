@@ -144,7 +144,6 @@ namespace GeneXus.Programs {
          }
          if (canCleanup())
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -321,7 +320,6 @@ namespace GeneXus.Programs {
       protected string A925CEPCNNro ;
       protected short A926CEPCNIDE ;
       protected long A927CEPCNCodBar ;
-      protected bool returnInSub ;
       protected IGxDataStore dsDefault ;
       protected IGxContext context ;
       protected bool IsMain ;

@@ -128,7 +128,6 @@ namespace GeneXus.Programs {
          }
          if (canCleanup())
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -292,7 +291,6 @@ namespace GeneXus.Programs {
       protected long AV10CEProCod ;
       protected long A424CEProCod ;
       protected string A425CEProDes ;
-      protected bool returnInSub ;
       protected IGxDataStore dsDefault ;
       protected IGxContext context ;
       protected bool IsMain ;

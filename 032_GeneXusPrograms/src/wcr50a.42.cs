@@ -1976,8 +1976,5 @@ namespace GeneXus.Programs {
       protected long A864CEKT1CodOr ;
       protected long A865CEKT2CodPr ;
       protected long AV581CEKT1CodOrg ;
-      protected bool n857CEKT2PreCu ;
-      protected bool n858CEKT2PreVd ;
-      protected bool n859CEKT2Des ;
    }
 }

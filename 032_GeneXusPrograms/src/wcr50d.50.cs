@@ -1769,10 +1769,8 @@ namespace GeneXus.Programs {
       protected decimal A8005CXCxaCCVlr ;
       protected short A8006CXCxaCCBco ;
       protected decimal A9892CXCxaDscPi ;
-      protected decimal AV114TotProSemDsc ;
       protected decimal AV588AUX_CRMov4VlrDes ;
       protected decimal AV589Aux_TotPro ;
-      protected short AV599CRMov4Gar ;
       protected long AV805CEProCodAux ;
    }
 }

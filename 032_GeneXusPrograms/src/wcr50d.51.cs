@@ -628,7 +628,6 @@ namespace GeneXus.Programs {
             edtavCrmov2vlrprod.setValue( AV27CRMov2VlrProd );
             AV214CRMov2VlrCPr = 0;
             edtavCrmov2vlrcpr.setValue( AV214CRMov2VlrCPr );
-            AV114TotProSemDsc = 0;
             AV46CRMov2VlrEntPag = 0;
             AV65CRMov2VlrTrc = 0;
             AV863ObsOrc = "";
@@ -816,7 +815,6 @@ namespace GeneXus.Programs {
             AV587CRMov4PreTabAtoVda = 0;
             AV600Cartao_Debito = "X";
             AV602CRMov2VDV = 0;
-            AV599CRMov4Gar = 0;
             AV609Confirmou_Venda_Condicional = "N";
             AV610CRMov2EntFut = "";
             AV624Percentual_Comissao_Fixa = 0;

@@ -121,7 +121,6 @@ namespace GeneXus.Programs
 				A5879DSMov2DtaP = P01942_A5879DSMov2DtaP[0];
 				A5880DSMov2ObsP = P01942_A5880DSMov2ObsP[0];
 				A5882DSSetCod = P01942_A5882DSSetCod[0];
-				n5882DSSetCod = P01942_n5882DSSetCod[0];
 				A5934DSMov2ObsD = P01942_A5934DSMov2ObsD[0];
 				A5938DSMov2VeiP = P01942_A5938DSMov2VeiP[0];
 				A5986DSMov2DtaN = P01942_A5986DSMov2DtaN[0];
@@ -190,7 +189,6 @@ namespace GeneXus.Programs
 		private DateTime A5879DSMov2DtaP ;
 		private string A5880DSMov2ObsP ;
 		private string A5882DSSetCod ;
-		private bool n5882DSSetCod ;
 		private string A5934DSMov2ObsD ;
 		private string A5938DSMov2VeiP ;
 		private DateTime A5986DSMov2DtaN ;

@@ -84,7 +84,6 @@ namespace GeneXus.Programs {
          P_lines = (int)(66-M_bot) ;
          getPrinter().GxClearAttris() ;
          lineHeight = 15 ;
-         PrtOffset = 0 ;
          gxXPage = 100 ;
          gxYPage = 100 ;
          try
@@ -136,7 +135,6 @@ namespace GeneXus.Programs {
                getPrinter().GxDrawText(StringUtil.RTrim( A3280CRCliMae), 64, Gx_line+120, 780, Gx_line+137, 256, 0, 0, 0) ;
                getPrinter().GxDrawText(context.localUtil.Format( AV12CMAgeDta, "99/99/9999")+" "+context.localUtil.Format( AV13CMAgeHra, "99:99"), 104, Gx_line+142, 370, Gx_line+159, 256, 0, 0, 0) ;
                getPrinter().GxDrawText(StringUtil.RTrim( AV11CMAgeUsu)+" "+StringUtil.RTrim( A7840CMAgeNomM), 474, Gx_line+142, 780, Gx_line+159, 256, 0, 0, 0) ;
-               Gx_OldLine = Gx_line;
                Gx_line = (int)(Gx_line+190);
                H2XR0( false, 24) ;
                getPrinter().GxAttris("Microsoft Sans Serif", 10, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
@@ -214,7 +212,6 @@ namespace GeneXus.Programs {
             }
             else
             {
-               PrtOffset = 0 ;
             }
             Gx_line = (int)(Gx_line+1);
          }
@@ -269,8 +266,6 @@ namespace GeneXus.Programs {
       private int M_top ;
       private int M_bot ;
       private int ToSkip ;
-      private int PrtOffset ;
-      private int Gx_OldLine ;
       private int AV20Idx ;
       private long AV14Relatorio ;
       private long A7556CMAgeCliCo ;

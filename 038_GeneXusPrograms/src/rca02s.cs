@@ -71,7 +71,6 @@ namespace GeneXus.Programs {
          P_lines = (int)(66-M_bot) ;
          getPrinter().GxClearAttris() ;
          lineHeight = 15 ;
-         PrtOffset = 0 ;
          gxXPage = 100 ;
          gxYPage = 100 ;
          try
@@ -172,7 +171,6 @@ namespace GeneXus.Programs {
             }
             else
             {
-               PrtOffset = 0 ;
             }
             Gx_line = (int)(Gx_line+1);
          }
@@ -224,7 +222,6 @@ namespace GeneXus.Programs {
       private int M_top ;
       private int M_bot ;
       private int ToSkip ;
-      private int PrtOffset ;
       private int AV20Idx ;
       private long A7556CMAgeCliCo ;
       private string AV8CMEmpNomFa ;

@@ -85,7 +85,6 @@ namespace GeneXus.Programs {
          P_lines = (int)(66-M_bot) ;
          getPrinter().GxClearAttris() ;
          lineHeight = 15 ;
-         PrtOffset = 0 ;
          gxXPage = 100 ;
          gxYPage = 100 ;
          try
@@ -215,7 +214,6 @@ namespace GeneXus.Programs {
             }
             else
             {
-               PrtOffset = 0 ;
             }
             Gx_line = (int)(Gx_line+1);
          }
@@ -274,7 +272,6 @@ namespace GeneXus.Programs {
       private int M_top ;
       private int M_bot ;
       private int ToSkip ;
-      private int PrtOffset ;
       private int GX_I ;
       private int AV17CRMovSeq ;
       private long A7556CMAgeCliCo ;

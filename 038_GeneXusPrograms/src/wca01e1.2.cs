@@ -157,7 +157,6 @@ namespace GeneXus.Programs {
          }
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -629,7 +628,6 @@ namespace GeneXus.Programs {
       private decimal A6CMExAVenda ;
       private String A7CMExADes ;
       private bool gxIsRefreshing ;
-      private bool returnInSub ;
       private GXSubfile subGrid1 ;
       private subwca01e1__gridelement1 subwca01e1__gridelement1 ;
       private IGxDataStore dsDefault ;

@@ -149,7 +149,6 @@ namespace GeneXus.Programs {
          }
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -560,7 +559,6 @@ namespace GeneXus.Programs {
       private String AV17UsuNom ;
       private String A1453CFTipDes ;
       private bool gxIsRefreshing ;
-      private bool returnInSub ;
       private GXSubfile subGrid1 ;
       private subwcf01b__grid1 subwcf01b__grid1 ;
       private IGxDataStore dsDefault ;

@@ -155,7 +155,6 @@ namespace GeneXus.Programs {
          }
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -579,7 +578,6 @@ namespace GeneXus.Programs {
       private String AV22Sel ;
       private String A848CMUsuNom ;
       private bool gxIsRefreshing ;
-      private bool returnInSub ;
       private GXSubfile subGrid1 ;
       private subwcf02a3__gridelement1 subwcf02a3__gridelement1 ;
       private IGxDataStore dsDefault ;

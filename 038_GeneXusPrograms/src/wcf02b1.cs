@@ -146,7 +146,6 @@ namespace GeneXus.Programs {
          eventLevelContext();
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -606,7 +605,6 @@ namespace GeneXus.Programs {
       private DateTime cV11DtaIni ;
       private DateTime cV12DtaFin ;
       private bool gxIsRefreshing ;
-      private bool returnInSub ;
       private GXSubfile subGrid1 ;
       private subwcf02b1__grid1 subwcf02b1__grid1 ;
       private IGxDataStore dsDefault ;

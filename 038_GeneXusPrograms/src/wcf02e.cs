@@ -147,7 +147,6 @@ namespace GeneXus.Programs {
          AV11CFFunCod = A1460CFFunCod;
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -583,7 +582,6 @@ namespace GeneXus.Programs {
       private String lV14cCFFunDes ;
       private String A1436CFFunDes ;
       private bool gxIsRefreshing ;
-      private bool returnInSub ;
       private GXSubfile subGrid1 ;
       private subwcf02e__grid1 subwcf02e__grid1 ;
       private IGxDataStore dsDefault ;

@@ -60,7 +60,6 @@ namespace GeneXus.Programs {
          P_lines = (int)(66-M_bot) ;
          getPrinter().GxClearAttris() ;
          lineHeight = 15 ;
-         PrtOffset = 0 ;
          gxXPage = 100 ;
          gxYPage = 100 ;
          try
@@ -162,7 +161,6 @@ namespace GeneXus.Programs {
             }
             else
             {
-               PrtOffset = 0 ;
             }
             Gx_line = (int)(Gx_line+1);
          }
@@ -218,7 +216,6 @@ namespace GeneXus.Programs {
       private int M_top ;
       private int M_bot ;
       private int ToSkip ;
-      private int PrtOffset ;
       private int AV13X ;
       private int A1460CFFunCod ;
       private string AV8CMEmpNomFa ;

@@ -15,14 +15,14 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class ttpd01a
    {
-      protected short IsConfirmed, IsModified, nKeyPressed, Gx_BScreen, RcdFound9, RcdFound276, hasData, geteqAfterKey276, AV14Evento_Retorno;
-      protected short A25CMEmpCod, A26CMFilCod, Z25CMEmpCod, Z26CMFilCod, A4965PDRepCod, Z4965PDRepCod, K4965PDRepCod, AV9Ec, AV10FilCod, AV11V1;
+      protected short IsConfirmed, RcdFound9, RcdFound276, hasData, AV14Evento_Retorno;
+      protected short A25CMEmpCod, A26CMFilCod, A4965PDRepCod, AV9Ec, AV10FilCod, AV11V1;
       protected int trnEnded, lastAnyError, nGXsfl_25_idx, GX_I;
       protected long AV17ALTURA, AV18LARGURA;
       protected DateTime Gx_date;
       protected String A4963PDRepNom, Z4963PDRepNom, A4964PDRepSts, Z4964PDRepSts, AV8CMEmpNomFa, AV7UsuNom, AV20Pgmname, AV22Pgmdesc, AV13OK, Gx_msg, sMode9, sMode276, oldMode, PreviousBitmap, PreviousTooltip;
       protected String[] AV15Programa_Autoridade, AV16V_Eventos;
-      protected bool n26CMFilCod, returnInSub, IsMain, exitExecuted;
+      protected bool n26CMFilCod, IsMain, exitExecuted;
       protected Object[] args;
       protected IGxContext context;
       protected IGxDataStore dsFendaRa, dsDefault;
@@ -100,8 +100,6 @@ namespace GeneXus.Programs {
       protected void InitAll9F276( )
       {
          A4965PDRepCod = 0;
-         K4965PDRepCod = A4965PDRepCod;
-         geteqAfterKey276 = 1;
          InitializeNonKey9F276( ) ;
       }
 
@@ -153,7 +151,6 @@ namespace GeneXus.Programs {
 
       protected void CheckExtendedTable9F9( )
       {
-         Gx_BScreen = 1;
          standaloneModal( ) ;
       }
 
@@ -171,8 +168,6 @@ namespace GeneXus.Programs {
       {
          pr_default.execute(3, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
          RcdFound9 = (short)(( (pr_default.getStatus(3) != 101) && ( T009F5_A26CMFilCod[0] == A26CMFilCod ) && ( T009F5_A25CMEmpCod[0] == A25CMEmpCod ) ) ? 1 : 0);
-         Z25CMEmpCod = A25CMEmpCod;
-         Z26CMFilCod = A26CMFilCod;
          pr_default.close(3);
          hasData = 0;
          subGridelement1.startLoad();
@@ -213,7 +208,6 @@ namespace GeneXus.Programs {
       /// <summary>Checks every changed line as its write would (CONFIRM_9F0), then writes them and commits.</summary>
       public override void btn_enter( )
       {
-         nKeyPressed = 1;
          Gx_mode = "UPD";
          CONFIRM_9F0( ) ;
          IsConfirmed = 0;
@@ -327,7 +321,6 @@ namespace GeneXus.Programs {
          {
             if ( canCleanup() )
             {
-               returnInSub = true;
                cleanup();
             }
          }
@@ -368,7 +361,6 @@ namespace GeneXus.Programs {
       {
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -544,7 +536,6 @@ namespace GeneXus.Programs {
                pr_default.close(1);
             }
          }
-         IsModified = 0;
       }
 
       protected void BeforeComplete9F9( )
@@ -583,9 +574,6 @@ namespace GeneXus.Programs {
          }
          if ( GX_JID == -11 )
          {
-            Z25CMEmpCod = A25CMEmpCod ;
-            Z26CMFilCod = A26CMFilCod ;
-            Z4965PDRepCod = A4965PDRepCod ;
             Z4963PDRepNom = A4963PDRepNom ;
             Z4964PDRepSts = A4964PDRepSts ;
          }
@@ -619,7 +607,6 @@ namespace GeneXus.Programs {
 
       protected void CheckExtendedTable9F276( )
       {
-         Gx_BScreen = 1;
          standaloneModal9F276( ) ;
          if ( ! ( A4965PDRepCod > 0 ) )
          {
@@ -665,9 +652,6 @@ namespace GeneXus.Programs {
             A4965PDRepCod = T009F3_A4965PDRepCod[0] ;
             A4963PDRepNom = T009F3_A4963PDRepNom[0] ;
             A4964PDRepSts = T009F3_A4964PDRepSts[0] ;
-            Z25CMEmpCod = A25CMEmpCod ;
-            Z26CMFilCod = A26CMFilCod ;
-            Z4965PDRepCod = A4965PDRepCod ;
             sMode276 = Gx_mode;
             Gx_mode = "DSP";
             standaloneModal9F276( ) ;
@@ -683,7 +667,6 @@ namespace GeneXus.Programs {
             standaloneModal9F276( ) ;
             Gx_mode = sMode276;
          }
-         K4965PDRepCod = A4965PDRepCod ;
          pr_default.close(1);
       }
 

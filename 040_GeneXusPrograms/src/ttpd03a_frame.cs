@@ -15,14 +15,14 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class ttpd03a
    {
-      protected short IsConfirmed, IsModified, nKeyPressed, Gx_BScreen, RcdFound9, RcdFound279, hasData, geteqAfterKey279, AV14Evento_Retorno;
+      protected short IsConfirmed, IsModified, Gx_BScreen, RcdFound9, RcdFound279, hasData, AV14Evento_Retorno;
       protected short A25CMEmpCod, A26CMFilCod, Z25CMEmpCod, Z26CMFilCod, A4971PDRCoCod, Z4971PDRCoCod, K4971PDRCoCod, AV9Ec, AV10FilCod, AV11V1;
       protected int trnEnded, lastAnyError, nGXsfl_25_idx, GX_I;
       protected long AV17ALTURA, AV18LARGURA;
       protected DateTime Gx_date;
       protected String A4972PDRCoNom, Z4972PDRCoNom, AV8CMEmpNomFa, AV7UsuNom, AV20Pgmname, AV22Pgmdesc, AV13OK, Gx_msg, sMode9, sMode279, oldMode, PreviousBitmap, PreviousTooltip;
       protected String[] AV15Programa_Autoridade, AV16V_Eventos;
-      protected bool n26CMFilCod, returnInSub, IsMain, exitExecuted;
+      protected bool n26CMFilCod, IsMain, exitExecuted;
       protected Object[] args;
       protected IGxContext context;
       protected IGxDataStore dsFendaRa, dsDefault;
@@ -102,7 +102,6 @@ namespace GeneXus.Programs {
       {
          A4971PDRCoCod = 0;
          K4971PDRCoCod = A4971PDRCoCod;
-         geteqAfterKey279 = 1;
          InitializeNonKey9H279( ) ;
       }
 
@@ -214,7 +213,6 @@ namespace GeneXus.Programs {
       /// <summary>Checks every changed line as its write would (CONFIRM_9H0), then writes them and commits.</summary>
       public override void btn_enter( )
       {
-         nKeyPressed = 1;
          Gx_mode = "UPD";
          CONFIRM_9H0( ) ;
          IsConfirmed = 0;
@@ -323,7 +321,6 @@ namespace GeneXus.Programs {
          {
             if ( canCleanup() )
             {
-               returnInSub = true;
                cleanup();
             }
          }
@@ -364,7 +361,6 @@ namespace GeneXus.Programs {
       {
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }

@@ -15,13 +15,13 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class ttsdpro1
    {
-      protected short IsConfirmed, nKeyPressed, hasData, AV14Evento_Retorno, AV18Ec, AV20FilCod, AV21V1;
+      protected short IsConfirmed, hasData, AV14Evento_Retorno, AV18Ec, AV20FilCod, AV21V1;
       protected int lastAnyError, GX_I;
       protected long AV28ALTURA, AV29LARGURA;
       protected DateTime Gx_date;
       protected String AV16UsuNom, AV19CMEmpNomFa, AV32Pgmname, AV34Pgmdesc, AV24OK, Gx_msg, oldMode, PreviousBitmap, PreviousTooltip;
       protected String[] AV15Programa_Autoridade, AV17V_Eventos;
-      protected bool returnInSub, IsMain;
+      protected bool IsMain;
       protected Object[] args;
       protected IGxDataStore dsFendaRa;
       protected GXPanel GXPanel1;
@@ -424,7 +424,6 @@ namespace GeneXus.Programs {
       /// <summary>Writes the changed lines (each checked as its write runs) and commits, then reads them again.</summary>
       public override void btn_enter( )
       {
-         nKeyPressed = 1;
          Gx_mode = "UPD";
          if ( AnyError == 0 && sanomodError == 0 )
          {
@@ -480,7 +479,6 @@ namespace GeneXus.Programs {
          {
             if ( canCleanup() )
             {
-               returnInSub = true;
                cleanup();
             }
          }
@@ -521,7 +519,6 @@ namespace GeneXus.Programs {
       {
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }

@@ -199,7 +199,6 @@ namespace GeneXus.Programs {
                            out short aP2_pSDUsiCod )
       {
          this.AV7pCMEmpCod = aP0_pCMEmpCod;
-         this.AV8pCMFilCod = aP1_pCMFilCod;
          this.AV10pSDUsiCod = 0 ;
          executePrivate();
          aP2_pSDUsiCod=this.AV10pSDUsiCod;
@@ -629,7 +628,6 @@ namespace GeneXus.Programs {
       }
 
       protected short AV7pCMEmpCod ;
-      protected short AV8pCMFilCod ;
       protected short AV10pSDUsiCod ;
       protected short A25CMEmpCod ;
       protected short A5193SDUsiCod ;

@@ -535,7 +535,7 @@ namespace GeneXus.Programs {
 	   }
 
 
-      protected short IsConfirmed, IsModified, nKeyPressed, Gx_BScreen, RcdFound22, RcdFound92, hasData, geteqAfterKey92, AV14Evento_Retorno, sanomodError;
+      protected short IsConfirmed, IsModified, Gx_BScreen, RcdFound22, RcdFound92, hasData, geteqAfterKey92, AV14Evento_Retorno, sanomodError;
       protected short A25CMEmpCod, Z25CMEmpCod, Z1431CFVDeCod, K1431CFVDeCod, AV18Ec, AV20FilCod, AV21V1;
       protected int trnEnded, lastAnyError, nGXsfl_26_idx, GX_I, A5875CFVdeDspCo, Z5875CFVdeDspCo;
       protected long AV28ALTURA, AV29LARGURA;
@@ -725,7 +725,6 @@ namespace GeneXus.Programs {
       /// <summary>Writes the changed lines (each checked as its write runs) and commits, then reads them again.</summary>
       public override void btn_enter( )
       {
-         nKeyPressed = 1;
          Gx_mode = "UPD";
          if ( AnyError == 0 && sanomodError == 0 )
          {

@@ -14,7 +14,7 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class ttct06a
    {
-      protected short IsConfirmed, nKeyPressed, AV12V1, AV9Ec, AV10FilCod, AV14Evento_Retorno, sanomodError;
+      protected short IsConfirmed, AV12V1, AV9Ec, AV10FilCod, AV14Evento_Retorno, sanomodError;
       protected short A25CMEmpCod, A26CMFilCod, A9125CT06NatCtb, Z9125CT06NatCtb;
       protected int trnEnded, lastAnyError, nGXsfl_03_idx, GX_I;
       protected long AV17ALTURA, AV18LARGURA;
@@ -22,7 +22,7 @@ namespace GeneXus.Programs {
       protected String A9119CT06CodCtb, A9117CT06DesCtb, Z9117CT06DesCtb, A9118CT06CodRFB, Z9118CT06CodRFB;
       protected String AV8CMEmpNomFa, AV7UsuNom, AV22Pgmname, AV24Pgmdesc, AV13OK, Gx_msg, sMode9, sMode463, oldMode, PreviousBitmap;
       protected String[] AV15Programa_Autoridade, AV16V_Eventos;
-      protected bool returnInSub, IsMain;
+      protected bool IsMain;
       protected Object[] args;
       protected IGxContext context;
       protected IGxDataStore dsDefault;
@@ -147,7 +147,6 @@ namespace GeneXus.Programs {
       /// <summary>Each line: a new one is inserted, a deleted one deleted, a changed one updated; then commit and reload.</summary>
       public override void btn_enter( )
       {
-         nKeyPressed = 1;
          Gx_mode = "UPD";
          if ( sanomodError == 0 )
          {
@@ -288,7 +287,6 @@ namespace GeneXus.Programs {
          {
             if ( canCleanup() )
             {
-               returnInSub = true;
                cleanup();
             }
          }

@@ -28,7 +28,6 @@ namespace GeneXus.Programs {
       protected long A3405CRClaCod ;
       protected String A3406CRClaNom ;
       protected bool gxIsRefreshing ;
-      protected bool returnInSub ;
       protected GeneXus.Data.IGxDataStore dsDefault ;
       protected GeneXus.Application.IGxContext context ;
       protected bool IsMain ;
@@ -219,7 +218,6 @@ namespace GeneXus.Programs {
          }
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }

@@ -22,10 +22,8 @@ namespace GeneXus.Programs {
       protected String AV6cPOLvrDes ;
       protected String A5036POLvrDes ;
       protected String cV6cPOLvrDes ;
-      protected bool n5036POLvrDes ;
       protected DateTime AV7cPOLvrDtaIni ;
       protected DateTime A8338POLvrDtaIn ;
-      protected bool n8338POLvrDtaIn ;
       protected bool gxIsRefreshing ;
       protected bool returnInSub ;
       protected GeneXus.Data.IGxDataStore dsFendaRa ;
@@ -262,10 +260,8 @@ namespace GeneXus.Programs {
          while ( (pr_default.getStatus(0) != 101) && ( ((com.genexus.ui.GXSubfileBase)subGrid1).getSize() < 100000 ) )
          {
             A8338POLvrDtaIn = W018L2_A8338POLvrDtaIn[0] ;
-            n8338POLvrDtaIn = W018L2_n8338POLvrDtaIn[0] ;
             A5018POEmpCod = W018L2_A5018POEmpCod[0] ;
             A5036POLvrDes = W018L2_A5036POLvrDes[0] ;
-            n5036POLvrDes = W018L2_n5036POLvrDes[0] ;
             A5037POLvrCod = W018L2_A5037POLvrCod[0] ;
             E11V18R2 ();
             pr_default.readNext(0);
@@ -526,7 +522,6 @@ namespace GeneXus.Programs {
          A5036POLvrDes = this.subgx0801w__grid1.getPOLvrDes();
          if ( StringUtil.StrCmp(A5036POLvrDes, "") != 0 )
          {
-            n5036POLvrDes = false;
          }
       }
 

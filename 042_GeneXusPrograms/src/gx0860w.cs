@@ -193,7 +193,6 @@ namespace GeneXus.Programs
           while ( (pr_default.getStatus(0) != 101) && ( ((GXSubfileBase)subGrid1).getSize() < 100000 ) )
           {
              A5059POForDes = W01AG2_A5059POForDes[0] ;
-             n5059POForDes = W01AG2_n5059POForDes[0] ;
              A5057POForCod = W01AG2_A5057POForCod[0] ;
              /* Execute user event: E11V18 */
              E11V18 ();
@@ -250,8 +249,6 @@ namespace GeneXus.Programs
 
        public void resetSubfileConditions_flow08( )
        {
-          cV5cPOForCod = AV5cPOForCod ;
-          cV6cPOForDes = AV6cPOForDes ;
        }
 
        public void resetSearchConditions_flow08( bool defaults )
@@ -416,7 +413,6 @@ namespace GeneXus.Programs
           A5059POForDes = subGrid1_Current.getPOForDes();
           if ( StringUtil.StrCmp(A5059POForDes, "") != 0)
           {
-             n5059POForDes = false ;
           }
        }
 
@@ -580,7 +576,6 @@ namespace GeneXus.Programs
           W01AG2_A5059POForDes = new string [] {""} ;
           W01AG2_n5059POForDes = new bool[] {false} ;
           W01AG2_A5057POForCod = new short[1] ;
-          cV6cPOForDes = "";
           pr_default = new DataStoreProvider(context, new gx0860w__default(),
              new Object[][] {
                  new Object[] {
@@ -689,7 +684,6 @@ namespace GeneXus.Programs
           }
        }
 
-       protected short cV5cPOForCod ;
        protected short A5057POForCod ;
        protected short AV8pPOForCod ;
        protected short AV5cPOForCod ;
@@ -697,8 +691,6 @@ namespace GeneXus.Programs
        protected String lV6cPOForDes ;
        protected String AV6cPOForDes ;
        protected String A5059POForDes ;
-       protected String cV6cPOForDes ;
-       protected bool n5059POForDes ;
        /* Used by grid control. */
        protected subgx0860w__grid1 subGrid1_Current ;
        protected bool gxIsRefreshing ;

@@ -193,7 +193,6 @@ namespace GeneXus.Programs {
 		protected bool n6938POCF1Obs ;
 		protected bool n6941POCF1Prg ;
 		protected bool n6954POCF2VlrRe ;
-		protected bool n6956POCF2Sts ;
 		protected bool n6972POCF2VlrFi ;
 		protected bool n7238POCF2TSTFe ;
 		protected bool n7239POCF2UsuFe ;
@@ -208,7 +207,6 @@ namespace GeneXus.Programs {
 		protected bool n7319POCF2DCx ;
 		protected bool n7410POCF2LucCo ;
 		protected bool n7505POCF2Vlr1C ;
-		protected bool n7507POCF2VlrDs ;
 		protected DataStoreProvider pr_default ;
 		protected IGXRectangle rctRectelement1 ;
 		protected IGXRectangle rctRectelement2 ;

@@ -170,7 +170,6 @@ namespace GeneXus.Programs {
          {
             A5018POEmpCod = W00RY3_A5018POEmpCod[0] ;
             A6956POCF2Sts = W00RY3_A6956POCF2Sts[0] ;
-            n6956POCF2Sts = W00RY3_n6956POCF2Sts[0] ;
             A7410POCF2LucCo = W00RY3_A7410POCF2LucCo[0] ;
             n7410POCF2LucCo = W00RY3_n7410POCF2LucCo[0] ;
             A7319POCF2DCx = W00RY3_A7319POCF2DCx[0] ;
@@ -194,7 +193,6 @@ namespace GeneXus.Programs {
             A6958POCF2Tst = W00RY3_A6958POCF2Tst[0] ;
             A6957POCF2Usu = W00RY3_A6957POCF2Usu[0] ;
             A7507POCF2VlrDs = W00RY3_A7507POCF2VlrDs[0] ;
-            n7507POCF2VlrDs = W00RY3_n7507POCF2VlrDs[0] ;
             A6972POCF2VlrFi = W00RY3_A6972POCF2VlrFi[0] ;
             n6972POCF2VlrFi = W00RY3_n6972POCF2VlrFi[0] ;
             A7298POCF2VlrCo = W00RY3_A7298POCF2VlrCo[0] ;
