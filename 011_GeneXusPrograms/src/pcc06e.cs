@@ -21,7 +21,6 @@ namespace GeneXus.Programs {
 		private long AV8CCMovNro ;
 		private long A393CCMovSeqLc ;
 		private decimal AV9CCMovVlr ;
-		private string AV10CMEmpNomFan ;
 		private string AV11CCMovIdeExt ;
 		private string AV12OK ;
 		private string AV13CMUsuNom ;
@@ -54,7 +53,6 @@ namespace GeneXus.Programs {
 		{
 			A25CMEmpCod = aP0_CMEmpCod;
 			A26CMFilCod = aP1_CMFilCod;
-			AV10CMEmpNomFan = aP2_CMEmpNomFan;
 			A340CCBcoCod = aP3_CCBcoCod;
 			AV8CCMovNro = aP4_CCMovNro;
 			AV11CCMovIdeExt = aP5_CCMovIdeExt;
@@ -161,30 +159,6 @@ namespace GeneXus.Programs {
 			{
 				case 0 :
 					((long[]) buf[0])[0] = rslt.getLong(1) ;
-					return;
-			}
-		}
-
-		public void setParameters( int cursor ,
-								   IFieldSetter stmt ,
-								   Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (long)parms[3]);
-					stmt.SetParameter(5, (decimal)parms[4]);
-					return;
-				case 1 :
-					stmt.SetParameter(1, (DateTime)parms[0]);
-					stmt.SetParameter(2, (string)parms[1]);
-					stmt.SetParameter(3, (short)parms[2]);
-					stmt.SetParameter(4, (short)parms[3]);
-					stmt.SetParameter(5, (short)parms[4]);
-					stmt.SetParameter(6, (long)parms[5]);
 					return;
 			}
 		}

@@ -495,17 +495,13 @@ namespace GeneXus.Programs
 		protected bool Gx_longc;
 		protected int lastAnyError;
 		protected short trnEnded;
-		protected short nKeyPressed;
-		protected short hasData;
 		protected string oldMode;
 		protected string PreviousBitmap;
 		protected string PreviousTooltip;
-		protected bool subGridelement1_mustRepaint;
 		protected IGxDataStore dsDefault;
 		protected IGxDataStore dsFendaRa;
 		protected new IGxContext context;
 		protected bool IsMain;
-		protected object[] args;
 		protected IDataStoreProvider pr_default;
 		protected GXPanel GXPanel1;
 		protected GUIObjectString edtavCmempnomfa;
@@ -522,20 +518,16 @@ namespace GeneXus.Programs
 		protected IGXButton bttBtn_delete;
 		protected IGXButton bttBtn_help1;
 		protected IGXButton bttBtn_cance1;
-		protected IGXButton bttBtn_excluir;
 		protected IGXButton bttButtonelement1;
 		protected IGXButton bttButtonelement2;
 		protected IGXButton bttButtonelement3;
 		protected IGXButton bttButtonelement4;
-		protected IGXButton bttButtonelement5;
 		protected IGXImage imgavLogotipo;
 		protected ILabel lblLabelelement1;
 		protected ILabel lblLabelelement2;
 		protected ILabel lblLabelelement3;
 		protected ILabel lblLabelelement4;
 		protected ILabel lblLabelelement5;
-		protected ILabel lblLabelelement6;
-		protected ILabel lblLabelelement7;
 		protected ILabel lblLabelelement8;
 		protected IGXRectangle rctRectelement1;
 		protected IGXRectangle rctRectelement2;
@@ -674,7 +666,6 @@ namespace GeneXus.Programs
 		public override void getByPrimaryKey( )
 		{
 			GetKeyH59( ) ;
-			hasData = 0;
 			subGridelement1.startLoad();
 			subttce11g__gridelement1 = new subttce11g__gridelement1() ;
 			if ( RcdFound9 == 1 )
@@ -686,7 +677,6 @@ namespace GeneXus.Programs
 				}
 				while ( RcdFound492 != 0 )
 				{
-					hasData = 1 ;
 					getByPrimaryKeyH5492( ) ;
 					AddRowH5492( ) ;
 					ScanNextH5492( ) ;
@@ -732,7 +722,6 @@ namespace GeneXus.Programs
 
 		public override void btn_enter( )
 		{
-			nKeyPressed = 1;
 			GetKeyH59( ) ;
 			if ( RcdFound9 == 0 )
 			{

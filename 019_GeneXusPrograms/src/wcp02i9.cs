@@ -168,7 +168,6 @@ namespace GeneXus.Programs
          eventLevelContext();
          if ( canCleanup( ) )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -312,7 +311,6 @@ namespace GeneXus.Programs
       private decimal AV13CPMov2VlrT ;
       private long[] W00I92_A2436CPMov2NroN ;
       private decimal[] W00I92_A1327CPMov2VlrT ;
-      private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
       private IDataStoreProvider pr_default ;
@@ -362,21 +360,6 @@ namespace GeneXus.Programs
                case 0 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
                   ((decimal[]) buf[1])[0] = rslt.getDecimal(2);
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameterDatetime(3, (DateTime)parms[2]);
-                  stmt.SetParameter(4, (int)parms[3]);
                   return;
          }
       }

@@ -209,7 +209,6 @@ namespace GeneXus.Programs
          eventLevelContext();
          if ( canCleanup( ) )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -371,7 +370,6 @@ namespace GeneXus.Programs
       private int[] W00M12_A2CPMov3CCrC ;
       private String[] W00M12_A3CPMov3Flag ;
       private short[] W00M12_A4CPTipCod ;
-      private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
       private IDataStoreProvider pr_default ;
@@ -426,24 +424,6 @@ namespace GeneXus.Programs
                   ((int[]) buf[1])[0] = rslt.getInt(2);
                   ((String[]) buf[2])[0] = rslt.getString(3, 1);
                   ((short[]) buf[3])[0] = rslt.getShort(4);
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
-                  stmt.SetParameter(3, (short)parms[2]);
-                  stmt.SetParameterDatetime(4, (DateTime)parms[3]);
-                  stmt.SetParameterDatetime(5, (DateTime)parms[4]);
-                  stmt.SetParameter(6, (short)parms[5]);
-                  stmt.SetParameter(7, (short)parms[6]);
                   return;
          }
       }

@@ -158,7 +158,6 @@ namespace GeneXus.Programs
          eventLevelContext();
          if ( canCleanup( ) )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -300,7 +299,6 @@ namespace GeneXus.Programs
       private decimal AV13Total ;
       private long[] W007B2_Count ;
       private decimal[] W007B2_Total ;
-      private bool returnInSub ;
       private IGxContext context ;
       private bool IsMain ;
       private IDataStoreProvider pr_default ;
@@ -348,19 +346,6 @@ namespace GeneXus.Programs
                case 0 :
                   ((long[]) buf[0])[0] = rslt.getLong(1);
                   ((decimal[]) buf[1])[0] = rslt.getDecimal(2);
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (string)parms[1]);
                   return;
          }
       }

@@ -16,7 +16,6 @@ namespace GeneXus.Programs {
 	{
 		protected new IGxContext context ;
 		protected bool IsMain ;
-		protected short IsModified ;
 		protected DateTime Gx_date ;
 		protected short AV16Ec ;
 		protected short AV19FilCod ;
@@ -26,7 +25,6 @@ namespace GeneXus.Programs {
 		protected short geteqAfterKey = 1 ;
 		protected short geteqAfterKey166 = 1 ;
 		protected short lastAnyError ;
-		protected bool subGridelement1_mustRepaint ;
 		protected short[] T005F20_A25CMEmpCod ;
 		protected short[] T005F20_A26CMFilCod ;
 		protected DateTime[] T005F20_A2802CRMovDta ;
@@ -300,7 +298,6 @@ namespace GeneXus.Programs {
 				pr_default.close(0);
 				context.RollbackDataStores("TTCR01E");
 			}
-			IsModified = 0;
 		}
 
 		public void ScanStart5F161( )

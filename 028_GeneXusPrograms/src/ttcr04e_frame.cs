@@ -16,13 +16,13 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class ttcr04e
    {
-      protected short IsConfirmed, IsModified, nKeyPressed, Gx_BScreen, RcdFound22, RcdFound441, hasData, AV14Evento_Retorno, AV17Ec, AV19FilCod, AV20V1, nGXsfl_30_idx;
+      protected short IsConfirmed, IsModified, Gx_BScreen, RcdFound22, RcdFound441, hasData, AV14Evento_Retorno, AV17Ec, AV19FilCod, AV20V1, nGXsfl_30_idx;
       protected int trnEnded, lastAnyError, GX_I;
       protected long AV28ALTURA, AV29LARGURA;
       protected DateTime Gx_date;
       protected String AV16UsuNom, AV18CMEmpNomFa, AV31Pgmname, AV33Pgmdesc, AV24OK, Gx_msg, sMode22, sMode441, oldMode, PreviousBitmap, PreviousTooltip;
       protected String[] AV15Programa_Autoridade, AV21V_Eventos;
-      protected bool Gx_longc, returnInSub, IsMain, exitExecuted;
+      protected bool Gx_longc, IsMain, exitExecuted;
       protected Object[] args;
       protected IGxContext context;
       protected IGxDataStore dsFendaRa, dsDefault;
@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
       protected IGXRectangle rctRectelement1, rctRectelement2;
       protected subttcr04e__gridelement1 subttcr04e__gridelement1;
       // The attributes, their values as read (Z) and the cursors' buffers (T00C9n is cursor n - 2).
-      protected short A25CMEmpCod, Z25CMEmpCod, A1014CRTipCod, Z1014CRTipCod, A3468CRTipVCheO, Z3468CRTipVCheO, A3469CRTipVDifD, Z3469CRTipVDifD, A3473CRTipVFilR, Z3473CRTipVFilR, A3474CRTipVFilF, Z3474CRTipVFilF, A6450CRTipVPar, Z6450CRTipVPar, A8217CRTipVFil, Z8217CRTipVFil, K6450CRTipVPar;
+      protected short A25CMEmpCod, Z25CMEmpCod, A1014CRTipCod, Z1014CRTipCod, A3468CRTipVCheO, Z3468CRTipVCheO, A3469CRTipVDifD, A3473CRTipVFilR, Z3473CRTipVFilR, A3474CRTipVFilF, Z3474CRTipVFilF, A6450CRTipVPar, Z6450CRTipVPar, A8217CRTipVFil, Z8217CRTipVFil, K6450CRTipVPar;
       protected long A3471CRTipVCodB, Z3471CRTipVCodB, A3481CRTipVCodC, Z3481CRTipVCodC, A5495CRTipVCodV, Z5495CRTipVCodV, A5999CRTipVNroF, Z5999CRTipVNroF;
       protected decimal A3447CRTipPerDe, Z3447CRTipPerDe, A3456CRTipVVlr, Z3456CRTipVVlr, A3463CRTipVVlrD, Z3463CRTipVVlrD, A3464CRTipVVlrA, Z3464CRTipVVlrA, A3465CRTipVVlrP, Z3465CRTipVVlrP, A3466CRTipVVlrS, Z3466CRTipVVlrS, A3467CRTipVVlrO, Z3467CRTipVVlrO;
       protected DateTime A3444CRTipCDta, Z3444CRTipCDta, A3445CRTipDtaTr, Z3445CRTipDtaTr, A3458CRTipVDtaP, Z3458CRTipVDtaP, A3459CRTipVDtaV, Z3459CRTipVDtaV, A3461CRTipVDtaO, Z3461CRTipVDtaO, A3470CRTipVDCx, Z3470CRTipVDCx, A3477CRTipVTSTR, Z3477CRTipVTSTR, A3478CRTipVTSTF, Z3478CRTipVTSTF, A3479CRTipVDPA, Z3479CRTipVDPA, A3480CRTipVDta, Z3480CRTipVDta;
@@ -278,7 +278,6 @@ namespace GeneXus.Programs {
       /// <summary>Checks every changed line as its write would (CONFIRM_C90), then writes them and commits.</summary>
       public override void btn_enter( )
       {
-         nKeyPressed = 1;
          Gx_mode = "UPD";
          CONFIRM_C90( ) ;
          IsConfirmed = 0;
@@ -350,7 +349,6 @@ namespace GeneXus.Programs {
          {
             if ( canCleanup() )
             {
-               returnInSub = true;
                cleanup();
             }
          }
@@ -391,7 +389,6 @@ namespace GeneXus.Programs {
       {
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }

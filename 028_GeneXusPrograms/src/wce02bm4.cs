@@ -144,7 +144,6 @@ namespace GeneXus.Programs {
          }
          if (canCleanup())
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -321,7 +320,6 @@ namespace GeneXus.Programs {
       protected string A925CEPCNNro ;
       protected short A926CEPCNIDE ;
       protected long A927CEPCNCodBar ;
-      protected bool returnInSub ;
       protected IGxDataStore dsDefault ;
       protected IGxContext context ;
       protected bool IsMain ;
@@ -372,17 +370,6 @@ namespace GeneXus.Programs {
                ((string[]) buf[1])[0] = rslt.getVarchar(2);
                ((short[]) buf[2])[0] = rslt.getShort(3);
                ((long[]) buf[3])[0] = rslt.getLong(4);
-               return;
-         }
-      }
-
-      public void setParameters( int cursor , IFieldSetter stmt , Object[] parms )
-      {
-         switch ( cursor )
-         {
-            case 0 :
-               stmt.SetParameter(1, (short)parms[0]);
-               stmt.SetParameter(2, (long)parms[1]);
                return;
          }
       }

@@ -128,7 +128,6 @@ namespace GeneXus.Programs {
          }
          if (canCleanup())
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -292,7 +291,6 @@ namespace GeneXus.Programs {
       protected long AV10CEProCod ;
       protected long A424CEProCod ;
       protected string A425CEProDes ;
-      protected bool returnInSub ;
       protected IGxDataStore dsDefault ;
       protected IGxContext context ;
       protected bool IsMain ;
@@ -338,16 +336,6 @@ namespace GeneXus.Programs {
             case 0 :
                ((long[]) buf[0])[0] = rslt.getLong(1);
                ((string[]) buf[1])[0] = rslt.getVarchar(2);
-               return;
-         }
-      }
-
-      public void setParameters( int cursor , IFieldSetter stmt , Object[] parms )
-      {
-         switch ( cursor )
-         {
-            case 0 :
-               stmt.SetParameter(1, (short)parms[0]);
                return;
          }
       }

@@ -149,7 +149,6 @@ namespace GeneXus.Programs {
          }
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -560,7 +559,6 @@ namespace GeneXus.Programs {
       private String AV17UsuNom ;
       private String A1453CFTipDes ;
       private bool gxIsRefreshing ;
-      private bool returnInSub ;
       private GXSubfile subGrid1 ;
       private subwcf01b__grid1 subwcf01b__grid1 ;
       private IGxDataStore dsDefault ;
@@ -609,18 +607,6 @@ namespace GeneXus.Programs {
                case 0 :
                   ((short[]) buf[0])[0] = rslt.getShort(1) ;
                   ((String[]) buf[1])[0] = rslt.getString(2, 35) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
                   return;
          }
       }

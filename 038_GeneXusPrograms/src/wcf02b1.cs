@@ -146,7 +146,6 @@ namespace GeneXus.Programs {
          eventLevelContext();
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -606,7 +605,6 @@ namespace GeneXus.Programs {
       private DateTime cV11DtaIni ;
       private DateTime cV12DtaFin ;
       private bool gxIsRefreshing ;
-      private bool returnInSub ;
       private GXSubfile subGrid1 ;
       private subwcf02b1__grid1 subwcf02b1__grid1 ;
       private IGxDataStore dsDefault ;
@@ -664,20 +662,6 @@ namespace GeneXus.Programs {
                   ((String[]) buf[1])[0] = rslt.getVarchar(2) ;
                   ((long[]) buf[2])[0] = rslt.getLong(3) ;
                   ((decimal[]) buf[3])[0] = rslt.getDecimal(4) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameterDatetime(2, (DateTime)parms[1]);
-                  stmt.SetParameterDatetime(3, (DateTime)parms[2]);
                   return;
          }
       }

@@ -147,7 +147,6 @@ namespace GeneXus.Programs {
          AV11CFFunCod = A1460CFFunCod;
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -583,7 +582,6 @@ namespace GeneXus.Programs {
       private String lV14cCFFunDes ;
       private String A1436CFFunDes ;
       private bool gxIsRefreshing ;
-      private bool returnInSub ;
       private GXSubfile subGrid1 ;
       private subwcf02e__grid1 subwcf02e__grid1 ;
       private IGxDataStore dsDefault ;
@@ -637,19 +635,6 @@ namespace GeneXus.Programs {
                   ((short[]) buf[0])[0] = rslt.getShort(1) ;
                   ((int[]) buf[1])[0] = rslt.getInt(2) ;
                   ((String[]) buf[2])[0] = rslt.getString(3, 60) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (String)parms[1]);
                   return;
          }
       }

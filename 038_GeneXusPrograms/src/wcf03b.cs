@@ -36,10 +36,6 @@ namespace GeneXus.Programs {
          IsMain = false;
       }
 
-      public void release( )
-      {
-      }
-
       public void execute( ref short aP0_Ec ,
                            ref short aP1_FilCod ,
                            ref string aP2_CMEmpNomFa ,
@@ -64,7 +60,6 @@ namespace GeneXus.Programs {
          P_lines = (int)(66-M_bot) ;
          getPrinter().GxClearAttris() ;
          lineHeight = 15 ;
-         PrtOffset = 0 ;
          gxXPage = 100 ;
          gxYPage = 100 ;
          try
@@ -166,7 +161,6 @@ namespace GeneXus.Programs {
             }
             else
             {
-               PrtOffset = 0 ;
             }
             Gx_line = (int)(Gx_line+1);
          }
@@ -222,7 +216,6 @@ namespace GeneXus.Programs {
       private int M_top ;
       private int M_bot ;
       private int ToSkip ;
-      private int PrtOffset ;
       private int AV13X ;
       private int A1460CFFunCod ;
       private string AV8CMEmpNomFa ;
@@ -283,19 +276,6 @@ namespace GeneXus.Programs {
                   ((string[]) buf[4])[0] = rslt.getVarchar(5) ;
                   ((string[]) buf[5])[0] = rslt.getVarchar(6) ;
                   ((string[]) buf[6])[0] = rslt.getVarchar(7) ;
-                  return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-               case 0 :
-                  stmt.SetParameter(1, (short)parms[0]);
-                  stmt.SetParameter(2, (short)parms[1]);
                   return;
          }
       }

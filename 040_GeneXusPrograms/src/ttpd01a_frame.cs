@@ -15,14 +15,14 @@ namespace GeneXus.Programs {
    /// </summary>
    public partial class ttpd01a
    {
-      protected short IsConfirmed, IsModified, nKeyPressed, Gx_BScreen, RcdFound9, RcdFound276, hasData, geteqAfterKey276, AV14Evento_Retorno;
-      protected short A25CMEmpCod, A26CMFilCod, Z25CMEmpCod, Z26CMFilCod, A4965PDRepCod, Z4965PDRepCod, K4965PDRepCod, AV9Ec, AV10FilCod, AV11V1;
+      protected short IsConfirmed, RcdFound9, RcdFound276, hasData, AV14Evento_Retorno;
+      protected short A25CMEmpCod, A26CMFilCod, A4965PDRepCod, AV9Ec, AV10FilCod, AV11V1;
       protected int trnEnded, lastAnyError, nGXsfl_25_idx, GX_I;
       protected long AV17ALTURA, AV18LARGURA;
       protected DateTime Gx_date;
       protected String A4963PDRepNom, Z4963PDRepNom, A4964PDRepSts, Z4964PDRepSts, AV8CMEmpNomFa, AV7UsuNom, AV20Pgmname, AV22Pgmdesc, AV13OK, Gx_msg, sMode9, sMode276, oldMode, PreviousBitmap, PreviousTooltip;
       protected String[] AV15Programa_Autoridade, AV16V_Eventos;
-      protected bool n26CMFilCod, returnInSub, IsMain, exitExecuted;
+      protected bool n26CMFilCod, IsMain, exitExecuted;
       protected Object[] args;
       protected IGxContext context;
       protected IGxDataStore dsFendaRa, dsDefault;
@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
       protected subttpd01a__gridelement1 subttpd01a__gridelement1;
       // The cursors' buffers, as initialize gives them to the data store (T009Hn is cursor n - 2).
       protected short[] T009F2_A25CMEmpCod, T009F2_A26CMFilCod, T009F2_A4965PDRepCod, T009F3_A25CMEmpCod, T009F3_A26CMFilCod, T009F3_A4965PDRepCod;
-      protected short[] T009F4_A26CMFilCod, T009F4_A25CMEmpCod, T009F5_A26CMFilCod, T009F5_A25CMEmpCod, T009F98_A25CMEmpCod, T009F98_A26CMFilCod;
+      protected short[] T009F4_A26CMFilCod, T009F4_A25CMEmpCod, T009F5_A26CMFilCod, T009F5_A25CMEmpCod;
       protected short[] T009F99_A25CMEmpCod, T009F99_A26CMFilCod, T009F99_A4965PDRepCod, T009F100_A25CMEmpCod, T009F100_A26CMFilCod, T009F100_A4965PDRepCod;
       protected short[] T009F104_A25CMEmpCod, T009F104_A26CMFilCod, T009F104_A4965PDRepCod, T009F105_A25CMEmpCod, T009F105_A26CMFilCod, T009F105_A4965PDRepCod;
       protected String[] T009F2_A4963PDRepNom, T009F3_A4963PDRepNom, T009F99_A4963PDRepNom, T009F2_A4964PDRepSts, T009F3_A4964PDRepSts, T009F99_A4964PDRepSts;
@@ -100,8 +100,6 @@ namespace GeneXus.Programs {
       protected void InitAll9F276( )
       {
          A4965PDRepCod = 0;
-         K4965PDRepCod = A4965PDRepCod;
-         geteqAfterKey276 = 1;
          InitializeNonKey9F276( ) ;
       }
 
@@ -153,7 +151,6 @@ namespace GeneXus.Programs {
 
       protected void CheckExtendedTable9F9( )
       {
-         Gx_BScreen = 1;
          standaloneModal( ) ;
       }
 
@@ -171,8 +168,6 @@ namespace GeneXus.Programs {
       {
          pr_default.execute(3, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
          RcdFound9 = (short)(( (pr_default.getStatus(3) != 101) && ( T009F5_A26CMFilCod[0] == A26CMFilCod ) && ( T009F5_A25CMEmpCod[0] == A25CMEmpCod ) ) ? 1 : 0);
-         Z25CMEmpCod = A25CMEmpCod;
-         Z26CMFilCod = A26CMFilCod;
          pr_default.close(3);
          hasData = 0;
          subGridelement1.startLoad();
@@ -213,7 +208,6 @@ namespace GeneXus.Programs {
       /// <summary>Checks every changed line as its write would (CONFIRM_9F0), then writes them and commits.</summary>
       public override void btn_enter( )
       {
-         nKeyPressed = 1;
          Gx_mode = "UPD";
          CONFIRM_9F0( ) ;
          IsConfirmed = 0;
@@ -327,7 +321,6 @@ namespace GeneXus.Programs {
          {
             if ( canCleanup() )
             {
-               returnInSub = true;
                cleanup();
             }
          }
@@ -368,7 +361,6 @@ namespace GeneXus.Programs {
       {
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -416,7 +408,6 @@ namespace GeneXus.Programs {
          T009F2_A25CMEmpCod = new short[1]; T009F2_A26CMFilCod = new short[1]; T009F2_A4965PDRepCod = new short[1]; T009F2_A4963PDRepNom = new String[] {""}; T009F2_A4964PDRepSts = new String[] {""};
          T009F3_A25CMEmpCod = new short[1]; T009F3_A26CMFilCod = new short[1]; T009F3_A4965PDRepCod = new short[1]; T009F3_A4963PDRepNom = new String[] {""}; T009F3_A4964PDRepSts = new String[] {""};
          T009F4_A26CMFilCod = new short[1]; T009F4_A25CMEmpCod = new short[1]; T009F5_A26CMFilCod = new short[1]; T009F5_A25CMEmpCod = new short[1];
-         T009F98_A25CMEmpCod = new short[1]; T009F98_A26CMFilCod = new short[1];
          T009F99_A25CMEmpCod = new short[1]; T009F99_A26CMFilCod = new short[1]; T009F99_A4965PDRepCod = new short[1]; T009F99_A4963PDRepNom = new String[] {""}; T009F99_A4964PDRepSts = new String[] {""};
          T009F100_A25CMEmpCod = new short[1]; T009F100_A26CMFilCod = new short[1]; T009F100_A4965PDRepCod = new short[1];
          T009F104_A25CMEmpCod = new short[1]; T009F104_A26CMFilCod = new short[1]; T009F104_A4965PDRepCod = new short[1];
@@ -430,7 +421,6 @@ namespace GeneXus.Programs {
          buffers[1] = new Object[] {T009F3_A25CMEmpCod, T009F3_A26CMFilCod, T009F3_A4965PDRepCod, T009F3_A4963PDRepNom, T009F3_A4964PDRepSts};
          buffers[2] = new Object[] {T009F4_A26CMFilCod, T009F4_A25CMEmpCod};
          buffers[3] = new Object[] {T009F5_A26CMFilCod, T009F5_A25CMEmpCod};
-         buffers[96] = new Object[] {T009F98_A25CMEmpCod, T009F98_A26CMFilCod};
          buffers[97] = new Object[] {T009F99_A25CMEmpCod, T009F99_A26CMFilCod, T009F99_A4965PDRepCod, T009F99_A4963PDRepNom, T009F99_A4964PDRepSts};
          buffers[98] = new Object[] {T009F100_A25CMEmpCod, T009F100_A26CMFilCod, T009F100_A4965PDRepCod};
          buffers[102] = new Object[] {T009F104_A25CMEmpCod, T009F104_A26CMFilCod, T009F104_A4965PDRepCod};
@@ -546,48 +536,6 @@ namespace GeneXus.Programs {
                pr_default.close(1);
             }
          }
-         IsModified = 0;
-      }
-
-      public void ScanStart9F9( )
-      {
-         pr_default.execute(96, new Object[] {A25CMEmpCod, n26CMFilCod, A26CMFilCod});
-         RcdFound9 = 0 ;
-         if ( (pr_default.getStatus(96) != 101) )
-         {
-            RcdFound9 = 1 ;
-         }
-      }
-
-      protected void ScanNext9F9( )
-      {
-         pr_default.readNext(96);
-         RcdFound9 = 0 ;
-         if ( (pr_default.getStatus(96) != 101) )
-         {
-            RcdFound9 = 1 ;
-         }
-      }
-
-      protected void ScanEnd9F9( )
-      {
-         pr_default.close(96);
-      }
-
-      protected void AfterConfirm9F9( )
-      {
-      }
-
-      protected void BeforeInsert9F9( )
-      {
-      }
-
-      protected void BeforeUpdate9F9( )
-      {
-      }
-
-      protected void BeforeDelete9F9( )
-      {
       }
 
       protected void BeforeComplete9F9( )
@@ -626,9 +574,6 @@ namespace GeneXus.Programs {
          }
          if ( GX_JID == -11 )
          {
-            Z25CMEmpCod = A25CMEmpCod ;
-            Z26CMFilCod = A26CMFilCod ;
-            Z4965PDRepCod = A4965PDRepCod ;
             Z4963PDRepNom = A4963PDRepNom ;
             Z4964PDRepSts = A4964PDRepSts ;
          }
@@ -662,7 +607,6 @@ namespace GeneXus.Programs {
 
       protected void CheckExtendedTable9F276( )
       {
-         Gx_BScreen = 1;
          standaloneModal9F276( ) ;
          if ( ! ( A4965PDRepCod > 0 ) )
          {
@@ -679,10 +623,6 @@ namespace GeneXus.Programs {
       }
 
       protected void CloseExtendedTableCursors9F276( )
-      {
-      }
-
-      protected void enableDisable9F276( )
       {
       }
 
@@ -712,9 +652,6 @@ namespace GeneXus.Programs {
             A4965PDRepCod = T009F3_A4965PDRepCod[0] ;
             A4963PDRepNom = T009F3_A4963PDRepNom[0] ;
             A4964PDRepSts = T009F3_A4964PDRepSts[0] ;
-            Z25CMEmpCod = A25CMEmpCod ;
-            Z26CMFilCod = A26CMFilCod ;
-            Z4965PDRepCod = A4965PDRepCod ;
             sMode276 = Gx_mode;
             Gx_mode = "DSP";
             standaloneModal9F276( ) ;
@@ -730,7 +667,6 @@ namespace GeneXus.Programs {
             standaloneModal9F276( ) ;
             Gx_mode = sMode276;
          }
-         K4965PDRepCod = A4965PDRepCod ;
          pr_default.close(1);
       }
 
@@ -956,18 +892,8 @@ namespace GeneXus.Programs {
       {
       }
 
-      protected void BeforeComplete9F276( )
-      {
-      }
-
       protected void BeforeValidate9F276( )
       {
-      }
-
-      protected void DisableAttributes9F276( )
-      {
-         subGridelement1.getColumn(0).setEnabled( 0 );
-         subGridelement1.getColumn(1).setEnabled( 0 );
       }
 
       protected void AddRow9F276( )

@@ -135,11 +135,6 @@ namespace GeneXus.Programs {
          return true;
       }
 
-      protected bool hasDBAccess( )
-      {
-         return true;
-      }
-
       public override int getRefreshTimeout( )
       {
          return 0;
@@ -204,7 +199,6 @@ namespace GeneXus.Programs {
                            out short aP2_pSDUsiCod )
       {
          this.AV7pCMEmpCod = aP0_pCMEmpCod;
-         this.AV8pCMFilCod = aP1_pCMFilCod;
          this.AV10pSDUsiCod = 0 ;
          executePrivate();
          aP2_pSDUsiCod=this.AV10pSDUsiCod;
@@ -520,25 +514,6 @@ namespace GeneXus.Programs {
          subfileToVariables08();
       }
 
-      protected void eventLevelResetContext( )
-      {
-         variablesToSubfile08();
-         subGrid1.refreshLineValue(subwgx0782__grid1);
-      }
-
-      protected void reloadGridRow( )
-      {
-         if ( subGrid1.inValidElement() )
-         {
-            subwgx0782__grid1 = (subwgx0782__grid1)subGrid1.getCurrentElement();
-         }
-         else
-         {
-            subwgx0782__grid1 = new subwgx0782__grid1();
-         }
-         subfileToVariables08();
-      }
-
       public override void actionEventDispatch( Object eventSource )
       {
          // The cancel button closes without running E13V18K2, so the caller gets an empty number.
@@ -626,14 +601,6 @@ namespace GeneXus.Programs {
          return bttBtn_cancel;
       }
 
-      public void refreshArray( String array )
-      {
-      }
-
-      public void refreshSDT( String name )
-      {
-      }
-
       /// <summary>
       /// Marks the panel as exited first, so a grid load that is still pending returns at once in
       /// runLoad_load08.
@@ -661,7 +628,6 @@ namespace GeneXus.Programs {
       }
 
       protected short AV7pCMEmpCod ;
-      protected short AV8pCMFilCod ;
       protected short AV10pSDUsiCod ;
       protected short A25CMEmpCod ;
       protected short A5193SDUsiCod ;

@@ -182,29 +182,8 @@ namespace GeneXus.Programs {
          return "" ;
       }
 
-      public GeneXus.Utils.GxContentInfo GetContentInfo( )
-      {
-         return (GeneXus.Utils.GxContentInfo)(null) ;
-      }
-
       protected void disable_std_buttons( )
       {
-      }
-
-      /// <summary>
-      /// In display mode, confirm and delete are disabled on both the icon buttons and their hidden
-      /// hotkey twins ("S" and "D"). Otherwise a key press could still fire them. The fields are
-      /// disabled as well.
-      /// </summary>
-      protected void disable_std_buttons_dsp( )
-      {
-         bttBtn_delete.setGXEnabled( 0 );
-         bttButtonelement4.setGXEnabled( 0 );
-         bttBtn_delete.setGXEnabled( 0 );
-         bttButtonelement4.setGXEnabled( 0 );
-         bttBtn_enter1.setGXEnabled( 0 );
-         bttButtonelement2.setGXEnabled( 0 );
-         DisableAttributes2N22( ) ;
       }
 
       public override void set_caption( )
@@ -258,20 +237,6 @@ namespace GeneXus.Programs {
       public override bool hasStatusBar( )
       {
          return true ;
-      }
-
-      public void refreshArray(String array)
-      {
-         if ( array.Equals("Programa_autoridade") )
-         {
-         }
-         if ( array.Equals("V_eventos") )
-         {
-         }
-      }
-
-      public void refreshSDT(String name)
-      {
       }
 
       public void loadToBuffer26( )
@@ -570,7 +535,7 @@ namespace GeneXus.Programs {
 	   }
 
 
-      protected short IsConfirmed, IsModified, nKeyPressed, Gx_BScreen, RcdFound22, RcdFound92, hasData, geteqAfterKey92, AV14Evento_Retorno, sanomodError;
+      protected short IsConfirmed, IsModified, Gx_BScreen, RcdFound22, RcdFound92, hasData, geteqAfterKey92, AV14Evento_Retorno, sanomodError;
       protected short A25CMEmpCod, Z25CMEmpCod, Z1431CFVDeCod, K1431CFVDeCod, AV18Ec, AV20FilCod, AV21V1;
       protected int trnEnded, lastAnyError, nGXsfl_26_idx, GX_I, A5875CFVdeDspCo, Z5875CFVdeDspCo;
       protected long AV28ALTURA, AV29LARGURA;
@@ -579,7 +544,7 @@ namespace GeneXus.Programs {
       protected String A1424CFVDeCUsu, Z1424CFVDeCUsu, A1421CFVDeDes, Z1421CFVDeDes, A1427CFVDeRec, Z1427CFVDeRec, A1430CFVDeFlaDe, Z1430CFVDeFlaDe, A5876CFVDeDspDe, Z5876CFVDeDspDe;
       protected String AV19CMEmpNomFa, AV16UsuNom, AV32Pgmname, AV34Pgmdesc, AV24OK, AV35Logotipo_GXI, Gx_msg, sMode22, sMode92, oldMode, PreviousBitmap, PreviousTooltip;
       protected String[] AV15Programa_Autoridade, AV17V_Eventos;
-      protected bool Gx_longc, n5876CFVDeDspDe, returnInSub, IsMain, exitExecuted, subGridelement1_mustRepaint;
+      protected bool Gx_longc, n5876CFVDeDspDe, returnInSub, IsMain, subGridelement1_mustRepaint;
       protected Object[] args;
       protected IGxContext context;
       protected IGxDataStore dsFendaRa, dsDefault;
@@ -760,7 +725,6 @@ namespace GeneXus.Programs {
       /// <summary>Writes the changed lines (each checked as its write runs) and commits, then reads them again.</summary>
       public override void btn_enter( )
       {
-         nKeyPressed = 1;
          Gx_mode = "UPD";
          if ( AnyError == 0 && sanomodError == 0 )
          {

@@ -28,7 +28,6 @@ namespace GeneXus.Programs {
       protected long A3405CRClaCod ;
       protected String A3406CRClaNom ;
       protected bool gxIsRefreshing ;
-      protected bool returnInSub ;
       protected GeneXus.Data.IGxDataStore dsDefault ;
       protected GeneXus.Application.IGxContext context ;
       protected bool IsMain ;
@@ -219,7 +218,6 @@ namespace GeneXus.Programs {
          }
          if ( canCleanup() )
          {
-            returnInSub = true;
             cleanup();
          }
       }
@@ -487,19 +485,6 @@ namespace GeneXus.Programs {
                ((short[]) buf[0])[0] = rslt.getShort(1);
                ((long[]) buf[1])[0] = rslt.getLong(2);
                ((String[]) buf[2])[0] = rslt.getVarchar(3);
-               return;
-         }
-      }
-
-      public void setParameters( int cursor ,
-                                 IFieldSetter stmt ,
-                                 Object[] parms )
-      {
-         switch ( cursor )
-         {
-            case 0 :
-               stmt.SetParameter(1, (short)parms[0]);
-               stmt.SetParameter(2, (String)parms[1]);
                return;
          }
       }

@@ -22,10 +22,8 @@ namespace GeneXus.Programs {
       protected String AV6cPOLvrDes ;
       protected String A5036POLvrDes ;
       protected String cV6cPOLvrDes ;
-      protected bool n5036POLvrDes ;
       protected DateTime AV7cPOLvrDtaIni ;
       protected DateTime A8338POLvrDtaIn ;
-      protected bool n8338POLvrDtaIn ;
       protected bool gxIsRefreshing ;
       protected bool returnInSub ;
       protected GeneXus.Data.IGxDataStore dsFendaRa ;
@@ -50,7 +48,6 @@ namespace GeneXus.Programs {
       protected com.genexus.uifactory.IGXButton bttBtn_help ;
       protected com.genexus.uifactory.ILabel lblLabelpopercod ;
       protected com.genexus.uifactory.ILabel lblLabelpoperdes ;
-      protected Int16  aP1_pPOLvrCod ;
       /// <summary>
       /// Constructor used when this window runs as the main program: it creates and owns its own
       /// context and data stores, so cleanup() closes the connections.
@@ -144,11 +141,6 @@ namespace GeneXus.Programs {
       }
 
       public override bool isModal( )
-      {
-         return true;
-      }
-
-      protected bool hasDBAccess( )
       {
          return true;
       }
@@ -268,10 +260,8 @@ namespace GeneXus.Programs {
          while ( (pr_default.getStatus(0) != 101) && ( ((com.genexus.ui.GXSubfileBase)subGrid1).getSize() < 100000 ) )
          {
             A8338POLvrDtaIn = W018L2_A8338POLvrDtaIn[0] ;
-            n8338POLvrDtaIn = W018L2_n8338POLvrDtaIn[0] ;
             A5018POEmpCod = W018L2_A5018POEmpCod[0] ;
             A5036POLvrDes = W018L2_A5036POLvrDes[0] ;
-            n5036POLvrDes = W018L2_n5036POLvrDes[0] ;
             A5037POLvrCod = W018L2_A5037POLvrCod[0] ;
             E11V18R2 ();
             pr_default.readNext(0);
@@ -532,7 +522,6 @@ namespace GeneXus.Programs {
          A5036POLvrDes = this.subgx0801w__grid1.getPOLvrDes();
          if ( StringUtil.StrCmp(A5036POLvrDes, "") != 0 )
          {
-            n5036POLvrDes = false;
          }
       }
 
@@ -574,25 +563,6 @@ namespace GeneXus.Programs {
       public override void eventLevelContext( )
       {
          ControlsToVariables();
-         if ( ((com.genexus.ui.GXSubfileBase)subGrid1).inValidElement() )
-         {
-            this.subgx0801w__grid1 = (subgx0801w__grid1)((com.genexus.ui.GXSubfileBase)subGrid1).getCurrentElement();
-         }
-         else
-         {
-            this.subgx0801w__grid1 = new subgx0801w__grid1();
-         }
-         subfileToVariables06();
-      }
-
-      protected void eventLevelResetContext( )
-      {
-         variablesToSubfile06();
-         subGrid1.refreshLineValue(this.subgx0801w__grid1);
-      }
-
-      protected void reloadGridRow( )
-      {
          if ( ((com.genexus.ui.GXSubfileBase)subGrid1).inValidElement() )
          {
             this.subgx0801w__grid1 = (subgx0801w__grid1)((com.genexus.ui.GXSubfileBase)subGrid1).getCurrentElement();
@@ -707,14 +677,6 @@ namespace GeneXus.Programs {
       public override com.genexus.uifactory.IGXButton getCancelButton( )
       {
          return bttBtn_cancel;
-      }
-
-      public  void refreshArray( String array )
-      {
-      }
-
-      public  void refreshSDT( String name )
-      {
       }
 
       /// <summary>
