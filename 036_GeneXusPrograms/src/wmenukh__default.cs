@@ -50,18 +50,5 @@ namespace GeneXus.Programs
 					return;
 			}
 		}
-
-		public void setParameters( int cursor ,
-                                   IFieldSetter stmt ,
-                                   Object[] parms )
-		{
-			switch ( cursor )
-			{
-				case 0 :
-					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (short)parms[1]);
-					return;
-			}
-		}
 	}
 }
