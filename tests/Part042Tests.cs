@@ -809,13 +809,15 @@ namespace Belnovo.Tests
 
 		/// <summary>041's module menu wmodulos, item PO, runs ppo000: the company gets its period and its station company
 		/// (POEmp, with the trade name, today and period 1), and the fuel-station menu wwpo000 opens on them: finding no cash
-		/// opening for the day, it opens the period's cash (ppo015). A second PO adds no company or period.</summary>
+		/// opening for the day, it opens the period's cash (ppo015) and closes. A second PO adds no company or period, and the
+		/// menu, finding the cash day (POCXAVEL, a view of POCxa1), stays open past its start to check its user (evlavo57a
+		/// registers the program WWPO000 for the company).</summary>
 		[Fact]
 		public void ModuleMenuPoMakesTheStationCompanyAndOpensItsMenu()
 		{
 			Action cleanup = () =>
 			{
-				foreach (var t in new[] { "POEmp", "POPer", "POCxa1", "POCXAVEL" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 894");
+				foreach (var t in new[] { "POEmp", "POPer", "POCxa1" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 894");
 				Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 894");
 			};
 			cleanup();
@@ -830,6 +832,7 @@ namespace Belnovo.Tests
 				Assert.Equal("POSTO 894|1|1|" + DateTime.Today.ToString("yyyy-MM-dd"), Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(POEmpDes), '|', POEmpPer, '|', POEmpQtdPe, '|', DATE_FORMAT(POEmpDtaUs, '%Y-%m-%d')) FROM POEmp WHERE POEmpCod = 894")));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM POPer WHERE POEmpCod = 894 AND POPerCod = 1")));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM POCxa1 WHERE POEmpCod = 894 AND PODtaMov = CURDATE() AND POCxaPer = 1 AND POCxa1DCx IS NOT NULL")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMPrg WHERE CMEmpCod = 894 AND CMPrgnom = 'WWPO000'")));
 			}
 			finally { cleanup(); }
 		}
