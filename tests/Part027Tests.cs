@@ -367,7 +367,7 @@ namespace Belnovo.Tests
 		}
 		/// <summary>ttcr01j1 as ttcr01i's button "Histórico das Baixas" runs it (fldcrtrn1) on an instalment: it opens the
 		/// instalment's write-off history wcr02j3 for the sale's company (whose start registers program WCR02J3 for that
-		/// company in CMPrg) and hands the key back as given.</summary>
+		/// company in CMPrg), which stands listing that instalment's write-off, and hands the key back as given.</summary>
 		[Fact]
 		public void InstalmentHistoryOpensTheWriteOffHistory()
 		{
@@ -384,12 +384,20 @@ namespace Belnovo.Tests
 			IGxContext context = Db.Connect();
 			try
 			{
+				var listed = new System.Collections.Generic.List<short>();
+				com.genexus.GXutil.PanelSink = p =>
+				{
+					if (p.GetType().Name != "wcr02j3") return;
+					for (var e = ((com.genexus.ui.GXSubfile)Db.Field(p, "subGridelement1")).elements(); e.hasMoreElements(); )
+						listed.Add(((GeneXus.Programs.subwcr02j3__gridelement1)e.nextElement()).getVCRMov3Par());
+				};
 				object[] args = { (short)907, (short)1, day, 5, (short)2 };
 				Db.Call(context, "fldcrtrn1", "ttcr01j1", args);
 				Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CMPrg WHERE CMEmpCod = 907 AND CMPrgnom = 'WCR02J3'")));
+				Assert.Equal(new short[] { 2 }, listed);
 				Assert.Equal(new object[] { (short)907, (short)1, day, 5, (short)2 }, args);
 			}
-			finally { context.CloseConnections(); cleanup(); }
+			finally { com.genexus.GXutil.PanelSink = null; context.CloseConnections(); cleanup(); }
 		}
 		/// <summary>A sale item's prescription record (ttcr01m1, SNGPC 2.0, as 012 pce12i4 opens it, table CRSNG) loads and its document number is changed.</summary>
 		[Fact]
