@@ -104,11 +104,6 @@ namespace GeneXus.Programs
 			return true ;
 		}
 
-		protected bool hasDBAccess( )
-		{
-			return true ;
-		}
-
 		public override bool getPaintAfterStart( )
 		{
 			return true ;
@@ -274,8 +269,6 @@ namespace GeneXus.Programs
 			pr_default.execute(0, new Object[] {AV5Ec, AV6FilCod});
 			while ( (pr_default.getStatus(0) != 101) )
 			{
-				A26CMFilCod = W01KH2_A26CMFilCod[0];
-				A25CMEmpCod = W01KH2_A25CMEmpCod[0];
 				A1850CMFilCodMS = W01KH2_A1850CMFilCodMS[0];
 				AV18CMFilCodMS = A1850CMFilCodMS;
 				break;
@@ -698,8 +691,6 @@ namespace GeneXus.Programs
 		private short AV6FilCod ;
 		private short AV8Tipo ;
 		private short AV11V1 ;
-		private short A26CMFilCod ;
-		private short A25CMEmpCod ;
 		private short[] W01KH2_A26CMFilCod ;
 		private short[] W01KH2_A25CMEmpCod ;
 		private String AV7CMEmpNomFa ;
