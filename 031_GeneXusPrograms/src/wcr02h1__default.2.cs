@@ -7,8 +7,8 @@ namespace GeneXus.Programs {
    /// <summary>
    /// The part of wcr02h1's data helper its file lacks: the two cursors' SQL, written from the panel's code (W01FV2:
    /// the sales of CRMov2 of a company, branch and client between two dates, in key order, the columns its buffers
-   /// read; W01FV3: the total received for one sale, CRMov5's CRMov5VlrT summed), the binding of their values and the
-   /// reading of their rows through onMessage. V1 and the sale's client and pcr70f class, which the panel also passes,
+   /// read; W01FV3: the total received for one sale, CRMov5's CRMov5VlrT summed) and the reading of their rows through
+   /// onMessage (their values bound in order by the runtime's base). V1 and the sale's client and pcr70f class, which the panel also passes,
    /// select nothing in what the code shows.
    /// </summary>
    public partial class wcr02h1__default
