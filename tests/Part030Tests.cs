@@ -13,9 +13,7 @@ namespace Belnovo.Tests
 		{
 			// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the panel's
 			// screen, the quote's key as execute gives it, and the grid's load as its refresh runs it.
-			var context = new GeneXus.Application.GxContext();
-			GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-			StartTestsConnection.Connect(context);
+			var context = Db.Connect();
 			object panel = Db.Open(context, "fldcrwp", "wcr19a");
 			var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 			foreach (var m in new[] { "screen", "initialize" })
@@ -64,9 +62,7 @@ namespace Belnovo.Tests
 				var day = new DateTime(2026, 11, 10);
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2BcoC, CRMov2CodC, CRMov2DesC) VALUES (950, 1, ?, 1, 237, 7, 'ANA'), (950, 1, ?, 2, 237, 8, 'BIA'), (950, 1, ?, 3, 341, 9, 'CAIO')", day, day, day);
 				Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovASeq, CRMovASts, CRMovAVlr1) VALUES (950, 1, ?, 1, 0, ?, 1, 'A', 100), (950, 1, ?, 2, 0, ?, 1, 'F', 50), (950, 1, ?, 3, 0, ?, 1, 'A', 70)", day, day, day, day, day, day);
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp", "wcr02g6");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
@@ -101,9 +97,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CENFV (CMEmpCod, CMFilCod, CENFCSeq, CENFVSeq, CENFVCOO) VALUES (951, 1, 5, 1, 4711), (951, 1, 6, 1, 4712)");
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2NroC, CRMov2NroN) VALUES (951, 1, ?, 1, 7, 4711, 4711), (951, 1, ?, 2, 8, 4711, 4711)", day, day);
 				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4Pro_) VALUES (951, 1, ?, 1, 501, 1, 2, 3.5, 'OLEO'), (951, 1, ?, 1, 502, 2, 1, 5, 'FILTRO'), (951, 1, ?, 2, 503, 1, 9, 9, 'OUTRO')", day, day, day);
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp", "wcr20a");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
@@ -134,9 +128,7 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod) VALUES (968, 501, 'OLEO', 1, 1), (968, 502, 'FILTRO', 5, 1)");
 				Db.Run("INSERT INTO CRIRR (CMEmpCod, CRIRRFilCo, CRIRRCliCo, CEProCod, CRIRRPerRe) VALUES (968, 1, 7, 501, 1.5), (968, 1, 7, 502, 2), (968, 1, 8, 501, 3)");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp", "wcr20d");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
@@ -168,9 +160,7 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (980, 5, 'ANA'), (980, 6, 'BETO')");
 				Db.Run("INSERT INTO CRVEI (CRVeiPlc, CMEmpCod, CRVeiCliCo, CRVeiChas) VALUES ('ZZT9801', 980, 5, ''), ('ZZT9802', 980, 6, '')");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp", "wcr02er");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);

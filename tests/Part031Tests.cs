@@ -62,9 +62,7 @@ namespace Belnovo.Tests
 				var today = DateTime.Today;
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliDtaUl, CRCliSpc) VALUES (935, 501, 'ANA', 1, ?, 'N'), (935, 502, 'BETO', 1, ?, 'N'), (935, 503, 'CAIO', 2, ?, 'N')", today, today, today.AddDays(-40));
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrO, CRMov2VlrA, CRMov2Flag) VALUES (935, 1, ?, 1, 501, 150, 50, 'A'), (935, 1, ?, 2, 503, 80, 0, 'A')", today, today);
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02ej");
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
 				// panel's screen and data stores and the starting filter its Start event sets.
@@ -111,9 +109,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRTipV (CMEmpCod, CRTipCod, CRTipVDta, CRTipVDtaV, CRTipVCodC, CRTipVDesC, CRTipVFlg, CRTipVVlr) VALUES " +
 					"(936, 2, ?, ?, 0, '', 'F', 100), (936, 1, ?, ?, 0, '', 'F', 70), (936, 3, ?, ?, 77, 'JOAO', 'F', 50)",
 					today.AddDays(-10), today, today.AddDays(-10), today, today.AddDays(-10), today);
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr01b3");
 				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)936, (short)1, "", "C", "SUPERVISOR" });
 				var rows = new List<string>();
@@ -142,9 +138,7 @@ namespace Belnovo.Tests
 				var today = DateTime.Today;
 				Db.Run("INSERT INTO CRMov (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovCon) VALUES (937, 1, ?, 1, 0), (937, 1, ?, 2, 0), (937, 1, ?, 3, 0), (937, 1, ?, 4, 0)", today, today, today, today);
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Flag, CRMov2VlrC) VALUES (937, 1, ?, 1, 601, 'A', 120), (937, 1, ?, 2, 601, 'A', 200), (937, 1, ?, 3, 601, 'P', 50), (937, 1, ?, 4, 602, 'A', 75)", today, today, today, today);
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02e3");
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
 				// panel's screen and data stores and the values its caller hands it.
@@ -176,9 +170,7 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliLimCr, CRCliVlrCr, CRCliCon) VALUES (938, 702, 'MARIA SOUZA', 500, 0, 1), (938, 701, 'MARCOS LIMA', 300, 0, 1), (938, 703, 'ANA MARIA', 100, 0, 1), (938, 705, 'MARIO SEM LIMITE', 0, 0, 1), (939, 704, 'MARTA', 100, 0, 1)");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02eh");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
@@ -213,9 +205,7 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod) VALUES (940, 802, 'CARLA', 1), (940, 801, 'BRUNO', 1), (940, 803, 'ANA', 1), (940, 804, 'DANI', 1), (941, 805, 'BETO', 1)");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02e6");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
@@ -254,9 +244,7 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (942, 1, 'VAREJO'), (942, 2, 'ATACADO'), (943, 1, 'VAREJO')");
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliAti) VALUES (942, 902, 'JOSE', 1, 'A'), (942, 901, 'LUCAS', 1, 'A'), (942, 903, 'JOAO', 2, 'A'), (942, 904, 'JULIA', 1, 'D'), (943, 905, 'JAIME', 1, 'A')");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02ek");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
@@ -290,9 +278,7 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliVlrAt, CRCliAti, CRCliCPF, CRCliCGC1) VALUES (944, 912, 'PEDRO', 3, 80, 'A', '', ''), (944, 911, 'PAULA', 3, 50, 'A', '', ''), (944, 913, 'PAULO', 3, 0, 'A', '', ''), (944, 914, 'PIETRO', 4, 90, 'A', '', ''), (945, 915, 'PAMELA', 3, 70, 'A', '', '')");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02ef2");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
@@ -328,9 +314,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (946, 1, '2026-03-01', 7, 0, 'VENDA'), (946, 1, '2026-03-01', 8, 0, 'OUTRA')");
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag, CRMov3BcoC) VALUES "
 					+ "(946, 1, '2026-03-01', 7, 2, '2026-05-01', 60, 60, 'A', 0), (946, 1, '2026-03-01', 7, 1, '2026-04-01', 50, 0, 'F', 0), (946, 1, '2026-03-01', 7, 3, '2026-06-01', 70, 70, 'A', 0), (946, 1, '2026-03-01', 8, 1, '2026-04-01', 99, 99, 'A', 0)");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr01c5");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
@@ -367,9 +351,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRTipV (CMEmpCod, CRTipCod, CRTipVDta, CRTipVCodC, CRTipVPar, CRTipVFil, CRTipVFlg, CRTipVVlr, CRTipVVlrP, CRTipVVlPa) VALUES "
 					+ "(947, 5, '2026-02-01', 0, 1, 1, 'A', 300, 100, 20), (947, 5, '2026-03-01', 0, 1, 1, 'F', 400, 400, 0), (947, 5, '2026-04-01', 0, 1, 1, 'X', 500, 0, 0), "
 					+ "(947, 5, '2026-02-01', 77, 1, 1, 'A', 90, 0, 0), (947, 6, '2026-02-01', 0, 1, 1, 'A', 60, 0, 0)");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr01b1");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
@@ -410,9 +392,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3DtaV, CRMov3VlrO, CRMov3VlAb, CRMov3Flag, CRMov3FunP, CRMov3Idx, CRMov3BcoC, CRMov3CCrC) VALUES "
 					+ "(948, 1, '2026-03-01', 7, 2, '2026-05-10', 80, 80, 'A', 'N', '', 0, 0), (948, 1, '2026-03-01', 7, 1, '2026-04-10', 100, 100, 'A', 'N', '', 0, 0), "
 					+ "(948, 1, '2026-03-01', 7, 3, '2026-08-01', 90, 90, 'A', 'N', '', 0, 0), (948, 1, '2026-03-01', 8, 1, '2026-04-20', 70, 70, 'A', 'N', '', 0, 0)");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02b6");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
@@ -457,9 +437,7 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VdaC, CRMov2Flag, CRMov2NroC) VALUES "
 					+ "(949, 1, '2026-03-01', 1, 5, 'N', '', 1), (949, 1, '2026-03-01', 2, 5, 'S', '', 1)");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				Func<string> open = () =>
 				{
 					var args = new object[] { (short)949, (short)1, 5L, (short)0, "" };
@@ -492,9 +470,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5DtaM, CRMov5DtaP, CRMov5VlrT, CRMov5BxaB, CRMov5TipB, CRMov5FilP, CRMov5CheO) VALUES "
 					+ "(950, 1, '2026-03-01', 7, 1, 1, '2026-04-02', '2026-04-02', 50, 'B', 0, 0, 0), (950, 1, '2026-03-01', 7, 2, 1, '2026-04-03', '2026-04-03', 60, 'C', 0, 0, 0), "
 					+ "(950, 1, '2026-03-01', 7, 3, 1, '2026-07-01', '2026-07-01', 70, 'B', 0, 0, 0)");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02b2");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
@@ -530,9 +506,7 @@ namespace Belnovo.Tests
 			{
 				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli, CMFilMod_T, CMFilModTe) VALUES (951, 1, 19, 2, 3), (951, 2, 7, 0, 0)");
 				Db.Run("INSERT INTO CMFiA (CMEmpCod, CMFiACod, CMFiAHVC, CMFiaCM1) VALUES (951, 1, 'S', 'C'), (951, 2, 'N', '')");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr00");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
@@ -563,9 +537,7 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuChcAu) VALUES (965, 'CAIXA', 'S'), (965, 'JOAO', 'N')");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs." + name, new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr00d1))) });
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);
@@ -604,9 +576,7 @@ namespace Belnovo.Tests
 					+ "(980, 1, '2026-03-01', 7, 3, '2026-08-01', 90, 90, 'A', 'N', '', 0, 0), (980, 1, '2026-03-01', 8, 1, '2026-04-20', 70, 70, 'A', 'N', '', 0, 0), "
 					+ "(980, 1, '2026-03-01', 9, 1, '2026-04-15', 50, 50, 'A', 'N', '', 0, 0)");
 				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5VlrA, CRMov5VlrD) VALUES (980, 1, '2026-03-01', 7, 1, 1, 5, 10)");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02b");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				panel.GetType().GetProperty("Form", flags).GetValue(panel);

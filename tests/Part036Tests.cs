@@ -49,9 +49,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliAti) VALUES (963, 801, 'ANA', 1, 'D'), (963, 802, 'BIA', 1, ''), (963, 803, 'CAIO', 2, 'D'), (963, 804, 'DORA', 1, 'D')");
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
 				// panel's screen, the company and type as its Start event sets them, and the grid's load as its refresh runs it.
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldkh", "wcr02eg3");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
@@ -81,9 +79,7 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliCRCP1, CRCliVlrAt) VALUES (964, 901, 'ANA', 1, 2026, 10), (964, 902, 'BIA', 1, 2026, 10), (964, 903, 'CAIO', 1, 2026, 0), (964, 904, 'DORA', 1, 2025, 10)");
 				// The Start event runs evlavo57a's checks, then evlavo99b: the test starts behind them with evlavo99b's answer
 				// (customer 902 has an open instalment in the month), as the Start event leaves it.
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldkh", "wcr02eg1");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
@@ -141,9 +137,7 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO KHCli (KHEmpEmp, KHCliCod, KHCliMSFan, KHCliMSRaz, KHCliSts, KHCliTipCo) VALUES (965, 1, 'ALFA', 'ALFA SA', 'B', 1), (965, 2, 'BETA', 'BETA SA', 'B', 1), (965, 3, 'ALMA', 'ALMA SA', 'B', 2), (965, 4, 'ALVO', 'ALVO SA', 'L', 1)");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object panel = Db.Open(context, "fldkh", "kh001c");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 				foreach (var m in new[] { "screen", "initialize" })
@@ -190,9 +184,7 @@ namespace Belnovo.Tests
 					}
 				});
 				System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:18977/");
-				var context = new GeneXus.Application.GxContext();
-				GeneXus.Data.NTier.DataStoreUtil.LoadDataStores(context);
-				StartTestsConnection.Connect(context);
+				var context = Db.Connect();
 				object[] args = { (short)977, (short)1, "EMPRESA", (short)2, 5L, "SKU977", "", DateTime.MinValue, DateTime.MinValue, "", "", "", "", "SUPERVISOR" };
 				Db.Call(context, "fldkh", "evlavo00l", args);
 				Assert.StartsWith("DELETE http://api.skyhub.com.br/products/SKU977 ", served.Result);
