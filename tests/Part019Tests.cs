@@ -1427,7 +1427,7 @@ namespace Belnovo.Tests
 		}
 			/// <summary>wcp02j as 014's ttce08b and wcp00 open it (ClassLoader "fldcp"): "COM" opens the purchases of the period
 		/// wcp02i and "PAR" the instalments query wcp02j1 (each registers its program for the company in CMPrg when it
-		/// starts); "PD" opens neither and the values come back as given.</summary>
+		/// starts, and its window stands); "PD" opens neither and the values come back as given.</summary>
 		[Fact]
 		public void PayablesQueryOpensThePurchasesOrTheInstalmentsQuery()
 		{
@@ -1437,6 +1437,8 @@ namespace Belnovo.Tests
 			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (908, 1)");
 			IGxContext context = Db.Connect();
 			Func<string, int> registered = name => Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM CMPrg WHERE CMEmpCod = 908 AND CMPrgnom = ?", name));
+			var shown = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.PanelSink = p => shown.Add(p.GetType().Name);
 			try
 			{
 				var day = new DateTime(2026, 12, 1);
@@ -1449,8 +1451,9 @@ namespace Belnovo.Tests
 				Assert.Equal(0, registered("WCP02J1"));
 				Db.Call(context, "fldcp", "wcp02j", new object[] { (short)908, (short)1, "", (short)0, day, 0, (short)0, "PAR", "SUPERVISOR" });
 				Assert.Equal(1, registered("WCP02J1"));
+				Assert.Equal(new[] { "wcp02i", "wcp02j1" }, shown);
 			}
-			finally { context.CloseConnections(); cleanup(); }
+			finally { com.genexus.GXutil.PanelSink = null; context.CloseConnections(); cleanup(); }
 		}
 	}
 }
