@@ -41,6 +41,16 @@ namespace Belnovo.Tests
 		public static void Call(IGxContext context, string assembly, string name, object[] args) =>
 			GeneXus.Metadata.ClassLoader.Execute(Open(context, assembly, name), "execute", args);
 
+		/// <summary>A panel or transaction made ready as its start makes it, with no window shown: its form, its screen's
+		/// controls and its initialize.</summary>
+		public static void Build(object panel)
+		{
+			var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+			panel.GetType().GetProperty("Form", flags).GetValue(panel);
+			foreach (var m in new[] { "screen", "initialize" })
+				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+		}
+
 		/// <summary>A field of a panel or procedure, public or not.</summary>
 		public static object Field(object o, string name) =>
 			o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);

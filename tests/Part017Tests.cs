@@ -415,9 +415,7 @@ namespace Belnovo.Tests
 		{
 			object trn = GeneXus.Metadata.ClassLoader.GetInstance("fldcmtrn", "GeneXus.Programs." + name, new object[] { context, -1, null });
 			var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-			trn.GetType().GetProperty("Form", flags).GetValue(trn);
-			foreach (var m in new[] { "screen", "initialize" })
-				trn.GetType().GetMethod(m, flags, null, System.Type.EmptyTypes, null).Invoke(trn, null);
+			Db.Build(trn);
 			foreach (var kv in key) trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 			foreach (var m in start)
 				trn.GetType().GetMethod(m, flags, null, System.Type.EmptyTypes, null).Invoke(trn, null);

@@ -211,9 +211,7 @@ namespace Belnovo.Tests
 				{
 					object t = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05c", loader);
 					var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-					t.GetType().GetProperty("Form", flags).GetValue(t);
-					foreach (var m in new[] { "screen", "initialize" })
-						t.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(t, null);
+					Db.Build(t);
 					foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)),
 						("A682CPMovSeq", 7), ("A2666CPMov4Ite", item), ("Gx_mode", mode), ("AV17UsuNom", "TESTE") })
 						t.GetType().GetField(kv.Item1, flags).SetValue(t, kv.Item2);
@@ -273,9 +271,7 @@ namespace Belnovo.Tests
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp03a", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				foreach (var m in new[] { "screen", "initialize" })
-					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("AV12UsuNom", "TESTE") })
 				{
 					var fi = trn.GetType().GetField(kv.Item1, flags);
@@ -347,9 +343,7 @@ namespace Belnovo.Tests
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp06a", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				foreach (var m in new[] { "screen", "initialize" })
-					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("AV17UsuNom", "TESTE") })
 					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
@@ -396,9 +390,7 @@ namespace Belnovo.Tests
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01k", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				foreach (var m in new[] { "screen", "initialize" })
-					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV18UsuNom", "TESTE") })
 					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
@@ -452,9 +444,7 @@ namespace Belnovo.Tests
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01f", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				foreach (var m in new[] { "screen", "initialize" })
-					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV18UsuNom", "TESTE") })
 					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
@@ -586,9 +576,7 @@ namespace Belnovo.Tests
 				var loader = Context(out var context);
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05f", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				foreach (var m in new[] { "screen", "initialize" })
-					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV16UsuNom", "TESTE") })
 					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
@@ -634,9 +622,7 @@ namespace Belnovo.Tests
 				var loader = Context(out var context);
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01c", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				foreach (var m in new[] { "screen", "initialize" })
-					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)19), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV17UsuNom", "TESTE") })
 					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 				foreach (var m in new[] { "standaloneStartup", "getEqualNoModal", "VariablesToControls" })
@@ -682,9 +668,7 @@ namespace Belnovo.Tests
 			// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them.
 			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp01a", loader);
 			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-			panel.GetType().GetProperty("Form", flags).GetValue(panel);
-			foreach (var m in new[] { "screen", "initialize" })
-				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			Db.Build(panel);
 			foreach (var kv in new (string, object)[] { ("AV14Ec", (short)19), ("AV16FilCod", (short)1), ("AV13DtaIni", today), ("AV12DtaFim", today.AddDays(7)), ("AV25CEProCod", 190601L) })
 				panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
 			panel.GetType().GetMethod("VariablesToControls", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
@@ -744,9 +728,7 @@ namespace Belnovo.Tests
 					object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp02a", loader);
 					var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
 					object F(string n) => trn.GetType().GetField(n, flags).GetValue(trn);
-					trn.GetType().GetProperty("Form", flags).GetValue(trn);
-					foreach (var m in new[] { "screen", "initialize" })
-						trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+					Db.Build(trn);
 					trn.GetType().GetField("A25CMEmpCod", flags).SetValue(trn, (short)19);
 					trn.GetType().GetField("AV17UsuNom", flags).SetValue(trn, "TESTE");
 					// wcp02e passes the next code (pcp06a) as the supplier's; the user keys 0 for a new one.
@@ -807,9 +789,7 @@ namespace Belnovo.Tests
 			var loader = Context(out var context);
 			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp02d", loader);
 			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-			panel.GetType().GetProperty("Form", flags).GetValue(panel);
-			foreach (var m in new[] { "screen", "initialize" })
-				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			Db.Build(panel);
 			foreach (var kv in new (string, object)[] { ("AV15Ec", (short)19), ("AV39FilCod", (short)1), ("AV16FilIni", (short)1), ("AV17FilFin", (short)1),
 				("AV18TipIni", (short)0), ("AV19TipFin", (short)999), ("AV20CPMov3Flag", "A"), ("AV56CPCliCod", 1901L), ("AV58CPMov3Rec", "A"),
 				("AV59CPMov3NroBol", ""), ("AV97FixaDta", "N"), ("AV28DatIni", today), ("AV29DatFim", today.AddDays(30)), ("AV50PrmDtaFin", today.AddDays(30)) })
@@ -865,9 +845,7 @@ namespace Belnovo.Tests
 			var loader = Context(out var context);
 			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp02b1", loader);
 			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-			panel.GetType().GetProperty("Form", flags).GetValue(panel);
-			foreach (var m in new[] { "screen", "initialize" })
-				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			Db.Build(panel);
 			foreach (var kv in new (string, object)[] { ("AV15Ec", (short)955), ("AV38FilCod", (short)1), ("AV16FilIni", (short)1), ("AV17FilFin", (short)1),
 				("AV18TipIni", (short)0), ("AV19TipFin", (short)999), ("AV36CCuIni", (short)0), ("AV37CCuFin", (short)999), ("AV45MosIncPed", "N"),
 				("AV43CPMov3Flag", ""), ("AV20DatIni", new DateTime(2026, 11, 1)), ("AV21DatFim", new DateTime(2026, 11, 30)) })
@@ -909,9 +887,7 @@ namespace Belnovo.Tests
 				// Its Start event runs the user and program checks (evlavo57a, 015): the test starts behind them.
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp07b", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				foreach (var m in new[] { "screen", "initialize" })
-					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)956), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV75UsuNom", "TESTE"), ("Gx_mode", "UPD") })
 					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
@@ -949,9 +925,7 @@ namespace Belnovo.Tests
 				// Its Start event runs the user and program checks (evlavo57a, 015): the test starts behind them.
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp07a", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				foreach (var m in new[] { "screen", "initialize" })
-					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)982), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV17UsuNom", "TESTE"), ("Gx_mode", "UPD") })
 					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
@@ -1028,9 +1002,7 @@ namespace Belnovo.Tests
 			Func<int, string, com.genexus.ui.GXWorkpanel> open = (item, mode) =>
 			{
 				object t = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05g", loader);
-				t.GetType().GetProperty("Form", flags).GetValue(t);
-				foreach (var m in new[] { "screen", "initialize" })
-					t.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(t, null);
+				Db.Build(t);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)973), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)),
 					("A682CPMovSeq", 7), ("A2666CPMov4Ite", item), ("Gx_mode", mode), ("AV17UsuNom", "TESTE") })
 					t.GetType().GetField(kv.Item1, flags).SetValue(t, kv.Item2);
@@ -1084,9 +1056,7 @@ namespace Belnovo.Tests
 				// Its Start event runs the user and program checks (evlavo57a, 015): the test starts behind them.
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05a", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				foreach (var m in new[] { "screen", "initialize" })
-					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)975), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV17UsuNom", "TESTE") })
 					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
@@ -1134,9 +1104,7 @@ namespace Belnovo.Tests
 				// Its Start event runs the user and program checks (evlavo57a, 015): the test starts behind them.
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01l", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				foreach (var m in new[] { "screen", "initialize" })
-					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)975), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("AV96CPMovSeq", 7), ("AV17UsuNom", "TESTE") })
 					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
@@ -1182,9 +1150,7 @@ namespace Belnovo.Tests
 				var loader = Context(out var context);
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05e", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				foreach (var m in new[] { "screen", "initialize" })
-					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)974), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV29Ec", (short)974), ("AV34FilCod", (short)1), ("AV16UsuNom", "TESTE") })
 					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
@@ -1255,8 +1221,7 @@ namespace Belnovo.Tests
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01a", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
 				Action<string> call = m => trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				call("screen"); call("initialize");
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)987), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 5)), ("A682CPMovSeq", 3), ("Gx_mode", "UPD") })
 					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 				call("standaloneStartup"); call("getByPrimaryKey");
@@ -1285,9 +1250,7 @@ namespace Belnovo.Tests
 			var loader = Context(out var context);
 			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp00", loader);
 			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-			panel.GetType().GetProperty("Form", flags).GetValue(panel);
-			foreach (var m in new[] { "screen", "initialize" })
-				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			Db.Build(panel);
 			panel.GetType().GetField("AV11Ec", flags).SetValue(panel, (short)992);
 			panel.GetType().GetField("AV12FilCod", flags).SetValue(panel, (short)1);
 			panel.GetType().GetMethod("GXStart").Invoke(panel, null);
@@ -1376,9 +1339,7 @@ namespace Belnovo.Tests
 			var loader = Context(out var context);
 			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wgp01b", loader);
 			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-			panel.GetType().GetProperty("Form", flags).GetValue(panel);
-			foreach (var m in new[] { "screen", "initialize" })
-				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			Db.Build(panel);
 			foreach (var kv in new (string, object)[] { ("AV7Ec", (short)887), ("AV8FilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 2)), ("A682CPMovSeq", 4), ("AV19MosTodPro", "N") })
 				panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
 			panel.GetType().GetMethod("VariablesToControls", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
@@ -1407,9 +1368,7 @@ namespace Belnovo.Tests
 			var loader = Context(out var context);
 			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wgp01a", loader);
 			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-			panel.GetType().GetProperty("Form", flags).GetValue(panel);
-			foreach (var m in new[] { "screen", "initialize" })
-				panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			Db.Build(panel);
 			foreach (var kv in new (string, object)[] { ("AV7Ec", (short)887), ("AV8FilCod", (short)1), ("AV10DtaIni", new DateTime(2026, 11, 1)), ("AV11DtaFim", new DateTime(2026, 11, 30)),
 				("AV31CPMov2TpPed", "P"), ("AV32Todas_Filiais", "N"), ("AV12Status", ""), ("AV21CPCliDes", "") })
 				panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);

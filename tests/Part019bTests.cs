@@ -205,9 +205,7 @@ namespace Belnovo.Tests
 				var loader = Context(out var context);
 				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp01d", loader);
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				trn.GetType().GetProperty("Form", flags).GetValue(trn);
-				foreach (var m in new[] { "screen", "initialize" })
-					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				Db.Build(trn);
 				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)119), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV16UsuNom", "TESTE") })
 					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
 				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })

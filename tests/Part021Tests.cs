@@ -440,9 +440,7 @@ namespace Belnovo.Tests
 				var type = GeneXus.Metadata.ClassLoader.FindType("fldcrwp1", "GeneXus.Programs.wcr00");
 				object menu = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs.wcr00", new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(type)) });
 				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-				type.GetProperty("Form", flags).GetValue(menu);
-				foreach (var m in new[] { "screen", "initialize" })
-					type.GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(menu, null);
+				Db.Build(menu);
 				type.GetField("AV11Ec", flags).SetValue(menu, (short)892);
 				type.GetField("AV12FilCod", flags).SetValue(menu, (short)1);
 				type.GetField("AV10CMEmpNomFa", flags).SetValue(menu, "LOJA 892");

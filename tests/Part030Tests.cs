@@ -163,9 +163,7 @@ namespace Belnovo.Tests
 				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp", "wcr02er");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				panel.GetType().GetField("AV15Ec", flags).SetValue(panel, (short)980);
 				panel.GetType().GetField("AV25CRVeiPlc", flags).SetValue(panel, "ZZT9801");
 				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subSf1", flags).GetValue(panel);

@@ -67,9 +67,7 @@ namespace Belnovo.Tests
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
 				// panel's screen and data stores and the starting filter its Start event sets.
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				var pairs = new object[] { "AV15Ec", (short)935, "AV16FilCod", (short)1, "AV73CMFilCod", (short)1, "AV52DtaIni", today, "AV53DtaFin", today,
 					"AV84CRTipCod", (short)9999, "AV68VlrIni", 0m, "AV69VlrFin", 999999999m, "AV75CRCliSpcAux", "T", "AV77Totalizar_Por_Parcela", "N",
 					"AV102MesAnoAnt", "N", "AV89CMCepDes", "", "AV114CMEmpGrd", "" };
@@ -143,9 +141,7 @@ namespace Belnovo.Tests
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
 				// panel's screen and data stores and the values its caller hands it.
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				var pairs = new object[] { "AV28Ec", (short)937, "AV30FilCod", (short)1, "AV47CRCliCod", 601L, "AV53V1", (short)0, "AV16PrmVlrPag", 500m };
 				for (int k = 0; k < pairs.Length; k += 2)
 					panel.GetType().GetField((string)pairs[k], flags).SetValue(panel, pairs[k + 1]);
@@ -173,9 +169,7 @@ namespace Belnovo.Tests
 				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02eh");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				panel.GetType().GetField("AV15Ec", flags).SetValue(panel, (short)938);
 				panel.GetType().GetField("AV42CRCliDes", flags).SetValue(panel, "MAR");
 				panel.GetType().GetField("AV38MosTodCli", flags).SetValue(panel, "N");
@@ -208,9 +202,7 @@ namespace Belnovo.Tests
 				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02e6");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				panel.GetType().GetField("AV15Ec", flags).SetValue(panel, (short)940);
 				panel.GetType().GetField("AV69CRCliDes_INI", flags).SetValue(panel, "B");
 				panel.GetType().GetField("AV70CRCliDes_Fin", flags).SetValue(panel, "CZ");
@@ -247,9 +239,7 @@ namespace Belnovo.Tests
 				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02ek");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				var v = new object[] { "AV15Ec", (short)942, "AV16FilCod", (short)2, "AV25CRTipCod", (short)1, "AV33MosTodCli", "N", "AV43CRCliDes_INI", "J", "AV44CRCliDes_FIN", "LZ" };
 				for (int i = 0; i < v.Length; i += 2)
 					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
@@ -281,9 +271,7 @@ namespace Belnovo.Tests
 				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02ef2");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				var v = new object[] { "AV15Ec", (short)944, "AV26MosSomVlr", "S", "AV25MosTotCli", "S", "AV65CRCliDes_INI", "P", "AV66CRCliDes_FIN", "PZ", "AV61CRTipCodIni", (short)3, "AV62CRTipCodFin", (short)3, "AV103TipImp", "R" };
 				for (int i = 0; i < v.Length; i += 2)
 					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
@@ -317,9 +305,7 @@ namespace Belnovo.Tests
 				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr01c5");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				var v = new object[] { "AV20Ec", (short)946, "AV45CMFilCod", (short)1, "AV43CRMovDta", new DateTime(2026, 3, 1), "AV44CRMovSeq", 7 };
 				for (int i = 0; i < v.Length; i += 2)
 					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
@@ -354,9 +340,7 @@ namespace Belnovo.Tests
 				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr01b1");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				var v = new object[] { "AV20Ec", (short)947, "AV26CRTipCod", (short)5, "AV24CRTipVFlg1", "A", "AV25CRTipVFlg2", "F" };
 				for (int i = 0; i < v.Length; i += 2)
 					panel.GetType().GetField((string)v[i], flags).SetValue(panel, v[i + 1]);
@@ -395,9 +379,7 @@ namespace Belnovo.Tests
 				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02b6");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				var v = new object[] { "AV5Ec", (short)948, "AV6FilIni", (short)1, "AV7FilFin", (short)999, "AV8DatIni", new DateTime(2026, 4, 1), "AV9DatFim", new DateTime(2026, 6, 30),
 					"AV11TipCon", (short)999, "AV44CRMov3Flag", "", "AV35CRTipCodIni", (short)0, "AV34CRTipCodFin", (short)9999, "AV57CRVenNom", "", "AV62Checar_Dta_Vda", "N",
 					"AV36CRCliSpc", "G", "AV74Filtrar_CRMov3Idx", "N", "AV73CRMov3Idx_Aux", "", "AV25Flag1", "", "AV26Flag2", "", "AV27Flag3", "", "AV24Flag4", "" };
@@ -473,9 +455,7 @@ namespace Belnovo.Tests
 				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02b2");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				var v = new object[] { "AV15Ec", (short)950, "AV22FilCod", (short)1, "AV48DtaIni", new DateTime(2026, 4, 1), "AV49DtaFim", new DateTime(2026, 4, 30),
 					"AV26CMFilLctCxaUnc", "U", "AV44CMFIlFecCxaDia", "S", "AV39Apenas_Bxa_Bco", "N", "AV38CRTipCod", (short)0 };
 				for (int i = 0; i < v.Length; i += 2)
@@ -509,9 +489,7 @@ namespace Belnovo.Tests
 				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr00");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				panel.GetType().GetField("AV11Ec", flags).SetValue(panel, (short)951);
 				panel.GetType().GetField("AV12FilCod", flags).SetValue(panel, (short)1);
 				panel.GetType().GetMethod("GXStart").Invoke(panel, null);
@@ -540,9 +518,7 @@ namespace Belnovo.Tests
 				var context = Db.Connect();
 				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldcrwp1", "GeneXus.Programs." + name, new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(wcr00d1))) });
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				panel.GetType().GetField("AV11Ec", flags).SetValue(panel, (short)965);
 				panel.GetType().GetField("AV13UsuNom", flags).SetValue(panel, "SUPERVISOR");
 				panel.GetType().GetField("AV18CfgAutPrg", flags).SetValue(panel, "S");
@@ -579,9 +555,7 @@ namespace Belnovo.Tests
 				var context = Db.Connect();
 				object panel = Db.Open(context, "fldcrwp1", "wcr02b");
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				var v = new object[] { "AV15Ec", (short)980, "AV16FilIni", (short)1, "AV17FilFin", (short)999, "AV18DatIni", new DateTime(2026, 4, 1), "AV19DatFim", new DateTime(2026, 6, 30),
 					"AV21TipCon", (short)999, "AV54CRMov3Flag", "", "AV45CRTipCodIni", (short)0, "AV44CRTipCodFin", (short)9999, "AV67CRVenNom", "", "AV72Checar_Dta_Vda", "N",
 					"AV46CRCliSpc", "G", "AV84Filtrar_CRMov3Idx", "N", "AV83CRMov3Idx_Aux", "", "AV128TipImp", "A", "AV122UsaTre", "", "AV90Mostrar_Razao", "", "AV118CRMov2X", "" };

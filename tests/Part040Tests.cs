@@ -56,9 +56,7 @@ namespace Belnovo.Tests
 				// Its Start event runs the user and program checks of evlavo57a (015): the test starts behind them, with the
 				// panel's screen and data stores, the sale it is given and the date typed in its filter.
 				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-				panel.GetType().GetProperty("Form", flags).GetValue(panel);
-				foreach (var m in new[] { "screen", "initialize" })
-					panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+				Db.Build(panel);
 				panel.GetType().GetField("A2802CRMovDta", flags).SetValue(panel, sale);
 				panel.GetType().GetField("A2803CRMovSeq", flags).SetValue(panel, 5);
 				panel.GetType().GetField("AV5CRMovEDta", flags).SetValue(panel, new DateTime(2026, 3, 8));
@@ -122,9 +120,7 @@ namespace Belnovo.Tests
 					object panel = Db.Open(context, "fldout3", "wgx05w3");
 					// Its Start event runs the checks of evlavo57a (015): the test starts behind them, with the filters the user sets.
 					var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-					panel.GetType().GetProperty("Form", flags).GetValue(panel);
-					foreach (var m in new[] { "screen", "initialize" })
-						panel.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+					Db.Build(panel);
 					var pairs = new object[] { "AV7Ec", (short)943, "AV8FilCod", (short)1, "AV26CROrc1Sts_INI", " ", "AV25CROrc1Sts_FIN", "Z", "AV35CROrc1StsSer", service,
 						"AV22CROrc1Ven2", "", "AV27DtaIni", new DateTime(2026, 4, 1), "AV28DtaFim", new DateTime(2026, 4, 30), "AV42CROrc1StsPgt", "T" };
 					for (int k = 0; k < pairs.Length; k += 2)
