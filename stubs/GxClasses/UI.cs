@@ -291,6 +291,7 @@ namespace com.genexus.ui
 		internal ToolTip ToolTips => toolTips ?? (toolTips = new ToolTip());
 		Form form;
 		bool shown, closing;
+		static int windowsShown;
 		object gxCursor;
 
 		protected GXWorkpanel(int hnd, com.genexus.ModelContext context)
@@ -315,6 +316,12 @@ namespace com.genexus.ui
 					form.KeyDown += (s, e) =>
 					{
 						object src = form.ActiveControl?.Tag ?? (object)form;
+						// Enter leaves the field as a move of the focus does: its validation event runs before the panel's Enter event.
+						if (e.KeyCode == Keys.Enter && src is GXComponent edit && !(edit is GXSubfileBase) && ReferenceEquals(form.ActiveControl, edit.Control))
+						{
+							Events.LostFocus(edit);
+							if (exitExecuted) return;
+						}
 						if (src is GXComponent comp) updateAttributes(Find(comp) ?? (object)comp);
 						if (keyEventDispatch(Find(src as GXComponent) ?? src, (int)e.KeyCode)) { e.Handled = true; e.SuppressKeyPress = true; }
 					};
@@ -399,10 +406,13 @@ namespace com.genexus.ui
 			if (!GXWindowHost.Interactive) { GXutil.PanelSink?.Invoke(this); DisposeForm(); return; }
 			shown = true;
 			form.Shown += (s, e) => setFocusFirst();
-			if (isMainProgram() || !System.Windows.Forms.Application.MessageLoop)
+			// The first window runs the message loop, the ones it opens are modal over it. Mono's MessageLoop answers false
+			// once a nested loop has ended, which would end the caller's loop with the next window.
+			if (windowsShown++ == 0 || isMainProgram())
 				System.Windows.Forms.Application.Run(form);
 			else
 				form.ShowDialog();
+			windowsShown--;
 			shown = false;
 			DisposeForm();
 		}
