@@ -168,5 +168,81 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>A cash sale as wcr02j5a's "Realizar Vendas" opens the sales screen wcr50a: a product typed in PRODUTO
+		/// and left (Tab) and one typed and sent with Return (the runtime runs the field's leave event before the
+		/// panel's Enter event) each become a line with the total summed; a product without a price shows the screen's
+		/// own message and adds no line; PRODUTO left empty twice opens the payment window wcm08r1, where 50 paid shows
+		/// the change; confirmed, the drawer opens (pcr04a) and S322 records the sale (CRMov2 through pcr50a, one CRMov4
+		/// per line through pcr50b), which wcr02j5a then lists.</summary>
+		[Fact]
+		public void CashSaleFromTheDaySalesPanelRecordsTheTypedProducts()
+		{
+			var tables = new[] { "CmEmp", "CMFil", "CMFIA", "CmUsu", "CEPro", "CEProF", "CRMov1", "CRMov2", "CRMov4", "CRMov9", "CMPrg" };
+			Action clean = () => { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 926"); };
+			clean();
+			var messages = new List<string>();
+			var seen = new List<string>();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDtaDi) VALUES (926, 'LOJA 926', ?)", DateTime.Today);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilComVd) VALUES (926, 1, 'S')");
+				Db.Run("INSERT INTO CMFIA (CMEmpCod, CMFiACod, CMFIAAleVl) VALUES (926, 1, 1000)");
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMFilCod) VALUES (926, 'SUPERVISOR', 1)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T) VALUES (926, 1, 'GASOLINA COMUM', 6.50), (926, 2, 'OLEO LUBRIFICANTE', 30), (926, 3, 'SEM PRECO', 0)");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (926, 1, 1, 100), (926, 2, 1, 100)");
+				com.genexus.GXutil.MessageSink = t => messages.Add(t);
+				int listed = -1;
+				com.genexus.GXutil.PanelSink = p =>
+				{
+					Action<string, string> type = (field, text) => { var f = (com.genexus.ui.GUIObject)Db.Field(p, field); f.setValue(text); p.updateAttributes(f); };
+					switch (p.GetType().Name)
+					{
+						case "wcr02j5a":
+							if (listed < 0) p.actionEventDispatch(Db.Field(p, "bttBtrelvda"));
+							p.GXRefresh();
+							listed = ((com.genexus.ui.GXSubfileBase)Db.Field(p, "subGrid1")).getSize();
+							break;
+						case "wcr50a":
+							var produto = Db.Field(p, "edtavProcha");
+							type("edtavProcha", "1");
+							p.focusEventDispatch(produto);
+							type("edtavProcha", "2");
+							var form = (System.Windows.Forms.Form)typeof(com.genexus.ui.GXWorkpanel).GetProperty("Form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(p);
+							var component = typeof(com.genexus.ui.GUIObject).GetField("component", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(produto);
+							form.ActiveControl = (System.Windows.Forms.Control)component.GetType().GetField("Control", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(component);
+							typeof(System.Windows.Forms.Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Enter) });
+							type("edtavProcha", "3");
+							p.focusEventDispatch(produto);
+							var lines = (string[])Db.Field(p, "AV82VLista");
+							seen.Add(lines[0].Substring(40).Trim() + " | " + lines[1].Substring(40).Trim() + " | " + lines[2].Trim() + " | " + Db.Field(p, "AV27CRMov2VlrProd"));
+							p.focusEventDispatch(produto);
+							p.focusEventDispatch(produto);
+							break;
+						case "wcm08r1":
+							type("edtavVlrpag", "50");
+							p.focusEventDispatch(Db.Field(p, "edtavVlrpag"));
+							seen.Add("troco " + Db.Field(p, "AV16VlrTrc"));
+							break;
+						case "wcm08h2":
+							p.actionEventDispatch(Db.Field(p, "bttBtenter"));
+							break;
+					}
+				};
+				var panel = Db.Open(Db.Connect(), "fldcrwp4", "wcr02j5a");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)926, (short)1, "LOJA 926", DateTime.Today, DateTime.Today, 0, (short)1, "SUPERVISOR" });
+				Assert.Equal(new[] { "1X    6.50=      6.50 | 1X   30.00=     30.00 |  | 36.50", "troco 13.50" }, seen);
+				Assert.Contains(messages, m => m.StartsWith("* E R R O * Valor Unitário Inválido !!! Produto : 3-SEM PRECO"));
+				Assert.Equal("1 36.50 13.50 50.00 S", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMovSeq, ' ', ROUND(CRMov2VlrO, 2), ' ', CRMov2VlrT, ' ', CRMov2VlrE, ' ', CRMov2ComV) FROM CRMov2 WHERE CMEmpCod = 926 AND CRMovDta = ?", DateTime.Today)));
+				Assert.Equal("1:1:1.000,2:2:1.000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMov4Ite, ':', CAST(CEProCod AS SIGNED), ':', ROUND(CRMov4Qtd, 3)) ORDER BY CRMov4Ite) FROM CRMov4 WHERE CMEmpCod = 926")));
+				Assert.Equal(1, listed);
+			}
+			finally
+			{
+				com.genexus.GXutil.PanelSink = null;
+				com.genexus.GXutil.MessageSink = null;
+				clean();
+			}
+		}
 	}
 }

@@ -6,21 +6,59 @@ using com.genexus;
 using com.genexus.ui;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Subroutines and events wcr50a's pieces call and no piece holds (S322, S472, E120VFY2, E121VFY2, E122VFY2, E123VFY2, E124VFY2, E125VFY2, E126VFY2, E127VFY2, E128VFY2, E129VFY2, E130VFY2, E131VFY2, E132VFY2, E133VFY2, E134VFY2, E135VFY2, E136VFY2, E137VFY2, E138VFY2, E139VFY2, E140VFY2, E141VFY2): as wcr50c has them (its pieces, and the ones written for
+   /// Subroutines and events wcr50a's pieces call and no piece holds (S322, which records the sale, written from its calls; S472, E120VFY2, E121VFY2, E122VFY2, E123VFY2, E124VFY2, E125VFY2, E126VFY2, E127VFY2, E128VFY2, E129VFY2, E130VFY2, E131VFY2, E132VFY2, E133VFY2, E134VFY2, E135VFY2, E136VFY2, E137VFY2, E138VFY2, E139VFY2, E140VFY2, E141VFY2): as wcr50c has them (its pieces, and the ones written for
    /// it from wcr50a and from their calls), under wcr50a's field numbers; its cursors are wcr50c's, numbered alike.
    /// </summary>
    public partial class wcr50a : com.genexus.ui.GXWorkpanel
    {
+      /// <summary>
+      /// Records the sale, in the shortest form its calls show (no piece holds it): the header through pcr50a (CRMov2,
+      /// the sale's date and sequence handed back), then each item of the list through pcr50b (CRMov4), read from the
+      /// fixed-width line the screen keeps for it in VListaAux (code 1-18, price 19-30, cost 31-42, quantity 43-51,
+      /// promotion 52, commission 53-58, sale value 59-70, commission value 83-88, delivery 89, price type 100) and its
+      /// description from VLista (6-40), as pcr50q3 reads them; a line whose code is 0 is skipped. The branch settings
+      /// the start reads for nothing else (CMFIlFecCxaDia, CMFilTMV, CMFILINFMED, LctManDtaEnt, POCF1,
+      /// Controle_Montagem, CMFilCEPPe, CMFiaInfNro, BxaProCon, CMFilSNGPC, PriVez, PRM_Vetor) go to the two
+      /// procedures under their names. Then S572 readies the screen for the next sale, or hands the sale back to a
+      /// caller that asked for one.
+      /// </summary>
       protected void S322( )
       {
-         /* 'PERMITIR_VENDA_VISTA' Routine */
-         AV57CRMov2Sit = 1;
-         cmbavCrmov2sit.setValue( AV57CRMov2Sit );
-         if ( AV38CRCliCod == 0 )
+         /* 'S322' Routine */
+         AV58CRMovDta = DateTimeUtil.Today( context);
+         AV59CRMovSeq = 0;
+         // A sale not marked for delivery ("E") counts as the branch's setting (CMFilComVd) says, as pcr08ba posts one.
+         string comVda = ( StringUtil.StrCmp(AV257CRMov2ComVda, "E") == 0 ) ? AV257CRMov2ComVda : AV321CMFilComVdaAux;
+         args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV58CRMovDta, AV59CRMovSeq, AV60CRMov2VlrOrg, (decimal)(0), AV214CRMov2VlrCPr, AV228UsuNom, AV38CRCliCod, AV39CRCliDes, AV61CRMov2NroNf, AV62CRMov2SerNf, AV63CRMov2DtaNf, AV64CRMov2Vend, AV677CRMov2Ven2, AV65CRMov2VlrTrc, AV66CRMov2PerAcre, AV67CRMov2PerDesc, AV68CRMov2VlAcre, AV69CRMov2VlrDesc, AV278CRDepNom, AV48CRMov2Obs1, AV49CRMov2Obs2, AV57CRMov2Sit, AV70CXCxaCheOut, AV47CRCCRCod, AV91CRMov2NroPar, AV930Pgmname, AV139Erro, AV46CRMov2VlrEntPag, AV133CMEmpCRUsaCom, AV234CRCliVen, comVda, AV316CRMov2Tab, AV335CRMov2CPF, AV366CMFilTMV, AV367CMFILINFMED, AV397CRMov2Ent, AV425CMTraCod, AV235CMFilCli, 0, (decimal)(0), (decimal)(0), (decimal)(0), AV501CRMov2VTF, AV506CRMov2VlrUsaCre, AV503CRMov2CCV, AV338CCBcoCod, AV557CMFIlFecCxaDia, (short)(0), AV582LctManDtaEnt, AV601CRMov2VDV, (decimal)(0), AV609CRMov2EntFut, AV239CROrcDtaHor, AV622CRMov2EntReb, (short)(0), AV628CRMov2DspVia, AV655POCF1, AV670CRMov2DspExt, AV279UsaCredito, "", AV803CRMov2PlcVei, AV637Controle_Montagem};
+         ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50a", new Object[] {context, remoteHandle, base.context}, "execute", args);
+         if ( ( args != null ) && ( args.Length == 64 ) )
          {
-            AV38CRCliCod = 1;
-            edtavCrclicod.setValue( AV38CRCliCod );
+            AV58CRMovDta = (DateTime)(args[2]);
+            AV59CRMovSeq = (int)(args[3]);
+            AV139Erro = (string)(args[28]);
          }
+         AV862PriVez = "S";
+         int item = 0;
+         for ( GX_I = 1 ; GX_I < AV83PosVet ; GX_I++ )
+         {
+            AV12Cha100 = AV107VListaAux[GX_I-1];
+            long code = (long)(NumberUtil.Val( StringUtil.Substring( AV12Cha100, 1, 18), "."));
+            if ( code == 0 )
+            {
+               continue;
+            }
+            item = item+1;
+            decimal price = NumberUtil.Val( StringUtil.Substring( AV12Cha100, 19, 12), ".");
+            args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV58CRMovDta, AV59CRMovSeq, code, StringUtil.Trim( StringUtil.Substring( AV82VLista[GX_I-1], 6, 35)), item, price, NumberUtil.Val( StringUtil.Substring( AV12Cha100, 59, 12), "."), (decimal)(0), (decimal)(0), NumberUtil.Val( StringUtil.Substring( AV12Cha100, 43, 9), "."), AV70CXCxaCheOut, AV228UsuNom, AV61CRMov2NroNf, AV62CRMov2SerNf, AV63CRMov2DtaNf, AV38CRCliCod, NumberUtil.Val( StringUtil.Substring( AV12Cha100, 31, 12), "."), (short)(0), StringUtil.Substring( AV12Cha100, 52, 1), NumberUtil.Val( StringUtil.Substring( AV12Cha100, 53, 6), "."), (decimal)(0), AV67CRMov2PerDesc, AV57CRMov2Sit, AV208NroMic, AV239CROrcDtaHor, (short)(0), AV397CRMov2Ent, "", StringUtil.Substring( AV12Cha100, 100, 1), AV440CMFilCEPPe, AV445CMFiaInfNro, NumberUtil.Val( StringUtil.Substring( AV12Cha100, 83, 6), "."), StringUtil.Substring( AV12Cha100, 89, 1), "", (short)(0), AV567CMEmpDec, AV586BxaProCon, price, (short)(0), AV368CMFilArrTru, (short)(0), AV609CRMov2EntFut, AV324CMFilSNGPC, "", "", AV64CRMov2Vend, AV677CRMov2Ven2, (decimal)(0), (decimal)(0), "", (short)(0), 0L, "", AV862PriVez, "", AV861PRM_Vetor};
+            ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50b", new Object[] {context, remoteHandle, base.context}, "execute", args);
+            if ( ( args != null ) && ( args.Length == 58 ) )
+            {
+               AV862PriVez = (string)(args[55]);
+               AV861PRM_Vetor = (string[])(args[57]);
+            }
+         }
+         context.CommitDataStores("WCR50A");
+         S572 ();
       }
 
       protected void S472( )

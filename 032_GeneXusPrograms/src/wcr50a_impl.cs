@@ -2573,6 +2573,10 @@ namespace GeneXus.Programs {
                                           AV511CROrc1Ven = (String)(args[7]) ;
                                        }
                                     }
+                                    AV617Refazer_TotPro = "S";
+                                    AV883Start = "N";
+                                    S146 ();
+                                    if (returnInSub) { CleanupOnReturn(); return; }
                                     // Writes the display line into the slot AV83PosVet-1, because
                                     // list positions start at 1.
                                     AV82VLista[AV83PosVet-1] = AV12Cha100;
@@ -2650,6 +2654,10 @@ namespace GeneXus.Programs {
                                     {
                                        GXutil.msg( me(), "* A T E N Ç Ã O * Quantidade Máxima de Itens Atingida se For Imprimir Nota em Formulário Contínuo !!! (TCM12C2 - PARÂMETRO: 11)");
                                     }
+                                    AV27CRMov2VlrProd = (decimal)(AV27CRMov2VlrProd+AV26TotPro);
+                                    edtavCrmov2vlrprod.setValue( AV27CRMov2VlrProd );
+                                    AV60CRMov2VlrOrg = (decimal)(AV60CRMov2VlrOrg+AV26TotPro);
+                                    edtavCrmov2vlrorg.setValue( AV60CRMov2VlrOrg );
                                     // The dispatch fee is added to the product total once, on
                                     // reaching list position 10, and is then cleared.
                                     if ( ( AV83PosVet == 10 ) && ( AV89CRPtm2DspVia != 0 ) )

@@ -631,11 +631,62 @@ namespace GeneXus.Programs
 			return true;
 		}
 
+		/// <summary>A cell of the row in the grid's column order (the panel's column definitions 0 to 49).</summary>
 		public override void setColumn( GXComponent cell ,
 		                                int field_id )
 		{
 			switch (field_id)
 			{
+				case 0 : cell.setValue( CMFilCod ); break;
+				case 1 : cell.setValue( CRMovDta ); break;
+				case 2 : cell.setValue( CRMov2SeqA ); break;
+				case 3 : cell.setValue( CRMov2DesC ); break;
+				case 4 : cell.setValue( CRMov2NroP ); break;
+				case 5 : cell.setValue( CRMov2VlrV ); break;
+				case 6 : cell.setValue( CRMov2Vend ); break;
+				case 7 : cell.setValue( CRMov2CheO ); break;
+				case 8 : cell.setValue( CRMov2Sit ); break;
+				case 9 : cell.setValue( CRMov2Flag ); break;
+				case 10 : cell.setValue( CRMov2VlrO ); break;
+				case 11 : cell.setValue( CRMov2VlrA ); break;
+				case 12 : cell.setValue( CRMov2VlrP ); break;
+				case 13 : cell.setValue( CRMov2VlrU ); break;
+				case 14 : cell.setValue( CRMov2VlrD ); break;
+				case 15 : cell.setValue( CRMov2VlAc ); break;
+				case 16 : cell.setValue( VCRFPCDtaRec ); break;
+				case 17 : cell.setValue( CRMov2CCuC ); break;
+				case 18 : cell.setValue( CRMov2NroC ); break;
+				case 19 : cell.setValue( CRMov2SerN ); break;
+				case 20 : cell.setValue( CRMov2DtaN ); break;
+				case 21 : cell.setValue( CRMov2DtaC ); break;
+				case 22 : cell.setValue( CRMov2DspV ); break;
+				case 23 : cell.setValue( CRMov2CUsu ); break;
+				case 24 : cell.setValue( CRCCrCod ); break;
+				case 25 : cell.setValue( CRCCrDes ); break;
+				case 26 : cell.setValue( CRMov2MedP ); break;
+				case 27 : cell.setValue( CRMov2Mrg ); break;
+				case 28 : cell.setValue( CRMov2NroM ); break;
+				case 29 : cell.setValue( CRMovSeq ); break;
+				case 30 : cell.setValue( VErro ); break;
+				case 31 : cell.setValue( VDif ); break;
+				case 32 : cell.setValue( CRMov2VdaC ); break;
+				case 33 : cell.setValue( CRMov2CodC ); break;
+				case 34 : cell.setValue( CRMov2FPCC ); break;
+				case 35 : cell.setValue( CMEmpCod ); break;
+				case 36 : cell.setValue( CRMov2ImpC ); break;
+				case 37 : cell.setValue( CRMov2Obs ); break;
+				case 38 : cell.setValue( CRMov2Obs1 ); break;
+				case 39 : cell.setValue( CRMov2Obs2 ); break;
+				case 40 : cell.setValue( CRMov2VlrT ); break;
+				case 41 : cell.setValue( CRMov2Tab ); break;
+				case 42 : cell.setValue( CRMov2Idx ); break;
+				case 43 : cell.setValue( CRMov2EntF ); break;
+				case 44 : cell.setValue( CRMov2PgtM ); break;
+				case 45 : cell.setValue( CRCliNroFr ); break;
+				case 46 : cell.setValue( CRMov2X ); break;
+				case 47 : cell.setValue( CRMov2Ent ); break;
+				case 48 : cell.setValue( CRMov2ComV ); break;
+				case 49 : cell.setValue( CRMov2TrcO ); break;
 			}
 		}
 
