@@ -384,6 +384,17 @@ namespace com.genexus.ui
 		internal static void GotFocus(GXComponent c) => Run(c, o => { o.setCurrentGXCursor(c); o.gotFocusEventDispatch(c); });
 		/// <summary>Leaving a field: its variable is read and the field's validation event runs.</summary>
 		internal static void LostFocus(GXComponent c) => Run(c, o => { o.updateAttributes(c); o.focusEventDispatch(c); });
+		static GXComponent entered;
+		static string enteredText;
+		/// <summary>Return in a field: its validation event runs as on leaving it, and the focus leaving it next with the
+		/// same text does not run it again.</summary>
+		internal static void Enter(GXComponent c) { entered = c; enteredText = c.Control.Text; LostFocus(c); }
+		internal static void Leave(GXComponent c)
+		{
+			bool validated = c == entered && c.Control.Text == enteredText;
+			entered = null;
+			if (!validated) LostFocus(c);
+		}
 		internal static void Mouse(GXComponent c, int modifier) => Run(c, o => o.mouseEventDispatch(c, modifier));
 	}
 }
@@ -1465,7 +1476,7 @@ namespace com.genexus.ui
 				if (ReferenceEquals(c, comp.Control))
 				{
 					c.Enter += (s, e) => Events.GotFocus(comp);
-					c.Leave += (s, e) => { if (!(c.FindForm()?.Disposing ?? true)) Events.LostFocus(comp); };
+					c.Leave += (s, e) => { if (!(c.FindForm()?.Disposing ?? true)) Events.Leave(comp); };
 				}
 				if (c is PictureBox || c is Label || c is RadioButton)
 				{

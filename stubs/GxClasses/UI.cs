@@ -319,7 +319,7 @@ namespace com.genexus.ui
 						// Enter leaves the field as a move of the focus does: its validation event runs before the panel's Enter event.
 						if (e.KeyCode == Keys.Enter && src is GXComponent edit && !(edit is GXSubfileBase) && ReferenceEquals(form.ActiveControl, edit.Control))
 						{
-							Events.LostFocus(edit);
+							Events.Enter(edit);
 							if (exitExecuted) return;
 						}
 						if (src is GXComponent comp) updateAttributes(Find(comp) ?? (object)comp);
