@@ -358,7 +358,7 @@ namespace Belnovo.Tests
 			}
 		}
 
-		static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control c) =>
+		internal static IEnumerable<System.Windows.Forms.Control> All(System.Windows.Forms.Control c) =>
 			c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 	}
 }

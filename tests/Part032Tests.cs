@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -192,23 +193,24 @@ namespace Belnovo.Tests
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T) VALUES (926, 1, 'GASOLINA COMUM', 6.50), (926, 2, 'OLEO LUBRIFICANTE', 30), (926, 3, 'SEM PRECO', 0)");
 				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (926, 1, 1, 100), (926, 2, 1, 100)");
 				com.genexus.GXutil.MessageSink = t => messages.Add(t);
-				int listed = -1;
+				string listed = null;
 				com.genexus.GXutil.PanelSink = p =>
 				{
 					Action<string, string> type = (field, text) => { var f = (com.genexus.ui.GUIObject)Db.Field(p, field); f.setValue(text); p.updateAttributes(f); };
+					var form = (System.Windows.Forms.Form)typeof(com.genexus.ui.GXWorkpanel).GetProperty("Form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(p);
 					switch (p.GetType().Name)
 					{
 						case "wcr02j5a":
-							if (listed < 0) p.actionEventDispatch(Db.Field(p, "bttBtrelvda"));
+							p.actionEventDispatch(Db.Field(p, "bttBtrelvda"));
 							p.GXRefresh();
-							listed = ((com.genexus.ui.GXSubfileBase)Db.Field(p, "subGrid1")).getSize();
+							var grid = Part029Tests.All(form).OfType<System.Windows.Forms.DataGridView>().Single();
+							listed = string.Join(" | ", grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[2].Value + " " + r.Cells[3].Value + " " + r.Cells[5].Value));
 							break;
 						case "wcr50a":
 							var produto = Db.Field(p, "edtavProcha");
 							type("edtavProcha", "1");
 							p.focusEventDispatch(produto);
 							type("edtavProcha", "2");
-							var form = (System.Windows.Forms.Form)typeof(com.genexus.ui.GXWorkpanel).GetProperty("Form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(p);
 							var component = typeof(com.genexus.ui.GUIObject).GetField("component", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(produto);
 							form.ActiveControl = (System.Windows.Forms.Control)component.GetType().GetField("Control", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(component);
 							typeof(System.Windows.Forms.Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Enter) });
@@ -235,7 +237,7 @@ namespace Belnovo.Tests
 				Assert.Contains(messages, m => m.StartsWith("* E R R O * Valor Unitário Inválido !!! Produto : 3-SEM PRECO"));
 				Assert.Equal("1 36.50 13.50 50.00 S", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMovSeq, ' ', ROUND(CRMov2VlrO, 2), ' ', CRMov2VlrT, ' ', CRMov2VlrE, ' ', CRMov2ComV) FROM CRMov2 WHERE CMEmpCod = 926 AND CRMovDta = ?", DateTime.Today)));
 				Assert.Equal("1:1:1.000,2:2:1.000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMov4Ite, ':', CAST(CEProCod AS SIGNED), ':', ROUND(CRMov4Qtd, 3)) ORDER BY CRMov4Ite) FROM CRMov4 WHERE CMEmpCod = 926")));
-				Assert.Equal(1, listed);
+				Assert.Equal("1 VENDA A VISTA 36,50", listed);
 			}
 			finally
 			{
