@@ -21,7 +21,6 @@ namespace GeneXus.Programs {
          IsMain = true;
          context = new GxContext();
          DataStoreUtil.LoadDataStores( context);
-         dsDefault = context.GetDataStore("Default");
       }
 
       public pcr04a( IGxContext context ,
@@ -31,7 +30,6 @@ namespace GeneXus.Programs {
       {
          this.context = context ;
          IsMain = false ;
-         dsDefault = context.GetDataStore("Default");
       }
 
       public void execute( ref short aP0_Ec ,
@@ -75,7 +73,6 @@ namespace GeneXus.Programs {
       private short AV8CMFilModGa ;
       private short AV9CMFilModImpFis ;
       private short AV10Zero ;
-      private IGxDataStore dsDefault ;
       private IDataStoreProvider pr_default ;
       private short[] P00GA2_A2092CMFilModGa ;
       private short[] P00GA2_A2093CMFilModIm ;
