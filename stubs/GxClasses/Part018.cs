@@ -561,7 +561,8 @@ namespace com.genexus.ui
 
 	/// <summary>
 	/// A grid of a work panel on a DataGridView: rows are the panel's subfile elements; each cell shows what the
-	/// column's control shows for the row's value; edited cells go back into the row, and the column's item event runs.
+	/// column's control shows for the row's value; edited cells go back into the row, and the column's item event runs;
+	/// a cell left runs its column's leave event, as a field left does.
 	/// </summary>
 	public partial class GXSubfileBase : GXComponent, IFocusableControl
 	{
@@ -603,6 +604,7 @@ namespace com.genexus.ui
 			for (int i = 0; i < Columns.Length; i++) v.Columns.Add(MakeColumn(i));
 			v.CurrentCellDirtyStateChanged += (s, e) => { if (v.IsCurrentCellDirty && v.CurrentCell is DataGridViewCheckBoxCell) v.CommitEdit(DataGridViewDataErrorContexts.Commit); };
 			v.CellValueChanged += (s, e) => CellEdited(e.RowIndex, e.ColumnIndex);
+			v.CellLeave += (s, e) => CellLeft(e.RowIndex, e.ColumnIndex);
 			v.CellBeginEdit += (s, e) => { if (!CanEdit(e.RowIndex, e.ColumnIndex)) e.Cancel = true; };
 			v.DataError += (s, e) => { e.ThrowException = false; };
 			v.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DoubleClicked(); };
@@ -803,6 +805,9 @@ namespace com.genexus.ui
 			else comp.setValue(Convert.ToString(cell.Value) ?? "");
 			if (comp.getStringValue() == before) return;
 			rows[rowIndex].setField(c, comp);
+			editedRow = rowIndex; editedColumn = c;
+			// The line is held (cancelSubfileMove) only while the last check of one of its cells fails.
+			holdRow = -1;
 			var owner = Panel?.Owner;
 			if (owner == null) return;
 			try
@@ -812,6 +817,29 @@ namespace com.genexus.ui
 				owner.focusEventDispatch(comp);
 			}
 			catch (Exception e) { com.genexus.GXutil.msg(owner, e.Message); }
+		}
+
+		int editedRow = -1, editedColumn = -1;
+
+		/// <summary>A cell left: its column's leave event runs for the row, as on leaving a field, unless the cell's edit has
+		/// just run it (an edit not yet committed runs it through CellEdited).</summary>
+		void CellLeft(int rowIndex, int c)
+		{
+			bool ran = rowIndex == editedRow && c == editedColumn;
+			editedRow = editedColumn = -1;
+			// A window's grid without the focus moves its cell itself (as its window is made), not the user.
+			if (ran || filling || loading || View.IsCurrentCellDirty || (View.IsHandleCreated && !View.ContainsFocus) || rowIndex < 0 || rowIndex >= rows.Count || c < 0 || c >= Columns.Length) return;
+			var owner = Panel?.Owner;
+			if (owner == null || owner.SuspendEvents > 0) return;
+			var comp = Columns[c].Obj.getGXComponent();
+			rows[rowIndex].setColumn(comp, c);
+			holdRow = -1;
+			try
+			{
+				owner.updateAttributes(comp);
+				owner.focusEventDispatch(comp);
+			}
+			catch (Exception e) { GeneXus.Utils.GXUtil.SaveToEventLog(owner.getObjectName(), e); com.genexus.GXutil.msg(owner, e.Message); }
 		}
 
 		void DoubleClicked()
