@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Reflection;
 using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
@@ -449,6 +451,87 @@ namespace Belnovo.Tests
 				((com.genexus.ui.GXWorkpanel)menu).actionEventDispatch(Db.Field(menu, "bttBt_cad2"));
 				Assert.Equal(new[] { "89201 200 0", "89201 200 200" }, opened);
 				Assert.Equal("200 CLIENTE NOVO 892", Convert.ToString(Db.Scalar("SELECT CONCAT(CAST(CRCliCod AS SIGNED), ' ', TRIM(CRCliDes)) FROM CRCli WHERE CMEmpCod = 892")));
+			}
+			finally
+			{
+				com.genexus.GXutil.PanelSink = null;
+				com.genexus.GXutil.MessageSink = null;
+				clean();
+			}
+		}
+
+		/// <summary>A cash sale as the systems menu's "Vendas" starts it (uwcm00a's S182 runs pcr08f for a branch of sales mode 0,
+		/// which opens ttcr05a): two products typed in the grid, each cell left as the runtime leaves it, become two lines and a total
+		/// of 36.50; a quantity of 0 gets the screen's refusal; F9 records the sale through pcr08f's steps, 50 paid.</summary>
+		[Fact]
+		public void CashSaleFromTheMenusSalesScreenRecordsTheTypedProducts()
+		{
+			var tables = new[] { "CmEmp", "CMFil", "CMFIA", "CmUsu", "CEPro", "CEProF", "CRMov1", "CRMov2", "CRMov4", "CRMov9", "CRPtm2", "CRPtm4", "CMPrg" };
+			Action clean = () => { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 821"); };
+			clean();
+			var messages = new List<string>();
+			var seen = new List<string>();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDtaDi, CMEMPReorg) VALUES (821, 'LOJA 821', ?, 283)", DateTime.Today);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilComVd, CMFilDtaDi) VALUES (821, 1, 'S', ?)", DateTime.Today);
+				Db.Run("INSERT INTO CMFIA (CMEmpCod, CMFiACod, CMFIAAleVl) VALUES (821, 1, 500)");
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuSen, CMFilCod) VALUES (821, 'SUPERVISOR', '123', 1)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T) VALUES (821, 11, 'GASOLINA COMUM', 6.50), (821, 22, 'OLEO LUBRIFICANTE', 30)");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (821, 11, 1, 100), (821, 22, 1, 100)");
+				com.genexus.GXutil.MessageSink = t => messages.Add(t);
+				com.genexus.GXutil.PanelSink = p =>
+				{
+					var form = (System.Windows.Forms.Form)typeof(com.genexus.ui.GXWorkpanel).GetProperty("Form", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(p);
+					Action<System.Windows.Forms.Keys> key = k => typeof(System.Windows.Forms.Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new System.Windows.Forms.KeyEventArgs(k) });
+					seen.Add(p.GetType().Name);
+					switch (p.GetType().Name)
+					{
+						case "wcr02j5a":
+							var list = Part029Tests.All(form).OfType<System.Windows.Forms.DataGridView>().Single();
+							seen.Add(string.Join(" | ", list.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[2].Value + " " + r.Cells[3].Value + " " + r.Cells[5].Value)));
+							break;
+						case "ttcr05a" when seen.Count(n => n == "ttcr05a") > 1:
+							p.cleanup();
+							break;
+						case "ttcr05d":
+							p.actionEventDispatch(Db.Field(p, "bttBtn_enter1"));
+							break;
+						case "wcm08r":
+							var paid = (com.genexus.ui.GUIObject)Db.Field(p, "edtavVlrpag");
+							paid.setValue("50");
+							p.updateAttributes(paid);
+							p.focusEventDispatch(paid);
+							seen.Add("troco " + Db.Field(p, "AV16VlrTrc"));
+							p.actionEventDispatch(Db.Field(p, "bttBtenter"));
+							break;
+						case "ttcr05a":
+							var grid = Part029Tests.All(form).OfType<System.Windows.Forms.DataGridView>().Single();
+							Action<int, int, string> type = (r, c, text) => { grid.CurrentCell = grid.Rows[r].Cells[c]; grid.Rows[r].Cells[c].Value = text; };
+							Action<int, int, int> leave = (r, from, to) => { for (int c = from; c <= to; c++) grid.CurrentCell = grid.Rows[r].Cells[c]; };
+							type(0, 1, "11");
+							leave(0, 2, 4);
+							type(0, 4, "0");
+							leave(0, 5, 5);
+							type(0, 4, "1");
+							leave(0, 5, 11);
+							type(1, 1, "22");
+							leave(1, 2, 11);
+							grid.CurrentCell = grid.Rows[2].Cells[1];
+							seen.Add(string.Join(" | ", grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[3].Value + " " + r.Cells[5].Value + " " + r.Cells[6].Value)) + " | " + Db.Field(p, "A3485CRPTm2VlrP"));
+							key(System.Windows.Forms.Keys.F9);
+							break;
+					}
+				};
+				// The 42 values uwcm00a's S182 hands pcr08f for branch 1 of sales mode 0 (its settings as the branch's row gives them).
+				object[] args = { (short)821, (short)1, "LOJA 821", (short)1, (short)1, 0L, "", (short)0, "", "", "", (short)1, "", "", (short)0, (short)0, 0m, "", "", "", "", "", "", "", "", (short)0, "", (short)0, (short)0, (short)0, "", "", "", (short)0, "", "", DateTime.Today, (short)0, (short)0, "", DateTime.Today.AddYears(1), "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldcrpro1", "pcr08f", args);
+				var panel = Db.Open(Db.Connect(), "fldcrwp4", "wcr02j5a");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)821, (short)1, "LOJA 821", DateTime.Today, DateTime.Today, 0, (short)1, "SUPERVISOR" });
+				Assert.Equal(new[] { "ttcr05a", "GASOLINA COMUM 6,5000 6,50 | OLEO LUBRIFICANTE 30,0000 30,00 |  0,0000 0,00 | 36.5", "ttcr05d", "wcm08r", "troco 13.50", "ttcr05a", "wcr02j5a", "1 VENDA A VISTA 36,50" }, seen);
+				Assert.Equal(new[] { "* E R R O * Quantidade Invalida !!!" }, messages);
+				Assert.Equal("1 36.50 13.50 50.00 S", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMovSeq, ' ', ROUND(CRMov2VlrO, 2), ' ', CRMov2VlrT, ' ', CRMov2VlrE, ' ', CRMov2ComV) FROM CRMov2 WHERE CMEmpCod = 821 AND CRMovDta = ?", DateTime.Today)));
+				Assert.Equal("11:1.000:99,22:1.000:99", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(m.CEProCod AS SIGNED), ':', ROUND(m.CRMov4Qtd, 3), ':', ROUND(f.CEProFQtdA)) ORDER BY m.CRMov4Ite) FROM CRMov4 m JOIN CEProF f ON f.CMEmpCod = m.CMEmpCod AND f.CEProCod = m.CEProCod WHERE m.CMEmpCod = 821")));
 			}
 			finally
 			{
