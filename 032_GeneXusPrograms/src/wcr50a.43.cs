@@ -12,68 +12,76 @@ namespace GeneXus.Programs {
    public partial class wcr50a : com.genexus.ui.GXWorkpanel
    {
       /// <summary>
-      /// Records the sale, in the shortest form its calls show (no piece holds it): the header through pcr50a (CRMov2,
-      /// the sale's date and sequence handed back), then, unless pcr50a refused the sale (Erro "S"), each line of the
-      /// list through pcr50b (CRMov4), read from the fixed-width line in VListaAux, the per-line values in M_Produto and
-      /// the description in VLista as S292 reads them to put the lines on a quote (a line whose code is 0 is skipped;
-      /// the item number is the line's position); PreTabAtoVda comes from VListaAux2 as pcr50q3 reads it. The screen's
+      /// Records the sale, in the shortest form its calls show (no piece holds it), through RecordSale with the screen's
       /// values named as the two procedures' parameters (CMFIlFecCxaDia, CMFilTMV, CMFILINFMED, LctManDtaEnt, POCF1,
-      /// Controle_Montagem, CMFilCEPPe, CMFiaInfNro, BxaProCon, CMFilSNGPC, PriVez, PRM_Vetor...), which nothing else
-      /// on the screen reads, go to them. Then S572 readies the screen for the next sale, or hands the sale back to a
-      /// caller that asked for one, as S292 ends.
+      /// Controle_Montagem, CMFilCEPPe, CMFiaInfNro, BxaProCon, CMFilSNGPC, PRM_Vetor...), which nothing else on the
+      /// screen reads; unless pcr50a refused the sale (Erro "S"), then commits and S572 readies the screen for the next
+      /// sale, or hands the sale back to a caller that asked for one, as S292 ends.
       /// </summary>
       protected void S322( )
       {
          /* 'S322' Routine */
-         AV58CRMovDta = DateTimeUtil.Today( context);
-         AV59CRMovSeq = 0;
-         // A sale not marked for delivery ("E") counts as the branch's setting (CMFilComVd) says, as pcr08ba posts one.
-         string comVda = ( StringUtil.StrCmp(AV257CRMov2ComVda, "E") == 0 ) ? AV257CRMov2ComVda : AV321CMFilComVdaAux;
-         args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV58CRMovDta, AV59CRMovSeq, AV60CRMov2VlrOrg, (decimal)(0), AV214CRMov2VlrCPr, AV228UsuNom, AV38CRCliCod, AV39CRCliDes, AV61CRMov2NroNf, AV62CRMov2SerNf, AV63CRMov2DtaNf, AV64CRMov2Vend, AV677CRMov2Ven2, AV65CRMov2VlrTrc, AV66CRMov2PerAcre, AV67CRMov2PerDesc, AV68CRMov2VlAcre, AV69CRMov2VlrDesc, AV278CRDepNom, AV48CRMov2Obs1, AV49CRMov2Obs2, AV57CRMov2Sit, AV70CXCxaCheOut, AV47CRCCRCod, AV91CRMov2NroPar, AV930Pgmname, AV139Erro, AV46CRMov2VlrEntPag, AV133CMEmpCRUsaCom, AV234CRCliVen, comVda, AV316CRMov2Tab, AV335CRMov2CPF, AV366CMFilTMV, AV367CMFILINFMED, AV397CRMov2Ent, AV425CMTraCod, AV235CMFilCli, 0, (decimal)(0), (decimal)(0), (decimal)(0), AV501CRMov2VTF, AV506CRMov2VlrUsaCre, AV503CRMov2CCV, AV338CCBcoCod, AV557CMFIlFecCxaDia, AV559CRCP1COD, AV582LctManDtaEnt, AV601CRMov2VDV, (decimal)(0), AV609CRMov2EntFut, AV239CROrcDtaHor, AV622CRMov2EntReb, (short)(0), AV628CRMov2DspVia, AV655POCF1, AV670CRMov2DspExt, AV279UsaCredito, AV762CRMovAObs1, AV803CRMov2PlcVei, AV637Controle_Montagem};
-         ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50a", new Object[] {context, remoteHandle, base.context}, "execute", args);
-         if ( ( args != null ) && ( args.Length == 64 ) )
-         {
-            AV58CRMovDta = (DateTime)(args[2]);
-            AV59CRMovSeq = (int)(args[3]);
-            AV139Erro = (string)(args[28]);
-         }
+         Object[] sale = new Object[] {AV17CMEmpCod, AV18CMFilCod, DateTimeUtil.Today( context), 0, AV60CRMov2VlrOrg, (decimal)(0), AV214CRMov2VlrCPr, AV228UsuNom, AV38CRCliCod, AV39CRCliDes, AV61CRMov2NroNf, AV62CRMov2SerNf, AV63CRMov2DtaNf, AV64CRMov2Vend, AV677CRMov2Ven2, AV65CRMov2VlrTrc, AV66CRMov2PerAcre, AV67CRMov2PerDesc, AV68CRMov2VlAcre, AV69CRMov2VlrDesc, AV278CRDepNom, AV48CRMov2Obs1, AV49CRMov2Obs2, AV57CRMov2Sit, AV70CXCxaCheOut, AV47CRCCRCod, AV91CRMov2NroPar, AV930Pgmname, AV139Erro, AV46CRMov2VlrEntPag, AV133CMEmpCRUsaCom, AV234CRCliVen, AV257CRMov2ComVda, AV316CRMov2Tab, AV335CRMov2CPF, AV366CMFilTMV, AV367CMFILINFMED, AV397CRMov2Ent, AV425CMTraCod, AV235CMFilCli, 0, (decimal)(0), (decimal)(0), (decimal)(0), AV501CRMov2VTF, AV506CRMov2VlrUsaCre, AV503CRMov2CCV, AV338CCBcoCod, AV557CMFIlFecCxaDia, AV559CRCP1COD, AV582LctManDtaEnt, AV601CRMov2VDV, (decimal)(0), AV609CRMov2EntFut, AV239CROrcDtaHor, AV622CRMov2EntReb, (short)(0), AV628CRMov2DspVia, AV655POCF1, AV670CRMov2DspExt, AV279UsaCredito, AV762CRMovAObs1, AV803CRMov2PlcVei, AV637Controle_Montagem};
+         Object[] line = new Object[] {AV17CMEmpCod, AV18CMFilCod, null, null, null, null, null, null, null, (decimal)(0), (decimal)(0), null, AV70CXCxaCheOut, AV228UsuNom, AV61CRMov2NroNf, AV62CRMov2SerNf, AV63CRMov2DtaNf, AV38CRCliCod, null, (short)(0), null, null, null, AV67CRMov2PerDesc, AV57CRMov2Sit, AV208NroMic, AV239CROrcDtaHor, (short)(0), AV397CRMov2Ent, "", null, AV440CMFilCEPPe, AV445CMFiaInfNro, null, null, "", (short)(0), AV567CMEmpDec, AV586BxaProCon, null, (short)(0), AV368CMFilArrTru, (short)(0), AV609CRMov2EntFut, AV324CMFilSNGPC, "", AV306Orcamento, AV64CRMov2Vend, AV677CRMov2Ven2, (decimal)(0), (decimal)(0), "", (short)(0), 0L, "", "S", "", AV861PRM_Vetor};
+         RecordSale( new Object[] {context, remoteHandle, base.context}, sale, AV321CMFilComVdaAux, line, AV83PosVet, AV107VListaAux, AV82VLista, AV540VListaAux2, AV683M_Produto);
+         AV58CRMovDta = (DateTime)(sale[2]);
+         AV59CRMovSeq = (int)(sale[3]);
+         AV139Erro = (string)(sale[28]);
          if ( StringUtil.StrCmp(AV139Erro, "S") == 0 )
          {
             return;
          }
-         AV862PriVez = "S";
-         AV92NroAux = 1;
-         while ( AV92NroAux <= AV83PosVet )
-         {
-            AV12Cha100 = AV107VListaAux[(int)(AV92NroAux)-1];
-            AV9CEProCod = (long)(NumberUtil.Val( StringUtil.Substring( AV12Cha100, 1, 18), "."));
-            AV19CEProPre1Tab = NumberUtil.Val( StringUtil.Substring( AV12Cha100, 19, 12), ".");
-            AV93CEPro1Cus = NumberUtil.Val( StringUtil.Substring( AV12Cha100, 31, 12), ".");
-            AV13CRMov4Qtd = NumberUtil.Val( StringUtil.Substring( AV12Cha100, 43, 9), ".");
-            AV106CRMov4ProPro = StringUtil.Substring( AV12Cha100, 52, 1);
-            AV105CRMov4PrcCom = NumberUtil.Val( StringUtil.Substring( AV12Cha100, 53, 6), ".");
-            AV282CRMov4VlrAtoVda = NumberUtil.Val( StringUtil.Substring( AV12Cha100, 59, 12), ".");
-            AV454CRMov4ProCom = NumberUtil.Val( StringUtil.Substring( AV12Cha100, 83, 6), ".");
-            AV507CRMov4Ent = StringUtil.Substring( AV12Cha100, 89, 1);
-            AV419CRMov4TipPre = StringUtil.Substring( AV12Cha100, 100, 1);
-            AV108CRMov4Ite = (int)(AV92NroAux);
-            AV311CRMov4VlrCom = NumberUtil.Val( StringUtil.Trim( AV683M_Produto[(int)(AV92NroAux)-1][1]), ".");
-            AV442CRMov4Pro_Des = StringUtil.Substring( AV82VLista[(int)(AV92NroAux)-1], 6, 35);
-            AV588CRMov4PreTabAtoVda = NumberUtil.Val( StringUtil.Substring( AV540VListaAux2[(int)(AV92NroAux)-1], 56, 12), ".");
-            if ( AV9CEProCod != 0 )
-            {
-               args = new Object[] {AV17CMEmpCod, AV18CMFilCod, AV58CRMovDta, AV59CRMovSeq, AV9CEProCod, AV442CRMov4Pro_Des, AV108CRMov4Ite, AV19CEProPre1Tab, AV282CRMov4VlrAtoVda, (decimal)(0), (decimal)(0), AV13CRMov4Qtd, AV70CXCxaCheOut, AV228UsuNom, AV61CRMov2NroNf, AV62CRMov2SerNf, AV63CRMov2DtaNf, AV38CRCliCod, AV93CEPro1Cus, (short)(0), AV106CRMov4ProPro, AV105CRMov4PrcCom, AV311CRMov4VlrCom, AV67CRMov2PerDesc, AV57CRMov2Sit, AV208NroMic, AV239CROrcDtaHor, (short)(0), AV397CRMov2Ent, "", AV419CRMov4TipPre, AV440CMFilCEPPe, AV445CMFiaInfNro, AV454CRMov4ProCom, AV507CRMov4Ent, "", (short)(0), AV567CMEmpDec, AV586BxaProCon, AV588CRMov4PreTabAtoVda, (short)(0), AV368CMFilArrTru, (short)(0), AV609CRMov2EntFut, AV324CMFilSNGPC, "", AV306Orcamento, AV64CRMov2Vend, AV677CRMov2Ven2, (decimal)(0), (decimal)(0), "", (short)(0), 0L, "", AV862PriVez, "", AV861PRM_Vetor};
-               ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50b", new Object[] {context, remoteHandle, base.context}, "execute", args);
-               if ( ( args != null ) && ( args.Length == 58 ) )
-               {
-                  AV862PriVez = (string)(args[55]);
-                  AV861PRM_Vetor = (string[])(args[57]);
-               }
-            }
-            AV92NroAux = (long)(AV92NroAux+1);
-         }
          context.CommitDataStores("WCR50A");
          S572 ();
+      }
+
+      /// <summary>
+      /// Records a sale of the sales screens (wcr50a, wcr50c and wcr50d, each from its S322): the header through pcr50a
+      /// (CRMov2) with the screen's values in sale, which hands back the sale's date and sequence (2, 3) and Erro (28);
+      /// a sale not marked for delivery ("E", 32) counts as the branch's setting (CMFilComVd) says, as pcr08ba posts
+      /// one. Unless pcr50a refused the sale (Erro "S"), each line of the list goes through pcr50b (CRMov4) with the
+      /// screen's values in line and the line's own read as S292 reads them to put the lines on a quote: from the
+      /// fixed-width line in VListaAux (code 1-18, price 19-30, cost 31-42, quantity 43-51, promotion 52, commission
+      /// 53-58, sale value 59-70, commission value 83-88, delivery 89, price type 100), the per-line commission in
+      /// M_Produto and the description in VLista (6-40); PreTabAtoVda comes from VListaAux2 (56-67) as pcr50q3 reads
+      /// it. A line whose code is 0 is skipped; the item number is the line's position; PriVez and PRM_Vetor (55, 57)
+      /// go from one line to the next.
+      /// </summary>
+      internal static void RecordSale( Object[] ctor, Object[] sale, string cmFilComVda, Object[] line, int lines, string[] listaAux, string[] lista, string[] listaAux2, string[][] mProduto )
+      {
+         if ( StringUtil.StrCmp((string)(sale[32]), "E") != 0 )
+         {
+            sale[32] = cmFilComVda;
+         }
+         ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50a", ctor, "execute", sale);
+         if ( StringUtil.StrCmp((string)(sale[28]), "S") == 0 )
+         {
+            return;
+         }
+         line[2] = sale[2];
+         line[3] = sale[3];
+         for ( int item = 1 ; item <= lines ; item++ )
+         {
+            string cha100 = listaAux[item-1];
+            line[4] = (long)(NumberUtil.Val( StringUtil.Substring( cha100, 1, 18), "."));
+            if ( (long)(line[4]) != 0 )
+            {
+               line[5] = StringUtil.Substring( lista[item-1], 6, 35);
+               line[6] = item;
+               line[7] = NumberUtil.Val( StringUtil.Substring( cha100, 19, 12), ".");
+               line[8] = NumberUtil.Val( StringUtil.Substring( cha100, 59, 12), ".");
+               line[11] = NumberUtil.Val( StringUtil.Substring( cha100, 43, 9), ".");
+               line[18] = NumberUtil.Val( StringUtil.Substring( cha100, 31, 12), ".");
+               line[20] = StringUtil.Substring( cha100, 52, 1);
+               line[21] = NumberUtil.Val( StringUtil.Substring( cha100, 53, 6), ".");
+               line[22] = NumberUtil.Val( StringUtil.Trim( mProduto[item-1][1]), ".");
+               line[30] = StringUtil.Substring( cha100, 100, 1);
+               line[33] = NumberUtil.Val( StringUtil.Substring( cha100, 83, 6), ".");
+               line[34] = StringUtil.Substring( cha100, 89, 1);
+               line[39] = NumberUtil.Val( StringUtil.Substring( listaAux2[item-1], 56, 12), ".");
+               ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr50b", ctor, "execute", line);
+            }
+         }
       }
 
       protected void S472( )
