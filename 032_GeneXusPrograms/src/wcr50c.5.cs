@@ -3065,6 +3065,10 @@ namespace GeneXus.Programs {
 														AV511CROrc1Ven = (String)(args[7]);
 													}
 												}
+												AV613Refazer_TotPro = "S";
+												AV867Start = "N";
+												S146 ();
+												if (returnInSub) { if ( canCleanup() ) { returnInSub = true; cleanup(); } return; }
 												// The slot at the current position takes the line
 												// left in AV12Cha100 before that variable is rebuilt
 												// below for the aux list. Keep this write ahead of
@@ -3161,6 +3165,10 @@ namespace GeneXus.Programs {
 												{
 													com.genexus.GXutil.msg( me(), "* A T E N Ç Ã O * Quantidade Máxima de Itens Atingida se For Imprimir Nota em Formulário Contínuo !!! (TCM12C2 - PARÂMETRO: 11)");
 												}
+												AV27CRMov2VlrProd = (decimal)(AV27CRMov2VlrProd+AV26TotPro);
+												edtavCrmov2vlrprod.setValue( AV27CRMov2VlrProd);
+												AV60CRMov2VlrOrg = (decimal)(AV60CRMov2VlrOrg+AV26TotPro);
+												edtavCrmov2vlrorg.setValue( AV60CRMov2VlrOrg);
 												// The fee is added once on reaching the 10th
 												// position. It is zeroed afterwards so it is not
 												// added again.

@@ -2737,6 +2737,10 @@ namespace GeneXus.Programs
 													edtavCmempcod.setValue( AV17CMEmpCod );
 													edtavCmfilcod.setValue( AV18CMFilCod );
 												}
+												AV617Refazer_TotPro = "S";
+												AV871Start = "N";
+												S146 ();
+												if (returnInSub) { if ( canCleanup() ) { returnInSub = true; cleanup(); } return; }
 												// The display row goes into the current slot. PosVet
 												// is 1-based and is only advanced after all three
 												// lists are written.
@@ -2817,6 +2821,10 @@ namespace GeneXus.Programs
 												{
 													GXutil.msg( me(), "* A T E N Ç Ã O * Quantidade Máxima de Itens Atingida se For Imprimir Nota em Formulário Contínuo !!! (TCM12C2 - PARÂMETRO: 11)" );
 												}
+												AV27CRMov2VlrProd = (decimal)(AV27CRMov2VlrProd+AV26TotPro);
+												edtavCrmov2vlrprod.setValue( AV27CRMov2VlrProd );
+												AV60CRMov2VlrOrg = (decimal)(AV60CRMov2VlrOrg+AV26TotPro);
+												edtavCrmov2vlrorg.setValue( AV60CRMov2VlrOrg );
 												// A trip expense is added once, when the tenth item
 												// is reached. It is then zeroed so it is not added
 												// again.

@@ -478,16 +478,24 @@ namespace GeneXus.Programs {
          }
       }
 
+      /// <summary>
+      /// Records the sale as wcr50a's S322 does, through wcr50a.RecordSale with this screen's values; then S572.
+      /// </summary>
       protected void S322( )
       {
-         /* 'PERMITIR_VENDA_VISTA' Routine */
-         AV57CRMov2Sit = 1;
-         cmbavCrmov2sit.setValue( AV57CRMov2Sit );
-         if ( AV38CRCliCod == 0 )
+         /* 'S322' Routine */
+         Object[] sale = new Object[] {AV17CMEmpCod, AV18CMFilCod, DateTimeUtil.Today( context), 0, AV60CRMov2VlrOrg, (decimal)(0), AV214CRMov2VlrCPr, AV228UsuNom, AV38CRCliCod, AV39CRCliDes, AV61CRMov2NroNf, AV62CRMov2SerNf, AV63CRMov2DtaNf, AV64CRMov2Vend, AV678CRMov2Ven2, AV65CRMov2VlrTrc, AV66CRMov2PerAcre, AV67CRMov2PerDesc, AV68CRMov2VlAcre, AV69CRMov2VlrDesc, AV279CRDepNom, AV48CRMov2Obs1, AV49CRMov2Obs2, AV57CRMov2Sit, AV70CXCxaCheOut, AV47CRCCRCod, AV91CRMov2NroPar, AV912Pgmname, AV139Erro, AV46CRMov2VlrEntPag, AV133CMEmpCRUsaCom, AV234CRCliVen, AV258CRMov2ComVda, AV318CRMov2Tab, AV337CRMov2CPF, AV369CMFilTMV, AV370CMFILINFMED, AV400CRMov2Ent, AV429CMTraCod, AV235CMFilCli, 0, (decimal)(0), (decimal)(0), (decimal)(0), AV505CRMov2VTF, AV510CRMov2VlrUsaCre, AV507CRMov2CCV, AV340CCBcoCod, AV561CMFIlFecCxaDia, AV563CRCP1COD, AV583LctManDtaEnt, AV602CRMov2VDV, (decimal)(0), AV610CRMov2EntFut, AV239CROrcDtaHor, AV623CRMov2EntReb, (short)(0), AV628CRMov2DspVia, AV655POCF1, AV669CRMov2DspExt, AV280UsaCredito, AV756CRMovAObs1, AV796CRMov2PlcVei, AV637Controle_Montagem};
+         Object[] line = new Object[] {AV17CMEmpCod, AV18CMFilCod, null, null, null, null, null, null, null, (decimal)(0), (decimal)(0), null, AV70CXCxaCheOut, AV228UsuNom, AV61CRMov2NroNf, AV62CRMov2SerNf, AV63CRMov2DtaNf, AV38CRCliCod, null, (short)(0), null, null, null, AV67CRMov2PerDesc, AV57CRMov2Sit, AV208NroMic, AV239CROrcDtaHor, (short)(0), AV400CRMov2Ent, "", null, AV444CMFilCEPPe, AV449CMFiaInfNro, null, null, "", (short)(0), AV571CMEmpDec, AV588BxaProCon, null, (short)(0), AV371CMFilArrTru, (short)(0), AV610CRMov2EntFut, AV326CMFilSNGPC, "", AV307Orcamento, AV64CRMov2Vend, AV678CRMov2Ven2, (decimal)(0), (decimal)(0), "", (short)(0), 0L, "", "S", "", AV852PRM_Vetor};
+         wcr50a.RecordSale( new Object[] {context, remoteHandle, base.context}, sale, AV323CMFilComVdaAux, line, AV83PosVet, AV107VListaAux, AV82VLista, AV544VListaAux2, AV684M_Produto);
+         AV58CRMovDta = (DateTime)(sale[2]);
+         AV59CRMovSeq = (int)(sale[3]);
+         AV139Erro = (string)(sale[28]);
+         if ( StringUtil.StrCmp(AV139Erro, "S") == 0 )
          {
-            AV38CRCliCod = 1;
-            edtavCrclicod.setValue( AV38CRCliCod );
+            return;
          }
+         context.CommitDataStores("WCR50D");
+         S572 ();
       }
 
       protected void S472( )
