@@ -177,21 +177,35 @@ namespace Belnovo.Tests
 		/// the change; confirmed, the drawer opens (pcr04a) and S322 records the sale (CRMov2 through pcr50a, one CRMov4
 		/// per line through pcr50b), which wcr02j5a then lists.</summary>
 		[Fact]
-		public void CashSaleFromTheDaySalesPanelRecordsTheTypedProducts()
+		public void CashSaleFromTheDaySalesPanelRecordsTheTypedProducts() => CashSale(926, 0);
+
+		/// <summary>The same sale on wcr50c, which pcr08f opens for a branch whose CMFilCRMod is 7, called as the menu
+		/// uwcm00a calls it; wcr02j5a then lists the sale.</summary>
+		[Fact]
+		public void CashSaleOnWcr50cFromPcr08fRecordsTheTypedProducts() => CashSale(928, 7);
+
+		/// <summary>The same sale on wcr50d, which pcr08f opens for a branch whose CMFilCRMod is 8.</summary>
+		[Fact]
+		public void CashSaleOnWcr50dFromPcr08fRecordsTheTypedProducts() => CashSale(970, 8);
+
+		/// <summary>Sells products 1 (6.50) and 2 (30.00) and tries 3 (no price) on the sales screen of a branch whose
+		/// CMFilCRMod is mode: 0 through wcr02j5a's "Realizar Vendas" (wcr50a), else through pcr08f with the menu's 42
+		/// values; then checks the lines, the change, the written sale and wcr02j5a's list of the day.</summary>
+		static void CashSale(short company, short mode)
 		{
 			var tables = new[] { "CmEmp", "CMFil", "CMFIA", "CmUsu", "CEPro", "CEProF", "CRMov1", "CRMov2", "CRMov4", "CRMov9", "CMPrg" };
-			Action clean = () => { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 926"); };
+			Action clean = () => { foreach (var t in tables) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = ?", company); };
 			clean();
 			var messages = new List<string>();
 			var seen = new List<string>();
 			try
 			{
-				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDtaDi) VALUES (926, 'LOJA 926', ?)", DateTime.Today);
-				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilComVd) VALUES (926, 1, 'S')");
-				Db.Run("INSERT INTO CMFIA (CMEmpCod, CMFiACod, CMFIAAleVl) VALUES (926, 1, 1000)");
-				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMFilCod) VALUES (926, 'SUPERVISOR', 1)");
-				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T) VALUES (926, 1, 'GASOLINA COMUM', 6.50), (926, 2, 'OLEO LUBRIFICANTE', 30), (926, 3, 'SEM PRECO', 0)");
-				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (926, 1, 1, 100), (926, 2, 1, 100)");
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDtaDi) VALUES (?, 'LOJA', ?)", company, DateTime.Today);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilComVd, CMFilCRMod) VALUES (?, 1, 'S', ?)", company, mode);
+				Db.Run("INSERT INTO CMFIA (CMEmpCod, CMFiACod, CMFIAAleVl) VALUES (?, 1, 1000)", company);
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMFilCod) VALUES (?, 'SUPERVISOR', 1)", company);
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T) VALUES (?, 1, 'GASOLINA COMUM', 6.50), (?, 2, 'OLEO LUBRIFICANTE', 30), (?, 3, 'SEM PRECO', 0)", company, company, company);
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (?, 1, 1, 100), (?, 2, 1, 100)", company, company);
 				com.genexus.GXutil.MessageSink = t => messages.Add(t);
 				string listed = null;
 				com.genexus.GXutil.PanelSink = p =>
@@ -201,12 +215,14 @@ namespace Belnovo.Tests
 					switch (p.GetType().Name)
 					{
 						case "wcr02j5a":
-							p.actionEventDispatch(Db.Field(p, "bttBtrelvda"));
+							if (mode == 0) p.actionEventDispatch(Db.Field(p, "bttBtrelvda"));
 							p.GXRefresh();
 							var grid = Part029Tests.All(form).OfType<System.Windows.Forms.DataGridView>().Single();
 							listed = string.Join(" | ", grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[2].Value + " " + r.Cells[3].Value + " " + r.Cells[5].Value));
 							break;
 						case "wcr50a":
+						case "wcr50c":
+						case "wcr50d":
 							var produto = Db.Field(p, "edtavProcha");
 							type("edtavProcha", "1");
 							p.focusEventDispatch(produto);
@@ -217,7 +233,7 @@ namespace Belnovo.Tests
 							type("edtavProcha", "3");
 							p.focusEventDispatch(produto);
 							var lines = (string[])Db.Field(p, "AV82VLista");
-							seen.Add(lines[0].Substring(40).Trim() + " | " + lines[1].Substring(40).Trim() + " | " + lines[2].Trim() + " | " + Db.Field(p, "AV27CRMov2VlrProd"));
+							seen.Add(p.GetType().Name + " " + lines[0].Substring(40).Trim() + " | " + lines[1].Substring(40).Trim() + " | " + lines[2].Trim() + " | " + Db.Field(p, "AV27CRMov2VlrProd"));
 							p.focusEventDispatch(produto);
 							p.focusEventDispatch(produto);
 							break;
@@ -231,12 +247,14 @@ namespace Belnovo.Tests
 							break;
 					}
 				};
-				var panel = Db.Open(Db.Connect(), "fldcrwp4", "wcr02j5a");
-				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)926, (short)1, "LOJA 926", DateTime.Today, DateTime.Today, 0, (short)1, "SUPERVISOR" });
-				Assert.Equal(new[] { "1X    6.50=      6.50 | 1X   30.00=     30.00 |  | 36.50", "troco 13.50" }, seen);
+				var today = DateTime.Today;
+				if (mode != 0)
+					Db.Call(Db.Connect(), "fldcrpro1", "pcr08f", new object[] { company, (short)1, "LOJA", (short)1, (short)1, 0L, "N", (short)0, "N", "N", "N", (short)1, "N", "N", (short)0, (short)0, 0m, "N", "N", "N", "N", "N", "N", "", "", mode, "", (short)0, (short)0, (short)0, "N", "N", "N", (short)0, "N", "N", today, (short)0, (short)0, "N", today.AddYears(1), "SUPERVISOR" });
+				Db.Call(Db.Connect(), "fldcrwp4", "wcr02j5a", new object[] { company, (short)1, "LOJA", today, today, 0, (short)1, "SUPERVISOR" });
+				Assert.Equal(new[] { (mode == 0 ? "wcr50a" : mode == 7 ? "wcr50c" : "wcr50d") + " 1X    6.50=      6.50 | 1X   30.00=     30.00 |  | 36.50", "troco 13.50" }, seen);
 				Assert.Contains(messages, m => m.StartsWith("* E R R O * Valor Unitário Inválido !!! Produto : 3-SEM PRECO"));
-				Assert.Equal("1 36.50 13.50 50.00 S", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMovSeq, ' ', ROUND(CRMov2VlrO, 2), ' ', CRMov2VlrT, ' ', CRMov2VlrE, ' ', CRMov2ComV) FROM CRMov2 WHERE CMEmpCod = 926 AND CRMovDta = ?", DateTime.Today)));
-				Assert.Equal("1:1:1.000,2:2:1.000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMov4Ite, ':', CAST(CEProCod AS SIGNED), ':', ROUND(CRMov4Qtd, 3)) ORDER BY CRMov4Ite) FROM CRMov4 WHERE CMEmpCod = 926")));
+				Assert.Equal("1 36.50 13.50 50.00 S", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMovSeq, ' ', ROUND(CRMov2VlrO, 2), ' ', CRMov2VlrT, ' ', CRMov2VlrE, ' ', CRMov2ComV) FROM CRMov2 WHERE CMEmpCod = ? AND CRMovDta = ?", company, today)));
+				Assert.Equal("1:1:1.000,2:2:1.000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMov4Ite, ':', CAST(CEProCod AS SIGNED), ':', ROUND(CRMov4Qtd, 3)) ORDER BY CRMov4Ite) FROM CRMov4 WHERE CMEmpCod = ?", company)));
 				Assert.Equal("1 VENDA A VISTA 36,50", listed);
 			}
 			finally
