@@ -827,8 +827,9 @@ namespace com.genexus.ui
 		{
 			bool ran = rowIndex == editedRow && c == editedColumn;
 			editedRow = editedColumn = -1;
-			// A window's grid without the focus moves its cell itself (as its window is made), not the user.
-			if (ran || filling || loading || View.IsCurrentCellDirty || (View.IsHandleCreated && !View.ContainsFocus) || rowIndex < 0 || rowIndex >= rows.Count || c < 0 || c >= Columns.Length) return;
+			// A window's grid without the focus moves its cell itself (as its window is made), not the user; the empty line
+			// for the next entry is no line until it is typed into.
+			if (ran || filling || loading || View.IsCurrentCellDirty || (View.IsHandleCreated && !View.ContainsFocus) || rowIndex < 0 || rowIndex >= rows.Count || c < 0 || c >= Columns.Length || rows[rowIndex].insertedNotUserModified()) return;
 			var owner = Panel?.Owner;
 			if (owner == null || owner.SuspendEvents > 0) return;
 			var comp = Columns[c].Obj.getGXComponent();
