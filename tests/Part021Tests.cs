@@ -462,7 +462,8 @@ namespace Belnovo.Tests
 
 		/// <summary>A cash sale as the systems menu's "Vendas" starts it (uwcm00a's S182 runs pcr08f for a branch of sales mode 0,
 		/// which opens ttcr05a): two products typed in the grid, each cell left as the runtime leaves it, become two lines and a total
-		/// of 36.50; a quantity of 0 gets the screen's refusal; F9 records the sale through pcr08f's steps, 50 paid.</summary>
+		/// of 36.50; a quantity of 0 gets the screen's refusal; F9 records the sale through pcr08f's steps, 50 paid, its items
+		/// with the branch's approximate tax rates (pcr50k).</summary>
 		[Fact]
 		public void CashSaleFromTheMenusSalesScreenRecordsTheTypedProducts()
 		{
@@ -474,7 +475,7 @@ namespace Belnovo.Tests
 			try
 			{
 				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDtaDi, CMEMPReorg) VALUES (821, 'LOJA 821', ?, 283)", DateTime.Today);
-				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilComVd, CMFilDtaDi) VALUES (821, 1, 'S', ?)", DateTime.Today);
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilComVd, CMFilDtaDi, CMFilPerIm, CMFilPerIE) VALUES (821, 1, 'S', ?, 13.45, 18)", DateTime.Today);
 				Db.Run("INSERT INTO CMFIA (CMEmpCod, CMFiACod, CMFIAAleVl) VALUES (821, 1, 500)");
 				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuSen, CMFilCod) VALUES (821, 'SUPERVISOR', '123', 1)");
 				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T) VALUES (821, 11, 'GASOLINA COMUM', 6.50), (821, 22, 'OLEO LUBRIFICANTE', 30)");
@@ -531,7 +532,7 @@ namespace Belnovo.Tests
 				Assert.Equal(new[] { "ttcr05a", "GASOLINA COMUM 6,5000 6,50 | OLEO LUBRIFICANTE 30,0000 30,00 |  0,0000 0,00 | 36.5", "ttcr05d", "wcm08r", "troco 13.50", "ttcr05a", "wcr02j5a", "1 VENDA A VISTA 36,50" }, seen);
 				Assert.Equal(new[] { "* E R R O * Quantidade Invalida !!!" }, messages);
 				Assert.Equal("1 36.50 13.50 50.00 S", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMovSeq, ' ', ROUND(CRMov2VlrO, 2), ' ', CRMov2VlrT, ' ', CRMov2VlrE, ' ', CRMov2ComV) FROM CRMov2 WHERE CMEmpCod = 821 AND CRMovDta = ?", DateTime.Today)));
-				Assert.Equal("11:1.000:99,22:1.000:99", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(m.CEProCod AS SIGNED), ':', ROUND(m.CRMov4Qtd, 3), ':', ROUND(f.CEProFQtdA)) ORDER BY m.CRMov4Ite) FROM CRMov4 m JOIN CEProF f ON f.CMEmpCod = m.CMEmpCod AND f.CEProCod = m.CEProCod WHERE m.CMEmpCod = 821")));
+				Assert.Equal("11:1.000:99:13.45:18.00,22:1.000:99:13.45:18.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(m.CEProCod AS SIGNED), ':', ROUND(m.CRMov4Qtd, 3), ':', ROUND(f.CEProFQtdA), ':', ROUND(m.CRMov4PerI, 2), ':', ROUND(m.CRMov4PeIE, 2)) ORDER BY m.CRMov4Ite) FROM CRMov4 m JOIN CEProF f ON f.CMEmpCod = m.CMEmpCod AND f.CEProCod = m.CEProCod WHERE m.CMEmpCod = 821")));
 			}
 			finally
 			{
