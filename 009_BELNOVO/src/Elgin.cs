@@ -94,7 +94,7 @@ namespace BELNOVO
         /// <param name="PendenteZ">Retorno quanto a necessidade de efetuar uma Redução Z pendente: 0- NÃO / 1- SIM</param>
         /// <returns></returns>
         [DllImport("Elgin.dll")]
-        public static extern int Elgin_VerificaZPendente(int PendenteZ);
+        public static extern int Elgin_VerificaZPendente(ref int PendenteZ);
 
         /// <summary>
         /// Emite a leitura X da impressora.
@@ -204,7 +204,7 @@ namespace BELNOVO
         /// <param name="HoraReducao">Hora da Redução Z da Empresa</param>
         /// <returns></returns>
         [DllImport("Elgin.dll")]
-        public static extern int Elgin_DataHoraReducao(string DataReducao, string HoraReducao);
+        public static extern int Elgin_DataHoraReducao([MarshalAs(UnmanagedType.VBByRefStr)]ref string DataReducao, [MarshalAs(UnmanagedType.VBByRefStr)]ref string HoraReducao);
 
         /// <summary>
         /// Abre um relatório Não Fiscal.
@@ -235,7 +235,7 @@ namespace BELNOVO
         /// <param name="Retorno">Há truncamento programado na impressora?</param>
         /// <returns></returns>
         [DllImport("Elgin.dll")]
-        public static extern int Elgin_VerificaTruncamento(string Retorno);
+        public static extern int Elgin_VerificaTruncamento([MarshalAs(UnmanagedType.VBByRefStr)]ref string Retorno);
 
         /// <summary>
         /// Programa a impressora para trabalhar com o modo Truncado.
@@ -262,7 +262,7 @@ namespace BELNOVO
         /// <param name="Retorno">Returns the current total sales value</param>
         /// <returns></returns>
         [DllImport("Elgin.dll")]
-        public static extern int Elgin_FI_VendaBruta(string Retorno);
+        public static extern int Elgin_FI_VendaBruta([MarshalAs(UnmanagedType.VBByRefStr)]ref string Retorno);
 
         /// <summary>
         /// Verificar erros da impressora
@@ -272,7 +272,7 @@ namespace BELNOVO
         /// <param name="St2"></param>
         /// <returns></returns>
         [DllImport("Elgin.dll")]
-        public static extern int Elgin_RetornoImpressora(int Ack, int St1, int St2);
+        public static extern int Elgin_RetornoImpressora(ref int Ack, ref int St1, ref int St2);
 
         #endregion
 
