@@ -48,9 +48,8 @@ namespace BELNOVO
                 TXT_Open a = new TXT_Open();
                 a.SR = new StreamReader(NomeArq, Encoding.GetEncoding("iso-8859-1"));
                 a.EOF = a.SR.EndOfStream;
-                // The counter advances only after the reader opens. On failure the previous ID, or
-                // 0 when nothing was opened yet, is returned, so callers cannot tell a failure
-                // from the last handle by the value alone.
+                // The counter advances only after the reader opens. On failure 0 is returned,
+                // which is never a valid handle.
                 NewFileID++;
                 a.ID = NewFileID;
                 if (OpenedFiles == null)
@@ -62,6 +61,7 @@ namespace BELNOVO
             catch (Exception Ex)
             {
                 System.Windows.Forms.MessageBox.Show(Ex.Message);
+                return 0;
             }
             finally
             {
