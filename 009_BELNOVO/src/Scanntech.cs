@@ -25,7 +25,12 @@ namespace BELNOVO
 
         //_CHAR_PTR MarketplacePreAnaliseXml( _CHAR_PTR DadosCFe );
         [DllImport("marketplace.DLL", EntryPoint = "MarketplacePreAnaliseXml")]
-        public static extern string MarketplacePreAnaliseXml(string DadosCFe);
+        private static extern System.IntPtr MarketplacePreAnaliseXmlNative(string DadosCFe);
+
+        public static string MarketplacePreAnaliseXml(string DadosCFe)
+        {
+            return Marshal.PtrToStringAnsi(MarketplacePreAnaliseXmlNative(DadosCFe));
+        }
 
         //int MarketplaceProcessarXML( _CHAR_PTR DadosCFe );
         [DllImport("marketplace.DLL", EntryPoint = "MarketplaceProcessarXML")]
