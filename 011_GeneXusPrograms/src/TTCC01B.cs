@@ -1837,8 +1837,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T000A7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000A7_A26CMFilCod[0] == A26CMFilCod ) && ( T000A7_A340CCBcoCod[0] == A340CCBcoCod ) )
+            if ( (pr_default.getStatus(5) != 101) && ( ( T000A7_A25CMEmpCod[0] > A25CMEmpCod ) || ( T000A7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000A7_A26CMFilCod[0] > A26CMFilCod ) || ( T000A7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000A7_A26CMFilCod[0] == A26CMFilCod ) && ( T000A7_A340CCBcoCod[0] > A340CCBcoCod ) ) )
             {
+               A25CMEmpCod = T000A7_A25CMEmpCod[0];
+               A26CMFilCod = T000A7_A26CMFilCod[0];
+               A340CCBcoCod = T000A7_A340CCBcoCod[0];
                RcdFound10 = 1;
             }
          }
@@ -1856,8 +1859,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T000A8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000A8_A26CMFilCod[0] == A26CMFilCod ) && ( T000A8_A340CCBcoCod[0] == A340CCBcoCod ) )
+            if ( (pr_default.getStatus(6) != 101) && ( ( T000A8_A25CMEmpCod[0] < A25CMEmpCod ) || ( T000A8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000A8_A26CMFilCod[0] < A26CMFilCod ) || ( T000A8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000A8_A26CMFilCod[0] == A26CMFilCod ) && ( T000A8_A340CCBcoCod[0] < A340CCBcoCod ) ) )
             {
+               A25CMEmpCod = T000A8_A25CMEmpCod[0];
+               A26CMFilCod = T000A8_A26CMFilCod[0];
+               A340CCBcoCod = T000A8_A340CCBcoCod[0];
                RcdFound10 = 1;
             }
          }
