@@ -214,7 +214,7 @@ namespace GeneXus.Programs {
          pr_default.dynParam(0, new Object[]{ new Object[]{
                                               AV7cCCMovDtaVcto, AV8cCCMovNro, AV9cCCTmvCod, A367CCMovDtaVc, A368CCMovNro, A369CCTmvCod, AV10pCMEmpCod, AV11pCMFilCod, AV5cCCBcoCod, AV6cCCMovSeqLct, A25CMEmpCod, A26CMFilCod } ,
                                               new int[] {
-                                              8, 4, 4, 8, 4, 4, 10, 2, 2, 2, 4, 2, 2
+                                              8, 4, 4, 8, 4, 4, 2, 2, 2, 4, 2, 2
                                               }
          });
          /* Using cursor W01572 */
