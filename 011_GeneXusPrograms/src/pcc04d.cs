@@ -403,7 +403,7 @@ namespace GeneXus.Programs
             context.Gx_ope = "Update";
             context.Gx_etb = "CCBco";
             /* Using cursor P01L79 */
-            pr_default.execute(7, new Object[] {AV20DatFim, AV20DatFim, A25CMEmpCod, A26CMFilCod, A340CCBcoCod});
+            pr_default.execute(7, new Object[] {AV16DatIni, AV20DatFim, A25CMEmpCod, A26CMFilCod, A340CCBcoCod});
             pr_default.close(7);
             dsDefault.SmartCacheProvider.SetUpdated("CCBco");
             dsDefault.SmartCacheProvider.SetUpdated("CCBco");
