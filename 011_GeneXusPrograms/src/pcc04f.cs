@@ -205,11 +205,11 @@ namespace GeneXus.Programs {
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CCExt";
             pr_default.execute(1, new Object[] {A25CMEmpCod, A26CMFilCod, A340CCBcoCod, AV13DatIni});
-            // A database error on the open counts as found, so the opening balance keeps whatever
-            // value the previous account left.
+            // A database error on the open counts as not found, so the opening balance starts
+            // from zero.
             if ( context.Gx_err != 0 )
             {
-               AV25GXLvl23 = 1;
+               AV25GXLvl23 = 0;
             }
             // Only the first matching statement row is read; the loop breaks after taking its
             // opening value.
