@@ -131,7 +131,7 @@ public class pcc06b :GXWinProcedure
          AV23XMLReader.Read();
          Gx_msg = AV23XMLReader.Value;
          AV25CMTxtGer = StringUtil.Substring( Gx_msg, 1, 100);
-         AV26CMTxtAux1 = StringUtil.Substring( Gx_msg, 101, 200);
+         AV26CMTxtAux1 = StringUtil.Substring( Gx_msg, 1, 200);
          S111 ();
          if ( returnInSub )
          {
