@@ -622,6 +622,7 @@ namespace GeneXus.Programs {
                      AV27CCMovObs = "STONE";
                      AV29CCMovObsAux = "";
                      AV26CCMovDC = "C";
+                     AV31CCTmvCod = 1;
                      AV28CCMovDtaLan = AV73CCMovDtaLan_Aux;
                      AV24CCMovNro = AV67Linha;
                      AV25CCMovVlr = AV72CCMovVlr_Acumula;
@@ -643,6 +644,7 @@ namespace GeneXus.Programs {
                      // total posted from the same row.
                      AV24CCMovNro = AV67Linha + 1;
                      AV25CCMovVlr = AV75CCMovVlr_CIELO;
+                     AV31CCTmvCod = 1;
                      S111 ();
                      if ( returnInSub )
                      {
@@ -692,6 +694,7 @@ namespace GeneXus.Programs {
                         AV28CCMovDtaLan = AV73CCMovDtaLan_Aux;
                         AV24CCMovNro = 0;
                         AV25CCMovVlr = AV72CCMovVlr_Acumula;
+                        AV31CCTmvCod = 1;
                         if ( StringUtil.StrCmp(AV55Debug, "1") == 0 )
                         {
                            com.genexus.GXutil.msg( this, AV108Pgmname+" LINHA 180 "+"&CCMovVlr_Acumula = "+StringUtil.Str( AV72CCMovVlr_Acumula, 12, 2)+" &Linha  = "+StringUtil.Str( (decimal)(AV67Linha), 10, 0)+" &CCMovVlr = "+StringUtil.Str( AV25CCMovVlr, 12, 2)+" &CCMovObs = "+AV27CCMovObs+" &CCMovObsAux = "+AV29CCMovObsAux);
@@ -713,8 +716,9 @@ namespace GeneXus.Programs {
                         AV29CCMovObsAux = "";
                         AV26CCMovDC = "C";
                         AV28CCMovDtaLan = AV73CCMovDtaLan_Aux;
-                        AV24CCMovNro = 0;
+                        AV24CCMovNro = AV67Linha;
                         AV25CCMovVlr = AV75CCMovVlr_CIELO;
+                        AV31CCTmvCod = 1;
                         S111 ();
                         if ( returnInSub )
                         {
@@ -1291,9 +1295,9 @@ namespace GeneXus.Programs {
                            returnInSub = true;
                            if (true) return;
                         }
-                        // Like the Brasil format, this tests columns 71-85 for a nonzero amount,
-                        // not the Bradesco amount columns.
-                        if ( ( ( AV28CCMovDtaLan < AV38DatIni ) || ( AV28CCMovDtaLan > AV37DatFim ) ) && (DateTime.MinValue!=AV28CCMovDtaLan) && ( NumberUtil.Val( StringUtil.Substring( AV50Cha241, 71, 15), ".") != 0 ) )
+                        // Unlike the Brasil format, this tests the amount read from the Bradesco
+                        // credit and debit columns.
+                        if ( ( ( AV28CCMovDtaLan < AV38DatIni ) || ( AV28CCMovDtaLan > AV37DatFim ) ) && (DateTime.MinValue!=AV28CCMovDtaLan) && ( AV25CCMovVlr != 0 ) )
                         {
                            Gx_msg = "DATA LANÇAMENTO: " + context.localUtil.DToC( AV28CCMovDtaLan, 4, "/") + " PERÍODO: " + context.localUtil.DToC( AV38DatIni, 4, "/") + " ATÉ " + context.localUtil.DToC( AV37DatFim, 4, "/");
                            args = new Object[] {(short)(99), "(500) DATA DO LANÇAMENTO", "ESTÁ FORA DO PERÍODO VÁLIDO", Gx_msg, "", "", "", AV108Pgmname} ;
