@@ -589,13 +589,13 @@ namespace GeneXus.Programs {
             // This runs only when at least one number was skipped. It moves the counter up to the
             // number actually used, so the next call does not start inside a taken range. For
             // example, if the counter was left at 42 and 44 was used, it becomes 44. The row is
-            // keyed by the caller's branch code, AV16FilCod.
+            // keyed by the bank's branch code, AV41CMFilFilBcoCof.
             if ( StringUtil.StrCmp(AV35Duplicou, "S") == 0 )
             {
                /* Using cursor P000N8 */
                context.Gx_ope = "Update" ;
                context.Gx_etb = "CCBco" ;
-               pr_default.execute(6, new Object[] {AV27CCMovSeqL, AV15Ec, AV16FilCod, AV17BcoCod});
+               pr_default.execute(6, new Object[] {AV27CCMovSeqL, AV15Ec, AV41CMFilFilBcoCof, AV17BcoCod});
                pr_default.close(6);
                dsDefault.SmartCacheProvider.SetUpdated("CCBco") ;
                dsDefault.SmartCacheProvider.SetUpdated("CCBco") ;
