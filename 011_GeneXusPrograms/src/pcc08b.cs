@@ -439,8 +439,8 @@ namespace GeneXus.Programs {
             pr_default.readNext(4);
          }
          pr_default.close(4);
-         // Same rule for the safe: zero means the closing branch. The posting below still uses
-         // AV16FilCod.
+         // Same rule for the safe: zero means the closing branch. The posting below uses the
+         // same branch.
          if ( AV44CMFilFilBcoCof == 0 )
          {
             AV44CMFilFilBcoCof = AV16FilCod ;
@@ -593,11 +593,11 @@ namespace GeneXus.Programs {
             GXt_int3 = 0 ;
             GXt_int4 = 0 ;
             GXt_int1 = 0 ;
-            GXt_int7 = 0 ;
-            GXt_int6 = 0 ;
-            // The safe deposit is posted under AV16FilCod, while the scan that found and deleted
-            // the old safe entries used AV44CMFilFilBcoCof. The other two postings use their own
-            // scan branch.
+            GXt_int7 = AV44CMFilFilBcoCof ;
+            GXt_int6 = AV43CMFilBcoCof ;
+            // The safe deposit is posted under AV44CMFilFilBcoCof, the branch the scan that found
+            // and deleted the old safe entries used, and keeps the closing branch as its origin
+            // (CCMovFilLc), which that scan selects on.
             new pcc08a(context, remoteHandle, jContext ).execute( ref  AV15Ec, ref  AV16FilCod, ref  AV43CMFilBcoCof, ref  AV18NroChq, ref  AV45CxCxaDepCfrDia, ref  AV20DC, ref  AV35CXCxaDta, ref  AV35CXCxaDta, ref  AV22Obs, ref  AV41CCMovObsAux, ref  AV31CCMovDtaPg, ref  AV32CCTmvCod, ref  AV36CCMovFlag, ref  AV37CCMovOrg, ref  GXt_int5, ref  GXt_char2, ref  AV42CxCxaCheOut, ref  GXt_int3, ref  GXt_int4, ref  GXt_int1, ref  GXt_int7, ref  GXt_int6, ref  AV30UsuNom) ;
          }
          // One commit covers every delete and every new posting of the three groups, so they
