@@ -619,6 +619,15 @@ namespace GeneXus.Programs {
             }
             else
             {
+               /* Using cursor P000P3 */
+               context.Gx_ope = "Fetch";
+               context.Gx_etb = "CCBco";
+               pr_default.execute(1, new Object[] {AV15Ec, AV44CMFilFilBcoCof, AV42CCBcoCod});
+               if ( pr_default.getStatus(1) != 101 )
+               {
+                  AV53CCBcoDtaConExt = P000P3_A334CCBcoDtaCo[0];
+               }
+               pr_default.close(1);
                if ( StringUtil.StrCmp(AV36Opr, "U") == 0 )
                {
                   AV76GXLvl149 = 0;
@@ -1144,7 +1153,7 @@ namespace GeneXus.Programs {
           new ParDef("CCMovOrg",GXType.NChar,1,0) ,
           new ParDef("CCMovObsAu",GXType.NVarChar,70,0) ,
           new ParDef("CCMovIdeEx",GXType.NChar,20,0) ,
-          new ParDef("CMFilCod",GXType.Int16,3,0) ,
+          new ParDef("CCMovFilLc",GXType.Int16,3,0) ,
           new ParDef("CCMovVlrOr",GXType.Decimal,17,2)
           };
           Object[] prmP000P7;
@@ -1197,7 +1206,7 @@ namespace GeneXus.Programs {
              ,new CursorDef("P000P3", "SELECT CCBcoCod, CMFilCod, CMEmpCod, CCBcoPrxSe, CMFilBcoCo, CMFilBco_C, CCBcoDtaCo FROM CCBco WHERE (CMEmpCod = :AV15Ec and CMFilCod = :AV44CMFilFilBcoCof and CCBcoCod = :AV42CCBcoCod) AND (Not ( CMEmpCod = 0 and CMFilCod = 0)) ORDER BY CMEmpCod, CMFilCod, CCBcoCod  FOR UPDATE OF CCBco",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP000P3,100, GxCacheFrequency.OFF ,false,false )
              ,new CursorDef("P000P4", "UPDATE CCBco SET CCBcoPrxSe=:CCBcoPrxSe  WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CCBcoCod = :CCBcoCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP000P4)
              ,new CursorDef("P000P5", "SELECT CCMovSeqLc, CCBcoCod, CMFilCod, CMEmpCod, CCMovOrg FROM CCMov WHERE (CMEmpCod = :AV15Ec and CMFilCod = :AV44CMFilFilBcoCof and CCBcoCod = :AV42CCBcoCod and CCMovSeqLc = :AV27CCMovSeqLct) AND (Not ( CMEmpCod = 0 and CMFilCod = 0)) ORDER BY CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP000P5,100, GxCacheFrequency.OFF ,false,false )
-             ,new CursorDef("P000P6", "INSERT INTO CCMov(CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDtaVc, CCMovNro, CCTmvCod, CMMoeDDta, CCMovDtaLa, CCMovDtaPg, CCMovFlag, CCMovObs, CCMovDC, CCMovVlr, CCMovCUsu, CCMovCDta, CCMovCHor, CCMovDtaTr, CCMovCPrg, DSDspCod, CCMovOrg, CCMovObsAu, CCMovIdeEx, CMFilLc, CCMovVlrOr) VALUES(:CMEmpCod, :CMFilCod, :CCBcoCod, :CCMovSeqLc, :CCMovDtaVc, :CCMovNro, COALESCE( :CCTmvCod, 0), :CMMoeDDta, :CCMovDtaLa, :CCMovDtaPg, :CCMovFlag, :CCMovObs, :CCMovDC, :CCMovVlr, :CCMovCUsu, :CCMovCDta, :CCMovCHor, :CCMovDtaTr, :CCMovCPrg, :DSDspCod, :CCMovOrg, :CCMovObsAu, :CCMovIdeEx, :CMFilCod, :CCMovVlrOr)", GxErrorMask.GX_NOMASK,prmP000P6)
+             ,new CursorDef("P000P6", "INSERT INTO CCMov(CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDtaVc, CCMovNro, CCTmvCod, CMMoeDDta, CCMovDtaLa, CCMovDtaPg, CCMovFlag, CCMovObs, CCMovDC, CCMovVlr, CCMovCUsu, CCMovCDta, CCMovCHor, CCMovDtaTr, CCMovCPrg, DSDspCod, CCMovOrg, CCMovObsAu, CCMovIdeEx, CMFilLc, CCMovVlrOr) VALUES(:CMEmpCod, :CMFilCod, :CCBcoCod, :CCMovSeqLc, :CCMovDtaVc, :CCMovNro, COALESCE( :CCTmvCod, 0), :CMMoeDDta, :CCMovDtaLa, :CCMovDtaPg, :CCMovFlag, :CCMovObs, :CCMovDC, :CCMovVlr, :CCMovCUsu, :CCMovCDta, :CCMovCHor, :CCMovDtaTr, :CCMovCPrg, :DSDspCod, :CCMovOrg, :CCMovObsAu, :CCMovIdeEx, :CCMovFilLc, :CCMovVlrOr)", GxErrorMask.GX_NOMASK,prmP000P6)
              ,new CursorDef("P000P7", "UPDATE CCBco SET CCBcoPrxSe=:AV27CCMovSeqLct  WHERE CMEmpCod = :AV15Ec and CMFilCod = :AV44CMFilFilBcoCof and CCBcoCod = :AV42CCBcoCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP000P7)
              ,new CursorDef("P000P8", "SELECT CCMovSeqLc, CCBcoCod, CMFilCod, CMEmpCod, CCMovFlag, CCMovDtaPg, CCMovObs, CCMovVlr, CCMovVlrOr, CCMovCUsu, CCMovCDta, CCMovCHor, CCMovCPrg, CCMovDtaTr FROM CCMov WHERE (CMEmpCod = :AV15Ec and CMFilCod = :AV44CMFilFilBcoCof and CCBcoCod = :AV42CCBcoCod and CCMovSeqLc = :AV27CCMovSeqLct) AND (Not ( CMEmpCod = 0 and CMFilCod = 0)) ORDER BY CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc  FOR UPDATE OF CCMov",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP000P8,100, GxCacheFrequency.OFF ,false,false )
              ,new CursorDef("P000P9", "UPDATE CCMov SET CCMovObs=:CCMovObs, CCMovVlr=:CCMovVlr, CCMovVlrOr=:CCMovVlrOr, CCMovCUsu=:CCMovCUsu, CCMovCDta=:CCMovCDta, CCMovCHor=:CCMovCHor, CCMovCPrg=:CCMovCPrg, CCMovDtaTr=:CCMovDtaTr  WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CCBcoCod = :CCBcoCod and CCMovSeqLc = :CCMovSeqLc", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP000P9)
