@@ -294,10 +294,11 @@ namespace GeneXus.Programs {
 					/* Using cursor P000R5 */
 					pr_default.execute(3, new Object[] {AV15Ec, AV16FilCod, AV17BcoCod, AV27CCMovSeqLct});
 					// After a fetch error the flag is set so no insert is attempted, and AV34Ok
-					// stays "N", so the loop probes the same number again.
+					// leaves "N", so the loop ends.
 					if ( context.Gx_err != 0 )
 					{
 						AV61GXLvl28 = 1;
+						AV34Ok = "E";
 					}
 					while ( (pr_default.getStatus(3) != 101) )
 					{
