@@ -234,9 +234,9 @@ namespace GeneXus.Programs {
 					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV22VlrChq, "")), 440, Gx_line+17, 600, Gx_line+34, 0+256, 0, 0, 0) ;
 					// Reads entries 1, 2 and 4 of the 30-entry array filled by evlavo32a; initialize
 					// sets every entry to empty, so these print blank if evlavo32a leaves them unset.
-					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV38Var[1], "")), 0, Gx_line+0, 24, Gx_line+17, 0+256, 0, 0, 0) ;
-					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV38Var[2], "")), 48, Gx_line+0, 72, Gx_line+17, 0+256, 0, 0, 0) ;
-					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV38Var[4], "")), 88, Gx_line+0, 112, Gx_line+17, 0+256, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV38Var[0], "")), 0, Gx_line+0, 24, Gx_line+17, 0+256, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV38Var[1], "")), 48, Gx_line+0, 72, Gx_line+17, 0+256, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV38Var[3], "")), 88, Gx_line+0, 112, Gx_line+17, 0+256, 0, 0, 0) ;
 					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV37Destinatario, "")), 16, Gx_line+119, 336, Gx_line+136, 0+256, 0, 0, 0) ;
 					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV39CMFilCid, "@!")), 160, Gx_line+170, 360, Gx_line+187, 0+256, 0, 0, 0) ;
 					Gx_OldLine = Gx_line;
