@@ -273,10 +273,10 @@ namespace GeneXus.Programs {
 				A5780CCBcoMesFe = P016F4_A5780CCBcoMesFe[0];
 				A5781CCBcoTSTPr = P016F4_A5781CCBcoTSTPr[0];
 				// Refuses the close only when closing is requested ("S") and the stored statement
-				// date is earlier than the month's last day. A run without "S" totals the
-				// movements even when the statement is behind.
+				// date is later than the month's last day. A run without "S" totals the
+				// movements even when the statement is ahead.
 				AV26CCBcoCod = A340CCBcoCod;
-				if ( ( A334CCBcoDtaCo < AV16DatFin ) && ( StringUtil.StrCmp(AV35Fechar_Mes, "S") == 0 ) )
+				if ( ( A334CCBcoDtaCo > AV16DatFin ) && ( StringUtil.StrCmp(AV35Fechar_Mes, "S") == 0 ) )
 				{
 					S111 ();
 					if ( returnInSub )
@@ -444,6 +444,9 @@ namespace GeneXus.Programs {
 					{
 						// A new type row is started with this movement's value as its total.
 						A5775CCTMMVlr = A376CCMovVlr;
+						A5776CCAnoAno = AV27CCAnoAno;
+						A5777CCMesMes = AV28CCMesMes;
+						A5778CCTMMCod = A369CCTmvCod;
 						/*
 							INSERT RECORD ON TABLE CCTMM
 
@@ -494,9 +497,9 @@ namespace GeneXus.Programs {
 				break;
 			}
 			pr_default.close(2);
-			// When the month's status was "F", its closing balance is carried into the next
-			// month's opening balance.
-			if ( StringUtil.StrCmp(AV29CCMesSts, "F") == 0 )
+			// When closing is requested ("S"), the month's closing balance is carried into the
+			// next month's opening balance.
+			if ( StringUtil.StrCmp(AV35Fechar_Mes, "S") == 0 )
 			{
 				context.Gx_ope = "Fetch";
 				context.Gx_etb = "CCMes";
@@ -557,6 +560,8 @@ namespace GeneXus.Programs {
 				if ( AV58GXLvl104 == 0 )
 				{
 					A5760CCMesExtIn = AV36CCMesExtIni;
+					A5776CCAnoAno = AV27CCAnoAno;
+					A5777CCMesMes = AV28CCMesMes;
 					/*
 						INSERT RECORD ON TABLE CCMes
 
