@@ -200,7 +200,7 @@ namespace GeneXus.Programs
 					// written back below.
 					if ( ( AV17CCBcoMesFec != 0 ) && ( AV16CCBcoAnoFec != 0 ) )
 					{
-						AV26OK = "S";
+						AV26OK = ( ( ( AV17CCBcoMesFec == AV19MesAtu ) && ( AV16CCBcoAnoFec == AV18AnoAtu ) ) ? "N" : "S" );
 						while ( StringUtil.StrCmp(AV26OK, "S") == 0 )
 						{
 							// Advances one month before processing, so the stored month itself is
