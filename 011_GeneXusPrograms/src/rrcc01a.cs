@@ -361,7 +361,7 @@ using System;
 						}
 						else
 						{
-							AV30TotMov4 = (decimal)(AV30TotMov4-A6033CCMovVlrFi);
+							AV36TotMovD = (decimal)(AV36TotMovD-A6033CCMovVlrFi);
 						}
 					}
 					// The printed value carries a sign: credits positive, all other directions
