@@ -257,6 +257,7 @@ namespace GeneXus.Programs {
 				}
 				pr_default.close(0);
 				/* Using cursor P02B53 */
+				AV32ValorTotal = 0;
 				pr_default.execute(1, new Object[] {AV15Ec, AV16FilCod, AV19BcoCod});
 				// Each movement row for the company, branch and bank is printed as one 17-unit
 				// line.
@@ -316,10 +317,11 @@ namespace GeneXus.Programs {
 					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV27CCMovVlr, "ZZZ,ZZZ,ZZ9.99")), 522, Gx_line, 625, Gx_line + 17, 258, 0, 0, 0) ;
 					Gx_OldLine = Gx_line;
 					Gx_line = (int)(Gx_line+17);
+					AV32ValorTotal = (decimal)(AV32ValorTotal+AV27CCMovVlr);
 					pr_default.readNext(1);
 				}
 				pr_default.close(1);
-				AV27CCMovVlr = (decimal)(AV27CCMovVlr+AV27CCMovVlr);
+				AV27CCMovVlr = (decimal)(AV32ValorTotal);
 				AV32ValorTotal = AV27CCMovVlr;
 				// The total box needs 26 units; reserving them first keeps the box and its text on
 				// the same page.
