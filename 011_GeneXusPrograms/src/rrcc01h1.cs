@@ -277,10 +277,10 @@ namespace GeneXus.Programs
 							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A26CMFilCod), "ZZ9")), 11, Gx_line+2, 34, Gx_line+19, 258, 0, 0, 0) ;
 							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A340CCBcoCod), "ZZZ9")), 75, Gx_line+2, 105, Gx_line+19, 258, 0, 0, 0) ;
 							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A328CCBcoDes, "@!")), 167, Gx_line+2, 324, Gx_line+19, 256, 0, 0, 0) ;
-							// The printed column is the account's own value from the first cursor,
-							// but the total adds the movement saldo instead. The page total can
-							// therefore differ from the sum of the printed figures.
-							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A6421CCBcoVlrFi, "ZZZ,ZZZ,ZZ9.99")), 681, Gx_line+2, 784, Gx_line+19, 258, 0, 0, 0) ;
+							// The printed column is the movement saldo, the same figure that is
+							// filtered on and added to the total, so the page total matches the
+							// sum of the printed figures.
+							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV26CCMovSal, "ZZZ,ZZZ,ZZ9.99")), 681, Gx_line+2, 784, Gx_line+19, 258, 0, 0, 0) ;
 							Gx_OldLine = Gx_line;
 							Gx_line = (int)(Gx_line+19) ;
 							AV30CCBcoSalAtuCC = (decimal)(AV30CCBcoSalAtuCC+AV26CCMovSal) ;
