@@ -244,6 +244,7 @@ namespace GeneXus.Programs
          this.AV129RecTrsBan = aP28_RecTrsBan;
          this.AV139ImpVdaPix = aP29_ImpVdaPix;
          this.AV143ImpBol = aP30_ImpBol;
+         string aP31_ImpProdTot = "";
          this.AV147ImpProdTot = aP31_ImpProdTot;
          initialize();
          executePrivate();
@@ -355,46 +356,46 @@ namespace GeneXus.Programs
          // initialization already sees it.
          objrrcx01a.context.SetSubmitInitialConfig(context);
          objrrcx01a.initialize();
+         // The ref arguments are filled from objrrcx01a's fields before the run is queued. Nothing
+         // the queued run computes ever reaches the caller, who gets back the values that were
+         // passed in.
+         aP0_Ec=objrrcx01a.AV15Ec;
+         aP1_FilCod=objrrcx01a.AV16FilCod;
+         aP2_CxCxaDat=objrrcx01a.AV17CxCxaDat;
+         aP3_CXCxaCheOu=objrrcx01a.AV38CXCxaCheOu;
+         aP4_ImpCarCre=objrrcx01a.AV41ImpCarCre;
+         aP5_ImpChqPre=objrrcx01a.AV42ImpChqPre;
+         aP6_ImpCreCli=objrrcx01a.AV43ImpCreCli;
+         aP7_ImpEntSai=objrrcx01a.AV44ImpEntSai;
+         aP8_ImpEstPar=objrrcx01a.AV45ImpEstPar;
+         aP9_ImpRecPar=objrrcx01a.AV46ImpRecPar;
+         aP10_ImpResFin=objrrcx01a.AV47ImpResFin;
+         aP11_ImpVdaCan=objrrcx01a.AV48ImpVdaCan;
+         aP12_ImpVdaCon=objrrcx01a.AV49ImpVdaCon;
+         aP13_ImpVdaCre=objrrcx01a.AV50ImpVdaCre;
+         aP14_ImpVdaVis=objrrcx01a.AV51ImpVdaVis;
+         aP15_ImpTrc=objrrcx01a.AV53ImpTrc;
+         aP16_ImpPag=objrrcx01a.AV73ImpPag;
+         aP17_ImpFun=objrrcx01a.AV72ImpFun;
+         aP18_ImpPro=objrrcx01a.AV78ImpPro;
+         aP19_ImpEntTrs=objrrcx01a.AV83ImpEntTrs;
+         aP20_ImpRecRes=objrrcx01a.AV84ImpRecRes;
+         aP21_ImpDsp=objrrcx01a.AV111ImpDsp;
+         aP22_ImpResCar=objrrcx01a.AV112ImpResCar;
+         aP23_ImpEntSaiPro=objrrcx01a.AV125ImpEntSaiPro;
+         aP24_ImpRecCar=objrrcx01a.AV126ImpRecCar;
+         aP25_CMUsuNom=objrrcx01a.AV80CMUsuNom;
+         aP26_V1=objrrcx01a.AV18V1;
+         aP27_UsuNom=objrrcx01a.AV19UsuNom;
+         aP28_RecTrsBan=objrrcx01a.AV129RecTrsBan;
+         aP29_ImpVdaPix=objrrcx01a.AV139ImpVdaPix;
+         aP30_ImpBol=objrrcx01a.AV143ImpBol;
+         aP31_ImpProdTot=objrrcx01a.AV147ImpProdTot;
          // The work item runs executePrivate on objrrcx01a, not on this instance, and this method
          // returns without waiting for it to finish. The culture-propagating wrapper makes the
          // worker thread run under the caller's culture, which governs how dates and amounts are
          // formatted.
          System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objrrcx01a);
-         // The ref arguments are filled from this instance's fields, not from objrrcx01a. Nothing
-         // the queued run computes ever reaches the caller, who gets back only the values this
-         // instance already held when the call was made.
-         aP0_Ec=this.AV15Ec;
-         aP1_FilCod=this.AV16FilCod;
-         aP2_CxCxaDat=this.AV17CxCxaDat;
-         aP3_CXCxaCheOu=this.AV38CXCxaCheOu;
-         aP4_ImpCarCre=this.AV41ImpCarCre;
-         aP5_ImpChqPre=this.AV42ImpChqPre;
-         aP6_ImpCreCli=this.AV43ImpCreCli;
-         aP7_ImpEntSai=this.AV44ImpEntSai;
-         aP8_ImpEstPar=this.AV45ImpEstPar;
-         aP9_ImpRecPar=this.AV46ImpRecPar;
-         aP10_ImpResFin=this.AV47ImpResFin;
-         aP11_ImpVdaCan=this.AV48ImpVdaCan;
-         aP12_ImpVdaCon=this.AV49ImpVdaCon;
-         aP13_ImpVdaCre=this.AV50ImpVdaCre;
-         aP14_ImpVdaVis=this.AV51ImpVdaVis;
-         aP15_ImpTrc=this.AV53ImpTrc;
-         aP16_ImpPag=this.AV73ImpPag;
-         aP17_ImpFun=this.AV72ImpFun;
-         aP18_ImpPro=this.AV78ImpPro;
-         aP19_ImpEntTrs=this.AV83ImpEntTrs;
-         aP20_ImpRecRes=this.AV84ImpRecRes;
-         aP21_ImpDsp=this.AV111ImpDsp;
-         aP22_ImpResCar=this.AV112ImpResCar;
-         aP23_ImpEntSaiPro=this.AV125ImpEntSaiPro;
-         aP24_ImpRecCar=this.AV126ImpRecCar;
-         aP25_CMUsuNom=this.AV80CMUsuNom;
-         aP26_V1=this.AV18V1;
-         aP27_UsuNom=this.AV19UsuNom;
-         aP28_RecTrsBan=this.AV129RecTrsBan;
-         aP29_ImpVdaPix=this.AV139ImpVdaPix;
-         aP30_ImpBol=this.AV143ImpBol;
-         aP31_ImpProdTot=this.AV147ImpProdTot;
       }
 
       /// <summary>
