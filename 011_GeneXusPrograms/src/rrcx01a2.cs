@@ -1214,8 +1214,8 @@ namespace GeneXus.Programs {
 					AV24TotAEnv[(int)((long)(AV18Idx)-1)] = (A4451CxCxaTotRP-A4454CxCxaTotEs-A4447CxCxaVlrDs+A4482CXCxaVlChq);
 					AV28DifEnvDin[(int)((long)(AV18Idx)-1)] = (A4445CxCxaDepDi-AV24TotAEnv[(int)((long)(AV18Idx)-1)]);
 				}
-				// Card takings are credit plus debit plus the third card component, and the same
-				// three-part sum is subtracted from the closing total at line 1139.
+				// Card takings are credit plus debit plus the third card component. The closing
+				// total difference below uses the credit and debit as adjusted by S155.
 				AV26EntCar[(int)((long)(AV18Idx)-1)] = (A4470CxCxaTotCC+A4475CXCxaTotCD+A4473CxCxaTotRe);
 				AV22EntChq[(int)((long)(AV18Idx)-1)] = A4482CXCxaVlChq;
 				AV23VlrDsp[(int)((long)(AV18Idx)-1)] = A4447CxCxaVlrDs;
@@ -1234,7 +1234,7 @@ namespace GeneXus.Programs {
 					returnInSub = true;
 					return;
 				}
-				AV47DifTotFin[(int)((long)(AV18Idx)-1)] = (A8713CxCxaTotFi-(A4470CxCxaTotCC+A4475CXCxaTotCD+A4473CxCxaTotRe));
+				AV47DifTotFin[(int)((long)(AV18Idx)-1)] = (A8713CxCxaTotFi-(AV50CxCxaTotCCr+AV51CXCxaTotCDe+A4473CxCxaTotRe));
 				AV48RecConv[(int)((long)(AV18Idx)-1)] = A4472CxCxaVlr_R;
 				AV27EntBol[(int)((long)(AV18Idx)-1)] = A4480CXCxaRecBo;
 				// The first notes field is cut into 11-character slices, each trimmed: characters
@@ -1890,7 +1890,7 @@ namespace GeneXus.Programs {
 						((short[]) buf[1])[0] = rslt.getShort(2);
 						((short[]) buf[2])[0] = rslt.getShort(3);
 						return;
-					// The three notes fields are read with length 1. The slicing in S141 relies on
+					// The three notes fields are read with length 60. The slicing in S141 relies on
 					// whatever length this call actually returns.
 					case 2 :
 						((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
@@ -1907,9 +1907,9 @@ namespace GeneXus.Programs {
 						((decimal[]) buf[11])[0] = rslt.getDecimal(12);
 						((decimal[]) buf[12])[0] = rslt.getDecimal(13);
 						((decimal[]) buf[13])[0] = rslt.getDecimal(14);
-						((string[]) buf[14])[0] = rslt.getString(15, 1);
-						((string[]) buf[15])[0] = rslt.getString(16, 1);
-						((string[]) buf[16])[0] = rslt.getString(17, 1);
+						((string[]) buf[14])[0] = rslt.getString(15, 60);
+						((string[]) buf[15])[0] = rslt.getString(16, 60);
+						((string[]) buf[16])[0] = rslt.getString(17, 60);
 						((string[]) buf[17])[0] = rslt.getString(18, 1);
 						((decimal[]) buf[18])[0] = rslt.getDecimal(19);
 						((short[]) buf[19])[0] = rslt.getShort(20);
