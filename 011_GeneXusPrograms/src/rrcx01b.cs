@@ -578,7 +578,7 @@ namespace GeneXus.Programs {
 				// deduction. For example, 100.00 + 5.00 - 2.00 = 103.00. The total and the printed
 				// row both use this derived value.
 				A2981CRMov3VCC = (decimal)(A2842CRMov3VlrO+A3106CRMov3VAC-A3107CRMov3VDC);
-				if ( StringUtil.StrCmp(AV23PriCab, "N") == 0 )
+				if ( StringUtil.StrCmp(AV23PriCab, "N") == 0 && StringUtil.StrCmp(AV46ImpRecPar, "S") == 0 )
 				{
 					AV23PriCab = "S";
 					H28D0( false, 34) ;
@@ -608,17 +608,20 @@ namespace GeneXus.Programs {
 					returnInSub = true;
 					if (true) return;
 				}
-				H28D0( false, 17) ;
-				getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A2877CRMov3Par), "Z9")), 32, Gx_line, 48, Gx_line+17, 2+256, 0, 0, 0) ;
-				getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A25CMEmpCod), "ZZ9")), 80, Gx_line, 104, Gx_line+17, 2+256, 0, 0, 0) ;
-				getPrinter().GxDrawText(context.localUtil.Format( A2802CRMovDta, "99/99/99"), 112, Gx_line, 176, Gx_line+17, 2+256, 0, 0, 0) ;
-				getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A2803CRMovSeq), "999999")), 192, Gx_line, 240, Gx_line+17, 2+256, 0, 0, 0) ;
-				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A1420CRMov2DesC, "@!")), 256, Gx_line, 536, Gx_line+17, 0+256, 0, 0, 0) ;
-				// The card description printed here is whatever AV63CRCCrDes holds after S135.
-				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV63CRCCrDes, "")), 544, Gx_line, 784, Gx_line+17, 0+256, 0, 0, 0) ;
-				getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2981CRMov3VCC, "ZZZ,ZZZ,ZZ9.99")), 784, Gx_line, 896, Gx_line+17, 2+256, 0, 0, 0) ;
-				Gx_OldLine = Gx_line;
-				Gx_line = (int)(Gx_line+17);
+				if ( StringUtil.StrCmp(AV46ImpRecPar, "S") == 0 )
+				{
+					H28D0( false, 17) ;
+					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A2877CRMov3Par), "Z9")), 32, Gx_line, 48, Gx_line+17, 2+256, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A25CMEmpCod), "ZZ9")), 80, Gx_line, 104, Gx_line+17, 2+256, 0, 0, 0) ;
+					getPrinter().GxDrawText(context.localUtil.Format( A2802CRMovDta, "99/99/99"), 112, Gx_line, 176, Gx_line+17, 2+256, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A2803CRMovSeq), "999999")), 192, Gx_line, 240, Gx_line+17, 2+256, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A1420CRMov2DesC, "@!")), 256, Gx_line, 536, Gx_line+17, 0+256, 0, 0, 0) ;
+					// The card description printed here is whatever AV63CRCCrDes holds after S135.
+					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV63CRCCrDes, "")), 544, Gx_line, 784, Gx_line+17, 0+256, 0, 0, 0) ;
+					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2981CRMov3VCC, "ZZZ,ZZZ,ZZ9.99")), 784, Gx_line, 896, Gx_line+17, 2+256, 0, 0, 0) ;
+					Gx_OldLine = Gx_line;
+					Gx_line = (int)(Gx_line+17);
+				}
 				pr_default.readNext(2);
 			}
 			pr_default.close(2);
