@@ -260,6 +260,7 @@ namespace GeneXus.Programs
 				A3620CRCre2CreD = P028E11_A3620CRCre2CreD[0] ;
 				A3628CRCre2Cxa = P028E11_A3628CRCre2Cxa[0] ;
 				A502CRCliDes = P028E11_A502CRCliDes[0] ;
+				AV59CRCre2Cxa = (((StringUtil.StrCmp(A3620CRCre2CreD, "C") == 0) && (StringUtil.StrCmp(A3628CRCre2Cxa, "S") == 0)) ? "S" : "N") ;
 				if ( StringUtil.StrCmp(AV43ImpCreCli, "S") == 0 )
 				{
 					if ( StringUtil.StrCmp(AV23PriCab, "N") == 0 )
