@@ -100,6 +100,7 @@ namespace GeneXus.Programs {
                                 ref string aP15_ImpTrc ,
                                 ref short aP16_V1 )
       {
+         string aP17_UsuNom = this.AV19UsuNom;
          this.AV15Ec = aP0_Ec;
          this.AV16FilCod = aP1_FilCod;
          this.AV17CxCxaDat = aP2_CxCxaDat;
