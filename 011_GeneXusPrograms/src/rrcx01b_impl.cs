@@ -348,7 +348,7 @@ public partial class rrcx01b : GXWinProcedure
 	{
 		/* 'CARTAO CREDITO' Routine */
 		AV23PriCab = "N";
-		AV24TotVista = 0;
+		AV37TotCCr = 0;
 		/* Using cursor P028D9 */
 		pr_default.execute(7, new Object[] {AV15Ec, AV16FilCod, AV17CxCxaDat, AV18V1, AV39CheOutIni, AV40CheOutFin});
 		while ( (pr_default.getStatus(7) != 101) )
@@ -431,9 +431,8 @@ public partial class rrcx01b : GXWinProcedure
 			pr_default.readNext(7);
 		}
 		pr_default.close(7);
-		if ( AV37TotCCr != Convert.ToDecimal( 0 ) )
+		if ( ( AV37TotCCr != Convert.ToDecimal( 0 )) && ( GeneXus.Utils.StringUtil.StrCmp(AV41ImpCarCre, "S") == 0 ) )
 		{
-			AV41ImpCarCre = "S";
 			H28D0( false, 34) ;
 			getPrinter().GxDrawText(" TOTAL CARTAO CREDITO", 608, Gx_line, 776, Gx_line+17, 0+256, 0, 0, 0) ;
 			getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV37TotCCr, "ZZZ,ZZZ,ZZ9.99")), 784, Gx_line, 896, Gx_line+17, 0+256+256, 0, 0, 0) ;
