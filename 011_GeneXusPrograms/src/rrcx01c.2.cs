@@ -376,12 +376,10 @@ namespace GeneXus.Programs {
             pr_default.readNext(5);
          }
          pr_default.close(5);
-         // This test uses the receipts totals, not AV90CXCxCVlr. The printed figure, however, is
-         // AV90CXCxCVlr, the sum of the card instalments above.
-         if ( ( ( AV25TotReceb != Convert.ToDecimal(0) ) || ( AV68CxCxaTotRecCCr != Convert.ToDecimal(0) ) ) && ( StringUtil.StrCmp(AV46ImpRecPar, "S") == 0 ) )
+         // This test uses AV90CXCxCVlr, the sum of the card instalments above, which is also the
+         // printed figure, and prints only when printing is enabled.
+         if ( ( AV90CXCxCVlr != Convert.ToDecimal(0) ) && ( StringUtil.StrCmp(AV46ImpRecPar, "S") == 0 ) )
          {
-            // This adds AV68CxCxaTotRecCCr onto AV25TotReceb again each time this block runs.
-            AV25TotReceb = (decimal)(AV25TotReceb+AV68CxCxaTotRecCCr) ;
             H28F0( false, 34) ;
             getPrinter().GxDrawText(" TOTAL RECEBIMENTOS", 0, Gx_line+17, 152, Gx_line+34, 256, 0, 0, 0) ;
             getPrinter().GxDrawText("---------------", 192, Gx_line, 312, Gx_line+17, 256, 0, 0, 0) ;
