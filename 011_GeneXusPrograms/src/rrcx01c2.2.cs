@@ -162,6 +162,7 @@ namespace GeneXus.Programs {
                {
                   // AV41ImpCarCre decides only whether the header and lines are printed. The
                   // amount is added to AV37TotCCr further down whatever this flag holds.
+                  AV84CRMov2VlrVdaLiq = A2992CRMov2VSE;
                   if ( ( StringUtil.StrCmp(AV41ImpCarCre, "S") == 0 ) )
                   {
                      if ( ( StringUtil.StrCmp(AV23PriCab, "N") == 0 ) )
@@ -316,6 +317,7 @@ namespace GeneXus.Programs {
       {
          AV23PriCab = "N";
          AV25TotReceb = 0;
+         AV68CxCxaTotRecCCr = 0;
          /* Using cursor P02ES8 */
          pr_default.execute(6, new Object[] {AV15Ec, AV16FilCod, AV17CxCxaDat, AV38CXCxaCheOu});
          while ( (pr_default.getStatus(6) != 101) )
