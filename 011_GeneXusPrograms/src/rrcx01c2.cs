@@ -285,30 +285,6 @@ namespace GeneXus.Programs
 			 // The copy runs on a pool thread with the caller's culture. executePrivateCatch logs
 			 // any exception and then rethrows it.
 			 System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objrrcx01c2);
-			 aP0_Ec=this.AV15Ec;
-			 aP1_FilCod=this.AV16FilCod;
-			 aP2_CxCxaDat=this.AV17CxCxaDat;
-			 aP3_CXCxaCheOu=this.AV38CXCxaCheOu;
-			 aP4_ImpCarCre=this.AV41ImpCarCre;
-			 aP5_ImpChqPre=this.AV42ImpChqPre;
-			 aP6_ImpCreCli=this.AV43ImpCreCli;
-			 aP7_ImpEntSai=this.AV44ImpEntSai;
-			 aP8_ImpEstPar=this.AV45ImpEstPar;
-			 aP9_ImpRecPar=this.AV46ImpRecPar;
-			 aP10_ImpResFin=this.AV47ImpResFin;
-			 aP11_ImpVdaCan=this.AV48ImpVdaCan;
-			 aP12_ImpVdaCon=this.AV49ImpVdaCon;
-			 aP13_ImpVdaCre=this.AV50ImpVdaCre;
-			 aP14_ImpVdaVis=this.AV51ImpVdaVis;
-			 aP15_ImpTrc=this.AV53ImpTrc;
-			 aP16_ImpPro=this.AV70ImpPro;
-			 aP17_ImpDsp=this.AV76ImpDsp;
-			 aP18_ImpRecRes=this.AV83ImpRecRes;
-			 aP19_ImpPag=this.AV85ImpPag;
-			 aP20_TipImp=this.AV89TipImp;
-			 aP21_V1=this.AV18V1;
-			 aP22_UsuNom=this.AV19UsuNom;
-			 aP23_Gx_out=this.Gx_out;
 		}
 
 		private void executePrivateCatch( Object stateInfo )
