@@ -927,12 +927,13 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Customer receipt movements. Rows flagged Est = "S" or with Sit 3 are skipped, and only
-      /// rows with CCrC 0 are printed and summed into AV25TotReceb. The header flag is not reset
-      /// here, so a header is printed only if the previous section left it at "N".
+      /// rows with CCrC 0 are printed and summed into AV25TotReceb. The header flag is reset
+      /// here, so the section prints its own header before its first row.
       /// </summary>
       protected void S111( )
       {
          /* 'MOVIMENTO CAIXA' Routine */
+         AV23PriCab = "N" ;
          /* Using cursor P02F94 */
          pr_default.execute(2, new Object[] {AV15Ec, AV17CxCxaDat, AV16FilCod});
          while ( (pr_default.getStatus(2) != 101) )
@@ -1980,7 +1981,7 @@ namespace GeneXus.Programs
             AV28TotEntrada = (decimal)(A4451CxCxaTotRP+A4450CxCxaTotVi+A4441CxCxaTrcIn+A4444CxCxaEntOu+A4472CxCxaVlr_R+A4481CXCxaVlrCC) ;
             // Outflow total printed as TOTAL SAIDA. It uses the same fields as the minus-signed
             // rows of the summary block.
-            AV29TotSaidas = (decimal)(A4454CxCxaTotEs+A4442CxCxaTrcFi+A4443CxCxaSaiOu+A4466CxCxaSaiCr+A4445CxCxaDepDi+A4446CxCxaDepPr+A4447CxCxaVlrDs) ;
+            AV29TotSaidas = (decimal)(A4454CxCxaTotEs+A4442CxCxaTrcFi+A4443CxCxaSaiOu+A4466CxCxaSaiCr+A4445CxCxaDepDi+A4446CxCxaDepPr+A4486CXCxaTotCP+A4447CxCxaVlrDs) ;
             // Final total is outflows minus inflows plus AV52TotTrc. Example: saídas 1000,
             // entradas 950, TotTrc 0 gives 50.
             AV30TotFinal = (decimal)(AV29TotSaidas-AV28TotEntrada+AV52TotTrc) ;
