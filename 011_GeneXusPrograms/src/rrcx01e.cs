@@ -499,9 +499,8 @@ namespace GeneXus.Programs
 				AV67CRMov3CCrCod = A2861CRMov3CCrC;
 				H28H0( false, 17) ;
 				getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0 , 255, 255, 255);
-				// AV56crmov2desclifor is not set in this loop, so each card line shows whatever
-				// name S111 last stored, or the initial value when S111 found no printable row.
-				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV56crmov2desclifor, "@!")), 11, Gx_line, 90, Gx_line+16, 0+256, 0, 0, 0);
+				// Each card line shows the card code read for that row.
+				getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV67CRMov3CCrCod), "ZZZZZZZZ9")), 11, Gx_line, 90, Gx_line+16, 0+256, 0, 0, 0);
 				getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0 , 255, 255, 255);
 				getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2981CRMov3VCC, "ZZZ,ZZZ,ZZ9.99")), 180, Gx_line, 269, Gx_line+16, 0+258, 0, 0, 0);
 				getPrinter().GxAttris("Courier New", 9, true, false, false, false, 0, 0, 0, 0, 0 , 255, 255, 255);
