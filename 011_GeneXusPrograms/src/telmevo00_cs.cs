@@ -95,7 +95,7 @@ namespace GeneXus.Programs {
          }
          else if ( bttBt_cad9.isEventSource(eventSource) )
          {
-            this.E42V042 ();
+            this.E22V042 ();
          }
          else if ( bttBt_cad10.isEventSource(eventSource) )
          {
