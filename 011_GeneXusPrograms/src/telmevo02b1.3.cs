@@ -108,10 +108,10 @@ namespace GeneXus.Programs {
                      }
                      edtavEc.setValue( AV15Ec );
                      // Only user functions "S" and "G" grant the override. Any other value shows
-                     // message 6 and leaves AV42OK untouched, so deletion proceeds only if AV42OK
-                     // already held "S".
+                     // message 6 and sets AV42OK to "N", so deletion does not proceed.
                      if ( ( StringUtil.StrCmp(AV44CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV44CMUsuFun, "G") != 0 ) )
                      {
+                        AV42OK = "N";
                         args = new Object[] {(short)(6),"","","","","","",AV127Pgmname} ;
                         ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle ,base.context }, "execute", args);
                         if ( ( args != null ) && ( args.Length == 8 ) )
