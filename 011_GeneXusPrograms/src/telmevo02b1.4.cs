@@ -33,6 +33,8 @@ namespace GeneXus.Programs
 			AV95Total_CRMov3VlrDspBco = 0 ;
 			AV94Total_CRMov3VAC = 0 ;
 			AV97Total_CRMov3VDC = 0 ;
+			AV119Tot_CCMovVlr = 0 ;
+			AV120tOT_CRMov3VlrOrg = 0 ;
 			// A zero movement-type parameter means the screen is not configured; the
 			// reconciliation is skipped and only a warning is shown.
 			if ( (0==AV70CCMovTMMCod) )
@@ -58,10 +60,6 @@ namespace GeneXus.Programs
 					AV67CRMov3VlrOrg = 0 ;
 					AV75QtdCRMov3Dia = 0 ;
 					AV72Diferenca = 0 ;
-					// These two accumulators are reset on every row, so the banner shows only the
-					// last matching row's bank value and principal, not the sum over all rows.
-					AV119Tot_CCMovVlr = 0 ;
-					AV120tOT_CRMov3VlrOrg = 0 ;
 					// Only rows whose movement type equals the configured parameter are looked up
 					// and totalled; other rows are written back unchanged.
 					if ( AV70CCMovTMMCod == A6175CCMovTMMCo )
