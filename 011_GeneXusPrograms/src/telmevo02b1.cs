@@ -631,7 +631,7 @@ namespace GeneXus.Programs {
 				                                     A340CCBcoCod ,
 				                                     A372CCMovDtaPg ,
 				                                     AV22DatFim } ,
-				                                     new int[]{ 4, 4, 10, 7, 2, 2, 2, 8, 2, 2, 2, 8, 8 }
+				                                     new int[]{ 4, 4, 10, 2, 2, 2, 8, 2, 2, 2, 8, 8 }
 				                                     });
 				// The lower date bound is AV103DatIniAux, not AV21DatIni. Whatever sets
 				// AV103DatIniAux must run before this load, or the query uses a stale or default
