@@ -604,11 +604,11 @@ namespace GeneXus.Programs {
 			}
 			else if ( GXCursor("AV34DatFim") )
 			{
-				// The end date is snapped to its month end before the month shift. This keeps the
-				// result on a month end.
+				// The end date is snapped to its month end before and after the month shift. This
+				// keeps the result on a month end.
 				AV34DatFim = GeneXus.Utils.DateTimeUtil.DateEndOfMonth( AV34DatFim) ;
 				edtavDatfim.setValue( AV34DatFim);
-				AV34DatFim = GeneXus.Utils.DateTimeUtil.AddMth( AV34DatFim, -1) ;
+				AV34DatFim = GeneXus.Utils.DateTimeUtil.DateEndOfMonth( GeneXus.Utils.DateTimeUtil.AddMth( AV34DatFim, -1)) ;
 				edtavDatfim.setValue( AV34DatFim);
 				// If moving the end date back passes the start date, the start date is reset to
 				// the first day of the end date's month, so start ≤ end holds.
