@@ -202,6 +202,7 @@ namespace GeneXus.Programs
                   // A non-blank origin means the movement was not entered directly in the current
                   // account. Its deletion needs a supervisor: wcm0a returns the function code, and
                   // only "S" or "G" lets the deletion go ahead.
+                  AV41OK = "" ;
                   if ( ! String.IsNullOrEmpty(StringUtil.RTrim( A385CCMovOrg)) )
                   {
                      args = new Object[] {(short)98,"Esse Movimento Necessita","Da Senha do Supervisor","Porque Não Foi Lançado Diretamente ","No Conta Corrente","Verifique a Legenda Abaixo !!!","",AV80Pgmname} ;
@@ -223,7 +224,7 @@ namespace GeneXus.Programs
                      }
                      edtavEc.setValue( AV15Ec );
                      // Any other function code, including an empty one, shows message 6 and leaves
-                     // AV41OK as it was.
+                     // AV41OK empty.
                      if ( ( StringUtil.StrCmp(AV44CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV44CMUsuFun, "G") != 0 ) )
                      {
                         args = new Object[] {(short)6,"","","","","","",AV80Pgmname} ;
