@@ -667,16 +667,17 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Runs only the steps below on a second call; the flag is set the first time and never
+      /// Runs the steps below only on the first call; the flag is set then and never
       /// cleared here. Threads are stopped before cursors close so no background load reads from a
       /// closed cursor. The framework and base cleanup follow.
       /// </summary>
       public override void cleanup( )
       {
-         if ( ! exitExecuted )
+         if ( exitExecuted )
          {
-            exitExecuted = true;
+            return;
          }
+         exitExecuted = true;
          stopThreads();
          CloseOpenCursors();
          com.genexus.Application.cleanup(context, this, remoteHandle);
