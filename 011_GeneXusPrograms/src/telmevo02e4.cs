@@ -1094,24 +1094,23 @@ namespace GeneXus.Programs {
                   }
                   AV31Linha = (long)(AV31Linha+1);
                }
-               else
-               {
-                  // The "none selected" notice is shown for every unticked row, not once, and it
-                  // cancels showing the sheet. So the workbook is displayed only when every row is
-                  // ticked.
-                  args = new Object[]{"NENHUM EXTRADO SELECIONADO", "SELECIONE AO MENOS 1 PARA PROCEGUIR !", "", "", "", AV50Pgmname} ;
-                  ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context,remoteHandle, base.context}, "execute", args);
-                  if ( args != null && args.Length == 6 )
-                  {
-                     AV50Pgmname = (string)args[5];
-                  }
-                  AV33GerarExcel = "N";
-               }
                variablesToSubfile35();
                subSf1.refreshLineValueFEL(subwcc02e4__sf1);
             }
             eventLevelContext();
-            // The workbook is shown and unbound only when no row was unticked. Otherwise it is
+            // The "none selected" notice is shown once, only when no row was ticked, and it
+            // cancels showing the sheet.
+            if ( AV31Linha == 2 )
+            {
+               args = new Object[]{"NENHUM EXTRADO SELECIONADO", "SELECIONE AO MENOS 1 PARA PROCEGUIR !", "", "", "", AV50Pgmname} ;
+               ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context,remoteHandle, base.context}, "execute", args);
+               if ( args != null && args.Length == 6 )
+               {
+                  AV50Pgmname = (string)args[5];
+               }
+               AV33GerarExcel = "N";
+            }
+            // The workbook is shown and unbound only when at least one row was ticked. Otherwise it is
             // closed without being shown, and the flag is set back to "S" for the next export.
             if ( StringUtil.StrCmp(AV33GerarExcel, "N") != 0 )
             {
