@@ -734,8 +734,9 @@ namespace GeneXus.Programs {
                   AV32PExcell.get_Cells((int)(AV31Linha), 4, 1, 1).Text = StringUtil.Str( AV44CCMovsal, 12, 2);
                   // The row counter moves only for ticked rows, so the written rows have no gaps.
                   AV31Linha = (long)(AV31Linha+1);
+                  AV24OK = "S";
                }
-               else
+               else if ( ! element.hasMoreElements() && ( StringUtil.StrCmp(AV24OK, "S") != 0 ) )
                {
                   args = new Object[] {"NENHUM EXTRADO SELECIONADO", "SELECIONE AO MENOS 1 PARA PROCEGUIR !", "", "", "", AV50Pgmname} ;
                   ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context,remoteHandle,base.context}, "execute", args);
