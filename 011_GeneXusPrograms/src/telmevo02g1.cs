@@ -832,6 +832,7 @@ namespace GeneXus.Programs
 							// shows message 11.
 							if ( ( StringUtil.StrCmp(AV43CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV43CMUsuFun, "G") != 0 ) )
 							{
+								AV40OK = "N";
 								args = new Object[] {(short)(11), "", "", "", "", "", "", AV58Pgmname} ;
 								ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle, base.context}, "execute", args);
 								if ( ( args != null ) && ( args.Length == 8 ) )
