@@ -1113,6 +1113,7 @@ namespace GeneXus.Programs {
             }
             else
             {
+               AV38Ok = "N";
                // A movement that came from another module (origin not blank) needs a supervisor or
                // manager code, "S" or "G", before it can be deleted.
                if ( ! ( StringUtil.RTrim( A385CCMovOrg) == "" ) )
