@@ -192,7 +192,7 @@ namespace GeneXus.Programs {
             // becomes 31/03, then 28/02 or 29/02.
             AV18DatFim = DateTimeUtil.DateEndOfMonth( AV18DatFim);
             edtavDatfim.setValue( AV18DatFim);
-            AV18DatFim = DateTimeUtil.AddMth( AV18DatFim, -1);
+            AV18DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV18DatFim, -1));
             edtavDatfim.setValue( AV18DatFim);
             // Stepping the end date back can pass the start, so the start is moved to the first
             // day of the end date's month to keep start not after end.
@@ -231,7 +231,7 @@ namespace GeneXus.Programs {
          {
             AV18DatFim = DateTimeUtil.DateEndOfMonth( AV18DatFim);
             edtavDatfim.setValue( AV18DatFim);
-            AV18DatFim = DateTimeUtil.AddMth( AV18DatFim, 1);
+            AV18DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV18DatFim, 1));
             edtavDatfim.setValue( AV18DatFim);
             if ( AV18DatFim < AV17DatIni )
             {
