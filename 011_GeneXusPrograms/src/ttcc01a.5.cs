@@ -505,8 +505,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( ( T00099_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00099_A26CMFilCod[0] == A26CMFilCod ) ) )
+				if ( (pr_default.getStatus(7) != 101) && ( ( T00099_A25CMEmpCod[0] != A25CMEmpCod ) || ( T00099_A26CMFilCod[0] != A26CMFilCod ) ) )
 				{
+					A25CMEmpCod = T00099_A25CMEmpCod[0];
+					A26CMFilCod = T00099_A26CMFilCod[0];
 					RcdFound9 = 1;
 				}
 			}
@@ -524,8 +526,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( ( T000910_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000910_A26CMFilCod[0] == A26CMFilCod ) ) )
+				if ( (pr_default.getStatus(8) != 101) && ( ( T000910_A25CMEmpCod[0] != A25CMEmpCod ) || ( T000910_A26CMFilCod[0] != A26CMFilCod ) ) )
 				{
+					A25CMEmpCod = T000910_A25CMEmpCod[0];
+					A26CMFilCod = T000910_A26CMFilCod[0];
 					RcdFound9 = 1;
 				}
 			}
