@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
                            // then written back to both O336CCBcoPrxSe and X336CCBcoPrxSe, so the
                            // next validation of this row measures its allowed forward step from
                            // the value just saved.
-                           Y336CCBcoPrxSe = X336CCBcoPrxSe;
+                           Y336CCBcoPrxSe = A336CCBcoPrxSe;
                            Update0910( ) ;
                            O336CCBcoPrxSe = Y336CCBcoPrxSe;
                            X336CCBcoPrxSe = Y336CCBcoPrxSe;
