@@ -397,8 +397,11 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T000B7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000B7_A26CMFilCod[0] == A26CMFilCod ) && ( T000B7_A340CCBcoCod[0] == A340CCBcoCod ) )
+            if ( pr_default.getStatus(5) != 101 )
             {
+               A25CMEmpCod = T000B7_A25CMEmpCod[0] ;
+               A26CMFilCod = T000B7_A26CMFilCod[0] ;
+               A340CCBcoCod = T000B7_A340CCBcoCod[0] ;
                RcdFound10 = 1 ;
             }
          }
@@ -422,8 +425,11 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T000B8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000B8_A26CMFilCod[0] == A26CMFilCod ) && ( T000B8_A340CCBcoCod[0] == A340CCBcoCod ) )
+            if ( pr_default.getStatus(6) != 101 )
             {
+               A25CMEmpCod = T000B8_A25CMEmpCod[0] ;
+               A26CMFilCod = T000B8_A26CMFilCod[0] ;
+               A340CCBcoCod = T000B8_A340CCBcoCod[0] ;
                RcdFound10 = 1 ;
             }
          }
