@@ -2331,8 +2331,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T00H47_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00H47_A26CMFilCod[0] == A26CMFilCod ) && ( T00H47_A340CCBcoCod[0] == A340CCBcoCod ) )
+            if ( (pr_default.getStatus(5) != 101) )
             {
+               A25CMEmpCod = T00H47_A25CMEmpCod[0];
+               A26CMFilCod = T00H47_A26CMFilCod[0];
+               A340CCBcoCod = T00H47_A340CCBcoCod[0];
                RcdFound10 = 1;
             }
          }
@@ -2353,8 +2356,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00H48_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00H48_A26CMFilCod[0] == A26CMFilCod ) && ( T00H48_A340CCBcoCod[0] == A340CCBcoCod ) )
+            if ( (pr_default.getStatus(6) != 101) )
             {
+               A25CMEmpCod = T00H48_A25CMEmpCod[0];
+               A26CMFilCod = T00H48_A26CMFilCod[0];
+               A340CCBcoCod = T00H48_A340CCBcoCod[0];
                RcdFound10 = 1;
             }
          }
@@ -2977,6 +2983,9 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(16) != 101) )
          {
             RcdFound10 = 1;
+            A25CMEmpCod = T00H418_A25CMEmpCod[0];
+            A26CMFilCod = T00H418_A26CMFilCod[0];
+            A340CCBcoCod = T00H418_A340CCBcoCod[0];
          }
       }
 
@@ -2987,6 +2996,9 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(16) != 101) )
          {
             RcdFound10 = 1;
+            A25CMEmpCod = T00H418_A25CMEmpCod[0];
+            A26CMFilCod = T00H418_A26CMFilCod[0];
+            A340CCBcoCod = T00H418_A340CCBcoCod[0];
          }
       }
 
