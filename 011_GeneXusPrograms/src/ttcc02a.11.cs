@@ -179,6 +179,16 @@ namespace GeneXus.Programs {
          T000C12_A392CMFilBcoCo = new short[1] ;
          T000C12_A8554CMFilFilBc = new short[1] ;
          T000C12_A993CMFilCli = new short[1] ;
+         T000C13_A335CCBcoDtaTr = new DateTime[] {DateTime.MinValue} ;
+         T000C13_A329CCBcoEmpDt = new DateTime[] {DateTime.MinValue} ;
+         T000C13_A328CCBcoDes = new string[] {""} ;
+         T000C13_A334CCBcoDtaCo = new DateTime[] {DateTime.MinValue} ;
+         T000C13_A6421CCBcoVlrFi = new decimal[1] ;
+         T000C13_A336CCBcoPrxSe = new long[1] ;
+         T000C13_A7003CCBcoFlxCx = new string[] {""} ;
+         T000C13_A8547CCBcoUsuRe = new string[] {""} ;
+         T000C13_A5779CCBcoAnoFe = new short[1] ;
+         T000C13_A5780CCBcoMesFe = new short[1] ;
          // The widest buffer set. Besides the movement columns it carries the bank, movement-type,
          // group and subgroup values. Its column order inside the provider differs from the order
          // declared here; for example, A335CCBcoDtaTr follows A371CCMovDtaLa in the provider. Only
