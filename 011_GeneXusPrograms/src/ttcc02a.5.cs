@@ -479,12 +479,6 @@ namespace GeneXus.Programs {
          A5780CCBcoMesFe = Convert.ToInt16(GXt_int2);
          edtCCBcoCod.setValue((long)(A340CCBcoCod));
          A5789CCBcoSalFi = GXt_decimal1;
-         // The first bank validated becomes the parameter bank. From then on setNoAccept keeps the
-         // bank code locked.
-         if ( AV32CCBcoCod_PRM == 0 )
-         {
-            AV32CCBcoCod_PRM = A340CCBcoCod;
-         }
          pr_default.close(0);
       }
 
