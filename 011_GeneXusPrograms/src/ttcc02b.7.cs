@@ -124,8 +124,12 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(11);
 				}
-				if ( (pr_default.getStatus(11) != 101) && ( T000D13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000D13_A26CMFilCod[0] == A26CMFilCod ) && ( T000D13_A340CCBcoCod[0] == A340CCBcoCod ) && ( T000D13_A393CCMovSeqLc[0] == A393CCMovSeqLc ) )
+				if ( (pr_default.getStatus(11) != 101) )
 				{
+					A25CMEmpCod = T000D13_A25CMEmpCod[0];
+					A26CMFilCod = T000D13_A26CMFilCod[0];
+					A340CCBcoCod = T000D13_A340CCBcoCod[0];
+					A393CCMovSeqLc = T000D13_A393CCMovSeqLc[0];
 					RcdFound11 = 1;
 				}
 			}
@@ -144,8 +148,12 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(12);
 				}
-				if ( (pr_default.getStatus(12) != 101) && ( T000D14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000D14_A26CMFilCod[0] == A26CMFilCod ) && ( T000D14_A340CCBcoCod[0] == A340CCBcoCod ) && ( T000D14_A393CCMovSeqLc[0] == A393CCMovSeqLc ) )
+				if ( (pr_default.getStatus(12) != 101) )
 				{
+					A25CMEmpCod = T000D14_A25CMEmpCod[0];
+					A26CMFilCod = T000D14_A26CMFilCod[0];
+					A340CCBcoCod = T000D14_A340CCBcoCod[0];
+					A393CCMovSeqLc = T000D14_A393CCMovSeqLc[0];
 					RcdFound11 = 1;
 				}
 			}
