@@ -489,9 +489,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Skips cursor rows whose key equals the current one. RcdFound11 becomes 1 only if a row
-      /// remains that still has this same key, so a move onto a different key reports nothing
-      /// found.
+      /// Skips cursor rows whose key equals the current one. RcdFound11 becomes 1 if a row with a
+      /// different key remains, and that row's key becomes the current key.
       /// </summary>
       protected void move_next( )
       {
@@ -504,8 +503,12 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T00AK13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00AK13_A26CMFilCod[0] == A26CMFilCod ) && ( T00AK13_A340CCBcoCod[0] == A340CCBcoCod ) && ( T00AK13_A393CCMovSeqLc[0] == A393CCMovSeqLc ) )
+            if ( (pr_default.getStatus(11) != 101) )
             {
+               A25CMEmpCod = T00AK13_A25CMEmpCod[0];
+               A26CMFilCod = T00AK13_A26CMFilCod[0];
+               A340CCBcoCod = T00AK13_A340CCBcoCod[0];
+               A393CCMovSeqLc = T00AK13_A393CCMovSeqLc[0];
                RcdFound11 = 1;
             }
          }
@@ -523,8 +526,12 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(12);
             }
-            if ( (pr_default.getStatus(12) != 101) && ( T00AK14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00AK14_A26CMFilCod[0] == A26CMFilCod ) && ( T00AK14_A340CCBcoCod[0] == A340CCBcoCod ) && ( T00AK14_A393CCMovSeqLc[0] == A393CCMovSeqLc ) )
+            if ( (pr_default.getStatus(12) != 101) )
             {
+               A25CMEmpCod = T00AK14_A25CMEmpCod[0];
+               A26CMFilCod = T00AK14_A26CMFilCod[0];
+               A340CCBcoCod = T00AK14_A340CCBcoCod[0];
+               A393CCMovSeqLc = T00AK14_A393CCMovSeqLc[0];
                RcdFound11 = 1;
             }
          }
