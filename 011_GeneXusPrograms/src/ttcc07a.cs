@@ -1807,8 +1807,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T00CC9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CC9_A26CMFilCod[0] == A26CMFilCod ) && ( T00CC9_A340CCBcoCod[0] == A340CCBcoCod ) )
+            if ( (pr_default.getStatus(7) != 101) )
             {
+               A25CMEmpCod = T00CC9_A25CMEmpCod[0];
+               A26CMFilCod = T00CC9_A26CMFilCod[0];
+               A340CCBcoCod = T00CC9_A340CCBcoCod[0];
                RcdFound10 = 1;
             }
          }
@@ -1828,8 +1831,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T00CC10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CC10_A26CMFilCod[0] == A26CMFilCod ) && ( T00CC10_A340CCBcoCod[0] == A340CCBcoCod ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               A25CMEmpCod = T00CC10_A25CMEmpCod[0];
+               A26CMFilCod = T00CC10_A26CMFilCod[0];
+               A340CCBcoCod = T00CC10_A340CCBcoCod[0];
                RcdFound10 = 1;
             }
          }
@@ -2060,6 +2066,9 @@ namespace GeneXus.Programs {
             // This reads to the end, so the key fields hold the last bank.
             while ( RcdFound10 != 0 )
             {
+               A25CMEmpCod = T00CC19_A25CMEmpCod[0];
+               A26CMFilCod = T00CC19_A26CMFilCod[0];
+               A340CCBcoCod = T00CC19_A340CCBcoCod[0];
                ScanNextCC10( ) ;
             }
             Gx_mode = "UPD";
