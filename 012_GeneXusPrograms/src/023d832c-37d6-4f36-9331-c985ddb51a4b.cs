@@ -142,11 +142,11 @@ namespace GeneXus.Programs {
 			// The dialog already ran on the calling thread inside initialize. Only the document
 			// work moves to the thread pool, which keeps the caller's culture.
 			System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)),objpce21d);
-			aP0_Linha01=this.AV9Linha01;
-			aP1_Linha02=this.AV10Linha02;
-			aP2_Linha03=this.AV11Linha03;
-			aP3_Linha04=this.AV12Linha04;
-			aP4_Linha05=this.AV13Linha05;
+			aP0_Linha01=objpce21d.AV9Linha01;
+			aP1_Linha02=objpce21d.AV10Linha02;
+			aP2_Linha03=objpce21d.AV11Linha03;
+			aP3_Linha04=objpce21d.AV12Linha04;
+			aP4_Linha05=objpce21d.AV13Linha05;
 		}
 
 		private void executePrivateCatch( object stateInfo )
