@@ -313,10 +313,11 @@ namespace GeneXus.Programs {
 				/* Using cursor P004W2 */
 				pr_default.execute(0, new Object[] {AV22CMEmpCod, AV24CEProCodBar});
 				// A cursor error counts as a result for this pass, so none of the fallback lookups
-				// below are tried.
+				// below are tried and the search ends.
 				if ( context.Gx_err != 0 )
 				{
 					AV41GXLvl26 = 1;
+					AV19OK = "S";
 				}
 				// If several rows share the barcode, each pass overwrites the outputs, so the last
 				// row read wins.
