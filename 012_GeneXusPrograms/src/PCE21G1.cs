@@ -90,9 +90,8 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// This overload passes the unused field aP5_V_CETM2, which is null unless something has set
-      /// it, as the list. With a null list the first blanking write fails, so the list must be
-      /// supplied before this is called.
+      /// This overload passes the field aP5_V_CETM2 as the list, after setting it to a new
+      /// fifty-slot array, and returns the filled list.
       /// </summary>
       public string[] executeUdp( ref string aP0_Operacao ,
                                   ref short aP1_CMEmpCod ,
@@ -100,6 +99,7 @@ namespace GeneXus.Programs
                                   ref string aP3_CETm2Prg ,
                                   ref long aP4_CEProCod )
       {
+         aP5_V_CETM2 = new string[50];
          execute(ref aP0_Operacao, ref aP1_CMEmpCod, ref aP2_CMFilCod, ref aP3_CETm2Prg, ref aP4_CEProCod, ref aP5_V_CETM2);
          return AV12V_CETM2 ;
       }
