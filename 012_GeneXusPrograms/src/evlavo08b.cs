@@ -247,26 +247,26 @@ public class pce29b : GeneXus.Windows.GXWinProcedure
 		// the inputs. PropagateCulture carries the current culture across, so the number and price
 		// formatting stay the same.
 		System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objpce29b);
-		aP0_CMFilCEModEtq=this.AV38CMFilCEModEtq;
-		aP1_CEProDes1=this.AV23CEProDes1;
-		aP2_CEProPre1Tab1=this.AV26CEProPre1Tab1;
-		aP3_QtdPar1=this.AV32QtdPar1;
-		aP4_VlrPar1=this.AV35VlrPar1;
-		aP5_CEProCodBar1=this.AV29CEProCodBar1;
-		aP6_Rodape1=this.AV18Rodape1;
-		aP7_CEProDes2=this.AV24CEProDes2;
-		aP8_CEProPre1Tab2=this.AV27CEProPre1Tab2;
-		aP9_QtdPar2=this.AV33QtdPar2;
-		aP10_VlrPar2=this.AV36VlrPar2;
-		aP11_CEProCodBar2=this.AV30CEProCodBar2;
-		aP12_Rodape2=this.AV19Rodape2;
-		aP13_CEProDes3=this.AV25CEProDes3;
-		aP14_CEProPre1Tab3=this.AV28CEProPre1Tab3;
-		aP15_QtdPar3=this.AV34QtdPar3;
-		aP16_VlrPar3=this.AV37VlrPar3;
-		aP17_CEProCodBar3=this.AV31CEProCodBar3;
-		aP18_Rodape3=this.AV20Rodape3;
-		aP19_CMFilIntEtq=this.AV39CMFilIntEtq;
+		aP0_CMFilCEModEtq=objpce29b.AV38CMFilCEModEtq;
+		aP1_CEProDes1=objpce29b.AV23CEProDes1;
+		aP2_CEProPre1Tab1=objpce29b.AV26CEProPre1Tab1;
+		aP3_QtdPar1=objpce29b.AV32QtdPar1;
+		aP4_VlrPar1=objpce29b.AV35VlrPar1;
+		aP5_CEProCodBar1=objpce29b.AV29CEProCodBar1;
+		aP6_Rodape1=objpce29b.AV18Rodape1;
+		aP7_CEProDes2=objpce29b.AV24CEProDes2;
+		aP8_CEProPre1Tab2=objpce29b.AV27CEProPre1Tab2;
+		aP9_QtdPar2=objpce29b.AV33QtdPar2;
+		aP10_VlrPar2=objpce29b.AV36VlrPar2;
+		aP11_CEProCodBar2=objpce29b.AV30CEProCodBar2;
+		aP12_Rodape2=objpce29b.AV19Rodape2;
+		aP13_CEProDes3=objpce29b.AV25CEProDes3;
+		aP14_CEProPre1Tab3=objpce29b.AV28CEProPre1Tab3;
+		aP15_QtdPar3=objpce29b.AV34QtdPar3;
+		aP16_VlrPar3=objpce29b.AV37VlrPar3;
+		aP17_CEProCodBar3=objpce29b.AV31CEProCodBar3;
+		aP18_Rodape3=objpce29b.AV20Rodape3;
+		aP19_CMFilIntEtq=objpce29b.AV39CMFilIntEtq;
 	}
 
 	/// <summary>
