@@ -553,11 +553,13 @@ namespace GeneXus.Programs {
 			/* Using cursor P00772 */
 			context.Gx_ope = "Fetch";
 			context.Gx_etb = "CECEM";
-			pr_default.execute(0, new Object[] {A25CMEmpCod, A26CMFilCod, A1406CECEMAMe});
+			// The lookup is below the period after the one passed in, so it finds that period itself
+			// (saved by the caller) and its closing balance opens the next period.
+			pr_default.execute(0, new Object[] {A25CMEmpCod, A26CMFilCod, A1406CECEMAMe+1});
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				// Only the closing balance is read from the row. The next period is computed from
-				// the period passed in, not from the earlier period this cursor found.
+				// the period passed in.
 				A1403CECEMVlrFi = P00772_A1403CECEMVlrFi[0] ;
 				// The period is a six-digit YYYYMM integer. Characters 5 and 6 of its text form
 				// are the month, so 202312 gives "12" and takes the year-rollover branch.
