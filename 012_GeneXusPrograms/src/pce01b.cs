@@ -584,6 +584,8 @@ namespace GeneXus.Programs {
 					A529CEProCUsu = P000X4_A529CEProCUsu[0];
 					A514CEProDes = P000X4_A514CEProDes[0];
 					AV40ceprocod = A424CEProCod ;
+					AV34CEPxFCusAnt = 0;
+					AV35CEPxFCusAtu = 0;
 					if ( StringUtil.StrCmp(AV26AumDim1, "A") == 0 )
 					{
 						if ( A538CEPro1Cus != Convert.ToDecimal( 0 ) )
