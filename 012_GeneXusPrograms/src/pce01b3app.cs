@@ -110,9 +110,9 @@ namespace GeneXus.Programs
 			objpce01b3.AV12Retorno = aP1_Retorno;
 			objpce01b3.context.SetSubmitInitialConfig(context);
 			objpce01b3.initialize();
+			aP0_CEProPre1Tab=objpce01b3.AV11CEProPre1Tab;
+			aP1_Retorno=objpce01b3.AV12Retorno;
 			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),objpce01b3);
-			aP0_CEProPre1Tab=this.AV11CEProPre1Tab;
-			aP1_Retorno=this.AV12Retorno;
 		}
 
 		private void executePrivateCatch( Object stateInfo )
