@@ -182,9 +182,9 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				// The kept prefix is the advanced position long, so it includes the spaces of the
-				// run; for the example above that is 7 characters, then the suffix.
-				AV17CEProDesA = StringUtil.Concat( StringUtil.Substring( AV15CEProDes, 1, AV18Pos), AV16CEProAprF, "  ");
+				// The kept prefix ends just before the run of spaces begins; for the example above
+				// that is 2 characters, then the suffix.
+				AV17CEProDesA = StringUtil.Concat( StringUtil.Substring( AV15CEProDes, 1, AV18Pos-5), AV16CEProAprF, "  ");
 			}
 			cleanup();
 		}
