@@ -615,6 +615,11 @@ namespace GeneXus.Programs {
                   A817CEProNBM = AV40CENBMNBM ;
                   n817CEProNBM = false ;
                }
+               else
+               {
+                  A817CEProNBM = "" ;
+                  n817CEProNBM = true ;
+               }
                AV26Novo = "S" ;
                context.Gx_ope = "Insert" ;
                context.Gx_etb = "CEPro" ;
@@ -961,7 +966,7 @@ namespace GeneXus.Programs {
                   context.Gx_ope = "Fetch" ;
                   context.Gx_etb = "CEProF" ;
                   /* Using cursor P001519 */
-                  pr_default.execute(17, new Object[] {AV15Ec, AV18ProCod, AV16FilCod});
+                  pr_default.execute(17, new Object[] {AV15Ec, AV38CEProCPF, AV16FilCod});
                   if ( context.Gx_err != 0 )
                   {
                      AV66GXLvl372 = 1 ;
@@ -979,7 +984,7 @@ namespace GeneXus.Programs {
                   if ( AV66GXLvl372 == 0 )
                   {
                      A25CMEmpCod = AV15Ec ;
-                     A424CEProCod = AV18ProCod ;
+                     A424CEProCod = AV38CEProCPF ;
                      A678CEProFilCo = AV16FilCod ;
                      A773CEProFCDta = DateTimeUtil.Today( context);
                      A775CEProFCHor = context.localUtil.Time( ) ;
