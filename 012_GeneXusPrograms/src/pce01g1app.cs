@@ -114,14 +114,14 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Same as execute, but the fourth price is not a parameter: AV19CEProPre4Tab keeps
-		/// whatever this instance already holds, and that value is also returned.
+		/// Same as execute, but the fourth price is passed by value and also returned.
 		/// </summary>
 		public decimal executeUdp( ref short aP0_CMEmpCod ,
 								   ref long aP1_CEProCod ,
 								   ref decimal aP2_CEProPre1Tab ,
 								   ref decimal aP3_CEProPre2Tab ,
-								   ref decimal aP4_CEProPre3Tab )
+								   ref decimal aP4_CEProPre3Tab ,
+								   decimal aP5_CEProPre4Tab )
 		{
 			this.A25CMEmpCod = aP0_CMEmpCod;
 			this.A424CEProCod = aP1_CEProCod;
