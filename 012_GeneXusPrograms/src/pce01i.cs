@@ -320,6 +320,11 @@ namespace GeneXus.Programs {
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CEPro";
             pr_default.execute(1, new Object[] {A25CMEmpCod, AV17CEAgrCod});
+            AV43NovCusIni = AV11NovCus;
+            AV44NovPreIni = AV10NovPre;
+            AV45NovPre2Ini = AV30NovPre2;
+            AV46NovPre3Ini = AV31NovPre3;
+            AV47NovPre4Ini = AV32NovPre4;
             while ( (pr_default.getStatus(1) != 101) )
             {
                A516CEAgrCod = P001I3_A516CEAgrCod[0];
@@ -404,9 +409,8 @@ namespace GeneXus.Programs {
                {
                   // Inputs of zero are filled with this product's stored values before logging, so
                   // the log records unchanged values as they currently are. These fields are also
-                  // the procedure's inputs and are returned through the ref parameters. Once
-                  // filled, they are no longer zero for the products that follow and are applied
-                  // to them as well.
+                  // the procedure's inputs and are set back to the values passed in before the
+                  // next product is read.
                   if ( AV11NovCus == Convert.ToDecimal( 0 ) )
                   {
                      AV11NovCus = A538CEPro1Cus;
@@ -515,6 +519,11 @@ namespace GeneXus.Programs {
                pr_default.close(4);
                // Marks the product table as changed so cached reads of it are refreshed.
                dsDefault.SmartCacheProvider.SetUpdated("CEPro") ;
+               AV11NovCus = AV43NovCusIni;
+               AV10NovPre = AV44NovPreIni;
+               AV30NovPre2 = AV45NovPre2Ini;
+               AV31NovPre3 = AV46NovPre3Ini;
+               AV32NovPre4 = AV47NovPre4Ini;
                // Advances to the next product of the group. The loop ends when the cursor reports
                // status 101 (no more rows).
                pr_default.readNext(1);
@@ -806,6 +815,11 @@ namespace GeneXus.Programs {
       private decimal A521CEProQtdAt ;
       private decimal AV28CEPxFCusAnt ;
       private decimal AV29CEPxFCusAtu ;
+      private decimal AV43NovCusIni ;
+      private decimal AV44NovPreIni ;
+      private decimal AV45NovPre2Ini ;
+      private decimal AV46NovPre3Ini ;
+      private decimal AV47NovPre4Ini ;
       private decimal GXt_decimal2 ;
       private decimal GXt_decimal4 ;
       private decimal GXt_decimal6 ;
