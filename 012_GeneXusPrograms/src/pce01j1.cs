@@ -367,8 +367,8 @@ namespace GeneXus.Programs {
             A8857CEDCV1TipC = P001M2_A8857CEDCV1TipC[0];
             // Only this branch and the next two set a result; a row matching none of them leaves
             // Erro at "N" and the message empty. The rows are checked in cursor order and each
-            // match overwrites Gx_msg and Erro, so the last matching row wins. For example, an "A"
-            // warning can replace an earlier "S" error.
+            // match overwrites Gx_msg and Erro, so the last matching row wins, except that an "A"
+            // warning never replaces an earlier "S" error.
             if ( ( AV23CEDCV1TipCod == 0 ) && ( A8857CEDCV1TipC == 0 ) )
             {
                Gx_msg = "* E R R O * Produto já Lançado na Tabela de Promoção de Nome -  " + A1139CEDCV1Cod;
@@ -379,7 +379,7 @@ namespace GeneXus.Programs {
                Gx_msg = "* E R R O * Produto já Lançado na Tabela de Promoção (POR CONVÊNIO) de Nome -  " + A1139CEDCV1Cod + " CONVÊNIO: " + StringUtil.Str( (decimal)(A8857CEDCV1TipC), 4, 0);
                AV24Erro = "S";
             }
-            else if ( ( AV23CEDCV1TipCod != 0 ) && ( A8857CEDCV1TipC == 0 ) )
+            else if ( ( AV23CEDCV1TipCod != 0 ) && ( A8857CEDCV1TipC == 0 ) && ( AV24Erro != "S" ) )
             {
                Gx_msg = "* A T E N Ç Ã O  * Produto já Lançado na Tabela de Promoção de Nome -  " + A1139CEDCV1Cod + " E ESTÁ LANÇANDO NO CONVÊNIO: " + StringUtil.Str( (decimal)(AV23CEDCV1TipCod), 4, 0);
                AV24Erro = "A";
