@@ -287,7 +287,7 @@ namespace GeneXus.Programs {
                   AV8CEProPre1Tab = A784CEProFProC;
                   AV13CRPtm4Pro = "S";
                }
-               else if ( A576CEProProPr != Convert.ToDecimal( 0 ) )
+               else if ( A785CEProFProP != Convert.ToDecimal( 0 ) )
                {
                   AV8CEProPre1Tab = A785CEProFProP;
                   AV13CRPtm4Pro = "S";
