@@ -173,7 +173,7 @@ namespace GeneXus.Programs {
       private void executePrivate( )
       {
          // askCanceled is set by initialize(), so the prompt has already been shown by the time
-         // this runs. A cancelled prompt skips all printing and also skips cleanup().
+         // this runs. A cancelled prompt skips all printing, but cleanup() still runs.
          if ( ! askCanceled )
          {
             // S111 is registered before the cursor opens, so a database error during the fetch or
@@ -203,10 +203,10 @@ namespace GeneXus.Programs {
                {
                   AV27Valor = A1128CEDCV2PreP;
                }
-               // Slot 10 of the 50-entry label buffer carries the instalment count from the row,
-               // formatted to 3 characters with no decimals: a count of 12 becomes " 12". Only
-               // this slot is written here, so the other slots keep whatever pce21g wrote into
-               // them on earlier rows.
+               // Index 10 of the 50-entry label buffer (stored as CETM2VN11, where pce21b reads it)
+               // carries the instalment count from the row, formatted to 3 characters with no
+               // decimals: a count of 12 becomes " 12". Only this slot is written here, so the
+               // other slots keep whatever pce21g wrote into them on earlier rows.
                AV28V_CETM2[10] = StringUtil.Str( (decimal)(A8624CEDCV2QtdP), 3, 0);
                // The temporaries are reset on every row because pce21g takes them by ref and may
                // overwrite them. Without the reset, one product's values would leak into the next
@@ -275,8 +275,8 @@ namespace GeneXus.Programs {
             GXt_int14 = 0;
             GXt_int20 = 0;
             new pce21g(context, remoteHandle, jContext ).execute( ref  GXt_char6, ref  A25CMEmpCod, ref  A26CMFilCod, ref  GXt_char5, ref  GXt_int18, ref  GXt_char4, ref  GXt_int13, ref  AV27Valor, ref  GXt_char2, ref  GXt_char1, ref  GXt_char19, ref  GXt_int7, ref  A424CEProCod, ref  GXt_decimal12, ref  GXt_decimal11, ref  GXt_decimal10, ref  GXt_decimal9, ref  GXt_decimal8, ref  GXt_int3, ref  GXt_int17, ref  GXt_int16, ref  GXt_int15, ref  GXt_int14, ref  GXt_int20, ref  AV28V_CETM2) ;
-            cleanup();
          }
+         cleanup();
       }
 
       protected void S111( )
