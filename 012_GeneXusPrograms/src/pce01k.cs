@@ -232,11 +232,12 @@ namespace GeneXus.Programs {
                A1233CETm2DesPr = P001T3_A1233CETm2DesPr[0];
                A1235CETM2CodBa = P001T3_A1235CETM2CodBa[0];
                A9496CETm2ProCo = P001T3_A9496CETm2ProCo[0];
+               A424CEProCod = A9496CETm2ProCo;
+               n424CEProCod = false;
                /* Using cursor P001T4 */
                context.Gx_ope = "Fetch";
                context.Gx_etb = "CEProF";
-               // P001T4 is called with A424CEProCod and n424CEProCod as they stand at this point.
-               // They are not taken from the P001T3 row.
+               // P001T4 is called with the product code taken from the snapshot's CETm2ProCo.
                pr_default.execute(2, new Object[] {A25CMEmpCod, AV8CMFilCod, n424CEProCod, A424CEProCod});
                while ( (pr_default.getStatus(2) != 101) )
                {
@@ -491,7 +492,7 @@ namespace GeneXus.Programs {
                                                  AV8CMFilCod ,
                                                  A678CEProFilCo } ,
                                                  new int[]{
-                                                 4, 4, 10, 2, 2, 2, 2, 2, 2, 7, 2, 2, 2, 2, 2
+                                                 4, 4, 2, 2, 2, 2, 2, 2, 7, 2, 2, 2, 2, 2
                                                  }
             });
             /* Using cursor P001T17 */
