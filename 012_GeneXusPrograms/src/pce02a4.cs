@@ -247,9 +247,9 @@ public class pce02a4 : GXWinProcedure
       // Skips past the comma to the first quantity character. For "7891234567890,12.5" the comma
       // is at 14, the code length is 13 and the quantity starts at 15.
       AV29Pos_Virgula = (long)(AV29Pos_Virgula+2);
-      // Dots in the quantity are swapped for commas before parsing with "." as the decimal point,
-      // so "12.5" is parsed from "12,5". At most 18 characters after the comma are read.
-      AV25CEProQtdAtu = NumberUtil.Val( StringUtil.StringReplace( StringUtil.Substring( Gx_msg, (int)(AV29Pos_Virgula), 18), ".", ","), ".");
+      // Commas in the quantity are swapped for dots before parsing with "." as the decimal point,
+      // so "12,5" is parsed as "12.5". At most 18 characters after the comma are read.
+      AV25CEProQtdAtu = NumberUtil.Val( StringUtil.StringReplace( StringUtil.Substring( Gx_msg, (int)(AV29Pos_Virgula), 18), ",", "."), ".");
       AV33CEProPCN = "";
       // A zero quantity, which includes an unparsable one, skips the product lookup and goes
       // straight to the invalid-quantity prompt.
