@@ -497,9 +497,9 @@ namespace GeneXus.Programs
 			AV23CEProCodBar = (long)(NumberUtil.Val( StringUtil.Substring( AV45Linha, 1, (int)(AV29Pos_Virgula)), "."));
 			AV29Pos_Virgula = AV29Pos_Virgula+2;
 			// The quantity starts one character after the comma and takes at most 18 characters.
-			// Dots are replaced with commas before Val parses it with "." as the decimal
-			// separator, so in "12.5" the part after the separator is dropped and the value is 12.
-			AV25CEProQtdAtu = NumberUtil.Val( StringUtil.StringReplace( StringUtil.Substring( AV45Linha, (int)(AV29Pos_Virgula), 18), ".", ","), ".");
+			// Dots are replaced with commas before Val parses it with "," as the decimal
+			// separator, so "12.5" and "12,5" both give 12.5.
+			AV25CEProQtdAtu = NumberUtil.Val( StringUtil.StringReplace( StringUtil.Substring( AV45Linha, (int)(AV29Pos_Virgula), 18), ".", ","), ",");
 			AV33CERILErr = "N";
 			AV40CERILCla = 0;
 			AV41CERILGrp = 0;
