@@ -982,6 +982,7 @@ namespace GeneXus.Programs {
          // Today's date is fixed once per run. It drives the month window and the year used by
          // GERAL and ANO_MES.
          Gx_date = DateTimeUtil.Today( context);
+         AV28DtaHoj = Gx_date;
          AV51Pgmname = "PCE02B1B";
          Gx_date = DateTimeUtil.Today( context);
          AV51Pgmname = "PCE02B1B";
