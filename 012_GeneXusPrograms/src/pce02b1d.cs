@@ -161,6 +161,7 @@ namespace GeneXus.Programs {
 		void executePrivate( )
 		{
 			ErrorHandler.SetRoutine( new GeneXus.Data.ErrorHandler( S131 ) );
+			AV28DtaHoj = DateTimeUtil.Today( context);
 			context.Gx_ope = "Fetch";
 			context.Gx_etb = "CEProF";
 			/* Using cursor P01DI2 */
