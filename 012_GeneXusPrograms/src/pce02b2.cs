@@ -91,7 +91,7 @@ namespace GeneXus.Programs
 			objpce02b2.context.SetSubmitInitialConfig(context);
 			objpce02b2.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture( new System.Threading.WaitCallback( executePrivateCatch )) ,objpce02b2);
-			aP0_DtaHoj=this.AV8DtaHoj;
+			aP0_DtaHoj=objpce02b2.AV8DtaHoj;
 		}
 
 		private void executePrivateCatch( Object stateInfo)
