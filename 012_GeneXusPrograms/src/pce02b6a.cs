@@ -127,7 +127,7 @@ public class pce02b6a : GXWinProcedure
    }
 
    /// <summary>
-   /// Exceptions from the pool thread are logged under SIL3000 and then rethrown.
+   /// Exceptions from the pool thread are logged under SIL3000.
    /// </summary>
    private void executePrivateCatch( object stateInfo )
    {
@@ -138,7 +138,6 @@ public class pce02b6a : GXWinProcedure
       catch ( Exception e )
       {
          GXUtil.SaveToEventLog("SIL3000", e);
-         throw;
       }
    }
 
@@ -379,7 +378,7 @@ public class pce02b6a__default : DataStoreHelperBase, IDataStoreHelper
      // The OPTIMIZE FOR hints only steer the query plan toward the given sample values. They do
      // not filter any rows.
      def= new CursorDef[] {
-         new CursorDef("P01B12", "SELECT [CEProCod], [CMEmpCod], [CEMes], [CEAno], [CMFilCod], [CEMesEstFi] FROM [CEMes] WITH (UPDLOCK) WHERE ([CEProCod] = @AV23Ec) AND ([CMFilCod] = @AV17FilCod) AND ([CEAno] = @AV24Ano) AND ([CEMes] = @AV16Mes) ORDER BY [CEProCod], [CMEmpCod], [CEMes], [CEAno], [CMFilCod]  OPTION (OPTIMIZE FOR (@AV24Ano = 2016))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01B12,1,0,true,false )
+         new CursorDef("P01B12", "SELECT [CEProCod], [CMEmpCod], [CEMes], [CEAno], [CMFilCod], [CEMesEstFi] FROM [CEMes] WITH (UPDLOCK) WHERE ([CMEmpCod] = @AV23Ec) AND ([CMFilCod] = @AV17FilCod) AND ([CEAno] = @AV24Ano) AND ([CEMes] = @AV16Mes) ORDER BY [CEProCod], [CMEmpCod], [CEMes], [CEAno], [CMFilCod]  OPTION (OPTIMIZE FOR (@AV24Ano = 2016))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01B12,1,0,true,false )
          ,new CursorDef("P01B13", "SELECT [CMEmpCod], [CEProCod], [CMFilCod], [CEProFQtdA] FROM [CEProF] WITH (NOLOCK) WHERE ([CMEmpCod] = @CMEmpCod) AND ([CEProCod] = @CEProCod) AND ([CMFilCod] = @AV17FilCod) ORDER BY [CMEmpCod], [CEProCod], [CMFilCod]  OPTION (OPTIMIZE FOR (@AV17FilCod = 3),OPTIMIZE FOR (@CMEmpCod = 1))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01B13,1,0,true,false )
          ,new CursorDef("P01B19", "UPDATE [CEMes] SET [CEMesEstFi]=@CEMesEstFi  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEProCod] = @CEProCod AND [CEAno] = @CEAno AND [CEMes] = @CEMes", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, prmP01B19)
       };
