@@ -1371,6 +1371,17 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S111( )
       {
+         AV42CEProCod = A424CEProCod;
+         AV34CETriEstFin = 0;
+         /* Using cursor P002E35 */
+         context.Gx_ope = "Fetch";
+         context.Gx_etb = "CETri";
+         pr_default.execute(33, new Object[] {AV10CMEmpCod, AV9CMFilCod, AV29CEAno, AV30CETriCod, AV42CEProCod});
+         if ( (pr_default.getStatus(33) != 101) )
+         {
+            AV34CETriEstFin = P002E35_A1064CETriEstFi[0];
+         }
+         pr_default.close(33);
          AV91GXLvl440 = 0;
          /* Using cursor P002E45 */
          context.Gx_ope = "Fetch";
@@ -1382,6 +1393,11 @@ namespace GeneXus.Programs {
          }
          while ( (pr_default.getStatus(43) != 101) )
          {
+            if ( P002E45_A424CEProCod[0] != AV42CEProCod )
+            {
+               pr_default.readNext(43);
+               continue;
+            }
             A1069CETriCod = P002E45_A1069CETriCod[0];
             A1055CEAno = P002E45_A1055CEAno[0];
             A26CMFilCod = P002E45_A26CMFilCod[0];
@@ -1392,8 +1408,8 @@ namespace GeneXus.Programs {
             n424CEProCod = P002E45_n424CEProCod[0];
             AV91GXLvl440 = 1;
             // The next quarter's opening balance is set to this quarter's closing stock. This is
-            // done for every row the cursor returns.
-            A1063CETriEstIn = A1064CETriEstFi;
+            // done for every row of this product the cursor returns.
+            A1063CETriEstIn = AV34CETriEstFin;
             context.Gx_ope = "Update";
             context.Gx_etb = "CETri";
             pr_default.execute(44, new Object[] {A1063CETriEstIn, A25CMEmpCod, A26CMFilCod, A1055CEAno, A1069CETriCod, n424CEProCod, A424CEProCod});
@@ -1406,9 +1422,9 @@ namespace GeneXus.Programs {
          {
             A1055CEAno = AV32CEAnoPrx;
             A1069CETriCod = AV31CETriCodPrx;
-            // When no next-quarter row is found, the new row takes its closing value from the last
-            // row the current loop read.
-            A1063CETriEstIn = A1064CETriEstFi;
+            // When no next-quarter row is found, the new row takes this quarter's closing stock
+            // as its opening balance.
+            A1063CETriEstIn = AV34CETriEstFin;
             context.Gx_ope = "Insert";
             context.Gx_etb = "CETri";
             pr_default.execute(45, new Object[] {A25CMEmpCod, A26CMFilCod, A1055CEAno, A1069CETriCod, n424CEProCod, A424CEProCod, A1063CETriEstIn});
@@ -1436,6 +1452,11 @@ namespace GeneXus.Programs {
          }
          while ( (pr_default.getStatus(46) != 101) )
          {
+            if ( P002E48_A424CEProCod[0] != AV42CEProCod )
+            {
+               pr_default.readNext(46);
+               continue;
+            }
             A1055CEAno = P002E48_A1055CEAno[0];
             A26CMFilCod = P002E48_A26CMFilCod[0];
             A25CMEmpCod = P002E48_A25CMEmpCod[0];
