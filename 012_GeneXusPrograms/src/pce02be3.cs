@@ -80,6 +80,7 @@ namespace GeneXus.Programs
 		public string[] executeUdp( ref short aP0_Tabela ,
                                   ref short[] aP1_TabCod )
 		{
+			this.aP2_TabDsc = new string [999] ;
 			execute(ref aP0_Tabela, ref aP1_TabCod, ref aP2_TabDsc);
 			return AV12TabDsc ;
 		}
