@@ -388,9 +388,8 @@ namespace GeneXus.Programs {
             AV11NatRec = 201;
          }
          /* Natureza 202 */
-         if ( ( StringUtil.StrCmp(AV15Posicao, "33.03") == 0 ) || ( StringUtil.StrCmp(AV15Posicao, "33.04") == 0 ) || ( StringUtil.StrCmp(AV15Posicao, "33.05") == 0 ) || ( StringUtil.StrCmp(AV15Posicao, "33.07") == 0 ) || ( StringUtil.StrCmp(AV17SubItem, "3401.11.90") == 0 ) || ( StringUtil.StrCmp(AV17SubItem, "3401.20.10") == 0 ) )
+         if ( ( StringUtil.StrCmp(AV15Posicao, "33.03") == 0 ) || ( StringUtil.StrCmp(AV15Posicao, "33.04") == 0 ) || ( StringUtil.StrCmp(AV15Posicao, "33.05") == 0 ) || ( StringUtil.StrCmp(AV15Posicao, "33.07") == 0 ) || ( StringUtil.StrCmp(AV17SubItem, "3401.11.90") == 0 ) || ( StringUtil.StrCmp(AV17SubItem, "3401.20.10") == 0 ) || ( StringUtil.StrCmp(AV17SubItem, "9603.21.00") == 0 ) )
          {
-            AV17SubItem = "9603.21.00";
             AV11NatRec = 202;
          }
          /* Natureza 301 */
