@@ -396,7 +396,7 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new Cursor[] {
-          new ForEachCursor(def[0]) ,new ForEachCursor(def[1])
+          new ForEachCursor(def[0]) ,new UpdateCursor(def[1])
          };
       }
 
