@@ -243,9 +243,9 @@ namespace GeneXus.Programs {
                AV11XmlReader.ReadType( 1, "CENFCNroNFi");
                AV26Nro6 = (int)(NumberUtil.Val( AV11XmlReader.Value, "."));
                // The number is left-padded to six digits by replacing the spaces of a width-6
-               // format, e.g. 42 becomes "000042". A missing tag gives 0 and thus "000000", which
-               // is not blank, so the stored number is still overwritten with it.
-               AV14CENFCNroNFi = StringUtil.StringReplace( StringUtil.Str( (decimal)(AV26Nro6), 6, 0), " ", "0");
+               // format, e.g. 42 becomes "000042". A missing tag gives 0, which leaves the number
+               // blank, so the stored number is kept.
+               AV14CENFCNroNFi = ((0==AV26Nro6) ? "" : StringUtil.StringReplace( StringUtil.Str( (decimal)(AV26Nro6), 6, 0), " ", "0"));
                AV11XmlReader.ReadType( 1, "CENFCSer");
                AV15CENFCSer = AV11XmlReader.Value;
                AV11XmlReader.ReadType( 1, "CENFCSSe");
