@@ -354,11 +354,10 @@ namespace GeneXus.Programs {
                    A4039CENFCVlrOr = (decimal)(A4058CENFCVlrLi+A4035CENFCVlrFr+A4037CENFCVlDsp+A4036CENFCVlrSe-A4067CENFCISSVl-A4069CENFCVLRSS+A4038CENFCVlrIP+A4032CENFCVlrIS+A9200CENFCVrSTF+A4132CENFCRedAc-A5406CENFCVlrDi-A6811CENFCVlrIN);
                    context.Gx_ope = "Fetch";
                    context.Gx_etb = "CMNOP";
-                   // A null operation code binds SQL NULL, which matches no row. The lookup
-                   // buffers then keep their previous contents, so a description can carry over
-                   // from an earlier invoice.
+                   // A null operation code binds SQL NULL, which matches no row. The description
+                   // is then left empty.
                    pr_default.execute(2, new Object[] {n1802CMNOpCod, A1802CMNOpCod});
-                   A1795CMNOpDes = P002M4_A1795CMNOpDes[0];
+                   A1795CMNOpDes = ((pr_default.getStatus(2) != 101) ? P002M4_A1795CMNOpDes[0] : "");
                    context.Gx_ope = "Fetch";
                    context.Gx_etb = "CMFil";
                    // The branch ISS percentage is fetched again for every row, even though company
@@ -372,12 +371,12 @@ namespace GeneXus.Programs {
                    context.Gx_ope = "Fetch";
                    context.Gx_etb = "CMTra";
                    pr_default.execute(5, new Object[] {n2362CMTraCod, A2362CMTraCod});
-                   A2355CMTraCGC = P002M7_A2355CMTraCGC[0];
-                   A2351CMTraRazSo = P002M7_A2351CMTraRazSo[0];
-                   A2356CMTraIEs = P002M7_A2356CMTraIEs[0];
-                   A2352CMTraEnd = P002M7_A2352CMTraEnd[0];
-                   A2353CMTraCid = P002M7_A2353CMTraCid[0];
-                   A2354CMTraUF = P002M7_A2354CMTraUF[0];
+                   A2355CMTraCGC = ((pr_default.getStatus(5) != 101) ? P002M7_A2355CMTraCGC[0] : "");
+                   A2351CMTraRazSo = ((pr_default.getStatus(5) != 101) ? P002M7_A2351CMTraRazSo[0] : "");
+                   A2356CMTraIEs = ((pr_default.getStatus(5) != 101) ? P002M7_A2356CMTraIEs[0] : "");
+                   A2352CMTraEnd = ((pr_default.getStatus(5) != 101) ? P002M7_A2352CMTraEnd[0] : "");
+                   A2353CMTraCid = ((pr_default.getStatus(5) != 101) ? P002M7_A2353CMTraCid[0] : "");
+                   A2354CMTraUF = ((pr_default.getStatus(5) != 101) ? P002M7_A2354CMTraUF[0] : "");
                    AV8PExcell.get_Cells((int)(AV15Linha), 1, 1, 1).Number = A25CMEmpCod;
                    // Only status "E" is written as the plain number. Any other status, empty
                    // included, is written in bold with " STATUS = " and the status appended, so
