@@ -162,8 +162,8 @@ namespace GeneXus.Programs {
 					return;
 				}
 				// A product is written only when its supplier lookup left a non-empty tax ID.
-				// AV26CPCliCGC is not cleared between rows, so if S111 finds no CPCLI row the
-				// previous supplier's tax ID and status are reused for this product.
+				// S111 clears AV26CPCliCGC and AV27Status first, so a product with no CPCLI row
+				// is skipped.
 				if ( StringUtil.StrCmp(AV26CPCliCGC, "") != 0 )
 				{
 					AV10FileXml.WriteStartElement("produto");
@@ -201,13 +201,15 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Fills AV26CPCliCGC and AV27Status from the supplier row; when no row matches, both keep
-		/// their prior values.
+		/// Fills AV26CPCliCGC and AV27Status from the supplier row; when no row matches, both are
+		/// left empty.
 		/// </summary>
 		protected void S111( )
 		{
 			context.Gx_ope = "Fetch";
 			context.Gx_etb = "CPCLI";
+			AV26CPCliCGC = "";
+			AV27Status = "";
 			/* Using cursor P01N23 */
 			pr_default.execute(1, new Object[] {AV24Ec, AV23CPCliCod});
 			while ( (pr_default.getStatus(1) != 101) )
