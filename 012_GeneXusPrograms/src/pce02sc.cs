@@ -116,10 +116,10 @@ namespace GeneXus.Programs {
 			// The queued instance commits on its own context, so the ref values returned here are
 			// the ones passed in, not results of the update.
 			ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)), objpce02sc);
-			aP0_CMEmpCod=this.AV8CMEmpCod;
-			aP1_CMFilCod=this.AV9CMFilCod;
-			aP2_CENFCSeq=this.AV16CENFCSeq;
-			aP3_CENFCTSTIdx=this.AV15CENFCTSTIdx;
+			aP0_CMEmpCod=objpce02sc.AV8CMEmpCod;
+			aP1_CMFilCod=objpce02sc.AV9CMFilCod;
+			aP2_CENFCSeq=objpce02sc.AV16CENFCSeq;
+			aP3_CENFCTSTIdx=objpce02sc.AV15CENFCTSTIdx;
 		}
 
 		private void executePrivateCatch( Object stateInfo )
