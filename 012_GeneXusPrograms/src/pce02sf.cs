@@ -194,7 +194,7 @@ namespace GeneXus.Programs
          // for every row.
          if ( AV31Nro_Volume == 0 )
          {
-            if ( AV33Posicao != 0 )
+            if ( ( AV33Posicao != 0 ) && ( AV33Posicao < 33 ) )
             {
                // Starting from the chosen position means the first label goes into slot
                // AV33Posicao plus one, e.g. a position of 5 fills slots 6, 7 and so on, leaving
@@ -227,9 +227,8 @@ namespace GeneXus.Programs
                {
                   AV18Cnt = (long)(AV18Cnt+1) ;
                   AV26CENFCQtd = (int)(AV26CENFCQtd+1) ;
-                  // AV18Cnt is one-based and indexes the 33-slot arrays as AV18Cnt-1, so a start
-                  // position above 32 makes the first write land past the end of the arrays and
-                  // throws.
+                  // AV18Cnt is one-based and indexes the 33-slot arrays as AV18Cnt-1; a start
+                  // position above 32 is not applied, so the sheet starts at slot one.
                   AV14Linha1[(int)(AV18Cnt)-1] = StringUtil.Trim( A4025CENFCRazSo) ;
                   AV15Linha2[(int)(AV18Cnt)-1] = StringUtil.Trim( A4081CENFCD_END)+" Nº: "+StringUtil.Trim( A4090CENFCD_NRO) ;
                   AV16Linha3[(int)(AV18Cnt)-1] = StringUtil.Trim( A4086CENFCD_BAI)+" "+StringUtil.Trim( A4088CENFCD_CID)+" "+StringUtil.Trim( A4085CENFCD_UF) ;
@@ -287,7 +286,7 @@ namespace GeneXus.Programs
          }
          else
          {
-            if ( AV33Posicao != 0 )
+            if ( ( AV33Posicao != 0 ) && ( AV33Posicao < 33 ) )
             {
                AV18Cnt = AV33Posicao ;
             }
@@ -393,8 +392,8 @@ namespace GeneXus.Programs
                // row, so labels for the next row start on a new sheet at slot one.
                if ( AV18Cnt > 0 )
                {
-                  // The arrays are not blanked after this partial sheet, so a later sheet can
-                  // still show labels from this one in slots it does not overwrite.
+                  // The arrays are blanked after this partial sheet, so a later sheet shows only
+                  // its own labels.
                   args = new Object[] {AV14Linha1, AV15Linha2, AV16Linha3, AV17Linha4, AV32Relatorio} ;
                   ClassLoader.Execute("fldcrrel","GeneXus.Programs.rrce04cf", new Object[] {context, remoteHandle, jContext}, "execute", args);
                   if ( ( args != null ) && ( args.Length == 5 ) )
@@ -405,6 +404,9 @@ namespace GeneXus.Programs
                      AV17Linha4 = (string[])(args[3]) ;
                      AV32Relatorio = (short)(args[4]) ;
                   }
+                  /* Execute user subroutine: S111 */
+                  S111 ();
+                  AV18Cnt = 0 ;
                }
                pr_default.readNext(1);
             }
