@@ -173,7 +173,7 @@ namespace GeneXus.Programs {
 					context.Gx_ope = "Fetch";
 					context.Gx_etb = "CEPro";
 					// The product lookup uses company and product code and locks the row with
-					// NOWAIT. At most one row is read because of the unconditional break.
+					// UPDLOCK and NOWAIT. At most one row is read because of the unconditional break.
 					pr_default.execute(0, new Object[] {AV28CMEmpCod, AV26CEProCod});
 					while ( (pr_default.getStatus(0) != 101) )
 					{
@@ -545,7 +545,7 @@ namespace GeneXus.Programs {
 			  // The cursor order here must match the indexes passed to pr_default.execute and the
 			  // buffer lists built in initialize.
 			  def= new CursorDef[] {
-					  new CursorDef("P002Y2", "SELECT CEProCod, CMEmpCod, CEProDes, CEProDtaPe FROM CEPro WHERE CMEmpCod = @AV28CMEmpCod and CEProCod = @AV26CEProCod  ORDER BY CMEmpCod, CEProCod  OPTION (OPTIMIZE FOR (@AV28CMEmpCod = 0))  FOR UPDATE OF CEPro NOWAIT",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002Y2,1, GxCacheFrequency.OFF ,true,false )
+					  new CursorDef("P002Y2", "SELECT CEProCod, CMEmpCod, CEProDes, CEProDtaPe FROM CEPro WITH (UPDLOCK, NOWAIT) WHERE CMEmpCod = @AV28CMEmpCod and CEProCod = @AV26CEProCod  ORDER BY CMEmpCod, CEProCod  OPTION (OPTIMIZE FOR (@AV28CMEmpCod = 0))",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002Y2,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("P002Y3", "UPDATE CEPro SET CEProDtaUl=@AV27CEProD  WHERE CMEmpCod = @AV28CMEmpCod AND CEProCod = @AV26CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002Y3)
 					 ,new CursorDef("P002Y4", "SELECT CEProFilCo, CEProCod, CMEmpCod, CEProFQtdA FROM CEProF WITH (UPDLOCK) WHERE CMEmpCod = @AV28CMEmpCod and CEProCod = @AV26CEProCod and CEProFilCo = @AV29CMFilCod ORDER BY CMEmpCod, CEProCod, CEProFilCo ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002Y4,1, GxCacheFrequency.OFF ,true,false )
 					 ,new CursorDef("P002Y5", "INSERT INTO CEProF(CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFQtdV, CEProFFlg, CEProFEstM, CEProFDtaT, CEProFCDta, CEProFCPrg, CEProFCHor) VALUES(@CMEmpCod, @CEProCod, @CEProFilCo, @CEProFQtdA, @CEProFQtdV, @CEProFFlg, @CEProFEstM, @CEProFDtaT, @CEProFCDta, @CEProFCPrg, @CEProFCHor)", GxErrorMask.GX_NOMASK,prmP002Y5)
