@@ -459,14 +459,15 @@ namespace GeneXus.Programs {
 			ErrorHandler.SetRoutine(new ErrorHandler(this.S111));
 			AV17Ok = "N";
 			// Each pass reads the company counter, tests it as a candidate, and writes the row
-			// back. Ok starts as "N" so the first pass always runs, and the loop ends only once a
-			// pass finds an unused number.
+			// back. Ok starts as "N" so the first pass always runs, and the loop ends once a
+			// pass finds an unused number or finds no company row.
 			while ( StringUtil.StrCmp(AV17Ok, "N") == 0 )
 			{
 				context.Gx_ope = "Fetch";
 				context.Gx_etb = "CmEmp";
 				/* Using cursor P00362 */
 				pr_default.execute(0, new Object[] {A25CMEmpCod});
+				AV17Ok = "S";
 				while ( (pr_default.getStatus(0) != 101) )
 				{
 					A1567CMEmpCEPrx = P00362_A1567CMEmpCEPrx[0];
