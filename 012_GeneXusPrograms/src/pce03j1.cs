@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
 					context.Gx_ope = "Fetch";
 					context.Gx_etb = "CEAbc";
 					/* Using cursor P01YP3 */
-					pr_default.execute(1, new Object[] {AV16Cnt});
+					pr_default.execute(1, new Object[] {(long)(AV16Cnt+1)});
 					if ( context.Gx_err != 0 )
 					{
 						AV42GXLvl40 = 1;
