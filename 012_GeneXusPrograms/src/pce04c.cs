@@ -207,8 +207,9 @@ namespace GeneXus.Programs {
 					context.Gx_etb = "CmEmp";
 					/* Using cursor P00375 */
 					pr_default.execute(3, new Object[] {A25CMEmpCod});
+					AV17Ok = "S";
 					// Status 101 means no row is left. If the company does not exist, this inner
-					// loop never runs, Ok stays "N" and the outer loop does not end.
+					// loop never runs, Ok stays "S" and the outer loop ends.
 					while ( (pr_default.getStatus(3) != 101) )
 					{
 						A1603CMEmpCE_Pr = P00375_A1603CMEmpCE_Pr[0];
