@@ -328,9 +328,9 @@ namespace GeneXus.Programs {
 				if ( ( AV17CEProCod >= 1000000000000L ) && ( AV17CEProCod <= 9999999999999L ) )
 				{
 					// Str(...,18,0) left-pads to 18 characters, but a 13-digit value fills only
-					// the last 13. Substring positions 1-12 and 13 therefore read padding, not
-					// digits, unless Str trims. Keep in step with the Str behaviour.
-					AV30CEProCodAux = StringUtil.Str( AV17CEProCod, 18, 0) ;
+					// the last 13. The result is trimmed so that substring positions 1-12 and 13
+					// read the digits.
+					AV30CEProCodAux = StringUtil.Trim( StringUtil.Str( AV17CEProCod, 18, 0)) ;
 					AV16EANsemDig = (long)(NumberUtil.Val( StringUtil.Trim( StringUtil.Substring( AV30CEProCodAux, 1, 12)), ".")) ;
 					AV18CEProCodDigitoEAN = (short)(NumberUtil.Val( StringUtil.Trim( StringUtil.Substring( AV30CEProCodAux, 13, 1)), ".")) ;
 					args = new Object[] {AV16EANsemDig, AV15EANcomDig, AV14DigitoEAN, AV25EAN_Valido} ;
