@@ -202,6 +202,7 @@ namespace GeneXus.Programs {
                context.Gx_ope = "Fetch";
                context.Gx_etb = "CEBFI";
                /* Using cursor P003A5 */
+               context.Gx_err = 0;
                pr_default.execute(3, new Object[] {AV9CodPro});
                // A fetch error is treated the same as an existing row, so no insert is attempted.
                if ( context.Gx_err != 0 )
@@ -268,6 +269,7 @@ namespace GeneXus.Programs {
                context.Gx_ope = "Fetch";
                context.Gx_etb = "CEBFS";
                /* Using cursor P003A7 */
+               context.Gx_err = 0;
                pr_default.execute(5, new Object[] {AV9CodPro});
                if ( context.Gx_err != 0 )
                {
