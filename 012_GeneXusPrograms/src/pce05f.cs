@@ -226,6 +226,7 @@ public class pce05f : GeneXus.Windows.GXWinProcedure {
             }
             // Flag: 0 means no CEBTI row exists yet for this label, unit and code.
             AV40GXLvl47 = 0;
+            context.Gx_err = 0;
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CEBTI";
             /* Using cursor P003B6 */
