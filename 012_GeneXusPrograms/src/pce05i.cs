@@ -200,7 +200,7 @@ namespace GeneXus.Programs
             args = new Object[] {AV12Ec, AV13FilCod, AV15V_Conteudo, AV11CMFilModBal, "WCE00C1", AV14UsuNom} ;
             ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h3", new Object[] {context, remoteHandle, jContext}, "execute", args);
             // Results are copied back only when the dialog hands back all six arguments. If it
-            // does not, the model keeps its earlier value and is then forced to 1.
+            // does not, the model keeps its earlier value and is then treated as not selected.
             if ( ( args != null ) && ( args.Length == 6 ) )
             {
                AV12Ec = (short)(args[0]) ;
@@ -210,10 +210,10 @@ namespace GeneXus.Programs
                AV14UsuNom = (string)(args[5]) ;
             }
             // Any choice outside 1 or 2, including zero or a negative value left by the selector,
-            // is forced to 1, so the Filizola export runs by default.
+            // is set to 0, so no export runs and the user is warned.
             if ( ( AV11CMFilModBal <= 0 ) || ( AV11CMFilModBal > 2 ) )
             {
-               AV11CMFilModBal = 1;
+               AV11CMFilModBal = 0;
             }
             if ( AV11CMFilModBal == 1 )
             {
