@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
 						// and the parts sum to the kit cost. Example: cost 100.00 at 33.33% each
 						// gives 33.33 and 33.33, then this one gets 33.34.
 						A860CEKT2TotCu = (decimal)(AV24CEKT1CusOrg-AV30CEKT2TotCus);
-						AV25CEPro1Cus = A860CEKT2TotCu;
+						AV25CEPro1Cus = ( ( AV32CEKT2Qtd > Convert.ToDecimal( 0)) ) ? NumberUtil.Round( A860CEKT2TotCu/ (decimal)(AV32CEKT2Qtd), 2) : A860CEKT2TotCu;
 					}
 					else
 					{
