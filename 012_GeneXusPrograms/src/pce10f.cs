@@ -310,6 +310,7 @@ namespace GeneXus.Programs {
                pr_default.readNext(0);
             }
             pr_default.close(0);
+            context.CommitDataStores( "PCE10F");
             cleanup();
          }
          else
@@ -795,9 +796,12 @@ namespace GeneXus.Programs {
       {
          // Parameters are bound by position. The casts must match the object array built for each
          // execute call, or the cast fails at run time. Cursors 0 and 3 of the SELECTs are bound
-         // here only for 3, and cursor 0's single parameter falls to the default.
+         // here too, and cursor 0's single register parameter is bound in case 0.
          switch ( cursor )
          {
+               case 0 :
+                  stmt.SetParameter(1, (short)parms[0]);
+                  break;
                case 1 :
                   stmt.SetParameter(1, (decimal)parms[0]);
                   stmt.SetParameter(2, (decimal)parms[1]);
