@@ -86,15 +86,15 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// The lines are read from the aP2_Linhas field rather than from a caller argument, and the
-		/// same array is returned.
+		/// The lines are built in a new four-slot array rather than in a caller argument, and that
+		/// array is returned.
 		/// </summary>
 		public string[] executeUdp( ref short aP0_Ec ,
 									ref long aP1_CEProCod )
 		{
 			this.AV16Ec = aP0_Ec;
 			this.AV15CEProCod = aP1_CEProCod;
-			this.AV11Linhas = aP2_Linhas;
+			this.AV11Linhas = new string[4];
 			initialize();
 			executePrivate();
 			aP0_Ec=this.AV16Ec;
@@ -230,7 +230,7 @@ namespace GeneXus.Programs
 					// dropped.
 					if ( ! ( AV12QL > 4 ) )
 					{
-						AV11Linhas[AV12QL-1] = StringUtil.Trim( StringUtil.Substring( AV13Descr, 16, 15));
+						AV11Linhas[AV12QL-1] = StringUtil.Trim( StringUtil.Substring( AV13Descr, AV14Sobra+15, 15));
 					}
 				}
 				else
