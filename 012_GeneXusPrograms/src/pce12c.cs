@@ -302,12 +302,11 @@ public class pce12c : GeneXus.Windows.GXWinProcedure
             bSendError = false ;
             return  ;
          }
-         // With "S" the file is looked for by its generated name alone, resolved against the
-         // working directory, and not inside the receive folder. Otherwise it is the fixed name
-         // CETRS.XML inside the receive folder.
+         // With "S" the file is looked for by its generated name inside the receive folder.
+         // Otherwise it is the fixed name CETRS.XML inside the receive folder.
          if ( StringUtil.StrCmp(AV62MesmaBase, "S") == 0 )
          {
-            this.AV51Arquivo = AV63ArquivoGerado;
+            this.AV51Arquivo = StringUtil.Trim( AV53CMFilPthRec) + AV63ArquivoGerado;
          }
          else
          {
@@ -769,8 +768,8 @@ public class pce12c : GeneXus.Windows.GXWinProcedure
                this.AV40FileXml.WriteElement("CETrs2Seq", StringUtil.Str( (decimal)(A688CETrs2Seq), 10, 0));
                this.AV40FileXml.WriteElement("CETrs3CodCha", A689CETrs3CodC);
                this.AV40FileXml.WriteElement("CETrs3ProCod", StringUtil.Str( (decimal)(A424CEProCod), 18, 0));
-               // Quantity is written with 3 digits and no decimals, so it must fit in that width.
-               this.AV40FileXml.WriteElement("CETrs3Qtd", StringUtil.Str( A1098CETrs3Qtd, 3, 0));
+               // Quantity is written left-trimmed with three decimals, like CEProQtdV1.
+               this.AV40FileXml.WriteElement("CETrs3Qtd", StringUtil.LTrim( StringUtil.Str( A1098CETrs3Qtd, 12, 3)));
                this.AV40FileXml.WriteElement("CETrs3VlrUnt", StringUtil.Str( A1099CETrs3VlrU, 12, 2));
                this.AV40FileXml.WriteElement("CETrs3CusUnt", StringUtil.Str( A1101CETrs3CusU, 12, 2));
                this.AV40FileXml.WriteElement("CETrs3DtaTrs", context.localUtil.DToC( A1103CETrs3DtaT, 4, "/"));
