@@ -762,11 +762,11 @@ namespace GeneXus.Programs {
                 ((string[]) buf[5])[0] = rslt.getString(5, 2);
                 return;
              case 1 :
-                ((int[]) buf[0])[0] = rslt.getInt(1);
-                ((DateTime[]) buf[1])[0] = rslt.getGXDate(2);
+                ((int[]) buf[0])[0] = rslt.getInt(5);
+                ((DateTime[]) buf[1])[0] = rslt.getGXDate(4);
                 ((short[]) buf[2])[0] = rslt.getShort(3);
-                ((short[]) buf[3])[0] = rslt.getShort(4);
-                ((short[]) buf[4])[0] = rslt.getShort(5);
+                ((short[]) buf[3])[0] = rslt.getShort(2);
+                ((short[]) buf[4])[0] = rslt.getShort(1);
                 ((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
                 return;
              case 2 :
