@@ -187,19 +187,36 @@ namespace GeneXus.Programs {
             pr_default.execute(2, new Object[] {A25CMEmpCod, A687CETrs1Dta, A1076CETrs1PrxS, A1077CETrs1DtaT});
             pr_default.close(2);
             dsDefault.SmartCacheProvider.SetUpdated("CETRS1") ;
-            // A status of 1 from the insert is treated as a failure: the error flag is set and the
-            // no-update message is kept, but the caller still receives 1.
+            // A status of 1 from the insert means another caller added the row first: the row is
+            // read again under lock and its counter raised; if it cannot be read the error stays.
             if ( (pr_default.getStatus(2) == 1) )
             {
-               context.Gx_err = 1;
-               Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+               context.Gx_ope = "Fetch";
+               /* Using cursor P003T2 */
+               pr_default.execute(0, new Object[] {AV8CMEmpCod, AV9CETrs1Dta});
+               if ( (pr_default.getStatus(0) != 101) )
+               {
+                  A1076CETrs1PrxS = (int)(P003T2_A1076CETrs1PrxS[0]+1);
+                  context.Gx_ope = "Update";
+                  /* Using cursor P003T3 */
+                  pr_default.execute(1, new Object[] {A1076CETrs1PrxS, A25CMEmpCod, A687CETrs1Dta});
+                  pr_default.close(1);
+                  dsDefault.SmartCacheProvider.SetUpdated("CETRS1") ;
+                  AV10CETrs1PrxSeq = A1076CETrs1PrxS;
+               }
+               else
+               {
+                  context.Gx_err = 1;
+                  Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+               }
+               pr_default.close(0);
             }
             else
             {
                context.Gx_err = 0;
                Gx_emsg = "";
+               AV10CETrs1PrxSeq = 1;
             }
-            AV10CETrs1PrxSeq = 1;
          }
          // Commit comes after either branch so the read lock and the write are released together;
          // cleanup closes the connections only when this object owns its context.
