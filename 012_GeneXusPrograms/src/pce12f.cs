@@ -860,6 +860,7 @@ namespace GeneXus.Programs
          AV193GXLvl344 = 0;
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CEPro";
+         context.Gx_err = 0;
          /* Using cursor P003X2 */
          pr_default.execute(0, new Object[] {AV8CMEmpCod, AV9CEProCod});
          // A database error on the lookup is treated as "row exists", so the code takes the update
@@ -1034,6 +1035,7 @@ namespace GeneXus.Programs
          AV195GXLvl560 = 0;
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CEProF";
+         context.Gx_err = 0;
          /* Using cursor P003X5 */
          pr_default.execute(3, new Object[] {AV8CMEmpCod, AV9CEProCod, AV129CEProFilCod});
          if ( context.Gx_err != 0 )
@@ -1119,6 +1121,7 @@ namespace GeneXus.Programs
          AV197GXLvl629 = 0;
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CEProC";
+         context.Gx_err = 0;
          /* Using cursor P003X8 */
          pr_default.execute(6, new Object[] {AV8CMEmpCod, AV9CEProCod, AV155CEProCCod});
          if ( context.Gx_err != 0 )
@@ -1184,6 +1187,7 @@ namespace GeneXus.Programs
          AV199GXLvl658 = 0;
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CEPCN";
+         context.Gx_err = 0;
          /* Using cursor P003X11 */
          pr_default.execute(9, new Object[] {AV8CMEmpCod, AV9CEProCod, AV129CEProFilCod, AV166CEPCNNro, AV165CEPCNCor});
          if ( context.Gx_err != 0 )
