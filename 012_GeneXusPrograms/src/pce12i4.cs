@@ -285,8 +285,8 @@ namespace GeneXus.Programs {
                   if (true) break;
                }
                pr_default.close(1);
-               // With no CEProA row the therapeutic fields are zeroed or emptied. AV35CEProAUsoPro
-               // is not reset here and keeps any value set for an earlier item of the movement.
+               // With no CEProA row the therapeutic fields are zeroed or emptied, AV35CEProAUsoPro
+               // included.
                if ( AV55GXLvl12 == 0 )
                {
                   AV24CEProAClaTer = 0;
@@ -295,6 +295,7 @@ namespace GeneXus.Programs {
                   AV27CEProAInsUndMed = 0;
                   AV28CEProAUndFar = 0;
                   AV29CEProAMedUndMed = 0;
+                  AV35CEProAUsoPro = "";
                }
                // Default patient sex and age-unit code, both 1. They are used on insert, and on
                // update whenever the stored value is neither 1 nor 2.
@@ -826,6 +827,7 @@ namespace GeneXus.Programs {
                      else if ( A792CEPrLQtd < 0 )
                      {
                         com.genexus.GXutil.msg( this, "Erro o Lote vai Ficar Negativo na CEPrL !!!");
+                        A792CEPrLQtd = P004417_A792CEPrLQtd[0];
                         AV11OK = "N";
                      }
                      /*
