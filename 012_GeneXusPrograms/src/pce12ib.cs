@@ -195,9 +195,8 @@ namespace GeneXus.Programs {
          pr_default.close(0);
          AV8FileXml.WriteStartElement("corpo");
          AV8FileXml.WriteStartElement("medicamentos");
-         // Class and unit are reset only here, once before the product loop, not per product, so a
-         // product with no matching row keeps the values of the previous product that had one (or
-         // 0 if none yet), while still being reported as an error.
+         // Class and unit are reset here and again for each product, so a product with no
+         // matching row is written with 0, while still being reported as an error.
          AV38CEProAClaTer = 0;
          AV39CEProAMedUndMed = 0;
          context.Gx_ope = "Fetch";
@@ -213,6 +212,8 @@ namespace GeneXus.Programs {
             A602CEProCon = P01BP3_A602CEProCon[0];
             new pce12ic(context, remoteHandle, jContext ).execute( ref  A25CMEmpCod, ref  A424CEProCod) ;
             AV37GXLvl32 = 0;
+            AV38CEProAClaTer = 0;
+            AV39CEProAMedUndMed = 0;
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CEProA";
             /* Using cursor P01BP4 */
