@@ -201,10 +201,11 @@ namespace GeneXus.Programs
          // Layouts 1, 3 and 6 share one report, 2 and 4 share another, 5 and 7 each have their
          // own; any other value, including 0 when the chooser is closed without a pick, runs no
          // report and goes straight to cleanup.
+         AV26CMEmpNomFa = AV21CMEmpNomFan;
          if ( ( AV23Relatorio == 1 ) || ( AV23Relatorio == 3 ) || ( AV23Relatorio == 6 ) )
          {
-            // The company name passed on is AV26CMEmpNomFa, which initialize sets to empty, not
-            // the AV21CMEmpNomFan received from the caller.
+            // The company name passed on is AV26CMEmpNomFa, set above from the AV21CMEmpNomFan
+            // received from the caller.
             new GeneXus.Programs.pce12k(context, remoteHandle, jContext).execute( ref  AV18Ec, ref  AV19FilCod, ref  AV26CMEmpNomFa, ref  A1106CETrs2FilO, ref  A690CETrs2FilD, ref  A687CETrs1Dta, ref  A688CETrs2Seq, ref  AV23Relatorio, ref  AV22V1, ref  AV17UsuNom) ;
          }
          else if ( ( AV23Relatorio == 2 ) || ( AV23Relatorio == 4 ) )
