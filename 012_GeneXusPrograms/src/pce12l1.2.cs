@@ -75,9 +75,9 @@ namespace GeneXus.Programs {
             GXt_int1 = (short)(args[1]) ;
          }
          AV42ExisteArq = GXt_int1;
-         // A branch code of 7 stops the run before any file is touched or any data is read. The
+         // A branch code of 0 stops the run before any file is touched or any data is read. The
          // message is shown and slot 0 is set to "S".
-         if ( AV16CMFilCod == 7 )
+         if ( AV16CMFilCod == 0 )
          {
             // The message program takes eight positional arguments: a code, a title and up to five
             // text lines, with the program name last. The name may be updated by the callee and is
@@ -1120,7 +1120,7 @@ namespace GeneXus.Programs {
                      }
                   }
                   // CEPXF is the only section that reads a branch code into AV16CMFilCod, the
-                  // variable checked against 7 at the start. By this point that check has already
+                  // variable checked against 0 at the start. By this point that check has already
                   // passed.
                   if ( StringUtil.StrCmp(AV204CEPXF, "S") == 0 )
                   {
