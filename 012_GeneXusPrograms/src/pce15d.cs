@@ -218,9 +218,9 @@ namespace GeneXus.Programs {
             A678CEProFilCo = P004F7_A678CEProFilCo[0];
             A25CMEmpCod = P004F7_A25CMEmpCod[0];
             A424CEProCod = P004F7_A424CEProCod[0];
-            // Rows are compared only with the row just before them, but the cursor is ordered by
-            // company and branch, not by product. Equal product codes are caught only when they
-            // happen to arrive next to each other.
+            // Rows are compared only with the row just before them. The cursor is ordered by
+            // product within company and branch, so equal product codes arrive next to each
+            // other.
             if ( (AV16CodBarAnt == A424CEProCod) )
             {
                context.Gx_ope = "Delete";context.Gx_etb = "CEProF";
@@ -453,7 +453,7 @@ namespace GeneXus.Programs {
              ,new CursorDef("P004F4", "DELETE FROM [CEPro]  WHERE [CEProCod] <= @AV20CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_NOBLOBUPDATE,prmP004F4)
              ,new CursorDef("P004F5", "SELECT [CMEmpCod], [CEProCodBa], [CEProCod] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17Cmempcod ORDER BY [CMEmpCod], [CEProCodBa] ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_NOBLOBUPDATE, false, this,prmP004F5,1,0,true,false )
              ,new CursorDef("P004F6", "DELETE FROM [CEPro]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_NOBLOBUPDATE,prmP004F6)
-             ,new CursorDef("P004F7", "SELECT [CEProFilCo], [CMEmpCod], [CEProCod] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17Cmempcod and [CEProFilCo] = @AV18CMFilCod ORDER BY [CMEmpCod], [CEProFilCo] ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_NOBLOBUPDATE, false, this,prmP004F7,1,0,true,false )
+             ,new CursorDef("P004F7", "SELECT [CEProFilCo], [CMEmpCod], [CEProCod] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV17Cmempcod and [CEProFilCo] = @AV18CMFilCod ORDER BY [CMEmpCod], [CEProFilCo], [CEProCod] ", true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_NOBLOBUPDATE, false, this,prmP004F7,1,0,true,false )
              ,new CursorDef("P004F8", "DELETE FROM [CEProF]  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo", GxErrorMask.GX_NOMASK | GxErrorMask.GX_NOBLOBUPDATE,prmP004F8)
           };
          }
