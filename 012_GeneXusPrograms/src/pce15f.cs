@@ -150,6 +150,7 @@ namespace GeneXus.Programs
 				/* Using cursor P004H4 */
 				context.Gx_ope = "Fetch";
 				context.Gx_etb = "CEProF";
+				context.Gx_err = 0;
 				pr_default.execute(2, new Object[] {AV10Ec, AV11CEProCod, AV8CMFilCod});
 				// If the lookup itself raises an error, the flag is set as if a row existed. This
 				// skips the insert instead of adding a possible duplicate.
@@ -217,6 +218,7 @@ namespace GeneXus.Programs
 				/* Using cursor P004H6 */
 				context.Gx_ope = "Fetch";
 				context.Gx_etb = "CEProF";
+				context.Gx_err = 0;
 				pr_default.execute(4, new Object[] {AV10Ec, AV11CEProCod});
 				if ( context.Gx_err != 0 )
 				{
