@@ -139,10 +139,10 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         // On cancel, the method returns before cleanup, so connections stay open and the
-         // application keeps running.
+         // On cancel, the method runs cleanup and returns.
          if ( askCanceled )
          {
+            cleanup();
             return;
          }
          ErrorHandler.SetRoutine(new GeneXus.Data.ErrorHandler(S111));
