@@ -901,12 +901,12 @@ namespace GeneXus.Programs
 					   // the original scanned code kept in AV50CodVeiBal, because AV30CEProCodBa
 					   // has already been cut down to the product code.
 					   AV32CRPtm4Qtd = NumberUtil.Val( StringUtil.Substring( StringUtil.Str( (decimal)(AV50CodVeiBal), 18, 0), 13, 5), ".");
-					   // Products not sold by unit ("U") with a "U" label treat the value as
+					   // Products not sold by unit ("U") with a "P" label treat the value as
 					   // thousandths: 599 → 0.599. Products sold by unit keep a "U" label value as
 					   // a whole count.
 					   if ( StringUtil.StrCmp(A802CEProVdaPe, "U") != 0 )
 					   {
-						   if ( StringUtil.StrCmp(AV45CMFilEtqBalPesVal, "U") == 0 )
+						   if ( StringUtil.StrCmp(AV45CMFilEtqBalPesVal, "P") == 0 )
 						   {
 							   AV32CRPtm4Qtd = (decimal)(AV32CRPtm4Qtd/ (decimal)(1000));
 						   }
