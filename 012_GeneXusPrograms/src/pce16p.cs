@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
          // Treats the input as a barcode only when it reads as that number. "789123" matches as
          // text. "00123" fails the text test but passes the numeric test, since both sides equal
          // 123.
-         if ( ( StringUtil.StrCmp(StringUtil.Trim( StringUtil.Str( AV13CEProCodBar, 18, 0)), StringUtil.Trim( AV9Char20)) == 0 ) || ( Convert.ToDecimal(AV13CEProCodBar) == NumberUtil.Val( AV9Char20, ".") ) )
+         if ( ( StringUtil.StrCmp(StringUtil.Trim( StringUtil.Str( AV13CEProCodBar, 18, 0)), StringUtil.Trim( AV9Char20)) == 0 ) || ( ( AV13CEProCodBar != 0 ) && ( Convert.ToDecimal(AV13CEProCodBar) == NumberUtil.Val( AV9Char20, ".") ) ) )
          {
             S111 ();
             if (returnInSub)
