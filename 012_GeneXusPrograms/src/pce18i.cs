@@ -283,9 +283,9 @@ namespace GeneXus.Programs {
             // header total.
             AV44CPMov2VlrTot += c2632CPMov4TotC;
             A1327CPMov2VlrT = AV44CPMov2VlrTot;
-            // The next item number is the last item number plus 2. For example, after three items
-            // AV38CPMov4Ite is 3 and 5 is stored.
-            A2501CPMov2PrxI = AV38CPMov4Ite+2;
+            // The next item number is the last item number plus 1. For example, after three items
+            // AV38CPMov4Ite is 3 and 4 is stored.
+            A2501CPMov2PrxI = AV38CPMov4Ite+1;
             context.Gx_ope = "Update";
             context.Gx_etb = "CPMov2";
             /* Using cursor P005J7 */
