@@ -195,7 +195,7 @@ namespace GeneXus.Programs {
                   AV15Fim = 0 ;
                   // Commas in the cell text become dots here, then Val reads the result with "."
                   // as the decimal separator, so "12,50" and "12.50" both parse as 12.5.
-                  Gx_msg = StringUtil.StringReplace( AV17PExcell.get_Cells((int)AV16Linha, 5, 1, 1).Text, ".", ",") ;
+                  Gx_msg = StringUtil.StringReplace( AV17PExcell.get_Cells((int)AV16Linha, 5, 1, 1).Text, ",", ".") ;
                   AV19OK = "N" ;
                   context.Gx_ope = "Fetch" ;
                   context.Gx_etb = "CECot4" ;
