@@ -120,15 +120,15 @@ namespace GeneXus.Programs {
 			// The dialog is shown here on the calling thread, before the work is queued.
 			objpce21c.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),(Object)(objpce21c));
-			// These copy from this instance, not from objpce21c, so the caller gets back its own
-			// values and not what was typed into the queued copy's dialog.
-			aP0_CEProDes=this.AV8CEProDes;
-			aP1_CEProPre1Tab=this.AV9CEProPre1Tab;
-			aP2_CEProQtdPec=this.AV12CEProQtdPec;
-			aP3_CEProVlrAci=this.AV10CEProVlrAci;
-			aP4_QtdCaixa=this.AV13QtdCaixa;
-			aP5_CEProVlrCx=this.AV11CEProVlrCx;
-			aP6_Preco_UnCx=this.AV14Preco_UnCx;
+			// These copy from objpce21c, whose dialog has already closed, so the caller gets back
+			// what was typed into it.
+			aP0_CEProDes=objpce21c.AV8CEProDes;
+			aP1_CEProPre1Tab=objpce21c.AV9CEProPre1Tab;
+			aP2_CEProQtdPec=objpce21c.AV12CEProQtdPec;
+			aP3_CEProVlrAci=objpce21c.AV10CEProVlrAci;
+			aP4_QtdCaixa=objpce21c.AV13QtdCaixa;
+			aP5_CEProVlrCx=objpce21c.AV11CEProVlrCx;
+			aP6_Preco_UnCx=objpce21c.AV14Preco_UnCx;
 		}
 		private void executePrivateCatch( object stateInfo )
 		{
