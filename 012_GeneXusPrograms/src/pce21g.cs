@@ -183,7 +183,7 @@ namespace GeneXus.Programs
          this.AV34CETM2Nro03 = aP21_CETM2Nro03;
          this.AV33CETM2Nro04 = aP22_CETM2Nro04;
          this.AV32CETM2Nro05 = aP23_CETM2Nro05;
-         this.AV36V_CETM2 = aP24_V_CETM2;
+         this.AV36V_CETM2 = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 50));
          initialize();
          executePrivate();
          aP0_Operacao=this.AV8Operacao;
