@@ -358,8 +358,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Removes the per-year subgroup totals in CETSA, one row at a time. The cursor matches only
-      /// subgroups equal to either bound, not the codes between them.
+      /// Removes the per-year subgroup totals in CETSA, one row at a time. The cursor matches
+      /// subgroups in the inclusive range between the two bounds.
       /// </summary>
       protected void S121( )
       {
@@ -751,12 +751,12 @@ namespace GeneXus.Programs {
          new ParDef("@AV10CESgrCodF",GXType.Int16,4,0)
          };
          def= new CursorDef[] {
-             new CursorDef("P00612", "SELECT T1.[CMEmpCod] AS CMEmpCod, COALESCE( T2.[CESgrCod], 0) AS CESgrCod, T1.[CEGrpCod], T2.[CEProDes], T1.[CEProCod] FROM ([CEPro] T1 LEFT JOIN [CESgr] T2 ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEGrpCod] = T1.[CEGrpCod] AND T2.[CESgrCod] = T1.[CESgrCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEGrpCod] = @AV8CEGrpCod and (T1.[CESgrCod] = @AV9CESgrCodI or T1.[CESgrCod] = @AV10CESgrCodF) ORDER BY T1.[CMEmpCod], T1.[CEGrpCod], T1.[CESgrCod] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00612,1, GxCacheFrequency.OFF ,true,false )
+             new CursorDef("P00612", "SELECT T1.[CMEmpCod] AS CMEmpCod, COALESCE( T2.[CESgrCod], 0) AS CESgrCod, T1.[CEGrpCod], T2.[CEProDes], T1.[CEProCod] FROM ([CEPro] T1 LEFT JOIN [CESgr] T2 ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEGrpCod] = T1.[CEGrpCod] AND T2.[CESgrCod] = T1.[CESgrCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEGrpCod] = @AV8CEGrpCod and (T1.[CESgrCod] >= @AV9CESgrCodI and T1.[CESgrCod] <= @AV10CESgrCodF) ORDER BY T1.[CMEmpCod], T1.[CEGrpCod], T1.[CESgrCod] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00612,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00616", "DELETE FROM [CEGrp]  WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV8CEGrpCod", GxErrorMask.GX_NOMASK,prmP00616)
              ,new CursorDef("P00614", "SELECT [CETGAAno], [CMEmpCod], [CEGrpCod] FROM [CETGA] WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV8CEGrpCod ORDER BY [CMEmpCod], [CEGrpCod], [CETGAAno] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00614,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00617", "SELECT [CETGAQtdVd] FROM [CETGA] WHERE [CMEmpCod] = @CMEmpCod AND [CETGAAno] = @CETGAAno AND [CEGrpCod] = @CEGrpCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00617,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00618", "DELETE FROM [CETGA]  WHERE [CMEmpCod] = @CMEmpCod AND [CETGAAno] = @CETGAAno AND [CEGrpCod] = @CEGrpCod", GxErrorMask.GX_NOMASK,prmP00618)
-             ,new CursorDef("P00619", "SELECT [CETGAAno], [CMEmpCod], [CESgrCod], [CEGrpCod] FROM [CETSA] WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV8CEGrpCod and (([CESgrCod] = @AV9CESgrCodI or [CESgrCod] = @AV10CESgrCodF)) ORDER BY [CMEmpCod], [CESgrCod], [CEGrpCod], [CETGAAno] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00619,100, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P00619", "SELECT [CETGAAno], [CMEmpCod], [CESgrCod], [CEGrpCod] FROM [CETSA] WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @AV8CEGrpCod and (([CESgrCod] >= @AV9CESgrCodI and [CESgrCod] <= @AV10CESgrCodF)) ORDER BY [CMEmpCod], [CESgrCod], [CEGrpCod], [CETGAAno] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00619,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P006111", "SELECT [CETSAVlrVd] FROM [CETSA] WHERE [CMEmpCod] = @CMEmpCod AND [CETGAAno] = @CETGAAno AND [CEGrpCod] = @CEGrpCod AND [CESgrCod] = @CESgrCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP006111,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P006112", "DELETE FROM [CETSA]  WHERE [CMEmpCod] = @CMEmpCod AND [CETGAAno] = @CETGAAno AND [CEGrpCod] = @CEGrpCod AND [CESgrCod] = @CESgrCod", GxErrorMask.GX_NOMASK,prmP006112)
              ,new CursorDef("P006113", "DELETE FROM [CETSM]  WHERE [CMEmpCod] = @CMEmpCod and [CESgrCod] >= @AV9CESgrCodI and [CESgrCod] <= @AV10CESgrCodF and [CEGrpCod] = @AV8CEGrpCod", GxErrorMask.GX_NOMASK,prmP006113)
