@@ -413,10 +413,11 @@ namespace GeneXus.Programs {
 					W520CESgrCod = A520CESgrCod;
 					W1011CECGSPerVd = A1011CECGSPerVd;
 					W1012CECGSPrcDs = A1012CECGSPrcDs;
-					// The copy takes the destination group code and the subgroup code
-					// AV18Dst_CESgrCod. The CECGS code and the other values are kept from the
+					// The copy takes the destination group code and keeps its subgroup code
+					// (AV18Dst_CESgrCod). The CECGS code and the other values are kept from the
 					// source row.
 					A519CEGrpCod = AV17Dst_CEGrpCod;
+					AV18Dst_CESgrCod = A520CESgrCod;
 					A520CESgrCod = AV18Dst_CESgrCod;
 					context.Gx_ope = "Insert";
 					context.Gx_etb = "CECGS";
@@ -440,14 +441,17 @@ namespace GeneXus.Programs {
 					A520CESgrCod = W520CESgrCod;
 					A1011CECGSPerVd = W1011CECGSPerVd;
 					A1012CECGSPrcDs = W1012CECGSPrcDs;
-					// The source row is deleted only after its copy was attempted, using the
-					// restored source key. The insert status is not checked before this delete.
-					context.Gx_ope = "Delete";
-					context.Gx_etb = "CECGS";
-					/* Using cursor P02ID11 */
-					pr_default.execute(9, new Object[] {A25CMEmpCod, A1013CECGSCod, A519CEGrpCod, A520CESgrCod});
-					pr_default.close(9);
-					dsDefault.SmartCacheProvider.SetUpdated("CECGS");
+					// The source row is deleted only after its copy was written, using the
+					// restored source key.
+					if ( context.Gx_err == 0 )
+					{
+						context.Gx_ope = "Delete";
+						context.Gx_etb = "CECGS";
+						/* Using cursor P02ID11 */
+						pr_default.execute(9, new Object[] {A25CMEmpCod, A1013CECGSCod, A519CEGrpCod, A520CESgrCod});
+						pr_default.close(9);
+						dsDefault.SmartCacheProvider.SetUpdated("CECGS");
+					}
 					pr_default.readNext(7);
 				}
 				pr_default.close(7);
@@ -495,6 +499,7 @@ namespace GeneXus.Programs {
 					W519CEGrpCod = A519CEGrpCod;
 					W520CESgrCod = A520CESgrCod;
 					A519CEGrpCod = AV17Dst_CEGrpCod;
+					AV18Dst_CESgrCod = A520CESgrCod;
 					A520CESgrCod = AV18Dst_CESgrCod;
 					context.Gx_ope = "Insert";
 					context.Gx_etb = "CETSA";
@@ -516,12 +521,15 @@ namespace GeneXus.Programs {
 					A1009CETGAAno = W1009CETGAAno;
 					A519CEGrpCod = W519CEGrpCod;
 					A520CESgrCod = W520CESgrCod;
-					context.Gx_ope = "Delete";
-					context.Gx_etb = "CETSA";
-					/* Using cursor P02ID15 */
-					pr_default.execute(13, new Object[] {A25CMEmpCod, A1009CETGAAno, A519CEGrpCod, A520CESgrCod});
-					pr_default.close(13);
-					dsDefault.SmartCacheProvider.SetUpdated("CETSA");
+					if ( context.Gx_err == 0 )
+					{
+						context.Gx_ope = "Delete";
+						context.Gx_etb = "CETSA";
+						/* Using cursor P02ID15 */
+						pr_default.execute(13, new Object[] {A25CMEmpCod, A1009CETGAAno, A519CEGrpCod, A520CESgrCod});
+						pr_default.close(13);
+						dsDefault.SmartCacheProvider.SetUpdated("CETSA");
+					}
 					pr_default.readNext(11);
 				}
 				pr_default.close(11);
@@ -579,9 +587,10 @@ namespace GeneXus.Programs {
 					W1006CETSMVlrCu = A1006CETSMVlrCu;
 					W1004CETSMQtdVd = A1004CETSMQtdVd;
 					W1005CETSMVlrVd = A1005CETSMVlrVd;
-					// The year, month and all quantities and values are kept; only the group and
-					// subgroup codes change.
+					// The year, month, subgroup and all quantities and values are kept; only the
+					// group code changes.
 					A519CEGrpCod = AV17Dst_CEGrpCod;
+					AV18Dst_CESgrCod = A520CESgrCod;
 					A520CESgrCod = AV18Dst_CESgrCod;
 					context.Gx_ope = "Insert";
 					context.Gx_etb = "CETSM";
@@ -611,12 +620,15 @@ namespace GeneXus.Programs {
 					A1005CETSMVlrVd = W1005CETSMVlrVd;
 					// The delete key has five parts (company, year, group, subgroup, month), so
 					// each pass removes exactly the source row just copied.
-					context.Gx_ope = "Delete";
-					context.Gx_etb = "CETSM";
-					/* Using cursor P02ID19 */
-					pr_default.execute(17, new Object[] {A25CMEmpCod, A1009CETGAAno, A519CEGrpCod, A520CESgrCod, A1010CETSMMes});
-					pr_default.close(17);
-					dsDefault.SmartCacheProvider.SetUpdated("CETSM");
+					if ( context.Gx_err == 0 )
+					{
+						context.Gx_ope = "Delete";
+						context.Gx_etb = "CETSM";
+						/* Using cursor P02ID19 */
+						pr_default.execute(17, new Object[] {A25CMEmpCod, A1009CETGAAno, A519CEGrpCod, A520CESgrCod, A1010CETSMMes});
+						pr_default.close(17);
+						dsDefault.SmartCacheProvider.SetUpdated("CETSM");
+					}
 					pr_default.readNext(15);
 				}
 				pr_default.close(15);
@@ -1463,25 +1475,25 @@ namespace GeneXus.Programs {
 					stmt.SetParameter(6, (bool)parms[5]);
 					stmt.SetParameter(7, (string)parms[6]);
 					stmt.SetParameter(8, (bool)parms[7]);
-					stmt.SetParameter(9, (DateTime)parms[8]);
+					stmt.SetParameter(9, (string)parms[8]);
 					stmt.SetParameter(10, (bool)parms[9]);
-					stmt.SetParameter(11, (string)parms[10]);
+					stmt.SetParameter(11, (DateTime)parms[10]);
 					stmt.SetParameter(12, (bool)parms[11]);
-					stmt.SetParameter(13, (DateTime)parms[12]);
+					stmt.SetParameter(13, (string)parms[12]);
 					stmt.SetParameter(14, (bool)parms[13]);
-					stmt.SetParameter(15, (string)parms[14]);
+					stmt.SetParameter(15, (DateTime)parms[14]);
 					stmt.SetParameter(16, (bool)parms[15]);
-					stmt.SetParameter(17, (decimal)parms[16]);
+					stmt.SetParameter(17, (string)parms[16]);
 					stmt.SetParameter(18, (bool)parms[17]);
-					stmt.SetParameter(19, (string)parms[18]);
+					stmt.SetParameter(19, (decimal)parms[18]);
 					stmt.SetParameter(20, (bool)parms[19]);
 					stmt.SetParameter(21, (string)parms[20]);
 					stmt.SetParameter(22, (bool)parms[21]);
-					stmt.SetParameter(23, (decimal)parms[22]);
+					stmt.SetParameter(23, (string)parms[22]);
 					stmt.SetParameter(24, (bool)parms[23]);
-					stmt.SetParameter(25, (int)parms[24]);
+					stmt.SetParameter(25, (decimal)parms[24]);
 					stmt.SetParameter(26, (bool)parms[25]);
-					stmt.SetParameter(27, (short)parms[26]);
+					stmt.SetParameter(27, (int)parms[26]);
 					stmt.SetParameter(28, (bool)parms[27]);
 					stmt.SetParameter(29, (short)parms[28]);
 					stmt.SetParameter(30, (bool)parms[29]);
