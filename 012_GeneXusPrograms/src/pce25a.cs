@@ -234,10 +234,10 @@ namespace GeneXus.Programs
 		protected void S111( )
 		{
 			AV15Cnt = 1;
-			// The loop stops before 9999, so a template entry with code 9999 is filled in but
-			// never copied. Slot 0 is skipped because only non-zero codes are copied, which also
+			// The loop runs through 9999, so every code the arrays accept is copied. Slot 0 is
+			// skipped because only non-zero codes are copied, which also
 			// leaves empty slots alone.
-			while ( AV15Cnt < 9999 )
+			while ( AV15Cnt <= 9999 )
 			{
 				if ( AV11CESGrCod[AV15Cnt-1] != 0 )
 				{
