@@ -149,12 +149,11 @@ namespace GeneXus.Programs
             {
                AV39CMFilIntEtq = "14";
             }
-            // Each barcode is cut to its first eight characters, so the printed barcode never
-            // holds more than eight; the numeric value taken below is only used for the length
-            // warning.
-            AV11CodBar1 = StringUtil.Substring( AV46MLinhas[3][0], 1, 8) ;
-            AV14CodBar2 = StringUtil.Substring( AV46MLinhas[3][1], 1, 8) ;
-            AV17CodBar3 = StringUtil.Substring( AV46MLinhas[3][2], 1, 8) ;
+            // Each barcode is taken whole; the numeric value taken below is only used for the
+            // length warning.
+            AV11CodBar1 = AV46MLinhas[3][0] ;
+            AV14CodBar2 = AV46MLinhas[3][1] ;
+            AV17CodBar3 = AV46MLinhas[3][2] ;
             AV29CEProCodBar1 = (long)(NumberUtil.Val( AV11CodBar1, ".")) ;
             AV30CEProCodBar2 = (long)(NumberUtil.Val( AV14CodBar2, ".")) ;
             AV31CEProCodBar3 = (long)(NumberUtil.Val( AV17CodBar3, ".")) ;
