@@ -156,11 +156,11 @@ namespace GeneXus.Programs
 				{
 					AV39CMFilIntEtq = "14" ;
 				}
-				// Row 4 of each column holds the barcode. Only its first 8 characters are kept,
+				// Row 4 of each column holds the barcode. The whole value is kept,
 				// and that text is what gets printed as the barcode.
-				AV11CodBar1 = StringUtil.Substring( AV46MLinhas[4][0], 1, 8) ;
-				AV14CodBar2 = StringUtil.Substring( AV46MLinhas[4][1], 1, 8) ;
-				AV17CodBar3 = StringUtil.Substring( AV46MLinhas[4][2], 1, 8) ;
+				AV11CodBar1 = AV46MLinhas[4][0] ;
+				AV14CodBar2 = AV46MLinhas[4][1] ;
+				AV17CodBar3 = AV46MLinhas[4][2] ;
 				AV29CEProCodBar1 = (long)(NumberUtil.Val( AV11CodBar1, ".")) ;
 				AV30CEProCodBar2 = (long)(NumberUtil.Val( AV14CodBar2, ".")) ;
 				AV31CEProCodBar3 = (long)(NumberUtil.Val( AV17CodBar3, ".")) ;
