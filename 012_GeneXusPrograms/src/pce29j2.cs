@@ -291,9 +291,8 @@ namespace GeneXus.Programs {
 				AV8var = "320000001900350" + StringUtil.Trim( AV39Desc2) + StringUtil.Chr( 13) ;
 				S111( ) ;
 				if (returnInSub) { cleanup(); return; }
-				// The barcode number is formatted to width 10 here and to width 18 on the "Cod:"
-				// line.
-				AV8var = "3D0000003300330" + StringUtil.Trim( StringUtil.Str( AV23CEProCodBar1, 10, 0)) + StringUtil.Chr( 13) ;
+				// The barcode number is formatted to width 18 here and on the "Cod:" line.
+				AV8var = "3D0000003300330" + StringUtil.Trim( StringUtil.Str( AV23CEProCodBar1, 18, 0)) + StringUtil.Chr( 13) ;
 				S111( ) ;
 				if (returnInSub) { cleanup(); return; }
 				AV8var = "320000003600320Tam: " + StringUtil.Trim( AV33CEProNro1) + StringUtil.Chr( 13) ;
@@ -338,7 +337,7 @@ namespace GeneXus.Programs {
 				AV8var = "320000001900750" + StringUtil.Trim( AV41Desc4) + StringUtil.Chr( 13) ;
 				S111( ) ;
 				if (returnInSub) { cleanup(); return; }
-				AV8var = "3D0000003300700" + StringUtil.Trim( StringUtil.Str( AV24CEProCodBar2, 10, 0)) + StringUtil.Chr( 13) ;
+				AV8var = "3D0000003300700" + StringUtil.Trim( StringUtil.Str( AV24CEProCodBar2, 18, 0)) + StringUtil.Chr( 13) ;
 				S111( ) ;
 				if (returnInSub) { cleanup(); return; }
 				AV8var = "320000003600700Tam: " + StringUtil.Trim( AV34CEProNro2) + StringUtil.Chr( 13) ;
