@@ -367,8 +367,7 @@ namespace GeneXus.Programs
 				S111 ();
 				if (returnInSub) { cleanup(); return; }
 				// The barcode is formatted with up to 18 digits and trimmed. The model 112 line
-				// below uses a width of 10 instead, so any code longer than 10 digits will not fit
-				// that width.
+				// below uses the same width.
 				AV8var = "3D0000002750330" + StringUtil.Trim( StringUtil.Str( AV23CEProCodBar1, 18, 0)) + StringUtil.Chr( 13) ;
 				S111 ();
 				if (returnInSub) { cleanup(); return; }
@@ -407,9 +406,9 @@ namespace GeneXus.Programs
 				{
 					if ( AV29CMFilCEModEtq == 112 )
 					{
-						// Model 112 prints the code a second time, limited to a width of 10 and
-						// without the instalment lines. Only the cash price gets the "R$" prefix.
-						AV8var = "3D0000005500250" + StringUtil.Trim( StringUtil.Str( AV23CEProCodBar1, 10, 0)) + StringUtil.Chr( 13) ;
+						// Model 112 prints the code a second time, without the instalment
+						// lines. Only the cash price gets the "R$" prefix.
+						AV8var = "3D0000005500250" + StringUtil.Trim( StringUtil.Str( AV23CEProCodBar1, 18, 0)) + StringUtil.Chr( 13) ;
 						S111 ();
 						if (returnInSub) { cleanup(); return; }
 						AV8var = "302200004450375A VISTA" + StringUtil.Chr( 13) ;
@@ -510,7 +509,7 @@ namespace GeneXus.Programs
 				{
 					if ( AV29CMFilCEModEtq == 112 )
 					{
-						AV8var = "3D0000005500770" + StringUtil.Trim( StringUtil.Str( AV24CEProCodBar2, 10, 0)) + StringUtil.Chr( 13) ;
+						AV8var = "3D0000005500770" + StringUtil.Trim( StringUtil.Str( AV24CEProCodBar2, 18, 0)) + StringUtil.Chr( 13) ;
 						S111 ();
 						if (returnInSub) { cleanup(); return; }
 						AV8var = "302200004500525A VISTA " + StringUtil.Chr( 13) ;
