@@ -109,7 +109,7 @@ namespace GeneXus.Programs {
          this.AV24CEProCodBar2 = aP5_CEProCodBar2;
          this.AV20CEProDes2 = aP6_CEProDes2;
          this.AV48ImpSemPreco = aP7_ImpSemPreco;
-         this.AV22CEProPre1Tab2 = aP8_CEProPre1Tab2;
+         this.AV22CEProPre1Tab2 = "";
          initialize();
          executePrivate();
          aP0_CMFilCEModEtq=this.AV29CMFilCEModEtq;
