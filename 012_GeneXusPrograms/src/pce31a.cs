@@ -72,11 +72,11 @@ namespace GeneXus.Programs {
             new Object[] {"@CMEmpCod",SqlDbType.SmallInt,3,0} ,
             new Object[] {"@CEProCod",SqlDbType.Decimal,18,0}
             };
-            // Movements are read with UPDLOCK and sorted by product, client and date. The cost
+            // Movements are read with UPDLOCK and sorted by product, date and client. The cost
             // pass depends on this order so that each product's rows arrive together and oldest
             // first.
             def= new CursorDef[] {
-                new CursorDef("P006K2", "SELECT [CMEmpCod], [CMFilCod], [CEProCod], [CEPxFVlr], [CEPxFCusAn], [CEPxFSldAt], [CEPxFQtdEn], [CEPxFSldAn], [CEPxFCusAt], [CEPxFDta], [CPCliCod] FROM [CEPxF] WITH (UPDLOCK) WHERE ([CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CEProCod] >= @AV14CEProCod_Ini) AND ([CEProCod] <= @AV15CEProCod_Fin) ORDER BY [CMEmpCod], [CMFilCod], [CEProCod], [CPCliCod], [CEPxFDta] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006K2,1,0,true,false )
+                new CursorDef("P006K2", "SELECT [CMEmpCod], [CMFilCod], [CEProCod], [CEPxFVlr], [CEPxFCusAn], [CEPxFSldAt], [CEPxFQtdEn], [CEPxFSldAn], [CEPxFCusAt], [CEPxFDta], [CPCliCod] FROM [CEPxF] WITH (UPDLOCK) WHERE ([CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CEProCod] >= @AV14CEProCod_Ini) AND ([CEProCod] <= @AV15CEProCod_Fin) ORDER BY [CMEmpCod], [CMFilCod], [CEProCod], [CEPxFDta], [CPCliCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006K2,1,0,true,false )
                ,new CursorDef("P006K3", "UPDATE [CEPxF] SET [CEPxFCusAn]=@CEPxFCusAn, [CEPxFCusAt]=@CEPxFCusAt  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEPxFDta] = @CEPxFDta AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP006K3)
                ,new CursorDef("P006K4", "SELECT [CMEmpCod], [CEProCod], [CEProCusMe] FROM [CEPro] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @AV9CEProCod ORDER BY [CMEmpCod], [CEProCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006K4,1,0,true,true )
                ,new CursorDef("P006K5", "UPDATE [CEPro] SET [CEProCusMe]=@CEProCusMe  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP006K5)
