@@ -391,6 +391,7 @@ namespace GeneXus.Programs {
 				A954CEPxFQtdDi = AV18CEPxFQtdDiaParPag;
 				A955CEPxFVlrVi = AV19CEPxFVlrVis;
 				A8424CEPxFMovDt = AV20CEPxFMovDta;
+				A8425CEPxFMovSe = AV21CEPxFMovSeq;
 				A8426CEPxFNroNF = AV22CEPxFNroNF;
 				if ( AV23CEPxFSldAnt > 999999999.999m )
 				{
