@@ -412,7 +412,7 @@ namespace GeneXus.Programs {
 			pr_default = new DataStoreProvider(context, new pce31d__default(),
 				new Object[][] {
 					new Object[] {
-						P01OK2_A25CMEmpCod, P01OK2_A26CMFilCod, P01OK2_A949CEPxFCPrg, P01OK2_A8424CEPxFMovDt, P01OK2_A8425CEPxFMovSe, P01OK2_A8426CEPxFNroNF, P01OK2_A962CEPxFDta, P01OK2_A685CPCliCod, P01OK2_n685CPCliCod, P01OK2_A424CEProCod
+						P01OK2_A25CMEmpCod, P01OK2_A26CMFilCod, P01OK2_A949CEPxFCPrg, P01OK2_A8424CEPxFMovDt, P01OK2_A8425CEPxFMovSe, P01OK2_A8426CEPxFNroNF, P01OK2_A962CEPxFDta, P01OK2_A685CPCliCod, P01OK2_n685CPCliCod, P01OK2_A424CEProCod, P01OK2_n424CEProCod
 					}
 					, new Object[] {
 					}
