@@ -399,7 +399,7 @@ namespace GeneXus.Programs {
           new Object[] {"@CEGrpCod",SqlDbType.SmallInt,4,0}
           } ;
           def= new CursorDef[] {
-              new CursorDef("P006P3", "SELECT [CESgrCod], [CEGrpCod], [CMEmpCod], [CEProCod], [CEProQtdAt] FROM [CEPro] ORDER BY [CMEmpCod], [CESgrCod], [CEGrpCod], [CEProCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006P3,100, GxCacheFrequency.OFF ,true,false )
+              new CursorDef("P006P3", "SELECT [CESgrCod], [CEGrpCod], [CMEmpCod], [CEProCod], [CEProQtdAt] FROM [CEPro] WHERE [CMEmpCod] = @AV11CMEmpCod and [CESgrCod] = @AV12CESgrCod and [CEGrpCod] = @AV9cegrpcod ORDER BY [CMEmpCod], [CESgrCod], [CEGrpCod], [CEProCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006P3,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P006P4", "UPDATE [CEPro] SET [CESgrCod]=@AV11CMEmpCod  WHERE [CMEmpCod] = @AV12CESgrCod and [CESgrCod] = @AV9cegrpcod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP006P4)
              ,new CursorDef("P006P5", "SELECT [CEGrpCod], [CMEmpCod] FROM [CEGrp] WHERE [CEGrpCod] = @AV9cegrpcod ORDER BY [CEGrpCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP006P5,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P006P6", "DELETE FROM [CESgr]  WHERE [CMEmpCod] = @CMEmpCod and [CEGrpCod] = @CEGrpCod and [CESgrCod] = @AV12CESgrCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP006P6)
