@@ -141,6 +141,7 @@ namespace GeneXus.Programs {
 			{
 				AV10Planilha.Open(AV9Arquivo);
 				AV11OK = "N" ;
+				AV12Linha = 1 ;
 				// Reading starts at the row number held in AV12Linha and continues until 20
 				// consecutive rows are skipped.
 				while ( ( StringUtil.StrCmp(AV11OK, "N") == 0 ) )
