@@ -588,7 +588,7 @@ public class pce38a__default : DataStoreHelperBase, IDataStoreHelper
 	{
 		cursorDefinitions();
 		return new Cursor[] {
-          new UpdateCursor(def[0])
+          new ForEachCursor(def[0])
          ,new UpdateCursor(def[1])
          ,new UpdateCursor(def[2])
          ,new ForEachCursor(def[3])
