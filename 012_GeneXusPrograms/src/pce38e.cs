@@ -197,7 +197,7 @@ namespace GeneXus.Programs {
 						A424CEProCod = P02TV4_A424CEProCod[0];
 						A25CMEmpCod = P02TV4_A25CMEmpCod[0];
 						A514CEProDes = P02TV4_A514CEProDes[0];
-						AV24ok = "S";
+						AV24ok = "N";
 						if (true) break;
 					}
 					pr_default.close(2);
