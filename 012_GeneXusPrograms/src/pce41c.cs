@@ -202,6 +202,7 @@ namespace GeneXus.Programs
 						A858CEKT2PreVd = 0;
 						n858CEKT2PreVd = false;
 					}
+					pr_default.close(2);
 					/* Using cursor P019R9 */
 					context.Gx_ope = "Fetch";
 					context.Gx_etb = "CEPro";
@@ -218,6 +219,7 @@ namespace GeneXus.Programs
 						A857CEKT2PreCu = 0;
 						n857CEKT2PreCu = false;
 					}
+					pr_default.close(3);
 					// Totals are price times quantity, for example 12.50 * 4 = 50.00; the
 					// previously stored totals read above are overwritten.
 					A861CEKT2TotVd = A858CEKT2PreVd*A856CEKT2Qtd;
@@ -232,7 +234,7 @@ namespace GeneXus.Programs
 					/* End For Each Line */
 					pr_default.readNext(1);
 				}
-				// The lookup cursors are closed only after all components are done, before pce09c
+				// The component cursor is closed after all components are done, before pce09c
 				// runs on the same context.
 				pr_default.close(1);
 				pr_default.close(2);
