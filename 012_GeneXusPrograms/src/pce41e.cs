@@ -831,7 +831,7 @@ namespace GeneXus.Programs {
           Object[] prmP01MS7;
           prmP01MS7 = new Object[] {
           new ParDef("CMEmpCod",GXType.Int16,2,0){Nullable=true} ,
-          new ParDef("CEKT1CodOr",GXType.Int64,18,0){Nullable=true} ,
+          new ParDef("CEKT1CodOrg",GXType.Int64,18,0){Nullable=true} ,
           new ParDef("AV19Operacao",GXType.NVarChar,1,0)
           };
           Object[] prmP01MS8;
@@ -864,7 +864,7 @@ namespace GeneXus.Programs {
           };
           def = new CursorDef[] {
               new CursorDef("P01MS2", "SELECT [CEKT1CodOr], [CMEmpCod], [CEKT1Eli] FROM [CEKT1] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEKT1CodOr] = @CEKT1CodOrg ORDER BY [CMEmpCod], [CEKT1CodOr] ",true, GxErrorMask.GX_NOMASK, false, this,prmP01MS2,1, GxCacheFrequency.OFF ,false,false )
-             ,new CursorDef("P01MS7", "SELECT T1.[CMEmpCod], T1.[CEKT1CodOr], T1.[CEProCod] AS CEKT2CodPr, T1.[CEKT2Qtd], T2.[CEProPrcCP] AS CEKT2PrcCP, T2.[CEProPreNet] AS CEKT2PreCu, T2.[CEProPreBase] AS CEKT2PreVd FROM ([CEKT2] T1 WITH (NOLOCK) INNER JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEKT1CodOr] = @CEKT1CodOrg and T1.[CEKT2Oper] = @AV19Operacao ORDER BY T1.[CMEmpCod], T1.[CEKT1CodOr] ",true, GxErrorMask.GX_NOMASK, false, this,prmP01MS7,100, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P01MS7", "SELECT T1.[CMEmpCod], T1.[CEKT1CodOr], T1.[CEProCod], T1.[CEProCod] AS CEKT2CodPr, T1.[CEKT2Qtd], T2.[CEProPrcCP] AS CEKT2PrcCP, T2.[CEProPreNet] AS CEKT2PreCu, T2.[CEProPreBase] AS CEKT2PreVd FROM ([CEKT2] T1 WITH (NOLOCK) INNER JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CEKT1CodOr] = @CEKT1CodOrg and T1.[CEKT2Oper] = @AV19Operacao ORDER BY T1.[CMEmpCod], T1.[CEKT1CodOr] ",true, GxErrorMask.GX_NOMASK, false, this,prmP01MS7,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P01MS8", "SELECT [CEProCod], [CEProFilCo], [CMEmpCod], [CEProFQtdA], [CEProDes], [CEProFDtaT], [CEProFFlg], [CEProFlg], [CEProFQtdV] FROM [CEProF] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEKT2CodPr and [CEProFilCo] = @CEProFilCo ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo] ",true, GxErrorMask.GX_NOMASK, false, this,prmP01MS8,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P01MS12", "UPDATE [CEPro] SET [CEProFlg]=@CEProFlg  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod",GxErrorMask.GX_NOMASK,prmP01MS12)
              ,new CursorDef("P01MS13", "UPDATE [CEProF] SET [CEProFQtdA]=@CEProFQtdA, [CEProFDtaT]=@CEProFDtaT, [CEProFFlg]=@CEProFFlg, [CEProFQtdV]=@CEProFQtdV  WHERE [CMEmpCod] = @CMEmpCod AND [CEProCod] = @CEProCod AND [CEProFilCo] = @CEProFilCo",GxErrorMask.GX_NOMASK,prmP01MS13)
