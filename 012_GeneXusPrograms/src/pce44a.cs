@@ -191,6 +191,7 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(AV9CEProFab, "") != 0 )
          {
             AV14Qtd = 0;
+            AV13CEProCod = 0;
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CEPro";
             /* Using cursor P00702 */
@@ -212,9 +213,9 @@ namespace GeneXus.Programs {
                pr_default.readNext(0);
             }
             pr_default.close(0);
-            // The auxiliary table is read only when the main table left the product code at 0. A
-            // non-zero code passed in by the caller also skips it, because the code is not reset
-            // before this point.
+            // The auxiliary table is read only when the main table left the product code at 0. The
+            // code is reset before the main lookup, so a value passed in by the caller does not
+            // skip it.
             if ( AV13CEProCod == 0 )
             {
                context.Gx_ope = "Fetch";
