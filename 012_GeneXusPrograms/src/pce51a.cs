@@ -213,11 +213,10 @@ namespace GeneXus.Programs {
          context.Gx_etb = "CEProF" ;
          /* Using cursor P007A2 */
          pr_default.execute(0, new Object[] {A25CMEmpCod, A424CEProCod, AV9CEProFilCod});
-         // A database error still counts as found, so the caller's incoming quantity is kept
-         // instead of being reset to zero.
+         // A database error does not count as found, so the quantity is reset to zero.
          if ( context.Gx_err != 0 )
          {
-            AV12GXLvl5 = 1 ;
+            AV12GXLvl5 = 0 ;
          }
          // Reads at most one row: the loop body always breaks, so a duplicate key match would
          // never overwrite the first quantity read.
@@ -231,8 +230,8 @@ namespace GeneXus.Programs {
             break;
          }
          pr_default.close(0);
-         // Zero only when the query succeeded and returned no row; the flag was reset to 0 at the
-         // start of this run.
+         // Zero when no row was read, including after a database error; the flag was reset to 0
+         // at the start of this run.
          if ( AV12GXLvl5 == 0 )
          {
             AV8CEProFQtdAtu = 0;
