@@ -196,10 +196,10 @@ namespace GeneXus.Programs {
 					AV12CEPrLQtd = A792CEPrLQtd;
 					AV14CEPrLQtdDec = A9694CEPrLQtdDe;
 					pr_default.close(0);
+					context.CommitDataStores("PCE53B");
 					cleanup();
-					// This early return skips the product fallback and also skips CommitDataStores
-					// below. Deletes of blank-lot rows made earlier in this loop are therefore not
-					// committed here.
+					// This early return skips the product fallback. Deletes of blank-lot rows made
+					// earlier in this loop are committed just above.
 					if (true) return;
 				}
 				pr_default.readNext(0);
