@@ -126,9 +126,9 @@ namespace GeneXus.Programs {
 			ErrorHandler.SetRoutine( new GeneXus.Data.ErrorHandler( S111 ));
 			// The number of decimals is fixed at 3, so the three-decimal picture is the one used.
 			AV11QtdCasDec = (short)(3);
-			// Only a value with a fractional part and no greater than 999999 gets the decimal
+			// Only a value with a fractional part and no greater than 99999 gets the decimal
 			// picture. Whole values and larger values take the integer branch.
-			if ( (AV12Nro10_3!=Convert.ToDecimal(NumberUtil.Int( (long)(NumberUtil.Trunc( AV12Nro10_3, 0)))))&&(AV12Nro10_3<=Convert.ToDecimal(999999)) )
+			if ( (AV12Nro10_3!=Convert.ToDecimal(NumberUtil.Int( (long)(NumberUtil.Trunc( AV12Nro10_3, 0)))))&&(AV12Nro10_3<=Convert.ToDecimal(99999)) )
 			{
 				if ( AV11QtdCasDec == 2 )
 				{
