@@ -83,8 +83,7 @@ namespace GeneXus.Programs {
          this.AV9CMFilArrTru = aP1_CMFilArrTru;
          this.AV13Quantidade = aP2_Quantidade;
          this.AV11Valor = aP3_Valor;
-         // This reads the private aP4_Resultado field, not a caller argument, and that field can
-         // matter when the product is zero.
+         // This reads the private aP4_Resultado field, not a caller argument.
          this.AV10Resultado = aP4_Resultado;
          initialize();
          executePrivate();
@@ -151,15 +150,17 @@ namespace GeneXus.Programs {
          // The product carries 7 decimals. For example, 12345 * 2500 = 30862500, which divided by
          // 10^7 gives 3.08625.
          AV15A_Resultado = AV16A_Valor*AV17A_Quantidade;
-         // A zero product leaves Resultado at the value it came in with instead of setting it to
-         // 0.
+         // A zero product sets Resultado to 0.
          if ( AV15A_Resultado != 0 )
          {
             AV10Resultado = (decimal)(AV15A_Resultado/ (decimal)(10000000));
          }
-         // Formatting to 4 decimals already rounds the 7-decimal value. The later trunc or round
-         // then works on that 4-place text, so truncation can act on a figure that was already
-         // rounded up.
+         else
+         {
+            AV10Resultado = 0;
+         }
+         // Formatting to 4 decimals already rounds the 7-decimal value. The later round then
+         // works on that 4-place text, while trunc works on the unformatted value.
          AV18Cha18 = StringUtil.Str( AV10Resultado, 18, 4);
          if ( StringUtil.StrCmp(AV14Debug, "S") == 0 )
          {
@@ -169,8 +170,8 @@ namespace GeneXus.Programs {
          {
             if ( AV8CMEmpDec == 3 )
             {
-               // Val parses with "." as the decimal separator, matching the separator used by Str.
-               AV10Resultado = NumberUtil.Trunc( NumberUtil.Val( AV18Cha18, "."), 3);
+               // Trunc works on the unformatted product, not on the 4-place text.
+               AV10Resultado = NumberUtil.Trunc( AV10Resultado, 3);
                if ( StringUtil.StrCmp(AV14Debug, "S") == 0 )
                {
                   com.genexus.GXutil.msg( this, " 13 - "+StringUtil.Str( AV10Resultado, 18, 4)+StringUtil.Str( AV11Valor, 18, 4)+StringUtil.Str( AV13Quantidade, 9, 3));
@@ -178,7 +179,7 @@ namespace GeneXus.Programs {
             }
             else if ( AV8CMEmpDec == 4 )
             {
-               AV10Resultado = NumberUtil.Trunc( NumberUtil.Val( AV18Cha18, "."), 4);
+               AV10Resultado = NumberUtil.Trunc( AV10Resultado, 4);
                if ( StringUtil.StrCmp(AV14Debug, "S") == 0 )
                {
                   com.genexus.GXutil.msg( this, " 17 - "+StringUtil.Str( AV10Resultado, 18, 4)+StringUtil.Str( AV11Valor, 18, 4)+StringUtil.Str( AV13Quantidade, 9, 3));
@@ -190,7 +191,7 @@ namespace GeneXus.Programs {
                {
                   com.genexus.GXutil.msg( this, " 20 - "+StringUtil.Str( AV10Resultado, 18, 4)+StringUtil.Str( AV11Valor, 18, 4)+StringUtil.Str( AV13Quantidade, 9, 3)+AV18Cha18);
                }
-               AV10Resultado = NumberUtil.Trunc( NumberUtil.Val( AV18Cha18, "."), 2);
+               AV10Resultado = NumberUtil.Trunc( AV10Resultado, 2);
                if ( StringUtil.StrCmp(AV14Debug, "S") == 0 )
                {
                   com.genexus.GXutil.msg( this, " 21 - "+StringUtil.Str( AV10Resultado, 18, 4)+StringUtil.Str( AV11Valor, 18, 4)+StringUtil.Str( AV13Quantidade, 9, 3));
