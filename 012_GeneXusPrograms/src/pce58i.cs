@@ -221,7 +221,7 @@ namespace GeneXus.Programs {
 					// Scales the product by 10000 so four decimals become integer digits; the long
 					// cast drops the rest toward zero. Example: 12.34567 * 1 gives 123456.
 					AV14AuxN15 = (long)(AV15Resultado4*100*100);
-					AV16Aux = StringUtil.Trim( StringUtil.Trim( StringUtil.Str( (decimal)(AV14AuxN15), 15, 0)));
+					AV16Aux = StringUtil.Trim( StringUtil.Trim( StringUtil.Str( (decimal)(Math.Abs( AV14AuxN15)), 15, 0)));
 					// Left-pads to 15 characters so that taking the first 13 always cuts off
 					// exactly the last two digits, whatever the magnitude. 123456 becomes
 					// 000000000123456.
@@ -231,7 +231,7 @@ namespace GeneXus.Programs {
 					}
 					// The first 13 characters hold the value in hundredths; dividing by 100 gives
 					// a two-decimal truncation. 0000000001234 / 100 = 12.34.
-					AV10Resultado = NumberUtil.Val( StringUtil.Substring( AV16Aux, 1, 13), ".")/ (decimal)(100);
+					AV10Resultado = NumberUtil.Val( StringUtil.Substring( AV16Aux, 1, 13), ".")/ (decimal)(100) * Math.Sign( AV14AuxN15);
 					// This branch returns early and skips the final two-decimal step, which would
 					// not change a value that is already cut to two decimals.
 					cleanup();
