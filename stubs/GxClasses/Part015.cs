@@ -66,7 +66,13 @@ namespace GeneXus.Data.NTier
 			(GetType().GetMethod("getCursorDefinitions", Type.EmptyTypes)?.Invoke(this, null) as GeneXus.CursorDef[])?
 				.Select(d => d.Sql.TrimStart().StartsWith("SELECT", StringComparison.OrdinalIgnoreCase) ? (ICursor)new GeneXus.ForEachCursor(d) : new GeneXus.UpdateCursor(d)).ToArray()
 			?? new ICursor[0];
-		public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf) => getResultsForCursor(cursor, rslt, buf);
+		public virtual void getResults(int cursor, IFieldGetter rslt, object[] buf)
+		{
+			// A helper whose getResults returns bool (pce58i's, pimpfis05's) reads the row there.
+			var read = GetType().GetMethod("getResults", new[] { typeof(int), typeof(IFieldGetter), typeof(object[]) });
+			if (read != null && read.ReturnType == typeof(bool)) read.Invoke(this, new object[] { cursor, rslt, buf });
+			else getResultsForCursor(cursor, rslt, buf);
+		}
 		public virtual void getResultsForCursor(int cursor, IFieldGetter rslt, object[] buf) { }
 	}
 }
