@@ -198,6 +198,9 @@ namespace Belnovo.Tests
 			clean();
 			var messages = new List<string>();
 			var seen = new List<string>();
+			var notices = new List<string>();
+			// The screens' licence check (S112) blocks a branch without a key after 09:30: then the test sees it hold.
+			var blocked = string.CompareOrdinal(DateTime.Now.ToString("HH:mm:ss"), "09:30:00") > 0;
 			try
 			{
 				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDtaDi) VALUES (?, 'LOJA', ?)", company, DateTime.Today);
@@ -242,6 +245,9 @@ namespace Belnovo.Tests
 							p.focusEventDispatch(Db.Field(p, "edtavVlrpag"));
 							seen.Add("troco " + Db.Field(p, "AV16VlrTrc"));
 							break;
+						case "wcm08h1g":
+							notices.Add((string)Db.Field(p, "AV15Mensagem1"));
+							break;
 						case "wcm08h2":
 							p.actionEventDispatch(Db.Field(p, "bttBtenter"));
 							break;
@@ -251,6 +257,13 @@ namespace Belnovo.Tests
 				if (mode != 0)
 					Db.Call(Db.Connect(), "fldcrpro1", "pcr08f", new object[] { company, (short)1, "LOJA", (short)1, (short)1, 0L, "N", (short)0, "N", "N", "N", (short)1, "N", "N", (short)0, (short)0, 0m, "N", "N", "N", "N", "N", "N", "", "", mode, "", (short)0, (short)0, (short)0, "N", "N", "N", (short)0, "N", "N", today, (short)0, (short)0, "N", today.AddYears(1), "SUPERVISOR" });
 				Db.Call(Db.Connect(), "fldcrwp4", "wcr02j5a", new object[] { company, (short)1, "LOJA", today, today, 0, (short)1, "SUPERVISOR" });
+				if (blocked)
+				{
+					Assert.Equal(new[] { "PROGRAMA BLOQUEADO !!!", "PROGRAMA BLOQUEADO !!!", "PROGRAMA BLOQUEADO !!!" }, notices);
+					Assert.Empty(seen);
+					Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = ?", company)));
+					return;
+				}
 				Assert.Equal(new[] { (mode == 0 ? "wcr50a" : mode == 7 ? "wcr50c" : "wcr50d") + " 1X    6.50=      6.50 | 1X   30.00=     30.00 |  | 36.50", "troco 13.50" }, seen);
 				Assert.Contains(messages, m => m.StartsWith("* E R R O * Valor Unitário Inválido !!! Produto : 3-SEM PRECO"));
 				Assert.Equal("1 36.50 13.50 50.00 S", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMovSeq, ' ', ROUND(CRMov2VlrO, 2), ' ', CRMov2VlrT, ' ', CRMov2VlrE, ' ', CRMov2ComV) FROM CRMov2 WHERE CMEmpCod = ? AND CRMovDta = ?", company, today)));
