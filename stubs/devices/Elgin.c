@@ -11,7 +11,6 @@ CALL(OK, Elgin_IniciaFechamentoCupom, (S AcrDsc, S TipAcrDsc, S VlrAcrDsc), "sss
 CALL(OK, Elgin_EfetuaFormaPagamento, (S ForPgt, S VlrForPgt), "ss", ForPgt, VlrForPgt)
 CALL(OK, Elgin_TerminaFechamentoCupom, (S Mensagem), "s", Mensagem)
 CALL(OK, Elgin_ReducaoZ, (S CData, S CHora), "ss", CData, CHora)
-CALL(OK, Elgin_VerificaZPendente, (int PendenteZ), "i", PendenteZ)
 CALL(OK, Elgin_LeituraX, (void), "")
 CALL(OK, Elgin_CancelaCupom, (void), "")
 CALL(OK, Elgin_CancelaItemGenerico, (S NroIte), "s", NroIte)
@@ -30,7 +29,11 @@ CALL(OK, Elgin_FechaRelatorioGerencial, (void), "")
 CALL(OK, Elgin_ProgramaTruncamento, (void), "")
 CALL(OK, Elgin_ProgramaArredondamento, (void), "")
 CALL(OK, Elgin_RelatorioGerencial, (S Mensagem), "s", Mensagem)
-CALL(OK, Elgin_RetornoImpressora, (int Ack, int St1, int St2), "iii", Ack, St1, St2)
+CALL(OK, Elgin_RetornoImpressora, (IP Ack, IP St1, IP St2), "ppp", Ack, St1, St2)
+
+/* ref int: 0, no Z reduction pending. */
+EXPORT int Elgin_VerificaZPendente(IP PendenteZ)
+{ dev_log(__func__, "p", PendenteZ); if (PendenteZ) *PendenteZ = 0; return OK; }
 
 /* Calls that fill a caller-sized buffer. */
 

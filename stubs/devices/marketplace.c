@@ -16,10 +16,10 @@ EXPORT int MarketplaceAlive(void)
 EXPORT int MarketplaceShutdown(void)
 { dev_log(__func__, ""); alive = 0; return OK; }
 
-/* A returned string is freed by the marshaller (free() under Mono): hand it a malloc'd copy.
+/* The answer is the library's own text: the caller reads it and frees nothing.
    "[SEM PROMO]": no promotion applies to the sale. */
-EXPORT char *MarketplacePreAnaliseXml(S DadosCFe)
-{ dev_log(__func__, "s", DadosCFe); return strdup("[SEM PROMO]"); }
+EXPORT const char *MarketplacePreAnaliseXml(S DadosCFe)
+{ dev_log(__func__, "s", DadosCFe); return "[SEM PROMO]"; }
 
 CALL(OK, MarketplaceProcessarXML, (S DadosCFe), "s", DadosCFe)
 CALL(OK, MarketplaceCancelarNota, (S DadosCFe), "s", DadosCFe)
