@@ -56,9 +56,9 @@ namespace GeneXus.Programs {
          return BELNOVO.Elgin.Elgin_ReducaoZ( data, hora) ;
       }
 
-      public int elgin_verificazpendente( int pendenteZ )
+      public int elgin_verificazpendente( ref int pendenteZ )
       {
-         return BELNOVO.Elgin.Elgin_VerificaZPendente( pendenteZ) ;
+         return BELNOVO.Elgin.Elgin_VerificaZPendente( ref pendenteZ) ;
       }
 
       public int elgin_leiturax( )
@@ -124,10 +124,10 @@ namespace GeneXus.Programs {
          return BELNOVO.Elgin.Elgin_GeraRegistrosCAT52MFD( local, dtaArq) ;
       }
 
-      public int elgin_datahorareducao( string dataReducao ,
-                                        string horaReducao )
+      public int elgin_datahorareducao( ref string dataReducao ,
+                                        ref string horaReducao )
       {
-         return BELNOVO.Elgin.Elgin_DataHoraReducao( dataReducao, horaReducao) ;
+         return BELNOVO.Elgin.Elgin_DataHoraReducao( ref dataReducao, ref horaReducao) ;
       }
 
       public int elgin_abrerelatoriogerencialmfd( string parametro )
@@ -145,9 +145,9 @@ namespace GeneXus.Programs {
          return BELNOVO.Elgin.Elgin_FechaRelatorioGerencial() ;
       }
 
-      public int elgin_verificatruncamento( string retorno )
+      public int elgin_verificatruncamento( ref string retorno )
       {
-         return BELNOVO.Elgin.Elgin_VerificaTruncamento( retorno) ;
+         return BELNOVO.Elgin.Elgin_VerificaTruncamento( ref retorno) ;
       }
 
       public int elgin_programatruncamento( )
@@ -165,9 +165,9 @@ namespace GeneXus.Programs {
          return BELNOVO.Elgin.Elgin_RelatorioGerencial( mensagem) ;
       }
 
-      public int elgin_fi_vendabruta( string retorno )
+      public int elgin_fi_vendabruta( ref string retorno )
       {
-         return BELNOVO.Elgin.Elgin_FI_VendaBruta( retorno) ;
+         return BELNOVO.Elgin.Elgin_FI_VendaBruta( ref retorno) ;
       }
 
       public string numerocupom_return( )

@@ -22,7 +22,7 @@ namespace GeneXus.Programs
 		short AV16QtdDec;
 		short AV44Cnt;
 		short AV43Tamanho;
-		short AV67PendenteZ;
+		int AV67PendenteZ;
 		short AV37Ack;
 		short AV35St1;
 		short AV36St2;
@@ -356,10 +356,8 @@ namespace GeneXus.Programs
 			}
 			else if ( AV9Opr == 8 )
 			{
-				// AV67PendenteZ is passed in by value, so only its own value decides whether the
-				// pending-reduction warning shows. AV8Retorno from this check is then replaced by
-				// the result of the X reading.
-				AV8Retorno = new SdtElgin(context).elgin_verificazpendente((int)(AV67PendenteZ));
+				// AV8Retorno from this check is then replaced by the result of the X reading.
+				AV8Retorno = new SdtElgin(context).elgin_verificazpendente(ref AV67PendenteZ);
 				if ( AV8Retorno == 1 )
 				{
 					if ( AV67PendenteZ == 1 )
@@ -545,7 +543,7 @@ namespace GeneXus.Programs
 			}
 			else if ( AV9Opr == 22 )
 			{
-				AV8Retorno = new SdtElgin(context).elgin_datahorareducao(AV50DataReducao, AV51HoraReducao);
+				AV8Retorno = new SdtElgin(context).elgin_datahorareducao(ref AV50DataReducao, ref AV51HoraReducao);
 			}
 			else if ( AV9Opr == 24 )
 			{
@@ -581,7 +579,7 @@ namespace GeneXus.Programs
 			}
 			else if ( AV9Opr == 33 )
 			{
-				AV8Retorno = new SdtElgin(context).elgin_verificatruncamento(AV61Cha2);
+				AV8Retorno = new SdtElgin(context).elgin_verificatruncamento(ref AV61Cha2);
 			}
 			else if ( AV9Opr == 34 )
 			{
@@ -725,7 +723,7 @@ namespace GeneXus.Programs
 			else if ( AV9Opr == 43 )
 			{
 				AV62Cha18 = "";
-				AV8Retorno = new SdtElgin(context).elgin_fi_vendabruta(AV62Cha18);
+				AV8Retorno = new SdtElgin(context).elgin_fi_vendabruta(ref AV62Cha18);
 			}
 			else if ( AV9Opr == 49 )
 			{
