@@ -394,5 +394,86 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		// Issue 45 (h1): cases for the mends of issue 45 reviewed by h1.
+		/// <summary>Closing a month whose statement date lies before the month's end carries the closing balance (opening plus
+		/// credits less debits) into the next month's opening balance.</summary>
+		[Fact]
+		public void MonthClosingCarriesTheBalanceIntoTheNextMonth()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CCTMM", "CCMes", "CCMov", "CCBco" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 605");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoDtaCo) VALUES (605, 1, 7, 'CONTA MOVIMENTO', '2026-10-31')");
+				Db.Run("INSERT INTO CCMes (CMEmpCod, CMFilCod, CCBcoCod, CCAnoAno, CCMesMes, CCMesExtIn) VALUES (605, 1, 7, 2026, 11, 1000)");
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCTmvCod, CCMovDC, CCMovVlr, CCMovDtaPg) VALUES (605, 1, 7, 1, 3, 'C', 150, '2026-11-10'), (605, 1, 7, 2, 4, 'D', 50, '2026-11-20')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)605, (short)1, (short)7, (short)2026, 11, "S", "", "SUPERVISOR" };
+				Db.Call(context, "fldcc", "pcc14a", args);
+				Assert.Equal("N", args[6]);
+				Assert.Equal(1100m, Convert.ToDecimal(Db.Scalar("SELECT CCMesExtIn FROM CCMes WHERE CMEmpCod = 605 AND CCAnoAno = 2026 AND CCMesMes = 12")));
+			}
+			finally { cleanup(); }
+		}
+		/// <summary>Closing the statement's month stores the period's first day as the bank's statement date and its last day
+		/// as the date from which movements may be posted.</summary>
+		[Fact]
+		public void StatementMonthCloseStoresBothPeriodDates()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CCExt", "CCMov", "CCBco" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 606"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes) VALUES (606, 1, 7, 'CONTA MOVIMENTO')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)606, (short)1, (short)7, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), 0m, "N", "S", "SUPERVISOR" };
+				Db.Call(context, "fldcc", "pcc04d", args);
+				Assert.Equal("2026-11-01|2026-11-30", Convert.ToString(Db.Scalar("SELECT CONCAT(DATE(CCBcoDtaCo), '|', DATE(CCBcoEmpDt)) FROM CCBco WHERE CMEmpCod = 606")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>A change to a settled movement whose payment date the last statement already covers is refused: the
+		/// vault account's movement keeps its amount.</summary>
+		[Fact]
+		public void VaultMovementSettledBeforeTheStatementIsNotChanged()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CCMov", "CCBco", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 607"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilFilBcoCof, CMFilBcoCof) VALUES (607, 1, 1, 9)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoDtaCo) VALUES (607, 1, 9, 'COFRE', '2026-11-30')");
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovFlag, CCMovDtaPg, CCMovVlr, CCMovVlrOr, CCMovObs) VALUES (607, 1, 9, 5, 'C', '*', '2026-11-10', 100, 100, 'DEPOSITO')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)607, (short)1, new DateTime(2026, 11, 10), 5L, 250m, "C", "CX", "DEPOSITO", "", "U", "", "", "SUPERVISOR" };
+				Db.Call(context, "fldcc", "pcc08c", args);
+				Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("SELECT CCMovVlr FROM CCMov WHERE CMEmpCod = 607")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>The bank movements report's total is the sum of the signed amounts it prints.</summary>
+		[Fact]
+		public void BankMovementsReportTotalsThePrintedAmounts()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 608");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovDtaVc, CCMovVlr, CCMovVlrJr, CCMovVlrDs) VALUES " +
+					"(608, 1, 7, 1, 'C', '2026-11-10', 100, 0, 0), (608, 1, 7, 2, 'D', '2026-11-11', 30, 0, 0), (608, 1, 7, 3, 'C', '2026-11-12', 50, 0, 0)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)608, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)7, "CONTA MOVIMENTO", 0m, "SUPERVISOR" };
+				Db.Call(context, "fldcc", "rrcc01g", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("120,00", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
