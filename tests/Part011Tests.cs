@@ -475,5 +475,25 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>The monthly run leaves an account already processed up to the current month alone: a movement paid next
+		/// month is not totalled into next month's record.</summary>
+		[Fact]
+		public void MonthlyRunDoesNotProcessMonthsAhead()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CCTMM", "CCMes", "CCMov", "CCBco" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 609"); };
+			cleanup();
+			try
+			{
+				DateTime today = DateTime.Today, next = today.AddMonths(1);
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoAnoFe, CCBcoMesFe) VALUES (609, 1, 7, 'CONTA MOVIMENTO', ?, ?)", today.Year, today.Month);
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCTmvCod, CCMovDC, CCMovVlr, CCMovDtaVc, CCMovDtaPg) VALUES (609, 1, 7, 1, 3, 'C', 80, ?, ?)", today, next);
+				IGxContext context = Db.Connect();
+				object[] args = { (short)609, (short)1, "SUPERVISOR" };
+				Db.Call(context, "fldcc", "pcc14d", args);
+				context.CommitDataStores("PCC14D");
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CCMes WHERE CMEmpCod = 609 AND CCAnoAno = ? AND CCMesMes = ?", next.Year, next.Month)));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
