@@ -495,5 +495,25 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>A posting to an account kept in another branch, whose next entry number is taken, raises that branch's
+		/// counter past the number used and leaves the caller's branch's counter alone.</summary>
+		[Fact]
+		public void PostingInTheVaultBranchRaisesItsOwnCounter()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CCMov", "CCBco", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 610"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilFilBc, CMFilBcoCo) VALUES (610, 1, 2, 9)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoPrxSe) VALUES (610, 2, 9, 'COFRE', 41), (610, 1, 9, 'COFRE', 5)");
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovVlr) VALUES (610, 2, 9, 42, 'C', 10)");
+				IGxContext context = Db.Connect();
+				DateTime day = new DateTime(2026, 11, 10);
+				object[] args = { (short)610, (short)1, (short)9, 0L, 100m, "C", day, day, "DEPOSITO", "", DateTime.MinValue, 0L, "", "CC", 0L, "", (short)0, 0L, 0, 0L, (short)0, (short)0, "SUPERVISOR" };
+				Db.Call(context, "fldcc", "pcc08a", args);
+				Assert.Equal("1:5|2:43", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CMFilCod, ':', CCBcoPrxSe ORDER BY CMFilCod SEPARATOR '|') FROM CCBco WHERE CMEmpCod = 610")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
