@@ -480,7 +480,7 @@ namespace GeneXus.Programs
 				// back.
 				AV19DatFim = DateTimeUtil.DateEndOfMonth( AV19DatFim);
 				edtavDatfim.setValue( this.AV19DatFim);
-				AV19DatFim = DateTimeUtil.AddMth( AV19DatFim, -1);
+				AV19DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DatFim, -1));
 				edtavDatfim.setValue( this.AV19DatFim);
 				// This keeps the start on or before the end. If the end falls before the start,
 				// the start becomes the first day of the end date's month.
@@ -523,7 +523,7 @@ namespace GeneXus.Programs
 			{
 				AV19DatFim = DateTimeUtil.DateEndOfMonth( AV19DatFim);
 				edtavDatfim.setValue( this.AV19DatFim);
-				AV19DatFim = DateTimeUtil.AddMth( AV19DatFim, 1);
+				AV19DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DatFim, 1));
 				edtavDatfim.setValue( this.AV19DatFim);
 				if ( AV19DatFim < AV18DatIni )
 				{
