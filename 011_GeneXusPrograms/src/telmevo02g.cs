@@ -407,11 +407,11 @@ public class telmevo02g : GXWorkpanel
       else if ( GXCursor("AV25DatFim") )
       {
          // The end date is first moved to the last day of its own month and then shifted one month
-         // back. For example, day 10 of a month becomes day 31 of that month, and then the same
-         // day number one month earlier as AddMth resolves it.
+         // back. For example, day 10 of a month becomes day 31 of that month, and then the last
+         // day of the month before.
          AV25DatFim = DateTimeUtil.DateEndOfMonth( AV25DatFim);
          edtavDatfim.setValue( AV25DatFim );
-         AV25DatFim = DateTimeUtil.AddMth( AV25DatFim, -1);
+         AV25DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV25DatFim, -1));
          edtavDatfim.setValue( AV25DatFim );
          // Keeps start on or before end. If the shifted end now lies before the start, the start
          // is set to day 1 of the end's month. Subtracting the day number from the date and adding
@@ -455,7 +455,7 @@ public class telmevo02g : GXWorkpanel
       {
          AV25DatFim = DateTimeUtil.DateEndOfMonth( AV25DatFim);
          edtavDatfim.setValue( AV25DatFim );
-         AV25DatFim = DateTimeUtil.AddMth( AV25DatFim, 1);
+         AV25DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV25DatFim, 1));
          edtavDatfim.setValue( AV25DatFim );
          // Moving forward can only make the end later. This check still keeps start on or before
          // end when the end was earlier than the start before the step.
