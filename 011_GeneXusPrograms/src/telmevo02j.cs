@@ -825,7 +825,7 @@ namespace GeneXus.Programs {
             // then 28/02 or 29/02.
             AV33DatFim = DateTimeUtil.DateEndOfMonth( AV33DatFim) ;
             edtavDatfim.setValue( AV33DatFim);
-            AV33DatFim = DateTimeUtil.AddMth( AV33DatFim, -1) ;
+            AV33DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV33DatFim, -1)) ;
             edtavDatfim.setValue( AV33DatFim);
             if ( AV33DatFim < AV32DatIni )
             {
@@ -864,7 +864,7 @@ namespace GeneXus.Programs {
          {
             AV33DatFim = DateTimeUtil.DateEndOfMonth( AV33DatFim) ;
             edtavDatfim.setValue( AV33DatFim);
-            AV33DatFim = DateTimeUtil.AddMth( AV33DatFim, 1) ;
+            AV33DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV33DatFim, 1)) ;
             edtavDatfim.setValue( AV33DatFim);
             if ( AV33DatFim < AV32DatIni )
             {
