@@ -1446,8 +1446,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T00CC9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CC9_A26CMFilCod[0] == A26CMFilCod ) && ( T00CC9_A340CCBcoCod[0] == A340CCBcoCod ) )
+            if ( (pr_default.getStatus(7) != 101) )
             {
+               A25CMEmpCod = T00CC9_A25CMEmpCod[0];
+               A26CMFilCod = T00CC9_A26CMFilCod[0];
+               A340CCBcoCod = T00CC9_A340CCBcoCod[0];
                RcdFound10 = 1;
             }
          }
@@ -1464,8 +1467,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T00CC10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CC10_A26CMFilCod[0] == A26CMFilCod ) && ( T00CC10_A340CCBcoCod[0] == A340CCBcoCod ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               A25CMEmpCod = T00CC10_A25CMEmpCod[0];
+               A26CMFilCod = T00CC10_A26CMFilCod[0];
+               A340CCBcoCod = T00CC10_A340CCBcoCod[0];
                RcdFound10 = 1;
             }
          }
