@@ -1650,14 +1650,18 @@ public class ttcc06c : GXTransaction
         if ( (pr_default.getStatus(8) != 101) )
         {
             // Rows equal to the current key are skipped, so the navigation stops on the first key
-            // that differs. The test after the loop compares the key again and sets RcdFound338 to
-            // 1 only while it still equals the current key.
+            // that differs; that row's key becomes the current key and RcdFound338 is set to 1.
             while ( (pr_default.getStatus(8) != 101) && ( T00BX10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BX10_A26CMFilCod[0] == A26CMFilCod ) && ( T00BX10_A340CCBcoCod[0] == A340CCBcoCod ) && ( T00BX10_A5776CCAnoAno[0] == A5776CCAnoAno ) && ( T00BX10_A5777CCMesMes[0] == A5777CCMesMes ) )
             {
                 pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T00BX10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BX10_A26CMFilCod[0] == A26CMFilCod ) && ( T00BX10_A340CCBcoCod[0] == A340CCBcoCod ) && ( T00BX10_A5776CCAnoAno[0] == A5776CCAnoAno ) && ( T00BX10_A5777CCMesMes[0] == A5777CCMesMes ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+                A25CMEmpCod = T00BX10_A25CMEmpCod[0];
+                A26CMFilCod = T00BX10_A26CMFilCod[0];
+                A340CCBcoCod = T00BX10_A340CCBcoCod[0];
+                A5776CCAnoAno = T00BX10_A5776CCAnoAno[0];
+                A5777CCMesMes = T00BX10_A5777CCMesMes[0];
                 RcdFound338 = 1;
             }
         }
@@ -1675,8 +1679,13 @@ public class ttcc06c : GXTransaction
             {
                 pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T00BX11_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BX11_A26CMFilCod[0] == A26CMFilCod ) && ( T00BX11_A340CCBcoCod[0] == A340CCBcoCod ) && ( T00BX11_A5776CCAnoAno[0] == A5776CCAnoAno ) && ( T00BX11_A5777CCMesMes[0] == A5777CCMesMes ) )
+            if ( (pr_default.getStatus(9) != 101) )
             {
+                A25CMEmpCod = T00BX11_A25CMEmpCod[0];
+                A26CMFilCod = T00BX11_A26CMFilCod[0];
+                A340CCBcoCod = T00BX11_A340CCBcoCod[0];
+                A5776CCAnoAno = T00BX11_A5776CCAnoAno[0];
+                A5777CCMesMes = T00BX11_A5777CCMesMes[0];
                 RcdFound338 = 1;
             }
         }
