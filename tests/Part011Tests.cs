@@ -515,5 +515,64 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		// Issue 45 (h3): the movement transaction's next and previous, and the statement panel's month steps of the end date
+		/// <summary>Next on a movement of the movement transaction loads the account's following movement, and previous
+		/// the one before.</summary>
+		[Fact]
+		public void MovementNextAndPreviousLoadTheNeighbouringMovements()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 626");
+				Db.Run("DELETE FROM CCBco WHERE CMEmpCod = 626");
+				Db.Run("DELETE FROM CCTmv WHERE CMEmpCod = 626");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 626");
+			};
+			cleanup();
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli) VALUES (626, 1, 0)");
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoEmpDt, CCBcoDtaCo) VALUES (626, 1, 7, 'CONTA MOVIMENTO', '2026-01-01', '2026-01-01')");
+				Db.Run("INSERT INTO CCTmv (CMEmpCod, CMFilCod, CCTmvCod, CCTmvDes, CCTmvDebCr) VALUES (626, 1, 3, 'DEPOSITO', 'C')");
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCTmvCod, CCMovDC, CCMovFlag, CCMovDtaLa, CCMovDtaVc, CCMovNro, CCMovVlr, CCMovVlrOr, CCMovJus) VALUES " +
+					"(626, 1, 7, 1, 3, 'C', ' ', '2026-11-10', '2026-11-10', 0, 100, 100, ''), (626, 1, 7, 2, 3, 'C', ' ', '2026-11-11', '2026-11-11', 0, 200, 200, '')");
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcc", "ttcc02b");
+				object[] args = { (short)626, (short)1, "EMPRESA", (short)7, 1L, "", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Call(trn, "btn_next");
+				Assert.Equal(2L, Db.Field(trn, "A393CCMovSeqLc"));
+				Assert.Equal(200m, Db.Field(trn, "A376CCMovVlr"));
+				Call(trn, "btn_previous");
+				Assert.Equal(1L, Db.Field(trn, "A393CCMovSeqLc"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>With the cursor on the end date, the statement panel's previous and next month steps (telmevo02m1) move
+		/// it to the last day of that month, also from the end of a shorter month.</summary>
+		[Fact]
+		public void EndDateStepsToTheLastDayOfTheMonth()
+		{
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Db.Connect();
+				object panel = Db.Open(context, "fldcc", "telmevo02m1");
+				object[] args = { (short)627, (short)1, "EMPRESA", (short)7, "", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var wp = (com.genexus.ui.GXWorkpanel)panel;
+				wp.setCurrentGXCursor(Db.Field(panel, "edtavDatfim"));
+				Type(panel, "edtavDatfim", new DateTime(2026, 2, 28));
+				wp.actionEventDispatch(Db.Field(panel, "bttButtonelement6"));
+				Assert.Equal(new DateTime(2026, 1, 31), Db.Field(panel, "AV18DatFim"));
+				Type(panel, "edtavDatfim", new DateTime(2026, 4, 30));
+				wp.actionEventDispatch(Db.Field(panel, "bttButtonelement8"));
+				Assert.Equal(new DateTime(2026, 5, 31), Db.Field(panel, "AV18DatFim"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
 	}
 }
