@@ -68,5 +68,31 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM cetm2 WHERE CMEmpCod = 930"); }
 		}
+
+		// Issue 45 (h4): a description cut where its run of spaces begins; a zero price input kept per product of a group.
+		/// <summary>pce01d keeps the description up to its first run of four spaces, then two spaces and the suffix.</summary>
+		[Fact]
+		public void DescriptionIsCutWhereTheRunOfSpacesBegins()
+		{
+			object[] args = { "AB    C", "X", "" };
+			Db.Call(Db.Connect(), "fldcepro", "pce01d", args);
+			Assert.Equal("AB  X", args[2]);
+		}
+
+		/// <summary>pce01i with a new price 1 and price 2 left at zero changes price 1 of every product of the group and
+		/// leaves each product's own price 2.</summary>
+		[Fact]
+		public void GroupPriceUpdateKeepsEachProductsOwnPriceWhereTheInputIsZero()
+		{
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 639");
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEAgrCod, CEProDes, CEProPre1T, CEProPre2T) VALUES (639, 1, 7, 'ARROZ', 10, 20), (639, 2, 7, 'FEIJAO', 11, 30)");
+				object[] args = { (short)639, (short)1, 7L, 0m, 0m, 15m, 0m, 0m, 0m, 0m, (short)0, 0m, DateTime.Today, "N", 0m, (short)0, (short)0, "TESTE" };
+				Db.Call(Db.Connect(), "fldcepro", "pce01i", args);
+				Assert.Equal("15 20 15 30", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(CEProPre1T AS SIGNED), ' ', CAST(CEProPre2T AS SIGNED)) ORDER BY CEProCod SEPARATOR ' ') FROM CEPro WHERE CMEmpCod = 639")));
+			}
+			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 639"); }
+		}
 	}
 }
