@@ -69,7 +69,7 @@ namespace Belnovo.Tests
 			finally { Db.Run("DELETE FROM cetm2 WHERE CMEmpCod = 930"); }
 		}
 
-		// Issue 45 (h4): a description cut where its run of spaces begins; a zero price input kept per product of a group.
+		// Issue 45 (h4): pce01d cuts at the run of spaces, pce01i keeps prices whose input is zero, pce12i1a reads its purchases.
 		/// <summary>pce01d keeps the description up to its first run of four spaces, then two spaces and the suffix.</summary>
 		[Fact]
 		public void DescriptionIsCutWhereTheRunOfSpacesBegins()
@@ -93,6 +93,24 @@ namespace Belnovo.Tests
 				Assert.Equal("15 20 15 30", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(CEProPre1T AS SIGNED), ' ', CAST(CEProPre2T AS SIGNED)) ORDER BY CEProCod SEPARATOR ' ') FROM CEPro WHERE CMEmpCod = 639")));
 			}
 			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 639"); }
+		}
+
+		/// <summary>pce12i1a checks the branch's purchases of the period: a purchase without a controlled item prints no
+		/// problem.</summary>
+		[Fact]
+		public void PurchaseCheckRunsOverThePeriodsPurchases()
+		{
+			Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 642");
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 642");
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCgc, CMFilRTeSN) VALUES (642, 1, '11222333000181', '11144477735')");
+				Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPCliDes, CPCliCgc, CPMov2NroN) VALUES (642, 1, '2026-11-10', 1, 5, 'FORNECEDOR', '11444777000161', 77)");
+				object[] args = { (short)642, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "" };
+				Db.Call(Db.Connect(), "fldcepro", "pce12i1a", args);
+				Assert.Equal("N", args[4]);
+			}
+			finally { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 642"); Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 642"); }
 		}
 	}
 }
