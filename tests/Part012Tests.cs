@@ -69,7 +69,7 @@ namespace Belnovo.Tests
 			finally { Db.Run("DELETE FROM cetm2 WHERE CMEmpCod = 930"); }
 		}
 
-		// Issue 45 (h4): pce01d cuts at the run of spaces, pce01i keeps prices whose input is zero, pce12i1a reads its purchases.
+		// Issue 45 (h4): pce01d cuts at the run of spaces, pce01i keeps prices whose input is zero, pce12i1a reads its purchases, pce01j4 keeps the table price.
 		/// <summary>pce01d keeps the description up to its first run of four spaces, then two spaces and the suffix.</summary>
 		[Fact]
 		public void DescriptionIsCutWhereTheRunOfSpacesBegins()
@@ -111,6 +111,25 @@ namespace Belnovo.Tests
 				Assert.Equal("N", args[4]);
 			}
 			finally { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 642"); Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 642"); }
+		}
+
+		/// <summary>pce01j4 on a credit sale inside the branch's promotion dates, with no branch promotional price but one on
+		/// the product, keeps the table price and no promotion marker.</summary>
+		[Fact]
+		public void CreditSaleWithoutABranchPromotionalPriceKeepsTheTablePrice()
+		{
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 643");
+			Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 643");
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProProPr) VALUES (643, 1, 'ARROZ', 5)");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFDtaI, CEProFDtaF) VALUES (643, 1, 1, CURDATE() - INTERVAL 1 DAY, CURDATE() + INTERVAL 1 DAY)");
+				object[] args = { (short)643, (short)1, 1L, 10m, 10m, "", "", DateTime.Today, "P", "N", "" };
+				Db.Call(Db.Connect(), "fldcepro", "pce01j4", args);
+				Assert.Equal(10m, args[3]);
+				Assert.Equal("", args[5]);
+			}
+			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 643"); Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 643"); }
 		}
 	}
 }
