@@ -347,17 +347,17 @@ namespace GeneXus.Programs{
 							// single fetches keyed by this invoice. Their cursors are closed only
 							// when the invoice loop ends.
 							pr_default.execute(2, new Object[] {n2362CMTraCod, A2362CMTraCod});
-							A2355CMTraCGC = P002O4_A2355CMTraCGC[0];
-							A2356CMTraIEs = P002O4_A2356CMTraIEs[0];
-							A2354CMTraUF = P002O4_A2354CMTraUF[0];
-							A2353CMTraCid = P002O4_A2353CMTraCid[0];
-							A2352CMTraEnd = P002O4_A2352CMTraEnd[0];
-							A2351CMTraRazSo = P002O4_A2351CMTraRazSo[0];
+							A2355CMTraCGC = ((pr_default.getStatus(2) != 101) ? P002O4_A2355CMTraCGC[0] : "");
+							A2356CMTraIEs = ((pr_default.getStatus(2) != 101) ? P002O4_A2356CMTraIEs[0] : "");
+							A2354CMTraUF = ((pr_default.getStatus(2) != 101) ? P002O4_A2354CMTraUF[0] : "");
+							A2353CMTraCid = ((pr_default.getStatus(2) != 101) ? P002O4_A2353CMTraCid[0] : "");
+							A2352CMTraEnd = ((pr_default.getStatus(2) != 101) ? P002O4_A2352CMTraEnd[0] : "");
+							A2351CMTraRazSo = ((pr_default.getStatus(2) != 101) ? P002O4_A2351CMTraRazSo[0] : "");
 							/* Using cursor P002O5 */
 							context.Gx_ope = "Fetch";
 							context.Gx_etb = "CMNOP";
 							pr_default.execute(3, new Object[] {n1802CMNOpCod, A1802CMNOpCod});
-							A1795CMNOpDes = P002O5_A1795CMNOpDes[0];
+							A1795CMNOpDes = ((pr_default.getStatus(3) != 101) ? P002O5_A1795CMNOpDes[0] : "");
 							/* Using cursor P002O6 */
 							context.Gx_ope = "Fetch";
 							context.Gx_etb = "CMFil";
