@@ -131,5 +131,65 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 643"); Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 643"); }
 		}
+
+		// Issue 45 (h5): stock procedures of 012 after the mends
+		/// <summary>pce02b6a sets the closing stock of the company's CEMes rows of a branch and month to the branch stock.</summary>
+		[Fact]
+		public void MonthClosingStockIsSetOnTheCompanysRows()
+		{
+			Db.Run("DELETE FROM CEMes WHERE CMEmpCod = 652"); Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 652");
+			try
+			{
+				Db.Run("INSERT INTO CEMes (CMEmpCod, CMFilCod, CEProCod, CEAno, CEMes) VALUES (652, 1, 101, 2024, 3), (652, 1, 102, 2024, 3)");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CMFilCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (652, 1, 101, 1, 40), (652, 1, 102, 1, 25)");
+				object[] args = { (short)652, (short)1, (short)2024, (short)3 };
+				Db.Call(Db.Connect(), "fldcepro", "pce02b6a", args);
+				Assert.Equal("40 25", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CAST(CEMesEstFi AS SIGNED) ORDER BY CEProCod SEPARATOR ' ') FROM CEMes WHERE CMEmpCod = 652")));
+			}
+			finally { Db.Run("DELETE FROM CEMes WHERE CMEmpCod = 652"); Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 652"); }
+		}
+
+		/// <summary>pce04a, the product code reservation, returns for a company that has no CmEmp row.</summary>
+		[Fact]
+		public void ProductCodeReservationEndsForACompanyWithoutRow()
+		{
+			Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 653");
+			IGxContext context = Db.Connect();
+			object[] args = { (short)653, 0L };
+			Assert.True(System.Threading.Tasks.Task.Run(() => Db.Call(context, "fldcepro", "pce04a", args)).Wait(30000));
+		}
+
+		/// <summary>pce08h gives the kit's last component the rest of the cost, as a unit cost over its quantity.</summary>
+		[Fact]
+		public void KitLastComponentGetsItsUnitCost()
+		{
+			foreach (var table in new[] { "CEKT1", "CEKT2", "CEPro" }) Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 654");
+			try
+			{
+				Db.Run("INSERT INTO CEKT1 (CMEmpCod, CEKT1CodOr, CEKT1CusOr) VALUES (654, 9001, 100)");
+				Db.Run("INSERT INTO CEKT2 (CMEmpCod, CEKT1CodOr, CEKT2CodPr, CEKT2PrcCu, CEKT2Qtd) VALUES (654, 9001, 101, 60, 2), (654, 9001, 102, 40, 4)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (654, 101, 'PARTE A'), (654, 102, 'PARTE B')");
+				object[] args = { (short)654, 9001L, 0m, 0m, "" };
+				Db.Call(Db.Connect(), "fldcepro", "pce08h", args);
+				Assert.Equal("30.00 10.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CAST(CEPro1Cus AS DECIMAL(10,2)) ORDER BY CEProCod SEPARATOR ' ') FROM CEPro WHERE CMEmpCod = 654")));
+			}
+			finally { foreach (var table in new[] { "CEKT1", "CEKT2", "CEPro" }) Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 654"); }
+		}
+
+		/// <summary>pce02b9 carries each product's closing stock of the quarter into its opening of the next quarter.</summary>
+		[Fact]
+		public void QuarterClosingIsCarriedIntoEachProductsNextQuarter()
+		{
+			foreach (var table in new[] { "CETri", "CEAno", "CEProF" }) Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 655");
+			try
+			{
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CMFilCod, CEProCod, CEProFilCo) VALUES (655, 1, 101, 1), (655, 1, 102, 1)");
+				Db.Run("INSERT INTO CETri (CMEmpCod, CMFilCod, CEAno, CETriCod, CEProCod, CETriEstFi) VALUES (655, 1, 2024, 1, 101, 10), (655, 1, 2024, 1, 102, 20), (655, 1, 2024, 3, 101, 99), (655, 1, 2024, 3, 102, 77)");
+				object[] args = { (short)655, (short)1, (short)2024, (short)2, new DateTime(2024, 4, 1), new DateTime(2024, 6, 30), "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldcepro", "pce02b9", args);
+				Assert.Equal("10 20", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CETriEstIn ORDER BY CEProCod SEPARATOR ' ') FROM CETri WHERE CMEmpCod = 655 AND CEAno = 2024 AND CETriCod = 3")));
+			}
+			finally { foreach (var table in new[] { "CETri", "CEAno", "CEProF" }) Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 655"); }
+		}
 	}
 }
