@@ -191,5 +191,62 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var table in new[] { "CETri", "CEAno", "CEProF" }) Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 655"); }
 		}
+
+		// Issue 45 (h6): repricing of a register, the product lines of a label, and a subgroup range's deletion.
+		/// <summary>pce10f "A" reprices every item of the register from its product prices and keeps it.</summary>
+		[Fact]
+		public void RegisterItemsAreRepriced()
+		{
+			Db.Run("DELETE FROM cetm1 WHERE CETm1NroCx = 665");
+			try
+			{
+				Db.Run("INSERT INTO cetm1 (CMEmpCod, CETM1ProDe, CEProCod, CETm1NroCx, CETm1IDEPC, CETm1Ite, CEProPre1T, CETm1QtdVd) VALUES (665, 'ARROZ 5KG', 1, 665, 0, 1, 4.25, 3)");
+				object[] args = { (short)665, (short)665, 0L, 0L, 0, "", "", 0m, 0m, 0m, 0m, "A" };
+				Db.Call(Db.Connect(), "fldcepro", "pce10f", args);
+				Assert.Equal(12.75m, Convert.ToDecimal(Db.Scalar("SELECT CETM1Vlr05 FROM cetm1 WHERE CETm1NroCx = 665")));
+			}
+			finally { Db.Run("DELETE FROM cetm1 WHERE CETm1NroCx = 665"); }
+		}
+
+		/// <summary>pce10f5 continues the description on the next lines from the first character not yet shown.</summary>
+		[Fact]
+		public void LabelLinesContinueTheDescription()
+		{
+			Db.Run("DELETE FROM cepro WHERE CMEmpCod = 666"); Db.Run("DELETE FROM cegrp WHERE CMEmpCod = 666"); Db.Run("DELETE FROM cesgr WHERE CMEmpCod = 666");
+			try
+			{
+				Db.Run("INSERT INTO cegrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (666, 1, 'BEBIDAS')");
+				Db.Run("INSERT INTO cesgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (666, 1, 2, 'REFRI')");
+				Db.Run("INSERT INTO cepro (CMEmpCod, CEProCod, CEGrpCod, CESgrCod, CEProObs, CEProDes) VALUES (666, 10, 1, 2, 'LATA', 'REFRIGERANTE COLA ZERO 2L PET')");
+				object[] args = { (short)666, 10L, new string[4] };
+				Db.Call(Db.Connect(), "fldcepro", "pce10f5", args);
+				Assert.Equal(new[] { "BEBIDAS REFRI", "LATA REFRIGERAN", "TE COLA ZERO 2L", "PET" }, (string[])args[2]);
+			}
+			finally { Db.Run("DELETE FROM cepro WHERE CMEmpCod = 666"); Db.Run("DELETE FROM cegrp WHERE CMEmpCod = 666"); Db.Run("DELETE FROM cesgr WHERE CMEmpCod = 666"); }
+		}
+
+		/// <summary>pce24a "S" refuses a subgroup range while a product uses a subgroup inside it, and once free deletes the
+		/// range's subgroups with their yearly totals.</summary>
+		[Fact]
+		public void SubgroupRangeCoversTheCodesBetweenItsBounds()
+		{
+			Func<string> run = () =>
+			{
+				object[] args = { (short)667, (short)1, (short)1, (short)3, "S", "" };
+				Db.Call(Db.Connect(), "fldcepro", "pce24a", args);
+				return (string)args[5] + " " + Db.Scalar("SELECT COUNT(*) FROM cesgr WHERE CMEmpCod = 667") + " " + Db.Scalar("SELECT COUNT(*) FROM cetsa WHERE CMEmpCod = 667");
+			};
+			Db.Run("DELETE FROM cepro WHERE CMEmpCod = 667"); Db.Run("DELETE FROM cesgr WHERE CMEmpCod = 667"); Db.Run("DELETE FROM cetsa WHERE CMEmpCod = 667");
+			try
+			{
+				Db.Run("INSERT INTO cesgr (CMEmpCod, CEGrpCod, CESgrCod) VALUES (667, 1, 1), (667, 1, 2), (667, 1, 3)");
+				Db.Run("INSERT INTO cetsa (CMEmpCod, CETGAAno, CEGrpCod, CESgrCod) VALUES (667, 2026, 1, 2)");
+				Db.Run("INSERT INTO cepro (CMEmpCod, CEProCod, CEGrpCod, CESgrCod) VALUES (667, 10, 1, 2)");
+				Assert.Equal("N 3 1", run());
+				Db.Run("DELETE FROM cepro WHERE CMEmpCod = 667");
+				Assert.Equal("S 0 0", run());
+			}
+			finally { Db.Run("DELETE FROM cepro WHERE CMEmpCod = 667"); Db.Run("DELETE FROM cesgr WHERE CMEmpCod = 667"); Db.Run("DELETE FROM cetsa WHERE CMEmpCod = 667"); }
+		}
 	}
 }
