@@ -192,7 +192,7 @@ namespace Belnovo.Tests
 			finally { foreach (var table in new[] { "CETri", "CEAno", "CEProF" }) Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 655"); }
 		}
 
-		// Issue 45 (h6): repricing of a register, the product lines of a label, and a subgroup range's deletion.
+		// Issue 45 (h6): repricing of a register, the product lines of a label, a subgroup range's deletion, a weight label.
 		/// <summary>pce10f "A" reprices every item of the register from its product prices and keeps it.</summary>
 		[Fact]
 		public void RegisterItemsAreRepriced()
@@ -247,6 +247,22 @@ namespace Belnovo.Tests
 				Assert.Equal("S 0 0", run());
 			}
 			finally { Db.Run("DELETE FROM cepro WHERE CMEmpCod = 667"); Db.Run("DELETE FROM cesgr WHERE CMEmpCod = 667"); Db.Run("DELETE FROM cetsa WHERE CMEmpCod = 667"); }
+		}
+
+		/// <summary>pce16b reads a weight label ("P") of a product sold by weight as thousandths of a kilo.</summary>
+		[Fact]
+		public void WeightLabelGivesTheWeightAsQuantity()
+		{
+			Db.Run("DELETE FROM cepro WHERE CMEmpCod = 668"); Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 668");
+			try
+			{
+				Db.Run("INSERT INTO cmfil (CMEmpCod, CMFilCod, CMFilEtqBa, CMFilQtdCo) VALUES (668, 1, 'P', 4)");
+				Db.Run("INSERT INTO cepro (CMEmpCod, CEProCod, CEProCodBa, CEProDes, CEProPre1T, CEProVdaPe) VALUES (668, 12, 12, 'QUEIJO', 30, 'K')");
+				object[] args = { (short)668, (short)1, 0L, 2001234005990L, "", "", 0m, 0m, 0m, "", "", 0m, 0m, "", "", "", "", 0m, "", 0m, "2", "N", 0m, 0m, "", "", 0L, "", (short)0, "", "" };
+				Db.Call(Db.Connect(), "fldcepro", "pce16b", args);
+				Assert.Equal(0.599m, (decimal)args[17]);
+			}
+			finally { Db.Run("DELETE FROM cepro WHERE CMEmpCod = 668"); Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 668"); }
 		}
 	}
 }
