@@ -87,6 +87,7 @@ namespace GeneXus.Programs {
                   ((long[]) buf[7])[0] = rslt.getLong(8);
                   ((bool[]) buf[8])[0] = rslt.wasNull(8);
                   ((long[]) buf[9])[0] = rslt.getLong(9);
+                  ((bool[]) buf[10])[0] = rslt.wasNull(9);
                   break;
                case 3 :
                   ((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
