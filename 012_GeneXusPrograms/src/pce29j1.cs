@@ -394,14 +394,12 @@ namespace GeneXus.Programs {
 				AV8var = "320000001600380" + StringUtil.Trim( AV39Desc2) + StringUtil.Chr( 13);
 				S111( ) ;
 				if (returnInSub) { cleanup(); return; }
-				// The first barcode is formatted with 18 digits while the second uses 10, so a
-				// code longer than 10 digits encodes fully only on the left label.
+				// Both barcodes are formatted with up to 18 digits.
 				AV8var = "3d0000002800400" + StringUtil.Trim( StringUtil.Str( AV23CEProCodBar1, 18, 0)) + StringUtil.Chr( 13);
 				S111( ) ;
 				if (returnInSub) { cleanup(); return; }
-				// The human-readable number under each barcode is cut to 10 digits and followed by
-				// the size text.
-				AV8var = "320000003200400" + StringUtil.Trim( StringUtil.Str( AV23CEProCodBar1, 10, 0)) + " " + StringUtil.Trim( AV69CETM2VC01_01) + StringUtil.Chr( 13);
+				// The human-readable number under each barcode is followed by the size text.
+				AV8var = "320000003200400" + StringUtil.Trim( StringUtil.Str( AV23CEProCodBar1, 18, 0)) + " " + StringUtil.Trim( AV69CETM2VC01_01) + StringUtil.Chr( 13);
 				S111( ) ;
 				if (returnInSub) { cleanup(); return; }
 				AV8var = "322000002400170" + StringUtil.Trim( AV33CEProNro1) + StringUtil.Chr( 13);
@@ -420,7 +418,7 @@ namespace GeneXus.Programs {
 				// 0500 and 0535; other layouts print REF at 0465 and the price at 0500.
 				if ( AV42CMFilVarEtq == 40 )
 				{
-					AV8var = "320000004650400" + StringUtil.Trim( StringUtil.Str( AV23CEProCodBar1, 10, 0)) + StringUtil.Chr( 13);
+					AV8var = "320000004650400" + StringUtil.Trim( StringUtil.Str( AV23CEProCodBar1, 18, 0)) + StringUtil.Chr( 13);
 					S111( ) ;
 					if (returnInSub) { cleanup(); return; }
 					AV8var = "312200005000400REF: " + StringUtil.Trim( AV36CEProFab1) + StringUtil.Chr( 13);
@@ -476,10 +474,10 @@ namespace GeneXus.Programs {
 				AV8var = "320000001600820" + StringUtil.Trim( AV41Desc4) + StringUtil.Chr( 13);
 				S111( ) ;
 				if (returnInSub) { cleanup(); return; }
-				AV8var = "3d0000002800800" + StringUtil.Trim( StringUtil.Str( AV24CEProCodBar2, 10, 0)) + StringUtil.Chr( 13);
+				AV8var = "3d0000002800800" + StringUtil.Trim( StringUtil.Str( AV24CEProCodBar2, 18, 0)) + StringUtil.Chr( 13);
 				S111( ) ;
 				if (returnInSub) { cleanup(); return; }
-				AV8var = "320000003200800" + StringUtil.Trim( StringUtil.Str( AV24CEProCodBar2, 10, 0)) + " " + StringUtil.Trim( AV70CETM2VC01_02) + StringUtil.Chr( 13);
+				AV8var = "320000003200800" + StringUtil.Trim( StringUtil.Str( AV24CEProCodBar2, 18, 0)) + " " + StringUtil.Trim( AV70CETM2VC01_02) + StringUtil.Chr( 13);
 				S111( ) ;
 				if (returnInSub) { cleanup(); return; }
 				AV8var = "322000002400570" + StringUtil.Trim( AV34CEProNro2) + StringUtil.Chr( 13);
@@ -493,7 +491,7 @@ namespace GeneXus.Programs {
 				if (returnInSub) { cleanup(); return; }
 				if ( AV42CMFilVarEtq == 40 )
 				{
-					AV8var = "320000004650800" + StringUtil.Trim( StringUtil.Str( AV24CEProCodBar2, 10, 0)) + StringUtil.Chr( 13);
+					AV8var = "320000004650800" + StringUtil.Trim( StringUtil.Str( AV24CEProCodBar2, 18, 0)) + StringUtil.Chr( 13);
 					S111( ) ;
 					if (returnInSub) { cleanup(); return; }
 					AV8var = "312200005000800REF: " + StringUtil.Trim( AV37CEProFab2) + StringUtil.Chr( 13);
