@@ -358,9 +358,9 @@ namespace GeneXus.Programs {
                cleanup();
                if (true) return;
             }
-            // The barcode number is formatted to 10 characters with no decimals and then trimmed,
+            // The barcode number is formatted to 18 characters with no decimals and then trimmed,
             // so it has no leading blanks.
-            AV8var = "1E0000002150020" + StringUtil.Trim( StringUtil.Str( AV23CEProCodBar1, 10, 0)) + StringUtil.Chr( (short)(13)) ;
+            AV8var = "1E0000002150020" + StringUtil.Trim( StringUtil.Str( AV23CEProCodBar1, 18, 0)) + StringUtil.Chr( (short)(13)) ;
             S111 ();
             if ( returnInSub )
             {
@@ -424,7 +424,7 @@ namespace GeneXus.Programs {
                cleanup();
                if (true) return;
             }
-            AV8var = "1E0000002150415" + StringUtil.Trim( StringUtil.Str( AV24CEProCodBar2, 10, 0)) + StringUtil.Chr( (short)(13)) ;
+            AV8var = "1E0000002150415" + StringUtil.Trim( StringUtil.Str( AV24CEProCodBar2, 18, 0)) + StringUtil.Chr( (short)(13)) ;
             S111 ();
             if ( returnInSub )
             {
