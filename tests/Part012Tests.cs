@@ -264,5 +264,65 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM cepro WHERE CMEmpCod = 668"); Db.Run("DELETE FROM cmfil WHERE CMEmpCod = 668"); }
 		}
+
+		// Issue 45 (h7): stock procedures of part 012 after their mends.
+
+		/// <summary>pce58f in truncation mode cuts the 7-decimal product (2.4799 x 0.5 = 1.23995) to 1.23, and a zero quantity gives 0.</summary>
+		[Fact]
+		public void TruncatedAmountIsCutFromTheWholeProductAndZeroQuantityGivesZero()
+		{
+			IGxContext context = Db.Connect();
+			object[] args = { (short)2, "T", 0.5m, 2.4799m, 0m };
+			Db.Call(context, "fldcepro", "pce58f", args);
+			Assert.Equal(1.23m, (decimal)args[4]);
+			args = new object[] { (short)2, "T", 0m, 2.4799m, 7.5m };
+			Db.Call(context, "fldcepro", "pce58f", args);
+			Assert.Equal(0m, (decimal)args[4]);
+		}
+
+		/// <summary>pce38e without a product code takes the company's counter; a code already used is skipped for the next one.</summary>
+		[Fact]
+		public void NewProductSkipsACounterCodeAlreadyUsed()
+		{
+			Action clean = () => { foreach (var t in new[] { "CEProF", "CEPro", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 680"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpCEPrx) VALUES (680, 5)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (680, 1)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (680, 5, 'EXISTENTE')");
+				object[] args = { (short)680, (short)1, 0L, "NOVO", "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldcepro", "pce38e", args);
+				Assert.Equal("NOVO", Convert.ToString(Db.Scalar("SELECT TRIM(CEProDes) FROM CEPro WHERE CMEmpCod = 680 AND CEProCod = 6")));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>pce31a averages the costs oldest first across clients: 10 at 5, 10 at 8, 20 at 11 give 8.75.</summary>
+		[Fact]
+		public void AverageCostFollowsTheMovementDates()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CEPxF WHERE CMEmpCod = 681"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 681"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod) VALUES (681, 1)");
+				Db.Run("INSERT INTO CEPxF (CMEmpCod, CMFilCod, CEProCod, CEPxFDta, CPCliCod, CEPxFSldAn, CEPxFQtdEn, CEPxFSldAt, CEPxFVlr) VALUES " +
+					"(681, 1, 1, '2026-01-01', 2, 0, 10, 10, 5), (681, 1, 1, '2026-01-02', 1, 10, 10, 20, 8), (681, 1, 1, '2026-01-03', 2, 20, 20, 40, 11)");
+				object[] args = { (short)681, (short)1, 1L };
+				Db.Call(Db.Connect(), "fldcepro", "pce31a", args);
+				Assert.Equal(8.75m, Convert.ToDecimal(Db.Scalar("SELECT CEProCusMe FROM CEPro WHERE CMEmpCod = 681 AND CEProCod = 1")));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>pce29j2 sends a 13-digit barcode whole to the label printer.</summary>
+		[Fact]
+		public void LabelBarcodeCarriesTheWholeThirteenDigits()
+		{
+			object[] args = { "", 7891000100103L, "ARROZ 5KG", "21,90", "", "", "", 0L, "", "", "", "", "" };
+			Db.Call(Db.Connect(), "fldcepro", "pce29j2", args);
+			Assert.Contains(GeneXus.Printer.GxReportPrinter.Last.Pages[0].Texts, t => t.Trim() == "3D00000033003307891000100103");
+		}
 	}
 }
