@@ -574,5 +574,66 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
+
+		// Issue 45 (h2): the cash closing reports' settlement flags and card total, the period's month step.
+		/// <summary>The cash closing report (rrcx01b) marks each customer credit row with its own settlement flag: "S" for a
+		/// credit entry posted through the cash box, "N" for any other row.</summary>
+		[Fact]
+		public void CreditRowsShowTheirOwnSettlementFlag()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRCre2 WHERE CMEmpCod = 614"); Db.Run("DELETE FROM CRCre1 WHERE CMEmpCod = 614"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 614"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (614, 1)");
+				Db.Run("INSERT INTO CRCre1 (CMEmpCod, CMFilCod, CRCliCod, CRCre1DtC, CRCre1Seq, CRCre1Dta, CRCliDes, CRCre2Cxa) VALUES " +
+					"(614, 1, 1, 'A', '1', '2026-11-10', 'CLIENTE CAIXA', 'S'), (614, 1, 2, 'A', '2', '2026-11-10', 'CLIENTE BAIXA', 'N')");
+				Db.Run("INSERT INTO CRCre2 (CMEmpCod, CMFilCod, CRCliCod, CRCre1DtC, CRCre1Seq, CRCre1Dta, CRCre2Seq, CRCre2CheO, CRCre2CreD, CRCre2Vlr, CRCre2SalA) VALUES " +
+					"(614, 1, 1, 'A', '1', '2026-11-10', 1, 1, 'C', 10, 11.11), (614, 1, 2, 'A', '2', '2026-11-10', 2, 1, 'D', 5, 22.22)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)614, (short)1, new DateTime(2026, 11, 10), (short)1, "N", "N", "S", "N", "N", "N", "N", "N", "N", "N", "N", "N", (short)0, "SUPERVISOR" };
+				Db.Call(context, "fldcc", "rrcx01b", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Equal("S", texts[texts.IndexOf("11,11") + 1]);
+				Assert.Equal("N", texts[texts.IndexOf("22,22") + 1]);
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>With card printing off, the cash closing report (rrcx01h) leaves a day's card sales out, their total too,
+		/// and hands the option back as it was given.</summary>
+		[Fact]
+		public void CardPrintingOffLeavesTheCardTotalOut()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 615");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovTip, CRMov2Tip, CRMov2Sit, CRMov2HorM, CRMov2CheO, CRMov2Flag, CRMov2VlrO) VALUES (615, 1, '2026-11-10', 1, '1', '1', 5, '2026-11-10', 2, 'X', 70)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)615, (short)1, new DateTime(2026, 11, 10), (short)2, "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", "N", (short)0, "SUPERVISOR", "" };
+				Db.Call(context, "fldcc", "rrcx01h", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.DoesNotContain("70,00", texts);
+				Assert.Equal("N", args[4]);
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>The bank movements panel (telmevo02c1): "-" with the cursor on an end date in a 30-day month moves the
+		/// end to the last day of the month before, not to its 30th.</summary>
+		[Fact]
+		public void MinusStepMovesTheEndDateToTheEarlierMonthsEnd()
+		{
+			IGxContext context = Db.Connect();
+			object panel = Db.Open(context, "fldcc", "telmevo02c1");
+			object[] args = { (short)616, (short)1, "EMPRESA", (short)7, "SUPERVISOR" };
+			GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+			Type(panel, "edtavDatini", new DateTime(2026, 3, 1));
+			Type(panel, "edtavDatfim", new DateTime(2026, 4, 30));
+			typeof(com.genexus.ui.GXWorkpanel).GetMethod("setGXCursor", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, new[] { Db.Field(panel, "edtavDatfim") });
+			((com.genexus.ui.GXWorkpanel)panel).actionEventDispatch(Db.Field(panel, "bttButtonelement5"));
+			Assert.Equal(new DateTime(2026, 3, 31), Db.Field(panel, "AV34DatFim"));
+		}
 	}
 }
