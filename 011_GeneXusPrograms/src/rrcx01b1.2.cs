@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
 		protected void S171( )
 		{
 			AV23PriCab = "N";
-			AV24TotVista = 0;
+			AV37TotCCr = 0;
 			/* Using cursor P028E9 */
 			pr_default.execute(7, new Object[] {AV15Ec, AV16FilCod, AV17CxCxaDat, AV18V1, AV39CheOutIni, AV40CheOutFin});
 			while ( (pr_default.getStatus(7) != 101) )
@@ -418,9 +418,8 @@ namespace GeneXus.Programs {
 				pr_default.readNext(7);
 			}
 			pr_default.close(7);
-			if ( AV37TotCCr != Convert.ToDecimal( 0 ) )
+			if ( ( AV37TotCCr != Convert.ToDecimal( 0 ) ) && ( StringUtil.StrCmp(AV41ImpCarCre, "S") == 0 ) )
 			{
-				AV41ImpCarCre = "S";
 				H28E0( false, 34) ;
 				getPrinter().GxDrawText(" TOTAL CARTAO CREDITO", 608, Gx_line, 776, Gx_line+17, 256, 0, 0, 0);
 				getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV37TotCCr, "ZZZ,ZZZ,ZZ9.99")), 784, Gx_line, 896, Gx_line+17, 258, 0, 0, 0);
