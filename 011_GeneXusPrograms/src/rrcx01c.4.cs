@@ -127,7 +127,7 @@ public partial class rrcx01c : GXWinProcedure
    protected void S191( )
    {
       AV23PriCab = "N";
-      AV24TotVista = 0;
+      AV37TotCCr = 0;
       /* Using cursor P028F14 */
       pr_default.execute(12, new Object[] {AV15Ec, AV16FilCod, AV17CxCxaDat, AV18V1, AV39CheOutIni, AV40CheOutFin});
       while ( (pr_default.getStatus(12) != 101) )
@@ -172,8 +172,8 @@ public partial class rrcx01c : GXWinProcedure
             A2992CRMov2VSE = GXt_decimal2;
             if ( A2746CRMov2Sit == 5 )
             {
-               // AV41ImpCarCre controls only the printing of detail lines. AV37TotCCr is added to
-               // for every qualifying row, whether or not the detail line is printed.
+               // AV41ImpCarCre controls the printing of the detail lines and of the total. AV37TotCCr is
+               // added to for every qualifying row, whether or not the detail line is printed.
                if ( StringUtil.StrCmp(AV41ImpCarCre, "S") == 0 )
                {
                   if ( StringUtil.StrCmp(AV23PriCab, "N") == 0 )
@@ -205,10 +205,9 @@ public partial class rrcx01c : GXWinProcedure
          pr_default.readNext(12);
       }
       pr_default.close(12);
-      // A non-zero card total prints its total block and also sets AV41ImpCarCre to "S".
-      if ( AV37TotCCr != Convert.ToDecimal( 0) )
+      // A non-zero card total prints its total block when card printing is on.
+      if ( ( AV37TotCCr != Convert.ToDecimal( 0) ) && ( StringUtil.StrCmp(AV41ImpCarCre, "S") == 0 ) )
       {
-         AV41ImpCarCre = "S";
          H28F0( false, 34) ;
          getPrinter().GxDrawText(" TOTAL CARTAO CREDITO", 0, Gx_line+17, 168, Gx_line+34, 0+256, 0, 0, 0);
          getPrinter().GxDrawText("--------------", 200, Gx_line, 312, Gx_line+17, 0+256, 0, 0, 0);
