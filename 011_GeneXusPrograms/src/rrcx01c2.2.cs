@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
       protected void S131( )
       {
          AV23PriCab = "N";
-         AV24TotVista = 0;
+         AV37TotCCr = 0;
          /* Using cursor P02ES6 */
          pr_default.execute(4, new Object[] {AV15Ec, AV16FilCod, AV17CxCxaDat, AV18V1, AV39CheOutIni, AV40CheOutFin});
          while ( (pr_default.getStatus(4) != 101) )
@@ -160,7 +160,7 @@ namespace GeneXus.Programs {
                // Situations 5 and 13 are the ones taken as card sales in this section.
                if ( ( A2746CRMov2Sit == 5 ) || ( A2746CRMov2Sit == 13 ) )
                {
-                  // AV41ImpCarCre decides only whether the header and lines are printed. The
+                  // AV41ImpCarCre decides whether the header, lines and total are printed. The
                   // amount is added to AV37TotCCr further down whatever this flag holds.
                   AV84CRMov2VlrVdaLiq = A2992CRMov2VSE;
                   if ( ( StringUtil.StrCmp(AV41ImpCarCre, "S") == 0 ) )
@@ -210,10 +210,9 @@ namespace GeneXus.Programs {
             pr_default.readNext(4);
          }
          pr_default.close(4);
-         // The total block is printed only for a nonzero sum. It also sets AV41ImpCarCre to "S".
-         if ( AV37TotCCr != Convert.ToDecimal( 0 ) )
+         // The total block is printed only for a nonzero sum with card printing on.
+         if ( ( AV37TotCCr != Convert.ToDecimal( 0 ) ) && ( StringUtil.StrCmp(AV41ImpCarCre, "S") == 0 ) )
          {
-            AV41ImpCarCre = "S";
             H2ES0( false, 34) ;
             getPrinter().GxDrawText(" TOTAL CARTAO CREDITO", 0, Gx_line+17, 168, Gx_line+34, 256, 0, 0, 0);
             getPrinter().GxDrawText("--------------", 200, Gx_line, 312, Gx_line+17, 256, 0, 0, 0);
