@@ -1400,9 +1400,8 @@ namespace GeneXus.Programs
       {
          /* 'VENDA CARTAO DE CREDITO' Routine */
          AV23PriCab = "N" ;
-         // Clears the cash-sale total reused from S151; the card total is kept separately in
-         // AV37TotCCr.
-         AV24TotVista = 0 ;
+         // Clears the card total, so each call starts again from zero.
+         AV37TotCCr = 0 ;
          /* Using cursor P02F910 */
          pr_default.execute(8, new Object[] {AV15Ec, AV16FilCod, AV17CxCxaDat, AV18V1, AV39CheOutIni, AV40CheOutFin});
          while ( (pr_default.getStatus(8) != 101) )
@@ -1475,12 +1474,9 @@ namespace GeneXus.Programs
             pr_default.readNext(8);
          }
          pr_default.close(8);
-         // The total is printed whenever it is nonzero, regardless of the section switch. The
-         // switch is then forced to "S", and that value is passed back to the caller through the
-         // ref parameter.
-         if ( AV37TotCCr != Convert.ToDecimal (0) )
+         // The total is printed when it is nonzero and the section switch is on.
+         if ( ( AV37TotCCr != Convert.ToDecimal (0) ) && ( StringUtil.StrCmp(AV41ImpCarCre, "S") == 0 ) )
          {
-            AV41ImpCarCre = "S";
             H2F90( false, 33) ;
             getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
             getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV37TotCCr, "ZZZ,ZZZ,ZZ9.99")), 190, Gx_line+17, 279, Gx_line+33, 258, 0, 0, 0);
