@@ -26,9 +26,8 @@ namespace GeneXus.Programs
 		{
 			/* 'IMPRIME VENDAS CARTAO CREDITO' Routine */
 			AV23PriCab = "N";
-			// AV24TotVista is reset but never accumulated here. AV37TotCCr is not reset in this
-			// routine, so its value carries over from whatever the caller set before.
-			AV24TotVista = 0;
+			// The card total is reset, so each call starts again from zero.
+			AV37TotCCr = 0;
 			/* Using cursor P028H10 */
 			pr_default.execute(8, new Object[] {AV15Ec, AV16FilCod, AV17CxCxaDat, AV18V1, AV39CheOutIni, AV40CheOutFin});
 			// Status 101 marks the end of the cursor. Each pass copies the current row's columns
@@ -93,9 +92,8 @@ namespace GeneXus.Programs
 						{
 							AV74CRMov2VlrVdaLiq = A2776CRMov2VlrV;
 						}
-						// The print flag only controls output. The total is accumulated below
-						// either way, so the printed total can differ from the sum of the printed
-						// rows.
+						// The print flag controls the rows and the total. The total is accumulated
+						// below either way.
 						if ( StringUtil.StrCmp(AV41ImpCarCre, "S") == 0 )
 						{
 							if ( StringUtil.StrCmp(AV23PriCab, "N") == 0 )
@@ -132,11 +130,8 @@ namespace GeneXus.Programs
 			}
 			pr_default.close(8);
 			/* Total Cartao Credito */
-			if ( AV37TotCCr != Convert.ToDecimal( 0 ) )
+			if ( ( AV37TotCCr != Convert.ToDecimal( 0 ) ) && ( StringUtil.StrCmp(AV41ImpCarCre, "S") == 0 ) )
 			{
-				// A nonzero total forces AV41ImpCarCre to "S". Any later check of that flag will
-				// see printing as enabled.
-				AV41ImpCarCre = "S";
 				H28H0( false, 34) ;
 				getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
 				getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV37TotCCr), "ZZZ,ZZZ,ZZ9.99")), 180, Gx_line+17, 269, Gx_line+33, 258, 0, 0, 0) ;
