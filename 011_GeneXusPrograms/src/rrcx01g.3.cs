@@ -227,14 +227,13 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Prints credit-card sales, which are situation 5 rows with pcr70f result "S". AV24TotVista
-      /// is reset here but not used, while AV37TotCCr, the sum actually printed, is not reset in
-      /// this method.
+      /// Prints credit-card sales, which are situation 5 rows with pcr70f result "S", summed into
+      /// AV37TotCCr, which is reset here.
       /// </summary>
       protected void S161( )
       {
          AV23PriCab = "N";
-         AV24TotVista = 0;
+         AV37TotCCr = 0;
          /* Using cursor P02BJ10 */
          pr_default.execute(8, new Object[] {AV15Ec, AV16FilCod, AV17CxCxaDat, AV18V1, AV39CheOutIni, AV40CheOutFin});
          while ( (pr_default.getStatus(8) != 101) )
@@ -297,19 +296,15 @@ namespace GeneXus.Programs {
                      Gx_OldLine = Gx_line;
                      Gx_line = (int)(Gx_line+17);
                   }
-                  // AV37TotCCr keeps whatever value it held before this call, so repeated calls
-                  // without an outside reset add to the earlier total.
                   AV37TotCCr = (decimal)(AV37TotCCr+A2776CRMov2VlrV);
                }
             }
             pr_default.readNext(8);
          }
          pr_default.close(8);
-         // Unlike the other sections, this footer does not test AV41ImpCarCre. It also sets that
-         // flag to "S", so a non-zero total always prints and changes the flag for later code.
-         if ( AV37TotCCr != Convert.ToDecimal( 0 ) )
+         // Like the other sections, this footer prints only when card printing is on.
+         if ( ( AV37TotCCr != Convert.ToDecimal( 0 ) ) && ( StringUtil.StrCmp(AV41ImpCarCre, "S") == 0 ) )
          {
-            AV41ImpCarCre = "S";
             H2BJ0( false, 34) ;
             getPrinter().GxDrawText(" TOTAL CARTAO CREDITO", 72, Gx_line+17, 240, Gx_line+34, 0+256, 0, 0, 0) ;
             getPrinter().GxDrawText("--------------", 272, Gx_line, 384, Gx_line+17, 0+256, 0, 0, 0) ;
