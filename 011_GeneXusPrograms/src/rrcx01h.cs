@@ -891,7 +891,7 @@ namespace GeneXus.Programs
 		protected void S161( )
 		{
 			AV23PriCab = "N";
-			AV24TotVista = 0;
+			AV37TotCCr = 0;
 			pr_default.execute(8, new Object[] {AV15Ec, AV16FilCod, AV17CxCxaDat, AV18V1, AV39CheOutIni, AV40CheOutFin});
 			while ( (pr_default.getStatus(8) != 101) )
 			{
@@ -957,20 +957,15 @@ namespace GeneXus.Programs
 							Gx_OldLine = Gx_line;
 							Gx_line = (int)(Gx_line+17);
 						}
-						// AV37TotCCr is never reset here, so it starts from its field default (0)
-						// on each run.
 						AV37TotCCr = (decimal)(AV37TotCCr+A2776CRMov2VlrV);
 					}
 				}
 				pr_default.readNext(8);
 			}
 			pr_default.close(8);
-			// The card total prints whenever it is non-zero, even if card printing was not
-			// requested, and AV41ImpCarCre is then forced to "S". Because the parameter is passed
-			// by ref, the caller sees "S" afterwards.
-			if ( AV37TotCCr != 0 )
+			// The card total prints when it is non-zero and card printing was requested.
+			if ( ( AV37TotCCr != 0 ) && ( StringUtil.StrCmp(AV41ImpCarCre, "S") == 0 ) )
 			{
-				AV41ImpCarCre = "S";
 				H2ED0( false, 33) ;
 				getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
 				getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV37TotCCr, "ZZZ,ZZZ,ZZ9.99")), 195, Gx_line+17, 284, Gx_line+33, 258, 0, 0, 0) ;
