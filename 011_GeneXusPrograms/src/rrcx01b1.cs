@@ -553,7 +553,7 @@ namespace GeneXus.Programs {
             // AV23PriCab is shared with S111. If S111 already printed the "RECEBIMENTOS DO
             // CREDIÁRIO" header, card rows follow under it without a second header. Otherwise the
             // first card row prints it here.
-            if ( StringUtil.StrCmp(AV23PriCab, "N") == 0 )
+            if ( StringUtil.StrCmp(AV23PriCab, "N") == 0 && StringUtil.StrCmp(AV46ImpRecPar, "S") == 0 )
             {
                AV23PriCab = "S";
                H28E0( false, 34) ;
@@ -569,8 +569,8 @@ namespace GeneXus.Programs {
                Gx_OldLine = Gx_line;
                Gx_line = (int)(Gx_line+34);
             }
-            // The card total is accumulated for every row, unlike S111. There is no check on
-            // AV46ImpRecPar, so card rows print even when instalment receipts are switched off.
+            // The card total is accumulated for every row; the rows print, as in S111, only when
+            // AV46ImpRecPar is "S".
             AV64CxCxaTotRecCCr = (decimal)(AV64CxCxaTotRecCCr+A2981CRMov3VCC);
             AV62CRMov3CCrCod = A2861CRMov3CCrC;
             /* Execute user subroutine: S135 */
@@ -583,16 +583,19 @@ namespace GeneXus.Programs {
                returnInSub = true;
                if (true) return;
             }
-            H28E0( false, 17) ;
-            getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2877CRMov3Par, "Z9")), 32, Gx_line, 48, Gx_line+17, 0+258, 0, 0, 0);
-            getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A25CMEmpCod, "ZZ9")), 80, Gx_line, 104, Gx_line+17, 0+258, 0, 0, 0);
-            getPrinter().GxDrawText(context.localUtil.Format(A2802CRMovDta, "99/99/99"), 112, Gx_line, 176, Gx_line+17, 0+258, 0, 0, 0);
-            getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2803CRMovSeq, "999999")), 192, Gx_line, 240, Gx_line+17, 0+258, 0, 0, 0);
-            getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A1420CRMov2DesC, "@!")), 256, Gx_line, 536, Gx_line+17, 0+256, 0, 0, 0);
-            getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV63CRCCrDes, "")), 544, Gx_line, 784, Gx_line+17, 0+256, 0, 0, 0);
-            getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2981CRMov3VCC, "ZZZ,ZZZ,ZZ9.99")), 784, Gx_line, 896, Gx_line+17, 0+258, 0, 0, 0);
-            Gx_OldLine = Gx_line;
-            Gx_line = (int)(Gx_line+17);
+            if ( StringUtil.StrCmp(AV46ImpRecPar, "S") == 0 )
+            {
+               H28E0( false, 17) ;
+               getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2877CRMov3Par, "Z9")), 32, Gx_line, 48, Gx_line+17, 0+258, 0, 0, 0);
+               getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A25CMEmpCod, "ZZ9")), 80, Gx_line, 104, Gx_line+17, 0+258, 0, 0, 0);
+               getPrinter().GxDrawText(context.localUtil.Format(A2802CRMovDta, "99/99/99"), 112, Gx_line, 176, Gx_line+17, 0+258, 0, 0, 0);
+               getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2803CRMovSeq, "999999")), 192, Gx_line, 240, Gx_line+17, 0+258, 0, 0, 0);
+               getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A1420CRMov2DesC, "@!")), 256, Gx_line, 536, Gx_line+17, 0+256, 0, 0, 0);
+               getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV63CRCCrDes, "")), 544, Gx_line, 784, Gx_line+17, 0+256, 0, 0, 0);
+               getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2981CRMov3VCC, "ZZZ,ZZZ,ZZ9.99")), 784, Gx_line, 896, Gx_line+17, 0+258, 0, 0, 0);
+               Gx_OldLine = Gx_line;
+               Gx_line = (int)(Gx_line+17);
+            }
             pr_default.readNext(2);
          }
          pr_default.close(2);
