@@ -474,9 +474,8 @@ namespace GeneXus.Programs
 				// Card value is original plus increase minus discount, e.g. 100.00 + 5.00 - 10.00
 				// gives 95.00.
 				A2981CRMov3VCC = (decimal)(A2842CRMov3VlrO+A3106CRMov3VAC-A3107CRMov3VDC);
-				// Unlike S111, this header is not gated by AV46ImpRecPar, so a card receipt prints
-				// the header even when the receipt option is off.
-				if ( StringUtil.StrCmp(AV23PriCab, "N") == 0 )
+				// As in S111, the header and rows print only when AV46ImpRecPar is "S".
+				if ( StringUtil.StrCmp(AV23PriCab, "N") == 0 && StringUtil.StrCmp(AV46ImpRecPar, "S") == 0 )
 				{
 					AV23PriCab = "S";
 					H28H0( false, 67) ;
@@ -497,16 +496,19 @@ namespace GeneXus.Programs
 				AV25TotReceb = (decimal)(AV25TotReceb+A2981CRMov3VCC);
 				AV68CxCxaTotRecCCr = (decimal)(AV68CxCxaTotRecCCr+A2981CRMov3VCC);
 				AV67CRMov3CCrCod = A2861CRMov3CCrC;
-				H28H0( false, 17) ;
-				getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0 , 255, 255, 255);
-				// Each card line shows the card code read for that row.
-				getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV67CRMov3CCrCod), "ZZZZZZZZ9")), 11, Gx_line, 90, Gx_line+16, 0+256, 0, 0, 0);
-				getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0 , 255, 255, 255);
-				getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2981CRMov3VCC, "ZZZ,ZZZ,ZZ9.99")), 180, Gx_line, 269, Gx_line+16, 0+258, 0, 0, 0);
-				getPrinter().GxAttris("Courier New", 9, true, false, false, false, 0, 0, 0, 0, 0 , 255, 255, 255);
-				getPrinter().GxDrawText("CARTAO", 118, Gx_line, 163, Gx_line+17, 0+256, 0, 0, 0);
-				Gx_OldLine = Gx_line;
-				Gx_line = (int)(Gx_line+17);
+				if ( StringUtil.StrCmp(AV46ImpRecPar, "S") == 0 )
+				{
+					H28H0( false, 17) ;
+					getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0 , 255, 255, 255);
+					// Each card line shows the card code read for that row.
+					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV67CRMov3CCrCod), "ZZZZZZZZ9")), 11, Gx_line, 90, Gx_line+16, 0+256, 0, 0, 0);
+					getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0 , 255, 255, 255);
+					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2981CRMov3VCC, "ZZZ,ZZZ,ZZ9.99")), 180, Gx_line, 269, Gx_line+16, 0+258, 0, 0, 0);
+					getPrinter().GxAttris("Courier New", 9, true, false, false, false, 0, 0, 0, 0, 0 , 255, 255, 255);
+					getPrinter().GxDrawText("CARTAO", 118, Gx_line, 163, Gx_line+17, 0+256, 0, 0, 0);
+					Gx_OldLine = Gx_line;
+					Gx_line = (int)(Gx_line+17);
+				}
 				pr_default.readNext(2);
 			}
 			pr_default.close(2);
