@@ -427,7 +427,7 @@ namespace GeneXus.Programs {
             // range stays ordered.
             AV22DatFim = GeneXus.Utils.DateTimeUtil.DateEndOfMonth( AV22DatFim);
             edtavDatfim.setValue( AV22DatFim );
-            AV22DatFim = GeneXus.Utils.DateTimeUtil.AddMth( AV22DatFim, -1);
+            AV22DatFim = GeneXus.Utils.DateTimeUtil.DateEndOfMonth( GeneXus.Utils.DateTimeUtil.AddMth( AV22DatFim, -1));
             edtavDatfim.setValue( AV22DatFim );
             if ( AV22DatFim < AV21DatIni )
             {
