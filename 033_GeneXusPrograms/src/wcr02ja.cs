@@ -669,7 +669,7 @@ namespace GeneXus.Programs
 				// end. Example: 10/05 becomes 31/05 and then 30/04.
 				AV19DatFim = DateTimeUtil.DateEndOfMonth( AV19DatFim);
 				edtavDatfim.setValue( AV19DatFim );
-				AV19DatFim = (DateTime)(DateTimeUtil.AddMth(AV19DatFim,-1));
+				AV19DatFim = (DateTime)(DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth(AV19DatFim,-1)));
 				edtavDatfim.setValue( AV19DatFim );
 				// If moving the end date back puts it before the start date, the start date is
 				// moved to the 1st of the end date's month. This keeps start no later than end.
