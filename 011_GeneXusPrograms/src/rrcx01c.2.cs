@@ -11,6 +11,7 @@ namespace GeneXus.Programs {
       {
          if ( StringUtil.StrCmp(AV83ImpRecRes, "S") == 0 )
          {
+            AV23PriCab = "N" ;
             /* Using cursor P028F4 */
             pr_default.execute(2, new Object[] {AV15Ec, AV17CxCxaDat, AV39CheOutIni, AV40CheOutFin, AV16FilCod});
             // Cursor status 101 marks the end of the result set. Each pass must call readNext, or
@@ -40,8 +41,8 @@ namespace GeneXus.Programs {
                   }
                   else
                   {
-                     // The header flag is not reset in this branch. The header prints only if the
-                     // flag is "N" on entry, and at most once per call.
+                     // The header flag is reset when this branch starts, so the header prints
+                     // before the first row, at most once per call.
                      if ( StringUtil.StrCmp(AV23PriCab, "N") == 0 )
                      {
                         AV23PriCab = "S" ;
