@@ -343,6 +343,7 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void S111()
 		{
+			AV23PriCab = "N";
 			/* Using cursor P02BJ4 */
 			pr_default.execute(2, new Object[] {AV15Ec, AV17CxCxaDat, AV39CheOutIni, AV40CheOutFin, AV16FilCod});
 			while ( (pr_default.getStatus(2) != 101) )
