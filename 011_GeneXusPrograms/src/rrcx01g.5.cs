@@ -125,9 +125,8 @@ namespace GeneXus.Programs
             // 500.
             AV28TotEntrada = (decimal)(A4451CxCxaTotRP+A4450CxCxaTotVi+A4441CxCxaTrcIn+A4444CxCxaEntOu+A4472CxCxaVlr_R+A4481CXCxaVlrCC);
             // Outgoing total: credit reversals, closing change, other exits, customer credit
-            // exits, both deposits and expenses. A4486CXCxaTotCP is printed on the full sheet as
-            // "Duplicatas Pagas" with a minus sign but is not included here.
-            AV29TotSaidas = (decimal)(A4454CxCxaTotEs+A4442CxCxaTrcFi+A4443CxCxaSaiOu+A4466CxCxaSaiCr+A4445CxCxaDepDi+A4446CxCxaDepPr+A4447CxCxaVlrDs);
+            // exits, both deposits, the paid bills ("Duplicatas Pagas") and expenses.
+            AV29TotSaidas = (decimal)(A4454CxCxaTotEs+A4442CxCxaTrcFi+A4443CxCxaSaiOu+A4466CxCxaSaiCr+A4445CxCxaDepDi+A4446CxCxaDepPr+A4486CXCxaTotCP+A4447CxCxaVlrDs);
             // AV52TotTrc, the exchange total, is not set in this method, so it carries whatever
             // value was computed before this routine was called. Example: exits 520, entries 500,
             // exchanges 10 give 30.
