@@ -641,7 +641,7 @@ namespace GeneXus.Programs {
 				// to correct.
 				AV29DatFim = DateTimeUtil.DateEndOfMonth( AV29DatFim);
 				edtavDatfim.setValue( AV29DatFim );
-				AV29DatFim = DateTimeUtil.AddMth( AV29DatFim, -1);
+				AV29DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV29DatFim, -1));
 				edtavDatfim.setValue( AV29DatFim );
 				// Moving the end date back must never leave it before the start. The start is
 				// pulled to the first of the end date's month.
@@ -684,7 +684,7 @@ namespace GeneXus.Programs {
 				// month end.
 				AV29DatFim = DateTimeUtil.DateEndOfMonth( AV29DatFim);
 				edtavDatfim.setValue( AV29DatFim );
-				AV29DatFim = DateTimeUtil.AddMth( AV29DatFim, 1);
+				AV29DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV29DatFim, 1));
 				edtavDatfim.setValue( AV29DatFim );
 				// The end date only moves forward here, so this guard can only trip when the end
 				// was already before the start.
