@@ -627,12 +627,11 @@ namespace GeneXus.Programs {
          }
          else if ( GXCursor("AV23DatFim") )
          {
-            // The end date is first snapped to its month's end and then moved one month back. The
-            // result keeps the day number from the first step, for example 10 April becomes 30
-            // April and then 30 March.
+            // The end date is first snapped to its month's end and then moved one month back, for
+            // example 10 April becomes 30 April and then 31 March.
             AV23DatFim = DateTimeUtil.DateEndOfMonth( AV23DatFim);
             edtavDatfim.setValue(AV23DatFim);
-            AV23DatFim = DateTimeUtil.AddMth( AV23DatFim, -1);
+            AV23DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV23DatFim, -1));
             edtavDatfim.setValue(AV23DatFim);
             // If moving the end date back leaves it before the start, the start is pulled to day 1
             // of the end date's month, so the range is never inverted.
@@ -672,11 +671,10 @@ namespace GeneXus.Programs {
          else if ( GXCursor("AV23DatFim") )
          {
             // The end date snaps to its month's end, then moves one month forward. For example, 10
-            // January becomes 31 January and then the same day number in February, as AddMth
-            // computes it.
+            // January becomes 31 January and then the end of February.
             AV23DatFim = DateTimeUtil.DateEndOfMonth( AV23DatFim);
             edtavDatfim.setValue(AV23DatFim);
-            AV23DatFim = DateTimeUtil.AddMth( AV23DatFim, 1);
+            AV23DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV23DatFim, 1));
             edtavDatfim.setValue(AV23DatFim);
             if ( AV23DatFim < AV22DatIni )
             {
