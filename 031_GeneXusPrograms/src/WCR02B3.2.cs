@@ -43,10 +43,10 @@ namespace GeneXus.Programs
 			else if ( GXCursor ("AV17DatFim") )
 			{
 				// On the end date the value first snaps to its month end and then moves one month
-				// ahead, for example 10 Apr goes to 30 Apr and then to 30 May.
+				// ahead, for example 10 Apr goes to 30 Apr and then to 31 May.
 				AV17DatFim = DateTimeUtil.DateEndOfMonth( AV17DatFim);
 				edtavDatfim.Value = AV17DatFim;
-				AV17DatFim = DateTimeUtil.AddMth( AV17DatFim, 1);
+				AV17DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV17DatFim, 1));
 				edtavDatfim.Value = AV17DatFim;
 				// If the new end falls before the start, the start moves to the first day of the
 				// end's month so the range stays ordered.
