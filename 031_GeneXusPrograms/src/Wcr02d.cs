@@ -849,7 +849,7 @@ namespace GeneXus.Programs {
 				{
 					AV51DatFim = DateTimeUtil.DateEndOfMonth( AV51DatFim);
 					edtavDatfim.setValue(AV51DatFim);
-					AV51DatFim = DateTimeUtil.AddMth( AV51DatFim, -1);
+					AV51DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV51DatFim, -1));
 					edtavDatfim.setValue(AV51DatFim);
 					if ( AV51DatFim < AV50DatIni )
 					{
@@ -889,7 +889,7 @@ namespace GeneXus.Programs {
 				{
 					AV51DatFim = DateTimeUtil.DateEndOfMonth( AV51DatFim);
 					edtavDatfim.setValue(AV51DatFim);
-					AV51DatFim = DateTimeUtil.AddMth( AV51DatFim, 1);
+					AV51DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV51DatFim, 1));
 					edtavDatfim.setValue(AV51DatFim);
 					if ( AV51DatFim < AV50DatIni )
 					{
