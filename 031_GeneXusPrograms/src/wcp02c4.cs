@@ -688,7 +688,7 @@ namespace GeneXus.Programs
             // end date's new month, so that start is never after end.
             AV19DatFim = DateTimeUtil.DateEndOfMonth( AV19DatFim) ;
             edtavDatfim.setValue(AV19DatFim);
-            AV19DatFim = DateTimeUtil.AddMth( AV19DatFim, -1) ;
+            AV19DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DatFim, -1)) ;
             edtavDatfim.setValue(AV19DatFim);
             if ( AV19DatFim < AV20DatIni )
             {
@@ -729,7 +729,7 @@ namespace GeneXus.Programs
             // After moving forward, the end date can fall before the start date only when the
             // start date was already later. The same correction sets the start date to the first
             // day of the end date's month.
-            AV19DatFim = DateTimeUtil.AddMth( AV19DatFim, 1) ;
+            AV19DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DatFim, 1)) ;
             edtavDatfim.setValue(AV19DatFim);
             if ( AV19DatFim < AV20DatIni )
             {
