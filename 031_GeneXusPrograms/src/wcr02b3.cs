@@ -585,7 +585,7 @@ namespace GeneXus.Programs {
             // back one month.
             AV17DatFim = DateTimeUtil.DateEndOfMonth( AV17DatFim);
             edtavDatfim.setValue( AV17DatFim);
-            AV17DatFim = DateTimeUtil.AddMth( AV17DatFim, -1);
+            AV17DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV17DatFim, -1));
             edtavDatfim.setValue( AV17DatFim);
             // If the new end is earlier than the start, the start moves to the 1st of the end's
             // month, so the range never runs backwards.
