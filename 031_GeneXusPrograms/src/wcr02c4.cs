@@ -635,7 +635,7 @@ namespace GeneXus.Programs {
             // The end date is first snapped to a month end and then shifted one month.
             AV25DatFim = DateTimeUtil.DateEndOfMonth( AV25DatFim) ;
             edtavDatfim.setValue(AV25DatFim);
-            AV25DatFim = DateTimeUtil.AddMth( AV25DatFim, -1) ;
+            AV25DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV25DatFim, -1)) ;
             edtavDatfim.setValue(AV25DatFim);
             // If the end moved before the start, the start is pulled back to day 1 of the end's
             // month. This keeps start no later than end.
@@ -676,7 +676,7 @@ namespace GeneXus.Programs {
          {
             AV25DatFim = DateTimeUtil.DateEndOfMonth( AV25DatFim) ;
             edtavDatfim.setValue(AV25DatFim);
-            AV25DatFim = DateTimeUtil.AddMth( AV25DatFim, 1) ;
+            AV25DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV25DatFim, 1)) ;
             edtavDatfim.setValue(AV25DatFim);
             if ( AV25DatFim < AV24DatIni )
             {
