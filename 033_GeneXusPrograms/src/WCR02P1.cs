@@ -462,10 +462,7 @@ namespace GeneXus.Programs {
             // stays on a month end. Example: 10/03 becomes 31/03, then a month earlier.
             AV19DatFim = DateTimeUtil.DateEndOfMonth( AV19DatFim);
             edtavDatfim.setValue( AV19DatFim);
-            // Stepping back a month from a month end can land on a shorter month; the outcome
-            // depends on how AddMth clamps the day, so the result is not recomputed with
-            // DateEndOfMonth.
-            AV19DatFim = DateTimeUtil.AddMth( AV19DatFim, -1);
+            AV19DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DatFim, -1));
             edtavDatfim.setValue( AV19DatFim);
             // If the end date has moved before the start date, the start is pulled to the first
             // day of the end date's month so the period is never inverted.
@@ -512,7 +509,7 @@ namespace GeneXus.Programs {
             // month end.
             AV19DatFim = DateTimeUtil.DateEndOfMonth( AV19DatFim);
             edtavDatfim.setValue( AV19DatFim);
-            AV19DatFim = DateTimeUtil.AddMth( AV19DatFim, 1);
+            AV19DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DatFim, 1));
             edtavDatfim.setValue( AV19DatFim);
             // Moving the end date forward cannot normally put it before the start; the check keeps
             // the same guard as the month-back routine in case the start date was later than the
