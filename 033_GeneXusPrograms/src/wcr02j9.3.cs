@@ -430,7 +430,7 @@ namespace GeneXus.Programs
          // 28/02 otherwise, never an invalid or mid-month date.
          AV19DatFim = DateTimeUtil.DateEndOfMonth( AV19DatFim);
          edtavDatfim.setValue( AV19DatFim );
-         AV19DatFim = DateTimeUtil.AddMth( AV19DatFim, -1);
+         AV19DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DatFim, -1));
          edtavDatfim.setValue( AV19DatFim );
          // If stepping the end back moves it before the start, the start is pulled to the first of
          // the end's month. For example, with a start of 10/03 and an end of 31/03, one press
@@ -467,7 +467,7 @@ namespace GeneXus.Programs
          else if (GXCursor("AV19DatFim")) {
          AV19DatFim = DateTimeUtil.DateEndOfMonth( AV19DatFim);
          edtavDatfim.setValue( AV19DatFim );
-         AV19DatFim = DateTimeUtil.AddMth( AV19DatFim, 1);
+         AV19DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DatFim, 1));
          edtavDatfim.setValue( AV19DatFim );
          // Stepping the end forward can only pass the start when the start lies in a later month,
          // and the same rule then sets the start to the first of the end's month.
