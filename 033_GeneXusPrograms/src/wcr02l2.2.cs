@@ -272,7 +272,7 @@ namespace GeneXus.Programs {
 				// so the period stays in order.
 				AV17DatFim = DateTimeUtil.DateEndOfMonth( AV17DatFim);
 				edtavDatfim.setValue( AV17DatFim);
-				AV17DatFim = DateTimeUtil.AddMth( AV17DatFim, -1);
+				AV17DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV17DatFim, -1));
 				edtavDatfim.setValue( AV17DatFim);
 				if ( AV17DatFim < AV16DatIni )
 				{
@@ -310,7 +310,7 @@ namespace GeneXus.Programs {
 			{
 				AV17DatFim = DateTimeUtil.DateEndOfMonth( AV17DatFim);
 				edtavDatfim.setValue( AV17DatFim);
-				AV17DatFim = DateTimeUtil.AddMth( AV17DatFim, 1);
+				AV17DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV17DatFim, 1));
 				edtavDatfim.setValue( AV17DatFim);
 				if ( AV17DatFim < AV16DatIni )
 				{
