@@ -505,7 +505,7 @@ namespace GeneXus.Programs {
             // The end date is first moved to the end of its month and then back one month.
             AV17DatFim = DateTimeUtil.DateEndOfMonth( AV17DatFim);
             edtavDatfim.setValue( AV17DatFim );
-            AV17DatFim = DateTimeUtil.AddMth( AV17DatFim, -1);
+            AV17DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV17DatFim, -1));
             edtavDatfim.setValue( AV17DatFim );
             // If the end now falls before the start, the start becomes the 1st of the end date's
             // month, so the period is never reversed.
@@ -548,7 +548,7 @@ namespace GeneXus.Programs {
          {
             AV17DatFim = DateTimeUtil.DateEndOfMonth( AV17DatFim);
             edtavDatfim.setValue( AV17DatFim );
-            AV17DatFim = DateTimeUtil.AddMth( AV17DatFim, 1);
+            AV17DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV17DatFim, 1));
             edtavDatfim.setValue( AV17DatFim );
             // This check mirrors the "-" button. It keeps the start date on or before the end
             // date.
