@@ -962,7 +962,7 @@ namespace GeneXus.Programs
 			{
 				AV20DatFim = DateTimeUtil.DateEndOfMonth( AV20DatFim);
 				edtavDatfim.setValue( AV20DatFim );
-				AV20DatFim = DateTimeUtil.AddMth( AV20DatFim, -1);
+				AV20DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV20DatFim, -1));
 				edtavDatfim.setValue( AV20DatFim );
 				if ( AV20DatFim < AV19DatIni )
 				{
@@ -999,7 +999,7 @@ namespace GeneXus.Programs
 			{
 				AV20DatFim = DateTimeUtil.DateEndOfMonth( AV20DatFim);
 				edtavDatfim.setValue( AV20DatFim );
-				AV20DatFim = DateTimeUtil.AddMth( AV20DatFim, 1);
+				AV20DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV20DatFim, 1));
 				edtavDatfim.setValue( AV20DatFim );
 				if ( AV20DatFim < AV19DatIni )
 				{
