@@ -352,7 +352,7 @@ namespace GeneXus.Programs {
             // range stays ordered.
             AV20DatFim = DateTimeUtil.DateEndOfMonth(AV20DatFim);
             edtavDatfim.setValue( AV20DatFim);
-            AV20DatFim = DateTimeUtil.AddMth( AV20DatFim, -1);
+            AV20DatFim = DateTimeUtil.DateEndOfMonth(DateTimeUtil.AddMth( AV20DatFim, -1));
             edtavDatfim.setValue( AV20DatFim);
             if ( AV20DatFim < AV19DatIni )
             {
@@ -441,7 +441,7 @@ namespace GeneXus.Programs {
          {
             AV20DatFim = DateTimeUtil.DateEndOfMonth(AV20DatFim);
             edtavDatfim.setValue( AV20DatFim);
-            AV20DatFim = DateTimeUtil.AddMth( AV20DatFim, 1);
+            AV20DatFim = DateTimeUtil.DateEndOfMonth(DateTimeUtil.AddMth( AV20DatFim, 1));
             edtavDatfim.setValue( AV20DatFim);
             // After a month forward, the end can only fall before the start when the start was
             // later. The start is then pulled to the 1st of the end's month.
