@@ -727,7 +727,7 @@ namespace GeneXus.Programs
          {
             AV16DatFim = DateTimeUtil.DateEndOfMonth( AV16DatFim);
             edtavDatfim.setValue(AV16DatFim);
-            AV16DatFim = DateTimeUtil.AddMth( AV16DatFim, -1);
+            AV16DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV16DatFim, -1));
             edtavDatfim.setValue(AV16DatFim);
             if ( AV16DatFim < AV15DatIni )
             {
@@ -766,7 +766,7 @@ namespace GeneXus.Programs
          {
             AV16DatFim = DateTimeUtil.DateEndOfMonth( AV16DatFim);
             edtavDatfim.setValue(AV16DatFim);
-            AV16DatFim = DateTimeUtil.AddMth( AV16DatFim, 1);
+            AV16DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV16DatFim, 1));
             edtavDatfim.setValue(AV16DatFim);
             // The end moved forward, so this only triggers when the start was already later than
             // the new end.
