@@ -356,10 +356,7 @@ namespace GeneXus.Programs {
             // visible field end up on a month end.
             AV22DatFim = DateTimeUtil.DateEndOfMonth( AV22DatFim);
             edtavDatfim.setValue(AV22DatFim);
-            // AddMth from a month end is not always a month end again; for example, the 31st of
-            // March minus one month gives the 28th or 29th of February, but the 30th of April
-            // minus one gives the 30th of March, not the 31st.
-            AV22DatFim = DateTimeUtil.AddMth( AV22DatFim, -1);
+            AV22DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV22DatFim, -1));
             edtavDatfim.setValue(AV22DatFim);
             // Pulling the end back before the start moves the start to the 1st of the end date's
             // month, which keeps the range ordered.
@@ -401,9 +398,7 @@ namespace GeneXus.Programs {
          {
             AV22DatFim = DateTimeUtil.DateEndOfMonth( AV22DatFim);
             edtavDatfim.setValue(AV22DatFim);
-            // Stepping forward from a month end can land short of the next month end; for example,
-            // the 28th of February plus one month gives the 28th of March.
-            AV22DatFim = DateTimeUtil.AddMth( AV22DatFim, 1);
+            AV22DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV22DatFim, 1));
             edtavDatfim.setValue(AV22DatFim);
             // After the end date has moved forward this only fires if the start date was already
             // after the end date.
