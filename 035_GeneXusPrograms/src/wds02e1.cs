@@ -554,7 +554,7 @@ namespace GeneXus.Programs {
 			 // month end.
 			 AV34DatFim = DateTimeUtil.DateEndOfMonth( AV34DatFim);
 			 edtavDatfim.setValue(AV34DatFim);
-			 AV34DatFim = DateTimeUtil.AddMth( AV34DatFim, -1);
+			 AV34DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV34DatFim, -1));
 			 edtavDatfim.setValue(AV34DatFim);
 			 if ( AV34DatFim < AV33DatIni )
 			 {
@@ -594,7 +594,7 @@ namespace GeneXus.Programs {
 		  {
 			 AV34DatFim = DateTimeUtil.DateEndOfMonth( AV34DatFim);
 			 edtavDatfim.setValue(AV34DatFim);
-			 AV34DatFim = DateTimeUtil.AddMth( AV34DatFim, 1);
+			 AV34DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV34DatFim, 1));
 			 edtavDatfim.setValue(AV34DatFim);
 			 if ( AV34DatFim < AV33DatIni )
 			 {
