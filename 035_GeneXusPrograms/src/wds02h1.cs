@@ -384,7 +384,7 @@ public class wds02h1 : GXWorkpanel
 			// on a month end. For example, 15/03 becomes 31/03 and then the end of February.
 			AV18DatFim = DateTimeUtil.DateEndOfMonth( AV18DatFim);
 			edtavDatfim.setValue( AV18DatFim );
-			AV18DatFim = DateTimeUtil.AddMth( AV18DatFim, -1);
+			AV18DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV18DatFim, -1));
 			edtavDatfim.setValue( AV18DatFim );
 			// If the new end date falls before the start date, the start is pulled to the 1st of
 			// the end date's month so the range stays valid.
@@ -428,7 +428,7 @@ public class wds02h1 : GXWorkpanel
 			// becomes 31/01 and then the end of February.
 			AV18DatFim = DateTimeUtil.DateEndOfMonth( AV18DatFim);
 			edtavDatfim.setValue( AV18DatFim );
-			AV18DatFim = DateTimeUtil.AddMth( AV18DatFim, 1);
+			AV18DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV18DatFim, 1));
 			edtavDatfim.setValue( AV18DatFim );
 			// Moving the end date forward cannot put it before the start date, so this check only
 			// matters if the dates were already reversed before the click.
