@@ -579,7 +579,7 @@ namespace GeneXus.Programs {
                // 31/03, then 28/02 or 29/02.
                AV23DatFim = DateTimeUtil.DateEndOfMonth( AV23DatFim);
                edtavDatfim.setValue( AV23DatFim);
-               AV23DatFim = DateTimeUtil.AddMth( AV23DatFim, -1);
+               AV23DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV23DatFim, -1));
                edtavDatfim.setValue( AV23DatFim);
                // If the end date moves before the start, the start snaps to the 1st of the end
                // date's month, keeping start not after end.
@@ -623,9 +623,7 @@ namespace GeneXus.Programs {
             {
                AV23DatFim = DateTimeUtil.DateEndOfMonth( AV23DatFim);
                edtavDatfim.setValue( AV23DatFim);
-               // AddMth from a month end may not land on the next month's end. Example: 28/02 plus
-               // one month gives 28/03, not 31/03.
-               AV23DatFim = DateTimeUtil.AddMth( AV23DatFim, 1);
+               AV23DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV23DatFim, 1));
                edtavDatfim.setValue( AV23DatFim);
                if ( AV23DatFim < AV22DatIni )
                {
