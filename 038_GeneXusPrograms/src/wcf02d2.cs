@@ -529,7 +529,7 @@ namespace GeneXus.Programs {
          {
             AV20DatFim = DateTimeUtil.DateEndOfMonth( AV20DatFim);
             edtavDatfim.setValue(AV20DatFim);
-            AV20DatFim = DateTimeUtil.AddMth( AV20DatFim, -1);
+            AV20DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV20DatFim, -1));
             edtavDatfim.setValue(AV20DatFim);
             // If the new end falls before the start, the start is pulled back to the first day of
             // the end's month, so start never exceeds end.
@@ -570,7 +570,7 @@ namespace GeneXus.Programs {
          {
             AV20DatFim = DateTimeUtil.DateEndOfMonth( AV20DatFim);
             edtavDatfim.setValue(AV20DatFim);
-            AV20DatFim = DateTimeUtil.AddMth( AV20DatFim, 1);
+            AV20DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV20DatFim, 1));
             edtavDatfim.setValue(AV20DatFim);
             if ( AV20DatFim < AV19DatIni )
             {
