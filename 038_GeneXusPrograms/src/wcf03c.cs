@@ -393,7 +393,7 @@ namespace GeneXus.Programs {
          {
             AV21DatFim = DateTimeUtil.DateEndOfMonth( AV21DatFim);
             edtavDatfim.setValue( AV21DatFim );
-            AV21DatFim = DateTimeUtil.AddMth( AV21DatFim, -1);
+            AV21DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV21DatFim, -1));
             edtavDatfim.setValue( AV21DatFim );
             if ( AV21DatFim < AV20DatIni )
             {
@@ -432,7 +432,7 @@ namespace GeneXus.Programs {
          {
             AV21DatFim = DateTimeUtil.DateEndOfMonth( AV21DatFim);
             edtavDatfim.setValue( AV21DatFim );
-            AV21DatFim = DateTimeUtil.AddMth( AV21DatFim, 1);
+            AV21DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV21DatFim, 1));
             edtavDatfim.setValue( AV21DatFim );
             // After a forward move the end date cannot fall before a valid start, so this branch
             // only fires when the start was already past the end.
