@@ -406,7 +406,7 @@ namespace GeneXus.Programs {
 				// start <= end.
 				AV19DatFim = DateTimeUtil.DateEndOfMonth( AV19DatFim);
 				edtavDatfim.setValue( AV19DatFim) ;
-				AV19DatFim = DateTimeUtil.AddMth( AV19DatFim, -1);
+				AV19DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DatFim, -1));
 				edtavDatfim.setValue( AV19DatFim) ;
 				if ( AV19DatFim < AV20DatIni )
 				{
@@ -444,7 +444,7 @@ namespace GeneXus.Programs {
 			{
 				AV19DatFim = DateTimeUtil.DateEndOfMonth( AV19DatFim);
 				edtavDatfim.setValue( AV19DatFim) ;
-				AV19DatFim = DateTimeUtil.AddMth( AV19DatFim, 1);
+				AV19DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DatFim, 1));
 				edtavDatfim.setValue( AV19DatFim) ;
 				if ( AV19DatFim < AV20DatIni )
 				{
