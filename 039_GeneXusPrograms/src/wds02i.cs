@@ -352,7 +352,7 @@ namespace GeneXus.Programs {
             // 31/03 and then the end of February.
             AV21DatFim = DateTimeUtil.DateEndOfMonth( AV21DatFim);
             edtavDatfim.setValue( AV21DatFim );
-            AV21DatFim = DateTimeUtil.AddMth( AV21DatFim, -1);
+            AV21DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV21DatFim, -1));
             edtavDatfim.setValue( AV21DatFim );
             // When moving the end date back would put it before the start date, the start date is
             // pulled back to the 1st of the end date's month. This keeps the period non-empty.
@@ -394,7 +394,7 @@ namespace GeneXus.Programs {
          {
             AV21DatFim = DateTimeUtil.DateEndOfMonth( AV21DatFim);
             edtavDatfim.setValue( AV21DatFim );
-            AV21DatFim = DateTimeUtil.AddMth( AV21DatFim, 1);
+            AV21DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV21DatFim, 1));
             edtavDatfim.setValue( AV21DatFim );
             // Moving forward can never put the end date before a start date that was already
             // earlier, so this branch only fires when the start date already lay past the new end
