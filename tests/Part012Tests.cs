@@ -324,5 +324,22 @@ namespace Belnovo.Tests
 			Db.Call(Db.Connect(), "fldcepro", "pce29j2", args);
 			Assert.Contains(GeneXus.Printer.GxReportPrinter.Last.Pages[0].Texts, t => t.Trim() == "3D00000033003307891000100103");
 		}
+
+		/// <summary>pce49a, run by ttce27 after a month is saved, opens the next month with the saved month's closing balance
+		/// and hands that month back for the screen.</summary>
+		[Fact]
+		public void NextMonthOpensWithTheSavedMonthsClosingBalance()
+		{
+			Db.Run("DELETE FROM CECEM WHERE CMEmpCod = 644");
+			try
+			{
+				Db.Run("INSERT INTO CECEM (CMEmpCod, CMFilCod, CECEMAMe, CECEMVlrIn, CECEMVlrFi) VALUES (644, 1, 202410, 0, 50), (644, 1, 202411, 50, 80)");
+				object[] args = { (short)644, (short)1, 202411 };
+				Db.Call(Db.Connect(), "fldcepro", "pce49a", args);
+				Assert.Equal(202412, args[2]);
+				Assert.Equal("80.00 80.00", Convert.ToString(Db.Scalar("SELECT CONCAT(CECEMVlrIn, ' ', CECEMVlrFi) FROM CECEM WHERE CMEmpCod = 644 AND CECEMAMe = 202412")));
+			}
+			finally { Db.Run("DELETE FROM CECEM WHERE CMEmpCod = 644"); }
+		}
 	}
 }
