@@ -466,7 +466,7 @@ namespace GeneXus.Programs {
             // End moves forward one month from its month end. The start check keeps start <= end.
             AV22DatFim = GeneXus.Utils.DateTimeUtil.DateEndOfMonth( AV22DatFim);
             edtavDatfim.setValue( AV22DatFim );
-            AV22DatFim = GeneXus.Utils.DateTimeUtil.AddMth( AV22DatFim, 1);
+            AV22DatFim = GeneXus.Utils.DateTimeUtil.DateEndOfMonth( GeneXus.Utils.DateTimeUtil.AddMth( AV22DatFim, 1));
             edtavDatfim.setValue( AV22DatFim );
             if ( AV22DatFim < AV21DatIni )
             {
