@@ -246,7 +246,7 @@ public partial class wcr02j7 : com.genexus.ui.GXWorkpanel
          // the new end month only when the end falls before it.
          AV35DatFim = GeneXus.Utils.DateTimeUtil.DateEndOfMonth( AV35DatFim );
          edtavDatfim.setValue( AV35DatFim );
-         AV35DatFim = GeneXus.Utils.DateTimeUtil.AddMth( AV35DatFim, 1);
+         AV35DatFim = GeneXus.Utils.DateTimeUtil.DateEndOfMonth( GeneXus.Utils.DateTimeUtil.AddMth( AV35DatFim, 1));
          edtavDatfim.setValue( AV35DatFim );
          if ( AV35DatFim < AV34DatIni )
          {
