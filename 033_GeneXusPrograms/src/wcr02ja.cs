@@ -710,9 +710,7 @@ namespace GeneXus.Programs
 			{
 				AV19DatFim = DateTimeUtil.DateEndOfMonth( AV19DatFim);
 				edtavDatfim.setValue( AV19DatFim );
-				// AddMth on a month-end date may land before the target month's last day. Example:
-				// 30/04 + 1 month gives 30/05, not 31/05.
-				AV19DatFim = (DateTime)(DateTimeUtil.AddMth(AV19DatFim,1));
+				AV19DatFim = (DateTime)(DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth(AV19DatFim,1)));
 				edtavDatfim.setValue( AV19DatFim );
 				// Moving the end date forward cannot put it before the start date in practice. The
 				// same guard is kept here to mirror the "-" shortcut.
