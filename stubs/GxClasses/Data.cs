@@ -299,6 +299,7 @@ namespace GeneXus.Data.NTier
 		public DataStoreProvider(IGxContext context, IDataStoreHelper helper, object[][] buffers, bool noCache) : this(context, helper, buffers) { }
 
 		Cursor C(int i) => (Cursor)cursors[i];
+		bool BindsByDefault() => helper.GetType().GetMethod("setParameters", new[] { typeof(int), typeof(IFieldSetter), typeof(object[]) })?.DeclaringType == typeof(DataStoreHelperBase);
 
 		public void setErrorHandler(object handler) { errorHandler = handler; }
 
@@ -328,11 +329,13 @@ namespace GeneXus.Data.NTier
 			{
 				// A nullable ParDef takes two of the execute's values (its null flag, then the value) when the helper
 				// binds by the default, positional setParameters.
-				if (allParms.Length > def.Parameters.Length && def.Parameters.Any(x => ((ParDef)x).Nullable)
-					&& helper.GetType().GetMethod("setParameters", new[] { typeof(int), typeof(IFieldSetter), typeof(object[]) })?.DeclaringType == typeof(DataStoreHelperBase))
-					setter.BindNullablePairs(def.Parameters.Cast<ParDef>().ToArray(), allParms);
+				if (allParms.Length > def.Parameters.Length && def.Parameters.Any(x => ((ParDef)x).Nullable) && BindsByDefault())
+					setter.BindNullablePairs(def.Parameters.Select(x => ((ParDef)x).Nullable).ToArray(), allParms);
 				setter.BindParDefs(allParms, def.Parameters.Length);
 			}
+			else if (!dynamic && allParms.Length > def.Parameters.Length && def.Parameters.Length > 0 && BindsByDefault())
+				// A parameter list of {name, SqlDbType, ...} has no null marks: a bool before a value that is no Bit is its null flag.
+				setter.BindNullablePairs(def.Parameters.Select(x => !(x is object[] a && a.Length > 1 && a[1] is SqlDbType type && type == SqlDbType.Bit)).ToArray(), allParms);
 			else
 				setter.FromZero();
 			string sql = dynamic ? c.DynamicSql : def.Sql;
@@ -439,13 +442,13 @@ namespace GeneXus.Data.NTier
 		public object Value(int ordinal) => values.TryGetValue(ordinal, out var v) ? v : DBNull.Value;
 		/// <summary>Helpers declared with ParDef number their parameters from 0 and leave out the cursors whose
 		/// parameters bind as given: those are taken from the execute's values, in order.</summary>
-		internal void BindNullablePairs(ParDef[] defs, object[] parms)
+		internal void BindNullablePairs(bool[] nullable, object[] parms)
 		{
 			values.Clear();
 			int j = 0;
-			for (int i = 0; i < defs.Length && j < parms.Length; i++)
+			for (int i = 0; i < nullable.Length && j < parms.Length; i++)
 			{
-				if (defs[i].Nullable && parms[j] is bool isNull && parms.Length - j > defs.Length - i && j + 1 < parms.Length)
+				if (nullable[i] && parms[j] is bool isNull && parms.Length - j > nullable.Length - i && j + 1 < parms.Length)
 				{
 					SetParameter(i + 1, isNull ? null : parms[j + 1]);
 					j += 2;
