@@ -635,5 +635,23 @@ namespace Belnovo.Tests
 			((com.genexus.ui.GXWorkpanel)panel).actionEventDispatch(Db.Field(panel, "bttButtonelement5"));
 			Assert.Equal(new DateTime(2026, 3, 31), Db.Field(panel, "AV34DatFim"));
 		}
+
+		/// <summary>A cash closing (pcc08b) reposts the safe deposit under the safe branch's account, where its old entry was deleted, with the closing branch as its origin.</summary>
+		[Fact]
+		public void CashClosingPostsTheSafeDepositUnderTheSafeBranch()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CCMov", "CCBco" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 611"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CCBco (CMEmpCod, CMFilCod, CCBcoCod, CCBcoDes, CCBcoPrxSe, CMFilCli) VALUES (611, 2, 9, 'COFRE', 5, 19), (611, 1, 9, 'COFRE', 0, 19)");
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovDC, CCMovDtaLa, CCMovFilLc, CCMovObs, CCMovVlr) VALUES (611, 2, 9, 3, 'C', '2026-11-10', 1, '001-DEPOSITO COFRE DIA - CAIXA', 80)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)611, (short)1, (short)0, (short)0, (short)9, new DateTime(2026, 11, 10), (short)0, (short)0, (short)2, 0m, 0m, 250m, (short)0, "SUPERVISOR" };
+				Db.Call(context, "fldcc", "pcc08b", args);
+				Assert.Equal("2:9:6:1:250", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CMFilCod, ':', CCBcoCod, ':', CCMovSeqLc, ':', CCMovFilLc, ':', ROUND(CCMovVlr) ORDER BY CMFilCod, CCMovSeqLc SEPARATOR '|') FROM CCMov WHERE CMEmpCod = 611")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
