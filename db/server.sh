@@ -12,7 +12,7 @@ fi
 if ! mariadb-admin --socket="$SOCK" ping >/dev/null 2>&1; then
   mariadbd --user=root --datadir="$DIR" --socket="$SOCK" --pid-file="$DIR/mysqld.pid" --port=3306 \
     --bind-address=127.0.0.1 --lower-case-table-names=1 --character-set-server=utf8mb4 \
-    --innodb-lock-wait-timeout=10 --max-connections=600 --sql-mode=NO_ENGINE_SUBSTITUTION --log-error="$DIR/error.log" &
+    --innodb-lock-wait-timeout=10 --max-connections=1100 --sql-mode=NO_ENGINE_SUBSTITUTION --log-error="$DIR/error.log" &
   for i in $(seq 1 60); do mariadb-admin --socket="$SOCK" ping >/dev/null 2>&1 && break; sleep 1; done
 fi
 mariadb --socket="$SOCK" -e "CREATE USER IF NOT EXISTS 'belnovo'@'localhost' IDENTIFIED BY 'belnovo'; CREATE USER IF NOT EXISTS 'belnovo'@'127.0.0.1' IDENTIFIED BY 'belnovo'; GRANT ALL ON *.* TO 'belnovo'@'localhost'; GRANT ALL ON *.* TO 'belnovo'@'127.0.0.1';"

@@ -118,7 +118,7 @@ namespace GeneXus.Data
 			b.AllowUserVariables = true;
 			b.TreatTinyAsBoolean = false;
 			b.ConnectionTimeout = 10;
-			b.MaximumPoolSize = 500;   // each context keeps its own connection until it disconnects
+			b.MaximumPoolSize = 1000;   // each context keeps its own connection until it disconnects (a context dropped unclosed holds its place until collected)
 			return b.ConnectionString;
 		}
 
