@@ -341,5 +341,20 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CECEM WHERE CMEmpCod = 644"); }
 		}
+
+		/// <summary>pce58i truncates a negative amount for a branch that truncates (CMFilArrTr "T"): -3.337 gives -3.33.</summary>
+		[Fact]
+		public void NegativeAmountIsTruncatedForATruncatingBranch()
+		{
+			Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 645");
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilArrTr) VALUES (645, 1, 'T')");
+				object[] args = { (short)645, (short)1, (short)2, 1m, 0, -3.337m, 0m };
+				Db.Call(Db.Connect(), "fldcepro", "pce58i", args);
+				Assert.Equal(-3.33m, args[6]);
+			}
+			finally { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 645"); }
+		}
 	}
 }
