@@ -153,6 +153,7 @@ namespace GeneXus.Programs {
             if ( context.Gx_err != 0 )
             {
                AV19GXLvl14 = 1;
+               AV14CMExACod = (long)(AV14CMExACod+1);
             }
             while ( (pr_default.getStatus(1) != 101) )
             {
