@@ -56,12 +56,12 @@ namespace GeneXus.Programs
 				// Cursor 0 returns only exams flagged 'A' and reads with NOLOCK, so it can see
 				// uncommitted rows. FAST 19 asks SQL Server to return the first 19 rows quickly,
 				// which matches the fetch size of 19. In cursor 1, @CMExACod is compared against
-				// both the sequence column and the exam code column, so a row matches only when
-				// the two hold the same number. That cursor fetches a single row, because it only
+				// the exam code column, so a row matches whatever its sequence number. That cursor
+				// fetches a single row, because it only
 				// needs to know whether a match exists.
 				def= new GeneXus.Data.NTier.ADO.CursorDef[] {
 					new GeneXus.Data.NTier.ADO.CursorDef("W01H32", "SELECT [CMExACod], [CMEmpCod], [CMExaFlg], [CMExProCod], [CMExAVda2], [CMExAVenda], [CMExADes] FROM [CMExA] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV5Ec) AND ([CMExaFlg] = 'A') ORDER BY [CMEmpCod]  OPTION (FAST 19)", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmwca01e1__default, 19,0,true,false )
-					,new GeneXus.Data.NTier.ADO.CursorDef("W01H33", "SELECT [CMAgxSeqEx], [CMAgxCodEx], [CMAgeHra], [CMAgeDta], [CMAgeUsu], [CMFilCod], [CMEmpCod], [CMAgxVenda] FROM [CMAgx] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV5Ec and [CMFilCod] = @AV40CMFilCod and [CMAgeUsu] = @AV22CMAgeUsu and [CMAgeDta] = @AV23CMAgeDta and [CMAgeHra] = @AV24CMAgeHra and [CMAgxSeqEx] = @CMExACod) AND ([CMAgxCodEx] = @CMExACod) ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgxSeqEx] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmwca01e1__default1, 1,0,true,true )
+					,new GeneXus.Data.NTier.ADO.CursorDef("W01H33", "SELECT [CMAgxSeqEx], [CMAgxCodEx], [CMAgeHra], [CMAgeDta], [CMAgeUsu], [CMFilCod], [CMEmpCod], [CMAgxVenda] FROM [CMAgx] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV5Ec and [CMFilCod] = @AV40CMFilCod and [CMAgeUsu] = @AV22CMAgeUsu and [CMAgeDta] = @AV23CMAgeDta and [CMAgeHra] = @AV24CMAgeHra) AND ([CMAgxCodEx] = @CMExACod) ORDER BY [CMEmpCod], [CMFilCod], [CMAgeUsu], [CMAgeDta], [CMAgeHra], [CMAgxSeqEx] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmwca01e1__default1, 1,0,true,true )
 				};
 			}
 		}
