@@ -689,9 +689,9 @@ namespace GeneXus.Programs {
                edtavPgmname.setValue( AV59Pgmname );
             }
          }
-         // Only a cancelled choice (an empty string) keeps the window open. Any non-empty value
-         // closes the window, even "0" or other unrecognised values that did not set a price.
-         if ( StringUtil.StrCmp(AV55UsarPreco, "") != 0 )
+         // Only a choice of "1" or "2" closes the window. A cancelled choice (an empty string) or
+         // any other value that did not set a price keeps the window open.
+         if ( ( StringUtil.StrCmp(AV55UsarPreco, "1") == 0 ) || ( StringUtil.StrCmp(AV55UsarPreco, "2") == 0 ) )
          {
             // Nothing is recorded unless both an exam and a supplier are selected; a zero code on
             // either skips the recording but still closes the window.
