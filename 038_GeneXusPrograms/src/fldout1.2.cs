@@ -130,16 +130,16 @@ public class pca01r1 : GXWinProcedure {
 		objpca01r1.AV11UsuNom = aP6_UsuNom;
 		objpca01r1.context.SetSubmitInitialConfig(context);
 		objpca01r1.initialize();
+		aP0_CMEmpCod=objpca01r1.AV21CMEmpCod;
+		aP1_CMFilCod=objpca01r1.AV22CMFilCod;
+		aP2_CMAgeUsu=objpca01r1.AV23CMAgeUsu;
+		aP3_CMAgeDta=objpca01r1.AV24CMAgeDta;
+		aP4_CMAgeHra=objpca01r1.AV25CMAgeHra;
+		aP5_V1=objpca01r1.AV12V1;
+		aP6_UsuNom=objpca01r1.AV11UsuNom;
 		// The work runs on a pool thread, using a separate instance that has its own context and
 		// copies of the inputs. The caller returns before that work finishes.
 		System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),(Object)objpca01r1);
-		aP0_CMEmpCod=this.AV21CMEmpCod;
-		aP1_CMFilCod=this.AV22CMFilCod;
-		aP2_CMAgeUsu=this.AV23CMAgeUsu;
-		aP3_CMAgeDta=this.AV24CMAgeDta;
-		aP4_CMAgeHra=this.AV25CMAgeHra;
-		aP5_V1=this.AV12V1;
-		aP6_UsuNom=this.AV11UsuNom;
 	}
 
 	private void executePrivateCatch( Object stateInfo )
