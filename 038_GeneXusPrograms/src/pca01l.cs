@@ -1226,8 +1226,8 @@ DataStoreUtil.LoadDataStores( context);
 			}
 			// The cursor looks for an existing change-log row with the same company, branch,
 			// client and timestamp. If one is found, the flag is set to 1 and no new row is
-			// inserted. Two changes logged within the same clock tick would collide on this key,
-			// and only the first of them would be written.
+			// inserted. The one-second wait at the end of this routine keeps the changes of one
+			// call on distinct timestamps.
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A3309CRClODta = P02PO2_A3309CRClODta[0];
@@ -1280,9 +1280,9 @@ DataStoreUtil.LoadDataStores( context);
 				}
 			}
 			jContext.msgStatus( "Gravando Dados da Alteração ... ");
-			// Sleep(0) only yields the thread after the status message. The returned value is not
-			// used.
-			AV62Ret = GeneXus.Utils.GXUtil.Sleep( (Decimal)(0));
+			// Sleep(1) waits one second after the status message, so the next call gets a later
+			// timestamp for its lookup key. The returned value is not used.
+			AV62Ret = GeneXus.Utils.GXUtil.Sleep( (Decimal)(1));
 		}
 
 		protected void S121( )
