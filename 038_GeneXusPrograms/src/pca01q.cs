@@ -139,7 +139,7 @@ namespace GeneXus.Programs {
          this.AV14CMAgeCodMo = aP9_CMAgeCodMo;
          this.AV17CMAgeVend = aP10_CMAgeVend;
          this.AV29CMAgeUsuAux = aP11_CMAgeUsuAux;
-         this.AV28CMAgeFlg = aP12_CMAgeFlg;
+         this.aP12_CMAgeFlg = this.AV28CMAgeFlg;
          initialize();
          executePrivate();
          aP0_Ec=this.AV9Ec;
