@@ -106,7 +106,7 @@ namespace GeneXus.Programs {
 			this.A8639CMAgPQtd = aP5_CMAgPQtd;
 			this.AV14V_CMAgPCodCha = aP6_V_CMAgPCodCha;
 			this.AV16V_CMAgPObs = aP7_V_CMAgPObs;
-			this.AV17V_CMAgPIte = aP8_V_CMAgPIte;
+			this.AV17V_CMAgPIte = (aP6_V_CMAgPCodCha == null) ? null : new short[aP6_V_CMAgPCodCha.Length];
 			initialize();
 			executePrivate();
 			aP0_CMEmpCod=this.A25CMEmpCod;
@@ -118,8 +118,8 @@ namespace GeneXus.Programs {
 			aP6_V_CMAgPCodCha=this.AV14V_CMAgPCodCha;
 			aP7_V_CMAgPObs=this.AV16V_CMAgPObs;
 			aP8_V_CMAgPIte=this.AV17V_CMAgPIte;
-			// The ref arrays are returned as they were handed in, and the rows are written into
-			// them in place, so the return value and aP8 refer to the same array.
+			// The item array is made here, one slot for each code slot, and the rows are written
+			// into it in place, so the return value and aP8 refer to the same array.
 			return AV17V_CMAgPIte ;
 		}
 
