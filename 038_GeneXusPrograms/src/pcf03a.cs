@@ -296,6 +296,7 @@ namespace GeneXus.Programs
                   if ( AV22Total < 0 )
                   {
                      AV28Operacao = "I";
+                     AV35DesPrxMes = "S";
                      new GeneXus.Programs.pcf03d(context, remoteHandle, jContext ).execute( ref  AV15Ec, ref  AV37CFMovFilCod, ref  AV16FunCod, ref  AV23CFMovDat, ref  AV34CFPrmVDDMA, ref  AV26CFMovSeq, ref  AV27CFMovQtd, ref  AV22Total, ref  AV20UsuNom, ref  AV28Operacao) ;
                      // The sign must flip after the first posting and before the second. If these
                      // swap, both entries carry the same sign and the period no longer balances.
@@ -553,8 +554,8 @@ namespace GeneXus.Programs
                }
                // The debt notice replaces the signature block whenever the period had a move with
                // code AV31CFPrmVDDPm. That covers a move found before settlement as well as one
-               // posted just now for a negative balance, because the flag is set only while
-               // reading cursor P008N3. Without a settlement run the flag is never "S".
+               // posted just now for a negative balance, because the flag is also set when that
+               // posting is made. Without a settlement run the flag is never "S".
                if ( StringUtil.StrCmp(AV35DesPrxMes, "S") == 0 )
                {
                   H8N0( false, 51) ;
