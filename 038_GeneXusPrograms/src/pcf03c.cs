@@ -287,10 +287,10 @@ namespace GeneXus.Programs {
 				if (true) break;
 			}
 			pr_default.close(0);
-			// This second pass prints a receipt for every stored movement that matches the
-			// company, date, voucher code, sequence, branch range and employee. Each receipt uses
-			// the branch and date read from the movement row.
-			if ( StringUtil.StrCmp(AV19Imprimir, "S") == 0 )
+			// When no movement was recorded above, this second pass prints a receipt for every
+			// stored movement that matches the company, date, voucher code, sequence, branch range
+			// and employee. Each receipt uses the branch and date read from the movement row.
+			if ( StringUtil.StrCmp(AV19Imprimir, "S") == 0 && exitFlag )
 			{
 				context.Gx_ope = "Fetch";
 				context.Gx_etb = "CFMov";
