@@ -126,7 +126,7 @@ namespace GeneXus.Programs
             this.AV20CFMovQtd = aP6_CFMovQtd;
             this.AV21CFMovVlr = aP7_CFMovVlr;
             this.AV22UsuNom = aP8_UsuNom;
-            this.AV23Operacao = aP9_Operacao;
+            this.aP9_Operacao = this.AV23Operacao;
             initialize();
             executePrivate();
             aP0_Ec=this.AV15Ec;
