@@ -273,6 +273,7 @@ namespace GeneXus.Programs {
                A1526CLTt1Cod = AV27CLTt1Cod;
                A1512CLTt1NomTi = StringUtil.Substring( Gx_msg, 10, 30);
                A5828CLTt1DtaIn = Gx_date;
+               A1513CLTt1Sts = "";
                // On insert the test is reversed. Here "S" sets "L", and any other flag leaves the
                // status empty.
                if ( StringUtil.StrCmp(StringUtil.Substring( Gx_msg, 9, 1), "S") == 0 )
