@@ -101,7 +101,7 @@ namespace GeneXus.Programs {
       {
          this.AV9Operacao = aP0_Operacao;
          this.AV29Parametros = aP1_Parametros;
-         this.AV33Vetor = aP2_Vetor;
+         this.AV33Vetor = new String[] {"", "", "", "", "", "", "", ""};
          initialize();
          executePrivate();
          aP0_Operacao=this.AV9Operacao;
