@@ -549,7 +549,6 @@ public class pcl05a : GXWinProcedure
       AV21CRDepDtaNsc = DateTimeUtil.ResetTime( AV12PExcell.get_Cells((int)(AV11Linha), (int)(AV18Coluna), 1, 1).Date );
       AV18Coluna = (short)(AV18Coluna+1);
       AV26Sexo = (short)(AV12PExcell.get_Cells((int)(AV11Linha), (int)(AV18Coluna), 1, 1).Number);
-      AV18Coluna = (short)(AV18Coluna+1);
       // Any sex code other than 1 is stored as female, blank included.
       if ( AV26Sexo == 1 )
       {
