@@ -35,8 +35,8 @@ namespace GeneXus.Programs {
 			 // UPDLOCK on the read holds the row until commit, so another session cannot change
 			 // the title between this read and the update.
 			 def= new CursorDef[] {
-				new CursorDef("P009D2", "SELECT [CLTt1Cod], [CLTt1Idx] FROM [CLTt1] WITH (UPDLOCK) WHERE [CLTt1Cod] = @AV21CLTt1Cod ORDER BY [CLTt1Cod] ", true, GxErrorMask.GX_NOMASK | GxDataRecord.READ_ONLY, false, this,prmP009D2,1,0,true,true )
-				,new CursorDef("P009D3", "UPDATE [CLTt1] SET [CLTt1Idx]=@CLTt1Idx  WHERE [CLTt1Cod] = @CLTt1Cod", GxErrorMask.GX_NOMASK | GxDataRecord.READ_ONLY,prmP009D3)
+				new CursorDef("P009D2", "SELECT [CLTt1Cod], [CLTt1Idx] FROM [CLTt1] WITH (UPDLOCK) WHERE [CLTt1Cod] = @AV21CLTt1Cod ORDER BY [CLTt1Cod] ", true, GxErrorMask.GX_NOMASK, false, this,prmP009D2,1,0,true,true )
+				,new CursorDef("P009D3", "UPDATE [CLTt1] SET [CLTt1Idx]=@CLTt1Idx  WHERE [CLTt1Cod] = @CLTt1Cod", GxErrorMask.GX_NOMASK,prmP009D3)
 			};
 		}
 	}
