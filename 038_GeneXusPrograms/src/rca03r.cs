@@ -494,42 +494,41 @@ namespace GeneXus.Programs
 					AV14OE[21] = A7781CMAgeTOE01;
 					AV14OE[22] = A7781CMAgeTOE01;
 					AV14OE[23] = A7781CMAgeTOE01;
-					// The chain is else-if, so at most one reason is ticked: the first non-empty
-					// one from 01 to 09. With 02 and 05 both set, only the mark for 02 becomes
-					// "X".
+					// Each reason is checked on its own, so every non-empty one from 01 to 09 is
+					// ticked. With 02 and 05 both set, the marks for 02 and 05 both become "X".
 					if ( StringUtil.StrCmp(A7801CMAgeNec01, "") != 0 )
 					{
 						AV23CMAgeNec01 = "X";
 					}
-					else if ( StringUtil.StrCmp(A7802CMAgeNec02, "") != 0 )
+					if ( StringUtil.StrCmp(A7802CMAgeNec02, "") != 0 )
 					{
 						AV24CMAgeNec02 = "X";
 					}
-					else if ( StringUtil.StrCmp(A7803CMAgeNec03, "") != 0 )
+					if ( StringUtil.StrCmp(A7803CMAgeNec03, "") != 0 )
 					{
 						AV25CMAgeNec03 = "X";
 					}
-					else if ( StringUtil.StrCmp(A7804CMAgeNec04, "") != 0 )
+					if ( StringUtil.StrCmp(A7804CMAgeNec04, "") != 0 )
 					{
 						AV26CMAgeNec04 = "X";
 					}
-					else if ( StringUtil.StrCmp(A7805CMAgeNec05, "") != 0 )
+					if ( StringUtil.StrCmp(A7805CMAgeNec05, "") != 0 )
 					{
 						AV27CMAgeNec05 = "X";
 					}
-					else if ( StringUtil.StrCmp(A7806CMAgeNec06, "") != 0 )
+					if ( StringUtil.StrCmp(A7806CMAgeNec06, "") != 0 )
 					{
 						AV28CMAgeNec06 = "X";
 					}
-					else if ( StringUtil.StrCmp(A7807CMAgeNec07, "") != 0 )
+					if ( StringUtil.StrCmp(A7807CMAgeNec07, "") != 0 )
 					{
 						AV29CMAgeNec07 = "X";
 					}
-					else if ( StringUtil.StrCmp(A7808CMAgeNec08, "") != 0 )
+					if ( StringUtil.StrCmp(A7808CMAgeNec08, "") != 0 )
 					{
 						AV30CMAgeNec08 = "X";
 					}
-					else if ( StringUtil.StrCmp(A7809CMAgeNec09, "") != 0 )
+					if ( StringUtil.StrCmp(A7809CMAgeNec09, "") != 0 )
 					{
 						AV31CMAgeNec09 = "X";
 					}
@@ -753,7 +752,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Resets all buffers and marks before each run. The tick marks must start empty, because
-		/// the reason chain sets at most one of them and never clears the others.
+		/// the reason checks only set marks and never clear them.
 		/// </summary>
 		public override void initialize( )
 		{
