@@ -217,10 +217,10 @@ namespace GeneXus.Programs {
 					GXt_char1 = (string)(args[2]) ;
 				}
 				AV17Char = GXt_char1;
-				// The start bound is moved to 00:00:01 of the start day, so a value stored at
-				// exactly midnight on that day falls outside the range. For example, a start date
-				// of 05/03/2024 becomes 05/03/2024 00:00:01.
-				AV17Char = AV17Char + " 00:00:01";
+				// The start bound is moved to 00:00:00 of the start day, so a value stored at
+				// exactly midnight on that day falls inside the range. For example, a start date
+				// of 05/03/2024 becomes 05/03/2024 00:00:00.
+				AV17Char = AV17Char + " 00:00:00";
 				AV18DtaIniConsulta = context.localUtil.CToT( AV17Char, 4);
 				AV17Char = "";
 				GXt_char1 = AV17Char;
