@@ -232,7 +232,7 @@ namespace GeneXus.Programs
 					A1739CMAgeDta = P02DA2_A1739CMAgeDta[0];
 					AV21CMAgeUsu = A7550CMAgeUsu;
 					/* Using cursor P02DA3 */
-					pr_default.execute(1, new Object[] {AV9Ec, AV21CMAgeUsu, n26CMFilCod, A26CMFilCod});
+					pr_default.execute(1, new Object[] {AV9Ec, AV21CMAgeUsu, A26CMFilCod});
 					while ( (pr_default.getStatus(1) != 101) )
 					{
 						A848CMUsuNom = P02DA3_A848CMUsuNom[0];
@@ -581,7 +581,7 @@ namespace GeneXus.Programs
 		{
 			 def = new CursorDef[] {
 					new CursorDef("P02DA2", "SELECT [EmpCod], [CMFilCod], [CMAgeUsu], [CMAgeHra], [CMAgeDta], [CMAgeUsuA], [CMAgeDtHrA], [CMAgePro] AS CMAgeProA FROM [PRO108] WITH (NOLOCK) WHERE ([EmpCod] = ?) AND ([CMFilCod] = ?) AND ([CMAgeDtHrA] >= ?) AND ([CMAgeDtHrA] <= ?) AND (Upper([CMAgeUsuA]) like '%' + Upper(?) + '%') ORDER BY [EmpCod] DESC  OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0,true )
-					,new CursorDef("P02DA3", "SELECT TOP 1 [PerCod] AS CMFilCod, [UsuNom] AS CMUsuNom, [EmpCod], [PerNom] AS CMUsuNomCo FROM [FIN107] WITH (NOLOCK) WHERE (UPPER([PerUsu]) = ( ?)) AND ([PerCod] = COALESCE( ?, 0)) ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,1,true )
+					,new CursorDef("P02DA3", "SELECT TOP 1 [PerCod] AS CMFilCod, [UsuNom] AS CMUsuNom, [EmpCod], [PerNom] AS CMUsuNomCo FROM [FIN107] WITH (NOLOCK) WHERE ([EmpCod] = ?) AND (UPPER([PerUsu]) = ( ?)) AND ([PerCod] = COALESCE( ?, 0)) ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,1,true )
 			};
 		}
 	}
