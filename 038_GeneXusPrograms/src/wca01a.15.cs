@@ -290,9 +290,9 @@ namespace GeneXus.Programs {
 									// any other answer leaves it as is.
 									if ( StringUtil.StrCmp(AV196ExisteVda, "N") == 0 )
 									{
-										// This call passes the screen company AV15Ec, while the
-										// release-all branch passes the row's own A25CMEmpCod.
-										new GeneXus.Programs.pca02b(context, remoteHandle, base.context ).execute( ref  AV15Ec, ref  A26CMFilCod, ref  A7550CMAgeUsu, ref  A1739CMAgeDta, ref  A1740CMAgeHra, ref  AV102CMAgeIdx) ;
+										// This call passes the row's own A25CMEmpCod, as the
+										// release-all branch does.
+										new GeneXus.Programs.pca02b(context, remoteHandle, base.context ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  A7550CMAgeUsu, ref  A1739CMAgeDta, ref  A1740CMAgeHra, ref  AV102CMAgeIdx) ;
 									}
 								}
 								// Row variables are copied back and the line is redrawn on every
