@@ -559,7 +559,6 @@ namespace GeneXus.Programs {
             {
                AV130CMPrgNom = "WCA01A-30";
             }
-            AV130CMPrgNom = AV130CMPrgNom+StringUtil.Trim( StringUtil.Str( (decimal)(AV76Relatorio), 4, 0));
             if ( StringUtil.StrCmp(AV129CfgAutPrg, "S") == 0 )
             {
                S202 ();
