@@ -186,7 +186,7 @@ namespace GeneXus.Programs {
             }
             edtavPgmname.setValue( AV294Pgmname );
          }
-         else if ( Convert.ToDecimal(0) == AV208ValorProcedimentos )
+         else if ( ( AV26CMAgeCRTip == 2 ) && ( Convert.ToDecimal(0) == AV208ValorProcedimentos ) )
          {
             args = new Object[] {"NÃO INFORMADO NENHUM PROCEDIMENTO PARA ESSE", "ATENDIMENTO E SELECIONADO O CONVÊNIO 2 !!!", "", "", "", AV294Pgmname} ;
             ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context, remoteHandle, base.context}, "execute", args);
@@ -206,7 +206,7 @@ namespace GeneXus.Programs {
             }
             edtavPgmname.setValue( AV294Pgmname );
          }
-         else if ( ( StringUtil.StrCmp(AV240CRTMVCts, "S") == 0 ) && ( A1739CMAgeDta == Gx_date ) )
+         else if ( ( StringUtil.StrCmp(AV240CRTMVCts, "S") == 0 ) && ( AV32CMAgeDta == Gx_date ) )
          {
             args = new Object[] {"MOTIVO DA VENDA SELECIONADO É CORTESIA,", "NÃO PERMITIDO SELECIONAR CORTESIA COM ATENDIMENTO = DATA DO DIA", "", "", "", AV294Pgmname} ;
             ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context, remoteHandle, base.context}, "execute", args);
