@@ -90,7 +90,7 @@ namespace GeneXus.Programs
             // Runs only when the client code has changed: from zero to a non-zero code, or from
             // one positive code to a different one. A repeat of the same code, or a return to
             // zero, skips the reload. This keeps typed-in phones and dates from being overwritten.
-            if ( ( AV242Old_CMAgeCliCod == 0 ) && ( AV21CMAgeCliCod != 0 ) || ( AV242Old_CMAgeCliCod > 0 ) && ( AV21CMAgeCliCod != AV242Old_CMAgeCliCod ) )
+            if ( ( AV242Old_CMAgeCliCod == 0 ) && ( AV21CMAgeCliCod != 0 ) || ( AV242Old_CMAgeCliCod > 0 ) && ( AV21CMAgeCliCod > 0 ) && ( AV21CMAgeCliCod != AV242Old_CMAgeCliCod ) )
             {
                new pca01a(context, remoteHandle, base.context ).execute( ref  AV107Ec, ref  AV64CMFilCod, ref  AV63CMEmpNomFa, ref  AV21CMAgeCliCod, ref  AV23CMAgeCliDes, ref  AV25CMAgeCPF, ref  AV205V1, ref  AV190UsuNom) ;
                edtavEc.setValue( AV107Ec );
@@ -159,6 +159,7 @@ namespace GeneXus.Programs
                   cmbavCrclispc.setValue( AV81CRCliSPC );
                }
             }
+            eventLevelResetContext();
         }
 
         protected void E18V1HF2( )
