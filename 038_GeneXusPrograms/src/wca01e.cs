@@ -580,12 +580,11 @@ namespace GeneXus.Programs
 			pr_default.close(1);
 			if ( AV29Quant > 0 )
 			{
-				// Sets the width used to pad the priority column: AV40Max = 10 ^ floor(AV29Quant /
-				// 10). Example: 5 rows gives floor(0.5) = 0, so AV40Max = 1, AV41RightSpc = 4 and
+				// Sets the width used to pad the priority column: AV40Max = number of digits in
+				// AV29Quant. Example: 5 rows gives AV40Max = 1, AV41RightSpc = 4 and
 				// AV42LeftSpc = 10 - 1 - 4 = 5. AV41RightSpc is set only when AV40Max falls in
 				// 1..8; otherwise it keeps its previous value.
-				AV40Max = NumberUtil.Int( (long)((decimal)(AV29Quant)/ (decimal)(10)));
-				AV40Max = (long)(Convert.ToDecimal((double)(Math.Pow((double)(10), (double)(AV40Max)))));
+				AV40Max = (long)(StringUtil.Trim( StringUtil.Str( (decimal)(AV29Quant), 10, 0)).Length);
 				if ( ( AV40Max >= 1 ) && ( AV40Max <= 3 ) )
 				{
 					AV41RightSpc = 4;
