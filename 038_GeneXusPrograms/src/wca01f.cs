@@ -218,6 +218,7 @@ namespace GeneXus.Programs {
             return  ;
          }
          subwca01f__gridelement1 = new subwca01f__gridelement1();
+         AV47CMAgeCRTiV = 0 ;
          pr_default.execute(0, new Object[] {AV15Ec, AV22CMAgeUsu, AV32CMAgeDta, AV33CMAgeHra});
          while ( (pr_default.getStatus(0) != 101) && ( subGridelement1.getSize() < 100000 ) )
          {
@@ -825,6 +826,7 @@ namespace GeneXus.Programs {
                if (true) break;
             }
             pr_default.close(3);
+            S112 ();
          }
          eventLevelResetContext();
       }
