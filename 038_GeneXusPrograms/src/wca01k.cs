@@ -818,22 +818,22 @@ namespace GeneXus.Programs {
 							AV15Ec = (short)((short)(args[0]));
 							AV53UsuReagendamento = (String)(args[1]);
 							GXt_char1 = "N";
-							// Only the first selected row reaches this call; the screen then
-							// closes and returns from the handler. The same date and hour are
+							// Every selected row reaches this call; the screen closes after the
+							// last row has been handled. The same date and hour are
 							// passed as both origin and target slot, so a row keeps its time and
 							// changes only branch and doctor.
 							new pca01d(context, remoteHandle, base.context).execute( ref AV15Ec, ref AV16FilCod, ref AV16FilCod, ref AV19CMEmpNomFa, ref AV22CMAgeUsu, ref AV31CMAgeDta, ref AV30CMAgeHra, ref AV47Filiais, ref AV31CMAgeDta, ref AV30CMAgeHra, ref AV34NovoMedico, ref AV35NovoMotivo, ref AV37NovaObsMot, ref AV17V1, ref AV53UsuReagendamento, ref GXt_char1, ref AV18UsuNom ) ;
-							if ( canCleanup() )
-							{
-								returnInSub = true;
-								cleanup();
-							}
-							if (true) return;
 						}
 						variablesToSubfile27();
 						subSf1.refreshLineValueFEL(subwca01k__sf1);
 					}
 					eventLevelContext();
+					if ( canCleanup() )
+					{
+						returnInSub = true;
+						cleanup();
+					}
+					if (true) return;
 				}
 			}
 			eventLevelResetContext();
@@ -1862,8 +1862,8 @@ namespace GeneXus.Programs {
 			{
 				checkServersVersion();
 			}
-			// With the smart cache on, the definitions are not rebuilt.
-			if ( SmartCacheEnabled )
+			// With the smart cache on, definitions already built are not rebuilt.
+			if ( SmartCacheEnabled && def != null )
 			{
 				return  ;
 			}
