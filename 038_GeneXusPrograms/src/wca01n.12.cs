@@ -42,11 +42,11 @@ namespace GeneXus.Programs {
 					}
 					return;
 				}
-				// Below 1000 the number has only three digits, so a leading zero is added. For
-				// example, 905 becomes "0" + "9" + ":" + "05", giving "09:05".
+				// Below 1000 the number has fewer than four digits, so leading zeros are added. For
+				// example, 905 becomes "0905", giving "09:05".
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+					AV125CharAux = FormatHhmm( AV124Inteiro ) ;
 				}
 				else
 				{
@@ -102,10 +102,10 @@ namespace GeneXus.Programs {
 					return;
 				}
 				// A value below 1000 gets a leading zero here. This also applies to values below
-				// 100, for example 5, where the digit slicing does not give two-digit minutes.
+				// 100, for example 5, which becomes "00:05".
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+					AV125CharAux = FormatHhmm( AV124Inteiro ) ;
 				}
 				else
 				{
@@ -156,7 +156,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+					AV125CharAux = FormatHhmm( AV124Inteiro ) ;
 				}
 				else
 				{
@@ -204,7 +204,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+					AV125CharAux = FormatHhmm( AV124Inteiro ) ;
 				}
 				else
 				{
@@ -252,7 +252,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+					AV125CharAux = FormatHhmm( AV124Inteiro ) ;
 				}
 				else
 				{
@@ -300,7 +300,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+					AV125CharAux = FormatHhmm( AV124Inteiro ) ;
 				}
 				else
 				{
@@ -788,6 +788,16 @@ namespace GeneXus.Programs {
 				return;
 			}
 			eventLevelResetContext( ) ;
+		}
+
+		private string FormatHhmm( long hhmm )
+		{
+			if ( hhmm < 0 )
+			{
+				hhmm = 2359;
+			}
+			string digits = hhmm.ToString( "0000" ) ;
+			return digits.Substring( 0, 2)+":"+digits.Substring( 2, 2) ;
 		}
 	}
 }
