@@ -853,7 +853,7 @@ namespace GeneXus.Programs
 					// from 08:00: morning 10800/10 = 1080 s (18 min).
 					if ( StringUtil.StrCmp(AV46Considerar, "S") == 0 )
 					{
-						// If the count is 1 the half is 0, and the division below divides by zero.
+						// If the count is 1 the half is 0, and that block gets no slots.
 						AV54QuantDiaX = NumberUtil.Int( (long)(AV30QtdPac/ (decimal)(2)));
 						AV39HoraIni = AV71CMAgeHraIni;
 						AV38HoraFin = context.localUtil.CToT( "11:00", 4);
@@ -862,14 +862,20 @@ namespace GeneXus.Programs
 						AV49HoraIniDiaX = DateTimeUtil.ResetDate(AV39HoraIni);
 						AV50HoraFinDiaX = DateTimeUtil.ResetDate(AV38HoraFin);
 						AV47SegX = DateTimeUtil.TDiff( AV38HoraFin, AV39HoraIni);
-						AV51IntervaloX = (long)(NumberUtil.Round( AV47SegX/ (decimal)(AV54QuantDiaX), 0));
+						if ( AV54QuantDiaX > 0 )
+						{
+							AV51IntervaloX = (long)(NumberUtil.Round( AV47SegX/ (decimal)(AV54QuantDiaX), 0));
+						}
 						AV55QuantDiaY = NumberUtil.Int( (long)(AV30QtdPac/ (decimal)(2)));
 						AV39HoraIni = context.localUtil.CToT( "13:00", 4);
 						AV38HoraFin = AV72CMAgeHraFin;
 						AV52HoraIniDiaY = DateTimeUtil.ResetDate(AV39HoraIni);
 						AV53HoraFinDiaY = DateTimeUtil.ResetDate(AV38HoraFin);
 						AV48SeqY = DateTimeUtil.TDiff( AV38HoraFin, AV39HoraIni);
-						AV56IntervaloY = (long)(NumberUtil.Round( AV48SeqY/ (decimal)(AV55QuantDiaY), 0));
+						if ( AV55QuantDiaY > 0 )
+						{
+							AV56IntervaloY = (long)(NumberUtil.Round( AV48SeqY/ (decimal)(AV55QuantDiaY), 0));
+						}
 					}
 					else
 					{
@@ -1258,7 +1264,7 @@ namespace GeneXus.Programs
 				subGridelement1.repaint();
 				subGridelement1_mustRepaint = false;
 			}
-			GXRefresh();
+			VariablesToControls();
 		}
 
 		/// <summary>
@@ -1305,7 +1311,15 @@ namespace GeneXus.Programs
 			{
 				AV35Idx = (long)(AV35Idx+1);
 				// E.g. 845 + 30 = 875; S142 turns it into 915 (09:15).
+				if ( ( AV34Inteiro % 100 ) + AV73Minutos >= 100 )
+				{
+					AV34Inteiro = (long)(AV34Inteiro+(100-60));
+				}
 				AV34Inteiro = (long)((AV34Inteiro)+AV73Minutos);
+				if ( AV34Inteiro >= 2400 )
+				{
+					AV34Inteiro = (long)(AV34Inteiro-2400);
+				}
 				/* Execute user subroutine: 'VERIFICA SOMA' */
 				S142 ();
 				if (returnInSub) return;
