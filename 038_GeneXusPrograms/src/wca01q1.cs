@@ -581,8 +581,9 @@ namespace GeneXus.Programs {
          {
             this.subwca01q1__gridelement1 = (subwca01q1__gridelement1)enumerator.nextElement();
             subfileToVariables26( ) ;
-            // The "S" flag comes from S124 at load time and is not checked again here, so a slot
-            // booked after loading can still be targeted.
+            // The "S" flag is computed again by S124 here for the doctor chosen in this row.
+            /* Execute user subroutine: S124 */
+            S124 ();
             if ( ( StringUtil.StrCmp(AV64Disponivel, "S") == 0 ) && ( StringUtil.StrCmp(AV63CMUsuNomComAux, "T") != 0 ) )
             {
                if ( StringUtil.StrCmp(AV12CMAgeUsu, AV63CMUsuNomComAux) != 0 )
