@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 				// The substrings below read fixed 1-based positions from this text. For
 				// "dd/mm/yyyy 14:07:09", position 12 gives "14", 15 gives "07" and 18 gives "09".
 				// Changing the TToC format arguments shifts those positions.
-				AV28HoraCompleta = StringUtil.Trim( context.localUtil.TToC( AV23CMAgeHra, 0, 5, 0, 3, "/", ":", " ")) ;
+				AV28HoraCompleta = StringUtil.Trim( context.localUtil.TToC( AV23CMAgeHra, 10, 8, 0, 3, "/", ":", " ")) ;
 				AV27Hora = StringUtil.Substring( AV28HoraCompleta, 12, 2) ;
 				AV29Minuto = StringUtil.Substring( AV28HoraCompleta, 15, 2) ;
 				AV32Segundo = StringUtil.Substring( AV28HoraCompleta, 18, 2) ;
@@ -93,10 +93,10 @@ namespace GeneXus.Programs
 					else
 					{
 						// These two lines copy the extension from the selected path. Substring
-						// starts 3 characters before the end and asks for 5, so it returns the
-						// last four characters. For "C:\a\x.pdf" (length 10) it starts at 7 and
+						// starts at the dot of the extension and asks for 5, so it returns the
+						// dot and up to four letters. For "C:\a\x.pdf" (length 10) it starts at 7 and
 						// gives ".pdf".
-						AV34Len = (long)(StringUtil.Len( StringUtil.Trim( AV24DirCompleto))-3) ;
+						AV34Len = (long)(StringUtil.Len( StringUtil.Trim( AV24DirCompleto)) - System.IO.Path.GetExtension( StringUtil.Trim( AV24DirCompleto)).Length + 1) ;
 						AV30Novo = AV30Novo + StringUtil.Substring( StringUtil.Trim( AV24DirCompleto), (int)(AV34Len), 5) ;
 						this.args = new Object[] {AV24DirCompleto, AV30Novo, ""} ;
 						// evlavo27a receives the source path and the generated target name, and both
