@@ -588,12 +588,12 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Opens a slot's file with the shell, using the path held in AV62BNT28.
+      /// Opens a slot's file with the shell, using the path held in AV61BNT27.
       /// </summary>
       protected void E93V1GO2( )
       {
          eventLevelContext();
-         AV31Retorno = (short)(GXUtil.Shell( AV62BNT28, 0));
+         AV31Retorno = (short)(GXUtil.Shell( AV61BNT27, 0));
          eventLevelResetContext();
       }
 
