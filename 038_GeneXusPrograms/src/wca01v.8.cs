@@ -298,9 +298,8 @@ namespace GeneXus.Programs
          }
          else if ( bttExc11.isEventSource(eventSource) )
          {
-            // Exc11 and Exc12 both call E50V1GO2, so removing slot 11 runs the same handler as
-            // removing slot 12.
-            E50V1GO2 ();
+            // Exc11 calls its own handler, E47V1GO2, separate from the one for slot 12.
+            E47V1GO2 ();
          }
          else if ( bttExc12.isEventSource(eventSource) )
          {
