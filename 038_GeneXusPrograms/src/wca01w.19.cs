@@ -1025,12 +1025,13 @@ namespace GeneXus.Programs
       /// </summary>
       public override void cleanup( )
       {
-         // The flag is set on the first call. The steps below run on every call whether or not it
-         // was already set.
-         if ( ! exitExecuted )
+         // The flag is set on the first call. Later calls return without repeating the steps
+         // below.
+         if ( exitExecuted )
          {
-            exitExecuted = true;
+            return;
          }
+         exitExecuted = true;
          stopThreads();
          CloseOpenCursors();
          com.genexus.Application.cleanup(context, this, remoteHandle);
