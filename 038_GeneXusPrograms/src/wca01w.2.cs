@@ -129,7 +129,7 @@ namespace GeneXus.Programs {
 				// The substring positions below are 1-based and assume a ten-character date, a
 				// space, then hh:mm:ss. Hour starts at 12, minute at 15 and second at 18, so
 				// "../../.... 14:07:09" gives "14", "07", "09".
-				AV28HoraCompleta = StringUtil.Trim( context.localUtil.TToC( AV23CMAgeHra, 0, 5, 0, 3, "/", ":", " "));
+				AV28HoraCompleta = StringUtil.Trim( context.localUtil.TToC( AV23CMAgeHra, 10, 8, 0, 3, "/", ":", " "));
 				AV27Hora = StringUtil.Substring( AV28HoraCompleta, 12, 2);
 				AV29Minuto = StringUtil.Substring( AV28HoraCompleta, 15, 2);
 				AV32Segundo = StringUtil.Substring( AV28HoraCompleta, 18, 2);
