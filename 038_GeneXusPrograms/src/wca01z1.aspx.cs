@@ -845,6 +845,7 @@ namespace GeneXus.Programs {
             // over from the previous row.
             AV67TotMed = (decimal)(0);
             /* Using cursor W01H46 */
+            W01H46_A1676CMUsMVl2[0] = (decimal)(0);
             pr_default.execute(4, new Object[] {A25CMEmpCod, A7550CMAgeUsu, A7825CMExACod});
             c1676CMUsMVl2 = W01H46_A1676CMUsMVl2[0];
             pr_default.close(4);
