@@ -287,7 +287,7 @@ namespace GeneXus.Programs {
 			eventLevelContext();
 			if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
 			{
-				AV16CMPrgNom = "TTCF03A" ;
+				AV16CMPrgNom = "TCF03A" ;
 				S122 ();
 				if ( returnInSub )
 				{
