@@ -674,6 +674,10 @@ namespace GeneXus.Programs
 				// After the expected hours are edited, the same month is recalculated for this
 				// employee. This keeps difference and balance in line with the new figure before
 				// the refresh.
+				AV17Mes = (short)(NumberUtil.Val( StringUtil.Substring( StringUtil.Str( (decimal)(A6011CMUBHAMe), 6, 0), 5, 2), "."));
+				AV18Ano = (short)(NumberUtil.Val( StringUtil.Substring( StringUtil.Str( (decimal)(A6011CMUBHAMe), 6, 0), 1, 4), "."));
+				AV16DtaIni = context.localUtil.YMDToD( AV18Ano, AV17Mes, 1);
+				AV15DtaFin = DateTimeUtil.DateEndOfMonth( AV16DtaIni);
 				args = new Object[] {AV7Ec,A848CMUsuNom,AV16DtaIni,AV15DtaFin,"","S",AV6UsuNom};
 				ClassLoader.Execute( "fldcmpro", "GeneXus.Programs.evlavo53l", new Object[] {context,(int)(remoteHandle),base.context}, "execute", args);
 				if (args != null && args.Length == 7)
