@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using com.genexus.ui;
 using com.genexus;
 using com.genexus.uifactory;
@@ -223,6 +224,8 @@ namespace GeneXus.Programs {
          // A fresh row buffer is made before loading, so values left from a previous selection are
          // not copied into new rows.
          subwcf02d1__gridelement1 = new subwcf02d1__gridelement1() ;
+         rowVDeD_CMap.Clear();
+         rowFilDtaVaMap.Clear();
          // The currency code is cleared first, so an empty result leaves 0 in the header field and
          // not the last value read.
          A398CMEmpMoeCo = 0 ;
@@ -401,16 +404,15 @@ namespace GeneXus.Programs {
             // the colour of another row.
             comp.setIForeground(comp.getLastForeground());
             comp.setIBackground(comp.getLastBackground());
-            // A1426CFVDeD_C is read from the form field, not from the row element, so the D test
-            // reflects the last loaded or contextual row.
-            if ( ( StringUtil.StrCmp(A1426CFVDeD_C, "D") == 0 ) && ( StringUtil.StrCmp(sf.getCFMovCxa(), "S") == 0 ) && ( sf.getCFMovDspCo() != 0 ) )
+            // The V/D flag is the value kept for this row element when it was loaded.
+            if ( ( StringUtil.StrCmp(getRowVDeD_C(sf), "D") == 0 ) && ( StringUtil.StrCmp(sf.getCFMovCxa(), "S") == 0 ) && ( sf.getCFMovDspCo() != 0 ) )
             {
                comp.setICondForeground(UIFactory.getColor(255, 0, 0));
                comp.setICondBackground(UIFactory.getColor(255, 255, 255));
             }
             else
             {
-               if ( ( StringUtil.StrCmp(A1426CFVDeD_C, "D") == 0 ) && ( StringUtil.StrCmp(sf.getCFMovCxa(), "S") == 0 ) && ( sf.getCFMovDspCo() == 0 ) )
+               if ( ( StringUtil.StrCmp(getRowVDeD_C(sf), "D") == 0 ) && ( StringUtil.StrCmp(sf.getCFMovCxa(), "S") == 0 ) && ( sf.getCFMovDspCo() == 0 ) )
                {
                   comp.setICondForeground(UIFactory.getColor(0, 255, 0));
                   comp.setICondBackground(UIFactory.getColor(255, 255, 255));
@@ -697,7 +699,21 @@ namespace GeneXus.Programs {
          this.subwcf02d1__gridelement1 = new subwcf02d1__gridelement1() ;
          variablesToSubfile41();
          ((com.genexus.ui.GXSubfileBase)subGridelement1).addElement(this.subwcf02d1__gridelement1);
+         rowVDeD_CMap[this.subwcf02d1__gridelement1] = A1426CFVDeD_C;
+         rowFilDtaVaMap[this.subwcf02d1__gridelement1] = A391CMFilDtaVa;
          this.subwcf02d1__gridelement1 = subGridelement1Line;
+      }
+
+      private String getRowVDeD_C( subwcf02d1__gridelement1 el )
+      {
+         String v ;
+         return ( el != null && rowVDeD_CMap.TryGetValue(el, out v) ) ? v : A1426CFVDeD_C ;
+      }
+
+      private DateTime getRowFilDtaVa( subwcf02d1__gridelement1 el )
+      {
+         DateTime v ;
+         return ( el != null && rowFilDtaVaMap.TryGetValue(el, out v) ) ? v : A391CMFilDtaVa ;
       }
 
       private void E11V4X2( )
@@ -1746,6 +1762,8 @@ namespace GeneXus.Programs {
       protected void subfileToVariables41( )
       {
          A1508CFMovDta = subwcf02d1__gridelement1.getCFMovDta() ;
+         A1426CFVDeD_C = getRowVDeD_C(subwcf02d1__gridelement1) ;
+         A391CMFilDtaVa = getRowFilDtaVa(subwcf02d1__gridelement1) ;
          A5551CFMovFilCo = subwcf02d1__gridelement1.getCFMovFilCo() ;
          AV46Sel = subwcf02d1__gridelement1.getVSel() ;
          A1460CFFunCod = subwcf02d1__gridelement1.getCFFunCod() ;
@@ -2677,6 +2695,8 @@ namespace GeneXus.Programs {
       private bool[] W004X2_n5635CFFunForDe ;
       private String[] W004X2_A1504CFMovDspDe ;
       private bool[] W004X2_n1504CFMovDspDe ;
+      private Dictionary<subwcf02d1__gridelement1, String> rowVDeD_CMap = new Dictionary<subwcf02d1__gridelement1, String>() ;
+      private Dictionary<subwcf02d1__gridelement1, DateTime> rowFilDtaVaMap = new Dictionary<subwcf02d1__gridelement1, DateTime>() ;
    }
 
 }
