@@ -1232,6 +1232,11 @@ namespace GeneXus.Programs {
 
       public override void cleanup( )
       {
+         // A window that has already been cleaned up is not cleaned up again.
+         if ( cleanedUp )
+         {
+            return  ;
+         }
          // Setting exitExecuted makes any later runLoad_load27 call return at once, so the grid
          // does not query after the window is closed.
          if ( !exitExecuted )
