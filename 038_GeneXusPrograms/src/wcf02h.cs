@@ -221,6 +221,9 @@ namespace GeneXus.Programs
 				return ;
 			}
 			this.subwcf02h__sf1 = new subwcf02h__sf1();
+			AV26CFFuQQtd = 0;
+			AV27CFFuQVlrUnt = 0;
+			AV28CFFuQVlrTot = 0;
 			// The name filter becomes a LIKE prefix pattern: trailing blanks are trimmed and it is
 			// padded with '%' to 35 characters. For example, "ANA" becomes "ANA" followed by 32
 			// '%'. An empty filter becomes 35 '%', which matches every name.
@@ -492,12 +495,12 @@ namespace GeneXus.Programs
 			}
 			else if ( GXCursor("AV25DtaFin") )
 			{
-				// End-date path: the date is first moved to its month end and then back one month.
+				// End-date path: the date is first moved back one month and then to its month end.
 				// If that leaves it before the start date, the start date moves to the 1st of the
 				// end date's month, so the period is never inverted.
-				AV25DtaFin = DateTimeUtil.DateEndOfMonth( AV25DtaFin);
-				edtavDtafin.setValue( AV25DtaFin );
 				AV25DtaFin = DateTimeUtil.AddMth( AV25DtaFin, -1);
+				edtavDtafin.setValue( AV25DtaFin );
+				AV25DtaFin = DateTimeUtil.DateEndOfMonth( AV25DtaFin);
 				edtavDtafin.setValue( AV25DtaFin );
 				if ( AV25DtaFin < AV24DtaIni )
 				{
@@ -533,9 +536,9 @@ namespace GeneXus.Programs
 			}
 			else if ( GXCursor("AV25DtaFin") )
 			{
-				AV25DtaFin = DateTimeUtil.DateEndOfMonth( AV25DtaFin);
-				edtavDtafin.setValue( AV25DtaFin );
 				AV25DtaFin = DateTimeUtil.AddMth( AV25DtaFin, 1);
+				edtavDtafin.setValue( AV25DtaFin );
+				AV25DtaFin = DateTimeUtil.DateEndOfMonth( AV25DtaFin);
 				edtavDtafin.setValue( AV25DtaFin );
 				if ( AV25DtaFin < AV24DtaIni )
 				{
