@@ -918,9 +918,8 @@ namespace GeneXus.Programs {
 				com.genexus.GXutil.confirm( me(), Gx_msg, true);
 				if (com.genexus.GXutil.Confirmed)
 				{
-					// The delete uses the window's company and employee filters, together with the
-					// selected row's date and sequence.
-					new GeneXus.Programs.pcf07a(context ,remoteHandle, base.context).execute( ref  AV15Ec, ref  AV31CFFunCod, ref  A1485CFFuQDta, ref  A1486CFFuQSeq) ;
+					// The delete uses the selected row's company, employee, date and sequence.
+					new GeneXus.Programs.pcf07a(context ,remoteHandle, base.context).execute( ref  A25CMEmpCod, ref  A1460CFFunCod, ref  A1485CFFuQDta, ref  A1486CFFuQSeq) ;
 					edtavEc.setValue( (long)(AV15Ec) );
 					edtavCffuncod.setValue( (long)(AV31CFFunCod) );
 					if ( ! subSf1.isLoading() )
