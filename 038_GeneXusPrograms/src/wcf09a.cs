@@ -614,7 +614,7 @@ namespace GeneXus.Programs
             // month.
             AV40DtaFin = DateTimeUtil.DateEndOfMonth( AV40DtaFin);
             edtavDtafin.setValue(AV40DtaFin);
-            AV40DtaFin = DateTimeUtil.AddMth( AV40DtaFin, -1);
+            AV40DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV40DtaFin, -1));
             edtavDtafin.setValue(AV40DtaFin);
             // If the new end falls before the start, the start moves to the 1st of the end's
             // month, so the range is never inverted.
@@ -655,7 +655,7 @@ namespace GeneXus.Programs
          {
             AV40DtaFin = DateTimeUtil.DateEndOfMonth( AV40DtaFin);
             edtavDtafin.setValue(AV40DtaFin);
-            AV40DtaFin = DateTimeUtil.AddMth( AV40DtaFin, 1);
+            AV40DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV40DtaFin, 1));
             edtavDtafin.setValue(AV40DtaFin);
             if ( AV40DtaFin < AV39DtaIni )
             {
