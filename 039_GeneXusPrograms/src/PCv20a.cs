@@ -393,7 +393,7 @@ namespace GeneXus.Programs {
                         pr_default.close(6);
                         if ( AV58GXLvl114 == 0 )
                         {
-                           A25CMEmpCod = 1;
+                           A25CMEmpCod = AV24Ec;
                            A511CRCliCod = AV27CRCliCod;
                            // The description is cut to 35 characters and Obs2 to 50, both taken
                            // from the upper-cased name in column 2.
