@@ -171,7 +171,7 @@ namespace GeneXus.Programs {
 				AV16QtdDec = (short)(NumberUtil.Val( AV10VBematech[5], "."));
 				AV17VlrUnt = StringUtil.Substring( AV10VBematech[6], 1, 8);
 				AV18TipDsc = StringUtil.Substring( AV10VBematech[7], 1, 1);
-				AV19VlrDsc = StringUtil.Substring( AV10VBematech[8], 1, 1);
+				AV19VlrDsc = StringUtil.Trim( AV10VBematech[8]);
 				// The unit defaults to "UN" when none is set.
 				if ( StringUtil.StringsAreEqual(StringUtil.RTrim( AV48CEProUnd), (string)"") )
 				{
