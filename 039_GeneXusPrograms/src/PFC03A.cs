@@ -203,7 +203,8 @@ namespace GeneXus.Programs {
 				// A zero balance passed in is taken as a request to load the opening balance from
 				// FCMov1. Each fetched row overwrites the previous one, so the last row returned
 				// wins. With no rows the balance stays zero. When a nonzero balance is passed,
-				// AV24SaldoIni starts at zero, and the first date change writes that zero as SalI.
+				// AV24SaldoIni starts from it, and the first date change writes it as SalI.
+				AV24SaldoIni = AV19Saldo;
 				if ( AV19Saldo == Convert.ToDecimal( 0) )
 				{
 					context.Gx_ope = "Fetch";
