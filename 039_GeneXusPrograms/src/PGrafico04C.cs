@@ -329,6 +329,7 @@ namespace GeneXus.Programs {
       {
          /* 'REPROCESSAR' Routine */
          AV24TotLct = 0 ;
+         AV13CMGr2VlrNro = 0 ;
          // Counts valued regular entries (non-zero value, code below 9950). Phase 3 divides by it
          // for the average.
          AV27CMGr1QtdCMGr2 = 0 ;
@@ -416,9 +417,8 @@ namespace GeneXus.Programs {
             }
             else
             {
-               // When there are no more entries than the window allows, the start is 1. Since line
-               // 410 requires position > start, the first entry is then still hidden unless QtdUs
-               // is 0.
+               // When there are no more entries than the window allows, the start is 1, so every
+               // entry from the first one on is in the window.
                AV25Lct_a_Partir = 1 ;
             }
             if ( StringUtil.StrCmp(AV16Degub, "S") == 0 )
@@ -460,10 +460,10 @@ namespace GeneXus.Programs {
                   {
                      GXutil.msg( this, AV37Pgmname+" Linha 22: Código : "+StringUtil.Str( (decimal)(A8372CMGr2Cod), 4, 0)+" Indice: "+StringUtil.Str( (decimal)(A8384CMGr2Idx), 18, 0)+StringUtil.Str( (decimal)(AV24TotLct), 10, 0)+StringUtil.Str( (decimal)(AV25Lct_a_Partir), 10, 0));
                   }
-                  // An entry is shown when it lies past the start position (or the window is
+                  // An entry is shown when it lies at or past the start position (or the window is
                   // unlimited), and it has a value or is type "S" or "C". Those types show even at
                   // zero.
-                  if ( ( ( AV24TotLct > AV25Lct_a_Partir ) || ( A8381CMGr1QtdUs == 0 ) ) && ( ( A8373CMGr2VlrNr != 0 ) || ( StringUtil.StrCmp(A8400CMGr2Tip, "S") == 0 ) || ( StringUtil.StrCmp(A8400CMGr2Tip, "C") == 0 ) ) )
+                  if ( ( ( AV24TotLct >= AV25Lct_a_Partir ) || ( A8381CMGr1QtdUs == 0 ) ) && ( ( A8373CMGr2VlrNr != 0 ) || ( StringUtil.StrCmp(A8400CMGr2Tip, "S") == 0 ) || ( StringUtil.StrCmp(A8400CMGr2Tip, "C") == 0 ) ) )
                   {
                      A8374CMGR2MosGr = "S";
                      // Only shown entries feed the graphed total used by rows 9998 and 9997.
@@ -494,8 +494,7 @@ namespace GeneXus.Programs {
                      if ( StringUtil.StrCmp(A8382CMGr1IncTo, "S") == 0 )
                      {
                         AV12CMGr1VlrTot = (decimal)(AV12CMGr1VlrTot+A8373CMGr2VlrNr) ;
-                        // AV13 is never reset in S111, so it keeps growing across reprocess passes
-                        // and from any earlier run on the same instance.
+                        // AV13 is reset at the start of each S111 pass.
                         AV13CMGr2VlrNro = (long)(AV13CMGr2VlrNro+A8373CMGr2VlrNr) ;
                         if ( StringUtil.StrCmp(AV16Degub, "S") == 0 )
                         {
