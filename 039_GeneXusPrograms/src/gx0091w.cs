@@ -361,9 +361,9 @@ namespace GeneXus.Programs {
       {
          /* Execute user event: Gx_enter */
          E12VM82 ();
-         // E12VM82 has already tried cleanup. This second attempt also runs only if canCleanup
-         // allows it.
-         if (returnInSub)
+         // E12VM82 has already tried cleanup. This second attempt runs only if cleanup has not run
+         // yet and canCleanup allows it.
+         if (returnInSub && !exitExecuted)
          {
             if ( canCleanup() )
             {
