@@ -182,9 +182,9 @@ namespace GeneXus.Programs {
                AV14Arquivo = StringUtil.Trim( AV17Vetor[3]) + "\\" + "MATERIAIS.XML";
             }
          }
-         // Pre-incrementing the total before adding the count makes TOTAL_MATERIAIS one more than
-         // the number of rows; e.g. 250 products give 251.
-         AV23TotMat = (long)(AV23TotMat+1);
+         // The total starts at zero before adding the count, so TOTAL_MATERIAIS equals the number
+         // of rows; e.g. 250 products give 250.
+         AV23TotMat = 0;
          /* Using cursor P01342 */
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CEPro";
@@ -257,8 +257,8 @@ namespace GeneXus.Programs {
             AV12FileXml.WriteElement("WMaterial_Geral_CSTCOF", "");
             AV12FileXml.WriteElement("ATIVO", A518CEProFlg);
             AV12FileXml.WriteEndElement();
-            // AV13Cnt counts written rows for the status line, shown against the pre-incremented
-            // total, e.g. "250/251" at the end.
+            // AV13Cnt counts written rows for the status line, shown against the total, e.g.
+            // "250/250" at the end.
             AV13Cnt = (long)(AV13Cnt+1);
             jContext.msgStatus( "Processando : " + StringUtil.Trim( StringUtil.Str( (decimal)(AV13Cnt), 10, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(AV23TotMat), 18, 0)));
             pr_default.readNext(1);
