@@ -40,6 +40,7 @@ namespace GeneXus.Programs {
                n7653POTCoProDe = P015X86_n7653POTCoProDe[0];
                A7705POTCoProUn = P015X86_A7705POTCoProUn[0];
                n7705POTCoProUn = P015X86_n7705POTCoProUn[0];
+               AV226POLMC3Efi = 0;
                context.Gx_ope = "Fetch";
                context.Gx_etb = "POLMC3";
                /* Using cursor P015X87 */
@@ -764,17 +765,17 @@ namespace GeneXus.Programs {
                         }
                         AV19Linha = AV19Linha + GXt_char1;
                         AV19Linha = AV19Linha + "|";
-                        S221 ();
-                        if ( returnInSub )
-                        {
-                           pr_default.close(88);
-                           returnInSub = true;
-                           if (true) return;
-                        }
-                        AV174Qtd_Bloco_1 = (long)(AV174Qtd_Bloco_1+1);
-                        AV236Registros_1360 = (long)(AV236Registros_1360+1);
                      }
                   }
+                  S221 ();
+                  if ( returnInSub )
+                  {
+                     pr_default.close(88);
+                     returnInSub = true;
+                     if (true) return;
+                  }
+                  AV174Qtd_Bloco_1 = (long)(AV174Qtd_Bloco_1+1);
+                  AV236Registros_1360 = (long)(AV236Registros_1360+1);
                }
                // Field order on the 1370 line is pump, product code and tank.
                AV19Linha = "|1370|";
