@@ -246,7 +246,7 @@ namespace Belnovo.Tests
 
 		/// <summary>pct01f, loaded from fldout2 as uwct01e runs it, writes a new text file with the inventory section (Bloco H)
 		/// asked for: H001, H005 with the month's last day and the stock value (balances of CT07A, kind 3), one H010 per product
-		/// of the group while the block's stock value is above zero, H990, then the closed block K of a 2026 period.</summary>
+		/// of the group with a positive stock (none for one without), H990, then the closed block K of a 2026 period.</summary>
 		[Fact]
 		public void TextFileHoldsTheInventoryBlockOfTheProductsWithStock()
 		{
@@ -264,9 +264,8 @@ namespace Belnovo.Tests
 				Assert.Equal("|H001|0|", lines[0]);
 				Assert.Equal("|H005|30112026|25,00|01|", lines[1]);
 				Assert.Equal("|H010|7|LT|10,000|2,500000|25,00|0|||1||", lines[2]);
-				Assert.Equal("|H010|8|UN|0,000|0,000000|0,00|0|||1||", lines[3]);
-				Assert.Equal("|H990|5|", lines[4]);
-				Assert.Equal(new[] { "|K001|1|", "|K990|2|" }, lines.Skip(5));
+				Assert.Equal("|H990|4|", lines[3]);
+				Assert.Equal(new[] { "|K001|1|", "|K990|2|" }, lines.Skip(4));
 			}
 			finally { clean(); System.IO.File.Delete(file); }
 		}

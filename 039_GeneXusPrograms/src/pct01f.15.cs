@@ -301,10 +301,9 @@ namespace GeneXus.Programs
 			  {
 				 AV318CustoPro = 0;
 			  }
-			  // This checks the grand total, not this product's balance. While the total is above
-			  // zero, every product is written, including those with zero quantity. When the total
-			  // is zero, no H010 line is written at all.
-			  if ( AV258TotalInv > Convert.ToDecimal( 0) )
+			  // This checks this product's balance, so only products with a positive quantity
+			  // are written.
+			  if ( AV257CECdx2Sal > Convert.ToDecimal( 0) )
 			  {
 				 AV412GER0200 = "N";
 				 AV19Linha = "|H010|";
