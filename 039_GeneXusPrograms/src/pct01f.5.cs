@@ -269,7 +269,7 @@ namespace GeneXus.Programs
 						{
 							// A bare two-digit CST from this list gets a leading "0" to make three
 							// characters. For example "20" becomes "020".
-							if ( ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "00") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "10") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "20") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "30") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "40") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "41") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "50") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "51") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "61") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "70") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "90") == 0 ) )
+							if ( ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "00") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "10") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "20") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "30") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "40") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "41") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "50") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "51") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "60") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "61") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "70") == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( A2651CPMov4CST), "90") == 0 ) )
 							{
 								AV135CST = "0" + StringUtil.Trim( A2651CPMov4CST);
 							}
@@ -284,8 +284,8 @@ namespace GeneXus.Programs
 								else
 								{
 									// A three-character CST must start with 0 to 7 and end in one
-									// of the listed pairs. This list includes 60, which the
-									// two-digit list above does not.
+									// of the listed pairs. This list holds the same pairs as
+									// the two-digit list above.
 									if ( ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 1, 1), "0") >= 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 1, 1), "7") <= 0 ) )
 									{
 										if ( ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 2, 2), "00") == 0 ) || ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 2, 2), "10") == 0 ) || ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 2, 2), "20") == 0 ) || ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 2, 2), "30") == 0 ) || ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 2, 2), "40") == 0 ) || ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 2, 2), "41") == 0 ) || ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 2, 2), "50") == 0 ) || ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 2, 2), "51") == 0 ) || ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 2, 2), "60") == 0 ) || ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 2, 2), "61") == 0 ) || ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 2, 2), "70") == 0 ) || ( StringUtil.StrCmp(StringUtil.Substring( A2651CPMov4CST, 2, 2), "90") == 0 ) )
