@@ -392,6 +392,9 @@ namespace GeneXus.Programs
 								AV149BaseCOF = (decimal)(0);
 								AV150AliqCOF = (decimal)(0);
 								AV151ValorCOF = (decimal)(0);
+								AV386vDesc = (decimal)(0);
+								AV404qCom = (decimal)(0);
+								AV385cProd = 0;
 								AV307Tag_det = "N";
 							}
 						}
@@ -736,12 +739,30 @@ namespace GeneXus.Programs
 								if ( StringUtil.Len( StringUtil.Trim( AV293dest_CNPJ)) > 0 )
 								{
 									AV294AuxN14 = (long)(NumberUtil.Val( StringUtil.Trim( AV293dest_CNPJ), "."));
+									GXt_char1 = AV19Linha;
+									args = new Object[] {AV294AuxN14,(short)14,GXt_char1} ;
+									ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60b", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
+									if ( ( args != null ) && ( args.Length == 3 ) )
+									{
+										AV294AuxN14 = (long)(args[0]);
+										GXt_char1 = (String)(args[2]);
+									}
+									AV19Linha += GXt_char1;
 								}
 								else
 								{
 									if ( StringUtil.Len( StringUtil.Trim( AV292dest_CPF)) > 0 )
 									{
 										AV295AuxN11 = (long)(NumberUtil.Val( StringUtil.Trim( AV292dest_CPF), "."));
+										GXt_char1 = AV19Linha;
+										args = new Object[] {AV295AuxN11,(short)11,GXt_char1} ;
+										ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60b", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
+										if ( ( args != null ) && ( args.Length == 3 ) )
+										{
+											AV295AuxN11 = (long)(args[0]);
+											GXt_char1 = (String)(args[2]);
+										}
+										AV19Linha += GXt_char1;
 									}
 								}
 								AV19Linha += "|";
