@@ -390,7 +390,7 @@ namespace GeneXus.Programs {
                      GXt_char1 = (String)(args[2]);
                   }
                   AV31Aux = GXt_char1;
-                  AV17Linha = AV17Linha + StringUtil.Substring( AV31Aux, 2, 5) + "-" + StringUtil.Substring( AV31Aux, 6, 3);
+                  AV17Linha = AV17Linha + StringUtil.Substring( AV31Aux, 2, 5) + "-" + StringUtil.Substring( AV31Aux, 7, 3);
                   GXt_char1 = AV31Aux;
                   // pcr51y2 in mode "A" turns the phone value into the text that is then fitted
                   // into 15 columns.
@@ -546,7 +546,7 @@ namespace GeneXus.Programs {
                      GXt_char1 = (String)(args[2]);
                   }
                   AV31Aux = GXt_char1;
-                  AV17Linha = AV17Linha + StringUtil.Substring( AV31Aux, 2, 5) + "-" + StringUtil.Substring( AV31Aux, 6, 3);
+                  AV17Linha = AV17Linha + StringUtil.Substring( AV31Aux, 2, 5) + "-" + StringUtil.Substring( AV31Aux, 7, 3);
                   GXt_char1 = AV31Aux;
                   args = new Object[] {(String)"A",(String)A2585CPCliTel1,(String)GXt_char1} ;
                   ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51y2", new Object[] {context,remoteHandle,jContext}, "execute", args);
