@@ -397,13 +397,28 @@ namespace GeneXus.Programs
                                 AV85BaseCOF = (decimal)(AV85BaseCOF+A2689CPMov4BCCo);
                                 AV90AliqCOF = A2691CPMov4AliC;
                                 AV88VrCOF = (decimal)(AV88VrCOF+A2700CPMov4VTCo);
+                                AV34Idy = 0;
+                                while (AV34Idy < 999)
+                                {
+                                    AV34Idy = (int)(AV34Idy + 1);
+                                    if (AV78TabOrig[AV33Idx - 1][AV34Idy - 1] == A2652CPMov4CFOP)
+                                    {
+                                        /*exit*/
+                                        break;
+                                    }
+                                    if (AV78TabOrig[AV33Idx - 1][AV34Idy - 1] == 0)
+                                    {
+                                        AV78TabOrig[AV33Idx - 1][AV34Idy - 1] = A2652CPMov4CFOP;
+                                        /*exit*/
+                                        break;
+                                    }
+                                }
                                 /*exit*/
                                 break;
                             }
                             // The original item codes are listed under this new group so the item
-                            // pass can match items back to it. They are added only when the group
-                            // is created. An item with a different original code that maps into an
-                            // existing group is not listed, so its item line is not written.
+                            // pass can match items back to it. They are added when the group is
+                            // created and when an item with another original code joins it.
                             if (AV22TabCFOP[AV33Idx - 1] == 0)
                             {
                                 AV34Idy = 0;
@@ -423,13 +438,13 @@ namespace GeneXus.Programs
                                     }
                                 }
                                 AV22TabCFOP[AV33Idx - 1] = AV77CMNOpEnt;
-                                // The ICMS rate is stored only when the base is positive. A group
-                                // opened by an item with no base keeps rate zero, and items that
-                                // follow match it only when their own rate is also zero.
+                                // The ICMS base and value are stored only when the base is
+                                // positive. The rate is always stored, so items that follow at the
+                                // same rate join this group.
+                                AV55TabAliqICMS[AV33Idx - 1] = A2655CPMov4AliI;
                                 if (A2653CPMov4BasI > Convert.ToDecimal( 0 ))
                                 {
                                     AV28TabBaseICMS[AV33Idx - 1] = A2653CPMov4BasI;
-                                    AV55TabAliqICMS[AV33Idx - 1] = A2655CPMov4AliI;
                                     AV29TabVrICMS[AV33Idx - 1] = A2649CPMov4VlIC;
                                     if (A2632CPMov4TotC > A2653CPMov4BasI)
                                     {
