@@ -264,17 +264,17 @@ namespace GeneXus.Programs {
                      AV29TabVrICMS[AV33Idx-1] = (decimal)(AV29TabVrICMS[AV33Idx-1]+A4152CENFPVlrIC);
                      AV61TabBaseIPI[AV33Idx-1] = (decimal)(AV61TabBaseIPI[AV33Idx-1]+A4175CENFPIPIBa);
                      // The IPI rate is overwritten, not summed. The slot keeps the rate of the
-                     // last item added. The substitution rate on the next lines, by contrast, is
-                     // summed.
+                     // last item added. The substitution rate on the next lines is kept the same
+                     // way.
                      AV62TabAliqIPI[AV33Idx-1] = A4159CENFPPrcIP;
                      AV67TabVrIPI[AV33Idx-1] = (decimal)(AV67TabVrIPI[AV33Idx-1]+A4160CENFPVlrIP);
                      AV68TabTotPro[AV33Idx-1] = (decimal)(AV68TabTotPro[AV33Idx-1]+A4147CENFPVlrTo);
                      AV69TabBaseST[AV33Idx-1] = (decimal)(AV69TabBaseST[AV33Idx-1]+A4170CENFPBICMS);
-                     AV71TabAliqST[AV33Idx-1] = (decimal)(AV71TabAliqST[AV33Idx-1]+A4172CENFPAICMS);
+                     AV71TabAliqST[AV33Idx-1] = A4172CENFPAICMS;
                      AV70TabVrST[AV33Idx-1] = (decimal)(AV70TabVrST[AV33Idx-1]+A4171CENFPVICMS);
                      AV72TabFrete[AV33Idx-1] = (decimal)(AV72TabFrete[AV33Idx-1]+A4195CENFPVlrFr);
-                     // The expense value is added twice. For example, 5.00 of expense adds 10.00.
-                     AV73TabDesp[AV33Idx-1] = (decimal)(AV73TabDesp[AV33Idx-1]+(A4193CENFPVlDsp+A4193CENFPVlDsp));
+                     // The expense value of the item is added to the group.
+                     AV73TabDesp[AV33Idx-1] = (decimal)(AV73TabDesp[AV33Idx-1]+A4193CENFPVlDsp);
                      if (true) break;
                   }
                   // This is an empty slot, so a new group starts here. Its fields are assigned
@@ -310,7 +310,7 @@ namespace GeneXus.Programs {
                      AV71TabAliqST[AV33Idx-1] = A4172CENFPAICMS;
                      AV70TabVrST[AV33Idx-1] = A4171CENFPVICMS;
                      AV72TabFrete[AV33Idx-1] = A4195CENFPVlrFr;
-                     AV73TabDesp[AV33Idx-1] = A4193CENFPVlDsp+A4193CENFPVlDsp;
+                     AV73TabDesp[AV33Idx-1] = A4193CENFPVlDsp;
                      AV54QtdCFOP = (short)(AV54QtdCFOP+1);
                      if (true) break;
                   }
