@@ -478,8 +478,7 @@ namespace GeneXus.Programs {
 						return;
 					}
 				}
-				com.genexus.GXutil.msg( this, "teste 1 cupom");
-				break;
+				pr_default.readNext(20);
 			}
 			// Also reached when the cursor runs out of rows, so the coupon cursor is closed on
 			// every exit path that does not return early.
