@@ -159,7 +159,8 @@ namespace GeneXus.Programs {
 					context.Gx_ope = "Fetch";
 					context.Gx_etb = "CENFC";
 					// A null customer code is passed as SQL NULL, and "= NULL" matches no invoice
-					// rows, so such a customer keeps the carried-over date.
+					// rows, so such a customer keeps the empty date.
+					AV13CRCliDPP = DateTime.MinValue;
 					pr_default.execute(1, new Object[] {AV9Ec, AV10FilCod, n511CRCliCod, A511CRCliCod});
 					while ( (pr_default.getStatus(1) != 101) )
 					{
@@ -170,20 +171,17 @@ namespace GeneXus.Programs {
 						A4026CENFCPrcIC = P01RZ3_A4026CENFCPrcIC[0];
 						A4029CENFCDTAEM = P01RZ3_A4029CENFCDTAEM[0];
 						A4134CENFCSeq = P01RZ3_A4134CENFCSeq[0];
-						// The blank test uses the customer's date as read by the outer cursor, so
-						// every invoice row overwrites the candidate and the last row returned
-						// wins; with rows ordered only by company and branch, which invoice that
-						// is depends on the database.
-						if ( A3233CRCliDPP == DateTime.MinValue )
+						// The candidate keeps the earliest invoice date found for this customer,
+						// whatever order the rows are returned in.
+						if ( ( AV13CRCliDPP == DateTime.MinValue ) || ( A4029CENFCDTAEM < AV13CRCliDPP ) )
 						{
 							AV13CRCliDPP = A4029CENFCDTAEM;
 						}
 						pr_default.readNext(1);
 					}
 					pr_default.close(1);
-					// AV13CRCliDPP is never reset between customers, so a customer with no
-					// invoices at this branch is written with the previous customer's date, or
-					// MinValue if none has been found yet.
+					// AV13CRCliDPP is reset for each customer, so a customer with no invoices at
+					// this branch is written with MinValue.
 					A3233CRCliDPP = AV13CRCliDPP;
 					Gx_msg = "Processando Cliente...: " + StringUtil.Trim( A502CRCliDes);
 					jContext.msgStatus( Gx_msg);
