@@ -162,12 +162,11 @@ namespace GeneXus.Programs {
 					context.Gx_etb = "CRMov2";
 					/* Using cursor P01S03 */
 					pr_default.execute(1, new Object[] {AV9Ec, AV10FilCod, AV15CENFC_CRMovDta, AV16CENFCCRMovSEq, n511CRCliCod, A511CRCliCod, n2362CMTraCod, A2362CMTraCod});
-					// A database error on the lookup counts as a match, so the default is not
-					// applied and the salesperson left from the previous invoice, or the empty
-					// start value, is kept.
+					// A database error on the lookup counts as no match, so the default is
+					// applied instead of the salesperson left from the previous invoice.
 					if ( context.Gx_err != 0 )
 					{
-						AV23GXLvl12 = 1;
+						AV23GXLvl12 = 0;
 					}
 					while ( (pr_default.getStatus(1) != 101) )
 					{
