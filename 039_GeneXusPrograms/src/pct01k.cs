@@ -1049,7 +1049,7 @@ namespace GeneXus.Programs
 							GXt_char1 = (string)(args[2]);
 						}
 						AV24VParametros[1] = GXt_char1;
-						AV72Tam = (short)(StringUtil.Len( AV26ArquivoMFD));
+						AV72Tam = (short)(StringUtil.Len( StringUtil.RTrim( AV26ArquivoMFD)));
 						AV28Idx = AV72Tam;
 						// Walks backward from the end of the path to the last '\' and prepends
 						// each character, which builds the bare file name in slot 3. For example,
@@ -1061,12 +1061,12 @@ namespace GeneXus.Programs
 							{
 								if (true) break;
 							}
-							AV24VParametros[3] = StringUtil.Trim( StringUtil.Substring( AV26ArquivoMFD, AV28Idx, 1)) + StringUtil.Trim( AV24VParametros[3]);
+							AV24VParametros[3] = StringUtil.Substring( AV26ArquivoMFD, AV28Idx, 1) + AV24VParametros[3];
 							AV28Idx = (short)(AV28Idx-1);
 						}
 						// The folder is whatever precedes the name, including the trailing '\'. In
 						// the example above it is "D:\MFD\".
-						AV72Tam = (short)(StringUtil.Len( AV26ArquivoMFD)-StringUtil.Len( AV24VParametros[3]));
+						AV72Tam = (short)(StringUtil.Len( StringUtil.RTrim( AV26ArquivoMFD))-StringUtil.Len( AV24VParametros[3]));
 						AV24VParametros[2] = StringUtil.Substring( AV26ArquivoMFD, 1, AV72Tam);
 						AV72Tam = (short)(StringUtil.Len( AV24VParametros[3]));
 						// Replaces the last four characters, assumed to be a dot and a
