@@ -398,10 +398,9 @@ namespace GeneXus.Programs {
 		         }
 		         else
 		         {
-		            // Numeric fields compare their default with "0", not with the empty string.
-		            // This means an empty default is still parsed by Val and used in place of the
-		            // cell, and only a literal "0" makes the code read from the spreadsheet.
-		            if ( StringUtil.StrCmp(AV11CMCV2Def[14], "0") != 0 )
+		            // Numeric fields treat both an empty default and a literal "0" as no default,
+		            // so either makes the code read from the spreadsheet.
+		            if ( ( StringUtil.StrCmp(AV11CMCV2Def[14], "0") != 0 ) && ( StringUtil.StrCmp(AV11CMCV2Def[14], "") != 0 ) )
 		            {
 		               A2591CPTipCod = (short)(NumberUtil.Val( AV11CMCV2Def[14], "."));
 		               n2591CPTipCod = false;
@@ -479,9 +478,9 @@ namespace GeneXus.Programs {
 		         }
 		         else
 		         {
-		            // This uses the same "0" rule as the type code: any default other than "0",
-		            // including an empty one, wins over the column.
-		            if ( StringUtil.StrCmp(AV11CMCV2Def[20], "0") != 0 )
+		            // This uses the same rule as the type code: any default other than "0" or
+		            // empty wins over the column.
+		            if ( ( StringUtil.StrCmp(AV11CMCV2Def[20], "0") != 0 ) && ( StringUtil.StrCmp(AV11CMCV2Def[20], "") != 0 ) )
 		            {
 		               A382DSDspCod = (int)(NumberUtil.Val( AV11CMCV2Def[20], "."));
 		               n382DSDspCod = false;
