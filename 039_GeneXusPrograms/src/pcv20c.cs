@@ -719,7 +719,10 @@ namespace GeneXus.Programs
 							A607CEProVct = context.localUtil.CToD( AV9Excel.get_Cells(AV8Linha, 28, 1, 1).Text, 4);
 							// Column 29 replaces the markup computed above, so the computed value
 							// is used only where this cell is empty or zero.
-							A536CEProMrgLu = NumberUtil.Val( StringUtil.Trim( StringUtil.StringReplace( AV9Excel.get_Cells(AV8Linha, 29, 1, 1).Text, ".", ",")), ".");
+							if ( NumberUtil.Val( StringUtil.Trim( StringUtil.StringReplace( AV9Excel.get_Cells(AV8Linha, 29, 1, 1).Text, ".", ",")), ".") != Convert.ToDecimal( 0 ) )
+							{
+								A536CEProMrgLu = NumberUtil.Val( StringUtil.Trim( StringUtil.StringReplace( AV9Excel.get_Cells(AV8Linha, 29, 1, 1).Text, ".", ",")), ".");
+							}
 							A603CEProLoc = StringUtil.Trim( AV9Excel.get_Cells(AV8Linha, 30, 1, 1).Text);
 							// Only the exact text "S" turns this flag on; everything else stores
 							// an empty string.
