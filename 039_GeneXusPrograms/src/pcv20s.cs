@@ -154,8 +154,8 @@ namespace GeneXus.Programs {
          {
             AV57Mensagens = (string[])(args[0]) ;
          }
-         // Only an answer of "S" in the last slot clears the table; any other value goes straight
-         // to the import with the existing rows kept.
+         // Only an answer of "S" in the last slot clears the table; any other value cancels the
+         // run before the import.
          if ( StringUtil.StrCmp(StringUtil.Trim( AV57Mensagens[19]), "S") == 0 )
          {
             context.Gx_ope = "Fetch";
@@ -179,6 +179,11 @@ namespace GeneXus.Programs {
                pr_default.readNext(0);
             }
             pr_default.close(0);
+         }
+         else
+         {
+            cleanup();
+            return;
          }
          AV9Excel.Open(AV17Arquivo);
          // Row 1 is taken as the header, so data starts at row 2.
