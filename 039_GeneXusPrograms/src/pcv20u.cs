@@ -182,10 +182,6 @@ namespace GeneXus.Programs {
          {
             AV67Mensagens = (string[])(args[0]) ;
          }
-         // Any answer other than "S" skips the clearing step. The import below still runs either
-         // way.
-         if ( StringUtil.StrCmp(StringUtil.Trim( AV67Mensagens[19]), "S") == 0 )
-         {
             // evlavo07e reads and fills the vector. Element 49 is set first, and element 12 is read
             // back below.
             AV75Vetor[49] = "XX";
@@ -200,6 +196,10 @@ namespace GeneXus.Programs {
             // "S" sends column 3 to the decimal quantity field and zero to the integer one. Any
             // other value does the reverse.
             AV76UsaQtdDecLot = StringUtil.Trim( AV75Vetor[12]);
+         // Any answer other than "S" skips the clearing step. The import below still runs either
+         // way.
+         if ( StringUtil.StrCmp(StringUtil.Trim( AV67Mensagens[19]), "S") == 0 )
+         {
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CEPrL";
             // Cursor 0 takes no parameters, so every row it returns is deleted one key at a time.
@@ -236,9 +236,9 @@ namespace GeneXus.Programs {
             if ( StringUtil.StrCmp(AV76UsaQtdDecLot, "S") == 0 )
             {
                AV70CEPrLQtd = 0;
-               // The decimal quantity also goes through Str with 0 decimals, so only its whole
+               // The decimal quantity is taken from the cell's number as is, so its fractional
                // part is kept.
-               AV77CEPrLQtdDec = NumberUtil.Val( StringUtil.Trim( StringUtil.Str( (decimal)(AV59Excel.get_Cells(AV63Linha, 3, 1, 1).Number), 7, 0)), ".");
+               AV77CEPrLQtdDec = (decimal)(AV59Excel.get_Cells(AV63Linha, 3, 1, 1).Number);
             }
             else
             {
