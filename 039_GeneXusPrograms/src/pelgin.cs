@@ -340,6 +340,7 @@ namespace GeneXus.Programs
 				}
 				AV25Cha320 = StringUtil.Trim( AV42VChar48[1-1]) + StringUtil.Trim( AV42VChar48[2-1]) + StringUtil.Trim( AV42VChar48[3-1]) + StringUtil.Trim( AV42VChar48[4-1]) + StringUtil.Trim( AV42VChar48[5-1]) + StringUtil.Trim( AV42VChar48[6-1]) + StringUtil.Trim( AV42VChar48[7-1]) + StringUtil.Trim( AV42VChar48[8-1]);
 				AV8Retorno = new SdtElgin(context).elgin_terminafechamentocupom(AV25Cha320);
+				AV41Cupom = new SdtElgin(context).numerocupom_return();
 			}
 			else if ( AV9Opr == 7 )
 			{
@@ -786,6 +787,10 @@ namespace GeneXus.Programs
 			else if ( AV9Opr == 43 )
 			{
 				AV10VBematech[0] = AV62Cha18;
+			}
+			else if ( AV9Opr == 40 )
+			{
+				AV10VBematech[14] = StringUtil.Trim( AV54OK);
 			}
 			// Codes are turned into operator messages. The operation number is printed 3 wide so
 			// the failing step can be found.
