@@ -548,11 +548,9 @@ public class pfc03b : GeneXus.Windows.GXWinProcedure
                      Gx_OldLine = (int)(Gx_line);
                      Gx_line = (int)(Gx_line+30);
                   }
-                  // && binds tighter than ||, so this band prints whenever AV28TotPag is non-zero
-                  // on any day, and on Fridays when only receipts exist. The running totals here
-                  // are never reset, so each band repeats the cumulative figures and
-                  // AV31TtzPag/AV32TtzRec add them up again.
-                  if ( (Convert.ToDecimal(0)!=AV28TotPag) || (Convert.ToDecimal(0)!=AV29TotRec) && ( StringUtil.StrCmp(StringUtil.Trim( AV41Dia_Semana), "SEXTA") == 0 ) )
+                  // This band prints on Fridays when the running totals are non-zero. The running
+                  // totals are reset after each band, so AV31TtzPag/AV32TtzRec add each week once.
+                  if ( ( (Convert.ToDecimal(0)!=AV28TotPag) || (Convert.ToDecimal(0)!=AV29TotRec) ) && ( StringUtil.StrCmp(StringUtil.Trim( AV41Dia_Semana), "SEXTA") == 0 ) )
                   {
                      AV30Dif = (decimal)(AV29TotRec-AV28TotPag);
                      AV32TtzRec = (decimal)(AV32TtzRec+AV29TotRec);
@@ -572,6 +570,8 @@ public class pfc03b : GeneXus.Windows.GXWinProcedure
                      getPrinter().GxDrawText(":", 153, Gx_line+20, 161, Gx_line+37, 0+256, 0, 0, 0);
                      Gx_OldLine = (int)(Gx_line);
                      Gx_line = (int)(Gx_line+55);
+                     AV28TotPag = 0;
+                     AV29TotRec = 0;
                   }
                }
                else
@@ -579,8 +579,10 @@ public class pfc03b : GeneXus.Windows.GXWinProcedure
                   break;
                }
             }
-            // The final result uses AV31TtzPag and AV32TtzRec, which in this branch grow only
-            // through the weekly bands above.
+            // The final result uses AV31TtzPag and AV32TtzRec, which in this branch grow through
+            // the weekly bands above and, here, by the days after the last band.
+            AV31TtzPag = (decimal)(AV31TtzPag+AV28TotPag);
+            AV32TtzRec = (decimal)(AV32TtzRec+AV29TotRec);
             if ( (Convert.ToDecimal(0)!=AV31TtzPag) || (Convert.ToDecimal(0)!=AV32TtzRec) )
             {
                AV30Dif = (decimal)(AV32TtzRec-AV31TtzPag);
@@ -908,6 +910,7 @@ public class pfc03b : GeneXus.Windows.GXWinProcedure
             {
                if ( StringUtil.StrCmp(AV40Sintetico, "X") == 0 )
                {
+                  AV41Dia_Semana = StringUtil.Upper( DateTimeUtil.CDow( AV35FCMovDta, "por"));
                   H1AO0( false, 27) ;
                   getPrinter().GxDrawRect(21, Gx_line, 793, Gx_line+27, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0);
                   getPrinter().GxDrawLine(114, Gx_line, 114, Gx_line+26, 1, 0, 0, 0, 0);
