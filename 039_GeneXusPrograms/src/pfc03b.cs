@@ -370,8 +370,7 @@ public class pfc03b : GeneXus.Windows.GXWinProcedure
          /* Using cursor P01AO4 */
          context.Gx_ope = "Fetch";
          context.Gx_etb = "FCMov1";
-         // Scans every FCMov1 row of the company. Its SQL condition does not depend on the row, so
-         // the date test below is what picks the row.
+         // Reads the company's FCMov1 row dated 01/01/1990; the date test below picks it again.
          pr_default.execute(2, new Object[] {AV15Ec});
          while ( (pr_default.getStatus(2) != 101) )
          {
