@@ -304,6 +304,10 @@ namespace GeneXus.Programs
 			}
 			pr_default.close(1);
 		}
+		else
+		{
+			AV24SaldoIni = AV19Saldo;
+		}
 		AV43Excel.get_Cells(3, 9, 1, 1).Text = "SALDO INICIAL: ";
 		AV43Excel.get_Cells(3, 10, 1, 1).Text = StringUtil.Str( AV19Saldo, 12, 2);
 		AV44Linha = 4;
@@ -385,8 +389,8 @@ namespace GeneXus.Programs
 			// next carried value.
 			if ( AV22AuxMovDat != A4888FCMovDta )
 			{
-				// AV24SaldoIni is set only by the opening-balance lookup. When a nonzero balance
-				// is passed in, it starts at zero here.
+				// AV24SaldoIni starts as the opening balance, either looked up or passed in by
+				// the caller.
 				A4892FCMov1SalI = AV24SaldoIni;
 				A4891FCMov1SalF = AV19Saldo;
 				AV24SaldoIni = AV19Saldo;
