@@ -185,6 +185,7 @@ namespace GeneXus.Programs {
             /* Using cursor P00YL3 */
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CPTmp1";
+            context.Gx_err = 0;
             pr_default.execute(1, new Object[] {A25CMEmpCod, A26CMFilCod, AV15CPTmp1Cod});
             // A failed probe counts as "number taken", so the row is not inserted rather than
             // risking a duplicate key.
@@ -284,6 +285,7 @@ namespace GeneXus.Programs {
             /* Using cursor P00YL6 */
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CPTmp1";
+            context.Gx_err = 0;
             pr_default.execute(4, new Object[] {A25CMEmpCod, A26CMFilCod, AV15CPTmp1Cod});
             if ( context.Gx_err != 0 )
             {
@@ -645,10 +647,10 @@ namespace GeneXus.Programs {
             // The Char widths of the insert parameters (5, 15, 60) set how much of each text is
             // stored. The numbers are kept as Number 15,2.
             def= new CursorDef[] {
-                new CursorDef("P00YL2", "SELECT CPMovDta, CPMovSeq, CPMov3DtaP, CPMov2NroN, CPMov2SerN, CPMov3VlrO, CPMov2DesC, CPMov3Obs, CMFilCod, CMEmpCod, CPMov3Par FROM CPMov3 WHERE (CMEmpCod = :CMEmpCod) AND (CPMov3DtaP >= :AV16DtaIni and CPMov3DtaP <= :AV17DtaFin) AND (CMFilCod = :CMFilCod) AND (CPMov3Par = 'SP' or CPMov3Par = 'TF' or CPMov3Par = 'PR' or CPMov3Par = 'TI') ORDER BY CMEmpCod, CPMov3DtaP, CMFilCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00YL2,100, GxCacheFrequency.OFF ,true,false )
+                new CursorDef("P00YL2", "SELECT CPMovDta, CPMovSeq, CPMov3DtaP, CPMov2NroN, CPMov2SerN, CPMov3VlrO, CPMov2DesC, CPMov3Obs, CMFilCod, CMEmpCod, CPMov3Par FROM CPMov3 WHERE (CMEmpCod = :CMEmpCod) AND (CPMov3DtaP >= :AV16DtaIni) AND (CMFilCod = :CMFilCod) AND (CPMov3DtaP <= :AV17DtaFin) AND (CPMov3Par = 'SP' or CPMov3Par = 'TF' or CPMov3Par = 'PR' or CPMov3Par = 'TI') ORDER BY CMEmpCod, CPMov3DtaP, CMFilCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00YL2,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("P00YL3", "SELECT CPTmp1Cod, CMFilCod, CMEmpCod, CPTmp1x FROM CPTmp1 WHERE (CMEmpCod = :CMEmpCod) AND (CMFilCod = :CMFilCod) AND (CPTmp1Cod = :CPTmp1Cod) ORDER BY CMEmpCod, CMFilCod, CPTmp1Cod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00YL3,1, GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("P00YL4", "INSERT INTO CPTmp1(CMEmpCod, CMFilCod, CPTmp1Cod, CPTmp1Dta, CPTmp1Org, CPTmp1NroN, CPTmp1SerN, CPTmp1Vlr, CPTmp1DesC, CPTmp1Obs) VALUES(:CMEmpCod, :CMFilCod, :CPTmp1Cod, :CPTmp1Dta, :CPTmp1Org, :CPTmp1NroN, :CPTmp1SerN, :CPTmp1Vlr, :CPTmp1DesC, :CPTmp1Obs)", GxErrorMask.GX_NOMASK,prmP00YL4)
-               ,new CursorDef("P00YL5", "SELECT CRMovDta, CRMovSeq, CRMov5DtaP, CRMov2NroC, CRMov2SerN, CRMov5VlrT, CRMov2DesC, CMFilCod, CMEmpCod, CRMov3Par, CRMov5Cod FROM CRMov5 WHERE (CMEmpCod = :CMEmpCod) AND (CRMov5DtaP >= :AV16DtaIni and CRMov5DtaP <= :AV17DtaFin) AND (CMFilCod = :CMFilCod) AND (CRMov3Par = 'CP' or CRMov3Par = 'AC' or CRMov3Par = 'NE' or CRMov3Par = 'CH') ORDER BY CMEmpCod, CRMov5DtaP, CMFilCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00YL5,100, GxCacheFrequency.OFF ,true,false )
+               ,new CursorDef("P00YL5", "SELECT CRMovDta, CRMovSeq, CRMov5DtaP, CRMov2NroC, CRMov2SerN, CRMov5VlrT, CRMov2DesC, CMFilCod, CMEmpCod, CRMov3Par, CRMov5Cod FROM CRMov5 WHERE (CMEmpCod = :CMEmpCod) AND (CRMov5DtaP >= :AV16DtaIni) AND (CMFilCod = :CMFilCod) AND (CRMov5DtaP <= :AV17DtaFin) AND (CRMov3Par = 'CP' or CRMov3Par = 'AC' or CRMov3Par = 'NE' or CRMov3Par = 'CH') ORDER BY CMEmpCod, CRMov5DtaP, CMFilCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00YL5,100, GxCacheFrequency.OFF ,true,false )
                ,new CursorDef("P00YL6", "SELECT CPTmp1Cod, CMFilCod, CMEmpCod, CPTmp1x FROM CPTmp1 WHERE (CMEmpCod = :CMEmpCod) AND (CMFilCod = :CMFilCod) AND (CPTmp1Cod = :CPTmp1Cod) ORDER BY CMEmpCod, CMFilCod, CPTmp1Cod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00YL6,1, GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("P00YL7", "INSERT INTO CPTmp1(CMEmpCod, CMFilCod, CPTmp1Cod, CPTmp1Dta, CPTmp1Org, CPTmp1NroN, CPTmp1SerN, CPTmp1Vlr, CPTmp1DesC, CPTmp1Obs) VALUES(:CMEmpCod, :CMFilCod, :CPTmp1Cod, :CPTmp1Dta, :CPTmp1Org, :CPTmp1NroN, :CPTmp1SerN, :CPTmp1Vlr, :CPTmp1DesC, :CPTmp1Obs)", GxErrorMask.GX_NOMASK,prmP00YL7)
             };
