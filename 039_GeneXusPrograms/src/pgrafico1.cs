@@ -187,7 +187,11 @@ namespace GeneXus.Programs {
 			this.AV15VCorCol = aP15_VCorCol;
 			this.AV14VNomColCom = aP16_VNomColCom;
 			this.AV16VNomCol = aP17_VNomCol;
-			this.AV26MVlrCol = aP18_MVlrCol;
+			this.AV26MVlrCol = new String[][] {new String[Math.Max((int)AV12QtdIte, 0)]};
+			for ( int i = 0 ; i < this.AV26MVlrCol[0].Length ; i++ )
+			{
+				this.AV26MVlrCol[0][i] = "";
+			}
 			initialize();
 			executePrivate();
 			aP0_DesGra=this.AV10DesGra;
