@@ -157,7 +157,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Same as execute but also returns the value matrix. aP18_MVlrCol is not a parameter, so the
-      /// field and the write-back below refer to the instance field.
+      /// matrix starts with empty values sized from the counts, and the write-back below refers to
+      /// the instance field.
       /// </summary>
       public String[][] executeUdp( ref string aP0_DesGra ,
                                     ref string aP1_SubDesGra ,
@@ -196,7 +197,7 @@ namespace GeneXus.Programs {
          this.AV15QtdCol = aP15_QtdCol;
          this.AV16VNomCol = aP16_VNomCol;
          this.AV17VCorCol = aP17_VCorCol;
-         this.AV19MVlrCol = aP18_MVlrCol;
+         this.AV19MVlrCol = newMatrix(aP15_QtdCol, aP4_QtdAgrCol);
          initialize();
          executePrivate();
          aP0_DesGra=this.AV10DesGra;
@@ -219,6 +220,21 @@ namespace GeneXus.Programs {
          aP17_VCorCol=this.AV17VCorCol;
          aP18_MVlrCol=this.AV19MVlrCol;
          return AV19MVlrCol ;
+      }
+
+      private static string[][] newMatrix( short rows ,
+                                           short cols )
+      {
+         string[][] m = new string[Math.Max(0, (int)rows)][];
+         for ( int i = 0 ; i < m.Length ; i++ )
+         {
+            m[i] = new string[Math.Max(0, (int)cols)];
+            for ( int j = 0 ; j < m[i].Length ; j++ )
+            {
+               m[i][j] = "";
+            }
+         }
+         return m;
       }
 
       /// <summary>
