@@ -82,7 +82,7 @@ namespace GeneXus.Programs {
 			// The colours are filled on a pool thread in the array shared with the caller, so they
 			// may not be there yet when this method returns.
 			System.Threading.ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), executePrivateObject);
-			aP0_VCorCol=this.AV8VCorCol;
+			aP0_VCorCol=executePrivateObject.AV8VCorCol;
 		}
 
 		private void executePrivateCatch( object stateInfo )
