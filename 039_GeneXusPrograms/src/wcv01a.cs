@@ -583,6 +583,7 @@ namespace GeneXus.Programs {
 					eventLevelContext();
 					// Second pass. The first row that has both a column and a default sets AV13OK
 					// to "N" and stops the loop. Rows after it are not checked or refreshed.
+					AV13OK = "S";
 					java.util.Enumeration l__grd_1enum1 = ((GXSubfileBase) subGrd_1).elements();
 					while (l__grd_1enum1.hasMoreElements())
 					{
@@ -599,8 +600,7 @@ namespace GeneXus.Programs {
 						subGrd_1.refreshLineValueFEL(  subwcv01a__grd_1) ;
 					}
 					eventLevelContext();
-					// The import runs only if AV13OK is still "S", the value from evlavo57a, after
-					// the check pass.
+					// The import runs only if AV13OK is still "S" after the check pass.
 					if ( StringUtil.StrCmp(AV13OK, "S") == 0 )
 					{
 						GXutil.confirm( me(), "Inicar o Processamento ?", false);
