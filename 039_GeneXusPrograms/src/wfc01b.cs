@@ -417,11 +417,11 @@ namespace GeneXus.Programs
 			else if ( GXCursor( "AV19DtaFin") )
 			{
 				// The end date is first snapped to the end of its month and then moved back one
-				// month. The end of that month is not recomputed after the shift, so 31 March
-				// becomes 28 or 29 February only if AddMth clamps the day.
+				// month. The end of that month is recomputed after the shift, so 30 April
+				// becomes 31 March.
 				AV19DtaFin = DateTimeUtil.DateEndOfMonth( AV19DtaFin);
 				edtavDtafin.setValue( AV19DtaFin );
-				AV19DtaFin = DateTimeUtil.AddMth( AV19DtaFin, -1);
+				AV19DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DtaFin, -1));
 				edtavDtafin.setValue( AV19DtaFin );
 				// If moving the end date back puts it before the start date, the start is pulled
 				// to the first day of the end date's month, so that the start never comes after
@@ -465,7 +465,7 @@ namespace GeneXus.Programs
 				// Moving the end date forward one month can only land after the start date, so
 				// this check guards against a range that was already inverted when the button was
 				// pressed.
-				AV19DtaFin = DateTimeUtil.AddMth( AV19DtaFin, 1);
+				AV19DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV19DtaFin, 1));
 				edtavDtafin.setValue( AV19DtaFin );
 				if ( AV19DtaFin < AV18DtaIni )
 				{
