@@ -193,7 +193,7 @@ namespace GeneXus.Programs {
       /// Every argument is ref. Values go in before the panel runs and are copied back after it
       /// closes. Company, branch, company name, period, balance and user name can all change while
       /// the panel is open: the start routine, the source-document screens and the actions menu can
-      /// replace them, and the grid load keeps adding to the balance.
+      /// replace them, and each grid load runs the balance again from the opening balance.
       /// </summary>
       public void execute( ref short aP0_Ec ,
                            ref short aP1_FilCod ,
@@ -246,6 +246,7 @@ namespace GeneXus.Programs {
          // A fresh element is created so this load does not write into a row that an event may
          // still be holding.
          subwfc02b1__gridelement1 = new subwfc02b1__gridelement1();
+         AV18Saldo = AV22AuxSaldo;
          /* Using cursor W00HM2 */
          lV34FCMov2DesCliFor = StringUtil.PadR( StringUtil.RTrim( AV34FCMov2DesCliFor), 35, "%");
          // The parameter order must match the cursor definition: company, branch, start date, the
@@ -544,8 +545,8 @@ namespace GeneXus.Programs {
          // balance stays at 70.00.
          if ( ( A4882FCMov2Sit != 1 ) && ( A4882FCMov2Sit != 2 ) )
          {
-            // AV18Saldo is never reset inside the load. Each row adds to whatever value it held
-            // before the load began.
+            // AV18Saldo is set to the opening balance when the load begins. Each row adds to the
+            // value left by the rows before it.
             AV18Saldo = (decimal)(AV18Saldo+AV20Valor);
             AV23Situacao = " ";
          }
@@ -647,10 +648,10 @@ namespace GeneXus.Programs {
          else if ( GXCursor("AV17DtaFin") )
          {
             // The end is first moved to the last day of its own month and then stepped back one
-            // month.
+            // month, to that month's last day.
             AV17DtaFin = DateTimeUtil.DateEndOfMonth( AV17DtaFin);
             edtavDtafin.setValue( AV17DtaFin );
-            AV17DtaFin = DateTimeUtil.AddMth( AV17DtaFin, -1);
+            AV17DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV17DtaFin, -1));
             edtavDtafin.setValue( AV17DtaFin );
             // If the new end is before the start, the start moves to the first day of the end's
             // month, so the period stays valid.
@@ -692,7 +693,7 @@ namespace GeneXus.Programs {
          {
             AV17DtaFin = DateTimeUtil.DateEndOfMonth( AV17DtaFin);
             edtavDtafin.setValue( AV17DtaFin );
-            AV17DtaFin = DateTimeUtil.AddMth( AV17DtaFin, 1);
+            AV17DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV17DtaFin, 1));
             edtavDtafin.setValue( AV17DtaFin );
             // Moving the end forward rarely puts it before the start, but the same rule keeps
             // start no later than end.
