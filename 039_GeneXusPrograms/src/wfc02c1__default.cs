@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
               {
                  /* Using cursor W00HO2 */
                  def= new CursorDef[] {
-                     new CursorDef("W00HO2", "SELECT [CMEmpCod], [CMFilCod], [FCSAn], [FCSMe], [FCSMeSaiVl], [FCSMeEntVl], [FCSMeAntSa] FROM [FCSMe] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [FCSAn] = @FCSAn ORDER BY [CMEmpCod], [CMFilCod], [FCSAn]  OPTION (FAST 19)", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new Object[] {"@CMEmpCod",SqlDbType.SmallInt,3,0} ,new Object[] {"@CMFilCod",SqlDbType.SmallInt,3,0} ,new Object[] {"@FCSAn",SqlDbType.SmallInt,4,0} }, 19,0,true,false )
+                     new CursorDef("W00HO2", "SELECT [CMEmpCod], [CMFilCod], [FCSAn], [FCSMe], [FCSMeSaiVl], [FCSMeEntVl], [FCSMeAntSa] FROM [FCSMe] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [FCSAn] = @FCSAn ORDER BY [CMEmpCod], [CMFilCod], [FCSAn], [FCSMe]  OPTION (FAST 19)", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new Object[] {"@CMEmpCod",SqlDbType.SmallInt,3,0} ,new Object[] {"@CMFilCod",SqlDbType.SmallInt,3,0} ,new Object[] {"@FCSAn",SqlDbType.SmallInt,4,0} }, 19,0,true,false )
                  };
               }
            }
