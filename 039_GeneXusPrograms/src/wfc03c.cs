@@ -402,7 +402,7 @@ namespace GeneXus.Programs
 				// based on a month end rather than the typed day.
 				AV29DtaFin = DateTimeUtil.DateEndOfMonth( AV29DtaFin);
 				edtavDtafin.setValue( AV29DtaFin );
-				AV29DtaFin = DateTimeUtil.AddMth( AV29DtaFin, (short)(-1));
+				AV29DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV29DtaFin, (short)(-1)));
 				edtavDtafin.setValue( AV29DtaFin );
 				// If the shifted end falls before the start, the start is moved to the first of
 				// the end date's month so that the period stays ordered.
@@ -442,7 +442,7 @@ namespace GeneXus.Programs
 			{
 				AV29DtaFin = DateTimeUtil.DateEndOfMonth( AV29DtaFin);
 				edtavDtafin.setValue( AV29DtaFin );
-				AV29DtaFin = DateTimeUtil.AddMth( AV29DtaFin, (short)(1));
+				AV29DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV29DtaFin, (short)(1)));
 				edtavDtafin.setValue( AV29DtaFin );
 				if ( AV29DtaFin < AV28DtaIni )
 				{
