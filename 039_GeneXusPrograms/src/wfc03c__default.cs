@@ -304,6 +304,7 @@ namespace GeneXus.Programs {
 									// so every missing file gets its own dialog before the job is
 									// abandoned.
 									AV33OK = "N";
+									AV37Erro = "S";
 								}
 							}
 							else
