@@ -470,7 +470,7 @@ namespace GeneXus.Programs
                }
                if ( ( AV36MinVlrY > AV33Valor || AV36MinVlrY == Convert.ToDecimal(0) ) && ( AV33Valor != Convert.ToDecimal(0) ) )
                {
-                  AV36MinVlrY = 0;
+                  AV36MinVlrY = AV33Valor;
                   edtavMinvlry.setValue( AV36MinVlrY );
                }
                AV34CntAgr = (short)(AV34CntAgr+1);
