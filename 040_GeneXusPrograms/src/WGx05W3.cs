@@ -421,6 +421,7 @@ namespace GeneXus.Programs
 			edtavPgmname.setValue(AV46Pgmname);
 			edtavV1.setValue((long)(AV9V1));
 			edtavUsunom.setValue(AV6UsuNom);
+			AV11Logotipo = Gx_msg;
 			Gx_msg = "";
 			// If the called program returns "N", the screen closes before any filter defaults are
 			// set.
@@ -434,8 +435,8 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				imgavLogotipo.setBitmap(Gx_msg);
-				AV50Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+				imgavLogotipo.setBitmap(AV11Logotipo);
+				AV50Logotipo_GXI = GXDbFile.PathToUrl( AV11Logotipo);
 				// The first day of the current month is today minus its day number, plus one. For
 				// example, the 17th minus 17 gives the last day of the previous month, and adding
 				// 1 gives the 1st.
