@@ -39,6 +39,7 @@ namespace GeneXus.Programs
          }
          AV88LiteralC = "";
          AV38Flag = "N";
+         bool passoUsado = false;
          // Repeats until a CRMovT row is inserted for a control number not already taken. AV38Flag
          // turns to "S" only in the insert branch.
          while ( StringUtil.StrCmp(AV38Flag, "N") == 0 )
@@ -46,10 +47,11 @@ namespace GeneXus.Programs
             GXt_int3 = AV45CRMovTCtr;
             new ptef014p(context ).execute( ref  GXt_int3) ;
             AV45CRMovTCtr = GXt_int3;
-            // In homologation mode the control number comes from AV102TEF_Passo instead of from
-            // ptef014p.
-            if ( StringUtil.StrCmp(AV101TEF_Homologacao, "S") == 0 )
+            // In homologation mode the first control number comes from AV102TEF_Passo instead of
+            // from ptef014p; when the step's row already exists, the next pass draws a free one.
+            if ( ( StringUtil.StrCmp(AV101TEF_Homologacao, "S") == 0 ) && ! passoUsado )
             {
+               passoUsado = true;
                AV45CRMovTCtr = AV102TEF_Passo;
             }
             AV49CRMovTDtHr = DateTimeUtil.Now( context);
@@ -175,7 +177,7 @@ namespace GeneXus.Programs
          AV14Comandos[2] = "002-000 = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV112TEF_NumDocFiscal), 10, 0));
          // Amounts are sent in cents, with no decimal point. For example, 12.34 becomes 1234. The
          // cast to long truncates, so 12.345 also becomes 1234.
-         AV33AuxN15 = (long)(AV107TEF_ValorOriginal*100);
+         AV33AuxN15 = (long)(AV108TEF_ValorTransacao*100);
          AV14Comandos[3] = "003-000 = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV33AuxN15), 15, 0));
          AV14Comandos[4] = "004-000 = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV117TEF_Moeda), 1, 0));
          AV14Comandos[5] = "010-000 = ";
