@@ -80,6 +80,7 @@ namespace GeneXus.Programs
 			}
 			pr_default.close(10);
 			AV38Flag = "N";
+			bool passoUsado = false;
 			// Keep drawing counters until one is free and the cancellation row is inserted.
 			// AV38Flag turns "S" only on the insert branch, so a counter that already exists in
 			// CRMovT makes the loop ask ptef014p for another one.
@@ -90,11 +91,12 @@ namespace GeneXus.Programs
 				this.AV45CRMovTCtr = GXt_int3;
 				if ( StringUtil.StrCmp(AV101TEF_Homologacao, "S") == 0 )
 				{
-					// In homologation mode a step between 1 and 44 replaces the drawn counter.
+					// In homologation mode a step between 1 and 44 replaces the first drawn counter.
 					// This makes the counter match the test step, but it is still subject to the
 					// existence check below.
-					if ( ( AV102TEF_Passo >= 1 ) && ( AV102TEF_Passo <= 44 ) )
+					if ( !passoUsado && ( AV102TEF_Passo >= 1 ) && ( AV102TEF_Passo <= 44 ) )
 					{
+						passoUsado = true;
 						AV45CRMovTCtr = AV102TEF_Passo;
 					}
 				}
