@@ -396,13 +396,13 @@ namespace GeneXus.Programs
 
 			// The work runs later on a pool thread, with the caller's culture passed along. This
 			// method does not wait for it, so it returns before the transaction is processed.
-			System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),objptef010p);
-			// These values are read from this instance, not from the queued one. The caller
+			// These values are read from the new instance before it is queued. The caller
 			// therefore gets back its own inputs, not the results of the background run.
-			aP0_Ec=this.AV13Ec;
-			aP1_FilCod=this.AV62FilCod;
-			aP2_CMPm1NroMic=this.AV91CMPm1NroMic;
-			aP3_ParametrosTEF=this.AV9ParametrosTEF;
+			aP0_Ec=objptef010p.AV13Ec;
+			aP1_FilCod=objptef010p.AV62FilCod;
+			aP2_CMPm1NroMic=objptef010p.AV91CMPm1NroMic;
+			aP3_ParametrosTEF=objptef010p.AV9ParametrosTEF;
+			System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )),objptef010p);
 		}
 
 		/// <summary>
@@ -417,10 +417,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// The failure is logged under "SIL3000" before rethrowing, because no caller on
+				// The failure is logged under "SIL3000" and not rethrown, because no caller on
 				// this thread can catch it and the log is the only record kept here.
 				GeneXus.Utils.GXUtil.SaveToEventLog( "SIL3000" , e);
-				throw e;
 			}
 		}
 
