@@ -311,10 +311,8 @@ namespace GeneXus.Programs {
                                                                                                 {
                                                                                                    if ( AV8CRMovTRede == 52 )
                                                                                                    {
-                                                                                                      // This literal differs from code 1's name by one
-                                                                                                      // trailing character. Any comparison against code
-                                                                                                      // 1's name will not match it.
-                                                                                                      AV9Codinome = "REDECARD)";
+                                                                                                      // Codes 1 and 52 share this name.
+                                                                                                      AV9Codinome = "REDECARD";
                                                                                                    }
                                                                                                    else
                                                                                                    {
