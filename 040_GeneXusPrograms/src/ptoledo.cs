@@ -248,10 +248,25 @@ namespace GeneXus.Programs
                   jContext.msgStatus( "Pegando Peso   - PTOLEDO");
                   AV9Retorno = new SdtToledo(context).pegapeso(0, ref  AV13Peso, "C:\\\\");
                   // The scale reading is parsed with "." as the decimal separator and divided by
-                  // 1000, so a reading of "2500" becomes 2.5 kilograms. This branch never checks
-                  // AV9Retorno, so a failed read still overwrites AV16CRMov4Qtd with whatever
-                  // AV13Peso holds.
-                  AV16CRMov4Qtd = NumberUtil.Val( AV13Peso, ".")/ (decimal)(1000);
+                  // 1000, so a reading of "2500" becomes 2.5 kilograms. AV16CRMov4Qtd is updated
+                  // only when AV9Retorno is 1; any other code is shown to the user instead.
+                  if ( AV9Retorno == 1 )
+                  {
+                     AV16CRMov4Qtd = NumberUtil.Val( AV13Peso, ".")/ (decimal)(1000);
+                  }
+                  else
+                  {
+                     Gx_msg = "PORTA COM: " + StringUtil.Str( (decimal)(AV15COM), 2, 0) + "  ERRO: " + StringUtil.Str( (decimal)(AV9Retorno), 5, 0);
+                     AV20Mensagem = "VELOCIDADE: " + StringUtil.Str( (decimal)(AV17CMPM1VlcPor), 1, 0) + " BIT: " + StringUtil.Str( (decimal)(AV18CMPM1BalBit), 1, 0) + " PARIDADE: " + StringUtil.Str( (decimal)(AV19CMPM1BalPar), 1, 0);
+                     this.args = new Object[] {(short)(99), "PESO NÃO LIDO", "DA BALANÇA TOLEDO", Gx_msg, AV20Mensagem, "", "", AV29Pgmname} ;
+                     ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, jContext}, "execute", args);
+                     if ( ( args != null ) && ( args.Length == 8 ) )
+                     {
+                        Gx_msg = (string)(args[3]) ;
+                        AV20Mensagem = (string)(args[4]) ;
+                        AV29Pgmname = (string)(args[7]) ;
+                     }
+                  }
                }
             }
          }
