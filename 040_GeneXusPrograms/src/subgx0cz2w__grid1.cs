@@ -338,19 +338,19 @@ public class subgx0cz2w__grid1 : com.genexus.ui.GXSubfileElement
        switch ( field )
        {
           case 0 :
-             if ( ((com.genexus.ui.GUIObjectLong)(Object)cell).getValue() != getPDPDCNro() )
+             if ( ((com.genexus.ui.GUIObjectLong)(Object)cell).getValue() == getPDPDCNro() )
              {
                 return false ;
              }
              break;
           case 1 :
-             if ( ((com.genexus.ui.GUIObjectShort)(Object)cell).getValue() != getPDRprCod() )
+             if ( ((com.genexus.ui.GUIObjectShort)(Object)cell).getValue() == getPDRprCod() )
              {
                 return false ;
              }
              break;
           case 2 :
-             if ( ((com.genexus.ui.GUIObjectShort)(Object)cell).getValue() != getPDRepCod() )
+             if ( ((com.genexus.ui.GUIObjectShort)(Object)cell).getValue() == getPDRepCod() )
              {
                 return false ;
              }
