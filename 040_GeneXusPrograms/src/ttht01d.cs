@@ -2168,8 +2168,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T00AJ14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00AJ14_A26CMFilCod[0] == A26CMFilCod ) && ( T00AJ14_A4932HTAptCod[0] == A4932HTAptCod ) && ( T00AJ14_A4956HTDApDta[0] == A4956HTDApDta ) )
+            if ( (pr_default.getStatus(10) != 101) )
             {
+               A25CMEmpCod = T00AJ14_A25CMEmpCod[0] ;
+               A26CMFilCod = T00AJ14_A26CMFilCod[0] ;
+               A4932HTAptCod = T00AJ14_A4932HTAptCod[0] ;
+               A4956HTDApDta = T00AJ14_A4956HTDApDta[0] ;
                RcdFound274 = (short)(1) ;
             }
          }
