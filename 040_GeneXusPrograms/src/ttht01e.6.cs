@@ -176,8 +176,12 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T00CT10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CT10_A26CMFilCod[0] == A26CMFilCod ) && ( T00CT10_A4932HTAptCod[0] == A4932HTAptCod ) && ( T00CT10_A4956HTDApDta[0] == A4956HTDApDta ) )
+				if ( (pr_default.getStatus(6) != 101) )
 				{
+					A25CMEmpCod = T00CT10_A25CMEmpCod[0];
+					A26CMFilCod = T00CT10_A26CMFilCod[0];
+					A4932HTAptCod = T00CT10_A4932HTAptCod[0];
+					A4956HTDApDta = T00CT10_A4956HTDApDta[0];
 					RcdFound274 = 1;
 				}
 			}
@@ -194,8 +198,12 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T00CT11_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CT11_A26CMFilCod[0] == A26CMFilCod ) && ( T00CT11_A4932HTAptCod[0] == A4932HTAptCod ) && ( T00CT11_A4956HTDApDta[0] == A4956HTDApDta ) )
+				if ( (pr_default.getStatus(7) != 101) )
 				{
+					A25CMEmpCod = T00CT11_A25CMEmpCod[0];
+					A26CMFilCod = T00CT11_A26CMFilCod[0];
+					A4932HTAptCod = T00CT11_A4932HTAptCod[0];
+					A4956HTDApDta = T00CT11_A4956HTDApDta[0];
 					RcdFound274 = 1;
 				}
 			}
