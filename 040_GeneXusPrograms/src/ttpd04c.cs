@@ -1521,9 +1521,9 @@ namespace GeneXus.Programs {
          }
          AV9Ec = A25CMEmpCod;
          ((GUIObject)edtavEc).setValue( (long)AV9Ec );
-         // The branch display is filled from the company code here; evlavo57a may overwrite it just
+         // The branch display is filled from the branch code here; evlavo57a may overwrite it just
          // below.
-         AV10FilCod = A25CMEmpCod;
+         AV10FilCod = A26CMFilCod;
          ((GUIObject)edtavFilcod).setValue( (long)AV10FilCod );
          // Only "C" gives the Cliente caption. Any other value, including an empty one, shows
          // Fornecedor.
