@@ -567,7 +567,8 @@ namespace GeneXus.Programs {
          edtavPgmname.setValue(AV40Pgmname);
          edtavV1.setValue(AV9V1);
          edtavUsunom.setValue(AV6UsuNom);
-         // The message field is cleared after the call, so the logo steps below get an empty path.
+         // The logo path is kept before the message field is cleared after the call.
+         AV11Logotipo = Gx_msg;
          Gx_msg = "";
          if ( StringUtil.StrCmp(AV12OK, "N") == 0 )
          {
@@ -578,8 +579,8 @@ namespace GeneXus.Programs {
             }
             return  ;
          }
-         imgavLogotipo.setBitmap(Gx_msg);
-         AV44Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+         imgavLogotipo.setBitmap(AV11Logotipo);
+         AV44Logotipo_GXI = GXDbFile.PathToUrl( AV11Logotipo);
          setFocus(subSf1);
       }
 
