@@ -353,6 +353,10 @@ namespace GeneXus.Programs {
          {
             AV92OK = "S";
          }
+         if ( StringUtil.StrCmp(AV92OK, "S") != 0 )
+         {
+            return ;
+         }
          if ( AV41CROrc1DtaPrvVda == Gx_date )
          {
             AV103Sel = "S";
