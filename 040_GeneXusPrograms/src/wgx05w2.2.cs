@@ -307,9 +307,12 @@ namespace GeneXus.Programs {
          }
          // The counter grows once per loaded row and is reset to zero on each refresh, so it shows
          // the rows of the latest load.
-         AV67QtdOrc = (long)(AV67QtdOrc+1);
-         /* Load Method */
-         subSf1.loadCommand();
+         if ( StringUtil.StrCmp(AV50OK, "S") == 0 )
+         {
+            AV67QtdOrc = (long)(AV67QtdOrc+1);
+            /* Load Method */
+            subSf1.loadCommand();
+         }
       }
 
       protected void E12VIY2( )
