@@ -463,7 +463,7 @@ namespace GeneXus.Programs {
                      {
                         AV40Mensagens = (string[])(args[0]);
                      }
-                     if ( StringUtil.StrCmp(StringUtil.Trim( AV40Mensagens[19]), "S") != 0 )
+                     if ( StringUtil.StrCmp(StringUtil.Trim( AV40Mensagens[19]), "S") == 0 )
                      {
                         // pcr45b works on company, branch and quote timestamp with "F" as the last
                         // argument. The first four values come back and are written into the
