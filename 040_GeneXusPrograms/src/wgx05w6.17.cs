@@ -566,9 +566,9 @@ namespace GeneXus.Programs
 				E21V1IL2 ();
 				return true ;
 			}
-			// F8 is already handled above by E19V1IL2 and returns, so this branch and the later F8
-			// branch for E88V1IL2 are never reached; the first match wins.
-			if ( keyCode == UIFactory.getKeyCodes().getF8() )
+			// F8 is already handled above by E19V1IL2 and returns, so the later F8 branch for
+			// E88V1IL2 is never reached; the first match wins.
+			if ( keyCode == UIFactory.getKeyCodes().getF12() )
 			{
 				E22V1IL2 ();
 				return true ;
