@@ -346,6 +346,10 @@ namespace GeneXus.Programs
 			{
 				AV92OK = "S";
 			}
+			if ( StringUtil.StrCmp(AV92OK, "N") == 0 )
+			{
+				return;
+			}
 			// Rows whose expected sale date is today are marked "S".
 			if ( AV41CROrc1DtaPrvVda == Gx_date )
 			{
