@@ -2243,7 +2243,7 @@ namespace GeneXus.Programs {
 				}
 				// Example: total 100.00, other cards 60.00, entry 50.00 gives 110.00 > 100.00. The
 				// entry is rejected and the field is restored to the stored table value.
-				if ( AV76SomaCartao + AV17VlrCar > AV27VlrTot )
+				if ( AV76SomaCartao + AV101ValorAux + AV17VlrCar > AV27VlrTot )
 				{
 					AV39Mensagem1 = "***   CARTÃO   ***";
 					AV40Mensagem2 = "VALOR INFORMADO PARA PAGAMENTO EM CARTÃO";
