@@ -810,7 +810,7 @@ namespace GeneXus.Programs {
 					}
 					else
 					{
-						if ( AV116VlrFin != AV99VlrTot )
+						if ( AV116VlrFin <= AV99VlrTot )
 						{
 							// The final value is turned back into a discount; for example, a final
 							// of 200.00 on a total of 250.00 gives 50.00 off, which is 20 percent.
