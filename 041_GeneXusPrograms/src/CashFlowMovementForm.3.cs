@@ -374,6 +374,10 @@ namespace GeneXus.Programs {
          {
             return true ;
          }
+         else if ( ((com.genexus.ui.GUIObject)MovementValueEdit).isEventSource(eventSource) && ( MovementAmount2 != MovementValueEdit.getValue() ))
+         {
+            return true ;
+         }
          else if ( ((com.genexus.ui.GUIObject)FileValidDateEdit).isEventSource(eventSource) && ( BranchValidityDate != FileValidDateEdit.getValue() ))
          {
             return true ;
