@@ -353,6 +353,15 @@ namespace GeneXus.Programs
 			T002T14_A25CMEmpCod = new short[1] ;
 			T002T14_A1431CFVDeCod = new short[1] ;
 			T002T14_A1460CFFunCod = new int[1] ;
+			T002T16_A1436CFFunDes = new string[] {""} ;
+			T002T16_A5637CFFunSeq_C = new int[1] ;
+			T002T16_A5638CFFunPar_C = new short[1] ;
+			T002T16_A5636CFFunDta_C = new DateTime[] {DateTime.MinValue} ;
+			T002T16_A5634CFFunForCo = new long[1] ;
+			T002T16_n5634CFFunForCo = new bool[] {false} ;
+			T002T16_A382DSDspCod = new int[1] ;
+			T002T16_n382DSDspCod = new bool[] {false} ;
+			T002T16_A1432CFFilCod = new short[1] ;
 			// T002T21 through T002T35 repeat the column sets of T002T2 through T002T13, lookup for
 			// lookup. Keep each pair in step when a column changes.
 			T002T21_A1436CFFunDes = new string[] {""} ;
