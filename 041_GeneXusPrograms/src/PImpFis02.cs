@@ -841,8 +841,9 @@ namespace GeneXus.Programs {
 									AV69VParametros[11] = StringUtil.Trim( AV89CMPM1MVend);
 									// Slot 12 collects the product's coded fields as "#code#"
 									// segments, with the first code before the second when both
-									// are present. A product with neither leaves the slot
-									// untouched.
+									// are present. A product with neither sends the slot
+									// empty.
+									AV69VParametros[12] = "";
 									if ( ( A8519CEProCCES > Convert.ToDecimal( 0 )) || ( A821CEProNCM > Convert.ToDecimal( 0 )) )
 									{
 										if ( A8519CEProCCES > Convert.ToDecimal( 0 ) )
