@@ -1891,15 +1891,16 @@ namespace GeneXus.Programs {
          pr_default.execute(7, new Object[] {A1526CLTt1Cod, A1527CLTt2Seq});
          if ( (pr_default.getStatus(7) != 101) )
          {
-            // Rows equal to the current key are skipped. The following test checks for the same
-            // key again, so RcdFound98 ends as 1 only when a row with exactly the current key is
-            // still positioned.
+            // Rows equal to the current key are skipped. The row positioned after them, if any,
+            // becomes the current key and RcdFound98 ends as 1.
             while ( (pr_default.getStatus(7) != 101) && ( T002W9_A1526CLTt1Cod[0] == A1526CLTt1Cod ) && ( T002W9_A1527CLTt2Seq[0] == A1527CLTt2Seq ) )
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T002W9_A1526CLTt1Cod[0] == A1526CLTt1Cod ) && ( T002W9_A1527CLTt2Seq[0] == A1527CLTt2Seq ) )
+            if ( (pr_default.getStatus(7) != 101) )
             {
+               A1526CLTt1Cod = T002W9_A1526CLTt1Cod[0];
+               A1527CLTt2Seq = T002W9_A1527CLTt2Seq[0];
                RcdFound98 = 1;
             }
          }
@@ -1918,8 +1919,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T002W10_A1526CLTt1Cod[0] == A1526CLTt1Cod ) && ( T002W10_A1527CLTt2Seq[0] == A1527CLTt2Seq ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               A1526CLTt1Cod = T002W10_A1526CLTt1Cod[0];
+               A1527CLTt2Seq = T002W10_A1527CLTt2Seq[0];
                RcdFound98 = 1;
             }
          }
@@ -2146,9 +2149,8 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // Moves through the open scan until it runs out. The shown code does not reset the key
-            // from the scanned row, so the record loaded afterwards comes from the key fields as
-            // they are.
+            // Moves through the open scan until it runs out. The key fields keep the last row the
+            // scan found, so that record is loaded afterwards.
             while ( RcdFound98 != 0 )
             {
                ScanNext2W98( ) ;
@@ -2579,6 +2581,8 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(13) != 101) )
          {
             RcdFound98 = 1;
+            A1526CLTt1Cod = T002W15_A1526CLTt1Cod[0];
+            A1527CLTt2Seq = T002W15_A1527CLTt2Seq[0];
          }
       }
 
@@ -2589,6 +2593,8 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(13) != 101) )
          {
             RcdFound98 = 1;
+            A1526CLTt1Cod = T002W15_A1526CLTt1Cod[0];
+            A1527CLTt2Seq = T002W15_A1527CLTt2Seq[0];
          }
       }
 
@@ -2718,10 +2724,8 @@ namespace GeneXus.Programs {
             AnyError = 1;
             setNextFocus((com.genexus.ui.GXSubfileCell)new com.genexus.ui.GXSubfileCell((com.genexus.ui.GXSubfileBase)subGrd_1, nGXsfl_34_idx-1, 1));
          }
-         // On save, emptiness is judged from the null flags of the T002W3 read buffer, not from
-         // the current A fields; a line never read through that cursor keeps the flags from the
-         // last line that was.
-         if ( T002W3_n1533CLTt3DtaIn[0] )
+         // On save, emptiness is judged from the current A fields of the line.
+         if ( A1533CLTt3DtaIn == DateTime.MinValue )
          {
             pushError( "* E R R O * Data Inicial Inválida !!!");
             AnyError = 1;
@@ -2733,7 +2737,7 @@ namespace GeneXus.Programs {
             AnyError = 1;
             setNextFocus((com.genexus.ui.GXSubfileCell)new com.genexus.ui.GXSubfileCell((com.genexus.ui.GXSubfileBase)subGrd_1, nGXsfl_34_idx-1, 2));
          }
-         if ( T002W3_n1534CLTt3DtaFi[0] )
+         if ( A1534CLTt3DtaFi == DateTime.MinValue )
          {
             pushError( "* E R R O * Data Final   Inválida !!!");
             AnyError = 1;
