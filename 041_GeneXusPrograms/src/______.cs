@@ -149,13 +149,13 @@ namespace GeneXus.Programs {
          // already shown its prompt on the calling thread in initialize, and this method returns
          // before the report finishes.
          System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback( executePrivateCatch )), objClientChangeReconciliation);
-         aP0_Ec=this.AV15Ec;
-         aP1_FilIni=this.AV16FilIni;
-         aP2_FilFin=this.AV17FilFin;
-         aP3_ImpMudCli=this.AV35ImpMudCli;
-         aP4_DtaIni=this.AV42DtaIni;
-         aP5_DtaFin=this.AV43DtaFin;
-         aP6_ImpDifBxa=this.AV44ImpDifBxa;
+         aP0_Ec=objClientChangeReconciliation.AV15Ec;
+         aP1_FilIni=objClientChangeReconciliation.AV16FilIni;
+         aP2_FilFin=objClientChangeReconciliation.AV17FilFin;
+         aP3_ImpMudCli=objClientChangeReconciliation.AV35ImpMudCli;
+         aP4_DtaIni=objClientChangeReconciliation.AV42DtaIni;
+         aP5_DtaFin=objClientChangeReconciliation.AV43DtaFin;
+         aP6_ImpDifBxa=objClientChangeReconciliation.AV44ImpDifBxa;
       }
 
       private void executePrivateCatch( object stateInfo )
