@@ -706,7 +706,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// S111 adds the billed item line for the current movement, unless a line with the same key
-      /// already exists. The key uses the booking's first date and the current movement sequence.
+      /// already exists. The key uses the current movement's date and sequence.
       /// </summary>
       protected void S111( )
       {
@@ -719,7 +719,7 @@ namespace GeneXus.Programs {
          AV89GXLvl199 = 0 ;
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CRMov4";
-         pr_default.execute(13, new Object[] {AV18CMEmpCod, AV19CMFilCod, AV21HTDApDta, AV10HTDApMovSeq, AV13CEProCod, AV17CRMov4Ite});
+         pr_default.execute(13, new Object[] {AV18CMEmpCod, AV19CMFilCod, A4950HTDApMovDt, AV10HTDApMovSeq, AV13CEProCod, AV17CRMov4Ite});
          // A database error on open counts as "already present", so no insert is attempted after
          // an error.
          if ( context.Gx_err != 0 )
@@ -743,7 +743,7 @@ namespace GeneXus.Programs {
          {
             A25CMEmpCod = AV18CMEmpCod ;
             A26CMFilCod = AV19CMFilCod ;
-            A2802CRMovDta = AV21HTDApDta ;
+            A2802CRMovDta = A4950HTDApMovDt ;
             A2803CRMovSeq = AV10HTDApMovSeq ;
             A424CEProCod = AV13CEProCod ;
             A2950CRMov4Ite = AV17CRMov4Ite ;
