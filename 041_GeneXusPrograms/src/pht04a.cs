@@ -439,9 +439,9 @@ namespace GeneXus.Programs
       public decimal[] executeUdp( ref short aP0_CMIFiCod )
       {
          this.AV15CMIFiCod = aP0_CMIFiCod;
-         // aP1_CMIFi2PrcIcm here is the private field, so the array this procedure fills is
-         // whatever that field holds rather than one from the caller.
-         this.AV16CMIFi2PrcIcm = aP1_CMIFi2PrcIcm;
+         // No array comes from the caller here, so a fresh fifteen-slot array is allocated
+         // for this procedure to fill and return.
+         this.AV16CMIFi2PrcIcm = new decimal[15];
          initialize();
          executePrivate();
          aP0_CMIFiCod=this.AV15CMIFiCod;
