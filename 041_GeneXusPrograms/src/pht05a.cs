@@ -130,11 +130,11 @@ namespace GeneXus.Programs {
          // as they do on the calling thread; failures there are logged and rethrown from the
          // worker, never returned to this caller.
          System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objpht05a);
-         aP0_CMEmpCod=this.AV9CMEmpCod;
-         aP1_CMFilCod=this.AV10CMFilCod;
-         aP2_HTAptCod=this.AV11HTAptCod;
-         aP3_HTDApDta=this.AV12HTDApDta;
-         aP4_CMUsuNom=this.AV8CMUsuNom;
+         aP0_CMEmpCod=objpht05a.AV9CMEmpCod;
+         aP1_CMFilCod=objpht05a.AV10CMFilCod;
+         aP2_HTAptCod=objpht05a.AV11HTAptCod;
+         aP3_HTDApDta=objpht05a.AV12HTDApDta;
+         aP4_CMUsuNom=objpht05a.AV8CMUsuNom;
       }
 
       private void executePrivateCatch( object stateInfo )
