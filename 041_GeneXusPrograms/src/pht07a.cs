@@ -220,7 +220,7 @@ namespace GeneXus.Programs
 				{
 					// The last installment gets the charge minus what the earlier ones took, so
 					// the amounts in memory add up exactly to the charge. With 100.00 in 3, the
-					// last one is 100 minus 66.666...6, which is 33.333...4. With a count of 1
+					// last one is 100 minus 66.66, which is 33.34. With a count of 1
 					// there are no earlier shares, so it takes the whole charge.
 					AV20HTDAVVlr = AV16HTDApVlrCob - AV17Total;
 				}
@@ -228,8 +228,8 @@ namespace GeneXus.Programs
 				{
 					// Every installment but the last gets an equal share, and AV17Total adds up
 					// those shares. For example, 300.00 in 3 installments gives 100 each; 100.00
-					// in 3 gives 33.333... each, with the remainder left for the last one.
-					AV20HTDAVVlr = AV16HTDApVlrCob / (decimal)(AV13HTDApQtdPar);
+					// in 3 gives 33.33 each, with the remainder left for the last one.
+					AV20HTDAVVlr = Math.Round( AV16HTDApVlrCob / (decimal)(AV13HTDApQtdPar), 2, MidpointRounding.AwayFromZero);
 					AV17Total = AV17Total + AV20HTDAVVlr;
 				}
 				AV15Cnt = (short)(AV18HTDAVPar-1);
