@@ -308,7 +308,7 @@ namespace GeneXus.Programs {
          new Object[] {"@PDRprCod",SqlDbType.SmallInt,2,0}
          } ;
          def = new CursorDef[] {
-             new CursorDef("P00ZN2", "SELECT [CMEmpCod], [CMFilCod], [PDRprCod], [PDPDCNro] FROM [PDPDC] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [PDRprCod] = @PDRprCod ORDER BY [CMEmpCod], [CMFilCod], [PDRprCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZN2,100, GxCacheFrequency.OFF,false,false )
+             new CursorDef("P00ZN2", "SELECT [CMEmpCod], [CMFilCod], [PDRprCod], [PDPDCNro] FROM [PDPDC] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [PDRprCod] = @PDRprCod ORDER BY [CMEmpCod], [CMFilCod], [PDRprCod], [PDPDCNro] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00ZN2,100, GxCacheFrequency.OFF,false,false )
           };
        }
     }
