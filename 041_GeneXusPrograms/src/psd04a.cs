@@ -121,10 +121,10 @@ namespace GeneXus.Programs {
 		{
 			psd04a objpsd04a;
 			objpsd04a = new psd04a();
-			objpsd04a.AV10CMEmpCod = aP0_CMEmpCod;
-			objpsd04a.AV11CMFilCod = aP1_CMFilCod;
-			objpsd04a.AV8DtaIni = aP2_DtaIni;
-			objpsd04a.AV9DtaFin = aP3_DtaFin;
+			objpsd04a.AV10CMEmpCod = this.AV10CMEmpCod = aP0_CMEmpCod;
+			objpsd04a.AV11CMFilCod = this.AV11CMFilCod = aP1_CMFilCod;
+			objpsd04a.AV8DtaIni = this.AV8DtaIni = aP2_DtaIni;
+			objpsd04a.AV9DtaFin = this.AV9DtaFin = aP3_DtaFin;
 			objpsd04a.context.SetSubmitInitialConfig(context);
 			objpsd04a.initialize();
 			// The work is queued on the thread pool with the current culture carried over. The ref
