@@ -201,16 +201,16 @@ namespace GeneXus.Programs {
 			// written inside that file and needs a shell to take effect.
 			AV10Ret = GXUtil.Shell( AV11Comando, 1) ;
 			// In the MariaDB branch the file is not waited for; the batch file is deleted at once
-			// and the run counts as successful whatever the shell returned. The delete call is
-			// given the shell return code and may change it.
+			// and the run counts as successful only when the shell returned zero and the backup
+			// file exists. The delete call is given the shell return code and may change it.
 			if ( StringUtil.StrCmp(StringUtil.Upper( AV24DB_Model), "MARIADB") == 0 )
 			{
+				AV28OK = ( ( AV10Ret == 0 ) && ( FileUtil.FileExists(AV9ArquivoBKP) == 1 ) ) ? "S" : "N";
 				GXt_int1 = (short)(AV10Ret);
 				args = new Object[] {AV25ArquivoBAT,GXt_int1} ;
 				ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context, remoteHandle, jContext}, "execute", args);
 				if ( args!=null && args.Length == 2) {AV25ArquivoBAT=(string)(args[0]);GXt_int1=(short)(args[1]);} ;
 				AV10Ret = GXt_int1;
-				AV28OK = "S";
 			}
 			else
 			{
