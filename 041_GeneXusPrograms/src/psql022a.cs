@@ -110,7 +110,7 @@ namespace GeneXus.Programs {
 			this.AV40Operacao = aP0_Operacao;
 			this.AV42QtdTabs = aP1_QtdTabs;
 			this.AV43V_Tab = aP2_V_Tab;
-			this.AV44V_Reg = aP3_V_Reg;
+			this.AV44V_Reg = (aP2_V_Tab == null) ? null : new long[aP2_V_Tab.Length];
 			initialize();
 			executePrivate();
 			aP0_Operacao=this.AV40Operacao;
