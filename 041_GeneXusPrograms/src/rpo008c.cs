@@ -136,11 +136,11 @@ namespace GeneXus.Programs {
          // carries copies of the arguments. The caller returns at once and does not wait for the
          // report.
          ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new WaitCallback( executePrivateCatch )),objrpo008c);
-         aP0_Ec=this.AV8Ec;
-         aP1_FilCod=this.AV13FilCod;
-         aP2_PODtaMov=this.AV14PODtaMov;
-         aP3_POCxaPer=this.AV17POCxaPer;
-         aP4_UsuNom=this.AV10UsuNom;
+         aP0_Ec=objrpo008c.AV8Ec;
+         aP1_FilCod=objrpo008c.AV13FilCod;
+         aP2_PODtaMov=objrpo008c.AV14PODtaMov;
+         aP3_POCxaPer=objrpo008c.AV17POCxaPer;
+         aP4_UsuNom=objrpo008c.AV10UsuNom;
       }
 
       /// <summary>
