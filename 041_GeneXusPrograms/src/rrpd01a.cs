@@ -338,35 +338,35 @@ namespace GeneXus.Programs {
 						// zero is also skipped.
 						if ( AV25TotVlr != Convert.ToDecimal( 0 ))
 						{
-							// The block printed here belongs to the invoice just finished, yet the
-							// supplier, order and client fields come from the current row, which
-							// already belongs to the next invoice.
+							// The block printed here belongs to the invoice just finished, so the
+							// supplier, order and client fields come from the values remembered
+							// for that invoice, not from the current row.
 							H28Y0( false, 55) ;
 							getPrinter().GxDrawRect(0, Gx_line+1, 788, Gx_line+51, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0) ;
 							getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
 							getPrinter().GxDrawText("Representada", 379, Gx_line+7, 462, Gx_line+23, 0+256, 0, 0, 0) ;
 							getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A4970PDRprCod), "Z9")), 464, Gx_line+7, 480, Gx_line+24, 2+256, 0, 0, 0) ;
-							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A4966PDRprNom, "@!")), 501, Gx_line+7, 710, Gx_line+24, 0+256, 0, 0, 0) ;
+							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV31PDRprCod), "Z9")), 464, Gx_line+7, 480, Gx_line+24, 2+256, 0, 0, 0) ;
+							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV58PDRprNom, "@!")), 501, Gx_line+7, 710, Gx_line+24, 0+256, 0, 0, 0) ;
 							getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
 							getPrinter().GxDrawText("Pedido", 19, Gx_line+7, 61, Gx_line+23, 0+256, 0, 0, 0) ;
 							getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A5003PDPDCNro), "ZZZZZZZZZ9")), 69, Gx_line+7, 143, Gx_line+24, 2+256, 0, 0, 0) ;
+							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV57PDPDCNro), "ZZZZZZZZZ9")), 69, Gx_line+7, 143, Gx_line+24, 2+256, 0, 0, 0) ;
 							getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
 							getPrinter().GxDrawText("Data do Pedido", 160, Gx_line+7, 250, Gx_line+23, 0+256, 0, 0, 0) ;
 							getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-							getPrinter().GxDrawText(context.localUtil.Format(A4975PDPDCDta, "99/99/9999"), 253, Gx_line+7, 319, Gx_line+24, 0+256, 0, 0, 0) ;
+							getPrinter().GxDrawText(context.localUtil.Format(AV59PDPDCDta, "99/99/9999"), 253, Gx_line+7, 319, Gx_line+24, 0+256, 0, 0, 0) ;
 							getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
 							getPrinter().GxDrawText("Cliente", 19, Gx_line+25, 61, Gx_line+41, 0+256, 0, 0, 0) ;
 							getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A4973PDPDCCliCo), "ZZZZZZZZZZZZZ9")), 69, Gx_line+25, 172, Gx_line+42, 2+256, 0, 0, 0) ;
-							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A4974PDPDCCliDe, "@!")), 174, Gx_line+25, 383, Gx_line+42, 0+256, 0, 0, 0) ;
+							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV60PDPDCCliCo), "ZZZZZZZZZZZZZ9")), 69, Gx_line+25, 172, Gx_line+42, 2+256, 0, 0, 0) ;
+							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV61PDPDCCliDe, "@!")), 174, Gx_line+25, 383, Gx_line+42, 0+256, 0, 0, 0) ;
 							Gx_OldLine = Gx_line;
 							Gx_line = (int)(Gx_line+55);
 							H28Y0( false, 17) ;
 							getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-							getPrinter().GxDrawText(context.localUtil.Format(A5009PDPDBDta, "99/99/9999"), 91, Gx_line, 157, Gx_line+17, 0+256, 0, 0, 0) ;
-							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A5010PDPDBNroNo), "ZZZZZ9")), 186, Gx_line+1, 231, Gx_line+18, 0+256, 0, 0, 0) ;
+							getPrinter().GxDrawText(context.localUtil.Format(AV29PDPDBDta, "99/99/9999"), 91, Gx_line, 157, Gx_line+17, 0+256, 0, 0, 0) ;
+							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV30PDPDBNroNot), "ZZZZZ9")), 186, Gx_line+1, 231, Gx_line+18, 0+256, 0, 0, 0) ;
 							getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
 							getPrinter().GxDrawText("Data da Nota", 9, Gx_line+1, 85, Gx_line+17, 0+256, 0, 0, 0) ;
 							getPrinter().GxDrawText("Nota", 151, Gx_line+1, 179, Gx_line+17, 0+256, 0, 0, 0) ;
@@ -402,6 +402,11 @@ namespace GeneXus.Programs {
 						AV31PDRprCod = A4970PDRprCod;
 						AV29PDPDBDta = A5009PDPDBDta;
 						AV30PDPDBNroNot = A5010PDPDBNroNo;
+						AV57PDPDCNro = A5003PDPDCNro;
+						AV58PDRprNom = A4966PDRprNom;
+						AV59PDPDCDta = A4975PDPDCDta;
+						AV60PDPDCCliCo = A4973PDPDCCliCo;
+						AV61PDPDCCliDe = A4974PDPDCCliDe;
 					}
 					// Item value is delivered quantity times unit price, e.g. 3 × 12.50 = 37.50,
 					// added to the current invoice total.
@@ -463,6 +468,9 @@ namespace GeneXus.Programs {
 						}
 						AV25TotVlr = 0;
 					}
+				}
+				if ( AV42TtzVlr != Convert.ToDecimal( 0 ))
+				{
 					H28Y0( false, 60) ;
 					getPrinter().GxDrawRect(0, Gx_line+11, 788, Gx_line+57, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0) ;
 					getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
@@ -771,6 +779,11 @@ namespace GeneXus.Programs {
 		private short A4970PDRprCod ;
 		private short A26CMFilCod ;
 		private short AV31PDRprCod ;
+		private long AV57PDPDCNro ;
+		private string AV58PDRprNom ;
+		private DateTime AV59PDPDCDta ;
+		private long AV60PDPDCCliCo ;
+		private string AV61PDPDCCliDe ;
 		private short A4971PDRCoCod ;
 		private decimal[] AV27PDRCoCod ;
 		private int M_top ;
