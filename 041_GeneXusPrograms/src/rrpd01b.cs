@@ -765,7 +765,7 @@ namespace GeneXus.Programs {
 				// the buffer list given in initialize.
 				case 0 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
-					((String[]) buf[1])[0] = rslt.getString(2, 1) ;
+					((String[]) buf[1])[0] = rslt.getVarchar(2) ;
 					break;
 				// wasNull refers to the column read just before it, so each flag must stay
 				// directly after its getter.
