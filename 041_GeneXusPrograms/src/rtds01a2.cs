@@ -461,9 +461,9 @@ namespace GeneXus.Programs {
 				AV32Logotipo = Gx_msg;
 				AV94Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
 				// Anchor date is the last day of the report month. The cash-day queries read the
-				// five days up to it, so a missing final day still finds a row; because the rows
-				// come newest first per fuel and each one overwrites, the oldest day read is the
-				// one kept.
+				// five days up to it, so a missing final day still finds a row; each row overwrites
+				// the one before, so the current-month query reads oldest first and keeps the latest
+				// day, while the other queries read newest first and keep the oldest day.
 				AV48PODtaMov = DateTimeUtil.DateEndOfMonth( context.localUtil.YMDToD( (int)(AV46DSRAnAno), (int)(AV47DSRMeMes), 1));
 				AV83AnoAnterior1 = (short)(AV46DSRAnAno-1);
 				AV84AnoAnterior2 = (short)(AV46DSRAnAno-2);
@@ -794,10 +794,10 @@ namespace GeneXus.Programs {
 						}
 						else
 						{
-							// Every month of the report year is added to the current-year total,
-							// with no month limit; that total is used for the current-year average
+							// Months of the report year up to the report month are added to the
+							// current-year total; that total is used for the current-year average
 							// and margin cells.
-							if ( A4713DSRAnAno == AV46DSRAnAno )
+							if ( ( A4713DSRAnAno == AV46DSRAnAno ) && ( A4714DSRMeMes <= AV47DSRMeMes ) )
 							{
 								AV62DSRMeResBrt_Ano_Atu = (decimal)(AV62DSRMeResBrt_Ano_Atu+A4577DSRMeResBr);
 								AV64DSRMELuc02_AnoAtu = (decimal)(AV64DSRMELuc02_AnoAtu+A7642DSRMELuc02);
@@ -2065,7 +2065,7 @@ namespace GeneXus.Programs {
 		};
 		def= new CursorDef[] {
 			new CursorDef("P02CT3", "SELECT [DSRAnAno], [CMFilCod], [CMEmpCod], [DSRAnLucDi], [DSRAnVlrDs] FROM [DSRANO] WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV10FilCod and [DSRAnAno] = @AV46DSRAnAno ORDER BY [CMEmpCod], [CMFilCod], [DSRAnAno] ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT3,1, GxCacheFrequency.OFF ,true,false )
-			,new CursorDef("P02CT4", "SELECT [POCxa2DtaM], [POCxaPer], [POCxa2QLM1], [PODtaMov], [POEmpCod], [POTCoCod], [POCxa2QLA1], [POCxa2QLM2], [POCxa2QLA2] FROM [POCXADIA2] WHERE [POCxaPer] = @AV9Ec and [POEmpCod] = 0 and [PODtaMov] >= @AV50PODtaMov_INI and [PODtaMov] <= @AV48PODtaMov ORDER BY [POCxaPer], [POEmpCod], [POTCoCod], [PODtaMov] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT4,100, GxCacheFrequency.OFF ,true,false )
+			,new CursorDef("P02CT4", "SELECT [POCxa2DtaM], [POCxaPer], [POCxa2QLM1], [PODtaMov], [POEmpCod], [POTCoCod], [POCxa2QLA1], [POCxa2QLM2], [POCxa2QLA2] FROM [POCXADIA2] WHERE [POCxaPer] = @AV9Ec and [POEmpCod] = 0 and [PODtaMov] >= @AV50PODtaMov_INI and [PODtaMov] <= @AV48PODtaMov ORDER BY [POCxaPer], [POEmpCod], [POTCoCod], [PODtaMov] ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT4,100, GxCacheFrequency.OFF ,true,false )
 			,new CursorDef("P02CT5", "SELECT [POCxa2QLM1], [PODtaMov], [POEmpCod], [POTCoCod], [POCxa2CusU], [POCxaPer] FROM [POCXADIA2] WHERE [POCxaPer] = @AV9Ec and [POEmpCod] = 0 and [PODtaMov] >= @AV50PODtaMov_INI and [PODtaMov] <= @AV48PODtaMov ORDER BY [POCxaPer], [POEmpCod], [POTCoCod], [PODtaMov] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT5,100, GxCacheFrequency.OFF ,true,false )
 			,new CursorDef("P02CT6", "SELECT [CMFilCod], [CMEmpCod], [DSRAnAno], [DSRMeMes], [DSRMEPOORe], [DSRMEPOCNC], [DSRMEPOVNC], [DSRMeVlrDs], [DSRMeVlrRc], [DSRMeCusCa], [DSRMeVlr_D], [DSRMeVlr_C], [DSRMeVl_Cu], [DSRMeVlr_V], [DSRMeVl_Vd] FROM [DSRMEANO] WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV10FilCod ORDER BY [CMEmpCod], [CMFilCod], [DSRAnAno] ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT6,100, GxCacheFrequency.OFF ,true,false )
 			,new CursorDef("P02CT7", "SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2CodC] FROM [CRMOV2] WHERE [CMEmpCod] = @AV9Ec and ([CRMov2CodC] = @AV73CRMov2CodCliFor) AND ([CRMovDta] <= @AV75DtaFin and [CRMovDta] >= @AV74DtaIni) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta] DESC, [CRMovSeq] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT7,100, GxCacheFrequency.OFF ,true,false )
