@@ -2636,8 +2636,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(5);
 				}
-				if ( (pr_default.getStatus(5) != 101) && ( T002P7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T002P7_A1460CFFunCod[0] == A1460CFFunCod ) )
+				if ( (pr_default.getStatus(5) != 101) )
 				{
+					A25CMEmpCod = T002P7_A25CMEmpCod[0];
+					A1460CFFunCod = T002P7_A1460CFFunCod[0];
 					RcdFound93 = 1;
 				}
 			}
@@ -2655,8 +2657,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T002P8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T002P8_A1460CFFunCod[0] == A1460CFFunCod ) )
+				if ( (pr_default.getStatus(6) != 101) )
 				{
+					A25CMEmpCod = T002P8_A25CMEmpCod[0];
+					A1460CFFunCod = T002P8_A1460CFFunCod[0];
 					RcdFound93 = 1;
 				}
 			}
@@ -3257,6 +3261,8 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(13) != 101) )
 			{
 				RcdFound93 = 1;
+				A25CMEmpCod = T002P15_A25CMEmpCod[0];
+				A1460CFFunCod = T002P15_A1460CFFunCod[0];
 			}
 		}
 
@@ -3268,6 +3274,8 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(13) != 101) )
 			{
 				RcdFound93 = 1;
+				A25CMEmpCod = T002P15_A25CMEmpCod[0];
+				A1460CFFunCod = T002P15_A1460CFFunCod[0];
 			}
 		}
 
