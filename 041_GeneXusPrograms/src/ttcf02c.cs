@@ -1600,8 +1600,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(4);
             }
-            if ( (pr_default.getStatus(4) != 101) && ( T002Q6_A25CMEmpCod[0] == A25CMEmpCod ) && ( T002Q6_A1460CFFunCod[0] == A1460CFFunCod ) )
+            if ( (pr_default.getStatus(4) != 101) && ( ( T002Q6_A25CMEmpCod[0] != A25CMEmpCod ) || ( T002Q6_A1460CFFunCod[0] != A1460CFFunCod ) ) )
             {
+               A25CMEmpCod = T002Q6_A25CMEmpCod[0];
+               A1460CFFunCod = T002Q6_A1460CFFunCod[0];
                RcdFound93 = 1;
             }
          }
@@ -1622,8 +1624,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T002Q7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T002Q7_A1460CFFunCod[0] == A1460CFFunCod ) )
+            if ( (pr_default.getStatus(5) != 101) && ( ( T002Q7_A25CMEmpCod[0] != A25CMEmpCod ) || ( T002Q7_A1460CFFunCod[0] != A1460CFFunCod ) ) )
             {
+               A25CMEmpCod = T002Q7_A25CMEmpCod[0];
+               A1460CFFunCod = T002Q7_A1460CFFunCod[0];
                RcdFound93 = 1;
             }
          }
@@ -2187,6 +2191,8 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(12) != 101) )
          {
             RcdFound93 = 1;
+            A25CMEmpCod = T002Q14_A25CMEmpCod[0];
+            A1460CFFunCod = T002Q14_A1460CFFunCod[0];
          }
       }
 
@@ -2197,6 +2203,8 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(12) != 101) )
          {
             RcdFound93 = 1;
+            A25CMEmpCod = T002Q14_A25CMEmpCod[0];
+            A1460CFFunCod = T002Q14_A1460CFFunCod[0];
          }
       }
 
