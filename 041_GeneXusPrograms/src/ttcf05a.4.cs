@@ -530,8 +530,9 @@ namespace GeneXus.Programs
 				A1460CFFunCod = AV30CFFunCod;
 				edtCFFunCod.setValue( A1460CFFunCod) ;
 			}
-			// Here both conditions must hold, so in insert mode the other code is never preset.
-			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) && ( AV31CFVDeCod != 0 ) )
+			// As above, the other code is always taken from AV31CFVDeCod outside insert mode, and
+			// in insert mode only when nonzero.
+			if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) || ( AV31CFVDeCod != 0 ) )
 			{
 				A1431CFVDeCod = AV31CFVDeCod;
 				edtCFVDeCod.setValue( A1431CFVDeCod) ;
