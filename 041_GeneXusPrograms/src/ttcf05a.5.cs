@@ -95,8 +95,8 @@ namespace GeneXus.Programs {
             A382DSDspCod = T002T2_A382DSDspCod[0] ;
             n382DSDspCod = T002T2_n382DSDspCod[0] ;
             A1432CFFilCod = T002T2_A1432CFFilCod[0] ;
-            // This closes cursor 14 while cursor 0 was the one opened above.
-            pr_default.close(14);
+            // This closes cursor 0, the one opened above.
+            pr_default.close(0);
             // A branch code of zero on the employee is treated as "not set", and the session
             // branch AV16FilCod stands in for it.
             if ( A1432CFFilCod == 0 )
