@@ -181,7 +181,7 @@ namespace GeneXus.Programs {
 				return  ;
 			}
 			Gx_longc = false;
-			if ( StringUtil.StrCmp(Z1436CFFunDes, T002T21_A1436CFFunDes[0]) != 0 || ( Z5637CFFunSeq_C != T002T21_A5637CFFunSeq_C[0] ) || ( Z5638CFFunPar_C != T002T21_A5638CFFunPar_C[0] ) || ( Z5636CFFunDta_C != T002T21_A5636CFFunDta_C[0] ) || ( Z5634CFFunForCo != T002T21_A5634CFFunForCo[0] ) )
+			if ( (pr_default.getStatus(19) == 101) || StringUtil.StrCmp(Z1436CFFunDes, T002T21_A1436CFFunDes[0]) != 0 || ( Z5637CFFunSeq_C != T002T21_A5637CFFunSeq_C[0] ) || ( Z5638CFFunPar_C != T002T21_A5638CFFunPar_C[0] ) || ( Z5636CFFunDta_C != T002T21_A5636CFFunDta_C[0] ) || ( Z5634CFFunForCo != T002T21_A5634CFFunForCo[0] ) )
 			{
 				Gx_longc = true;
 			}
