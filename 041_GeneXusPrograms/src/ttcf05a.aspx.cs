@@ -64,9 +64,9 @@ namespace GeneXus.Programs {
          A382DSDspCod = T002T2_A382DSDspCod[0];
          n382DSDspCod = T002T2_n382DSDspCod[0];
          A1432CFFilCod = T002T2_A1432CFFilCod[0];
-         // Cursor 14 is closed here even though cursor 0 is the one that was read;
+         // Cursor 0, the one that was read, is closed here;
          // CloseExtendedTableCursors2T96 closes the same set.
-         pr_default.close(14);
+         pr_default.close(0);
          // In insert mode, for a movement flagged "S" whose employee has a non-zero sequence, the
          // employee's sequence and date are copied onto the movement. The next two blocks test the
          // same condition, so they must stay in step.
@@ -457,12 +457,12 @@ namespace GeneXus.Programs {
       }
       
       /// <summary>
-      /// Closes every cursor used by CheckExtendedTable2T96, including 14, which that method also
+      /// Closes every cursor used by CheckExtendedTable2T96, including 0, which that method also
       /// closes.
       /// </summary>
       protected void CloseExtendedTableCursors2T96( )
       {
-         pr_default.close(14);
+         pr_default.close(0);
          pr_default.close(1);
          pr_default.close(2);
          pr_default.close(3);
