@@ -1638,8 +1638,10 @@ public class ttct05a : com.genexus.ui.GXTransaction
 			{
 				pr_default.readNext(4);
 			}
-			if ( (pr_default.getStatus(4) != 101) && ( T00CS6_A6806CT05EmpCod[0] == A6806CT05EmpCod ) && ( T00CS6_A6807CT05FilCod[0] == A6807CT05FilCod ) )
+			if ( (pr_default.getStatus(4) != 101) && ( ( T00CS6_A6806CT05EmpCod[0] > A6806CT05EmpCod ) || ( T00CS6_A6806CT05EmpCod[0] == A6806CT05EmpCod ) && ( T00CS6_A6807CT05FilCod[0] > A6807CT05FilCod ) ) )
 			{
+				A6806CT05EmpCod = T00CS6_A6806CT05EmpCod[0] ;
+				A6807CT05FilCod = T00CS6_A6807CT05FilCod[0] ;
 				RcdFound388 = 1 ;
 			}
 		}
@@ -1660,8 +1662,10 @@ public class ttct05a : com.genexus.ui.GXTransaction
 			{
 				pr_default.readNext(5);
 			}
-			if ( (pr_default.getStatus(5) != 101) && ( T00CS7_A6806CT05EmpCod[0] == A6806CT05EmpCod ) && ( T00CS7_A6807CT05FilCod[0] == A6807CT05FilCod ) )
+			if ( (pr_default.getStatus(5) != 101) && ( ( T00CS7_A6806CT05EmpCod[0] < A6806CT05EmpCod ) || ( T00CS7_A6806CT05EmpCod[0] == A6806CT05EmpCod ) && ( T00CS7_A6807CT05FilCod[0] < A6807CT05FilCod ) ) )
 			{
+				A6806CT05EmpCod = T00CS7_A6806CT05EmpCod[0] ;
+				A6807CT05FilCod = T00CS7_A6807CT05FilCod[0] ;
 				RcdFound388 = 1 ;
 			}
 		}
@@ -2228,6 +2232,8 @@ public class ttct05a : com.genexus.ui.GXTransaction
 		RcdFound388 = 0 ;
 		if ( (pr_default.getStatus(10) != 101) )
 		{
+			A6806CT05EmpCod = T00CS12_A6806CT05EmpCod[0] ;
+			A6807CT05FilCod = T00CS12_A6807CT05FilCod[0] ;
 			RcdFound388 = 1 ;
 		}
 	}
@@ -2238,6 +2244,8 @@ public class ttct05a : com.genexus.ui.GXTransaction
 		RcdFound388 = 0 ;
 		if ( (pr_default.getStatus(10) != 101) )
 		{
+			A6806CT05EmpCod = T00CS12_A6806CT05EmpCod[0] ;
+			A6807CT05FilCod = T00CS12_A6807CT05FilCod[0] ;
 			RcdFound388 = 1 ;
 		}
 	}
