@@ -1161,7 +1161,6 @@ namespace GeneXus.Programs {
          edtavPgmname.setValue( AV27Pgmname );
          edtavV1.setValue( AV12V1 );
          edtavUsunom.setValue( AV7UsuNom );
-         Gx_msg = "" ;
          if ( StringUtil.StrCmp(AV14OK, "N") == 0 )
          {
             if ( this.canCleanup() )
@@ -1176,6 +1175,7 @@ namespace GeneXus.Programs {
             // this block must stay after the evlavo57a call and before any later reuse of Gx_msg.
             imgavLogotipo.setBitmap(Gx_msg);
             AV30Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+            Gx_msg = "" ;
             AV21CT05TipoPC = A9152CT05TipoPC;
             AV22CT05CSTPC = A9153CT05CSTPC;
             // The title begins with PIS for tax type "P" and COFINS for any other value, followed
@@ -1514,8 +1514,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T00FQ10_A6806CT05EmpCod[0] == A6806CT05EmpCod ) && ( T00FQ10_A6807CT05FilCod[0] == A6807CT05FilCod ) && ( StringUtil.StrCmp(T00FQ10_A9152CT05TipoPC[0], A9152CT05TipoPC) == 0 ) && ( T00FQ10_A9153CT05CSTPC[0] == A9153CT05CSTPC ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               A6806CT05EmpCod = T00FQ10_A6806CT05EmpCod[0] ;
+               A6807CT05FilCod = T00FQ10_A6807CT05FilCod[0] ;
+               A9152CT05TipoPC = T00FQ10_A9152CT05TipoPC[0] ;
+               A9153CT05CSTPC = T00FQ10_A9153CT05CSTPC[0] ;
                RcdFound464 = 1;
             }
          }
@@ -1533,8 +1537,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T00FQ11_A6806CT05EmpCod[0] == A6806CT05EmpCod ) && ( T00FQ11_A6807CT05FilCod[0] == A6807CT05FilCod ) && ( StringUtil.StrCmp(T00FQ11_A9152CT05TipoPC[0], A9152CT05TipoPC) == 0 ) && ( T00FQ11_A9153CT05CSTPC[0] == A9153CT05CSTPC ) )
+            if ( (pr_default.getStatus(9) != 101) )
             {
+               A6806CT05EmpCod = T00FQ11_A6806CT05EmpCod[0] ;
+               A6807CT05FilCod = T00FQ11_A6807CT05FilCod[0] ;
+               A9152CT05TipoPC = T00FQ11_A9152CT05TipoPC[0] ;
+               A9153CT05CSTPC = T00FQ11_A9153CT05CSTPC[0] ;
                RcdFound464 = 1;
             }
          }
