@@ -261,6 +261,7 @@ namespace GeneXus.Programs {
          AV13BitMap02 = "REFORMA.JPG";
          AV14BitMap03 = "SUSPENSO.JPG";
          AV15BitMap04 = "LIVRE.jpg";
+         AV51Pagina = 1;
          GXRefreshCommand();
          // Branch-specific logo file name: the branch code is padded to 3 digits with zeros. For
          // example, branch 7 gives "  7", then "007", then LOGOTIPO007.BMP. The generic
