@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
@@ -216,6 +217,7 @@ namespace GeneXus.Programs {
 			if ( exitExecuted )
 				return;
 			subwpd02a__gridelement1 = new subwpd02a__gridelement1();
+			qtdEnPorPedido.Clear();
 			/* Using cursor W00L410 */
 			pr_default.execute(0, new Object[] {AV7Ec, AV8FilCod, AV30PDPDCSTSINI, AV31PDPDCStsFin, AV11PDPDCDtaIni, AV12PDPDCDtaFin, AV25PDRprCodIni, AV26PDRprCodFin, AV23PDRepCodIni, AV24PDRepCodFin, AV27CodIni, AV28CodFin});
 			// Status 101 marks the end of the cursor. The size test caps the grid at 100000 rows,
@@ -248,6 +250,7 @@ namespace GeneXus.Programs {
 				n4982PDPDCVlr = W00L410_n4982PDPDCVlr[0];
 				A4974PDPDCCliDe = W00L410_A4974PDPDCCliDe[0];
 				n4974PDPDCCliDe = W00L410_n4974PDPDCCliDe[0];
+				qtdEnPorPedido[chavePedido(A4970PDRprCod, A5003PDPDCNro)] = A4986PDPDCQtdEn;
 				// Runs the load routine for the current row. It adds the row value to the running
 				// total before the row is added to the grid.
 				E11VL42 ();
@@ -758,6 +761,9 @@ namespace GeneXus.Programs {
 		{
 			eventLevelContext();
 			/* 'Eliminar' Routine */
+			int qtdEnSelecionado;
+			qtdEnPorPedido.TryGetValue(chavePedido(A4970PDRprCod, A5003PDPDCNro), out qtdEnSelecionado);
+			A4986PDPDCQtdEn = qtdEnSelecionado;
 			if ( A4986PDPDCQtdEn != 0 )
 			{
 				com.genexus.GXutil.msg( me(), "* E R R O * O Pedido Não pode Ser Eliminado já foi Dado Entrada , Favor Cancelar o Pedido !!!");
@@ -2209,6 +2215,12 @@ namespace GeneXus.Programs {
 		private String[] W00L410_A4974PDPDCCliDe ;
 		private bool[] W00L410_n4974PDPDCCliDe ;
 		private Object[] args ;
+		private Dictionary<String,int> qtdEnPorPedido = new Dictionary<String,int>() ;
+
+		private String chavePedido( short rprCod , long nro )
+		{
+			return rprCod.ToString() + "/" + nro.ToString();
+		}
 
 		/// <summary>
 		/// Load producer that gives the grid its rows. Once the panel is disposed, it skips the
