@@ -483,11 +483,11 @@ namespace GeneXus.Programs
 		protected void E13VL72( )
 		{
 			eventLevelContext();
-			// The report receives the range variables, not the typed codes. Those ranges are
+			// The report receives the range variables, not the typed codes. The code ranges are
 			// rebuilt only at start and when a filter field raises its focus event, so a code
-			// typed without that event still uses the previous range. The status pair is set only
-			// by the status combo's event. Until then both bounds stay at the empty strings from
-			// initialize.
+			// typed without that event still uses the previous range. The status pair is rebuilt
+			// from the combo here, just before the call.
+			E19VL72( ) ;
 			new rrpd01a(context, remoteHandle, base.context ).execute( ref  AV7Ec, ref  AV8FilCod, ref  AV24CodIni, ref  AV25CodFin, ref  AV20PDRepCodIni, ref  AV21PDRepCodFin, ref  AV22PDRprCodIni, ref  AV23PDRprCodFin, ref  AV11PDPDCDtaIni, ref  AV12PDPDCDtaFin, ref  AV27PDPDCSTSIni, ref  AV26PDPDCStsFin, ref  AV30PDPDCNroINi, ref  AV29PDPDCNroFin, ref  AV6UsuNom) ;
 			((GUIObject)(edtavEc)).setValue( (long)(AV7Ec) );
 			((GUIObject)(edtavFilcod)).setValue( (long)(AV8FilCod) );
@@ -590,8 +590,8 @@ namespace GeneXus.Programs
 			{
 				AV24CodIni = AV16PDPDCCliCod;
 				AV25CodFin = AV16PDPDCCliCod;
-				// S112 may reset the code to zero when the check fails. The range set just above
-				// is not recomputed in that case.
+				// S112 may reset the code to zero when the check fails. It then widens the range
+				// to all clients as well.
 				S112 ();
 				if ( returnInSub )
 				{
@@ -680,6 +680,8 @@ namespace GeneXus.Programs
 			{
 				GXutil.msg( me(), Gx_msg);
 				AV16PDPDCCliCod = 0;
+				AV24CodIni = 0;
+				AV25CodFin = 99999999999999L;
 				((GUIObject)(edtavPdpdcclicod)).setValue( AV16PDPDCCliCod );
 				setFocus(edtavPdpdcclicod);
 				AV19PDPDCCliDes = "Todos Clientes";
@@ -700,6 +702,8 @@ namespace GeneXus.Programs
 			{
 				GXutil.msg( me(), Gx_msg);
 				AV15PDRprCod = 0;
+				AV22PDRprCodIni = 0;
+				AV23PDRprCodFin = 9999;
 				((GUIObject)(edtavPdrprcod)).setValue( (long)(AV15PDRprCod) );
 				setFocus(edtavPdrprcod);
 				AV17PDRprNom = "Todas Representadas";
@@ -721,6 +725,8 @@ namespace GeneXus.Programs
 				GXutil.msg( me(), Gx_msg);
 				setFocus(edtavPdrepcod);
 				AV14PDRepCod = 0;
+				AV20PDRepCodIni = 0;
+				AV21PDRepCodFin = 9999;
 				((GUIObject)(edtavPdrepcod)).setValue( (long)(AV14PDRepCod) );
 				AV18PDRepNom = "Todos os Representantes";
 				((GUIObject)(edtavPdrepnom)).setValue( AV18PDRepNom );
@@ -1206,7 +1212,7 @@ namespace GeneXus.Programs
 		public override void focusEventDispatch( Object eventSource )
 		{
 			// These handlers run on the focus event of their field. They are the only place
-			// outside start-up where the report ranges are rebuilt.
+			// outside start-up where the code ranges are rebuilt.
 			if ( edtavPdpdcclicod.isEventSource(eventSource) ) {
 				E15VL72 ();
 				return;
