@@ -347,13 +347,14 @@ public class pfc03b : GeneXus.Windows.GXWinProcedure
          }
          // A zero balance argument means "read it from storage". Any non-zero value supplied by
          // the caller is kept as the opening balance.
+         AV24SaldoIni = AV19Saldo;
          if ( AV19Saldo == Convert.ToDecimal(0) )
          {
             /* Using cursor P01AO3 */
             context.Gx_ope = "Fetch";
             context.Gx_etb = "FCMov1";
-            // When several rows match, the last one fetched wins. When none match, AV19Saldo stays
-            // 0 and AV24SaldoIni keeps its default.
+            // When several rows match, the last one fetched wins. When none match, AV19Saldo and
+            // AV24SaldoIni stay 0.
             pr_default.execute(1, new Object[] {AV15Ec, AV17DatIni});
             while ( (pr_default.getStatus(1) != 101) )
             {
