@@ -177,7 +177,7 @@ namespace GeneXus.Programs {
 				AV59Mensagens = (String[])(args[0]) ;
 			}
 			// Only the answer "S" written back into slot 19 by the dialog clears the table; any
-			// other value keeps the existing rows and the import still runs.
+			// other value cancels the run before the import.
 			if ( StringUtil.StrCmp(StringUtil.Trim( AV59Mensagens[19]), "S") == 0 )
 			{
 				/* Using cursor P02I62 */
@@ -199,6 +199,11 @@ namespace GeneXus.Programs {
 					pr_default.readNext(0);
 				}
 				pr_default.close(0);
+			}
+			else
+			{
+				cleanup();
+				return;
 			}
 			AV9Excel.Open(AV17Arquivo);
 			AV8Linha = 2;
