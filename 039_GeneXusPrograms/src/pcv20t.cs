@@ -164,8 +164,8 @@ namespace GeneXus.Programs
             AV68Mensagens = (string[])(args[0]) ;
          }
          // Only an answer of "S" in element 19, after trimming, empties the table. Element 19 is
-         // preset to "N", so if the dialog leaves the array unchanged the table is kept and the
-         // import still runs on top of the existing rows.
+         // preset to "N", so if the dialog leaves the array unchanged the run is cancelled before
+         // the import.
          if ( StringUtil.StrCmp(StringUtil.Trim( AV68Mensagens[19]), "S") == 0 )
          {
             context.Gx_ope = "Fetch";
@@ -191,6 +191,11 @@ namespace GeneXus.Programs
                pr_default.readNext(0);
             }
             pr_default.close(0);
+         }
+         else
+         {
+            cleanup();
+            return;
          }
          AV9Excel.Open(AV17Arquivo);
          AV8Linha = 2;
