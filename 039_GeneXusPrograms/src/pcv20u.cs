@@ -196,8 +196,7 @@ namespace GeneXus.Programs {
             // "S" sends column 3 to the decimal quantity field and zero to the integer one. Any
             // other value does the reverse.
             AV76UsaQtdDecLot = StringUtil.Trim( AV75Vetor[12]);
-         // Any answer other than "S" skips the clearing step. The import below still runs either
-         // way.
+         // Any answer other than "S" cancels the run before the import.
          if ( StringUtil.StrCmp(StringUtil.Trim( AV67Mensagens[19]), "S") == 0 )
          {
             context.Gx_ope = "Fetch";
@@ -221,6 +220,11 @@ namespace GeneXus.Programs {
                pr_default.readNext(0);
             }
             pr_default.close(0);
+         }
+         else
+         {
+            cleanup();
+            return;
          }
          AV59Excel.Open(AV9Arquivo);
          // Row 1 is skipped, and reading starts at row 2. The loop only stops at the Max check
