@@ -219,6 +219,11 @@ namespace GeneXus.Programs
 				}
 				pr_default.close(0);
 			}
+			else
+			{
+				cleanup();
+				return;
+			}
 			// Row 1 is skipped as a header; data begins on row 2.
 			AV59Excel.Open(AV9Arquivo);
 			AV63Linha = 2;
