@@ -269,5 +269,30 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>pcv20s, wcv01b's import of postal-code streets (CMCEPL), loaded from fldout2: its clearing dialog (wcm08h2)
+		/// offers "[SIM] - EXCLUIR [NÃO] - CANCELAR PROCESSAMENTO"; left at its preset NÃO, the run is cancelled: the
+		/// spreadsheet's rows are neither written over the table's nor added.</summary>
+		[Fact]
+		public void StreetImportAnsweredNoLeavesTheTableAsItWas()
+		{
+			Action clean = () => Db.Run("DELETE FROM CMCEPL WHERE CmCepLCod IN (74451, 74452)");
+			clean();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcv20s_744.xml");
+			try
+			{
+				Db.Run("INSERT INTO CMCEPL (CmCepLCod, CmCepLLog, CmCepLDes) VALUES (74451, 'RUA', 'ANTIGA')");
+				var excel = new GeneXus.Office.ExcelDocumentI();
+				excel.Open(file);
+				excel.get_Cells(1, 1, 1, 1).Text = "CEP"; excel.get_Cells(1, 2, 1, 1).Text = "Logradouro"; excel.get_Cells(1, 3, 1, 1).Text = "Descrição";
+				excel.get_Cells(2, 1, 1, 1).Number = 74451; excel.get_Cells(2, 2, 1, 1).Text = "RUA"; excel.get_Cells(2, 3, 1, 1).Text = "NOVA";
+				excel.get_Cells(3, 1, 1, 1).Number = 74452; excel.get_Cells(3, 2, 1, 1).Text = "AV"; excel.get_Cells(3, 3, 1, 1).Text = "OUTRA";
+				excel.Save(); excel.Close();
+				object[] args = { (short)744, (short)1, "", 3L, file };
+				Db.Call(Db.Connect(), "fldout2", "pcv20s", args);
+				Assert.Equal("74451/ANTIGA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CmCepLCod, '/', CmCepLDes)) FROM CMCEPL WHERE CmCepLCod IN (74451, 74452)")));
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
 	}
 }
