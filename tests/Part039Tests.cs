@@ -294,5 +294,26 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>pfc03c, the cash flow to a spreadsheet (wfc01b's option 5), given an opening balance of 100: the first
+		/// movement date's FCMov1 row stores that balance as its opening and closing balance.</summary>
+		[Fact]
+		public void CashFlowSheetStoresTheGivenOpeningBalance()
+		{
+			Action clean = () => { foreach (var t in new[] { "FCMov2", "FCMov1", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 745"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId) VALUES (745, 'T')");
+				Db.Run("INSERT INTO FCMov1 (CMEmpCod, CMFilCod, FCMovDta, FCMov1SalI, FCMov1SalF) VALUES (745, 0, '2026-11-02', 0, 0)");
+				Db.Run("INSERT INTO FCMov2 (CMEmpCod, CMFilCod, FCMovDta, FCMovSeq, FCMov2DebC, FCMov2VlrT, FCMov2Sit, FCMov2DesC) VALUES (745, 0, '2026-11-02', 1, 'D', 30, 0, 'ALUGUEL')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)745, (short)0, new DateTime(2026, 11, 2), new DateTime(2026, 11, 30), "N", 100m, "N", "SUPERVISOR" };
+				Db.Call(context, "fldout2", "pfc03c", args);
+				context.CommitDataStores();
+				Assert.Equal("100.00/100.00", Convert.ToString(Db.Scalar("SELECT CONCAT(FCMov1SalI, '/', FCMov1SalF) FROM FCMov1 WHERE CMEmpCod = 745")));
+			}
+			finally { clean(); System.IO.File.Delete("PFC03C.XLS"); }
+		}
 	}
 }
