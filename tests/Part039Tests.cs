@@ -315,5 +315,28 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); System.IO.File.Delete("PFC03C.XLS"); }
 		}
+
+		/// <summary>wfc02b1, a period's cash-flow movements from an opening balance of 100: the grid's balance runs 70, 120
+		/// (a payment of 30, a receipt of 50), and a reload of the grid runs it again from the opening balance.</summary>
+		[Fact]
+		public void CashFlowGridReloadsItsBalanceFromTheOpeningBalance()
+		{
+			Action clean = () => Db.Run("DELETE FROM FCMov2 WHERE CMEmpCod = 746");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO FCMov2 (CMEmpCod, CMFilCod, FCMovDta, FCMovSeq, FCMov2DebC, FCMov2VlrT, FCMov2Sit, FCMov2DesC) VALUES (746, 1, '2026-11-02', 1, 'D', 30, 0, 'ALUGUEL'), (746, 1, '2026-11-03', 1, 'C', 50, 0, 'VENDA')");
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldout2", "wfc02b1");
+				object[] args = { (short)746, (short)1, "EMPRESA", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), 100m, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfile)Db.Field(panel, "subGridelement1");
+				Func<string> balances = () => string.Join(" ", Enumerable.Range(0, grid.getSize()).Select(i => ((GeneXus.Programs.subwfc02b1__gridelement1)grid.getElementAt(i)).getVSaldo().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)));
+				Assert.Equal("70.00 120.00", balances());
+				panel.GXRefresh();
+				panel.GetType().GetMethod("runLoad_load30").Invoke(panel, null);
+				Assert.Equal("70.00 120.00", balances());
+			}
+			finally { clean(); }
+		}
 	}
 }
