@@ -338,5 +338,22 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+		/// <summary>wfc01b, the cash-flow report panel: with the cursor on the end date, its previous-month button (Buttonelement7)
+		/// takes 30 April to 31 March, and its next-month button (Buttonelement6) takes 28 February to 31 March.</summary>
+		[Fact]
+		public void CashFlowPanelStepsTheEndDateToTheEndOfTheMonth()
+		{
+			var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldout2", "wfc01b");
+			object[] args = { (short)747, (short)1, "EMPRESA", "SUPERVISOR" };
+			GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+			var end = (com.genexus.ui.GUIObject)Db.Field(panel, "edtavDtafin");
+			end.setValue(new DateTime(2026, 4, 30));
+			panel.setCurrentGXCursor(end);
+			panel.actionEventDispatch(Db.Field(panel, "bttButtonelement7"));
+			Assert.Equal(new DateTime(2026, 3, 31), (DateTime)Db.Field(panel, "AV19DtaFin"));
+			end.setValue(new DateTime(2026, 2, 28));
+			panel.actionEventDispatch(Db.Field(panel, "bttButtonelement6"));
+			Assert.Equal(new DateTime(2026, 3, 31), (DateTime)Db.Field(panel, "AV19DtaFin"));
+		}
 	}
 }
