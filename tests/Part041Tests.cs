@@ -809,5 +809,28 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pht02a, as 040's room check-out calls it, with a product set for the branch's rooms (HTPrm): each day of the
+		/// stay posted as a receivable gets its item line (CRMov4) under that day's movement, its date and sequence.</summary>
+		[Fact]
+		public void EachDayOfTheStayGetsItsItemLineUnderItsOwnMovement()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "HTDAV", "HTDAp", "HTApt", "HTPrm", "CRMov4", "CRMov3", "CRMov2", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 760"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCli) VALUES (760, 1, 0)");
+				Db.Run("INSERT INTO HTPrm (CMEmpCod, CMFilCod, HTPrmCod, HTPrmProCo, HTPrmProDe) VALUES (760, 1, 1, 501, 'DIARIA')");
+				Db.Run("INSERT INTO HTApt (CMEmpCod, CMFilCod, HTAptCod, HTAptDes, HTAptSts, HTAptDtaIn, HTAptDtaFi) VALUES (760, 1, 3, 'SUITE', 'L', '2026-01-01', '2026-12-31')");
+				Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta, HTDApDtaFi, HTDApCodCl, HTDApVlrCo, HTDApSts) VALUES (760, 1, 3, '2026-06-01', '2026-06-03', 77, 80, 'O')");
+				object[] args = { (short)760, (short)1, "", (short)3, new DateTime(2026, 6, 1), (short)0, "TESTE" };
+				Db.Call(Db.Connect(), "fldout4", "pht02a", args);
+				Assert.Equal("01,02", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(DATE_FORMAT(i.CRMovDta, '%d') ORDER BY i.CRMovDta) FROM CRMov4 i JOIN CRMov2 m ON m.CMEmpCod = i.CMEmpCod AND m.CMFilCod = i.CMFilCod " +
+					"AND m.CRMovDta = i.CRMovDta AND m.CRMovSeq = i.CRMovSeq WHERE i.CMEmpCod = 760 AND i.CEProCod = 501")));
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov4 WHERE CMEmpCod = 760")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
