@@ -832,5 +832,29 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>ttcf03b (an employee's purchases of a day, CFFuQ), as 038's ttcf03a opens it: "Next" on a purchase loads the
+		/// following one of the company with its product, and "Previous" goes back to the first.</summary>
+		[Fact]
+		public void NextAndPreviousLoadTheNeighbouringPurchase()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CFFuQ", "CFFun", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 761"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CFFun (CMEmpCod, CFFunCod, CFFunDes, CFFunFan, CFFunAti) VALUES (761, 91405, 'PEDRO ALVES', 'PEDRO', 'S')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (761, 9401, 'CAFE'), (761, 9402, 'PAO')");
+				Db.Run("INSERT INTO CFFuQ (CMEmpCod, CFFunCod, CFFuQDta, CFFuQSeq, CFFuQProCo, CFFuQQtd, CFFuQVlrUn) VALUES " +
+					"(761, 91405, '2026-12-01', 1, 9401, 2, 3), (761, 91405, '2026-12-01', 2, 9402, 3, 1)");
+				object trn = Db.Open(Db.Connect(), "fldout4", "ttcf03b");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)761, (short)1, "EMPRESA", 91405, new DateTime(2026, 12, 1), (short)1, "SUPERVISOR" });
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal((short)2, (short)Db.Field(trn, "A1486CFFuQSeq"));
+				Assert.Equal("PAO", ((string)Db.Field(trn, "ItemProductDescription")).Trim());
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal((short)1, (short)Db.Field(trn, "A1486CFFuQSeq"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
