@@ -856,5 +856,44 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>ttcl01b (a club title's holder, CLTt2, with its periods, CLTt3), as ttcl01a opens it: a period typed with an
+		/// end date but no start date is refused and not saved; with both dates it is saved.</summary>
+		[Fact]
+		public void HolderPeriodWithoutAStartDateIsRefused()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CLTt3", "CLTt2", "CLTt1" }) Db.Run("DELETE FROM " + t + " WHERE CLTt1Cod = 760001"); };
+			cleanup();
+			Db.Run("INSERT INTO CLTt1 (CLTt1Cod, CLTt1NomTi) VALUES (760001, 'JOSE SOCIO')");
+			Db.Run("INSERT INTO CLTt2 (CLTt1Cod, CLTt2Seq, CLTt2NomDe) VALUES (760001, 1, 'MARIA')");
+			var messages = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Db.Connect();
+				Func<DateTime, object> enter = start =>
+				{
+					object trn = Db.Open(context, "fldout4", "ttcl01b");
+					GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)760, (short)1, "EMPRESA", 760001L, (short)1, "SUPERVISOR" });
+					var grid = (com.genexus.ui.GXSubfileBase)Db.Field(trn, "subGrd_1");
+					var rows = (System.Collections.IList)typeof(com.genexus.ui.GXSubfileBase).GetField("rows", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(grid);
+					object line = rows[rows.Count - 1];
+					line.GetType().GetMethod("setCLTt3Seq").Invoke(line, new object[] { (short)1 });
+					line.GetType().GetMethod("setCLTt3DtaIn").Invoke(line, new object[] { start });
+					line.GetType().GetMethod("setCLTt3DtaFi").Invoke(line, new object[] { new DateTime(2099, 12, 31) });
+					typeof(com.genexus.ui.GXSubfileElement).GetMethod("MarkEdited", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(line, null);
+					Press(trn, "bttBtn_enter1");
+					Press(trn, "bttBtn_enter1");
+					return trn;
+				};
+				Func<long> periods = () => Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CLTt3 WHERE CLTt1Cod = 760001"));
+				enter(DateTime.MinValue);
+				Assert.Equal(0L, periods());
+				Assert.Contains(messages, m => m.Contains("Data Inicial Inválida"));
+				enter(new DateTime(2099, 1, 1));
+				Assert.True(1L == periods(), string.Join("|", messages));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
