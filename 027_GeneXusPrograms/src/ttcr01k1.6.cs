@@ -257,7 +257,7 @@ namespace GeneXus.Programs {
             AnyError = 1;
             setNextFocus((IFocusableControl)(new GXSubfileCell((GXSubfileBase)(subSf1), nGXsfl_30_idx - 1, 0)));
          }
-         if ( T005S3_n3097CRMovEDta[0] )
+         if ( A3097CRMovEDta == DateTime.MinValue )
          {
             pushError("* E R R O * Data Entrega Inválida !!!");
             AnyError = 1;
