@@ -895,5 +895,33 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>pimpfis02, as 015's evlavo23a runs it, prints a sale on the fiscal printer (model 35, Elgin): each item line
+		/// carries only its own product's coded fields (NCM) in front of its description; after an item the printer refuses (its
+		/// description reads as a number) the next item carries none of the refused one's.</summary>
+		[Fact]
+		public void EachReceiptItemCarriesOnlyItsOwnProductCodes()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov4", "CRMov3", "CRMov2", "CEPro", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 762"); };
+			cleanup();
+			string log = System.IO.Path.GetFullPath("devices-test.log");
+			System.IO.File.Delete(log);
+			Environment.SetEnvironmentVariable("BELNOVO_DEVICE_LOG", log);
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpNomFa, CMEmpDec) VALUES (762, 'EMPRESA', 2)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (762, 1)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProImpNF, CEProUnd, CEProNCM, CEProSitTr) VALUES (762, 7601, 'CAFE', 'S', 'UN', 9011100, 'F'), (762, 7602, 'PAO', 'S', 'UN', 19059010, 'F')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrO, CRMov2VlrT, CRMov2NroC) VALUES (762, 1, '2026-06-01', 1, 0, 5, 5, 5)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov4Ite, CEProCod, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU) VALUES " +
+					"(762, 1, '2026-06-01', 1, 1, 7601, '12345', 1, 3), (762, 1, '2026-06-01', 1, 2, 7602, 'PAO', 1, 2)");
+				object[] args = { (short)762, (short)1, new DateTime(2026, 6, 1), 1, (short)35, "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldout4", "pimpfis02", args);
+				var items = System.IO.File.ReadLines(log).Where(l => l.StartsWith("Elgin_VendeItem")).ToList();
+				Assert.Equal(1, items.Count);
+				Assert.Contains("\"#19059010#PAO\"", items[0]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
