@@ -373,9 +373,9 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // Days past the due date, clamped at zero so a due date still in the future never
-            // yields a negative count. Example: due date 10 days ago gives 10; due in 3 days gives
-            // -3, stored as 0. The short cast assumes the gap fits in 16 bits.
+            // Days left of the release (its end less today), as wlibera.3 and .4 count them,
+            // clamped at zero once the release has ended. Example: ending in 10 days gives 10;
+            // ended 3 days ago gives -3, stored as 0. The short cast assumes the gap fits in 16 bits.
             AV112CRCliQtdDiaLib_Aux = (short)(DateTimeUtil.DDiff( AV43DtaPrvVct, Gx_date)) ;
             if ( AV112CRCliQtdDiaLib_Aux < 0 )
             {
