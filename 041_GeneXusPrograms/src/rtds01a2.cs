@@ -462,8 +462,7 @@ namespace GeneXus.Programs {
 				AV94Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
 				// Anchor date is the last day of the report month. The cash-day queries read the
 				// five days up to it, so a missing final day still finds a row; each row overwrites
-				// the one before, so the current-month query reads oldest first and keeps the latest
-				// day, while the other queries read newest first and keep the oldest day.
+				// the one before, so the queries read oldest first and keep the latest day.
 				AV48PODtaMov = DateTimeUtil.DateEndOfMonth( context.localUtil.YMDToD( (int)(AV46DSRAnAno), (int)(AV47DSRMeMes), 1));
 				AV83AnoAnterior1 = (short)(AV46DSRAnAno-1);
 				AV84AnoAnterior2 = (short)(AV46DSRAnAno-2);
@@ -1417,7 +1416,7 @@ namespace GeneXus.Programs {
 
 		protected void S121( )
 		{
-			// The five-day window one year back; the QLM2 value of the oldest day read, per fuel,
+			// The five-day window one year back; the QLM2 value of the latest day read, per fuel,
 			// goes in column 19.
 			AV86INI_PODtaMov = DateTimeUtil.AddYr( AV50PODtaMov_INI, -1);
 			AV85FIN_PODtaMov = DateTimeUtil.AddYr( AV48PODtaMov, -1);
@@ -2066,13 +2065,13 @@ namespace GeneXus.Programs {
 		def= new CursorDef[] {
 			new CursorDef("P02CT3", "SELECT [DSRAnAno], [CMFilCod], [CMEmpCod], [DSRAnLucDi], [DSRAnVlrDs] FROM [DSRANO] WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV10FilCod and [DSRAnAno] = @AV46DSRAnAno ORDER BY [CMEmpCod], [CMFilCod], [DSRAnAno] ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT3,1, GxCacheFrequency.OFF ,true,false )
 			,new CursorDef("P02CT4", "SELECT [POCxa2DtaM], [POCxaPer], [POCxa2QLM1], [PODtaMov], [POEmpCod], [POTCoCod], [POCxa2QLA1], [POCxa2QLM2], [POCxa2QLA2] FROM [POCXADIA2] WHERE [POCxaPer] = @AV9Ec and [POEmpCod] = 0 and [PODtaMov] >= @AV50PODtaMov_INI and [PODtaMov] <= @AV48PODtaMov ORDER BY [POCxaPer], [POEmpCod], [POTCoCod], [PODtaMov] ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT4,100, GxCacheFrequency.OFF ,true,false )
-			,new CursorDef("P02CT5", "SELECT [POCxa2QLM1], [PODtaMov], [POEmpCod], [POTCoCod], [POCxa2CusU], [POCxaPer] FROM [POCXADIA2] WHERE [POCxaPer] = @AV9Ec and [POEmpCod] = 0 and [PODtaMov] >= @AV50PODtaMov_INI and [PODtaMov] <= @AV48PODtaMov ORDER BY [POCxaPer], [POEmpCod], [POTCoCod], [PODtaMov] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT5,100, GxCacheFrequency.OFF ,true,false )
+			,new CursorDef("P02CT5", "SELECT [POCxa2QLM1], [PODtaMov], [POEmpCod], [POTCoCod], [POCxa2CusU], [POCxaPer] FROM [POCXADIA2] WHERE [POCxaPer] = @AV9Ec and [POEmpCod] = 0 and [PODtaMov] >= @AV50PODtaMov_INI and [PODtaMov] <= @AV48PODtaMov ORDER BY [POCxaPer], [POEmpCod], [POTCoCod], [PODtaMov] ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT5,100, GxCacheFrequency.OFF ,true,false )
 			,new CursorDef("P02CT6", "SELECT [CMFilCod], [CMEmpCod], [DSRAnAno], [DSRMeMes], [DSRMEPOORe], [DSRMEPOCNC], [DSRMEPOVNC], [DSRMeVlrDs], [DSRMeVlrRc], [DSRMeCusCa], [DSRMeVlr_D], [DSRMeVlr_C], [DSRMeVl_Cu], [DSRMeVlr_V], [DSRMeVl_Vd] FROM [DSRMEANO] WHERE [CMEmpCod] = @AV9Ec and [CMFilCod] = @AV10FilCod ORDER BY [CMEmpCod], [CMFilCod], [DSRAnAno] ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT6,100, GxCacheFrequency.OFF ,true,false )
 			,new CursorDef("P02CT7", "SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2CodC] FROM [CRMOV2] WHERE [CMEmpCod] = @AV9Ec and ([CRMov2CodC] = @AV73CRMov2CodCliFor) AND ([CRMovDta] <= @AV75DtaFin and [CRMovDta] >= @AV74DtaIni) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta] DESC, [CRMovSeq] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT7,100, GxCacheFrequency.OFF ,true,false )
 			,new CursorDef("P02CT8", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Qtd], [CRMov4Ite] FROM [CRMOV4] WHERE [CMEmpCod] = @EmpCod and [CMFilCod] = @FilCod and [CRMovDta] = @Dta and [CRMovSeq] = @Seq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT8,100, GxCacheFrequency.OFF ,true,false )
 			,new CursorDef("P02CT9", "SELECT [CRMovSeq], [CRMovDta], [CMFilCod], [CMEmpCod], [CRMov2CodC] FROM [CRMOV2] WHERE [CMEmpCod] = @AV9Ec and ([CRMov2CodC] = @AV73CRMov2CodCliFor) AND ([CRMovDta] <= @AV75DtaFin and [CRMovDta] >= @AV74DtaIni) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta] DESC, [CRMovSeq] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT9,100, GxCacheFrequency.OFF ,true,false )
 			,new CursorDef("P02CT10", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Qtd], [CRMov4Ite] FROM [CRMOV4] WHERE [CMEmpCod] = @EmpCod and [CMFilCod] = @FilCod and [CRMovDta] = @Dta and [CRMovSeq] = @Seq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT10,100, GxCacheFrequency.OFF ,true,false )
-			,new CursorDef("P02CT11", "SELECT [POCxa2DtaM], [POCxaPer], [POCxa2QLM1], [PODtaMov], [POEmpCod], [POTCoCod], [POCxa2QLM2] FROM [POCXADIA2] WHERE [POCxaPer] = @AV9Ec and [POEmpCod] = 0 and [PODtaMov] >= @AV86INI_PODtaMov and [PODtaMov] <= @AV85FIN_PODtaMov ORDER BY [POCxaPer], [POEmpCod], [POTCoCod], [PODtaMov] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT11,100, GxCacheFrequency.OFF ,true,false )
+			,new CursorDef("P02CT11", "SELECT [POCxa2DtaM], [POCxaPer], [POCxa2QLM1], [PODtaMov], [POEmpCod], [POTCoCod], [POCxa2QLM2] FROM [POCXADIA2] WHERE [POCxaPer] = @AV9Ec and [POEmpCod] = 0 and [PODtaMov] >= @AV86INI_PODtaMov and [PODtaMov] <= @AV85FIN_PODtaMov ORDER BY [POCxaPer], [POEmpCod], [POTCoCod], [PODtaMov] ",true, GxErrorMask.GX_NOMASK, false, this,prmP02CT11,100, GxCacheFrequency.OFF ,true,false )
 			};
 		}
 	}
