@@ -1072,6 +1072,8 @@ namespace GeneXus.Programs {
 			{
 				com.genexus.GXutil.msg( me(), Gx_msg);
 				AV16PDPDCCliCod = 0;
+				AV27CodIni = 0;
+				AV28CodFin = 99999999999999L;
 				edtavPdpdcclicod.setValue( AV16PDPDCCliCod );
 				setFocus(edtavPdpdcclicod);
 				if ( StringUtil.StrCmp(AV13CMFilPDCliFor, "C") == 0 )
@@ -1103,6 +1105,8 @@ namespace GeneXus.Programs {
 			{
 				com.genexus.GXutil.msg( me(), Gx_msg);
 				AV15PDRprCod = 0;
+				AV25PDRprCodIni = 0;
+				AV26PDRprCodFin = 9999;
 				edtavPdrprcod.setValue( AV15PDRprCod );
 				setFocus(edtavPdrprcod);
 				AV17PDRprNom = "Todas Representadas";
@@ -1123,6 +1127,8 @@ namespace GeneXus.Programs {
 				com.genexus.GXutil.msg( me(), Gx_msg);
 				setFocus(edtavPdrepcod);
 				AV14PDRepCod = 0;
+				AV23PDRepCodIni = 0;
+				AV24PDRepCodFin = 9999;
 				edtavPdrepcod.setValue( AV14PDRepCod );
 				AV18PDRepNom = "Todos os Representantes";
 				edtavPdrepnom.setValue( AV18PDRepNom );
