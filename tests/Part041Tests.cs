@@ -923,5 +923,36 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>rrpd01a, the orders' commissions as 041's wpd02d prints them: each invoice's block carries its own order, client
+		/// and date beside its total; an invoice's block, printed when the next invoice begins, is not given the next one's.</summary>
+		[Fact]
+		public void EachInvoiceOfTheCommissionsReportCarriesItsOwnClient()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "PDPDBORD", "PDPDNOT", "PDPDCAB", "PDRPRO", "PDPDCLI" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 768"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO PDRPRO (CMEmpCod, CMFilCod, PDRprCod, PDRprNom) VALUES (768, 1, 1, 'FIRMA A')");
+				Db.Run("INSERT INTO PDPDCLI (CMEmpCod, CMFilCod, PDRprCod, PDRepCod, PDPDCCliCo, PDPDCCliDe) VALUES (768, 1, 1, 1, 11, 'CLIENTE ONZE'), (768, 1, 1, 1, 12, 'CLIENTE DOZE')");
+				Db.Run("INSERT INTO PDPDCAB (CMEmpCod, CMFilCod, PDPDNNro, PDPDCCliCo, PDRepCod, PDRprCod) VALUES (768, 1, '100', 11, 1, 1), (768, 1, '200', 12, 1, 1)");
+				Db.Run("INSERT INTO PDPDBORD (CMEmpCod, CMFilCod, PDPDBDta, PDPDBNroNo, PDPDCCliCo, PDPDCDta, PDPDCNro, PDPDNNro) VALUES " +
+					"(768, 1, '2026-03-05', 4, 11, '2026-03-01', 100, '1'), (768, 1, '2026-03-10', 5, 12, '2026-03-02', 200, '1')");
+				Db.Run("INSERT INTO PDPDNOT (CMEmpCod, CMFilCod, PDPDBDta, PDPDBNroNo, PDPDiItem, PDPDBQtdEn, PDPDNVlrUn) VALUES " +
+					"(768, 1, '2026-03-05', 4, 1, 3, 5), (768, 1, '2026-03-10', 5, 1, 2, 10)");
+				IGxContext context = Db.Connect();
+				var loader = new object[] { context, -1, new com.genexus.ModelContext(java.lang.Class.FromType(typeof(Part041Tests))) };
+				object[] args = { (short)768, (short)1, 0L, 99999999999999L, (short)0, (short)9999, (short)0, (short)9999,
+					new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), " ", "X", 0L, 999999999L, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute("fldout4", "GeneXus.Programs.rrpd01a", loader, "execute", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(x => x.Trim()).ToList();
+				int twelve = texts.IndexOf("CLIENTE DOZE"), eleven = texts.IndexOf("CLIENTE ONZE");
+				Assert.True(twelve >= 0 && eleven > twelve, string.Join("|", texts));
+				Assert.Equal("200", texts[texts.IndexOf("Pedido") + 1]);
+				Assert.Equal("02/03/2026", texts[texts.IndexOf("Data do Pedido") + 1]);
+			}
+			finally { cleanup(); }
+		}
+
 	}
 }
