@@ -954,5 +954,28 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>ttct05b (SPED PIS/COFINS accounts of a company and branch, CT05A): the next and previous buttons move to the
+		/// company's next and previous branch and load its accounts.</summary>
+		[Fact]
+		public void PisCofinsAccountsMoveToTheNextAndPreviousBranch()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CT05A WHERE CT05EmpCod = 769");
+			cleanup();
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				Db.Run("INSERT INTO CT05A (CT05EmpCod, CT05FilCod, CT05CPIS04) VALUES (769, 1, '3.1.1'), (769, 2, '3.1.2')");
+				object trn = Db.Open(Db.Connect(), "fldout4", "ttct05b");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)769, (short)1 });
+				Action<string> press = m => trn.GetType().GetMethod(m).Invoke(trn, null);
+				press("btn_next");
+				Assert.Equal((short)2, Db.Field(trn, "BranchCode"));
+				Assert.Equal("3.1.2", ((string)Db.Field(trn, "A9126CT05CPIS04")).Trim());
+				press("btn_previous");
+				Assert.Equal((short)1, Db.Field(trn, "BranchCode"));
+				Assert.Equal("3.1.1", ((string)Db.Field(trn, "A9126CT05CPIS04")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
