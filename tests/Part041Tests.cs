@@ -977,5 +977,39 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>The orders panel wpd02a, as 041's wpd00 opens it: a represented firm's code that ppd03a rejects puts the field
+		/// back to all firms, and the list then shows every firm's orders again.</summary>
+		[Fact]
+		public void OrdersListShowsAllFirmsAgainAfterARejectedFirmCode()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "PDPDC", "PDRep", "PDRpr" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 770"); };
+			cleanup();
+			var messages = new System.Collections.Generic.List<string>();
+			var orders = new System.Collections.Generic.List<int>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.PanelSink = p =>
+			{
+				if (p.GetType().Name != "wpd02a") return;
+				Func<int> count = () => ((com.genexus.ui.GXSubfile)Db.Field(p, "subGridelement1")).getSize();
+				orders.Add(count());
+				Type(p, "edtavPdrprcod", "9");
+				p.focusEventDispatch(Db.Field(p, "edtavPdrprcod"));
+				p.GXRefresh();
+				orders.Add(count());
+			};
+			try
+			{
+				Db.Run("INSERT INTO PDRep (CMEmpCod, CMFilCod, PDRepCod, PDRepNom) VALUES (770, 1, 1, 'REPRESENTANTE')");
+				Db.Run("INSERT INTO PDRpr (CMEmpCod, CMFilCod, PDRprCod, PDRprNom) VALUES (770, 1, 1, 'FIRMA A')");
+				Db.Run("INSERT INTO PDPDC (CMEmpCod, CMFilCod, PDPDCNro, PDRprCod, PDRepCod, PDPDCCliCo, PDPDCDta, PDPDCSts) VALUES (770, 1, 300, 1, 1, 11, ?, 'A')", DateTime.Today);
+				object panel = Db.Open(Db.Connect(), "fldout4", "wpd02a");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)770, (short)1, "EMPRESA", "C", (short)0, "SUPERVISOR" });
+				Assert.Contains(messages, m => m.Contains("não cadastrada"));
+				Assert.Equal(new[] { 1, 1 }, orders);
+				Assert.Equal("Todas Representadas", ((string)Db.Field(panel, "AV17PDRprNom")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.PanelSink = null; cleanup(); }
+		}
 	}
 }
