@@ -1011,5 +1011,46 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.PanelSink = null; cleanup(); }
 		}
+
+		/// <summary>The orders panel wpd02a: "Eliminar" on an order whose items were already entered (delivered) refuses to delete
+		/// it, whichever order the list loaded last.</summary>
+		[Fact]
+		public void OrderWithEnteredItemsIsNotDeleted()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "PDPDB", "PDPDN", "PDPDI", "PDPDC", "PDRep", "PDRpr" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 771"); };
+			cleanup();
+			var messages = new System.Collections.Generic.List<string>();
+			string last = "";
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			com.genexus.GXutil.PanelSink = p =>
+			{
+				if (p.GetType().Name != "wpd02a") return;
+				var rows = ((com.genexus.ui.GXSubfile)Db.Field(p, "subGridelement1")).elements();
+				var numbers = new System.Collections.Generic.List<long>();
+				while (rows.hasMoreElements()) numbers.Add(((GeneXus.Programs.subwpd02a__gridelement1)rows.nextElement()).getPDPDCNro());
+				last = string.Join(",", numbers);
+				var form = (System.Windows.Forms.Form)p.GetType().GetProperty("Form", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(p);
+				var grid = Part029Tests.All(form).OfType<System.Windows.Forms.DataGridView>().Single();
+				var row = grid.Rows[numbers.IndexOf(400)];
+				grid.CurrentCell = row.Cells.Cast<System.Windows.Forms.DataGridViewCell>().First(c => c.Visible);
+				p.actionEventDispatch(Db.Field(p, "bttButtonelement11"));
+			};
+			try
+			{
+				Db.Run("INSERT INTO PDRep (CMEmpCod, CMFilCod, PDRepCod, PDRepNom) VALUES (771, 1, 1, 'REPRESENTANTE')");
+				Db.Run("INSERT INTO PDRpr (CMEmpCod, CMFilCod, PDRprCod, PDRprNom) VALUES (771, 1, 1, 'FIRMA A')");
+				Db.Run("INSERT INTO PDPDC (CMEmpCod, CMFilCod, PDPDCNro, PDRprCod, PDRepCod, PDPDCCliCo, PDPDCDta, PDPDCSts) VALUES (771, 1, 400, 1, 1, 11, ?, 'A'), (771, 1, 500, 1, 1, 11, ?, 'A')", DateTime.Today, DateTime.Today);
+				Db.Run("INSERT INTO PDPDI (CMEmpCod, CMFilCod, PDPDCNro, PDPDiItem, PDPDIQtd) VALUES (771, 1, 400, 1, 5), (771, 1, 500, 1, 5)");
+				Db.Run("INSERT INTO PDPDN (CMEmpCod, CMFilCod, PDPDCNro, PDPDNNro, PDPDiItem, PDPDNQtd, PDPDNVlrUn) VALUES (771, 1, 400, '1', 1, 5, 2), (771, 1, 500, '1', 1, 5, 2)");
+				Db.Run("INSERT INTO PDPDB (CMEmpCod, CMFilCod, PDPDCNro, PDPDiItem, PDPDNNro, PDPDBNroNo, PDPDBDta, PDPDBQtdEn) VALUES (771, 1, 400, 1, '1', 7, ?, 3)", DateTime.Today);
+				object panel = Db.Open(Db.Connect(), "fldout4", "wpd02a");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)771, (short)1, "EMPRESA", "C", (short)0, "SUPERVISOR" });
+				Assert.Equal("400,500", last);
+				Assert.Contains(messages, m => m.Contains("Não pode Ser Eliminado"));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM PDPDC WHERE CMEmpCod = 771 AND PDPDCNro = 400")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; com.genexus.GXutil.PanelSink = null; cleanup(); }
+		}
 	}
 }
