@@ -1129,7 +1129,7 @@ namespace GeneXus.Programs {
 				AV16QtdDec = (short)(NumberUtil.Val( AV10VBematech[5], "."));
 				AV17VlrUnt = StringUtil.Substring( AV10VBematech[6], 1, 8);
 				AV18TipDsc = StringUtil.Substring( AV10VBematech[7], 1, 1);
-				AV19VlrDsc = StringUtil.Substring( AV10VBematech[8], 1, 1);
+				AV19VlrDsc = StringUtil.Trim( AV10VBematech[8]);
 				if ( StringUtil.StringsAreEqual(StringUtil.RTrim( AV48CEProUnd), (string)"") )
 				{
 					AV48CEProUnd = "UN";
