@@ -377,7 +377,7 @@ namespace GeneXus.Programs {
                         AV58GXLvl114 = 0;
                         context.Gx_ope = "Fetch";
                         context.Gx_etb = "CRCli";
-                        pr_default.execute(6, new Object[] {AV27CRCliCod});
+                        pr_default.execute(6, new Object[] {AV24Ec, AV27CRCliCod});
                         if ( context.Gx_err != 0 )
                         {
                            AV58GXLvl114 = 1;
