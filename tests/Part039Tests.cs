@@ -355,5 +355,26 @@ namespace Belnovo.Tests
 			panel.actionEventDispatch(Db.Field(panel, "bttButtonelement6"));
 			Assert.Equal(new DateTime(2026, 3, 31), (DateTime)Db.Field(panel, "AV19DtaFin"));
 		}
+
+		/// <summary>pfc03a, as wfc01b runs it with an opening balance typed in: the report starts from that balance and stores it
+		/// as the first day's opening and closing balance in FCMov1, in place of the one stored there.</summary>
+		[Fact]
+		public void CashFlowReportStoresTheOpeningBalanceItIsGiven()
+		{
+			Action clean = () => { foreach (var t in new[] { "FCMov2", "FCMov1", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 736"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId) VALUES (736, 'T')");
+				Db.Run("INSERT INTO FCMov1 (CMEmpCod, CMFilCod, FCMovDta, FCMov1SalI, FCMov1SalF) VALUES (736, 0, '2026-11-02', 100, 0)");
+				Db.Run("INSERT INTO FCMov2 (CMEmpCod, CMFilCod, FCMovDta, FCMovSeq, FCMov2DebC, FCMov2VlrT, FCMov2Sit, FCMov2DesC) VALUES (736, 0, '2026-11-02', 1, 'D', 30, 0, 'ALUGUEL')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)736, (short)0, new DateTime(2026, 11, 2), new DateTime(2026, 11, 30), 50m, "SUPERVISOR" };
+				Db.Call(context, "fldout2", "pfc03a", args);
+				context.CommitDataStores();
+				Assert.Equal("50.00/50.00", Convert.ToString(Db.Scalar("SELECT CONCAT(FCMov1SalI, '/', FCMov1SalF) FROM FCMov1 WHERE CMEmpCod = 736")));
+			}
+			finally { clean(); }
+		}
 	}
 }
