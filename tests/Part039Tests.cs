@@ -376,5 +376,23 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pct01h2, the fill of the customers' first purchase date (CRCliDPP) from the branch's invoices (CENFC): each
+		/// customer still without one gets the earliest date of its own invoices; one with no invoice at the branch stays empty.</summary>
+		[Fact]
+		public void FirstPurchaseFillTakesEachCustomersOwnEarliestInvoice()
+		{
+			Action clean = () => { foreach (var t in new[] { "CENFC", "CRCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 737"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliDPP) VALUES (737, 2, 'COM NOTAS', '1753-01-01'), (737, 3, 'SEM NOTAS', '1753-01-01')");
+				Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CRCliCod, CENFCDTAEM) VALUES (737, 1, 1, 2, '2026-01-05'), (737, 1, 2, 2, '2026-03-10')");
+				object[] args = { (short)737, (short)1, "S", "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldout2", "pct01h2", args);
+				Assert.Equal("2:2026-01-05,3:1753-01-01", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRCliCod, ':', IFNULL(CRCliDPP, '')) ORDER BY CRCliCod) FROM CRCli WHERE CMEmpCod = 737")));
+			}
+			finally { clean(); }
+		}
 	}
 }
