@@ -394,5 +394,29 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pcv20a, wcv01b's import of layout 1 (customers), loaded from fldout2 for a company other than 1: with every
+		/// postal code of the sheet known, each row becomes a customer of that company, committed, and company 1 gets none.</summary>
+		[Fact]
+		public void CustomerImportInsertsUnderTheCompanyAskedFor()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 738 OR (CMEmpCod = 1 AND CRCliCod = 738001)"); Db.Run("DELETE FROM CMCEP WHERE CMCEPCod = 73801"); };
+			clean();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcv20a_738.xml");
+			try
+			{
+				Db.Run("INSERT INTO CMCEP (CMCEPCod, CMUFCod, CMCEPDes, CMEmpCod) VALUES (73801, 'SP', 'CIDADE', 738)");
+				var excel = new GeneXus.Office.ExcelDocumentI();
+				excel.Open(file);
+				excel.get_Cells(1, 1, 1, 1).Text = "Código"; excel.get_Cells(1, 2, 1, 1).Text = "Nome"; excel.get_Cells(1, 8, 1, 1).Text = "CEP";
+				excel.get_Cells(2, 1, 1, 1).Number = 738001; excel.get_Cells(2, 2, 1, 1).Text = "CLIENTE NOVO"; excel.get_Cells(2, 8, 1, 1).Text = "73801000";
+				excel.Save(); excel.Close();
+				object[] args = { (short)738, (short)1, "", 2L, file };
+				Db.Call(Db.Connect(), "fldout2", "pcv20a", args);
+				Assert.Equal("738/738001/CLIENTE NOVO", Convert.ToString(Db.Scalar(
+					"SELECT GROUP_CONCAT(CONCAT(CMEmpCod, '/', CRCliCod, '/', CRCliDes) ORDER BY CMEmpCod) FROM CRCli WHERE CRCliCod = 738001")));
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
 	}
 }
