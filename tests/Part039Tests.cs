@@ -418,5 +418,28 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>pct01h with only the coupons step asked for: each fiscal coupon of the period (CT01A) gets its "1200" line
+		/// per operation code of its items (CT01B), in date, printer and coupon order.</summary>
+		[Fact]
+		public void FiscalFileWritesTheLinesOfEveryCouponOfThePeriod()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 740"); Db.Run("DELETE FROM CT01B WHERE CT01ImpFis = 740"); Db.Run("DELETE FROM CT01A WHERE CT01ImpFis = 740"); Db.Run("DELETE FROM CMTM2 WHERE CMTM2Emp = 740"); };
+			clean();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pct01h_740.txt");
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRazSo, CMFilCgc, CMFilUF) VALUES (740, 1, 'LOJA TESTE', '12345678000199', 'SP')");
+				Db.Run("INSERT INTO CT01A (CT01ImpFis, CT01NumCCF, CT01DtEmi, CT01NumCOO) VALUES (740, 1, '2031-07-10', 11), (740, 2, '2031-07-10', 12)");
+				Db.Run("INSERT INTO CT01B (CT01ImpFis, CT01NumCCF, CT01Item, CT01TotTri, CT01VrTot, CT01AlIcm) VALUES (740, 1, 1, '01T1800', 10, 18), (740, 2, 1, 'F1', 5, 0)");
+				object[] args = { (short)740, (short)1, new DateTime(2031, 7, 1), new DateTime(2031, 7, 31), "N", "N", "S", (short)5, (short)2, (short)1, file, "SUPERVISOR" };
+				var context = Db.Connect();
+				Db.Call(context, "fldout2", "pct01h", args);
+				context.CommitDataStores();
+				var coupons = System.IO.File.ReadAllLines(file).Where(l => l.StartsWith("1200")).Select(l => l.Substring(14, 6)).Distinct().ToList();
+				Assert.Equal(new[] { "000011", "000012" }, coupons);
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
 	}
 }
