@@ -441,5 +441,30 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); System.IO.File.Delete(file); }
 		}
+
+		/// <summary>pcv20c, wcv01b's import of layout 3 (products), loaded from fldout2: a row with cost and price and no markup of
+		/// its own (column 29 empty) becomes a product of the company whose markup is the one computed from them.</summary>
+		[Fact]
+		public void ProductImportKeepsTheComputedMarkup()
+		{
+			Action clean = () => { foreach (var t in new[] { "CEProO", "CEProC", "CEProF", "CEPro", "CESgr", "CEGrp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 741"); };
+			clean();
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcv20c_741.xml");
+			try
+			{
+				Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (741, 1, 'GERAL')");
+				Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (741, 1, 1, 'GERAL')");
+				var excel = new GeneXus.Office.ExcelDocumentI();
+				excel.Open(file);
+				excel.get_Cells(1, 1, 1, 1).Text = "Código"; excel.get_Cells(1, 2, 1, 1).Text = "Descrição"; excel.get_Cells(1, 7, 1, 1).Text = "Custo"; excel.get_Cells(1, 8, 1, 1).Text = "Preço";
+				excel.get_Cells(2, 1, 1, 1).Number = 741001; excel.get_Cells(2, 2, 1, 1).Text = "PRODUTO NOVO"; excel.get_Cells(2, 3, 1, 1).Text = "UN";
+				excel.get_Cells(2, 7, 1, 1).Text = "10"; excel.get_Cells(2, 8, 1, 1).Text = "15";
+				excel.Save(); excel.Close();
+				object[] args = { (short)741, (short)1, "", 2L, file };
+				Db.Call(Db.Connect(), "fldout2", "pcv20c", args);
+				Assert.Equal("741001/50.00", Convert.ToString(Db.Scalar("SELECT CONCAT(CEProCod, '/', CEProMrgLu) FROM CEPro WHERE CMEmpCod = 741")));
+			}
+			finally { clean(); System.IO.File.Delete(file); }
+		}
 	}
 }
