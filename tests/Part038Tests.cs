@@ -233,5 +233,24 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); System.IO.File.Delete("CARTAASSOCIADO.DOC"); }
 		}
+
+		/// <summary>pca01l, as ttcm05d and wcm08k10 run it after a booking was changed, writes one change-log row (CRCLO) for every
+		/// field that changed: two phones changed in one call give two rows.</summary>
+		[Fact]
+		public void BookingChangeLogKeepsARowForEveryChangedField()
+		{
+			Db.Run("DELETE FROM CRCLO WHERE CMEmpCod = 720");
+			DateTime day = new DateTime(2026, 11, 10), h = new DateTime(1753, 1, 1, 9, 0, 0), none = DateTime.MinValue;
+			try
+			{
+				object[] args = { (short)720, (short)1, "DR720", day, h, 7201L, 7201L, 7201L, "ANA", "ANA", "M", "M", "", "", none, none, "", "",
+					"5332221111", "5332220000", "5399990000", "5388880000", "", "", "", "", 0L, 0L, "", "", none, none, (short)0, (short)0, "", "",
+					(short)0, (short)0, 0, 0, "", "", "", "", "", "", "", "", none, none, none, none, "", "", "", "", "N", "N", "N", "", none, none,
+					"SUPERVISOR", "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldout1", "pca01l", args);
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRCLO WHERE CMEmpCod = 720 AND CRCliCod = 7201")));
+			}
+			finally { Db.Run("DELETE FROM CRCLO WHERE CMEmpCod = 720"); }
+		}
 	}
 }
