@@ -252,5 +252,25 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CRCLO WHERE CMEmpCod = 720"); }
 		}
+
+		/// <summary>pcf03c, as wcf03d posts a ticked employee's weekly advance with printing asked, records the advance (CFMov)
+		/// through pcf03d and opens its receipt (pcf03f, through the layout choice wcm08h3) once.</summary>
+		[Fact]
+		public void WeeklyAdvanceIsRecordedAndItsReceiptPrintedOnce()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CFMov WHERE CMEmpCod = 721"); Db.Run("DELETE FROM CFFun WHERE CMEmpCod = 721"); };
+			cleanup();
+			var shown = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.PanelSink = p => shown.Add(p.GetType().Name);
+			try
+			{
+				Db.Run("INSERT INTO CFFun (CMEmpCod, CFFunCod, CFFilCod, CFFunAti, CFFunSalSe) VALUES (721, 5, 1, 'S', 500)");
+				object[] args = { (short)721, "EMPRESA", (short)1, (short)1, 5, new DateTime(2026, 11, 10), 200m, "S", (short)0, "N", "N", (short)7, "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldout1", "pcf03c", args);
+				Assert.Equal(-200m, Convert.ToDecimal(Db.Scalar("SELECT CFMovVlr FROM CFMov WHERE CMEmpCod = 721 AND CFFunCod = 5 AND CFVDeCod = 7")));
+				Assert.Equal(new[] { "wcm08h3" }, shown);
+			}
+			finally { com.genexus.GXutil.PanelSink = null; cleanup(); }
+		}
 	}
 }
