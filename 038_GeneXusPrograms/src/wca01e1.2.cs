@@ -486,7 +486,6 @@ namespace GeneXus.Programs {
          this.subwca01e1__gridelement1 = new subwca01e1__gridelement1();
          A7CMExADes = "";
          AV22Sel = "";
-         AV25CMAgeUsu = "";
          W01H32_A1CMExACod = new long[1] ;
          W01H32_A2CMEmpCod = new short[1] ;
          W01H32_A3CMExaFlg = new String[] {""} ;
