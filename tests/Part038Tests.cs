@@ -272,5 +272,31 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.PanelSink = null; cleanup(); }
 		}
+
+		/// <summary>wca01e1, the booking's exams as wca01a1 opens it: its list shows the company's active exams (CMExA) and ticks those
+		/// the booking already holds (CMAgx), whatever sequence number they were booked under.</summary>
+		[Fact]
+		public void BookingExamsListTicksTheExamsTheBookingHolds()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMExA WHERE CMEmpCod = 722"); Db.Run("DELETE FROM CMAgx WHERE CMEmpCod = 722"); };
+			cleanup();
+			DateTime day = new DateTime(2026, 11, 10), h = new DateTime(1753, 1, 1, 9, 0, 0);
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				Db.Run("INSERT INTO CMExA (CMEmpCod, CMExACod, CMExADes, CMExaFlg, CMExAVenda) VALUES (722, 71, 'MAPEAMENTO', 'A', 120), (722, 72, 'TONOMETRIA', 'A', 80)");
+				Db.Run("INSERT INTO CMAgx (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgxSeqEx, CMAgxCodEx, CMAgxVenda) VALUES (722, 1, 'DR722', ?, ?, 1, 71, 120)", day, h);
+				object panel = Db.Open(Db.Connect(), "fldout1", "wca01e1");
+				object[] args = { (short)722, (short)1, (short)1, "DR722", day, h, "EMPRESA", 0m, (short)0, "SUPERVISOR" };
+				ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGrid1");   // loaded by the panel's start
+				Assert.Equal(2, grid.getItemCount());
+				var ticks = new System.Collections.Generic.Dictionary<long, object>();
+				for (int i = 0; i < 2; i++) ticks[Convert.ToInt64(Call(grid.getElementAt(i), "getCMExACod"))] = Call(grid.getElementAt(i), "getVSel");
+				Assert.Equal("S", ticks[71]);
+				Assert.Equal("N", ticks[72]);
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
