@@ -298,5 +298,24 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>rca08r3, the reschedulings of a period as wca00 prints them, lists a rescheduling (CMTBLAGE) dated on the period's
+		/// first day with its patient.</summary>
+		[Fact]
+		public void ReschedulingsOfThePeriodListTheFirstDaysRows()
+		{
+			Db.Run("DELETE FROM CMTBLAGE WHERE CMEmpCod = 723");
+			DateTime day = new DateTime(2026, 11, 10);
+			try
+			{
+				Db.Run("INSERT INTO CMTBLAGE (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgACliDe, CMAgeDtHrA, CMAgeUsuA, CMAgeQReag) VALUES (723, 1, 'DR723', ?, ?, 'JOSE PACIENTE', ?, 'SUPERVISOR', 1)",
+					day, new DateTime(1753, 1, 1, 9, 0, 0), day.AddDays(-1));
+				object[] args = { (short)723, (short)1, day, day.AddDays(6), "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldout1", "rca08r3", args);
+				var texts = string.Join("|", System.Linq.Enumerable.SelectMany(GeneXus.Printer.GxReportPrinter.Last.Pages, pg => pg.Texts));
+				Assert.Contains("JOSE PACIENTE", texts);
+			}
+			finally { Db.Run("DELETE FROM CMTBLAGE WHERE CMEmpCod = 723"); }
+		}
 	}
 }
