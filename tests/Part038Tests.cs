@@ -317,5 +317,23 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CMTBLAGE WHERE CMEmpCod = 723"); }
 		}
+
+		/// <summary>rca03r, the referral of one appointment (CMAge, by its key), ticks every need the appointment records: with
+		/// the second and the fifth set, both print their X.</summary>
+		[Fact]
+		public void ReferralTicksEveryNeedTheAppointmentRecords()
+		{
+			Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 724");
+			DateTime day = new DateTime(2026, 11, 10), hour = new DateTime(1753, 1, 1, 14, 30, 0);
+			try
+			{
+				Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeCliCo, CMAgeNec02, CMAgeNec05) VALUES (724, 1, 'DR724', ?, ?, 0, 'S', 'S')", day, hour);
+				object[] args = { (short)724, (short)1, "EMPRESA", "DR724", day, hour, (short)0, "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldout1", "rca03r", args);
+				var texts = System.Linq.Enumerable.ToList(System.Linq.Enumerable.SelectMany(GeneXus.Printer.GxReportPrinter.Last.Pages, pg => pg.Texts));
+				Assert.Equal(2, System.Linq.Enumerable.Count(texts, t => t == "X"));
+			}
+			finally { Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 724"); }
+		}
 	}
 }
