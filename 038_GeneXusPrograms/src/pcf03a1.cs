@@ -292,6 +292,7 @@ namespace GeneXus.Programs {
                   // flipped, under AV31CFPrmVDDPm on AV18DatFim, so the period nets to zero. A
                   // total of -120.50 posts -120.50 and then +120.50.
                   AV28Operacao = "I";
+                  AV35DesPrxMes = "S";
                   new pcf03d(context, remoteHandle, jContext ).execute( ref  AV15Ec, ref  AV38CFMovFilCod, ref  AV16FunCod, ref  AV23CFMovDat, ref  AV34CFPrmVDDMA, ref  AV26CFMovSeq, ref  AV27CFMovQtd, ref  AV22Total, ref  AV20UsuNom, ref  AV28Operacao) ;
                   // The sign flip must stay between the two calls. Both calls take AV22Total by
                   // ref, so any change made by pcf03d is also seen by the second call.
@@ -467,8 +468,8 @@ namespace GeneXus.Programs {
                Gx_line = (int)(Gx_line+17);
                AV21Cont = (short)(AV21Cont+1);
             }
-            // "S" only when the calculation pass found an entry under AV31CFPrmVDDPm. That entry
-            // may have been posted by this run's negative-balance branch or already existed.
+            // "S" when the calculation pass found an entry under AV31CFPrmVDDPm or this run's
+            // negative-balance branch posted one.
             if ( StringUtil.StrCmp(AV35DesPrxMes, "S") == 0 )
             {
                H8O0( false, 50) ;
