@@ -335,5 +335,28 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 724"); }
 		}
+
+		/// <summary>pcf03a1, the graphic payslip as wcf02d2 runs it with calculation: a period whose moves (CFMov) end negative posts
+		/// the debt to next month through pcf03d and prints the debt notice in place of the signature.</summary>
+		[Fact]
+		public void PayslipOfANegativePeriodPrintsTheDebtNotice()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CFMov", "CFFun", "CFVDe", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 725"); };
+			cleanup();
+			DateTime first = new DateTime(2026, 11, 1), last = new DateTime(2026, 11, 30);
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpCFVDS, CMEmpCF1VD, CMEmpCFVDD) VALUES (725, 7, 9, 8)");
+				Db.Run("INSERT INTO CFFun (CMEmpCod, CFFunCod, CFFilCod, CFFunAti, CFFunImpRV, CFFunDes) VALUES (725, 5, 1, 'S', 'S', 'PEDRO')");
+				Db.Run("INSERT INTO CFVDe (CMEmpCod, CFVDeCod, CFVDeDesRe) VALUES (725, 3, 'VALE'), (725, 8, 'DEBITO MES ANT'), (725, 9, 'DEBITO PROX MES')");
+				Db.Run("INSERT INTO CFMov (CMEmpCod, CFFunCod, CFVDeCod, CFMovFilCo, CFMovDta, CFMovSeq, CFMovVlr, CFMovQtd) VALUES (725, 5, 3, 1, ?, 1, -100, 1)", new DateTime(2026, 11, 10));
+				object[] args = { (short)725, 5, first, last, "S", (short)0, (short)99, "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldout1", "pcf03a1", args);
+				Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("SELECT CFMovVlr FROM CFMov WHERE CMEmpCod = 725 AND CFVDeCod = 9")));
+				var texts = string.Join("|", System.Linq.Enumerable.SelectMany(GeneXus.Printer.GxReportPrinter.Last.Pages, pg => pg.Texts));
+				Assert.Contains("FUNCIONARIO FICOU EM DEBITO PARA PROXIMO MES", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
