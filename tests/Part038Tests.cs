@@ -358,5 +358,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>rca09r, the changes of the agenda by a user as wca00 prints them, lists each change (PRO108) with the full name of
+		/// the booking's professional, looked up (FIN107) by the company, the user and the branch.</summary>
+		[Fact]
+		public void AgendaChangesPrintTheProfessionalsFullName()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM PRO108 WHERE EmpCod = 726"); Db.Run("DELETE FROM FIN107 WHERE EmpCod = 726"); };
+			cleanup();
+			DateTime day = new DateTime(2026, 11, 10);
+			try
+			{
+				Db.Run("INSERT INTO PRO108 (EmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeUsuA, CMAgeDtHrA, CMAgePro) VALUES (726, 1, 'DR726', ?, ?, 'SUPERVISOR', ?, 1)",
+					day, new DateTime(1753, 1, 1, 9, 0, 0), day.AddHours(10));
+				Db.Run("INSERT INTO FIN107 (EmpCod, PerCod, PerUsu, UsuNom, PerNom) VALUES (726, 1, 'DR726', 'DR726', 'MARIA COMPLETA')");
+				object[] args = { (short)726, (short)1, "SUPERVISOR", day, day, "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldout1", "rca09r", args);
+				var texts = string.Join("|", System.Linq.Enumerable.SelectMany(GeneXus.Printer.GxReportPrinter.Last.Pages, pg => pg.Texts));
+				Assert.Contains("MARIA COMPLETA", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
