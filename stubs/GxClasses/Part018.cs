@@ -1335,8 +1335,10 @@ namespace GeneXus.Utils
 		public static DateTime AddMth(DateTime d, int months) => d == DateTime.MinValue ? d : d.AddMonths(months);
 		/// <summary>Day of the week, 1 Sunday to 7 Saturday; 0 for the empty date.</summary>
 		public static short Dow(DateTime d) => (short)(d == DateTime.MinValue ? 0 : (int)d.DayOfWeek + 1);
-		/// <summary>The name of the day of the week ("Segunda-feira"); language "por" or any other gives Portuguese.</summary>
-		public static string CDow(DateTime d, string language) => d == DateTime.MinValue ? "" : Capital(Pt.DateTimeFormat.GetDayName(d.DayOfWeek));
+		/// <summary>The name of the day of the week, plain as its callers compare it ("Segunda", "Terca", "Sabado"); language "por"
+		/// or any other gives Portuguese.</summary>
+		public static string CDow(DateTime d, string language) => d == DateTime.MinValue ? "" : DayNames[(int)d.DayOfWeek];
+		static readonly string[] DayNames = { "Domingo", "Segunda", "Terca", "Quarta", "Quinta", "Sexta", "Sabado" };
 		public static string CMonth(DateTime d, string language) => d == DateTime.MinValue ? "" : Capital(Pt.DateTimeFormat.GetMonthName(d.Month));
 		static string Capital(string s) => string.IsNullOrEmpty(s) ? s : char.ToUpper(s[0]) + s.Substring(1);
 		public static int Hour(DateTime d) => d.Hour;
