@@ -39,13 +39,13 @@ namespace GeneXus.Programs {
          {
             AV124Inteiro = 800 ;
          }
-         // Below 1000 the number is read as three digits: one hour digit, then two minute digits,
-         // with a 0 put in front of the hour. For 930 this gives 0 + 9 + : + 30 = 09:30.
+         // Below 1000 the number has fewer than four digits, so leading zeros are added. For 930
+         // this gives "0930", giving 09:30.
          if ( AV124Inteiro < 1000 )
          {
             // Str pads the number to a width of 10, so it is trimmed before digits are picked by
             // position.
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
          // copy has to be made in every copy, or slots will disagree.
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -109,7 +109,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -122,7 +122,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -135,7 +135,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -148,7 +148,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -161,7 +161,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -174,7 +174,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -187,7 +187,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -216,7 +216,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -229,7 +229,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -242,7 +242,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -255,7 +255,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -268,7 +268,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -281,7 +281,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -294,7 +294,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -307,7 +307,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -320,7 +320,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -333,7 +333,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -346,7 +346,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
@@ -361,7 +361,7 @@ namespace GeneXus.Programs {
          if (returnInSub) return;
          if ( AV124Inteiro < 1000 )
          {
-            AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2) ;
+            AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
          {
