@@ -56,14 +56,11 @@ namespace GeneXus.Programs {
 					// Returning here skips the remaining slots, S132 and eventLevelResetContext.
 					return;
 				}
-				// Values below 1000 print with three digits, for example 929, and need a leading
-				// zero for the hour. This branch takes the first digit as the hour and the next
-				// two as the minutes, so it expects a value from 100 to 999.
+				// Values below 1000 print with fewer than four digits, for example 929, and need
+				// leading zeros: 929 gives "0929" = "09:29".
 				if ( AV124Inteiro < 1000 )
 				{
-					// Str pads to width 10 and Trim removes the padding. 929 then gives "0" + "9"
-					// + ":" + "29" = "09:29".
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -100,7 +97,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -128,7 +125,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -156,7 +153,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -184,7 +181,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -212,7 +209,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -240,7 +237,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -268,7 +265,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -296,7 +293,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -324,7 +321,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -355,7 +352,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -383,7 +380,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -411,7 +408,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -439,7 +436,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -467,7 +464,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -495,7 +492,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -523,7 +520,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -551,7 +548,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -579,7 +576,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -607,7 +604,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -635,7 +632,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -663,7 +660,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -691,7 +688,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -721,7 +718,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
