@@ -60,12 +60,11 @@ namespace GeneXus.Programs {
 						}
 						return;
 					}
-					// Below 1000 the number has only three digits and a one-digit hour, so a
-					// leading zero is added. For example, 946 becomes "0" + "9" + ":" + "46",
-					// giving "09:46".
+					// Below 1000 the number has fewer than four digits, so leading zeros are
+					// added. For example, 946 becomes "0946", giving "09:46".
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -128,7 +127,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -179,7 +178,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -230,7 +229,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -281,7 +280,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -332,7 +331,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -383,7 +382,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -434,7 +433,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -485,7 +484,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -536,7 +535,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -587,7 +586,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -638,7 +637,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -689,7 +688,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
@@ -740,7 +739,7 @@ namespace GeneXus.Programs {
 					}
 					if ( AV124Inteiro < 1000 )
 					{
-						AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+						AV125CharAux = FormatHhmm( AV124Inteiro );
 					}
 					else
 					{
