@@ -52,12 +52,11 @@ namespace GeneXus.Programs
           }
           return;
         }
-        // Values under 1000 have three digits, with one for the hour. Str pads to 10 characters
-        // and Trim removes the padding, so positions count from the first digit. For example, 931
-        // splits into "9" and "31" and is rebuilt as "09:31" with the leading zero added.
+        // Values under 1000 have fewer than four digits, so leading zeros are added. For example,
+        // 931 becomes "0931", giving "09:31".
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -92,7 +91,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -120,7 +119,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -148,7 +147,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -176,7 +175,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -204,7 +203,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -232,7 +231,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -260,7 +259,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -288,7 +287,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -316,7 +315,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -346,7 +345,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -375,7 +374,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -403,7 +402,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -431,7 +430,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -459,7 +458,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -487,7 +486,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -515,7 +514,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -543,7 +542,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -571,7 +570,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -599,7 +598,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -627,7 +626,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -655,7 +654,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -683,7 +682,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
@@ -711,7 +710,7 @@ namespace GeneXus.Programs
         }
         if ( AV124Inteiro < 1000 )
         {
-          AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+          AV125CharAux = FormatHhmm( AV124Inteiro );
         }
         else
         {
