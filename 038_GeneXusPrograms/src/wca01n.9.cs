@@ -44,13 +44,13 @@ namespace GeneXus.Programs
                }
                return;
             }
-            // Below 1000 the number has only one hour digit, so a "0" is put in front: 931 becomes
-            // "09:31".
+            // Below 1000 the number has fewer than four digits, so zeros are put in front: 931
+            // becomes "09:31".
             if ( AV124Inteiro < 1000 )
             {
                // Str pads to width 10, which is why the Trim comes before taking digits by
                // position.
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -106,7 +106,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -153,7 +153,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -200,7 +200,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -247,7 +247,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -294,7 +294,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -341,7 +341,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -388,7 +388,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -435,7 +435,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -482,7 +482,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -529,7 +529,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -576,7 +576,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -623,7 +623,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
@@ -670,7 +670,7 @@ namespace GeneXus.Programs
             }
             if ( AV124Inteiro < 1000 )
             {
-               AV125CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)), 2, 2);
+               AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
             {
