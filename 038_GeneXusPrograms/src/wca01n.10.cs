@@ -47,11 +47,11 @@ namespace GeneXus.Programs {
 					}
 					return;
 				}
-				// Values below 1000 have three digits and a one-digit hour. For example, 945
-				// becomes "0" + "9" + ":" + "45", giving "09:45".
+				// Values below 1000 have fewer than four digits, so leading zeros are added. For
+				// example, 945 becomes "0945", giving "09:45".
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -107,7 +107,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -251,7 +251,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -299,7 +299,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -349,7 +349,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -397,7 +397,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -446,7 +446,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -494,7 +494,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -542,7 +542,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -590,7 +590,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -638,7 +638,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
@@ -686,7 +686,7 @@ namespace GeneXus.Programs {
 				}
 				if ( AV124Inteiro < 1000 )
 				{
-					AV125CharAux = "0"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 1, 1)+":"+StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV124Inteiro), 10, 0)) , 2, 2);
+					AV125CharAux = FormatHhmm( AV124Inteiro );
 				}
 				else
 				{
