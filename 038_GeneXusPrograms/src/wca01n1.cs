@@ -1294,11 +1294,11 @@ namespace GeneXus.Programs
 			{
 				AV34Inteiro = 800;
 			}
-			// Rebuild "HH:MM" from HHMM: under 1000 there is one hour digit, e.g. 845 -> "08:45";
+			// Rebuild "HH:MM" from HHMM: under 1000 zeros are put in front, e.g. 845 -> "08:45";
 			// else 1430 -> "14:30".
 			if ( AV34Inteiro < 1000 )
 			{
-				AV36CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV34Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV34Inteiro), 10, 0)), 2, 2);
+				AV36CharAux = StringUtil.Substring( StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV34Inteiro), 10, 0)), 4, "0"), 1, 2) + ":" + StringUtil.Substring( StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV34Inteiro), 10, 0)), 4, "0"), 3, 2);
 			}
 			else
 			{
@@ -1325,7 +1325,7 @@ namespace GeneXus.Programs
 				if (returnInSub) return;
 				if ( AV34Inteiro < 1000 )
 				{
-					AV36CharAux = "0" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV34Inteiro), 10, 0)), 1, 1) + ":" + StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV34Inteiro), 10, 0)), 2, 2);
+					AV36CharAux = StringUtil.Substring( StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV34Inteiro), 10, 0)), 4, "0"), 1, 2) + ":" + StringUtil.Substring( StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV34Inteiro), 10, 0)), 4, "0"), 3, 2);
 				}
 				else
 				{
