@@ -276,7 +276,7 @@ namespace GeneXus.Programs
                // a month end.
                AV11DtaFin = DateTimeUtil.DateEndOfMonth( AV11DtaFin);
                edtavDtafin.setValue( AV11DtaFin);
-               AV11DtaFin = DateTimeUtil.AddMth( AV11DtaFin, -1);
+               AV11DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11DtaFin, -1));
                edtavDtafin.setValue( AV11DtaFin);
                // If the shifted end falls before the start, the start becomes day 1 of the end's
                // month, so the range stays valid.
@@ -318,7 +318,7 @@ namespace GeneXus.Programs
             {
                AV11DtaFin = DateTimeUtil.DateEndOfMonth( AV11DtaFin);
                edtavDtafin.setValue( AV11DtaFin);
-               AV11DtaFin = DateTimeUtil.AddMth( AV11DtaFin, 1);
+               AV11DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11DtaFin, 1));
                edtavDtafin.setValue( AV11DtaFin);
                // Moving the end forward by a month does not normally pass the start. The check
                // mirrors E18VKJ2 and keeps the range ordered either way.
