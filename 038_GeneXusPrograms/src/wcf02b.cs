@@ -508,11 +508,10 @@ namespace GeneXus.Programs {
          }
          else if ( GXCursor("AV11DtaFin") )
          {
-            // The end moves back one month. The end is first snapped to its month's last day, then
-            // AddMth -1 is applied.
+            // The end moves back one month, to that month's last day.
             AV11DtaFin = DateTimeUtil.DateEndOfMonth( AV11DtaFin);
             edtavDtafin.setValue(AV11DtaFin);
-            AV11DtaFin = DateTimeUtil.AddMth( AV11DtaFin, -1);
+            AV11DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11DtaFin, -1));
             edtavDtafin.setValue(AV11DtaFin);
             // If the end now falls before the start, the start is moved to the 1st of the end's
             // month. Worked example: end in month 3, start in month 4, so the start becomes day 1
@@ -558,7 +557,7 @@ namespace GeneXus.Programs {
             edtavDtafin.setValue(AV11DtaFin);
             // The end moves forward one month. Only a step that leaves the end before the start
             // needs the start to move.
-            AV11DtaFin = DateTimeUtil.AddMth( AV11DtaFin, 1);
+            AV11DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11DtaFin, 1));
             edtavDtafin.setValue(AV11DtaFin);
             // After a forward step this check can only be true if the start was already after the
             // end before the button was pressed.
