@@ -355,12 +355,11 @@ namespace GeneXus.Programs {
 			}
 			else if ( GXCursor("AV19DatFim") )
 			{
-				// The end date first snaps to its month end and then moves one month back. AddMth
-				// is applied to a month end, so with a 31-day month the result may not be the
-				// month end of the target month.
+				// The end date first snaps to its month end and then moves one month back, to the
+				// target month's end.
 				AV19DatFim = GeneXus.Utils.DateTimeUtil.DateEndOfMonth( AV19DatFim );
 				edtavDatfim.setValue( AV19DatFim );
-				AV19DatFim = GeneXus.Utils.DateTimeUtil.AddMth( AV19DatFim , -1 );
+				AV19DatFim = GeneXus.Utils.DateTimeUtil.DateEndOfMonth( GeneXus.Utils.DateTimeUtil.AddMth( AV19DatFim , -1 ) );
 				edtavDatfim.setValue( AV19DatFim );
 				// Keeps start <= end. If the end date moves before the start date, the start date
 				// becomes the 1st of the end date's month.
@@ -402,7 +401,7 @@ namespace GeneXus.Programs {
 			{
 				AV19DatFim = GeneXus.Utils.DateTimeUtil.DateEndOfMonth( AV19DatFim );
 				edtavDatfim.setValue( AV19DatFim );
-				AV19DatFim = GeneXus.Utils.DateTimeUtil.AddMth( AV19DatFim , 1 );
+				AV19DatFim = GeneXus.Utils.DateTimeUtil.DateEndOfMonth( GeneXus.Utils.DateTimeUtil.AddMth( AV19DatFim , 1 ) );
 				edtavDatfim.setValue( AV19DatFim );
 				// Stepping the end date forward cannot move it before the start date unless the
 				// start date was already after it. This check repairs that case.
