@@ -379,5 +379,39 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>wcf02h1, an employee's history entries (CFFuQ): F7 deletes the entry of the row chosen, by the row's company,
+		/// employee, date and sequence, also when the employee field was changed after the list was loaded; another employee's
+		/// entry of the same day and sequence stays.</summary>
+		[Fact]
+		public void HistoryDeleteRemovesTheChosenRowsEntryAndNotAnotherEmployees()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CFFuQ WHERE CMEmpCod = 728");
+			cleanup();
+			DateTime day = new DateTime(2026, 11, 10);
+			Db.Run("INSERT INTO CFFuQ (CMEmpCod, CFFunCod, CFFuQDta, CFFuQSeq, CFFuqTip, CFFuQSts, CFFuQQtd) VALUES (728, 5, ?, 1, 1, '', 2), (728, 6, ?, 1, 1, '', 3)", day, day);
+			com.genexus.GXutil.MessageSink = m => { };
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				// the panel made ready as its start makes it, with no window shown, on employee 5's entries of the day
+				object panel = Db.Open(Db.Connect(), "fldout1", "wcf02h1");
+				Db.Build(panel);
+				Set(panel, "AV15Ec", (short)728); Set(panel, "AV16FilCod", (short)1); Set(panel, "AV31CFFunCod", 5);
+				Set(panel, "AV24DtaIni", day); Set(panel, "AV25DtaFin", day); Set(panel, "AV36CFFuQTip", (short)99);
+				Set(panel, "AV60CFFuQSts", "T"); Set(panel, "AV57PedSenReg", ""); Set(panel, "AV18UsuNom", "SUPERVISOR");
+				Event(panel, "VariablesToControls");
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1");
+				grid.refresh();
+				Assert.Equal(1, grid.getItemCount());
+				((com.genexus.ui.GUIObject)Db.Field(panel, "edtavCffuncod")).setValue(6);   // the employee field typed over after the list was loaded
+				Event(panel, "E21V532");
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CFFuQ WHERE CMEmpCod = 728 AND CFFunCod = 5")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CFFuQ WHERE CMEmpCod = 728 AND CFFunCod = 6")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
+		static object Event(object o, string method) => o.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(o, null);
 	}
 }
