@@ -412,6 +412,32 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
 
+		/// <summary>wca01f, a booking's procedures (CMAgx) to bill: the amount to pay is the sum of the booking's procedures, and
+		/// stays that sum when the list is loaded again (its refresh button).</summary>
+		[Fact]
+		public void BookingsAmountToPayStaysTheSumOfItsProceduresOnRefresh()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CMAgx WHERE CMEmpCod = 729");
+			cleanup();
+			DateTime day = new DateTime(2026, 11, 10), hour = DateTime.MinValue.AddHours(14.5);   // a time alone, as the program holds it
+			Db.Run("INSERT INTO CMAgx (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgxSeqEx, CMAgxCodEx, CMAgxVenda) VALUES (729, 1, 'DR729', ?, ?, 1, 11, 100), (729, 1, 'DR729', ?, ?, 2, 12, 50)", day, hour, day, hour);
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				// the panel made ready as its start makes it, with no window shown, on the booking's key
+				object panel = Db.Open(Db.Connect(), "fldout1", "wca01f");
+				Db.Build(panel);
+				Set(panel, "AV15Ec", (short)729); Set(panel, "AV16FilCod", (short)1); Set(panel, "AV60CMFilCod", (short)1);
+				Set(panel, "AV22CMAgeUsu", "DR729"); Set(panel, "AV32CMAgeDta", day); Set(panel, "AV33CMAgeHra", hour);
+				// the grid's own load runs as the start's refresh and then the refresh button's run it
+				Call(panel, "runLoad_load54");
+				Assert.Equal(150m, Db.Field(panel, "AV47CMAgeCRTiV"));
+				Call(panel, "runLoad_load54");
+				Assert.Equal(150m, Db.Field(panel, "AV47CMAgeCRTiV"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 		static object Event(object o, string method) => o.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(o, null);
 	}
 }
