@@ -438,6 +438,32 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>wca01n1, the agenda's slots of a day (minute mode): with no start time the slots run from 08:00 in steps of the
+		/// minutes given, each carried into the next hour past 59 minutes (08:00, 08:50, 09:40).</summary>
+		[Fact]
+		public void AgendaSlotsInMinuteModeCarryTheMinutesIntoTheNextHour()
+		{
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				object panel = Db.Open(Db.Connect(), "fldout1", "wca01n1");
+				object[] args = { (short)730, (short)1, "EMPRESA", "DR730", (short)0, "SUPERVISOR" };
+				ClassLoader.Execute(panel, "execute", args);
+				// the window is gone once execute returns (no display): the calculate button's event runs on the values set here,
+				// its controls not read
+				Set(panel, "exitExecuted", true);
+				Set(panel, "AV12CMAgeUsu", "DR730"); Set(panel, "AV29CMAgeDta", new DateTime(2026, 11, 10)); Set(panel, "AV46Considerar", "N");
+				Set(panel, "AV30QtdPac", 0L); Set(panel, "AV73Minutos", 50L);
+				Set(panel, "AV71CMAgeHraIni", DateTime.MinValue); Set(panel, "AV72CMAgeHraFin", DateTime.MinValue.AddHours(18));
+				Event(panel, "E22V1GP2");
+				var slots = (DateTime[])Db.Field(panel, "AV75V_CMAgeHra");
+				Assert.Equal(new TimeSpan(8, 0, 0), slots[0].TimeOfDay);
+				Assert.Equal(new TimeSpan(8, 50, 0), slots[1].TimeOfDay);
+				Assert.Equal(new TimeSpan(9, 40, 0), slots[2].TimeOfDay);
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
+
 		static object Event(object o, string method) => o.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(o, null);
 	}
 }
