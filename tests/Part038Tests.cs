@@ -464,6 +464,28 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
 
+		/// <summary>wca01n1, the agenda's slots of a day (count mode) split at lunch: one patient gives no half to either block, and
+		/// the calculation still ends, offering the generation.</summary>
+		[Fact]
+		public void AgendaSlotsForOnePatientSplitAtLunchAreCalculated()
+		{
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				object panel = Db.Open(Db.Connect(), "fldout1", "wca01n1");
+				object[] args = { (short)730, (short)1, "EMPRESA", "DR730", (short)0, "SUPERVISOR" };
+				ClassLoader.Execute(panel, "execute", args);
+				Assert.Equal(0, Call(Db.Field(panel, "bttBtngerar"), "getGXVisible"));
+				Set(panel, "exitExecuted", true);   // the window is gone (no display): its controls are not read
+				Set(panel, "AV12CMAgeUsu", "DR730"); Set(panel, "AV29CMAgeDta", new DateTime(2026, 11, 10)); Set(panel, "AV46Considerar", "S");
+				Set(panel, "AV30QtdPac", 1L); Set(panel, "AV73Minutos", 0L);
+				Set(panel, "AV71CMAgeHraIni", DateTime.MinValue.AddHours(8)); Set(panel, "AV72CMAgeHraFin", DateTime.MinValue.AddHours(18));
+				Event(panel, "E22V1GP2");
+				Assert.Equal(1, Call(Db.Field(panel, "bttBtngerar"), "getGXVisible"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+		}
+
 		static object Event(object o, string method) => o.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(o, null);
 	}
 }
