@@ -2190,8 +2190,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T00AJ15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00AJ15_A26CMFilCod[0] == A26CMFilCod ) && ( T00AJ15_A4932HTAptCod[0] == A4932HTAptCod ) && ( T00AJ15_A4956HTDApDta[0] == A4956HTDApDta ) )
+            if ( (pr_default.getStatus(11) != 101) )
             {
+               A25CMEmpCod = T00AJ15_A25CMEmpCod[0] ;
+               A26CMFilCod = T00AJ15_A26CMFilCod[0] ;
+               A4932HTAptCod = T00AJ15_A4932HTAptCod[0] ;
+               A4956HTDApDta = T00AJ15_A4956HTDApDta[0] ;
                RcdFound274 = (short)(1) ;
             }
          }
