@@ -467,5 +467,29 @@ namespace Belnovo.Tests
 				cleanup();
 			}
 		}
+
+		/// <summary>ttht01e, the guests of a room's day, opened by name from fldout3 on a day of a room: Next moves to the room's
+		/// following day on file and Previous back to the earlier one.</summary>
+		[Fact]
+		public void GuestsOfARoomsDayMoveToTheRoomsNextAndPreviousDay()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "HTDAp", "HTApt" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 752"); };
+			cleanup();
+			var day = new DateTime(2026, 6, 1);
+			Db.Run("INSERT INTO HTApt (CMEmpCod, CMFilCod, HTAptCod, HTAptDes) VALUES (752, 1, 7, 'QUARTO SETE')");
+			Db.Run("INSERT INTO HTDAp (CMEmpCod, CMFilCod, HTAptCod, HTDApDta) VALUES (752, 1, 7, ?), (752, 1, 7, ?), (752, 1, 7, ?)", day, day.AddDays(3), day.AddDays(9));
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldout3", "ttht01e");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)752, (short)1, "EMPRESA", (short)7, day.AddDays(3), "SUPERVISOR" });
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal(day.AddDays(9), Db.Field(trn, "A4956HTDApDta"));
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal(day.AddDays(3), Db.Field(trn, "A4956HTDApDta"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
