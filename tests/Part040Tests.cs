@@ -491,5 +491,54 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>ptef010p, the card payment through the TEF (as wwap026 calls it), for a sale of 10.00 with 4.00 of change on
+		/// a micro whose TEF settings name its request folder: the request it writes asks the total to charge, 14.00, in field
+		/// 003-000 and the original 10.00 in 707-000.</summary>
+		[Fact]
+		public void CardSaleRequestAsksTheTransactionTotal()
+		{
+			string folder = GeneXus.Utils.LocalPath.Map("C:\\TEF752");
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRMovT WHERE CRMovTNroM = 752");
+				Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi = 752");
+				if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+			};
+			cleanup();
+			foreach (var sub in new[] { "REQ", "RESP", "BKP", "LOG" }) System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, sub));
+			Db.Run("INSERT INTO CMPm1 (CMPm1NroMi, CMPm1NroMic, CMPM1TEF, CMPM1CerTE, CMPM1TefTm, CMPM1TefRq, CMPM1TefRs, CMPM1TefBk, CMPM1TefLg, CMPM1TefRd) " +
+				"VALUES (752, 752, 'S', 'CERT', 2, ?, ?, ?, ?, 1)", "C:\\TEF752\\REQ\\", "C:\\TEF752\\RESP\\", "C:\\TEF752\\BKP\\", "C:\\TEF752\\LOG\\");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				// The TEF manager's stand-in: it takes the request file and answers the check that it is active (ATV); the sale's
+				// request it leaves unanswered, and the procedure stops after the micro's two-second wait.
+				bool done = false;
+				var manager = new System.Threading.Thread(() =>
+				{
+					string request = System.IO.Path.Combine(folder, "REQ", "intpos.001");
+					while (!done)
+					{
+						if (System.IO.File.Exists(request) && System.IO.File.ReadAllText(request).Contains("000-000 = ATV"))
+						{
+							System.IO.File.Delete(request);
+							System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "RESP", "IntPos.sts"), "000-000 = ATV\r\n001-000 = 9999999999\r\n999-999 = 0\r\n");
+						}
+						System.Threading.Thread.Sleep(100);
+					}
+				}) { IsBackground = true };
+				manager.Start();
+				var parameters = new string[53];
+				new[] { "1", "0", "10.00", "4.00", "0.00", "123", "1", "1", "0", "C", "A" }.CopyTo(parameters, 0);
+				try { Db.Call(Db.Connect(), "fldout3", "ptef010p", new object[] { (short)752, (short)1, (short)752, parameters }); }
+				finally { done = true; manager.Join(); }
+				string sale = Assert.Single(System.IO.Directory.GetFiles(System.IO.Path.Combine(folder, "BKP"), "*.REQ"), f => f.ToUpperInvariant().Contains("-CRT-"));
+				string request = System.IO.File.ReadAllText(sale);
+				Assert.Contains("003-000 = 1400", request);
+				Assert.Contains("707-000 = 1000", request);
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
