@@ -512,33 +512,74 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				// The TEF manager's stand-in: it takes the request file and answers the check that it is active (ATV); the sale's
-				// request it leaves unanswered, and the procedure stops after the micro's two-second wait.
-				bool done = false;
-				var manager = new System.Threading.Thread(() =>
-				{
-					string request = System.IO.Path.Combine(folder, "REQ", "intpos.001");
-					while (!done)
-					{
-						if (System.IO.File.Exists(request) && System.IO.File.ReadAllText(request).Contains("000-000 = ATV"))
-						{
-							System.IO.File.Delete(request);
-							System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "RESP", "IntPos.sts"), "000-000 = ATV\r\n001-000 = 9999999999\r\n999-999 = 0\r\n");
-						}
-						System.Threading.Thread.Sleep(100);
-					}
-				}) { IsBackground = true };
-				manager.Start();
+				var manager = TefManager(folder);
 				var parameters = new string[53];
 				new[] { "1", "0", "10.00", "4.00", "0.00", "123", "1", "1", "0", "C", "A" }.CopyTo(parameters, 0);
 				try { Db.Call(Db.Connect(), "fldout3", "ptef010p", new object[] { (short)752, (short)1, (short)752, parameters }); }
-				finally { done = true; manager.Join(); }
+				finally { manager.Set(); }
 				string sale = Assert.Single(System.IO.Directory.GetFiles(System.IO.Path.Combine(folder, "BKP"), "*.REQ"), f => f.ToUpperInvariant().Contains("-CRT-"));
 				string request = System.IO.File.ReadAllText(sale);
 				Assert.Contains("003-000 = 1400", request);
 				Assert.Contains("707-000 = 1000", request);
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>The TEF manager's stand-in for the micro's folders under <paramref name="folder"/>: it takes each request file
+		/// and answers it with its own operation and control number, the check that the manager is active (ATV) as done and
+		/// any other request as refused (status 99), until the event it hands back is set.</summary>
+		static System.Threading.ManualResetEvent TefManager(string folder)
+		{
+			var stop = new System.Threading.ManualResetEvent(false);
+			new System.Threading.Thread(() =>
+			{
+				string request = System.IO.Path.Combine(folder, "REQ", "intpos.001");
+				while (!stop.WaitOne(100))
+				{
+					if (!System.IO.File.Exists(request)) continue;
+					string reply = "";
+					foreach (string line in System.IO.File.ReadAllLines(request))
+						if (line.StartsWith("000-000") || line.StartsWith("001-000")) reply += line + "\r\n";
+					System.IO.File.Delete(request);
+					if (!reply.Contains("= ATV")) reply += "009-000 = 99\r\n030-000 = RECUSADA\r\n";
+					reply += "999-999 = 0\r\n";
+					System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "RESP", "IntPos.001"), reply);
+					System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "RESP", "IntPos.sts"), reply);
+				}
+			}) { IsBackground = true }.Start();
+			return stop;
+		}
+
+		/// <summary>ptef010p in the TEF homologation (acquirer 99) of step 5, whose control number a CRMovT row already holds: the
+		/// sale is recorded and requested under the next free control number, and the step's row is left as it was.</summary>
+		[Fact]
+		public void HomologationSaleOfAStepOnFileTakesTheNextFreeControlNumber()
+		{
+			string folder = GeneXus.Utils.LocalPath.Map("C:\\TEF753");
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRMovT WHERE CRMovTNroM = 753");
+				Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi = 753");
+				if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+			};
+			cleanup();
+			foreach (var sub in new[] { "REQ", "RESP", "BKP", "LOG" }) System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, sub));
+			Db.Run("INSERT INTO CMPm1 (CMPm1NroMi, CMPm1NroMic, CMPM1TEF, CMPM1CerTE, CMPM1TefTm, CMPM1TefSt, CMPM1TefRq, CMPM1TefRs, CMPM1TefBk, CMPM1TefLg, CMPM1TefRd) " +
+				"VALUES (753, 753, 'S', 'CERT', 60, 5, ?, ?, ?, ?, 99)", "C:\\TEF753\\REQ\\", "C:\\TEF753\\RESP\\", "C:\\TEF753\\BKP\\", "C:\\TEF753\\LOG\\");
+			Db.Run("INSERT INTO CRMovT (CRMovTCtr, CRMovTTrn, CRMovTSit, CRMovTValo, CRMovTNroM) VALUES (5, 1, 2, 7.5, 753)");
+			com.genexus.GXutil.MessageSink = t => { };
+			var manager = TefManager(folder);
+			try
+			{
+				var parameters = new string[53];
+				new[] { "1", "0", "10.00", "0.00", "0.00", "999005", "1", "1", "0", "C", "A" }.CopyTo(parameters, 0);
+				var sale = new System.Threading.Thread(() => Db.Call(Db.Connect(), "fldout3", "ptef010p", new object[] { (short)753, (short)1, (short)753, parameters })) { IsBackground = true };
+				sale.Start();
+				Assert.True(sale.Join(TimeSpan.FromSeconds(60)), "the sale did not end");
+				Assert.Equal("2 7.50", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMovTSit, ' ', FORMAT(CRMovTValo, 2)) FROM CRMovT WHERE CRMovTCtr = 5")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMovT WHERE CRMovTNroM = 753 AND CRMovTCtr > 5 AND CRMovTValo = 10")));
+			}
+			finally { manager.Set(); com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 	}
 }
