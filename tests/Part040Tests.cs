@@ -581,5 +581,36 @@ namespace Belnovo.Tests
 			}
 			finally { manager.Set(); com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>ptef010p's cancellation in the TEF homologation (acquirer 99) of step 5, of the sale that holds control number
+		/// 5: the cancellation is recorded under the next free control number.</summary>
+		[Fact]
+		public void HomologationCancellationOfAStepOnFileTakesTheNextFreeControlNumber()
+		{
+			string folder = GeneXus.Utils.LocalPath.Map("C:\\TEF754");
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRMovT WHERE CRMovTNroM = 754");
+				Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi = 754");
+				if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+			};
+			cleanup();
+			foreach (var sub in new[] { "REQ", "RESP", "BKP", "LOG" }) System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, sub));
+			Db.Run("INSERT INTO CMPm1 (CMPm1NroMi, CMPm1NroMic, CMPM1TEF, CMPM1CerTE, CMPM1TefTm, CMPM1TefSt, CMPM1TefRq, CMPM1TefRs, CMPM1TefBk, CMPM1TefLg, CMPM1TefRd) " +
+				"VALUES (754, 754, 'S', 'CERT', 60, 5, ?, ?, ?, ?, 99)", "C:\\TEF754\\REQ\\", "C:\\TEF754\\RESP\\", "C:\\TEF754\\BKP\\", "C:\\TEF754\\LOG\\");
+			Db.Run("INSERT INTO CRMovT (CRMovTCtr, CRMovTTrn, CRMovTSit, CRMovTValo, CRMovTNroM) VALUES (5, 1, 2, 7.5, 754)");
+			com.genexus.GXutil.MessageSink = t => { };
+			var manager = TefManager(folder);
+			try
+			{
+				var parameters = new string[53];
+				new[] { "3", "5", "0.00", "0.00", "0.00", "0", "0", "0", "0", "C", "A" }.CopyTo(parameters, 0);
+				var cancellation = new System.Threading.Thread(() => Db.Call(Db.Connect(), "fldout3", "ptef010p", new object[] { (short)754, (short)1, (short)754, parameters })) { IsBackground = true };
+				cancellation.Start();
+				Assert.True(cancellation.Join(TimeSpan.FromSeconds(60)), "the cancellation did not end");
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMovT WHERE CRMovTNroM = 754 AND CRMovTCtr > 5 AND CRMovTTrn = 3 AND CRMovTValo = 7.5")));
+			}
+			finally { manager.Set(); com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
