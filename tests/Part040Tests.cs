@@ -612,5 +612,34 @@ namespace Belnovo.Tests
 			}
 			finally { manager.Set(); com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>wwap02c, the check-out's Mercado Pago card dialog, on a sale of 250.00: a final value of 200.00 gives 50.00 of
+		/// discount, and the final value typed back to 250.00 takes the discount away and leaves 250.00 for the card.</summary>
+		[Fact]
+		public void CardDialogsFinalValueBackToTheTotalTakesTheDiscountAway()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi = 755");
+			cleanup();
+			Db.Run("INSERT INTO CMPm1 (CMPm1NroMi, CMPm1NroMic, CMPM1WebTe, CMPM1DevID) VALUES (755, 755, 'M', 'DEVICE')");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				object dialog = Db.Open(Db.Connect(), "fldout3", "wwap02c");
+				GeneXus.Metadata.ClassLoader.Execute(dialog, "execute", new object[] { (short)755, (short)1, (short)755, 0, (short)1, 250m, 0m, 0m, 250m, 0m, 0m, 250m,
+					new int[100], new DateTime[100], new decimal[100], new string[100], 0, 0L, "N", "N", "SUPERVISOR" });
+				Action<decimal> final = value =>
+				{
+					Enter(dialog, "edtavVlrfin", value);
+					((com.genexus.ui.GXWorkpanel)dialog).focusEventDispatch(Db.Field(dialog, "edtavVlrfin"));
+				};
+				final(200m);
+				Assert.Equal(50m, Db.Field(dialog, "AV96VlrDsc"));
+				final(250m);
+				Assert.Equal(0m, Db.Field(dialog, "AV96VlrDsc"));
+				Assert.Equal(0m, Db.Field(dialog, "AV50PrcDsc"));
+				Assert.Equal(250m, Db.Field(dialog, "AV98VlrTEF"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
