@@ -641,5 +641,42 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>wwap026, the check-out's card screen, on a sale of 100.00 paid by cards: 60.00 on a card is taken, and 50.00
+		/// more on the same card, which would bring it to 110.00, is refused and the card keeps its 60.00.</summary>
+		[Fact]
+		public void CardScreenRefusesAnAmountThatBringsTheCardsPastTheTotal()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRCCr WHERE CMEmpCod = 756");
+				Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi = 756");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMPm1 (CMPm1NroMi, CMPm1NroMic, CMPM1TEF) VALUES (756, 756, 'N')");
+			Db.Run("INSERT INTO CRCCr (CMEmpCod, CMFilCod, CRCCrCod, CRCCrDes, CRCCrSts) VALUES (756, 1, 1, 'VISA', 'A'), (756, 1, 2, 'MASTER', 'A')");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				object screen = Db.Open(Db.Connect(), "fldout3", "wwap026");
+				var amounts = new decimal[100];
+				GeneXus.Metadata.ClassLoader.Execute(screen, "execute", new object[] { (short)756, (short)1, (short)756, "C", 100m, 0m, 0m, 0m, 100m, 0m, 0L,
+					new int[100], new string[100], amounts, "N", "N", 0m, "N", (short)5, "SUPERVISOR" });
+				var panel = (com.genexus.ui.GXWorkpanel)screen;
+				Enter(screen, "cmbavSelcartao", 1L);
+				panel.itemEventDispatch(Db.Field(screen, "cmbavSelcartao"));
+				panel.focusEventDispatch(Db.Field(screen, "cmbavSelcartao"));
+				Action<decimal> card = value =>
+				{
+					Enter(screen, "edtavVlrcar", value);
+					panel.focusEventDispatch(Db.Field(screen, "edtavVlrcar"));
+				};
+				card(60m);
+				Assert.Equal(60m, ((decimal[])Db.Field(screen, "AV74TabVlrCC"))[0]);
+				card(50m);
+				Assert.Equal(60m, ((decimal[])Db.Field(screen, "AV74TabVlrCC"))[0]);
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
