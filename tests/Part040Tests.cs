@@ -678,5 +678,15 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>ptef012p, which names the acquirer network in a TEF request (field 010-000): network 52 is REDECARD, the
+		/// name network 1 has.</summary>
+		[Fact]
+		public void TefNetwork52IsNamedRedecard()
+		{
+			object[] args = { (short)52, "" };
+			Db.Call(Db.Connect(), "fldout3", "ptef012p", args);
+			Assert.Equal("REDECARD", args[1]);
+		}
 	}
 }
