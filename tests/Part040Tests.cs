@@ -512,11 +512,11 @@ namespace Belnovo.Tests
 			com.genexus.GXutil.MessageSink = t => { };
 			try
 			{
-				var manager = TefManager(folder);
+				var stopManager = TefManager(folder);
 				var parameters = new string[53];
 				new[] { "1", "0", "10.00", "4.00", "0.00", "123", "1", "1", "0", "C", "A" }.CopyTo(parameters, 0);
 				try { Db.Call(Db.Connect(), "fldout3", "ptef010p", new object[] { (short)752, (short)1, (short)752, parameters }); }
-				finally { manager.Set(); }
+				finally { stopManager(); }
 				string sale = Assert.Single(System.IO.Directory.GetFiles(System.IO.Path.Combine(folder, "BKP"), "*.REQ"), f => f.ToUpperInvariant().Contains("-CRT-"));
 				string request = System.IO.File.ReadAllText(sale);
 				Assert.Contains("003-000 = 1400", request);
@@ -527,11 +527,11 @@ namespace Belnovo.Tests
 
 		/// <summary>The TEF manager's stand-in for the micro's folders under <paramref name="folder"/>: it takes each request file
 		/// and answers it with its own operation and control number, the check that the manager is active (ATV) as done and
-		/// any other request as refused (status 99), until the event it hands back is set.</summary>
-		static System.Threading.ManualResetEvent TefManager(string folder)
+		/// any other request as refused (status 99), until the action it hands back stops it.</summary>
+		static Action TefManager(string folder)
 		{
 			var stop = new System.Threading.ManualResetEvent(false);
-			new System.Threading.Thread(() =>
+			var manager = new System.Threading.Thread(() =>
 			{
 				string request = System.IO.Path.Combine(folder, "REQ", "intpos.001");
 				while (!stop.WaitOne(100))
@@ -546,8 +546,9 @@ namespace Belnovo.Tests
 					System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "RESP", "IntPos.001"), reply);
 					System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "RESP", "IntPos.sts"), reply);
 				}
-			}) { IsBackground = true }.Start();
-			return stop;
+			}) { IsBackground = true };
+			manager.Start();
+			return () => { stop.Set(); manager.Join(); };
 		}
 
 		/// <summary>ptef010p in the TEF homologation (acquirer 99) of step 5, whose control number a CRMovT row already holds: the
@@ -568,7 +569,7 @@ namespace Belnovo.Tests
 				"VALUES (753, 753, 'S', 'CERT', 60, 5, ?, ?, ?, ?, 99)", "C:\\TEF753\\REQ\\", "C:\\TEF753\\RESP\\", "C:\\TEF753\\BKP\\", "C:\\TEF753\\LOG\\");
 			Db.Run("INSERT INTO CRMovT (CRMovTCtr, CRMovTTrn, CRMovTSit, CRMovTValo, CRMovTNroM) VALUES (5, 1, 2, 7.5, 753)");
 			com.genexus.GXutil.MessageSink = t => { };
-			var manager = TefManager(folder);
+			var stopManager = TefManager(folder);
 			try
 			{
 				var parameters = new string[53];
@@ -579,7 +580,7 @@ namespace Belnovo.Tests
 				Assert.Equal("2 7.50", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMovTSit, ' ', FORMAT(CRMovTValo, 2)) FROM CRMovT WHERE CRMovTCtr = 5")));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMovT WHERE CRMovTNroM = 753 AND CRMovTCtr > 5 AND CRMovTValo = 10")));
 			}
-			finally { manager.Set(); com.genexus.GXutil.MessageSink = null; cleanup(); }
+			finally { stopManager(); com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
 		/// <summary>ptef010p's cancellation in the TEF homologation (acquirer 99) of step 5, of the sale that holds control number
@@ -600,7 +601,7 @@ namespace Belnovo.Tests
 				"VALUES (754, 754, 'S', 'CERT', 60, 5, ?, ?, ?, ?, 99)", "C:\\TEF754\\REQ\\", "C:\\TEF754\\RESP\\", "C:\\TEF754\\BKP\\", "C:\\TEF754\\LOG\\");
 			Db.Run("INSERT INTO CRMovT (CRMovTCtr, CRMovTTrn, CRMovTSit, CRMovTValo, CRMovTNroM) VALUES (5, 1, 2, 7.5, 754)");
 			com.genexus.GXutil.MessageSink = t => { };
-			var manager = TefManager(folder);
+			var stopManager = TefManager(folder);
 			try
 			{
 				var parameters = new string[53];
@@ -610,7 +611,7 @@ namespace Belnovo.Tests
 				Assert.True(cancellation.Join(TimeSpan.FromSeconds(60)), "the cancellation did not end");
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMovT WHERE CRMovTNroM = 754 AND CRMovTCtr > 5 AND CRMovTTrn = 3 AND CRMovTValo = 7.5")));
 			}
-			finally { manager.Set(); com.genexus.GXutil.MessageSink = null; cleanup(); }
+			finally { stopManager(); com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
 		/// <summary>wwap02c, the check-out's Mercado Pago card dialog, on a sale of 250.00: a final value of 200.00 gives 50.00 of
