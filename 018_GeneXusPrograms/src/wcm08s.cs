@@ -330,7 +330,7 @@ namespace GeneXus.Programs {
             edtavDtafin.setValue( AV23DtaFin);
             // Stepping back by a month at month end keeps the result valid: 31/03 minus one month
             // gives the last day of February.
-            AV23DtaFin = DateTimeUtil.AddMth( AV23DtaFin, -1);
+            AV23DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV23DtaFin, -1));
             edtavDtafin.setValue( AV23DtaFin);
             // If the earlier end now falls before the start, the start is pulled to the first day
             // of the end's month, so start never exceeds end. Example: end 28/02, start 15/03
@@ -369,11 +369,11 @@ namespace GeneXus.Programs {
          }
          else if ( GXCursor("AV23DtaFin") )
          {
-            // The end is set to month end first so the forward step starts from a known day; 30/04
-            // plus one month may land on 30/05, not 31/05.
+            // The end is set to month end first and the forward step lands on the next month's
+            // end; 30/04 gives 31/05.
             AV23DtaFin = DateTimeUtil.DateEndOfMonth( AV23DtaFin);
             edtavDtafin.setValue( AV23DtaFin);
-            AV23DtaFin = DateTimeUtil.AddMth( AV23DtaFin, 1);
+            AV23DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV23DtaFin, 1));
             edtavDtafin.setValue( AV23DtaFin);
             // Moving the end forward normally cannot put it before the start, but the same guard
             // as E14V7B2 keeps the rule start <= end.
