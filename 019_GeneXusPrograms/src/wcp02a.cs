@@ -537,11 +537,10 @@ namespace GeneXus.Programs
 			else if ( GXCursor("AV27DtaFin") )
 			{
 				// With the cursor on the end date, the date goes to its month end and then moves
-				// back one month with AddMth. AddMth is not snapped to a month end again
-				// afterwards.
+				// back one month to that month's end.
 				AV27DtaFin = DateTimeUtil.DateEndOfMonth( AV27DtaFin);
 				edtavDtafin.setValue( AV27DtaFin );
-				AV27DtaFin = DateTimeUtil.AddMth( AV27DtaFin, (int)(-1));
+				AV27DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV27DtaFin, (int)(-1)));
 				edtavDtafin.setValue( AV27DtaFin );
 				// If the end date is now before the start, the start moves to day 1 of the end
 				// date's month. This keeps the start on or before the end.
@@ -585,7 +584,7 @@ namespace GeneXus.Programs
 			{
 				AV27DtaFin = DateTimeUtil.DateEndOfMonth( AV27DtaFin);
 				edtavDtafin.setValue( AV27DtaFin );
-				AV27DtaFin = DateTimeUtil.AddMth( AV27DtaFin, 1);
+				AV27DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV27DtaFin, 1));
 				edtavDtafin.setValue( AV27DtaFin );
 				// After moving the end forward, the end can be before the start only if the start
 				// is far ahead. Then the start moves to day 1 of the end date's month.
