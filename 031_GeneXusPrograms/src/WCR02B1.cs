@@ -824,7 +824,7 @@ namespace GeneXus.Programs {
 				// the shift always starts from a month end.
 				AV30DtaFin = DateTimeUtil.DateEndOfMonth( AV30DtaFin);
 				edtavDtafin.setValue(AV30DtaFin);
-				AV30DtaFin = DateTimeUtil.AddMth( AV30DtaFin, -1);
+				AV30DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV30DtaFin, -1));
 				edtavDtafin.setValue(AV30DtaFin);
 				// If the new end date falls before the start date, the start moves to the first
 				// day of the end date's month, so the period never runs backwards.
@@ -865,7 +865,7 @@ namespace GeneXus.Programs {
 			{
 				AV30DtaFin = DateTimeUtil.DateEndOfMonth( AV30DtaFin);
 				edtavDtafin.setValue(AV30DtaFin);
-				AV30DtaFin = DateTimeUtil.AddMth( AV30DtaFin, 1);
+				AV30DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV30DtaFin, 1));
 				edtavDtafin.setValue(AV30DtaFin);
 				// Moving the end date forward cannot put it before a valid start date, but the
 				// check keeps the rule that start is never after end.
