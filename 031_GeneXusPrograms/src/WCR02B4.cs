@@ -679,11 +679,11 @@ namespace GeneXus.Programs {
          }
          else if ( GXCursor("AV39DtaFin") )
          {
-            // The end date is first moved to its month end, then one month earlier. For example,
-            // 15 Apr becomes 30 Apr, then 30 Mar, so the result need not be a month end.
+            // The end date is first moved to its month end, then to the end of the month before.
+            // For example, 15 Apr becomes 30 Apr, then 31 Mar.
             AV39DtaFin = DateTimeUtil.DateEndOfMonth( AV39DtaFin);
             edtavDtafin.setValue(AV39DtaFin);
-            AV39DtaFin = DateTimeUtil.AddMth( AV39DtaFin, -1);
+            AV39DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV39DtaFin, -1));
             edtavDtafin.setValue(AV39DtaFin);
             // If the new end date falls before the start, the start moves to the 1st of the end
             // date's month, so start <= end is kept.
@@ -724,8 +724,8 @@ namespace GeneXus.Programs {
          {
             AV39DtaFin = DateTimeUtil.DateEndOfMonth( AV39DtaFin);
             edtavDtafin.setValue(AV39DtaFin);
-            // For example, 15 Apr becomes 30 Apr, then 30 May.
-            AV39DtaFin = DateTimeUtil.AddMth( AV39DtaFin, 1);
+            // For example, 15 Apr becomes 30 Apr, then 31 May.
+            AV39DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV39DtaFin, 1));
             edtavDtafin.setValue(AV39DtaFin);
             if ( AV39DtaFin < AV38DtaIni )
             {
