@@ -482,12 +482,11 @@ namespace GeneXus.Programs {
          }
          else if ( GXCursor("AV35DtaFin") )
          {
-            // The end date is first snapped to month end, then moved one month. DateEndOfMonth is
-            // not applied again after AddMth, so from 2024-03-31 the result depends on how AddMth
-            // clamps the day (for example, 2024-02-29).
+            // The end date is first snapped to month end, then moved one month and snapped again
+            // to that month's end, so 2024-03-31 gives 2024-02-29.
             AV35DtaFin = DateTimeUtil.DateEndOfMonth( AV35DtaFin);
             edtavDtafin.setValue( AV35DtaFin);
-            AV35DtaFin = DateTimeUtil.AddMth( AV35DtaFin, -1);
+            AV35DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV35DtaFin, -1));
             edtavDtafin.setValue( AV35DtaFin);
             if ( AV35DtaFin < AV34DtaIni )
             {
@@ -531,7 +530,7 @@ namespace GeneXus.Programs {
             // The end date moves forward one month after being snapped to month end. The start is
             // adjusted only if it ends up after the end, which a forward move cannot cause,
             // because the end only grows.
-            AV35DtaFin = DateTimeUtil.AddMth( AV35DtaFin, 1);
+            AV35DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV35DtaFin, 1));
             edtavDtafin.setValue( AV35DtaFin);
             if ( AV35DtaFin < AV34DtaIni )
             {
