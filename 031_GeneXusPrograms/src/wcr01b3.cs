@@ -635,7 +635,7 @@ namespace GeneXus.Programs
 			{
 				AV34DtaFin = DateTimeUtil.DateEndOfMonth( AV34DtaFin) ;
 				edtavDtafin.setValue( AV34DtaFin );
-				AV34DtaFin = DateTimeUtil.AddMth( AV34DtaFin, -1) ;
+				AV34DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV34DtaFin, -1)) ;
 				edtavDtafin.setValue( AV34DtaFin );
 				// Keeps the range ordered. When the end date moves before the start date, the
 				// start date moves to the 1st of the end date's month.
@@ -676,7 +676,7 @@ namespace GeneXus.Programs
 			{
 				AV34DtaFin = DateTimeUtil.DateEndOfMonth( AV34DtaFin) ;
 				edtavDtafin.setValue( AV34DtaFin );
-				AV34DtaFin = DateTimeUtil.AddMth( AV34DtaFin, 1) ;
+				AV34DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV34DtaFin, 1)) ;
 				edtavDtafin.setValue( AV34DtaFin );
 				if ( AV34DtaFin < AV33DtaIni )
 				{
