@@ -241,7 +241,7 @@ namespace GeneXus.Programs {
 				// date's month.
 				AV26DtaFin = DateTimeUtil.DateEndOfMonth( AV26DtaFin);
 				edtavDtafin.setValue(AV26DtaFin);
-				AV26DtaFin = DateTimeUtil.AddMth( AV26DtaFin, -1);
+				AV26DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV26DtaFin, -1));
 				edtavDtafin.setValue(AV26DtaFin);
 				if ( AV26DtaFin < AV25DtaIni )
 				{
@@ -276,7 +276,7 @@ namespace GeneXus.Programs {
 			{
 				AV26DtaFin = DateTimeUtil.DateEndOfMonth( AV26DtaFin);
 				edtavDtafin.setValue(AV26DtaFin);
-				AV26DtaFin = DateTimeUtil.AddMth( AV26DtaFin, 1);
+				AV26DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV26DtaFin, 1));
 				edtavDtafin.setValue(AV26DtaFin);
 				// The shift is forward here, but the start is still realigned to day 1 of the end
 				// date's month when it would pass the end.
