@@ -661,12 +661,11 @@ namespace GeneXus.Programs {
          else if ( GXCursor("AV37DtaFin") )
          {
             // On the end field, the date is first set to the month end and then moved back one
-            // month. For example, 10/05 becomes 31/05, then 30/04 (AddMth clamps to the shorter
-            // month). If the new end is before the start, the start becomes the first day of the
-            // end date's month.
+            // month, to that month's end. For example, 10/05 becomes 31/05, then 30/04. If the new
+            // end is before the start, the start becomes the first day of the end date's month.
             AV37DtaFin = DateTimeUtil.DateEndOfMonth( AV37DtaFin);
             edtavDtafin.setValue( AV37DtaFin);
-            AV37DtaFin = DateTimeUtil.AddMth( AV37DtaFin, -1);
+            AV37DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV37DtaFin, -1));
             edtavDtafin.setValue( AV37DtaFin);
             if ( AV37DtaFin < AV26DtaIni )
             {
@@ -706,7 +705,7 @@ namespace GeneXus.Programs {
          {
             AV37DtaFin = DateTimeUtil.DateEndOfMonth( AV37DtaFin);
             edtavDtafin.setValue( AV37DtaFin);
-            AV37DtaFin = DateTimeUtil.AddMth( AV37DtaFin, 1);
+            AV37DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV37DtaFin, 1));
             edtavDtafin.setValue( AV37DtaFin);
             // Moving the end date forward can only land before the start if the start was already
             // later. In that case the start is pulled back to the first day of the end month.
