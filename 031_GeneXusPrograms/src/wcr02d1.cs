@@ -741,10 +741,10 @@ namespace GeneXus.Programs
 			else if ( GXCursor("AV27DtaFin") )
 			{
 				// The end date is first moved to its month end and then back one month. Example:
-				// 10/05 becomes 31/05, then 30/04 (AddMth).
+				// 10/05 becomes 31/05, then 30/04 (the end of April).
 				AV27DtaFin = DateTimeUtil.DateEndOfMonth( AV27DtaFin);
 				edtavDtafin.setValue(AV27DtaFin);
-				AV27DtaFin = DateTimeUtil.AddMth( AV27DtaFin, -1);
+				AV27DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV27DtaFin, -1));
 				edtavDtafin.setValue(AV27DtaFin);
 				// The start date is pulled back to the first of the end date's month only when the
 				// range would become inverted.
@@ -784,9 +784,9 @@ namespace GeneXus.Programs
 			{
 				AV27DtaFin = DateTimeUtil.DateEndOfMonth( AV27DtaFin);
 				edtavDtafin.setValue(AV27DtaFin);
-				// Moving forward from a month end can land before the true month end. Example:
-				// 30/04 plus one month gives 30/05.
-				AV27DtaFin = DateTimeUtil.AddMth( AV27DtaFin, 1);
+				// Moving forward from a month end lands on the next month's end. Example: 30/04
+				// gives 31/05.
+				AV27DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV27DtaFin, 1));
 				edtavDtafin.setValue(AV27DtaFin);
 				if ( AV27DtaFin < AV26DtaIni )
 				{
