@@ -381,10 +381,10 @@ namespace GeneXus.Programs {
          else if ( GXCursor ( "AV24DtaFin") )
          {
             // The end date is first taken to its month end, then moved back one month. Example:
-            // 12/06 becomes 30/06 and then a date in May.
+            // 12/06 becomes 30/06 and then 31/05.
             AV24DtaFin = DateTimeUtil.DateEndOfMonth( AV24DtaFin) ;
             edtavDtafin.setValue( AV24DtaFin );
-            AV24DtaFin = DateTimeUtil.AddMth( AV24DtaFin, -1);
+            AV24DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV24DtaFin, -1));
             edtavDtafin.setValue( AV24DtaFin );
             // If the new end falls before the start, the start moves to the 1st of the end's month
             // so the period stays in order.
@@ -429,7 +429,7 @@ namespace GeneXus.Programs {
          {
             AV24DtaFin = DateTimeUtil.DateEndOfMonth( AV24DtaFin) ;
             edtavDtafin.setValue( AV24DtaFin );
-            AV24DtaFin = DateTimeUtil.AddMth( AV24DtaFin, 1);
+            AV24DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV24DtaFin, 1));
             edtavDtafin.setValue( AV24DtaFin );
             // This keeps start not after end, in the same way as in the "-" handler.
             if ( AV24DtaFin < AV23DtaIni )
