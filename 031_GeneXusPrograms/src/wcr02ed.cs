@@ -715,7 +715,7 @@ namespace GeneXus.Programs {
             // after the end.
             AV23DtaFin = DateTimeUtil.DateEndOfMonth( AV23DtaFin);
             edtavDtafin.setValue( AV23DtaFin );
-            AV23DtaFin = DateTimeUtil.AddMth( AV23DtaFin, -1);
+            AV23DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV23DtaFin, -1));
             edtavDtafin.setValue( AV23DtaFin );
             if ( AV23DtaFin < AV22DtaIni )
             {
@@ -753,7 +753,7 @@ namespace GeneXus.Programs {
          {
             AV23DtaFin = DateTimeUtil.DateEndOfMonth( AV23DtaFin);
             edtavDtafin.setValue( AV23DtaFin );
-            AV23DtaFin = DateTimeUtil.AddMth( AV23DtaFin, 1);
+            AV23DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV23DtaFin, 1));
             edtavDtafin.setValue( AV23DtaFin );
             if ( AV23DtaFin < AV22DtaIni )
             {
