@@ -601,7 +601,7 @@ namespace GeneXus.Programs {
             // the start, the start moves to the 1st of the end's month.
             AV55DtaFin = DateTimeUtil.DateEndOfMonth( AV55DtaFin);
             edtavDtafin.setValue(AV55DtaFin);
-            AV55DtaFin = DateTimeUtil.AddMth( AV55DtaFin, -1);
+            AV55DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV55DtaFin, -1));
             edtavDtafin.setValue(AV55DtaFin);
             if ( AV55DtaFin < AV54DtaIni )
             {
@@ -639,7 +639,7 @@ namespace GeneXus.Programs {
          {
             AV55DtaFin = DateTimeUtil.DateEndOfMonth( AV55DtaFin);
             edtavDtafin.setValue(AV55DtaFin);
-            AV55DtaFin = DateTimeUtil.AddMth( AV55DtaFin, 1);
+            AV55DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV55DtaFin, 1));
             edtavDtafin.setValue(AV55DtaFin);
             if ( AV55DtaFin < AV54DtaIni )
             {
