@@ -506,7 +506,7 @@
          // <= end.
          AV46DtaFin = DateTimeUtil.DateEndOfMonth( AV46DtaFin);
          edtavDtafin.setValue( AV46DtaFin );
-         AV46DtaFin = DateTimeUtil.AddMth( AV46DtaFin, -1);
+         AV46DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV46DtaFin, -1));
          edtavDtafin.setValue( AV46DtaFin );
          if ( AV46DtaFin < AV45DtaIni )
          {
@@ -545,9 +545,9 @@
       {
          AV46DtaFin = DateTimeUtil.DateEndOfMonth( AV46DtaFin);
          edtavDtafin.setValue( AV46DtaFin );
-         // Moving forward from a month end can land on a day before month end in a longer month,
-         // e.g. 30 April to 30 May, since no second snap follows.
-         AV46DtaFin = DateTimeUtil.AddMth( AV46DtaFin, 1);
+         // Moving forward from a month end lands on the next month's end, e.g. 30 April to 31
+         // May.
+         AV46DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV46DtaFin, 1));
          edtavDtafin.setValue( AV46DtaFin );
          if ( AV46DtaFin < AV45DtaIni )
          {
