@@ -437,7 +437,7 @@ namespace GeneXus.Programs {
 				// from a month-end date.
 				AV53DtaFin = DateTimeUtil.DateEndOfMonth( AV53DtaFin) ;
 				edtavDtafin.setValue( AV53DtaFin );
-				AV53DtaFin = DateTimeUtil.AddMth( AV53DtaFin, -1) ;
+				AV53DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV53DtaFin, -1)) ;
 				edtavDtafin.setValue( AV53DtaFin );
 				// If stepping the end date back puts it before the start date, the start date
 				// moves to the first day of the end date's month so the range stays in order.
@@ -476,7 +476,7 @@ namespace GeneXus.Programs {
 			{
 				AV53DtaFin = DateTimeUtil.DateEndOfMonth( AV53DtaFin) ;
 				edtavDtafin.setValue( AV53DtaFin );
-				AV53DtaFin = DateTimeUtil.AddMth( AV53DtaFin, 1) ;
+				AV53DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV53DtaFin, 1)) ;
 				edtavDtafin.setValue( AV53DtaFin );
 				if ( AV53DtaFin < AV52DtaIni )
 				{
