@@ -509,7 +509,7 @@ namespace GeneXus.Programs {
             // The end date is first snapped to the end of its month and then moved back one month.
             AV17DtaFin = DateTimeUtil.DateEndOfMonth( AV17DtaFin);
             edtavDtafin.setValue(AV17DtaFin);
-            AV17DtaFin = DateTimeUtil.AddMth( AV17DtaFin, -1) ;
+            AV17DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV17DtaFin, -1)) ;
             edtavDtafin.setValue(AV17DtaFin);
             // If the end date falls before the start date, the start date is pulled to the 1st of
             // the end date's month, so the period never becomes inverted.
@@ -549,7 +549,7 @@ namespace GeneXus.Programs {
          {
             AV17DtaFin = DateTimeUtil.DateEndOfMonth( AV17DtaFin);
             edtavDtafin.setValue(AV17DtaFin);
-            AV17DtaFin = DateTimeUtil.AddMth( AV17DtaFin, 1) ;
+            AV17DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV17DtaFin, 1)) ;
             edtavDtafin.setValue(AV17DtaFin);
             if ( AV17DtaFin < AV16DtaIni )
             {
