@@ -510,12 +510,11 @@ namespace GeneXus.Programs {
          }
          else if ( GXCursor("AV36DtaFin") )
          {
-            // The end is first snapped to the end of its own month and then moved one month. For a
-            // 31st, AddMth lands on the last valid day of the target month, which may be the 30th
-            // or the 28th, so the result is not always a month end.
+            // The end is first snapped to the end of its own month and then moved one month, to
+            // the end of that month, so the result is always a month end.
             AV36DtaFin = DateTimeUtil.DateEndOfMonth( AV36DtaFin);
             edtavDtafin.setValue( AV36DtaFin);
-            AV36DtaFin = DateTimeUtil.AddMth(AV36DtaFin,-1);
+            AV36DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth(AV36DtaFin,-1));
             edtavDtafin.setValue( AV36DtaFin);
             // Keeps start on or before end: if the end falls before the start, the start is pulled
             // back to the 1st of the end's month.
@@ -557,7 +556,7 @@ namespace GeneXus.Programs {
          {
             AV36DtaFin = DateTimeUtil.DateEndOfMonth( AV36DtaFin);
             edtavDtafin.setValue( AV36DtaFin);
-            AV36DtaFin = DateTimeUtil.AddMth(AV36DtaFin,1);
+            AV36DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth(AV36DtaFin,1));
             edtavDtafin.setValue( AV36DtaFin);
             // The end only moves forward here, so this check can trigger only when the start was
             // already after the end. It still keeps start on or before end.
