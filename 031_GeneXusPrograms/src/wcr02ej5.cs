@@ -514,7 +514,7 @@ namespace GeneXus.Programs
             // The end date is snapped to its month end and then moved back one month.
             AV36DtaFin = DateTimeUtil.DateEndOfMonth( AV36DtaFin);
             edtavDtafin.setValue(AV36DtaFin);
-            AV36DtaFin = DateTimeUtil.AddMth( AV36DtaFin, -1);
+            AV36DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV36DtaFin, -1));
             edtavDtafin.setValue(AV36DtaFin);
             // If the end date falls before the start date, the start moves to the first of the end
             // date's month, so the period is never reversed.
@@ -555,7 +555,7 @@ namespace GeneXus.Programs
          {
             AV36DtaFin = DateTimeUtil.DateEndOfMonth( AV36DtaFin);
             edtavDtafin.setValue(AV36DtaFin);
-            AV36DtaFin = DateTimeUtil.AddMth( AV36DtaFin, 1);
+            AV36DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV36DtaFin, 1));
             edtavDtafin.setValue(AV36DtaFin);
             // The end date only grows in this branch, so this check matters only when the dates
             // were already reversed.
