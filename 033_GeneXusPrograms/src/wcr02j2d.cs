@@ -515,10 +515,10 @@ namespace GeneXus.Programs {
          else if ( GXCursor("AV25DtaFin") )
          {
             // The end date first snaps to its month end, then moves back one month. For example,
-            // 15/03 becomes 31/03, then 28/02 or 29/02, since AddMth clamps to the shorter month.
+            // 15/03 becomes 31/03, then 28/02 or 29/02, the end of February.
             AV25DtaFin = DateTimeUtil.DateEndOfMonth( AV25DtaFin);
             edtavDtafin.setValue( AV25DtaFin );
-            AV25DtaFin = DateTimeUtil.AddMth( AV25DtaFin, -1);
+            AV25DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV25DtaFin, -1));
             edtavDtafin.setValue( AV25DtaFin );
             // If moving the end places it before the start, the start is pulled to the first of
             // the end's month so the period stays ordered.
@@ -557,9 +557,9 @@ namespace GeneXus.Programs {
          {
             AV25DtaFin = DateTimeUtil.DateEndOfMonth( AV25DtaFin);
             edtavDtafin.setValue( AV25DtaFin );
-            // AddMth on a month-end date does not always land on the next month end. For example,
-            // 28/02 plus one month gives 28/03 and not 31/03.
-            AV25DtaFin = DateTimeUtil.AddMth( AV25DtaFin, 1);
+            // The end date moves forward to the next month's end. For example, 28/02 gives
+            // 31/03.
+            AV25DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV25DtaFin, 1));
             edtavDtafin.setValue( AV25DtaFin );
             if ( AV25DtaFin < AV26DtaIni )
             {
