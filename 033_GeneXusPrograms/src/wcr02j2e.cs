@@ -490,10 +490,9 @@ namespace GeneXus.Programs {
          {
             AV25DtaFin = DateTimeUtil.DateEndOfMonth( AV25DtaFin);
             edtavDtafin.setValue( AV25DtaFin );
-            // AddMth from a month's last day can land before that month's last day. For example,
-            // 31/03 minus one month gives 28/02 or 29/02. The grid filter uses whatever date
-            // results.
-            AV25DtaFin = DateTimeUtil.AddMth( AV25DtaFin, -1);
+            // The end date moves back to the previous month's end. For example, 31/03 gives 28/02
+            // or 29/02. The grid filter uses whatever date results.
+            AV25DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV25DtaFin, -1));
             edtavDtafin.setValue( AV25DtaFin );
             if ( AV25DtaFin < AV26DtaIni )
             {
@@ -532,7 +531,7 @@ namespace GeneXus.Programs {
          {
             AV25DtaFin = DateTimeUtil.DateEndOfMonth( AV25DtaFin);
             edtavDtafin.setValue( AV25DtaFin );
-            AV25DtaFin = DateTimeUtil.AddMth( AV25DtaFin, 1);
+            AV25DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV25DtaFin, 1));
             edtavDtafin.setValue( AV25DtaFin );
             if ( AV25DtaFin < AV26DtaIni )
             {
