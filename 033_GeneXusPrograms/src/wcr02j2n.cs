@@ -838,10 +838,10 @@ namespace GeneXus.Programs {
          else if ( GXCursor( "AV16DtaFin") )
          {
             // With the cursor in the end date, it is snapped to the month end and then moved back
-            // one month. The result is not snapped again, so 30/04 becomes 30/03 and not 31/03.
+            // one month. The result is snapped again, so 30/04 becomes 31/03.
             AV16DtaFin = DateTimeUtil.DateEndOfMonth( AV16DtaFin);
             edtavDtafin.setValue( AV16DtaFin );
-            AV16DtaFin = DateTimeUtil.AddMth( AV16DtaFin, -1);
+            AV16DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV16DtaFin, -1));
             edtavDtafin.setValue( AV16DtaFin );
             // When the end falls before the start, the start moves to the first day of the end's
             // month, which keeps start ≤ end.
@@ -882,9 +882,9 @@ namespace GeneXus.Programs {
          {
             AV16DtaFin = DateTimeUtil.DateEndOfMonth( AV16DtaFin);
             edtavDtafin.setValue( AV16DtaFin );
-            // The end is moved forward from its month end without snapping again. For example,
-            // 31/01 plus one month may land before the end of February, depending on AddMth.
-            AV16DtaFin = DateTimeUtil.AddMth( AV16DtaFin, 1);
+            // The end is moved forward from its month end and snapped again. For example, 31/01
+            // gives the end of February.
+            AV16DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV16DtaFin, 1));
             edtavDtafin.setValue( AV16DtaFin );
             if ( AV16DtaFin < AV15DtaIni )
             {
