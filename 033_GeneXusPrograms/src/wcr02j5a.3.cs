@@ -477,11 +477,10 @@ namespace GeneXus.Programs{
          else if ( GXCursor( "AV150TEL_DTAFIN") )
          {
             // The end date first goes to month-end, then moves back one month. For example, the
-            // 31st of March becomes the end of February, the 28th or 29th, depending on how AddMth
-            // clamps the day.
+            // 31st of March becomes the end of February, the 28th or 29th, depending on the year.
             AV150TEL_DTAFIN = DateTimeUtil.DateEndOfMonth( AV150TEL_DTAFIN);
             edtavTel_dtafin.setValue( AV150TEL_DTAFIN );
-            AV150TEL_DTAFIN = DateTimeUtil.AddMth( AV150TEL_DTAFIN, -1);
+            AV150TEL_DTAFIN = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV150TEL_DTAFIN, -1));
             edtavTel_dtafin.setValue( AV150TEL_DTAFIN );
             // If the new end date falls before the start date, the start date moves to the 1st of
             // the end date's month so the range stays in order.
@@ -523,7 +522,7 @@ namespace GeneXus.Programs{
             // lands before the start date.
             AV150TEL_DTAFIN = DateTimeUtil.DateEndOfMonth( AV150TEL_DTAFIN);
             edtavTel_dtafin.setValue( AV150TEL_DTAFIN );
-            AV150TEL_DTAFIN = DateTimeUtil.AddMth( AV150TEL_DTAFIN, 1);
+            AV150TEL_DTAFIN = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV150TEL_DTAFIN, 1));
             edtavTel_dtafin.setValue( AV150TEL_DTAFIN );
             if ( AV150TEL_DTAFIN < AV149TEL_DTAINI )
             {
