@@ -43,7 +43,7 @@ namespace GeneXus.Programs {
             // only touched if the end falls before it.
             AV57DtaFin = DateTimeUtil.DateEndOfMonth( AV57DtaFin);
             edtavDtafin.setValue( AV57DtaFin );
-            AV57DtaFin = DateTimeUtil.AddMth( AV57DtaFin, 1);
+            AV57DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV57DtaFin, 1));
             edtavDtafin.setValue( AV57DtaFin );
             if ( AV57DtaFin < AV56DtaINi )
             {
