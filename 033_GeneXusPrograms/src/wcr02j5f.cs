@@ -681,7 +681,7 @@ namespace GeneXus.Programs {
             // period keeps covering whole months.
             AV63DtaFin = DateTimeUtil.DateEndOfMonth( AV63DtaFin);
             edtavDtafin.setValue(AV63DtaFin);
-            AV63DtaFin = DateTimeUtil.AddMth(AV63DtaFin, -1);
+            AV63DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth(AV63DtaFin, -1));
             edtavDtafin.setValue(AV63DtaFin);
             // If the end date now falls before the start date, the start date is pulled to the 1st
             // of the end date's month, so start stays at or before end.
@@ -725,7 +725,7 @@ namespace GeneXus.Programs {
          {
             AV63DtaFin = DateTimeUtil.DateEndOfMonth( AV63DtaFin);
             edtavDtafin.setValue(AV63DtaFin);
-            AV63DtaFin = DateTimeUtil.AddMth(AV63DtaFin, 1);
+            AV63DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth(AV63DtaFin, 1));
             edtavDtafin.setValue(AV63DtaFin);
             if ( AV63DtaFin < AV62DtaIni )
             {
