@@ -631,7 +631,7 @@ namespace GeneXus.Programs {
             // The end is snapped to its month's last day before the month is subtracted.
             AV20DtaFin = DateTimeUtil.DateEndOfMonth(AV20DtaFin);
             edtavDtafin.setValue( AV20DtaFin);
-            AV20DtaFin = DateTimeUtil.AddMth( AV20DtaFin, -1);
+            AV20DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV20DtaFin, -1));
             edtavDtafin.setValue( AV20DtaFin);
             // If the end falls before the start, the start becomes day 1 of the end's month, so
             // the period never runs backwards.
@@ -671,7 +671,7 @@ namespace GeneXus.Programs {
          {
             AV20DtaFin = DateTimeUtil.DateEndOfMonth(AV20DtaFin);
             edtavDtafin.setValue( AV20DtaFin);
-            AV20DtaFin = DateTimeUtil.AddMth( AV20DtaFin, 1);
+            AV20DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV20DtaFin, 1));
             edtavDtafin.setValue( AV20DtaFin);
             // Moving the end forward cannot normally pass below the start. The check still keeps
             // start no later than end.
