@@ -39,7 +39,7 @@ namespace GeneXus.Programs
 				// new end month.
 				AV9DtaFin = DateTimeUtil.DateEndOfMonth( AV9DtaFin);
 				edtavDtafin.setValue( AV9DtaFin );
-				AV9DtaFin = DateTimeUtil.AddMth( AV9DtaFin, -1);
+				AV9DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV9DtaFin, -1));
 				edtavDtafin.setValue( AV9DtaFin );
 				if ( AV9DtaFin < AV8DtaIni )
 				{
@@ -77,7 +77,7 @@ namespace GeneXus.Programs
 			{
 				AV9DtaFin = DateTimeUtil.DateEndOfMonth( AV9DtaFin);
 				edtavDtafin.setValue( AV9DtaFin );
-				AV9DtaFin = DateTimeUtil.AddMth( AV9DtaFin, 1);
+				AV9DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV9DtaFin, 1));
 				edtavDtafin.setValue( AV9DtaFin );
 				if ( AV9DtaFin < AV8DtaIni )
 				{
