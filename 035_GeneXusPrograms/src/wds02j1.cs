@@ -454,7 +454,7 @@ namespace GeneXus.Programs {
 			// The end date is moved to the end of its month first, then shifted by one month.
 			AV11DtaFin = DateTimeUtil.DateEndOfMonth( AV11DtaFin) ;
 			edtavDtafin.setValue(AV11DtaFin);
-			AV11DtaFin = DateTimeUtil.AddMth( AV11DtaFin, -1) ;
+			AV11DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11DtaFin, -1)) ;
 			edtavDtafin.setValue(AV11DtaFin);
 			// The start is pulled back to day 1 of the end date's month whenever the end falls
 			// before it, so the range never turns negative.
@@ -494,7 +494,7 @@ namespace GeneXus.Programs {
 		{
 			AV11DtaFin = DateTimeUtil.DateEndOfMonth( AV11DtaFin) ;
 			edtavDtafin.setValue(AV11DtaFin);
-			AV11DtaFin = DateTimeUtil.AddMth( AV11DtaFin, 1) ;
+			AV11DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11DtaFin, 1)) ;
 			edtavDtafin.setValue(AV11DtaFin);
 			// Still needed even though the end moves forward, because the start may already lie
 			// beyond the new end.
