@@ -358,7 +358,7 @@ namespace GeneXus.Programs {
 				// from the last day of a month.
 				AV11DtaFin = DateTimeUtil.DateEndOfMonth( AV11DtaFin) ;
 				edtavDtafin.setValue(this.AV11DtaFin);
-				AV11DtaFin = DateTimeUtil.AddMth( AV11DtaFin, -1) ;
+				AV11DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11DtaFin, -1)) ;
 				edtavDtafin.setValue(this.AV11DtaFin);
 				// Moving the end date back can put it before the start date; the start is then
 				// pulled to the first day of the end date's month so the period never inverts.
@@ -398,9 +398,9 @@ namespace GeneXus.Programs {
 			{
 				AV11DtaFin = DateTimeUtil.DateEndOfMonth( AV11DtaFin) ;
 				edtavDtafin.setValue(this.AV11DtaFin);
-				// Example: 15/03 becomes 31/03, then 30/04. AddMth is assumed to clamp to the
-				// shorter month, so the result is checked against the start date below.
-				AV11DtaFin = DateTimeUtil.AddMth( AV11DtaFin, 1) ;
+				// Example: 15/03 becomes 31/03, then 30/04, the end of the next month. The result
+				// is checked against the start date below.
+				AV11DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11DtaFin, 1)) ;
 				edtavDtafin.setValue(this.AV11DtaFin);
 				if ( AV11DtaFin < AV10DtaIni )
 				{
