@@ -493,7 +493,7 @@ namespace GeneXus.Programs {
             // The end date is first moved to its month end and then shifted back a month.
             AV34DtaFin = DateTimeUtil.DateEndOfMonth( AV34DtaFin);
             edtavDtafin.setValue(AV34DtaFin);
-            AV34DtaFin = DateTimeUtil.AddMth( AV34DtaFin, -1);
+            AV34DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV34DtaFin, -1));
             edtavDtafin.setValue(AV34DtaFin);
             // Keeps start no later than end. When the end date passes before the start date, the
             // start moves to day 1 of the end date's month.
@@ -534,7 +534,7 @@ namespace GeneXus.Programs {
          {
             AV34DtaFin = DateTimeUtil.DateEndOfMonth( AV34DtaFin);
             edtavDtafin.setValue(AV34DtaFin);
-            AV34DtaFin = DateTimeUtil.AddMth( AV34DtaFin, 1);
+            AV34DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV34DtaFin, 1));
             edtavDtafin.setValue(AV34DtaFin);
             if ( AV34DtaFin < AV33DtaIni )
             {
