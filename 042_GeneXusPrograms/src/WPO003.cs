@@ -520,7 +520,7 @@ namespace GeneXus.Programs {
 				// 1st of the end date's month.
 				AV11PODtaMovFin = DateTimeUtil.DateEndOfMonth( AV11PODtaMovFin);
 				edtavPodtamovfin.setValue( AV11PODtaMovFin );
-				AV11PODtaMovFin = DateTimeUtil.AddMth( AV11PODtaMovFin, -1);
+				AV11PODtaMovFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11PODtaMovFin, -1));
 				edtavPodtamovfin.setValue( AV11PODtaMovFin );
 				if ( AV11PODtaMovFin < AV10PODtaMovIni )
 				{
@@ -562,7 +562,7 @@ namespace GeneXus.Programs {
 				// move rarely causes.
 				AV11PODtaMovFin = DateTimeUtil.DateEndOfMonth( AV11PODtaMovFin);
 				edtavPodtamovfin.setValue( AV11PODtaMovFin );
-				AV11PODtaMovFin = DateTimeUtil.AddMth( AV11PODtaMovFin, 1);
+				AV11PODtaMovFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11PODtaMovFin, 1));
 				edtavPodtamovfin.setValue( AV11PODtaMovFin );
 				if ( AV11PODtaMovFin < AV10PODtaMovIni )
 				{
