@@ -611,12 +611,11 @@ namespace GeneXus.Programs
 			}
 			else if ( GXCursor("AV36DtaFin") )
 			{
-				// The end date is moved to the end of its month before the month is taken off.
-				// AddMth from the 31st can land on a shorter month, but the date stays inside the
-				// intended month.
+				// The end date is moved to the end of its month before the month is taken off,
+				// and then to the end of the previous month.
 				AV36DtaFin = DateTimeUtil.DateEndOfMonth( AV36DtaFin);
 				edtavDtafin.setValue( AV36DtaFin );
-				AV36DtaFin = DateTimeUtil.AddMth( AV36DtaFin, -1);
+				AV36DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV36DtaFin, -1));
 				edtavDtafin.setValue( AV36DtaFin );
 				// If moving the end date back puts it before the start date, the start date moves
 				// to the first of the end date's month, so the range never turns negative.
@@ -657,7 +656,7 @@ namespace GeneXus.Programs
 			{
 				AV36DtaFin = DateTimeUtil.DateEndOfMonth( AV36DtaFin);
 				edtavDtafin.setValue( AV36DtaFin );
-				AV36DtaFin = DateTimeUtil.AddMth( AV36DtaFin, 1);
+				AV36DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV36DtaFin, 1));
 				edtavDtafin.setValue( AV36DtaFin );
 				if ( AV36DtaFin < AV35DtaIni )
 				{
