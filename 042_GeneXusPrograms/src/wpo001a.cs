@@ -153,12 +153,12 @@ namespace GeneXus.Programs
 			}
 			else if ( GXCursor("AV11DtaFin") )
 			{
-				// Snapping to the end of the month before subtracting one month keeps the end date
-				// on a month end. If the end date then falls before the start date, the start is
-				// moved to the first day of that month.
+				// Snapping to the end of the month before and after subtracting one month keeps
+				// the end date on a month end. If the end date then falls before the start date,
+				// the start is moved to the first day of that month.
 				AV11DtaFin = DateTimeUtil.DateEndOfMonth( AV11DtaFin);
 				edtavDtafin.setValue( AV11DtaFin );
-				AV11DtaFin = DateTimeUtil.AddMth( AV11DtaFin, -1);
+				AV11DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11DtaFin, -1));
 				edtavDtafin.setValue( AV11DtaFin );
 				if ( AV11DtaFin < AV10DtaIni )
 				{
@@ -193,7 +193,7 @@ namespace GeneXus.Programs
 			{
 				AV11DtaFin = DateTimeUtil.DateEndOfMonth( AV11DtaFin);
 				edtavDtafin.setValue( AV11DtaFin );
-				AV11DtaFin = DateTimeUtil.AddMth( AV11DtaFin, 1);
+				AV11DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11DtaFin, 1));
 				edtavDtafin.setValue( AV11DtaFin );
 				if ( AV11DtaFin < AV10DtaIni )
 				{
