@@ -603,7 +603,7 @@ namespace GeneXus.Programs {
 				// On the end date: it moves to the end of its month, then steps one month back.
 				AV11DtaFin = DateTimeUtil.DateEndOfMonth(AV11DtaFin);
 				edtavDtafin.setValue(AV11DtaFin);
-				AV11DtaFin = DateTimeUtil.AddMth( AV11DtaFin, -1);
+				AV11DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11DtaFin, -1));
 				edtavDtafin.setValue(AV11DtaFin);
 				// Keeps the period valid. If the new end falls before the start, the start moves
 				// to the first day of the end date's month.
@@ -646,7 +646,7 @@ namespace GeneXus.Programs {
 			{
 				AV11DtaFin = DateTimeUtil.DateEndOfMonth(AV11DtaFin);
 				edtavDtafin.setValue(AV11DtaFin);
-				AV11DtaFin = DateTimeUtil.AddMth( AV11DtaFin, 1);
+				AV11DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV11DtaFin, 1));
 				edtavDtafin.setValue(AV11DtaFin);
 				// After moving the end forward this check can only fail if the start was already
 				// after the end.
