@@ -535,11 +535,11 @@ namespace GeneXus.Programs {
 			}
 			else if ( GXCursor("AV10PODtaMovFin") )
 			{
-				// The end date is first moved to the end of its month and then back one month, so
-				// it always lands on a month end.
+				// The end date is first moved to the end of its month and then back one month to
+				// that month's end, so it always lands on a month end.
 				AV10PODtaMovFin = DateTimeUtil.DateEndOfMonth( AV10PODtaMovFin) ;
 				edtavPodtamovfin.setValue(AV10PODtaMovFin);
-				AV10PODtaMovFin = DateTimeUtil.AddMth( AV10PODtaMovFin, -1) ;
+				AV10PODtaMovFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV10PODtaMovFin, -1)) ;
 				edtavPodtamovfin.setValue(AV10PODtaMovFin);
 				// If the end date now falls before the start, the start moves to the first day of
 				// the end date's month to keep the range valid.
@@ -578,7 +578,7 @@ namespace GeneXus.Programs {
 			{
 				AV10PODtaMovFin = DateTimeUtil.DateEndOfMonth( AV10PODtaMovFin) ;
 				edtavPodtamovfin.setValue(AV10PODtaMovFin);
-				AV10PODtaMovFin = DateTimeUtil.AddMth( AV10PODtaMovFin, 1) ;
+				AV10PODtaMovFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV10PODtaMovFin, 1)) ;
 				edtavPodtamovfin.setValue(AV10PODtaMovFin);
 				// AddMth forward cannot make the end date earlier than the start unless it already
 				// was, so this check repairs a range the user entered reversed.
