@@ -485,7 +485,7 @@ namespace GeneXus.Programs
 					// the range stays ordered.
 					AV14DtaFin = DateTimeUtil.DateEndOfMonth( AV14DtaFin);
 					edtavDtafin.setValue(AV14DtaFin);
-					AV14DtaFin = DateTimeUtil.AddMth( AV14DtaFin, -1);
+					AV14DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV14DtaFin, -1));
 					edtavDtafin.setValue(AV14DtaFin);
 					if ( AV14DtaFin < AV11DtaIni )
 					{
@@ -527,7 +527,7 @@ namespace GeneXus.Programs
 				{
 					AV14DtaFin = DateTimeUtil.DateEndOfMonth( AV14DtaFin);
 					edtavDtafin.setValue(AV14DtaFin);
-					AV14DtaFin = DateTimeUtil.AddMth( AV14DtaFin, 1);
+					AV14DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV14DtaFin, 1));
 					edtavDtafin.setValue(AV14DtaFin);
 					if ( AV14DtaFin < AV11DtaIni )
 					{
