@@ -759,7 +759,7 @@ namespace GeneXus.Programs {
          {
             AV9DtaFin = DateTimeUtil.DateEndOfMonth( AV9DtaFin);
             edtavDtafin.setValue(AV9DtaFin);
-            AV9DtaFin = DateTimeUtil.AddMth( AV9DtaFin, -1);
+            AV9DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV9DtaFin, -1));
             edtavDtafin.setValue(AV9DtaFin);
             // If stepping the end date back moves it before the start date, the start date is
             // pulled to the first day of the end date's month. This keeps the range non-empty. It
@@ -799,7 +799,7 @@ namespace GeneXus.Programs {
          {
             AV9DtaFin = DateTimeUtil.DateEndOfMonth( AV9DtaFin);
             edtavDtafin.setValue(AV9DtaFin);
-            AV9DtaFin = DateTimeUtil.AddMth( AV9DtaFin, 1);
+            AV9DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV9DtaFin, 1));
             edtavDtafin.setValue(AV9DtaFin);
             // Stepping forward can only leave the end before the start when the start was already
             // past the old end. The same repair applies here.
