@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
             // then pushed one month forward.
             AV22DtaFin = DateTimeUtil.DateEndOfMonth( AV22DtaFin);
             edtavDtafin.setValue(AV22DtaFin);
-            AV22DtaFin = DateTimeUtil.AddMth( AV22DtaFin, 1);
+            AV22DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV22DtaFin, 1));
             edtavDtafin.setValue(AV22DtaFin);
             // This keeps start <= end. If the end falls before the start, the start is pulled back
             // to day 1 of the end's month.
