@@ -709,11 +709,11 @@ namespace GeneXus.Programs {
 			}
 			else if ( GXCursor( "AV22DtaFin" ) )
 			{
-				// The end date is moved to its month's end and then back one month. AddMth may
-				// land before the month's real last day (31 to 30, for example).
+				// The end date is moved to its month's end and then back one month, to that
+				// month's end.
 				AV22DtaFin = DateTimeUtil.DateEndOfMonth( AV22DtaFin);
 				edtavDtafin.setValue( AV22DtaFin );
-				AV22DtaFin = DateTimeUtil.AddMth( AV22DtaFin, -1);
+				AV22DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV22DtaFin, -1));
 				edtavDtafin.setValue( AV22DtaFin );
 				// When the end moves before the start, the start resets to the 1st of the end
 				// date's month, so the period always has start not after end.
@@ -756,7 +756,7 @@ namespace GeneXus.Programs {
 				// The end date moves forward one month from its month's end. Moving forward can
 				// never put it before the start, so the check below only takes effect in unusual
 				// cases.
-				AV22DtaFin = DateTimeUtil.AddMth( AV22DtaFin, 1);
+				AV22DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV22DtaFin, 1));
 				edtavDtafin.setValue( AV22DtaFin );
 				if ( AV22DtaFin < AV21DtaIni )
 				{
