@@ -272,7 +272,7 @@ namespace GeneXus.Programs
             // near a month end rather than a mid-month day.
             this.AV26DtaFin = DateTimeUtil.DateEndOfMonth( AV26DtaFin);
             edtavDtafin.setValue( AV26DtaFin );
-            this.AV26DtaFin = DateTimeUtil.AddMth( AV26DtaFin, -(1));
+            this.AV26DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV26DtaFin, -(1)));
             edtavDtafin.setValue( AV26DtaFin );
             // If stepping makes the end date fall before the start date, the start date moves to
             // day 1 of the end date's month. For example, with an end date on day 28, adding minus
@@ -312,7 +312,7 @@ namespace GeneXus.Programs
          {
             this.AV26DtaFin = DateTimeUtil.DateEndOfMonth( AV26DtaFin);
             edtavDtafin.setValue( AV26DtaFin );
-            this.AV26DtaFin = DateTimeUtil.AddMth( AV26DtaFin, (1));
+            this.AV26DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV26DtaFin, (1)));
             edtavDtafin.setValue( AV26DtaFin );
             if ( AV26DtaFin < AV25DtaIni )
             {
