@@ -569,11 +569,11 @@ namespace GeneXus.Programs {
          }
          else if ( GXCursor("AV27DtaFin") )
          {
-            // The end date is first pushed to month end and then moved one month. With 30/04 the
-            // result is 30/03, which is not always a month end.
+            // The end date is first pushed to month end and then moved to the end of the month before. With 30/04
+            // the result is 31/03.
             AV27DtaFin = DateTimeUtil.DateEndOfMonth( AV27DtaFin);
             edtavDtafin.setValue(AV27DtaFin);
-            AV27DtaFin = DateTimeUtil.AddMth( AV27DtaFin , -1);
+            AV27DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV27DtaFin , -1));
             edtavDtafin.setValue(AV27DtaFin);
             if ( AV27DtaFin < AV26DtaIni )
             {
@@ -615,7 +615,7 @@ namespace GeneXus.Programs {
          {
             AV27DtaFin = DateTimeUtil.DateEndOfMonth( AV27DtaFin);
             edtavDtafin.setValue(AV27DtaFin);
-            AV27DtaFin = DateTimeUtil.AddMth( AV27DtaFin , 1);
+            AV27DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV27DtaFin , 1));
             edtavDtafin.setValue(AV27DtaFin);
             // Moving the end date forward cannot place it before a start date it was already
             // after. The check still keeps the range valid when the start date was the later one
