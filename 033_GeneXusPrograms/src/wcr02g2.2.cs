@@ -280,7 +280,7 @@ namespace GeneXus.Programs
             // gives 28/02 or 29/02 rather than a date past the month end.
             AV21DatFim = DateTimeUtil.DateEndOfMonth( AV21DatFim);
             edtavDatfim.setValue( AV21DatFim );
-            AV21DatFim = DateTimeUtil.AddMth( AV21DatFim, +((int)(-1)));
+            AV21DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV21DatFim, +((int)(-1))));
             edtavDatfim.setValue( AV21DatFim );
             // If the new end falls before the start, the start goes to the first of the end date's
             // month, so the range stays valid.
@@ -322,7 +322,7 @@ namespace GeneXus.Programs
             edtavDatfim.setValue( AV21DatFim );
             // Step one month forward from the month end. The end can only move forward, but the
             // guard below is kept the same as in 'Acima'.
-            AV21DatFim = DateTimeUtil.AddMth( AV21DatFim, +((int)(1)));
+            AV21DatFim = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV21DatFim, +((int)(1))));
             edtavDatfim.setValue( AV21DatFim );
             if ( AV21DatFim < AV20DatIni )
             {
