@@ -569,8 +569,8 @@ namespace GeneXus.Programs {
          }
          else if ( GXCursor("AV27DtaFin") )
          {
-            // The end date is first pushed to month end and then moved to the end of the month before. With 30/04
-            // the result is 31/03.
+            // The end date is first pushed to month end and then moved to the end of the month
+            // before. With 30/04 the result is 31/03.
             AV27DtaFin = DateTimeUtil.DateEndOfMonth( AV27DtaFin);
             edtavDtafin.setValue(AV27DtaFin);
             AV27DtaFin = DateTimeUtil.DateEndOfMonth( DateTimeUtil.AddMth( AV27DtaFin , -1));
