@@ -30,9 +30,9 @@ namespace GeneXus.Programs {
             AV125CharAux = StringUtil.Substring( StringUtil.Trim( context.localUtil.TToC( AV127HoraInicial, 0, 5, 0, 3, "/", ":", " ")), 1, 5) ;
             // Removing the colon leaves only the digits, so 09:30 becomes 0930.
             AV125CharAux = StringUtil.StringReplace( StringUtil.Trim( AV125CharAux), ":", "") ;
-            // Val drops the leading zero, so 0930 becomes 930 and 08:00 becomes 800. Times before
-            // 10:00 therefore have three digits, which is why the formatting below branches on
-            // 1000.
+            // Val drops the leading zeros, so 0930 becomes 930 and 08:00 becomes 800. Times before
+            // 10:00 therefore have fewer than four digits, which is why the formatting below
+            // branches on 1000.
             AV124Inteiro = (long)(NumberUtil.Val( AV125CharAux, ".")) ;
          }
          else
@@ -43,8 +43,6 @@ namespace GeneXus.Programs {
          // this gives "0930", giving 09:30.
          if ( AV124Inteiro < 1000 )
          {
-            // Str pads the number to a width of 10, so it is trimmed before digits are picked by
-            // position.
             AV125CharAux = FormatHhmm( AV124Inteiro ) ;
          }
          else
