@@ -48,8 +48,6 @@ namespace GeneXus.Programs
             // becomes "09:31".
             if ( AV124Inteiro < 1000 )
             {
-               // Str pads to width 10, which is why the Trim comes before taking digits by
-               // position.
                AV125CharAux = FormatHhmm( AV124Inteiro );
             }
             else
