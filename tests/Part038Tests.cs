@@ -203,7 +203,7 @@ namespace Belnovo.Tests
 		}
 		static void Set(object o, string name, object v) => o.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).SetValue(o, v);
 
-		static object Call(object o, string method) => o.GetType().GetMethod(method).Invoke(o, null);
+		static object Call(object o, string method) => o.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(o, null);
 
 		/// <summary>pcl14a, as ttcl01a calls it with sequence 0, fills the letter template for every dependent of the title
 		/// (CLTt2) with the dependent's name, card number, holder and the holder's city (CRCli, CMCEP), one printed letter each.</summary>
@@ -400,12 +400,12 @@ namespace Belnovo.Tests
 				Set(panel, "AV15Ec", (short)728); Set(panel, "AV16FilCod", (short)1); Set(panel, "AV31CFFunCod", 5);
 				Set(panel, "AV24DtaIni", day); Set(panel, "AV25DtaFin", day); Set(panel, "AV36CFFuQTip", (short)99);
 				Set(panel, "AV60CFFuQSts", "T"); Set(panel, "AV57PedSenReg", ""); Set(panel, "AV18UsuNom", "SUPERVISOR");
-				Event(panel, "VariablesToControls");
+				Call(panel, "VariablesToControls");
 				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf1");
 				grid.refresh();
 				Assert.Equal(1, grid.getItemCount());
 				((com.genexus.ui.GUIObject)Db.Field(panel, "edtavCffuncod")).setValue(6);   // the employee field typed over after the list was loaded
-				Event(panel, "E21V532");
+				Call(panel, "E21V532");
 				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CFFuQ WHERE CMEmpCod = 728 AND CFFunCod = 5")));
 				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CFFuQ WHERE CMEmpCod = 728 AND CFFunCod = 6")));
 			}
@@ -455,7 +455,7 @@ namespace Belnovo.Tests
 				Set(panel, "AV12CMAgeUsu", "DR730"); Set(panel, "AV29CMAgeDta", new DateTime(2026, 11, 10)); Set(panel, "AV46Considerar", "N");
 				Set(panel, "AV30QtdPac", 0L); Set(panel, "AV73Minutos", 50L);
 				Set(panel, "AV71CMAgeHraIni", DateTime.MinValue); Set(panel, "AV72CMAgeHraFin", DateTime.MinValue.AddHours(18));
-				Event(panel, "E22V1GP2");
+				Call(panel, "E22V1GP2");
 				var slots = (DateTime[])Db.Field(panel, "AV75V_CMAgeHra");
 				Assert.Equal(new TimeSpan(8, 0, 0), slots[0].TimeOfDay);
 				Assert.Equal(new TimeSpan(8, 50, 0), slots[1].TimeOfDay);
@@ -480,12 +480,10 @@ namespace Belnovo.Tests
 				Set(panel, "AV12CMAgeUsu", "DR730"); Set(panel, "AV29CMAgeDta", new DateTime(2026, 11, 10)); Set(panel, "AV46Considerar", "S");
 				Set(panel, "AV30QtdPac", 1L); Set(panel, "AV73Minutos", 0L);
 				Set(panel, "AV71CMAgeHraIni", DateTime.MinValue.AddHours(8)); Set(panel, "AV72CMAgeHraFin", DateTime.MinValue.AddHours(18));
-				Event(panel, "E22V1GP2");
+				Call(panel, "E22V1GP2");
 				Assert.Equal(1, Call(Db.Field(panel, "bttBtngerar"), "getGXVisible"));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; }
 		}
-
-		static object Event(object o, string method) => o.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(o, null);
 	}
 }
