@@ -566,8 +566,6 @@ namespace GeneXus.Programs
 				E21V1IL2 ();
 				return true ;
 			}
-			// F8 is already handled above by E19V1IL2 and returns, so the later F8 branch for
-			// E88V1IL2 is never reached; the first match wins.
 			if ( keyCode == UIFactory.getKeyCodes().getF12() )
 			{
 				E22V1IL2 ();
@@ -595,6 +593,8 @@ namespace GeneXus.Programs
 				E87V1IL2 ();
 				return true ;
 			}
+			// F8 is already handled above by E19V1IL2 and returns, so this branch is never reached;
+			// the first match wins.
 			if ( keyCode == UIFactory.getKeyCodes().getF8() )
 			{
 				E88V1IL2 ();
