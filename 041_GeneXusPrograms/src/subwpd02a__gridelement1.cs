@@ -31,6 +31,7 @@ namespace GeneXus.Programs
         private long __PDPDCCliCo;
         private short __PDRepCod;
         private string __PDRepNom;
+        private int __PDPDCQtdEn;
 
         public System.DateTime getPDPDCDta()
         {
@@ -120,6 +121,14 @@ namespace GeneXus.Programs
         {
             this.__PDRepNom = value;
         }
+        public int getPDPDCQtdEn()
+        {
+            return __PDPDCQtdEn;
+        }
+        public void setPDPDCQtdEn(int value)
+        {
+            this.__PDPDCQtdEn = value;
+        }
         /// <summary>
         /// The status description is not reset here, so it survives a clear.
         /// </summary>
@@ -135,6 +144,7 @@ namespace GeneXus.Programs
             __PDPDCCliCo = 0;
             __PDRepCod = 0;
             __PDRepNom = "";
+            __PDPDCQtdEn = 0;
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using GeneXus.Utils;
 
 namespace GeneXus.Programs {
@@ -217,7 +216,6 @@ namespace GeneXus.Programs {
 			if ( exitExecuted )
 				return;
 			subwpd02a__gridelement1 = new subwpd02a__gridelement1();
-			qtdEnPorPedido.Clear();
 			/* Using cursor W00L410 */
 			pr_default.execute(0, new Object[] {AV7Ec, AV8FilCod, AV30PDPDCSTSINI, AV31PDPDCStsFin, AV11PDPDCDtaIni, AV12PDPDCDtaFin, AV25PDRprCodIni, AV26PDRprCodFin, AV23PDRepCodIni, AV24PDRepCodFin, AV27CodIni, AV28CodFin});
 			// Status 101 marks the end of the cursor. The size test caps the grid at 100000 rows,
@@ -250,7 +248,6 @@ namespace GeneXus.Programs {
 				n4982PDPDCVlr = W00L410_n4982PDPDCVlr[0];
 				A4974PDPDCCliDe = W00L410_A4974PDPDCCliDe[0];
 				n4974PDPDCCliDe = W00L410_n4974PDPDCCliDe[0];
-				qtdEnPorPedido[chavePedido(A4970PDRprCod, A5003PDPDCNro)] = A4986PDPDCQtdEn;
 				// Runs the load routine for the current row. It adds the row value to the running
 				// total before the row is added to the grid.
 				E11VL42 ();
@@ -761,9 +758,6 @@ namespace GeneXus.Programs {
 		{
 			eventLevelContext();
 			/* 'Eliminar' Routine */
-			int qtdEnSelecionado;
-			qtdEnPorPedido.TryGetValue(chavePedido(A4970PDRprCod, A5003PDPDCNro), out qtdEnSelecionado);
-			A4986PDPDCQtdEn = qtdEnSelecionado;
 			if ( A4986PDPDCQtdEn != 0 )
 			{
 				com.genexus.GXutil.msg( me(), "* E R R O * O Pedido Não pode Ser Eliminado já foi Dado Entrada , Favor Cancelar o Pedido !!!");
@@ -1470,6 +1464,7 @@ namespace GeneXus.Programs {
 			subwpd02a__gridelement1.setPDPDCCliCo( A4973PDPDCCliCo );
 			subwpd02a__gridelement1.setPDRepCod( A4965PDRepCod );
 			subwpd02a__gridelement1.setPDRepNom( A4963PDRepNom );
+			subwpd02a__gridelement1.setPDPDCQtdEn( A4986PDPDCQtdEn );
 		}
 
 		/// <summary>
@@ -1494,6 +1489,7 @@ namespace GeneXus.Programs {
 			A4973PDPDCCliCo = subwpd02a__gridelement1.getPDPDCCliCo();
 			A4965PDRepCod = subwpd02a__gridelement1.getPDRepCod();
 			A4963PDRepNom = subwpd02a__gridelement1.getPDRepNom();
+			A4986PDPDCQtdEn = subwpd02a__gridelement1.getPDPDCQtdEn();
 		}
 
 		/// <summary>
@@ -2221,12 +2217,6 @@ namespace GeneXus.Programs {
 		private String[] W00L410_A4974PDPDCCliDe ;
 		private bool[] W00L410_n4974PDPDCCliDe ;
 		private Object[] args ;
-		private Dictionary<String,int> qtdEnPorPedido = new Dictionary<String,int>() ;
-
-		private String chavePedido( short rprCod , long nro )
-		{
-			return rprCod.ToString() + "/" + nro.ToString();
-		}
 
 		/// <summary>
 		/// Load producer that gives the grid its rows. Once the panel is disposed, it skips the
