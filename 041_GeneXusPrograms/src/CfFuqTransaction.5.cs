@@ -120,7 +120,7 @@ namespace GeneXus.Programs {
          pr_default.execute(15, new Object[] {CompanyCode, FunctionCode, Date, A1486CFFuQSeq});
          if ( (pr_default.getStatus(15) != 101) )
          {
-            while ( (pr_default.getStatus(15) != 101) && ( ( T00CU17_A25CMEmpCod[0] < CompanyCode ) || ( T00CU17_A25CMEmpCod[0] == CompanyCode ) && ( T00CU17_A1460CFFunCod[0] < FunctionCode ) || ( T00CU17_A25CMEmpCod[0] == CompanyCode ) && ( T00CU17_A1460CFFunCod[0] == FunctionCode ) && ( T00CU17_A1485CFFuQDta[0] < Date ) || ( T00CU17_A25CMEmpCod[0] == CompanyCode ) && ( T00CU17_A1460CFFunCod[0] == FunctionCode ) && ( T00CU17_A1485CFFuQDta[0] == Date ) && ( T00CU17_A1486CFFuQSeq[0] <= A1486CFFuQSeq ) ) )
+            while ( (pr_default.getStatus(15) != 101) && ( T00CU17_A25CMEmpCod[0] == CompanyCode ) && ( T00CU17_A1460CFFunCod[0] == FunctionCode ) && ( T00CU17_A1485CFFuQDta[0] == Date ) && ( T00CU17_A1486CFFuQSeq[0] == A1486CFFuQSeq ) )
             {
                pr_default.readNext(15);
             }
@@ -142,7 +142,7 @@ namespace GeneXus.Programs {
          pr_default.execute(16, new Object[] {CompanyCode, FunctionCode, Date, A1486CFFuQSeq});
          if ( (pr_default.getStatus(16) != 101) )
          {
-            while ( (pr_default.getStatus(16) != 101) && ( ( T00CU18_A25CMEmpCod[0] > CompanyCode ) || ( T00CU18_A25CMEmpCod[0] == CompanyCode ) && ( T00CU18_A1460CFFunCod[0] > FunctionCode ) || ( T00CU18_A25CMEmpCod[0] == CompanyCode ) && ( T00CU18_A1460CFFunCod[0] == FunctionCode ) && ( T00CU18_A1485CFFuQDta[0] > Date ) || ( T00CU18_A25CMEmpCod[0] == CompanyCode ) && ( T00CU18_A1460CFFunCod[0] == FunctionCode ) && ( T00CU18_A1485CFFuQDta[0] == Date ) && ( T00CU18_A1486CFFuQSeq[0] >= A1486CFFuQSeq ) ) )
+            while ( (pr_default.getStatus(16) != 101) && ( T00CU18_A25CMEmpCod[0] == CompanyCode ) && ( T00CU18_A1460CFFunCod[0] == FunctionCode ) && ( T00CU18_A1485CFFuQDta[0] == Date ) && ( T00CU18_A1486CFFuQSeq[0] == A1486CFFuQSeq ) )
             {
                pr_default.readNext(16);
             }
