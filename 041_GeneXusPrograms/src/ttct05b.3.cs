@@ -590,7 +590,7 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Walks past rows whose company and branch sort before the current key. RcdFound388 ends at 1,
+      /// Walks past rows whose company and branch equal the current key. RcdFound388 ends at 1,
       /// with that row's key taken, only if the loop stops on a row whose key sorts after the current one.
       /// </summary>
       protected void move_next( )
@@ -600,7 +600,7 @@ namespace GeneXus.Programs
          pr_default.execute(16, new Object[] {A6806CT05EmpCod, A6807CT05FilCod});
          if ( (pr_default.getStatus(16) != 101) )
          {
-            while ( (pr_default.getStatus(16) != 101) && ( ( T00FP18_A6806CT05EmpCod[0] < A6806CT05EmpCod ) || ( T00FP18_A6806CT05EmpCod[0] == A6806CT05EmpCod ) && ( T00FP18_A6807CT05FilCod[0] < A6807CT05FilCod ) ) )
+            while ( (pr_default.getStatus(16) != 101) && ( T00FP18_A6806CT05EmpCod[0] == A6806CT05EmpCod ) && ( T00FP18_A6807CT05FilCod[0] == A6807CT05FilCod ) )
             {
                pr_default.readNext(16);
             }
@@ -621,7 +621,7 @@ namespace GeneXus.Programs
          pr_default.execute(17, new Object[] {A6806CT05EmpCod, A6807CT05FilCod});
          if ( (pr_default.getStatus(17) != 101) )
          {
-            while ( (pr_default.getStatus(17) != 101) && ( ( T00FP19_A6806CT05EmpCod[0] > A6806CT05EmpCod ) || ( T00FP19_A6806CT05EmpCod[0] == A6806CT05EmpCod ) && ( T00FP19_A6807CT05FilCod[0] > A6807CT05FilCod ) ) )
+            while ( (pr_default.getStatus(17) != 101) && ( T00FP19_A6806CT05EmpCod[0] == A6806CT05EmpCod ) && ( T00FP19_A6807CT05FilCod[0] == A6807CT05FilCod ) )
             {
                pr_default.readNext(17);
             }
