@@ -398,7 +398,8 @@ namespace GeneXus.Programs {
 							}
 						}
 						// Remember the supplier, date and number of the invoice now starting so
-						// the next row can be compared with them.
+						// the next row can be compared with them, and its order and client for
+						// the block printed when it ends.
 						AV31PDRprCod = A4970PDRprCod;
 						AV29PDPDBDta = A5009PDPDBDta;
 						AV30PDPDBNroNot = A5010PDPDBNroNo;
