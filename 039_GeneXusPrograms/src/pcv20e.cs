@@ -204,7 +204,6 @@ namespace GeneXus.Programs {
 					AV28GXLvl30 = 0;
 					context.Gx_ope = "Fetch";
 					context.Gx_etb = "CEGrp";
-					context.Gx_err = 0;
 					/* Using cursor P01EP3 */
 					pr_default.execute(1, new Object[] {AV16Ec, AV11CEGrpCod});
 					// A fetch error counts as "found", so a row the cursor could not read is never
