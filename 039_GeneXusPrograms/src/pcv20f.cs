@@ -234,7 +234,6 @@ namespace GeneXus.Programs {
 							context.Gx_ope = "Fetch";
 							context.Gx_etb = "CESgr";
 							/* Using cursor P01EQ4 */
-							context.Gx_err = 0;
 							pr_default.execute(2, new Object[] {AV15Ec, AV11CEGrpCod, AV18CESgrCod});
 							// A database error on the lookup counts as found, so the insert branch
 							// is skipped for this row instead of inserting after a failed read.
