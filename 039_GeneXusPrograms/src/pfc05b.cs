@@ -185,7 +185,6 @@ namespace GeneXus.Programs {
             /* Using cursor P00YL3 */
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CPTmp1";
-            context.Gx_err = 0;
             pr_default.execute(1, new Object[] {A25CMEmpCod, A26CMFilCod, AV15CPTmp1Cod});
             // A failed probe counts as "number taken", so the row is not inserted rather than
             // risking a duplicate key.
@@ -285,7 +284,6 @@ namespace GeneXus.Programs {
             /* Using cursor P00YL6 */
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CPTmp1";
-            context.Gx_err = 0;
             pr_default.execute(4, new Object[] {A25CMEmpCod, A26CMFilCod, AV15CPTmp1Cod});
             if ( context.Gx_err != 0 )
             {
