@@ -488,7 +488,6 @@ namespace GeneXus.Programs {
          edtCRMov2VlDs.setValue(A8419CRMov2VlDs);
          edtCRMov2VAF.setValue(A2831CRMov2VAF);
          GXRefreshCommand();
-         eventLevelResetContext();
       }
 
       protected void E18VQP2( )
