@@ -182,6 +182,9 @@ namespace GeneXus.Programs {
          {
             AV67Mensagens = (string[])(args[0]) ;
          }
+         // Any answer other than "S" cancels the run before the import.
+         if ( StringUtil.StrCmp(StringUtil.Trim( AV67Mensagens[19]), "S") == 0 )
+         {
             // evlavo07e reads and fills the vector. Element 49 is set first, and element 12 is read
             // back below.
             AV75Vetor[49] = "XX";
@@ -196,9 +199,6 @@ namespace GeneXus.Programs {
             // "S" sends column 3 to the decimal quantity field and zero to the integer one. Any
             // other value does the reverse.
             AV76UsaQtdDecLot = StringUtil.Trim( AV75Vetor[12]);
-         // Any answer other than "S" cancels the run before the import.
-         if ( StringUtil.StrCmp(StringUtil.Trim( AV67Mensagens[19]), "S") == 0 )
-         {
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CEPrL";
             // Cursor 0 takes no parameters, so every row it returns is deleted one key at a time.
