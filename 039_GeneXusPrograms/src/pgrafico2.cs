@@ -197,7 +197,15 @@ namespace GeneXus.Programs {
          this.AV15QtdCol = aP15_QtdCol;
          this.AV16VNomCol = aP16_VNomCol;
          this.AV17VCorCol = aP17_VCorCol;
-         this.AV19MVlrCol = newMatrix(aP15_QtdCol, aP4_QtdAgrCol);
+         this.AV19MVlrCol = new string[Math.Max((int)aP15_QtdCol, 0)][];
+         for ( int i = 0 ; i < this.AV19MVlrCol.Length ; i++ )
+         {
+            this.AV19MVlrCol[i] = new string[Math.Max((int)aP4_QtdAgrCol, 0)];
+            for ( int j = 0 ; j < this.AV19MVlrCol[i].Length ; j++ )
+            {
+               this.AV19MVlrCol[i][j] = "";
+            }
+         }
          initialize();
          executePrivate();
          aP0_DesGra=this.AV10DesGra;
@@ -220,21 +228,6 @@ namespace GeneXus.Programs {
          aP17_VCorCol=this.AV17VCorCol;
          aP18_MVlrCol=this.AV19MVlrCol;
          return AV19MVlrCol ;
-      }
-
-      private static string[][] newMatrix( short rows ,
-                                           short cols )
-      {
-         string[][] m = new string[Math.Max(0, (int)rows)][];
-         for ( int i = 0 ; i < m.Length ; i++ )
-         {
-            m[i] = new string[Math.Max(0, (int)cols)];
-            for ( int j = 0 ; j < m[i].Length ; j++ )
-            {
-               m[i][j] = "";
-            }
-         }
-         return m;
       }
 
       /// <summary>
