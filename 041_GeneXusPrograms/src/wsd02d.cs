@@ -462,12 +462,12 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// Refresh event: the total field is replaced by the last row's difference, not a sum.
+      /// Refresh event: the total field is cleared so the next load sums it from zero.
       /// </summary>
       protected void E12VJV2( )
       {
          /* Refresh Routine */
-         AV10SDMVDif = A5199SDMVDif;
+         AV10SDMVDif = 0;
          edtavSdmvdif.setValue( AV10SDMVDif );
       }
 
