@@ -304,8 +304,8 @@ namespace GeneXus.Programs
 								AV14ServerName = StringUtil.Trim( AV15XMLReader.Value);
 								((GUIObject)edtavServername).setValue( AV14ServerName);
 								// The slots of V_belnovoXML follow the element order: 0 Server, 1
-								// DBName, 2 UsaDB, 3 DBUser, 4 DBPwd, 5 TESTEBELNOVO, 6 TSTTCHA.
-								// Slots 3 to 6 keep their raw untrimmed text.
+								// DBName, 2 UsaDB, 3 DBUser, 4 DBPwd, 5 TESTEBELNOVO, 6 TSTTCHA,
+								// 7 DBModel. Slots 3 to 7 keep their raw untrimmed text.
 								AV43V_belnovoXML[0] = StringUtil.Trim( AV15XMLReader.Value);
 								refreshArray("V_belnovoxml");
 							}
@@ -346,6 +346,11 @@ namespace GeneXus.Programs
 								AV43V_belnovoXML[6] = AV15XMLReader.Value;
 								refreshArray("V_belnovoxml");
 							}
+							if ( StringUtil.StrCmp(AV15XMLReader.Name, "DBModel") == 0 )
+							{
+								AV43V_belnovoXML[7] = AV15XMLReader.Value;
+								refreshArray("V_belnovoxml");
+							}
 						}
 						AV15XMLReader.Read();
 					}
@@ -357,6 +362,8 @@ namespace GeneXus.Programs
 					((GUIObject)edtavServername).setValue( AV14ServerName);
 					AV13DBName = "BELNOVO";
 					((GUIObject)cmbavDbname).setValue( AV13DBName);
+					AV43V_belnovoXML[2] = "S";
+					refreshArray("V_belnovoxml");
 					// The new file is written with the same element names and order that the
 					// reader above expects, so the next start takes the existing-file path.
 					AV16XMLWriter.Open(AV24ArquivoXML);
@@ -501,19 +508,20 @@ namespace GeneXus.Programs
 				}
 				pr_default.close(0);
 				// The file is rewritten in the same layout as the one created on first start.
-				// DBUser, DBPwd and the two test keys are always written empty, so any values read
-				// earlier are dropped. AV24ArquivoXML is set only in the start routine's TipoOp
+				// UsaDB, DBUser, DBPwd, the two test keys and DBModel keep the values read at start.
+				// AV24ArquivoXML is set only in the start routine's TipoOp
 				// "1" branch, and this branch also runs only for "1".
 				AV16XMLWriter.Open(AV24ArquivoXML);
 				AV16XMLWriter.WriteStartDocument("UTF-8", 0);
 				AV16XMLWriter.WriteStartElement("Parametros");
 				AV16XMLWriter.WriteElement("Server", AV14ServerName);
 				AV16XMLWriter.WriteElement("DBName", AV13DBName);
-				AV16XMLWriter.WriteElement("UsaDB", "S");
-				AV16XMLWriter.WriteElement("DBUser", "");
-				AV16XMLWriter.WriteElement("DBPwd", "");
-				AV16XMLWriter.WriteElement("TESTEBELNOVO", "");
-				AV16XMLWriter.WriteElement("TSTTCHA", "");
+				AV16XMLWriter.WriteElement("UsaDB", AV43V_belnovoXML[2]);
+				AV16XMLWriter.WriteElement("DBUser", AV43V_belnovoXML[3]);
+				AV16XMLWriter.WriteElement("DBPwd", AV43V_belnovoXML[4]);
+				AV16XMLWriter.WriteElement("TESTEBELNOVO", AV43V_belnovoXML[5]);
+				AV16XMLWriter.WriteElement("TSTTCHA", AV43V_belnovoXML[6]);
+				AV16XMLWriter.WriteElement("DBModel", AV43V_belnovoXML[7]);
 				AV16XMLWriter.WriteEndElement();
 				AV16XMLWriter.Close();
 				GXutil.msg( me(), "Teste de conexão finalizado.");
