@@ -496,6 +496,7 @@ namespace GeneXus.Programs {
                // Set before the call so the value is already in place when cleanup returns control
                // to the caller.
                AuthorizedReturn = "S";
+               AV14Fechar = AuthorizedReturn;
                new ttpo004(context, remoteHandle, base.context ).execute( ref  CompanyCode, ref  BranchCode, ref  CompanyFantasyName, ref  AV10CMUsuNom) ;
                edtavCmusunom.setValue( AV10CMUsuNom );
                if ( canCleanup() )
@@ -557,7 +558,8 @@ namespace GeneXus.Programs {
                // the ledger date both when the ledger opens and after it changes.
                new ppo004(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod, ref  MovementDateAux) ;
                dynavPoempcod.setValue( AV5POEmpCod );
-               new ttpo008(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod,  ref  MovementDateAux,  ref  UserName) ;
+               new ttpo008(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod,  ref  MovementDateAux,  ref  AV10CMUsuNom) ;
+               edtavCmusunom.setValue( AV10CMUsuNom );
                dynavPoempcod.setValue( AV5POEmpCod );
                new ppo004(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod, ref  MovementDateAux) ;
                dynavPoempcod.setValue( AV5POEmpCod );
@@ -659,6 +661,7 @@ namespace GeneXus.Programs {
                // with AuthorizedReturn "S".
                GXutil.msg( me(), "Período Fechado !!!");
                AuthorizedReturn = "S";
+               AV14Fechar = AuthorizedReturn;
                new ppo005(context, remoteHandle, base.context ).execute( ref  AV5POEmpCod, ref  BranchCode, ref  AV6PODtaMov, ref  AV10CMUsuNom) ;
                dynavPoempcod.setValue( AV5POEmpCod );
                edtavPodtamov.setValue( AV6PODtaMov );
