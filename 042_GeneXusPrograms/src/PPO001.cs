@@ -401,6 +401,7 @@ namespace GeneXus.Programs
             AV11DtaAux = AV10POVel1Dta;
             AV12PerAux = (short)(AV9POVel1Per-1);
          }
+         AV8POVel2Ini = 0;
          context.Gx_ope = "Fetch";
          context.Gx_etb = "POVel2";
          /* Using cursor P00ZX11 */
@@ -412,8 +413,8 @@ namespace GeneXus.Programs
             A5032PODtaMov = P00ZX11_A5032PODtaMov[0];
             A5025POVel2Fin = P00ZX11_A5025POVel2Fin[0];
             n5025POVel2Fin = P00ZX11_n5025POVel2Fin[0];
-            // When no previous row exists, AV8POVel2Ini is not reset here. It keeps the value from
-            // the prior pump in the loop, or zero for the first pump.
+            // When no previous row exists, AV8POVel2Ini keeps the zero set before the fetch, for
+            // every pump in the loop.
             AV8POVel2Ini = A5025POVel2Fin;
             /* Exit For each command. Update data (if necessary), close cursors & exit. */
             if (true) break;
