@@ -597,6 +597,8 @@ namespace GeneXus.Programs {
          edtavTotvend.setValue( AV60TotVend );
          AV61TotVlrVend = 0 ;
          edtavTotvlrvend.setValue( AV61TotVlrVend );
+         TotalDifference = 0 ;
+         edtavTot_dif.setValue( TotalDifference );
          // The period bounds use the same month*10000+year coding. For 2024, StartPeriod is 12024
          // (January) and EndPeriod is 122024 (December). They must be set before a load runs,
          // because runLoad_load73 hands StartPeriod to the cursor.
