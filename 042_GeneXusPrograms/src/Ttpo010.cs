@@ -1764,8 +1764,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T009T12_A5018POEmpCod[0] == A5018POEmpCod ) && ( T009T12_A5032PODtaMov[0] == A5032PODtaMov ) && ( T009T12_A5046POTnqCod[0] == A5046POTnqCod ) )
+				if ( (pr_default.getStatus(10) != 101) && ( ( T009T12_A5018POEmpCod[0] != A5018POEmpCod ) || ( T009T12_A5032PODtaMov[0] != A5032PODtaMov ) || ( T009T12_A5046POTnqCod[0] != A5046POTnqCod ) ) )
 				{
+					A5018POEmpCod = T009T12_A5018POEmpCod[0];
+					A5032PODtaMov = T009T12_A5032PODtaMov[0];
+					A5046POTnqCod = T009T12_A5046POTnqCod[0];
 					RcdFound291 = 1;
 				}
 			}
