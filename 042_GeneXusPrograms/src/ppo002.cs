@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
          this.AV27Vy_Valor02 = aP15_Vy_Valor02;
          this.AV28Vy_Valor03 = aP16_Vy_Valor03;
          this.AV33Vx_CRMov2VTF = aP17_Vx_CRMov2VTF;
-         this.AV34Vx_LucroUnitario = this.aP18_Vx_LucroUnitario;
+         this.AV34Vx_LucroUnitario = new decimal[99999];
          initialize();
          executePrivate();
          aP0_Ec=this.AV8Ec;
@@ -243,25 +243,25 @@ namespace GeneXus.Programs {
          // Runs the work on a thread-pool thread with the caller's culture, so date and number
          // formatting match the caller. This method returns before that work finishes.
          ThreadPool.QueueUserWorkItem( PropagateCulture(new WaitCallback(executePrivateCatch)),objppo002);
-         aP0_Ec=this.AV8Ec;
-         aP1_POCF1Tst_INI=this.AV16POCF1Tst_INI;
-         aP2_POCF1Tst_FIN=this.AV15POCF1Tst_FIN;
-         aP3_POCF1TipMov=this.AV12POCF1TipMov;
-         aP4_V_POCF1ProCod=this.AV17V_POCF1ProCod;
-         aP5_V_POCF1ProDes=this.AV18V_POCF1ProDes;
-         aP6_Vx_Qtd01=this.AV29Vx_Qtd01;
-         aP7_Vx_Qtd02=this.AV30Vx_Qtd02;
-         aP8_Vx_Qtd03=this.AV31Vx_Qtd03;
-         aP9_Vx_Valor01=this.AV22Vx_Valor01;
-         aP10_Vx_Valor02=this.AV23Vx_Valor02;
-         aP11_Vx_Valor03=this.AV24Vx_Valor03;
-         aP12_V_POCF1TipMov=this.AV19V_POCF1TipMov;
-         aP13_V_POCF1TipMovDes=this.AV20V_POCF1TipMovDes;
-         aP14_Vy_Valor01=this.AV26Vy_Valor01;
-         aP15_Vy_Valor02=this.AV27Vy_Valor02;
-         aP16_Vy_Valor03=this.AV28Vy_Valor03;
-         aP17_Vx_CRMov2VTF=this.AV33Vx_CRMov2VTF;
-         aP18_Vx_LucroUnitario=this.AV34Vx_LucroUnitario;
+         aP0_Ec=objppo002.AV8Ec;
+         aP1_POCF1Tst_INI=objppo002.AV16POCF1Tst_INI;
+         aP2_POCF1Tst_FIN=objppo002.AV15POCF1Tst_FIN;
+         aP3_POCF1TipMov=objppo002.AV12POCF1TipMov;
+         aP4_V_POCF1ProCod=objppo002.AV17V_POCF1ProCod;
+         aP5_V_POCF1ProDes=objppo002.AV18V_POCF1ProDes;
+         aP6_Vx_Qtd01=objppo002.AV29Vx_Qtd01;
+         aP7_Vx_Qtd02=objppo002.AV30Vx_Qtd02;
+         aP8_Vx_Qtd03=objppo002.AV31Vx_Qtd03;
+         aP9_Vx_Valor01=objppo002.AV22Vx_Valor01;
+         aP10_Vx_Valor02=objppo002.AV23Vx_Valor02;
+         aP11_Vx_Valor03=objppo002.AV24Vx_Valor03;
+         aP12_V_POCF1TipMov=objppo002.AV19V_POCF1TipMov;
+         aP13_V_POCF1TipMovDes=objppo002.AV20V_POCF1TipMovDes;
+         aP14_Vy_Valor01=objppo002.AV26Vy_Valor01;
+         aP15_Vy_Valor02=objppo002.AV27Vy_Valor02;
+         aP16_Vy_Valor03=objppo002.AV28Vy_Valor03;
+         aP17_Vx_CRMov2VTF=objppo002.AV33Vx_CRMov2VTF;
+         aP18_Vx_LucroUnitario=objppo002.AV34Vx_LucroUnitario;
       }
 
       private void executePrivateCatch( object stateInfo )
@@ -372,7 +372,7 @@ namespace GeneXus.Programs {
          GX_I = 1;
          while ( GX_I <= 99999 )
          {
-            AV22Vx_Valor01[GX_I-1] = 0;
+            AV33Vx_CRMov2VTF[GX_I-1] = 0;
             GX_I = (int)(GX_I+1);
          }
          GX_I = 1;
@@ -482,6 +482,12 @@ namespace GeneXus.Programs {
                      AV18V_POCF1ProDes[(int)(AV9Idx)-1] = A7051POCF1ProDe;
                      AV29Vx_Qtd01[(int)(AV9Idx)-1] = (decimal)(A6959POCF1Qtd);
                      AV22Vx_Valor01[(int)(AV9Idx)-1] = (decimal)(A6929POCF1VlrCx);
+                     AV33Vx_CRMov2VTF[(int)(AV9Idx)-1] = (decimal)(A9769POCF1VTF);
+                     AV35Vx_POCF1CusTot[(int)(AV9Idx)-1] = (decimal)(A7408POCF1CusTo);
+                     if ( AV29Vx_Qtd01[(int)(AV9Idx)-1] > Convert.ToDecimal( 0) )
+                     {
+                        AV34Vx_LucroUnitario[(int)(AV9Idx)-1] = (decimal)((AV22Vx_Valor01[(int)(AV9Idx)-1]-AV35Vx_POCF1CusTot[(int)(AV9Idx)-1])/ (decimal)(AV29Vx_Qtd01[(int)(AV9Idx)-1]));
+                     }
                      if ( A9773POCF1NroNf > 0 )
                      {
                         AV30Vx_Qtd02[(int)(AV9Idx)-1] = (decimal)(A6959POCF1Qtd);
@@ -517,7 +523,7 @@ namespace GeneXus.Programs {
                   cleanup();
                   return;
                }
-               if ( StringUtil.StrCmp(AV19V_POCF1TipMov[(int)(AV9Idx)-1], A6935POCF1TipMo) == 0 )
+               if ( ( StringUtil.StrCmp(AV19V_POCF1TipMov[(int)(AV9Idx)-1], A6935POCF1TipMo) == 0 ) && ( ( StringUtil.StrCmp(AV19V_POCF1TipMov[(int)(AV9Idx)-1], "") != 0 ) || ( StringUtil.StrCmp(AV20V_POCF1TipMovDes[(int)(AV9Idx)-1], "") != 0 ) ) )
                {
                   // The movement-type amounts use the same invoice split as the product totals:
                   // Valor01 = Valor02 + Valor03.
@@ -532,7 +538,7 @@ namespace GeneXus.Programs {
                   }
                   AV9Idx = 99999;
                }
-               else if ( StringUtil.StrCmp(AV19V_POCF1TipMov[(int)(AV9Idx)-1], "") == 0 )
+               else if ( ( StringUtil.StrCmp(AV19V_POCF1TipMov[(int)(AV9Idx)-1], "") == 0 ) && ( StringUtil.StrCmp(AV20V_POCF1TipMovDes[(int)(AV9Idx)-1], "") == 0 ) )
                {
                   AV19V_POCF1TipMov[(int)(AV9Idx)-1] = A6935POCF1TipMo;
                   AV20V_POCF1TipMovDes[(int)(AV9Idx)-1] = AV14POCF1TipMovDes;
