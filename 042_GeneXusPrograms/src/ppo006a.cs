@@ -315,6 +315,7 @@ namespace GeneXus.Programs
 					}
 					/* Execute user subroutine: S124 */
 					S124 ();
+					A5032PODtaMov = AV21PODtaMov;
 					if (returnInSub)
 					{
 						pr_default.close(2);
@@ -681,7 +682,7 @@ namespace GeneXus.Programs
 					,new CursorDef("P01HS4", "SELECT [POTCoCod], [POEmpCod], [POCxa2Qtd], [POCxa2QLM1], [POCxa2QLA1], [POCxa2DtaM], [POCxa2MDM1], [POCxa2MDA1], [POCxa2CusU], [POCxa2VlrU], [PODtaMov], [POCxaPer] FROM [POCxa2] WITH (UPDLOCK) WHERE [POEmpCod] = @AV8CMEmpCod and [POTCoCod] = @AV24POTCoCod and [POCxaPer] = 2 and [PODtaMov] >= @AV12DtaIni and [PODtaMov] <= @AV13DtaFin ORDER BY [POEmpCod], [POTCoCod], [PODtaMov]",true, true )
 					,new CursorDef("P01HS5", "UPDATE [POCxa2] SET [POCxa2QLM1]=@POCxa2QLM1, [POCxa2QLA1]=@POCxa2QLA1, [POCxa2DtaM]=@POCxa2DtaM, [POCxa2MDM1]=@POCxa2MDM1, [POCxa2MDA1]=@POCxa2MDA1, [POCxa2CusU]=@POCxa2CusU, [POCxa2VlrU]=@POCxa2VlrU  WHERE [POEmpCod] = @POEmpCod AND [PODtaMov] = @PODtaMov AND [POCxaPer] = @POCxaPer AND [POTCoCod] = @POTCoCod", false, false )
 					,new CursorDef("P01HS6", "SELECT T1.[POTCoCod], T1.[POEmpCod], T1.[POBomCod], T1.[POBomDes] FROM [POBom] T1 WITH (NOLOCK) WHERE T1.[POEmpCod] = @AV8CMEmpCod and T1.[POTCoCod] = @AV24POTCoCod ORDER BY T1.[POEmpCod], T1.[POTCoCod], T1.[POBomCod]  OPTION (FAST 100)",true, true )
-					,new CursorDef("P01HS7", "SELECT TOP 1 [POBomCod], [POVel2Mes], [POEmpCod], [POVel2VlrU], [POVel2CusU], [POVel1Per] FROM [POVel2] WITH (NOLOCK) WHERE [POEmpCod] = @AV8CMEmpCod and [POVel2Mes] <= @AV21PODtaMov and [POBomCod] = @AV20POBomCod ORDER BY [POEmpCod], [POVel2Mes] ",true, true )
+					,new CursorDef("P01HS7", "SELECT TOP 1 [POBomCod], [POVel2Mes], [POEmpCod], [POVel2VlrU], [POVel2CusU], [POVel1Per] FROM [POVel2] WITH (NOLOCK) WHERE [POEmpCod] = @AV8CMEmpCod and [POVel2Mes] <= @AV21PODtaMov and [POBomCod] = @AV20POBomCod ORDER BY [POEmpCod], [POVel2Mes] DESC ",true, true )
 				 };
 			}
 		}
