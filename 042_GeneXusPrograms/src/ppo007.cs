@@ -694,8 +694,8 @@ namespace GeneXus.Programs {
             else
             {
                // An unconfirmed movement shows the warning once per run. AV39InfMsg starts empty,
-               // though, and the check only passes on "N".
-               if ( StringUtil.StrCmp(AV39InfMsg, "N") == 0 )
+               // and the check passes until it is set to "S".
+               if ( StringUtil.StrCmp(AV39InfMsg, "S") != 0 )
                {
                   AV39InfMsg = "S";
                   GXutil.msg( this, "* A T E N Ç Ã O * Existe Entrada/Saida Não Confirmada, Entrar com o Usuário SUPERVISOR, GERENTE OU GERENCIA !!!");
@@ -726,9 +726,9 @@ namespace GeneXus.Programs {
             // Each expense is stamped with this shift before its ledger row is written, and then
             // saved with that stamp through cursor 9.
             A4805DSMov2CheO = AV13POCxaPer;
-            // AV47POCxa1VlDsp holds the last expense's value, not a sum. With expenses of 30 and
-            // 20 it ends at 20.
-            AV47POCxa1VlDsp = A4787DSMov2Vlr;
+            // AV47POCxa1VlDsp holds the sum of the expense values. With expenses of 30 and
+            // 20 it ends at 50.
+            AV47POCxa1VlDsp = (decimal)(AV47POCxa1VlDsp+A4787DSMov2Vlr);
             AV46CXCxa2Vlr = A4787DSMov2Vlr;
             AV44CXCxa2Obs = A2541DSMov2Obs;
             AV43CXCxa2DC = "C";
