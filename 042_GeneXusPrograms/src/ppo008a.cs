@@ -928,10 +928,10 @@ public class ppo008a : GXWinProcedure
          new ppo011a(context, remoteHandle, jContext ).execute(  ref A5018POEmpCod,  ref A5032PODtaMov,  ref A5019POBomCod, ref  GXt_decimal2) ;
          A5061POLMC1Ini = (long)(GXt_decimal2);
          AV30Cnt = (short)(1);
-         // Linear search of AV29VPOTnqCod for the pump's tank, checking slots 1 to 19. A match
+         // Linear search of AV29VPOTnqCod for the pump's tank, checking slots 1 to 20. A match
          // sets AV30Cnt to the sentinel 99, which also ends the loop. Zero entries never match
          // because unused slots are 0.
-         while ( AV30Cnt < Convert.ToDecimal( 20) )
+         while ( AV30Cnt <= Convert.ToDecimal( 20) )
          {
             if ( ( AV29VPOTnqCod[(int)(AV30Cnt)-1] == A5046POTnqCod ) && ( AV29VPOTnqCod[(int)(AV30Cnt)-1] != 0 ) )
             {
@@ -1058,7 +1058,7 @@ public class ppo008a : GXWinProcedure
          A5059POForDes = P01057_A5059POForDes[0] ;
          n5059POForDes = P01057_n5059POForDes[0] ;
          AV30Cnt = (short)(1);
-         while ( AV30Cnt < Convert.ToDecimal( 20) )
+         while ( AV30Cnt <= Convert.ToDecimal( 20) )
          {
             if ( ( AV29VPOTnqCod[(int)(AV30Cnt)-1] == A5046POTnqCod ) && ( AV29VPOTnqCod[(int)(AV30Cnt)-1] != 0 ) )
             {
