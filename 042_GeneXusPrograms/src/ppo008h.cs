@@ -225,10 +225,10 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// For one day, prints one block per product (all products, ordered by description): a header
+      /// For one day, prints one block per product (the company's products, ordered by description): a header
       /// band, the tank section, the tank totals and pump header, the pump section, then the
-      /// deliveries section. P01GZ2 is executed with the company code, but its SQL has no WHERE
-      /// clause, so every company's products are listed.
+      /// deliveries section. P01GZ2 is executed with the company code, so only that company's
+      /// products are listed.
       /// </summary>
       protected void S111( )
       {
@@ -1037,7 +1037,7 @@ namespace GeneXus.Programs {
           new ParDef("@AV8PODtaMov",GXType.Date,8,8)
           };
           def= new CursorDef[] {
-              new CursorDef("P01GZ2", "SELECT [POEmpCod], [POLvrDes], [POLvrCod] FROM dbo.[POLvr] WITH (NOLOCK) ORDER BY [POLvrDes] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01GZ2,0,GxCacheFrequency.OFF,true,false )
+              new CursorDef("P01GZ2", "SELECT [POEmpCod], [POLvrDes], [POLvrCod] FROM dbo.[POLvr] WITH (NOLOCK) WHERE [POEmpCod] = @AV23POEmpCod ORDER BY [POLvrDes] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01GZ2,0,GxCacheFrequency.OFF,true,false )
              ,new CursorDef("P01GZ3", "SELECT T1.[POLvrCod], T1.[POEmpCod], T2.[POTnqDes], T1.[POTnqCod] FROM (dbo.[POTnqLv] T1 WITH (NOLOCK) INNER JOIN dbo.[POTnq] T2 WITH (NOLOCK) ON T2.[POEmpCod] = T1.[POEmpCod] AND T2.[POTnqCod] = T1.[POTnqCod]) WHERE T1.[POEmpCod] = @AV23POEmpCod and T1.[POLvrCod] = @AV26POLvrCod ORDER BY T2.[POTnqDes] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01GZ3,0,GxCacheFrequency.OFF,true,false )
              ,new CursorDef("P01GZ4", "SELECT T1.[POTnqDesLM], T1.[POTnqCod], T1.[PoDtaMovLMC], T1.[POEmpCod], T1.[POLMC2TrsQ], T1.[POLMC2E_S], T1.[POLMC2EIn] FROM dbo.[yPOLMC2E](@AV23POEmpCod, @AV8PODtaMov) T1 WHERE T1.[POEmpCod] = @AV23POEmpCod and T1.[PoDtaMovLMC] = @AV8PODtaMov and T1.[POTnqCod] = @AV9POTnqCod ORDER BY T1.[POTnqDesLM] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01GZ4,100,GxCacheFrequency.OFF,true,false )
              ,new CursorDef("P01GZ5", "SELECT T3.[PoBomSts], T1.[POTnqCod], T2.[POLMC1Qtd], T2.[PoBomDesLM], T2.[POBomTnqCo], T2.[POBomCod], T2.[PoDtaMov], T1.[POEmpCod] FROM (([POTnq] T1 WITH (NOLOCK) LEFT JOIN (SELECT SUM([POLMC1Qtd]) AS POLMC1Qtd, [POBomTnqCo], [PoDtaMov], [POEmpCod], [PoBomDesLM], [POBomCod] FROM dbo.[yPOLMC1TotalB](@AV23POEmpCod, @AV8PODtaMov) GROUP BY [POBomTnqCo], [PoDtaMov], [POEmpCod], [PoBomDesLM], [POBomCod] ) T2 ON T2.[POEmpCod] = T1.[POEmpCod] AND T2.[PoDtaMov] = @AV8PODtaMov AND T2.[POBomTnqCo] = T1.[POTnqCod]) INNER JOIN [POBom] T3 WITH (NOLOCK) ON T3.[POBomCod] = T2.[POBomCod]) WHERE T1.[POEmpCod] = @AV23POEmpCod ORDER BY T1.[POTnqCod], T2.[POBomCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01GZ5,100,GxCacheFrequency.OFF,true,false )
