@@ -254,9 +254,9 @@ namespace GeneXus.Programs {
             pr_default.readNext(0);
          }
          pr_default.close(0);
-         // Monthly mode ("M") adds a second pass over closed reports, selected by cursor P01HL5,
-         // after the preparation procedure has run. Any other value skips it, so only reports for
-         // the requested closing date are totalled.
+         // Monthly mode ("M") adds a second pass over the closed reports without a closing date,
+         // selected by cursor P01HL5, after the preparation procedure has run. Any other value
+         // skips it, so only reports for the requested closing date are totalled.
          if ( StringUtil.StrCmp(AV21CalTodCxa, "M") == 0 )
          {
             GXt_char1 = "N";
@@ -264,8 +264,9 @@ namespace GeneXus.Programs {
             // the POCF2 rows it may have changed. GXt_char1 is passed by reference and is reset to
             // "N" on every call.
             new ppo023j(context, remoteHandle, jContext ).execute( ref  AV16CMEmpCod, ref  GXt_char1) ;
-            // The parameters are DateTime.MinValue as the lower bound on POCF2DCx and a
-            // time-stripped 31/12/9999 for the POCF2Tst comparison in the cursor's WHERE clause.
+            // The parameters are DateTime.MinValue, the empty closing date that POCF2DCx may not
+            // pass, and a time-stripped 31/12/9999 for the POCF2Tst comparison in the cursor's
+            // WHERE clause.
             AV22POCF2DCx_Nula = DateTime.MinValue;
             // Format 4 of CToD is used to parse the literal; changing the literal's layout without
             // changing the format would give a different date.
@@ -296,7 +297,7 @@ namespace GeneXus.Programs {
                   GXutil.msg( this, StringUtil.Trim( AV32Pgmname)+" LINHA (72) : "+A6957POCF2Usu+StringUtil.Str( A7298POCF2VlrCo, 12, 2)+" "+context.localUtil.TToC( AV24POCF2Tst, 10, 8, 0, 3, "/", ":", " "));
                }
                // The accumulation here is the same as in the daily pass, and it adds onto the same
-               // totals, so a report matched by both cursors is counted twice.
+               // totals; a report with a closing date is left to the daily pass.
                AV9POCF2CofVlrRea = (decimal)(AV9POCF2CofVlrRea+A7313POCF2CofVl);
                AV10POCF2VlrCof = (decimal)(AV10POCF2VlrCof+A7298POCF2VlrCo);
                AV20POCxa1VlrCan = (decimal)(AV20POCxa1VlrCan+A7505POCF2Vlr1C);
@@ -689,7 +690,7 @@ namespace GeneXus.Programs {
             new CursorDef("P01HL2", "SELECT POCF2Tst, POCF2Usu, POEmpCod, POCF2DCx, POCF2VlrCo, POCF2CofVl, POCF2Vlr1C, POCF2RecCa FROM POCF2 WHERE (POCF2Sit = 'C') AND (POCF2DCx = @AV15POCxa1DCx) ORDER BY POCF2Sit, POCF2DCx ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01HL2,100,0,true,false )
             ,new CursorDef("P01HL3", "SELECT POEmpCod, POCF2Usu, POCF2Tst, POCF3TipMo, POCF3VlrFi FROM POCF3 WHERE (POEmpCod = @POEmpCod AND POCF2Usu = @POCF2Usu) AND (POCF2Tst = @POCF2Tst) ORDER BY POEmpCod, POCF2Usu, POCF2Tst, POCF3Ite ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01HL3,100,0,true,false )
             ,new CursorDef("P01HL4", "SELECT COALESCE( T1.POCF3VlrFi, 0) AS POCF3VlrFi FROM (SELECT SUM(POCF3VlrFi) AS POCF3VlrFi FROM POCF3 WHERE (POCF3TipMo = '1') AND (POEmpCod = @POEmpCod AND POCF2Usu = @POCF2Usu) AND (POCF2Tst = @POCF2Tst) ) T1 ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01HL4,1,0,true,false )
-            ,new CursorDef("P01HL5", "SELECT POCF2Tst, POCF2Usu, POEmpCod, POCF2DCx, POCF2VlrCo, POCF2CofVl, POCF2Vlr1C, POCF2RecCa FROM POCF2 WHERE (POCF2Sit = 'C') AND (POCF2DCx > @AV22POCF2DCx_Nula) AND (POCF2DCx <= @AV22POCF2DCx_Nula OR POCF2Tst < @AV24POCF2Tst) ORDER BY POCF2Sit, POCF2DCx ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01HL5,100,0,true,false )
+            ,new CursorDef("P01HL5", "SELECT POCF2Tst, POCF2Usu, POEmpCod, POCF2DCx, POCF2VlrCo, POCF2CofVl, POCF2Vlr1C, POCF2RecCa FROM POCF2 WHERE (POCF2Sit = 'C') AND (POCF2DCx <= @AV22POCF2DCx_Nula) AND (POCF2DCx <= @AV22POCF2DCx_Nula OR POCF2Tst < @AV24POCF2Tst) ORDER BY POCF2Sit, POCF2DCx ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01HL5,100,0,true,false )
             ,new CursorDef("P01HL6", "SELECT POEmpCod, POCF2Usu, POCF2Tst, POCF3TipMo, POCF3VlrFi FROM POCF3 WHERE (POEmpCod = @POEmpCod AND POCF2Usu = @POCF2Usu) AND (POCF2Tst = @POCF2Tst) ORDER BY POEmpCod, POCF2Usu, POCF2Tst, POCF3Ite ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01HL6,100,0,true,false )
             ,new CursorDef("P01HL7", "SELECT COALESCE( T1.POCF3VlrFi, 0) AS POCF3VlrFi FROM (SELECT SUM(POCF3VlrFi) AS POCF3VlrFi FROM POCF3 WHERE (POCF3TipMo = '1') AND (POEmpCod = @POEmpCod AND POCF2Usu = @POCF2Usu) AND (POCF2Tst = @POCF2Tst) ) T1 ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01HL7,1,0,true,false )
             ,new CursorDef("P01HL8", "UPDATE POCxa1 SET POCxa1DspV=@POCxa1DspV, POCxa1CofV=@POCxa1CofV, POCxa1Vlr_=@POCxa1Vlr_, POCxa1RecC=@POCxa1RecC, POCxa1RecR=@POCxa1RecR, POCxa1VlrC=@POCxa1VlrC, POCxa1TrsL=@POCxa1TrsL  WHERE POEmpCod = @AV16CMEmpCod and POCxa1DCx = @AV17PODtaMov and POCxa1Per = @AV18POCxaPer", GxErrorMask.GX_NOMASK,prmP01HL8)
