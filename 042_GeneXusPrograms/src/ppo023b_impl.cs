@@ -152,13 +152,13 @@ namespace GeneXus.Programs
          // from the arguments and had its submit configuration taken from this context before
          // being queued.
          ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new WaitCallback( executePrivateCatch )),objppo023b);
-         aP0_Operacao=this.AV9Operacao;
-         aP1_POEmpCod=this.A5018POEmpCod;
-         aP2_POCF1Tst=this.A6945POCF1Tst;
-         aP3_POCF1Regis=this.A7047POCF1Regis;
-         aP4_POCF1VlrBom=this.AV11POCF1VlrBom;
-         aP5_Novo_POCF1TipMov=this.AV14Novo_POCF1TipMov;
-         aP6_POCF1Usu=this.AV10POCF1Usu;
+         aP0_Operacao=objppo023b.AV9Operacao;
+         aP1_POEmpCod=objppo023b.A5018POEmpCod;
+         aP2_POCF1Tst=objppo023b.A6945POCF1Tst;
+         aP3_POCF1Regis=objppo023b.A7047POCF1Regis;
+         aP4_POCF1VlrBom=objppo023b.AV11POCF1VlrBom;
+         aP5_Novo_POCF1TipMov=objppo023b.AV14Novo_POCF1TipMov;
+         aP6_POCF1Usu=objppo023b.AV10POCF1Usu;
       }
 
       private void executePrivateCatch( object stateInfo )
