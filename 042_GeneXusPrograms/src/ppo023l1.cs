@@ -511,7 +511,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		protected void S161( )
 		{
-			args = new Object[] {AV8CMEmpCod, AV14CMFilCod, Gx_date, Gx_date, 1, 1m, AV9POCF1VlrMov, 0L, AV10POCF1Obs, (short)0, 0L, AV25DtaNula, "N", 0L, (short)0, AV25DtaNula, "PO", "PDS12A-3", AV12UsuNom} ;
+			args = new Object[] {AV8CMEmpCod, AV14CMFilCod, Gx_date, Gx_date, 1, 1m, AV24DSMov2Vlr, 0L, AV10POCF1Obs, (short)0, 0L, AV25DtaNula, "N", 0L, (short)0, AV25DtaNula, "PO", "PDS12A-3", AV12UsuNom} ;
 			ClassLoader.Execute("fldds", "GeneXus.Programs.pds12a", new Object[] {context, remoteHandle, jContext}, "execute", args);
 			if ( ( args != null ) && ( args.Length == 19 ) )
 			{
@@ -519,7 +519,7 @@ namespace GeneXus.Programs {
 				AV14CMFilCod = (short)(args[1]) ;
 				Gx_date = (DateTime)(args[2]) ;
 				Gx_date = (DateTime)(args[3]) ;
-				AV9POCF1VlrMov = (decimal)(args[6]) ;
+				AV24DSMov2Vlr = (decimal)(args[6]) ;
 				AV10POCF1Obs = (string)(args[8]) ;
 				AV25DtaNula = (DateTime)(args[11]) ;
 				AV25DtaNula = (DateTime)(args[15]) ;
