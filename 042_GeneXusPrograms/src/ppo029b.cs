@@ -132,8 +132,7 @@ public class ppo029b : GeneXus.Windows.GXWinProcedure
     }
 
     /// <summary>
-    /// Returns the table; the array is the aP4_M_Valores field, which nothing here assigns before
-    /// executePrivate indexes it.
+    /// Returns the table; a new 20x3 array is created here before executePrivate fills it.
     /// </summary>
     public decimal[][] executeUdp( ref short aP0_CMEmpCod ,
                                    ref short aP1_CMFilCod ,
@@ -144,7 +143,11 @@ public class ppo029b : GeneXus.Windows.GXWinProcedure
        this.AV9CMFilCod = aP1_CMFilCod;
        this.AV10DSRANANO = aP2_DSRANANO;
        this.AV11DSRMEMES = aP3_DSRMEMES;
-       this.AV13M_Valores = aP4_M_Valores;
+       this.AV13M_Valores = new decimal[20][];
+       for ( GX_I = 0 ; GX_I < 20 ; GX_I++ )
+       {
+          this.AV13M_Valores[GX_I] = new decimal[3];
+       }
        initialize();
        executePrivate();
        aP0_CMEmpCod=this.AV8CMEmpCod;
