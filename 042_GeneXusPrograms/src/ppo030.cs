@@ -216,10 +216,10 @@ namespace GeneXus.Programs {
             n7605POBomLucMe = P01IM2_n7605POBomLucMe[0];
             A5017POBomCusUn = P01IM2_A5017POBomCusUn[0];
             n5017POBomCusUn = P01IM2_n5017POBomCusUn[0];
-            // The precedence makes this "(no channel AND Operacao 0..5) OR Operacao above 10":
-            // pumps with a channel are skipped for operations 0 to 5, while operations 11 and up
-            // take every pump, channelled or not; operations 6 to 10 skip all pumps.
-            if ( ( StringUtil.StrCmp(StringUtil.Trim( A7043POBomCanal), "") == 0 ) && ( AV9Operacao >= 0 ) && ( AV9Operacao <= 5 ) || ( AV9Operacao > 10 ) )
+            // The precedence makes this "(no channel AND Operacao 0..5) OR Operacao 10 and up":
+            // pumps with a channel are skipped for operations 0 to 5, while operations 10 and up
+            // take every pump, channelled or not; operations 6 to 9 skip all pumps.
+            if ( ( StringUtil.StrCmp(StringUtil.Trim( A7043POBomCanal), "") == 0 ) && ( AV9Operacao >= 0 ) && ( AV9Operacao <= 5 ) || ( AV9Operacao >= 10 ) )
             {
                // The start and end readings are reset for each pump, so a pump with no rows
                // contributes zero.
@@ -343,7 +343,7 @@ namespace GeneXus.Programs {
                   }
                   AV17Lucro = (decimal)(AV17Lucro+AV8Nro18_2);
                   // Only pumps without a channel reach this warning with nonzero profit, which
-                  // happens under operations 0 to 5 or above 10; the same message is shown three
+                  // happens under operations 0 to 5 or from 10 up; the same message is shown three
                   // times, numbered 01/03 to 03/03.
                   if ( ( AV8Nro18_2 != System.Convert.ToDecimal(0) ) && ( StringUtil.StrCmp(StringUtil.Trim( A7043POBomCanal), "") == 0 ) )
                   {
