@@ -81,8 +81,13 @@ namespace GeneXus.Programs {
          this.AV10POEmpCod = aP0_POEmpCod;
          this.AV11DtaIni = aP1_DtaIni;
          this.AV12DtaFin = aP2_DtaFin;
-         // aP3_M_Valores is a field here that is never assigned. The grid therefore starts null,
-         // and the zeroing loop in executePrivate will fail unless it is set beforehand.
+         // aP3_M_Valores is a field here, so a new 20x20 grid is created for it before the
+         // zeroing loop in executePrivate runs.
+         aP3_M_Valores = new long[20][];
+         for ( int i = 0 ; i < 20 ; i++ )
+         {
+            aP3_M_Valores[i] = new long[20];
+         }
          this.AV21M_Valores = aP3_M_Valores;
          initialize();
          executePrivate();
