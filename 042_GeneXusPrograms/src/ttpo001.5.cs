@@ -111,9 +111,9 @@ namespace GeneXus.Programs
 			pr_default.close(8);
 			hasData = 0;
 			subSfl_1.startLoad();
-			// Rows are loaded into a fresh buffer. After loading, one blank row built in insert
-			// mode is added for new entries, and then the loaded buffer is put back as the current
-			// row.
+			// Rows are loaded into a fresh buffer. After loading, one blank row is added for new
+			// entries (built in insert mode when the company has no pumps, otherwise in the form's
+			// mode), and then the loaded buffer is put back as the current row.
 			this.subttpo001__sfl_1 = new subttpo001__sfl_1();
 			if ( RcdFound284 == 1 )
 			{
@@ -169,8 +169,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(11);
 				}
-				if ( (pr_default.getStatus(11) != 101) && ( T009L13_A5018POEmpCod[0] == A5018POEmpCod ) )
+				if ( (pr_default.getStatus(11) != 101) && ( T009L13_A5018POEmpCod[0] != A5018POEmpCod ) )
 				{
+					A5018POEmpCod = T009L13_A5018POEmpCod[0];
 					RcdFound284 = 1;
 				}
 			}
@@ -187,8 +188,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(12);
 				}
-				if ( (pr_default.getStatus(12) != 101) && ( T009L14_A5018POEmpCod[0] == A5018POEmpCod ) )
+				if ( (pr_default.getStatus(12) != 101) && ( T009L14_A5018POEmpCod[0] != A5018POEmpCod ) )
 				{
+					A5018POEmpCod = T009L14_A5018POEmpCod[0];
 					RcdFound284 = 1;
 				}
 			}
