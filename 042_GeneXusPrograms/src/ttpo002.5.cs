@@ -366,8 +366,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T009M14_A5018POEmpCod[0] == A5018POEmpCod ) && ( T009M14_A5032PODtaMov[0] == A5032PODtaMov ) && ( T009M14_A5033POVel1Per[0] == A5033POVel1Per ) )
+            if ( (pr_default.getStatus(10) != 101) )
             {
+               A5018POEmpCod = T009M14_A5018POEmpCod[0];
+               A5032PODtaMov = T009M14_A5032PODtaMov[0];
+               A5033POVel1Per = T009M14_A5033POVel1Per[0];
                RcdFound286 = 1;
             }
          }
@@ -385,8 +388,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T009M15_A5018POEmpCod[0] == A5018POEmpCod ) && ( T009M15_A5032PODtaMov[0] == A5032PODtaMov ) && ( T009M15_A5033POVel1Per[0] == A5033POVel1Per ) )
+            if ( (pr_default.getStatus(11) != 101) )
             {
+               A5018POEmpCod = T009M15_A5018POEmpCod[0];
+               A5032PODtaMov = T009M15_A5032PODtaMov[0];
+               A5033POVel1Per = T009M15_A5033POVel1Per[0];
                RcdFound286 = 1;
             }
          }
