@@ -1503,8 +1503,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( ( T009N9_A5018POEmpCod[0] == A5018POEmpCod ) ) )
+            if ( (pr_default.getStatus(7) != 101) && ( ( T009N9_A5018POEmpCod[0] != A5018POEmpCod ) ) )
             {
+               A5018POEmpCod = T009N9_A5018POEmpCod[0];
                RcdFound284 = 1;
             }
          }
@@ -1522,8 +1523,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( ( T009N10_A5018POEmpCod[0] == A5018POEmpCod ) ) )
+            if ( (pr_default.getStatus(8) != 101) && ( ( T009N10_A5018POEmpCod[0] != A5018POEmpCod ) ) )
             {
+               A5018POEmpCod = T009N10_A5018POEmpCod[0];
                RcdFound284 = 1;
             }
          }
