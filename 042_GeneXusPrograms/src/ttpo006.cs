@@ -1912,8 +1912,9 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T009Q11_A5018POEmpCod[0] == A5018POEmpCod ) )
+            if ( (pr_default.getStatus(9) != 101) && ( T009Q11_A5018POEmpCod[0] != A5018POEmpCod ) )
             {
+               A5018POEmpCod = T009Q11_A5018POEmpCod[0];
                RcdFound284 = 1;
             }
          }
@@ -1934,8 +1935,9 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T009Q12_A5018POEmpCod[0] == A5018POEmpCod ) )
+            if ( (pr_default.getStatus(10) != 101) && ( T009Q12_A5018POEmpCod[0] != A5018POEmpCod ) )
             {
+               A5018POEmpCod = T009Q12_A5018POEmpCod[0];
                RcdFound284 = 1;
             }
          }
@@ -2164,8 +2166,8 @@ namespace GeneXus.Programs
          }
          else
          {
-            // Reads the scan cursor until it is exhausted, so the last key read is the last
-            // company in cursor order.
+            // Reads the scan cursor until it is exhausted; it reads only the current company's
+            // row, so the form stays on that company.
             while ( RcdFound284 != 0 )
             {
                ScanNext9Q284( ) ;
