@@ -290,8 +290,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( ( T009R11_A5018POEmpCod[0] == A5018POEmpCod ) ) )
+				if ( (pr_default.getStatus(9) != 101) && ( ( T009R11_A5018POEmpCod[0] != A5018POEmpCod ) ) )
 				{
+					A5018POEmpCod = T009R11_A5018POEmpCod[0];
 					RcdFound284 = 1;
 				}
 			}
@@ -308,8 +309,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( ( T009R12_A5018POEmpCod[0] == A5018POEmpCod ) ) )
+				if ( (pr_default.getStatus(10) != 101) && ( ( T009R12_A5018POEmpCod[0] != A5018POEmpCod ) ) )
 				{
+					A5018POEmpCod = T009R12_A5018POEmpCod[0];
 					RcdFound284 = 1;
 				}
 			}
