@@ -146,8 +146,11 @@ namespace GeneXus.Programs {
       {
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
          {
-            A7543POENFDtaPg = DateTime.MinValue;
-            n7543POENFDtaPg = false;
+            if ( ( DateTime.MinValue == A7543POENFDtaPg ) && ( Gx_BScreen == 0 ) )
+            {
+               A7543POENFDtaPg = DateTime.MinValue;
+               n7543POENFDtaPg = false;
+            }
          }
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
          {
