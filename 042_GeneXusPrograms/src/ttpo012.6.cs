@@ -441,9 +441,6 @@ namespace GeneXus.Programs
          }
          ((com.genexus.ui.GUIObject)edtavPgmname).setValue( AV43Pgmname) ;
          ((com.genexus.ui.GUIObject)edtavUsunom).setValue( AV13UsuNom) ;
-         // Gx_msg is cleared here, so the logo path assigned below always starts out empty in this
-         // routine.
-         Gx_msg = "";
          // When the login and company check returns "N", the screen is closed immediately, and no
          // logo or user data is shown.
          if ( StringUtil.StrCmp(AV17OK, "N") == 0 )
@@ -459,6 +456,8 @@ namespace GeneXus.Programs
          {
             AV18Logotipo = Gx_msg;
             AV46Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+            // Gx_msg is cleared once the logo path has been copied from it.
+            Gx_msg = "";
          }
       }
 
@@ -642,6 +641,7 @@ namespace GeneXus.Programs
             }
             return;
          }
+         eventLevelResetContext();
       }
 
       protected void S112( )
