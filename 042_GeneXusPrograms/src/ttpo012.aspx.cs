@@ -327,8 +327,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(12);
 				}
-				if ( (pr_default.getStatus(12) != 101) && ( T009V16_A5018POEmpCod[0] == A5018POEmpCod ) && ( T009V16_A5032PODtaMov[0] == A5032PODtaMov ) && ( T009V16_A5093POCxaPer[0] == A5093POCxaPer ) )
+				if ( (pr_default.getStatus(12) != 101) && ( ( T009V16_A5018POEmpCod[0] != A5018POEmpCod ) || ( T009V16_A5032PODtaMov[0] != A5032PODtaMov ) || ( T009V16_A5093POCxaPer[0] != A5093POCxaPer ) ) )
 				{
+					A5018POEmpCod = T009V16_A5018POEmpCod[0];
+					A5032PODtaMov = T009V16_A5032PODtaMov[0];
+					A5093POCxaPer = T009V16_A5093POCxaPer[0];
 					RcdFound295 = 1;
 				}
 			}
@@ -346,8 +349,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(13);
 				}
-				if ( (pr_default.getStatus(13) != 101) && ( T009V17_A5018POEmpCod[0] == A5018POEmpCod ) && ( T009V17_A5032PODtaMov[0] == A5032PODtaMov ) && ( T009V17_A5093POCxaPer[0] == A5093POCxaPer ) )
+				if ( (pr_default.getStatus(13) != 101) && ( ( T009V17_A5018POEmpCod[0] != A5018POEmpCod ) || ( T009V17_A5032PODtaMov[0] != A5032PODtaMov ) || ( T009V17_A5093POCxaPer[0] != A5093POCxaPer ) ) )
 				{
+					A5018POEmpCod = T009V17_A5018POEmpCod[0];
+					A5032PODtaMov = T009V17_A5032PODtaMov[0];
+					A5093POCxaPer = T009V17_A5093POCxaPer[0];
 					RcdFound295 = 1;
 				}
 			}
