@@ -2058,14 +2058,17 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(6) != 101) )
 			{
 				// The NOLOCK query can return the current key itself because of the way its OR
-				// terms are grouped, so rows with the same key are skipped. RcdFound295 is set
-				// only if the row left after skipping still has the same key.
+				// terms are grouped, so rows with the same key are skipped. The row left after
+				// skipping, if any, becomes the current key and RcdFound295 is set.
 				while ( (pr_default.getStatus(6) != 101) && ( T00DD8_A5018POEmpCod[0] == A5018POEmpCod ) && ( T00DD8_A5032PODtaMov[0] == A5032PODtaMov ) && ( T00DD8_A5093POCxaPer[0] == A5093POCxaPer ) )
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T00DD8_A5018POEmpCod[0] == A5018POEmpCod ) && ( T00DD8_A5032PODtaMov[0] == A5032PODtaMov ) && ( T00DD8_A5093POCxaPer[0] == A5093POCxaPer ) )
+				if ( (pr_default.getStatus(6) != 101) )
 				{
+					A5018POEmpCod = T00DD8_A5018POEmpCod[0];
+					A5032PODtaMov = T00DD8_A5032PODtaMov[0];
+					A5093POCxaPer = T00DD8_A5093POCxaPer[0];
 					RcdFound295 = 1;
 				}
 			}
