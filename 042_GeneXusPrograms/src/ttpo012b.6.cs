@@ -296,8 +296,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( Query9CompanyCode[0] == CompanyCode ) && ( Query9MovementDate[0] == MovementDate ) && ( Query9CashPeriod[0] == CashPeriod ) && ( Query9CategoryCode[0] == CategoryCode ) )
+            if ( (pr_default.getStatus(7) != 101) )
             {
+               CompanyCode = Query9CompanyCode[0];
+               MovementDate = Query9MovementDate[0];
+               CashPeriod = Query9CashPeriod[0];
+               CategoryCode = Query9CategoryCode[0];
                RcdFound296 = 1;
             }
          }
@@ -315,8 +319,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( Query10CompanyCode[0] == CompanyCode ) && ( Query10MovementDate[0] == MovementDate ) && ( Query10CashPeriod[0] == CashPeriod ) && ( Query10CategoryCode[0] == CategoryCode ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               CompanyCode = Query10CompanyCode[0];
+               MovementDate = Query10MovementDate[0];
+               CashPeriod = Query10CashPeriod[0];
+               CategoryCode = Query10CategoryCode[0];
                RcdFound296 = 1;
             }
          }
