@@ -162,8 +162,11 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( Query11EmployeeCode[0] == CompanyCode ) && ( Query11MovementDate[0] == MovementDate ) && ( Query11CashPeriod[0] == CashPeriod ) )
+				if ( (pr_default.getStatus(7) != 101) )
 				{
+					CompanyCode = Query11EmployeeCode[0] ;
+					MovementDate = Query11MovementDate[0] ;
+					CashPeriod = Query11CashPeriod[0] ;
 					RcdFound295 = 1;
 				}
 			}
@@ -180,8 +183,11 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( Query12EmployeeCode[0] == CompanyCode ) && ( Query12MovementDate[0] == MovementDate ) && ( Query12CashPeriod[0] == CashPeriod ) )
+				if ( (pr_default.getStatus(8) != 101) )
 				{
+					CompanyCode = Query12EmployeeCode[0] ;
+					MovementDate = Query12MovementDate[0] ;
+					CashPeriod = Query12CashPeriod[0] ;
 					RcdFound295 = 1;
 				}
 			}
