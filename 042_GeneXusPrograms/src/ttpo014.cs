@@ -1823,8 +1823,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T009X14_A5018POEmpCod[0] == A5018POEmpCod ) && ( T009X14_A5032PODtaMov[0] == A5032PODtaMov ) && ( T009X14_A5033POVel1Per[0] == A5033POVel1Per ) )
+            if ( (pr_default.getStatus(10) != 101) )
             {
+               A5018POEmpCod = T009X14_A5018POEmpCod[0];
+               A5032PODtaMov = T009X14_A5032PODtaMov[0];
+               A5033POVel1Per = T009X14_A5033POVel1Per[0];
                RcdFound286 = 1;
             }
          }
@@ -1842,8 +1845,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T009X15_A5018POEmpCod[0] == A5018POEmpCod ) && ( T009X15_A5032PODtaMov[0] == A5032PODtaMov ) && ( T009X15_A5033POVel1Per[0] == A5033POVel1Per ) )
+            if ( (pr_default.getStatus(11) != 101) )
             {
+               A5018POEmpCod = T009X15_A5018POEmpCod[0];
+               A5032PODtaMov = T009X15_A5032PODtaMov[0];
+               A5033POVel1Per = T009X15_A5033POVel1Per[0];
                RcdFound286 = 1;
             }
          }
@@ -2652,9 +2658,6 @@ namespace GeneXus.Programs {
          }
          // Row value = quantity × unit price. Example: 55 × 5.80 = 319.00.
          A5027POVel2VlrT = A5026POVel2Qtd * A5029POVel2VlrU ;
-         // O is updated to the new value before the value-total branches. So UPD adds 0 net for
-         // this row, and DLT subtracts the new value.
-         O5027POVel2VlrT = A5027POVel2VlrT ;
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
          {
             A5023POVel1Vlr = O5023POVel1Vlr + A5027POVel2VlrT ;
@@ -2667,6 +2670,8 @@ namespace GeneXus.Programs {
          {
             A5023POVel1Vlr = O5023POVel1Vlr - O5027POVel2VlrT ;
          }
+         // O is updated to the new value after the value-total branches.
+         O5027POVel2VlrT = A5027POVel2VlrT ;
          // Row cost = quantity × unit cost. Example: 55 × 4.90 = 269.50.
          A5031POVel2CusT = A5026POVel2Qtd * A5030POVel2CusU ;
       }
