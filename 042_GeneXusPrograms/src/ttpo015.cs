@@ -855,8 +855,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// After a commit in insert mode, the key and fields are cleared and the defaults are set
-		/// again, ready for the next entry.
+		/// After a commit in insert mode, the fields other than the key are cleared and the defaults
+		/// are set again; the key the caller passed stays, as the caller reads it back.
 		/// </summary>
 		protected void AfterTrn( )
 		{
@@ -2177,8 +2177,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Skips rows that equal the current key and flags a hit only when a row after them still
-		/// matches all three key parts.
+		/// Skips rows that equal the current key and takes the first row after them as the next
+		/// key.
 		/// </summary>
 		protected void move_next( )
 		{
@@ -2193,8 +2193,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T009Y11_A5018POEmpCod[0] == A5018POEmpCod ) && ( T009Y11_A5032PODtaMov[0] == A5032PODtaMov ) && ( T009Y11_A5093POCxaPer[0] == A5093POCxaPer ) )
+				if ( (pr_default.getStatus(7) != 101) )
 				{
+					A5018POEmpCod = T009Y11_A5018POEmpCod[0];
+					A5032PODtaMov = T009Y11_A5032PODtaMov[0];
+					A5093POCxaPer = T009Y11_A5093POCxaPer[0];
 					RcdFound295 = 1;
 				}
 			}
@@ -2212,8 +2215,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( T009Y12_A5018POEmpCod[0] == A5018POEmpCod ) && ( T009Y12_A5032PODtaMov[0] == A5032PODtaMov ) && ( T009Y12_A5093POCxaPer[0] == A5093POCxaPer ) )
+				if ( (pr_default.getStatus(8) != 101) )
 				{
+					A5018POEmpCod = T009Y12_A5018POEmpCod[0];
+					A5032PODtaMov = T009Y12_A5032PODtaMov[0];
+					A5093POCxaPer = T009Y12_A5093POCxaPer[0];
 					RcdFound295 = 1;
 				}
 			}
@@ -2775,6 +2781,9 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(13) != 101) )
 			{
 				RcdFound295 = 1;
+				A5018POEmpCod = T009Y17_A5018POEmpCod[0];
+				A5032PODtaMov = T009Y17_A5032PODtaMov[0];
+				A5093POCxaPer = T009Y17_A5093POCxaPer[0];
 			}
 		}
 
@@ -2785,6 +2794,9 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(13) != 101) )
 			{
 				RcdFound295 = 1;
+				A5018POEmpCod = T009Y17_A5018POEmpCod[0];
+				A5032PODtaMov = T009Y17_A5032PODtaMov[0];
+				A5093POCxaPer = T009Y17_A5093POCxaPer[0];
 			}
 		}
 
