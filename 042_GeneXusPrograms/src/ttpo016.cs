@@ -1960,8 +1960,9 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(7);
             }
-            if ( ( pr_default.getStatus(7) != 101 ) && ( T009Z9_A5018POEmpCod[0] == A5018POEmpCod ) )
+            if ( ( pr_default.getStatus(7) != 101 ) && ( T009Z9_A5018POEmpCod[0] > A5018POEmpCod ) )
             {
+               A5018POEmpCod = T009Z9_A5018POEmpCod[0];
                RcdFound284 = 1;
             }
          }
@@ -1978,8 +1979,9 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(8);
             }
-            if ( ( pr_default.getStatus(8) != 101 ) && ( T009Z10_A5018POEmpCod[0] == A5018POEmpCod ) )
+            if ( ( pr_default.getStatus(8) != 101 ) && ( T009Z10_A5018POEmpCod[0] < A5018POEmpCod ) )
             {
+               A5018POEmpCod = T009Z10_A5018POEmpCod[0];
                RcdFound284 = 1;
             }
          }
@@ -2693,6 +2695,7 @@ namespace GeneXus.Programs
          if ( pr_default.getStatus(23) != 101 )
          {
             RcdFound284 = 1;
+            A5018POEmpCod = T009Z25_A5018POEmpCod[0];
          }
       }
 
@@ -2703,6 +2706,7 @@ namespace GeneXus.Programs
          if ( pr_default.getStatus(23) != 101 )
          {
             RcdFound284 = 1;
+            A5018POEmpCod = T009Z25_A5018POEmpCod[0];
          }
       }
 
