@@ -152,8 +152,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T00CW7_A5018POEmpCod[0] == CompanyCode ) && ( T00CW7_A6945POCF1Tst[0] == A6945POCF1Tst ) && ( T00CW7_A7047POCF1Regis[0] == A7047POCF1Regis ) )
+            if ( (pr_default.getStatus(5) != 101) )
             {
+               A6945POCF1Tst = T00CW7_A6945POCF1Tst[0];
+               A7047POCF1Regis = T00CW7_A7047POCF1Regis[0];
                RcdFound428 = 1;
             }
          }
@@ -173,8 +175,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00CW8_A5018POEmpCod[0] == CompanyCode ) && ( T00CW8_A6945POCF1Tst[0] == A6945POCF1Tst ) && ( T00CW8_A7047POCF1Regis[0] == A7047POCF1Regis ) )
+            if ( (pr_default.getStatus(6) != 101) )
             {
+               A6945POCF1Tst = T00CW8_A6945POCF1Tst[0];
+               A7047POCF1Regis = T00CW8_A7047POCF1Regis[0];
                RcdFound428 = 1;
             }
          }
@@ -226,6 +230,7 @@ namespace GeneXus.Programs {
                // taken as a new record.
                if ( ( CompanyCode != Z5018POEmpCod ) || ( A6945POCF1Tst != Z6945POCF1Tst ) || ( A7047POCF1Regis != Z7047POCF1Regis ) )
                {
+                  Gx_mode = "INS";
                   setNextFocus(edtPOCF1Tst);
                   InsertCW428( ) ;
                }
@@ -241,6 +246,7 @@ namespace GeneXus.Programs {
                   }
                   else
                   {
+                     Gx_mode = "INS";
                      setNextFocus(edtPOCF1Tst);
                      InsertCW428( ) ;
                   }
@@ -292,8 +298,8 @@ namespace GeneXus.Programs {
       protected void CheckOptimisticConcurrencyCW428( )
       {
          // New records have no stored row to compare against, so the check runs only outside INS
-         // mode. InsertCW428 can also run in UPD or DSP mode from btn_enter, and then the check
-         // does run.
+         // mode. btn_enter switches to INS mode before it calls InsertCW428, so the check is
+         // skipped there.
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") != 0 ) )
          {
             /* Using cursor T00CW2 */
