@@ -869,7 +869,7 @@ namespace GeneXus.Programs {
       {
          if (keyCode == UIFactory.getKeyCodes().getF2())
          {
-            E15D82 ();
+            E13D82 ();
             if ( ! cleanedUp )
             {
                VariablesToControls( ) ;
