@@ -1927,8 +1927,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T00FM7_A5018POEmpCod[0] == A5018POEmpCod ) && ( StringUtil.StrCmp(T00FM7_A6957POCF2Usu[0], A6957POCF2Usu) == 0 ) && ( T00FM7_A6958POCF2Tst[0] == A6958POCF2Tst ) )
+            if ( (pr_default.getStatus(5) != 101) && ( ( T00FM7_A5018POEmpCod[0] > A5018POEmpCod ) || ( T00FM7_A5018POEmpCod[0] == A5018POEmpCod ) && ( StringUtil.StrCmp(T00FM7_A6957POCF2Usu[0], A6957POCF2Usu) > 0 ) || ( T00FM7_A5018POEmpCod[0] == A5018POEmpCod ) && ( StringUtil.StrCmp(T00FM7_A6957POCF2Usu[0], A6957POCF2Usu) == 0 ) && ( T00FM7_A6958POCF2Tst[0] > A6958POCF2Tst ) ) )
             {
+               A5018POEmpCod = T00FM7_A5018POEmpCod[0] ;
+               A6957POCF2Usu = T00FM7_A6957POCF2Usu[0] ;
+               A6958POCF2Tst = T00FM7_A6958POCF2Tst[0] ;
                RcdFound393 = 1 ;
             }
          }
@@ -1948,8 +1951,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00FM8_A5018POEmpCod[0] == A5018POEmpCod ) && ( StringUtil.StrCmp(T00FM8_A6957POCF2Usu[0], A6957POCF2Usu) == 0 ) && ( T00FM8_A6958POCF2Tst[0] == A6958POCF2Tst ) )
+            if ( (pr_default.getStatus(6) != 101) && ( ( T00FM8_A5018POEmpCod[0] < A5018POEmpCod ) || ( T00FM8_A5018POEmpCod[0] == A5018POEmpCod ) && ( StringUtil.StrCmp(T00FM8_A6957POCF2Usu[0], A6957POCF2Usu) < 0 ) || ( T00FM8_A5018POEmpCod[0] == A5018POEmpCod ) && ( StringUtil.StrCmp(T00FM8_A6957POCF2Usu[0], A6957POCF2Usu) == 0 ) && ( T00FM8_A6958POCF2Tst[0] < A6958POCF2Tst ) ) )
             {
+               A5018POEmpCod = T00FM8_A5018POEmpCod[0] ;
+               A6957POCF2Usu = T00FM8_A6957POCF2Usu[0] ;
+               A6958POCF2Tst = T00FM8_A6958POCF2Tst[0] ;
                RcdFound393 = 1 ;
             }
          }
@@ -2961,9 +2967,9 @@ namespace GeneXus.Programs {
       {
          Object[] prmT00FM2;
          prmT00FM2 = new Object[] {
+         new ParDef("@EmpCod",GXType.Int16,4,0) ,
          new ParDef("@POCF2Usu",GXType.NChar,10,0) ,
-         new ParDef("@POCF2Tst",GXType.DateTime,10,8) ,
-         new ParDef("@EmpCod",GXType.Int16,4,0)
+         new ParDef("@POCF2Tst",GXType.DateTime,10,8)
          };
          Object[] prmT00FM3;
          prmT00FM3 = new Object[] {
