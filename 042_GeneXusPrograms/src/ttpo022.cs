@@ -1910,8 +1910,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Moves past every row with the current key. RcdFound284 is 1 only if the cursor still has a
-      /// row with that key after the loop, otherwise 0.
+      /// Moves past every row with the current key. RcdFound284 is 1, and the key becomes the
+      /// following company, only if the cursor has a greater key after the loop, otherwise 0.
       /// </summary>
       protected void move_next( )
       {
@@ -1924,8 +1924,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T00DI10_A5018POEmpCod[0] == A5018POEmpCod ) )
+            if ( (pr_default.getStatus(8) != 101) && ( T00DI10_A5018POEmpCod[0] > A5018POEmpCod ) )
             {
+               A5018POEmpCod = T00DI10_A5018POEmpCod[0];
                RcdFound284 = 1;
             }
          }
@@ -1943,8 +1944,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T00DI11_A5018POEmpCod[0] == A5018POEmpCod ) )
+            if ( (pr_default.getStatus(9) != 101) && ( T00DI11_A5018POEmpCod[0] < A5018POEmpCod ) )
             {
+               A5018POEmpCod = T00DI11_A5018POEmpCod[0];
                RcdFound284 = 1;
             }
          }
@@ -2688,6 +2690,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(24) != 101) )
          {
             RcdFound284 = 1;
+            A5018POEmpCod = T00DI26_A5018POEmpCod[0];
          }
       }
 
@@ -2698,6 +2701,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(24) != 101) )
          {
             RcdFound284 = 1;
+            A5018POEmpCod = T00DI26_A5018POEmpCod[0];
          }
       }
 
