@@ -1908,8 +1908,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T00DP10_A5018POEmpCod[0] == A5018POEmpCod ) && ( T00DP10_A7662POMBoCod[0] == A7662POMBoCod ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               A5018POEmpCod = T00DP10_A5018POEmpCod[0];
+               A7662POMBoCod = T00DP10_A7662POMBoCod[0];
                RcdFound416 = 1;
             }
          }
@@ -1929,8 +1931,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T00DP11_A5018POEmpCod[0] == A5018POEmpCod ) && ( T00DP11_A7662POMBoCod[0] == A7662POMBoCod ) )
+            if ( (pr_default.getStatus(9) != 101) )
             {
+               A5018POEmpCod = T00DP11_A5018POEmpCod[0];
+               A7662POMBoCod = T00DP11_A7662POMBoCod[0];
                RcdFound416 = 1;
             }
          }
@@ -2558,6 +2562,8 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(14) != 101) )
          {
             RcdFound416 = 1;
+            A5018POEmpCod = T00DP16_A5018POEmpCod[0];
+            A7662POMBoCod = T00DP16_A7662POMBoCod[0];
          }
       }
 
@@ -2568,6 +2574,8 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(14) != 101) )
          {
             RcdFound416 = 1;
+            A5018POEmpCod = T00DP16_A5018POEmpCod[0];
+            A7662POMBoCod = T00DP16_A7662POMBoCod[0];
          }
       }
 
