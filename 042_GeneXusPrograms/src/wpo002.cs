@@ -323,6 +323,8 @@ namespace GeneXus.Programs {
                {
                   GXutil.msg( me( ), Gx_msg);
                   Gx_msg = "";
+                  AV12CalTotCxa = "";
+                  ((GUIObject) radavCaltotcxa).setValue(AV12CalTotCxa);
                }
                else
                {
@@ -398,6 +400,8 @@ namespace GeneXus.Programs {
                {
                   GXutil.msg( me( ), Gx_msg);
                   Gx_msg = "";
+                  AV12CalTotCxa = "";
+                  ((GUIObject) radavCaltotcxa).setValue(AV12CalTotCxa);
                }
                else
                {
