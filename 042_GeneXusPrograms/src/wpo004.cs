@@ -651,6 +651,9 @@ namespace GeneXus.Programs
 		{
 			// A zero period means no row has been picked yet, so the first row with a non-zero
 			// start reading is always taken.
+			AV9POVel2Ini = 0;
+			AV10POVel2Fin = 0;
+			AV36PODtaMov = DateTime.MinValue;
 			AV12POVel1Per = 0;
 			/* Using cursor W00JN4 */
 			pr_default.execute(2, new Object[] {A5018POEmpCod, AV11DtaIni, A5019POBomCod});
