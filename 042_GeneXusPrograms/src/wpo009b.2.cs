@@ -57,6 +57,18 @@ namespace GeneXus.Programs {
                else
                {
                   AV12OK = "S" ;
+                  if ( StringUtil.StrCmp(A6976POCF1Can, "S") == 0 )
+                  {
+                     AV18Mensagens[0] = "DESFAZER O CANCELAMENTO  ?" ;
+                     refreshArray("Mensagens");
+                     AV24Operacao = "E" ;
+                  }
+                  else
+                  {
+                     AV18Mensagens[0] = "REALIZAR O CANCELAMENTO  ?" ;
+                     refreshArray("Mensagens");
+                     AV24Operacao = "C" ;
+                  }
                }
             }
             else if ( StringUtil.StrCmp(A6936POCF1Sts, "C") != 0 )
