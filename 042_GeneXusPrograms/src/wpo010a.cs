@@ -550,7 +550,7 @@ namespace GeneXus.Programs
 			AV32Lendo_Abastecimentos = StringUtil.Trim( AV28Vetor[10]) ;
 			// When the reading flag is "N" and controller reading is not turned off, the flag is
 			// set to "S" and saved, and staff are told to wait and refresh with F5.
-			if ( ( StringUtil.StrCmp(AV32Lendo_Abastecimentos, "N") == 0 ) && ( StringUtil.StrCmp(AV31Ler_Companytec, "S") != 0 ) )
+			if ( ( StringUtil.StrCmp(AV32Lendo_Abastecimentos, "N") == 0 ) && ( StringUtil.StrCmp(AV31Ler_Companytec, "S") == 0 ) )
 			{
 				AV28Vetor[49] = "11" ;
 				refreshArray("Vetor");
