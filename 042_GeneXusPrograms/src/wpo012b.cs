@@ -639,6 +639,7 @@ namespace GeneXus.Programs {
 			if ( GXutil.Confirmed )
 			{
 				AV24Data = AV21DtaIni;
+				A5018POEmpCod = AV10Ec;
 				// ppo004 runs once per day from the start date to the end date, both included. If
 				// the start is after the end, nothing runs.
 				while ( AV24Data <= AV22DtaFin )
