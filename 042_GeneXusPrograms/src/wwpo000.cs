@@ -1697,6 +1697,8 @@ namespace GeneXus.Programs {
             if (true) break;
          }
          pr_default.close(3);
+         AV17POCxa1DCx = DateTime.MinValue;
+         edtavPocxa1dcx.setValue( AV17POCxa1DCx );
          /* Using cursor W00LY6 */
          pr_default.execute(4, new Object[] {AV5POEmpCod, AV6PODtaMov, AV7POVel1Per});
          while ( (pr_default.getStatus(4) != 101) )
