@@ -266,11 +266,11 @@ namespace GeneXus.Programsprincipal
 					// name, is replaced as well.
 					AV19String = StringUtil.StringReplace( AV19String, AV13CurrentServer, AV17ServerName);
 					AV19String = StringUtil.StringReplace( AV19String, AV12CurrentDBName, AV14DBName);
-					// With no SERVER= key, one is prepended. No ';' is inserted between it and the
+					// With no SERVER= key, one is prepended. A ';' separates it from the
 					// existing text.
 					if ( StringUtil.StrCmp(AV13CurrentServer, "SERVERNAME") == 0 )
 					{
-						AV19String = "SERVER=" + StringUtil.Trim( AV17ServerName) + StringUtil.Trim( AV19String);
+						AV19String = "SERVER=" + StringUtil.Trim( AV17ServerName) + ";" + StringUtil.Trim( AV19String);
 					}
 					// Empty user or password from the file falls back to fixed defaults.
 					if ( StringUtil.Len( AV26DBUser) == 0 )
