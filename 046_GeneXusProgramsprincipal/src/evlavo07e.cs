@@ -79,7 +79,7 @@ namespace GeneXus.Programsprincipal {
 			this.A1CMEmpCod = aP0_CMEmpCod;
 			this.A26CMPrFFil = aP1_CMPrFFil;
 			this.A27CMPrgnom = aP2_CMPrgnom;
-			this.AV9Vetor = aP3_Vetor;
+			this.AV9Vetor = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 100));
 			initialize();
 			executePrivate();
 			aP0_CMEmpCod=this.A1CMEmpCod;
