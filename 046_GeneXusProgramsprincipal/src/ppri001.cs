@@ -177,9 +177,12 @@ namespace GeneXus.Programsprincipal
             while ( AV27GXV7 <= AV8SDTProgramasAtualizados.Count )
             {
                AV9SDTProgramasAtualizadosItem = ((SdtSDTProgramasAtualizados_SDTProgramasAtualizadosItem)AV8SDTProgramasAtualizados.Item(AV27GXV7));
-               // Every entry visited is first reset to "X". An entry that matched an earlier local
-               // file gets its S/N overwritten unless this file also matches it.
-               AV9SDTProgramasAtualizadosItem.gxTpr_Atualizar = "X";
+               // Every entry not yet marked is set to "X". An entry that matched an earlier local
+               // file keeps its S/N.
+               if ( StringUtil.StrCmp(AV9SDTProgramasAtualizadosItem.gxTpr_Atualizar, "") == 0 )
+               {
+                  AV9SDTProgramasAtualizadosItem.gxTpr_Atualizar = "X";
+               }
                if ( StringUtil.StrCmp(AV18FileC100, AV9SDTProgramasAtualizadosItem.gxTpr_Programa) == 0 )
                {
                   AV9SDTProgramasAtualizadosItem.gxTpr_Tstlocal = AV16fILE.GetLastModified();
@@ -214,9 +217,12 @@ namespace GeneXus.Programsprincipal
             while ( AV30GXV10 <= AV8SDTProgramasAtualizados.Count )
             {
                AV9SDTProgramasAtualizadosItem = ((SdtSDTProgramasAtualizados_SDTProgramasAtualizadosItem)AV8SDTProgramasAtualizados.Item(AV30GXV10));
-               // The reset to "X" again covers every entry, including the DLL entries marked by
-               // the previous loop.
-               AV9SDTProgramasAtualizadosItem.gxTpr_Atualizar = "X";
+               // Only entries not yet marked are set to "X", so the DLL entries marked by the
+               // previous loop keep their S/N.
+               if ( StringUtil.StrCmp(AV9SDTProgramasAtualizadosItem.gxTpr_Atualizar, "") == 0 )
+               {
+                  AV9SDTProgramasAtualizadosItem.gxTpr_Atualizar = "X";
+               }
                if ( StringUtil.StrCmp(AV18FileC100, AV9SDTProgramasAtualizadosItem.gxTpr_Programa) == 0 )
                {
                   AV9SDTProgramasAtualizadosItem.gxTpr_Tstlocal = AV16fILE.GetLastModified();
