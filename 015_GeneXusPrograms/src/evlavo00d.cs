@@ -298,11 +298,11 @@ namespace GeneXus.Programs {
 					// database text anywhere in the string changes, including inside other keys.
 					AV19String = StringUtil.StringReplace( AV19String, AV13CurrentServer, AV17ServerName);
 					AV19String = StringUtil.StringReplace( AV19String, AV12CurrentDBName, AV14DBName);
-					// If no server key was found, one is prepended; it has no ';' separator before
-					// the rest of the string.
+					// If no server key was found, one is prepended; a ';' separates it from the rest
+					// of the string.
 					if ( StringUtil.StrCmp(AV13CurrentServer, "SERVERNAME") == 0 )
 					{
-						AV19String = "SERVER="+StringUtil.Trim( AV17ServerName)+StringUtil.Trim( AV19String);
+						AV19String = "SERVER="+StringUtil.Trim( AV17ServerName)+";"+StringUtil.Trim( AV19String);
 					}
 					if ( StringUtil.StrCmp(AV29Msg_Conexao, "DESCONECTAR") == 0 )
 					{
