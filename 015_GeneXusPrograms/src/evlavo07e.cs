@@ -92,7 +92,7 @@ namespace GeneXus.Programs {
 			this.AV26CMEmpCod = aP0_CMEmpCod;
 			this.AV27CMPrFFil = aP1_CMPrFFil;
 			this.AV28CMPrgnom = aP2_CMPrgnom;
-			this.AV9Vetor = aP3_Vetor;
+			this.AV9Vetor = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 100));
 			initialize();
 			executePrivate();
 			aP0_CMEmpCod=this.AV26CMEmpCod;
