@@ -807,6 +807,27 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>ppo001 opens a shift's meter readings: each pump starts from its own closing reading of the shift before,
+		/// and a pump without one starts from zero, not from the pump read before it.</summary>
+		[Fact]
+		public void NewShiftReadingsStartFromEachPumpsOwnPreviousReading()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POVel2", "POVel1", "POBom", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 779"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpQtdPe) VALUES (779, 2)");
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POTCoCod) VALUES (779, 1, 'BICO 1', 0), (779, 2, 'BICO 2', 0)");
+				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Ini, POVel2Fin) VALUES (779, '2026-12-10', 1, 1, 1000, 1500)");
+				var context = Db.Connect();
+				object[] args = { (short)779, new DateTime(2026, 12, 10), (short)2 };
+				Db.Call(context, "fldpo", "ppo001", args);
+				context.CommitDataStores();
+				Assert.Equal("1:1500:1500|2:0:0", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(POBomCod, ':', ROUND(POVel2Ini), ':', ROUND(POVel2Fin)) ORDER BY POBomCod SEPARATOR '|') FROM POVel2 WHERE POEmpCod = 779 AND POVel1Per = 2")));
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>041's module menu wmodulos, item PO, runs ppo000: the company gets its period and its station company
 		/// (POEmp, with the trade name, today and period 1), and the fuel-station menu wwpo000 opens on them: finding no cash
 		/// opening for the day, it opens the period's cash (ppo015) and closes. A second PO adds no company or period, and the
