@@ -607,8 +607,8 @@ public class ppo023x__default : DataStoreHelperBase, IDataStoreHelper
 			 prmP02PZ3 = new Object[] {
 			new ParDef("AV8CMEmpCod",GXType.Int16,3,0) ,
 			new ParDef("AV9CMFilCod",GXType.Int16,3,0) ,
-			new ParDef("POCF1DtaMo",GXType.Date,8,0) ,
-			new ParDef("POCF1SeqMo",GXType.Int64,10,0)
+			new ParDef("POCF1DtaMo",GXType.Date,8,0){Nullable=true} ,
+			new ParDef("POCF1SeqMo",GXType.Int64,10,0){Nullable=true}
 			};
 			 Object[] prmP02PZ4;
 			 prmP02PZ4 = new Object[] {
@@ -636,8 +636,8 @@ public class ppo023x__default : DataStoreHelperBase, IDataStoreHelper
 			 prmP02PZ6 = new Object[] {
 			new ParDef("AV8CMEmpCod",GXType.Int16,3,0) ,
 			new ParDef("AV9CMFilCod",GXType.Int16,3,0) ,
-			new ParDef("POCF1DtaMo",GXType.Date,8,0) ,
-			new ParDef("POCF1SeqMo",GXType.Int64,10,0)
+			new ParDef("POCF1DtaMo",GXType.Date,8,0){Nullable=true} ,
+			new ParDef("POCF1SeqMo",GXType.Int64,10,0){Nullable=true}
 			};
 			 // Selects unprocessed sales records ('N' status, invoice number still 0) for one
 			 // company within an inclusive time range. FOR UPDATE locks each row so the positioned
