@@ -828,6 +828,24 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>ppo023x gives a pump sale of a range, not yet invoiced, the number of the invoice of the sale after it
+		/// (CRMov2).</summary>
+		[Fact]
+		public void PumpSaleGetsTheInvoiceNumberOfItsSale()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 780"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 780"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1NroNf, POCF1Sts, POCF1SeqMo, POCF1DtaMo, POCF1ProCo, POCF1ProDe) VALUES (780, '2026-12-10 10:00:00', 1, 0, 'N', 5, '2026-12-10', 1, 'GASOLINA')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DeB, CRMov2SeqC, CRMov2NroC) VALUES (780, 1, '2026-12-10', 1, 'N', 6, 4321)");
+				object[] args = { (short)780, (short)1, new DateTime(2026, 12, 10), new DateTime(2026, 12, 10, 23, 59, 59) };
+				Db.Call(Db.Connect(), "fldpo", "ppo023x", args);
+				Assert.Equal(4321L, Convert.ToInt64(Db.Scalar("SELECT POCF1NroNf FROM POCF1 WHERE POEmpCod = 780")));
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>041's module menu wmodulos, item PO, runs ppo000: the company gets its period and its station company
 		/// (POEmp, with the trade name, today and period 1), and the fuel-station menu wwpo000 opens on them: finding no cash
 		/// opening for the day, it opens the period's cash (ppo015) and closes. A second PO adds no company or period, and the
