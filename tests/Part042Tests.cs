@@ -846,6 +846,30 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>ttpo010 (a tank's LMC day, POLMC2, as ttpo008 opens it): deleting the day moves the form to the tank's next
+		/// day on file.</summary>
+		[Fact]
+		public void DeletedLmcDayMovesToTheNextDay()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POLMC1", "POLMC2", "POTnq" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 781"); };
+			cleanup();
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				Db.Run("INSERT INTO POTnq (POEmpCod, POTnqCod, POTnqDes) VALUES (781, 1, 'TANQUE 1')");
+				Db.Run("INSERT INTO POLMC2 (POEmpCod, PODtaMov, POTnqCod) VALUES (781, '2026-12-10', 1), (781, '2026-12-11', 1)");
+				var context = Db.Connect();
+				object trn = Db.Open(context, "fldpo", "ttpo010");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)781, new DateTime(2026, 12, 10), (short)1, "SUPERVISOR" });
+				((com.genexus.ui.GXTransaction)trn).btn_delete();
+				context.CommitDataStores();
+				Assert.Equal(new DateTime(2026, 12, 11), Db.Field(trn, "A5032PODtaMov"));
+				Assert.Equal("2026-12-11", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(DATE_FORMAT(PODtaMov, '%Y-%m-%d')) FROM POLMC2 WHERE POEmpCod = 781")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
 		/// <summary>041's module menu wmodulos, item PO, runs ppo000: the company gets its period and its station company
 		/// (POEmp, with the trade name, today and period 1), and the fuel-station menu wwpo000 opens on them: finding no cash
 		/// opening for the day, it opens the period's cash (ppo015) and closes. A second PO adds no company or period, and the
