@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.Utils;
 using GeneXus.Programsprincipal;
 using Xunit;
 
@@ -77,6 +79,35 @@ namespace Belnovo.Tests
 				File.WriteAllText("BELNOVO.XML", settingsFile);
 				Connected(out _);
 			}
+		}
+
+		/// <summary>The update's check (ppri001, as wprincipalaux runs it after the copy) marks each module of the server whose
+		/// local copy differs, not only the one matched last.</summary>
+		[Fact]
+		public void UpdateCheckMarksEveryModuleWhoseLocalCopyDiffers()
+		{
+			string root = Path.Combine(Path.GetTempPath(), "belnovo-ppri001"), server = Path.Combine(root, "server"), local = Path.Combine(root, "local");
+			if (Directory.Exists(root)) Directory.Delete(root, true);
+			Directory.CreateDirectory(server);
+			Directory.CreateDirectory(local);
+			try
+			{
+				var stamp = new DateTime(2026, 12, 10, 8, 0, 0);
+				foreach (var name in new[] { "FLDA.DLL", "FLDB.DLL", "X.EXE" })
+				{
+					File.WriteAllText(Path.Combine(server, name), name);
+					File.SetLastWriteTime(Path.Combine(server, name), stamp);
+					File.WriteAllText(Path.Combine(local, name), name);
+					File.SetLastWriteTime(Path.Combine(local, name), name == "FLDA.DLL" ? stamp.AddHours(-1) : stamp);
+				}
+				IGxContext context = new GxContext();
+				IGxCollection list = new GxObjectCollection();
+				string ok = "";
+				new ppri001(context, -1, null).execute(ref local, ref server, ref list, ref ok);
+				var marks = list.Cast<SdtSDTProgramasAtualizados_SDTProgramasAtualizadosItem>().Select(i => i.gxTpr_Programa + ":" + i.gxTpr_Atualizar);
+				Assert.Equal(new[] { "FLDA.DLL:S", "FLDB.DLL:N", "X.EXE:N" }, marks.ToArray());
+			}
+			finally { Directory.Delete(root, true); }
 		}
 
 		[Fact]
