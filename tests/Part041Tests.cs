@@ -1052,5 +1052,32 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; com.genexus.GXutil.PanelSink = null; cleanup(); }
 		}
+
+		/// <summary>wsd02d (the month's debit and credit per class of a branch) shows the sum of the classes' differences
+		/// (credit - debit) below its grid, the same after the grid is loaded again.</summary>
+		[Fact]
+		public void ClassDifferenceTotalStaysTheSumWhenTheGridIsLoadedAgain()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM SDMOV WHERE CMEmpCod = 782"); Db.Run("DELETE FROM CREDCLACLA WHERE CRClaCod IN (78201, 78202)"); };
+			cleanup();
+			var totals = new System.Collections.Generic.List<decimal>();
+			com.genexus.GXutil.PanelSink = p =>
+			{
+				if (p.GetType().Name != "wsd02d") return;
+				totals.Add((decimal)Db.Field(p, "AV10SDMVDif"));
+				p.GXRefresh();
+				totals.Add((decimal)Db.Field(p, "AV10SDMVDif"));
+			};
+			try
+			{
+				int month = DateTime.Today.Year * 100 + DateTime.Today.Month;
+				Db.Run("INSERT INTO CREDCLACLA (CRClaCod, CRClaNom) VALUES (78201, 'CLASSE A'), (78202, 'CLASSE B')");
+				Db.Run("INSERT INTO SDMOV (CMEmpCod, CMFilCod, CRClaCod, SDMV1AME, SDMVDeb, SDMVCre) VALUES (782, 1, 78201, ?, 150, 100), (782, 1, 78202, ?, 0, 20)", month, month);
+				object panel = Db.Open(Db.Connect(), "fldout4", "wsd02d");
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", new object[] { (short)782, (short)1, "EMPRESA", "SUPERVISOR" });
+				Assert.Equal(new[] { -30m, -30m }, totals);
+			}
+			finally { com.genexus.GXutil.PanelSink = null; cleanup(); }
+		}
 	}
 }
