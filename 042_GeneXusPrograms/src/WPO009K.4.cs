@@ -483,9 +483,7 @@ namespace GeneXus.Programs {
 			AV74Vy_Valor01 = new decimal [99999] ;
 			AV75Vy_Valor02 = new decimal [99999] ;
 			AV76Vy_Valor03 = new decimal [99999] ;
-			// This array is sized 9999, not 99999 like the tables beside it, so it has fewer slots
-			// than the others.
-			AV110Vx_CRMov2VTF = new decimal [9999] ;
+			AV110Vx_CRMov2VTF = new decimal [99999] ;
 			AV111Vx_LucroUnitario = new decimal [99999] ;
 			GXt_char1 = "";
 			AV42POCF1ProDes = "";
