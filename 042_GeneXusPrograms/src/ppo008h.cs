@@ -517,10 +517,9 @@ namespace GeneXus.Programs {
             new GeneXus.Programs.ppo011a(context, remoteHandle, jContext ).execute( ref  A5018POEmpCod, ref  A5032PODtaMov, ref  A5019POBomCod, ref  GXt_decimal2) ;
             A5061POLMC1Ini = (long)(GXt_decimal2);
             AV25Cnt = 1;
-            // Linear search over slots 1–19 for the row's tank. A match sets AV25Cnt to the
-            // sentinel 99, which both ends the loop and flags the match. Slot 20 is never checked,
-            // so a tank stored in the 20th position would not match.
-            while ( AV25Cnt < 20 )
+            // Linear search over slots 1–20 for the row's tank. A match sets AV25Cnt to the
+            // sentinel 99, which both ends the loop and flags the match.
+            while ( AV25Cnt <= 20 )
             {
                // The non-zero test keeps a row with tank code 0 from matching an empty slot.
                if ( ( AV24VPOTnqCod[AV25Cnt-1] == A5046POTnqCod ) && ( AV24VPOTnqCod[AV25Cnt-1] != 0 ) )
@@ -587,7 +586,7 @@ namespace GeneXus.Programs {
             n5053POForDNF = P01GZ6_n5053POForDNF[0];
             A5057POForCod = P01GZ6_A5057POForCod[0];
             AV25Cnt = 1;
-            while ( AV25Cnt < 20 )
+            while ( AV25Cnt <= 20 )
             {
                if ( ( AV24VPOTnqCod[AV25Cnt-1] == A5046POTnqCod ) && ( AV24VPOTnqCod[AV25Cnt-1] != 0 ) )
                {
