@@ -542,10 +542,10 @@ namespace GeneXus.Programs
 				n5016PoBomDesLM = P01FY5_n5016PoBomDesLM[0];
 				A5016PoBomDesLM = P01FY5_A5016PoBomDesLM[0];
 				n5016PoBomDesLM = P01FY5_n5016PoBomDesLM[0];
-				// This is a linear search over the tank slots. A value of 99 is the "found"
-				// marker, because the loop stops before reaching 20.
+				// This is a linear search over the 20 tank slots. A value of 99 is the "found"
+				// marker, because the loop stops at 21 when no slot matches.
 				AV30Cnt = 1;
-				while ( ( AV30Cnt < Convert.ToDecimal(20) ) )
+				while ( ( AV30Cnt <= Convert.ToDecimal(20) ) )
 				{
 					// Empty slots hold zero, so a tank code of 0 never counts as a match.
 					if ( ( AV29VPOTnqCod[(int)(AV30Cnt)-1] == A5046POTnqCod ) && ( AV29VPOTnqCod[(int)(AV30Cnt)-1] != 0 ) )
