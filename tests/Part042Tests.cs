@@ -900,6 +900,33 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>wpo009k's product totals (ppo002) give a product sold in one row its discounted total (VUF x quantity) and
+		/// its unit profit ((cash - cost) / quantity), as a product of several rows gets them.</summary>
+		[Fact]
+		public void SalesPanelGivesASingleRowProductItsTotalAndUnitProfit()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 784");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POCF1 (POEmpCod, POCF1Tst, POCF1Regis, POCF1TipMo, POCF1ProCo, POCF1ProDe, POCF1Qtd, POCF1VlrCx, POCF1CusUn, POCF1VUF, POCF1NroNf) VALUES " +
+					"(784, CONCAT(CURDATE(), ' 08:00:00'), 1, 'V', 77, 'GASOLINA 784', 10, 60, 5, 5.90, 0)");
+				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo009k")));
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo009k", new object[] { Db.Connect(), -1, model });
+				object[] args = { (short)784, (short)1, "POSTO 784", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var grid = (com.genexus.ui.GXSubfileBase)panel.GetType().GetField("subSf2", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(panel);
+				var rows = new List<string>();
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = e.nextElement();
+					rows.Add(string.Format("{0} {1:0.00} {2:0.00} {3:0.00}", Get(row, "getVX_POCF1ProCod"), Get(row, "getVX_Valor01"), Get(row, "getVX_CRMov2VTF"), Get(row, "getVX_LucroUnitario")));
+				}
+				Assert.Equal(new[] { "77 60.00 59.00 1.00" }, rows);
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>The suppliers list gx0860w that the menu wwpo000 opens through ttpo011 ("Fornecedores") lists the
 		/// suppliers (POFor).</summary>
 		[Fact]
