@@ -927,6 +927,27 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>ppo006a (run from ppo006 and wpo001b) fills a shift's missing fuel price and cost from the pump's latest price
+		/// on or before the day, and writes them to that day's line.</summary>
+		[Fact]
+		public void FuelDayWithoutPriceTakesThePumpsLatestPrice()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCxa2", "POBom", "POVel2" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 785"); Db.Run("DELETE FROM POTCo WHERE POTCoCod = 785"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POTCo (POTCoCod, POTCoDes) VALUES (785, 'GASOLINA 785')");
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POTCoCod, POBomDes) VALUES (785, 1, 785, 'BICO 1')");
+				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Mes, POVel2VlrU, POVel2CusU) VALUES " +
+					"(785, '2026-11-01', 1, 1, '2026-11-01', 5.50, 4.50), (785, '2026-12-01', 1, 1, '2026-12-01', 6.20, 5.10), (785, '2027-01-01', 1, 1, '2027-01-01', 7.00, 6.00)");
+				Db.Run("INSERT INTO POCxa2 (POEmpCod, PODtaMov, POCxaPer, POTCoCod, POCxa2Qtd, POCxa2VlrU, POCxa2CusU) VALUES (785, '2026-12-10', 2, 785, 100, 0, 0)");
+				object[] args = { (short)785, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldpo", "ppo006a", args);
+				Assert.Equal("6.200 5.100", Convert.ToString(Db.Scalar("SELECT CONCAT(FORMAT(POCxa2VlrU, 3), ' ', FORMAT(POCxa2CusU, 3)) FROM POCxa2 WHERE POEmpCod = 785 AND PODtaMov = '2026-12-10' AND POCxaPer = 2")));
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>The suppliers list gx0860w that the menu wwpo000 opens through ttpo011 ("Fornecedores") lists the
 		/// suppliers (POFor).</summary>
 		[Fact]
