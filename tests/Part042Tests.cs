@@ -948,6 +948,24 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>ppo009c (run from wwpo000 and ttpo012e) makes a shift's summary: the header line and a line for each
+		/// product type it reads.</summary>
+		[Fact]
+		public void ShiftSummaryGetsALinePerProductType()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCxa1", "POCxa2" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 786"); Db.Run("DELETE FROM CMSalaCentral WHERE CMEmpCod = 786"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMSalaCentral (CMEmpCod, CMSalaTipoEmpresa) VALUES (786, 786)");
+				object[] args = { (short)786, new DateTime(2026, 12, 10), (short)1 };
+				Db.Call(Db.Connect(), "fldpo", "ppo009c", args);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM POCxa1 WHERE POEmpCod = 786 AND PODtaMov = '2026-12-10' AND POCxaPer = 1")));
+				Assert.Equal("786", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(POTCoCod) FROM POCxa2 WHERE POEmpCod = 786 AND PODtaMov = '2026-12-10' AND POCxaPer = 1")));
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>The suppliers list gx0860w that the menu wwpo000 opens through ttpo011 ("Fornecedores") lists the
 		/// suppliers (POFor).</summary>
 		[Fact]
