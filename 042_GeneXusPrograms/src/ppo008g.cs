@@ -508,9 +508,9 @@ namespace GeneXus.Programs {
 				// AV30Cnt is shared with S141. Reusing it here is only harmless because S141 has
 				// already finished filling the slots for this product.
 				AV30Cnt = 1;
-				// Linear search over slots 1 to 19. Finding a match sets AV30Cnt to 99, which ends
-				// the loop and marks the hit. Without a match the loop stops at 20.
-				while ( AV30Cnt < 20 )
+				// Linear search over slots 1 to 20. Finding a match sets AV30Cnt to 99, which ends
+				// the loop and marks the hit. Without a match the loop stops at 21.
+				while ( AV30Cnt <= 20 )
 				{
 					// Empty slots hold 0, so a zero check keeps a tank code of 0 from matching an
 					// unused slot.
