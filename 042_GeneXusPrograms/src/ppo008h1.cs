@@ -602,10 +602,10 @@ namespace GeneXus.Programs {
             new ppo011a(context, remoteHandle, jContext ).execute( ref  A5018POEmpCod, ref  A5032PODtaMov, ref  A5019POBomCod, ref  GXt_decimal2) ;
             A5061POLMC1Ini = (long)(GXt_decimal2);
             AV25Cnt = 1;
-            // Tank filter: searches slots 1 to 19 of the tank list built by S122 for this stock
+            // Tank filter: searches slots 1 to 20 of the tank list built by S122 for this stock
             // book. The value 99 marks a hit and ends the loop. Empty slots hold zero and never
             // match, so rows whose tank code is zero are skipped too.
-            while ( AV25Cnt < 20 )
+            while ( AV25Cnt <= 20 )
             {
                if ( ( AV24VPOTnqCod[AV25Cnt-1] == A5046POTnqCod ) && ( AV24VPOTnqCod[AV25Cnt-1] != 0 ) )
                {
@@ -673,7 +673,7 @@ namespace GeneXus.Programs {
             AV25Cnt = 1;
             // Same tank filter as in S142, so only invoices unloaded into a tank of the current
             // stock book are listed and summed.
-            while ( AV25Cnt < 20 )
+            while ( AV25Cnt <= 20 )
             {
                if ( ( AV24VPOTnqCod[AV25Cnt-1] == A5046POTnqCod ) && ( AV24VPOTnqCod[AV25Cnt-1] != 0 ) )
                {
