@@ -620,10 +620,9 @@ namespace GeneXus.Programs
 				new ppo011a(context, remoteHandle, jContext ).execute( ref  A5018POEmpCod, ref  A5032PODtaMov, ref  A5019POBomCod, ref  GXt_decimal2) ;
 				A5061POLMC1Ini = (long)(GXt_decimal2);
 				AV25Cnt = 1;
-				// This scans slots 1 to 19 only, so a tank stored in slot 20 is never matched. A
-				// match sets the counter to 99 to leave the loop; 99 then means "this tank belongs
-				// to the current product".
-				while ( AV25Cnt < 20 )
+				// This scans slots 1 to 20. A match sets the counter to 99 to leave the loop; 99
+				// then means "this tank belongs to the current product".
+				while ( AV25Cnt <= 20 )
 				{
 					// Empty slots hold 0, so a row whose tank code is 0 never matches, even though
 					// 0 fills every unused slot.
@@ -691,8 +690,8 @@ namespace GeneXus.Programs
 				A5057POForCod = P01047_A5057POForCod[0];
 				AV25Cnt = 1;
 				// Same membership test as for pumps: only receipts into a tank of the current
-				// product are listed and summed. Slot 20 is never checked.
-				while ( AV25Cnt < 20 )
+				// product are listed and summed.
+				while ( AV25Cnt <= 20 )
 				{
 					if ( ( AV24VPOTnqCod[AV25Cnt-1] == A5046POTnqCod ) && ( AV24VPOTnqCod[AV25Cnt-1] != 0 ) )
 					{
