@@ -264,6 +264,7 @@ namespace GeneXus.Programs
 		{
 			// Heading flag: the heading is printed before the first listed row only.
 			AV23PriCab = "N";
+			AV64InfMsg = "N";
 			GeneXus.Data.NTier.IDataStoreProvider provider = pr_default;
 			int cursor = 29;
 			object[] parms;
@@ -336,8 +337,8 @@ namespace GeneXus.Programs
 				}
 				else
 				{
-					// AV64InfMsg keeps the warning to one message box and one printed line. It is
-					// not reset here, so once it is set, later calls print no warning.
+					// AV64InfMsg, "N" when the listing starts, keeps the warning to one message box
+					// and one printed line.
 					if ( StringUtil.StrCmp(AV64InfMsg, "N") == 0 )
 					{
 						AV64InfMsg = "S";
