@@ -966,6 +966,27 @@ namespace Belnovo.Tests
 			finally { cleanup(); }
 		}
 
+		/// <summary>ppo008g (the LMC summary that ttpo002 prints) prints each tank of a book with its day's opening stock from the
+		/// tank's LMC day (POLMC2).</summary>
+		[Fact]
+		public void LmcSummaryPrintsTheTanksOpeningStock()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POLvr", "POTnq", "POLMC2" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 787"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POLvr (POEmpCod, POLvrCod, POLvrDes) VALUES (787, 1, 'LIVRO 787')");
+				Db.Run("INSERT INTO POTnq (POEmpCod, POTnqCod, POLvrCod, POTnqDes, POTnqDesLM) VALUES (787, 1, 1, 'TANQUE 787', 1)");
+				Db.Run("INSERT INTO POLMC2 (POEmpCod, PODtaMov, POTnqCod, POLMC2EIn, POLMC2E_S, POLMC2TrsQ) VALUES (787, '2026-12-10', 1, 1234, 0, 0)");
+				object[] args = { (short)787, new DateTime(2026, 12, 10), new DateTime(2026, 12, 10) };
+				Db.Call(Db.Connect(), "fldpo", "ppo008g", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("LIVRO 787", texts);
+				Assert.Contains("1.234", texts);
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>The suppliers list gx0860w that the menu wwpo000 opens through ttpo011 ("Fornecedores") lists the
 		/// suppliers (POFor).</summary>
 		[Fact]
