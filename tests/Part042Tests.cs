@@ -425,6 +425,31 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>ttpo001 (a company's pumps), opened on one station company: Next loads the following company with its pumps,
+		/// and Previous goes back to the first.</summary>
+		[Fact]
+		public void PumpsNextAndPreviousLoadTheNeighbouringCompany()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POBom", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod IN (791, 792)"); };
+			cleanup();
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (791, 'POSTO 791'), (792, 'POSTO 792')");
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POTCoCod) VALUES (791, 1, 'BICO 791', 0), (792, 1, 'BICO 792', 0)");
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo001");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)791, (short)1, "POSTO", "SUPERVISOR" });
+				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("SubfileControl", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.FlattenHierarchy).GetValue(trn);
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal((short)792, (short)Db.Field(trn, "A5018POEmpCod"));
+				Assert.Equal("BICO 792", ((string)Get(grid.getElementAt(0), "getPOBomDes")).Trim());
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal((short)791, (short)Db.Field(trn, "A5018POEmpCod"));
+				Assert.Equal("BICO 791", ((string)Get(grid.getElementAt(0), "getPOBomDes")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 		/// <summary>ppo025b prints a cashier's closing slip: the card and Pix total summed from the closing's payment-type
 		/// lines (credit 'C', debit '6', Pix '5'; cash 'V' not in it), the closing total of all lines, the expenses of that
 		/// closing; and it counts the print on the closing.</summary>
