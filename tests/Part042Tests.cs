@@ -705,6 +705,33 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>ttpo002, opened on a shift's meter readings: Next loads the company's following shift with its readings, and
+		/// Previous goes back to the first.</summary>
+		[Fact]
+		public void ShiftMeterReadingNextAndPreviousLoadTheNeighbouringShift()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POVel2", "POVel1", "POBom", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 793"); };
+			cleanup();
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (793, 'POSTO 793')");
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POBomVlrUn) VALUES (793, 1, 'BICO 1', 6)");
+				Db.Run("INSERT INTO POVel1 (POEmpCod, PODtaMov, POVel1Per) VALUES (793, '2026-12-10', 1), (793, '2026-12-10', 2)");
+				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Ini, POVel2Fin, POVel2Qtd) VALUES (793, '2026-12-10', 1, 1, 1000, 1100, 100), (793, '2026-12-10', 2, 1, 1100, 1180, 80)");
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo002");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)793, (short)1, "POSTO", new DateTime(2026, 12, 10), (short)1, "N", "SUPERVISOR" });
+				var grid = (com.genexus.ui.GXSubfileTRN)trn.GetType().GetField("subSf1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal((short)2, (short)Db.Field(trn, "A5033POVel1Per"));
+				Assert.Equal(1180m, (decimal)Get(grid.getElementAt(0), "getPOVel2Fin"));
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal((short)1, (short)Db.Field(trn, "A5033POVel1Per"));
+				Assert.Equal(1100m, (decimal)Get(grid.getElementAt(0), "getPOVel2Fin"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 		/// <summary>ppo023o notes a missing fuelling on the pump sale whose start reading lies above the end reading of that pump's
 		/// sale before it; a cancelled sale does not count, and each pump is taken on its own.</summary>
 		[Fact]
