@@ -1967,8 +1967,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T00DP10_A5018POEmpCod[0] == A5018POEmpCod ) && ( T00DP10_A5019POBomCod[0] == A5019POBomCod ) )
+            if ( (pr_default.getStatus(8) != 101) )
             {
+               A5018POEmpCod = T00DP10_A5018POEmpCod[0];
+               A5019POBomCod = T00DP10_A5019POBomCod[0];
                RcdFound416 = 1;
             }
          }
@@ -1988,8 +1990,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T00DP11_A5018POEmpCod[0] == A5018POEmpCod ) && ( T00DP11_A5019POBomCod[0] == A5019POBomCod ) )
+            if ( (pr_default.getStatus(9) != 101) )
             {
+               A5018POEmpCod = T00DP11_A5018POEmpCod[0];
+               A5019POBomCod = T00DP11_A5019POBomCod[0];
                RcdFound416 = 1;
             }
          }
