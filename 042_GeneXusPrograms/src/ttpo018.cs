@@ -2363,9 +2363,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Finds the next record after the current key. The cursor starts at the current key and
-      /// skips rows equal to it. RcdFound292 is 1 only if the following row still has the same
-      /// company, date, tank, supplier and invoice number. That happens only with duplicate key
-      /// rows, so normal data reports "not found".
+      /// skips rows equal to it; the row read after them becomes the current key (company, date,
+      /// tank, supplier and invoice number) and RcdFound292 is 1.
       /// </summary>
       protected void move_next( )
       {
@@ -2378,8 +2377,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T00AM11_A5018POEmpCod[0] == A5018POEmpCod ) && ( T00AM11_A5032PODtaMov[0] == A5032PODtaMov ) && ( T00AM11_A5046POTnqCod[0] == A5046POTnqCod ) && ( T00AM11_A5057POForCod[0] == A5057POForCod ) && ( T00AM11_A5058POForNNF[0] == A5058POForNNF ) )
+            if ( (pr_default.getStatus(9) != 101) )
             {
+               A5018POEmpCod = T00AM11_A5018POEmpCod[0];
+               A5032PODtaMov = T00AM11_A5032PODtaMov[0];
+               A5046POTnqCod = T00AM11_A5046POTnqCod[0];
+               A5057POForCod = T00AM11_A5057POForCod[0];
+               A5058POForNNF = T00AM11_A5058POForNNF[0];
                RcdFound292 = 1;
             }
          }
@@ -2400,8 +2404,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T00AM12_A5018POEmpCod[0] == A5018POEmpCod ) && ( T00AM12_A5032PODtaMov[0] == A5032PODtaMov ) && ( T00AM12_A5046POTnqCod[0] == A5046POTnqCod ) && ( T00AM12_A5057POForCod[0] == A5057POForCod ) && ( T00AM12_A5058POForNNF[0] == A5058POForNNF ) )
+            if ( (pr_default.getStatus(10) != 101) )
             {
+               A5018POEmpCod = T00AM12_A5018POEmpCod[0];
+               A5032PODtaMov = T00AM12_A5032PODtaMov[0];
+               A5046POTnqCod = T00AM12_A5046POTnqCod[0];
+               A5057POForCod = T00AM12_A5057POForCod[0];
+               A5058POForNNF = T00AM12_A5058POForNNF[0];
                RcdFound292 = 1;
             }
          }
