@@ -2086,8 +2086,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T00DD9_A5018POEmpCod[0] == A5018POEmpCod ) && ( T00DD9_A5032PODtaMov[0] == A5032PODtaMov ) && ( T00DD9_A5093POCxaPer[0] == A5093POCxaPer ) )
+				if ( (pr_default.getStatus(7) != 101) )
 				{
+					A5018POEmpCod = T00DD9_A5018POEmpCod[0];
+					A5032PODtaMov = T00DD9_A5032PODtaMov[0];
+					A5093POCxaPer = T00DD9_A5093POCxaPer[0];
 					RcdFound295 = 1;
 				}
 			}
