@@ -1647,9 +1647,6 @@ namespace GeneXus.Programs
 			edtavPgmname.setValue(AV36Pgmname);
 			edtavV1.setValue((long)(AV11V1));
 			edtavUsunom.setValue(AV13UsuNom);
-			Gx_msg = "";
-			// The logo path is read from Gx_msg after Gx_msg has just been set to "", so the image
-			// is always set to an empty path.
 			if ( StringUtil.StrCmp(AV17OK, "N") == 0 )
 			{
 				if ( this.canCleanup() ) {
@@ -1661,6 +1658,7 @@ namespace GeneXus.Programs
 			{
 				imgavLogotipo.setBitmap(Gx_msg);
 				AV39Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+				Gx_msg = "";
 			}
 		}
 
