@@ -366,7 +366,6 @@ namespace GeneXus.Programs
 			edtavPgmname.setValue(AV36Pgmname);
 			FirstValueEdit.setValue(FirstValue);
 			edtavUsunom.setValue(UserName);
-			Gx_msg = "";
 			// "N" from the access check ends the screen. The method returns here whether or not
 			// cleanup is allowed, so none of the later setup runs.
 			if ( StringUtil.StrCmp(OkFlag, "N") == 0 )
@@ -383,6 +382,7 @@ namespace GeneXus.Programs
 			{
 				imgavLogotipo.setBitmap(Gx_msg);
 				AV39Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+				Gx_msg = "";
 			}
 		}
 
