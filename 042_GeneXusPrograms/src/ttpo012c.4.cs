@@ -373,7 +373,6 @@ namespace GeneXus.Programs {
          }
          ((GUIObject)edtavPgmname).setValue( AV32Pgmname) ;
          ((GUIObject)edtavUsunom).setValue( AV13UsuNom) ;
-         Gx_msg = "";
          // An "N" in AV17OK closes the form, if cleanup is allowed.
          if ( StringUtil.StrCmp(AV17OK, "N") == 0 )
          {
@@ -387,6 +386,7 @@ namespace GeneXus.Programs {
          {
             imgavLogotipo.setBitmap( Gx_msg) ;
             AV35Logotipo_GXI = GeneXus.Utils.GXDbFile.PathToUrl( Gx_msg);
+            Gx_msg = "";
          }
       }
 
