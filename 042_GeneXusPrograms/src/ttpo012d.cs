@@ -1641,7 +1641,6 @@ namespace GeneXus.Programs {
          edtavPgmname.setValue( AV38Pgmname );
          edtavV1.setValue( AV11V1 );
          edtavUsunom.setValue( AV13UsuNom );
-         Gx_msg = "" ;
          // "N" in AV17OK closes the screen at once. returnInSub marks that the rest of the routine
          // must not run on a torn-down form.
          if ( StringUtil.StrCmp(AV17OK, "N") == 0 )
@@ -1653,10 +1652,9 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // Gx_msg is emptied just above. The logo is therefore always set from an empty path,
-            // whatever the session program returned in Gx_msg.
             imgavLogotipo.setBitmap( Gx_msg);
             AV41Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+            Gx_msg = "";
          }
       }
 
