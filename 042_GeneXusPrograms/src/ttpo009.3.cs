@@ -306,8 +306,6 @@ namespace GeneXus.Programs {
          edtavCmempnomfa.setValue( AV7CMEmpNomFa);
          edtavPgmname.setValue( AV35Pgmname);
          edtavV1.setValue( (long)(AV12V1));
-         Gx_msg = "";
-         // Gx_msg was blanked just above, so the logo below is always set from an empty path.
          if ( StringUtil.StrCmp(AV14OK, "N") == 0 )
          {
             if (this.canCleanup()) {
@@ -319,6 +317,7 @@ namespace GeneXus.Programs {
          {
             imgavLogotipo.setBitmap( Gx_msg);
             AV38Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+            Gx_msg = "";
             // Slot 49 is set before the parameter array goes to evlavo07e; entries 10 and 11 that
             // come back switch the payables lookup and the invoice confirmation on when they equal
             // "S".
