@@ -2083,8 +2083,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T00FN7_A5018POEmpCod[0] == A5018POEmpCod ) && ( T00FN7_A5032PODtaMov[0] == A5032PODtaMov ) && ( T00FN7_A5093POCxaPer[0] == A5093POCxaPer ) )
+            if ( (pr_default.getStatus(5) != 101) )
             {
+               A5018POEmpCod = T00FN7_A5018POEmpCod[0];
+               A5032PODtaMov = T00FN7_A5032PODtaMov[0];
+               A5093POCxaPer = T00FN7_A5093POCxaPer[0];
                RcdFound295 = 1;
             }
          }
@@ -2102,8 +2105,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00FN8_A5018POEmpCod[0] == A5018POEmpCod ) && ( T00FN8_A5032PODtaMov[0] == A5032PODtaMov ) && ( T00FN8_A5093POCxaPer[0] == A5093POCxaPer ) )
+            if ( (pr_default.getStatus(6) != 101) )
             {
+               A5018POEmpCod = T00FN8_A5018POEmpCod[0];
+               A5032PODtaMov = T00FN8_A5032PODtaMov[0];
+               A5093POCxaPer = T00FN8_A5093POCxaPer[0];
                RcdFound295 = 1;
             }
          }
