@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o); a shift cash summary opened with its fuel total and changed (transaction ttpo012c); the shift cash summaries of a range (work panel wpo001a); a cash date's closings summed per movement type (ppo012b); 041's wmodulos, item PO, opening the fuel-station menu through ppo000.</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o); a shift cash summary opened with its fuel total and changed (transaction ttpo012c); a shift cash summary's next and previous shifts (transaction ttpo012); the shift cash summaries of a range (work panel wpo001a); a cash date's closings summed per movement type (ppo012b); 041's wmodulos, item PO, opening the fuel-station menu through ppo000.</summary>
 	public class Part042Tests
 	{
 
@@ -834,6 +834,31 @@ namespace Belnovo.Tests
 				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(field("edtPOCxa1DinC"));
 				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(field("bttBtn_enter"));
 				Assert.Equal(150m, Convert.ToDecimal(Db.Scalar("SELECT POCxa1DinC FROM POCxa1 WHERE POEmpCod = 942 AND POCxaPer = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
+		/// <summary>ttpo012's next and previous buttons move to the company's next and previous shift cash summary and load it.</summary>
+		[Fact]
+		public void ShiftCashSummaryMovesToTheNextAndPreviousShift()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCxa2", "POCxa1", "POPer", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 807"); };
+			cleanup();
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (807, 'POSTO 807')");
+				Db.Run("INSERT INTO POPer (POEmpCod, POPerCod, POPerDes) VALUES (807, 1, 'MANHA'), (807, 2, 'TARDE')");
+				Db.Run("INSERT INTO POCxa1 (POEmpCod, PODtaMov, POCxaPer, POCxa1DinC) VALUES (807, '2026-12-10', 1, 100), (807, '2026-12-10', 2, 250)");
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo012");
+				object[] args = { (short)807, (short)1, "POSTO", (short)807, new DateTime(2026, 12, 10), (short)1, "", (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal((short)2, (short)Db.Field(trn, "A5093POCxaPer"));
+				Assert.Equal(250m, (decimal)Db.Field(trn, "A5063POCxa1DinC"));
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal((short)1, (short)Db.Field(trn, "A5093POCxaPer"));
+				Assert.Equal(100m, (decimal)Db.Field(trn, "A5063POCxa1DinC"));
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
