@@ -10,7 +10,7 @@ namespace Belnovo.Tests
 {
 	/// <summary>042, fuel station (PO): the cash period of a day (POCxa1) as ppo015 closes it; the pump meter panel wpo004;
 	/// the LMC summary per fuel type (report ppo008j); the safe deposit value of a cash closing (transaction ttpo021a);
-	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o); a shift cash summary opened with its fuel total and changed (transaction ttpo012c); a shift cash summary's next and previous shifts (transaction ttpo012); the shift cash summaries of a range (work panel wpo001a); a cash date's closings summed per movement type (ppo012b); 041's wmodulos, item PO, opening the fuel-station menu through ppo000.</summary>
+	/// a cash voucher entered and a zero one refused (transaction ttpo016a); a pump deleted with its readings (procedure ppo032); a company's tank lines changed (transaction ttpo006); a cash movement changed (transaction ttpo020); cash movements listed by type (work panel wpo009j); one cashier's movements of a closing (work panel wpo009b, whose start runs ppo023a and ppo023c); the LMC tank days' next and previous station company (transaction ttpo008); a fuel invoice entered only for a tank with its LMC day (transaction ttpo009); pump sales priced at their tank's LMC day cost (procedure ppo016a); a pump's interventions changed (transaction ttpo025); a company's pumps changed (transaction ttpo001); a cash-closing slip printed (report ppo025b); a station company entered and a nameless one refused (transaction ttpo004); the company pick list (prompt gx07w0w); fuel-type sales averages listed (work panel wpo001b); a month's summary recalculated with the previous month's assets as its previous balance (procedure ppo029, ppo029a); fuel-type sales from the meter readings (ppo008i); pump fuellings completed and listed (work panel wpo010a); a company's vouchers (transaction ttpo016, ppo020); a shift's meter reading changed (transaction ttpo002); a missing fuelling noted (ppo023o); a shift cash summary opened with its fuel total and changed (transaction ttpo012c); a shift cash summary's next and previous shifts (transaction ttpo012); the shift cash summaries of a range (work panel wpo001a); a cash date's closings summed per movement type (ppo012b); 041's wmodulos, item PO, opening the fuel-station menu through ppo000.</summary>
 	public class Part042Tests
 	{
 
@@ -294,6 +294,27 @@ namespace Belnovo.Tests
 				Assert.Equal(new decimal[] { 10, 20 }, rows);
 			}
 			finally { cleanup(); }
+		}
+
+		/// <summary>ttpo008 (the LMC stock per tank and day of a station company)'s next and previous buttons move to the next and
+		/// previous station company.</summary>
+		[Fact]
+		public void LmcTankDaysMoveToTheNextAndPreviousCompany()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM POEmp WHERE POEmpCod IN (797, 798)");
+			cleanup();
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (797, 'POSTO 797'), (798, 'POSTO 798')");
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo008");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)797, new DateTime(2026, 12, 10), "SUPERVISOR" });
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal((short)798, (short)Db.Field(trn, "CompanyCode"));
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal((short)797, (short)Db.Field(trn, "CompanyCode"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
 		/// <summary>ttpo009 (the fuel invoices of a company and day, POENF; opened by the menus) enters an invoice of a tank that has
