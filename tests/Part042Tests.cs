@@ -801,6 +801,32 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>ttpo012c's next and previous buttons move from a shift's cash summary to the company's next shift and back.</summary>
+		[Fact]
+		public void ShiftCashSummaryMovesToTheNextShiftAndBack()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POCxa1", "POPer", "POEmp" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 809"); };
+			cleanup();
+			com.genexus.GXutil.MessageSink = m => { };
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes) VALUES (809, 'POSTO 809')");
+				Db.Run("INSERT INTO POPer (POEmpCod, POPerCod, POPerDes) VALUES (809, 1, 'MANHA'), (809, 2, 'TARDE')");
+				Db.Run("INSERT INTO POCxa1 (POEmpCod, PODtaMov, POCxaPer, POCxa1DinC) VALUES (809, '2026-12-10', 1, 100), (809, '2026-12-10', 2, 80)");
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo012c");
+				object[] args = { (short)809, (short)1, "POSTO", (short)809, new DateTime(2026, 12, 10), (short)1, "", (short)1, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Func<string, object> field = n => trn.GetType().GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(trn);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(field("bttBtn_next"));
+				Assert.Equal((short)2, (short)field("A5093POCxaPer"));
+				Assert.Equal(80m, (decimal)field("A5063POCxa1DinC"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(field("bttBtn_previo"));
+				Assert.Equal((short)1, (short)field("A5093POCxaPer"));
+				Assert.Equal(100m, (decimal)field("A5063POCxa1DinC"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 		/// <summary>wpo001a lists a company's shift cash summaries of a date range, each with its fuel-sales total summed from its lines.</summary>
 		[Fact]
 		public void ShiftCashSummariesPanelListsTheRangesShiftsWithTheirFuelTotals()
