@@ -1131,5 +1131,32 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+
+		/// <summary>ttpo021b (a cashier's closing, POCF2, with its counted notes; reached from uwcm00a) opens a closing and
+		/// saves a changed count of 2-real notes with one Enter.</summary>
+		[Fact]
+		public void CashClosingNoteCountIsChangedWithOneEnter()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM POCF2 WHERE EmpCod = 816"); Db.Run("DELETE FROM POEmp WHERE POEmpCod = 816"); };
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = m => messages.Add(m);
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, EmpCod, POEmpDes) VALUES (816, 816, 'POSTO 816')");
+				Db.Run("INSERT INTO POCF2 (POEmpCod, EmpCod, POCF2Usu, POCF2Tst, POCF2Sts, POCF2Qtd2) VALUES (816, 816, 'FRENT816', '2026-12-10 18:30:00', 'F', 1)");
+				object trn = Db.Open(Db.Connect(), "fldpo", "ttpo021b");
+				object[] args = { (short)816, (short)1, "POSTO", "FRENT816", new DateTime(2026, 12, 10, 18, 30, 0), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var edit = (com.genexus.ui.GUIObject)Db.Field(trn, "edtPOCF2Qtd2");
+				edit.setValue((short)3);
+				((com.genexus.ui.GXWorkpanel)trn).updateAttributes(edit);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.True(messages.Count == 0, string.Join("|", messages));
+				Assert.Equal(3, Convert.ToInt32(Db.Scalar("SELECT POCF2Qtd2 FROM POCF2 WHERE EmpCod = 816")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
