@@ -1158,5 +1158,29 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+
+		/// <summary>wpo004 shows no readings and no quantity for a pump without meter readings in the range, listed after a
+		/// pump that has them.</summary>
+		[Fact]
+		public void MeterPanelShowsNoReadingsForAPumpWithoutThem()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "POVel2", "POBom" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 823"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POBom (POEmpCod, POBomCod, POBomDes, POTCoCod) VALUES (823, 1, 'BICO 1', 0), (823, 2, 'BICO 2', 0)");
+				Db.Run("INSERT INTO POVel2 (POEmpCod, PODtaMov, POVel1Per, POBomCod, POVel2Ini, POVel2Fin) VALUES (823, '2026-12-01', 1, 1, 1000, 1200)");
+				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo004")));
+				object panel = GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo004", new object[] { Db.Connect(), -1, model });
+				object[] args = { (short)823, (short)1, "POSTO", new DateTime(2026, 12, 1), new DateTime(2026, 12, 2), "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				var rows = new List<string>();
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGrd_1");
+				for (var e = grid.elements(); e.hasMoreElements(); ) { var row = e.nextElement(); rows.Add(string.Format("{0} {1:0} {2:0} {3:0}", Get(row, "getPOBomCod"), Get(row, "getVPOVel2Ini"), Get(row, "getVPOVel2Fin"), Get(row, "getVQtd"))); }
+				Assert.Equal(new[] { "1 1000 1200 200", "2 0 0 0" }, rows);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
