@@ -1182,5 +1182,34 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>The fuel-station menu wwpo000, open on a company with its cash opening, opens the period's cash (ppo015)
+		/// when its company combo is changed to a company without one for its date and shift.</summary>
+		[Fact]
+		public void StationMenuOpensTheCashOfACompanyChosenWithoutOne()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "POEmp", "POPer", "POCxa1" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod IN (824, 825)");
+				Db.Run("DELETE FROM CMPrg WHERE CMEmpCod IN (824, 825)");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POEmp (POEmpCod, POEmpDes, POEmpDtaUs, POEmpPer, POEmpQtdPe) VALUES (824, 'POSTO 824', '2026-12-10', 1, 1), (825, 'POSTO 825', '2026-12-10', 1, 1)");
+				Db.Run("INSERT INTO POPer (POEmpCod, POPerCod, POPerDes) VALUES (824, 1, 'UNICO'), (825, 1, 'UNICO')");
+				Db.Run("INSERT INTO POCxa1 (POEmpCod, PODtaMov, POCxaPer, POCxa1DCx) VALUES (824, '2026-12-10', 1, '2026-12-10 07:00:00')");
+				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wwpo000")));
+				var menu = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wwpo000", new object[] { Db.Connect(), -1, model });
+				object[] args = { (short)824, (short)1, "POSTO 824", (short)0, "", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(menu, "execute", args);
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM POCxa1 WHERE POEmpCod = 825")));
+				var combo = (com.genexus.ui.GUIObject)Db.Field(menu, "dynavPoempcod");
+				combo.setValue(825L);
+				menu.itemEventDispatch(combo);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM POCxa1 WHERE POEmpCod = 825 AND PODtaMov = '2026-12-10' AND POCxaPer = 1 AND POCxa1DCx IS NOT NULL")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
