@@ -1211,5 +1211,44 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>wpo012b's "Refazer LMC" (F4), after SUPERVISOR's password and the confirmation, rebuilds the panel's
+		/// company's LMC days (ppo004) over the range even when its grid shows no day yet.</summary>
+		[Fact]
+		public void LmcRebuildMakesThePanelCompanysDaysWithAnEmptyGrid()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "POLMC2", "POTnq" }) Db.Run("DELETE FROM " + t + " WHERE POEmpCod = 826");
+				foreach (var t in new[] { "CmUsu", "CMPrg" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 826");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO POTnq (POEmpCod, POTnqCod, POTnqDes) VALUES (826, 1, 'TANQUE 1')");
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuSen) VALUES (826, 'SUPERVISOR', 'S826')");
+				com.genexus.GXutil.MessageSink = t => { };
+				com.genexus.GXutil.ConfirmSink = t => true;
+				com.genexus.GXutil.PanelSink = p =>
+				{
+					if (p.GetType().Name != "wcm0b") return;
+					((com.genexus.ui.GUIObject)Db.Field(p, "edtavSenha")).setValue("S826");
+					p.actionEventDispatch(Db.Field(p, "bttBtenter"));
+				};
+				var model = new com.genexus.ModelContext(java.lang.Class.FromType(Assembly.Load("fldpo").GetType("GeneXus.Programs.wpo012b")));
+				var panel = (com.genexus.ui.GXWorkpanel)GeneXus.Metadata.ClassLoader.GetInstance("fldpo", "GeneXus.Programs.wpo012b", new object[] { Db.Connect(), -1, model });
+				object[] args = { (short)826, (short)1, "POSTO 826", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(panel, "execute", args);
+				panel.keyEventDispatch(panel, com.genexus.uifactory.UIFactory.getKeyCodes().getF4());
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM POLMC2 WHERE POEmpCod = 826 AND POTnqCod = 1 AND PODtaMov = CURDATE()")));
+			}
+			finally
+			{
+				com.genexus.GXutil.PanelSink = null;
+				com.genexus.GXutil.ConfirmSink = null;
+				com.genexus.GXutil.MessageSink = null;
+				cleanup();
+			}
+		}
 	}
 }
