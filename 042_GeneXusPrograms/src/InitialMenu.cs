@@ -886,10 +886,11 @@ namespace GeneXus.Programs {
             break;
          }
          pr_default.close(0);
+         AV17POCxa1DCx = DateTime.MinValue;
+         edtavPocxa1dcx.setValue( AV17POCxa1DCx );
          /* Using cursor W00LZ3 */
          pr_default.execute(1, new Object[] {AV5POEmpCod, AV6PODtaMov, AV7POVel1Per});
-         // Status 101 means no more rows. If no cash row matches, AV17POCxa1DCx keeps its earlier
-         // value, because it is only assigned inside this loop.
+         // Status 101 means no more rows. If no cash row matches, AV17POCxa1DCx stays empty.
          while ( (pr_default.getStatus(1) != 101) )
          {
             CashPeriodRecord = W00LZ3_A5093POCxaPer[0];
