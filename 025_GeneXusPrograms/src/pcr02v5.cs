@@ -148,7 +148,7 @@ namespace GeneXus.Programs {
 			this.AV13TSTFin = aP4_TSTFin;
 			this.AV20Tipo = aP5_Tipo;
 			this.AV16TipoNom = aP6_TipoNom;
-			this.AV19QtdTipo = aP7_QtdTipo;
+			this.AV19QtdTipo = new long[20];
 			initialize();
 			executePrivate();
 			aP0_Ec=this.AV9Ec;
