@@ -93,8 +93,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Fills AV21CEProFab from the aP3_CEProFab field, not from a parameter, so the manufacturer
-      /// column takes whatever that field holds when this is called.
+      /// Same as execute, but the manufacturer column starts as 16 blank entries, one per label,
+      /// and that array is returned.
       /// </summary>
       public string[] executeUdp( ref string[] aP0_CEProCod ,
                                   ref string[] aP1_CEProDes ,
@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
          this.AV18CEProCod = aP0_CEProCod;
          this.AV19CEProDes = aP1_CEProDes;
          this.AV17CEProPre1Tab = aP2_CEProPre1Tab;
-         this.AV21CEProFab = aP3_CEProFab;
+         this.AV21CEProFab = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 16));
          initialize();
          executePrivate();
          aP0_CEProCod=this.AV18CEProCod;
