@@ -88,9 +88,9 @@ namespace GeneXus.Programs {
 			this.AV19CEProDes = aP1_CEProDes;
 			this.AV17CEProPre1Tab = aP2_CEProPre1Tab;
 			this.AV22CEProPre2Tab = aP3_CEProPre2Tab;
-			// aP4_CEProFab is not a parameter of this method, so this reads the instance field of
-			// the same name and not a caller value.
-			this.AV21CEProFab = aP4_CEProFab;
+			// The manufacturer column has no parameter here: it starts as 16 blank entries, one per
+			// label.
+			this.AV21CEProFab = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 16));
 			initialize();
 			executePrivate();
 			aP0_CEProCod=this.AV18CEProCod;
