@@ -95,6 +95,7 @@ namespace GeneXus.Programs {
                                   ref string[] aP2_CEProPre1Tab ,
                                   ref string[] aP3_CEProFab )
       {
+         aP4_Simb = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 16));
          execute(ref aP0_CEProCod, ref aP1_CEProDes, ref aP2_CEProPre1Tab, ref aP3_CEProFab, ref aP4_Simb);
          return AV20Simb ;
       }
