@@ -323,15 +323,15 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// This overload has no aP4_Simb parameter. It passes this instance's aP4_Simb field, which
-      /// nothing in this class assigns, so it stays null. The symbols drawn are whatever that field
-      /// holds, and the method returns AV20Simb afterwards.
+      /// This overload has no aP4_Simb parameter. The symbols start as 16 blank entries, one per
+      /// label, and the method returns AV20Simb afterwards.
       /// </summary>
       public string[] executeUdp( ref string[] aP0_CEProCod ,
                                   ref string[] aP1_CEProDes ,
                                   ref string[] aP2_CEProPre1Tab ,
                                   ref string[] aP3_CEProFab )
       {
+         aP4_Simb = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 16));
          execute(ref aP0_CEProCod, ref aP1_CEProDes, ref aP2_CEProPre1Tab, ref aP3_CEProFab, ref aP4_Simb);
          return AV20Simb ;
       }
