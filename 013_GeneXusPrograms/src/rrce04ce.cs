@@ -87,8 +87,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Returns the instalment-amount array. Its contents come from the instance field, not from
-		/// a parameter, since this overload takes none for it.
+		/// Returns the instalment-amount array. This overload takes none for it, so it starts as 20
+		/// zero amounts, one per label slot.
 		/// </summary>
 		public decimal[] executeUdp( ref short aP0_CMFilCEModEtq ,
 									 ref long[] aP1_Ceprocod ,
@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
 			this.AV22CEProFab = aP3_CEProFab;
 			this.AV18CEProPre1Tab = aP4_CEProPre1Tab;
 			this.AV32CEProQtdPar = aP5_CEProQtdPar;
-			this.AV33CEProVlrPar = aP6_CEProVlrPar;
+			this.AV33CEProVlrPar = new decimal[20];
 			initialize();
 			executePrivate();
 			aP0_CMFilCEModEtq=this.AV34CMFilCEModEtq;
