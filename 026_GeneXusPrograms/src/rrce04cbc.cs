@@ -150,8 +150,8 @@ namespace GeneXus.Programs {
          aP6_PrmCEProPre1Tab=this.AV26PrmCEProPre1Tab;
       }
       /// <summary>
-      /// Same work as execute, but the price array comes from the field rather than a parameter,
-      /// and that array is returned.
+      /// Same work as execute, but the price array has no parameter: it starts as 120 blank
+      /// prices, as many as the label price array, and that array is returned.
       /// </summary>
       public string[] executeUdp( ref short aP0_Ec ,
                                   ref short aP1_FilCod ,
@@ -166,7 +166,7 @@ namespace GeneXus.Programs {
          this.AV49CMFilVarEtq = aP3_CMFilVarEtq;
          this.AV24PrmCEProCod = aP4_PrmCEProCod;
          this.AV25PrmCEProDes = aP5_PrmCEProDes;
-         this.AV26PrmCEProPre1Tab = aP6_PrmCEProPre1Tab;
+         this.AV26PrmCEProPre1Tab = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 120));
          initialize();
          executePrivate();
          aP0_Ec=this.AV39Ec;
