@@ -64,9 +64,8 @@ namespace GeneXus.Programs {
 
 		public String[] executeUdp( )
 		{
-			// This uses the field as it stood before the call rather than a caller argument, so
-			// the array must already be set before executeUdp runs.
-			this.AV8VCorCol = aP0_VCorCol;
+			// The 31 palette slots are made here, as execute's callers make them.
+			this.AV8VCorCol = new String[31];
 			initialize();
 			executePrivate();
 			aP0_VCorCol=this.AV8VCorCol;
