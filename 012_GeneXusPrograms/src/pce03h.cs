@@ -90,6 +90,7 @@ namespace GeneXus.Programs {
                                   ref string aP1_NomePro ,
                                   ref long[] aP2_RetCodPro )
       {
+         aP3_RetNomPro = new string[9999];
          execute(ref aP0_Ec, ref aP1_NomePro, ref aP2_RetCodPro, ref aP3_RetNomPro);
          return AV11RetNomPro ;
       }
