@@ -102,7 +102,7 @@ namespace GeneXus.Programs
 			this.A926CEPCNCor = aP3_CEPCNCor;
 			this.AV9CEPcnNro = aP4_CEPcnNro;
 			this.AV10CEPCNQtdAtu = aP5_CEPCNQtdAtu;
-			this.AV13CEPCNQtdTot = aP6_CEPCNQtdTot;
+			this.AV13CEPCNQtdTot = new int[20];
 			initialize();
 			executePrivate();
 			aP0_CMEmpCod=this.A25CMEmpCod;
