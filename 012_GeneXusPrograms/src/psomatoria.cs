@@ -62,15 +62,15 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// aP2_Sdt_Somatoria here is the field, so the collection worked on is whatever the field
-		/// holds.
+		/// Same as execute, but the collection worked on starts empty, made as execute's caller makes
+		/// it, so the item is added to it and the collection is returned.
 		/// </summary>
 		public GeneXus.Utils.IGxCollection executeUdp( ref string aP0_Operacao ,
                                                      ref SdtSDT_Somatoria_SDT_SomatoriaItem aP1_Prm_Sdt_SomatoriaItem )
 		{
 			this.AV10Operacao = aP0_Operacao;
 			this.AV9Prm_Sdt_SomatoriaItem = aP1_Prm_Sdt_SomatoriaItem;
-			this.AV8Sdt_Somatoria = aP2_Sdt_Somatoria;
+			this.AV8Sdt_Somatoria = new GxObjectCollection( context, "SDT_Somatoria.SDT_SomatoriaItem", "SIL3000EV3092018", "SdtSDT_Somatoria_SDT_SomatoriaItem", "GeneXus.Programs");
 			initialize();
 			executePrivate();
 			aP0_Operacao=this.AV10Operacao;
