@@ -64,7 +64,7 @@ namespace GeneXus.Programs {
 
       public GeneXus.Utils.IGxCollection executeUdp( )
       {
-         this.AV20SDTParcelas = aP0_SDTParcelas;
+         this.AV20SDTParcelas = new GxObjectCollection( context, "SDTWBMVP.SDTWBMVPItem", "SIL3000EV3092018", "SdtSDTWBMVP_SDTWBMVPItem", "GeneXus.Programs");
          initialize();
          executePrivate();
          aP0_SDTParcelas=this.AV20SDTParcelas;
