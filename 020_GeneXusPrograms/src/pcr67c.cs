@@ -86,7 +86,7 @@ namespace GeneXus.Programs {
 			this.AV15PosEtq = aP0_PosEtq;
 			this.AV8Prm_CEProCod = aP1_Prm_CEProCod;
 			this.AV9Prm_CEProDes = aP2_Prm_CEProDes;
-			this.AV10Prm_CEProPre1Tab = aP3_Prm_CEProPre1Tab;
+			this.AV10Prm_CEProPre1Tab = new decimal[126];
 			initialize();
 			executePrivate();
 			aP0_PosEtq=this.AV15PosEtq;
