@@ -75,7 +75,7 @@ namespace GeneXus.Programs {
 			this.AV9Descricao = aP0_Descricao;
 			this.AV8Tamanho = aP1_Tamanho;
 			this.AV27QtdLInha = aP2_QtdLInha;
-			this.AV10VLinhaRetorno = aP3_VLinhaRetorno;
+			this.AV10VLinhaRetorno = new string[10];
 			initialize();
 			executePrivate();
 			aP0_Descricao=this.AV9Descricao;
