@@ -88,7 +88,7 @@ namespace GeneXus.Programs {
 			this.AV13FilCod = aP1_FilCod;
 			this.AV9CROrc2ProCod = aP2_CROrc2ProCod;
 			this.AV10CROrc2ProDes = aP3_CROrc2ProDes;
-			this.AV11CROrc2Qtd = aP4_CROrc2Qtd;
+			this.AV11CROrc2Qtd = new decimal[999];
 			initialize();
 			executePrivate();
 			aP0_Ec=this.AV12Ec;
