@@ -87,6 +87,7 @@ public class pcr41f : GeneXus.Windows.GXWinProcedure
 	public string[] executeUdp( ref short aP0_CMEmpCod ,
                                  ref long aP1_CRCliCod )
 	{
+		aP2_DepNom = new string[10];
 		execute(ref aP0_CMEmpCod, ref aP1_CRCliCod, ref aP2_DepNom);
 		return AV22DepNom ;
 	}
