@@ -323,7 +323,7 @@ namespace GeneXus.Programs
 			this.AV92CRMovAObs1 = aP47_CRMovAObs1;
 			this.AV93PrmCRMov3ChqNro = aP48_PrmCRMov3ChqNro;
 			this.AV99RecCar = aP49_RecCar;
-			this.AV94CRMov3Obs = aP50_CRMov3Obs;
+			this.AV94CRMov3Obs = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 50));
 			initialize();
 			executePrivate();
 			aP0_CMEmpCod=this.AV58CMEmpCod;
