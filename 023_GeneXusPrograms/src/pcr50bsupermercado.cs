@@ -280,8 +280,10 @@ namespace GeneXus.Programs
                                   ref short aP52_CRMov4DepCod ,
                                   ref string aP53_PriVez )
       {
-         // Same as execute, but returns the settings cache array. The caller keeps it and passes
-         // it back with PriVez "N" for the next item.
+         // Same as execute, but the settings cache array starts as 100 blank slots, as execute's
+         // callers make it, and is returned. The caller keeps it and passes it to execute with
+         // PriVez "N" for the next item.
+         aP54_PRM_Vetor = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 100));
          execute(ref aP0_CMEmpCod, ref aP1_CMFilCod, ref aP2_CRMovDta, ref aP3_CRMovSeq, ref aP4_CEProCod, ref aP5_CRMov4Pro_Des, ref aP6_CRMov4Ite, ref aP7_CEProPre1Tab, ref aP8_CRMov4VlrAtoVda, ref aP9_CRMov4PerDes, ref aP10_CRMov4PerAcr, ref aP11_CRMov4Qtd, ref aP12_CXCxaCheOut, ref aP13_UsuNom, ref aP14_CRMov2NroNf, ref aP15_CRMov2SerNf, ref aP16_CRMov2DtaNf, ref aP17_CRCliCod, ref aP18_CEPro1Cus, ref aP19_Nop, ref aP20_CRMov4ProPro, ref aP21_CRMov4PrcCom, ref aP22_CRMov4VlrCom, ref aP23_CRMov2PerDesc, ref aP24_CRMov2Sit, ref aP25_NroMic, ref aP26_CROrcDtaHor, ref aP27_CRMov4FilSai, ref aP28_CRMov2Ent, ref aP29_CRMov4Lot, ref aP30_CRMov4TipPre, ref aP31_CMFilCEPPe, ref aP32_CMFiaInfNro, ref aP33_CRMov4ProCom, ref aP34_CRMov4Ent, ref aP35_CEProPCN, ref aP36_CRMov4IDEPCN, ref aP37_CMEmpDec, ref aP38_BxaProCon, ref aP39_CRMov4PreTabAtoVda, ref aP40_CMFilCod_SAI_FIXA, ref aP41_CRMov4ArrTru, ref aP42_CRMov4Gar, ref aP43_CRMov2EntFut, ref aP44_CMFilSNGPC, ref aP45_CRMov4Dev, ref aP46_Orcamento, ref aP47_CRMov4Ven, ref aP48_CRMov4Ven2, ref aP49_CRMov4PerImp, ref aP50_CRMov4PeIE, ref aP51_BxaApoConf, ref aP52_CRMov4DepCod, ref aP53_PriVez, ref aP54_PRM_Vetor);
          return aP54_PRM_Vetor ;
       }
