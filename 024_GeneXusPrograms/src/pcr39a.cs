@@ -110,7 +110,11 @@ namespace GeneXus.Programs {
 			this.AV8DtaComAtr = aP3_DtaComAtr;
 			this.AV9TotComAbe = aP4_TotComAbe;
 			this.AV10TotComAbeA = aP5_TotComAbeA;
-			this.AV16Matrix = aP6_Matrix;
+			this.AV16Matrix = new string[1000][];
+			for ( int i = 0 ; i < 1000 ; i++ )
+			{
+				this.AV16Matrix[i] = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 7));
+			}
 			this.initialize();
 			this.executePrivate();
 			aP0_CMEmpCod=this.A25CMEmpCod;
