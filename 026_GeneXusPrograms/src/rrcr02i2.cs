@@ -92,7 +92,7 @@ namespace GeneXus.Programs
 		}
 		/// <summary>
 		/// Same flow as execute, but the customer table is returned instead of being passed by
-		/// reference.
+		/// reference; it starts as 99999 empty codes, as execute's callers make it.
 		/// </summary>
 		public long[] executeUdp( ref short aP0_Ec ,
                                   ref short aP1_FilCod ,
@@ -103,7 +103,7 @@ namespace GeneXus.Programs
 			this.AV16FilCod = aP1_FilCod;
 			this.AV40Tipo = aP2_Tipo;
 			this.AV41ImpCompr = aP3_ImpCompr;
-			this.AV32TabCodCli = aP4_TabCodCli;
+			this.AV32TabCodCli = new long[99999];
 			initialize();
 			executePrivate();
 			aP0_Ec=this.AV15Ec;
