@@ -72,7 +72,7 @@ namespace GeneXus.Programs {
          this.AV31V_CEProDes = aP1_V_CEProDes;
          this.AV42V_CEProDes2 = aP2_V_CEProDes2;
          this.AV32V_CEProCod = aP3_V_CEProCod;
-         this.AV33V_CEProFab = aP4_V_CEProFab;
+         this.AV33V_CEProFab = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 33));
          initialize();
          executePrivate();
          aP0_Ec=this.AV44Ec;
