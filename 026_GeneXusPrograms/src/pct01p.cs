@@ -85,8 +85,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// aP5_chCanc here is the uninitialized field, not a caller argument, so the array to fill
-		/// has to come from elsewhere.
+		/// Same as execute, but the 999-slot array of cancelled keys is made here and returned.
 		/// </summary>
 		public int[] executeUdp( ref short aP0_Ec ,
 		                         ref short aP1_FilCod ,
@@ -99,7 +98,7 @@ namespace GeneXus.Programs
 			this.AV21PastaSAT = aP2_PastaSAT;
 			this.AV15DtaIni = aP3_DtaIni;
 			this.AV14DtaFin = aP4_DtaFin;
-			this.AV40chCanc = aP5_chCanc;
+			this.AV40chCanc = new int[999];
 			initialize();
 			executePrivate();
 			aP0_Ec=this.AV16Ec;
