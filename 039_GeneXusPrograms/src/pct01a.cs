@@ -92,8 +92,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Same flow as execute, but the file list comes from this instance's field rather than a
-		/// parameter, and that list is returned.
+		/// Same flow as execute, but the file list has no parameter: it starts as 999 empty names,
+		/// as execute's caller makes it, and that list is returned.
 		/// </summary>
 		public string[] executeUdp( ref short aP0_Ec ,
                                  ref short aP1_FilCod ,
@@ -112,7 +112,7 @@ namespace GeneXus.Programs {
 			this.AV68TabSerImp = aP5_TabSerImp;
 			this.AV69QtdImpFis = aP6_QtdImpFis;
 			this.AV22Pasta = aP7_Pasta;
-			this.AV16ArquivosNFP = aP8_ArquivosNFP;
+			this.AV16ArquivosNFP = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 999));
 			initialize();
 			executePrivate();
 			aP0_Ec=this.AV19Ec;
