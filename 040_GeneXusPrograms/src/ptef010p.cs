@@ -363,13 +363,13 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Variant that returns the parameter array instead of taking it by ref. The array passed
-		/// in is this instance's aP3_ParametrosTEF field.
+		/// in is made here: 999 blank slots, as execute's callers make it.
 		/// </summary>
 		public String[] executeUdp( ref short aP0_Ec ,
 				                  ref short aP1_FilCod ,
 				                  ref short aP2_CMPm1NroMic )
 		{
-			// The field is passed by ref, so it is replaced by whatever array execute copies back.
+			aP3_ParametrosTEF = System.Linq.Enumerable.ToArray( System.Linq.Enumerable.Repeat( "", 999));
 			execute(ref aP0_Ec, ref aP1_FilCod, ref aP2_CMPm1NroMic, ref aP3_ParametrosTEF);
 			return AV9ParametrosTEF ;
 		}
