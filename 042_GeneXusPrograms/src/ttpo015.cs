@@ -2781,9 +2781,6 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(13) != 101) )
 			{
 				RcdFound295 = 1;
-				A5018POEmpCod = T009Y17_A5018POEmpCod[0];
-				A5032PODtaMov = T009Y17_A5032PODtaMov[0];
-				A5093POCxaPer = T009Y17_A5093POCxaPer[0];
 			}
 		}
 
@@ -2794,9 +2791,6 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(13) != 101) )
 			{
 				RcdFound295 = 1;
-				A5018POEmpCod = T009Y17_A5018POEmpCod[0];
-				A5032PODtaMov = T009Y17_A5032PODtaMov[0];
-				A5093POCxaPer = T009Y17_A5093POCxaPer[0];
 			}
 		}
 

@@ -2695,7 +2695,6 @@ namespace GeneXus.Programs
          if ( pr_default.getStatus(23) != 101 )
          {
             RcdFound284 = 1;
-            A5018POEmpCod = T009Z25_A5018POEmpCod[0];
          }
       }
 
@@ -2706,7 +2705,6 @@ namespace GeneXus.Programs
          if ( pr_default.getStatus(23) != 101 )
          {
             RcdFound284 = 1;
-            A5018POEmpCod = T009Z25_A5018POEmpCod[0];
          }
       }
 

@@ -2690,7 +2690,6 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(24) != 101) )
          {
             RcdFound284 = 1;
-            A5018POEmpCod = T00DI26_A5018POEmpCod[0];
          }
       }
 
@@ -2701,7 +2700,6 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(24) != 101) )
          {
             RcdFound284 = 1;
-            A5018POEmpCod = T00DI26_A5018POEmpCod[0];
          }
       }
 

@@ -2562,8 +2562,6 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(14) != 101) )
          {
             RcdFound416 = 1;
-            A5018POEmpCod = T00DP16_A5018POEmpCod[0];
-            A7662POMBoCod = T00DP16_A7662POMBoCod[0];
          }
       }
 
@@ -2574,8 +2572,6 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(14) != 101) )
          {
             RcdFound416 = 1;
-            A5018POEmpCod = T00DP16_A5018POEmpCod[0];
-            A7662POMBoCod = T00DP16_A7662POMBoCod[0];
          }
       }
 
