@@ -128,10 +128,10 @@ namespace GeneXus.Programs {
          }
          else
          {
-            // The value is truncated and then 1 is added. For example, 2.3 becomes 3. For
-            // negatives, -2.3 truncates to -2 and becomes -1. A value outside the long range
+            // The value is truncated and, when positive, 1 is added. For example, 2.3 becomes 3. For
+            // negatives, truncation already rounds up, so -2.3 becomes -2. A value outside the long range
             // overflows the cast.
-            AV10Resultado = (decimal)(NumberUtil.Int((long)(AV9Valor))+1);
+            AV10Resultado = (decimal)(NumberUtil.Int((long)(AV9Valor))+((AV9Valor > 0) ? 1 : 0));
          }
          cleanup();
       }
