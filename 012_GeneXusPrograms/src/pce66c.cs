@@ -233,6 +233,8 @@ namespace GeneXus.Programs {
             if ( A915CEPCNCodBa == 0 )
             {
                GXt_int1 = A915CEPCNCodBa ;
+               AV13CMEmpCod = A25CMEmpCod ;
+               AV14CMFilCod = A26CMFilCod ;
                new pce64j(context, remoteHandle, jContext ).execute( ref  AV13CMEmpCod, ref  AV14CMFilCod, ref  A424CEProCod, ref  A919CEPCNIDE, ref  GXt_int1) ;
                A915CEPCNCodBa = GXt_int1 ;
             }
