@@ -174,8 +174,8 @@ public class pce66i : GXWinProcedure
       // Registered before any cursor runs, so a database error in the fetch or the delete goes
       // through S111.
       ErrorHandler.SetRoutine( S111 );
-      // Starts as "no error". It is set to "S" only by the stock check or the missing-record check
-      // below.
+      // Starts as "no error". It is set to "S" only by a fetch error, the stock check or the
+      // missing-record check below.
       AV13Erro = "N";
       // Flag meaning a row was found or the fetch failed. It stays 0 only when the fetch succeeded
       // and returned nothing.
@@ -184,10 +184,11 @@ public class pce66i : GXWinProcedure
       context.Gx_ope = "Fetch";
       context.Gx_etb= "CEPCN";
       pr_default.execute(0, new Object[] {AV8CMEmpCod, AV9CEProCod, AV14CEPCNCor, AV15CEPCNNro});
-      // A fetch error sets the flag so that the missing-record check does not also mark Erro. The
-      // error itself was already reported through S111.
+      // A fetch error marks Erro and sets the flag so that the missing-record check does not also
+      // mark Erro. The error itself was already reported through S111.
       if ( (context.Gx_err != 0) )
       {
+         AV13Erro = "S";
          AV19GXLvl6 = 1;
       }
       // Status 101 marks the end of the result set.
