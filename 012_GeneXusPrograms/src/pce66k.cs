@@ -481,6 +481,7 @@ namespace GeneXus.Programs
                                  W424CEProCod = A424CEProCod ;
                                  n424CEProCod = false ;
                                  AV42GXLvl95 = 0 ;
+                                 A26CMFilCod = AV16FilCod ;
                                  context.Gx_ope = "Fetch" ;
                                  context.Gx_etb = "CETm2" ;
                                  /* Using cursor P01LI8 */
