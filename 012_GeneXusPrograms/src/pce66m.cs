@@ -575,7 +575,7 @@ namespace GeneXus.Programs {
               new CursorDef("P01P42", "SELECT [CMEmpCod], [CMFilCod], [CMFilNomFa] FROM [CMFil] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV8CMFilCod_Atual ",true, GxErrorMask.GX_NOMASK, false, this,prmP01P42,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P01P43", "SELECT [CMEmpCod], [CMFilCod], [CMFilNomFa] FROM [CMFil] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV9CMFilCod_Nova ",true, GxErrorMask.GX_NOMASK, false, this,prmP01P43,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P01P44", "SELECT [CMEmpCod], [CEPCNQtdAt], [CEPCNQtdEt], [CEPCNIdx], [CEPCNTst], [CEPCNUsu], [CEPCNPrg], [CEPCNIDE], [CEPCNCodBa], [CEPCNCor], [CEPCNNro], [CEProFilCod], [CEProCod], [CEPCNQTDV1] FROM [CEPCN] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProFilCod] = @AV8CMFilCod_Atual ORDER BY [CMEmpCod], [CEProCod], [CEProFilCod], [CEPCNNro], [CEPCNCor]",true, GxErrorMask.GX_NOMASK, false, this,prmP01P44,100, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P01P45", "INSERT INTO [CEPCN]([CMEmpCod], [CEProCod], [CEProFilCod], [CEPCNNro], [CEPCNCor], [CEPCNCodBa], [CEPCNQtdeAtual], [CEPCNQTDV1], [CEPCNIDE], [CEPCNPrg], [CEPCNUsu], [CEPCNTst], [CEPCNIdx], [CEPCNQtdEt]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCod, @CEPCNNro, @CEPCNCor, @CEPCNCodBa, @CEPCNQtdeAtual, @CEPCNQTDV1, @CEPCNIDE, @CEPCNPrg, @CEPCNUsu, @CEPCNTst, @CEPCNIdx, @CEPCNQtdEt)", GxErrorMask.GX_NOMASK,prmP01P45)
+             ,new CursorDef("P01P45", "INSERT INTO [CEPCN]([CMEmpCod], [CEProCod], [CEProFilCod], [CEPCNNro], [CEPCNCor], [CEPCNCodBa], [CEPCNQtdAt], [CEPCNQTDV1], [CEPCNIDE], [CEPCNPrg], [CEPCNUsu], [CEPCNTst], [CEPCNIdx], [CEPCNQtdEt]) VALUES(@CMEmpCod, @CEProCod, @CEProFilCod, @CEPCNNro, @CEPCNCor, @CEPCNCodBa, @CEPCNQtdeAtual, @CEPCNQTDV1, @CEPCNIDE, @CEPCNPrg, @CEPCNUsu, @CEPCNTst, @CEPCNIdx, @CEPCNQtdEt)", GxErrorMask.GX_NOMASK,prmP01P45)
           };
        }
     }
@@ -602,7 +602,7 @@ namespace GeneXus.Programs {
                 ((short[]) buf[0])[0] = rslt.getShort(1);
                 ((int[]) buf[1])[0] = rslt.getInt(2);
                 ((int[]) buf[2])[0] = rslt.getInt(3);
-                ((DateTime[]) buf[3])[0] = rslt.getGXDate(4);
+                ((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
                 ((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
                 ((string[]) buf[5])[0] = rslt.getString(6, 15);
                 ((string[]) buf[6])[0] = rslt.getString(7, 15);
