@@ -257,12 +257,12 @@ namespace GeneXus.Programs
 			if ( def == null )
 			{
 				 // Picks the first phase code greater than the given one for that company. The
-				 // ORDER BY sorts only by company, which is fixed by the WHERE, so the row order
-				 // among phases depends on the database. The phase parameter is declared as
+				 // ORDER BY sorts by company, which is fixed by the WHERE, and then by phase, so
+				 // the lowest later phase comes first. The phase parameter is declared as
 				 // decimal precision 4, scale 1, for example 12.5. NOLOCK reads rows that are not
 				 // yet committed.
 				 def = new CursorDef[] {
-					new CursorDef("P012A2", "SELECT TOP 1 [CMEmpCod], [CEFasCod] FROM [CEFas] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEFasCod] > @AV9CEFasCod ORDER BY [CMEmpCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new Object[]{"@CMEmpCod",SqlDbType.SmallInt,3,0},new Object[]{"@AV9CEFasCod",SqlDbType.Decimal,4,1}},1, 0,false,true )
+					new CursorDef("P012A2", "SELECT TOP 1 [CMEmpCod], [CEFasCod] FROM [CEFas] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEFasCod] > @AV9CEFasCod ORDER BY [CMEmpCod], [CEFasCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,new Object[] {new Object[]{"@CMEmpCod",SqlDbType.SmallInt,3,0},new Object[]{"@AV9CEFasCod",SqlDbType.Decimal,4,1}},1, 0,false,true )
 				};
 			 }
 		}
