@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
 			this.AV11FilCod = aP1_FilCod;
 			this.AV12CMEmpNomFan = aP2_CMEmpNomFan;
 			this.AV8CMUsuNom = aP3_CMUsuNom;
-			this.AV9UsuNom = aP4_UsuNom;
+			this.AV9UsuNom = "";
 			initialize();
 			executePrivate();
 			aP0_Ec=this.AV10Ec;
