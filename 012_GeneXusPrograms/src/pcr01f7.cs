@@ -197,10 +197,10 @@ namespace GeneXus.Programs {
                      A865CEKT2CodPr = P02NP3_A865CEKT2CodPr[0];
                      // Each component's quantity is scaled by the quote line's quantity. For
                      // example, a line quantity of 3 with a kit quantity of 2 gives 6. The total
-                     // cost uses the line quantity times the line's own A3812CROrc2Pro1 value, so
-                     // every component of the same line gets the same total: 3 × 10.50 = 31.50.
+                     // cost uses that scaled quantity times the component's own A8205CEKT2Pre_V
+                     // price, so each component gets its own total: 6 × 10.50 = 63.00.
                      AV14CEKT2Qtd = (decimal)(A3810CROrc2Qtd*A856CEKT2Qtd);
-                     AV15CEKT2TotCus = (decimal)(A3810CROrc2Qtd*A3812CROrc2Pro1);
+                     AV15CEKT2TotCus = (decimal)(AV14CEKT2Qtd*A8205CEKT2Pre_V);
                      args = new Object[] {A25CMEmpCod, A26CMFilCod, A3566CROrcDtaHo, A3827CROrc2Ite, A3828CROrc2ProC, A865CEKT2CodPr, AV14CEKT2Qtd, AV15CEKT2TotCus, "I", AV9UsuNom};
                      ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr41h", new Object[] {context, remoteHandle, jContext}, "execute", args);
                      // The procedure is loaded by name and returns its ref arguments through the
