@@ -327,7 +327,7 @@ namespace GeneXus.Programs {
                A1154CETMP1DtaH = AV30SDT_CETMP1.gxTpr_Cetmp1dtahorpro;
                A7689CETMP1Nro1 = AV30SDT_CETMP1.gxTpr_Cetmp1nro1;
                A7690CETMP1Nro2 = AV30SDT_CETMP1.gxTpr_Cetmp1nro1;
-               A7691CETMP1Nro3 = AV30SDT_CETMP1.gxTpr_Cetmp1nro1;
+               A7691CETMP1Nro3 = AV30SDT_CETMP1.gxTpr_Cetmp1nro3;
                A7692CETMP1Nro4 = AV30SDT_CETMP1.gxTpr_Cetmp1nro4;
                A7693CETMP1Nro5 = AV30SDT_CETMP1.gxTpr_Cetmp1nro1;
                // Entries added here carry Imp "P", while spreadsheet rows carry "E".
