@@ -470,7 +470,7 @@ namespace GeneXus.Programs
 				// UPDLOCK holds update locks on the read rows until commit, so another session
 				// cannot change them between the read and the delete.
 				def= new CursorDef[] {
-					new CursorDef("P002F2", "SELECT [CETriCod], [CEAno], [CMFilCod], [CMEmpCod], [CETriQtdCo], [CEProCod] FROM [CETri] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and [CEAno] >= @AV12CEAno and [CETriCod] >= @AV13CETriCod ORDER BY [CMEmpCod], [CMFilCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002F2,1, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P002F2", "SELECT [CETriCod], [CEAno], [CMFilCod], [CMEmpCod], [CETriQtdCo], [CEProCod] FROM [CETri] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV10CMEmpCod and [CMFilCod] = @AV9CMFilCod and ([CEAno] > @AV12CEAno or ([CEAno] = @AV12CEAno and [CETriCod] >= @AV13CETriCod)) ORDER BY [CMEmpCod], [CMFilCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP002F2,1, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P002F3", "DELETE FROM [CETri]  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CEAno] = @CEAno AND [CETriCod] = @CETriCod AND [CEProCod] = @CEProCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP002F3)
 				};
 			}
