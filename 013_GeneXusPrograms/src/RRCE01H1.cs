@@ -284,8 +284,9 @@ namespace GeneXus.Programs {
                   n634CESgrDes = P020W4_n634CESgrDes[0] ;
                   AV20CESgrCod = A520CESgrCod;
                   AV24CESgrDes = A634CESgrDes;
-                  // The subgroup header band is drawn only after at least one product line has
-                  // been printed, and the flag is reset here so each band is drawn once.
+                  // Every subgroup gets its header band, and the flag is reset here so each band is
+                  // drawn once.
+                  AV27ImpPro = "S" ;
                   if ( StringUtil.StrCmp(AV27ImpPro, "S") == 0 )
                   {
                      AV27ImpPro = "N" ;
@@ -409,8 +410,7 @@ namespace GeneXus.Programs {
                      getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A745CEProUnd, "@!")), 591, Gx_line+2, 626, Gx_line+19, 0+256, 0, 0, 0) ;
                      Gx_OldLine = Gx_line;
                      Gx_line = (int)(Gx_line+20) ;
-                     // Marks that this subgroup printed a product, so the next subgroup gets its
-                     // header band.
+                     // Marks that this subgroup printed a product.
                      AV27ImpPro = "S" ;
                      pr_default.readNext(3);
                   }
