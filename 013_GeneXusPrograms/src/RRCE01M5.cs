@@ -280,6 +280,8 @@ namespace GeneXus.Programs
 					AV12V1 = (short)(Convert.ToInt16(args[12])) ;
 					AV11UsuNom = (string)(args[13]) ;
 				}
+				AV14Logotipo = Gx_msg;
+				AV59Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
 				Gx_msg = "";
 				// "N" from evlavo57a stops the report here. The return happens inside the try, so the
 				// finally block still ends the page and the document.
@@ -288,8 +290,6 @@ namespace GeneXus.Programs
 					cleanup();
 					if (true) return;
 				}
-				AV14Logotipo = Gx_msg;
-				AV59Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
 				/* Using cursor P02DE2 */
 				pr_default.execute(0, new Object[] {AV9Ec, AV10FilCod});
 				// Only the first row is used. The break leaves the loop after one record, and the
@@ -626,7 +626,7 @@ namespace GeneXus.Programs
 						// to; otherwise the first empty slot (code 0) is claimed. Slots therefore
 						// fill in order with no gaps.
 						AV40Idx = 0;
-						while ( AV40Idx < 9999 )
+						while ( AV40Idx < 999 )
 						{
 							AV40Idx = (short)(AV40Idx+1);
 							// A row whose product code is not positive is not added to any slot.
