@@ -420,10 +420,11 @@ namespace GeneXus.Programs {
                   A1319CECot2Sit = P023Z3_A1319CECot2Sit[0] ;
                   A1318CECot2Qtd = P023Z3_A1318CECot2Qtd[0] ;
                   A1314CECot2CusA = P023Z3_A1314CECot2CusA[0] ;
-                  // In print mode AV40CECot2Ref is never assigned in this branch, so the reference
-                  // printed is the value left by earlier rows, or empty.
+                  // In print mode the reference is looked up the same way as for the spreadsheet
+                  // before it is printed.
                   if ( StringUtil.StrCmp(AV33GerExc, "N") == 0 )
                   {
+                     S111GETREF( ) ;
                      H23Z0( false, 24) ;
                      getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
                      getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV40CECot2Ref, "")), 410, Gx_line+3, 515, Gx_line+19, 256, 0, 0, 0) ;
@@ -517,6 +518,7 @@ namespace GeneXus.Programs {
                   A515CEProFab = P023Z4_A515CEProFab[0] ;
                   if ( StringUtil.StrCmp(AV33GerExc, "N") == 0 )
                   {
+                     S111GETREF( ) ;
                      H23Z0( false, 24) ;
                      getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
                      getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV40CECot2Ref, "")), 410, Gx_line+3, 515, Gx_line+19, 256, 0, 0, 0) ;
@@ -637,6 +639,26 @@ namespace GeneXus.Programs {
             ToSkip = (int)(ToSkip-1) ;
          }
          getPrinter().setPage(Gx_page) ;
+      }
+
+      private void S111GETREF( )
+      {
+         if ( AV28CPCliCod != 0 )
+         {
+            args = new Object[] {(short)A25CMEmpCod,(long)AV28CPCliCod,(long)A424CEProCod,(String)AV40CECot2Ref} ;
+            ClassLoader.Execute("fldcepro","GeneXus.Programs.pce44c", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+            if ( ( args != null ) && ( args.Length == 4 ) )
+            {
+               A25CMEmpCod = (short)(args[0]) ;
+               AV28CPCliCod = (long)(args[1]) ;
+               A424CEProCod = (long)(args[2]) ;
+               AV40CECot2Ref = (String)(args[3]) ;
+            }
+         }
+         else
+         {
+            AV40CECot2Ref = A515CEProFab;
+         }
       }
 
       public override int getOutputType( )
