@@ -390,7 +390,7 @@ namespace GeneXus.Programs {
                   cleanup();
                   return;
                }
-               AV15var = "1i5211700700000A12345678A" + (char)(13);
+               AV15var = "1i5211700700000A" + StringUtil.Trim( StringUtil.Str( (decimal)(AV24CEProCod), 18, 0)) + "A" + (char)(13);
                /* Execute user subroutine: S111 */
                S111 ();
                if ( returnInSub )
