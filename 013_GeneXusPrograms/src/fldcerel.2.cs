@@ -800,9 +800,9 @@ namespace GeneXus.Programs {
       {
          cursorDefinitions();
          return new Cursor[] {
-          new UpdateCursor(def[0])
-         ,new UpdateCursor(def[1])
-         ,new UpdateCursor(def[2])
+          new ForEachCursor(def[0])
+         ,new ForEachCursor(def[1])
+         ,new ForEachCursor(def[2])
        };
    }
 
@@ -828,7 +828,7 @@ namespace GeneXus.Programs {
         };
         def= new CursorDef[] {
             new CursorDef("P024B2", "SELECT [CMFilCod], [CMEmpCod], [CMFilSisId], [CMEmpSisId] FROM [CADMPROGFIL] WITH (UPDLOCK) WHERE ([CMEmpCod] = @AV15ec) AND ([CMFilCod] = @AV16FilCod) ORDER BY [CMEmpCod], [CMFilCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP024B2,1, GxCacheFrequency.OFF ,false,false )
-           ,new CursorDef("P024B4", "SELECT [CEProDtaUl], [CEProFab], [CEProDes], [CEProCodFo], [CEProReaPr], [CEProFlg], [CEPro1Cus], [CEProPre1T], [CEProDesFo], [CEProIdx], [CEProQtdAt], [CEProEstMi], [CEProCod], [CMEmpCod] FROM [CADEMPROD] WITH (UPDLOCK) WHERE ([CADEMPROD].[CEProCodFo] = @AV21ForIni) OR (@AV21ForIni = 0) AND ([CADEMPROD].[CEProCodFo] = @AV22ForFin) OR (@AV22ForFin = 0) AND CMEmpCod = @AV15ec ORDER BY [CEProDesFo] || Replicate('*', 30 - Len(Rtrim(Ltrim([CEProDesFo]))) ) || [CEProDes],[CEProDesFo], [CEProDes] OPTION(FAST 50, HASH GROUP)",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP024B4,50, GxCacheFrequency.OFF ,false,false )
+           ,new CursorDef("P024B4", "SELECT [CEProDtaUl], [CEProFab], [CEProDes], [CEProCodFo], [CEProReaPr], [CEProFlg], [CEPro1Cus], [CEProPre1T], [CEProDesFo], [CEProIdx], [CEProQtdAt], [CEProEstMi], [CEProCod], [CMEmpCod] FROM [CADEMPROD] WITH (UPDLOCK) WHERE (([CADEMPROD].[CEProCodFo] >= @AV21ForIni) OR (@AV21ForIni = 0)) AND (([CADEMPROD].[CEProCodFo] <= @AV22ForFin) OR (@AV22ForFin = 0)) AND CMEmpCod = @AV15ec ORDER BY [CEProDesFo] || Replicate('*', 30 - Len(Rtrim(Ltrim([CEProDesFo]))) ) || [CEProDes],[CEProDesFo], [CEProDes] OPTION(FAST 50, HASH GROUP)",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP024B4,50, GxCacheFrequency.OFF ,false,false )
            ,new CursorDef("P024B5", "SELECT [CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdAt], [CEProFEstMi] FROM [CADEMPROF] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CEProFilCo] = @AV16FilCod ORDER BY [CMEmpCod] DESC, [CEProCod] DESC, [CEProFilCo] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP024B5,1, GxCacheFrequency.OFF ,false,true )
         };
      }
