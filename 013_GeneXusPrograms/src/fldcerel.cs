@@ -1336,9 +1336,9 @@ namespace GeneXus.Programs {
                case 4 :
                      return new Object[] {short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[0])))),long.Parse(Convert.ToString((long)(Convert.ToInt64(Parms[1])))),short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[2]))))};
                case 5 :
-                     return new Object[] {short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[0])))),short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[1]))))};
-               case 6 :
                      return new Object[] {short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[0])))),short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[1])))),short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[2]))))};
+               case 6 :
+                     return new Object[] {short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[0])))),short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[1])))),short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[2])))),short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[3]))))};
                case 7 :
                      return new Object[] {short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[0])))),short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[1])))),short.Parse(Convert.ToString((short)(Convert.ToInt16(Parms[2])))),long.Parse(Convert.ToString((long)(Convert.ToInt64(Parms[3])))),long.Parse(Convert.ToString((long)(Convert.ToInt64(Parms[4]))))};
                case 8 :
