@@ -1068,11 +1068,11 @@ namespace GeneXus.Programs {
 						((decimal[]) buf[5])[0] = rslt.getDecimal(7);
 						((bool[]) buf[6])[0] = rslt.wasNull();
 						((decimal[]) buf[7])[0] = rslt.getDecimal(8);
-						((long[]) buf[8])[0] = rslt.getLong(9);
-						((short[]) buf[9])[0] = rslt.getShort(10);
+						((long[]) buf[8])[0] = rslt.getLong(1);
+						((short[]) buf[9])[0] = rslt.getShort(9);
 						return;
 					// The columns are read in select order. Cursor 1 reads from position 2 because
-					// CEProCod comes first in its select, and it reads that column last.
+					// CEProCod comes first in its select, and it reads that column just before CMEmpCod.
 					case 2 :
 						((short[]) buf[0])[0] = rslt.getShort(1);
 						((long[]) buf[1])[0] = rslt.getLong(2);
