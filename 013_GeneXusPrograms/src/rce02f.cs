@@ -247,9 +247,10 @@ namespace GeneXus.Programs {
             AV19Logotipo = Gx_msg ;
             AV35Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
             Gx_msg = "" ;
-            // The balance is always the current stock plus the quantity, whatever the movement
-            // type. Example: stock 10.000 and quantity 2.500 give 12.500.
-            AV24Saldo = (decimal)(AV21CEProFQtdA+AV14Qtd);
+            // The balance is the current stock plus the quantity for an entry ("E") and minus the
+            // quantity for any other movement type. Example: stock 10.000 and quantity 2.500 give
+            // 12.500 on entry.
+            AV24Saldo = (decimal)((StringUtil.StrCmp(AV25Tip_Mov, "E") == 0) ? AV21CEProFQtdA+AV14Qtd : AV21CEProFQtdA-AV14Qtd);
             // Only "E" selects the entry layout. Any other value, including empty or lowercase,
             // prints the exit layout.
             if ( StringUtil.StrCmp(AV25Tip_Mov, "E") == 0 )
