@@ -270,13 +270,14 @@ namespace GeneXus.Programs{
 				AV36Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
 				Gx_msg = "" ;
 				AV26Idx = 0 ;
-				// AV19Imp is set to "N" once here and never reset inside the loop. After any row
-				// sets it to "S", it stays "S" for every row that follows.
+				// AV19Imp is set to "N" here and reset to "N" at the start of each row, so a row
+				// is printed only when it matches the filter itself.
 				AV19Imp = "N" ;
 				/* Using cursor P02FA2 */
 				pr_default.execute(0, new Object[] {(short)AV9Ec});
 				while ( (pr_default.getStatus(0) != 101) )
 				{
+					AV19Imp = "N" ;
 					A424CEProCod = P02FA2_A424CEProCod[0] ;
 					A1391CEInvProCo = P02FA2_A1391CEInvProCo[0] ;
 					A1390CEInvDif = P02FA2_A1390CEInvDif[0] ;
