@@ -427,7 +427,7 @@ namespace GeneXus.Programs {
                            // A zero quantity is still counted and printed when AV37ImpTodEst is
                            // "S"; otherwise zero rows are skipped entirely, including the group
                            // and subgroup heading.
-                           if ( (AV39CEProFQtdAtu != Convert.ToDecimal( 0 )) || ( StringUtil.StrCmp(AV37ImpTodEst, "S") == 0 ) )
+                           if ( ( (AV39CEProFQtdAtu != Convert.ToDecimal( 0 )) || ( StringUtil.StrCmp(AV37ImpTodEst, "S") == 0 ) ) && ( StringUtil.StrCmp(A514CEProDes, AV23DesIni) >= 0 ) && ( StringUtil.StrCmp(A514CEProDes, AV24DesFin) <= 0 ) )
                            {
                               if ( StringUtil.StrCmp(AV30ImpCab, "N") == 0 )
                               {
@@ -459,9 +459,9 @@ namespace GeneXus.Programs {
                                     AV33ForDes = "GERAL";
                                  }
                               }
-                              // The description range is checked after the heading and before the
-                              // total, so products outside the range print nothing yet still add
-                              // to the subgroup total.
+                              // The description range is also checked before the heading and the
+                              // total, so products outside the range print nothing and add
+                              // nothing to the subgroup total.
                               if ( ( StringUtil.StrCmp(A514CEProDes, AV23DesIni) >= 0 ) && ( StringUtil.StrCmp(A514CEProDes, AV24DesFin) <= 0 ) )
                               {
                                  // AV42Cnt alternates 0 and 1 so every second detail row is drawn
