@@ -257,15 +257,16 @@ namespace GeneXus.Programs {
                   /* Using cursor P02CK4 */
                   pr_default.execute(2, new Object[] {AV15Ec, A424CEProCod, AV67FilIni, AV66FilFin});
                   // Every row for this product inside the branch range AV67FilIni..AV66FilFin is
-                  // added to AV32TotQtd. AV39CEProFQtdAtu is overwritten on each row, so the
-                  // printed stock line shows the quantity of the last row read, not a per-product
-                  // sum. With no rows, AV39CEProFQtdAtu keeps the previous product's value.
+                  // added to AV32TotQtd. AV39CEProFQtdAtu starts at zero for each product and
+                  // sums its rows, so the printed stock line shows this product's total over the
+                  // range. With no rows, AV39CEProFQtdAtu stays zero.
+                  AV39CEProFQtdAtu = 0 ;
                   while ( (pr_default.getStatus(2) != 101) )
                   {
                      A678CEProFilCo = P02CK4_A678CEProFilCo[0] ;
                      A25CMEmpCod = P02CK4_A25CMEmpCod[0] ;
                      A730CEProFQtdA = P02CK4_A730CEProFQtdA[0] ;
-                     AV39CEProFQtdAtu = A730CEProFQtdA ;
+                     AV39CEProFQtdAtu = (decimal)(AV39CEProFQtdAtu+A730CEProFQtdA) ;
                      AV32TotQtd = (decimal)(AV32TotQtd+A730CEProFQtdA) ;
                      pr_default.readNext(2);
                   }
