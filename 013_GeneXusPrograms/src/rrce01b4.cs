@@ -522,7 +522,7 @@ namespace GeneXus.Programs
 				pr_default.execute(4, new Object[] {A25CMEmpCod, A424CEProCod, AV9FilCod});
 				// Cursor P02QU6 yields one aggregate value per product for branch AV9FilCod. It is
 				// read once and closed, without looping.
-				c730CEProFQtdA = P02QU6_A730CEProFQtdA[0] ;
+				c730CEProFQtdA = ((pr_default.getStatus(4) != 101) ? P02QU6_A730CEProFQtdA[0] : 0);
 				pr_default.close(4);
 				// Per-product branch quantities are added into the subgroup total. Example:
 				// products with 3.5 and 1.5 give 5.000.
