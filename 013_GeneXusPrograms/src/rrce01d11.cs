@@ -562,7 +562,7 @@ namespace GeneXus.Programs
 							getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
 							getPrinter().GxDrawText( StringUtil.LTrim( context.localUtil.Format( (decimal)(A424CEProCod), "ZZZZZZZZZZZZZZZZZ9")), 6, Gx_line+2, 77, Gx_line+15, 0, 0, 0, 0);
 							getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
-							getPrinter().GxDrawText( StringUtil.LTrim( context.localUtil.Format( (decimal)(AV26CEProQtdAtu1), "ZZZZZZZZ9")), 561, Gx_line+2, 605, Gx_line+15, 2, 0, 0, 0);
+							getPrinter().GxDrawText( StringUtil.LTrim( context.localUtil.Format( AV35CEProFQtdAtu, "ZZZZZZZZ9")), 561, Gx_line+2, 605, Gx_line+15, 2, 0, 0, 0);
 							getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
 							getPrinter().GxDrawText( StringUtil.RTrim( context.localUtil.Format( A515CEProFab, "@!")), 335, Gx_line+2, 430, Gx_line+18, 2+256, 0, 0, 0);
 							getPrinter().GxDrawText( StringUtil.RTrim( context.localUtil.Format( A603CEProLoc, "@!")), 446, Gx_line, 525, Gx_line+16, 0+256, 0, 0, 0);
@@ -579,7 +579,7 @@ namespace GeneXus.Programs
 							getPrinter().GxDrawLine(606, Gx_line+14, 627, Gx_line+14, 1, 0, 0, 0, 0);
 							getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 1, 224, 224, 224);
 							getPrinter().GxDrawText( StringUtil.LTrim( context.localUtil.Format( (decimal)(A424CEProCod), "ZZZZZZZZZZZZZZZZZ9")), 6, Gx_line+2, 77, Gx_line+15, 0, 0, 0, 0);
-							getPrinter().GxDrawText( StringUtil.LTrim( context.localUtil.Format( (decimal)(AV26CEProQtdAtu1), "ZZZZZZZZ9")), 561, Gx_line+2, 605, Gx_line+15, 2, 0, 0, 0);
+							getPrinter().GxDrawText( StringUtil.LTrim( context.localUtil.Format( AV35CEProFQtdAtu, "ZZZZZZZZ9")), 561, Gx_line+2, 605, Gx_line+15, 2, 0, 0, 0);
 							getPrinter().GxDrawText( StringUtil.RTrim( context.localUtil.Format( A515CEProFab, "@!")), 335, Gx_line+2, 430, Gx_line+18, 2+256, 0, 0, 0);
 							getPrinter().GxDrawText( StringUtil.RTrim( context.localUtil.Format( A603CEProLoc, "@!")), 446, Gx_line, 525, Gx_line+16, 0+256, 0, 0, 0);
 							getPrinter().GxAttris("Arial", 8, true, false, false, false, 0, 0, 0, 0, 1, 224, 224, 224);
