@@ -282,6 +282,7 @@ namespace GeneXus.Programs {
                n521CEProQtdAt = P020L4_n521CEProQtdAt[0];
                AV29CEProFQtdAtu = 0;
                AV51GXLvl48 = 0;
+               AV37CEProFFlg = "";
                /* Using cursor P020L5 */
                pr_default.execute(2, new Object[] {A25CMEmpCod, A424CEProCod, AV19FilCod, AV42FilCodAux});
                while ( (pr_default.getStatus(2) != 101) )
@@ -317,8 +318,8 @@ namespace GeneXus.Programs {
                   AV29CEProFQtdAtu = 0;
                }
                // Only products whose flag is blank are listed. AV37CEProFFlg takes the flag of the
-               // last branch row read. It is not reset per product, so a product with no branch
-               // rows keeps the previous product's flag.
+               // last branch row read. It is reset per product, so a product with no branch
+               // rows has a blank flag.
                if ( String.IsNullOrEmpty(StringUtil.RTrim( AV37CEProFFlg)) )
                {
                   // Products are paired. The first product with a blank flag is held in the AV
