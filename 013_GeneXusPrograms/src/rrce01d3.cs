@@ -341,10 +341,10 @@ namespace GeneXus.Programs
 									AV20CEProDes = A514CEProDes;
 									AV22CEProCor = A551CEProCor;
 									AV41CEProFab = A515CEProFab;
-									// Quantities are printed only when AV26ImpQtdEst is "S". Any
-									// other value prints 0. The header caption in H20M0 instead
-									// tests for "F" and "E".
-									if ( StringUtil.StrCmp(AV26ImpQtdEst, "S") == 0 )
+									// Quantities are printed only when AV26ImpQtdEst is "F" or "E".
+									// Any other value prints 0. The header caption in H20M0 tests
+									// the same values.
+									if ( ( StringUtil.StrCmp(AV26ImpQtdEst, "F") == 0 ) || ( StringUtil.StrCmp(AV26ImpQtdEst, "E") == 0 ) )
 									{
 										AV24CEProQtdAtu = (int)(AV34CEProFQtdAtu);
 									}
@@ -355,7 +355,7 @@ namespace GeneXus.Programs
 								}
 								else
 								{
-									if ( StringUtil.StrCmp(AV26ImpQtdEst, "S") == 0 )
+									if ( ( StringUtil.StrCmp(AV26ImpQtdEst, "F") == 0 ) || ( StringUtil.StrCmp(AV26ImpQtdEst, "E") == 0 ) )
 									{
 										AV25CEProQtdAtu1 = (int)(AV34CEProFQtdAtu);
 									}
