@@ -287,13 +287,12 @@ namespace GeneXus.Programs {
 							AV37CEProFFlg = "";
 						}
 						// AV19Imprime pairs products: when it is "N" the current product is held
-						// as the left column, and otherwise it is printed on the right beside the
-						// held one. Because initialize sets it to "" and not "N", the first
-						// product goes to the else branch, and the pairing starts from whatever
-						// the right side holds.
+						// as the left column if its branch flag is blank, and otherwise it is
+						// printed on the right beside the held one. initialize sets it to "N",
+						// so the first product is held on the left.
 						if ( StringUtil.StrCmp(AV19Imprime, "N") == 0 )
 						{
-							AV19Imprime = "S";
+							AV19Imprime = ((StringUtil.StrCmp(StringUtil.RTrim( AV37CEProFFlg), "") == 0) ? "S" : "N");
 							AV20CEProCod = A424CEProCod;
 							AV36CEProFab = A515CEProFab;
 							AV21CEProDes = A514CEProDes;
@@ -333,11 +332,25 @@ namespace GeneXus.Programs {
 								AV19Imprime = "N";
 							}
 						}
-						// Products with an odd count leave the last held product unprinted,
-						// because printing happens only when the right partner is reached.
+						// A held product without a right partner is printed alone after the
+						// loop, because pairs are printed only when the right partner is reached.
 						pr_default.readNext(1);
 					}
 					pr_default.close(1);
+					if ( StringUtil.StrCmp(AV19Imprime, "S") == 0 )
+					{
+						H20O0( false, 17) ;
+						getPrinter().GxDrawLine(344, Gx_line+14, 393, Gx_line+14, 1, 0, 0, 0, 0) ;
+						getPrinter().GxAttris("Arial", 6, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
+						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV20CEProCod, "ZZZZZZZZZZZZZZZZZ9")), 0, Gx_line, 59, Gx_line+13, 2, 0, 0, 0) ;
+						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV21CEProDes, "@!")), 64, Gx_line, 211, Gx_line+11, 256, 0, 0, 0) ;
+						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV25CEProQtdAtu, "ZZZZZZZZ9")), 307, Gx_line, 341, Gx_line+13, 2, 0, 0, 0) ;
+						getPrinter().GxAttris("Arial Narrow", 7, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
+						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36CEProFab, "@!")), 234, Gx_line, 291, Gx_line+15, 258, 0, 0, 0) ;
+						Gx_OldLine = Gx_line;
+						Gx_line = (int)(Gx_line+17);
+						AV19Imprime = "N";
+					}
 					// Forcing ToSkip past the page end makes H20O0 finish the current page. bFoot
 					// true then returns right after GxEndPage, without starting a new page.
 					ToSkip = (int)(P_lines+1);
@@ -515,7 +528,7 @@ namespace GeneXus.Programs {
 			P020O5_A787CEProFFlg = new string[] {""} ;
 			A787CEProFFlg = "";
 			AV37CEProFFlg = "";
-			AV19Imprime = "";
+			AV19Imprime = "N";
 			AV36CEProFab = "";
 			AV21CEProDes = "";
 			AV23CEProCor = "";
