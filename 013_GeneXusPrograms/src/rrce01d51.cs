@@ -603,8 +603,7 @@ namespace GeneXus.Programs {
 			P029O2_A1548CMEmpSisId = new String[] {""} ;
 			A1548CMEmpSisId = "" ;
 			AV18EmpSisIde = "" ;
-			// All four tables hold 114 entries, matching the batch size and the row limit of the
-			// product cursor.
+			// All four tables hold 114 entries, matching the batch size.
 			AV42TabCodPro = new long[114] ;
 			AV45TabProDes = new String[114] ;
 			GX_I = 1 ;
@@ -798,12 +797,12 @@ namespace GeneXus.Programs {
 				new Object[] {"@CEProCod",SqlDbType.Decimal,18,0} ,
 				new Object[] {"@AV17FilCod",SqlDbType.SmallInt,3,0}
 				} ;
-				// The product query returns at most 114 rows. It orders them by the company's
+				// The product query orders its rows by the company's
 				// reference template, with {V900} replaced by the product's brand reference and
 				// {V901} by the company code.
 				def= new CursorDef[] {
 					new CursorDef("P029O2", "SELECT TOP 1 [CMEmpCod], [CMEmpSisId] FROM [CMEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec ORDER BY [CMEmpCod] ",false, GxErrorMask.GX_NOMASK, false, this,prmP029O2,1, GxCacheFrequency.OFF ,false,false )
-					,new CursorDef("P029O4", "SELECT TOP 114 T1.[CEProCod], T1.[CMEmpCod], T1.[CEProCodFor] AS CEProCodFo, T2.[CMEmpReaPre] AS CEProReaPr, T1.[CEProFlg], T1.[CEProFab], T1.[CEProDes], COALESCE( T4.[CEProQtdAt_2], 0) AS CEProQtdAt FROM (([CEPro] T1 WITH (NOLOCK) LEFT JOIN [RCEPro1] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CEProCod] = T1.[CEProCod]) INNER JOIN [CMEmp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = @AV15ec),  (SELECT TOP 1 [CMEmpCod], [CMEmpRefPreEst], [CMEmpDatAlt] FROM [CMEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec ORDER BY [CMEmpCod] ) T3 WHERE (T2.[CMEmpCod] = @AV15ec) AND ((T2.[CMEmpReaPre] = 2 AND T4.[CEProQtdAt_2] > @AV51CEProCodFor)) ORDER BY REPLACE(REPLACE(T3.[CMEmpRefPreEst], '{V900}', T1.[CEProFab]), '{V901}', CONVERT( VARCHAR(2), T2.[CMEmpCod])) ",false, GxErrorMask.GX_NOMASK, false, this,prmP029O4,114, GxCacheFrequency.OFF ,false,false )
+					,new CursorDef("P029O4", "SELECT T1.[CEProCod], T1.[CMEmpCod], T1.[CEProCodFor] AS CEProCodFo, T2.[CMEmpReaPre] AS CEProReaPr, T1.[CEProFlg], T1.[CEProFab], T1.[CEProDes], COALESCE( T4.[CEProQtdAt_2], 0) AS CEProQtdAt FROM (([CEPro] T1 WITH (NOLOCK) LEFT JOIN [RCEPro1] T4 WITH (NOLOCK) ON T4.[CMEmpCod] = T1.[CMEmpCod] AND T4.[CEProCod] = T1.[CEProCod]) INNER JOIN [CMEmp] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = @AV15ec),  (SELECT TOP 1 [CMEmpCod], [CMEmpRefPreEst], [CMEmpDatAlt] FROM [CMEmp] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec ORDER BY [CMEmpCod] ) T3 WHERE (T2.[CMEmpCod] = @AV15ec) AND ((T2.[CMEmpReaPre] = 2 AND T4.[CEProQtdAt_2] > @AV51CEProCodFor)) ORDER BY REPLACE(REPLACE(T3.[CMEmpRefPreEst], '{V900}', T1.[CEProFab]), '{V901}', CONVERT( VARCHAR(2), T2.[CMEmpCod])) ",false, GxErrorMask.GX_NOMASK, false, this,prmP029O4,114, GxCacheFrequency.OFF ,false,false )
 					,new CursorDef("P029O5", "SELECT TOP 1 [CMEmpCod], [CEProCod], [CEProFilCod] AS CEProFilCo, [CEProFQtdAt] AS CEProFQtdA, [CEProFFlg] FROM [CEProFil] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CEProFilCod] = @AV17FilCod ORDER BY [CMEmpCod], [CEProCod], [CEProFilCod] ",true, GxErrorMask.GX_NOMASK, false, this,prmP029O5,1, GxCacheFrequency.OFF ,true,false )
 				};
 			}
