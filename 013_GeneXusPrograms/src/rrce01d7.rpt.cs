@@ -259,8 +259,8 @@ namespace GeneXus.Programs {
                AV19DtaIni = context.localUtil.YMDToD( AV23CEAno, 1, 1);
                AV20DtaFin = context.localUtil.YMDToD( AV23CEAno, 12, 31);
             }
-            // Group 0 only changes the header labels to "all". The product query below still binds
-            // the group and subgroup codes as equality filters.
+            // Group 0 sets the header labels to "all", and the product query below then skips the
+            // group and subgroup filters.
             if ( AV34CEGrpCod == 0 )
             {
                AV36CEGrpDes = "TODOS GRUPOS";
@@ -943,7 +943,7 @@ namespace GeneXus.Programs {
               new CursorDef("P020Q2", "SELECT CEGrpCod, CMEmpCod, CEGrpDes FROM CEProGrup WHERE (CMEmpCod = @AV8CMEmpCod and CEGrpCod = @AV34CEGrpCod) AND (CEGrpCod = @AV34CEGrpCod) ORDER BY CMEmpCod, CEGrpCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP020Q2,0, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P020Q3", "SELECT CESgrCod, CEGrpCod, CMEmpCod, CESgrDes FROM CEProSubGr WHERE (CMEmpCod = @AV8CMEmpCod and CEGrpCod = @AV34CEGrpCod) AND (CEGrpCod = @AV34CEGrpCod) AND (CESgrCod = @AV35CESgrCod) ORDER BY CMEmpCod, CEGrpCod, CESgrCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP020Q3,0, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P020Q4", "SELECT [CMFilCod], [CMEmpCod], [CMFilCid], [CMFilRazSo], [CMFilCgc], [CMFilN_Lic] FROM [CMEmpFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8CMEmpCod and [CMFilCod] = @AV15Cmfilcod ORDER BY [CMEmpCod], [CMFilCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNONE | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP020Q4,1, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P020Q5", "SELECT CEProCodBa, CESgrCod, CEGrpCod, CEProCod, CEProCon, CMEmpCod, CEProDes FROM CEProduto WHERE (CMEmpCod = @AV8CMEmpCod and CEProCodBa = @AV13CeproCod) AND (CEGrpCod = @AV34CEGrpCod) AND (CESgrCod = @AV35CESgrCod) ORDER BY CMEmpCod, CEProCodBa DESC ,lower(CEProDes) ,CEGrpCod, CESgrCod  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNONE | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP020Q5,1, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P020Q5", "SELECT CEProCodBa, CESgrCod, CEGrpCod, CEProCod, CEProCon, CMEmpCod, CEProDes FROM CEProduto WHERE (CMEmpCod = @AV8CMEmpCod and CEProCodBa = @AV13CeproCod) AND (@AV34CEGrpCod = 0 OR CEGrpCod = @AV34CEGrpCod) AND (@AV34CEGrpCod = 0 OR CESgrCod = @AV35CESgrCod) ORDER BY CMEmpCod, CEProCodBa DESC ,lower(CEProDes) ,CEGrpCod, CESgrCod  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKNONE | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP020Q5,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P020Q6", "SELECT [med_barra], [med_des], [med_apr], [med_abc] FROM [medicaco] WITH (NOLOCK) WHERE [med_barra] = @CEProCodBa ORDER BY [med_barra] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKCOLWRONGTYPE | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP020Q6,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P020Q7", "SELECT T1.CPMov2CodC, T1.CPMov2Ped, T1.CEProCod, T1.CPMovDta, T1.CMFilCod, T1.CERepNom, T1.CERepCod, T1.CEProCodBa, T1.CPMov2NroN, T1.CPCliDes, T1.CPCliCgc, T1.CEProDes, T1.CPMovSeq, T2.CPMov4ProQ, T2.CMEmpCod, T2.CPMov4Ite FROM ([CPC040] T1 WITH (NOLOCK) LEFT JOIN [CPC041] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CPMov2CodC] = T1.[CPMov2CodC]) WHERE (T1.[CMEmpCod] = @AV8CMEmpCod and T1.[CMFilCod] = @AV15Cmfilcod and T1.[CPMovDta] >= @AV19DtaIni and T2.[CEProCod] = @AV29CEProCodAux) AND (T1.[CPMovDta] <= @AV20DtaFin) ORDER BY T2.[CMEmpCod], T1.[CEProCod] ,T1.[CPMovDta] ,T1.[CPMov2CodC] ,T2.[CPMov4Ite]  OPTION (FAST 851)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKCOLWRONGTYPE | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP020Q7,1, GxCacheFrequency.OFF ,true,false )
           };
