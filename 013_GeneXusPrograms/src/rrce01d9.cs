@@ -508,6 +508,7 @@ namespace GeneXus.Programs {
                   // S111 reads the product code from AV11CeproCod, so it has to be set before the
                   // call.
                   AV11CeproCod = A424CEProCod;
+                  AV44CEProDesCom = A4156CENFPProDe;
                   /* Execute user subroutine: 'SENTEN' */
                   S111 ();
                   // returnInSub is never set in this file, so this early exit only runs if S111
@@ -647,8 +648,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Looks up the full product description by company and product code. Only the first row is
-      /// used. With no row, AV44CEProDesCom keeps its previous value, which can be empty or come
-      /// from an earlier item.
+      /// used. With no row, AV44CEProDesCom keeps the value the caller set, the invoice item's
+      /// description.
       /// </summary>
       protected void S111( )
       {
