@@ -313,8 +313,8 @@ namespace GeneXus.Programs {
 								if (true) return;
 							}
 							// The "*" mark goes on products whose current stock is at or below the
-							// minimum; only a strictly higher minimum leaves the column blank.
-							if ( A532CEProEstMi > A521CEProQtdAt )
+							// minimum; only a strictly higher current stock leaves the column blank.
+							if ( A521CEProQtdAt > A532CEProEstMi )
 							{
 								AV57AtiEstMin = "";
 							}
