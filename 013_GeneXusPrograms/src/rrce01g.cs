@@ -240,8 +240,8 @@ namespace GeneXus.Programs {
                /* Using cursor P020U5 */
                pr_default.execute(3, new Object[] {A25CMEmpCod, A424CEProCod, A26CMFilCod});
                // Stock is taken from the first row for this product and branch only; if there is
-               // none, AV20CEProFQtdAtu keeps the previous product's quantity, because it is not
-               // reset inside the loop.
+               // none, AV20CEProFQtdAtu stays zero, because it is reset before the loop.
+               AV20CEProFQtdAtu = 0;
                while ( (pr_default.getStatus(3) != 101) )
                {
                   A678CEProFilCo = P020U5_A678CEProFilCo[0];
