@@ -255,19 +255,6 @@ namespace GeneXus.Programs {
                      getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36VCEProDes[0], "@!")), 2, Gx_line+2, 149, Gx_line+13, 256, 0, 0, 0) ;
                      Gx_OldLine = Gx_line;
                      Gx_line = (int)(Gx_line+16);
-                     H20X0( false, 16) ;
-                     getPrinter().GxDrawRect(0, Gx_line, 763, Gx_line+16, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0) ;
-                     getPrinter().GxDrawLine(511, Gx_line, 511, Gx_line+17, 1, 0, 0, 0, 0) ;
-                     getPrinter().GxDrawLine(250, Gx_line, 250, Gx_line+17, 1, 0, 0, 0, 0) ;
-                     getPrinter().GxAttris("Arial", 6, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-                     getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV37VCEProPre1Tab[0], "ZZZZZZZZ9.99")), 174, Gx_line+2, 225, Gx_line+13, 258, 0, 0, 0) ;
-                     getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV37VCEProPre1Tab[1], "ZZZZZZZZ9.99")), 436, Gx_line+2, 487, Gx_line+13, 258, 0, 0, 0) ;
-                     getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36VCEProDes[1], "@!")), 268, Gx_line+2, 415, Gx_line+13, 256, 0, 0, 0) ;
-                     getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV37VCEProPre1Tab[2], "ZZZZZZZZ9.99")), 694, Gx_line+2, 745, Gx_line+13, 258, 0, 0, 0) ;
-                     getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36VCEProDes[2], "@!")), 530, Gx_line+2, 677, Gx_line+13, 256, 0, 0, 0) ;
-                     getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36VCEProDes[0], "@!")), 2, Gx_line+2, 149, Gx_line+13, 256, 0, 0, 0) ;
-                     Gx_OldLine = Gx_line;
-                     Gx_line = (int)(Gx_line+16);
                      // The product that triggered the draw becomes the first slot. Count is set to
                      // 1, not 0, so the index written below is 0.
                      AV27Cnt = 1;
@@ -329,9 +316,9 @@ namespace GeneXus.Programs {
                pr_default.readNext(1);
             }
             pr_default.close(1);
-            // After the loop, only mode "A" draws the buffered partial row. Empty slots show blank
+            // After the loop, modes "A" and "B" draw the buffered partial row. Empty slots show blank
             // descriptions and zero prices.
-            if ( StringUtil.StrCmp(AV34CMFilModRelLisPre, "A") == 0 )
+            if ( ( StringUtil.StrCmp(AV34CMFilModRelLisPre, "A") == 0 ) || ( StringUtil.StrCmp(AV34CMFilModRelLisPre, "B") == 0 ) )
             {
                H20X0( false, 16) ;
                getPrinter().GxDrawRect(0, Gx_line, 763, Gx_line+16, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0) ;
