@@ -498,6 +498,7 @@ namespace GeneXus.Programs
 		protected void S111( )
 		{
 			/* 'BUSCAFORN' Routine */
+			AV47CPCliFan = "";
 			/* Using cursor P020Y4 */
 			pr_default.execute(2, new Object[] {AV15ec, AV49CEProCodFor});
 			while ( (pr_default.getStatus(2) != 101) )
