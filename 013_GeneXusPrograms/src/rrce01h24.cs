@@ -155,18 +155,18 @@ namespace GeneXus.Programs
 			objrrce01h24.AV24UsuNom = aP7_UsuNom;
 			objrrce01h24.context.SetSubmitInitialConfig(context);
 			objrrce01h24.initialize();
+			aP0_ec=objrrce01h24.AV15ec;
+			aP1_FilCod=objrrce01h24.AV16FilCod;
+			aP2_Matrix=objrrce01h24.AV46Matrix;
+			aP3_Gx_out=objrrce01h24.Gx_out;
+			aP4_CESgrCod_INI=objrrce01h24.AV47CESgrCod_INI;
+			aP5_CESgrCod_FIN=objrrce01h24.AV48CESgrCod_FIN;
+			aP6_CMFilModRelLisPre=objrrce01h24.AV53CMFilModRelLisPre;
+			aP7_UsuNom=objrrce01h24.AV24UsuNom;
 			// The work runs on a pool thread with its own instance and context. This call returns
-			// at once, and the ref parameters get this instance's values, not the results of that
-			// run.
+			// at once, and the ref parameters get that instance's values as they stand before
+			// the run, not its results.
 			ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)), objrrce01h24);
-			aP0_ec=this.AV15ec;
-			aP1_FilCod=this.AV16FilCod;
-			aP2_Matrix=this.AV46Matrix;
-			aP3_Gx_out=this.Gx_out;
-			aP4_CESgrCod_INI=this.AV47CESgrCod_INI;
-			aP5_CESgrCod_FIN=this.AV48CESgrCod_FIN;
-			aP6_CMFilModRelLisPre=this.AV53CMFilModRelLisPre;
-			aP7_UsuNom=this.AV24UsuNom;
 		}
 
 		private void executePrivateCatch( Object stateInfo )
@@ -298,6 +298,13 @@ namespace GeneXus.Programs
 						AV21CEGrpCod = A519CEGrpCod;
 						AV25CEGrpDes = A635CEGrpDes;
 						AV42ImpGrp = "N";
+						AV27Cnt = 0;
+						for ( GX_I = 1 ; GX_I <= 10 ; GX_I = (int)(GX_I+1) )
+						{
+							AV52VCEProCod[GX_I-1] = 0;
+							AV51VCEProDes[GX_I-1] = "";
+							AV50VCEProPre1Tab[GX_I-1] = 0;
+						}
 						/* Using cursor P02D54 */
 						pr_default.execute(2, new Object[] {AV15ec, AV21CEGrpCod});
 						while ( (pr_default.getStatus(2) != 101) )
@@ -462,9 +469,15 @@ namespace GeneXus.Programs
 							AV26CESgrDes = A634CESgrDes;
 							AV44ImpSGR = "N";
 							// The row buffer is reset for each subgroup, so one row never mixes
-							// products of different subgroups. Values left from an earlier
-							// subgroup stay in the slots that were not overwritten.
+							// products of different subgroups. The slots are cleared too, so no
+							// values from an earlier subgroup remain.
 							AV27Cnt = 0;
+							for ( GX_I = 1 ; GX_I <= 10 ; GX_I = (int)(GX_I+1) )
+							{
+								AV52VCEProCod[GX_I-1] = 0;
+								AV51VCEProDes[GX_I-1] = "";
+								AV50VCEProPre1Tab[GX_I-1] = 0;
+							}
 							S111 ();
 							// returnInSub is never set in the code shown, so this exit does not
 							// run as written.
