@@ -198,9 +198,6 @@ namespace GeneXus.Programs
 				{
 					AV27Var = (string[])args[0] ;
 				}
-				// Prints the first page header before any data is read.
-				H2140( false, 0) ;
-				getPrinter().GxPrnCmd("\u001BCB");
 				/* Execute Print output commands: */
 				/* Using cursor P02142 */
 				pr_default.execute(0, new Object[] {AV15ec});
@@ -249,6 +246,12 @@ namespace GeneXus.Programs
 						AV25CEProCod = A424CEProCod ;
 						AV29CEProPre1Tab = A554CEProPre1T ;
 						AV30CEProPreGel = A585CEProPreGe ;
+						// The first page header is printed with the first product, once its group is known.
+						if ( Gx_page == 0 )
+						{
+							H2140( false, 0) ;
+							getPrinter().GxPrnCmd("\u001BCB");
+						}
 						// Each product takes two 17-unit text lines (34). A new page is started
 						// first if the row would not fit.
 						H2140( false, 34) ;
