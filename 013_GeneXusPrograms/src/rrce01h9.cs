@@ -123,11 +123,11 @@ namespace GeneXus.Programs {
          // PropagateCulture carries the caller's culture to the worker thread, so dates and
          // numbers are formatted the same way.
          System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objrrce01h9);
-         aP0_ec=this.AV15ec;
-         aP1_FilCod=this.AV16FilCod;
-         aP2_Matrix=this.AV37Matrix;
-         aP3_Gx_out=this.Gx_out;
-         aP4_UsuNom=this.AV24UsuNom;
+         aP0_ec=objrrce01h9.AV15ec;
+         aP1_FilCod=objrrce01h9.AV16FilCod;
+         aP2_Matrix=objrrce01h9.AV37Matrix;
+         aP3_Gx_out=objrrce01h9.Gx_out;
+         aP4_UsuNom=objrrce01h9.AV24UsuNom;
       }
 
       /// <summary>
