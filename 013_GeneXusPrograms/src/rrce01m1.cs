@@ -253,9 +253,9 @@ namespace GeneXus.Programs
 						// They return to zero only after the row is printed, which keeps one
 						// product's figures out of the next.
 						AV13CEDiaQtdVda = (decimal)(AV13CEDiaQtdVda+A1049CEDiaQtdVd);
-						AV29QtdVdaTot = (decimal)(AV29QtdVdaTot+AV13CEDiaQtdVda);
+						AV29QtdVdaTot = (decimal)(AV29QtdVdaTot+A1049CEDiaQtdVd);
 						AV14CEDiaQtdCOm = (decimal)(AV14CEDiaQtdCOm+A1054CEDiaQtdCo);
-						AV31QtdCompTot = (decimal)(AV31QtdCompTot+AV14CEDiaQtdCOm);
+						AV31QtdCompTot = (decimal)(AV31QtdCompTot+A1054CEDiaQtdCo);
 						pr_default.readNext(1);
 					}
 					pr_default.close(1);
