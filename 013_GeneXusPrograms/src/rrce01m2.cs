@@ -655,11 +655,11 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Loads the current stock of product AV31CEProCod at this branch into AV32CEProFQtdAtu. If
-      /// no row matches, the variable keeps its value from the previous product, because it is not
-      /// reset here.
+      /// no row matches, the variable is left at zero.
       /// </summary>
       protected void S121( )
       {
+         AV32CEProFQtdAtu = 0;
          /* Using cursor P021F4 */
          pr_default.execute(2, new Object[] {AV15Ec, AV31CEProCod, AV11FilCod});
          while ( (pr_default.getStatus(2) != 101) )
