@@ -567,6 +567,7 @@ namespace GeneXus.Programs
 				// Reset for each product so that a product with no branch row shows 0, not the
 				// previous product's quantity.
 				AV30CEProFQtdAtu = 0;
+				AV54CEProFQtdV1 = 0;
 				/* Using cursor P02HR4 */
 				pr_default.execute(1, new Object[] {A25CMEmpCod, A424CEProCod, AV9FilCod});
 				// Only the first branch row is used: the loop breaks after one read, so any
@@ -587,8 +588,8 @@ namespace GeneXus.Programs
 						AV30CEProFQtdAtu = A777CEProFQtdV;
 					}
 					// Kept apart from the displayed quantity because the forecast column always
-					// shows the forecast value, whatever V1 is. It is not reset per product, so a
-					// product with no branch row keeps the value from the previous product.
+					// shows the forecast value, whatever V1 is. It is reset per product, so a
+					// product with no branch row shows 0.
 					AV54CEProFQtdV1 = A777CEProFQtdV;
 					break;
 				}
