@@ -510,7 +510,7 @@ namespace GeneXus.Programs {
 							// The dated cost is used only when the user answered "S" to the
 							// period-cost question and the returned cost is non-zero; otherwise
 							// the current unit cost from pce54a is shown and used for the total.
-							if ( StringUtil.StrCmp(AV55AceCus, "S") != 0 || ( AV54CEProCusUti == Convert.ToDecimal( 0 )) )
+							if ( StringUtil.StrCmp(AV55AceCus, "S") != 0 || ( AV54CEProCusUti == Convert.ToDecimal( 0 )) || ( DateTime.MinValue == AV51CECdxDta ) )
 							{
 								AV54CEProCusUti = A601CEProCusUt;
 							}
