@@ -232,7 +232,7 @@ namespace GeneXus.Programs {
 			}
 			// The file name is the trimmed user name with "RCE03C2.XLS" appended. Clear empties
 			// the file first, so a second run overwrites the earlier sheet.
-			AV55Planilha = StringUtil.Trim( AV36UsuNom) + "RCE03C2.XLS";
+			AV55Planilha = StringUtil.Trim( AV20UNom) + "RCE03C2.XLS";
 			AV39PExcell.Open(AV55Planilha);
 			AV39PExcell.Clear();
 			AV39PExcell.AutoFit = 1;
@@ -427,6 +427,7 @@ namespace GeneXus.Programs {
 					A678CEProFilCo = P021P4_A678CEProFilCo[0];
 					A730CEProFQtdA = P021P4_A730CEProFQtdA[0];
 					A777CEProFQtdV = P021P4_A777CEProFQtdV[0];
+					AV45CEProCusUti = 0;
 					// With no stock date, V1 chooses which stored quantity to use: 0 takes
 					// A730CEProFQtdA, any other value takes A777CEProFQtdV.
 					if ( DateTime.MinValue == AV43CECdxDta )
