@@ -365,7 +365,7 @@ namespace GeneXus.Programs {
 								// its header is started first.
 								H21Q0( false, 17) ;
 								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV33CEProDes, "@!")), 0, Gx_line+0, 280, Gx_line+17, 0+256, 0, 0, 0) ;
-								getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A730CEProFQtdA, "ZZZZZZ9.999")), 376, Gx_line+0, 464, Gx_line+17, 2+256, 0, 0, 0) ;
+								getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV40CEProFQtdAtu, "ZZZZZZ9.999")), 376, Gx_line+0, 464, Gx_line+17, 2+256, 0, 0, 0) ;
 								getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV24TotCusto, "ZZZ,ZZZ,ZZ9.99")), 600, Gx_line+0, 712, Gx_line+17, 2+256, 0, 0, 0) ;
 								getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV25TotVenda, "ZZZ,ZZZ,ZZ9.99")), 728, Gx_line+0, 840, Gx_line+17, 2+256, 0, 0, 0) ;
 								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A551CEProCor, "@!")), 296, Gx_line+0, 328, Gx_line+17, 0+256, 0, 0, 0) ;
@@ -374,13 +374,12 @@ namespace GeneXus.Programs {
 								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV37CEProPre1tab, "")), 528, Gx_line+0, 592, Gx_line+17, 0+256, 0, 0, 0) ;
 								Gx_OldLine = Gx_line;
 								Gx_line = (int)(Gx_line+17);
-								AV41TtzGerQtd = (decimal)(AV41TtzGerQtd+A730CEProFQtdA);
+								AV41TtzGerQtd = (decimal)(AV41TtzGerQtd+AV40CEProFQtdAtu);
+								// These grand totals are added inside the description-range check, so
+								// they, like the quantity total at AV41TtzGerQtd, follow the printed lines.
+								AV28TtzGerCus = (decimal)(AV28TtzGerCus+AV24TotCusto);
+								AV29TtzGerVda = (decimal)(AV29TtzGerVda+AV25TotVenda);
 							}
-							// These grand totals are added outside the description-range check, so
-							// they include products whose line was not printed. Only the quantity
-							// total at AV41TtzGerQtd follows the printed lines.
-							AV28TtzGerCus = (decimal)(AV28TtzGerCus+AV24TotCusto);
-							AV29TtzGerVda = (decimal)(AV29TtzGerVda+AV25TotVenda);
 						}
 						// Only the first stock row for this product and branch is used.
 						break;
