@@ -477,6 +477,7 @@ namespace GeneXus.Programs {
 							// A730CEProFQtdA and any other value takes A777CEProFQtdV.
 							if ( DateTime.MinValue == AV51CECdxDta )
 							{
+								AV55CEProCusUti = Convert.ToDecimal( 0);
 								if ( AV57V1 == 0 )
 								{
 									AV52CEProFQtdAtu = A730CEProFQtdA;
