@@ -367,6 +367,8 @@ namespace GeneXus.Programs {
             pr_default.readNext(0);
          }
          pr_default.close(0);
+         AV48PExcell.Save();
+         AV48PExcell.Close();
          cleanup();
       }
 
