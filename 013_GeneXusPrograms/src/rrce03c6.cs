@@ -384,6 +384,7 @@ namespace GeneXus.Programs {
             }
             A621CEProPVU1 = GXt_char2;
             AV37CEProCod = A424CEProCod;
+            AV38CEProCusUti = 0;
             /* Using cursor P02O4 */
             pr_default.execute(2, new Object[] {A25CMEmpCod, A424CEProCod, AV50FilIni, AV51FilFin});
             // Inner loop over the product's branch stock rows for branches AV50FilIni to
@@ -425,9 +426,9 @@ namespace GeneXus.Programs {
                   }
                }
                // The dated cost is kept only when "use period cost" was answered S and that cost
-               // is nonzero; otherwise the current unit cost from pce54a is used. Without a stock
-               // date AV38CEProCusUti is never refreshed in this loop, so with S it keeps the last
-               // nonzero value.
+               // is nonzero; otherwise the current unit cost from pce54a is used. AV38CEProCusUti
+               // is cleared for each product, so without a stock date the current unit cost is
+               // used.
                if ( ( StringUtil.StrCmp(AV39AceCus, "S") != 0 ) || ( AV38CEProCusUti == Convert.ToDecimal( 0 )) )
                {
                   AV38CEProCusUti = A601CEProCusUt;
@@ -657,6 +658,7 @@ namespace GeneXus.Programs {
             }
             A621CEProPVU1 = GXt_char2;
             AV37CEProCod = A424CEProCod;
+            AV38CEProCusUti = 0;
             /* Using cursor P02O6 */
             pr_default.execute(4, new Object[] {A25CMEmpCod, A424CEProCod, AV50FilIni, AV51FilFin});
             while ( (pr_default.getStatus(4) != 101) )
@@ -898,6 +900,7 @@ namespace GeneXus.Programs {
             }
             A621CEProPVU1 = GXt_char2;
             AV37CEProCod = A424CEProCod;
+            AV38CEProCusUti = 0;
             /* Using cursor P02O8 */
             pr_default.execute(6, new Object[] {A25CMEmpCod, A424CEProCod, AV50FilIni, AV51FilFin});
             while ( (pr_default.getStatus(6) != 101) )
