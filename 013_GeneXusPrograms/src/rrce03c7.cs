@@ -524,6 +524,7 @@ namespace GeneXus.Programs {
                            }
                            AV68TotVlrICMS = (decimal)(AV68TotVlrICMS+AV67VlrICMS);
                            AV58Aux_TotVenda = (decimal)(AV58Aux_TotVenda+AV42TotVenda);
+                           AV59Aux_TotCusto = (decimal)(AV59Aux_TotCusto+AV40TotCusto);
                            // The counter is raised a second time for the same row, so it advances
                            // by two per printed product.
                            AV21Cont = (long)(AV21Cont+1);
@@ -570,8 +571,8 @@ namespace GeneXus.Programs {
          AV35PExcell.get_Cells((int)AV34Linha, 1, 1, 1).Text = "Total Venda: ";
          AV35PExcell.get_Cells((int)AV34Linha, 1, 1, 1).Bold = 1;
          AV35PExcell.get_Cells((int)AV34Linha, 1, 1, 1).Size = 15;
-         // The sales total, the tax base and the cost total are all written from the same
-         // accumulated sales value; the reduction line is always zero.
+         // The sales total and the tax base are both written from the same accumulated sales
+         // value; the reduction line is always zero.
          AV35PExcell.get_Cells((int)AV34Linha, 2, 1, 1).Number = (double)(AV58Aux_TotVenda);
          AV34Linha = (long)(AV34Linha+1);
          AV69NroAux = 0;
@@ -593,7 +594,7 @@ namespace GeneXus.Programs {
          AV35PExcell.get_Cells((int)AV34Linha, 1, 1, 1).Text = "Total Custo: ";
          AV35PExcell.get_Cells((int)AV34Linha, 1, 1, 1).Bold = 1;
          AV35PExcell.get_Cells((int)AV34Linha, 1, 1, 1).Size = 15;
-         AV35PExcell.get_Cells((int)AV34Linha, 2, 1, 1).Number = (double)(AV58Aux_TotVenda);
+         AV35PExcell.get_Cells((int)AV34Linha, 2, 1, 1).Number = (double)(AV59Aux_TotCusto);
          AV34Linha = (long)(AV34Linha+1);
          AV35PExcell.Show();
          AV35PExcell.Unbind();
@@ -803,6 +804,7 @@ namespace GeneXus.Programs {
       private decimal AV67VlrICMS ;
       private decimal AV68TotVlrICMS ;
       private decimal AV58Aux_TotVenda ;
+      private decimal AV59Aux_TotCusto ;
       private decimal AV69NroAux ;
       private string AV24DesIni ;
       private string AV23DesFin ;
