@@ -131,7 +131,7 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// The label is printed on a thread-pool thread by a new instance; the ref parameters are
-		/// filled from this instance's fields, not from the queued one.
+		/// filled from the queued instance's fields, which hold the values passed in.
 		/// </summary>
 		public void executeSubmit( ref string aP0_ACodBar ,
 		                           ref string aP1_ALinha01A ,
@@ -153,13 +153,13 @@ namespace GeneXus.Programs {
 			objrrce04a3.context.SetSubmitInitialConfig(context);
 			objrrce04a3.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new WaitCallback(executePrivateCatch)),objrrce04a3);
-			aP0_ACodBar=this.AV16ACodBar;
-			aP1_ALinha01A=this.AV17ALinha01A;
-			aP2_ALinha01B=this.AV18ALinha01B;
-			aP3_ALinha02A=this.AV19ALinha02A;
-			aP4_ALinha03A=this.AV20ALinha03A;
-			aP5_APreco=this.AV21APreco;
-			aP6_CMFilVarEtq=this.AV23CMFilVarEtq;
+			aP0_ACodBar=objrrce04a3.AV16ACodBar;
+			aP1_ALinha01A=objrrce04a3.AV17ALinha01A;
+			aP2_ALinha01B=objrrce04a3.AV18ALinha01B;
+			aP3_ALinha02A=objrrce04a3.AV19ALinha02A;
+			aP4_ALinha03A=objrrce04a3.AV20ALinha03A;
+			aP5_APreco=objrrce04a3.AV21APreco;
+			aP6_CMFilVarEtq=objrrce04a3.AV23CMFilVarEtq;
 		}
 
 		private void executePrivateCatch( object stateInfo )
