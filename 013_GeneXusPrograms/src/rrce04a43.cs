@@ -136,8 +136,8 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Runs the job on a thread-pool worker using a fresh instance, so this call returns before
-		/// printing finishes. The ref arguments are written back from this instance's fields, not
-		/// from the worker's.
+		/// printing finishes. The ref arguments are written back from the worker instance's fields,
+		/// which the job never reassigns.
 		/// </summary>
 		public void executeSubmit( ref string aP0_ACodBar ,
 		                           ref string aP1_CodBarCha62 ,
@@ -173,18 +173,18 @@ namespace GeneXus.Programs {
 
 			// PropagateCulture wraps the callback so the worker runs under the caller's culture.
 			System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objrrce04a43);
-			aP0_ACodBar=this.AV16ACodBar;
-			aP1_CodBarCha62=this.AV31CodBarCha62;
-			aP2_CodBarCha63=this.AV38CodBarCha63;
-			aP3_CodBarCha64=this.AV39CodBarCha64;
-			aP4_Preco_Venda=this.AV29Preco_Venda;
-			aP5_Preco_Venda2=this.AV33Preco_Venda2;
-			aP6_Preco_Venda3=this.AV34Preco_Venda3;
-			aP7_Preco_Venda4=this.AV35Preco_Venda4;
-			aP8_Marca_Ref=this.AV30Marca_Ref;
-			aP9_Marca_Ref2=this.AV32Marca_Ref2;
-			aP10_Marca_Ref3=this.AV36Marca_Ref3;
-			aP11_Marca_Ref4=this.AV37Marca_Ref4;
+			aP0_ACodBar=objrrce04a43.AV16ACodBar;
+			aP1_CodBarCha62=objrrce04a43.AV31CodBarCha62;
+			aP2_CodBarCha63=objrrce04a43.AV38CodBarCha63;
+			aP3_CodBarCha64=objrrce04a43.AV39CodBarCha64;
+			aP4_Preco_Venda=objrrce04a43.AV29Preco_Venda;
+			aP5_Preco_Venda2=objrrce04a43.AV33Preco_Venda2;
+			aP6_Preco_Venda3=objrrce04a43.AV34Preco_Venda3;
+			aP7_Preco_Venda4=objrrce04a43.AV35Preco_Venda4;
+			aP8_Marca_Ref=objrrce04a43.AV30Marca_Ref;
+			aP9_Marca_Ref2=objrrce04a43.AV32Marca_Ref2;
+			aP10_Marca_Ref3=objrrce04a43.AV36Marca_Ref3;
+			aP11_Marca_Ref4=objrrce04a43.AV37Marca_Ref4;
 		}
 
 		private void executePrivateCatch( object stateInfo )
