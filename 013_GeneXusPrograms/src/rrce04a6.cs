@@ -151,14 +151,14 @@ namespace GeneXus.Programs
          // PropagateCulture wraps the callback so the worker thread formats text with the caller's
          // culture.
          ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new WaitCallback( executePrivateCatch )),objrrce04a6);
-			aP0_ACodBar=this.AV16ACodBar;
-			aP1_L1C15A=this.AV17L1C15A;
-			aP2_L3C15A=this.AV20L3C15A;
-			aP3_L4C15A=this.AV23L4C15A;
-			aP4_L5C10A=this.AV24L5C10A;
-			aP5_APreco=this.AV21APreco;
-			aP6_CMFilIntEtq=this.AV28CMFilIntEtq;
-			aP7_CMFilVarEtq=this.AV29CMFilVarEtq;
+			aP0_ACodBar=objrrce04a6.AV16ACodBar;
+			aP1_L1C15A=objrrce04a6.AV17L1C15A;
+			aP2_L3C15A=objrrce04a6.AV20L3C15A;
+			aP3_L4C15A=objrrce04a6.AV23L4C15A;
+			aP4_L5C10A=objrrce04a6.AV24L5C10A;
+			aP5_APreco=objrrce04a6.AV21APreco;
+			aP6_CMFilIntEtq=objrrce04a6.AV28CMFilIntEtq;
+			aP7_CMFilVarEtq=objrrce04a6.AV29CMFilVarEtq;
 		}
 
       /// <summary>
