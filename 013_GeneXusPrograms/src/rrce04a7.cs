@@ -192,18 +192,18 @@ namespace GeneXus.Programs
          objrrce04a7.initialize();
          // The worker thread inherits the caller's culture through PropagateCulture.
          ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new WaitCallback( executePrivateCatch )),objrrce04a7);
-			aP0_ACodBar=this.AV16ACodBar;
-			aP1_L1C15A=this.AV17L1C15A;
-			aP2_L2C15A=this.AV18L2C15A;
-			aP3_L3C25A=this.AV20L3C25A;
-			aP4_BCodBar=this.AV31BCodBar;
-			aP5_L1C15B=this.AV19L1C15B;
-			aP6_L2C15B=this.AV28L2C15B;
-			aP7_L3C25B=this.AV29L3C25B;
-			aP8_APreco=this.AV21APreco;
-			aP9_BPreco=this.AV30BPreco;
-			aP10_CMFilIntEtq=this.AV26CMFilIntEtq;
-			aP11_CMFilVarEtq=this.AV27CMFilVarEtq;
+			aP0_ACodBar=objrrce04a7.AV16ACodBar;
+			aP1_L1C15A=objrrce04a7.AV17L1C15A;
+			aP2_L2C15A=objrrce04a7.AV18L2C15A;
+			aP3_L3C25A=objrrce04a7.AV20L3C25A;
+			aP4_BCodBar=objrrce04a7.AV31BCodBar;
+			aP5_L1C15B=objrrce04a7.AV19L1C15B;
+			aP6_L2C15B=objrrce04a7.AV28L2C15B;
+			aP7_L3C25B=objrrce04a7.AV29L3C25B;
+			aP8_APreco=objrrce04a7.AV21APreco;
+			aP9_BPreco=objrrce04a7.AV30BPreco;
+			aP10_CMFilIntEtq=objrrce04a7.AV26CMFilIntEtq;
+			aP11_CMFilVarEtq=objrrce04a7.AV27CMFilVarEtq;
 		}
 
       /// <summary>
