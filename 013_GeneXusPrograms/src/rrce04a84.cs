@@ -341,11 +341,11 @@ namespace GeneXus.Programs
          {
             AV30PosX = AV39PosX2;
             GXt_char1 = AV50Aux;
-            args = new Object[] {(long)AV45CodBar2,(short)18,(string)GXt_char1} ;
+            args = new Object[] {(long)AV42CodPro2,(short)18,(string)GXt_char1} ;
             ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60b", new Object[] {context ,remoteHandle ,jContext }, "execute", args);
             if ( ( args != null ) && ( args.Length == 3 ) )
             {
-               AV45CodBar2 = Convert.ToInt32(args[0]) ;
+               AV42CodPro2 = (long)(args[0]) ;
                GXt_char1 = (string)(args[2]) ;
             }
             AV50Aux = GXt_char1;
