@@ -201,11 +201,11 @@ namespace GeneXus.Programs {
                cleanup();
                if (true) return;
             }
-            // The description is split at fixed positions: characters 1-13, 14-26 and 28-36.
-            // Character 27 is never printed, and anything past 36 is dropped.
+            // The description is split at fixed positions: characters 1-13, 14-26 and 27-35.
+            // Anything past 35 is dropped.
             AV20Linha01 = StringUtil.Trim( StringUtil.Substring( AV17CEProDes, 1, 13));
             AV21Linha02 = StringUtil.Trim( StringUtil.Substring( AV17CEProDes, 14, 13));
-            AV23Linha03 = StringUtil.Trim( StringUtil.Substring( AV17CEProDes, 28, 9));
+            AV23Linha03 = StringUtil.Trim( StringUtil.Substring( AV17CEProDes, 27, 9));
             // The fixed digit prefix on each text line is a printer field spec; only the final
             // text part changes per label.
             AV15var = ("114300002150020"+AV20Linha01)+StringUtil.Chr( 13) ;
