@@ -616,11 +616,11 @@ namespace GeneXus.Programs {
                   {
                      AV39XXXX = "0060" ;
                   }
-                  // This command is the only one in the layout sent without a trailing "\r". The
+                  // Like the others, this command ends with a trailing "\r". The
                   // four-character value from the table sits between the fixed prefix and the
                   // description. For example, a length of 10 yields "14110000500" + "0430" + the
                   // description.
-                  AV22var = "14110000500"+StringUtil.Trim( AV39XXXX)+StringUtil.Trim( AV38CEProDes) ;
+                  AV22var = "14110000500"+StringUtil.Trim( AV39XXXX)+StringUtil.Trim( AV38CEProDes)+"\r" ;
                   S131( ) ;
                   if (returnInSub)
                   {
