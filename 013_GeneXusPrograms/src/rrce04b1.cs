@@ -121,13 +121,13 @@ namespace GeneXus.Programs {
 			objrrce04b1.context.SetSubmitInitialConfig(context);
 			objrrce04b1.initialize();
 			// The queued instance is objrrce04b1, not this one. The arrays written back below are
-			// therefore this instance's fields and not the worker's.
+			// therefore taken from the worker's fields.
 			System.Threading.ThreadPool.QueueUserWorkItem(GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)), objrrce04b1);
-			aP0_CEProCod=this.AV18CEProCod;
-			aP1_CEProDes=this.AV19CEProDes;
-			aP2_CEProPre1Tab=this.AV17CEProPre1Tab;
-			aP3_CEProPre2Tab=this.AV22CEProPre2Tab;
-			aP4_CEProFab=this.AV21CEProFab;
+			aP0_CEProCod=objrrce04b1.AV18CEProCod;
+			aP1_CEProDes=objrrce04b1.AV19CEProDes;
+			aP2_CEProPre1Tab=objrrce04b1.AV17CEProPre1Tab;
+			aP3_CEProPre2Tab=objrrce04b1.AV22CEProPre2Tab;
+			aP4_CEProFab=objrrce04b1.AV21CEProFab;
 		}
 
 		private void executePrivateCatch( object stateInfo )
