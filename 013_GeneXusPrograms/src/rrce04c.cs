@@ -370,6 +370,16 @@ namespace GeneXus.Programs {
             // loop.
             if ( StringUtil.StrCmp(AV33ImpUmaEtq, "S") == 0 )
             {
+               // The right-hand slot has no label to go with the held one, so it is emptied.
+               AV24CEProCod2 = 0;
+               AV38CEProPre_CusCod2 = "";
+               AV26CEProDes2 = "";
+               AV28CEProPre12 = "";
+               AV30CEProQtdP2 = 0;
+               AV32CEProVlrP2 = 0;
+               AV35CEProFab2 = "";
+               AV41CEProCor2 = "";
+               AV42CEProNro2 = "";
                if ( AV36CEProQtdPar > 1 )
                {
                   H2240( false, (int)(73) ) ;
