@@ -119,14 +119,14 @@ namespace GeneXus.Programs {
 			objrrce04c10.AV25CMFilVarEtq = aP4_CMFilVarEtq;
 			objrrce04c10.context.SetSubmitInitialConfig(context);
 			objrrce04c10.initialize();
+			aP0_Prm_CEProCod=objrrce04c10.AV21Prm_CEProCod;
+			aP1_Prm_CEProDes=objrrce04c10.AV15Prm_CEProDes;
+			aP2_Prm_DesLin01=objrrce04c10.AV24Prm_DesLin01;
+			aP3_PosEtq=objrrce04c10.AV23PosEtq;
+			aP4_CMFilVarEtq=objrrce04c10.AV25CMFilVarEtq;
 			// The procedure runs on a pool thread with the caller's culture. This call returns
 			// before any printing is done.
 			System.Threading.ThreadPool.QueueUserWorkItem(GeneXus.Procedure.GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),(Object)(objrrce04c10));
-			aP0_Prm_CEProCod=this.AV21Prm_CEProCod;
-			aP1_Prm_CEProDes=this.AV15Prm_CEProDes;
-			aP2_Prm_DesLin01=this.AV24Prm_DesLin01;
-			aP3_PosEtq=this.AV23PosEtq;
-			aP4_CMFilVarEtq=this.AV25CMFilVarEtq;
 		}
 
 		void executePrivateCatch( object stateInfo )
