@@ -294,13 +294,12 @@ public class rrce04c3 : GXWinProcedure {
 				pr_default.readNext(0);
 			}
 			pr_default.close(0);
-			// After the last item, a held label is printed alone. Its description comes from the
-			// last row read, not from the held values.
+			// After the last item, a held label is printed alone from its held values.
 			if ( StringUtil.StrCmp(AV33ImpUmaEtq, "S") == 0 )
 			{
 				H2270( false, 51) ;
 				getPrinter().GxDrawText("C0DIGO :", 0, Gx_line, 64, Gx_line+17, 256, 0, 0, 0) ;
-				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A514CEProDes, "@!")), 0, Gx_line+34, 280, Gx_line+51, 256, 0, 0, 0) ;
+				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV25CEProDes1, "@!")), 0, Gx_line+34, 280, Gx_line+51, 256, 0, 0, 0) ;
 				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV23CEProCod1, "")), 72, Gx_line+0, 216, Gx_line+17, 256, 0, 0, 0) ;
 				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV34CEProFab1, "@!")), 216, Gx_line+0, 360, Gx_line+17, 256, 0, 0, 0) ;
 				Gx_OldLine = Gx_line;
