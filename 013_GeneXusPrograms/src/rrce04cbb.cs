@@ -312,6 +312,7 @@ namespace GeneXus.Programs {
                      if (true) return;
                   }
                   AV30Idx = 0;
+                  S111 ();
                }
             }
          }
@@ -370,6 +371,12 @@ namespace GeneXus.Programs {
          while ( GX_I <= 60 )
          {
             AV21CEProPre1Tab[GX_I-1] = "";
+            GX_I = (int)(GX_I+1);
+         }
+         GX_I = 1;
+         while ( GX_I <= 60 )
+         {
+            AV32CEProCod[GX_I-1] = "";
             GX_I = (int)(GX_I+1);
          }
       }
