@@ -242,8 +242,8 @@ namespace GeneXus.Programs {
 				AV53Cnt = 1 ;
 				// Stops at the first empty description. Only labels before it get a code string
 				// and the two captions, and the labels after it print those three fields blank.
-				// The description array must therefore contain an empty entry within its length.
-				while ( StringUtil.StrCmp(AV44CeproDes[AV53Cnt-1], "") != 0 )
+				// The loop also stops at the end of the description array.
+				while ( ( AV53Cnt <= AV44CeproDes.Length ) && ( StringUtil.StrCmp(AV44CeproDes[AV53Cnt-1], "") != 0 ) )
 				{
 					// The code is written into a ten-character field with no decimals, so 1234
 					// becomes "      1234".
