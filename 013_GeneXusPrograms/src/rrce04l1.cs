@@ -657,7 +657,7 @@ namespace GeneXus.Programs {
                      getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV85TotPrePar2, "ZZZZ9.99")), 213, Gx_line+177, 289, Gx_line+198, 258, 0, 0, 0) ;
                      getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV84TotPrePar1, "ZZZZ9.99")), 61, Gx_line+177, 137, Gx_line+198, 258, 0, 0, 0) ;
                      getPrinter().GxAttris("Courier New", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
-                     getPrinter().GxDrawText( context.localUtil.Format( AV78CEProDta_UltCom1, "99/99/9999"), 298, Gx_line+154, 372, Gx_line+170, 256, 0, 0, 0) ;
+                     getPrinter().GxDrawText( context.localUtil.Format( AV79CEProDta_UltCom2, "99/99/9999"), 298, Gx_line+154, 372, Gx_line+170, 256, 0, 0, 0) ;
                      getPrinter().GxDrawText( context.localUtil.Format( AV78CEProDta_UltCom1, "99/99/9999"), 125, Gx_line+154, 199, Gx_line+170, 256, 0, 0, 0) ;
                      getPrinter().GxAttris("Courier New", 8, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
                      getPrinter().GxDrawText("DUC", 273, Gx_line+154, 296, Gx_line+169, 256, 0, 0, 0) ;
@@ -1216,8 +1216,14 @@ namespace GeneXus.Programs {
                   Gx_line = (int)(Gx_line+228);
                }
             }
-            AV22CEProPre1Tab1 = AV31CEProPre1Tab11;
-            AV23CEProPre1Tab2 = AV32CEProPre1Tab22;
+            if ( ( AV57CMFilCEModEtq != 26 ) && ( StringUtil.StrCmp(AV33CEPro1ImpPreVdaEtq, "N") == 0 ) )
+            {
+               AV22CEProPre1Tab1 = AV31CEProPre1Tab11;
+            }
+            if ( ( AV57CMFilCEModEtq != 26 ) && ( StringUtil.StrCmp(AV34CEPro2ImpPreVdaEtq, "N") == 0 ) )
+            {
+               AV23CEProPre1Tab2 = AV32CEProPre1Tab22;
+            }
          }
          catch ( ProcessInterruptedException )
          {
