@@ -585,10 +585,17 @@ namespace GeneXus.Programs
 						getPrinter().GxDrawText("X", 181, Gx_line+194, 193, Gx_line+217, 0+256, 0, 0, 0);
 						Gx_OldLine = Gx_line;
 						Gx_line = (int)(Gx_line+227);
+						AV48PosEtq = 0;
 					}
 				}
-				AV22CEProPre1Tab1 = AV31CEProPre1Tab11;
-				AV23CEProPre1Tab2 = AV32CEProPre1Tab22;
+				if ( StringUtil.StrCmp(AV33CEPro1ImpPreVdaEtq, "N") == 0 )
+				{
+					AV22CEProPre1Tab1 = AV31CEProPre1Tab11;
+				}
+				if ( StringUtil.StrCmp(AV34CEPro2ImpPreVdaEtq, "N") == 0 )
+				{
+					AV23CEProPre1Tab2 = AV32CEProPre1Tab22;
+				}
 			}
 			catch (ProcessInterruptedException local1) {
 			}
