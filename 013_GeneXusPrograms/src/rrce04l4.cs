@@ -940,11 +940,17 @@ namespace GeneXus.Programs
 							Gx_line = (int)(Gx_line+227);
 						}
 					}
-					// The price fields are overwritten with the values parked above before they
-					// are copied back to the caller. Those parked values are empty unless the
-					// matching flag was "N".
-					AV22CEProPre1Tab1 = AV31CEProPre1Tab11;
-					AV23CEProPre1Tab2 = AV32CEProPre1Tab22;
+					// When the matching flag was "N", the price field is restored from the value
+					// parked above before it is copied back to the caller. Those parked values are
+					// empty unless the matching flag was "N".
+					if ( StringUtil.StrCmp(AV33CEPro1ImpPreVdaEtq, "N") == 0 )
+					{
+						AV22CEProPre1Tab1 = AV31CEProPre1Tab11;
+					}
+					if ( StringUtil.StrCmp(AV34CEPro2ImpPreVdaEtq, "N") == 0 )
+					{
+						AV23CEProPre1Tab2 = AV32CEProPre1Tab22;
+					}
 				}
 				catch ( ProcessInterruptedException )
 				{
