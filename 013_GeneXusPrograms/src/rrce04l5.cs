@@ -540,17 +540,19 @@ namespace GeneXus.Programs {
                AV56C05_2 = "*" + StringUtil.StringReplace( StringUtil.Str( (decimal)(AV54CEPCNIDE2), 3, 0), " ", "0") + "*";
             }
             // A flag of "N" moves the price aside and blanks it. The price text is restored into
-            // the ref argument after drawing. The printed price string was built above, before
-            // this step.
+            // the ref argument after drawing. The printed price string, built above, is blanked
+            // too.
             if ( StringUtil.StrCmp(AV33CEPro1ImpPreVdaEtq, "N") == 0 )
             {
                AV31CEProPre1Tab11 = AV22CEProPre1Tab1;
                AV22CEProPre1Tab1 = "";
+               AV58Preco1 = "";
             }
             if ( StringUtil.StrCmp(AV34CEPro2ImpPreVdaEtq, "N") == 0 )
             {
                AV32CEProPre1Tab22 = AV23CEProPre1Tab2;
                AV23CEProPre1Tab2 = "";
+               AV59Preco2 = "";
             }
             // A quantity of zero is treated as 1.
             if ( AV41CEProQtdPar1 == 0 )
@@ -738,8 +740,14 @@ namespace GeneXus.Programs {
             }
             // Puts the price texts moved aside above back into the fields, and these values are
             // then copied back to the caller's ref arguments.
-            AV22CEProPre1Tab1 = AV31CEProPre1Tab11;
-            AV23CEProPre1Tab2 = AV32CEProPre1Tab22;
+            if ( StringUtil.StrCmp(AV33CEPro1ImpPreVdaEtq, "N") == 0 )
+            {
+               AV22CEProPre1Tab1 = AV31CEProPre1Tab11;
+            }
+            if ( StringUtil.StrCmp(AV34CEPro2ImpPreVdaEtq, "N") == 0 )
+            {
+               AV23CEProPre1Tab2 = AV32CEProPre1Tab22;
+            }
          }
          catch(GeneXus.Printer.ProcessInterruptedException ) {
          }
