@@ -143,12 +143,12 @@ namespace GeneXus.Programs
 			objrrce04o3.context.SetSubmitInitialConfig(context);
 			objrrce04o3.initialize();
 			System.Threading.ThreadPool.QueueUserWorkItem( GXProcedure.PropagateCulture(new System.Threading.WaitCallback(executePrivateCatch)),objrrce04o3);
-			aP0_CMFilSisIde=this.AV24CMFilSisIde;
-			aP1_CEProCod=this.AV16CEProCod;
-			aP2_CEPCNDes=this.AV19CEPCNDes;
-			aP3_DesLin01=this.AV20DesLin01;
-			aP4_DesLin02=this.AV21DesLin02;
-			aP5_Gx_out=this.Gx_out;
+			aP0_CMFilSisIde=objrrce04o3.AV24CMFilSisIde;
+			aP1_CEProCod=objrrce04o3.AV16CEProCod;
+			aP2_CEPCNDes=objrrce04o3.AV19CEPCNDes;
+			aP3_DesLin01=objrrce04o3.AV20DesLin01;
+			aP4_DesLin02=objrrce04o3.AV21DesLin02;
+			aP5_Gx_out=objrrce04o3.Gx_out;
 		}
 
 		/// <summary>
