@@ -530,17 +530,18 @@ namespace GeneXus.Programs {
                   // The footer shows the running grand totals, so each page's footer holds the
                   // sums of all groups printed so far. On the last page these are the final
                   // totals.
+                  decimal footMargem;
                   if ( AV23TotVda != Convert.ToDecimal(0) )
                   {
-                     AV30Margem = (decimal)((1-(AV20TotCus/ (decimal)(AV23TotVda)))*100);
+                     footMargem = (decimal)((1-(AV20TotCus/ (decimal)(AV23TotVda)))*100);
                   }
                   else
                   {
-                     AV30Margem = (decimal)(0);
+                     footMargem = (decimal)(0);
                   }
                   getPrinter().GxDrawRect(0, Gx_line+0, 773, Gx_line+32, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0) ;
                   getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-                  getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV30Margem, "ZZ9.99")), 727, Gx_line+8, 766, Gx_line+24, 2+256, 0, 0, 0) ;
+                  getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( footMargem, "ZZ9.99")), 727, Gx_line+8, 766, Gx_line+24, 2+256, 0, 0, 0) ;
                   getPrinter().GxAttris("Arial", 10, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
                   getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV20TotCus, "ZZZ,ZZZ,ZZ9.99")), 290, Gx_line+7, 393, Gx_line+25, 0+256, 0, 0, 0) ;
                   getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV23TotVda, "ZZZ,ZZZ,ZZ9.99")), 526, Gx_line+7, 629, Gx_line+25, 0+256, 0, 0, 0) ;
