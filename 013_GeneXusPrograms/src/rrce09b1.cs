@@ -597,6 +597,7 @@ namespace GeneXus.Programs {
                AV32ImpCab = "N";
                AV35TotVlr = 0;
                AV33Vlr = 0;
+               AV43TotQtd = 0;
                while ( AV26CECdxDta < AV28CECdxDta_Fin )
                {
                   AV39Linha = (long)(DateTimeUtil.DDiff( AV28CECdxDta_Fin, AV26CECdxDta)+1);
@@ -625,9 +626,10 @@ namespace GeneXus.Programs {
                   getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV33Vlr, "ZZZ9.99")), 368, Gx_line, 424, Gx_line+17, 258, 0, 0, 0) ;
                   Gx_OldLine = Gx_line;
                   Gx_line = (int)(Gx_line+17);
-                  // TotVlr sums only the previous days' values. The quantity printed beside it is
-                  // still TotQtd, which was left over from the sales pass.
+                  // TotVlr sums only the previous days' values. TotQtd sums the previous days'
+                  // sold quantities printed beside it.
                   AV35TotVlr = (decimal)(AV35TotVlr+AV33Vlr);
+                  AV43TotQtd = (int)(AV43TotQtd+AV40Qtd1);
                   jContext.msgStatus( StringUtil.Trim( AV47Pgmname)+" (IMPRIMINDO RESUMO "+context.localUtil.DToC( AV26CECdxDta, 4, "/")+")") ;
                   AV26CECdxDta = DateTimeUtil.DAdd( AV26CECdxDta, 1);
                }
