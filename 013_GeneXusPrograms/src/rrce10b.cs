@@ -237,8 +237,8 @@ namespace GeneXus.Programs
 						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A516CEAgrCod), "ZZZZZZZZZ9")), 4, Gx_line+1, 78, Gx_line+18, 2+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A695CEAgrDes, "@!")), 84, Gx_line+1, 340, Gx_line+18, 0+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A755CEAgrMrgLu, "ZZZ9.99")), 371, Gx_line+1, 423, Gx_line+18, 2+256, 0, 0, 0) ;
-						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A768CEAgrEstMi, "ZZZZ9.999")), 582, Gx_line+1, 649, Gx_line+18, 2+256, 0, 0, 0) ;
-						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A767CEAgrEstMa, "ZZZZ9.999")), 465, Gx_line+1, 532, Gx_line+18, 2+256, 0, 0, 0) ;
+						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A768CEAgrEstMi, "ZZZZ9.999")), 465, Gx_line+1, 532, Gx_line+18, 2+256, 0, 0, 0) ;
+						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A767CEAgrEstMa, "ZZZZ9.999")), 582, Gx_line+1, 649, Gx_line+18, 2+256, 0, 0, 0) ;
 						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A758CEAgrPre1T, "Z,ZZZ,ZZ9.9999")), 670, Gx_line+1, 773, Gx_line+18, 2+256, 0, 0, 0) ;
 						Gx_OldLine = (int)(Gx_line);
 						Gx_line = (int)(Gx_line+21);
