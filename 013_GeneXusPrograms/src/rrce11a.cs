@@ -313,22 +313,34 @@ namespace GeneXus.Programs {
                         A563CEProNomLa = P02484_A563CEProNomLa[0];
                         n563CEProNomLa = P02484_n563CEProNomLa[0];
                         A515CEProFab = P02484_A515CEProFab[0];
+                        A1190CETm1EstAt = P02484_A1190CETm1EstAt[0];
                         // The laboratory filter is applied here, not in SQL. Only an exact,
                         // untrimmed match on the lab name passes, unless the trimmed parameter is
                         // "T", which lets every laboratory through. Rows that fail still advance
                         // the cursor but add nothing to the totals.
                         if ( ( StringUtil.StrCmp(A563CEProNomLa, AV38CEProNomLabFar) == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( AV38CEProNomLabFar), "T") == 0 ) )
                         {
-                           // The price is divided by the quantity sold, so a row with a quantity
-                           // of 0 raises DivideByZeroException and leaves the try block. The
-                           // printer is still closed in the finally block.
-                           AV36CusMed = (decimal)(A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd));
+                           // The price is divided by the quantity sold. A row with a quantity
+                           // of 0 gets an average of 0.
+                           AV36CusMed = (decimal)((A1186CETm1QtdVd == 0) ? 0 : A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd));
                            // The cast to int drops any fraction of the quantity, while line 322
                            // adds the full decimal to the total. Example: 2.5 units prints as 2 in
                            // the row, but the quantity total grows by 2.5.
                            AV31CETm1QtdVda = (int)(A1186CETm1QtdVd);
                            AV27PreVda = A1192CETm1PreVd;
                            AV28PreCus = A1191CETm1PreCu;
+                           GXt_decimal1 = A596CEProQD1;
+                           args = new Object[] {(short)A25CMEmpCod,(long)A424CEProCod,(short)(999),(decimal)GXt_decimal1} ;
+                           ClassLoader.Execute("fldcepro","GeneXus.Programs.pce51a", new Object[] {context ,remoteHandle ,jContext}, "execute", args);
+                           if ( ( args != null ) && ( args.Length == 4 ) )
+                           {
+                              A25CMEmpCod = (short)(args[0]) ;
+                              A424CEProCod = (long)(args[1]) ;
+                              GXt_decimal1 = (decimal)(args[3]) ;
+                           }
+                           A596CEProQD1 = GXt_decimal1;
+                           AV32CETm1EstAtu = (int)(A1190CETm1EstAt);
+                           AV33CEProQtdDep = (int)(A596CEProQD1);
                            // With the reference option, the manufacturer (A515CEProFab) is printed
                            // at x 680. Otherwise the laboratory name is printed there. The header
                            // caption in H2480 follows the same answer.
@@ -700,6 +712,7 @@ namespace GeneXus.Programs {
          P02484_A1191CETm1PreCu = new decimal[1] ;
          P02484_A1209CETm1IDEPC = new long[1] ;
          P02484_A5292CETm1Ite = new int[1] ;
+         P02484_A1190CETm1EstAt = new decimal[1] ;
          A518CEProFlg = "";
          A1207CETM1ProDe = "";
          A563CEProNomLa = "";
@@ -736,7 +749,7 @@ namespace GeneXus.Programs {
                }
                , new Object[] {
                P02484_A424CEProCod, P02484_A520CESgrCod, P02484_A519CEGrpCod, P02484_A518CEProFlg, P02484_A1207CETM1ProDe, P02484_A25CMEmpCod, P02484_A563CEProNomLa, P02484_n563CEProNomLa, P02484_A1186CETm1QtdVd, P02484_A1192CETm1PreVd,
-               P02484_A515CEProFab, P02484_A1208CETm1NroCx, P02484_A1191CETm1PreCu, P02484_A1209CETm1IDEPC, P02484_A5292CETm1Ite
+               P02484_A515CEProFab, P02484_A1208CETm1NroCx, P02484_A1191CETm1PreCu, P02484_A1209CETm1IDEPC, P02484_A5292CETm1Ite, P02484_A1190CETm1EstAt
                }
                , new Object[] {
                P02485_A520CESgrCod, P02485_A519CEGrpCod, P02485_A518CEProFlg, P02485_A1207CETM1ProDe, P02485_A563CEProNomLa, P02485_n563CEProNomLa, P02485_A1186CETm1QtdVd, P02485_A1192CETm1PreVd, P02485_A1191CETm1PreCu, P02485_A1190CETm1EstAt,
@@ -856,6 +869,7 @@ namespace GeneXus.Programs {
       private decimal[] P02484_A1191CETm1PreCu ;
       private long[] P02484_A1209CETm1IDEPC ;
       private int[] P02484_A5292CETm1Ite ;
+      private decimal[] P02484_A1190CETm1EstAt ;
       private short[] P02485_A520CESgrCod ;
       private short[] P02485_A519CEGrpCod ;
       private string[] P02485_A518CEProFlg ;
@@ -930,7 +944,7 @@ namespace GeneXus.Programs {
           def= new CursorDef[] {
               new CursorDef("P02482", "SELECT T1.CMEmpCod, T2.CMEmpSisId FROM (TABELA019 T1 INNER JOIN CADEMPRESA T2 ON T2.CMEmpCod = T1.CMEmpCod) WHERE (T1.CMEmpCod = @AV15Ec or @AV15Ec = convert(int, 0)) AND (CMEmpSisId = 'EVLAVO' or CMEmpSisId = 'CPL') ORDER BY T1.CMEmpCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02482,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P02483", "SELECT CEGrpCod, CMEmpCod, CEGrpDes FROM GRUPO WHERE (CMEmpCod = @AV15Ec) AND (CEGrpCod >= @AV23GrpIni and CEGrpCod <= @AV22GrpFin) ORDER BY CEGrpCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02483,100, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P02484", "SELECT T1.CEProCod, T1.CESgrCod, T2.CEGrpCod, T3.CEProFlg, T3.CEProDes AS CETM1ProDe, T1.CMEmpCod, T4.CEProNomLa, T1.CETm1QtdVd, T1.CETm1PreVd, T4.CEProFab, T1.CETm1NroCx, T1.CETm1PreCu, T1.CETm1IDEPC, T1.CETm1Ite FROM ((((CADENTSAIITEPROCXA T1 INNER JOIN CADSUBGRUPO T2 ON T2.CESgrCod = T1.CESgrCod) INNER JOIN CADPRODUTOS T3 ON T3.CEProCod = T1.CEProCod) INNER JOIN CADEMPRESA T5 ON T5.CMEmpCod = T3.CMEmpCod) INNER JOIN CADLAB T4 ON T4.CEProNomLa = T3.CEProNomLa) WHERE (T5.CMEmpCod = @AV15Ec) AND (T3.CEProFlg = 'A') AND (Substring(CETM1ProDe,1,35) like rtrim(@AV21ProDes)) AND (T2.CEGrpCod = @GXG-P1 and T1.CESgrCod >= @AV25SgrIni and T1.CESgrCod <= @AV24SgrFin) ORDER BY T2.CEGrpCod, T1.CESgrCod, T3.CEProDes ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02484,100, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P02484", "SELECT T1.CEProCod, T1.CESgrCod, T2.CEGrpCod, T3.CEProFlg, T3.CEProDes AS CETM1ProDe, T1.CMEmpCod, T4.CEProNomLa, T1.CETm1QtdVd, T1.CETm1PreVd, T4.CEProFab, T1.CETm1NroCx, T1.CETm1PreCu, T1.CETm1IDEPC, T1.CETm1Ite, T3.CEProSld CETm1EstAt FROM ((((CADENTSAIITEPROCXA T1 INNER JOIN CADSUBGRUPO T2 ON T2.CESgrCod = T1.CESgrCod) INNER JOIN CADPRODUTOS T3 ON T3.CEProCod = T1.CEProCod) INNER JOIN CADEMPRESA T5 ON T5.CMEmpCod = T3.CMEmpCod) INNER JOIN CADLAB T4 ON T4.CEProNomLa = T3.CEProNomLa) WHERE (T5.CMEmpCod = @AV15Ec) AND (T3.CEProFlg = 'A') AND (Substring(CETM1ProDe,1,35) like rtrim(@AV21ProDes)) AND (T2.CEGrpCod = @GXG-P1 and T1.CESgrCod >= @AV25SgrIni and T1.CESgrCod <= @AV24SgrFin) ORDER BY T2.CEGrpCod, T1.CESgrCod, T3.CEProDes ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02484,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P02485", "SELECT T1.CESgrCod, T2.CEGrpCod, T3.CEProFlg, T3.CEProDes AS CETM1ProDe, T4.CEProNomLa, T1.CETm1QtdVd, T1.CETm1PreVd, T1.CETm1PreCu, T3.CEProSld CETm1EstAt, T4.CEProFab, T1.CETm1NroCx, T1.CEProCod, T5.CMEmpCod, T1.CETm1IDEPC, T1.CETm1Ite FROM ((((CADENTSAIITEPROCXA T1 INNER JOIN CADSUBGRUPO T2 ON T2.CESgrCod = T1.CESgrCod) INNER JOIN CADPRODUTOS T3 ON T3.CEProCod = T1.CEProCod) INNER JOIN CADEMPRESA T5 ON T5.CMEmpCod = T3.CMEmpCod) INNER JOIN CADLAB T4 ON T4.CEProNomLa = T3.CEProNomLa) WHERE (T5.CMEmpCod = @AV15Ec) AND (T3.CEProFlg = 'A') AND (Substring(CETM1ProDe,1,35) like rtrim(@AV21ProDes)) AND (T2.CEGrpCod >= @AV23GrpIni and T2.CEGrpCod <= @AV22GrpFin and T1.CESgrCod >= @AV25SgrIni and T1.CESgrCod <= @AV24SgrFin) ORDER BY T1.CESgrCod, T3.CEProDes ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02485,100, GxCacheFrequency.OFF ,true,false )
           };
        }
@@ -945,8 +959,8 @@ namespace GeneXus.Programs {
                             IFieldGetter rslt ,
                             Object[] buf )
     {
-       // Cursor 0 reads two columns, 1 reads three, 2 reads fifteen and 3 reads sixteen. Cursor 3
-       // has the extra stock column (CEProSld), which is the only stock read from SQL.
+       // Cursor 0 reads two columns, 1 reads three, 2 and 3 read sixteen each. Cursors 2 and 3
+       // both read the stock column (CEProSld).
        switch ( cursor )
        {
              case 0 :
@@ -974,6 +988,7 @@ namespace GeneXus.Programs {
                 ((decimal[]) buf[12])[0] = rslt.getDecimal(12);
                 ((long[]) buf[13])[0] = rslt.getLong(13);
                 ((int[]) buf[14])[0] = rslt.getInt(14);
+                ((decimal[]) buf[15])[0] = rslt.getDecimal(15);
                 return;
              case 3 :
                 ((short[]) buf[0])[0] = rslt.getShort(1);
