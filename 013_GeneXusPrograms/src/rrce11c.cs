@@ -274,6 +274,7 @@ namespace GeneXus.Programs {
 							A1208CETm1NroCx = P024A4_A1208CETm1NroCx[0];
 							A1209CETm1IDEPC = P024A4_A1209CETm1IDEPC[0];
 							A5292CETm1Ite = P024A4_A5292CETm1Ite[0];
+							A1190CETm1EstAt = P024A4_A1190CETm1EstAt[0];
 							A520CESgrCod = P024A4_A520CESgrCod[0];
 							A519CEGrpCod = P024A4_A519CEGrpCod[0];
 							A518CEProFlg = P024A4_A518CEProFlg[0];
@@ -284,7 +285,11 @@ namespace GeneXus.Programs {
 							// laboratory. The totals only include rows that pass this filter.
 							if ( ( StringUtil.StrCmp(A563CEProNomLa, AV38CEProNomLabFar) == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( AV38CEProNomLabFar), "T") == 0 ) )
 							{
-								AV36CusMed = (decimal)(A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd));
+								if ( A1186CETm1QtdVd != 0 ) AV36CusMed = (decimal)(A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd));
+								AV31CETm1QtdVda = (int)(A1186CETm1QtdVd);
+								AV27PreVda = A1192CETm1PreVd;
+								AV28PreCus = A1191CETm1PreCu;
+								AV32CETm1EstAtu = (int)(A1190CETm1EstAt);
 								if ( StringUtil.StrCmp(AV37ImpRef, "S") != 0 )
 								{
 									// Each product takes 34 units, which is two rows. The first
@@ -564,6 +569,7 @@ namespace GeneXus.Programs {
 			P024A4_A1208CETm1NroCx = new short[1] ;
 			P024A4_A1209CETm1IDEPC = new long[1] ;
 			P024A4_A5292CETm1Ite = new int[1] ;
+			P024A4_A1190CETm1EstAt = new decimal[1] ;
 			A518CEProFlg = "";
 			A1207CETM1ProDe = "";
 			A563CEProNomLa = "";
@@ -594,7 +600,7 @@ namespace GeneXus.Programs {
 					}
 					, new Object[] {
 					P024A4_A424CEProCod, P024A4_A520CESgrCod, P024A4_A519CEGrpCod, P024A4_A518CEProFlg, P024A4_A1207CETM1ProDe, P024A4_A25CMEmpCod, P024A4_A563CEProNomLa, P024A4_n563CEProNomLa, P024A4_A1186CETm1QtdVd, P024A4_A1192CETm1PreVd,
-					P024A4_A1191CETm1PreCu, P024A4_A1208CETm1NroCx, P024A4_A1209CETm1IDEPC, P024A4_A5292CETm1Ite
+					P024A4_A1191CETm1PreCu, P024A4_A1208CETm1NroCx, P024A4_A1209CETm1IDEPC, P024A4_A5292CETm1Ite, P024A4_A1190CETm1EstAt
 					}
 					, new Object[] {
 					P024A5_A520CESgrCod, P024A5_A519CEGrpCod, P024A5_A518CEProFlg, P024A5_A1207CETM1ProDe, P024A5_A563CEProNomLa, P024A5_n563CEProNomLa, P024A5_A1186CETm1QtdVd, P024A5_A1192CETm1PreVd, P024A5_A1191CETm1PreCu, P024A5_A1190CETm1EstAt,
@@ -708,6 +714,7 @@ namespace GeneXus.Programs {
 		private short[] P024A4_A1208CETm1NroCx ;
 		private long[] P024A4_A1209CETm1IDEPC ;
 		private int[] P024A4_A5292CETm1Ite ;
+		private decimal[] P024A4_A1190CETm1EstAt ;
 		private short[] P024A5_A520CESgrCod ;
 		private short[] P024A5_A519CEGrpCod ;
 		private String[] P024A5_A518CEProFlg ;
