@@ -429,7 +429,7 @@ namespace GeneXus.Programs {
                   {
                      // Average = sale total / quantity sold. Example: 250.00 sold over 10 units
                      // gives 25.00.
-                     AV30CusMed = (decimal)(A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd));
+                     AV30CusMed = (decimal)((A1186CETm1QtdVd == 0) ? 0 : A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd));
                      AV33PExcell.get_Cells((int)(AV32Linha), 1, 1, 1).Number = A25CMEmpCod;
                      AV33PExcell.get_Cells((int)(AV32Linha), 2, 1, 1).Number = A424CEProCod;
                      AV33PExcell.get_Cells((int)(AV32Linha), 3, 1, 1).Text = A1207CETM1ProDe;
@@ -780,7 +780,7 @@ namespace GeneXus.Programs {
                            if ( ( StringUtil.StrCmp(A563CEProNomLa, AV66CEProNomLabFar) == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( AV66CEProNomLabFar), "T") == 0 ) )
                            {
                               AV64msg_debug = "3 - "+StringUtil.Str( (decimal)(AV52CEProCodFor), 14, 0);
-                              AV30CusMed = (decimal)(A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd));
+                              AV30CusMed = (decimal)((A1186CETm1QtdVd == 0) ? 0 : A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd));
                               // Line margin = sale total − cost total. Example: sold 250.00 with
                               // cost 180.00 gives 70.00 toward the grand margin.
                               AV45CETM1TotLucAux = A1192CETm1PreVd-A1191CETm1PreCu;
@@ -1030,7 +1030,7 @@ namespace GeneXus.Programs {
             {
                // Same average and margin as the supplier layout. Example: 90.00 sold over 3 units
                // gives 30.00, with cost 60.00 the margin is 30.00.
-               AV30CusMed = (decimal)(A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd));
+               AV30CusMed = (decimal)((A1186CETm1QtdVd == 0) ? 0 : A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd));
                AV45CETM1TotLucAux = A1192CETm1PreVd-A1191CETm1PreCu;
                if ( StringUtil.StrCmp(AV47ImpRef, "L") == 0 )
                {
