@@ -462,7 +462,7 @@ namespace GeneXus.Programs
                   if ( ( AV35GrpPreCus != Convert.ToDecimal( 0 )) || ( AV36GrpPreVda != Convert.ToDecimal( 0 )) || ( AV37GrpQtdTot != 0 ) )
                   {
                      // Relatorio = 1 selects the layout with the cost/sale/quantity total. Any
-                     // other value prints the three supplier subtotal fields in their columns.
+                     // other value prints the same group totals in the other layout's columns.
                      if ( AV38Relatorio == 1 )
                      {
                         H29D0( false, 32) ;
@@ -485,9 +485,9 @@ namespace GeneXus.Programs
                         getPrinter().GxDrawLine(600, Gx_line+5, 688, Gx_line+5, 1, 0, 0, 0, 0) ;
                         getPrinter().GxDrawLine(696, Gx_line+5, 784, Gx_line+5, 1, 0, 0, 0, 0) ;
                         getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV60SubQtdVen, "ZZZZZZ9.99")), 528, Gx_line+8, 592, Gx_line+24, 2+256, 0, 0, 0) ;
-                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV61SubTotCus, "ZZZZZZZZ9.99")), 613, Gx_line+8, 689, Gx_line+24, 2+256, 0, 0, 0) ;
-                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV62SubTotVen, "ZZZZZZZZ9.99")), 708, Gx_line+8, 784, Gx_line+24, 2+256, 0, 0, 0) ;
+                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV37GrpQtdTot), "ZZZZZZ9.99")), 528, Gx_line+8, 592, Gx_line+24, 2+256, 0, 0, 0) ;
+                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV35GrpPreCus, "ZZZZZZZZ9.99")), 613, Gx_line+8, 689, Gx_line+24, 2+256, 0, 0, 0) ;
+                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV36GrpPreVda, "ZZZZZZZZ9.99")), 708, Gx_line+8, 784, Gx_line+24, 2+256, 0, 0, 0) ;
                         Gx_OldLine = Gx_line;
                         Gx_line = (int)(Gx_line+31);
                      }
@@ -785,9 +785,9 @@ namespace GeneXus.Programs
                         getPrinter().GxDrawLine(510, Gx_line+4, 598, Gx_line+4, 1, 0, 0, 0, 0) ;
                         getPrinter().GxDrawLine(326, Gx_line+4, 414, Gx_line+4, 1, 0, 0, 0, 0) ;
                         getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV35GrpPreCus, "ZZZ,ZZZ,ZZ9.99")), 510, Gx_line+7, 599, Gx_line+23, 2+256, 0, 0, 0) ;
-                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV36GrpPreVda, "ZZZ,ZZZ,ZZ9.99")), 605, Gx_line+7, 681, Gx_line+22, 2, 0, 0, 0) ;
-                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV37GrpQtdTot), "ZZZZZZZZZ9")), 351, Gx_line+8, 415, Gx_line+24, 2+256, 0, 0, 0) ;
+                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV61SubTotCus, "ZZZ,ZZZ,ZZ9.99")), 510, Gx_line+7, 599, Gx_line+23, 2+256, 0, 0, 0) ;
+                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV62SubTotVen, "ZZZ,ZZZ,ZZ9.99")), 605, Gx_line+7, 681, Gx_line+22, 2, 0, 0, 0) ;
+                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV60SubQtdVen, "ZZZZZZZZZ9")), 351, Gx_line+8, 415, Gx_line+24, 2+256, 0, 0, 0) ;
                         getPrinter().GxAttris("Courier New", 9, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
                         getPrinter().GxDrawText("Total Grupo:", 224, Gx_line+6, 313, Gx_line+23, 0+256, 0, 0, 0) ;
                         Gx_OldLine = Gx_line;
