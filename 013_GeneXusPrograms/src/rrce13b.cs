@@ -334,9 +334,9 @@ namespace GeneXus.Programs {
                   pr_default.readNext(0);
                }
                pr_default.close(0);
-               // A total of exactly zero prints the "no products" box. Printed products whose
-               // stock nets to zero also lead here.
-               if ( AV67Total != Convert.ToDecimal( 0 ) )
+               // When no product row was printed, the "no products" box is printed instead of
+               // the total.
+               if ( StringUtil.StrCmp(AV23ImpCab, "N") == 0 )
                {
                   H2MP0( false, 39) ;
                   getPrinter().GxAttris("Arial", 12, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
