@@ -653,10 +653,10 @@ namespace GeneXus.Programs
 						A9496CETm2ProCo = P02DI7_A9496CETm2ProCo[0] ;
 						if ( A6437CETM2TotVd != Convert.ToDecimal( 0 ) )
 						{
-							// Only the value is set before S1219; the quantity used in the sum is
-							// the one set for the previous row or at the start. The current row's
-							// quantity is loaded afterwards, for printing only.
+							// The value and the quantity of the current row are set before S1219
+							// sums them.
 							AV64CETM2TotVda = A6437CETM2TotVd;
+							AV55CETm2EstAtu = A1217CETm2EstAt;
 							/* Execute user subroutine: S1219 */
 							S1219 ();
 							if ( returnInSub )
@@ -738,6 +738,11 @@ namespace GeneXus.Programs
 							// The group line in layout 10 is not summed. S141 then prints the
 							// supplier rows of this group with summing still on.
 							AV83Total_Grupo = AV64CETM2TotVda;
+							AV78PerGer = 0;
+							if ( AV77Total_Geral > Convert.ToDecimal( 0 ) )
+							{
+								AV78PerGer = AV64CETM2TotVda / (decimal)(AV77Total_Geral) * 100;
+							}
 							H2DI0( false, 28) ;
 							getPrinter().GxDrawRect(0, Gx_line, 768, Gx_line+28, 1, 224, 224, 224, 1, 224, 224, 224, 0, 0, 0, 0, 0, 0, 0, 0) ;
 							getPrinter().GxAttris("Arial", 8, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
@@ -1096,6 +1101,11 @@ namespace GeneXus.Programs
 								}
 								if ( AV64CETM2TotVda != Convert.ToDecimal( 0 ) )
 								{
+									AV78PerGer = 0;
+									if ( AV77Total_Geral > Convert.ToDecimal( 0 ) )
+									{
+										AV78PerGer = AV64CETM2TotVda / (decimal)(AV77Total_Geral) * 100;
+									}
 									H2DI0( false, 29) ;
 									getPrinter().GxDrawRect(100, Gx_line+1, 768, Gx_line+29, 1, 224, 224, 224, 1, 224, 224, 224, 0, 0, 0, 0, 0, 0, 0, 0) ;
 									getPrinter().GxDrawRect(0, Gx_line+2, 768, Gx_line+29, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0) ;
@@ -1329,9 +1339,9 @@ namespace GeneXus.Programs
 						if ( AV64CETM2TotVda != Convert.ToDecimal( 0 ) )
 						{
 							AV83Total_Grupo = AV64CETM2TotVda;
-							// As in layout 14, the group line is not summed. This "N" stays in
-							// effect for the subgroup lines below, so only the product lines in
-							// S181 add to the totals.
+							// As in layout 14, the group line is not summed. The subgroup lines
+							// below set "N" again, so only the product lines in S181 add to the
+							// totals.
 							AV89Somar_Valores = "N";
 							/* Execute user subroutine: S1219 */
 							S1219 ();
@@ -1383,6 +1393,7 @@ namespace GeneXus.Programs
 								}
 								if ( AV64CETM2TotVda != Convert.ToDecimal( 0 ) )
 								{
+									AV89Somar_Valores = "N";
 									/* Execute user subroutine: S1219 */
 									S1219 ();
 									if ( returnInSub )
@@ -1499,6 +1510,7 @@ namespace GeneXus.Programs
 				if ( A6437CETM2TotVd != Convert.ToDecimal( 0 ) )
 				{
 					AV64CETM2TotVda = A6437CETM2TotVd;
+					AV55CETm2EstAtu = A1217CETm2EstAt;
 					/* Execute user subroutine: S1219 */
 					S1219 ();
 					if ( returnInSub )
@@ -1508,8 +1520,8 @@ namespace GeneXus.Programs
 						returnInSub = true;
 						if (true) return;
 					}
-					// The quantity and supplier fields are set after S1219. Its sum therefore uses
-					// the previous quantity, and these values only affect the printed line.
+					// The supplier fields are set after S1219, and these values only affect the
+					// printed line.
 					AV55CETm2EstAtu = A1217CETm2EstAt;
 					AV84CPCliDes = A1236CETM2DesPC;
 					AV52CPCliCod = A1235CETM2CodBa;
@@ -1636,6 +1648,7 @@ namespace GeneXus.Programs
 				if ( A6437CETM2TotVd != Convert.ToDecimal( 0 ) )
 				{
 					AV64CETM2TotVda = A6437CETM2TotVd;
+					AV55CETm2EstAtu = A1217CETm2EstAt;
 					/* Execute user subroutine: S1219 */
 					S1219 ();
 					if ( returnInSub )
@@ -1877,6 +1890,7 @@ namespace GeneXus.Programs
 				if ( A6437CETM2TotVd != Convert.ToDecimal( 0 ) )
 				{
 					AV64CETM2TotVda = A6437CETM2TotVd;
+					AV55CETm2EstAtu = A1217CETm2EstAt;
 					// Summing is turned on here and stays on after return until a caller sets "N"
 					// again.
 					AV89Somar_Valores = "S";
