@@ -657,7 +657,7 @@ namespace GeneXus.Programs {
           // and sequence. Rows for one customer therefore appear together and in chronological
           // order.
           def= new CursorDef[] {
-              new CursorDef("P02DQ2", "SELECT CRMovDta, CRMov2DesC, CRMov2CodC, CRMovSeq, CRMov3CUsu, CMFilCod, CMEmpCod, CRMov3Idx, CRMov2ComV, CRMov2Flag, CRMov2VdaC, CRMov3Par FROM V_RELCLI ORDER BY CMEmpCod DESC, CMFilCod DESC, CRMov2DesC, CRMovDta, CRMovSeq ",false, GxErrorMask.GX_NOMASK, false, this,prmP02DQ2,0,GxCacheFrequency.OFF,true,false )
+              new CursorDef("P02DQ2", "SELECT CRMovDta, CRMov2DesC, CRMov2CodC, CRMovSeq, CRMov3CUsu, CMFilCod, CMEmpCod, CRMov3Idx, CRMov2ComV, CRMov2Flag, CRMov2VdaC, CRMov3Par FROM V_RELCLI WHERE (CRMov3Par = @AV15ec) AND (CMFilCod = @AV16FilCod) ORDER BY CMEmpCod DESC, CMFilCod DESC, CRMov2DesC, CRMovDta, CRMovSeq ",false, GxErrorMask.GX_NOMASK, false, this,prmP02DQ2,0,GxCacheFrequency.OFF,true,false )
              ,new CursorDef("P02DQ3", "SELECT CEGrpCod, CESgrCod, CRMovDta, CRMovSeq, CRMov4Pro_, CEGrpDes, CESgrDes, CEProDesFo, CMEmpCod, CMFilCod, CRMov4PreT, CRMov4PerD, CRMov4ModT, CRMov4VlDs, CRMov4VAF, CRMov4VDV, CRMov4VlrU, CRMov4Qtd, CRMov4ArrT, CRMov4IDEP, CEProCod, CRMov4Ite FROM V_RELCLIGR WHERE (CRMov3Par = @AV15ec) AND (CMFilCod = @AV16FilCod) AND (CRMovDta = @A2802CRMovDta) AND (CRMovSeq = @A2803CRMovSeq) AND (CRMovDta >= @AV57DatIni) AND (CRMovDta <= @AV56DatFim) AND (CRMov2Flag = @A5617CRMov2X) ORDER BY CEGrpCod, CESgrCod, CRMov4Pro_, CRMov4Ite ",false, GxErrorMask.GX_NOMASK, false, this,prmP02DQ3,0,GxCacheFrequency.OFF,true,false )
           };
        }
