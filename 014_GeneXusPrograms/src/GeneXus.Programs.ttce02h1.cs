@@ -628,14 +628,16 @@ namespace GeneXus.Programs {
          pr_default.execute(11, new Object[] {A25CMEmpCod, A864CEKT1CodOr});
          if ( (pr_default.getStatus(11) != 101) )
          {
-            // Skips rows whose key equals the current one. A match found after the loop is
-            // reported as found.
+            // Skips rows whose key equals the current one. A row left after the loop is
+            // reported as found and becomes the current key.
             while ( (pr_default.getStatus(11) != 101) && ( T00E717_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00E717_A864CEKT1CodOr[0] == A864CEKT1CodOr ) )
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T00E717_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00E717_A864CEKT1CodOr[0] == A864CEKT1CodOr ) )
+            if ( (pr_default.getStatus(11) != 101) )
             {
+               A25CMEmpCod = T00E717_A25CMEmpCod[0];
+               A864CEKT1CodOr = T00E717_A864CEKT1CodOr[0];
                RcdFound27 = 1;
             }
          }
@@ -653,8 +655,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(12);
             }
-            if ( (pr_default.getStatus(12) != 101) && ( T00E718_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00E718_A864CEKT1CodOr[0] == A864CEKT1CodOr ) )
+            if ( (pr_default.getStatus(12) != 101) )
             {
+               A25CMEmpCod = T00E718_A25CMEmpCod[0];
+               A864CEKT1CodOr = T00E718_A864CEKT1CodOr[0];
                RcdFound27 = 1;
             }
          }
