@@ -1413,9 +1413,9 @@ public class ttce26d : GXTransaction
   }
 
   /// <summary>
-  /// move_next and move_previous skip forward while the cursor still returns the current code.
-  /// RcdFound436 is 1 only if the cursor then stops on a row with that same code, so after the loop
-  /// neither can report a different record.
+  /// move_next and move_previous skip rows up to and including the current code in the cursor's
+  /// order. When the cursor then stops on a different row, its code becomes the key and RcdFound436
+  /// is 1.
   /// </summary>
   protected void move_next( )
   {
@@ -1423,12 +1423,13 @@ public class ttce26d : GXTransaction
     pr_default.execute(6, new Object[] {A8158CENCGCod});
     if ( pr_default.getStatus(6) != 101 )
     {
-      while ( ( pr_default.getStatus(6) != 101 ) && ( T00EE8_A8158CENCGCod[0] == A8158CENCGCod ) )
+      while ( ( pr_default.getStatus(6) != 101 ) && ( T00EE8_A8158CENCGCod[0] <= A8158CENCGCod ) )
       {
         pr_default.readNext(6);
       }
-      if ( ( pr_default.getStatus(6) != 101 ) && ( T00EE8_A8158CENCGCod[0] == A8158CENCGCod ) )
+      if ( ( pr_default.getStatus(6) != 101 ) && ( T00EE8_A8158CENCGCod[0] > A8158CENCGCod ) )
       {
+        A8158CENCGCod = T00EE8_A8158CENCGCod[0] ;
         RcdFound436 = 1 ;
       }
     }
@@ -1441,12 +1442,13 @@ public class ttce26d : GXTransaction
     pr_default.execute(7, new Object[] {A8158CENCGCod});
     if ( pr_default.getStatus(7) != 101 )
     {
-      while ( ( pr_default.getStatus(7) != 101 ) && ( T00EE9_A8158CENCGCod[0] == A8158CENCGCod ) )
+      while ( ( pr_default.getStatus(7) != 101 ) && ( T00EE9_A8158CENCGCod[0] >= A8158CENCGCod ) )
       {
         pr_default.readNext(7);
       }
-      if ( ( pr_default.getStatus(7) != 101 ) && ( T00EE9_A8158CENCGCod[0] == A8158CENCGCod ) )
+      if ( ( pr_default.getStatus(7) != 101 ) && ( T00EE9_A8158CENCGCod[0] < A8158CENCGCod ) )
       {
+        A8158CENCGCod = T00EE9_A8158CENCGCod[0] ;
         RcdFound436 = 1 ;
       }
     }
@@ -2046,6 +2048,7 @@ public class ttce26d : GXTransaction
     if ( pr_default.getStatus(11) != 101 )
     {
       RcdFound436 = 1 ;
+      A8158CENCGCod = T00EE13_A8158CENCGCod[0] ;
     }
   }
 
@@ -2056,6 +2059,7 @@ public class ttce26d : GXTransaction
     if ( pr_default.getStatus(11) != 101 )
     {
       RcdFound436 = 1 ;
+      A8158CENCGCod = T00EE13_A8158CENCGCod[0] ;
     }
   }
 
