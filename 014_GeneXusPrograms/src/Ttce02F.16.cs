@@ -242,8 +242,8 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Cursor 12 is positioned at the current key and advanced past every row still equal to it.
-      /// RcdFound20 ends at 1 only if the row it lands on still matches the current key in both
-      /// columns. When it stops on a different key or runs out of rows, the result is 0.
+      /// RcdFound20 ends at 1 only if the row it lands on has a different key, which then becomes
+      /// the current key. When it runs out of rows, the result is 0.
       /// </summary>
       protected void move_next( )
       {
@@ -256,8 +256,10 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(12);
             }
-            if ( (pr_default.getStatus(12) != 101) && ( T000X14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000X14_A424CEProCod[0] == A424CEProCod ) )
+            if ( (pr_default.getStatus(12) != 101) && ( ( T000X14_A25CMEmpCod[0] != A25CMEmpCod ) || ( T000X14_A424CEProCod[0] != A424CEProCod ) ) )
             {
+               A25CMEmpCod = T000X14_A25CMEmpCod[0];
+               A424CEProCod = T000X14_A424CEProCod[0];
                RcdFound20 = 1;
             }
          }
@@ -278,8 +280,10 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(13);
             }
-            if ( (pr_default.getStatus(13) != 101) && ( T000X15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000X15_A424CEProCod[0] == A424CEProCod ) )
+            if ( (pr_default.getStatus(13) != 101) && ( ( T000X15_A25CMEmpCod[0] != A25CMEmpCod ) || ( T000X15_A424CEProCod[0] != A424CEProCod ) ) )
             {
+               A25CMEmpCod = T000X15_A25CMEmpCod[0];
+               A424CEProCod = T000X15_A424CEProCod[0];
                RcdFound20 = 1;
             }
          }
