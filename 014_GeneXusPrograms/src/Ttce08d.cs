@@ -75,6 +75,7 @@ namespace GeneXus.Programs {
 			// O must take the current total before X reads it. Reversing these lines would leave X
 			// holding zero rather than the last total.
 			O5955CETrs3TotQ = A5955CETrs3TotQ;
+			A5955CETrs3TotQ = 0;
 			// Marks the total quantity as not null after the reset, so the cleared header holds a
 			// zero total rather than a null one.
 			n5955CETrs3TotQ = false;
