@@ -1,6 +1,7 @@
 namespace GeneXus.Programs {
    using System;
    using System.Drawing.Printing;
+   using System.Runtime.CompilerServices;
    using System.Windows.Forms;
    using com.genexus;
    using com.genexus.ui;
@@ -427,9 +428,10 @@ namespace GeneXus.Programs {
          AV12pCEHPCTIP = A1416CEHPCTIP ;
          AV13pCEHPCCLICOD = A1417CEHPCCLICO ;
          AV14pCEHPCPROCOD = A1418CEHPCPROCO ;
-         // The timestamp comes from A1419CEHPCTST, which the grid does not store, so it holds
-         // whatever was set by the last row the load loop read, not the selected row.
-         AV15pCEHPCTST = A1419CEHPCTST ;
+         // The timestamp is not stored in the grid, so it is looked up from the value recorded
+         // for the selected row when that row was loaded.
+         String rowTst ;
+         AV15pCEHPCTST = rowTimestamps.TryGetValue(subgx02j2w__grid1, out rowTst) ? rowTst : "" ;
          // canCleanup guards against closing twice; returnInSub tells GXEnter to stop after this
          // event.
          if (canCleanup( ))
@@ -448,6 +450,7 @@ namespace GeneXus.Programs {
          subgx02j2w__grid1 currSFE = subgx02j2w__grid1;
          subgx02j2w__grid1 = new subgx02j2w__grid1();
          variablesToSubfile12();
+         rowTimestamps.Add(subgx02j2w__grid1, A1419CEHPCTST);
          subGrid1.addElement(subgx02j2w__grid1);
          subgx02j2w__grid1 = currSFE;
       }
@@ -962,6 +965,7 @@ namespace GeneXus.Programs {
       protected IGxContext context ;
       protected bool IsMain ;
       protected subgx02j2w__grid1 subgx02j2w__grid1 ;
+      private ConditionalWeakTable<subgx02j2w__grid1, String> rowTimestamps = new ConditionalWeakTable<subgx02j2w__grid1, String>() ;
       protected IDataStoreProvider pr_default ;
       protected short[] W014U2_A1409CEHPCSLDAN ;
       protected String[] W014U2_A1419CEHPCTST ;
