@@ -229,7 +229,7 @@ namespace GeneXus.Programs {
                                               AV6cCEProCod ,
                                               A25CMEmpCod ,
                                               A26CMFilCod } ,
-                                              new int[] {4, 7, 9, 4, 10, 7, 9, 2, 2, 8, 4, 2, 2}
+                                              new int[] {4, 7, 9, 4, 7, 9, 2, 2, 8, 4, 2, 2}
                                               });
          // The type filter is matched by prefix: trailing blanks are trimmed and the value is
          // right-padded with "%" to 3 characters, so "A" becomes "A%%" and an empty filter becomes
