@@ -1960,12 +1960,13 @@ namespace GeneXus.Programs {
 			pr_default.execute(7, new Object[] {A25CMEmpCod, n511CRCliCod, A511CRCliCod});
 			if ( (pr_default.getStatus(7) != 101) )
 			{
-				while ( (pr_default.getStatus(7) != 101) && ( T000K9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000K9_A511CRCliCod[0] == A511CRCliCod ) )
+				while ( (pr_default.getStatus(7) != 101) && ( ( T000K9_A25CMEmpCod[0] < A25CMEmpCod ) || ( ( T000K9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000K9_A511CRCliCod[0] <= A511CRCliCod ) ) ) )
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T000K9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000K9_A511CRCliCod[0] == A511CRCliCod ) )
+				if ( (pr_default.getStatus(7) != 101) && ( T000K9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000K9_A511CRCliCod[0] > A511CRCliCod ) )
 				{
+					A511CRCliCod = T000K9_A511CRCliCod[0];
 					RcdFound18 = 1;
 				}
 			}
