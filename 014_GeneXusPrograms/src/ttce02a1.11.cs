@@ -526,8 +526,8 @@ namespace GeneXus.Programs {
          }
          if ( StringUtil.StrCmp(AV143CMPrgCmp[17], "") != 0 )
          {
-            // This entry can show the price and label fields again after the cost check hid them,
-            // because the later setting wins.
+            // This entry can show the price and label fields; fields that the cost check hid are
+            // hidden again after the field list is applied.
             edtCEProPre_C.setVisible(0);
             cmbCEProImpPr.setVisible(0);
             lblC18.setGXVisible(0);
@@ -586,8 +586,8 @@ namespace GeneXus.Programs {
          }
          if ( StringUtil.StrCmp(AV143CMPrgCmp[21], "") != 0 )
          {
-            // Entries 21, 22, 27 and 29 can also show again fields that the cost check hid for a
-            // user without cost access.
+            // Entries 21, 22, 27 and 29 can also show fields that the cost check hid for a user
+            // without cost access; those are hidden again after the field list is applied.
             lblC22.setGXVisible(0);
             lblC22a.setGXVisible(0);
             edtCEProCusDo.setVisible(0);
@@ -746,6 +746,24 @@ namespace GeneXus.Programs {
             lblC34a.setGXVisible(1);
             bttBtnmrg2.setGXVisible(1);
             edtCEProMrgIn.setVisible(1);
+         }
+         // Fields hidden by the cost check stay hidden whatever the field list says.
+         if ( ( StringUtil.StrCmp(AV92CMUsuAceCus, "S") != 0 ) && ( StringUtil.StrCmp(AV93Checar_Usuario_Custo, "S") == 0 ) )
+         {
+            lblC23.setGXVisible(0);
+            edtCEProCusFi.setVisible(0);
+            lblC23a1.setGXVisible(0);
+            edtCEProCusMe.setVisible(0);
+            lblC22.setGXVisible(0);
+            edtCEProCusDo.setVisible(0);
+            edtCEProCusUt.setVisible(0);
+            lblC28.setGXVisible(0);
+            lblC28a.setGXVisible(0);
+            edtavCepromrg1atu.setVisible(0);
+            lblC18.setGXVisible(0);
+            lblC18a.setGXVisible(0);
+            edtCEProPre_C.setVisible(0);
+            lblCcomimpostos.setGXVisible(0);
          }
          // With the new registration turned on ("S"), the F2 button is hidden; any other value
          // leaves the button as it was.
