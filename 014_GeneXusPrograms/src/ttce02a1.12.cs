@@ -401,15 +401,8 @@ namespace GeneXus.Programs
             edtavEc.setValue( AV31Ec );
             if ( StringUtil.StrCmp(AV96CMUsuFun, "S") != 0 )
             {
-               AV159CEPro1Cus = O538CEPro1Cus ;
-               args = new Object[] {(decimal)(AV159CEPro1Cus),(decimal)(A538CEPro1Cus)} ;
-               ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo08d6", new Object[] {context,remoteHandle,base.context}, "execute", args);
-               if ( ( args != null ) && ( args.Length == 2 ) )
-               {
-                  AV159CEPro1Cus = (decimal)(args[0]) ;
-                  A538CEPro1Cus = (decimal)(args[1]) ;
-               }
-               edtCEPro1Cus.setValue( A538CEPro1Cus );
+               A554CEProPre1T = O554CEProPre1T ;
+               edtCEProPre1T.setValue( A554CEProPre1T );
                if ( StringUtil.StrCmp(AV84UsrNomAux, "") != 0 )
                {
                   args = new Object[] {"USUÁRIO INFORMADO NÃO É SUPERVISOR","",""} ;
@@ -443,7 +436,7 @@ namespace GeneXus.Programs
             }
             edtavPgmname.setValue( AV180Pgmname );
          }
-         else if ( ( StringUtil.StrCmp(AV95Alterar_Preco_Custo, "G") == 0 ) && ( ( StringUtil.StrCmp(AV96CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV96CMUsuFun, "S") != 0 ) ) )
+         else if ( ( StringUtil.StrCmp(AV95Alterar_Preco_Custo, "G") == 0 ) && ( ( StringUtil.StrCmp(AV96CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV96CMUsuFun, "G") != 0 ) ) )
          {
             args = new Object[] {(short)99,"","APENAS SUPERVISOR OU GERENTE ESTÁ","HABILITADO PARA ALTERAR","VALORES !!!","","",(String)(AV180Pgmname)} ;
             ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context,remoteHandle,base.context}, "execute", args);
