@@ -808,12 +808,13 @@ namespace GeneXus.Programs {
          pr_default.execute(6, new Object[] {A25CMEmpCod});
          if ( (pr_default.getStatus(6) != 101) )
          {
-            while ( (pr_default.getStatus(6) != 101) && ( T000O8_A25CMEmpCod[0] == A25CMEmpCod ) )
+            while ( (pr_default.getStatus(6) != 101) && ( T000O8_A25CMEmpCod[0] <= A25CMEmpCod ) )
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T000O8_A25CMEmpCod[0] == A25CMEmpCod ) )
+            if ( (pr_default.getStatus(6) != 101) && ( T000O8_A25CMEmpCod[0] > A25CMEmpCod ) )
             {
+               A25CMEmpCod = T000O8_A25CMEmpCod[0] ;
                RcdFound22 = 1 ;
             }
          }
@@ -827,12 +828,13 @@ namespace GeneXus.Programs {
          pr_default.execute(7, new Object[] {A25CMEmpCod});
          if ( (pr_default.getStatus(7) != 101) )
          {
-            while ( (pr_default.getStatus(7) != 101) && ( T000O9_A25CMEmpCod[0] == A25CMEmpCod ) )
+            while ( (pr_default.getStatus(7) != 101) && ( T000O9_A25CMEmpCod[0] >= A25CMEmpCod ) )
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T000O9_A25CMEmpCod[0] == A25CMEmpCod ) )
+            if ( (pr_default.getStatus(7) != 101) && ( T000O9_A25CMEmpCod[0] < A25CMEmpCod ) )
             {
+               A25CMEmpCod = T000O9_A25CMEmpCod[0] ;
                RcdFound22 = 1 ;
             }
          }
