@@ -1454,8 +1454,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(4);
 				}
-				if ( (pr_default.getStatus(4) != 101) && ( T000S6_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000S6_A424CEProCod[0] == A424CEProCod ) )
+				if ( (pr_default.getStatus(4) != 101) && ( T000S6_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000S6_A424CEProCod[0] > A424CEProCod ) )
 				{
+					A424CEProCod = T000S6_A424CEProCod[0];
+					n424CEProCod = T000S6_n424CEProCod[0];
 					RcdFound20 = 1;
 				}
 			}
@@ -1476,8 +1478,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(5);
 				}
-				if ( (pr_default.getStatus(5) != 101) && ( T000S7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000S7_A424CEProCod[0] == A424CEProCod ) )
+				if ( (pr_default.getStatus(5) != 101) && ( T000S7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000S7_A424CEProCod[0] < A424CEProCod ) )
 				{
+					A424CEProCod = T000S7_A424CEProCod[0];
+					n424CEProCod = T000S7_n424CEProCod[0];
 					RcdFound20 = 1;
 				}
 			}
@@ -2280,6 +2284,9 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(41) != 101) )
 			{
 				RcdFound20 = 1;
+				A25CMEmpCod = T000S43_A25CMEmpCod[0];
+				A424CEProCod = T000S43_A424CEProCod[0];
+				n424CEProCod = T000S43_n424CEProCod[0];
 			}
 		}
 
@@ -2290,6 +2297,9 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(41) != 101) )
 			{
 				RcdFound20 = 1;
+				A25CMEmpCod = T000S43_A25CMEmpCod[0];
+				A424CEProCod = T000S43_A424CEProCod[0];
+				n424CEProCod = T000S43_n424CEProCod[0];
 			}
 		}
 
