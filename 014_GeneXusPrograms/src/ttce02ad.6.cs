@@ -409,17 +409,26 @@ namespace GeneXus.Programs
       /// </summary>
       public override void standaloneModal( )
       {
-         // The grouping, representative and lab links begin as zero or empty and are flagged null,
+         // A grouping, representative or lab link left zero or empty is flagged null,
          // so an unset link is stored as null rather than as 0.
-         A516CEAgrCod = 0;
-         n516CEAgrCod = false ;
-         n516CEAgrCod = true ;
-         A582CERepCod = 0;
-         n582CERepCod = false ;
-         n582CERepCod = true ;
-         A563CEProNomLa = "";
-         n563CEProNomLa = false ;
-         n563CEProNomLa = true ;
+         if ( (0==A516CEAgrCod) )
+         {
+            A516CEAgrCod = 0;
+            n516CEAgrCod = false ;
+            n516CEAgrCod = true ;
+         }
+         if ( (0==A582CERepCod) )
+         {
+            A582CERepCod = 0;
+            n582CERepCod = false ;
+            n582CERepCod = true ;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( A563CEProNomLa)) )
+         {
+            A563CEProNomLa = "";
+            n563CEProNomLa = false ;
+            n563CEProNomLa = true ;
+         }
          // Group and subgroup are defaulted only in insert mode, on the first pass, and only while
          // still 0, so a value the user entered is never overwritten.
          if ( ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) ) && ( A519CEGrpCod == 0 ) && ( Gx_BScreen == 0 ) )
