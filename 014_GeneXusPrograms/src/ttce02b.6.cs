@@ -454,14 +454,6 @@ namespace GeneXus.Programs {
             AnyError = 1;
             setNextFocus( edtCEAgrDes );
          }
-         // The existence flag tested here is the one left by an earlier pce16t call. The call
-         // below refreshes it only after this test has run.
-         if ( ( A748CEAgrGrpCo != 0 ) && ( A749CEAgrSgrCo != 0 ) && ( StringUtil.StrCmp(AV35Existe, "N") == 0 ) )
-         {
-            pushError("* E R R O * Grupo e\\ou Subgrupo Invalido !!!");
-            AnyError = 1;
-            setNextFocus( edtCEAgrSgrCo );
-         }
          // pce16t looks up the group and subgroup for this company and returns the subgroup
          // description and the existence flag, which is tested as "N". Results are copied back
          // only when all 5 arguments come back.
@@ -477,6 +469,13 @@ namespace GeneXus.Programs {
                AV36CESgrDes = (String)(args[3]) ;
                AV35Existe = (String)(args[4]) ;
             }
+         }
+         // The existence flag tested here is the one just refreshed by the pce16t call above.
+         if ( ( A748CEAgrGrpCo != 0 ) && ( A749CEAgrSgrCo != 0 ) && ( StringUtil.StrCmp(AV35Existe, "N") == 0 ) )
+         {
+            pushError("* E R R O * Grupo e\\ou Subgrupo Invalido !!!");
+            AnyError = 1;
+            setNextFocus( edtCEAgrSgrCo );
          }
          if ( ( A757CEAgr1Cus != O757CEAgr1Cus ) || ( A762CEAgrCusMe == 0 ) )
          {
