@@ -520,7 +520,7 @@ namespace GeneXus.Programs
 			// DateTime.MinValue, leaves it empty.
 			if ( ! (DateTime.MinValue==A524CEProDta_U) )
 			{
-				A811CEProAnoMe = StringUtil.Str( (decimal)(DateTimeUtil.Year( A524CEProDta_U)-200000+DateTimeUtil.Month( A524CEProDta_U)), 4, 0);
+				A811CEProAnoMe = StringUtil.Str( (decimal)(DateTimeUtil.Year( A524CEProDta_U)*100-200000+DateTimeUtil.Month( A524CEProDta_U)), 4, 0);
 			}
 			else
 			{
