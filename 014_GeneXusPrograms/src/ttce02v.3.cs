@@ -884,11 +884,11 @@ namespace GeneXus.Programs {
          edtavPgmname.setValue( AV30Pgmname );
          edtavV1.setValue( (long)(AV12V1));
          edtavUsunom.setValue( AV7UsuNom );
-         Gx_msg = "";
          // An AV14OK of "N" closes the form before anything else is shown. returnInSub stops the
          // event from running further once cleanup has happened.
          if ( StringUtil.StrCmp(AV14OK, "N") == 0 )
          {
+            Gx_msg = "";
             if ( this.canCleanup() )
             {
                returnInSub = true;
@@ -900,6 +900,7 @@ namespace GeneXus.Programs {
          {
             imgavLogotipo.setBitmap(Gx_msg);
             AV33Logotipo_GXI = GeneXus.Utils.GXDbFile.PathToUrl( Gx_msg);
+            Gx_msg = "";
          }
       }
 
