@@ -1537,7 +1537,7 @@ namespace GeneXus.Programs {
       {
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
          {
-            A8216CEPrLCTst = DateTime.MinValue;
+            A8216CEPrLCTst = DateTimeUtil.Now( context);
          }
          // Editing an existing lot is refused here. btn_enter and getEqualNoModal can still set
          // "UPD", and this error is what keeps UpdateGA25 from writing.
