@@ -78,7 +78,7 @@ namespace GeneXus.Programs {
          A8861CEPxFObs = "";
          A685CPCliCod = E685CPCliCod;
          n685CPCliCod = false;
-         A946CEPxFTip = "COMPRA";
+         A946CEPxFTip = "COM";
          Z950CEPxFDtaTr = DateTime.MinValue;
          Z955CEPxFVlrVi = 0;
          Z961CEPxFTST = DateTime.MinValue;
@@ -1706,11 +1706,11 @@ namespace GeneXus.Programs {
          edtavPgmname.setValue(AV38Pgmname);
          // The type, supplier and product starting values are set on the A, Z, i and E copies
          // alike, so a fresh form counts as unmodified.
-         A946CEPxFTip = "COMPRA";
+         A946CEPxFTip = "COM";
          cmbCEPxFTip.setValue(A946CEPxFTip);
-         Z946CEPxFTip = "COMPRA";
+         Z946CEPxFTip = "COM";
          cmbCEPxFTip.setValue(A946CEPxFTip);
-         i946CEPxFTip = "COMPRA";
+         i946CEPxFTip = "COM";
          cmbCEPxFTip.setValue(A946CEPxFTip);
          A685CPCliCod = 0;
          edtCPCliCod.setValue(A685CPCliCod);
@@ -1935,7 +1935,7 @@ namespace GeneXus.Programs {
          // The type defaults only when it is blank or all spaces after right-trimming.
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A946CEPxFTip)) && ( Gx_BScreen == 0 ) )
          {
-            A946CEPxFTip = "COMPRA";
+            A946CEPxFTip = "COM";
             cmbCEPxFTip.setValue(A946CEPxFTip);
          }
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( Gx_BScreen == 0 ) )
