@@ -443,6 +443,7 @@ namespace GeneXus.Programs {
       {
          eventLevelContext();
          bttBt01.setGXVisible(1);
+         eventLevelResetContext();
       }
 
       /// <summary>
