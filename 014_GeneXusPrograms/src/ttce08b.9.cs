@@ -13,7 +13,7 @@ namespace GeneXus.Programs {
       {
          /* Using cursor T001N9 */
          pr_default.execute(6, new Object[]{A25CMEmpCod, A1106CETrs2FilO, A690CETrs2FilD, A687CETrs1Dta, A688CETrs2Seq});
-         if ( (pr_default.getStatus(6) != 101) && ( T001N9_A1106CETrs2FilO[0] == A1106CETrs2FilO ) && ( T001N9_A688CETrs2Seq[0] == A688CETrs2Seq ) && ( T001N9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T001N9_A687CETrs1Dta[0] == A687CETrs1Dta ) )
+         if ( (pr_default.getStatus(6) != 101) && ( T001N9_A1106CETrs2FilO[0] == A1106CETrs2FilO ) && ( T001N9_A690CETrs2FilD[0] == A690CETrs2FilD ) && ( T001N9_A688CETrs2Seq[0] == A688CETrs2Seq ) && ( T001N9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T001N9_A687CETrs1Dta[0] == A687CETrs1Dta ) )
          {
             ZM1N53( 46) ;
             RcdFound53 = 1;
