@@ -136,8 +136,14 @@ using GeneXus.Data.NTier.ADO;
          {
             pr_default.readNext(9);
          }
-         if ( (pr_default.getStatus(9) != 101) && ( T00BK13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BK13_A1106CETrs2FilO[0] == A1106CETrs2FilO ) && ( T00BK13_A690CETrs2FilD[0] == A690CETrs2FilD ) && ( T00BK13_A687CETrs1Dta[0] == A687CETrs1Dta ) && ( T00BK13_A688CETrs2Seq[0] == A688CETrs2Seq ) && ( StringUtil.StrCmp(T00BK13_A689CETrs3CodC[0], A689CETrs3CodC) == 0 ) )
+         if ( (pr_default.getStatus(9) != 101) )
          {
+            A25CMEmpCod = T00BK13_A25CMEmpCod[0];
+            A1106CETrs2FilO = T00BK13_A1106CETrs2FilO[0];
+            A690CETrs2FilD = T00BK13_A690CETrs2FilD[0];
+            A687CETrs1Dta = T00BK13_A687CETrs1Dta[0];
+            A688CETrs2Seq = T00BK13_A688CETrs2Seq[0];
+            A689CETrs3CodC = T00BK13_A689CETrs3CodC[0];
             RcdFound54 = 1;
          }
       }
@@ -156,8 +162,14 @@ using GeneXus.Data.NTier.ADO;
          {
             pr_default.readNext(10);
          }
-         if ( (pr_default.getStatus(10) != 101) && ( T00BK14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BK14_A1106CETrs2FilO[0] == A1106CETrs2FilO ) && ( T00BK14_A690CETrs2FilD[0] == A690CETrs2FilD ) && ( T00BK14_A687CETrs1Dta[0] == A687CETrs1Dta ) && ( T00BK14_A688CETrs2Seq[0] == A688CETrs2Seq ) && ( StringUtil.StrCmp(T00BK14_A689CETrs3CodC[0], A689CETrs3CodC) == 0 ) )
+         if ( (pr_default.getStatus(10) != 101) )
          {
+            A25CMEmpCod = T00BK14_A25CMEmpCod[0];
+            A1106CETrs2FilO = T00BK14_A1106CETrs2FilO[0];
+            A690CETrs2FilD = T00BK14_A690CETrs2FilD[0];
+            A687CETrs1Dta = T00BK14_A687CETrs1Dta[0];
+            A688CETrs2Seq = T00BK14_A688CETrs2Seq[0];
+            A689CETrs3CodC = T00BK14_A689CETrs3CodC[0];
             RcdFound54 = 1;
          }
       }
