@@ -483,10 +483,11 @@ namespace GeneXus.Programs {
          AV23OK = StringUtil.Trim( AV40Mensagens[20-1]);
          if ( StringUtil.StrCmp(AV23OK, "S") == 0 )
          {
-            // This exclude path sends the same arguments as the include path, mode "I" and code 0.
+            // This exclude path sends the same arguments as the include path with code 0, but with
+            // mode "E".
             // The operation pce01i2 performs is set only by these arguments, so any change to the
             // mode letter here changes what the exclude button does.
-            args =new object[]{(short)AV18Ec,(short)AV21FilCod,(string)A1139CEDCV1Cod,(long)0,(string)"I"};
+            args =new object[]{(short)AV18Ec,(short)AV21FilCod,(string)A1139CEDCV1Cod,(long)0,(string)"E"};
             ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce01i2", new object[]{context, remoteHandle, base.context}, "execute", args);
             if ( ( args != null ) && ( args.Length == 5 ) )
             {
