@@ -258,8 +258,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T001R11_A25CMEmpCod[0] == A25CMEmpCod ) && ( T001R11_A26CMFilCod[0] == A26CMFilCod ) && ( StringUtil.StrCmp(T001R11_A1139CEDCV1Cod[0], A1139CEDCV1Cod) == 0 ) )
+            if ( (pr_default.getStatus(9) != 101) && ( ( T001R11_A25CMEmpCod[0] != A25CMEmpCod ) || ( T001R11_A26CMFilCod[0] != A26CMFilCod ) || ( StringUtil.StrCmp(T001R11_A1139CEDCV1Cod[0], A1139CEDCV1Cod) != 0 ) ) )
             {
+               A25CMEmpCod = T001R11_A25CMEmpCod[0];
+               A26CMFilCod = T001R11_A26CMFilCod[0];
+               A1139CEDCV1Cod = T001R11_A1139CEDCV1Cod[0];
                RcdFound56 = 1;
             }
          }
@@ -277,8 +280,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T001R12_A25CMEmpCod[0] == A25CMEmpCod ) && ( T001R12_A26CMFilCod[0] == A26CMFilCod ) && ( StringUtil.StrCmp(T001R12_A1139CEDCV1Cod[0], A1139CEDCV1Cod) == 0 ) )
+            if ( (pr_default.getStatus(10) != 101) && ( ( T001R12_A25CMEmpCod[0] != A25CMEmpCod ) || ( T001R12_A26CMFilCod[0] != A26CMFilCod ) || ( StringUtil.StrCmp(T001R12_A1139CEDCV1Cod[0], A1139CEDCV1Cod) != 0 ) ) )
             {
+               A25CMEmpCod = T001R12_A25CMEmpCod[0];
+               A26CMFilCod = T001R12_A26CMFilCod[0];
+               A1139CEDCV1Cod = T001R12_A1139CEDCV1Cod[0];
                RcdFound56 = 1;
             }
          }
