@@ -140,8 +140,12 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(11);
 				}
-				if ( (pr_default.getStatus(11) != 101) && ( T002517_A25CMEmpCod[0] == A25CMEmpCod ) && ( T002517_A26CMFilCod[0] == A26CMFilCod ) && ( T002517_A1324CECot1Seq[0] == A1324CECot1Seq ) && ( T002517_A685CPCliCod[0] == A685CPCliCod ) )
+				if ( (pr_default.getStatus(11) != 101) )
 				{
+					A25CMEmpCod = T002517_A25CMEmpCod[0];
+					A26CMFilCod = T002517_A26CMFilCod[0];
+					A1324CECot1Seq = T002517_A1324CECot1Seq[0];
+					A685CPCliCod = T002517_A685CPCliCod[0];
 					RcdFound75 = 1;
 				}
 			}
@@ -161,8 +165,12 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(12);
 				}
-				if ( (pr_default.getStatus(12) != 101) && ( T002518_A25CMEmpCod[0] == A25CMEmpCod ) && ( T002518_A26CMFilCod[0] == A26CMFilCod ) && ( T002518_A1324CECot1Seq[0] == A1324CECot1Seq ) && ( T002518_A685CPCliCod[0] == A685CPCliCod ) )
+				if ( (pr_default.getStatus(12) != 101) )
 				{
+					A25CMEmpCod = T002518_A25CMEmpCod[0];
+					A26CMFilCod = T002518_A26CMFilCod[0];
+					A1324CECot1Seq = T002518_A1324CECot1Seq[0];
+					A685CPCliCod = T002518_A685CPCliCod[0];
 					RcdFound75 = 1;
 				}
 			}
