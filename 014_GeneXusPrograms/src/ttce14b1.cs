@@ -1764,8 +1764,12 @@ namespace GeneXus.Programs
         {
           pr_default.readNext(8);
         }
-        if ( (pr_default.getStatus(8) != 101) && ( T00D014_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00D014_A26CMFilCod[0] == A26CMFilCod ) && ( T00D014_A1324CECot1Seq[0] == A1324CECot1Seq ) && ( T00D014_A685CPCliCod[0] == A685CPCliCod ) )
+        if ( (pr_default.getStatus(8) != 101) )
         {
+          A25CMEmpCod = T00D014_A25CMEmpCod[0];
+          A26CMFilCod = T00D014_A26CMFilCod[0];
+          A1324CECot1Seq = T00D014_A1324CECot1Seq[0];
+          A685CPCliCod = T00D014_A685CPCliCod[0];
           RcdFound75 = 1;
         }
       }
@@ -1782,8 +1786,12 @@ namespace GeneXus.Programs
         {
           pr_default.readNext(9);
         }
-        if ( (pr_default.getStatus(9) != 101) && ( T00D015_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00D015_A26CMFilCod[0] == A26CMFilCod ) && ( T00D015_A1324CECot1Seq[0] == A1324CECot1Seq ) && ( T00D015_A685CPCliCod[0] == A685CPCliCod ) )
+        if ( (pr_default.getStatus(9) != 101) )
         {
+          A25CMEmpCod = T00D015_A25CMEmpCod[0];
+          A26CMFilCod = T00D015_A26CMFilCod[0];
+          A1324CECot1Seq = T00D015_A1324CECot1Seq[0];
+          A685CPCliCod = T00D015_A685CPCliCod[0];
           RcdFound75 = 1;
         }
       }
@@ -2321,6 +2329,10 @@ namespace GeneXus.Programs
       if ( (pr_default.getStatus(14) != 101) )
       {
         RcdFound75 = 1;
+        A25CMEmpCod = T00D020_A25CMEmpCod[0];
+        A26CMFilCod = T00D020_A26CMFilCod[0];
+        A1324CECot1Seq = T00D020_A1324CECot1Seq[0];
+        A685CPCliCod = T00D020_A685CPCliCod[0];
       }
     }
 
@@ -2331,6 +2343,10 @@ namespace GeneXus.Programs
       if ( (pr_default.getStatus(14) != 101) )
       {
         RcdFound75 = 1;
+        A25CMEmpCod = T00D020_A25CMEmpCod[0];
+        A26CMFilCod = T00D020_A26CMFilCod[0];
+        A1324CECot1Seq = T00D020_A1324CECot1Seq[0];
+        A685CPCliCod = T00D020_A685CPCliCod[0];
       }
     }
 
