@@ -1462,15 +1462,17 @@ namespace GeneXus.Programs
          pr_default.execute(5, new Object[] {A25CMEmpCod, A26CMFilCod, A1324CECot1Seq});
          if ( (pr_default.getStatus(5) != 101) )
          {
-            // Skips the rows equal to the current key and then reports whether cursor 5 still
-            // returns a row. Any further filtering or ordering happens inside the cursor, which
-            // cannot be seen here.
+            // Skips the rows equal to the current key; the row cursor 5 reads after them (it reads
+            // only later keys) becomes the current key.
             while ( (pr_default.getStatus(5) != 101) && ( T00277_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00277_A26CMFilCod[0] == A26CMFilCod ) && ( T00277_A1324CECot1Seq[0] == A1324CECot1Seq ) )
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T00277_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00277_A26CMFilCod[0] == A26CMFilCod ) && ( T00277_A1324CECot1Seq[0] == A1324CECot1Seq ) )
+            if ( (pr_default.getStatus(5) != 101) )
             {
+               A25CMEmpCod = T00277_A25CMEmpCod[0];
+               A26CMFilCod = T00277_A26CMFilCod[0];
+               A1324CECot1Seq = T00277_A1324CECot1Seq[0];
                RcdFound73 = 1;
             }
          }
@@ -1488,8 +1490,11 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00278_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00278_A26CMFilCod[0] == A26CMFilCod ) && ( T00278_A1324CECot1Seq[0] == A1324CECot1Seq ) )
+            if ( (pr_default.getStatus(6) != 101) )
             {
+               A25CMEmpCod = T00278_A25CMEmpCod[0];
+               A26CMFilCod = T00278_A26CMFilCod[0];
+               A1324CECot1Seq = T00278_A1324CECot1Seq[0];
                RcdFound73 = 1;
             }
          }
@@ -2013,6 +2018,9 @@ namespace GeneXus.Programs
          RcdFound73 = 0;
          if ( (pr_default.getStatus(12) != 101) )
          {
+            A25CMEmpCod = T002714_A25CMEmpCod[0];
+            A26CMFilCod = T002714_A26CMFilCod[0];
+            A1324CECot1Seq = T002714_A1324CECot1Seq[0];
             RcdFound73 = 1;
          }
 		}
@@ -2023,6 +2031,9 @@ namespace GeneXus.Programs
          RcdFound73 = 0;
          if ( (pr_default.getStatus(12) != 101) )
          {
+            A25CMEmpCod = T002714_A25CMEmpCod[0];
+            A26CMFilCod = T002714_A26CMFilCod[0];
+            A1324CECot1Seq = T002714_A1324CECot1Seq[0];
             RcdFound73 = 1;
          }
 		}
