@@ -1563,9 +1563,9 @@ namespace GeneXus.Programs
    }
 
    /// <summary>
-   /// Reads past every row equal to the current key, then reports whether the row it stopped on
-   /// still matches. Because the loop only exits when the key differs or the read fails, RcdFound75
-   /// here is 1 only when that final check holds.
+   /// Reads past every row equal to the current key, then takes the row it stopped on, if any, as
+   /// the next one and copies its key. Because the loop only exits when the key differs or the read
+   /// fails, RcdFound75 here is 1 only when such a row was read.
    /// </summary>
    protected void move_next( )
    {
@@ -1577,8 +1577,12 @@ namespace GeneXus.Programs
          {
             pr_default.readNext(6);
          }
-         if ( (pr_default.getStatus(6) != 101) && ( T00288_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00288_A26CMFilCod[0] == A26CMFilCod ) && ( T00288_A1324CECot1Seq[0] == A1324CECot1Seq ) && ( T00288_A685CPCliCod[0] == A685CPCliCod ) )
+         if ( (pr_default.getStatus(6) != 101) )
          {
+            A25CMEmpCod = T00288_A25CMEmpCod[0] ;
+            A26CMFilCod = T00288_A26CMFilCod[0] ;
+            A1324CECot1Seq = T00288_A1324CECot1Seq[0] ;
+            A685CPCliCod = T00288_A685CPCliCod[0] ;
             RcdFound75 = 1;
          }
       }
