@@ -1534,9 +1534,13 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T00BM8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BM8_A685CPCliCod[0] == A685CPCliCod ) && ( StringUtil.StrCmp(T00BM8_A1381CERPFRef[0], A1381CERPFRef) == 0 ) && ( T00BM8_A1382CERPFCodPr[0] == A1382CERPFCodPr ) )
+				if ( (pr_default.getStatus(6) != 101) && ! ( ( T00BM8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BM8_A685CPCliCod[0] == A685CPCliCod ) && ( StringUtil.StrCmp(T00BM8_A1381CERPFRef[0], A1381CERPFRef) == 0 ) && ( T00BM8_A1382CERPFCodPr[0] == A1382CERPFCodPr ) ) )
 				{
 					RcdFound81 = 1 ;
+					A25CMEmpCod = T00BM8_A25CMEmpCod[0] ;
+					A685CPCliCod = T00BM8_A685CPCliCod[0] ;
+					A1381CERPFRef = T00BM8_A1381CERPFRef[0] ;
+					A1382CERPFCodPr = T00BM8_A1382CERPFCodPr[0] ;
 				}
 			}
 			pr_default.close(6);
@@ -1554,9 +1558,13 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T00BM9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BM9_A685CPCliCod[0] == A685CPCliCod ) && ( StringUtil.StrCmp(T00BM9_A1381CERPFRef[0], A1381CERPFRef) == 0 ) && ( T00BM9_A1382CERPFCodPr[0] == A1382CERPFCodPr ) )
+				if ( (pr_default.getStatus(7) != 101) && ! ( ( T00BM9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BM9_A685CPCliCod[0] == A685CPCliCod ) && ( StringUtil.StrCmp(T00BM9_A1381CERPFRef[0], A1381CERPFRef) == 0 ) && ( T00BM9_A1382CERPFCodPr[0] == A1382CERPFCodPr ) ) )
 				{
 					RcdFound81 = 1 ;
+					A25CMEmpCod = T00BM9_A25CMEmpCod[0] ;
+					A685CPCliCod = T00BM9_A685CPCliCod[0] ;
+					A1381CERPFRef = T00BM9_A1381CERPFRef[0] ;
+					A1382CERPFCodPr = T00BM9_A1382CERPFCodPr[0] ;
 				}
 			}
 			pr_default.close(7);
