@@ -393,12 +393,13 @@ namespace GeneXus.Programs {
          pr_default.execute(6, new Object[] {A25CMEmpCod});
          if ( (pr_default.getStatus(6) != 101) )
          {
-            while ( (pr_default.getStatus(6) != 101) && ( ( T00AC8_A25CMEmpCod[0] == A25CMEmpCod ) ) )
+            while ( (pr_default.getStatus(6) != 101) && ( ( T00AC8_A25CMEmpCod[0] < A25CMEmpCod ) ) )
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( ( T00AC8_A25CMEmpCod[0] == A25CMEmpCod ) ) )
+            if ( (pr_default.getStatus(6) != 101) && ( ( T00AC8_A25CMEmpCod[0] > A25CMEmpCod ) ) )
             {
+               A25CMEmpCod = T00AC8_A25CMEmpCod[0] ;
                RcdFound22 = 1;
             }
          }
@@ -412,12 +413,13 @@ namespace GeneXus.Programs {
          pr_default.execute(7, new Object[] {A25CMEmpCod});
          if ( (pr_default.getStatus(7) != 101) )
          {
-            while ( (pr_default.getStatus(7) != 101) && ( ( T00AC9_A25CMEmpCod[0] == A25CMEmpCod ) ) )
+            while ( (pr_default.getStatus(7) != 101) && ( ( T00AC9_A25CMEmpCod[0] > A25CMEmpCod ) ) )
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( ( T00AC9_A25CMEmpCod[0] == A25CMEmpCod ) ) )
+            if ( (pr_default.getStatus(7) != 101) && ( ( T00AC9_A25CMEmpCod[0] < A25CMEmpCod ) ) )
             {
+               A25CMEmpCod = T00AC9_A25CMEmpCod[0] ;
                RcdFound22 = 1;
             }
          }
