@@ -2665,6 +2665,7 @@ namespace GeneXus.Programs
                      // the record is simply inserted as new.
                      if ( ( A25CMEmpCod != Z25CMEmpCod ) || ( A5296CEFasCod != Z5296CEFasCod ) || ( StringUtil.StrCmp(A5321CEFaUNom, Z5321CEFaUNom) != 0 ) )
                      {
+                        Gx_mode = "INS";
                         setNextFocus( edtCEFasCod ) ;
                         InsertAF313( ) ;
                      }
