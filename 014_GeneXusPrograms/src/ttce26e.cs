@@ -1114,8 +1114,8 @@ namespace GeneXus.Programs {
          edtavPgmname.setValue(AV32Pgmname);
          edtavV1.setValue(AV12V1);
          edtavUsunom.setValue(AV7UsuNom);
-         // Gx_msg is cleared here, before the logo is set from it. The logo bitmap and its URL are
-         // therefore built from an empty string on every path.
+         // The logo path returned in Gx_msg is kept in AV13Logotipo before Gx_msg is cleared.
+         AV13Logotipo = Gx_msg;
          Gx_msg = "";
          if ( StringUtil.StrCmp(AV14OK, "N") == 0 )
          {
@@ -1127,8 +1127,8 @@ namespace GeneXus.Programs {
          }
          else
          {
-            imgavLogotipo.setBitmap(Gx_msg);
-            AV35Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+            imgavLogotipo.setBitmap(AV13Logotipo);
+            AV35Logotipo_GXI = GXDbFile.PathToUrl( AV13Logotipo);
             AV23ALTURA = getHeight();
             AV24LARGURA = getWidth();
             args = new Object[] {"C", AV23ALTURA, AV24LARGURA} ;
