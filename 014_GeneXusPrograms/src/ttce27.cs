@@ -1904,8 +1904,8 @@ namespace GeneXus.Programs
 				// stored date.
 				A1404CECEMCDta =  DateTimeUtil.ResetTime( DateTimeUtil.Today( context)) ;
 			}
-			// This field receives the current time text on every insert and update.
-			A1405CECEMCUsu = context.localUtil.Time( ) ;
+			// This field receives the current user name on every insert and update.
+			A1405CECEMCUsu = AV7UsuNom ;
 		}
 
 		protected void BeforeInsert2L90( )
