@@ -148,9 +148,9 @@ namespace GeneXus.Programs {
          // the file is already in place.
          if ( StringUtil.StrCmp(AV9Diretorio, "C:\\BELNOVO\\") != 0 )
          {
-            // The stale local copy is deleted first so the existence test below cannot pass on an
-            // old file.
-            AV10Arquivo_GDrive = "C:\\BELNOVO\\" + AV8Arquivo;
+            // The stale copy in the configured folder is deleted first so the existence test below
+            // cannot pass on an old file.
+            AV10Arquivo_GDrive = AV9Diretorio + AV8Arquivo;
             args = new Object[] {(String)AV10Arquivo_GDrive,(short)0} ;
             ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context ,remoteHandle, jContext},"execute",args);
             // The call may change the path through args; the result is only taken back when all
