@@ -84,9 +84,12 @@ namespace GeneXus.Programs {
       {
          this.AV9CMEmpCod = aP0_CMEmpCod;
          this.AV10CMPrgnom = aP1_CMPrgnom;
-         // This overload has no array parameter, so it saves whatever array the aP2_CMPrgCmp field
-         // already holds. That field is never assigned outside the copy-back lines.
-         this.AV8CMPrgCmp = aP2_CMPrgCmp;
+         // This overload has no array parameter, so it saves an array of 35 empty values.
+         this.AV8CMPrgCmp = new string[35];
+         for ( int i = 0 ; i < this.AV8CMPrgCmp.Length ; i++ )
+         {
+            this.AV8CMPrgCmp[i] = "";
+         }
          initialize();
          executePrivate();
          aP0_CMEmpCod = this.AV9CMEmpCod;
