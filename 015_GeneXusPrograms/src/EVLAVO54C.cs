@@ -319,6 +319,7 @@ namespace GeneXus.Programs {
 				{
 					context.Gx_ope = "Fetch";
 					context.Gx_etb = "CPMov4";
+					AV154CPMov4CFOP = 0;
 					/* Using cursor P00E74 */
 					pr_default.execute(2, new Object[] {A25CMEmpCod, A26CMFilCod, A681CPMovDta, A682CPMovSeq});
 					while ( (pr_default.getStatus(2) != 101) )
@@ -456,6 +457,8 @@ namespace GeneXus.Programs {
 						AV23Linha += StringUtil.Trim( A2583CPCliUf);
 					}
 					AV283GXLvl85 = 0;
+					AV152CMNOpEnt = 0;
+					AV153CMNopCom = 0;
 					context.Gx_ope = "Fetch";
 					context.Gx_etb = "CMNOP";
 					/* Using cursor P00E76 */
@@ -479,7 +482,7 @@ namespace GeneXus.Programs {
 					}
 					pr_default.close(4);
 					// Shows a warning when the code is missing and then goes on. The line is still
-					// written, with the entry code that AV152CMNOpEnt already holds.
+					// written, with an entry code and complement code of zero.
 					if ( AV283GXLvl85 == 0 )
 					{
 						Gx_msg = "Não Localizado o CFOP : " + StringUtil.Str( (decimal)(A2445CPMov2NOpC), 4, 0);
