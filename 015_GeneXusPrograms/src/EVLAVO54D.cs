@@ -820,11 +820,11 @@ namespace GeneXus.Programs {
 			context.Gx_etb = "CRCli";
 			/* Using cursor P00E95 */
 			pr_default.execute(2, new Object[] {AV8CMEmpCod, AV161CRCliCod});
-			// A database error on open also sets the flag. In that case the fields keep their
-			// values from the previous row and are not cleared.
+			// A database error on open leaves the flag clear. In that case the fields are cleared
+			// below, as when no customer is found.
 			if ( context.Gx_err != 0 )
 			{
-				AV294GXLvl330 = 1;
+				AV294GXLvl330 = 0;
 			}
 			while ( (pr_default.getStatus(2) != 101) )
 			{
