@@ -133,7 +133,7 @@ namespace GeneXus.Programs {
 			{
 				if ( AV10Decimais == 4 )
 				{
-					AV9Retorno = StringUtil.Trim( StringUtil.Str( AV8Valor, 10, 4));
+					AV9Retorno = StringUtil.Trim( StringUtil.Str( AV8Valor, 12, 4));
 				}
 				else
 				{
