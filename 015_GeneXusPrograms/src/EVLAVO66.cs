@@ -192,9 +192,9 @@ namespace GeneXus.Programs {
             /* Using cursor P01HC2 */
             context.Gx_ope = "Update";
             context.Gx_etb = "CMFil";
-            // The update writes AV18CMFilIRE, not AV19Relatorio, so the value the user picked in
-            // the dialog is not what gets stored.
-            pr_default.execute(0, new Object[] {AV18CMFilIRE, AV16CMEmpCod, AV17CMFilCod});
+            // The update writes AV19Relatorio, so the value the user picked in the dialog is what
+            // gets stored.
+            pr_default.execute(0, new Object[] {AV19Relatorio, AV16CMEmpCod, AV17CMFilCod});
             pr_default.close(0);
             dsDefault.SmartCacheProvider.SetUpdated("CMFil") ;
             dsDefault.SmartCacheProvider.SetUpdated("CMFil") ;
