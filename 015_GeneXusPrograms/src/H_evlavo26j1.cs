@@ -508,10 +508,9 @@ namespace GeneXus.Programs {
 				else if ( StringUtil.StrCmp(AV54XMLReader.Name, "vNF") == 0 )
 				{
 					AV57Char = AV54XMLReader.Value;
-					// Dots are turned into commas before Val is called with "." as separator; the
-					// resulting value depends on how Val treats the comma.
+					// Dots are turned into commas before Val is called with "," as separator.
 					AV57Char = StringUtil.StringReplace( AV57Char, ".", ",");
-					AV44CMXMLVlr = NumberUtil.Val( AV57Char, ".");
+					AV44CMXMLVlr = NumberUtil.Val( AV57Char, ",");
 				}
 				AV54XMLReader.Read();
 			}
@@ -595,7 +594,7 @@ namespace GeneXus.Programs {
 			context.Gx_ope = "Fetch";
 			context.Gx_etb = "CMFil";
 			pr_default.execute(2);
-			while ( (pr_default.getStatus(2) != 101) )
+			while ( (pr_default.getStatus(2) != 101) && ( AV63Cnt_Fil <= 100 ) )
 			{
 				A26CMFilCod = P01T44_A26CMFilCod[0];
 				A1834CMFilCgc = P01T44_A1834CMFilCgc[0];
@@ -604,8 +603,7 @@ namespace GeneXus.Programs {
 				new evlavo46d(context, remoteHandle, jContext ).execute( ref  A1834CMFilCgc, ref  GXt_int2) ;
 				A2158CMFilCGCAu = GXt_int2;
 				// Builds the fixed 17-character entry read back in S111, e.g. CNPJ 12345678000199
-				// and branch 5 give "12345678000199  5"; more than 100 branch rows overrun the
-				// array.
+				// and branch 5 give "12345678000199  5"; only the first 100 branch rows are kept.
 				AV61CMFilCgc_Filial[AV63Cnt_Fil-1] = StringUtil.Str( (decimal)(A2158CMFilCGCAu), 14, 0)+StringUtil.Str( (decimal)(A26CMFilCod), 3, 0);
 				AV63Cnt_Fil = (short)(AV63Cnt_Fil+1);
 				pr_default.readNext(2);
