@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
 
       public String[] executeUdp( )
       {
-         this.AV13Spoolers = aP0_Spoolers;
+         this.AV13Spoolers = new String[99];
          initialize();
          executePrivate();
          aP0_Spoolers=this.AV13Spoolers;
