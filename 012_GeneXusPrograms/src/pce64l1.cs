@@ -182,10 +182,10 @@ namespace GeneXus.Programs
 			{
 				A916CEPCNQtdAt = P00882_A916CEPCNQtdAt[0] ;
 				A925CEPCNNro = P00882_A925CEPCNNro[0] ;
-				// AV14Idx is not reset for each row, so the search resumes after the last matched
-				// slot. The caller's lot numbers must therefore be listed in the same ascending
-				// order as the cursor returns them. A lot listed out of order is skipped.
-				while ( AV14Idx < 9999 )
+				// AV14Idx is reset for each row, so the search starts from the first slot of the
+				// caller's list and stops at the end of that list.
+				AV14Idx = 0;
+				while ( ( AV14Idx < 9999 ) && ( AV14Idx < AV9CEPcnNro.Length ) )
 				{
 					AV14Idx = (long)(AV14Idx+1) ;
 					// An empty lot number marks the end of the caller's list. The search for this
@@ -207,8 +207,7 @@ namespace GeneXus.Programs
 						break;
 					}
 				}
-				// Moves to the next row. Within that row's search, the slot after the last match
-				// is tried first.
+				// Moves to the next row. That row's search starts again from the first slot.
 				pr_default.readNext(0);
 			}
 			pr_default.close(0);
