@@ -345,10 +345,9 @@ namespace GeneXus.Programs {
 										{
 											AV57Char = AV54XMLReader.Value;
 											// The decimal point is replaced by a comma before
-											// NumberUtil.Val with "." as the separator, so the
-											// result depends on how Val treats the comma.
+											// NumberUtil.Val with "," as the separator.
 											AV57Char = StringUtil.StringReplace( AV57Char, ".", ",");
-											AV44CMXMLVlr = NumberUtil.Val( AV57Char, ".");
+											AV44CMXMLVlr = NumberUtil.Val( AV57Char, ",");
 										}
 									}
 								}
