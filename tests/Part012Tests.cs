@@ -356,5 +356,27 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 645"); }
 		}
+
+		// Issue 51 (h012): stock procedures of part 012 after their mends.
+		/// <summary>pce64l1, as rrce13a runs it after pce64l: a colour of a product with 20 sizes (19 columns and the total)
+		/// adds the 19 listed sizes into slot 20 and stops at the list's end for the 20th.</summary>
+		[Fact]
+		public void ColourStockOfAProductWithTwentySizesStopsAtTheListsEnd()
+		{
+			Db.Run("DELETE FROM CEPCN WHERE CMEmpCod = 1211");
+			try
+			{
+				for (int size = 33; size <= 52; size++)
+					Db.Run("INSERT INTO CEPCN (CMEmpCod, CEProCod, CEProFilCo, CEPCNNro, CEPCNCor, CEPCNQtdAt) VALUES (1211, 1, 1, ?, 'AZUL', 2)", size.ToString());
+				IGxContext context = Db.Connect();
+				object[] sizes = { (short)1211, (short)1, 1L, new string[20] };
+				Db.Call(context, "fldcepro", "pce64l", sizes);
+				object[] args = { (short)1211, (short)1, 1L, "AZUL", sizes[3], new int[20], new int[20] };
+				Db.Call(context, "fldcepro", "pce64l1", args);
+				Assert.Equal(38, ((int[])args[5])[19]);
+			}
+			finally { Db.Run("DELETE FROM CEPCN WHERE CMEmpCod = 1211"); }
+		}
+
 	}
 }
