@@ -378,5 +378,21 @@ namespace Belnovo.Tests
 			finally { Db.Run("DELETE FROM CEPCN WHERE CMEmpCod = 1211"); }
 		}
 
+		/// <summary>pce02b9a from year 2024 quarter 3 deletes the branch's CETri rows of that quarter on, the next year's first
+		/// quarters included, and keeps quarter 2.</summary>
+		[Fact]
+		public void QuarterRowsAreDeletedFromTheStartQuarterOnIntoTheNextYear()
+		{
+			Action clean = () => { foreach (var t in new[] { "CETri", "CMPrF", "CMPrg" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1212"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CETri (CMEmpCod, CMFilCod, CEAno, CETriCod, CEProCod) VALUES (1212, 1, 2024, 2, 1), (1212, 1, 2024, 3, 1), (1212, 1, 2024, 4, 1), (1212, 1, 2025, 1, 1), (1212, 1, 2025, 2, 1)");
+				object[] args = { (short)1212, (short)1, (short)2024, (short)3, "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldcepro", "pce02b9a", args);
+				Assert.Equal("2024-2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CEAno, '-', CETriCod) ORDER BY CEAno, CETriCod) FROM CETri WHERE CMEmpCod = 1212")));
+			}
+			finally { clean(); }
+		}
 	}
 }
