@@ -494,7 +494,7 @@ namespace GeneXus.Programs {
 							}
 							// Rows with zero quantity are skipped unless "S" was passed to print
 							// every stock line.
-							if ( ( AV39CEProFQtdAtu != ((decimal)(0)) ) || ( StringUtil.StrCmp(AV37ImpTodEst, "S") == 0 ) )
+							if ( ( ( AV39CEProFQtdAtu != ((decimal)(0)) ) || ( StringUtil.StrCmp(AV37ImpTodEst, "S") == 0 ) ) && ( StringUtil.StrCmp(A514CEProDes, AV23DesIni) >= 0 ) && ( StringUtil.StrCmp(A514CEProDes, AV24DesFin) <= 0 ) )
 							{
 								// The supplier name goes in the page header only when a single
 								// supplier was requested. A range shows "GERAL". The header reads
@@ -509,8 +509,8 @@ namespace GeneXus.Programs {
 									AV33ForDes = "GERAL";
 								}
 								// The description filter is an inclusive string range checked
-								// here, not in the cursor. Products outside it print nothing but
-								// are still counted in the subgroup quantity below.
+								// here, not in the cursor, and also above, so products outside it
+								// print nothing and add nothing to the subgroup quantity below.
 								if ( ( StringUtil.StrCmp(A514CEProDes, AV23DesIni) >= 0 ) && ( StringUtil.StrCmp(A514CEProDes, AV24DesFin) <= 0 ) )
 								{
 									// Report types 3, 4, 5 and 7 each have a compact one-line
@@ -892,8 +892,7 @@ namespace GeneXus.Programs {
 									}
 								}
 								// Accumulates the reported quantity for every row that passed the
-								// zero-stock test, including rows excluded by the description
-								// range.
+								// zero-stock and description tests.
 								AV36TotQtdSgr = (long)(AV36TotQtdSgr+AV39CEProFQtdAtu);
 							}
 							pr_default.readNext(3);
@@ -983,7 +982,7 @@ namespace GeneXus.Programs {
 									{
 										AV39CEProFQtdAtu = A777CEProFQtdV;
 									}
-									if ( ( AV39CEProFQtdAtu != ((decimal)(0)) ) || ( StringUtil.StrCmp(AV37ImpTodEst, "S") == 0 ) )
+									if ( ( ( AV39CEProFQtdAtu != ((decimal)(0)) ) || ( StringUtil.StrCmp(AV37ImpTodEst, "S") == 0 ) ) && ( StringUtil.StrCmp(A514CEProDes, AV23DesIni) >= 0 ) && ( StringUtil.StrCmp(A514CEProDes, AV24DesFin) <= 0 ) )
 									{
 										// Printed once per subgroup, right before its first
 										// printed product.
