@@ -318,15 +318,15 @@ namespace GeneXus.Programs
 							}
 							pr_default.close(4);
 							// When AV58GXLvl70 is 0, no stock row was found, so the quantity is
-							// set to 0 explicitly.
+							// set to 0 and the flag to blank explicitly.
 							if ( AV58GXLvl70 == 0 )
 							{
 								AV34CEProFQtdAtu = 0;
+								AV42CEProFFlg = "";
 							}
 							// Only products whose last branch-stock flag is blank are listed. The
-							// flag comes from the last P020M6 row read for this product. If no row
-							// is read, AV42CEProFFlg keeps the value from an earlier product, or
-							// "" from initialize.
+							// flag comes from the last P020M6 row read for this product, or is
+							// blank when no row is read.
 							if ( String.IsNullOrEmpty(StringUtil.RTrim( AV42CEProFFlg)) )
 							{
 								// The first product of a pair is only stored here, and nothing is
