@@ -54,5 +54,26 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 213");
 			Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 213");
 		}
+		[Fact]
+		public void InventoryDivergenceWithAGroupFilterListsOnlyTheRowsInTheGroup()
+		{
+			Db.Run("DELETE FROM CEInventario WHERE CMEmpCod = 1221");
+			Db.Run("DELETE FROM CEProduto WHERE CMEmpCod = 1221");
+			Db.Run("INSERT INTO CEProduto (CMEmpCod, CEProCod, CEGrpCod, CESgrCod, CEProDes) VALUES (1221, 701, 1, 7, 'OLEO MOTOR 1L'), (1221, 702, 5, 7, 'FILTRO AR'), (1221, 703, 5, 7, 'PALHETA')");
+			Db.Run("INSERT INTO CEInventario (CMEmpCod, CEProCod, CEInvProCo, CEInvProDe, CEInvQtdEn, CEInvQtdSa, CEInvDif) VALUES (1221, 701, 701, 'OLEO MOTOR 1L', 10, 8, 2), (1221, 702, 702, 'FILTRO AR', 5, 2, 3), (1221, 703, 703, 'PALHETA', 9, 5, 4)");
+
+			IGxContext context = Db.Connect();
+			// Group 1 only; the subgroup range 1..1 matches none of the products (all are in subgroup 7).
+			var args = new object[] { (short)1221, (short)1, "", (short)1, (short)1, (short)1, (short)1, "TESTE" };
+			Db.Call(context, "fldcerel", "rce02f1", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			// Only product 701 (group 1) is listed.
+			Assert.Contains("OLEO MOTOR 1L", texts);
+			Assert.DoesNotContain("FILTRO AR", texts);
+			Assert.DoesNotContain("PALHETA", texts);
+			Db.Run("DELETE FROM CEInventario WHERE CMEmpCod = 1221");
+			Db.Run("DELETE FROM CEProduto WHERE CMEmpCod = 1221");
+		}
 	}
 }
