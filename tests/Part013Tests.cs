@@ -75,5 +75,28 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CEInventario WHERE CMEmpCod = 1221");
 			Db.Run("DELETE FROM CEProduto WHERE CMEmpCod = 1221");
 		}
+		[Fact]
+		public void TwoColumnStockListPrintsBothProductsOfASupplier()
+		{
+			Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 1222");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1222");
+			Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 1222");
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (1222, 'T1222')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProFab, CEProCor, CEProCodFo, CEProReaPr, CEProFlg) VALUES (1222, 801, 'OLEO MOTOR 1L', 'LUBRAX', '', 50, '', ''), (1222, 802, 'FILTRO AR', 'TECFIL', '', 50, '', '')");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFFlg) VALUES (1222, 801, 1, 4, ''), (1222, 802, 1, 6, '')");
+
+			IGxContext context = Db.Connect();
+			// Branch 1, branch quantities, supplier 50.
+			var args = new object[] { (short)1222, (short)1, "F", "", 50L, "TESTE" };
+			Db.Call(context, "fldcerel", "rrce01d5", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			// One row of two: 801 on the left, 802 on the right.
+			Assert.Contains("OLEO MOTOR 1L", texts);
+			Assert.Contains("FILTRO AR", texts);
+			Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 1222");
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1222");
+			Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 1222");
+		}
 	}
 }
