@@ -98,5 +98,22 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1222");
 			Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 1222");
 		}
+		[Fact]
+		public void GeneralStockPositionChartReadsItsProductRowsAndListsThem()
+		{
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1223");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProIdx, CEProVdaInp, CEProPre1T, CEProQtdAt, CEProQtdUl, CEProDtaUl, CEProDta_U) VALUES (1223, 901, 'OLEO MOTOR 1L', 'ZZ1223A', '1', 29.90, 5, 12, '2026-12-01', '2026-12-01')");
+
+			IGxContext context = Db.Connect();
+			// Company 1223, branch 1, products indexed ZZ1223A to ZZ1223Z; the other filters are left open.
+			DateTime d = new DateTime(2026, 12, 1);
+			var args = new object[] { (short)1223, (short)1, "", d, d, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, (short)30, 0m, (short)0, (short)999, (short)0, (short)9999, "", 0L, 0L, 0L, (short)0, (short)999, d, d, "ZZ1223A", "ZZ1223Z", "N", (short)1, (short)0, "TESTE" };
+			Db.Call(context, "fldcerel", "rrce03b", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("OLEO MOTOR 1L", texts);
+			Assert.Contains("901", texts);
+			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1223");
+		}
 	}
 }
