@@ -282,6 +282,7 @@ namespace GeneXus.Programs {
 					}
 					A621CEProPVU1 = GXt_char2;
 					AV39CEProCod = A424CEProCod;
+					AV42CEProCusUti = 0;
 					/* Using cursor P021Q4 */
 					pr_default.execute(2, new Object[] {A25CMEmpCod, A424CEProCod, AV16FilCod});
 					while ( (pr_default.getStatus(2) != 101) )
