@@ -387,6 +387,7 @@ namespace GeneXus.Programs {
                         }
                         A601CEProCusUt = GXt_decimal1;
                         AV47CEProCod = A424CEProCod;
+                        AV53CEProCusUti = 0;
                         /* Using cursor P029E6 */
                         pr_default.execute(4, new Object[] {A25CMEmpCod, A424CEProCod, AV68FilIni, AV69FilFin});
                         while ( (pr_default.getStatus(4) != 101) )
