@@ -422,6 +422,7 @@ namespace GeneXus.Programs {
                   }
                   A621CEProPVU1 = GXt_char3;
                   AV13CEProCod = A424CEProCod;
+                  AV14CEProCusUti = 0;
                   /* Using cursor P02OA6 */
                   pr_default.execute(4, new Object[] {A25CMEmpCod, A424CEProCod, AV26FilCod});
                   while ( (pr_default.getStatus(4) != 101) )
