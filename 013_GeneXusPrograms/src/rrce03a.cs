@@ -442,6 +442,7 @@ namespace GeneXus.Programs {
                         pr_default.execute(4, new Object[] {A25CMEmpCod, A424CEProCod, AV16FilCod});
                         while ( (pr_default.getStatus(4) != 101) )
                         {
+                           AV53CEProCusUti = 0;
                            A776CEProFCodF = P021K6_A776CEProFCodF[0];
                            A678CEProFilCo = P021K6_A678CEProFilCo[0];
                            A730CEProFQtdA = P021K6_A730CEProFQtdA[0];
