@@ -245,9 +245,8 @@ namespace GeneXus.Programs {
          {
             AV36CECdxDta = DateTime.MinValue ;
          }
-         // The workbook file name is the trimmed AV29UsuNom followed by RCE03C2.XLS; AV29UsuNom is
-         // only set to an empty string in initialize, so as shown the name is just RCE03C2.XLS.
-         AV48Planilha = StringUtil.Trim( AV29UsuNom) + "RCE03C2.XLS";
+         // The workbook file name is the trimmed user name passed in AV13UNom followed by RCE03C2.XLS.
+         AV48Planilha = StringUtil.Trim( AV13UNom) + "RCE03C2.XLS";
          AV32PExcell.Open(AV48Planilha);
          // The sheet is cleared so a workbook left from an earlier run does not mix old rows with
          // this report.
