@@ -235,7 +235,7 @@ namespace GeneXus.Programs {
          }
          // The workbook name starts with the user name; the existing file of that name is deleted
          // first so the sheet starts empty.
-         AV36Planilha = StringUtil.Trim( AV52UsuNom) + "RCE03C1.XLSX";
+         AV36Planilha = StringUtil.Trim( AV51UNom) + "RCE03C1.XLSX";
          GXt_int1 = AV54Ret;
          args = new Object[] {AV36Planilha, GXt_int1} ;
          ClassLoader.Execute("fldout2", "GeneXus.Programs.pdeletaarquivo", new Object[] {context, remoteHandle, jContext}, "execute", args);
