@@ -620,6 +620,7 @@ namespace GeneXus.Programs {
 			AV48PExcell.get_Cells((int)AV49Linha, 9, 1, 1).Text = "* FINAL * * FINAL * * FINAL *";
 			// The file is saved and closed only on the normal path. The early returns call cleanup
 			// without closing the workbook.
+			AV48PExcell.Save();
 			AV48PExcell.Close();
 			cleanup();
 		}
