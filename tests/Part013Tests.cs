@@ -115,5 +115,21 @@ namespace Belnovo.Tests
 			Assert.Contains("901", texts);
 			Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1223");
 		}
+		[Fact]
+		public void CompactPriceListModeBPrintsEveryProductOnce()
+		{
+			Db.Run("DELETE FROM CON_PRODU WHERE CMEmpCod = 1296");
+			Db.Run("INSERT INTO CON_PRODU (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEProDec, CEProReaPr, CEProFlg, CEProPre_C) VALUES (1296, 1, 'ARROZ 5KG', 25.90, 2, 'P', '', ''), (1296, 2, 'BISCOITO', 3.50, 2, 'P', '', ''), (1296, 3, 'CAFE 500G', 18.00, 2, 'P', '', ''), (1296, 4, 'DETERGENTE', 2.90, 2, 'P', '', ''), (1296, 5, 'ERVILHA', 4.20, 2, 'P', '', '')");
+
+			IGxContext context = Db.Connect();
+			// Mode B: three products a row; five products give one full row and two left for the last row.
+			var args = new object[] { (short)1296, (short)1, "B", "TESTE" };
+			Db.Call(context, "fldcerel", "rrce01h2", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			foreach (var des in new[] { "ARROZ 5KG", "BISCOITO", "CAFE 500G", "DETERGENTE", "ERVILHA" })
+				Assert.Equal(1, texts.Count(t => t == des));
+			Db.Run("DELETE FROM CON_PRODU WHERE CMEmpCod = 1296");
+		}
 	}
 }
