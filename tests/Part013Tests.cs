@@ -131,5 +131,30 @@ namespace Belnovo.Tests
 				Assert.Equal(1, texts.Count(t => t == des));
 			Db.Run("DELETE FROM CON_PRODU WHERE CMEmpCod = 1296");
 		}
+		[Fact]
+		public void StockValueTextReportTotalsOnlyTheProductsInTheDescriptionRange()
+		{
+			Db.Run("DELETE FROM CASEPROF WHERE CMEmpCod = 1297");
+			Db.Run("DELETE FROM CASEPROD WHERE CMEmpCod = 1297");
+			Db.Run("DELETE FROM CASEMPFIL WHERE CMEmpCod = 1297");
+			Db.Run("INSERT INTO CASEMPFIL (CMEmpCod, CMFilCod, CMEmpSisId, CMFilFar) VALUES (1297, 1, '', 'N')");
+			Db.Run("INSERT INTO CASEPROD (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEProDec, CEProCodFo, CEProReaPr, CEProFlg) VALUES (1297, 11, 'ALFACE', 10, 2, 0, '', ''), (1297, 12, 'ZIMBRO', 100, 2, 0, '', '')");
+			Db.Run("INSERT INTO CASEPROF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA, CEProFQtdV) VALUES (1297, 11, 1, 2, 0), (1297, 12, 1, 3, 0)");
+
+			IGxContext context = Db.Connect();
+			// Descriptions A to M: ZIMBRO (3 at 100.00) is left out of the lines and so of the totals.
+			var args = new object[] { (short)1297, (short)1, "A", "M", "N", 0L, 99L, (short)0, "TESTE" };
+			Db.Call(context, "fldcerel", "rrce03c3", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("ALFACE", texts);
+			Assert.DoesNotContain("ZIMBRO", texts);
+			// The sale total of ALFACE (2 at 10.00) is on its line and, alone, in the company total.
+			Assert.Equal(2, texts.Count(t => t == "20,00"));
+			Assert.DoesNotContain("320,00", texts);
+			Db.Run("DELETE FROM CASEPROF WHERE CMEmpCod = 1297");
+			Db.Run("DELETE FROM CASEPROD WHERE CMEmpCod = 1297");
+			Db.Run("DELETE FROM CASEMPFIL WHERE CMEmpCod = 1297");
+		}
 	}
 }
