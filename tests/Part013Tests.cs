@@ -156,5 +156,39 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CASEPROD WHERE CMEmpCod = 1297");
 			Db.Run("DELETE FROM CASEMPFIL WHERE CMEmpCod = 1297");
 		}
+		[Fact]
+		public void MovementSummaryLayout11CountsNoStockForAProductWithoutABranchRow()
+		{
+			Action clean = () =>
+			{
+				Db.Run("DELETE FROM CEMOV2 WHERE CEEmpCod = 1298");
+				Db.Run("DELETE FROM CEPROFIL WHERE CEEmpCod = 1298");
+				Db.Run("DELETE FROM CEPro WHERE CEProCod IN (1298001, 1298002)");
+				Db.Run("DELETE FROM CEPRE WHERE CEPreCod = 1298001");
+				Db.Run("DELETE FROM CEPREIDX WHERE CEPreCod = 1298001");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1298");
+			};
+			clean();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomFa) VALUES (1298, 1298, 'LOJA 1298')");
+			Db.Run("INSERT INTO CEPRE (CEPreCod, CEPreDes) VALUES (1298001, 'PRECO')");
+			Db.Run("INSERT INTO CEPREIDX (CEPreCod, CEPreIdx) VALUES (1298001, '1')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (1298, 1298001, 'OLEO 1L'), (1298, 1298002, 'FILTRO AR')");
+			Db.Run("INSERT INTO CEMOV2 (CETm2Prg, CEEmpCod, CMFilCod, CEProCod, CETm2ProCo, CETM2VV21) VALUES ('RRCE01M2', 1298, 1298, 1298001, 1298001, 1), ('RRCE01M2', 1298, 1298, 1298002, 1298001, 1)");
+			// Only the first product has stock in the branch: 7.
+			Db.Run("INSERT INTO CEPROFIL (CEEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (1298, 1298001, 1298, 7)");
+
+			IGxContext context = Db.Connect();
+			var args = new object[] { (short)1298, (short)1298, "", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "N", "", "RRCE01M2", (short)11, "TESTE" };
+			Db.Call(context, "fldcerel", "rrce01m2", args);
+			// The stock cursor reads with UPDLOCK; the run leaves its transaction open.
+			context.GetDataStore("Default").Rollback();
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("FILTRO AR", texts);
+			// 7 on the first product's line and as the stock total; FILTRO AR shows 0, not 7 again.
+			Assert.Equal(2, texts.Count(t => t == "7,000"));
+			Assert.DoesNotContain("14,000", texts);
+			clean();
+		}
 	}
 }
