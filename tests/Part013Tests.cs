@@ -190,5 +190,24 @@ namespace Belnovo.Tests
 			Assert.DoesNotContain("14,000", texts);
 			clean();
 		}
+
+		/// <summary>rrce04e1, the 60-label sheet: a full sheet (sixty descriptions, none empty) prints all sixty labels with
+		/// their code and captions.</summary>
+		[Fact]
+		public void FullLabelSheetPrintsAllSixtyLabels()
+		{
+			var codes = Enumerable.Range(1, 60).Select(i => 1240L + i).ToArray();
+			var des = Enumerable.Range(1, 60).Select(i => "PRODUTO " + i).ToArray();
+			var fab = Enumerable.Range(1, 60).Select(i => "FAB").ToArray();
+			var pre = Enumerable.Range(1, 60).Select(i => "9,90").ToArray();
+			var args = new object[] { (short)1242, (short)1, codes, des, fab, pre, "PRN" };
+			Db.Call(Db.Connect(), "fldcerel", "rrce04e1", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("PRODUTO 60", texts);
+			Assert.Equal(60, texts.Count(t => t == "Código:"));
+			Assert.Contains("1300", texts);
+		}
+
 	}
 }
