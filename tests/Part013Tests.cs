@@ -209,5 +209,30 @@ namespace Belnovo.Tests
 			Assert.Contains("1300", texts);
 		}
 
+		/// <summary>rrce04c, the purchase labels two across: an odd label left after the last item prints alone, not beside
+		/// a repeat of the last pair's right-hand label.</summary>
+		[Fact]
+		public void PurchaseLabelLeftOverPrintsAloneWithoutARepeatedPartner()
+		{
+			Action clean = () =>
+			{
+				Db.Run("DELETE FROM CPMovEnt4 WHERE CMEmpCod = 1243");
+				Db.Run("DELETE FROM CadEtqPro WHERE CMEmpCod = 1243");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CadEtqPro (CMEmpCod, CMFilCod, CEProCod, CEProDes, CEProFab, CEProPre1T, CEProDec) VALUES (1243, 1, 801, 'OLEO MOTOR 1L', 'LUBRAX', 29.90, 2)");
+				Db.Run("INSERT INTO CPMovEnt4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CPMov4SisCod, CPMov4QtdE) VALUES (1243, 1, '2026-12-10', 77, 1, 801, 3)");
+
+				var args = new object[] { (short)1243, (short)1, new DateTime(2026, 12, 10), 77 };
+				Db.Call(Db.Connect(), "fldcerel", "rrce04c", args);
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				// 3 units: one pair, then the third label alone.
+				Assert.Equal(3, texts.Count(t => t == "OLEO MOTOR 1L"));
+			}
+			finally { clean(); }
+		}
 	}
 }
