@@ -234,5 +234,31 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>rrce04c3: a label held for a partner that never comes (the next item has no units) prints its own
+		/// product's description, not the last item read.</summary>
+		[Fact]
+		public void PurchaseLabelHeldAloneKeepsItsOwnDescription()
+		{
+			Action clean = () =>
+			{
+				Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 1244");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1244");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProFab, CEProPre1T, CEProDec) VALUES (1244, 501, 'OLEO MOTOR 1L', 'LUBRAX', 29.90, 2), (1244, 502, 'FILTRO AR', 'TECFIL', 45.00, 2)");
+				Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4QtdE) VALUES (1244, 1, '2026-12-10', 77, 1, 501, 1), (1244, 1, '2026-12-10', 77, 2, 502, 0)");
+
+				var args = new object[] { (short)1244, (short)1, new DateTime(2026, 12, 10), 77 };
+				Db.Call(Db.Connect(), "fldcerel", "rrce04c3", args);
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("OLEO MOTOR 1L", texts);
+				Assert.DoesNotContain("FILTRO AR", texts);
+			}
+			finally { clean(); }
+		}
 	}
 }
