@@ -947,7 +947,7 @@ namespace GeneXus.Programs {
                         getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV22CEProPre1Tab1, "Z,ZZZ,ZZ9.9999")), 123, Gx_line+166, 199, Gx_line+181, 2, 0, 0, 0) ;
                         getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV23CEProPre1Tab2, "Z,ZZZ,ZZ9.9999")), 277, Gx_line+166, 353, Gx_line+181, 2, 0, 0, 0) ;
                         getPrinter().GxDrawText( context.localUtil.Format( AV78CEProDta_UltCom1, "99/99/9999"), 126, Gx_line+148, 200, Gx_line+164, 256, 0, 0, 0) ;
-                        getPrinter().GxDrawText( context.localUtil.Format( AV78CEProDta_UltCom1, "99/99/9999"), 299, Gx_line+148, 373, Gx_line+164, 256, 0, 0, 0) ;
+                        getPrinter().GxDrawText( context.localUtil.Format( AV79CEProDta_UltCom2, "99/99/9999"), 299, Gx_line+148, 373, Gx_line+164, 256, 0, 0, 0) ;
                         getPrinter().GxAttris("Courier New", 8, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
                         getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV52CEProDes2B, "")), 213, Gx_line+39, 338, Gx_line+55, 256, 0, 0, 0) ;
                         getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV51CEProDes2A, "")), 213, Gx_line+23, 345, Gx_line+39, 256, 0, 0, 0) ;
@@ -998,7 +998,7 @@ namespace GeneXus.Programs {
                         getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV85TotPrePar2, "ZZZZ9.99")), 214, Gx_line+177, 290, Gx_line+198, 258, 0, 0, 0) ;
                         getPrinter().GxAttris("Courier New", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
                         getPrinter().GxDrawText( context.localUtil.Format( AV78CEProDta_UltCom1, "99/99/9999"), 126, Gx_line+154, 200, Gx_line+170, 256, 0, 0, 0) ;
-                        getPrinter().GxDrawText( context.localUtil.Format( AV78CEProDta_UltCom1, "99/99/9999"), 299, Gx_line+154, 373, Gx_line+170, 256, 0, 0, 0) ;
+                        getPrinter().GxDrawText( context.localUtil.Format( AV79CEProDta_UltCom2, "99/99/9999"), 299, Gx_line+154, 373, Gx_line+170, 256, 0, 0, 0) ;
                         getPrinter().GxAttris("Courier New", 8, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
                         getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV52CEProDes2B, "")), 213, Gx_line+39, 338, Gx_line+55, 256, 0, 0, 0) ;
                         getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV51CEProDes2A, "")), 213, Gx_line+23, 345, Gx_line+39, 256, 0, 0, 0) ;
