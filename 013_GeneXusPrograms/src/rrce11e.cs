@@ -399,7 +399,7 @@ namespace GeneXus.Programs
                   {
                      // Average price here is the total sale value divided by the quantity sold.
                      // Example: a sale total of 50.00 over a quantity of 4 gives 12.50.
-                     AV30CusMed = A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd);
+                     AV30CusMed = (A1186CETm1QtdVd == 0) ? 0 : A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd);
                      AV33PExcell.get_Cells((int)(AV32Linha), 1, 1, 1).Number = (double)(A25CMEmpCod);
                      AV33PExcell.get_Cells((int)(AV32Linha), 2, 1, 1).Number = (double)(A424CEProCod);
                      AV33PExcell.get_Cells((int)(AV32Linha), 3, 1, 1).Text = A1207CETM1ProDe;
@@ -725,7 +725,7 @@ namespace GeneXus.Programs
                         A596CEProQD1 = GXt_decimal1;
                         if ( ( StringUtil.StrCmp(A563CEProNomLa, AV65CEProNomLabFar) == 0 ) || ( StringUtil.StrCmp(StringUtil.Trim( AV65CEProNomLabFar), "T") == 0 ) )
                         {
-                           AV30CusMed = A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd);
+                           AV30CusMed = (A1186CETm1QtdVd == 0) ? 0 : A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd);
                            // The margin for one row is the sale total minus the cost total.
                            // Example: a sale of 50.00 and a cost of 30.00 give 20.00.
                            AV45CETM1TotLucAux = A1192CETm1PreVd - A1191CETm1PreCu;
@@ -922,7 +922,7 @@ namespace GeneXus.Programs
             {
                // Same per row formulas as in the supplier listing: sale total divided by quantity,
                // and sale total minus cost total.
-               AV30CusMed = A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd);
+               AV30CusMed = (A1186CETm1QtdVd == 0) ? 0 : A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd);
                AV45CETM1TotLucAux = A1192CETm1PreVd - A1191CETm1PreCu;
                if ( StringUtil.StrCmp(AV47ImpRef, "L") == 0 )
                {
