@@ -260,5 +260,32 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+		[Fact]
+		public void SoldBySupplierReportByGroupListsAMovementWithZeroQuantity()
+		{
+			Action clean = () =>
+			{
+				Db.Run("DELETE FROM CEMOVIMPRO_CM WHERE CMEmpCod = 1251");
+				Db.Run("DELETE FROM CEPRODU_CM WHERE CMEmpCod = 1251");
+				Db.Run("DELETE FROM CEGRUPO_CM WHERE CMEmpCod = 1251");
+			};
+			clean();
+			Db.Run("INSERT INTO CEGRUPO_CM (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (1251, 1, 'LUBRIFICANTES')");
+			Db.Run("INSERT INTO CEPRODU_CM (CMEmpCod, CEProCod, CEGrpCod, CESgrCod, CEProDes, CEProFlg) VALUES (1251, 701, 1, 1, 'OLEO MOTOR 1L', 'A')");
+			// A sale of 2 for 50.00, and a row of the same product with nothing sold (quantity 0).
+			Db.Run("INSERT INTO CEMOVIMPRO_CM (CMEmpCod, CEProCod, CETM1ProDe, CETM1DESPC, CETm1QtdVd, CETm1PreVd, CETm1PreCu, CETm1Ite) VALUES (1251, 701, 'OLEO MOTOR 1L', 'VENDA BALCAO', 2, 50, 30, 1), (1251, 701, 'OLEO MOTOR 1L', 'SEM VENDA', 0, 0, 0, 2)");
+
+			IGxContext context = Db.Connect();
+			// Split by group (S), layout 1, every group, subgroup and supplier, every laboratory (T).
+			var args = new object[] { (short)1251, (short)1, "OLEO MOTOR 1L", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), (short)0, (short)999, (short)0, (short)9999, 0L, 999999L, "N", "S", (short)1, "SCR", "T", "TESTE" };
+			Db.Call(context, "fldcerel", "rrce11d", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			// Both rows are listed; the sale's average is 25.00 and the quantity-0 row gets none.
+			Assert.Contains("VENDA BALCAO", texts);
+			Assert.Contains("SEM VENDA", texts);
+			Assert.Contains("25,00", texts);
+			clean();
+		}
 	}
 }
