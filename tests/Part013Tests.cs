@@ -287,5 +287,32 @@ namespace Belnovo.Tests
 			Assert.Contains("25,00", texts);
 			clean();
 		}
+		[Fact]
+		public void SoldBySupplierSummaryByGroupInTheSecondLayoutPrintsTheGroupTotals()
+		{
+			Action clean = () =>
+			{
+				Db.Run("DELETE FROM CETM1 WHERE CMEmpCod = 1252");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1252");
+				Db.Run("DELETE FROM CEGrp WHERE CMEmpCod = 1252");
+			};
+			clean();
+			Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (1252, 1, 'LUBRIFICANTES')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod, CEProFlg) VALUES (1252, 801, 'OLEO MOTOR 1L', 1, 1, 'A')");
+			// Two sales of the group: 3 for 90.00 (cost 60.00) and 1 for 30.00 (cost 20.00).
+			Db.Run("INSERT INTO CETM1 (CMEmpCod, CETM1ProDe, CEProCod, CETm1Ite, CETm1QtdVd, CETm1PreVd, CETm1PreCu) VALUES (1252, 'VENDIDOS', 801, 1, 3, 90, 60), (1252, 'VENDIDOS', 801, 2, 1, 30, 20)");
+
+			IGxContext context = Db.Connect();
+			// No spreadsheet (N), split by group (S), layout 2, every group, subgroup and supplier, every laboratory (T).
+			var args = new object[] { (short)1252, (short)1, "VENDIDOS", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), (short)0, (short)999, (short)0, (short)9999, 0L, 999999L, "N", "S", (short)2, "SCR", "T", "TESTE" };
+			Db.Call(context, "fldcerel", "rrce11e", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			// The group's line: quantity 4, cost 80.00, sale 120.00.
+			Assert.Contains("4,00", texts);
+			Assert.Contains("80,00", texts);
+			Assert.Contains("120,00", texts);
+			clean();
+		}
 	}
 }
