@@ -314,5 +314,23 @@ namespace Belnovo.Tests
 			Assert.Contains("120,00", texts);
 			clean();
 		}
+		[Fact]
+		public void PurchasesByProductTotalsTheQuantityOfEveryRow()
+		{
+			Db.Run("DELETE FROM cetm2 WHERE CMEmpCod = 1253");
+			// The purchases the program left for layout 9 (CPRPRO): 5 units for 100.00 and 7 for 70.00.
+			Db.Run("INSERT INTO cetm2 (CMEmpCod, CMFilCod, CETm2DesPr, CETm2Prg, CETM2CodBa, CETm2ProCo, CEProCod, CETm2EstAt, CETM2TotVd) VALUES (1253, 1, 'OLEO MOTOR 1L', 'CPRPRO', 0, 901, 901, 5, 100), (1253, 1, 'FILTRO AR', 'CPRPRO', 0, 902, 902, 7, 70)");
+
+			IGxContext context = Db.Connect();
+			// Layout 9 (summary by product), every group and subgroup.
+			var args = new object[] { (short)1253, (short)1, "POSTO TESTE", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), (short)0, (short)999, (short)0, (short)9999, (short)9, (short)0, "TESTE" };
+			Db.Call(context, "fldcerel", "rrcp01k", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			// Totals: quantity 5 + 7, value 170.00.
+			Assert.Contains("170,00", texts);
+			Assert.Contains("12", texts);
+			Db.Run("DELETE FROM cetm2 WHERE CMEmpCod = 1253");
+		}
 	}
 }
