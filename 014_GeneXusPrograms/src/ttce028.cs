@@ -1980,12 +1980,13 @@ namespace GeneXus.Programs {
 			pr_default.execute(8, new Object[] {A25CMEmpCod, n511CRCliCod, A511CRCliCod});
 			if ( (pr_default.getStatus(8) != 101) )
 			{
-				while ( (pr_default.getStatus(8) != 101) && ( T000K10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000K10_A511CRCliCod[0] == A511CRCliCod ) )
+				while ( (pr_default.getStatus(8) != 101) && ( ( T000K10_A25CMEmpCod[0] > A25CMEmpCod ) || ( ( T000K10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000K10_A511CRCliCod[0] >= A511CRCliCod ) ) ) )
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( T000K10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000K10_A511CRCliCod[0] == A511CRCliCod ) )
+				if ( (pr_default.getStatus(8) != 101) && ( T000K10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T000K10_A511CRCliCod[0] < A511CRCliCod ) )
 				{
+					A511CRCliCod = T000K10_A511CRCliCod[0];
 					RcdFound18 = 1;
 				}
 			}
