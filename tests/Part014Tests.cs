@@ -738,5 +738,40 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>Issue 51: ttce02a1 set to ask a supervisor when the sale price falls below the cost (CMPrF field 61 "S"): a
+		/// price typed below the cost with no supervisor given goes back to the stored price, and the product keeps it.</summary>
+		[Fact]
+		public void ProductRegisterPutsBackASalePriceBelowTheCostWhenNoSupervisorIsGiven()
+		{
+			Action cleanup = () =>
+			{
+				foreach (string t in new[] { "CEPxF", "CETm2", "CEProF", "CEPro", "CESgr", "CEGrp", "CPCli", "CMPrF", "CMPrg", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1261");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpNomFa) VALUES (1261, 'EMPRESA')");
+			Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFCmp61) VALUES (1261, 1, 'PRODUTO', 'S')");
+			Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (1261, 1, 'LUBRIFICANTES')");
+			Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (1261, 1, 1, 'OLEOS')");
+			Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (1261, 12610, 'DISTRIBUIDORA')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod, CEPro1Cus, CEProMrgLu, CEProPre1T, CEProCodFo) VALUES (1261, 12611, 'OLEO 20W50', 1, 1, 10, 50, 15, 12610)");
+			com.genexus.GXutil.MessageSink = t => { };
+			com.genexus.GXutil.ConfirmSink = t => true;
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce02a1");
+				object[] args = { (short)1261, (short)1, "EMPRESA", 0L, "N", DateTime.MinValue, 0, "", 0m, "N", 0L, (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEProCod", 12611L);
+				Leave(trn, "edtCEProCod");
+				Type(trn, "edtCEProPre1T", 8m);
+				Leave(trn, "edtCEProPre1T");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal(15m, Convert.ToDecimal(Db.Scalar("SELECT CEProPre1T FROM CEPro WHERE CMEmpCod = 1261 AND CEProCod = 12611")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
