@@ -773,5 +773,30 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>Issue 51: the kits of a company (ttce02h1, header CEKT1) opened on a kit: Next moves to the company's following
+		/// kit and Previous back to the one before it.</summary>
+		[Fact]
+		public void KitsMoveToTheCompanysNextAndPreviousKit()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CEKT2", "CEKT1", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1262"); };
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpNomFa) VALUES (1262, 'EMPRESA')");
+			Db.Run("INSERT INTO CEKT1 (CMEmpCod, CEKT1CodOr, CEKT1TabPr) VALUES (1262, 12621, 1), (1262, 12622, 1), (1262, 12623, 1)");
+			com.genexus.GXutil.MessageSink = t => { };
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce02h1");
+				object[] args = { (short)1262, (short)1, 12622L, "KIT", 0m, 0m, "EMPRESA", "", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal(12623L, (long)Db.Field(trn, "A864CEKT1CodOr"));
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal(12622L, (long)Db.Field(trn, "A864CEKT1CodOr"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
