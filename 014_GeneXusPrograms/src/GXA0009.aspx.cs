@@ -417,13 +417,6 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void Valid_Ceagrsgrco( )
       {
-         if ( (A748CEAgrGrpCo != 0) && (A749CEAgrSgrCo != 0) && ( StringUtil.StrCmp(AV35Existe, "N") == 0 ) )
-         {
-            GXutil.msg( me(), "* E R R O * Grupo e\\ou Subgrupo Invalido !!!" );
-            AnyError = 1 ;
-            setNextFocus( edtCEAgrSgrCo ) ;
-            setFocusNext( ) ;
-         }
          // A zero group or subgroup counts as not entered, and the lookup is skipped entirely.
          if ( ( A748CEAgrGrpCo != 0 ) && ( A749CEAgrSgrCo != 0 ) )
          {
@@ -450,6 +443,13 @@ namespace GeneXus.Programs {
             dynCEAgrGrpCo.setValue( (long)(A748CEAgrGrpCo) );
             edtCEAgrSgrCo.setValue( (long)(A749CEAgrSgrCo) );
             edtavCesgrdes.setValue( AV36CESgrDes );
+         }
+         if ( (A748CEAgrGrpCo != 0) && (A749CEAgrSgrCo != 0) && ( StringUtil.StrCmp(AV35Existe, "N") == 0 ) )
+         {
+            GXutil.msg( me(), "* E R R O * Grupo e\\ou Subgrupo Invalido !!!" );
+            AnyError = 1 ;
+            setNextFocus( edtCEAgrSgrCo ) ;
+            setFocusNext( ) ;
          }
          // The description control is refreshed even when the lookup was skipped, so it shows
          // whatever value AV36CESgrDes holds.
