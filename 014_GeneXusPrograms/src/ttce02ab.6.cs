@@ -37,19 +37,26 @@ namespace GeneXus.Programs {
             A518CEProFlg = " ";
             cmbCEProFlg.setValue( A518CEProFlg );
          }
-         // Each pass through this method leaves the product group, laboratory and representative
-         // links at zero or empty with their null flags set to true. The later false-then-true
-         // assignments cancel out, so only the final true value counts. The existence checks below
-         // then run against null keys.
-         A516CEAgrCod = 0;
-         n516CEAgrCod = false;
-         n516CEAgrCod = true;
-         A563CEProNomLa = "";
-         n563CEProNomLa = false;
-         n563CEProNomLa = true;
-         A582CERepCod = 0;
-         n582CERepCod = false;
-         n582CERepCod = true;
+         // A product group, laboratory or representative link left zero or empty is flagged null,
+         // so an unset link is stored as null; a link the product holds is kept.
+         if ( (0==A516CEAgrCod) )
+         {
+            A516CEAgrCod = 0;
+            n516CEAgrCod = false;
+            n516CEAgrCod = true;
+         }
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( A563CEProNomLa)) )
+         {
+            A563CEProNomLa = "";
+            n563CEProNomLa = false;
+            n563CEProNomLa = true;
+         }
+         if ( (0==A582CERepCod) )
+         {
+            A582CERepCod = 0;
+            n582CERepCod = false;
+            n582CERepCod = true;
+         }
          // The company default applies only while inserting, only when the field is still zero,
          // and only when Gx_BScreen is 0. A value the user has already typed is never overwritten.
          if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 && (Convert.ToDecimal(0)==A566CEProPerAl) && ( Gx_BScreen == 0 ) )
