@@ -798,5 +798,39 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>Issue 51: a product saved in the product register ttce02ad (as wcm00g opens it) keeps the grouping,
+		/// representative and lab its row holds; they are no control of that screen.</summary>
+		[Fact]
+		public void ProductSavedInTheRegisterKeepsItsGroupingRepresentativeAndLab()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CEProF", "CEPro", "CEAgr", "CERep", "CELab", "CESgr", "CEGrp", "CMFil" })
+					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1275");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes, CEGrpDesCo) VALUES (1275, 91, 'LUBRIFICANTES', 'LUBRIFICANTES')");
+			Db.Run("INSERT INTO CESgr (CMEmpCod, CEGrpCod, CESgrCod, CESgrDes) VALUES (1275, 91, 0, 'GERAL')");
+			Db.Run("INSERT INTO CEAgr (CMEmpCod, CEAgrCod) VALUES (1275, 7)");
+			Db.Run("INSERT INTO CERep (CMEmpCod, CERepCod) VALUES (1275, 3)");
+			Db.Run("INSERT INTO CELab (CMEmpCod, CEProNomLa) VALUES (1275, 'EMS')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEGrpCod, CESgrCod, CEAgrCod, CERepCod, CEProNomLa) VALUES (1275, 1, 'OLEO 20W50', 91, 0, 7, 3, 'EMS')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce02ad");
+				object[] args = { (short)1275, (short)1, 0L, "EMPRESA", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEProCod", 1L);
+				Leave(trn, "edtCEProCod");
+				Type(trn, "edtCEProDes", "OLEO 15W40");
+				Press(trn, "bttBtn_enter1");
+				Assert.Equal("OLEO 15W40/7/3/EMS", Convert.ToString(Db.Scalar("SELECT CONCAT_WS('/', TRIM(CEProDes), CEAgrCod, CERepCod, TRIM(CEProNomLa)) FROM CEPro WHERE CMEmpCod = 1275 AND CEProCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
