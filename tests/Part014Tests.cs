@@ -832,5 +832,37 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>Issue 51: a SKU lot typed in ttce02y is inserted with its creation time stamped with the time of the
+		/// insert, as the procedures that write lots (pce12i4, pcp04d) stamp it.</summary>
+		[Fact]
+		public void SkuLotInsertedInTtce02yIsStampedWithItsCreationTime()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CEPrL", "CEProF", "CEPro" })
+					Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1276");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (1276, 1, 'OLEO 20W50')");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (1276, 1, 1, 10)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce02y");
+				object[] args = { (short)1276, (short)1, "EMPRESA", 1L, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEPrLLot", "L1");
+				Leave(trn, "edtCEPrLLot");
+				Type(trn, "edtCEPrLQtd", 5L);
+				Type(trn, "edtCEPrLEAN", 7891234567895L);
+				Press(trn, "bttBtn_enter1");
+				object stamp = Db.Scalar("SELECT CEPrLCTst FROM CEPrL WHERE CMEmpCod = 1276 AND CEProCod = 1 AND CEProFilCo = 1 AND CEPrLLot = 'L1'");
+				Assert.True(stamp is DateTime d && Math.Abs((DateTime.Now - d).TotalMinutes) < 10, Convert.ToString(stamp) + " " + string.Join("|", messages));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
