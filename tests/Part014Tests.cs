@@ -864,5 +864,38 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>Issue 51: the product x supplier history ttce03a: a record typed in insert mode without touching the
+		/// type combo is saved with the default type COM (a purchase).</summary>
+		[Fact]
+		public void ProductSupplierHistoryIsInsertedWithTheDefaultType()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEPxF WHERE CMEmpCod = 1281");
+				Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1281");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1281");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1281, 1)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (1281, 51001, 'OLEO DIESEL S10')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce03a");
+				object[] args = { (short)1281, (short)1, "EMPRESA", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEProCod", 51001L);
+				Type(trn, "edtCEPxFDta", new DateTime(2026, 5, 4, 10, 0, 0));
+				Leave(trn, "edtCEPxFDta");
+				Type(trn, "edtCEPxFVlr", 5.25m);
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.TrueForAll(m => m.Contains("sucesso")), string.Join("|", messages));
+				Assert.Equal("COM/5.2500", Convert.ToString(Db.Scalar("SELECT CONCAT(TRIM(CEPxFTip), '/', CEPxFVlr) FROM CEPxF WHERE CMEmpCod = 1281 AND CEProCod = 51001")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
