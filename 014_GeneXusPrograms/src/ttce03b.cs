@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
          A958CEPxFSldAt = 0;
          A959CEPxFCusAn = 0;
          A960CEPxFCusAt = 0;
-         A946CEPxFTip = "COMPRA";
+         A946CEPxFTip = "COM";
          Z950CEPxFDtaTr = DateTime.MinValue;
          Z961CEPxFTST = (DateTime)(DateTime.MinValue);
          Z948CEPxFCUsu = "";
@@ -1950,7 +1950,7 @@ namespace GeneXus.Programs {
          // validated, so a chosen type is never overwritten.
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( String.IsNullOrEmpty(StringUtil.RTrim( A946CEPxFTip)) ) && ( Gx_BScreen == 0 ) )
          {
-            A946CEPxFTip = "COMPRA";
+            A946CEPxFTip = "COM";
             cmbCEPxFTip.setValue( A946CEPxFTip );
          }
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( Gx_BScreen == 0 ) )
@@ -2910,11 +2910,11 @@ namespace GeneXus.Programs {
          edtavToday.setValue( Gx_date );
          AV43Pgmname = "TTCE03B";
          edtavPgmname.setValue( AV43Pgmname );
-         A946CEPxFTip = "COMPRA";
+         A946CEPxFTip = "COM";
          cmbCEPxFTip.setValue( A946CEPxFTip );
-         Z946CEPxFTip = "COMPRA";
+         Z946CEPxFTip = "COM";
          cmbCEPxFTip.setValue( A946CEPxFTip );
-         i946CEPxFTip = "COMPRA";
+         i946CEPxFTip = "COM";
          cmbCEPxFTip.setValue( A946CEPxFTip );
       }
 
