@@ -1599,8 +1599,12 @@ namespace GeneXus.Programs
          {
             pr_default.readNext(7);
          }
-         if ( (pr_default.getStatus(7) != 101) && ( T00289_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00289_A26CMFilCod[0] == A26CMFilCod ) && ( T00289_A1324CECot1Seq[0] == A1324CECot1Seq ) && ( T00289_A685CPCliCod[0] == A685CPCliCod ) )
+         if ( (pr_default.getStatus(7) != 101) )
          {
+            A25CMEmpCod = T00289_A25CMEmpCod[0] ;
+            A26CMFilCod = T00289_A26CMFilCod[0] ;
+            A1324CECot1Seq = T00289_A1324CECot1Seq[0] ;
+            A685CPCliCod = T00289_A685CPCliCod[0] ;
             RcdFound75 = 1;
          }
       }
