@@ -897,5 +897,34 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>Issue 51: a month's stock balance ttce27 (CECEM), opened in update mode on its month: a changed opening
+		/// value is saved with the name of the user who saved it.</summary>
+		[Fact]
+		public void MonthlyStockBalanceIsSavedWithTheUserName()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CECEM WHERE CMEmpCod = 1282");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1282");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1282, 1)");
+			Db.Run("INSERT INTO CECEM (CMEmpCod, CMFilCod, CECEMAMe, CECEMVlrIn, CECEMVlrFi, CECEMCUsu) VALUES (1282, 1, 202605, 100, 100, 'MARIA')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce27");
+				object[] args = { (short)1282, (short)1, "EMPRESA", 202605, "UPD", "JOAO" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCECEMVlrIn", 150m);
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.TrueForAll(m => m.Contains("sucesso")), string.Join("|", messages));
+				Assert.Equal("150.00/JOAO", Convert.ToString(Db.Scalar("SELECT CONCAT(CECEMVlrIn, '/', TRIM(CECEMCUsu)) FROM CECEM WHERE CMEmpCod = 1282 AND CECEMAMe = 202605")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
