@@ -926,5 +926,37 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>Issue 51: a phase's user settings ttce25c, opened in update mode by pce68b on a user: a user typed over it
+		/// that has no settings yet is saved as a new record, and the loaded one stays.</summary>
+		[Fact]
+		public void PhaseUserSettingsOpenedForUpdateInsertANewUserTypedOverTheKey()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CEFaU WHERE CMEmpCod = 1283");
+				Db.Run("DELETE FROM CEFas WHERE CMEmpCod = 1283");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1283");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1283, 1)");
+			Db.Run("INSERT INTO CEFas (CMEmpCod, CEFasCod, CEFasDes) VALUES (1283, 1.0, 'ABERTURA')");
+			Db.Run("INSERT INTO CEFaU (CMEmpCod, CEFasCod, CEFaUNom, CEFaUVis) VALUES (1283, 1.0, 'ANA', 'S')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				IGxContext context = Db.Connect();
+				object trn = Db.Open(context, "fldcetrn", "ttce25c");
+				object[] args = { (short)1283, (short)1, "EMPRESA", 1.0m, "ANA", "UPD", "N", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCEFaUNom", "BETO");
+				Leave(trn, "edtCEFaUNom");
+				Press(trn, "bttBtn_enter1");
+				Assert.True(messages.TrueForAll(m => m.Contains("sucesso")), string.Join("|", messages));
+				Assert.Equal("ANA,BETO", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(TRIM(CEFaUNom) ORDER BY CEFaUNom) FROM CEFaU WHERE CMEmpCod = 1283")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
