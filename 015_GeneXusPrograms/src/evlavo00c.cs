@@ -80,9 +80,10 @@ namespace GeneXus.Programs {
       public String[] executeUdp( ref String aP0_Operacao )
       {
          this.AV11Operacao = aP0_Operacao;
-         // This entry point has no array argument, so it uses the field aP1_V_belnovoXML, which
-         // nothing here assigns; executePrivate indexes it directly.
-         this.AV13V_belnovoXML = aP1_V_belnovoXML;
+         // This entry point has no array argument, so it starts from a fresh 50-slot array with
+         // an empty debug flag; executePrivate indexes it directly.
+         this.AV13V_belnovoXML = new String[50] ;
+         this.AV13V_belnovoXML[(int)(50)-1] = "" ;
          initialize();
          executePrivate();
          aP0_Operacao=this.AV11Operacao;
