@@ -152,12 +152,12 @@ namespace GeneXus.Programs
 			ErrorHandler.SetRoutine( S111) ;
 			bool shouldExitOnError = true;
 			// Decode the mode flag before Dia_Liberado is reused as the output. With "Y", AV21
-			// keeps its empty value from initialize. It is then neither "S" nor "N", so the
-			// city-holiday checks that require "N" fail as well.
+			// is set to "N", so the city-holiday checks that require "N" still apply.
 			AV22FinalAno = "S";
 			if ( StringUtil.StrCmp(AV13Dia_Liberado, "Y") == 0 )
 			{
 				AV22FinalAno = "N";
+				AV21Tratar_Feriado_Municipal = "N";
 			}
 			else if ( StringUtil.StrCmp(AV13Dia_Liberado, "X") == 0 )
 			{
@@ -209,8 +209,8 @@ namespace GeneXus.Programs
 							else
 							{
 								// This is a city holiday. It is matched only when the municipal
-								// flag is exactly "N", that is, when the mode flag was neither "X"
-								// nor "Y". The same rule applies to the other branches that test
+								// flag is exactly "N", that is, when the mode flag was not "X".
+								// The same rule applies to the other branches that test
 								// AV21.
 								if ( ( DateTimeUtil.Day( AV14Data) == 20 ) && ( DateTimeUtil.Month( AV14Data) == 1 ) && ( StringUtil.StrCmp(AV21Tratar_Feriado_Municipal, "N") == 0 ) )
 								{
