@@ -70,7 +70,7 @@ namespace GeneXus.Programs
 		public String[] executeUdp( ref string aP0_Operacao )
 		{
 			this.AV11Operacao = aP0_Operacao;
-			this.AV13V_belnovoXML = aP1_V_belnovoXML;
+			this.AV13V_belnovoXML = new String[100];
 			initialize();
 			executePrivate();
 			aP0_Operacao=this.AV11Operacao;
