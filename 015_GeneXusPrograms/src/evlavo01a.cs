@@ -198,8 +198,8 @@ namespace GeneXus.Programs {
          // within the past year is picked up too. The end date is inclusive because the loop test
          // is <=. For example, a start of 10/03 and an end of 12/03 covers 368 days.
          AV21DatAux = DateTimeUtil.DAdd( AV17DatIni, -365) ;
-         // Each pass re-runs all four source queries with the current day as the upper bound on
-         // due date. A source row therefore qualifies again on every later day up to the end date.
+         // Each pass re-runs all four source queries for the rows due on the current day, so a
+         // source row qualifies once, on its due day.
          // Each qualifying row gets a new FCMov2 row with the next sequence number.
          while ( AV21DatAux <= AV18DatFim )
          {
@@ -266,7 +266,7 @@ namespace GeneXus.Programs {
                   {
                      // Str with length 3 formats branch codes up to 999. Trim removes the left
                      // padding.
-                     A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(A26CMFilCod), 3, 0)) + " C.C:" + A374CCMovObs;
+                     A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(W26CMFilCod), 3, 0)) + " C.C:" + A374CCMovObs;
                   }
                   else
                   {
@@ -580,6 +580,7 @@ namespace GeneXus.Programs {
                      // path recomputes the total.
                      if ( StringUtil.StrCmp(A2847CRMov3Flag, "A") == 0 )
                      {
+                        AV28FCMov2VlrTot = A2981CRMov3VCC;
                         if ( StringUtil.StrCmp(AV41GerTodFil, "S") == 0 )
                         {
                            AV27FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(A26CMFilCod), 3, 0)) + " C.RECEBER: " + A2745CRMov2Obs;
@@ -674,9 +675,8 @@ namespace GeneXus.Programs {
                      A26CMFilCod = AV16FilCod;
                      A4888FCMovDta = AV35CRMov3DtaVcto;
                      A4889FCMovSeq = AV22Sequencia;
-                     // The amount written is the chosen total. For flag "A" rows this is never
-                     // reassigned in this pass, so it holds the value left from the last "F" row
-                     // that set it, or 0 if none has.
+                     // The amount written is the chosen total. For flag "A" rows this is the
+                     // row's own net value.
                      A4871FCMov2VlrT = AV28FCMov2VlrTot;
                      // The installment number comes from the receivable installment, unlike
                      // cheques and bank entries, which write 0.
@@ -1304,13 +1304,13 @@ namespace GeneXus.Programs {
           // separately. It yields at most one row per branch/company pair, and the values in that
           // row may come from different source rows.
           def= new CursorDef[] {
-              new CursorDef("P009Q2", "SELECT MIN([CCTmvCod]) AS CCTmvCod, MIN([CCMovVlr]) AS CCMovVlr, MIN([CCMovObs]) AS CCMovObs, MIN([CCMovDC]) AS CCMovDC, MIN([CCBcoDes]) AS CCBcoDes, MIN([CCBcoCod]) AS CCBcoCod, MIN([CCMovSeqLc]) AS CCMovSeqLc, MIN([CCBcoFlxCx]) AS CCBcoFlxCx, MIN([CCTmvFlxCx]) AS CCTmvFlxCx, MIN([CCMovFlag]) AS CCMovFlag, MIN([CCMovDtaVc]) AS CCMovDtaVc, [CMFilCod], [CMEmpCod] FROM [CCMov] WITH (NOLOCK) WHERE (([CCMovFlag] = 'P') AND ([CCMovTipo] = 'P')) AND (([CCMovDtaVc] <= @AV21DatAux) AND ([CMFilCod] = @AV16FilCod) OR ([CMFilCod] >= @AV16FilCod)) AND ([CMEmpCod] = @AV15EC) AND ([CMFilCod] = @AV16FilCod OR 'S' = @AV41GerTodFil) GROUP BY [CMFilCod], [CMEmpCod] ORDER BY [CMFilCod], [CMEmpCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009Q2,0,true,false )
+              new CursorDef("P009Q2", "SELECT MIN([CCTmvCod]) AS CCTmvCod, MIN([CCMovVlr]) AS CCMovVlr, MIN([CCMovObs]) AS CCMovObs, MIN([CCMovDC]) AS CCMovDC, MIN([CCBcoDes]) AS CCBcoDes, MIN([CCBcoCod]) AS CCBcoCod, MIN([CCMovSeqLc]) AS CCMovSeqLc, MIN([CCBcoFlxCx]) AS CCBcoFlxCx, MIN([CCTmvFlxCx]) AS CCTmvFlxCx, MIN([CCMovFlag]) AS CCMovFlag, MIN([CCMovDtaVc]) AS CCMovDtaVc, [CMFilCod], [CMEmpCod] FROM [CCMov] WITH (NOLOCK) WHERE (([CCMovFlag] = 'P') AND ([CCMovTipo] = 'P')) AND (([CCMovDtaVc] = @AV21DatAux) AND (([CMFilCod] = @AV16FilCod) OR ([CMFilCod] >= @AV16FilCod))) AND ([CMEmpCod] = @AV15EC) AND ([CMFilCod] = @AV16FilCod OR 'S' = @AV41GerTodFil) GROUP BY [CMFilCod], [CMEmpCod] ORDER BY [CMFilCod], [CMEmpCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009Q2,0,true,false )
              ,new CursorDef("P009Q3", "INSERT INTO [FCMov2]([FCMov2EmpCod], [FCMov2FilCod], [FCMovDta], [FCMovSeq], [FCMov2VlrT], [FCMov2NroP], [FCMov2CDta], [FCMov2CHor], [FCMov2CUsu], [FCMov2CPrg], [FCMov2Obs], [FCMov2DesC], [FCMov2DebC], [FCMov2DtaT], [FCMov2Obs2], [FCMov2OrgC], [FCMov2OrgD], [FCMov2OrgS], [FCMov2OrgA]) VALUES(@FCMov2EmpCod, @FCMov2FilCod, @FCMovDta, @FCMovSeq, @FCMov2VlrT, @FCMov2NroP, @FCMov2CDta, @FCMov2CHor, @FCMov2CUsu, @FCMov2CPrg, @FCMov2Obs, @FCMov2DesC, @FCMov2DebC, @FCMov2DtaT, @FCMov2Obs2, @FCMov2OrgC, @FCMov2OrgD, @FCMov2OrgS, @FCMov2OrgA)", GxErrorMask.GX_NOMASK,prmP009Q3)
-             ,new CursorDef("P009Q4", "SELECT MIN([CMFilCod]) AS CMFilCod, MIN([CPMov3VlrO]) AS CPMov3VlrO, MIN([CPMov3Par]) AS CPMov3Par, MIN([CPMov2NroN]) AS CPMov2NroN, MIN([CPMov2SerN]) AS CPMov2SerN, MIN([CPMov2DtaN]) AS CPMov2DtaN, MIN([CPMov2Ped]) AS CPMov2Ped, MIN([CPMov2Obs]) AS CPMov2Obs, MIN([CPMov2CodC]) AS CPMov2CodC, MIN([CPMov2DesC]) AS CPMov2DesC, MIN([CPMovDta]) AS CPMovDta, MIN([CPMovSeq]) AS CPMovSeq, MIN([CPMov2EfeL]) AS CPMov2EfeL, MIN([CPMov3DtaV]) AS CPMov3DtaV, MIN([CPMov3Flag]) AS CPMov3Flag, [CMEmpCod] FROM [CPMov3] WITH (NOLOCK) WHERE (([CPMov3Flag] = 'A') AND ([CPMov3Tipo] = 'P')) AND ([CPMov3DtaV] <= @AV21DatAux) AND ([CMEmpCod] = @AV15EC) GROUP BY [CMFilCod], [CMEmpCod] ORDER BY [CMFilCod], [CMEmpCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009Q4,0,true,false )
+             ,new CursorDef("P009Q4", "SELECT MIN([CMFilCod]) AS CMFilCod, MIN([CPMov3VlrO]) AS CPMov3VlrO, MIN([CPMov3Par]) AS CPMov3Par, MIN([CPMov2NroN]) AS CPMov2NroN, MIN([CPMov2SerN]) AS CPMov2SerN, MIN([CPMov2DtaN]) AS CPMov2DtaN, MIN([CPMov2Ped]) AS CPMov2Ped, MIN([CPMov2Obs]) AS CPMov2Obs, MIN([CPMov2CodC]) AS CPMov2CodC, MIN([CPMov2DesC]) AS CPMov2DesC, MIN([CPMovDta]) AS CPMovDta, MIN([CPMovSeq]) AS CPMovSeq, MIN([CPMov2EfeL]) AS CPMov2EfeL, MIN([CPMov3DtaV]) AS CPMov3DtaV, MIN([CPMov3Flag]) AS CPMov3Flag, [CMEmpCod] FROM [CPMov3] WITH (NOLOCK) WHERE (([CPMov3Flag] = 'A') AND ([CPMov3Tipo] = 'P')) AND ([CPMov3DtaV] = @AV21DatAux) AND ([CMEmpCod] = @AV15EC) GROUP BY [CMFilCod], [CMEmpCod] ORDER BY [CMFilCod], [CMEmpCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009Q4,0,true,false )
              ,new CursorDef("P009Q5", "INSERT INTO [FCMov2]([FCMov2EmpCod], [FCMov2FilCod], [FCMovDta], [FCMovSeq], [FCMov2VlrT], [FCMov2NroP], [FCMov2CDta], [FCMov2CHor], [FCMov2CUsu], [FCMov2CPrg], [FCMov2NroN], [FCMov2SerN], [FCMov2DtaN], [FCMov2Obs], [FCMov2CodC], [FCMov2DesC], [FCMov2DebC], [FCMov2DtaT], [FCMov2OrgC], [FCMov2OrgD], [FCMov2OrgS], [FCMov2OrgA]) VALUES(@FCMov2EmpCod, @FCMov2FilCod, @FCMovDta, @FCMovSeq, @FCMov2VlrT, @FCMov2NroP, @FCMov2CDta, @FCMov2CHor, @FCMov2CUsu, @FCMov2CPrg, @FCMov2NroN, @FCMov2SerN, @FCMov2DtaN, @FCMov2Obs, @FCMov2CodC, @FCMov2DesC, @FCMov2DebC, @FCMov2DtaT, @FCMov2OrgC, @FCMov2OrgD, @FCMov2OrgS, @FCMov2OrgA)", GxErrorMask.GX_NOMASK,prmP009Q5)
-             ,new CursorDef("P009Q6", "SELECT MIN([CRCliCod]) AS CRCliCod, MIN([CRChAVlr]) AS CRChAVlr, MIN([CRChAObs]) AS CRChAObs, MIN([CRChACodCl]) AS CRChACodCl, MIN([CRChACod]) AS CRChACod, MIN([CRChADtaVc]) AS CRChADtaVc, [CMEmpCod], MIN([CRChADesCl]) AS CRChADesCl, [CMFilCod] FROM [CRChA] WITH (NOLOCK) WHERE (([CRChAFlag] = 'A') AND ([CRChADtaVc] <= @AV21DatAux)) AND ([CMEmpCod] = @AV15EC) GROUP BY [CMFilCod], [CMEmpCod] ORDER BY [CMFilCod], [CMEmpCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009Q6,0,true,false )
+             ,new CursorDef("P009Q6", "SELECT MIN([CRCliCod]) AS CRCliCod, MIN([CRChAVlr]) AS CRChAVlr, MIN([CRChAObs]) AS CRChAObs, MIN([CRChACodCl]) AS CRChACodCl, MIN([CRChACod]) AS CRChACod, MIN([CRChADtaVc]) AS CRChADtaVc, [CMEmpCod], MIN([CRChADesCl]) AS CRChADesCl, [CMFilCod] FROM [CRChA] WITH (NOLOCK) WHERE (([CRChAFlag] = 'A') AND ([CRChADtaVc] = @AV21DatAux)) AND ([CMEmpCod] = @AV15EC) GROUP BY [CMFilCod], [CMEmpCod] ORDER BY [CMFilCod], [CMEmpCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009Q6,0,true,false )
              ,new CursorDef("P009Q7", "INSERT INTO [FCMov2]([FCMov2EmpCod], [FCMov2FilCod], [FCMovDta], [FCMovSeq], [FCMov2VlrT], [FCMov2NroP], [FCMov2CDta], [FCMov2CHor], [FCMov2CUsu], [FCMov2CPrg], [FCMov2Obs], [FCMov2Sit], [FCMov2CodC], [FCMov2DesC], [FCMov2DebC], [FCMov2DtaT], [FCMov2OrgC], [FCMov2OrgD], [FCMov2OrgS], [FCMov2OrgA]) VALUES(@FCMov2EmpCod, @FCMov2FilCod, @FCMovDta, @FCMovSeq, @FCMov2VlrT, @FCMov2NroP, @FCMov2CDta, @FCMov2CHor, @FCMov2CUsu, @FCMov2CPrg, @FCMov2Obs, @FCMov2Sit, @FCMov2CodC, @FCMov2DesC, @FCMov2DebC, @FCMov2DtaT, @FCMov2OrgC, @FCMov2OrgD, @FCMov2OrgS, @FCMov2OrgA)", GxErrorMask.GX_NOMASK,prmP009Q7)
-             ,new CursorDef("P009Q8", "SELECT MIN([CRMov3Par]) AS CRMov3Par, MIN([CRMov2NroC]) AS CRMov2NroC, MIN([CRMov2SerN]) AS CRMov2SerN, MIN([CRMov2DtaN]) AS CRMov2DtaN, MIN([CRMov2CodC]) AS CRMov2CodC, MIN([CRMov2DesC]) AS CRMov2DesC, MIN([CRMovDta]) AS CRMovDta, MIN([CRMovSeq]) AS CRMovSeq, MIN([CRMov3FunP]) AS CRMov3FunP, MIN([CRMov3DtaV]) AS CRMov3DtaV, [CMEmpCod], MIN([CRMov3FlgC]) AS CRMov3FlgC, MIN([CRMov2Sit]) AS CRMov2Sit, MIN([CRMov3Flag]) AS CRMov3Flag, MIN([CRMov2Obs]) AS CRMov2Obs, [CMFilCod], MIN([CRMov3RCC]) AS CRMov3RCC, MIN([CRMov3NroP]) AS CRMov3NroP, MIN([CRCCrCod]) AS CRCCrCod, MIN([CRMov3CCrC]) AS CRMov3CCrC, MIN([CRMov3VDC]) AS CRMov3VDC, MIN([CRMov3VAC]) AS CRMov3VAC, MIN([CRMov3VlrO]) AS CRMov3VlrO, MIN([CRMov2ComV]) AS CRMov2ComV, MIN([CRMov2Flag]) AS CRMov2Flag, MIN([CRMov2VdaC]) AS CRMov2VdaC FROM [CRMov3] WITH (NOLOCK) WHERE ([CRMov3DtaV] <= @AV21DatAux) AND ([CMEmpCod] = @AV15EC) GROUP BY [CMFilCod], [CMEmpCod] ORDER BY [CMFilCod], [CMEmpCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009Q8,0,true,false )
+             ,new CursorDef("P009Q8", "SELECT MIN([CRMov3Par]) AS CRMov3Par, MIN([CRMov2NroC]) AS CRMov2NroC, MIN([CRMov2SerN]) AS CRMov2SerN, MIN([CRMov2DtaN]) AS CRMov2DtaN, MIN([CRMov2CodC]) AS CRMov2CodC, MIN([CRMov2DesC]) AS CRMov2DesC, MIN([CRMovDta]) AS CRMovDta, MIN([CRMovSeq]) AS CRMovSeq, MIN([CRMov3FunP]) AS CRMov3FunP, MIN([CRMov3DtaV]) AS CRMov3DtaV, [CMEmpCod], MIN([CRMov3FlgC]) AS CRMov3FlgC, MIN([CRMov2Sit]) AS CRMov2Sit, MIN([CRMov3Flag]) AS CRMov3Flag, MIN([CRMov2Obs]) AS CRMov2Obs, [CMFilCod], MIN([CRMov3RCC]) AS CRMov3RCC, MIN([CRMov3NroP]) AS CRMov3NroP, MIN([CRCCrCod]) AS CRCCrCod, MIN([CRMov3CCrC]) AS CRMov3CCrC, MIN([CRMov3VDC]) AS CRMov3VDC, MIN([CRMov3VAC]) AS CRMov3VAC, MIN([CRMov3VlrO]) AS CRMov3VlrO, MIN([CRMov2ComV]) AS CRMov2ComV, MIN([CRMov2Flag]) AS CRMov2Flag, MIN([CRMov2VdaC]) AS CRMov2VdaC FROM [CRMov3] WITH (NOLOCK) WHERE ([CRMov3DtaV] = @AV21DatAux) AND ([CMEmpCod] = @AV15EC) GROUP BY [CMFilCod], [CMEmpCod] ORDER BY [CMFilCod], [CMEmpCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP009Q8,0,true,false )
              ,new CursorDef("P009Q9", "INSERT INTO [FCMov2]([FCMov2EmpCod], [FCMov2FilCod], [FCMovDta], [FCMovSeq], [FCMov2VlrT], [FCMov2NroP], [FCMov2CDta], [FCMov2CHor], [FCMov2CUsu], [FCMov2CPrg], [FCMov2NroN], [FCMov2SerN], [FCMov2DtaN], [FCMov2Obs], [FCMov2CodC], [FCMov2DesC], [FCMov2DebC], [FCMov2DtaT], [FCMov2OrgC], [FCMov2OrgD], [FCMov2OrgS], [FCMov2OrgA]) VALUES(@FCMov2EmpCod, @FCMov2FilCod, @FCMovDta, @FCMovSeq, @FCMov2VlrT, @FCMov2NroP, @FCMov2CDta, @FCMov2CHor, @FCMov2CUsu, @FCMov2CPrg, @FCMov2NroN, @FCMov2SerN, @FCMov2DtaN, @FCMov2Obs, @FCMov2CodC, @FCMov2DesC, @FCMov2DebC, @FCMov2DtaT, @FCMov2OrgC, @FCMov2OrgD, @FCMov2OrgS, @FCMov2OrgA)", GxErrorMask.GX_NOMASK,prmP009Q9)
           };
        }
@@ -1367,7 +1367,7 @@ namespace GeneXus.Programs {
              case 4 :
                 ((long[]) buf[0])[0] = rslt.getLong(1);
                 ((decimal[]) buf[1])[0] = rslt.getDecimal(2);
-                ((string[]) buf[2])[0] = rslt.getString(3, 1);
+                ((string[]) buf[2])[0] = rslt.getLongVarchar(3);
                 ((long[]) buf[3])[0] = rslt.getLong(4);
                 ((int[]) buf[4])[0] = rslt.getInt(5);
                 ((DateTime[]) buf[5])[0] = rslt.getGXDate(6);
