@@ -192,8 +192,8 @@ namespace GeneXus.Programs {
             A2874CRMov3VlrM = GXt_decimal1;
             // An installment counts as open on the chosen date in two cases. Its flag is "A" and
             // it was issued on or before that date. Or its flag is "F", it was paid after that
-            // date, and it was issued strictly before it.
-            if ( ( StringUtil.StrCmp(A2847CRMov3Flag, "A") == 0 ) && ( A2802CRMovDta <= AV13CRMovDta ) || ( StringUtil.StrCmp(A2847CRMov3Flag, "F") == 0 ) && ( A2845CRMov3DtaP > AV13CRMovDta ) && ( A2802CRMovDta < AV13CRMovDta ) )
+            // date, and it was issued on or before it.
+            if ( ( StringUtil.StrCmp(A2847CRMov3Flag, "A") == 0 ) && ( A2802CRMovDta <= AV13CRMovDta ) || ( StringUtil.StrCmp(A2847CRMov3Flag, "F") == 0 ) && ( A2845CRMov3DtaP > AV13CRMovDta ) && ( A2802CRMovDta <= AV13CRMovDta ) )
             {
                AV9CRMov1QPA = (int)(AV9CRMov1QPA+1);
             }
