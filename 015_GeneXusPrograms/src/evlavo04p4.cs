@@ -225,9 +225,8 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  // File names are upper-cased before they are compared with the rotation names.
-                  // The rotation names are built from the trimmed identifier without changing its
-                  // case.
+                  // File names are upper-cased before they are compared with the rotation names,
+                  // which the comparison upper-cases too, so an identifier in any case matches.
                   Gx_msg = StringUtil.Upper( StringUtil.Trim( AV13VArquivos[(int)AV20Cnt-1]));
                   if ( StringUtil.StrCmp(AV26Debug, "S") == 0 )
                   {
@@ -235,7 +234,7 @@ namespace GeneXus.Programs {
                   }
                   // Any file whose name is neither today's nor yesterday's archive is deleted,
                   // whatever its extension.
-                  if ( ( StringUtil.StrCmp(StringUtil.Trim( Gx_msg), AV18ArqHoje) != 0 ) && ( StringUtil.StrCmp(StringUtil.Trim( Gx_msg), AV19ArqOntem) != 0 ) )
+                  if ( ( StringUtil.StrCmp(StringUtil.Trim( Gx_msg), StringUtil.Upper( AV18ArqHoje)) != 0 ) && ( StringUtil.StrCmp(StringUtil.Trim( Gx_msg), StringUtil.Upper( AV19ArqOntem)) != 0 ) )
                   {
                      if ( StringUtil.StrCmp(AV26Debug, "S") == 0 )
                      {
