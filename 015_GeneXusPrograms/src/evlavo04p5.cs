@@ -266,6 +266,15 @@ namespace GeneXus.Programs {
          GXt_char8 = "";
          new evlavo04i2(context ).execute(  ref  GXt_char10,  ref  GXt_char9,  ref  GXt_int2,  ref  GXt_int11,  ref  GXt_char8) ;
          AV13Arq = GXt_int2;
+         GXt_int2 = (short)(AV20Retorno);
+         args = new Object[] {(string)AV21ArquivoVER,(short)GXt_int2} ;
+         ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context ,remoteHandle, jContext}, "execute", args);
+         if ( ( args != null ) && ( args.Length == 2 ) )
+         {
+            AV21ArquivoVER = (string)(args[0]) ;
+            GXt_int2 = (short)(args[1]) ;
+         }
+         AV20Retorno = GXt_int2;
          AV20Retorno = GXUtil.Shell( AV14ArquivoBAT, 1);
          GXt_int2 = (short)(AV20Retorno);
          args = new Object[] {(string)AV14ArquivoBAT,(short)GXt_int2} ;
