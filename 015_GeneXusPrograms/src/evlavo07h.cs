@@ -150,6 +150,7 @@ namespace GeneXus.Programs {
 			// The error routine must be registered before the first cursor runs, so that fetch and
 			// update errors are sent to S111.
 			ErrorHandler.SetRoutine(new GeneXus.Data.ErrorHandler(S111));
+			bool sourceFound = false;
 			/* Using cursor P017D2 */
 			context.Gx_ope = "Fetch";
 			context.Gx_etb = "CMPrF";
@@ -158,8 +159,7 @@ namespace GeneXus.Programs {
 			pr_default.execute(0, new Object[] {A25CMEmpCod, AV11CMPrFFil, A568CMPrgnom});
 			// Status 101 means the cursor has no more rows. If no source row matches, the loop
 			// body never runs, and the AV values keep the defaults set in initialize(): empty
-			// strings, DateTime.MinValue and zero. The updates below then write those defaults to
-			// every other branch.
+			// strings, DateTime.MinValue and zero. The updates below are then skipped.
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				// Only the first row is used, because the loop breaks at the end of its first
@@ -304,6 +304,7 @@ namespace GeneXus.Programs {
 				AV76CMPrFCmp68 = A9185CMPrFCmp68;
 				AV77CMPrFCmp69 = A9186CMPrFCmp69;
 				AV78CMPrFCmp70 = A9187CMPrFCmp70;
+				sourceFound = true;
 				/* Exiting from a For First loop. */
 				if (true) break;
 			}
@@ -311,7 +312,7 @@ namespace GeneXus.Programs {
 			pr_default.close(0);
 			// Target branches run from 1 through 999 inclusive.
 			AV10CMFilCod = 1;
-			while ( (AV10CMFilCod <= 999) )
+			while ( sourceFound && (AV10CMFilCod <= 999) )
 			{
 				// The source branch is skipped, so its own row is never rewritten with its own
 				// values.
