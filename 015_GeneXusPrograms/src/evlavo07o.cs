@@ -121,7 +121,9 @@ namespace GeneXus.Programs
 			this.AV10CMUsuFil = aP3_CMUsuFil;
 			this.AV16CMUsuEntPrg = aP4_CMUsuEntPrg;
 			this.AV18Ok = aP5_Ok;
-			this.AV13V_Filial = aP6_V_Filial;
+			// This entry point has no array argument, so it starts from a fresh array of 999 slots,
+			// as its callers' arrays hold; function 3 fills it from index 0.
+			this.AV13V_Filial = new short[999] ;
 			initialize();
 			executePrivate();
 			aP0_Funcao=this.AV12Funcao;
