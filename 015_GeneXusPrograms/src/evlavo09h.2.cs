@@ -154,8 +154,8 @@ namespace GeneXus.Programs {
 			GXt_char1 = "C";
 			new evlavo09l(context, remoteHandle, jContext ).execute(ref  A25CMEmpCod, ref  AV13UsuNom, ref  AV10NroMic, ref  AV9NroCxa, ref  AV11NroImp, ref  GXt_char1) ;
 			// For "I" the next number comes from the last invoice in CENFC for the company and
-			// branch, not from the stored counter. This branch returns early and skips the commit
-			// at the end.
+			// branch, not from the stored counter. This branch commits on its own and returns
+			// early.
 			if ( StringUtil.StrCmp(AV8TipAce, "I") == 0 )
 			{
 				context.Gx_ope = "Fetch";
@@ -182,6 +182,7 @@ namespace GeneXus.Programs {
 				pr_default.close(1);
 				dsDefault.SmartCacheProvider.SetUpdated("CMIFi1") ;
 				dsDefault.SmartCacheProvider.SetUpdated("CMIFi1") ;
+				context.CommitDataStores( "EVLAVO09H");
 				cleanup();
 				return  ;
 			}
