@@ -330,9 +330,9 @@ namespace GeneXus.Programs {
 					GXt_char2 = "";
 					new GeneXus.Programs.evlavo04i2(context, remoteHandle, jContext ).execute( ref  GXt_char5, ref  GXt_char4, ref  AV22File, ref  GXt_int3, ref  GXt_char2) ;
 					GXt_int1 = AV14Ret;
-					// Only the root-path file is deleted, even when the fallback path was chosen
-					// above; the handle is closed first so the delete does not meet an open file.
-					args = new Object[] {(string)"c:\\CfgSil.txt",(short)GXt_int1} ;
+					// The file at the path chosen above is deleted; the handle is closed first so
+					// the delete does not meet an open file.
+					args = new Object[] {(string)AV21ArquivoTXT,(short)GXt_int1} ;
 					ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 					if ( ( args != null ) && ( args.Length == 2 ) )
 					{
