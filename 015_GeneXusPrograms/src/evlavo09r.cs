@@ -261,6 +261,7 @@ namespace GeneXus.Programs
 					if ( AV23ExisteArq == 1 )
 					{
 						AV21XmlReader.Open(AV22Diretorio);
+						AV34CFeCanc = "N" ;
 						// Every node is tested against all four tag names. A value is therefore
 						// taken from whichever matching node is read last in the file.
 						while ( ! AV21XmlReader.EOF )
@@ -331,14 +332,11 @@ namespace GeneXus.Programs
 								new GeneXus.Programs.evlavo60r(context, remoteHandle, jContext ).execute( ref  AV26Char, ref  GXt_int6, ref  GXt_decimal7) ;
 								AV33vCFe = GXt_decimal7;
 							}
-							// The flag is set on every node, not only on CFeCanc nodes.
+							// The flag starts as "N" for each file and is set to "S" once a CFeCanc
+							// node is read.
 							if ( StringUtil.StrCmp(AV21XmlReader.Name, "CFeCanc") == 0 )
 							{
 								AV34CFeCanc = "S" ;
-							}
-							else
-							{
-								AV34CFeCanc = "N" ;
 							}
 							AV21XmlReader.Read();
 						}
@@ -422,7 +420,7 @@ namespace GeneXus.Programs
 				pr_default.execute(6);
 				// The print reads back the rows just stored, ordered by issue date and then by
 				// number. Each row adds its value to the cancelled total when the flag is "S", and
-				// to AV15Total otherwise.
+				// every row adds it to AV15Total.
 				while ( (pr_default.getStatus(6) != 101) )
 				{
 					A8777CMXMLCan = P01UJ8_A8777CMXMLCan[0];
@@ -433,6 +431,7 @@ namespace GeneXus.Programs
 					if ( StringUtil.StrCmp(A8777CMXMLCan, "S") == 0 )
 					{
 						AV14Total_Cancelado = (decimal)(AV14Total_Cancelado+A8778CMXMLVlr);
+						AV15Total = (decimal)(AV15Total+A8778CMXMLVlr);
 					}
 					else
 					{
