@@ -394,7 +394,7 @@ namespace GeneXus.Programs
 				 new Object[] {"@AV15CMFilCod",SqlDbType.SmallInt,3,0}
 				 };
 				 def= new CursorDef[] {
-					new CursorDef("P00BJ2", "SELECT [CMEmpCod], [CMUsuNom], [CMUsuPrxSe], [CMFilCod] FROM [CmUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @AV11CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP00BJ2,1, 0,false,true )
+					new CursorDef("P00BJ2", "SELECT [CMEmpCod], [CMUsuNom], [CMUsuPrxSe], [CMFilCod] FROM [CmUsu] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @AV11CMUsuNom ORDER BY [CMEmpCod], [CMUsuNom] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP00BJ2,1, 0,false,true )
 					,new CursorDef("P00BJ3", "UPDATE [CmUsu] SET [CMUsuPrxSe]=@CMUsuPrxSe  WHERE [CMEmpCod] = @CMEmpCod and [CMUsuNom] = @AV11CMUsuNom", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00BJ3)
 					,new CursorDef("P00BJ4", "UPDATE [CmUsu] SET [CMUsuPrxSe]=@CMUsuPrxSe  WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @AV15CMFilCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00BJ4)
 				};
