@@ -141,6 +141,7 @@ namespace GeneXus.Programs {
                this.cleanup();
                if (true) return;
             }
+            A25CMEmpCod = P00BN2_A25CMEmpCod[0];
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CMFil";
             /* Using cursor P00BN3 */
@@ -182,6 +183,8 @@ namespace GeneXus.Programs {
                      this.cleanup();
                      if (true) return;
                   }
+                  A25CMEmpCod = P00BN2_A25CMEmpCod[0];
+                  A26CMFilCod = P00BN3_A26CMFilCod[0];
                   // pce01f1 runs only for branches whose PerFr flag is "S". The company code is
                   // copied back only when it returns two arguments.
                   if ( StringUtil.StrCmp(A1938CMFilPerFr, "S") == 0 )
