@@ -94,9 +94,9 @@ namespace GeneXus.Programs {
       private void executePrivate( )
       {
          ErrorHandler.SetRoutine( new GeneXus.Data.ErrorHandler( S111 ) ) ;
-         // Starting at zero means a first row whose customer code is zero counts as a repeat and
-         // is deleted.
-         AV21CRCliCodA = 0;
+         // Starting below any stored customer code means the first row never counts as a repeat.
+         AV21CRCliCodA = long.MinValue;
+         AV37CMEmpCodA = 0;
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CRCli";
          /* Using cursor P00BQ2 */
@@ -107,9 +107,9 @@ namespace GeneXus.Programs {
          {
             A511CRCliCod = P00BQ2_A511CRCliCod[0];
             A25CMEmpCod = P00BQ2_A25CMEmpCod[0];
-            // Only the customer code is compared, not the company, so the last customer of one
-            // company and the first of the next with the same code count as a repeat.
-            if ( AV21CRCliCodA == A511CRCliCod )
+            // Both the company and the customer code are compared, so only repeats within one
+            // company count.
+            if ( ( AV21CRCliCodA == A511CRCliCod ) && ( AV37CMEmpCodA == A25CMEmpCod ) )
             {
                context.Gx_ope = "Delete";
                context.Gx_etb = "CRCli";
@@ -125,6 +125,7 @@ namespace GeneXus.Programs {
                // The remembered code is updated only when a new code appears, so a run of three
                // equal codes is compared against the first of them each time.
                AV21CRCliCodA = A511CRCliCod;
+               AV37CMEmpCodA = A25CMEmpCod;
             }
             pr_default.readNext(0);
          }
@@ -198,6 +199,7 @@ namespace GeneXus.Programs {
 
       private short A25CMEmpCod ;
       private short GXt_int1 ;
+      private short AV37CMEmpCodA ;
       private long AV21CRCliCodA ;
       private long A511CRCliCod ;
       private string scmdbuf ;
