@@ -194,6 +194,7 @@
 					jContext.msgStatus( "");
 					GXutil.msg( this, "Processamento Terminado !!! ");
 				}
+				context.CommitDataStores( "evlavo15k9");
 				cleanup();
 			}
 
