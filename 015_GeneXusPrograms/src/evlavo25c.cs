@@ -216,8 +216,8 @@ namespace GeneXus.Programs
 					context.Gx_ope = "Update";
 					context.Gx_etb = "CMPm2";
 					// The row is removed by its full key (company, branch, code) using the values
-					// as stored, or as just defaulted to 1 when they were zero.
-					pr_default.execute(1, new Object[] {A2218CMPm2EmpCo, A2219CMPm2FilCo, A2225CMPm2Cod});
+					// as stored.
+					pr_default.execute(1, new Object[] {P00CI2_A2218CMPm2EmpCo[0], P00CI2_A2219CMPm2FilCo[0], A2225CMPm2Cod});
 					pr_default.close(1);
 					// Marks CMPm2 as changed in the smart cache, so cached reads of that table are
 					// not reused after the removal.
