@@ -437,7 +437,7 @@ namespace GeneXus.Programs {
                   // when the label is built.
                   AV92CST = AV54XMLReader.Value;
                }
-               if ( StringUtil.StrCmp(AV54XMLReader.Name, "vPIS") == 0 )
+               if ( ( StringUtil.StrCmp(AV54XMLReader.Name, "vPIS") == 0 ) && ( AV54XMLReader.NodeType == 1 ) )
                {
                   AV57Char = AV54XMLReader.Value;
                   AV57Char = StringUtil.StringReplace( AV57Char, ".", ",");
@@ -445,7 +445,7 @@ namespace GeneXus.Programs {
                   AV85CMXmlImp[(int)(AV84Idx-1)] = "vPIS:" + StringUtil.Trim( AV92CST);
                   AV83CMXmlIVlrImp[(int)(AV84Idx-1)] = NumberUtil.Val( AV57Char, ".");
                }
-               if ( StringUtil.StrCmp(AV54XMLReader.Name, "vBC") == 0 )
+               if ( ( StringUtil.StrCmp(AV54XMLReader.Name, "vBC") == 0 ) && ( AV54XMLReader.NodeType == 1 ) )
                {
                   AV93TEM_BC_PIS = "S";
                   AV57Char = AV54XMLReader.Value;
@@ -546,7 +546,7 @@ namespace GeneXus.Programs {
                {
                   AV92CST = AV54XMLReader.Value;
                }
-               if ( StringUtil.StrCmp(AV54XMLReader.Name, "vBC") == 0 )
+               if ( ( StringUtil.StrCmp(AV54XMLReader.Name, "vBC") == 0 ) && ( AV54XMLReader.NodeType == 1 ) )
                {
                   AV94TEM_BC_COFINS = "S";
                   AV57Char = AV54XMLReader.Value;
@@ -555,7 +555,7 @@ namespace GeneXus.Programs {
                   AV85CMXmlImp[(int)(AV84Idx-1)] = "bCOFINS:" + StringUtil.Trim( AV92CST);
                   AV83CMXmlIVlrImp[(int)(AV84Idx-1)] = NumberUtil.Val( AV57Char, ".");
                }
-               if ( StringUtil.StrCmp(AV54XMLReader.Name, "vCOFINS") == 0 )
+               if ( ( StringUtil.StrCmp(AV54XMLReader.Name, "vCOFINS") == 0 ) && ( AV54XMLReader.NodeType == 1 ) )
                {
                   AV57Char = AV54XMLReader.Value;
                   AV57Char = StringUtil.StringReplace( AV57Char, ".", ",");
