@@ -654,6 +654,7 @@ namespace GeneXus.Programs
 						AV84Idx = (long)(AV84Idx+1);
 						if ( AV119V_Nro14[(int)(AV84Idx)-1] > 0 )
 						{
+							long lIdxFilial = AV84Idx;
 							// The branch number is written 14 characters wide with no decimals,
 							// and the same form is used for every path built for this branch.
 							AV26Path_Ext = "C:\\BELNOVO_XML\\"+StringUtil.Str( (decimal)(AV119V_Nro14[(int)(AV84Idx)-1]), 14, 0)+"\\";
@@ -789,6 +790,7 @@ namespace GeneXus.Programs
 										AV49CMXmlCon = "";
 										AV62CMXmlObs = "";
 										AV80CMXmlOrg = "NFE";
+										AV84Idx = 0;
 										// Any non-CFe file in ENTRADAS is recorded as origin CPG,
 										// type 80, whatever its name. A name starting with CFE is
 										// always treated as SAT. The other names are typed by the
@@ -1082,6 +1084,7 @@ namespace GeneXus.Programs
 												}
 												AV84Idx = (long)(AV84Idx-1);
 											}
+											AV84Idx = lIdxFilial;
 											AV32Ano = (short)(DateTimeUtil.Year( AV45CMXMLDtaEmi));
 											AV34Mes = (short)(DateTimeUtil.Month( AV45CMXMLDtaEmi));
 											GXt_char12 = AV33Ano_Char;
@@ -1255,8 +1258,8 @@ namespace GeneXus.Programs
 													GXt_char3 = "";
 													new evlavo67a(context, remoteHandle, jContext ).execute( ref  GXt_int2, ref  Gx_msg, ref  GXt_char12, ref  GXt_char11, ref  GXt_char10, ref  GXt_char9, ref  GXt_char8, ref  GXt_char7, ref  GXt_char6, ref  GXt_char5, ref  GXt_char3) ;
 													// The local archive path uses AV84Idx for the branch
-													// number. At this point AV84Idx is the value left by
-													// the tax loop above.
+													// number. At this point AV84Idx holds the branch
+													// index again.
 													AV29Destino = "C:\\BELNOVO_XML\\"+StringUtil.Str( (decimal)(AV119V_Nro14[(int)(AV84Idx)-1]), 14, 0)+"\\ENTRADAS\\"+AV33Ano_Char+"\\"+AV35Mes_Char+"\\"+AV24VArquivos[(int)(AV28Cnt)-1];
 												}
 												else if ( StringUtil.StrCmp(AV37XML_NFE, "S") == 0 )
@@ -1311,6 +1314,7 @@ namespace GeneXus.Programs
 											}
 										}
 									}
+									AV84Idx = lIdxFilial;
 									AV28Cnt = (long)(AV28Cnt+1);
 								}
 							}
