@@ -320,9 +320,13 @@ namespace GeneXus.Programs
             AV34Mes = (short)(GXt_int11);
             AV35Mes_Char = GXt_char10;
             // Year and month are joined into one folder name with no separator, e.g. 2024 and 3
-            // give "202403\". S121 builds "2024\03\" instead, so the two routines are not
-            // interchangeable.
+            // give "202403\". S121 builds "2024\03\" instead, and so does the resend mode "A"
+            // below, which reads the archive under C:\BELNOVO_XML\NFE.
             AV26Path_Ext = AV39Diretorio + AV33Ano_Char + AV35Mes_Char + "\\";
+            if ( StringUtil.StrCmp(AV44Apagar_CMXml, "A") == 0 )
+            {
+               AV26Path_Ext = AV39Diretorio + AV33Ano_Char + "\\" + AV35Mes_Char + "\\";
+            }
             GXt_char10 = "*.XML";
             GXt_char9 = "";
             new evlavo26a(context, remoteHandle, jContext ).execute( ref  AV24VArquivos, ref  AV25VStsArq, ref  AV26Path_Ext, ref  GXt_char10, ref  AV27QtdArq, ref  GXt_char9, ref  AV66Pgmname) ;
@@ -356,8 +360,8 @@ namespace GeneXus.Programs
                      if ( StringUtil.StrCmp(AV44Apagar_CMXml, "A") == 0 )
                      {
                         // In resend mode the archive under C:\BELNOVO_XML\NFE keeps year and
-                        // month as separate folders, so the source path is rebuilt here. The
-                        // listing in AV26Path_Ext was still taken from the joined "yyyymm" folder.
+                        // month as separate folders, so the source path is rebuilt here, matching
+                        // the listing taken in AV26Path_Ext.
                         AV31Arquivo = "C:\\BELNOVO_XML\\NFE\\" + AV33Ano_Char + "\\" + AV35Mes_Char + "\\" + AV24VArquivos[(int)(AV28Cnt)-1];
                      }
                      else
