@@ -366,7 +366,7 @@ namespace GeneXus.Programs {
          /* Using cursor P02SD7 */
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CMWht";
-         pr_default.execute(5);
+         pr_default.execute(5, new Object[] {AV10CMEmpCod, AV8CMFilCod});
          while ( (pr_default.getStatus(5) != 101) )
          {
             A9879CMWhtCmp = P02SD7_A9879CMWhtCmp[0];
@@ -389,7 +389,7 @@ namespace GeneXus.Programs {
          /* Using cursor P02SD8 */
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CMWht";
-         pr_default.execute(6);
+         pr_default.execute(6, new Object[] {AV10CMEmpCod, AV8CMFilCod});
          while ( (pr_default.getStatus(6) != 101) )
          {
             A9879CMWhtCmp = P02SD8_A9879CMWhtCmp[0];
@@ -415,11 +415,14 @@ namespace GeneXus.Programs {
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CMWht";
             pr_default.execute(7, new Object[] {AV10CMEmpCod, AV8CMFilCod, AV9CMWhtSeq});
-            // An error from the probe is treated as "slot taken", so the insert is not tried on
-            // that number.
+            // An error from the probe ends the routine without an insert, so the caller stops
+            // before committing.
             if ( context.Gx_err != 0 )
             {
                AV39GXLvl92 = 1;
+               pr_default.close(7);
+               returnInSub = true;
+               if (true) return;
             }
             while ( (pr_default.getStatus(7) != 101) )
             {
