@@ -293,7 +293,7 @@ public class evlavo46a : GXWinProcedure
 			cleanup();
 			return;
 		}
-		if ( StringUtil.StrCmp(AV17CGCCPF, "0") == 0 )
+		if ( StringUtil.StrCmp(AV17CGCCPF, "0") == 0 || AV38VQtdNum == 0 )
 		{
 			AV16vFlag = 1;
 			cleanup();
