@@ -129,9 +129,9 @@ namespace GeneXus.Programs
          ErrorHandler.SetRoutine( new GeneXus.Data.ErrorHandler(S111) ) ;
          // evlavo46d turns the 20-character text into the number AV13Nro14.
          new evlavo46d(context, remoteHandle, jContext ).execute( ref  AV12Cha20, ref  AV13Nro14) ;
-         // The number is formatted to width 12 and the spaces are replaced with zeros, giving a
-         // zero-padded string. For example, 12345 becomes "000000012345".
-         AV9IE = StringUtil.Str( (decimal)(AV13Nro14), 12, 0);
+         // The number is formatted to width 12 (14 when it has more than 12 digits) and the spaces are
+         // replaced with zeros, giving a zero-padded string. For example, 12345 becomes "000000012345".
+         AV9IE = StringUtil.Str( (decimal)(AV13Nro14), ((AV13Nro14 > 999999999999L) ? 14 : 12), 0);
          AV9IE = StringUtil.StringReplace( AV9IE, " ", "0");
          // Only a return of 0 counts as valid. Any other code, whatever its meaning, gives "N".
          AV8Retorno = (short)(new SdtDllInscE32(context).consisteinscricaoestadual( AV9IE, AV10UF));
