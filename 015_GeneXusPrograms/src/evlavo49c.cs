@@ -415,7 +415,7 @@ namespace GeneXus.Programs {
          {
             // Takes the first five characters of the code's 8-digit text. For example, 12345678
             // gives "12345". This is passed to evlavo60r together with the full code.
-            AV23Char5 = StringUtil.Substring( StringUtil.Trim( StringUtil.Str( (decimal)(AV8CMCEPCod), 8, 0)), 1, 5) ;
+            AV23Char5 = StringUtil.Substring( StringUtil.PadL( StringUtil.Trim( StringUtil.Str( (decimal)(AV8CMCEPCod), 8, 0)), 8, "0"), 1, 5) ;
             GXt_decimal2 = (decimal)(AV8CMCEPCod);
             GXt_int3 = 0;
             new evlavo60r(context, remoteHandle, jContext ).execute( ref  AV23Char5, ref  GXt_int3, ref  GXt_decimal2) ;
