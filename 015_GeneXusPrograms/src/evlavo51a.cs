@@ -530,7 +530,7 @@ namespace GeneXus.Programs
 						((string[]) buf[10])[0] = rslt.getString(11, 1) ;
 						((int[]) buf[11])[0] = rslt.getInt(12) ;
 						((int[]) buf[12])[0] = rslt.getInt(13) ;
-						((DateTime[]) buf[13])[0] = rslt.getGXDate(14) ;
+						((DateTime[]) buf[13])[0] = rslt.getGXDateTime(14) ;
 						return;
 					// Only the first fetched row of the lookup is used; it serves as an existence
 					// check.
