@@ -187,7 +187,7 @@ namespace GeneXus.Programs {
 					{
 						// Each qualifying row overwrites the previous one. The result comes from
 						// the last qualifying row in cursor order, and the cursor is sorted by
-						// company, branch and type, not by quantity.
+						// company, branch, type and quantity, so the nearest lower tier wins.
 						AV9CMMMSVlrAnt = A2391CMMMSVlr;
 					}
 				}
@@ -344,7 +344,7 @@ namespace GeneXus.Programs {
 				// read, so only lower tiers can supply the value. NOLOCK reads may see uncommitted
 				// rows.
 				def= new CursorDef[] {
-					     new CursorDef("P00DX2", "SELECT [CMEmpCod], [CMFilCod], [CMMMSTip], [CMMMSQtd], [CMMMSVlr] FROM [CMMMS] WITH (NOLOCK) WHERE ([CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMMMSTip] = @CMMMSTip) AND ([CMMMSQtd] < @AV8CMMMSQtd) ORDER BY [CMEmpCod], [CMFilCod], [CMMMSTip] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00DX2,100,0,false,false)
+					     new CursorDef("P00DX2", "SELECT [CMEmpCod], [CMFilCod], [CMMMSTip], [CMMMSQtd], [CMMMSVlr] FROM [CMMMS] WITH (NOLOCK) WHERE ([CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CMMMSTip] = @CMMMSTip) AND ([CMMMSQtd] < @AV8CMMMSQtd) ORDER BY [CMEmpCod], [CMFilCod], [CMMMSTip], [CMMMSQtd] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00DX2,100,0,false,false)
 				     };
 			}
 		}
