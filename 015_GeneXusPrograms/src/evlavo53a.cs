@@ -208,9 +208,8 @@ namespace GeneXus.Programs {
 			context.Gx_etb = "CMUsH";
 			/* Using cursor P00DY2 */
 			pr_default.execute(0, new Object[] {AV8CMEmpCod, AV9CMUsuNom});
-			// P00DY2 reads every CMUsH row of this user, newest date first, and the loop does not
-			// stop early. Values set on each pass overwrite earlier ones, so the last row read
-			// (the oldest date) decides the final limits.
+			// P00DY2 reads the CMUsH rows of this user, newest date first, and the loop stops
+			// after the first row, so the newest date decides the final limits.
 			while ( (pr_default.getStatus(0) != 101) )
 			{
 				A848CMUsuNom = P00DY2_A848CMUsuNom[0];
@@ -267,13 +266,13 @@ namespace GeneXus.Programs {
 				{
 					AV27Limite_Entrada01 = A6261CMUsuManLi;
 				}
-				if ( A6263CMusuNoiLi != Convert.ToDecimal( 0 ) )
-				{
-					AV28Limite_Entrada02 = A6263CMusuNoiLi;
-				}
 				if ( A6262CMUsuTarLi != Convert.ToDecimal( 0 ) )
 				{
-					AV31Limite_Entrada03 = A6262CMUsuTarLi;
+					AV28Limite_Entrada02 = A6262CMUsuTarLi;
+				}
+				if ( A6263CMusuNoiLi != Convert.ToDecimal( 0 ) )
+				{
+					AV31Limite_Entrada03 = A6263CMusuNoiLi;
 				}
 				if ( A6664CMusuH04Li != Convert.ToDecimal( 0 ) )
 				{
@@ -285,7 +284,8 @@ namespace GeneXus.Programs {
 				AV33CMUsuNoiMHE = A6302CMUsuNoiMH;
 				AV34CMUsuTarMHE = A6301CMUsuTarMH;
 				AV36CMUsuH04MHE = A6665CMUsuH04MH;
-				pr_default.readNext(0);
+				/* Exiting from a For First loop. */
+				if (true) break;
 			}
 			pr_default.close(0);
 			/* Execute user subroutine: S111 */
