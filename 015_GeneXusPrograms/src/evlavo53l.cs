@@ -597,7 +597,7 @@ namespace GeneXus.Programs {
          if ( AV45GXLvl105 == 0 )
          {
             A6011CMUBHAMe = AV17CMURHAMe;
-            A6005CMUBHQtdMe = AV20CMURHQtdMes;
+            A6005CMUBHQtdMe = AV27CMUsHQtdMes;
             // The branch depends on the sign of the opening balance, which is a field value not
             // read from the database on this path.
             if ( A6003CMUBHSldAn > Convert.ToDecimal( 0 ) )
