@@ -164,7 +164,7 @@ public class evlavo53p : GXWinProcedure
          AV14UsuNom = (string)(args[5]) ;
       }
       // Operation "001" reopens a period: it is refused while any later period of the same company
-      // and user is still open ("A").
+      // and user is still closed ("F").
       if ( StringUtil.StrCmp(AV19Operacao, "001") == 0 )
       {
          context.Gx_ope = "Fetch";
@@ -551,8 +551,8 @@ public class evlavo53p__default : DataStoreHelperBase, IDataStoreHelper
        // All three reads take update locks, so the checked rows stay locked against other writers
        // until the commit or the connection closes.
        def= new CursorDef[] {
-           new CursorDef("P01BI2", "SELECT CMUBHSts, CMUBHAMe, CMUsuNom, CMEmpCod FROM dbo.CMUBH WITH (UPDLOCK) WHERE (CMEmpCod = :AV21CMEmpCod and CMUsuNom = :AV22CMUsuNom and CMUBHAMe > :AV17CMUBHAMe) AND (CMUBHSts = 'A') ORDER BY CMEmpCod, CMUsuNom, CMUBHAMe  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BI2,1, GxCacheFrequency.OFF ,true,true )
-          ,new CursorDef("P01BI3", "SELECT CMUBHSts, CMUBHAMe, CMUsuNom, CMEmpCod FROM dbo.CMUBH WITH (UPDLOCK) WHERE (CMEmpCod = :AV21CMEmpCod and CMUsuNom = :AV22CMUsuNom and CMUBHAMe < :AV17CMUBHAMe) AND (CMUBHSts = 'F') ORDER BY CMEmpCod, CMUsuNom, CMUBHAMe  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BI3,1, GxCacheFrequency.OFF ,true,true )
+           new CursorDef("P01BI2", "SELECT CMUBHSts, CMUBHAMe, CMUsuNom, CMEmpCod FROM dbo.CMUBH WITH (UPDLOCK) WHERE (CMEmpCod = :AV21CMEmpCod and CMUsuNom = :AV22CMUsuNom and CMUBHAMe > :AV17CMUBHAMe) AND (CMUBHSts = 'F') ORDER BY CMEmpCod, CMUsuNom, CMUBHAMe  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BI2,1, GxCacheFrequency.OFF ,true,true )
+          ,new CursorDef("P01BI3", "SELECT CMUBHSts, CMUBHAMe, CMUsuNom, CMEmpCod FROM dbo.CMUBH WITH (UPDLOCK) WHERE (CMEmpCod = :AV21CMEmpCod and CMUsuNom = :AV22CMUsuNom and CMUBHAMe < :AV17CMUBHAMe) AND (CMUBHSts = 'A') ORDER BY CMEmpCod, CMUsuNom, CMUBHAMe  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BI3,1, GxCacheFrequency.OFF ,true,true )
           ,new CursorDef("P01BI4", "SELECT CMUBHAMe, CMUsuNom, CMEmpCod, CMUBHSts FROM dbo.CMUBH WITH (UPDLOCK) WHERE (CMEmpCod = :AV21CMEmpCod and CMUsuNom = :AV22CMUsuNom and CMUBHAMe = :AV17CMUBHAMe) ORDER BY CMEmpCod, CMUsuNom, CMUBHAMe  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01BI4,1, GxCacheFrequency.OFF ,true,true )
           ,new CursorDef("P01BI5", "SET NOCOUNT ON;UPDATE dbo.CMUBH SET CMUBHSts=?  WHERE CMEmpCod = ? and CMUsuNom = ? and CMUBHAMe = ?", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP01BI5)
        };
