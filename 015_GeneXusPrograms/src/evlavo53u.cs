@@ -234,7 +234,7 @@ namespace GeneXus.Programs {
                if (true) break;
             }
             pr_default.close(0);
-            // AV36Imprimiu is "S" once a row has been printed for the current employee. It is
+            // AV36Imprimiu is "S" once a clock record of the current employee was read. It is
             // reset for each employee, and an absence row is printed only when it is still "N".
             AV35DtaAux = AV24DtaIni;
             AV36Imprimiu = "N";
@@ -281,6 +281,11 @@ namespace GeneXus.Programs {
                   A1460CFFunCod = P01PB3_A1460CFFunCod[0] ;
                   A8675CFFunPon = P01PB3_A8675CFFunPon[0] ;
                   A1433CFFunAti = P01PB3_A1433CFFunAti[0] ;
+                  if ( ( AV27CMFilCod != 0 ) && ( A1432CFFilCod != AV27CMFilCod ) )
+                  {
+                     pr_default.readNext(1);
+                     continue;
+                  }
                   if ( AV42CFFunCod != 0 )
                   {
                      H1PB0( false, 21) ;
@@ -315,10 +320,15 @@ namespace GeneXus.Programs {
                      /* Using cursor P01PB5 */
                      context.Gx_ope = "Fetch";
                      context.Gx_etb = "CMUsH";
-                     // Clock records are selected by company and the current day.
+                     // Clock records are selected by company and the current day; only this user's rows are handled.
                      pr_default.execute(3, new Object[] {A25CMEmpCod, AV35DtaAux});
                      while ( (pr_default.getStatus(3) != 101) )
                      {
+                        if ( StringUtil.StrCmp(P01PB5_A848CMUsuNom[0], A848CMUsuNom) != 0 )
+                        {
+                           pr_default.readNext(3);
+                           continue;
+                        }
                         A1674CMUsHDta = P01PB5_A1674CMUsHDta[0] ;
                         A848CMUsuNom = P01PB5_A848CMUsuNom[0] ;
                         A1662CMUsHEnt1 = P01PB5_A1662CMUsHEnt1[0] ;
@@ -407,6 +417,7 @@ namespace GeneXus.Programs {
                            // day is not reported as an absence.
                            AV36Imprimiu = "S";
                         }
+                        AV36Imprimiu = "S";
                         pr_default.readNext(3);
                      }
                      pr_default.close(3);
@@ -420,6 +431,12 @@ namespace GeneXus.Programs {
                      AV37Situacao = "FALTA";
                      // The user column is blanked because no recording user exists for an absence.
                      AV40CMUsuNomAux = "";
+                     AV28CMUsHEnt1 = (DateTime)(DateTime.MinValue);
+                     AV29CMUsHSai1 = (DateTime)(DateTime.MinValue);
+                     AV30CMUsHEnt2 = (DateTime)(DateTime.MinValue);
+                     AV31CMUsHSai2 = (DateTime)(DateTime.MinValue);
+                     AV32CMUsHEnt3 = (DateTime)(DateTime.MinValue);
+                     AV33CMUsHSai3 = (DateTime)(DateTime.MinValue);
                      H1PB0( false, 18) ;
                      getPrinter().GxDrawRect(0, Gx_line, 775, Gx_line+18, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0) ;
                      getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
