@@ -941,8 +941,10 @@ namespace GeneXus.Programs {
 					while ( ( AV26DtaMovIni <= AV27DtaMovFim ) )
 					{
 						// Cleared first, so a day with no CECdx2 row is written as balance 0. Lot
-						// and expiry are not cleared and keep the last values read.
+						// and expiry are cleared too, so such a day gets no lot and no expiry.
 						AV28CECdx2Sal = 0;
+						AV52CECdx2Lot = "";
+						AV54CECdx2LotVct = DateTime.MinValue;
 						context.Gx_ope = "Fetch";
 						context.Gx_etb = "CECdx2";
 						/* Using cursor P01RL7 */
@@ -1138,11 +1140,17 @@ namespace GeneXus.Programs {
 						}
 						AV26DtaMovIni = DateTimeUtil.DAdd( AV26DtaMovIni, 1);
 					}
-					// Resets the start to DataIni-5 for the next product. This happens whatever
-					// UsarLayout says.
+					// Resets the start for the next product, following UsarLayout as above.
 					if ( AV26DtaMovIni > AV27DtaMovFim )
 					{
-						AV26DtaMovIni = DateTimeUtil.DAdd( AV19DataIni, (int)(-5));
+						if ( StringUtil.StrCmp(AV53UsarLayout, "S") == 0 )
+						{
+							AV26DtaMovIni = DateTimeUtil.DAdd( AV19DataIni, (int)(-5));
+						}
+						else
+						{
+							AV26DtaMovIni = AV19DataIni;
+						}
 					}
 					pr_default.readNext(4);
 				}
@@ -2263,15 +2271,13 @@ namespace GeneXus.Programs {
 						// name>".
 						AV38Linha = AV38Linha+ StringUtil.Trim( StringUtil.Str( (decimal)(AV9FilCod), 10, 0))+"-"+StringUtil.Trim( AV33CMFilNomFan);
 						AV38Linha += AV15Separador;
-						// A missing registration date is logged. The separator is written only
-						// inside the date branch, so in that case the line has one column fewer.
+						// A missing registration date is logged and its column is left empty.
 						if ( A3233CRCliDPP != DateTime.MinValue )
 						{
 							GXt_char9 = AV38Linha;
 							GXt_char8 = "AAAAMMDD";
 							new GeneXus.Programs.evlavo60c(context, remoteHandle, jContext ).execute( ref  A3233CRCliDPP, ref  GXt_char8, ref  GXt_char9) ;
 							AV38Linha += GXt_char9;
-							AV38Linha += AV15Separador;
 						}
 						else
 						{
@@ -2284,6 +2290,7 @@ namespace GeneXus.Programs {
 								if (true) return;
 							}
 						}
+						AV38Linha += AV15Separador;
 						// Writes the postal code number followed by the street type, without a
 						// separator between them.
 						if ( A1785CMCEPCod != 0 )
@@ -2404,9 +2411,9 @@ namespace GeneXus.Programs {
 					}
 				}
 				AV38Linha += AV15Separador;
-				// A second one-month shift. When files 3 and 5 are both produced with UsarLayout
-				// "S", this file starts two months before the original DataIni.
-				if ( StringUtil.StrCmp(AV53UsarLayout, "S") == 0 )
+				// With UsarLayout "S", the start is moved back one month, unless file 3 already
+				// moved it.
+				if ( ( StringUtil.StrCmp(AV53UsarLayout, "S") == 0 ) && ( StringUtil.StrCmp(AV55GerarArquivos[3], "S") != 0 ) )
 				{
 					AV19DataIni = DateTimeUtil.AddMth( AV19DataIni, -1);
 				}
