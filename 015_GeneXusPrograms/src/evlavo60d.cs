@@ -440,10 +440,10 @@ namespace GeneXus.Programs
 				// uses the same phone without the prefix in 10 characters.
 				AV37CmFilTel1 = "00" + StringUtil.StringReplace( AV37CmFilTel1, "-", "");
 				AV43CmFilCep = StringUtil.Trim( StringUtil.StringReplace( A1829CMFilCep, "-", ""));
-				AV43CmFilCep = StringUtil.Trim( StringUtil.StringReplace( A1829CMFilCep, ".", ""));
-				AV43CmFilCep = StringUtil.Trim( StringUtil.StringReplace( A1829CMFilCep, ",", ""));
-				AV43CmFilCep = StringUtil.Trim( StringUtil.StringReplace( A1829CMFilCep, "(", ""));
-				AV43CmFilCep = StringUtil.Trim( StringUtil.StringReplace( A1829CMFilCep, ")", ""));
+				AV43CmFilCep = StringUtil.Trim( StringUtil.StringReplace( AV43CmFilCep, ".", ""));
+				AV43CmFilCep = StringUtil.Trim( StringUtil.StringReplace( AV43CmFilCep, ",", ""));
+				AV43CmFilCep = StringUtil.Trim( StringUtil.StringReplace( AV43CmFilCep, "(", ""));
+				AV43CmFilCep = StringUtil.Trim( StringUtil.StringReplace( AV43CmFilCep, ")", ""));
 				AV63Nro18 = (long)(NumberUtil.Val( A1865CMFilEndNr, "."));
 				args = new Object[] {(long)AV63Nro18,(string)AV62Char18} ;
 				ClassLoader.Execute("fldcepro","GeneXus.Programs.pce02s42", new Object[] {context ,remoteHandle, jContext }, "execute", args);
