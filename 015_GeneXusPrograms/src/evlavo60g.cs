@@ -214,7 +214,7 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  if ( AV21Idy > 0 )
+                  if ( ( AV21Idy > 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( AV26AuxC50, (int)(AV20Idx), 1), "-") != 0 ) )
                   {
                      AV25Idz = (long)(AV25Idz+1);
                      if ( AV25Idz == 4 )
