@@ -116,8 +116,8 @@ namespace GeneXus.Programs {
 				// ending the import. The loop therefore always runs on to row AV13Max.
 				if (NumberUtil.Val( StringUtil.Trim( AV11Aux), ".") > 0)
 				{
-					AV22CMNCMNBM = StringUtil.Trim( AV11Aux) ;
-					// The same padded code is stored in both code columns of the new row.
+					AV22CMNCMNBM = StringUtil.Substring( StringUtil.Trim( AV11Aux), 1, 4)+"."+StringUtil.Substring( StringUtil.Trim( AV11Aux), 5, 2)+"."+StringUtil.Substring( StringUtil.Trim( AV11Aux), 7, 2) ;
+					// The same dotted code is stored in both code columns of the new row.
 					AV19CMNCMNCM = AV22CMNCMNBM ;
 					AV30GXLvl28 = 0;
 					context.Gx_ope = "Fetch";
