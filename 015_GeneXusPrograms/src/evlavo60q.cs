@@ -179,7 +179,7 @@ namespace GeneXus.Programs {
                      {
                         if ( StringUtil.StrCmp(AV9Formato, "AAMMDDHHMMSS") == 0 )
                         {
-                           AV10Retorno = AV18Ano2 + AV12MesX + AV11DiaX + "-" + AV14HoraX + AV15MinX + AV16SegX ;
+                           AV10Retorno = AV18Ano2 + AV12MesX + AV11DiaX + AV14HoraX + AV15MinX + AV16SegX ;
                         }
                         else
                         {
