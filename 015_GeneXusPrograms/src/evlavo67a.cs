@@ -446,9 +446,9 @@ namespace GeneXus.Programs {
             {
                AV50File = AV58GXV1.Item(AV59GXV2);
                Gx_msg = AV50File.GetName();
-               // Only the first three characters are compared with an eight-letter literal, so
-               // this test can never be true and no file is ever picked.
-               if ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Substring( Gx_msg, 1, 3)), "EVDAFEN") == 0 )
+               // Only files whose names start with the seven-letter prefix, in any case, are
+               // considered.
+               if ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Substring( Gx_msg, 1, 7)), "EVDAFEN") == 0 )
                {
                   // The MinValue test lets the first matching file win even when its date equals
                   // the starting timestamp.
