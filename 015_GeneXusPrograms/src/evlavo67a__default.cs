@@ -48,7 +48,7 @@ namespace GeneXus.Programs {
          switch ( cursor )
          {
                case 0 :
-                  ((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
+                  ((DateTime[]) buf[0])[0] = rslt.getGXDateTime(1);
                   ((short[]) buf[1])[0] = rslt.getShort(2);
                   return;
          }
