@@ -225,9 +225,9 @@
 						{
 							while ( context.FileIOInstance.dfrnext( ) == 0 )
 							{
-								// Lines are read here with a 200-character limit, while the
-								// detection pass used 1024.
-								GXt_int3 = context.FileIOInstance.dfrgtxt(out AV12Linetxt, 200) ;
+								// Lines are read here with the same 1024-character limit as the
+								// detection pass.
+								GXt_int3 = context.FileIOInstance.dfrgtxt(out AV12Linetxt, 1024) ;
 								AV11N100 = GXt_int3 ;
 								if ( ( StringUtil.StringSearch( AV12Linetxt, "<add  key=\"ESCAPE_FUNCTION\" value=\"Exit_form\"/>", 1) != 0 ) && ( StringUtil.StrCmp(AV22UsarESC, "N") == 0 ) )
 								{
