@@ -560,12 +560,11 @@ namespace GeneXus.Programs {
                         }
                         else
                         {
-                           // All four periods are absences. Whether a justification line is added
-                           // depends on the period 2 text, while the text printed is from period
-                           // 1.
+                           // All four periods are absences. A justification line is added when the
+                           // period 1 text is set, and that text is the one printed.
                            if ( StringUtil.StrCmp(A8867CMUsHAts1, "L") == 0 && StringUtil.StrCmp(A8868CMUsHAts2, "L") == 0 && StringUtil.StrCmp(A8869CMUsHAts3, "L") == 0 && StringUtil.StrCmp(A8870CMUsHAts4, "L") == 0 )
                            {
-                              if ( StringUtil.StrCmp(A8881CMUsHFal2, "") != 0 )
+                              if ( StringUtil.StrCmp(A8879CMUsHFal1, "") != 0 )
                               {
                                  H2ET0( false, (int)(23) );
                                  getPrinter().GxDrawLine(9, Gx_line, 9, Gx_line+23, 1, 0, 0, 0, 0) ;
@@ -844,7 +843,7 @@ namespace GeneXus.Programs {
                      {
                         if ( StringUtil.StrCmp(A8867CMUsHAts1, "L") == 0 && StringUtil.StrCmp(A8868CMUsHAts2, "L") == 0 && StringUtil.StrCmp(A8869CMUsHAts3, "L") == 0 && StringUtil.StrCmp(A8870CMUsHAts4, "L") == 0 )
                         {
-                           if ( StringUtil.StrCmp(A8881CMUsHFal2, "") != 0 )
+                           if ( StringUtil.StrCmp(A8879CMUsHFal1, "") != 0 )
                            {
                               H2ET0( false, (int)(23) );
                               getPrinter().GxDrawLine(9, Gx_line, 9, Gx_line+23, 1, 0, 0, 0, 0) ;
