@@ -300,7 +300,7 @@ namespace GeneXus.Programs {
                         getPrinter().GxDrawText("Filial", 443, Gx_line+1, 488, Gx_line+18, 256, 0, 0, 0) ;
                         getPrinter().GxAttris("Microsoft Sans Serif", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
                         getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A424CEProCod), "ZZZZZZZZZZZZZZZZZ9")), 0, Gx_line+4, 132, Gx_line+21, 258, 0, 0, 0) ;
-                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV19CEProFQtdAtu, "ZZZZZZ9.999")), 685, Gx_line+4, 766, Gx_line+21, 258, 0, 0, 0) ;
+                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A730CEProFQtdA, "ZZZZZZ9.999")), 685, Gx_line+4, 766, Gx_line+21, 258, 0, 0, 0) ;
                         getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A514CEProDes, "@!")), 125, Gx_line+4, 308, Gx_line+21, 256, 0, 0, 0) ;
                         getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A678CEProFilCo), "ZZ9")), 491, Gx_line+4, 514, Gx_line+21, 258, 0, 0, 0) ;
                         this.Gx_OldLine = Gx_line;
