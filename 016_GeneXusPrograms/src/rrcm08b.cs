@@ -425,10 +425,9 @@ namespace GeneXus.Programs {
 					pr_default.readNext(0);
 				}
 				pr_default.close(0);
-				// The total block depends on AV22Quantidade. This variable holds the quantity of
-				// the last printed row, not a count of rows. If no row was printed, it stays
-				// unassigned (zero by default).
-				if ( AV22Quantidade > Convert.ToDecimal( 0 ) )
+				// The total block depends on Gx_page. A page is opened only when a row is
+				// printed, so it stays zero if no row was printed.
+				if ( Gx_page > 0 )
 				{
 					// Reserves 55 units for the separator line and the grand total.
 					H2AU0( false, 55) ;
