@@ -268,8 +268,8 @@ namespace GeneXus.Programs
 				2,2,2,2,2,2,3,3,2,2
 				} });
 			// Cursor parameters are company, sequence filter, font, size and bold flag. The code
-			// parameter AV10pCMGenCod is not passed here, so the shown code does not restrict rows
-			// by it.
+			// parameter AV10pCMGenCod is not passed here, so rows are restricted by it in the loop
+			// below.
 			pr_default.execute(0, new object[] {AV9pCMEmpCod, AV5cCMGenSeq, AV6cCMGenOFon, AV7cCMGenOTam, AV8cCMGenONeg});
 			// The loop stops at the end of the cursor (status 101) or once the grid holds 100000
 			// rows, whichever comes first, so a huge result set can never grow the grid past that
@@ -285,7 +285,10 @@ namespace GeneXus.Programs
 				A7230CMGenOTam = W01AQ2_A7230CMGenOTam[0];
 				A7229CMGenOFon = W01AQ2_A7229CMGenOFon[0];
 				A6985CMGenSeq = W01AQ2_A6985CMGenSeq[0];
-				E11V1AQ2 ();
+				if ( A6984CMGenCod == AV10pCMGenCod )
+				{
+					E11V1AQ2 ();
+				}
 				pr_default.readNext(0);
 			}
 			// The message shows only when the cap was reached and the cursor still had rows left.
