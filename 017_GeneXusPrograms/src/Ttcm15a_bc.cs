@@ -183,17 +183,17 @@ namespace GeneXus.Programs
 			pr_default.execute(6, new Object[] {A2217CMPm1NroMi});
 			if ( (pr_default.getStatus(6) != 101) )
 			{
-				// The cursor may first return the current key itself. Rows equal to the current
-				// key are skipped until a different key or the end is reached.
-				while ( (pr_default.getStatus(6) != 101) && ( T00408_A2217CMPm1NroMi[0] == A2217CMPm1NroMi ) )
+				// Rows below the current key are skipped until a greater key or the end is
+				// reached.
+				while ( (pr_default.getStatus(6) != 101) && ( T00408_A2217CMPm1NroMi[0] < A2217CMPm1NroMi ) )
 				{
 					pr_default.readNext(6);
 				}
-				// After the skip the key must differ, so this test only passes if the cursor
-				// returns the same key again. A neighbouring record therefore leaves RcdFound123
-				// at 0, and getByPrimaryKey must be called afterwards to load the row.
-				if ( (pr_default.getStatus(6) != 101) && ( T00408_A2217CMPm1NroMi[0] == A2217CMPm1NroMi ) )
+				// A greater key is the next record. Its key is copied into A, and
+				// getByPrimaryKey must be called afterwards to load the row.
+				if ( (pr_default.getStatus(6) != 101) && ( T00408_A2217CMPm1NroMi[0] > A2217CMPm1NroMi ) )
 				{
+					A2217CMPm1NroMi = T00408_A2217CMPm1NroMi[0];
 					RcdFound123 = 1;
 				}
 			}
@@ -208,14 +208,15 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(7) != 101) )
 			{
 				// Same skip as in move_next, but over the cursor that runs the other way.
-				while ( (pr_default.getStatus(7) != 101) && ( T00409_A2217CMPm1NroMi[0] == A2217CMPm1NroMi ) )
+				while ( (pr_default.getStatus(7) != 101) && ( T00409_A2217CMPm1NroMi[0] > A2217CMPm1NroMi ) )
 				{
 					pr_default.readNext(7);
 				}
-				// Same test as in move_next. RcdFound123 is 1 only if the current key comes back
-				// after the skip.
-				if ( (pr_default.getStatus(7) != 101) && ( T00409_A2217CMPm1NroMi[0] == A2217CMPm1NroMi ) )
+				// Same test as in move_next, mirrored. RcdFound123 is 1 only if a smaller key
+				// comes back after the skip.
+				if ( (pr_default.getStatus(7) != 101) && ( T00409_A2217CMPm1NroMi[0] < A2217CMPm1NroMi ) )
 				{
+					A2217CMPm1NroMi = T00409_A2217CMPm1NroMi[0];
 					RcdFound123 = 1;
 				}
 			}
