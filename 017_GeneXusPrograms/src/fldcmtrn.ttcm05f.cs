@@ -12,11 +12,15 @@ namespace GeneXus.Programs
 			eventLevelContext();
 			if ( StringUtil.StrCmp(A7831CMAgeSin05, "S") == 0 )
 			{
-				// Only entries 0 and 1 are set here. If the array already holds SADT entries 2 and
-				// 3 from an earlier use, they stay in the list shown to the user.
+				// Entries 0 and 1 are set here. Entries 2 and 3, which the SADT picker may have
+				// filled, are cleared so only the APAC models are shown.
 				AV60V_Conteudo[0] = "1 - Modelo 1 - APAC";
 				refreshArray("V_conteudo");
 				AV60V_Conteudo[1] = "2 - Modelo 2 - APAC - Selecionar Procedimentos";
+				refreshArray("V_conteudo");
+				AV60V_Conteudo[2] = "";
+				refreshArray("V_conteudo");
+				AV60V_Conteudo[3] = "";
 				refreshArray("V_conteudo");
 				args = new object[] {AV9Ec, AV10FilCod, AV60V_Conteudo, AV61Relatorio, AV88Pgmname, AV7UsuNom};
 				ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h3", new object[] {context, remoteHandle, base.context}, "execute", args);
