@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -225,6 +226,7 @@ namespace GeneXus.Programs {
       protected IGxContext context ;
       protected bool IsMain ;
       protected subgx09x3w__grid1 subgx09x3w__grid1 ;
+      private ConditionalWeakTable<subgx09x3w__grid1, object> gridDates = new ConditionalWeakTable<subgx09x3w__grid1, object>() ;
       protected IDataStoreProvider pr_default ;
       protected string[] W019M2_A6092CMMSPDes ;
       protected DateTime[] W019M2_A6094CMMSPDta ;
@@ -639,11 +641,15 @@ namespace GeneXus.Programs {
       protected void variablesToSubfile08( )
       {
          this.subgx09x3w__grid1.setCMMSPCli(A6093CMMSPCli) ;
+         gridDates.Remove(this.subgx09x3w__grid1) ;
+         gridDates.Add(this.subgx09x3w__grid1, A6094CMMSPDta) ;
       }
 
       protected void subfileToVariables08( )
       {
          A6093CMMSPCli = this.subgx09x3w__grid1.getCMMSPCli() ;
+         object rowDate ;
+         A6094CMMSPDta = gridDates.TryGetValue(this.subgx09x3w__grid1, out rowDate) ? (DateTime)rowDate : DateTime.MinValue ;
       }
 
       public override void VariablesToControls( )
