@@ -1076,9 +1076,8 @@ namespace GeneXus.Programs {
                getEqualNoModal( ) ;
                VariablesToControls();
             }
-            // Only CRM, CRMV, CRO and COREN pass, even though the combo also offers RMS, CREFI and
-            // CRP. Picking one of those three always gives this error.
-            if ( ( StringUtil.StrCmp(A326CMProTip, "CRM") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "CRMV") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "CRO") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "COREN") != 0 ) )
+            // Only the seven types offered in the combo pass.
+            if ( ( StringUtil.StrCmp(A326CMProTip, "CRM") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "CRMV") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "CRO") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "COREN") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "RMS") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "CREFI") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "CRP") != 0 ) )
             {
                GXutil.msg( this.me(), "ERRO: Observar Abaixo em Vermelhor os Tipos Válidos !!!");
                AnyError = 1;
@@ -1442,9 +1441,9 @@ namespace GeneXus.Programs {
             AnyError = 1;
             setNextFocus(edtCMProCod);
          }
-         // The same four-type rule as Valid_Cmprotip is applied again at save time, because focus
+         // The same type rule as Valid_Cmprotip is applied again at save time, because focus
          // events can be skipped.
-         if ( ( StringUtil.StrCmp(A326CMProTip, "CRM") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "CRMV") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "CRO") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "COREN") != 0 ) )
+         if ( ( StringUtil.StrCmp(A326CMProTip, "CRM") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "CRMV") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "CRO") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "COREN") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "RMS") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "CREFI") != 0 ) && ( StringUtil.StrCmp(A326CMProTip, "CRP") != 0 ) )
          {
             pushError( "ERRO: Observar Abaixo em Vermelhor os Tipos Válidos !!!");
             AnyError = 1;
