@@ -344,8 +344,9 @@ namespace GeneXus.Programs {
             }
             // Defensive check on the row the skip loop stopped at; RcdFound22 becomes 1 only if
             // both conditions hold.
-            if ( (pr_default.getStatus(5) != 101) && ( ( T00307_A25CMEmpCod[0] == A25CMEmpCod ) ) )
+            if ( (pr_default.getStatus(5) != 101) && ( ( T00307_A25CMEmpCod[0] != A25CMEmpCod ) ) )
             {
+               A25CMEmpCod = T00307_A25CMEmpCod[0];
                RcdFound22 = 1;
             }
          }
@@ -366,8 +367,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( ( T00308_A25CMEmpCod[0] == A25CMEmpCod ) ) )
+            if ( (pr_default.getStatus(6) != 101) && ( ( T00308_A25CMEmpCod[0] != A25CMEmpCod ) ) )
             {
+               A25CMEmpCod = T00308_A25CMEmpCod[0];
                RcdFound22 = 1;
             }
          }
