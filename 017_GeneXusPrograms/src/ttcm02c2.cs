@@ -2327,7 +2327,10 @@ namespace GeneXus.Programs
                   if ( ( A25CMEmpCod != Z25CMEmpCod ) || ( StringUtil.StrCmp(A848CMUsuNom, Z848CMUsuNom) != 0 ) || ( A1674CMUsHDta != Z1674CMUsHDta ) || ( A7035CMUsAEnt != Z7035CMUsAEnt ) )
                   {
                      setNextFocus(edtCMUsuNom) ;
+                     sMode403 = Gx_mode;
+                     Gx_mode = "INS";
                      InsertD2403( ) ;
+                     Gx_mode = sMode403;
                   }
                   else
                   {
