@@ -1768,8 +1768,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Moves to the next row. It skips rows whose three key parts equal the current key and
-      /// reports found only if another row follows. Because that test requires equality, it can
-      /// succeed only when a row still carries the current key.
+      /// reports found only if another row of the same company follows. The key fields are then
+      /// set to that row's key.
       /// </summary>
       protected void move_next( )
       {
@@ -1782,8 +1782,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T00BO7_A25CMEmpCod[0] == A25CMEmpCod ) && ( StringUtil.StrCmp(T00BO7_A848CMUsuNom[0], A848CMUsuNom) == 0 ) && ( T00BO7_A6011CMUBHAMe[0] == A6011CMUBHAMe ) )
+            if ( (pr_default.getStatus(5) != 101) && ( T00BO7_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A25CMEmpCod = T00BO7_A25CMEmpCod[0];
+               A848CMUsuNom = T00BO7_A848CMUsuNom[0];
+               A6011CMUBHAMe = T00BO7_A6011CMUBHAMe[0];
                RcdFound354 = 1;
             }
          }
@@ -1801,8 +1804,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00BO8_A25CMEmpCod[0] == A25CMEmpCod ) && ( StringUtil.StrCmp(T00BO8_A848CMUsuNom[0], A848CMUsuNom) == 0 ) && ( T00BO8_A6011CMUBHAMe[0] == A6011CMUBHAMe ) )
+            if ( (pr_default.getStatus(6) != 101) && ( T00BO8_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A25CMEmpCod = T00BO8_A25CMEmpCod[0];
+               A848CMUsuNom = T00BO8_A848CMUsuNom[0];
+               A6011CMUBHAMe = T00BO8_A6011CMUBHAMe[0];
                RcdFound354 = 1;
             }
          }
@@ -2329,6 +2335,9 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(10) != 101) )
          {
             RcdFound354 = 1;
+            A25CMEmpCod = T00BO12_A25CMEmpCod[0];
+            A848CMUsuNom = T00BO12_A848CMUsuNom[0];
+            A6011CMUBHAMe = T00BO12_A6011CMUBHAMe[0];
          }
       }
 
@@ -2340,6 +2349,9 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(10) != 101) )
          {
             RcdFound354 = 1;
+            A25CMEmpCod = T00BO12_A25CMEmpCod[0];
+            A848CMUsuNom = T00BO12_A848CMUsuNom[0];
+            A6011CMUBHAMe = T00BO12_A6011CMUBHAMe[0];
          }
       }
 
