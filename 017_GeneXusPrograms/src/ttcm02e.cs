@@ -1034,9 +1034,9 @@ namespace GeneXus.Programs
 		}
 		protected void Valid_Cmcvgperco( )
 		{
-			// Zero is rejected as well as negatives, so a row must carry a strictly positive
-			// percentage. For example, 0.00 and -1 both fail here, and 2.50 passes.
-			if ( A1694CMCVGPerCo <= Convert.ToDecimal(0) )
+			// Only zero is rejected. A negative percentage, such as -1, means no commission is
+			// paid for the group. For example, 0.00 fails here, and -1 and 2.50 pass.
+			if ( A1694CMCVGPerCo == Convert.ToDecimal(0) )
 			{
 				com.genexus.GXutil.msg( me(), "* E R R O * % Comissão Inválida !!!" ) ;
 				AnyError = 1;
@@ -1432,8 +1432,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( T003810_A25CMEmpCod[0] == A25CMEmpCod ) && ( StringUtil.StrCmp(T003810_A848CMUsuNom[0], A848CMUsuNom) == 0 ) )
+				if ( (pr_default.getStatus(8) != 101) && ( T003810_A25CMEmpCod[0] == A25CMEmpCod ) && ( StringUtil.StrCmp(T003810_A848CMUsuNom[0], A848CMUsuNom) > 0 ) )
 				{
+					A848CMUsuNom = T003810_A848CMUsuNom[0];
 					RcdFound101 = 1;
 				}
 			}
@@ -2174,10 +2175,10 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				keepFocus();
 			}
-			// This is the same "above zero" rule as the cell check, repeated at save time so that
+			// This is the same "not zero" rule as the cell check, repeated at save time so that
 			// rows never focused in the percentage column are still checked before any insert or
 			// update.
-			if ( A1694CMCVGPerCo <= Convert.ToDecimal(0) )
+			if ( A1694CMCVGPerCo == Convert.ToDecimal(0) )
 			{
 				pushError("* E R R O * % Comissão Inválida !!!");
 				AnyError = 1;
