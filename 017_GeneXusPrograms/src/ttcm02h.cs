@@ -2490,6 +2490,7 @@ namespace GeneXus.Programs
                   if ( ( A25CMEmpCod != Z25CMEmpCod ) || ( StringUtil.StrCmp(A848CMUsuNom, Z848CMUsuNom) != 0 ) || ( StringUtil.StrCmp(A7917CMUSPPrg, Z7917CMUSPPrg) != 0 ) || ( A7918CMUSPTST != Z7918CMUSPTST ) )
                   {
                      /* Insert record */
+                     Gx_mode = "INS" ;
                      setNextFocus( edtCMEmpCod );
                      InsertE6425( ) ;
                   }
