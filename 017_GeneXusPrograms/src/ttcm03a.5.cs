@@ -375,8 +375,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(5);
 				}
-				if ( (pr_default.getStatus(5) != 101) && ( T003A7_A25CMEmpCod[0] == A25CMEmpCod ) && ( StringUtil.StrCmp(T003A7_A568CMPrgnom[0], A568CMPrgnom) == 0 ) )
+				if ( (pr_default.getStatus(5) != 101) && ( T003A7_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A568CMPrgnom = T003A7_A568CMPrgnom[0];
 					RcdFound106 = 1;
 				}
 			}
@@ -394,8 +395,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T003A8_A25CMEmpCod[0] == A25CMEmpCod ) && ( StringUtil.StrCmp(T003A8_A568CMPrgnom[0], A568CMPrgnom) == 0 ) )
+				if ( (pr_default.getStatus(6) != 101) && ( T003A8_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A568CMPrgnom = T003A8_A568CMPrgnom[0];
 					RcdFound106 = 1;
 				}
 			}
