@@ -160,8 +160,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T003D7_A25CMEmpCod[0] == A25CMEmpCod ) && ( StringUtil.StrCmp(T003D7_A568CMPrgnom[0], A568CMPrgnom) == 0 ) )
+            if ( (pr_default.getStatus(5) != 101) && ( T003D7_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A568CMPrgnom = T003D7_A568CMPrgnom[0];
                RcdFound106 = 1;
             }
          }
@@ -179,8 +180,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T003D8_A25CMEmpCod[0] == A25CMEmpCod ) && ( StringUtil.StrCmp(T003D8_A568CMPrgnom[0], A568CMPrgnom) == 0 ) )
+            if ( (pr_default.getStatus(6) != 101) && ( T003D8_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A568CMPrgnom = T003D8_A568CMPrgnom[0];
                RcdFound106 = 1;
             }
          }
