@@ -526,8 +526,9 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(5);
 				}
-				if ( (pr_default.getStatus(5) != 101) && ( T00EJ7_A25CMEmpCod[0] == A25CMEmpCod ) && ( StringUtil.StrCmp(T00EJ7_A568CMPrgnom[0], A568CMPrgnom) == 0 ) )
+				if ( (pr_default.getStatus(5) != 101) && ( T00EJ7_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A568CMPrgnom = T00EJ7_A568CMPrgnom[0];
 					RcdFound106 = 1;
 				}
 			}
@@ -549,8 +550,9 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T00EJ8_A25CMEmpCod[0] == A25CMEmpCod ) && ( StringUtil.StrCmp(T00EJ8_A568CMPrgnom[0], A568CMPrgnom) == 0 ) )
+				if ( (pr_default.getStatus(6) != 101) && ( T00EJ8_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A568CMPrgnom = T00EJ8_A568CMPrgnom[0];
 					RcdFound106 = 1;
 				}
 			}
