@@ -989,9 +989,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// T00CB6 returns the next higher key. The loop skips rows equal to the current key, so with
-      /// TOP 1 and a strict greater-than the found flag can only be set if a row with the current
-      /// key is read.
+      /// T00CB6 returns the next higher key. The loop skips rows equal to the current key, and the
+      /// first higher row found becomes the current key and sets the found flag.
       /// </summary>
       protected void move_next( )
       {
@@ -1004,8 +1003,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(4);
             }
-            if ( (pr_default.getStatus(4) != 101) && ( StringUtil.StrCmp(T00CB6_A6463CMPrDNom[0], A6463CMPrDNom) == 0 ) )
+            if ( (pr_default.getStatus(4) != 101) && ( StringUtil.StrCmp(T00CB6_A6463CMPrDNom[0], A6463CMPrDNom) > 0 ) )
             {
+               A6463CMPrDNom = T00CB6_A6463CMPrDNom[0];
                RcdFound370 = 1;
             }
          }
@@ -1026,8 +1026,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( StringUtil.StrCmp(T00CB7_A6463CMPrDNom[0], A6463CMPrDNom) == 0 ) )
+            if ( (pr_default.getStatus(5) != 101) && ( StringUtil.StrCmp(T00CB7_A6463CMPrDNom[0], A6463CMPrDNom) < 0 ) )
             {
+               A6463CMPrDNom = T00CB7_A6463CMPrDNom[0];
                RcdFound370 = 1;
             }
          }
