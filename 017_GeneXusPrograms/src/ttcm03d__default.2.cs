@@ -106,8 +106,8 @@ namespace GeneXus.Programs {
                ,new CursorDef("T00CB3", "SELECT [CMPrDNom], [CMPrDDes], [CMPrDSis], [CMPrDDesAu] FROM [CMPrD] WITH (NOLOCK) WHERE [CMPrDNom] = @CMPrDNom ",true, GxErrorMask.GX_NOMASK, false, this,prmT00CB3,1,0,true,true )
                ,new CursorDef("T00CB4", "SELECT TM1.[CMPrDNom], TM1.[CMPrDDes], TM1.[CMPrDSis], TM1.[CMPrDDesAu] FROM [CMPrD] TM1 WITH (NOLOCK) WHERE TM1.[CMPrDNom] = @CMPrDNom ORDER BY TM1.[CMPrDNom]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00CB4,1,0,true,true )
                ,new CursorDef("T00CB5", "SELECT [CMPrDNom] FROM [CMPrD] WITH (NOLOCK) WHERE [CMPrDNom] = @CMPrDNom  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00CB5,1,0,true,true )
-               ,new CursorDef("T00CB6", "SELECT TOP 1 [CMPrDNom] FROM [CMPrD] WITH (NOLOCK) WHERE [CMPrDNom] = @CMPrDNom ORDER BY [CMPrDNom]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00CB6,1,0,true,true )
-               ,new CursorDef("T00CB7", "SELECT TOP 1 [CMPrDNom] FROM [CMPrD] WITH (NOLOCK) WHERE [CMPrDNom] = @CMPrDNom ORDER BY [CMPrDNom] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00CB7,1,0,true,true )
+               ,new CursorDef("T00CB6", "SELECT TOP 1 [CMPrDNom] FROM [CMPrD] WITH (NOLOCK) WHERE ( [CMPrDNom] > @CMPrDNom) ORDER BY [CMPrDNom]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00CB6,1,0,true,true )
+               ,new CursorDef("T00CB7", "SELECT TOP 1 [CMPrDNom] FROM [CMPrD] WITH (NOLOCK) WHERE ( [CMPrDNom] < @CMPrDNom) ORDER BY [CMPrDNom] DESC  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmT00CB7,1,0,true,true )
                ,new CursorDef("T00CB8", "INSERT INTO [CMPrD]([CMPrDNom], [CMPrDDes], [CMPrDSis], [CMPrDDesAu]) VALUES(@CMPrDNom, @CMPrDDes, @CMPrDSis, @CMPrDDesAu)", GxErrorMask.GX_NOMASK,prmT00CB8)
                ,new CursorDef("T00CB9", "UPDATE [CMPrD] SET [CMPrDDes]=@CMPrDDes, [CMPrDSis]=@CMPrDSis, [CMPrDDesAu]=@CMPrDDesAu  WHERE [CMPrDNom] = @CMPrDNom", GxErrorMask.GX_NOMASK,prmT00CB9)
                ,new CursorDef("T00CB10", "DELETE FROM [CMPrD]  WHERE [CMPrDNom] = @CMPrDNom", GxErrorMask.GX_NOMASK,prmT00CB10)
@@ -151,8 +151,8 @@ namespace GeneXus.Programs {
                case 3 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 11);
                   break;
-               // Cases 4 and 5 take the first and last key under an equality filter, so both
-               // return the given key or no row.
+               // Cases 4 and 5 take the next key after and the previous key before the given one,
+               // or no row.
                case 4 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 11);
                   break;
