@@ -491,8 +491,11 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T00EW13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EW13_A26CMFilCod[0] == A26CMFilCod ) && ( StringUtil.StrCmp(T00EW13_A7550CMAgeUsu[0], A7550CMAgeUsu) == 0 ) && ( T00EW13_A1739CMAgeDta[0] == A1739CMAgeDta ) && ( T00EW13_A1740CMAgeHra[0] == A1740CMAgeHra ) )
+				if ( (pr_default.getStatus(9) != 101) && ( T00EW13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EW13_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A7550CMAgeUsu = T00EW13_A7550CMAgeUsu[0];
+					A1739CMAgeDta = T00EW13_A1739CMAgeDta[0];
+					A1740CMAgeHra = T00EW13_A1740CMAgeHra[0];
 					RcdFound414 = 1;
 				}
 			}
