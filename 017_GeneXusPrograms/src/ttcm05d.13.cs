@@ -231,15 +231,15 @@ namespace GeneXus.Programs {
                edtCMAgeDtaNs.setValue(A8415CMAgeDtaNs);
             }
          }
-         // Old/new capture for the patient name runs the other way from the other fields: Old
-         // receives the current value and New receives the prior one.
+         // Old/new capture for the patient name follows the other fields: Old
+         // receives the prior value and New receives the current one.
          if ( StringUtil.StrCmp(A7557CMAgeCliDe, O7557CMAgeCliDe) != 0 )
          {
-            AV100OldCMAgeCliDes = A7557CMAgeCliDe;
+            AV100OldCMAgeCliDes = O7557CMAgeCliDe;
          }
          if ( StringUtil.StrCmp(A7557CMAgeCliDe, O7557CMAgeCliDe) != 0 )
          {
-            AV83NewCMAgeCliDes = O7557CMAgeCliDe;
+            AV83NewCMAgeCliDes = A7557CMAgeCliDe;
          }
          // A booking needs either a patient code or a typed patient name.
          if ( (0==A7556CMAgeCliCo) && String.IsNullOrEmpty(StringUtil.RTrim( A7557CMAgeCliDe)) )
