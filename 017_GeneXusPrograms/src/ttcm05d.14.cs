@@ -259,6 +259,7 @@ namespace GeneXus.Programs {
 					// record has since been removed.
 					if ( ( A25CMEmpCod != Z25CMEmpCod ) || ( A26CMFilCod != Z26CMFilCod ) || ( StringUtil.StrCmp(A7550CMAgeUsu, Z7550CMAgeUsu) != 0 ) || ( A1739CMAgeDta != Z1739CMAgeDta ) || ( A1740CMAgeHra != Z1740CMAgeHra ) )
 					{
+						Gx_mode = "INS";
 						setNextFocus(edtCMAgeDta);
 						InsertDK414( ) ;
 					}
