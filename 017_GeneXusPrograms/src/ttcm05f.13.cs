@@ -229,8 +229,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T00DS8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00DS8_A26CMFilCod[0] == A26CMFilCod ) && ( StringUtil.StrCmp(T00DS8_A7550CMAgeUsu[0], A7550CMAgeUsu) == 0 ) && ( T00DS8_A1739CMAgeDta[0] == A1739CMAgeDta ) && ( T00DS8_A1740CMAgeHra[0] == A1740CMAgeHra ) )
+				if ( (pr_default.getStatus(6) != 101) && ( T00DS8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00DS8_A26CMFilCod[0] == A26CMFilCod ) && ( StringUtil.StrCmp(T00DS8_A7550CMAgeUsu[0], A7550CMAgeUsu) == 0 ) )
 				{
+					A1739CMAgeDta = T00DS8_A1739CMAgeDta[0];
+					A1740CMAgeHra = T00DS8_A1740CMAgeHra[0];
 					RcdFound414 = 1;
 				}
 			}
@@ -248,8 +250,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T00DS9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00DS9_A26CMFilCod[0] == A26CMFilCod ) && ( StringUtil.StrCmp(T00DS9_A7550CMAgeUsu[0], A7550CMAgeUsu) == 0 ) && ( T00DS9_A1739CMAgeDta[0] == A1739CMAgeDta ) && ( T00DS9_A1740CMAgeHra[0] == A1740CMAgeHra ) )
+				if ( (pr_default.getStatus(7) != 101) && ( T00DS9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00DS9_A26CMFilCod[0] == A26CMFilCod ) && ( StringUtil.StrCmp(T00DS9_A7550CMAgeUsu[0], A7550CMAgeUsu) == 0 ) )
 				{
+					A1739CMAgeDta = T00DS9_A1739CMAgeDta[0];
+					A1740CMAgeHra = T00DS9_A1740CMAgeHra[0];
 					RcdFound414 = 1;
 				}
 			}
