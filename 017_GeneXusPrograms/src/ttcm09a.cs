@@ -2835,8 +2835,7 @@ namespace GeneXus.Programs {
           new ParDef("CMCEPFlaDe",GXType.NChar,1,0) ,
           new ParDef("CMCEPIBGE",GXType.Int32,7,0) ,
           new ParDef("CMUFCod",GXType.NChar,2,0) ,
-          new ParDef("CMCEPCod",GXType.Int32,6,0) ,
-          new ParDef("CMCEPCod",GXType.Int32,6,0)
+          new ParDef("CMCEPCod",GXType.Int32,6,0){Nullable=true}
           };
           Object[] prmT003L14;
           prmT003L14 = new Object[] {
