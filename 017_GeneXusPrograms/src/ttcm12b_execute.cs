@@ -30,6 +30,7 @@ namespace GeneXus.Programs {
 			if ( StringUtil.StrCmp(AV16UsuNom, "SUPERVISOR") != 0 )
 			{
 				com.genexus.GXutil.msg( this.me() ,  "* E R R O * Usuário Inválido, Apenas SUPERVISOR pode Alterar estes Dados !!!") ;
+				AnyError = 1;
 				setFocus((com.genexus.ui.IFocusableControl)edtCMFilCod);
 			}
 			else
