@@ -294,8 +294,10 @@ public override void getByPrimaryKey( )
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T003R9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T003R9_A26CMFilCod[0] == A26CMFilCod ) )
+            // The company is the caller's (ttcm12b opens the screen on its branch): only its branches are browsed.
+            if ( (pr_default.getStatus(7) != 101) && ( T003R9_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T003R9_A26CMFilCod[0];
                RcdFound9 = 1;
             }
          }
@@ -315,8 +317,9 @@ public override void getByPrimaryKey( )
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T003R10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T003R10_A26CMFilCod[0] == A26CMFilCod ) )
+            if ( (pr_default.getStatus(8) != 101) && ( T003R10_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T003R10_A26CMFilCod[0];
                RcdFound9 = 1;
             }
          }
