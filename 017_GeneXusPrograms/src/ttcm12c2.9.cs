@@ -504,8 +504,10 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Cursor 5 starts at the current key and skips rows whose key equals it. RcdFound118 starts
-      /// at 0, so an empty cursor reports nothing found.
+      /// Cursor 5 starts at the current key and skips rows whose key equals it. The row it stops on
+      /// gives the next settings of the caller's company (ttcm12b opens the screen on its branch),
+      /// whose code becomes the current one. RcdFound118 starts at 0, so an empty cursor or another
+      /// company reports nothing found.
       /// </summary>
       protected void move_next( )
       {
@@ -518,8 +520,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T003T7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T003T7_A2068CMFiACod[0] == A2068CMFiACod ) )
+            if ( (pr_default.getStatus(5) != 101) && ( T003T7_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A2068CMFiACod = T003T7_A2068CMFiACod[0];
                RcdFound118 = 1;
             }
          }
@@ -540,8 +543,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T003T8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T003T8_A2068CMFiACod[0] == A2068CMFiACod ) )
+            if ( (pr_default.getStatus(6) != 101) && ( T003T8_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A2068CMFiACod = T003T8_A2068CMFiACod[0];
                RcdFound118 = 1;
             }
          }
