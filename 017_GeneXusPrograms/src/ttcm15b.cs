@@ -1521,15 +1521,16 @@ namespace GeneXus.Programs
 			pr_default.execute(4, new Object[] {A2225CMPm2Cod});
 			if ( (pr_default.getStatus(4) != 101) )
 			{
-				// This skips rows whose key equals the current one. The second test then checks
-				// whether the row it stopped on still has the same key, so RcdFound124 is set only
-				// in that case.
-				while ( (pr_default.getStatus(4) != 101) && ( T00416_A2225CMPm2Cod[0] == A2225CMPm2Cod ) )
+				// This skips rows whose key is not above the current one. The second test then
+				// checks whether the row it stopped on has a higher key, which becomes the current
+				// key, and RcdFound124 is set only in that case.
+				while ( (pr_default.getStatus(4) != 101) && ( T00416_A2225CMPm2Cod[0] <= A2225CMPm2Cod ) )
 				{
 					pr_default.readNext(4);
 				}
-				if ( (pr_default.getStatus(4) != 101) && ( T00416_A2225CMPm2Cod[0] == A2225CMPm2Cod ) )
+				if ( (pr_default.getStatus(4) != 101) && ( T00416_A2225CMPm2Cod[0] > A2225CMPm2Cod ) )
 				{
+					A2225CMPm2Cod = T00416_A2225CMPm2Cod[0];
 					RcdFound124 = 1;
 				}
 			}
@@ -1543,12 +1544,13 @@ namespace GeneXus.Programs
 			pr_default.execute(5, new Object[] {A2225CMPm2Cod});
 			if ( (pr_default.getStatus(5) != 101) )
 			{
-				while ( (pr_default.getStatus(5) != 101) && ( T00417_A2225CMPm2Cod[0] == A2225CMPm2Cod ) )
+				while ( (pr_default.getStatus(5) != 101) && ( T00417_A2225CMPm2Cod[0] >= A2225CMPm2Cod ) )
 				{
 					pr_default.readNext(5);
 				}
-				if ( (pr_default.getStatus(5) != 101) && ( T00417_A2225CMPm2Cod[0] == A2225CMPm2Cod ) )
+				if ( (pr_default.getStatus(5) != 101) && ( T00417_A2225CMPm2Cod[0] < A2225CMPm2Cod ) )
 				{
+					A2225CMPm2Cod = T00417_A2225CMPm2Cod[0];
 					RcdFound124 = 1;
 				}
 			}
@@ -2068,6 +2070,7 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(9) != 101) )
 			{
 				RcdFound124 = 1;
+				A2225CMPm2Cod = T004111_A2225CMPm2Cod[0];
 			}
 		}
 
@@ -2078,6 +2081,7 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(9) != 101) )
 			{
 				RcdFound124 = 1;
+				A2225CMPm2Cod = T004111_A2225CMPm2Cod[0];
 			}
 		}
 
