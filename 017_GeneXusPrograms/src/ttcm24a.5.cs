@@ -331,8 +331,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T004B9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T004B9_A26CMFilCod[0] == A26CMFilCod ) && ( T004B9_A2340CMIFiCod[0] == A2340CMIFiCod ) )
+            // Company and branch are the caller's (uwcm00a and wcm08m open the screen on theirs and
+            // read them back): only their printers are browsed.
+            if ( (pr_default.getStatus(7) != 101) && ( T004B9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T004B9_A26CMFilCod[0] == A26CMFilCod ) )
             {
+               A2340CMIFiCod = T004B9_A2340CMIFiCod[0];
                RcdFound136 = 1;
             }
          }
@@ -350,8 +353,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T004B10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T004B10_A26CMFilCod[0] == A26CMFilCod ) && ( T004B10_A2340CMIFiCod[0] == A2340CMIFiCod ) )
+            if ( (pr_default.getStatus(8) != 101) && ( T004B10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T004B10_A26CMFilCod[0] == A26CMFilCod ) )
             {
+               A2340CMIFiCod = T004B10_A2340CMIFiCod[0];
                RcdFound136 = 1;
             }
          }
