@@ -2304,6 +2304,7 @@ namespace GeneXus.Programs
 				{
 					if ( A2362CMTraCod != Z2362CMTraCod )
 					{
+						Gx_mode = "INS";
 						setNextFocus((IFocusableControl) edtCMTraCod);
 						Insert4F140( ) ;
 					}
