@@ -747,9 +747,9 @@ namespace GeneXus.Programs
 				n9938CMFilNFCED = false ;
 			}
 			pr_default.close(1);
-			// Only one registration check runs. The invoice model (A2407CMFilNFEMo) takes
-			// precedence, and the consumer-invoice model is checked only when the invoice model is
-			// zero. If both are zero, AV11Error keeps whatever value it held before.
+			// The invoice model (A2407CMFilNFEMo) is checked first. The consumer-invoice model is
+			// checked here when the invoice model is zero, and otherwise after the invoice-model
+			// label below. If both are zero, AV11Error keeps whatever value it held before.
 			if ( (A2407CMFilNFEMo > 0) )
 			{
 				GXt_char1 = AV11Error;
@@ -779,9 +779,9 @@ namespace GeneXus.Programs
 				}
 			}
 			// Label for the invoice model: shown with a test ("H") or production suffix only when
-			// the model is above zero and the check returned "S". A single check result in
-			// AV11Error serves both labels, so the consumer-invoice label below reads the result
-			// of the invoice-model check whenever A2407CMFilNFEMo is above zero.
+			// the model is above zero and the check returned "S". AV11Error holds the latest check
+			// result; when both models are set, the consumer-invoice model is checked again before
+			// its own label is set.
 			if ( ( A2407CMFilNFEMo > 0 ) && ( StringUtil.StrCmp(AV11Error, "S") == 0 ) && ( StringUtil.StrCmp(A2409CMFilNFEDT, "H") == 0 ) )
 			{
 				lblLb_modelo.setCaption( StringUtil.Trim( A2408CMFilNFEDM) + " (* HOMOLOGAÇÃO *)");
@@ -803,6 +803,17 @@ namespace GeneXus.Programs
 				AnyError = 1;
 				setNextFocus( edtCMFilNFCEM);
 				setFocusNext();
+			}
+			if ( ( A2407CMFilNFEMo > 0 ) && ( A9936CMFilNFCEM > 0 ) )
+			{
+				GXt_char1 = AV11Error;
+				args = new Object[] {A25CMEmpCod, A26CMFilCod, A9936CMFilNFCEM, GXt_char1} ;
+				ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51y7", new Object[] {context, remoteHandle, context}, "execute", args);
+				if ( ( args != null ) && ( args.Length == 4 ) )
+				{
+					GXt_char1 = (String)(args[3]) ;
+				}
+				AV11Error = GXt_char1;
 			}
 			if ( ( A9936CMFilNFCEM > 0 ) && ( StringUtil.StrCmp(AV11Error, "S") == 0 ) && ( StringUtil.StrCmp(A9939CMFilNFCET, "H") == 0 ) )
 			{
