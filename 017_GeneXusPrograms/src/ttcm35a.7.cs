@@ -48,6 +48,7 @@ namespace GeneXus.Programs
 									// not the typed one.
 									Y2412CMPNFSerie = X2412CMPNFSerie;
 									Update4M148( ) ;
+									Y2412CMPNFSerie = X2412CMPNFSerie;
 									// After a successful update the saved series becomes the new
 									// baseline. A later save of the same row then compares against
 									// it, not against the series before this save.
