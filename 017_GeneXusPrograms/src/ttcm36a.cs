@@ -1571,6 +1571,7 @@ namespace GeneXus.Programs
 						// again.
 						if ( StringUtil.StrCmp(A2418CMNCMNBM, Z2418CMNCMNBM) != 0 )
 						{
+							Gx_mode = "INS";
 							setNextFocus(edtCMNCMNBM);
 							Insert4N149( ) ;
 						}
