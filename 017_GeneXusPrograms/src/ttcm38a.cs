@@ -1481,14 +1481,14 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(5) != 101) )
          {
             // Rows with exactly the current key are skipped, so the loop stops at the first row
-            // after it. It is treated as found only if that row still has the same company and
-            // origin.
+            // after it. It is treated as found only if that row still has the same company.
             while ( (pr_default.getStatus(5) != 101) && ( T00BZ7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BZ7_A6274CMFt1Org[0] == A6274CMFt1Org ) )
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T00BZ7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BZ7_A6274CMFt1Org[0] == A6274CMFt1Org ) )
+            if ( (pr_default.getStatus(5) != 101) && ( T00BZ7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BZ7_A6274CMFt1Org[0] != A6274CMFt1Org ) )
             {
+               A6274CMFt1Org = T00BZ7_A6274CMFt1Org[0] ;
                RcdFound360 = 1 ;
             }
          }
@@ -1507,8 +1507,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00BZ8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BZ8_A6274CMFt1Org[0] == A6274CMFt1Org ) )
+            if ( (pr_default.getStatus(6) != 101) && ( T00BZ8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BZ8_A6274CMFt1Org[0] != A6274CMFt1Org ) )
             {
+               A6274CMFt1Org = T00BZ8_A6274CMFt1Org[0] ;
                RcdFound360 = 1 ;
             }
          }
@@ -2021,6 +2022,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(11) != 101) )
          {
             RcdFound360 = 1 ;
+            A6274CMFt1Org = T00BZ13_A6274CMFt1Org[0] ;
          }
       }
 
@@ -2031,6 +2033,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(11) != 101) )
          {
             RcdFound360 = 1 ;
+            A6274CMFt1Org = T00BZ13_A6274CMFt1Org[0] ;
          }
       }
 
