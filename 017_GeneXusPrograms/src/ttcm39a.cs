@@ -908,7 +908,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// The cursor starts at the current key. Rows equal to the current key are skipped so that
-      /// the result is the next distinct record. If none follows, RcdFound369 stays 0.
+      /// the result is the next distinct record of the same company (the caller's); its branch,
+      /// user and program become the key. If none follows, RcdFound369 stays 0.
       /// </summary>
       protected void move_next( )
       {
@@ -921,8 +922,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T00CA7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CA7_A6453CMAutFil[0] == A6453CMAutFil ) && ( StringUtil.StrCmp(T00CA7_A6454CMAutUsu[0], A6454CMAutUsu) == 0 ) && ( StringUtil.StrCmp(T00CA7_A6455CMAutPrg[0], A6455CMAutPrg) == 0 ) )
+            if ( (pr_default.getStatus(5) != 101) && ( T00CA7_A25CMEmpCod[0] == A25CMEmpCod ) && ! ( ( T00CA7_A6453CMAutFil[0] == A6453CMAutFil ) && ( StringUtil.StrCmp(T00CA7_A6454CMAutUsu[0], A6454CMAutUsu) == 0 ) && ( StringUtil.StrCmp(T00CA7_A6455CMAutPrg[0], A6455CMAutPrg) == 0 ) ) )
             {
+               A6453CMAutFil = T00CA7_A6453CMAutFil[0];
+               A6454CMAutUsu = T00CA7_A6454CMAutUsu[0];
+               A6455CMAutPrg = T00CA7_A6455CMAutPrg[0];
                RcdFound369 = 1;
             }
          }
@@ -943,8 +947,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00CA8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CA8_A6453CMAutFil[0] == A6453CMAutFil ) && ( StringUtil.StrCmp(T00CA8_A6454CMAutUsu[0], A6454CMAutUsu) == 0 ) && ( StringUtil.StrCmp(T00CA8_A6455CMAutPrg[0], A6455CMAutPrg) == 0 ) )
+            if ( (pr_default.getStatus(6) != 101) && ( T00CA8_A25CMEmpCod[0] == A25CMEmpCod ) && ! ( ( T00CA8_A6453CMAutFil[0] == A6453CMAutFil ) && ( StringUtil.StrCmp(T00CA8_A6454CMAutUsu[0], A6454CMAutUsu) == 0 ) && ( StringUtil.StrCmp(T00CA8_A6455CMAutPrg[0], A6455CMAutPrg) == 0 ) ) )
             {
+               A6453CMAutFil = T00CA8_A6453CMAutFil[0];
+               A6454CMAutUsu = T00CA8_A6454CMAutUsu[0];
+               A6455CMAutPrg = T00CA8_A6455CMAutPrg[0];
                RcdFound369 = 1;
             }
          }
@@ -1453,6 +1460,10 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(10) != 101) )
          {
             RcdFound369 = 1;
+            A25CMEmpCod = T00CA12_A25CMEmpCod[0];
+            A6453CMAutFil = T00CA12_A6453CMAutFil[0];
+            A6454CMAutUsu = T00CA12_A6454CMAutUsu[0];
+            A6455CMAutPrg = T00CA12_A6455CMAutPrg[0];
          }
       }
 
@@ -1463,6 +1474,10 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(10) != 101) )
          {
             RcdFound369 = 1;
+            A25CMEmpCod = T00CA12_A25CMEmpCod[0];
+            A6453CMAutFil = T00CA12_A6453CMAutFil[0];
+            A6454CMAutUsu = T00CA12_A6454CMAutUsu[0];
+            A6455CMAutPrg = T00CA12_A6455CMAutPrg[0];
          }
       }
 
