@@ -619,15 +619,15 @@ namespace GeneXus.Programs {
 							A8124CMPMTCProT = (long)(args[1]) ;
 						}
 						edtCMPMTCProT.setValue( A8124CMPMTCProT );
-						args = new Object[] {AV17CEProDes, A8089CMPMTDProB} ;
+						args = new Object[] {AV17CEProDes, A8125CMPMTDProT} ;
 						ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo08d2", new Object[] {context, remoteHandle, base.context}, "execute", args) ;
 						if ( ( args != null ) && ( args.Length == 2 ) )
 						{
 							AV17CEProDes = (string)(args[0]) ;
-							A8089CMPMTDProB = (string)(args[1]) ;
+							A8125CMPMTDProT = (string)(args[1]) ;
 						}
-						edtCMPMTDProB.setValue( A8089CMPMTDProB );
-						n8089CMPMTDProB = false;
+						edtCMPMTDProT.setValue( A8125CMPMTDProT );
+						n8125CMPMTDProT = false;
 					}
 					if ( this.GXCursor("A8126CMPMTCProU") )
 					{
