@@ -529,8 +529,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T00EM9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EM9_A26CMFilCod[0] == A26CMFilCod ) && ( StringUtil.StrCmp(T00EM9_A8369CMGr1Usu[0], A8369CMGr1Usu) == 0 ) && ( StringUtil.StrCmp(T00EM9_A8386CMGr1Nom[0], A8386CMGr1Nom) == 0 ) )
+				if ( (pr_default.getStatus(7) != 101) && ( T00EM9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EM9_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A8369CMGr1Usu = T00EM9_A8369CMGr1Usu[0] ;
+					A8386CMGr1Nom = T00EM9_A8386CMGr1Nom[0] ;
 					RcdFound446 = 1 ;
 				}
 			}
@@ -548,8 +550,10 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( T00EM10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EM10_A26CMFilCod[0] == A26CMFilCod ) && ( StringUtil.StrCmp(T00EM10_A8369CMGr1Usu[0], A8369CMGr1Usu) == 0 ) && ( StringUtil.StrCmp(T00EM10_A8386CMGr1Nom[0], A8386CMGr1Nom) == 0 ) )
+				if ( (pr_default.getStatus(8) != 101) && ( T00EM10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EM10_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A8369CMGr1Usu = T00EM10_A8369CMGr1Usu[0] ;
+					A8386CMGr1Nom = T00EM10_A8386CMGr1Nom[0] ;
 					RcdFound446 = 1 ;
 				}
 			}
