@@ -1127,7 +1127,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Leaving the discount-value field. The percentage is computed from the value: value /
-      /// reference price * 100. For example, 0.50 on 10.00 gives 5%. This divides by AV9PRMVlr1.
+      /// reference price * 100. For example, 0.50 on 10.00 gives 5%; a reference price of zero
+      /// gives 0%.
       /// </summary>
       protected void E15V6Z2( )
       {
@@ -1185,9 +1186,9 @@ namespace GeneXus.Programs {
                      edtavVlrdesc.setValue( AV71VlrDesc );
                   }
                }
-               AV28CRMov4PerDes = (decimal)(AV71VlrDesc/ (decimal)(AV9PRMVlr1)*(decimal)(100));
+               AV28CRMov4PerDes = ( ( AV9PRMVlr1 != Convert.ToDecimal( 0 ) ) ? (decimal)(AV71VlrDesc/ (decimal)(AV9PRMVlr1)*(decimal)(100)) : 0 );
                edtavCrmov4perdes.setValue( AV28CRMov4PerDes );
-               AV82CRMov4PerDes_Dec8 = (decimal)(AV71VlrDesc/ (decimal)(AV9PRMVlr1)*(decimal)(100));
+               AV82CRMov4PerDes_Dec8 = ( ( AV9PRMVlr1 != Convert.ToDecimal( 0 ) ) ? (decimal)(AV71VlrDesc/ (decimal)(AV9PRMVlr1)*(decimal)(100)) : 0 );
                args = new Object[] {(Object)(AV42CMEmpDec),(Object)(AV41CMFilArrTru),(Object)(AV9PRMVlr1),(Object)(AV28CRMov4PerDes),(Object)(AV43TEL_CRMov4VlrDes)};
                ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce58e", new Object[] {context, remoteHandle, base.context}, "execute", args);
                if ( ( args != null ) && ( args.Length == 5 ) )
@@ -1274,9 +1275,9 @@ namespace GeneXus.Programs {
                         edtavVlrdesc.setValue( AV71VlrDesc );
                      }
                   }
-                  AV28CRMov4PerDes = (decimal)(AV71VlrDesc/ (decimal)(AV9PRMVlr1)*(decimal)(100));
+                  AV28CRMov4PerDes = ( ( AV9PRMVlr1 != Convert.ToDecimal( 0 ) ) ? (decimal)(AV71VlrDesc/ (decimal)(AV9PRMVlr1)*(decimal)(100)) : 0 );
                   edtavCrmov4perdes.setValue( AV28CRMov4PerDes );
-                  AV82CRMov4PerDes_Dec8 = (decimal)(AV71VlrDesc/ (decimal)(AV9PRMVlr1)*(decimal)(100));
+                  AV82CRMov4PerDes_Dec8 = ( ( AV9PRMVlr1 != Convert.ToDecimal( 0 ) ) ? (decimal)(AV71VlrDesc/ (decimal)(AV9PRMVlr1)*(decimal)(100)) : 0 );
                   args = new Object[] {(Object)(AV42CMEmpDec),(Object)(AV41CMFilArrTru),(Object)(AV9PRMVlr1),(Object)(AV28CRMov4PerDes),(Object)(AV43TEL_CRMov4VlrDes)};
                   ClassLoader.Execute("fldcepro", "GeneXus.Programs.pce58e", new Object[] {context, remoteHandle, base.context}, "execute", args);
                   if ( ( args != null ) && ( args.Length == 5 ) )
@@ -1564,10 +1565,8 @@ namespace GeneXus.Programs {
                                  edtavOk1.setValue( AV12OK1 );
                               }
                            }
-                           // AV6OK is only ever initialised to empty in the shown code. This reset
-                           // therefore depends on a value set elsewhere, not on the outcome of
-                           // S122.
-                           if ( StringUtil.StrCmp(AV6OK, "N") == 0 )
+                           // A refused approval restores the tier price.
+                           if ( StringUtil.StrCmp(AV12OK1, "N") == 0 )
                            {
                               setFocus( edtavVlr01);
                               if ( ( ( AV14CRMOV4QTD <= Convert.ToDecimal( AV84CEProQtdIni) ) || ( AV84CEProQtdIni == 0 ) ) && ( StringUtil.StrCmp(AV83CMFilUsaTabPre, "L") == 0 ) )
@@ -1623,7 +1622,7 @@ namespace GeneXus.Programs {
                                  edtavOk1.setValue( AV12OK1 );
                               }
                            }
-                           if ( StringUtil.StrCmp(AV6OK, "N") == 0 )
+                           if ( StringUtil.StrCmp(AV12OK1, "N") == 0 )
                            {
                               setFocus( edtavVlr01);
                               if ( ( ( AV14CRMOV4QTD <= Convert.ToDecimal( AV84CEProQtdIni) ) || ( AV84CEProQtdIni == 0 ) ) && ( StringUtil.StrCmp(AV83CMFilUsaTabPre, "L") == 0 ) )
@@ -1679,7 +1678,7 @@ namespace GeneXus.Programs {
                                  edtavOk1.setValue( AV12OK1 );
                               }
                            }
-                           if ( StringUtil.StrCmp(AV6OK, "N") == 0 )
+                           if ( StringUtil.StrCmp(AV12OK1, "N") == 0 )
                            {
                               setFocus( edtavVlr01);
                               if ( ( ( AV14CRMOV4QTD <= Convert.ToDecimal( AV84CEProQtdIni) ) || ( AV84CEProQtdIni == 0 ) ) && ( StringUtil.StrCmp(AV83CMFilUsaTabPre, "L") == 0 ) )
