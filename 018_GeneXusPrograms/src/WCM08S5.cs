@@ -1218,16 +1218,17 @@ namespace GeneXus.Programs
 					}
 					else
 					{
-						// The second lookup is made with the same arguments as the first. Its "N"
-						// reply produces the not-registered-as-assembler message.
-						args = new Object[] {AV27Ec, AV34Montador, "X", AV39OK} ;
-						ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo14c", new Object[] {context, remoteHandle, base.context}, "execute", args);
-						if ( ( args != null ) && ( args.Length == 4 ) )
+						// The second lookup asks the user's function (evlavo14g): only "M" is an
+						// assembler. Any other gives the not-registered-as-assembler message.
+						args = new Object[] {AV27Ec, AV34Montador, AV45CMUsuFun} ;
+						ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo14g", new Object[] {context, remoteHandle, base.context}, "execute", args);
+						if ( ( args != null ) && ( args.Length == 3 ) )
 						{
 							AV27Ec = (short)(args[0]) ;
 							AV34Montador = (String)(args[1]) ;
-							AV39OK = (String)(args[3]) ;
+							AV45CMUsuFun = (String)(args[2]) ;
 						}
+						AV39OK = ( ( StringUtil.StrCmp(AV45CMUsuFun, "M") == 0 ) ? "S" : "N" );
 						/* Object Property */
 						if ( true )
 						{
@@ -1266,7 +1267,7 @@ namespace GeneXus.Programs
 			if ( GXCursor("AV34Montador") )
 			{
 				// For branch value 19 the user picker is used, and a function other than "M" is
-				// reported. The picked name is not copied into the assembler field on this path.
+				// reported. The picked name is copied into the assembler field only when it is "M".
 				if ( AV44CMFilCli == 19 )
 				{
 					new wcm0a(context, remoteHandle, base.context ).execute( ref  AV27Ec, ref  AV46CMUsuNom, ref  AV45CMUsuFun) ;
@@ -1284,6 +1285,15 @@ namespace GeneXus.Programs
 						if ( true )
 						{
 							edtavPgmname.setValue( AV66Pgmname );
+						}
+					}
+					else
+					{
+						AV34Montador = AV46CMUsuNom;
+						/* Object Property */
+						if ( true )
+						{
+							edtavMontador.setValue( AV34Montador );
 						}
 					}
 				}
