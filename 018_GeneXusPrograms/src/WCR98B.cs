@@ -416,9 +416,9 @@ public class wcr98b : GXWorkpanel
             AV35SDT_MP_CriarLoja.gxTpr_Location.gxTpr_Street_name = AV19street_name;
             AV35SDT_MP_CriarLoja.gxTpr_Location.gxTpr_City_name = AV6city_name;
             AV35SDT_MP_CriarLoja.gxTpr_Location.gxTpr_State_name = AV18state_name;
-            AV37CharAux = "-20.53371";
+            AV37CharAux = StringUtil.Str( (decimal)(AV12latitude), 10, 0);
             AV35SDT_MP_CriarLoja.gxTpr_Location.gxTpr_Latitude = (long)(NumberUtil.Val( StringUtil.Trim( AV37CharAux), "."));
-            AV37CharAux = "-47.40372";
+            AV37CharAux = StringUtil.Str( (decimal)(AV13longitude), 10, 0);
             AV35SDT_MP_CriarLoja.gxTpr_Location.gxTpr_Longitude = (long)(NumberUtil.Val( StringUtil.Trim( AV37CharAux), "."));
             AV35SDT_MP_CriarLoja.gxTpr_Location.gxTpr_Reference = AV17reference;
             GXt_char5 = AV36Erro;
