@@ -90,7 +90,7 @@ namespace GeneXus.Programs {
 			}
 			// The program name is set before the access routines, which read it to decide whether
 			// this user may open this option.
-			AV67CMPrgNom = "WCE02Q7" ;
+			AV67CMPrgNom = "WCM05A" ;
 			/*  Testando MenuCfg         */
 			if ( GeneXus.Utils.StringUtil.StrCmp(AV66CfgAutPrg, "S") == 0 )
 			{
@@ -396,8 +396,7 @@ namespace GeneXus.Programs {
 				}
 				return;
 			}
-			// Access for this option is checked under the same program name as the value update
-			// option.
+			// Access for this option is checked under the name of the program it opens.
 			AV67CMPrgNom = "WCE02Q7" ;
 			/*  Testando MenuCfg         */
 			if ( GeneXus.Utils.StringUtil.StrCmp(AV66CfgAutPrg, "S") == 0 )
