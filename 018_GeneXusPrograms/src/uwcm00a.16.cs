@@ -571,6 +571,7 @@ public partial class uwcm00a : GXWorkpanel
                AV162CMUsuNom = (string)(args[1]) ;
                AV124CMUsuFun = (string)(args[2]) ;
             }
+            AV207CMUsuFunCod = 0;
             /* Using cursor W005K15 */
             pr_default.execute(13, new Object[] {AV7Ec, AV162CMUsuNom});
             while ( (pr_default.getStatus(13) != 101) )
