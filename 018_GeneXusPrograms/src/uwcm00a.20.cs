@@ -473,21 +473,35 @@ namespace GeneXus.Programs {
 			else
 			{
 				AV19AcesOk = " " ;
-				// Unlike the other buttons, the S122 check is not run here; evlavo53a is called
-				// directly, and AV19AcesOk is blanked but never read afterwards.
-				AV114UsuNomAux = AV6UsuNom;
-				args = new Object[] {AV7Ec,AV8FilCod,AV5CMEmpNomFa,"",AV114UsuNomAux} ;
-				ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo53a", new Object[] {context ,remoteHandle, base.context}, "execute", args);
-				if ( ( args != null ) && ( args.Length == 5 ) )
+				// As with the other buttons, evlavo53a is called only when S122 sets AV19AcesOk
+				// to "S".
+				/* Execute user subroutine: S122 */
+				S122 ();
+				if ( returnInSub )
 				{
-					AV7Ec = (short)(args[0]) ;
-					AV8FilCod = (short)(args[1]) ;
-					AV5CMEmpNomFa = (string)(args[2]) ;
-					AV114UsuNomAux = (string)(args[4]) ;
+					if ( canCleanup() )
+					{
+						returnInSub = true;
+						cleanup();
+					}
+					return;
 				}
-				edtavEc.setValue(AV7Ec);
-				edtavFilcod.setValue(AV8FilCod);
-				edtavCmempnomfa.setValue(AV5CMEmpNomFa);
+				if ( StringUtil.StrCmp(AV19AcesOk, "S") == 0 )
+				{
+					AV114UsuNomAux = AV6UsuNom;
+					args = new Object[] {AV7Ec,AV8FilCod,AV5CMEmpNomFa,"",AV114UsuNomAux} ;
+					ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo53a", new Object[] {context ,remoteHandle, base.context}, "execute", args);
+					if ( ( args != null ) && ( args.Length == 5 ) )
+					{
+						AV7Ec = (short)(args[0]) ;
+						AV8FilCod = (short)(args[1]) ;
+						AV5CMEmpNomFa = (string)(args[2]) ;
+						AV114UsuNomAux = (string)(args[4]) ;
+					}
+					edtavEc.setValue(AV7Ec);
+					edtavFilcod.setValue(AV8FilCod);
+					edtavCmempnomfa.setValue(AV5CMEmpNomFa);
+				}
 			}
 			eventLevelResetContext();
 		}
