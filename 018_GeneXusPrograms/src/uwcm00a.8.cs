@@ -43,6 +43,7 @@ namespace GeneXus.Programs
          args = new Object[] {} ;
          GeneXus.Metadata.ClassLoader.Execute("fldcrpro2","GeneXus.Programs.pcr08i", new Object[] {context, remoteHandle, base.context}, "execute", args);
          GXutil.msg( me(), "Operação Terminada !!!");
+         eventLevelResetContext();
       }
 
       protected void E87V5K2( )
