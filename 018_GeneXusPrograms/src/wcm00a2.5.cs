@@ -451,6 +451,7 @@ namespace GeneXus.Programs
             {
                new wcm0a(context, remoteHandle, base.context ).execute( ref  AV7Ec, ref  AV186CMUsuNom, ref  AV121CMUsuFun) ;
                edtavEc.setValue( AV7Ec) ;
+               AV187CMUsuFunCod = 0;
                /* Using cursor W005M8 */
                pr_default.execute(6, new Object[] {AV7Ec, AV186CMUsuNom});
                while ( (pr_default.getStatus(6) != 101) )
@@ -460,7 +461,7 @@ namespace GeneXus.Programs
                   A8671CMUsuFunCo = W005M8_A8671CMUsuFunCo[0];
                   AV187CMUsuFunCod = A8671CMUsuFunCo;
                   // Only the first row of cursor W005M8 is read. If the cursor returns no row,
-                  // AV187CMUsuFunCod keeps the value it already had.
+                  // AV187CMUsuFunCod stays 0.
                   if (true) break;
                }
                pr_default.close(6);
