@@ -822,16 +822,15 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Unlike the other menu events, with authority setup ticked this one sets AV48CMPrgNom,
-		/// while S122 logs AV37SGPrgNom. So it logs whatever name the previous event left there, or
-		/// nothing if that is empty.
+		/// Unlike the other menu events, this one sets AV37SGPrgNom only when authority setup is
+		/// ticked, and S122 then logs that name.
 		/// </summary>
 		protected void E21V1FD2( )
 		{
 			eventLevelContext ();
 			if ( StringUtil.StrCmp(AV9CfgAutPrg, "S") == 0 )
 			{
-				AV48CMPrgNom = "TCE04A";
+				AV37SGPrgNom = "TCE04A";
 				/* Execute user subroutine: 'REGISTRAR OUTPUT' */
 				S122 ();
 				if ( returnInSub )
