@@ -1474,8 +1474,8 @@ namespace GeneXus.Programs
            };
            def= new CursorDef[] {
                new CursorDef("W005P2", "SELECT [CMFilRazSo], [CMEmpCod], [CMFilCod], [CMFilNomFa] FROM [CADMFI1] WITH (NOLOCK) ORDER BY [CMFilRazSo], [CMEmpCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, null, false, false ,10,0, false )
-              ,new CursorDef("W005P3", "SELECT [CMTFFFil], [CMFilCod], [CMEmpCod], [CMTFFSts] FROM [CMTFILFI] WITH (NOLOCK) WHERE ([CMEmpCod] = :AV15Ec) AND ([CMFilCod] = :AV20FilCod) AND ([CMTFFFil] = :AV24AuxCMFilCod) ORDER BY [CMEmpCod], [CMFilCod], [CMTFFFil] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, null, false, false ,1,0, true )
-              ,new CursorDef("W005P4", "SELECT [CEProCod], [CEProFilCo], [CMEmpCod], [CEProFQtdA] FROM [CMDMPRO] WITH (NOLOCK) WHERE ([CMEmpCod] = :AV15Ec) AND ([CEProCod] = :AV23CEProCod) AND ([CEProFilCo] = :AV24AuxCMFilCod) ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, null, false, false ,1,0, false )
+              ,new CursorDef("W005P3", "SELECT [CMTFFFil], [CMFilCod], [CMEmpCod], [CMTFFSts] FROM [CMTFILFI] WITH (NOLOCK) WHERE ([CMEmpCod] = :AV15Ec) AND ([CMFilCod] = :AV20FilCod) AND ([CMTFFFil] = :AV24AuxCMFilCod) ORDER BY [CMEmpCod], [CMFilCod], [CMTFFFil] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, null, prmW005P3 ,1,0, false, true )
+              ,new CursorDef("W005P4", "SELECT [CEProCod], [CEProFilCo], [CMEmpCod], [CEProFQtdA] FROM [CMDMPRO] WITH (NOLOCK) WHERE ([CMEmpCod] = :AV15Ec) AND ([CEProCod] = :AV23CEProCod) AND ([CEProFilCo] = :AV24AuxCMFilCod) ORDER BY [CMEmpCod], [CEProCod], [CEProFilCo] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, null, prmW005P4 ,1,0, false, false )
            };
         }
      }
