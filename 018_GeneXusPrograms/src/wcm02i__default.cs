@@ -48,7 +48,7 @@ namespace GeneXus.Programs
      } ;
      // WITH (NOLOCK) lets both reads see uncommitted rows.
      def= new CursorDef[] {
-         new CursorDef("W005V2", "SELECT [CmCepLUf], [CmCepLCid], [CmCepLBai], [CmCepLDes], [CmCepLLog], [CmCepLCod] FROM [cmcepl] WITH (NOLOCK) WHERE ([CmCepLCid] = @AV22CmCepLCid_Ini) AND ([CmCepLCid] <= @AV23CmCepLCid_Fin) AND ([CmCepLDes] like @lV17CMCEPLDESAUX) ORDER BY [CmCepLCid], [CmCepLDes]  OPTION (FAST 18)", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW005V2,18,0,true,false )
+         new CursorDef("W005V2", "SELECT [CmCepLUf], [CmCepLCid], [CmCepLBai], [CmCepLDes], [CmCepLLog], [CmCepLCod] FROM [cmcepl] WITH (NOLOCK) WHERE ([CmCepLCid] >= @AV22CmCepLCid_Ini) AND ([CmCepLCid] <= @AV23CmCepLCid_Fin) AND ([CmCepLDes] like @lV17CMCEPLDESAUX) ORDER BY [CmCepLCid], [CmCepLDes]  OPTION (FAST 18)", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW005V2,18,0,true,false )
         ,new CursorDef("W005V3", "SELECT [CMFilCod], [CMEmpCod], [CMFilCid] FROM [CMFil] WITH (NOLOCK) WHERE [CMEmpCod] = @AV7Ec and [CMFilCod] = @AV8FilCod ORDER BY [CMEmpCod], [CMFilCod] ", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmW005V3,1,0,true,true )
        };
     }
