@@ -568,9 +568,9 @@ namespace GeneXus.Programs{
 				AV27CMFilRazSoc = A1825CMFilRazSo ;
 				AV28CMFilCgc = A1834CMFilCgc ;
 				AV24CMEmpCod = A25CMEmpCod ;
-				// Sel is reset for each branch, but AV38CMUsuEntPrg is reset only once, before the
-				// loop.
+				// Sel and AV38CMUsuEntPrg are reset for each branch.
 				AV31Sel = "" ;
+				AV38CMUsuEntPrg = "" ;
 				/* Using cursor W00TU4 */
 				pr_default.execute(2, new Object[] {AV16UsuNom, A25CMEmpCod, A26CMFilCod});
 				while ( (pr_default.getStatus(2) != 101) )
