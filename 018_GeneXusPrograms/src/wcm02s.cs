@@ -470,8 +470,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Delete action (button or F7). It works like insert but uses "DLT" mode, and unlike insert
-      /// and update it does not call subGrid1.refresh() afterwards.
+      /// Delete action (button or F7). It works like insert but uses "DLT" mode, and the grid
+      /// reloads afterwards.
       /// </summary>
       protected void E14VT62( )
       {
@@ -510,6 +510,7 @@ namespace GeneXus.Programs {
             subGrid1.repaint();
             subGrid1_mustRepaint = false;
          }
+         subGrid1.refresh();
          eventLevelResetContext();
       }
 
