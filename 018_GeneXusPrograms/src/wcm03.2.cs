@@ -626,7 +626,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// With authorization, the name checked is "WFC02B", but the direct path loads wfc01b from
+		/// With authorization, the name checked is "WFC02B", and the direct path loads wfc02b from
 		/// fldout2.
 		/// </summary>
 		protected void E34V622( )
@@ -649,7 +649,7 @@ namespace GeneXus.Programs
 			else
 			{
 				args = new Object[] {(object)(AV11Ec),(object)(AV12FilCod),(object)(AV10CMEmpNomFa),(object)(AV13UsuNom)};
-				ClassLoader.Execute("fldout2", "GeneXus.Programs.wfc01b", new Object[] {context,remoteHandle,base.context}, "execute", args);
+				ClassLoader.Execute("fldout2", "GeneXus.Programs.wfc02b", new Object[] {context,remoteHandle,base.context}, "execute", args);
 				if(args!=null && args.Length==4) { AV11Ec = (short)args[0]; AV12FilCod = (short)args[1]; AV10CMEmpNomFa = (string)args[2]; AV13UsuNom = (string)args[3]; }
 			}
 			eventLevelResetContext();
