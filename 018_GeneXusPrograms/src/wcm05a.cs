@@ -1216,6 +1216,7 @@ namespace GeneXus.Programs {
 			AV8CECdx2Sal = this.subwcm05a__gridelement1.getVCECdx2Sal();
 			A25CMEmpCod = this.subwcm05a__gridelement1.getCMEmpCod();
 			AV31CECdxDta_Tel = this.subwcm05a__gridelement1.getVCECdxDta_Tel();
+			AV15CEProF = ( ( DateTime.Compare(AV31CECdxDta_Tel, DateTime.MinValue) != 0 ) ? "S" : "N" );
 		}
 
 		public override void VariablesToControls( )
