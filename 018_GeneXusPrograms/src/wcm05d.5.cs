@@ -433,6 +433,10 @@ namespace GeneXus.Programs
 					{
 						AV22Origem = "SABADO.ARJ";
 					}
+					// File-based data with ARJ32: as with WinRAR above, the weekday archive holds
+					// the .dbf, .cdx and .fpt tables of the current folder.
+					AV60Comando = "ARJ32 a " + StringUtil.StringReplace( AV22Origem, ".ARJ", "") + " *.dbf *.cdx *.fpt";
+					AV32Ret = (short)(GXUtil.Shell(AV60Comando, 1));
 				}
 				if ( StringUtil.StrCmp(AV112Debug, "S") == 0 )
 				{
@@ -773,6 +777,7 @@ namespace GeneXus.Programs
 								AV60Comando = "ARJ32 a -r BELNOVO_XML \\BELNOVO_XML";
 								AV32Ret = (short)(GXUtil.Shell(AV60Comando, 1));
 							}
+							String origemDiaSem = AV22Origem;
 							AV22Origem = "BELNOVO_XML." + StringUtil.Trim( AV95Extensao);
 							AV21Destino = StringUtil.Trim( AV27CMFilPth1Bck) + "BELNOVO_XML" + StringUtil.Trim( AV43CMEmpSisIde) + "_" + StringUtil.Trim( StringUtil.StringReplace( StringUtil.Str( (decimal)(DateTimeUtil.Month( Gx_date)), 2, 0), " ", "0")) + StringUtil.Str( (decimal)(DateTimeUtil.Year( Gx_date)), 4, 0) + "." + StringUtil.Trim( AV95Extensao);
 							/* Execute user subroutine: S202 */
@@ -782,6 +787,7 @@ namespace GeneXus.Programs
 							/* Execute user subroutine: S212 */
 							S212 ();
 							if (returnInSub) return;
+							AV22Origem = origemDiaSem;
 						}
 						if ( String.IsNullOrEmpty(StringUtil.RTrim( AV24Mensagem)) )
 						{
