@@ -694,6 +694,10 @@ namespace GeneXus.Programs
                      {
                         AV12OK = "S" ;
                      }
+                     else if ( ( StringUtil.StrCmp(AV21Mostrar_Dif_Reg, "N") == 0 ) && ( StringUtil.StrCmp(AV26Mostrar_Dif_Vlr, "S") == 0 ) && ( ( A5653CMTM2VLR01 != A5654CMTM2VLR02 ) || ( A5653CMTM2VLR01 != A5655CMTM2VLR03 ) || ( A5656CMTM2VLR04 != A5657CMTM2VLR05 ) || ( A5656CMTM2VLR04 != A5658CMTM2VLR06 ) ) )
+                     {
+                        AV12OK = "S" ;
+                     }
                      // The totals and the grid line are only touched for accepted rows. Hidden
                      // tables therefore never affect the footer figures.
                      if ( StringUtil.StrCmp(AV12OK, "S") == 0 )
