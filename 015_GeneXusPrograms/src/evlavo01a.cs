@@ -373,7 +373,7 @@ namespace GeneXus.Programs {
                {
                   if ( StringUtil.StrCmp(AV41GerTodFil, "S") == 0 )
                   {
-                     A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(A26CMFilCod), 3, 0)) + " C.PAGAR - " + A2440CPMov2Obs;
+                     A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(W26CMFilCod), 3, 0)) + " C.PAGAR - " + A2440CPMov2Obs;
                   }
                   else
                   {
@@ -384,7 +384,7 @@ namespace GeneXus.Programs {
                {
                   if ( StringUtil.StrCmp(AV41GerTodFil, "S") == 0 )
                   {
-                     A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(A26CMFilCod), 3, 0)) + " PEDIDO: " + A2440CPMov2Obs;
+                     A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(W26CMFilCod), 3, 0)) + " PEDIDO: " + A2440CPMov2Obs;
                   }
                   else
                   {
@@ -459,7 +459,7 @@ namespace GeneXus.Programs {
                A4876FCMov2CPrg = "EVLAVO01A   ";
                if ( StringUtil.StrCmp(AV41GerTodFil, "S") == 0 )
                {
-                  A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(A26CMFilCod), 3, 0)) + " CHEQUE PRÉ. " + A3415CRChAObs;
+                  A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(W26CMFilCod), 3, 0)) + " CHEQUE PRÉ. " + A3415CRChAObs;
                }
                else
                {
