@@ -370,13 +370,12 @@ namespace GeneXus.Programs
 						A4877FCMov2NroN = A2742CRMov2NroC;
 						A4878FCMov2SerN = A2743CRMov2SerN;
 						A4879FCMov2DtaN = A2744CRMov2DtaN;
-						// When GerTodFil is "S", the note is prefixed with the branch number,
-						// trimmed from a width of 3. A26CMFilCod already holds AV16FilCod at this
-						// point, so a branch 7 gives "F: 7 C.CRÉDITO: " followed by the source
-						// note.
+						// When GerTodFil is "S", the note is prefixed with the source row's branch
+						// (saved in W26CMFilCod), trimmed from a width of 3, so a branch 7 gives
+						// "F: 7 C.CRÉDITO: " followed by the source note.
 						if ( StringUtil.StrCmp(AV33GerTodFil, "S") == 0 )
 						{
-							A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(A26CMFilCod), 3, 0)) + " C.CRÉDIT"+"O: "+A2745CRMov2Obs;
+							A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(W26CMFilCod), 3, 0)) + " C.CRÉDIT"+"O: "+A2745CRMov2Obs;
 						}
 						else
 						{
@@ -475,7 +474,7 @@ namespace GeneXus.Programs
 					A4876FCMov2CPrg = "EVLAVO01C";
 					if ( StringUtil.StrCmp(AV33GerTodFil, "S") == 0 )
 					{
-						A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(A26CMFilCod), 3, 0)) + " C.CRÉDIT"+"O: "+A3131CRMov6Obs;
+						A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(W26CMFilCod), 3, 0)) + " C.CRÉDIT"+"O: "+A3131CRMov6Obs;
 					}
 					else
 					{
