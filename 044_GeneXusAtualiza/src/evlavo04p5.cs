@@ -231,6 +231,9 @@ namespace GeneXus.Atualiza
          GXt_char8 = "";
          new evlavo04i2(context, remoteHandle, jContext ).execute( ref  GXt_char10, ref  GXt_char9, ref  GXt_int1, ref  GXt_int11, ref  GXt_char8) ;
          AV9Arq = (long)(GXt_int1);
+         GXt_int1 = (short)(AV29Retorno);
+         new pdeletaarquivo(context, remoteHandle, jContext ).execute( ref  AV12ArquivoVER, ref  GXt_int1) ;
+         AV29Retorno = GXt_int1;
          AV29Retorno = GXUtil.Shell( AV10ArquivoBAT, 1);
          GXt_int1 = (short)(AV29Retorno);
          new pdeletaarquivo(context, remoteHandle, jContext ).execute( ref  AV10ArquivoBAT, ref  GXt_int1) ;
