@@ -146,5 +146,64 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 981"); }
 		}
+
+		/// <summary>evlavo01a projects an open payable into the cash flow (FCMov2) once, on its due day, however many days of
+		/// the period follow it.</summary>
+		[Fact]
+		public void CashFlowProjectsAnOpenPayableOnce()
+		{
+			Action clean = () =>
+			{
+				Db.Run("DELETE FROM CPMov3 WHERE CMEmpCod = 1301");
+				Db.Run("DELETE FROM FCMov2 WHERE FCMov2EmpCod = 1301 OR CMEmpCod = 1301");
+				Db.Run("DELETE FROM FCMov1 WHERE CMEmpCod = 1301");
+			};
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CPMov3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3Flag, CPMov3Tipo, CPMov3DtaV, CPMov3VlrO) VALUES (1301, 1, ?, 1, 1, 'A', 'P', ?, 80)",
+					new DateTime(2026, 3, 1), new DateTime(2026, 3, 10));
+				IGxContext context = Db.Connect();
+				object[] args = { (short)1301, (short)1, new DateTime(2026, 3, 10), new DateTime(2026, 3, 12), 0m, "N", "TESTE053" };
+				Db.Call(context, "fldcmpro", "evlavo01a", args);
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM FCMov2 WHERE FCMov2EmpCod = 1301 AND FCMov2OrgC = 3")));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>evlavo07h copies a program's settings from a branch to the others; from a branch that has no settings of
+		/// the program it copies nothing, and the other branches keep theirs.</summary>
+		[Fact]
+		public void SettingsOfABranchWithoutThemAreNotCopied()
+		{
+			Db.Run("DELETE FROM CMPrF WHERE CMEmpCod = 1302");
+			try
+			{
+				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFCmp01) VALUES (1302, 2, 'TESTE053', 'VALOR')");
+				IGxContext context = Db.Connect();
+				Db.Call(context, "fldcmpro", "evlavo07h", new object[] { (short)1302, (short)1, "TESTE053" });
+				Assert.Equal("VALOR", Convert.ToString(Db.Scalar("SELECT CMPrFCmp01 FROM CMPrF WHERE CMEmpCod = 1302 AND CMPrFFil = 2")));
+			}
+			finally { Db.Run("DELETE FROM CMPrF WHERE CMEmpCod = 1302"); }
+		}
+
+		/// <summary>evlavo02c counts the day's instalments: one sold on the day and paid the next is new and still open, so
+		/// the day balances (CRMov1QPD 0) and the next day opens with it.</summary>
+		[Fact]
+		public void AnInstalmentSoldOnTheDayAndPaidLaterIsOpenAtItsEnd()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov1", "CRMov2", "CRMov3" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1303"); };
+			clean();
+			try
+			{
+				DateTime day = new DateTime(2026, 3, 10);
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (1303, 1, ?, 1)", day);
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3DtaP, CRMov3VlrO) VALUES (1303, 1, ?, 1, 1, 'F', ?, 50)", day, day.AddDays(1));
+				IGxContext context = Db.Connect();
+				Db.Call(context, "fldcmpro", "evlavo02c", new object[] { (short)1303, (short)1, day, "N" });
+				Assert.Equal("1|0", Convert.ToString(Db.Scalar("SELECT CONCAT(CRMov1QPA, '|', CRMov1QPD) FROM CRMov1 WHERE CMEmpCod = 1303 AND CRMovDta = ?", day)));
+			}
+			finally { clean(); }
+		}
 	}
 }
