@@ -205,5 +205,21 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+	
+
+		/// <summary>evlavo15e removes repeated customer codes within a company: the same code in two companies is no repeat.</summary>
+		[Fact]
+		public void SameCustomerCodeInTwoCompaniesIsKept()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRCli WHERE CMEmpCod IN (1310, 1311)");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod) VALUES (1310, 5), (1310, 9), (1311, 9), (1311, 12)");
+				Db.Call(Db.Connect(), "fldcmpro", "evlavo15e", new object[0]);
+				Assert.Equal(4L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRCli WHERE CMEmpCod IN (1310, 1311)")));
+			}
+			finally { clean(); }
+		}
 	}
 }
