@@ -221,5 +221,25 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+	
+
+		/// <summary>evlavo15l asked for column 2 (uwcm05b's pass before the rebuild) on a day with no row puts the total in
+		/// CMTM2VLR02, where the pass with 1 leaves it.</summary>
+		[Fact]
+		public void LedgerTotalOfColumnTwoStaysInItsColumn()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CCMov WHERE CMEmpCod = 1310"); Db.Run("DELETE FROM CMTM2 WHERE CMTM2CHV06 = ?", DateTime.Today); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CCMov (CMEmpCod, CMFilCod, CCBcoCod, CCMovSeqLc, CCMovVlr) VALUES (1310, 1, 1, 1, 100.25)");
+				IGxContext context = Db.Connect();
+				Db.Call(context, "fldcmpro", "evlavo15l", new object[] { 2L });
+				Db.Call(context, "fldcmpro", "evlavo15l", new object[] { 1L });
+				decimal total = Convert.ToDecimal(Db.Scalar("SELECT SUM(CCMovVlr) FROM CCMov"));
+				Assert.Equal(total, Convert.ToDecimal(Db.Scalar("SELECT CMTM2VLR02 FROM CMTM2 WHERE CMTM2CHV05 = 'CCMOV' AND CMTM2CHV06 = ?", DateTime.Today)));
+			}
+			finally { clean(); }
+		}
 	}
 }
