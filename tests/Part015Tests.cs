@@ -241,5 +241,23 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+	
+
+		/// <summary>evlavo30b numbers a queued message after its own company's and branch's messages, not another's.</summary>
+		[Fact]
+		public void QueuedMessageFollowsItsCompanysNumbers()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CMWht WHERE CMEmpCod IN (1310, 1311)"); Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 1310"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliTel1) VALUES (1310, 77, 'ANA', '11987654321')");
+				Db.Run("INSERT INTO CMWht (CMEmpCod, CMFilCod, CMWhtSeq, CMWhtID) VALUES (1310, 1, 17, 41), (1311, 1, 50, 90)");
+				object[] args = { (short)1310, (short)1, DateTime.Today, 0, "C", 77L, "C:\\TEMP\\A.PDF" };
+				Db.Call(Db.Connect(), "fldcmpro", "evlavo30b", args);
+				Assert.Equal("18|42", Convert.ToString(Db.Scalar("SELECT CONCAT(CMWhtSeq, '|', CMWhtID) FROM CMWht WHERE CMEmpCod = 1310 AND CMWhtCodPa = 77")));
+			}
+			finally { clean(); }
+		}
 	}
 }
