@@ -259,5 +259,22 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+	
+
+		/// <summary>evlavo25c takes the start's parameters from CMPm2 and removes them: a row stored with company 0 goes too.</summary>
+		[Fact]
+		public void StartParametersOfCompanyZeroAreRemoved()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CMPm2 WHERE CMPm2FilCo = 1310"); Db.Run("DELETE FROM CMPrg WHERE CMEmpCod = 1310"); Db.Run("DELETE FROM CMPrF WHERE CMEmpCod = 1310"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CMPm2 (CMPm2EmpCo, CMPm2FilCo, CMPm2Cod) VALUES (0, 1310, 7)");
+				object[] args = { (short)1310, (short)1, "", "N" };
+				Db.Call(Db.Connect(), "fldcmpro", "evlavo25c", args);
+				Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CMPm2 WHERE CMPm2FilCo = 1310")));
+			}
+			finally { clean(); }
+		}
 	}
 }
