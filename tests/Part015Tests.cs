@@ -276,5 +276,16 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+	
+
+		/// <summary>evlavo46a refuses a CPF of zeros, as it refuses "0" and the empty masks.</summary>
+		[Fact]
+		public void CpfOfZerosIsInvalid()
+		{
+			object[] args = { "000.000.000-00", (short)0, "S" };
+			Db.Call(Db.Connect(), "fldcmpro", "evlavo46a", args);
+			Assert.Equal((short)1, args[1]);
+		}
+	
 	}
 }
