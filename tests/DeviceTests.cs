@@ -120,5 +120,15 @@ namespace Belnovo.Tests
 			Assert.Equal("S", valid);
 			Assert.Equal("ConsisteInscricaoEstadual(\"110042490114\", \"SP\")", File.ReadLines(log).Last());
 		}
+
+		/// <summary>A registration of 13 digits (as in MG) reaches the library whole, zero-padded as the shorter ones.</summary>
+		[Fact]
+		public void StateRegistrationOfThirteenDigitsReachesTheDeviceLibrary()
+		{
+			string log = FreshLog();
+			string registration = "123.456.789/0123", state = "MG", valid = "";
+			new evlavo46i(Context()).execute(ref registration, ref state, ref valid);
+			Assert.Equal("ConsisteInscricaoEstadual(\"01234567890123\", \"MG\")", File.ReadLines(log).Last());
+		}
 	}
 }
