@@ -1,6 +1,8 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
+using GeneXus.Printer;
 using Xunit;
 
 namespace Belnovo.Tests
@@ -287,5 +289,24 @@ namespace Belnovo.Tests
 			Assert.Equal((short)1, args[1]);
 		}
 	
+
+		/// <summary>evlavo51a numbers the unnumbered stock items of a document, also one whose stock date holds a time of day.</summary>
+		[Fact]
+		public void StockItemWithATimeOfDayGetsItsItemNumber()
+		{
+			Action clean = () => { foreach (var t in new[] { "CECdx2", "CRMov4", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1320"); };
+			clean();
+			try
+			{
+				var day = new DateTime(2026, 11, 5);
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (1320, 1320001, 'PRODUTO 1320')");
+				Db.Run("INSERT INTO CECdx2 (CMEmpCod, CMFilCod, CECdxDta, CECdx2Seq, CECdx2DtaM, CECdx2SeqM, CEProCod, CECdx2Qtd, CECdx2IteC) VALUES (1320, 1, ?, 1, ?, 7, 1320001, 3, 0)",
+					day.AddHours(10.5), day);
+				object[] args = { (short)1320, (short)1, day, 7L };
+				Db.Call(Db.Connect(), "fldcmpro", "evlavo51a", args);
+				Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT CECdx2IteC FROM CECdx2 WHERE CMEmpCod = 1320")));
+			}
+			finally { clean(); }
+		}
 	}
 }
