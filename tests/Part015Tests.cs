@@ -308,5 +308,27 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>evlavo53u, as wcf00 calls it (type 3): each employee is listed with their own clock records, one with
+		/// none of the day as absent.</summary>
+		[Fact]
+		public void ClockReportListsEachEmployeeWithOwnRecords()
+		{
+			Action clean = () => { foreach (var t in new[] { "CFFun", "CmUsu", "CMUsH" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1321"); };
+			clean();
+			try
+			{
+				var day = new DateTime(2026, 11, 5);
+				Db.Run("INSERT INTO CFFun (CMEmpCod, CFFunCod, CFFunDes, CFFilCod, CFFunPon, CFFunAti) VALUES (1321, 1, 'ANA RELOGIO', 1, 'S', 'S'), (1321, 2, 'BIA RELOGIO', 1, 'S', 'S')");
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuFunCo, CMUsuCntHo) VALUES (1321, 'ANA1321', 1, 'H'), (1321, 'BIA1321', 2, 'H')");
+				Db.Run("INSERT INTO CMUsH (CMEmpCod, CMUsuNom, CMUsHDta, CMUsHEnt1, CMUsHSai1) VALUES (1321, 'ANA1321', ?, ?, ?)", day, day.AddHours(8), day.AddHours(12));
+				object[] args = { (short)1321, (short)1, "EMPRESA", day, day, (short)3, "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldcmpro", "evlavo53u", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Equal(1, texts.Count(t => t == "ANA1321"));
+				Assert.Contains("FALTA", texts);
+			}
+			finally { clean(); }
+		}
 	}
 }
