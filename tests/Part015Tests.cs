@@ -330,5 +330,14 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>evlavo60q's two-digit-year layout AAMMDDHHMMSS (ptef010p's TEF field 717-000) gives its 12 digits.</summary>
+		[Fact]
+		public void CompactTwoDigitYearLayoutHasTwelveDigits()
+		{
+			object[] args = { new DateTime(2026, 11, 5, 8, 30, 15), "AAMMDDHHMMSS", "" };
+			Db.Call(Db.Connect(), "fldcmpro", "evlavo60q", args);
+			Assert.Equal("261105083015", args[2]);
+		}
 	}
 }
