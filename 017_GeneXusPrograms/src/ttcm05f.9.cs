@@ -143,11 +143,11 @@ namespace GeneXus.Programs
 										// The target extension is made to match the type of the
 										// selected file. The replacement also upper-cases the
 										// whole target name, path included.
-										if ( ( StringUtil.StringSearch( StringUtil.Upper( StringUtil.Trim( AV65Arquivo)), "PDF", 1) > 0 ) && ( StringUtil.StringSearch( StringUtil.Upper( StringUtil.Trim( AV22Novo)), "JPG", 1) > 0 ) )
+										if ( ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Substring( StringUtil.Trim( AV65Arquivo), AV66Len, 3)), "PDF") == 0 ) && ( StringUtil.StringSearch( StringUtil.Upper( StringUtil.Trim( AV22Novo)), "JPG", 1) > 0 ) )
 										{
 											AV22Novo = StringUtil.StringReplace( StringUtil.Upper( StringUtil.Trim( AV22Novo)), "JPG", "PDF");
 										}
-										if ( ( StringUtil.StringSearch( StringUtil.Upper( StringUtil.Trim( AV65Arquivo)), "JPG", 1) > 0 ) && ( StringUtil.StringSearch( StringUtil.Upper( StringUtil.Trim( AV22Novo)), "PDF", 1) > 0 ) )
+										if ( ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Substring( StringUtil.Trim( AV65Arquivo), AV66Len, 3)), "JPG") == 0 ) && ( StringUtil.StringSearch( StringUtil.Upper( StringUtil.Trim( AV22Novo)), "PDF", 1) > 0 ) )
 										{
 											AV22Novo = StringUtil.StringReplace( StringUtil.Upper( StringUtil.Trim( AV22Novo)), "PDF", "JPG");
 										}
