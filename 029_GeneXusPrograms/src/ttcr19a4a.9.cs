@@ -129,14 +129,14 @@ namespace GeneXus.Programs {
                               // switches the target extension to PDF. StringReplace acts on every
                               // "JPG" in the upper-cased target path, including any in the photo
                               // folder name.
-                              if ( ( StringUtil.StringSearch( StringUtil.Upper( StringUtil.Trim( AV89Arquivo)), "PDF", 1) > 0 ) && ( StringUtil.StringSearch( StringUtil.Upper( StringUtil.Trim( AV90Arq)), "JPG", 1) > 0 ) )
+                              if ( ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Substring( StringUtil.Trim( AV89Arquivo), AV88Len, 3)), "PDF") == 0 ) && ( StringUtil.StringSearch( StringUtil.Upper( StringUtil.Trim( AV90Arq)), "JPG", 1) > 0 ) )
                               {
                                  AV90Arq = StringUtil.StringReplace( StringUtil.Upper( StringUtil.Trim( AV90Arq)), "JPG", "PDF") ;
                               }
                               // The reverse case: target already named PDF but a JPG is selected.
                               // With the name built above ending in ".jpg" this branch finds
                               // nothing to change unless the folder path contains "PDF".
-                              if ( ( StringUtil.StringSearch( StringUtil.Upper( StringUtil.Trim( AV89Arquivo)), "JPG", 1) > 0 ) && ( StringUtil.StringSearch( StringUtil.Upper( StringUtil.Trim( AV90Arq)), "PDF", 1) > 0 ) )
+                              if ( ( StringUtil.StrCmp(StringUtil.Upper( StringUtil.Substring( StringUtil.Trim( AV89Arquivo), AV88Len, 3)), "JPG") == 0 ) && ( StringUtil.StringSearch( StringUtil.Upper( StringUtil.Trim( AV90Arq)), "PDF", 1) > 0 ) )
                               {
                                  AV90Arq = StringUtil.StringReplace( StringUtil.Upper( StringUtil.Trim( AV90Arq)), "PDF", "JPG") ;
                               }
