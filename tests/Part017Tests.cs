@@ -561,5 +561,32 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>A salesperson's commission by group (ttcm02e, CMCVG): a negative percentage, as the screen's note asks to
+		/// pay no commission for a group, is saved on the group's line.</summary>
+		[Fact]
+		public void NegativeGroupCommissionIsSaved()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMCVG WHERE CMEmpCod = 1340"); Db.Run("DELETE FROM CmUsu WHERE CMEmpCod = 1340"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 1340"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (1340)");
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom) VALUES (1340, 'VENDEDOR')");
+			Db.Run("INSERT INTO CMCVG (CMEmpCod, CMUsuNom, CMCVGGrpCo, CMCVGPerCo, CMCVGGrpDe) VALUES (1340, 'VENDEDOR', 5, 2.5, 'BEBIDAS')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm02e");
+				object[] args = { (short)1340, (short)1, "EMPRESA", "VENDEDOR", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				var line = (GeneXus.Programs.subttcm02e__grd_1)((com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGrd_1")).getElementAt(0);
+				line.setCMCVGPerCo(-1m);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.True(Convert.ToDecimal(Db.Scalar("SELECT CMCVGPerCo FROM CMCVG WHERE CMEmpCod = 1340 AND CMCVGGrpCo = 5")) == -1m, string.Join("|", messages));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
