@@ -588,5 +588,40 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>An appointment (ttcm05d, CMAge) as wcr02j5 opens it to change: a new patient name is logged (pca01l, CRCLO)
+		/// from the old name to the new one.</summary>
+		[Fact]
+		public void ChangedPatientNameIsLoggedFromOldToNew()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CRCLO WHERE CMEmpCod = 1341"); Db.Run("DELETE FROM CMAgx WHERE CMEmpCod = 1341");
+				Db.Run("DELETE FROM CMAge WHERE CMEmpCod = 1341"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1341");
+				Db.Run("DELETE FROM CRTMV WHERE CMEmpCod = 1341"); Db.Run("DELETE FROM CRTip WHERE CMEmpCod = 1341");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1341, 1)");
+			Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeCliDe, CMAgeFlg, CMAgeUsuIn, CMAgeCodMo, CMAgeCRTip, CMAgeVend, CMAgeQueix) " +
+				"VALUES (1341, 1, 'MEDICO', '2026-12-15', '2026-12-15 09:30:00', 'JOSE DA SILVA', 'M', 'SUPERVISOR', 1341, 1341, 'VENDEDOR', 'DOR DE CABECA')");
+			Db.Run("INSERT INTO CRTMV (CMEmpCod, CMFilCod, CRMov3PCod, CRTMVCod, CRTMVDes) VALUES (1341, 1, 1341, 1341, 'CONSULTA')");
+			Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (1341, 1341, 'PARTICULAR')");
+			Db.Run("INSERT INTO CMAgx (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgxSeqEx, CMAgxVenda) VALUES (1341, 1, 'MEDICO', '2026-12-15', '2026-12-15 09:30:00', 1, 150)");
+			com.genexus.GXutil.MessageSink = t => { };
+			// pca01l, handed no user by ttcm05d, asks for one through the login window wcm0a.
+			com.genexus.GXutil.PanelSink = p => { if (p.GetType().Name == "wcm0a") p.GetType().GetField("AV7UsuNom", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(p, "SUPERVISOR"); };
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm05d");
+				object[] args = { (short)1341, (short)1, "EMPRESA", "MEDICO", new DateTime(2026, 12, 15), new DateTime(2026, 12, 15, 9, 30, 0), "", "", "UPD", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Type(trn, "edtCMAgeCliDe", "MARIA SOUZA");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.Equal("ALTEROU A DESCRIÇÃO DO CLIENTE: JOSE DA SILVA PARA: MARIA SOUZA", Convert.ToString(Db.Scalar("SELECT TRIM(CRClODes) FROM CRCLO WHERE CMEmpCod = 1341 AND CRClODesRe = 'ALTEROU A DESCRIÇÃO DO CLIENTE'")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.PanelSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
