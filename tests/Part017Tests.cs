@@ -623,5 +623,23 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.PanelSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>A postal code's update (ttcm09a's cursor T003L13) as its save runs it, the code after its null flag: the row of that code is changed.</summary>
+		[Fact]
+		public void PostalCodeUpdateChangesTheRowOfItsCode()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CMCEP WHERE CMCEPCod = 135001");
+			cleanup();
+			Db.Run("INSERT INTO CMCEP (CMCEPCod, CMCEPDes, CMUFCod) VALUES (135001, 'CIDADE VELHA', 'SP')");
+			try
+			{
+				IGxContext context = Db.Connect();
+				var provider = new DataStoreProvider(context, new GeneXus.Programs.ttcm09a__default(), Enumerable.Range(0, 13).Select(i => new object[0]).ToArray());
+				provider.execute(8, new object[] { DateTime.Today, DateTime.Today, "10:00", "SUPERVISOR", "TTCM09A", "CIDADE NOVA", "N", 0, "SP", false, 135001 });
+				context.CommitDataStores();
+				Assert.Equal("CIDADE NOVA", Convert.ToString(Db.Scalar("SELECT TRIM(CMCEPDes) FROM CMCEP WHERE CMCEPCod = 135001")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
