@@ -641,5 +641,30 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A branch's settings (ttcm12b, CMFil) changed by a user other than SUPERVISOR: the save that follows the refusal leaves the branch as it was.</summary>
+		[Fact]
+		public void BranchSettingsAreNotSavedForAUserOtherThanSupervisor()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1351"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 1351"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (1351)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNroLi) VALUES (1351, 1, 2)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				object trn = Open(Db.Connect(), "ttcm12b", new[] { "getEqualNoModal", "VariablesToControls" }, ("A25CMEmpCod", (short)1351), ("A26CMFilCod", (short)1));
+				Type(trn, "edtavUsunom", "CAIXA");
+				Type(trn, "edtCMFilNroLi", (short)5);
+				var panel = (com.genexus.ui.GXWorkpanel)trn;
+				panel.ControlsToVariables();
+				panel.focusEventDispatch(Db.Field(trn, "cmbCMFilCli"));
+				panel.actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("Apenas SUPERVISOR"));
+				Assert.Equal(2L, Convert.ToInt64(Db.Scalar("SELECT CMFilNroLi FROM CMFil WHERE CMEmpCod = 1351 AND CMFilCod = 1")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
