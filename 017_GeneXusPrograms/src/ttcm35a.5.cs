@@ -415,8 +415,8 @@ namespace GeneXus.Programs {
          AV28Pgmdesc = "Parâmetros da NF-e";
          AV26Pgmname = "TTCM35A";
          edtavPgmname.setValue( AV26Pgmname);
-         // Only one model is checked: the invoice model when set, otherwise the consumer model.
-         // AV11Error then applies to both labels.
+         // The invoice model is checked when set, otherwise the consumer model; when both are
+         // set, the consumer model is checked again before its own label.
          if ( A2407CMFilNFEMo > 0 )
          {
             GXt_char1 = AV11Error;
@@ -462,6 +462,17 @@ namespace GeneXus.Programs {
                   lblLb_modelo.setCaption("");
                }
             }
+         }
+         if ( ( A2407CMFilNFEMo > 0 ) && ( A9936CMFilNFCEM > 0 ) )
+         {
+            GXt_char1 = AV11Error;
+            args = new Object[] {(Object)(A25CMEmpCod),(Object)(A26CMFilCod),(Object)(A9936CMFilNFCEM),(Object)(GXt_char1)};
+            ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51y7", new Object[] {(Object)(context),(Object)(remoteHandle),(Object)(base.context)}, "execute", args);
+            if ( ( args != null ) && ( args.Length == 4 ) )
+            {
+               GXt_char1 = (String)(args[3]);
+            }
+            AV11Error = GXt_char1;
          }
          if ( ( A9936CMFilNFCEM > 0 ) && ( StringUtil.StrCmp(AV11Error, "S") == 0 ) && ( StringUtil.StrCmp(A9939CMFilNFCET, "H") == 0 ) )
          {
@@ -528,8 +539,8 @@ namespace GeneXus.Programs {
             n2408CMFilNFEDM = false;
          }
          pr_default.close(0);
-         // With both models set, only the invoice model is checked, so a missing consumer model is
-         // not reported as its own error.
+         // The invoice model is checked when set, otherwise the consumer model; when both are set,
+         // the consumer model is checked again after the invoice model's label and error.
          if ( A2407CMFilNFEMo > 0 )
          {
             GXt_char1 = AV11Error;
@@ -573,6 +584,28 @@ namespace GeneXus.Programs {
                }
             }
          }
+         // A model of zero means not used and is never an error; only a set model the check
+         // rejects with "N" fails.
+         if ( ( A2407CMFilNFEMo > 0 ) )
+         {
+            if ( ( StringUtil.StrCmp(AV11Error, "N") == 0 ) )
+            {
+               pushError( "* ERRO * - Modelo Padrão da NFE não Cadastrado !");
+               AnyError = 1;
+               setNextFocus( edtCMFilNFEMo );
+            }
+         }
+         if ( ( A2407CMFilNFEMo > 0 ) && ( A9936CMFilNFCEM > 0 ) )
+         {
+            GXt_char1 = AV11Error;
+            args = new Object[] {(Object)(A25CMEmpCod),(Object)(A26CMFilCod),(Object)(A9936CMFilNFCEM),(Object)(GXt_char1)};
+            ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51y7", new Object[] {(Object)(context),(Object)(remoteHandle),(Object)(base.context)}, "execute", args);
+            if ( ( args != null ) && ( args.Length == 4 ) )
+            {
+               GXt_char1 = (String)(args[3]);
+            }
+            AV11Error = GXt_char1;
+         }
          if ( ( A9936CMFilNFCEM > 0 ) && ( StringUtil.StrCmp(AV11Error, "S") == 0 ) && ( StringUtil.StrCmp(A9939CMFilNFCET, "H") == 0 ) )
          {
             lblLb_modelo1.setCaption(StringUtil.Trim( A9938CMFilNFCED) + " (* HOMOLOGAÇÃO *)");
@@ -589,17 +622,6 @@ namespace GeneXus.Programs {
                {
                   lblLb_modelo1.setCaption("");
                }
-            }
-         }
-         // A model of zero means not used and is never an error; only a set model the check
-         // rejects with "N" fails.
-         if ( ( A2407CMFilNFEMo > 0 ) )
-         {
-            if ( ( StringUtil.StrCmp(AV11Error, "N") == 0 ) )
-            {
-               pushError( "* ERRO * - Modelo Padrão da NFE não Cadastrado !");
-               AnyError = 1;
-               setNextFocus( edtCMFilNFEMo );
             }
          }
          if ( ( A9936CMFilNFCEM > 0 ) )
