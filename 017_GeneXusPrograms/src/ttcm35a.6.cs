@@ -68,9 +68,8 @@ namespace GeneXus.Programs {
 				}
 				// As with cursor 14, everything needed was copied out before closing.
 				pr_default.close(15);
-				// When both models are set, only the NF-e model is sent to pcr51y7. Its answer in
-				// AV11Error also drives the NFC-e caption further down, so the NFC-e caption
-				// reflects the NF-e model's result in that case.
+				// When both models are set, the NF-e model is sent to pcr51y7 here and the NFC-e
+				// model again before the NFC-e caption further down.
 				if ( A2407CMFilNFEMo > 0 )
 				{
 					// GXt_char1 is seeded with the current AV11Error. If pcr51y7 hands back no
@@ -130,8 +129,19 @@ namespace GeneXus.Programs {
 						}
 					}
 				}
-				// AV11Error here may come from the NF-e call above rather than from an NFC-e call.
-				// It is also left at its earlier value when neither model is positive.
+				if ( ( A2407CMFilNFEMo > 0 ) && ( A9936CMFilNFCEM > 0 ) )
+				{
+					GXt_char1 = AV11Error;
+					args = new Object[] {A25CMEmpCod, A26CMFilCod, A9936CMFilNFCEM, GXt_char1} ;
+					ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr51y7", new Object[] {context, remoteHandle, context}, "execute", args);
+					if ( ( args != null ) && ( args.Length == 4 ) )
+					{
+						GXt_char1 = (String)(args[3]) ;
+					}
+					AV11Error = GXt_char1;
+				}
+				// AV11Error here is the NFC-e model's answer whenever that model is positive. It
+				// is left at its earlier value when neither model is positive.
 				if ( ( A9936CMFilNFCEM > 0 ) && ( StringUtil.StrCmp(AV11Error, "S") == 0 ) && ( StringUtil.StrCmp(A9939CMFilNFCET, "H") == 0 ) )
 				{
 					lblLb_modelo1.setCaption( StringUtil.Trim( A9938CMFilNFCED) + " (* HOMOLOGAÇÃO *)");
