@@ -666,5 +666,30 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>Issue 53: a carrier (ttcm28a, CMTra) opened for update as wcm02n opens it: a code typed over the key that no
+		/// carrier has yet is saved as a new carrier, and the loaded one stays.</summary>
+		[Fact]
+		public void CarrierOpenedForUpdateInsertsANewCodeTypedOverTheKey()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CMTra WHERE CMTraCod IN (1360, 1361)");
+			cleanup();
+			Db.Run("INSERT INTO CMTra (CMTraCod, CMTraRazSo) VALUES (1360, 'TRANSPORTES ALFA')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				object trn = Db.Open(Db.Connect(), "fldcmtrn", "ttcm28a");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1, (short)1, "EMPRESA", (short)1360, "UPD", "T", "SUPERVISOR" });
+				Type(trn, "edtCMTraCod", (short)1361);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCMTraCod"));
+				Type(trn, "edtCMTraRazSo", "TRANSPORTES BETA");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.True(Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CMTraCod, ' ', TRIM(CMTraRazSo) ORDER BY CMTraCod) FROM CMTra WHERE CMTraCod IN (1360, 1361)"))
+					== "1360 TRANSPORTES ALFA,1361 TRANSPORTES BETA", string.Join("|", messages));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 	}
 }
