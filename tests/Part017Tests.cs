@@ -691,5 +691,35 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>Issue 53: a branch's NF-e parameters (ttcm35a) with both an NF-e and an NFC-e model set and only the NF-e
+		/// model registered (CMPNF): the NFC-e model is refused when its field is left and when the branch is saved.</summary>
+		[Fact]
+		public void NfceModelNotRegisteredIsRefusedWhenAnNfeModelIsSetToo()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMPNF WHERE CMEmpCod = 1360"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1360"); Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 1360"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (1360)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNFEMo, CMFilNFCEM) VALUES (1360, 1, 1, 2)");
+			Db.Run("INSERT INTO CMPNF (CMEmpCod, CMFilCod, CMPNFCod, CMPNFDsc, CMPNFSta, CMPNFImp, CMPNFCop) VALUES (1360, 1, 1, 'NF-E', 'H', 1, 1)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				Func<object> open = () =>
+				{
+					object t = Db.Open(Db.Connect(), "fldcmtrn", "ttcm35a");
+					GeneXus.Metadata.ClassLoader.Execute(t, "execute", new object[] { (short)1360, (short)1, "EMPRESA", "SUPERVISOR" });
+					return t;
+				};
+				object trn = open();
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCMFilNFCEM"));
+				Assert.Contains(messages, m => m.Contains("NFCE não Cadastrado"));
+				messages.Clear();
+				trn = open();
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.Contains(messages, m => m.Contains("NFCE não Cadastrado"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
