@@ -131,5 +131,19 @@ namespace Belnovo.Tests
 			Assert.Equal(1, ((com.genexus.ui.GXSubfile)Db.Field(panel, "subSf1")).getSize());
 			Db.Run("DELETE FROM CMXML WHERE CMXMLEmp = 957");
 		}
+
+		/// <summary>Issue 53: the sales line panel WCM08I3 as wcr19a opens it, with a reference price of zero: a discount value
+		/// typed and left gives a discount of 0 % instead of a division by zero.</summary>
+		[Fact]
+		public void SalesLineWithoutAReferencePriceTakesADiscountValue()
+		{
+			object panel = Db.Open(Db.Connect(), "fldcmwp", "wcm08i3");
+			Db.Build(panel);
+			((GeneXus.Windows.GUIObjectDecimal2)Db.Field(panel, "edtavPrmvlr1")).setValue(0m);
+			((GeneXus.Windows.GUIObjectDecimal2)Db.Field(panel, "edtavVlrdesc")).setValue(1.5m);
+			// the discount value's leave event
+			panel.GetType().GetMethod("E15V6Z2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);
+			Assert.Equal(0m, (decimal)Db.Field(panel, "AV28CRMov4PerDes"));
+		}
 	}
 }
