@@ -1326,13 +1326,14 @@ namespace GeneXus.Programs
 			}
 			else
 			{
-				// AV48CMPrgNom is the program key checked against permissions and logged for
-				// authority setup. It differs from AV37SGPrgNom, which the other menu events use.
+				// AV48CMPrgNom is the program key checked against permissions. S122 logs
+				// AV37SGPrgNom, so authority setup logs the same key through it.
 				AV48CMPrgNom = "TCR05A";
 				// With "Configurar Autoridade" ticked, the click only records the program through
 				// S122 and never opens sales.
 				if ( StringUtil.StrCmp(AV9CfgAutPrg, "S") == 0 )
 				{
+					AV37SGPrgNom = AV48CMPrgNom;
 					/* Execute user subroutine: 'REGISTRAR OUTPUT' */
 					S122 ();
 					// S122 never sets returnInSub itself. This check only passes on a flag that is
