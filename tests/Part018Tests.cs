@@ -145,5 +145,34 @@ namespace Belnovo.Tests
 			panel.GetType().GetMethod("E15V6Z2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);
 			Assert.Equal(0m, (decimal)Db.Field(panel, "AV28CRMov4PerDes"));
 		}
+
+		/// <summary>wcm02k1, a user's branches: a branch the user has no link to (CMUsF), listed after one he is linked to with
+		/// the entry flag "S", shows no tick and an empty entry flag, not the flag of the branch before it.</summary>
+		[Fact]
+		public void UserBranchesShowNoEntryFlagForABranchWithoutALink()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CMUsF WHERE CMUsuEmp = 1370");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1370");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomFa) VALUES (1370, 1, 'LOJA UM'), (1370, 2, 'LOJA DOIS')");
+				Db.Run("INSERT INTO CMUsF (CMUsuNom, CMUsuEmp, CMUsuFil, CMUsuEntPr) VALUES ('USU1370', 1370, 1, 'S')");
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "wcm02k1");
+				ClassLoader.Execute(panel, "execute", new object[] { (short)1370, (short)1, "EMPRESA", "USU1370" });
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGridelement1");
+				var rows = "";
+				for (var e = grid.elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subwcm02k1__gridelement1)e.nextElement();
+					rows += row.getVCMFilCod() + ":" + row.getVSel().Trim() + "/" + row.getVCMUsuEntPrg().Trim() + ";";
+				}
+				Assert.Equal("1:S/S;2:/;", rows);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
