@@ -174,5 +174,28 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>wcm02i, the postal-code search: it starts filtered on the branch's city and lists every postal code whose
+		/// city starts with that text.</summary>
+		[Fact]
+		public void PostalCodeSearchListsTheCitiesThatStartWithTheFilter()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM cmcepl WHERE CmCepLCod IN (13700001, 13700002)");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1371");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCid) VALUES (1371, 1, 'CIDADE137')");
+				Db.Run("INSERT INTO cmcepl (CmCepLCod, CmCepLLog, CmCepLCid, CmCepLDes, CmCepLUf) VALUES " +
+					"(13700001, 'RUA', 'CIDADE1370', 'DAS FLORES', 'SP'), (13700002, 'RUA', 'CIDADE1371', 'DOS LIRIOS', 'SP')");
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "wcm02i");
+				ClassLoader.Execute(panel, "execute", new object[] { (short)1371, (short)1, "EMPRESA", 0, "", "", "", "", "", "SUPERVISOR" });
+				Assert.Equal(2, ((com.genexus.ui.GXSubfile)Db.Field(panel, "subSf1")).getSize());
+			}
+			finally { cleanup(); }
+		}
 	}
 }
