@@ -197,5 +197,34 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>wcm05l, the table counts of a data migration (cmtm2): with only "Mostrar Apenas com Diferença Valores"
+		/// ticked, a table whose counts agree but whose values differ is listed.</summary>
+		[Fact]
+		public void MigrationCountsListATableWithValueDifferencesOnly()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM cmtm2 WHERE CMTM2CHV05 = 'TAB1372'");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO cmtm2 (CMTM2CHV05, CMTM2NRO01, CMTM2NRO02, CMTM2NRO03, CMTM2VLR01, CMTM2VLR02, CMTM2VLR03) VALUES ('TAB1372', 5, 5, 5, 10, 12, 10)");
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "wcm05l");
+				ClassLoader.Execute(panel, "execute", new object[] { (short)1372, (short)1, "EMPRESA", (short)0, "SUPERVISOR" });
+				((com.genexus.ui.GUIObject)Db.Field(panel, "chkavMostrar_com_mov")).setValue("N");
+				((com.genexus.ui.GUIObject)Db.Field(panel, "chkavMostrar_dif_reg")).setValue("N");
+				((com.genexus.ui.GUIObject)Db.Field(panel, "chkavMostrar_dif_vlr")).setValue("S");
+				panel.GXRefresh();
+				// the window is gone once execute returns (no display): the grid's own load runs as its refresh would run it,
+				// adding its rows after those of the start
+				var grid = (com.genexus.ui.GXSubfileBase)Db.Field(panel, "subGridelement1");
+				int before = grid.getSize();
+				panel.GetType().GetMethod("runLoad_load19").Invoke(panel, null);
+				var tables = "";
+				for (int i = before; i < grid.getSize(); i++)
+					tables += ((GeneXus.Programs.subwcm05l__gridelement1)grid.getElementAt(i)).getCMTM2CHV05().Trim() + ";";
+				Assert.Contains("TAB1372;", tables);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
