@@ -226,5 +226,37 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>WCM08S5, the delivery and assembly dates of a sale: an assembler typed in its field who is a user but not
+		/// an assembler (function other than "M") gets the "not an assembler" message; an assembler (function "M") gets none.</summary>
+		[Fact]
+		public void AssemblyDatesRefuseAUserWhoIsNoAssembler()
+		{
+			Action cleanup = () =>
+			{
+				Db.Run("DELETE FROM CmUsu WHERE CMEmpCod = 1373");
+				Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 1373");
+			};
+			cleanup();
+			var shown = new System.Collections.Generic.List<string>();
+			com.genexus.GXutil.PanelSink = p => shown.Add(p.GetType().Name);
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1373, 1)");
+				Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom, CMUsuVen, CMUsuFun) VALUES (1373, 'MONT1373', 'S', 'M'), (1373, 'VEND1373', 'S', 'V')");
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "WCM08S5");
+				ClassLoader.Execute(panel, "execute", new object[] { (short)1373, (short)1, DateTime.Today, DateTime.Today, new string[100], "SUPERVISOR" });
+				Func<string, int> messages = name =>
+				{
+					shown.Clear();
+					((com.genexus.ui.GUIObject)Db.Field(panel, "edtavMontador")).setValue(name);
+					panel.GetType().GetMethod("E19VSW2", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(panel, null);
+					return shown.FindAll(n => n.StartsWith("wcm08h1")).Count;
+				};
+				Assert.Equal(0, messages("MONT1373"));
+				Assert.Equal(1, messages("VEND1373"));
+			}
+			finally { com.genexus.GXutil.PanelSink = null; cleanup(); }
+		}
 	}
 }
