@@ -8,7 +8,7 @@ namespace GeneXus.Programs
       {
          eventLevelContext();
          // Only the exact value "S" turns logging on. With logging on, the option only writes an
-         // audit entry and does not open a program. Any other value, including blank, opens wfc01b
+         // audit entry and does not open a program. Any other value, including blank, opens wfc03b
          // instead.
          if ( StringUtil.StrCmp(AV18CfgAutPrg, "S") == 0 )
          {
@@ -34,7 +34,7 @@ namespace GeneXus.Programs
             // the same positions, so the two lists must change together.
             object[] gxTv_wcm03_Args_COND ={ (Object)(AV11Ec), (Object)(AV12FilCod), (Object)(AV10CMEmpNomFa), (Object)(AV13UsuNom)};
             this.args = gxTv_wcm03_Args_COND;
-            GeneXus.Metadata.ClassLoader.Execute( "fldout2", "GeneXus.Programs.wfc01b", new Object[] {context, remoteHandle, base.context}, "execute", this.args);
+            GeneXus.Metadata.ClassLoader.Execute( "fldout2", "GeneXus.Programs.wfc03b", new Object[] {context, remoteHandle, base.context}, "execute", this.args);
             // Returned values are cast back to short or string by position. A count other than 4
             // keeps the values sent in.
             if ( ( args != null ) && ( args.Length == 4 ) )
