@@ -591,6 +591,7 @@ namespace GeneXus.Programs {
 				{
 					if ( ( A25CMEmpCod != Z25CMEmpCod ) || ( StringUtil.StrCmp(A848CMUsuNom, Z848CMUsuNom) != 0 ) || ( A1674CMUsHDta != Z1674CMUsHDta ) )
 					{
+						Gx_mode = "INS";
 						setNextFocus((IFocusableControl)edtCMUsuNom);
 						Insert35103( ) ;
 					}
