@@ -240,7 +240,7 @@ namespace GeneXus.Programs {
                // the same provider, so one left open would hold resources across the outer loop.
                pr_default.close(0);
                /* Using cursor P02AM3 */
-               pr_default.execute(1, new Object[] {AV18Ec, AV21FilCod, AV17DataIni, AV16DataFin});
+               pr_default.execute(1, new Object[] {AV18Ec, AV21FilCod, AV17DataIni, AV16DataFin, AV23CEGrpCod});
                while ( (pr_default.getStatus(1) != 101) )
                {
                   A682CPMovSeq = P02AM3_A682CPMovSeq[0];
@@ -542,7 +542,7 @@ namespace GeneXus.Programs {
                // top of its first band.
                AV19Cabecalho = "N";
                /* Using cursor P02AM7 */
-               pr_default.execute(5, new Object[] {AV18Ec, AV21FilCod, AV17DataIni, AV16DataFin});
+               pr_default.execute(5, new Object[] {AV18Ec, AV21FilCod, AV17DataIni, AV16DataFin, AV23CEGrpCod});
                while ( (pr_default.getStatus(5) != 101) )
                {
                   A4134CENFCSeq = P02AM7_A4134CENFCSeq[0];
@@ -1213,7 +1213,8 @@ namespace GeneXus.Programs {
           new ParDef("AV18Ec",GXType.Int16,2,0) ,
           new ParDef("AV21FilCod",GXType.Int16,2,0) ,
           new ParDef("AV17DataIni",GXType.Date,8,0) ,
-          new ParDef("AV16DataFin",GXType.Date,8,0)
+          new ParDef("AV16DataFin",GXType.Date,8,0) ,
+          new ParDef("AV23CEGrpCod",GXType.Int16,3,0)
           };
           Object[] prmP02AM4;
           prmP02AM4 = new Object[] {
@@ -1242,7 +1243,8 @@ namespace GeneXus.Programs {
           new ParDef("AV18Ec",GXType.Int16,2,0) ,
           new ParDef("AV21FilCod",GXType.Int16,2,0) ,
           new ParDef("AV17DataIni",GXType.Date,8,0) ,
-          new ParDef("AV16DataFin",GXType.Date,8,0)
+          new ParDef("AV16DataFin",GXType.Date,8,0) ,
+          new ParDef("AV23CEGrpCod",GXType.Int16,3,0)
           };
           Object[] prmP02AM8;
           prmP02AM8 = new Object[] {
@@ -1255,11 +1257,11 @@ namespace GeneXus.Programs {
           // to the wrong columns.
           def = new CursorDef[] {
               new CursorDef("P02AM2", "SELECT CEGrpCod, CMEmpCod, CEGrpDes FROM CEGrupo WHERE (CMEmpCod = ( :AV18Ec)) AND (CEGrpCod < 900) AND (CEGrpCod = ( :AV23CEGrpCod)) ORDER BY CMEmpCod, CEGrpCod ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AM2,0,0,true,false )
-             ,new CursorDef("P02AM3", "SELECT T1.CPMovSeq, T1.CPMovDta, T1.CMFilCod, T1.CMEmpCod, T1.CPMov2DesC, T1.CPMov2CodC, T1.CPMov2DtaN, T1.CPMov2EfeL, T1.CPMov2Ped, T1.CPMov2NroN, T1.CPMov2IcmD, T1.CPMov2VlrS, T1.CPMov2TrtS, T1.CPMov2VlrF, T1.CPMov2TrtF, T1.CPMov2VlDe, T1.CPMov2TrtD, T1.CPMov2VlDs, T1.CPMov2TrtA, T1.CPMov2VlrI, T1.CPMov2vSTF, T1.CPMov2IcmR, T1.CPMov2VlrP FROM CPMov02 T1 INNER JOIN CEGrpMov T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CMFilCod = T1.CMFilCod AND T2.CPMovDta = T1.CPMovDta AND T2.CPMovSeq = T1.CPMovSeq WHERE (T1.CPMovSit = 'A' and T1.CPMov2Ori = ( '2') and T2.CEGrpCod = ( :AV18Ec) and T1.CMFilCod = ( :AV21FilCod) and T1.CPMovDta >= ( :AV17DataIni) and T1.CPMovDta <= ( :AV16DataFin)) ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CPMov2NroN, T1.CPMovDta ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AM3,100,0,false,false )
+             ,new CursorDef("P02AM3", "SELECT T1.CPMovSeq, T1.CPMovDta, T1.CMFilCod, T1.CMEmpCod, T1.CPMov2DesC, T1.CPMov2CodC, T1.CPMov2DtaN, T1.CPMov2EfeL, T1.CPMov2Ped, T1.CPMov2NroN, T1.CPMov2IcmD, T1.CPMov2VlrS, T1.CPMov2TrtS, T1.CPMov2VlrF, T1.CPMov2TrtF, T1.CPMov2VlDe, T1.CPMov2TrtD, T1.CPMov2VlDs, T1.CPMov2TrtA, T1.CPMov2VlrI, T1.CPMov2vSTF, T1.CPMov2IcmR, T1.CPMov2VlrP FROM CPMov02 T1 INNER JOIN CEGrpMov T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CMFilCod = T1.CMFilCod AND T2.CPMovDta = T1.CPMovDta AND T2.CPMovSeq = T1.CPMovSeq WHERE (T1.CPMovSit = 'A' and T1.CPMov2Ori = ( '2') and T2.CEGrpCod = ( :AV23CEGrpCod) and T1.CMFilCod = ( :AV21FilCod) and T1.CPMovDta >= ( :AV17DataIni) and T1.CPMovDta <= ( :AV16DataFin)) ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CPMov2NroN, T1.CPMovDta ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AM3,100,0,false,false )
              ,new CursorDef("P02AM4", "SELECT T1.CMEmpCod, T1.CMFilCod, T1.CPMovDta, T1.CPMovSeq, T1.CEGrpCod, T1.CPMov4TotC, T1.CEProCod, T1.CPMov4CusP, T1.CPMov4ProQ, T2.CEProDes, T1.CPMov4Ite FROM (CPMov04 T1 INNER JOIN CEProduto T2 ON T2.CEProCod = T1.CEProCod) WHERE T1.CMEmpCod = :CMEmpCod and T1.CMFilCod = :CMFilCod and T1.CPMovDta = :CPMovDta and T1.CPMovSeq = :CPMovSeq and T1.CPMovSit = 'A' and T1.CEGrpCod = ( :AV23CEGrpCod) ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CPMovDta, T1.CPMovSeq, T1.CEGrpCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AM4,100,0,false,false )
              ,new CursorDef("P02AM5", "SELECT T1.CENFCSeq, T1.CMFilCod, T1.CMEmpCod, T1.CRCliDes, T1.CRCliCod, T1.CENFCDTAEM, T1.CENFCSts, T1.CENFCNroNF, T1.CENFCVlrDs, T1.CENFCVlrAc, T1.CENFCVlrPr, T1.CENFCVlrIN, T1.CENFCVlrDi, T1.CENFCRedAc, T1.CENFCVrSTF, T1.CENFCVlrIS, T1.CENFCVlrIP, T1.CENFCVLRSS, T1.CENFCISSVl, T1.CENFCVlrSe, T1.CENFCVlDsp, T1.CENFCVlrFr FROM CENFCab01 T1 INNER JOIN CEProduto T2 ON T2.CEProCod = T1.CEProCod INNER JOIN CEGrpCFOP T3 ON T3.CEGrpCod = T2.CEGrpCod WHERE T1.CENFCIE = 'S' and T1.CENFCSts = ( 'A') and T1.CMEmpCod = ( :AV18Ec) and T1.CMFilCod = ( :AV21FilCod) and T3.CEGrpCod = ( :AV23CEGrpCod) and T1.CENFCDTAEM >= ( :AV17DataIni) and T1.CENFCDTAEM <= ( :AV16DataFin) ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CRCliDes, T1.CENFCNroNF ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AM5,100,0,true,false )
              ,new CursorDef("P02AM6", "SELECT T1.CENFCSeq, T1.CENFPCFOP, T2.CEGrpCod, T2.CEProDes, T1.CEProCod, T1.CMEmpCod, T1.CMFilCod, T1.CENFPVlrUn, T1.CENFPQtdAu, convert(T1.CENFPQtd, CHAR(22)) AS CENFPQtd, T1.CENFPIte FROM (CENFProduto T1 INNER JOIN CEProduto T2 ON T2.CEProCod = T1.CEProCod) WHERE T1.CMEmpCod = :CMEmpCod and T1.CMFilCod = :CMFilCod and T1.CENFCSeq = :CENFCSeq ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CENFCSeq ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AM6,100,0,false,false )
-             ,new CursorDef("P02AM7", "SELECT T1.CENFCSeq, T1.CMFilCod, T1.CMEmpCod, T1.CRCliDes, T1.CRCliCod, T1.CENFCDTAEM, T1.CENFCSts, T1.CENFCNroNF, T1.CENFCVlrDs, T1.CENFCVlrAc, T1.CENFCVlrPr, T1.CENFCVlrIN, T1.CENFCVlrDi, T1.CENFCRedAc, T1.CENFCVrSTF, T1.CENFCVlrIS, T1.CENFCVlrIP, T1.CENFCVLRSS, T1.CENFCISSVl, T1.CENFCVlrSe, T1.CENFCVlDsp, T1.CENFCVlrFr FROM CENFCab01 T1 INNER JOIN CEProduto T2 ON T2.CEProCod = T1.CEProCod INNER JOIN CEGrpCFOP T3 ON T3.CEGrpCod = T2.CEGrpCod WHERE T1.CENFCIE = 'S' and T1.CENFCSts = ( 'A') and T1.CMFilCod = ( :AV21FilCod) and T1.CMFilCod <> ( :AV18Ec) and T3.CEGrpCod = ( :AV18Ec) and T1.CENFCDTAEM >= ( :AV17DataIni) and T1.CENFCDTAEM <= ( :AV16DataFin) ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CRCliDes, T1.CENFCNroNF ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AM7,100,0,true,false )
+             ,new CursorDef("P02AM7", "SELECT T1.CENFCSeq, T1.CMFilCod, T1.CMEmpCod, T1.CRCliDes, T1.CRCliCod, T1.CENFCDTAEM, T1.CENFCSts, T1.CENFCNroNF, T1.CENFCVlrDs, T1.CENFCVlrAc, T1.CENFCVlrPr, T1.CENFCVlrIN, T1.CENFCVlrDi, T1.CENFCRedAc, T1.CENFCVrSTF, T1.CENFCVlrIS, T1.CENFCVlrIP, T1.CENFCVLRSS, T1.CENFCISSVl, T1.CENFCVlrSe, T1.CENFCVlDsp, T1.CENFCVlrFr FROM CENFCab01 T1 INNER JOIN CEProduto T2 ON T2.CEProCod = T1.CEProCod INNER JOIN CEGrpCFOP T3 ON T3.CEGrpCod = T2.CEGrpCod WHERE T1.CENFCIE = 'S' and T1.CENFCSts = ( 'A') and T1.CMFilCod = ( :AV21FilCod) and T1.CMFilCod <> ( :AV18Ec) and T3.CEGrpCod = ( :AV23CEGrpCod) and T1.CENFCDTAEM >= ( :AV17DataIni) and T1.CENFCDTAEM <= ( :AV16DataFin) ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CRCliDes, T1.CENFCNroNF ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AM7,100,0,true,false )
              ,new CursorDef("P02AM8", "SELECT T1.CENFCSeq, T1.CENFPCFOP, T2.CEGrpCod, T2.CEProDes, T1.CEProCod, T1.CMEmpCod, T1.CMFilCod, T1.CENFPVlrUn, T1.CENFPQtdAu, convert(T1.CENFPQtd, CHAR(22)) AS CENFPQtd, T1.CENFPIte FROM (CENFProduto T1 INNER JOIN CEProduto T2 ON T2.CEProCod = T1.CEProCod) WHERE T1.CMEmpCod = :CMEmpCod and T1.CMFilCod = :CMFilCod and T1.CENFCSeq = :CENFCSeq ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CENFCSeq ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02AM8,100,0,false,false )
           };
        }
