@@ -85,5 +85,35 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>Issue 53: the invoices report of a group (rrcm08a, as wcm02l6 calls it) prints the group's description and,
+		/// for a branch whose code is not the company's, its incoming invoices with items of the group.</summary>
+		[Fact]
+		public void GroupInvoicesReportPrintsTheGroupAndTheBranchInvoices()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CENFProduto", "CENFCab01", "CEProduto", "CEGrupo" }) Db.Run($"DELETE FROM {t} WHERE CMEmpCod = 1330");
+				Db.Run("DELETE FROM CEGrpCFOP WHERE CEGrpCod = 133");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CEGrupo (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (1330, 133, 'ALVENARIA')");
+				Db.Run("INSERT INTO CEGrpCFOP (CEGrpCod) VALUES (133)");
+				Db.Run("INSERT INTO CEProduto (CMEmpCod, CEProCod, CEGrpCod, CEProDes) VALUES (1330, 1330001, 133, 'TIJOLO')");
+				Db.Run("INSERT INTO CENFCab01 (CMEmpCod, CMFilCod, CENFCSeq, CENFCIE, CENFCSts, CENFCDTAEM, CENFCNroNF, CRCliCod, CRCliDes, CEProCod, CENFCVlrPr) " +
+					"VALUES (1330, 2, 1, 'S', 'A', '2026-12-03', '123', 5, 'CLIENTE ALVENO', 1330001, 50)");
+				Db.Run("INSERT INTO CENFProduto (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPQtd, CENFPVlrUn, CENFPIte) VALUES (1330, 2, 1, 1330001, 5, 10, 1)");
+				IGxContext context = Db.Connect();
+				var args = new object[] { (short)1330, (short)2, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), (short)133 };
+				Db.Call(context, "fldcmrel", "rrcm08a", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("ALVENARIA", texts);
+				Assert.Contains("Notas Fiscais de ENTRADA  -  Período:", texts);
+				Assert.Contains("CLIENTE ALVENO", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
