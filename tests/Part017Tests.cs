@@ -721,5 +721,27 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>Issue 53: a professional (ttcadpro, CMPro) of a type the combo offers past the first four, 7 - CRP, is
+		/// saved.</summary>
+		[Fact]
+		public void ProfessionalOfTheSeventhOfferedTypeIsSaved()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CMPro WHERE CMProCod = 1333");
+			cleanup();
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				object trn = Open(Db.Connect(), "ttcadpro");
+				Type(trn, "edtCMProCod", 1333L);
+				Type(trn, "cmbCMProTip", "CRP");
+				Type(trn, "edtCMProDes", "ANA PSICOLOGA");
+				Type(trn, "edtCMProUFCon", "RS");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.True(Convert.ToString(Db.Scalar("SELECT TRIM(CMProTip) FROM CMPro WHERE CMProCod = 1333")) == "CRP", string.Join("|", messages));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
