@@ -115,5 +115,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>Issue 53: the inventory report (rrcm08b, as wcm02l8 calls it) with the branch's own figures prints the grand
+		/// total also when its last row has a negative quantity.</summary>
+		[Fact]
+		public void InventoryReportPrintsTheGrandTotalAfterANegativeRow()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 1331"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1331"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProFlg, CEProUnd, CEProDes) VALUES (1331, 1, '', 'UN', 'PRODUTO NEGATIVO')");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdI, CEProFVlrC) VALUES (1331, 1, 1, -2, 5)");
+				IGxContext context = Db.Connect();
+				var args = new object[] { (short)1331, (short)1, new DateTime(2026, 12, 31), "S", "N", "S", "S", "S", "N", "N", 0m, "S" };
+				Db.Call(context, "fldcmrel", "rrcm08b", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("PRODUTO NEGATIVO", texts);
+				Assert.Contains("Total Geral", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
