@@ -743,5 +743,28 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>Issue 53: a visit of an employee to a client (ttcm02c2, CMUsA) opened for update as 038's wcf02b opens it: a
+		/// user typed over the key is saved as a new visit, and the loaded one stays.</summary>
+		[Fact]
+		public void EmployeeVisitOpenedForUpdateInsertsTheUserTypedOverTheKey()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMUsA", "CMUsH", "CmUsu" }) Db.Run($"DELETE FROM {t} WHERE CMEmpCod = 1332"); };
+			cleanup();
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom) VALUES (1332, 'ANA'), (1332, 'BETO')");
+			Db.Run("INSERT INTO CMUsH (CMEmpCod, CMUsuNom, CMUsHDta) VALUES (1332, 'ANA', '2026-12-03'), (1332, 'BETO', '2026-12-03')");
+			Db.Run("INSERT INTO CMUsA (CMEmpCod, CMUsuNom, CMUsHDta, CMUsAEnt, CMUsACliDe) VALUES (1332, 'ANA', '2026-12-03', '2026-12-03 08:00:00', 'CLIENTE')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				object trn = Open(Db.Connect(), "ttcm02c2", ("Gx_mode", "UPD"), ("A25CMEmpCod", (short)1332), ("A848CMUsuNom", "ANA"),
+					("A1674CMUsHDta", new DateTime(2026, 12, 3)), ("A7035CMUsAEnt", new DateTime(2026, 12, 3, 8, 0, 0)), ("AV16UsuNom", "SUPERVISOR"));
+				Type(trn, "edtCMUsuNom", "BETO");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttButtonelement2"));
+				Assert.True(Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(TRIM(CMUsuNom) ORDER BY CMUsuNom) FROM CMUsA WHERE CMEmpCod = 1332")) == "ANA,BETO", string.Join("|", messages));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
