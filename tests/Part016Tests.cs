@@ -136,5 +136,27 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>Issue 53: the possible-errors report (rrcm06a, as wcm05b1 calls it) prints a product held at another branch
+		/// with that product's own current stock.</summary>
+		[Fact]
+		public void PossibleErrorsReportPrintsTheStockOfAProductOfAnotherBranch()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CADCDX_CONTROLE_CDX_MOVIMEN_T001", "CADPRO_PRODUTO_T001" }) Db.Run($"DELETE FROM {t} WHERE CMEmpCod = 1334"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CADPRO_PRODUTO_T001 (CMEmpCod, CEProCod, CEProFilCod, CEProFQtdAtu, CEProDes) VALUES (1334, 1, 1, 10, 'PRODUTO DA FILIAL'), (1334, 2, 2, 4, 'PRODUTO DE OUTRA')");
+				Db.Run("INSERT INTO CADCDX_CONTROLE_CDX_MOVIMEN_T001 (CMEmpCod, CEProCod, CMFilCod, CECdx2Sal, CECdx2Seq, CECdxDta) VALUES (1334, 1, 1, 7, 1, '2026-12-01')");
+				IGxContext context = Db.Connect();
+				var args = new object[] { (short)1334, (short)1, "SUPERVISOR" };
+				Db.Call(context, "fldcmrel", "rrcm06a", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				int other = texts.IndexOf("PRODUTO DE OUTRA");
+				Assert.True(other > 0, string.Join("|", texts));
+				Assert.Equal("4,000", texts[other - 1]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
