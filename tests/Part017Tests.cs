@@ -766,5 +766,27 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>Issue 53: an employee's hours of a day (ttcm02c, CMUsH) opened for update as 038's wcf02a opens it: a user
+		/// typed over the key is saved as a new day, and the loaded one stays.</summary>
+		[Fact]
+		public void EmployeeHoursOpenedForUpdateInsertTheUserTypedOverTheKey()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMUsH", "CmUsu" }) Db.Run($"DELETE FROM {t} WHERE CMEmpCod = 1335"); };
+			cleanup();
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom) VALUES (1335, 'ANA'), (1335, 'BETO')");
+			Db.Run("INSERT INTO CMUsH (CMEmpCod, CMUsuNom, CMUsHDta) VALUES (1335, 'ANA', '2026-12-03')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			try
+			{
+				object trn = Open(Db.Connect(), "ttcm02c", ("Gx_mode", "UPD"), ("A25CMEmpCod", (short)1335), ("A848CMUsuNom", "ANA"),
+					("A1674CMUsHDta", new DateTime(2026, 12, 3)), ("AV16UsuNom", "SUPERVISOR"));
+				Type(trn, "edtCMUsuNom", "BETO");
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_enter1"));
+				Assert.True(Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(TRIM(CMUsuNom) ORDER BY CMUsuNom) FROM CMUsH WHERE CMEmpCod = 1335")) == "ANA,BETO", string.Join("|", messages));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
