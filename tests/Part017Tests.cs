@@ -788,5 +788,28 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>Issue 53: a terminal's settings (ttcm15a, CMPm1) as 018's wcm02h opens them: a deleted terminal gives way
+		/// to the next terminal, which the screen loads.</summary>
+		[Fact]
+		public void DeletedTerminalGivesWayToTheNextTerminal()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi IN (1380, 1382)");
+			cleanup();
+			Db.Run("INSERT INTO CMPm1 (CMPm1NroMi, CMPM1CompN) VALUES (1380, 'CAIXA 1'), (1382, 'CAIXA 2')");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				// The window's first focus (setFocusFirst) reads the terminal handed over.
+				object trn = Open(Db.Connect(), "ttcm15a", new[] { "standaloneStartup", "VariablesToControls", "setFocusFirst" }, ("A2217CMPm1NroMi", (short)1380), ("AV12CMFilCRTipCarRec", (short)0), ("AV9UsuNom", "SUPERVISOR"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
+				Assert.True((short)1382 == (short)Db.Field(trn, "A2217CMPm1NroMi"), string.Join("|", messages));
+				Assert.Equal("CAIXA 2", ((string)Db.Field(trn, "A8993CMPM1CompN")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
+
 	}
 }
