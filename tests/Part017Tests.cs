@@ -811,5 +811,28 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
 
+		/// <summary>Issue 53: an employee's month of hours (ttcm02d, CMUBH) as 038's wcf02a1 opens it: a deleted month gives
+		/// way to the employee's next month, and the company's last month leaves the screen on the caller's company.</summary>
+		[Fact]
+		public void DeletedEmployeeMonthGivesWayToTheNextMonthOfTheCompany()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMUBH", "CmUsu" }) Db.Run($"DELETE FROM {t} WHERE CMEmpCod IN (1380, 1381)"); };
+			cleanup();
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom) VALUES (1380, 'ANA'), (1381, 'ANA')");
+			Db.Run("INSERT INTO CMUBH (CMEmpCod, CMUsuNom, CMUBHAMe) VALUES (1380, 'ANA', 202611), (1380, 'ANA', 202612), (1381, 'ANA', 202601)");
+			var messages = new List<string>();
+			com.genexus.GXutil.MessageSink = t => messages.Add(t);
+			com.genexus.GXutil.ConfirmSink = t => true;
+			try
+			{
+				object trn = Open(Db.Connect(), "ttcm02d", ("A25CMEmpCod", (short)1380), ("A848CMUsuNom", "ANA"), ("A6011CMUBHAMe", 202611), ("AV16UsuNom", "SUPERVISOR"));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
+				Assert.True(202612 == (int)Db.Field(trn, "A6011CMUBHAMe"), string.Join("|", messages));
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Db.Field(trn, "bttBtn_delete"));
+				Assert.Equal((short)1380, (short)Db.Field(trn, "A25CMEmpCod"));
+				Assert.Equal("1381 202601", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CMEmpCod, ' ', CMUBHAMe)) FROM CMUBH WHERE CMEmpCod IN (1380, 1381)")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
+		}
 	}
 }
