@@ -834,5 +834,34 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; com.genexus.GXutil.ConfirmSink = null; cleanup(); }
 		}
+
+		/// <summary>Issue 53: a chart (ttcm44a, CMGR1) opened as PGrafico04C opens it: Next moves to the branch's following chart
+		/// and Previous back, and Next from the branch's last chart stays on it, not on another branch's.</summary>
+		[Fact]
+		public void ChartsMoveToTheBranchsNextAndPreviousChart()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMGR1", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1395"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1395, 1), (1395, 2)");
+			Db.Run("INSERT INTO CMGR1 (CMEmpCod, CMFilCod, CMGr1Usu, CMGr1Nom) VALUES (1395, 1, 'SUPERVISOR', 'COMPRAS'), (1395, 1, 'SUPERVISOR', 'VENDAS'), (1395, 2, 'SUPERVISOR', 'ESTOQUE')");
+			com.genexus.GXutil.MessageSink = t => { };
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm44a");
+				object[] args = { (short)1395, (short)1, "EMPRESA", "COMPRAS", "SUPERVISOR", "N", (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Func<string> key = () => Db.Field(trn, "A26CMFilCod") + " " + ((string)Db.Field(trn, "A8386CMGr1Nom")).Trim();
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("1 VENDAS", key());
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("1 VENDAS", key());
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal("1 COMPRAS", key());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
+
 	}
 }
