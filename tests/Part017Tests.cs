@@ -863,5 +863,32 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
 
+		/// <summary>Issue 53: a user's authority on a program (ttcm39a, CMAut) opened as wcm02k opens it: Next moves to the
+		/// company's following authority and Previous back, and Next from the company's last one stays on it.</summary>
+		[Fact]
+		public void AuthoritiesMoveToTheCompanysNextAndPreviousAuthority()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMAut", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod IN (1396, 1397)"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (1396), (1397)");
+			Db.Run("INSERT INTO CMAut (CMEmpCod, CMAutFil, CMAutUsu, CMAutPrg, CMAutNiv) VALUES (1396, 0, 'ANA', 'WCR01A', 9), (1396, 0, 'ANA', 'WCR02A', 9), (1397, 0, 'ANA', 'WCR01A', 9)");
+			com.genexus.GXutil.MessageSink = t => { };
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm39a");
+				object[] args = { (short)1396, (short)1, (short)0, "EMPRESA", "WCR01A", "ANA", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Func<string> key = () => Db.Field(trn, "A25CMEmpCod") + " " + ((string)Db.Field(trn, "A6455CMAutPrg")).Trim();
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("1396 WCR02A", key());
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("1396 WCR02A", key());
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal("1396 WCR01A", key());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
