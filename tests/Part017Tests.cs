@@ -890,5 +890,29 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>Issue 53: the parameters table 02 (ttcm15b, CMPm2) as ttcm01b opens it: Next and Previous load the
+		/// neighbouring code.</summary>
+		[Fact]
+		public void ParametersTable02NextAndPreviousLoadTheNeighbouringCode()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CMPm2 WHERE CMPm2EmpCo = 1401");
+			cleanup();
+			Db.Run("INSERT INTO CMPm2 (CMPm2EmpCo, CMPm2FilCo, CMPm2Cod, CMPM2PrxUR) VALUES (1401, 1, 14011, 'A'), (1401, 1, 14012, 'B'), (1401, 1, 14013, 'C')");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				object trn = Db.Open(Db.Connect(), "fldcmtrn", "ttcm15b");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)14012 });
+				Func<string> shown = () => Db.Field(trn, "A2225CMPm2Cod") + " " + Convert.ToString(Db.Field(trn, "A9947CMPM2PrxUR")).Trim();
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("14013 C", shown());
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal("14011 A", shown());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
+
 	}
 }
