@@ -914,5 +914,30 @@ namespace Belnovo.Tests
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
 
+		/// <summary>Issue 53: the fiscal printers of a branch (ttcm24a, CMIFi1) as uwcm00a opens them: Next and Previous load
+		/// the branch's neighbouring printer and stay on the caller's company and branch.</summary>
+		[Fact]
+		public void FiscalPrintersMoveToTheBranchsNextAndPreviousPrinter()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMIFi1", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1401"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (1401)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1401, 1), (1401, 2)");
+			Db.Run("INSERT INTO CMIFi1 (CMEmpCod, CMFilCod, CMIFiCod, CMIFi1Dsc) VALUES (1401, 1, 1, 'CAIXA 1'), (1401, 1, 2, 'CAIXA 2'), (1401, 1, 3, 'CAIXA 3'), (1401, 2, 1, 'OUTRA')");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				object trn = Db.Open(Db.Connect(), "fldcmtrn", "ttcm24a");
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", new object[] { (short)1401, (short)1, (short)2, "EMPRESA", "SUPERVISOR" });
+				Func<string> shown = () => Db.Field(trn, "A26CMFilCod") + "/" + Db.Field(trn, "A2340CMIFiCod") + " " + Convert.ToString(Db.Field(trn, "A2320CMIFi1Dsc")).Trim();
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("1/3 CAIXA 3", shown());
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("1/3 CAIXA 3", shown());
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal("1/2 CAIXA 2", shown());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
+		}
 	}
 }
