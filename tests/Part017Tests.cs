@@ -939,5 +939,32 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; cleanup(); }
 		}
+
+		/// <summary>Issue 53: a program's access settings (ttcm03a, CMPrg) as the menus open it on their company: Next and
+		/// Previous load the company's neighbouring program, and Next on its last program stays on the company.</summary>
+		[Fact]
+		public void ProgramAccessMovesToTheCompanysNextAndPreviousProgram()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMPrg", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod IN (1385, 1386)"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (1385), (1386)");
+			Db.Run("INSERT INTO CMPrg (CMEmpCod, CMPrgnom) VALUES (1385, 'ZZ85A'), (1385, 'ZZ85B'), (1385, 'ZZ85C'), (1386, 'ZZ85A')");
+			com.genexus.GXutil.MessageSink = t => { };
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm03a");
+				object[] args = { (short)1385, (short)1, "EMPRESA", "ZZ85B", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("ZZ85C", ((string)Db.Field(trn, "A568CMPrgnom")).Trim());
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("ZZ85C|1385", ((string)Db.Field(trn, "A568CMPrgnom")).Trim() + "|" + (short)Db.Field(trn, "A25CMEmpCod"));
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal("ZZ85B", ((string)Db.Field(trn, "A568CMPrgnom")).Trim());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
