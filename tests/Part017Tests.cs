@@ -966,5 +966,36 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>Issue 53: an appointment's notes for the receptionist (ttcm05f, CMAge) as wca01a opens it: Next and Previous
+		/// load the professional's neighbouring appointment with its patient, and Next on the last one stays on the professional.</summary>
+		[Fact]
+		public void ReceptionistNotesMoveToTheProfessionalsNextAndPreviousAppointment()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMAge", "CMUsu", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1387"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1387, 1)");
+			Db.Run("INSERT INTO CMUsu (CMEmpCod, CMUsuNom) VALUES (1387, 'MEDICO87'), (1387, 'MEDICO88')");
+			Db.Run("INSERT INTO CMAge (CMEmpCod, CMFilCod, CMAgeUsu, CMAgeDta, CMAgeHra, CMAgeCliDe) VALUES " +
+				"(1387, 1, 'MEDICO87', '2026-12-16', '2026-12-16 09:00:00', 'ANA'), (1387, 1, 'MEDICO87', '2026-12-16', '2026-12-16 10:00:00', 'BIA'), " +
+				"(1387, 1, 'MEDICO87', '2026-12-16', '2026-12-16 11:00:00', 'CAIO'), (1387, 1, 'MEDICO88', '2026-12-16', '2026-12-16 08:00:00', 'DIVA')");
+			com.genexus.GXutil.MessageSink = t => { };
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm05f");
+				object[] args = { (short)1387, (short)1, "EMPRESA", "MEDICO87", new DateTime(2026, 12, 16), new DateTime(2026, 12, 16, 10, 0, 0), (short)0, "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Func<string> shown = () => ((string)Db.Field(trn, "A7550CMAgeUsu")).Trim() + " " + ((DateTime)Db.Field(trn, "A1740CMAgeHra")).Hour + "h " + ((string)Db.Field(trn, "A7557CMAgeCliDe")).Trim();
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("MEDICO87 11h CAIO", shown());
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("MEDICO87 11h CAIO", shown());
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal("MEDICO87 10h BIA", shown());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
