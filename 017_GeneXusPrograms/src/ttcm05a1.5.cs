@@ -515,8 +515,11 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T00EW14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EW14_A26CMFilCod[0] == A26CMFilCod ) && ( StringUtil.StrCmp(T00EW14_A7550CMAgeUsu[0], A7550CMAgeUsu) == 0 ) && ( T00EW14_A1739CMAgeDta[0] == A1739CMAgeDta ) && ( T00EW14_A1740CMAgeHra[0] == A1740CMAgeHra ) )
+				if ( (pr_default.getStatus(10) != 101) && ( T00EW14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EW14_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A7550CMAgeUsu = T00EW14_A7550CMAgeUsu[0];
+					A1739CMAgeDta = T00EW14_A1739CMAgeDta[0];
+					A1740CMAgeHra = T00EW14_A1740CMAgeHra[0];
 					RcdFound414 = 1;
 				}
 			}
