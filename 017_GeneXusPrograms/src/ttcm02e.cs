@@ -1450,8 +1450,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T003811_A25CMEmpCod[0] == A25CMEmpCod ) && ( StringUtil.StrCmp(T003811_A848CMUsuNom[0], A848CMUsuNom) == 0 ) )
+				if ( (pr_default.getStatus(9) != 101) && ( T003811_A25CMEmpCod[0] == A25CMEmpCod ) && ( StringUtil.StrCmp(T003811_A848CMUsuNom[0], A848CMUsuNom) < 0 ) )
 				{
+					A848CMUsuNom = T003811_A848CMUsuNom[0];
 					RcdFound101 = 1;
 				}
 			}
