@@ -997,5 +997,36 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
 		}
+
+		/// <summary>Issue 53: a salesperson's commission by group (ttcm02e, CMCVG) as wcm08u1 opens it: Next loads the company's
+		/// next salesperson with their group lines, Next on the last one stays on the company, and Previous goes back.</summary>
+		[Fact]
+		public void GroupCommissionMovesToTheCompanysNextSalesperson()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMCVG", "CmUsu", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod IN (1388, 1389)"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (1388), (1389)");
+			Db.Run("INSERT INTO CmUsu (CMEmpCod, CMUsuNom) VALUES (1388, 'VEND1'), (1388, 'VEND2'), (1389, 'VEND3')");
+			Db.Run("INSERT INTO CMCVG (CMEmpCod, CMUsuNom, CMCVGGrpCo, CMCVGPerCo, CMCVGGrpDe) VALUES " +
+				"(1388, 'VEND1', 5, 1, 'BEBIDAS'), (1388, 'VEND2', 6, 2, 'FRIOS'), (1389, 'VEND3', 7, 3, 'PADARIA')");
+			com.genexus.GXutil.MessageSink = t => { };
+			IGxContext context = null;
+			try
+			{
+				context = Db.Connect();
+				object trn = Db.Open(context, "fldcmtrn", "ttcm02e");
+				object[] args = { (short)1388, (short)1, "EMPRESA", "VEND1", "SUPERVISOR" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Func<string> shown = () => (short)Db.Field(trn, "A25CMEmpCod") + " " + ((string)Db.Field(trn, "A848CMUsuNom")).Trim() + " " +
+					((GeneXus.Programs.subttcm02e__grd_1)((com.genexus.ui.GXSubfileTRN)Db.Field(trn, "subGrd_1")).getElementAt(0)).getCMCVGGrpCo();
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("1388 VEND2 6", shown());
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal("1388 VEND2 6", shown());
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal("1388 VEND1 5", shown());
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context?.GetDataStore("Default").Rollback(); cleanup(); }
+		}
 	}
 }
