@@ -370,12 +370,13 @@ namespace GeneXus.Programs
 						A4877FCMov2NroN = A2742CRMov2NroC;
 						A4878FCMov2SerN = A2743CRMov2SerN;
 						A4879FCMov2DtaN = A2744CRMov2DtaN;
-						// When GerTodFil is "S", the note is prefixed with the source row's branch
-						// (saved in W26CMFilCod), trimmed from a width of 3, so a branch 7 gives
-						// "F: 7 C.CRÉDITO: " followed by the source note.
+						// When GerTodFil is "S", the note is prefixed with the source row's branch as
+						// P009S2 read it (A26CMFilCod may by now hold the FCMov1 row's branch),
+						// trimmed from a width of 3, so a branch 7 gives "F: 7 C.CRÉDITO: " followed
+						// by the source note.
 						if ( StringUtil.StrCmp(AV33GerTodFil, "S") == 0 )
 						{
-							A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(W26CMFilCod), 3, 0)) + " C.CRÉDIT"+"O: "+A2745CRMov2Obs;
+							A4881FCMov2Obs = "F: " + StringUtil.Trim( StringUtil.Str( (decimal)(P009S2_A26CMFilCod[0]), 3, 0)) + " C.CRÉDIT"+"O: "+A2745CRMov2Obs;
 						}
 						else
 						{
