@@ -149,7 +149,6 @@ namespace GeneXus.Programs {
 			this.Gx_out = aP10_Gx_out;
 			this.AV67V1 = aP11_V1;
 			this.AV68Vias = aP12_Vias;
-			this.aP13_UsuNom = aP5_UsuNom;
 			initialize();
 			executePrivate();
 			aP0_CMEmpCod=this.A25CMEmpCod;
