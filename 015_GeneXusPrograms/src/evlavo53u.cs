@@ -320,7 +320,8 @@ namespace GeneXus.Programs {
                      /* Using cursor P01PB5 */
                      context.Gx_ope = "Fetch";
                      context.Gx_etb = "CMUsH";
-                     // Clock records are selected by company and the current day; only this user's rows are handled.
+                     // Clock records are selected by company and the current day; only this
+                     // user's rows are handled.
                      pr_default.execute(3, new Object[] {A25CMEmpCod, AV35DtaAux});
                      while ( (pr_default.getStatus(3) != 101) )
                      {
@@ -413,10 +414,9 @@ namespace GeneXus.Programs {
                               Gx_OldLine = Gx_line;
                               Gx_line = (int)(Gx_line+18);
                            }
-                           // The flag is set even when type 4 suppresses an on-time row, so that
-                           // day is not reported as an absence.
-                           AV36Imprimiu = "S";
                         }
+                        // Any clock record of the user, printed or not (type 1 prints none, type 4
+                        // only late ones), marks the day as handled, so no absence row follows.
                         AV36Imprimiu = "S";
                         pr_default.readNext(3);
                      }

@@ -941,7 +941,8 @@ namespace GeneXus.Programs {
 					while ( ( AV26DtaMovIni <= AV27DtaMovFim ) )
 					{
 						// Cleared first, so a day with no CECdx2 row is written as balance 0. Lot
-						// and expiry are cleared too, so such a day gets no lot and no expiry.
+						// and expiry are cleared too, so such a day is written with the "TESTE" lot
+						// and today's date below, not another day's values.
 						AV28CECdx2Sal = 0;
 						AV52CECdx2Lot = "";
 						AV54CECdx2LotVct = DateTime.MinValue;
