@@ -240,7 +240,7 @@ namespace GeneXus.Programs {
                // the same provider, so one left open would hold resources across the outer loop.
                pr_default.close(0);
                /* Using cursor P02AM3 */
-               pr_default.execute(1, new Object[] {AV18Ec, AV21FilCod, AV17DataIni, AV16DataFin, AV23CEGrpCod});
+               pr_default.execute(1, new Object[] {AV23CEGrpCod, AV21FilCod, AV17DataIni, AV16DataFin});
                while ( (pr_default.getStatus(1) != 101) )
                {
                   A682CPMovSeq = P02AM3_A682CPMovSeq[0];
@@ -542,7 +542,7 @@ namespace GeneXus.Programs {
                // top of its first band.
                AV19Cabecalho = "N";
                /* Using cursor P02AM7 */
-               pr_default.execute(5, new Object[] {AV18Ec, AV21FilCod, AV17DataIni, AV16DataFin, AV23CEGrpCod});
+               pr_default.execute(5, new Object[] {AV18Ec, AV21FilCod, AV23CEGrpCod, AV17DataIni, AV16DataFin});
                while ( (pr_default.getStatus(5) != 101) )
                {
                   A4134CENFCSeq = P02AM7_A4134CENFCSeq[0];
@@ -1210,11 +1210,10 @@ namespace GeneXus.Programs {
           };
           Object[] prmP02AM3;
           prmP02AM3 = new Object[] {
-          new ParDef("AV18Ec",GXType.Int16,2,0) ,
+          new ParDef("AV23CEGrpCod",GXType.Int16,3,0) ,
           new ParDef("AV21FilCod",GXType.Int16,2,0) ,
           new ParDef("AV17DataIni",GXType.Date,8,0) ,
-          new ParDef("AV16DataFin",GXType.Date,8,0) ,
-          new ParDef("AV23CEGrpCod",GXType.Int16,3,0)
+          new ParDef("AV16DataFin",GXType.Date,8,0)
           };
           Object[] prmP02AM4;
           prmP02AM4 = new Object[] {
@@ -1242,9 +1241,9 @@ namespace GeneXus.Programs {
           prmP02AM7 = new Object[] {
           new ParDef("AV18Ec",GXType.Int16,2,0) ,
           new ParDef("AV21FilCod",GXType.Int16,2,0) ,
+          new ParDef("AV23CEGrpCod",GXType.Int16,3,0) ,
           new ParDef("AV17DataIni",GXType.Date,8,0) ,
-          new ParDef("AV16DataFin",GXType.Date,8,0) ,
-          new ParDef("AV23CEGrpCod",GXType.Int16,3,0)
+          new ParDef("AV16DataFin",GXType.Date,8,0)
           };
           Object[] prmP02AM8;
           prmP02AM8 = new Object[] {
