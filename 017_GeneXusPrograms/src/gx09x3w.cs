@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
@@ -226,7 +225,6 @@ namespace GeneXus.Programs {
       protected IGxContext context ;
       protected bool IsMain ;
       protected subgx09x3w__grid1 subgx09x3w__grid1 ;
-      private ConditionalWeakTable<subgx09x3w__grid1, object> gridDates = new ConditionalWeakTable<subgx09x3w__grid1, object>() ;
       protected IDataStoreProvider pr_default ;
       protected string[] W019M2_A6092CMMSPDes ;
       protected DateTime[] W019M2_A6094CMMSPDta ;
@@ -641,15 +639,13 @@ namespace GeneXus.Programs {
       protected void variablesToSubfile08( )
       {
          this.subgx09x3w__grid1.setCMMSPCli(A6093CMMSPCli) ;
-         gridDates.Remove(this.subgx09x3w__grid1) ;
-         gridDates.Add(this.subgx09x3w__grid1, A6094CMMSPDta) ;
+         this.subgx09x3w__grid1.setCMMSPDta(A6094CMMSPDta) ;
       }
 
       protected void subfileToVariables08( )
       {
          A6093CMMSPCli = this.subgx09x3w__grid1.getCMMSPCli() ;
-         object rowDate ;
-         A6094CMMSPDta = gridDates.TryGetValue(this.subgx09x3w__grid1, out rowDate) ? (DateTime)rowDate : DateTime.MinValue ;
+         A6094CMMSPDta = this.subgx09x3w__grid1.getCMMSPDta() ;
       }
 
       public override void VariablesToControls( )

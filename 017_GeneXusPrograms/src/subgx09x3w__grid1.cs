@@ -1,6 +1,6 @@
 namespace GeneXus.Programs {
    using System;
-   /// <summary>A line of gx09x3w's grid: CMMSPCli; the Z values are the line as loaded, which isChanged compares.</summary>
+   /// <summary>A line of gx09x3w's grid: CMMSPCli and the hidden CMMSPDta; the Z values are the line as loaded, which isChanged compares.</summary>
    public class subgx09x3w__grid1 : com.genexus.ui.GXSubfileElement {
       public long getCMMSPCli() {
          return CMMSPCli;
@@ -10,9 +10,18 @@ namespace GeneXus.Programs {
          CMMSPCli = value;
       }
 
+      public DateTime getCMMSPDta() {
+         return CMMSPDta;
+      }
+
+      public void setCMMSPDta( DateTime value ) {
+         CMMSPDta = value;
+      }
+
       public override void clear( )
       {
          CMMSPCli = 0;
+         CMMSPDta = DateTime.MinValue;
       }
 
       public override int compareTo( com.genexus.ui.GXSubfileElement element ,
@@ -79,6 +88,7 @@ namespace GeneXus.Programs {
       }
 
       private long CMMSPCli ;
+      private DateTime CMMSPDta ;
    }
 
 }
