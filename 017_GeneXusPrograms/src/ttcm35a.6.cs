@@ -89,8 +89,8 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					// Reached only when the NF-e model is zero or negative. So the NFC-e model is
-					// looked up in pcr51y7 only for branches with no positive NF-e model.
+					// Reached only when the NF-e model is zero or negative. With both models set,
+					// the NFC-e model is looked up after the NF-e caption below.
 					if ( A9936CMFilNFCEM > 0 )
 					{
 						GXt_char1 = AV11Error;

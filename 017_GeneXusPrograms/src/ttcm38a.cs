@@ -1486,7 +1486,7 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T00BZ7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BZ7_A6274CMFt1Org[0] != A6274CMFt1Org ) )
+            if ( (pr_default.getStatus(5) != 101) && ( T00BZ7_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
                A6274CMFt1Org = T00BZ7_A6274CMFt1Org[0] ;
                RcdFound360 = 1 ;
@@ -1507,7 +1507,7 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00BZ8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BZ8_A6274CMFt1Org[0] != A6274CMFt1Org ) )
+            if ( (pr_default.getStatus(6) != 101) && ( T00BZ8_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
                A6274CMFt1Org = T00BZ8_A6274CMFt1Org[0] ;
                RcdFound360 = 1 ;

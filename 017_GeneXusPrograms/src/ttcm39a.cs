@@ -922,7 +922,7 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( (pr_default.getStatus(5) != 101) && ( T00CA7_A25CMEmpCod[0] == A25CMEmpCod ) && ! ( ( T00CA7_A6453CMAutFil[0] == A6453CMAutFil ) && ( StringUtil.StrCmp(T00CA7_A6454CMAutUsu[0], A6454CMAutUsu) == 0 ) && ( StringUtil.StrCmp(T00CA7_A6455CMAutPrg[0], A6455CMAutPrg) == 0 ) ) )
+            if ( (pr_default.getStatus(5) != 101) && ( T00CA7_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
                A6453CMAutFil = T00CA7_A6453CMAutFil[0];
                A6454CMAutUsu = T00CA7_A6454CMAutUsu[0];
@@ -947,7 +947,7 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T00CA8_A25CMEmpCod[0] == A25CMEmpCod ) && ! ( ( T00CA8_A6453CMAutFil[0] == A6453CMAutFil ) && ( StringUtil.StrCmp(T00CA8_A6454CMAutUsu[0], A6454CMAutUsu) == 0 ) && ( StringUtil.StrCmp(T00CA8_A6455CMAutPrg[0], A6455CMAutPrg) == 0 ) ) )
+            if ( (pr_default.getStatus(6) != 101) && ( T00CA8_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
                A6453CMAutFil = T00CA8_A6453CMAutFil[0];
                A6454CMAutUsu = T00CA8_A6454CMAutUsu[0];
