@@ -48,6 +48,9 @@ namespace GeneXus.Programs
 		protected long AV8ALTURA ;
 		protected long AV36LARGURA ;
 		protected long AV47Idx ;
+		protected long AV98Ini ;
+		protected long AV99Lid ;
+		protected string AV100Mais ;
 		protected long AV84CodCli ;
 		protected long AV48CRCliCod ;
 		protected long GRIDCONTROL1_nFirstRecordOnPage ;
@@ -873,7 +876,13 @@ namespace GeneXus.Programs
 				AV47Idx = 0;
 				/* Using cursor W01HU3 */
 				pr_default.execute(1, new Object[] {AV28Ec, AV48CRCliCod});
-				while ( (pr_default.getStatus(1) != 101) )
+				AV99Lid = 0;
+				while ( (pr_default.getStatus(1) != 101) && ( AV99Lid < AV98Ini ) )
+				{
+					AV99Lid = (long)(AV99Lid+1);
+					pr_default.readNext(1);
+				}
+				while ( (pr_default.getStatus(1) != 101) && ( AV47Idx < 999 ) )
 				{
 					A2747CRMov2CodC = W01HU3_A2747CRMov2CodC[0];
 					n2747CRMov2CodC = W01HU3_n2747CRMov2CodC[0];
@@ -885,8 +894,8 @@ namespace GeneXus.Programs
 					A2748CRMov2Flag = W01HU3_A2748CRMov2Flag[0];
 					A2746CRMov2Sit = W01HU3_A2746CRMov2Sit[0];
 					A2734CRMov2VlrO = W01HU3_A2734CRMov2VlrO[0];
-					// The index is not bounded here. A client with more than 999 matching sales
-					// would write past the end of the 999-slot arrays.
+					// Loading stops once the 999-slot arrays are full; the sales past them are
+					// loaded by S122 in further batches of 999, skipping the AV98Ini already moved.
 					AV47Idx = (long)(AV47Idx+1);
 					AV65V_CMEmpCod[(int)(AV47Idx)-1] = A25CMEmpCod;
 					refreshArray("V_cmempcod");
@@ -904,6 +913,7 @@ namespace GeneXus.Programs
 					refreshArray("V_crmov2vlrorg");
 					pr_default.readNext(1);
 				}
+				AV100Mais = ((pr_default.getStatus(1) != 101) ? "S" : "N");
 				pr_default.close(1);
 				if ( AV47Idx < 999 )
 				{
@@ -1029,6 +1039,14 @@ namespace GeneXus.Programs
 						}
 					}
 				}
+				if ( StringUtil.StrCmp(AV100Mais, "S") == 0 )
+				{
+					AV98Ini = (long)(AV98Ini+999);
+					S112 ();
+					S122 ();
+					return;
+				}
+				AV98Ini = 0;
 				// After all sales are moved, the duplicate's alternate descriptions (S142) and
 				// dependents (S152) are moved to AV84CodCli, the main customer. Then pcr17d runs
 				// on the duplicate code itself.
