@@ -330,6 +330,8 @@ namespace GeneXus.Programs
             cmbavCetricod.setValue( AV10CETriCod );
             AV16PRMCEAno = AV11CEAnoUltPro;
             AV17PRMCETriCod = AV12CETriCodUltPro;
+            AV14DtaIni = AV22CETriDtaIniUltPro;
+            AV13DtaFin = AV21CETriDtaFinUltPro;
             edtavCeano.setEnabled( 0);
             cmbavCetricod.setEnabled( 0);
          }
