@@ -293,7 +293,7 @@ namespace GeneXus.Programs {
       {
          /* Enter Routine */
          eventLevelContext();
-         if ( (AV8TEL_MES<0) || (AV8TEL_MES>12) && ( AV13PRM_MES != 99 ) )
+         if ( (AV8TEL_MES<1) || (AV8TEL_MES>12) && ( AV13PRM_MES != 99 ) )
          {
             GXt_int1 = 99;
             GXt_char2 = "";
