@@ -373,6 +373,8 @@ namespace GeneXus.Programs {
 					AV18PrmNro1 = AV15Nro1;
 					AV21PrmNro2 = AV16Nro2;
 					AV19Erro = "N";
+					if (canCleanup()) { returnInSub = true; cleanup( );}
+					return;
 				}
 				else
 				{
