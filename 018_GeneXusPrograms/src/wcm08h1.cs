@@ -295,8 +295,8 @@ public class wcm08h1 : GXWorkpanel
 					// The narrowing casts to int assume the returned values fit in an int.
 					setLeft((int)(AV25LARGURA));
 				}
-				// Outside "IGNORAR", the window is hidden here before any type is handled, so only
-				// a child window is seen.
+				// Outside "IGNORAR", the window is hidden here before any type is handled. Type 14
+				// and unknown types show it again, as they keep this form open.
 				setVisible(0);
 			}
 			// The keywords are matched exactly after trimming and are case sensitive. Any other
@@ -567,6 +567,7 @@ public class wcm08h1 : GXWorkpanel
 				// does not close: it skips cleanup and falls through to nextLoad, leaving the form
 				// open until Enter or F1.
 				setIBackground(UIFactory.getColor(0, 150, 0));
+				setVisible(1);
 				AV15Mensagem1 = "* A T E N Ç Ã O *";
 				edtavMensagem1.setValue( AV15Mensagem1 );
 				AV17Mensagem2 = "PRODUTO CONTROLADO POR COR E N° !!!";
@@ -886,6 +887,7 @@ public class wcm08h1 : GXWorkpanel
 				// Unknown types, including 0, keep this form open with an empty caption. Focus
 				// goes to Enter, so one key press closes it.
 				setCaption( "");
+				setVisible(1);
 				setFocus((IFocusableControl)bttBtenter);
 			}
 			nextLoad( ) ;
