@@ -346,8 +346,8 @@ namespace GeneXus.Programs {
 			else if ( AV33Tipo == 2 )
 			{
 				dynavCrorc1sts.setVisible( 0 );
-				AV21CROrc1Sts = AV22Status;
-				dynavCrorc1sts.setValue( AV21CROrc1Sts );
+				AV34CROrc1StsPgt = AV22Status;
+				cmbavCrorc1stspgt.setValue( AV34CROrc1StsPgt );
 				lblTitulo.setCaption( "ALTERAR STATUS DO PAGAMENTO" );
 			}
 		}
