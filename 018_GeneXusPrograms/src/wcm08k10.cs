@@ -412,6 +412,7 @@ namespace GeneXus.Programs {
 			// Reads the controls into the variables first, so an edit not yet committed by a focus
 			// change still reaches the move.
 			eventLevelContext();
+			E15V1GS2();
 			if ( StringUtil.StrCmp(AV45Disponivel, "S") == 0 )
 			{
 				// If the user declines, nothing is changed and the screen stays open.
