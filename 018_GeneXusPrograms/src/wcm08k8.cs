@@ -722,6 +722,7 @@ namespace GeneXus.Programs
 			// then closes after the reason form, whatever count results.
 			AV35Cnt = 0 ;
 			S112 ();
+			returnInSub = true;
 			// When returnInSub is set, the screen is cleaned up and the method returns before
 			// eventLevelResetContext. That reset method is empty, so skipping it has no effect.
 			if (returnInSub)
