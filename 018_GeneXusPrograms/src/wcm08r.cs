@@ -312,9 +312,11 @@ namespace GeneXus.Programs {
          else
          {
             // A negative payment is shown as an error and the field is reset to zero with focus
-            // returned to it, so the caller's paid and change values are left as they were.
+            // returned to it, and the paid and change values handed back are cleared.
             if ( AV18VlrPag < 0 )
             {
+               AV19PrmVlrPag = 0;
+               AV20PrmVlrTrc = 0;
                GXt_int1 = 99;
                GXt_char2 = "VALOR PAGO INVÁLIDO !!!";
                GXt_char3 = "(Valor Informado Menor que Zero)";
@@ -347,6 +349,8 @@ namespace GeneXus.Programs {
                   edtavPgmname.setValue( AV49Pgmname );
                   AV18VlrPag = 0;
                   edtavVlrpag.setValue( AV18VlrPag );
+                  AV19PrmVlrPag = 0;
+                  AV20PrmVlrTrc = 0;
                   // Refresh after zeroing the payment so the screen shows the reset field and not
                   // the rejected amount.
                   GXRefreshCommand( ) ;
