@@ -615,6 +615,8 @@ namespace GeneXus.Programs {
             // ((10.4-10.43)+0.10)*-1 = -0.07 and the final value is 10.50. The values before
             // rounding are kept so the exit routine can restore them.
             AV64ArrVda = "N";
+            AV31VlrFin = (decimal)(AV37CRMov2VlrProd-AV30VlrDsc);
+            edtavVlrfin.setValue( AV31VlrFin );
             if ( ( StringUtil.StrCmp(AV52CMEmpCRArrCenVda, "S") == 0 ) && ( AV31VlrFin > Convert.ToDecimal(1) ) )
             {
                AV62VlrFinOrg = AV31VlrFin;
