@@ -33,6 +33,13 @@ namespace GeneXus.Programs
 		protected string AV9Aux ;
 		protected string AV16UsuNom ;
 		protected string AV19Pgmname ;
+		protected short GXt_int1 ;
+		protected string GXt_char2 ;
+		protected string GXt_char3 ;
+		protected string GXt_char4 ;
+		protected string GXt_char5 ;
+		protected string GXt_char6 ;
+		protected string GXt_char7 ;
 		protected bool returnInSub;
 		protected GeneXus.Application.IGxContext context;
 		protected bool IsMain;
@@ -327,9 +334,34 @@ namespace GeneXus.Programs
 		{
 			eventLevelContext();
 			/* 'ALTERARTAXA' Routine */
-			AV8Valor_Desconto = (decimal)(AV6Valor_Liquido/((decimal)((100-AV7Taxa)/(decimal)(100)))-AV6Valor_Liquido);
+			if ( AV7Taxa < 100 )
+			{
+				AV8Valor_Desconto = (decimal)(AV6Valor_Liquido/((decimal)((100-AV7Taxa)/(decimal)(100)))-AV6Valor_Liquido);
+				AV5Valor_Bruto = (decimal)(AV6Valor_Liquido+AV8Valor_Desconto);
+			}
+			else
+			{
+				// A rate of 100 or more leaves no net part of the gross: it is refused, the rate
+				// goes back to 0 (gross equal to net) and focus returns to the rate field.
+				GXt_int1 = 99;
+				GXt_char2 = "TAXA INVÁLIDA !!!";
+				GXt_char3 = "(Taxa Informada Deve Ser Menor que 100)";
+				GXt_char4 = "";
+				GXt_char5 = "";
+				GXt_char6 = "";
+				GXt_char7 = "";
+				new wcm08h1(context, remoteHandle, base.context ).execute( ref  GXt_int1, ref  GXt_char2, ref  GXt_char3, ref  GXt_char4, ref  GXt_char5, ref  GXt_char6, ref  GXt_char7, ref  AV19Pgmname) ;
+				edtavPgmname.setValue( AV19Pgmname );
+				AV7Taxa = 0;
+				edtavTaxa.setValue( AV7Taxa );
+				AV8Valor_Desconto = 0;
+				edtavValor_desconto.setValue( AV8Valor_Desconto );
+				AV5Valor_Bruto = AV6Valor_Liquido;
+				edtavValor_bruto.setValue( AV5Valor_Bruto );
+				setFocus(edtavTaxa);
+				return;
+			}
 			edtavValor_desconto.setValue( AV8Valor_Desconto );
-			AV5Valor_Bruto = (decimal)(AV6Valor_Liquido+AV8Valor_Desconto);
 			edtavValor_bruto.setValue( AV5Valor_Bruto );
 			setFocus(edtavValor_liquido);
 		}
