@@ -399,6 +399,18 @@ namespace GeneXus.Programs{
             }
             return;
          }
+         else if ( StringUtil.StrCmp(AV23Operacao, "<= HOJE") == 0 || StringUtil.StrCmp(AV23Operacao, "ATE30DIASATRAS") == 0 )
+         {
+            GXt_int1 = 99;
+            GXt_char2 = "";
+            GXt_char3 = "DATA INFORMADA";
+            GXt_char4 = "FORA DO PERIODO PERMITIDO !!!";
+            GXt_char5 = "";
+            GXt_char6 = "";
+            GXt_char7 = "";
+            new wcm08h1(context, remoteHandle, base.context ).execute( ref  GXt_int1, ref  GXt_char2, ref  GXt_char3, ref  GXt_char4, ref  GXt_char5, ref  GXt_char6, ref  GXt_char7, ref  AV20Programa) ;
+            setFocus((com.genexus.ui.IFocusableControl)(edtavDta));
+         }
          else
          {
             AV15DtaPrm = AV17Dta;
