@@ -627,7 +627,6 @@ namespace GeneXus.Programs {
 			Gx_date = DateTime.MinValue;
 			AV23AuxDtaFin = DateTime.MinValue;
 			AV21DtaAnt = DateTime.MinValue;
-			AV17DtaIni = DateTime.MinValue;
 			AV26Auxilia_Radio_Butom = "";
 			AV19UsuNom = "";
 			AV29Pgmname = "";
