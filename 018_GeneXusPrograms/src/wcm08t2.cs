@@ -455,10 +455,10 @@ namespace GeneXus.Programs {
 				}
 				return;
 			}
-			// A6452CMPrgLib holds the value from the last row read, either by standAlone's cursor
-			// 0 or by the start cursor. "S" means the program is open to every user, so only a
+			// AV22CMPrgLib holds the current program's value, read by the start cursor. "S" means
+			// the program is open to every user, so only a
 			// notice is shown and no user list.
-			if ( StringUtil.StrCmp(A6452CMPrgLib, "S") == 0 )
+			if ( StringUtil.StrCmp(AV22CMPrgLib, "S") == 0 )
 			{
 				GXt_int2 = 97;
 				GXt_char7 = "PROGRAMA PODE SER ACESSADO";
