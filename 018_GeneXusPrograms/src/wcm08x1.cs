@@ -412,6 +412,9 @@ namespace GeneXus.Programs {
          }
          else
          {
+            // Arriving in the second group is not yet a choice, so a mismatch is left to the click
+            // handler E15V72.
+            if (true) return;
             // The strings are listed in reverse order here, but the message still lands in the
             // second string argument, the same slot as in E15V72.
             GXt_int1 = 99;
