@@ -826,7 +826,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// F8 and its button copy emission date, number, file value and type of every grid 1 row, in
+      /// F8 and its button copy emission date, number, file value and type of the first 9999 grid 1 rows, in
       /// grid order, into four parallel arrays of 9999 slots. rrcr12a5 receives them. With an empty
       /// grid a message is shown and no report runs.
       /// </summary>
@@ -835,7 +835,7 @@ namespace GeneXus.Programs {
          eventLevelContext();
          AV46Idx = 0 ;
          java.util.Enumeration sfElements = ((GXSubfileBase)subSf1).elements();
-         while ( sfElements.hasMoreElements() )
+         while ( sfElements.hasMoreElements() && ( AV46Idx < 9999 ) )
          {
             this.subwcm26a__sf1 = (subwcm26a__sf1)(sfElements.nextElement());
             subfileToVariables54();
@@ -1005,6 +1005,13 @@ namespace GeneXus.Programs {
          {
             AV36CMXMLVlrIni = (decimal)(AV35CMXMLVlr_1-0.10m) ;
             AV37CMXMLVlrFin = (decimal)(AV35CMXMLVlr_1+0.10m) ;
+         }
+         GX_I = 1 ;
+         while ( GX_I <= 99 )
+         {
+            AV44CMXmlImp[GX_I-1] = "" ;
+            AV45CMXmlIVlrImp[GX_I-1] = 0 ;
+            GX_I = (int)(GX_I+1) ;
          }
          AV38ValorXMLCanc = 0 ;
          edtavValorxmlcanc.setValue(AV38ValorXMLCanc);
