@@ -333,7 +333,7 @@ namespace GeneXus.Programs {
          {
             // Second gate: the chosen new type is checked against its own list of codes. This list
             // differs from the first gate: it accepts 5 and does not accept 4.
-            if ( StringUtil.StrCmp(AV31Novo_POCF1TipMov, "V") != 0 && StringUtil.StrCmp(AV31Novo_POCF1TipMov, "C") != 0 && StringUtil.StrCmp(AV31Novo_POCF1TipMov, "5") != 0 && StringUtil.StrCmp(AV31Novo_POCF1TipMov, "6") != 0 && StringUtil.StrCmp(AV31Novo_POCF1TipMov, "7") != 0 && StringUtil.StrCmp(AV31Novo_POCF1TipMov, "R") != 0 && StringUtil.StrCmp(A6935POCF1TipMo, "A") != 0 )
+            if ( StringUtil.StrCmp(AV31Novo_POCF1TipMov, "V") != 0 && StringUtil.StrCmp(AV31Novo_POCF1TipMov, "C") != 0 && StringUtil.StrCmp(AV31Novo_POCF1TipMov, "5") != 0 && StringUtil.StrCmp(AV31Novo_POCF1TipMov, "6") != 0 && StringUtil.StrCmp(AV31Novo_POCF1TipMov, "7") != 0 && StringUtil.StrCmp(AV31Novo_POCF1TipMov, "R") != 0 && StringUtil.StrCmp(AV31Novo_POCF1TipMov, "A") != 0 )
             {
                // Before the error is shown, the chosen code is passed through ppo026a, which may
                // rewrite the code and returns its description. The combo box is updated with
