@@ -567,7 +567,7 @@ namespace GeneXus.Programs
          // card 3 can be added.
          if ( bttBtngrv02.getGXEnabled() == 0 )
          {
-            if ( AV60CRMov2VlrOrg >= Convert.ToDecimal(0) )
+            if ( AV59CRMov2VlrDesc >= Convert.ToDecimal(0) )
             {
                // Same remainder as for card 2: total minus discount, first installment and all ten
                // card values. For example, 1000 minus 50, 100, 600 and 150 leaves 100 for card 3.
