@@ -388,7 +388,7 @@ namespace GeneXus.Programs
                if ( args != null && args.Length == 3) {
                   AV7Ec = (short)(args[0]) ; AV19UsuNom = (string) args[1] ; AV30CMUsuFun = (string) args[2] ;} 
                edtavUsunom.setValue( AV19UsuNom );
-               if ( ( StringUtil.StrCmp(AV19UsuNom, "SUPERVISOR") != 0 ) && ( StringUtil.StrCmp(AV30CMUsuFun, "S") == 0 ) && ( StringUtil.StrCmp(AV30CMUsuFun, "G") == 0 ) )
+               if ( ( StringUtil.StrCmp(AV19UsuNom, "SUPERVISOR") != 0 ) && ( StringUtil.StrCmp(AV30CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV30CMUsuFun, "G") != 0 ) )
                {
                   subGridcontrol1.getColumn(1).setEnabled(0);
                   subGridcontrol1.getColumn(2).setEnabled(0);
@@ -421,6 +421,7 @@ namespace GeneXus.Programs
          AV23Vcto = DateTime.MinValue;
          AV22Valor = 0;
          AV14Parcela = 0;
+         AV16QtdAux = AV24ParmQtdAux;
          // The grid shows only the slice of the shared arrays after AV24ParmQtdAux, up to and
          // including AV10Idx. For example, ParmQtdAux 3 and Idx 6 load array positions 4, 5 and 6
          // as instalments 1, 2 and 3. The caller's arrays are used directly, so they must hold at
