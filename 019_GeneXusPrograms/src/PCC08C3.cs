@@ -201,8 +201,8 @@ namespace GeneXus.Programs
             pr_default.execute(0, new Object[] {AV23CETm2Prg, AV17DtaIni, AV18DtaFin});
             pr_default.close(0);
             dsDefault.SmartCacheProvider.SetUpdated("CETm2") ;
-            // The delete is committed immediately. The insert branch has no commit in this method,
-            // so its rows depend on whatever commit the surrounding context performs.
+            // The delete is committed immediately. The insert branch commits after its last
+            // source loop.
             context.CommitDataStores("PCC08C3");
          }
          else if ( StringUtil.StrCmp(AV29Operacao, "I") == 0 )
@@ -518,6 +518,7 @@ namespace GeneXus.Programs
                pr_default.readNext(8);
             }
             pr_default.close(8);
+            context.CommitDataStores("PCC08C3");
             jContext.msgStatus( "PROCESSAMENTO TERMINADO !!!");
          }
          else if ( StringUtil.StrCmp(AV29Operacao, "C") == 0 )
