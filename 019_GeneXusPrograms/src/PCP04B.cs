@@ -391,6 +391,8 @@ namespace GeneXus.Programs {
                   pr_default.readNext(33);
                }
                pr_default.close(33);
+               A685CPCliCod = W685CPCliCod;
+               n685CPCliCod = false;
                context.Gx_ope = "Delete";
                context.Gx_etb = "CREnc1";
                pr_default.execute(35, new Object[] {A25CMEmpCod, n685CPCliCod, A685CPCliCod});
@@ -418,6 +420,8 @@ namespace GeneXus.Programs {
                   pr_default.readNext(36);
                }
                pr_default.close(36);
+               A685CPCliCod = W685CPCliCod;
+               n685CPCliCod = false;
                context.Gx_ope = "Delete";
                context.Gx_etb = "CPCLI";
                pr_default.execute(38, new Object[] {A25CMEmpCod, n685CPCliCod, A685CPCliCod});
