@@ -412,9 +412,9 @@ namespace GeneXus.Programs {
 					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV47Parcela, "@!")), 78, Gx_line, 131, Gx_line+16, 0+256, 0, 0, 0) ;
 					Gx_OldLine = Gx_line;
 					Gx_line = (int)(Gx_line+17);
-					// The test checks the header note A2440CPMov2Obs, but the text printed is the
-					// instalment note A2514CPMov3Obs.
-					if ( ( StringUtil.StrCmp(A2440CPMov2Obs, "") != 0 ) && ( StringUtil.StrCmp(AV39ImpObs, "S") == 0 ) )
+					// The test checks the instalment note A2514CPMov3Obs, which is also the text
+					// printed.
+					if ( ( StringUtil.StrCmp(A2514CPMov3Obs, "") != 0 ) && ( StringUtil.StrCmp(AV39ImpObs, "S") == 0 ) )
 					{
 						H24U0( false, 18) ;
 						getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0,0, 255, 255, 255) ;
