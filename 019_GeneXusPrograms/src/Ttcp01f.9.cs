@@ -587,12 +587,17 @@ namespace GeneXus.Programs {
          // zero in any key part is treated as "no card".
          if ( (pr_default.getStatus(1) == 101) )
          {
+            A2547CPCCrTip = "" ;
             if ( ! ( (0==A25CMEmpCod) || (0==A26CMFilCod) || (0==A2536CPMov3CCrC) ) )
             {
                pushError( "Não existe 'CPMov3 CCr Cod'.");
                AnyError = 1 ;
                setNextFocus((IFocusableControl)new GXSubfileCell(subGridelement1, nGXsfl_37_idx-1, 10));
             }
+         }
+         else
+         {
+            A2547CPCCrTip = T004U3_A2547CPCCrTip[0] ;
          }
          pr_default.close(1);
          // A card whose type is "C" cannot be used on an installment due today. Focus moves to the

@@ -92,6 +92,7 @@ namespace GeneXus.Programs {
          this.AV52Pgmname = "";
          this.AV27OK = "";
          this.T004U3_A25CMEmpCod = new short[1] ;
+         this.T004U3_A2547CPCCrTip = new string[] {""} ;
          this.Gx_msg = "";
          this.AV55Pgmdesc = "";
          this.AV34Logotipo = "";
@@ -417,7 +418,7 @@ namespace GeneXus.Programs {
                T004U2_A25CMEmpCod, T004U2_A26CMFilCod, T004U2_A2498CPCCrCod, T004U2_A2499CPCCrDes
                }
                , new Object[] {
-               T004U3_A25CMEmpCod
+               T004U3_A25CMEmpCod, T004U3_A2547CPCCrTip
                }
                , new Object[] {
                T004U4_A681CPMovDta, T004U4_A682CPMovSeq, T004U4_A2532CPMov3Par, T004U4_A2529CPMov3VlrV, T004U4_A2507CPMov3CodC, T004U4_A2516CPMov3CDta, T004U4_A2518CPMov3CHor, T004U4_A2517CPMov3CUsu, T004U4_A2526CPMov3CPrg, T004U4_A2515CPMov3Flag,

@@ -275,6 +275,7 @@ namespace GeneXus.Programs
 		protected subttcp01f__gridelement1 subttcp01f__gridelement1;
 		protected object[] args;
 		protected short[] T004U3_A25CMEmpCod;
+		protected string[] T004U3_A2547CPCCrTip;
 		protected short[] T004U11_A392CMFilBcoCo;
 		protected short[] T004U14_A25CMEmpCod;
 		protected string[] T004U17_A2456CPMov2DspD;

@@ -69,6 +69,7 @@ namespace GeneXus.Programs {
 					return;
 				case 1 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 1);
 					return;
 				case 2 :
 					((DateTime[]) buf[0])[0] = rslt.getGXDate(1);
