@@ -469,12 +469,12 @@ namespace GeneXus.Programs {
 						A2451CPMov2PerA = 0 ;
 					}
 				}
-				// The discount is set only when the value is below a nonzero base. It is kept as a
-				// fraction, not scaled by 100. Example: value 90 and base 100 give 1 - 90 / 100 =
-				// 0.10.
+				// The discount is set only when the value is below a nonzero base. It is scaled by
+				// 100 like the increase. Example: value 90 and base 100 give (1 - 90 / 100) * 100 =
+				// 10.
 				if ( ( A1327CPMov2VlrT < A2500CPMov2TotF ) && ( A2500CPMov2TotF != Convert.ToDecimal(0) ) )
 				{
-					A2452CPMov2PerD = (decimal)((new decimal(1))-(decimal)((A1327CPMov2VlrT/ ( A2500CPMov2TotF )))) ;
+					A2452CPMov2PerD = (decimal)(((new decimal(1))-(decimal)((A1327CPMov2VlrT/ ( A2500CPMov2TotF ))))*100) ;
 				}
 				else
 				{
