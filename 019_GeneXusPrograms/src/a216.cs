@@ -854,12 +854,10 @@ namespace GeneXus.Programs {
                         {
                            AV44CEProObs = A2631CPMov4ProD;
                         }
-                        // The stock lookup takes its product code by parsing the display code.
-                        // When the supplier-code mode has replaced that code with a reference, a
-                        // manufacturer code or text prefixed with "CÓDIGO: ", the parsed value
-                        // need not match the item's product code, so the stock shown can belong to
-                        // another product or be zero.
-                        AV13CEProCod = (long)(NumberUtil.Val( AV25CPMov4CodCha, "."));
+                        // The stock lookup takes the item's product code, not the display code,
+                        // which the supplier-code mode may replace with a reference, a
+                        // manufacturer code or text prefixed with "CÓDIGO: ".
+                        AV13CEProCod = A424CEProCod;
                         /* Execute user subroutine: BUSCA ESTOQUE ATUAL */
                         S111 ();
                         if ( returnInSub )
