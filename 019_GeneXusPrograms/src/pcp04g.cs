@@ -303,6 +303,37 @@ namespace GeneXus.Programs {
                break;
             }
             pr_default.close(1);
+            // The sum is taken again so that it reflects the item discounts just written.
+            AV22CPMov4VTLiq = 0;
+            context.Gx_ope = "Fetch";
+            context.Gx_etb = "CPMov4";
+            /* Using cursor P00F32 */
+            pr_default.execute(0, new Object[] {A25CMEmpCod, A26CMFilCod, A681CPMovDta, A682CPMovSeq});
+            while ( (pr_default.getStatus(0) != 101) )
+            {
+               A2636CPMov4ProQ = P00F32_A2636CPMov4ProQ[0];
+               A9255CPMov4vSTF = P00F32_A9255CPMov4vSTF[0];
+               A9252CPMov4vFCP = P00F32_A9252CPMov4vFCP[0];
+               A2665CPMov4VlrS = P00F32_A2665CPMov4VlrS[0];
+               A2708CPMov4CusD = P00F32_A2708CPMov4CusD[0];
+               A2660CPMov4Vlr_ = P00F32_A2660CPMov4Vlr_[0];
+               A2664CPMov4VlDs = P00F32_A2664CPMov4VlDs[0];
+               A2662CPMov4VlrF = P00F32_A2662CPMov4VlrF[0];
+               A2650CPMov4VlrD = P00F32_A2650CPMov4VlrD[0];
+               A2646CPMov4VlrI = P00F32_A2646CPMov4VlrI[0];
+               A2632CPMov4TotC = P00F32_A2632CPMov4TotC[0];
+               if ( A2636CPMov4ProQ > Convert.ToDecimal( 0 ) )
+               {
+                  A2661CPMov4CusL = (decimal)((A2632CPMov4TotC+A2646CPMov4VlrI-A2650CPMov4VlrD+A2662CPMov4VlrF+A2664CPMov4VlDs+A2660CPMov4Vlr_+A2708CPMov4CusD+A2665CPMov4VlrS+A9252CPMov4vFCP+A9255CPMov4vSTF)/ (decimal)(A2636CPMov4ProQ));
+               }
+               else
+               {
+                  A2661CPMov4CusL = 0;
+               }
+               AV22CPMov4VTLiq = (decimal)(AV22CPMov4VTLiq+A2661CPMov4CusL);
+               pr_default.readNext(0);
+            }
+            pr_default.close(0);
          }
          // All summary lines of the entry are deleted before the rebuild. The rebuild only adds
          // onto lines it finds or creates, so without this step a second run would double every
