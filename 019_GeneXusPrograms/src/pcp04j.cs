@@ -907,7 +907,7 @@ namespace GeneXus.Programs {
           def= new CursorDef[] {
               new CursorDef("P00F63", "SELECT `CMEmpCod`, `CMFilCod`, `CPMovDta`, `CPMovSeq`, `CPMov2NroN`, `CPMov2VlrP`, `CPMov2VlrI`, `CPMov2VlrF`, `CPMov2VlDs`, `CPMov2VlDe`, `CPMov2IcmS`, `CpMov2IcmR`, `CPMov2BCIc`, `CPMov2VlIc`, `CPMov2VlrS`, `CPMov2vSTF`, `CPMov2DtaN`, `CPMov2TotC`, `CPMov2FIPI`, `CPMov2FFrt`, `CPMov2FDsp`, `CPMov2FDsc`, `CPMov2FBST`, `CPMov2FVST`, `CPMov2FBIC`, `CPMov2FVIC`, `CPMov2FSeg`, `CPMov2FFCP` FROM `CPMov2` WHERE `CMEmpCod` = ? and `CMFilCod` = ? and `CPMovDta` = ? and `CPMovSeq` = ? ORDER BY `CMEmpCod`, `CMFilCod`, `CPMovDta`, `CPMovSeq` ",false, GxErrorMask.GX_NOMASK, false, this,prmP00F63,1, GxCacheFrequency.OFF ,false,true )
              ,new CursorDef("P00F64", "SELECT `CMEmpCod`, `CMFilCod`, `CPMovDta`, `CPMovSeq`, `CPMov4CFOP`, `CPMov4Ite`, `CPMov4CSOS`, `CPMov4CST` FROM `CPMov4` WHERE `CMEmpCod` = ? and `CMFilCod` = ? and `CPMovDta` = ? and `CPMovSeq` = ? ORDER BY `CMEmpCod`, `CMFilCod`, `CPMovDta`, `CPMovSeq` ",true, GxErrorMask.GX_NOMASK, false, this,prmP00F64,100, GxCacheFrequency.OFF ,false,true )
-             ,new CursorDef("P00F65", "SELECT `CMNOpCod`, `CMNOpEnt` FROM `CMNOp` WHERE (`CMNOpCod` = ?) AND (`CMNOpInt` >= 1101 and `CMNOpInt` <= 3999 and `CMNOpInt` >= 5101 and `CMNOpInt` <= 7999) ORDER BY `CMNOpCod` ",false, GxErrorMask.GX_NOMASK, false, this,prmP00F65,1, GxCacheFrequency.OFF ,false,true )
+             ,new CursorDef("P00F65", "SELECT `CMNOpCod`, `CMNOpEnt` FROM `CMNOp` WHERE (`CMNOpCod` = ?) AND ((`CMNOpInt` >= 1101 and `CMNOpInt` <= 3999) or (`CMNOpInt` >= 5101 and `CMNOpInt` <= 7999)) ORDER BY `CMNOpCod` ",false, GxErrorMask.GX_NOMASK, false, this,prmP00F65,1, GxCacheFrequency.OFF ,false,true )
           };
        }
     }
@@ -952,7 +952,7 @@ namespace GeneXus.Programs {
                 ((decimal[]) buf[26])[0] = rslt.getDecimal(27);
                 ((decimal[]) buf[27])[0] = rslt.getDecimal(28);
                 return;
-             // CSOSN is read with length 3 and CST with length 2.
+             // CSOSN is read with length 4 and CST with length 3.
              case 1 :
                 ((short[]) buf[0])[0] = rslt.getShort(1);
                 ((short[]) buf[1])[0] = rslt.getShort(2);
@@ -960,8 +960,8 @@ namespace GeneXus.Programs {
                 ((int[]) buf[3])[0] = rslt.getInt(4);
                 ((short[]) buf[4])[0] = rslt.getShort(5);
                 ((int[]) buf[5])[0] = rslt.getInt(6);
-                ((string[]) buf[6])[0] = rslt.getString(7, 3);
-                ((string[]) buf[7])[0] = rslt.getString(8, 2);
+                ((string[]) buf[6])[0] = rslt.getString(7, 4);
+                ((string[]) buf[7])[0] = rslt.getString(8, 3);
                 return;
              case 2 :
                 ((short[]) buf[0])[0] = rslt.getShort(1);
