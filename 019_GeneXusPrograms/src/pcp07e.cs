@@ -259,13 +259,13 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Reads the branch stock row for the current product and derives the new balance from the
       /// current quantity. For example, a current balance of 10 and a quantity of 3 give 7 for SAF
-      /// and 13 for EAF. If no row exists, AV13CEProFQtdAtu is not reset and keeps the value left
-      /// from the previous item, or zero for the first item.
+      /// and 13 for EAF. If no row exists, AV13CEProFQtdAtu is zero.
       /// </summary>
       protected void S111( )
       {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CEProF";
+         AV13CEProFQtdAtu = 0;
          /* Using cursor P02MI3 */
          pr_default.execute(1, new Object[] {A25CMEmpCod, AV15CEProCod, AV14CMFilCod});
          while ( (pr_default.getStatus(1) != 101) )
