@@ -165,9 +165,11 @@ namespace GeneXus.Programs {
             // S111 is registered as the error routine before any cursor runs, so database errors
             // during the fetches are routed through it.
             ErrorHandler.SetRoutine(  S111 ) ;
-            // This header block runs once before the invoice cursor is opened, so it is drawn with
-            // the field values left by initialize.
+            // This opens the first page before the invoice cursor runs. The header block below is
+            // drawn only when AV11ImpCab is "S", which it is not at this point.
             HG20( false, 59) ;
+            if ( StringUtil.StrCmp(AV11ImpCab, "S") == 0 )
+            {
             getPrinter().GxDrawRect(0, Gx_line+0, 753, Gx_line+59, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0);
             getPrinter().GxDrawLine(0, Gx_line+39, 753, Gx_line+39, 1, 0, 0, 0, 0) ;
             getPrinter().GxAttris("Courier New", 9, false, false, false, false, 0,  0,  0,  0,  0, 255, 255, 255) ;
@@ -189,6 +191,7 @@ namespace GeneXus.Programs {
             getPrinter().GxDrawText("Fornecedor", 342, Gx_line+22, 410, Gx_line+36, 0+256, 0, 0, 0) ;
             Gx_OldLine = Gx_line;
             Gx_line = (int)(Gx_line+59);
+            }
             context.Gx_ope = "Fetch" ;
             context.Gx_etb = "CPMov2" ;
             /* Using cursor P00G22 */
