@@ -567,6 +567,9 @@ namespace GeneXus.Programs
                            // Company stock after the return, taken from the current quantity of
                            // the product.
                            AV21Saldo = (decimal)(A521CEProQtdAt-A5365CPDevPQtd);
+                           // AV20CusAnt is taken before the recalculation, so pce02b receives the
+                           // previous average.
+                           AV20CusAnt = A560CEProCusMe;
                            // Average cost is backed out only when the company flag CMEmpCECus is
                            // "S" and stock remains. For example, stock 10 at average 5, with 2
                            // returned at purchase cost 4, gives (10*5 - 4*2) / 8 = 5.25. Otherwise
@@ -580,9 +583,6 @@ namespace GeneXus.Programs
                            {
                               A560CEProCusMe = A2628CPMov4CusP;
                            }
-                           // AV20CusAnt is taken after the recalculation, so it equals the new
-                           // average passed to pce02b.
-                           AV20CusAnt = A560CEProCusMe;
                            AV53GXLvl97 = 0;
                            context.Gx_ope = "Fetch";
                            context.Gx_etb = "CEProF";
@@ -729,7 +729,7 @@ namespace GeneXus.Programs
                                  A424CEProCod = (long)(args[2]) ;
                                  A2728CPMovGCor = (string)(args[3]) ;
                                  A2727CPMovGNro = (string)(args[4]) ;
-                                 AV22CPDevPQtd = (decimal)(args[5]) ;
+                                 AV22CPDevPQtd = Convert.ToDecimal(args[5]) ;
                                  A2436CPMov2NroN = (long)(args[6]) ;
                                  AV38CEPCNIdx = (DateTime)(args[8]) ;
                                  AV8UsuNom = (string)(args[9]) ;
