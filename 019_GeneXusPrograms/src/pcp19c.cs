@@ -386,12 +386,12 @@ namespace GeneXus.Programs {
                AV20Saldo = (decimal)(A521CEProQtdAt+A5365CPDevPQtd);
                if ( ( StringUtil.StrCmp(A1595CMEmpCECus, "S") == 0 ) && ( AV20Saldo > Convert.ToDecimal( 0 )) )
                {
-                  // Weighted average with the returned lot removed back out: (stock qty × current
-                  // average − unit value × returned qty) / (stock qty + returned qty). For
+                  // Weighted average with the returned lot added back in: (stock qty × current
+                  // average + unit value × returned qty) / (stock qty + returned qty). For
                   // example, with 10 units at 5.00, 2 returned at 4.00 and a balance of 12, the
-                  // result is (50 − 8) / 12 = 3.50. The division runs only when the balance is
+                  // result is (50 + 8) / 12 = 4.8333. The division runs only when the balance is
                   // above zero, so a zero or negative balance never divides.
-                  A560CEProCusMe = (decimal)((A521CEProQtdAt*A560CEProCusMe-A5367CPDevPVlrU*A5365CPDevPQtd)/ (decimal)(AV20Saldo));
+                  A560CEProCusMe = (decimal)((A521CEProQtdAt*A560CEProCusMe+A5367CPDevPVlrU*A5365CPDevPQtd)/ (decimal)(AV20Saldo));
                }
                else
                {
@@ -452,12 +452,12 @@ namespace GeneXus.Programs {
                }
                pr_default.close(9);
                // No stock row exists for this product at this branch, so one is created holding
-               // just the returned quantity. A678CEProFilCo is whatever value was last loaded,
-               // since this path does not assign it.
+               // just the returned quantity. A678CEProFilCo is set to the current branch.
                if ( AV57GXLvl44 == 0 )
                {
                   W25CMEmpCod = A25CMEmpCod;
                   W424CEProCod = A424CEProCod;
+                  A678CEProFilCo = A26CMFilCod;
                   n424CEProCod = false;
                   n424CEProCod = false;
                   A730CEProFQtdA = A5365CPDevPQtd;
