@@ -40,8 +40,8 @@ namespace GeneXus.Programs {
 			AV44Linha = 1;
 			AV43Planilha.get_Cells((int)(AV44Linha), 1, 1, 1).Text = "Data de Lançamento";
 			AV43Planilha.get_Cells((int)(AV44Linha), 2, 1, 1).Text = "Número NF";
-			AV43Planilha.get_Cells((int)(AV44Linha), 3, 1, 1).Text = "Série";
-			AV43Planilha.get_Cells((int)(AV44Linha), 4, 1, 1).Text = "Data de Emissão";
+			AV43Planilha.get_Cells((int)(AV44Linha), 3, 1, 1).Text = "Data de Emissão";
+			AV43Planilha.get_Cells((int)(AV44Linha), 4, 1, 1).Text = "Série";
 			AV43Planilha.get_Cells((int)(AV44Linha), 5, 1, 1).Text = "Código";
 			AV43Planilha.get_Cells((int)(AV44Linha), 6, 1, 1).Text = "Nome do Fornecedor";
 			if ( AV45Layout == 1 )
