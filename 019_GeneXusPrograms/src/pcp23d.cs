@@ -339,7 +339,7 @@ namespace GeneXus.Programs {
                      A6022CRClrStsCP = "A";
                   }
                }
-               else if ( ( StringUtil.StrCmp(A6155CRClrSts1C, "C") == 0 ) || ( StringUtil.StrCmp(A6156CRClrSts2C, "C") == 0 ) || ( StringUtil.StrCmp(A6157CRClrSts3C, "C") == 0 ) || ( StringUtil.StrCmp(A6158CRClrSts4C, "C") == 0 ) )
+               else if ( ( StringUtil.StrCmp(A6155CRClrSts1C, "C") == 0 ) && ( StringUtil.StrCmp(A6156CRClrSts2C, "C") == 0 ) && ( StringUtil.StrCmp(A6157CRClrSts3C, "C") == 0 ) && ( StringUtil.StrCmp(A6158CRClrSts4C, "C") == 0 ) )
                {
                   A6022CRClrStsCP = "C";
                }
