@@ -134,7 +134,7 @@ void executePrivate( )
 		// removed before its copy has been looked up or inserted.
 		context.Gx_ope = "Delete";
 		context.Gx_etb = "CPGF1";
-		pr_default.execute(1, new Object[] {A25CMEmpCod, A6733CPGF1Cod});
+		pr_default.execute(1, new Object[] {P01IT2_A25CMEmpCod[0], P01IT2_A6733CPGF1Cod[0]});
 		pr_default.close(1);
 		// Both the delete and the insert mark the table as updated in the smart cache so later
 		// reads in this context see the new rows.
@@ -166,7 +166,7 @@ void executePrivate( )
 		}
 		context.Gx_ope = "Delete";
 		context.Gx_etb = "CPGF2";
-		pr_default.execute(3, new Object[] {A25CMEmpCod, A6733CPGF1Cod, A6734CPGF2Cod});
+		pr_default.execute(3, new Object[] {P01IT4_A25CMEmpCod[0], P01IT4_A6733CPGF1Cod[0], P01IT4_A6734CPGF2Cod[0]});
 		pr_default.close(3);
 		dsDefault.SmartCacheProvider.SetUpdated("CPGF2"); ;
 		pr_default.readNext(2);
