@@ -629,12 +629,12 @@ namespace GeneXus.Programs {
          new ParDef("AV10FilCod",GXType.Int16,1,0) ,
          new ParDef("AV21CETM2CodBar",GXType.Int64,10,0)
          };
-         // P02BR2 uses the LIKE match on description and the >= product code to choose the next
+         // P02BR2 uses the LIKE match on description and the > product code to choose the next
          // block. P02BR3 uses the exact product code for its detail rows. Both are ordered by
          // product code and then by CETM2CodBa.
          def= new CursorDef[] {
-             new CursorDef("P02BR2", "SELECT T1.[CEProCod], T2.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2Prg], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2Pre1], T1.[CETM2Item] AS CETm2ProCo FROM ([CECOMITM_02] T1 WITH (NOLOCK) LEFT JOIN [CEPRODUTO] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod]) WHERE T1.CETM2ProPr = ( 10) and T2.CETm2DesPr like ( @AV26CETm2DesPro) and T1.[CETM2CodBa] > @AV25PRM_CETM2CodBar and T1.[CEProCod] >= @AV21CETM2CodBar and T1.[CETm2Prg] = 'CPR12B2' and T1.[CMEmpCod] = @AV8Ec and T1.[CMFilCod] = @AV10FilCod ORDER BY T1.[CEProCod], T1.[CETM2CodBa]  OPTION (FAST 100) ",true, GxErrorMask.GX_NOMASK, false, this,prmP02BR2,100, GxCacheFrequency.OFF ,false,false )
-             ,new CursorDef("P02BR3", "SELECT T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETM2VV21], T2.[CETm2DesPr], T1.[CEProCod], T2.[CETM2Item] AS CETm2ProCo FROM ([CECOMITM_02] T1 WITH (NOLOCK) LEFT JOIN [CEPRODUTO] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod]) WHERE T1.CETM2ProPr = ( 10) and T1.[CEProCod] = @AV21CETM2CodBar and T1.[CETm2Prg] = 'CPR12B2' and T1.[CMEmpCod] = @AV8Ec and T1.[CMFilCod] = @AV10FilCod ORDER BY T1.[CEProCod], T1.[CETM2CodBa]  OPTION (FAST 100) ",true, GxErrorMask.GX_NOMASK, false, this,prmP02BR3,100, GxCacheFrequency.OFF ,false,false )
+             new CursorDef("P02BR2", "SELECT T1.[CEProCod], T2.[CETm2DesPr], T1.[CETM2CodBa], T1.[CETm2Prg], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETm2Pre1], T1.[CETM2Item] AS CETm2ProCo FROM ([CECOMITM_02] T1 WITH (NOLOCK) LEFT JOIN [CEPRODUTO] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod]) WHERE T1.CETM2ProPr = ( 10) and T2.CETm2DesPr like ( @AV26CETm2DesPro) and T1.[CETM2CodBa] > @AV25PRM_CETM2CodBar and T1.[CEProCod] > @AV21CETM2CodBar and T1.[CETm2Prg] = 'CPR12B2' and T1.[CMEmpCod] = @AV8Ec and T1.[CMFilCod] = @AV10FilCod ORDER BY T1.[CEProCod], T1.[CETM2CodBa]  OPTION (FAST 100) ",true, GxErrorMask.GX_NOMASK, false, this,prmP02BR2,100, GxCacheFrequency.OFF ,false,false )
+             ,new CursorDef("P02BR3", "SELECT T1.[CETm2Prg], T1.[CETM2CodBa], T1.[CMFilCod], T1.[CMEmpCod], T1.[CETM2VV21], T2.[CETm2DesPr], T1.[CEProCod], T1.[CETM2Item] AS CETm2ProCo FROM ([CECOMITM_02] T1 WITH (NOLOCK) LEFT JOIN [CEPRODUTO] T2 WITH (NOLOCK) ON T2.[CEProCod] = T1.[CEProCod]) WHERE T1.CETM2ProPr = ( 10) and T1.[CEProCod] = @AV21CETM2CodBar and T1.[CETm2Prg] = 'CPR12B2' and T1.[CMEmpCod] = @AV8Ec and T1.[CMFilCod] = @AV10FilCod ORDER BY T1.[CEProCod], T1.[CETM2CodBa]  OPTION (FAST 100) ",true, GxErrorMask.GX_NOMASK, false, this,prmP02BR3,100, GxCacheFrequency.OFF ,false,false )
           };
        }
     }
