@@ -334,7 +334,6 @@ using GeneXus.Windows;
 					// total printed is the amount collected before this row.
 					if ( ( A2512CPMov3DtaV != AV37CPMov3DtaVct ) && ( AV38CPMOV3VLRORG != Convert.ToDecimal( 0 )) && ( StringUtil.StrCmp(AV39SepDia, "S") == 0 ) && ( StringUtil.StrCmp(AV44Relatorio, "D") == 0 ) )
 					{
-						AV37CPMov3DtaVct = A2512CPMov3DtaV;
 						H2DD0( false, 20) ;
 						getPrinter().GxDrawLine(671, Gx_line+1, 759, Gx_line+1, 1, 0, 0, 0, 0) ;
 						getPrinter().GxAttris("Arial", 8, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
@@ -364,6 +363,8 @@ using GeneXus.Windows;
 					// Added after the break checks, so the current row opens the new subtotal
 					// instead of closing the old one.
 					AV38CPMOV3VLRORG = (decimal)(AV38CPMOV3VLRORG+A2509CPMov3VlrO) ;
+					AV37CPMov3DtaVct = A2512CPMov3DtaV;
+					AV41CPMov3Idx = A8310CPMov3Idx;
 					// An order row shows the word PEDIDO in the note column. Any other row shows
 					// the note number right-aligned in 10 characters.
 					if ( StringUtil.StrCmp(A2503CPMov2Ped, "S") == 0 )
