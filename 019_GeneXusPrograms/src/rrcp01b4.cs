@@ -605,7 +605,7 @@ namespace GeneXus.Programs
 		{
 			/* 'ACHA DESCRICAO' Routine */
 			/* Using cursor P02HY5 */
-			pr_default.execute(3, new Object[] {AV27Ec, AV21DSGrpCod});
+			pr_default.execute(3, new Object[] {AV27Ec, AV21DSGrpCod, AV61V_DSSgrCod[(int)((AV60Idx))-1]});
 			while ( (pr_default.getStatus(3) != 101) )
 			{
 				A403DSSgrCod = P02HY5_A403DSSgrCod[0];
@@ -613,10 +613,9 @@ namespace GeneXus.Programs
 				A25CMEmpCod = P02HY5_A25CMEmpCod[0];
 				A4779DSSgrDtaTr = P02HY5_A4779DSSgrDtaTr[0];
 				A404DSSgrDes = P02HY5_A404DSSgrDes[0];
-				// The cursor returns one subgroup row for the group (LIMIT 1, lowest code first),
-				// so a description is set here only when that row matches the slot's code;
-				// otherwise AV26DSSgrDes keeps whatever it held before, and the slot can get the
-				// previous subgroup's description or an empty string.
+				// The cursor returns the subgroup row whose code matches the slot's code, so a
+				// description is set here when that row exists; otherwise AV26DSSgrDes keeps
+				// whatever it held before.
 				if ( A403DSSgrCod == AV61V_DSSgrCod[(int)((AV60Idx))-1] )
 				{
 					AV26DSSgrDes = A404DSSgrDes;
@@ -1009,13 +1008,14 @@ namespace GeneXus.Programs
 				 Object[] prmP02HY5;
 				 prmP02HY5 = new Object[] {
 				new ParDef("@AV27Ec",GXType.Byte,1,0) ,
-				new ParDef("@AV21DSGrpCod",GXType.Int32,6,0)
+				new ParDef("@AV21DSGrpCod",GXType.Int32,6,0) ,
+				new ParDef("@AV61V_DSSgrCod",GXType.Int32,6,0)
 				};
 				 def= new CursorDef[] {
-				 new CursorDef("P02HY2", "SELECT T1.CMEmpCod, T1.CMEmpSisId, T3.CMEmpMoeCo, T2.CMEmpMoeDes FROM ((CMMOVIM T1 INNER JOIN CMMOEDA T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CMMoeCod = T3.CMEmpMoeCo) INNER JOIN CMEMPRE T3 ON T3.CMEmpCod = T1.CMEmpCod) WHERE (T1.CMEmpCod = @AV27Ec) AND (T1.CMMovCod = 143) ORDER BY T1.CMEmpCod  LIMIT 1",false, GxErrorMask.GX_NOMASK, false, this,prmP02HY2,1,0,true,true )
+				 new CursorDef("P02HY2", "SELECT T1.CMEmpCod, T1.CMEmpSisId, T3.CMEmpMoeCo, T2.CMEmpMoeDes FROM ((CMMOVIM T1 INNER JOIN CMEMPRE T3 ON T3.CMEmpCod = T1.CMEmpCod) INNER JOIN CMMOEDA T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CMMoeCod = T3.CMEmpMoeCo) WHERE (T1.CMEmpCod = @AV27Ec) AND (T1.CMMovCod = 143) ORDER BY T1.CMEmpCod  LIMIT 1",false, GxErrorMask.GX_NOMASK, false, this,prmP02HY2,1,0,true,true )
 				,new CursorDef("P02HY3", "SELECT T1.DSGrpCod, T1.CMEmpCod, T1.DSGrpPrxSg, T1.DSGrpDes FROM CCDEPSEG T1 WHERE (T1.CMEmpCod = @AV27Ec) AND (T1.DSGrpCod >= @AV35Grupo_Ini) AND (T1.DSGrpCod <= @AV34Grupo_Fim) ORDER BY T1.CMEmpCod, T1.DSGrpCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP02HY3,100,0,true,false )
 				,new CursorDef("P02HY4", "SELECT T1.CPMovDta, T1.CPMovSeq, T1.CPMov2CodC, T1.CPMov2GrpD, T1.CPMov2EfeL, T1.CPMov3Flag, T1.CPMov2Ped, T1.CPMov3CCuC, T1.CPTipCod, T1.CPMov2NroN, T1.CPMov3DtaV, T1.CMFilCod, T1.CMEmpCod, T1.CPMov3CDta, T1.CPMov3VlrO, T1.CPMov2SgrD, T1.CPMov3Par FROM (CPMOVIM T1 INNER JOIN CCDEPSUB T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.DSGrpCod = T1.CPMov2GrpD AND T2.DSSgrCod = T1.CPMov2SgrD) WHERE (T1.CMEmpCod = @AV27Ec) AND (T1.CMFilCod >= @AV32FilIni /* Smallint */ and T1.CMFilCod <= @AV31FilFin) AND (T1.CPMovDta >= @AV19DatIni) AND (T1.CPMovDta <= @AV18DatFim) AND (T1.CMMovCod = 143) AND (T1.CPMov3Pri = @AV58V1) AND (T1.CPTipCod >= @AV50TipIni and T1.CPTipCod <= @AV49TipFin) AND (T1.CPMov3CCuC >= @AV9CCuIni and T1.CPMov3CCuC <= @AV8CCuFin) AND (T1.CPMov2Exc <> 'E') AND ((@AV40MosIncPed = 'S') or ( @AV40MosIncPed = 'N' and T1.CPMov2Ped <> 'I')) AND (@AV16CPMov3Flag = 'T' or ( @AV16CPMov3Flag = 'R' and T1.CPMov3Res = 'S' or @AV16CPMov3Flag = 'A' and T1.CPMov3Res = 'N')) AND (T1.CPMov2GrpD = @AV21DSGrpCod) ORDER BY T1.CMEmpCod, T2.DSGrpCod, T2.DSSgrCod, T1.CPMovDta, T1.CPMovSeq  LIMIT 5000",false, GxErrorMask.GX_NOMASK, false, this,prmP02HY4,100,0,true,false )
-				,new CursorDef("P02HY5", "SELECT DSSgrCod, DSGrpCod, CMEmpCod, DSSgrDtaTr, DSSgrDes FROM CCDEPSUB WHERE (CMEmpCod = @AV27Ec) AND (DSGrpCod = @AV21DSGrpCod) ORDER BY CMEmpCod, DSGrpCod, DSSgrCod  LIMIT 1",true, GxErrorMask.GX_NOMASK, false, this,prmP02HY5,1,0,true,false )
+				,new CursorDef("P02HY5", "SELECT DSSgrCod, DSGrpCod, CMEmpCod, DSSgrDtaTr, DSSgrDes FROM CCDEPSUB WHERE (CMEmpCod = @AV27Ec) AND (DSGrpCod = @AV21DSGrpCod) AND (DSSgrCod = @AV61V_DSSgrCod) ORDER BY CMEmpCod, DSGrpCod, DSSgrCod  LIMIT 1",true, GxErrorMask.GX_NOMASK, false, this,prmP02HY5,1,0,true,false )
 				};
 			}
 		}
