@@ -449,11 +449,13 @@ namespace GeneXus.Programs {
                         A2494CPMov2CliC = (long)(args[1]) ;
                         AV33CRCliDtaBolUlt = (DateTime)(args[2]) ;
                      }
+                     AV35CRCliVlrAtuMen = 0;
+                     AV36CRCliQPP = 0;
+                     AV37CRCliVPP = 0;
                      /* Using cursor P024X5 */
                      pr_default.execute(3, new Object[] {A25CMEmpCod, A2494CPMov2CliC});
                      // Only the first matching client row is used (For First). When the cursor
-                     // finds no row, AV35, AV36 and AV37 keep whatever the last client left in
-                     // them.
+                     // finds no row, AV35, AV36 and AV37 stay at zero.
                      while ( (pr_default.getStatus(3) != 101) )
                      {
                         A2805CRCliVlrAt = P024X5_A2805CRCliVlrAt[0];
