@@ -377,7 +377,7 @@ namespace GeneXus.Programs {
 					A2427CPMov2TotC = P024Y4_A2427CPMov2TotC[0];
 					A2425CPMov2TotQ = P024Y4_A2425CPMov2TotQ[0];
 					// The cost column is blanked unless costs were requested. The period cost
-					// total below still adds the raw cost either way.
+					// total below adds the cost as shown.
 					if ( StringUtil.StrCmp(AV39ImpCus, "S") == 0 )
 					{
 						AV40CPMov2TotCus = (decimal)(A2427CPMov2TotC);
@@ -420,7 +420,7 @@ namespace GeneXus.Programs {
 					// Running period totals. They are printed only when the sequence range is not
 					// a single value.
 					AV25Total = (decimal)(AV25Total+A1327CPMov2VlrT);
-					AV30TotCus = (decimal)(AV30TotCus+A2427CPMov2TotC);
+					AV30TotCus = (decimal)(AV30TotCus+AV40CPMov2TotCus);
 					AV31TotQtd = (decimal)(AV31TotQtd+A2425CPMov2TotQ);
 					// Instalments for this entry, read by the entry's full key (company, branch,
 					// date, sequence).
