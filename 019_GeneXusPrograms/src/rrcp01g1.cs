@@ -302,6 +302,11 @@ namespace GeneXus.Programs {
                A2427CPMov2TotC = P02BM4_A2427CPMov2TotC[0];
                A2425CPMov2TotQ = P02BM4_A2425CPMov2TotQ[0];
                A2427CPMov2TotC = P02BM4_A2427CPMov2TotC[0];
+               if ( ( StringUtil.StrCmp(AV50Somente_NFE, "S") == 0 ) && ( StringUtil.StrCmp(A5338CPMov2NFe, "") == 0 ) )
+               {
+                  pr_default.readNext(1);
+                  continue;
+               }
                // Gx_line counts units within a page and a page holds only 100, so this branch runs
                // only if some earlier step has left Gx_line above 1000. Setting it past P_lines
                // makes the next H2BM0 call start a new page.
