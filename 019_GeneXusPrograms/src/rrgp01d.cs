@@ -235,9 +235,9 @@ namespace GeneXus.Programs {
 				}
 				getPrinter().GxSetDocName("Relatorio do Pedido com Impostos");
 				getPrinter().setModal(true) ;
-				// Integer division gives the page height in lines: 100 / 15 = 6, which replaces
-				// the 68 set above.
-				P_lines = (int)(gxYPage/lineHeight);
+				// The page height in drawing units replaces the 68 set above, matching the units
+				// used by band heights.
+				P_lines = (int)(gxYPage);
 				// Starting one line past the page end makes the first H2C40 call open page 1
 				// before anything is drawn.
 				Gx_line = (int)(P_lines+1);
@@ -747,8 +747,8 @@ namespace GeneXus.Programs {
 							pr_default.readNext(3);
 						}
 						pr_default.close(3);
-						// The sum of goods, IPI and ST is computed here but is not drawn in the
-						// summary box.
+						// The sum of goods, IPI and ST is computed here and drawn in the "Valor do
+						// Pedido" row of the summary box.
 						AV51VlrTotPed = (decimal)(AV50VlrTotMer+AV48VlrTotIPI+AV49VlrTot_ICMS_ST);
 						H2C40( false, 163) ;
 						getPrinter().GxDrawRect(6, Gx_line+7, 651, Gx_line+154, 1, 0, 0, 0, 1, 224, 224, 224, 0, 0, 0, 0, 0, 0, 0, 0);
@@ -774,9 +774,9 @@ namespace GeneXus.Programs {
 						// IPI taken directly from the order header row.
 						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV49VlrTot_ICMS_ST, "ZZZZZZZZ9.99")), 553, Gx_line+95, 642, Gx_line+112, 2+256, 0, 0, 0);
 						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2427CPMov2TotC, "ZZZ,ZZZ,ZZ9.99")), 539, Gx_line+31, 642, Gx_line+48, 2+256, 0, 0, 0);
-						// The freight field is drawn at the "Valor do Pedido" row position
-						// (y+136), not the "Valor Frete" row.
-						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2500CPMov2TotF, "ZZ,ZZZ,ZZ9.999")), 539, Gx_line+136, 642, Gx_line+153, 2+256, 0, 0, 0);
+						// The freight field is drawn at the "Valor Frete" row position (y+53).
+						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2500CPMov2TotF, "ZZ,ZZZ,ZZ9.999")), 539, Gx_line+53, 642, Gx_line+70, 2+256, 0, 0, 0);
+						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV51VlrTotPed, "ZZZ,ZZZ,ZZ9.99")), 539, Gx_line+136, 642, Gx_line+153, 2+256, 0, 0, 0);
 						getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2437CPMov2FIPI, "ZZZ,ZZZ,ZZ9.99")), 539, Gx_line+74, 642, Gx_line+91, 2+256, 0, 0, 0);
 						Gx_OldLine = Gx_line;
 						Gx_line = (int)(Gx_line+163);
