@@ -458,10 +458,10 @@ namespace GeneXus.Programs
 						AV40CPMov4TotCus = (decimal)(A2636CPMov4ProQ*AV41CPMov4CusPro);
 						// The line totals are summed into the order's cost total.
 						AV23TotalPed = (decimal)(AV23TotalPed+AV40CPMov4TotCus);
-						// Weight is added once per item line, as read, and is not multiplied by
-						// quantity. For example, two lines with weight 1.5 and 2.0 total 3.5
-						// whatever their quantities.
-						AV32CEProPes = (decimal)(AV32CEProPes+A746CEProPes);
+						// Weight is added per item line, multiplied by the ordered quantity. For
+						// example, two lines with weight 1.5 and 2.0 and quantities 2 and 1
+						// total 5.0.
+						AV32CEProPes = (decimal)(AV32CEProPes+A2636CPMov4ProQ*A746CEProPes);
 						// Each item line needs 19 units, so the page is checked before the line is
 						// drawn. The same check-then-draw order is used for every block.
 						H2O30( false, 19) ;
@@ -680,7 +680,7 @@ namespace GeneXus.Programs
 					}
 					, new Object[] {
 					P02O34_A25CMEmpCod, P02O34_A26CMFilCod, P02O34_A681CPMovDta, P02O34_A682CPMovSeq, P02O34_A9258CPMov4vRet, P02O34_A2719CPMov4QtdP, P02O34_A2720CPMov4QtdC, P02O34_A2636CPMov4ProQ, P02O34_A424CEProCod, P02O34_n424CEProCod,
-					P02O34_A2628CPMov4CusP, P02O34_A746CEProPes, P02O34_A2631CPMov4ProD, P02O34_A2666CPMov4Ite
+					P02O34_A746CEProPes, P02O34_A2628CPMov4CusP, P02O34_A2631CPMov4ProD, P02O34_A2666CPMov4Ite
 					}
 				}
 			);
