@@ -336,7 +336,7 @@ namespace GeneXus.Programs
 			// Gx_longc is reset because it still holds the installment result; the parent movement
 			// check must start fresh.
 			Gx_longc = false;
-			if ( ( Z2505CPMov2DtaT != T004S9_A2505CPMov2DtaT[0] ) || ( Z9071CPMov2DtSp != T004S9_A9071CPMov2DtSp[0] ) || ( Z2455CPMov2DspC != T004S9_A2455CPMov2DspC[0] ) || ( Z2428CPMov2Fil != T004S9_A2428CPMov2Fil[0] ) || ( Z1327CPMov2VlrT != T004S9_A1327CPMov2VlrT[0] ) )
+			if ( (pr_default.getStatus(7) == 101) || ( Z2505CPMov2DtaT != T004S9_A2505CPMov2DtaT[0] ) || ( Z9071CPMov2DtSp != T004S9_A9071CPMov2DtSp[0] ) || ( Z2455CPMov2DspC != T004S9_A2455CPMov2DspC[0] ) || ( Z2428CPMov2Fil != T004S9_A2428CPMov2Fil[0] ) || ( Z1327CPMov2VlrT != T004S9_A1327CPMov2VlrT[0] ) )
 			{
 				Gx_longc = true ;
 			}
