@@ -493,9 +493,9 @@ namespace GeneXus.Programs {
         }
       }
       // This check runs only after every posting branch. AV29Erro is set only by the posting call,
-      // so a failed movement on a cheque payment raises the error here and the transaction is
-      // refused.
-      if ( ( A2520CPMov3Chq != 0 ) && ( StringUtil.StrCmp(AV29Erro, "S") == 0 ) )
+      // so a failed movement on a cheque or own-bank payment raises the error here and the
+      // transaction is refused.
+      if ( ( ( A2520CPMov3Chq != 0 ) || ( A2521CPMov3BcoC == A392CMFilBcoCo ) && ( A2521CPMov3BcoC != 0 ) ) && ( StringUtil.StrCmp(AV29Erro, "S") == 0 ) )
       {
         pushError("* E R R O * Baixa não Pode Ser Efetuada ");
         // Setting AnyError keeps EndLevel4S153 from committing and makes it roll back instead.
