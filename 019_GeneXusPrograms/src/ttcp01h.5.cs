@@ -55,6 +55,7 @@ namespace GeneXus.Programs {
                   // as it was.
                   if ( ( A25CMEmpCod != Z25CMEmpCod ) || ( A26CMFilCod != Z26CMFilCod ) || ( A681CPMovDta != Z681CPMovDta ) || ( A682CPMovSeq != Z682CPMovSeq ) )
                   {
+                     Gx_mode = "INS";
                      setNextFocus( edtCPMovDta );
                      Insert4X151( ) ;
                   }
