@@ -424,6 +424,7 @@ namespace GeneXus.Programs {
 				{
 					A2427CPMov2TotC = T00FI3_A2427CPMov2TotC[0] ;
 					A2425CPMov2TotQ = T00FI3_A2425CPMov2TotQ[0] ;
+					edtCPMov2TotQ.setValue(A2425CPMov2TotQ);
 				}
 				else
 				{
