@@ -368,7 +368,7 @@ namespace GeneXus.Programs {
 		protected void AfterConfirm52158( )
 		{
 			/* After Confirm Rules */
-			A2628CPMov4CusP = (decimal)(A2632CPMov4TotC/ (decimal)(A2636CPMov4ProQ));
+			A2628CPMov4CusP = ( A2636CPMov4ProQ != Convert.ToDecimal( 0 ) ) ? (decimal)(A2632CPMov4TotC/ (decimal)(A2636CPMov4ProQ)) : 0;
 			// The scale-2 decimals are ±0.10. Unit cost × quantity must land within 0.10 of the
 			// line total. For example, 3.33 × 3 = 9.99 against 10.00 passes.
 			if ( ((A2628CPMov4CusP*A2636CPMov4ProQ-A2632CPMov4TotC>new decimal(10, 0, 0, false, (byte)(2))) || (A2628CPMov4CusP*A2636CPMov4ProQ-A2632CPMov4TotC<new decimal(10, 0, 0, true, (byte)(2)))) )
