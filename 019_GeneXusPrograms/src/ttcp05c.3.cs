@@ -118,11 +118,11 @@ namespace GeneXus.Programs {
          ((GXEdit)(object)((GUIObject) edtCPMov4Ind).getGXComponent()).setAlignment((int)(0));
          ((GUIObject) edtCPMov4Ind).addFocusListener(this);
          ((GUIObject) edtCPMov4Ind).getGXComponent().setHelpId("HLP_TTCP05C.htm");
-         // The kit combo is set 791 pixels wide from x 742, so it runs well past the 1002-pixel
-         // panel edge, to make room for its long captions. Its stored codes are "S", "", "A", "E",
+         // The kit combo is set 51 pixels wide from x 742, so it ends before the PCN label at
+         // x 795 on the same row. Its stored codes are "S", "", "A", "E",
          // "M", "1", "3", "2" and "4"; the empty string is the "Não" choice, so a blank value
          // counts as a real option and not as unset.
-         cmbavCepropag = new GUIObjectString(new GXComboBox(GXPanel1), GXPanel1, 742, 163, 791, 21, com.genexus.uifactory.UIFactory.getColor((int)(5)), com.genexus.uifactory.UIFactory.getColor((int)(8)), com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 9), false, "AV49CEProPAg");
+         cmbavCepropag = new GUIObjectString(new GXComboBox(GXPanel1), GXPanel1, 742, 163, 51, 21, com.genexus.uifactory.UIFactory.getColor((int)(5)), com.genexus.uifactory.UIFactory.getColor((int)(8)), com.genexus.uifactory.UIFactory.getFont("Courier New", 0, 9), false, "AV49CEProPAg");
          ((GXComboBox)(object)((GUIObject) cmbavCepropag).getGXComponent()).addItem("S", "Sim");
          ((GXComboBox)(object)((GUIObject) cmbavCepropag).getGXComponent()).addItem("", "Não");
          ((GXComboBox)(object)((GUIObject) cmbavCepropag).getGXComponent()).addItem("A", "Ativo Mas Não Baixa o Estoquedo KIT na Hora da Venda");
