@@ -199,10 +199,9 @@ namespace GeneXus.Programs {
          {
             if ( A2488CPMov2VlrP != Convert.ToDecimal( 0 ) && A2632CPMov4TotC != Convert.ToDecimal( 0 ) && StringUtil.StrCmp(A2489CPMov2TrtD, "N") == 0 )
             {
-               // When CPMov2TrtD is "N" the header CPMov2VlDe amount is added to the ratio itself,
-               // so the index can go above 1 and the 1.1 limits in OnLoadActionsAX158 then stop
-               // discount apportioning.
-               A2684CPMov4Ind = A2632CPMov4TotC / ( A2488CPMov2VlrP ) + A2471CPMov2VlDe;
+               // When CPMov2TrtD is "N" the header CPMov2VlDe amount is added to the header
+               // products value before taking the share.
+               A2684CPMov4Ind = A2632CPMov4TotC / ( A2488CPMov2VlrP + A2471CPMov2VlDe );
             }
             else
             {
@@ -437,9 +436,16 @@ namespace GeneXus.Programs {
             A2664CPMov4VlDs = (decimal)(A2482CPMov2VlDs*A2684CPMov4Ind);
             edtCPMov4VlDs.setValue( A2664CPMov4VlDs) ;
          }
-         // Divides by the line quantity with no zero check, unlike the unit-cost steps above and
-         // below it; it runs even when CPMov4ProQ is 0.
-         A2685CPMov4VUnD = (decimal)(A2650CPMov4VlrD/ (decimal)(A2636CPMov4ProQ));
+         // Divides by the line quantity; a zero quantity gives 0, like the unit-cost steps above
+         // and below it.
+         if ( A2636CPMov4ProQ != Convert.ToDecimal( 0 ) )
+         {
+            A2685CPMov4VUnD = (decimal)(A2650CPMov4VlrD/ (decimal)(A2636CPMov4ProQ));
+         }
+         else
+         {
+            A2685CPMov4VUnD = (decimal)(0);
+         }
          edtCPMov4VUnD.setValue( A2685CPMov4VUnD) ;
          // The ICMS value is editable only when there is an ICMS base.
          if ( A2653CPMov4BasI == Convert.ToDecimal( 0 ) )
