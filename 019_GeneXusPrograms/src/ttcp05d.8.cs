@@ -116,7 +116,7 @@ namespace GeneXus.Programs {
 							// The entry screen reopens in the same cases where entries were
 							// cleared, and also on every insert. The quantity goes in as an int,
 							// so fractional digits are dropped on the way in and the returned
-							// decimal replaces the field. For example, 2.5 is sent as 2.
+							// quantity replaces the field. For example, 2.5 is sent as 2.
 							if ( ( O2636CPMov4ProQ != A2636CPMov4ProQ ) && ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(AV96CPMovGSts, "") == 0 ) )
 							{
 								args = new Object[] {AV30Ec, AV35FilCod, AV31CMEmpNomFa, A424CEProCod, (int)(A2636CPMov4ProQ), "E", A681CPMovDta, A682CPMovSeq, A2666CPMov4Ite, "", (short)(0), (short)(0), (long)(0), AV82Erro, AV157CEPCNIdx, (short)(0), 0, "N", AV17UsuNom} ;
@@ -127,7 +127,7 @@ namespace GeneXus.Programs {
 									AV35FilCod = (short)(args[1]) ;
 									AV31CMEmpNomFa = (String)(args[2]) ;
 									A424CEProCod = (long)(args[3]) ;
-									A2636CPMov4ProQ = (decimal)(args[4]) ;
+									A2636CPMov4ProQ = Convert.ToDecimal(args[4]) ;
 									A681CPMovDta = (DateTime)(args[6]) ;
 									A682CPMovSeq = (int)(args[7]) ;
 									A2666CPMov4Ite = (int)(args[8]) ;
