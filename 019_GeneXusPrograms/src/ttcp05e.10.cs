@@ -182,7 +182,7 @@ namespace GeneXus.Programs {
                            AV34FilCod = (short)(args[1]);
                            AV30CMEmpNomFa = (String)(args[2]);
                            A424CEProCod = (long)(args[3]);
-                           A2636CPMov4ProQ = (decimal)(args[4]);
+                           A2636CPMov4ProQ = Convert.ToDecimal(args[4]);
                            A681CPMovDta = (DateTime)(args[6]);
                            A682CPMovSeq = (int)(args[7]);
                            A2666CPMov4Ite = (int)(args[8]);
