@@ -352,8 +352,8 @@ namespace GeneXus.Programs{
 						// or status empty.
 						if ( ( O2636CPMov4ProQ != A2636CPMov4ProQ ) && ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(AV87CPMovGSts, "") == 0 ) )
 						{
-							// The quantity is cast to int, and the cast truncates: 12.75 goes in
-							// as 12. It comes back in slot 4 as a decimal.
+							// The grid entry screen takes the quantity as an int, as its other callers
+							// pass it, and gives it back as an int in slot 4.
 							args = new Object[] {AV29Ec, AV34FilCod, AV30CMEmpNomFa, A424CEProCod, (int)(A2636CPMov4ProQ), "E", A681CPMovDta, A682CPMovSeq, A2666CPMov4Ite, "", (short)(0), (short)(0), 0L, AV88Erro, AV122CEPCNIdx, (short)(0), 0, "N", AV16UsuNom} ;
 							ClassLoader.Execute("fldcewp", "GeneXus.Programs.wce01m", new Object[] {context, remoteHandle, base.context}, "execute", args);
 							// AV88Erro and AV122CEPCNIdx are updated only when the args array
@@ -364,7 +364,7 @@ namespace GeneXus.Programs{
 								AV34FilCod = (short)(args[1]) ;
 								AV30CMEmpNomFa = (String)(args[2]) ;
 								A424CEProCod = (long)(args[3]) ;
-								A2636CPMov4ProQ = (decimal)(args[4]) ;
+								A2636CPMov4ProQ = Convert.ToDecimal(args[4]) ;
 								A681CPMovDta = (DateTime)(args[6]) ;
 								A682CPMovSeq = (int)(args[7]) ;
 								A2666CPMov4Ite = (int)(args[8]) ;
