@@ -457,9 +457,9 @@ namespace GeneXus.Programs
 			{
 				AV84Diferenca = (decimal)(AV83CPMov2VlrPro-A2427CPMov2TotC) ;
 				edtavDiferenca.setValue( AV84Diferenca );
-				// This divides by quantity with no zero check, so a zero quantity raises a
-				// division error here rather than being caught by the tolerance check below.
-				A2628CPMov4CusP = (decimal)(A2632CPMov4TotC/ (decimal)(A2636CPMov4ProQ)) ;
+				// Unit cost is the line total over quantity, and zero when quantity is zero, so a
+				// zero quantity is left to the tolerance check below.
+				A2628CPMov4CusP = ( A2636CPMov4ProQ != Convert.ToDecimal( 0 ) ) ? (decimal)(A2632CPMov4TotC/ (decimal)(A2636CPMov4ProQ)) : 0 ;
 				// Unit cost times quantity may differ from the line total by at most 0.10 either
 				// way; a larger gap stops the save and moves focus to column 9 of the current grid
 				// row.
