@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
          // to the total. A gap beyond ±0.10 in either direction is an error, so rounding on
          // ordinary quantities passes. For example, 10.00 / 3 = 3.333…, and 3.333… × 3 differs
          // from 10.00 by far less than 0.10.
-         A2628CPMov4CusP = A2632CPMov4TotC / (decimal)(A2636CPMov4ProQ) ;
+         A2628CPMov4CusP = ( A2636CPMov4ProQ != Convert.ToDecimal( 0 ) ) ? A2632CPMov4TotC / (decimal)(A2636CPMov4ProQ) : 0 ;
          // Both bounds are needed because the product may land above or below the total.
          if ( ( ( A2628CPMov4CusP * A2636CPMov4ProQ - A2632CPMov4TotC > 0.10m ) ) || ( ( A2628CPMov4CusP * A2636CPMov4ProQ - A2632CPMov4TotC < -0.10m ) ) )
          {
