@@ -564,9 +564,9 @@ namespace GeneXus.Programs {
 			}
 			else if ( ( A2488CPMov2VlrP != 0 ) && ( A2632CPMov4TotC != 0 ) && ( StringUtil.StrCmp(A2489CPMov2TrtD, "N") == 0 ) )
 			{
-				// With A2489CPMov2TrtD "N", A2471CPMov2VlDe is added to the quotient after the
-				// division, not to the divisor.
-				A2684CPMov4Ind = (decimal)(A2632CPMov4TotC/ (decimal)(A2488CPMov2VlrP)+A2471CPMov2VlDe);
+				// With A2489CPMov2TrtD "N", A2471CPMov2VlDe is added to the divisor, so the index
+				// is the item total over the header total plus the discount.
+				A2684CPMov4Ind = (decimal)(A2632CPMov4TotC/ (decimal)(A2488CPMov2VlrP+A2471CPMov2VlDe));
 				edtCPMov4Ind.setValue( A2684CPMov4Ind );
 			}
 			else if ( A2488CPMov2VlrP == 0 )
