@@ -1193,8 +1193,11 @@ namespace GeneXus.Programs
 				else
 				{
 					((GUIObject)edtavDssgride).setEnabled( 1 );
-					((GUIObject)edtavCpmov2grpdsp).setEnabled( 1 );
-					((GUIObject)edtavCpmov2sgrdsp).setEnabled( 1 );
+					if ( StringUtil.StrCmp(AV27CMPrgCmp[2], " ") == 0 )
+					{
+						((GUIObject)edtavCpmov2grpdsp).setEnabled( 1 );
+						((GUIObject)edtavCpmov2sgrdsp).setEnabled( 1 );
+					}
 				}
 			}
 			// Warns that saving will also post an expense. The message uses the same flag-and-code
