@@ -671,12 +671,13 @@ namespace GeneXus.Programs
 		private void E11V7Q2( )
 		{
 			/* Load Routine */
+			AV22CEProFQtdA = 0;
 			/* Using cursor W007Q3 */
 			pr_default.execute(1, new Object[] {A25CMEmpCod, n424CEProCod, A424CEProCod, (short)(AV16FilCod)});
 			while ( (pr_default.getStatus(1) != 101) )
 			{
 				// Only the first matching row is used; the break leaves the loop after one pass.
-				// If no row matches, AV22CEProFQtdA keeps the value set for the previous product.
+				// If no row matches, AV22CEProFQtdA stays zero.
 				A678CEProFilCo = W007Q3_A678CEProFilCo[0];
 				A730CEProFQtdA = W007Q3_A730CEProFQtdA[0];
 				A777CEProFQtdV = W007Q3_A777CEProFQtdV[0];
