@@ -549,17 +549,19 @@ namespace GeneXus.Programs {
          eventLevelContext();
          if ( StringUtil.StrCmp(AV71Marcar, "S") == 0 )
          {
-            // Every row is selected and every row's original value is added to the running
-            // settlement value. Rows that were already selected are added again, and the unmark
-            // branch subtracts the same way. The running value is only correct when each pass
-            // starts from the opposite state for all rows.
+            // Every row is selected, and each row not already selected adds its original value to
+            // the running settlement value. The unmark branch subtracts only rows that were
+            // selected.
             java.util.Enumeration subSf1Elements = subSf1.elements();
             while ( subSf1Elements.hasMoreElements() )
             {
                this.subwcp02b__sf1 = (subwcp02b__sf1)subSf1Elements.nextElement();
                subfileToVariables58 ();
+               if ( StringUtil.StrCmp(AV61Sel, "S") != 0 )
+               {
+                  AV64CCMovVlr = (decimal)(AV64CCMovVlr+AV40CPMov3VlrOrg);
+               }
                AV61Sel = "S";
-               AV64CCMovVlr = (decimal)(AV64CCMovVlr+AV40CPMov3VlrOrg);
                edtavCcmovvlr.setValue( AV64CCMovVlr );
                variablesToSubfile58 ();
                subSf1.refreshLineValueFEL((GXSubfileElement) this.subwcp02b__sf1);
@@ -573,8 +575,11 @@ namespace GeneXus.Programs {
             {
                this.subwcp02b__sf1 = (subwcp02b__sf1)subSf1Elements.nextElement();
                subfileToVariables58 ();
+               if ( StringUtil.StrCmp(AV61Sel, "S") == 0 )
+               {
+                  AV64CCMovVlr = (decimal)(AV64CCMovVlr-AV40CPMov3VlrOrg);
+               }
                AV61Sel = "N";
-               AV64CCMovVlr = (decimal)(AV64CCMovVlr-AV40CPMov3VlrOrg);
                edtavCcmovvlr.setValue( AV64CCMovVlr );
                variablesToSubfile58 ();
                subSf1.refreshLineValueFEL((GXSubfileElement) this.subwcp02b__sf1);
