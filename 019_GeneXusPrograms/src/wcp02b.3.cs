@@ -346,6 +346,10 @@ namespace GeneXus.Programs
 					// Rows are totalled by AV24CPMov2DesC into the parallel arrays
 					// AV96V_CPMov2DesC and AV97V_CPMov3VlrOrg. A row with a flag other than "A",
 					// or with an empty description, is skipped.
+					for ( int i = 0; i < AV96V_CPMov2DesC.Length; i++ ) AV96V_CPMov2DesC[i] = "";
+					this.refreshArray("V_cpmov2desc");
+					Array.Clear(AV97V_CPMov3VlrOrg, 0, AV97V_CPMov3VlrOrg.Length);
+					this.refreshArray("V_cpmov3vlrorg");
 					java.util.Enumeration rows = subSf1.elements();
 					while ( rows.hasMoreElements())
 					{
@@ -394,8 +398,8 @@ namespace GeneXus.Programs
 						subSf1.refreshLineValueFEL(this.subwcp02b__sf1);
 					}
 					eventLevelContext();
-					// The arrays are passed without being cleared first, so totals from an earlier
-					// run of report 6 stay in the slots.
+					// The arrays are cleared before the rows are totalled, so only this run's
+					// totals are in the slots.
 					new rrcp01b5(context, remoteHandle, base.context).execute( ref  AV15Ec, ref  AV38FilCod, ref  AV20DatIni, ref  AV21DatFim, ref  AV96V_CPMov2DesC, ref  AV97V_CPMov3VlrOrg, ref  AV22V1, ref  AV23UsuNom) ;
 					edtavEc.setValue( AV15Ec);
 					edtavFilcod.setValue( AV38FilCod);
