@@ -22,6 +22,7 @@ namespace GeneXus.Programs {
 			/* 'VERIFICACOES' Routine */
 			AV60Qtd = 0;
 			AV67Erro = "N";
+			AV65BcoOK = "";
 			// First pass over the grid. It counts the selected rows and stops at the first
 			// selected row whose flag is not "A" (open).
 			java.util.Enumeration Subwcp02b__SF1_Enumerator = subSf1.elements();
@@ -63,8 +64,8 @@ namespace GeneXus.Programs {
 				subSf1.refreshLineValueFEL(this.subwcp02b__sf1);
 			}
 			eventLevelContext();
-			// The bank lookup runs only when a bank code was typed. With code 0, AV65BcoOK keeps
-			// whatever value it already had.
+			// The bank lookup runs only when a bank code was typed. With code 0, AV65BcoOK stays
+			// blank.
 			if ( AV62CPMov3BcoCod != 0 )
 			{
 				// When the typed bank is the vault account's bank, it is looked up under the
