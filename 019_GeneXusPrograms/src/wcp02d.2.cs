@@ -296,6 +296,7 @@ namespace GeneXus.Programs {
 			edtavTotpago.setValue( AV36TotPago);
 			AV24TotAberto = 0;
 			edtavTotaberto.setValue( AV24TotAberto);
+			AV46TotCan = 0;
 			if ( AV56CPCliCod == 0 )
 			{
 				AV66CPMov3CodCliFor_INI = 0;
