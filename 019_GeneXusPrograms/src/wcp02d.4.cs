@@ -37,8 +37,8 @@ namespace GeneXus.Programs
       subwcp02d__grid1 = (subwcp02d__grid1) elementsArray.nextElement();
       subfileToVariables30( ) ;
       // A run is counted only while the code equals the previous row's code. With codes 5,5,5,5
-      // the count reaches 1, 2, 3, 4 on rows two to four, so the warning first fires on the fourth
-      // row, the third repeat.
+      // the count reaches 1, 2, 3, 4 on rows one to four, so the warning first fires on the third
+      // row, the second repeat.
       if ( ( AV78CPMov2CliCod_Aux == A2494CPMov2CliC ) && ( A2494CPMov2CliC != 0 ) )
       {
         AV71Qtd = (int)(AV71Qtd+1) ;
@@ -102,8 +102,8 @@ namespace GeneXus.Programs
       }
       else
       {
-        // A different code, or a code of 0, resets the run so the next matching row counts as 1.
-        AV71Qtd = 0 ;
+        // A different code, or a code of 0, starts a new run with this row counted as 1.
+        AV71Qtd = 1 ;
       }
       // Remembered after the comparison so the next row is checked against this one.
       AV78CPMov2CliCod_Aux = A2494CPMov2CliC ;
