@@ -776,11 +776,11 @@ namespace GeneXus.Programs {
 			GXutil.confirm( me(), "Gerar Arquivo TXT ? ", true);
 			if ( GXutil.Confirmed )
 			{
+				AV37FilAusx = AV16FilCod;
 				GXt_char1 = "C";
 				GXt_int3 = 0;
 				GXt_int2 = 9999;
-				// AV37FilAusx is only set by the 'R' print path. If that path has not run, this
-				// export gets its branch range from whatever the field last held.
+				// The export gets the current branch as both ends of the branch range.
 				new GeneXus.Programs.pcp05e(context, remoteHandle, base.context ).execute( ref  AV15Ec, ref  AV16FilCod, ref  AV32CMEmpNomFa, ref  AV37FilAusx, ref  AV37FilAusx, ref  AV24DatIni, ref  AV25DatFim, ref  GXt_char1, ref  GXt_int3, ref  GXt_int2, ref  AV20V1, ref  AV21UsuNom) ;
 				edtavEc.setValue( AV15Ec );
 				edtavFilcod.setValue( AV16FilCod );
