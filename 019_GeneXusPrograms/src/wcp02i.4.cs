@@ -128,6 +128,7 @@ namespace GeneXus.Programs {
          GXutil.confirm( me( ), "Deseja Realmente Transferir Essa Nota para a Filial ?", false);
          if ( GXutil.Confirmed )
          {
+            AV132CMEmpCod = AV123CMEmpCod_Grid;
             AV88CMFilCod = AV92CMFilCod_Grid;
             AV43CPMovDta = AV93CPMovDta_Grid;
             AV44CPMovSeq = AV101CPMovSeq_Grid;
@@ -374,6 +375,8 @@ namespace GeneXus.Programs {
       protected void E37V7Z2( )
       {
          eventLevelContext( ) ;
+         AV138VlrSel = 0;
+         edtavVlrsel.setValue(AV138VlrSel);
          java.util.Enumeration elements = subSf1.elements();
          while ( elements.hasMoreElements() )
          {
@@ -381,9 +384,8 @@ namespace GeneXus.Programs {
             subfileToVariables02( ) ;
             AV45Sel = "S";
             AV137Somar = "S";
-            // The running total adds to the old value and is not reset here. Running select-all
-            // twice, or after a manual selection, counts rows again. For example, two rows of
-            // 10.00 and 5.50 give 15.50 from zero, and 31.00 after a second run.
+            // The running total is cleared before the loop, so each row is counted once. For
+            // example, two rows of 10.00 and 5.50 give 15.50 on every run.
             AV138VlrSel = (decimal)(AV138VlrSel+AV37CPMov2VLrTot);
             edtavVlrsel.setValue(AV138VlrSel);
             variablesToSubfile02( ) ;
