@@ -351,7 +351,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Authorisation is checked only while AV130CMUsuNom is empty. Once a login has filled it,
+      /// Authorisation is checked only while AV130CMUsuNom is empty. Once an authorised login has filled it,
       /// later calls skip the check and call pds24b directly.
       /// </summary>
       protected void S312( )
@@ -408,6 +408,7 @@ namespace GeneXus.Programs {
             }
             else
             {
+               AV130CMUsuNom = "";
                args = new Object[] {"APENAS SUPERVISOR TEM AUTORIDADE !!!", "", ""};
                ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1a", new Object[] {context, remoteHandle, base.context}, "execute", args);
             }
