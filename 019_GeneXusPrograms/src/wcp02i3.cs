@@ -682,6 +682,7 @@ namespace GeneXus.Programs
 									// row's A25CMEmpCod. A25CMEmpCod is not restored from the grid
 									// line, so it holds whatever value the cursor or an earlier
 									// call left in it.
+									AV33Qtd = AV41QtdBKP;
 									args = new Object[] {(short)A25CMEmpCod,(short)AV19FilCod,(long)A424CEProCod,(string)A514CEProDes,(string)A621CEProPVU1,(long)AV26CEProQtdPec,(string)AV24CEProVlrAci,(long)AV42QtdCaixa,(string)AV25CEProVlrCx,(string)AV27CEProVlrUNCX,(short)AV35ModeloEtq,(short)AV33Qtd,(string)AV16UsuNom};
 									GeneXus.Metadata.ClassLoader.Execute("fldcepro","GeneXus.Programs.pce21f",new Object[] {context,remoteHandle,base.context},"execute",args);
 									if ( args != null && args.Length == 13 )
