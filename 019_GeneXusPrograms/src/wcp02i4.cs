@@ -257,11 +257,11 @@ namespace GeneXus.Programs {
                   A2451CPMov2PerA = 0;
                }
             }
-            // Discount share when VlrT is below TotF: 1 - VlrT/TotF. For example, VlrT 90 and TotF
-            // 100 give 1 - 0.9 = 0.10. TotF == 0 and VlrT at or above TotF both yield 0.
+            // Discount percentage when VlrT is below TotF: (1 - VlrT/TotF)*100. For example, VlrT 90
+            // and TotF 100 give (1 - 0.9)*100 = 10. TotF == 0 and VlrT at or above TotF both yield 0.
             if ( ( A1327CPMov2VlrT < A2500CPMov2TotF ) && ( A2500CPMov2TotF != Convert.ToDecimal( 0 )) )
             {
-               A2452CPMov2PerD = (decimal)(1-A1327CPMov2VlrT/ (decimal)(A2500CPMov2TotF));
+               A2452CPMov2PerD = (decimal)(1-A1327CPMov2VlrT/ (decimal)(A2500CPMov2TotF))*100;
             }
             else
             {
