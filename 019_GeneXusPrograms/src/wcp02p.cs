@@ -743,15 +743,15 @@ namespace GeneXus.Programs {
                            // paying more books it as a surcharge, and an exact match leaves both
                            // at zero. Example: original 500.00 paid 480.00 gives discount 20.00;
                            // paid 530.00 gives surcharge 30.00.
-                           if ( A2509CPMov3VlrO - AV41CPMov3VlrP > Convert.ToDecimal( 0) )
+                           if ( AV46CPMov3VlrOrg - AV41CPMov3VlrP > Convert.ToDecimal( 0) )
                            {
-                              AV43VlrDesc = (decimal)(A2509CPMov3VlrO-AV41CPMov3VlrP);
+                              AV43VlrDesc = (decimal)(AV46CPMov3VlrOrg-AV41CPMov3VlrP);
                            }
-                           else if ( A2509CPMov3VlrO - AV41CPMov3VlrP < Convert.ToDecimal( 0) )
+                           else if ( AV46CPMov3VlrOrg - AV41CPMov3VlrP < Convert.ToDecimal( 0) )
                            {
                               // The negative difference is flipped so the surcharge is always
                               // passed as a positive amount.
-                              AV42VlrAcre = (decimal)((A2509CPMov3VlrO-AV41CPMov3VlrP)*-1);
+                              AV42VlrAcre = (decimal)((AV46CPMov3VlrOrg-AV41CPMov3VlrP)*-1);
                            }
                            GXt_int1 = 0;
                            GXt_char2 = "S";
