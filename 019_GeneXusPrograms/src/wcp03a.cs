@@ -750,10 +750,9 @@ namespace GeneXus.Programs {
 			edtavUsunom.setValue( AV6UsuNom );
 			if ( StringUtil.StrCmp(AV24Acesso_OK, "S") == 0 )
 			{
-				// The A25/A26/A2802/A2803 key values passed here are the last ones a cursor read,
-				// either the guide list in E11V12R2 or the exam list in E12V12R5. They are not
-				// read from the selected grid row.
-				args = new Object[] {(Object)(A25CMEmpCod),(Object)(AV8FilCod),(Object)(A26CMFilCod),(Object)(AV5CMEmpNomFa),(Object)(A2802CRMovDta),(Object)(A2803CRMovSeq),(Object)(AV6UsuNom)} ;
+				// The key values passed here come from the selected row of grid 1, loaded into the
+				// grid variables by eventLevelContext.
+				args = new Object[] {(Object)(AV52CMEmpCodGrid),(Object)(AV8FilCod),(Object)(AV53CMFilCodGrid),(Object)(AV5CMEmpNomFa),(Object)(AV54CRMovDtaGrid),(Object)(AV55CRMovSeqGrid),(Object)(AV6UsuNom)} ;
 				GeneXus.Metadata.ClassLoader.Execute("fldcrwp4","GeneXus.Programs.wcr02m2", new Object[] { context,(Int32)remoteHandle, base.context}, "execute", args);
 				if (args != null && args.Length == 7) {
 					A25CMEmpCod = (short)(args[0]) ;
