@@ -510,10 +510,10 @@ namespace GeneXus.Programs {
          // product selected" message instead of opening details.
          if ( ( AV35CMEmpCod != 0 ) && ( AV34CMFilCod != 0 ) && ! ( (DateTime.MinValue==AV33CRMovDta) ) && ( AV32CRMovSeq != 0 ) )
          {
-            // The branch passed is the screen's AV16FilCod, not the parsed AV34CMFilCod, and the
-            // parsed company is passed in two places.
-            this.args = new Object[] {(short)AV35CMEmpCod,(short)AV16FilCod,(short)AV35CMEmpCod,(string)AV9CMEmpNomFa,(DateTime)AV33CRMovDta,(int)AV32CRMovSeq,(string)AV25UsuNom};
-            GeneXus.Metadata.ClassLoader.Execute("fldcrwp4", "GeneXus.Programs.wcr02m2", new object[]{context ,remoteHandle, base.context} , "execute", args); if (args != null && args.Length == 7){AV35CMEmpCod = (short)args[0];AV16FilCod = (short)args[1];AV35CMEmpCod = (short)args[2];AV9CMEmpNomFa = (string)args[3];AV33CRMovDta = (DateTime)args[4];AV32CRMovSeq = (int)args[5];AV25UsuNom = (string)args[6];}
+            // The screen's branch goes first, then the parsed sale branch AV34CMFilCod, which
+            // wcr02m2 reads the sale by.
+            this.args = new Object[] {(short)AV35CMEmpCod,(short)AV16FilCod,(short)AV34CMFilCod,(string)AV9CMEmpNomFa,(DateTime)AV33CRMovDta,(int)AV32CRMovSeq,(string)AV25UsuNom};
+            GeneXus.Metadata.ClassLoader.Execute("fldcrwp4", "GeneXus.Programs.wcr02m2", new object[]{context ,remoteHandle, base.context} , "execute", args); if (args != null && args.Length == 7){AV35CMEmpCod = (short)args[0];AV16FilCod = (short)args[1];AV34CMFilCod = (short)args[2];AV9CMEmpNomFa = (string)args[3];AV33CRMovDta = (DateTime)args[4];AV32CRMovSeq = (int)args[5];AV25UsuNom = (string)args[6];}
             edtavFilcod.setValue( (long)(AV16FilCod) );
             edtavCmempnomfa.setValue( AV9CMEmpNomFa );
             edtavUsunom.setValue( AV25UsuNom );
