@@ -694,6 +694,7 @@ namespace GeneXus.Programs
 						Gx_msg = StringUtil.Space( 25)+"* A T E N Ç Ã O *"+StringUtil.NewLine()+StringUtil.NewLine()+StringUtil.NewLine()+"Preço Informado                   : "+StringUtil.Str( AV28PrecoFin, 12, 2)+StringUtil.NewLine()+StringUtil.NewLine()+"Menor que o Preço Sugerido : "+StringUtil.Str( AV22PrecoSug, 12, 2)+StringUtil.NewLine()+StringUtil.NewLine()+StringUtil.NewLine()+"INFORMAR SENHA GERENTE/GERENCIA/SUPERVISOR" ;
 						GXutil.msg( me(), Gx_msg);
 						AV53SenhaOK = "N";
+						AV38OK = "N";
 						AV39UsrNomAux = "";
 						// The login screen is reopened until it returns a non-empty user name. The
 						// user cannot leave this loop without identifying someone.
