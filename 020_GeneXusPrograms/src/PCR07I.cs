@@ -192,7 +192,7 @@ namespace GeneXus.Programs {
                // A due day of 0 means the customer has no due day set, and day 10 is used instead.
                // Days 1 to 9 get a leading zero; only the day is padded. For example, day 5 in
                // month 3 gives "05/3/" followed by the year, and day 0 gives "10/3/" followed by
-               // the year. The day is not checked against the month's length.
+               // the year. A day past the month's end is replaced by the month's last day.
                if ( A3342CRCliDiaVc == 0 )
                {
                   AV16CharAux = "10/" + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( AV21DtaAux)), 10, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( AV21DtaAux)), 10, 0));
@@ -205,7 +205,7 @@ namespace GeneXus.Programs {
                   }
                   else
                   {
-                     AV16CharAux = StringUtil.Trim( StringUtil.Str( (decimal)(A3342CRCliDiaVc), 2, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( AV21DtaAux)), 10, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( AV21DtaAux)), 10, 0));
+                     AV16CharAux = StringUtil.Trim( StringUtil.Str( (decimal)(Math.Min( A3342CRCliDiaVc, DateTime.DaysInMonth( DateTimeUtil.Year( AV21DtaAux), DateTimeUtil.Month( AV21DtaAux)))), 2, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( AV21DtaAux)), 10, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( AV21DtaAux)), 10, 0));
                   }
                }
                // The text is built as day/month/year and turned into a date with format 4. The
@@ -328,6 +328,10 @@ namespace GeneXus.Programs {
                // Only the first row is processed, because the break at the end of the body ends
                // the loop after one row.
                pr_default.execute(2, new Object[] {AV12Ec, AV18CRCliCod});
+               if ( pr_default.getStatus(2) == 101 )
+               {
+                  AV23QtdMeses = 0;
+               }
                while ( (pr_default.getStatus(2) != 101) )
                {
                   A511CRCliCod = P02IU4_A511CRCliCod[0];
@@ -350,7 +354,7 @@ namespace GeneXus.Programs {
                      }
                      else
                      {
-                        AV16CharAux = StringUtil.Trim( StringUtil.Str( (decimal)(A3342CRCliDiaVc), 2, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( AV21DtaAux)), 10, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( AV21DtaAux)), 10, 0));
+                        AV16CharAux = StringUtil.Trim( StringUtil.Str( (decimal)(Math.Min( A3342CRCliDiaVc, DateTime.DaysInMonth( DateTimeUtil.Year( AV21DtaAux), DateTimeUtil.Month( AV21DtaAux)))), 2, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Month( AV21DtaAux)), 10, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( AV21DtaAux)), 10, 0));
                      }
                   }
                   AV9CRMov3DtaVcto = context.localUtil.CToD( AV16CharAux, 4);
