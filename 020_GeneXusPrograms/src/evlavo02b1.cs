@@ -877,12 +877,12 @@ public class evlavo02b1 : GXWinProcedure
 									AV62VlrAcr = 0;
 								}
 								// When the open sale amount equals this instalment's VlAb value,
-								// the Valor Pago column gets 0. Otherwise it gets original plus
+								// the Valor Pago column gets 0. Otherwise it gets the paid amount plus
 								// the CRMov5 addition minus the VDB value. For example, 300 + 15 -
 								// 0 gives 315.
 								if ( A2776CRMov2VlrV != A2843CRMov3VlAb )
 								{
-									AV63VlrRec = (decimal)(A2842CRMov3VlrO+AV62VlrAcr-A5532CRMov3VDB);
+									AV63VlrRec = (decimal)(AV61VlrPag+AV62VlrAcr-A5532CRMov3VDB);
 								}
 								else
 								{
