@@ -226,15 +226,20 @@ namespace GeneXus.Programs {
                         context.Gx_ope = "Fetch";
                         context.Gx_etb = "CRTX1";
                         pr_default.execute(0, new Object[] {AV9Ec});
-                        // The cursor is ordered by status before code, so the last row read is the
-                        // highest code only when all rows share one status. With no rows the
-                        // passed-in code is kept, so a code of 0 gives 1.
+                        // The cursor is ordered by status before code, so the highest code read
+                        // is kept whatever the status order. With no rows the passed-in code is
+                        // kept, so a code of 0 gives 1.
+                        bool firstCRTX1Row = true;
                         while ( (pr_default.getStatus(0) != 101) )
                         {
                            A25CMEmpCod = P02L82_A25CMEmpCod[0];
                            A7308CRTX1Sts = P02L82_A7308CRTX1Sts[0];
                            A3685CRTX1Cod = P02L82_A3685CRTX1Cod[0];
-                           AV8CRTX1Cod = A3685CRTX1Cod;
+                           if ( firstCRTX1Row || ( A3685CRTX1Cod > AV8CRTX1Cod ) )
+                           {
+                              AV8CRTX1Cod = A3685CRTX1Cod;
+                           }
+                           firstCRTX1Row = false;
                            pr_default.readNext(0);
                         }
                         pr_default.close(0);
@@ -249,13 +254,18 @@ namespace GeneXus.Programs {
                      // The next CRTX2 code is taken in the same way within the chosen CRTX1 code.
                      // After a fresh CRTX1 code this usually finds no rows and yields the
                      // passed-in code plus 1.
+                     bool firstCRTX2Row = true;
                      while ( (pr_default.getStatus(1) != 101) )
                      {
                         A3685CRTX1Cod = P02L83_A3685CRTX1Cod[0];
                         A25CMEmpCod = P02L83_A25CMEmpCod[0];
                         A7309CRTX2Sts = P02L83_A7309CRTX2Sts[0];
                         A3686CRTX2Cod = P02L83_A3686CRTX2Cod[0];
-                        AV14CRTX2Cod = A3686CRTX2Cod;
+                        if ( firstCRTX2Row || ( A3686CRTX2Cod > AV14CRTX2Cod ) )
+                        {
+                           AV14CRTX2Cod = A3686CRTX2Cod;
+                        }
+                        firstCRTX2Row = false;
                         pr_default.readNext(1);
                      }
                      pr_default.close(1);
