@@ -370,6 +370,7 @@ namespace GeneXus.Programs {
 		{
 			AV18OK = "S";
 			AV12Cnt = 1;
+			AV32QtdMic = (short)(AV24CMPM1CheOut.Length);
 			// The loop stops early at the first checkout in the exclusion list that matches this
 			// sale's checkout, and AV18OK then stays "N" so the sale is skipped; with no match
 			// AV18OK stays "S".
