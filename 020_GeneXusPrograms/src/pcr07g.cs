@@ -297,7 +297,7 @@ namespace GeneXus.Programs {
             // The postal code is copied into the parameter of cursor P01UF3 before S111 runs.
             AV28CMCEPCod = A1785CMCEPCod;
             // S111 must run before the city test below, because AV27CMCEPDes is set there. When no
-            // CMCEP row matches, the value from the previous row is kept.
+            // CMCEP row matches, it is left empty.
             S111();
             // If returnInSub is set, the cursor is closed and cleanup runs, and the spreadsheet is
             // neither shown nor closed.
@@ -375,6 +375,7 @@ namespace GeneXus.Programs {
          this.context.Gx_ope = "Fetch";
          this.context.Gx_etb = "CMCEP";
          /* Using cursor P01UF3 */
+         AV27CMCEPDes = "";
          pr_default.execute(1, new Object[] {AV28CMCEPCod});
          while ( (pr_default.getStatus(1) != 101) )
          {
@@ -504,7 +505,7 @@ namespace GeneXus.Programs {
          A1776CMCEPDes = "";
          Gx_msg = "";
          // The order of the buffers here must match the buf indices in getResults. P01UF2 has 26
-         // buffers, indices 0 to 25, and P01UF3 has 3. A shift would put values into the wrong
+         // buffers, indices 0 to 25, and P01UF3 has 4. A shift would put values into the wrong
          // fields.
          this.pr_default = new GeneXus.Data.NTier.DataStoreProvider(context, new pcr07g__default(),
             new Object[][] {
@@ -514,7 +515,7 @@ namespace GeneXus.Programs {
                P01UF2_A3230CRCliCom, P01UF2_A3191CRCliTel1, P01UF2_A3192CRCliTel2, P01UF2_A3194CRCliTel3, P01UF2_A3195CRCliTel4, P01UF2_A3221CRCliEMa
                }
                , new Object[] {
-               P01UF3_A1785CMCEPCod, P01UF3_A1778CMCEPCHor, P01UF3_A1776CMCEPDes
+               P01UF3_A1785CMCEPCod, P01UF3_n1785CMCEPCod, P01UF3_A1778CMCEPCHor, P01UF3_A1776CMCEPDes
                }
             }
          );
@@ -711,8 +712,8 @@ namespace GeneXus.Programs {
                 ((string[]) buf[24])[0] = rslt.getString(24, 15);
                 ((string[]) buf[25])[0] = rslt.getString(25, 50);
                 return;
-             // Column 1 fills buf 0 and its null flag fills buf 1. The field at buf 1 is not among
-             // the three arrays handed over in initialize.
+             // Column 1 fills buf 0 and its null flag fills buf 1, matching the four arrays handed
+             // over in initialize.
              case 1 :
                 ((int[]) buf[0])[0] = rslt.getInt(1);
                 ((bool[]) buf[1])[0] = rslt.wasNull(1);
