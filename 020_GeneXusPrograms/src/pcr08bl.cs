@@ -640,12 +640,11 @@ namespace GeneXus.Programs {
           new ParDef("@CRMovDta",GXType.Date,8,0) ,
           new ParDef("@CRMovSeq",GXType.Int32,6,0)
           };
-          // The WHERE clause mixes AND and OR without parentheses around the plate test, so the
-          // period, branch and customer filters group only with the exact plate match; the two
-          // later alternatives stand on their own. Only the end date sits in its own bracket and
+          // The plate alternatives are grouped in their own brackets, so the period, branch and
+          // customer filters apply to every plate case. The end date sits in its own bracket and
           // applies to every row.
           def= new CursorDef[] {
-              new CursorDef("P02GB2", "SELECT T1.[CRMovSeq], T1.[CRMovDta], T1.[CMFilCod], T1.[CMEmpCod], T1.[CRMov2PlcV], T1.[CRMov2CodC], T1.[CRMov2ApSc], T1.[CRMov2VlrO] FROM ([CRMovimentoSDTCliente] T1 WITH (INDEX([IDXCRMovimentoSDTCliente_By_DtaPlcVc2]) READPAST) LEFT JOIN [CRMovimentoSDTClienteAuxiliar] T2 WITH (NOLOCK) ON (T2.[CMEmpCod] = T1.[CMEmpCod]) AND (T2.[CMFilCod] = T1.[CMFilCod]) AND (T2.[CRMovDta] = T1.[CRMovDta]) AND (T2.[CRMovSeq] = T1.[CRMovSeq])) WHERE (T1.[CMEmpCod] = @AV9Ec and T1.[CMFilCod] = @AV10FilCod and T1.[CRMovDta] >= @AV19DtaIni and T1.[CRMov2CodC] = @AV24CRMov2CodCliFor and T1.[CRMov2PlcV] = @AV25Prm_CRMov2P_NoParm or @AV25Prm_CRMov2P_NoParm = '' or T1.[CRMov2PlcV] like '%' + @AV25Prm_CRMov2P_NoParm) AND (T1.[CRMovDta] <= @AV20DtaFim) ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMov2PlcV], T1.[CRMov2CodC], T1.[CRMov2ApSc]  OPTION (FAST 100)", GxErrorMask.GX_NOMASK,prmP02GB2,100, GxCacheFrequency.OFF ,false,false )
+              new CursorDef("P02GB2", "SELECT T1.[CRMovSeq], T1.[CRMovDta], T1.[CMFilCod], T1.[CMEmpCod], T1.[CRMov2PlcV], T1.[CRMov2CodC], T1.[CRMov2ApSc], T1.[CRMov2VlrO] FROM ([CRMovimentoSDTCliente] T1 WITH (INDEX([IDXCRMovimentoSDTCliente_By_DtaPlcVc2]) READPAST) LEFT JOIN [CRMovimentoSDTClienteAuxiliar] T2 WITH (NOLOCK) ON (T2.[CMEmpCod] = T1.[CMEmpCod]) AND (T2.[CMFilCod] = T1.[CMFilCod]) AND (T2.[CRMovDta] = T1.[CRMovDta]) AND (T2.[CRMovSeq] = T1.[CRMovSeq])) WHERE (T1.[CMEmpCod] = @AV9Ec and T1.[CMFilCod] = @AV10FilCod and T1.[CRMovDta] >= @AV19DtaIni and T1.[CRMov2CodC] = @AV24CRMov2CodCliFor and (T1.[CRMov2PlcV] = @AV25Prm_CRMov2P_NoParm or @AV25Prm_CRMov2P_NoParm = '' or T1.[CRMov2PlcV] like '%' + @AV25Prm_CRMov2P_NoParm)) AND (T1.[CRMovDta] <= @AV20DtaFim) ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMov2PlcV], T1.[CRMov2CodC], T1.[CRMov2ApSc]  OPTION (FAST 100)", GxErrorMask.GX_NOMASK,prmP02GB2,100, GxCacheFrequency.OFF ,false,false )
              ,new CursorDef("P02GB3", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov4PreT], [CRMov4Qtd], [CRMov4Pro_], [CEProCod], [CRMov4Ite] FROM [CRMovimentoProdutoSDTCliente] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] OPTION (FAST 100)",true, GxErrorMask.GX_NOMASK, false, this,prmP02GB3,100, GxCacheFrequency.OFF ,true,false )
           };
        }
