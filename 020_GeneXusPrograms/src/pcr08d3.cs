@@ -255,10 +255,9 @@ namespace GeneXus.Programs {
                         // Only the last row fetched, counted down by AV14QtdItens, takes the whole
                         // remaining balance, so rounding leftovers from the earlier rows land on
                         // it and the per-item discounts sum exactly to the entered value. Its unit
-                        // price is lowered by that full balance, not by the balance divided by its
-                        // quantity.
-                        A3814CROrc2Pre1 = (decimal)(A3814CROrc2Pre1-AV13Saldo_CROrc2VlrDsc);
-                        A3820CROrc2VlrD = AV13Saldo_CROrc2VlrDsc;
+                        // price is lowered by the balance divided by its quantity.
+                        A3814CROrc2Pre1 = (decimal)(A3814CROrc2Pre1-AV13Saldo_CROrc2VlrDsc/ (decimal)(A3810CROrc2Qtd));
+                        A3820CROrc2VlrD = (decimal)(AV13Saldo_CROrc2VlrDsc/ (decimal)(A3810CROrc2Qtd));
                         AV13Saldo_CROrc2VlrDsc = 0;
                      }
                      else
