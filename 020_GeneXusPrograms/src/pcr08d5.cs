@@ -249,7 +249,7 @@ namespace GeneXus.Programs {
                   // The new price starts from the catalogue price, so earlier adjustments are not
                   // compounded; a zero quantity makes this division throw.
                   A3814CROrc2Pre1 = (decimal)(A3818CROrc2OrgP+AV12A_CROrc2VlrDsc/ (decimal)(A3810CROrc2Qtd));
-                  AV15Saldo = (decimal)(AV15Saldo+AV12A_CROrc2VlrDsc);
+                  AV15Saldo = (decimal)(AV15Saldo-AV12A_CROrc2VlrDsc);
                }
             }
             else
