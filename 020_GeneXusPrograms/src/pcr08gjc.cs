@@ -448,15 +448,19 @@ namespace GeneXus.Programs {
                   A2844CRMov3DtaV = P02G74_A2844CRMov3DtaV[0];
                   A2842CRMov3VlrO = P02G74_A2842CRMov3VlrO[0];
                   // The index counts instalment rows from 1 and fills the next array slot. Only
-                  // slots 0 to 4 are drawn below, so later instalments are kept but not printed.
+                  // slots 0 to 4 are drawn below, so later instalments are not printed; rows past
+                  // the twelfth are not kept.
                   AV33Idx = (long)(AV33Idx+1);
-                  // Label is instalment number over the header's instalment count, for example
-                  // instalment 3 of 10 prints "3/10".
-                  AV29CRMov3Par[(int)((AV33Idx))-1] = StringUtil.Trim( StringUtil.Str( (decimal)(A2877CRMov3Par), 2, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(A2759CRMov2NroP), 2, 0)) + "";
-                  AV30CRMov3DtaVcto[(int)((AV33Idx))-1] = StringUtil.Trim( context.localUtil.DToC( A2844CRMov3DtaV, 4, "/")) + "";
-                  // The value is kept as text with 2 decimals. The slot stays empty when there is
-                  // no instalment for it.
-                  AV32CRMov3VlrOrg[(int)((AV33Idx))-1] = StringUtil.Trim( StringUtil.Str( A2842CRMov3VlrO, 12, 2)) + "";
+                  if ( AV33Idx <= 12 )
+                  {
+                     // Label is instalment number over the header's instalment count, for example
+                     // instalment 3 of 10 prints "3/10".
+                     AV29CRMov3Par[(int)((AV33Idx))-1] = StringUtil.Trim( StringUtil.Str( (decimal)(A2877CRMov3Par), 2, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(A2759CRMov2NroP), 2, 0)) + "";
+                     AV30CRMov3DtaVcto[(int)((AV33Idx))-1] = StringUtil.Trim( context.localUtil.DToC( A2844CRMov3DtaV, 4, "/")) + "";
+                     // The value is kept as text with 2 decimals. The slot stays empty when there is
+                     // no instalment for it.
+                     AV32CRMov3VlrOrg[(int)((AV33Idx))-1] = StringUtil.Trim( StringUtil.Str( A2842CRMov3VlrO, 12, 2)) + "";
+                  }
                   pr_default.readNext(2);
                }
                pr_default.close(2);
