@@ -300,7 +300,7 @@ namespace GeneXus.Programs {
                      pr_default.execute(2, new Object[] {A25CMEmpCod, A2911CRMov4FilS, A2802CRMovDta, A2803CRMovSeq, A424CEProCod});
                      while ( (pr_default.getStatus(2) != 101) )
                      {
-                        A26CMFilCod = P02LH4_A26CMFilCod[0];
+                        A2911CRMov4FilS = P02LH4_A26CMFilCod[0];
                         A446CECdx2DtaM = P02LH4_A446CECdx2DtaM[0];
                         A447CECdx2SeqM = P02LH4_A447CECdx2SeqM[0];
                         A8767CECdx2LotV = P02LH4_A8767CECdx2LotV[0];
