@@ -298,8 +298,8 @@ namespace GeneXus.Programs {
             {
                if ( AV8CENFCIRpIRRF > Convert.ToDecimal( 0 ) )
                {
-                  // AV10CENFMSeq keeps the sequence of the last existing note whose text is
-                  // exactly 'IMPOSTO DE RENDA RETIDO'. When no such note exists it stays 0 and a
+                  // AV10CENFMSeq keeps the sequence of the last existing note whose text starts
+                  // with 'IMPOSTO DE RENDA RETIDO'. When no such note exists it stays 0 and a
                   // new sequence is allocated below.
                   AV10CENFMSeq = 0;
                   context.Gx_ope = "Fetch";
@@ -712,10 +712,10 @@ namespace GeneXus.Programs {
 				def= new CursorDef[] {
 						new CursorDef("P02QQ2", "SELECT CRCliCod, CMEmpCod, CMFilCod, CENFCSeq, CENFCIRIRR, CENFCIRpIR, CENFCIRBCI, CENFCIRpPr, CENFCIRBCP, CENFCIRPre, CENFCVlrDs, CENFCVlrAc, CENFCVlrPr, CENFCVlrIN, CENFCVlrDi, CENFCRedAc, CENFCVrSTF, CENFCVlrIS, CENFCVlrIP, CENFCVLRSS, CENFCISSVl, CENFCVlrSe, CENFCVlDsp, CENFCVlrFr FROM CENFC WHERE (CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CENFCSeq = :CENFCSeq) AND (CENFCVlrPr + CENFCVlrAc - CENFCVlrDs > 0) ORDER BY CMEmpCod, CMFilCod, CENFCSeq  FOR UPDATE OF CENFC",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02QQ2,1, 0 ,true,false )
 						,new CursorDef("P02QQ3", "SELECT CRCliCalcI FROM CRCli WHERE CMEmpCod = :CMEmpCod AND CRCliCod = :CRCliCod ORDER BY CMEmpCod, CRCliCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02QQ3,1, 0 ,true,true )
-						,new CursorDef("P02QQ4", "SELECT CMEmpCod, CMFilCod, CENFCSeq, CENFMMsg, CENFMSeq FROM CENFM WHERE (CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CENFCSeq = :CENFCSeq) AND (CENFMMsg = ( 'IMPOSTO DE RENDA RETIDO')) ORDER BY CMEmpCod, CMFilCod, CENFCSeq, CENFMSeq  FOR UPDATE OF CENFM",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02QQ4,1, 0 ,true,false )
+						,new CursorDef("P02QQ4", "SELECT CMEmpCod, CMFilCod, CENFCSeq, CENFMMsg, CENFMSeq FROM CENFM WHERE (CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CENFCSeq = :CENFCSeq) AND (CENFMMsg LIKE 'IMPOSTO DE RENDA RETIDO%') ORDER BY CMEmpCod, CMFilCod, CENFCSeq, CENFMSeq  FOR UPDATE OF CENFM",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02QQ4,1, 0 ,true,false )
 						,new CursorDef("P02QQ5", "SELECT COALESCE( MAX(CENFMSeq), 0) FROM CENFM WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CENFCSeq = :CENFCSeq ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02QQ5,1, 0 ,true,false )
 						,new CursorDef("P02QQ6", "SELECT CMEmpCod, CMFilCod, CENFCSeq, CENFMSeq, CENFMMsg FROM CENFM WHERE CMEmpCod = :CMEmpCod AND CMFilCod = :CMFilCod AND CENFCSeq = :CENFCSeq AND CENFMSeq = :CENFMSeq ORDER BY CMEmpCod, CMFilCod, CENFCSeq, CENFMSeq ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02QQ6,1, 0 ,true,true )
-						,new CursorDef("P02QQ7", "SELECT CMEmpCod, CMFilCod, CENFCSeq, CENFMSeq, CENFMMsg FROM CENFM WHERE (CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CENFCSeq = :CENFCSeq and CENFMSeq = :CENFMSeq) AND (CENFMMsg = ( 'IMPOSTO DE RENDA RETIDO')) ORDER BY CMEmpCod, CMFilCod, CENFCSeq, CENFMSeq  FOR UPDATE OF CENFM",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02QQ7,1, 0 ,true,true )
+						,new CursorDef("P02QQ7", "SELECT CMEmpCod, CMFilCod, CENFCSeq, CENFMSeq, CENFMMsg FROM CENFM WHERE (CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CENFCSeq = :CENFCSeq and CENFMSeq = :CENFMSeq) AND (CENFMMsg LIKE 'IMPOSTO DE RENDA RETIDO%') ORDER BY CMEmpCod, CMFilCod, CENFCSeq, CENFMSeq  FOR UPDATE OF CENFM",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02QQ7,1, 0 ,true,true )
 						,new CursorDef("P02QQ8", "UPDATE CENFM SET CENFMMsg=:CENFMMsg  WHERE CMEmpCod = :CMEmpCod AND CMFilCod = :CMFilCod AND CENFCSeq = :CENFCSeq AND CENFMSeq = :CENFMSeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02QQ8)
 						,new CursorDef("P02QQ9", "INSERT INTO CENFM(CMEmpCod, CMFilCod, CENFCSeq, CENFMSeq, CENFMMsg, CENFMUSU, CENFMTST, CENFMPRG, CENFMOrd) VALUES(:CMEmpCod, :CMFilCod, :CENFCSeq, :CENFMSeq, :CENFMMsg, :CENFMUSU, :CENFMTST, :CENFMPRG, :CENFMOrd)", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02QQ9)
 						,new CursorDef("P02QQ10", "UPDATE CENFC SET CENFCIRIRR=:CENFCIRIRR, CENFCIRpIR=:CENFCIRpIR, CENFCIRBCI=:CENFCIRBCI, CENFCIRpPr=:CENFCIRpPr, CENFCIRBCP=:CENFCIRBCP, CENFCIRPre=:CENFCIRPre  WHERE CMEmpCod = :CMEmpCod AND CMFilCod = :CMFilCod AND CENFCSeq = :CENFCSeq", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP02QQ10)
