@@ -175,6 +175,7 @@ namespace GeneXus.Programs {
 				pr_default.readNext(0);
 			}
 			pr_default.close(0);
+			context.CommitDataStores("PPCR41I");
 			cleanup();
 		}
 
