@@ -492,9 +492,14 @@ namespace GeneXus.Programs {
          {
             if ( StringUtil.StrCmp(AV5CMFilMosFotVda, "") != 0 )
             {
-               // Gx_msg receives the path of the selected file. The cancel result is not checked
-               // here, so the copy below runs whatever the dialog returns.
+               // Gx_msg receives the path of the selected file. An empty result means the dialog
+               // was cancelled, and nothing is changed.
                GxCommonDialogs.GxSelFile(out  Gx_msg, "C:", ".JPG", "Selecionar Foto", "Selecionar", 1);
+               if ( StringUtil.StrCmp(StringUtil.Trim( Gx_msg), "") == 0 )
+               {
+                  eventLevelResetContext();
+                  return ;
+               }
                // The target name follows the same rule as E13V1GI2, so the grid finds the new
                // photo under the same path.
                AV12Foto = StringUtil.Trim( AV5CMFilMosFotVda) + StringUtil.Trim( StringUtil.Str( (decimal)(A424CEProCod), 18, 0)) + ".JPG";
