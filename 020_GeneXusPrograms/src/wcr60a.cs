@@ -389,6 +389,7 @@ namespace GeneXus.Programs
          edtavPgmname.setValue( AV58Pgmname );
          edtavV1.setValue( AV9V1 );
          edtavUsunom.setValue( AV6UsuNom );
+         AV11Logotipo = Gx_msg;
          Gx_msg = "";
          // "N" closes the panel immediately. Any other value, including an empty one, lets it
          // open.
@@ -402,8 +403,8 @@ namespace GeneXus.Programs
             return  ;
          }
          /* Object Property */
-         imgavLogotipo.setBitmap( Gx_msg);
-         AV62Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+         imgavLogotipo.setBitmap( AV11Logotipo);
+         AV62Logotipo_GXI = GXDbFile.PathToUrl( AV11Logotipo);
          // The discount starts at zero, so the first load shows no discount columns and leaves the
          // discounted total at 0.
          AV43PerDescAux = 0;
