@@ -358,8 +358,9 @@ namespace GeneXus.Programs
 				}
 				AV32CRCLOUSU = A3300CRCLOUSU;
 				// S111 sets AV26CMUsuFunCod and AV27CMUsuFunDes only when a user row is found.
-				// With no row, both keep the previous record's values, so the function of the
-				// prior user carries over.
+				// With no row, both stay cleared, so the record is listed as an error.
+				AV26CMUsuFunCod = 0;
+				AV27CMUsuFunDes = "";
 				S111 ();
 				if (returnInSub) 
 				{
