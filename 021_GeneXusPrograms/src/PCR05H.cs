@@ -169,6 +169,7 @@ namespace GeneXus.Programs
          // The flag starts at "N" and the limits start at zero. A limit left at zero disables its
          // rule below, because every limit check also requires the limit to be greater than zero.
          AV18Erro = "N";
+         bool semLiberacao = false;
          AV21CECGSCod = 0;
          AV25CRTipDes = "";
          AV27CRTipPerDes = 0;
@@ -349,6 +350,7 @@ namespace GeneXus.Programs
                   AV39Pgmname = (string)(args[7]);
                }
                AV18Erro = "S";
+               semLiberacao = true;
             }
             else if ( StringUtil.StrCmp(A984CESgrCalDe, "N") == 0 )
             {
@@ -417,9 +419,9 @@ namespace GeneXus.Programs
             break;
          }
          pr_default.close(1);
-         // Every blocked case goes through a login. A user whose role is "S" or "G" clears the
-         // flag; any other role shows message 6 and leaves the flag at "S".
-         if ( StringUtil.StrCmp(AV18Erro, "S") == 0 )
+         // Every blocked case except the company maximum goes through a login. A user whose role
+         // is "S" or "G" clears the flag; any other role shows message 6 and leaves the flag at "S".
+         if ( ( StringUtil.StrCmp(AV18Erro, "S") == 0 ) && ! semLiberacao )
          {
             AV33UsuNomAux = "";
             // Reopens the login screen until it returns a non-empty user name. No other way out of
