@@ -1010,6 +1010,7 @@ namespace GeneXus.Programs
 					// treated as not done.
 					if ( StringUtil.StrCmp(StringUtil.Trim( AV76Mensagens[19]), "S") != 0 )
 					{
+						AV84Ok = "N";
 						if (true) break;
 					}
 				}
