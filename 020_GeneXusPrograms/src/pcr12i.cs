@@ -169,7 +169,7 @@ namespace GeneXus.Programs {
 			AV13PosPalavra = 1;
 			AV26NroLinha = 1;
 			AV14ok = "N";
-			while ( StringUtil.StrCmp(AV14ok, "N") == 0 )
+			while ( ( StringUtil.StrCmp(AV14ok, "N") == 0 ) && ( AV26NroLinha <= AV10VLinhaRetorno.Length ) )
 			{
 				AV28Palavra = StringUtil.Trim( AV25VPalavra[AV13PosPalavra-1]);
 				AV29Aux_Descricao = StringUtil.Trim( AV10VLinhaRetorno[AV26NroLinha-1]);
@@ -184,12 +184,15 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					// A word longer than the width is truncated to AV8Tamanho and placed alone on
-					// the next line. The line after that then becomes current.
-					if ( StringUtil.Len( StringUtil.Trim( AV28Palavra)) > AV8Tamanho )
+					// A word as long as or longer than the width is truncated to AV8Tamanho and placed
+					// alone on the next line. The line after that then becomes current.
+					if ( StringUtil.Len( StringUtil.Trim( AV28Palavra)) >= AV8Tamanho )
 					{
 						AV26NroLinha = (short)(AV26NroLinha+1);
-						AV10VLinhaRetorno[AV26NroLinha-1] = StringUtil.Substring( StringUtil.Trim( AV25VPalavra[AV13PosPalavra-1]), 1, AV8Tamanho);
+						if ( AV26NroLinha <= AV10VLinhaRetorno.Length )
+						{
+							AV10VLinhaRetorno[AV26NroLinha-1] = StringUtil.Substring( StringUtil.Trim( AV25VPalavra[AV13PosPalavra-1]), 1, AV8Tamanho);
+						}
 						AV13PosPalavra = (short)(AV13PosPalavra+1);
 						AV26NroLinha = (short)(AV26NroLinha+1);
 					}
