@@ -258,5 +258,56 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.PanelSink = null; cleanup(); }
 		}
+	
+
+		/// <summary>wcm08r2, the rate dialog as ttcr20c3 opens it (the line's unit value, the rate): a rate of 100 typed
+		/// in the rate field leaves no net part, so it is refused and set back to 0, the gross staying the net, instead of
+		/// dividing by zero.</summary>
+		[Fact]
+		public void RateDialogRefusesARateOf100()
+		{
+			var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "wcm08r2");
+			ClassLoader.Execute(panel, "execute", new object[] { 200m, 0m, 0m, 0m });
+			var rate = (GeneXus.Windows.GUIObjectDecimal2)Db.Field(panel, "edtavTaxa");
+			rate.setValue(100m);
+			panel.updateAttributes(rate);
+			panel.focusEventDispatch(rate);
+			Assert.Equal(0m, (decimal)Db.Field(panel, "AV7Taxa"));
+			Assert.Equal(200m, (decimal)Db.Field(panel, "AV5Valor_Bruto"));
+		}
+
+		/// <summary>wcm08r, the change dialog as pcr50c opens it (the bill): a payment of 50.00 on a bill of 37.50 is taken
+		/// with 12.50 change; changed then to 10.00, below the bill, it is refused and the paid and change values handed
+		/// back are cleared, not the 50.00 and 12.50 taken before.</summary>
+		[Fact]
+		public void ChangeDialogHandsBackNoPaymentOnceItIsRefused()
+		{
+			var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "wcm08r");
+			ClassLoader.Execute(panel, "execute", new object[] { (short)1501, (short)1, "EMPRESA", 37.50m, 0m, 0m, "N", "SUPERVISOR" });
+			var paid = (GeneXus.Windows.GUIObjectDecimal2)Db.Field(panel, "edtavVlrpag");
+			Func<decimal, decimal[]> pay = value =>
+			{
+				paid.setValue(value);
+				panel.updateAttributes(paid);
+				panel.focusEventDispatch(paid);
+				return new[] { (decimal)Db.Field(panel, "AV19PrmVlrPag"), (decimal)Db.Field(panel, "AV20PrmVlrTrc") };
+			};
+			Assert.Equal(new[] { 50m, 12.50m }, pay(50m));
+			Assert.Equal(new[] { 0m, 0m }, pay(10m));
+		}
+	
+
+		/// <summary>wcm08r1, the sale's closing panel as wcr50a opens it, for a company rounding sales to the cent
+		/// ("S"): a products total of 10.47 with no discount opens with the final value rounded up to 10.50, the 0.03
+		/// going to the discount.</summary>
+		[Fact]
+		public void ClosingPanelRoundsTheFinalValueOnOpening()
+		{
+			var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "wcm08r1");
+			ClassLoader.Execute(panel, "execute", new object[] { (short)1502, (short)1, 0L, (short)0, "EMPRESA", 10.47m, 10.47m, 0m, 0m, 0m, 0m, "S", "",
+				0m, 0m, "", "", (short)3, "S", 0m, "N", "N", 10.47m, "S", (short)0, 0m, new[] { "0", "0", "N", "", "", "", "", "", "", "" }, "N", (short)0, "SUPERVISOR" });
+			Assert.Equal(10.50m, (decimal)Db.Field(panel, "AV31VlrFin"));
+			Assert.Equal(-0.03m, (decimal)Db.Field(panel, "AV30VlrDsc"));
+		}
 	}
 }
