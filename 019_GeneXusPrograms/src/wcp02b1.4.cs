@@ -119,6 +119,7 @@ namespace GeneXus.Programs {
             // carry over.
             AV60Qtd = 0;
             AV67Erro = "N";
+            AV65BcoOK = "";
             java.util.Enumeration sf1Rows = subSf1.elements();
             while ( sf1Rows.hasMoreElements() )
             {
@@ -166,7 +167,7 @@ namespace GeneXus.Programs {
             }
             eventLevelContext();
             // The bank and cheque lookups run only when a bank code is entered. With no bank,
-            // AV65BcoOK and AV66Chq_OK keep whatever values they already had.
+            // AV65BcoOK stays blank and AV66Chq_OK keeps whatever value it already had.
             if ( AV62CPMov3BcoCod != 0 )
             {
                args = new Object[] {(short)AV15Ec,(short)AV38FilCod,(string)AV34CMEmpNomFa,(short)AV62CPMov3BcoCod,(string)AV65BcoOK,(string)"N",(string)"",(String)AV23UsuNom} ;
