@@ -509,9 +509,8 @@ namespace GeneXus.Programs {
          }
          else if ( A2488CPMov2VlrP != Convert.ToDecimal(0) && A2632CPMov4TotC != Convert.ToDecimal(0) && StringUtil.StrCmp(A2489CPMov2TrtD, "N") == 0 )
          {
-            // VlDe is added after the division, not included in the dividend. For example 500 /
-            // 1000 + 20 gives 20.5.
-            A2684CPMov4Ind = A2632CPMov4TotC / A2488CPMov2VlrP + A2471CPMov2VlDe;
+            // VlDe is added to the divisor. For example 500 / (1000 + 20).
+            A2684CPMov4Ind = A2632CPMov4TotC / ( A2488CPMov2VlrP + A2471CPMov2VlDe );
             edtCPMov4Ind.setValue(A2684CPMov4Ind);
          }
          else if ( A2488CPMov2VlrP == Convert.ToDecimal(0) )

@@ -300,8 +300,8 @@ namespace GeneXus.Programs
 				// not positive.
 				A2686CPMov4TCL = A2661CPMov4CusL * A2636CPMov4ProQ ;
 				// Cost index divides the item total by the header value; when the header flag
-				// equals "N" the header amount CPMov2VlDe is added after the division. Example:
-				// total 50, header value 200 and flag "N" with VlDe 0.1 gives 0.25 + 0.1 = 0.35.
+				// equals "N" the header amount CPMov2VlDe is added to the divisor. Example:
+				// total 50, header value 200 and flag "N" with VlDe 50 gives 50 / 250 = 0.2.
 				if ( ( A2488CPMov2VlrP != Convert.ToDecimal( 0 ) ) && ( A2632CPMov4TotC != Convert.ToDecimal( 0 ) ) && ( StringUtil.StrCmp(A2489CPMov2TrtD, "N") != 0 ) )
 				{
 					A2684CPMov4Ind = A2632CPMov4TotC / A2488CPMov2VlrP ;
@@ -311,7 +311,7 @@ namespace GeneXus.Programs
 				{
 					if ( ( A2488CPMov2VlrP != Convert.ToDecimal( 0 ) ) && ( A2632CPMov4TotC != Convert.ToDecimal( 0 ) ) && ( StringUtil.StrCmp(A2489CPMov2TrtD, "N") == 0 ) )
 					{
-						A2684CPMov4Ind = A2632CPMov4TotC / A2488CPMov2VlrP + A2471CPMov2VlDe ;
+						A2684CPMov4Ind = A2632CPMov4TotC / ( A2488CPMov2VlrP + A2471CPMov2VlDe ) ;
 						edtCPMov4Ind.setValue(A2684CPMov4Ind) ;
 					}
 					else

@@ -218,7 +218,7 @@ namespace GeneXus.Programs {
          }
          else if ( ( A2488CPMov2VlrP != 0 ) && ( A2632CPMov4TotC != 0 ) && ( StringUtil.StrCmp(A2489CPMov2TrtD, "N") == 0 ) )
          {
-            A2684CPMov4Ind = (decimal)(A2632CPMov4TotC/ (decimal)(A2488CPMov2VlrP)+A2471CPMov2VlDe);
+            A2684CPMov4Ind = (decimal)(A2632CPMov4TotC/ (decimal)(A2488CPMov2VlrP+A2471CPMov2VlDe));
             edtCPMov4Ind.setValue( A2684CPMov4Ind );
          }
          else if ( A2488CPMov2VlrP == 0 )

@@ -105,7 +105,7 @@ namespace GeneXus.Programs
             }
             else if ( ( A2488CPMov2VlrP != Convert.ToDecimal( 0 )) && ( A2632CPMov4TotC != Convert.ToDecimal( 0 )) && StringUtil.StrCmp(A2489CPMov2TrtD, "N") == 0 )
             {
-               A2684CPMov4Ind = A2632CPMov4TotC/ (decimal)(A2488CPMov2VlrP) + A2471CPMov2VlDe;
+               A2684CPMov4Ind = A2632CPMov4TotC/ (decimal)(A2488CPMov2VlrP + A2471CPMov2VlDe);
                edtCPMov4Ind.setValue( A2684CPMov4Ind);
             }
             else if ( A2488CPMov2VlrP == Convert.ToDecimal( 0 ))
