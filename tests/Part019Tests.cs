@@ -1033,6 +1033,66 @@ namespace Belnovo.Tests
 			Assert.Equal("1:9735:0.00|2:9735:5.00", lines());
 		}
 
+		/// <summary>ttcp05g on an entry whose discount is not treated at the end of the invoice (CPMov2TrtD "N", so its
+		/// products value is net of the discount): the item's share index is its total over the products value plus the
+		/// discount.</summary>
+		[Fact]
+		public void EntryItemLineShareIndexCountsTheDiscountInTheDivisor()
+		{
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 1561");
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 1561");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2TrtD, CPMov2VlrP, CPMov2VlDe) VALUES (1561, 1, '2026-11-03', 7, 'N', 900, 100)");
+			var loader = Context(out var context);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			object t = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05g", loader);
+			Db.Build(t);
+			foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)1561), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)),
+				("A682CPMovSeq", 7), ("A2666CPMov4Ite", 0), ("Gx_mode", "INS"), ("AV17UsuNom", "TESTE") })
+				t.GetType().GetField(kv.Item1, flags).SetValue(t, kv.Item2);
+			foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+				t.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(t, null);
+			var panel = (com.genexus.ui.GXWorkpanel)t;
+			panel.focusEventDispatch(Field(panel, "edtCPMov4Ite"));
+			((com.genexus.ui.GUIObject)Field(panel, "edtCPMov4TotC")).setValue(250m);
+			panel.updateAttributes(Field(panel, "edtCPMov4TotC"));
+			panel.focusEventDispatch(Field(panel, "edtCPMov4TotC"));
+			Assert.Equal(0.25m, (decimal)Field(panel, "A2684CPMov4Ind"));
+			Db.Run("DELETE FROM CPMov4 WHERE CMEmpCod = 1561");
+			Db.Run("DELETE FROM CPMov2 WHERE CMEmpCod = 1561");
+		}
+
+		/// <summary>wcp02a, the products a branch bought in a period: a product with no stock row at the branch shows stock 0,
+		/// not the stock of the product loaded before it.</summary>
+		[Fact]
+		public void BoughtProductsPanelShowsZeroStockForAProductWithoutAStockRow()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CEProF", "CEPro" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 1562");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (1562, 15621, 'COM ESTOQUE'), (1562, 15622, 'SEM ESTOQUE')");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (1562, 15621, 1, 40)");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) VALUES (1562, 1, '2026-11-03', 1), (1562, 1, '2026-11-04', 1)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod) VALUES (1562, 1, '2026-11-03', 1, 1, 15621), (1562, 1, '2026-11-04', 1, 1, 15622)");
+			var loader = Context(out var context);
+			object panel = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.wcp02a", loader);
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+			Db.Build(panel);
+			foreach (var kv in new (string, object)[] { ("AV15Ec", (short)1562), ("AV16FilCod", (short)1), ("AV17V1", (short)0),
+				("AV26DtaIni", new DateTime(2026, 11, 1)), ("AV27DtaFin", new DateTime(2026, 11, 30)) })
+				panel.GetType().GetField(kv.Item1, flags).SetValue(panel, kv.Item2);
+			panel.GetType().GetMethod("VariablesToControls", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			panel.GetType().GetMethod("refresh_flow24", flags, null, Type.EmptyTypes, null).Invoke(panel, null);
+			((com.genexus.ui.GXWorkpanel)panel).GXRefresh();
+			var rows = new System.Collections.Generic.List<string>();
+			for (var e = ((com.genexus.ui.GXSubfile)Field(panel, "subSf1")).elements(); e.hasMoreElements(); )
+			{
+				var row = (GeneXus.Programs.subwcp02a__sf1)e.nextElement();
+				rows.Add(row.getCEProCod() + ":" + row.getVCEProFQtdA().ToString("0.##", System.Globalization.CultureInfo.InvariantCulture));
+			}
+			Assert.Equal(new[] { "15621:40", "15622:0" }, rows);
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CEProF", "CEPro" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 1562");
+		}
+
 		/// <summary>ttcp05a, opened on an entry as ttcp05d's callers open theirs: the entry's item lines load on the grid with the
 		/// entry's totals; a changed line is saved to that line only.</summary>
 		[Fact]
