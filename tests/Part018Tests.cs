@@ -132,6 +132,35 @@ namespace Belnovo.Tests
 			Db.Run("DELETE FROM CMXML WHERE CMXMLEmp = 957");
 		}
 
+		/// <summary>wcm26a, as 042's ttpo017 opens it: the tax summary (grid 2) of a note stays the note's own after the list
+		/// is refreshed again with a note-number filter, and does not add the earlier load's taxes.</summary>
+		[Fact]
+		public void XmlNotesTaxSummaryIsRebuiltOnEachRefresh()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CMXMLI WHERE CMXmlNom = 'N1515A'"); Db.Run("DELETE FROM CMXML WHERE CMXMLEmp = 1515"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMXML (CMXmlNom, CMXMLEmp, CMXMLAno, CMXMLMes, CMXMLDtaEm, CMXMLNro, CMXMLVlr, CMXmlOrg) VALUES " +
+					"('N1515A', 1515, YEAR(CURDATE()), MONTH(CURDATE()), CURDATE(), 151501, 10, 'CPG')");
+				Db.Run("INSERT INTO CMXMLI (CMXmlNom, CMXmlImp, CMXmlIVlrI) VALUES ('N1515A', 'ICMS', 1.20)");
+				var panel = (com.genexus.ui.GXWorkpanel)Db.Open(Db.Connect(), "fldcmwp", "wcm26a");
+				ClassLoader.Execute(panel, "execute", new object[] { (short)1, (short)1, "EMPRESA", (short)0, "SUPERVISOR" });
+				((com.genexus.ui.GUIObject)Db.Field(panel, "edtavCmxmlnro")).setValue(151501L);
+				panel.GXRefresh();
+				panel.GetType().GetMethod("runLoad_load54").Invoke(panel, null);
+				panel.GetType().GetMethod("runLoad_load78").Invoke(panel, null);
+				var rows = "";
+				for (var e = ((com.genexus.ui.GXSubfileBase)Db.Field(panel, "subSf2")).elements(); e.hasMoreElements(); )
+				{
+					var row = (GeneXus.Programs.subwcm26a__sf2)e.nextElement();
+					rows += row.getVCMXmlImp_Grid().Trim() + ":" + row.getVCMXmlIVlrImp_Grid().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ";";
+				}
+				Assert.Equal("ICMS:1.20;", rows);
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>Issue 53: the sales line panel WCM08I3 as wcr19a opens it, with a reference price of zero: a discount value
 		/// typed and left gives a discount of 0 % instead of a division by zero.</summary>
 		[Fact]

@@ -154,6 +154,25 @@ namespace Belnovo.Tests
 			Assert.Equal("1|1|10.00,1|50|10.00,2|1102|20.00,C|60|20.00,I|12|20.00",
 				Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMovIOrg, '|', CPMovICod, '|', CPMovIVlr) ORDER BY CPMovIOrg, CPMovICod) FROM CPMovI WHERE CMEmpCod = 19")));
 		}
+		/// <summary>pcp04g with the discount spread ("S"): the header discount of 15.00 goes to the items (10.00 and 5.00), and
+		/// the CFOP line's percentage is taken on the unit costs after it, so the entry's single CFOP holds 100 %.</summary>
+		[Fact]
+		public void EntrySummarySpreadsTheDiscountAndKeepsTheCfopShareWhole()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CPMov2", "CPMov4", "CPMovI" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1516"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2TotC, CPMov2VlDe) VALUES (1516, 1, '2026-11-03', 7, 150, 15)");
+				Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CPMov4TotC, CPMov4ProQ, CPMov4CFOP) VALUES " +
+					"(1516, 1, '2026-11-03', 7, 1, 100, 10, 1102), (1516, 1, '2026-11-03', 7, 2, 50, 5, 1102)");
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp04g", Context(out var context), "execute", new object[] { (short)1516, (short)1, new DateTime(2026, 11, 3), 7, "S", "TESTE" });
+				Assert.Equal("10.00,5.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CPMov4VlrD ORDER BY CPMov4Ite) FROM CPMov4 WHERE CMEmpCod = 1516")));
+				Assert.Equal(100m, Convert.ToDecimal(Db.Scalar("SELECT CPMovIPer FROM CPMovI WHERE CMEmpCod = 1516 AND CPMovIOrg = '2' AND CPMovICod = 1102")));
+			}
+			finally { cleanup(); }
+		}
+
 		/// <summary>pcp04b, as the supplier transaction ttcp02a calls it on a delete: a supplier whose entries have an open
 		/// instalment stays with all of them ("N"); once every instalment is paid, its entries, their instalments and items,
 		/// its price table and the supplier go, and another supplier's rows stay.</summary>
@@ -1473,6 +1492,51 @@ namespace Belnovo.Tests
 				Assert.Equal(new[] { "wcp02i", "wcp02j1" }, shown);
 			}
 			finally { com.genexus.GXutil.PanelSink = null; context.CloseConnections(); cleanup(); }
+		}
+	
+
+		/// <summary>pcp04b, as the supplier transaction ttcp02a calls it on a delete: a supplier that a CEDCV1 row names is
+		/// still deleted, and so is its link on a CENFC row.</summary>
+		[Fact]
+		public void SupplierDeleteProcedureDeletesASupplierThatACedcv1RowNames()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CPCli", "CEDCV1", "CENFC" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1513"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CPCli (CMEmpCod, CPCliCod, CPCliDes) VALUES (1513, 151301, 'ADQUIRENTE A')");
+				Db.Run("INSERT INTO CEDCV1 (CMEmpCod, CMFilCod, CEDCV1Cod, CPCliCod) VALUES (1513, 1, 'POS1', 151301)");
+				Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CPCliCod) VALUES (1513, 1, 1, 151301)");
+				var args = new object[] { (short)1513, 151301L, "" };
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp04b", Context(out var context), "execute", args);
+				Assert.Equal("S", args[2]);
+				Assert.Equal("0|0", Convert.ToString(Db.Scalar("SELECT CONCAT((SELECT COUNT(*) FROM CPCli WHERE CMEmpCod = 1513), '|', " +
+					"(SELECT COUNT(*) FROM CENFC WHERE CMEmpCod = 1513 AND CPCliCod = 151301))")));
+			}
+			finally { cleanup(); }
+		}
+
+		/// <summary>pcp04j, the value and tax check of an entry (as ttcp01c runs it, silent with "X"): an item whose CFOP is an
+		/// outgoing one (6515) with an entry CFOP in CMNOp (2102), and a valid CST, passes: nothing is reported ("N").</summary>
+		[Fact]
+		public void EntryCheckTakesTheEntryCfopOfAnOutgoingItemCfop()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CPMov2", "CPMov4" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1514");
+				Db.Run("DELETE FROM CMNOp WHERE CMNOpCod = 6515");
+			};
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2NroN, CPMov2DtaN) VALUES (1514, 1, '2026-11-03', 7, 1514, '2026-11-02')");
+				Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CPMov4CFOP, CPMov4CSOS, CPMov4CST) VALUES (1514, 1, '2026-11-03', 7, 1, 6515, '', '000')");
+				Db.Run("INSERT INTO CMNOp (CMNOpCod, CMNOpEnt, CMNOpInt) VALUES (6515, 2102, '6515')");
+				var args = new object[] { (short)1514, (short)1, new DateTime(2026, 11, 3), 7, "X" };
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp04j", Context(out var context), "execute", args);
+				Assert.Equal("N", args[4]);
+			}
+			finally { cleanup(); }
 		}
 	}
 }
