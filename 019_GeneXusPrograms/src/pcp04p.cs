@@ -191,7 +191,7 @@ namespace GeneXus.Programs {
 					ClassLoader.Execute("fldcewp","GeneXus.Programs.wce01m", new Object[] {(Object)(context),(Object)(remoteHandle),jContext}, "execute", args);
 					// Copies results back only when the callee keeps the 19-element layout;
 					// otherwise the values and error flag from the previous item stay in place.
-					if (args!=null && args.Length==19) { A25CMEmpCod=(short)(args[0]); A26CMFilCod=(short)(args[1]); AV9CMEmpNomFa=(string)(args[2]); A424CEProCod=(long)(args[3]); A2636CPMov4ProQ=(decimal)(args[4]); A681CPMovDta=(DateTime)(args[6]); A682CPMovSeq=(int)(args[7]); A2666CPMov4Ite=(int)(args[8]); A2436CPMov2NroN=(long)(args[12]); AV10Erro=(string)(args[13]); AV14CEPCNIdx=(DateTime)(args[14]); AV8UsuNom=(string)(args[18]);}
+					if (args!=null && args.Length==19) { A25CMEmpCod=(short)(args[0]); A26CMFilCod=(short)(args[1]); AV9CMEmpNomFa=(string)(args[2]); A424CEProCod=(long)(args[3]); A2636CPMov4ProQ=Convert.ToDecimal(args[4]); A681CPMovDta=(DateTime)(args[6]); A682CPMovSeq=(int)(args[7]); A2666CPMov4Ite=(int)(args[8]); A2436CPMov2NroN=(long)(args[12]); AV10Erro=(string)(args[13]); AV14CEPCNIdx=(DateTime)(args[14]); AV8UsuNom=(string)(args[18]);}
 					// AV10Erro is not reset between items, so once it is "S" every later posted
 					// item shows the error again.
 					if ( StringUtil.StrCmp(AV10Erro, "S") == 0 )

@@ -88,7 +88,7 @@ namespace GeneXus.Programs
 					AV98CPMovDta = A681CPMovDta;
 					AV97CPMovSeq = A682CPMovSeq;
 					// Index 4 is passed as int, so any fraction in the quantity is dropped on the
-					// way out. It comes back as a decimal in args[4]. Entries 5, 9-11 and 15-17
+					// way out. It comes back as an int in args[4]. Entries 5, 9-11 and 15-17
 					// are constants, and their returned values are ignored.
 					args = new Object[] {AV30Ec, AV35FilCod, AV31CMEmpNomFa, A424CEProCod, (int)(A2636CPMov4ProQ), "E", A681CPMovDta, A682CPMovSeq, A2666CPMov4Ite, "", (short)(0), (short)(0), A2436CPMov2NroN, AV94Erro, AV112CEPCNIdx, (short)(0), 0, "N", AV17UsuNom} ;
 					ClassLoader.Execute("fldcewp", "GeneXus.Programs.wce01m", new Object[] {context, remoteHandle, base.context}, "execute", args);
@@ -98,7 +98,7 @@ namespace GeneXus.Programs
 						AV35FilCod = (short)(args[1]) ;
 						AV31CMEmpNomFa = (String)(args[2]) ;
 						A424CEProCod = (long)(args[3]) ;
-						A2636CPMov4ProQ = (decimal)(args[4]) ;
+						A2636CPMov4ProQ = Convert.ToDecimal(args[4]) ;
 						A681CPMovDta = (DateTime)(args[6]) ;
 						A682CPMovSeq = (int)(args[7]) ;
 						A2666CPMov4Ite = (int)(args[8]) ;
