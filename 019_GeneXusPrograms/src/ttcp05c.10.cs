@@ -385,8 +385,8 @@ namespace GeneXus.Programs
          {
             if ( ( A2488CPMov2VlrP != Convert.ToDecimal( 0 )) && ( A2632CPMov4TotC != Convert.ToDecimal( 0 )) && ( StringUtil.StrCmp(A2489CPMov2TrtD, "N") == 0 ) )
             {
-               // When CPMov2TrtD is "N", CPMov2VlDe is added to the divisor. For example,
-               // 1500 / (500 + 20).
+               // When CPMov2TrtD is "N", CPMov2VlDe is added to the header products value before the
+               // division. For example, 500 / (1980 + 20) = 0.25.
                A2684CPMov4Ind = (decimal)(A2632CPMov4TotC/ (decimal)(A2488CPMov2VlrP+A2471CPMov2VlDe));
                edtCPMov4Ind.setValue( A2684CPMov4Ind);
             }

@@ -509,7 +509,7 @@ namespace GeneXus.Programs {
          }
          else if ( A2488CPMov2VlrP != Convert.ToDecimal(0) && A2632CPMov4TotC != Convert.ToDecimal(0) && StringUtil.StrCmp(A2489CPMov2TrtD, "N") == 0 )
          {
-            // VlDe is added to the divisor. For example 500 / (1000 + 20).
+            // VlDe is added to the divisor. For example 500 / (980 + 20) gives 0.5.
             A2684CPMov4Ind = A2632CPMov4TotC / ( A2488CPMov2VlrP + A2471CPMov2VlDe );
             edtCPMov4Ind.setValue(A2684CPMov4Ind);
          }

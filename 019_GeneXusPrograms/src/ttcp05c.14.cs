@@ -153,8 +153,8 @@ namespace GeneXus.Programs
 				setNextFocus((IFocusableControl)edtCPMov4Vct);
 			}
 			// The index divides the line total by the header value when both are non-zero. When
-			// the header flag is "N", the header amount A2471CPMov2VlDe is added to the divisor.
-			// Example: 200 / (50 + 1.5). In every other case the index is 0.
+			// the header flag is "N", the header amount A2471CPMov2VlDe is added to the header value
+			// first. Example: 200 / (798.5 + 1.5) = 0.25. In every other case the index is 0.
 			if ( ( A2488CPMov2VlrP != Convert.ToDecimal( 0 ) ) && ( A2632CPMov4TotC != Convert.ToDecimal( 0 ) ) && ( StringUtil.StrCmp(A2489CPMov2TrtD, "N") != 0 ) )
 			{
 				A2684CPMov4Ind = A2632CPMov4TotC/ (decimal)(A2488CPMov2VlrP);

@@ -300,8 +300,8 @@ namespace GeneXus.Programs
 				// not positive.
 				A2686CPMov4TCL = A2661CPMov4CusL * A2636CPMov4ProQ ;
 				// Cost index divides the item total by the header value; when the header flag
-				// equals "N" the header amount CPMov2VlDe is added to the divisor. Example:
-				// total 50, header value 200 and flag "N" with VlDe 50 gives 50 / 250 = 0.2.
+				// equals "N" the header amount CPMov2VlDe is added to the header value first.
+				// Example: total 50, header value 190 and flag "N" with VlDe 10 gives 0.25.
 				if ( ( A2488CPMov2VlrP != Convert.ToDecimal( 0 ) ) && ( A2632CPMov4TotC != Convert.ToDecimal( 0 ) ) && ( StringUtil.StrCmp(A2489CPMov2TrtD, "N") != 0 ) )
 				{
 					A2684CPMov4Ind = A2632CPMov4TotC / A2488CPMov2VlrP ;

@@ -458,7 +458,7 @@ namespace GeneXus.Programs
          // A2684CPMov4Ind is the item's share of the purchase value, for example 200 / 1000 gives
          // 0.2. The share used above for discount, freight and insurance is the value from before
          // this line, so a changed total only affects those amounts on the next pass. When
-         // A2489CPMov2TrtD is "N", the header discount is added to the divisor.
+         // A2489CPMov2TrtD is "N", the header discount is added to the purchase value first.
          if ( ( A2488CPMov2VlrP != Convert.ToDecimal( 0 ) ) && ( A2632CPMov4TotC != Convert.ToDecimal( 0 ) ) && ( StringUtil.StrCmp(A2489CPMov2TrtD, "N") != 0 ) )
          {
             A2684CPMov4Ind = (decimal)(A2632CPMov4TotC/ (decimal)(A2488CPMov2VlrP));

@@ -371,8 +371,9 @@ namespace GeneXus.Programs {
                   A2698CPMov4VUCo = 0;
                }
             }
-            // When TrtD is "N", VlDe is added to the divisor. Example: TotC 50, VlrP 200 and VlDe 50
-            // give 0.2, or 0.25 when TrtD is not "N". When VlrP or TotC is zero, the ratio is 0.
+            // When TrtD is "N", VlDe is added to VlrP before the division. Example: TotC 50, VlrP
+            // 190 and VlDe 10 give 0.25, as TotC 50 over VlrP 200 does when TrtD is not "N". When
+            // VlrP or TotC is zero, the ratio is 0.
             if ( ( A2488CPMov2VlrP != Convert.ToDecimal( 0 )) && ( A2632CPMov4TotC != Convert.ToDecimal( 0 )) && ( StringUtil.StrCmp(A2489CPMov2TrtD, "N") != 0 ) )
             {
                A2684CPMov4Ind = A2632CPMov4TotC / A2488CPMov2VlrP;
@@ -382,7 +383,7 @@ namespace GeneXus.Programs {
             {
                if ( ( A2488CPMov2VlrP != Convert.ToDecimal( 0 )) && ( A2632CPMov4TotC != Convert.ToDecimal( 0 )) && ( StringUtil.StrCmp(A2489CPMov2TrtD, "N") == 0 ) )
                {
-                  A2684CPMov4Ind = A2632CPMov4TotC / ( A2488CPMov2VlrP+A2471CPMov2VlDe );
+                  A2684CPMov4Ind = A2632CPMov4TotC / (A2488CPMov2VlrP+A2471CPMov2VlDe);
                   edtCPMov4Ind.setValue(A2684CPMov4Ind);
                }
                else

@@ -282,8 +282,8 @@ namespace GeneXus.Programs
 				A2721CPMov4T_CP = W00854_A2721CPMov4T_CP[0];
 				n2721CPMov4T_CP = W00854_n2721CPMov4T_CP[0];
 				// Ratio of item total cost to the header value. When the flag is "N", VlDe is
-				// added to the divisor; for example 200/(1000 + 5). A header value of zero or
-				// an item total of zero gives 0.
+				// added to the header value; for example 200/(395 + 5) = 0.5. A header value of zero
+				// or an item total of zero gives 0.
 				if ( ( A2488CPMov2VlrP != Convert.ToDecimal( 0 )) && ( A2632CPMov4TotC != Convert.ToDecimal( 0 )) && ( StringUtil.StrCmp(A2489CPMov2TrtD, "N") != 0 ) )
 				{
 					A2684CPMov4Ind = (decimal)(A2632CPMov4TotC/ (decimal)(A2488CPMov2VlrP));
