@@ -620,6 +620,40 @@ namespace Belnovo.Tests
 				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 19");
 		}
 
+		/// <summary>ttcp05f, opened on an entry as ttcp01c opens it: a line with no quantity (and no cost) keeps its place, and its
+		/// changed CFOP is saved; the unit cost of that line is 0, not a division by its zero quantity.</summary>
+		[Fact]
+		public void EntryLineWithoutQuantitySavesItsChangedFiscalData()
+		{
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CEPro", "CMFil" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 1549");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (1549, 1)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (1549, 15491, 'OLEO 1L')");
+			Db.Run("INSERT INTO CPMov1 (CMEmpCod, CMFilCod, CPMovDta) VALUES (1549, 1, '2026-11-03')");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq) VALUES (1549, 1, '2026-11-03', 7)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4ProQ, CPMov4CusP, CPMov4TotC, CPMov4CFOP) VALUES " +
+				"(1549, 1, '2026-11-03', 7, 1, 15491, 'OLEO 1L', 10, 5, 50, 1102), (1549, 1, '2026-11-03', 7, 2, 15491, 'OLEO 1L', 0, 0, 0, 1102)");
+			com.genexus.GXutil.MessageSink = t => { };
+			try
+			{
+				var loader = Context(out var context);
+				object trn = ClassLoader.GetInstance("fldcp", "GeneXus.Programs.ttcp05f", loader);
+				var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
+				Db.Build(trn);
+				foreach (var kv in new (string, object)[] { ("A25CMEmpCod", (short)1549), ("A26CMFilCod", (short)1), ("A681CPMovDta", new DateTime(2026, 11, 3)), ("A682CPMovSeq", 7), ("AV16UsuNom", "TESTE") })
+					trn.GetType().GetField(kv.Item1, flags).SetValue(trn, kv.Item2);
+				foreach (var m in new[] { "standaloneStartup", "VariablesToControls" })
+					trn.GetType().GetMethod(m, flags, null, Type.EmptyTypes, null).Invoke(trn, null);
+				var grid = (com.genexus.ui.GXSubfileTRN)Field(trn, "subSf1");
+				((GeneXus.Programs.subttcp05f__sf1)grid.getElementAt(1)).setCPMov4CFOP(2102);
+				((com.genexus.ui.GXWorkpanel)trn).actionEventDispatch(Field(trn, "bttButtonelement2"));
+				Assert.Equal("1:1102|2:2102", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPMov4Ite, ':', CPMov4CFOP) ORDER BY CPMov4Ite SEPARATOR '|') FROM CPMov4 WHERE CMEmpCod = 1549")));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; }
+			foreach (var table in new[] { "CPMov4", "CPMov2", "CPMov1", "CEPro", "CMFil" })
+				Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 1549");
+		}
+
 		/// <summary>ttcp01c, as its callers open it on an entry: the entry's instalments load on the grid; a changed instalment
 		/// value is saved to that instalment only, and the entry's count of instalments (pcp14a) is set to the ones it has.</summary>
 		[Fact]
