@@ -647,7 +647,7 @@ namespace GeneXus.Programs {
 				Object[] prmP02QQ3;
 				 prmP02QQ3 = new Object[] {
 				 new ParDef("CMEmpCod",GXType.Int16,3,0) ,
-				 new ParDef("CRCliCod",GXType.Int64,10,0)
+				 new ParDef("CRCliCod",GXType.Int64,10,0){Nullable=true}
 				 } ;
 				Object[] prmP02QQ4;
 				 prmP02QQ4 = new Object[] {
