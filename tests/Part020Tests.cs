@@ -6,7 +6,8 @@ using Xunit;
 namespace Belnovo.Tests
 {
 	/// <summary>020, receivables procedures: pcr20b, which records a sale's invoice, pcr20i, which keeps its counter lines,
-	/// pcr07i, which charges the customers' monthly values, pcr60d, which discounts a sale, the panel wcr60a and pcr51z1, which takes the products of the sales web service.</summary>
+	/// pcr07i, which charges the customers' monthly values, pcr60d, which discounts a sale, the panel wcr60a, pcr51z1, which takes the products of the sales web service,
+	/// pcr08d5, which spreads a quote's surcharge, pcr52d, which notes an invoice's withholding, and ppcr41i, which numbers the customers.</summary>
 	public class Part020Tests
 	{
 		/// <summary>The given number, date and series fill only what the sale lacks; the sale is marked printed ("F").</summary>
@@ -201,6 +202,67 @@ namespace Belnovo.Tests
 				Assert.EndsWith("ANA", Convert.ToString(Db.Scalar("SELECT TRIM(CENFKAutCa) FROM CENFK WHERE CMEmpCod = 882")));
 			}
 			finally { cleanup(); }
+		}
+
+		/// <summary>pcr08d5 spreads a quote's surcharge over its items by their share of the total: 10 over two items of
+		/// 100 puts 5 on each, the last taking what is left.</summary>
+		[Fact]
+		public void SurchargeIsSpreadOverTheQuotesItems()
+		{
+			Action clean = () => { Db.Run("DELETE FROM CROrc2 WHERE CMEmpCod = 1585"); Db.Run("DELETE FROM CEPro WHERE CMEmpCod = 1585"); };
+			clean();
+			try
+			{
+				var when = new DateTime(2026, 12, 1, 10, 30, 0);
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProPre1T) VALUES (1585, 31, 100), (1585, 32, 100)");
+				Db.Run("INSERT INTO CROrc2 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2Ite, CROrc2ProC, CROrc2Pre1, CROrc2Qtd) VALUES (1585, 1, ?, 1, 31, 100, 1), (1585, 1, ?, 2, 32, 100, 1)", when, when);
+				IGxContext context = Db.Connect();
+				object[] args = { (short)1585, (short)1, when, 0m, 10m };
+				Db.Call(context, "fldcrpro", "pcr08d5", args);
+				Assert.Equal("1:105.00,2:105.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CROrc2Ite, ':', CAST(CROrc2Pre1 AS DECIMAL(12,2))) ORDER BY CROrc2Ite) FROM CROrc2 WHERE CMEmpCod = 1585")));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>pcr52d writes an invoice's income-tax withholding note once: run again, it rewrites that note with
+		/// the new rate rather than adding another.</summary>
+		[Fact]
+		public void WithholdingNoteIsKeptOncePerInvoice()
+		{
+			Action clean = () => { foreach (var t in new[] { "CENFC", "CENFM", "CRCli" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1586"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliCalcI) VALUES (1586, 5, 'CLIENTE', 'S')");
+				Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CRCliCod, CENFCVlrPr) VALUES (1586, 1, 7, 5, 1000)");
+				IGxContext context = Db.Connect();
+				foreach (decimal rate in new[] { 1.5m, 2m })
+				{
+					object[] args = { (short)1586, (short)1, 7L, rate, 0m };
+					Db.Call(context, "fldcrpro", "pcr52d", args);
+				}
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CENFM WHERE CMEmpCod = 1586")));
+				Assert.StartsWith("IMPOSTO DE RENDA RETIDO 2", Convert.ToString(Db.Scalar("SELECT CENFMMsg FROM CENFM WHERE CMEmpCod = 1586")));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>ppcr41i, as the customer panel runs it, numbers the company's customers 1, 2, 3 in name order, and
+		/// the numbers stay once it returns.</summary>
+		[Fact]
+		public void CustomersAreNumberedInNameOrder()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 1587");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliVlrAl) VALUES (1587, 1, 'CARLA', 0), (1587, 2, 'ANA', 0), (1587, 3, 'BRUNO', 0)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)1587, (short)1, "EMPRESA", (short)0, "TESTE" };
+				Db.Call(context, "fldcrpro", "ppcr41i", args);
+				Assert.Equal("1:3,2:1,3:2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(CRCliCod AS SIGNED), ':', CAST(CRCliVlrAl AS SIGNED)) ORDER BY CRCliCod) FROM CRCli WHERE CMEmpCod = 1587")));
+			}
+			finally { clean(); }
 		}
 	}
 }
