@@ -384,6 +384,9 @@ namespace GeneXus.Programs {
                // The new balance is the product's current quantity plus the returned quantity.
                // This balance decides whether the average-cost formula below may divide by it.
                AV20Saldo = (decimal)(A521CEProQtdAt+A5365CPDevPQtd);
+               // The average before the returned lot is added back goes to pce02b as the previous
+               // cost.
+               AV19CusAnt = A560CEProCusMe;
                if ( ( StringUtil.StrCmp(A1595CMEmpCECus, "S") == 0 ) && ( AV20Saldo > Convert.ToDecimal( 0 )) )
                {
                   // Weighted average with the returned lot added back in: (stock qty × current
@@ -400,7 +403,6 @@ namespace GeneXus.Programs {
                   // recomputed.
                   A560CEProCusMe = A5367CPDevPVlrU;
                }
-               AV19CusAnt = A560CEProCusMe;
                AV57GXLvl44 = 0;
                context.Gx_ope = "Fetch";
                context.Gx_etb = "CEProF";
