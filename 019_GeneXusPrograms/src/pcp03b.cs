@@ -472,6 +472,9 @@ namespace GeneXus.Programs
                   {
                      // AV20Saldo is the stock left after taking this item's quantity back out.
                      AV20Saldo = A521CEProQtdAt-A2636CPMov4ProQ;
+                     // The average before this item is taken back out goes to pce02b as the
+                     // previous cost.
+                     AV19CusAnt = A560CEProCusMe;
                      // The average cost is rebuilt by removing the item's value from the weighted
                      // average. Example: 10 units at average 12, item 4 units at 15, gives (10*12
                      // - 4*15) / (10-4) = 60 / 6 = 10.
@@ -483,9 +486,6 @@ namespace GeneXus.Programs
                      {
                         A560CEProCusMe = A2628CPMov4CusP;
                      }
-                     // The recomputed average is passed to pce02b as both the previous cost and
-                     // the current cost.
-                     AV19CusAnt = A560CEProCusMe;
                      if ( ( A5974CPMov2_Fil == 0 ) )
                      {
                         A5974CPMov2_Fil = A26CMFilCod;
