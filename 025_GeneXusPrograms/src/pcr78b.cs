@@ -362,7 +362,7 @@ namespace GeneXus.Programs {
                      A424CEProCod = (long)(args[2]) ;
                      A3733CRTrc2Cor = (String)(args[3]) ;
                      A3734CRTrc2Nro = (String)(args[4]) ;
-                     A3723CRTrc2Qtd = (decimal)(args[5]) ;
+                     A3723CRTrc2Qtd = Convert.ToDecimal(args[5]) ;
                      AV60CEPCNIdx = (DateTime)(args[8]) ;
                      AV33UsuNom = (String)(args[9]) ;
                   }
