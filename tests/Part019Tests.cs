@@ -1572,5 +1572,86 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcp24b, as TTCP09A calls it: a supplier group and its sub-group move to the group's code plus 1000000; the
+		/// copy stays and the old rows go.</summary>
+		[Fact]
+		public void SupplierGroupsMoveToTheirRaisedCode()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CPGF2", "CPGF1" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1525"); };
+			cleanup();
+			Db.Run("INSERT INTO CPGF1 (CMEmpCod, CPGF1Cod, CPGF1Des) VALUES (1525, 7, 'COMBUSTIVEIS')");
+			Db.Run("INSERT INTO CPGF2 (CMEmpCod, CPGF1Cod, CPGF2Cod, CPGF2STS) VALUES (1525, 7, 3, 'A')");
+
+			var loader = Context(out var context);
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp24b", loader, "execute", new object[] { (short)1525 });
+
+			Assert.Equal("1000007", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CPGF1Cod) FROM CPGF1 WHERE CMEmpCod = 1525 AND CPGF1Cod IN (7, 1000007)")));
+			Assert.Equal("1000007/3", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CPGF1Cod, '/', CPGF2Cod)) FROM CPGF2 WHERE CMEmpCod = 1525 AND CPGF1Cod IN (7, 1000007)")));
+			cleanup();
+		}
+
+		/// <summary>pcp23d, as pcp23j calls it after setting a slot's status: a requisition with one slot "C" (cancelled) and
+		/// another "F" (finished), none open, gets the mixed overall status "X".</summary>
+		[Fact]
+		public void RequisitionWithACancelledAndAFinishedSlotGetsTheMixedStatus()
+		{
+			Db.Run("DELETE FROM CRClr WHERE CMEmpCod = 1526");
+			Db.Run("INSERT INTO CRClr (CMEmpCod, CRClrMovFi, CRClrMovDt, CRClrMovSe, CRClRSeq, CRClRPro1C, CRClrSts1C, CRClrPro2C, CRClrSts2C, CRClrPro3C, CRClrPro4C, CRClrStsCP) " +
+				"VALUES (1526, 1, '2026-11-03', 7, 1, 152601, 'C', 152602, 'F', 0, 0, 'A')");
+
+			var loader = Context(out var context);
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp23d", loader, "execute", new object[] { (short)1526, (short)1, new DateTime(2026, 11, 3), 7, 1L });
+
+			Assert.Equal("X", Convert.ToString(Db.Scalar("SELECT CRClrStsCP FROM CRClr WHERE CMEmpCod = 1526")));
+			Db.Run("DELETE FROM CRClr WHERE CMEmpCod = 1526");
+		}
+
+		/// <summary>rrcp01j, payment dates by supplier, as wcp02c calls it: the supplier's instalments due in the period print,
+		/// except those flagged R or C.</summary>
+		[Fact]
+		public void PaymentDatesReportLeavesOutInstalmentsFlaggedROrC()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CPMOVI3", "CPMOVIM" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1527"); };
+			cleanup();
+			Db.Run("INSERT INTO CPMOVIM (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2CodC, CPMov2TST, CPMov2Ped, CPMov2EfeL, CPMov2Flag, CPMov2VlrT, CPMov2VlrA) VALUES " +
+				"(1527, 1, '2026-11-03', 7, 152701, '2026-11-03 10:00:00', 'N', 'S', 'A', 0, 0), (1527, 1, '2026-11-03', 8, 152701, '2026-11-03 10:00:00', 'N', 'S', 'A', 0, 0), " +
+				"(1527, 1, '2026-11-03', 9, 152701, '2026-11-03 10:00:00', 'N', 'S', 'A', 0, 0)");
+			Db.Run("INSERT INTO CPMOVI3 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov3Par, CPMov3DtaV, CPMov3Flag, CPMov3Sit, CPMov3VlrO) VALUES " +
+				"(1527, 1, '2026-11-03', 7, 1, '2026-11-10', 'A', 0, 100), (1527, 1, '2026-11-03', 8, 1, '2026-11-12', 'C', 0, 111.11), (1527, 1, '2026-11-03', 9, 1, '2026-11-15', 'R', 0, 122.22)");
+
+			var loader = Context(out var context);
+			var args = new object[] { (short)1527, (short)1, 152701L, "DISTRIBUIDORA A", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)0, "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.rrcp01j", loader, "execute", args);
+
+			var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+			Assert.Contains("100,00", texts);
+			Assert.DoesNotContain("111,11", texts);
+			Assert.DoesNotContain("122,22", texts);
+			cleanup();
+		}
+
+		/// <summary>pcp19c, cancelling a purchase return for a company on average cost: the returned lot goes back into the
+		/// product's average ((10 x 5 + 2 x 4) / 12) and, with no stock row at the branch, a new one holds the quantity there.</summary>
+		[Fact]
+		public void CancelledReturnAddsTheLotBackToTheAverageAndTheBranchStock()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CPDevP", "CPDevC", "CPMov4", "CPMov2", "CEProF", "CEPro", "CECdx2", "CECdx1", "CMFIA" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1528"); };
+			cleanup();
+			var stamp = new DateTime(2026, 11, 4, 10, 0, 0);
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2NroN, CPMov2CodC) VALUES (1528, 1, '2026-11-03', 7, 0, 152801)");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov2NroN) VALUES (1528, 1, '2026-11-03', 7, 1, 152801, 0)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProQtdAt, CEProCusMe) VALUES (1528, 152801, 10, 5)");
+			Db.Run("INSERT INTO CPDevC (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPDevCTST, CMEmpCECus, CPDevCVlrC, CPDevCSts) VALUES (1528, 1, '2026-11-03', 7, ?, 'S', 0, 'A')", stamp);
+			Db.Run("INSERT INTO CPDevP (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPDevCTST, CPMov4Ite, CPDevPQtd, CPDevPVlrU, CPDevPQtdT) VALUES (1528, 1, '2026-11-03', 7, ?, 1, 2, 4, 2)", stamp);
+
+			var loader = Context(out var context);
+			var args = new object[] { (short)1528, (short)1, (short)1, "EMPRESA", new DateTime(2026, 11, 3), 7, stamp, (short)1, "TESTE" };
+			ClassLoader.Execute("fldcp", "GeneXus.Programs.pcp19c", loader, "execute", args);
+
+			Assert.Equal(4.8333m, Convert.ToDecimal(Db.Scalar("SELECT CEProCusMe FROM CEPro WHERE CMEmpCod = 1528 AND CEProCod = 152801")));
+			Assert.Equal("1:2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CEProFilCo, ':', ROUND(CEProFQtdA))) FROM CEProF WHERE CMEmpCod = 1528")));
+			cleanup();
+		}
 	}
 }
