@@ -169,12 +169,12 @@ namespace GeneXus.Programs {
                      A2474CPMov2VlrD = 0;
                   }
                }
-               // Discount fraction applies only when the entry value is below the reference total,
-               // and the non-zero check guards the division. Example: VlrT 90, TotF 100 gives 1 -
-               // 0.9 = 0.10; it stays a fraction and is not multiplied by 100.
+               // Discount percentage applies only when the entry value is below the reference total,
+               // and the non-zero check guards the division. Example: VlrT 90, TotF 100 gives (1 -
+               // 0.9) * 100 = 10, scaled like the increase below.
                if ( ( A1327CPMov2VlrT < A2500CPMov2TotF ) && ( A2500CPMov2TotF != Convert.ToDecimal( 0 ) ) )
                {
-                  A2452CPMov2PerD = 1 - ( A1327CPMov2VlrT / ( decimal)(A2500CPMov2TotF) );
+                  A2452CPMov2PerD = ( 1 - ( A1327CPMov2VlrT / ( decimal)(A2500CPMov2TotF) ) ) * 100;
                }
                else
                {
@@ -190,8 +190,7 @@ namespace GeneXus.Programs {
                   }
                }
                // Increase percentage applies only when the entry value exceeds the reference
-               // total. Example: VlrT 110, TotF 100 gives (1.1 - 1) * 100 = 10, unlike the
-               // discount above which stays a fraction.
+               // total. Example: VlrT 110, TotF 100 gives (1.1 - 1) * 100 = 10.
                if ( ( A1327CPMov2VlrT > A2500CPMov2TotF ) && ( A2500CPMov2TotF != Convert.ToDecimal( 0 ) ) )
                {
                   A2451CPMov2PerA = (decimal)((A1327CPMov2VlrT / ( decimal)(A2500CPMov2TotF))-1) * 100;
