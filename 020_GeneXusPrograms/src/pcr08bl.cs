@@ -621,15 +621,13 @@ namespace GeneXus.Programs {
        if ( def == null )
        {
           Object[] prmP02GB2;
-          // The plate parameter appears twice because the cursor text binds it in two places; the
-          // positional order here must match the order of placeholders in the P02GB2 SQL, not the
-          // order of the execute arguments.
+          // One entry per name, in the order of the values execute passes; the plate is bound by its
+          // name wherever the P02GB2 SQL uses it.
           prmP02GB2 = new Object[] {
           new ParDef("@AV9Ec",GXType.Int16,1,0) ,
           new ParDef("@AV10FilCod",GXType.Int16,4,0) ,
           new ParDef("@AV19DtaIni",GXType.Date,8,0) ,
           new ParDef("@AV24CRMov2CodCliFor",GXType.Int64,10,0) ,
-          new ParDef("@AV25Prm_CRMov2P_NoParm",GXType.VarChar,20,0),
           new ParDef("@AV25Prm_CRMov2P_NoParm",GXType.VarChar,20,0),
           new ParDef("@AV20DtaFim",GXType.Date,8,0)
           };
