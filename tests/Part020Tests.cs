@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using GeneXus.Application;
 using GeneXus.Data.NTier;
 using Xunit;
@@ -8,6 +9,8 @@ namespace Belnovo.Tests
 	/// <summary>020, receivables procedures: pcr20b, which records a sale's invoice, pcr20i, which keeps its counter lines,
 	/// pcr07i, which charges the customers' monthly values, pcr60d, which discounts a sale, the panel wcr60a, pcr51z1, which takes the products of the sales web service,
 	/// pcr08d5, which spreads a quote's surcharge, pcr52d, which notes an invoice's withholding, and ppcr41i, which numbers the customers.</summary>
+	/// pcr07i, which charges the customers' monthly values, pcr60d, which discounts a sale, the panel wcr60a and pcr51z1, which takes the products of the sales web service,
+	/// pcr02j6, which moves a store's sales to today, and pcr08bl, which prints a customer's sales by plate.</summary>
 	public class Part020Tests
 	{
 		/// <summary>The given number, date and series fill only what the sale lacks; the sale is marked printed ("F").</summary>
@@ -247,6 +250,32 @@ namespace Belnovo.Tests
 			finally { clean(); }
 		}
 
+		/// <summary>pcr02j6, as wcr02j5a runs it for a checkout type: a sale of a checkout in the caller's list stays on its
+		/// date, one of another checkout moves to today.</summary>
+		[Fact]
+		public void SalesOfListedCheckoutsAreNotMovedToToday()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov4", "CRMov3", "CRMov2", "CRMov1", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 1577"); };
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCid) VALUES (1577, 1, 'CURITIBA')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CheO, CRMov2ComV, CRMov2ComVda) VALUES (1577, 1, '2026-06-04', 11, 5, 'S', 'A'), (1577, 1, '2026-06-04', 12, 6, 'S', 'A')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3VlrO) VALUES (1577, 1, '2026-06-04', 11, 1, 'A', 80), (1577, 1, '2026-06-04', 12, 1, 'A', 90)");
+				IGxContext context = Db.Connect();
+				short[] checkouts = new short[99];
+				checkouts[0] = 5;
+				foreach (int seq in new[] { 11, 12 })
+				{
+					object[] args = { (short)1577, (short)1, "", "Z", (short)0, (short)99, new DateTime(2026, 6, 1), new DateTime(2026, 6, 30), seq, "N", "S", "S", checkouts, (short)0, "SUPERVISOR" };
+					Db.Call(context, "fldcrpro", "pcr02j6", args);
+				}
+				Assert.Equal("11", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMovSeq) FROM CRMov2 WHERE CMEmpCod = 1577 AND CRMovDta = '2026-06-04'")));
+				Assert.Equal(1L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM CRMov2 WHERE CMEmpCod = 1577 AND CRMovDta = CURDATE()")));
+			}
+			finally { clean(); }
+		}
+
 		/// <summary>ppcr41i, as the customer panel runs it, numbers the company's customers 1, 2, 3 in name order, and
 		/// the numbers stay once it returns.</summary>
 		[Fact]
@@ -261,6 +290,26 @@ namespace Belnovo.Tests
 				object[] args = { (short)1587, (short)1, "EMPRESA", (short)0, "TESTE" };
 				Db.Call(context, "fldcrpro", "ppcr41i", args);
 				Assert.Equal("1:3,2:1,3:2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CAST(CRCliCod AS SIGNED), ':', CAST(CRCliVlrAl AS SIGNED)) ORDER BY CRCliCod) FROM CRCli WHERE CMEmpCod = 1587")));
+			}
+			finally { clean(); }
+		}
+
+		/// <summary>pcr08bl with no plate lists the customer's sales of the company, branch and period asked, with their
+		/// total, and leaves out another company's sale of the same customer.</summary>
+		[Fact]
+		public void SalesByPlateReportKeepsItsFiltersWithNoPlate()
+		{
+			Action clean = () => Db.Run("DELETE FROM CRMovimentoSDTCliente WHERE CMEmpCod IN (1578, 1579)");
+			clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMovimentoSDTCliente (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2PlcV, CRMov2ApSc, CRMov2VlrO) VALUES (1578, 1, '2026-06-04', 1, 7, 'ABC1234', '', 10), (1579, 1, '2026-06-04', 2, 7, 'XYZ9876', '', 20)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)1578, (short)1, new DateTime(2026, 6, 1), new DateTime(2026, 6, 30), 7L, "", "", (short)0, "SUPERVISOR" };
+				Db.Call(context, "fldcrpro", "pcr08bl", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("ABC1234", texts);
+				Assert.DoesNotContain("XYZ9876", texts);
 			}
 			finally { clean(); }
 		}
