@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// The branch field is enabled only when program setting 16 is non-empty and an expense
+		/// The branch field is enabled only when program setting 17 is non-empty and an expense
 		/// code is present; any other case disables it.
 		/// </summary>
 		protected void E194P2 ()
