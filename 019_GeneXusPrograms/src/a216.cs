@@ -777,7 +777,7 @@ namespace GeneXus.Programs {
                      // Quantity and weight totals accumulate for every layout and whether or not
                      // costs are shown. Only the cost total depends on AV39ImpCus.
                      AV43CPMov4ProQtd = (decimal)(AV43CPMov4ProQtd+A2636CPMov4ProQ);
-                     AV32CEProPes = (decimal)(AV32CEProPes+A746CEProPes);
+                     AV32CEProPes = (decimal)(AV32CEProPes+A2636CPMov4ProQ*A746CEProPes);
                      AV25CPMov4CodCha = StringUtil.Str( (decimal)(A424CEProCod), 18, 0);
                      if ( StringUtil.StrCmp(AV24TipCod, "F") == 0 )
                      {
