@@ -1653,5 +1653,35 @@ namespace Belnovo.Tests
 			Assert.Equal("1:2", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CEProFilCo, ':', ROUND(CEProFQtdA))) FROM CEProF WHERE CMEmpCod = 1528")));
 			cleanup();
 		}
+
+		/// <summary>rrgp01f, as rrgp01c runs it for layout 8 (the orders of a type in a period): an order's total weight adds
+		/// each line's product weight times the line's ordered quantity; each line prints its own unit cost.</summary>
+		[Fact]
+		public void OrdersReportTotalWeightCountsEachLinesQuantity()
+		{
+			Action cleanup = () =>
+			{
+				foreach (var table in new[] { "CPMov4", "CPMov2", "CEPro", "CMFil" })
+					Db.Run("DELETE FROM " + table + " WHERE CMEmpCod = 1537");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilRazSo) VALUES (1537, 1, 'POSTO PESO')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPes) VALUES (1537, 153701, 'OLEO 20L', 1.5), (1537, 153702, 'GRAXA 5KG', 2)");
+			Db.Run("INSERT INTO CPMov2 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov2TpPe, CPMov2Flag, CPMov2DesC) VALUES (1537, 1, '2026-11-03', 7, 'P', 'A', 'DISTRIBUIDORA PESO')");
+			Db.Run("INSERT INTO CPMov4 (CMEmpCod, CMFilCod, CPMovDta, CPMovSeq, CPMov4Ite, CEProCod, CPMov4ProD, CPMov4ProQ, CPMov4CusP) VALUES " +
+				"(1537, 1, '2026-11-03', 7, 1, 153701, 'OLEO 20L', 2, 4), (1537, 1, '2026-11-03', 7, 2, 153702, 'GRAXA 5KG', 1, 10)");
+			try
+			{
+				var loader = Context(out var context);
+				var args = new object[] { (short)1537, (short)1, "", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "", "P", "N", "SCR", (short)8, "TESTE" };
+				ClassLoader.Execute("fldcp", "GeneXus.Programs.rrgp01f", loader, "execute", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("DISTRIBUIDORA PESO", texts);
+				// The weight is drawn after its label: 2 x 1.5 + 1 x 2; the unit costs stay in their column.
+				Assert.Equal("5,000", texts[texts.IndexOf("Total Peso") + 1]);
+				Assert.Contains("4,00000", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
