@@ -456,8 +456,7 @@ namespace GeneXus.Programs {
 				return;
 			}
 			// AV22CMPrgLib holds the current program's value, read by the start cursor. "S" means
-			// the program is open to every user, so only a
-			// notice is shown and no user list.
+			// the program is open to every user, so only a notice is shown and no user list.
 			if ( StringUtil.StrCmp(AV22CMPrgLib, "S") == 0 )
 			{
 				GXt_int2 = 97;
