@@ -414,25 +414,6 @@ namespace GeneXus.Programs {
          {
             // Arriving in the second group is not yet a choice, so a mismatch is left to the click
             // handler E15V72.
-            if (true) return;
-            // The strings are listed in reverse order here, but the message still lands in the
-            // second string argument, the same slot as in E15V72.
-            GXt_int1 = 99;
-            GXt_char7 = "";
-            GXt_char6 = "Opções Selecionadas São Diferentes !!!";
-            GXt_char5 = "";
-            GXt_char4 = "";
-            GXt_char3 = "";
-            GXt_char2 = "";
-            new GeneXus.Programs.wcm08h1(context, remoteHandle, base.context ).execute( ref GXt_int1, ref GXt_char7, ref GXt_char6, ref GXt_char5, ref GXt_char4, ref GXt_char3, ref GXt_char2, ref AV30Pgmname) ;
-            ((GUIObject)edtavPgmname).setValue( AV30Pgmname );
-            AV16SimNao1 = "S";
-            ((GUIObject)radavSimnao1).setValue( AV16SimNao1 );
-            AV19SimNao2 = "N";
-            ((GUIObject)radavSimnao2).setValue( AV19SimNao2 );
-            AV18PRMSimNao = "X";
-            ((GUIObject)radavSimnao2).setVisible( 0 );
-            setFocus((IFocusableControl) radavSimnao1) ;
          }
       }
 
