@@ -404,8 +404,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Confirm event. Only the flag "S" allows the move. Any other value, including the empty
-		/// flag left when no check has set it, falls through to the warning.
+		/// Confirm event. It rechecks the slot, and only the flag "S" allows the move. Any other
+		/// value, including an empty flag, falls through to the warning.
 		/// </summary>
 		protected void E13V1GS2( )
 		{
