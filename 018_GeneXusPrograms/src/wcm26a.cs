@@ -826,9 +826,9 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// F8 and its button copy emission date, number, file value and type of the first 9999 grid 1 rows, in
-      /// grid order, into four parallel arrays of 9999 slots. rrcr12a5 receives them. With an empty
-      /// grid a message is shown and no report runs.
+      /// F8 and its button copy emission date, number, file value and type of the first 9999 grid
+      /// 1 rows, in grid order, into four parallel arrays of 9999 slots. rrcr12a5 receives them.
+      /// With an empty grid a message is shown and no report runs.
       /// </summary>
       protected void E19V10A2( )
       {
