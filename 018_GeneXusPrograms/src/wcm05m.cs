@@ -894,8 +894,8 @@ namespace GeneXus.Programs
 					A2748CRMov2Flag = W01HU3_A2748CRMov2Flag[0];
 					A2746CRMov2Sit = W01HU3_A2746CRMov2Sit[0];
 					A2734CRMov2VlrO = W01HU3_A2734CRMov2VlrO[0];
-					// Loading stops once the 999-slot arrays are full; the sales past them are
-					// loaded by S122 in further batches of 999, skipping the AV98Ini already moved.
+					// Loading stops once the 999-slot arrays are full; S122 then calls S112 again
+					// for the next 999, skipping the AV98Ini sales already moved.
 					AV47Idx = (long)(AV47Idx+1);
 					AV65V_CMEmpCod[(int)(AV47Idx)-1] = A25CMEmpCod;
 					refreshArray("V_cmempcod");
