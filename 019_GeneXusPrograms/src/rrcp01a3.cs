@@ -348,7 +348,6 @@ using GeneXus.Windows;
 					}
 					else if ( ( StringUtil.StrCmp(StringUtil.Substring( A8310CPMov3Idx, 1, 35), StringUtil.Substring( AV41CPMov3Idx, 1, 35)) != 0 ) && ( AV38CPMOV3VLRORG != Convert.ToDecimal( 0 )) && ( StringUtil.StrCmp(AV39SepDia, "S") == 0 ) && ( StringUtil.StrCmp(AV44Relatorio, "F") == 0 ) )
 					{
-						AV41CPMov3Idx = A8310CPMov3Idx;
 						H2DD0( false, 18) ;
 						getPrinter().GxDrawLine(671, Gx_line, 759, Gx_line, 1, 0, 0, 0, 0) ;
 						getPrinter().GxAttris("Arial", 8, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
