@@ -316,7 +316,7 @@ namespace GeneXus.Programs {
                   Gx_line = (int)(P_lines+1);
                }
                // The NFE column shows "S" when the row has any non-empty NFe value and "N" when it
-               // is empty. This is a per-row mark and does not filter rows.
+               // is empty. Only-NFE runs have already skipped the empty ones above.
                if ( StringUtil.StrCmp(A5338CPMov2NFe, "") != 0 )
                {
                   AV37CPMov2NFE = "S";
