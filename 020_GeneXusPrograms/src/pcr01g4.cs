@@ -243,7 +243,7 @@ namespace GeneXus.Programs {
                            pr_default.readNext(0);
                         }
                         pr_default.close(0);
-                        // Example: if the last code read is 7, the new CRTX1 code is 8. A short
+                        // Example: if the highest code read is 7, the new CRTX1 code is 8. A short
                         // wraps to a negative number after 32767.
                         AV8CRTX1Cod = (short)(AV8CRTX1Cod+1);
                      }
