@@ -12,8 +12,9 @@ namespace GeneXus.Programs
 	using System.Threading;
 	/// <summary>
 	/// Checks an entered discount percentage against the client, agreement, group/subgroup and
-	/// company limits for one product. On excess it shows a warning, then asks for a supervisor or
-	/// manager login. The result is "S" (blocked) or "N" (allowed) in the error flag.
+	/// company limits for one product. On excess it shows a warning, then, except past the company
+	/// maximum, asks for a supervisor or manager login. The result is "S" (blocked) or "N"
+	/// (allowed) in the error flag.
 	/// </summary>
 	public class pcr05h : GXWinProcedure
 	{
