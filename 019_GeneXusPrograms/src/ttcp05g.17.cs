@@ -182,11 +182,10 @@ namespace GeneXus.Programs {
             A2647CPMov4VlrU = 0;
             edtCPMov4VlrU.setValue( A2647CPMov4VlrU );
          }
-         // Divides by quantity without checking it; a nonzero total with zero quantity throws
-         // DivideByZeroException.
+         // The unit cost shown is the total over quantity, and zero when quantity is zero.
          if ( A2632CPMov4TotC != 0 )
          {
-            AV112TELA_CPMOV4CUSPRO = (decimal)(A2632CPMov4TotC/ (decimal)(A2636CPMov4ProQ));
+            AV112TELA_CPMOV4CUSPRO = ( A2636CPMov4ProQ != Convert.ToDecimal( 0 ) ) ? (decimal)(A2632CPMov4TotC/ (decimal)(A2636CPMov4ProQ)) : 0;
             edtavTela_cpmov4cuspro.setValue( AV112TELA_CPMOV4CUSPRO );
          }
          // Reads the stored value before it is reassigned further down, so this holds the prior
