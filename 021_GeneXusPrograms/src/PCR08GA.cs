@@ -281,8 +281,8 @@ namespace GeneXus.Programs {
                getPrinter().GxAttris("Courier New", 11, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
                getPrinter().GxDrawText("Crédito para o cliente", 34, Gx_line+(int)(89), 241, Gx_line+(int)(107), 256, 0, 0, 0) ;
                getPrinter().GxAttris("Microsoft Sans Serif", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-               getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV26CRCCVObs, "@!")), 33, Gx_line+(int)(267), 242, Gx_line+(int)(284), 256, 0, 0, 0) ;
-               getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV26CRCCVObs, "@!")), 33, Gx_line+(int)(283), 242, Gx_line+(int)(300), 256, 0, 0, 0) ;
+               getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV15UsuNom, "@!")), 33, Gx_line+(int)(256), 242, Gx_line+(int)(273), 256, 0, 0, 0) ;
+               getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV26CRCCVObs, "@!")), 33, Gx_line+(int)(273), 242, Gx_line+(int)(290), 256, 0, 0, 0) ;
                Gx_OldLine = Gx_line;
                // Gx_line must advance by the same 295 that HI90 reserved. Otherwise the store copy
                // would overlap this one or leave a gap.
