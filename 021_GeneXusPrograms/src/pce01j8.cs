@@ -311,6 +311,7 @@ namespace GeneXus.Programs {
 					if ( StringUtil.StrCmp(AV32CRMov3, "S") == 0 )
 					{
 						/* Using cursor P01ZA5 */
+						AV51CRMov2VlrDesc_PARC = AV27CRMov2VlrDesc;
 						context.Gx_ope = "Fetch";
 						context.Gx_etb = "CRMov3";
 						pr_default.execute(3, new Object[] {A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq, AV23CRMov2Idx});
@@ -321,6 +322,7 @@ namespace GeneXus.Programs {
 							// S111 reads these two fields to find the instalment it scales.
 							AV30CRMovSeq = A2803CRMovSeq;
 							AV31CRMov3Par = A2877CRMov3Par;
+							AV27CRMov2VlrDesc = AV51CRMov2VlrDesc_PARC;
 							S111 ();
 							if ( returnInSub )
 							{
@@ -337,10 +339,6 @@ namespace GeneXus.Programs {
 					}
 					else if ( ( AV30CRMovSeq != 0 ) && ( AV31CRMov3Par != 0 ) )
 					{
-						if ( A2759CRMov2NroP > 0 )
-						{
-							AV27CRMov2VlrDesc = AV27CRMov2VlrDesc / (decimal)(A2759CRMov2NroP);
-						}
 						S111 ();
 						if ( returnInSub )
 						{
@@ -563,6 +561,7 @@ namespace GeneXus.Programs {
 		private decimal A508CEPecVlr ;
 		private decimal AV26CEPecVlr ;
 		private decimal AV33CRMov2VlrDesc_TOTAL ;
+		private decimal AV51CRMov2VlrDesc_PARC ;
 		private decimal A2842CRMov3VlrO ;
 		private decimal A2843CRMov3VlAb ;
 		private decimal AV28Indice ;
