@@ -492,7 +492,7 @@ namespace GeneXus.Programs {
 					AV19FileXml.WriteElement("CRMov3Obs", StringUtil.Trim( A2846CRMov3Obs));
 					AV19FileXml.WriteElement("CRMov3Flag", StringUtil.Trim( A2847CRMov3Flag));
 					AV19FileXml.WriteElement("CRMov3CDta", context.localUtil.DToC( A2848CRMov3CDta, 4, "/"));
-					AV19FileXml.WriteElement("CRMov3CDta", StringUtil.Trim( A2849CRMov3CUsu));
+					AV19FileXml.WriteElement("CRMov3CUsu", StringUtil.Trim( A2849CRMov3CUsu));
 					AV19FileXml.WriteElement("CRMov3CHor", StringUtil.Trim( A2850CRMov3CHor));
 					AV19FileXml.WriteElement("CRMov3CPrg", StringUtil.Trim( A2851CRMov3CPrg));
 					AV19FileXml.WriteElement("CRMov3PrxCod5", StringUtil.Str( (decimal)(A2852CRMov3PrxC), 2, 0));
@@ -514,7 +514,7 @@ namespace GeneXus.Programs {
 					AV19FileXml.WriteElement("CRMov3AudVlr", StringUtil.Str( A2870CRMov3AudV, 12, 2));
 					AV19FileXml.WriteElement("CRMov3AudPgt", context.localUtil.DToC( A2872CRMov3AudP, 4, "/"));
 					AV19FileXml.WriteElement("CRMov3Vl2Com", StringUtil.Str( A2873CRMov3Vl2C, 12, 2));
-					AV19FileXml.WriteElement("CRMov3Vl2Com", StringUtil.Str( A2878CRMov3Vl1C, 12, 2));
+					AV19FileXml.WriteElement("CRMov3Vl1Com", StringUtil.Str( A2878CRMov3Vl1C, 12, 2));
 					AV19FileXml.WriteElement("CRMov3RCC", StringUtil.Str( A2980CRMov3RCC, 12, 2));
 					AV19FileXml.WriteElement("CRMov3DtaOrgVcto", context.localUtil.DToC( A3026CRMov3DtaO, 4, "/"));
 					AV19FileXml.WriteElement("CRMov3SenBai", StringUtil.Str( (decimal)(A3027CRMov3SenB), 10, 0));
