@@ -416,8 +416,11 @@ namespace GeneXus.Programs {
 						// A user with no function adds one error row per log entry, not one per
 						// user, so the same name can appear many times. AV41Idy is 1-based and
 						// bounded by the length of the caller's array.
-						AV41Idy = (long)(AV41Idy+1);
-						AV40V_Erros[(int)((AV41Idy)-1)] = AV25CRCLOUSU;
+						if ( AV41Idy < AV40V_Erros.Length )
+						{
+							AV41Idy = (long)(AV41Idy+1);
+							AV40V_Erros[(int)((AV41Idy)-1)] = AV25CRCLOUSU;
+						}
 						if (true) break;
 					}
 				}
