@@ -170,15 +170,15 @@ public pcr04a2( int hnd ,
 		else if ( AV12Comando == 3 )
 		{
 			AV11Retorno = (short)(new SdtGhdl32(context).drivergaveta(AV15CMPM1GavPorSer, AV12Comando)) ;
-			// For the status command, 2 is reported as open and 1 as closed. Any other code shows
+			// For the status command, 3 is reported as open and 2 as closed. Any other code shows
 			// no message.
-			if ( AV11Retorno == 2 )
+			if ( AV11Retorno == 3 )
 			{
 				jContext.msgStatus( "Status da gaveta: ABERTA") ;
 			}
 			else
 			{
-				if ( AV11Retorno == 1 )
+				if ( AV11Retorno == 2 )
 				{
 					jContext.msgStatus( "Status da gaveta: FECHADA") ;
 				}
