@@ -230,6 +230,7 @@ namespace GeneXus.Programs {
 				{
 					AV21PermitirDs = " ";
 					AV18PerDes = 0;
+					AV22CliCon = "N";
 					// The subgroup flag drives the rate. "N" forbids any discount, "S" sets the
 					// group rate but lets later rules override it, and "T" fixes the group rate
 					// unless DscAut is "N".
