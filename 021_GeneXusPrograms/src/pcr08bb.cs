@@ -421,7 +421,8 @@ namespace GeneXus.Programs {
          }
          AV19Ok = "N";
          // The loop ends only when the header insert below runs, which sets AV19Ok to "S". When a
-         // header already exists for the key, nothing is inserted and AV19Ok stays "N".
+         // header already exists for the key, nothing is inserted, AV19Ok stays "N" and the
+         // sequence is cleared, so the next pass takes a new one.
          while ( StringUtil.StrCmp(AV19Ok, "N") == 0 )
          {
             // A sequence of zero means the caller left numbering to this procedure. S111 then
@@ -460,6 +461,7 @@ namespace GeneXus.Programs {
                A26CMFilCod = P00H52_A26CMFilCod[0];
                A25CMEmpCod = P00H52_A25CMEmpCod[0];
                A2750CRMov2Obs2 = P00H52_A2750CRMov2Obs2[0];
+               AV34CRMovSeq = 0;
             }
             pr_default.close(0);
             // Every column of the new header is filled here. Running totals and discount fields
