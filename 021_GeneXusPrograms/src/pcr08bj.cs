@@ -200,8 +200,8 @@ namespace GeneXus.Programs {
                A3926CROrc1VlrF = P016Z2_A3926CROrc1VlrF[0];
                A5442CROrc1DiaP = P016Z2_A5442CROrc1DiaP[0];
                A1901CMFilModIm = P016Z2_A1901CMFilModIm[0];
-               // The fiscal printer model is only captured on this validating path. With Operacao
-               // "N" it keeps its default when passed to fiscal printing.
+               // The fiscal printer model is captured on this validating path. With Operacao "N"
+               // it is read just before fiscal printing.
                AV32CMFilModImpFis = A1901CMFilModIm;
                Gx_msg = "ORÇAMENTO: " + context.localUtil.TToC( AV18CROrcDtaHor, 10, 8, 0, 3, "/", ":", " ") + StringUtil.Trim( A3783CROrc1Cli);
                // The checks are chained with else, so only the first failing rule is reported and
@@ -712,6 +712,15 @@ namespace GeneXus.Programs {
          // branch, date, seq) and the printer model.
          if ( StringUtil.StrCmp(AV20Operacao, "N") == 0 )
          {
+            context.Gx_ope = "Fetch";
+            context.Gx_etb = "CROrc1";
+            /* Using cursor P016Z2 */
+            pr_default.execute(0, new Object[] {AV16Ec, AV17FilCod, AV18CROrcDtaHor});
+            if ( (pr_default.getStatus(0) != 101) )
+            {
+               AV32CMFilModImpFis = P016Z2_A1901CMFilModIm[0];
+            }
+            pr_default.close(0);
             args = new Object[] {AV16Ec,AV17FilCod,AV17FilCod,AV23Data,AV22Seq,AV32CMFilModImpFis,"APAGARCRMOV",AV24UsuNom} ;
             ClassLoader.Execute("fldcrpro3","GeneXus.Programs.pcr51a", new Object[] {context ,remoteHandle, jContext}, "execute", args);
             if ( ( args != null ) && ( args.Length == 8 ) )
