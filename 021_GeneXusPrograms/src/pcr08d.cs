@@ -1199,7 +1199,7 @@ namespace GeneXus.Programs {
          // The array positions are the cursor numbers used by pr_default.execute: 0 delete, 1 to 3
          // reads, 4 to 6 writes, 7 and 8 reads. Reordering them breaks every call.
          return new Cursor[] {
-          new ForEachCursor(def[0])
+          new UpdateCursor(def[0])
          ,new ForEachCursor(def[1])
          ,new ForEachCursor(def[2])
          ,new ForEachCursor(def[3])
