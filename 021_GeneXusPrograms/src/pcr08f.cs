@@ -909,9 +909,9 @@ namespace GeneXus.Programs
 												pr_default.close(4);
 											}
 											// Stock is reduced running per product. Rows arrive
-											// ordered by company and terminal, not by product, so
-											// the cached on-hand figure is only reused while
-											// consecutive rows share a product code. For example,
+											// ordered by company, terminal and product, so all rows
+											// of one product are consecutive and share the cached
+											// on-hand figure. For example,
 											// on-hand 5 with two adjacent rows of 3 and 3 gives 2,
 											// then -1, and the second row triggers the message.
 											AV109CEProFQtdAtu = (decimal)(AV109CEProFQtdAtu-A1744CRPTm4Qtd);
@@ -2115,7 +2115,7 @@ namespace GeneXus.Programs
 					 new CursorDef("P00HG2", "SELECT [CMUsuNom], [CMEmpCod], [CMUsuSomCx] FROM [CMUsu] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMUsuNom] = @AV26UsuNom ORDER BY [CMEmpCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0, false )
 					,new CursorDef("P00HG3", "SELECT [CMPm2Cod], [CMPM2FilVd], [CMPm2Usa_M] FROM [CMPm2] WITH (NOLOCK) ORDER BY [CMPm2Cod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0, false )
 					,new CursorDef("P00HG4", "SELECT T1.[CRPTmCod], T1.[CMEmpCod], T1.[CRPTm4Qtd], T2.[CRPTm2CodC], T1.[CEProCod], T1.[CRPTm4IteA], T1.[CRPtm4Item] FROM ([CRPTm4] T1 WITH (NOLOCK) INNER JOIN [CRPTm2] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CRPTmCod] = T1.[CRPTmCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CRPTmCod] = @AV27CRPtmCod ORDER BY T1.[CMEmpCod], T1.[CRPTmCod] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0, false )
-					,new CursorDef("P00HG5", "SELECT T1.[CEProCod], T1.[CMEmpCod], T1.[CRPTmCod], T1.[CRPTm4Qtd], T2.[CEProDes], T1.[CRPTm4IteA], T1.[CRPtm4Item] FROM ([CRPTm4] T1 WITH (NOLOCK) INNER JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CRPTmCod] = @AV27CRPtmCod ORDER BY T1.[CMEmpCod], T1.[CRPTmCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0, false )
+					,new CursorDef("P00HG5", "SELECT T1.[CEProCod], T1.[CMEmpCod], T1.[CRPTmCod], T1.[CRPTm4Qtd], T2.[CEProDes], T1.[CRPTm4IteA], T1.[CRPtm4Item] FROM ([CRPTm4] T1 WITH (NOLOCK) INNER JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CRPTmCod] = @AV27CRPtmCod ORDER BY T1.[CMEmpCod], T1.[CRPTmCod], T1.[CEProCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0, false )
 					,new CursorDef("P00HG6", "SELECT TOP 1 [CMEmpCod], [CEProCod], [CEProFilCo], [CEProFQtdA] FROM [CEProF] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CEProCod and [CEProFilCo] = @AV16FilCod ORDER BY [CMEmpCod], [CEProCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0, false )
 					,new CursorDef("P00HG7", "SELECT T1.[CRPTmCod], T1.[CMEmpCod], T1.[CRPTm4Qtd], T2.[CEProLibCo], T1.[CRPtm4Pro_], T1.[CRPtm4Pro], T2.[CEProProVi], T1.[CRPTm4VlrU], T2.[CEProProPr], T1.[CEProCod], T1.[CRPTm4IteA], T1.[CRPtm4Item] FROM ([CRPTm4] T1 WITH (NOLOCK) INNER JOIN [CEPro] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE T1.[CMEmpCod] = @AV15Ec and T1.[CRPTmCod] = @AV27CRPtmCod ORDER BY T1.[CMEmpCod], T1.[CRPTmCod] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,0, false )
 					,new CursorDef("P00HG8", "UPDATE [CRPTm4] SET [CRPTm4VlrU]=@CRPTm4VlrU  WHERE [CMEmpCod] = @CMEmpCod AND [CRPTmCod] = @CRPTmCod AND [CRPTm4IteA] = @CRPTm4IteA AND [CEProCod] = @CEProCod AND [CRPtm4Item] = @CRPtm4Item", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK)
