@@ -261,6 +261,7 @@ namespace GeneXus.Programs {
 				ErrorHandler.SetRoutine(S111);
 				/* Using cursor P00HI2 */
 				AV25DtaHor = DateTimeUtil.Now( context);
+				AV24DtaHoj = DateTimeUtil.Today( context);
 				context.Gx_ope = "Fetch";
 				context.Gx_etb = "CRMov5";
 				// Key values in the order the cursor expects: company, store, movement date,
