@@ -232,6 +232,7 @@ namespace GeneXus.Programs
 				// S111 runs on database errors raised through pr_default while the cursor is used.
 				ErrorHandler.SetRoutine(S111) ;
 				AV25DtaHor = DateTimeUtil.Now( context);
+				AV24DtaHoj = DateTimeUtil.Today( context);
 				context.Gx_ope = "Fetch";
 				context.Gx_etb = "CRMov5";
 				/* Using cursor P014G2 */
@@ -302,7 +303,7 @@ namespace GeneXus.Programs
 					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A3035CRMov5VlrD, "ZZZ,ZZZ,ZZ9.99")), 124, Gx_line+268, 213, Gx_line+284, 0+256+2, 0, 0, 0) ;
 					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2958CRMov5VlrT, "ZZZ,ZZZ,ZZ9.99")), 270, Gx_line+321, 340, Gx_line+336, 0, 0, 0, 0) ;
 					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2843CRMov3VlAb, "ZZZ,ZZZ,ZZ9.99")), 176, Gx_line+363, 265, Gx_line+379, 0+256+2, 0, 0, 0) ;
-					// AV24DtaHoj is only set to DateTime.MinValue in initialize.
+					// AV24DtaHoj holds the date taken when executePrivate starts.
 					getPrinter().GxDrawText(context.localUtil.Format( AV24DtaHoj, "99/99/9999"), 272, Gx_line+209, 329, Gx_line+225, 256, 0, 0, 0) ;
 					getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV26CRMov5DifDias), "ZZZZZ9")), 273, Gx_line+245, 312, Gx_line+261, 0+256+2, 0, 0, 0) ;
 					getPrinter().GxDrawText(context.localUtil.Format( A2802CRMovDta, "99/99/99"), 125, Gx_line+168, 170, Gx_line+184, 256, 0, 0, 0) ;
