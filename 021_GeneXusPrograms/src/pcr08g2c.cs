@@ -209,6 +209,7 @@ namespace GeneXus.Programs
 				// pr_default are sent to it.
 				ErrorHandler.SetRoutine(S111);
 				AV25DtaHor = DateTimeUtil.Now( context);
+				AV24DtaHoj = DateTimeUtil.Today( context);
 				context.Gx_ope = "Fetch";
 				context.Gx_etb = "CRMov5";
 				/* Using cursor P014H2 */
