@@ -264,6 +264,7 @@ namespace GeneXus.Programs {
                // The customer label is the code, trimmed, then a dash, then the trimmed
                // description. Example: code 123 and "JOAO" give "123-JOAO".
                AV23CRCliDes = StringUtil.Trim( StringUtil.Str( (decimal)(A2747CRMov2CodC), 14, 0)) + "-" + StringUtil.Trim( A1420CRMov2DesC);
+               AV29CRCliCod = A2747CRMov2CodC;
                AV58CRMov2TMVCod = (int)(A2796CRMov2TMVC);
                // S111 must run before the payment checks below. It sets AV51Venc_Pri_Par, which
                // those checks compare with today's date.
