@@ -391,10 +391,10 @@ namespace GeneXus.Programs {
                            new GeneXus.Programs.pcr08gc2(context, remoteHandle, jContext ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  GXt_char1, ref  AV21UsuNom) ;
                         }
                         // With no start date, every qualifying sale prints. Otherwise the sale
-                        // date must fall within start..end, both inclusive.
+                        // date must fall within start..end, both inclusive; an empty end has no upper limit.
                         if ( ! (DateTime.MinValue==AV40DtaIni) )
                         {
-                           if ( ( A2802CRMovDta >= AV40DtaIni ) && ( A2802CRMovDta <= AV41DtaFin ) )
+                           if ( ( A2802CRMovDta >= AV40DtaIni ) && ( ( A2802CRMovDta <= AV41DtaFin ) || (DateTime.MinValue==AV41DtaFin) ) )
                            {
                               AV42OK = "S" ;
                            }
@@ -558,6 +558,7 @@ namespace GeneXus.Programs {
                }
                else
                {
+                  AV54ImprimiuCabecalho = "N" ;
                   pr_default.dynParam(4, new Object[]{ new Object[]{
                                                        AV65CRMov2NroNf ,
                                                        A8708CRMov2NroN ,
@@ -581,7 +582,7 @@ namespace GeneXus.Programs {
                   /* Using cursor P017K6 */
                   context.Gx_ope = "Fetch" ;
                   context.Gx_etb = "CRMov2" ;
-                  pr_default.execute(4, new Object[] {AV15Ec, AV17CRCliCod, AV20V1, AV40DtaIni, AV41DtaFin, AV16FilCod, AV65CRMov2NroNf});
+                  pr_default.execute(4, new Object[] {AV15Ec, AV17CRCliCod, AV20V1, AV40DtaIni, ((DateTime.MinValue==AV41DtaFin) ? DateTime.MaxValue.Date : AV41DtaFin), AV16FilCod, AV65CRMov2NroNf});
                   while ( (pr_default.getStatus(4) != 101) )
                   {
                      A25CMEmpCod = P017K6_A25CMEmpCod[0] ;
