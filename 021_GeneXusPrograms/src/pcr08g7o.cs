@@ -310,9 +310,9 @@ namespace GeneXus.Programs {
             // row is fetched and then skipped.
             if ( ( StringUtil.StrCmp(A5617CRMov2X, "S") == 0 ) || ( StringUtil.StrCmp(A5617CRMov2X, "P") == 0 ) || ( StringUtil.StrCmp(A2767CRMov2VdaC, "S") == 0 ) )
             {
-               // The grand total adds the original amount VlrO, while the per-day rows add the net
-               // value VlrV, so the two are not on the same basis.
-               AV20Total = (decimal)(AV20Total+A2734CRMov2VlrO);
+               // The grand total adds the net value VlrV, the same value the per-day rows add, so
+               // the two are on the same basis.
+               AV20Total = (decimal)(AV20Total+A2776CRMov2VlrV);
                AV32CMTM2NRO01 = (long)(AV32CMTM2NRO01+1);
                // 0 means no CMTM2 row exists yet for this date, so one must be inserted after the
                // fetch loop.
@@ -401,7 +401,7 @@ namespace GeneXus.Programs {
          A5684CMTM2Usu = AV19UsuNom;
          A5685CMTM2Prg = AV30CMTM2Prg;
          // The grand-total row uses CHV01 99999 to set it apart from the per-day rows. It holds
-         // the summed VlrO and the number of counted movements.
+         // the summed VlrV and the number of counted movements.
          A5686CMTM2CHV01 = 99999;
          A5653CMTM2VLR01 = AV20Total;
          A5641CMTM2NRO01 = AV32CMTM2NRO01;
