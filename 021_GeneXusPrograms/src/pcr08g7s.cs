@@ -295,6 +295,8 @@ namespace GeneXus.Programs
 				// These accumulators and the two printed-once flags are reset for each run,
 				// because the instance keeps its fields between calls.
 				AV26TtzFinal = 0;
+				AV22Total = 0;
+				AV30TotJrs = 0;
 				AV27ImpCab = "N";
 				AV32TtzJrs = 0;
 				AV38ImpCabPar = "N";
