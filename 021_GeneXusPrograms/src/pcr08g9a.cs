@@ -272,6 +272,7 @@ namespace GeneXus.Programs
                     }
                     // The flag is reset to "N" on every run and returned to the caller by ref.
                     AV53Imprime = "N";
+                    AV49DtaHoj = DateTime.Today;
                     context.Gx_ope = "Fetch";
                     context.Gx_etb = "CRMov2";
                     /* Using cursor P00I52 */
