@@ -1191,6 +1191,7 @@ namespace GeneXus.Programs
 							AV138DesVcto = "(" + StringUtil.Trim( StringUtil.Substring( AV69Extenso, 4, 56)) + ")";
 							AV133CRMov2CV1 = A2790CRMov2CV1;
 							AV134CRMov2CV2 = A2791CRMov2CV2;
+							AV121CMCepDes = StringUtil.Trim( A1776CMCEPDes) + "/" + A944CMUFCod;
 							H13N0( false, 361) ;
 							getPrinter().GxDrawLine(0, Gx_line+330, 751, Gx_line+330, 1, 0, 0, 0, 0) ;
 							getPrinter().GxDrawLine(0, Gx_line+56, 751, Gx_line+56, 1, 0, 0, 0, 0) ;
