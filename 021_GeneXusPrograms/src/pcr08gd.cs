@@ -763,11 +763,12 @@ namespace GeneXus.Programs {
 					A2846CRMov3Obs = P00IK23_A2846CRMov3Obs[0];
 					A2759CRMov2NroP = P00IK23_A2759CRMov2NroP[0];
 					A2759CRMov2NroP = P00IK23_A2759CRMov2NroP[0];
-					// Rows are stored at index AV36Cnt. AV36Cnt is reset to 1 after every row, so
-					// each row is printed from slot 1 of the arrays.
+					// Rows are stored at index AV36Cnt. In three-column mode AV36Cnt advances up
+					// to 3 and is reset to 1 after each printed line.
 					AV33CRMov3Par[(int)((AV36Cnt))-1] = A2877CRMov3Par;
 					AV34CRMov3DtaV[(int)((AV36Cnt))-1] = A2844CRMov3DtaV;
 					AV35CRMov3VlrOrg[(int)((AV36Cnt))-1] = A2842CRMov3VlrO;
+					pr_default.readNext(21);
 					// With separate installments turned on ("S") and receipt type 19, each
 					// installment prints on its own 21-unit line, including its note.
 					if ( ( StringUtil.StrCmp(AV118ParcSep, "S") == 0 ) && ( AV38CMFilCRTipCarRec == 19 ) )
@@ -786,6 +787,11 @@ namespace GeneXus.Programs {
 						/* Skip Lines */
 						Gx_OldLine = Gx_line;
 						Gx_line = (int)(Gx_line+21);
+					}
+					else if ( ( AV36Cnt < 3 ) && ( pr_default.getStatus(21) != 101 ) )
+					{
+						AV36Cnt = (long)(AV36Cnt+1);
+						continue;
 					}
 					else
 					{
@@ -817,7 +823,7 @@ namespace GeneXus.Programs {
 							}
 						}
 					}
-					// All three arrays are cleared after each row, so values from one installment
+					// All three arrays are cleared after each printed line, so values from one line
 					// never appear on the next line.
 					GX_I = 1;
 					while ( GX_I <= 10 )
@@ -838,7 +844,6 @@ namespace GeneXus.Programs {
 						GX_I = (int)(GX_I+1);
 					}
 					AV36Cnt = 1;
-					pr_default.readNext(21);
 				}
 				pr_default.close(21);
 			}
