@@ -468,15 +468,13 @@ namespace GeneXus.Programs {
                   // GXt_char1 carries the colour code in and out of pce64e1. The value is copied
                   // back only if the callee returned the full argument array.
                   GXt_char1 = A3077CRMov4Cor ;
-                  args = new Object[] {(short)A25CMEmpCod,(long)A26CMFilCod,(short)A424CEProCod,(short)A3084CRMov4IDEP,(string)GXt_char1} ;
+                  args = new Object[] {(short)A25CMEmpCod,(long)A424CEProCod,(short)A26CMFilCod,(short)A3084CRMov4IDEP,(string)GXt_char1} ;
                   ClassLoader.Execute("fldcepro","GeneXus.Programs.pce64e1", new Object[] {context ,remoteHandle ,jContext}, "execute", args);
                   if ( ( args != null ) && ( args.Length == 5 ) )
                   {
                      A25CMEmpCod = (short)(args[0]) ;
-                     // pce64e1 receives the branch code as a long, so it is converted back to
-                     // short rather than cast directly.
-                     A26CMFilCod = Convert.ToInt16(args[1]) ;
-                     A424CEProCod = (short)(args[2]) ;
+                     A424CEProCod = (long)(args[1]) ;
+                     A26CMFilCod = (short)(args[2]) ;
                      A3084CRMov4IDEP = (short)(args[3]) ;
                      GXt_char1 = (string)(args[4]) ;
                   }
