@@ -631,7 +631,10 @@ namespace GeneXus.Programs
 							AV53L3 = (string)(args[4]) ;
 						}
 						/* Execute user subroutine: S121 */
-						S121 ();
+						if ( StringUtil.StrCmp(A3178CRCliCGC1, "") == 0 )
+						{
+							S121 ();
+						}
 						if ( returnInSub )
 						{
 							pr_default.close(0);
