@@ -509,7 +509,7 @@ namespace GeneXus.Programs {
 							getPrinter().GxDrawText("=", 400, Gx_line, 408, Gx_line+17, 0+256, 0, 0, 0);
 							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2901CRMov4Qtd, "ZZZZ9.999")), 216, Gx_line, 288, Gx_line+17, 2+256, 0, 0, 0);
 							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV24CRMov4VlrA, "ZZZ,ZZ9.99")), 312, Gx_line, 392, Gx_line+17, 2+256, 0, 0, 0);
-							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV32VlrTot, "Z,ZZZ,ZZ9.99")), 336, Gx_line, 432, Gx_line+17, 2+256, 0, 0, 0);
+							getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV32VlrTot, "Z,ZZZ,ZZ9.99")), 416, Gx_line, 512, Gx_line+17, 2+256, 0, 0, 0);
 							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV39CEProDes, "@!")), 0, Gx_line, 208, Gx_line+17, 0+256, 0, 0, 0);
 							Gx_OldLine = Gx_line;
 							Gx_line = (int)(Gx_line+17);
