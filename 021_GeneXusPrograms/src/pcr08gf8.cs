@@ -739,7 +739,7 @@ namespace GeneXus.Programs
 						// is replaced by that sum. Example: stored 100.25 against a sum of 100.00
 						// is a difference of 0.25, so 100.00 is used. A difference of 0.10 or less
 						// leaves the stored value unchanged.
-						if ( ((((A2734CRMov2VlrO-A2757CRMov2VlrP>new decimal(10, 0, 0, true, 2)) || (A2734CRMov2VlrO-A2757CRMov2VlrP<new decimal(10, 0, 0, false, 2)))) && (A2756CRMov2VlrD==Convert.ToDecimal(0)) && (A2780CRMov2DspV==Convert.ToDecimal(0))) )
+						if ( ((((A2734CRMov2VlrO-A2757CRMov2VlrP>new decimal(10, 0, 0, false, 2)) || (A2734CRMov2VlrO-A2757CRMov2VlrP<new decimal(10, 0, 0, true, 2)))) && (A2756CRMov2VlrD==Convert.ToDecimal(0)) && (A2780CRMov2DspV==Convert.ToDecimal(0))) )
 						{
 							A2734CRMov2VlrO = A2757CRMov2VlrP;
 						}
