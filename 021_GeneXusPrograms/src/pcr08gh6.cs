@@ -592,7 +592,7 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  // Kept for S111, which lists open balances for customers other than this one.
+                  // Kept for S111, which looks up the open balance of this sale's customer.
                   AV69CRCliCodAUX = A2747CRMov2CodC;
                   AV42DtaHoj = Gx_date;
                   // When CMFilImpPr is "N", pcr08gc2 is called before the header is drawn. Its
@@ -1262,9 +1262,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Open-balance box. It uses only the first customer of the company whose code differs from
-      /// this sale's customer (cursor 14 is ordered by code). It prints that customer's next due
-      /// date and the sum of the pcr18c and pcr37h values.
+      /// Open-balance box for this sale's customer, read through cursor 14. It prints that
+      /// customer's next due date and the sum of the pcr18c and pcr37h values.
       /// </summary>
       protected void S111( )
       {
@@ -2161,7 +2160,7 @@ namespace GeneXus.Programs {
              ,new CursorDef("P02L114", "SELECT CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3SenB, CRMov3DtaV, CRMov3DtaP, CRMov3VlAb, CRMov3VlrO, CRMov3Par FROM CRMov3 WITH (NOLOCK) WHERE CMEmpCod = @CMEmpCod and CMFilCod = @CMFilCod and CRMovDta = @CRMovDta and CRMovSeq = @CRMovSeq ORDER BY CMEmpCod, CMFilCod, CRMovDta DESC, CRMovSeq DESC ,CRMov3Par ",true, GxErrorMask.GX_NOMASK, false, this,prmP02L114,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P02L115", "SELECT CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov4Pro_, CEProFab, CEProCod, CEProNro, CRMov4Qtd, CRMov4ArrT, CRMov4VlrU, CRMov4Dec, CRMov4Ite FROM CRMov4 WITH (NOLOCK) WHERE CMEmpCod = @CMEmpCod and CMFilCod = @CMFilCod and CRMovDta = @CRMovDta and CRMovSeq = @CRMovSeq ORDER BY CMEmpCod, CMFilCod, CRMovDta DESC, CRMovSeq DESC ,[CRMov4Ite] ",true, GxErrorMask.GX_NOMASK, false, this,prmP02L115,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P02L116", "UPDATE CRMov2 SET CRMov2SenB=@CRMov2SenB  WHERE CMEmpCod = @CMEmpCod AND CMFilCod = @CMFilCod AND CRMovDta = @CRMovDta AND CRMovSeq = @CRMovSeq", GxErrorMask.GX_NOMASK,prmP02L116)
-             ,new CursorDef("P02L117", "SELECT CMEmpCod, CRCliCod FROM CRCli WITH (NOLOCK) WHERE CMEmpCod = @CMEmpCod and CRCliCod <> @AV69CRCliC ORDER BY CMEmpCod, CRCliCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP02L117,100, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P02L117", "SELECT CMEmpCod, CRCliCod FROM CRCli WITH (NOLOCK) WHERE CMEmpCod = @CMEmpCod and CRCliCod = @AV69CRCliC ORDER BY CMEmpCod, CRCliCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP02L117,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P02L118", "SELECT CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4VlrU, CRMov4Qtd, CRMov4ArrT FROM CRMov4 WITH (NOLOCK) WHERE CMEmpCod = @CMEmpCod and CMFilCod = @CMFilCod and CRMovDta = @CRMovDta and CRMovSeq = @CRMovSeq ORDER BY CMEmpCod DESC, CMFilCod DESC, CRMovDta DESC, CRMovSeq DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP02L118,100, GxCacheFrequency.OFF ,true,false )
           };
        }
