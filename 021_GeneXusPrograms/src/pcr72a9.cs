@@ -351,7 +351,7 @@ namespace GeneXus.Programs {
 							}
 							AV52Erro = "S";
 						}
-						else if ( StringUtil.Len( StringUtil.Trim( StringUtil.Str( (decimal)(A1785CMCEPCod), 5, 0))) < 5 )
+						else if ( StringUtil.Len( StringUtil.Trim( A1785CMCEPCod.ToString("D5"))) < 5 )
 						{
 							args = new Object[] {"CEP DO CLIENTE INVÁLIDO !!!", "ACERTAR DADOS PARA EMITIR BOLETO", "ERRO: (38)", "", "", AV121Pgmname};
 							ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1h", new Object[] {context,remoteHandle,jContext}, "execute", args);
@@ -594,7 +594,7 @@ namespace GeneXus.Programs {
 					// e.g. 12345 and "678" give "12345678"; the checks in executePrivate make sure
 					// the prefix has 5 digits and the suffix at least 3 characters before this
 					// runs.
-					AV82SDT_IncluirBoletoItem.gxTpr_Pagador.gxTpr_Cep = StringUtil.Trim( StringUtil.Str( (decimal)(A1785CMCEPCod), 5, 0)) + StringUtil.Trim( A3184CRCliLog);
+					AV82SDT_IncluirBoletoItem.gxTpr_Pagador.gxTpr_Cep = StringUtil.Trim( A1785CMCEPCod.ToString("D5")) + StringUtil.Trim( A3184CRCliLog);
 					AV82SDT_IncluirBoletoItem.gxTpr_Pagador.gxTpr_Uf = StringUtil.Trim( A944CMUFCod);
 					AV82SDT_IncluirBoletoItem.gxTpr_Gerarpdf = true;
 					AV82SDT_IncluirBoletoItem.gxTpr_Codigocadastrarpix = (short)(1);
