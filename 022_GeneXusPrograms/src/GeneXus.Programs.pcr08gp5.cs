@@ -563,6 +563,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CRTM1";
          /* Using cursor P01N59 */
+         A25CMEmpCod = AV15Ec;
          pr_default.execute(7, new Object[] {A25CMEmpCod, AV17CRCliCod, Gx_date, AV42CRTm1SeqLct});
          if ( context.Gx_err != 0 )
          {
