@@ -621,6 +621,7 @@ namespace GeneXus.Programs {
 								// 2/5".
 								AV35DesPar = "PARCELA : " + StringUtil.Trim( StringUtil.Str( (decimal)(A2877CRMov3Par), 2, 0)) + "/" + StringUtil.Trim( StringUtil.Str( (decimal)(AV34CRMov2NroPar), 2, 0));
 								PrintNote( ) ;
+								A2795CRMov2ImpN = "S";
 								pr_default.readNext(7);
 							}
 							pr_default.close(7);
@@ -679,8 +680,8 @@ namespace GeneXus.Programs {
 								AV30DesAno = (string)(args[3]) ;
 								AV32Extenso = (string)(args[4]) ;
 							}
-							// Only the total-note path sets the printed flag. The per-instalment
-							// path writes back the value that was read.
+							// The total-note path sets the printed flag here. The per-instalment
+							// path sets it after each note it draws.
 							A2795CRMov2ImpN = "S";
 							AV35DesPar = "";
 							PrintNote( ) ;
