@@ -2058,6 +2058,14 @@ namespace GeneXus.Programs
 							GXt_char5 = (String)(args[2]);
 						}
 						AV10Linha = AV10Linha + GXt_char5;
+						/* Execute user subroutine: 'BOLETO.ADICIONAR_DADOS' */
+						S121 ();
+						if ( returnInSub )
+						{
+							pr_default.close(5);
+							cleanup();
+							return;
+						}
 						AV10Linha = "TipoImpressao=0";
 						/* Execute user subroutine: 'BOLETO.ADICIONAR_DADOS' */
 						S121 ();
