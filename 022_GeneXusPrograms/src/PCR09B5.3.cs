@@ -585,7 +585,7 @@ namespace GeneXus.Programs {
                      cleanup();
                      return;
                   }
-                  else if ( StringUtil.StrCmp(AV78CMEmpSenCanVda, "G") == 0 && StringUtil.StrCmp(AV83CMUsuFun, "S") != 0 && StringUtil.StrCmp(AV83CMUsuFun, "G") != 0 )
+                  else if ( ( StringUtil.StrCmp(AV78CMEmpSenCanVda, "G") == 0 || StringUtil.StrCmp(AV78CMEmpSenCanVda, "A") == 0 ) && StringUtil.StrCmp(AV83CMUsuFun, "S") != 0 && StringUtil.StrCmp(AV83CMUsuFun, "G") != 0 )
                   {
                      args = new Object[] {(short)(97), "", "APENAS SUPERVISOR\\GERENTE HABILITADO", "PARA CANCELAR VENDA !!!", "(Parâmetro da Empresa)", "", "", AV178Pgmname};
                      ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1", new Object[] {context, remoteHandle, jContext}, "execute", args);
