@@ -706,7 +706,7 @@ namespace GeneXus.Programs {
          };
          def= new CursorDef[] {
              new CursorDef("P00K32", "SELECT T1.CMEmpCod, T1.CMFilCod, T1.CRMov6Seq, T1.CRMov6DtaL, T1.CRMov6CUsu, T2.CMEmpSisId, T1.CRMov6Hor, T1.CRMov6Cxa, T3.CMFilTel1, T3.CMFilEnd, T3.CMFilBai, T3.CMFilCid, T1.CRMov6DesC, T1.CRMov6CliC, T1.CRMov6VlrR, T1.CRMov6VLrE, T1.CRMov6VlrT, T1.CRMov6VlrA, T1.CRMov6VLrD FROM ((CRMov6 T1 INNER JOIN CMEmp T2 ON T2.CMEmpCod = T1.CMEmpCod) INNER JOIN CMFil T3 ON T3.CMFilCod = T1.CMFilCod AND T3.CMEmpCod = T1.CMEmpCod) WHERE T1.CMEmpCod = @CMEmpCod and T1.CMFilCod = @CMFilCod and T1.CRMov6Seq = @CRMov6Seq ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CRMov6Seq DESC ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00K32,1, GxCacheFrequency.OFF ,false,false )
-            ,new CursorDef("P00K33", "SELECT TOP 1 CMEmpCod, CMFilCod, CRMov5DtaM, CRMov6Seq, CRMov5VlrT, CRMov3VlAb, CRMov5DtaV, CRMov3Par, CRMovDta, CRMov5Cod FROM CRMov5 WHERE CMEmpCod = @CMEmpCod and CRMov5DtaM = @CRMov6DtaL and CMFilCod = @CMFilCod and CRMov6Seq = @CRMov6Seq ORDER BY CMEmpCod, CMFilCod, CRMov5DtaM, CRMov6Seq ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00K33,1, GxCacheFrequency.OFF ,false,false )
+            ,new CursorDef("P00K33", "SELECT TOP 1 CRMovSeq, CMEmpCod, CMFilCod, CRMov5DtaM, CRMov6Seq, CRMov5VlrT, CRMov3VlAb, CRMov5DtaV, CRMov3Par, CRMovDta, CRMov5Cod FROM CRMov5 WHERE CMEmpCod = @CMEmpCod and CRMov5DtaM = @CRMov6DtaL and CMFilCod = @CMFilCod and CRMov6Seq = @CRMov6Seq ORDER BY CMEmpCod, CMFilCod, CRMov5DtaM, CRMov6Seq ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00K33,1, GxCacheFrequency.OFF ,false,false )
          };
       }
    }
