@@ -1186,7 +1186,6 @@ namespace GeneXus.Programs {
                   pr_default.execute(14, new Object[] {A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq});
                   c2901CRMov4Qtd = P02MU16_A2901CRMov4Qtd[0];
                   pr_default.close(14);
-                  AV108CRMov2Qtd_Aux = (decimal)(AV108CRMov2Qtd_Aux+c2901CRMov4Qtd);
                   AV33CRMov2Qtd = "QT = " + StringUtil.Trim( StringUtil.Str( AV108CRMov2Qtd_Aux, 9, 0));
                   // Same instalment rules as the first copy, but without the type 90
                   // payment-method line.
