@@ -506,6 +506,7 @@ namespace GeneXus.Programs
 								// Each non-empty note reserves and advances one 17-unit line, in
 								// the fixed order: first, second, third.
 								HJ70( false, 17) ;
+								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36CRMov2Obs, "@!")), 0, Gx_line, 640, Gx_line+17, 256, 0, 0, 0) ;
 								Gx_OldLine = Gx_line;
 								Gx_line = (int)(Gx_line+17);
 							}
@@ -513,6 +514,7 @@ namespace GeneXus.Programs
 							{
 								AV36CRMov2Obs = AV64CRMov2Obs1;
 								HJ70( false, 17) ;
+								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36CRMov2Obs, "@!")), 0, Gx_line, 640, Gx_line+17, 256, 0, 0, 0) ;
 								Gx_OldLine = Gx_line;
 								Gx_line = (int)(Gx_line+17);
 							}
@@ -520,6 +522,7 @@ namespace GeneXus.Programs
 							{
 								AV36CRMov2Obs = AV65CRMov2Obs2;
 								HJ70( false, 17) ;
+								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36CRMov2Obs, "@!")), 0, Gx_line, 640, Gx_line+17, 256, 0, 0, 0) ;
 								Gx_OldLine = Gx_line;
 								Gx_line = (int)(Gx_line+17);
 							}
@@ -756,6 +759,7 @@ namespace GeneXus.Programs
 							{
 								AV36CRMov2Obs = A2745CRMov2Obs;
 								HJ70( false, 17) ;
+								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36CRMov2Obs, "@!")), 0, Gx_line, 640, Gx_line+17, 256, 0, 0, 0) ;
 								Gx_OldLine = Gx_line;
 								Gx_line = (int)(Gx_line+17);
 							}
@@ -763,6 +767,7 @@ namespace GeneXus.Programs
 							{
 								AV36CRMov2Obs = A2749CRMov2Obs1;
 								HJ70( false, 17) ;
+								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36CRMov2Obs, "@!")), 0, Gx_line, 640, Gx_line+17, 256, 0, 0, 0) ;
 								Gx_OldLine = Gx_line;
 								Gx_line = (int)(Gx_line+17);
 							}
@@ -770,6 +775,7 @@ namespace GeneXus.Programs
 							{
 								AV36CRMov2Obs = A2750CRMov2Obs2;
 								HJ70( false, 17) ;
+								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36CRMov2Obs, "@!")), 0, Gx_line, 640, Gx_line+17, 256, 0, 0, 0) ;
 								Gx_OldLine = Gx_line;
 								Gx_line = (int)(Gx_line+17);
 							}
