@@ -432,6 +432,8 @@ namespace GeneXus.Programs
                      {
                         AV36CRMov2Obs = A2745CRMov2Obs;
                         H1JE0( false, 14) ;
+                        getPrinter().GxAttris("Microsoft Sans Serif", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
+                        getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36CRMov2Obs, "@!")), 8, Gx_line+0, 426, Gx_line+17, 256, 0, 0, 0);
                         Gx_OldLine = Gx_line;
                         Gx_line = (int)(Gx_line+14);
                      }
@@ -439,6 +441,8 @@ namespace GeneXus.Programs
                      {
                         AV36CRMov2Obs = A2749CRMov2Obs1;
                         H1JE0( false, 14) ;
+                        getPrinter().GxAttris("Microsoft Sans Serif", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
+                        getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36CRMov2Obs, "@!")), 8, Gx_line+0, 426, Gx_line+17, 256, 0, 0, 0);
                         Gx_OldLine = Gx_line;
                         Gx_line = (int)(Gx_line+14);
                      }
@@ -446,6 +450,8 @@ namespace GeneXus.Programs
                      {
                         AV36CRMov2Obs = A2750CRMov2Obs2;
                         H1JE0( false, 14) ;
+                        getPrinter().GxAttris("Microsoft Sans Serif", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
+                        getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV36CRMov2Obs, "@!")), 8, Gx_line+0, 426, Gx_line+17, 256, 0, 0, 0);
                         Gx_OldLine = Gx_line;
                         Gx_line = (int)(Gx_line+14);
                      }
