@@ -345,8 +345,8 @@ namespace GeneXus.Programs
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV66Pgmname, "")), 688, Gx_line+529, 845, Gx_line+546, 256, 0, 0, 0);
 						getPrinter().GxAttris("Microsoft Sans Serif", 12, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV31CMFilCid, "@!")), 188, Gx_line+71, 393, Gx_line+93, 256, 0, 0, 0);
-						// A date still at DateTime.MinValue is formatted as it is. Nothing in this
-						// program assigns another value.
+						// The issue date is the current date.
+						AV35CRMovDta = DateTimeUtil.Today( context);
 						getPrinter().GxDrawText(context.localUtil.Format( AV35CRMovDta, "99/99/99"), 568, Gx_line+71, 634, Gx_line+93, 256, 0, 0, 0);
 						getPrinter().GxAttris("Microsoft Sans Serif", 14, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
 						getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV18L1, "")), 21, Gx_line+190, 647, Gx_line+216, 256, 0, 0, 0);
