@@ -395,8 +395,8 @@ namespace GeneXus.Programs
 								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV29DesAno, "")), 128, Gx_line+187, 304, Gx_line+204, 256, 0, 0, 0);
 								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV32CMFilCid, "@!")), 0, Gx_line+85, 224, Gx_line+102, 256, 0, 0, 0);
 								// The client code is shown with up to 14 digits, left-trimmed. In
-								// the sale path this is the AV39CRCliCod value passed in, not the
-								// client found for the sale.
+								// the sale path the client code found for the sale is shown
+								// instead.
 								getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV39CRCliCod), "ZZZZZZZZZZZZZ9")), 144, Gx_line+442, 256, Gx_line+459, 258, 0, 0, 0);
 								getPrinter().GxDrawText(context.localUtil.Format( AV36CRMovDta, "99/99/99"), 128, Gx_line+102, 192, Gx_line+119, 258, 0, 0, 0);
 								getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV37CRMovSeq), "999999")), 128, Gx_line+119, 176, Gx_line+136, 258, 0, 0, 0);
@@ -647,7 +647,7 @@ namespace GeneXus.Programs
 									getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV30DesDia, "")), 208, Gx_line+170, 320, Gx_line+187, 256, 0, 0, 0);
 									getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV32CMFilCid, "@!")), 88, Gx_line+357, 312, Gx_line+374, 256, 0, 0, 0);
 									getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV32CMFilCid, "@!")), 0, Gx_line+85, 224, Gx_line+102, 256, 0, 0, 0);
-									getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV39CRCliCod), "ZZZZZZZZZZZZZ9")), 144, Gx_line+442, 256, Gx_line+459, 258, 0, 0, 0);
+									getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A2747CRMov2CodC), "ZZZZZZZZZZZZZ9")), 144, Gx_line+442, 256, Gx_line+459, 258, 0, 0, 0);
 									// On instalment notes the issue date and sale number move 8
 									// units right of their single-note positions, to make room for
 									// the "Parcela" label.
@@ -776,7 +776,7 @@ namespace GeneXus.Programs
 								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV28DesMes, "")), 24, Gx_line+187, 96, Gx_line+204, 256, 0, 0, 0);
 								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV29DesAno, "")), 128, Gx_line+187, 304, Gx_line+204, 256, 0, 0, 0);
 								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV32CMFilCid, "@!")), 0, Gx_line+85, 224, Gx_line+102, 256, 0, 0, 0);
-								getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV39CRCliCod), "ZZZZZZZZZZZZZ9")), 144, Gx_line+442, 256, Gx_line+459, 258, 0, 0, 0);
+								getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A2747CRMov2CodC), "ZZZZZZZZZZZZZ9")), 144, Gx_line+442, 256, Gx_line+459, 258, 0, 0, 0);
 								getPrinter().GxDrawText(context.localUtil.Format( AV36CRMovDta, "99/99/99"), 128, Gx_line+102, 192, Gx_line+119, 258, 0, 0, 0);
 								getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV37CRMovSeq), "999999")), 128, Gx_line+119, 176, Gx_line+136, 258, 0, 0, 0);
 								getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV41Empresa, "")), 208, Gx_line+221, 288, Gx_line+238, 256, 0, 0, 0);
