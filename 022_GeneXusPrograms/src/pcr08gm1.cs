@@ -389,11 +389,11 @@ namespace GeneXus.Programs
 						// example, 20.00 received with 3.50 change prints 23.50 as paid, while
 						// change prints separately as 3.50.
 						AV71Vlrpag = (decimal)(A3135CRMov6Vlr_+A3126CRMov6VLrE);
-						// The layout depends on which adjustments are present. A discount takes
-						// precedence, so when both a discount and an addition exist only the
-						// discount layout prints. The final else branch is reached only if none of
+						// The layout depends on which adjustments are present. When both a
+						// discount and an addition exist, the combined layout in the final else
+						// branch prints. The final else branch is reached only if none of
 						// the three conditions holds.
-						if ( A3127CRMov6VLrD != Convert.ToDecimal( 0 ) )
+						if ( ( A3127CRMov6VLrD != Convert.ToDecimal( 0 ) ) && ( A3128CRMov6VlrA == Convert.ToDecimal( 0 ) ) )
 						{
 							// The block height passed to HJY0 must equal the amount Gx_line
 							// advances afterwards (here 119), or the page-break check in HJY0
@@ -417,7 +417,7 @@ namespace GeneXus.Programs
 							Gx_OldLine = Gx_line;
 							Gx_line = (int)(Gx_line+119);
 						}
-						else if ( A3128CRMov6VlrA != Convert.ToDecimal( 0 ) )
+						else if ( ( A3128CRMov6VlrA != Convert.ToDecimal( 0 ) ) && ( A3127CRMov6VLrD == Convert.ToDecimal( 0 ) ) )
 						{
 							HJY0( false, 0+51+85) ;
 							getPrinter().GxDrawText("Acrescimo/Juros", 64, Gx_line+17, 184, Gx_line+34, 0+256, 0, 0, 0);
