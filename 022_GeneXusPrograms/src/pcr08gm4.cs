@@ -370,9 +370,8 @@ namespace GeneXus.Programs {
             pr_default.close(0);
             if ( A3150CRMov6Seq != 0 )
             {
-               // This value is changed before the cheque loop and is not copied back to the caller
-               // until execute returns. The caller receives "N" when the sequence is nonzero.
-               AV56ImpCab = "N";
+               // This value is changed in the cheque loop and is not copied back to the caller
+               // until execute returns. The caller receives "N" once the cheque heading is printed.
                context.Gx_ope = "Fetch";
                context.Gx_etb = "CRChA";
                /* Using cursor P00K14 */
@@ -386,8 +385,8 @@ namespace GeneXus.Programs {
                   A3412CRChANroCh = P00K14_A3412CRChANroCh[0];
                   A3408CRChADtaVc = P00K14_A3408CRChADtaVc[0];
                   A3432CRChACod = P00K14_A3432CRChACod[0];
-                  // AV56ImpCab was set to "N" just above, so the value decides whether this block
-                  // runs, one row at a time.
+                  // AV56ImpCab is set to "N" inside this block, so the heading prints once, before
+                  // the first cheque.
                   if ( StringUtil.StrCmp(AV56ImpCab, "S") == 0 )
                   {
                      HK10( false, 34) ;
@@ -397,6 +396,7 @@ namespace GeneXus.Programs {
                      getPrinter().GxDrawText("Nro Cheque", 16, Gx_line+17, 96, Gx_line+34, 256, 0, 0, 0);
                      Gx_OldLine = Gx_line;
                      Gx_line = (int)(Gx_line+34);
+                     AV56ImpCab = "N";
                   }
                   HK10( false, 17) ;
                   getPrinter().GxDrawText(context.localUtil.Format( A3408CRChADtaVc, "99/99/9999"), 128, Gx_line+0, 208, Gx_line+17, 258, 0, 0, 0);
@@ -794,7 +794,7 @@ namespace GeneXus.Programs {
           def= new CursorDef[] {
               new CursorDef("P00K12", "SELECT T1.CMEmpCod, T1.CMFilCod, T1.CRMov6Seq, T1.CRMov6DtaL, T1.CRMov6CUsu, T3.CMFilImpPr, T3.CMFilCid, T3.CMFilEnd, T3.CMFilTel1, T2.CMEmpSisId, T1.CRMov6DesC, T1.CRMov6VLrE, T1.CRMov6VlrT, T1.CRMov6VlrA, T1.CRMov6VLrD, T1.CRMov6VlrR FROM ((CRMov6F01 T1 INNER JOIN CMEmpr3 T2 ON T2.CMEmpCod = T1.CMEmpCod) LEFT JOIN CMFilr5 T3 ON T3.CMEmpCod = T1.CMEmpCod AND T3.CMFilCod = T1.CMFilCod) WHERE T1.CMEmpCod = @CMEmpCod and T1.CMFilCod = @CMFilCod and T1.CRMov6Seq = @CRMov6Seq ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CRMov6Seq ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00K12,1, GxCacheFrequency.OFF ,false,false )
              ,new CursorDef("P00K13", "SELECT T1.CMEmpCod, T1.CMFilCod, T2.CRMov5DtaM, T1.CRMov5CRMo, T2.CRMov5VlrT, T2.CRMov5DtaV, T2.CRMov3Par, T2.CRMovDta, T2.CRMovSeq, T1.CRMov5Cod FROM (CRMov5F01 T1 INNER JOIN CRMov2F01 T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CRMov5DtaM = T1.CRMov5DtaM AND T2.CMFilCod = T1.CMFilCod AND T2.CRMovSeq = T1.CRMovSeq) WHERE T1.CMEmpCod = @CMEmpCod and T1.CRMov5DtaM = @CRMov6DtaL and T1.CMFilCod = @CMFilCod and T1.CRMov5CRMo = @CRMov6Seq ORDER BY T1.CMEmpCod, T1.CRMov5DtaM, T1.CMFilCod, T1.CRMov5CRMo, T1.CRMovSeq, T1.CRMov5Cod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00K13,1, GxCacheFrequency.OFF ,false,false )
-             ,new CursorDef("P00K14", "SELECT CMEmpCod, CMFilCod, CRChaCRMov, CRChAOrg, CRChADtaLc, CRChAVlr, CRChANroCh, CRChADtaVc, CRChACod FROM CRChAF01 WHERE ((CRChADtaLc > @CRChADtaLct) or ( CMFilCod < @CMFilCod)) AND (CMEmpCod = @CMEmpCod) AND (CRChaCRMov = @CRMov6Seq) ORDER BY CRChaCRMov ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00K14,1, GxCacheFrequency.OFF ,false,false )
+             ,new CursorDef("P00K14", "SELECT CMEmpCod, CMFilCod, CRChaCRMov, CRChAOrg, CRChADtaLc, CRChAVlr, CRChANroCh, CRChADtaVc, CRChACod FROM CRChAF01 WHERE (CRChADtaLc = @CRChADtaLct) AND (CMEmpCod = @CMEmpCod) AND (CMFilCod = @CMFilCod) AND (CRChaCRMov = @CRMov6Seq) ORDER BY CRChaCRMov ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00K14,1, GxCacheFrequency.OFF ,false,false )
           };
        }
     }
