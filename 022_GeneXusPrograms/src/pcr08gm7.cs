@@ -279,6 +279,12 @@ namespace GeneXus.Programs {
             AV70VParametros[AV71Cnt-1] = "    -------------------------------- ";
             S123 ();
             if (returnInSub) { pr_default.close(0); cleanup(); return; }
+            if ( AV71Cnt > 1 )
+            {
+               AV71Cnt = 12;
+               S123 ();
+               if (returnInSub) { pr_default.close(0); cleanup(); return; }
+            }
             /* Exit For each command. Update data (if necessary), close cursors & exit. */
             break;
          }
@@ -338,7 +344,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Advances the line counter after a caller has stored a line at slot Cnt-1. It prints and
       /// clears the buffer only when a block of 12 lines is full. Lines left below that count are
-      /// never sent by this routine, and nothing else in this class flushes them.
+      /// flushed at the end of the receipt by forcing the counter to the block size.
       /// </summary>
       protected void S123( )
       {
