@@ -269,9 +269,9 @@ namespace GeneXus.Programs
 					getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV15UsuNom, "")), 160, Gx_line, 240, Gx_line+17, 256, 0, 0, 0) ;
 					Gx_OldLine = Gx_line;
 					Gx_line = (int)(Gx_line+51);
-					// Restoring the old line position cancels the advance on the line before, so
-					// the first item prints over the header band instead of below it.
-					Gx_line = (int)(Gx_OldLine) ;
+					// The line position stays past the header band, so the first item prints
+					// below it.
+					Gx_line = (int)(Gx_OldLine+51) ;
 					AV22Total = 0;
 					context.Gx_ope = "Fetch";
 					context.Gx_etb = "CRPTM4";
