@@ -165,8 +165,8 @@ namespace GeneXus.Programs {
 		   }
 		   else
 		   {
-	         // The first 5-day probe only reads the maximum. If it finds a value, no later block
-	         // runs, so no rows are numbered on this pass.
+	         // The first 5-day probe reads the maximum. If it finds a value, rows in that window
+	         // are numbered and no later block runs.
 	         this.AV13CRMovDta = DateTimeUtil.DAdd( Gx_date, -5);
 	         /* Execute user subroutine: 'PCHECK' */
 	         S111 ();
@@ -174,6 +174,16 @@ namespace GeneXus.Programs {
 	         {
 	            this.cleanup();
 	            return  ;
+	         }
+	         if ( this.AV14CRMov2CotSeq != 0 )
+	         {
+	            /* Execute user subroutine: 'PASSAL10DIAS' */
+	            S121( ) ;
+	            if ( returnInSub )
+	            {
+	               this.cleanup();
+	               return  ;
+	            }
 	         }
 	         // The window widens to 10, 20, 30 and then 180 days back. It widens only while no
 	         // numbered row has been found, so the first window that holds one sets the starting
