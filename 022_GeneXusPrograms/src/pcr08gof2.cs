@@ -598,6 +598,7 @@ namespace GeneXus.Programs {
 					// sequence goes up by one, which forces another pass. A row is inserted only
 					// on a pass that finds nothing. For example, if today already has rows at
 					// sequences 1 and 2, the third pass inserts a row at sequence 3.
+					AV18OK = "N";
 					while ( StringUtil.StrCmp(AV18OK, "N") == 0 )
 					{
 						AV18OK = "S";
