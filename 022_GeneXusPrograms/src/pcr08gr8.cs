@@ -198,9 +198,9 @@ namespace GeneXus.Programs {
             }
             getPrinter().GxSetDocName("Recibo 80C 33L Texto Com Desconto por Item Modelo 50\\\\110") ;
             getPrinter().setModal(true);
-            // Page height in lines comes from the values in use after initTextPrinter, which may
-            // replace the defaults set above.
-            P_lines = (int)(gxYPage/lineHeight);
+            // Page height in height units comes from the values in use after initTextPrinter,
+            // which may replace the defaults set above.
+            P_lines = (int)(gxYPage-(lineHeight*M_bot));
             // Starting one line beyond the page forces the first HL40 call to open page 1.
             Gx_line = (int)(P_lines+1);
             getPrinter().setPageLines((int)(P_lines));
