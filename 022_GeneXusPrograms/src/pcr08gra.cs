@@ -609,9 +609,9 @@ namespace GeneXus.Programs {
                   pr_default.readNext(2);
                }
                pr_default.close(2);
-               // When fewer than 25 lines have been counted, exactly one blank framed row is
-               // added, not enough rows to reach 25.
-               if ( AV31QtdLin < 25 )
+               // When fewer than 25 lines have been counted, blank framed rows are added until
+               // the count reaches 25.
+               while ( AV31QtdLin < 25 )
                {
                   AV31QtdLin = (short)(AV31QtdLin+1);
                   this.HL60( false, 17) ;
