@@ -648,8 +648,8 @@ namespace GeneXus.Programs {
 							{
 								AV75CRCP1Des = "";
 							}
-							// The condition row is not added to AV33QtdLin, so the padding below
-							// can leave the page one row longer than counted.
+							// The condition row is added to AV33QtdLin, so the padding below
+							// counts it like any other printed row.
 							H13I0( false, 17) ;
 							getPrinter().GxDrawText(":", 0, Gx_line+0, 8, Gx_line+17, 0+256, 0, 0, 0) ;
 							getPrinter().GxDrawText(":", 760, Gx_line+0, 768, Gx_line+17, 0+256, 0, 0, 0) ;
@@ -659,6 +659,7 @@ namespace GeneXus.Programs {
 							getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV75CRCP1Des, "@!")), 264, Gx_line+0, 584, Gx_line+17, 0+256, 0, 0, 0) ;
 							Gx_OldLine = Gx_line;
 							Gx_line = (int)(Gx_line+17);
+							AV33QtdLin = (short)(AV33QtdLin+1);
 						}
 						/* Using cursor P013I7 */
 						context.Gx_ope = "Fetch";
