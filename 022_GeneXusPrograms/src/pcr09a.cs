@@ -754,7 +754,7 @@ namespace GeneXus.Programs
 				AV33Ok = "N";
 				// This loop probes for a free movement code. Each existing row with the candidate
 				// code advances the instalment counter and repeats, and the loop stops when no row
-				// is found.
+				// is found or the candidate code can no longer advance.
 				while ( StringUtil.StrCmp(AV33Ok, "N") == 0 )
 				{
 					AV33Ok = "S";
@@ -782,7 +782,10 @@ namespace GeneXus.Programs
 						{
 							A2852CRMov3PrxC = (short)(A2852CRMov3PrxC+1);
 						}
-						AV33Ok = "N";
+						if ( AV21CRMov5Cod != A2955CRMov5Cod )
+						{
+							AV33Ok = "N";
+						}
 						/* Using cursor P00LG14 */
 						context.Gx_ope = "Update";
 						context.Gx_etb = "CRMov3";
