@@ -479,9 +479,9 @@ namespace GeneXus.Programs {
                      A25CMEmpCod = AV69CMEmpCod;
                      A424CEProCod = AV124CEProCPC;
                      A678CEProFilCo = AV68CMFilCod;
-                     // A newly inserted counterpart row starts at +AV59CRMov4Qtd, not the negated
-                     // amount applied to existing rows.
-                     A730CEProFQtdA = AV59CRMov4Qtd;
+                     // A newly inserted counterpart row starts at the negated AV59CRMov4Qtd, the
+                     // same amount applied to existing rows.
+                     A730CEProFQtdA = (decimal)(AV59CRMov4Qtd*(-1));
                      if ( A730CEProFQtdA != Convert.ToDecimal( 0 ) )
                      {
                         A787CEProFFlg = "";
