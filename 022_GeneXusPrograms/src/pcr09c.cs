@@ -768,10 +768,10 @@ public class pcr09c : GXWinProcedure
                                        A3065CRMov5DtaV = A2844CRMov3DtaV;
                                        A3068CRMov5ModB = "V";
                                        A2954CRMov5Obs = AV47CRMov5Obs;
-                                       // A discount, or the absence of any surcharge, means the
-                                       // discount path. Only a positive surcharge with no discount
-                                       // adds to the entry.
-                                       if ( ( AV18VlrDes > 0 ) || ( AV17VlrAcr == 0 ) )
+                                       // A discount, the absence of any surcharge, or product mode
+                                       // means the discount path. Only a positive surcharge with no
+                                       // discount in value mode adds to the entry.
+                                       if ( ( AV18VlrDes > 0 ) || ( AV17VlrAcr == 0 ) || ( StringUtil.StrCmp(AV41BxaPro, "S") == 0 ) )
                                        {
                                           // The discount cannot exceed the amount applied. With
                                           // 50.00 applied and a 10.00 discount, the entry totals
