@@ -114,9 +114,8 @@ namespace GeneXus.Programs
 							 ref decimal aP50_DSRMeVdaFin ,
 							 ref short aP51_DSRMeQtdDiaTrb )
 		{
-			// Only Ec, FilCod, DatIni and DatFim affect the run. executePrivate overwrites most
-			// totals, but the cost totals, product-sale totals and per-situation product totals it
-			// does not reset keep adding onto whatever the caller passes in.
+			// Only Ec, FilCod, DatIni and DatFim affect the run. executePrivate resets every
+			// total before it adds up the range.
 			this.AV15Ec = aP0_Ec;
 			this.AV16FilCod = aP1_FilCod;
 			this.AV17DatIni = aP2_DatIni;
@@ -631,6 +630,21 @@ namespace GeneXus.Programs
 			AV47DSRMeVPSD = 0.00m;
 			AV48DSRMeVVCD = 0.00m;
 			AV49DSRMeVVSD = 0.00m;
+			AV27TotVdaPro = 0.00m;
+			AV76DSRMEProCus = 0.00m;
+			AV35DSRMeCusCarCre = 0.00m;
+			AV36DSRMeCusChqPre = 0.00m;
+			AV37DSRMeCusCusCre = 0.00m;
+			AV38DSRMeCusOut = 0.00m;
+			AV39DSRMeCusVis = 0.00m;
+			AV50DSRMeCCCD = 0.00m;
+			AV51DSRMeCCQCD = 0.00m;
+			AV52DSRMeCCQSD = 0.00m;
+			AV53DSRMeCCSD = 0.00m;
+			AV54DSRMeCPCD = 0.00m;
+			AV55DSRMeCPSD = 0.00m;
+			AV56DSRMeCVCD = 0.00m;
+			AV57DSRMeCVSD = 0.00m;
 			AV72DSRMeQtdDiaTrb = 0;
 			// MinValue cannot match a real till date, so the first till row always counts as a new
 			// day.
