@@ -217,10 +217,10 @@ namespace GeneXus.Programs {
          {
             AV42Tipo_Processamento = "N";
          }
-         // The year comes from the start date and the month from the end date. A range that spans
+         // The year and the month both come from the end date. A range that spans
          // months is therefore summarised from one monthly bucket in S141; for example, 2023-01-15
          // to 2023-03-10 reads year 2023, month 3.
-         AV53DSRAnAno = (short)(DateTimeUtil.Year( AV10DtaIni));
+         AV53DSRAnAno = (short)(DateTimeUtil.Year( AV11DtaFin));
          AV54DSRMeMes = (short)(DateTimeUtil.Month( AV11DtaFin));
          if ( StringUtil.StrCmp(AV42Tipo_Processamento, "N") != 0 )
          {
