@@ -221,16 +221,17 @@ namespace GeneXus.Programs {
                GXutil.msg( this, AV24Pgmname+" LINHA: 19 - "+context.localUtil.DToC( AV12CRMovDta_INI, 4, "/")+" "+context.localUtil.DToC( AV13CRMovDta_FIN, 4, "/"));
             }
          }
-         args = new Object[] {(short)AV17Ec,(short)AV18FilCod,(DateTime)AV8DtaIni,(DateTime)AV9DtaFin,(String)AV11Calcular_Geral,(String)AV21CRMov2Vend,(String)AV19UsuNom} ;
+         args = new Object[] {(short)AV17Ec,(short)AV18FilCod,(DateTime)AV12CRMovDta_INI,(DateTime)AV13CRMovDta_FIN,(String)AV11Calcular_Geral,(String)AV21CRMov2Vend,(String)AV19UsuNom} ;
          ClassLoader.Execute("fldds","GeneXus.Programs.pds05m", new Object[] {context ,remoteHandle, jContext}, "execute", args);
          // The recalculation takes all seven parameters by reference. Its changes reach the caller
-         // through execute only when it hands back all seven.
+         // through execute only when it hands back all seven; the dates it hands back are the
+         // range it ran on, so the caller's own range stays as given.
          if ( ( args != null ) && ( args.Length == 7 ) )
          {
             AV17Ec = (short)(args[0]) ;
             AV18FilCod = (short)(args[1]) ;
-            AV8DtaIni = (DateTime)(args[2]) ;
-            AV9DtaFin = (DateTime)(args[3]) ;
+            AV12CRMovDta_INI = (DateTime)(args[2]) ;
+            AV13CRMovDta_FIN = (DateTime)(args[3]) ;
             AV11Calcular_Geral = (String)(args[4]) ;
             AV21CRMov2Vend = (String)(args[5]) ;
             AV19UsuNom = (String)(args[6]) ;
