@@ -384,9 +384,9 @@ namespace GeneXus.Programs {
                A25CMEmpCod = P00M88_A25CMEmpCod[0] ;
                A1209CETm1IDEPC = P00M88_A1209CETm1IDEPC[0] ;
                A5292CETm1Ite = P00M88_A5292CETm1Ite[0] ;
-               // This gives the average price per unit, e.g. 300 / 12 = 25. The quantity is used
-               // as the divisor as stored.
-               AV17PreMed = A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd) ;
+               // This gives the average price per unit, e.g. 300 / 12 = 25. A quantity of zero
+               // gives an average of 0.
+               AV17PreMed = ((A1186CETm1QtdVd==0) ? 0 : A1192CETm1PreVd/ (decimal)(A1186CETm1QtdVd)) ;
                // The term sum divided by the line count is cast to long, which truncates: 100 / 3
                // prints as 33.
                AV23PrzMed = (long)(A1193CETm1PreGe/ (decimal)(A1191CETm1PreCu)) ;
