@@ -712,8 +712,8 @@ namespace GeneXus.Programs {
                getPrinter().GxDrawText("Produto", 58, Gx_line+98, 105, Gx_line+113, 0+256, 0, 0, 0) ;
                getPrinter().GxDrawText("Descriçao", 108, Gx_line+98, 165, Gx_line+113, 0+256, 0, 0, 0) ;
                getPrinter().GxDrawText("Quantidade", 595, Gx_line+98, 661, Gx_line+113, 0+256, 0, 0, 0) ;
-               getPrinter().GxDrawText("Custo Total", 681, Gx_line+98, 747, Gx_line+113, 0+256, 0, 0, 0) ;
-               getPrinter().GxDrawText("Valor Total", 766, Gx_line+98, 826, Gx_line+113, 0+256, 0, 0, 0) ;
+               getPrinter().GxDrawText("Valor Total", 681, Gx_line+98, 747, Gx_line+113, 0+256, 0, 0, 0) ;
+               getPrinter().GxDrawText("Custo Total", 766, Gx_line+98, 826, Gx_line+113, 0+256, 0, 0, 0) ;
                getPrinter().GxDrawText("Lucro em Valor", 840, Gx_line+98, 929, Gx_line+113, 0+256, 0, 0, 0) ;
                getPrinter().GxDrawText("% Lucro ", 935, Gx_line+98, 985, Gx_line+113, 0+256, 0, 0, 0) ;
                getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
