@@ -771,8 +771,8 @@ namespace GeneXus.Programs {
                getPrinter().GxDrawText("Produto", 79, Gx_line+98, 126, Gx_line+112, 0+256, 0, 0, 0);
                getPrinter().GxDrawText("Descriçao", 151, Gx_line+98, 211, Gx_line+112, 0+256, 0, 0, 0);
                getPrinter().GxDrawText("Quantidade", 430, Gx_line+98, 499, Gx_line+112, 0+256, 0, 0, 0);
-               getPrinter().GxDrawText("Custo Total", 557, Gx_line+98, 626, Gx_line+112, 0+256, 0, 0, 0);
-               getPrinter().GxDrawText("Valor Total", 694, Gx_line+98, 760, Gx_line+112, 0+256, 0, 0, 0);
+               getPrinter().GxDrawText("Valor Total", 557, Gx_line+98, 626, Gx_line+112, 0+256, 0, 0, 0);
+               getPrinter().GxDrawText("Custo Total", 694, Gx_line+98, 760, Gx_line+112, 0+256, 0, 0, 0);
                getPrinter().GxDrawText("Lucro em Valor", 796, Gx_line+98, 886, Gx_line+112, 0+256, 0, 0, 0);
                getPrinter().GxDrawText("Lucro em %", 915, Gx_line+98, 984, Gx_line+112, 0+256, 0, 0, 0);
                getPrinter().GxAttris("Microsoft Sans Serif", 12, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
