@@ -284,8 +284,9 @@ namespace GeneXus.Programs
                break;
             }
             pr_default.close(2);
-            // This mode returns from here without reaching the CommitDataStores call at the end of
-            // the method.
+            // This mode commits its updates here and returns without reaching the end of the
+            // method.
+            context.CommitDataStores( "PCR11B");
             cleanup();
             return;
          }
