@@ -732,12 +732,12 @@ namespace GeneXus.Programs {
 				}
 				W25CMEmpCod = A25CMEmpCod;
 				AV38Mensagem_Erro = StringUtil.Trim( AV60Pgmname) + " LINHA " + "188 " + "EMP\\FIL\\DATA\\SEQ\\PARC" + StringUtil.Trim( StringUtil.Str( (decimal)(A25CMEmpCod), 3, 0)) + "\\" + StringUtil.Trim( StringUtil.Str( (decimal)(A26CMFilCod), 3, 0)) + "\\" + StringUtil.Trim( context.localUtil.DToC( A2802CRMovDta, 4, "/")) + "\\" + StringUtil.Trim( StringUtil.Str( (decimal)(A2803CRMovSeq), 6, 0)) + "\\" + StringUtil.Trim( StringUtil.Str( (decimal)(A2877CRMov3Par), 2, 0)) + " &CRMovATip = " + StringUtil.Trim( StringUtil.Str( (decimal)(AV36CRMovATip), 2, 0));
-				// Every row adds its VlrT to Vlr3. Vlr5 receives VlrT only when the first
-				// condition fails and TipB is 2. Situation 6 with TipB 1, or a BxaB of "B", never
-				// adds to Vlr5.
+				// Rows meeting the first condition add their VlrT to Vlr4, all others to Vlr3.
+				// Vlr5 receives VlrT only when the first condition fails and TipB is 2. Situation
+				// 6 with TipB 1, or a BxaB of "B", never adds to Vlr5.
 				if ( ( A2746CRMov2Sit == 6 ) && ( A2802CRMovDta != A3033CRMov5DtaP ) && ( A3040CRMov5TipB == 1 ) || ( A2746CRMov2Sit == 6 ) && ( A3040CRMov5TipB == 1 ) || ( StringUtil.StrCmp(A3049CRMov5BxaB, "B") == 0 ) )
 				{
-					AV41CRMovAVlr3 = (decimal)(AV41CRMovAVlr3+A2958CRMov5VlrT);
+					AV42CRMovAVlr4 = (decimal)(AV42CRMovAVlr4+A2958CRMov5VlrT);
 				}
 				else
 				{
@@ -761,8 +761,8 @@ namespace GeneXus.Programs {
 				A6133CRMovAVlr1 = A2842CRMov3VlrO;
 				A6136CRMovAVlr2 = A2843CRMov3VlAb;
 				A6138CRMovAVlr3 = AV41CRMovAVlr3;
-				// AV42CRMovAVlr4 is set to zero before the loop and never changed in the shown
-				// code, so Vlr4 is always stored as zero.
+				// AV42CRMovAVlr4 is set to zero before the loop and accumulates the rows that meet
+				// the first condition above.
 				A6141CRMovAVlr4 = AV42CRMovAVlr4;
 				A6137CRMovAVlr5 = AV43CRMovAVlr5;
 				A7538CRMovAVlr6 = AV44CRMovAVlr6;
