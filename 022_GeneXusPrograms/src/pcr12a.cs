@@ -528,6 +528,7 @@ namespace GeneXus.Programs {
                /* Using cursor P00MN14 */
                context.Gx_ope = "Update";
                context.Gx_etb = "CETm2";
+               AV31FilCod = AV35CMFilCod;
                pr_default.execute(10, new Object[] {AV15Ec, AV31FilCod});
                pr_default.close(10);
                dsDefault.SmartCacheProvider.SetUpdated("CETm2");
