@@ -101,8 +101,8 @@ namespace GeneXus.Programs {
          AV16Origem = "BCRPTM2.DBF";
          AV15Destino = "CRPTM2.DBF";
          // Each .DBF is copied together with its .CDX so the table and its index come from the
-         // same backup. returnInSub is never set here, so these early exits do not fire and all
-         // six copies always run.
+         // same backup. returnInSub is set when a copy reports a message, so these early exits
+         // skip the remaining copies.
          S111 ();
          if ( returnInSub )
          {
@@ -160,15 +160,20 @@ namespace GeneXus.Programs {
       {
          AV16Origem = StringUtil.Trim( AV16Origem);
          AV15Destino = StringUtil.Trim( AV19Path) + StringUtil.Trim( AV15Destino);
+         AV18Mensagem = "";
          args = new Object[] {AV16Origem, AV15Destino, AV18Mensagem} ;
          ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo27a", new Object[] {context ,remoteHandle, jContext }, "execute", args);
          if ( ( args != null ) && ( args.Length == 3 ) )
          {
             AV16Origem = (String)(args[0]) ;
             AV15Destino = (String)(args[1]) ;
-            // Any message from evlavo27a is overwritten by the next copy and is not checked, so a
-            // failed copy does not stop the remaining ones.
+            // Any message from evlavo27a marks a failed copy: it is shown and stops the remaining ones.
             AV18Mensagem = (String)(args[2]) ;
+            if ( StringUtil.StrCmp(StringUtil.Trim( AV18Mensagem), "") != 0 )
+            {
+               GXutil.msg( this, AV18Mensagem);
+               returnInSub = true;
+            }
          }
       }
 
