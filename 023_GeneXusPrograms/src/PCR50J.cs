@@ -189,7 +189,7 @@ namespace GeneXus.Programs {
 				{
 					if ( AV9CEProFilCod == AV8FilCod )
 					{
-						AV9CEProFilCod = 0;
+						AV9CEProFilCod = AV8FilCod;
 					}
 					else
 					{
