@@ -697,6 +697,7 @@ namespace GeneXus.Programs
             {
                GXutil.msg( this, "Funções 11 e 12 são permitidas somente para clientes que usam Scanntech !");
                AV16OK = "N" ;
+               AV151Erro = "S" ;
             }
          }
          // The SAT 2.0 checks run only for model 40 and only for functions other than 11 and 12.
