@@ -3393,7 +3393,7 @@ namespace GeneXus.Programs {
 			new ParmDef("@A6933POCF1VlrAc",GeneXus.Data.GXType.Decimal,14,2) ,
 			new ParmDef("@A6933POCF1VlrAc",GeneXus.Data.GXType.Decimal,14,2) ,
 			new ParmDef("@A5018POEmpCod",GeneXus.Data.GXType.Int16,4,0) ,
-			new ParmDef("@A6945POCF1Tst",GeneXus.Data.GXType.Date,8,0) ,
+			new ParmDef("@A6945POCF1Tst",GeneXus.Data.GXType.DateTime,8,0) ,
 			new ParmDef("@A7047POCF1Regis",GeneXus.Data.GXType.Int64,10,0)
 			};
 			Object[] prmP01S924;
