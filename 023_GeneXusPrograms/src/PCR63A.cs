@@ -286,8 +286,8 @@ namespace GeneXus.Programs {
             // without any external call.
             AV36ErroAPI = "N";
          }
-         // From here, OK starts as "S" and is set to "N" when the sale is missing or already
-         // confirmed. Only a still-"S" OK runs S111.
+         // From here, OK starts as "S" and is set to "N" when the sale is missing, could not be
+         // read or is already confirmed. Only a still-"S" OK runs S111.
          if ( StringUtil.StrCmp(AV36ErroAPI, "N") == 0 )
          {
             AV20OK = "S";
@@ -301,6 +301,7 @@ namespace GeneXus.Programs {
             if ( context.Gx_err != 0 )
             {
                AV43GXLvl38 = 1;
+               AV20OK = "N";
             }
             while ( (pr_default.getStatus(0) != 101) )
             {
