@@ -1338,7 +1338,7 @@ namespace GeneXus.Programs {
 			// procedure.
 			if ( def == null )
 			   def = new CursorDef[] {
-					new CursorDef("P01XF2", "SELECT CMFilCod, CMEmpCod, CMFilUF, CMFilPerIcm FROM CMFil WHERE (CMEmpCod = ?) AND (CMFilCod = ?) ORDER BY CMEmpCod, CMFilCod ",false, GxErrorMask.GX_NOMASK, false, this,0,false )
+					new CursorDef("P01XF2", "SELECT CMFilCod, CMEmpCod, CMFilUF, CMFilPerIc FROM CMFil WHERE (CMEmpCod = ?) AND (CMFilCod = ?) ORDER BY CMEmpCod, CMFilCod ",false, GxErrorMask.GX_NOMASK, false, this,0,false )
 					,new CursorDef("P01XF3", "SELECT CENFCSeq, CMFilCod, CMEmpCod, CENFCVlr1P, CMTOPCod FROM CENFC WHERE (CMEmpCod = ?) AND (CMFilCod = ?) AND (CENFCSeq = ?) ORDER BY CMEmpCod, CMFilCod, CENFCSeq ",false, GxErrorMask.GX_NOMASK, false, this,0,false )
 					,new CursorDef("P01XF4", "SELECT CMTOPCod, CMTOPCST00, CMTOPCST10, CMTOPCST20, CMTOPCST30, CMTOPCST40, CMTOPCST41, CMTOPCST50, CMTOPCST51, CMTOPCST60, CMTOPCST61, CMTOPCST70, CMTOPCST90, CMTOPCSTSE, CMTopTip, CMTOPCFEnt, CMTOP00CSO, CMTOP10CSO, CMTOP20CSO, CMTOP30CSO, CMTOP40CSO, CMTOP41CSO, CMTOP50CSO, CMTOP51CSO, CMTOP60CSO, CMTOP70CSO, CMTOP90CSO, CMTOPNST00, CMTOPNST10, CMTOPNST20, CMTOPNST30, CMTOPNST40, CMTOPNST41, CMTOPNST50, CMTOPNST51, CMTOPNST60, CMTOPNST61, CMTOPNST70, CMTOPNST90, CMTOPDifAl, CMTOPMsgV, CMTOPIPI, CMTOPIndPr FROM CMTOP WHERE CMTOPCod = ? ORDER BY CMTOPCod ",false, GxErrorMask.GX_NOMASK, false, this,0,false )
 					,new CursorDef("P01XF5", "SELECT CENFCSeq, CMFilCod, CMEmpCod, CENFCVlr1P, CRCliCod, CENFCIntCo, CENFCIntMe, CENFCICMOR, CENFCICMDS FROM CENFC WHERE (CMEmpCod = ?) AND (CMFilCod = ?) AND (CENFCSeq = ?) ORDER BY CMEmpCod, CMFilCod, CENFCSeq ",false, GxErrorMask.GX_NOMASK, false, this,0,false )
@@ -1366,7 +1366,7 @@ namespace GeneXus.Programs {
 						((short[]) buf[0])[0] = rslt.getShort(1);
 						((short[]) buf[1])[0] = rslt.getShort(2);
 						((string[]) buf[2])[0] = rslt.getString(3, 2);
-						((string[]) buf[3])[0] = rslt.getString(4, 1);
+						((string[]) buf[3])[0] = rslt.getString(4, 3);
 						return;
 					case 1 :
 						((long[]) buf[0])[0] = rslt.getLong(1);
@@ -1536,8 +1536,8 @@ namespace GeneXus.Programs {
 						stmt.SetParameter(2, (string)parms[1]);
 						return;
 					case 10 :
-						stmt.SetParameter(1, (short)parms[0]);
-						stmt.SetParameter(2, (long)parms[1]);
+						stmt.SetParameter(1, (long)parms[1]);
+						stmt.SetParameter(2, (short)parms[0]);
 						return;
 			}
 		}

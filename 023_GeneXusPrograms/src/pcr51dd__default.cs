@@ -15,7 +15,7 @@ namespace GeneXus.Programs {
 		};
 		static readonly Object[] prmP01XF8 = new Object[] {
 			new Object[] {"@CENFPSitTr",SqlDbType.Char,3,0} ,
-			new Object[] {"@CENFPCSOSN",SqlDbType.Char,3,0} ,
+			new Object[] {"@CENFPCSOSN",SqlDbType.Char,4,0} ,
 			new Object[] {"@CENFPCFOP",SqlDbType.SmallInt,4,0} ,
 			new Object[] {"@CMEmpCod",SqlDbType.SmallInt,4,0} ,
 			new Object[] {"@CMFilCod",SqlDbType.SmallInt,4,0} ,
