@@ -304,10 +304,10 @@ namespace GeneXus.Programs {
                A26CMFilCod = P01YZ5_A26CMFilCod[0];
                A25CMEmpCod = P01YZ5_A25CMEmpCod[0];
                A8242CRMov2CmpG = P01YZ5_A8242CRMov2CmpG[0];
-               // The stored text is the date with a four-digit year, the time, then " TotalGuia: "
-               // and the count with no padding. The label's position depends on the date and time
-               // lengths, which the fixed-offset check above relies on.
-               A8242CRMov2CmpG = context.localUtil.DToC( AV16CMAgeDta, 4, "/") + " " + context.localUtil.TToC( AV17CMAgeHra, 0, 5, 0, 3, "/", ":", " ") + " TotalGuia: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV20TotGuiaCli), 10, 0));
+               // The stored text keeps the layout its readers take apart (the check above, pcp03i
+               // and wcp03a): the date with a two-digit year in 1-8, the time in 21-25, the
+               // "TotalGuia:" label in 30-39 and the count right-aligned in 40-49.
+               A8242CRMov2CmpG = StringUtil.PadR( context.localUtil.DToC( AV16CMAgeDta, 3, "/"), 20, " ") + StringUtil.PadR( context.localUtil.TToC( AV17CMAgeHra, 0, 5, 0, 3, "/", ":", " "), 9, " ") + "TotalGuia:" + StringUtil.Str( (decimal)(AV20TotGuiaCli), 10, 0);
                context.Gx_ope = "Update";
                context.Gx_etb = "CRMov2";
                // Every matching row of this movement is rewritten with the same stamp. A rerun
