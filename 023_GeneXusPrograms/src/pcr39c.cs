@@ -358,9 +358,12 @@ namespace GeneXus.Programs {
 						{
 							if ( StringUtil.StrCmp(AV19Matrix[(int)(AV18Cnt)-1][0], "") == 0 )
 							{
-								// Here the seller key is not written to the free row, only column
-								// 5. A later search for this seller does not match it, and the
-								// next instalment overwrites the same row.
+								// Here the free row is keyed for the seller, their percentage is
+								// cached in column 6, and only column 5 gets a value.
+								AV19Matrix[(int)(AV18Cnt)-1][0] = A2731CRMov2Vend;
+								AV24CMUsuNom = A2731CRMov2Vend;
+								S111 ();
+								AV19Matrix[(int)(AV18Cnt)-1][6] = StringUtil.Str( AV25CMUsuPerCom, 6, 2);
 								AV19Matrix[(int)(AV18Cnt)-1][5] = StringUtil.Str( A2776CRMov2VlrV, 12, 2);
 								AV18Cnt = 1000;
 							}
