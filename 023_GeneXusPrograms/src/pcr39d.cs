@@ -370,13 +370,12 @@ namespace GeneXus.Programs {
 										// commission at 0.
 										AV17Comissao = A2878CRMov3Vl1C;
 									}
-									else if ( ( AV36DiasVctoPgto < 0 ) )
+									else if ( ( AV36DiasVctoPgto <= 0 ) )
 									{
 										// A negative difference means the installment was paid
-										// before its due date, which always earns commission. A
-										// difference of exactly 0, paid on the due date, matches
-										// neither branch, so commission stays 0 when a grace
-										// period is configured.
+										// before its due date, and a difference of exactly 0
+										// means it was paid on the due date; both always earn
+										// commission.
 										AV17Comissao = A2878CRMov3Vl1C;
 									}
 								}
@@ -399,7 +398,7 @@ namespace GeneXus.Programs {
 									{
 										AV17Comissao = A2854CRMov3VlrC;
 									}
-									else if ( ( AV36DiasVctoPgto < 0 ) )
+									else if ( ( AV36DiasVctoPgto <= 0 ) )
 									{
 										AV17Comissao = A2854CRMov3VlrC;
 									}
@@ -467,7 +466,7 @@ namespace GeneXus.Programs {
 										// 0.055 = 11.00.
 										AV17Comissao = (decimal)(AV26CRMov3VlrOrg*(AV28CMUsuPerCom/ (decimal)(100)));
 									}
-									else if ( ( AV36DiasVctoPgto < 0 ) )
+									else if ( ( AV36DiasVctoPgto <= 0 ) )
 									{
 										AV17Comissao = (decimal)(AV26CRMov3VlrOrg*(AV28CMUsuPerCom/ (decimal)(100)));
 									}
