@@ -743,6 +743,10 @@ namespace GeneXus.Programs
                if (true) break;
             }
             pr_default.close(8);
+            A25CMEmpCod = W25CMEmpCod;
+            A26CMFilCod = W26CMFilCod;
+            A2802CRMovDta = W2802CRMovDta;
+            A2803CRMovSeq = W2803CRMovSeq;
             if ( AV148GXLvl245 == 0 )
             {
                W25CMEmpCod = A25CMEmpCod;
