@@ -780,9 +780,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Adds the open value of one linked entry to the running total. The buffer is read without
-      /// checking the cursor status. If the linked entry has no CRMov2 row, the last value read is
-      /// added again.
+      /// Adds the open value of one linked entry to the running total. If the linked entry has no
+      /// CRMov2 row, nothing is added.
       /// </summary>
       protected void S121( )
       {
@@ -790,7 +789,14 @@ namespace GeneXus.Programs {
          context.Gx_etb = "CRMov2";
          /* Using cursor P016013 */
          pr_default.execute(11, new Object[] {AV11CMEmpCod, AV12CMFilCod, AV13CRMovDta, AV14CRMovSeq});
-         c2755CRMov2VlrA = P016013_A2755CRMov2VlrA[0];
+         if ( (pr_default.getStatus(11) != 101) )
+         {
+            c2755CRMov2VlrA = P016013_A2755CRMov2VlrA[0];
+         }
+         else
+         {
+            c2755CRMov2VlrA = 0;
+         }
          pr_default.close(11);
          AV131CRMov2VlrAberto = (decimal)(AV131CRMov2VlrAberto+c2755CRMov2VlrA);
       }
@@ -1149,7 +1155,7 @@ namespace GeneXus.Programs {
          cursorDefinitions();
          return new Cursor[] {
           new ForEachCursor(def[0])
-         ,new ForEachCursor(def[1])
+         ,new UpdateCursor(def[1])
          ,new ForEachCursor(def[2])
          ,new ForEachCursor(def[3])
          ,new ForEachCursor(def[4])
