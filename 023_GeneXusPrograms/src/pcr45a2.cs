@@ -156,7 +156,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW2 */
-         pr_default.execute(0, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(0, new Object[] {A25CMEmpCod, A26CMFilCod, " "});
          // If the fetch itself set an error, the flag is set to 1 so the insert for this step is
          // skipped.
          if ( context.Gx_err != 0 )
@@ -220,7 +220,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW4 */
-         pr_default.execute(2, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(2, new Object[] {A25CMEmpCod, A26CMFilCod, "F"});
          if ( context.Gx_err != 0 )
          {
             AV14GXLvl20 = 1;
@@ -264,7 +264,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW6 */
-         pr_default.execute(4, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(4, new Object[] {A25CMEmpCod, A26CMFilCod, "C"});
          if ( context.Gx_err != 0 )
          {
             AV15GXLvl35 = 1;
@@ -308,7 +308,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW8 */
-         pr_default.execute(6, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(6, new Object[] {A25CMEmpCod, A26CMFilCod, "P"});
          if ( context.Gx_err != 0 )
          {
             AV16GXLvl50 = 1;
@@ -352,7 +352,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW10 */
-         pr_default.execute(8, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(8, new Object[] {A25CMEmpCod, A26CMFilCod, "O"});
          if ( context.Gx_err != 0 )
          {
             AV17GXLvl67 = 1;
@@ -396,7 +396,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW12 */
-         pr_default.execute(10, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(10, new Object[] {A25CMEmpCod, A26CMFilCod, "V"});
          if ( context.Gx_err != 0 )
          {
             AV18GXLvl83 = 1;
@@ -440,7 +440,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW14 */
-         pr_default.execute(12, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(12, new Object[] {A25CMEmpCod, A26CMFilCod, "$"});
          if ( context.Gx_err != 0 )
          {
             AV19GXLvl99 = 1;
@@ -484,7 +484,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW16 */
-         pr_default.execute(14, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(14, new Object[] {A25CMEmpCod, A26CMFilCod, "T"});
          if ( context.Gx_err != 0 )
          {
             AV20GXLvl115 = 1;
@@ -528,7 +528,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW18 */
-         pr_default.execute(16, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(16, new Object[] {A25CMEmpCod, A26CMFilCod, "N"});
          if ( context.Gx_err != 0 )
          {
             AV21GXLvl131 = 1;
@@ -572,7 +572,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW20 */
-         pr_default.execute(18, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(18, new Object[] {A25CMEmpCod, A26CMFilCod, "E"});
          if ( context.Gx_err != 0 )
          {
             AV22GXLvl147 = 1;
@@ -616,7 +616,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW22 */
-         pr_default.execute(20, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(20, new Object[] {A25CMEmpCod, A26CMFilCod, "S"});
          if ( context.Gx_err != 0 )
          {
             AV23GXLvl163 = 1;
@@ -660,7 +660,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW24 */
-         pr_default.execute(22, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(22, new Object[] {A25CMEmpCod, A26CMFilCod, "1"});
          if ( context.Gx_err != 0 )
          {
             AV24GXLvl179 = 1;
@@ -704,7 +704,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW26 */
-         pr_default.execute(24, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(24, new Object[] {A25CMEmpCod, A26CMFilCod, "2"});
          if ( context.Gx_err != 0 )
          {
             AV25GXLvl195 = 1;
@@ -748,7 +748,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW28 */
-         pr_default.execute(26, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(26, new Object[] {A25CMEmpCod, A26CMFilCod, "3"});
          if ( context.Gx_err != 0 )
          {
             AV26GXLvl212 = 1;
@@ -792,7 +792,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW30 */
-         pr_default.execute(28, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(28, new Object[] {A25CMEmpCod, A26CMFilCod, "4"});
          if ( context.Gx_err != 0 )
          {
             AV27GXLvl228 = 1;
@@ -836,7 +836,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW32 */
-         pr_default.execute(30, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(30, new Object[] {A25CMEmpCod, A26CMFilCod, "5"});
          if ( context.Gx_err != 0 )
          {
             AV28GXLvl245 = 1;
@@ -880,7 +880,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW34 */
-         pr_default.execute(32, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(32, new Object[] {A25CMEmpCod, A26CMFilCod, "6"});
          if ( context.Gx_err != 0 )
          {
             AV29GXLvl261 = 1;
@@ -924,7 +924,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW36 */
-         pr_default.execute(34, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(34, new Object[] {A25CMEmpCod, A26CMFilCod, "7"});
          if ( context.Gx_err != 0 )
          {
             AV30GXLvl277 = 1;
@@ -968,7 +968,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW38 */
-         pr_default.execute(36, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(36, new Object[] {A25CMEmpCod, A26CMFilCod, "8"});
          if ( context.Gx_err != 0 )
          {
             AV31GXLvl293 = 1;
@@ -1012,7 +1012,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrcT";
          /* Using cursor P01RW40 */
-         pr_default.execute(38, new Object[] {A25CMEmpCod, A26CMFilCod});
+         pr_default.execute(38, new Object[] {A25CMEmpCod, A26CMFilCod, "9"});
          if ( context.Gx_err != 0 )
          {
             AV32GXLvl308 = 1;
@@ -1701,146 +1701,166 @@ namespace GeneXus.Programs {
        Object[] prmP01RW2;
        prmP01RW2 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW4;
        prmP01RW4 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW6;
        prmP01RW6 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW8;
        prmP01RW8 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW10;
        prmP01RW10 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW12;
        prmP01RW12 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW14;
        prmP01RW14 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW16;
        prmP01RW16 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW18;
        prmP01RW18 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW20;
        prmP01RW20 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW22;
        prmP01RW22 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW24;
        prmP01RW24 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW26;
        prmP01RW26 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW28;
        prmP01RW28 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW30;
        prmP01RW30 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW32;
        prmP01RW32 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW34;
        prmP01RW34 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW36;
        prmP01RW36 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW38;
        prmP01RW38 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        Object[] prmP01RW40;
        prmP01RW40 = new Object[] {
        new ParDef("CMEmpCod",GXType.Int16,2,0) ,
-       new ParDef("CMFilCod",GXType.Int16,2,0)
+       new ParDef("CMFilCod",GXType.Int16,2,0) ,
+       new ParDef("CROrcTCod",GXType.NChar,1,0)
        };
        // Each insert is wrapped in its own savepoint, so a failed insert can be undone without
-       // losing the earlier inserts of this transaction. Each fetch selects by company and branch
-       // only, sorted by code.
+       // losing the earlier inserts of this transaction. Each fetch selects by company, branch
+       // and code.
        def = new CursorDef[] {
-           new CursorDef("P01RW2", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW2,1, GxCacheFrequency.OFF ,false,false )
+           new CursorDef("P01RW2", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW2,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW3", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW3)
-          ,new CursorDef("P01RW4", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW4,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW4", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW4,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW5", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW5)
-          ,new CursorDef("P01RW6", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW6,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW6", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW6,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW7", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW7)
-          ,new CursorDef("P01RW8", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW8,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW8", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW8,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW9", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW9)
-          ,new CursorDef("P01RW10", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW10,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW10", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW10,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW11", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW11)
-          ,new CursorDef("P01RW12", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW12,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW12", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW12,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW13", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW13)
-          ,new CursorDef("P01RW14", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW14,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW14", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW14,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW15", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW15)
-          ,new CursorDef("P01RW16", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW16,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW16", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW16,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW17", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW17)
-          ,new CursorDef("P01RW18", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW18,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW18", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW18,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW19", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW19)
-          ,new CursorDef("P01RW20", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW20,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW20", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW20,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW21", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW21)
-          ,new CursorDef("P01RW22", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW22,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW22", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW22,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW23", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW23)
-          ,new CursorDef("P01RW24", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW24,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW24", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW24,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW25", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW25)
-          ,new CursorDef("P01RW26", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW26,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW26", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW26,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW27", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW27)
-          ,new CursorDef("P01RW28", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW28,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW28", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW28,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW29", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW29)
-          ,new CursorDef("P01RW30", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW30,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW30", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW30,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW31", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW31)
-          ,new CursorDef("P01RW32", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW32,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW32", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW32,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW33", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW33)
-          ,new CursorDef("P01RW34", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW34,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW34", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW34,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW35", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW35)
-          ,new CursorDef("P01RW36", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW36,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW36", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW36,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW37", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW37)
-          ,new CursorDef("P01RW38", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW38,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW38", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW38,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW39", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW39)
-          ,new CursorDef("P01RW40", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW40,1, GxCacheFrequency.OFF ,false,false )
+          ,new CursorDef("P01RW40", "SELECT CROrcTCod, CMFilCod, CMEmpCod, CROrcTDes FROM CROrcT WHERE CMEmpCod = :CMEmpCod and CMFilCod = :CMFilCod and CROrcTCod = :CROrcTCod ORDER BY CMEmpCod, CMFilCod, CROrcTCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01RW40,1, GxCacheFrequency.OFF ,false,false )
           ,new CursorDef("P01RW41", "SAVEPOINT gxupdate;INSERT INTO CROrcT(CMEmpCod, CMFilCod, CROrcTCod, CROrcTDes, CROrcTExc, CROrcTDesO) VALUES(:CMEmpCod, :CMFilCod, :CROrcTCod, :CROrcTDes, :CROrcTExc, :CROrcTDesO);RELEASE SAVEPOINT gxupdate",GxErrorMask.GX_NOMASK,prmP01RW41)
        };
     }
