@@ -314,8 +314,8 @@ namespace GeneXus.Programs {
          /* Using cursor P00R69 */
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CROrc1";
-         // This visits every quote header with this order code, across all companies and branches,
-         // in key order.
+         // This visits every quote header with this order code for the caller's company and
+         // branch, in key order.
          pr_default.execute(4, new Object[] {A3805CROrc1CM1, A25CMEmpCod, A26CMFilCod});
          while ( (pr_default.getStatus(4) != 101) )
          {
@@ -749,7 +749,7 @@ namespace GeneXus.Programs {
                 ,new CursorDef("P00R63", "SELECT CRLMTEmpCo, CRLMTFilCo, CRLMTInteg, CRLMTComan, CRLMTStatu, CRLMTProCo, CRLMTQuant, CRLMTID FROM CRLMT WITH (UPDLOCK) WHERE ( CRLMTEmpCo = @CMEmpCod and CRLMTFilCo = @CMFilCod and CRLMTComan = @CRLMTComan) ORDER BY CRLMTEmpCo, CRLMTComan, CRLMTProCo ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00R63,0,GxCacheFrequency.OFF,false,false )
                 ,new CursorDef("P00R64", "SELECT CEProDe AS CRLMTProDe, CEProCu AS CRLMTProCu, CEProVe AS CRLMTProVe FROM CEPro WHERE CEProEmpCo = @CRLMTEmpCo and CEProCodi = @CRLMTProCo ORDER BY CEProEmpCo, CEProCodi  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00R64,1,GxCacheFrequency.OFF,false,false )
                 ,new CursorDef("P00R66", "UPDATE CRLMT SET CRLMTInteg=@CRLMTInteg  WHERE CRLMTID = @CRLMTID", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, GxCacheFrequency.OFF,prmP00R66)
-                ,new CursorDef("P00R69", "SELECT CMEmpCod, CMFilCod, CROrc1Sts, CROrcDtaHo, CROrc1Dta FROM CROrc1 WITH (UPDLOCK) WHERE CROrc1CM1 = @CROrc1CM1 ORDER BY CROrc1CM1, CMEmpCod, CMFilCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00R69,0,GxCacheFrequency.OFF,false,false )
+                ,new CursorDef("P00R69", "SELECT CMEmpCod, CMFilCod, CROrc1Sts, CROrcDtaHo, CROrc1Dta FROM CROrc1 WITH (UPDLOCK) WHERE CROrc1CM1 = @CROrc1CM1 AND CMEmpCod = @CMEmpCod AND CMFilCod = @CMFilCod ORDER BY CROrc1CM1, CMEmpCod, CMFilCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00R69,0,GxCacheFrequency.OFF,false,false )
                 ,new CursorDef("P00R610", "DELETE FROM CROrc2  WHERE CMEmpCod = @CMEmpCod AND CMFilCod = @CMFilCod AND CROrcDtaHo = @CROrcDtaHor", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, GxCacheFrequency.OFF,prmP00R610)
                 ,new CursorDef("P00R611", "DELETE FROM CROrc1  WHERE CMEmpCod = @CMEmpCod AND CMFilCod = @CMFilCod AND CROrcDtaHo = @CROrcDtaHor", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, GxCacheFrequency.OFF,prmP00R611)
                 ,new CursorDef("P00R612", "SELECT CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2Aux, CROrc2Ite, CROrc2ProC FROM CROrc2 WITH (UPDLOCK) WHERE CMEmpCod = @CMEmpCod AND CMFilCod = @CMFilCod AND CROrcDtaHo = @CROrcDtaHor ORDER BY CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2ProC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00R612,0,GxCacheFrequency.OFF,false,false )
