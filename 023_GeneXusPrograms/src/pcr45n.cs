@@ -293,7 +293,7 @@ namespace GeneXus.Programs {
 					P00RA2_A25CMEmpCod, P00RA2_A26CMFilCod, P00RA2_A3783CROrc1Cli, P00RA2_A3795CROrc1Cod, P00RA2_A3566CROrcDtaHo, P00RA2_A3794CROrc1Sts
 					}
 					, new Object[] {
-					P00RA3_A25CMEmpCod, P00RA3_A26CMFilCod, P00RA3_A3566CROrcDtaHo, P00RA3_A3920CROrc4Nom, P00RA3_A3915CROrc4TSTF, P00RA3_A3921CROrc4TSTL
+					P00RA3_A25CMEmpCod, P00RA3_A26CMFilCod, P00RA3_A3566CROrcDtaHo, P00RA3_A3920CROrc4Nom, P00RA3_A3915CROrc4TSTF, P00RA3_n3915CROrc4TSTF, P00RA3_A3921CROrc4TSTL
 					}
 				}
 			);
@@ -404,7 +404,8 @@ namespace GeneXus.Programs {
 					((DateTime[]) buf[2])[0] = rslt.getGXDateTime(3);
 					((String[]) buf[3])[0] = rslt.getString(4, 10);
 					((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
-					((DateTime[]) buf[5])[0] = rslt.getGXDateTime(6);
+					((bool[]) buf[5])[0] = rslt.wasNull(5);
+					((DateTime[]) buf[6])[0] = rslt.getGXDateTime(6);
 					break;
 			}
 		}
