@@ -186,10 +186,11 @@ namespace GeneXus.Programs
                }
                A3239CRCliAuxCP = AV12Nro14Aux;
             }
-            // Single-customer mode updates the first row fetched and leaves the loop. With ORDER
-            // BY CMEmpCod only, that is whichever matching row the server returns first.
+            // Single-customer mode updates the first row fetched and leaves the loop. Rows come in
+            // CRCliCod order, so that row is the requested customer when it exists.
             if ( AV10CRCliCod != 0 )
             {
+               if ( A511CRCliCod != AV10CRCliCod ) break;
                /* Using cursor P00RE3 */
                context.Gx_ope = "Update";
                context.Gx_etb = "CRCli";
@@ -373,7 +374,7 @@ namespace GeneXus.Programs
             // The update statements P00RE3 and P00RE4 are identical and differ only by their
             // cursor slot.
             def = new CursorDef[] {
-                new CursorDef("P00RE2", "SELECT [CMEmpCod], [CRCliCod], [CRCliCPF], [CRCliAuxCP], [CRCliCGC1] FROM [CRCli] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] >= @AV10CRCliCod ORDER BY [CMEmpCod] ",true, GxErrorMask.GX_NOMASK + GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00RE2,1,0,true,false )
+                new CursorDef("P00RE2", "SELECT [CMEmpCod], [CRCliCod], [CRCliCPF], [CRCliAuxCP], [CRCliCGC1] FROM [CRCli] WITH (UPDLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRCliCod] >= @AV10CRCliCod ORDER BY [CMEmpCod], [CRCliCod] ",true, GxErrorMask.GX_NOMASK + GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00RE2,1,0,true,false )
                ,new CursorDef("P00RE3", "UPDATE [CRCli] SET [CRCliAuxCP]=@CRCliAuxCP  WHERE [CMEmpCod] = @CMEmpCod AND [CRCliCod] = @CRCliCod", GxErrorMask.GX_NOMASK + GxErrorMask.GX_MASKLOOPLOCK,prmP00RE3)
                ,new CursorDef("P00RE4", "UPDATE [CRCli] SET [CRCliAuxCP]=@CRCliAuxCP  WHERE [CMEmpCod] = @CMEmpCod AND [CRCliCod] = @CRCliCod", GxErrorMask.GX_NOMASK + GxErrorMask.GX_MASKLOOPLOCK,prmP00RE4)
              };
