@@ -362,10 +362,10 @@ namespace GeneXus.Programs {
 						AV29Cha20 = (string)(args[0]) ;
 						AV33Nro14 = (long)(args[1]) ;
 					}
-					// The phone number is formatted right-aligned in 10 characters, so a leading
+					// The phone number is formatted right-aligned in 15 characters, so a leading
 					// pad of spaces stays in the output. When the conversion call gives no result,
 					// the number left in AV33Nro14 is used.
-					AV16crclitel1 = StringUtil.Str( AV33Nro14, 10, 0);
+					AV16crclitel1 = StringUtil.Str( AV33Nro14, 15, 0);
 					if ( StringUtil.StrCmp(A2589CPCliCgc, "") != 0 )
 					{
 						AV29Cha20 = A2589CPCliCgc;
