@@ -516,7 +516,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Main flow. Each early exit sets Erro to "S" (except for an invalid sale type and a
+      /// Main flow. Each early exit sets Erro to "S" (except for a
       /// negative sequence), commits, and calls cleanup. Situation 13 is set here when a card is
       /// given.
       /// </summary>
@@ -809,8 +809,8 @@ namespace GeneXus.Programs {
             pr_default.close(2);
          }
          // A missing customer is allowed only for situations 1, 3 and 5, which use the generic
-         // code 1. Situations 2 and 4 stop, and any other situation stops with a type error while
-         // Erro stays as it was passed in.
+         // code 1. Situations 2 and 4 stop, and any other situation stops with a type error and
+         // sets Erro to "S".
          if ( AV26CRCliCod == 0 )
          {
             if ( AV33CRMov2Sit == 1 )
@@ -845,6 +845,7 @@ namespace GeneXus.Programs {
             else
             {
                GXutil.msg( this, "* E R R O * Tipo de Venda Inválido !!! (PCR50A)");
+               AV45Erro = "S";
                context.CommitDataStores("PCR50A");
                cleanup();
                return;
@@ -1653,8 +1654,9 @@ namespace GeneXus.Programs {
                }
                context.Gx_ope = "Update";
                context.Gx_etb = "CRMov2";
-               // Passes the customer null flag with AV177 as the value; AV177 is set only by
-               // pds12a, which runs after this.
+               // Passes the customer null flag with AV177 as the value; AV177 takes the sale's
+               // customer code here, and pds12a may change it after this.
+               AV177CRMov2CodCliFor = AV26CRCliCod;
                pr_default.execute(11, new Object[] {n2747CRMov2CodC, AV177CRMov2CodCliFor, AV111CRMov2DspCod, AV112CRMov2GrpCod, AV113CRMov2SgrCod, AV20CMEmpCod, AV21CMFilCod, AV22CRMovDta, AV23CRMovSeq});
                pr_default.close(11);
                dsDefault.SmartCacheProvider.SetUpdated("CRMov2");
