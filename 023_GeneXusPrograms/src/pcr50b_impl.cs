@@ -135,8 +135,8 @@ namespace GeneXus.Programs
 
 								*/
 								A25CMEmpCod = AV17CMEmpCod;
-								A424CEProCod = AV46CEPA2CodPro;
-								A678CEProFilCo = AV53CRMov4FilSai;
+								A424CEProCod = A6085CROrc5ProK;
+								A678CEProFilCo = AV18CMFilCod;
 								context.Gx_ope = "Insert";
 								context.Gx_etb = "CEProF";
 								/* Using cursor P00RL37 */
@@ -621,9 +621,9 @@ namespace GeneXus.Programs
 							A3155CRMov9ProD = A859CEKT2Des;
 							A3156CRMov9Cus = A857CEKT2PreCu;
 							A3157CRMov9Vda = A858CEKT2PreVd;
-							// The CRMov9 quantity is computed again from the component quantity
-							// times the sold quantity.
-							A3158CRMov9Qtd = (decimal)(A856CEKT2Qtd*AV25CRMov4Qtd);
+							// The CRMov9 quantity is the quantity written off for the
+							// component.
+							A3158CRMov9Qtd = AV94CRMov4Qtd_2KIT;
 							if ( ( StringUtil.StrCmp(AV72BxaProCon, "S") != 0 ) && ( StringUtil.StrCmp(AV78CRMov2EntFut, "S") != 0 ) )
 							{
 								A3161CRMov9MovE = "S";
