@@ -641,7 +641,7 @@ namespace GeneXus.Programs
 				/* Using cursor P00RQ11 */
 				context.Gx_ope = "Delete";
 				context.Gx_etb = "CRMov5";
-				pr_default.execute(9, new Object[] {A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq, A2877CRMov3Par, A2955CRMov5Cod});
+				pr_default.execute(9, new Object[] {A25CMEmpCod, A26CMFilCod, AV36CRMovDta, AV37CRMovSeq, A2877CRMov3Par, A2955CRMov5Cod});
 				pr_default.close(9);
 				dsDefault.SmartCacheProvider.SetUpdated("CRMov5");
 				pr_default.readNext(8);
