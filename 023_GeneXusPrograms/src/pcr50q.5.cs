@@ -748,7 +748,7 @@ namespace GeneXus.Programs
 							{
 								AV49DadosVenda = AV49DadosVenda + "<CEST>";
 								GXt_char4 = AV49DadosVenda;
-								this.args = new object [] {(long)(A8519CEProCCES), (short)(8), GXt_char4} ;
+								this.args = new object [] {(long)(A8519CEProCCES), (short)(7), GXt_char4} ;
 								ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60b", new object [] {context, remoteHandle, jContext}, "execute", this.args) ;
 								if ( ( this.args != null ) && ( this.args.Length == 3 ) )
 								{
