@@ -93,23 +93,23 @@ namespace GeneXus.Programs {
             if ( AV95Existe == 1 )
             {
                GXt_int2 = (short)(AV113Retorno);
-               args = new Object[] {(string)AV137Promosbackup,(short)GXt_int2} ;
+               args = new Object[] {(string)AV138PromosOriginal,(short)GXt_int2} ;
                ClassLoader.Execute("fldout2","GeneXus.Programs.pdeletaarquivo", new Object[] {context ,remoteHandle,jContext}, "execute", args);
                if ( ( args != null ) && ( args.Length == 2 ) )
                {
-                  AV137Promosbackup = (string)(args[0]) ;
+                  AV138PromosOriginal = (string)(args[0]) ;
                   GXt_int2 = (short)(args[1]) ;
                }
                AV113Retorno = GXt_int2;
                if ( AV113Retorno == 1 )
                {
-                  AV107logMsg = "(615) Arquivo &Promosbackup" + StringUtil.Trim( AV137Promosbackup) + " deletado com sucesso";
+                  AV107logMsg = "(615) Arquivo &PromosOriginal" + StringUtil.Trim( AV138PromosOriginal) + " deletado com sucesso";
                   S121 ();
                   if (returnInSub) return;
                }
                else
                {
-                  AV107logMsg = "(618) Erro na tentativa de deletar o arquivo &Promosbackup" + StringUtil.Trim( AV137Promosbackup);
+                  AV107logMsg = "(618) Erro na tentativa de deletar o arquivo &PromosOriginal" + StringUtil.Trim( AV138PromosOriginal);
                   S121 ();
                   if (returnInSub) return;
                }
