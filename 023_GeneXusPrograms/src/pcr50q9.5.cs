@@ -253,10 +253,8 @@ namespace GeneXus.Programs
                   AV30SDTScanntech.gxTpr_Vendas.Add(AV120UmaVenda, 0);
                }
                // The batch limit is checked after every header row, whether or not a sale was
-               // added. When the limit is reached only the current micro's cursor is left; the
-               // outer loop still moves to the next micro. For that micro the first header with
-               // items is added before the check runs again, so a full batch can grow by one per
-               // remaining micro.
+               // added. When the limit is reached the current micro's cursor is left and no
+               // further micro is read.
                if ( ! (AV30SDTScanntech.gxTpr_Vendas.Count<AV30SDTScanntech.gxTpr_Sincronizacao.gxTpr_Vendas.gxTpr_Quantidade) )
                {
                   /* Exit For each command. Update data (if necessary), close cursors & exit. */
@@ -265,6 +263,10 @@ namespace GeneXus.Programs
                pr_default.readNext(1);
             }
             pr_default.close(1);
+            if ( ! (AV30SDTScanntech.gxTpr_Vendas.Count<AV30SDTScanntech.gxTpr_Sincronizacao.gxTpr_Vendas.gxTpr_Quantidade) )
+            {
+               break;
+            }
             AV166GXV24 = (int)(AV166GXV24+1);
          }
          // The summary wording depends on the operation: type 5 reports sales, and any other type
