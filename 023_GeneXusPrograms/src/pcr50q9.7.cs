@@ -9,8 +9,8 @@ namespace GeneXus.Programs
 	{
 		/// <summary>
 		/// Builds one closing per day for each till, sends each one, and marks days as sent only
-		/// when the whole run succeeded. The OK flag starts at "X" and ends as "S" if the last send
-		/// in the run was accepted, "N" if a send hit a server error or a timeout.
+		/// when the whole run succeeded. The OK flag starts at "X" and ends as "S" if every send
+		/// in the run was accepted, "N" if any send failed.
 		/// </summary>
 		protected void S241( )
 		{
@@ -261,20 +261,23 @@ namespace GeneXus.Programs
 					// fail the run.
 					if ( ( AV30SDTScanntech.gxTpr_Operacao.gxTpr_Response.gxTpr_Statuscode == 200 ) || ( AV30SDTScanntech.gxTpr_Operacao.gxTpr_Response.gxTpr_Statuscode == 208 ) )
 					{
-						AV109OK = "S";
+						if ( StringUtil.StrCmp(AV109OK, "N") != 0 )
+						{
+							AV109OK = "S";
+						}
 					}
 					else
 					{
 						// A 5xx status or a 408 stops sending for this till only. The outer loop
-						// then moves on to the next till, and OK ends as "N" unless a later send
-						// sets it back to "S".
+						// then moves on to the next till, and OK ends as "N".
 						if ( ( ( AV30SDTScanntech.gxTpr_Operacao.gxTpr_Response.gxTpr_Statuscode >= 500 ) && ( AV30SDTScanntech.gxTpr_Operacao.gxTpr_Response.gxTpr_Statuscode <= 599 ) ) || ( AV30SDTScanntech.gxTpr_Operacao.gxTpr_Response.gxTpr_Statuscode == 408 ) )
 						{
 							AV109OK = "N";
 							break;
 						}
 						// Any other status is recorded as an error for that date, and sending goes
-						// on with the next closing. OK is left unchanged in this case.
+						// on with the next closing. OK is set to "N" in this case.
+						AV109OK = "N";
 						AV84AuxC = "ERRO AO ENVIAR FECHAMENTO : ";
 						GXt_char3 = AV84AuxC;
 						args = new Object[] {AV97fechamentoItem.gxTpr_Data, "DD/MM/AAAA", GXt_char3};
