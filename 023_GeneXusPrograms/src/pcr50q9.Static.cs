@@ -468,6 +468,10 @@ namespace GeneXus.Programs {
                            // Each set earns Descuento. Example: 7 units with sets of 3 and a
                            // discount of 2.00 give 2 sets, so 4.00.
                            AV80apuracaoItem.gxTpr_Quantidaded = NumberUtil.Trunc( AV80apuracaoItem.gxTpr_Quantidadet/ (decimal)(AV101item.gxTpr_Cantidad), 0);
+                           if ( ( AV80apuracaoItem.gxTpr_Quantidadel > Convert.ToDecimal( 0) ) && ( AV80apuracaoItem.gxTpr_Quantidaded > AV80apuracaoItem.gxTpr_Quantidadel ) )
+                           {
+                              AV80apuracaoItem.gxTpr_Quantidaded = AV80apuracaoItem.gxTpr_Quantidadel;
+                           }
                            AV80apuracaoItem.gxTpr_Unitariod = AV112resultItem.gxTpr_Detalles.gxTpr_Descuento;
                            AV119SomaTotal = (decimal)(0);
                            AV103ItensComQtdUm = (long)(0);
