@@ -463,6 +463,7 @@ namespace GeneXus.Programs {
 				if ( StringUtil.StrCmp(AV83CRMov2Idx, "NFE-RAPIDA") == 0 )
 				{
 					AV39CMTopCod = (short)(NumberUtil.Val( StringUtil.Trim( AV181CRMov2RPS), "."));
+					AV181CRMov2RPS = "";
 				}
 				if ( AV39CMTopCod == 0 )
 				{
@@ -2414,9 +2415,9 @@ namespace GeneXus.Programs {
 							} else {
 								if ( StringUtil.StrCmp(AV36CMFilImpNotSemDsc, "S") == 0 )
 								{
-									// This division has no zero-quantity guard, unlike the stored
+									// Zero quantity gives 0 here, as for the stored
 									// VUD below.
-									AV139CENFPVlrUnt = (decimal)(A2931CRMov4VlrL/ (decimal)(A2901CRMov4Qtd));
+									AV139CENFPVlrUnt = ( A2901CRMov4Qtd != Convert.ToDecimal( 0 )) ? (decimal)(A2931CRMov4VlrL/ (decimal)(A2901CRMov4Qtd)) : 0;
 								}
 								else
 								{
@@ -2428,7 +2429,7 @@ namespace GeneXus.Programs {
 						{
 							if ( StringUtil.StrCmp(AV36CMFilImpNotSemDsc, "S") == 0 )
 							{
-								AV139CENFPVlrUnt = (decimal)(A2931CRMov4VlrL/ (decimal)(A2901CRMov4Qtd));
+								AV139CENFPVlrUnt = ( A2901CRMov4Qtd != Convert.ToDecimal( 0 )) ? (decimal)(A2931CRMov4VlrL/ (decimal)(A2901CRMov4Qtd)) : 0;
 							}
 							else
 							{
@@ -2496,7 +2497,7 @@ namespace GeneXus.Programs {
 								} else {
 									if ( StringUtil.StrCmp(AV36CMFilImpNotSemDsc, "S") == 0 )
 									{
-										A4146CENFPVlrUn = (decimal)(A2931CRMov4VlrL/ (decimal)(A2901CRMov4Qtd));
+										A4146CENFPVlrUn = ( A2901CRMov4Qtd != Convert.ToDecimal( 0 )) ? (decimal)(A2931CRMov4VlrL/ (decimal)(A2901CRMov4Qtd)) : 0;
 									}
 									else
 									{
@@ -2508,7 +2509,7 @@ namespace GeneXus.Programs {
 							{
 								if ( StringUtil.StrCmp(AV36CMFilImpNotSemDsc, "S") == 0 )
 								{
-									A4146CENFPVlrUn = (decimal)(A2931CRMov4VlrL/ (decimal)(A2901CRMov4Qtd));
+									A4146CENFPVlrUn = ( A2901CRMov4Qtd != Convert.ToDecimal( 0 )) ? (decimal)(A2931CRMov4VlrL/ (decimal)(A2901CRMov4Qtd)) : 0;
 								}
 								else
 								{
@@ -3431,7 +3432,7 @@ namespace GeneXus.Programs {
 						AV11CMUsuNom = (String)(args[3]);
 					}
 				}
-				if ( ( StringUtil.StrCmp(AV83CRMov2Idx, "") != 0 ) && ( StringUtil.StrCmp(AV83CRMov2Idx, "NFE-RAPIDA") != 0 ) )
+				if ( ( StringUtil.StrCmp(AV83CRMov2Idx, "") != 0 ) && ( StringUtil.StrCmp(AV83CRMov2Idx, "AUTOMATICO") != 0 ) && ( StringUtil.StrCmp(AV83CRMov2Idx, "NFE-RAPIDA") != 0 ) )
 				{
 					if ( AV76CMFilCli != 22 )
 					{
