@@ -300,11 +300,10 @@ namespace GeneXus.Programs {
                   A2355CMTraCGC = StringUtil.Trim( A1834CMFilCgc);
                   A2356CMTraIEs = StringUtil.Trim( A1835CMFilInsEs);
                   A2357CMTraTel = A1831CMFilTel1;
-                  // The postal code is split with 1-based positions. For example, "12345-678"
-                  // gives "12345" (characters 1 to 5) and "678" (characters 7 to 9); character 6,
-                  // the separator, is dropped.
+                  // The postal code is split with 1-based positions. For example, "12345678"
+                  // gives "12345" (characters 1 to 5) and "678" (characters 6 to 8).
                   A2358CMTraCEP = StringUtil.Substring( A1829CMFilCep, 1, 5);
-                  A2359CMTraCEPL = StringUtil.Substring( A1829CMFilCep, 7, 3);
+                  A2359CMTraCEPL = StringUtil.Substring( A1829CMFilCep, 6, 3);
                }
                else
                {
@@ -318,7 +317,7 @@ namespace GeneXus.Programs {
                   A2356CMTraIEs = StringUtil.Trim( A4064CENFCIE);
                   A2357CMTraTel = A4089CENFCD_TEL;
                   A2358CMTraCEP = StringUtil.Substring( A4083CENFCD_CEP, 1, 5);
-                  A2359CMTraCEPL = StringUtil.Substring( A4083CENFCD_CEP, 7, 3);
+                  A2359CMTraCEPL = StringUtil.Substring( A4083CENFCD_CEP, 6, 3);
                }
             }
             // The carrier row is updated before the invoice, so the carrier already holds the new
