@@ -718,6 +718,7 @@ namespace GeneXus.Programs {
                AV180CEProUCFOP = 0;
                AV187CEProUAlInt = 0;
                AV188CEProUAlIes = 0;
+               AV182CEProUPeApr = 0;
                AV184ProdutoPorUF = "N";
                context.Gx_ope = "Fetch";
                context.Gx_etb = "CEProU";
@@ -1722,14 +1723,14 @@ namespace GeneXus.Programs {
                   if ( AV24CENFPPrcIcm > Convert.ToDecimal( 0) )
                   {
                      // Deferral for CST 051: the full operation ICMS is computed first. The
-                     // deferred amount is then taken as a percentage of AV54CENFPVlrICM, which
-                     // still holds the value left by the earlier CST 51 steps. The item ICMS
+                     // deferred amount is then taken as a percentage of that operation ICMS
+                     // (AV144CENFPIcmOP). The item ICMS
                      // becomes the full amount minus the deferred part. Example: base 1000 at 18%
-                     // gives 180. If the earlier value was also 180 and deferral is 33.33%, the
+                     // gives 180. With deferral of 33.33%, the
                      // deferred amount is 59.99 and the ICMS is 120.01.
                      AV144CENFPIcmOP = (decimal)(AV48CENFPBasICM*AV24CENFPPrcIcm/ (decimal)(100));
                      AV143CENFPPerDif = A8375CEProPerDi;
-                     AV142CENFPVlrDif = (decimal)(NumberUtil.Round( (decimal)(AV54CENFPVlrICM*AV143CENFPPerDif/ (decimal)(100)), 2));
+                     AV142CENFPVlrDif = (decimal)(NumberUtil.Round( (decimal)(AV144CENFPIcmOP*AV143CENFPPerDif/ (decimal)(100)), 2));
                      AV54CENFPVlrICM = (decimal)(AV144CENFPIcmOP-AV142CENFPVlrDif);
                   }
                   else
