@@ -104,9 +104,16 @@ namespace GeneXus.Programs {
 						AV47CENFPAICMSSub = 0;
 					}
 					// Recomputes the margin from the state base just derived, so it is never left
-					// at an input value. No positive check guards the divisor here, so a zero base
-					// fails on division.
-					AV107CENFPPeIVA = NumberUtil.Round( (decimal)((AV49CENFPBICMSSub-AV109BaseSemIVA)/(decimal)(AV109BaseSemIVA)*Convert.ToDecimal(100)), 2);
+					// at an input value. A base of zero or less yields 0, which guards the
+					// division.
+					if (AV109BaseSemIVA>Convert.ToDecimal(0))
+					{
+						AV107CENFPPeIVA = NumberUtil.Round( (decimal)((AV49CENFPBICMSSub-AV109BaseSemIVA)/(decimal)(AV109BaseSemIVA)*Convert.ToDecimal(100)), 2);
+					}
+					else
+					{
+						AV107CENFPPeIVA = 0;
+					}
 				}
 				else
 				{
