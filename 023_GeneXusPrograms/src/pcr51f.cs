@@ -227,14 +227,15 @@ namespace GeneXus.Programs {
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CEProF";
             /* Using cursor P00SC4 */
+            AV18CECdx2Sal = 0;
             pr_default.execute(2, new Object[] {A25CMEmpCod, A424CEProCod, A26CMFilCod});
             while ( (pr_default.getStatus(2) != 101) )
             {
                A678CEProFilCo = P00SC4_A678CEProFilCo[0];
                A730CEProFQtdA = P00SC4_A730CEProFQtdA[0];
                // The new balance is current branch stock plus the signed quantity; e.g. 50 on hand
-               // with a -12 exit gives 38. If no CEProF row matches, AV18CECdx2Sal keeps its value
-               // from the previous item, or 0 on the first item.
+               // with a -12 exit gives 38. If no CEProF row matches, AV18CECdx2Sal stays 0 for
+               // this item.
                AV18CECdx2Sal = (decimal)(A730CEProFQtdA+AV9CENFPQtd);
                /* Exiting from a For First loop. */
                if (true) break;
