@@ -397,6 +397,7 @@ namespace GeneXus.Programs {
                      {
                         AV25MsgEmitente = "*****";
                      }
+                     AV24Mensagem = AV24Mensagem + StringUtil.Substring( AV22Char, 1, 2) + "." + StringUtil.Substring( AV22Char, 3, 2) + " " + StringUtil.Trim( AV27CENCMDes) + ": " + StringUtil.Trim( AV25MsgEmitente) + "; ";
                   }
                   else
                   {
