@@ -416,9 +416,9 @@ public class pcr51j3 : GXWinProcedure
 						GXt_decimal1 = (decimal)(args[6]) ;
 					}
 					A4147CENFPVlrTo = GXt_decimal1 ;
-					// When the row counter reaches exactly 15, the sheet is closed with asterisks
+					// When the row counter reaches 15 or more, the sheet is closed with asterisks
 					// in place of totals, and the header is printed again on a new sheet.
-					if ( AV57PosMat == 15 )
+					if ( AV57PosMat >= 15 )
 					{
 						// Totals fields are masked with asterisks so that a partial sheet never
 						// shows an amount. The real amounts are formatted again before the final
