@@ -221,12 +221,10 @@ namespace GeneXus.Programs {
 							return;
 						}
 					}
-					// Checked on every node, not only after DATAVENDA. Until the sale date is read
-					// it still holds DateTime.MinValue, whose difference from today is far above
-					// 30. DATAVENDA must therefore be the first node reached. Example: today minus
-					// a sale date 31 days back gives 31, which is rejected; 30 days back is still
-					// accepted.
-					if ( DateTimeUtil.DDiff(Gx_date,AV33CRMovDta) > 30 )
+					// Checked on the DATAVENDA node, right after the sale date has been read.
+					// Example: today minus a sale date 31 days back gives 31, which is rejected;
+					// 30 days back is still accepted.
+					if ( ( StringUtil.StrCmp(AV37XmlReader.Name, "DATAVENDA") == 0 ) && ( DateTimeUtil.DDiff(Gx_date,AV33CRMovDta) > 30 ) )
 					{
 						args = new Object[] {(short)99,(string)AV75CRMov2Obs,(string)"FOI FEITO A MAIS DE 30 DIAS ATRÁS",(string)"VENDA NÃO SERÁ IMPORTADA !!!",(string)"",(string)"",(string)"",(string)AV121Pgmdesc} ;
 						ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle ,jContext}, "execute", args);
