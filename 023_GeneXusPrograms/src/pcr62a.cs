@@ -477,7 +477,7 @@ namespace GeneXus.Programs {
          pr_default.close(1);
          // Once the cursor is exhausted, the arrays for the final sheet are sent to the report for
          // the chosen layout.
-         if ( AV19NroEtq != 0 )
+         if ( AV19NroEtq > 1 )
          {
             if ( AV57CMFilModEtqCli == 1 )
             {
@@ -970,7 +970,7 @@ namespace GeneXus.Programs {
           };
           def = new CursorDef[] {
               new CursorDef("P00SY2", "SELECT CMEmpCod, CRCliImpEt, CRCliHorIm, CRCliDtaIm, CRCliDtaNs, CRCliEtqNo, CRCliCepC, CMCEPCod, CRCliCidC, CRCliUfC, CRCliBaiC, CRCliBai, CRCliEndC, CRCliLogC, CRCliLog, CRCliCom, CRCliDes, CRCliNroCa, CRCliEnd, CRCliCod FROM CRCli WHERE (CMEmpCod = @CMEmpCod) AND (CRCliDtaIm = @AV32CRCliDt) AND (CRCliHorIm = @AV33CRCliHo) ORDER BY CMEmpCod, CRCliCod  OPTION (OPTIMIZE FOR (:CMEmpCod 1, :AV32CRCliDt '17530101', :AV33CRCliHo '')) ",true, GxErrorMask.GX_NOMASK, false, this,prmP00SY2,0,GxCacheFrequency.OFF,false,false )
-             ,new CursorDef("P00SY3", "SELECT CMCEPDes, CMUFCod FROM CMCEP WHERE CMCEPCod = @CM1785CMCEPCod ORDER BY CMUFCod TOP 1 OPTION (OPTIMIZE FOR (:CM1785CMCEPCod 1, :CM1785CMCEPCod 1)) ",true, GxErrorMask.GX_NOMASK, false, this,prmP00SY3,1,GxCacheFrequency.OFF,true,true )
+             ,new CursorDef("P00SY3", "SELECT TOP 1 CMCEPDes, CMUFCod FROM CMCEP WHERE CMCEPCod = @CM1785CMCEPCod ORDER BY CMUFCod OPTION (OPTIMIZE FOR (:CM1785CMCEPCod 1, :CM1785CMCEPCod 1)) ",true, GxErrorMask.GX_NOMASK, false, this,prmP00SY3,1,GxCacheFrequency.OFF,true,true )
              ,new CursorDef("P00SY4", "UPDATE CRCli SET CRCliCepC=@CRCliCepC, CRCliCidC=@CRCliCidC, CRCliUfC=@CRCliUfC, CRCliBaiC=@CRCliBaiC, CRCliEndC=@CRCliEndC, CRCliLogC=@CRCliLogC  WHERE CMEmpCod = @CMEmpCod AND CRCliCod = @CRCliCod", GxErrorMask.GX_NOMASK,prmP00SY4)
           };
        }
@@ -987,7 +987,7 @@ namespace GeneXus.Programs {
              case 0 :
                 ((short[]) buf[0])[0] = rslt.getShort(1);
                 ((string[]) buf[1])[0] = rslt.getString(2, 1);
-                ((string[]) buf[2])[0] = rslt.getString(3, 4);
+                ((string[]) buf[2])[0] = rslt.getString(3, 5);
                 ((DateTime[]) buf[3])[0] = rslt.getGXDateTime(4);
                 ((DateTime[]) buf[4])[0] = rslt.getGXDateTime(5);
                 ((string[]) buf[5])[0] = rslt.getString(6, 10);
