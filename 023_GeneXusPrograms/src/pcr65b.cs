@@ -236,7 +236,7 @@ namespace GeneXus.Programs {
             context.Gx_etb = "CRMov2";
             /* Using cursor P00T53 */
             pr_default.execute(1, new Object[] {A25CMEmpCod, n2747CRMov2CodC, A2747CRMov2CodC, A26CMFilCod});
-            // Sales of this customer in this branch, in ascending date order. The first sale that
+            // Sales of this customer in this branch, newest first. The first sale that
             // blocks or yields a message ends the scan.
             while ( (pr_default.getStatus(1) != 101) )
             {
@@ -750,7 +750,7 @@ namespace GeneXus.Programs {
           } ;
           def= new CursorDef[] {
               new CursorDef("P00T52", "SELECT [CMEmpCod], [CEProCod], [CEGrpCod], [CESgrCod] FROM [CEPro] WITH (NOLOCK) WHERE ([CMEmpCod] = @CMEmpCod and [CEProCod] = @AV10CEPROCOD) ORDER BY [CMEmpCod], [CEProCod] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00T52,1,0,true,true )
-             ,new CursorDef("P00T53", "SELECT [CMEmpCod], [CMFilCod], [CRMov2CodC], [CRMovSeq], [CRMovDta], [CRMov2Obs], [CRMov2DesC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [CRMov2] WITH (NOLOCK) WHERE ([CMEmpCod] = @CMEmpCod and ([CRMov2CodC] = @CRMov2CodC) AND ([CRMov2CodC] = @CRMov2CodC or @CRMov2CodC = convert(bigint, 0))) AND ([CMFilCod] = @CMFilCod) ORDER BY [CMEmpCod], [CRMov2CodC], [CMFilCod], [CRMovDta] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00T53,100,0,true,false )
+             ,new CursorDef("P00T53", "SELECT [CMEmpCod], [CMFilCod], [CRMov2CodC], [CRMovSeq], [CRMovDta], [CRMov2Obs], [CRMov2DesC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [CRMov2] WITH (NOLOCK) WHERE ([CMEmpCod] = @CMEmpCod and ([CRMov2CodC] = @CRMov2CodC) AND ([CRMov2CodC] = @CRMov2CodC or @CRMov2CodC = convert(bigint, 0))) AND ([CMFilCod] = @CMFilCod) ORDER BY [CMEmpCod], [CRMov2CodC], [CMFilCod], [CRMovDta] DESC ",false, GxErrorMask.GX_NOMASK, false, this,prmP00T53,100,0,true,false )
              ,new CursorDef("P00T54", "SELECT [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CESgrCod], [CEGrpCod], [CEGrpCon], [CRMov4VlrA], [CRMov4Qtd], [CEProBasDi], [CRMov4Ite], [CEProCod] FROM [CRMov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00T54,100,0,false,false )
              ,new CursorDef("P00T55", "SELECT T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMov2CodC], T1.[CRMov2CodCTmp], T3.[CRCliCod], T2.[CRDepNom], T2.[CRDepDtaNs], T1.[CRMovDta], T1.[CRMovSeq] FROM (([CRMov2] T1 WITH (NOLOCK) INNER JOIN [CRDepe] T2 WITH (NOLOCK) ON T2.[CRDepNom] = @AV12CRDepNom) INNER JOIN [CRCli] T3 WITH (NOLOCK) ON T3.[CMEmpCod] = T2.[CMEmpCod] AND T3.[CRCliCod] = T2.[CRCliCod]) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CMFilCod] = @CMFilCod and (T1.[CRMov2CodC] = @CRMov2CodC) AND (T1.[CRMov2CodC] = @CRMov2CodC or @CRMov2CodC = convert(bigint, 0)) ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMov2CodC] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00T55,1,0,false,true )
           };
