@@ -388,7 +388,7 @@ namespace GeneXus.Programs {
             /* Using cursor P01Q13 */
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CMPrF";
-            pr_default.execute(1, new Object[] {AV9Ec, AV10FilCod});
+            pr_default.execute(1, new Object[] {AV9Ec, AV10FilCod, "WCR02J5"});
             while ( (pr_default.getStatus(1) != 101) )
             {
                A568CMPrgnom = P01Q13_A568CMPrgnom[0];
@@ -401,8 +401,8 @@ namespace GeneXus.Programs {
                {
                   AV15Idx = 1;
                }
-               // The next free position is saved in CMPrFCmp06 of the program row for this company
-               // and branch. Later runs can then continue on a partly used sheet.
+               // The next free position is saved in CMPrFCmp06 of the WCR02J5 row for this company
+               // and branch, where pcr67 reads it. Later runs can then continue on a partly used sheet.
                A1714CMPrFCmp06 = (short)(AV15Idx);
                /* Using cursor P01Q14 */
                context.Gx_ope = "Update";
@@ -778,7 +778,8 @@ namespace GeneXus.Programs {
             Object[] prmP01Q13;
             prmP01Q13 = new Object[] {
             new ParDef("AV9Ec",GXType.Int16,2,0) ,
-            new ParDef("AV10FilCod",GXType.Int16,2,0)
+            new ParDef("AV10FilCod",GXType.Int16,2,0) ,
+            new ParDef("CMPrgNom",GXType.VarChar,40,0)
             };
             Object[] prmP01Q14;
             prmP01Q14 = new Object[] {
@@ -791,7 +792,7 @@ namespace GeneXus.Programs {
             // quickly, matching the single-row use above.
             def= new CursorDef[] {
                 new CursorDef("P01Q12", "SELECT [CRCliEndCEP] AS CMCEPCod, T1.[CRCliCod], T1.[CMEmpCod], T1.[CRCliRazSo], T1.[CRCliDes], T2.[CMCEPDes], T1.[CRCliBai], T1.[CRCliNroCa], T1.[CRCliEnd] FROM [CRCli] T1 LEFT JOIN [CMCEP] T2 ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CMCEPCod] = T1.[CRCliEndCEP] WHERE T1.[CMEmpCod] = @AV9Ec and T1.[CRCliCod] = @AV13CRCliCod ORDER BY T1.[CMEmpCod], T1.[CRCliCod]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP01Q12,1, GxCacheFrequency.OFF ,false,true )
-               ,new CursorDef("P01Q13", "SELECT [CMPrgNom], [CMPrFFil], [CMEmpCod], [CMPrFCmp06] FROM [CMPrF] WHERE [CMEmpCod] = @AV9Ec and [CMPrFFil] = @AV10FilCod ORDER BY [CMEmpCod], [CMPrFFil]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP01Q13,1, GxCacheFrequency.OFF ,false,true )
+               ,new CursorDef("P01Q13", "SELECT [CMPrgNom], [CMPrFFil], [CMEmpCod], [CMPrFCmp06] FROM [CMPrF] WHERE [CMEmpCod] = @AV9Ec and [CMPrFFil] = @AV10FilCod and [CMPrgNom] = @CMPrgNom ORDER BY [CMEmpCod], [CMPrFFil], [CMPrgNom]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP01Q13,1, GxCacheFrequency.OFF ,false,true )
                ,new CursorDef("P01Q14", "UPDATE [CMPrF] SET [CMPrFCmp06]=@CMPrFCmp06  WHERE [CMEmpCod] = @CMEmpCod AND [CMPrFFil] = @CMPrFFil AND [CMPrgNom] = @CMPrgNom", GxErrorMask.GX_NOMASK,prmP01Q14)
             };
          }
