@@ -287,7 +287,7 @@ namespace GeneXus.Programs {
          context.Gx_ope = "Fetch";
          context.Gx_etb = "CRTrc1";
          // The header cursor compares the trimmed stored time with the parameter using >=. Any
-         // header later that day also matches, and the first one in cursor order is taken.
+         // header later that day also matches; ordered by time, the earliest one is taken.
          pr_default.execute(0, new Object[] {A25CMEmpCod, A26CMFilCod, A3513CRTrc1Dta, A3514CRTrc1Hor});
          while ( (pr_default.getStatus(0) != 101) )
          {
@@ -342,7 +342,7 @@ namespace GeneXus.Programs {
                context.Gx_ope = "Fetch";
                context.Gx_etb = "CRTrc2";
                pr_default.execute(1, new Object[] {A25CMEmpCod, A26CMFilCod, A3513CRTrc1Dta, A3514CRTrc1Hor});
-               // All items at or after the time are listed here, including zero-quantity lines,
+               // All items of the exchange at the time are listed here, including zero-quantity lines,
                // unlike the two sections of the other layout.
                while ( (pr_default.getStatus(1) != 101) )
                {
@@ -1123,17 +1123,17 @@ namespace GeneXus.Programs {
          new ParDef("@CRTrc1Hor",GXType.NChar,5,0) ,
          new ParDef("@CRTrc2Item",GXType.Int32,7,0)
          };
-         // The CRTRC2 fetches use a plain >= on the time, but the header fetch trims the stored
+         // The CRTRC2 fetches compare the stored time untrimmed, but the header fetch trims the stored
          // time first. The two can match different rows when stored times have padding.
          def= new CursorDef[] {
-             new CursorDef("P00O23", "SELECT T1.CMEmpCod, T1.CMFilCod, T1.CRTrc1Dta, T1.CRTrc1Hor, T2.CMFilImpCo, T2.CMFilImpPr, T1.CRTrc1CliD, T1.CRTrc1Obs, T1.CRTrc1VlrF FROM (CRTRC1 T1 INNER JOIN CMFIL T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CMFilCod = T1.CMFilCod) WHERE T1.CMEmpCod = @CMEmpCod and (T1.CMFilCod = @CMFilCod) and (T1.CRTrc1Dta = @CRTrc1Dta) and (TRIM(T1.CRTrc1Hor) >= @CRTrc1Hor) ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CRTrc1Dta ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O23,0, GxCacheFrequency.OFF ,true,false )
-             ,new CursorDef("P00O24", "SELECT CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2QtdS, CRTrc2ProD, CEProCod, CRTrc2QtdO, CRTrc2EntS, CRTrc2PreT, CRTrc2Qtd, CRTrc2Item FROM CRTRC2 WHERE CMEmpCod = @CMEmpCod and CMFilCod = @CMFilCod and CRTrc1Dta = @CRTrc1Dta and CRTrc1Hor >= @CRTrc1Hor ORDER BY CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2Item ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O24,0, GxCacheFrequency.OFF ,true,false )
+             new CursorDef("P00O23", "SELECT T1.CMEmpCod, T1.CMFilCod, T1.CRTrc1Dta, T1.CRTrc1Hor, T2.CMFilImpCo, T2.CMFilImpPr, T1.CRTrc1CliD, T1.CRTrc1Obs, T1.CRTrc1VlrF FROM (CRTRC1 T1 INNER JOIN CMFIL T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CMFilCod = T1.CMFilCod) WHERE T1.CMEmpCod = @CMEmpCod and (T1.CMFilCod = @CMFilCod) and (T1.CRTrc1Dta = @CRTrc1Dta) and (TRIM(T1.CRTrc1Hor) >= @CRTrc1Hor) ORDER BY T1.CMEmpCod, T1.CMFilCod, T1.CRTrc1Dta, T1.CRTrc1Hor ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O23,0, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P00O24", "SELECT CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2QtdS, CRTrc2ProD, CEProCod, CRTrc2QtdO, CRTrc2EntS, CRTrc2PreT, CRTrc2Qtd, CRTrc2Item FROM CRTRC2 WHERE CMEmpCod = @CMEmpCod and CMFilCod = @CMFilCod and CRTrc1Dta = @CRTrc1Dta and CRTrc1Hor = @CRTrc1Hor ORDER BY CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2Item ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O24,0, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00O25", "SELECT CEProDes FROM CEPRO WHERE CMEmpCod = @CMEmpCod AND CEProCod = @CEProCod ORDER BY CMEmpCod, CEProCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O25,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00O26", "UPDATE CRTRC2 SET CRTrc2ProD=@CRTrc2ProD  WHERE CMEmpCod = @CMEmpCod AND CMFilCod = @CMFilCod AND CRTrc1Dta = @CRTrc1Dta AND CRTrc1Hor = @CRTrc1Hor AND CRTrc2Item = @CRTrc2Item", GxErrorMask.GX_NOMASK,prmP00O26)
-             ,new CursorDef("P00O27", "SELECT CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2ProD, CEProCod, CRTrc2EntS, CRTrc2PreT, CRTrc2Qtd, CRTrc2Item FROM CRTRC2 WHERE CMEmpCod = @CMEmpCod and CMFilCod = @CMFilCod and CRTrc1Dta = @CRTrc1Dta and CRTrc1Hor >= @CRTrc1Hor ORDER BY CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2Item ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O27,0, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P00O27", "SELECT CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2ProD, CEProCod, CRTrc2EntS, CRTrc2PreT, CRTrc2Qtd, CRTrc2Item FROM CRTRC2 WHERE CMEmpCod = @CMEmpCod and CMFilCod = @CMFilCod and CRTrc1Dta = @CRTrc1Dta and CRTrc1Hor = @CRTrc1Hor ORDER BY CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2Item ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O27,0, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00O28", "SELECT CEProDes FROM CEPRO WHERE CMEmpCod = @CMEmpCod AND CEProCod = @CEProCod ORDER BY CMEmpCod, CEProCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O28,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00O29", "UPDATE CRTRC2 SET CRTrc2ProD=@CRTrc2ProD  WHERE CMEmpCod = @CMEmpCod AND CMFilCod = @CMFilCod AND CRTrc1Dta = @CRTrc1Dta AND CRTrc1Hor = @CRTrc1Hor AND CRTrc2Item = @CRTrc2Item", GxErrorMask.GX_NOMASK,prmP00O29)
-             ,new CursorDef("P00O210", "SELECT CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2ProD, CEProCod, CRTrc2EntS, CRTrc2PreT, CRTrc2Qtd, CRTrc2Item FROM CRTRC2 WHERE CMEmpCod = @CMEmpCod and CMFilCod = @CMFilCod and CRTrc1Dta = @CRTrc1Dta and CRTrc1Hor >= @CRTrc1Hor ORDER BY CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2Item ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O210,0, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P00O210", "SELECT CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2ProD, CEProCod, CRTrc2EntS, CRTrc2PreT, CRTrc2Qtd, CRTrc2Item FROM CRTRC2 WHERE CMEmpCod = @CMEmpCod and CMFilCod = @CMFilCod and CRTrc1Dta = @CRTrc1Dta and CRTrc1Hor = @CRTrc1Hor ORDER BY CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2Item ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O210,0, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00O211", "SELECT CEProDes FROM CEPRO WHERE CMEmpCod = @CMEmpCod AND CEProCod = @CEProCod ORDER BY CMEmpCod, CEProCod ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O211,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00O212", "UPDATE CRTRC2 SET CRTrc2ProD=@CRTrc2ProD  WHERE CMEmpCod = @CMEmpCod AND CMFilCod = @CMFilCod AND CRTrc1Dta = @CRTrc1Dta AND CRTrc1Hor = @CRTrc1Hor AND CRTrc2Item = @CRTrc2Item", GxErrorMask.GX_NOMASK,prmP00O212)
           };
