@@ -266,6 +266,7 @@ namespace GeneXus.Programs {
                A2745CRMov2Obs = P00NJ3_A2745CRMov2Obs[0] ;
                A2747CRMov2CodC = P00NJ3_A2747CRMov2CodC[0] ;
                n2747CRMov2CodC = P00NJ3_n2747CRMov2CodC[0] ;
+               AV63CRCliCod = A2747CRMov2CodC ;
                context.Gx_ope = "Fetch" ;
                context.Gx_etb = "CEProF" ;
                /* Using cursor P00NJ4 */
