@@ -421,8 +421,13 @@ namespace GeneXus.Programs {
                         break;
                      }
                      // If no branch stock row matches, AV24Saldo, AV57E and AV58F keep whatever
-                     // values they already held in this instance. The update and ledger calls
-                     // below still run, because they are outside this inner loop.
+                     // values they already held in this instance, so the update and ledger calls
+                     // below are skipped for this item.
+                     if ( pr_default.getStatus(4) == 101 )
+                     {
+                        pr_default.close(4);
+                        break;
+                     }
                      pr_default.close(4);
                      AV21CECdxFil = 0;
                      AV22CECdx1TipN = 0;
@@ -548,6 +553,11 @@ namespace GeneXus.Programs {
                         AV57E = A25CMEmpCod;
                         AV58F = A678CEProFilCo;
                         /* Exiting from a For First loop. */
+                        break;
+                     }
+                     if ( pr_default.getStatus(7) == 101 )
+                     {
+                        pr_default.close(7);
                         break;
                      }
                      pr_default.close(7);
