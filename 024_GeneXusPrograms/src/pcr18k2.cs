@@ -329,6 +329,7 @@ namespace GeneXus.Programs {
 						AV25CRMov2VlrProd = A2757CRMov2VlrP;
 					}
 					pr_default.close(10);
+					AV18Saldo = 0;
 					pr_default.execute(11, new Object[] {A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq});
 					while ( (pr_default.getStatus(11) != 101) )
 					{
@@ -363,15 +364,16 @@ namespace GeneXus.Programs {
 						}
 						A5731CRMov4PonF = AV24CRMov4PonFid;
 						// The header total starts from the percentage points and then has each
-						// product's fixed points added to it. A product with no fixed points adds
-						// zero.
-						AV23CRMov2PonFid += A5727CEProPonFi;
+						// product's fixed points added to it once all items are read. A product
+						// with no fixed points adds zero.
+						AV18Saldo += A5727CEProPonFi;
 						pr_default.execute(12, new Object[] {A5731CRMov4PonF, A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq, A424CEProCod, A2950CRMov4Ite});
 						pr_default.close(12);
 						dsDefault.SmartCacheProvider.SetUpdated("CRMov4") ;
 						pr_default.readNext(11);
 					}
 					pr_default.close(11);
+					AV23CRMov2PonFid += AV18Saldo;
 					pr_default.execute(13, new Object[] {AV23CRMov2PonFid, A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq});
 					pr_default.close(13);
 					dsDefault.SmartCacheProvider.SetUpdated("CRMov2") ;
