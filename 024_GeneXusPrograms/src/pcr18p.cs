@@ -341,19 +341,22 @@ namespace GeneXus.Programs
 						{
 							// MinValue means no open due date has been seen yet, so the first open
 							// instalment sets it and later ones replace it only when they fall due
-							// earlier. The open instalment amount is added only when this earliest
-							// date moves.
+							// earlier. The open instalment amount is added for every open
+							// instalment.
 							if ( ( A2844CRMov3DtaV < AV22CRCliDPA ) || ( DateTime.MinValue == AV22CRCliDPA ) )
 							{
 								AV22CRCliDPA = A2844CRMov3DtaV;
-								AV27CRMov3VlAberto = (decimal)(AV27CRMov3VlAberto+A2843CRMov3VlAb);
 							}
+							AV27CRMov3VlAberto = (decimal)(AV27CRMov3VlAberto+A2843CRMov3VlAb);
 							// Every open instalment can move the latest due date forward. CRCliDUA
 							// is set only here, so it tracks the latest open due date, while
 							// CRCliDtaBolUlt below also follows paid instalments.
 							if ( ( AV28CRCliDtaBolUlt < A2844CRMov3DtaV ) || ( DateTime.MinValue == AV28CRCliDtaBolUlt ) )
 							{
 								AV28CRCliDtaBolUlt = A2844CRMov3DtaV;
+							}
+							if ( ( AV29CRCliDUA < A2844CRMov3DtaV ) || ( DateTime.MinValue == AV29CRCliDUA ) )
+							{
 								AV29CRCliDUA = A2844CRMov3DtaV;
 							}
 							// Every open instalment is counted, whether or not it changed a date.
@@ -362,8 +365,8 @@ namespace GeneXus.Programs
 						else if ( StringUtil.StrCmp(A2847CRMov3Flag, "F") == 0 )
 						{
 							// A paid instalment moves CRCliDUP only when its payment date is set
-							// and is earlier than the current value.
-							if ( ( AV26CRCliDUP > A2845CRMov3DtaP ) && ( DateTime.MinValue != A2845CRMov3DtaP ) )
+							// and is later than the current value, as in pcr18q.
+							if ( ( ( AV26CRCliDUP < A2845CRMov3DtaP ) || ( DateTime.MinValue == AV26CRCliDUP ) ) && ( DateTime.MinValue != A2845CRMov3DtaP ) )
 							{
 								AV26CRCliDUP = A2845CRMov3DtaP;
 							}
