@@ -1063,6 +1063,7 @@ namespace GeneXus.Programs {
                                  // the exchange price. For example, an original of 50.00 and a
                                  // price of 40.00 give (1 - 40/50) x 100 = 20. The parameter holds
                                  // 3 digits with no decimals.
+                                 A2908CRMov4PerD = 0;
                                  if ( ((A3725CRTrc2OrgP-A3721CRTrc2PreT)>Convert.ToDecimal(0)) && (A3725CRTrc2OrgP!=Convert.ToDecimal(0)) )
                                  {
                                     A2908CRMov4PerD = (decimal)((1-A3721CRTrc2PreT/ (decimal)(A3725CRTrc2OrgP))*100);
@@ -2616,7 +2617,7 @@ namespace GeneXus.Programs {
              ,new CursorDef("P00O327", "SELECT [CMEmpCod], [CMFilCod], [CEProCod], [CRMovSeq], [CRMovDta], [CRMov4Ite] FROM [CRMov4] WITH (NOLOCK) WHERE ([CMEmpCod] = @CMEmpCod) AND ([CMFilCod] = @CMFilCod) AND ([CRMovDta] = @CRMovDta) AND ([CRMovSeq] = @CRMovSeq) AND ([CEProCod] = @CEProCod) ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O327,1, GxCacheFrequency.OFF ,false,true )
              ,new CursorDef("P00O328", "SELECT [CRMovDta], [CRMovSeq], [CRMov4Ite], [CEProCod], [CMFilCod], [CMEmpCod], [CRMov4Ent] FROM [CRMov4] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRMovDta] = @CRMovDta and [CRMovSeq] = @CRMovSeq and [CEProCod] = @CEProCod and [CRMov4Ite] = @CRMov4Ite ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O328,1, GxCacheFrequency.OFF ,false,true )
              ,new CursorDef("P00O329", "INSERT INTO [CRMov4]([CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CEProCod], [CRMov4Ite], [CRMov4Pro_], [CRMov4VlrU], [CRMov4Qtd], [CRMov4CusP], [CRMov4DtaT], [CRMov4VlrA], [CRMov4PerD], [CRMov4FilS], [CRMov4TmpD], [CRMov4CheO], [CRMov4Ent], [CRMov4IDEP]) VALUES(@CMEmpCod, @CMFilCod, @CRMovDta, @CRMovSeq, @CEProCod, @CRMov4Ite, @CRMov4Pro_, @CRMov4VlrU, @CRMov4Qtd, @CRMov4CusP, @CRMov4DtaT, @CRMov4VlrA, @CRMov4PerD, @CRMov4FilS, @CRMov4TmpD, @CRMov4CheO, @CRMov4Ent, @CRMov4IDEP)", GxErrorMask.GX_NOMASK,prmP00O329)
-             ,new CursorDef("P00O330", "UPDATE [CRTrc2] SET [CRTrc2FilS]=@CRTrc2FilS, [CRTrc2Ent]=@CRTrc2EntS  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRTrc1Dta] = @CRTrc1Dta AND [CRTrc1Hor] = @CRTrc1Hor AND [CRTrc2Item] = @CRTrc2Item", GxErrorMask.GX_NOMASK,prmP00O330)
+             ,new CursorDef("P00O330", "UPDATE [CRTrc2] SET [CRTrc2FilS]=@CRTrc2FilS, [CRTrc2EntS]=@CRTrc2EntS  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRTrc1Dta] = @CRTrc1Dta AND [CRTrc1Hor] = @CRTrc1Hor AND [CRTrc2Item] = @CRTrc2Item", GxErrorMask.GX_NOMASK,prmP00O330)
              ,new CursorDef("P00O331", "UPDATE [CRTrc1] SET [CRTrc1EftL]=@CRTrc1EftL, [CRTrc1PrxS]=@CRTrc1PrxS, [CRTrc1CdxC]=@CRTrc1CdxC  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CRTrc1Dta] = @CRTrc1Dta AND [CRTrc1Hor] = @CRTrc1Hor", GxErrorMask.GX_NOMASK,prmP00O331)
              ,new CursorDef("P00O332", "SELECT [CEProCod], [CMFilCod], [CMEmpCod], [CEProFQtdA] FROM [CEProF] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV45Ec) AND ([CEProCod] = @AV18CEProCod) AND ([CMFilCod] = @AV49CRTrc2FilSai) ORDER BY [CMEmpCod], [CEProCod], [CMFilCod] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00O332,1, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P00O333", "SELECT T1.[CRMov4Ite], T1.[CEProCod], T1.[CRMovSeq], T1.[CRMovDta], T1.[CMFilCod], T1.[CMEmpCod], T1.[CRMov4CusP] FROM [CRMov4] T1 WITH (UPDLOCK) WHERE (T1.[CMEmpCod] = @AV45Ec) AND (T1.[CMFilCod] = @AV46FilCod) AND (T1.[CRMovDta] = @AV29CRMovDta) AND (T1.[CRMovSeq] = @AV30CRMovSeq) AND (T1.[CEProCod] = @AV55CRTrc1ProKit) AND (T1.[CRMov4Ite] = @AV62CRTrc1IteKit) ORDER BY T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CEProCod], T1.[CRMov4Ite]  OPTION (OPTIMIZE FOR (@AV46FilCod = 0))",true, GxErrorMask.GX_NOMASK, false, this,prmP00O333,1, GxCacheFrequency.OFF ,true,false )
@@ -2703,7 +2704,7 @@ namespace GeneXus.Programs {
                 ((string[]) buf[13])[0] = rslt.getString(14, 1);
                 ((long[]) buf[14])[0] = rslt.getLong(15);
                 ((long[]) buf[15])[0] = rslt.getLong(16);
-                ((string[]) buf[16])[0] = rslt.getString(17, 1);
+                ((string[]) buf[16])[0] = rslt.getVarchar(17);
                 ((string[]) buf[17])[0] = rslt.getString(18, 1);
                 return;
              case 10 :
