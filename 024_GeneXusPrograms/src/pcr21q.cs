@@ -248,12 +248,11 @@ namespace GeneXus.Programs {
                {
                   GXutil.msg( this, AV37Pgmname+" LINHA 14  "+StringUtil.Str( A2901CRMov4Qtd, 9, 3)+StringUtil.Str( A2923CRMov4QtdD, 9, 3)+StringUtil.Str( AV25CRTrc2Qtd, 9, 3));
                }
-               // A line is booked only when its total quantity covers the whole remainder, and
-               // then the remainder drops to zero. Example: Qtd 5, QtdD 2, remainder 3 gives QtdD
-               // 5 and remainder 0. With Qtd 2 and remainder 3 nothing is booked. The check uses
-               // Qtd, not Qtd minus QtdD, so QtdD can end above Qtd: Qtd 5, QtdD 4, remainder 3
-               // gives QtdD 7.
-               if ( A2901CRMov4Qtd >= AV25CRTrc2Qtd )
+               // Each line takes as much of the remainder as its open quantity (Qtd minus QtdD)
+               // allows, and the remainder drops by that amount. Example: Qtd 5, QtdD 2, remainder
+               // 3 gives QtdD 5 and remainder 0. With Qtd 5, QtdD 4 and remainder 3, QtdD becomes
+               // 5 and the remainder 2 goes on to the next line.
+               if ( A2901CRMov4Qtd - A2923CRMov4QtdD >= AV25CRTrc2Qtd )
                {
                   A2923CRMov4QtdD = (decimal)(A2923CRMov4QtdD+AV25CRTrc2Qtd);
                   AV25CRTrc2Qtd = 0;
@@ -261,6 +260,11 @@ namespace GeneXus.Programs {
                   {
                      GXutil.msg( this, AV37Pgmname+" LINHA 19  "+StringUtil.Str( AV25CRTrc2Qtd, 9, 3));
                   }
+               }
+               else
+               {
+                  AV25CRTrc2Qtd = (decimal)(AV25CRTrc2Qtd-(A2901CRMov4Qtd-A2923CRMov4QtdD));
+                  A2923CRMov4QtdD = A2901CRMov4Qtd;
                }
                // The update runs for every line fetched, even when nothing changed, which rewrites
                // the same QtdD value.
