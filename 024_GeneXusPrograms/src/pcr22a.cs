@@ -593,10 +593,9 @@ namespace GeneXus.Programs {
                         getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV37ProDesAux, "@!")), 567, Gx_line+2, 750, Gx_line+18, 256, 0, 0, 0);
                         getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( A1161CETMP1ProD, "@!")), 0, Gx_line+2, 183, Gx_line+18, 256, 0, 0, 0);
                         getPrinter().GxAttris("Courier New", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
-                        // The right-hand code shown here is AV44CEProCod, the product of the last
-                        // sale processed. The held row's ProC is saved in AV48CEProCodAux, which
-                        // is not printed.
-                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV44CEProCod), "ZZZZZZZZZZZZZZZZZ9")), 760, Gx_line+2, 892, Gx_line+19, 258, 0, 0, 0);
+                        // The right-hand code shown here is AV48CEProCodAux, the ProC saved from
+                        // the held row.
+                        getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV48CEProCodAux), "ZZZZZZZZZZZZZZZZZ9")), 760, Gx_line+2, 892, Gx_line+19, 258, 0, 0, 0);
                         getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(A1162CETMP1ProC), "ZZZZZZZZZZZZZZZZZ9")), 193, Gx_line+2, 325, Gx_line+19, 258, 0, 0, 0);
                         Gx_OldLine = Gx_line;
                         Gx_line = (int)(Gx_line+18);
@@ -1407,7 +1406,7 @@ namespace GeneXus.Programs {
               ,new CursorDef("P00OA8", "UPDATE [CETMP1] SET [CETMP1QTD]=@CETMP1QTD  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CETMP1IdeF] = @CETMP1IdeF AND [CETMP1ProD] = @CETMP1ProD AND [CETMP1ProC] = @CETMP1ProC AND [CETMP1Prg] = @CETMP1Prg AND [CETMP1CUsu] = @CETMP1CUsu", GxErrorMask.GX_NOMASK,prmP00OA8)
               ,new CursorDef("P00OA9", "INSERT INTO [CETMP1] ([CMEmpCod], [CMFilCod], [CETMP1IdeF], [CETMP1ProD], [CETMP1ProC], [CETMP1Prg], [CETMP1CUsu], [CETMP1QTD], [CETMP1PerD], [CETMP1ProL]) VALUES (@CMEmpCod, @CMFilCod, @CETMP1IdeF, @CETMP1ProD, @CETMP1ProC, @CETMP1Prg, @CETMP1CUsu, @CETMP1QTD, @CETMP1PerD, @CETMP1ProL)", GxErrorMask.GX_NOMASK,prmP00OA9)
               ,new CursorDef("P00OA10", "SELECT [CETMP1ProD], [CETMP1ProC], [CETMP1PerD], [CETMP1IdeF], [CETMP1QTD], [CETMP1ProL], [CMEmpCod], [CMFilCod], [CETMP1Prg], [CETMP1CUsu] FROM [CETMP1] WITH (NOLOCK) ORDER BY [CMEmpCod], [CMFilCod], [CETMP1IdeF], [CETMP1ProD], [CETMP1ProC], [CETMP1Prg], [CETMP1CUsu] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00OA10,100, GxCacheFrequency.OFF ,false,false )
-              ,new CursorDef("P00OA11", "SELECT [CEDCV1Cod], [CMFilCod], [CMEmpCod], [CEDCV1IdeF], [CEDCV1ComV], [CEDCV1DtaF], [CEDCV1DtaI], [CEDCV1AtiI] FROM [CEDCV1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV30FilCod and (([CEDCV1AtiI] = @AV41AtiIna and [CEDCV1DtaI] <= @AV42DatHoj) or (RTRIM(LTRIM([CEDCV1AtiI])) = 'A') and [CEDCV1DtaF] >= @AV42DatHoj) ORDER BY [CMEmpCod], [CMFilCod] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00OA11,100, GxCacheFrequency.OFF ,false,false )
+              ,new CursorDef("P00OA11", "SELECT [CEDCV1Cod], [CMFilCod], [CMEmpCod], [CEDCV1IdeF], [CEDCV1ComV], [CEDCV1DtaF], [CEDCV1DtaI], [CEDCV1AtiI] FROM [CEDCV1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV30FilCod and (([CEDCV1AtiI] = @AV41AtiIna or RTRIM(LTRIM([CEDCV1AtiI])) = 'A') and [CEDCV1DtaI] <= @AV42DatHoj and [CEDCV1DtaF] >= @AV42DatHoj) ORDER BY [CMEmpCod], [CMFilCod] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00OA11,100, GxCacheFrequency.OFF ,false,false )
               ,new CursorDef("P00OA12", "SELECT [CMEmpCod], [CMFilCod], [CEDCV1Cod], [CEProCod], [CEDCV2PerD] FROM [CEDCV2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CEDCV1Cod] = @CEDCV1Cod and [CEProCod] = @AV44CEProCod ORDER BY [CMEmpCod], [CMFilCod], [CEDCV1Cod], [CEProCod] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00OA12,100, GxCacheFrequency.OFF ,false,false )
               ,new CursorDef("P00OA13", "SELECT [CEProCod], [CMEmpCod], [CESgrCod], [CEGrpCod] FROM [CEPro] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CEProCod] = @AV44CEProCod ORDER BY [CMEmpCod], [CEProCod] ",false, GxErrorMask.GX_NOMASK, false, this,prmP00OA13,100, GxCacheFrequency.OFF ,false,false )
           };
