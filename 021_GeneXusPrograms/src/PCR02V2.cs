@@ -412,10 +412,13 @@ namespace GeneXus.Programs
 					else
 					{
 						// AV36Idy counts error rows, one per record whose user has no function.
-						// AV35V_Erros comes from the caller and must have room for them all; a
-						// user with many records in the range takes many rows.
-						AV36Idy = (long)(AV36Idy+1) ;
-						AV35V_Erros[(int) (AV36Idy-1)] = AV32CRCLOUSU;
+						// AV35V_Erros comes from the caller; rows past its length are not kept, and
+						// a user with many records in the range takes many rows.
+						if ( AV36Idy < AV35V_Erros.Length )
+						{
+							AV36Idy = (long)(AV36Idy+1) ;
+							AV35V_Erros[(int) (AV36Idy-1)] = AV32CRCLOUSU;
+						}
 						if (true) break;
 					}
 				}
