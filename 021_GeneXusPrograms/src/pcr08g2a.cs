@@ -206,6 +206,7 @@ namespace GeneXus.Programs {
             // from the fetch below go to it.
             ErrorHandler.SetRoutine(S111);
             AV25DtaHor = DateTimeUtil.Now( context);
+            AV24DtaHoj = DateTimeUtil.Today( context);
             context.Gx_ope = "Fetch";
             context.Gx_etb = "CRMov5";
             /* Using cursor P00HJ2 */
@@ -281,8 +282,7 @@ namespace GeneXus.Programs {
                getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A3035CRMov5VlrD, "ZZZ,ZZZ,ZZ9.99")), 218, Gx_line+220, 321, Gx_line+237, 258, 0, 0, 0);
                getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2958CRMov5VlrT, "ZZZ,ZZZ,ZZ9.99")), 444, Gx_line+275, 547, Gx_line+292, 256, 0, 0, 0);
                getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( A2843CRMov3VlAb, "ZZZ,ZZZ,ZZ9.99")), 194, Gx_line+311, 297, Gx_line+328, 258, 0, 0, 0);
-               // AV24DtaHoj is set only to DateTime.MinValue in initialize, so this prints the
-               // formatted value of that minimum date.
+               // AV24DtaHoj holds the date taken when executePrivate starts.
                getPrinter().GxDrawText(context.localUtil.Format(AV24DtaHoj, "99/99/9999"), 428, Gx_line+161, 494, Gx_line+178, 256, 0, 0, 0);
                getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV26CRMov5DifDias), "ZZZZZ9")), 428, Gx_line+201, 473, Gx_line+218, 258, 0, 0, 0);
                getPrinter().GxDrawText(context.localUtil.Format(A2802CRMovDta, "99/99/99"), 218, Gx_line+122, 269, Gx_line+139, 256, 0, 0, 0);
