@@ -541,5 +541,25 @@ namespace Belnovo.Tests
 				clean();
 			}
 		}
+
+		/// <summary>pcr02r1: an instalment's first commission goes under CRMov3Vl1Com, the tag pcr51yc reads it from, and
+		/// the second one's tag keeps the second.</summary>
+		[Fact]
+		public void InstalmentFirstCommissionGoesUnderItsOwnTag()
+		{
+			string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcr02r1_987.xml");
+			Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 987"); Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 987");
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq) VALUES (987, 1, '2026-04-10', 15)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Vl1C, CRMov3Vl2C) VALUES (987, 1, '2026-04-10', 15, 1, 12.5, 3)");
+				object[] args = { (short)987, (short)1, (short)1, new DateTime(2026, 4, 1), new DateTime(2026, 4, 30), 0, 0L, "N", file };
+				Db.Call(Db.Connect(), "fldcrpro1", "pcr02r1", args);
+				var xml = new System.Xml.XmlDocument(); xml.Load(file);
+				Assert.Equal("12.50", xml.SelectSingleNode("//CRMOV3/CRMov3Vl1Com")?.InnerText.Trim());
+				Assert.Equal("3.00", string.Join(",", xml.SelectNodes("//CRMOV3/CRMov3Vl2Com").Cast<System.Xml.XmlNode>().Select(n => n.InnerText.Trim())));
+			}
+			finally { System.IO.File.Delete(file); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 987"); Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 987"); }
+		}
 	}
 }
