@@ -561,5 +561,25 @@ namespace Belnovo.Tests
 			}
 			finally { System.IO.File.Delete(file); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 987"); Db.Run("DELETE FROM CRMov3 WHERE CMEmpCod = 987"); }
 		}
+
+		/// <summary>pce01j8, for all instalments (999999/99) as wcr02e3 asks it: the sale's excess over the agreed price is
+		/// split over its instalments and each share is scaled by its own instalment's paid ratio alone.</summary>
+		[Fact]
+		public void AgreedPriceExcessIsScaledPerInstalment()
+		{
+			string[] tabs = { "CRMov2", "CRMov3", "CRMov4", "CEPEC" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 988");
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Idx, CRMov2Idx2, CRMov2NroP) VALUES (988, 1, '2026-04-10', 15, 'IDX988', 1, 2)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4ArrT, CRMov4ModT) VALUES (988, 1, '2026-04-10', 15, 31, 1, 2, 50, 'A', 1)");
+				Db.Run("INSERT INTO CEPEC (CMEmpCod, CRCliCod, CEPecProCo, CEPecVlr) VALUES (988, 44, 31, 40)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Idx, CRMov3VlrO, CRMov3VlAb) VALUES (988, 1, '2026-04-10', 15, 1, 'IDX988', 100, 50), (988, 1, '2026-04-10', 15, 2, 'IDX988', 100, 50)");
+				object[] args = { (short)988, (short)1, 44L, "IDX988", new DateTime(2026, 4, 10), 999999, (short)99, 0m, "TESTE" };
+				Db.Call(Db.Connect(), "fldcrpro1", "pce01j8", args);
+				Assert.Equal(10m, (decimal)args[7]);
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 988"); }
+		}
 	}
 }
