@@ -581,5 +581,27 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 988"); }
 		}
+
+		/// <summary>pcr05b: a ticket line flagged as on promotion gets no discount from the screen's rate; only a rate of
+		/// the customer's type would still apply to it.</summary>
+		[Fact]
+		public void PromotionLineGetsNoScreenDiscount()
+		{
+			string[] tabs = { "CRPtm2", "CRPTM4", "CEPro" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 989");
+			try
+			{
+				Db.Run("INSERT INTO CRPtm2 (CMEmpCod, CRPTmCod, CRPTm2CodC) VALUES (989, 3, 1)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDesCo) VALUES (989, 501, 'TRINCO')");
+				Db.Run("INSERT INTO CRPTM4 (CMEmpCod, CRPTmCod, CRPtm4IteA, CEProCod, CRPtm4Item, CRPTm4Qtd, CRPTm4VlrU, CRPtm4Pro) VALUES (989, 3, 1, 501, 1, 2, 50, 'S')");
+				object[] args = { (short)989, (short)3, 0, 10m, 0m, "N", "" };
+				IGxContext context = Db.Connect();
+				Db.Call(context, "fldcrpro1", "pcr05b", args);
+				context.CommitDataStores("TTCR05D"); // pcr05b commits nothing itself: its caller, the ticket (ttcr05d), does
+				Assert.Equal("0.00 0.00", Convert.ToString(Db.Scalar("SELECT CONCAT(ROUND(CRPtm4PerD, 2), ' ', ROUND(CRPtm4VlrD, 2)) FROM CRPTM4 WHERE CMEmpCod = 989")));
+				Assert.Equal(100m, (decimal)args[4]);
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 989"); }
+		}
 	}
 }
