@@ -603,5 +603,23 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 989"); }
 		}
+
+		/// <summary>pcr08ga: the customer's credit voucher prints the user's name under the shop's signature and the
+		/// observation once.</summary>
+		[Fact]
+		public void CreditVoucherPrintsTheUserAndTheObservationOnce()
+		{
+			Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 990"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 990");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (990, 'LOJA')"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (990, 1)");
+				object[] args = { (short)990, (short)1, "CLIENTE VALE", 25m, "TROCA DE MERCADORIA", "0", "MARIA CAIXA" };
+				Db.Call(Db.Connect(), "fldcrpro1", "pcr08ga", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).ToList();
+				Assert.Contains(texts, t => t.Contains("MARIA CAIXA"));
+				Assert.Single(texts, t => t.Contains("TROCA DE MERCADORIA"));
+			}
+			finally { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 990"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 990"); }
+		}
 	}
 }
