@@ -621,5 +621,26 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 990"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 990"); }
 		}
+
+		/// <summary>pcr08g2b: the payment receipt prints the day it is issued beside its date label.</summary>
+		[Fact]
+		public void PaymentReceiptPrintsTheIssueDate()
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRMov2", "CRMov3", "CRMov5" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 991");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (991, 'LOJA')"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (991, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (991, 1, '2026-01-05', 7, 44, 'ELZA RECIBO')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO) VALUES (991, 1, '2026-01-05', 7, 1, 80)");
+				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5VlrT, CRMov5DtaV, CRMov5DtaP) VALUES (991, 1, '2026-01-05', 7, 1, 1, 80, '2026-02-05', '2026-02-05')");
+				object[] args = { (short)991, (short)1, new DateTime(2026, 1, 5), 7, (short)1, (short)1, "TESTE" };
+				Db.Call(Db.Connect(), "fldcrpro1", "pcr08g2b", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("ELZA RECIBO", texts);
+				Assert.Contains(DateTime.Today.ToString("dd/MM/yyyy"), texts);
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 991"); }
+		}
 	}
 }
