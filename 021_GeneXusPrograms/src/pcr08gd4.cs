@@ -718,15 +718,14 @@ namespace GeneXus.Programs
 					A424CEProCod = P00IO5_A424CEProCod[0];
 					A515CEProFab = P00IO5_A515CEProFab[0];
 					GXt_char1 = A3077CRMov4Cor;
-					// pce64e1 returns the colour text for the product and its entry id. The branch
-					// code is passed as long, which is why it comes back through Convert.ToInt16.
-					args = new Object[] {(short)A25CMEmpCod,(long)A26CMFilCod,(short)A424CEProCod,(short)A3084CRMov4IDEP,(String)GXt_char1} ;
+					// pce64e1 returns the colour text for the product and its entry id.
+					args = new Object[] {(short)A25CMEmpCod,(long)A424CEProCod,(short)A26CMFilCod,(short)A3084CRMov4IDEP,(String)GXt_char1} ;
 					ClassLoader.Execute("fldcepro","GeneXus.Programs.pce64e1", new Object[] {context ,remoteHandle, jContext}, "execute", args);
 					if ( ( args != null ) && ( args.Length == 5 ) )
 					{
 						A25CMEmpCod = (short)(args[0]) ;
-						A26CMFilCod = Convert.ToInt16(args[1]) ;
-						A424CEProCod = (short)(args[2]) ;
+						A424CEProCod = (long)(args[1]) ;
+						A26CMFilCod = (short)(args[2]) ;
 						A3084CRMov4IDEP = (short)(args[3]) ;
 						GXt_char1 = (String)(args[4]) ;
 					}
