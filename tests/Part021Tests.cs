@@ -642,5 +642,27 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 991"); }
 		}
+
+		/// <summary>pcr08gd: a sale's instalments fill the three columns of an instalment line, one after the other.</summary>
+		[Fact]
+		public void ReceiptPrintsThreeInstalmentsOnOneLine()
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRMov2", "CRMov3", "CRMov4", "CRMov7", "CRCli", "CEPro" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (995, 'LOJA')"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (995, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (995, 1, '2026-01-05', 7, 44, 'X')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3DtaV) VALUES (995, 1, '2026-01-05', 7, 1, 111.11, '2026-02-05'), (995, 1, '2026-01-05', 7, 2, 222.22, '2026-03-05'), (995, 1, '2026-01-05', 7, 3, 333.33, '2026-04-05')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)995, (short)1, new DateTime(2026, 1, 5), 7, (short)3, (short)3, "S", 1L, "N", "", "TESTE" };
+				Db.Call(context, "fldcrpro1", "pcr08gd", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).ToList();
+				int first = texts.IndexOf("111,11");
+				Assert.True(first >= 0);
+				Assert.Equal(new[] { "111,11", "05/03/2026", "2", "222,22", "05/04/2026", "3", "333,33" }, texts.Skip(first).Take(7));
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
+		}
 	}
 }
