@@ -609,11 +609,11 @@ namespace GeneXus.Programs {
 									}
 									// A start date of DateTime.MinValue means no period was given,
 									// so every row passes. When a start date is set, the end date
-									// is compared directly, so an empty end date (MinValue)
-									// rejects every row.
+									// is compared too, unless it is empty (MinValue): then there
+									// is no upper limit.
 									if ( ! ( AV40DtaIni == DateTime.MinValue ) )
 									{
-										if ( ( A2802CRMovDta >= AV40DtaIni ) && ( A2802CRMovDta <= AV41DtaFin ) )
+										if ( ( A2802CRMovDta >= AV40DtaIni ) && ( ( A2802CRMovDta <= AV41DtaFin ) || ( AV41DtaFin == DateTime.MinValue ) ) )
 										{
 											AV42OK = "S" ;
 										}

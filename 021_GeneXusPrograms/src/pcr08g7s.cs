@@ -500,11 +500,12 @@ namespace GeneXus.Programs
 											new GeneXus.Programs.pcr08gc2(context, remoteHandle, jContext ).execute( ref  A25CMEmpCod, ref  A26CMFilCod, ref  GXt_char1, ref  AV21UsuNom) ;
 										}
 										// With a start date, a sale is kept only if its date falls
-										// between the start and end dates, both ends included.
-										// Without a start date, every sale is kept.
+										// between the start and end dates, both ends included; an
+										// empty end has no upper limit. Without a start date, every
+										// sale is kept.
 										if ( ! (DateTime.MinValue==AV40DtaIni) )
 										{
-											if ( ( A2802CRMovDta >= AV40DtaIni ) && ( A2802CRMovDta <= AV41DtaFin ) )
+											if ( ( A2802CRMovDta >= AV40DtaIni ) && ( ( A2802CRMovDta <= AV41DtaFin ) || (DateTime.MinValue==AV41DtaFin) ) )
 											{
 												AV42OK = "S";
 											}
