@@ -1068,7 +1068,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Prints the instalment heading and then one row per instalment. Each row lays out three
+		/// Prints the instalment heading and then the instalments, three to a row, in three
 		/// column groups at x 5, 250 and 512.
 		/// </summary>
 		protected void S132( )
@@ -1099,13 +1099,19 @@ namespace GeneXus.Programs
 				A2844CRMov3DtaV = P00IO10_A2844CRMov3DtaV[0];
 				A2842CRMov3VlrO = P00IO10_A2842CRMov3VlrO[0];
 				A2847CRMov3Flag = P00IO10_A2847CRMov3Flag[0];
-				// The slot index is always 1 here, so each instalment fills slot 0 of the arrays.
+				// Instalments fill slots 1 to 3; the row prints when the third is in or none follows.
 				AV32CRMov3Par[(int)(AV35Cnt)-1] = A2877CRMov3Par;
 				AV33CRMov3DtaV[(int)(AV35Cnt)-1] = A2844CRMov3DtaV;
 				AV34CRMov3VlrOrg[(int)(AV35Cnt)-1] = A2842CRMov3VlrO;
 				// Instalments flagged "F" are shown as "PAGO". Any other flag leaves the field
 				// blank.
 				AV55Pago[(int)(AV35Cnt)-1] = ((StringUtil.StrCmp(A2847CRMov3Flag, "F")==0) ? "PAGO" : "");
+				pr_default.readNext(8);
+				if ( ( AV35Cnt < 3 ) && ( pr_default.getStatus(8) != 101 ) )
+				{
+					AV35Cnt = (long)(AV35Cnt+1);
+					continue;
+				}
 				HIO0( false, 21);
 				getPrinter().GxDrawLine(773, Gx_line, 773, (int)(Gx_line+20), 1, 0, 0, 0, 0);
 				getPrinter().GxDrawLine(0, Gx_line, 0, (int)(Gx_line+20), 1, 0, 0, 0, 0);
@@ -1125,11 +1131,11 @@ namespace GeneXus.Programs
 				getPrinter().GxAttris("Arial", 9, false, false, false, false, 0,0,0,0,0,255,255,255);
 				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV55Pago[0], "")), 192, Gx_line+2, 239, Gx_line+19, 0+256, 0, 0, 0);
 				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV55Pago[1], "")), 441, Gx_line+2, 488, Gx_line+19, 0+256, 0, 0, 0);
-				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV55Pago[1], "")), 722, Gx_line+2, 769, Gx_line+19, 0+256, 0, 0, 0);
+				getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV55Pago[2], "")), 722, Gx_line+2, 769, Gx_line+19, 0+256, 0, 0, 0);
 				Gx_OldLine = Gx_line;
 				Gx_line = (int)(Gx_line+21);
 				// All 20 slots are cleared after each row so that no values carry over to the next
-				// instalment.
+				// row.
 				GX_I = 1;
 				while ( GX_I <= 20 )
 				{
@@ -1148,9 +1154,10 @@ namespace GeneXus.Programs
 					AV34CRMov3VlrOrg[GX_I-1] = 0;
 					GX_I = (int)(GX_I+1);
 				}
-				AV55Pago[(int)(AV35Cnt)-1] = "";
+				AV55Pago[0] = "";
+				AV55Pago[1] = "";
+				AV55Pago[2] = "";
 				AV35Cnt = 1;
-				pr_default.readNext(8);
 			}
 			pr_default.close(8);
 		}
