@@ -664,5 +664,21 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
 		}
+
+		/// <summary>pcr08g7o: the grand-total work row adds the same net sale value (original less discount) as the day rows.</summary>
+		[Fact]
+		public void CustomerSalesGrandTotalAddsTheNetValueOfTheDays()
+		{
+			Db.Run("DELETE FROM CMTM2 WHERE CMTM2Emp = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921");
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2NroC, CRMov2VlrO, CRMov2VlrU, CRMov2VlrA, CRMov2DesC, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (921, 1, '2026-01-05', 7, 5, 1, 100, 10, 40, 'ANA', 'A', 'S', ''), (921, 1, '2026-01-05', 8, 5, 1, 50, 0, 0, 'ANA', 'A', 'S', '')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)921, (short)1, "LOJA", 5L, (short)0, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31), "N", "", 0L, (short)0, "TESTE" };
+				Db.Call(context, "fldcrpro1", "pcr08g7o", args);
+				Assert.Equal("2026-01-05:140.00,total:140.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(IF(CMTM2CHV01 = 99999, 'total', DATE_FORMAT(CMTM2CHV07, '%Y-%m-%d')), ':', CMTM2VLR01) ORDER BY CMTM2CHV01, CMTM2CHV07) FROM CMTM2 WHERE CMTM2Emp = 921 AND CMTM2Usu = 'TESTE' AND CMTM2Prg = 'PCR08G7O'")));
+			}
+			finally { Db.Run("DELETE FROM CMTM2 WHERE CMTM2Emp = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); }
+		}
 	}
 }
