@@ -680,5 +680,26 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CMTM2 WHERE CMTM2Emp = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); }
 		}
+
+		/// <summary>pcr08g6f: the receipt of a registered customer's sale prints the customer's address.</summary>
+		[Fact]
+		public void SaleReceiptPrintsTheCustomersAddress()
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRMov2", "CRCli", "CRTip" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (995, 'LOJA')"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (995, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (995, 1, '2026-01-05', 7, 44, 'BRUNO CLIENTE')");
+				Db.Run("INSERT INTO CRTip (CMEmpCod, CRTipCod, CRTipDes) VALUES (995, 3, 'VAREJO')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRTipCod, CRCliEnd, CRCliBai) VALUES (995, 44, 'BRUNO CLIENTE', 3, 'RUA DAS FLORES', 'CENTRO')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)995, (short)1, new DateTime(2026, 1, 5), 7, (short)3, "TESTE" };
+				Db.Call(context, "fldcrpro1", "pcr08g6f", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("RUA DAS FLORES", texts);
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
+		}
 	}
 }
