@@ -701,5 +701,26 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
 		}
+
+		/// <summary>pcr08gd6: the commission receipt prints the item's product code whole, past the colour lookup.</summary>
+		[Fact]
+		public void CommissionReceiptPrintsTheWholeProductCode()
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRMov2", "CRMov4" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (995, 'LOJA')"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (995, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (995, 1, '2026-01-05', 7, 1, 'CONSUMIDOR')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4PreT, CRMov4Pro_) VALUES (995, 1, '2026-01-05', 7, 70000, 1, 2, 5, 10, 'ARRUELA LISA')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)995, (short)1, "LOJA", new DateTime(2026, 1, 5), 7, (short)3, (short)0, "TESTE" };
+				Db.Call(context, "fldcrpro1", "pcr08gd6", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).ToList();
+				Assert.Contains("ARRUELA LISA", texts);
+				Assert.Contains("70000", texts);
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
+		}
 	}
 }
