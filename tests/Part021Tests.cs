@@ -722,5 +722,26 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
 		}
+
+		/// <summary>pcr08gd9: a company customer registered under the cash-sale name gets the sale's first note as its name.</summary>
+		[Fact]
+		public void CompanyCustomerWithTheCashSaleNamePrintsTheSalesNote()
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRMov2", "CRCli" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (995, 'LOJA')"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (995, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2Obs1) VALUES (995, 1, '2026-01-05', 7, 44, 'X', 'MERCADO BOM PRECO')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes, CRCliCGC1) VALUES (995, 44, 'VENDA A VISTA', '12345678000199')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)995, (short)1, new DateTime(2026, 1, 5), 7, "LOJA", (short)3, (short)0, "TESTE" };
+				Db.Call(context, "fldcrpro1", "pcr08gd9", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).ToList();
+				Assert.Contains("MERCADO BOM PRECO", texts);
+				Assert.DoesNotContain("VENDA A VISTA", texts);
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
+		}
 	}
 }
