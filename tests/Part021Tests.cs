@@ -743,5 +743,28 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
 		}
+
+		/// <summary>pcr08gf6: the receipt's previous open amount is the customer's open total less this sale's open value, not
+		/// less its surcharge.</summary>
+		[Fact]
+		public void ReceiptPreviousOpenAmountLeavesOutTheSalesOpenValue()
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRMov2", "CRCli" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (995, 'LOJA')"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilImpVl) VALUES (995, 1, 'S')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2Sit, CRMov2VlrO, CRMov2VlAc, CRMov2VlrA, CRMov2Flag, CRMov3VlAb) VALUES (995, 1, CURDATE(), 7, 44, 'BRUNO CLIENTE', 2, 120, 7, 120, 'A', 500)");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (995, 44, 'BRUNO CLIENTE')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)995, (short)1, DateTime.Today, 7, "N", (short)5, "", "TESTE" };
+				Db.Call(context, "fldcrpro1", "pcr08gf6", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).ToList();
+				int at = texts.IndexOf("Valor Aberto Anterior :");
+				Assert.True(at >= 0);
+				Assert.Equal("380,00|500,00", texts[at + 5] + "|" + texts[at + 6]);
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
+		}
 	}
 }
