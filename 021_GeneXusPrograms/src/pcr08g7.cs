@@ -834,7 +834,7 @@ namespace GeneXus.Programs {
 							context.Gx_ope = "Fetch" ;
 							context.Gx_etb = "CRMov2" ;
 							/* Using cursor P00HR6 */
-							pr_default.execute(4, new Object[] {AV15Ec, AV17CRCliCod, AV20V1, AV40DtaIni, AV41DtaFin, AV16FilCod});
+							pr_default.execute(4, new Object[] {AV15Ec, AV17CRCliCod, AV20V1, AV40DtaIni, ((DateTime.MinValue==AV41DtaFin) ? DateTime.MaxValue.Date : AV41DtaFin), AV16FilCod});
 							while ( (pr_default.getStatus(4) != 101) )
 							{
 								A25CMEmpCod = P00HR6_A25CMEmpCod[0];

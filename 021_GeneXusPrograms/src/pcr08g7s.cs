@@ -782,7 +782,7 @@ namespace GeneXus.Programs
 								// Same loop as the open path, but without the range check. Any
 								// change to printing in one branch must be made in the other
 								// branch as well.
-								pr_default.execute(4, new Object[] {AV15Ec, AV17CRCliCod, AV20V1, AV40DtaIni, AV41DtaFin, AV16FilCod, AV67CRMov2NroNf});
+								pr_default.execute(4, new Object[] {AV15Ec, AV17CRCliCod, AV20V1, AV40DtaIni, ((DateTime.MinValue==AV41DtaFin) ? DateTime.MaxValue.Date : AV41DtaFin), AV16FilCod, AV67CRMov2NroNf});
 								while ( (pr_default.getStatus(4) != 101) )
 								{
 									A25CMEmpCod = P01Y36_A25CMEmpCod[0];
