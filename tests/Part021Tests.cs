@@ -766,5 +766,37 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
 		}
+
+		/// <summary>pcr08g7m, with a start date asked and the end date left empty: the customer's sales from the start on print,
+		/// the open ones and, asked for, the closed ones too.</summary>
+		[Theory]
+		[InlineData("")]
+		[InlineData("S")]
+		public void SalesFromTheStartDatePrintWithNoEndDate(string closed)
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRMov2", "CRCli" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (995, 'LOJA')"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilImpPr) VALUES (995, 1, 'S')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2NroC, CRMov2VlrO, CRMov2VlrA, CRMov2DesC, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (995, 1, '2026-01-05', 7, 44, 1, 100, 100, 'ANA COMPRADORA', 'A', 'S', '')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (995, 44, 'ANA COMPRADORA')");
+				IGxContext context = Db.Connect();
+				var report = Db.Open(context, "fldcrpro1", "pcr08g7m");
+				var flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+				var type = report.GetType();
+				type.GetField("AV15Ec", flags).SetValue(report, (short)995);
+				type.GetField("AV16FilCod", flags).SetValue(report, (short)1);
+				type.GetField("AV17CRCliCod", flags).SetValue(report, 44L);
+				type.GetField("AV21UsuNom", flags).SetValue(report, "TESTE");
+				type.GetMethod("initialize", flags, null, Type.EmptyTypes, null).Invoke(report, null);
+				type.GetField("AV40DtaIni", flags).SetValue(report, new DateTime(2026, 1, 1));
+				type.GetField("AV47ImpFec", flags).SetValue(report, closed);
+				type.GetMethod("executePrivate", flags, null, Type.EmptyTypes, null).Invoke(report, null);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("ANA COMPRADORA", texts);
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
+		}
 	}
 }
