@@ -461,7 +461,7 @@ namespace GeneXus.Programs {
             {
                AV87ErroEnd = "S";
             }
-            else if ( StringUtil.Len( StringUtil.Trim( StringUtil.Str( (decimal)(A1785CMCEPCod), 5, 0))) < 5 )
+            else if ( StringUtil.Len( StringUtil.Trim( A1785CMCEPCod.ToString("D5"))) < 5 )
             {
                AV87ErroEnd = "S";
             }
@@ -556,7 +556,7 @@ namespace GeneXus.Programs {
             {
                AV89EndErr = "S";
             }
-            else if ( StringUtil.Len( StringUtil.Trim( StringUtil.Str( (decimal)(A1785CMCEPCod), 5, 0))) < 5 )
+            else if ( StringUtil.Len( StringUtil.Trim( A1785CMCEPCod.ToString("D5"))) < 5 )
             {
                AV89EndErr = "S";
             }
