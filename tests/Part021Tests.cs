@@ -798,5 +798,27 @@ namespace Belnovo.Tests
 			}
 			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
 		}
+
+		/// <summary>pcr08gf8: a sale's final value within 0.10 of its items' total stays as stored; one 0.25 off takes the items' total.</summary>
+		[Fact]
+		public void ReceiptKeepsAFinalValueWithinTenCentsOfTheItems()
+		{
+			Db.Run("DELETE FROM CRMov4 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 921");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (921, 'LOJA')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (921, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC, CRMov2VlrO, CRMov2VlrD, CRMov2DspV) VALUES (921, 1, '2026-01-05', 7, 'ANA', 100.05, 0, 0), (921, 1, '2026-01-05', 8, 'ANA', 100.25, 0, 0)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov4Ite, CEProCod, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU) VALUES (921, 1, '2026-01-05', 7, 1, 11, 'CAMISA', 1, 100), (921, 1, '2026-01-05', 8, 1, 11, 'CAMISA', 1, 100)");
+				IGxContext context = Db.Connect();
+				foreach (int seq in new[] { 7, 8 })
+				{
+					object[] args = { (short)921, (short)1, new DateTime(2026, 1, 5), seq, (short)0, "TESTE" };
+					Db.Call(context, "fldcrpro1", "pcr08gf8", args);
+				}
+				Assert.Equal("7:100.05,8:100.00", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CONCAT(CRMovSeq, ':', CAST(CRMov2VlrO AS DECIMAL(12,2))) ORDER BY CRMovSeq) FROM CRMov2 WHERE CMEmpCod = 921")));
+			}
+			finally { Db.Run("DELETE FROM CRMov4 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 921"); }
+		}
 	}
 }
