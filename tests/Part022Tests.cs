@@ -449,5 +449,24 @@ namespace Belnovo.Tests
 			foreach (var t in new[] { "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CMFil", "CMEmp", "CxCxa", "DSRMD", "DSRMe", "DSRAn", "DSRMC", "CRMov6", "CETm2", "CRCli", "CRTM1", "CRMovA", "CEPro", "CENFP", "CENFC", "CETM23", "CETM22", "CETM21" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 922");
 			Db.Run("DELETE FROM POCF1 WHERE POEmpCod = 922");
 		}
+
+		/// <summary>pcr08gj1 for a branch that prints one note per instalment: once the notes are printed, the sale is marked so.</summary>
+		[Fact]
+		public void NotesPrintedPerInstalmentMarkTheSalePrinted()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId, CMEmpNomFa) VALUES (922, 'LOJA TESTE', 'LOJA')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCRPar, CMFilNotPr, CMFilCid, CMFilUF) VALUES (922, 1, 'P', 'N', 'CURITIBA', 'PR')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC, CRMov2CodC, CRMov2NroP, CRMov2VlrA, CRMov2ImpN) VALUES (922, 1, '2026-01-05', 7, 'ANA DEVEDORA', 5, 2, 200, 'N')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlAb, CRMov3DtaV) VALUES (922, 1, '2026-01-05', 7, 1, 100, '2026-02-05'), (922, 1, '2026-01-05', 7, 2, 100, '2026-03-05')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)922, (short)1, new DateTime(2026, 1, 5), 7, 0L, 0m, "TESTE" };
+				Db.Call(context, "fldcrpro2", "pcr08gj1", args);
+				Assert.Equal("S", Convert.ToString(Db.Scalar("SELECT TRIM(CRMov2ImpN) FROM CRMov2 WHERE CMEmpCod = 922")));
+			}
+			finally { Clean(); }
+		}
 	}
 }
