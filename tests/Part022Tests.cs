@@ -468,5 +468,26 @@ namespace Belnovo.Tests
 			}
 			finally { Clean(); }
 		}
+
+		/// <summary>pcr08gm6: the receipt of a payment lists the instalment it paid, with its value and due date.</summary>
+		[Fact]
+		public void PaymentReceiptListsThePaidInstalment()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (922, 'LOJA TESTE')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCid) VALUES (922, 1, 'CURITIBA')");
+				Db.Run("INSERT INTO CRMov6 (CMEmpCod, CMFilCod, CRMov6Seq, CRMov6DtaL, CRMov6DesC, CRMov6CliC, CRMov6VlrT) VALUES (922, 1, 41, '2026-02-03', 'ANA PAGADORA', 5, 210.75)");
+				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5DtaM, CRMov6Seq, CRMov5VlrT, CRMov5DtaV) VALUES (922, 1, '2026-01-05', 7, 1, 1, '2026-02-03', 41, 198.40, '2026-02-05')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)922, (short)1, 41L, "", "TESTE" };
+				Db.Call(context, "fldcrpro2", "pcr08gm6", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("198,40", texts);
+				Assert.Contains("05/02/2026", texts);
+			}
+			finally { Clean(); }
+		}
 	}
 }
