@@ -489,5 +489,29 @@ namespace Belnovo.Tests
 			}
 			finally { Clean(); }
 		}
+
+		/// <summary>pcr08gn2, a sale on credit: the debt's confirmation prints the customer's city under the customer's address.</summary>
+		[Fact]
+		public void CreditSaleReceiptPrintsTheCustomersCity()
+		{
+			Clean();
+			Db.Run("DELETE FROM CMCep WHERE CMCEPCod IN (92201, 92202)");
+			try
+			{
+				Db.Run("INSERT INTO CMCep (CMCEPCod, CMCEPDes) VALUES (92201, 'CIDADE DA LOJA'), (92202, 'CIDADE DA CLIENTE')");
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId, CMCEPCod) VALUES (922, 'LOJA TESTE', 92201)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCid) VALUES (922, 1, 'CURITIBA')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliEnd, CRCliBai, CRCliNroCa, CMCEPCod) VALUES (922, 5, 'RUA DAS FLORES', 'CENTRO', '12', 92202)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC, CRMov2CodC, CRMov2Sit) VALUES (922, 1, '2026-01-05', 7, 'ANA DEVEDORA', 5, 2)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlAb, CRMov3DtaV) VALUES (922, 1, '2026-01-05', 7, 1, 100, '2026-02-05')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)922, (short)1, new DateTime(2026, 1, 5), 7, 5L, (short)0, new string[100], new string[100], "ANA DEVEDORA", "", "", "", (short)2, 0m, 0m, 0m, 0m, 0m, 0m, "V", (short)0, (short)0, "TESTE" };
+				Db.Call(context, "fldcrpro2", "pcr08gn2", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("RUA DAS FLORES", texts);
+				Assert.Contains("CIDADE DA CLIENTE", texts);
+			}
+			finally { Clean(); Db.Run("DELETE FROM CMCep WHERE CMCEPCod IN (92201, 92202)"); }
+		}
 	}
 }
