@@ -820,5 +820,29 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CRMov4 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 921"); Db.Run("DELETE FROM CMEmp WHERE CMEmpCod = 921"); }
 		}
+
+		/// <summary>pcr08gh6 for a branch that prints the open balance: the box shows the buyer's next due date, not another customer's.</summary>
+		[Fact]
+		public void SaleReceiptShowsTheBuyersOwnOpenBalance()
+		{
+			Action clean = () => { foreach (var t in new[] { "CRMov4", "CRMov3", "CRMov2", "CRCli", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 921"); };
+			clean();
+			IGxContext context = null;
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (921, 'LOJA')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilImpVl, CMFilImpPr) VALUES (921, 1, 'S', 'S')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (921, 3, 'OUTRO CLIENTE'), (921, 5, 'ANA COMPRADORA')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC, CRMov2CodC, CRMov2Sit) VALUES (921, 1, '2026-01-05', 7, 'ANA COMPRADORA', 5, 1)");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodC, CRMov3Flag, CRMov3VlAb, CRMov3DtaV) VALUES (921, 1, '2025-12-01', 3, 1, 3, 'A', 80, '2026-07-07'), (921, 1, '2025-12-01', 5, 1, 5, 'A', 60, '2026-02-05')");
+				context = Db.Connect();
+				object[] args = { (short)921, (short)1, new DateTime(2026, 1, 5), 7, (short)0, (short)0, "TESTE" };
+				Db.Call(context, "fldcrpro1", "pcr08gh6", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("05/02/2026", texts);
+				Assert.DoesNotContain("07/07/2026", texts);
+			}
+			finally { context?.RollbackDataStores(); clean(); }
+		}
 	}
 }
