@@ -513,5 +513,23 @@ namespace Belnovo.Tests
 			}
 			finally { Clean(); Db.Run("DELETE FROM CMCep WHERE CMCEPCod IN (92201, 92202)"); }
 		}
+
+		/// <summary>pcr08gi4: the receipt of one payment prints the sale's note under the payment.</summary>
+		[Fact]
+		public void PaymentReceiptPrintsTheSalesNote()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCid) VALUES (922, 1, 'CURITIBA')");
+				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5VlrT, CRMov5DtaV, CRMov5DtaP, CRMov2Obs1) VALUES (922, 1, '2026-01-05', 7, 1, 1, 50, '2026-02-05', '2026-02-03', 'ENTREGAR NA SEGUNDA')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)922, (short)1, new DateTime(2026, 1, 5), 7, (short)1, (short)1, "S", "TESTE" };
+				Db.Call(context, "fldcrpro2", "pcr08gi4", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("ENTREGAR NA SEGUNDA", texts);
+			}
+			finally { Clean(); }
+		}
 	}
 }
