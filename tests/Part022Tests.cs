@@ -531,5 +531,23 @@ namespace Belnovo.Tests
 			}
 			finally { Clean(); }
 		}
+
+		/// <summary>pcr08gj31: a promissory note for a given issuer carries today's date as its issue date.</summary>
+		[Fact]
+		public void PromissoryNoteIsDatedToday()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCid) VALUES (922, 1, 'CURITIBA')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)922, (short)1, "ANA EMITENTE", new DateTime(2026, 3, 5), 150m, "12345678901", "1234567", "TESTE" };
+				Db.Call(context, "fldcrpro2", "pcr08gj31", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("ANA EMITENTE", texts);
+				Assert.Contains(DateTime.Today.ToString("dd/MM/yy"), texts);
+			}
+			finally { Clean(); }
+		}
 	}
 }
