@@ -644,6 +644,7 @@ namespace GeneXus.Programs {
                      getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV75CRCP1Des, "@!")), 264, Gx_line, 584, Gx_line+17, 256, 0, 0, 0) ;
                      Gx_OldLine = Gx_line;
                      Gx_line = (int)(Gx_line+17);
+                     AV33QtdLin = (short)(AV33QtdLin+1);
                   }
                   context.Gx_ope = "Fetch";
                   context.Gx_etb = "CRMov3";
