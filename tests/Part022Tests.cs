@@ -549,5 +549,30 @@ namespace Belnovo.Tests
 			}
 			finally { Clean(); }
 		}
+
+		/// <summary>pcr08gre, the half-page receipt: the sale's registered customer is found by its code and heads the receipt
+		/// with its code and name.</summary>
+		[Fact]
+		public void HalfPageReceiptIsHeadedByTheSalesCustomer()
+		{
+			Clean882();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (882, 1)");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (882, 4471, 'CARLA CLIENTE')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrO) VALUES (882, 1, '2026-07-03', 5, 4471, 80)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)882, (short)1, "LOJA", new DateTime(2026, 7, 3), 5, (short)1, (short)1, (short)0, "P", "N", "", "SUPERVISOR" };
+				Db.Call(context, "fldcrpro2", "pcr08gre", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("4471 - CARLA CLIENTE", texts);
+			}
+			finally { Clean882(); }
+		}
+
+		static void Clean882()
+		{
+			foreach (var t in new[] { "CRMov6", "CRMov4", "CRMov3", "CRMov2", "CRCli", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 882");
+		}
 	}
 }
