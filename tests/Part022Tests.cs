@@ -570,6 +570,25 @@ namespace Belnovo.Tests
 			finally { Clean882(); }
 		}
 
+		/// <summary>pcr08gj7, the promissory note of a stored sale (no client code given): the note shows the sale's client code.</summary>
+		[Fact]
+		public void PromissoryNoteOfASaleShowsTheSalesClientCode()
+		{
+			Clean882();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilCRPar, CMFilCid, CMFilUF) VALUES (882, 1, 'N', 'CURITIBA', 'PR')");
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (882, 4471, 'CARLA CLIENTE')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2VlrA) VALUES (882, 1, '2026-07-03', 5, 4471, 'CARLA CLIENTE', 80)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)882, (short)1, new DateTime(2026, 7, 3), 5, 0L, 0m, "SUPERVISOR" };
+				Db.Call(context, "fldcrpro2", "pcr08gj7", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).ToList();
+				Assert.Contains("4471", texts);
+			}
+			finally { Clean882(); }
+		}
+
 		static void Clean882()
 		{
 			foreach (var t in new[] { "CRMov6", "CRMov4", "CRMov3", "CRMov2", "CRCli", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 882");
