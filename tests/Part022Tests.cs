@@ -589,6 +589,25 @@ namespace Belnovo.Tests
 			finally { Clean882(); }
 		}
 
+		/// <summary>pcr08gm1, the payment receipt: a payment with both a discount and an addition prints both lines.</summary>
+		[Fact]
+		public void PaymentReceiptWithDiscountAndAdditionPrintsBoth()
+		{
+			Clean882();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (882, 1)");
+				Db.Run("INSERT INTO CRMov6 (CMEmpCod, CMFilCod, CRMov6Seq, CRMov6DtaL, CRMov6DesC, CRMov6VlrT, CRMov6VLrD, CRMov6VlrA, CRMov6VLrE) VALUES (882, 1, 9, '2026-07-03', 'CARLA CLIENTE', 100, 3, 5, 102)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)882, (short)1, 9L, "", "SUPERVISOR" };
+				Db.Call(context, "fldcrpro2", "pcr08gm1", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("Desconto", texts);
+				Assert.Contains("Acrescimo/Juros", texts);
+			}
+			finally { Clean882(); }
+		}
+
 		static void Clean882()
 		{
 			foreach (var t in new[] { "CRMov6", "CRMov4", "CRMov3", "CRMov2", "CRCli", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 882");
