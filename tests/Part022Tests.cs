@@ -608,6 +608,24 @@ namespace Belnovo.Tests
 			finally { Clean882(); }
 		}
 
+		/// <summary>pcr08gr8, the 80-column text receipt: a sale of one item prints on a single page.</summary>
+		[Fact]
+		public void TextReceiptOfOneItemPrintsOnOnePage()
+		{
+			Clean882();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (882, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2VlrO) VALUES (882, 1, '2026-07-03', 5, 150)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4Pro_) VALUES (882, 1, '2026-07-03', 5, 56, 1, 1, 150, 'MESA REDONDA')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)882, (short)1, new DateTime(2026, 7, 3), 5, "N", (short)0, "", "SUPERVISOR" };
+				Db.Call(context, "fldcrpro2", "pcr08gr8", args);
+				Assert.Single(GeneXus.Printer.GxReportPrinter.Last.Pages);
+			}
+			finally { Clean882(); }
+		}
+
 		static void Clean882()
 		{
 			foreach (var t in new[] { "CRMov6", "CRMov4", "CRMov3", "CRMov2", "CRCli", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 882");
