@@ -626,6 +626,27 @@ namespace Belnovo.Tests
 			finally { Clean882(); }
 		}
 
+		/// <summary>pcr08gm4, the text payment receipt: the cheques listed are the payment's own, those of its branch and launch
+		/// date; a cheque of another branch with the same sequence is left out.</summary>
+		[Fact]
+		public void PaymentReceiptListsOnlyThePaymentsOwnCheques()
+		{
+			Clean882();
+			try
+			{
+				Db.Run("INSERT INTO CMEmpr3 (CMEmpCod, CMEmpSisId) VALUES (882, 'LOJA')");
+				Db.Run("INSERT INTO CRMov6F01 (CMEmpCod, CMFilCod, CRMov6Seq, CRMov6DtaL, CRMov6DesC, CRMov6VlrT, CRMov6VLrE) VALUES (882, 2, 9, '2026-07-03', 'CARLA CLIENTE', 100, 100)");
+				Db.Run("INSERT INTO CRChAF01 (CMEmpCod, CMFilCod, CRChACod, CRChaCRMov, CRChADtaLc, CRChANroCh, CRChAVlr) VALUES (882, 2, 1, 9, '2026-07-03', 777001, 100), (882, 1, 2, 9, '2026-07-03', 777002, 50)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)882, (short)2, 9L, "S", "", "SUPERVISOR" };
+				Db.Call(context, "fldcrpro2", "pcr08gm4", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("777001", texts);
+				Assert.DoesNotContain("777002", texts);
+			}
+			finally { Clean882(); Db.Run("DELETE FROM CMEmpr3 WHERE CMEmpCod = 882"); Db.Run("DELETE FROM CRMov6F01 WHERE CMEmpCod = 882"); Db.Run("DELETE FROM CRChAF01 WHERE CMEmpCod = 882"); }
+		}
+
 		static void Clean882()
 		{
 			foreach (var t in new[] { "CRMov6", "CRMov4", "CRMov3", "CRMov2", "CRCli", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 882");
