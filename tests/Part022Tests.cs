@@ -647,9 +647,29 @@ namespace Belnovo.Tests
 			finally { Clean882(); Db.Run("DELETE FROM CMEmpr3 WHERE CMEmpCod = 882"); Db.Run("DELETE FROM CRMov6F01 WHERE CMEmpCod = 882"); Db.Run("DELETE FROM CRChAF01 WHERE CMEmpCod = 882"); }
 		}
 
+		/// <summary>pcr08gm7, the payment receipt on the fiscal printer's report (here model 35), with two instalments paid: the
+		/// lines after the last full block of twelve, the signature's among them, reach the printer too.</summary>
+		[Fact]
+		public void FiscalPrinterReceiptEndsWithTheSignatureLine()
+		{
+			Clean882();
+			string log = System.IO.Path.GetFullPath("devices-test.log");
+			System.IO.File.Delete(log);
+			Environment.SetEnvironmentVariable("BELNOVO_DEVICE_LOG", log);
+			try
+			{
+				Db.Run("INSERT INTO CRMov6 (CMEmpCod, CMFilCod, CRMov6Seq, CRMov6DtaL, CRMov6DesC, CRMov6VlrT) VALUES (882, 1, 9, '2026-07-03', 'CARLA CLIENTE', 100)");
+				Db.Run("INSERT INTO CRMov5 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov5Cod, CRMov5DtaM, CRMov5CRMo, CRMov5VlrT) VALUES (882, 1, '2026-06-01', 4, 1, 1, '2026-07-03', 9, 50), (882, 1, '2026-06-01', 4, 2, 1, '2026-07-03', 9, 50)");
+				object[] args = { (short)882, (short)1, 9L, (short)35, "SUPERVISOR" };
+				Db.Call(Db.Connect(), "fldcrpro2", "pcr08gm7", args);
+				Assert.Contains(System.IO.File.ReadLines(log), l => l.Contains("Ass:"));
+			}
+			finally { Clean882(); }
+		}
+
 		static void Clean882()
 		{
-			foreach (var t in new[] { "CRMov6", "CRMov4", "CRMov3", "CRMov2", "CRCli", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 882");
+			foreach (var t in new[] { "CRMov6", "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CRCli", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 882");
 		}
 	}
 }
