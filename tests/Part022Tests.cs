@@ -671,5 +671,24 @@ namespace Belnovo.Tests
 		{
 			foreach (var t in new[] { "CRMov6", "CRMov5", "CRMov4", "CRMov3", "CRMov2", "CRCli", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 882");
 		}
+
+		/// <summary>pcr11b in mode "A", as wcr02e5 runs it once a sale's instalments are written: an instalment with nothing open is
+		/// marked settled and the sale gets the instalments' count, and both stay once the call is over.</summary>
+		[Fact]
+		public void InstalmentRecountStaysAfterTheCall()
+		{
+			Clean();
+			IGxContext context = null;
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2NroP, CRMov2VlrA, CRMov2VlrO, CRMov2Flag, CRMov2AltV, CRMov2ComV, CRMov2NroD) VALUES (922, 1, '2026-05-04', 3, 0, 50, 50, 'A', 'X', 'D', '')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3VlrO, CRMov3VlAb, CRMov3Flag, CRMov3Obs) VALUES (922, 1, '2026-05-04', 3, 1, 50, 0, 'A', '')");
+				context = Db.Connect();
+				object[] args = { (short)922, (short)1, new DateTime(2026, 5, 4), 3, 0m, "A", "TESTE" };
+				Db.Call(context, "fldcrpro2", "pcr11b", args);
+				Assert.Equal("F|1|F", Db.Scalar("SELECT CONCAT(T3.CRMov3Flag, '|', T2.CRMov2NroP, '|', T2.CRMov2Flag) FROM CRMov3 T3 JOIN CRMov2 T2 ON T2.CMEmpCod = T3.CMEmpCod AND T2.CRMovSeq = T3.CRMovSeq WHERE T3.CMEmpCod = 922"));
+			}
+			finally { context?.RollbackDataStores(); Clean(); }
+		}
 	}
 }
