@@ -690,5 +690,25 @@ namespace Belnovo.Tests
 			}
 			finally { context?.RollbackDataStores(); Clean(); }
 		}
+
+		/// <summary>pcr10e, a seller's sales by product: an item sold with quantity 0 still prints its product's line (average
+		/// price 0) and the report's totals.</summary>
+		[Fact]
+		public void SellerReportPrintsAProductSoldWithQuantityZero()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Vend, CRMov2MedP, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (922, 1, '2026-04-02', 1, 'JOAO', 0, 'A', 'N', '')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Pro_, CRMov4Qtd, CRMov4VlrU, CRMov4ArrT) VALUES (922, 1, '2026-04-02', 1, 77, 1, 'PARAFUSO', 0, 10, 'A')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)922, (short)1, new DateTime(2026, 4, 1), new DateTime(2026, 4, 30), "JOAO" };
+				Db.Call(context, "fldcrpro2", "pcr10e", args);
+				var texts = string.Join("|", GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts));
+				Assert.Contains("PARAFUSO", texts);
+				Assert.Contains("Total", texts);
+			}
+			finally { Db.Run("DELETE FROM CETM1 WHERE CMEmpCod = 922"); Clean(); }
+		}
 	}
 }
