@@ -710,5 +710,26 @@ namespace Belnovo.Tests
 			}
 			finally { Db.Run("DELETE FROM CETM1 WHERE CMEmpCod = 922"); Clean(); }
 		}
+
+		/// <summary>pcr09ca asked to raise a customer's late interest where the company charges no monthly interest: moving the
+		/// overdue instalment's due date back cannot raise it, so the run ends and leaves the due date as it was.</summary>
+		[Fact]
+		public void InterestRaiseWithoutMonthlyInterestEndsAndKeepsTheDueDate()
+		{
+			Clean();
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpCarJr, CMEmpJrsMe, CMEmpJrsMo) VALUES (922, 0, 0, 0)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFIlIncCa) VALUES (922, 1, 'N')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (922, 1, '2026-01-05', 7, 5, 'A', 'N', 'D')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3CodC, CRMov3VlrO, CRMov3VlAb, CRMov3DtaV, CRMov3Obs) VALUES (922, 1, '2026-01-05', 7, 1, 5, 100, 100, '2026-01-20', '')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)922, (short)1, 5L, 10m, "TESTE" };
+				bool ended = System.Threading.Tasks.Task.Run(() => Db.Call(context, "fldcrpro2", "pcr09ca", args)).Wait(TimeSpan.FromSeconds(20));
+				Assert.True(ended);
+				Assert.Equal(new DateTime(2026, 1, 20), Convert.ToDateTime(Db.Scalar("SELECT CRMov3DtaV FROM CRMov3 WHERE CMEmpCod = 922")));
+			}
+			finally { Clean(); }
+		}
 	}
 }
