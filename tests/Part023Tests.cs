@@ -468,5 +468,22 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr50j: a product with stock both in the asked branch and in branch 999 is supplied by the asked branch.</summary>
+		[Fact]
+		public void ProductInStockInTheBranchAndIn999IsSuppliedByTheBranch()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CEProF WHERE CMEmpCod = 571");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (571, 11, 2, 5), (571, 11, 999, 8)");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)571, (short)2, 11L, (short)0 };
+				Db.Call(context, "fldcrpro3", "pcr50j", args);
+				Assert.Equal((short)2, args[3]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
