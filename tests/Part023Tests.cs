@@ -485,5 +485,25 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr50q asked for function 11 (a Scanntech discount) at a checkout that does not use Scanntech refuses it: the
+		/// error flag comes back "S".</summary>
+		[Fact]
+		public void ScanntechFunctionRefusedAtACheckoutWithoutScanntech()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CmEmp WHERE CMEmpCod = 572"); Db.Run("DELETE FROM CMFil WHERE CMEmpCod = 572"); Db.Run("DELETE FROM CMPm1 WHERE CMPm1NroMi = 572"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (572)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (572, 1)");
+				Db.Run("INSERT INTO CMPm1 (CMPm1NroMi, CMPM1ScUsa) VALUES (572, 'N')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)572, (short)1, new DateTime(2026, 12, 1), 1, (short)0, (short)572, (short)11, "N", (short)1, "TESTE" };
+				Db.Call(context, "fldcrpro3", "pcr50q", args);
+				Assert.Equal("S", args[7]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
