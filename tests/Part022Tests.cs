@@ -731,5 +731,26 @@ namespace Belnovo.Tests
 			}
 			finally { Clean(); }
 		}
+
+		/// <summary>pcr10c3, the monthly refresh pcr10c runs before reading the monthly totals: without a full recalculation it
+		/// refreshes from the day its last run recorded (here 1 June) to today, and hands the caller's own period back as given.</summary>
+		[Fact]
+		public void MonthlyRefreshStartsFromTheLastRecordedDayAndKeepsTheCallersPeriod()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CEGrp", "DSRAn", "DSRMe", "DSRMG" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 573"); Db.Run("DELETE FROM CMPrF WHERE CMEmpCod = 0 AND CMPrgnom = 'PCR10C3'"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFDtaIn) VALUES (0, 0, 'PCR10C3', '2026-06-01')");
+				Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes) VALUES (573, 1, 'FERRAGENS')");
+				IGxContext context = Db.Connect();
+				object[] args = { (short)573, (short)1, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31), "N", "", "TESTE" };
+				Db.Call(context, "fldcrpro2", "pcr10c3", args);
+				Assert.Equal("6", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(DSRMeMes) FROM DSRMe WHERE CMEmpCod = 573")));
+				Assert.Equal(new DateTime(2026, 1, 1), args[2]);
+				Assert.Equal(new DateTime(2026, 1, 31), args[3]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
