@@ -752,5 +752,23 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr08i, the menu's price download: a backup that lacks a table's data file copies nothing of that table, so
+		/// the table's index is not replaced by the backup's.</summary>
+		[Fact]
+		public void PriceDownloadWithoutATablesDataFileKeepsItsIndex()
+		{
+			string index = GeneXus.Utils.LocalPath.Map(@"C:\BELNOVO\CRPTM2.CDX");
+			Directory.CreateDirectory(Path.GetDirectoryName(index));
+			File.WriteAllText(index, "INDICE ATUAL");
+			File.WriteAllText("BCRPTM2.CDX", "INDICE DA COPIA");
+			try
+			{
+				IGxContext context = Db.Connect();
+				Db.Call(context, "fldcrpro2", "pcr08i", new object[0]);
+				Assert.Equal("INDICE ATUAL", File.ReadAllText(index));
+			}
+			finally { File.Delete("BCRPTM2.CDX"); File.Delete(index); }
+		}
 	}
 }
