@@ -505,5 +505,24 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A work log of the technician with no finish time (CROrc4TSTF null) on an open quote is still open:
+		/// pcr45n warns and answers "N".</summary>
+		[Fact]
+		public void OpenWorkLogOfTheTechnicianIsReported()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CROrc4", "CROrc1" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Sts, CROrc1Cli, CROrc1Cod) VALUES (923, 1, '2026-12-10 09:30:00', '', 'ANA', 15)");
+			Db.Run("INSERT INTO CROrc4 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc4Nom, CROrc4TSTL, CROrc4TSTF) VALUES (923, 1, '2026-12-10 09:30:00', 'JOSE', '2026-12-10 09:31:00', NULL)");
+			try
+			{
+				IGxContext context = Db.Connect();
+				object[] args = { (short)923, (short)1, "JOSE", "S" };
+				Db.Call(context, "fldcrpro3", "pcr45n", args);
+				Assert.Equal("N", (string)args[3]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
