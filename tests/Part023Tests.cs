@@ -524,5 +524,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>An invoice of a Simples Nacional branch (CMFilPerIc "OSN") takes its lines' CSOSN from the operation type
+		/// (pcr51dd): origin 0 and the code 102 set for CST 00 give "0102".</summary>
+		[Fact]
+		public void SimplesNacionalInvoiceLineTakesItsCsosn()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CENFP", "CENFC", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); Db.Run("DELETE FROM CMTOP WHERE CMTOPCod = 9231"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilUF, CMFilPerIc) VALUES (923, 1, 'SP', 'OSN')");
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CMTOPCod) VALUES (923, 1, 77, 9231)");
+			Db.Run("INSERT INTO CMTOP (CMTOPCod, CMTopTip, CMTOP00CSO) VALUES (9231, '', 102)");
+			Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CEProSer, CEProCST, CEProOrg) VALUES (923, 1, 77, 700, 1, 'N', '00', 0)");
+			try
+			{
+				IGxContext context = Db.Connect();
+				object[] args = { (short)923, (short)1, 77L, 0m, 0m };
+				Db.Call(context, "fldcrpro3", "pcr51dd", args);
+				Assert.Equal("0102", Convert.ToString(Db.Scalar("SELECT CENFPCSOSN FROM CENFP WHERE CMEmpCod = 923")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
