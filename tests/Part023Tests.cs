@@ -545,5 +545,25 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A sale folded again into a summary it is already linked to (pcr40a) is marked grouped ("G"); the summary
+		/// keeps its own mark.</summary>
+		[Fact]
+		public void SaleFoldedAgainIntoItsSummaryIsMarkedGrouped()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRmov8", "CRMov3", "CRMov2", "CRMov1" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2ComV, CRMov2VlrO, CRMov2VlrA) VALUES (923, 1, '2026-12-01', 5, 'N', 80, 80), (923, 1, '2026-12-10', 900, 'R', 80, 80)");
+			Db.Run("INSERT INTO CRmov8 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov8DtaO, CRMov8SeqO) VALUES (923, 1, '2026-12-10', 900, '2026-12-01', 5)");
+			try
+			{
+				IGxContext context = Db.Connect();
+				object[] args = { (short)923, (short)1, (short)1, new DateTime(2026, 12, 1), 5, new DateTime(2026, 12, 10), 900, 0m, DateTime.MinValue, 0, 0, "N", "ANA" };
+				Db.Call(context, "fldcrpro3", "pcr40a", args);
+				Assert.Equal("G", Convert.ToString(Db.Scalar("SELECT CRMov2ComV FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 5")));
+				Assert.Equal("R", Convert.ToString(Db.Scalar("SELECT CRMov2ComV FROM CRMov2 WHERE CMEmpCod = 923 AND CRMovSeq = 900")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
