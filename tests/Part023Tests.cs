@@ -565,5 +565,30 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A kit whose components take the quantity sold (CEKT1Eli "4") records on the sale's component row
+		/// (CRMov9) the quantity its stock lost: 4 kits sold write off and record 4 of the component, not 4 times the 2 per kit.</summary>
+		[Fact]
+		public void KitSoldAsIsRecordsTheComponentQuantityWrittenOff()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov9", "CRMov4", "CRMov2", "CEProF", "CEPro", "CEKT2", "CEKT1", "CMFil", "CECdx2", "CECdx" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (923, 1)");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2ComV) VALUES (923, 1, '2026-12-10', 7, 'N')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes, CEProPre1T, CEProReaPr, CEProPAg) VALUES (923, 700, 'KIT', 2.5, ' ', 'S'), (923, 801, 'PECA', 1, ' ', 'N')");
+			Db.Run("INSERT INTO CEKT1 (CMEmpCod, CEKT1CodOr, CEKT1Eli) VALUES (923, 700, '4')");
+			Db.Run("INSERT INTO CEKT2 (CMEmpCod, CEKT1CodOr, CEKT2CodPr, CEKT2Qtd, CEKT2PreCu, CEKT2PreVd) VALUES (923, 700, 801, 2, 1.5, 4)");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (923, 700, 1, 10), (923, 801, 1, 10)");
+			try
+			{
+				IGxContext context = Db.Connect();
+				var day = new DateTime(2026, 12, 10);
+				object[] args = { (short)923, (short)1, day, 7, 700L, "KIT", 1, 2.5m, 0m, 0m, 0m, 4m, (short)0, "ANA", 0L, "", day, 0L, 0m, (short)0, "", 0m, 0m, 0m, (short)1, (short)0, DateTime.MinValue, (short)0, "", "", "", "", "", 0m, "", "", (short)0, (short)0, "", 0m, (short)0, "", (short)0, "", "", "", "", "", "", 0m, 0m, "", (short)0, 0L, "", "S", "", new string[60] };
+				Db.Call(context, "fldcrpro3", "pcr50b", args);
+				Assert.Equal(6m, Convert.ToDecimal(Db.Scalar("SELECT CEProFQtdA FROM CEProF WHERE CMEmpCod = 923 AND CEProCod = 801 AND CEProFilCo = 1")));
+				Assert.Equal(4m, Convert.ToDecimal(Db.Scalar("SELECT CRMov9Qtd FROM CRMov9 WHERE CMEmpCod = 923 AND CRMov9CodP = 801")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
