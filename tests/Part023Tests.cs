@@ -590,5 +590,29 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>An instalment paid on its due date earns its fixed commission (pcr39d) when the company sets a grace
+		/// period for late payments, as early payments and those late within the period do.</summary>
+		[Fact]
+		public void InstalmentPaidOnItsDueDateEarnsCommission()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov3", "CRMov2", "CMPrF" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 923"); };
+			cleanup();
+			Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFNro04) VALUES (923, 1, 'COMISSOES', 5)");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2Vend, CRMov2NroC, CRMov2PgtC, CRMov2ComV, CRMov2Flag, CRMov2VdaC) VALUES (923, 1, '2026-12-01', 7, 'ANA', 0, '', '', '', '')");
+			Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3DtaV, CRMov3DtaP, CRMov3Vl1C, CRMov3VlrO) VALUES (923, 1, '2026-12-01', 7, 1, 'F', '2026-12-10', '2026-12-10', 12.5, 100)");
+			try
+			{
+				IGxContext context = Db.Connect();
+				var matrix = new string[1000][];
+				for (int i = 0; i < matrix.Length; i++) matrix[i] = new[] { "", "", "", "", "", "", "" };
+				object[] args = { (short)923, (short)1, "EMPRESA", (short)1, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), matrix, "", DateTime.MinValue, "", "N", (short)0, "ANA" };
+				Db.Call(context, "fldcrpro3", "pcr39d", args);
+				matrix = (string[][])args[7];
+				Assert.Equal("ANA", matrix[0][0].Trim());
+				Assert.Equal("12.50", matrix[0][3].Trim());
+			}
+			finally { cleanup(); }
+		}
 	}
 }
