@@ -614,5 +614,33 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr50q9 with operation 5 gathers the tills' pending sales up to the batch size: with a batch of 1 and a
+		/// sale on each of two tills, one sale is gathered.</summary>
+		[Fact]
+		public void PendingSalesStopAtTheBatchSize()
+		{
+			string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcr50q9-986") + "/";
+			Action clean = () => { foreach (var t in new[] { "CRMov4", "CRMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 986"); if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true); };
+			clean();
+			System.IO.Directory.CreateDirectory(folder);
+			var day = DateTime.Today.AddDays(-2);
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2NroM, CRMov2StSc, CRMov2CDta, CRMov2CHor, CRMov2VlrO) VALUES (986, 1, ?, 1, 3, 0, ?, '10:00', 5), (986, 1, ?, 2, 4, 0, ?, '11:00', 7)", day, day, day, day);
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU) VALUES (986, 1, ?, 1, 501, 1, 1, 5), (986, 1, ?, 2, 502, 1, 1, 7)", day, day);
+				IGxContext context = Db.Connect();
+				var sdt = new GeneXus.Programs.SdtSDT_Scanntech();
+				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Pastas.gxTpr_Base = folder;
+				foreach (long till in new[] { 3L, 4L })
+					sdt.gxTpr_Parametros.gxTpr_Micros.Add(new GeneXus.Programs.SdtSDT_Scanntech_Parametros_MicrosItem { gxTpr_Numero = till, gxTpr_Datafechamento = day.AddDays(-1) }, 0);
+				sdt.gxTpr_Sincronizacao.gxTpr_Vendas.gxTpr_Quantidade = 1;
+				sdt.gxTpr_Operacao.gxTpr_Tipo = 5;
+				object[] args = { (short)986, (short)1, sdt };
+				Db.Call(context, "fldcrpro3", "pcr50q9", args);
+				Assert.Equal(1, ((GeneXus.Programs.SdtSDT_Scanntech)args[2]).gxTpr_Vendas.Count);
+			}
+			finally { clean(); }
+		}
 	}
 }
