@@ -642,5 +642,54 @@ namespace Belnovo.Tests
 			}
 			finally { clean(); }
 		}
+
+		/// <summary>pcr50q9 with operation 9 sends each till's day closing; when the first till's send fails (500) and the
+		/// second's is accepted, the day is not marked sent, so the next run sends it again.</summary>
+		[Fact]
+		public void DayStaysUnsentWhenOneTillsClosingFails()
+		{
+			string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcr50q9-987") + "/";
+			Action clean = () => { Db.Run("DELETE FROM CRMov1 WHERE CMEmpCod = 987"); if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true); };
+			clean();
+			System.IO.Directory.CreateDirectory(folder);
+			var hub = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 18987);
+			var proxy = System.Net.WebRequest.DefaultWebProxy;
+			var day = DateTime.Today.AddDays(-2);
+			hub.Start();
+			try
+			{
+				Db.Run("INSERT INTO CRMov1 (CMEmpCod, CMFilCod, CRMovDta, CRMov1ScEn) VALUES (987, 1, ?, 'N')", day);
+				var served = System.Threading.Tasks.Task.Run(() =>
+				{
+					foreach (string status in new[] { "500 Internal Server Error", "200 OK" })
+						using (var client = hub.AcceptTcpClient())
+						{
+							var reader = new System.IO.StreamReader(client.GetStream());
+							reader.ReadLine();
+							int length = 0;
+							for (string line = reader.ReadLine(); line.Length > 0; line = reader.ReadLine())
+								if (line.StartsWith("Content-Length:", StringComparison.OrdinalIgnoreCase)) length = int.Parse(line.Substring(15).Trim());
+							reader.Read(new char[length], 0, length);
+							byte[] answer = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 " + status + "\r\nContent-Type: application/json\r\nContent-Length: 2\r\nConnection: close\r\n\r\n{}");
+							client.GetStream().Write(answer, 0, answer.Length);
+						}
+				});
+				System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:18987/");
+				IGxContext context = Db.Connect();
+				var sdt = new GeneXus.Programs.SdtSDT_Scanntech();
+				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Empresa = 31817;
+				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Local = 2;
+				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Pastas.gxTpr_Base = folder;
+				sdt.gxTpr_Parametros.gxTpr_Hosts.Add(new GeneXus.Programs.SdtSDT_Scanntech_Parametros_HostsItem { gxTpr_Priority = 1, gxTpr_Endpoint = "br.homo.apipdv.scanntech.com" }, 0);
+				foreach (long till in new[] { 3L, 4L })
+					sdt.gxTpr_Parametros.gxTpr_Micros.Add(new GeneXus.Programs.SdtSDT_Scanntech_Parametros_MicrosItem { gxTpr_Numero = till, gxTpr_Datafechamento = day }, 0);
+				sdt.gxTpr_Operacao.gxTpr_Tipo = 9;
+				object[] args = { (short)987, (short)1, sdt };
+				Db.Call(context, "fldcrpro3", "pcr50q9", args);
+				Assert.True(served.Wait(10000));
+				Assert.Equal("N", Convert.ToString(Db.Scalar("SELECT CRMov1ScEn FROM CRMov1 WHERE CMEmpCod = 987")));
+			}
+			finally { System.Net.WebRequest.DefaultWebProxy = proxy; hub.Stop(); clean(); }
+		}
 	}
 }
