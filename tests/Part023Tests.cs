@@ -691,5 +691,27 @@ namespace Belnovo.Tests
 			}
 			finally { System.Net.WebRequest.DefaultWebProxy = proxy; hub.Stop(); clean(); }
 		}
+
+		/// <summary>pcr51g3 lists the NCM notes of an invoice's products: a product whose NCM has no note for the destination
+		/// state gets the origin state's note.</summary>
+		[Fact]
+		public void NcmNoteOfTheOriginStateEntersTheMessage()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CENFP", "CENFC", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 927"); Db.Run("DELETE FROM CENCM WHERE CENCMCod = 9917"); Db.Run("DELETE FROM CENCU WHERE CENCGCod = 9917"); };
+			cleanup();
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCD_UF, CENFCO_UF) VALUES (927, 1, 5, 'RJ', 'SP')");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProNCM) VALUES (927, 801, 99170000)");
+			Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte) VALUES (927, 1, 5, 801, 1)");
+			Db.Run("INSERT INTO CENCM (CENCMCod, CENCMDes) VALUES (9917, 'PECAS')");
+			Db.Run("INSERT INTO CENCU (CENCGCod, CENCUUF, CENCUMsg) VALUES (9917, 'SP', 'NOTA SP')");
+			try
+			{
+				IGxContext context = Db.Connect();
+				object[] args = { (short)927, (short)1, 5L, "" };
+				Db.Call(context, "fldcrpro3", "pcr51g3", args);
+				Assert.Equal("NCM: 99.17 PECAS: NOTA SP;", (string)args[3]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
