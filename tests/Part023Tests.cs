@@ -713,5 +713,28 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr51f posts an invoice's lines to the stock history: the line of a product with no branch stock row is
+		/// posted with a balance of 0, not with the previous line's balance.</summary>
+		[Fact]
+		public void LineWithoutBranchStockPostsNoBalanceOfThePreviousLine()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CECdx2", "CECdx1", "CEPCN", "CMFIA", "CEProF", "CENFP", "CENFC", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 928"); Db.Run("DELETE FROM CMTOP WHERE CMTOPCod = 9281"); };
+			cleanup();
+			Db.Run("INSERT INTO CMTOP (CMTOPCod, CMEmpCod, CMTOPE_S) VALUES (9281, 928, 'S')");
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CMTOPCod, CENFCNroNF, CENFCDTAEM) VALUES (928, 1, 5, 9281, '77', ?)", DateTime.Today);
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod) VALUES (928, 11), (928, 12)");
+			Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPQtd, CENFPQtdAu) VALUES (928, 1, 5, 11, 1, 2, 0), (928, 1, 5, 12, 2, 3, 0)");
+			Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (928, 11, 1, 50)");
+			try
+			{
+				IGxContext context = Db.Connect();
+				object[] args = { (short)928, (short)1, 5L, "ANA" };
+				Db.Call(context, "fldcrpro3", "pcr51f", args);
+				Assert.Equal(48m, Convert.ToDecimal(Db.Scalar("SELECT CECdx2Sal FROM CECdx2 WHERE CMEmpCod = 928 AND CEProCod = 11")));
+				Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT CECdx2Sal FROM CECdx2 WHERE CMEmpCod = 928 AND CEProCod = 12")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
