@@ -736,5 +736,27 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr51d works out an invoice's taxes again; under the operation's simple state ST regime ("S") a line of
+		/// value 0 with CST 010 gets no ST margin (0) instead of stopping the work on a division by zero.</summary>
+		[Fact]
+		public void ZeroValueLineUnderSimpleStRegimeGetsNoMargin()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CENFP", "CENFC", "CEPro", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 929"); Db.Run("DELETE FROM CMTOP WHERE CMTOPCod = 929"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (929, 1)");
+			Db.Run("INSERT INTO CMTOP (CMTOPCod, CMTOPICMS, CMTOPAliIn, CMTOPRedBC, CMTOPST, CMTOPRegEs, CMTOPSomFr, CMTOPSomIP) VALUES (929, 'S', 'S', 'N', 'S', 'S', 'N', 'N')");
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCTOPCo, CENFCD_UF, CENFCO_UF, CENFCICMDS, CENFCICMOR, CENFCBID, CENFCVID) VALUES (929, 1, 5, 929, 'SP', 'SP', 18, 12, 0, 0)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCST, CEProSitTr, CEProPrcIV) VALUES (929, 801, '10', 'F', 40)");
+			Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPQtd, CENFPVUD, CENFPSitTr, CENFPPeIVA) VALUES (929, 1, 5, 801, 1, 1, 0, '010', 40)");
+			try
+			{
+				IGxContext context = Db.Connect();
+				object[] args = { (short)929, (short)1, 5L, 0m, 0m, "", 18m, 12m, "G" };
+				Db.Call(context, "fldcrpro3", "pcr51d", args);
+				Assert.Equal(0m, Convert.ToDecimal(Db.Scalar("SELECT CENFPPeIVA FROM CENFP WHERE CMEmpCod = 929")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
