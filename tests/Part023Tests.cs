@@ -758,5 +758,35 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr50q9 with operation 4 applies the promotions to the gathered sales: a fixed discount of 1.00 per set of 2
+		/// with a limit of 1 per ticket gives a sale of 4 units one set's discount, 1.00.</summary>
+		[Fact]
+		public void FixedDiscountKeepsToTheTicketLimit()
+		{
+			string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcr50q9-988") + "/";
+			System.IO.Directory.CreateDirectory(folder);
+			try
+			{
+				IGxContext context = Db.Connect();
+				var sdt = new GeneXus.Programs.SdtSDT_Scanntech();
+				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Pastas.gxTpr_Base = folder;
+				var sale = new GeneXus.Programs.SdtSDT_Scanntech_VendasItem { gxTpr_Datavenda = DateTime.Today };
+				sale.gxTpr_Itens.Add(new GeneXus.Programs.SdtSDT_Scanntech_VendasItem_ItensVenda { gxTpr_Ean = 7890000000017, gxTpr_Quantidade = 4, gxTpr_Unitario = 10 }, 0);
+				sdt.gxTpr_Vendas.Add(sale, 0);
+				var promo = new GeneXus.Programs.SdtSDT_Scanntech_API_promos_resultsItem { gxTpr_Tipo = "DESCUENTO_FIJO", gxTpr_Vigenciadesde = DateTime.Today.AddDays(-1), gxTpr_Vigenciahasta = DateTime.Today.AddDays(1), gxTpr_Limitepromocionesporticket = 1 };
+				promo.gxTpr_Detalles.gxTpr_Descuento = 1;
+				var condition = new GeneXus.Programs.SdtSDT_Scanntech_API_promos_resultsItem_detalles_condiciones_itemsItem { gxTpr_Cantidad = 2 };
+				condition.gxTpr_Articulos.Add(new GeneXus.Programs.SdtSDT_Scanntech_API_promos_resultsItem_detalles_condiciones_itemsItem_articulosItem { gxTpr_Codigobarras = 7890000000017 }, 0);
+				promo.gxTpr_Detalles.gxTpr_Condiciones.gxTpr_Items.Add(condition, 0);
+				sdt.gxTpr_Api.gxTpr_Promos.gxTpr_Results.Add(promo, 0);
+				sdt.gxTpr_Api.gxTpr_Promos.gxTpr_Total = 1;
+				sdt.gxTpr_Operacao.gxTpr_Tipo = 4;
+				object[] args = { (short)988, (short)1, sdt };
+				Db.Call(context, "fldcrpro3", "pcr50q9", args);
+				Assert.Equal(1m, ((GeneXus.Programs.SdtSDT_Scanntech_VendasItem)sdt.gxTpr_Vendas.Item(1)).gxTpr_Descontosc);
+			}
+			finally { System.IO.Directory.Delete(folder, true); }
+		}
 	}
 }
