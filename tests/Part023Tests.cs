@@ -788,5 +788,49 @@ namespace Belnovo.Tests
 			}
 			finally { System.IO.Directory.Delete(folder, true); }
 		}
+
+		/// <summary>pcr50q9 with operation 2 downloads the promotions over the branch's promos.json: the file it replaces is
+		/// kept as promos.bck.</summary>
+		[Fact]
+		public void PromotionsDownloadKeepsTheOldFileAsBackup()
+		{
+			string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pcr50q9-989") + "/";
+			if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+			System.IO.Directory.CreateDirectory(folder);
+			System.IO.File.WriteAllText(folder + "promos.json", "{\"total\":0}");
+			var hub = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 18989);
+			var proxy = System.Net.WebRequest.DefaultWebProxy;
+			hub.Start();
+			try
+			{
+				var served = System.Threading.Tasks.Task.Run(() =>
+				{
+					using (var client = hub.AcceptTcpClient())
+					{
+						var reader = new System.IO.StreamReader(client.GetStream());
+						reader.ReadLine();
+						while (reader.ReadLine().Length > 0) { }
+						string body = "{\"total\":1}";
+						byte[] answer = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n" + body);
+						client.GetStream().Write(answer, 0, answer.Length);
+					}
+				});
+				System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:18989/");
+				IGxContext context = Db.Connect();
+				var sdt = new GeneXus.Programs.SdtSDT_Scanntech();
+				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Empresa = 31817;
+				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Local = 2;
+				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Pastas.gxTpr_Base = folder;
+				sdt.gxTpr_Parametros.gxTpr_Filial.gxTpr_Pastas.gxTpr_Promos = folder + "promos.json";
+				sdt.gxTpr_Parametros.gxTpr_Hosts.Add(new GeneXus.Programs.SdtSDT_Scanntech_Parametros_HostsItem { gxTpr_Priority = 1, gxTpr_Endpoint = "br.homo.apipdv.scanntech.com" }, 0);
+				sdt.gxTpr_Operacao.gxTpr_Tipo = 2;
+				object[] args = { (short)989, (short)1, sdt };
+				Db.Call(context, "fldcrpro3", "pcr50q9", args);
+				Assert.True(served.Wait(10000));
+				Assert.Equal("{\"total\":1}", System.IO.File.ReadAllText(folder + "promos.json"));
+				Assert.Equal("{\"total\":0}", System.IO.File.Exists(folder + "promos.bck") ? System.IO.File.ReadAllText(folder + "promos.bck") : "");
+			}
+			finally { System.Net.WebRequest.DefaultWebProxy = proxy; hub.Stop(); System.IO.Directory.Delete(folder, true); }
+		}
 	}
 }
