@@ -832,5 +832,28 @@ namespace Belnovo.Tests
 			}
 			finally { System.Net.WebRequest.DefaultWebProxy = proxy; hub.Stop(); System.IO.Directory.Delete(folder, true); }
 		}
+
+		/// <summary>pcr51d works out an invoice's taxes again: with an operation that takes the per-state product figures, a
+		/// line whose product has none does not keep the presumed credit percentage of the line before it.</summary>
+		[Fact]
+		public void PresumedCreditOfAPerStateProductStaysOnItsLine()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CENFP", "CENFC", "CEProU", "CEPro", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 930"); Db.Run("DELETE FROM CMTOP WHERE CMTOPCod = 930"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (930, 1)");
+			Db.Run("INSERT INTO CMTOP (CMTOPCod, CMTOPICMS, CMTOPAliIn, CMTOPRedBC, CMTOPST, CMTOPSomFr, CMTOPSomIP, CMTOPBProU) VALUES (930, 'S', 'S', 'N', 'N', 'N', 'N', 'S')");
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCTOPCo, CENFCD_UF, CENFCO_UF, CENFCICMDS, CENFCICMOR, CENFCBID, CENFCVID) VALUES (930, 1, 5, 930, 'SP', 'SP', 18, 12, 0, 0)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCST, CEProSitTr) VALUES (930, 801, '00', 'T'), (930, 802, '00', 'T')");
+			Db.Run("INSERT INTO CEProU (CMEmpCod, CEProCod, CEProUF, CEProUPeAp, CEProUPeIc) VALUES (930, 801, 'SP', 3, 12)");
+			Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPQtd, CENFPVUD, CENFPSitTr) VALUES (930, 1, 5, 801, 1, 2, 50, '000'), (930, 1, 5, 802, 2, 2, 50, '000')");
+			try
+			{
+				IGxContext context = Db.Connect();
+				object[] args = { (short)930, (short)1, 5L, 0m, 0m, "", 18m, 12m, "G" };
+				Db.Call(context, "fldcrpro3", "pcr51d", args);
+				Assert.Equal("3|0", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CAST(CENFPPeApr AS SIGNED) ORDER BY CEProCod SEPARATOR '|') FROM CENFP WHERE CMEmpCod = 930")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
