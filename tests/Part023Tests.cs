@@ -855,5 +855,28 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr51d works out an invoice's taxes again under an operation of manual ICMS ("M"): a CST 051 line with
+		/// 33.33% deferred, base 1000 at 18%, defers 59.99 of the operation's 180 and keeps 120.01, the ICMS it already
+		/// holds, not a share taken again from that stored value.</summary>
+		[Fact]
+		public void DeferredIcmsIsTakenFromTheOperationIcms()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CENFP", "CENFC", "CEPro", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 931"); Db.Run("DELETE FROM CMTOP WHERE CMTOPCod = 931"); };
+			cleanup();
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (931, 1)");
+			Db.Run("INSERT INTO CMTOP (CMTOPCod, CMTOPICMS, CMTOPAliIn, CMTOPRedBC, CMTOPST, CMTOPSomFr, CMTOPSomIP) VALUES (931, 'M', 'S', 'N', 'N', 'N', 'N')");
+			Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq, CENFCTOPCo, CENFCD_UF, CENFCO_UF, CENFCICMDS, CENFCICMOR, CENFCBID, CENFCVID) VALUES (931, 1, 5, 931, 'SP', 'SP', 18, 18, 0, 0)");
+			Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProCST, CEProSitTr, CEProPerDi) VALUES (931, 801, '51', 'T', 33.33)");
+			Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPQtd, CENFPVUD, CENFPSitTr, CENFPBasIC, CENFPPrcIc, CENFPVlrIC) VALUES (931, 1, 5, 801, 1, 10, 100, '051', 1000, 18, 120.01)");
+			try
+			{
+				IGxContext context = Db.Connect();
+				object[] args = { (short)931, (short)1, 5L, 0m, 0m, "", 18m, 18m, "G" };
+				Db.Call(context, "fldcrpro3", "pcr51d", args);
+				Assert.Equal(120.01m, Convert.ToDecimal(Db.Scalar("SELECT CENFPVlrIC FROM CENFP WHERE CMEmpCod = 931")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
