@@ -63,7 +63,6 @@ namespace Belnovo.Tests
 			["pcr08g2c__default.P014H2"] = "two closing parentheses too many",
 			["pcr08g9j__default.P01GO3"] = "a closing parenthesis too many",
 			["pcf03a__default.P008N4"] = "a parenthesis never closed",
-			["pcr62a__default.P00SY3"] = "TOP 1 after ORDER BY, where no SQL dialect takes it",
 			["rrgp01a__default.P02993"] = "an unqualified column that two joined tables hold",
 			["rrgp01a__default.P02995"] = "an unqualified column that two joined tables hold",
 			["pcr16e__default.P01J22"] = "orders by T8, an alias inside a derived table",
