@@ -346,5 +346,24 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr21q books an exchange's returned quantity on the sale's lines of the product: each line takes no more than it
+		/// has still open (quantity less booked), the rest going on to the next line.</summary>
+		[Fact]
+		public void ReturnedQuantityIsBookedUpToEachLinesOpenQuantity()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRTrc2", "CRMov4" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 924"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4QtdD) VALUES " +
+					"(924, 1, '2026-12-01', 12, 501, 1, 5, 4), (924, 1, '2026-12-01', 12, 501, 2, 1, 0)");
+				Db.Run("INSERT INTO CRTrc2 (CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2Item, CEProCod, CRTrc2Qtd) VALUES (924, 1, '2026-12-02', '10:00', 1, 501, 2)");
+				var context = Db.Connect();
+				object[] args = { (short)924, (short)1, "EMPRESA", new DateTime(2026, 12, 2), "10:00", new DateTime(2026, 12, 1), 12, "", (short)1, "TESTE" };
+				Db.Call(context, "fldcrpro4", "pcr21q", args);
+				Assert.Equal("5.000;1.000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMov4QtdD ORDER BY CRMov4Ite SEPARATOR ';') FROM CRMov4 WHERE CMEmpCod = 924")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
