@@ -365,5 +365,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr18p sums up a customer's receivables (033's wcr02ek3, wcr02ek5 run it): every open instalment adds its open
+		/// value, whatever its due date, and the last payment date is the latest paid one.</summary>
+		[Fact]
+		public void CustomerSummaryAddsEveryOpenInstalment()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov3", "CRMov2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 924"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrO, CRMov2Flag, CRMov2VdaC, CRMov2ComV) VALUES (924, 1, '2026-11-01', 1, 7, 300, 'A', 'N', 'D')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov3Flag, CRMov3DtaV, CRMov3VlAb, CRMov3DtaP, CRMov3VlrO) VALUES " +
+					"(924, 1, '2026-11-01', 1, 1, 'A', '2027-01-10', 100, NULL, 100), (924, 1, '2026-11-01', 1, 2, 'A', '2027-02-10', 50, NULL, 50), " +
+					"(924, 1, '2026-11-01', 1, 3, 'F', '2026-12-10', 0, '2026-12-05', 75), (924, 1, '2026-11-01', 1, 4, 'F', '2026-12-20', 0, '2026-12-18', 75)");
+				var context = Db.Connect();
+				object[] args = { (short)924, 7L, 0m, 0m, 0m, 0m, 0m, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, DateTime.MinValue, 0L, 0, DateTime.MinValue, 0m, (short)0 };
+				Db.Call(context, "fldcrpro4", "pcr18p", args);
+				Assert.Equal(150m, (decimal)args[4]);
+				Assert.Equal(new DateTime(2026, 12, 18), ((DateTime)args[13]).Date);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
