@@ -386,5 +386,24 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr37c finds the agreement to close by the branch filter on its branch column: a closing of another instalment
+		/// number than 0 is found and closed too.</summary>
+		[Fact]
+		public void AgreementOfAnInstalmentIsFoundByItsBranch()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRTipV", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 883"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpFecCn) VALUES (883, 'N')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilFecCn, CMFilLctCx) VALUES (883, 1, '1', 'U')");
+				Db.Run("INSERT INTO CRTipV (CMEmpCod, CRTipCod, CRTipVDta, CRTipVCodC, CRTipVPar, CRTipVFil, CRTipVFlg, CRTipVVlr) VALUES (883, 5, '2026-12-10', 0, 1, 0, 'F', 150)");
+				var context = Db.Connect();
+				object pgm = Db.Open(context, "fldcrpro4", "pcr37c");
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)883, (short)1, (short)5, new DateTime(2026, 12, 10), new DateTime(2026, 12, 12), "P", 0L, "TESTE" });
+				Assert.Equal("P|TESTE", Convert.ToString(Db.Scalar("SELECT CONCAT(CRTipVFlg, '|', CRTipVUsuR) FROM CRTipV WHERE CMEmpCod = 883")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
