@@ -405,5 +405,27 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr18k2, where the branch adds products' fixed points to the percentage ('A'): a product with fixed points
+		/// takes them, another its share of the percentage points only, and the sale both.</summary>
+		[Fact]
+		public void FixedPointsDoNotSwellTheOtherLinesShare()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov4", "CRMov2", "CEPro", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 924"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilPrcPo, CMFilUsaPo) VALUES (924, 1, 10, 'A')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProPonFi) VALUES (924, 501, 5), (924, 502, 0)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2VlrO) VALUES (924, 1, '2026-12-01', 9, 90)");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4ArrT) VALUES " +
+					"(924, 1, '2026-12-01', 9, 501, 1, 1, 30, 'A'), (924, 1, '2026-12-01', 9, 502, 2, 1, 60, 'A')");
+				var context = Db.Connect();
+				object pgm = GeneXus.Metadata.ClassLoader.GetInstance("fldcrpro4", "GeneXus.Programs.pcr18k2", new object[] { context });
+				GeneXus.Metadata.ClassLoader.Execute(pgm, "execute", new object[] { (short)924, (short)1, new DateTime(2026, 12, 1), 9 });
+				Assert.Equal("5.0;6.0", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMov4PonF ORDER BY CRMov4Ite SEPARATOR ';') FROM CRMov4 WHERE CMEmpCod = 924")));
+				Assert.Equal(14m, Convert.ToDecimal(Db.Scalar("SELECT CRMov2PonF FROM CRMov2 WHERE CMEmpCod = 924")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
