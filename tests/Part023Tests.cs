@@ -878,5 +878,18 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr62a prints the customer labels of a print batch (date and time), a sheet at a time: a batch with no
+		/// customer sends no sheet to the label report.</summary>
+		[Fact]
+		public void EmptyLabelBatchPrintsNoSheet()
+		{
+			Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 882");
+			var before = GeneXus.Printer.GxReportPrinter.Last;
+			IGxContext context = Db.Connect();
+			object[] args = { (short)882, (short)1, new DateTime(2026, 12, 1), "10:00", (short)1, "N", "PRN", (short)1 };
+			Db.Call(context, "fldcrpro3", "pcr62a", args);
+			Assert.Same(before, GeneXus.Printer.GxReportPrinter.Last);
+		}
 	}
 }
