@@ -427,5 +427,27 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr21e prints an exchange's text receipt (pcr21l runs it for layouts 0 and 5): it lists the items of that
+		/// exchange only, not those of a later exchange of the same day.</summary>
+		[Fact]
+		public void ExchangeReceiptListsOnlyItsOwnItems()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRTrc2", "CRTrc1", "CMFil" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 924"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (924, 1)");
+				Db.Run("INSERT INTO CRTrc1 (CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc1CliD) VALUES (924, 1, '2026-12-02', '10:00', 'JOAO'), (924, 1, '2026-12-02', '11:00', 'MARIA')");
+				Db.Run("INSERT INTO CRTrc2 (CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2Item, CEProCod, CRTrc2ProD, CRTrc2Qtd, CRTrc2PreT, CRTrc2EntS) VALUES " +
+					"(924, 1, '2026-12-02', '10:00', 1, 501, 'CAMISA AZUL', 1, 10, 'E'), (924, 1, '2026-12-02', '11:00', 1, 502, 'CALCA PRETA', 1, 20, 'E')");
+				var context = Db.Connect();
+				object[] args = { (short)924, (short)1, new DateTime(2026, 12, 2), "10:00", "", (short)0, (short)1, "TESTE" };
+				Db.Call(context, "fldcrpro4", "pcr21e", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("CAMISA AZUL", texts);
+				Assert.DoesNotContain("CALCA PRETA", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
