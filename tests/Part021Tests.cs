@@ -844,5 +844,26 @@ namespace Belnovo.Tests
 			}
 			finally { context?.RollbackDataStores(); clean(); }
 		}
+
+		/// <summary>pcr08ge: the one-line sale receipt reads each item with all the columns its reader takes, so the line prints its product and total.</summary>
+		[Fact]
+		public void OneLineSaleReceiptPrintsItsItems()
+		{
+			string[] tabs = { "CMEmp", "CMFil", "CRMov2", "CRMov4", "CEPro" };
+			foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995");
+			try
+			{
+				Db.Run("INSERT INTO CMEmp (CMEmpCod, CMEmpSisId) VALUES (995, 'LOJA')"); Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (995, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (995, 1, '2026-01-05', 7, 1, 'CONSUMIDOR')");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProDes) VALUES (995, 70000, 'ARRUELA LISA')");
+				Db.Run("INSERT INTO CRMov4 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CEProCod, CRMov4Ite, CRMov4Qtd, CRMov4VlrU, CRMov4VlrA, CRMov4Pro_) VALUES (995, 1, '2026-01-05', 7, 70000, 1, 2, 5, 5, 'ARRUELA')");
+				object[] args = { (short)995, (short)1, new DateTime(2026, 1, 5), 7, "TESTE" };
+				Db.Call(Db.Connect(), "fldcrpro1", "pcr08ge", args);
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).ToList();
+				Assert.Contains("ARRUELA LISA", texts);
+				Assert.Contains("10,00", texts);
+			}
+			finally { foreach (var t in tabs) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 995"); }
+		}
 	}
 }
