@@ -412,8 +412,8 @@ namespace GeneXus.Programs {
                   }
                }
             }
-            // The customer cursor is reopened on each pass and only closed after the loop,
-            // together with the movement cursor.
+            // The customer cursor is reopened on each pass and closed again before the next row.
+            pr_default.close(1);
             pr_default.readNext(0);
          }
          pr_default.close(0);
