@@ -383,7 +383,7 @@ namespace GeneXus.Programs
 										A2844CRMov3DtaV = AV57CRMov3DtaVcto;
 										AV38Ok = "S";
 									}
-									if ( ( StringUtil.StrCmp(AV38Ok, "N") == 0 ) && ( ( AV58CMEmpJrsMes == 0 ) || ( DateTimeUtil.DDiff( Gx_date , AV57CRMov3DtaVcto) > 99999 ) ) )
+									if ( ( StringUtil.StrCmp(AV38Ok, "N") == 0 ) && ( AV58CMEmpJrsMes == 0 ) )
 									{
 										// The interest can no longer grow, so the due date is left as read.
 										AV38Ok = "X";
