@@ -10,7 +10,8 @@ namespace GeneXus.Programs
 		/// <summary>
 		/// Builds one closing per day for each till, sends each one, and marks days as sent only
 		/// when the whole run succeeded. The OK flag starts at "X" and ends as "S" if every send
-		/// in the run was accepted, "N" if any send failed.
+		/// in the run was accepted, "N" if a send hit a server error or a timeout; any other
+		/// error ends the run.
 		/// </summary>
 		protected void S241( )
 		{
@@ -275,9 +276,8 @@ namespace GeneXus.Programs
 							AV109OK = "N";
 							break;
 						}
-						// Any other status is recorded as an error for that date, and sending goes
-						// on with the next closing. OK is set to "N" in this case.
-						AV109OK = "N";
+						// Any other status is recorded as an error for that date, and S151 then writes
+						// the log and ends the run, so no day is marked as sent.
 						AV84AuxC = "ERRO AO ENVIAR FECHAMENTO : ";
 						GXt_char3 = AV84AuxC;
 						args = new Object[] {AV97fechamentoItem.gxTpr_Data, "DD/MM/AAAA", GXt_char3};
