@@ -365,6 +365,7 @@ namespace GeneXus.Programs {
 				   context.Gx_ope = "Fetch" ;
 				   context.Gx_etb = "CRMov2" ;
 				   /* Using cursor P01716 */
+				   AV39CRMov2CHor = "" ;
 				   pr_default.execute(3, new Object[] {AV15Ec, AV27FilCod, AV33DtaAux, AV24V1, AV28HorIniAux, AV39CRMov2CHor, AV29HorFinAux});
 				   while ( (pr_default.getStatus(3) != 101) )
 				   {
@@ -681,10 +682,11 @@ namespace GeneXus.Programs {
 						   // the key, so without weekday split the first pass carries row 1.
 						   A1141CETMP1QTD = (decimal)(AV44M_CETMP1QTD[AV48Linha-1][AV47Coluna-1]) ;
 						   A1150CETMP1QtdC = (decimal)(AV45M_CETMP1QtdCom[AV48Linha-1][AV47Coluna-1]) ;
+						   A1155CETMP1PreC = 0 ;
 						   if ( A1150CETMP1QtdC != Convert.ToDecimal(0) )
 						   {
 							   // The average is only set when the cell has records. Otherwise PreC
-							   // keeps whatever value it held from earlier.
+							   // stays zero.
 							   A1155CETMP1PreC = (decimal)(A1141CETMP1QTD/ (decimal)(A1150CETMP1QtdC)) ;
 						   }
 						   A1151CETMP1EstM = (decimal)(AV46M_CETMP1EstMin[AV48Linha-1][AV47Coluna-1]) ;
