@@ -191,6 +191,7 @@ namespace GeneXus.Programs {
          // through cleanup without reaching CommitDataStores at the end of the method.
          if ( StringUtil.StrCmp(AV40Retornar, "A") == 0 )
          {
+            AV46CMMSAAno_ATUAL = (short)(DateTimeUtil.Year( Gx_date));
             /* Execute user subroutine: S141 */
             S141 ();
             if ( returnInSub )
@@ -1530,8 +1531,7 @@ namespace GeneXus.Programs {
             }
             // This runs for every client, whatever its CRCP1 year. S1530 writes the current
             // client's count flag and value under the year in AV46CMMSAAno_ATUAL. That year is
-            // assigned in executePrivate only after the "A" branch, so on the "A" path it still
-            // holds the field default of zero.
+            // assigned in executePrivate before S141 is reached on every path.
             AV37CMFilCod = A1014CRTipCod;
             // AV43CMMSAVlrTot is reused here as a plain per-client value for S1530. It is not a
             // running total at this point, unlike its use in S121.
