@@ -251,6 +251,7 @@ namespace GeneXus.Programs {
                      }
                   }
                   AV23CRMov3DtaPgto = A2845CRMov3DtaP;
+                  AV24TotDia = 0;
                }
                if ( StringUtil.StrCmp(AV25Tipo_Relatorio, "D") == 0 )
                {
@@ -264,10 +265,8 @@ namespace GeneXus.Programs {
                   Gx_OldLine = Gx_line;
                   Gx_line = (int)(Gx_line+21) ;
                }
-               // The day total is accumulated but never set back to zero when the payment date
-               // changes, so each "Total Dia" and each summary line is cumulative from the first
-               // row. For example, 100.00 on one day and 50.00 on the next print 100.00 and then
-               // 150.00.
+               // The day total is set back to zero when the payment date changes, so each
+               // "Total Dia" and each summary line covers only its own day.
                AV24TotDia = (decimal)(AV24TotDia+A2842CRMov3VlrO) ;
                AV28TotGer = (decimal)(AV28TotGer+A2842CRMov3VlrO) ;
                pr_default.readNext(0);
