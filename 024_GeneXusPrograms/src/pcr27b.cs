@@ -146,10 +146,18 @@ namespace GeneXus.Programs
 				context.Gx_etb = "CRCli";
 				/* Using cursor P00OM3 */
 				pr_default.execute(1, new Object[] {A25CMEmpCod, n2747CRMov2CodC, A2747CRMov2CodC});
-				// These values are read whether or not the lookup found a row, so a customer that
-				// is not found may leave the previous row's name in the buffer.
-				A502CRCliDes = P00OM3_A502CRCliDes[0];
-				n502CRCliDes = P00OM3_n502CRCliDes[0];
+				// These values are read only when the lookup found a row; a customer that is
+				// not found leaves the name empty.
+				if ( pr_default.getStatus(1) != 101 )
+				{
+					A502CRCliDes = P00OM3_A502CRCliDes[0];
+					n502CRCliDes = P00OM3_n502CRCliDes[0];
+				}
+				else
+				{
+					A502CRCliDes = "";
+					n502CRCliDes = false;
+				}
 				// Status 5 takes precedence over the customer's name.
 				if ( A2746CRMov2Sit == 5 )
 				{
