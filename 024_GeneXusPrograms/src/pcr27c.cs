@@ -272,10 +272,10 @@ namespace GeneXus.Programs {
             Gx_msg = StringUtil.Space( 30) + "* E R R O * - Não Localizado a Venda "+StringUtil.NewLine( )+StringUtil.NewLine( )+StringUtil.NewLine( )+"Empresa   : "+StringUtil.Str( (decimal)(A25CMEmpCod), 3, 0)+StringUtil.NewLine( )+"Filial    : "+StringUtil.Str( (decimal)(A26CMFilCod), 3, 0)+StringUtil.NewLine( )+"Data      : "+context.localUtil.DToC( A2802CRMovDta, 4, "/")+StringUtil.NewLine( )+"Sequência : "+StringUtil.Str( (decimal)(A2803CRMovSeq), 6, 0);
             com.genexus.GXutil.msg( this, Gx_msg) ;
          }
-         else
+         else if ( StringUtil.StrCmp(AV13CECDX, "S") == 0 )
          {
-            // CECdx2 is updated whenever the sale was found, even if the old customer code did not
-            // match, unlike CRMov3 and CRClr.
+            // CECdx2 is updated only when the sale was found and the old customer code matched,
+            // like CRMov3 and CRClr.
             context.Gx_ope = "Update";
             context.Gx_etb = "CECdx2";
             /* Using cursor P00ON7 */
