@@ -606,9 +606,8 @@ namespace GeneXus.Programs {
                A3779CRRBB1Cod = P00OW4_A3779CRRBB1Cod[0] ;
                A3778CRRBB1QTD = P00OW4_A3778CRRBB1QTD[0] ;
                AV87GXLvl267 = 1 ;
-               // A repeated slip only raises its QTD counter. Its earlier +1 is taken back here,
+               // A repeated slip only raises its QTD counter. Its earlier +1 is kept as it is,
                // so AV20TotRegPla counts each distinct slip once.
-               AV20TotRegPla = (int)(AV20TotRegPla-1) ;
                A3778CRRBB1QTD = (short)(A3778CRRBB1QTD+1) ;
                context.Gx_ope = "Update";
                context.Gx_etb = "CRRBB1";
