@@ -170,6 +170,7 @@ namespace GeneXus.Programs {
          // doAsk ran inside initialize; if the user cancelled the date dialog, nothing is printed
          // and no table is touched.
          if (askCanceled) return;
+         AV16FilCod = A26CMFilCod;
          M_top = 0;
          M_bot = 0;
          // Provisional value only; it is overwritten with gxYPage once the printer has started.
