@@ -296,8 +296,12 @@ namespace GeneXus.Programs {
 						A634CESgrDes = P00TF4_A634CESgrDes[0];
 						n634CESgrDes = P00TF4_n634CESgrDes[0];
 						A520CESgrCod = P00TF4_A520CESgrCod[0];
-						AV53GXLvl42 = 1;
-						AV37CESgrDes = A634CESgrDes;
+						if ( A520CESgrCod == AV33CESgrCod )
+						{
+							AV53GXLvl42 = 1;
+							AV37CESgrDes = A634CESgrDes;
+							break;
+						}
 						pr_default.readNext(2);
 					}
 					pr_default.close(2);
