@@ -441,7 +441,7 @@ public class pcr05l : GeneXus.Windows.GXWinProcedure
                this.getPrinter().GxAttris("Courier New", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
                this.getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV56Pgmname, "")), 194, Gx_line+4, 277, Gx_line+21, 2, 0, 0, 0) ;
                this.getPrinter().GxAttris("Courier New", 9, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-               this.getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV18QtdPro), "ZZZZZZZZZ9")), 115, Gx_line+4, 189, Gx_line+22, 256, 0, 0, 0) ;
+               this.getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV49QtdProdutos), "ZZZZZZZZZ9")), 115, Gx_line+4, 189, Gx_line+22, 256, 0, 0, 0) ;
                Gx_OldLine = Gx_line;
                Gx_line = (int)(Gx_line+24) ;
                // Moves to the next row. The header flag stays "N", so only item rows follow.
@@ -616,7 +616,7 @@ public class pcr05l : GeneXus.Windows.GXWinProcedure
                this.getPrinter().GxAttris("Courier New", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
                this.getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV56Pgmname, "")), 194, Gx_line+4, 277, Gx_line+21, 2, 0, 0, 0) ;
                this.getPrinter().GxAttris("Courier New", 9, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-               this.getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV18QtdPro), "ZZZZZZZZZ9")), 115, Gx_line+4, 189, Gx_line+22, 256, 0, 0, 0) ;
+               this.getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV49QtdProdutos), "ZZZZZZZZZ9")), 115, Gx_line+4, 189, Gx_line+22, 256, 0, 0, 0) ;
                Gx_OldLine = Gx_line;
                Gx_line = (int)(Gx_line+24) ;
                pr_default.readNext(2);
@@ -956,7 +956,7 @@ public class pcr05l : GeneXus.Windows.GXWinProcedure
                this.getPrinter().GxAttris("Courier New", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
                this.getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV56Pgmname, "")), 194, Gx_line+4, 277, Gx_line+21, 2, 0, 0, 0) ;
                this.getPrinter().GxAttris("Courier New", 9, true, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
-               this.getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV18QtdPro), "ZZZZZZZZZ9")), 115, Gx_line+4, 189, Gx_line+22, 256, 0, 0, 0) ;
+               this.getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( (decimal)(AV49QtdProdutos), "ZZZZZZZZZ9")), 115, Gx_line+4, 189, Gx_line+22, 256, 0, 0, 0) ;
                Gx_OldLine = Gx_line;
                Gx_line = (int)(Gx_line+24) ;
                // Restores the staging row's company and branch so the next fetch of cursor 3
