@@ -251,14 +251,8 @@ namespace GeneXus.Programs {
             AV32Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
             Gx_msg = "";
             S111 ();
-            // returnInSub is checked after each S111 call so a subroutine can abort the printout
+            // returnInSub is checked after the S111 call so a subroutine can abort the printout
             // through cleanup().
-            if ( returnInSub )
-            {
-               cleanup();
-               return;
-            }
-            S111 ();
             if ( returnInSub )
             {
                cleanup();
