@@ -324,10 +324,6 @@ namespace GeneXus.Programs
             AV17HttpClient.Execute("GET", AV22ParametroHost);
             AV23Resultado = AV17HttpClient.ToString();
             AV19JsonImportApiCep.FromJSonString(AV23Resultado);
-            // The municipality code is taken from the response before ErrCode is checked, so on a
-            // failed request AV18IBGE is overwritten with whatever Val returns for an empty or
-            // absent field, which then feeds the municipality lookup below.
-            AV18IBGE = (int)(NumberUtil.Val( AV19JsonImportApiCep.gxTpr_Ibge, "."));
             AV21Ok = "N";
             if ( AV17HttpClient.ErrCode == 0 )
             {
