@@ -182,9 +182,9 @@ namespace GeneXus.Programs {
             context.Gx_etb = "CEProF";
             // Product stock lookup: at most one row is read, because the loop breaks after the
             // first.
+            AV14CEProFQtdAtu = 0;
             pr_default.execute(1, new Object[] {AV9Ec, AV21CROrc2ProCod, AV10FilCod});
-            // With no stock row, AV14CEProFQtdAtu keeps the previous item's value, or 0 for the
-            // first item, and that value is written.
+            // With no stock row, AV14CEProFQtdAtu stays 0, and that value is written.
             while ( (pr_default.getStatus(1) != 101) )
             {
                A424CEProCod = P01TE3_A424CEProCod[0];
