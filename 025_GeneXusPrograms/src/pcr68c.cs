@@ -187,13 +187,14 @@ namespace GeneXus.Programs {
                A2276CMCA2IDX = P00TD3_A2276CMCA2IDX[0];
                A2283CMCA2MrgLu = P00TD3_A2283CMCA2MrgLu[0];
                A2286CMCA2Cod = P00TD3_A2286CMCA2Cod[0];
+               A2244CMCA2QtdAt = P00TD3_A2244CMCA2QtdAt[0];
                AV10CMCA1Qtd = (long)(AV10CMCA1Qtd+A2246CMCA2Qtd);
                AV11CMCA1Luc = (decimal)(AV11CMCA1Luc+A2248CMCA2Luc);
                AV12CMCA1Vda = (decimal)(AV12CMCA1Vda+A2249CMCA2Vda);
                AV13CMCA1TIt = (int)(AV13CMCA1TIt+1);
-               // This adds the summary row's own QtdAt once per detail row, so three detail rows
-               // give three times that value rather than a sum of detail quantities.
-               AV16CMCA1QtdAtu = (long)(AV16CMCA1QtdAtu+A6787CMCA1QtdAt);
+               // This adds each detail row's current stock, so the summary QtdAt ("Estoque Atual")
+               // is the sum of the detail rows' stock.
+               AV16CMCA1QtdAtu = (long)(AV16CMCA1QtdAtu+A2244CMCA2QtdAt);
                // "Q" ranks by quantity, "V" by sales; any other value, including empty, ranks by
                // profit.
                if ( StringUtil.StrCmp(AV14Ordem, "Q") == 0 )
@@ -342,6 +343,7 @@ namespace GeneXus.Programs {
          P00TD3_A2276CMCA2IDX = new decimal[1] ;
          P00TD3_A2283CMCA2MrgLu = new decimal[1] ;
          P00TD3_A2286CMCA2Cod = new long[1] ;
+         P00TD3_A2244CMCA2QtdAt = new decimal[1] ;
          A2284CMCA2DtaPr = DateTime.MinValue;
          Gx_msg = "";
          AV26Pgmname = "";
@@ -353,7 +355,7 @@ namespace GeneXus.Programs {
                P00TD2_A25CMEmpCod, P00TD2_A26CMFilCod, P00TD2_A2285CMCA1Usu, P00TD2_A6787CMCA1QtdAt, P00TD2_A2236CMCA1Luc, P00TD2_A2237CMCA1Vda, P00TD2_A2242CMCA1TIt, P00TD2_A2241CMCA1Qtd
                }
                , new Object[] {
-               P00TD3_A25CMEmpCod, P00TD3_A26CMFilCod, P00TD3_A2285CMCA1Usu, P00TD3_A2284CMCA2DtaPr, P00TD3_A2246CMCA2Qtd, P00TD3_A2248CMCA2Luc, P00TD3_A2249CMCA2Vda, P00TD3_A2276CMCA2IDX, P00TD3_A2283CMCA2MrgLu, P00TD3_A2286CMCA2Cod
+               P00TD3_A25CMEmpCod, P00TD3_A26CMFilCod, P00TD3_A2285CMCA1Usu, P00TD3_A2284CMCA2DtaPr, P00TD3_A2246CMCA2Qtd, P00TD3_A2248CMCA2Luc, P00TD3_A2249CMCA2Vda, P00TD3_A2276CMCA2IDX, P00TD3_A2283CMCA2MrgLu, P00TD3_A2286CMCA2Cod, P00TD3_A2244CMCA2QtdAt
                }
                , new Object[] {
                }
@@ -379,6 +381,7 @@ namespace GeneXus.Programs {
       private long A2241CMCA1Qtd ;
       private long A2246CMCA2Qtd ;
       private long A2286CMCA2Cod ;
+      private decimal A2244CMCA2QtdAt ;
       private long AV10CMCA1Qtd ;
       private long AV16CMCA1QtdAtu ;
       private decimal A2236CMCA1Luc ;
@@ -424,6 +427,7 @@ namespace GeneXus.Programs {
       private decimal[] P00TD3_A2276CMCA2IDX ;
       private decimal[] P00TD3_A2283CMCA2MrgLu ;
       private long[] P00TD3_A2286CMCA2Cod ;
+      private decimal[] P00TD3_A2244CMCA2QtdAt ;
       private Object[] args ;
    }
 

@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
 				};
 				def= new CursorDef[] {
 					new CursorDef("P00TD2", @"SELECT [CMEmpCod], [CMFilCod], [CMCA1Usu], [CMCA1QtdAt], [CMCA1Luc], [CMCA1Vda], [CMCA1TIt], [CMCA1Qtd] FROM [CMCA1] WITH (UPDLOCK) WHERE [CMEmpCod] = @A25CMEmpCod and [CMFilCod] = @A26CMFilCod and [CMCA1Usu] = @A2285CMCA1Usu ORDER BY [CMEmpCod], [CMFilCod], [CMCA1Usu]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00TD2,100, GxCacheFrequency.OFF ,true,false )
-					,new CursorDef("P00TD3", @"SELECT [CMEmpCod], [CMFilCod], [CMCA1Usu], [CMCA2DtaPr], [CMCA2Qtd], [CMCA2Luc], [CMCA2Vda], [CMCA2IDX], [CMCA2MrgLu], [CMCA2Cod] FROM [CMCA2] WITH (UPDLOCK) WHERE [CMEmpCod] = @A25CMEmpCod and [CMFilCod] = @A26CMFilCod and [CMCA1Usu] = @A2285CMCA1Usu and [CMCA2DtaPr] = @Gx_date ORDER BY [CMEmpCod], [CMFilCod], [CMCA1Usu], [CMCA2Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00TD3,100, GxCacheFrequency.OFF ,true,false )
+					,new CursorDef("P00TD3", @"SELECT [CMEmpCod], [CMFilCod], [CMCA1Usu], [CMCA2DtaPr], [CMCA2Qtd], [CMCA2Luc], [CMCA2Vda], [CMCA2IDX], [CMCA2MrgLu], [CMCA2Cod], [CMCA2QtdAt] FROM [CMCA2] WITH (UPDLOCK) WHERE [CMEmpCod] = @A25CMEmpCod and [CMFilCod] = @A26CMFilCod and [CMCA1Usu] = @A2285CMCA1Usu and [CMCA2DtaPr] = @Gx_date ORDER BY [CMEmpCod], [CMFilCod], [CMCA1Usu], [CMCA2Cod]",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00TD3,100, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P00TD4", @"UPDATE [CMCA2] SET [CMCA2IDX]=@CMCA2IDX, [CMCA2MrgLu]=@CMCA2MrgLu  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CMCA1Usu] = @CMCA1Usu AND [CMCA2Cod] = @CMCA2Cod", GxErrorMask.GX_NOMASK,prmP00TD4)
 					,new CursorDef("P00TD5", @"UPDATE [CMCA1] SET [CMCA1QtdAt]=@CMCA1QtdAt, [CMCA1Luc]=@CMCA1Luc, [CMCA1Vda]=@CMCA1Vda, [CMCA1TIt]=@CMCA1TIt, [CMCA1Qtd]=@CMCA1Qtd  WHERE [CMEmpCod] = @CMEmpCod AND [CMFilCod] = @CMFilCod AND [CMCA1Usu] = @CMCA1Usu", GxErrorMask.GX_NOMASK,prmP00TD5)
 				};
@@ -95,6 +95,7 @@ namespace GeneXus.Programs {
 					((decimal[]) buf[7])[0] = rslt.getDecimal(8);
 					((decimal[]) buf[8])[0] = rslt.getDecimal(9);
 					((long[]) buf[9])[0] = rslt.getLong(10);
+					((decimal[]) buf[10])[0] = rslt.getDecimal(11);
 					return;
 			}
 		}
