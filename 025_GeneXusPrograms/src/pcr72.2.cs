@@ -797,13 +797,17 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					/* Using cursor P00TT17 */
-					context.Gx_ope = "Update";
-					context.Gx_etb = "CCBco";
-					pr_default.execute(15, new Object[] {AV51CMFilPrxCodBolBco, A25CMEmpCod, A26CMFilCod, AV40CCBcoCod});
-					pr_default.close(15);
-					dsDefault.SmartCacheProvider.SetUpdated("CCBco");
-					dsDefault.SmartCacheProvider.SetUpdated("CCBco");
+					// The other models move the CCBco counter in S111, so it is not written here.
+					if ( ( AV52CMFilModBolBco == 0 ) || ( AV52CMFilModBolBco == 12 ) || ( AV52CMFilModBolBco == 13 ) )
+					{
+						/* Using cursor P00TT17 */
+						context.Gx_ope = "Update";
+						context.Gx_etb = "CCBco";
+						pr_default.execute(15, new Object[] {AV51CMFilPrxCodBolBco, A25CMEmpCod, A26CMFilCod, AV40CCBcoCod});
+						pr_default.close(15);
+						dsDefault.SmartCacheProvider.SetUpdated("CCBco");
+						dsDefault.SmartCacheProvider.SetUpdated("CCBco");
+					}
 				}
 				// One commit covers all instalment updates and the counter updates. An error
 				// routed to S121 before this point leaves them uncommitted in this run.
