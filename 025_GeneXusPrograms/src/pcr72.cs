@@ -286,9 +286,9 @@ namespace GeneXus.Programs {
          AV8Total = (long)((decimal)AV18Vlr01+NumberUtil.Val( AV14VCha54[1], ".")+(decimal)AV20Vlr02+NumberUtil.Val( AV14VCha54[3], ".")+(decimal)AV21Vlr03+NumberUtil.Val( AV14VCha54[6], ".")+(decimal)AV22Vlr04+NumberUtil.Val( AV14VCha54[8], ".")+(decimal)AV23Vlr05) ;
          // This rounds the total up to the next multiple of ten. For example, a total of 23 gives
          // 2*10+10 = 30, so the digit is 30-23 = 7. A total that is already a multiple of ten,
-         // such as 30, gives 40-30 = 10.
+         // such as 30, gives 40-30 = 10, which the remainder by ten turns into 0.
          AV9Resto = (short)(NumberUtil.Int( (long)((decimal)AV8Total/ (decimal)(10)))*10+10) ;
-         AV10DV = (short)(AV9Resto-AV8Total) ;
+         AV10DV = (short)((AV9Resto-AV8Total)%10) ;
       }
 
       /// <summary>
@@ -345,7 +345,7 @@ namespace GeneXus.Programs {
          }
          AV8Total = (long)(NumberUtil.Val( AV14VCha54[12], ".")+(decimal)AV18Vlr01+NumberUtil.Val( AV14VCha54[14], ".")+(decimal)AV20Vlr02+NumberUtil.Val( AV14VCha54[16], ".")+(decimal)AV21Vlr03+NumberUtil.Val( AV14VCha54[19], ".")+(decimal)AV22Vlr04+NumberUtil.Val( AV14VCha54[21], ".")+(decimal)AV23Vlr05) ;
          AV9Resto = (short)(NumberUtil.Int( (long)((decimal)AV8Total/ (decimal)(10)))*10+10) ;
-         AV10DV = (short)(AV9Resto-AV8Total) ;
+         AV10DV = (short)((AV9Resto-AV8Total)%10) ;
       }
 
       /// <summary>
@@ -403,7 +403,7 @@ namespace GeneXus.Programs {
          Gx_msg = AV14VCha54[25] + StringUtil.Str( (decimal)(AV18Vlr01), 10, 0) + AV14VCha54[27] + StringUtil.Str( (decimal)(AV20Vlr02), 10, 0) + AV14VCha54[29] + StringUtil.Str( (decimal)(AV21Vlr03), 10, 0) + AV14VCha54[32] + StringUtil.Str( (decimal)(AV22Vlr04), 10, 0) + AV14VCha54[34] + StringUtil.Str( (decimal)(AV23Vlr05), 10, 0) ;
          AV8Total = (long)(NumberUtil.Val( AV14VCha54[25], ".")+(decimal)AV18Vlr01+NumberUtil.Val( AV14VCha54[27], ".")+(decimal)AV20Vlr02+NumberUtil.Val( AV14VCha54[29], ".")+(decimal)AV21Vlr03+NumberUtil.Val( AV14VCha54[32], ".")+(decimal)AV22Vlr04+NumberUtil.Val( AV14VCha54[34], ".")+(decimal)AV23Vlr05) ;
          AV9Resto = (short)(NumberUtil.Int( (long)((decimal)AV8Total/ (decimal)(10)))*10+10) ;
-         AV10DV = (short)(AV9Resto-AV8Total) ;
+         AV10DV = (short)((AV9Resto-AV8Total)%10) ;
       }
 
       /// <summary>
