@@ -619,7 +619,7 @@ namespace GeneXus.Programs {
 						A1634CMUsuAut = P00U310_A1634CMUsuAut[0];
 						A848CMUsuNom = P00U310_A848CMUsuNom[0];
 						// AV45CMUsuNom is copied before S131 because its cursor filters CRMov2Vend
-						// >= this name.
+						// = this name.
 						AV45CMUsuNom = A848CMUsuNom;
 						AV12CRMov2VlrLiqDesCom = 0;
 						AV17CRMov2Qtd = 0;
@@ -1801,7 +1801,7 @@ namespace GeneXus.Programs {
 					+ " CxCxaCheOu FROM CxCxa WHERE (CMEmpCod = :AV8CMEmpCod) AND (CMFilCod >= :AV26CMFilCodINI) AND (CxCxaDta >= :AV10DtaIni) AND (CxCxaDta <= :AV11DtaFin) AND (CMFilCod <= :AV25CMFilCodFIN) ORDER BY CMEmpCod, CMFilCod, CxCxaDta",true, GxErrorMask.GX_NOMASK, false, this,0,0,false )
 					,new CursorDef("P00U314", "SELECT CRMov2MedT, CRMov2Med, CRMovDta, CMFilCod, CMEmpCod, CRMov2VlrO, CRMovSeq, CRMov2ComV, CRMov2Flag, CRMov2VdaC FROM CRMov2 WHERE (CMEmpCod = :AV8CMEmpCod) AND (CRMovDta >= :AV10DtaIni) AND (CMFilCod >= :AV26CMFilCodINI) AND (CMFilCod <= :AV25CMFilCodFIN) AND (CRMov2TMVC = convert(int, 0)) AND (CRMov2TipC = convert(int, 0)) AND (CRMov2Med = :AV21CMProCod) AND (CRMov2MedT = :AV22CMProTip) AND (CRMovDta <= :AV11DtaFin) ORDER BY CMEmpCod, CRMov2Med, CRMov2MedT, CMFilCod, CRMovDta",true, GxErrorMask.GX_NOMASK, false, this,0,0,false )
 					,new CursorDef("P00U315", "SELECT CRMovDta, CMFilCod, CMEmpCod, CRMovSeq, CRMov2ComV, CRMov2Flag, CRMov2VdaC FROM CRMov2 WHERE (CMEmpCod = :AV8CMEmpCod) AND (CRMovDta >= :AV10DtaIni) AND (CMFilCod >= :AV26CMFilCodINI) AND (CMFilCod <= :AV25CMFilCodFIN) AND (CRMovDta <= :AV11DtaFin) ORDER BY CMEmpCod, CMFilCod, CRMovDta",true, GxErrorMask.GX_NOMASK, false, this,0,0,false )
-					,new CursorDef("P00U316", "SELECT CRMov2Vend, CRMovDta, CMFilCod, CMEmpCod, CRMov2SenB, CRMov2VlrO, CRMovSeq, CRMov2ComV, CRMov2Flag, CRMov2VdaC FROM CRMov2 WHERE (CMEmpCod = :AV8CMEmpCod) AND (CRMovDta >= :AV10DtaIni) AND (CMFilCod >= :AV26CMFilCodINI) AND (CMFilCod <= :AV25CMFilCodFIN) AND (CRMov2Vend >= :AV45CMUsuNom) AND (CRMovDta <= :AV11DtaFin) ORDER BY CMEmpCod, CRMov2Vend, CMFilCod, CRMovDta",true, GxErrorMask.GX_NOMASK, false, this,0,0,false )
+					,new CursorDef("P00U316", "SELECT CRMov2Vend, CRMovDta, CMFilCod, CMEmpCod, CRMov2SenB, CRMov2VlrO, CRMovSeq, CRMov2ComV, CRMov2Flag, CRMov2VdaC FROM CRMov2 WHERE (CMEmpCod = :AV8CMEmpCod) AND (CRMovDta >= :AV10DtaIni) AND (CMFilCod >= :AV26CMFilCodINI) AND (CMFilCod <= :AV25CMFilCodFIN) AND (CRMov2Vend = :AV45CMUsuNom) AND (CRMovDta <= :AV11DtaFin) ORDER BY CMEmpCod, CRMov2Vend, CMFilCod, CRMovDta",true, GxErrorMask.GX_NOMASK, false, this,0,0,false )
 				 };
 			}
 		}
