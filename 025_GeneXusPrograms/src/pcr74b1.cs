@@ -720,10 +720,10 @@ public class pcr74b1 : GeneXus.Windows.GXWinProcedure
 				// plus cheques. Example: 800 - 100 - 50 + 30 = 680.
 				AV42TotalEnviar = (decimal)(AV42TotalEnviar+(A4451CxCxaTotRP-A4454CxCxaTotEs-A4447CxCxaVlrDs+A4482CXCxaVlChq));
 				AV44TotalEnviado = (decimal)(AV44TotalEnviado+A4445CxCxaDepDi);
-				// The difference is what was sent minus the cash that should have been sent, with
-				// cheques added. Example: DepDi 500, TotRP 800, TotEs 100, VlrDs 50, VlChq 30
-				// gives 500 - (800 - 100 - 50) + 30 = -120.
-				AV43DifEnvio = (decimal)(AV43DifEnvio+(A4445CxCxaDepDi-(A4451CxCxaTotRP-A4454CxCxaTotEs-A4447CxCxaVlrDs)+A4482CXCxaVlChq));
+				// The difference is what was sent minus the amount that should have been sent,
+				// cheques included. Example: DepDi 500, TotRP 800, TotEs 100, VlrDs 50, VlChq 30
+				// gives 500 - (800 - 100 - 50) - 30 = -180.
+				AV43DifEnvio = (decimal)(AV43DifEnvio+(A4445CxCxaDepDi-(A4451CxCxaTotRP-A4454CxCxaTotEs-A4447CxCxaVlrDs)-A4482CXCxaVlChq));
 				// The card total uses the raw credit and debit totals plus TotRe, without the
 				// branch flag, unlike A4481 above.
 				AV45TotalCartao = (decimal)(AV45TotalCartao+(A4473CxCxaTotRe+A4470CxCxaTotCC+A4475CXCxaTotCD));
