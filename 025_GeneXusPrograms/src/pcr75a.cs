@@ -198,7 +198,7 @@ namespace GeneXus.Programs {
          if ( AV14CRHVCProCod != 0 )
          {
             // "N" keeps the loop going; only the insert branch sets "S", so the loop ends after
-            // exactly one insert attempt.
+            // exactly one insert attempt, or after a lookup that reports an error.
             AV18Ok = "N";
             while ( StringUtil.StrCmp(AV18Ok, "N") == 0 )
             {
@@ -212,6 +212,7 @@ namespace GeneXus.Programs {
                if ( context.Gx_err != 0 )
                {
                   AV21GXLvl9 = 1;
+                  AV18Ok = "E";
                }
                // At most one row is read: a match moves the timestamp on and the loop goes round
                // to test the new value.
