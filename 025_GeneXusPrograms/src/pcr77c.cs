@@ -328,7 +328,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@CRCM1Cod",SqlDbType.Char,3,0}
 				} ;
 				def = new CursorDef[] {
-					 new CursorDef("P01592", "SELECT [CMFilCod], [CMEmpCod], [CRCM1Sts], [CRCM1Cod] FROM [CRCM1] WITH (NOLOCK) WHERE [CMEmpCod] = @AV8Ec and [CMFilCod] = @AV9FilCod ORDER BY [CMFilCod] DESC, [CMEmpCod] DESC, [CRCM1Cod] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01592,1, GxCacheFrequency.OFF ,true,false )
+					 new CursorDef("P01592", "SELECT [CMFilCod], [CMEmpCod], [CRCM1Sts], [CRCM1Cod] FROM [CRCM1] WITH (UPDLOCK) WHERE [CMEmpCod] = @AV8Ec and [CMFilCod] = @AV9FilCod ORDER BY [CMFilCod] DESC, [CMEmpCod] DESC, [CRCM1Cod] DESC ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01592,1, GxCacheFrequency.OFF ,true,false )
 					,new CursorDef("P01593", "UPDATE [CRCM1] SET [CRCM1Sts]=@CRCM1Sts  WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRCM1Cod] = @CRCM1Cod", GxErrorMask.GX_NOMASK,prmP01593)
 					,new CursorDef("P01594", "UPDATE [CRCM1] SET [CRCM1Sts]=@CRCM1Sts  WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CRCM1Cod] = @CRCM1Cod", GxErrorMask.GX_NOMASK,prmP01594)
 				};
