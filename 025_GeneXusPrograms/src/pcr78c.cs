@@ -462,10 +462,9 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  // This compares against the full requested quantity, not the remainder, so a
-                  // line larger than the remainder but not larger than the original request is
-                  // left unchanged; with 10 requested and 6 left, an 8-line keeps 8.
-                  if ( A2901CRMov4Qtd > AV32CRTrc2Qtd )
+                  // This compares against the remainder, so a line larger than what is still
+                  // left to reverse is reduced; with 10 requested and 6 left, an 8-line keeps 2.
+                  if ( A2901CRMov4Qtd > AV51CRTrc2QtdAux )
                   {
                      // The line keeps what exceeds the remainder, e.g. 8 minus 6 leaves 2, and the
                      // remainder drops to zero so later lines are not reduced further.
