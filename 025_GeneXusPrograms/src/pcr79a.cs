@@ -786,10 +786,10 @@ namespace GeneXus.Programs {
 							AV39Aux2 = 1;
 							while ( AV24Parcela[(int)(AV39Aux2)-1] != 0 )
 							{
-								// Each cheque is recorded with a value of zero and agency 0,
+								// Each cheque is recorded with its instalment value and agency 0,
 								// through pcr33b with operation "E". The cheque number is cast
 								// from long to int.
-								AV45CRChAVlr = 0;
+								AV45CRChAVlr = AV26Valor[(int)(AV39Aux2)-1];
 								AV46CRChAObs = "VALE PRESENTE: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV12CRCCVCod), 18, 0)) + " PARCELA: " + StringUtil.Trim( StringUtil.Str( (decimal)(AV24Parcela[(int)(AV39Aux2)-1]), 10, 0));
 								AV48CRChAAge = 0;
 								AV49CRChANroChq = (int)(AV28Cheque[(int)(AV39Aux2)-1]);
