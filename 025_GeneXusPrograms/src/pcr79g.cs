@@ -288,8 +288,8 @@ namespace GeneXus.Programs {
 							A2877CRMov3Par = P00UK3_A2877CRMov3Par[0] ;
 							A2844CRMov3DtaV = P00UK3_A2844CRMov3DtaV[0] ;
 							A2842CRMov3VlrO = P00UK3_A2842CRMov3VlrO[0] ;
-							// Only a parcel that falls due today is used. Because the loop stops
-							// after the first row, a later parcel due today is never reached.
+							// Only a parcel that falls due today is used. The loop stops at the
+							// first parcel due today.
 							if ( A2844CRMov3DtaV == Gx_date )
 							{
 								AV23CRMov3VlrOrg = A2842CRMov3VlrO;
@@ -301,9 +301,10 @@ namespace GeneXus.Programs {
 								// refreshed.
 								dsDefault.SmartCacheProvider.SetUpdated("CRMov5") ;
 								dsDefault.SmartCacheProvider.SetUpdated("CRMov5") ;
+								/* Exiting from a For First loop. */
+								break;
 							}
-							/* Exiting from a For First loop. */
-							if (true) break;
+							pr_default.readNext(1);
 						}
 						pr_default.close(1);
 						// If the instalment value is 0 or no parcel is due today, the voucher is
