@@ -323,9 +323,9 @@ namespace GeneXus.Programs {
 										A4394CRFPVSeq = P00V14_A4394CRFPVSeq[0];
 										AV13VParametros[AV16Cnt-1] = A4393CRFPVObs;
 										AV16Cnt = (short)(AV16Cnt+1);
-										// The slots are not cleared between batches, so a batch
-										// that is only partly refilled still holds lines from the
-										// batch before it in its higher slots.
+										// Slots 1 to 10 are cleared after each printed batch, so a
+										// batch that is only partly refilled holds no lines from
+										// the batch before it.
 										if ( AV16Cnt == 11 )
 										{
 											AV16Cnt = 1;
@@ -336,6 +336,12 @@ namespace GeneXus.Programs {
 												AV13VParametros = (string[])(args[1]) ;
 												AV14CMFilModImpFis = (short)(args[2]) ;
 												AV15Retorno = (short)(args[3]) ;
+											}
+											GX_I = 1;
+											while ( GX_I <= 10 )
+											{
+												AV13VParametros[GX_I-1] = "";
+												GX_I = (int)(GX_I+1);
 											}
 										}
 										// A line reading "[FIM]" ends the voucher. It has already
