@@ -536,7 +536,7 @@ public class pcr88g__default : DataStoreHelperBase, IDataStoreHelper
          } ;
          // "scmdbuf" in P01MJ3 is a placeholder. The real text comes from getDynamicStatement.
          def = new CursorDef[] {
-             new CursorDef("P01MJ2", "SELECT [CRClOQtdDi], [CRClOTip], [CRClODtaSo], [CMEmpCod], [CRClODes3], [CRClODtaPr], [CMFilCod], [CRCliCod], [CRClODta] FROM [CRCLO] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV9Ec and [CRClODtaSo] >= @AV13DtaIni) AND ([CRClOQtdDi] = @AV10FilCod or @AV10FilCod = 0 or [CRClOQtdDi] = 0) AND ([CRClOTip] = '1') AND ([CRClODtaSo] <= @AV14DtaFin) ORDER BY [CMEmpCod], [CRClODtaSo], [CRClODtaPr] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MJ2,100,0,false,false )
+             new CursorDef("P01MJ2", "SELECT [CRClOQtdDi], [CRClOTip], [CRClODtaSo], [CMEmpCod], [CRClODes3], [CRClODtaPr], [CMFilCod], [CRCliCod], [CRClODta] FROM [CRCLO] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV9Ec and [CRClODtaSo] >= @AV13DtaIni) AND ([CMFilCod] = @AV10FilCod or @AV10FilCod = 0 or [CMFilCod] = 0) AND ([CRClOTip] = '1') AND ([CRClODtaSo] <= @AV14DtaFin) ORDER BY [CMEmpCod], [CRClODtaSo], [CRClODtaPr] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MJ2,100,0,false,false )
             ,new CursorDef("P01MJ3", "scmdbuf",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP01MJ3,1,0,true,false )
          };
       }
