@@ -207,8 +207,8 @@ namespace GeneXus.Programs {
          while ( (pr_default.getStatus(0) != 101) )
          {
             A9592CRCloNroLc = P02JV2_A9592CRCloNroLc[0];
-            // The null flag of the last row read is what the update receives; if it is set, the
-            // column is written as NULL instead of the new number.
+            // The null flag of each row read is cleared before the update, so the new number is
+            // always written.
             n9592CRCloNroLc = P02JV2_n9592CRCloNroLc[0];
             A25CMEmpCod = P02JV2_A25CMEmpCod[0];
             A26CMFilCod = P02JV2_A26CMFilCod[0];
@@ -223,6 +223,7 @@ namespace GeneXus.Programs {
          }
          pr_default.close(0);
          AV14CRCloNroLct = (int)(AV14CRCloNroLct+1);
+         n9592CRCloNroLc = false;
          /* Using cursor P02JV3 */
          context.Gx_ope = "Update";
          context.Gx_etb = "CRCLO";
