@@ -263,7 +263,7 @@ namespace GeneXus.Programs
 			guiVAF.setValue(AV16CRMov2VAF);
 			// The title, the labels and their order must stay paired: first field to TxaTAC,
 			// second to VAF.
-			com.genexus.ui.GXAsk gxAsk = new com.genexus.ui.GXAsk("Alterar Valor do Acréscimo Financeiro\\TAC", false, new com.genexus.ui.GXAskObject[]{new com.genexus.ui.GXAskObject((com.genexus.ui.GUIObject)guiTxaTAC, "Valor Acréscimo Financeiro : ", 14),     		new com.genexus.ui.GXAskObject((com.genexus.ui.GUIObject)guiVAF, "Valor TAC : ", 14)});
+			com.genexus.ui.GXAsk gxAsk = new com.genexus.ui.GXAsk("Alterar Valor do Acréscimo Financeiro\\TAC", false, new com.genexus.ui.GXAskObject[]{new com.genexus.ui.GXAskObject((com.genexus.ui.GUIObject)guiTxaTAC, "Valor TAC : ", 14),     		new com.genexus.ui.GXAskObject((com.genexus.ui.GUIObject)guiVAF, "Valor Acréscimo Financeiro : ", 14)});
 			AV17CRMov2TxaTAC = guiTxaTAC.getValue();
 			AV16CRMov2VAF = guiVAF.getValue();
 			return gxAsk.getConfirmed();
