@@ -191,10 +191,11 @@ dsDefault = context.GetDataStore("Default");
          }
          else
          {
-            // The base may equal the entry amount but not exceed it. This branch leaves Erro
-            // unchanged, so the caller sees whatever value it passed in.
+            // The base may equal the entry amount but not exceed it. This branch sets Erro
+            // to "S" for the caller.
             if ( AV19CRMov3VlrOrg < AV16CRMov2BAFE )
             {
+               AV18Erro = "S";
                Gx_msg = "* E R R O * Valor Informado Maior Que o Valor da Entrada !!!" + StringUtil.NewLine( ) + "Valor Entrada   = " + StringUtil.Str( AV19CRMov3VlrOrg, 12, 2) + StringUtil.NewLine( ) + "Valor Informado = " + StringUtil.Str( AV16CRMov2BAFE, 12, 2);
                GXutil.msg( this, Gx_msg ) ;
             }
