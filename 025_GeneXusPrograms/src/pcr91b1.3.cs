@@ -1228,7 +1228,7 @@ namespace GeneXus.Programs {
 												A2845CRMov3DtaP = P01OT38_A2845CRMov3DtaP[0] ;
 												A2847CRMov3Flag = P01OT38_A2847CRMov3Flag[0] ;
 												A2843CRMov3VlAb = (decimal)(0);
-												A2842CRMov3VlrO = (decimal)(A2734CRMov2VlrO-AV61CRMov3VlrOrg);
+												A2842CRMov3VlrO = (decimal)(A2842CRMov3VlrO+A2734CRMov2VlrO-AV61CRMov3VlrOrg);
 												A2845CRMov3DtaP = Gx_date;
 												A2847CRMov3Flag = "F";
 												context.Gx_ope = "Update";
