@@ -69,10 +69,9 @@ namespace GeneXus.Programs
 					AV100CPMov4ProQtd = AV38TabQtdCom[(int)(AV55Idx-1)];
 					if ( StringUtil.StrCmp(AV220Considera_Desc, "S") == 0 )
 					{
-						// With no conversion, the invoice unit price is used as it is. The whole
-						// line discount is taken off one unit's price, not spread over the
-						// quantity.
-						AV99CPMov4CusPro = (decimal)(AV39TabVrCom[(int)(AV55Idx-1)]-AV119TabVrDesc[(int)(AV55Idx-1)]);
+						// With no conversion, the invoice unit price is used as it is. The line
+						// discount is spread over the quantity before it is taken off that price.
+						AV99CPMov4CusPro = ( (AV100CPMov4ProQtd == 0) ? (decimal)(AV39TabVrCom[(int)(AV55Idx-1)]-AV119TabVrDesc[(int)(AV55Idx-1)]) : AV39TabVrCom[(int)(AV55Idx-1)]-NumberUtil.Trunc( AV119TabVrDesc[(int)(AV55Idx-1)]/ (decimal)(AV100CPMov4ProQtd), 3));
 					}
 					else
 					{
