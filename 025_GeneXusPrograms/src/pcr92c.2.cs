@@ -414,7 +414,11 @@ namespace GeneXus.Programs {
                {
                   AV132DestinoXML = StringUtil.Trim( AV166Destino) + StringUtil.Trim( StringUtil.Str( (decimal)(AV171Ano), 4, 0)) + "\\" + StringUtil.Trim( StringUtil.Str( (decimal)(AV170Mes), 2, 0)) + "\\" + StringUtil.Trim( AV168NomeArqXML);
                }
-               GeneXus.Windows.GxCommonDialogs.GxCopyFile( AV8ArquivoXML, AV132DestinoXML);
+               if ( GeneXus.Windows.GxCommonDialogs.GxCopyFile( AV8ArquivoXML, AV132DestinoXML) != 0 )
+               {
+                  com.genexus.GXutil.msg( this, "Erro ao mover arquivo XML !");
+                  return;
+               }
                GXt_int2 = AV11Retorno;
                args = new Object[] {AV8ArquivoXML,GXt_int2};
                // The original file is removed only after the copy has been made, so a failed copy
