@@ -145,7 +145,7 @@ namespace GeneXus.Programs {
 							AV211CharAux = GeneXus.Utils.StringUtil.Trim( AV9XMLReader.Value);
 							GXt_decimal4 = 0;
 							// Unit values are converted with precision 4, while totals and most
-							// amounts use 3. qTrib also uses 4 and vUnTrib uses 3. Keep each tag's
+							// amounts use 3. qTrib and vUnTrib also use 4. Keep each tag's
 							// precision when changing it.
 							args = new Object[] {(string)AV211CharAux,(string)".",(short)4,(decimal)GXt_decimal4} ;
 							ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60s", new Object[] {context, remoteHandle, jContext}, "execute", args);
@@ -202,7 +202,7 @@ namespace GeneXus.Programs {
 						{
 							AV211CharAux = GeneXus.Utils.StringUtil.Trim( AV9XMLReader.Value);
 							GXt_decimal4 = 0;
-							args = new Object[] {(string)AV211CharAux,(string)".",(short)3,(decimal)GXt_decimal4} ;
+							args = new Object[] {(string)AV211CharAux,(string)".",(short)4,(decimal)GXt_decimal4} ;
 							ClassLoader.Execute("fldcmpro","GeneXus.Programs.evlavo60s", new Object[] {context, remoteHandle, jContext}, "execute", args);
 							if ( ( args != null ) && ( args.Length == 4 ) )
 							{
