@@ -293,7 +293,7 @@ namespace GeneXus.Programs
 					if ( ( string.IsNullOrEmpty(StringUtil.RTrim( A4101CENFCMotCa)) ) && ( StringUtil.StrCmp(A4108CENfcModNo, "65") == 0 ) )
 					{
 						A4100CENFCDtaCa = DateTime.MinValue==A4100CENFCDtaCa ? Gx_date : A4100CENFCDtaCa ;
-						while ( string.IsNullOrEmpty(StringUtil.RTrim( AV61Aux_CENFCMotCan)) )
+						while ( string.IsNullOrEmpty(StringUtil.RTrim( AV61Aux_CENFCMotCan)) || ( StringUtil.Len( StringUtil.Trim( AV61Aux_CENFCMotCan)) < 15 ) )
 						{
 							args = new Object[] {AV61Aux_CENFCMotCan,"S",AV33UsuNom} ;
 							ClassLoader.Execute("fldcrwp2","GeneXus.Programs.wcr08s", new Object[] {context ,remoteHandle, jContext}, "execute", args);
