@@ -412,7 +412,7 @@ namespace GeneXus.Programs {
                   AV52versao = "3.10";
                }
                // The writer opens the file, and elements must be closed in reverse order: infInut,
-               // then inutNFe, then the document.
+               // then inutNFe; Close ends the document.
                AV31XML_NFe_W.Open(AV10Arquivo2);
                AV31XML_NFe_W.WriteStartDocument("UTF-8", 0);
                AV31XML_NFe_W.WriteStartElement("inutNFe");
@@ -432,7 +432,6 @@ namespace GeneXus.Programs {
                AV31XML_NFe_W.WriteElement("nNFIni", StringUtil.Trim( StringUtil.Str( NumberUtil.Val( AV42CENFCNroNFi, "."), 6, 0)));
                AV31XML_NFe_W.WriteElement("nNFFin", StringUtil.Trim( StringUtil.Str( NumberUtil.Val( AV42CENFCNroNFi, "."), 6, 0)));
                AV31XML_NFe_W.WriteElement("xJust", "Ocorreu uma falha no sistema que pulou a sequencia de numeracao");
-               AV31XML_NFe_W.WriteEndElement();
                AV31XML_NFe_W.WriteEndElement();
                AV31XML_NFe_W.WriteEndElement();
                AV31XML_NFe_W.Close();
