@@ -279,7 +279,7 @@ namespace GeneXus.Programs {
             AV23XML_NFe_W.WriteStartElement("detEvento");
             AV23XML_NFe_W.WriteAttribute("versao", "1.00");
             AV23XML_NFe_W.WriteElement("descEvento", StringUtil.Trim( AV91descEvento));
-            if ( AV38tpEvento == 210240 )
+            if ( AV93CENFNTipEve == 210240 )
             {
                AV23XML_NFe_W.WriteElement("xJust", StringUtil.Trim( AV96CENFNJust));
             }
