@@ -210,7 +210,7 @@ namespace GeneXus.Programs {
 						context.Gx_ope = "Update";
 						context.Gx_etb = "CRCli";
 						/* Using cursor P01HY2 */
-						pr_default.execute(0, new Object[] {AV9CRCliQtdPadDiaLib, A511CRCliCod});
+						pr_default.execute(0, new Object[] {AV9CRCliQtdPadDiaLib, AV8CMEmpCod, A511CRCliCod});
 						pr_default.close(0);
 						// This marks CRCli as changed so cached reads of the table are refreshed
 						// after the update.
@@ -388,7 +388,7 @@ namespace GeneXus.Programs {
 			{
 				 // The customer code is bound as a 14-digit decimal, wide enough for the long key.
 				 def = new CursorDef[] {
-					   new CursorDef("P01HY2", "UPDATE [CRCli] SET [CRCliQtdPa]=@CRCliQtdPa  WHERE [CRCliCod] = @CRCliCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,new  Object[][] {new Object[] {"@CRCliQtdPa", SqlDbType.SmallInt,3,0},new Object[] {"@CRCliCod", SqlDbType.Decimal,14,0}} )
+					   new CursorDef("P01HY2", "UPDATE [CRCli] SET [CRCliQtdPa]=@CRCliQtdPa  WHERE [CMEmpCod] = @CMEmpCod AND [CRCliCod] = @CRCliCod", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKFOREIGNKEY,new  Object[][] {new Object[] {"@CRCliQtdPa", SqlDbType.SmallInt,3,0},new Object[] {"@CMEmpCod", SqlDbType.SmallInt,4,0},new Object[] {"@CRCliCod", SqlDbType.Decimal,14,0}} )
 			 };
 			}
 		}
@@ -407,7 +407,8 @@ namespace GeneXus.Programs {
 			{
 				case 0 :
 					stmt.SetParameter(1, (short)parms[0]);
-					stmt.SetParameter(2, (long)parms[1]);
+					stmt.SetParameter(2, (short)parms[1]);
+					stmt.SetParameter(3, (long)parms[2]);
 					break;
 			}
 		}
