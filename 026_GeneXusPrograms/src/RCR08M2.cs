@@ -657,9 +657,15 @@ namespace GeneXus.Programs
 						pr_default.readNext(0);
 					}
 					// Flushes a partial plated group of one or two items once every row has been
-					// read. The slots past the count are still printed by the block below.
+					// read. The slots past the count are cleared first, so that they print blank.
 					if ( AV17Qtd_Folheado != 0 )
 					{
+						for ( GX_J = AV17Qtd_Folheado+1; (GX_J <= 3); GX_J = (int)(GX_J+1) )
+						{
+							AV9CEProCod[1-1][GX_J-1] = "";
+							AV10CEProFab[1-1][GX_J-1] = "";
+							AV11CEProDes[1-1][GX_J-1] = "";
+						}
 						// This is the same layout as the full plated certificate inside the loop.
 						// Keep the two copies in step when changing the form.
 						H2AG0( false, 421) ;
@@ -760,6 +766,12 @@ namespace GeneXus.Programs
 					// before gold leftovers, whatever order the items had in the sale.
 					if ( AV15Qtd_Ouro != 0 )
 					{
+						for ( GX_J = AV15Qtd_Ouro+1; (GX_J <= 3); GX_J = (int)(GX_J+1) )
+						{
+							AV9CEProCod[2-1][GX_J-1] = "";
+							AV10CEProFab[2-1][GX_J-1] = "";
+							AV11CEProDes[2-1][GX_J-1] = "";
+						}
 						// This is the same layout as the full gold certificate inside the loop.
 						// Keep the two copies in step.
 						H2AG0( false, 432) ;
