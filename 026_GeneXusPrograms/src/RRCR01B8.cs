@@ -274,6 +274,7 @@ namespace GeneXus.Programs
 					A2802CRMovDta = P02E53_A2802CRMovDta[0];
 					A2844CRMov3DtaV = P02E53_A2844CRMov3DtaV[0];
 					A2877CRMov3Par = P02E53_A2877CRMov3Par[0];
+					AV27Parcela = (long)(A2877CRMov3Par);
 					A2746CRMov2Sit = P02E53_A2746CRMov2Sit[0];
 					A2742CRMov2NroC = P02E53_A2742CRMov2NroC[0];
 					// The amount is added before the row is printed, so the total covers every row
