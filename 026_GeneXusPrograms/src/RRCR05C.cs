@@ -472,10 +472,11 @@ namespace GeneXus.Programs {
 							cleanup();
 							if (true) return;
 						}
-						// Commission on an exchange line keeps the sign of the line value.
-						// Flipping it for "E" below means both kinds end up negative. Example: an
-						// "E" line of 50.00 at 5.00 percent gives +2.50, then -2.50. A non-"E"
-						// line of 50.00 is valued -50.00 and gives -2.50.
+						// Commission on an exchange line first takes the sign of the line value.
+						// Flipping it for both kinds below makes returned items negative and sold
+						// items positive. Example: an "E" line of 50.00 at 5.00 percent gives
+						// +2.50, then -2.50. A non-"E" line of 50.00 is valued -50.00 and gives
+						// -2.50, then +2.50.
 						AV51VlrComPro = (decimal)(AV55CRTrc2VlrTot*(AV47CEGrpPrcVen/ (decimal)(100)));
 						if ( StringUtil.StrCmp(A3719CRTrc2EntS, "E") == 0 )
 						{
@@ -485,6 +486,7 @@ namespace GeneXus.Programs {
 						else
 						{
 							AV52Cha30 = "Produto Vendido";
+							AV51VlrComPro *= -1;
 						}
 						AV53TotComTrc += AV51VlrComPro;
 						AV54TtzComTrc += AV51VlrComPro;
