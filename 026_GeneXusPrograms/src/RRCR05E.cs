@@ -255,6 +255,7 @@ namespace GeneXus.Programs {
             if (true) break;
          }
          pr_default.close(0);
+         AV62OK = "N";
          /* Using cursor P02713 */
          pr_default.execute(1, new Object[] {AV15Ec});
          // One pass per customer of the company, in CrCliCod order. Every customer goes through
