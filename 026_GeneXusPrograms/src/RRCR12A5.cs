@@ -301,12 +301,13 @@ namespace GeneXus.Programs
                Gx_OldLine = Gx_line;
                Gx_line = (int)(Gx_line+20);
             }
-            // Reserves 63 units for the separator line and the TOTAL label; AV22VlrTot is summed
-            // but only the label is printed here.
+            // Reserves 63 units for the separator line, the TOTAL label and the summed AV22VlrTot
+            // amount printed under the value column.
             H2EK0( false, 63) ;
             getPrinter().GxDrawLine(222, Gx_line+5, 356, Gx_line+5, 1, 0, 0, 0, 0) ;
             getPrinter().GxAttris("Arial", 14, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255) ;
             getPrinter().GxDrawText("TOTAL:", 125, Gx_line+20, 196, Gx_line+43, 256, 0, 0, 0) ;
+            getPrinter().GxDrawText(StringUtil.LTrim( context.localUtil.Format( AV22VlrTot, "ZZZ,ZZZ,ZZ9.99")), 222, Gx_line+20, 356, Gx_line+43, 258, 0, 0, 0) ;
             Gx_OldLine = Gx_line;
             Gx_line = (int)(Gx_line+63);
             // Setting ToSkip past the page length with bFoot true makes H2EK0 end the last page
