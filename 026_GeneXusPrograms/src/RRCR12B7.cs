@@ -218,6 +218,7 @@ namespace GeneXus.Programs {
 					A1826CMFilEnd = P02B62_A1826CMFilEnd[0];
 					A1830CMFilUF = P02B62_A1830CMFilUF[0];
 					A1828CMFilCid = P02B62_A1828CMFilCid[0];
+					AV9EmpSisIde = P02B62_A1548CMEmpSisId[0];
 					// Trimmed city, a dash and the state. For example, "Curitiba  " and "PR" give
 					// "Curitiba-PR".
 					A1868CMFilCidCo = StringUtil.Trim( A1828CMFilCid) + "-" + A1830CMFilUF;
@@ -276,7 +277,7 @@ namespace GeneXus.Programs {
 				}
 				pr_default.close(0);
 				/* Using cursor P02B63 */
-				pr_default.execute(1, new Object[] {AV24CROrc1Idx, AV25FilCod});
+				pr_default.execute(1, new Object[] {AV8Ec, AV24CROrc1Idx, AV25FilCod});
 				// One row is printed per quote with this index in this branch, in the cursor's
 				// order.
 				while ( (pr_default.getStatus(1) != 101) )
@@ -428,6 +429,7 @@ namespace GeneXus.Programs {
 			P02B62_A1826CMFilEnd = new string[] {""} ;
 			P02B62_A1830CMFilUF = new string[] {""} ;
 			P02B62_A1828CMFilCid = new string[] {""} ;
+			P02B62_A1548CMEmpSisId = new string[] {""} ;
 			A1833CMFilFax = "";
 			A1831CMFilTel1 = "";
 			A1829CMFilCep = "";
@@ -458,7 +460,7 @@ namespace GeneXus.Programs {
 			pr_default = new DataStoreProvider(context, new GeneXus.Programs.rrcr12b7__default(),
 				new Object[][] {
 				new Object[] {
-				P02B62_A26CMFilCod, P02B62_A25CMEmpCod, P02B62_A1833CMFilFax, P02B62_A1831CMFilTel1, P02B62_A1829CMFilCep, P02B62_A1827CMFilBai, P02B62_A1826CMFilEnd, P02B62_A1830CMFilUF, P02B62_A1828CMFilCid
+				P02B62_A26CMFilCod, P02B62_A25CMEmpCod, P02B62_A1833CMFilFax, P02B62_A1831CMFilTel1, P02B62_A1829CMFilCep, P02B62_A1827CMFilBai, P02B62_A1826CMFilEnd, P02B62_A1830CMFilUF, P02B62_A1828CMFilCid, P02B62_A1548CMEmpSisId
 				}
 				, new Object[] {
 				P02B63_A25CMEmpCod, P02B63_A6030CROrc1Idx, P02B63_A26CMFilCod, P02B63_A1548CMEmpSisId, P02B63_A3799CROrc1Tec, P02B63_A3926CROrc1VlrF, P02B63_A3783CROrc1Cli, P02B63_A3566CROrcDtaHo
@@ -548,6 +550,7 @@ namespace GeneXus.Programs {
 		private string[] P02B62_A1826CMFilEnd ;
 		private string[] P02B62_A1830CMFilUF ;
 		private string[] P02B62_A1828CMFilCid ;
+		private string[] P02B62_A1548CMEmpSisId ;
 		private short[] P02B63_A25CMEmpCod ;
 		private string[] P02B63_A6030CROrc1Idx ;
 		private short[] P02B63_A26CMFilCod ;
@@ -617,14 +620,15 @@ namespace GeneXus.Programs {
 			} ;
 			Object[] prmP02B63;
 			prmP02B63 = new Object[] {
+			new Object[] {"@AV8Ec",SqlDbType.SmallInt,3,0} ,
 			new Object[] {"@AV24CROrc1Idx",SqlDbType.Char,10,0} ,
 			new Object[] {"@AV25FilCod",SqlDbType.SmallInt,3,0}
 			} ;
 			// The header cursor fetches a single row, since only the first one is read. The detail
 			// cursor reads in blocks of 100.
 			def= new CursorDef[] {
-					new CursorDef("P02B62", "SELECT T1.CMFilCod, T1.CMEmpCod, T2.CMFilFax, T2.CMFilTel1, T2.CMFilCep, T2.CMFilBai, T2.CMFilEnd, T2.CMFilUF, T2.CMFilCid FROM (FENDARA.CRORC1 T1 INNER JOIN FENDARA.CMEMPRFILIAL T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CMFilCod = T1.CMFilCod) WHERE T1.CMEmpCod = @AV8Ec and T1.CMFilCod = @AV25FilCod ORDER BY T1.CMEmpCod, T1.CMFilCod ",false, GxErrorMask.GX_NOMASK, false, this,prmP02B62,1,0,true,false )
-					,new CursorDef("P02B63", "SELECT T1.CMEmpCod, T1.CROrc1Idx, T1.CMFilCod, T1.CMEmpSisId, T1.CROrc1Tec, T1.CROrc1VlrF, T1.CROrc1Cli, T2.CROrcDtaHo FROM FENDARA.CRORC1 T1 INNER JOIN FENDARA.CRORCAMENT T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CROrcIdx = T1.CROrcIdx WHERE T1.CROrc1Idx = @AV24CROrc1Idx and T1.CMFilCod = @AV25FilCod ORDER BY T1.CMEmpCod, T1.CROrc1Idx, T1.CMFilCod ",false, GxErrorMask.GX_NOMASK, false, this,prmP02B63,100,0,true,false )
+					new CursorDef("P02B62", "SELECT T1.CMFilCod, T1.CMEmpCod, T2.CMFilFax, T2.CMFilTel1, T2.CMFilCep, T2.CMFilBai, T2.CMFilEnd, T2.CMFilUF, T2.CMFilCid, T1.CMEmpSisId FROM (FENDARA.CRORC1 T1 INNER JOIN FENDARA.CMEMPRFILIAL T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CMFilCod = T1.CMFilCod) WHERE T1.CMEmpCod = @AV8Ec and T1.CMFilCod = @AV25FilCod ORDER BY T1.CMEmpCod, T1.CMFilCod ",false, GxErrorMask.GX_NOMASK, false, this,prmP02B62,1,0,true,false )
+					,new CursorDef("P02B63", "SELECT T1.CMEmpCod, T1.CROrc1Idx, T1.CMFilCod, T1.CMEmpSisId, T1.CROrc1Tec, T1.CROrc1VlrF, T1.CROrc1Cli, T2.CROrcDtaHo FROM FENDARA.CRORC1 T1 INNER JOIN FENDARA.CRORCAMENT T2 ON T2.CMEmpCod = T1.CMEmpCod AND T2.CROrcIdx = T1.CROrcIdx WHERE T1.CMEmpCod = @AV8Ec and T1.CROrc1Idx = @AV24CROrc1Idx and T1.CMFilCod = @AV25FilCod ORDER BY T1.CMEmpCod, T1.CROrc1Idx, T1.CMFilCod ",false, GxErrorMask.GX_NOMASK, false, this,prmP02B63,100,0,true,false )
 					};
 		}
 
@@ -648,6 +652,7 @@ namespace GeneXus.Programs {
 					((string[]) buf[6])[0] = rslt.getString(7, 50);
 					((string[]) buf[7])[0] = rslt.getString(8, 2);
 					((string[]) buf[8])[0] = rslt.getString(9, 30);
+					((string[]) buf[9])[0] = rslt.getString(10, 15);
 					break;
 					case 1 :
 					((short[]) buf[0])[0] = rslt.getShort(1);
