@@ -386,7 +386,7 @@ namespace GeneXus.Programs
 					AV24Total = 0;
 					AV27TtzVlr = 0;
 					AV55TotSemJrs = 0;
-					AV56TtzSemJrs = 0;
+					AV59TtzVlrSemJ = 0;
 					// Reset to "N" so that S111 prints this branch's heading only when the first
 					// qualifying installment appears. A branch with no qualifying installments
 					// prints nothing at all.
