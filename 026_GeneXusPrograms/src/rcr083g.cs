@@ -266,7 +266,7 @@ namespace GeneXus.Programs
                   }
                   // The day is padded to two characters, so the 5th prints as " 5". The month name
                   // comes from S121.
-                  AV18DataAux = "Franca, " + StringUtil.Str( (decimal)(AV22Dia), 2, 0) + " de " + StringUtil.Trim( AV19DscMes) + " de " + StringUtil.Str( AV20Ano, 4, 2);
+                  AV18DataAux = "Franca, " + StringUtil.Str( (decimal)(AV22Dia), 2, 0) + " de " + StringUtil.Trim( AV19DscMes) + " de " + StringUtil.Str( AV20Ano, 4, 0);
                   // The whole contract is one 1129-unit band drawn on a single page. Every text
                   // below is placed at an offset from Gx_line.
                   H2E70(false, 1129) ;
