@@ -511,7 +511,7 @@ namespace GeneXus.Programs {
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV15CEProDes[27], "@!")), 584, Gx_line+352, 753, Gx_line+368, 0, 0, 0, 0) ;
                getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV21Ceprocod[27], "")), 584, Gx_line+367, 679, Gx_line+384, 0+256, 0, 0, 0) ;
-               getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV16CEProCodBar[24], "")), 30, Gx_line+367, 144, Gx_line+383, 0, 0, 0, 0) ;
+               getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV21Ceprocod[24], "")), 30, Gx_line+367, 144, Gx_line+383, 0, 0, 0, 0) ;
                getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV15CEProDes[28], "@!")), 30, Gx_line+403, 199, Gx_line+419, 0, 0, 0, 0) ;
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV21Ceprocod[29], "")), 211, Gx_line+418, 306, Gx_line+435, 0+256, 0, 0, 0) ;
@@ -825,7 +825,7 @@ namespace GeneXus.Programs {
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV15CEProDes[27], "@!")), 584, Gx_line+352, 753, Gx_line+368, 0, 0, 0, 0) ;
                getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV21Ceprocod[27], "")), 584, Gx_line+367, 679, Gx_line+384, 0+256, 0, 0, 0) ;
-               getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV16CEProCodBar[24], "")), 30, Gx_line+367, 144, Gx_line+383, 0, 0, 0, 0) ;
+               getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV21Ceprocod[24], "")), 30, Gx_line+367, 144, Gx_line+383, 0, 0, 0, 0) ;
                getPrinter().GxAttris("Arial", 9, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV15CEProDes[28], "@!")), 30, Gx_line+401, 199, Gx_line+417, 0, 0, 0, 0) ;
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV21Ceprocod[29], "")), 211, Gx_line+416, 306, Gx_line+433, 0+256, 0, 0, 0) ;
