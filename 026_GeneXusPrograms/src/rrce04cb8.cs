@@ -205,22 +205,10 @@ namespace GeneXus.Programs {
 				getPrinter().setLineHeight(lineHeight);
 				getPrinter().setM_top(M_top);
 				getPrinter().setM_bot(M_bot);
-				AV18Cnt = 1;
-				// Splits each description into two lines. StringUtil.Substring positions start at
-				// 1: characters 1–18 go on line one and characters 19–35 on line two. For example,
-				// a 40-character text loses its last 5 characters. These arrays are indexed by
-				// product, not by slot, and are filled once.
-				while ( AV18Cnt <= 65 )
+				// The accepted range is 1 to 65, the labels of one sheet.
+				if ( ( AV24PosEtq <= 0 ) || ( AV24PosEtq > 65 ) )
 				{
-					AV29DesPro1[AV18Cnt-1] = StringUtil.Substring( AV26PrmCEProDes[AV18Cnt-1], 1, 18);
-					AV30DesPro2[AV18Cnt-1] = StringUtil.Substring( AV26PrmCEProDes[AV18Cnt-1], 19, 17);
-					AV18Cnt = (short)(AV18Cnt+1);
-				}
-				// The accepted range is 1 to 96. The check runs after the split loop, so a bad
-				// position still reads all 65 descriptions before the run is cancelled.
-				if ( ( AV24PosEtq <= 0 ) || ( AV24PosEtq > 96 ) )
-				{
-					GXutil.msg( this, "* E R R O *  Informado Posição da Etiqueta <= Ou > 96, Impressão Cancelada !!!");
+					GXutil.msg( this, "* E R R O *  Informado Posição da Etiqueta <= Ou > 65, Impressão Cancelada !!!");
 					cleanup();
 					return;
 				}
@@ -246,6 +234,11 @@ namespace GeneXus.Programs {
 						// asterisks: "*0000123*".
 						AV16CEProCodBar[AV24PosEtq-1] = "*" + StringUtil.StringReplace( StringUtil.Str( (decimal)(AV25PrmCEProCod[AV18Cnt-1]), 7, 0), " ", "0") + "*";
 						AV15CEProDesRes[AV24PosEtq-1] = AV26PrmCEProDes[AV18Cnt-1];
+						// Splits the description into two lines. StringUtil.Substring positions
+						// start at 1: characters 1–18 go on line one and characters 19–35 on line
+						// two. For example, a 40-character text loses its last 5 characters.
+						AV29DesPro1[AV24PosEtq-1] = StringUtil.Substring( AV26PrmCEProDes[AV18Cnt-1], 1, 18);
+						AV30DesPro2[AV24PosEtq-1] = StringUtil.Substring( AV26PrmCEProDes[AV18Cnt-1], 19, 17);
 						AV23Ceprocod[AV24PosEtq-1] = "Código : " + StringUtil.StringReplace( StringUtil.Str( (decimal)(AV25PrmCEProCod[AV18Cnt-1]), 7, 0), " ", "0");
 						// Trim removes the padding around the price before the "A VISTA - " prefix
 						// is added.
@@ -253,13 +246,13 @@ namespace GeneXus.Programs {
 						AV20CEProFab[AV24PosEtq-1] = AV28CEProFab120[AV18Cnt-1];
 					}
 					AV18Cnt = (short)(AV18Cnt+1);
-					// PosEtq is a short. It can reach at most 96 + 65 before the wrap check, so it
+					// PosEtq is a short. It can reach at most 65 + 65 before the wrap check, so it
 					// never overflows.
 					AV24PosEtq = (short)(AV24PosEtq+1);
-					// Reaching 97 means the slot range is full: the page is drawn from slots 1–65,
+					// Reaching 66 means the slot range is full: the page is drawn from slots 1–65,
 					// and then the counter restarts at 1. With at most 65 products and a start of
-					// 96 or less, this can happen only once per run.
-					if ( AV24PosEtq == 97 )
+					// 65 or less, this can happen only once per run.
+					if ( AV24PosEtq == 66 )
 					{
 						AV24PosEtq = 1;
 						// Opens a new page for the 1118-high sheet block. All coordinates below
@@ -889,8 +882,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Resets all 120 entries of the five slot arrays to empty text. The description arrays are
-		/// per product and are not touched.
+		/// Resets all 120 entries of the five slot arrays to empty text, and the 65 entries of the
+		/// two description line arrays.
 		/// </summary>
 		protected void S111( )
 		{
@@ -923,6 +916,13 @@ namespace GeneXus.Programs {
 			while ( GX_I <= 120 )
 			{
 				AV20CEProFab[GX_I-1] = "";
+				GX_I = (int)(GX_I+1);
+			}
+			GX_I = 1;
+			while ( GX_I <= 65 )
+			{
+				AV29DesPro1[GX_I-1] = "";
+				AV30DesPro2[GX_I-1] = "";
 				GX_I = (int)(GX_I+1);
 			}
 		}
@@ -1011,7 +1011,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Allocates 65 entries per product and 120 entries per label slot, all set to empty text.
+		/// Allocates 65 entries per label slot for the description lines and 120 for the other
+		/// slot arrays, all set to empty text.
 		/// It then shows the start prompt, whose result decides whether executePrivate prints.
 		/// </summary>
 		public override void initialize( )
