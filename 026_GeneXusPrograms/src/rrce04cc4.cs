@@ -224,11 +224,12 @@ namespace GeneXus.Programs {
 						AV33CodNumerico[AV23PosEtq-1] = StringUtil.Str( (decimal)(AV32PrmCEProCodBar27[AV18Cnt-1]), 18, 0);
 						AV34CEProFab[AV23PosEtq-1] = "Ref: " + StringUtil.Trim( AV27CEProFab120[AV18Cnt-1]);
 					}
-					// Slot 28 means the sheet is full. The buffered sheet is drawn, the slot
-					// resets to 1, and S111 empties the buffers for the next sheet.
-					if ( AV23PosEtq == 28 )
+					// Slot 27 means the sheet is full. The buffered sheet is drawn, the slot
+					// resets so the next entry lands on slot 1, and S111 empties the buffers for
+					// the next sheet.
+					if ( AV23PosEtq == 27 )
 					{
-						AV23PosEtq = 1;
+						AV23PosEtq = 0;
 						// Flag "S" selects the layout that includes the price. Any other value
 						// uses a layout with no price, different vertical offsets and a 9 pt
 						// numeric code, so the two branches' coordinates are not interchangeable.
