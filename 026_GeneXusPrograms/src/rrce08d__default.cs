@@ -34,7 +34,7 @@ namespace GeneXus.Programs {
 				 // with no stock rows. Codes between @AV55CEProCod_Ini and @AV56CEProCod_Fin are
 				 // included at both ends.
 				 def= new CursorDef[] {
-					 new CursorDef("P02RI3", "SELECT T1.[CEProCod], T1.[CMEmpCod], T1.[CEProPre1T], T1.[CEProDes], COALESCE( T2.[CEProQtdAt], 0) AS CEProQtdAt FROM ([CEPro] T1 WITH (NOLOCK) LEFT JOIN (SELECT SUM([CEProFQtdA]) AS CEProQtdAt, [CMEmpCod], [CEProCod] FROM [CEProF] WITH (NOLOCK) GROUP BY [CMEmpCod], [CEProCod] ) T2 ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE (T1.[CMEmpCod] = @AV36Ec and T1.[CEProCod] >= @AV55CEProCod_Ini) AND (T1.[CEProCod] <= @AV56CEProCod_Fin) ORDER BY T1.[CMEmpCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02RI3,100,0,false,false )
+					 new CursorDef("P02RI3", "SELECT T1.[CEProCod], T1.[CMEmpCod], T1.[CEProPre1T], T1.[CEProDes], COALESCE( T2.[CEProQtdAt], 0) AS CEProQtdAt FROM ([CEPro] T1 WITH (NOLOCK) LEFT JOIN (SELECT SUM([CEProFQtdA]) AS CEProQtdAt, [CMEmpCod], [CEProCod] FROM [CEProF] WITH (NOLOCK) GROUP BY [CMEmpCod], [CEProCod] ) T2 ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CEProCod] = T1.[CEProCod]) WHERE (T1.[CMEmpCod] = @AV36Ec and T1.[CEProCod] >= @AV55CEProCod_Ini) AND (T1.[CEProCod] <= @AV56CEProCod_Fin) ORDER BY T1.[CMEmpCod], T1.[CEProCod] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02RI3,100,0,false,false )
 			 };
 		 }
 	}
