@@ -228,9 +228,9 @@ namespace GeneXus.Programs {
             }
             getPrinter().GxSetDocName("Data de Vencimento Modo Texto");
             getPrinter().setModal(true);
-            // gxYPage / lineHeight is 96 / 17 ≈ 5.65, and the int cast cuts it to 5, so P_lines is
-            // 5 here. H2590 compares Gx_line against this value when it decides to break the page.
-            P_lines = (int)(gxYPage/ (decimal)(lineHeight));
+            // The page holds 66 lines of lineHeight units each, so P_lines is 66 * 17 = 1122 here.
+            // H2590 compares Gx_line against this value when it decides to break the page.
+            P_lines = (int)((66-M_bot)*lineHeight);
             // Gx_line starts one past P_lines so the first H2590 call sees the page as full and
             // opens a new page with its header.
             Gx_line = (int)(P_lines+1);
@@ -369,9 +369,6 @@ namespace GeneXus.Programs {
          {
             S121 ();
             if (returnInSub) return;
-            // The date moves forward before the day total is printed, so the date shown on the
-            // "Total Dia" line is AV28AuxDatIni after this step.
-            AV28AuxDatIni = DateTimeUtil.DAdd( AV28AuxDatIni, 1);
             // A day with no printed instalments leaves AV35TotDia at 0, so it adds no total line.
             // The day-with-interest sum is rolled into the branch total together with it.
             if ( AV35TotDia != Convert.ToDecimal( 0 ) )
@@ -393,6 +390,9 @@ namespace GeneXus.Programs {
                AV35TotDia = 0;
                AV38TotDiaJrs = 0;
             }
+            // The date moves forward after the day total is printed, so the "Total Dia" line
+            // shows the day that was just read.
+            AV28AuxDatIni = DateTimeUtil.DAdd( AV28AuxDatIni, 1);
          }
          // A branch whose total is 0 adds nothing to the grand total. Its interest total is also
          // skipped, because both are guarded by the same test.
