@@ -596,6 +596,36 @@ namespace GeneXus.Programs
 										getPrinter().GxDrawText(context.localUtil.Format( AV47V_CRMov3DtaPgto[3-1], "99/99/9999"), 738, Gx_line+2, 802, Gx_line+19, 2, 0, 0, 0) ;
 										Gx_OldLine = Gx_line;
 										Gx_line = Gx_line+21;
+										AV1462GXV1 = 1;
+										while ( AV1462GXV1 <= 999 )
+										{
+											AV41V_CRMov3Par[AV1462GXV1-1] = 0;
+											AV1462GXV1 = (int)(AV1462GXV1+1);
+										}
+										AV1463GXV2 = 1;
+										while ( AV1463GXV2 <= 999 )
+										{
+											AV39V_CRMov3DtaVcto[AV1463GXV2-1] = DateTime.MinValue;
+											AV1463GXV2 = (int)(AV1463GXV2+1);
+										}
+										AV1464GXV3 = 1;
+										while ( AV1464GXV3 <= 999 )
+										{
+											AV42V_CRMov3VlrOrg[AV1464GXV3-1] = 0;
+											AV1464GXV3 = (int)(AV1464GXV3+1);
+										}
+										AV1465GXV4 = 1;
+										while ( AV1465GXV4 <= 999 )
+										{
+											AV40V_CRMov3Flag[AV1465GXV4-1] = "";
+											AV1465GXV4 = (int)(AV1465GXV4+1);
+										}
+										AV1466GXV5 = 1;
+										while ( AV1466GXV5 <= 999 )
+										{
+											AV47V_CRMov3DtaPgto[AV1466GXV5-1] = DateTime.MinValue;
+											AV1466GXV5 = (int)(AV1466GXV5+1);
+										}
 									}
 									// The total line is drawn only for a positive sum; a sale
 									// whose installments sum to zero or less prints no total.
