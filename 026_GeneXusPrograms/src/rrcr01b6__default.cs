@@ -31,14 +31,14 @@ private void cursorDefinitions( )
      // passes.
      prmP02BL2 = new Object[] {
      new ParDef("Ec",GXType.Int16,2,0) ,
-     new ParDef("FilCod",GXType.Int16,3,0)
+     new ParDef("AV20FilCod",GXType.Int16,3,0)
      };
      Object[] prmP02BL3;
      prmP02BL3 = new Object[] {
      };
      Object[] prmP02BL4;
-     // Order matters: company, start date, branch, end date, as in the WHERE clause; the "FilCod"
-     // entry gets no value and only the first four are passed in that order.
+     // One entry for each value the execute call passes, in its order (company, start date, V1,
+     // branch, end date); the "FilCod" entry takes V1, which the WHERE clause doesn't use.
      prmP02BL4 = new Object[] {
      new ParDef("Ec",GXType.Int16,2,0) ,
      new ParDef("AV16DatIni",GXType.Date,8,0) ,
