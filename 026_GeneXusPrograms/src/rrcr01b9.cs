@@ -666,7 +666,7 @@ public class rrcr01b9__default : DataStoreHelperBase, IDataStoreHelper
         // sessions.
         def= new CursorDef[] {
             new CursorDef("P02FF2", "SELECT [CMFilCod], [CMEmpCod], [CMFilSisId] FROM [CM_FILIAL] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV20FilCod ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02FF2,100, GxCacheFrequency.OFF ,true,false )
-           ,new CursorDef("P02FF3", "SELECT [CRMov3PrxC], [CMFilCod], [CRMov2NroC], [CMEmpCod], [CRMov3DtaP], [CRMov3Flag], [CRMovSeq], [CRMov2CodC], [CRMovDta], [CRMov2NroP], [CRMov3DtaV], [CRMov3VlrO], [CRMov2DesC], [CRMov3Par], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [VE_CRMOV3] WITH (NOLOCK) WHERE [CRMov3Par] = 99 ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02FF3,100, GxCacheFrequency.OFF ,true,false )
+           ,new CursorDef("P02FF3", "SELECT [CRMov3PrxC], [CMFilCod], [CRMov2NroC], [CMEmpCod], [CRMov3DtaP], [CRMov3Flag], [CRMovSeq], [CRMov2CodC], [CRMovDta], [CRMov2NroP], [CRMov3DtaV], [CRMov3VlrO], [CRMov2DesC], [CRMov3Par], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [VE_CRMOV3] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15Ec and [CMFilCod] = @AV20FilCod and [CRMov3Par] = 99 ORDER BY [CMEmpCod], [CMFilCod], [CRMovDta], [CRMovSeq], [CRMov3Par] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02FF3,100, GxCacheFrequency.OFF ,true,false )
         };
      }
   }
