@@ -592,9 +592,6 @@ public class rrcr01f : GXWinProcedure
 				AV20V1 = (short)(args[12]) ;
 				AV21UsuNom = (string)(args[13]) ;
 			}
-			// Gx_msg is cleared after evlavo57a returns, so the logo path taken from it below is
-			// always empty.
-			Gx_msg = "";
 			// When evlavo57a answers "N", the report is abandoned before any page is drawn.
 			if ( StringUtil.StrCmp(AV79OK, "N") == 0 )
 			{
@@ -603,6 +600,8 @@ public class rrcr01f : GXWinProcedure
 			}
 			AV75Logotipo = Gx_msg;
 			AV110Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+			// Gx_msg is cleared once the logo path has been copied from it.
+			Gx_msg = "";
 			// Choosing status "F" in the options forces instalments flagged with FunP "S" to be
 			// included, whatever was answered in the prompt.
 			if ( StringUtil.StrCmp(AV60CRCliSpc, "F") == 0 )
@@ -1221,9 +1220,6 @@ public class rrcr01f : GXWinProcedure
 										getPrinter().GxDrawText("/", 525, Gx_line, 533, Gx_line+17, 0+256, 0, 0, 0) ;
 										Gx_OldLine = Gx_line;
 										Gx_line = (int)(Gx_line+17);
-										// Clearing Tel3 on the fourth and later lines keeps it out
-										// of the totals line below.
-										AV40CRCliTel3 = "";
 									}
 								}
 							}
