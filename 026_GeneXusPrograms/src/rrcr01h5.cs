@@ -370,7 +370,7 @@ namespace GeneXus.Programs {
 					{
 						// Slot 0 holds all four phones joined together. Slot 1 holds the first
 						// non-blank one, tried in the order Tel1, Tel2, Tel3, Tel4. If all are
-						// blank, slot 1 keeps its previous content.
+						// blank, slot 1 is left empty.
 						AV42V_CETM2[0] = A3191CRCliTel1 + A3192CRCliTel2 + A3194CRCliTel3 + A3195CRCliTel4;
 						if ( StringUtil.StrCmp(StringUtil.Trim( A3191CRCliTel1), "") != 0 )
 						{
@@ -387,6 +387,10 @@ namespace GeneXus.Programs {
 						else if ( StringUtil.StrCmp(StringUtil.Trim( A3195CRCliTel4), "") != 0 )
 						{
 							AV42V_CETM2[1] = A3195CRCliTel4;
+						}
+						else
+						{
+							AV42V_CETM2[1] = "";
 						}
 						// Quantities go into slots 10 to 14 with width 9, and values into slots 20
 						// to 24 with width 12 and 2 decimals. The print loop reads these back as
