@@ -666,7 +666,7 @@ namespace GeneXus.Programs {
          // can be shown.
          def = new CursorDef[] {
              new CursorDef("P02B32", "SELECT T1.[CMEmpCod], T1.[CMEmpSisId] FROM [CMEmp] T1 WITH (NOLOCK) WHERE T1.[CMEmpCod] = @AV15Ec ORDER BY T1.[CMEmpCod] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02B32,1, GxCacheFrequency.OFF ,false,false )
-            ,new CursorDef("P02B33", "SELECT TOP 1 T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Idx], T2.[CRMov2DesC], T2.[CRMov2CodC], T1.[CRMov3DtaP], T1.[CRMov3Par], T1.[CRMov3VlrO], T1.[CRMov3CodB], T1.[CRMov3Flag], T1.[CRMov3DtaV] FROM ([CRMov3] T1 WITH (NOLOCK) LEFT JOIN [CRMov2] T2 WITH (NOLOCK) ON T2.[CRMov2CodC] = T1.[CRMov2CodC]) WHERE T1.[CRMov3Idx] = @AV30CRMov3Idx ORDER BY T1.[CRMov3Idx] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02B33,1, GxCacheFrequency.OFF ,false,false )
+            ,new CursorDef("P02B33", "SELECT T1.[CMEmpCod], T1.[CMFilCod], T1.[CRMovDta], T1.[CRMovSeq], T1.[CRMov3Idx], T2.[CRMov2DesC], T2.[CRMov2CodC], T1.[CRMov3DtaP], T1.[CRMov3Par], T1.[CRMov3VlrO], T1.[CRMov3CodB], T1.[CRMov3Flag], T1.[CRMov3DtaV] FROM ([CRMov3] T1 WITH (NOLOCK) LEFT JOIN [CRMov2] T2 WITH (NOLOCK) ON T2.[CRMov2CodC] = T1.[CRMov2CodC]) WHERE T1.[CRMov3Idx] = @AV30CRMov3Idx ORDER BY T1.[CRMov3Idx] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP02B33,1, GxCacheFrequency.OFF ,false,false )
          };
       }
    }
