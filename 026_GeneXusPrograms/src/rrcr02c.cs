@@ -337,10 +337,10 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp(AV19Imprime, "S") == 0 )
                {
                   AV35CRCliEtqNom = context.localUtil.DToC( A3325CRDepDtaNs, 4, "/");
+                  AV37CRCliEndCom1 = A3229CRCliEndCo;
                   H25Z0( false, 100) ;
                   getPrinter().GxAttris("Arial", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
-                  // AV37CRCliEndCom1 is assigned only in the customer loop. Here it holds whatever
-                  // the last printed customer pair left, or empty if none was printed.
+                  // AV37CRCliEndCom1 holds the address composed for this dependent's customer row.
                   getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV37CRCliEndCom1, "@!")), 0, Gx_line+33, 261, Gx_line+49, 256, 0, 0, 0) ;
                   getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV38CRCliEndCom2, "@!")), 322, Gx_line+34, 583, Gx_line+50, 256, 0, 0, 0) ;
                   getPrinter().GxAttris("Courier New", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
