@@ -283,12 +283,12 @@ namespace GeneXus.Programs {
                if ( AV25CMCEPCod[AV26Idx-1] > 0 )
                {
                   // The code is turned into text in a 5-wide field and then trimmed. The loop
-                  // below pads it back to 5 characters with leading spaces. Example: 1234 gives
-                  // "1234", which becomes " 1234", so short codes line up on the right.
+                  // below pads it back to 5 characters with leading zeros. Example: 1234 gives
+                  // "1234", which becomes "01234", so the leading zero of the code is kept.
                   AV17CMCepCodX[AV26Idx-1] = StringUtil.Trim( StringUtil.Str( (decimal)(AV25CMCEPCod[AV26Idx-1]), 5, 0));
                   while ( StringUtil.Len( AV17CMCepCodX[AV26Idx-1]) < 5 )
                   {
-                     AV17CMCepCodX[AV26Idx-1] = StringUtil.Space( 1)+AV17CMCepCodX[AV26Idx-1];
+                     AV17CMCepCodX[AV26Idx-1] = "0"+AV17CMCepCodX[AV26Idx-1];
                   }
                }
             }
@@ -304,7 +304,7 @@ namespace GeneXus.Programs {
                // until the bold caption further down.
                getPrinter().GxAttris("Courier New", 8, false, false, false, false, 0, 0, 0, 0, 0, 255, 255, 255);
                // Label fields that use the "@!" picture are printed in uppercase. The postal code
-               // text uses an empty picture so its leading spaces are kept.
+               // text uses an empty picture so its leading zeros are kept.
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV17CMCepCodX[0], "")), 23, Gx_line+109, 60, Gx_line+125, 256, 0, 0, 0) ;
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV19CMCepDes[0], "@!")), 23, Gx_line+93, 206, Gx_line+109, 256, 0, 0, 0) ;
                getPrinter().GxDrawText(StringUtil.RTrim( context.localUtil.Format( AV20CMUfCod[0], "@!")), 215, Gx_line+93, 231, Gx_line+109, 256, 0, 0, 0) ;
