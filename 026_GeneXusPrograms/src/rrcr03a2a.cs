@@ -393,9 +393,13 @@ namespace GeneXus.Programs {
                   AV54CusVda = A2735CRMov2VlrC;
                   AV34Codcli = StringUtil.Str( (decimal)(A2747CRMov2CodC), 5, 0);
                   // Reads the first history row for this customer only and stops after one row. If
-                  // no row exists, the values from the previous sale remain in the variables.
+                  // no row exists, the delay values print as zero.
                   if ( ! ( A2747CRMov2CodC == 1 ) )
                   {
+                     AV49CRHCl1DtaMaiAtr = DateTime.MinValue;
+                     AV50CRHCl1DtaPriCom = DateTime.MinValue;
+                     AV51CRHCl1DiaMaiAtr = 0;
+                     AV52CRHCl1MedPgt = 0;
                      /* Using cursor P02C54 */
                      pr_default.execute(2, new Object[] {A25CMEmpCod, n2747CRMov2CodC, A2747CRMov2CodC});
                      while ( (pr_default.getStatus(2) != 101) )
