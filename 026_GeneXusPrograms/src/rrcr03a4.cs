@@ -300,7 +300,7 @@ namespace GeneXus.Programs {
 						// Net sale value is the open value minus the deductions (VlrU, VAF, NFiF,
 						// NFiD, NFiS, VlrI, TxaT, VlDs) plus the two additions (VAV, VlVa). For
 						// example, 1000 - 50 - 0 + 10 - 0 - 0 - 0 - 20 - 5 + 0 - 15 gives 920. It
-						// is only printed, never added to the grand total.
+						// is printed and also added to the grand total.
 						A2776CRMov2VlrV = (decimal)(A2734CRMov2VlrO-A2775CRMov2VlrU-A2831CRMov2VAF+A3164CRMov2VAV-A2983CRMov2NFiF-A2984CRMov2NFiD-A2985CRMov2NFiS-A2736CRMov2VlrI-A3020CRMov2TxaT+A8270CRMov2VlVa-A8419CRMov2VlDs) ;
 						// Reserves 90 units for the sale block: a boxed area holding the column
 						// captions, the sale values, the notes line and the product column
@@ -393,10 +393,9 @@ namespace GeneXus.Programs {
 						pr_default.close(2);
 						// AV47Cont is set once any sale prints, but nothing in this file reads it.
 						AV47Cont = 1;
-						// The grand total sums the open value (VlrO) of each printed sale, not the
-						// net value shown beside it, so the two columns do not add up to the same
-						// figure.
-						AV48TotVda = (decimal)(AV48TotVda+A2734CRMov2VlrO);
+						// The grand total sums the net value (VlrV) of each printed sale, so it
+						// matches the sales column.
+						AV48TotVda = (decimal)(AV48TotVda+A2776CRMov2VlrV);
 					}
 					pr_default.readNext(1);
 				}
