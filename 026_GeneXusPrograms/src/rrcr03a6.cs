@@ -723,7 +723,7 @@ namespace GeneXus.Programs {
             };
             def= new CursorDef[] {
                 new CursorDef("P02AH2", "SELECT CMEmpCod, CMEmpSisId FROM dbo.CMEMP WHERE CMEmpCod = @AV15Ec ORDER BY CMEmpCod  OPTION (FAST 1)" ,true, GxErrorMask.GX_NOMASK, false, this,prmP02AH2,100,0,true,false )
-               ,new CursorDef("P02AH3", "SELECT CRMov2NroC, CRMovDta, CMFilCod, CMEmpCod, CRMov2VlrD, CRMov2PerD, CRMov2DesC, CRMovSeq, CRMov2VlDs, CRMov2VlVa, CRMov2TxaT, CRMov2VlrI, CRMov2NFiS, CRMov2NFiD, CRMov2NFiF, CRMov2VAV, CRMov2VAF, CRMov2VlrU, CRMov2VlrO, CRMov2Sit, CRMov2ComV, CRMov2Flag, CRMov2VdaC FROM dbo.CRMOV2 WHERE (CRMov2Sit = @AV23V1) AND (CRMovDta >= @AV17DatIni and CRMovDta <= @AV18DatFim) AND (CMEmpCod = @AV15Ec and CMFilCod >= @AV16FilCod) ORDER BY CMEmpCod, CMFilCod, CRMovDta  OPTION (FAST 500)" , true, GxErrorMask.GX_NOMASK, false, this,prmP02AH3,500,0,true,false )
+               ,new CursorDef("P02AH3", "SELECT CRMov2NroC, CRMovDta, CMFilCod, CMEmpCod, CRMov2VlrD, CRMov2PerD, CRMov2DesC, CRMovSeq, CRMov2VlDs, CRMov2VlVa, CRMov2TxaT, CRMov2VlrI, CRMov2NFiS, CRMov2NFiD, CRMov2NFiF, CRMov2VAV, CRMov2VAF, CRMov2VlrU, CRMov2VlrO, CRMov2Sit, CRMov2ComV, CRMov2Flag, CRMov2VdaC FROM dbo.CRMOV2 WHERE (CRMov2Sit = @AV23V1) AND (CRMovDta >= @AV17DatIni and CRMovDta <= @AV18DatFim) AND (CMEmpCod = @AV15Ec and CMFilCod = @AV16FilCod) ORDER BY CMEmpCod, CMFilCod, CRMovDta  OPTION (FAST 500)" , true, GxErrorMask.GX_NOMASK, false, this,prmP02AH3,500,0,true,false )
             };
          }
       }
