@@ -633,6 +633,7 @@ namespace GeneXus.Programs {
                   // This is the cost of this item only (cost × quantity), printed in the CustoTot
                   // column. It is not a running total.
                   AV61CustoUnitTot = (decimal)(A2903CRMov4CusP*A2901CRMov4Qtd);
+                  AV69TotCusSgr = (decimal)(AV69TotCusSgr+A2901CRMov4Qtd*A2903CRMov4CusP);
                   AV70TotQtdSgr = (decimal)(AV70TotQtdSgr+A2901CRMov4Qtd);
                   AV71TotVdaSgr = (decimal)(AV71TotVdaSgr+A2931CRMov4VlrL);
                   AV72TotLucSgr = (decimal)(AV72TotLucSgr+(A2936CRMov4VUL-A2903CRMov4CusP)*A2901CRMov4Qtd);
