@@ -834,7 +834,7 @@ namespace GeneXus.Programs
 						return;
 					case 1 :
 						((string[]) buf[0])[0] = rslt.getString(1, 40);
-						((string[]) buf[1])[0] = rslt.getString(2, 20);
+						((string[]) buf[1])[0] = rslt.getString(2, 40);
 						((string[]) buf[2])[0] = rslt.getString(3, 40);
 						((long[]) buf[3])[0] = rslt.getLong(4);
 						((long[]) buf[4])[0] = rslt.getLong(5);
