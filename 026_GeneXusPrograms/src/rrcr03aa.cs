@@ -240,6 +240,7 @@ namespace GeneXus.Programs {
             // The count and the total only grow during the closed pass, so this pass leaves them
             // at zero.
             AV33Cnt = 0;
+            AV32VlrFechados = 0;
             /* Execute user subroutine: S111 */
             S111 ();
             if ( returnInSub )
