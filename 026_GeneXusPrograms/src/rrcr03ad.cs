@@ -730,9 +730,9 @@ namespace GeneXus.Programs {
 						}
 					}
 					// Remarks print when the option is "S" and at least one of the three remark
-					// fields is non-empty. This check sits outside the cancellation filter, so a
-					// skipped cancelled sale can still print its remarks row.
-					if ( ( StringUtil.StrCmp(AV60LisObs, "S") == 0 ) && ( ( StringUtil.StrCmp(A2745CRMov2Obs, "") != 0 ) || ( StringUtil.StrCmp(A2749CRMov2Obs1, "") != 0 ) || ( StringUtil.StrCmp(A2750CRMov2Obs2, "") != 0 ) ) )
+					// fields is non-empty. This check also applies the cancellation filter, so a
+					// skipped cancelled sale prints no remarks row.
+					if ( ! ( ( StringUtil.StrCmp(AV22LisCan, "N") == 0 ) && ( StringUtil.StrCmp(A2748CRMov2Flag, "C") == 0 ) ) && ( StringUtil.StrCmp(AV60LisObs, "S") == 0 ) && ( ( StringUtil.StrCmp(A2745CRMov2Obs, "") != 0 ) || ( StringUtil.StrCmp(A2749CRMov2Obs1, "") != 0 ) || ( StringUtil.StrCmp(A2750CRMov2Obs2, "") != 0 ) ) )
 					{
 						H26V0( false, 21) ;
 						this.getPrinter().GxDrawRect(0, Gx_line+1, 791, Gx_line+20, 1, 0, 0, 0, 0, 255, 255, 255, 0, 0, 0, 0, 0, 0, 0, 0) ;
