@@ -519,6 +519,7 @@ namespace GeneXus.Programs {
       {
          /* 'PEGARDESCRICAOPRODPIS' Routine */
          returnInSub = false;
+         AV39CEProDes = "";
          /* Using cursor P02F66 */
          pr_default.execute(4, new Object[] {AV9Ec, AV38CEProCod});
          while ( (pr_default.getStatus(4) != 101) )
