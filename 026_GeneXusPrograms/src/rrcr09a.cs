@@ -427,10 +427,9 @@ namespace GeneXus.Programs {
                A26CMFilCod = P027E5_A26CMFilCod[0] ;
                A3150CRMov6Seq = P027E5_A3150CRMov6Seq[0] ;
                // Extra card entries add their value to the gross total and the instalment count.
-               // They leave the net total unchanged, even though line 392 prints the same value in
-               // the net column.
+               // They also add it to the net total, matching the value printed in the net column.
                AV21Total = (decimal)(AV21Total+A3126CRMov6VLrE);
-               AV26TotRecCar = AV26TotRecCar;
+               AV26TotRecCar = (decimal)(AV26TotRecCar+A3126CRMov6VLrE);
                AV29TotPar = (int)(AV29TotPar+1);
                AV40CRMov3CCrCod = A3141CRMov6CCrC;
                S111 ();
