@@ -1166,7 +1166,7 @@ namespace GeneXus.Programs {
          /* 'BUSCA_DES_DO_PROD' Routine */
          returnInSub = false;
          /* Using cursor P027F20 */
-         pr_default.execute(18, new Object[] {AV15ec, AV16FilCod, AV44CRMovDta, AV45CRMovSeq});
+         pr_default.execute(18, new Object[] {AV15ec, AV47CRTipVFil, AV44CRMovDta, AV45CRMovSeq});
          while ( (pr_default.getStatus(18) != 101) )
          {
             A2803CRMovSeq = P027F20_A2803CRMovSeq[0] ;
@@ -2093,7 +2093,7 @@ namespace GeneXus.Programs {
           } ;
           def= new CursorDef[] {
               new CursorDef("P027F2", "SELECT [CMFilCod], [CMEmpCod], [CMFilFecCn], [CMEmpSisId], [CMFilCli], [CMEmpFecCn] FROM [CMFIL] WITH (NOLOCK) WHERE ([CMEmpCod] = @AV15ec and [CMFilCod] = @AV16FilCod) ORDER BY [CMEmpCod], [CMFilCod] ",true, GxErrorMask.GX_NOMASK, false, this,prmP027F2,1,0,false,true )
-             ,new CursorDef("P027F3", "SELECT TOP 1 [CRTipVFil], [CRTipVDta], [CRTipCod], [CMEmpCod], [CRTipVNroF], [CRTipVCodC], [CRTipVPar] FROM [_CRTipV] WITH (UPDLOCK) WHERE ([CMEmpCod] = @AV15ec and [CRTipCod] = @AV21CRTipCod and [CRTipVDta] <= @AV23CRTipVDta and [CRTipVFil] = @AV47CRTipVFil) ORDER BY [CMEmpCod], [CRTipCod], [CRTipVDta], [CRTipVFil] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP027F3,1,0,false,true )
+             ,new CursorDef("P027F3", "SELECT TOP 1 [CRTipVFil], [CRTipVDta], [CRTipCod], [CMEmpCod], [CRTipVNroF], [CRTipVCodC], [CRTipVPar] FROM [_CRTipV] WITH (UPDLOCK) WHERE ([CMEmpCod] = @AV15ec and [CRTipCod] = @AV21CRTipCod and [CRTipVDta] <= @AV23CRTipVDta and [CRTipVFil] = @AV47CRTipVFil) ORDER BY [CMEmpCod], [CRTipCod], [CRTipVDta] DESC, [CRTipVFil] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP027F3,1,0,false,true )
              ,new CursorDef("P027F4", "SELECT [CRCliCod], [CMEmpCod], [CRCliDes] FROM [CR] WHERE [CMEmpCod] = @AV15ec ORDER BY [CMEmpCod], [CRCliCod] ",true, GxErrorMask.GX_NOMASK, false, this,prmP027F4,100,0,true,false )
              ,new CursorDef("P027F5", "SELECT [CMEmpCod], [CRMov2CodC], [CRMov2TMVC], [CRMov2TipC], [CMFilCod], [CRMovDta], [CRMov2DtaE], [CRMov2ConV], [CRMov2VlrO], [CRMovSeq], [CRMov2DesC], [CRMov2ComV], [CRMov2Flag], [CRMov2VdaC] FROM [CRMOV2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CRMov2CodC] = @CRCliCod and [CRMov2TipC] = 2 and [CMFilCod] = @AV47CRTipVFil and [CRMovDta] >= @AV41DatIni and [CRMovDta] <= @AV42DatFim and [CRMovDta] <= @AV23CRTipVDta ORDER BY [CMEmpCod], [CRMov2CodC] ",true, GxErrorMask.GX_NOMASK, false, this,prmP027F5,100,0,true,false )
              ,new CursorDef("P027F6", "SELECT [CMEmpCod], [CRTMVCod], [CRTMVDes] FROM [CRTMV] WHERE [CMEmpCod] = @CMEmpCod and [CRTMVCod] = @CRMov2TMVC ORDER BY [CMEmpCod], [CRTMVCod] ",true, GxErrorMask.GX_NOMASK, false, this,prmP027F6,1,0,true,true )
