@@ -292,7 +292,7 @@ namespace GeneXus.Programs {
                {
                   AV24CMUsuPerCom = 0;
                   /* Using cursor P027M4 */
-                  pr_default.execute(2, new Object[] {AV13Ec, AV15CROrc1Tec, n26CMFilCod, A26CMFilCod});
+                  pr_default.execute(2, new Object[] {AV13Ec, A3799CROrc1Tec, n26CMFilCod, A26CMFilCod});
                   while ( (pr_default.getStatus(2) != 101) )
                   {
                      A848CMUsuNom = P027M4_A848CMUsuNom[0] ;
