@@ -337,7 +337,7 @@ namespace GeneXus.Programs {
 				jContext.msgStatus( AV119Pgmname+" LINHA 37 ");
 				/* Using cursor P027N4 */
 				pr_default.execute(1, new Object[] {AV15ec, AV16FilCod, AV47CROrcDtaHor});
-				// The cursor reads quotations at or after AV47CROrcDtaHor, newest first. The break
+				// The cursor reads quotations at or after AV47CROrcDtaHor, oldest first. The break
 				// at the end of the loop body limits the report to the first row.
 				while ( (pr_default.getStatus(1) != 101) )
 				{
@@ -2162,7 +2162,7 @@ namespace GeneXus.Programs {
 				// delivery entry, sequence 2.
 				def= new CursorDef[] {
 						new CursorDef("P027N2", "SELECT [CMFilCod], [CMEmpCod], [CMEmpSisId], [CMFilUF], [CMFilCid], [CMFilRazSo], [CMFilEMa], [CMFilInsEs], [CMFilCgc], [CMFilFax], [CMFilTel1], [CMFilCep], [CMFilBai], [CMFilEnd] FROM [CadMFilial] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [CMFilCod] = @AV16FilCod ORDER BY [CMEmpCod], [CMFilCod]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP027N2,1, GxCacheFrequency.OFF ,false,false )
-						,new CursorDef("P027N4", "SELECT [CMFilCod], [CMEmpDec], [CMEmpCod], [CROrc1CliC], [CROrcDtaHo], [CROrc1CP4], [CROrc1CP3], [CROrc1CP2], [CROrc1CP1], [CROrc1Obs], [CROrc1Tel], [CROrc1Ven], [CROrc1Cod], [CROrc1Cli], [CROrc1Obs1], [CROrc1Obs2], [CROrc1Obs3], [CROrc1Obs4], [CROrc1Obs5], [CROrc1Obs6], [CROrc1Obs7], [CROrc1Obs8], [CROrc1Obs9], [CROrc1VlrF], [CROrc1TotD], [CROrc1TotP] FROM [CRCabOrc] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [CMFilCod] = @AV16FilCod and [CROrcDtaHo] >= @AV47CROrcDtaHor ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo] DESC  OPTION (FAST 1)",false, GxErrorMask.GX_NOMASK, false, this,prmP027N4,1, GxCacheFrequency.OFF ,false,false )
+						,new CursorDef("P027N4", "SELECT [CMFilCod], [CMEmpDec], [CMEmpCod], [CROrc1CliC], [CROrcDtaHo], [CROrc1CP4], [CROrc1CP3], [CROrc1CP2], [CROrc1CP1], [CROrc1Obs], [CROrc1Tel], [CROrc1Ven], [CROrc1Cod], [CROrc1Cli], [CROrc1Obs1], [CROrc1Obs2], [CROrc1Obs3], [CROrc1Obs4], [CROrc1Obs5], [CROrc1Obs6], [CROrc1Obs7], [CROrc1Obs8], [CROrc1Obs9], [CROrc1VlrF], [CROrc1TotD], [CROrc1TotP] FROM [CRCabOrc] WITH (NOLOCK) WHERE [CMEmpCod] = @AV15ec and [CMFilCod] = @AV16FilCod and [CROrcDtaHo] >= @AV47CROrcDtaHor ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo]  OPTION (FAST 1)",false, GxErrorMask.GX_NOMASK, false, this,prmP027N4,1, GxCacheFrequency.OFF ,false,false )
 						,new CursorDef("P027N5", "SELECT T1.[CMCEPCod], T1.[CMEmpCod], T1.[CRCliCod], T1.[CRCliBai], T1.[CRCliEMa], T1.[CMUFCod], T1.[CMCEPDes], T1.[CRCliTel1], T1.[CRCliCom], T1.[CRCliCGC1], T1.[CRCliCPF], T2.[CRCliNroCa], T2.[CRCliEnd] FROM ([CRCliente] T1 WITH (NOLOCK) INNER JOIN [CRCliEnd] T2 WITH (NOLOCK) ON T2.[CMEmpCod] = T1.[CMEmpCod] AND T2.[CRCliCod] = T1.[CRCliCod] AND T2.[CRCliEndSeq] = 1) WHERE T1.[CMEmpCod] = @CMEmpCod and T1.[CRCliCod] = @CROrc1CliC ORDER BY T1.[CMEmpCod], T1.[CRCliCod]  OPTION (FAST 1)",false, GxErrorMask.GX_NOMASK, false, this,prmP027N5,1, GxCacheFrequency.OFF ,false,false )
 						,new CursorDef("P027N6", "SELECT [CMEmpCod], [CMFilCod], [CROrc2ProC], [CROrcDtaHo], [CROrc2Idx], [CROrc2CusO], [CROrc2DesC], [CROrc2ProD], [CROrc2PreT], [CROrc2Cor], [CROrc2Ite], [CROrc2QG01], [CROrc2Qtd], [CROrc2Pre1] FROM [CRCabOrc2] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CMFilCod] = @CMFilCod and [CROrcDtaHo] = @CROrcDtaHo and (@AV110OrdemAlternativa = 'C' ( (Substring(CROrc2Idx,11,2)) >= '01' and (Substring(CROrc2Idx,11,2)) <= '99' or (Substring(CROrc2Idx,11,2)) >= '01' and (Substring(CROrc2Idx,11,2)) <= '99')) or @AV110OrdemAlternativa <> 'C' and (@AV69Ordem = ' ' and [CROrc2Idx] >= @AV70CROrc2Idx_INI and [CROrc2Idx] <= @AV71CROrc2Idx_FIN or @AV69Ordem = 'D' ( (Substring(CROrc2Idx,45,6)) >= '      ' and (Substring(CROrc2Idx,45,6)) <= '999999' or (Substring(CROrc2Idx,45,6)) >= '      ' and (Substring(CROrc2Idx,45,6)) <= '999999') or @AV69Ordem = 'R' ( (Substring(CROrc2Idx,15,30)) >= '                              ' and (Substring(CROrc2Idx,15,30)) <= 'ZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZ' or (Substring(CROrc2Idx,15,30)) >= '                              ' and (Substring(CROrc2Idx,15,30)) <= 'ZZZZZZZZZZZZZZZZZZZZZZZZZZZZZZ') or (Substring(CROrc2Idx,1,14)) >= '              ' and (Substring(CROrc2Idx,1,14)) <= 'ZZZZZZZZZZZZZZ' and (Substring(CROrc2Idx,11,4)) = '    ') ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHo] DESC, [CROrc2Idx]  OPTION (FAST 1)",false, GxErrorMask.GX_NOMASK, false, this,prmP027N6,1, GxCacheFrequency.OFF ,false,false )
 						,new CursorDef("P027N7", "SELECT [CMEmpCod], [CEProCod], [CEProNCM], [CEProFab] FROM [CadEProdu] WITH (NOLOCK) WHERE [CMEmpCod] = @CMEmpCod and [CEProCod] = @CROrc2ProC ORDER BY [CMEmpCod], [CEProCod]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP027N7,1, GxCacheFrequency.OFF ,false,false )
@@ -2207,7 +2207,7 @@ namespace GeneXus.Programs {
 						((string[]) buf[6])[0] = rslt.getString(7, 60);
 						((string[]) buf[7])[0] = rslt.getString(8, 60);
 						((string[]) buf[8])[0] = rslt.getString(9, 60);
-						((string[]) buf[9])[0] = rslt.getString(10, 1);
+						((string[]) buf[9])[0] = rslt.getLongVarchar(10);
 						((string[]) buf[10])[0] = rslt.getString(11, 10);
 						((string[]) buf[11])[0] = rslt.getString(12, 10);
 						((long[]) buf[12])[0] = rslt.getLong(13);
@@ -2279,6 +2279,7 @@ namespace GeneXus.Programs {
 						((string[]) buf[6])[0] = rslt.getString(7, 2);
 						((string[]) buf[7])[0] = rslt.getString(8, 60);
 						((string[]) buf[8])[0] = rslt.getString(9, 60);
+						((string[]) buf[9])[0] = rslt.getLongVarchar(10);
 						break;
 					case 7 :
 						((short[]) buf[0])[0] = rslt.getShort(1);
