@@ -416,6 +416,7 @@ namespace GeneXus.Programs
 					// This is the product value before discounts: the discounted total plus the
 					// product discounts. For example, 500 + 20 = 520.
 					A7836CROrc1TotS = A3790CROrc1TotP + A3797CROrc1TotD;
+					AV64CROrc1TotDscPro = A3797CROrc1TotD;
 					/* Using cursor P027O5 */
 					pr_default.execute(2, new Object[] {A25CMEmpCod, A3785CROrc1CliC});
 					while ( (pr_default.getStatus(2) != 101) )
