@@ -264,7 +264,7 @@ namespace GeneXus.Programs {
 								// The quantity is passed as an int, so any fractional part of the
 								// product is truncated before the temporary list receives it. The
 								// product code goes in both the fourth and the twelfth slot.
-								args = new Object[] {(String)"I",(short)AV15ec,(short)AV16FilCod,(String)A3809CROrc2ProD,(long)A3828CROrc2ProC,(String)AV114Pgmname,(int)AV67CROrc2Qtd,(decimal)0,(String)"",(String)"",(String)"",(short)0,(long)A3828CROrc2ProC,(decimal)0,(decimal)0,(decimal)0,(decimal)0,(decimal)0,(int)0,(long)0,(long)0,(long)0,(long)0,(long)0,(String[])AV68V_CETM2} ;
+								args = new Object[] {(String)"I",(short)AV15ec,(short)AV16FilCod,(String)A3809CROrc2ProD,(long)A865CEKT2CodPr,(String)AV114Pgmname,(int)AV67CROrc2Qtd,(decimal)0,(String)"",(String)"",(String)"",(short)0,(long)A865CEKT2CodPr,(decimal)0,(decimal)0,(decimal)0,(decimal)0,(decimal)0,(int)0,(long)0,(long)0,(long)0,(long)0,(long)0,(String[])AV68V_CETM2} ;
 								ClassLoader.Execute("fldcepro","GeneXus.Programs.pce21g", new Object[] {context, remoteHandle, jContext}, "execute", args);
 								// The output values are copied back only when the callee returns
 								// the full 25-slot array. Otherwise the locals keep their earlier
@@ -274,10 +274,10 @@ namespace GeneXus.Programs {
 									AV15ec = (short)(args[1]) ;
 									AV16FilCod = (short)(args[2]) ;
 									A3809CROrc2ProD = (String)(args[3]) ;
-									A3828CROrc2ProC = (long)(args[4]) ;
+									A865CEKT2CodPr = (long)(args[4]) ;
 									AV114Pgmname = (String)(args[5]) ;
 									AV67CROrc2Qtd = (decimal)(args[6]) ;
-									A3828CROrc2ProC = (long)(args[12]) ;
+									A865CEKT2CodPr = (long)(args[12]) ;
 									AV68V_CETM2 = (String[])(args[24]) ;
 								}
 								pr_default.readNext(3);
