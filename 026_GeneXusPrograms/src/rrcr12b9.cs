@@ -430,7 +430,7 @@ namespace GeneXus.Programs {
             }
             pr_default.close(0);
             /* Using cursor P02BY4 */
-            pr_default.execute(1, new Object[] {AV24CROrc1Idx, AV25FilCod});
+            pr_default.execute(1, new Object[] {AV8Ec, AV24CROrc1Idx, AV25FilCod});
             while ( (pr_default.getStatus(1) != 101) )
             {
                A25CMEmpCod = P02BY4_A25CMEmpCod[0];
@@ -757,6 +757,7 @@ namespace GeneXus.Programs {
           } ;
           Object[] prmP02BY4;
           prmP02BY4 = new Object[] {
+          new ParDef("@AV8Ec",GXType.Int16,3,0) ,
           new ParDef("@AV24CROrc1Idx",GXType.NChar,20,0) ,
           new ParDef("@AV25FilCod",GXType.Int16,3,0)
           } ;
@@ -765,7 +766,7 @@ namespace GeneXus.Programs {
           // sorted by the key.
           def= new CursorDef[] {
               new CursorDef("P02BY2", "SELECT CMFilCod, CMEmpCod, CMFilNomFa FROM CadFilial WHERE (CMEmpCod = @AV8Ec) AND (CMFilCod = @AV25FilCod) ORDER BY CMEmpCod, CMFilCod  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP02BY2,0,GxCacheFrequency.OFF,true,true )
-             ,new CursorDef("P02BY4", "SELECT T1.CMEmpCod, T1.CROrc1Idx, T1.CMFilCod, T2.CMEmpSisId, T1.CROrc1Cod, T1.CROrc1VlrF, T1.CROrc1Cli, T1.CROrcDtaHo, T1.CROrc1TotC FROM (CROrcaRein1 T1 LEFT JOIN CadEmpresa T2 ON T2.CMEmpCod = T1.CMEmpCod) WHERE T1.CROrc1Idx = @AV24CROrc1Idx and T1.CMFilCod = @AV25FilCod ORDER BY T1.CMEmpCod, T1.CROrc1Idx, T1.CMFilCod  OPTION (FAST 1000)",true, GxErrorMask.GX_NOMASK, false, this,prmP02BY4,1,GxCacheFrequency.OFF,true,false )
+             ,new CursorDef("P02BY4", "SELECT T1.CMEmpCod, T1.CROrc1Idx, T1.CMFilCod, T2.CMEmpSisId, T1.CROrc1Cod, T1.CROrc1VlrF, T1.CROrc1Cli, T1.CROrcDtaHo, T1.CROrc1TotC FROM (CROrcaRein1 T1 LEFT JOIN CadEmpresa T2 ON T2.CMEmpCod = T1.CMEmpCod) WHERE T1.CMEmpCod = @AV8Ec and T1.CROrc1Idx = @AV24CROrc1Idx and T1.CMFilCod = @AV25FilCod ORDER BY T1.CMEmpCod, T1.CROrc1Idx, T1.CMFilCod  OPTION (FAST 1000)",true, GxErrorMask.GX_NOMASK, false, this,prmP02BY4,1,GxCacheFrequency.OFF,true,false )
           };
        }
     }
