@@ -1020,7 +1020,7 @@ namespace GeneXus.Programs {
                 ((short[]) buf[0])[0] = rslt.getShort(1);
                 ((long[]) buf[1])[0] = rslt.getLong(2);
                 ((String[]) buf[2])[0] = rslt.getString(3, 4);
-                ((String[]) buf[3])[0] = rslt.getString(4, 10);
+                ((String[]) buf[3])[0] = rslt.getVarchar(4);
                 ((String[]) buf[4])[0] = rslt.getVarchar(5);
                 ((decimal[]) buf[5])[0] = rslt.getDecimal(6);
                 return;
