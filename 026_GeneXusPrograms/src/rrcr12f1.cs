@@ -397,6 +397,11 @@ namespace GeneXus.Programs {
                {
                   A25CMEmpCod = P02CC6_A25CMEmpCod[0];
                   A26CMFilCod = P02CC6_A26CMFilCod[0];
+                  if ( ( A25CMEmpCod != AV9Ec ) || ( A26CMFilCod != AV10FilCod ) )
+                  {
+                     pr_default.readNext(3);
+                     continue;
+                  }
                   A3566CROrcDtaHo = P02CC6_A3566CROrcDtaHo[0];
                   A3926CROrc1VlrF = P02CC6_A3926CROrc1VlrF[0];
                   A3787CROrc1Obs = P02CC6_A3787CROrc1Obs[0];
