@@ -411,9 +411,9 @@ namespace GeneXus.Programs {
 							pr_default.close(1);
 							// The counter is padded with empty bordered rows up to 24, and then
 							// the footer is drawn, so the footer lands at the same place on the
-							// last page as on full pages. When the counter is exactly 7 or at
-							// least 23, neither the padding nor this footer is printed.
-							if ( AV47QtdLin < 23 && AV47QtdLin != 7 )
+							// last page as on full pages. When the counter is exactly 7 or
+							// above 23, neither the padding nor this footer is printed.
+							if ( AV47QtdLin <= 23 && AV47QtdLin != 7 )
 							{
 								while ( AV47QtdLin <= 23 )
 								{
