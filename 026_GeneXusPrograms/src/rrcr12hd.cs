@@ -230,9 +230,9 @@ namespace GeneXus.Programs {
             }
             getPrinter().GxSetDocName("Relatório de Vends Por Clientes\\\\Estado") ;
             getPrinter().setModal(true) ;
-            // The decimal division is truncated to an int. With gxYPage 100 and lineHeight 15 this
-            // gives 6.
-            P_lines = (int)(gxYPage/(decimal)(lineHeight));
+            // The page length is the page height, in the same units as the row offsets, less six
+            // line heights.
+            P_lines = (int)(gxYPage-(lineHeight*6));
             // Gx_line starts past P_lines, so the first H2J70 call always opens a page and draws
             // the header.
             Gx_line = (int)(P_lines+1);
