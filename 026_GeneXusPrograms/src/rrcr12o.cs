@@ -301,6 +301,7 @@ namespace GeneXus.Programs
 							A603CEProLoc = P02815_A603CEProLoc[0];
 							AV62CEProObs = StringUtil.Substring( A581CEProObs, 1, 20);
 							AV63CROrc2Pre1Tab = StringUtil.Str( A3814CROrc2Pre1, 8, 2);
+							AV69CROrc2TotPro = A3810CROrc2Qtd * A3814CROrc2Pre1;
 							// Whole quantities print with no decimals and fractional ones with
 							// two, both in a width of 8. Example: 3 prints as "3" and 2.5 prints
 							// as "2.50".
