@@ -306,7 +306,7 @@ namespace GeneXus.Programs {
 						AV127DescricaoProduto = A3809CROrc2ProD;
 					}
 					// S121 looks up the location by this product code. If nothing is found,
-					// AV74CEProLoc keeps the previous item's location.
+					// AV74CEProLoc is empty.
 					AV46CROrc2ProCod = A3828CROrc2ProC;
 					/* Execute user subroutine: S121 */
 					S121 ();
@@ -508,11 +508,12 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Takes the location of the first matching product into AV74CEProLoc. It does not clear
-		/// the value when no row matches.
+		/// Takes the location of the first matching product into AV74CEProLoc. The value is
+		/// cleared when no row matches.
 		/// </summary>
 		protected void S121( )
 		{
+			AV74CEProLoc = "";
 			/* Using cursor P02BU7 */
 			pr_default.execute(4, new Object[] {AV15ec, AV46CROrc2ProCod});
 			while ( (pr_default.getStatus(4) != 101) )
