@@ -194,8 +194,8 @@ namespace GeneXus.Programs {
 				// The value "S" selects the full item description. Any other value, including
 				// empty, selects the short one.
 				AV126Descricao_Completa = StringUtil.Trim( AV81Vetor[52-1]);
-				// The value "S" prints the discount as zero and shows the discounted grand total
-				// as the final value.
+				// The value "S" prints the discount as zero and shows the products value as the
+				// final value.
 				AV82SempreDscZero = StringUtil.Trim( AV81Vetor[61-1]);
 				/* Using cursor P02BU2 */
 				pr_default.execute(0, new Object[] {AV15ec, AV16FilCod, AV45CROrcDtaHor});
@@ -310,7 +310,7 @@ namespace GeneXus.Programs {
 						AV127DescricaoProduto = A3809CROrc2ProD;
 					}
 					// S121 looks up the location by this product code. If nothing is found,
-					// AV74CEProLoc keeps the previous item's location.
+					// AV74CEProLoc is left empty.
 					AV46CROrc2ProCod = A3828CROrc2ProC;
 					/* Execute user subroutine: S121 */
 					S121 ();
@@ -394,13 +394,13 @@ namespace GeneXus.Programs {
 					// as the products value.
 					A5567CROrc1TotG = A5566CROrc1Tot_+A3797CROrc1TotD;
 					A7836CROrc1TotS = A3790CROrc1TotP+A3797CROrc1TotD;
-					// With "S", the discount prints as 0 and the final value is A5567; for example
-					// TotP 100, VlrF 90, TotD 0 gives Final 10. Otherwise the discount shows A5567
+					// With "S", the discount prints as 0 and the final value is A7836; for example
+					// TotP 100, VlrF 90, TotD 0 gives Final 100. Otherwise the discount shows A5567
 					// and the final value is the stored VlrF.
 					if ( StringUtil.StrCmp(AV82SempreDscZero, "S") == 0 )
 					{
 						AV80CROrc1TotGerDsc = 0;
-						AV83CROrc1VlrFin = A5567CROrc1TotG;
+						AV83CROrc1VlrFin = A7836CROrc1TotS;
 					}
 					else
 					{
@@ -514,11 +514,12 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Takes the location of the first matching product into AV74CEProLoc. It does not clear
-		/// the value when no row matches.
+		/// Takes the location of the first matching product into AV74CEProLoc. It leaves the
+		/// value empty when no row matches.
 		/// </summary>
 		protected void S121( )
 		{
+			AV74CEProLoc = "";
 			/* Using cursor P02BU7 */
 			pr_default.execute(4, new Object[] {AV15ec, AV46CROrc2ProCod});
 			while ( (pr_default.getStatus(4) != 101) )
