@@ -439,6 +439,8 @@ namespace GeneXus.Programs {
                AV42DtaPgt = A2802CRMovDta;
                AV52CRMov2VlAcre = A2754CRMov2VlAc;
                AV53CRMov2VlrDesc = A2756CRMov2VlrD;
+               AV54TotAcr = (decimal)(AV54TotAcr+AV52CRMov2VlAcre);
+               AV55TotDsc = (decimal)(AV55TotDsc+AV53CRMov2VlrDesc);
                // Each row is 17 units high. H2870 starts a new page first if the row would pass
                // P_lines.
                H2870( false, 17) ;
