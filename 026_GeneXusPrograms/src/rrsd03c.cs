@@ -435,9 +435,9 @@ namespace GeneXus.Programs {
                   pr_default.readNext(1);
                }
                pr_default.close(1);
-               // The closing figure is computed here from AV27TotRec and AV24Total. It replaces
-               // whatever was accumulated at 356.
-               AV25TotGer = (decimal)(AV27TotRec-AV24Total) ;
+               // The closing figure is the grand total accumulated at 356, plus any entry total
+               // still pending.
+               AV25TotGer = (decimal)(AV25TotGer+AV24Total) ;
                H2950( false, 20) ;
                getPrinter().GxDrawLine(0, Gx_line, 797, Gx_line, 1, 0, 0, 0, 0) ;
                getPrinter().GxDrawLine(0, Gx_line+19, 797, Gx_line+19, 1, 0, 0, 0, 0) ;
