@@ -1810,8 +1810,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(5);
             }
-            if ( ( pr_default.getStatus(5) != 101 ) && ( T00EK7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EK7_A511CRCliCod[0] == A511CRCliCod ) && ( T00EK7_A2815CRCLDIte[0] == A2815CRCLDIte ) )
+            if ( ( pr_default.getStatus(5) != 101 ) && ( T00EK7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EK7_A511CRCliCod[0] == A511CRCliCod ) )
             {
+               A2815CRCLDIte = T00EK7_A2815CRCLDIte[0];
                RcdFound162 = 1;
             }
          }
@@ -1829,8 +1830,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( ( pr_default.getStatus(6) != 101 ) && ( T00EK8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EK8_A511CRCliCod[0] == A511CRCliCod ) && ( T00EK8_A2815CRCLDIte[0] == A2815CRCLDIte ) )
+            if ( ( pr_default.getStatus(6) != 101 ) && ( T00EK8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EK8_A511CRCliCod[0] == A511CRCliCod ) )
             {
+               A2815CRCLDIte = T00EK8_A2815CRCLDIte[0];
                RcdFound162 = 1;
             }
          }
