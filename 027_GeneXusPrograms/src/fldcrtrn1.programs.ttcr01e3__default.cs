@@ -395,8 +395,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T005I11_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005I11_A26CMFilCod[0] == A26CMFilCod ) && ( T005I11_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005I11_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+				if ( (pr_default.getStatus(9) != 101) && ( T005I11_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T005I11_A26CMFilCod[0];
+					A2802CRMovDta = T005I11_A2802CRMovDta[0];
+					A2803CRMovSeq = T005I11_A2803CRMovSeq[0];
 					RcdFound161 = 1;
 				}
 			}
@@ -414,8 +417,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T005I12_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005I12_A26CMFilCod[0] == A26CMFilCod ) && ( T005I12_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005I12_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+				if ( (pr_default.getStatus(10) != 101) && ( T005I12_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T005I12_A26CMFilCod[0];
+					A2802CRMovDta = T005I12_A2802CRMovDta[0];
+					A2803CRMovSeq = T005I12_A2803CRMovSeq[0];
 					RcdFound161 = 1;
 				}
 			}
