@@ -318,7 +318,10 @@ namespace GeneXus.Programs {
             A424CEProCod = W01672_A424CEProCod[0] ;
             // The grid loads the row from the A fields just assigned, through loadToBuffer10.
             // Assign the A fields before this call.
-            E11V1672 ();
+            if ( A2803CRMovSeq == AV12pCRMovSeq )
+            {
+               E11V1672 ();
+            }
             pr_default.readNext(0);
          }
          // The limit message appears only when the cap was reached and the cursor still had rows
