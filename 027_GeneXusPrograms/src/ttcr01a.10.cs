@@ -435,14 +435,18 @@ namespace GeneXus.Programs {
          pr_default.execute(15, new Object[] {A25CMEmpCod, A26CMFilCod, A2802CRMovDta, A2803CRMovSeq, A2777CRMov2CheO});
          if ( (pr_default.getStatus(15) != 101) )
          {
-            // The cursor starts at the current record, so rows equal to the current key are
-            // skipped. The record that follows them is then taken as the next one.
+            // The cursor reads the sale after the current key; rows equal to the current key are
+            // skipped, and the sale found is taken as the next one when it is of the same company.
             while ( (pr_default.getStatus(15) != 101) && ( T005719_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005719_A26CMFilCod[0] == A26CMFilCod ) && ( T005719_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005719_A2803CRMovSeq[0] == A2803CRMovSeq ) && ( T005719_A2777CRMov2CheO[0] == A2777CRMov2CheO ) )
             {
                pr_default.readNext(15);
             }
-            if ( (pr_default.getStatus(15) != 101) && ( T005719_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005719_A26CMFilCod[0] == A26CMFilCod ) && ( T005719_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005719_A2803CRMovSeq[0] == A2803CRMovSeq ) && ( T005719_A2777CRMov2CheO[0] == A2777CRMov2CheO ) )
+            if ( (pr_default.getStatus(15) != 101) && ( T005719_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T005719_A26CMFilCod[0];
+               A2802CRMovDta = T005719_A2802CRMovDta[0];
+               A2803CRMovSeq = T005719_A2803CRMovSeq[0];
+               A2777CRMov2CheO = T005719_A2777CRMov2CheO[0];
                RcdFound161 = 1;
             }
          }
@@ -461,8 +465,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(16);
             }
-            if ( (pr_default.getStatus(16) != 101) && ( T005720_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005720_A26CMFilCod[0] == A26CMFilCod ) && ( T005720_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005720_A2803CRMovSeq[0] == A2803CRMovSeq ) && ( T005720_A2777CRMov2CheO[0] == A2777CRMov2CheO ) )
+            if ( (pr_default.getStatus(16) != 101) && ( T005720_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T005720_A26CMFilCod[0];
+               A2802CRMovDta = T005720_A2802CRMovDta[0];
+               A2803CRMovSeq = T005720_A2803CRMovSeq[0];
+               A2777CRMov2CheO = T005720_A2777CRMov2CheO[0];
                RcdFound161 = 1;
             }
          }
