@@ -197,6 +197,7 @@ namespace GeneXus.Programs {
          // The only non-empty default in the reset: the combo variable starts at "N" rather than
          // "", so it holds a value before any insert defaults are applied.
          AV20ChePre = "N";
+         A2777CRMov2CheO = 0;
          Z2777CRMov2CheO = 0;
          Z2760CRMov2DtaT = DateTime.MinValue;
          Z1420CRMov2DesC = "";
