@@ -1350,15 +1350,15 @@ namespace GeneXus.Programs {
 			/* Crcldite_Dblclick Routine */
 			eventLevelContext();
 			// Splits the stored observations back into the four screen lines. Characters 1-100 go
-			// to the first line and the 100 characters starting at position 100 go to the second.
-			// Any text beyond position 199 is not shown.
+			// to the first line and the 100 characters starting at position 101 go to the second.
+			// Any text beyond position 200 is not shown.
 			AV21Obs1 = StringUtil.Substring( A2811CRCLDOBS1, 1, 100) ;
 			edtavObs1.setValue( AV21Obs1 );
-			AV22Obs2 = StringUtil.Substring( A2811CRCLDOBS1, 100, 100) ;
+			AV22Obs2 = StringUtil.Substring( A2811CRCLDOBS1, 101, 100) ;
 			edtavObs2.setValue( AV22Obs2 );
 			AV23Obs3 = StringUtil.Substring( A2812CRCLDOBS2, 1, 100) ;
 			edtavObs3.setValue( AV23Obs3 );
-			AV24Obs4 = StringUtil.Substring( A2812CRCLDOBS2, 100, 100) ;
+			AV24Obs4 = StringUtil.Substring( A2812CRCLDOBS2, 101, 100) ;
 			edtavObs4.setValue( AV24Obs4 );
 		}
 
@@ -2388,7 +2388,7 @@ namespace GeneXus.Programs {
 			// The two stored observation columns are each built from two 100-character screen
 			// lines with 20 spaces between them. For example, Obs1 "ABC" and Obs2 "XYZ" give "ABC"
 			// followed by 20 spaces and then "XYZ". E13FX2 splits the stored text back at fixed
-			// positions 1 and 100, so changing the separator width or the line length breaks that
+			// positions 1 and 101, so changing the separator width or the line length breaks that
 			// round trip.
 			A2811CRCLDOBS1 = AV21Obs1 + StringUtil.Space( 20) + AV22Obs2;
 			A2812CRCLDOBS2 = AV23Obs3 + StringUtil.Space( 20) + AV24Obs4;
