@@ -978,8 +978,9 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(5);
 				}
-				if ( (pr_default.getStatus(5) != 101) && ( T00597_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00597_A26CMFilCod[0] == A26CMFilCod ) && ( T00597_A2802CRMovDta[0] == A2802CRMovDta ) )
+				if ( (pr_default.getStatus(5) != 101) && ( T00597_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00597_A26CMFilCod[0] == A26CMFilCod ) && ( T00597_A2802CRMovDta[0] != A2802CRMovDta ) )
 				{
+					A2802CRMovDta = T00597_A2802CRMovDta[0];
 					RcdFound163 = 1;
 				}
 			}
