@@ -279,7 +279,7 @@ namespace GeneXus.Programs {
                   }
                   if (true) return;
                }
-               else if ( StringUtil.StrCmp(AV31CMUsuFun, "G") == 0 && StringUtil.StrCmp(AV27Gerencia, "S") != 0 && StringUtil.StrCmp(AV65Excluir, "S") != 0 )
+               else if ( StringUtil.StrCmp(AV31CMUsuFun, "G") == 0 && StringUtil.StrCmp(AV27Gerencia, "S") != 0 && StringUtil.StrCmp(AV29Liberado, "S") != 0 && StringUtil.StrCmp(AV65Excluir, "S") != 0 )
                {
                   com.genexus.GXutil.msg( this.me(), "* E R R O * Foi Informado a Senha da GERENCIA !!!"+StringUtil.NewLine( )+"Mas Não Está Habilitado a Usar Esse Programa, Contactar o Supervisor !!!");
                   if ( this.canCleanup() )
