@@ -445,11 +445,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(15);
             }
-            // The same key comparison as the loop condition. As written, the flag is set only if
-            // the cursor still sits on a row with the current key, which the loop has just skipped
-            // past.
-            if ( (pr_default.getStatus(15) != 101) && ( T005A17_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005A17_A26CMFilCod[0] == A26CMFilCod ) && ( T005A17_A2802CRMovDta[0].Equals( A2802CRMovDta ) ) && ( T005A17_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+            // Any row left after the skip holds the next distinct key; one of the same company
+            // becomes the current key.
+            if ( (pr_default.getStatus(15) != 101) && ( T005A17_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T005A17_A26CMFilCod[0];
+               A2802CRMovDta = T005A17_A2802CRMovDta[0];
+               A2803CRMovSeq = T005A17_A2803CRMovSeq[0];
                RcdFound161 = 1;
             }
          }
@@ -467,8 +469,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(16);
             }
-            if ( (pr_default.getStatus(16) != 101) && ( T005A18_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005A18_A26CMFilCod[0] == A26CMFilCod ) && ( T005A18_A2802CRMovDta[0].Equals( A2802CRMovDta ) ) && ( T005A18_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+            if ( (pr_default.getStatus(16) != 101) && ( T005A18_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T005A18_A26CMFilCod[0];
+               A2802CRMovDta = T005A18_A2802CRMovDta[0];
+               A2803CRMovSeq = T005A18_A2803CRMovSeq[0];
                RcdFound161 = 1;
             }
          }
