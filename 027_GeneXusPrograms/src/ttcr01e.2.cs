@@ -189,8 +189,11 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T005F15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005F15_A26CMFilCod[0] == A26CMFilCod ) && ( T005F15_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005F15_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+            if ( (pr_default.getStatus(11) != 101) && ( T005F15_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T005F15_A26CMFilCod[0];
+               A2802CRMovDta = T005F15_A2802CRMovDta[0];
+               A2803CRMovSeq = T005F15_A2803CRMovSeq[0];
                RcdFound161 = 1;
             }
          }
@@ -210,8 +213,11 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(12);
             }
-            if ( (pr_default.getStatus(12) != 101) && ( T005F16_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005F16_A26CMFilCod[0] == A26CMFilCod ) && ( T005F16_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005F16_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+            if ( (pr_default.getStatus(12) != 101) && ( T005F16_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T005F16_A26CMFilCod[0];
+               A2802CRMovDta = T005F16_A2802CRMovDta[0];
+               A2803CRMovSeq = T005F16_A2803CRMovSeq[0];
                RcdFound161 = 1;
             }
          }
