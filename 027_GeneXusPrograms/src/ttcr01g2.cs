@@ -1780,15 +1780,20 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(6) != 101) )
          {
             // Rows equal to the current key are skipped so the cursor lands on the next, or
-            // previous, distinct key. RcdFound168 is 1 only when the row reached still equals the
-            // current key. This is a pattern built into the cursor order; what the cursor actually
+            // previous, distinct key. RcdFound168 is 1 only when such a row of the same company is
+            // reached, and its key is then loaded. This is a pattern built into the cursor order; what the cursor actually
             // returns decides what it means.
             while ( (pr_default.getStatus(6) != 101) && ( T005M8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005M8_A26CMFilCod[0] == A26CMFilCod ) && ( T005M8_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005M8_A2803CRMovSeq[0] == A2803CRMovSeq ) && ( T005M8_A424CEProCod[0] == A424CEProCod ) && ( T005M8_A2965CRMov7Item[0] == A2965CRMov7Item ) )
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T005M8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005M8_A26CMFilCod[0] == A26CMFilCod ) && ( T005M8_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005M8_A2803CRMovSeq[0] == A2803CRMovSeq ) && ( T005M8_A424CEProCod[0] == A424CEProCod ) && ( T005M8_A2965CRMov7Item[0] == A2965CRMov7Item ) )
+            if ( (pr_default.getStatus(6) != 101) && ( T005M8_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T005M8_A26CMFilCod[0] ;
+               A2802CRMovDta = T005M8_A2802CRMovDta[0] ;
+               A2803CRMovSeq = T005M8_A2803CRMovSeq[0] ;
+               A424CEProCod = T005M8_A424CEProCod[0] ;
+               A2965CRMov7Item = T005M8_A2965CRMov7Item[0] ;
                RcdFound168 = 1 ;
             }
          }
@@ -1805,8 +1810,13 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T005M9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005M9_A26CMFilCod[0] == A26CMFilCod ) && ( T005M9_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005M9_A2803CRMovSeq[0] == A2803CRMovSeq ) && ( T005M9_A424CEProCod[0] == A424CEProCod ) && ( T005M9_A2965CRMov7Item[0] == A2965CRMov7Item ) )
+            if ( (pr_default.getStatus(7) != 101) && ( T005M9_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T005M9_A26CMFilCod[0] ;
+               A2802CRMovDta = T005M9_A2802CRMovDta[0] ;
+               A2803CRMovSeq = T005M9_A2803CRMovSeq[0] ;
+               A424CEProCod = T005M9_A424CEProCod[0] ;
+               A2965CRMov7Item = T005M9_A2965CRMov7Item[0] ;
                RcdFound168 = 1 ;
             }
          }
@@ -2297,7 +2307,18 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(11) != 101) )
          {
             RcdFound168 = 1 ;
+            LoadScanKey5M168( ) ;
          }
+      }
+
+      private void LoadScanKey5M168( )
+      {
+         A25CMEmpCod = T005M13_A25CMEmpCod[0] ;
+         A26CMFilCod = T005M13_A26CMFilCod[0] ;
+         A2802CRMovDta = T005M13_A2802CRMovDta[0] ;
+         A2803CRMovSeq = T005M13_A2803CRMovSeq[0] ;
+         A424CEProCod = T005M13_A424CEProCod[0] ;
+         A2965CRMov7Item = T005M13_A2965CRMov7Item[0] ;
       }
 
       protected void ScanNext5M168( )
@@ -2307,6 +2328,7 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(11) != 101) )
          {
             RcdFound168 = 1 ;
+            LoadScanKey5M168( ) ;
          }
       }
 
