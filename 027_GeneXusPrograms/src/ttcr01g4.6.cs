@@ -215,8 +215,8 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// The cursor starts at the current key. Any rows that still carry that exact key are
-		/// skipped. A row is found only if the next row read still matches all seven key parts
-		/// after that skip.
+		/// skipped. A row is found if the next row read after that skip has the same company
+		/// and branch, and its key becomes the current key.
 		/// </summary>
 		protected void move_next( )
 		{
@@ -228,8 +228,13 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T00BT8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BT8_A26CMFilCod[0] == A26CMFilCod ) && ( T00BT8_A2802CRMovDta[0] == A2802CRMovDta ) && ( T00BT8_A2803CRMovSeq[0] == A2803CRMovSeq ) && ( T00BT8_A6145CRMovATip[0] == A6145CRMovATip ) && ( T00BT8_A6146CRMovADtaL[0] == A6146CRMovADtaL ) && ( T00BT8_A6147CRMovASeq[0] == A6147CRMovASeq ) )
+				if ( (pr_default.getStatus(6) != 101) && ( T00BT8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BT8_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A2802CRMovDta = T00BT8_A2802CRMovDta[0];
+					A2803CRMovSeq = T00BT8_A2803CRMovSeq[0];
+					A6145CRMovATip = T00BT8_A6145CRMovATip[0];
+					A6146CRMovADtaL = T00BT8_A6146CRMovADtaL[0];
+					A6147CRMovASeq = T00BT8_A6147CRMovASeq[0];
 					RcdFound359 = 1;
 				}
 			}
@@ -249,8 +254,13 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( T00BT9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BT9_A26CMFilCod[0] == A26CMFilCod ) && ( T00BT9_A2802CRMovDta[0] == A2802CRMovDta ) && ( T00BT9_A2803CRMovSeq[0] == A2803CRMovSeq ) && ( T00BT9_A6145CRMovATip[0] == A6145CRMovATip ) && ( T00BT9_A6146CRMovADtaL[0] == A6146CRMovADtaL ) && ( T00BT9_A6147CRMovASeq[0] == A6147CRMovASeq ) )
+				if ( (pr_default.getStatus(7) != 101) && ( T00BT9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00BT9_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A2802CRMovDta = T00BT9_A2802CRMovDta[0];
+					A2803CRMovSeq = T00BT9_A2803CRMovSeq[0];
+					A6145CRMovATip = T00BT9_A6145CRMovATip[0];
+					A6146CRMovADtaL = T00BT9_A6146CRMovADtaL[0];
+					A6147CRMovASeq = T00BT9_A6147CRMovASeq[0];
 					RcdFound359 = 1;
 				}
 			}
