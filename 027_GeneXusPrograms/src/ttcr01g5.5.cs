@@ -208,8 +208,14 @@ namespace GeneXus.Programs
                {
                   pr_default.readNext(6);
                }
-               if ( (pr_default.getStatus(6) != 101) && ( T00EP8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EP8_A26CMFilCod[0] == A26CMFilCod ) && ( T00EP8_A2802CRMovDta[0] == A2802CRMovDta ) && ( T00EP8_A2803CRMovSeq[0] == A2803CRMovSeq ) && ( T00EP8_A6145CRMovATip[0] == A6145CRMovATip ) && ( T00EP8_A6146CRMovADtaL[0] == A6146CRMovADtaL ) && ( T00EP8_A6147CRMovASeq[0] == A6147CRMovASeq ) )
+               if ( (pr_default.getStatus(6) != 101) && ( T00EP8_A25CMEmpCod[0] == A25CMEmpCod ) )
                {
+                  A26CMFilCod = T00EP8_A26CMFilCod[0];
+                  A2802CRMovDta = T00EP8_A2802CRMovDta[0];
+                  A2803CRMovSeq = T00EP8_A2803CRMovSeq[0];
+                  A6145CRMovATip = T00EP8_A6145CRMovATip[0];
+                  A6146CRMovADtaL = T00EP8_A6146CRMovADtaL[0];
+                  A6147CRMovASeq = T00EP8_A6147CRMovASeq[0];
                   RcdFound359 = 1;
                }
             }
@@ -227,8 +233,14 @@ namespace GeneXus.Programs
                {
                   pr_default.readNext(7);
                }
-               if ( (pr_default.getStatus(7) != 101) && ( T00EP9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00EP9_A26CMFilCod[0] == A26CMFilCod ) && ( T00EP9_A2802CRMovDta[0] == A2802CRMovDta ) && ( T00EP9_A2803CRMovSeq[0] == A2803CRMovSeq ) && ( T00EP9_A6145CRMovATip[0] == A6145CRMovATip ) && ( T00EP9_A6146CRMovADtaL[0] == A6146CRMovADtaL ) && ( T00EP9_A6147CRMovASeq[0] == A6147CRMovASeq ) )
+               if ( (pr_default.getStatus(7) != 101) && ( T00EP9_A25CMEmpCod[0] == A25CMEmpCod ) )
                {
+                  A26CMFilCod = T00EP9_A26CMFilCod[0];
+                  A2802CRMovDta = T00EP9_A2802CRMovDta[0];
+                  A2803CRMovSeq = T00EP9_A2803CRMovSeq[0];
+                  A6145CRMovATip = T00EP9_A6145CRMovATip[0];
+                  A6146CRMovADtaL = T00EP9_A6146CRMovADtaL[0];
+                  A6147CRMovASeq = T00EP9_A6147CRMovASeq[0];
                   RcdFound359 = 1;
                }
             }
