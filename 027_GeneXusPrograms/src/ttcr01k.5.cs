@@ -495,8 +495,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(11);
 				}
-				if ( (pr_default.getStatus(11) != 101) && ( ( T005R14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005R14_A26CMFilCod[0] == A26CMFilCod ) && ( T005R14_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005R14_A2803CRMovSeq[0] == A2803CRMovSeq ) ) )
+				if ( (pr_default.getStatus(11) != 101) && ( T005R14_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T005R14_A26CMFilCod[0];
+					A2802CRMovDta = T005R14_A2802CRMovDta[0];
+					A2803CRMovSeq = T005R14_A2803CRMovSeq[0];
 					RcdFound161 = 1;
 				}
 			}
@@ -514,8 +517,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(12);
 				}
-				if ( (pr_default.getStatus(12) != 101) && ( ( T005R15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005R15_A26CMFilCod[0] == A26CMFilCod ) && ( T005R15_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005R15_A2803CRMovSeq[0] == A2803CRMovSeq ) ) )
+				if ( (pr_default.getStatus(12) != 101) && ( T005R15_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T005R15_A26CMFilCod[0];
+					A2802CRMovDta = T005R15_A2802CRMovDta[0];
+					A2803CRMovSeq = T005R15_A2803CRMovSeq[0];
 					RcdFound161 = 1;
 				}
 			}
