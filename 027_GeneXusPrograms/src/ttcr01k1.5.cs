@@ -278,14 +278,17 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(11) != 101) )
 			{
 				// The cursor may start on the current key itself, so rows with an identical key
-				// are skipped. The following check then sets RcdFound161 only if the row reached
-				// still matches the same key.
+				// are skipped. The following check then sets RcdFound161 and takes the key of the
+				// row reached, if it is of the same company.
 				while ( (pr_default.getStatus(11) != 101) && ( T005S14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005S14_A26CMFilCod[0] == A26CMFilCod ) && ( T005S14_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005S14_A2803CRMovSeq[0] == A2803CRMovSeq ) )
 				{
 					pr_default.readNext(11);
 				}
-				if ( (pr_default.getStatus(11) != 101) && ( T005S14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005S14_A26CMFilCod[0] == A26CMFilCod ) && ( T005S14_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005S14_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+				if ( (pr_default.getStatus(11) != 101) && ( T005S14_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T005S14_A26CMFilCod[0];
+					A2802CRMovDta = T005S14_A2802CRMovDta[0];
+					A2803CRMovSeq = T005S14_A2803CRMovSeq[0];
 					RcdFound161 = 1;
 				}
 			}
@@ -308,8 +311,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(12);
 				}
-				if ( (pr_default.getStatus(12) != 101) && ( T005S15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005S15_A26CMFilCod[0] == A26CMFilCod ) && ( T005S15_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005S15_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+				if ( (pr_default.getStatus(12) != 101) && ( T005S15_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T005S15_A26CMFilCod[0];
+					A2802CRMovDta = T005S15_A2802CRMovDta[0];
+					A2803CRMovSeq = T005S15_A2803CRMovSeq[0];
 					RcdFound161 = 1;
 				}
 			}
