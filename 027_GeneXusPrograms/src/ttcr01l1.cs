@@ -1713,8 +1713,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// The cursor is advanced past rows with the same key. RcdFound161 is 1 only if the row it
-		/// stops on still matches the current key.
+		/// The cursor is advanced past rows with the same key. RcdFound161 is 1 only if it stops on
+		/// a row of the same company with a different key, which then becomes the current key.
 		/// </summary>
 		protected void move_next( )
 		{
@@ -1727,8 +1727,11 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T005U11_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005U11_A26CMFilCod[0] == A26CMFilCod ) && ( T005U11_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005U11_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+				if ( (pr_default.getStatus(9) != 101) && ( T005U11_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T005U11_A26CMFilCod[0];
+					A2802CRMovDta = T005U11_A2802CRMovDta[0];
+					A2803CRMovSeq = T005U11_A2803CRMovSeq[0];
 					RcdFound161 = 1;
 				}
 			}
