@@ -430,5 +430,36 @@ namespace Belnovo.Tests
 			}
 			finally { context.CloseConnections(); cleanup(); }
 		}
+		/// <summary>A sale (ttcr01a) on screen gets a check number typed, then a new sequence is typed: the new sale starts
+		/// without the check number of the one before.</summary>
+		[Fact]
+		public void NewSaleTypedAfterALoadedOneStartsWithoutItsCheckNumber()
+		{
+			var day = new DateTime(2026, 12, 9);
+			Action cleanup = () =>
+			{
+				foreach (var t in new[] { "CRMov2", "CRMov1", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 865");
+			};
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (865)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (865, 1)");
+			Db.Run("INSERT INTO CRMov1 (CMEmpCod, CMFilCod, CRMovDta) VALUES (865, 1, ?)", day);
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2VlrO) VALUES (865, 1, ?, 6, 150)", day);
+			IGxContext context = Db.Connect();
+			try
+			{
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr01a");
+				object[] args = { (short)865, (short)1, "EMPRESA", day, 6, "N", (short)1, "S", "N", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				Assert.Equal(150m, (decimal)Db.Field(trn, "A2734CRMov2VlrO"));
+				Type(trn, "edtCRMov2CheO", 7);
+				Assert.Equal((short)7, (short)Db.Field(trn, "A2777CRMov2CheO"));
+				Type(trn, "edtCRMovSeq", 8);
+				((com.genexus.ui.GXWorkpanel)trn).focusEventDispatch(Db.Field(trn, "edtCRMovSeq"));
+				Assert.Equal(0m, (decimal)Db.Field(trn, "A2734CRMov2VlrO"));
+				Assert.Equal((short)0, (short)Db.Field(trn, "A2777CRMov2CheO"));
+			}
+			finally { context.CloseConnections(); cleanup(); }
+		}
 	}
 }
