@@ -193,9 +193,6 @@ namespace GeneXus.Programs {
                AV16V1 = (short)(args[12]) ;
                AV17UsuNom = (String)(args[13]) ;
             }
-            // Gx_msg is cleared after the call, so the logo path taken from it just below is
-            // always empty here.
-            Gx_msg = "";
             // An "N" in AV32OK cancels the report before any cursor is opened.
             if ( StringUtil.StrCmp(AV32OK, "N") == 0 )
             {
@@ -204,6 +201,7 @@ namespace GeneXus.Programs {
             }
             AV30Logotipo = Gx_msg;
             AV39Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+            Gx_msg = "";
             /* Using cursor P025B2 */
             pr_default.execute(0, new Object[] {AV15Ec});
             // Status 101 marks the end of the cursor; the loop reads at most the first row, and if
