@@ -210,9 +210,6 @@ namespace GeneXus.Programs {
 					AV16V1 = (short)(args[12]) ;
 					AV17UsuNom = (string)(args[13]) ;
 				}
-				// Gx_msg is cleared right after the call, so the logo path taken from it below is
-				// always empty.
-				Gx_msg = "";
 				// "N" from the company loader means stop: the report ends before any page is
 				// drawn.
 				if ( StringUtil.StrCmp(AV34OK, "N") == 0 )
@@ -222,6 +219,7 @@ namespace GeneXus.Programs {
 				}
 				AV32Logotipo = Gx_msg;
 				AV45Logotipo_GXI = GeneXus.Utils.GXDbFile.PathToUrl( Gx_msg);
+				Gx_msg = "";
 				/* Using cursor P025C2 */
 				pr_default.execute(0, new Object[] {AV15Ec});
 				// Reads at most one row, so only the first company match sets AV21SisIde. If there
