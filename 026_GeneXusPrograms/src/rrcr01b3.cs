@@ -304,7 +304,6 @@ namespace GeneXus.Programs {
                AV18V1 = (short)(args[12]) ;
                AV19UsuNom = (string)(args[13]) ;
             }
-            Gx_msg = "";
             // An OK flag of "N" from evlavo57a aborts the report before any data is read, and no page
             // is printed.
             if ( StringUtil.StrCmp(AV26OK, "N") == 0 )
@@ -314,6 +313,7 @@ namespace GeneXus.Programs {
             }
             AV24Logotipo = Gx_msg;
             AV34Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+            Gx_msg = "";
             /* Using cursor P025D2 */
             pr_default.execute(0, new Object[] {AV15Ec, AV20FilCod});
             // Status 101 means the cursor has no more rows. Only the first matching row is used,
