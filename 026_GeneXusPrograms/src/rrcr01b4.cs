@@ -236,9 +236,6 @@ namespace GeneXus.Programs {
                AV18V1 = (short)(args[12]) ;
                AV19UsuNom = (string)(args[13]) ;
             }
-            // Gx_msg is reset after the copy-back, so whatever evlavo57a returned in slot 3 is
-            // discarded and the logo fields below are built from an empty string.
-            Gx_msg = "";
             // An "N" in AV28OK ends the report before any cursor is opened; cleanup still runs so
             // connections and the application exit are handled as on a normal finish.
             if ( StringUtil.StrCmp(AV28OK, "N") == 0 )
@@ -248,6 +245,7 @@ namespace GeneXus.Programs {
             }
             AV26Logotipo = Gx_msg;
             AV38Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+            Gx_msg = "";
             /* Using cursor P025E2 */
             pr_default.execute(0, new Object[] {AV15Ec, AV20FilCod});
             // Only the first row of P025E2 is used: the loop body always breaks, so the branch and
