@@ -203,17 +203,15 @@ namespace GeneXus.Programs {
 					AV18V1 = (short)((short)args[12]) ;
 					AV19UsuNom = (string)(args[13]) ;
 				}
-				Gx_msg = "";
 				// An "N" from evlavo57a stops the report before any page is printed.
 				if ( StringUtil.StrCmp(AV26OK, "N") == 0 )
 				{
 					cleanup();
 					if (true) return;
 				}
-				// Gx_msg was cleared just above, so the logo path starts empty unless evlavo57a's
-				// message is kept elsewhere.
 				AV24Logotipo = Gx_msg;
 				AV67Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+				Gx_msg = "";
 				pr_default.execute(0, new Object[] {AV15Ec, AV20FilCod});
 				// For First: only the first matching branch row is read, to take its system id for
 				// the page header.
