@@ -194,7 +194,6 @@ public class rrcr01b9 : GXWinProcedure {
             AV18V1 = (short)(args[12]) ;
             AV19UsuNom = (string)(args[13]) ;
          }
-         Gx_msg = "";
          // A reply of "N" from the company-data call stops the report before any cursor opens or
          // any page is drawn.
          if ( StringUtil.StrCmp(AV26OK, "N") == 0 )
@@ -204,6 +203,7 @@ public class rrcr01b9 : GXWinProcedure {
          }
          AV24Logotipo = Gx_msg;
          AV37Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+         Gx_msg = "";
          /* Using cursor P02FF2 */
          pr_default.execute(0, new Object[] {AV15Ec, AV20FilCod});
          // The cursor reports status 101 once it has no more rows.
