@@ -306,7 +306,6 @@ namespace GeneXus.Programs
 					AV20V1 = (short)((short)args[12]);
 					AV21UsuNom = (string)args[13];
 				}
-				Gx_msg = "";
 				// "N" from evlavo57a stops the report before any data is read.
 				if ( StringUtil.StrCmp(AV79OK, "N") == 0 )
 				{
@@ -319,6 +318,7 @@ namespace GeneXus.Programs
 					// next line clears Gx_msg's role, and the copy is what the page header draws.
 					AV78Logotipo = Gx_msg;
 					AV89Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+					Gx_msg = "";
 					// A nonzero customer code narrows the customer range to that one customer.
 					// Zero selects every code from 0 to 99999999999999.
 					if ( AV59PrmCliCod != 0 )
