@@ -222,7 +222,6 @@ namespace GeneXus.Programs {
                AV20V1 = (short)(args[12]) ;
                AV19UsuNom = (string)(args[13]) ;
             }
-            Gx_msg = "";
             // An "N" from the previous call stops the run before any page is drawn. cleanup still
             // runs.
             if ( StringUtil.StrCmp(AV23OK, "N") == 0 )
@@ -232,6 +231,7 @@ namespace GeneXus.Programs {
             }
             AV17Logotipo = Gx_msg;
             AV30Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+            Gx_msg = "";
             // Day, month and year come from today's date, not from the deadline the user entered.
             // The deadline is printed separately further down.
             AV13Dia = (short)(DateTimeUtil.Day( Gx_date));
