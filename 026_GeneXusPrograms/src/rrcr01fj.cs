@@ -204,7 +204,6 @@ namespace GeneXus.Programs {
                AV20V1 = (short)(args[12]) ;
                AV19UsuNom = (String)(args[13]) ;
             }
-            Gx_msg = "";
             // "N" from evlavo57a stops the report before any data is read or anything is printed.
             if ( StringUtil.StrCmp(AV24OK, "N") == 0 )
             {
@@ -213,6 +212,7 @@ namespace GeneXus.Programs {
             }
             AV17Logotipo = Gx_msg;
             AV31Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+            Gx_msg = "";
             AV13Dia = (short)(DateTimeUtil.Day( Gx_date));
             AV14Mes = (short)(DateTimeUtil.Month( Gx_date));
             AV15Ano = (short)(DateTimeUtil.Year( Gx_date));
