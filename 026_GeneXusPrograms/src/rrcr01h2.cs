@@ -192,7 +192,6 @@ namespace GeneXus.Programs {
 					AV22V1 = (short)(args[12]) ;
 					AV23UsuNom = (string)(args[13]) ;
 				}
-				Gx_msg = "";
 				// An "N" in AV51OK stops the report before any cursor runs.
 				if ( StringUtil.StrCmp(AV51OK, "N") == 0 )
 				{
@@ -201,6 +200,7 @@ namespace GeneXus.Programs {
 				}
 				AV49Logotipo = Gx_msg;
 				AV61Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+				Gx_msg = "";
 				// Any value other than "C" or "V" is treated as "V", so S125 always receives one
 				// of the two modes.
 				if ( ( StringUtil.StrCmp(AV55VdaOrVct, "C") != 0 ) && ( StringUtil.StrCmp(AV55VdaOrVct, "V") != 0 ) )
