@@ -167,7 +167,6 @@ namespace GeneXus.Programs {
                   this.AV16V1 = (short)((short)this.args[12]);
                   this.AV17UsuNom = (string)((string)this.args[13]);
                }
-               Gx_msg = "";
                // An OK flag of "N" from evlavo57a stops the report before any data is read. The
                // printer was already opened above.
                if ( StringUtil.StrCmp(AV35OK, "N") == 0 )
@@ -177,6 +176,7 @@ namespace GeneXus.Programs {
                }
                AV33Logotipo = Gx_msg;
                AV51Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+               Gx_msg = "";
                // Any sort letter other than N, C or V falls back to name order.
                if ( StringUtil.StrCmp(AV36Ordem, "N") != 0 && StringUtil.StrCmp(AV36Ordem, "C") != 0 && StringUtil.StrCmp(AV36Ordem, "V") != 0 )
                {
