@@ -268,7 +268,6 @@ namespace GeneXus.Programs {
 					AV18V1 = (short)((short)(args[12])) ;
 					AV19UsuNom = (string)((string)(args[13])) ;
 				}
-				Gx_msg = "";
 				// evlavo57a answering "N" in AV31OK stops the report before any data is read.
 				if ( StringUtil.StrCmp(AV31OK, "N") == 0 )
 				{
@@ -277,6 +276,7 @@ namespace GeneXus.Programs {
 				}
 				AV29Logotipo = Gx_msg;
 				AV60Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+				Gx_msg = "";
 				/* Using cursor P02EH2 */
 				pr_default.execute(0, new Object[] {AV15Ec});
 				// Only the first company row is used, to take the system identifier shown in the
