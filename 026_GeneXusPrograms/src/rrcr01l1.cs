@@ -238,7 +238,6 @@ namespace GeneXus.Programs {
                AV18V1 = (short)(args[12]) ;
                AV19UsuNom = (String)(args[13]) ;
             }
-            Gx_msg = "";
             // An "N" in AV29OK from evlavo57a ends the report before any query runs.
             if ( StringUtil.StrCmp(AV29OK, "N") == 0 )
             {
@@ -247,6 +246,7 @@ namespace GeneXus.Programs {
             }
             AV27Logotipo = Gx_msg;
             AV40Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+            Gx_msg = "";
             /* Using cursor P02B32 */
             pr_default.execute(0, new Object[] {AV15Ec});
             // Status 101 means no more rows. The unconditional break keeps only the first company
