@@ -187,9 +187,6 @@ namespace GeneXus.Programs {
                   AV23V1 = (short)(args[12]) ;
                   AV10UsuNom = (string)(args[13]) ;
                }
-               // Gx_msg is cleared after the call, so the logo path below and its URL copy are
-               // always empty strings in this run.
-               Gx_msg = "";
                // An "N" in AV28OK from evlavo57a ends the run before the cursor opens, and the
                // finally block still closes the document.
                if ( StringUtil.StrCmp(AV28OK, "N") == 0 )
@@ -199,6 +196,7 @@ namespace GeneXus.Programs {
                }
                AV26Logotipo = Gx_msg;
                AV38Logotipo_GXI = GXDbFile.PathToUrl( Gx_msg);
+               Gx_msg = "";
                /* Using cursor P025W2 */
                pr_default.execute(0, new Object[] {AV29CRCliIdx, AV24MosTodCli, AV8Ec});
                // Status 101 marks the end of the cursor, so an empty result prints no detail rows
