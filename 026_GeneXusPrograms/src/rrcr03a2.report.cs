@@ -397,9 +397,13 @@ namespace GeneXus.Programs {
 						AV54CusVda = A2735CRMov2VlrC;
 						AV34Codcli = StringUtil.Str( (decimal)(A2747CRMov2CodC), 5, 0);
 						// Client history holds the largest delay and average payment days. Only
-						// the first matching row is read.
+						// the first matching row is read; with none, the delays print as zero.
 						if ( ! ( A2747CRMov2CodC == 1 ) )
 						{
+							AV49CRHCl1DtaMaiAtr = DateTime.MinValue;
+							AV50CRHCl1DtaPriCom = DateTime.MinValue;
+							AV51CRHCl1DiaMaiAtr = 0;
+							AV52CRHCl1MedPgt = 0;
 							/* Using cursor P026R4 */
 							pr_default.execute(2, new Object[] {A25CMEmpCod, n2747CRMov2CodC, A2747CRMov2CodC});
 							while ( (pr_default.getStatus(2) != 101) )
