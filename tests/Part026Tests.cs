@@ -115,5 +115,29 @@ namespace Belnovo.Tests
 			Assert.Contains("BIC", texts);
 			Assert.Contains("A VISTA - 2,50", texts);
 		}
+		/// <summary>rrcr01l1 lists the instalments wcr02g2 tagged with one mark for the bank slip: every one of them, and
+		/// their sum as the total.</summary>
+		[Fact]
+		public void BankSlipInstalmentsReportListsEveryInstalmentOfTheMark()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov3", "CRMov2", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 850"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId) VALUES (850, 'SISTEMA 850')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (850, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (850, 1, '2026-11-02', 1, 85001, 'CARLA BOLETO')");
+				Db.Run("INSERT INTO CRMov3 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov3Par, CRMov2CodC, CRMov3Idx, CRMov3VlrO, CRMov3DtaV) VALUES " +
+					"(850, 1, '2026-11-02', 1, 1, 85001, 'M85', 100, '2026-12-02'), (850, 1, '2026-11-02', 1, 2, 85001, 'M85', 150, '2027-01-02')");
+				var context = Db.Connect();
+				object[] args = { (short)850, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), "M85", (short)0, "TESTE" };
+				Db.Call(context, "fldcrrel", "rrcr01l1", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("100,00", texts);
+				Assert.Contains("150,00", texts);
+				Assert.Contains("250,00", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
