@@ -139,5 +139,29 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>rrcr03a2a, the sales summary, prints each sale's customer with that customer's delay history: a customer
+		/// with no history prints no delays, not those of the customer printed before it.</summary>
+		[Fact]
+		public void SalesSummaryPrintsNoDelaysForACustomerWithoutHistory()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRHCl1", "CRMov2", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 851"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId) VALUES (851, 'SISTEMA 851')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (851, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC, CRMov2Sit, CRMov2NroC) VALUES " +
+					"(851, 1, '2026-11-02', 1, 85101, 'DORA ATRASADA', 2, 1), (851, 1, '2026-11-02', 2, 85102, 'EDU NOVO', 2, 2)");
+				Db.Run("INSERT INTO CRHCl1 (CMEmpCod, CRHCl1CliC, CRHCl1DiaM, CRHCl1MedP) VALUES (851, 85101, 8513, 8514)");
+				var context = Db.Connect();
+				object[] args = { (short)851, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)0, "TESTE" };
+				Db.Call(context, "fldcrrel", "rrcr03a2a", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("EDU NOVO", texts);
+				Assert.Equal(1, texts.Count(t => t == "8513"));
+				Assert.Equal(1, texts.Count(t => t == "8514"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
