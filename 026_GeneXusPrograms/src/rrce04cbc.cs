@@ -299,7 +299,7 @@ namespace GeneXus.Programs {
                      AV38CEProCodAux = AV24PrmCEProCod[AV18Cnt-1];
                      // The code is rendered as up to 18 digits without padding. Fewer than six
                      // digits, for example 123 ("123", length 3), sends it to evlavo60b for a
-                     // six-character form.
+                     // six-character form; a longer code names the picture as it is.
                      if ( StringUtil.Len( StringUtil.Trim( StringUtil.Str( (decimal)(AV38CEProCodAux), 18, 0))) < 6 )
                      {
                         GXt_char1 = "";
@@ -313,6 +313,10 @@ namespace GeneXus.Programs {
                         // This padded text is used only for the picture file name below; line 286
                         // overwrites it before printing.
                         AV22Ceprocod[AV18Cnt-1] = GXt_char1;
+                     }
+                     else
+                     {
+                        AV22Ceprocod[AV18Cnt-1] = StringUtil.Trim( StringUtil.Str( (decimal)(AV38CEProCodAux), 18, 0));
                      }
                      // For example, folder "C:\Img\" and code text "000123" give
                      // "C:\Img\000123.JPG". This must run before line 286 replaces the array
