@@ -79,9 +79,9 @@ namespace GeneXus.Programs {
 				getPrinter().setM_top(M_top);
 				getPrinter().setM_bot(M_bot);
 				AV18Cnt = 1 ;
-				if ( ( AV23PosEtq <= 0 ) || ( AV23PosEtq > 96 ) )
+				if ( ( AV23PosEtq <= 0 ) || ( AV23PosEtq > 65 ) )
 				{
-					GXutil.msg( this, "* E R R O *  Informado Posição da Etiqueta <= Ou > 96, Impressão Cancelada !!!" );
+					GXutil.msg( this, "* E R R O *  Informado Posição da Etiqueta <= Ou > 65, Impressão Cancelada !!!" );
 					cleanup();
 					return ;
 				}
@@ -99,7 +99,7 @@ namespace GeneXus.Programs {
 					}
 					AV18Cnt = (short)(AV18Cnt+1) ;
 					AV23PosEtq = (short)(AV23PosEtq+1) ;
-					if ( AV23PosEtq == 97 )
+					if ( AV23PosEtq == 66 )
 					{
 						AV23PosEtq = 1 ;
 						DrawSheet( ) ;
