@@ -66,9 +66,9 @@ namespace GeneXus.Programs {
 				// The start position is checked only after initPrinter succeeded, so a rejected
 				// value still runs the finally block. Zero or a negative value would turn
 				// AV24PosEtq-1 into a negative array index, which throws in C#.
-				if ( ( AV24PosEtq <= 0 ) || ( AV24PosEtq > 96 ) )
+				if ( ( AV24PosEtq <= 0 ) || ( AV24PosEtq > 65 ) )
 				{
-					GXutil.msg( this, "* E R R O *  Informado Posição da Etiqueta <= Ou > 96, Impressão Cancelada !!!" );
+					GXutil.msg( this, "* E R R O *  Informado Posição da Etiqueta <= Ou > 65, Impressão Cancelada !!!" );
 					// On every early return inside the try, cleanup runs before the finally block.
 					// On the normal path the order is reversed and cleanup runs after it.
 					cleanup();
@@ -160,17 +160,17 @@ namespace GeneXus.Programs {
 					}
 					// Both counters move on even when the entry was skipped. Input entry n
 					// therefore always lands n-1 places after the start position, wrapping past
-					// 96. Start 90 puts entry 7 at position 96 and entry 8 at position 1.
+					// 65. Start 60 puts entry 6 at position 65 and entry 7 at position 1.
 					AV18Cnt = (short)(AV18Cnt+1) ;
-					// AV24PosEtq never goes above 97, since it is set back to 1 as soon as it
+					// AV24PosEtq never goes above 66, since it is set back to 1 as soon as it
 					// reaches that value.
 					AV24PosEtq = (short)(AV24PosEtq+1) ;
-					// Position 97 means position 96 has just been filled, so the sheet is drawn
-					// and the next entry goes to position 1. The loop makes exactly 96 passes and
-					// wraps at 97, so this happens exactly once per run, after entry 97 minus the
-					// start position. Starting at 10, that is after entry 87; starting at 1, after
-					// entry 96.
-					if ( AV24PosEtq == 97 )
+					// Position 66 means position 65, the last label of the sheet, has just been
+					// filled, so the sheet is drawn and the next entry goes to position 1. This
+					// happens first after entry 66 minus the start position: starting at 10, after
+					// entry 56; starting at 1, after entry 65. Of the loop's 96 passes, a start of
+					// 35 or more fills a second sheet too.
+					if ( AV24PosEtq == 66 )
 					{
 						// Resetting the position before drawing does no harm, because the drawing
 						// below reads fixed indices rather than AV24PosEtq.
@@ -702,11 +702,11 @@ namespace GeneXus.Programs {
 						}
 					}
 				}
-				// Because the loop always makes exactly 96 passes and wraps at 97, AV24PosEtq here
-				// always equals the start position it was given. Starting at 1, the single sheet
-				// was already drawn inside the loop and nothing is left to print. Any other start
-				// leaves entries for a second sheet, drawn below. Starting at 10, entries 88 to 96
-				// fill positions 1 to 9.
+				// AV24PosEtq here is the position after the last of the 96 entries. It is 1 only
+				// when the last entry filled position 65 (a start of 35): that sheet was already
+				// drawn inside the loop and nothing is left to print. Any other start leaves a
+				// partly filled sheet, drawn below. Starting at 1, entries 66 to 96 fill positions
+				// 1 to 31.
 				if ( AV24PosEtq == 1 )
 				{
 				}
