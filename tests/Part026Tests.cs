@@ -163,5 +163,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>rcr083e, the card contract of a client whose postal code is in the city table: the city's row is read
+		/// and its name printed beside the client's.</summary>
+		[Fact]
+		public void ContractOfAClientWithAKnownPostalCodePrintsItsCity()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRClixxxx WHERE CMEmpCod = 845"); Db.Run("DELETE FROM CMCEPxxxx WHERE CMCEPCod = 84501"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMCEPxxxx (CMCEPCod, CMCEPDes) VALUES (84501, 'FRANCA')");
+				Db.Run("INSERT INTO CRClixxxx (CMEmpCod, CRCliCod, CRCliDes, CMCEPCod) VALUES (845, 8451, 'ANA CONTRATANTE', 84501)");
+				var context = Db.Connect();
+				object[] args = { (short)845, (short)1, 8451L, (short)1, new DateTime(2026, 12, 3), 1, "TESTE" };
+				Db.Call(context, "fldcrrel", "rcr083e", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("ANA CONTRATANTE", texts);
+				Assert.Contains("FRANCA", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
