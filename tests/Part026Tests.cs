@@ -184,5 +184,31 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>rrcr05c, the seller's commissions: on an exchange the returned item takes its commission back and the item
+		/// sold in its place earns its own, so the difference is the sold one's less the returned one's.</summary>
+		[Fact]
+		public void ExchangeCommissionDifferenceCountsTheSoldItemAsEarned()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRTrc2", "CRTrc1", "CEPro", "CEGrp", "CMPrg", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 846"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (846)");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (846, 1)");
+				Db.Run("INSERT INTO CEGrp (CMEmpCod, CEGrpCod, CEGrpDes, CEGrpPrcVe) VALUES (846, 7, 'CALCADOS', 10)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEGrpCod) VALUES (846, 601, 7), (846, 602, 7)");
+				Db.Run("INSERT INTO CRTrc1 (CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc1Ven) VALUES (846, 1, '2026-12-02', '10:00', 'JOSE')");
+				Db.Run("INSERT INTO CRTrc2 (CMEmpCod, CMFilCod, CRTrc1Dta, CRTrc1Hor, CRTrc2Item, CEProCod, CRTrc2Qtd, CRTrc2PreT, CRTrc2EntS) VALUES " +
+					"(846, 1, '2026-12-02', '10:00', 1, 601, 1, 100, 'E'), (846, 1, '2026-12-02', '10:00', 2, 602, 1, 150, 'S')");
+				var context = Db.Connect();
+				object[] args = { (short)846, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "JOSE", (short)0, "TESTE" };
+				Db.Call(context, "fldcrrel", "rrcr05c", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Equal(2, texts.Count(t => t == "5,00"));
+				Assert.DoesNotContain("-25,00", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
