@@ -210,5 +210,23 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>rrce04cb8, the 65-label sheet: started at position 60, the products past the sheet's last label go onto
+		/// a second sheet, each with its own code and description.</summary>
+		[Fact]
+		public void FiveByThirteenLabelSheetCarriesTheProductsPastItsEndToASecondSheet()
+		{
+			var context = Db.Connect();
+			var cod = new long[65]; var des = new string[65]; var pre = new string[65]; var fab = new string[65];
+			for (int i = 0; i < 65; i++) { des[i] = pre[i] = fab[i] = ""; }
+			for (int i = 0; i < 10; i++) { cod[i] = 8481 + i; des[i] = "PRODUTO " + (i + 1); pre[i] = "1,00"; }
+			object[] args = { cod, des, pre, fab, (short)60 };
+			Db.Call(context, "fldcrrel", "rrce04cb8", args);
+			var pages = GxReportPrinter.Last.Pages.Select(p => p.Texts.Select(t => t.Trim()).ToList()).ToList();
+			Assert.Equal(2, pages.Count);
+			Assert.Contains("Código : 0008490", pages[1]);
+			Assert.Contains("PRODUTO 7", pages[1]);
+			Assert.DoesNotContain("PRODUTO 7", pages[0]);
+		}
 	}
 }
