@@ -228,5 +228,23 @@ namespace Belnovo.Tests
 			Assert.Contains("PRODUTO 7", pages[1]);
 			Assert.DoesNotContain("PRODUTO 7", pages[0]);
 		}
+
+		/// <summary>rrce04cc4, the 27-label sheet: started at its last label, the first product fills it and the next one
+		/// opens the second sheet at its first label.</summary>
+		[Fact]
+		public void TwentySevenLabelSheetStartedAtItsLastLabelPutsTheNextProductOnASecondSheet()
+		{
+			var context = Db.Connect();
+			var cod = new long[27]; var bar = new long[27]; var des = new string[27]; var pre = new string[27]; var fab = new string[27];
+			for (int i = 0; i < 27; i++) { des[i] = pre[i] = fab[i] = ""; }
+			cod[0] = 8491; bar[0] = 7890000008491; des[0] = "CADERNO"; pre[0] = "9,90";
+			cod[1] = 8492; bar[1] = 7890000008492; des[1] = "ESTOJO"; pre[1] = "4,50";
+			object[] args = { cod, bar, des, pre, fab, (short)27, "S" };
+			Db.Call(context, "fldcrrel", "rrce04cc4", args);
+			var pages = GxReportPrinter.Last.Pages.Select(p => p.Texts.Select(t => t.Trim()).ToList()).ToList();
+			Assert.Equal(2, pages.Count);
+			Assert.Contains("Código: 8491", pages[0]);
+			Assert.Contains("Código: 8492", pages[1]);
+		}
 	}
 }
