@@ -875,9 +875,9 @@ namespace GeneXus.Programs {
 					// expenses 100 and cheques 50 give 750.
 					AV42TotalEnviar = (decimal)(AV42TotalEnviar+A4451CxCxaTotRP-A4454CxCxaTotEs-A4447CxCxaVlrDs+A4482CXCxaVlChq);
 					AV44TotalEnviado = (decimal)(AV44TotalEnviado+A4445CxCxaDepDi);
-					// The send difference is cash deposited minus (cash - expenses) plus cheques.
-					// For example, 700 - (800 - 100) + 50 = 50.
-					AV39DifEnvio = (decimal)(AV39DifEnvio+A4445CxCxaDepDi-(A4451CxCxaTotRP-A4454CxCxaTotEs-A4447CxCxaVlrDs)+A4482CXCxaVlChq);
+					// The send difference is cash deposited minus (cash - expenses) minus cheques,
+					// so it is the total sent minus the total to send. For example, 700 - (800 - 100) - 50 = -50.
+					AV39DifEnvio = (decimal)(AV39DifEnvio+A4445CxCxaDepDi-(A4451CxCxaTotRP-A4454CxCxaTotEs-A4447CxCxaVlrDs)-A4482CXCxaVlChq);
 					AV41TotalCartao = (decimal)(AV41TotalCartao+A4473CxCxaTotRe+A4470CxCxaTotCC+A4475CXCxaTotCD);
 					AV43TotalFinaliz = (decimal)(AV43TotalFinaliz+A8713CxCxaTotFi);
 					// The card difference is the finalization total minus (TotRe + credit +
