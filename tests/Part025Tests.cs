@@ -236,5 +236,23 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr03g (040's wgx05w1 loads it for a quote) writes each quote item's stock at the branch (CEProF) into the
+		/// item: an item whose product has no stock row there gets 0, not the stock of the item read before it.</summary>
+		[Fact]
+		public void QuoteItemWithoutStockRowGetsZeroStock()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CROrc2", "CEProF" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 835"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CROrc2 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2Ite, CROrc2ProC, CROrc2EstA) VALUES (835, 1, '2026-12-01 10:00:00', 1, 100, 0), (835, 1, '2026-12-01 10:00:00', 2, 200, 0)");
+				Db.Run("INSERT INTO CEProF (CMEmpCod, CEProCod, CEProFilCo, CEProFQtdA) VALUES (835, 100, 1, 7)");
+				var context = Db.Connect();
+				Db.Call(context, "fldcrpro5", "pcr03g", new object[] { (short)835, (short)1, new DateTime(2026, 12, 1, 10, 0, 0), "ANA" });
+				Assert.Equal("7.000|0.000", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CROrc2EstA ORDER BY CROrc2Ite SEPARATOR '|') FROM CROrc2 WHERE CMEmpCod = 835")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
