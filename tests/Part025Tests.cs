@@ -254,5 +254,25 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr68c totals a user's ABC curve (CMCA1) from its items dated today (CMCA2): the summary's current stock
+		/// (CMCA1QtdAt, "Estoque Atual" on pcr68e's page) is the sum of the items' current stock, and running it again gives the
+		/// same figures.</summary>
+		[Fact]
+		public void CurveSummaryStockIsTheSumOfItsItemsStock()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CMCA1", "CMCA2" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 836"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CMCA1 (CMEmpCod, CMFilCod, CMCA1Usu, CMCA1QtdAt, CMCA1Qtd) VALUES (836, 1, 'ANA', 5, 0)");
+				Db.Run("INSERT INTO CMCA2 (CMEmpCod, CMFilCod, CMCA1Usu, CMCA2Cod, CMCA2DtaPr, CMCA2Qtd, CMCA2QtdAt, CMCA2Luc, CMCA2Vda) VALUES (836, 1, 'ANA', 1, CURDATE(), 2, 10, 3, 12), (836, 1, 'ANA', 2, CURDATE(), 3, 4, 1, 8)");
+				var context = Db.Connect();
+				for (int run = 0; run < 2; run++)
+					Db.Call(context, "fldcrpro5", "pcr68c", new object[] { (short)836, (short)1, "ANA", "Q" });
+				Assert.Equal("14|5", Convert.ToString(Db.Scalar("SELECT CONCAT(CMCA1QtdAt, '|', CMCA1Qtd) FROM CMCA1 WHERE CMEmpCod = 836")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
