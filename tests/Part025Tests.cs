@@ -274,5 +274,24 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr74b1's cash block prints the send difference as the total sent minus the total to send, cheques of a branch
+		/// that takes them included in what is to be sent: sent 500 against 800 - 100 - 50 in cash and 30 in cheques is -180.</summary>
+		[Fact]
+		public void SendDifferenceCountsChequesAsToBeSent()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CxCxa WHERE CMEmpCod = 837");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CxCxa (CMEmpCod, CMFilCod, CxCxaDta, CxCxaCheOu, CMFilRecCh, CMFilRecCC, CxCxaTotCh, CxCxaDepDi, CxCxaTotRP, CxCxaTotEs, CxCxaVlrDs) VALUES (837, 1, '2026-11-10', 1, 'S', 'N', 30, 500, 800, 100, 50)");
+				var context = Db.Connect();
+				Db.Call(context, "fldcrpro5", "pcr74b1", new object[] { (short)837, (short)1, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), (short)1, (short)1, "ANA", "ANA" });
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("680,00", texts);
+				Assert.Contains("-180,00", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
