@@ -244,7 +244,7 @@ namespace GeneXus.Programs {
 					{
 						AV62GXLvl59 = 1;
 					}
-					// A matching row bumps its repeat count and lowers the running total by one;
+					// A matching row bumps its repeat count and leaves the running total as it is;
 					// the break stops after the first row, which is the only one since the lookup
 					// is by key.
 					while ( (pr_default.getStatus(1) != 101) )
@@ -252,9 +252,6 @@ namespace GeneXus.Programs {
 						A3779CRRBB1Cod = P00OZ3_A3779CRRBB1Cod[0] ;
 						A3778CRRBB1QTD = P00OZ3_A3778CRRBB1QTD[0] ;
 						AV62GXLvl59 = 1;
-						// Paired with the +1 on insert, a known item leaves the total lower by one
-						// rather than unchanged; a caller reading the total should allow for this.
-						AV20TotRegPla = (int)(AV20TotRegPla-1);
 						// The count is a short, so an item repeated past 32767 times overflows and
 						// wraps to a negative value.
 						A3778CRRBB1QTD = (short)(A3778CRRBB1QTD+1);
