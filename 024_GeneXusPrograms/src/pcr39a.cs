@@ -290,7 +290,8 @@ namespace GeneXus.Programs {
 				A2748CRMov2Flag = P00QC4_A2748CRMov2Flag[0];
 				A2767CRMov2VdaC = P00QC4_A2767CRMov2VdaC[0];
 				// pcr70f derives the flag from the sale code, flag and commission field. Only
-				// instalments for which it returns "S" are processed or updated.
+				// instalments for which it returns "S" are processed or updated, and with a
+				// salesperson given only that salesperson's: the cursor's OR leaves the others in.
 				GXt_char1 = A5617CRMov2X;
 				args = new Object[] {A2767CRMov2VdaC, A2748CRMov2Flag, A2794CRMov2ComV, GXt_char1} ;
 				ClassLoader.Execute("fldcrpro5", "GeneXus.Programs.pcr70f", new Object[] {context, remoteHandle, jContext}, "execute", args);
@@ -302,7 +303,7 @@ namespace GeneXus.Programs {
 					GXt_char1 = (string)(args[3]) ;
 				}
 				A5617CRMov2X = GXt_char1;
-				if ( StringUtil.StrCmp(A5617CRMov2X, "S") == 0 )
+				if ( ( StringUtil.StrCmp(A5617CRMov2X, "S") == 0 ) && ( ( StringUtil.StrCmp(AV11CRMov2Vend, "") == 0 ) || ( StringUtil.StrCmp(A2731CRMov2Vend, AV11CRMov2Vend) == 0 ) ) )
 				{
 					jContext.msgStatus( "Venda: "+context.localUtil.DToC( A2802CRMovDta, 4, "/")+" Vendedor: "+StringUtil.Trim( A2731CRMov2Vend));
 					// An empty company start date (MinValue) lets every sale through. Otherwise
