@@ -449,5 +449,23 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr27b: a receivable whose customer is not on file keeps its description; it does not take the name of the
+		/// customer read for the receivable before it.</summary>
+		[Fact]
+		public void ReceivableOfAnUnknownCustomerKeepsItsDescription()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 830"); Db.Run("DELETE FROM CRCli WHERE CMEmpCod = 830"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (830, 7, 'JOAO DA SILVA')");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Sit, CRMov2DesC) VALUES " +
+					"(830, 1, '2026-12-01', 1, 7, 1, 'X'), (830, 1, '2026-12-01', 2, 99, 1, 'BALCAO')");
+				var context = Db.Connect();
+				Db.Call(context, "fldcrpro4", "pcr27b", new object[] { });
+				Assert.Equal("JOAO DA SILVA|BALCAO", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMov2DesC ORDER BY CRMovSeq SEPARATOR '|') FROM CRMov2 WHERE CMEmpCod = 830")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
