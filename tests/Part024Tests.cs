@@ -467,5 +467,22 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr27c (018's wcm05m runs it to move a sale to another customer) leaves a sale whose customer is not the one
+		/// given as it was: its receivable and its stock movement (CECdx2) keep their customer.</summary>
+		[Fact]
+		public void SaleOfAnotherCustomerKeepsItsStockMovementsCustomer()
+		{
+			Action cleanup = () => { Db.Run("DELETE FROM CRMov2 WHERE CMEmpCod = 831"); Db.Run("DELETE FROM CECdx2 WHERE CMEmpCod = 831"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2DesC) VALUES (831, 1, '2026-12-01', 3, 7, 'JOAO')");
+				Db.Run("INSERT INTO CECdx2 (CMEmpCod, CMFilCod, CECdxDta, CECdx2Seq, CECdx2DtaM, CECdx2SeqM, CECdx2CodC) VALUES (831, 1, '2026-12-01', 1, '2026-12-01', 3, 7)");
+				var context = Db.Connect();
+				Db.Call(context, "fldcrpro4", "pcr27c", new object[] { (short)831, (short)1, 8L, 9L, "MARIA", new DateTime(2026, 12, 1), 3, 0m });
+				Assert.Equal("7|7", Convert.ToString(Db.Scalar("SELECT CONCAT((SELECT CRMov2CodC FROM CRMov2 WHERE CMEmpCod = 831), '|', CAST(CECdx2CodC AS SIGNED)) FROM CECdx2 WHERE CMEmpCod = 831")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
