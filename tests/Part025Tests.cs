@@ -293,5 +293,22 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr91a (018's wcm05h and wcm08s5, 031's wcr01c4 run it) writes a sale's notes (CRmov8): a second write for
+		/// the same sale replaces the lines the first stored, whatever their eighth line holds.</summary>
+		[Fact]
+		public void SaleNotesAreReplacedOnTheSecondWrite()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRmov8 WHERE CMEmpCod = 832");
+			cleanup();
+			try
+			{
+				var context = Db.Connect();
+				Func<string, string[]> notes = first => { var v = Enumerable.Repeat("", 30).ToArray(); v[0] = first; return v; };
+				Db.Call(context, "fldcrpro5", "pcr91a", new object[] { (short)832, (short)1, new DateTime(2026, 12, 1), 5, notes("PRIMEIRA"), "TESTE", "G" });
+				Db.Call(context, "fldcrpro5", "pcr91a", new object[] { (short)832, (short)1, new DateTime(2026, 12, 1), 5, notes("SEGUNDA"), "TESTE", "G" });
+				Assert.Equal("SEGUNDA", Convert.ToString(Db.Scalar("SELECT GROUP_CONCAT(CRMov8Obs1) FROM CRmov8 WHERE CMEmpCod = 832")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
