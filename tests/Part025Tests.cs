@@ -310,5 +310,24 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+		/// <summary>pcr05l, mode 1: a sale's items (CRMovA) for the printer asked for are printed, each followed by the running
+		/// "Total de Produtos", which counts the items read: 2 after the second.</summary>
+		[Fact]
+		public void SaleItemsTicketCountsItsProducts()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMovA", "CEPro" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 834"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRMovA (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMovATip, CRMovADtaL, CRMovASeq, CRMovAProC, CRMovAProD, CRMovAUsu1, CRMovAVlr1) VALUES " +
+					"(834, 1, '2026-12-14', 7, 0, '2026-12-14', 1, 11, 'PORCAO FRITAS', 'COZINHA', 1), (834, 1, '2026-12-14', 7, 0, '2026-12-14', 2, 12, 'PASTEL', 'COZINHA', 2)");
+				Db.Run("INSERT INTO CEPro (CMEmpCod, CEProCod, CEProImpLi) VALUES (834, 11, 'C'), (834, 12, 'C')");
+				var context = Db.Connect();
+				Db.Call(context, "fldcrpro5", "pcr05l", new object[] { (short)834, (short)1, new DateTime(2026, 12, 14), 7, DateTime.MinValue, "BAR", "", "COZINHA", "", "1", 0L, "", "ANA" });
+				var texts = GeneXus.Printer.GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).ToList();
+				Assert.Equal("2", texts[texts.LastIndexOf("Total de Produtos: ") + 2]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
