@@ -998,8 +998,9 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T00598_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00598_A26CMFilCod[0] == A26CMFilCod ) && ( T00598_A2802CRMovDta[0] == A2802CRMovDta ) )
+				if ( (pr_default.getStatus(6) != 101) && ( T00598_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00598_A26CMFilCod[0] == A26CMFilCod ) && ( T00598_A2802CRMovDta[0] != A2802CRMovDta ) )
 				{
+					A2802CRMovDta = T00598_A2802CRMovDta[0];
 					RcdFound163 = 1;
 				}
 			}
