@@ -1749,8 +1749,11 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T005U12_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005U12_A26CMFilCod[0] == A26CMFilCod ) && ( T005U12_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005U12_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+				if ( (pr_default.getStatus(10) != 101) && ( T005U12_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T005U12_A26CMFilCod[0];
+					A2802CRMovDta = T005U12_A2802CRMovDta[0];
+					A2803CRMovSeq = T005U12_A2803CRMovSeq[0];
 					RcdFound161 = 1;
 				}
 			}
