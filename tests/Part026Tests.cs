@@ -246,5 +246,28 @@ namespace Belnovo.Tests
 			Assert.Contains("Código: 8491", pages[0]);
 			Assert.Contains("Código: 8492", pages[1]);
 		}
+
+		/// <summary>rrcr03a4, sales by commission: the grand total adds the net sale value printed in the sales column
+		/// (open value less its deductions), not the open value.</summary>
+		[Fact]
+		public void SalesByCommissionGrandTotalAddsTheNetSaleValues()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov2", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 855"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId) VALUES (855, 'SISTEMA 855')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (855, 1)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2Sit, CRMov2Flag, CRMov2ComV, CRMov2VdaC, CRMov2VlrO, CRMov2VlrU) " +
+					"VALUES (855, 1, '2026-12-03', 1, 1, 1, 'A', '', '', 1000, 50)");
+				var context = Db.Connect();
+				var args = new object[] { (short)855, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "", (short)0, "TESTE" };
+				Db.Call(context, "fldcrrel", "rrcr03a4", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Equal(2, texts.Count(t => t == "950,00"));
+				Assert.DoesNotContain("1.000,00", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
