@@ -269,5 +269,28 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>rrcr09a, card instalments by index: an extra card entry prints its value in the net column and the net
+		/// total adds it too.</summary>
+		[Fact]
+		public void CardInstalmentsNetTotalAddsTheExtraEntries()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov6", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 856"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId) VALUES (856, 'SISTEMA 856')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (856, 1)");
+				Db.Run("INSERT INTO CRMov6 (CMEmpCod, CMFilCod, CRMov6Seq, CRMov6Idx, CRMov6VLrE, CRMov6DesC, CRMov6DtaL, CRMov6CCrC) " +
+					"VALUES (856, 1, 1, 'IDX856', 75.25, 'ENTRADA AVULSA', '2026-12-03', 0)");
+				var context = Db.Connect();
+				var args = new object[] { (short)856, (short)1, new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), new DateTime(2026, 12, 31), (short)0, "A", 0, "IDX856", "TESTE" };
+				Db.Call(context, "fldcrrel", "rrcr09a", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("ENTRADA AVULSA", texts);
+				Assert.Equal(4, texts.Count(t => t == "75,25"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
