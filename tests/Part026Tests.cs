@@ -292,5 +292,28 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>rrcr12b9, outsourced orders of a store: the orders of another company with a store of the same number
+		/// and the same index are neither listed nor totalled.</summary>
+		[Fact]
+		public void OutsourcedOrdersListOnlyTheCompanysOwnOrders()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CROrcaRein1", "CadFilial" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod IN (857, 858)"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CadFilial (CMEmpCod, CMFilCod, CMFilNomFa) VALUES (857, 1, 'LOJA 857')");
+				Db.Run("INSERT INTO CROrcaRein1 (CMEmpCod, CMFilCod, CROrc1Idx, CROrc1Cod, CROrc1Cli, CROrc1VlrF, CROrc1TotC, CROrcDtaHo) VALUES " +
+					"(857, 1, 'IDX857', 1, 'CLIENTE DA LOJA', 100, 10, '2026-12-03 10:00:00'), (858, 1, 'IDX857', 2, 'CLIENTE DE OUTRA EMPRESA', 200, 20, '2026-12-03 11:00:00')");
+				var context = Db.Connect();
+				var args = new object[] { (short)857, (short)1, "IDX857", "OFICINA", "", "", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), "TESTE" };
+				Db.Call(context, "fldcrrel", "rrcr12b9", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("CLIENTE DA LOJA", texts);
+				Assert.DoesNotContain("CLIENTE DE OUTRA EMPRESA", texts);
+				Assert.Equal(2, texts.Count(t => t == "100,00"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
