@@ -315,5 +315,28 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>rrcr03a6, sales by discount: the report run for one branch lists only that branch's sales, not those of
+		/// the branches with higher codes.</summary>
+		[Fact]
+		public void SalesByDiscountListOnlyTheChosenBranch()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRMov2", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 859"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CmEmp (CMEmpCod, CMEmpSisId) VALUES (859, 'SISTEMA 859')");
+				Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (859, 1), (859, 2)");
+				Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2DesC, CRMov2Sit, CRMov2Flag, CRMov2ComV, CRMov2VdaC, CRMov2VlrO) VALUES " +
+					"(859, 1, '2026-12-03', 1, 'VENDA DA FILIAL UM', 1, 'A', '', '', 100), (859, 2, '2026-12-03', 2, 'VENDA DA FILIAL DOIS', 1, 'A', '', '', 200)");
+				var context = Db.Connect();
+				var args = new object[] { (short)859, (short)1, "", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), 0m, 0m, (short)1, "TESTE" };
+				Db.Call(context, "fldcrrel", "rrcr03a6", args);
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Contains("VENDA DA FILIAL UM", texts);
+				Assert.DoesNotContain("VENDA DA FILIAL DOIS", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
