@@ -329,5 +329,22 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr88j gives a client's lot (CRCLO) the number after the company's highest; the number is written even when
+		/// the last row it reads has no lot number.</summary>
+		[Fact]
+		public void NextLotNumberIsWrittenAfterARowWithoutOne()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRCLO WHERE CMEmpCod = 840");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRCLO (CMEmpCod, CMFilCod, CRCliCod, CRClODta, CRCloNroLc) VALUES (840, 1, 1, '2026-12-01', 10457), (840, 1, 2, '2026-12-01', NULL)");
+				var context = Db.Connect();
+				Db.Call(context, "fldcrpro5", "pcr88j", new object[] { (short)840, (short)1, 1L, new DateTime(2026, 12, 1) });
+				Assert.Equal("10458", Convert.ToString(Db.Scalar("SELECT CRCloNroLc FROM CRCLO WHERE CMEmpCod = 840 AND CRCliCod = 1")));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
