@@ -346,5 +346,24 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr88g counts and sums a period's client notes (CRCLO, type 1) of the branch asked for, chosen by their branch.</summary>
+		[Fact]
+		public void NotesAreCountedForTheBranchAskedFor()
+		{
+			Action cleanup = () => Db.Run("DELETE FROM CRCLO WHERE CMEmpCod = 841");
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CRCLO (CMEmpCod, CMFilCod, CRCliCod, CRClODta, CRClOTip, CRClODtaSo, CRClODtaPr, CRClODes3, CRClOQtdDi) VALUES " +
+					"(841, 1, 1, '2026-12-02', '1', '2026-12-02', '2026-12-02', '12.50', 30), (841, 2, 2, '2026-12-03', '1', '2026-12-03', '2026-12-03', '3', 30)");
+				var context = Db.Connect();
+				object[] args = { (short)841, (short)1, "LOJA", new DateTime(2026, 12, 1), new DateTime(2026, 12, 31), (short)0, 0m, 0m, 0L, 0L, (short)0, "ANA" };
+				Db.Call(context, "fldcrpro5", "pcr88g", args);
+				Assert.Equal(1L, (long)args[8]);
+				Assert.Equal(12.50m, (decimal)args[6]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
