@@ -365,5 +365,26 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>pcr93m joins the remarks of an invoice's items (CENFP) into its additional information, one group per product:
+		/// an invoice of six items gets the remarks of all six.</summary>
+		[Fact]
+		public void RemarksOfEveryItemAreJoined()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CENFP", "CENFC" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 842"); };
+			cleanup();
+			try
+			{
+				Db.Run("INSERT INTO CENFC (CMEmpCod, CMFilCod, CENFCSeq) VALUES (842, 1, 7)");
+				for (int i = 1; i <= 6; i++)
+					Db.Run("INSERT INTO CENFP (CMEmpCod, CMFilCod, CENFCSeq, CEProCod, CENFPIte, CENFPObsF1) VALUES (842, 1, 7, ?, ?, ?)", i, i, "OBS " + i);
+				var context = Db.Connect();
+				object[] args = { (short)842, (short)1, 7L, "P", "" };
+				Db.Call(context, "fldcrpro5", "pcr93m", args);
+				for (int i = 1; i <= 6; i++)
+					Assert.Contains("OBS " + i, (string)args[4]);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
