@@ -191,8 +191,8 @@ namespace GeneXus.Programs {
 				// The value "S" selects the full item description. Any other value, including
 				// empty, selects the short one.
 				AV126Descricao_Completa = StringUtil.Trim( AV81Vetor[52-1]);
-				// The value "S" prints the discount as zero and shows the discounted grand total
-				// as the final value.
+				// The value "S" prints the discount as zero and shows the products value as the
+				// final value.
 				AV82SempreDscZero = StringUtil.Trim( AV81Vetor[61-1]);
 				/* Using cursor P02BU2 */
 				pr_default.execute(0, new Object[] {AV15ec, AV16FilCod, AV45CROrcDtaHor});
@@ -389,12 +389,12 @@ namespace GeneXus.Programs {
 					// as the products value.
 					A5567CROrc1TotG = A5566CROrc1Tot_+A3797CROrc1TotD;
 					A7836CROrc1TotS = A3790CROrc1TotP+A3797CROrc1TotD;
-					// With "S", the discount prints as 0 and the final value is A5567. Otherwise
+					// With "S", the discount prints as 0 and the final value is A7836. Otherwise
 					// the discount shows A5567 and the final value is the stored VlrF.
 					if ( StringUtil.StrCmp(AV82SempreDscZero, "S") == 0 )
 					{
 						AV80CROrc1TotGerDsc = 0;
-						AV83CROrc1VlrFin = A5567CROrc1TotG;
+						AV83CROrc1VlrFin = A7836CROrc1TotS;
 					}
 					else
 					{
