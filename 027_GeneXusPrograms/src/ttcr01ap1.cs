@@ -1824,8 +1824,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Reads forward past rows whose key equals the current one. RcdFound162 is set only when a
-		/// row with the same key follows, so most calls end with no record found.
+		/// Reads forward past rows whose key equals the current one. RcdFound162 is set, and the item
+		/// taken, when the row that follows is of the same company and customer.
 		/// </summary>
 		protected void move_next( )
 		{
@@ -1838,8 +1838,9 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(5);
 				}
-				if ( (pr_default.getStatus(5) != 101) && ( T00FX7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00FX7_A511CRCliCod[0] == A511CRCliCod ) && ( T00FX7_A2815CRCLDIte[0] == A2815CRCLDIte ) )
+				if ( (pr_default.getStatus(5) != 101) && ( T00FX7_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00FX7_A511CRCliCod[0] == A511CRCliCod ) )
 				{
+					A2815CRCLDIte = T00FX7_A2815CRCLDIte[0];
 					RcdFound162 = 1;
 				}
 			}
@@ -1857,8 +1858,9 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(6);
 				}
-				if ( (pr_default.getStatus(6) != 101) && ( T00FX8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00FX8_A511CRCliCod[0] == A511CRCliCod ) && ( T00FX8_A2815CRCLDIte[0] == A2815CRCLDIte ) )
+				if ( (pr_default.getStatus(6) != 101) && ( T00FX8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00FX8_A511CRCliCod[0] == A511CRCliCod ) )
 				{
+					A2815CRCLDIte = T00FX8_A2815CRCLDIte[0];
 					RcdFound162 = 1;
 				}
 			}
