@@ -338,5 +338,31 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A quote's 40-column receipt (rrcr12o2) with the option "always zero discount" (slot 61 of the
+		/// program's settings) prints the products value as the final value, not the discount amount.</summary>
+		[Fact]
+		public void QuoteReceiptWithAlwaysZeroDiscountPrintsTheProductsValueAsFinalValue()
+		{
+			var quoted = new DateTime(2026, 12, 1, 10, 30, 0);
+			Action cleanup = () => { foreach (var t in new[] { "CROrc1", "CMPrF", "CMPrg", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 860"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (860)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomFa) VALUES (860, 1, 'LOJA 860')");
+			Db.Run("INSERT INTO CMPrF (CMEmpCod, CMPrFFil, CMPrgnom, CMPrFCmp61) VALUES (860, 1, 'ORÇAMENTO', 'S')");
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cli, CROrc1TotP, CROrc1VlrF, CROrc1TotD) VALUES (860, 1, ?, 'ANA', 100, 90, 0)", quoted);
+			try
+			{
+				var loader = Context(out var context);
+				var args = new object[] { (short)860, (short)1, quoted, "TESTE" };
+				ClassLoader.Execute("fldcrrel", "GeneXus.Programs.rrcr12o2", loader, "execute", args);
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				// Products value and final value both print 100,00; the discount prints 0,00.
+				Assert.Equal(2, texts.Count(t => t == "100,00"));
+				Assert.DoesNotContain("10,00", texts);
+			}
+			finally { cleanup(); }
+		}
 	}
 }
