@@ -461,5 +461,31 @@ namespace Belnovo.Tests
 			}
 			finally { context.CloseConnections(); cleanup(); }
 		}
+
+		/// <summary>A customer's item (ttcr01ap, table CRCLD) opened as the customer panel wcr02el2 opens it: Next moves to
+		/// the customer's following item and Previous back.</summary>
+		[Fact]
+		public void CustomerItemMovesToTheCustomersNextAndPreviousItem()
+		{
+			Action cleanup = () => { foreach (var t in new[] { "CRCLD", "CRCli", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 862"); };
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (862)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (862, 1)");
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (862, 8620, 'MARIA SOUZA')");
+			Db.Run("INSERT INTO CRCLD (CMEmpCod, CRCliCod, CRCLDIte, CRCLDVlr01) VALUES (862, 8620, 1, 10), (862, 8620, 2, 20)");
+			com.genexus.GXutil.MessageSink = t => { };
+			IGxContext context = Db.Connect();
+			try
+			{
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr01ap");
+				object[] args = { (short)862, (short)1, 8620L, 1m, "EMPRESA", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal(2m, (decimal)Db.Field(trn, "A2815CRCLDIte"));
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal(1m, (decimal)Db.Field(trn, "A2815CRCLDIte"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context.CloseConnections(); cleanup(); }
+		}
 	}
 }
