@@ -487,5 +487,34 @@ namespace Belnovo.Tests
 			}
 			finally { com.genexus.GXutil.MessageSink = null; context.CloseConnections(); cleanup(); }
 		}
+
+		/// <summary>A sale (ttcr01a, table CRMov2) opened on its key: Next moves to the day's following sale and Previous
+		/// back.</summary>
+		[Fact]
+		public void SaleMovesToTheNextAndPreviousSale()
+		{
+			var day = new DateTime(2026, 12, 7);
+			Action cleanup = () => { foreach (var t in new[] { "CRMov2", "CRMov1", "CRCli", "CMFil", "CMEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 863"); };
+			cleanup();
+			Db.Run("INSERT INTO CMEmp (CMEmpCod) VALUES (863)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod) VALUES (863, 27)");
+			Db.Run("INSERT INTO CRMov1 (CMEmpCod, CMFilCod, CRMovDta) VALUES (863, 27, ?)", day);
+			Db.Run("INSERT INTO CRCli (CMEmpCod, CRCliCod, CRCliDes) VALUES (863, 8630, 'MARIA SOUZA')");
+			Db.Run("INSERT INTO CRMov2 (CMEmpCod, CMFilCod, CRMovDta, CRMovSeq, CRMov2CodC, CRMov2VlrO) VALUES (863, 27, ?, 6, 8630, 150), (863, 27, ?, 7, 8630, 80)", day, day);
+			com.genexus.GXutil.MessageSink = t => { };
+			IGxContext context = Db.Connect();
+			try
+			{
+				object trn = Db.Open(context, "fldcrtrn1", "ttcr01a");
+				object[] args = { (short)863, (short)27, "EMPRESA", day, 6, "N", (short)1, "S", "N", "TESTE" };
+				GeneXus.Metadata.ClassLoader.Execute(trn, "execute", args);
+				((com.genexus.ui.GXTransaction)trn).btn_next();
+				Assert.Equal(7, (int)Db.Field(trn, "A2803CRMovSeq"));
+				Assert.Equal(80m, (decimal)Db.Field(trn, "A2734CRMov2VlrO"));
+				((com.genexus.ui.GXTransaction)trn).btn_previous();
+				Assert.Equal(6, (int)Db.Field(trn, "A2803CRMovSeq"));
+			}
+			finally { com.genexus.GXutil.MessageSink = null; context.CloseConnections(); cleanup(); }
+		}
 	}
 }
