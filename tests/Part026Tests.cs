@@ -364,5 +364,30 @@ namespace Belnovo.Tests
 			}
 			finally { cleanup(); }
 		}
+
+		/// <summary>A quote's receipt (rrcr12o) prints each item's total, quantity times unit price, in its first list of
+		/// items as in its second.</summary>
+		[Fact]
+		public void QuoteReceiptPrintsTheItemTotalInBothItemLists()
+		{
+			var quoted = new DateTime(2026, 12, 2, 9, 15, 0);
+			Action cleanup = () => { foreach (var t in new[] { "CROrc2", "CROrc1", "CEProd", "CMFil", "CmEmp" }) Db.Run("DELETE FROM " + t + " WHERE CMEmpCod = 864"); };
+			cleanup();
+			Db.Run("INSERT INTO CmEmp (CMEmpCod) VALUES (864)");
+			Db.Run("INSERT INTO CMFil (CMEmpCod, CMFilCod, CMFilNomFa) VALUES (864, 1, 'LOJA 864')");
+			Db.Run("INSERT INTO CROrc1 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc1Cod, CROrc1Cli) VALUES (864, 1, ?, 1, 'ANA')", quoted);
+			Db.Run("INSERT INTO CROrc2 (CMEmpCod, CMFilCod, CROrcDtaHo, CROrc2Ite, CROrc2ProC, CROrc2ProD, CROrc2Qtd, CROrc2Pre1) VALUES (864, 1, ?, 1, 8641, 'CAFE MOIDO', 2.5, 10)", quoted);
+			Db.Run("INSERT INTO CEProd (CMEmpCod, CEProCod, CEProObs, CEProLoc) VALUES (864, 8641, 'PACOTE', 'A1')");
+			try
+			{
+				var loader = Context(out var context);
+				var args = new object[] { (short)864, (short)1, quoted, "TESTE" };
+				ClassLoader.Execute("fldcrrel", "GeneXus.Programs.rrcr12o", loader, "execute", args);
+
+				var texts = GxReportPrinter.Last.Pages.SelectMany(p => p.Texts).Select(t => t.Trim()).ToList();
+				Assert.Equal(2, texts.Count(t => t == "25,00"));
+			}
+			finally { cleanup(); }
+		}
 	}
 }
