@@ -20,9 +20,9 @@ namespace GeneXus.Programs
       protected void E165V2( )
       {
          eventLevelContext();
-         // The lot lookup is refused when CRSNGMEs is "F" or CRSNGCRT is "S"; only one of the two
-         // messages is shown, with the "F" check first.
-         if ( StringUtil.StrCmp(A3117CRSNGMEs, "F") == 0 )
+         // The lot lookup is refused when CRSNGMEs is "S" or CRSNGCRT is "S"; only one of the two
+         // messages is shown, with the CRSNGMEs check first.
+         if ( StringUtil.StrCmp(A3117CRSNGMEs, "S") == 0 )
          {
             GXutil.msg( me(), "* E R R O * Já Foi Dado a Saida do Lote !!!" );
          }
