@@ -144,15 +144,6 @@ namespace GeneXus.Programs {
             AnyError = 1;
             setNextFocus(cmbCRSNGClaTe);
          }
-         // With movement flag "N" a batch needs a positive quantity. This test runs before the
-         // stock routine, so it sees the quantity left from the previous check, not the one for
-         // the batch typed now.
-         if ( ( AV20CEPrLQtd <= 0 ) && ( StringUtil.StrCmp(A3117CRSNGMEs, "N") == 0 ) )
-         {
-            pushError("* E R R O * Numero Lote Inválido!!!*");
-            AnyError = 1;
-            setNextFocus(edtCRSNGLot);
-         }
          // The stock routine receives the batch and a quantity slot and writes values back through
          // the argument array; only when it returns all six slots are the values copied back,
          // otherwise the previous quantity stays.
