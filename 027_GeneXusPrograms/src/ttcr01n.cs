@@ -1934,8 +1934,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T005W8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005W8_A26CMFilCod[0] == A26CMFilCod ) && ( T005W8_A3150CRMov6Seq[0] == A3150CRMov6Seq ) )
+            if ( (pr_default.getStatus(6) != 101) && ( T005W8_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T005W8_A26CMFilCod[0];
+               A3150CRMov6Seq = T005W8_A3150CRMov6Seq[0];
                RcdFound171 = 1;
             }
          }
