@@ -135,8 +135,13 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T005X13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005X13_A26CMFilCod[0] == A26CMFilCod ) && ( T005X13_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005X13_A2803CRMovSeq[0] == A2803CRMovSeq ) && ( T005X13_A424CEProCod[0] == A424CEProCod ) && ( T005X13_A2950CRMov4Ite[0] == A2950CRMov4Ite ) )
+				if ( (pr_default.getStatus(9) != 101) && ( T005X13_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T005X13_A26CMFilCod[0];
+					A2802CRMovDta = T005X13_A2802CRMovDta[0];
+					A2803CRMovSeq = T005X13_A2803CRMovSeq[0];
+					A424CEProCod = T005X13_A424CEProCod[0];
+					A2950CRMov4Ite = T005X13_A2950CRMov4Ite[0];
 					RcdFound166 = 1;
 				}
 			}
@@ -155,8 +160,13 @@ namespace GeneXus.Programs {
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T005X14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005X14_A26CMFilCod[0] == A26CMFilCod ) && ( T005X14_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005X14_A2803CRMovSeq[0] == A2803CRMovSeq ) && ( T005X14_A424CEProCod[0] == A424CEProCod ) && ( T005X14_A2950CRMov4Ite[0] == A2950CRMov4Ite ) )
+				if ( (pr_default.getStatus(10) != 101) && ( T005X14_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T005X14_A26CMFilCod[0];
+					A2802CRMovDta = T005X14_A2802CRMovDta[0];
+					A2803CRMovSeq = T005X14_A2803CRMovSeq[0];
+					A424CEProCod = T005X14_A424CEProCod[0];
+					A2950CRMov4Ite = T005X14_A2950CRMov4Ite[0];
 					RcdFound166 = 1;
 				}
 			}
