@@ -138,8 +138,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T005Y12_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005Y12_A26CMFilCod[0] == A26CMFilCod ) && ( T005Y12_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005Y12_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+				if ( (pr_default.getStatus(10) != 101) && ( T005Y12_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T005Y12_A26CMFilCod[0];
+					A2802CRMovDta = T005Y12_A2802CRMovDta[0];
+					A2803CRMovSeq = T005Y12_A2803CRMovSeq[0];
 					RcdFound161 = 1;
 				}
 			}
@@ -157,8 +160,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(11);
 				}
-				if ( (pr_default.getStatus(11) != 101) && ( T005Y13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T005Y13_A26CMFilCod[0] == A26CMFilCod ) && ( T005Y13_A2802CRMovDta[0] == A2802CRMovDta ) && ( T005Y13_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+				if ( (pr_default.getStatus(11) != 101) && ( T005Y13_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T005Y13_A26CMFilCod[0];
+					A2802CRMovDta = T005Y13_A2802CRMovDta[0];
+					A2803CRMovSeq = T005Y13_A2803CRMovSeq[0];
 					RcdFound161 = 1;
 				}
 			}
