@@ -139,8 +139,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T006011_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006011_A26CMFilCod[0] == A26CMFilCod ) && ( T006011_A2802CRMovDta[0] == A2802CRMovDta ) && ( T006011_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+            if ( (pr_default.getStatus(9) != 101) && ( T006011_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T006011_A26CMFilCod[0];
+               A2802CRMovDta = T006011_A2802CRMovDta[0];
+               A2803CRMovSeq = T006011_A2803CRMovSeq[0];
                RcdFound161 = 1;
             }
          }
@@ -160,8 +163,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T006012_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006012_A26CMFilCod[0] == A26CMFilCod ) && ( T006012_A2802CRMovDta[0] == A2802CRMovDta ) && ( T006012_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+            if ( (pr_default.getStatus(10) != 101) && ( T006012_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T006012_A26CMFilCod[0];
+               A2802CRMovDta = T006012_A2802CRMovDta[0];
+               A2803CRMovSeq = T006012_A2803CRMovSeq[0];
                RcdFound161 = 1;
             }
          }
