@@ -1509,13 +1509,16 @@ namespace GeneXus.Programs
          if ( pr_default.getStatus(6) != 101 )
          {
             // The cursor may start on the current key itself, so rows equal to it are skipped.
-            // RcdFound161 is set only when a different key follows.
+            // RcdFound161 is set only when a different key of the same company follows.
             while ( ( pr_default.getStatus(6) != 101 ) && ( T00618_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00618_A26CMFilCod[0] == A26CMFilCod ) && ( T00618_A2802CRMovDta[0] == A2802CRMovDta ) && ( T00618_A2803CRMovSeq[0] == A2803CRMovSeq ) )
             {
                pr_default.readNext(6);
             }
-            if ( ( pr_default.getStatus(6) != 101 ) && ( T00618_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00618_A26CMFilCod[0] == A26CMFilCod ) && ( T00618_A2802CRMovDta[0] == A2802CRMovDta ) && ( T00618_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+            if ( ( pr_default.getStatus(6) != 101 ) && ( T00618_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T00618_A26CMFilCod[0];
+               A2802CRMovDta = T00618_A2802CRMovDta[0];
+               A2803CRMovSeq = T00618_A2803CRMovSeq[0];
                RcdFound161 = 1;
             }
          }
@@ -1533,10 +1536,13 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(7);
             }
-            // The mirror of move_next: equal keys are skipped, and only a differing row counts as
-            // found.
-            if ( ( pr_default.getStatus(7) != 101 ) && ( T00619_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00619_A26CMFilCod[0] == A26CMFilCod ) && ( T00619_A2802CRMovDta[0] == A2802CRMovDta ) && ( T00619_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+            // The mirror of move_next: equal keys are skipped, and only a differing row of the same
+            // company counts as found.
+            if ( ( pr_default.getStatus(7) != 101 ) && ( T00619_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T00619_A26CMFilCod[0];
+               A2802CRMovDta = T00619_A2802CRMovDta[0];
+               A2803CRMovSeq = T00619_A2803CRMovSeq[0];
                RcdFound161 = 1;
             }
          }
