@@ -25,10 +25,13 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(8);
 				}
-				// RcdFound161 becomes 1 only when a row with a different key remains; at the end
+				// RcdFound161 becomes 1 only when a row of the same company with a different key remains; at the end
 				// of the data it stays 0 and the current values are left unchanged.
-				if ( (pr_default.getStatus(8) != 101) && ( T006210_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006210_A26CMFilCod[0] == A26CMFilCod ) && ( T006210_A2802CRMovDta[0] == A2802CRMovDta ) && ( T006210_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+				if ( (pr_default.getStatus(8) != 101) && ( T006210_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T006210_A26CMFilCod[0];
+					A2802CRMovDta = T006210_A2802CRMovDta[0];
+					A2803CRMovSeq = T006210_A2803CRMovSeq[0];
 					RcdFound161 = 1;
 				}
 			}
@@ -47,8 +50,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T006211_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006211_A26CMFilCod[0] == A26CMFilCod ) && ( T006211_A2802CRMovDta[0] == A2802CRMovDta ) && ( T006211_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+				if ( (pr_default.getStatus(9) != 101) && ( T006211_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T006211_A26CMFilCod[0];
+					A2802CRMovDta = T006211_A2802CRMovDta[0];
+					A2803CRMovSeq = T006211_A2803CRMovSeq[0];
 					RcdFound161 = 1;
 				}
 			}
