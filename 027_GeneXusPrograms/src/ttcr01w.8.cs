@@ -415,8 +415,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T00GL12_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00GL12_A26CMFilCod[0] == A26CMFilCod ) && ( T00GL12_A2802CRMovDta[0] == A2802CRMovDta ) && ( T00GL12_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+            if ( (pr_default.getStatus(10) != 101) && ( T00GL12_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T00GL12_A26CMFilCod[0];
+               A2802CRMovDta = T00GL12_A2802CRMovDta[0];
+               A2803CRMovSeq = T00GL12_A2803CRMovSeq[0];
                RcdFound161 = 1;
             }
          }
@@ -434,8 +437,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T00GL13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00GL13_A26CMFilCod[0] == A26CMFilCod ) && ( T00GL13_A2802CRMovDta[0] == A2802CRMovDta ) && ( T00GL13_A2803CRMovSeq[0] == A2803CRMovSeq ) )
+            if ( (pr_default.getStatus(11) != 101) && ( T00GL13_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T00GL13_A26CMFilCod[0];
+               A2802CRMovDta = T00GL13_A2802CRMovDta[0];
+               A2803CRMovSeq = T00GL13_A2803CRMovSeq[0];
                RcdFound161 = 1;
             }
          }
