@@ -312,15 +312,15 @@ if (args != null && args.Length == 3) { A3182CRCliEnd = (string)args[0];A3228CRC
          {
             AV38CRCliCGC1 = A3178CRCliCGC1 ;
          }
-         // CNPJ and CPF share the flag AV28Flg. When both are filled, the CPF call runs second and
-         // overwrites the CNPJ result, so every later check that reads AV28Flg, including "CNPJ
-         // Inválido", sees the CPF result.
+         // CNPJ and CPF share the flag AV28Flg. The CNPJ result is kept in lCGCFlg before the CPF
+         // call runs, so the later CNPJ checks read lCGCFlg and the CPF checks read AV28Flg.
          if ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 )
          {
             this.args = new Object[] {AV38CRCliCGC1, AV28Flg, "N"};
             ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo46a", new Object[] {context,remoteHandle,context}, "execute", this.args);
             if (args != null && args.Length == 3) { AV38CRCliCGC1 = (string)args[0];AV28Flg = (short)args[1]; }
          }
+         short lCGCFlg = AV28Flg ;
          if ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 )
          {
             this.args = new Object[] {AV37CRCliCPF, AV28Flg, "S"};
@@ -335,15 +335,20 @@ if (args != null && args.Length == 3) { A3182CRCliEnd = (string)args[0];A3228CRC
          }
          // The duplicate lookup runs on insert, or on update when the value has changed. "&&"
          // binds tighter than "||", so INS alone is enough.
-         if ( ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 ) && ( AV28Flg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) ) )
+         if ( ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 ) && ( lCGCFlg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) ) )
          {
             this.args = new Object[] {AV22Ec, AV24FilCod, AV111CRCliCod_ValidaCPF, AV38CRCliCGC1, "", AV49Existe};
             ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr46f", new Object[] {context,remoteHandle,context}, "execute", this.args);
             if (args != null && args.Length == 6) { AV22Ec = (short)args[0];AV24FilCod = (short)args[1];AV111CRCliCod_ValidaCPF = (long)args[2];AV38CRCliCGC1 = (string)args[3];AV49Existe = (string)args[5]; }
          }
-         // These two CPF duplicate checks read AV49Existe before the CPF lookup further down runs.
-         // They therefore use the result of the CNPJ lookup or an earlier value. Only the user
-         // named "SUPERVISOR" gets a warning here instead of an error.
+         if ( ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 ) && ( AV28Flg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3196CRCliCPF, O3196CRCliCPF) != 0 ) ) )
+         {
+            this.args = new Object[] {AV22Ec, AV24FilCod, AV111CRCliCod_ValidaCPF, "", AV37CRCliCPF, AV49Existe};
+            ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr46f", new Object[] {context,remoteHandle,context}, "execute", this.args);
+            if (args != null && args.Length == 6) { AV22Ec = (short)args[0];AV24FilCod = (short)args[1];AV111CRCliCod_ValidaCPF = (long)args[2];AV37CRCliCPF = (string)args[4];AV49Existe = (string)args[5]; }
+         }
+         // These two CPF duplicate checks read AV49Existe after the CPF lookup above has run.
+         // Only the user named "SUPERVISOR" gets a warning here instead of an error.
          if ( ( StringUtil.StrCmp(AV18UsuNom, "SUPERVISOR") != 0 ) && ( StringUtil.StrCmp(AV49Existe, "S") == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 ) && ( AV28Flg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3196CRCliCPF, O3196CRCliCPF) != 0 ) ) )
          {
             pushError("* E R R O * CPF Já Cadastrado !!!, Somente Supervisor Pode Cadastrar 2 CPFs Iguais !!!");
@@ -354,19 +359,13 @@ if (args != null && args.Length == 3) { A3182CRCliEnd = (string)args[0];A3228CRC
          {
             GXutil.msg( me(), "* A T E N Ç Ã O  * CPF Já Cadastrado !!! ");
          }
-         if ( ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 ) && ( AV28Flg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3196CRCliCPF, O3196CRCliCPF) != 0 ) ) )
-         {
-            this.args = new Object[] {AV22Ec, AV24FilCod, AV111CRCliCod_ValidaCPF, "", AV37CRCliCPF, AV49Existe};
-            ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr46f", new Object[] {context,remoteHandle,context}, "execute", this.args);
-            if (args != null && args.Length == 6) { AV22Ec = (short)args[0];AV24FilCod = (short)args[1];AV111CRCliCod_ValidaCPF = (long)args[2];AV37CRCliCPF = (string)args[4];AV49Existe = (string)args[5]; }
-         }
-         if ( ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 ) && ( AV28Flg == 1 ) )
+         if ( ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 ) && ( lCGCFlg == 1 ) )
          {
             pushError("* E R R O * CNPJ Inválido !!!");
             AnyError = 1 ;
             setNextFocus( edtCRCliCGC1 );
          }
-         if ( ( StringUtil.StrCmp(AV49Existe, "S") == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 ) && ( AV28Flg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) ) )
+         if ( ( StringUtil.StrCmp(AV49Existe, "S") == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 ) && ( lCGCFlg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) ) )
          {
             GXutil.msg( me(), "* A T E N Ç Ã O  * CNPJ Já Cadastrado !!!");
          }
@@ -414,8 +413,7 @@ if (args != null && args.Length == 3) { A3182CRCliEnd = (string)args[0];A3228CRC
             edtCRCliDPP.setValue( A3233CRCliDPP );
          }
          // Any Conceito outside {1,3,4,5,9} is forced to 2. Because this happens before the range
-         // check below, a value of 9 survives to that check and fails it, since 9 is greater than
-         // 5.
+         // check below, a value of 9 survives to that check, which accepts it.
          if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && ( A3198CRCliCon == 0 ) && ( Gx_BScreen == 0 ) )
          {
             A3198CRCliCon = 2 ;
@@ -447,7 +445,7 @@ if (args != null && args.Length == 3) { A3182CRCliEnd = (string)args[0];A3228CRC
          // to int. For example, 95 days ago gives 95/30 = 3.
          A3234CRCliDPPMe = (int)((decimal)(DateTimeUtil.DDiff( DateTimeUtil.Today( context), A3233CRCliDPP))/ (decimal)(30));
          edtCRCliDPPMe.setValue( (long)(A3234CRCliDPPMe) );
-         if ( ( A3198CRCliCon < 1 ) || ( A3198CRCliCon > 5 ) )
+         if ( ( A3198CRCliCon < 1 ) || ( ( A3198CRCliCon > 5 ) && ( A3198CRCliCon != 9 ) ) )
          {
             pushError("Campo Conceito do Cliente fora do intervalo");
             AnyError = 1 ;
