@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// The cursor runs from the current key. Rows equal to the current key are skipped, so
-      /// RcdFound18 is 1 only when a different row follows.
+      /// RcdFound18 is 1 only when a different row of the same company follows.
       /// </summary>
       protected void move_next( )
       {
@@ -216,8 +216,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T00639_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00639_A511CRCliCod[0] == A511CRCliCod ) )
+            if ( (pr_default.getStatus(7) != 101) && ( T00639_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A511CRCliCod = T00639_A511CRCliCod[0];
                RcdFound18 = 1;
             }
          }
@@ -239,8 +240,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T006310_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006310_A511CRCliCod[0] == A511CRCliCod ) )
+            if ( (pr_default.getStatus(8) != 101) && ( T006310_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A511CRCliCod = T006310_A511CRCliCod[0];
                RcdFound18 = 1;
             }
          }
