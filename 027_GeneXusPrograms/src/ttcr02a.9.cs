@@ -139,8 +139,8 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 )
          {
             // The check-digit routine runs first on the CNPJ, with "N", and then on the CPF, with
-            // "S". Both calls write to the same AV28Flg, so when both fields are filled, the flag
-            // that the later checks read comes from the CPF call.
+            // "S". Both calls write to the same AV28Flg, so the CNPJ result is kept in flgCGC1
+            // before the CPF call, and the CNPJ checks below read that copy.
             this.args = new Object[] {AV38CRCliCGC1, AV28Flg, "N"} ;
             ClassLoader.Execute("fldcmpro", "GeneXus.Programs.evlavo46a", new Object[] {context, remoteHandle, base.context}, "execute", this.args);
             if ( this.args != null && this.args.Length == 3 )
@@ -149,6 +149,7 @@ namespace GeneXus.Programs {
                AV28Flg = (short)this.args[1];
             }
          }
+         short flgCGC1 = AV28Flg;
          if ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 )
          {
             this.args = new Object[] {AV37CRCliCPF, AV28Flg, "S"} ;
@@ -172,7 +173,7 @@ namespace GeneXus.Programs {
          // The duplicate lookup only runs on insert, or on update when the CNPJ differs from the
          // stored original. Re-saving an unchanged record therefore never reports its own number
          // as a duplicate.
-         if ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && AV28Flg != 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) )
+         if ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && flgCGC1 != 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) )
          {
             this.args = new Object[] {AV22Ec, AV24FilCod, AV111CRCliCod_ValidaCPF, AV38CRCliCGC1, "", AV49Existe} ;
             ClassLoader.Execute("fldcrpro3", "GeneXus.Programs.pcr46f", new Object[] {context, remoteHandle, base.context}, "execute", this.args);
@@ -221,7 +222,7 @@ namespace GeneXus.Programs {
          {
             GXutil.msg( this.me(), "* A T E N Ç Ã O  * CPF Já Cadastrado !!! ");
          }
-         if ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && AV28Flg == 1 )
+         if ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && flgCGC1 == 1 )
          {
             GXutil.msg( this.me(), "* E R R O * CNPJ Inválido !!!");
             AnyError = 1 ;
@@ -229,7 +230,7 @@ namespace GeneXus.Programs {
             setFocusNext();
          }
          // A duplicate CNPJ is only ever a warning, for any user. It never sets AnyError.
-         if ( StringUtil.StrCmp(AV49Existe, "S") == 0 && StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && AV28Flg != 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) )
+         if ( StringUtil.StrCmp(AV49Existe, "S") == 0 && StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 && flgCGC1 != 1 && ( StringUtil.StrCmp(Gx_mode, "INS") == 0 || StringUtil.StrCmp(Gx_mode, "UPD") == 0 && StringUtil.StrCmp(A3178CRCliCGC1, O3178CRCliCGC1) != 0 ) )
          {
             GXutil.msg( this.me(), "* A T E N Ç Ã O  * CNPJ Já Cadastrado !!!");
          }
@@ -330,9 +331,8 @@ namespace GeneXus.Programs {
             }
          }
          cmbCRCliCon.setValue( (long)(A3198CRCliCon));
-         // The range check accepts 1 to 5. A rating of 9 gets past the coercion above but still
-         // fails here.
-         if ( A3198CRCliCon < 1 || A3198CRCliCon > 5 )
+         // The range check accepts 1 to 5, and also 9, which the coercion above keeps.
+         if ( ( A3198CRCliCon < 1 || A3198CRCliCon > 5 ) && A3198CRCliCon != 9 )
          {
             GXutil.msg( this.me(), "Campo Conceito do Cliente fora do intervalo");
             AnyError = 1 ;
