@@ -57,6 +57,7 @@ namespace GeneXus.Programs {
             // the INS or UPD set by getEqualNoModal survives.
             sMode18 = Gx_mode;
             Gx_mode = "DSP";
+            AnyError = 0;
             standaloneModal( ) ;
             LoadF318( ) ;
             // If loading fails, the record is treated as not found and its non-key fields are
