@@ -1559,14 +1559,15 @@ namespace GeneXus.Programs
          pr_default.execute(7, new Object[] {A25CMEmpCod, A3510CRPTmCod});
          if ( (pr_default.getStatus(7) != 101) )
          {
-            // Skips past every row with the current key, then reports a record only if the cursor
-            // is still on one with that same key.
+            // Skips past every row with the current key, then takes the first following row of the
+            // same company.
             while ( (pr_default.getStatus(7) != 101) && ( T006S9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006S9_A3510CRPTmCod[0] == A3510CRPTmCod ) )
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T006S9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006S9_A3510CRPTmCod[0] == A3510CRPTmCod ) )
+            if ( (pr_default.getStatus(7) != 101) && ( T006S9_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A3510CRPTmCod = T006S9_A3510CRPTmCod[0] ;
                RcdFound185 = 1;
             }
          }
@@ -1584,8 +1585,9 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T006S10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006S10_A3510CRPTmCod[0] == A3510CRPTmCod ) )
+            if ( (pr_default.getStatus(8) != 101) && ( T006S10_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A3510CRPTmCod = T006S10_A3510CRPTmCod[0] ;
                RcdFound185 = 1;
             }
          }
