@@ -414,6 +414,17 @@ namespace GeneXus.Programs {
             GXutil.msg( me(), "* E R R O * Atualização não permitida !!!");
             AnyError = 1;
             subSfl_1.cancelSubfileMove();
+            A3650CRHCl1TotA = O3650CRHCl1TotA;
+            A3651CRHCl1TotF = O3651CRHCl1TotF;
+            A3652CRHCl1TotC = O3652CRHCl1TotC;
+            A3653CRHCl1_Tot = O3653CRHCl1_Tot;
+            A3659CRHCl1TotG = (decimal)(A3650CRHCl1TotA+A3651CRHCl1TotF);
+            edtCRHCl1TotA.setValue(A3650CRHCl1TotA);
+            edtCRHCl1TotF.setValue(A3651CRHCl1TotF);
+            edtCRHCl1TotC.setValue(A3652CRHCl1TotC);
+            edtCRHCl1_Tot.setValue(A3653CRHCl1_Tot);
+            edtCRHCl1TotG.setValue(A3659CRHCl1TotG);
+            return ;
          }
          // Reloads the row variables from the grid element before the baselines are taken from
          // them.
