@@ -238,12 +238,11 @@ namespace GeneXus.Programs
          ((GUIObject) cmbCRCliTipBo).addFocusListener(this);
          ((GUIObject) cmbCRCliTipBo).addItemListener(this);
          ((GUIObject) cmbCRCliTipBo).getGXComponent().setHelpId("HLP_TTCR02C.htm");
-         // Two items in this list share the stored value "3". Choosing either one saves the same
-         // value, so when a record holding "3" is shown, only one of those two descriptions can
-         // appear.
+         // Each item in this list has its own stored value, so the description chosen is the one
+         // shown when the record is loaded again.
          cmbCRCliUsuCt = new GUIObjectString( new GXComboBox(GXPanel1), GXPanel1, 286, 525, 337, 21, UIFactory.getColor(5), UIFactory.getColor(8), UIFactory.getFont("Arial", 0, 9), true, "A6530CRCliUsuCt");
          ((GXComboBox) ((GUIObject) cmbCRCliUsuCt).getGXComponent()).addItem("", "Todos Usuários (Recomendado)");
-         ((GXComboBox) ((GUIObject) cmbCRCliUsuCt).getGXComponent()).addItem("3", "Somente Usuário SUPERVISOR");
+         ((GXComboBox) ((GUIObject) cmbCRCliUsuCt).getGXComponent()).addItem("1", "Somente Usuário SUPERVISOR");
          ((GXComboBox) ((GUIObject) cmbCRCliUsuCt).getGXComponent()).addItem("2", "Somente Usuário Supervisor e Função Supervisor");
          ((GXComboBox) ((GUIObject) cmbCRCliUsuCt).getGXComponent()).addItem("3", "Somente Supervisor/Função Supervisor/Função Gerente");
          ((GUIObject) cmbCRCliUsuCt).addFocusListener(this);
