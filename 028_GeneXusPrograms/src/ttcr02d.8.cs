@@ -388,14 +388,17 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(7) != 101) )
          {
             // Rows that still carry the current key are skipped. RcdFound173 is 1 only when the
-            // cursor stops on a row whose four key fields all equal the current ones. It stays 0
-            // when the cursor runs out of rows (status 101).
+            // cursor stops on a row of the same company with a different key, whose other key
+            // fields are then copied. It stays 0 when the cursor runs out of rows (status 101).
             while ( (pr_default.getStatus(7) != 101) && ( T00669_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00669_A26CMFilCod[0] == A26CMFilCod ) && ( T00669_A511CRCliCod[0] == A511CRCliCod ) && ( T00669_A3309CRClODta[0] == A3309CRClODta ) )
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T00669_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00669_A26CMFilCod[0] == A26CMFilCod ) && ( T00669_A511CRCliCod[0] == A511CRCliCod ) && ( T00669_A3309CRClODta[0] == A3309CRClODta ) )
+            if ( (pr_default.getStatus(7) != 101) && ( T00669_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T00669_A26CMFilCod[0];
+               A511CRCliCod = T00669_A511CRCliCod[0];
+               A3309CRClODta = T00669_A3309CRClODta[0];
                RcdFound173 = 1;
             }
          }
@@ -414,8 +417,11 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T006610_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006610_A26CMFilCod[0] == A26CMFilCod ) && ( T006610_A511CRCliCod[0] == A511CRCliCod ) && ( T006610_A3309CRClODta[0] == A3309CRClODta ) )
+            if ( (pr_default.getStatus(8) != 101) && ( T006610_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T006610_A26CMFilCod[0];
+               A511CRCliCod = T006610_A511CRCliCod[0];
+               A3309CRClODta = T006610_A3309CRClODta[0];
                RcdFound173 = 1;
             }
          }
