@@ -1919,8 +1919,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Skips rows whose key matches the current one; a match on the row reached sets the found
-		/// flag, otherwise it stays 0. Loads no fields itself.
+		/// Skips rows whose key matches the current one; any other row of the same company reached
+		/// sets the found flag and its key fields, otherwise the flag stays 0.
 		/// </summary>
 		protected void move_next( )
 		{
@@ -1933,8 +1933,12 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(7);
 				}
-				if ( (pr_default.getStatus(7) != 101) && ( StringUtil.StrCmp(T00FA9_A3301CRClOTip[0], A3301CRClOTip) == 0 ) && ( T00FA9_A3309CRClODta[0] == A3309CRClODta ) && ( T00FA9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00FA9_A26CMFilCod[0] == A26CMFilCod ) && ( T00FA9_A511CRCliCod[0] == A511CRCliCod ) )
+				if ( (pr_default.getStatus(7) != 101) && ( T00FA9_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A3301CRClOTip = T00FA9_A3301CRClOTip[0];
+					A3309CRClODta = T00FA9_A3309CRClODta[0];
+					A26CMFilCod = T00FA9_A26CMFilCod[0];
+					A511CRCliCod = T00FA9_A511CRCliCod[0];
 					RcdFound173 = 1;
 				}
 			}
@@ -1952,8 +1956,12 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( StringUtil.StrCmp(T00FA10_A3301CRClOTip[0], A3301CRClOTip) == 0 ) && ( T00FA10_A3309CRClODta[0] == A3309CRClODta ) && ( T00FA10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00FA10_A26CMFilCod[0] == A26CMFilCod ) && ( T00FA10_A511CRCliCod[0] == A511CRCliCod ) )
+				if ( (pr_default.getStatus(8) != 101) && ( T00FA10_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A3301CRClOTip = T00FA10_A3301CRClOTip[0];
+					A3309CRClODta = T00FA10_A3309CRClODta[0];
+					A26CMFilCod = T00FA10_A26CMFilCod[0];
+					A511CRCliCod = T00FA10_A511CRCliCod[0];
 					RcdFound173 = 1;
 				}
 			}
