@@ -1202,7 +1202,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public bool promptHandler( object eventSource )
       {
-         if ( subGridelement1.getColumn(0).isEventSource(eventSource) && subGridelement1.getColumn(0).isEnabled() )
+         if ( subGridelement1.getColumn(0).isEventSource(eventSource) && subGridelement1.getColumn(0).isEnabled() && ! ( subGridelement1.inValidElement() && getNoaccept_flow26(0, (com.genexus.ui.GXSubfileElement)((com.genexus.ui.GXSubfileBase)subGridelement1).getCurrentElement(), true) ) )
          {
             eventLevelContext();
             prompt_3310_174( ) ;
