@@ -211,6 +211,7 @@ namespace GeneXus.Programs {
                AV34Existe = (string)(args[5]) ;
             }
          }
+         string cpfExiste = AV34Existe ;
          // At this point AV29Flg still holds the result of the CPF validation, or its earlier
          // value. The CNPJ validation that sets it for CNPJ runs only after this lookup.
          if ( ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 ) && ( AV29Flg != 1 ) )
@@ -505,9 +506,9 @@ namespace GeneXus.Programs {
             AnyError = 1;
             setNextFocus(edtCRCliCPF) ;
          }
-         // AV34Existe "S" comes from the lookup and marks a duplicate. It is reported with the
+         // "S" from the CPF lookup, kept in cpfExiste, marks a duplicate. It is reported with the
          // same insert-or-changed rule used for the lookup.
-         if ( ( StringUtil.StrCmp(A3281CRCliFecMe, "S") == 0 ) && ( StringUtil.StrCmp(AV34Existe, "S") == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 ) && ( AV29Flg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3196CRCliCPF, O3196CRCliCPF) != 0 ) ) ) )
+         if ( ( StringUtil.StrCmp(A3281CRCliFecMe, "S") == 0 ) && ( StringUtil.StrCmp(cpfExiste, "S") == 0 ) && ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 ) && ( AV29Flg != 1 ) && ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) || ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) && ( StringUtil.StrCmp(A3196CRCliCPF, O3196CRCliCPF) != 0 ) ) ) )
          {
             pushError( "* E R R O * CPF Inválido !!!");
             AnyError = 1;
