@@ -1931,15 +1931,6 @@ namespace GeneXus.Programs {
                AV22Flg = (short)(args[1]) ;
             }
          }
-         // At this point AV22Flg holds the result of the CPF validation just above. If the CPF was
-         // blank, it holds whatever an earlier check left. The CNPJ itself is not validated until
-         // further down.
-         if ( ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 ) && ( AV22Flg == 1 ) )
-         {
-            pushError( "* E R R O * CNPJ Inválido !!!" );
-            AnyError = 1;
-            setNextFocus( edtCRCliCGC1 );
-         }
          if ( ( StringUtil.StrCmp(StringUtil.Substring( A3196CRCliCPF, 1, 1), "") != 0 ) && ( AV22Flg == 1 ) )
          {
             pushError( "* E R R O * CPF Inválido !!!" );
@@ -1981,6 +1972,12 @@ namespace GeneXus.Programs {
                AV21CRCliCGC1 = (String)(args[0]) ;
                AV22Flg = (short)(args[1]) ;
             }
+         }
+         if ( ( StringUtil.StrCmp(StringUtil.Substring( A3178CRCliCGC1, 1, 1), "") != 0 ) && ( AV22Flg == 1 ) )
+         {
+            pushError( "* E R R O * CNPJ Inválido !!!" );
+            AnyError = 1;
+            setNextFocus( edtCRCliCGC1 );
          }
          // The lookup by CNPJ runs after the lookup by CPF, so when both return a client code the
          // CNPJ one is kept.
