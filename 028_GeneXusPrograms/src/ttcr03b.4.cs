@@ -118,7 +118,7 @@ namespace GeneXus.Programs {
 			// Days paid early count only when settlement comes before the due date. The DDiff
 			// argument order makes the result positive. A settlement on or after the due date
 			// gives 0, so no negative days reach the discount calculation.
-			if ( A3408CRChADtaVc > A3409CRChADtaBa )
+			if ( A3408CRChADtaVc > A3409CRChADtaBa && ! (DateTime.MinValue==A3409CRChADtaBa) )
 			{
 				A3439CRChAQtdDi = DateTimeUtil.DDiff( A3408CRChADtaVc, A3409CRChADtaBa) ;
 				((GUIObject) edtCRChAQtdDi).setValue( A3439CRChAQtdDi );
