@@ -707,15 +707,16 @@ namespace GeneXus.Programs
 			pr_default.execute(10, new Object[] {A25CMEmpCod, A3510CRPTmCod});
 			if ( (pr_default.getStatus(10) != 101) )
 			{
-				// This loop skips every row that matches the current key. The check after it can
-				// then only succeed if the cursor stops on a row with the same key, so RcdFound185
+				// This loop skips every row that matches the current key. Any row left holds the
+				// next key; one of the same company becomes the current key, so RcdFound185
 				// stays 0 otherwise.
 				while ( (pr_default.getStatus(10) != 101) && ( T006V14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006V14_A3510CRPTmCod[0] == A3510CRPTmCod ) )
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T006V14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006V14_A3510CRPTmCod[0] == A3510CRPTmCod ) )
+				if ( (pr_default.getStatus(10) != 101) && ( T006V14_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A3510CRPTmCod = T006V14_A3510CRPTmCod[0];
 					RcdFound185 = 1;
 				}
 			}
@@ -733,8 +734,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(11);
 				}
-				if ( (pr_default.getStatus(11) != 101) && ( T006V15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006V15_A3510CRPTmCod[0] == A3510CRPTmCod ) )
+				if ( (pr_default.getStatus(11) != 101) && ( T006V15_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A3510CRPTmCod = T006V15_A3510CRPTmCod[0];
 					RcdFound185 = 1;
 				}
 			}
