@@ -465,13 +465,14 @@ namespace GeneXus.Programs{
 			if ( (pr_default.getStatus(8) != 101) )
 			{
 				// Skips rows that still carry the current key; a record is found only when the
-				// scan reaches a row with another key.
+				// scan reaches a row with another key of the same company.
 				while ( (pr_default.getStatus(8) != 101) && ( T006W10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006W10_A3510CRPTmCod[0] == A3510CRPTmCod ) )
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( T006W10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006W10_A3510CRPTmCod[0] == A3510CRPTmCod ) )
+				if ( (pr_default.getStatus(8) != 101) && ( T006W10_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A3510CRPTmCod = T006W10_A3510CRPTmCod[0];
 					RcdFound185 = 1;
 				}
 			}
@@ -489,8 +490,9 @@ namespace GeneXus.Programs{
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T006W11_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006W11_A3510CRPTmCod[0] == A3510CRPTmCod ) )
+				if ( (pr_default.getStatus(9) != 101) && ( T006W11_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A3510CRPTmCod = T006W11_A3510CRPTmCod[0];
 					RcdFound185 = 1;
 				}
 			}
