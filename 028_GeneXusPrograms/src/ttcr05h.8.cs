@@ -568,8 +568,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T006X10_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006X10_A3510CRPTmCod[0] == A3510CRPTmCod ) )
+            if ( (pr_default.getStatus(8) != 101) && ( T006X10_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A3510CRPTmCod = T006X10_A3510CRPTmCod[0];
                RcdFound185 = 1;
             }
          }
@@ -587,8 +588,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T006X11_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006X11_A3510CRPTmCod[0] == A3510CRPTmCod ) )
+            if ( (pr_default.getStatus(9) != 101) && ( T006X11_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A3510CRPTmCod = T006X11_A3510CRPTmCod[0];
                RcdFound185 = 1;
             }
          }
