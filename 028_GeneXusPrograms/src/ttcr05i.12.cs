@@ -69,11 +69,11 @@ namespace GeneXus.Programs {
          eventLevelContext();
          // This check only runs when a discount is set and nobody has authorised yet, so a
          // supervisor already held in AV101Supervisor skips the prompt for later entries.
-         if ( ( AV84CRPtm4PerDes != Convert.ToDecimal( 0 )) && String.IsNullOrEmpty(StringUtil.RTrim( AV101Supervisor)) )
+         if ( ( AV84CRPtm4PerDes != Convert.ToDecimal( 0 )) && ( StringUtil.StrCmp(AV101Supervisor, "SUPERVISOR") != 0 ) && ( StringUtil.StrCmp(AV101Supervisor, "GERENTE") != 0 ) )
          {
-            // Below-limit discounts pass with no password. A1605CMEmpCRSen <= 0 makes any nonzero
-            // discount need a supervisor; a positive limit is only exceeded when strictly greater.
-            // Example: limit 10.00, discount 10.00 passes, 10.01 prompts.
+            // Below-limit discounts pass with no password. A1605CMEmpCRSen below 0 makes any nonzero
+            // discount need a supervisor, 0 sets no limit; a positive limit is only exceeded when
+            // strictly greater. Example: limit 10.00, discount 10.00 passes, 10.01 prompts.
             if ( ( ( AV84CRPtm4PerDes > A1605CMEmpCRSen ) && ( A1605CMEmpCRSen > Convert.ToDecimal( 0 )) ) || ( ( AV84CRPtm4PerDes != Convert.ToDecimal( 0 )) && ( A1605CMEmpCRSen < Convert.ToDecimal( 0 )) ) )
             {
                GXutil.msg( me(), "* A T E N Ç Ã O  *  O Desconto Excedeu o Permitido que é = "+StringUtil.Str( A1605CMEmpCRSen, 6, 2)+" %"+StringUtil.NewLine( )+StringUtil.NewLine( )+" ======  > INFORMAR A SENHA DO SUPERVISOR !!! < ====="+StringUtil.NewLine( )+StringUtil.NewLine( )+"                         Desconto Realizado = "+StringUtil.Str( AV84CRPtm4PerDes, 6, 2)+" %");
