@@ -360,13 +360,14 @@ namespace GeneXus.Programs {
          if ( (pr_default.getStatus(11) != 101) )
          {
             // The cursor rows that share the current key are skipped. A record counts as found
-            // only when a row left after that still carries the current key.
+            // only when a row left after that carries a later key of the same company.
             while ( (pr_default.getStatus(11) != 101) && ( T006Y15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006Y15_A3510CRPTmCod[0] == A3510CRPTmCod ) )
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T006Y15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006Y15_A3510CRPTmCod[0] == A3510CRPTmCod ) )
+            if ( (pr_default.getStatus(11) != 101) && ( T006Y15_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A3510CRPTmCod = T006Y15_A3510CRPTmCod[0];
                RcdFound185 = 1;
             }
          }
@@ -385,8 +386,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(12);
             }
-            if ( (pr_default.getStatus(12) != 101) && ( T006Y16_A25CMEmpCod[0] == A25CMEmpCod ) && ( T006Y16_A3510CRPTmCod[0] == A3510CRPTmCod ) )
+            if ( (pr_default.getStatus(12) != 101) && ( T006Y16_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A3510CRPTmCod = T006Y16_A3510CRPTmCod[0];
                RcdFound185 = 1;
             }
          }
