@@ -493,8 +493,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T007213_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007213_A26CMFilCod[0] == A26CMFilCod ) && ( T007213_A1741CREnc1Dta[0] == A1741CREnc1Dta ) && ( StringUtil.StrCmp(T007213_A1742CREnc1Hra[0], A1742CREnc1Hra) == 0 ) )
+            if ( (pr_default.getStatus(9) != 101) && ( T007213_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007213_A26CMFilCod[0] == A26CMFilCod ) )
             {
+               A1741CREnc1Dta = T007213_A1741CREnc1Dta[0];
+               A1742CREnc1Hra = T007213_A1742CREnc1Hra[0];
                RcdFound194 = 1;
             }
          }
@@ -512,8 +514,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(10);
             }
-            if ( (pr_default.getStatus(10) != 101) && ( T007214_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007214_A26CMFilCod[0] == A26CMFilCod ) && ( T007214_A1741CREnc1Dta[0] == A1741CREnc1Dta ) && ( StringUtil.StrCmp(T007214_A1742CREnc1Hra[0], A1742CREnc1Hra) == 0 ) )
+            if ( (pr_default.getStatus(10) != 101) && ( T007214_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007214_A26CMFilCod[0] == A26CMFilCod ) )
             {
+               A1741CREnc1Dta = T007214_A1741CREnc1Dta[0];
+               A1742CREnc1Hra = T007214_A1742CREnc1Hra[0];
                RcdFound194 = 1;
             }
          }
