@@ -340,14 +340,15 @@ namespace GeneXus.Programs
 			if ( (pr_default.getStatus(8) != 101) )
 			{
 				// Skips any rows that still carry the current key. A record counts as found only
-				// if a row with a different key remains.
+				// if a row of the same company with a different key remains.
 				while ( (pr_default.getStatus(8) != 101) && ( T007312_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007312_A3665CRHCl1CliC[0] == A3665CRHCl1CliC ) )
 				{
 					pr_default.readNext(8);
 				}
-				if ( (pr_default.getStatus(8) != 101) && ( T007312_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007312_A3665CRHCl1CliC[0] == A3665CRHCl1CliC ) )
+				if ( (pr_default.getStatus(8) != 101) && ( T007312_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
 					RcdFound196 = 1;
+					A3665CRHCl1CliC = T007312_A3665CRHCl1CliC[0];
 				}
 			}
 			pr_default.close(8);
@@ -364,9 +365,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T007313_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007313_A3665CRHCl1CliC[0] == A3665CRHCl1CliC ) )
+				if ( (pr_default.getStatus(9) != 101) && ( T007313_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
 					RcdFound196 = 1;
+					A3665CRHCl1CliC = T007313_A3665CRHCl1CliC[0];
 				}
 			}
 			pr_default.close(9);
