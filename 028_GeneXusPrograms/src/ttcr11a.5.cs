@@ -773,7 +773,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Reads past every row that matches the current key. RcdFound9 is set only if the row
-		/// where reading stops still matches that key.
+		/// where reading stops is of the same company, and that row's branch becomes the current key.
 		/// </summary>
 		protected void move_next( )
 		{
@@ -786,8 +786,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T007411_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007411_A26CMFilCod[0] == A26CMFilCod ) )
+				if ( (pr_default.getStatus(9) != 101) && ( T007411_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T007411_A26CMFilCod[0] ;
 					RcdFound9 = 1 ;
 				}
 			}
@@ -805,8 +806,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T007412_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007412_A26CMFilCod[0] == A26CMFilCod ) )
+				if ( (pr_default.getStatus(10) != 101) && ( T007412_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T007412_A26CMFilCod[0] ;
 					RcdFound9 = 1 ;
 				}
 			}
