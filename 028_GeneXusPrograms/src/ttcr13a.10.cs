@@ -221,6 +221,7 @@ namespace GeneXus.Programs{
 					}
 				}
 			}
+			eventLevelResetContext();
 		}
 
 		/// <summary>
@@ -374,7 +375,9 @@ namespace GeneXus.Programs{
 			if (returnInSub)
 			{
 				if (this.canCleanup()){returnInSub = true; cleanup();}
+				if (true) return;
 			}
+			eventLevelResetContext();
 		}
 
 	}
