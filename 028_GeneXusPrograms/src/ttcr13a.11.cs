@@ -30,7 +30,9 @@ namespace GeneXus.Programs
 				ClassLoader.Execute("fldcmwp", "GeneXus.Programs.wcm08h1h", new object[]{context, remoteHandle, base.context}, "execute", args);
 				if ( args != null && args.Length == 6 ) AV168Pgmname = (string)args[5];
 				((GUIObject)edtavPgmname).setValue(AV168Pgmname);
-				// Returns without setting returnInSub, so the caller carries on after the refusal.
+				// The line's stored product is put back (the caller's eventLevelResetContext writes it
+				// to the row); returnInSub stays unset, so the screen stays open.
+				A424CEProCod = O424CEProCod;
 				return  ;
 			}
 			// With no numeric code but a typed code text, the text is parsed as a number and
