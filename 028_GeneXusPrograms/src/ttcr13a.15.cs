@@ -542,8 +542,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(13);
 				}
-				if ( (pr_default.getStatus(13) != 101) && ( T007718_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007718_A26CMFilCod[0] == A26CMFilCod ) && ( T007718_A3513CRTrc1Dta[0] == A3513CRTrc1Dta ) && ( StringUtil.StrCmp(T007718_A3514CRTrc1Hor[0], A3514CRTrc1Hor) == 0 ) )
+				if ( (pr_default.getStatus(13) != 101) && ( T007718_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007718_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A3513CRTrc1Dta = T007718_A3513CRTrc1Dta[0];
+					A3514CRTrc1Hor = T007718_A3514CRTrc1Hor[0];
 					RcdFound203 = 1;
 				}
 			}
@@ -562,8 +564,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(14);
 				}
-				if ( (pr_default.getStatus(14) != 101) && ( T007719_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007719_A26CMFilCod[0] == A26CMFilCod ) && ( T007719_A3513CRTrc1Dta[0] == A3513CRTrc1Dta ) && ( StringUtil.StrCmp(T007719_A3514CRTrc1Hor[0], A3514CRTrc1Hor) == 0 ) )
+				if ( (pr_default.getStatus(14) != 101) && ( T007719_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007719_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A3513CRTrc1Dta = T007719_A3513CRTrc1Dta[0];
+					A3514CRTrc1Hor = T007719_A3514CRTrc1Hor[0];
 					RcdFound203 = 1;
 				}
 			}
