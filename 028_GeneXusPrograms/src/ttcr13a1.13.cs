@@ -196,7 +196,7 @@ namespace GeneXus.Programs
 						edtavPgmname.setValue( AV151Pgmname );
 						setFocus(((GXSubfileBase)subSf1).getColumn(2));
 					}
-					else if ( ( StringUtil.StrCmp(AV48CMUsuFun, "G") != 0 ) && ( StringUtil.StrCmp(AV48CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV99Gerente_Libera, "S") == 0 ) )
+					else if ( ( StringUtil.StrCmp(AV48CMUsuFun, "G") != 0 ) && ( StringUtil.StrCmp(AV48CMUsuFun, "S") != 0 ) )
 					{
 						object[] __GXV15 = new object[8];
 						__GXV15[0] = (short)(99) ;
