@@ -374,7 +374,7 @@ namespace GeneXus.Programs {
          base.context.msgStatus( "Processando 7/8");
          // The branch setting decides who may allow negative stock. "N" asks for a supervisor or
          // manager, "U" asks for the master supervisor, and any other value asks for nothing.
-         if ( ( StringUtil.StrCmp(A1886CMFilVdaEs, "N") == 0 ) || ( StringUtil.StrCmp(A1886CMFilVdaEs, "U") == 0 ) )
+         if ( ( StringUtil.StrCmp(AV28CEProEstNeg, "X") != 0 ) && ( AV30CEProFQtdAtu - A3723CRTrc2Qtd < Convert.ToDecimal( 0) ) && ( ( StringUtil.StrCmp(A1886CMFilVdaEs, "N") == 0 ) || ( StringUtil.StrCmp(A1886CMFilVdaEs, "U") == 0 ) ) )
          {
             if ( StringUtil.StrCmp(A1886CMFilVdaEs, "N") == 0 )
             {
