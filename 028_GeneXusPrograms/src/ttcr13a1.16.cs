@@ -539,8 +539,10 @@ namespace GeneXus.Programs
 	         {
 	            pr_default.readNext(13);
 	         }
-	         if ( (pr_default.getStatus(13) != 101) && ( T00GN18_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00GN18_A26CMFilCod[0] == A26CMFilCod ) && ( T00GN18_A3513CRTrc1Dta[0] == A3513CRTrc1Dta ) && ( StringUtil.StrCmp(T00GN18_A3514CRTrc1Hor[0], A3514CRTrc1Hor) == 0 ) )
+	         if ( (pr_default.getStatus(13) != 101) && ( T00GN18_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00GN18_A26CMFilCod[0] == A26CMFilCod ) )
 	         {
+	            A3513CRTrc1Dta = T00GN18_A3513CRTrc1Dta[0];
+	            A3514CRTrc1Hor = T00GN18_A3514CRTrc1Hor[0];
 	            RcdFound203 = 1;
 	         }
 	      }
@@ -559,8 +561,10 @@ namespace GeneXus.Programs
 	         {
 	            pr_default.readNext(14);
 	         }
-	         if ( (pr_default.getStatus(14) != 101) && ( T00GN19_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00GN19_A26CMFilCod[0] == A26CMFilCod ) && ( T00GN19_A3513CRTrc1Dta[0] == A3513CRTrc1Dta ) && ( StringUtil.StrCmp(T00GN19_A3514CRTrc1Hor[0], A3514CRTrc1Hor) == 0 ) )
+	         if ( (pr_default.getStatus(14) != 101) && ( T00GN19_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00GN19_A26CMFilCod[0] == A26CMFilCod ) )
 	         {
+	            A3513CRTrc1Dta = T00GN19_A3513CRTrc1Dta[0];
+	            A3514CRTrc1Hor = T00GN19_A3514CRTrc1Hor[0];
 	            RcdFound203 = 1;
 	         }
 	      }
