@@ -94,7 +94,7 @@ namespace GeneXus.Programs {
 				  edtavPgmname.setValue( AV91Pgmname );
                   this.setFocus(edtCRTrc2Qtd) ;
                }
-               else if ( ( StringUtil.StrCmp(AV63CMUsuFun, "G") != 0 ) && ( StringUtil.StrCmp(AV63CMUsuFun, "S") != 0 ) && ( StringUtil.StrCmp(AV60Gerente_Libera, "S") == 0 ) )
+               else if ( ( StringUtil.StrCmp(AV63CMUsuFun, "G") != 0 ) && ( StringUtil.StrCmp(AV63CMUsuFun, "S") != 0 ) )
                {
                   args = new Object[] {(short)(99), "", "NÃO FOI INFORMADO SENHA", "DO GERENTE OU DO SUPERVISOR", "", "", "", AV91Pgmname} ;
                   ClassLoader.Execute("fldcmwp","GeneXus.Programs.wcm08h1", new Object[] {context ,remoteHandle, base.context}, "execute", args);
