@@ -115,8 +115,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(11);
 				}
-				if ( (pr_default.getStatus(11) != 101) && ( T00CN15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CN15_A26CMFilCod[0] == A26CMFilCod ) && ( T00CN15_A3513CRTrc1Dta[0] == A3513CRTrc1Dta ) && ( StringUtil.StrCmp(T00CN15_A3514CRTrc1Hor[0], A3514CRTrc1Hor) == 0 ) )
+				if ( (pr_default.getStatus(11) != 101) && ( T00CN15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CN15_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A3513CRTrc1Dta = T00CN15_A3513CRTrc1Dta[0];
+					A3514CRTrc1Hor = T00CN15_A3514CRTrc1Hor[0];
 					RcdFound203 = 1;
 				}
 			}
@@ -134,8 +136,10 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(12);
 				}
-				if ( (pr_default.getStatus(12) != 101) && ( T00CN16_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CN16_A26CMFilCod[0] == A26CMFilCod ) && ( T00CN16_A3513CRTrc1Dta[0] == A3513CRTrc1Dta ) && ( StringUtil.StrCmp(T00CN16_A3514CRTrc1Hor[0], A3514CRTrc1Hor) == 0 ) )
+				if ( (pr_default.getStatus(12) != 101) && ( T00CN16_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00CN16_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A3513CRTrc1Dta = T00CN16_A3513CRTrc1Dta[0];
+					A3514CRTrc1Hor = T00CN16_A3514CRTrc1Hor[0];
 					RcdFound203 = 1;
 				}
 			}
