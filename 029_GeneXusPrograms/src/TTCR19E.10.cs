@@ -536,8 +536,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(11);
             }
-            if ( (pr_default.getStatus(11) != 101) && ( T007U15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007U15_A26CMFilCod[0] == A26CMFilCod ) && ( T007U15_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(11) != 101) && ( T007U15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007U15_A26CMFilCod[0] == A26CMFilCod ) )
             {
+               A3566CROrcDtaHo = T007U15_A3566CROrcDtaHo[0];
                RcdFound212 = 1;
             }
          }
@@ -555,8 +556,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(12);
             }
-            if ( (pr_default.getStatus(12) != 101) && ( T007U16_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007U16_A26CMFilCod[0] == A26CMFilCod ) && ( T007U16_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(12) != 101) && ( T007U16_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007U16_A26CMFilCod[0] == A26CMFilCod ) )
             {
+               A3566CROrcDtaHo = T007U16_A3566CROrcDtaHo[0];
                RcdFound212 = 1;
             }
          }
