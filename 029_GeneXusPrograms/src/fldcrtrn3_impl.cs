@@ -1981,9 +1981,8 @@ namespace GeneXus.Programs {
          AV30Pgmdesc = "Controle de Vasilhames";
          AV29Pgmname = "TTCR26B";
          edtavPgmname.setValue( AV29Pgmname );
-         // The empty-type check reads the null flag from the last primary-key read, not from the
-         // value currently on screen.
-         if ( T008E3_n4331CRCCVCon1V[0] )
+         // The empty-type check reads the value currently on screen.
+         if ( String.IsNullOrEmpty(StringUtil.RTrim( A4331CRCCVCon1V)) )
          {
             pushError("* E R R O * Favor Selecionar o Tipo de Vasilhame !!!");
             AnyError = 1;
@@ -2223,8 +2222,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(6);
             }
-            if ( (pr_default.getStatus(6) != 101) && ( T008E8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008E8_A26CMFilCod[0] == A26CMFilCod ) && ( T008E8_A4326CRCCVCod[0] == A4326CRCCVCod ) )
+            if ( (pr_default.getStatus(6) != 101) && ( T008E8_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008E8_A26CMFilCod[0] == A26CMFilCod ) )
             {
+               A4326CRCCVCod = T008E8_A4326CRCCVCod[0] ;
                RcdFound234 = 1 ;
             }
          }
@@ -2242,8 +2242,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T008E9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008E9_A26CMFilCod[0] == A26CMFilCod ) && ( T008E9_A4326CRCCVCod[0] == A4326CRCCVCod ) )
+            if ( (pr_default.getStatus(7) != 101) && ( T008E9_A25CMEmpCod[0] == A25CMEmpCod ) && ( T008E9_A26CMFilCod[0] == A26CMFilCod ) )
             {
+               A4326CRCCVCod = T008E9_A4326CRCCVCod[0] ;
                RcdFound234 = 1 ;
             }
          }
