@@ -29,11 +29,11 @@ namespace GeneXus.Programs {
           new ParDef("@AV10pCROrc2ProCod",GXType.Int64,8,0) ,
           new ParDef("@AV5cCROrc5ProKitCod",GXType.Int64,8,0) ,
           new ParDef("@AV12pCROrc5Tip",GXType.Byte,2,0) };
-          // Every filter is an equality, including the kit code taken from the filter field, so
-          // only rows with that exact kit code are returned. WITH (NOLOCK) reads without taking
+          // Every filter is an equality except the kit code taken from the filter field, which
+          // returns rows from that kit code onward. WITH (NOLOCK) reads without taking
           // shared locks.
           def= new CursorDef[] {
-              new CursorDef("W01AT2", "SELECT [CROrc5Tip], [CROrc2ProC] AS CROrc5ProC, [CROrc2Ite] AS CROrc5Ite, [CROrcDtaHor], [CMFilCod], [CMEmpCod], [CROrc5Dta1], [CROrc5HorS], [CROrc5DtaS], [CROrc5PrgC], [CROrc5ProK] FROM [CRP038] WITH (NOLOCK) WHERE [CMEmpCod] = @AV6pCMEmpCod and [CMFilCod] = @AV7pCMFilCod and [CROrcDtaHor] = @AV8pCROrcDtaHor and [CROrc2Ite] = @AV9pCROrc2Ite and [CROrc2ProC] = @AV10pCROrc2ProCod and [CROrc5ProK] = @AV5cCROrc5ProKitCod and [CROrc5Tip] = @AV12pCROrc5Tip ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHor], [CROrc2Ite], [CROrc2ProC], [CROrc5Tip], [CROrc5PrgC], [CROrc5DtaS], [CROrc5HorS] ",true, GxErrorMask.GX_NOMASK, false, this,prmW01AT2,100, GxCacheFrequency.OFF ,true,false )
+              new CursorDef("W01AT2", "SELECT [CROrc5Tip], [CROrc2ProC] AS CROrc5ProC, [CROrc2Ite] AS CROrc5Ite, [CROrcDtaHor], [CMFilCod], [CMEmpCod], [CROrc5Dta1], [CROrc5HorS], [CROrc5DtaS], [CROrc5PrgC], [CROrc5ProK] FROM [CRP038] WITH (NOLOCK) WHERE [CMEmpCod] = @AV6pCMEmpCod and [CMFilCod] = @AV7pCMFilCod and [CROrcDtaHor] = @AV8pCROrcDtaHor and [CROrc2Ite] = @AV9pCROrc2Ite and [CROrc2ProC] = @AV10pCROrc2ProCod and [CROrc5ProK] >= @AV5cCROrc5ProKitCod and [CROrc5Tip] = @AV12pCROrc5Tip ORDER BY [CMEmpCod], [CMFilCod], [CROrcDtaHor], [CROrc2Ite], [CROrc2ProC], [CROrc5Tip], [CROrc5PrgC], [CROrc5DtaS], [CROrc5HorS] ",true, GxErrorMask.GX_NOMASK, false, this,prmW01AT2,100, GxCacheFrequency.OFF ,true,false )
           };
        }
     }
