@@ -543,6 +543,7 @@ namespace GeneXus.Programs
 			CROrc2VlrD = 0.00M;
 			CROrc2TotD = 0.00M;
 			CROrc2Ven = "";
+			CROrc2VenDescription = "";
 			CROrc2VlrC = 0.00M;
 			CROrc2PreT = 0.00M;
 			CROrc2Pro1 = 0.00M;
