@@ -262,10 +262,11 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(10);
 				}
-				// RcdFound212 becomes 1 only if a row follows; if the cursor runs out first it
-				// stays 0.
-				if ( (pr_default.getStatus(10) != 101) && ( T00GP14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00GP14_A26CMFilCod[0] == A26CMFilCod ) && ( T00GP14_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+				// RcdFound212 becomes 1 only if a row of the same company and branch follows;
+				// otherwise it stays 0.
+				if ( (pr_default.getStatus(10) != 101) && ( T00GP14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00GP14_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A3566CROrcDtaHo = T00GP14_A3566CROrcDtaHo[0];
 					RcdFound212 = 1;
 				}
 			}
@@ -285,8 +286,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(11);
 				}
-				if ( (pr_default.getStatus(11) != 101) && ( T00GP15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00GP15_A26CMFilCod[0] == A26CMFilCod ) && ( T00GP15_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+				if ( (pr_default.getStatus(11) != 101) && ( T00GP15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00GP15_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A3566CROrcDtaHo = T00GP15_A3566CROrcDtaHo[0];
 					RcdFound212 = 1;
 				}
 			}
