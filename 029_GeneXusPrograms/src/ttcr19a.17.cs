@@ -275,8 +275,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(10);
 				}
-				if ( (pr_default.getStatus(10) != 101) && ( T007F14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007F14_A26CMFilCod[0] == A26CMFilCod ) && ( T007F14_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+				if ( (pr_default.getStatus(10) != 101) && ( T007F14_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007F14_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A3566CROrcDtaHo = T007F14_A3566CROrcDtaHo[0];
 					RcdFound212 = 1;
 				}
 			}
@@ -294,8 +295,9 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(11);
 				}
-				if ( (pr_default.getStatus(11) != 101) && ( T007F15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007F15_A26CMFilCod[0] == A26CMFilCod ) && ( T007F15_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+				if ( (pr_default.getStatus(11) != 101) && ( T007F15_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007F15_A26CMFilCod[0] == A26CMFilCod ) )
 				{
+					A3566CROrcDtaHo = T007F15_A3566CROrcDtaHo[0];
 					RcdFound212 = 1;
 				}
 			}
