@@ -150,8 +150,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(12);
             }
-            if ( (pr_default.getStatus(12) != 101) && ( T007G16_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007G16_A26CMFilCod[0] == A26CMFilCod ) && ( T007G16_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(12) != 101) && ( T007G16_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007G16_A26CMFilCod[0] == A26CMFilCod ) )
             {
+               A3566CROrcDtaHo = T007G16_A3566CROrcDtaHo[0];
                RcdFound212 = 1;
             }
          }
@@ -170,8 +171,9 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(13);
             }
-            if ( (pr_default.getStatus(13) != 101) && ( T007G17_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007G17_A26CMFilCod[0] == A26CMFilCod ) && ( T007G17_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(13) != 101) && ( T007G17_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007G17_A26CMFilCod[0] == A26CMFilCod ) )
             {
+               A3566CROrcDtaHo = T007G17_A3566CROrcDtaHo[0];
                RcdFound212 = 1;
             }
          }
