@@ -192,6 +192,7 @@ namespace GeneXus.Programs {
             }
             return;
          }
+         eventLevelResetContext();
       }
 
       protected void E287J2( )
