@@ -149,8 +149,8 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// This uses the navigation cursor and skips every row that still carries the current key. If
-      /// a different row follows, RcdFound212 is set to 1; otherwise it stays 0. The row's values
-      /// are not copied into the screen fields here.
+      /// a row of the same company follows, its key becomes the current key and RcdFound212 is set
+      /// to 1; otherwise it stays 0.
       /// </summary>
       protected void move_next( )
       {
@@ -163,8 +163,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(13);
             }
-            if ( (pr_default.getStatus(13) != 101) && ( T007J17_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007J17_A26CMFilCod[0] == A26CMFilCod ) && ( T007J17_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(13) != 101) && ( T007J17_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T007J17_A26CMFilCod[0] ;
+               A3566CROrcDtaHo = T007J17_A3566CROrcDtaHo[0] ;
                RcdFound212 = 1 ;
             }
          }
@@ -185,8 +187,10 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(14);
             }
-            if ( (pr_default.getStatus(14) != 101) && ( T007J18_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007J18_A26CMFilCod[0] == A26CMFilCod ) && ( T007J18_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(14) != 101) && ( T007J18_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T007J18_A26CMFilCod[0] ;
+               A3566CROrcDtaHo = T007J18_A3566CROrcDtaHo[0] ;
                RcdFound212 = 1 ;
             }
          }
