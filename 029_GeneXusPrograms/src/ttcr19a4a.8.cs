@@ -408,6 +408,7 @@ namespace GeneXus.Programs
 				}
 				return  ;
 			}
+			eventLevelResetContext();
 		}
 
 		protected void E187J2( )
