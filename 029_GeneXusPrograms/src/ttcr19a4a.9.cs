@@ -50,6 +50,18 @@ namespace GeneXus.Programs {
                AV83ExisteArq = GXt_int2;
                if ( AV83ExisteArq == 0 )
                {
+                  // A photo attached as PDF is stored under the same name with the extension
+                  // switched to PDF, so that name is checked too.
+                  args = new Object[] {StringUtil.StringReplace( StringUtil.Upper( StringUtil.Trim( AV90Arq)), "JPG", "PDF"), (short)(0)} ;
+                  ClassLoader.Execute("fldout2", "GeneXus.Programs.pexistearq", new Object[] {context, remoteHandle, base.context}, "execute", args);
+                  if ( ( args != null ) && ( args.Length == 2 ) && ( (short)(args[1]) != 0 ) )
+                  {
+                     AV90Arq = (string)(args[0]) ;
+                     AV83ExisteArq = (short)(args[1]) ;
+                  }
+               }
+               if ( AV83ExisteArq == 0 )
+               {
                   // All 20 message slots are cleared first so no text left from an earlier dialog
                   // shows up in this one.
                   GX_I = 1;
@@ -181,9 +193,7 @@ namespace GeneXus.Programs {
                }
                else
                {
-                  // Opens the stored file with its associated Windows program. The existence check
-                  // looks only for the ".jpg" name, so a stored PDF is never found here and the
-                  // attach dialog appears again.
+                  // Opens the stored file, JPG or PDF, with its associated Windows program.
                   AV91Retorno = (short)(GXUtil.Shell( AV90Arq, 0));
                }
             }
