@@ -39,11 +39,14 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(8);
 				}
-				// The same key test is repeated after the loop because the loop also stops at end
-				// of data. Only a row with a different key counts as found. If the loop ended on
-				// status 101, RcdFound213 stays 0.
-				if ( (pr_default.getStatus(8) != 101) && ( T007K12_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007K12_A26CMFilCod[0] == A26CMFilCod ) && ( T007K12_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) && ( T007K12_A3827CROrc2Ite[0] == A3827CROrc2Ite ) && ( T007K12_A3828CROrc2ProC[0] == A3828CROrc2ProC ) )
+				// A row of the same company after the loop counts as found and its key becomes the
+				// current key. If the loop ended on status 101, RcdFound213 stays 0.
+				if ( (pr_default.getStatus(8) != 101) && ( T007K12_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T007K12_A26CMFilCod[0];
+					A3566CROrcDtaHo = T007K12_A3566CROrcDtaHo[0];
+					A3827CROrc2Ite = T007K12_A3827CROrc2Ite[0];
+					A3828CROrc2ProC = T007K12_A3828CROrc2ProC[0];
 					RcdFound213 = 1;
 				}
 			}
@@ -63,8 +66,12 @@ namespace GeneXus.Programs
 				{
 					pr_default.readNext(9);
 				}
-				if ( (pr_default.getStatus(9) != 101) && ( T007K13_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007K13_A26CMFilCod[0] == A26CMFilCod ) && ( T007K13_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) && ( T007K13_A3827CROrc2Ite[0] == A3827CROrc2Ite ) && ( T007K13_A3828CROrc2ProC[0] == A3828CROrc2ProC ) )
+				if ( (pr_default.getStatus(9) != 101) && ( T007K13_A25CMEmpCod[0] == A25CMEmpCod ) )
 				{
+					A26CMFilCod = T007K13_A26CMFilCod[0];
+					A3566CROrcDtaHo = T007K13_A3566CROrcDtaHo[0];
+					A3827CROrc2Ite = T007K13_A3827CROrc2Ite[0];
+					A3828CROrc2ProC = T007K13_A3828CROrc2ProC[0];
 					RcdFound213 = 1;
 				}
 			}
