@@ -2029,6 +2029,7 @@ namespace GeneXus.Programs {
                {
                   if ( ( A25CMEmpCod != Z25CMEmpCod ) || ( A26CMFilCod != Z26CMFilCod ) || ( A3566CROrcDtaHo != Z3566CROrcDtaHo ) || ( StringUtil.StrCmp(A3920CROrc4Nom, Z3920CROrc4Nom) != 0 ) || ( A3921CROrc4TSTL != Z3921CROrc4TSTL ) )
                   {
+                     Gx_mode = "INS";
                      setNextFocus( edtCROrc4Nom );
                      Insert7M214( ) ;
                   }
