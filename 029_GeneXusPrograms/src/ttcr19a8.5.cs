@@ -339,11 +339,14 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(8);
             }
-            // A row counts as the next record only when the cursor is not exhausted. The key
-            // comparison here matches the loop condition above, so RcdFound213 is set only under
-            // the same test that ended the loop.
-            if ( (pr_default.getStatus(8) != 101) && ( T00D110_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00D110_A26CMFilCod[0] == A26CMFilCod ) && ( T00D110_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) && ( T00D110_A3827CROrc2Ite[0] == A3827CROrc2Ite ) && ( T00D110_A3828CROrc2ProC[0] == A3828CROrc2ProC ) )
+            // A row of the same company counts as the next record. Its key becomes the current
+            // key so that getByPrimaryKey loads that record.
+            if ( (pr_default.getStatus(8) != 101) && ( T00D110_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T00D110_A26CMFilCod[0];
+               A3566CROrcDtaHo = T00D110_A3566CROrcDtaHo[0];
+               A3827CROrc2Ite = T00D110_A3827CROrc2Ite[0];
+               A3828CROrc2ProC = T00D110_A3828CROrc2ProC[0];
                RcdFound213 = 1;
             }
          }
@@ -362,8 +365,12 @@ namespace GeneXus.Programs {
             {
                pr_default.readNext(9);
             }
-            if ( (pr_default.getStatus(9) != 101) && ( T00D111_A25CMEmpCod[0] == A25CMEmpCod ) && ( T00D111_A26CMFilCod[0] == A26CMFilCod ) && ( T00D111_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) && ( T00D111_A3827CROrc2Ite[0] == A3827CROrc2Ite ) && ( T00D111_A3828CROrc2ProC[0] == A3828CROrc2ProC ) )
+            if ( (pr_default.getStatus(9) != 101) && ( T00D111_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T00D111_A26CMFilCod[0];
+               A3566CROrcDtaHo = T00D111_A3566CROrcDtaHo[0];
+               A3827CROrc2Ite = T00D111_A3827CROrc2Ite[0];
+               A3828CROrc2ProC = T00D111_A3828CROrc2ProC[0];
                RcdFound213 = 1;
             }
          }
