@@ -677,8 +677,10 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(7);
             }
-            if ( (pr_default.getStatus(7) != 101) && ( T007N11_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007N11_A26CMFilCod[0] == A26CMFilCod ) && ( T007N11_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(7) != 101) && ( T007N11_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T007N11_A26CMFilCod[0] ;
+               A3566CROrcDtaHo = T007N11_A3566CROrcDtaHo[0] ;
                RcdFound212 = 1 ;
             }
          }
@@ -696,8 +698,10 @@ namespace GeneXus.Programs
             {
                pr_default.readNext(8);
             }
-            if ( (pr_default.getStatus(8) != 101) && ( T007N12_A25CMEmpCod[0] == A25CMEmpCod ) && ( T007N12_A26CMFilCod[0] == A26CMFilCod ) && ( T007N12_A3566CROrcDtaHo[0] == A3566CROrcDtaHo ) )
+            if ( (pr_default.getStatus(8) != 101) && ( T007N12_A25CMEmpCod[0] == A25CMEmpCod ) )
             {
+               A26CMFilCod = T007N12_A26CMFilCod[0] ;
+               A3566CROrcDtaHo = T007N12_A3566CROrcDtaHo[0] ;
                RcdFound212 = 1 ;
             }
          }
