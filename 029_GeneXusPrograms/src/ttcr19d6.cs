@@ -1583,7 +1583,10 @@ namespace GeneXus.Programs
                   {
                      /* Insert record */
                      setNextFocus(edtCRCliCod);
+                     sMode217 = Gx_mode;
+                     Gx_mode = "INS";
                      InsertCR217( ) ;
+                     Gx_mode = sMode217;
                   }
                   else
                   {
